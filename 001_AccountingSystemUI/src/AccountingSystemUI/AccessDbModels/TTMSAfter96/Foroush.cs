@@ -1,0 +1,25 @@
+using System;
+using LinqToDB.Mapping;
+
+namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
+{
+    /// <summary>
+    /// Each property marked Identity is treated by linq2db as database-generated, so inserts leave
+    /// Code, HCFaslTypeCode and HCYearCode out and the database must supply them.
+    /// </summary>
+    [Table("Foroush")]
+    public class Foroush
+    {
+        [Identity()]
+        public Guid Code { get; set; }
+        [Identity()]
+        public byte HCFaslTypeCode { get; set; }
+        [Identity()]
+        public int HCYearCode { get; set; }
+        /// <summary>
+        /// NotNull means a read never yields a missing flag; a row with no value would fail to map.
+        /// </summary>
+        [Column(), NotNull()]
+        public bool IsSent { get; set; }
+    }
+}

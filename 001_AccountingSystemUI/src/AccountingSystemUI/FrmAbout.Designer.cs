@@ -1,0 +1,728 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using RALRIBEX.Windows.Forms;
+using System;
+using System.Windows.Forms;
+
+namespace AccountingSystemUI
+{
+	public class FrmAbout : BaseDialog, IExcludeOperation
+	{
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel3;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel15;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel1;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel14;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel17;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel13;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel22;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel8;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel9;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel6;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel7;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel5;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblMemoryUsage;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblCompanyCount;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel19;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel11;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel18;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblNetworkUsersCount;
+		private CustomButton btnFreeMemory;
+		private CustomButton btnOK;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel25;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel26;
+		private System.Windows.Forms.Panel panel2;
+		private CustomButton btnRefresh;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel24;
+		private System.Windows.Forms.Panel panel1;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblFinancialYearCount;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblDocCount;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel12;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel10;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel4;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel23;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel20;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel16;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblSerial;
+		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel21;
+		private RALRIBEX.Windows.Forms.DefaultLabel lblVer;
+		private System.ComponentModel.IContainer components = null;
+
+		public FrmAbout()
+		{
+			InitializeComponent();
+			SetControlsText();
+			ID = id;
+			Icon = icon;
+			string empty = string.Empty;
+			string data = FrmLogin.Data;
+			switch (data)
+			{
+				case "1402":
+					empty = "۱۳۹۸";
+					break;
+				case "1403":
+					empty = "۱۳۹۹";
+					break;
+				case "1404":
+					empty = "۱۴۰۰";
+					break;
+				case "1405":
+					empty = "۱۴۰۱";
+					break;
+				case "1406":
+					empty = "۱۴۰۲";
+					break;
+				case "1407":
+					empty = "۱۴۰۲";
+					break;
+				case "1408":
+					empty = "۱۳۹۸";
+					break;
+				case "1409":
+					empty = "۱۳۹۹";
+					break;
+				case "1412":
+					empty = "۱۴۰۰";
+					break;
+				case "1413":
+					empty = "۱۴۰۱";
+					break;
+				case "1414":
+					empty = "۱۴۰۲";
+					break;
+				case "1415":
+					empty = "۱۴۰۲";
+					break;
+				case "3402":
+					empty = "لیسانس";
+					break;
+				case "3403":
+					empty = "کارشناسی ارشد نرم افزار";
+					break;
+				case "3404":
+					empty = "رایانه شخصی";
+					break;
+				case "3405":
+					empty = "نت بوک";
+					break;
+				case "3406":
+					empty = "یک کاربر";
+					break;
+				case "3407":
+					empty = "شعب و شبکه";
+					break;
+				case "3408":
+					empty = "شعب و شبکه به همراه وب و ابری";
+					break;
+				case "3409":
+					empty = "کافی شاپ ، رستوران ، فودکورت ها";
+					break;
+				case "3412":
+					empty = "خرده فروشی، پخش، فروشگاه بزرگ و شعب";
+					break;
+				case "3413":
+					empty = "نت بوک — کافی شاپ ، رستوران و فودکورت";
+					break;
+				case "3414":
+					empty = "هایپر مارکت های حرفه ای";
+					break;
+				case "3415":
+					empty = "هایپر مارکت های حرفه ای به همراه خدمات نصب و آموزش تکمیلی";
+					break;
+			}
+			((Control)lblVer).Text = GetInfo.GetVersion() + AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Level + "(" + empty;
+			((Control)lblSerial).Text = FrmLogin.SerialNumber;
+			((Control)lblDocCount).Text = ((BLL.BLLCommon.BLLUserSetting.MaxDocumentCount == 0) ? AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Unlimited : BLL.BLLCommon.BLLUserSetting.MaxDocumentCount.ToString());
+			((Control)lblCompanyCount).Text = ((BLL.BLLCommon.BLLUserSetting.MaxCompanyCount == 0) ? AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Unlimited : BLL.BLLCommon.BLLUserSetting.MaxCompanyCount.ToString());
+			((Control)lblFinancialYearCount).Text = ((BLL.BLLCommon.BLLUserSetting.MaxFinancialYearCount == 0) ? AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Unlimited : BLL.BLLCommon.BLLUserSetting.MaxFinancialYearCount.ToString());
+			((Control)lblNetworkUsersCount).Text = ((FrmLogin.NtUser == 0) ? AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Unlimited : FrmLogin.NtUser.ToString());
+			((Control)lblMemoryUsage).Text = CommonMethods.GetMemoryUsage().ToString();
+		}
+
+		public static System.Guid id = new System.Guid("00000000-0000-0000-0000-000000000000");
+
+		public static readonly System.Drawing.Icon icon = Resource.Properties.Resources.ic_quasazo;
+
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void btnFreeMemory_Click(object sender, EventArgs e)
+		{
+			base.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+			CommonMethods.FreeMemory();
+			((Control)lblMemoryUsage).Text = CommonMethods.GetMemoryUsage().ToString();
+			base.Cursor = System.Windows.Forms.Cursors.Default;
+		}
+
+		private void btnRefresh_Click(object sender, EventArgs e)
+		{
+			((Control)lblMemoryUsage).Text = CommonMethods.GetMemoryUsage().ToString();
+		}
+
+		private void FrmAbout_Load(object sender, EventArgs e)
+		{
+		}
+
+		private void SetControlsText()
+		{
+			((Control)defaultLabel3).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_SherkateRenlaVio;
+			((Control)defaultLabel2).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_EsfahanShahinShahrBolvareImamKhomeyniMeydaveFatemiehSakhtemaneNegarestanMajmoeVahedhayeTabaghe5;
+			((Control)defaultLabel15).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_SaleUnit;
+			((Control)defaultLabel1).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_VersionNumber;
+			((Control)defaultLabel17).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_FreeConsultation;
+			((Control)defaultLabel13).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_NumberOfAuthorizedNetworkUsers;
+			((Control)defaultLabel8).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_SerialEditing;
+			((Control)defaultLabel6).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_SahamiKhasShomareSabt47435;
+			((Control)defaultLabel7).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_SupportUnit;
+			((Control)defaultLabel19).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Email;
+			((Control)defaultLabel11).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_NumberOfAuthorizedCompanies;
+			((Control)btnFreeMemory).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_ReleaseMemory;
+			((Control)btnOK).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Ok;
+			((Control)defaultLabel25).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Instagram;
+			((Control)defaultLabel26).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_MeghdareHafezeMasrafiMegabyte;
+			((Control)btnRefresh).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Update;
+			((Control)defaultLabel12).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_NumberOfAuthorizedFinancialYear;
+			((Control)defaultLabel10).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_NumberOfAuthorizedDocument;
+			((Control)defaultLabel4).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_TelephoneOfCentralOffice;
+			((Control)defaultLabel23).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_Telegram;
+			((Control)defaultLabel21).Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_WebSite;
+			base.Text = AccountingSystemUI.ResourceLanguages.SettingWords.FrmAbout_AboutUs;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.defaultLabel3 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel15 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel14 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel17 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel13 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel22 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel8 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel9 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel6 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel7 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel5 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.lblMemoryUsage = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.lblCompanyCount = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel19 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel11 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel18 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.lblNetworkUsersCount = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.btnFreeMemory = new AccountingSystemUI.CustomButton();
+			this.btnOK = new AccountingSystemUI.CustomButton();
+			this.defaultLabel25 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel26 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.panel2 = new System.Windows.Forms.Panel();
+			this.btnRefresh = new AccountingSystemUI.CustomButton();
+			this.defaultLabel24 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.panel1 = new System.Windows.Forms.Panel();
+			this.lblFinancialYearCount = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.lblDocCount = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel12 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel10 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel4 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel23 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel20 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel16 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.lblSerial = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.defaultLabel21 = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.lblVer = new RALRIBEX.Windows.Forms.DefaultLabel();
+			this.panel2.SuspendLayout();
+			this.panel1.SuspendLayout();
+			base.SuspendLayout();
+			((LabelControl)this.defaultLabel3).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel3).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel3).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel3).Appearance.Options.UseFont = true;
+			this.defaultLabel3.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel3).Location = new System.Drawing.Point(285, 12);
+			((System.Windows.Forms.Control)this.defaultLabel3).Name = "defaultLabel3";
+			((System.Windows.Forms.Control)this.defaultLabel3).Size = new System.Drawing.Size(186, 27);
+			((System.Windows.Forms.Control)this.defaultLabel3).TabIndex = 77;
+			((System.Windows.Forms.Control)this.defaultLabel3).Text = "گروه نرم افزاری نمونه";
+			((LabelControl)this.defaultLabel2).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel2).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel2).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel2).Appearance.Options.UseFont = true;
+			this.defaultLabel2.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel2).Location = new System.Drawing.Point(203, 66);
+			((System.Windows.Forms.Control)this.defaultLabel2).Name = "defaultLabel2";
+			((System.Windows.Forms.Control)this.defaultLabel2).Size = new System.Drawing.Size(380, 27);
+			((System.Windows.Forms.Control)this.defaultLabel2).TabIndex = 78;
+			((System.Windows.Forms.Control)this.defaultLabel2).Text = "شهر نمونه ، خیابان نمونه ، پلاک ۱";
+			((LabelControl)this.defaultLabel15).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel15).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel15).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel15).Appearance.Options.UseFont = true;
+			this.defaultLabel15.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel15).Location = new System.Drawing.Point(601, 157);
+			((System.Windows.Forms.Control)this.defaultLabel15).Name = "defaultLabel15";
+			((System.Windows.Forms.Control)this.defaultLabel15).Size = new System.Drawing.Size(73, 27);
+			((System.Windows.Forms.Control)this.defaultLabel15).TabIndex = 87;
+			((System.Windows.Forms.Control)this.defaultLabel15).Text = "واحد فروش:";
+			((LabelControl)this.defaultLabel1).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel1).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel1).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel1).Appearance.Options.UseFont = true;
+			((LabelControl)this.defaultLabel1).Appearance.Options.UseTextOptions = true;
+			((LabelControl)this.defaultLabel1).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+			((LabelControl)this.defaultLabel1).AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+			this.defaultLabel1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel1).Location = new System.Drawing.Point(264, 330);
+			((System.Windows.Forms.Control)this.defaultLabel1).Name = "defaultLabel1";
+			((System.Windows.Forms.Control)this.defaultLabel1).Size = new System.Drawing.Size(70, 20);
+			((System.Windows.Forms.Control)this.defaultLabel1).TabIndex = 76;
+			((System.Windows.Forms.Control)this.defaultLabel1).Text = "نسخه:";
+			((LabelControl)this.defaultLabel14).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel14).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel14).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel14).Appearance.Options.UseFont = true;
+			this.defaultLabel14.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel14).Location = new System.Drawing.Point(375, 157);
+			((System.Windows.Forms.Control)this.defaultLabel14).Name = "defaultLabel14";
+			((System.Windows.Forms.Control)this.defaultLabel14).Size = new System.Drawing.Size(85, 27);
+			((System.Windows.Forms.Control)this.defaultLabel14).TabIndex = 88;
+			((System.Windows.Forms.Control)this.defaultLabel14).Text = "پشتیبانی:";
+			((LabelControl)this.defaultLabel17).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel17).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel17).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel17).Appearance.Options.UseFont = true;
+			this.defaultLabel17.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel17).Location = new System.Drawing.Point(601, 181);
+			((System.Windows.Forms.Control)this.defaultLabel17).Name = "defaultLabel17";
+			((System.Windows.Forms.Control)this.defaultLabel17).Size = new System.Drawing.Size(89, 27);
+			((System.Windows.Forms.Control)this.defaultLabel17).TabIndex = 89;
+			((System.Windows.Forms.Control)this.defaultLabel17).Text = "مشاوره رایگان:";
+			((LabelControl)this.defaultLabel13).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel13).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel13).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel13).Appearance.Options.UseFont = true;
+			this.defaultLabel13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel13).Location = new System.Drawing.Point(183, 55);
+			((System.Windows.Forms.Control)this.defaultLabel13).Name = "defaultLabel13";
+			((System.Windows.Forms.Control)this.defaultLabel13).Size = new System.Drawing.Size(149, 27);
+			((System.Windows.Forms.Control)this.defaultLabel13).TabIndex = 19;
+			((System.Windows.Forms.Control)this.defaultLabel13).Text = "تعدادمجاز کاربران شبکه:";
+			((LabelControl)this.defaultLabel22).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel22).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel22).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel22).Appearance.Options.UseFont = true;
+			this.defaultLabel22.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel22).Location = new System.Drawing.Point(375, 253);
+			((System.Windows.Forms.Control)this.defaultLabel22).Name = "defaultLabel22";
+			((System.Windows.Forms.Control)this.defaultLabel22).Size = new System.Drawing.Size(73, 27);
+			((System.Windows.Forms.Control)this.defaultLabel22).TabIndex = 96;
+			((System.Windows.Forms.Control)this.defaultLabel22).Text = "تلگرام:";
+			((LabelControl)this.defaultLabel8).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel8).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel8).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel8).Appearance.Options.UseFont = true;
+			this.defaultLabel8.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel8).Location = new System.Drawing.Point(601, 329);
+			((System.Windows.Forms.Control)this.defaultLabel8).Name = "defaultLabel8";
+			((System.Windows.Forms.Control)this.defaultLabel8).Size = new System.Drawing.Size(90, 27);
+			((System.Windows.Forms.Control)this.defaultLabel8).TabIndex = 85;
+			((System.Windows.Forms.Control)this.defaultLabel8).Text = "سریال توسعه:";
+			((LabelControl)this.defaultLabel9).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel9).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel9).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel9).Appearance.Options.UseFont = true;
+			this.defaultLabel9.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel9).Location = new System.Drawing.Point(375, 109);
+			((System.Windows.Forms.Control)this.defaultLabel9).Name = "defaultLabel9";
+			((System.Windows.Forms.Control)this.defaultLabel9).Size = new System.Drawing.Size(150, 27);
+			((System.Windows.Forms.Control)this.defaultLabel9).TabIndex = 79;
+			((System.Windows.Forms.Control)this.defaultLabel9).Text = "تلفن مرکزی:";
+			((LabelControl)this.defaultLabel6).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel6).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel6).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel6).Appearance.Options.UseFont = true;
+			this.defaultLabel6.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel6).Location = new System.Drawing.Point(280, 37);
+			((System.Windows.Forms.Control)this.defaultLabel6).Name = "defaultLabel6";
+			((System.Windows.Forms.Control)this.defaultLabel6).Size = new System.Drawing.Size(203, 27);
+			((System.Windows.Forms.Control)this.defaultLabel6).TabIndex = 83;
+			((System.Windows.Forms.Control)this.defaultLabel6).Text = "سهامی خاص شماره ثبت 00000";
+			((LabelControl)this.defaultLabel7).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel7).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel7).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel7).Appearance.Options.UseFont = true;
+			this.defaultLabel7.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel7).Location = new System.Drawing.Point(601, 133);
+			((System.Windows.Forms.Control)this.defaultLabel7).Name = "defaultLabel7";
+			((System.Windows.Forms.Control)this.defaultLabel7).Size = new System.Drawing.Size(92, 27);
+			((System.Windows.Forms.Control)this.defaultLabel7).TabIndex = 80;
+			((System.Windows.Forms.Control)this.defaultLabel7).Text = "لینک برنامه:";
+			((LabelControl)this.defaultLabel5).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel5).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel5).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel5).Appearance.Options.UseFont = true;
+			this.defaultLabel5.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel5).Location = new System.Drawing.Point(375, 133);
+			((System.Windows.Forms.Control)this.defaultLabel5).Name = "defaultLabel5";
+			((System.Windows.Forms.Control)this.defaultLabel5).Size = new System.Drawing.Size(101, 27);
+			((System.Windows.Forms.Control)this.defaultLabel5).TabIndex = 82;
+			((System.Windows.Forms.Control)this.defaultLabel5).Text = "سایت اینترنتی:";
+			((LabelControl)this.lblMemoryUsage).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblMemoryUsage).Appearance.Font = new System.Drawing.Font("B Yekan", 14.25f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblMemoryUsage).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblMemoryUsage).Appearance.Options.UseFont = true;
+			this.lblMemoryUsage.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblMemoryUsage).Font = new System.Drawing.Font("B Yekan", 14.25f, System.Drawing.FontStyle.Bold);
+			((System.Windows.Forms.Control)this.lblMemoryUsage).Location = new System.Drawing.Point(34, 20);
+			((System.Windows.Forms.Control)this.lblMemoryUsage).Name = "lblMemoryUsage";
+			((System.Windows.Forms.Control)this.lblMemoryUsage).Size = new System.Drawing.Size(32, 29);
+			((System.Windows.Forms.Control)this.lblMemoryUsage).TabIndex = 16;
+			((System.Windows.Forms.Control)this.lblMemoryUsage).Text = "0";
+			((LabelControl)this.lblCompanyCount).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblCompanyCount).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblCompanyCount).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblCompanyCount).Appearance.Options.UseFont = true;
+			this.lblCompanyCount.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblCompanyCount).Location = new System.Drawing.Point(477, 50);
+			((System.Windows.Forms.Control)this.lblCompanyCount).Name = "lblCompanyCount";
+			((System.Windows.Forms.Control)this.lblCompanyCount).Size = new System.Drawing.Size(32, 27);
+			((System.Windows.Forms.Control)this.lblCompanyCount).TabIndex = 13;
+			((System.Windows.Forms.Control)this.lblCompanyCount).Text = "0";
+			((LabelControl)this.defaultLabel19).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel19).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel19).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel19).Appearance.Options.UseFont = true;
+			this.defaultLabel19.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel19).Location = new System.Drawing.Point(601, 205);
+			((System.Windows.Forms.Control)this.defaultLabel19).Name = "defaultLabel19";
+			((System.Windows.Forms.Control)this.defaultLabel19).Size = new System.Drawing.Size(106, 27);
+			((System.Windows.Forms.Control)this.defaultLabel19).TabIndex = 91;
+			((System.Windows.Forms.Control)this.defaultLabel19).Text = "ایمیل سفارشات:";
+			((LabelControl)this.defaultLabel11).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel11).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel11).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel11).Appearance.Options.UseFont = true;
+			this.defaultLabel11.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel11).Location = new System.Drawing.Point(534, 55);
+			((System.Windows.Forms.Control)this.defaultLabel11).Name = "defaultLabel11";
+			((System.Windows.Forms.Control)this.defaultLabel11).Size = new System.Drawing.Size(109, 27);
+			((System.Windows.Forms.Control)this.defaultLabel11).TabIndex = 20;
+			((System.Windows.Forms.Control)this.defaultLabel11).Text = "تعدادمجاز شرکت:";
+			((LabelControl)this.defaultLabel18).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel18).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel18).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel18).Appearance.Options.UseFont = true;
+			this.defaultLabel18.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel18).Location = new System.Drawing.Point(375, 205);
+			((System.Windows.Forms.Control)this.defaultLabel18).Name = "defaultLabel18";
+			((System.Windows.Forms.Control)this.defaultLabel18).Size = new System.Drawing.Size(190, 27);
+			((System.Windows.Forms.Control)this.defaultLabel18).TabIndex = 92;
+			((System.Windows.Forms.Control)this.defaultLabel18).Text = "ایمیل پشتیبانی و ارتباطات:";
+			((LabelControl)this.lblNetworkUsersCount).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblNetworkUsersCount).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblNetworkUsersCount).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblNetworkUsersCount).Appearance.Options.UseFont = true;
+			this.lblNetworkUsersCount.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblNetworkUsersCount).Location = new System.Drawing.Point(118, 50);
+			((System.Windows.Forms.Control)this.lblNetworkUsersCount).Name = "lblNetworkUsersCount";
+			((System.Windows.Forms.Control)this.lblNetworkUsersCount).Size = new System.Drawing.Size(32, 27);
+			((System.Windows.Forms.Control)this.lblNetworkUsersCount).TabIndex = 14;
+			((System.Windows.Forms.Control)this.lblNetworkUsersCount).Text = "0";
+			((System.Windows.Forms.Control)this.btnFreeMemory).Anchor = System.Windows.Forms.AnchorStyles.None;
+			((BaseStyleControl)this.btnFreeMemory).Appearance.Font = new System.Drawing.Font("B Yekan", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
+			((BaseStyleControl)this.btnFreeMemory).Appearance.ForeColor = System.Drawing.Color.Black;
+			((BaseStyleControl)this.btnFreeMemory).Appearance.Options.UseFont = true;
+			((BaseStyleControl)this.btnFreeMemory).Appearance.Options.UseForeColor = true;
+			this.btnFreeMemory.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
+			this.btnFreeMemory.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
+			((BaseButton)this.btnFreeMemory).ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+			this.btnFreeMemory.ButtonStyle2 = ButtonStyle.OKButton;
+			this.btnFreeMemory.CornerRadius = 0;
+			this.btnFreeMemory.GlowColor = System.Drawing.Color.Empty;
+			this.btnFreeMemory.HighlightColor = System.Drawing.Color.Empty;
+			this.btnFreeMemory.InheriteColorFromForm = false;
+			this.btnFreeMemory.IsCenter = false;
+			this.btnFreeMemory.IsTextLoaded = true;
+			((System.Windows.Forms.Control)this.btnFreeMemory).Location = new System.Drawing.Point(157, 93);
+			((System.Windows.Forms.Control)this.btnFreeMemory).Name = "btnFreeMemory";
+			this.btnFreeMemory.Setting = null;
+			this.btnFreeMemory.ShirinkText = false;
+			((System.Windows.Forms.Control)this.btnFreeMemory).Size = new System.Drawing.Size(142, 33);
+			((System.Windows.Forms.Control)this.btnFreeMemory).TabIndex = 67;
+			((System.Windows.Forms.Control)this.btnFreeMemory).Text = "آزاد سازی حافظه";
+			this.btnFreeMemory.ToolTipCustomText = null;
+			this.btnFreeMemory.UseVisualStyleBackColor = false;
+			((System.Windows.Forms.Control)this.btnFreeMemory).Click += new System.EventHandler(btnFreeMemory_Click);
+			((BaseStyleControl)this.btnOK).Appearance.Font = new System.Drawing.Font("B Yekan", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
+			((BaseStyleControl)this.btnOK).Appearance.ForeColor = System.Drawing.Color.Black;
+			((BaseStyleControl)this.btnOK).Appearance.Options.UseFont = true;
+			((BaseStyleControl)this.btnOK).Appearance.Options.UseForeColor = true;
+			this.btnOK.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
+			this.btnOK.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
+			((BaseButton)this.btnOK).ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+			this.btnOK.ButtonStyle2 = ButtonStyle.OKButton;
+			this.btnOK.CornerRadius = 0;
+			((BaseButton)this.btnOK).DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.btnOK.GlowColor = System.Drawing.Color.Empty;
+			this.btnOK.HighlightColor = System.Drawing.Color.Empty;
+			this.btnOK.InheriteColorFromForm = false;
+			this.btnOK.IsCenter = false;
+			this.btnOK.IsTextLoaded = false;
+			((System.Windows.Forms.Control)this.btnOK).Location = new System.Drawing.Point(12, 461);
+			((System.Windows.Forms.Control)this.btnOK).Name = "btnOK";
+			this.btnOK.Setting = null;
+			this.btnOK.ShirinkText = false;
+			((System.Windows.Forms.Control)this.btnOK).Size = new System.Drawing.Size(689, 45);
+			((System.Windows.Forms.Control)this.btnOK).TabIndex = 75;
+			((System.Windows.Forms.Control)this.btnOK).Text = "تایید";
+			this.btnOK.ToolTipCustomText = null;
+			this.btnOK.UseVisualStyleBackColor = true;
+			((System.Windows.Forms.Control)this.btnOK).Click += new System.EventHandler(btnOK_Click);
+			((LabelControl)this.defaultLabel25).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel25).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel25).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel25).Appearance.Options.UseFont = true;
+			this.defaultLabel25.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel25).Location = new System.Drawing.Point(601, 277);
+			((System.Windows.Forms.Control)this.defaultLabel25).Name = "defaultLabel25";
+			((System.Windows.Forms.Control)this.defaultLabel25).Size = new System.Drawing.Size(68, 27);
+			((System.Windows.Forms.Control)this.defaultLabel25).TabIndex = 97;
+			((System.Windows.Forms.Control)this.defaultLabel25).Text = "اینستاگرام:";
+			((LabelControl)this.defaultLabel26).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel26).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel26).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel26).Appearance.Options.UseFont = true;
+			this.defaultLabel26.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel26).Location = new System.Drawing.Point(136, 18);
+			((System.Windows.Forms.Control)this.defaultLabel26).Name = "defaultLabel26";
+			((System.Windows.Forms.Control)this.defaultLabel26).Size = new System.Drawing.Size(189, 27);
+			((System.Windows.Forms.Control)this.defaultLabel26).TabIndex = 66;
+			((System.Windows.Forms.Control)this.defaultLabel26).Text = "مقدار حافظه مصرفی (مگابایت):";
+			this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.panel2.Controls.Add(this.btnRefresh);
+			this.panel2.Controls.Add(this.btnFreeMemory);
+			this.panel2.Controls.Add(this.defaultLabel26);
+			this.panel2.Controls.Add(this.lblMemoryUsage);
+			this.panel2.Font = new System.Drawing.Font("B Yekan", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
+			this.panel2.ForeColor = System.Drawing.Color.Black;
+			this.panel2.Location = new System.Drawing.Point(13, 152);
+			this.panel2.Name = "panel2";
+			this.panel2.Size = new System.Drawing.Size(321, 138);
+			this.panel2.TabIndex = 99;
+			((System.Windows.Forms.Control)this.btnRefresh).Anchor = System.Windows.Forms.AnchorStyles.None;
+			((BaseStyleControl)this.btnRefresh).Appearance.Font = new System.Drawing.Font("B Yekan", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
+			((BaseStyleControl)this.btnRefresh).Appearance.ForeColor = System.Drawing.Color.Black;
+			((BaseStyleControl)this.btnRefresh).Appearance.Options.UseFont = true;
+			((BaseStyleControl)this.btnRefresh).Appearance.Options.UseForeColor = true;
+			this.btnRefresh.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
+			this.btnRefresh.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
+			((BaseButton)this.btnRefresh).ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
+			this.btnRefresh.ButtonStyle2 = ButtonStyle.RefreshButton;
+			this.btnRefresh.CornerRadius = 0;
+			this.btnRefresh.GlowColor = System.Drawing.Color.Empty;
+			this.btnRefresh.HighlightColor = System.Drawing.Color.Empty;
+			this.btnRefresh.InheriteColorFromForm = false;
+			this.btnRefresh.IsCenter = false;
+			this.btnRefresh.IsTextLoaded = true;
+			((System.Windows.Forms.Control)this.btnRefresh).Location = new System.Drawing.Point(14, 93);
+			((System.Windows.Forms.Control)this.btnRefresh).Name = "btnRefresh";
+			this.btnRefresh.Setting = null;
+			this.btnRefresh.ShirinkText = false;
+			((System.Windows.Forms.Control)this.btnRefresh).Size = new System.Drawing.Size(88, 33);
+			((System.Windows.Forms.Control)this.btnRefresh).TabIndex = 68;
+			((System.Windows.Forms.Control)this.btnRefresh).Text = "بروزکردن";
+			this.btnRefresh.ToolTipCustomText = null;
+			this.btnRefresh.UseVisualStyleBackColor = false;
+			((System.Windows.Forms.Control)this.btnRefresh).Click += new System.EventHandler(btnRefresh_Click);
+			((LabelControl)this.defaultLabel24).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel24).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel24).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel24).Appearance.Options.UseFont = true;
+			this.defaultLabel24.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel24).Location = new System.Drawing.Point(375, 277);
+			((System.Windows.Forms.Control)this.defaultLabel24).Name = "defaultLabel24";
+			((System.Windows.Forms.Control)this.defaultLabel24).Size = new System.Drawing.Size(112, 27);
+			((System.Windows.Forms.Control)this.defaultLabel24).TabIndex = 98;
+			((System.Windows.Forms.Control)this.defaultLabel24).Text = "واتساپ و ایتا:";
+			this.panel1.BackColor = System.Drawing.Color.Transparent;
+			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.panel1.Controls.Add(this.defaultLabel13);
+			this.panel1.Controls.Add(this.defaultLabel11);
+			this.panel1.Controls.Add(this.lblCompanyCount);
+			this.panel1.Controls.Add(this.lblNetworkUsersCount);
+			this.panel1.Controls.Add(this.lblFinancialYearCount);
+			this.panel1.Controls.Add(this.lblDocCount);
+			this.panel1.Controls.Add(this.defaultLabel12);
+			this.panel1.Controls.Add(this.defaultLabel10);
+			this.panel1.Font = new System.Drawing.Font("B Yekan", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
+			this.panel1.ForeColor = System.Drawing.Color.Black;
+			this.panel1.Location = new System.Drawing.Point(13, 362);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(688, 85);
+			this.panel1.TabIndex = 86;
+			((LabelControl)this.lblFinancialYearCount).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblFinancialYearCount).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblFinancialYearCount).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblFinancialYearCount).Appearance.Options.UseFont = true;
+			this.lblFinancialYearCount.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblFinancialYearCount).Location = new System.Drawing.Point(118, 10);
+			((System.Windows.Forms.Control)this.lblFinancialYearCount).Name = "lblFinancialYearCount";
+			((System.Windows.Forms.Control)this.lblFinancialYearCount).Size = new System.Drawing.Size(32, 27);
+			((System.Windows.Forms.Control)this.lblFinancialYearCount).TabIndex = 15;
+			((System.Windows.Forms.Control)this.lblFinancialYearCount).Text = "0";
+			((LabelControl)this.lblDocCount).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblDocCount).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblDocCount).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblDocCount).Appearance.Options.UseFont = true;
+			this.lblDocCount.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblDocCount).Location = new System.Drawing.Point(477, 10);
+			((System.Windows.Forms.Control)this.lblDocCount).Name = "lblDocCount";
+			((System.Windows.Forms.Control)this.lblDocCount).Size = new System.Drawing.Size(32, 27);
+			((System.Windows.Forms.Control)this.lblDocCount).TabIndex = 16;
+			((System.Windows.Forms.Control)this.lblDocCount).Text = "0";
+			((LabelControl)this.defaultLabel12).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel12).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel12).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel12).Appearance.Options.UseFont = true;
+			this.defaultLabel12.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel12).Location = new System.Drawing.Point(183, 15);
+			((System.Windows.Forms.Control)this.defaultLabel12).Name = "defaultLabel12";
+			((System.Windows.Forms.Control)this.defaultLabel12).Size = new System.Drawing.Size(126, 27);
+			((System.Windows.Forms.Control)this.defaultLabel12).TabIndex = 17;
+			((System.Windows.Forms.Control)this.defaultLabel12).Text = "تعدادمجاز سال مالی:";
+			((LabelControl)this.defaultLabel10).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel10).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel10).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel10).Appearance.Options.UseFont = true;
+			this.defaultLabel10.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel10).Location = new System.Drawing.Point(534, 15);
+			((System.Windows.Forms.Control)this.defaultLabel10).Name = "defaultLabel10";
+			((System.Windows.Forms.Control)this.defaultLabel10).Size = new System.Drawing.Size(96, 27);
+			((System.Windows.Forms.Control)this.defaultLabel10).TabIndex = 18;
+			((System.Windows.Forms.Control)this.defaultLabel10).Text = "تعدادمجازسند:";
+			((LabelControl)this.defaultLabel4).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel4).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel4).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel4).Appearance.Options.UseFont = true;
+			this.defaultLabel4.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel4).Location = new System.Drawing.Point(601, 109);
+			((System.Windows.Forms.Control)this.defaultLabel4).Name = "defaultLabel4";
+			((System.Windows.Forms.Control)this.defaultLabel4).Size = new System.Drawing.Size(107, 27);
+			((System.Windows.Forms.Control)this.defaultLabel4).TabIndex = 81;
+			((System.Windows.Forms.Control)this.defaultLabel4).Text = "تلفن پشتیبانی:";
+			((LabelControl)this.defaultLabel23).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel23).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel23).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel23).Appearance.Options.UseFont = true;
+			this.defaultLabel23.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel23).Location = new System.Drawing.Point(601, 253);
+			((System.Windows.Forms.Control)this.defaultLabel23).Name = "defaultLabel23";
+			((System.Windows.Forms.Control)this.defaultLabel23).Size = new System.Drawing.Size(44, 27);
+			((System.Windows.Forms.Control)this.defaultLabel23).TabIndex = 95;
+			((System.Windows.Forms.Control)this.defaultLabel23).Text = "ایتا:";
+			((LabelControl)this.defaultLabel20).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel20).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel20).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel20).Appearance.Options.UseFont = true;
+			this.defaultLabel20.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel20).Location = new System.Drawing.Point(375, 229);
+			((System.Windows.Forms.Control)this.defaultLabel20).Name = "defaultLabel20";
+			((System.Windows.Forms.Control)this.defaultLabel20).Size = new System.Drawing.Size(182, 27);
+			((System.Windows.Forms.Control)this.defaultLabel20).TabIndex = 94;
+			((System.Windows.Forms.Control)this.defaultLabel20).Text = "ایمیل فروش و بازاریابی:";
+			((LabelControl)this.defaultLabel16).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel16).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel16).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel16).Appearance.Options.UseFont = true;
+			this.defaultLabel16.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel16).Location = new System.Drawing.Point(375, 181);
+			((System.Windows.Forms.Control)this.defaultLabel16).Name = "defaultLabel16";
+			((System.Windows.Forms.Control)this.defaultLabel16).Size = new System.Drawing.Size(83, 27);
+			((System.Windows.Forms.Control)this.defaultLabel16).TabIndex = 90;
+			((System.Windows.Forms.Control)this.defaultLabel16).Text = "ایمیل شکایات:";
+			((LabelControl)this.lblSerial).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblSerial).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblSerial).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblSerial).Appearance.Options.UseFont = true;
+			((LabelControl)this.lblSerial).AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+			this.lblSerial.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblSerial).Location = new System.Drawing.Point(340, 330);
+			((System.Windows.Forms.Control)this.lblSerial).Name = "lblSerial";
+			((System.Windows.Forms.Control)this.lblSerial).Size = new System.Drawing.Size(255, 20);
+			((System.Windows.Forms.Control)this.lblSerial).TabIndex = 84;
+			((System.Windows.Forms.Control)this.lblSerial).Text = "0";
+			((LabelControl)this.defaultLabel21).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.defaultLabel21).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.defaultLabel21).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.defaultLabel21).Appearance.Options.UseFont = true;
+			this.defaultLabel21.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.defaultLabel21).Location = new System.Drawing.Point(601, 229);
+			((System.Windows.Forms.Control)this.defaultLabel21).Name = "defaultLabel21";
+			((System.Windows.Forms.Control)this.defaultLabel21).Size = new System.Drawing.Size(63, 27);
+			((System.Windows.Forms.Control)this.defaultLabel21).TabIndex = 93;
+			((System.Windows.Forms.Control)this.defaultLabel21).Text = "ایمیل دفاع:";
+			((LabelControl)this.lblVer).Appearance.BackColor = System.Drawing.Color.Transparent;
+			((LabelControl)this.lblVer).Appearance.Font = new System.Drawing.Font("B Yekan", 10f, System.Drawing.FontStyle.Bold);
+			((LabelControl)this.lblVer).Appearance.Options.UseBackColor = true;
+			((LabelControl)this.lblVer).Appearance.Options.UseFont = true;
+			((LabelControl)this.lblVer).Appearance.Options.UseTextOptions = true;
+			((LabelControl)this.lblVer).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			((LabelControl)this.lblVer).AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+			this.lblVer.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			((System.Windows.Forms.Control)this.lblVer).Location = new System.Drawing.Point(13, 329);
+			((System.Windows.Forms.Control)this.lblVer).Name = "lblVer";
+			((System.Windows.Forms.Control)this.lblVer).Size = new System.Drawing.Size(245, 20);
+			((System.Windows.Forms.Control)this.lblVer).TabIndex = 76;
+			((System.Windows.Forms.Control)this.lblVer).Text = "نسخه:";
+			this.AutoScaleDimensions = new System.Drawing.SizeF(13f, 32f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			base.ClientSize = new System.Drawing.Size(713, 518);
+			base.Controls.Add(this.defaultLabel3);
+			base.Controls.Add(this.defaultLabel2);
+			base.Controls.Add(this.defaultLabel15);
+			base.Controls.Add(this.lblVer);
+			base.Controls.Add(this.defaultLabel1);
+			base.Controls.Add(this.defaultLabel14);
+			base.Controls.Add(this.defaultLabel17);
+			base.Controls.Add(this.defaultLabel22);
+			base.Controls.Add(this.defaultLabel8);
+			base.Controls.Add(this.defaultLabel9);
+			base.Controls.Add(this.defaultLabel6);
+			base.Controls.Add(this.defaultLabel7);
+			base.Controls.Add(this.defaultLabel5);
+			base.Controls.Add(this.defaultLabel19);
+			base.Controls.Add(this.defaultLabel18);
+			base.Controls.Add(this.btnOK);
+			base.Controls.Add(this.defaultLabel25);
+			base.Controls.Add(this.panel2);
+			base.Controls.Add(this.defaultLabel24);
+			base.Controls.Add(this.panel1);
+			base.Controls.Add(this.defaultLabel4);
+			base.Controls.Add(this.defaultLabel23);
+			base.Controls.Add(this.defaultLabel20);
+			base.Controls.Add(this.defaultLabel16);
+			base.Controls.Add(this.lblSerial);
+			base.Controls.Add(this.defaultLabel21);
+			base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+			base.Name = "FrmAbout";
+			this.Text = "درباره ما";
+			base.Load += new System.EventHandler(FrmAbout_Load);
+			this.panel2.ResumeLayout(false);
+			this.panel2.PerformLayout();
+			this.panel1.ResumeLayout(false);
+			this.panel1.PerformLayout();
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}

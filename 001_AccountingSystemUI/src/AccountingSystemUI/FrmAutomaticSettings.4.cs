@@ -1,0 +1,41 @@
+using BLL;
+using BLL.AuxClasses.Accounting;
+using BLL.AuxClasses.Sale;
+using BLL.AuxClasses.Security;
+using BLL.AuxClasses.Warehouse;
+using BLL.BLLClass.Accounting;
+using BLL.BLLClass.AccountingApp;
+using BLL.BLLClass.Sale;
+using BLL.BLLClass.Security;
+using BLL.BLLClass.Services;
+using BLL.BLLClass.Warehouse;
+using BLL.BLLExceptions;
+using BLL.BLLMessage;
+using BLL.Entity.Accounting;
+using BLL.LINQCommon;
+
+namespace AccountingSystemUI
+{
+    public partial class FrmAutomaticSettings : BaseDialog
+    {
+        /// <summary>
+        /// List item for archive options: carries only an on/off flag, and its shown text comes
+        /// from Caption rather than a stored string.
+        /// </summary>
+        private class ArchiveItem
+        {
+            public ArchiveItem() { }
+
+            public string Caption
+            {
+                get
+                {
+                    // Computed on every read, so it follows the current value of Enable.
+                    return PublicWord.GetBoolToLanguage(Enable, PublicWord.BoolToLanguageType.EnableOrDisable);
+                }
+            }
+
+            public bool Enable { get; set; }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace AccountingSystemUI
+{
+	/// <summary>
+	/// Handlers receive a single chosen product through SelectedProductEventArgs.
+	/// </summary>
+	public delegate void SelectedProductHandler(object sender, SelectedProductEventArgs e);
+}

@@ -1,0 +1,471 @@
+namespace AccountingSystemUI
+{
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public partial class FrmSettings : BaseDialog
+    {
+        /// <summary>
+        /// Sets layout for general-options controls; top-right anchors keep their right-edge offset
+        /// on resize.
+        /// </summary>
+        private void InitializeComponentPart6()
+        {
+            this.chbAllowDublicateCostCenterName.Properties.Appearance.Options.UseForeColor = true;
+            this.chbAllowDublicateCostCenterName.Properties.Caption = "مجازی سازی";
+            chbAllowDublicateCostCenterName.Size = new System.Drawing.Size(141, 27);
+            chbAllowDublicateCostCenterName.TabIndex = 36;
+            chbAllowDublicateCostCenterName.Tag = "system";
+            chbAllowDublicateCostCenterName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            chbAllowDublicateCostCenterName.UseVisualStyleBackColor = false;
+
+
+
+            this.chbShowMessageOnSubsystemDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.chbShowMessageOnSubsystemDelete.Location = new System.Drawing.Point(108, 416);
+            this.chbShowMessageOnSubsystemDelete.Name = "chbShowMessageOnSubsystemDelete";
+            this.chbShowMessageOnSubsystemDelete.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.chbShowMessageOnSubsystemDelete.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.chbShowMessageOnSubsystemDelete.Properties.Appearance.Options.UseBackColor = true;
+            this.chbShowMessageOnSubsystemDelete.Properties.Appearance.Options.UseFont = true;
+            this.chbShowMessageOnSubsystemDelete.Properties.Appearance.Options.UseForeColor = true;
+            this.chbShowMessageOnSubsystemDelete.Properties.Caption = "نمایش پیام بازگشتی هنگام حذف زیر سیستم";
+            chbShowMessageOnSubsystemDelete.Size = new System.Drawing.Size(265, 27);
+            chbShowMessageOnSubsystemDelete.TabIndex = 36;
+            chbShowMessageOnSubsystemDelete.Tag = "system";
+            chbShowMessageOnSubsystemDelete.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            chbShowMessageOnSubsystemDelete.UseVisualStyleBackColor = false;
+
+
+
+
+            this.chbAllowDublicateCodingName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.chbAllowDublicateCodingName.Location = new System.Drawing.Point(426, 340);
+            this.chbAllowDublicateCodingName.Name = "chbAllowDublicateCodingName";
+            this.chbAllowDublicateCodingName.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.chbAllowDublicateCodingName.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.chbAllowDublicateCodingName.Properties.Appearance.Options.UseBackColor = true;
+            this.chbAllowDublicateCodingName.Properties.Appearance.Options.UseFont = true;
+            this.chbAllowDublicateCodingName.Properties.Appearance.Options.UseForeColor = true;
+            this.chbAllowDublicateCodingName.Properties.Caption = "معرفی تکراری";
+            chbAllowDublicateCodingName.Size = new System.Drawing.Size(118, 27);
+            chbAllowDublicateCodingName.TabIndex = 36;
+            chbAllowDublicateCodingName.Tag = "system";
+            chbAllowDublicateCodingName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            chbAllowDublicateCodingName.UseVisualStyleBackColor = false;
+            this.cmbSearchType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbSearchType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSearchType.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbSearchType.FormattingEnabled = true;
+            this.cmbSearchType.Location = new System.Drawing.Point(565, 261);
+            this.cmbSearchType.Name = "cmbSearchType";
+            this.cmbSearchType.Size = new System.Drawing.Size(254, 28);
+            this.cmbSearchType.TabIndex = 34;
+            this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label2.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label2.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label2.Appearance.Options.UseBackColor = true;
+            this.label2.Appearance.Options.UseFont = true;
+            this.label2.Appearance.Options.UseForeColor = true;
+            this.label2.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label2.Location = new System.Drawing.Point(935, 264);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(68, 23);
+            this.label2.TabIndex = 35;
+            this.label2.Tag = "system";
+            this.label2.Text = "نوع جستجو";
+            this.cmbAdvanceLoad.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbAdvanceLoad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAdvanceLoad.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbAdvanceLoad.FormattingEnabled = true;
+            this.cmbAdvanceLoad.Location = new System.Drawing.Point(566, 225);
+            this.cmbAdvanceLoad.Name = "cmbAdvanceLoad";
+            this.cmbAdvanceLoad.Size = new System.Drawing.Size(254, 28);
+            this.cmbAdvanceLoad.TabIndex = 18;
+
+            this.label20.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label20.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label20.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label20.Appearance.Options.UseBackColor = true;
+            this.label20.Appearance.Options.UseFont = true;
+            this.label20.Appearance.Options.UseForeColor = true;
+            this.label20.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label20.Location = new System.Drawing.Point(882, 228);
+            this.label20.Name = "labelControl26";
+            this.label20.Size = new System.Drawing.Size(121, 23);
+            this.label20.TabIndex = 33;
+            this.label20.Tag = "system";
+            this.label20.Text = "بارگزاری پیچیده";
+            this.cmbShowAllWareHouse.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbShowAllWareHouse.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbShowAllWareHouse.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbShowAllWareHouse.FormattingEnabled = true;
+            this.cmbShowAllWareHouse.Location = new System.Drawing.Point(47, 81);
+            this.cmbShowAllWareHouse.Name = "cmbShowAllWareHouse";
+            this.cmbShowAllWareHouse.Size = new System.Drawing.Size(254, 28);
+            this.cmbShowAllWareHouse.TabIndex = 17;
+
+            this.label19.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label19.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label19.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label19.Appearance.Options.UseBackColor = true;
+            this.label19.Appearance.Options.UseFont = true;
+            this.label19.Appearance.Options.UseForeColor = true;
+            this.label19.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label19.Location = new System.Drawing.Point(421, 84);
+            this.label19.Name = "label18";
+            this.label19.Size = new System.Drawing.Size(123, 23);
+            this.label19.TabIndex = 31;
+            this.label19.Tag = "system";
+            this.label19.Text = "روند ثبت فاکتور";
+            this.cmbAvtionOfWareHoues.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbAvtionOfWareHoues.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAvtionOfWareHoues.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbAvtionOfWareHoues.FormattingEnabled = true;
+            this.cmbAvtionOfWareHoues.Location = new System.Drawing.Point(47, 225);
+            this.cmbAvtionOfWareHoues.Name = "cmbAvtionOfWareHoues";
+            this.cmbAvtionOfWareHoues.Size = new System.Drawing.Size(254, 28);
+            this.cmbAvtionOfWareHoues.TabIndex = 15;
+
+            this.label17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label17.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label17.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label17.Appearance.Options.UseBackColor = true;
+            this.label17.Appearance.Options.UseFont = true;
+            this.label17.Appearance.Options.UseForeColor = true;
+            this.label17.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label17.Location = new System.Drawing.Point(371, 228);
+            this.label17.Name = "label7";
+            this.label17.Size = new System.Drawing.Size(173, 23);
+            this.label17.TabIndex = 25;
+            this.label17.Tag = "system";
+            this.label17.Text = "نحوه ثبت خودکار فاکتور";
+            this.cmbShowGroupInDesAuto.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbShowGroupInDesAuto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbShowGroupInDesAuto.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbShowGroupInDesAuto.FormattingEnabled = true;
+            this.cmbShowGroupInDesAuto.Location = new System.Drawing.Point(47, 189);
+            this.cmbShowGroupInDesAuto.Name = "cmbShowGroupInDesAuto";
+            this.cmbShowGroupInDesAuto.Size = new System.Drawing.Size(254, 28);
+            this.cmbShowGroupInDesAuto.TabIndex = 13;
+
+            this.label14.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label14.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label14.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label14.Appearance.Options.UseBackColor = true;
+            this.label14.Appearance.Options.UseFont = true;
+            this.label14.Appearance.Options.UseForeColor = true;
+            this.label14.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label14.Location = new System.Drawing.Point(464, 192);
+            this.label14.Name = "label5";
+            this.label14.Size = new System.Drawing.Size(80, 23);
+            this.label14.TabIndex = 25;
+            this.label14.Tag = "system";
+            this.label14.Text = "نمایش شرح";
+            this.cmbShowMandeInDocumentType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbShowMandeInDocumentType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbShowMandeInDocumentType.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbShowMandeInDocumentType.FormattingEnabled = true;
+            this.cmbShowMandeInDocumentType.Location = new System.Drawing.Point(47, 153);
+            this.cmbShowMandeInDocumentType.Name = "cmbShowMandeInDocumentType";
+            this.cmbShowMandeInDocumentType.Size = new System.Drawing.Size(254, 28);
+            this.cmbShowMandeInDocumentType.TabIndex = 11;
+
+            this.label13.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label13.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label13.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label13.Appearance.Options.UseBackColor = true;
+            this.label13.Appearance.Options.UseFont = true;
+            this.label13.Appearance.Options.UseForeColor = true;
+            this.label13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label13.Location = new System.Drawing.Point(405, 156);
+            this.label13.Name = "label14";
+            this.label13.Size = new System.Drawing.Size(139, 23);
+            this.label13.TabIndex = 23;
+            this.label13.Tag = "system";
+            this.label13.Text = "نمایش مانده فاکتور";
+            this.cmbFormStartUpModeIsInNewMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbFormStartUpModeIsInNewMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbFormStartUpModeIsInNewMode.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbFormStartUpModeIsInNewMode.FormattingEnabled = true;
+            this.cmbFormStartUpModeIsInNewMode.Location = new System.Drawing.Point(566, 189);
+            this.cmbFormStartUpModeIsInNewMode.Name = "cmbFormStartUpModeIsInNewMode";
+            this.cmbFormStartUpModeIsInNewMode.Size = new System.Drawing.Size(254, 28);
+            this.cmbFormStartUpModeIsInNewMode.TabIndex = 12;
+
+            this.label11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label11.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label11.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label11.Appearance.Options.UseBackColor = true;
+            this.label11.Appearance.Options.UseFont = true;
+            this.label11.Appearance.Options.UseForeColor = true;
+            this.label11.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label11.Location = new System.Drawing.Point(829, 192);
+            this.label11.Name = "label13";
+            this.label11.Size = new System.Drawing.Size(174, 23);
+            this.label11.TabIndex = 21;
+            this.label11.Tag = "system";
+            this.label11.Text = "وضعیت شروع فرم بصورت جدید";
+            this.cmbResize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbResize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbResize.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbResize.FormattingEnabled = true;
+            this.cmbResize.Location = new System.Drawing.Point(47, 117);
+            this.cmbResize.Name = "cmbResize";
+            this.cmbResize.Size = new System.Drawing.Size(254, 28);
+            this.cmbResize.TabIndex = 9;
+
+            this.label10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label10.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label10.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label10.Appearance.Options.UseBackColor = true;
+            this.label10.Appearance.Options.UseFont = true;
+            this.label10.Appearance.Options.UseForeColor = true;
+            this.label10.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label10.Location = new System.Drawing.Point(426, 120);
+            this.label10.Name = "label11";
+            this.label10.Size = new System.Drawing.Size(118, 23);
+            this.label10.TabIndex = 21;
+            this.label10.Tag = "system";
+            this.label10.Text = "نحوه بازکردن فرم";
+            this.cmbMaximizeType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbMaximizeType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbMaximizeType.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbMaximizeType.FormattingEnabled = true;
+            this.cmbMaximizeType.Location = new System.Drawing.Point(566, 153);
+            this.cmbMaximizeType.Name = "cmbMaximizeType";
+            this.cmbMaximizeType.Size = new System.Drawing.Size(254, 28);
+            this.cmbMaximizeType.TabIndex = 10;
+
+            this.label9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label9.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label9.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label9.Appearance.Options.UseBackColor = true;
+            this.label9.Appearance.Options.UseFont = true;
+            this.label9.Appearance.Options.UseForeColor = true;
+            this.label9.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label9.Location = new System.Drawing.Point(887, 156);
+            this.label9.Name = "label10";
+            this.label9.Size = new System.Drawing.Size(116, 23);
+            this.label9.TabIndex = 19;
+            this.label9.Tag = "system";
+            this.label9.Text = "نحوه باز کردن فرم";
+            this.cmbCodingDescriptionShowType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbCodingDescriptionShowType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbCodingDescriptionShowType.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbCodingDescriptionShowType.FormattingEnabled = true;
+            this.cmbCodingDescriptionShowType.Location = new System.Drawing.Point(566, 117);
+            this.cmbCodingDescriptionShowType.Name = "cmbCodingDescriptionShowType";
+            this.cmbCodingDescriptionShowType.Size = new System.Drawing.Size(254, 28);
+            this.cmbCodingDescriptionShowType.TabIndex = 8;
+
+            this.label7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label7.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label7.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label7.Appearance.Options.UseBackColor = true;
+            this.label7.Appearance.Options.UseFont = true;
+            this.label7.Appearance.Options.UseForeColor = true;
+            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label7.Location = new System.Drawing.Point(879, 120);
+            this.label7.Name = "label9";
+            this.label7.Size = new System.Drawing.Size(124, 23);
+            this.label7.TabIndex = 15;
+            this.label7.Tag = "system";
+            this.label7.Text = "نوع نمایش شرح کد";
+            this.cmbCloseFormAfterSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbCloseFormAfterSave.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbCloseFormAfterSave.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbCloseFormAfterSave.FormattingEnabled = true;
+            this.cmbCloseFormAfterSave.Location = new System.Drawing.Point(566, 81);
+            this.cmbCloseFormAfterSave.Name = "cmbCloseFormAfterSave";
+            this.cmbCloseFormAfterSave.Size = new System.Drawing.Size(254, 28);
+            this.cmbCloseFormAfterSave.TabIndex = 4;
+
+            this.cmbDocumentColumnSetCase.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbDocumentColumnSetCase.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbDocumentColumnSetCase.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbDocumentColumnSetCase.FormattingEnabled = true;
+            this.cmbDocumentColumnSetCase.Location = new System.Drawing.Point(47, 45);
+            this.cmbDocumentColumnSetCase.Name = "cmbDocumentColumnSetCase";
+            this.cmbDocumentColumnSetCase.Size = new System.Drawing.Size(254, 28);
+            this.cmbDocumentColumnSetCase.TabIndex = 3;
+
+            this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label6.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label6.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label6.Appearance.Options.UseBackColor = true;
+            this.label6.Appearance.Options.UseFont = true;
+            this.label6.Appearance.Options.UseForeColor = true;
+            this.label6.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label6.Location = new System.Drawing.Point(845, 84);
+            this.label6.Name = "label8";
+            this.label6.Size = new System.Drawing.Size(158, 23);
+            this.label6.TabIndex = 14;
+            this.label6.Tag = "system";
+            this.label6.Text = "حالت بستن فرم پس از ذخیره";
+            this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label5.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label5.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label5.Appearance.Options.UseBackColor = true;
+            this.label5.Appearance.Options.UseFont = true;
+            this.label5.Appearance.Options.UseForeColor = true;
+            this.label5.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label5.Location = new System.Drawing.Point(457, 48);
+            this.label5.Name = "label22";
+            this.label5.Size = new System.Drawing.Size(87, 23);
+            this.label5.TabIndex = 14;
+            this.label5.Tag = "system";
+            this.label5.Text = "مدیریت ستون";
+            this.cmbShowIconInSearchList.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbShowIconInSearchList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbShowIconInSearchList.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbShowIconInSearchList.FormattingEnabled = true;
+            this.cmbShowIconInSearchList.Location = new System.Drawing.Point(47, 9);
+            this.cmbShowIconInSearchList.Name = "cmbShowIconInSearchList";
+            this.cmbShowIconInSearchList.Size = new System.Drawing.Size(254, 28);
+            this.cmbShowIconInSearchList.TabIndex = 1;
+
+            this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label4.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label4.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label4.Appearance.Options.UseBackColor = true;
+            this.label4.Appearance.Options.UseFont = true;
+            this.label4.Appearance.Options.UseForeColor = true;
+            this.label4.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label4.Location = new System.Drawing.Point(418, 12);
+            this.label4.Name = "label1";
+            this.label4.Size = new System.Drawing.Size(126, 23);
+            this.label4.TabIndex = 12;
+            this.label4.Tag = "system";
+            this.label4.Text = "نمایش تب مشخصات میزان";
+            this.cmbFormShowType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbFormShowType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbFormShowType.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbFormShowType.FormattingEnabled = true;
+            this.cmbFormShowType.Location = new System.Drawing.Point(566, 45);
+            this.cmbFormShowType.Name = "cmbFormShowType";
+            this.cmbFormShowType.Size = new System.Drawing.Size(254, 28);
+            this.cmbFormShowType.TabIndex = 2;
+
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label3.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label3.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label3.Appearance.Options.UseBackColor = true;
+            this.label3.Appearance.Options.UseFont = true;
+            this.label3.Appearance.Options.UseForeColor = true;
+            this.label3.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label3.Location = new System.Drawing.Point(896, 48);
+            this.label3.Name = "label2";
+            this.label3.Size = new System.Drawing.Size(107, 23);
+            this.label3.TabIndex = 10;
+            this.label3.Tag = "system";
+            this.label3.Text = "نحوه نمایش ماندها";
+            this.cmbShowCodingType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbShowCodingType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbShowCodingType.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.cmbShowCodingType.FormattingEnabled = true;
+            this.cmbShowCodingType.Location = new System.Drawing.Point(566, 9);
+            this.cmbShowCodingType.Name = "cmbShowCodingType";
+            this.cmbShowCodingType.Size = new System.Drawing.Size(254, 28);
+            this.cmbShowCodingType.TabIndex = 0;
+
+            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label1.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.label1.Appearance.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.label1.Appearance.Options.UseBackColor = true;
+            this.label1.Appearance.Options.UseFont = true;
+            this.label1.Appearance.Options.UseForeColor = true;
+            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.label1.Location = new System.Drawing.Point(860, 12);
+            this.label1.Name = "label6";
+            this.label1.Size = new System.Drawing.Size(143, 23);
+            this.label1.TabIndex = 6;
+            this.label1.Tag = "system";
+            this.label1.Text = "نحوه نمایش کد ها";
+
+
+
+
+
+
+            this.pnlDiffrenceNatureColor.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.pnlDiffrenceNatureColor.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pnlDiffrenceNatureColor.Location = new System.Drawing.Point(122, 5);
+            this.pnlDiffrenceNatureColor.Name = "pnlDiffrenceNatureColor";
+            this.pnlDiffrenceNatureColor.Size = new System.Drawing.Size(751, 39);
+            this.pnlDiffrenceNatureColor.TabIndex = 0;
+            this.pnlDiffrenceNatureColor.Click += new System.EventHandler(this.pnlDiffrenceNatureColor_Click);
+
+            this.pnlDiffrenceNatureColorInBalanceSheet.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.pnlDiffrenceNatureColorInBalanceSheet.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pnlDiffrenceNatureColorInBalanceSheet.Location = new System.Drawing.Point(122, 66);
+            this.pnlDiffrenceNatureColorInBalanceSheet.Name = "pnlDiffrenceNatureColorInBalanceSheet";
+            this.pnlDiffrenceNatureColorInBalanceSheet.Size = new System.Drawing.Size(751, 39);
+            this.pnlDiffrenceNatureColorInBalanceSheet.TabIndex = 1;
+            this.pnlDiffrenceNatureColorInBalanceSheet.Click += new System.EventHandler(this.pnlDiffrenceNatureColorInBalanceSheet_Click);
+            this.defaultLabel1.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.defaultLabel1.Appearance.BackColor = Color.Transparent;
+            this.defaultLabel1.Appearance.Font = new Font("Tahoma", 10F, FontStyle.Bold);
+            this.defaultLabel1.Appearance.Options.UseBackColor = true;
+            this.defaultLabel1.Appearance.Options.UseFont = true;
+            this.defaultLabel1.Appearance.Options.UseForeColor = true;
+            this.defaultLabel1.BorderStyle = BorderStyle.None;
+            this.defaultLabel1.Location = new Point(878, 13);
+            this.defaultLabel1.Name = "defaultLabel1";
+            this.defaultLabel1.Size = new Size(112, 23);
+            this.defaultLabel1.TabIndex = 0;
+            this.defaultLabel1.Tag = "system";
+            this.defaultLabel1.Text = "نمایش رنگ در لیست";
+
+            this.pnlSearchColor.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.pnlSearchColor.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pnlSearchColor.Location = new System.Drawing.Point(122, 371);
+            this.pnlSearchColor.Name = "pnlSearchColor";
+            this.pnlSearchColor.Size = new System.Drawing.Size(751, 39);
+            this.pnlSearchColor.TabIndex = 6;
+            this.pnlSearchColor.Click += new System.EventHandler(this.pnlSearchColor_Click);
+            this.defaultLabel8.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.defaultLabel8.Appearance.BackColor = Color.Transparent;
+            this.defaultLabel8.Appearance.Font = new Font("Tahoma", 10F, FontStyle.Bold);
+            this.defaultLabel8.Appearance.Options.UseBackColor = true;
+            this.defaultLabel8.Appearance.Options.UseFont = true;
+            this.defaultLabel8.Appearance.Options.UseForeColor = true;
+            this.defaultLabel8.BorderStyle = BorderStyle.None;
+            this.defaultLabel8.Location = new Point(878, 74);
+            this.defaultLabel8.Name = "defaultLabel8";
+            this.defaultLabel8.Size = new Size(112, 23);
+            this.defaultLabel8.TabIndex = 0;
+            this.defaultLabel8.Tag = "system";
+            this.defaultLabel8.Text = "نمایش در جستجوی سریع";
+
+
+
+            this.defaultLabel6.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.defaultLabel6.Appearance.BackColor = Color.Transparent;
+            this.defaultLabel6.Appearance.Font = new Font("Tahoma", 10F, FontStyle.Bold);
+            this.defaultLabel6.Appearance.Options.UseBackColor = true;
+            this.defaultLabel6.Appearance.Options.UseFont = true;
+            this.defaultLabel6.Appearance.Options.UseForeColor = true;
+            this.defaultLabel6.BorderStyle = BorderStyle.None;
+            this.defaultLabel6.Location = new Point(878, 379);
+            this.defaultLabel6.Name = "defaultLabel6";
+            this.defaultLabel6.Size = new Size(77, 23);
+            this.defaultLabel6.TabIndex = 11;
+            this.defaultLabel6.Tag = "system";
+            this.defaultLabel6.Text = "جستحوی پیشرفته";
+            this.defaultLabel2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.defaultLabel2.Appearance.BackColor = Color.Transparent;
+            this.defaultLabel2.Appearance.Font = new Font("Tahoma", 10F, FontStyle.Bold);
+            this.defaultLabel2.Appearance.Options.UseBackColor = true;
+            this.defaultLabel2.Appearance.Options.UseFont = true;
+            this.defaultLabel2.Appearance.Options.UseForeColor = true;
+            this.defaultLabel2.BorderStyle = BorderStyle.None;
+            this.defaultLabel2.Location = new Point(878, 135);
+            this.defaultLabel2.Name = "defaultLabel2";
+            this.defaultLabel2.Size = new Size(98, 23);
+            this.defaultLabel2.TabIndex = 3;
+            this.defaultLabel2.Tag = "system";
+            this.defaultLabel2.Text = "نحوه تفکیک سند";
+        }
+    }
+}

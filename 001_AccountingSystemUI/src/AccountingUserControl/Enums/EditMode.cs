@@ -1,0 +1,12 @@
+namespace AccountingUserControl.Enums
+{
+    /// <summary>
+    /// Editing state of a grid row or record being worked on.
+    /// </summary>
+    public enum EditMode
+    {
+        New,
+        Edited,
+        ReadOnly
+    }
+}

@@ -1,0 +1,18 @@
+using AccountingSystemUI;
+using AccountingSystemUI.CommonClass;
+using BLL;
+using BLL.LINQ;
+using log4net;
+using Recognition;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
+using System.Windows.Forms;
+
+namespace WarehouseUI
+{
+    public partial class FrmFlowProductInPeriodWithCostCenter : BaseDialog, IPrintable, IExtendedOperationBase, IQuickPrint, IExportToExcel,
+        IShortcutKeyInfo, IHasProduct, IFullScreenable, IShowSubForm
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace CommonClasses
+{
+    /// <summary>
+    /// Same shape as Resource.IUnknowError but a separate type. Implementing one does not implement
+    /// the other.
+    /// </summary>
+    public interface IUnknowError
+    {
+        void SetUnknowError(string generatedError, string picture);
+    }
+}

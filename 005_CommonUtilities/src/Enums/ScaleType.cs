@@ -1,0 +1,11 @@
+namespace CommonUtilities.Enums
+{
+    /// <summary>
+    /// Dibal = 0 and Pand = 1 by position. Append new scale types at the end.
+    /// </summary>
+    public enum ScaleType
+    {
+        Dibal,
+        Pand,
+    }
+}

@@ -1,0 +1,17 @@
+namespace DataLayer.ContextQuasazo
+{
+    using System;
+    
+    /// <summary>
+    /// Keeps only the ID and Version of a removed sale price. It has no navigation property.
+    /// </summary>
+    public class tblDeletedSalePrice
+    {
+        public tblDeletedSalePrice()
+        {
+        }
+    
+        public System.Guid ID { get; set; }
+        public long Version { get; set; }
+    }
+}

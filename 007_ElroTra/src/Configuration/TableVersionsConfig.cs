@@ -1,0 +1,15 @@
+using System.Data.Entity.ModelConfiguration;
+using ElroTra.Entities;
+
+namespace ElroTra.Configuration
+{
+    /// <summary>
+    /// No explicit mapping here, so this entity follows Entity Framework conventions only.
+    /// </summary>
+    public class TableVersionsConfig : EntityTypeConfiguration<TableVersions>
+    {
+        public TableVersionsConfig()
+        {
+        }
+    }
+}

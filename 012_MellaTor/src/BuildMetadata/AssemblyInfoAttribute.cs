@@ -1,0 +1,9 @@
+using System;
+
+namespace BuildMetadata
+{
+    class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

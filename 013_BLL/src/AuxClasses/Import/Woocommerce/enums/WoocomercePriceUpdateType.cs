@@ -1,0 +1,12 @@
+namespace BLL.AuxClasses.Import.Woocommerce.enums
+{
+    /// <summary>
+    /// Chooses which price field is written when prices are pushed to the store.
+    /// </summary>
+    public enum WoocomercePriceUpdateType
+    {
+        RegularPrice,
+        SalePrice,
+        MetaDataPrice
+    }
+}

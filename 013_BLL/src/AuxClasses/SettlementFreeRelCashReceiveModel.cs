@@ -1,0 +1,17 @@
+using BLL.LINQ;
+using System.Collections.Generic;
+
+namespace BLL.AuxClasses
+{
+    /// <summary>
+    /// Pairs one cash receipt with the sale invoices it settles; the clearing state and description
+    /// apply to the whole set of invoices.
+    /// </summary>
+    public class SettlementFreeRelCashReceiveModel
+    {
+           public BLL.LINQ.tblCashReceivedArticle SelectedCash { get; set; }
+        public List<BLL.LINQ.tblSaleFactor> Factors { get; set; }
+        public int FactorClearingState { get; set; }
+        public string FactorClearingDescription { get; set; }
+    }
+}

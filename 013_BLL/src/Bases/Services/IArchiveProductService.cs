@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using BLL.AuxClasses;
+using BLL.AuxClasses.Warehouse;
+using BLL.BaseClasses;
+using BLL.CustomClass;
+using BLL.Enums;
+using BLL.LINQ;
+using BLLCommon.EnumList;
+using Microsoft.Data.SqlClient;
+using ImportFromIranKhodro;
+
+namespace BLL.Bases.Services;
+
+/// <summary>
+/// Archiving of product records into warehouses.
+/// </summary>
+public interface IArchiveProductService
+{
+    bool IsExistArchiveProducts2();
+
+    /// <summary>
+    /// The measurement cache is passed in so that units are not queried again for each product.
+    /// </summary>
+    List<ErrorCode> Insert2(tblProduct tblProduct, List<tblWareHouse> tblWareHouses, tblUser tblUser,
+        ArchiveActionType archiveActionType, List<AuxMeasurementSimple> cacheOfMeasurements);
+}

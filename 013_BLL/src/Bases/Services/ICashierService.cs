@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Linq.Expressions;
+using System.Security.Cryptography;
+using BLL.AuxClasses;
+using BLL.AuxClasses.Creditor;
+using BLL.AuxClasses.Debtor;
+using BLL.AuxClasses.GiftCard;
+using BLL.AuxClasses.PettyCash;
+using BLL.AuxClasses.Sale.BreakDownPaymentType;
+using BLL.BaseClasses;
+using BLL.LINQ;
+using BLLCommon.EnumList;
+using Resources;
+
+namespace BLL.Bases.Services;
+
+/// <summary>
+/// Cashier existence checks run without change tracking.
+/// </summary>
+public interface ICashierService
+{
+    bool AnyNoTracking(Expression<Func<tblCashier, bool>> expr);
+}

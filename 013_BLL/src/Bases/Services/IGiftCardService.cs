@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using BLL.AuxClasses.GiftCard;
+using BLL.Bases;
+using BLL.BaseClasses;
+using BLL.LINQ;
+using BLLCommon.EnumList;
+
+namespace BLL.Bases.Services;
+
+/// <summary>
+/// Gift card validation.
+/// </summary>
+public interface IGiftCardService
+{
+    /// <summary>
+    /// Checks the operation articles before they are saved.
+    /// </summary>
+    bool IsValid(List<tblGiftCardOperationArticle> tblGiftCardOperationArticles);
+}

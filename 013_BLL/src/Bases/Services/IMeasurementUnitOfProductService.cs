@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using BLL.AuxClasses.Warehouse;
+using PropertyChanged;
+using System.Linq.Expressions;
+using Resources;
+
+namespace BLL.Bases.Services;
+
+/// <summary>
+/// Measurement units in a lightweight form, meant for caching.
+/// </summary>
+public interface IMeasurementUnitOfProductService
+{
+    List<AuxMeasurementSimple> SelectAllSimpleAsNoTracking();
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Linq.SqlClient;
+using System.Linq;
+using BLL.DataBase;
+using BLL.LINQ;
+using Common.Setting;
+using Resource;
+
+namespace BLL.CashierSettlement
+{
+    public static partial class CashierSettlement
+    {
+        public static List<CashierSettlementReportForDisplay> SelectSaleFactor(List<Guid> idList, long startDateTime,
+            long endDateTime)
+        {
+            // Each argument packs a date and a four-digit time as date * 10000 + time, so 5551230
+            // splits into date 555 and time 1230. The time bounds apply on every day in the range,
+            // not as one continuous span.
+            var x = new {starttime = startDateTime % 10000, endtime = endDateTime % 10000, startDate = startDateTime / 10000, endDate = endDateTime / 10000  };
+            var dataDataContext = DB.DataBase;
+            var result = new List<CashierSettlementReportForDisplay>();
+            foreach (var id in idList)
+            {
+                // Only non-temporary cash sales that are not yet cleared for this cashier are
+                // included. ToList runs the query now, once per cashier.
+                var all =
+                    dataDataContext.tblSaleFactors.Where(p => p.IsFromCash.Equals(true) &&
+                                                              p.IsTemporary == false &&
+                                                              p.IsClearedForCashier.Equals(false)
+                                                              && p.UserID.Equals(id)
+                                                              && p.FactorDate >= x.startDate
+                                                              && p.FactorDate <= x.endDate
+                                                              && p.FactorTime >= x.starttime
+                                                              && p.FactorTime <= x.endtime).ToList();
+
+                // Returns take their time from the last four digits of InsertedDateTime, not from
+                // FactorReturnFromSaleTime.
+                var factorReturnFromSaleList =
+                    dataDataContext.tblSaleFactorReturnFromSales.Where(p => p.IsClearedForCashier.Equals(false) &&
+                                                                            p.UserID.Equals(id)
+                                                                            && p.FactorReturnFromSaleDate >=
+                                                                            x.startDate &&
+                                                                            p.FactorReturnFromSaleDate <= x.endDate &&
+                                                                            p.InsertedDateTime%10000 >= x.starttime &&
+                                                                            p.InsertedDateTime % 10000 <= x.endtime)
+                        .ToList();
+
+                var user = dataDataContext.tblUsers.FirstOrDefault(p => p.ID.Equals(id));
+                // A cashier with no user row still gets rows, with an empty name.
+                var name = user != null ? user.UserName : "";
+
+                var list = all.Select(s => Selector(false, s.IsFromCash, s.IsClearedForCashier, s.FactorIndex,
+                    name, s.SaleOrderRef ?? 0, s.LocalNumber ?? 0, s.FactorDate, s.FactorTime, s.FactorPrice, s.UserID)).ToList();
+
+                result.AddRange(list);
+
+                // When a return has no linked sale factor, its order reference and local number
+                // become 0.
+                var listReturn = factorReturnFromSaleList.Select(s => Selector(true, false, s.IsClearedForCashier,
+                    s.FactorReturnFromSaleIndex, name, s.tblSaleFactor != null ? s.tblSaleFactor.SaleOrderRef : 0,
+                    s.tblSaleFactor != null ? s.tblSaleFactor.LocalNumber : 0, s.FactorReturnFromSaleDate, s.FactorReturnFromSaleTime,
+                    s.FactorReturnFromSalePrice, s.UserID)).ToList();
+                result.AddRange(listReturn);
+            }
+            // Rows are sorted by date descending, then time ascending, then factor index
+            // descending. An empty idList returns an empty list.
+            result =
+                result.OrderByDescending(p => p.Date).ThenBy(p => p.Time).ThenByDescending(p => p.FactorIndex)
+                    .ToList();
+
+            return result;
+        }
+    }
+}

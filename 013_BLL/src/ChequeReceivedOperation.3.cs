@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Transactions;
+using BLL.AuxClasses;
+using BLL.DataBase;
+using BLL.DDL;
+using BLL.EnumList;
+using BLL.LINQ;
+using BLLCommon;
+using BLLCommon.AuxClasses;
+using BLLCommon.BLLLINQ.Model;
+using BLLCommon.EnumList;
+using BLLCommon.GlobalManager;
+using BLLCommon.LogInformationManager.Log;
+using Resource.CommonClass.AuxiliaryClass;
+using Resource.CommonClass.Log;
+
+namespace BLL
+{
+    public partial class ChequeReceivedOperation
+    {
+        #region AddOrUpdate
+        public static IEnumerable<ErrorCode> AddOrUpdate(tblFinancialYear financialYear, tblUser user,
+            ChequeReceiveOperationModel chequeReceivedOperation,
+            EditModel mode,
+            ControlDateToExportSubSystemToDocument controlDate,
+            bool checkChequeReceiveOperationDate, bool isSystemCall, DataBaseDataContext bank = null)
+        {
+            // When no data context is passed, the shared DB.DataBase is used for both the
+            // transaction attempt and the retry.
+            bank = bank ?? DB.DataBase;
+            var errorCodeList = new List<ErrorCode>();
+
+            try
+            {
+                using (var scope = QuasazoTransactionManager.BeginTransaction(TransactionScopeOption.Required,
+                           new TransactionOptions() { IsolationLevel = IsolationLevel.ReadCommitted }))
+                {
+                    errorCodeList = _addOrUpdate(financialYear, user, chequeReceivedOperation,  controlDate,
+                        checkChequeReceiveOperationDate, isSystemCall, bank);
+
+                    // The scope is completed only when no error codes were returned, so validation
+                    // failures roll back all writes.
+                    if (!errorCodeList.Any())
+                        scope.Complete();
+                }
+            }
+            catch (Exception exp)
+            {
+                // The exception is logged before the retry, so a failure is recorded even when the
+                // retry succeeds.
+                LogEvent.AppendError(exp, "", true);
+                // Only these four exact types trigger the retry, because GetType() equality
+                // ignores derived exception types. The retry runs outside any transaction scope,
+                // and an exception it throws reaches the caller.
+                if (exp.GetType() == typeof(TransactionAbortedException) ||
+                    exp.GetType() == typeof(TransactionException) ||
+                    exp.GetType() == typeof(TransactionInDoubtException) ||
+                    exp.GetType() == typeof(TransactionPromotionException))
+                {
+                    errorCodeList = _addOrUpdate(financialYear, user, chequeReceivedOperation, controlDate,
+                        checkChequeReceiveOperationDate, isSystemCall, bank);
+                    return errorCodeList;
+                }
+
+                // Here mode only picks the error code; _addOrUpdate does not receive it.
+                if (mode == EditModel.Insert)
+                {
+                    errorCodeList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { ClassTools.getCurrentMethodName() }));
+                }
+                else
+                {
+                    errorCodeList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { ClassTools.getCurrentMethodName() }));
+                }
+            }
+
+            return errorCodeList;
+        }
+        #endregion
+    }
+}

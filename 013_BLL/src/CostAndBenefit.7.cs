@@ -1,0 +1,9 @@
+using BLL.LINQ;
+using System.Windows.Forms;
+
+namespace BLL
+{
+    public partial class CostAndBenefit
+    {
+    }
+}

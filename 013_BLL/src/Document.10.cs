@@ -1,0 +1,9 @@
+using BLL.Bases;
+using BLL.Bases.Services;
+
+namespace BLL
+{
+    public partial class Document : BaseService, IDocumentService
+    {
+    }
+}

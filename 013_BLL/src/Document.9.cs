@@ -1,0 +1,80 @@
+using DB;
+using System;
+using System.Linq;
+using static DB.DataBase;
+using BLL.LINQ;
+using BLL.Bases;
+using BLL.Bases.Services;
+using BLL.Cls;
+using static BLL.Statics;
+
+namespace BLL
+{
+    public partial class Document : BaseService, IDocumentService
+    {
+
+        /// <summary>
+        /// Counts cheque payment operations (non-transfer) that have at least one article not yet
+        /// linked to any document; an operation counts once however many unposted articles it has.
+        /// </summary>
+        public static int GetChequePaymentOperationWithoutDocument()
+        {
+            // Loaded into memory first so the later Contains becomes an IN list in the SQL; a
+            // large table makes that list and the query grow with it.
+            var operations = DataBase.tblChequePaymentsOperations.Where(q =>
+                q.ChequePaymentType == (int)enumChequePaymentsOperationType.Normal).Select(q => q.ID).ToList();
+
+            // Only articles whose parent operation is of Normal type pass the Contains check, so
+            // other types count zero even without the transfer filter.
+            return DataBase.tblChequePaymentsOperations.Where(q =>
+                         q.IsTransfer == false && q.ChequePaymentType != (int)enumChequePaymentsOperationType.Transfer
+              && q.tblChequePaymentsOperationArticles.Any(a => operations.Contains(a.ChequePaymentOperationID)
+              && !a.tblDocument_Rel_ChequePaymentsOperations.Any()))
+        .Count();
+        }
+
+        /// <summary>
+        /// A cheque counts once if any of its articles lacks a document link; cheques with no
+        /// articles never count.
+        /// </summary>
+        public static int GetChequeReceiveWithoutDocument()
+        {
+            return DataBase.tblChequeReceiveds
+           .Where(q => q.IsTransfer == false && q.tblChequeReceivedArticles.Any(a => !a.tblDocument_Rel_ChequeReceiveds.Any()))
+       .Count();
+        }
+
+        public static int GetChequeReceiveOperationWithoutDocument()
+        {
+            return DataBase.tblChequeReceivedOperations
+          .Where(q => q.IsTransfer == false && q.tblChequeReceivedOperationArticles.Any(a => !a.tblDocument_Rel_ChequeReceivedOperations.Any()))
+      .Count();
+        }
+
+        /// <summary>
+        /// Loans have no transfer flag here, so every loan with an unlinked article counts.
+        /// </summary>
+        public static int GetPaymentLoanWithoutDocument()
+        {
+            return DataBase.tblProductPaymentLoans
+              .Where(q => q.tblProductPaymentLoanArticles.Any(a => !a.tblDocument_Rel_ProductPaymentLoans.Any()))
+          .Count();
+        }
+
+        public static int GetReceiveLoanWithoutDocument()
+        {
+            return DataBase.tblProductReceivedLoans
+              .Where(q => q.tblProductReceivedLoanArticles.Any(a => !a.tblDocument_Rel_ProductReceivedLoans.Any()))
+          .Count();
+        }
+
+        public static int GetReturnPaymentLoanWithoutDocument()
+        {
+            return DataBase.tblProductReturnFromPaymentLoans
+              .Where(q => q.tblProductReturnFromPaymentLoanArticles.Any(a => !a.tblDocument_Rel_ProductReturnFromPaymentLoans.Any()))
+          .Count();
+        }
+
+
+    }
+}

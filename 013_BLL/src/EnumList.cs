@@ -1,0 +1,730 @@
+using System.ComponentModel;
+
+namespace BLL
+{
+	public static partial class BLLCommon
+	{
+		public static partial class EnumList
+		{
+			/// <summary>
+			/// Every member here takes its number from its position, so inserting, removing or
+			/// reordering members changes the values already stored or compared as integers. Append
+			/// new members at the end or give them explicit values.
+			/// </summary>
+			public enum CompareResult
+			{
+				Equal,
+				Gerat,
+				Less
+			}
+			/// <summary>
+			/// Numbering starts at 1, so the default value 0 is not a named member.
+			/// </summary>
+			public enum ConnectToSubSystem
+			{
+				SaleFactor = 1,
+				ProductValueReceipt,
+				Another,
+				ReturnFromSale
+			}
+			public enum ContractMode
+			{
+				Contract,
+				AMENDMENTS
+			}
+			public enum ControlDateToExportSubSystemToDocument
+			{
+				NotCheck,
+				Check
+			}
+			public enum ControlOfExpiredProductAction
+			{
+				Allow,
+				Deny,
+				Ask,
+				DenyAndDeactive,
+				DenyAndSetNotForSale,
+				DenyAndAskForDeactive,
+				DenyAndAskForSetNotForSale,
+				AskForSaveAndDeactive,
+				AskForSaveAndSetNotForSale
+			}
+			public enum ControlOfNotForSaleAction
+			{
+				/// <summary>
+				/// Allow is 0, so an unset value permits the sale.
+				/// </summary>
+				Allow = 0,
+				Deny,
+				Ask
+			}
+			/// <summary>
+			/// Check is 0 here and is therefore the default. In the neighbouring control enums, the
+			/// permissive or non-checking option is 0 instead.
+			/// </summary>
+			public enum ControlOfPersonCreditLimitType
+			{
+				Check = 0,
+				NotCheck,
+				Ask
+			}
+			/// <summary>
+			/// NotCheck is 0, so an unset value switches the delayed-remain check off.
+			/// </summary>
+			public enum ControlOfPersonDelayedRemainType
+			{
+				NotCheck = 0,
+				CheckBaseOnTotalRemain,
+				CheckSumRemainAndDoc,
+				CheckNotPassDoc,
+				CheckDateForNotPassFactor
+			}
+			public enum ControlOfWareHouseAction
+			{
+				Allow,
+				Deny,
+				Ask
+			}
+			public enum ControlOfWareHouseType
+			{
+				OnlyCurrentWareHouse,
+				AllWareHouses
+			}
+			/// <summary>
+			/// Allow is 0, so an unset value lets a sale price below the buy price through.
+			/// </summary>
+			public enum ControlSalePriceLessThanBuyPriceAction
+			{
+				Allow = 0,
+				Deny,
+				Ask
+			}
+			public enum CostCenterManagerMode
+			{
+				Selected = 0,
+				MustSelecteButEmpty,
+				HaveNotCostCenter
+			}
+			public enum CustomDescriptionType
+			{
+				/// <summary>
+				/// Numbering starts at 1, so 0 names neither Date nor String.
+				/// </summary>
+				Date = 1,
+				String
+			}
+			public enum DetailDocumentType
+			{
+				ValueReceipt = 0,
+				ValueReturnFromSale,
+				ProductValueBuy,
+				ProductValueReturn,
+				FirstEnter
+			}
+			public enum EffectSubSystemOfWareHouseToReport
+			{
+				ProductValueFirstEnter = 0,
+				ProductOrder,
+				ProductOrderConfirmation,
+				ProductValueReceipt,
+				ProductValueReturn,
+				ProductOrderBuy,
+				ProductValueBuy,
+				ProductValueReturnFromSale
+			}
+			public enum ExpenseFormMode
+			{
+				Bank = 0,
+				Cash,
+				AccountToAccount,
+				Cheque
+			}
+			public enum ExternalGroupType
+			{
+				/// <summary>
+				/// The captions are the Persian labels shown in the user interface. The member
+				/// order also fixes the values 0 to 5 that PieceGroupType writes out explicitly.
+				/// </summary>
+				[Description("بدون گروهبندی")]
+				None,
+				[Description("کد کارخارج")]
+				ProductCode,
+				[Description("شناسه فنی کارخارج")]
+				ProductTechnicalCode,
+				[Description("همه کارخارج ها ادغام شود")]
+				AllInOne,
+				[Description("بدون گروهبندی با نام/کد اختصاصی")]
+				OnlyName,
+				[Description("بدون گروهبندی با نام/کد اختصاصی شرکت گارانتی")]
+				OnlyGuaranteeName
+			}
+			public enum FactorAutoDesInDocumentType
+			{
+				Number = 0,
+				Index
+			}
+			public enum FactorReturnFromSaleSettingMode
+			{
+				Ask = 0,
+				AutoMatic,
+				Nop
+			}
+			public enum FactorType
+			{
+				Sale = 0,
+				ReturnFromSale,
+				Receipt,
+				ReturnReceipt,
+				SalePreFactor
+			}
+			/// <summary>
+			/// The values run 0 to 24 by position, and the Description captions are the Persian
+			/// labels shown to users. The caption on FastFactorRestuarant begins with a space, so
+			/// any code that matches captions as text must keep that space.
+			/// </summary>
+			public enum FactorTypeEnum
+			{
+				[Description("فاکتور فروش پیشرفته")]
+				SaleFactor,
+				[Description("فاکتور فروش ساده")]
+				SimpleSaleFactor,
+				[Description("فاکتور فروش بارکد")]
+				FastFactor,
+				[Description(" فاکتور فروش رستوران")]
+				FastFactorRestuarant,
+				[Description("فاکتور پذیرش")]
+				ReceptionFactor,
+				[Description("انتقال از اکسل")]
+				ImportFromExcel,
+				[Description("انتقال از سایپا")]
+				ImportFromSaipa,
+				[Description("فاکتور فروش سنگ")]
+				StoneFactor,
+				[Description("ارسالی از حواله")]
+				FactorFromExportProduct,
+				[Description("انتقال از اپن کارت")]
+				ImportFromOpenCart,
+				[Description("فاکتور فروش کوپ")]
+				StoneFactorKoop,
+				[Description("فاکتور خرید سنگ")]
+				StoneBuyFactor,
+				[Description("فاکتور خرید کوپ")]
+				StoneBuyFactorKoop,
+				[Description("فاکتور خرید")]
+				BuyFactor,
+				[Description("فاکتور برگشت از فروش سنگ")]
+				StoneReturnFactor,
+				[Description("فاکتور برگشت از فروش کوپ")]
+				StoneReturnFactorKoop,
+				[Description("فاکتور برگشت از خرید سنگ")]
+				StoneReturnBuyFactor,
+				[Description("فاکتور برگشت از خرید کوپ")]
+				StoneReturnBuyFactorkoop,
+				[Description("فاکتور برگشت از خرید")]
+				ReturnBuyFactor,
+				[Description("انتقال از ووکامرس")]
+				ImportFromWooCommerce,
+				[Description("انتقال از ایران خودرو")]
+				ImportFromIranKhodro,
+				[Description("انتقال از آریا بوک")]
+				ImportFromVelmeLor,
+				[Description("فاکتور فروش ارز")]
+				CurrencySaleFactor,
+				[Description("فاکتور فروش طلا و جواهر")]
+				JewelrySaleFactor,
+				[Description("فاکتور فروش صادرات")]
+				ExportSaleFactor
+			}
+			/// <summary>
+			/// Numbering starts at 1, so default(FlightType), which is 0, names no member. Code
+			/// that meets a zero value must treat it as unset, not as a domestic flight.
+			/// </summary>
+			public enum FlightType
+			{
+				[Description("پرواز داخلی")]
+				DomesticFlight = 1,
+				[Description("پرواز خارجی")]
+				InternationalFlight
+			}
+			public enum FormulaOperation
+			{
+				Plus = 0,
+				Minus,
+				Multiplication,
+				Division
+			}
+			public enum FrmProductBuyerSaleShowMode
+			{
+				byProductAndWareHouseResult = 0,
+				SepByProductResult,
+				SepByWareHouseResult
+			}
+			public enum FrmReportExistProductInWareHouseSeprated_FormType
+			{
+				Normal = 0,
+				Real,
+				ExistProductInWareHousesSepratedOriginal,
+				ExistProductInWareHousesSepratedOriginalTrue
+			}
+			public enum GridFactorMode
+			{
+				Factor = 0,
+				Draft
+			}
+			public enum GridWareHouseHandlingEnterProductInfoMode
+			{
+				Enumrating1 = 0,
+				Enumrating2,
+				Enumrating3
+			}
+			/// <summary>
+			/// The values are written out explicitly. ShowAll is 0, so an unset filter shows
+			/// everything.
+			/// </summary>
+			public enum GuaranteeFilterType
+			{
+				ShowAll = 0,
+				Guarantee = 1,
+				Customer = 2
+			}
+			public enum GuaranteeInvoiceGroupType
+			{
+				[Description("فاکتور - شرکت گارانتی")]
+				None,
+				[Description("روزانه - شرکت گارانتی")]
+				GuaranteeCompanyDaily,
+				[Description("روزانه (شرکت گارانتی های منتخب)")]
+				Daily,
+				[Description("شرکت گارانتی")]
+				GuaranteeCompany,
+				[Description("فاکتور (شرکت گارانتی های منتخب)")]
+				Factor
+			}
+			public enum GuidGeneratorMode
+			{
+				RandomGuid = 0,
+				SequenceGuid
+			}
+			public enum HowTheCommission
+			{
+				AccordingToDayOperations,
+				TheRangeOfElectiveOperations,
+				TheFactor
+			}
+			/// <summary>
+			/// Monthly is 1 and Yearly is 12, so each value equals the number of months in one
+			/// interval. For example, three yearly installments span 3 * 12 = 36 months. Changing
+			/// either number changes any result computed from the value.
+			/// </summary>
+			public enum InstallmentInterval
+			{
+				Monthly = 1,
+				Yearly = 12
+			}
+			public enum InvoicePattern
+			{
+				[Description("فروش")]
+				Sale = 1,
+				[Description("ارزی")]
+				Currency,
+				[Description("طلا ، جواهر و پلاتین")]
+				GoldJewelAndPlatinum,
+				[Description("قرارداد پیمانکاری")]
+				Contracting,
+				[Description("قبوض خدماتی")]
+				ServiceBills,
+				[Description("بلیط هواپیما")]
+				PlaneTicket,
+				[Description("صادرات")]
+				Export
+			}
+			/// <summary>
+			/// States start at 1, so a stored 0 matches no state. The order runs from NotSend
+			/// through Pending, and Pending comes last even though it describes an in-between step.
+			/// Keep each number fixed once it has been stored.
+			/// </summary>
+			public enum InvoiceSentState
+			{
+				[Description("ارسال نشده")]
+				NotSend = 1,
+				[Description("ارسال شده و منتظر پاسخ")]
+				SentAndWaitingForResult,
+				[Description("ارسال موفقیت آمیز")]
+				Ok,
+				[Description("دارای خطا")]
+				Nok,
+				[Description("اصلاح شده ارسال نشده")]
+				CorrectionNotSend,
+				[Description("در حال پردازش")]
+				Pending
+			}
+			/// <summary>
+			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid
+			/// subject.
+			/// </summary>
+			public enum InvoiceSubject
+			{
+				[Description("اصلی")]
+				Main = 1,
+				[Description("اصلاحی")]
+				Correction,
+				[Description("ابطالی")]
+				Cancellation,
+				[Description("برگشت از فروش")]
+				ReturnFromSale
+			}
+			public enum InvoiceType
+			{
+				[Description("نوع اول")]
+				Type1 = 1,
+				[Description("نوع دوم")]
+				Type2,
+				[Description("نوع سوم")]
+				Type3
+			}
+			public enum MainSubSystem
+			{
+				Financial = 0,
+				Tresury,
+				WareHouse,
+				Sale
+			}
+			public enum ModeOfReorder
+			{
+				Sf = 0,
+				Dc,
+				Rf,
+				IChR,
+				OChR,
+				IChRF,
+				OChRF
+			}
+			public enum NewSoldalinName93TypeOfOperaton
+			{
+				Daraei,
+				Bedehi,
+				Sarmaye
+			}
+			public enum NewTarazname93FixTypes
+			{
+				Forosh = 0,
+				AsnadDarJaryanVosol,
+				AsnadPardakhtani,
+				AsnadDaryaftani,
+				AshkhasJari,
+				Sandogh,
+				TankhahGardan,
+				Hazineha,
+				Bank
+			}
+			/// <summary>
+			/// Failed is 0, so an operation result left unassigned reads as a failure.
+			/// </summary>
+			public enum OperationResult
+			{
+				Failed = 0,
+				Sucessful,
+				NotCompleteYet
+			}
+			public enum ParametersAction
+			{
+				ReceiptParameters,
+				All
+			}
+			/// <summary>
+			/// These members and their values are identical to those of ParametersAction, and a
+			/// value can be cast between the two enums without change.
+			/// </summary>
+			public enum ParametersType
+			{
+				ReceiptParameters,
+				All
+			}
+			public enum PartOfReport
+			{
+				First = 0,
+				Last,
+				AVG,
+				Min,
+				Max
+			}
+			public enum PaymentLoanOrReceive
+			{
+				PaymentLoan,
+				ReceiveLoan
+			}
+			public enum PersonType
+			{
+				limit,
+				Real,
+				NonStateLegal,
+				LegalGovernmentDepartmentOfStructural,
+				CivilPartnership,
+				NonIranianNationals
+			}
+			/// <summary>
+			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional
+			/// values of ExternalGroupType. The captions follow the same pattern as well. Keep both
+			/// lists aligned if a value is ever passed from one to the other.
+			/// </summary>
+			public enum PieceGroupType
+			{
+				[Description("بدون گروهبندی")]
+				None = 0,
+				[Description("کد قطعه")]
+				ProductCode = 1,
+				[Description("شناسه فنی قطعه")]
+				ProductTechnicalCode = 2,
+				[Description("همه قطعات ادغام شود")]
+				AllInOne = 3,
+				[Description("بدون گروهبندی با نام/کد اختصاصی")]
+				OnlyName = 4,
+				[Description("بدون گروهبندی با نام/کد اختصاصی شرکت گارانتی")]
+				OnlyGuaranteeName = 5
+			}
+			public enum PoliceDocumentsType
+			{
+				OurSecurityDocumentsWithOthers,
+				OtherPoliceDocumentsWithUs,
+				All
+			}
+			public enum PricingType
+			{
+				LastPriceOfBuy,
+				LastPriceOfSale,
+				AveragePriceOfBuy
+			}
+			public enum PriorityForEffectSalePricing
+			{
+				RelatedProducts,
+				RelatedCustomerAndProducts
+			}
+			public enum ProductBuyerFormType
+			{
+				Tarditional,
+				NewMode
+			}
+			public enum ProductCardexType
+			{
+				FIFOFull,
+				FIFO,
+				AVG,
+				AVGReal
+			}
+			/// <summary>
+			/// Numbering starts at 1, so a zero value means no pricing choice was made.
+			/// </summary>
+			public enum ProductCashingType
+			{
+				LastPriceOfSale = 1,
+				LastPriceOfBuy,
+				RemindOrderQuantity
+			}
+			public enum ProductInventoryType
+			{
+				SystemInventory,
+				DailyInventory
+			}
+			public enum ProductSaleBookOfAccount
+			{
+				SaleFactor,
+				SalePreFactor,
+				SaleContract
+			}
+			public enum ProductValueReceiptDescriptionMakerType
+			{
+				ProductSupplierCode,
+				ProductSupplierName,
+				ProductSupplierLastName,
+				FactorIndex,
+				FactorNumber,
+				FactorDate,
+				FactorDescription,
+				FactorCostAmountWithParameters,
+				FactorCostAmount,
+				FactorParameterName,
+				FactorParameterCostAmount,
+				FactorArticleProductCode,
+				FactorArticleProductName,
+				FactorArticleMeasurementUnitOfProductName,
+				FactorArticleWareHouseName,
+				FactorArticleOrderQuantity,
+				FactorArticleUnitPrice,
+				FactorArticleCostAmountWithParameter,
+				FactorArticleCostAmount,
+				FactorArticleDescription,
+				FactorArticleParameterName,
+				FactorArticleParameterType,
+				FactorArticleParameterValue,
+				FactorArticleParameterCostAmount
+			}
+			public enum RegressMode
+			{
+				All,
+				HasRegress,
+				NotRegress
+			}
+			public enum ReportOrderQuantiyProduct
+			{
+				Max = 0,
+				Min,
+				LimitPointOfOrderReview
+			}
+			/// <summary>
+			/// ProductSupplier is 1 and None is 3, so 2 has no member. Casting a stored 2 still
+			/// succeeds but yields an unnamed value.
+			/// </summary>
+			public enum RequestCodingType
+			{
+				Fix,
+				ProductSupplier,
+				None = 3
+			}
+			public enum RestaurantDeliveryType
+			{
+				[Description("حضوری")]
+				Hozoori,
+				[Description("بیرون بر")]
+				BiroonBar,
+				[Description("سالن")]
+				Salon,
+				[Description("دیگر")]
+				Other
+			}
+			public enum RoundingMethod
+			{
+				ToDown = 0,
+				ToUp,
+				Auto
+			}
+			public enum SaleCommisionOperationSubSytemType
+			{
+				SaleFactor,
+				SaleFactorReturnFromSale,
+				SalePreFactor
+			}
+			public enum SaleCommissionType
+			{
+				Independent,
+				RelatedProducts,
+				RelatedCustomer,
+				RelatedCustomerAndProducts
+			}
+			/// <summary>
+			/// This enum and SaleFactorReturnFromSaleDescriptionMakerType have the same members in
+			/// the same order. ProductValueReceiptDescriptionMakerType differs only in its first
+			/// three names. Edit all three together so that matching positions keep the same
+			/// meaning.
+			/// </summary>
+			public enum SaleFactorDescriptionMakerType
+			{
+				ProductBuyerCode,
+				ProductBuyerName,
+				ProductBuyerLastName,
+				FactorIndex,
+				FactorNumber,
+				FactorDate,
+				FactorDescription,
+				FactorCostAmountWithParameters,
+				FactorCostAmount,
+				FactorParameterName,
+				FactorParameterCostAmount,
+				FactorArticleProductCode,
+				FactorArticleProductName,
+				FactorArticleMeasurementUnitOfProductName,
+				FactorArticleWareHouseName,
+				FactorArticleOrderQuantity,
+				FactorArticleUnitPrice,
+				FactorArticleCostAmountWithParameter,
+				FactorArticleCostAmount,
+				FactorArticleDescription,
+				FactorArticleParameterName,
+				FactorArticleParameterType,
+				FactorArticleParameterValue,
+				FactorArticleParameterCostAmount
+			}
+			public enum SaleFactorOrReceipt
+			{
+				SaleFactor,
+				ReceiptRial
+			}
+			public enum SaleFactorReturnFromSaleDescriptionMakerType
+			{
+				ProductBuyerCode,
+				ProductBuyerName,
+				ProductBuyerLastName,
+				FactorIndex,
+				FactorNumber,
+				FactorDate,
+				FactorDescription,
+				FactorCostAmountWithParameters,
+				FactorCostAmount,
+				FactorParameterName,
+				FactorParameterCostAmount,
+				FactorArticleProductCode,
+				FactorArticleProductName,
+				FactorArticleMeasurementUnitOfProductName,
+				FactorArticleWareHouseName,
+				FactorArticleOrderQuantity,
+				FactorArticleUnitPrice,
+				FactorArticleCostAmountWithParameter,
+				FactorArticleCostAmount,
+				FactorArticleDescription,
+				FactorArticleParameterName,
+				FactorArticleParameterType,
+				FactorArticleParameterValue,
+				FactorArticleParameterCostAmount
+			}
+			/// <summary>
+			/// All is the last member, with the value 10. Inserting a member before it moves All's
+			/// number.
+			/// </summary>
+			public enum SaleFactorType
+			{
+				Discount,
+				Consumption,
+				Gift,
+				InternalSale,
+				Quatas,
+				PrefFactor,
+				Contract,
+				FactorReturnFromSale,
+				SaleFactorReturnFromSaleFromSaleFactor,
+				SalePreFactor,
+				All
+			}
+			public enum SaleMarketingReportType
+			{
+				All,
+				AggregateByFactor,
+				AggregateByMarketing,
+				AggregateByProductAndMarketing
+			}
+			public enum SaleOrganizer
+			{
+				ProductListWithOneCustomer,
+				OneProductWithCustomerList,
+				ProductCardByOneMarketer
+			}
+			/// <summary>
+			/// None has no Description, unlike Cash and Credit. Any caption lookup has to handle a
+			/// member without the attribute.
+			/// </summary>
+			public enum SettlementMode
+			{
+				None,
+				[Description("نقدی")]
+				Cash,
+				[Description("نسیه")]
+				Credit
+			}
+			public enum StoneType
+			{
+				All,
+				Stone,
+				Koop,
+				Product
+			}
+		}
+	}
+}

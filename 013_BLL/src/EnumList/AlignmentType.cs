@@ -1,0 +1,9 @@
+namespace BLL.EnumList
+{
+    public enum AlignmentType
+    {
+        Far,
+        Center,
+        Near
+    }
+}

@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum ArticleReportTypeValue
+    {
+        ProductValueReceipt,
+        ProductValueReturn,
+        ProductValueBuy,
+        ProductValueReturnFromSale,
+    }
+}

@@ -1,0 +1,12 @@
+namespace BLL.EnumList
+{
+    public enum BillReportType
+    {
+        /// <summary>
+        /// Explicit values; keep them stable if they are stored.
+        /// </summary>
+        None=0,
+        SummarizeByDriver=1,
+        SummarizeByFactor=2
+    }
+}

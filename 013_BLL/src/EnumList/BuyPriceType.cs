@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum BuyPriceType
+    {
+        FirstBuy,
+        LastBuy,
+        AvgBuy,
+        FromProduct
+    }
+}

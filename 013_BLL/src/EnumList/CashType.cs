@@ -1,0 +1,8 @@
+namespace BLL.EnumList
+{
+    public enum CashType
+    {
+        Receive = 0,
+        Payment = 1
+    }
+}

@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum CmbCodingType
+    {
+        Others,
+        Payment,
+        Bank,
+        Cash
+    }
+}

@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum CodingDescriptionShowType
+    {
+        AToZ,
+        ZToA,
+        OnlyLastLevel,
+        OnlyLastLevelAndParent
+    }
+}

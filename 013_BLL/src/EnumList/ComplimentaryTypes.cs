@@ -1,0 +1,13 @@
+namespace BLL.EnumList
+{
+    public enum ComplimentaryTypes
+    {
+        ProductAndComplimentaryIsOwn,
+        ProductValueComplimentaryCount,
+        ProductValueComplimentaryPrice,
+        ProductPriceComplimentaryCount,
+        ProductPriceComplimentaryPrice,
+        AllPriceOnFactorComplimentaryCount,
+        ProductBasketValueComplimentaryCount
+    }
+}

@@ -1,0 +1,8 @@
+namespace BLL.EnumList
+{
+    public enum ConvertType
+    {
+        Temp2Verified,
+        Verified2Temp,
+    }
+}

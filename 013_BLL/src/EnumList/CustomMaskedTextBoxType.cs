@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum CustomMaskedTextBoxType
+    {
+        Coding,
+        CostCenter,
+        Product,
+        None
+    }
+}

@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum DescriptionType
+    {
+        Coding,
+        CostCenter,
+        Product,
+        ProductIndex
+    }
+}

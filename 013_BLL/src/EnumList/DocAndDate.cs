@@ -1,0 +1,9 @@
+namespace BLL.EnumList
+{
+    public enum DocAndDate
+    {
+        Doc,
+        Date,
+        All
+    }
+}

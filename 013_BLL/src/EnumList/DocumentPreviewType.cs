@@ -1,0 +1,9 @@
+namespace BLL.EnumList
+{
+    public enum DocumentPreviewType
+    {
+        SaveInNewDocument,
+        SaveInDocumentInArchive,
+        SaveInFixDailyDocument
+    }
+}

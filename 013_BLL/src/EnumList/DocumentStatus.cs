@@ -1,0 +1,15 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// None is 4 and sits outside the 0 to 3 progression, so comparisons such as status &gt;=
+    /// Verified must exclude it.
+    /// </summary>
+    public enum DocumentStatus : int
+    {
+        None = 4,
+        Note = 0,
+        Temp = 1,
+        Verified = 2,
+        Permanent = 3,
+    }
+}

@@ -1,0 +1,9 @@
+namespace BLL.EnumList
+{
+    public enum EditModeReceivePayDocumentType
+    {
+        ReadOnly,
+        Editing,
+        NewMode
+    }
+}

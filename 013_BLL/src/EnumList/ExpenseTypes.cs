@@ -1,0 +1,22 @@
+using System.ComponentModel;
+
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Only members that carry a Description have display text.
+    /// </summary>
+    public enum ExpenseTypes
+    {
+        PardakhtNaghdi = 0,
+        [Description("دریافت نقدی")]
+        DaryaftNaghdi = 1,
+        PardakhtCheque = 2,
+        [Description("دریافت چک")]
+        DaryaftCheque = 3,
+        [Description("تسویه")]
+        Tasvie=4,
+        [Description("دریافت (تسویه)")]
+        DaryaftForClearing = 5,
+        PardakhtForClearing =6
+    }
+}

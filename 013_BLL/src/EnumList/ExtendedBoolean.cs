@@ -1,0 +1,8 @@
+namespace BLL.EnumList
+{
+    public enum ExtendedBoolean
+    {
+        False,
+        True,
+    }
+}

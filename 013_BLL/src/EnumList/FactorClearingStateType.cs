@@ -1,0 +1,21 @@
+using System.ComponentModel;
+
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Description texts are the labels shown to users.
+    /// </summary>
+    public enum FactorClearingStateType
+    {
+        [Description("تسویه نشده")]
+        NotCleared,
+        [Description("تسویه شده از طریق فاکتور فروش")]
+        Cleared,
+        [Description("تسویه آزاد")]
+        ClearedFree,
+        [Description("تسویه بدون مدرک")]
+        ClearedWithoutEvidence,
+        [Description("تسویه علی الحساب")]
+        OnTheAccount,
+    }
+}

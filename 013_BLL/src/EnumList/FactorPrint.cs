@@ -1,0 +1,28 @@
+namespace BLL.EnumList
+{
+    public enum FactorPrint
+    {
+        /// <summary>
+        /// All sits at 8 and Factor8 onwards are shifted up by one, so a member's value is not its
+        /// layout number: Factor8 is 9.
+        /// </summary>
+        Factor0 = 0,
+        Factor1 = 1,
+        Factor2 = 2,
+        Factor3 = 3,
+        Factor4 = 4,
+        Factor5 = 5,
+        Factor6 = 6,
+        Factor7 = 7,
+        All = 8,
+        Factor8 = 9,
+        Factor9 = 10,
+        Factor10 = 11,
+        Factor11 = 12,
+        Factor12 = 13,
+        Factor13 = 14,
+        Factor14 = 15,
+        Factor15 = 16,
+        Factor16 = 17,
+    }
+}

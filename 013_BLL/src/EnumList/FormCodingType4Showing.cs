@@ -1,0 +1,10 @@
+namespace BLL.EnumList
+{
+    public enum FormCodingType4Showing
+    {
+        CodingPanel,
+        CostCenter,
+        Product,
+        ProductIndex
+    }
+}

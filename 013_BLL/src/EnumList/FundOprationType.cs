@@ -1,0 +1,8 @@
+namespace BLL.EnumList
+{
+    public enum FundOprationType
+    {
+        Done = 0,
+        Inquiry = 1
+    }
+}

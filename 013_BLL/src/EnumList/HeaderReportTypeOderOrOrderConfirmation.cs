@@ -1,0 +1,12 @@
+namespace BLL.EnumList
+{
+    public enum HeaderReportTypeOderOrOrderConfirmation
+    {
+        Order,
+        OrderConfirmation,
+        ProductValueBuy,
+        ProductValueBuyRial,
+        ProductValueReturn,
+        ProductValueReturnRial
+    }
+}

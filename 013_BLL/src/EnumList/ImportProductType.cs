@@ -1,0 +1,23 @@
+using System.ComponentModel;
+
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Values are set explicitly, so existing stored receipt types keep their meaning if members
+    /// are reordered.
+    /// </summary>
+    public enum ImportProductType
+    {
+        /// <summary>
+        /// The Description text is the label shown to users; changing it alters display only.
+        /// </summary>
+        [Description("رسید آزاد")]
+        RelatedToItSelf = 0,
+        [Description("رسید خرید")]
+        RelatedToBuyFactor = 1,
+        [Description("رسید انبارگردانی")]
+        RelatedToWareHouseHandling = 2,
+        [Description("مرجوعی رسید آزاد")]
+        RelatedToItSelfReturn = 3
+    }
+}

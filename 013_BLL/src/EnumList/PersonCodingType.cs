@@ -1,0 +1,14 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Implicit values follow declaration order; append new kinds at the end.
+    /// </summary>
+    public enum PersonCodingType
+    {
+        ExhibitorIncome,
+        BoothAccount,
+        Cash,
+        CashDeductAndSurplusage,
+        CashOverDeductAndSurplusage
+    }
+}

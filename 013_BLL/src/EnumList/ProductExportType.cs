@@ -1,0 +1,15 @@
+using System.ComponentModel;
+
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Same members and values as ProductImportType, but the two are separate types.
+    /// </summary>
+    public enum ProductExportType
+    {
+        [Description("ریالی")]
+        Rial = 0,
+        [Description("مقداری")]
+        Value = 1
+    }
+}

@@ -1,0 +1,12 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Implicit values follow declaration order; append new kinds at the end.
+    /// </summary>
+    public enum ReportListOfSaleFactorType
+    {
+        Factor,
+        WithOutFactor,
+        BatchPrint
+    }
+}

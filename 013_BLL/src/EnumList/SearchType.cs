@@ -1,0 +1,11 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Implicit values follow declaration order; append new match modes at the end.
+    /// </summary>
+    public enum SearchType
+    {
+        Contain,
+        StartWith
+    }
+}

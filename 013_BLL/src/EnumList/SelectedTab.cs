@@ -1,0 +1,13 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Implicit values follow declaration order; append new tabs at the end.
+    /// </summary>
+    public enum SelectedTab
+    {
+        VosolKharjBargashti,
+        DarJarayanVosol,
+        Odate,
+        QuickReceive
+    }
+}

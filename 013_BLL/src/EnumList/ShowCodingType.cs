@@ -1,0 +1,20 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Implicit values follow declaration order, so add new coding kinds only at the end.
+    /// </summary>
+    public enum ShowCodingType
+    {
+        Normal,
+        Bank,
+        Cash,
+        ReceiveTheRecievementCheque,
+        Fund,
+        AccountsByPolice,
+        AccountSecurity,
+        AccountsByPoliceAndSecurity,
+        Sale,
+        ReturnFromSale,
+        Ashkhas
+    }
+}

@@ -1,0 +1,11 @@
+namespace BLL.EnumList
+{
+    /// <summary>
+    /// Implicit values follow declaration order; Minimize is zero, the default.
+    /// </summary>
+    public enum status
+    {
+        Minimize,
+        Maximize
+    }
+}

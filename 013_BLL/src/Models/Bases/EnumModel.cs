@@ -1,0 +1,12 @@
+namespace BLL.Models.Bases
+{
+    /// <summary>
+    /// Numeric ID paired with a display name, for enum values.
+    /// </summary>
+    public class EnumModel
+    {
+        public EnumModel() { }
+        public int ID { get; set; }
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,101 @@
+using BLL.DataBase;
+using BLL.LINQ;
+using BLLCommon.EnumList;
+using Common;
+using Resource;
+using BLL.Common;
+using BLL.Common.Decalations.Class;
+using BLL.Common.Enums;
+using BLL.Common.EventBus.Interface;
+using BLL.Core.Common.Interface;
+using BLL.Services;
+using BLL.Services.Log;
+using System;
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.Linq;
+using System.Transactions;
+using System.Windows.Forms;
+using DNTPersianUtils.Core;
+using WEBSERVICE;
+using TaxCollectData.Library.Common;
+using BLL.Common.Convertors;
+using BLL.Common.Parallelization;
+using BLL.Common.Utilities;
+using BLL.Core.NBC_TaxInvoice_Utilities.Interface;
+using BLL.DataProviders.Query.Performance.Queries.StoreArticle;
+using BLL.DataProviders.Query.Performance.Queries.StoreArticle.FindStoreArticleCount;
+using BLL.Domains;
+using BLL.Strores;
+using BLL.Diagnostics.Logging;
+using BLL.Diagnostics.Messaging;
+using BLL.DataProviders.Query;
+using BLL.DataProviders.Query.Performance.Queries.Store;
+using BLL.Models;
+using BLL.Services.Bases;
+using BLL.Services.Bases.Services;
+using BLL.UnitsOfWork.Sherkatha.Bases;
+using BLL.UnitsOfWork.Sherkatha.Domains;
+using BLL.Utilities.Encryptions;
+
+namespace BLL
+{
+    public partial class NewReturnSaleFactor : Bases.BaseService, Bases.Services.IReturnSaleFactorService, IDisposable
+    {
+        /// <summary>
+        /// Returns null when no link row exists; if several match, only the first is used.
+        /// </summary>
+        public static Guid? FindDocumentArticleByArticleID(Guid factorArticleID)
+        {
+            return
+            DB.DataBase.tblDocument_Rel_SaleFactorReturnFromSales.Where(p => (p.SaleFactorReturnFromSaleArticleID) == factorArticleID).FirstOrDefault()?.DocumentArticleID;
+        }
+
+        /// <summary>
+        /// ذخیره فاکتهر فروش مرجوعی
+        /// </summary>
+        public static List<ErrorCode> Insert(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, LINQ.tblSaleFactorReturnFromSale factor, ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, bool isUseCashierInQuasazo, bool setFactorReturnFromSaleNumber2 = true, BLL.DataBase.DataBaseDataContext bank = null)
+        {   
+            // With no context passed, the shared DB.DataBase context is used, so the retry below
+            // writes through the same context as the first attempt.
+            bank = (bank ?? BLL.DataBase.DB.DataBase);
+            List<ErrorCode> Errors = new List<ErrorCode>();
+
+            try
+            {
+                using (var transactionscope = QuasazoTransactionManager.BeginTransaction())
+                {
+                    Errors.AddRange(_insert(financialYear, factor, user, controlDate, acceptDuplicateNumber, setFactorReturnFromSaleNumber2, isUseCashierInQuasazo, bank));
+                    if (Errors.Count == 0)
+                    {
+                        // Commit happens only when _insert reported no errors; leaving the scope
+                        // without Complete rolls back every write made through it.
+                        transactionscope.Complete();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // The type test is exact, so a subclass of these transaction exceptions is not
+                // matched here and falls through to the insert-error path.
+                if (ex.GetType() == typeof(System.Transactions.TransactionAbortedException) ||
+                    ex.GetType() == typeof(System.Transactions.TransactionException) ||
+                    ex.GetType() == typeof(System.Transactions.TransactionInDoubtException) ||
+                    ex.GetType() == typeof(System.Transactions.TransactionPromotionException))
+                {
+                    // On a transaction failure the save runs again with no enclosing transaction,
+                    // so its writes are not rolled back as a unit and the earlier partial result
+                    // in Errors is replaced.
+                    Errors = _insert(financialYear, factor, user, controlDate, acceptDuplicateNumber, setFactorReturnFromSaleNumber2, isUseCashierInQuasazo, bank);
+                    return Errors;
+                }
+                // Any other exception is reported as one insert error with an empty message and
+                // logged, not rethrown.
+                Errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
+                Resource.CommonClass.Log.LogEvent.AppendError(ex, "", true);
+            }
+            return Errors;
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+using BLL.Bases;
+
+namespace BLL
+{
+
+
+
+    public partial class Person : BaseService, Bases.Services.IPersonService
+    {
+    }
+
+}

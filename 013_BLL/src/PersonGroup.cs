@@ -1,0 +1,28 @@
+using BLL.LINQ;
+using BLLCommon;
+using System.Data.Linq;
+using System.Linq;
+using System.Text.Json;
+using Utility.Classes;
+
+namespace BLL
+{
+    /// <summary>
+    /// Existence check for person group rows.
+    /// </summary>
+    public class PersonGroup
+    {
+        public PersonGroup()
+        {
+
+        }
+        /// <summary>
+        /// True when the table holds at least one row of any kind.
+        /// </summary>
+        public static bool Any()
+        {
+            return DB.DataBase.tblPersonGroups.Any();
+        }
+    }
+
+}

@@ -1,0 +1,6 @@
+namespace ServiceLayer.Services
+{
+    public partial class ImportDataService
+    {
+    }
+}
