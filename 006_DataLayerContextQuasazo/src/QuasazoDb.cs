@@ -1,0 +1,84 @@
+namespace DataLayer.ContextQuasazo
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data.Entity;
+    using System.Data.Entity.ModelConfiguration.Conventions;
+    using System.Data.SqlClient;
+    using System.Linq;
+    using static A.Strings;
+
+    /// <summary>
+    /// The central accounting database. Its connection string is the second one Program writes into
+    /// the application's config (always the central server's).
+    /// </summary>
+    public partial class QuasazoDb : DbContext
+    {
+        public QuasazoDb()
+            : base("name=" + df(2185))
+        {
+        }
+
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            // Tables carry the entity names (tblX), not plural forms.
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+        }
+
+        public virtual DbSet<TableVersions> TableVersions { get; set; }
+        public virtual DbSet<tblCashReceived> tblCashReceived { get; set; }
+        public virtual DbSet<tblCashierCost> tblCashierCost { get; set; }
+        public virtual DbSet<tblCashierHistory> tblCashierHistory { get; set; }
+        public virtual DbSet<tblCashierOperations> tblCashierOperations { get; set; }
+        public virtual DbSet<tblCashier_Rel_PointOfSale> tblCashier_Rel_PointOfSale { get; set; }
+        public virtual DbSet<tblCoding_Rel_Person> tblCoding_Rel_Person { get; set; }
+        public virtual DbSet<tblCompany> tblCompany { get; set; }
+        public virtual DbSet<tblDeletedProduct> tblDeletedProduct { get; set; }
+        public virtual DbSet<tblGiftCardOperation> tblGiftCardOperation { get; set; }
+        public virtual DbSet<tblOperation> tblOperation { get; set; }
+        public virtual DbSet<tblPointOfSale> tblPointOfSale { get; set; }
+        public virtual DbSet<tblProduct> tblProduct { get; set; }
+        public virtual DbSet<tblRestaurantTable> tblRestaurantTable { get; set; }
+        public virtual DbSet<tblSaleFactor> tblSaleFactor { get; set; }
+        public virtual DbSet<tblSetting> tblSetting { get; set; }
+        public virtual DbSet<tblSubSystemInUse> tblSubSystemInUse { get; set; }
+        public virtual DbSet<tblSubscriber> tblSubscriber { get; set; }
+        public virtual DbSet<tblUser> tblUser { get; set; }
+
+        /// <summary>The highest sale invoice index on the central server.</summary>
+        public virtual IEnumerable<int?> SpGetSaleFactorMaxIndex()
+        {
+            return Database.SqlQuery<int?>("EXEC SpGetSaleFactorMaxIndex").ToList();
+        }
+
+        /// <summary>The highest sale invoice number for the day (or overall), from startNumber on, reset at resetTime.</summary>
+        public virtual IEnumerable<int?> SpGetSaleFactorMaxNumber(int currentDate, bool useCurrentDate, int startNumber, string resetTime, bool isTemporary)
+        {
+            return Database.SqlQuery<int?>("EXEC SpGetSaleFactorMaxNumber @currentDate, @useCurrentDate, @startNumber, @resetTime, @isTemporary",
+                new SqlParameter("@currentDate", currentDate),
+                new SqlParameter("@useCurrentDate", useCurrentDate),
+                new SqlParameter("@startNumber", startNumber),
+                new SqlParameter("@resetTime", (object)resetTime ?? DBNull.Value),
+                new SqlParameter("@isTemporary", isTemporary)).ToList();
+        }
+
+        /// <summary>Locks a record of a subsystem for a user; each returned row with an error code names a refusal.</summary>
+        public virtual IEnumerable<SpLockSubSystem_Result> SpLockSubSystem(Guid id, Guid userId, int subSystemId, string description, bool isRealAction)
+        {
+            return Database.SqlQuery<SpLockSubSystem_Result>("EXEC SpLockSubSystem @id, @userId, @subSystemId, @description, @isRealAction",
+                new SqlParameter("@id", id),
+                new SqlParameter("@userId", userId),
+                new SqlParameter("@subSystemId", subSystemId),
+                new SqlParameter("@description", (object)description ?? DBNull.Value),
+                new SqlParameter("@isRealAction", isRealAction)).ToList();
+        }
+
+        /// <summary>Releases the record lock a user holds.</summary>
+        public virtual int SpUnLockSubSystem(Guid id, Guid? userId)
+        {
+            return Database.ExecuteSqlCommand("EXEC SpUnLockSubSystem @id, @userId",
+                new SqlParameter("@id", id),
+                new SqlParameter("@userId", (object)userId ?? DBNull.Value));
+        }
+    }
+}
