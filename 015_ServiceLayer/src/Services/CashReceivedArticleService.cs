@@ -1,6 +1,5 @@
 using DataLayer.Context;
 using ElroTra.Entities;
-using ElroTra.Entities.Dto;
 using ServiceLayer.Services.Base;
 using System;
 using System.Data.Entity;

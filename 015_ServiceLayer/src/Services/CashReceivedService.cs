@@ -4,8 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using CommonUtilities.AuxClasses;
-using CommonUtilities.GridParams;
-using CommonUtilities.PublicClasses;
 using CommonUtilities.Tools;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;

@@ -9,8 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 
 using DataLayer.Context;
-using DataLayer.Interface.IContext;
-using DataLayer.Interface.ICommon;
 using EFSecondLevelCache;
 
 

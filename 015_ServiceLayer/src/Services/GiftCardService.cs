@@ -5,7 +5,6 @@ using ElroTra.Entities;
 using DataLayer.Context;
 using System.Data.Entity;
 using ServiceLayer.AuxClasses;
-using ServiceLayer.Model;
 using CommonUtilities.Tools;
 using System.Data.Entity.SqlServer;
 

@@ -5,8 +5,6 @@ namespace ServiceLayer.Services
 {
     public partial class HafezService
     {
-        private readonly Random random;
-
         public string GetRandomFal()
         {
             var strBeits = GetBeits();

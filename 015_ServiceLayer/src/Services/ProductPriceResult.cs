@@ -1,7 +1,5 @@
-using CommonUtilities.PublicClasses;
 
 using ElroTra.Entities;
-using ServiceLayer.Tools;
 
 namespace ServiceLayer.Services
 {

@@ -2,6 +2,7 @@
 
 using DataLayer.Context;
 using ElroTra.Entities;
+using tblProduct = ElroTra.Entities.tblProduct;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,4 +1,5 @@
 using ElroTra.Entities;
+using tblSaleFactor_Rel_PointOfSale = ElroTra.Entities.tblSaleFactor_Rel_PointOfSale;
 using System.Threading.Tasks;
 using DataLayer.Context;
 using DataLayer;

@@ -1,6 +1,7 @@
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;
+using tblSetting = ElroTra.Entities.tblSetting;
 using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ using EFSecondLevelCache;
 using System.Transactions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CommonUtilities.Infrastructures.DataBaseUtilities.Adapters;
 using DataLayer.ContextQuasazo;
 using CommonUtilities.Tools;
 

@@ -2,7 +2,6 @@ using CommonUtilities.Enums;
 using DataLayer.Context;
 using ElroTra.Entities;
 using EFSecondLevelCache;
-using ServiceLayer.ViewModel;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
