@@ -1,6 +1,4 @@
 using System;
-using CommonUtilities.Classes.Calculation;
-using CommonUtilities.Classes.Calculation.ParametersService.Models;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

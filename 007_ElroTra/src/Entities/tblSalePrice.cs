@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
-using CommonUtilities.DataAnnotations;
 
 namespace ElroTra.Entities
 {

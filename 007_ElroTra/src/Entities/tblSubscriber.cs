@@ -1,4 +1,3 @@
-using CommonUtilities.DataAnnotations;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
 using System.ComponentModel;
-using CommonUtilities.DataAnnotations;
 
 namespace ElroTra.Entities
 {
