@@ -143,7 +143,7 @@ namespace ServiceLayer.Services
                     // Login is allowed when there is no history, when the last entry is a logout,
                     // or when the last entry came from this same machine. The check looks only at
                     // the newest entry by DateTime.
-                    if (lastOperation == null || lastOperation.CashierActivityType == (int)CashierActivityType.LogOut || lastOperation.SystemName == systemName)
+                    if (lastOperation == null || lastOperation.CashierActivityType == (int)CashierActivityType.LogOff || lastOperation.SystemName == systemName)
                     {
                         result = true;
                     }
@@ -223,11 +223,11 @@ namespace ServiceLayer.Services
                     // later entry is left as is.
                     var lastOperation = db.CashierHistory.Where(q => q.UserID == currentUserId).OrderByDescending(q => q.DateTime).FirstOrDefault();
                     //اگر اخرین فعالیت ورود از دستگاه دیگری بود کاربر را خارج میکند
-                    if (lastOperation != null && lastOperation.CashierActivityType == (int)CashierActivityType.LogIn && lastOperation.SystemName != machinName)
+                    if (lastOperation != null && lastOperation.CashierActivityType == (int)CashierActivityType.Login && lastOperation.SystemName != machinName)
                     {
                         var item = new tblCashierHistory();
                         item.ID = Guid.NewGuid();
-                        item.CashierActivityType = (int)CashierActivityType.LogOut;
+                        item.CashierActivityType = (int)CashierActivityType.LogOff;
 
 
                         item.DateTime = await DateTimeService.GetServerDateTime();

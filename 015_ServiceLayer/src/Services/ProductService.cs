@@ -2,6 +2,8 @@
 
 using DataLayer.Context;
 using ElroTra.Entities;
+using tblBarcode = ElroTra.Entities.tblBarcode;
+using tblProductLevel = ElroTra.Entities.tblProductLevel;
 using tblProduct = ElroTra.Entities.tblProduct;
 using System;
 using System.Collections.Generic;

@@ -7,8 +7,11 @@ using System.Transactions;
 using CommonUtilities.Tools;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
-using DataLayer.Utility;
 using ElroTra.Entities;
+using tblRestaurantTable = ElroTra.Entities.tblRestaurantTable;
+using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
+using tblSaleFactorArticle = ElroTra.Entities.tblSaleFactorArticle;
+using tblSaleFactorOrArticle_Parameters = ElroTra.Entities.tblSaleFactorOrArticle_Parameters;
 using EFSecondLevelCache;
 using ServiceLayer.Services.Base;
 

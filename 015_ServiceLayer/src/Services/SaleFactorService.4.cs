@@ -1,25 +1,21 @@
-using CommonUtilities.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Utilities;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using DataLayer.Context;
 using ElroTra;
 using ElroTra.Entities;
+using tblRestaurantTable = ElroTra.Entities.tblRestaurantTable;
+using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
 using ServiceLayer.AuxClasses;
-using CommonUtilities.Models;
 using Entity = ElroTra.Entities;
 using DataLayer.ContextQuasazo;
-using ServiceLayer.Services.Interfaces;
-using DataLayer.Classes;
 using System.Transactions;
 using CommonUtilities;
 using CommonUtilities.Tools;
 using ServiceLayer.Services.Base;
-using ServiceLayer.Extensions;
 using Newtonsoft.Json;
 
 namespace ServiceLayer.Services

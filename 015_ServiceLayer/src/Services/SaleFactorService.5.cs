@@ -4,10 +4,6 @@ namespace ServiceLayer.Services
     using DataLayer.Context;
     using ElroTra.Entities;
     using Newtonsoft.Json;
-    using ServiceLayer.Converters;
-    using ServiceLayer.Converters.Models;
-    using ServiceLayer.Models;
-    using ServiceLayer.Utilities;
     using System;
     using System.Collections;
     using System.Collections.Generic;

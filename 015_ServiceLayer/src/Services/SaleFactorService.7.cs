@@ -7,10 +7,7 @@ using System.Threading.Tasks;
 using CommonUtilities;
 using DataLayer.Context;
 using ElroTra.Entities;
-using ElroTra.Model;
 using EFSecondLevelCache;
-using ServiceLayer._ExtendMethods;
-using ServiceLayer.HelperClasses;
 namespace ServiceLayer.Services
 {
     public partial class SaleFactorService : BaseService<tblSaleFactor>
@@ -39,20 +36,6 @@ namespace ServiceLayer.Services
                     }
 
                     return saleFactorList;
-                }
-            }
-        }
-
-        public async Task<tblSaleFactor> GetFactorById(Guid factorId, int date)
-        {
-            {
-                using (var factorDataContext = new CashierDataContext())
-
-                {
-                    // Only cash invoices are searched, so this returns null for other ids.
-                    var factors = await GetAllCachedAsEnumerable(factorDataContext, date, ip => ip.IsFromCash, false);
-
-                    return factors.FirstOrDefault(p => p.ID == factorId);
                 }
             }
         }

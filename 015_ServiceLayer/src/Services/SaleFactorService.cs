@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ElroTra.Entities;
+using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
-using ElroTra.Entities.Catalog;
 using ServiceLayer.Services.Base;
-using CommonUtilities.Interfaces;
 using CommonUtilities.Tools;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using Utility;
 
 
 namespace ServiceLayer.Services

@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using DataLayer.Context;
 using ElroTra.Entities;
-using PersianDateTime;
 using EFSecondLevelCache;
 
 namespace ServiceLayer.Services

@@ -8,12 +8,13 @@ using CommonUtilities.Enums;
 using CommonUtilities.Tools;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
-using DataLayer.DaoClasses;
-using DataLayer.DaoClasses.Interfaces;
 using ElroTra.Entities;
-using ElroTra.ViewEntities;
+using tblSaleFactorArticle = ElroTra.Entities.tblSaleFactorArticle;
 using ServiceLayer.AuxClasses;
 using CashierDataContext = DataLayer.Context.CashierDataContext;
+using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
+using tblSaleFactor_Rel_PointOfSale = ElroTra.Entities.tblSaleFactor_Rel_PointOfSale;
+using tblRestaurantTable = ElroTra.Entities.tblRestaurantTable;
 
 
 // ReSharper disable once CheckNamespace
