@@ -45,5 +45,17 @@ namespace DataLayer.Tests
             Assert.Contains("Color", columns);
             Assert.Contains("Color2", columns);
         }
+    
+
+        [Theory]
+        [InlineData("tblSaleFactor", "CashReceivedID", "tblCashReceived_ID")]
+        [InlineData("tblCashReceivedArticle", "CashReceivedID", "tblCashReceived_ID")]
+        [InlineData("tblCashier_Rel_Exhibition", "CashierID", "User_ID")]
+        public void LinksUseTheirOwnKeyColumn(string table, string key, string extraColumn)
+        {
+            Assert.Contains(Model.Value.StoreModel.AssociationTypes,
+                a => a.Constraint.ToRole.GetEntityType().Name == table && a.Constraint.ToProperties.Any(p => p.Name == key));
+            Assert.DoesNotContain(extraColumn, Table(table).Properties.Select(p => p.Name));
+        }
     }
 }

@@ -179,6 +179,7 @@ namespace ElroTra.Entities
         /// The printing user is navigated through UserForPrintID. UserID has no navigation here.
         /// </summary>
         public virtual tblUser tblUserForPrint { get; set; }
+        [ForeignKey(nameof(CashReceivedID))]
         public virtual tblCashReceived tblCashReceived { get; set; }
         public virtual tblGiftCardOperation tblGiftCardOperation { get; set; }
 
