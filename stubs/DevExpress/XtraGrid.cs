@@ -1,0 +1,407 @@
+// Stand-in for DevExpress.XtraGrid: GridControl is a DataGridView that shows its bound rows through its main view;
+// GridView answers rows, focused row and cell values from the bound list itself.
+using System;
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : DataGridView
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        private BaseView mainView;
+
+        public GridControl()
+        {
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            RowHeadersVisible = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MultiSelect = false;
+            ViewCollection = new ViewCollection(this);
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public BaseView MainView
+        {
+            get => mainView;
+            set
+            {
+                mainView = value;
+                if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); }
+            }
+        }
+
+        public BaseView DefaultView => MainView;
+        public BaseView FocusedView => MainView;
+        public ViewCollection ViewCollection { get; }
+
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set
+            {
+                (MainView as ColumnView)?.PrepareColumns(value);
+                base.DataSource = value;
+                (MainView as ColumnView)?.OnDataChanged();
+            }
+        }
+
+        public new string DataMember
+        {
+            get => base.DataMember;
+            set { base.DataMember = value; (MainView as ColumnView)?.OnDataChanged(); }
+        }
+
+        public void RefreshDataSource() => (MainView as ColumnView)?.RefreshData();
+    }
+
+    public class ViewCollection : Collection<BaseView>
+    {
+        private readonly GridControl grid;
+        internal ViewCollection(GridControl grid) { this.grid = grid; }
+        public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
+        protected override void InsertItem(int index, BaseView item)
+        {
+            base.InsertItem(index, item);
+            if (item.GridControl == null) item.GridControl = grid;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumn : Component
+    {
+        private bool visible;
+        private int visibleIndex = -1;
+        public string Caption { get; set; }
+        public string FieldName { get; set; }
+        public string Name { get; set; }
+        public int Width { get; set; } = 75;
+        public ColumnView View { get; internal set; }
+        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
+        public bool Visible
+        {
+            get => visible;
+            set { visible = value; if (value && visibleIndex < 0) visibleIndex = View?.Columns.Count(c => c.visibleIndex >= 0) ?? 0; if (!value) visibleIndex = -1; View?.LayoutColumns(); }
+        }
+        public int VisibleIndex
+        {
+            get => visibleIndex;
+            set { visibleIndex = value; visible = value >= 0; View?.LayoutColumns(); }
+        }
+        public string GetCaption() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
+        public override string ToString() => GetCaption();
+    }
+
+    public class GridColumnCollection : Collection<GridColumn>
+    {
+        private readonly ColumnView view;
+        internal GridColumnCollection(ColumnView view) { this.view = view; }
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
+        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
+        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
+        public GridColumn AddVisible(string fieldName, string caption = null)
+        {
+            var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName };
+            Add(c);
+            c.Visible = true;
+            return c;
+        }
+        protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); view.LayoutColumns(); }
+        protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.LayoutColumns(); }
+        protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); view.LayoutColumns(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        private GridControl grid;
+        public string Name { get; set; }
+        public GridControl GridControl
+        {
+            get => grid;
+            set { if (grid == value) return; grid = value; OnGridControlChanged(); }
+        }
+        protected virtual void OnGridControlChanged() { }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+    }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    /// <summary>A view with columns over the grid's bound list: a row handle is the row's index in that list.</summary>
+    public abstract class ColumnView : BaseView
+    {
+        private int focusedRowHandle = GridControl.InvalidRowHandle;
+        private bool syncing;
+
+        protected ColumnView() { Columns = new GridColumnCollection(this); }
+
+        public GridColumnCollection Columns { get; }
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+
+        /// <summary>The bound rows (a DataTable gives its DataView).</summary>
+        protected IList List
+        {
+            get
+            {
+                var source = GridControl?.DataSource;
+                if (source == null) return null;
+                return ListBindingHelper.GetList(source, GridControl.DataMember) as IList;
+            }
+        }
+
+        public int DataRowCount => List?.Count ?? 0;
+        public int RowCount => DataRowCount;
+
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
+
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
+        public object GetFocusedRow() => GetRow(FocusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null || string.IsNullOrEmpty(fieldName)) return null;
+            if (row is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName) ? drv[fieldName] : null;
+            return TypeDescriptor.GetProperties(row).Find(fieldName, true)?.GetValue(row);
+        }
+        public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column?.FieldName);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null) return;
+            if (row is DataRowView drv) drv[fieldName] = value ?? DBNull.Value;
+            else TypeDescriptor.GetProperties(row).Find(fieldName, true)?.SetValue(row, value);
+            GridControl?.InvalidateRow(rowHandle);
+        }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
+
+        public int FocusedRowHandle
+        {
+            get => focusedRowHandle;
+            set
+            {
+                int next = IsValidRowHandle(value) ? value : (DataRowCount > 0 && value >= 0 ? DataRowCount - 1 : GridControl.InvalidRowHandle);
+                if (next == focusedRowHandle) return;
+                int previous = focusedRowHandle;
+                focusedRowHandle = next;
+                SyncCurrentCell();
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, next));
+            }
+        }
+
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = DataRowCount - 1;
+        public void MoveNext() { if (FocusedRowHandle + 1 < DataRowCount) FocusedRowHandle++; }
+        public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle--; }
+
+        public virtual void RefreshData()
+        {
+            if (GridControl == null) return;
+            var cm = GridControl.BindingContext != null && GridControl.DataSource != null
+                ? GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember] as CurrencyManager : null;
+            cm?.Refresh();
+            GridControl.Invalidate();
+            OnDataChanged();
+        }
+
+        /// <summary>Without columns of its own, the view shows every field of the source, as the grid fills them.</summary>
+        internal void PrepareColumns(object dataSource)
+        {
+            if (GridControl != null) GridControl.AutoGenerateColumns = Columns.Count == 0;
+        }
+
+        internal void OnDataChanged()
+        {
+            int count = DataRowCount;
+            if (count == 0) FocusedRowHandle = GridControl.InvalidRowHandle;
+            else if (!IsValidRowHandle(focusedRowHandle)) FocusedRowHandle = focusedRowHandle >= count ? count - 1 : 0;
+            else SyncCurrentCell();
+        }
+
+        protected override void OnGridControlChanged()
+        {
+            if (GridControl == null) return;
+            GridControl.CurrentCellChanged += (s, e) =>
+            {
+                if (syncing || GridControl.CurrentCell == null) return;
+                FocusedRowHandle = GridControl.CurrentCell.RowIndex;
+            };
+            LayoutColumns();
+            ApplyOptions();
+            OnDataChanged();
+        }
+
+        private void SyncCurrentCell()
+        {
+            var grid = GridControl;
+            if (grid == null || syncing) return;
+            syncing = true;
+            try
+            {
+                if (IsValidRowHandle(focusedRowHandle) && focusedRowHandle < grid.Rows.Count)
+                {
+                    var cell = grid.Rows[focusedRowHandle].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    if (cell != null && grid.CurrentCell != cell) grid.CurrentCell = cell;
+                }
+            }
+            catch (InvalidOperationException) { }
+            finally { syncing = false; }
+        }
+
+        /// <summary>Builds the grid's columns from the visible GridColumns, in VisibleIndex order.</summary>
+        internal void LayoutColumns()
+        {
+            var grid = GridControl;
+            if (grid == null || initializing) return;
+            grid.AutoGenerateColumns = Columns.Count == 0;
+            if (Columns.Count == 0) return;
+            grid.Columns.Clear();
+            foreach (var c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+                grid.Columns.Add(CreateGridColumn(c));
+        }
+
+        protected virtual DataGridViewColumn CreateGridColumn(GridColumn column) =>
+            new DataGridViewTextBoxColumn { Name = column.Name ?? column.FieldName, DataPropertyName = column.FieldName, HeaderText = column.GetCaption(), Width = column.Width, Tag = column };
+
+        internal virtual void ApplyOptions() { }
+
+        private bool initializing;
+        public override void BeginInit() { initializing = true; }
+        public override void EndInit() { initializing = false; LayoutColumns(); ApplyOptions(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsBehavior
+    {
+        private readonly GridView view;
+        private bool editable = true, readOnly;
+        internal GridOptionsBehavior(GridView view) { this.view = view; }
+        public bool Editable { get => editable; set { editable = value; view.ApplyOptions(); } }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; view.ApplyOptions(); } }
+    }
+
+    public class GridOptionsView
+    {
+        private readonly GridView view;
+        private bool showColumnHeaders = true;
+        internal GridOptionsView(GridView view) { this.view = view; }
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; view.ApplyOptions(); } }
+    }
+
+    public enum GridMenuType { User, Summary, Column, Group, Row }
+
+    public class GridViewMenu : DXPopupMenu { }
+
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public PopupMenuShowingEventArgs(GridMenuType menuType, GridViewMenu menu, GridHitInfo hitInfo, Point point)
+        { MenuType = menuType; Menu = menu; HitInfo = hitInfo; Point = point; }
+        public GridMenuType MenuType { get; }
+        public GridViewMenu Menu { get; set; }
+        public GridHitInfo HitInfo { get; }
+        public Point Point { get; }
+        public bool Allow { get; set; } = true;
+    }
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    public class GridView : ColumnView
+    {
+        public GridView() { OptionsBehavior = new GridOptionsBehavior(this); OptionsView = new GridOptionsView(this); }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
+
+        public GridOptionsBehavior OptionsBehavior { get; }
+        public GridOptionsView OptionsView { get; }
+
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            var info = new GridHitInfo { HitPoint = point };
+            if (GridControl == null) return info;
+            var hit = GridControl.HitTest(point.X, point.Y);
+            if (hit.RowIndex >= 0)
+            {
+                info.RowHandle = hit.RowIndex;
+                info.InRow = true;
+                info.InRowCell = hit.ColumnIndex >= 0;
+            }
+            if (hit.ColumnIndex >= 0) info.Column = GridControl.Columns[hit.ColumnIndex].Tag as GridColumn;
+            info.InColumn = hit.Type == DataGridViewHitTestType.ColumnHeader;
+            return info;
+        }
+
+        internal override void ApplyOptions()
+        {
+            if (GridControl == null) return;
+            GridControl.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
+            GridControl.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+        }
+
+        protected override void OnGridControlChanged()
+        {
+            base.OnGridControlChanged();
+            if (GridControl != null) GridControl.MouseUp += Grid_MouseUp;
+        }
+
+        private void Grid_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) return;
+            var hit = CalcHitInfo(e.Location);
+            var type = hit.InRow ? GridMenuType.Row : hit.InColumn ? GridMenuType.Column : GridMenuType.User;
+            var args = new PopupMenuShowingEventArgs(type, new GridViewMenu(), hit, e.Location);
+            PopupMenuShowing?.Invoke(this, args);
+            if (args.Allow) args.Menu?.ShowPopup(GridControl, e.Location);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        public Point HitPoint { get; set; }
+        public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
+        public GridColumn Column { get; set; }
+        public bool InRow { get; set; }
+        public bool InRowCell { get; set; }
+        public bool InColumn { get; set; }
+        public bool IsValid => true;
+    }
+}
