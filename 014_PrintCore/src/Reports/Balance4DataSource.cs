@@ -1,31 +1,11 @@
 using System;
 using System.Drawing.Printing;
-using Stimulsoft.Base.Design.SmartTag;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
-using Stimulsoft.System;
-using Stimulsoft.System.ComponentModel;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Blockly;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
-using Stimulsoft.Report.Components.MathFunctions;
-using Stimulsoft.Report.Components.MathFunctions.String;
-using Stimulsoft.Report.Components.MathFunctions.Object;
-using Stimulsoft.Report.Components.MathFunctions.Numeric;
-using Stimulsoft.Report.Components.MathFunctions.Logical;
-using Stimulsoft.Report.Components.MathFunctions.DateTime;
-using Stimulsoft.Report.Components.MathFunctions.Convert;
-using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Engine;
-using Stimulsoft.Report.Viewer;
-using Stimulsoft.Report.Dashboard;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Chart;
 using System.Collections.Generic;
-using Stimulsoft.Report.Import;
 
 namespace Reports
 {

@@ -7,7 +7,6 @@ namespace Reports
     using System.Collections.Generic;
     using System.ComponentModel;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
 
     #endregion

@@ -4,7 +4,6 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Print;
 using System;
 using System.Drawing;

@@ -1,0 +1,15 @@
+// Stand-in for small Stimulsoft report types (Stimulsoft.Report.Print printer settings, Stimulsoft.Report.Events value event arguments).
+namespace Stimulsoft.Report.Print
+{
+    public class StiPrinterSettings
+    {
+    }
+}
+
+namespace Stimulsoft.Report.Events
+{
+    public class StiGetValueEventArgs : System.EventArgs
+    {
+        public string Value { get; set; }
+    }
+}
