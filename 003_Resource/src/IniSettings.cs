@@ -51,10 +51,10 @@ namespace Resource
                         try
                         {
                             var datetype = match.Groups[1].Value;
-                            // One-letter type codes become keyword names first. For example "int"
-                            // is not a framework name, so the retry below builds "System.Int" +
-                            // "..." from it, and "string" becomes "System.String".
-                            datetype = datetype.ToLower() == "b" ? "bool" : datetype.ToLower() == "i" ? "int" : datetype.ToLower() == "s" ? "string" : datetype.ToLower() == "d" ? "double" : datetype;
+                            // One-letter type codes and the keywords bool and int become framework
+                            // names first; the retry below prefixes "System.", so "bool" becomes
+                            // "System.Boolean" and "string" becomes "System.String".
+                            datetype = datetype.ToLower() == "b" || datetype.ToLower() == "bool" ? "Boolean" : datetype.ToLower() == "i" || datetype.ToLower() == "int" ? "Int32" : datetype.ToLower() == "s" ? "string" : datetype.ToLower() == "d" ? "double" : datetype;
                             type = Type.GetType(datetype);
                             if (type == null)
                             {
@@ -172,7 +172,7 @@ namespace Resource
         /// <summary>
         /// پترن رگکس ثبت و پردازش استفاده در سطور فایل
         /// </summary>
-        private static readonly string IniPattern = @"(?i)^\s*([bis][a-zA-Z0-9]+)\s*:\s*([a-zA-Z0-9.\n_\r\x20\t]+)\s*=\s*([^$.\r\n$;]+)\s*(?=(.*))";
+        private static readonly string IniPattern = @"(?im)^\s*([bis][a-zA-Z0-9]+)\s*:\s*([a-zA-Z0-9.\n_\r\x20\t]+)\s*=\s*([^$.\r\n$;]+)\s*(?=(.*))";
         /// <summary>
         /// ثبت تنظیمات جدید
         /// </summary>

@@ -544,7 +544,7 @@ namespace Resource.CommonClass
             switch (month)
             {
                 case 1: return "فروردین";
-                case 2: return "اردبیهشت";
+                case 2: return "اردیبهشت";
                 case 3: return "خرداد";
                 case 4: return "تیر";
                 case 5: return "مرداد";

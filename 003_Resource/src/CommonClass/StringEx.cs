@@ -71,7 +71,7 @@ namespace Resource.CommonClass
         /// </summary>
         static private string[] dahgan = new string[]{"","","بیست","سی","چهل","پنجاه","شصت","هفتاد","هشتاد","نود"};
 		static private string[] dahyek = new string[]{"ده","یازده","دوازده","سیزده","چهارده","پانزده","شانزده","هفده","هجده","نوزده"};
-        static private string[] sadgan = new string[]{"","یکصد","دویصد","سیصد","چهارصد","پانصد","ششصد","هفتصد","هشتصد","نهصد"};
+        static private string[] sadgan = new string[]{"","یکصد","دویست","سیصد","چهارصد","پانصد","ششصد","هفتصد","هشتصد","نهصد"};
         /// <summary>
         /// Indexed by three-digit group position counted from the right, and index 0 is empty for
         /// the lowest group.
@@ -395,7 +395,7 @@ namespace Resource.CommonClass
             if (parenthesisNegative)
             {
                 return
-                    string.Format(isNegative ? @"({0}" : "{0}",
+                    string.Format(isNegative ? @"({0})" : "{0}",
                                   newValue + (string.IsNullOrEmpty(sepratad) ? "" : (@"." + sepratad)));
             }
             return string.Format(isNegative ? @"-{0}" : "{0}", newValue) + (string.IsNullOrEmpty(sepratad) ? "" : (@"." + sepratad));
