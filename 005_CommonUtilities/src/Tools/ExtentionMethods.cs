@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CommonUtilities.ControlDevelop;
-using CommonUtilities.Models.SystemSetting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Stimulsoft.Base.Localization;
