@@ -464,9 +464,9 @@ namespace CommonUtilities.Tools
                     }
                     catch
                     {
-                        // Text that Convert rejects is compared in lowercase against this list.
-                        // "1" and "+" give true, and anything unmatched gives false.
-                        return new[] { "1", "True", "On", "T", "Yes", "Enable", "+" }.Contains(str.ToLower())
+                        // Text that Convert rejects is compared in lowercase against this list,
+                        // and anything unmatched gives false.
+                        return new[] { "1", "true", "on", "t", "yes", "enable", "+" }.Contains(str.ToLower())
                             ? (T)Convert.ChangeType(true, typeof(T))
                             : (T)Convert.ChangeType(false, typeof(T));
                     }
@@ -483,7 +483,7 @@ namespace CommonUtilities.Tools
                     }
                     catch
                     {
-                        return new[] { "1", "True", "On", "T", "Yes", "Enable", "+" }.Contains(str.ToLower())
+                        return new[] { "1", "true", "on", "t", "yes", "enable", "+" }.Contains(str.ToLower())
                             ? (T)Convert.ChangeType(true, typeof(bool))
                             : (T)Convert.ChangeType(false, typeof(bool));
                     }
