@@ -61,7 +61,7 @@ namespace ServiceLayer.Services
             {
                 // Any failure is logged and gives an empty list, so callers see "no active offers"
                 // rather than an exception.
-                Logger.CreateLog(CommonUtilities.Enums.UserAccessPageEnum.CommodityList, ex);
+                Logger.CreateLog("CommodityList", ex);
                 return new List<tblComplimentary>();
             }
         }
@@ -158,7 +158,7 @@ namespace ServiceLayer.Services
             {
                 // Errors are logged and an empty cache is returned, so a failed load leaves no
                 // offers applied.
-                Logger.CreateLog(UserAccessPageEnum.CommodityList, db);
+                Logger.CreateLog("CommodityList", db);
                 return new List<CommonUtilities.AuxClasses.ComplimentaryCacheAux>();
             }
         }

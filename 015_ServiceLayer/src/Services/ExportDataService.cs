@@ -136,7 +136,7 @@ namespace ServiceLayer.Services
 
                 // The transfer is locked for this user before any data moves. The unlock after the
                 // steps uses the same transferId.
-                var erorrs = _lockUnlockSystem.Lock(transferId, currentUser.ID, SubSystemType.Cashier, "کاربر:" + currentUser.Name + currentUser.LastName, true);
+                var erorrs = _lockUnlockSystem.Lock(transferId, currentUser.ID, SubSystemType.CashierSystem, "کاربر:" + currentUser.Name + currentUser.LastName, true);
             }
             // Cash receipts and gift cards are sent before the factors that reference them through
             // CashReceivedID and GiftCardOperationID.

@@ -50,9 +50,9 @@ namespace ServiceLayer.Services
 
 
             if (expr != null)
-                query = db.SaleFactors.AsNoTracking().Include(x=>x.tblClient).AsNoTracking().Include(x => x.SaleFactor_Rel_PointOfSale).AsNoTracking().Where(expr).AsNoTracking().Where(x => !x.IsTemporary);
+                query = db.SaleFactors.AsNoTracking().Include(x=>x.tblProductBuyer).AsNoTracking().Include(x => x.tblSaleFactor_Rel_PointOfSales).AsNoTracking().Where(expr).AsNoTracking().Where(x => !x.IsTemporary);
             else
-                query = db.SaleFactors.AsNoTracking().Include(x => x.tblClient).AsNoTracking().Include(x => x.SaleFactor_Rel_PointOfSale).AsNoTracking().Where(x => !x.IsTemporary);
+                query = db.SaleFactors.AsNoTracking().Include(x => x.tblProductBuyer).AsNoTracking().Include(x => x.tblSaleFactor_Rel_PointOfSales).AsNoTracking().Where(x => !x.IsTemporary);
 
             return query;
         }

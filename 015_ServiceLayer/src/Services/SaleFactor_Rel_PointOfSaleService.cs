@@ -21,6 +21,9 @@ namespace ServiceLayer.Services
     {
         private ITransactionManager transactionManager;
 
+        /// <summary>The message returned when the links could not be saved.</summary>
+        private static string LoadMessage() => Messages.InsertOrUpdateErrorMessage;
+
         public SaleFactor_Rel_PointOfSaleService()
         {
             transactionManager = new CashierTransactionManager();

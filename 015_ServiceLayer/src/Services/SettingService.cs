@@ -49,7 +49,7 @@ namespace ServiceLayer.Services
                         }
                         catch (Exception r)
                         {
-                            Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer,r);
+                            Logger.CreateLog("ServiceLayer", r);
                         }
                     }
                 }
@@ -72,7 +72,7 @@ namespace ServiceLayer.Services
                 }
             }
             catch (Exception ex){
-                Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer, ex);
+                Logger.CreateLog("ServiceLayer", ex);
 
                 return "";
             }
@@ -92,7 +92,7 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer, ex);
+                Logger.CreateLog("ServiceLayer", ex);
                 return "";
             }
         }
@@ -111,7 +111,7 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer, ex);
+                Logger.CreateLog("ServiceLayer", ex);
                 return "";
             }
         }
