@@ -56,8 +56,8 @@ namespace ServiceLayer.Services
         {
             using (var db = new CashierDataContext())
             {
-                return await db.SaleFactors.Where(x => x.UserID == userId && x.IsTemporary && x.CreationDate == date)
-                    .OrderByDescending(x => x.FactorIndex).ThenByDescending(x => x.CreationTime).AsNoTracking()
+                return await db.SaleFactors.Where(x => x.UserID == userId && x.IsTemporary && x.FactorDate == date)
+                    .OrderByDescending(x => x.FactorIndex).ThenByDescending(x => x.FactorTime).AsNoTracking()
                     .ToListAsync();
             }
         }
@@ -269,7 +269,7 @@ namespace ServiceLayer.Services
                         factorInDb.IsTemporary = state;
                         if (!state)
                         {
-                            if (factorInDb.FactorNumber == 0)
+                            if (factorInDb.FactorNumber.ToInt() == 0)
                             {
                                 // The bool result is not checked. If numbering fails, the number
                                 // string is "0" and the invoice is saved with that value.
@@ -278,7 +278,7 @@ namespace ServiceLayer.Services
                                 // FactorIndex and FactorNumber are kept equal for invoices
                                 // numbered here, and the temporary-invoice lists sort by
                                 // FactorIndex.
-                                factorInDb.FactorNumber = factorInDb.FactorIndex;
+                                factorInDb.FactorNumber = factorInDb.FactorIndex.ToString();
                             }
                         }
                         await db.SaveChangesAsync();
@@ -446,7 +446,7 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                Logger.CreateLog(ex);
+                Logger.CreateLog(ex.Message, ex);
                 return false;
             }
         }
@@ -492,9 +492,9 @@ namespace ServiceLayer.Services
             {
                 using (var db = new CashierDataContext())
                 {
-                    var v = await db.SaleFactors.Include(x => x.SaleFactorOrArticleParameters)
-                        .Where(x => !x.SaleFactorOrArticleParameters.Any() && x.CreationDate == date && x.IsTemporary)
-                        .OrderByDescending(x => x.FactorIndex).ThenByDescending(x => x.CreationTime)
+                    var v = await db.SaleFactors.Include(x => x.tblSaleFactorOrArticle_Parameters)
+                        .Where(x => !x.tblSaleFactorOrArticle_Parameters.Any() && x.FactorDate == date && x.IsTemporary)
+                        .OrderByDescending(x => x.FactorIndex).ThenByDescending(x => x.FactorTime)
                         .FirstOrDefaultAsync();
 
                     return v;
@@ -502,7 +502,7 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                Logger.CreateLog(ex);
+                Logger.CreateLog(ex.Message, ex);
                 return null;
             }            
         }

@@ -8,7 +8,7 @@ using CommonUtilities.Tools;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;
-using tblRestaurantTable = ElroTra.Entities.tblRestaurantTable;
+using tblRestaurantTable = DataLayer.ContextQuasazo.tblRestaurantTable;
 using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
 using tblSaleFactorArticle = ElroTra.Entities.tblSaleFactorArticle;
 using tblSaleFactorOrArticle_Parameters = ElroTra.Entities.tblSaleFactorOrArticle_Parameters;
@@ -304,104 +304,6 @@ namespace ServiceLayer.Services
             {
                 return db.tblRestaurantTable.AsNoTracking().OrderBy(o=>o.Title).ToList();
             }
-        }
-
-        /// <summary>
-        /// Builds the report of finalized invoices for one date where the user is the invoice owner
-        /// or appears in its user assignments. The query runs on a thread-pool thread so callers
-        /// can await it.
-        /// </summary>
-        public async Task<List<SaleFactorReportDisplay>> GetAllDayFactors(Guid userId, int date)
-        {
-            
-            return await Task.Run(() => {
-
-                var result = new List<SaleFactorReportDisplay>();
-                using (CashierDataContext db = new CashierDataContext())
-                {
-                    var saleFactorArticleAtDate = db.SaleFactors.Where(w => !w.IsTemporary);
-                    // The join is on ID alone, so each invoice pairs only with itself. It only
-                    // adds access to the same invoice's article list.
-                    result = db.SaleFactors.Where(w => !w.IsTemporary && w.SaleDate == date && (w.UserID == userId || (w.tblUserAssigns != null && w.tblUserAssigns.Any(a => a.tblUser.ID == userId))))
-                        .Join(saleFactorArticleAtDate, saleFact => saleFact.ID, saleFactInsive => saleFactInsive.ID,
-                            (saleFact, saleFactInsive) => new
-                            {
-                                SaleFactor = saleFact,
-                                SaleFactorArticle = saleFactInsive.tblSaleFactorArticles.Where(w => w.WareHouseID != null)
-                            }).Select(s => new
-                            {
-                                SaleFactor = s.SaleFactor,
-                                SaleFactorArticle = s.SaleFactorArticle
-                                             .Where(w => w.WareHouseID != null && !w.IsCancelled &&
-                                             (w.FeeType == (int)FeeTypes.None || w.FeeType == (int)FeeTypes.ReturningArticle) &&
-                                             w.SaleFactorID != null && w.tblSaleFactor.SaleDate == date)
-                            }).Select(s => new SaleFactorReportDisplay()
-                            {
-                                SaleDate = s.SaleFactor.SaleDate,
-                                saleFactorId = s.SaleFactor.ID,
-                                SaleFactorNumber = s.SaleFactor.SaleNumber,
-                                SaleType = s.SaleFactor.tblSaleType.Title,
-                                WareHouseTitle = s.SaleFactorArticle.FirstOrDefault() == null ? ""
-                                                        : s.SaleFactorArticle.FirstOrDefault().tblWareHouse == null ? ""
-                                                        : s.SaleFactorArticle.FirstOrDefault().tblWareHouse.Title,
-                                UserFirstName = string.Join("-", (s.SaleFactor.tblUserAssigns ?? new List<UserAssign>())
-                                                            .Where(sa => sa.tblRoleWorkFlow.RoleType == (int)Constants.Role.Sales)
-                                                            .OrderBy(o => o.AssignDateTime)
-                                                            .Select(su => su.tblUser.FirstName)),
-
-                                CustomerName = s.SaleFactor.tblCustomer == null ? "" : s.SaleFactor.tblCustomer.tblPeople.FirstName,
-                                CustomerFamilyName = s.SaleFactor.tblCustomer == null ? "" : s.SaleFactor.tblCustomer.tblPeople.Surname,
-                                TotalPrice = s.SaleFactorArticle.Sum(su => su.Amount2),
-                                PaymentType = s.SaleFactor.PaymentType == (int)PaymentType.Loan ? "نسیه" : "نقدی",
-                                CostCenterTitle = s.SaleFactor.tblCostCenter == null ? "" : s.SaleFactor.tblCostCenter.Title,
-                                CostCenterCode = s.SaleFactor.tblCostCenter == null ? "" : s.SaleFactor.tblCostCenter.Code,
-                                ProductList = s.SaleFactorArticle.Select(sa => new SaleArticleDisplay()
-                                {
-                                    ProductTitle = sa.tblProduct == null ? "" : sa.tblProduct.Title,
-                                    WareHouseTitle = sa.tblWareHouse == null ? "" : sa.tblWareHouse.Title,
-                                    ProductCode = sa.tblProduct == null ? "" : sa.tblProduct.Code,
-                                    OrderQuantity = sa.OrderQuantity,
-                                    OrderQuantityWithUsingParameters = sa.OrderQuantityWithUsingParameters,
-                                    SubUnitQuantity = sa.SubUnitQuantity,
-                                    BackOfficeTitle = sa.BackOfficeProductCode,
-                                    FinancialDocNumber = sa.tblSaleFactor!=null ?sa.tblSaleFactor.FinalRefrence : "",
-                                    Parameter1 = sa.Parameter1,
-                                    Parameter2 = sa.Parameter2,
-                                    Parameter3 = sa.Parameter3,
-                                    Fee2 = sa.Fee2,
-                                    SubUnit = sa.SubUnit ?? 1,
-                                    UnitPrice = sa.UnitPrice,
-                                    Amount2 = sa.Amount2,
-                                    Description = sa.Description,
-                                    RowIndex = sa.RowIndex,
-                                    TotalProductPrice = sa.tblSaleFactorOrArticle_Parameters.Sum(sp => sp.ParamPercentOrRialOrOrderQuantityValue),
-                                    IsComplimentary = sa.IsComplimentary,
-                                    Measurement2Id = sa.Measurement2Id,
-                                    MeasurementUnitOfProduct = sa.tblMeasurementUnitOfProduct == null ? "" : sa.tblMeasurementUnitOfProduct.Title,
-                                    MeasurementUnitMainRelatedSub = sa.tblMeasurementUnitOfProduct == null ? 0 : sa.tblMeasurementUnitOfProduct.MainEqualsSubMeasurement ?? 0,
-                                    MeasurementUnitSubRelatedMain = sa.tblMeasurementUnitOfProduct == null ? 0 : sa.tblMeasurementUnitOfProduct.SubEqualsMainMeasurement ?? 0,
-                                    MeasurementUnitSubText = sa.tblMeasurementUnitOfProduct == null || !sa.SubUnit.HasValue ? "" : sa.tblMeasurementUnitOfProductSubUnit == null ? "" : sa.tblMeasurementUnitOfProductSubUnit.Text
-
-
-                                }).OrderBy(s => s.RowIndex).ToList()
-
-                            }).OrderBy(s => s.SaleFactorNumber).ToList();
-
-                    // These post-processing steps run in memory after the query has materialized.
-                    foreach (var item in result)
-                    {
-                        // ToList makes a copy of the list, but the items in it are the same
-                        // objects, so these assignments do change the report rows.
-                        item.ProductList.ToList().ForEach(p => p.TotalPrice = p.SumOfPercentAndRial + item.Amount2);
-                        // The per-unit price adds the parameter sums of every row in the invoice
-                        // that has the same product code and warehouse. For example, two such rows
-                        // with sums 10 and 5 and a unit price of 100 give 115 for each of them.
-                        item.ProductList.ToList().ForEach(p => p.UnitPriceAfterParameter = item.ProductList.Where(s => s.ProductCode == p.ProductCode && s.WareHouseTitle == p.WareHouseTitle)
-                            .Sum(s => s.SumOfPercentAndRial) + p.UnitPrice);
-                    }
-                }
-                return result;
-            });
         }
 
         public bool HaveUnsentFactor()

@@ -7,7 +7,7 @@ using System.Data.Entity;
 using DataLayer.Context;
 using ElroTra;
 using ElroTra.Entities;
-using tblRestaurantTable = ElroTra.Entities.tblRestaurantTable;
+using tblRestaurantTable = DataLayer.ContextQuasazo.tblRestaurantTable;
 using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
 using ServiceLayer.AuxClasses;
 using Entity = ElroTra.Entities;
