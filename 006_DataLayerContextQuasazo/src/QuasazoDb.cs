@@ -26,24 +26,46 @@ namespace DataLayer.ContextQuasazo
         }
 
         public virtual DbSet<TableVersions> TableVersions { get; set; }
-        public virtual DbSet<tblCashReceived> tblCashReceived { get; set; }
+        public virtual DbSet<tblBarcode> tblBarcode { get; set; }
+        public virtual DbSet<tblCashier_Rel_PointOfSale> tblCashier_Rel_PointOfSale { get; set; }
         public virtual DbSet<tblCashierCost> tblCashierCost { get; set; }
         public virtual DbSet<tblCashierHistory> tblCashierHistory { get; set; }
         public virtual DbSet<tblCashierOperations> tblCashierOperations { get; set; }
-        public virtual DbSet<tblCashier_Rel_PointOfSale> tblCashier_Rel_PointOfSale { get; set; }
+        public virtual DbSet<tblCashReceived> tblCashReceived { get; set; }
         public virtual DbSet<tblCoding_Rel_Person> tblCoding_Rel_Person { get; set; }
         public virtual DbSet<tblCompany> tblCompany { get; set; }
+        public virtual DbSet<tblComplimentary_Rel_Product> tblComplimentary_Rel_Product { get; set; }
+        public virtual DbSet<tblComplimentary_Rel_ProductComplimentary> tblComplimentary_Rel_ProductComplimentary { get; set; }
+        public virtual DbSet<tblCourier> tblCourier { get; set; }
         public virtual DbSet<tblDeletedProduct> tblDeletedProduct { get; set; }
+        public virtual DbSet<tblDeletedProductBarcode> tblDeletedProductBarcode { get; set; }
+        public virtual DbSet<tblExhibition> tblExhibition { get; set; }
+        public virtual DbSet<tblFinancialYear> tblFinancialYear { get; set; }
+        public virtual DbSet<tblForms> tblForms { get; set; }
+        public virtual DbSet<tblGiftCard> tblGiftCard { get; set; }
+        public virtual DbSet<tblGiftCardAllocation> tblGiftCardAllocation { get; set; }
         public virtual DbSet<tblGiftCardOperation> tblGiftCardOperation { get; set; }
+        public virtual DbSet<tblGiftCardOperationArticle> tblGiftCardOperationArticle { get; set; }
         public virtual DbSet<tblOperation> tblOperation { get; set; }
+        public virtual DbSet<tblOperationsInForms> tblOperationsInForms { get; set; }
+        public virtual DbSet<tblOperationType> tblOperationType { get; set; }
         public virtual DbSet<tblPointOfSale> tblPointOfSale { get; set; }
         public virtual DbSet<tblProduct> tblProduct { get; set; }
+        public virtual DbSet<tblProductBarcode> tblProductBarcode { get; set; }
         public virtual DbSet<tblRestaurantTable> tblRestaurantTable { get; set; }
         public virtual DbSet<tblSaleFactor> tblSaleFactor { get; set; }
+        public virtual DbSet<tblSaleParameters> tblSaleParameters { get; set; }
+        public virtual DbSet<tblSaleParametersAssign> tblSaleParametersAssign { get; set; }
+        public virtual DbSet<tblSaleParametersAssignToDateRange> tblSaleParametersAssignToDateRange { get; set; }
+        public virtual DbSet<tblSaleParametersAssignToProduct> tblSaleParametersAssignToProduct { get; set; }
+        public virtual DbSet<tblSaleParametersAssignToProductBuyer> tblSaleParametersAssignToProductBuyer { get; set; }
+        public virtual DbSet<tblSaleParametersConditionArticle> tblSaleParametersConditionArticle { get; set; }
         public virtual DbSet<tblSetting> tblSetting { get; set; }
-        public virtual DbSet<tblSubSystemInUse> tblSubSystemInUse { get; set; }
         public virtual DbSet<tblSubscriber> tblSubscriber { get; set; }
+        public virtual DbSet<tblSubSystemInUse> tblSubSystemInUse { get; set; }
         public virtual DbSet<tblUser> tblUser { get; set; }
+        public virtual DbSet<tblUsersGroupAccessOperationInForm> tblUsersGroupAccessOperationInForm { get; set; }
+        public virtual DbSet<tblWareHouse> tblWareHouse { get; set; }
 
         /// <summary>The highest sale invoice index on the central server.</summary>
         public virtual IEnumerable<int?> SpGetSaleFactorMaxIndex()

@@ -5,8 +5,6 @@ using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
-using System.Windows.Controls;
-using CommonUtilities.Utilities;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;

@@ -1,6 +1,7 @@
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;
+using tblSaleParametersConditionArticle = ElroTra.Entities.tblSaleParametersConditionArticle;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -6,7 +6,7 @@ using QuasazoDataContext = DataLayer.ContextQuasazo.QuasazoDb;
 
 namespace ServiceLayer.Services
 {
-    public class ImportDataService
+    public partial class ImportDataService
     {
         private readonly QuasazoDataContext _quasazoDb;
         private readonly CashierDataContext _cashierDataContext;

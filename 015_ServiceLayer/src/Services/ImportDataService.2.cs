@@ -2,6 +2,8 @@ using CommonUtilities.Enums;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;
+using tblFinancialYear = ElroTra.Entities.tblFinancialYear;
+using tblSetting = ElroTra.Entities.tblSetting;
 using System;
 using System.Collections.Generic;
 using System.Linq;

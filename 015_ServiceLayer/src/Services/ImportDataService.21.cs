@@ -1,10 +1,6 @@
-using CommonUtilities.Classes;
-using CommonUtilities.HelperClasses;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;
-using ServiceLayer.Dtos;
-using ServiceLayer.InputInfo;
 using System;
 using System.Collections.Generic;
 using System.Data;
