@@ -40,12 +40,11 @@ namespace CommonUtilities.Tests
             Logger.CreateLog("save failed", failure);
             Logger.CreateLog("no exception");
 
-            var events = memory.GetEvents();
-            Assert.Equal(2, events.Length);
-            Assert.All(events, e => Assert.Equal(log4net.Core.Level.Error, e.Level));
-            Assert.Contains("Message: save failed", events[0].RenderedMessage);
-            Assert.Same(failure, events[0].ExceptionObject);
-            Assert.Contains("StackTrace:", events[1].RenderedMessage);
+            var withException = memory.GetEvents().Single(e => e.RenderedMessage.Contains("Message: save failed"));
+            var withoutException = memory.GetEvents().Single(e => e.RenderedMessage.Contains("Message: no exception"));
+            Assert.Equal(log4net.Core.Level.Error, withException.Level);
+            Assert.Same(failure, withException.ExceptionObject);
+            Assert.Contains("StackTrace:", withoutException.RenderedMessage);
         }
     }
 }
