@@ -46,5 +46,13 @@ namespace CommonUtilities.Tests
             Assert.Same(failure, withException.ExceptionObject);
             Assert.Contains("StackTrace:", withoutException.RenderedMessage);
         }
+
+        [Fact]
+        public void CaptionsWithoutTheirTextsReadAsNull()
+        {
+            // The resource sets ship empty: a caption is looked up and not found, rather than failing.
+            Assert.Null(CommonUtilities.Resources.Buttons.Abort);
+            Assert.Null(CommonUtilities.Resources.Words.SelectAll);
+        }
     }
 }
