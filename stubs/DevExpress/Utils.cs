@@ -7,11 +7,50 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { Default, True, False }
+
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseBorderColor { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+    public enum WordWrap { Default, Wrap, NoWrap }
+
+    /// <summary>How a value is shown as text: FormatType and FormatString, applied by GetDisplayText.</summary>
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+
+        public string GetDisplayText(object value)
+        {
+            if (value == null || value is DBNull) return "";
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return value.ToString();
+            return value is IFormattable f ? f.ToString(FormatString, null) : string.Format("{0:" + FormatString + "}", value);
+        }
+    }
+
     /// <summary>Font and colours of a control part; Changed lets the owner apply them.</summary>
     public class AppearanceObject
     {
         private Font font;
         private Color foreColor, backColor;
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+        public Color BorderColor { get; set; }
         public event EventHandler Changed;
         public Font Font { get => font; set { font = value; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }

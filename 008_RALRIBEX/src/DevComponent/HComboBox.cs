@@ -3,7 +3,6 @@ using System.Linq;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using FarsiLibrary.Utils;
-using RALRIBEX.DevComponent.Properties;
 using RALRIBEX.DevComponent.Enums;
 using DevExpress.XtraEditors;
 using System.Drawing;

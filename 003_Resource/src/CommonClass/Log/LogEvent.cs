@@ -43,7 +43,7 @@ namespace Resource.CommonClass.Log
         }
 
         /// <summary>Logs the exception and returns the text written.</summary>
-        public static string AppendLog(Exception ex, string extraInfo = "", bool showMsg = false, bool withStackTrace = false)
+        public static string AppendLog(this Exception ex, string extraInfo = "", bool showMsg = false, bool withStackTrace = false)
         {
             var text = extraInfo + " " + ex?.Message + (withStackTrace ? Environment.NewLine + ex?.StackTrace : "");
             log.Warn(text, ex);

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Resource;
 using Resource.CommonClass;
+using Resource.CommonClass.Log;
 using RALRIBEX.Windows.Forms;
 using DevExpress.XtraEditors;
 

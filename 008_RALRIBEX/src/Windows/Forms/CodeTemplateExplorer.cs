@@ -1,4 +1,3 @@
-using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Security.Policy;
 using System.Windows.Forms;

@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraEditors;
 using A=DefaultNames.DN;
 using RALRIBEX.Windows.Forms;
-using DevExpress.Printing;
 
 namespace RALRIBEX.Windows.Forms
 {

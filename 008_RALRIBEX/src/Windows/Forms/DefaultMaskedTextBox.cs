@@ -1,4 +1,3 @@
-using RALRIBEX.Common;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using RALRIBEX.Extende.NETClass;
-using Resource.PictureResource;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

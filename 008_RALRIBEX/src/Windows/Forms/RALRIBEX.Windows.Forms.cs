@@ -1,8 +1,8 @@
 namespace RALRIBEX.Windows.Forms
 {
-    using DevExpress.XtraTreeList;
     using Janus.Windows.GridEX;
     using Resource;
+    using Resource.CommonClass.Log;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using Janus.Windows.Common;
+using Resource.CommonClass.Log;
 
 namespace RALRIBEX.Windows.Forms
 {

@@ -1,0 +1,46 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RALRIBEX.Windows.Forms
+{
+    /// <summary>The suite's button: a plain Button marked as its own control.</summary>
+    [ToolboxBitmap(typeof(Button))]
+    public class DefaultButton : Button, IEBAEMControl, ILastControl
+    {
+        private bool isCenter;
+
+        /// <summary>Keeps the button centred horizontally in its parent.</summary>
+        [System.ComponentModel.DefaultValue(false)]
+        public bool IsCenter { get => isCenter; set { isCenter = value; Center(); } }
+
+        private void Center()
+        {
+            if (isCenter && Parent != null) Left = (Parent.ClientSize.Width - Width) / 2;
+        }
+
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) Parent.Resize += (s, a) => Center();
+            Center();
+        }
+
+        protected override void OnLocationChanged(System.EventArgs e)
+        {
+            base.OnLocationChanged(e);
+            Center();
+        }
+    }
+
+    /// <summary>The suite's panel: a plain Panel marked as its own control.</summary>
+    [ToolboxBitmap(typeof(Panel))]
+    public class DefaultPanel : Panel, IEBAEMControl
+    {
+    }
+
+    /// <summary>A tree node built from a table row (DBTreeView); NodeInfo is that row.</summary>
+    public class DBTreeNode : DefaultTreeNode
+    {
+        public System.Data.DataRow NodeInfo { get; set; }
+    }
+}

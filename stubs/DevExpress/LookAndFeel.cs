@@ -1,0 +1,38 @@
+// Stand-in for DevExpress.LookAndFeel and DevExpress.Skins: the look settings the program sets; the plain
+// Windows Forms controls keep their system look.
+using System.Collections.Generic;
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin, Office }
+
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public string SkinName { get; set; } = "";
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public bool UseWindowsXPTheme { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    public class SkinContainer
+    {
+        public SkinContainer(string skinName) { SkinName = skinName; }
+        public string SkinName { get; }
+    }
+
+    public class SkinManager
+    {
+        public static SkinManager Default { get; } = new SkinManager();
+        public List<SkinContainer> Skins { get; } = new List<SkinContainer>();
+        public static bool AllowFormSkins { get; private set; }
+        public static bool AllowMdiFormSkins { get; private set; }
+        public static void EnableFormSkins() => AllowFormSkins = true;
+        public static void DisableFormSkins() => AllowFormSkins = false;
+        public static void DisableMdiFormSkins() => AllowMdiFormSkins = false;
+    }
+}
