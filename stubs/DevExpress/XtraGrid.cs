@@ -84,10 +84,43 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
+    /// <summary>The footer summary of a column; SummaryValue is worked out from the view's rows.</summary>
+    public class GridColumnSummaryItem
+    {
+        private readonly GridColumn column;
+        internal GridColumnSummaryItem(GridColumn column) { this.column = column; }
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; } = DevExpress.Data.SummaryItemType.None;
+        public string DisplayFormat { get; set; }
+
+        public object SummaryValue
+        {
+            get
+            {
+                var view = column.View;
+                if (view == null || SummaryType == DevExpress.Data.SummaryItemType.None || SummaryType == DevExpress.Data.SummaryItemType.Custom) return null;
+                var values = Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, column.FieldName)).Where(v => v != null && !(v is DBNull)).ToList();
+                if (SummaryType == DevExpress.Data.SummaryItemType.Count) return values.Count;
+                var numbers = values.Select(v => Convert.ToDecimal(v)).ToList();
+                switch (SummaryType)
+                {
+                    case DevExpress.Data.SummaryItemType.Sum: return numbers.Sum();
+                    case DevExpress.Data.SummaryItemType.Min: return numbers.Count == 0 ? (object)null : numbers.Min();
+                    case DevExpress.Data.SummaryItemType.Max: return numbers.Count == 0 ? (object)null : numbers.Max();
+                    default: return numbers.Count == 0 ? (object)null : numbers.Average();
+                }
+            }
+        }
+    }
+
     public class GridColumn : Component
     {
         private bool visible;
         private int visibleIndex = -1;
+        public GridColumn() { SummaryItem = new GridColumnSummaryItem(this); }
+        public object Tag { get; set; }
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+        public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
+        public GridColumnSummaryItem SummaryItem { get; }
         public string Caption { get; set; }
         public string FieldName { get; set; }
         public string Name { get; set; }
@@ -294,8 +327,21 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.Columns.Add(CreateGridColumn(c));
         }
 
-        protected virtual DataGridViewColumn CreateGridColumn(GridColumn column) =>
-            new DataGridViewTextBoxColumn { Name = column.Name ?? column.FieldName, DataPropertyName = column.FieldName, HeaderText = column.GetCaption(), Width = column.Width, Tag = column };
+        /// <summary>Lays the grid's columns out again after their settings changed.</summary>
+        public void LayoutChanged() { LayoutColumns(); ApplyOptions(); }
+
+        protected virtual DataGridViewColumn CreateGridColumn(GridColumn column)
+        {
+            var result = new DataGridViewTextBoxColumn { Name = column.Name ?? column.FieldName, DataPropertyName = column.FieldName, HeaderText = column.GetCaption(), Width = column.Width, Tag = column };
+            if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString)) result.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
+            switch (column.AppearanceCell.TextOptions.HAlignment)
+            {
+                case DevExpress.Utils.HorzAlignment.Near: result.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft; break;
+                case DevExpress.Utils.HorzAlignment.Center: result.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter; break;
+                case DevExpress.Utils.HorzAlignment.Far: result.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; break;
+            }
+            return result;
+        }
 
         internal virtual void ApplyOptions() { }
 
@@ -322,6 +368,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool showColumnHeaders = true;
         internal GridOptionsView(GridView view) { this.view = view; }
         public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowFooter { get; set; }
         public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; view.ApplyOptions(); } }
     }
 
