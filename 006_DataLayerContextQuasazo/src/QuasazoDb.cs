@@ -6,6 +6,7 @@ namespace DataLayer.ContextQuasazo
     using System.Data.Entity.ModelConfiguration.Conventions;
     using System.Data.SqlClient;
     using System.Linq;
+    using System.Reflection;
     using static A.Strings;
 
     /// <summary>
@@ -23,6 +24,33 @@ namespace DataLayer.ContextQuasazo
         {
             // Tables carry the entity names (tblX), not plural forms.
             modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+
+            // The entity classes were generated from the database with every relationship of the
+            // accounting schema; their navigations cannot be paired from the classes alone. The model
+            // holds the tables this context's sets name, plus the person and cashier rows a user is
+            // read with; of the navigations it keeps only user -> person -> cashiers, mapped on their
+            // key columns. All other columns map as plain columns.
+            var tables = new HashSet<Type>(GetType().GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
+                .Select(p => p.PropertyType.GetGenericArguments()[0]))
+            {
+                typeof(tblPerson), typeof(tblCashier)
+            };
+            var navigations = new HashSet<PropertyInfo>
+            {
+                typeof(tblUser).GetProperty("tblPerson"),
+                typeof(tblPerson).GetProperty("tblUser"),
+                typeof(tblPerson).GetProperty("tblCashier"),
+                typeof(tblCashier).GetProperty("tblPerson"),
+            };
+            modelBuilder.Types().Where(t => !tables.Contains(t)).Configure(c => c.Ignore());
+            modelBuilder.Types().Where(t => tables.Contains(t)).Configure(c =>
+            {
+                foreach (var property in c.ClrType.GetProperties().Where(p => p.GetGetMethod().IsVirtual && !navigations.Contains(p)))
+                    c.Ignore(property);
+            });
+            modelBuilder.Entity<tblUser>().HasOptional(u => u.tblPerson).WithMany(p => p.tblUser).HasForeignKey(u => u.PersonID);
+            modelBuilder.Entity<tblCashier>().HasRequired(c => c.tblPerson).WithMany(p => p.tblCashier).HasForeignKey(c => c.PersonID);
         }
 
         public virtual DbSet<TableVersions> TableVersions { get; set; }
