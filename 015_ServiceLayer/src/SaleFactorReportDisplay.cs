@@ -14,7 +14,7 @@ public class SaleFactorReportDisplay
         this.SaleFactor = saleFactor;
         var cashReceived = this.SaleFactor.tblCashReceived;
         this.CashAmount = cashReceived == null ? 0 : cashReceived.SumBed;
-        this.PosAmount = this.SaleFactor.tblSaleFactor_Rel_PointOfSales.Sum(c => (int?)c.Price) ?? 0;
+        this.PosAmount = this.SaleFactor.tblSaleFactor_Rel_PointOfSales.Sum(c => (long?)c.Price) ?? 0;
     }
 
     public tblSaleFactor SaleFactor { get; }
