@@ -1,7 +1,4 @@
-using CommonUtilities.Tools;
-using DataLayer.Context;
 using System;
-using System.Data.Entity;
 using System.Threading.Tasks;
 using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
 
@@ -9,40 +6,20 @@ namespace ServiceLayer.Services
 {
     public partial class SaleFactorService
     {
-        /// <summary>
-        /// Writes the settlement of an invoice already in the database: the stored row takes the
-        /// incoming invoice's values (receipt links, clearing flags, credit, temporary state).
-        /// Returns an empty string on success, else an error message.
-        /// </summary>
-        private async Task<string> UpdateSettlementInfo(tblSaleFactor storedFactor, tblSaleFactor saleFactor, Guid userId)
-        {
-            using (var db = new CashierDataContext())
-            {
-                try
-                {
-                    var factor = await db.SaleFactors.FirstOrDefaultAsync(x => x.ID == storedFactor.ID);
-                    if (factor == null)
-                        return Language.FactorNotFound;
+        // _addOrUpdateSettlementInfo's two branches; the settlement itself (receipt, gift card and
+        // point-of-sale links, credit, rounding) is written by AddOrUpdateAsync, which updates the
+        // stored invoice or adds a new one. Both return an empty string on success, else a message.
 
-                    db.Entry(factor).CurrentValues.SetValues(saleFactor);
-                    await db.SaveAllChangesAsync(true);
-                    return string.Empty;
-                }
-                catch (Exception ex)
-                {
-                    Logger.CreateLog(ex.Message, ex);
-                    return Language.GeneralProblem;
-                }
-            }
+        private Task<string> UpdateSettlementInfo(tblSaleFactor storedFactor, tblSaleFactor saleFactor, Guid userId)
+        {
+            return AddOrUpdateAsync(saleFactor, userId);
         }
 
-        /// <summary>
-        /// Stores a settled invoice that is not in the database yet, with its related rows.
-        /// Returns an empty string on success, else an error message.
-        /// </summary>
         private string _addSettlementInfo(tblSaleFactor saleFactor, Guid userId)
         {
-            return _addNewFactor(saleFactor);
+            // Run off the caller's synchronization context, so waiting here cannot block the
+            // continuations of the save.
+            return Task.Run(() => AddOrUpdateAsync(saleFactor, userId)).GetAwaiter().GetResult();
         }
     }
 }
