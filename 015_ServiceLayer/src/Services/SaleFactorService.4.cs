@@ -61,26 +61,6 @@ namespace ServiceLayer.Services
 
         #region Save Factor
         /// <summary>
-        /// بررسی ذخیره سازی و شماره گذاری فاکتور فروش
-        /// </summary>
-        /// <param name="saleFactorId"></param>
-        /// <returns></returns>
-        public async Task<bool> IsSaved(Guid saleFactorId)
-        {
-            using (var repos = new CashierDataContext())
-            {
-                // The invoice counts as saved only when its number equals the last sale invoice
-                // number in its creator's factor settings. So only the most recently numbered
-                // invoice gives true; an older invoice that was saved and numbered still gives
-                // false.
-                var qurey = repos.SaleFactors
-                    .Where(a => a.ID == saleFactorId &&
-                        a.FactorNumber == a.Creator_tblMainFirm_FactorSetting.LastNumberSaleFactor);
-
-                return await qurey.AsNoTracking().CountAsync() > 0;
-            }
-        }
-        /// <summary>
         /// ذخیره سازی و شماره گذاری فاکتور فروش
         /// </summary>
         /// <param name="saleFactor"></param>
@@ -143,48 +123,6 @@ namespace ServiceLayer.Services
         #endregion
 
         #region GetFactorByNumber
-        /// <summary>
-        /// function for get factor by factor number to edit
-        /// </summary>
-        /// <param name="factorNumber"></param>
-        /// <returns></returns>
-        public async Task<tblSaleFactor> GetFactorByNumber(string factorNumber, int date)
-        {
-            using (var repo = new CashierDataContext())
-            {
-                var queryAsNoTracking = repo.SaleFactors
-                .Include(a => a.Shop)
-                .Include(a => a.tblProductBuyer)
-                .Include(a => a.tblAuthorizationForSale)
-                .Include(a => a.tblCashReceived)
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail)
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail.Select(b => b.tblCreditCard))
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail.Select(b => b.tblCreditCard.tblBank))
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail.Select(b => b.User))
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail.Select(b => b.tblCheque))
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail.Select(b => b.tblCheque.Subscriber))
-                .Include(a => a.tblCashReceived.tblCashReceivedDetail.Select(b => b.tblCheque.KargozariSubscriber))
-                .Include(a => a.Creator_tblMainFirm_FactorSetting)
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.ArticlePrice))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.ArticlePrice.Article))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.ArticlePrice.Article.Unit))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.ArticlePrice.Article_Departemnets))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.ArticlePrice.Article_Departemnets.Select(c => c.tblArticleType)))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.ArticlePrice.Article_Departemnets.Select(c => c.tblArticleType.Tbl_ArticleGroup)))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.SaleFactorOrArticle_Parameters))
-                .Include(a => a.tblSaleFactorArticle.Select(b => b.tblSaleFactorArticle_Plaque))
-                .Include(a => a.RestaurantTable)
-                .Include(a => a.Creator)
-                .Include(a => a.Creator.Person)
-                .Include(a => a.tblCashReturn)
-                .Where(a => a.FactorNumber == factorNumber && a.Date == date);
-
-                // Returns null when no invoice matches both the number and the date. The number
-                // alone is not matched, since the date is also part of the filter. The result is
-                // not tracked, so edits to it are not saved through this context.
-                return await queryAsNoTracking.AsNoTracking().FirstOrDefaultAsync();
-            }
-        }
         #endregion
 
         #region ChangeTableInUse
@@ -252,9 +190,9 @@ namespace ServiceLayer.Services
                 // IsTemporary, so a settled invoice can come back too. Returns null if the table
                 // has no invoices.
                 return await repo.SaleFactors
-                .Include(a => a.tblProductBuyer).Include(a => a.Area)
+                .Include(a => a.tblProductBuyer)
                 .OrderByDescending(a => a.InsertedDateTime)
-                .FirstOrDefaultAsync(a => a.TableID == tableId);
+                .FirstOrDefaultAsync(a => a.RestaurantTableID == tableId);
             }
         }
         #endregion

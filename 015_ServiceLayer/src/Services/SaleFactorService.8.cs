@@ -10,14 +10,11 @@ using CommonUtilities;
 using DataLayer;
 using DataLayer.Context;
 using ElroTra;
-using ElroTra.DTOs;
 using ElroTra.Entities;
-using ElroTra.Entities.Reports;
-using EFSecondLevelCache.Core;
 
 namespace ServiceLayer.Services
 {
-    public class SaleFactorService:BaseService<tblSaleFactor>
+    public partial class SaleFactorService : BaseService<tblSaleFactor>
     {
         /// <summary>
         /// Picks the most recently inserted temporary cash invoice that has no table, or null.

@@ -1,13 +1,8 @@
 using CommonUtilities.Enums;
-using CommonUtilities.Exceptions;
-using CommonUtilities.Extentions;
 using CommonUtilities.Tools;
 using DataLayer.Context;
 using ElroTra.Entities;
-using CommonUtilities.Cache;
-using ElroTra.Models;
 using ServiceLayer.AuxClasses;
-using ServiceLayer.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,12 +11,10 @@ using DataLayer;
 using ElroTra;
 using System.Data.Entity;
 using System.Data.SqlClient;
-using ElroTra.ViewModels;
-using CommonUtilities.Factories;
 
 namespace ServiceLayer.Services
 {
-    public class SaleFactorService : BaseService<tblSaleFactor>
+    public partial class SaleFactorService : BaseService<tblSaleFactor>
     {
         #region public methods
         public async Task<bool> IsPrintedFactor(Guid factorId)
