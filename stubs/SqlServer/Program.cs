@@ -1,0 +1,76 @@
+// Stand-in for Microsoft SQL Server, which can't be had here: listens on 127.0.0.1 (port: first argument,
+// SQLSERVER_PORT or the Port setting; 14330 by default), speaks TDS 7.4 without encryption to the .NET SqlClient,
+// and runs each statement, translated from T-SQL, on PostgreSQL (SQLSERVER_PG or the PostgreSql setting).
+using System;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Npgsql;
+
+namespace SqlServer
+{
+    static class Program
+    {
+        public const string ServerName = "SqlServer";
+        public static bool Log = Environment.GetEnvironmentVariable("SQLSERVER_LOG") == "1";
+        static string postgres;
+
+        static int Main(string[] args)
+        {
+            int port = int.Parse(args.Length > 0 ? args[0] : Setting("SQLSERVER_PORT", "Port", "14330"));
+            postgres = Setting("SQLSERVER_PG", "PostgreSql", "Host=127.0.0.1;Port=55432;Username=postgres");
+            var listener = new TcpListener(IPAddress.Loopback, port);
+            listener.Start();
+            Console.WriteLine("SqlServer listening on 127.0.0.1:" + port);
+            while (true)
+            {
+                var client = listener.AcceptTcpClient();
+                new Thread(new Session(client).Run) { IsBackground = true }.Start();
+            }
+        }
+
+        static string Setting(string environment, string appSetting, string fallback) =>
+            Environment.GetEnvironmentVariable(environment) ?? ConfigurationManager.AppSettings[appSetting] ?? fallback;
+
+        static readonly object sync = new object();
+        static readonly System.Collections.Generic.HashSet<string> ready = new System.Collections.Generic.HashSet<string>();
+
+        static string ConnectionString(string database, string application) =>
+            new NpgsqlConnectionStringBuilder(postgres) { Database = database, SearchPath = "dbo,public", ApplicationName = application }.ToString();
+
+        /// <summary>
+        /// A PostgreSQL connection to the database the client logs in to. A database is created when missing and,
+        /// once per run, gets emulation.sql (what T-SQL needs that PostgreSQL lacks).
+        /// </summary>
+        public static NpgsqlConnection Open(string database)
+        {
+            lock (sync)
+            {
+                if (!ready.Contains(database))
+                {
+                    // Its own application name: Npgsql caches a database's types per connection string, and citext comes later.
+                    using (var c = new NpgsqlConnection(ConnectionString("postgres", "SqlServer setup")))
+                    {
+                        c.Open();
+                        var exists = new NpgsqlCommand("SELECT count(*) FROM pg_database WHERE datname = @name", c);
+                        exists.Parameters.AddWithValue("name", database);
+                        if ((long)exists.ExecuteScalar() == 0)
+                            new NpgsqlCommand("CREATE DATABASE \"" + database.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery();
+                    }
+                    using (var c = new NpgsqlConnection(ConnectionString(database, "SqlServer setup")))
+                    using (var script = new StreamReader(typeof(Program).Assembly.GetManifestResourceStream("emulation.sql")))
+                    {
+                        c.Open();
+                        new NpgsqlCommand(script.ReadToEnd(), c).ExecuteNonQuery();
+                    }
+                    ready.Add(database);
+                }
+            }
+            var connection = new NpgsqlConnection(ConnectionString(database, "SqlServer"));
+            connection.Open();
+            return connection;
+        }
+    }
+}

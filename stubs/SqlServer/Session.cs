@@ -1,0 +1,514 @@
+// Part of the stand-in for Microsoft SQL Server: one client connection. Logs the client in, then runs its
+// batches, RPCs (sp_executesql, procedures) and transaction requests on its own PostgreSQL connection.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+using Npgsql;
+using NpgsqlTypes;
+
+namespace SqlServer
+{
+    sealed class Session
+    {
+        /// <summary>An error that ends the current batch, sent to the client as an ERROR token.</summary>
+        sealed class SqlError : Exception
+        {
+            public readonly int Number;
+            public SqlError(int number, string message) : base(message) { Number = number; }
+        }
+
+        /// <summary>A T-SQL variable or parameter: bound to each statement as an Npgsql parameter of the same name.</summary>
+        sealed class Variable
+        {
+            public object Value = DBNull.Value;
+            public NpgsqlDbType? Type;
+            public TdsKind Kind = TdsKind.NVarChar;
+        }
+
+        const int Select = 0xC1, Insert = 0xC3, Delete = 0xC4, Update = 0xC5;
+
+        readonly TcpClient client;
+        readonly TdsStream tds;
+        NpgsqlConnection pg;
+        NpgsqlTransaction tx;
+        int tranCount;
+        long txId;
+        bool noCount;
+        long rowCount;
+        Dictionary<string, Variable> vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
+
+        public Session(TcpClient client)
+        {
+            this.client = client;
+            client.NoDelay = true;
+            tds = new TdsStream(client.GetStream());
+        }
+
+        public void Run()
+        {
+            try
+            {
+                while (true)
+                {
+                    var message = tds.Read(out byte type, out byte status);
+                    if (message == null) break;
+                    if ((status & 0x18) != 0) Reset((status & 0x10) != 0);
+                    switch (type)
+                    {
+                        case 0x12: PreLogin(); break;
+                        case 0x10: if (!Login(message)) return; break;
+                        case 0x01: Reply(w => Batch(message, w)); break;
+                        case 0x03: Reply(w => Rpc(message, w)); break;
+                        case 0x0E: Reply(w => TransactionRequest(message, w)); break;
+                        case 0x06: Reply(w => w.Done(0xFD, TokenWriter.Attention, 0, 0)); break;
+                        default: return;
+                    }
+                }
+            }
+            catch (IOException) { }
+            catch (Exception e) { Console.Error.WriteLine(e); }
+            finally
+            {
+                pg?.Dispose();
+                client.Close();
+            }
+        }
+
+        void Reply(Action<TokenWriter> body)
+        {
+            var w = new TokenWriter();
+            body(w);
+            tds.Write(0x04, w.ToArray());
+        }
+
+        /// <summary>A connection taken again from the client's pool: what the last user left open is undone.</summary>
+        void Reset(bool keepTransaction)
+        {
+            if (!keepTransaction && tx != null) { tx.Rollback(); tx = null; tranCount = 0; }
+            noCount = false;
+        }
+
+        void PreLogin()
+        {
+            // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS (off), terminator.
+            var options = new byte[][] { new byte[] { 0x0B, 0x00, 0x08, 0x34, 0x00, 0x00 }, new byte[] { 0x02 }, new byte[] { 0x00 }, new byte[0], new byte[] { 0x00 } };
+            var w = new TokenWriter();
+            int offset = options.Length * 5 + 1;
+            for (int i = 0; i < options.Length; i++)
+            {
+                w.U8(i); w.U8(offset >> 8); w.U8(offset); w.U8(options[i].Length >> 8); w.U8(options[i].Length);
+                offset += options[i].Length;
+            }
+            w.U8(0xFF);
+            foreach (var o in options) w.Bytes(o);
+            tds.Write(0x04, w.ToArray());
+        }
+
+        bool Login(byte[] message)
+        {
+            var r = new TdsReader(message, 68);
+            int at = r.U16(), chars = r.U16();
+            string database = chars > 0 ? new TdsReader(message, at).Unicode(chars) : "master";
+            var w = new TokenWriter();
+            try
+            {
+                pg = Program.Open(database);
+            }
+            catch (Exception e)
+            {
+                w.Message(true, 4060, 11, "Cannot open database \"" + database + "\" requested by the login. " + e.Message);
+                w.Done(0xFD, TokenWriter.Error, 0, 0);
+                tds.Write(0x04, w.ToArray());
+                return false;
+            }
+            w.EnvChange(1, database, "master");
+            w.EnvChange(7, TokenWriter.Collation, new byte[0]);
+            w.EnvChange(2, "us_english", "");
+            w.LoginAck();
+            w.Done(0xFD, 0, 0, 0);
+            tds.Write(0x04, w.ToArray());
+            return true;
+        }
+
+        // ---- SQL batches ----------------------------------------------------------------------------------------
+
+        void Batch(byte[] message, TokenWriter w)
+        {
+            var r = new TdsReader(message);
+            r.SkipAllHeaders();
+            string text = r.Unicode((message.Length - r.Pos) / 2);
+            vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
+            if (!Guarded(w, 0xFD, () => RunScript(text, w, 0xFD)))
+                w.Done(0xFD, TokenWriter.Error, 0, 0);
+            else
+                w.Done(0xFD, 0, 0, 0);
+        }
+
+        /// <summary>Runs a body; an error becomes an ERROR token plus a DONE with the error bit. False when one came.</summary>
+        bool Guarded(TokenWriter w, int doneToken, Action body)
+        {
+            try
+            {
+                body();
+                return true;
+            }
+            catch (Exception e)
+            {
+                var (number, text) = Describe(e);
+                if (Program.Log) Console.WriteLine("error " + number + ": " + text);
+                w.Message(true, number, 16, text);
+                w.Done(doneToken, TokenWriter.Error | TokenWriter.More, 0, 0);
+                return false;
+            }
+        }
+
+        /// <summary>SQL Server's number and text for an error, so that callers that test SqlException.Number see theirs.</summary>
+        static (int, string) Describe(Exception e)
+        {
+            if (e is SqlError s) return (s.Number, s.Message);
+            if (e is PostgresException p)
+            {
+                int number;
+                switch (p.SqlState)
+                {
+                    case "42P01": number = 208; break;     // invalid object name
+                    case "42703": number = 207; break;     // invalid column name
+                    case "42883": number = 2812; break;    // unknown function or procedure
+                    case "23505": number = 2627; break;    // unique key violation
+                    case "23503": number = 547; break;     // foreign key / check conflict
+                    case "23514": number = 547; break;
+                    case "23502": number = 515; break;     // NULL into NOT NULL
+                    case "22001": number = 8152; break;    // string would be truncated
+                    case "22012": number = 8134; break;    // divide by zero
+                    case "40P01": number = 1205; break;    // deadlock
+                    case "42P07": number = 2714; break;    // object already exists
+                    case "42601": number = 102; break;     // syntax
+                    default: number = 50000; break;
+                }
+                return (number, p.MessageText);
+            }
+            return (50000, e.Message);
+        }
+
+        void RunScript(string text, TokenWriter w, int doneToken)
+        {
+            var parser = new TSql160Parser(false);
+            var script = (TSqlScript)parser.Parse(new StringReader(text), out var errors);
+            if (errors.Count > 0) throw new SqlError(102, errors[0].Message);
+            foreach (var batch in script.Batches)
+                foreach (var statement in batch.Statements)
+                    if (!Statement(statement, w, doneToken)) return;
+        }
+
+        /// <summary>Runs one statement; false after RETURN.</summary>
+        bool Statement(TSqlStatement statement, TokenWriter w, int doneToken)
+        {
+            switch (statement)
+            {
+                case BeginEndBlockStatement block:
+                    foreach (var s in block.StatementList.Statements)
+                        if (!Statement(s, w, doneToken)) return false;
+                    return true;
+                case IfStatement ifStatement:
+                    // PostgreSQL has no IF outside functions: the condition is asked for, then one branch runs.
+                    bool condition = Convert.ToInt32(Scalar("SELECT CASE WHEN " + Translate(ifStatement.Predicate) + " THEN 1 ELSE 0 END")) == 1;
+                    var branch = condition ? ifStatement.ThenStatement : ifStatement.ElseStatement;
+                    return branch == null || Statement(branch, w, doneToken);
+                case ReturnStatement _:
+                    return false;
+                case DeclareVariableStatement declare:
+                    foreach (var d in declare.Declarations)
+                    {
+                        var v = vars[d.VariableName.Value] = new Variable();
+                        if (d.Value != null) v.Value = Scalar("SELECT CAST(" + Translate(d.Value) + " AS " + Translate(d.DataType) + ")");
+                    }
+                    return true;
+                case SetVariableStatement set:
+                    Var(set.Variable.Name).Value = Scalar("SELECT " + Translate(set.Expression));
+                    return true;
+                case PredicateSetStatement options:
+                    if ((options.Options & SetOptions.NoCount) != 0) noCount = options.IsOn;
+                    return true;
+                case SetCommandStatement _: case SetIdentityInsertStatement _: case SetTransactionIsolationLevelStatement _:
+                case UseStatement _: case PrintStatement _:
+                    return true;
+                case BeginTransactionStatement _:
+                    Begin(w);
+                    return true;
+                case CommitTransactionStatement _:
+                    if (tranCount == 0) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+                    if (--tranCount == 0) Commit(w);
+                    return true;
+                case RollbackTransactionStatement _:
+                    if (tx == null) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
+                    Rollback(w);
+                    return true;
+                case SelectStatement select when select.QueryExpression is QuerySpecification q && q.SelectElements.All(e => e is SelectSetVariable):
+                    // SELECT @v = expression ...: the values of the last row go into the variables.
+                    var targets = q.SelectElements.Cast<SelectSetVariable>().ToList();
+                    string sql = Translator.Translate(statement, Global, t => targets.ForEach(e => t.Replace(e, () => t.Text(e.Expression))));
+                    Execute(sql, w, doneToken, Select, row => { for (int i = 0; i < targets.Count; i++) Var(targets[i].Variable.Name).Value = row[i]; });
+                    return true;
+                case ExecuteStatement exec:
+                    Execute(exec, w, doneToken);
+                    return true;
+                default:
+                    int command = statement is InsertStatement ? Insert : statement is UpdateStatement ? Update : statement is DeleteStatement ? Delete : Select;
+                    Execute(Translator.Translate(statement, Global), w, doneToken, command, null);
+                    return true;
+            }
+        }
+
+        string Translate(TSqlFragment f) => Translator.Translate(f, Global);
+
+        Variable Var(string name)
+        {
+            if (!vars.TryGetValue(name, out var v)) throw new SqlError(137, "Must declare the scalar variable \"" + name + "\".");
+            return v;
+        }
+
+        /// <summary>@@ROWCOUNT and the like, from what the session knows.</summary>
+        string Global(string name)
+        {
+            switch (name)
+            {
+                case "ROWCOUNT": return rowCount.ToString();
+                case "TRANCOUNT": return tranCount.ToString();
+                case "IDENTITY": return "scope_identity()";
+                case "ERROR": return "0";
+                case "SPID": return "pg_backend_pid()";
+                case "VERSION": return "'Microsoft SQL Server 2012 (stand-in on PostgreSQL)'";
+                default: throw new SqlError(137, "Must declare the scalar variable \"@@" + name + "\".");
+            }
+        }
+
+        /// <summary>EXEC [@ret =] proc @a = value, ...: a procedure of the database, written as a PostgreSQL function.</summary>
+        void Execute(ExecuteStatement exec, TokenWriter w, int doneToken)
+        {
+            var spec = exec.ExecuteSpecification;
+            if (!(spec.ExecutableEntity is ExecutableProcedureReference proc) || proc.ProcedureReference.ProcedureReference == null)
+                throw new SqlError(2812, "Only EXEC of a named procedure is supported.");
+            var name = proc.ProcedureReference.ProcedureReference.Name;
+            string sql = Translator.Translate(exec, Global, t => t.Replace(exec, () =>
+                "SELECT * FROM " + t.Text(name) + "(" + string.Join(", ", proc.Parameters.Select(p =>
+                    (p.Variable != null ? "\"" + p.Variable.Name.Substring(1) + "\" => " : "") + t.Text(p.ParameterValue))) + ")"));
+            Execute(sql, w, doneToken, Select, null);
+            if (spec.Variable != null) Var(spec.Variable.Name).Value = 0;
+        }
+
+        object Scalar(string sql)
+        {
+            object value = DBNull.Value;
+            Run(sql, r => { if (r.FieldCount > 0 && r.Read()) value = r.GetValue(0); });
+            return value;
+        }
+
+        /// <summary>
+        /// Runs one translated statement and sends its rows and DONE. Inside a transaction each statement has its own
+        /// savepoint: a failing statement is undone alone and the transaction goes on, as in SQL Server.
+        /// </summary>
+        void Execute(string sql, TokenWriter w, int doneToken, int command, Action<object[]> assign)
+        {
+            long rows = -1;
+            bool selected = false;
+            Run(sql, r =>
+            {
+                do
+                {
+                    if (r.FieldCount == 0) continue;
+                    selected = true;
+                    var data = new List<object[]>();
+                    while (r.Read())
+                    {
+                        var row = new object[r.FieldCount];
+                        r.GetValues(row);
+                        data.Add(row);
+                    }
+                    rows = data.Count;
+                    if (assign != null) { if (data.Count > 0) assign(data[data.Count - 1]); continue; }
+                    var columns = Columns(r, data);
+                    w.ColMetadata(columns);
+                    foreach (var row in data) w.Row(columns, row);
+                } while (r.NextResult());
+                if (!selected) rows = r.RecordsAffected;
+            });
+            if (rows >= 0) rowCount = rows;
+            if (assign != null) return;
+            int status = TokenWriter.More | (rows >= 0 && !noCount ? TokenWriter.Count : 0);
+            w.Done(doneToken, status, selected ? Select : command, Math.Max(rows, 0));
+        }
+
+        void Run(string sql, Action<NpgsqlDataReader> read)
+        {
+            if (Program.Log) Console.WriteLine(sql);
+            if (tx != null) Plain("SAVEPOINT tds_statement");
+            try
+            {
+                using (var cmd = new NpgsqlCommand(sql, pg, tx))
+                {
+                    foreach (var v in vars)
+                    {
+                        var p = new NpgsqlParameter(v.Key.TrimStart('@'), v.Value.Value ?? DBNull.Value);
+                        if (v.Value.Type != null) p.NpgsqlDbType = v.Value.Type.Value;
+                        cmd.Parameters.Add(p);
+                    }
+                    using (var r = cmd.ExecuteReader()) read(r);
+                }
+            }
+            catch when (tx != null)
+            {
+                Plain("ROLLBACK TO SAVEPOINT tds_statement");
+                throw;
+            }
+            if (tx != null) Plain("RELEASE SAVEPOINT tds_statement");
+        }
+
+        void Plain(string sql)
+        {
+            using (var cmd = new NpgsqlCommand(sql, pg, tx)) cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>The TDS type of each column, from the CLR type Npgsql reads (decimal scale from the column's type).</summary>
+        static List<TdsColumn> Columns(NpgsqlDataReader r, List<object[]> data)
+        {
+            var columns = new List<TdsColumn>();
+            for (int i = 0; i < r.FieldCount; i++)
+            {
+                var c = new TdsColumn { Name = r.GetName(i) };
+                var type = r.GetFieldType(i);
+                if (type == typeof(bool)) c.Kind = TdsKind.Bit;
+                else if (type == typeof(byte)) c.Kind = TdsKind.TinyInt;
+                else if (type == typeof(short)) c.Kind = TdsKind.SmallInt;
+                else if (type == typeof(int)) c.Kind = TdsKind.Int;
+                else if (type == typeof(long)) c.Kind = TdsKind.BigInt;
+                else if (type == typeof(float)) c.Kind = TdsKind.Real;
+                else if (type == typeof(double)) c.Kind = TdsKind.Float;
+                else if (type == typeof(DateTime)) c.Kind = TdsKind.DateTime;
+                else if (type == typeof(TimeSpan)) c.Kind = TdsKind.Time;
+                else if (type == typeof(Guid)) c.Kind = TdsKind.Guid;
+                else if (type == typeof(byte[])) c.Kind = TdsKind.VarBinary;
+                else if (type == typeof(decimal))
+                {
+                    c.Kind = TdsKind.Decimal;
+                    var m = System.Text.RegularExpressions.Regex.Match(r.GetDataTypeName(i), @"\(\d+,(\d+)\)");
+                    c.Scale = m.Success ? int.Parse(m.Groups[1].Value)
+                        : data.Select(row => row[i] is decimal d ? decimal.GetBits(d)[3] >> 16 & 0xFF : 0).DefaultIfEmpty(0).Max();
+                }
+                else c.Kind = TdsKind.NVarChar;
+                if (c.Kind == TdsKind.NVarChar)
+                    c.Long = data.Any(row => row[i] is string s && s.Length > 4000);
+                if (c.Kind == TdsKind.VarBinary)
+                    c.Long = data.Any(row => row[i] is byte[] b && b.Length > 8000);
+                columns.Add(c);
+            }
+            return columns;
+        }
+
+        // ---- RPC: sp_executesql and procedures by name --------------------------------------------------------
+
+        void Rpc(byte[] message, TokenWriter w)
+        {
+            var r = new TdsReader(message);
+            r.SkipAllHeaders();
+            while (!r.End)
+            {
+                int nameLength = r.U16();
+                string proc = nameLength == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "#unsupported") : r.Unicode(nameLength);
+                r.U16();   // option flags
+                vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
+                var args = new List<(string Name, bool Output, object Value, Variable Var)>();
+                while (!r.End && r.Peek != 0xFF)
+                {
+                    string name = r.BVarChar();
+                    bool output = (r.U8() & 0x01) != 0;
+                    var value = r.Value(out var type, out var kind);
+                    var v = new Variable { Value = value, Type = type, Kind = kind };
+                    if (name.Length > 0) vars[name] = v;
+                    args.Add((name, output, value, v));
+                }
+                if (!r.End) r.U8();   // 0xFF: another RPC follows
+                bool last = r.End;
+                bool ok = Guarded(w, 0xFF, () =>
+                {
+                    if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || proc.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase))
+                        RunScript((string)args[0].Value, w, 0xFF);
+                    else if (proc.StartsWith("#"))
+                        throw new SqlError(2812, "Only sp_executesql is supported among the system procedures.");
+                    else
+                    {
+                        string call = "SELECT * FROM " + string.Join(".", proc.Split('.').Select(p => "\"" + p.Trim('[', ']') + "\"")) + "(" +
+                            string.Join(", ", args.Select(a => "\"" + a.Name.TrimStart('@') + "\" => " + a.Name)) + ")";
+                        Execute(call, w, 0xFF, Select, null);
+                    }
+                });
+                w.ReturnStatus(0);
+                for (int i = 0; i < args.Count; i++)
+                    if (args[i].Output)
+                        w.ReturnValue(i, args[i].Name, new TdsColumn { Kind = args[i].Var.Kind, Long = true, Scale = args[i].Var.Value is decimal d ? decimal.GetBits(d)[3] >> 16 & 0xFF : 0 }, args[i].Var.Value);
+                w.Done(0xFE, (ok ? 0 : TokenWriter.Error) | (last ? 0 : TokenWriter.More), 0xE0, 0);
+            }
+        }
+
+        // ---- transactions ------------------------------------------------------------------------------------
+
+        void TransactionRequest(byte[] message, TokenWriter w)
+        {
+            var r = new TdsReader(message);
+            r.SkipAllHeaders();
+            int request = r.U16();
+            bool ok = Guarded(w, 0xFD, () =>
+            {
+                switch (request)
+                {
+                    case 5:   // begin
+                        r.U8(); r.BVarChar();
+                        Begin(w);
+                        break;
+                    case 7:   // commit
+                    case 8:   // rollback
+                        string name = r.BVarChar();
+                        bool beginAgain = !r.End && (r.U8() & 0x01) != 0;
+                        if (tx == null) throw new SqlError(request == 7 ? 3902 : 3903, "The transaction request has no corresponding BEGIN TRANSACTION.");
+                        if (request == 8 && name.Length > 0) Plain("ROLLBACK TO SAVEPOINT \"" + name + "\"");
+                        else if (request == 7) { tranCount = 0; Commit(w); }
+                        else Rollback(w);
+                        if (beginAgain) Begin(w);
+                        break;
+                    case 9:   // save
+                        if (tx == null) throw new SqlError(628, "Cannot issue SAVE TRANSACTION when there is no active transaction.");
+                        Plain("SAVEPOINT \"" + r.BVarChar() + "\"");
+                        break;
+                    default:
+                        throw new SqlError(8525, "Distributed transactions are not supported by this server.");
+                }
+            });
+            w.Done(0xFD, ok ? 0 : TokenWriter.Error, 0, 0);
+        }
+
+        void Begin(TokenWriter w)
+        {
+            tranCount++;
+            if (tx != null) return;
+            tx = pg.BeginTransaction();
+            w.EnvChange(8, BitConverter.GetBytes(++txId), new byte[0]);
+        }
+
+        void Commit(TokenWriter w)
+        {
+            tx.Commit();
+            tx = null;
+            w.EnvChange(9, new byte[0], BitConverter.GetBytes(txId));
+        }
+
+        void Rollback(TokenWriter w)
+        {
+            tx.Rollback();
+            tx = null;
+            tranCount = 0;
+            w.EnvChange(10, new byte[0], BitConverter.GetBytes(txId));
+        }
+    }
+}

@@ -1,0 +1,233 @@
+// Part of the stand-in for Microsoft SQL Server: turns one parsed T-SQL statement into PostgreSQL's SQL.
+// Works on the statement's tokens, with rewrites found by walking its syntax tree (ScriptDom); the functions,
+// operators and views that PostgreSQL lacks come from emulation.sql.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+
+namespace SqlServer
+{
+    sealed class Translator : TSqlFragmentVisitor
+    {
+        readonly IList<TSqlParserToken> tokens;
+        readonly Func<string, string> globalVariable;
+        readonly HashSet<int> identifiers = new HashSet<int>();
+        readonly HashSet<int> functionNames = new HashSet<int>();
+        readonly Dictionary<int, Func<string>> before = new Dictionary<int, Func<string>>();
+        readonly Dictionary<int, Func<string>> after = new Dictionary<int, Func<string>>();
+        readonly Dictionary<int, Tuple<int, Func<string>>> spans = new Dictionary<int, Tuple<int, Func<string>>>();
+
+        Translator(IList<TSqlParserToken> tokens, Func<string, string> globalVariable)
+        {
+            this.tokens = tokens;
+            this.globalVariable = globalVariable;
+        }
+
+        /// <summary>PostgreSQL's text for a statement (or any fragment) of a parsed batch.</summary>
+        public static string Translate(TSqlFragment fragment, Func<string, string> globalVariable)
+        {
+            var t = new Translator(fragment.ScriptTokenStream, globalVariable);
+            fragment.Accept(t);
+            return t.Emit(fragment.FirstTokenIndex, fragment.LastTokenIndex);
+        }
+
+        /// <summary>Translates a fragment for use inside another statement that the server builds.</summary>
+        public static string Translate(TSqlFragment fragment, Func<string, string> globalVariable, Action<Translator> prepare)
+        {
+            var t = new Translator(fragment.ScriptTokenStream, globalVariable);
+            fragment.Accept(t);
+            prepare?.Invoke(t);
+            return t.Emit(fragment.FirstTokenIndex, fragment.LastTokenIndex);
+        }
+
+        public string Text(TSqlFragment f) => Emit(f.FirstTokenIndex, f.LastTokenIndex);
+
+        public void Replace(TSqlFragment f, Func<string> text) => Replace(f.FirstTokenIndex, f.LastTokenIndex, text);
+
+        void Replace(int first, int last, Func<string> text) => spans[first] = Tuple.Create(last, text);
+
+        void Add(Dictionary<int, Func<string>> at, int index, Func<string> text)
+        {
+            if (at.TryGetValue(index, out var s)) at[index] = at == before ? (Func<string>)(() => text() + s()) : () => s() + text();
+            else at[index] = text;
+        }
+
+        string Emit(int first, int last)
+        {
+            var sb = new StringBuilder();
+            for (int i = first; i <= last; i++)
+            {
+                if (before.TryGetValue(i, out var b)) sb.Append(b());
+                if (spans.TryGetValue(i, out var span) && span.Item1 <= last)
+                {
+                    sb.Append(span.Item2());
+                    i = span.Item1;
+                }
+                else sb.Append(Token(i));
+                if (after.TryGetValue(i, out var a)) sb.Append(a());
+            }
+            return sb.ToString();
+        }
+
+        string Token(int i)
+        {
+            var t = tokens[i];
+            var text = t.Text;
+            switch (t.TokenType)
+            {
+                case TSqlTokenType.QuotedIdentifier:
+                    return text[0] == '[' ? Quote(text.Substring(1, text.Length - 2).Replace("]]", "]")) : text;
+                case TSqlTokenType.Identifier:
+                    return identifiers.Contains(i) && !functionNames.Contains(i) ? Quote(text) : text;
+                case TSqlTokenType.UnicodeStringLiteral:
+                    return text.Substring(1);
+                case TSqlTokenType.HexLiteral:
+                    return "'\\x" + text.Substring(2) + "'::bytea";
+                case TSqlTokenType.Variable:
+                    return text.StartsWith("@@") ? globalVariable(text.Substring(2).ToUpperInvariant()) : text;
+                case TSqlTokenType.Clustered:
+                case TSqlTokenType.NonClustered:
+                    return "";
+                default:
+                    return text;
+            }
+        }
+
+        static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+
+        public override void Visit(Identifier node)
+        {
+            if (node.QuoteType == QuoteType.NotQuoted) identifiers.Add(node.FirstTokenIndex);
+        }
+
+        public override void Visit(FunctionCall node)
+        {
+            functionNames.Add(node.FunctionName.FirstTokenIndex);
+            string name = node.FunctionName.Value.ToUpperInvariant();
+            if (node.CallTarget != null) return;   // a function of the database (dbo.F(...))
+            switch (name)
+            {
+                case "COUNT":
+                    // T-SQL's COUNT is an int, PostgreSQL's a bigint: readers that ask for an int need an int.
+                    Add(before, node.FirstTokenIndex, () => "CAST(");
+                    Add(after, node.LastTokenIndex, () => " AS int)");
+                    break;
+                case "COUNT_BIG":
+                    Replace(node.FunctionName, () => "count");
+                    break;
+                case "ISNULL":
+                    Replace(node.FunctionName, () => "COALESCE");
+                    break;
+                case "NEWID":
+                    Replace(node.FunctionName, () => "gen_random_uuid");
+                    break;
+                case "DATEPART": case "DATEADD": case "DATEDIFF": case "DATENAME":
+                    if (node.Parameters.Count > 0)
+                    {
+                        var unit = node.Parameters[0];
+                        Replace(unit, () => "'" + tokens[unit.FirstTokenIndex].Text.ToLowerInvariant() + "'");
+                    }
+                    break;
+            }
+        }
+
+        public override void Visit(QuerySpecification node)
+        {
+            var top = node.TopRowFilter;
+            if (top == null) return;
+            Replace(top, () => "");
+            if (top.Percent) return;   // TOP 100 PERCENT: all rows
+            Add(after, node.LastTokenIndex, () => " LIMIT " + Text(top.Expression));
+        }
+
+        public override void Visit(ConvertCall node)
+        {
+            Replace(node, () => "CAST(" + Text(node.Parameter) + " AS " + Text(node.DataType) + ")");
+        }
+
+        public override void Visit(IIfCall node)
+        {
+            Replace(node, () => "CASE WHEN " + Text(node.Predicate) + " THEN " + Text(node.ThenExpression) + " ELSE " + Text(node.ElseExpression) + " END");
+        }
+
+        public override void Visit(SqlDataTypeReference node)
+        {
+            Replace(node, () => PgType(node));
+        }
+
+        public override void Visit(UserDataTypeReference node)
+        {
+            Replace(node, () => "citext");   // sysname and the like
+        }
+
+        /// <summary>PostgreSQL's type for a T-SQL type. Character types are citext: T-SQL compares them case-insensitively.</summary>
+        static string PgType(SqlDataTypeReference t)
+        {
+            var p = t.Parameters.Select(x => x.Value).ToList();
+            string args = p.Count > 0 && !p.Any(x => x.Equals("max", StringComparison.OrdinalIgnoreCase)) ? "(" + string.Join(",", p) + ")" : "";
+            switch (t.SqlDataTypeOption)
+            {
+                case SqlDataTypeOption.Int: return "int";
+                case SqlDataTypeOption.BigInt: return "bigint";
+                case SqlDataTypeOption.SmallInt: case SqlDataTypeOption.TinyInt: return "smallint";
+                case SqlDataTypeOption.Bit: return "boolean";
+                case SqlDataTypeOption.Decimal: case SqlDataTypeOption.Numeric: return "numeric" + (p.Count > 0 ? args : "(18,0)");
+                case SqlDataTypeOption.Money: return "numeric(19,4)";
+                case SqlDataTypeOption.SmallMoney: return "numeric(10,4)";
+                case SqlDataTypeOption.Float: return p.Count > 0 && int.Parse(p[0]) <= 24 ? "real" : "double precision";
+                case SqlDataTypeOption.Real: return "real";
+                case SqlDataTypeOption.DateTime: return "timestamp(3)";
+                case SqlDataTypeOption.SmallDateTime: return "timestamp(0)";
+                case SqlDataTypeOption.DateTime2: return "timestamp" + args;
+                case SqlDataTypeOption.DateTimeOffset: return "timestamptz" + args;
+                case SqlDataTypeOption.Date: return "date";
+                case SqlDataTypeOption.Time: return "time" + args;
+                case SqlDataTypeOption.UniqueIdentifier: return "uuid";
+                case SqlDataTypeOption.Binary: case SqlDataTypeOption.VarBinary: case SqlDataTypeOption.Image:
+                case SqlDataTypeOption.Timestamp: case SqlDataTypeOption.Rowversion:
+                    return "bytea";
+                case SqlDataTypeOption.Char: case SqlDataTypeOption.NChar: case SqlDataTypeOption.VarChar:
+                case SqlDataTypeOption.NVarChar: case SqlDataTypeOption.Text: case SqlDataTypeOption.NText:
+                    return "citext";
+                default: return t.SqlDataTypeOption.ToString().ToLowerInvariant() + args;
+            }
+        }
+
+        public override void Visit(IdentityOptions node)
+        {
+            Replace(node, () => "GENERATED BY DEFAULT AS IDENTITY");
+        }
+
+        public override void Visit(InsertStatement node)
+        {
+            int next = NextToken(node.FirstTokenIndex);
+            if (tokens[next].TokenType != TSqlTokenType.Into) Add(after, node.FirstTokenIndex, () => " INTO");
+        }
+
+        public override void Visit(NamedTableReference node)
+        {
+            if (node.TableHints.Count == 0) return;
+            // WITH (NOLOCK, ...) or (NOLOCK): locking hints, which PostgreSQL has no use for.
+            int first = node.TableHints[0].FirstTokenIndex, last = node.TableHints[node.TableHints.Count - 1].LastTokenIndex;
+            first = PreviousToken(first);                                           // (
+            int with = PreviousToken(first);
+            if (tokens[with].TokenType == TSqlTokenType.With) first = with;
+            last = NextToken(last);                                                 // )
+            Replace(first, last, () => "");
+        }
+
+        int NextToken(int i)
+        {
+            do i++; while (i < tokens.Count && (tokens[i].TokenType == TSqlTokenType.WhiteSpace || tokens[i].TokenType == TSqlTokenType.SingleLineComment || tokens[i].TokenType == TSqlTokenType.MultilineComment));
+            return i;
+        }
+
+        int PreviousToken(int i)
+        {
+            do i--; while (i > 0 && tokens[i].TokenType == TSqlTokenType.WhiteSpace);
+            return i;
+        }
+    }
+}

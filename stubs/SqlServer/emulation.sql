@@ -1,0 +1,77 @@
+-- Part of the stand-in for Microsoft SQL Server: what each PostgreSQL database gets (once per run of the server)
+-- so that translated T-SQL runs there. Tables live in the schema dbo, as in SQL Server.
+CREATE EXTENSION IF NOT EXISTS citext;
+CREATE SCHEMA IF NOT EXISTS dbo;
+CREATE SCHEMA IF NOT EXISTS sys;
+CREATE OR REPLACE VIEW sys.databases AS SELECT datname::text AS name, oid::int AS database_id FROM pg_database;
+CREATE SCHEMA IF NOT EXISTS "INFORMATION_SCHEMA";
+CREATE OR REPLACE VIEW "INFORMATION_SCHEMA"."TABLES" AS
+  SELECT table_catalog::text AS "TABLE_CATALOG", table_schema::text AS "TABLE_SCHEMA", table_name::text AS "TABLE_NAME",
+         CASE WHEN table_type = 'BASE TABLE' THEN 'BASE TABLE' ELSE 'VIEW' END AS "TABLE_TYPE"
+  FROM information_schema.tables;
+CREATE OR REPLACE VIEW "INFORMATION_SCHEMA"."COLUMNS" AS
+  SELECT table_catalog::text AS "TABLE_CATALOG", table_schema::text AS "TABLE_SCHEMA", table_name::text AS "TABLE_NAME",
+         column_name::text AS "COLUMN_NAME", ordinal_position::int AS "ORDINAL_POSITION", is_nullable::text AS "IS_NULLABLE",
+         data_type::text AS "DATA_TYPE", character_maximum_length::int AS "CHARACTER_MAXIMUM_LENGTH"
+  FROM information_schema.columns;
+
+CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp LANGUAGE sql AS $$ SELECT localtimestamp(3) $$;
+CREATE OR REPLACE FUNCTION public.getutcdate() RETURNS timestamp LANGUAGE sql AS $$ SELECT (now() AT TIME ZONE 'utc')::timestamp(3) $$;
+CREATE OR REPLACE FUNCTION public.sysdatetime() RETURNS timestamp LANGUAGE sql AS $$ SELECT localtimestamp $$;
+-- The last identity given in this session; NULL before the first (lastval() raises there).
+CREATE OR REPLACE FUNCTION public.scope_identity() RETURNS numeric LANGUAGE plpgsql AS $$
+BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END $$;
+-- LEN ignores trailing blanks.
+CREATE OR REPLACE FUNCTION public.len(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT length(rtrim($1)) $$;
+CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT octet_length(convert_to($1, 'UTF16')) $$;
+CREATE OR REPLACE FUNCTION public.charindex(text, text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT strpos(lower($2), lower($1)) $$;
+CREATE OR REPLACE FUNCTION public.db_name() RETURNS text LANGUAGE sql AS $$ SELECT current_database()::text $$;
+CREATE OR REPLACE FUNCTION public.db_id(text) RETURNS int LANGUAGE sql AS $$ SELECT oid::int FROM pg_database WHERE datname = $1 $$;
+CREATE OR REPLACE FUNCTION public.serverproperty(text) RETURNS text LANGUAGE sql AS $$
+  SELECT CASE lower($1) WHEN 'engineedition' THEN '3' WHEN 'productversion' THEN '11.0.2100.60' WHEN 'edition' THEN 'Developer Edition' END $$;
+CREATE OR REPLACE FUNCTION public.year(timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT extract(year FROM $1)::int $$;
+CREATE OR REPLACE FUNCTION public.month(timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT extract(month FROM $1)::int $$;
+CREATE OR REPLACE FUNCTION public.day(timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT extract(day FROM $1)::int $$;
+-- Date parts by T-SQL's names and abbreviations.
+CREATE OR REPLACE FUNCTION public.tds_unit(text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE lower($1)
+    WHEN 'yy' THEN 'year' WHEN 'yyyy' THEN 'year' WHEN 'qq' THEN 'quarter' WHEN 'q' THEN 'quarter'
+    WHEN 'mm' THEN 'month' WHEN 'm' THEN 'month' WHEN 'dy' THEN 'dayofyear' WHEN 'y' THEN 'dayofyear'
+    WHEN 'dd' THEN 'day' WHEN 'd' THEN 'day' WHEN 'wk' THEN 'week' WHEN 'ww' THEN 'week' WHEN 'dw' THEN 'weekday'
+    WHEN 'hh' THEN 'hour' WHEN 'mi' THEN 'minute' WHEN 'n' THEN 'minute' WHEN 'ss' THEN 'second' WHEN 's' THEN 'second'
+    WHEN 'ms' THEN 'millisecond' ELSE lower($1) END $$;
+CREATE OR REPLACE FUNCTION public.datepart(text, timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE tds_unit($1)
+    WHEN 'dayofyear' THEN extract(doy FROM $2)::int WHEN 'weekday' THEN extract(dow FROM $2)::int + 1
+    WHEN 'millisecond' THEN (extract(milliseconds FROM $2)::int % 1000)
+    ELSE floor(date_part(tds_unit($1), $2))::int END $$;
+CREATE OR REPLACE FUNCTION public.dateadd(text, numeric, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE tds_unit($1)
+    WHEN 'quarter' THEN $3 + make_interval(months => 3 * $2::int)
+    WHEN 'dayofyear' THEN $3 + make_interval(days => $2::int) WHEN 'weekday' THEN $3 + make_interval(days => $2::int)
+    WHEN 'week' THEN $3 + make_interval(weeks => $2::int)
+    WHEN 'millisecond' THEN $3 + $2 * interval '1 millisecond'
+    ELSE $3 + $2::int * ('1 ' || tds_unit($1))::interval END $$;
+-- DATEDIFF counts the boundaries crossed, not whole units.
+CREATE OR REPLACE FUNCTION public.datediff(text, timestamp, timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
+  SELECT CASE tds_unit($1)
+    WHEN 'year' THEN (extract(year FROM $3) - extract(year FROM $2))::int
+    WHEN 'quarter' THEN ((extract(year FROM $3) - extract(year FROM $2)) * 4 + extract(quarter FROM $3) - extract(quarter FROM $2))::int
+    WHEN 'month' THEN ((extract(year FROM $3) - extract(year FROM $2)) * 12 + extract(month FROM $3) - extract(month FROM $2))::int
+    WHEN 'hour' THEN (extract(epoch FROM date_trunc('hour', $3) - date_trunc('hour', $2)) / 3600)::int
+    WHEN 'minute' THEN (extract(epoch FROM date_trunc('minute', $3) - date_trunc('minute', $2)) / 60)::int
+    WHEN 'second' THEN extract(epoch FROM date_trunc('second', $3) - date_trunc('second', $2))::int
+    WHEN 'millisecond' THEN (extract(epoch FROM $3 - $2) * 1000)::int
+    WHEN 'week' THEN ((date_trunc('day', $3)::date - extract(dow FROM $3)::int) - (date_trunc('day', $2)::date - extract(dow FROM $2)::int)) / 7
+    ELSE $3::date - $2::date END $$;
+
+-- [Flag] = 1 on a bit (boolean) column, and 1 written into one.
+CREATE OR REPLACE FUNCTION public.tds_bool_eq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1 = ($2 <> 0) $$;
+CREATE OR REPLACE FUNCTION public.tds_bool_ne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT $1 <> ($2 <> 0) $$;
+DO $$ BEGIN
+  CREATE OPERATOR public.= (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = public.tds_bool_eq);
+  CREATE OPERATOR public.<> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = public.tds_bool_ne);
+  -- + joins strings.
+  CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
+EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;

@@ -1,0 +1,57 @@
+using System;
+using System.Data.Entity;
+using System.Data.Entity.SqlServer;
+using System.Data.SqlClient;
+using System.Linq;
+using Xunit;
+
+namespace SqlServer.Tests
+{
+    public class EfConfiguration : DbConfiguration
+    {
+        public EfConfiguration() { SetProviderServices("System.Data.SqlClient", SqlProviderServices.Instance); }
+    }
+
+    public class Widget
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+        public decimal Price { get; set; }
+        public DateTime Created { get; set; }
+        public bool IsActive { get; set; }
+    }
+
+    [DbConfigurationType(typeof(EfConfiguration))]
+    public class WidgetContext : DbContext
+    {
+        public WidgetContext(string connectionString) : base(connectionString) { }
+        public DbSet<Widget> Widgets { get; set; }
+    }
+
+    /// <summary>EF6 code-first (the shape of 006/007/015's contexts) against the stand-in, from an empty database.</summary>
+    public class EntityFrameworkTests
+    {
+        [Fact]
+        public void CreatesTheModelThenInsertsAndQueries()
+        {
+            var cs = Server.ConnectionString("sqlserver_tests_ef");
+            using (var c = new SqlConnection(cs))
+            {
+                c.Open();
+                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Widgets]; DROP TABLE IF EXISTS [dbo].[__MigrationHistory]", c).ExecuteNonQuery();
+            }
+            using (var db = new WidgetContext(cs))
+            {
+                db.Widgets.Add(new Widget { Name = "ef one", Price = 12.5m, Created = DateTime.Today, IsActive = true });
+                db.Widgets.Add(new Widget { Name = "two", Price = 3m, Created = DateTime.Today, IsActive = false });
+                db.SaveChanges();
+            }
+            using (var db = new WidgetContext(cs))
+            {
+                var first = db.Widgets.Where(w => w.IsActive && w.Price > 1).OrderBy(w => w.Id).First();
+                Assert.Equal("ef one", first.Name);
+                Assert.Equal(1, db.Widgets.Count(w => w.Name.Contains("EF")));
+            }
+        }
+    }
+}

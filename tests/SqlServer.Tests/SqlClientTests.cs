@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Xunit;
+
+namespace SqlServer.Tests
+{
+    /// <summary>Raw System.Data.SqlClient against the stand-in: the shapes the suite's hand-written T-SQL sends.</summary>
+    public class SqlClientTests
+    {
+        static SqlConnection Open()
+        {
+            var c = new SqlConnection(Server.ConnectionString("sqlserver_tests"));
+            c.Open();
+            return c;
+        }
+
+        static object Scalar(SqlConnection c, string sql, SqlTransaction tx = null) => new SqlCommand(sql, c, tx).ExecuteScalar();
+
+        static int NonQuery(SqlConnection c, string sql, SqlTransaction tx = null) => new SqlCommand(sql, c, tx).ExecuteNonQuery();
+
+        [Fact]
+        public void PlainBatchRunsEachStatementAndCountsRows()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS [dbo].[Batch]; CREATE TABLE [dbo].[Batch] ([Id] [int] NOT NULL IDENTITY, [Name] [nvarchar](50) NULL, CONSTRAINT [PK_Batch] PRIMARY KEY CLUSTERED ([Id]))");
+                Assert.Equal(2, NonQuery(c, "INSERT [dbo].[Batch] ([Name]) VALUES (N'یک'), (N'two')"));
+                using (var r = new SqlCommand("SELECT TOP (1) [Id], [Name] FROM [dbo].[Batch] WITH (NOLOCK) ORDER BY [Id] DESC; SELECT 1 AS a", c).ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal(2, r.GetInt32(0));
+                    Assert.Equal("two", r["Name"]);
+                    Assert.False(r.Read());
+                    Assert.True(r.NextResult() && r.Read());
+                    Assert.Equal(1, r["a"]);
+                }
+            }
+        }
+
+        [Fact]
+        public void SpExecuteSqlBindsTypedParameters()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS Typed; CREATE TABLE Typed (Name nvarchar(max), Price decimal(18,2), Created datetime, Active bit, Tag uniqueidentifier, Data varbinary(max), Amount float)");
+                var tag = Guid.NewGuid();
+                var created = new DateTime(2024, 5, 6, 7, 8, 9, 123);
+                var insert = new SqlCommand("INSERT INTO Typed (Name, Price, Created, Active, Tag, Data, Amount) VALUES (@name, @price, @created, @active, @tag, @data, @amount)", c);
+                insert.Parameters.AddWithValue("@name", "Grüße " + new string('x', 5000));
+                insert.Parameters.Add("@price", SqlDbType.Decimal).Value = 1234.56m;
+                insert.Parameters.Add("@created", SqlDbType.DateTime).Value = created;
+                insert.Parameters.AddWithValue("@active", true);
+                insert.Parameters.AddWithValue("@tag", tag);
+                insert.Parameters.AddWithValue("@data", new byte[] { 1, 2, 3 });
+                insert.Parameters.AddWithValue("@amount", 2.5);
+                Assert.Equal(1, insert.ExecuteNonQuery());
+                var select = new SqlCommand("SELECT Name, Price, Created, Active, Tag, Data, Amount FROM Typed WHERE Tag = @tag AND Active = @active", c);
+                select.Parameters.AddWithValue("@tag", tag);
+                select.Parameters.AddWithValue("@active", true);
+                using (var r = select.ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal("Grüße " + new string('x', 5000), r.GetString(0));
+                    Assert.Equal(1234.56m, r.GetDecimal(1));
+                    Assert.Equal(created, r.GetDateTime(2));
+                    Assert.True(r.GetBoolean(3));
+                    Assert.Equal(tag, r.GetGuid(4));
+                    Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])r[5]);
+                    Assert.Equal(2.5, r.GetDouble(6));
+                }
+            }
+        }
+
+        [Fact]
+        public void TransactionsCommitAndRollBack()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS Tx; CREATE TABLE Tx (Id int)");
+                var tx = c.BeginTransaction();
+                NonQuery(c, "INSERT INTO Tx VALUES (1)", tx);
+                tx.Commit();
+                tx = c.BeginTransaction();
+                NonQuery(c, "INSERT INTO Tx VALUES (2)", tx);
+                Assert.Equal(2, Scalar(c, "SELECT COUNT(*) FROM Tx", tx));
+                tx.Rollback();
+                Assert.Equal(1, Scalar(c, "SELECT COUNT(*) FROM Tx"));
+                NonQuery(c, "BEGIN TRANSACTION; INSERT INTO Tx VALUES (3); ROLLBACK");
+                Assert.Equal(1, Scalar(c, "SELECT COUNT(*) FROM Tx"));
+            }
+        }
+
+        [Fact]
+        public void FailedStatementInTransactionLeavesTheRestStandingWithSqlServersNumber()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS Keyed; CREATE TABLE Keyed (Id int PRIMARY KEY)");
+                var tx = c.BeginTransaction();
+                NonQuery(c, "INSERT INTO Keyed VALUES (1)", tx);
+                var duplicate = Assert.Throws<SqlException>(() => NonQuery(c, "INSERT INTO Keyed VALUES (1)", tx));
+                Assert.Equal(2627, duplicate.Number);
+                NonQuery(c, "INSERT INTO Keyed VALUES (2)", tx);
+                tx.Commit();
+                Assert.Equal(2, Scalar(c, "SELECT COUNT(*) FROM Keyed"));
+                Assert.Equal(208, Assert.Throws<SqlException>(() => Scalar(c, "SELECT * FROM NoSuchTable")).Number);
+                Assert.Equal(1, Scalar(c, "SELECT 1"));
+            }
+        }
+
+        [Fact]
+        public void CountIsAnInt()
+        {
+            using (var c = Open())
+                Assert.IsType<int>(Scalar(c, "SELECT COUNT(*) FROM sys.databases"));
+        }
+
+        [Fact]
+        public void DatetimeKeepsSqlServersPrecisionSoEqualityHolds()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS Stamp; CREATE TABLE Stamp (At datetime)");
+                var at = new DateTime(2024, 1, 2, 3, 4, 5, 678);
+                var insert = new SqlCommand("INSERT INTO Stamp VALUES (@at)", c);
+                insert.Parameters.Add("@at", SqlDbType.DateTime).Value = at;
+                insert.ExecuteNonQuery();
+                var select = new SqlCommand("SELECT COUNT(*) FROM Stamp WHERE At = @at", c);
+                select.Parameters.Add("@at", SqlDbType.DateTime).Value = at;
+                Assert.Equal(1, select.ExecuteScalar());
+                Assert.Equal(at.AddMilliseconds(-1), Scalar(c, "SELECT At FROM Stamp"));
+            }
+        }
+
+        [Fact]
+        public void StringsCompareCaseInsensitively()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS Names; CREATE TABLE Names (Name nvarchar(20)); INSERT INTO Names VALUES (N'Alpha')");
+                var equal = new SqlCommand("SELECT COUNT(*) FROM Names WHERE Name = @name", c);
+                equal.Parameters.AddWithValue("@name", "ALPHA");
+                Assert.Equal(1, equal.ExecuteScalar());
+                Assert.Equal(1, Scalar(c, "SELECT COUNT(*) FROM Names WHERE Name LIKE N'%LPH%'"));
+            }
+        }
+
+        [Fact]
+        public void VariablesAndIfRunInTheBatch()
+        {
+            using (var c = Open())
+            {
+                var cmd = new SqlCommand("DECLARE @n int = 2; SET @n = @n + @add; IF @n > 4 SELECT @n * 10 ELSE SELECT 0", c);
+                cmd.Parameters.AddWithValue("@add", 3);
+                Assert.Equal(50, cmd.ExecuteScalar());
+            }
+        }
+    }
+}
