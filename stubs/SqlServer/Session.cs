@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Threading;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Npgsql;
 using NpgsqlTypes;
@@ -37,6 +38,7 @@ namespace SqlServer
         int tranCount;
         long txId;
         bool noCount;
+        bool mars;
         long rowCount;
         Dictionary<string, Variable> vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
 
@@ -51,22 +53,25 @@ namespace SqlServer
         {
             try
             {
+                byte type, status;
+                byte[] message;
                 while (true)
                 {
-                    var message = tds.Read(out byte type, out byte status);
-                    if (message == null) break;
-                    if ((status & 0x18) != 0) Reset((status & 0x10) != 0);
-                    switch (type)
-                    {
-                        case 0x12: PreLogin(); break;
-                        case 0x10: if (!Login(message)) return; break;
-                        case 0x01: Reply(w => Batch(message, w)); break;
-                        case 0x03: Reply(w => Rpc(message, w)); break;
-                        case 0x0E: Reply(w => TransactionRequest(message, w)); break;
-                        case 0x06: Reply(w => w.Done(0xFD, TokenWriter.Attention, 0, 0)); break;
-                        default: return;
-                    }
+                    if ((message = tds.Read(out type, out status)) == null) return;
+                    if (type == 0x12) PreLogin(message);
+                    else if (type == 0x10) { if (Login(message)) break; return; }
+                    else return;
                 }
+                if (!mars)
+                {
+                    while ((message = tds.Read(out type, out status)) != null)
+                        if (!Handle(type, status, message, tds.Write)) return;
+                    return;
+                }
+                var mux = new Smux(client.GetStream());
+                new Thread(mux.ReadLoop) { IsBackground = true }.Start();
+                foreach (var request in mux.Requests.GetConsumingEnumerable())
+                    if (!Handle(request.Type, request.Status, request.Message, (t, m) => mux.Write(request.Sid, t, m))) return;
             }
             catch (IOException) { }
             catch (Exception e) { Console.Error.WriteLine(e); }
@@ -77,11 +82,21 @@ namespace SqlServer
             }
         }
 
-        void Reply(Action<TokenWriter> body)
+        /// <summary>Answers one request message; false for one this server doesn't know.</summary>
+        bool Handle(byte type, byte status, byte[] message, Action<byte, byte[]> send)
         {
+            if ((status & 0x18) != 0) Reset((status & 0x10) != 0);
             var w = new TokenWriter();
-            body(w);
-            tds.Write(0x04, w.ToArray());
+            switch (type)
+            {
+                case 0x01: Batch(message, w); break;
+                case 0x03: Rpc(message, w); break;
+                case 0x0E: TransactionRequest(message, w); break;
+                case 0x06: w.Done(0xFD, TokenWriter.Attention, 0, 0); break;
+                default: return false;
+            }
+            send(0x04, w.ToArray());
+            return true;
         }
 
         /// <summary>A connection taken again from the client's pool: what the last user left open is undone.</summary>
@@ -91,10 +106,13 @@ namespace SqlServer
             noCount = false;
         }
 
-        void PreLogin()
+        void PreLogin(byte[] request)
         {
-            // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS (off), terminator.
-            var options = new byte[][] { new byte[] { 0x0B, 0x00, 0x08, 0x34, 0x00, 0x00 }, new byte[] { 0x02 }, new byte[] { 0x00 }, new byte[0], new byte[] { 0x00 } };
+            // The client's options: token, 2-byte offset, 2-byte length; MARS is option 4.
+            for (int at = 0; request[at] != 0xFF; at += 5)
+                if (request[at] == 4) mars = request[request[at + 1] << 8 | request[at + 2]] == 1;
+            // VERSION, ENCRYPTION (not supported), INSTOPT, THREADID, MARS (as the client asks), terminator.
+            var options = new byte[][] { new byte[] { 0x0B, 0x00, 0x08, 0x34, 0x00, 0x00 }, new byte[] { 0x02 }, new byte[] { 0x00 }, new byte[0], new byte[] { (byte)(mars ? 1 : 0) } };
             var w = new TokenWriter();
             int offset = options.Length * 5 + 1;
             for (int i = 0; i < options.Length; i++)

@@ -415,3 +415,141 @@ namespace SqlServer
         }
     }
 }
+
+namespace SqlServer
+{
+    /// <summary>
+    /// Multiple Active Result Sets: after the login the client wraps every TDS packet in a SMUX header
+    /// (16 bytes: 0x53, flags SYN 1 / ACK 2 / FIN 4 / DATA 8, session id, length, sequence number, window).
+    /// A reader thread splits the sessions' requests into a queue; replies go out on their session, within its window.
+    /// </summary>
+    sealed class Smux
+    {
+        sealed class Channel
+        {
+            public uint Sent, ClientWindow = 4, Received;
+            public MemoryStream Partial = new MemoryStream();
+            public byte Type, Status;
+            public bool Started;
+            public readonly Queue<byte[]> Pending = new Queue<byte[]>();
+        }
+
+        public sealed class Request
+        {
+            public int Sid;
+            public byte Type, Status;
+            public byte[] Message;
+        }
+
+        const int PacketSize = 4096;
+        readonly Stream stream;
+        readonly object writing = new object();
+        readonly Dictionary<int, Channel> channels = new Dictionary<int, Channel>();
+        public readonly System.Collections.Concurrent.BlockingCollection<Request> Requests = new System.Collections.Concurrent.BlockingCollection<Request>();
+
+        public Smux(Stream stream) { this.stream = stream; }
+
+        public void ReadLoop()
+        {
+            try
+            {
+                var header = new byte[16];
+                while (Fill(header))
+                {
+                    int flags = header[1], sid = header[2] | header[3] << 8;
+                    int length = BitConverter.ToInt32(header, 4);
+                    uint window = BitConverter.ToUInt32(header, 12);
+                    var payload = new byte[length - 16];
+                    if (!Fill(payload)) break;
+                    Channel c;
+                    lock (channels)
+                    {
+                        if (!channels.TryGetValue(sid, out c)) channels[sid] = c = new Channel();
+                        if (window > c.ClientWindow) c.ClientWindow = window;
+                    }
+                    Pump(sid, c);
+                    if ((flags & 0x04) != 0) continue;   // FIN: the client closed the session
+                    if ((flags & 0x08) == 0) continue;   // SYN, ACK: only the window
+                    c.Received++;
+                    Control(sid, 0x02, c);              // ACK: the client may send further
+                    for (int at = 0; at + 8 <= payload.Length;)
+                    {
+                        int packetLength = payload[at + 2] << 8 | payload[at + 3];
+                        if (!c.Started) { c.Type = payload[at]; c.Status = payload[at + 1]; c.Started = true; }
+                        c.Partial.Write(payload, at + 8, packetLength - 8);
+                        bool last = (payload[at + 1] & 0x01) != 0;
+                        at += packetLength;
+                        if (!last) continue;
+                        Requests.Add(new Request { Sid = sid, Type = c.Type, Status = c.Status, Message = c.Partial.ToArray() });
+                        c.Partial = new MemoryStream();
+                        c.Started = false;
+                    }
+                }
+            }
+            catch (IOException) { }
+            catch (ObjectDisposedException) { }
+            Requests.CompleteAdding();
+        }
+
+        bool Fill(byte[] buffer)
+        {
+            for (int done = 0, n; done < buffer.Length; done += n)
+                if ((n = stream.Read(buffer, done, buffer.Length - done)) <= 0) return false;
+            return true;
+        }
+
+        void Control(int sid, int flags, Channel c)
+        {
+            lock (writing) stream.Write(Header(flags, sid, 16, c.Sent - 1, c.Received + 4), 0, 16);
+        }
+
+        static byte[] Header(int flags, int sid, int length, uint sequence, uint window)
+        {
+            var h = new byte[16];
+            h[0] = 0x53; h[1] = (byte)flags; h[2] = (byte)sid; h[3] = (byte)(sid >> 8);
+            BitConverter.GetBytes(length).CopyTo(h, 4);
+            BitConverter.GetBytes(sequence).CopyTo(h, 8);
+            BitConverter.GetBytes(window).CopyTo(h, 12);
+            return h;
+        }
+
+        /// <summary>
+        /// Sends a message on a session, one TDS packet per SMUX DATA packet. Packets beyond the client's window wait
+        /// in the session's queue until its ACK comes (the client acknowledges as its reader consumes them, so the
+        /// server goes on with other sessions' requests meanwhile).
+        /// </summary>
+        public void Write(int sid, byte type, byte[] message)
+        {
+            Channel c;
+            lock (channels) c = channels[sid];
+            int offset = 0;
+            byte packetId = 1;
+            do
+            {
+                int chunk = Math.Min(PacketSize - 8, message.Length - offset);
+                bool last = offset + chunk == message.Length;
+                var packet = new byte[16 + 8 + chunk];
+                packet[16] = type;
+                packet[17] = (byte)(last ? 0x01 : 0x00);
+                packet[18] = (byte)((chunk + 8) >> 8);
+                packet[19] = (byte)(chunk + 8);
+                packet[22] = packetId++;
+                Buffer.BlockCopy(message, offset, packet, 24, chunk);
+                lock (channels) c.Pending.Enqueue(packet);
+                offset += chunk;
+            } while (offset < message.Length);
+            Pump(sid, c);
+        }
+
+        void Pump(int sid, Channel c)
+        {
+            lock (channels)
+                while (c.Pending.Count > 0 && c.Sent < c.ClientWindow)
+                {
+                    var packet = c.Pending.Dequeue();
+                    Header(0x08, sid, packet.Length, c.Sent++, c.Received + 4).CopyTo(packet, 0);
+                    lock (writing) stream.Write(packet, 0, packet.Length);
+                }
+        }
+    }
+}

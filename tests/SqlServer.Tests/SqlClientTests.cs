@@ -147,6 +147,20 @@ namespace SqlServer.Tests
         }
 
         [Fact]
+        public void MultipleActiveResultSetsLetACommandRunWhileAReaderIsOpen()
+        {
+            using (var c = new SqlConnection(Server.ConnectionString("sqlserver_tests") + ";MultipleActiveResultSets=True"))
+            {
+                c.Open();
+                int rows = 0;
+                using (var r = new SqlCommand("SELECT g FROM generate_series(1, 20000) AS g", c).ExecuteReader())
+                    while (r.Read())
+                        if (rows++ % 10000 == 0) Assert.Equal(r.GetInt32(0) + 1, new SqlCommand("SELECT " + r.GetInt32(0) + " + 1", c).ExecuteScalar());
+                Assert.Equal(20000, rows);
+            }
+        }
+
+        [Fact]
         public void VariablesAndIfRunInTheBatch()
         {
             using (var c = Open())
