@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using System.Threading;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using Npgsql;
+using Npgsql.Schema;
 using NpgsqlTypes;
 
 namespace SqlServer
@@ -78,6 +79,7 @@ namespace SqlServer
             finally
             {
                 pg?.Dispose();
+                catalog?.Dispose();
                 client.Close();
             }
         }
@@ -389,9 +391,27 @@ namespace SqlServer
             using (var cmd = new NpgsqlCommand(sql, pg, tx)) cmd.ExecuteNonQuery();
         }
 
-        /// <summary>The TDS type of each column, from the CLR type Npgsql reads (decimal scale from the column's type).</summary>
-        static List<TdsColumn> Columns(NpgsqlDataReader r, List<object[]> data)
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<string, bool> tinyIntColumns = new System.Collections.Concurrent.ConcurrentDictionary<string, bool>();
+        NpgsqlConnection catalog;
+
+        /// <summary>Whether a smallint column of a table is declared tinyint (PostgreSQL reports a domain's base type).</summary>
+        bool IsTinyInt(NpgsqlDbColumn column)
         {
+            if (column.TableOID == 0) return false;
+            return tinyIntColumns.GetOrAdd(pg.Database + "/" + column.TableOID + "/" + column.ColumnAttributeNumber, _ =>
+            {
+                if (catalog == null) { catalog = new NpgsqlConnection(pg.ConnectionString); catalog.Open(); }
+                var cmd = new NpgsqlCommand("SELECT count(*) FROM pg_attribute WHERE attrelid = @t AND attnum = @n AND atttypid = 'public.tinyint'::regtype", catalog);
+                cmd.Parameters.AddWithValue("t", NpgsqlDbType.Oid, column.TableOID);
+                cmd.Parameters.AddWithValue("n", (short)column.ColumnAttributeNumber);
+                return (long)cmd.ExecuteScalar() > 0;
+            });
+        }
+
+        /// <summary>The TDS type of each column, from the CLR type Npgsql reads (decimal scale from the column's type).</summary>
+        List<TdsColumn> Columns(NpgsqlDataReader r, List<object[]> data)
+        {
+            var schema = r.GetColumnSchema();
             var columns = new List<TdsColumn>();
             for (int i = 0; i < r.FieldCount; i++)
             {
@@ -399,7 +419,7 @@ namespace SqlServer
                 var type = r.GetFieldType(i);
                 if (type == typeof(bool)) c.Kind = TdsKind.Bit;
                 else if (type == typeof(byte)) c.Kind = TdsKind.TinyInt;
-                else if (type == typeof(short)) c.Kind = TdsKind.SmallInt;
+                else if (type == typeof(short)) c.Kind = IsTinyInt(schema[i]) ? TdsKind.TinyInt : TdsKind.SmallInt;
                 else if (type == typeof(int)) c.Kind = TdsKind.Int;
                 else if (type == typeof(long)) c.Kind = TdsKind.BigInt;
                 else if (type == typeof(float)) c.Kind = TdsKind.Real;

@@ -114,6 +114,12 @@ namespace SqlServer
                     Add(before, node.FirstTokenIndex, () => "CAST(");
                     Add(after, node.LastTokenIndex, () => " AS int)");
                     break;
+                case "SUM":
+                    Replace(node.FunctionName, () => "tds_sum");
+                    break;
+                case "AVG":
+                    Replace(node.FunctionName, () => "tds_avg");
+                    break;
                 case "COUNT_BIG":
                     Replace(node.FunctionName, () => "count");
                     break;
@@ -140,6 +146,21 @@ namespace SqlServer
             Replace(top, () => "");
             if (top.Percent) return;   // TOP 100 PERCENT: all rows
             Add(after, node.LastTokenIndex, () => " LIMIT " + Text(top.Expression));
+        }
+
+        public override void Visit(SchemaObjectName node)
+        {
+            // One PostgreSQL database per SQL Server database: a name's database part is dropped.
+            if (node.DatabaseIdentifier != null && node.SchemaIdentifier != null)
+                Replace(node.DatabaseIdentifier.FirstTokenIndex, node.SchemaIdentifier.FirstTokenIndex - 1, () => "");
+            // The catalog views are named as SQL Server names them, in any case.
+            var schema = node.SchemaIdentifier?.Value;
+            if (string.Equals(schema, "INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) || string.Equals(schema, "sys", StringComparison.OrdinalIgnoreCase))
+            {
+                bool upper = schema.Length > 3;
+                Replace(node.SchemaIdentifier, () => upper ? "\"INFORMATION_SCHEMA\"" : "sys");
+                Replace(node.BaseIdentifier, () => Quote(upper ? node.BaseIdentifier.Value.ToUpperInvariant() : node.BaseIdentifier.Value.ToLowerInvariant()));
+            }
         }
 
         public override void Visit(ConvertCall node)
@@ -171,7 +192,8 @@ namespace SqlServer
             {
                 case SqlDataTypeOption.Int: return "int";
                 case SqlDataTypeOption.BigInt: return "bigint";
-                case SqlDataTypeOption.SmallInt: case SqlDataTypeOption.TinyInt: return "smallint";
+                case SqlDataTypeOption.SmallInt: return "smallint";
+                case SqlDataTypeOption.TinyInt: return "tinyint";
                 case SqlDataTypeOption.Bit: return "boolean";
                 case SqlDataTypeOption.Decimal: case SqlDataTypeOption.Numeric: return "numeric" + (p.Count > 0 ? args : "(18,0)");
                 case SqlDataTypeOption.Money: return "numeric(19,4)";

@@ -75,3 +75,21 @@ DO $$ BEGIN
   CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
 UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+
+-- tinyint: a domain, so that its columns can be told from smallint ones and read back as bytes.
+DO $$ BEGIN
+  CREATE DOMAIN public.tinyint AS smallint CHECK (VALUE BETWEEN 0 AND 255);
+EXCEPTION WHEN duplicate_object THEN NULL; END $$;
+-- SUM and AVG keep T-SQL's result types: SUM of int is int, AVG of int is int (truncated).
+CREATE OR REPLACE FUNCTION public.tds_avg_int(bigint[]) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT CASE WHEN $1[1] = 0 THEN NULL ELSE ($1[2] / $1[1])::int END $$;
+DO $$ BEGIN
+  CREATE AGGREGATE public.tds_sum(int) (SFUNC = int4pl, STYPE = int);
+  CREATE AGGREGATE public.tds_sum(bigint) (SFUNC = int8pl, STYPE = bigint);
+  CREATE AGGREGATE public.tds_sum(numeric) (SFUNC = numeric_add, STYPE = numeric);
+  CREATE AGGREGATE public.tds_sum(double precision) (SFUNC = float8pl, STYPE = double precision);
+  CREATE AGGREGATE public.tds_sum(real) (SFUNC = float4pl, STYPE = real);
+  CREATE AGGREGATE public.tds_avg(int) (SFUNC = int4_avg_accum, STYPE = bigint[], FINALFUNC = tds_avg_int, INITCOND = '{0,0}');
+  CREATE AGGREGATE public.tds_avg(numeric) (SFUNC = numeric_avg_accum, STYPE = internal, FINALFUNC = numeric_avg);
+  CREATE AGGREGATE public.tds_avg(double precision) (SFUNC = float8_accum, STYPE = double precision[], FINALFUNC = float8_avg, INITCOND = '{0,0,0}');
+EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
+CREATE OR REPLACE VIEW public.sysdatabases AS SELECT datname::text AS name, oid::int AS dbid FROM pg_database;

@@ -3,6 +3,8 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
+using Npgsql;
 using Xunit;
 
 namespace SqlServer.Tests
@@ -15,6 +17,30 @@ namespace SqlServer.Tests
         [Column(DbType = "Decimal(18,2) NOT NULL")] public decimal Price;
         [Column(DbType = "DateTime NOT NULL")] public DateTime Created;
         [Column(DbType = "Bit NOT NULL")] public bool IsActive;
+        [Column(DbType = "TinyInt NOT NULL")] public byte Rank;
+        [Column(DbType = "NVarChar(MAX)", IsDbGenerated = true, AutoSync = AutoSync.Always, UpdateCheck = UpdateCheck.Never)] public string Label;
+    }
+
+    public class ProductRow
+    {
+        [Column] public int Id;
+        [Column] public string Name;
+    }
+
+    public class Shop : DataContext
+    {
+        public Shop(string connectionString) : base(connectionString) { }
+
+        public Table<Product> Products => GetTable<Product>();
+
+        [Function(Name = "dbo.spProductsAbove")]
+        public ISingleResult<ProductRow> ProductsAbove([Parameter(Name = "MinPrice", DbType = "Decimal(18,2)")] decimal? minPrice) =>
+            (ISingleResult<ProductRow>)ExecuteMethodCall(this, (MethodInfo)MethodBase.GetCurrentMethod(), minPrice).ReturnValue;
+
+        [Function(Name = "dbo.fnWithTax", IsComposable = true)]
+        [return: Parameter(DbType = "Decimal(18,2)")]
+        public decimal? WithTax([Parameter(Name = "Price", DbType = "Decimal(18,2)")] decimal? price) =>
+            (decimal?)ExecuteMethodCall(this, (MethodInfo)MethodBase.GetCurrentMethod(), price).ReturnValue;
     }
 
     /// <summary>LINQ to SQL (the shape of 013_BLL's DataContext) against the stand-in.</summary>
@@ -27,15 +53,16 @@ namespace SqlServer.Tests
             using (var c = new SqlConnection(cs))
             {
                 c.Open();
-                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Products]; CREATE TABLE [dbo].[Products] ([Id] [int] NOT NULL IDENTITY PRIMARY KEY, [Name] [nvarchar](100), [Price] [decimal](18, 2) NOT NULL, [Created] [datetime] NOT NULL, [IsActive] [bit] NOT NULL)", c).ExecuteNonQuery();
+                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Products]; CREATE TABLE [dbo].[Products] ([Id] [int] NOT NULL IDENTITY PRIMARY KEY, [Name] [nvarchar](100), [Price] [decimal](18, 2) NOT NULL, [Created] [datetime] NOT NULL, [IsActive] [bit] NOT NULL, [Rank] [tinyint] NOT NULL, [Label] [nvarchar](max) DEFAULT N'new')", c).ExecuteNonQuery();
             }
-            using (var db = new DataContext(cs))
+            using (var db = new Shop(cs))
             {
-                var products = db.GetTable<Product>();
+                var products = db.Products;
                 foreach (var name in new[] { "Pen", "Book", "Lamp", "Desk" })
-                    products.InsertOnSubmit(new Product { Name = name, Price = name.Length * 1.5m, Created = new DateTime(2024, 1, 2, 3, 4, 5, 678), IsActive = name != "Desk" });
+                    products.InsertOnSubmit(new Product { Name = name, Price = name.Length * 1.5m, Created = new DateTime(2024, 1, 2, 3, 4, 5, 678), IsActive = name != "Desk", Rank = (byte)name.Length });
                 db.SubmitChanges();
                 Assert.Equal(4, products.Max(p => p.Id));
+                Assert.Equal("new", products.First().Label);
 
                 var lamp = products.Where(p => p.IsActive && p.Name.Contains("am")).OrderByDescending(p => p.Id).First();
                 lamp.Price = 9.99m;
@@ -43,8 +70,33 @@ namespace SqlServer.Tests
                 Assert.Equal(3, products.Count(p => p.IsActive));
                 Assert.Equal(new[] { "Desk", "Lamp" }, products.OrderBy(p => p.Name).Skip(1).Take(2).Select(p => p.Name).ToArray());
             }
-            using (var db = new DataContext(cs))
-                Assert.Equal(9.99m, db.GetTable<Product>().Single(p => p.Name == "LAMP").Price);
+            using (var db = new Shop(cs))
+            {
+                var lamp = db.Products.Single(p => p.Name == "LAMP");
+                Assert.Equal(9.99m, lamp.Price);
+                Assert.Equal(4, lamp.Rank);
+                Assert.Equal(10, db.Products.Sum(p => p.Id));
+            }
+        }
+
+        /// <summary>A database's procedures and functions are PostgreSQL functions of the same names (the schema writes them).</summary>
+        [Fact]
+        public void ProceduresAndComposableFunctions()
+        {
+            var cs = Server.ConnectionString("sqlserver_tests");
+            InsertQueryUpdateAndPage();
+            using (var pg = new NpgsqlConnection("Host=127.0.0.1;Port=" + (Environment.GetEnvironmentVariable("SQLSERVER_PGPORT") ?? "55432") + ";Username=postgres;Database=sqlserver_tests"))
+            {
+                pg.Open();
+                new NpgsqlCommand(@"CREATE OR REPLACE FUNCTION dbo.""spProductsAbove""(""MinPrice"" numeric) RETURNS TABLE(""Id"" int, ""Name"" citext)
+                    LANGUAGE sql AS $$ SELECT p.""Id"", p.""Name"" FROM dbo.""Products"" p WHERE p.""Price"" > ""MinPrice"" ORDER BY p.""Id"" $$;
+                    CREATE OR REPLACE FUNCTION dbo.""fnWithTax""(""Price"" numeric) RETURNS numeric LANGUAGE sql AS $$ SELECT round(""Price"" * 1.1, 2) $$", pg).ExecuteNonQuery();
+            }
+            using (var db = new Shop(cs))
+            {
+                Assert.Equal(new[] { "Lamp" }, db.ProductsAbove(6m).Select(r => r.Name).ToArray());
+                Assert.Equal(10.99m, db.Products.Where(p => p.Name == "Lamp").Select(p => db.WithTax(p.Price)).Single());
+            }
         }
     }
 }
