@@ -161,10 +161,9 @@ namespace SqlServer
             r.SkipAllHeaders();
             string text = r.Unicode((message.Length - r.Pos) / 2);
             vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
-            if (!Guarded(w, 0xFD, () => RunScript(text, w, 0xFD)))
-                w.Done(0xFD, TokenWriter.Error, 0, 0);
-            else
-                w.Done(0xFD, 0, 0, 0);
+            bool ok = Guarded(w, 0xFD, () => RunScript(text, w, 0xFD));
+            DropTableVariables();
+            w.Done(0xFD, ok ? 0 : TokenWriter.Error, 0, 0);
         }
 
         /// <summary>Runs a body; an error becomes an ERROR token plus a DONE with the error bit. False when one came.</summary>
@@ -239,6 +238,15 @@ namespace SqlServer
                     return branch == null || Statement(branch, w, doneToken);
                 case ReturnStatement _:
                     return false;
+                case WhileStatement loop:
+                    while (Convert.ToInt32(Scalar("SELECT CASE WHEN " + Translate(loop.Predicate) + " THEN 1 ELSE 0 END")) == 1)
+                        if (!Statement(loop.Statement, w, doneToken)) return false;
+                    return true;
+                case DeclareTableVariableStatement table:
+                    string tableName = table.Body.VariableName.Value;
+                    Execute("CREATE TEMPORARY TABLE " + Translator.Quote(tableName) + " (" + Translate(table.Body.Definition) + ")", w, doneToken, Select, null);
+                    tableVariables.Add(tableName);
+                    return true;
                 case DeclareVariableStatement declare:
                     foreach (var d in declare.Declarations)
                     {
@@ -284,15 +292,27 @@ namespace SqlServer
 
         string Translate(TSqlFragment f) => Translator.Translate(f, Global);
 
+        /// <summary>A batch's table variables end with it.</summary>
+        void DropTableVariables()
+        {
+            foreach (var name in tableVariables) Plain("DROP TABLE IF EXISTS " + Translator.Quote(name));
+            tableVariables.Clear();
+        }
+
         Variable Var(string name)
         {
             if (!vars.TryGetValue(name, out var v)) throw new SqlError(137, "Must declare the scalar variable \"" + name + "\".");
             return v;
         }
 
-        /// <summary>@@ROWCOUNT and the like, from what the session knows.</summary>
-        string Global(string name)
+        readonly HashSet<string> tableVariables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>@@ROWCOUNT and the like, from what the session knows; a table variable is a temporary table of its name.</summary>
+        string Global(string variable)
         {
+            if (tableVariables.Contains(variable)) return Translator.Quote(variable);
+            if (!variable.StartsWith("@@")) return null;
+            string name = variable.Substring(2).ToUpperInvariant();
             switch (name)
             {
                 case "ROWCOUNT": return rowCount.ToString();
@@ -309,6 +329,12 @@ namespace SqlServer
         void Execute(ExecuteStatement exec, TokenWriter w, int doneToken)
         {
             var spec = exec.ExecuteSpecification;
+            if (spec.ExecutableEntity is ExecutableStringList dynamic)
+            {
+                // EXEC(@sql + '...'): the text is put together first, then run as a batch of its own.
+                RunScript(string.Concat(dynamic.Strings.Select(e => Convert.ToString(Scalar("SELECT " + Translate(e))))), w, doneToken);
+                return;
+            }
             if (!(spec.ExecutableEntity is ExecutableProcedureReference proc) || proc.ProcedureReference.ProcedureReference == null)
                 throw new SqlError(2812, "Only EXEC of a named procedure is supported.");
             var name = proc.ProcedureReference.ProcedureReference.Name;
@@ -482,6 +508,7 @@ namespace SqlServer
                         Execute(call, w, 0xFF, Select, null);
                     }
                 });
+                DropTableVariables();
                 w.ReturnStatus(0);
                 for (int i = 0; i < args.Count; i++)
                     if (args[i].Output)

@@ -12,31 +12,32 @@ namespace SqlServer
     sealed class Translator : TSqlFragmentVisitor
     {
         readonly IList<TSqlParserToken> tokens;
-        readonly Func<string, string> globalVariable;
+        readonly Func<string, string> variable;
         readonly HashSet<int> identifiers = new HashSet<int>();
         readonly HashSet<int> functionNames = new HashSet<int>();
         readonly Dictionary<int, Func<string>> before = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Func<string>> after = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Tuple<int, Func<string>>> spans = new Dictionary<int, Tuple<int, Func<string>>>();
 
-        Translator(IList<TSqlParserToken> tokens, Func<string, string> globalVariable)
+        /// <param name="variable">What a @variable or @@global stands for in PostgreSQL's text; null keeps it a parameter.</param>
+        Translator(IList<TSqlParserToken> tokens, Func<string, string> variable)
         {
             this.tokens = tokens;
-            this.globalVariable = globalVariable;
+            this.variable = variable;
         }
 
         /// <summary>PostgreSQL's text for a statement (or any fragment) of a parsed batch.</summary>
-        public static string Translate(TSqlFragment fragment, Func<string, string> globalVariable)
+        public static string Translate(TSqlFragment fragment, Func<string, string> variable)
         {
-            var t = new Translator(fragment.ScriptTokenStream, globalVariable);
+            var t = new Translator(fragment.ScriptTokenStream, variable);
             fragment.Accept(t);
             return t.Emit(fragment.FirstTokenIndex, fragment.LastTokenIndex);
         }
 
         /// <summary>Translates a fragment for use inside another statement that the server builds.</summary>
-        public static string Translate(TSqlFragment fragment, Func<string, string> globalVariable, Action<Translator> prepare)
+        public static string Translate(TSqlFragment fragment, Func<string, string> variable, Action<Translator> prepare)
         {
-            var t = new Translator(fragment.ScriptTokenStream, globalVariable);
+            var t = new Translator(fragment.ScriptTokenStream, variable);
             fragment.Accept(t);
             prepare?.Invoke(t);
             return t.Emit(fragment.FirstTokenIndex, fragment.LastTokenIndex);
@@ -86,7 +87,7 @@ namespace SqlServer
                 case TSqlTokenType.HexLiteral:
                     return "'\\x" + text.Substring(2) + "'::bytea";
                 case TSqlTokenType.Variable:
-                    return text.StartsWith("@@") ? globalVariable(text.Substring(2).ToUpperInvariant()) : text;
+                    return variable(text) ?? text;
                 case TSqlTokenType.Clustered:
                 case TSqlTokenType.NonClustered:
                     return "";
@@ -95,7 +96,7 @@ namespace SqlServer
             }
         }
 
-        static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+        public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
 
         public override void Visit(Identifier node)
         {
@@ -119,6 +120,9 @@ namespace SqlServer
                     break;
                 case "AVG":
                     Replace(node.FunctionName, () => "tds_avg");
+                    break;
+                case "FORMAT":
+                    Replace(node.FunctionName, () => "tds_format");
                     break;
                 case "COUNT_BIG":
                     Replace(node.FunctionName, () => "count");
@@ -161,6 +165,35 @@ namespace SqlServer
                 Replace(node.SchemaIdentifier, () => upper ? "\"INFORMATION_SCHEMA\"" : "sys");
                 Replace(node.BaseIdentifier, () => Quote(upper ? node.BaseIdentifier.Value.ToUpperInvariant() : node.BaseIdentifier.Value.ToLowerInvariant()));
             }
+        }
+
+        public override void Visit(SelectScalarExpression node)
+        {
+            // SELECT [Name] = expression: PostgreSQL knows only expression AS name.
+            if (node.ColumnName != null && node.ColumnName.FirstTokenIndex < node.Expression.FirstTokenIndex)
+                Replace(node, () => Text(node.Expression) + " AS " + Quote(node.ColumnName.Value));
+        }
+
+        public override void Visit(CreateTableStatement node)
+        {
+            // ON [PRIMARY], TEXTIMAGE_ON: SQL Server's filegroups.
+            if (node.OnFileGroupOrPartitionScheme != null) Replace(PreviousToken(node.OnFileGroupOrPartitionScheme.FirstTokenIndex), node.OnFileGroupOrPartitionScheme.LastTokenIndex, () => "");
+            if (node.TextImageOn != null) Replace(PreviousToken(node.TextImageOn.FirstTokenIndex), node.TextImageOn.LastTokenIndex, () => "");
+        }
+
+        public override void Visit(UniqueConstraintDefinition node)
+        {
+            // WITH (PAD_INDEX = OFF, ...) ON [PRIMARY]: storage options of the key's index.
+            if (node.IndexOptions.Count > 0)
+            {
+                int with = PreviousToken(PreviousToken(node.IndexOptions[0].FirstTokenIndex));
+                Replace(with, NextToken(node.IndexOptions[node.IndexOptions.Count - 1].LastTokenIndex), () => "");
+            }
+            if (node.OnFileGroupOrPartitionScheme != null) Replace(PreviousToken(node.OnFileGroupOrPartitionScheme.FirstTokenIndex), node.OnFileGroupOrPartitionScheme.LastTokenIndex, () => "");
+            // A key's columns take no ASC/DESC in PostgreSQL.
+            foreach (var column in node.Columns)
+                if (column.SortOrder != SortOrder.NotSpecified)
+                    Replace(column.LastTokenIndex, column.LastTokenIndex, () => "");
         }
 
         public override void Visit(ConvertCall node)

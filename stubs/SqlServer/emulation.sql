@@ -93,3 +93,6 @@ DO $$ BEGIN
   CREATE AGGREGATE public.tds_avg(double precision) (SFUNC = float8_accum, STYPE = double precision[], FINALFUNC = float8_avg, INITCOND = '{0,0,0}');
 EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
 CREATE OR REPLACE VIEW public.sysdatabases AS SELECT datname::text AS name, oid::int AS dbid FROM pg_database;
+-- FORMAT(date, '.NET pattern') for the patterns of digits (yyyy MM dd HH mm ss fff).
+CREATE OR REPLACE FUNCTION public.tds_format(timestamp, text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+  SELECT to_char($1, replace(replace(replace(replace(replace(replace(replace($2, 'yyyy', 'YYYY'), 'yy', 'YY'), 'dd', 'DD'), 'HH', 'HH24'), 'mm', 'MI'), 'ss', 'SS'), 'fff', 'MS')) $$;
