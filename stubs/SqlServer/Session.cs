@@ -325,7 +325,11 @@ namespace SqlServer
             }
         }
 
-        /// <summary>EXEC [@ret =] proc @a = value, ...: a procedure of the database, written as a PostgreSQL function.</summary>
+        /// <summary>
+        /// EXEC [@ret =] proc @a = value, @b = @v OUTPUT ...: a procedure of the database, written as a PostgreSQL function
+        /// of the same name and parameter names. Its result columns named as an OUTPUT parameter give that parameter's
+        /// value (from the last row) and are not sent; the other columns are the procedure's result set.
+        /// </summary>
         void Execute(ExecuteStatement exec, TokenWriter w, int doneToken)
         {
             var spec = exec.ExecuteSpecification;
@@ -341,7 +345,9 @@ namespace SqlServer
             string sql = Translator.Translate(exec, Global, t => t.Replace(exec, () =>
                 "SELECT * FROM " + t.Text(name) + "(" + string.Join(", ", proc.Parameters.Select(p =>
                     (p.Variable != null ? "\"" + p.Variable.Name.Substring(1) + "\" => " : "") + t.Text(p.ParameterValue))) + ")"));
-            Execute(sql, w, doneToken, Select, null);
+            var outputs = proc.Parameters.Where(p => p.IsOutput && p.Variable != null && p.ParameterValue is VariableReference)
+                .ToDictionary(p => p.Variable.Name.Substring(1), p => ((VariableReference)p.ParameterValue).Name, StringComparer.OrdinalIgnoreCase);
+            Execute(sql, w, doneToken, Select, null, outputs);
             if (spec.Variable != null) Var(spec.Variable.Name).Value = 0;
         }
 
@@ -356,7 +362,7 @@ namespace SqlServer
         /// Runs one translated statement and sends its rows and DONE. Inside a transaction each statement has its own
         /// savepoint: a failing statement is undone alone and the transaction goes on, as in SQL Server.
         /// </summary>
-        void Execute(string sql, TokenWriter w, int doneToken, int command, Action<object[]> assign)
+        void Execute(string sql, TokenWriter w, int doneToken, int command, Action<object[]> assign, IDictionary<string, string> outputs = null)
         {
             long rows = -1;
             bool selected = false;
@@ -376,6 +382,16 @@ namespace SqlServer
                     rows = data.Count;
                     if (assign != null) { if (data.Count > 0) assign(data[data.Count - 1]); continue; }
                     var columns = Columns(r, data);
+                    if (outputs != null && outputs.Count > 0)
+                    {
+                        var keep = new List<int>();
+                        for (int i = 0; i < columns.Count; i++)
+                            if (!outputs.TryGetValue(columns[i].Name, out var variable)) keep.Add(i);
+                            else if (data.Count > 0) Var(variable).Value = data[data.Count - 1][i];
+                        if (keep.Count == 0) continue;
+                        columns = keep.Select(i => columns[i]).ToList();
+                        data = data.Select(row => keep.Select(i => row[i]).ToArray()).ToList();
+                    }
                     w.ColMetadata(columns);
                     foreach (var row in data) w.Row(columns, row);
                 } while (r.NextResult());
@@ -505,7 +521,7 @@ namespace SqlServer
                     {
                         string call = "SELECT * FROM " + string.Join(".", proc.Split('.').Select(p => "\"" + p.Trim('[', ']') + "\"")) + "(" +
                             string.Join(", ", args.Select(a => "\"" + a.Name.TrimStart('@') + "\" => " + a.Name)) + ")";
-                        Execute(call, w, 0xFF, Select, null);
+                        Execute(call, w, 0xFF, Select, null, args.Where(a => a.Output).ToDictionary(a => a.Name.TrimStart('@'), a => a.Name, StringComparer.OrdinalIgnoreCase));
                     }
                 });
                 DropTableVariables();

@@ -71,7 +71,7 @@ namespace SqlServer
     }
 
     /// <summary>The TDS types the stand-in sends back; chosen from the CLR type of each value.</summary>
-    enum TdsKind { Null, Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Real, Float, DateTime, Time, Guid, NVarChar, VarBinary }
+    enum TdsKind { Null, Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Real, Float, DateTime, Time, Guid, NVarChar, VarBinary, Xml }
 
     sealed class TdsColumn
     {
@@ -169,6 +169,7 @@ namespace SqlServer
                 case TdsKind.Time: U8(0x29); U8(7); break;
                 case TdsKind.Guid: U8(0x24); U8(16); break;
                 case TdsKind.VarBinary: U8(0xA5); U16(c.Long ? 0xFFFF : 8000); break;
+                case TdsKind.Xml: U8(0xF1); U8(0); break;
                 default: U8(0xE7); U16(c.Long ? 0xFFFF : 8000); Bytes(Collation); break;   // NVarChar and Null
             }
         }
@@ -217,6 +218,9 @@ namespace SqlServer
                     return;
                 case TdsKind.VarBinary:
                     Blob(c, isNull ? null : (byte[])v);
+                    return;
+                case TdsKind.Xml:
+                    Blob(new TdsColumn { Long = true }, isNull ? null : Encoding.Unicode.GetBytes(Convert.ToString(v)));
                     return;
                 default:
                     Blob(c, isNull ? null : Encoding.Unicode.GetBytes(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture)));
@@ -383,6 +387,13 @@ namespace SqlServer
                     if (t == 0x2A) return at;
                     int offset = (short)U16();
                     return new DateTimeOffset(at.AddMinutes(offset), TimeSpan.FromMinutes(offset)).UtcDateTime;
+                }
+                case 0xF1:   // XML
+                {
+                    if (U8() == 1) { BVarChar(); BVarChar(); Unicode(U16()); }
+                    type = NpgsqlTypes.NpgsqlDbType.Xml; kind = TdsKind.Xml;
+                    var raw = Plp();
+                    return raw == null ? (object)DBNull.Value : Encoding.Unicode.GetString(raw).TrimStart('\uFEFF');
                 }
                 default:
                     throw new NotSupportedException("parameter type 0x" + t.ToString("X2") + " is not supported by this server");

@@ -4,6 +4,7 @@ using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
+using System.Xml.Linq;
 using Npgsql;
 using Xunit;
 
@@ -36,6 +37,16 @@ namespace SqlServer.Tests
         [Function(Name = "dbo.spProductsAbove")]
         public ISingleResult<ProductRow> ProductsAbove([Parameter(Name = "MinPrice", DbType = "Decimal(18,2)")] decimal? minPrice) =>
             (ISingleResult<ProductRow>)ExecuteMethodCall(this, (MethodInfo)MethodBase.GetCurrentMethod(), minPrice).ReturnValue;
+
+        [Function(Name = "dbo.spRename")]
+        public int Rename([Parameter(Name = "Id", DbType = "Int")] int? id, [Parameter(Name = "Name", DbType = "NVarChar(100)")] string name,
+            [Parameter(Name = "Note", DbType = "Xml")] ref XElement note, [Parameter(Name = "Count", DbType = "Int")] ref int? count)
+        {
+            var result = ExecuteMethodCall(this, (MethodInfo)MethodBase.GetCurrentMethod(), id, name, note, count);
+            note = (XElement)result.GetParameterValue(2);
+            count = (int?)result.GetParameterValue(3);
+            return (int)result.ReturnValue;
+        }
 
         [Function(Name = "dbo.fnWithTax", IsComposable = true)]
         [return: Parameter(DbType = "Decimal(18,2)")]
@@ -90,12 +101,20 @@ namespace SqlServer.Tests
                 pg.Open();
                 new NpgsqlCommand(@"CREATE OR REPLACE FUNCTION dbo.""spProductsAbove""(""MinPrice"" numeric) RETURNS TABLE(""Id"" int, ""Name"" citext)
                     LANGUAGE sql AS $$ SELECT p.""Id"", p.""Name"" FROM dbo.""Products"" p WHERE p.""Price"" > ""MinPrice"" ORDER BY p.""Id"" $$;
+                    CREATE OR REPLACE FUNCTION dbo.""spRename""(""Id"" int, ""Name"" citext, INOUT ""Note"" xml, INOUT ""Count"" int) LANGUAGE plpgsql AS $$
+                    BEGIN UPDATE dbo.""Products"" p SET ""Name"" = $2 WHERE p.""Id"" = $1; GET DIAGNOSTICS ""Count"" = ROW_COUNT; ""Note"" := xmlelement(name renamed, $2); END $$;
                     CREATE OR REPLACE FUNCTION dbo.""fnWithTax""(""Price"" numeric) RETURNS numeric LANGUAGE sql AS $$ SELECT round(""Price"" * 1.1, 2) $$", pg).ExecuteNonQuery();
             }
             using (var db = new Shop(cs))
             {
                 Assert.Equal(new[] { "Lamp" }, db.ProductsAbove(6m).Select(r => r.Name).ToArray());
                 Assert.Equal(10.99m, db.Products.Where(p => p.Name == "Lamp").Select(p => db.WithTax(p.Price)).Single());
+                XElement note = null;
+                int? count = null;
+                Assert.Equal(0, db.Rename(1, "Quill", ref note, ref count));
+                Assert.Equal(1, count);
+                Assert.Equal("Quill", note.Value);
+                Assert.Equal("Quill", db.Products.Single(p => p.Id == 1).Name);
             }
         }
     }
