@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
-using Npgsql;
 using Xunit;
 
 namespace SqlServer.Tests
@@ -96,15 +95,11 @@ namespace SqlServer.Tests
         {
             var cs = Server.ConnectionString("sqlserver_tests");
             InsertQueryUpdateAndPage();
-            using (var pg = new NpgsqlConnection("Host=127.0.0.1;Port=" + (Environment.GetEnvironmentVariable("SQLSERVER_PGPORT") ?? "55432") + ";Username=postgres;Database=sqlserver_tests"))
-            {
-                pg.Open();
-                new NpgsqlCommand(@"CREATE OR REPLACE FUNCTION dbo.""spProductsAbove""(""MinPrice"" numeric) RETURNS TABLE(""Id"" int, ""Name"" citext)
+            Server.Postgres("sqlserver_tests", @"CREATE OR REPLACE FUNCTION dbo.""spProductsAbove""(""MinPrice"" numeric) RETURNS TABLE(""Id"" int, ""Name"" citext)
                     LANGUAGE sql AS $$ SELECT p.""Id"", p.""Name"" FROM dbo.""Products"" p WHERE p.""Price"" > ""MinPrice"" ORDER BY p.""Id"" $$;
                     CREATE OR REPLACE FUNCTION dbo.""spRename""(""Id"" int, ""Name"" citext, INOUT ""Note"" xml, INOUT ""Count"" int) LANGUAGE plpgsql AS $$
                     BEGIN UPDATE dbo.""Products"" p SET ""Name"" = $2 WHERE p.""Id"" = $1; GET DIAGNOSTICS ""Count"" = ROW_COUNT; ""Note"" := xmlelement(name renamed, $2); END $$;
-                    CREATE OR REPLACE FUNCTION dbo.""fnWithTax""(""Price"" numeric) RETURNS numeric LANGUAGE sql AS $$ SELECT round(""Price"" * 1.1, 2) $$", pg).ExecuteNonQuery();
-            }
+                    CREATE OR REPLACE FUNCTION dbo.""fnWithTax""(""Price"" numeric) RETURNS numeric LANGUAGE sql AS $$ SELECT round(""Price"" * 1.1, 2) $$");
             using (var db = new Shop(cs))
             {
                 Assert.Equal(new[] { "Lamp" }, db.ProductsAbove(6m).Select(r => r.Name).ToArray());

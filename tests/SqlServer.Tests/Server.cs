@@ -18,6 +18,17 @@ namespace SqlServer.Tests
             if (start.ExitCode != 0) throw new InvalidOperationException("stubs/SqlServer/start.sh failed");
         }
 
+        /// <summary>Runs PostgreSQL's own SQL on a database: what the schema does for the procedures it writes as functions.</summary>
+        public static void Postgres(string database, string sql)
+        {
+            var port = Environment.GetEnvironmentVariable("SQLSERVER_PGPORT") ?? "55432";
+            using (var pg = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=" + port + ";Username=postgres;Database=" + database))
+            {
+                pg.Open();
+                new Npgsql.NpgsqlCommand(sql, pg).ExecuteNonQuery();
+            }
+        }
+
         public static string ConnectionString(string database) =>
             "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + database + ";User ID=sa;Password=stand-in;Connect Timeout=30";
     }

@@ -92,6 +92,29 @@ namespace SqlServer.Tests
         }
 
         [Fact]
+        public void StoredProcedureCallTakesNamedParametersAndGivesOutputOnes()
+        {
+            Server.Postgres("sqlserver_tests", @"CREATE OR REPLACE FUNCTION dbo.""spDouble""(""Value"" int, INOUT ""Twice"" int, OUT ""Label"" citext) RETURNS SETOF record
+                LANGUAGE sql AS $$ SELECT $1 * 2, 'x' || $1 UNION ALL SELECT $1 * 2, 'y' || $1 $$");
+            using (var c = Open())
+            {
+                var cmd = new SqlCommand("dbo.spDouble", c) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.AddWithValue("@Value", 21);
+                var twice = cmd.Parameters.Add("@Twice", SqlDbType.Int);
+                twice.Direction = ParameterDirection.InputOutput;
+                twice.Value = 0;
+                using (var r = cmd.ExecuteReader())
+                {
+                    Assert.Equal("Label", r.GetName(0));
+                    Assert.True(r.Read());
+                    Assert.Equal("x21", r.GetString(0));
+                    Assert.True(r.Read() && !r.Read());
+                }
+                Assert.Equal(42, twice.Value);
+            }
+        }
+
+        [Fact]
         public void FailedStatementInTransactionLeavesTheRestStandingWithSqlServersNumber()
         {
             using (var c = Open())
