@@ -261,6 +261,32 @@ namespace SqlServer
             if (tokens[next].TokenType != TSqlTokenType.Into) Add(after, node.FirstTokenIndex, () => " INTO");
         }
 
+        public override void Visit(InsertSpecification node)
+        {
+            // INSERT ... OUTPUT inserted.x [INTO @t] VALUES ...: PostgreSQL's RETURNING, the rows put into @t by an outer INSERT.
+            var output = (TSqlFragment)node.OutputIntoClause ?? node.OutputClause;
+            if (output == null) return;
+            var columns = node.OutputIntoClause?.SelectColumns ?? node.OutputClause.SelectColumns;
+            Replace(output, () => "");
+            Add(after, node.LastTokenIndex, () => " RETURNING " + string.Join(", ", columns.Select(Returned)));
+            var into = node.OutputIntoClause;
+            if (into == null) return;
+            Add(before, node.FirstTokenIndex, () => "WITH tds_output AS (");
+            Add(after, node.LastTokenIndex, () => ") INSERT INTO " + Text(into.IntoTable) +
+                (into.IntoTableColumns.Count > 0 ? " (" + string.Join(", ", into.IntoTableColumns.Select(Text)) + ")" : "") + " SELECT * FROM tds_output");
+        }
+
+        /// <summary>An OUTPUT column as RETURNING names it: inserted.[x] is x.</summary>
+        string Returned(SelectElement e)
+        {
+            if (e is SelectStarExpression) return "*";
+            var scalar = (SelectScalarExpression)e;
+            var name = scalar.ColumnName != null ? " AS " + Quote(scalar.ColumnName.Value) : "";
+            if (scalar.Expression is ColumnReferenceExpression c && c.MultiPartIdentifier?.Count == 2)
+                return Quote(c.MultiPartIdentifier[1].Value) + name;
+            return Text(scalar.Expression) + name;
+        }
+
         public override void Visit(NamedTableReference node)
         {
             if (node.TableHints.Count == 0) return;

@@ -96,3 +96,4 @@ CREATE OR REPLACE VIEW public.sysdatabases AS SELECT datname::text AS name, oid:
 -- FORMAT(date, '.NET pattern') for the patterns of digits (yyyy MM dd HH mm ss fff).
 CREATE OR REPLACE FUNCTION public.tds_format(timestamp, text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
   SELECT to_char($1, replace(replace(replace(replace(replace(replace(replace($2, 'yyyy', 'YYYY'), 'yy', 'YY'), 'dd', 'DD'), 'HH', 'HH24'), 'mm', 'MI'), 'ss', 'SS'), 'fff', 'MS')) $$;
+CREATE OR REPLACE FUNCTION public.newsequentialid() RETURNS uuid LANGUAGE sql AS $$ SELECT gen_random_uuid() $$;

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.SqlServer;
 using System.Data.SqlClient;
@@ -21,11 +22,20 @@ namespace SqlServer.Tests
         public bool IsActive { get; set; }
     }
 
+    /// <summary>A key the database makes: EF6 gives it newsequentialid() and reads it back through OUTPUT ... INTO a table variable.</summary>
+    public class Tag
+    {
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public Guid Id { get; set; }
+        public string Name { get; set; }
+    }
+
     [DbConfigurationType(typeof(EfConfiguration))]
     public class WidgetContext : DbContext
     {
         public WidgetContext(string connectionString) : base(connectionString) { }
         public DbSet<Widget> Widgets { get; set; }
+        public DbSet<Tag> Tags { get; set; }
     }
 
     /// <summary>EF6 code-first (the shape of 006/007/015's contexts) against the stand-in, from an empty database.</summary>
@@ -38,19 +48,22 @@ namespace SqlServer.Tests
             using (var c = new SqlConnection(cs))
             {
                 c.Open();
-                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Widgets]; DROP TABLE IF EXISTS [dbo].[__MigrationHistory]", c).ExecuteNonQuery();
+                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Widgets]; DROP TABLE IF EXISTS [dbo].[Tags]; DROP TABLE IF EXISTS [dbo].[__MigrationHistory]", c).ExecuteNonQuery();
             }
             using (var db = new WidgetContext(cs))
             {
                 db.Widgets.Add(new Widget { Name = "ef one", Price = 12.5m, Created = DateTime.Today, IsActive = true });
                 db.Widgets.Add(new Widget { Name = "two", Price = 3m, Created = DateTime.Today, IsActive = false });
+                var tag = db.Tags.Add(new Tag { Name = "new" });
                 db.SaveChanges();
+                Assert.NotEqual(Guid.Empty, tag.Id);
             }
             using (var db = new WidgetContext(cs))
             {
                 var first = db.Widgets.Where(w => w.IsActive && w.Price > 1).OrderBy(w => w.Id).First();
                 Assert.Equal("ef one", first.Name);
                 Assert.Equal(1, db.Widgets.Count(w => w.Name.Contains("EF")));
+                Assert.Equal("new", db.Tags.Single().Name);
             }
         }
     }
