@@ -97,3 +97,25 @@ CREATE OR REPLACE VIEW public.sysdatabases AS SELECT datname::text AS name, oid:
 CREATE OR REPLACE FUNCTION public.tds_format(timestamp, text) RETURNS text LANGUAGE sql IMMUTABLE AS $$
   SELECT to_char($1, replace(replace(replace(replace(replace(replace(replace($2, 'yyyy', 'YYYY'), 'yy', 'YY'), 'dd', 'DD'), 'HH', 'HH24'), 'mm', 'MI'), 'ss', 'SS'), 'fff', 'MS')) $$;
 CREATE OR REPLACE FUNCTION public.newsequentialid() RETURNS uuid LANGUAGE sql AS $$ SELECT gen_random_uuid() $$;
+-- The catalog views and OBJECT_ID that existence checks read (IF NOT EXISTS (SELECT * FROM sys.objects WHERE ...)).
+CREATE OR REPLACE VIEW sys.objects AS
+  SELECT c.relname::text AS name, c.oid::int AS object_id, n.oid::int AS schema_id,
+         CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END::text AS type
+  FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace WHERE n.nspname = 'dbo' AND c.relkind IN ('r', 'v', 'p')
+  UNION ALL
+  SELECT p.proname::text, p.oid::int, n.oid::int, CASE WHEN p.proretset THEN 'P' ELSE 'FN' END
+  FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'dbo';
+CREATE OR REPLACE VIEW sys.tables AS SELECT name, object_id, schema_id FROM sys.objects WHERE type = 'U';
+CREATE OR REPLACE VIEW sys.columns AS
+  SELECT a.attrelid::int AS object_id, a.attname::text AS name, a.attnum::int AS column_id, NOT a.attnotnull AS is_nullable
+  FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace
+  WHERE n.nspname = 'dbo' AND a.attnum > 0 AND NOT a.attisdropped;
+-- OBJECT_ID(N'[dbo].[Name]'): names compare case-insensitively, as in SQL Server.
+CREATE OR REPLACE FUNCTION public.object_id(text) RETURNS int LANGUAGE sql STABLE AS $$
+  WITH parts AS (SELECT string_to_array(replace(replace(replace($1, '[', ''), ']', ''), '"', ''), '.') AS p)
+  SELECT o.object_id FROM parts, sys.objects o JOIN pg_namespace n ON n.oid = o.schema_id
+  WHERE lower(o.name) = lower(p[array_length(p, 1)])
+    AND (array_length(p, 1) = 1 OR lower(n.nspname) = lower(p[array_length(p, 1) - 1]))
+  LIMIT 1 $$;
+CREATE OR REPLACE FUNCTION public.object_id(text, text) RETURNS int LANGUAGE sql STABLE AS $$ SELECT object_id($1) $$;
+CREATE OR REPLACE FUNCTION public.object_name(int) RETURNS text LANGUAGE sql STABLE AS $$ SELECT name FROM sys.objects WHERE object_id = $1 $$;
