@@ -49,9 +49,10 @@ namespace SqlServer
 
         void Replace(int first, int last, Func<string> text) => spans[first] = Tuple.Create(last, text);
 
+        /// <summary>Text before or after a token. Nodes are visited outer first: an inner node's text goes inside the outer's.</summary>
         void Add(Dictionary<int, Func<string>> at, int index, Func<string> text)
         {
-            if (at.TryGetValue(index, out var s)) at[index] = at == before ? (Func<string>)(() => text() + s()) : () => s() + text();
+            if (at.TryGetValue(index, out var s)) at[index] = at == before ? (Func<string>)(() => s() + text()) : () => text() + s();
             else at[index] = text;
         }
 
@@ -196,6 +197,12 @@ namespace SqlServer
                     Replace(column.LastTokenIndex, column.LastTokenIndex, () => "");
         }
 
+        public override void Visit(ExpressionWithSortOrder node)
+        {
+            // SQL Server sorts NULL as the lowest value, PostgreSQL as the highest.
+            Add(after, node.LastTokenIndex, () => node.SortOrder == SortOrder.Descending ? " NULLS LAST" : " NULLS FIRST");
+        }
+
         public override void Visit(ConvertCall node)
         {
             Replace(node, () => "CAST(" + Text(node.Parameter) + " AS " + Text(node.DataType) + ")");
@@ -268,12 +275,11 @@ namespace SqlServer
             if (output == null) return;
             var columns = node.OutputIntoClause?.SelectColumns ?? node.OutputClause.SelectColumns;
             Replace(output, () => "");
-            Add(after, node.LastTokenIndex, () => " RETURNING " + string.Join(", ", columns.Select(Returned)));
             var into = node.OutputIntoClause;
-            if (into == null) return;
-            Add(before, node.FirstTokenIndex, () => "WITH tds_output AS (");
-            Add(after, node.LastTokenIndex, () => ") INSERT INTO " + Text(into.IntoTable) +
-                (into.IntoTableColumns.Count > 0 ? " (" + string.Join(", ", into.IntoTableColumns.Select(Text)) + ")" : "") + " SELECT * FROM tds_output");
+            if (into != null) Add(before, node.FirstTokenIndex, () => "WITH tds_output AS (");
+            Add(after, node.LastTokenIndex, () => " RETURNING " + string.Join(", ", columns.Select(Returned)) + (into == null ? "" :
+                ") INSERT INTO " + Text(into.IntoTable) +
+                (into.IntoTableColumns.Count > 0 ? " (" + string.Join(", ", into.IntoTableColumns.Select(Text)) + ")" : "") + " SELECT * FROM tds_output"));
         }
 
         /// <summary>An OUTPUT column as RETURNING names it: inserted.[x] is x.</summary>

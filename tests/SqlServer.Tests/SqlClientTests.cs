@@ -184,6 +184,17 @@ namespace SqlServer.Tests
         }
 
         [Fact]
+        public void NullsSortFirstAsInSqlServer()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS Sorted; CREATE TABLE Sorted (V int); INSERT INTO Sorted VALUES (2), (NULL), (1)");
+                Assert.Equal(DBNull.Value, Scalar(c, "SELECT TOP (1) V FROM Sorted ORDER BY V"));
+                Assert.Equal(2, Scalar(c, "SELECT TOP (1) V FROM Sorted ORDER BY V DESC"));
+            }
+        }
+
+        [Fact]
         public void VariablesAndIfRunInTheBatch()
         {
             using (var c = Open())
