@@ -23,7 +23,10 @@ CREATE OR REPLACE FUNCTION public.scope_identity() RETURNS numeric LANGUAGE plpg
 BEGIN RETURN lastval(); EXCEPTION WHEN others THEN RETURN NULL; END $$;
 -- LEN ignores trailing blanks.
 CREATE OR REPLACE FUNCTION public.len(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT length(rtrim($1)) $$;
-CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT octet_length(convert_to($1, 'UTF16')) $$;
+-- DATALENGTH: two bytes a character, as nvarchar keeps them.
+CREATE OR REPLACE FUNCTION public.datalength(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT 2 * length($1) $$;
+CREATE OR REPLACE FUNCTION public.datalength(bytea) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT octet_length($1) $$;
+CREATE OR REPLACE FUNCTION public.round(double precision, int) RETURNS double precision LANGUAGE sql IMMUTABLE AS $$ SELECT round($1::numeric, $2)::double precision $$;
 CREATE OR REPLACE FUNCTION public.charindex(text, text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT strpos(lower($2), lower($1)) $$;
 CREATE OR REPLACE FUNCTION public.db_name() RETURNS text LANGUAGE sql AS $$ SELECT current_database()::text $$;
 CREATE OR REPLACE FUNCTION public.db_id(text) RETURNS int LANGUAGE sql AS $$ SELECT oid::int FROM pg_database WHERE datname = $1 $$;
