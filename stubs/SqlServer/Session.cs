@@ -415,6 +415,7 @@ namespace SqlServer
                     {
                         var p = new NpgsqlParameter(v.Key.TrimStart('@'), v.Value.Value ?? DBNull.Value);
                         if (v.Value.Type != null) p.NpgsqlDbType = v.Value.Type.Value;
+                        else if (v.Value.Value is string) p.NpgsqlDbType = NpgsqlDbType.Citext;   // a DECLAREd string compares case-insensitively too
                         cmd.Parameters.Add(p);
                     }
                     using (var r = cmd.ExecuteReader()) read(r);

@@ -122,3 +122,7 @@ CREATE OR REPLACE FUNCTION public.object_id(text) RETURNS int LANGUAGE sql STABL
   LIMIT 1 $$;
 CREATE OR REPLACE FUNCTION public.object_id(text, text) RETURNS int LANGUAGE sql STABLE AS $$ SELECT object_id($1) $$;
 CREATE OR REPLACE FUNCTION public.object_name(int) RETURNS text LANGUAGE sql STABLE AS $$ SELECT name FROM sys.objects WHERE object_id = $1 $$;
+-- A string parameter compared with or written into a uniqueidentifier column converts, as in SQL Server.
+DO $$ BEGIN
+  CREATE CAST (citext AS uuid) WITH INOUT AS IMPLICIT;
+EXCEPTION WHEN duplicate_object THEN NULL; END $$;
