@@ -2,6 +2,8 @@
 // SQLSERVER_PORT or the Port setting; 14330 by default), speaks TDS 7.4 without encryption to the .NET SqlClient,
 // and runs each statement, translated from T-SQL, on PostgreSQL (SQLSERVER_PG or the PostgreSql setting).
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Net;
@@ -35,10 +37,42 @@ namespace SqlServer
             Environment.GetEnvironmentVariable(environment) ?? ConfigurationManager.AppSettings[appSetting] ?? fallback;
 
         static readonly object sync = new object();
-        static readonly System.Collections.Generic.HashSet<string> ready = new System.Collections.Generic.HashSet<string>();
+        static readonly HashSet<string> ready = new HashSet<string>();
 
         static string ConnectionString(string database, string application) =>
             new NpgsqlConnectionStringBuilder(postgres) { Database = database, SearchPath = "dbo,public", ApplicationName = application }.ToString();
+
+        public sealed class KnownNames
+        {
+            public readonly HashSet<string> Exact = new HashSet<string>(StringComparer.Ordinal);
+            /// <summary>Each name case-insensitively: its one spelling, or null when the catalog has several.</summary>
+            public readonly Dictionary<string, string> Folded = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        }
+
+        static readonly ConcurrentDictionary<string, KnownNames> names = new ConcurrentDictionary<string, KnownNames>();
+
+        /// <summary>The names of a database's tables, views, columns, functions and their parameters (read once, until the schema changes).</summary>
+        public static KnownNames Names(string database, Func<NpgsqlConnection> catalog) => names.GetOrAdd(database, _ =>
+        {
+            var known = new KnownNames();
+            var cmd = new NpgsqlCommand(@"
+                SELECT c.relname::text FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
+                  WHERE n.nspname IN ('dbo', 'sys', 'INFORMATION_SCHEMA') AND c.relkind IN ('r', 'v', 'p', 'm')
+                UNION SELECT a.attname::text FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace
+                  WHERE n.nspname IN ('dbo', 'sys', 'INFORMATION_SCHEMA') AND a.attnum > 0 AND NOT a.attisdropped
+                UNION SELECT p.proname::text FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'dbo'
+                UNION SELECT unnest(p.proargnames)::text FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'dbo'", catalog());
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    var name = r.GetString(0);
+                    known.Exact.Add(name);
+                    known.Folded[name] = known.Folded.TryGetValue(name, out var other) && other != name ? null : name;
+                }
+            return known;
+        });
+
+        public static void ForgetNames(string database) => names.TryRemove(database, out _);
 
         /// <summary>
         /// A PostgreSQL connection to the database the client logs in to. A database is created when missing and,

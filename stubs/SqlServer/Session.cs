@@ -13,7 +13,7 @@ using NpgsqlTypes;
 
 namespace SqlServer
 {
-    sealed class Session
+    sealed class Session : INames
     {
         /// <summary>An error that ends the current batch, sent to the client as an ERROR token.</summary>
         sealed class SqlError : Exception
@@ -23,7 +23,7 @@ namespace SqlServer
         }
 
         /// <summary>A T-SQL variable or parameter: bound to each statement as an Npgsql parameter of the same name.</summary>
-        sealed class Variable
+        sealed class Binding
         {
             public object Value = DBNull.Value;
             public NpgsqlDbType? Type;
@@ -41,7 +41,7 @@ namespace SqlServer
         bool noCount;
         bool mars;
         long rowCount;
-        Dictionary<string, Variable> vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
+        Dictionary<string, Binding> vars = new Dictionary<string, Binding>(StringComparer.OrdinalIgnoreCase);
 
         public Session(TcpClient client)
         {
@@ -160,7 +160,7 @@ namespace SqlServer
             var r = new TdsReader(message);
             r.SkipAllHeaders();
             string text = r.Unicode((message.Length - r.Pos) / 2);
-            vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
+            vars = new Dictionary<string, Binding>(StringComparer.OrdinalIgnoreCase);
             bool ok = Guarded(w, 0xFD, () => RunScript(text, w, 0xFD));
             DropTableVariables();
             w.Done(0xFD, ok ? 0 : TokenWriter.Error, 0, 0);
@@ -214,7 +214,7 @@ namespace SqlServer
 
         void RunScript(string text, TokenWriter w, int doneToken)
         {
-            var parser = new TSql160Parser(false);
+            var parser = new TSql160Parser(true);
             var script = (TSqlScript)parser.Parse(new StringReader(text), out var errors);
             if (errors.Count > 0) throw new SqlError(102, errors[0].Message);
             foreach (var batch in script.Batches)
@@ -250,7 +250,7 @@ namespace SqlServer
                 case DeclareVariableStatement declare:
                     foreach (var d in declare.Declarations)
                     {
-                        var v = vars[d.VariableName.Value] = new Variable();
+                        var v = vars[d.VariableName.Value] = new Binding();
                         if (d.Value != null) v.Value = Scalar("SELECT CAST(" + Translate(d.Value) + " AS " + Translate(d.DataType) + ")");
                     }
                     return true;
@@ -277,7 +277,7 @@ namespace SqlServer
                 case SelectStatement select when select.QueryExpression is QuerySpecification q && q.SelectElements.All(e => e is SelectSetVariable):
                     // SELECT @v = expression ...: the values of the last row go into the variables.
                     var targets = q.SelectElements.Cast<SelectSetVariable>().ToList();
-                    string sql = Translator.Translate(statement, Global, t => targets.ForEach(e => t.Replace(e, () => t.Text(e.Expression))));
+                    string sql = Translator.Translate(statement, this, t => targets.ForEach(e => t.Replace(e, () => t.Text(e.Expression))));
                     Execute(sql, w, doneToken, Select, row => { for (int i = 0; i < targets.Count; i++) Var(targets[i].Variable.Name).Value = row[i]; });
                     return true;
                 case ExecuteStatement exec:
@@ -285,12 +285,13 @@ namespace SqlServer
                     return true;
                 default:
                     int command = statement is InsertStatement ? Insert : statement is UpdateStatement ? Update : statement is DeleteStatement ? Delete : Select;
-                    Execute(Translator.Translate(statement, Global), w, doneToken, command, null);
+                    Execute(Translator.Translate(statement, this), w, doneToken, command, null);
+                    SchemaChanged(statement);
                     return true;
             }
         }
 
-        string Translate(TSqlFragment f) => Translator.Translate(f, Global);
+        string Translate(TSqlFragment f) => Translator.Translate(f, this);
 
         /// <summary>A batch's table variables end with it.</summary>
         void DropTableVariables()
@@ -299,16 +300,44 @@ namespace SqlServer
             tableVariables.Clear();
         }
 
-        Variable Var(string name)
+        Binding Var(string name)
         {
             if (!vars.TryGetValue(name, out var v)) throw new SqlError(137, "Must declare the scalar variable \"" + name + "\".");
             return v;
         }
 
+        /// <summary>
+        /// T-SQL's names are case-insensitive, PostgreSQL's quoted ones are not: a name not spelled as in the catalog takes
+        /// the catalog's spelling when only one spelling of it exists there (tables, views, columns, procedures, their parameters).
+        /// </summary>
+        public string Name(string name)
+        {
+            var known = Program.Names(pg.Database, Catalog);
+            if (known.Exact.Contains(name)) return name;
+            return known.Folded.TryGetValue(name, out var spelled) && spelled != null ? spelled : name;
+        }
+
+        NpgsqlConnection Catalog()
+        {
+            if (catalog == null) { catalog = new NpgsqlConnection(pg.ConnectionString); catalog.Open(); }
+            return catalog;
+        }
+
+        bool ddlInTransaction;
+
+        /// <summary>After a statement that changes the schema (and after its transaction), names are read again.</summary>
+        void SchemaChanged(TSqlStatement statement)
+        {
+            var kind = statement.GetType().Name;
+            if (!kind.StartsWith("Create") && !kind.StartsWith("Alter") && !kind.StartsWith("Drop")) return;
+            Program.ForgetNames(pg.Database);
+            ddlInTransaction = tx != null;
+        }
+
         readonly HashSet<string> tableVariables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>@@ROWCOUNT and the like, from what the session knows; a table variable is a temporary table of its name.</summary>
-        string Global(string variable)
+        public string Variable(string variable)
         {
             if (tableVariables.Contains(variable)) return Translator.Quote(variable);
             if (!variable.StartsWith("@@")) return null;
@@ -342,9 +371,9 @@ namespace SqlServer
             if (!(spec.ExecutableEntity is ExecutableProcedureReference proc) || proc.ProcedureReference.ProcedureReference == null)
                 throw new SqlError(2812, "Only EXEC of a named procedure is supported.");
             var name = proc.ProcedureReference.ProcedureReference.Name;
-            string sql = Translator.Translate(exec, Global, t => t.Replace(exec, () =>
+            string sql = Translator.Translate(exec, this, t => t.Replace(exec, () =>
                 "SELECT * FROM " + t.Text(name) + "(" + string.Join(", ", proc.Parameters.Select(p =>
-                    (p.Variable != null ? "\"" + p.Variable.Name.Substring(1) + "\" => " : "") + t.Text(p.ParameterValue))) + ")"));
+                    (p.Variable != null ? t.Name(p.Variable.Name.Substring(1)) + " => " : "") + t.Text(p.ParameterValue))) + ")"));
             var outputs = proc.Parameters.Where(p => p.IsOutput && p.Variable != null && p.ParameterValue is VariableReference)
                 .ToDictionary(p => p.Variable.Name.Substring(1), p => ((VariableReference)p.ParameterValue).Name, StringComparer.OrdinalIgnoreCase);
             Execute(sql, w, doneToken, Select, null, outputs);
@@ -443,8 +472,7 @@ namespace SqlServer
             if (column.TableOID == 0) return false;
             return tinyIntColumns.GetOrAdd(pg.Database + "/" + column.TableOID + "/" + column.ColumnAttributeNumber, _ =>
             {
-                if (catalog == null) { catalog = new NpgsqlConnection(pg.ConnectionString); catalog.Open(); }
-                var cmd = new NpgsqlCommand("SELECT count(*) FROM pg_attribute WHERE attrelid = @t AND attnum = @n AND atttypid = 'public.tinyint'::regtype", catalog);
+                var cmd = new NpgsqlCommand("SELECT count(*) FROM pg_attribute WHERE attrelid = @t AND attnum = @n AND atttypid = 'public.tinyint'::regtype", Catalog());
                 cmd.Parameters.AddWithValue("t", NpgsqlDbType.Oid, column.TableOID);
                 cmd.Parameters.AddWithValue("n", (short)column.ColumnAttributeNumber);
                 return (long)cmd.ExecuteScalar() > 0;
@@ -499,14 +527,14 @@ namespace SqlServer
                 int nameLength = r.U16();
                 string proc = nameLength == 0xFFFF ? (r.U16() == 10 ? "sp_executesql" : "#unsupported") : r.Unicode(nameLength);
                 r.U16();   // option flags
-                vars = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
-                var args = new List<(string Name, bool Output, object Value, Variable Var)>();
+                vars = new Dictionary<string, Binding>(StringComparer.OrdinalIgnoreCase);
+                var args = new List<(string Name, bool Output, object Value, Binding Var)>();
                 while (!r.End && r.Peek != 0xFF)
                 {
                     string name = r.BVarChar();
                     bool output = (r.U8() & 0x01) != 0;
                     var value = r.Value(out var type, out var kind);
-                    var v = new Variable { Value = value, Type = type, Kind = kind };
+                    var v = new Binding { Value = value, Type = type, Kind = kind };
                     if (name.Length > 0) vars[name] = v;
                     args.Add((name, output, value, v));
                 }
@@ -520,8 +548,8 @@ namespace SqlServer
                         throw new SqlError(2812, "Only sp_executesql is supported among the system procedures.");
                     else
                     {
-                        string call = "SELECT * FROM " + string.Join(".", proc.Split('.').Select(p => "\"" + p.Trim('[', ']') + "\"")) + "(" +
-                            string.Join(", ", args.Select(a => "\"" + a.Name.TrimStart('@') + "\" => " + a.Name)) + ")";
+                        string call = "SELECT * FROM " + string.Join(".", proc.Split('.').Select(p => Translator.Quote(Name(p.Trim('[', ']'))))) + "(" +
+                            string.Join(", ", args.Select(a => Translator.Quote(Name(a.Name.TrimStart('@'))) + " => " + a.Name)) + ")";
                         Execute(call, w, 0xFF, Select, null, args.Where(a => a.Output).ToDictionary(a => a.Name.TrimStart('@'), a => a.Name, StringComparer.OrdinalIgnoreCase));
                     }
                 });
@@ -582,6 +610,8 @@ namespace SqlServer
         {
             tx.Commit();
             tx = null;
+            if (ddlInTransaction) Program.ForgetNames(pg.Database);
+            ddlInTransaction = false;
             w.EnvChange(9, new byte[0], BitConverter.GetBytes(txId));
         }
 
@@ -589,6 +619,8 @@ namespace SqlServer
         {
             tx.Rollback();
             tx = null;
+            if (ddlInTransaction) Program.ForgetNames(pg.Database);
+            ddlInTransaction = false;
             tranCount = 0;
             w.EnvChange(10, new byte[0], BitConverter.GetBytes(txId));
         }

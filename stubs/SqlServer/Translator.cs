@@ -9,35 +9,44 @@ using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace SqlServer
 {
+    /// <summary>What a translation asks the session: its variables, and the catalog's spelling of names.</summary>
+    interface INames
+    {
+        /// <summary>What a @variable or @@global stands for in PostgreSQL's text; null keeps it a parameter.</summary>
+        string Variable(string token);
+
+        /// <summary>A table, column or procedure name as the database spells it (T-SQL's names are case-insensitive).</summary>
+        string Name(string name);
+    }
+
     sealed class Translator : TSqlFragmentVisitor
     {
         readonly IList<TSqlParserToken> tokens;
-        readonly Func<string, string> variable;
+        readonly INames names;
         readonly HashSet<int> identifiers = new HashSet<int>();
         readonly HashSet<int> functionNames = new HashSet<int>();
         readonly Dictionary<int, Func<string>> before = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Func<string>> after = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Tuple<int, Func<string>>> spans = new Dictionary<int, Tuple<int, Func<string>>>();
 
-        /// <param name="variable">What a @variable or @@global stands for in PostgreSQL's text; null keeps it a parameter.</param>
-        Translator(IList<TSqlParserToken> tokens, Func<string, string> variable)
+        Translator(IList<TSqlParserToken> tokens, INames names)
         {
             this.tokens = tokens;
-            this.variable = variable;
+            this.names = names;
         }
 
         /// <summary>PostgreSQL's text for a statement (or any fragment) of a parsed batch.</summary>
-        public static string Translate(TSqlFragment fragment, Func<string, string> variable)
+        public static string Translate(TSqlFragment fragment, INames names)
         {
-            var t = new Translator(fragment.ScriptTokenStream, variable);
+            var t = new Translator(fragment.ScriptTokenStream, names);
             fragment.Accept(t);
             return t.Emit(fragment.FirstTokenIndex, fragment.LastTokenIndex);
         }
 
         /// <summary>Translates a fragment for use inside another statement that the server builds.</summary>
-        public static string Translate(TSqlFragment fragment, Func<string, string> variable, Action<Translator> prepare)
+        public static string Translate(TSqlFragment fragment, INames names, Action<Translator> prepare)
         {
-            var t = new Translator(fragment.ScriptTokenStream, variable);
+            var t = new Translator(fragment.ScriptTokenStream, names);
             fragment.Accept(t);
             prepare?.Invoke(t);
             return t.Emit(fragment.FirstTokenIndex, fragment.LastTokenIndex);
@@ -80,15 +89,15 @@ namespace SqlServer
             switch (t.TokenType)
             {
                 case TSqlTokenType.QuotedIdentifier:
-                    return text[0] == '[' ? Quote(text.Substring(1, text.Length - 2).Replace("]]", "]")) : text;
+                    return Name(text[0] == '[' ? text.Substring(1, text.Length - 2).Replace("]]", "]") : text.Substring(1, text.Length - 2).Replace("\"\"", "\""));
                 case TSqlTokenType.Identifier:
-                    return identifiers.Contains(i) && !functionNames.Contains(i) ? Quote(text) : text;
+                    return identifiers.Contains(i) && !functionNames.Contains(i) ? Name(text) : text;
                 case TSqlTokenType.UnicodeStringLiteral:
                     return text.Substring(1);
                 case TSqlTokenType.HexLiteral:
                     return "'\\x" + text.Substring(2) + "'::bytea";
                 case TSqlTokenType.Variable:
-                    return variable(text) ?? text;
+                    return names.Variable(text) ?? text;
                 case TSqlTokenType.Clustered:
                 case TSqlTokenType.NonClustered:
                     return "";
@@ -99,6 +108,9 @@ namespace SqlServer
 
         public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
 
+        /// <summary>A name of the database, quoted in the catalog's spelling.</summary>
+        public string Name(string name) => Quote(names.Name(name));
+
         public override void Visit(Identifier node)
         {
             if (node.QuoteType == QuoteType.NotQuoted) identifiers.Add(node.FirstTokenIndex);
@@ -106,9 +118,9 @@ namespace SqlServer
 
         public override void Visit(FunctionCall node)
         {
+            if (node.CallTarget != null) return;   // a function of the database (dbo.F(...)): a name like a table's
             functionNames.Add(node.FunctionName.FirstTokenIndex);
             string name = node.FunctionName.Value.ToUpperInvariant();
-            if (node.CallTarget != null) return;   // a function of the database (dbo.F(...))
             switch (name)
             {
                 case "COUNT":
@@ -172,7 +184,7 @@ namespace SqlServer
         {
             // SELECT [Name] = expression: PostgreSQL knows only expression AS name.
             if (node.ColumnName != null && node.ColumnName.FirstTokenIndex < node.Expression.FirstTokenIndex)
-                Replace(node, () => Text(node.Expression) + " AS " + Quote(node.ColumnName.Value));
+                Replace(node, () => Text(node.Expression) + " AS " + Name(node.ColumnName.Value));
         }
 
         public override void Visit(CreateTableStatement node)
@@ -287,9 +299,9 @@ namespace SqlServer
         {
             if (e is SelectStarExpression) return "*";
             var scalar = (SelectScalarExpression)e;
-            var name = scalar.ColumnName != null ? " AS " + Quote(scalar.ColumnName.Value) : "";
+            var name = scalar.ColumnName != null ? " AS " + Name(scalar.ColumnName.Value) : "";
             if (scalar.Expression is ColumnReferenceExpression c && c.MultiPartIdentifier?.Count == 2)
-                return Quote(c.MultiPartIdentifier[1].Value) + name;
+                return Name(c.MultiPartIdentifier[1].Value) + name;
             return Text(scalar.Expression) + name;
         }
 

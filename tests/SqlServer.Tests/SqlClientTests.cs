@@ -184,6 +184,17 @@ namespace SqlServer.Tests
         }
 
         [Fact]
+        public void NamesAreCaseInsensitive()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS [dbo].[Spelled]; CREATE TABLE [dbo].[Spelled] ([ProductID] int)");
+                NonQuery(c, "insert into dbo.spelled (productid) values (7)");
+                Assert.Equal(7, Scalar(c, "SELECT s.ProductId FROM SPELLED s WHERE OBJECT_ID(N'[dbo].[spelled]') IS NOT NULL"));
+            }
+        }
+
+        [Fact]
         public void NullsSortFirstAsInSqlServer()
         {
             using (var c = Open())
