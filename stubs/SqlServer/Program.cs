@@ -51,15 +51,15 @@ namespace SqlServer
 
         static readonly ConcurrentDictionary<string, KnownNames> names = new ConcurrentDictionary<string, KnownNames>();
 
-        /// <summary>The names of a database's tables, views, columns, functions and their parameters (read once, until the schema changes).</summary>
+        /// <summary>The names of a database's tables, views, columns, functions and their parameters in dbo (read once, until the schema changes).</summary>
         public static KnownNames Names(string database, Func<NpgsqlConnection> catalog) => names.GetOrAdd(database, _ =>
         {
             var known = new KnownNames();
             var cmd = new NpgsqlCommand(@"
                 SELECT c.relname::text FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
-                  WHERE n.nspname IN ('dbo', 'sys', 'INFORMATION_SCHEMA') AND c.relkind IN ('r', 'v', 'p', 'm')
+                  WHERE n.nspname = 'dbo' AND c.relkind IN ('r', 'v', 'p', 'm')
                 UNION SELECT a.attname::text FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace
-                  WHERE n.nspname IN ('dbo', 'sys', 'INFORMATION_SCHEMA') AND a.attnum > 0 AND NOT a.attisdropped
+                  WHERE n.nspname = 'dbo' AND c.relkind IN ('r', 'v', 'p', 'm') AND a.attnum > 0 AND NOT a.attisdropped
                 UNION SELECT p.proname::text FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'dbo'
                 UNION SELECT unnest(p.proargnames)::text FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace WHERE n.nspname = 'dbo'", catalog());
             using (var r = cmd.ExecuteReader())

@@ -25,6 +25,7 @@ namespace SqlServer
         readonly INames names;
         readonly HashSet<int> identifiers = new HashSet<int>();
         readonly HashSet<int> functionNames = new HashSet<int>();
+        readonly HashSet<int> definitions = new HashSet<int>();
         readonly Dictionary<int, Func<string>> before = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Func<string>> after = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Tuple<int, Func<string>>> spans = new Dictionary<int, Tuple<int, Func<string>>>();
@@ -89,9 +90,10 @@ namespace SqlServer
             switch (t.TokenType)
             {
                 case TSqlTokenType.QuotedIdentifier:
-                    return Name(text[0] == '[' ? text.Substring(1, text.Length - 2).Replace("]]", "]") : text.Substring(1, text.Length - 2).Replace("\"\"", "\""));
+                    var unquoted = text[0] == '[' ? text.Substring(1, text.Length - 2).Replace("]]", "]") : text.Substring(1, text.Length - 2).Replace("\"\"", "\"");
+                    return definitions.Contains(i) ? Quote(unquoted) : Name(unquoted);
                 case TSqlTokenType.Identifier:
-                    return identifiers.Contains(i) && !functionNames.Contains(i) ? Name(text) : text;
+                    return !identifiers.Contains(i) || functionNames.Contains(i) ? text : definitions.Contains(i) ? Quote(text) : Name(text);
                 case TSqlTokenType.UnicodeStringLiteral:
                     return text.Substring(1);
                 case TSqlTokenType.HexLiteral:
@@ -156,7 +158,31 @@ namespace SqlServer
             }
         }
 
+        sealed class ColumnReferences : TSqlFragmentVisitor
+        {
+            public readonly List<ColumnReferenceExpression> Found = new List<ColumnReferenceExpression>();
+            public override void Visit(ColumnReferenceExpression node) => Found.Add(node);
+        }
+
         public override void Visit(QuerySpecification node)
+        {
+            // The columns of INFORMATION_SCHEMA's views are upper case, whatever case the query writes them in.
+            if (node.FromClause != null && node.FromClause.TableReferences.OfType<NamedTableReference>().Any(t =>
+                    string.Equals(t.SchemaObject.SchemaIdentifier?.Value, "INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)))
+            {
+                var columns = new ColumnReferences();
+                node.Accept(columns);
+                foreach (var c in columns.Found)
+                    if (c.MultiPartIdentifier != null)
+                    {
+                        var last = c.MultiPartIdentifier[c.MultiPartIdentifier.Count - 1];
+                        Replace(last, () => Quote(last.Value.ToUpperInvariant()));
+                    }
+            }
+            QueryLimit(node);
+        }
+
+        void QueryLimit(QuerySpecification node)
         {
             var top = node.TopRowFilter;
             if (top == null) return;
@@ -187,8 +213,12 @@ namespace SqlServer
                 Replace(node, () => Text(node.Expression) + " AS " + Name(node.ColumnName.Value));
         }
 
+        /// <summary>A table or column being made keeps its name as written.</summary>
+        public override void Visit(ColumnDefinition node) => definitions.Add(node.ColumnIdentifier.FirstTokenIndex);
+
         public override void Visit(CreateTableStatement node)
         {
+            definitions.Add(node.SchemaObjectName.BaseIdentifier.FirstTokenIndex);
             // ON [PRIMARY], TEXTIMAGE_ON: SQL Server's filegroups.
             if (node.OnFileGroupOrPartitionScheme != null) Replace(PreviousToken(node.OnFileGroupOrPartitionScheme.FirstTokenIndex), node.OnFileGroupOrPartitionScheme.LastTokenIndex, () => "");
             if (node.TextImageOn != null) Replace(PreviousToken(node.TextImageOn.FirstTokenIndex), node.TextImageOn.LastTokenIndex, () => "");
