@@ -371,13 +371,26 @@ namespace SqlServer
             if (!(spec.ExecutableEntity is ExecutableProcedureReference proc) || proc.ProcedureReference.ProcedureReference == null)
                 throw new SqlError(2812, "Only EXEC of a named procedure is supported.");
             var name = proc.ProcedureReference.ProcedureReference.Name;
-            string sql = Translator.Translate(exec, this, t => t.Replace(exec, () =>
-                "SELECT * FROM " + t.Text(name) + "(" + string.Join(", ", proc.Parameters.Select(p =>
+            string call = Translator.Translate(exec, this, t => t.Replace(exec, () =>
+                t.Text(name) + "(" + string.Join(", ", proc.Parameters.Select(p =>
                     (p.Variable != null ? t.Name(p.Variable.Name.Substring(1)) + " => " : "") + t.Text(p.ParameterValue))) + ")"));
             var outputs = proc.Parameters.Where(p => p.IsOutput && p.Variable != null && p.ParameterValue is VariableReference)
                 .ToDictionary(p => p.Variable.Name.Substring(1), p => ((VariableReference)p.ParameterValue).Name, StringComparer.OrdinalIgnoreCase);
-            Execute(sql, w, doneToken, Select, null, outputs);
+            Call(call, w, doneToken, outputs);
             if (spec.Variable != null) Var(spec.Variable.Name).Value = 0;
+        }
+
+        /// <summary>A procedure written as a PostgreSQL function (SELECT * FROM f(...)) or as a procedure (CALL p(...)).</summary>
+        void Call(string call, TokenWriter w, int doneToken, IDictionary<string, string> outputs)
+        {
+            try
+            {
+                Execute("SELECT * FROM " + call, w, doneToken, Select, null, outputs);
+            }
+            catch (PostgresException e) when (e.SqlState == "42809")
+            {
+                Execute("CALL " + call, w, doneToken, Select, null, outputs);
+            }
         }
 
         object Scalar(string sql)
@@ -399,7 +412,7 @@ namespace SqlServer
             {
                 do
                 {
-                    if (r.FieldCount == 0) continue;
+                    if (r.FieldCount == 0 || r.FieldCount == 1 && r.GetDataTypeName(0) == "void") continue;   // a function that returns nothing
                     selected = true;
                     var data = new List<object[]>();
                     while (r.Read())
@@ -548,9 +561,9 @@ namespace SqlServer
                         throw new SqlError(2812, "Only sp_executesql is supported among the system procedures.");
                     else
                     {
-                        string call = "SELECT * FROM " + string.Join(".", proc.Split('.').Select(p => Translator.Quote(Name(p.Trim('[', ']'))))) + "(" +
+                        string call = string.Join(".", proc.Split('.').Select(p => Translator.Quote(Name(p.Trim('[', ']'))))) + "(" +
                             string.Join(", ", args.Select(a => Translator.Quote(Name(a.Name.TrimStart('@'))) + " => " + a.Name)) + ")";
-                        Execute(call, w, 0xFF, Select, null, args.Where(a => a.Output).ToDictionary(a => a.Name.TrimStart('@'), a => a.Name, StringComparer.OrdinalIgnoreCase));
+                        Call(call, w, 0xFF, args.Where(a => a.Output).ToDictionary(a => a.Name.TrimStart('@'), a => a.Name, StringComparer.OrdinalIgnoreCase));
                     }
                 });
                 DropTableVariables();

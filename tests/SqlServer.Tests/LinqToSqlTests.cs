@@ -89,7 +89,7 @@ namespace SqlServer.Tests
             }
         }
 
-        /// <summary>A database's procedures and functions are PostgreSQL functions of the same names (the schema writes them).</summary>
+        /// <summary>A database's procedures and functions are PostgreSQL functions or procedures of the same names (the schema writes them).</summary>
         [Fact]
         public void ProceduresAndComposableFunctions()
         {
@@ -97,7 +97,8 @@ namespace SqlServer.Tests
             InsertQueryUpdateAndPage();
             Server.Postgres("sqlserver_tests", @"CREATE OR REPLACE FUNCTION dbo.""spProductsAbove""(""MinPrice"" numeric) RETURNS TABLE(""Id"" int, ""Name"" citext)
                     LANGUAGE sql AS $$ SELECT p.""Id"", p.""Name"" FROM dbo.""Products"" p WHERE p.""Price"" > ""MinPrice"" ORDER BY p.""Id"" $$;
-                    CREATE OR REPLACE FUNCTION dbo.""spRename""(""Id"" int, ""Name"" citext, INOUT ""Note"" xml, INOUT ""Count"" int) LANGUAGE plpgsql AS $$
+                    DROP ROUTINE IF EXISTS dbo.""spRename"";
+                    CREATE PROCEDURE dbo.""spRename""(""Id"" int, ""Name"" citext, INOUT ""Note"" xml, INOUT ""Count"" int) LANGUAGE plpgsql AS $$
                     BEGIN UPDATE dbo.""Products"" p SET ""Name"" = $2 WHERE p.""Id"" = $1; GET DIAGNOSTICS ""Count"" = ROW_COUNT; ""Note"" := xmlelement(name renamed, $2); END $$;
                     CREATE OR REPLACE FUNCTION dbo.""fnWithTax""(""Price"" numeric) RETURNS numeric LANGUAGE sql AS $$ SELECT round(""Price"" * 1.1, 2) $$");
             using (var db = new Shop(cs))
