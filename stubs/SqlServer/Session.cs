@@ -542,14 +542,24 @@ namespace SqlServer
                 r.U16();   // option flags
                 vars = new Dictionary<string, Binding>(StringComparer.OrdinalIgnoreCase);
                 var args = new List<(string Name, bool Output, object Value, Binding Var)>();
-                while (!r.End && r.Peek != 0xFF)
+                try
                 {
-                    string name = r.BVarChar();
-                    bool output = (r.U8() & 0x01) != 0;
-                    var value = r.Value(out var type, out var kind);
-                    var v = new Binding { Value = value, Type = type, Kind = kind };
-                    if (name.Length > 0) vars[name] = v;
-                    args.Add((name, output, value, v));
+                    while (!r.End && r.Peek != 0xFF)
+                    {
+                        string name = r.BVarChar();
+                        bool output = (r.U8() & 0x01) != 0;
+                        var value = r.Value(out var type, out var kind);
+                        var v = new Binding { Value = value, Type = type, Kind = kind };
+                        if (name.Length > 0) vars[name] = v;
+                        args.Add((name, output, value, v));
+                    }
+                }
+                catch (NotSupportedException e)
+                {
+                    // A parameter this server can't read: the rest of the request can't be read either.
+                    w.Message(true, 8009, 16, e.Message);
+                    w.Done(0xFE, TokenWriter.Error, 0xE0, 0);
+                    return;
                 }
                 if (!r.End) r.U8();   // 0xFF: another RPC follows
                 bool last = r.End;

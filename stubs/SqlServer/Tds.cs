@@ -388,6 +388,16 @@ namespace SqlServer
                     int offset = (short)U16();
                     return new DateTimeOffset(at.AddMinutes(offset), TimeSpan.FromMinutes(offset)).UtcDateTime;
                 }
+                case 0x22: case 0x23: case 0x63:   // IMAGE, TEXT, NTEXT: 4-byte lengths
+                {
+                    U32();
+                    if (t != 0x22) Bytes(5);
+                    long len = U32();
+                    if (t == 0x22) { type = NpgsqlTypes.NpgsqlDbType.Bytea; kind = TdsKind.VarBinary; }
+                    if (len == 0xFFFFFFFFL) return DBNull.Value;
+                    var raw = Bytes((int)len);
+                    return t == 0x22 ? raw : (object)(t == 0x63 ? Encoding.Unicode.GetString(raw) : Encoding.GetEncoding(1252).GetString(raw));
+                }
                 case 0xF1:   // XML
                 {
                     if (U8() == 1) { BVarChar(); BVarChar(); Unicode(U16()); }

@@ -52,7 +52,7 @@ namespace SqlServer.Tests
                 insert.Parameters.Add("@created", SqlDbType.DateTime).Value = created;
                 insert.Parameters.AddWithValue("@active", true);
                 insert.Parameters.AddWithValue("@tag", tag);
-                insert.Parameters.AddWithValue("@data", new byte[] { 1, 2, 3 });
+                insert.Parameters.Add("@data", SqlDbType.Image).Value = new byte[] { 1, 2, 3 };   // as LINQ to SQL sends Image columns
                 insert.Parameters.AddWithValue("@amount", 2.5);
                 Assert.Equal(1, insert.ExecuteNonQuery());
                 var select = new SqlCommand("SELECT Name, Price, Created, Active, Tag, Data, Amount FROM Typed WHERE Tag = @tag AND Active = @active", c);
