@@ -19,7 +19,7 @@ namespace SqlServer
         public static bool Log = Environment.GetEnvironmentVariable("SQLSERVER_LOG") == "1";
         static string postgres;
 
-        static int Main(string[] args)
+        static void Main(string[] args)
         {
             int port = int.Parse(args.Length > 0 ? args[0] : Setting("SQLSERVER_PORT", "Port", "14330"));
             postgres = Setting("SQLSERVER_PG", "PostgreSql", "Host=127.0.0.1;Port=55432;Username=postgres");
@@ -39,7 +39,7 @@ namespace SqlServer
         static readonly object sync = new object();
         static readonly HashSet<string> ready = new HashSet<string>();
 
-        static string ConnectionString(string database, string application) =>
+        public static string ConnectionString(string database, string application) =>
             new NpgsqlConnectionStringBuilder(postgres) { Database = database, SearchPath = "dbo,public", ApplicationName = application }.ToString();
 
         public sealed class KnownNames

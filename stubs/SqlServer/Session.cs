@@ -319,7 +319,7 @@ namespace SqlServer
 
         NpgsqlConnection Catalog()
         {
-            if (catalog == null) { catalog = new NpgsqlConnection(pg.ConnectionString); catalog.Open(); }
+            if (catalog == null) { catalog = new NpgsqlConnection(Program.ConnectionString(pg.Database, "SqlServer catalog")); catalog.Open(); }
             return catalog;
         }
 
