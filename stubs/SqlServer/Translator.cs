@@ -310,6 +310,12 @@ namespace SqlServer
             if (tokens[next].TokenType != TSqlTokenType.Into) Add(after, node.FirstTokenIndex, () => " INTO");
         }
 
+        public override void Visit(DeleteStatement node)
+        {
+            int next = NextToken(node.FirstTokenIndex);
+            if (tokens[next].TokenType != TSqlTokenType.From) Add(after, node.FirstTokenIndex, () => " FROM");
+        }
+
         public override void Visit(InsertSpecification node)
         {
             // INSERT ... OUTPUT inserted.x [INTO @t] VALUES ...: PostgreSQL's RETURNING, the rows put into @t by an outer INSERT.

@@ -64,6 +64,9 @@ namespace SqlServer.Tests
                 Assert.Equal("ef one", first.Name);
                 Assert.Equal(1, db.Widgets.Count(w => w.Name.Contains("EF")));
                 Assert.Equal("new", db.Tags.Single().Name);
+                db.Widgets.Remove(first);   // EF writes DELETE [dbo].[Widgets] WHERE ..., without FROM
+                db.SaveChanges();
+                Assert.Equal(1, db.Widgets.Count());
             }
         }
     }
