@@ -71,7 +71,7 @@ namespace SqlServer
     }
 
     /// <summary>The TDS types the stand-in sends back; chosen from the CLR type of each value.</summary>
-    enum TdsKind { Null, Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Real, Float, DateTime, Time, Guid, NVarChar, VarBinary, Xml }
+    enum TdsKind { Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Real, Float, DateTime, Time, Guid, NVarChar, VarBinary, Xml }
 
     sealed class TdsColumn
     {
@@ -88,7 +88,6 @@ namespace SqlServer
         readonly MemoryStream ms = new MemoryStream();
 
         public byte[] ToArray() => ms.ToArray();
-        public bool Empty => ms.Length == 0;
 
         public void U8(int v) => ms.WriteByte((byte)v);
         public void U16(int v) { U8(v); U8(v >> 8); }
@@ -170,7 +169,7 @@ namespace SqlServer
                 case TdsKind.Guid: U8(0x24); U8(16); break;
                 case TdsKind.VarBinary: U8(0xA5); U16(c.Long ? 0xFFFF : 8000); break;
                 case TdsKind.Xml: U8(0xF1); U8(0); break;
-                default: U8(0xE7); U16(c.Long ? 0xFFFF : 8000); Bytes(Collation); break;   // NVarChar and Null
+                default: U8(0xE7); U16(c.Long ? 0xFFFF : 8000); Bytes(Collation); break;   // NVarChar
             }
         }
 
