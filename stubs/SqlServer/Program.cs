@@ -37,7 +37,7 @@ namespace SqlServer
             Environment.GetEnvironmentVariable(environment) ?? ConfigurationManager.AppSettings[appSetting] ?? fallback;
 
         static readonly object sync = new object();
-        static readonly HashSet<string> ready = new HashSet<string>();
+        static readonly Dictionary<string, string> ready = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         public static string ConnectionString(string database, string application) =>
             new NpgsqlConnectionStringBuilder(postgres) { Database = database, SearchPath = "dbo,public", ApplicationName = application }.ToString();
@@ -78,20 +78,22 @@ namespace SqlServer
         /// A PostgreSQL connection to the database the client logs in to. A database is created when missing and,
         /// once per run, gets emulation.sql (what T-SQL needs that PostgreSQL lacks).
         /// </summary>
-        public static NpgsqlConnection Open(string database)
+        public static NpgsqlConnection Open(ref string database)
         {
             lock (sync)
             {
-                if (!ready.Contains(database))
+                if (ready.TryGetValue(database, out var known)) database = known;
+                else
                 {
                     // Its own application name: Npgsql caches a database's types per connection string, and citext comes later.
                     using (var c = new NpgsqlConnection(ConnectionString("postgres", "SqlServer setup")))
                     {
                         c.Open();
-                        var exists = new NpgsqlCommand("SELECT count(*) FROM pg_database WHERE datname = @name", c);
+                        // Database names are case-insensitive in SQL Server.
+                        var exists = new NpgsqlCommand("SELECT datname::text FROM pg_database WHERE lower(datname) = lower(@name)", c);
                         exists.Parameters.AddWithValue("name", database);
-                        if ((long)exists.ExecuteScalar() == 0)
-                            new NpgsqlCommand("CREATE DATABASE \"" + database.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery();
+                        if (exists.ExecuteScalar() is string spelled) database = spelled;
+                        else new NpgsqlCommand("CREATE DATABASE \"" + database.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery();
                     }
                     using (var c = new NpgsqlConnection(ConnectionString(database, "SqlServer setup")))
                     using (var script = new StreamReader(typeof(Program).Assembly.GetManifestResourceStream("emulation.sql")))
@@ -99,7 +101,7 @@ namespace SqlServer
                         c.Open();
                         new NpgsqlCommand(script.ReadToEnd(), c).ExecuteNonQuery();
                     }
-                    ready.Add(database);
+                    ready[database] = database;
                 }
             }
             var connection = new NpgsqlConnection(ConnectionString(database, "SqlServer"));

@@ -135,7 +135,7 @@ namespace SqlServer
             var w = new TokenWriter();
             try
             {
-                pg = Program.Open(database);
+                pg = Program.Open(ref database);
             }
             catch (Exception e)
             {
