@@ -245,6 +245,16 @@ namespace SqlServer
             Add(after, node.LastTokenIndex, () => node.SortOrder == SortOrder.Descending ? " NULLS LAST" : " NULLS FIRST");
         }
 
+        public override void Visit(CreateIndexStatement node)
+        {
+            // An index's name is unique per table in SQL Server (EF6 names each IX_<column>), per schema in PostgreSQL.
+            var table = node.OnName.BaseIdentifier.Value;
+            var name = (table + "." + node.Name.Value);
+            Replace(node.Name, () => Quote(name.Length > 63 ? name.Substring(0, 63) : name));
+            // ON [PRIMARY]: a filegroup.
+            if (node.OnFileGroupOrPartitionScheme != null) Replace(PreviousToken(node.OnFileGroupOrPartitionScheme.FirstTokenIndex), node.OnFileGroupOrPartitionScheme.LastTokenIndex, () => "");
+        }
+
         public override void Visit(ConvertCall node)
         {
             Replace(node, () => "CAST(" + Text(node.Parameter) + " AS " + Text(node.DataType) + ")");

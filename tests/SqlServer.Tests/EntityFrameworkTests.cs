@@ -22,12 +22,22 @@ namespace SqlServer.Tests
         public bool IsActive { get; set; }
     }
 
+    /// <summary>Another table with a key to Widgets: EF6 names both indexes IX_WidgetId.</summary>
+    public class Part
+    {
+        public int Id { get; set; }
+        public int WidgetId { get; set; }
+        public virtual Widget Widget { get; set; }
+    }
+
     /// <summary>A key the database makes: EF6 gives it newsequentialid() and reads it back through OUTPUT ... INTO a table variable.</summary>
     public class Tag
     {
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public Guid Id { get; set; }
         public string Name { get; set; }
+        public int? WidgetId { get; set; }
+        public virtual Widget Widget { get; set; }
     }
 
     [DbConfigurationType(typeof(EfConfiguration))]
@@ -36,6 +46,7 @@ namespace SqlServer.Tests
         public WidgetContext(string connectionString) : base(connectionString) { }
         public DbSet<Widget> Widgets { get; set; }
         public DbSet<Tag> Tags { get; set; }
+        public DbSet<Part> Parts { get; set; }
     }
 
     /// <summary>EF6 code-first (the shape of 006/007/015's contexts) against the stand-in, from an empty database.</summary>
@@ -48,7 +59,7 @@ namespace SqlServer.Tests
             using (var c = new SqlConnection(cs))
             {
                 c.Open();
-                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Widgets]; DROP TABLE IF EXISTS [dbo].[Tags]; DROP TABLE IF EXISTS [dbo].[__MigrationHistory]", c).ExecuteNonQuery();
+                new SqlCommand("DROP TABLE IF EXISTS [dbo].[Parts]; DROP TABLE IF EXISTS [dbo].[Tags]; DROP TABLE IF EXISTS [dbo].[Widgets]; DROP TABLE IF EXISTS [dbo].[__MigrationHistory]", c).ExecuteNonQuery();
             }
             using (var db = new WidgetContext(cs))
             {
@@ -64,7 +75,7 @@ namespace SqlServer.Tests
                 Assert.Equal("ef one", first.Name);
                 Assert.Equal(1, db.Widgets.Count(w => w.Name.Contains("EF")));
                 Assert.Equal("new", db.Tags.Single().Name);
-                db.Widgets.Remove(first);   // EF writes DELETE [dbo].[Widgets] WHERE ..., without FROM
+                db.Widgets.Remove(db.Widgets.Single(w => w.Name == "two"));   // EF writes DELETE [dbo].[Widgets] WHERE ..., without FROM
                 db.SaveChanges();
                 Assert.Equal(1, db.Widgets.Count());
             }
