@@ -15,6 +15,13 @@ namespace DataLayer.ContextQuasazo
     /// </summary>
     public partial class QuasazoDb : DbContext
     {
+        // The central database belongs to the accounting system: this context neither creates nor
+        // changes its schema.
+        static QuasazoDb()
+        {
+            Database.SetInitializer<QuasazoDb>(null);
+        }
+
         public QuasazoDb()
             : base("name=" + df(2185))
         {
