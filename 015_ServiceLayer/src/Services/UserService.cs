@@ -1,3 +1,4 @@
+using Common;
 using CommonUtilities.Enums;
 using DataLayer.Context;
 using ElroTra.Entities;
