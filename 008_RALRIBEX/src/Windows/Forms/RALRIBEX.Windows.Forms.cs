@@ -171,7 +171,9 @@ namespace RALRIBEX.Windows.Forms
                             text += value[i].ToString();
                         }
                     }
-                    base.Text = text;
+                    // Written only when it differs: Mono raises TextChanged even for the same text, which would
+                    // re-enter SetSpiliter without end.
+                    if (base.Text != text) base.Text = text;
                 }
                 else
                 {
