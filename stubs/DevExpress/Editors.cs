@@ -101,9 +101,9 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
-        public void Add(object value) => Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
-        public void Add(object value, string description) => Add(new CheckedListBoxItem(value, description));
-        public void Add(object value, bool isChecked) => Add(new CheckedListBoxItem(value, isChecked));
+        public void Add(object value) => base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public void Add(object value, string description) => base.Add(new CheckedListBoxItem(value, description));
+        public void Add(object value, bool isChecked) => base.Add(new CheckedListBoxItem(value, isChecked));
     }
 }
 
@@ -334,7 +334,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItemTextEdit CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
 
-        public CheckedComboBoxEdit() { base.ReadOnly = true; }
+        /// <summary>The text is not typed: it shows the checked items.</summary>
+        public CheckedComboBoxEdit() { ((TextBox)this).ReadOnly = true; }
 
         protected override PopupBaseForm CreatePopupForm()
         {
@@ -380,7 +381,7 @@ namespace DevExpress.XtraEditors
     public class ColorPickEdit : TextEdit
     {
         private Color color = Color.Empty;
-        public ColorPickEdit() { base.ReadOnly = true; }
+        public ColorPickEdit() { ((TextBox)this).ReadOnly = true; }
         public Color Color { get => color; set { color = value; BackColor = value.IsEmpty ? SystemColors.Window : value; Text = value.IsEmpty ? "" : value.Name; } }
         public override object EditValue { get => Color; set => Color = value is Color c ? c : Color.Empty; }
         protected override void OnDoubleClick(EventArgs e)
