@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Drawing;
 using Resources;
+using SharpCompress.Common;
 using SharpCompress.Readers;
 using Updater.Tools;
 
