@@ -167,7 +167,7 @@ namespace SignalRServer
             // before touching the box.
             if (RichTextBoxConsole.InvokeRequired)
             {
-                this.Invoke(new Action(() => WriteToConsole(message)));
+                RichTextBoxConsole.Invoke(new Action(() => WriteToConsole(message)));
                 return;
             }
             RichTextBoxConsole.AppendText(DateTime.Now.ToString("g") + " | " + message + Environment.NewLine);
