@@ -32,7 +32,7 @@ namespace SignalRServer.Tests
                 if (_url != null) return;
                 // The hub writes to the tray form's console (and the form logs beside the working directory), so
                 // the form lives, hidden, on a thread of its own with a message loop, as in the program.
-                Directory.SetCurrentDirectory(Path.GetTempPath());
+                Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
                 var ready = new ManualResetEventSlim();
                 var ui = new Thread(() =>
                 {
