@@ -104,7 +104,7 @@ namespace QuasazoUpdater.Tests
         {
             var status = await UpdateWithRequiredVersions("1.0.0.0|1.2.0.0");
 
-            // The next step compares versions: this build's own version (0.0.0.0) is not newer than the installed one.
+            // The next step compares versions: this build's own version (1.0.0.1) is not newer than the installed one.
             Assert.Equal("نرم افزار به روز است", status);
             Assert.Equal("1.2.0.0", InstalledVersion());
         }
