@@ -1,8 +1,8 @@
 namespace RALRIBEX.Windows.Forms
 {
-    using DevExpress.XtraTreeList;
     using Janus.Windows.GridEX;
     using Resource;
+    using Resource.CommonClass.Log;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -171,7 +171,9 @@ namespace RALRIBEX.Windows.Forms
                             text += value[i].ToString();
                         }
                     }
-                    base.Text = text;
+                    // Written only when it differs: Mono raises TextChanged even for the same text, which would
+                    // re-enter SetSpiliter without end.
+                    if (base.Text != text) base.Text = text;
                 }
                 else
                 {
