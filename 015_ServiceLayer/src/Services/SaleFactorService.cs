@@ -3,15 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ElroTra.Entities;
+using tblSaleFactor = ElroTra.Entities.tblSaleFactor;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
-using ElroTra.Entities.Catalog;
 using ServiceLayer.Services.Base;
-using CommonUtilities.Interfaces;
 using CommonUtilities.Tools;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using Utility;
 
 
 namespace ServiceLayer.Services
@@ -52,9 +50,9 @@ namespace ServiceLayer.Services
 
 
             if (expr != null)
-                query = db.SaleFactors.AsNoTracking().Include(x=>x.tblClient).AsNoTracking().Include(x => x.SaleFactor_Rel_PointOfSale).AsNoTracking().Where(expr).AsNoTracking().Where(x => !x.IsTemporary);
+                query = db.SaleFactors.AsNoTracking().Include(x=>x.tblProductBuyer).AsNoTracking().Include(x => x.tblSaleFactor_Rel_PointOfSales).AsNoTracking().Where(expr).AsNoTracking().Where(x => !x.IsTemporary);
             else
-                query = db.SaleFactors.AsNoTracking().Include(x => x.tblClient).AsNoTracking().Include(x => x.SaleFactor_Rel_PointOfSale).AsNoTracking().Where(x => !x.IsTemporary);
+                query = db.SaleFactors.AsNoTracking().Include(x => x.tblProductBuyer).AsNoTracking().Include(x => x.tblSaleFactor_Rel_PointOfSales).AsNoTracking().Where(x => !x.IsTemporary);
 
             return query;
         }

@@ -1,4 +1,5 @@
 using ElroTra.Entities;
+using tblSaleFactor_Rel_PointOfSale = ElroTra.Entities.tblSaleFactor_Rel_PointOfSale;
 using System.Threading.Tasks;
 using DataLayer.Context;
 using DataLayer;
@@ -19,6 +20,9 @@ namespace ServiceLayer.Services
     public class SaleFactor_Rel_PointOfSaleService : BaseService<tblSaleFactor_Rel_PointOfSale>
     {
         private ITransactionManager transactionManager;
+
+        /// <summary>The message returned when the links could not be saved.</summary>
+        private static string LoadMessage() => Messages.InsertOrUpdateErrorMessage;
 
         public SaleFactor_Rel_PointOfSaleService()
         {
