@@ -47,7 +47,6 @@ namespace Microsoft.Owin
 
     public interface IOwinRequest
     {
-        string Method { get; }
         /// <summary>The request path below the host's base path, starting with '/'.</summary>
         string Path { get; }
         System.Collections.Specialized.NameValueCollection Query { get; }
@@ -81,7 +80,6 @@ namespace Microsoft.Owin
 
         public IOwinRequest Request => this;
         public IOwinResponse Response => this;
-        public string Method => _context.Request.HttpMethod;
         public string Path { get; }
         public System.Collections.Specialized.NameValueCollection Query => _context.Request.QueryString;
         Stream IOwinRequest.Body => _context.Request.InputStream;

@@ -68,7 +68,6 @@ namespace Microsoft.AspNet.SignalR
 
         public dynamic All => new ClientProxy(_hub, () => Connections.OfHub(_hub));
         public dynamic Others => new ClientProxy(_hub, () => Connections.OfHub(_hub).Where(c => c.Id != _caller));
-        public dynamic Caller => Client(_caller);
         public dynamic Client(string connectionId) =>
             new ClientProxy(_hub, () => Connections.OfHub(_hub).Where(c => c.Id == connectionId));
     }
