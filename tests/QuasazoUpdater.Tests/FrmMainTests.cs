@@ -14,7 +14,7 @@ namespace QuasazoUpdater.Tests
     /// The server-side updater, unattended (messages go to its status label), over an installed server recorded in
     /// the registry. Mono keeps HKEY_LOCAL_MACHINE in files; MONO_REGISTRY_PATH puts them in a temporary folder.
     /// </summary>
-    public class FrmMainTests
+    public sealed class FrmMainTests : IDisposable
     {
         private static readonly string Registry = InitRegistry();
         private readonly string _server;
@@ -38,6 +38,8 @@ namespace QuasazoUpdater.Tests
                 key.SetValue("Is64", (IntPtr.Size == 8).ToString());
             }
         }
+
+        public void Dispose() => Directory.Delete(_server, true);
 
         /// <summary>Runs an unattended update, on a thread with a message loop as in the program, and gives the status it ends with.</summary>
         private static Task<string> UpdateWithRequiredVersions(string requiredVersions)

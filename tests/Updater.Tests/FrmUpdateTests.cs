@@ -13,20 +13,27 @@ namespace Updater.Tests
     /// The cashier's updater in a cashier folder (Cashier\Updater is its working folder, Cashier\ServerAddress.dll
     /// names the server), against the stand-in file-update server on a loopback port.
     /// </summary>
-    public class FrmUpdateTests
+    public sealed class FrmUpdateTests : IDisposable
     {
+        private readonly string _root;
         private readonly string _cashier;
         private readonly string _updater;
         private readonly string _updates;
 
         public FrmUpdateTests()
         {
-            var root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            _cashier = Directory.CreateDirectory(Path.Combine(root, "Cashier")).FullName;
+            _root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            _cashier = Directory.CreateDirectory(Path.Combine(_root, "Cashier")).FullName;
             _updater = Directory.CreateDirectory(Path.Combine(_cashier, "Updater")).FullName;
-            _updates = Directory.CreateDirectory(Path.Combine(root, "Updates")).FullName;
+            _updates = Directory.CreateDirectory(Path.Combine(_root, "Updates")).FullName;
             // As Program.Main sets it (its argument array is never null): no message boxes.
             typeof(FrmUpdate).Assembly.GetType("Updater.Program").GetProperty("DoNotShowMessage").SetValue(null, true);
+        }
+
+        public void Dispose()
+        {
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            Directory.Delete(_root, true);
         }
 
         private void ServerHas(string version, string fileName, string text)
