@@ -135,7 +135,6 @@ namespace DevExpress.XtraEditors.Controls
         public CalendarSelectionManager(CalendarControlBase calendar) { Calendar = calendar; }
         public CalendarControlBase Calendar { get; }
         protected bool SuppressSetSelection { get; set; }
-        internal bool SuppressSetSelectionInternal => SuppressSetSelection;
     }
 }
 
@@ -194,13 +193,11 @@ namespace DevExpress.XtraEditors.Calendar
         }
 
         public event EventHandler DateTimeCommit;
-        public event EventHandler DateTimeChanged;
 
         /// <summary>Chooses a date, as a click on a day does.</summary>
         public void SelectDate(DateTime date)
         {
             DateTime = date;
-            if (!SelectionManager.SuppressSetSelectionInternal) DateTimeChanged?.Invoke(this, EventArgs.Empty);
             DateTimeCommit?.Invoke(this, EventArgs.Empty);
         }
 

@@ -359,7 +359,7 @@ namespace DevExpress.XtraEditors
             RefreshText();
         }
 
-        public void RefreshText() =>
+        private void RefreshText() =>
             Text = string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.ToString()));
 
         public override object EditValue

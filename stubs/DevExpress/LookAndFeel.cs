@@ -13,7 +13,6 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseWindowsXPTheme { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; }
     }
 }
 
@@ -29,10 +28,9 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
         public List<SkinContainer> Skins { get; } = new List<SkinContainer>();
-        public static bool AllowFormSkins { get; private set; }
-        public static bool AllowMdiFormSkins { get; private set; }
-        public static void EnableFormSkins() => AllowFormSkins = true;
-        public static void DisableFormSkins() => AllowFormSkins = false;
-        public static void DisableMdiFormSkins() => AllowMdiFormSkins = false;
+        private static bool formSkins, mdiFormSkins = true;
+        public static void EnableFormSkins() => formSkins = true;
+        public static void DisableFormSkins() => formSkins = false;
+        public static void DisableMdiFormSkins() => mdiFormSkins = false;
     }
 }

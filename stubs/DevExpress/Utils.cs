@@ -29,18 +29,11 @@ namespace DevExpress.Utils
     }
     public enum WordWrap { Default, Wrap, NoWrap }
 
-    /// <summary>How a value is shown as text: FormatType and FormatString, applied by GetDisplayText.</summary>
+    /// <summary>How a value is shown as text (a grid column applies FormatString to its cells).</summary>
     public class FormatInfo
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-
-        public string GetDisplayText(object value)
-        {
-            if (value == null || value is DBNull) return "";
-            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return value.ToString();
-            return value is IFormattable f ? f.ToString(FormatString, null) : string.Format("{0:" + FormatString + "}", value);
-        }
     }
 
     /// <summary>Font and colours of a control part; Changed lets the owner apply them.</summary>

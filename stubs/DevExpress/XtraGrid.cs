@@ -19,7 +19,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : DataGridView
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         private BaseView mainView;
@@ -45,7 +44,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView => MainView;
         public BaseView FocusedView => MainView;
         public ViewCollection ViewCollection { get; }
 
@@ -147,16 +145,8 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Caption = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName, string caption = null)
-        {
-            var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName };
-            Add(c);
-            c.Visible = true;
-            return c;
-        }
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); view.LayoutColumns(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.LayoutColumns(); }
         protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); view.LayoutColumns(); }
@@ -213,12 +203,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount => List?.Count ?? 0;
         public int RowCount => DataRowCount;
 
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
+        internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
-        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
-        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
@@ -448,7 +436,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; set; }
         public bool InRow { get; set; }
         public bool InRowCell { get; set; }
-        public bool InColumn { get; set; }
+        internal bool InColumn { get; set; }
         public bool IsValid => true;
     }
 }

@@ -7,7 +7,6 @@ namespace Janus.Windows.Common
 {
     public class SuperTipSettings
     {
-        public string HeaderText { get; set; }
         public string Text { get; set; }
     }
 
@@ -21,7 +20,6 @@ namespace Janus.Windows.Common
         public void Show(SuperTipSettings settings, Control control, Point screenLocation, int duration)
         {
             if (settings == null || control == null || !control.IsHandleCreated) return;
-            tip.ToolTipTitle = settings.HeaderText ?? "";
             tip.Show(settings.Text ?? "", control, control.PointToClient(screenLocation), duration);
         }
 
