@@ -5,11 +5,8 @@ using System.Data;
 using System.Xml.Linq;
 using System.Reflection;
 using BLL.LINQ;
-using BLL.Utility;
 
-using Utility;
 
-using Resources;
 
 namespace BLL.DataBase
 {

@@ -10,7 +10,6 @@ namespace BLL.DataBase
 	using System;
 	using BLL.LINQ;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="Quasazo_00000000-0000-0000-0000-000000000000_13.8")]
 	public partial class DataBaseDataContext : System.Data.Linq.DataContext
 	{
 

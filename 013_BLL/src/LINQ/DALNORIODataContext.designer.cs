@@ -6,7 +6,6 @@ using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.Transactions;
-using BLL.DALNORIO_Batabse;
 
 namespace BLL.LINQ
 {

@@ -8,7 +8,6 @@ namespace BLL.LINQ
 	using System.Linq.Expressions;
 	using System;
 	using System.Runtime.Serialization;
-	using MODEL;
 
 	/// <summary>
 	/// Report row mapped to a database view. It raises no change notifications and has no column

@@ -24,7 +24,7 @@ namespace BLL.LINQ
 				// deferred query, which can pull large graphs or fail once the DataContext is
 				// gone. Because EmitDefaultValue is false, the null member is left out of the
 				// output entirely.
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReceivedLoans1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReceivedLoans1.HasLoadedOrAssignedValues == false)))
 				{
 					// The null here only comes from the serialization branch. Outside
 					// serialization the getter always returns the EntitySet, so normal callers
@@ -49,7 +49,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromPaymentLoans.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromPaymentLoans.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -67,7 +67,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromPaymentLoans1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromPaymentLoans1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -85,7 +85,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromReceivedLoans.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromReceivedLoans.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -103,7 +103,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromReceivedLoans1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromReceivedLoans1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -121,7 +121,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductTransferBetweenWareHouses.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductTransferBetweenWareHouses.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -139,7 +139,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductValueReceipts.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductValueReceipts.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -157,7 +157,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductValueReceipts1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductValueReceipts1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -175,7 +175,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductValueReturns.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductValueReturns.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -193,7 +193,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleCommissionOperations.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleCommissionOperations.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -211,7 +211,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleFactors.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleFactors.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -229,7 +229,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleFactors1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleFactors1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -247,7 +247,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleFactorReturnFromSales.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleFactorReturnFromSales.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -265,7 +265,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleFactorReturnFromSales1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleFactorReturnFromSales1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -283,7 +283,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSalePreFactors.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSalePreFactors.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -301,7 +301,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblWareHouseHandlings.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblWareHouseHandlings.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -319,7 +319,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblWareHouseHandlings1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblWareHouseHandlings1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -337,7 +337,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleMarketings.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleMarketings.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -355,7 +355,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleMarketings1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleMarketings1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -373,7 +373,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblExpenseArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblExpenseArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -391,7 +391,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblExpenseArticles1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblExpenseArticles1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -409,7 +409,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblBankPaymentsArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblBankPaymentsArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -427,7 +427,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblBankReceivedArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblBankReceivedArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -445,7 +445,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblGuaranteeCompanies.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblGuaranteeCompanies.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -463,7 +463,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductValueReceiptArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductValueReceiptArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -481,7 +481,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductTransferBetweenWareHouseArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductTransferBetweenWareHouseArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -499,7 +499,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReceivedLoanArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReceivedLoanArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -517,7 +517,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReceivedLoanArticles1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReceivedLoanArticles1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -535,7 +535,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromPaymentLoanArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromPaymentLoanArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -553,7 +553,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromPaymentLoanArticles1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromPaymentLoanArticles1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -571,7 +571,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblValueReceiptArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblValueReceiptArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -589,7 +589,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblValueReceiptArticles1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblValueReceiptArticles1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -607,7 +607,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductValueBuyArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductValueBuyArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -625,7 +625,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductValueBuyArticles1.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductValueBuyArticles1.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -643,7 +643,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromReceivedLoanArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromReceivedLoanArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -661,7 +661,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductReturnFromReceivedLoanArticlesForAccount.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductReturnFromReceivedLoanArticlesForAccount.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -679,7 +679,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductPaymentLoanArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductPaymentLoanArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -697,7 +697,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblProductPaymentLoanArticlesForAccount.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblProductPaymentLoanArticlesForAccount.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}
@@ -715,7 +715,7 @@ namespace BLL.LINQ
 		{
 			get
 			{
-				if ((global::BLL.LINQ.tblCoding.serializing && (this._tblSaleFactorCostTemplateArticles.HasLoadedOrAssignedValues == false)))
+				if ((this.serializing && (this._tblSaleFactorCostTemplateArticles.HasLoadedOrAssignedValues == false)))
 				{
 					return null;
 				}

@@ -7,8 +7,6 @@ namespace BLL.LINQ
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 
-	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCoding")]
-	[global::System.Runtime.Serialization.DataContractAttribute()]
 	public partial class tblCoding : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		

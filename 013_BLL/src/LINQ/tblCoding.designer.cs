@@ -7,8 +7,6 @@ namespace BLL.LINQ
 	using System.Data.Linq;
 	using System.Data.Linq.Mapping;
 
-	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCoding")]
-	[global::System.Runtime.Serialization.DataContractAttribute()]
 	public partial class tblCoding : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);

@@ -10,7 +10,6 @@ namespace BLL.LINQ
 	using System.ComponentModel;
 	using System;
 	using System.Runtime.Serialization;
-	using MODEL;
 
 	/// <summary>
 	/// Link row between one contractor and one wage type. Each foreign key is held both as a raw

@@ -5,16 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Data.Linq.Mapping;
 using System.Diagnostics;
-using BLL.PropertyClasses.Document;
-using BLL.PropertyClasses.Document.Document;
-using BLL.PropertyClasses.Document.DocumentArticle;
-using BLL.PropertyClasses.Document.DocumentPayment;
-using BLL.PropertyClasses.Document.Document_Rel_SendBackFromProductionCase;
-using BLL.PropertyClasses.Document.Document_Rel_SendBackFromProductionRequest;
-using BLL.PropertyClasses.Document.Document_Rel_SendForProductionCase;
-using BLL.PropertyClasses.Document.Document_Rel_SendForProductionRequest;
-using BLL.PropertyClasses.Document.Document_Rel_SendOffCase;
-using BLL.PropertyClasses.Document.Document_Rel_SendOffRequest;
 
 namespace BLL.LINQ
 {

@@ -13,7 +13,7 @@ namespace BLL.LINQ
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name = "dbo.tblProductValueReceiptOrArticle_Parameters")]
     [DataContractAttribute()]
-    public class tblProductValueReceiptOrArticle_Parameter : INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class tblProductValueReceiptOrArticle_Parameter : INotifyPropertyChanging, INotifyPropertyChanged
     {
 
         private System.Guid _ID;

@@ -5,13 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Data.Linq.Mapping;
 using System.Diagnostics;
-using BLL.PropertyClasses.AccDocSanad;
-using BLL.PropertyClasses.general.Article;
-using BLL.PropertyClasses.general.Person;
-using BLL.PropertyClasses.ManageUser.UserLogin;
-using BLL.PropertyClasses.Stock.Stock;
-using BLL.PropertyClasses.Stock.StockLocation;
-using BLL.NorvanoServices;
 
 namespace BLL.LINQ
 {

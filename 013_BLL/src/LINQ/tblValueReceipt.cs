@@ -19,7 +19,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblValueReceipt")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblValueReceipt : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblValueReceipt : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

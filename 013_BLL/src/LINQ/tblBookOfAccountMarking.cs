@@ -1,0 +1,194 @@
+namespace BLL.LINQ
+{
+	using System.Data.Linq;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// LINQ to SQL entity for dbo.tblBookOfAccountMarking, written like its siblings from the EF class of the same table in 006, its siblings and its callers.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblBookOfAccountMarking")]
+	public partial class tblBookOfAccountMarking : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private System.Guid _ID;
+
+		private System.Guid _UserID;
+
+		private System.Guid _CodingID;
+
+		private System.Guid _DocumentArticleID;
+
+		private EntityRef<tblCoding> _tblCoding;
+
+		private EntityRef<tblDocumentArticle> _tblDocumentArticle;
+
+		public tblBookOfAccountMarking()
+		{
+
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserID
+		{
+			get
+			{
+				return this._UserID;
+			}
+			set
+			{
+				if ((this._UserID != value))
+				{
+					this.SendPropertyChanging();
+					this._UserID = value;
+					this.SendPropertyChanged("UserID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CodingID
+		{
+			get
+			{
+				return this._CodingID;
+			}
+			set
+			{
+				if ((this._CodingID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingID = value;
+					this.SendPropertyChanged("CodingID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid DocumentArticleID
+		{
+			get
+			{
+				return this._DocumentArticleID;
+			}
+			set
+			{
+				if ((this._DocumentArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._DocumentArticleID = value;
+					this.SendPropertyChanged("DocumentArticleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblBookOfAccountMarking", Storage="_tblCoding", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		public tblCoding tblCoding
+		{
+			get
+			{
+				return this._tblCoding.Entity;
+			}
+			set
+			{
+				tblCoding previousValue = this._tblCoding.Entity;
+				if (((previousValue != value) 
+							|| (this._tblCoding.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblCoding.Entity = null;
+						previousValue.tblBookOfAccountMarkings.Remove(this);
+					}
+					this._tblCoding.Entity = value;
+					if ((value != null))
+					{
+						value.tblBookOfAccountMarkings.Add(this);
+						this._CodingID = value.ID;
+					}
+					else
+					{
+						this._CodingID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblCoding");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblDocumentArticle_tblBookOfAccountMarking", Storage="_tblDocumentArticle", ThisKey="DocumentArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblDocumentArticle tblDocumentArticle
+		{
+			get
+			{
+				return this._tblDocumentArticle.Entity;
+			}
+			set
+			{
+				tblDocumentArticle previousValue = this._tblDocumentArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblDocumentArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblDocumentArticle.Entity = null;
+						previousValue.tblBookOfAccountMarkings.Remove(this);
+					}
+					this._tblDocumentArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblBookOfAccountMarkings.Add(this);
+						this._DocumentArticleID = value.ID;
+					}
+					else
+					{
+						this._DocumentArticleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblDocumentArticle");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+	}
+}

@@ -1,0 +1,137 @@
+namespace BLL.LINQ
+{
+	using System.Data.Linq;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// LINQ to SQL entity for dbo.tblParametersFixType, written like its siblings from the EF class of the same table in 006 and 007, its siblings and its callers.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblParametersFixType")]
+	public partial class tblParametersFixType : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private System.Guid _ID;
+
+		private string _Name;
+
+		private EntitySet<tblSaleParameter> _tblSaleParameters;
+
+		private EntitySet<tblReceiptParameter> _tblReceiptParameters;
+
+		public tblParametersFixType()
+		{
+			this._tblSaleParameters = new EntitySet<tblSaleParameter>(new Action<tblSaleParameter>(this.attach_tblSaleParameters), new Action<tblSaleParameter>(this.detach_tblSaleParameters));
+			this._tblReceiptParameters = new EntitySet<tblReceiptParameter>(new Action<tblReceiptParameter>(this.attach_tblReceiptParameters), new Action<tblReceiptParameter>(this.detach_tblReceiptParameters));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(MAX)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblParametersFixType_tblSaleParameter", Storage="_tblSaleParameters", ThisKey="ID", OtherKey="ParametersFixTypeID")]
+		public EntitySet<tblSaleParameter> tblSaleParameters
+		{
+			get
+			{
+				return this._tblSaleParameters;
+			}
+			set
+			{
+				this.tblSaleParameters.Assign(value);
+			}
+		}
+
+		private void attach_tblSaleParameters(tblSaleParameter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblParametersFixType = this;
+		}
+
+		private void detach_tblSaleParameters(tblSaleParameter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblParametersFixType = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblParametersFixType_tblReceiptParameter", Storage="_tblReceiptParameters", ThisKey="ID", OtherKey="ParametersFixTypeID")]
+		public EntitySet<tblReceiptParameter> tblReceiptParameters
+		{
+			get
+			{
+				return this._tblReceiptParameters;
+			}
+			set
+			{
+				this.tblReceiptParameters.Assign(value);
+			}
+		}
+
+		private void attach_tblReceiptParameters(tblReceiptParameter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblParametersFixType = this;
+		}
+
+		private void detach_tblReceiptParameters(tblReceiptParameter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblParametersFixType = null;
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+	}
+}

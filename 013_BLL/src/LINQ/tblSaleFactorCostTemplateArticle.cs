@@ -1,0 +1,154 @@
+namespace BLL.LINQ
+{
+	using System.Data.Linq;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// LINQ to SQL entity for dbo.tblSaleFactorCostTemplateArticle, written like its siblings from its siblings, its callers and the context's mapping.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSaleFactorCostTemplateArticle")]
+	public partial class tblSaleFactorCostTemplateArticle : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private System.Guid _CodingBedID;
+
+		private System.Guid _CodingID;
+
+		private EntityRef<tblCoding> _tblCoding;
+
+		private EntityRef<tblCoding> _tblCoding1;
+
+		public tblSaleFactorCostTemplateArticle()
+		{
+
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingBedID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CodingBedID
+		{
+			get
+			{
+				return this._CodingBedID;
+			}
+			set
+			{
+				if ((this._CodingBedID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingBedID = value;
+					this.SendPropertyChanged("CodingBedID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CodingID
+		{
+			get
+			{
+				return this._CodingID;
+			}
+			set
+			{
+				if ((this._CodingID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingID = value;
+					this.SendPropertyChanged("CodingID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblSaleFactorCostTemplateArticle", Storage="_tblCoding", ThisKey="CodingBedID", OtherKey="ID", IsForeignKey=true)]
+		public tblCoding tblCoding
+		{
+			get
+			{
+				return this._tblCoding.Entity;
+			}
+			set
+			{
+				tblCoding previousValue = this._tblCoding.Entity;
+				if (((previousValue != value) 
+							|| (this._tblCoding.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblCoding.Entity = null;
+						previousValue.tblSaleFactorCostTemplateArticles.Remove(this);
+					}
+					this._tblCoding.Entity = value;
+					if ((value != null))
+					{
+						value.tblSaleFactorCostTemplateArticles.Add(this);
+						this._CodingBedID = value.ID;
+					}
+					else
+					{
+						this._CodingBedID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblCoding");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblSaleFactorCostTemplateArticle1", Storage="_tblCoding1", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		public tblCoding tblCoding1
+		{
+			get
+			{
+				return this._tblCoding1.Entity;
+			}
+			set
+			{
+				tblCoding previousValue = this._tblCoding1.Entity;
+				if (((previousValue != value) 
+							|| (this._tblCoding1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblCoding1.Entity = null;
+						previousValue.tblSaleFactorCostTemplateArticles1.Remove(this);
+					}
+					this._tblCoding1.Entity = value;
+					if ((value != null))
+					{
+						value.tblSaleFactorCostTemplateArticles1.Add(this);
+						this._CodingID = value.ID;
+					}
+					else
+					{
+						this._CodingID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblCoding1");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+	}
+}
