@@ -1,9 +1,8 @@
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
-using DataBaseFunction;
 using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ namespace BLL
     using BLL.CustomClass;
     using BLL.DataBase;
     using BLL.LINQ;
-    using BLLCommon;
+    using static BLL.BLLCommon;
     using Resource.CommonClass.Log;
     using System;
     using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace BLL
             tblProduct parentOfPieces,
             Guid? defaultSupplier,
             Guid defaultWarehouseId,
-            EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             bool isChangePrice,
             bool productSupplierFixCodingForProductSupplier,
             Guid codingForSupplier,
@@ -179,7 +179,7 @@ namespace BLL
             SaipaYadakEshopBuyFactorModel factor,
             tblProduct parentOfPieces,
             Guid? defaultSupplier,
-            EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             bool isChangePrice,
             bool productSupplierFixCodingForProductSupplier,
             Guid codingForSupplier,

@@ -1,10 +1,8 @@
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using log4net;
-using ProjectGeneral;
 using Resource;
 using Resource.CommonClass;
-using ResourceClassLibrary1;
 using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,7 @@ using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using first;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json;
 using Resource.CommonClass;
 using System;
@@ -474,7 +473,7 @@ namespace BLL
                 return _lstSubSystemType;
             }
         }
-        public static string SubSystemTypeToString(this global::BLLCommon.EnumList.SubSystemType subSystemType)
+        public static string SubSystemTypeToString(this global::BLL.BLLCommon.EnumList.SubSystemType subSystemType)
         {
             // SingleOrDefault throws InvalidOperationException when two rows share an ID. An
             // unknown ID gives "".
@@ -515,19 +514,19 @@ namespace BLL
         /// Inside class BLLCommon, the bare name BLLCommon means this class. The enum namespace
         /// therefore has to be reached through global::. Unmapped values give Guid.Empty.
         /// </summary>
-        public static Guid GetSaleFactorType(this global::BLLCommon.EnumList.SaleFactorType saleFactorType)
+        public static Guid GetSaleFactorType(this global::BLL.BLLCommon.EnumList.SaleFactorType saleFactorType)
         {
             switch (saleFactorType)
             {
-                case global::BLLCommon.EnumList.SaleFactorType.Discount:
+                case global::BLL.BLLCommon.EnumList.SaleFactorType.Discount:
                     return BLLCommon.SaleFactorType.Discount;
-                case global::BLLCommon.EnumList.SaleFactorType.Consumption:
+                case global::BLL.BLLCommon.EnumList.SaleFactorType.Consumption:
                     return BLLCommon.SaleFactorType.Consumption;
-                case global::BLLCommon.EnumList.SaleFactorType.Gift:
+                case global::BLL.BLLCommon.EnumList.SaleFactorType.Gift:
                     return BLLCommon.SaleFactorType.Gift;
-                case global::BLLCommon.EnumList.SaleFactorType.InternalSale:
+                case global::BLL.BLLCommon.EnumList.SaleFactorType.InternalSale:
                     return BLLCommon.SaleFactorType.InternalSale;
-                case global::BLLCommon.EnumList.SaleFactorType.Quatas:
+                case global::BLL.BLLCommon.EnumList.SaleFactorType.Quatas:
                     return BLLCommon.SaleFactorType.Quatas;
                 default:
                     return Guid.Empty;
@@ -572,12 +571,12 @@ namespace BLL
         }
         #endregion
         #region ControlActivity_CheckLock
-        public static string CreateDescriptionForLock(tblUser user, string index, string number, global::BLLCommon.EnumList.SubSystemType subSystem)
+        public static string CreateDescriptionForLock(tblUser user, string index, string number, global::BLL.BLLCommon.EnumList.SubSystemType subSystem)
         {
             return
             string.Format(subSystem.SubSystemTypeToString() + "با شاخص {0} و به شماره {1}" + $" مجاز می باشد بر روی موارد مورد نظر خود تغییری ایجاد نمایید", index, number);
         }
-        public static string CreateDescriptionForLock(tblUser user, string description, global::BLLCommon.EnumList.SubSystemType subSystem)
+        public static string CreateDescriptionForLock(tblUser user, string description, global::BLL.BLLCommon.EnumList.SubSystemType subSystem)
         {
             return string.Format(subSystem.SubSystemTypeToString() + "{0}" + "  مجاز می باشد بر روی موارد مورد نظر خود تغییری ایجاد نمایید", description);
         }

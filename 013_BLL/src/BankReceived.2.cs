@@ -1,27 +1,18 @@
 using BLL.AuxClasses;
 using Common;
-using ResourceEnumHelper;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
-using ComplexProxy;
-using Common.Mapper;
-using DB;
-using DTO;
+using static BLL.DB;
 using Resource.CommonClass.Log;
 using BLL.DataBase;
 using Resource;
-using ResourceEnumHelper;
 using TaxCollectData.Library.Helper;
-using WooCommerceSalesInvoice;
-using ResourceException;
-using BLL.Configuration;
 using BLL.LINQ;
 using System.Data.Linq;
-using DocumentFactory.Entries;
 
 namespace BLL
 {

@@ -6,7 +6,7 @@ using System.Data.Linq;
 using System.Linq;
 using System.Xml.Linq;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -4,15 +4,9 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using Common;
-using Common.CommonClass;
-using Common.Rel_User_Tbl_CostCenter;
-using Common.tblCustomerComment;
 using EnumList;
-using File;
-using File.Rel_FileAccess;
 using MiniExcelLibs;
 using MiniExcelLibs.Attributes;
-using MsgBox;
 using Resource;
 using ResourceDateTimeUtil;
 using System;
@@ -22,9 +16,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
 using System.Windows.Forms;
-using static BLL.EnumList;
-using static BLLCommon;
-using static BLLCommon.EnumList;
+using BLL.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

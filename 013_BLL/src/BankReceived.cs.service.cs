@@ -7,10 +7,8 @@ using System.Data.Linq;
 using Common;
 using ResourceDateTimeUtil;
 using BLL.LINQ;
-using BLLCommon;
-using BLL.LINQ.Filter;
-using BLL.LINQ.Order;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,6 +1,5 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BRIRIBEX.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using BLL.AuxClasses;
 using BLL.LINQ;
-using BLL.VIEW;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

@@ -3,10 +3,8 @@ using System;
 using System.Linq;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using DataLinq;
 using BLL.AuxClasses;
 using System.Data;
-using UsefulItems;
 
 namespace BLL
 {

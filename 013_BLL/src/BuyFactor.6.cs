@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using System;
 using System.Collections.Generic;
@@ -7,13 +7,13 @@ using System.ComponentModel;
 using System.Data.Linq;
 using System.Linq;
 using BLL.AuxClasses;
-using DB;
+using static BLL.DB;
 using System.Data;
 using System.Data.Common;
 
 namespace BLL
 {
-    public class BuyFactor
+    public partial class BuyFactor
     {
         /// <summary>
         /// Returns an empty list when the receipt has no articles; parameters and buyParameters

@@ -3,22 +3,9 @@ namespace BLL
 {
     using BLL.AuxClasses;
     using BLL.DataBase;
-    using BLL.Framework;
-    using BLL.Framework.LogTools;
-    using BLL.Framework.Operator;
-    using BLL.Framework.UtilityTools;
-    using BLL.Framework.UtilityTools.ExcelUtilityTools;
-    using BLL.LearnTools;
     using BLL.LINQ;
-    using BLL.Operator;
-    using BLL.PrintHelper;
-    using BLL.U;
-    using BLL.U.Constants;
-    using BLL.U.Exceptions;
-    using BLL.U.tblWarranty;
-    using BLLCommon;
+    using static BLL.BLLCommon;
     using DNTPersianUtils.Core;
-    using RALRIBEX.Windows.Forms.ShowVideoBox.New;
     using Resource;
     using System;
     using System.Collections.Generic;
@@ -32,7 +19,6 @@ namespace BLL
     using System.Linq;
     using System.Windows.Forms.Integration;
     using System.Xml.XPath;
-    using static BLL.LearnTools.LearnHandler;
 
     public partial class BuyFactor
     {

@@ -1,10 +1,8 @@
 using BLL.AuxClasses;
-using BLL.AuxiliaryClasses;
 using BLL.LINQ;
 using Resource;
 using System;
 using System.Linq;
-using clsCommon;
 
 namespace BLL
 {

@@ -1,4 +1,3 @@
-using BLL.AuxClasses.Posting;
 using BLL.AuxClasses.Reception;
 using BLL.Bases;
 using BLL.Bases.Services;

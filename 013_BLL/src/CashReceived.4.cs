@@ -1,7 +1,6 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
-using Resource.CommonClass.Extensions;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using System.Transactions;
 using Common;
 using Resource;
 using ResourceDateTimeUtil;
-using ResourceEntities;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;

@@ -1,5 +1,5 @@
 using BLL.EnumList;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 using DNTPersianUtils.Core;
 

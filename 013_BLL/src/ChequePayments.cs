@@ -7,7 +7,7 @@ namespace BLL
     using BLL.Exceptions;
     using BLL.LINQ;
     using BLL.Models;
-    using static BLLCommon;
+    using static BLL.BLLCommon;
     using DNTPersianUtils.Core;
     using System;
     using System.Collections.Generic;

@@ -5,9 +5,9 @@ using System.Linq;
 using System.Xml.Linq;
 using BLL.LINQ;
 using Common;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System.Data.Linq;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource;
 using Resource.CommonClass.Log;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using Resource.CommonClass.Log;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

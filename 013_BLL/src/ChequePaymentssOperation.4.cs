@@ -1,5 +1,5 @@
 using System;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System.Linq;
 using System.Collections.Generic;
 using BLL.AuxClasses;

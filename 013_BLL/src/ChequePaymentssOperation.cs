@@ -1,9 +1,7 @@
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.Settings.Backup;
-using RALRIBEX.Windows.Forms.CodingComponent;
+using static BLL.BLLCommon;
 using log4net;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;

@@ -4,16 +4,10 @@ using System.Linq;
 using System.Transactions;
 using BLL.AuxClasses;
 using BLL.DataBase;
-using BLL.DDL;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.AuxClasses;
-using BLLCommon.BLLLINQ.Model;
-using BLLCommon.EnumList;
-using BLLCommon.GlobalManager;
-using BLLCommon.LogInformationManager.Log;
-using Resource.CommonClass.AuxiliaryClass;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 
 namespace BLL

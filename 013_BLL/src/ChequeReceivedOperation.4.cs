@@ -2,14 +2,12 @@ using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.Interfaces;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
-using Common.AuxClasses;
 using Common.Enums;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ResourceDateTimeUtil;
-using ResourceMessageBox.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -30,7 +28,7 @@ namespace BLL
         /// otherwise edits it and refreshes the linked accounting voucher. Returns the collected
         /// error codes; nothing is written unless that list is empty at the point of writing.
         /// </summary>
-        private static List<ErrorCode> _addOrUpdate(tblFinancialYear tblFinancialYear, tblUser user, ChequeReceiveOperationModel chequeReceivedOperation, EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkChequeReceiveOperationDate, bool isSystemCall, DataBaseDataContext bank)
+        private static List<ErrorCode> _addOrUpdate(tblFinancialYear tblFinancialYear, tblUser user, ChequeReceiveOperationModel chequeReceivedOperation, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkChequeReceiveOperationDate, bool isSystemCall, DataBaseDataContext bank)
         {
 
             var result = new List<ErrorCode>();

@@ -5,15 +5,13 @@ using BLL.DataBase;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Xml.Linq;
-using BLL.ConvertObject;
-using Zamin.Util;
 using Resource.CommonClass.Log;
 using Resource;
 using ResourceDateTimeUtil;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
-using BLLCommon.EnumList;
-using BLLCommon;
+using static BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
 
 namespace BLL
 {

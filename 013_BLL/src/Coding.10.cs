@@ -2,18 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.DataBase;
-using BLL.InitialValue;
-using BLL.InitialValue.InsertingData;
-using BLL.InitialValue.InsertingData.Automatic.Item;
 using BLL.LINQ;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Accounting;
 using BLL.Extensions;
-using BLL.IRepositories;
-using BLL.Repositories.Temporary;
-using BLL.Repositories.Temporary.Interface;
-using BLL.Resources;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 
 namespace BLL

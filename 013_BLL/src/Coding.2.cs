@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Sydemex.VahedOl.BLL.CustomClass;
 using System.Linq.Expressions;
 using BLL.DataBase;
 using BLL.LINQ;
@@ -10,8 +9,6 @@ using BLL.LINQ;
 using BLL.Bases;
 using BLL.Bases.Services;
 using System.Data.Entity;
-using ADOAllInOne;
-using Resources;
 
 namespace BLL
 {

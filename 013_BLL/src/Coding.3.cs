@@ -6,9 +6,7 @@ using System.Data.Linq.SqlClient;
 using BLL.LINQ;
 using BLL.Bases.Services;
 using BLL.Bases;
-using BLLCommon;
-using BLL.Class;
-using BLL.CustomClass.BasesClass;
+using static BLL.BLLCommon;
 
 
 

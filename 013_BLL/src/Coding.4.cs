@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using BLL.A.BaseC;
 using BLL.LINQ;
 using System.Linq.Expressions;
 using BLL.DataBase;
-using BLL.A.EntityBaseViewSP.Coding;
-using static BLL.Resources.MessageResources;
-using BLL.A.BaseT;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System.Transactions;
 using BLL.Bases;
 using Resource.CommonClass.Log;
-using BLL.A.T.Coding;
 
 namespace BLL
 {

@@ -3,7 +3,6 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.Enums;
 using BLL.LINQ;
-using Resources;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

@@ -1,10 +1,7 @@
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Caching;
-using BLL.Caching.Keys;
 using BLL.DataBase;
 using BLL.LINQ;
-using Q.CustomException;
 using System;
 using System.Collections.Generic;
 using System.Linq;

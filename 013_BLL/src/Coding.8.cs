@@ -4,16 +4,13 @@ using System.Linq;
 using BLL.Bases;
 using System.Data.Linq.SqlClient;
 using BLL.Bases.Services;
-using Entities.Common.Operation;
 using System.Data.Entity;
 using System.Data.Entity.SqlServer;
 using System.Data.SqlClient;
 using BLL.DataBase;
-using BLL.Utilitys;
 using LNF = BLL.LINQ.LINQGeneralServicesFunctions;
 using BLL.LINQ;
 using System.Data.Linq;
-using Entities.Common;
 namespace BLL
 {
     public partial class Coding : BaseService, ICodingService, IDisposable

@@ -21,10 +21,7 @@ namespace BLL
     using System.Data.Linq.Mapping;
     using System.Data.SqlClient;
     using System.Windows.Forms;
-    using Enum;
     using BLL.LINQ;
-    using Utility;
-    using BLL.Enum;
     using System.ComponentModel.DataAnnotations;
 
     #endregion

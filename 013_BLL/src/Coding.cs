@@ -7,7 +7,6 @@ using BLL.LINQ;
 using BLL.Bases.Services;
 using BLL.AuxClasses.Accounting;
 using System.Data.Linq.SqlClient;
-using RALRIBEX.Helper.Extentions;
 using System.Runtime.CompilerServices;
 
 namespace BLL

@@ -5,7 +5,7 @@ using System.Xml.Linq;
 using System.Data;
 using System.Windows.Forms;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ErrorCode = BLL.CodeError.ErrorCode;
 
 namespace BLL

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Resource;
 using Resource.CommonClass.Log;
 namespace BLL

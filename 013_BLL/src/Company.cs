@@ -4,10 +4,8 @@ using System.Data.Linq;
 using System.Linq;
 using System.Transactions;
 using BLL.DataBase;
-using BLLCommon;
-using BLLCommon.EnumList;
-using BLLCommon.Extensions;
-using BLLCommon.VariableGroups;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using Resource.CommonClass;
 

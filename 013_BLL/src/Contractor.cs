@@ -1,4 +1,4 @@
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;

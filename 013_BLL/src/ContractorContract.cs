@@ -2,7 +2,6 @@ using BLL.AuxClasses.Sale;
 using BLL.LINQ;
 using BLL.Models.Reception;
 using BLL.Models.Sale;
-using BLL.Util.Linq;
 using Newtonsoft.Json;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Linq;
 using Resource.CommonClass;
-using Common.Enum;
 using BLL.CustomClass;
 using Common;
 using BLL.Models.Reception;

@@ -1,8 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Report.Models;
-using BLL.Report.Providers;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

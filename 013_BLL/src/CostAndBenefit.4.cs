@@ -1,5 +1,4 @@
 using BLL.DataBase;
-using BLL.QuasazoErrorCode;
 using BLL.LINQ;
 using Resource;
 using ResourceDateTimeUtil;
@@ -8,9 +7,6 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
-using static BLLCommon.BalanceSheetGroup;
-using static BLLCommon.BalanceSheetType;
-using static BLLCommon.CodingNature;
 
 namespace BLL
 {

@@ -6,7 +6,7 @@ using System.Linq.Expressions;
 using System.Transactions;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using Resource;
 using Resource.CommonClass.Log;

@@ -1,16 +1,10 @@
 using BLL.LINQ;
 using Common;
-using MA;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using BLL.LINQ.Identity;
-using BLL.LINQ.Rahkaran;
-using Context;
-using Resources;
-using Resources.Rahkaran;
 
 namespace BLL
 {

@@ -1,6 +1,6 @@
 using BLL;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;

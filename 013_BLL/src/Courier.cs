@@ -4,7 +4,7 @@ using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using static BLLCommon;
+using static BLL.BLLCommon;
 using Common;
 using static Resource.CommonClass.StringEx;
 
@@ -290,7 +290,7 @@ namespace BLL
         }
 
         public static List<ErrorCode> SaveContractClearing(LINQ.tblCourierContract courierContract,
-            LINQ.tblCourierContractClearing courierContractClearing, EnumList.ControlDateToExportSubSystemToDocument controlDate)
+            LINQ.tblCourierContractClearing courierContractClearing, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate)
         {
             var errorCodes = new List<ErrorCode>();
             var bank = DB.DataBase;

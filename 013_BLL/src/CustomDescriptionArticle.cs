@@ -1,6 +1,5 @@
 using BLL.LINQ;
-using BLL.DataBase.Interface;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Collections.Generic;
 using System.Linq;

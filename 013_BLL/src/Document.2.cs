@@ -4,10 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using static BLLCommon.AccountingTreeUtils;
-using static BLLCommon.EnumList;
-using BLLCommon;
-using BLLCommon.Attributes;
+using static BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
@@ -20,8 +18,6 @@ using System.Linq.Expressions;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
 using System.Transactions;
-using BLLCommon.Exceptions;
-using static BLLCommon.EnumList.StaticParameter;
 using BLL.LINQ.AttachmentDataBase;
 
 namespace BLL
@@ -34,10 +30,10 @@ namespace BLL
         public static List<ErrorCode> Insert(Guid ID, tblFinancialYear _tblFinancialYear, Guid DocumentStatusID, Guid DocumentTypeID, Guid UserID, ref int? RowIndex,
                                             string Description, int DocumentDate, long SumBed, long SumBes, bool IsActive, List<tblDocumentArticle> article, bool isBetween, ref int? FixRowIndex, Guid? DocumentPatternID,
                                             //------------------------------------------------------------ زمانبندی اسناد
-                                            EnumList.ControlDateToExportSubSystemToDocument controlDate,
+                                            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate,
                                             List<object> lstSubSystem = null
                                             //------------------------------------------------------------ خلاصه سازي اسناد
-                                            , EnumList.SummaryType SummarizationMethod = EnumList.SummaryType.None
+                                            , BLLCommon.EnumList.SummaryType SummarizationMethod = BLLCommon.EnumList.SummaryType.None
                                             //------------------------------------------------------------ كديينگ خودكار
                                             , Guid? complimentaryCoding = null
                                             , Guid? complimentaryCodingBuy = null

@@ -1,4 +1,3 @@
-using ResourceUtils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +9,7 @@ namespace BLL
     /// Voucher service. Each operation collects ErrorCode entries instead of throwing, and an empty
     /// list means success.
     /// </summary>
-    public class Document : BLL.Bases.BaseService, BLL.Bases.Services.IDocumentService
+    public partial class Document : BLL.Bases.BaseService, BLL.Bases.Services.IDocumentService
     {
 
 

@@ -1,10 +1,8 @@
-using AccountingSign;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using Resource.CommonClass;
-using Resource.CommonClass.HelperClasses;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
@@ -13,10 +11,8 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Linq;
-using static BLLCommon;
-using static BLLCommon.EnumList;
-using static BLLCommon.EnumList_ErrorMessage;
-using static Resource.CommonClass.DateConvertor;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using static TaxCollectData.Library.EnumClass;
 
 namespace BLL

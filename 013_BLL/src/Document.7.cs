@@ -7,8 +7,8 @@ using System.Xml.Linq;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 using static BLL.CustomClass.FreeAndCustomClass.AutomaticDocumentSettings;
 

@@ -1,12 +1,9 @@
-using DB;
+using static BLL.DB;
 using System;
 using System.Linq;
-using static DB.DataBase;
 using BLL.LINQ;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Cls;
-using static BLL.Statics;
 
 namespace BLL
 {

@@ -3,7 +3,7 @@ using BLL.AuxClasses.Accounting;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

@@ -1,6 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,13 +47,13 @@ namespace BLL
 
         #region Insert
 
-        public static List<ErrorCode> Insert(Guid ID, string Description, EnumList.SubSystemType subSystem)
+        public static List<ErrorCode> Insert(Guid ID, string Description, BLLCommon.EnumList.SubSystemType subSystem)
         {
             tblDocumentDescription documentDescription = null;
             return Insert(ID, Description, subSystem, out documentDescription);
         }
 
-        public static List<ErrorCode> Insert(Guid ID, string Description, EnumList.SubSystemType subSystem, out tblDocumentDescription documentDescription)
+        public static List<ErrorCode> Insert(Guid ID, string Description, BLLCommon.EnumList.SubSystemType subSystem, out tblDocumentDescription documentDescription)
         {
             DataBaseDataContext dataBase = DB.DataBase;
             List<ErrorCode> errorCodes = new List<ErrorCode>();
@@ -81,7 +81,7 @@ namespace BLL
 
         #region Update
 
-        public static List<ErrorCode> Update(Guid ID, string Description, EnumList.SubSystemType subSystem, out tblDocumentDescription documentDescription)
+        public static List<ErrorCode> Update(Guid ID, string Description, BLLCommon.EnumList.SubSystemType subSystem, out tblDocumentDescription documentDescription)
         {
             DataBaseDataContext dataBase = DB.DataBase;
             List<ErrorCode> errorCodes = new List<ErrorCode>();
@@ -110,7 +110,7 @@ namespace BLL
             return errorCodes;
         }
 
-        public static List<ErrorCode> Update(Guid ID, string Description, EnumList.SubSystemType subSystem)
+        public static List<ErrorCode> Update(Guid ID, string Description, BLLCommon.EnumList.SubSystemType subSystem)
         {
             tblDocumentDescription documentDescription;
             return Update(ID, Description, subSystem, out documentDescription);

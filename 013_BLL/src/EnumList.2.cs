@@ -5,10 +5,10 @@ using System.Xml.Serialization;
 namespace BLL
 {
     /// <summary>
-    /// Container for the enums and small models shared across the business layer. Members are
-    /// nested, so callers write EnumList.X.
+    /// Container for the enums and small models shared across the business layer, joined with the
+    /// BLL.EnumList folder's enums in one namespace, so callers still write EnumList.X.
     /// </summary>
-    public class EnumList
+    namespace EnumList
     {
         /// <summary>
         /// Operations on a purchase document. Values are implicit, starting at 0, so changing their
@@ -103,33 +103,12 @@ namespace BLL
             RequestingService,
             SaleDirect
         }
-        /// <summary>
-        /// Stored as an int in tblProductValueBuy.Type. RelatedToItSelf (0) marks receipts not tied
-        /// to a purchase order, and number uniqueness and indexes are scoped by it.
-        /// </summary>
-        public enum ExportProductType
-        {
-            RelatedToItSelf = 0,
-            RelatedToProductOrderBuyArticle = 1
-        }
-
         public enum RetutnFromSaleType
         {
             No,
             Yes
         }
 
-        public enum OperationType
-        {
-            All,
-            Rial,
-            Gold,
-            Coin,
-            Services,
-            Borders,
-            SellNoOfficial,
-            BuyOut
-        }
 
         public enum FilterOperatorType
         {
@@ -137,11 +116,6 @@ namespace BLL
             OR
         }
 
-        public enum ExportType
-        {
-            NonRialProducts,
-            RialProducts
-        }
 
         public enum ImportType
         {

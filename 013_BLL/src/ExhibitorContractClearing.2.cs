@@ -1,6 +1,5 @@
 using DNTPersianUtils.Core;
 using System.Diagnostics.CodeAnalysis;
-using Resources;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;

@@ -1,14 +1,12 @@
 using System;
 using System.Linq.Expressions;
 using BLL.DataBase;
-using BLL.DataBase.IDI;
 using BLL.LINQ;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using DNTPersianUtils.Core;
-using Resource.CommonClass.ClearExpression;
 
 namespace BLL
 {

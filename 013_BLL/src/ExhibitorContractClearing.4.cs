@@ -8,7 +8,7 @@ namespace BLL
     /// Updates a store's settlement with a consignment exhibitor and recomputes its totals and
     /// accounting document; each later step runs only while errorCodes is still empty.
     /// </summary>
-    public class ExhibitorContractClearing
+    public partial class ExhibitorContractClearing
     {
         /// <summary>
         /// The plan lists are optional, and each null list skips its step. calcByBuyPrice is stored

@@ -4,15 +4,12 @@ using System.Linq;
 using System.Data.Linq.SqlClient;
 using BLL.LINQ;
 using BLL.CustomClass;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using System.Data.Linq;
-using Common.CommonClass;
-using Encoders.ResourceVersion;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using System.Runtime.Remoting.Contexts;
-using DataAccess;
 
 namespace BLL
 {

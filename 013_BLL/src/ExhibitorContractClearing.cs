@@ -4,7 +4,7 @@ using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
 using BLL.LINQ;
-using DB;
+using static BLL.DB;
 
 namespace BLL
 {

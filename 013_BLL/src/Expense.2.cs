@@ -4,14 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
 using BLL.DataBase;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using Resource.CommonClass.Log;
-using SEP.DataBase;
 
 namespace BLL
 {
-	public static class Expense
+	public static partial class Expense
 	{
 		/// <summary>
 		/// Validates and queues the related receipt or payment operations before the expense,

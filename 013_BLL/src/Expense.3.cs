@@ -1,8 +1,8 @@
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

@@ -7,7 +7,6 @@ using System.Data.Linq;
 using System.Linq;
 using Resource;
 using static BLL.LINQ.tblSaleFactor;
-using static BLL.SpecialClasses;
 
 namespace BLL
 {

@@ -6,7 +6,7 @@ using BLL.LINQ;
 namespace BLL
 {
     /// <summary>   مربوط به بخش های مختلف مخارج </summary>
-    public static class Expense
+    public static partial class Expense
     {
 
         /// <summary>

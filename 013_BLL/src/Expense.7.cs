@@ -10,7 +10,7 @@ using ResourceDateTimeUtil;
 
 namespace BLL
 {
-    public static class Expense
+    public static partial class Expense
     {
         /// <summary>
         /// Articles whose UsedInSubSystem is anything but 0 are left out, and the rest come back

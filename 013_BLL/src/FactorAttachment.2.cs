@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.DataBase;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 
 namespace BLL

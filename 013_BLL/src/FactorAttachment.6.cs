@@ -4,7 +4,7 @@ using System.Linq;
 using BLL;
 using BLL.DataBase;
 using BLL.LINQ.AttachmentDataBase;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 
 namespace BLL

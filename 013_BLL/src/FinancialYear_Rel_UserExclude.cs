@@ -3,15 +3,12 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using ModelEntites;
 using BLL.LINQ;
 using System.Linq.Expressions;
-using Utility;
 using System.Data;
 using System.Data.SqlClient;
-using BLLCommon;
-using BLLCommon.EnumList;
-using Utility.Classes;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,8 +1,8 @@
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Common;
 using ResourceDateTimeUtil;
 using System;

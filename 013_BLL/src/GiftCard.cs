@@ -4,15 +4,14 @@ using BLL.Bases.Services;
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using static Resource.CommonClass.Log.LogEvent;
-using static Common.CommonClass;
 
 namespace BLL
 {

@@ -1,9 +1,5 @@
 using BLL.CustomClass;
 using Common;
-using Common.CommonClass;
-using Common.VariableCommonClass;
-using ConstVariable;
-using DataLayer;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using System;
@@ -13,7 +9,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

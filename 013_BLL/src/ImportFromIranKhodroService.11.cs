@@ -12,7 +12,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 

@@ -1,21 +1,15 @@
-using BankPayment;
 using BLL.AuxClasses;
-using BLL.AuxClasses.ErrorHandling;
 using BLL.AuxClasses.Import.IranKhodro;
-using BLL.AuxClasses.Model.Bank.Mellat;
-using BLL.AuxClasses.Purchasing;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.Enum;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using Resource;
 using Resource.CommonClass;
-using Resource.CommonClass.ServerFile;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,7 +35,7 @@ namespace BLL
                                                     tblProduct parentOfPieces,
                                                     Guid defaultSupplier,
                                                     Guid defaultWarehouse,
-                                                    EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+                                                    BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
                                                     bool isChangePrice,
                                                     bool productSupplierFixCodingForProductSupplier,
                                                     Guid codingForSupplier,
@@ -113,7 +107,7 @@ namespace BLL
                                                         tblProduct parentOfPieces,
                                                         Guid defaultSupplier,
                                                         Guid defaultWarehouse,
-                                                        EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+                                                        BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
                                                         bool isChangePrice,
                                                         bool productSupplierFixCodingForProductSupplier,
                                                         Guid codingForSupplier,
@@ -285,7 +279,7 @@ namespace BLL
                                                    tblFinancialYear financialYear,
                                                    tblUser user,
                                                    tblProduct parentOfPieces,
-                                                   EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+                                                   BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
                                                    int startNumber,
                                                    string resetTime,
                                                    Guid? productBuyerDefaultGroup,

@@ -1,12 +1,10 @@
-using BLL.AuxClasses.General;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Enum;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;

@@ -1,5 +1,4 @@
 using Autofac;
-using BLL.Bases.Methods;
 using BLL.Bases.Services;
 using BLL.Bases;
 using BLL.CustomClass;
@@ -12,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;    
 using System.Linq.Expressions;
 using BLL.AuxClasses.Import.IranKhodro;
-using BLL.Bases.LinqExtender;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.Reception;
 using BLL.AuxClasses.Warehouse;

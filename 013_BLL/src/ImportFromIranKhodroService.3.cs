@@ -3,7 +3,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource;
 using ResourceDateTimeUtil;
 using System;

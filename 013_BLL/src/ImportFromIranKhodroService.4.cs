@@ -13,9 +13,8 @@ using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
-using Environments;
 
 namespace BLL
 {

@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
-using BLL.AuxClasses.CommodityFactoorIntroduction;
 using BLL.AuxClasses.Import.IranKhodro;
-using BLL.AuxClasses.ItemArticle;
-using BLL.AuxClasses.Node;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Utilities;
-using BLLCommon.EnumList;
-using Utilities;
-using static BLL.Utilities.Import.IranKhodro.ImportFromIranKhodro;
-using static BLLCommon.EnumList.OtherEnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -7,7 +7,7 @@ using BLL.Bases.Services;
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
@@ -32,7 +32,7 @@ namespace BLL
              string fromDate,
              string toDate,
              tblProduct parentOfPieces,
-             EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+             BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
              bool acceptDuplicateNumber,
              Guid? defaultproductBuyerId,
              Guid defaultWarehouseId,
@@ -115,7 +115,7 @@ namespace BLL
             tblUser user,
             List<IranKhodroCommodityReturnFactorResult> commodityFactorArticles,
             tblProduct parentOfPieces,
-            EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             bool acceptDuplicateNumber,
             Guid? defaultproductBuyerId,
             bool productBuyerDefaultActiveState,
@@ -506,7 +506,7 @@ namespace BLL
             tblProduct parentOfPieces,
             Guid defaultSupplier,
             Guid defaultWarehouse,
-            EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             bool isChangePrice,
             bool productSupplierFixCodingForProductSupplier,
             Guid codingForSupplier,
@@ -561,7 +561,7 @@ namespace BLL
             tblProduct parentOfPieces,
             Guid defaultSupplier,
             Guid defaultWarehouse,
-            EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             bool isChangePrice,
             bool productSupplierFixCodingForProductSupplier,
             Guid codingForSupplier,

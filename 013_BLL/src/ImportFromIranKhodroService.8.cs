@@ -1,5 +1,4 @@
 using BLL.AuxClasses;
-using BLL.AuxClasses.Commerce;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.TaxCollect;
@@ -9,8 +8,7 @@ using BLL.Bases.Services;
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using RALRIBEX.CommonClass;
+using static BLL.BLLCommon;
 using Newtonsoft.Json.Linq;
 using Resource;
 using Resource.CommonClass;
@@ -152,7 +150,7 @@ namespace BLL
         /// place, so the caller's later factors can see the new entries.
         /// </summary>
         private static List<ErrorCode> ImportReturnFactorBuyer(tblFinancialYear financialYear, tblUser user,
-            string mainCaption, IranKhodroReturnBuyFactorResult factor, tblProduct parentOfPieces, Guid defaultSupplier, EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+            string mainCaption, IranKhodroReturnBuyFactorResult factor, tblProduct parentOfPieces, Guid defaultSupplier, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             List<AuxProductLevelSimple> productLevelsCache, List<AuxProductSimple> productsCache, Guid defaultWarehouse,
             List<AuxWarehouseSimple> warehouses,
             tblWareHouseType warehouseType,

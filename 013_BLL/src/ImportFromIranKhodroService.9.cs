@@ -2,11 +2,8 @@ using BLL.AuxClasses.Import.IranKhodro;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass;
-using BLL.Dtos.Transactions;
-using DataLayer;
 using DNTPersianUtils.Core;
 using Resource.CommonClass;
-using Resource.CommonClass.FileUtils;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
@@ -14,7 +11,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using BLL.AuxClasses;
 using HtmlAgilityPack;
-using Resource.CommonClass.ApiClient;
 
 namespace BLL
 {

@@ -6,8 +6,8 @@ using BLL.LINQ;
 using System;
 using System.Collections.Generic;
 using System.Net;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using System.Threading.Tasks;
 using System.Linq;
 using System.Threading;
@@ -17,9 +17,6 @@ using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Warehouse;
 using BLL.CustomClass.Extensions;
-using BLL.CustomClass.FK;
-using BLL.Repository;
-using Import.PanelApi;
 using PanelApiClient = Import.PanelApi.PanelApiClient;
 
 namespace BLL

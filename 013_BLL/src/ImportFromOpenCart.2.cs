@@ -1,9 +1,7 @@
-using BLL.AuxClasses.Import.Excel;
 using BLL.AuxClasses.Import.OpenCart;
 using BLL.LINQ;
-using BLL.StaticClasses;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
 using MiniExcelLibs;

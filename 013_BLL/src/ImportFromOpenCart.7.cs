@@ -1,14 +1,7 @@
-using BLL.AuxClasses.Buyers;
-using BLL.AuxClasses.Buyers.Address;
-using BLL.AuxClasses.BuyerType;
-using BLL.AuxClasses.Coding;
 using BLL.AuxClasses.Import.OpenCart;
-using BLL.AuxClasses.Sales;
-using BLL.AuxClasses.Trace;
 using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.LINQ;
-using Resource.Wrapper;
 using System;
 using System.Collections.Generic;
 using System.Linq;

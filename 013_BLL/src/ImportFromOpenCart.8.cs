@@ -9,7 +9,6 @@ using BLL.AuxClasses.Import;
 using DNTPersianUtils.Core;
 using BLL.AuxClasses.Import.OpenCart;
 using BLL.LINQ;
-using BLL.AuxClasses.Company;
 using BLL.AuxClasses.Warehouse;
 
 namespace BLL

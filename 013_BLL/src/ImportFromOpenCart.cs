@@ -15,7 +15,7 @@ using System.Threading.Tasks;
 
 namespace BLL
 {
-    public class ImportFromOpenCart
+    public partial class ImportFromOpenCart
     {
         public static HttpClient Client { get; private set; }
         public static string Token { get; private set; }

@@ -1,6 +1,5 @@
 using BLL.AuxClasses.Import.SaipaYadak;
 using BLL.CustomClass;
-using BLL.Tools;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using System;

@@ -10,11 +10,7 @@ using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
 using DNTPersianUtils.Core;
-using ExtractData.Windows;
-using General.EF;
 using Newtonsoft.Json;
-using Persistence.Linq2DB;
-using Resource.Language;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 

@@ -8,7 +8,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass;
 
 namespace BLL

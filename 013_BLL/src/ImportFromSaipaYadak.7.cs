@@ -1,5 +1,5 @@
 using System;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using BLL.Bases;
 using BLL.Bases.Services;

@@ -15,10 +15,7 @@ using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
 using Newtonsoft.Json;
-using SaipaYadak;
-using WooCommerce;
-using static BLLCommon.Session;
-using BLLCommon;
+using static BLL.BLLCommon;
 using WooCommerceNET.WooCommerce.v3;
 using Resource;
 using MiniExcelLibs;
@@ -323,7 +320,7 @@ namespace BLL
         /// </summary>
         public static async Task<List<ErrorCode>> ImportFactorBuyerAsync(tblFinancialYear financialYear, tblUser user,
             HttpClient client, int fromDate, int toDate, tblProduct parentOfPieces, Guid defaultSupplier,
-            EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice,
+            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice,
             bool productSupplierFixCodingForProductSupplier, Guid codingForSupplier,
             bool productSupplierAutomaticCode,
             int supplierAutomaticSellerType,
@@ -353,7 +350,7 @@ namespace BLL
         /// <summary>
         /// متد واکشی موجودی برای مشتری های سناریو 2
         /// </summary>
-        public static async Task<List<ErrorCode>> ImportFactorBuyer2Async(tblFinancialYear financialYear, tblUser user, HttpClient client, int fromDate, int toDate, tblProduct parentOfPieces, System.Guid defaultSupplier, EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice, bool productSupplierFixCodingForProductSupplier, System.Guid codingForSupplier, bool productSupplierAutomaticCode, int supplierAutomaticSellerType, bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2, Action<int, int, string, string> progress)
+        public static async Task<List<ErrorCode>> ImportFactorBuyer2Async(tblFinancialYear financialYear, tblUser user, HttpClient client, int fromDate, int toDate, tblProduct parentOfPieces, System.Guid defaultSupplier, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice, bool productSupplierFixCodingForProductSupplier, System.Guid codingForSupplier, bool productSupplierAutomaticCode, int supplierAutomaticSellerType, bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2, Action<int, int, string, string> progress)
         {
             return ImportProductImpl(
                  financialYear,

@@ -1,17 +1,12 @@
 using Autofac;
 using BLL.AuxClasses;
-using BLL.AuxClasses.AuxClassForExcel;
 using BLL.AuxClasses.Import.SaipaYadak;
-using BLL.AuxClasses.Person.Photos;
-using BLL.AuxClasses.ProductValueReceipt;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Dto.Pieces;
-using BLL.Dto.Product;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json;
 using Resource.CommonClass.Log;
 using System;

@@ -5,11 +5,8 @@ using System.Linq;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
-using BLL.AuxClasses.Import.SolnoRa;
 using BLL.CustomClass;
-using BLL.Wordpress.WooCommerce;
-using BLL.Wordpress.WooCommerce.REST.Objects.BatchObjects;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource;
 using Resource.CommonClass;
 using static Resource.CommonClass.EnumExtensions;
@@ -102,7 +99,7 @@ namespace BLL
         /// Imports return-from-buy factors for a date range. Prices are filled from the shop first,
         /// then every factor is booked inside one transaction.
         /// </summary>
-        public static async System.Threading.Tasks.Task<System.Collections.Generic.List<ErrorCode>> ImportReturnBuyFactorsAsync(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, PersianDateTime fromDate, PersianDateTime toDate, LINQ.tblProduct parentOfPieces, System.Guid defaultSupplier, System.Guid defaultWarehouse, EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, System.Guid? taxParameterId, System.Guid? discountParameterId, bool isWooCommerceChangeInventoryToSite, System.Guid? wooCommerceDefaultWarehouseId, System.Action<int, int, string, string> progress, DataBase.DataBaseDataContext bank)
+        public static async System.Threading.Tasks.Task<System.Collections.Generic.List<ErrorCode>> ImportReturnBuyFactorsAsync(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, PersianDateTime fromDate, PersianDateTime toDate, LINQ.tblProduct parentOfPieces, System.Guid defaultSupplier, System.Guid defaultWarehouse, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, System.Guid? taxParameterId, System.Guid? discountParameterId, bool isWooCommerceChangeInventoryToSite, System.Guid? wooCommerceDefaultWarehouseId, System.Action<int, int, string, string> progress, DataBase.DataBaseDataContext bank)
         {
             var result = new System.Collections.Generic.List<ErrorCode>();
             progress?.Invoke(0, -1, "در حال خواندن فاکتورهای بازگشت از خرید ...", $"از تاریخ {fromDate:yyyy/MM/dd HH:mm:ss} تا تاریخ  {toDate:yyyy/MM/dd HH:mm:ss}");
@@ -172,7 +169,7 @@ namespace BLL
         /// Single-date variant of the return import. Its flow matches the range version, but it
         /// also passes the product caches through to the booking step.
         /// </summary>
-        private static async System.Threading.Tasks.Task<System.Collections.Generic.List<ErrorCode>> ImportReturnBuyFactorsAsync(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, PersianDateTime date, LINQ.tblProduct parentOfPieces, Guid defaultSupplier, Guid defaultWarehouse, EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, Guid? taxParameterId, Guid? discountParameterId, bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId, Action<int, int, string, string> progress, DataBase.DataBaseDataContext bank)
+        private static async System.Threading.Tasks.Task<System.Collections.Generic.List<ErrorCode>> ImportReturnBuyFactorsAsync(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, PersianDateTime date, LINQ.tblProduct parentOfPieces, Guid defaultSupplier, Guid defaultWarehouse, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, Guid? taxParameterId, Guid? discountParameterId, bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId, Action<int, int, string, string> progress, DataBase.DataBaseDataContext bank)
         {
             var result = new System.Collections.Generic.List<ErrorCode>();
             progress?.Invoke(0, -1, "در حال خواندن فاکتورهای بازگشت از خرید ...", $"تاریخ {date:yyyy/MM/dd HH:mm:ss}");
@@ -297,7 +294,7 @@ namespace BLL
         /// product first and records each new one in the given caches. Returns the collected error
         /// codes and does not throw them.
         /// </summary>
-        private static System.Collections.Generic.List<ErrorCode> ImportFactorBuyer(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, string mainCaption, SolnoRaBuyFactorResult factor, LINQ.tblProduct parentOfPieces, Guid defaultSupplier, EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+        private static System.Collections.Generic.List<ErrorCode> ImportFactorBuyer(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, string mainCaption, SolnoRaBuyFactorResult factor, LINQ.tblProduct parentOfPieces, Guid defaultSupplier, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
             bool isChangePrice, bool productSupplierFixCodingForProductSupplier, Guid codingForSupplier, bool productSupplierAutomaticCode, int supplierAutomaticSellerType,
             bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2,
             System.Collections.Generic.List<LINQ.tblCoding> codingCache, System.Collections.Generic.List<AuxClasses.Warehouse.AuxMeasurementSimple> measurements,

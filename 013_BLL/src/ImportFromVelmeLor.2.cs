@@ -9,7 +9,7 @@ using System.Data.Common;
 using BLL.DataBase;
 using BLL.AuxClasses.Import.VelmeLor;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Newtonsoft.Json;
 using System.Net.Http;
 

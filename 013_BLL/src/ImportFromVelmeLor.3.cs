@@ -6,17 +6,14 @@ using System.Windows.Forms;
 using Microsoft.SqlServer.Management.Smo;
 using Resource;
 using Resource.CommonClass;
-using MyLib.UtilityClass.General;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.SQL;
 using BLL.AuxClasses.Import.VelmeLor;
-using BLL.AuxClasses.PeopleParty;
 using BLL.AuxClasses.Warehouse;
 using BLL.AuxClasses.Sale;
 using BLL.CustomClass;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.AuxClasses;
 
 namespace BLL

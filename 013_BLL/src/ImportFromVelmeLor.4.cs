@@ -7,7 +7,6 @@ using BLL.AuxClasses.Import.VelmeLor;
 using Newtonsoft.Json;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Import;
 using ErrorCode = Resource.LineNumber.ErrorCode;
 using BLL.AuxClasses.Warehouse;
 

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using BLL.AuxClasses.Import.VelmeLor;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL
 {

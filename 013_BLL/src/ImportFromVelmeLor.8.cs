@@ -5,7 +5,6 @@ using LinqToDB;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using BLLCommon.Date;
 
 
 

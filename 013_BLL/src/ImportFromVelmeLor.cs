@@ -1,7 +1,7 @@
 using BLL.AuxClasses.Import.VelmeLor;
 using BLL.AuxClasses.Warehouse;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.DataBase;
 using Newtonsoft.Json;

@@ -3,7 +3,7 @@ using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;

@@ -1,13 +1,10 @@
 using BLL.AuxClasses.Import.Woocommerce;
 using BLL.AuxClasses.Import.Woocommerce.enums;
-using BLL.AuxClasses.Moin;
-using BLL.AuxClasses.Product;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.Warehouse;
 using BLL.CustomClass;
-using BLLCommon;
-using BLLCommon.EnumList;
-using Helpers;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json.Linq;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;

@@ -2,11 +2,10 @@
 
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
-using BLL.CollectData;
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using HtmlAgilityPack;
 using System;
@@ -26,7 +25,6 @@ using Order = WooCommerceNET.WooCommerce.v3.Order;
 using Product = WooCommerceNET.WooCommerce.v3.Product;
 using ProductVariation = WooCommerceNET.WooCommerce.v2.ProductVariation;
 using WC = WooCommerceNET.WooCommerce.v3;
-using BLL.AuxClasses.ProductBuyerCollectData;
 
 #endregion
 

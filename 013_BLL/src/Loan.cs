@@ -1,7 +1,7 @@
 namespace BLL
 {
     using BLL.AuxClasses.Treasury;
-    using BLLCommon.EnumList;
+    using static BLL.BLLCommon.EnumList;
     using ResourceDateTimeUtil;
     using System;
     using System.Collections.Generic;

@@ -4,10 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using System.Linq.Expressions;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ErrorCode = BLLCommon.ErrorCode;
 using EnumErrorCode = BLLCommon.EnumErrorCode;
-using BLL.MappingClasses;
 
 namespace BLL
 {

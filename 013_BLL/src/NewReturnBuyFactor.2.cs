@@ -1,11 +1,6 @@
-using CustomControl;
-using DateControl;
 using System;
 using System.Linq;
-using MoadianLib;
-using BLL.ThreadLists;
 using BLL.AuxClasses;
-using BLL.FilterModel;
 
 namespace BLL
 {

@@ -1,7 +1,7 @@
 using BLL.AuxClasses;
 using BLL.LINQ;
-using BLLCommon;
-using DB;
+using static BLL.BLLCommon;
+using static BLL.DB;
 using System;
 using System.Collections.Generic;
 using System.Linq;

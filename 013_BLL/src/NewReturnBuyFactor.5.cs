@@ -2,7 +2,7 @@ using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Utility.Tools;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

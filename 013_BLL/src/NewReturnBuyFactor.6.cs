@@ -9,18 +9,13 @@ using BLL;
 using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
-using RealTime.Helper.Tool;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
-using BLL.AuxClasses.RadRichEdit;
 using BLL.Services.IPOS;
-using BLLCommon.Properties;
 using BLL.AuxClasses.Warehouse;
-using ImageProcessing;
 using Resource;
 using Resource.CommonClass.Log;
-using ResourceCommon.Properties;
 
 namespace BLL
 {

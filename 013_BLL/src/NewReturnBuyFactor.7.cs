@@ -8,8 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
-using static BLL.EnumController;
-using static Common.CommonClass;
 
 namespace BLL
 {

@@ -1,6 +1,5 @@
 using BLL.AuxClasses;
 using BLL.LINQ;
-using Resources;
 using System;
 using System.Linq;
 
@@ -10,7 +9,7 @@ namespace BLL
     /// Lookups go through the shared DB.DataBase context, so returned entities stay tracked by that
     /// context.
     /// </summary>
-    public class NewReturnBuyFactor
+    public partial class NewReturnBuyFactor
     {
         public NewReturnBuyFactor()
         {

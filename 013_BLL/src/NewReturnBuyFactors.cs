@@ -4,7 +4,6 @@ using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.Extensions;
 using BLL.LINQ;
-using Resources;
 
 namespace BLL {
   public partial class NewReturnBuyFactor {

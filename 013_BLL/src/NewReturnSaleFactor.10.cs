@@ -4,7 +4,7 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.Extensions;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 using Resource.Properties;
 using System;

@@ -1,13 +1,12 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
 using Resource;
 using BLL.Common;
 using BLL.Common.Decalations.Class;
 using BLL.Common.Enums;
 using BLL.Common.EventBus.Interface;
-using BLL.Core.Common.Interface;
 using BLL.Services;
 using BLL.Services.Log;
 using System;
@@ -17,26 +16,13 @@ using System.Linq;
 using System.Transactions;
 using System.Windows.Forms;
 using DNTPersianUtils.Core;
-using WEBSERVICE;
 using TaxCollectData.Library.Common;
 using BLL.Common.Convertors;
 using BLL.Common.Parallelization;
 using BLL.Common.Utilities;
-using BLL.Core.NBC_TaxInvoice_Utilities.Interface;
-using BLL.DataProviders.Query.Performance.Queries.StoreArticle;
-using BLL.DataProviders.Query.Performance.Queries.StoreArticle.FindStoreArticleCount;
-using BLL.Domains;
-using BLL.Strores;
-using BLL.Diagnostics.Logging;
-using BLL.Diagnostics.Messaging;
-using BLL.DataProviders.Query;
-using BLL.DataProviders.Query.Performance.Queries.Store;
 using BLL.Models;
 using BLL.Services.Bases;
 using BLL.Services.Bases.Services;
-using BLL.UnitsOfWork.Sherkatha.Bases;
-using BLL.UnitsOfWork.Sherkatha.Domains;
-using BLL.Utilities.Encryptions;
 
 namespace BLL
 {

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 using BLL.DataBase;
 using BLL.LINQ;
 using Resource.CommonClass;
-using BLLCommon.EnumList;
-using BLLCommon.QuasazoBLLExceptions;
+using static BLL.BLLCommon.EnumList;
 using BLL.Bases;
 using BLL.Bases.Services;
 

@@ -1,11 +1,9 @@
 using Autofac;
 using BLL.Bases;
-using BLL.Bases.Errors;
-using BLL.Bases.Factory;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.Services;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
 using DNTPersianUtils.Core;
 using HtmlAgilityPack;

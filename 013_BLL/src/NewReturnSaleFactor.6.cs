@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,7 +1,7 @@
 using DNTPersianUtils.Core;
 using System.Collections.Generic;
 using System.Linq;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using System;
 using BLL.DataBase;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.AuxClasses.TaxCollect;
-using BLLCommon.EnumList;
-using DB;
+using static BLL.BLLCommon.EnumList;
+using static BLL.DB;
 
 namespace BLL
 {

@@ -3,9 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
-using BLLCommon;
+using static BLL.BLLCommon;
 
 using BLL.LINQ;
 

@@ -1,10 +1,8 @@
 using BLL.Bases;
 using BLL.DataBase;
-using BLL.EntityFramework;
 using BLL.Interfaces;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Operations;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,14 +1,10 @@
 using System;
 using System.Linq;
 using BLL.Bases;
-using BLL.Const;
 using BLL.DataBase;
-using BLL.EntityFramework;
 using BLL.Interfaces;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Operations;
-using Resources;
 
 namespace BLL
 {

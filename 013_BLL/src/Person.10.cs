@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using BLL.Bases;
-using BLLCommon.EntityFunctions;
 using System.Windows.Forms;
 using BLL.Bases.Services;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
-using RALRIBEX.Windows.Forms.ErrorPanel;
 
 namespace BLL
 {

@@ -5,20 +5,14 @@ using System.Linq;
 using System.Linq.Expressions;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Bases.ValueObjects;
-using BLL.Classes;
 using BLL.DataBase;
 using BLL.Enums;
 using BLL.LINQ;
 using Resource.CommonClass;
-using Resource.CommonClass.Enums;
-using Resource.CommonClass.Names.FarsiNames;
-using Resource.CommonClass.Names.ServiceDescriptionNames;
-using Resource.CommonClass.Names.ToolTipNames;
 
 namespace BLL
 {
-    public class Person : BaseService, IPersonService
+    public partial class Person : BaseService, IPersonService
     {
         /// <summary>
         /// Deletes a person only when no receipt, return, purchase, invoice, return-from-sale,

@@ -1,18 +1,13 @@
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLL.Others.Items.Caching;
-using BLL.Others.Items.Finance;
-using BLL.Others.Models.Items;
-using BLL.Others.Models.Items.Finance;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource;
 using Resource.CommonClass.Log;
-using ServiceLibrary.Service;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

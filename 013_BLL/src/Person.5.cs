@@ -2,15 +2,13 @@ using Autofac;
 using Autofac.Core.Activators.Reflection;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.LogicValidation;
 using BLL.LINQ;
 using BLL.DataBase;
-using BLLCommon;
-using Common.Utility;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
 
 namespace BLL

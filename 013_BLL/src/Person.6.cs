@@ -2,9 +2,8 @@ using Autofac.Core;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
-using static Common.CommonClass;
 using log4net.Appender;
 using Resource.CommonClass.Log;
 using System;
@@ -13,7 +12,7 @@ using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -4,8 +4,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.ProductBarcode;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core.NationalCodeUtil;
 using DNTPersianUtils.Core.TelephoneNumber;
 using Resource;
@@ -16,8 +15,6 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
-using static BLLCommon.GenderType;
-using static BLLCommon.PersonType;
 
 #endregion Using Directives
 

@@ -1,13 +1,12 @@
 using BLL.Bases;
-using BLL.Bases.EntityEnums;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

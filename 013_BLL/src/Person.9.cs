@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
-using BLLCommon.CustomClass;
 namespace BLL
 {
     public partial class Person : Bases.BaseService, Bases.Services.IPersonService

@@ -1,16 +1,13 @@
 using System.Linq;
-using ModelEntites;
 using BLL.LINQ;
 using System.Data.Linq;
 using BLL.DataBase;
 using System.Linq.Expressions;
-using Utility;
 using System.Data.SqlClient;
-using BLLCommon;
-using Utility.Classes;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using log4net.Core;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,9 +1,8 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System.Data.Linq;
 using System.Linq;
 using System.Text.Json;
-using Utility.Classes;
 
 namespace BLL
 {

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using ModelEntites;
 using BLL.LINQ;
 using BLL.DataBase;
 using System.Linq.Expressions;
-using Utility;
-using BLLCommon;
-using Utility.Classes;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

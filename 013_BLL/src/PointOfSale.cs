@@ -1,20 +1,15 @@
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Common_Class.Data;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using INVOKER;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
-using SqlConnector;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
-using static Bases.Constants.SpCommand;
-using static BLLCommon.EnumList.CommonService;
 
 
 namespace BLL

@@ -1,10 +1,9 @@
 using BLL;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Common;
-using RALRIBEX.Windows.Forms.Dates;
 using log4net;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
 using System;
 using System.Collections.Generic;

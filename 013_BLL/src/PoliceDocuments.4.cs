@@ -8,7 +8,7 @@ namespace BLL
     /// Builds the returned-item records for each kind of guarantee document; every overload follows
     /// the same copy, relink, stamp and renumber steps.
     /// </summary>
-    public class PoliceDocuments
+    public partial class PoliceDocuments
     {
         #region UpdateRegress
         /// <summary>

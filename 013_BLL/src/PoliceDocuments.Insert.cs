@@ -5,7 +5,7 @@ using System.Linq;
 using ResourceDateTimeUtil;
 using BLL.LINQ;
 using System.Linq.Expressions;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

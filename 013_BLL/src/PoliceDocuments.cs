@@ -2,22 +2,18 @@ using System;
 using System.Linq;
 using System.Resources;
 using System.Data.Linq.SqlClient;
-using _0_Framework;
-using _0_Framework.Application;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
-using _0_Framework.Invoice.Tax;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
-using Resources;
 using System.Collections.Generic;
 using System.Transactions;
 using ResourceDateTimeUtil;
 
 namespace BLL
 {
-    public class PoliceDocuments
+    public partial class PoliceDocuments
     {
         #region Update
         /// <summary>
@@ -36,7 +32,7 @@ namespace BLL
             , List<LINQ.tblPoliceDocuments_WarrantyWorkArticle> lstPoliceDocuments_WarrantyWorkArticle
             , List<LINQ.tblPoliceDocuments_GuaranteePaymentArticle> lstPoliceDocuments_GuaranteePayment
             , List<LINQ.tblPoliceDocuments_CustomsGuaranteeArticle> lstPoliceDocuments_CustomsGuaranteeArticle
-          , EnumList.PoliceDocumentsType policeDocumentsType
+          , BLLCommon.EnumList.PoliceDocumentsType policeDocumentsType
             , out tblPoliceDocument outPoliceDocument, bool IsRegressMode, ControlDateToExportSubSystemToDocument controlDate)
         {
 

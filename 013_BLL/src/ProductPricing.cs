@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.SessionCase;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 namespace BLL

@@ -7,8 +7,8 @@ using BLL.LINQ;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using BLL.DataBase;
-using BLLCommon;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 
 
 namespace BLL

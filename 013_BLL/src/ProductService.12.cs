@@ -1,14 +1,9 @@
 using BLL.AuxClasses;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Data;
 using BLL.DataBase;
-using BLL.ExtensionMethod;
-using BLL.ExtensionMethod.tblProduct;
 using BLL.LINQ;
-using BLL.Progress;
-using BLL.SearchParam;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

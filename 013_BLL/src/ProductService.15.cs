@@ -3,7 +3,6 @@ using BLL.Bases.Services;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using Common.Core.Infrastructure;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -7,8 +7,6 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.Exceptions;
 using BLL.LINQ;
-using BLL.Tools;
-using BLL.ViewModel.Shared;
 using DNTPersianUtils.Core;
 using Resource.CommonClass.Log;
 

@@ -6,7 +6,7 @@ using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
 using Common;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.Bases;
 using BLL.Bases.Services;
 using Resource.CommonClass.Log;

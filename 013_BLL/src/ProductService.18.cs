@@ -1,15 +1,10 @@
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.CommonClass;
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.ViewModels;
 using Newtonsoft.Json;
 using Resource.CommonClass;
-using Resource.CommonClass.AppProperty;
-using Resource.CommonClass.AppProperty.AliasProperty;
-using Resource.CommonClass.AppProperty.Enum;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
@@ -22,11 +17,7 @@ using BLL.AuxClasses;
 using Resource;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
-using Resource.AuxiliaryClasses.TelClasses;
-using Resource.AuxiliaryClasses;
-using BLL.EFModels;
 using BLL.Enums;
-using BLL.EFModels.EFWarehouseDataBase;
 using System.Runtime.CompilerServices;
 
 namespace BLL

@@ -7,7 +7,6 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.Helper;
 using BLL.LINQ;
-using SessionManagement;
 using BLL.AuxClasses.Warehouse;
 using DNTPersianUtils.Core;
 

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.AuxClasses.Warehouse;
 
 namespace BLL

@@ -1,8 +1,6 @@
 using BLL.AuxClasses;
-using BLL.Consts;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.LINQHelper;
 using DNTPersianUtils.Core;
 using Resource;
 using System;

@@ -9,17 +9,11 @@ using BLL.Bases;
 using System.Data.Linq;
 using BLL.DataBase;
 using static System.Net.WebRequestMethods;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.Bases.Services;
-using BLL.Reports;
-using RegexHelper;
 using System.Data;
-using Resource.Wizard.AuxClasses.QuickProductSetup;
-using Resource.Wizard;
 using HtmlAgilityPack;
-using Woocommerce.Net.Aux;
 using Newtonsoft.Json;
-using BLL.View;
 
 #endregion
 

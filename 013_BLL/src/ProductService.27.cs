@@ -2,7 +2,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using BLL.DataBase;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using Resource.AppErrorAndMessage;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
@@ -10,7 +9,6 @@ using BLL.Helper;
 using BLL.AuxClasses;
 using BLL.Bases;
 using Resource.CommonClass;
-using BLL.LINQ.Procedures;
 
 namespace BLL
 {

@@ -3,7 +3,6 @@ using DNTPersianUtils.Core;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
-using BLL.PriceCalculation;
 using BLL.Bases;
 using BLL.Bases.Services;
 

@@ -3,7 +3,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -23,7 +23,7 @@ namespace BLL
         public static List<View_ReceptionProduct> GetAllReceptionProducts(
             bool onlyLastLevelVisible
           , bool onlyActiveSelectable
-          , EnumList.WageAndPieceFormType typeOfProduct
+          , BLLCommon.EnumList.WageAndPieceFormType typeOfProduct
           , int? levelNumber)
             => DB.DataBase.View_ReceptionProducts
             .Where(q =>
@@ -42,7 +42,7 @@ namespace BLL
             bool onlyLastLevelVisible
             , bool onlyActiveSelectable
             , int? levelNumber
-            , EnumList.StoneType type)
+            , BLLCommon.EnumList.StoneType type)
         {
             // A StoneType outside the three cases leaves Guid.Empty as the type passed to the
             // procedure.

@@ -5,28 +5,19 @@ using System.Linq;
 using System.Linq.Expressions;
 using BLL.AuxClasses;
 using BLL.DataBase;
-using BLL.Excel;
 using BLL.LINQ;
-using Common.CommonClass;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using Common;
-using BLL.Excel.ImportFromAccountCharts;
 using System.Data;
-using DNTPropertyGridLibrary.Controls;
 using System.Windows.Forms;
-using RALRIBEX.Core;
 using BLL.Archives;
-using BLL.Excel.Catalog;
 using MiniExcelLibs;
 using DNTPersianUtils.Core.IranCellCode;
-using RALRIBEX.Windows.Forms.Extentions;
-using Export;
 using Registry = BLL.Bases.Registry;
 using BLL.Bases.Services;
 using BLL.Bases;
 using Autofac;
-using Common.Framework;
 
 namespace BLL
 {

@@ -1,12 +1,10 @@
 using BLL.AuxClasses;
-using BLL.AuxClasses.Levels;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using ErrorClasses;
 using Resource;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
-using static BLL.Reportes.ReportFactory;
 
 namespace BLL
 {

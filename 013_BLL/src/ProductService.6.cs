@@ -5,13 +5,11 @@ using System.Linq;
 using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Utilities;
 using Common;
 using Common.Enums;
 using DNTPersianUtils.Core;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.AuxClasses;
-using BLLCommon.Utilities;
 using BLL.Bases;
 using BLL.Bases.Services;
 

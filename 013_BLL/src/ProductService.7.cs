@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using BLL.AuxClasses;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Constants;
 using BLL.LINQ;
 using BLL.Utility;
 using BLL.Utility.Exceptions;
-using BLL.Views;
 using Resource;
 
 namespace BLL

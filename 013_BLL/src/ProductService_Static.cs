@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Resource;
-using Resource.Exceptions;
 using BLL.AuxClasses.Warehouse;
 using BLL.LINQ;
 using Item = BLL.LINQ.tblProduct;

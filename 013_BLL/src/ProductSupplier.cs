@@ -9,9 +9,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Xml.Linq;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System.Data.Linq;
-using static BLL.ProductBuyer;
 
 
 namespace BLL

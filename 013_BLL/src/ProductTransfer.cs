@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using BLL.DataBase;
 using BLL.LINQ;
 using System.Linq;
-using BLL.SessionCase;
 
 namespace BLL
 {

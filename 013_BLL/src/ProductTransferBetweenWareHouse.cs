@@ -1,19 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ResourceMessageText;
 using BLL;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
 using System.Linq.Expressions;
 using System.Data.Linq;
-using Resources;
 using System.Data.SqlClient;
 using System.Data;
 using BLL.AuxClasses;
-using BLL.AuxClasses.Categorize;
 
 namespace BLL
 {

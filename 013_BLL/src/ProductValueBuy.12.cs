@@ -8,8 +8,6 @@ using log4net;
 using Resource;
 using ResourceDateTimeUtil;
 using HtmlAgilityPack;
-using ResourceValidationUtil;
-using WooCommerce.PortableWRAP;
 
 namespace BLL
 {

@@ -4,12 +4,6 @@ using BLL.EnumList;
 using BLL.LINQ;
 using ResourceDateTimeUtil;
 using Resource.CommonClass.Log;
-using Resource.CommonClass.Utils.String;
-using Resource.CommonClass.Utils.Collection;
-using Resource.CommonClass.ObjectsClass;
-using RuntimeFramework.CommonClasses;
-using RuntimeFramework.CommonClasses.Methods;
-using RuntimeFramework.CommonClasses.Objects;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,14 +11,8 @@ using System.Data.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using RALRIBEX.Windows.Forms;
-using BLL.Server;
-using ResourceAutoUpdater.Methods;
-using BLL.Service;
 using System.Data.Common;
 using System.Data;
-using Resource.CommonClass.DataServer;
-using RuntimeFramework.CommonClasses.Extensions;
-using BLL.Server.Discount;
 
 namespace BLL
 {

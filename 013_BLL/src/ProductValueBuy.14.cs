@@ -2,16 +2,15 @@ using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using Resource;
-using WooCommercePublic;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using BLL.AuxClasses.Warehouse;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 
 namespace BLL

@@ -7,7 +7,6 @@ using ResourceDateTimeUtil;
 using System.Data.Linq;
 using System.Windows.Forms;
 using Resource;
-using ExtensionMethods;
 
 namespace BLL
 {

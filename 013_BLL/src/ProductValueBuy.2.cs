@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BLL.AuxClasses.OMS;
 using Common;
 using BLL.DataBase;
 using BLL.EnumList;
@@ -10,14 +9,10 @@ using static ResourceDateTimeUtil.DateTimeUtil;
 using Resource.CommonClass.Log;
 using BLL.LINQ;
 using System.Data.Linq;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.AuxClasses.Warehouse;
-using BLLCommon.Validation;
-using BLLCommon.ExceptionException;
-using WooCommerceNETComponent;
 using Newtonsoft.Json;
-using BLL.AuxClasses.WooCommerce;
 
 namespace BLL
 {
@@ -29,7 +24,7 @@ namespace BLL
         /// empty list on success, or the error codes found; validation failures return before
         /// anything is written.
         /// </summary>
-        public static List<ErrorCode> UpdateInValueRelatedToItSelf(tblProductValueBuy tblProductValueBuy, global::BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId)
+        public static List<ErrorCode> UpdateInValueRelatedToItSelf(tblProductValueBuy tblProductValueBuy, global::BLL.BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId)
         {
             var dbContext = DB.DataBase;
             var ErorrCode = new List<ErrorCode>();
@@ -261,7 +256,7 @@ namespace BLL
                     // first.
                     int? Temp1 = tblDocument.RowIndex, Temp2 = tblDocument.FixRowIndex;
                     ErorrCode.AddRange(Document.Update(tblDocument.ID, tblDocument.DocumentStatusID, currentFinancialYear, tblDocument.DocumentTypeID, tblDocument.ModifiedByUserID, ref Temp1, ref Temp2, tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes,
-                        tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, dbContext, obj, (global::BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType, true));
+                        tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, dbContext, obj, (global::BLL.BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType, true));
                 }
             }
 

@@ -2,17 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
-using BLL.MyUtilitys;
-using BLLCommon;
-using Common.CommonClass;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using Resource.CommonClass.Log;
-using BLLCommon.EnumList;
-using BLL.Classes.InventoryAccountingDocument;
+using static BLL.BLLCommon.EnumList;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
-using static Common.CommonClass.ResourceMenousFraction;
 
 namespace BLL;
 

@@ -5,7 +5,6 @@ using ResourceDateTimeUtil;
 using BLL.LINQ;
 using BLL.DataBase;
 using static BLL.BLLCommon;
-using ResourceValidationUtil;
 using BLL.AuxClasses;
 
 namespace BLL

@@ -7,11 +7,9 @@ using BLL.LINQ;
 using BLL.AuxClasses;
 using Common;
 using BLL.DataBase;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using TaxCollectData.Library;
-using BLL.AuxClasses.ControlRial;
-using BLL.AuxClasses.Riali;
 
 namespace BLL
 {
@@ -24,7 +22,7 @@ namespace BLL
         /// thrown.
         /// </summary>
         public static List<ErrorCode> UpdateInRialRelatedToSaleFactorFromFrmSaleFactor(
-            tblProductValueBuy tblProductValueBuy, EnumList.ControlDateToExportSubSystemToDocument controlDate,
+            tblProductValueBuy tblProductValueBuy, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate,
             bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId)
         {
             var dataBase = DB.DataBase;

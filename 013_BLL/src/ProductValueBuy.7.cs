@@ -1,6 +1,4 @@
 using Common;
-using DAL;
-using Data;
 using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;
@@ -8,8 +6,8 @@ using System.Linq;
 using BLL;
 using System.Windows.Forms;
 using System.Data.Linq;
-using BLLCommon;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass;
 using System.Data.Entity.Core.Common.EntitySql;
 using BLL.LINQ;

@@ -6,13 +6,11 @@ namespace BLL {
 	using ResourceDateTimeUtil;
 	using BLL;
 	using Resource;
-    using static BLL.EnumList;
+    using BLL.EnumList;
     using static BLL.BLLCommon;
     using static BLL.BLLCommon.EnumList;
-    using static Resource.AttributesClass;
 	using System.Transactions;
 	using BLL.AuxClasses.Warehouse;
-	using BLL.AuxEnums;
     using BLL.AuxClasses;
     using BLL.LINQ;
 

@@ -1,25 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WebAudit.Common.Base;
 using BLL.LINQ;
 using BLL;
 using BLL.DataBase;
 using BLL.AuxClasses.Warehouse;
 using System.Linq.Expressions;
-using WebAudit.DataAccessLayer.ExProvider.ExProviderModels;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using Resource.CommonClass;
-using WebAudit.DataAccessLayer.Base;
 using System.Data.OleDb;
 using System.Data;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using WooCommerce.Library;
-using WooCommerce.Library.WcModels;
 
 namespace BLL
 {

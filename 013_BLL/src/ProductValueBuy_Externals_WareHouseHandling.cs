@@ -11,7 +11,6 @@ using Common;
 using Resource;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
-using static BLL.EnumList.DocumentEnums;
 
 namespace BLL
 {

@@ -1,8 +1,6 @@
-using BB;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models.Reports;
-using BS2;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -6,7 +6,7 @@ using System.Data.Linq;
 using BLL.LINQ;
 using System.Data.Linq.SqlClient;
 using Common;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using ResourceDateTimeUtil;
 
@@ -56,7 +56,7 @@ namespace BLL
                                              decimal costAmount, decimal costAmountWithUsingParameters, decimal costAmountForSurplusage, decimal costamountForDeductions,
                                              List<tblProductValueReceiptArticle> lstArticle, List<tblProductValueReceiptOrArticle_Parameter> lstProductValueReceiptParameters_Factor,
                                              bool IsClearingByBank, bool IsClearingByCash, bool IsClearingByCheque, bool IsClearingByBarter, bool IsClearingByOther,
-                                             decimal ignorePrice, out tblProductValueReceipt _tblProductValueReceipt, EnumList.ControlDateToExportSubSystemToDocument controlDate,
+                                             decimal ignorePrice, out tblProductValueReceipt _tblProductValueReceipt, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate,
                                              bool IsWorkFees,
                                              List<tblChequePaymentsArticle> lstChequePaymentArticle = null, tblCoding CashChargeCodin = null, long? CashChargePrice = null,
                                              List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle = null,

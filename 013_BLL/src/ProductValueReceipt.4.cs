@@ -4,12 +4,9 @@ using System.Linq;
 using BLL.AuxClasses;
 using BLL.CustomClass;
 using BLL.LINQ;
-using DbMapping.Models;
 using Resource;
-using BLLCommon;
-using BLLCommon.CustomClass;
-using BLLCommon.EnumList;
-using BLLCommon.SubSytemDescriptionMaker;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 using GuidGeneratorMode = BLLCommon.EnumList.GuidGeneratorMode;
 

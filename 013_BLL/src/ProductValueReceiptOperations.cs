@@ -1,15 +1,10 @@
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.DataProviders.Models;
-using BLLCommon.ListTools;
+using static BLL.BLLCommon;
 using Resource;
 using Resource.CommonClass;
-using Resource.CommonClass.CustomDateTime.PersianDateTime;
 using Resource.CommonClass.Log;
-using Resource.CommonClass.SendToServer;
 using ResourceDateTimeUtil;
-using ResourceDateTimeUtil.CalendarConvertors;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,14 +8,11 @@ namespace BLL
 	using System.Data.Linq.Mapping;
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
-	using ResourceDataAccess;
-	using ResourceValidators;
 	using System.Data.SqlClient;
 	using System.Data.Common;
 	using BLL.CustomClass;
 	using BLL.LINQ;
 	using ResourceDateTimeUtil;
-	using DataAccess;
 	using BLL.Enums;
 	using BLL.DataBase;
 	using BLL.Bases;

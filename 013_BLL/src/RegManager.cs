@@ -4,7 +4,6 @@ using BLL.Models;
 using Microsoft.Win32;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
-using Resource.Extensions;
 
 
 namespace BLL

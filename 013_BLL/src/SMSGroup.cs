@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
 using BLL.DataBase;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

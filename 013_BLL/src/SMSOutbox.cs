@@ -4,7 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
 using BLL.NotificationClass;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 
 namespace BLL

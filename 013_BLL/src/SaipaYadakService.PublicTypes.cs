@@ -11,11 +11,8 @@ using BLL.AuxClasses.Warehouse;
 using BLL.AuxClasses;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.GlobalClasses;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Microsoft.SqlServer.Management.Smo;
-using BLLCommon.StaticFinancial;
-using BLLCommon.StaticProductStore;
 using Resource;
 using Resource.CommonClass.Log;
 

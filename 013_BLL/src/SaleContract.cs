@@ -1,6 +1,5 @@
 using BLL.LINQ;
 using Common;
-using ResourceDataBase;
 using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;

@@ -4,15 +4,13 @@ using System.Data;
 using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
-using BLL.BLLPayment;
 using BLL.DataBase;
 using BLL.LINQ;
 using Resource;
 using ResourceDateTimeUtil;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Common;
-using BLL.BLLPayment.BLLPeymentFile;
 
 namespace BLL
 {

@@ -3,8 +3,7 @@ using BLL.DataBase;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BLLCommon.ViewModel;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using BLL.DataBase;
 using BLL.LINQ;
 using ResourceDateTimeUtil;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL;
 

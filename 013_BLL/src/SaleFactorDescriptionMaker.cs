@@ -1,12 +1,12 @@
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using DescriptionMakerItem = BLL.CustomClass.FreeAndCustomClass.SaleFactorDescriptionMaker;
 
 namespace BLL

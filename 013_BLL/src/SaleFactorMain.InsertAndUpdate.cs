@@ -1,8 +1,7 @@
-using AccountingManagement_Repository.Extensions;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -27,7 +26,7 @@ namespace BLL
         {
             return DB.DataBase.tblSaleFactors.SingleOrDefault(expr);
         }
-        public static tblSaleFactor SingleOrDefault(Expression<Func<tblSaleFactor, bool>> expr, EnumList.SaleFactorType saleFactorType)
+        public static tblSaleFactor SingleOrDefault(Expression<Func<tblSaleFactor, bool>> expr, BLLCommon.EnumList.SaleFactorType saleFactorType)
         {
             var ft = BLLCommon.GetSaleFactorType(saleFactorType);
             // WorkSaleManual bypasses the type filter and searches all types. The result is
@@ -44,7 +43,7 @@ namespace BLL
         /// assigned.
         /// </summary>
         public static List<ErrorCode> Insert(Guid id, tblFinancialYear tblFinancialYear, tblProductBuyer tblProductBuyerN, tblEvidenceCaption tblEvidenceCaption, tblAccountHeading tblAccountHeading, tblCostCenter tblCostCenterForProductBuyerOrCodingBedN, tblUser tblUser,
-            EnumList.SaleFactorType saleFactorType, tblSalePricing tblSalePricingN, List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle,
+            BLLCommon.EnumList.SaleFactorType saleFactorType, tblSalePricing tblSalePricingN, List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle,
             long? cashChargePrice, tblCoding cashChargeCodin, tblCostCenter costCenterForCashN, tblWareHouse tblWareHouseN, tblSaleContract tblSaleContractN, tblSalePreFactor tblSalePreFactorN, tblSaleQuotasType tblSaleQuotaTypeN,
             tblSaleMarketing tblSaleMarketingN, tblCostCenter tblCostCenterForSaleMarketingN, tblCoding tblCodingForIgnorePricingN, tblCostCenter tblCostCenterForIgnorePricingN, int factorDate, ref int factorIndex, ref string factorNumber,
             long creadit, long costAmount, long costAmountWithUsingParameters, long costAmountForSurplusage, long costamountForDeductions, string customerDescription, int deliveryDate, string deliveryLocation,
@@ -254,7 +253,7 @@ namespace BLL
         /// Same as the overload above, but it discards the created entity.
         /// </summary>
         public static List<ErrorCode> Insert(Guid id, tblFinancialYear tblFinancialYear, tblProductBuyer tblProductBuyerN, tblEvidenceCaption tblEvidenceCaption, tblAccountHeading tblAccountHeading, tblCostCenter tblCostCenterForProductBuyerOrCodingBedN, tblUser tblUser,
-            EnumList.SaleFactorType saleFactorType, tblSalePricing tblSalePricingN, List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle,
+            BLLCommon.EnumList.SaleFactorType saleFactorType, tblSalePricing tblSalePricingN, List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle,
             long? cashReceivePrice, tblCoding cashReceiveCoding, tblCostCenter costCenterForCashN, tblWareHouse tblWareHouseN, tblSaleContract tblSaleContractN, tblSalePreFactor tblSalePreFactorN, tblSaleQuotasType tblSaleQuotaTypeN,
             tblSaleMarketing tblSaleMarketingN, tblCostCenter tblCostCenterForSaleMarketingN, tblCoding tblCodingForIgnorePricingN, tblCostCenter tblCostCenterForIgnorePricingN, int factorDate, ref int factorIndex, ref string factorNumber,
             long creadit, long costAmount, long costAmountWithUsingParameters, long costAmountForSurplusage, long costamountForDeductions, string customerDescription, int deliveryDate, string deliveryLocation,

@@ -1,9 +1,7 @@
 using BLL.LINQ;
-using BLL.MarketingGiftCard;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BLL.DataBase.xml;
 using BLL.CustomClass;
 using BLL.Enums;
 

@@ -1,4 +1,4 @@
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

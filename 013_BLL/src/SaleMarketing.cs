@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using BLL.AuxClasses;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL
 {

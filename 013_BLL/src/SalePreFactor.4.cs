@@ -1,6 +1,6 @@
 using BLL.DataBase;
 using BLL.Properties;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Microsoft.SqlServer.Management.Common;
 using ResourceDateTimeUtil;
 using System;
@@ -45,7 +45,7 @@ namespace BLL
         /// Creates a pre-invoice with its costs and lines. An empty list means success; otherwise
         /// the list holds the reasons it failed.
         /// </summary>
-        public static List<ErrorCode> Insert(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, LINQ.tblSalePreFactor factor, EnumList.ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, DataBaseDataContext bank = null)
+        public static List<ErrorCode> Insert(LINQ.tblFinancialYear financialYear, LINQ.tblUser user, LINQ.tblSalePreFactor factor, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, DataBaseDataContext bank = null)
         {
             List<ErrorCode> result = new List<ErrorCode>();
             if (bank == null)
@@ -95,7 +95,7 @@ namespace BLL
 
             return result;
         }
-        public static List<ErrorCode> _insert(LINQ.tblFinancialYear financialYear, LINQ.tblSalePreFactor factor, LINQ.tblUser user, EnumList.ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, DataBaseDataContext bank)
+        public static List<ErrorCode> _insert(LINQ.tblFinancialYear financialYear, LINQ.tblSalePreFactor factor, LINQ.tblUser user, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, DataBaseDataContext bank)
         {
             if (bank == null)
                 bank = DB.DataBase;
@@ -310,7 +310,7 @@ namespace BLL
         /// Updates a pre-invoice inside a transaction. Its cost rows are read before the scope
         /// opens and passed to _update.
         /// </summary>
-        public static List<ErrorCode> Update(LINQ.tblSalePreFactor factor, bool acceptDuplicateNumber, LINQ.tblFinancialYear financialYear, LINQ.tblUser user, EnumList.ControlDateToExportSubSystemToDocument controlDate, Guid codingForCompilimentary, DataBaseDataContext bank = null)
+        public static List<ErrorCode> Update(LINQ.tblSalePreFactor factor, bool acceptDuplicateNumber, LINQ.tblFinancialYear financialYear, LINQ.tblUser user, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, Guid codingForCompilimentary, DataBaseDataContext bank = null)
         {
             List<ErrorCode> result = new List<ErrorCode>();
             if (bank == null)

@@ -4,12 +4,10 @@ using System.Linq;
 using System.Data.Linq;
 using System.Linq.Expressions;
 using BLL.Bases;
-using Resource.DefaultData;
 using BLL.LINQ;
 using BLL.DataBase;
 using BLL.Bases.Services;
 using System.Threading.Tasks;
-using Resource.API.Supplier;
 using BLL.Models;
 
 namespace BLL

@@ -3,7 +3,6 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.SQL;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using System;

@@ -4,7 +4,6 @@ using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
 using Resource.CommonClass;
-using Resource.CommonClass.Enums;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;

@@ -8,10 +8,8 @@ using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BLL.DataBase;
-using BLL.Library.Classes.EventArgs;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.ViewModel.Product;
 using Resource.CommonClass.Log;
 
 namespace BLL

@@ -1,9 +1,5 @@
-using BLL.BaseEntities.Sale;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.BaseEntities.EquivalentUnit;
-using BLL.BaseEntities.GeneralDefinitions.Vouchers;
-using BLL.BaseInformation.GeneralDefinitions;
 using BLL.Bases;
 using BLL.Bases.Services;
 using System;

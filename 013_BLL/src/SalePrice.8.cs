@@ -1,6 +1,5 @@
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Code;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
@@ -15,7 +14,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Transactions;
-using static BLL.Resource.Resource;
 
 namespace BLL
 {

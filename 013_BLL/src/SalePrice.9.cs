@@ -1,11 +1,9 @@
 using BLL.Bases;
-using BLL.Bases.Result;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
 using Resource.CommonClass.Log;
-using Resource.EndPriceCalculationVariable;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;

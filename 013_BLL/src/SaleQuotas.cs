@@ -1,7 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
 using Common;
-using ResourceCalendarUtil;
 using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ using System.Data;
 
 using BLL.LINQ;
 using BLL.DataBase;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

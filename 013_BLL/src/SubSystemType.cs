@@ -5,15 +5,14 @@ using System.Linq.Expressions;
 using System.Xml.Linq;
 using System.Threading.Tasks;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Convertor = DNTPersianUtils.Core.Convertor;
 using BLL.DataBase;
 using System.Data.SqlClient;
 using BLL.CustomClass;
 using System.Windows.Forms;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
-using BLL.DataBase.Sp;
 
 namespace BLL
 {

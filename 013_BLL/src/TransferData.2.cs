@@ -1,5 +1,5 @@
 using BLL.CustomClass;
-using BLLCommon;
+using static BLL.BLLCommon;
 using QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;

@@ -1,29 +1,24 @@
 namespace BLL {
     using BLL.LINQ;
     using BLL.CustomClass;
-    using BLLCommon.EnumList;
-    using DevLib;
-    using Quasazo.CustomClass;
+    using static BLL.BLLCommon.EnumList;
     using Resource.CommonClass.Log;
-    using Staffing.CustomClass;
-    using Staffing.CustomClass.TaxCollectData.Statical;
     using Enumerable = System.Linq.Enumerable;
     using System;
     using System.Collections.Generic;
     using System.Data.Linq;
     using System.Data.SqlClient;
-    using System.Data.SQLite;
     using System.Linq;
 
     /// <summary>
     /// کلاس انتقال داده
     /// </summary>
-    public class TransferFinancialYear {
+    public partial class TransferFinancialYear {
 
         #region /// <summary>
         /// کلاس انتقال داده
         /// </summary>
-        public static class TransferData {
+        public static partial class TransferData {
 
             /// <summary>
             /// انتقال سند بین سالهای مالی

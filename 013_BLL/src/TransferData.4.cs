@@ -3,9 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using QuasazoDataBaseSwitching;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLLCommon.BaseInfo;
 using DNTPersianUtils.Core;
 
 namespace BLL

@@ -1,7 +1,6 @@
-using BLL.AccountingClosing;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Microsoft.SqlServer.Management.Smo;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,3 @@
-using BLL.Controllers.WebService.Digikala;
 using BLL.CustomClass;
 using BLL.LINQ;
 using QuasazoDataBaseSwitching;
@@ -11,7 +10,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
-using static BLL.CustomClass.ErrorCodeInfo;
 namespace BLL
 {
     public partial class TransferFinancialYear

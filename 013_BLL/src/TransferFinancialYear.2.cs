@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using BLL.CustomClass;
-using BLLCommon;
-using BLLCommon.CommonClass;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
-using BLL.Code;
 
 namespace BLL
 {

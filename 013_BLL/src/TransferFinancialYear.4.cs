@@ -1,10 +1,10 @@
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System.Data;
 using LinqToDB;
 

@@ -1,4 +1,3 @@
-using CompanyInformation;
 using DNTPersianUtils.Core;
 using QuasazoDataBaseSwitching;
 using Newtonsoft.Json;
@@ -6,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,45 +1,23 @@
-using Bll.Connection.Utilities;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLL.IntegratedOpertions;
-using BLL.PrintFormReportService;
-using BLLCommon;
-using BLLCommon.EnumList;
-using BLLCommon.EnumList.ArticleOrAccDocEnum;
-using BLLCommon.EnumList.CarServiceEnum;
-using BLLCommon.EnumList.PersonInDBEnum;
-using BLLCommon.EnumList.PublicEnum;
-using BLLCommon.EnumList.Receptions;
-using BLLCommon.EnumList.ReportFormsCode;
-using BLLCommon.EnumList.ArticleCategory;
-using BLLCommon.EnumList.Wages;
-using BLLCommon.EnumList.CalculateCostEnum;
-using BLLCommon.EnumList.CalculateCostEnum.PaymentDiscountTables;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
-using RALRIBEX.Windows.Forms.RALRIBEXForm;
 using log4net;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using static BLLCommon.EnumList.DayType;
-using BLLCommon.EnumList.Device;
-using Bll.Connection;
-using BLLCommon.Classes;
-using BLLLocalization;
 using System.Transactions;
 using QuasazoDataBaseSwitching;
-using Dapper;
 using LinqToDB;
-using BLL.DataBaseAccess;
 using Newtonsoft.Json.Serialization;
-using BLL.DataBaseAccess.LINQ2DB;
 
 namespace BLL
 {
-    public class TransferFinancialYear
+    public partial class TransferFinancialYear
     {
-        public static class TransferData
+        public static partial class TransferData
         {
             #region کدینگ
             /// <summary>

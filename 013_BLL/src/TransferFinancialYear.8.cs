@@ -1,6 +1,4 @@
 using BLL.CustomClass;
-using BLL.DataConnectionsKarkarkonha;
-using BLL.DataConnectionsUnformed;
 using QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
-using DataAccessLayer;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.LINQ;
 using Common;
-using QuasazoConstants;
 using QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;
@@ -11,7 +9,6 @@ using System.Data;
 using System.Data.Linq;
 using System.Linq;
 using System.Threading.Tasks;
-using WooConnection;
 using System.Transactions;
 
 namespace BLL

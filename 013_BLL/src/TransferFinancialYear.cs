@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.LINQ;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,6 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using RALRIBEX.Extende.NETClass;
 using Resource.CommonClass.Log;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq.SqlClient;
 using BLL.LINQ;
-using BLLCommon.Resources;
-using BLLCommon.Classes.Enums;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.Bases;
 using BLL.Bases.Services;
 

@@ -1,12 +1,10 @@
-using BLLCommon;
-using Model.Schema.EIMSModel;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using BLL;
-using BLL.AuxClasses.Party;
 using BLL.AuxClasses.Warehouse;
 using Common;
 using DNTPersianUtils.Core;
@@ -16,7 +14,6 @@ using BLL.LINQ;
 using System.Data.Linq;
 using System.Runtime.ConstrainedExecution;
 using Newtonsoft.Json;
-using Resource.Model;
 
 namespace BLL
 {

@@ -1,8 +1,6 @@
 using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.LINQ;
-using Common.CommonClass;
-using Common.OrmExtentions;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
@@ -10,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.AuxClasses;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Autofac;
 
 namespace BLL

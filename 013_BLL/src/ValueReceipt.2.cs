@@ -1,16 +1,14 @@
-using BLL.Access;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.EnumList;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLLCommon.BLLCommon;
 using BLL.LINQ;
 
 namespace BLL

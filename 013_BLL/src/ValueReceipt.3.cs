@@ -1,12 +1,9 @@
 using BLL.AuxClasses;
-using BLL.AuxClasses.HesabParam;
-using BLL.AuxClasses.ValueReceipt;
 using BLL.AuxClasses.Warehouse;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Common;
-using ResourceTR;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

@@ -5,8 +5,7 @@ using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLL.EnumList;
-using static Enums.PublicEnums;
+using BLL.EnumList;
 
 namespace BLL
 {

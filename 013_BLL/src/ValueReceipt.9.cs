@@ -6,7 +6,6 @@ using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.LINQ;
 using Common;
-using RALRIBEX.Localization.Resource;
 using Resource.CommonClass.Log;
 
 namespace BLL

@@ -11,10 +11,8 @@ using Common;
 using ResourceDateTimeUtil;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
-using BLL.Security;
-using ResourceCalculator;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,7 +1,7 @@
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

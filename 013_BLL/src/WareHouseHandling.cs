@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.MyExceptions;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System.Data.Linq;
-using BLL.Concrete.QuantityApriori;
 
 namespace BLL
 {

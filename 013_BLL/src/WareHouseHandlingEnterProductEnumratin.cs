@@ -1,10 +1,9 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using BLL.Amar_Code.Warehouse.Handling;
 
 namespace BLL
 {

@@ -1,11 +1,6 @@
 #region Using
     using BLL.DataBase;
     using BLL.LINQ;
-    using BLL_MiniLog.MiniLog;
-    using ProgramSystemManager;
-    using ProgramSystemManager.Business;
-    using ProgramSystemManager.DynamicCodes;
-    using ProgramSystemManager.PersianDate;
     using Resource.CommonClass.Log;
     using System;
     using System.Collections.Generic;
@@ -19,7 +14,7 @@
 
 namespace BLL
 {
-    public class CostAndBenefit
+    public partial class CostAndBenefit
     {
         #region Methods
 

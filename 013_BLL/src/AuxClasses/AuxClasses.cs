@@ -1,4 +1,4 @@
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource.ReportMethods;
 using System;
 using System.Collections.Generic;

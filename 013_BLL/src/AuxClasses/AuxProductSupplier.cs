@@ -1,5 +1,5 @@
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Resource;
 using System;
 

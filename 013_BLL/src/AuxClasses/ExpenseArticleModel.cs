@@ -1,4 +1,4 @@
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 
 namespace BLL.AuxClasses

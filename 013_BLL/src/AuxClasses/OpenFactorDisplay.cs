@@ -1,5 +1,5 @@
 using System;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource;
 
 namespace BLL.AuxClasses

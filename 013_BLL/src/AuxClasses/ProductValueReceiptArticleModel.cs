@@ -4,7 +4,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Newtonsoft.Json;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 
 namespace BLL.AuxClasses
@@ -118,7 +118,7 @@ namespace BLL.AuxClasses
         /// No default is given, so a new receipt starts with the enum's zero value. The return
         /// model instead defaults to ReturnBuyFactor.
         /// </summary>
-        public EnumList.FactorTypeEnum FactorType { get; set; }
+        public BLLCommon.EnumList.FactorTypeEnum FactorType { get; set; }
         public List<tblBill> Bills { get; set; }
     }
 
@@ -422,7 +422,7 @@ namespace BLL.AuxClasses
         /// <summary>
         /// A new return starts as a ReturnBuyFactor without the caller setting it.
         /// </summary>
-        public EnumList.FactorTypeEnum FactorType { get; set; } = EnumList.FactorTypeEnum.ReturnBuyFactor;
+        public BLLCommon.EnumList.FactorTypeEnum FactorType { get; set; } = BLLCommon.EnumList.FactorTypeEnum.ReturnBuyFactor;
 
         public bool IsWorkFees { get; set; }// bit
 

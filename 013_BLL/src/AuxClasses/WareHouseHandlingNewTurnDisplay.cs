@@ -1,11 +1,9 @@
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.OtherClasses;
-using BLL.Reports;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.AuxClasses
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Autofac;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.BalanceSheet
 {

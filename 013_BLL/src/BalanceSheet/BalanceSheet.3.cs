@@ -1,7 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.StoredProcedure;
-using static BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,7 +8,7 @@ using System.Transactions;
 
 namespace BLL.BalanceSheet
 {
-    public static class BalanceSheet
+    public static partial class BalanceSheet
     {
         #region InsertOrUpdateBalanceSheetArticles
 

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
-using static BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.BalanceSheet
 {

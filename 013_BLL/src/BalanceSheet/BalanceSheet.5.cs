@@ -1,7 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using CommonLib;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,7 @@ using ResourceDateTimeUtil;
 
 namespace BLL.BalanceSheet
 {
-    public static class BalanceSheet
+    public static partial class BalanceSheet
     {
         #region field
 

@@ -1,6 +1,6 @@
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;

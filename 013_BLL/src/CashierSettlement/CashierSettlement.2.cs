@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace BLL.CashierSettlement
 {
-    public static class CashierSettlement
+    public static partial class CashierSettlement
     {
         public static List<CashierSettlementReportForDisplay> SelectSaleFactorWithMerge(List<Guid> idList, long startDateTime, long endDateTime)
         {

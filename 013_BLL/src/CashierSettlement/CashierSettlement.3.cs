@@ -1,5 +1,4 @@
 using BLL;
-using BLL.DataContracts;
 using BLL.LINQ;
 using Resource.CommonClass;
 using System;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Report.tblSaleFactorReportClass;
-using BLL.tableOperations;
 
 namespace BLL.CashierSettlement
 {

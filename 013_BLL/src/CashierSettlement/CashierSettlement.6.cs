@@ -1,5 +1,5 @@
 using BLL.DataBase;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace BLL.CashierSettlement
     /// Applies an edited cashier settlement to its stored header, cost rows and, when one exists,
     /// its accounting voucher. Errors come back in the list; only a null argument throws.
     /// </summary>
-    public static class CashierSettlement
+    public static partial class CashierSettlement
     {
 
         public static List<ErrorCode> Update(CashierSettlementForDisplay cashierSettlementForDisplay,

@@ -1,12 +1,12 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace BLL.CashierSettlement
 {
-    public static class CashierSettlement
+    public static partial class CashierSettlement
     {
         /// <summary>
         /// Builds the voucher lines for one settlement header: the converted sale and return

@@ -2,12 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
 using BLL.CustomClass;
-using DocumentFinancial;
 using System;
 
 namespace BLL.CashierSettlement
 {
-    public static class CashierSettlement
+    public static partial class CashierSettlement
     {
 
 

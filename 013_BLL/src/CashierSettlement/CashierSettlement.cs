@@ -4,7 +4,6 @@ using System.Data.Linq.SqlClient;
 using System.Linq;
 using BLL.DataBase;
 using BLL.LINQ;
-using Common.Setting;
 using Resource;
 
 namespace BLL.CashierSettlement

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
-using BLL.ProductBalance;
 using Resource.CommonClass;
 
 namespace BLL.Complimentary

@@ -3,18 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using BLL.DataBase;
-using BLL.Factors;
 using BLL.AuxClasses;
 using Resource.CommonClass.Log;
 using Resource.CommonClass;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
-using static BLLCommon.RowParameterCalculation;
 using System.Security.Principal;
 
 namespace BLL.Complimentary

@@ -1,6 +1,6 @@
 using BLL.LINQ;
 using BLL.LINQ.AttachmentDataBase;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
 
 using RALRIBEX.Windows.Forms;

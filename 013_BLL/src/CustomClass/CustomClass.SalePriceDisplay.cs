@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json;
 
 namespace BLL.CustomClass;

@@ -1,5 +1,3 @@
-using DBManager;
-using Brarara;
 using System;
 
 namespace BLL.CustomClass

@@ -1,7 +1,6 @@
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
-using static BLLCommon.EnumList;
-using static BLLCommon.EnumListResource;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.CustomClass
 {

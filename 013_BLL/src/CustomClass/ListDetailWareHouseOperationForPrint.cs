@@ -1,8 +1,7 @@
 using System;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
-using static BLLCommon.EnumList;
-using static BLLCommon.EnumListResource;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.CustomClass
 {

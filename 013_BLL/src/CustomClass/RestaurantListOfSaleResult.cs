@@ -1,5 +1,5 @@
 using System;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 
 namespace BLL.CustomClass

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.CustomClass
 {

@@ -1,5 +1,3 @@
-using DBManager;
-using Brarara;
 using Resource.CommonClass;
 using System;
 using System.Linq;

@@ -1,7 +1,5 @@
-using DBManager;
-using Brarara;
 using System;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using Resource.CommonClass;
 

@@ -2,7 +2,7 @@ using BLL.AuxClasses.Payroll;
 using BLL.AuxClasses.Payroll.enums;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;

@@ -1,12 +1,11 @@
-using BLL.Finance;
 using Common;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using BLL.LINQ;
-using BLLCommon;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 namespace BLL.Payroll
 {
     public static partial class Settlement

@@ -6,7 +6,7 @@ using System.Linq;
 using BLL.AuxClasses.Payroll;
 using BLL.AuxClasses.Payroll.enums;
 using BLL.CustomClass;
-using BLLCommon;
+using static BLL.BLLCommon;
 using EnumList = BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 

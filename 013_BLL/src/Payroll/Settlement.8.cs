@@ -3,11 +3,8 @@ namespace BLL.Payroll
     using System.Collections.Generic;
     using System.Linq;
     using BLL.AuxClasses;
-    using BLL.AuxClasses.Document;
     using BLL.AuxClasses.Payroll;
-    using BLL.AuxClasses.TaxPayment;
     using BLL.CustomClass;
-    using BLL.CustomClass.Relation;
     using BLL.DataBase;
     using BLL.LINQ;
     using ResourceDateTimeUtil;

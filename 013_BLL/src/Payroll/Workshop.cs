@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
-using BLL.TextRepository;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Payroll;
 using BLL.DataBase;

@@ -6,7 +6,7 @@ using BLL.AuxClasses.TaxCollect;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 namespace BLL.TaxCollect
 {
     public class TaxCollectInvoiceSentHistoryService : BaseService, ITaxCollectInvoiceSentHistoryService

@@ -4,7 +4,7 @@ using BLL.AuxClasses.TaxCollect;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.TaxCollect
 {

@@ -1,11 +1,6 @@
 using BLL.Bases;
-using BLL.Bases.Helpers;
 using BLL.Bases.Services;
-using BLL.Entities;
-using BLL.Extentions;
-using BLL.Helpers;
 using BLL.LINQ;
-using BLL.Undones;
 using log4net;
 using Newtonsoft.Json;
 using Resource.Properties;

@@ -1,7 +1,6 @@
 using BLL.AuxClasses.TaxCollect;
 using BLL.LINQ;
-using BLL.Repository.TaxCollect;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json;
 using ResourceDateTimeUtil;
 using System;

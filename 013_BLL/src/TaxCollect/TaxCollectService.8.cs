@@ -1,13 +1,9 @@
 using BLL.AuxClasses.TaxCollect;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLLCommon;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
-using BLLCommon.HttpApi;
-using BLLCommon.LogHelper;
-using BLLCommon.LogHelper.LogEntity;
-using BLL.DTO;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using TaxCollectData.Library;

@@ -1,8 +1,7 @@
 using BLL.AuxClasses.TaxCollect;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.AuxClasses;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

@@ -4,11 +4,10 @@ using System.Data.Linq;
 using System.Linq;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Bases.Services.Models.TaxCollect;
 using BLL.AuxClasses.TaxCollect;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.TaxCollect
 {

@@ -2,11 +2,8 @@ using BLL.AuxClasses.TaxCollect;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLL.LINQ.EntityFramework;
 using BLL.Models.Sale.TaxCollect;
-using BLL.TaxCollect.QueryModels;
-using BLLCommon.Configurations.Sale.Setting.TaxCollect;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Newtonsoft.Json;
 using Resource;
 using Resource.CommonClass;
@@ -19,7 +16,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web;
 using System.Windows.Forms;
-using static BLLCommon.EnumList.TaxCollectSetting;
 
 namespace BLL.TaxCollect
 {

@@ -4,7 +4,7 @@ using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.AuxClasses.Accounting
 {

@@ -1,4 +1,4 @@
-using BLLCommon;
+using static BLL.BLLCommon;
 using Org.BouncyCastle.Utilities;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -52,7 +52,7 @@ namespace BLL.AuxClasses.TaxCollect
         }
         public CheckInvoiceInquiryObjectResultModel ObjectResultModel { get; set; }
 
-        public EnumList.InvoiceSentState InvoiceSentState { get; set; }
+        public BLLCommon.EnumList.InvoiceSentState InvoiceSentState { get; set; }
 
         public bool Success { get; set; }
         public bool Pending { get; set; }

@@ -1,4 +1,4 @@
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using System;
 using System.Collections.Generic;
@@ -287,7 +287,7 @@ namespace BLL.AuxClasses.TaxCollect
         /// for any other type. The other field is left unchanged. Casts throw if any of the three
         /// totals is null.
         /// </summary>
-        public void SetInvoiceSettlementInfo(EnumList.TaxCollectSettlementType settlementType)
+        public void SetInvoiceSettlementInfo(BLLCommon.EnumList.TaxCollectSettlementType settlementType)
         {
 
             long data = (long)Tbill - (long)Tvam - (long)Todam;

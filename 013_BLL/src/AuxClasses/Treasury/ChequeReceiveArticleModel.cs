@@ -1,11 +1,9 @@
 using BLL.AuxClasses.TaxCollect;
-using BLL.AuxClasses.Web;
 using DNTPersianUtils.Core;
 using log4net;
 using Resource.CommonClass;
 using System;
 using System.Data.Linq;
-using BLL.AuxClasses.TransmitFactor;
 
 namespace BLL.AuxClasses.Treasury
 {

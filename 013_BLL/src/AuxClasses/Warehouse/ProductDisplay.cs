@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.AuxClasses.Warehouse
 {

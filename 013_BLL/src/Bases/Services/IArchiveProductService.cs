@@ -6,9 +6,7 @@ using BLL.BaseClasses;
 using BLL.CustomClass;
 using BLL.Enums;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using Microsoft.Data.SqlClient;
-using ImportFromIranKhodro;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Net.Http.Json;
 using BLL.Bases;
 using BLL.BaseClasses;
-using BLLCommon.EnumList;
-using Com.Asax.SmsSystem.Models;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
-using Microsoft.Data.SqlClient;
 
 namespace BLL.Bases.Services;
 

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using BLL.Bases;
 using BLL.BaseClasses;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using MoreLinq;
-using RALRIBEX.Library;
 using BLL.AuxClasses;
 using ConfigManager = BLL.ConfigManager;
 

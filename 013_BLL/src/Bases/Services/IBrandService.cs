@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BLL.LINQ;
-using PropertyChanged;
 
 namespace BLL.Bases.Services;
 

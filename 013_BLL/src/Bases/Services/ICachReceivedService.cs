@@ -5,7 +5,7 @@ using System.Linq.Expressions;
 using BLL.Bases;
 using BLL.BaseClasses;
 using BLL.CustomClass;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using BLL.AuxClasses.Reception;
 using BLL.LINQ;
-using PropertyChanged;
-using Resources;
 
 namespace BLL.Bases.Services
 {

@@ -3,15 +3,11 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using BLL.AuxClasses;
-using BLL.AuxClasses.Creditor;
-using BLL.AuxClasses.Debtor;
 using BLL.AuxClasses.GiftCard;
-using BLL.AuxClasses.PettyCash;
 using BLL.AuxClasses.Sale.BreakDownPaymentType;
 using BLL.BaseClasses;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using Resources;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http.Json;
 using BLL.BaseClasses;
-using BLL.CustomClass.ChequeReceived;
 using BLL.Enums;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using Resources;
-using Vnsh.Models;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 

@@ -3,14 +3,12 @@ using System.Linq;
 using System.Linq.Expressions;
 using BLL.Bases;
 using BLL.LINQ;
-using PropertyChanged;
 using LinqKit;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
 using System.Collections.Generic;
 using BLL.AuxClasses;
 using BLL.CustomClass;
-using Resources;
 
 namespace BLL.Bases.Services;
 

@@ -4,10 +4,8 @@ using System.Linq.Expressions;
 using BLL.Bases;
 using BLL.BaseClasses;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using LinqKit;
-using PropertyChanged;
-using Resources;
 
 namespace BLL.Bases.Services;
 

@@ -1,23 +1,16 @@
 using System.Collections.Generic;
 using BLL.AuxClasses.Accounting;
-using BLL.AuxClasses.Catalog.ProductSupplier;
-using BLL.AuxClasses.CheckoutForm;
 using BLL.AuxClasses.GiftCard;
-using BLL.AuxClasses.PaymentsToSuppliers;
-using BLL.AuxClasses.PettyCash;
 using BLL.AuxClasses.Reception;
 using BLL.AuxClasses.Sale.BreakDownPaymentType;
 using BLL.BaseClasses;
 using BLL.BaseClasses.Bill;
-using BLL.Cache;
 using BLL.CustomClass;
-using BLL.CustomClass.Warehouse;
 using BLL.CustomClass.Xml.Fragment;
 using BLL.Enums;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using MoreLinq;
-using Resources;
 
 namespace BLL.Bases.Services;
 

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.Bases;
 using BLL.BaseClasses;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using Resources;
 
 namespace BLL.Bases.Services;
 

@@ -3,7 +3,7 @@ using BLL.AuxClasses.GiftCard;
 using BLL.Bases;
 using BLL.BaseClasses;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 

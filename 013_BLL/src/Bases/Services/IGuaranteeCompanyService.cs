@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using BLL.LINQ;
-using PropertyChanged;
 
 namespace BLL.Bases.Services;
 

@@ -10,14 +10,8 @@ using BLL.CustomClass;
 using BLL.CustomClass.Xml.Fragment;
 using BLL.Enums;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using CT;
+using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
-using RALRIBEX.Library;
-using Resources;
-using ImportFromIranKhodro;
-using Savapayesh.Saipa.SDK.Dto.Contracts;
-using Savapayesh.Saipa.SDK.Dto.Responses;
 
 namespace BLL.Bases.Services;
 

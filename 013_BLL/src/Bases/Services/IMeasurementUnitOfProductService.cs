@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using BLL.AuxClasses.Warehouse;
-using PropertyChanged;
 using System.Linq.Expressions;
-using Resources;
 
 namespace BLL.Bases.Services;
 

@@ -7,7 +7,7 @@ using BLL.AuxClasses.TaxCollect;
 using BLL.LINQ;
 using BLL.Models.Sale;
 using BLL.Models.Sale.TaxCollect;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services
 {

@@ -1,6 +1,6 @@
 using BLL.AuxClasses.TaxCollect;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

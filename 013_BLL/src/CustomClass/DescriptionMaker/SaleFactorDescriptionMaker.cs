@@ -1,4 +1,4 @@
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.CustomClass.DescriptionMaker
 {

@@ -1,5 +1,3 @@
-using DBManager;
-using Brarara;
 
 namespace BLL.CustomClass.FreeAndCustomClass
 {

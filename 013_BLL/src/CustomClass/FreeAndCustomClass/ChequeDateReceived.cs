@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using System;
 using System.Linq;
@@ -199,7 +199,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
             }
         }
 
-        private EnumList.SubSystemType subSystemType { get; set; }
+        private BLLCommon.EnumList.SubSystemType subSystemType { get; set; }
 
     }
 }

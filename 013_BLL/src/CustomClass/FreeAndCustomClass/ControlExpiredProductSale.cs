@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.CustomClass.FreeAndCustomClass
 {
@@ -9,7 +9,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
     /// </summary>
     public class ControlExpiredProductSale
     {
-        public ControlExpiredProductSale(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, int currentDate, EnumList.ControlOfExpiredProductAction controlOfExpiredProductAction)
+        public ControlExpiredProductSale(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, int currentDate, BLLCommon.EnumList.ControlOfExpiredProductAction controlOfExpiredProductAction)
         {
             _tblProduct = product;
             _tblProductIndex = productIndex;
@@ -18,7 +18,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
             // the current date still counts as valid.
             Expired = productIndex != null && productIndex.ExpireDate != null && productIndex.ExpireDate < currentDate;
         }
-        public EnumList.ControlOfExpiredProductAction ControlOfExpiredProductAction { get; private set; }
+        public BLLCommon.EnumList.ControlOfExpiredProductAction ControlOfExpiredProductAction { get; private set; }
         public tblProduct _tblProduct { get; private set; }
         public tblProductIndex _tblProductIndex { get; private set; }
         public bool Expired { get; private set; }

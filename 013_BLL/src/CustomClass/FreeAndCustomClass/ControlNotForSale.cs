@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 
 namespace BLL.CustomClass.FreeAndCustomClass
 {
@@ -11,13 +11,13 @@ namespace BLL.CustomClass.FreeAndCustomClass
     /// </summary>
     public class ControlNotForSale
     {
-        public ControlNotForSale(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, EnumList.ControlOfNotForSaleAction controlOfNotForSaleAction)
+        public ControlNotForSale(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, BLLCommon.EnumList.ControlOfNotForSaleAction controlOfNotForSaleAction)
         {
             _tblProduct = product;
             _tblProductIndex = productIndex;
             ControlOfNotForSaleAction = controlOfNotForSaleAction;
         }
-        public EnumList.ControlOfNotForSaleAction ControlOfNotForSaleAction { get; private set; }
+        public BLLCommon.EnumList.ControlOfNotForSaleAction ControlOfNotForSaleAction { get; private set; }
         public tblProduct _tblProduct { get; private set; }
         public tblProductIndex _tblProductIndex { get; private set; }
         /// <summary>

@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 
@@ -12,7 +12,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
     /// </summary>
     public class ControlOrderQuantityOfWareHouse
     {
-        public ControlOrderQuantityOfWareHouse(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, tblWareHouse wareHouse, decimal orderQuantity, int currentDate, EnumList.ControlOfWareHouseAction controlOfWareHouseAction, EnumList.ControlOfWareHouseType controlOfWareHouseType)
+        public ControlOrderQuantityOfWareHouse(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, tblWareHouse wareHouse, decimal orderQuantity, int currentDate, BLLCommon.EnumList.ControlOfWareHouseAction controlOfWareHouseAction, BLLCommon.EnumList.ControlOfWareHouseType controlOfWareHouseType)
         {
             _tblProduct = product;
             _tblProductIndex = productIndex;
@@ -33,7 +33,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         /// Overload for callers holding only IDs and names; it builds stub product and index
         /// objects and checks across a list of warehouses.
         /// </summary>
-        public ControlOrderQuantityOfWareHouse(tblFinancialYear _tblFinancialYear, Guid product, string productName, Guid? productIndex, string productIndexName, List<tblWareHouse> wareHouse, decimal orderQuantity, int currentDate, EnumList.ControlOfWareHouseAction controlOfWareHouseAction, EnumList.ControlOfWareHouseType controlOfWareHouseType)
+        public ControlOrderQuantityOfWareHouse(tblFinancialYear _tblFinancialYear, Guid product, string productName, Guid? productIndex, string productIndexName, List<tblWareHouse> wareHouse, decimal orderQuantity, int currentDate, BLLCommon.EnumList.ControlOfWareHouseAction controlOfWareHouseAction, BLLCommon.EnumList.ControlOfWareHouseType controlOfWareHouseType)
         {
             _tblProduct = new tblProduct() { ID = product, Name = productName };
             if (productIndex != null)
@@ -46,7 +46,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
             }
             IsAllow = Math.Sign(OrderQuantityInWareHouse) == -1 ? false : true;
         }
-        public EnumList.ControlOfWareHouseAction ControlOfWareHouseAction { get; private set; }
+        public BLLCommon.EnumList.ControlOfWareHouseAction ControlOfWareHouseAction { get; private set; }
         public tblProduct _tblProduct { get; private set; }
         public tblProductIndex _tblProductIndex { get; private set; }
         public decimal OrderQuantity { get; private set; }

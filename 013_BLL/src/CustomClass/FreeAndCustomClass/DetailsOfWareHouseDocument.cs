@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;

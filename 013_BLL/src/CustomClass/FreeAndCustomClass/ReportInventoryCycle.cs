@@ -1,6 +1,6 @@
 using BLL.LINQ;
 using ResourceDateTimeUtil;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource.CommonClass;
 
 namespace BLL.CustomClass.FreeAndCustomClass
@@ -13,7 +13,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
     {
         public ReportInventoryCycle(tblProduct product, tblWareHouse wareHouse, tblMeasurementUnitOfProduct measurementUnitOfProduct,
             int factorDate, int factorIndex, string description,
-            decimal orderQuantity, decimal costAmount, decimal costAmountWithParam, decimal unitPrice, EnumList.SubSystemType subSystemType, EnumList.PartOfReport partOfReport, object subSystem)
+            decimal orderQuantity, decimal costAmount, decimal costAmountWithParam, decimal unitPrice, BLLCommon.EnumList.SubSystemType subSystemType, BLLCommon.EnumList.PartOfReport partOfReport, object subSystem)
         {
             Product = product;
             WareHouse = wareHouse;
@@ -92,7 +92,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         public decimal OrderQuantity { get; set; }
         public decimal CostAmount { get; set; }
         public decimal CostAmountWithParam { get; set; }
-        public EnumList.SubSystemType _SubSystemType { get; set; }
+        public BLLCommon.EnumList.SubSystemType _SubSystemType { get; set; }
         public object SubSystem { get; set; }
         /// <summary>
         /// Percent and OrderBy are not set by the constructor and stay zero until the caller fills

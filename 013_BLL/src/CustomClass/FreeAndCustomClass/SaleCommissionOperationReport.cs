@@ -1,6 +1,6 @@
 using BLL;
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using System;
@@ -35,7 +35,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         /// Commission is computed only when isRealCalculate is true; otherwise only the passed
         /// values are stored and both commission totals stay zero.
         /// </summary>
-        public SaleCommissionOperationReport(List<tblProduct> lstProduct, tblSaleCommission saleCommission, List<tblProductBuyer> lstProductBuyer, List<Guid> lstSaleFactorID, List<Guid> lstSaleFactorReturnFromSaleID, List<Guid> lstSalePreFactorId, EnumList.SaleCommisionOperationSubSytemType saleCommisionOperationSubSytemType, int startDate, int dateEnd, decimal orderQuantity, long costAmount, long costAmountWithUsingParameters, bool AscMode, bool isRealCalculate = false, List<tblSaleFactorReturnFromSaleArticle> lstSaleFactorReturnFromSale = null, List<tblSalePreFactorArticle> lstSalePreFactorArticles = null)
+        public SaleCommissionOperationReport(List<tblProduct> lstProduct, tblSaleCommission saleCommission, List<tblProductBuyer> lstProductBuyer, List<Guid> lstSaleFactorID, List<Guid> lstSaleFactorReturnFromSaleID, List<Guid> lstSalePreFactorId, BLLCommon.EnumList.SaleCommisionOperationSubSytemType saleCommisionOperationSubSytemType, int startDate, int dateEnd, decimal orderQuantity, long costAmount, long costAmountWithUsingParameters, bool AscMode, bool isRealCalculate = false, List<tblSaleFactorReturnFromSaleArticle> lstSaleFactorReturnFromSale = null, List<tblSalePreFactorArticle> lstSalePreFactorArticles = null)
         {
             this.LstProduct = lstProduct;
             this.SaleCommission = saleCommission;
@@ -169,7 +169,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         public string SaleCommissionPriceWithParam { get { return StringEx.ToCurency(this.SaleCommissionPriceWithParamOriginal.ToString()); } }
 
         public List<tblSaleFactorReturnFromSaleArticle> LstSaleFactorReturnFromSaleArticle { get; private set; }
-        public EnumList.SaleCommisionOperationSubSytemType SaleCommisionOperationSubSytemType { get; private set; }
+        public BLLCommon.EnumList.SaleCommisionOperationSubSytemType SaleCommisionOperationSubSytemType { get; private set; }
         public List<tblSalePreFactorArticle> LstSalePreFactorArticles { get; set; }
         public decimal SalePreFactorOrderQuantityOriginal { get; set; }
         public long SalePreFactorCostAmountOriginal { get; set; }
@@ -179,7 +179,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         /// RelatedCustomerAndProducts needs both checks to pass; any other commission type always
         /// returns false, so no commission is calculated for it.
         /// </summary>
-        private static bool AllowToCalculate(tblSaleCommission saleCommisson, List<tblProduct> _lstProduct, List<tblProductBuyer> lstProductBuyer, EnumList.SaleCommissionType saleCommissionType)
+        private static bool AllowToCalculate(tblSaleCommission saleCommisson, List<tblProduct> _lstProduct, List<tblProductBuyer> lstProductBuyer, BLLCommon.EnumList.SaleCommissionType saleCommissionType)
         {
             switch (saleCommissionType)
             {

@@ -1,5 +1,5 @@
 using BLL.LINQ;
-using BLLCommon;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using System;
 using Resource.CommonClass;
@@ -18,7 +18,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         /// Builds one row of the min, max or reorder-point report; the enum picks which product
         /// limit Remin is measured against.
         /// </summary>
-        public SelectOrderQuantiyProduct(tblProduct product, Guid articleID, int date, decimal orderQuantity, int reportType, string rowIndex, SpSelectProductPricing_AVGResult avgResult, EnumList.ReportOrderQuantiyProduct reportOrderQuantiyProduct)
+        public SelectOrderQuantiyProduct(tblProduct product, Guid articleID, int date, decimal orderQuantity, int reportType, string rowIndex, SpSelectProductPricing_AVGResult avgResult, BLLCommon.EnumList.ReportOrderQuantiyProduct reportOrderQuantiyProduct)
         {
             ReportOrderQuantiyProduct = reportOrderQuantiyProduct;
             _tblProuduct = product;
@@ -85,7 +85,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         /// </summary>
         public string ProductCode { get; private set; }
         public string ProductName { get; private set; }
-        public EnumList.ReportOrderQuantiyProduct ReportOrderQuantiyProduct { get; set; }
+        public BLLCommon.EnumList.ReportOrderQuantiyProduct ReportOrderQuantiyProduct { get; set; }
         public Guid ArticleID { get; set; }
         public string Description { get; private set; }
         public string ProductGroup { get; private set; }

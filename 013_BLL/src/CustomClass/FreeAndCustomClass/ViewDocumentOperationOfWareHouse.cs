@@ -1,5 +1,3 @@
-using DBManager;
-using Brarara;
 using Resource.CommonClass;
 
 namespace BLL.CustomClass.FreeAndCustomClass
