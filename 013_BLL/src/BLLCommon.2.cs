@@ -1,4 +1,3 @@
-using BLL.Common;
 using BLL.LINQ;
 using log4net;
 using System;

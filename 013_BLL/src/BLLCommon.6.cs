@@ -346,19 +346,19 @@ namespace BLL
             /// <summary>
             /// توضیحات سند و سطر مربوط به سند فاکتور فروش
             /// </summary>
-            public static BLL.CustomClass.FreeAndCustomClass.StoreSubSystemDescriptionMaker SaleFactorDescriptionMakerMask { get; set; }
+            public static BLL.CustomClass.DescriptionMaker.StoreSubSystemDescriptionMaker SaleFactorDescriptionMakerMask { get; set; }
             /// <summary>
             /// توضیحات سند و سطر مربوط به سند مستردی از فروش
             /// </summary>
-            public static BLL.CustomClass.FreeAndCustomClass.StoreSubSystemDescriptionMaker SaleFactorReturnFromSaleDescriptionMakerMask { get; set; }
+            public static BLL.CustomClass.DescriptionMaker.StoreSubSystemDescriptionMaker SaleFactorReturnFromSaleDescriptionMakerMask { get; set; }
             /// <summary>
             /// توضیحات سند مربوط به سند رسید ارزش محصولات
             /// </summary>
-            public static BLL.CustomClass.FreeAndCustomClass.StoreSubSystemDescriptionMaker ProductValueReceiptDescriptionMakerMask { get; set; }
+            public static BLL.CustomClass.DescriptionMaker.StoreSubSystemDescriptionMaker ProductValueReceiptDescriptionMakerMask { get; set; }
             /// <summary>
             /// تعیین کالاهایی که عدم تکرار آنها لازم است و در چه زیر سیستمی از چه پارامتر هایی برای آنها استفاده گردد
             /// </summary>
-            public static BLL.CustomClass.FreeAndCustomClass.AllowDublicationProperty AllowDublicationPropertyValue { get; set; }
+            public static BLL.CustomClass.DescriptionMaker.AllowDublicationProperty AllowDublicationPropertyValue { get; set; }
             /// <summary>
             /// Off by default, like every static bool here, until the session settings are loaded.
             /// </summary>

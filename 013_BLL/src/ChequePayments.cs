@@ -4,7 +4,6 @@ namespace BLL
     using BLL;
     using BLL.CustomClass;
     using BLL.DataBase;
-    using BLL.Exceptions;
     using BLL.LINQ;
     using BLL.Models;
     using static BLL.BLLCommon;

@@ -5,7 +5,6 @@ using BLL.DataBase;
 using BLL.LINQ;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Accounting;
-using BLL.Extensions;
 using static BLL.BLLCommon;
 
 

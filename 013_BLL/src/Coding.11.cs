@@ -1,9 +1,7 @@
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Exceptions;
 using BLL.LINQ;
-using BLL.Utility;
 using System;
 using System.Data.Linq;
 

@@ -44,7 +44,7 @@ namespace BLL
         /// Returns clones; only the SaleFactor subsystem gets the id, every other subsystem leaves
         /// SaleFactorID null.
         /// </summary>
-        internal static List<tblCustomDescriptionArticle> AssignArticle(Guid id, List<tblCustomDescriptionArticle> lstArticle, SubSystemType sub)
+        internal static List<tblCustomDescriptionArticle> AssignArticle(Guid id, List<tblCustomDescriptionArticle> lstArticle, BLLCommon.EnumList.SubSystemType sub)
         {
             List<tblCustomDescriptionArticle> result = new List<tblCustomDescriptionArticle>();
             foreach (var item in lstArticle.Select(q => Common.CommonClass.Clone(q)).ToList())

@@ -18,7 +18,6 @@ using BLL.LINQ;
 using System.Security.Policy;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
-using BLL.Services;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
 using Autofac;

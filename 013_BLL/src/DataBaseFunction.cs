@@ -665,7 +665,7 @@ namespace BLL
                                                   tblWareHouse _tblWareHouse_N,
                                                   int startDate,
                                                   int endDate,
-                                                  List<SubSystemType> lstSubSystemExclude = null)
+                                                  List<BLLCommon.EnumList.SubSystemType> lstSubSystemExclude = null)
         {
 
             // A null exclusion list becomes an empty one, so CreateXML always receives a list and
@@ -701,7 +701,7 @@ namespace BLL
                                                       int startDate,
                                                       int endDate,
                                                      Guid? excludeID,
-                                                     List<SubSystemType> lstSubSystemExclude = null)
+                                                     List<BLLCommon.EnumList.SubSystemType> lstSubSystemExclude = null)
         {
 
             // A null exclusion list becomes an empty one, so no subsystem is excluded.
@@ -819,7 +819,7 @@ namespace BLL
         /// A null saleFactorType is sent as a null Guid, so the function is not limited to one
         /// factor type. Otherwise the enum is mapped to its Guid first.
         /// </summary>
-        public static int GetSaleFactorLastRowIndex(SaleFactorType? saleFactorType)
+        public static int GetSaleFactorLastRowIndex(BLLCommon.EnumList.SaleFactorType? saleFactorType)
         {
             return (int)DB.DataBaseCashing.FnGetSaleFactorLastRowIndex(saleFactorType != null ? BLLCommon.GetSaleFactorType(saleFactorType.Value) : (Guid?)null);
         }
@@ -859,7 +859,7 @@ namespace BLL
         /// The result is returned as Guid? without a cast, so a NULL from the database reaches the
         /// caller as null instead of throwing.
         /// </summary>
-        public static Guid? GetSaleFactorLastProductBuyerID(SaleFactorType? saleFactorType)
+        public static Guid? GetSaleFactorLastProductBuyerID(BLLCommon.EnumList.SaleFactorType? saleFactorType)
         {
             return
                 DB.DataBaseCashing.FnGetSaleFactorLastProductBuyerID(saleFactorType != null
@@ -1011,11 +1011,11 @@ namespace BLL
         /// As in the non-stone sale factor methods, a null saleFactorType is sent as a null Guid,
         /// which leaves the type unfiltered. factorType is still always applied.
         /// </summary>
-        public static int GetStoneSaleFactorLastRowIndex(SaleFactorType? saleFactorType, int factorType)
+        public static int GetStoneSaleFactorLastRowIndex(BLLCommon.EnumList.SaleFactorType? saleFactorType, int factorType)
         {
             return (int)DB.DataBaseCashing.FnGetStoneSaleFactorLastRowIndex(saleFactorType != null ? BLLCommon.GetSaleFactorType(saleFactorType.Value) : (Guid?)null, factorType);
         }
-        public static int GetNextStoneSaleFactorRowIndex(int currentRowIndex, SaleFactorType? saleFactorType, int factorType)
+        public static int GetNextStoneSaleFactorRowIndex(int currentRowIndex, BLLCommon.EnumList.SaleFactorType? saleFactorType, int factorType)
         {
             return (int)DB.DataBaseCashing.FnGetNextStoneSaleFactorRowIndex(currentRowIndex,
                                                                             (saleFactorType != null ? BLLCommon.GetSaleFactorType(saleFactorType.Value) : (Guid?)null)
@@ -1034,7 +1034,7 @@ namespace BLL
         {
             return (int)DB.DataBaseCashing.FnGetNextStoneProductValueReturnRowIndex(currentRowIndex, factorType);
         }
-        public static int GetPreviousStoneSaleFactorRowIndex(int currentRowIndex, SaleFactorType? saleFactorType, int factorType)
+        public static int GetPreviousStoneSaleFactorRowIndex(int currentRowIndex, BLLCommon.EnumList.SaleFactorType? saleFactorType, int factorType)
         {
             return (int)DB.DataBaseCashing.FnGetPreviousStoneSaleFactorRowIndex(currentRowIndex,
                                                                                  (saleFactorType != null ? BLLCommon.GetSaleFactorType(saleFactorType.Value) : (Guid?)null)

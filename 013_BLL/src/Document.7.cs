@@ -20,7 +20,7 @@ namespace BLL
         /// <summary>
         ///     برای فروش استفاده می شود
         /// </summary>
-        public static List<ErrorCode> AutomaticDocumentForSale(tblFinancialYear financialYear, SubSystemType subSystemType, List<object> subSystems, int date, tblUser user, out tblDocument document_N, Guid? complimentaryCodingId = null, Guid? guaranteeCodingForPiecesID = null, Guid? guaranteeCodingForWagesID = null, Guid? guaranteeCodingForExternalWorksID = null, Guid? freeCodingForPiecesID = null, Guid? freeCodingForWagesID = null, Guid? freeCodingForExternalWorksID = null)
+        public static List<ErrorCode> AutomaticDocumentForSale(tblFinancialYear financialYear, BLLCommon.EnumList.SubSystemType subSystemType, List<object> subSystems, int date, tblUser user, out tblDocument document_N, Guid? complimentaryCodingId = null, Guid? guaranteeCodingForPiecesID = null, Guid? guaranteeCodingForWagesID = null, Guid? guaranteeCodingForExternalWorksID = null, Guid? freeCodingForPiecesID = null, Guid? freeCodingForWagesID = null, Guid? freeCodingForExternalWorksID = null)
         {
             // The sale settings are passed along with the guarantee and free coding IDs as named
             // arguments, so each optional ID lands in the matching parameter of AutomaticDocument.
@@ -39,7 +39,7 @@ namespace BLL
         /// <summary>
         /// برای خزانه استفاده می شود
         /// </summary>
-        public static List<ErrorCode> AutomaticDocumentForExpense(tblFinancialYear financialYear, SubSystemType subSystemType, List<object> subSystems, int date, tblUser user, out tblDocument document_N, Guid? complimentaryCodingId = null, Guid? complimentaryCodingBuyId = null)
+        public static List<ErrorCode> AutomaticDocumentForExpense(tblFinancialYear financialYear, BLLCommon.EnumList.SubSystemType subSystemType, List<object> subSystems, int date, tblUser user, out tblDocument document_N, Guid? complimentaryCodingId = null, Guid? complimentaryCodingBuyId = null)
         {
             // The treasury settings are used here, with the two complimentary codings passed
             // positionally right after the output voucher.
@@ -53,7 +53,7 @@ namespace BLL
         /// <summary>
         /// برای انبار استفاده می شود
         /// </summary>
-        public static List<ErrorCode> AutomaticDocumentForWareHouse(tblFinancialYear financialYear, SubSystemType subSystemType, List<object> subSystem, int date, tblUser user, Guid? complimentaryCodingBuyId, Guid? zalviroSupplierID, Guid? zalviroSupplierCodingID, Guid? zalviroSupplierReturnCodingID, out tblDocument document_N)
+        public static List<ErrorCode> AutomaticDocumentForWareHouse(tblFinancialYear financialYear, BLLCommon.EnumList.SubSystemType subSystemType, List<object> subSystem, int date, tblUser user, Guid? complimentaryCodingBuyId, Guid? zalviroSupplierID, Guid? zalviroSupplierCodingID, Guid? zalviroSupplierReturnCodingID, out tblDocument document_N)
         {
             // Warehouse vouchers use their own settings, and only the buy and supplier codings are
             // supplied. The sale-related codings keep their defaults.
@@ -69,7 +69,7 @@ namespace BLL
         /// <summary>
         ///  برای خزانه استفاده می شود
         /// </summary>
-        public static List<ErrorCode> AutomaticDocumentForTresury(tblFinancialYear financialYear, SubSystemType subSystemType, List<object> subSystem, int date, tblUser user, out tblDocument document_N)
+        public static List<ErrorCode> AutomaticDocumentForTresury(tblFinancialYear financialYear, BLLCommon.EnumList.SubSystemType subSystemType, List<object> subSystem, int date, tblUser user, out tblDocument document_N)
         {
             // Uses the same treasury settings as AutomaticDocumentForExpense, but with no
             // complimentary codings.
@@ -78,7 +78,7 @@ namespace BLL
         }
         #endregion
         #region public static spSelectDocumentOfSubSystemResult DocumentInformationUsedInSubSystem(Guid subSystemID, SubSystemType subSystemType)
-        public static spSelectDocumentOfSubSystemResult DocumentInformationUsedInSubSystem(Guid subSystemID, SubSystemType subSystemType)
+        public static spSelectDocumentOfSubSystemResult DocumentInformationUsedInSubSystem(Guid subSystemID, BLLCommon.EnumList.SubSystemType subSystemType)
         {
             // The context is disposed here, so the returned result must not rely on lazy loading
             // from it.

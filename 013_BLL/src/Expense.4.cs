@@ -1,7 +1,6 @@
 using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Utility;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;

@@ -1,7 +1,6 @@
 using Autofac;
 using BLL.AuxClasses;
 using BLL.LINQ;
-using BLL.Utility;
 using System;
 using System.Data.Linq;
 using System.Linq;

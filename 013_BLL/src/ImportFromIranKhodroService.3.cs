@@ -16,7 +16,6 @@ using System.Linq.Expressions;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Reception;
 using BLL.AuxClasses.Sale;
-using BLL.Helper;
 using Newtonsoft.Json;
 
 namespace BLL

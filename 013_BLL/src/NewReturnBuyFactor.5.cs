@@ -1,7 +1,6 @@
 using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Utility.Tools;
 using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;

@@ -12,7 +12,6 @@ using BLL.LINQ;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
-using BLL.Services.IPOS;
 using BLL.AuxClasses.Warehouse;
 using Resource;
 using Resource.CommonClass.Log;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using BLL.AuxClasses;
 using BLL.DataBase;
-using BLL.Extensions;
 using BLL.LINQ;
 
 namespace BLL {

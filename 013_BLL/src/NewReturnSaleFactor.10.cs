@@ -2,7 +2,6 @@ using BLL.AuxClasses.Sale;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Extensions;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;

@@ -3,12 +3,6 @@ using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 using Common;
 using Resource;
-using BLL.Common;
-using BLL.Common.Decalations.Class;
-using BLL.Common.Enums;
-using BLL.Common.EventBus.Interface;
-using BLL.Services;
-using BLL.Services.Log;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -17,12 +11,7 @@ using System.Transactions;
 using System.Windows.Forms;
 using DNTPersianUtils.Core;
 using TaxCollectData.Library.Common;
-using BLL.Common.Convertors;
-using BLL.Common.Parallelization;
-using BLL.Common.Utilities;
 using BLL.Models;
-using BLL.Services.Bases;
-using BLL.Services.Bases.Services;
 
 namespace BLL
 {

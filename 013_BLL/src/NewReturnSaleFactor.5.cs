@@ -2,7 +2,6 @@ using Autofac;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Services;
 using static BLL.BLLCommon;
 using Common;
 using DNTPersianUtils.Core;

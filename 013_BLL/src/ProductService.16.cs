@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Exceptions;
 using BLL.LINQ;
 using DNTPersianUtils.Core;
 using Resource.CommonClass.Log;

@@ -5,7 +5,6 @@ using System.Linq;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Helper;
 using BLL.LINQ;
 using BLL.AuxClasses.Warehouse;
 using DNTPersianUtils.Core;

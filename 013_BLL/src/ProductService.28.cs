@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
-using BLL.Helper;
 using BLL.AuxClasses;
 using BLL.Bases;
 using Resource.CommonClass;

@@ -6,8 +6,6 @@ using BLL.AuxClasses;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using BLL.Utility;
-using BLL.Utility.Exceptions;
 using Resource;
 
 namespace BLL

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
-using BLL.NotificationClass;
 using static BLL.BLLCommon;
 using BLL.DataBase;
 

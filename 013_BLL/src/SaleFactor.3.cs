@@ -25,7 +25,7 @@ namespace BLL
         /// caught and turned into a single error code, with outSaleFactor set to null.
         /// </summary>
         public static List<ErrorCode> Update(Guid id, tblFinancialYear tblFinancialYear, tblProductBuyer tblProductBuyerN, tblEvidenceCaption tblEvidenceCaption, tblAccountHeading tblAccountHeading,
-            tblCostCenter tblCostCenterForProductBuyerOrCodingBedN, tblUser tblUser, SaleFactorType saleFactorType, tblSalePricing tblSalePricingN, tblWareHouse tblWareHouseN, tblSaleContract tblSaleContractN, tblSalePreFactor tblSalePreFactorN,
+            tblCostCenter tblCostCenterForProductBuyerOrCodingBedN, tblUser tblUser, BLLCommon.EnumList.SaleFactorType saleFactorType, tblSalePricing tblSalePricingN, tblWareHouse tblWareHouseN, tblSaleContract tblSaleContractN, tblSalePreFactor tblSalePreFactorN,
             tblSaleQuotasType tblSaleQuotasTypeN, tblSaleMarketing tblSaleMarketingN, tblCostCenter tblCostCenterForSaleMarketingN, tblCoding tblCodingForIgnorePricingN, tblCostCenter tblCostCenterForIgnorePricingN, tblCoding chequeReceiveCoding,
             List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle, tblCoding cashReceiveCoding, tblCostCenter costCenterForCashN, long? cashReceivePrice, int factorDate, ref string factorNumber, long creadit, long costAmount,
             long costAmountWithUsingParameters, long costAmountForSurplusage, long costamountForDeductions, string customerDescription, int deliveryDate, string deliveryLocation, bool isActive, string description, long ignorePrice, List<tblSaleFactorArticle> lstSaleFactorArticles,

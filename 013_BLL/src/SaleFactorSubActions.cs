@@ -66,7 +66,7 @@ namespace BLL
 			return bankReceivedId;
 		}
 
-		internal static Guid? ChequeReceivedInsert(tblFinancialYear tblFinancialYear, tblUser tblUser, List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle, int factorDate, tblCoding receiveCoding, List<BLLCommon.ErrorCode> error, Guid? chequeReceivedOperationId, bool isRealAction)
+		internal static Guid? ChequeReceivedInsert(tblFinancialYear tblFinancialYear, tblUser tblUser, List<tblChequeReceivedArticle> lstChequeReceivedOperationArticle, int factorDate, tblCoding receiveCoding, List<ErrorCode> error, Guid? chequeReceivedOperationId, bool isRealAction)
 		{
 			if (lstChequeReceivedOperationArticle != null)
 			{

@@ -11,7 +11,6 @@ using System.Security.AccessControl;
 using System.Threading.Tasks;
 using Common;
 using BLL.Models;
-using BLL.Utility.DataBase;
 using Resource.CommonClass.Log;
 
 namespace BLL

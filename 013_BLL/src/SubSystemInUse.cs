@@ -54,7 +54,7 @@ namespace BLL
         /// whose arguments are the subsystem name and the row's UserDesc. An empty list means no
         /// error code came back. user must not be null.
         /// </summary>
-        private static List<ErrorCode> Lock(Guid iD, tblUser user, SubSystemType subSystemType, string description, bool IsRealAction = true)
+        private static List<ErrorCode> Lock(Guid iD, tblUser user, BLLCommon.EnumList.SubSystemType subSystemType, string description, bool IsRealAction = true)
         {
             var ret = new List<ErrorCode>();
 
@@ -71,7 +71,7 @@ namespace BLL
                 throw ex;
             }
         }
-        public static List<ErrorCode> Lock(Guid iD, tblUser user, SubSystemType subSystemType, string description)
+        public static List<ErrorCode> Lock(Guid iD, tblUser user, BLLCommon.EnumList.SubSystemType subSystemType, string description)
         {
             return Lock(iD, user, subSystemType, description, true);
         }
@@ -91,7 +91,7 @@ namespace BLL
         /// Reuses the lock procedure with IsRealAction set to false, so any returned codes are the
         /// reasons the record cannot be deleted.
         /// </summary>
-        public static List<ErrorCode> CanDelete(Guid iD, tblUser user, SubSystemType subSystem)
+        public static List<ErrorCode> CanDelete(Guid iD, tblUser user, BLLCommon.EnumList.SubSystemType subSystem)
         {
             return Lock(iD, user, subSystem, "", false);
         }

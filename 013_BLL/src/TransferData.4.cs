@@ -2,7 +2,7 @@ using BLL.LINQ;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using DNTPersianUtils.Core;

@@ -1,6 +1,6 @@
 using BLL.CustomClass;
 using BLL.LINQ;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using System;

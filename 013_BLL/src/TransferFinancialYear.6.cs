@@ -1,5 +1,5 @@
 using DNTPersianUtils.Core;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

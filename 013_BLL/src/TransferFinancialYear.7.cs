@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using LinqToDB;
 using Newtonsoft.Json.Serialization;
 

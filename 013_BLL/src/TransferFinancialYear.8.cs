@@ -1,5 +1,5 @@
 using BLL.CustomClass;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,7 @@ using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.LINQ;
 using Common;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -144,7 +144,7 @@ namespace BLL
         /// <summary>
         /// Returns an empty list on success, or AlreadNameExist with nothing inserted.
         /// </summary>
-        public static List<BLLCommon.ErrorCode> Insert(Guid ID, string Name, BLLCommon.EnumList.UserGroupType userGroupType)
+        public static List<ErrorCode> Insert(Guid ID, string Name, BLLCommon.EnumList.UserGroupType userGroupType)
         {
             var bank = DB.DataBase;
             List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
@@ -172,7 +172,7 @@ namespace BLL
             return lst_error;
         }
 
-        public static List<BLLCommon.ErrorCode> Update(Guid ID, string Name, BLLCommon.EnumList.UserGroupType userGroupType)
+        public static List<ErrorCode> Update(Guid ID, string Name, BLLCommon.EnumList.UserGroupType userGroupType)
         {
             var bank = DB.DataBase;
             List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
@@ -218,7 +218,7 @@ namespace BLL
         /// A successful delete bumps all three version stamps, because memberships and form rights
         /// that point at the group change along with it.
         /// </summary>
-        public static List<BLLCommon.ErrorCode> Delete(Guid ID)
+        public static List<ErrorCode> Delete(Guid ID)
         {
             var bank = DB.DataBase;
             List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
@@ -276,7 +276,7 @@ namespace BLL
         /// Replaces the group's membership with exactly the given users. An empty list clears it,
         /// apart from deleted or systemic users. Duplicates in users become duplicate rows.
         /// </summary>
-        public static List<BLLCommon.ErrorCode> AssignUsersToGroup(Guid UserGroupID
+        public static List<ErrorCode> AssignUsersToGroup(Guid UserGroupID
             , List<tblUser> users)
         {
             var bank = DB.DataBase;
@@ -319,7 +319,7 @@ namespace BLL
         /// group and sets its type, after checking that no other group uses that name. A null or
         /// empty name leaves the name and type untouched.
         /// </summary>
-        public static List<BLLCommon.ErrorCode> AssignOperationInFormToGroup(Guid UserGroupID
+        public static List<ErrorCode> AssignOperationInFormToGroup(Guid UserGroupID
             , List<tblOperationsInForm> lstOperationInForm, string name = null, UserGroupType userGroupType = UserGroupType.Normal)
         {
             var bank = DB.DataBase;
@@ -446,7 +446,7 @@ namespace BLL
         /// Replaces all the group's report settings. Every given setting gets the same four flags.
         /// An empty list removes all report access. No version stamp is bumped here.
         /// </summary>
-        public static List<BLLCommon.ErrorCode> AssignDynamicReportSettingToGroup(Guid UserGroupID
+        public static List<ErrorCode> AssignDynamicReportSettingToGroup(Guid UserGroupID
             , List<tblDynamicReportSetting> dynamicReportSetting, bool Showable, bool Editable, bool Insertable, bool Deletable)
         {
             var bank = DB.DataBase;

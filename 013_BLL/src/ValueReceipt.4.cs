@@ -1,5 +1,5 @@
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using Resource.CommonClass.Log;
 using System;

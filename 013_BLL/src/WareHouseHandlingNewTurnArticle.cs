@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BLL.Services;
 using Common;
 using BLL.DataBase;
 using BLL.AuxClasses;
-using BLL.Services;
 
 namespace BLL
 {

@@ -21,6 +21,11 @@ namespace Microsoft.SqlServer.Management.Common
             builder = new SqlConnectionStringBuilder { DataSource = serverInstance, InitialCatalog = "master", UserID = login, Password = password };
         }
 
+        public ServerConnection(SqlConnection sqlConnection)
+        {
+            builder = new SqlConnectionStringBuilder(sqlConnection.ConnectionString);
+        }
+
         internal SqlConnection Open()
         {
             var connection = new SqlConnection(builder.ConnectionString);
@@ -36,7 +41,7 @@ namespace Microsoft.SqlServer.Management.Common
 
     public delegate void ServerMessageEventHandler(object sender, ServerMessageEventArgs e);
 
-    public sealed class ServerMessageEventArgs : EventArgs
+    public class ServerMessageEventArgs : EventArgs
     {
         public ServerMessageEventArgs(SqlError error) { Error = error; }
 
@@ -53,6 +58,11 @@ namespace Microsoft.SqlServer.Management.Smo
         public Server(ServerConnection serverConnection) { ConnectionContext = serverConnection; }
 
         public ServerConnection ConnectionContext { get; }
+
+        /// <summary>The server's version, read once from SERVERPROPERTY('ProductVersion').</summary>
+        public ServerInformation Information => information ?? (information = new ServerInformation(new Version(Execute(command => "SELECT CAST(SERVERPROPERTY('ProductVersion') AS nvarchar(128))", null).Rows[0][0].ToString())));
+
+        private ServerInformation information;
 
         /// <summary>Ends the other sessions on the database by taking it to single-user mode and back.</summary>
         public void KillAllProcesses(string databaseName)
@@ -83,6 +93,13 @@ namespace Microsoft.SqlServer.Management.Smo
         }
     }
 
+    public class ServerInformation
+    {
+        public ServerInformation(Version version) { Version = version; }
+
+        public Version Version { get; }
+    }
+
     public enum DeviceType { LogicalDevice, Tape, File, Pipe, VirtualDevice, Url }
 
     public enum BackupActionType { Database, Files, Log }
@@ -109,9 +126,9 @@ namespace Microsoft.SqlServer.Management.Smo
 
     public delegate void PercentCompleteEventHandler(object sender, PercentCompleteEventArgs e);
 
-    public sealed class PercentCompleteEventArgs : EventArgs
+    public sealed class PercentCompleteEventArgs : ServerMessageEventArgs
     {
-        public PercentCompleteEventArgs(int percent, string message) { Percent = percent; Message = message; }
+        public PercentCompleteEventArgs(int percent, string message, SqlError error) : base(error) { Percent = percent; Message = message; }
 
         public int Percent { get; }
 
@@ -156,7 +173,7 @@ namespace Microsoft.SqlServer.Management.Smo
                 string text = error.Message ?? "";
                 int end = text.IndexOf(" percent", StringComparison.Ordinal);
                 if (end > 0 && int.TryParse(text.Substring(0, end).Trim(), out int percent))
-                    PercentComplete?.Invoke(this, new PercentCompleteEventArgs(percent, text));
+                    PercentComplete?.Invoke(this, new PercentCompleteEventArgs(percent, text, error));
             }
         }
     }

@@ -1,4 +1,4 @@
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 
 namespace BLL.AuxClasses
 {

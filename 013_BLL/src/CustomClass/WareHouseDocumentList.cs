@@ -42,7 +42,7 @@ namespace BLL.CustomClass
 
         public string Description { get; set; }
 
-        public SubSystemType WareHouseDocumentType { get; set; }
+        public BLLCommon.EnumList.SubSystemType WareHouseDocumentType { get; set; }
     }
 
 

@@ -13,9 +13,29 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private string _UserRoles;
+
 		public User()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserRoles", DbType="NVarChar(MAX)")]
+		public string UserRoles
+		{
+			get
+			{
+				return this._UserRoles;
+			}
+			set
+			{
+				if ((this._UserRoles != value))
+				{
+					this.SendPropertyChanging();
+					this._UserRoles = value;
+					this.SendPropertyChanged("UserRoles");
+				}
+			}
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

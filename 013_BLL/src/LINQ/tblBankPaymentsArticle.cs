@@ -43,6 +43,8 @@ namespace BLL.LINQ
 
 		private string _Description;
 
+		private System.Guid _ChequePaymentsArticleID;
+
 		private EntitySet<tblDocument_Rel_BankPayment> _tblDocument_Rel_BankPayments;
 
 		private EntitySet<tblExpenseArticle> _tblExpenseArticles;
@@ -56,6 +58,8 @@ namespace BLL.LINQ
 		private EntityRef<tblDocumentCashType> _tblDocumentCashType;
 
 		private EntityRef<tblCostCenter> _tblCostCenter;
+
+		private EntityRef<tblChequePaymentsArticle> _tblChequePaymentsArticle;
 
 		public tblBankPaymentsArticle()
 		{
@@ -333,6 +337,24 @@ namespace BLL.LINQ
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChequePaymentsArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ChequePaymentsArticleID
+		{
+			get
+			{
+				return this._ChequePaymentsArticleID;
+			}
+			set
+			{
+				if ((this._ChequePaymentsArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._ChequePaymentsArticleID = value;
+					this.SendPropertyChanged("ChequePaymentsArticleID");
+				}
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblBankPaymentsArticle_tblDocument_Rel_BankPayment", Storage="_tblDocument_Rel_BankPayments", ThisKey="ID", OtherKey="BankPaymentArticleID")]
 		public EntitySet<tblDocument_Rel_BankPayment> tblDocument_Rel_BankPayments
 		{
@@ -549,6 +571,40 @@ namespace BLL.LINQ
 						this._CostCenterID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCostCenter");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblChequePaymentsArticle_tblBankPaymentsArticle", Storage="_tblChequePaymentsArticle", ThisKey="ChequePaymentsArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblChequePaymentsArticle tblChequePaymentsArticle
+		{
+			get
+			{
+				return this._tblChequePaymentsArticle.Entity;
+			}
+			set
+			{
+				tblChequePaymentsArticle previousValue = this._tblChequePaymentsArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblChequePaymentsArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblChequePaymentsArticle.Entity = null;
+						previousValue.tblBankPaymentsArticles.Remove(this);
+					}
+					this._tblChequePaymentsArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblBankPaymentsArticles.Add(this);
+						this._ChequePaymentsArticleID = value.ID;
+					}
+					else
+					{
+						this._ChequePaymentsArticleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblChequePaymentsArticle");
 				}
 			}
 		}

@@ -13,6 +13,16 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private string _BillNumber;
+
+		private System.Guid _ProductSupplierId;
+
+		private int _BillDate;
+
+		private string _Description;
+
+		private int _BillIndex;
+
 		private System.Guid _BuyFactorID;
 
 		private System.Guid _Id;
@@ -28,6 +38,96 @@ namespace BLL.LINQ
 		public tblBill()
 		{
 			this._tblBillArticles = new EntitySet<tblBillArticle>(new Action<tblBillArticle>(this.attach_tblBillArticles), new Action<tblBillArticle>(this.detach_tblBillArticles));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumber", DbType="NVarChar(MAX)")]
+		public string BillNumber
+		{
+			get
+			{
+				return this._BillNumber;
+			}
+			set
+			{
+				if ((this._BillNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._BillNumber = value;
+					this.SendPropertyChanged("BillNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductSupplierId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ProductSupplierId
+		{
+			get
+			{
+				return this._ProductSupplierId;
+			}
+			set
+			{
+				if ((this._ProductSupplierId != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductSupplierId = value;
+					this.SendPropertyChanged("ProductSupplierId");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="Int NOT NULL")]
+		public int BillDate
+		{
+			get
+			{
+				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this.SendPropertyChanging();
+					this._BillDate = value;
+					this.SendPropertyChanged("BillDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Description", DbType="NVarChar(MAX)")]
+		public string Description
+		{
+			get
+			{
+				return this._Description;
+			}
+			set
+			{
+				if ((this._Description != value))
+				{
+					this.SendPropertyChanging();
+					this._Description = value;
+					this.SendPropertyChanged("Description");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillIndex", DbType="Int NOT NULL")]
+		public int BillIndex
+		{
+			get
+			{
+				return this._BillIndex;
+			}
+			set
+			{
+				if ((this._BillIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._BillIndex = value;
+					this.SendPropertyChanged("BillIndex");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BuyFactorID", DbType="UniqueIdentifier NOT NULL")]

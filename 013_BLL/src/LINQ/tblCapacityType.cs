@@ -13,6 +13,10 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private int _CapacityType;
+
+		private bool _IsDefault;
+
 		private System.Guid _ID;
 
 		private EntitySet<tblReceiption> _tblReceiptions;
@@ -20,6 +24,42 @@ namespace BLL.LINQ
 		public tblCapacityType()
 		{
 			this._tblReceiptions = new EntitySet<tblReceiption>(new Action<tblReceiption>(this.attach_tblReceiptions), new Action<tblReceiption>(this.detach_tblReceiptions));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CapacityType", DbType="Int NOT NULL")]
+		public int CapacityType
+		{
+			get
+			{
+				return this._CapacityType;
+			}
+			set
+			{
+				if ((this._CapacityType != value))
+				{
+					this.SendPropertyChanging();
+					this._CapacityType = value;
+					this.SendPropertyChanged("CapacityType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsDefault", DbType="Bit NOT NULL")]
+		public bool IsDefault
+		{
+			get
+			{
+				return this._IsDefault;
+			}
+			set
+			{
+				if ((this._IsDefault != value))
+				{
+					this.SendPropertyChanging();
+					this._IsDefault = value;
+					this.SendPropertyChanged("IsDefault");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]

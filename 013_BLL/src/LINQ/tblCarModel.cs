@@ -13,6 +13,16 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private long _Code;
+
+		private string _CarModel;
+
+		private string _Manufacturer;
+
+		private string _OriginCountry;
+
+		private bool _IsDefault;
+
 		private System.Guid _ID;
 
 		private EntitySet<tblCar> _tblCars;
@@ -20,6 +30,96 @@ namespace BLL.LINQ
 		public tblCarModel()
 		{
 			this._tblCars = new EntitySet<tblCar>(new Action<tblCar>(this.attach_tblCars), new Action<tblCar>(this.detach_tblCars));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="BigInt NOT NULL")]
+		public long Code
+		{
+			get
+			{
+				return this._Code;
+			}
+			set
+			{
+				if ((this._Code != value))
+				{
+					this.SendPropertyChanging();
+					this._Code = value;
+					this.SendPropertyChanged("Code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CarModel", DbType="NVarChar(MAX)")]
+		public string CarModel
+		{
+			get
+			{
+				return this._CarModel;
+			}
+			set
+			{
+				if ((this._CarModel != value))
+				{
+					this.SendPropertyChanging();
+					this._CarModel = value;
+					this.SendPropertyChanged("CarModel");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Manufacturer", DbType="NVarChar(MAX)")]
+		public string Manufacturer
+		{
+			get
+			{
+				return this._Manufacturer;
+			}
+			set
+			{
+				if ((this._Manufacturer != value))
+				{
+					this.SendPropertyChanging();
+					this._Manufacturer = value;
+					this.SendPropertyChanged("Manufacturer");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OriginCountry", DbType="NVarChar(MAX)")]
+		public string OriginCountry
+		{
+			get
+			{
+				return this._OriginCountry;
+			}
+			set
+			{
+				if ((this._OriginCountry != value))
+				{
+					this.SendPropertyChanging();
+					this._OriginCountry = value;
+					this.SendPropertyChanged("OriginCountry");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsDefault", DbType="Bit NOT NULL")]
+		public bool IsDefault
+		{
+			get
+			{
+				return this._IsDefault;
+			}
+			set
+			{
+				if ((this._IsDefault != value))
+				{
+					this.SendPropertyChanging();
+					this._IsDefault = value;
+					this.SendPropertyChanged("IsDefault");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]

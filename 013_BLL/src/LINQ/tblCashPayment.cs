@@ -13,6 +13,24 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private long _SumBes;
+
+		private int _PaymentIndex;
+
+		private string _PaymentNumber;
+
+		private int _CashPaymentDate;
+
+		private System.Guid _CreatedByUserID;
+
+		private long _InsertedDateTime;
+
+		private System.Guid _ModifiedByUserID;
+
+		private long _ModifiedDateTime;
+
+		private string _Description;
+
 		private System.Guid _ID;
 
 		private System.Guid _Bes_CodingID;
@@ -40,6 +58,168 @@ namespace BLL.LINQ
 			this._tblSettlementHeader_Rel_SaleFactorReturnFromSales = new EntitySet<tblSettlementHeader_Rel_SaleFactorReturnFromSale>(new Action<tblSettlementHeader_Rel_SaleFactorReturnFromSale>(this.attach_tblSettlementHeader_Rel_SaleFactorReturnFromSales), new Action<tblSettlementHeader_Rel_SaleFactorReturnFromSale>(this.detach_tblSettlementHeader_Rel_SaleFactorReturnFromSales));
 			this._tblProductValueReceipts = new EntitySet<tblProductValueReceipt>(new Action<tblProductValueReceipt>(this.attach_tblProductValueReceipts), new Action<tblProductValueReceipt>(this.detach_tblProductValueReceipts));
 			this._tblCashPaymentsArticles = new EntitySet<tblCashPaymentsArticle>(new Action<tblCashPaymentsArticle>(this.attach_tblCashPaymentsArticles), new Action<tblCashPaymentsArticle>(this.detach_tblCashPaymentsArticles));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SumBes", DbType="BigInt NOT NULL")]
+		public long SumBes
+		{
+			get
+			{
+				return this._SumBes;
+			}
+			set
+			{
+				if ((this._SumBes != value))
+				{
+					this.SendPropertyChanging();
+					this._SumBes = value;
+					this.SendPropertyChanged("SumBes");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PaymentIndex", DbType="Int NOT NULL")]
+		public int PaymentIndex
+		{
+			get
+			{
+				return this._PaymentIndex;
+			}
+			set
+			{
+				if ((this._PaymentIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._PaymentIndex = value;
+					this.SendPropertyChanged("PaymentIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PaymentNumber", DbType="NVarChar(MAX)")]
+		public string PaymentNumber
+		{
+			get
+			{
+				return this._PaymentNumber;
+			}
+			set
+			{
+				if ((this._PaymentNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._PaymentNumber = value;
+					this.SendPropertyChanged("PaymentNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CashPaymentDate", DbType="Int NOT NULL")]
+		public int CashPaymentDate
+		{
+			get
+			{
+				return this._CashPaymentDate;
+			}
+			set
+			{
+				if ((this._CashPaymentDate != value))
+				{
+					this.SendPropertyChanging();
+					this._CashPaymentDate = value;
+					this.SendPropertyChanged("CashPaymentDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreatedByUserID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CreatedByUserID
+		{
+			get
+			{
+				return this._CreatedByUserID;
+			}
+			set
+			{
+				if ((this._CreatedByUserID != value))
+				{
+					this.SendPropertyChanging();
+					this._CreatedByUserID = value;
+					this.SendPropertyChanged("CreatedByUserID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InsertedDateTime", DbType="BigInt NOT NULL")]
+		public long InsertedDateTime
+		{
+			get
+			{
+				return this._InsertedDateTime;
+			}
+			set
+			{
+				if ((this._InsertedDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._InsertedDateTime = value;
+					this.SendPropertyChanged("InsertedDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifiedByUserID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ModifiedByUserID
+		{
+			get
+			{
+				return this._ModifiedByUserID;
+			}
+			set
+			{
+				if ((this._ModifiedByUserID != value))
+				{
+					this.SendPropertyChanging();
+					this._ModifiedByUserID = value;
+					this.SendPropertyChanged("ModifiedByUserID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifiedDateTime", DbType="BigInt NOT NULL")]
+		public long ModifiedDateTime
+		{
+			get
+			{
+				return this._ModifiedDateTime;
+			}
+			set
+			{
+				if ((this._ModifiedDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._ModifiedDateTime = value;
+					this.SendPropertyChanged("ModifiedDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Description", DbType="NVarChar(MAX)")]
+		public string Description
+		{
+			get
+			{
+				return this._Description;
+			}
+			set
+			{
+				if ((this._Description != value))
+				{
+					this.SendPropertyChanging();
+					this._Description = value;
+					this.SendPropertyChanged("Description");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]

@@ -31,12 +31,15 @@ namespace BLL.LINQ
 
 		private EntitySet<tblChequePaymentsOperationArticle> _tblChequePaymentsOperationArticles;
 
+		private EntitySet<tblBankPaymentsArticle> _tblBankPaymentsArticles;
+
 		private EntityRef<tblChequePayment> _tblChequePayment;
 
 		public tblChequePaymentsArticle()
 		{
 			this._tblPoliceDocuments_ChequeArticles = new EntitySet<tblPoliceDocuments_ChequeArticle>(new Action<tblPoliceDocuments_ChequeArticle>(this.attach_tblPoliceDocuments_ChequeArticles), new Action<tblPoliceDocuments_ChequeArticle>(this.detach_tblPoliceDocuments_ChequeArticles));
 			this._tblChequePaymentsOperationArticles = new EntitySet<tblChequePaymentsOperationArticle>(new Action<tblChequePaymentsOperationArticle>(this.attach_tblChequePaymentsOperationArticles), new Action<tblChequePaymentsOperationArticle>(this.detach_tblChequePaymentsOperationArticles));
+			this._tblBankPaymentsArticles = new EntitySet<tblBankPaymentsArticle>(new Action<tblBankPaymentsArticle>(this.attach_tblBankPaymentsArticles), new Action<tblBankPaymentsArticle>(this.detach_tblBankPaymentsArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -210,6 +213,31 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblChequePaymentsOperationArticles(tblChequePaymentsOperationArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblChequePaymentsArticle = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblChequePaymentsArticle_tblBankPaymentsArticle", Storage="_tblBankPaymentsArticles", ThisKey="ID", OtherKey="ChequePaymentsArticleID")]
+		public EntitySet<tblBankPaymentsArticle> tblBankPaymentsArticles
+		{
+			get
+			{
+				return this._tblBankPaymentsArticles;
+			}
+			set
+			{
+				this.tblBankPaymentsArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblBankPaymentsArticles(tblBankPaymentsArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblChequePaymentsArticle = this;
+		}
+
+		private void detach_tblBankPaymentsArticles(tblBankPaymentsArticle entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblChequePaymentsArticle = null;

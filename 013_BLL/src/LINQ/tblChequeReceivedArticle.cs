@@ -43,6 +43,8 @@ namespace BLL.LINQ
 
 		private string _Description;
 
+		private bool _SayadIsRegistered;
+
 		private EntitySet<tblChequeReceivedOperationArticle> _tblChequeReceivedOperationArticles;
 
 		private EntitySet<tblDocument_Rel_ChequeReceived> _tblDocument_Rel_ChequeReceiveds;
@@ -333,6 +335,24 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._Description = value;
 					this.SendPropertyChanged("Description");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SayadIsRegistered", DbType="Bit NOT NULL")]
+		public bool SayadIsRegistered
+		{
+			get
+			{
+				return this._SayadIsRegistered;
+			}
+			set
+			{
+				if ((this._SayadIsRegistered != value))
+				{
+					this.SendPropertyChanging();
+					this._SayadIsRegistered = value;
+					this.SendPropertyChanged("SayadIsRegistered");
 				}
 			}
 		}

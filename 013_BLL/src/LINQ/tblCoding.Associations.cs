@@ -318,7 +318,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop", Storage="_tblWorkshops", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop", Storage="_tblWorkshops", ThisKey="ID", OtherKey="CodingCostOperationalID")]
 		public EntitySet<tblWorkshop> tblWorkshops
 		{
 			get
@@ -331,7 +331,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop1", Storage="_tblWorkshops1", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop1", Storage="_tblWorkshops1", ThisKey="ID", OtherKey="CodingCostNonOperationalID")]
 		public EntitySet<tblWorkshop> tblWorkshops1
 		{
 			get
@@ -344,7 +344,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop2", Storage="_tblWorkshops2", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop2", Storage="_tblWorkshops2", ThisKey="ID", OtherKey="CodingInsuranceID")]
 		public EntitySet<tblWorkshop> tblWorkshops2
 		{
 			get
@@ -357,7 +357,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop3", Storage="_tblWorkshops3", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop3", Storage="_tblWorkshops3", ThisKey="ID", OtherKey="CodingLoanID")]
 		public EntitySet<tblWorkshop> tblWorkshops3
 		{
 			get
@@ -370,7 +370,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop4", Storage="_tblWorkshops4", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop4", Storage="_tblWorkshops4", ThisKey="ID", OtherKey="CodingTaxID")]
 		public EntitySet<tblWorkshop> tblWorkshops4
 		{
 			get
@@ -383,7 +383,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop5", Storage="_tblWorkshops5", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop5", Storage="_tblWorkshops5", ThisKey="ID", OtherKey="CodingPrepeymentID")]
 		public EntitySet<tblWorkshop> tblWorkshops5
 		{
 			get
@@ -396,7 +396,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop6", Storage="_tblWorkshops6", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop6", Storage="_tblWorkshops6", ThisKey="ID", OtherKey="CodingSalariID")]
 		public EntitySet<tblWorkshop> tblWorkshops6
 		{
 			get

@@ -29,6 +29,12 @@ namespace BLL.LINQ
 
 		private System.Guid _MeasurementCompID;
 
+		private int _ComplimentaryIndex;
+
+		private bool _IsActive;
+
+		private long _ModifyDateTime;
+
 		private EntityRef<tblProduct> _Product;
 
 		private EntityRef<tblProduct> _tblProduct1;
@@ -180,6 +186,60 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._MeasurementCompID = value;
 					this.SendPropertyChanged("MeasurementCompID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComplimentaryIndex", DbType="Int NOT NULL")]
+		public int ComplimentaryIndex
+		{
+			get
+			{
+				return this._ComplimentaryIndex;
+			}
+			set
+			{
+				if ((this._ComplimentaryIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._ComplimentaryIndex = value;
+					this.SendPropertyChanged("ComplimentaryIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsActive", DbType="Bit NOT NULL")]
+		public bool IsActive
+		{
+			get
+			{
+				return this._IsActive;
+			}
+			set
+			{
+				if ((this._IsActive != value))
+				{
+					this.SendPropertyChanging();
+					this._IsActive = value;
+					this.SendPropertyChanged("IsActive");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyDateTime", DbType="BigInt NOT NULL")]
+		public long ModifyDateTime
+		{
+			get
+			{
+				return this._ModifyDateTime;
+			}
+			set
+			{
+				if ((this._ModifyDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._ModifyDateTime = value;
+					this.SendPropertyChanged("ModifyDateTime");
 				}
 			}
 		}

@@ -13,13 +13,35 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _FundOperationArticleID;
+
 		private System.Guid _DocumentArticleID;
+
+		private EntityRef<tblFundOperationArticle> _tblFundOperationArticle;
 
 		private EntityRef<tblDocumentArticle> _tblDocumentArticle;
 
 		public tblDocument_Rel_FundOperation()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FundOperationArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid FundOperationArticleID
+		{
+			get
+			{
+				return this._FundOperationArticleID;
+			}
+			set
+			{
+				if ((this._FundOperationArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._FundOperationArticleID = value;
+					this.SendPropertyChanged("FundOperationArticleID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentArticleID", DbType="UniqueIdentifier NOT NULL")]
@@ -36,6 +58,40 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._DocumentArticleID = value;
 					this.SendPropertyChanged("DocumentArticleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblFundOperationArticle_tblDocument_Rel_FundOperation", Storage="_tblFundOperationArticle", ThisKey="FundOperationArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblFundOperationArticle tblFundOperationArticle
+		{
+			get
+			{
+				return this._tblFundOperationArticle.Entity;
+			}
+			set
+			{
+				tblFundOperationArticle previousValue = this._tblFundOperationArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblFundOperationArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblFundOperationArticle.Entity = null;
+						previousValue.tblDocument_Rel_FundOperations.Remove(this);
+					}
+					this._tblFundOperationArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblDocument_Rel_FundOperations.Add(this);
+						this._FundOperationArticleID = value.ID;
+					}
+					else
+					{
+						this._FundOperationArticleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblFundOperationArticle");
 				}
 			}
 		}

@@ -13,13 +13,35 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _GiftCardOperationArticleID;
+
 		private System.Guid _DocumentArticleID;
+
+		private EntityRef<tblGiftCardOperationArticle> _tblGiftCardOperationArticle;
 
 		private EntityRef<tblDocumentArticle> _tblDocumentArticle;
 
 		public tblDocument_Rel_GiftCardOperation()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GiftCardOperationArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid GiftCardOperationArticleID
+		{
+			get
+			{
+				return this._GiftCardOperationArticleID;
+			}
+			set
+			{
+				if ((this._GiftCardOperationArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._GiftCardOperationArticleID = value;
+					this.SendPropertyChanged("GiftCardOperationArticleID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentArticleID", DbType="UniqueIdentifier NOT NULL")]
@@ -36,6 +58,40 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._DocumentArticleID = value;
 					this.SendPropertyChanged("DocumentArticleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblGiftCardOperationArticle_tblDocument_Rel_GiftCardOperation", Storage="_tblGiftCardOperationArticle", ThisKey="GiftCardOperationArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblGiftCardOperationArticle tblGiftCardOperationArticle
+		{
+			get
+			{
+				return this._tblGiftCardOperationArticle.Entity;
+			}
+			set
+			{
+				tblGiftCardOperationArticle previousValue = this._tblGiftCardOperationArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblGiftCardOperationArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblGiftCardOperationArticle.Entity = null;
+						previousValue.tblDocument_Rel_GiftCardOperations.Remove(this);
+					}
+					this._tblGiftCardOperationArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblDocument_Rel_GiftCardOperations.Add(this);
+						this._GiftCardOperationArticleID = value.ID;
+					}
+					else
+					{
+						this._GiftCardOperationArticleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblGiftCardOperationArticle");
 				}
 			}
 		}

@@ -13,6 +13,10 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private string _Name;
+
+		private long _CreateDateTime;
+
 		private System.Guid _ExhibitorContractClearingID;
 
 		private System.Guid _ID;
@@ -24,6 +28,42 @@ namespace BLL.LINQ
 		public tblExhibitorContractClearingPlanHeader()
 		{
 			this._tblExhibitorContract_Rel_Products = new EntitySet<tblExhibitorContract_Rel_Product>(new Action<tblExhibitorContract_Rel_Product>(this.attach_tblExhibitorContract_Rel_Products), new Action<tblExhibitorContract_Rel_Product>(this.detach_tblExhibitorContract_Rel_Products));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(MAX)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDateTime", DbType="BigInt NOT NULL")]
+		public long CreateDateTime
+		{
+			get
+			{
+				return this._CreateDateTime;
+			}
+			set
+			{
+				if ((this._CreateDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._CreateDateTime = value;
+					this.SendPropertyChanged("CreateDateTime");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExhibitorContractClearingID", DbType="UniqueIdentifier NOT NULL")]

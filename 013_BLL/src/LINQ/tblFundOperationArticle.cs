@@ -43,6 +43,8 @@ namespace BLL.LINQ
 
 		private bool _IsCompleted;
 
+		private EntitySet<tblDocument_Rel_FundOperation> _tblDocument_Rel_FundOperations;
+
 		private EntityRef<tblFundOperation> _tblFundOperation;
 
 		private EntityRef<tblCoding> _tblCoding;
@@ -53,7 +55,7 @@ namespace BLL.LINQ
 
 		public tblFundOperationArticle()
 		{
-
+			this._tblDocument_Rel_FundOperations = new EntitySet<tblDocument_Rel_FundOperation>(new Action<tblDocument_Rel_FundOperation>(this.attach_tblDocument_Rel_FundOperations), new Action<tblDocument_Rel_FundOperation>(this.detach_tblDocument_Rel_FundOperations));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -324,6 +326,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("IsCompleted");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblFundOperationArticle_tblDocument_Rel_FundOperation", Storage="_tblDocument_Rel_FundOperations", ThisKey="ID", OtherKey="FundOperationArticleID")]
+		public EntitySet<tblDocument_Rel_FundOperation> tblDocument_Rel_FundOperations
+		{
+			get
+			{
+				return this._tblDocument_Rel_FundOperations;
+			}
+			set
+			{
+				this.tblDocument_Rel_FundOperations.Assign(value);
+			}
+		}
+
+		private void attach_tblDocument_Rel_FundOperations(tblDocument_Rel_FundOperation entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblFundOperationArticle = this;
+		}
+
+		private void detach_tblDocument_Rel_FundOperations(tblDocument_Rel_FundOperation entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblFundOperationArticle = null;
 		}
 
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblFundOperation_tblFundOperationArticle", Storage="_tblFundOperation", ThisKey="FundOperationID", OtherKey="ID", IsForeignKey=true)]

@@ -39,6 +39,8 @@ namespace BLL.LINQ
 
 		private long _Price;
 
+		private EntitySet<tblDocument_Rel_GiftCardOperation> _tblDocument_Rel_GiftCardOperations;
+
 		private EntityRef<tblCoding> _tblCodingBes;
 
 		private EntityRef<tblGiftCardOperation> _tblGiftCardOperation;
@@ -51,7 +53,7 @@ namespace BLL.LINQ
 
 		public tblGiftCardOperationArticle()
 		{
-
+			this._tblDocument_Rel_GiftCardOperations = new EntitySet<tblDocument_Rel_GiftCardOperation>(new Action<tblDocument_Rel_GiftCardOperation>(this.attach_tblDocument_Rel_GiftCardOperations), new Action<tblDocument_Rel_GiftCardOperation>(this.detach_tblDocument_Rel_GiftCardOperations));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -286,6 +288,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("Price");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblGiftCardOperationArticle_tblDocument_Rel_GiftCardOperation", Storage="_tblDocument_Rel_GiftCardOperations", ThisKey="ID", OtherKey="GiftCardOperationArticleID")]
+		public EntitySet<tblDocument_Rel_GiftCardOperation> tblDocument_Rel_GiftCardOperations
+		{
+			get
+			{
+				return this._tblDocument_Rel_GiftCardOperations;
+			}
+			set
+			{
+				this.tblDocument_Rel_GiftCardOperations.Assign(value);
+			}
+		}
+
+		private void attach_tblDocument_Rel_GiftCardOperations(tblDocument_Rel_GiftCardOperation entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblGiftCardOperationArticle = this;
+		}
+
+		private void detach_tblDocument_Rel_GiftCardOperations(tblDocument_Rel_GiftCardOperation entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblGiftCardOperationArticle = null;
 		}
 
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblGiftCardOperationArticle", Storage="_tblCodingBes", ThisKey="CodingBesID", OtherKey="ID", IsForeignKey=true)]

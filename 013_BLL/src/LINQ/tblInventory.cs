@@ -13,6 +13,14 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _SubsystemID;
+
+		private int _SubsystemType;
+
+		private int _SubsystemDate;
+
+		private System.Nullable<System.Guid> _ProductIndexID;
+
 		private System.Guid _WarehouseID;
 
 		private System.Guid _ProductID;
@@ -24,6 +32,78 @@ namespace BLL.LINQ
 		public tblInventory()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubsystemID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid SubsystemID
+		{
+			get
+			{
+				return this._SubsystemID;
+			}
+			set
+			{
+				if ((this._SubsystemID != value))
+				{
+					this.SendPropertyChanging();
+					this._SubsystemID = value;
+					this.SendPropertyChanged("SubsystemID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubsystemType", DbType="Int NOT NULL")]
+		public int SubsystemType
+		{
+			get
+			{
+				return this._SubsystemType;
+			}
+			set
+			{
+				if ((this._SubsystemType != value))
+				{
+					this.SendPropertyChanging();
+					this._SubsystemType = value;
+					this.SendPropertyChanged("SubsystemType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubsystemDate", DbType="Int NOT NULL")]
+		public int SubsystemDate
+		{
+			get
+			{
+				return this._SubsystemDate;
+			}
+			set
+			{
+				if ((this._SubsystemDate != value))
+				{
+					this.SendPropertyChanging();
+					this._SubsystemDate = value;
+					this.SendPropertyChanged("SubsystemDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductIndexID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ProductIndexID
+		{
+			get
+			{
+				return this._ProductIndexID;
+			}
+			set
+			{
+				if ((this._ProductIndexID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductIndexID = value;
+					this.SendPropertyChanged("ProductIndexID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WarehouseID", DbType="UniqueIdentifier NOT NULL")]

@@ -25,12 +25,15 @@ namespace BLL.LINQ
 
 		private EntitySet<tblDocumentPatternArticle> _tblDocumentPatternArticlesBes;
 
+		private EntitySet<tblListOfCodingArticle> _tblListOfCodingArticles;
+
 		private EntityRef<tblCompany> _tblCompany;
 
 		public tblListOfCoding()
 		{
 			this._tblDocumentPatternArticlesBed = new EntitySet<tblDocumentPatternArticle>(new Action<tblDocumentPatternArticle>(this.attach_tblDocumentPatternArticlesBed), new Action<tblDocumentPatternArticle>(this.detach_tblDocumentPatternArticlesBed));
 			this._tblDocumentPatternArticlesBes = new EntitySet<tblDocumentPatternArticle>(new Action<tblDocumentPatternArticle>(this.attach_tblDocumentPatternArticlesBes), new Action<tblDocumentPatternArticle>(this.detach_tblDocumentPatternArticlesBes));
+			this._tblListOfCodingArticles = new EntitySet<tblListOfCodingArticle>(new Action<tblListOfCodingArticle>(this.attach_tblListOfCodingArticles), new Action<tblListOfCodingArticle>(this.detach_tblListOfCodingArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -153,6 +156,31 @@ namespace BLL.LINQ
 		{
 			this.SendPropertyChanging();
 			entity.tblListOfCodingBes = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblListOfCoding_tblListOfCodingArticle", Storage="_tblListOfCodingArticles", ThisKey="ID", OtherKey="ListOfCodingID")]
+		public EntitySet<tblListOfCodingArticle> tblListOfCodingArticles
+		{
+			get
+			{
+				return this._tblListOfCodingArticles;
+			}
+			set
+			{
+				this.tblListOfCodingArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblListOfCodingArticles(tblListOfCodingArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblListOfCoding = this;
+		}
+
+		private void detach_tblListOfCodingArticles(tblListOfCodingArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblListOfCoding = null;
 		}
 
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCompany_tblListOfCoding", Storage="_tblCompany", ThisKey="CompanyID", OtherKey="ID", IsForeignKey=true)]

@@ -27,6 +27,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblCostCenter> _tblCostCenter;
 
+		private EntityRef<tblListOfCoding> _tblListOfCoding;
+
 		public tblListOfCodingArticle()
 		{
 
@@ -186,6 +188,40 @@ namespace BLL.LINQ
 						this._CostCenterID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCostCenter");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblListOfCoding_tblListOfCodingArticle", Storage="_tblListOfCoding", ThisKey="ListOfCodingID", OtherKey="ID", IsForeignKey=true)]
+		public tblListOfCoding tblListOfCoding
+		{
+			get
+			{
+				return this._tblListOfCoding.Entity;
+			}
+			set
+			{
+				tblListOfCoding previousValue = this._tblListOfCoding.Entity;
+				if (((previousValue != value) 
+							|| (this._tblListOfCoding.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblListOfCoding.Entity = null;
+						previousValue.tblListOfCodingArticles.Remove(this);
+					}
+					this._tblListOfCoding.Entity = value;
+					if ((value != null))
+					{
+						value.tblListOfCodingArticles.Add(this);
+						this._ListOfCodingID = value.ID;
+					}
+					else
+					{
+						this._ListOfCodingID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblListOfCoding");
 				}
 			}
 		}

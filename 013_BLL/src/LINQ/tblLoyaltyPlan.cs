@@ -13,6 +13,30 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private long _StartDateTime;
+
+		private long _ExpireDateTime;
+
+		private decimal _Level1_From;
+
+		private decimal _Level1_To;
+
+		private decimal _Level2_From;
+
+		private decimal _Level2_To;
+
+		private decimal _Level3_From;
+
+		private decimal _Level3_To;
+
+		private decimal _Level4_From;
+
+		private decimal _Level4_To;
+
+		private System.Nullable<decimal> _Level1_Percent;
+
+		private string _Title;
+
 		private System.Guid _ID;
 
 		private EntitySet<tblOffPercent> _tblOffPercents;
@@ -20,6 +44,222 @@ namespace BLL.LINQ
 		public tblLoyaltyPlan()
 		{
 			this._tblOffPercents = new EntitySet<tblOffPercent>(new Action<tblOffPercent>(this.attach_tblOffPercents), new Action<tblOffPercent>(this.detach_tblOffPercents));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StartDateTime", DbType="BigInt NOT NULL")]
+		public long StartDateTime
+		{
+			get
+			{
+				return this._StartDateTime;
+			}
+			set
+			{
+				if ((this._StartDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._StartDateTime = value;
+					this.SendPropertyChanged("StartDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpireDateTime", DbType="BigInt NOT NULL")]
+		public long ExpireDateTime
+		{
+			get
+			{
+				return this._ExpireDateTime;
+			}
+			set
+			{
+				if ((this._ExpireDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._ExpireDateTime = value;
+					this.SendPropertyChanged("ExpireDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level1_From", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level1_From
+		{
+			get
+			{
+				return this._Level1_From;
+			}
+			set
+			{
+				if ((this._Level1_From != value))
+				{
+					this.SendPropertyChanging();
+					this._Level1_From = value;
+					this.SendPropertyChanged("Level1_From");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level1_To", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level1_To
+		{
+			get
+			{
+				return this._Level1_To;
+			}
+			set
+			{
+				if ((this._Level1_To != value))
+				{
+					this.SendPropertyChanging();
+					this._Level1_To = value;
+					this.SendPropertyChanged("Level1_To");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level2_From", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level2_From
+		{
+			get
+			{
+				return this._Level2_From;
+			}
+			set
+			{
+				if ((this._Level2_From != value))
+				{
+					this.SendPropertyChanging();
+					this._Level2_From = value;
+					this.SendPropertyChanged("Level2_From");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level2_To", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level2_To
+		{
+			get
+			{
+				return this._Level2_To;
+			}
+			set
+			{
+				if ((this._Level2_To != value))
+				{
+					this.SendPropertyChanging();
+					this._Level2_To = value;
+					this.SendPropertyChanged("Level2_To");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level3_From", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level3_From
+		{
+			get
+			{
+				return this._Level3_From;
+			}
+			set
+			{
+				if ((this._Level3_From != value))
+				{
+					this.SendPropertyChanging();
+					this._Level3_From = value;
+					this.SendPropertyChanged("Level3_From");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level3_To", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level3_To
+		{
+			get
+			{
+				return this._Level3_To;
+			}
+			set
+			{
+				if ((this._Level3_To != value))
+				{
+					this.SendPropertyChanging();
+					this._Level3_To = value;
+					this.SendPropertyChanged("Level3_To");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level4_From", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level4_From
+		{
+			get
+			{
+				return this._Level4_From;
+			}
+			set
+			{
+				if ((this._Level4_From != value))
+				{
+					this.SendPropertyChanging();
+					this._Level4_From = value;
+					this.SendPropertyChanged("Level4_From");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level4_To", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Level4_To
+		{
+			get
+			{
+				return this._Level4_To;
+			}
+			set
+			{
+				if ((this._Level4_To != value))
+				{
+					this.SendPropertyChanging();
+					this._Level4_To = value;
+					this.SendPropertyChanged("Level4_To");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level1_Percent", DbType="Decimal(26,8)")]
+		public System.Nullable<decimal> Level1_Percent
+		{
+			get
+			{
+				return this._Level1_Percent;
+			}
+			set
+			{
+				if ((this._Level1_Percent != value))
+				{
+					this.SendPropertyChanging();
+					this._Level1_Percent = value;
+					this.SendPropertyChanged("Level1_Percent");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title", DbType="NVarChar(MAX)")]
+		public string Title
+		{
+			get
+			{
+				return this._Title;
+			}
+			set
+			{
+				if ((this._Title != value))
+				{
+					this.SendPropertyChanging();
+					this._Title = value;
+					this.SendPropertyChanged("Title");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]

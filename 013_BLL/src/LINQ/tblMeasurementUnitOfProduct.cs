@@ -105,6 +105,10 @@ namespace BLL.LINQ
 
 		private EntitySet<tblProductBarcode> _tblProductBarcodes;
 
+		private EntitySet<tblProductReturnFromPaymentLoanArticle> _tblProductReturnFromPaymentLoanArticles;
+
+		private EntitySet<tblProductPaymentLoanArticle> _tblProductPaymentLoanArticles;
+
 		public tblMeasurementUnitOfProduct()
 		{
 			this._tblProductValueReceiptArticles = new EntitySet<tblProductValueReceiptArticle>(new Action<tblProductValueReceiptArticle>(this.attach_tblProductValueReceiptArticles), new Action<tblProductValueReceiptArticle>(this.detach_tblProductValueReceiptArticles));
@@ -148,6 +152,8 @@ namespace BLL.LINQ
 			this._tblSaleFactorReturnFromSaleArticles2 = new EntitySet<tblSaleFactorReturnFromSaleArticle>(new Action<tblSaleFactorReturnFromSaleArticle>(this.attach_tblSaleFactorReturnFromSaleArticles2), new Action<tblSaleFactorReturnFromSaleArticle>(this.detach_tblSaleFactorReturnFromSaleArticles2));
 			this._tblSaleFactorReturnFromSaleArticles = new EntitySet<tblSaleFactorReturnFromSaleArticle>(new Action<tblSaleFactorReturnFromSaleArticle>(this.attach_tblSaleFactorReturnFromSaleArticles), new Action<tblSaleFactorReturnFromSaleArticle>(this.detach_tblSaleFactorReturnFromSaleArticles));
 			this._tblProductBarcodes = new EntitySet<tblProductBarcode>(new Action<tblProductBarcode>(this.attach_tblProductBarcodes), new Action<tblProductBarcode>(this.detach_tblProductBarcodes));
+			this._tblProductReturnFromPaymentLoanArticles = new EntitySet<tblProductReturnFromPaymentLoanArticle>(new Action<tblProductReturnFromPaymentLoanArticle>(this.attach_tblProductReturnFromPaymentLoanArticles), new Action<tblProductReturnFromPaymentLoanArticle>(this.detach_tblProductReturnFromPaymentLoanArticles));
+			this._tblProductPaymentLoanArticles = new EntitySet<tblProductPaymentLoanArticle>(new Action<tblProductPaymentLoanArticle>(this.attach_tblProductPaymentLoanArticles), new Action<tblProductPaymentLoanArticle>(this.detach_tblProductPaymentLoanArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -1260,6 +1266,56 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblProductBarcodes(tblProductBarcode entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblMeasurementUnitOfProduct = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblMeasurementUnitOfProduct_tblProductReturnFromPaymentLoanArticle", Storage="_tblProductReturnFromPaymentLoanArticles", ThisKey="ID", OtherKey="MeasurementUnitOfProductID")]
+		public EntitySet<tblProductReturnFromPaymentLoanArticle> tblProductReturnFromPaymentLoanArticles
+		{
+			get
+			{
+				return this._tblProductReturnFromPaymentLoanArticles;
+			}
+			set
+			{
+				this.tblProductReturnFromPaymentLoanArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblProductReturnFromPaymentLoanArticles(tblProductReturnFromPaymentLoanArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblMeasurementUnitOfProduct = this;
+		}
+
+		private void detach_tblProductReturnFromPaymentLoanArticles(tblProductReturnFromPaymentLoanArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblMeasurementUnitOfProduct = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblMeasurementUnitOfProduct_tblProductPaymentLoanArticle", Storage="_tblProductPaymentLoanArticles", ThisKey="ID", OtherKey="MeasurementUnitOfProductID")]
+		public EntitySet<tblProductPaymentLoanArticle> tblProductPaymentLoanArticles
+		{
+			get
+			{
+				return this._tblProductPaymentLoanArticles;
+			}
+			set
+			{
+				this.tblProductPaymentLoanArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblProductPaymentLoanArticles(tblProductPaymentLoanArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblMeasurementUnitOfProduct = this;
+		}
+
+		private void detach_tblProductPaymentLoanArticles(tblProductPaymentLoanArticle entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblMeasurementUnitOfProduct = null;

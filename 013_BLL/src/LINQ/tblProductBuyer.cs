@@ -105,6 +105,8 @@ namespace BLL.LINQ
 
 		private bool _UseFParameterG;
 
+		private System.Nullable<long> _Other_System_id;
+
 		private System.Guid _CodingForBillingID;
 
 		private EntitySet<tblProductValueReturnFromSale> _tblProductValueReturnFromSales;
@@ -148,6 +150,8 @@ namespace BLL.LINQ
 		private EntityRef<tblPerson> _tblPerson;
 
 		private EntityRef<tblPoliceDocument> _tblPoliceDocument;
+
+		private EntityRef<tblProductBuyerGroup> _tblProductBuyerGroup;
 
 		public tblProductBuyer()
 		{
@@ -998,6 +1002,24 @@ namespace BLL.LINQ
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Other_System_id", DbType="BigInt")]
+		public System.Nullable<long> Other_System_id
+		{
+			get
+			{
+				return this._Other_System_id;
+			}
+			set
+			{
+				if ((this._Other_System_id != value))
+				{
+					this.SendPropertyChanging();
+					this._Other_System_id = value;
+					this.SendPropertyChanged("Other_System_id");
+				}
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingForBillingID", DbType="UniqueIdentifier NOT NULL")]
 		public System.Guid CodingForBillingID
 		{
@@ -1573,6 +1595,40 @@ namespace BLL.LINQ
 						this._PoliceDocumentID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblPoliceDocument");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductBuyerGroup_tblProductBuyer", Storage="_tblProductBuyerGroup", ThisKey="ProductBuyerGroupID", OtherKey="ID", IsForeignKey=true)]
+		public tblProductBuyerGroup tblProductBuyerGroup
+		{
+			get
+			{
+				return this._tblProductBuyerGroup.Entity;
+			}
+			set
+			{
+				tblProductBuyerGroup previousValue = this._tblProductBuyerGroup.Entity;
+				if (((previousValue != value) 
+							|| (this._tblProductBuyerGroup.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblProductBuyerGroup.Entity = null;
+						previousValue.tblProductBuyers.Remove(this);
+					}
+					this._tblProductBuyerGroup.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductBuyers.Add(this);
+						this._ProductBuyerGroupID = value.ID;
+					}
+					else
+					{
+						this._ProductBuyerGroupID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblProductBuyerGroup");
 				}
 			}
 		}

@@ -31,11 +31,13 @@ namespace BLL.LINQ
 
 		private string _AutoDescription;
 
+		private EntitySet<tblProductBuyer> _tblProductBuyers;
+
 		private EntityRef<tblCompany> _tblCompany;
 
 		public tblProductBuyerGroup()
 		{
-
+			this._tblProductBuyers = new EntitySet<tblProductBuyer>(new Action<tblProductBuyer>(this.attach_tblProductBuyers), new Action<tblProductBuyer>(this.detach_tblProductBuyers));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -198,6 +200,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("AutoDescription");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductBuyerGroup_tblProductBuyer", Storage="_tblProductBuyers", ThisKey="ID", OtherKey="ProductBuyerGroupID")]
+		public EntitySet<tblProductBuyer> tblProductBuyers
+		{
+			get
+			{
+				return this._tblProductBuyers;
+			}
+			set
+			{
+				this.tblProductBuyers.Assign(value);
+			}
+		}
+
+		private void attach_tblProductBuyers(tblProductBuyer entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductBuyerGroup = this;
+		}
+
+		private void detach_tblProductBuyers(tblProductBuyer entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductBuyerGroup = null;
 		}
 
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCompany_tblProductBuyerGroup", Storage="_tblCompany", ThisKey="CompanyID", OtherKey="ID", IsForeignKey=true)]

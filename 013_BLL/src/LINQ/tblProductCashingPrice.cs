@@ -13,6 +13,26 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ID;
+
+		private System.Guid _MeasurementUnitOfProductID;
+
+		private long _Price;
+
+		private int _FromDate;
+
+		private int _ToDate;
+
+		private System.Nullable<long> _LastModifyDateTime;
+
+		private long _Version;
+
+		private long _AmountWholesale;
+
+		private long _ConsumerPrice;
+
+		private System.Guid _ProductBuyerId;
+
 		private System.Guid _ExhibitionId;
 
 		private System.Guid _SalePriceArticleId;
@@ -28,6 +48,186 @@ namespace BLL.LINQ
 		public tblProductCashingPrice()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MeasurementUnitOfProductID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid MeasurementUnitOfProductID
+		{
+			get
+			{
+				return this._MeasurementUnitOfProductID;
+			}
+			set
+			{
+				if ((this._MeasurementUnitOfProductID != value))
+				{
+					this.SendPropertyChanging();
+					this._MeasurementUnitOfProductID = value;
+					this.SendPropertyChanged("MeasurementUnitOfProductID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="BigInt NOT NULL")]
+		public long Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this.SendPropertyChanging();
+					this._Price = value;
+					this.SendPropertyChanged("Price");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromDate", DbType="Int NOT NULL")]
+		public int FromDate
+		{
+			get
+			{
+				return this._FromDate;
+			}
+			set
+			{
+				if ((this._FromDate != value))
+				{
+					this.SendPropertyChanging();
+					this._FromDate = value;
+					this.SendPropertyChanged("FromDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToDate", DbType="Int NOT NULL")]
+		public int ToDate
+		{
+			get
+			{
+				return this._ToDate;
+			}
+			set
+			{
+				if ((this._ToDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ToDate = value;
+					this.SendPropertyChanged("ToDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastModifyDateTime", DbType="BigInt")]
+		public System.Nullable<long> LastModifyDateTime
+		{
+			get
+			{
+				return this._LastModifyDateTime;
+			}
+			set
+			{
+				if ((this._LastModifyDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._LastModifyDateTime = value;
+					this.SendPropertyChanged("LastModifyDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Version", DbType="BigInt NOT NULL")]
+		public long Version
+		{
+			get
+			{
+				return this._Version;
+			}
+			set
+			{
+				if ((this._Version != value))
+				{
+					this.SendPropertyChanging();
+					this._Version = value;
+					this.SendPropertyChanged("Version");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AmountWholesale", DbType="BigInt NOT NULL")]
+		public long AmountWholesale
+		{
+			get
+			{
+				return this._AmountWholesale;
+			}
+			set
+			{
+				if ((this._AmountWholesale != value))
+				{
+					this.SendPropertyChanging();
+					this._AmountWholesale = value;
+					this.SendPropertyChanged("AmountWholesale");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsumerPrice", DbType="BigInt NOT NULL")]
+		public long ConsumerPrice
+		{
+			get
+			{
+				return this._ConsumerPrice;
+			}
+			set
+			{
+				if ((this._ConsumerPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._ConsumerPrice = value;
+					this.SendPropertyChanged("ConsumerPrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductBuyerId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ProductBuyerId
+		{
+			get
+			{
+				return this._ProductBuyerId;
+			}
+			set
+			{
+				if ((this._ProductBuyerId != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductBuyerId = value;
+					this.SendPropertyChanged("ProductBuyerId");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExhibitionId", DbType="UniqueIdentifier NOT NULL")]

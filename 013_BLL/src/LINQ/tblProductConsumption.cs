@@ -45,13 +45,17 @@ namespace BLL.LINQ
 
 		private byte _SummaryType;
 
+		private EntitySet<tblProductConsumptionArticle> _tblProductConsumptionArticles;
+
 		private EntityRef<tblWareHouse> _tblWareHouse;
 
 		private EntityRef<tblCostCenter> _tblCostCenter;
 
+		private EntityRef<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaption;
+
 		public tblProductConsumption()
 		{
-
+			this._tblProductConsumptionArticles = new EntitySet<tblProductConsumptionArticle>(new Action<tblProductConsumptionArticle>(this.attach_tblProductConsumptionArticles), new Action<tblProductConsumptionArticle>(this.detach_tblProductConsumptionArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -342,6 +346,31 @@ namespace BLL.LINQ
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductConsumption_tblProductConsumptionArticle", Storage="_tblProductConsumptionArticles", ThisKey="ID", OtherKey="ProductConsumptionID")]
+		public EntitySet<tblProductConsumptionArticle> tblProductConsumptionArticles
+		{
+			get
+			{
+				return this._tblProductConsumptionArticles;
+			}
+			set
+			{
+				this.tblProductConsumptionArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblProductConsumptionArticles(tblProductConsumptionArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductConsumption = this;
+		}
+
+		private void detach_tblProductConsumptionArticles(tblProductConsumptionArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductConsumption = null;
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouse_tblProductConsumption", Storage="_tblWareHouse", ThisKey="WareHouseID", OtherKey="ID", IsForeignKey=true)]
 		public tblWareHouse tblWareHouse
 		{
@@ -406,6 +435,40 @@ namespace BLL.LINQ
 						this._CostCenterID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCostCenter");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductConsumption", Storage="_tblWareHouseDocumentCaption", ThisKey="WareHouseDocumentCaptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaption tblWareHouseDocumentCaption
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaption.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaption previousValue = this._tblWareHouseDocumentCaption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaption.Entity = null;
+						previousValue.tblProductConsumptions.Remove(this);
+					}
+					this._tblWareHouseDocumentCaption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductConsumptions.Add(this);
+						this._WareHouseDocumentCaptionID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaption");
 				}
 			}
 		}

@@ -49,6 +49,8 @@ namespace BLL.LINQ
 
 		private int _RowIndex;
 
+		private System.Guid _StoneFloatingLevelID;
+
 		private EntitySet<tblProductArticleRelSubMeasurementUnitOfProduct> _tblProductArticleRelSubMeasurementUnitOfProducts;
 
 		private EntityRef<tblProductProductionArticle> _tblProductProductionArticle;
@@ -60,6 +62,10 @@ namespace BLL.LINQ
 		private EntityRef<tblCostCenter> _tblCostCenter;
 
 		private EntityRef<tblProduct> _tblProduct;
+
+		private EntityRef<tblProductConsumption> _tblProductConsumption;
+
+		private EntityRef<tblStoneFloatingLevel> _tblStoneFloatingLevel;
 
 		public tblProductConsumptionArticle()
 		{
@@ -390,6 +396,24 @@ namespace BLL.LINQ
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StoneFloatingLevelID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid StoneFloatingLevelID
+		{
+			get
+			{
+				return this._StoneFloatingLevelID;
+			}
+			set
+			{
+				if ((this._StoneFloatingLevelID != value))
+				{
+					this.SendPropertyChanging();
+					this._StoneFloatingLevelID = value;
+					this.SendPropertyChanged("StoneFloatingLevelID");
+				}
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductConsumptionArticle_tblProductArticleRelSubMeasurementUnitOfProduct", Storage="_tblProductArticleRelSubMeasurementUnitOfProducts", ThisKey="ID", OtherKey="ProductConsumptionArticleID")]
 		public EntitySet<tblProductArticleRelSubMeasurementUnitOfProduct> tblProductArticleRelSubMeasurementUnitOfProducts
 		{
@@ -581,6 +605,74 @@ namespace BLL.LINQ
 						this._ProductID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductConsumption_tblProductConsumptionArticle", Storage="_tblProductConsumption", ThisKey="ProductConsumptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblProductConsumption tblProductConsumption
+		{
+			get
+			{
+				return this._tblProductConsumption.Entity;
+			}
+			set
+			{
+				tblProductConsumption previousValue = this._tblProductConsumption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblProductConsumption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblProductConsumption.Entity = null;
+						previousValue.tblProductConsumptionArticles.Remove(this);
+					}
+					this._tblProductConsumption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductConsumptionArticles.Add(this);
+						this._ProductConsumptionID = value.ID;
+					}
+					else
+					{
+						this._ProductConsumptionID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblProductConsumption");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblStoneFloatingLevel_tblProductConsumptionArticle", Storage="_tblStoneFloatingLevel", ThisKey="StoneFloatingLevelID", OtherKey="ID", IsForeignKey=true)]
+		public tblStoneFloatingLevel tblStoneFloatingLevel
+		{
+			get
+			{
+				return this._tblStoneFloatingLevel.Entity;
+			}
+			set
+			{
+				tblStoneFloatingLevel previousValue = this._tblStoneFloatingLevel.Entity;
+				if (((previousValue != value) 
+							|| (this._tblStoneFloatingLevel.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblStoneFloatingLevel.Entity = null;
+						previousValue.tblProductConsumptionArticles.Remove(this);
+					}
+					this._tblStoneFloatingLevel.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductConsumptionArticles.Add(this);
+						this._StoneFloatingLevelID = value.ID;
+					}
+					else
+					{
+						this._StoneFloatingLevelID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblStoneFloatingLevel");
 				}
 			}
 		}

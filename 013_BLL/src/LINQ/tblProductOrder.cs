@@ -39,6 +39,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblWareHouse> _tblWareHouse;
 
+		private EntityRef<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaption;
+
 		public tblProductOrder()
 		{
 
@@ -290,6 +292,40 @@ namespace BLL.LINQ
 						this._WareHouseID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblWareHouse");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductOrder", Storage="_tblWareHouseDocumentCaption", ThisKey="WareHouseDocumentCaptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaption tblWareHouseDocumentCaption
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaption.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaption previousValue = this._tblWareHouseDocumentCaption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaption.Entity = null;
+						previousValue.tblProductOrders.Remove(this);
+					}
+					this._tblWareHouseDocumentCaption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductOrders.Add(this);
+						this._WareHouseDocumentCaptionID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaption");
 				}
 			}
 		}

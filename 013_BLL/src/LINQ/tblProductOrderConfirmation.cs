@@ -41,6 +41,8 @@ namespace BLL.LINQ
 
 		private EntitySet<tblProductOrderConfirmationArticle> _tblProductOrderConfirmationArticles;
 
+		private EntityRef<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaption;
+
 		public tblProductOrderConfirmation()
 		{
 			this._tblProductValueReceipts = new EntitySet<tblProductValueReceipt>(new Action<tblProductValueReceipt>(this.attach_tblProductValueReceipts), new Action<tblProductValueReceipt>(this.detach_tblProductValueReceipts));
@@ -319,6 +321,40 @@ namespace BLL.LINQ
 		{
 			this.SendPropertyChanging();
 			entity.tblProductOrderConfirmation = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductOrderConfirmation", Storage="_tblWareHouseDocumentCaption", ThisKey="WareHouseDocumentCaptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaption tblWareHouseDocumentCaption
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaption.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaption previousValue = this._tblWareHouseDocumentCaption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaption.Entity = null;
+						previousValue.tblProductOrderConfirmations.Remove(this);
+					}
+					this._tblWareHouseDocumentCaption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductOrderConfirmations.Add(this);
+						this._WareHouseDocumentCaptionID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaption");
+				}
+			}
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

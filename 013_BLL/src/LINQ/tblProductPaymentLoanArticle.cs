@@ -49,6 +49,8 @@ namespace BLL.LINQ
 
 		private EntitySet<tblDocument_Rel_ProductPaymentLoan> _tblDocument_Rel_ProductPaymentLoans;
 
+		private EntitySet<tblProductReturnFromPaymentLoanArticle> _tblProductReturnFromPaymentLoanArticles;
+
 		private EntityRef<tblCoding> _tblCoding;
 
 		private EntityRef<tblCoding> _tblCodingForAccount;
@@ -65,10 +67,13 @@ namespace BLL.LINQ
 
 		private EntityRef<tblProduct> _tblProduct;
 
+		private EntityRef<tblMeasurementUnitOfProduct> _tblMeasurementUnitOfProduct;
+
 		public tblProductPaymentLoanArticle()
 		{
 			this._tblProductArticleRelSubMeasurementUnitOfProducts = new EntitySet<tblProductArticleRelSubMeasurementUnitOfProduct>(new Action<tblProductArticleRelSubMeasurementUnitOfProduct>(this.attach_tblProductArticleRelSubMeasurementUnitOfProducts), new Action<tblProductArticleRelSubMeasurementUnitOfProduct>(this.detach_tblProductArticleRelSubMeasurementUnitOfProducts));
 			this._tblDocument_Rel_ProductPaymentLoans = new EntitySet<tblDocument_Rel_ProductPaymentLoan>(new Action<tblDocument_Rel_ProductPaymentLoan>(this.attach_tblDocument_Rel_ProductPaymentLoans), new Action<tblDocument_Rel_ProductPaymentLoan>(this.detach_tblDocument_Rel_ProductPaymentLoans));
+			this._tblProductReturnFromPaymentLoanArticles = new EntitySet<tblProductReturnFromPaymentLoanArticle>(new Action<tblProductReturnFromPaymentLoanArticle>(this.attach_tblProductReturnFromPaymentLoanArticles), new Action<tblProductReturnFromPaymentLoanArticle>(this.detach_tblProductReturnFromPaymentLoanArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -409,6 +414,31 @@ namespace BLL.LINQ
 			entity.tblProductPaymentLoanArticle = null;
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductPaymentLoanArticle_tblProductReturnFromPaymentLoanArticle", Storage="_tblProductReturnFromPaymentLoanArticles", ThisKey="ID", OtherKey="ProductPaymentLoanArticleID")]
+		public EntitySet<tblProductReturnFromPaymentLoanArticle> tblProductReturnFromPaymentLoanArticles
+		{
+			get
+			{
+				return this._tblProductReturnFromPaymentLoanArticles;
+			}
+			set
+			{
+				this.tblProductReturnFromPaymentLoanArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblProductReturnFromPaymentLoanArticles(tblProductReturnFromPaymentLoanArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductPaymentLoanArticle = this;
+		}
+
+		private void detach_tblProductReturnFromPaymentLoanArticles(tblProductReturnFromPaymentLoanArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductPaymentLoanArticle = null;
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblProductPaymentLoanArticle", Storage="_tblCoding", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding
 		{
@@ -677,6 +707,40 @@ namespace BLL.LINQ
 						this._ProductID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblMeasurementUnitOfProduct_tblProductPaymentLoanArticle", Storage="_tblMeasurementUnitOfProduct", ThisKey="MeasurementUnitOfProductID", OtherKey="ID", IsForeignKey=true)]
+		public tblMeasurementUnitOfProduct tblMeasurementUnitOfProduct
+		{
+			get
+			{
+				return this._tblMeasurementUnitOfProduct.Entity;
+			}
+			set
+			{
+				tblMeasurementUnitOfProduct previousValue = this._tblMeasurementUnitOfProduct.Entity;
+				if (((previousValue != value) 
+							|| (this._tblMeasurementUnitOfProduct.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblMeasurementUnitOfProduct.Entity = null;
+						previousValue.tblProductPaymentLoanArticles.Remove(this);
+					}
+					this._tblMeasurementUnitOfProduct.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductPaymentLoanArticles.Add(this);
+						this._MeasurementUnitOfProductID = value.ID;
+					}
+					else
+					{
+						this._MeasurementUnitOfProductID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblMeasurementUnitOfProduct");
 				}
 			}
 		}

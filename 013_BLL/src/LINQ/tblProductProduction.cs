@@ -47,6 +47,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblCostCenter> _tblCostCenter;
 
+		private EntityRef<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaption;
+
 		public tblProductProduction()
 		{
 			this._tblProductProductionArticles = new EntitySet<tblProductProductionArticle>(new Action<tblProductProductionArticle>(this.attach_tblProductProductionArticles), new Action<tblProductProductionArticle>(this.detach_tblProductProductionArticles));
@@ -393,6 +395,40 @@ namespace BLL.LINQ
 						this._CostCenterID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCostCenter");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductProduction", Storage="_tblWareHouseDocumentCaption", ThisKey="WareHouseDocumentCaptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaption tblWareHouseDocumentCaption
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaption.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaption previousValue = this._tblWareHouseDocumentCaption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaption.Entity = null;
+						previousValue.tblProductProductions.Remove(this);
+					}
+					this._tblWareHouseDocumentCaption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductProductions.Add(this);
+						this._WareHouseDocumentCaptionID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaption");
 				}
 			}
 		}

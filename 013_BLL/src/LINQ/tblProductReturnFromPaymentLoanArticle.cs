@@ -61,6 +61,10 @@ namespace BLL.LINQ
 
 		private EntityRef<tblProduct> _tblProduct;
 
+		private EntityRef<tblMeasurementUnitOfProduct> _tblMeasurementUnitOfProduct;
+
+		private EntityRef<tblProductPaymentLoanArticle> _tblProductPaymentLoanArticle;
+
 		public tblProductReturnFromPaymentLoanArticle()
 		{
 			this._tblProductArticleRelSubMeasurementUnitOfProducts = new EntitySet<tblProductArticleRelSubMeasurementUnitOfProduct>(new Action<tblProductArticleRelSubMeasurementUnitOfProduct>(this.attach_tblProductArticleRelSubMeasurementUnitOfProducts), new Action<tblProductArticleRelSubMeasurementUnitOfProduct>(this.detach_tblProductArticleRelSubMeasurementUnitOfProducts));
@@ -621,6 +625,74 @@ namespace BLL.LINQ
 						this._ProductID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblMeasurementUnitOfProduct_tblProductReturnFromPaymentLoanArticle", Storage="_tblMeasurementUnitOfProduct", ThisKey="MeasurementUnitOfProductID", OtherKey="ID", IsForeignKey=true)]
+		public tblMeasurementUnitOfProduct tblMeasurementUnitOfProduct
+		{
+			get
+			{
+				return this._tblMeasurementUnitOfProduct.Entity;
+			}
+			set
+			{
+				tblMeasurementUnitOfProduct previousValue = this._tblMeasurementUnitOfProduct.Entity;
+				if (((previousValue != value) 
+							|| (this._tblMeasurementUnitOfProduct.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblMeasurementUnitOfProduct.Entity = null;
+						previousValue.tblProductReturnFromPaymentLoanArticles.Remove(this);
+					}
+					this._tblMeasurementUnitOfProduct.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductReturnFromPaymentLoanArticles.Add(this);
+						this._MeasurementUnitOfProductID = value.ID;
+					}
+					else
+					{
+						this._MeasurementUnitOfProductID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblMeasurementUnitOfProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductPaymentLoanArticle_tblProductReturnFromPaymentLoanArticle", Storage="_tblProductPaymentLoanArticle", ThisKey="ProductPaymentLoanArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblProductPaymentLoanArticle tblProductPaymentLoanArticle
+		{
+			get
+			{
+				return this._tblProductPaymentLoanArticle.Entity;
+			}
+			set
+			{
+				tblProductPaymentLoanArticle previousValue = this._tblProductPaymentLoanArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblProductPaymentLoanArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblProductPaymentLoanArticle.Entity = null;
+						previousValue.tblProductReturnFromPaymentLoanArticles.Remove(this);
+					}
+					this._tblProductPaymentLoanArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductReturnFromPaymentLoanArticles.Add(this);
+						this._ProductPaymentLoanArticleID = value.ID;
+					}
+					else
+					{
+						this._ProductPaymentLoanArticleID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblProductPaymentLoanArticle");
 				}
 			}
 		}

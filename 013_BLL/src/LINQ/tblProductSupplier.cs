@@ -57,6 +57,8 @@ namespace BLL.LINQ
 
 		private int _Priority;
 
+		private bool _UseDefaultSupplierCoding;
+
 		private EntitySet<tblProductValueReceiptArticle> _tblProductValueReceiptArticles;
 
 		private EntitySet<tblProductValueReturnArticle> _tblProductValueReturnArticles;
@@ -66,6 +68,10 @@ namespace BLL.LINQ
 		private EntitySet<tblValueReceiptArticle> _tblValueReceiptArticles;
 
 		private EntitySet<tblValueReceipt> _tblValueReceipts;
+
+		private EntitySet<tblProductSupplierRelProduct> _tblProductSupplierRelProducts;
+
+		private EntitySet<tblReceiptParametersArticle> _tblReceiptParametersArticles;
 
 		private EntityRef<tblCoding> _tblCoding;
 
@@ -80,6 +86,8 @@ namespace BLL.LINQ
 			this._tblProductValueReceipts = new EntitySet<tblProductValueReceipt>(new Action<tblProductValueReceipt>(this.attach_tblProductValueReceipts), new Action<tblProductValueReceipt>(this.detach_tblProductValueReceipts));
 			this._tblValueReceiptArticles = new EntitySet<tblValueReceiptArticle>(new Action<tblValueReceiptArticle>(this.attach_tblValueReceiptArticles), new Action<tblValueReceiptArticle>(this.detach_tblValueReceiptArticles));
 			this._tblValueReceipts = new EntitySet<tblValueReceipt>(new Action<tblValueReceipt>(this.attach_tblValueReceipts), new Action<tblValueReceipt>(this.detach_tblValueReceipts));
+			this._tblProductSupplierRelProducts = new EntitySet<tblProductSupplierRelProduct>(new Action<tblProductSupplierRelProduct>(this.attach_tblProductSupplierRelProducts), new Action<tblProductSupplierRelProduct>(this.detach_tblProductSupplierRelProducts));
+			this._tblReceiptParametersArticles = new EntitySet<tblReceiptParametersArticle>(new Action<tblReceiptParametersArticle>(this.attach_tblReceiptParametersArticles), new Action<tblReceiptParametersArticle>(this.detach_tblReceiptParametersArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -478,6 +486,24 @@ namespace BLL.LINQ
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseDefaultSupplierCoding", DbType="Bit NOT NULL")]
+		public bool UseDefaultSupplierCoding
+		{
+			get
+			{
+				return this._UseDefaultSupplierCoding;
+			}
+			set
+			{
+				if ((this._UseDefaultSupplierCoding != value))
+				{
+					this.SendPropertyChanging();
+					this._UseDefaultSupplierCoding = value;
+					this.SendPropertyChanged("UseDefaultSupplierCoding");
+				}
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductSupplier_tblProductValueReceiptArticle", Storage="_tblProductValueReceiptArticles", ThisKey="ID", OtherKey="ProductSupplierID")]
 		public EntitySet<tblProductValueReceiptArticle> tblProductValueReceiptArticles
 		{
@@ -598,6 +624,56 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblValueReceipts(tblValueReceipt entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductSupplier = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductSupplier_tblProductSupplierRelProduct", Storage="_tblProductSupplierRelProducts", ThisKey="ID", OtherKey="ProductSupplierID")]
+		public EntitySet<tblProductSupplierRelProduct> tblProductSupplierRelProducts
+		{
+			get
+			{
+				return this._tblProductSupplierRelProducts;
+			}
+			set
+			{
+				this.tblProductSupplierRelProducts.Assign(value);
+			}
+		}
+
+		private void attach_tblProductSupplierRelProducts(tblProductSupplierRelProduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductSupplier = this;
+		}
+
+		private void detach_tblProductSupplierRelProducts(tblProductSupplierRelProduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductSupplier = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductSupplier_tblReceiptParametersArticle", Storage="_tblReceiptParametersArticles", ThisKey="ID", OtherKey="ProductSupplierID")]
+		public EntitySet<tblReceiptParametersArticle> tblReceiptParametersArticles
+		{
+			get
+			{
+				return this._tblReceiptParametersArticles;
+			}
+			set
+			{
+				this.tblReceiptParametersArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblReceiptParametersArticles(tblReceiptParametersArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductSupplier = this;
+		}
+
+		private void detach_tblReceiptParametersArticles(tblReceiptParametersArticle entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblProductSupplier = null;

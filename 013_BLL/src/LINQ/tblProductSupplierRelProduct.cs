@@ -21,6 +21,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblProduct> _tblProduct;
 
+		private EntityRef<tblProductSupplier> _tblProductSupplier;
+
 		public tblProductSupplierRelProduct()
 		{
 
@@ -110,6 +112,40 @@ namespace BLL.LINQ
 						this._ProductID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductSupplier_tblProductSupplierRelProduct", Storage="_tblProductSupplier", ThisKey="ProductSupplierID", OtherKey="ID", IsForeignKey=true)]
+		public tblProductSupplier tblProductSupplier
+		{
+			get
+			{
+				return this._tblProductSupplier.Entity;
+			}
+			set
+			{
+				tblProductSupplier previousValue = this._tblProductSupplier.Entity;
+				if (((previousValue != value) 
+							|| (this._tblProductSupplier.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblProductSupplier.Entity = null;
+						previousValue.tblProductSupplierRelProducts.Remove(this);
+					}
+					this._tblProductSupplier.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductSupplierRelProducts.Add(this);
+						this._ProductSupplierID = value.ID;
+					}
+					else
+					{
+						this._ProductSupplierID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblProductSupplier");
 				}
 			}
 		}

@@ -13,6 +13,36 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private int _Type;
+
+		private int _ProductValueBuyDate;
+
+		private string _ProductValueBuyNumber;
+
+		private int _ProductValueBuyIndex;
+
+		private long _ModifiedDateTime;
+
+		private long _Sum_TotalStimate;
+
+		private string _Description;
+
+		private System.Guid _UserID;
+
+		private System.Nullable<System.Guid> _WareHouseDocumentCaptionID;
+
+		private System.Nullable<System.Guid> _ProductConsumptionID;
+
+		private byte _SummaryType;
+
+		private string _TypeForOthers;
+
+		private System.Guid _ForeignKeyForOthersID;
+
+		private System.Guid _ProductBuyerID;
+
+		private long _InsertedDateTime;
+
 		private System.Guid _SalePreFactorID;
 
 		private System.Guid _SubscriberID;
@@ -33,11 +63,283 @@ namespace BLL.LINQ
 
 		private EntityRef<tblProductOrderBuy> _tblProductOrderBuy;
 
+		private EntityRef<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaption;
+
 		public tblProductValueBuy()
 		{
 			this._tblProductValueBuyArticles = new EntitySet<tblProductValueBuyArticle>(new Action<tblProductValueBuyArticle>(this.attach_tblProductValueBuyArticles), new Action<tblProductValueBuyArticle>(this.detach_tblProductValueBuyArticles));
 			this._tblWareHouseHandlingNews = new EntitySet<tblWareHouseHandlingNew>(new Action<tblWareHouseHandlingNew>(this.attach_tblWareHouseHandlingNews), new Action<tblWareHouseHandlingNew>(this.detach_tblWareHouseHandlingNews));
 			this._tblSaleFactors = new EntitySet<tblSaleFactor>(new Action<tblSaleFactor>(this.attach_tblSaleFactors), new Action<tblSaleFactor>(this.detach_tblSaleFactors));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Type", DbType="Int NOT NULL")]
+		public int Type
+		{
+			get
+			{
+				return this._Type;
+			}
+			set
+			{
+				if ((this._Type != value))
+				{
+					this.SendPropertyChanging();
+					this._Type = value;
+					this.SendPropertyChanged("Type");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductValueBuyDate", DbType="Int NOT NULL")]
+		public int ProductValueBuyDate
+		{
+			get
+			{
+				return this._ProductValueBuyDate;
+			}
+			set
+			{
+				if ((this._ProductValueBuyDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductValueBuyDate = value;
+					this.SendPropertyChanged("ProductValueBuyDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductValueBuyNumber", DbType="NVarChar(MAX)")]
+		public string ProductValueBuyNumber
+		{
+			get
+			{
+				return this._ProductValueBuyNumber;
+			}
+			set
+			{
+				if ((this._ProductValueBuyNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductValueBuyNumber = value;
+					this.SendPropertyChanged("ProductValueBuyNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductValueBuyIndex", DbType="Int NOT NULL")]
+		public int ProductValueBuyIndex
+		{
+			get
+			{
+				return this._ProductValueBuyIndex;
+			}
+			set
+			{
+				if ((this._ProductValueBuyIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductValueBuyIndex = value;
+					this.SendPropertyChanged("ProductValueBuyIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifiedDateTime", DbType="BigInt NOT NULL")]
+		public long ModifiedDateTime
+		{
+			get
+			{
+				return this._ModifiedDateTime;
+			}
+			set
+			{
+				if ((this._ModifiedDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._ModifiedDateTime = value;
+					this.SendPropertyChanged("ModifiedDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Sum_TotalStimate", DbType="BigInt NOT NULL")]
+		public long Sum_TotalStimate
+		{
+			get
+			{
+				return this._Sum_TotalStimate;
+			}
+			set
+			{
+				if ((this._Sum_TotalStimate != value))
+				{
+					this.SendPropertyChanging();
+					this._Sum_TotalStimate = value;
+					this.SendPropertyChanged("Sum_TotalStimate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Description", DbType="NVarChar(MAX)")]
+		public string Description
+		{
+			get
+			{
+				return this._Description;
+			}
+			set
+			{
+				if ((this._Description != value))
+				{
+					this.SendPropertyChanging();
+					this._Description = value;
+					this.SendPropertyChanged("Description");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserID
+		{
+			get
+			{
+				return this._UserID;
+			}
+			set
+			{
+				if ((this._UserID != value))
+				{
+					this.SendPropertyChanging();
+					this._UserID = value;
+					this.SendPropertyChanged("UserID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WareHouseDocumentCaptionID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> WareHouseDocumentCaptionID
+		{
+			get
+			{
+				return this._WareHouseDocumentCaptionID;
+			}
+			set
+			{
+				if ((this._WareHouseDocumentCaptionID != value))
+				{
+					this.SendPropertyChanging();
+					this._WareHouseDocumentCaptionID = value;
+					this.SendPropertyChanged("WareHouseDocumentCaptionID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductConsumptionID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ProductConsumptionID
+		{
+			get
+			{
+				return this._ProductConsumptionID;
+			}
+			set
+			{
+				if ((this._ProductConsumptionID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductConsumptionID = value;
+					this.SendPropertyChanged("ProductConsumptionID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SummaryType", DbType="TinyInt NOT NULL")]
+		public byte SummaryType
+		{
+			get
+			{
+				return this._SummaryType;
+			}
+			set
+			{
+				if ((this._SummaryType != value))
+				{
+					this.SendPropertyChanging();
+					this._SummaryType = value;
+					this.SendPropertyChanged("SummaryType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeForOthers", DbType="NVarChar(MAX)")]
+		public string TypeForOthers
+		{
+			get
+			{
+				return this._TypeForOthers;
+			}
+			set
+			{
+				if ((this._TypeForOthers != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeForOthers = value;
+					this.SendPropertyChanged("TypeForOthers");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ForeignKeyForOthersID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ForeignKeyForOthersID
+		{
+			get
+			{
+				return this._ForeignKeyForOthersID;
+			}
+			set
+			{
+				if ((this._ForeignKeyForOthersID != value))
+				{
+					this.SendPropertyChanging();
+					this._ForeignKeyForOthersID = value;
+					this.SendPropertyChanged("ForeignKeyForOthersID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductBuyerID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ProductBuyerID
+		{
+			get
+			{
+				return this._ProductBuyerID;
+			}
+			set
+			{
+				if ((this._ProductBuyerID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductBuyerID = value;
+					this.SendPropertyChanged("ProductBuyerID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InsertedDateTime", DbType="BigInt NOT NULL")]
+		public long InsertedDateTime
+		{
+			get
+			{
+				return this._InsertedDateTime;
+			}
+			set
+			{
+				if ((this._InsertedDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._InsertedDateTime = value;
+					this.SendPropertyChanged("InsertedDateTime");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePreFactorID", DbType="UniqueIdentifier NOT NULL")]
@@ -285,6 +587,40 @@ namespace BLL.LINQ
 						this._ProductOrderBuyID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProductOrderBuy");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductValueBuy", Storage="_tblWareHouseDocumentCaption", ThisKey="WareHouseDocumentCaptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaption tblWareHouseDocumentCaption
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaption.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaption previousValue = this._tblWareHouseDocumentCaption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaption.Entity = null;
+						previousValue.tblProductValueBuys.Remove(this);
+					}
+					this._tblWareHouseDocumentCaption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductValueBuys.Add(this);
+						this._WareHouseDocumentCaptionID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaption");
 				}
 			}
 		}

@@ -49,6 +49,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblWareHouse> _tblWareHouse;
 
+		private EntityRef<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaption;
+
 		public tblProductValueFirstEnter()
 		{
 			this._tblProductValueFirstEnterArticles = new EntitySet<tblProductValueFirstEnterArticle>(new Action<tblProductValueFirstEnterArticle>(this.attach_tblProductValueFirstEnterArticles), new Action<tblProductValueFirstEnterArticle>(this.detach_tblProductValueFirstEnterArticles));
@@ -413,6 +415,40 @@ namespace BLL.LINQ
 						this._WareHouseID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblWareHouse");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductValueFirstEnter", Storage="_tblWareHouseDocumentCaption", ThisKey="WareHouseDocumentCaptionID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaption tblWareHouseDocumentCaption
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaption.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaption previousValue = this._tblWareHouseDocumentCaption.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaption.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaption.Entity = null;
+						previousValue.tblProductValueFirstEnters.Remove(this);
+					}
+					this._tblWareHouseDocumentCaption.Entity = value;
+					if ((value != null))
+					{
+						value.tblProductValueFirstEnters.Add(this);
+						this._WareHouseDocumentCaptionID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaption");
 				}
 			}
 		}

@@ -25,9 +25,21 @@ namespace BLL.LINQ
 
 		private int _RowIndex;
 
+		private bool _UseParameterA;
+
+		private bool _UseParameterB;
+
+		private bool _UseParameterC;
+
+		private bool _UseParameterD;
+
+		private bool _UseParameterE;
+
 		private EntityRef<tblReceiptParameter> _tblReceiptParameter;
 
 		private EntityRef<tblProduct> _tblProduct;
+
+		private EntityRef<tblProductSupplier> _tblProductSupplier;
 
 		public tblReceiptParametersArticle()
 		{
@@ -142,6 +154,96 @@ namespace BLL.LINQ
 			}
 		}
 
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterA", DbType="Bit NOT NULL")]
+		public bool UseParameterA
+		{
+			get
+			{
+				return this._UseParameterA;
+			}
+			set
+			{
+				if ((this._UseParameterA != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterA = value;
+					this.SendPropertyChanged("UseParameterA");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterB", DbType="Bit NOT NULL")]
+		public bool UseParameterB
+		{
+			get
+			{
+				return this._UseParameterB;
+			}
+			set
+			{
+				if ((this._UseParameterB != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterB = value;
+					this.SendPropertyChanged("UseParameterB");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterC", DbType="Bit NOT NULL")]
+		public bool UseParameterC
+		{
+			get
+			{
+				return this._UseParameterC;
+			}
+			set
+			{
+				if ((this._UseParameterC != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterC = value;
+					this.SendPropertyChanged("UseParameterC");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterD", DbType="Bit NOT NULL")]
+		public bool UseParameterD
+		{
+			get
+			{
+				return this._UseParameterD;
+			}
+			set
+			{
+				if ((this._UseParameterD != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterD = value;
+					this.SendPropertyChanged("UseParameterD");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterE", DbType="Bit NOT NULL")]
+		public bool UseParameterE
+		{
+			get
+			{
+				return this._UseParameterE;
+			}
+			set
+			{
+				if ((this._UseParameterE != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterE = value;
+					this.SendPropertyChanged("UseParameterE");
+				}
+			}
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblReceiptParameter_tblReceiptParametersArticle", Storage="_tblReceiptParameter", ThisKey="ReceiptParametersID", OtherKey="ID", IsForeignKey=true)]
 		public tblReceiptParameter tblReceiptParameter
 		{
@@ -206,6 +308,40 @@ namespace BLL.LINQ
 						this._ProductID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductSupplier_tblReceiptParametersArticle", Storage="_tblProductSupplier", ThisKey="ProductSupplierID", OtherKey="ID", IsForeignKey=true)]
+		public tblProductSupplier tblProductSupplier
+		{
+			get
+			{
+				return this._tblProductSupplier.Entity;
+			}
+			set
+			{
+				tblProductSupplier previousValue = this._tblProductSupplier.Entity;
+				if (((previousValue != value) 
+							|| (this._tblProductSupplier.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblProductSupplier.Entity = null;
+						previousValue.tblReceiptParametersArticles.Remove(this);
+					}
+					this._tblProductSupplier.Entity = value;
+					if ((value != null))
+					{
+						value.tblReceiptParametersArticles.Add(this);
+						this._ProductSupplierID = value.ID;
+					}
+					else
+					{
+						this._ProductSupplierID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblProductSupplier");
 				}
 			}
 		}

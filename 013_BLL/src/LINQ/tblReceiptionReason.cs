@@ -13,6 +13,8 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private string _ReceiptionReason;
+
 		private System.Guid _ReceiptionID;
 
 		private EntityRef<tblReceiption> _tblReceiption;
@@ -20,6 +22,24 @@ namespace BLL.LINQ
 		public tblReceiptionReason()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceiptionReason", DbType="NVarChar(MAX)")]
+		public string ReceiptionReason
+		{
+			get
+			{
+				return this._ReceiptionReason;
+			}
+			set
+			{
+				if ((this._ReceiptionReason != value))
+				{
+					this.SendPropertyChanging();
+					this._ReceiptionReason = value;
+					this.SendPropertyChanged("ReceiptionReason");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceiptionID", DbType="UniqueIdentifier NOT NULL")]

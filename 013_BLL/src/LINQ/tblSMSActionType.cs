@@ -19,9 +19,11 @@ namespace BLL.LINQ
 
 		private string _SMSIdentity;
 
+		private EntitySet<tblSMSGroupRelSMSActionType> _tblSMSGroupRelSMSActionTypes;
+
 		public tblSMSActionType()
 		{
-
+			this._tblSMSGroupRelSMSActionTypes = new EntitySet<tblSMSGroupRelSMSActionType>(new Action<tblSMSGroupRelSMSActionType>(this.attach_tblSMSGroupRelSMSActionTypes), new Action<tblSMSGroupRelSMSActionType>(this.detach_tblSMSGroupRelSMSActionTypes));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -76,6 +78,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("SMSIdentity");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSActionType_tblSMSGroupRelSMSActionType", Storage="_tblSMSGroupRelSMSActionTypes", ThisKey="ID", OtherKey="SMSActionTypeID")]
+		public EntitySet<tblSMSGroupRelSMSActionType> tblSMSGroupRelSMSActionTypes
+		{
+			get
+			{
+				return this._tblSMSGroupRelSMSActionTypes;
+			}
+			set
+			{
+				this.tblSMSGroupRelSMSActionTypes.Assign(value);
+			}
+		}
+
+		private void attach_tblSMSGroupRelSMSActionTypes(tblSMSGroupRelSMSActionType entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSActionType = this;
+		}
+
+		private void detach_tblSMSGroupRelSMSActionTypes(tblSMSGroupRelSMSActionType entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSActionType = null;
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

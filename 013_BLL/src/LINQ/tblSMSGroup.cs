@@ -19,11 +19,16 @@ namespace BLL.LINQ
 
 		private string _Name;
 
+		private EntitySet<tblSMSGroupRelSMSActionType> _tblSMSGroupRelSMSActionTypes;
+
+		private EntitySet<tblSMSGroupRelUnique> _tblSMSGroupRelUniques;
+
 		private EntityRef<tblCompany> _tblCompany;
 
 		public tblSMSGroup()
 		{
-
+			this._tblSMSGroupRelSMSActionTypes = new EntitySet<tblSMSGroupRelSMSActionType>(new Action<tblSMSGroupRelSMSActionType>(this.attach_tblSMSGroupRelSMSActionTypes), new Action<tblSMSGroupRelSMSActionType>(this.detach_tblSMSGroupRelSMSActionTypes));
+			this._tblSMSGroupRelUniques = new EntitySet<tblSMSGroupRelUnique>(new Action<tblSMSGroupRelUnique>(this.attach_tblSMSGroupRelUniques), new Action<tblSMSGroupRelUnique>(this.detach_tblSMSGroupRelUniques));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -78,6 +83,56 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("Name");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSGroup_tblSMSGroupRelSMSActionType", Storage="_tblSMSGroupRelSMSActionTypes", ThisKey="ID", OtherKey="SMSGroupID")]
+		public EntitySet<tblSMSGroupRelSMSActionType> tblSMSGroupRelSMSActionTypes
+		{
+			get
+			{
+				return this._tblSMSGroupRelSMSActionTypes;
+			}
+			set
+			{
+				this.tblSMSGroupRelSMSActionTypes.Assign(value);
+			}
+		}
+
+		private void attach_tblSMSGroupRelSMSActionTypes(tblSMSGroupRelSMSActionType entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSGroup = this;
+		}
+
+		private void detach_tblSMSGroupRelSMSActionTypes(tblSMSGroupRelSMSActionType entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSGroup = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSGroup_tblSMSGroupRelUnique", Storage="_tblSMSGroupRelUniques", ThisKey="ID", OtherKey="SMSGroupID")]
+		public EntitySet<tblSMSGroupRelUnique> tblSMSGroupRelUniques
+		{
+			get
+			{
+				return this._tblSMSGroupRelUniques;
+			}
+			set
+			{
+				this.tblSMSGroupRelUniques.Assign(value);
+			}
+		}
+
+		private void attach_tblSMSGroupRelUniques(tblSMSGroupRelUnique entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSGroup = this;
+		}
+
+		private void detach_tblSMSGroupRelUniques(tblSMSGroupRelUnique entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSGroup = null;
 		}
 
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCompany_tblSMSGroup", Storage="_tblCompany", ThisKey="CompanyID", OtherKey="ID", IsForeignKey=true)]

@@ -29,6 +29,12 @@ namespace BLL.LINQ
 
 		private bool _IsActive;
 
+		private EntityRef<tblSMSTemplate> _tblSMSTemplate;
+
+		private EntityRef<tblSMSActionType> _tblSMSActionType;
+
+		private EntityRef<tblSMSGroup> _tblSMSGroup;
+
 		public tblSMSGroupRelSMSActionType()
 		{
 
@@ -174,6 +180,108 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._IsActive = value;
 					this.SendPropertyChanged("IsActive");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSTemplate_tblSMSGroupRelSMSActionType", Storage="_tblSMSTemplate", ThisKey="SMSTemplateID", OtherKey="ID", IsForeignKey=true)]
+		public tblSMSTemplate tblSMSTemplate
+		{
+			get
+			{
+				return this._tblSMSTemplate.Entity;
+			}
+			set
+			{
+				tblSMSTemplate previousValue = this._tblSMSTemplate.Entity;
+				if (((previousValue != value) 
+							|| (this._tblSMSTemplate.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblSMSTemplate.Entity = null;
+						previousValue.tblSMSGroupRelSMSActionTypes.Remove(this);
+					}
+					this._tblSMSTemplate.Entity = value;
+					if ((value != null))
+					{
+						value.tblSMSGroupRelSMSActionTypes.Add(this);
+						this._SMSTemplateID = value.ID;
+					}
+					else
+					{
+						this._SMSTemplateID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblSMSTemplate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSActionType_tblSMSGroupRelSMSActionType", Storage="_tblSMSActionType", ThisKey="SMSActionTypeID", OtherKey="ID", IsForeignKey=true)]
+		public tblSMSActionType tblSMSActionType
+		{
+			get
+			{
+				return this._tblSMSActionType.Entity;
+			}
+			set
+			{
+				tblSMSActionType previousValue = this._tblSMSActionType.Entity;
+				if (((previousValue != value) 
+							|| (this._tblSMSActionType.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblSMSActionType.Entity = null;
+						previousValue.tblSMSGroupRelSMSActionTypes.Remove(this);
+					}
+					this._tblSMSActionType.Entity = value;
+					if ((value != null))
+					{
+						value.tblSMSGroupRelSMSActionTypes.Add(this);
+						this._SMSActionTypeID = value.ID;
+					}
+					else
+					{
+						this._SMSActionTypeID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblSMSActionType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSGroup_tblSMSGroupRelSMSActionType", Storage="_tblSMSGroup", ThisKey="SMSGroupID", OtherKey="ID", IsForeignKey=true)]
+		public tblSMSGroup tblSMSGroup
+		{
+			get
+			{
+				return this._tblSMSGroup.Entity;
+			}
+			set
+			{
+				tblSMSGroup previousValue = this._tblSMSGroup.Entity;
+				if (((previousValue != value) 
+							|| (this._tblSMSGroup.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblSMSGroup.Entity = null;
+						previousValue.tblSMSGroupRelSMSActionTypes.Remove(this);
+					}
+					this._tblSMSGroup.Entity = value;
+					if ((value != null))
+					{
+						value.tblSMSGroupRelSMSActionTypes.Add(this);
+						this._SMSGroupID = value.ID;
+					}
+					else
+					{
+						this._SMSGroupID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblSMSGroup");
 				}
 			}
 		}

@@ -21,6 +21,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblUnique> _tblUnique;
 
+		private EntityRef<tblSMSGroup> _tblSMSGroup;
+
 		public tblSMSGroupRelUnique()
 		{
 
@@ -110,6 +112,40 @@ namespace BLL.LINQ
 						this._UniqueID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblUnique");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSGroup_tblSMSGroupRelUnique", Storage="_tblSMSGroup", ThisKey="SMSGroupID", OtherKey="ID", IsForeignKey=true)]
+		public tblSMSGroup tblSMSGroup
+		{
+			get
+			{
+				return this._tblSMSGroup.Entity;
+			}
+			set
+			{
+				tblSMSGroup previousValue = this._tblSMSGroup.Entity;
+				if (((previousValue != value) 
+							|| (this._tblSMSGroup.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblSMSGroup.Entity = null;
+						previousValue.tblSMSGroupRelUniques.Remove(this);
+					}
+					this._tblSMSGroup.Entity = value;
+					if ((value != null))
+					{
+						value.tblSMSGroupRelUniques.Add(this);
+						this._SMSGroupID = value.ID;
+					}
+					else
+					{
+						this._SMSGroupID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblSMSGroup");
 				}
 			}
 		}

@@ -21,9 +21,11 @@ namespace BLL.LINQ
 
 		private string _Content;
 
+		private EntitySet<tblSMSGroupRelSMSActionType> _tblSMSGroupRelSMSActionTypes;
+
 		public tblSMSTemplate()
 		{
-
+			this._tblSMSGroupRelSMSActionTypes = new EntitySet<tblSMSGroupRelSMSActionType>(new Action<tblSMSGroupRelSMSActionType>(this.attach_tblSMSGroupRelSMSActionTypes), new Action<tblSMSGroupRelSMSActionType>(this.detach_tblSMSGroupRelSMSActionTypes));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -96,6 +98,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("Content");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSMSTemplate_tblSMSGroupRelSMSActionType", Storage="_tblSMSGroupRelSMSActionTypes", ThisKey="ID", OtherKey="SMSTemplateID")]
+		public EntitySet<tblSMSGroupRelSMSActionType> tblSMSGroupRelSMSActionTypes
+		{
+			get
+			{
+				return this._tblSMSGroupRelSMSActionTypes;
+			}
+			set
+			{
+				this.tblSMSGroupRelSMSActionTypes.Assign(value);
+			}
+		}
+
+		private void attach_tblSMSGroupRelSMSActionTypes(tblSMSGroupRelSMSActionType entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSTemplate = this;
+		}
+
+		private void detach_tblSMSGroupRelSMSActionTypes(tblSMSGroupRelSMSActionType entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSMSTemplate = null;
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

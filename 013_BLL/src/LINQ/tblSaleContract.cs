@@ -77,6 +77,8 @@ namespace BLL.LINQ
 
 		private EntitySet<tblSaleFactor> _tblSaleFactors;
 
+		private EntitySet<tblSaleContractOrArticle_Parameter> _tblSaleContractOrArticle_Parameters;
+
 		private EntityRef<tblCashReceived> _tblCashReceived;
 
 		private EntityRef<tblSalePricing> _tblSalePricing;
@@ -89,6 +91,7 @@ namespace BLL.LINQ
 		{
 			this._tblSaleContractArticles = new EntitySet<tblSaleContractArticle>(new Action<tblSaleContractArticle>(this.attach_tblSaleContractArticles), new Action<tblSaleContractArticle>(this.detach_tblSaleContractArticles));
 			this._tblSaleFactors = new EntitySet<tblSaleFactor>(new Action<tblSaleFactor>(this.attach_tblSaleFactors), new Action<tblSaleFactor>(this.detach_tblSaleFactors));
+			this._tblSaleContractOrArticle_Parameters = new EntitySet<tblSaleContractOrArticle_Parameter>(new Action<tblSaleContractOrArticle_Parameter>(this.attach_tblSaleContractOrArticle_Parameters), new Action<tblSaleContractOrArticle_Parameter>(this.detach_tblSaleContractOrArticle_Parameters));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -676,6 +679,31 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblSaleFactors(tblSaleFactor entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSaleContract = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSaleContract_tblSaleContractOrArticle_Parameter", Storage="_tblSaleContractOrArticle_Parameters", ThisKey="ID", OtherKey="SaleContractID")]
+		public EntitySet<tblSaleContractOrArticle_Parameter> tblSaleContractOrArticle_Parameters
+		{
+			get
+			{
+				return this._tblSaleContractOrArticle_Parameters;
+			}
+			set
+			{
+				this.tblSaleContractOrArticle_Parameters.Assign(value);
+			}
+		}
+
+		private void attach_tblSaleContractOrArticle_Parameters(tblSaleContractOrArticle_Parameter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblSaleContract = this;
+		}
+
+		private void detach_tblSaleContractOrArticle_Parameters(tblSaleContractOrArticle_Parameter entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblSaleContract = null;

@@ -13,6 +13,8 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _SaleContractID;
+
 		private System.Guid _SaleContractArticleID;
 
 		private System.Guid _SaleParametersAssignID;
@@ -21,9 +23,29 @@ namespace BLL.LINQ
 
 		private EntityRef<tblSaleParametersAssign> _tblSaleParametersAssign;
 
+		private EntityRef<tblSaleContract> _tblSaleContract;
+
 		public tblSaleContractOrArticle_Parameter()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleContractID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid SaleContractID
+		{
+			get
+			{
+				return this._SaleContractID;
+			}
+			set
+			{
+				if ((this._SaleContractID != value))
+				{
+					this.SendPropertyChanging();
+					this._SaleContractID = value;
+					this.SendPropertyChanged("SaleContractID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleContractArticleID", DbType="UniqueIdentifier NOT NULL")]
@@ -126,6 +148,40 @@ namespace BLL.LINQ
 						this._SaleParametersAssignID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblSaleParametersAssign");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblSaleContract_tblSaleContractOrArticle_Parameter", Storage="_tblSaleContract", ThisKey="SaleContractID", OtherKey="ID", IsForeignKey=true)]
+		public tblSaleContract tblSaleContract
+		{
+			get
+			{
+				return this._tblSaleContract.Entity;
+			}
+			set
+			{
+				tblSaleContract previousValue = this._tblSaleContract.Entity;
+				if (((previousValue != value) 
+							|| (this._tblSaleContract.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblSaleContract.Entity = null;
+						previousValue.tblSaleContractOrArticle_Parameters.Remove(this);
+					}
+					this._tblSaleContract.Entity = value;
+					if ((value != null))
+					{
+						value.tblSaleContractOrArticle_Parameters.Add(this);
+						this._SaleContractID = value.ID;
+					}
+					else
+					{
+						this._SaleContractID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblSaleContract");
 				}
 			}
 		}

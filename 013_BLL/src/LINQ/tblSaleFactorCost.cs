@@ -31,6 +31,8 @@ namespace BLL.LINQ
 
 		private System.Nullable<System.Guid> _CostCenterBesID;
 
+		private int _Priority;
+
 		private EntityRef<tblCoding> _tblCodingForBed;
 
 		private EntityRef<tblCoding> _tblCodingForBes;
@@ -204,6 +206,24 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._CostCenterBesID = value;
 					this.SendPropertyChanged("CostCenterBesID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Priority", DbType="Int NOT NULL")]
+		public int Priority
+		{
+			get
+			{
+				return this._Priority;
+			}
+			set
+			{
+				if ((this._Priority != value))
+				{
+					this.SendPropertyChanging();
+					this._Priority = value;
+					this.SendPropertyChanged("Priority");
 				}
 			}
 		}

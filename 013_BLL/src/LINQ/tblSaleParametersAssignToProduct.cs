@@ -21,6 +21,16 @@ namespace BLL.LINQ
 
 		private int _RowIndex;
 
+		private bool _UseParameterA;
+
+		private bool _UseParameterB;
+
+		private bool _UseParameterC;
+
+		private bool _UseParameterD;
+
+		private bool _UseParameterE;
+
 		private EntityRef<tblSaleParametersAssign> _tblSaleParametersAssign;
 
 		private EntityRef<tblProduct> _tblProduct;
@@ -98,6 +108,96 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._RowIndex = value;
 					this.SendPropertyChanged("RowIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterA", DbType="Bit NOT NULL")]
+		public bool UseParameterA
+		{
+			get
+			{
+				return this._UseParameterA;
+			}
+			set
+			{
+				if ((this._UseParameterA != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterA = value;
+					this.SendPropertyChanged("UseParameterA");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterB", DbType="Bit NOT NULL")]
+		public bool UseParameterB
+		{
+			get
+			{
+				return this._UseParameterB;
+			}
+			set
+			{
+				if ((this._UseParameterB != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterB = value;
+					this.SendPropertyChanged("UseParameterB");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterC", DbType="Bit NOT NULL")]
+		public bool UseParameterC
+		{
+			get
+			{
+				return this._UseParameterC;
+			}
+			set
+			{
+				if ((this._UseParameterC != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterC = value;
+					this.SendPropertyChanged("UseParameterC");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterD", DbType="Bit NOT NULL")]
+		public bool UseParameterD
+		{
+			get
+			{
+				return this._UseParameterD;
+			}
+			set
+			{
+				if ((this._UseParameterD != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterD = value;
+					this.SendPropertyChanged("UseParameterD");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseParameterE", DbType="Bit NOT NULL")]
+		public bool UseParameterE
+		{
+			get
+			{
+				return this._UseParameterE;
+			}
+			set
+			{
+				if ((this._UseParameterE != value))
+				{
+					this.SendPropertyChanging();
+					this._UseParameterE = value;
+					this.SendPropertyChanged("UseParameterE");
 				}
 			}
 		}

@@ -45,6 +45,34 @@ namespace BLL.LINQ
 
 		private string _Description;
 
+		private int _Count;
+
+		private long _Price;
+
+		private System.Nullable<long> _DiscountAmount;
+
+		private bool _IsActive;
+
+		private System.Nullable<System.Guid> _ProductIndexID;
+
+		private bool _IsComplimentary;
+
+		private System.Nullable<int> _ComplimentaryGroupIndex;
+
+		private System.Nullable<System.Guid> _Measurement2Id;
+
+		private int _ParameterCalculationType;
+
+		private System.Nullable<long> _ParameterA;
+
+		private System.Nullable<long> _ParameterB;
+
+		private System.Nullable<long> _ParameterC;
+
+		private System.Nullable<long> _ParameterD;
+
+		private System.Nullable<long> _ParameterE;
+
 		private System.Guid _GuaranteeCompanyID;
 
 		private System.Guid _ContractorID;
@@ -366,6 +394,258 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._Description = value;
 					this.SendPropertyChanged("Description");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Count", DbType="Int NOT NULL")]
+		public int Count
+		{
+			get
+			{
+				return this._Count;
+			}
+			set
+			{
+				if ((this._Count != value))
+				{
+					this.SendPropertyChanging();
+					this._Count = value;
+					this.SendPropertyChanged("Count");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="BigInt NOT NULL")]
+		public long Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this.SendPropertyChanging();
+					this._Price = value;
+					this.SendPropertyChanged("Price");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountAmount", DbType="BigInt")]
+		public System.Nullable<long> DiscountAmount
+		{
+			get
+			{
+				return this._DiscountAmount;
+			}
+			set
+			{
+				if ((this._DiscountAmount != value))
+				{
+					this.SendPropertyChanging();
+					this._DiscountAmount = value;
+					this.SendPropertyChanged("DiscountAmount");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsActive", DbType="Bit NOT NULL")]
+		public bool IsActive
+		{
+			get
+			{
+				return this._IsActive;
+			}
+			set
+			{
+				if ((this._IsActive != value))
+				{
+					this.SendPropertyChanging();
+					this._IsActive = value;
+					this.SendPropertyChanged("IsActive");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductIndexID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ProductIndexID
+		{
+			get
+			{
+				return this._ProductIndexID;
+			}
+			set
+			{
+				if ((this._ProductIndexID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductIndexID = value;
+					this.SendPropertyChanged("ProductIndexID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsComplimentary", DbType="Bit NOT NULL")]
+		public bool IsComplimentary
+		{
+			get
+			{
+				return this._IsComplimentary;
+			}
+			set
+			{
+				if ((this._IsComplimentary != value))
+				{
+					this.SendPropertyChanging();
+					this._IsComplimentary = value;
+					this.SendPropertyChanged("IsComplimentary");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ComplimentaryGroupIndex", DbType="Int")]
+		public System.Nullable<int> ComplimentaryGroupIndex
+		{
+			get
+			{
+				return this._ComplimentaryGroupIndex;
+			}
+			set
+			{
+				if ((this._ComplimentaryGroupIndex != value))
+				{
+					this.SendPropertyChanging();
+					this._ComplimentaryGroupIndex = value;
+					this.SendPropertyChanged("ComplimentaryGroupIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Measurement2Id", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> Measurement2Id
+		{
+			get
+			{
+				return this._Measurement2Id;
+			}
+			set
+			{
+				if ((this._Measurement2Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Measurement2Id = value;
+					this.SendPropertyChanged("Measurement2Id");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParameterCalculationType", DbType="Int NOT NULL")]
+		public int ParameterCalculationType
+		{
+			get
+			{
+				return this._ParameterCalculationType;
+			}
+			set
+			{
+				if ((this._ParameterCalculationType != value))
+				{
+					this.SendPropertyChanging();
+					this._ParameterCalculationType = value;
+					this.SendPropertyChanged("ParameterCalculationType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParameterA", DbType="BigInt")]
+		public System.Nullable<long> ParameterA
+		{
+			get
+			{
+				return this._ParameterA;
+			}
+			set
+			{
+				if ((this._ParameterA != value))
+				{
+					this.SendPropertyChanging();
+					this._ParameterA = value;
+					this.SendPropertyChanged("ParameterA");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParameterB", DbType="BigInt")]
+		public System.Nullable<long> ParameterB
+		{
+			get
+			{
+				return this._ParameterB;
+			}
+			set
+			{
+				if ((this._ParameterB != value))
+				{
+					this.SendPropertyChanging();
+					this._ParameterB = value;
+					this.SendPropertyChanged("ParameterB");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParameterC", DbType="BigInt")]
+		public System.Nullable<long> ParameterC
+		{
+			get
+			{
+				return this._ParameterC;
+			}
+			set
+			{
+				if ((this._ParameterC != value))
+				{
+					this.SendPropertyChanging();
+					this._ParameterC = value;
+					this.SendPropertyChanged("ParameterC");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParameterD", DbType="BigInt")]
+		public System.Nullable<long> ParameterD
+		{
+			get
+			{
+				return this._ParameterD;
+			}
+			set
+			{
+				if ((this._ParameterD != value))
+				{
+					this.SendPropertyChanging();
+					this._ParameterD = value;
+					this.SendPropertyChanged("ParameterD");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParameterE", DbType="BigInt")]
+		public System.Nullable<long> ParameterE
+		{
+			get
+			{
+				return this._ParameterE;
+			}
+			set
+			{
+				if ((this._ParameterE != value))
+				{
+					this.SendPropertyChanging();
+					this._ParameterE = value;
+					this.SendPropertyChanged("ParameterE");
 				}
 			}
 		}

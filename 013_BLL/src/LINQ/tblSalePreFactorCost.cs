@@ -13,15 +13,23 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ID;
+
+		private System.Nullable<System.Guid> _CostCenterBedID;
+
+		private System.Nullable<System.Guid> _CostCenterBesID;
+
+		private string _Description;
+
+		private string _Name;
+
+		private long _Price;
+
 		private System.Guid _CodingBedID;
 
 		private System.Guid _CodingBesID;
 
 		private System.Guid _SalePreFactorID;
-
-		private System.Guid _CostCenterForBedID;
-
-		private System.Guid _CostCenterForBesID;
 
 		private EntityRef<tblCoding> _tblCodingForBed;
 
@@ -36,6 +44,114 @@ namespace BLL.LINQ
 		public tblSalePreFactorCost()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterBedID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CostCenterBedID
+		{
+			get
+			{
+				return this._CostCenterBedID;
+			}
+			set
+			{
+				if ((this._CostCenterBedID != value))
+				{
+					this.SendPropertyChanging();
+					this._CostCenterBedID = value;
+					this.SendPropertyChanged("CostCenterBedID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterBesID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CostCenterBesID
+		{
+			get
+			{
+				return this._CostCenterBesID;
+			}
+			set
+			{
+				if ((this._CostCenterBesID != value))
+				{
+					this.SendPropertyChanging();
+					this._CostCenterBesID = value;
+					this.SendPropertyChanged("CostCenterBesID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Description", DbType="NVarChar(MAX)")]
+		public string Description
+		{
+			get
+			{
+				return this._Description;
+			}
+			set
+			{
+				if ((this._Description != value))
+				{
+					this.SendPropertyChanging();
+					this._Description = value;
+					this.SendPropertyChanged("Description");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(MAX)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="BigInt NOT NULL")]
+		public long Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this.SendPropertyChanging();
+					this._Price = value;
+					this.SendPropertyChanged("Price");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingBedID", DbType="UniqueIdentifier NOT NULL")]
@@ -88,42 +204,6 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._SalePreFactorID = value;
 					this.SendPropertyChanged("SalePreFactorID");
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterForBedID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CostCenterForBedID
-		{
-			get
-			{
-				return this._CostCenterForBedID;
-			}
-			set
-			{
-				if ((this._CostCenterForBedID != value))
-				{
-					this.SendPropertyChanging();
-					this._CostCenterForBedID = value;
-					this.SendPropertyChanged("CostCenterForBedID");
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterForBesID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CostCenterForBesID
-		{
-			get
-			{
-				return this._CostCenterForBesID;
-			}
-			set
-			{
-				if ((this._CostCenterForBesID != value))
-				{
-					this.SendPropertyChanging();
-					this._CostCenterForBesID = value;
-					this.SendPropertyChanged("CostCenterForBesID");
 				}
 			}
 		}
@@ -230,7 +310,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblSalePreFactorCost", Storage="_tblCostCenterForBed", ThisKey="CostCenterForBedID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblSalePreFactorCost", Storage="_tblCostCenterForBed", ThisKey="CostCenterBedID", OtherKey="ID", IsForeignKey=true)]
 		public tblCostCenter tblCostCenterForBed
 		{
 			get
@@ -253,18 +333,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblSalePreFactorCosts.Add(this);
-						this._CostCenterForBedID = value.ID;
+						this._CostCenterBedID = value.ID;
 					}
 					else
 					{
-						this._CostCenterForBedID = default(System.Guid);
+						this._CostCenterBedID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCostCenterForBed");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblSalePreFactorCost1", Storage="_tblCostCenterForBes", ThisKey="CostCenterForBesID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblSalePreFactorCost1", Storage="_tblCostCenterForBes", ThisKey="CostCenterBesID", OtherKey="ID", IsForeignKey=true)]
 		public tblCostCenter tblCostCenterForBes
 		{
 			get
@@ -287,11 +367,11 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblSalePreFactorCosts1.Add(this);
-						this._CostCenterForBesID = value.ID;
+						this._CostCenterBesID = value.ID;
 					}
 					else
 					{
-						this._CostCenterForBesID = default(System.Guid);
+						this._CostCenterBesID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCostCenterForBes");
 				}

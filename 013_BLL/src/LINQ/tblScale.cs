@@ -33,9 +33,11 @@ namespace BLL.LINQ
 
 		private System.Nullable<long> _InsertDateTime;
 
+		private EntitySet<tblScaleProduct> _tblScaleProducts;
+
 		public tblScale()
 		{
-
+			this._tblScaleProducts = new EntitySet<tblScaleProduct>(new Action<tblScaleProduct>(this.attach_tblScaleProducts), new Action<tblScaleProduct>(this.detach_tblScaleProducts));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -216,6 +218,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("InsertDateTime");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblScale_tblScaleProduct", Storage="_tblScaleProducts", ThisKey="ID", OtherKey="ScaleID")]
+		public EntitySet<tblScaleProduct> tblScaleProducts
+		{
+			get
+			{
+				return this._tblScaleProducts;
+			}
+			set
+			{
+				this.tblScaleProducts.Assign(value);
+			}
+		}
+
+		private void attach_tblScaleProducts(tblScaleProduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblScale = this;
+		}
+
+		private void detach_tblScaleProducts(tblScaleProduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblScale = null;
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

@@ -13,13 +13,75 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ID;
+
+		private System.Guid _ScaleID;
+
+		private int _DirectKey;
+
 		private System.Guid _ProductID;
 
 		private EntityRef<tblProduct> _tblProduct;
 
+		private EntityRef<tblScale> _tblScale;
+
 		public tblScaleProduct()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ScaleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ScaleID
+		{
+			get
+			{
+				return this._ScaleID;
+			}
+			set
+			{
+				if ((this._ScaleID != value))
+				{
+					this.SendPropertyChanging();
+					this._ScaleID = value;
+					this.SendPropertyChanged("ScaleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DirectKey", DbType="Int NOT NULL")]
+		public int DirectKey
+		{
+			get
+			{
+				return this._DirectKey;
+			}
+			set
+			{
+				if ((this._DirectKey != value))
+				{
+					this.SendPropertyChanging();
+					this._DirectKey = value;
+					this.SendPropertyChanged("DirectKey");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductID", DbType="UniqueIdentifier NOT NULL")]
@@ -70,6 +132,40 @@ namespace BLL.LINQ
 						this._ProductID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblProduct");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblScale_tblScaleProduct", Storage="_tblScale", ThisKey="ScaleID", OtherKey="ID", IsForeignKey=true)]
+		public tblScale tblScale
+		{
+			get
+			{
+				return this._tblScale.Entity;
+			}
+			set
+			{
+				tblScale previousValue = this._tblScale.Entity;
+				if (((previousValue != value) 
+							|| (this._tblScale.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblScale.Entity = null;
+						previousValue.tblScaleProducts.Remove(this);
+					}
+					this._tblScale.Entity = value;
+					if ((value != null))
+					{
+						value.tblScaleProducts.Add(this);
+						this._ScaleID = value.ID;
+					}
+					else
+					{
+						this._ScaleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblScale");
 				}
 			}
 		}

@@ -13,6 +13,8 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private string _Name;
+
 		private System.Guid _ID;
 
 		private EntitySet<tblProductValueReceiptArticle> _tblProductValueReceiptArticles;
@@ -31,6 +33,8 @@ namespace BLL.LINQ
 
 		private EntitySet<tblSaleFactorReturnFromSaleArticle> _tblSaleFactorReturnFromSaleArticles;
 
+		private EntitySet<tblProductConsumptionArticle> _tblProductConsumptionArticles;
+
 		public tblStoneFloatingLevel()
 		{
 			this._tblProductValueReceiptArticles = new EntitySet<tblProductValueReceiptArticle>(new Action<tblProductValueReceiptArticle>(this.attach_tblProductValueReceiptArticles), new Action<tblProductValueReceiptArticle>(this.detach_tblProductValueReceiptArticles));
@@ -41,6 +45,25 @@ namespace BLL.LINQ
 			this._tblSaleFactorArticles = new EntitySet<tblSaleFactorArticle>(new Action<tblSaleFactorArticle>(this.attach_tblSaleFactorArticles), new Action<tblSaleFactorArticle>(this.detach_tblSaleFactorArticles));
 			this._tblProductValueFirstEnterArticles = new EntitySet<tblProductValueFirstEnterArticle>(new Action<tblProductValueFirstEnterArticle>(this.attach_tblProductValueFirstEnterArticles), new Action<tblProductValueFirstEnterArticle>(this.detach_tblProductValueFirstEnterArticles));
 			this._tblSaleFactorReturnFromSaleArticles = new EntitySet<tblSaleFactorReturnFromSaleArticle>(new Action<tblSaleFactorReturnFromSaleArticle>(this.attach_tblSaleFactorReturnFromSaleArticles), new Action<tblSaleFactorReturnFromSaleArticle>(this.detach_tblSaleFactorReturnFromSaleArticles));
+			this._tblProductConsumptionArticles = new EntitySet<tblProductConsumptionArticle>(new Action<tblProductConsumptionArticle>(this.attach_tblProductConsumptionArticles), new Action<tblProductConsumptionArticle>(this.detach_tblProductConsumptionArticles));
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(MAX)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -256,6 +279,31 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblSaleFactorReturnFromSaleArticles(tblSaleFactorReturnFromSaleArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblStoneFloatingLevel = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblStoneFloatingLevel_tblProductConsumptionArticle", Storage="_tblProductConsumptionArticles", ThisKey="ID", OtherKey="StoneFloatingLevelID")]
+		public EntitySet<tblProductConsumptionArticle> tblProductConsumptionArticles
+		{
+			get
+			{
+				return this._tblProductConsumptionArticles;
+			}
+			set
+			{
+				this.tblProductConsumptionArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblProductConsumptionArticles(tblProductConsumptionArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblStoneFloatingLevel = this;
+		}
+
+		private void detach_tblProductConsumptionArticles(tblProductConsumptionArticle entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblStoneFloatingLevel = null;

@@ -177,6 +177,8 @@ namespace BLL.LINQ
 
 		private EntitySet<tblProductReceivedLoan> _tblProductReceivedLoans;
 
+		private EntitySet<tblCoding_Rel_UserExclude> _tblCoding_Rel_UserExcludes;
+
 		private EntityRef<tblPerson> _tblPerson;
 
 		private EntityRef<tblGender> _tblGender;
@@ -254,6 +256,7 @@ namespace BLL.LINQ
 			this._tblPoliceDocuments_PromissoryNoteArticles = new EntitySet<tblPoliceDocuments_PromissoryNoteArticle>(new Action<tblPoliceDocuments_PromissoryNoteArticle>(this.attach_tblPoliceDocuments_PromissoryNoteArticles), new Action<tblPoliceDocuments_PromissoryNoteArticle>(this.detach_tblPoliceDocuments_PromissoryNoteArticles));
 			this._tblPoliceDocuments = new EntitySet<tblPoliceDocument>(new Action<tblPoliceDocument>(this.attach_tblPoliceDocuments), new Action<tblPoliceDocument>(this.detach_tblPoliceDocuments));
 			this._tblProductReceivedLoans = new EntitySet<tblProductReceivedLoan>(new Action<tblProductReceivedLoan>(this.attach_tblProductReceivedLoans), new Action<tblProductReceivedLoan>(this.detach_tblProductReceivedLoans));
+			this._tblCoding_Rel_UserExcludes = new EntitySet<tblCoding_Rel_UserExclude>(new Action<tblCoding_Rel_UserExclude>(this.attach_tblCoding_Rel_UserExcludes), new Action<tblCoding_Rel_UserExclude>(this.detach_tblCoding_Rel_UserExcludes));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -2224,6 +2227,31 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblProductReceivedLoans(tblProductReceivedLoan entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblUser = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblUser_tblCoding_Rel_UserExclude", Storage="_tblCoding_Rel_UserExcludes", ThisKey="ID", OtherKey="UserID")]
+		public EntitySet<tblCoding_Rel_UserExclude> tblCoding_Rel_UserExcludes
+		{
+			get
+			{
+				return this._tblCoding_Rel_UserExcludes;
+			}
+			set
+			{
+				this.tblCoding_Rel_UserExcludes.Assign(value);
+			}
+		}
+
+		private void attach_tblCoding_Rel_UserExcludes(tblCoding_Rel_UserExclude entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblUser = this;
+		}
+
+		private void detach_tblCoding_Rel_UserExcludes(tblCoding_Rel_UserExclude entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblUser = null;

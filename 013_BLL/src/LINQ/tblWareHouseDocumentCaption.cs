@@ -41,7 +41,21 @@ namespace BLL.LINQ
 
 		private EntitySet<tblProductReceivedLoan> _tblProductReceivedLoans;
 
+		private EntitySet<tblProductValueBuy> _tblProductValueBuys;
+
+		private EntitySet<tblProductValueFirstEnter> _tblProductValueFirstEnters;
+
+		private EntitySet<tblProductOrder> _tblProductOrders;
+
+		private EntitySet<tblProductOrderConfirmation> _tblProductOrderConfirmations;
+
+		private EntitySet<tblProductConsumption> _tblProductConsumptions;
+
+		private EntitySet<tblProductProduction> _tblProductProductions;
+
 		private EntityRef<tblCompany> _tblCompany;
+
+		private EntityRef<tblWareHouseDocumentCaptionType> _tblWareHouseDocumentCaptionType;
 
 		public tblWareHouseDocumentCaption()
 		{
@@ -55,6 +69,12 @@ namespace BLL.LINQ
 			this._tblProductReturnFromReceivedLoans = new EntitySet<tblProductReturnFromReceivedLoan>(new Action<tblProductReturnFromReceivedLoan>(this.attach_tblProductReturnFromReceivedLoans), new Action<tblProductReturnFromReceivedLoan>(this.detach_tblProductReturnFromReceivedLoans));
 			this._tblValueReceipts = new EntitySet<tblValueReceipt>(new Action<tblValueReceipt>(this.attach_tblValueReceipts), new Action<tblValueReceipt>(this.detach_tblValueReceipts));
 			this._tblProductReceivedLoans = new EntitySet<tblProductReceivedLoan>(new Action<tblProductReceivedLoan>(this.attach_tblProductReceivedLoans), new Action<tblProductReceivedLoan>(this.detach_tblProductReceivedLoans));
+			this._tblProductValueBuys = new EntitySet<tblProductValueBuy>(new Action<tblProductValueBuy>(this.attach_tblProductValueBuys), new Action<tblProductValueBuy>(this.detach_tblProductValueBuys));
+			this._tblProductValueFirstEnters = new EntitySet<tblProductValueFirstEnter>(new Action<tblProductValueFirstEnter>(this.attach_tblProductValueFirstEnters), new Action<tblProductValueFirstEnter>(this.detach_tblProductValueFirstEnters));
+			this._tblProductOrders = new EntitySet<tblProductOrder>(new Action<tblProductOrder>(this.attach_tblProductOrders), new Action<tblProductOrder>(this.detach_tblProductOrders));
+			this._tblProductOrderConfirmations = new EntitySet<tblProductOrderConfirmation>(new Action<tblProductOrderConfirmation>(this.attach_tblProductOrderConfirmations), new Action<tblProductOrderConfirmation>(this.detach_tblProductOrderConfirmations));
+			this._tblProductConsumptions = new EntitySet<tblProductConsumption>(new Action<tblProductConsumption>(this.attach_tblProductConsumptions), new Action<tblProductConsumption>(this.detach_tblProductConsumptions));
+			this._tblProductProductions = new EntitySet<tblProductProduction>(new Action<tblProductProduction>(this.attach_tblProductProductions), new Action<tblProductProduction>(this.detach_tblProductProductions));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -379,6 +399,156 @@ namespace BLL.LINQ
 			entity.tblWareHouseDocumentCaption = null;
 		}
 
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductValueBuy", Storage="_tblProductValueBuys", ThisKey="ID", OtherKey="WareHouseDocumentCaptionID")]
+		public EntitySet<tblProductValueBuy> tblProductValueBuys
+		{
+			get
+			{
+				return this._tblProductValueBuys;
+			}
+			set
+			{
+				this.tblProductValueBuys.Assign(value);
+			}
+		}
+
+		private void attach_tblProductValueBuys(tblProductValueBuy entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = this;
+		}
+
+		private void detach_tblProductValueBuys(tblProductValueBuy entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductValueFirstEnter", Storage="_tblProductValueFirstEnters", ThisKey="ID", OtherKey="WareHouseDocumentCaptionID")]
+		public EntitySet<tblProductValueFirstEnter> tblProductValueFirstEnters
+		{
+			get
+			{
+				return this._tblProductValueFirstEnters;
+			}
+			set
+			{
+				this.tblProductValueFirstEnters.Assign(value);
+			}
+		}
+
+		private void attach_tblProductValueFirstEnters(tblProductValueFirstEnter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = this;
+		}
+
+		private void detach_tblProductValueFirstEnters(tblProductValueFirstEnter entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductOrder", Storage="_tblProductOrders", ThisKey="ID", OtherKey="WareHouseDocumentCaptionID")]
+		public EntitySet<tblProductOrder> tblProductOrders
+		{
+			get
+			{
+				return this._tblProductOrders;
+			}
+			set
+			{
+				this.tblProductOrders.Assign(value);
+			}
+		}
+
+		private void attach_tblProductOrders(tblProductOrder entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = this;
+		}
+
+		private void detach_tblProductOrders(tblProductOrder entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductOrderConfirmation", Storage="_tblProductOrderConfirmations", ThisKey="ID", OtherKey="WareHouseDocumentCaptionID")]
+		public EntitySet<tblProductOrderConfirmation> tblProductOrderConfirmations
+		{
+			get
+			{
+				return this._tblProductOrderConfirmations;
+			}
+			set
+			{
+				this.tblProductOrderConfirmations.Assign(value);
+			}
+		}
+
+		private void attach_tblProductOrderConfirmations(tblProductOrderConfirmation entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = this;
+		}
+
+		private void detach_tblProductOrderConfirmations(tblProductOrderConfirmation entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductConsumption", Storage="_tblProductConsumptions", ThisKey="ID", OtherKey="WareHouseDocumentCaptionID")]
+		public EntitySet<tblProductConsumption> tblProductConsumptions
+		{
+			get
+			{
+				return this._tblProductConsumptions;
+			}
+			set
+			{
+				this.tblProductConsumptions.Assign(value);
+			}
+		}
+
+		private void attach_tblProductConsumptions(tblProductConsumption entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = this;
+		}
+
+		private void detach_tblProductConsumptions(tblProductConsumption entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaption_tblProductProduction", Storage="_tblProductProductions", ThisKey="ID", OtherKey="WareHouseDocumentCaptionID")]
+		public EntitySet<tblProductProduction> tblProductProductions
+		{
+			get
+			{
+				return this._tblProductProductions;
+			}
+			set
+			{
+				this.tblProductProductions.Assign(value);
+			}
+		}
+
+		private void attach_tblProductProductions(tblProductProduction entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = this;
+		}
+
+		private void detach_tblProductProductions(tblProductProduction entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaption = null;
+		}
+
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCompany_tblWareHouseDocumentCaption", Storage="_tblCompany", ThisKey="CompanyID", OtherKey="ID", IsForeignKey=true)]
 		public tblCompany tblCompany
 		{
@@ -409,6 +579,40 @@ namespace BLL.LINQ
 						this._CompanyID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblCompany");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaptionType_tblWareHouseDocumentCaption", Storage="_tblWareHouseDocumentCaptionType", ThisKey="WareHouseDocumentCaptionTypeID", OtherKey="ID", IsForeignKey=true)]
+		public tblWareHouseDocumentCaptionType tblWareHouseDocumentCaptionType
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaptionType.Entity;
+			}
+			set
+			{
+				tblWareHouseDocumentCaptionType previousValue = this._tblWareHouseDocumentCaptionType.Entity;
+				if (((previousValue != value) 
+							|| (this._tblWareHouseDocumentCaptionType.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblWareHouseDocumentCaptionType.Entity = null;
+						previousValue.tblWareHouseDocumentCaptions.Remove(this);
+					}
+					this._tblWareHouseDocumentCaptionType.Entity = value;
+					if ((value != null))
+					{
+						value.tblWareHouseDocumentCaptions.Add(this);
+						this._WareHouseDocumentCaptionTypeID = value.ID;
+					}
+					else
+					{
+						this._WareHouseDocumentCaptionTypeID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblWareHouseDocumentCaptionType");
 				}
 			}
 		}

@@ -21,9 +21,11 @@ namespace BLL.LINQ
 
 		private int _Sequence;
 
+		private EntitySet<tblWareHouseDocumentCaption> _tblWareHouseDocumentCaptions;
+
 		public tblWareHouseDocumentCaptionType()
 		{
-
+			this._tblWareHouseDocumentCaptions = new EntitySet<tblWareHouseDocumentCaption>(new Action<tblWareHouseDocumentCaption>(this.attach_tblWareHouseDocumentCaptions), new Action<tblWareHouseDocumentCaption>(this.detach_tblWareHouseDocumentCaptions));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -96,6 +98,31 @@ namespace BLL.LINQ
 					this.SendPropertyChanged("Sequence");
 				}
 			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblWareHouseDocumentCaptionType_tblWareHouseDocumentCaption", Storage="_tblWareHouseDocumentCaptions", ThisKey="ID", OtherKey="WareHouseDocumentCaptionTypeID")]
+		public EntitySet<tblWareHouseDocumentCaption> tblWareHouseDocumentCaptions
+		{
+			get
+			{
+				return this._tblWareHouseDocumentCaptions;
+			}
+			set
+			{
+				this.tblWareHouseDocumentCaptions.Assign(value);
+			}
+		}
+
+		private void attach_tblWareHouseDocumentCaptions(tblWareHouseDocumentCaption entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaptionType = this;
+		}
+
+		private void detach_tblWareHouseDocumentCaptions(tblWareHouseDocumentCaption entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblWareHouseDocumentCaptionType = null;
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

@@ -13,7 +13,23 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private System.Guid _CodingID;
+		private string _Name;
+
+		private System.Nullable<System.Guid> _CodingCostOperationalID;
+
+		private System.Nullable<System.Guid> _CodingCostNonOperationalID;
+
+		private System.Nullable<System.Guid> _CodingInsuranceID;
+
+		private System.Nullable<System.Guid> _CodingLoanID;
+
+		private System.Nullable<System.Guid> _CodingTaxID;
+
+		private System.Nullable<System.Guid> _CodingPrepeymentID;
+
+		private System.Nullable<System.Guid> _CodingSalariID;
+
+		private string _WorkshopNumber;
 
 		private int _ID;
 
@@ -38,20 +54,164 @@ namespace BLL.LINQ
 			this._tblJobUnits = new EntitySet<tblJobUnit>(new Action<tblJobUnit>(this.attach_tblJobUnits), new Action<tblJobUnit>(this.detach_tblJobUnits));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CodingID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(MAX)")]
+		public string Name
 		{
 			get
 			{
-				return this._CodingID;
+				return this._Name;
 			}
 			set
 			{
-				if ((this._CodingID != value))
+				if ((this._Name != value))
 				{
 					this.SendPropertyChanging();
-					this._CodingID = value;
-					this.SendPropertyChanged("CodingID");
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingCostOperationalID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingCostOperationalID
+		{
+			get
+			{
+				return this._CodingCostOperationalID;
+			}
+			set
+			{
+				if ((this._CodingCostOperationalID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingCostOperationalID = value;
+					this.SendPropertyChanged("CodingCostOperationalID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingCostNonOperationalID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingCostNonOperationalID
+		{
+			get
+			{
+				return this._CodingCostNonOperationalID;
+			}
+			set
+			{
+				if ((this._CodingCostNonOperationalID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingCostNonOperationalID = value;
+					this.SendPropertyChanged("CodingCostNonOperationalID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingInsuranceID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingInsuranceID
+		{
+			get
+			{
+				return this._CodingInsuranceID;
+			}
+			set
+			{
+				if ((this._CodingInsuranceID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingInsuranceID = value;
+					this.SendPropertyChanged("CodingInsuranceID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingLoanID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingLoanID
+		{
+			get
+			{
+				return this._CodingLoanID;
+			}
+			set
+			{
+				if ((this._CodingLoanID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingLoanID = value;
+					this.SendPropertyChanged("CodingLoanID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingTaxID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingTaxID
+		{
+			get
+			{
+				return this._CodingTaxID;
+			}
+			set
+			{
+				if ((this._CodingTaxID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingTaxID = value;
+					this.SendPropertyChanged("CodingTaxID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingPrepeymentID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingPrepeymentID
+		{
+			get
+			{
+				return this._CodingPrepeymentID;
+			}
+			set
+			{
+				if ((this._CodingPrepeymentID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingPrepeymentID = value;
+					this.SendPropertyChanged("CodingPrepeymentID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingSalariID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CodingSalariID
+		{
+			get
+			{
+				return this._CodingSalariID;
+			}
+			set
+			{
+				if ((this._CodingSalariID != value))
+				{
+					this.SendPropertyChanging();
+					this._CodingSalariID = value;
+					this.SendPropertyChanged("CodingSalariID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WorkshopNumber", DbType="NVarChar(MAX)")]
+		public string WorkshopNumber
+		{
+			get
+			{
+				return this._WorkshopNumber;
+			}
+			set
+			{
+				if ((this._WorkshopNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._WorkshopNumber = value;
+					this.SendPropertyChanged("WorkshopNumber");
 				}
 			}
 		}
@@ -99,7 +259,7 @@ namespace BLL.LINQ
 			entity.tblWorkshop = null;
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop", Storage="_tblCoding", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop", Storage="_tblCoding", ThisKey="CodingCostOperationalID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding
 		{
 			get
@@ -122,18 +282,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops.Add(this);
-						this._CodingID = value.ID;
+						this._CodingCostOperationalID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingCostOperationalID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop1", Storage="_tblCoding1", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop1", Storage="_tblCoding1", ThisKey="CodingCostNonOperationalID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding1
 		{
 			get
@@ -156,18 +316,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops1.Add(this);
-						this._CodingID = value.ID;
+						this._CodingCostNonOperationalID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingCostNonOperationalID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding1");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop2", Storage="_tblCoding2", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop2", Storage="_tblCoding2", ThisKey="CodingInsuranceID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding2
 		{
 			get
@@ -190,18 +350,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops2.Add(this);
-						this._CodingID = value.ID;
+						this._CodingInsuranceID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingInsuranceID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding2");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop3", Storage="_tblCoding3", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop3", Storage="_tblCoding3", ThisKey="CodingLoanID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding3
 		{
 			get
@@ -224,18 +384,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops3.Add(this);
-						this._CodingID = value.ID;
+						this._CodingLoanID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingLoanID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding3");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop4", Storage="_tblCoding4", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop4", Storage="_tblCoding4", ThisKey="CodingTaxID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding4
 		{
 			get
@@ -258,18 +418,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops4.Add(this);
-						this._CodingID = value.ID;
+						this._CodingTaxID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingTaxID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding4");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop5", Storage="_tblCoding5", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop5", Storage="_tblCoding5", ThisKey="CodingPrepeymentID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding5
 		{
 			get
@@ -292,18 +452,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops5.Add(this);
-						this._CodingID = value.ID;
+						this._CodingPrepeymentID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingPrepeymentID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding5");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop6", Storage="_tblCoding6", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblWorkshop6", Storage="_tblCoding6", ThisKey="CodingSalariID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding6
 		{
 			get
@@ -326,11 +486,11 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblWorkshops6.Add(this);
-						this._CodingID = value.ID;
+						this._CodingSalariID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingSalariID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblCoding6");
 				}

@@ -1,5 +1,5 @@
 using System.Management;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 
 namespace System {
     public static class SequenceGuid {

@@ -6,7 +6,6 @@ using BLL.AuxClasses.Sale.BreakDownPaymentType;
 using BLL.BaseClasses;
 using BLL.BaseClasses.Bill;
 using BLL.CustomClass;
-using BLL.CustomClass.Xml.Fragment;
 using BLL.Enums;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using BLL.AuxClasses.Warehouse;
 using BLL.BaseClasses;
 using BLL.CustomClass;
-using BLL.CustomClass.Xml.Fragment;
 using BLL.Enums;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;

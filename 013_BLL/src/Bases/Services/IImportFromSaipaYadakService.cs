@@ -7,7 +7,6 @@ using System.Transactions;
 using BLL.AuxClasses.Warehouse;
 using BLL.BaseClasses;
 using BLL.CustomClass;
-using BLL.CustomClass.Xml.Fragment;
 using BLL.Enums;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;

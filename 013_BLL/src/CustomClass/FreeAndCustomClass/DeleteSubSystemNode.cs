@@ -10,7 +10,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
     /// </summary>
     public class DeleteSubSystemNode : TreeNode
     {
-        public DeleteSubSystemNode(SubSystemType subsystemType)
+        public DeleteSubSystemNode(BLLCommon.EnumList.SubSystemType subsystemType)
         {
             // Starts empty, never null, so callers can add to it without a null check.
             LstExistsThisInSubSystem = new List<SubSystemType>();
@@ -18,8 +18,8 @@ namespace BLL.CustomClass.FreeAndCustomClass
             Text = BLLCommon.SubSystemTypeToString(ThisType);
         }
 
-        public SubSystemType ThisType { get; private set; }
-        public List<SubSystemType> LstExistsThisInSubSystem { get; set; }
+        public BLLCommon.EnumList.SubSystemType ThisType { get; private set; }
+        public List<BLLCommon.EnumList.SubSystemType> LstExistsThisInSubSystem { get; set; }
 
         public int Order { get; internal set; }
 

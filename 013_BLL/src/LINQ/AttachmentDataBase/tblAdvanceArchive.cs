@@ -13,9 +13,189 @@ namespace BLL.LINQ.AttachmentDataBase
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Nullable<System.Guid> _ParentId;
+
+		private System.Guid _EntityId;
+
+		private System.Guid _Id;
+
+		private long _ActionDateTime;
+
+		private byte _ActionType;
+
+		private decimal _ArchiveValue;
+
+		private System.Guid _ParentEntityId;
+
+		private string _EntityName;
+
+		private System.Guid _UserId;
+
 		public tblAdvanceArchive()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentId", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ParentId
+		{
+			get
+			{
+				return this._ParentId;
+			}
+			set
+			{
+				if ((this._ParentId != value))
+				{
+					this.SendPropertyChanging();
+					this._ParentId = value;
+					this.SendPropertyChanged("ParentId");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EntityId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid EntityId
+		{
+			get
+			{
+				return this._EntityId;
+			}
+			set
+			{
+				if ((this._EntityId != value))
+				{
+					this.SendPropertyChanging();
+					this._EntityId = value;
+					this.SendPropertyChanged("EntityId");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionDateTime", DbType="BigInt NOT NULL")]
+		public long ActionDateTime
+		{
+			get
+			{
+				return this._ActionDateTime;
+			}
+			set
+			{
+				if ((this._ActionDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._ActionDateTime = value;
+					this.SendPropertyChanged("ActionDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionType", DbType="TinyInt NOT NULL")]
+		public byte ActionType
+		{
+			get
+			{
+				return this._ActionType;
+			}
+			set
+			{
+				if ((this._ActionType != value))
+				{
+					this.SendPropertyChanging();
+					this._ActionType = value;
+					this.SendPropertyChanged("ActionType");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArchiveValue", DbType="Decimal(26,8) NOT NULL")]
+		public decimal ArchiveValue
+		{
+			get
+			{
+				return this._ArchiveValue;
+			}
+			set
+			{
+				if ((this._ArchiveValue != value))
+				{
+					this.SendPropertyChanging();
+					this._ArchiveValue = value;
+					this.SendPropertyChanged("ArchiveValue");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentEntityId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ParentEntityId
+		{
+			get
+			{
+				return this._ParentEntityId;
+			}
+			set
+			{
+				if ((this._ParentEntityId != value))
+				{
+					this.SendPropertyChanging();
+					this._ParentEntityId = value;
+					this.SendPropertyChanged("ParentEntityId");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EntityName", DbType="NVarChar(MAX)")]
+		public string EntityName
+		{
+			get
+			{
+				return this._EntityName;
+			}
+			set
+			{
+				if ((this._EntityName != value))
+				{
+					this.SendPropertyChanging();
+					this._EntityName = value;
+					this.SendPropertyChanged("EntityName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid UserId
+		{
+			get
+			{
+				return this._UserId;
+			}
+			set
+			{
+				if ((this._UserId != value))
+				{
+					this.SendPropertyChanging();
+					this._UserId = value;
+					this.SendPropertyChanged("UserId");
+				}
+			}
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

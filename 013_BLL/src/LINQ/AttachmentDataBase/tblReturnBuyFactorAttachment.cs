@@ -13,9 +13,169 @@ namespace BLL.LINQ.AttachmentDataBase
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _Id;
+
+		private System.Guid _ReturnBuyFactorId;
+
+		private string _FileName;
+
+		private string _FileExtension;
+
+		private string _Description;
+
+		private System.Data.Linq.Binary _FileContent;
+
+		private long _InsertDateTime;
+
+		private bool _IsScan;
+
 		public tblReturnBuyFactorAttachment()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				if ((this._Id != value))
+				{
+					this.SendPropertyChanging();
+					this._Id = value;
+					this.SendPropertyChanged("Id");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReturnBuyFactorId", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ReturnBuyFactorId
+		{
+			get
+			{
+				return this._ReturnBuyFactorId;
+			}
+			set
+			{
+				if ((this._ReturnBuyFactorId != value))
+				{
+					this.SendPropertyChanging();
+					this._ReturnBuyFactorId = value;
+					this.SendPropertyChanged("ReturnBuyFactorId");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileName", DbType="NVarChar(MAX)")]
+		public string FileName
+		{
+			get
+			{
+				return this._FileName;
+			}
+			set
+			{
+				if ((this._FileName != value))
+				{
+					this.SendPropertyChanging();
+					this._FileName = value;
+					this.SendPropertyChanged("FileName");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileExtension", DbType="NVarChar(MAX)")]
+		public string FileExtension
+		{
+			get
+			{
+				return this._FileExtension;
+			}
+			set
+			{
+				if ((this._FileExtension != value))
+				{
+					this.SendPropertyChanging();
+					this._FileExtension = value;
+					this.SendPropertyChanged("FileExtension");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Description", DbType="NVarChar(MAX)")]
+		public string Description
+		{
+			get
+			{
+				return this._Description;
+			}
+			set
+			{
+				if ((this._Description != value))
+				{
+					this.SendPropertyChanging();
+					this._Description = value;
+					this.SendPropertyChanged("Description");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileContent", DbType="Image")]
+		public System.Data.Linq.Binary FileContent
+		{
+			get
+			{
+				return this._FileContent;
+			}
+			set
+			{
+				if ((this._FileContent != value))
+				{
+					this.SendPropertyChanging();
+					this._FileContent = value;
+					this.SendPropertyChanged("FileContent");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InsertDateTime", DbType="BigInt NOT NULL")]
+		public long InsertDateTime
+		{
+			get
+			{
+				return this._InsertDateTime;
+			}
+			set
+			{
+				if ((this._InsertDateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._InsertDateTime = value;
+					this.SendPropertyChanged("InsertDateTime");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsScan", DbType="Bit NOT NULL")]
+		public bool IsScan
+		{
+			get
+			{
+				return this._IsScan;
+			}
+			set
+			{
+				if ((this._IsScan != value))
+				{
+					this.SendPropertyChanging();
+					this._IsScan = value;
+					this.SendPropertyChanged("IsScan");
+				}
+			}
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;
