@@ -4,7 +4,6 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using Common;
-using EnumList;
 using MiniExcelLibs;
 using MiniExcelLibs.Attributes;
 using Resource;

@@ -1,7 +1,6 @@
 using BLL.AuxClasses.Reception;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Enums;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

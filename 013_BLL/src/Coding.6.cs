@@ -1,7 +1,6 @@
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Enums;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using BLL.LINQ;
 using BLL.Bases.Services;
 using BLL.Bases;
 using System.Xml.Linq;
-using EnumList;
 
 namespace BLL
 {

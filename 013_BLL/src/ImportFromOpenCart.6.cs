@@ -1,7 +1,6 @@
 using BLL.AuxClasses.Import.OpenCart;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.Warehouse;
-using BLL.BaseClasses;
 using BLL.DataBase;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;

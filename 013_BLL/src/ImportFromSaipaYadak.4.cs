@@ -9,7 +9,6 @@ using BLL.AuxClasses.Import.SaipaYadak;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass;
-using BLL.Enums;
 using BLL.LINQ;
 using Autofac;
 using BLL.AuxClasses.Reception;

@@ -5,8 +5,8 @@ using System.Linq;
 using System.Data.Linq;
 using System.Linq.Expressions;
 using static BLL.BLLCommon;
-using ErrorCode = BLLCommon.ErrorCode;
-using EnumErrorCode = BLLCommon.EnumErrorCode;
+using ErrorCode = BLL.BLLCommon.ErrorCode;
+using EnumErrorCode = BLL.BLLCommon.EnumErrorCode;
 
 namespace BLL
 {

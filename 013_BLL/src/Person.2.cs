@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Enums;
 using BLL.LINQ;
 using Resource.CommonClass;
 

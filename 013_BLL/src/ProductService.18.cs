@@ -12,12 +12,10 @@ using System.Data;
 using System.Linq;
 using System.Net.Http;
 using Task = System.Threading.Tasks.Task;
-using static BLL.Enums.CommonEnums;
 using BLL.AuxClasses;
 using Resource;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
-using BLL.Enums;
 using System.Runtime.CompilerServices;
 
 namespace BLL

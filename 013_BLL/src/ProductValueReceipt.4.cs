@@ -8,7 +8,7 @@ using Resource;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
-using GuidGeneratorMode = BLLCommon.EnumList.GuidGeneratorMode;
+using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 
 namespace BLL
 {

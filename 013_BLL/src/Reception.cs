@@ -13,7 +13,6 @@ namespace BLL
 	using BLL.CustomClass;
 	using BLL.LINQ;
 	using ResourceDateTimeUtil;
-	using BLL.Enums;
 	using BLL.DataBase;
 	using BLL.Bases;
 	using BLL.Bases.Services;

@@ -13,7 +13,7 @@ using Newtonsoft.Json;
 using Action = System.Action;
 using ArgumentException = System.ArgumentException;
 using Exception = System.Exception;
-using ArchiveType = BLLCommon.EnumList.ArchiveType;
+using ArchiveType = BLL.BLLCommon.EnumList.ArchiveType;
 
 namespace BLL
 {

@@ -7,7 +7,7 @@ using BLL.AuxClasses.Payroll;
 using BLL.AuxClasses.Payroll.enums;
 using BLL.CustomClass;
 using static BLL.BLLCommon;
-using EnumList = BLLCommon.EnumList;
+using EnumList = BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 
 #endregion

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
-using BLL.BaseClasses;
 using BLL.CustomClass;
-using BLL.Enums;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http.Json;
 using BLL.Bases;
-using BLL.BaseClasses;
 using static BLL.BLLCommon.EnumList;
 using DNTPersianUtils.Core;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BLL.Bases;
-using BLL.BaseClasses;
 using static BLL.BLLCommon.EnumList;
 using MoreLinq;
 using BLL.AuxClasses;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using BLL.Bases;
-using BLL.BaseClasses;
 using BLL.CustomClass;
 using static BLL.BLLCommon.EnumList;
 

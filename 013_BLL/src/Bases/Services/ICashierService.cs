@@ -3,9 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using BLL.AuxClasses;
-using BLL.AuxClasses.GiftCard;
 using BLL.AuxClasses.Sale.BreakDownPaymentType;
-using BLL.BaseClasses;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 

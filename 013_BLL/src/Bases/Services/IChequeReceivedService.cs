@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Net.Http.Json;
-using BLL.BaseClasses;
-using BLL.Enums;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using BLL.Bases;
-using BLL.BaseClasses;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 using LinqKit;

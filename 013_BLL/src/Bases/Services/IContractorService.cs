@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using BLL.AuxClasses.Accounting;
-using BLL.AuxClasses.GiftCard;
 using BLL.AuxClasses.Reception;
 using BLL.AuxClasses.Sale.BreakDownPaymentType;
-using BLL.BaseClasses;
-using BLL.BaseClasses.Bill;
 using BLL.CustomClass;
-using BLL.Enums;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 using MoreLinq;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using BLL.AuxClasses.GiftCard;
 using BLL.Bases;
-using BLL.BaseClasses;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 
