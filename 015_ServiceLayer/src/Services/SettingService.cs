@@ -1,6 +1,7 @@
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
 using ElroTra.Entities;
+using tblSetting = ElroTra.Entities.tblSetting;
 using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
@@ -48,7 +49,7 @@ namespace ServiceLayer.Services
                         }
                         catch (Exception r)
                         {
-                            Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer,r);
+                            Logger.CreateLog("ServiceLayer", r);
                         }
                     }
                 }
@@ -71,7 +72,7 @@ namespace ServiceLayer.Services
                 }
             }
             catch (Exception ex){
-                Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer, ex);
+                Logger.CreateLog("ServiceLayer", ex);
 
                 return "";
             }
@@ -91,7 +92,7 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer, ex);
+                Logger.CreateLog("ServiceLayer", ex);
                 return "";
             }
         }
@@ -110,7 +111,7 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                Logger.CreateLog(ApplicationEnums.AssemblyName.ServiceLayer, ex);
+                Logger.CreateLog("ServiceLayer", ex);
                 return "";
             }
         }

@@ -1,0 +1,113 @@
+// Stand-in for DevExpress.Utils: appearance settings (AppearanceObject), popup menus (DXMenuItem, DXPopupMenu)
+// and ProgressAnimationMode; plain Windows Forms underneath.
+using System;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { Default, True, False }
+
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseBorderColor { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+    public enum WordWrap { Default, Wrap, NoWrap }
+
+    /// <summary>How a value is shown as text: FormatType and FormatString, applied by GetDisplayText.</summary>
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+
+        public string GetDisplayText(object value)
+        {
+            if (value == null || value is DBNull) return "";
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return value.ToString();
+            return value is IFormattable f ? f.ToString(FormatString, null) : string.Format("{0:" + FormatString + "}", value);
+        }
+    }
+
+    /// <summary>Font and colours of a control part; Changed lets the owner apply them.</summary>
+    public class AppearanceObject
+    {
+        private Font font;
+        private Color foreColor, backColor;
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+        public Color BorderColor { get; set; }
+        public event EventHandler Changed;
+        public Font Font { get => font; set { font = value; OnChanged(); } }
+        public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }
+        public Color BackColor { get => backColor; set { backColor = value; OnChanged(); } }
+        protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+
+        /// <summary>Applies what is set to a control.</summary>
+        public void ApplyTo(Control control)
+        {
+            if (font != null) control.Font = font;
+            if (!foreColor.IsEmpty) control.ForeColor = foreColor;
+            if (!backColor.IsEmpty) control.BackColor = backColor;
+        }
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    public enum ProgressAnimationMode { Default, Cycle, PingPong }
+}
+
+namespace DevExpress.Utils.Menu
+{
+    public class DXMenuItem
+    {
+        public DXMenuItem() { }
+        public DXMenuItem(string caption) { Caption = caption; }
+        public DXMenuItem(string caption, EventHandler click) : this(caption) { if (click != null) Click += click; }
+        public string Caption { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public bool BeginGroup { get; set; }
+        public Image Image { get; set; }
+        public object Tag { get; set; }
+        public event EventHandler Click;
+        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
+    }
+
+    public class DXMenuItemCollection : Collection<DXMenuItem> { }
+
+    public class DXPopupMenu : DXMenuItem
+    {
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
+
+        /// <summary>Shows the items as a context menu at a point of the control.</summary>
+        public void ShowPopup(Control control, Point point)
+        {
+            var strip = new ContextMenuStrip();
+            foreach (var item in Items)
+            {
+                if (!item.Visible) continue;
+                if (item.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+                var source = item;
+                var menuItem = new ToolStripMenuItem(item.Caption, item.Image, (s, e) => source.PerformClick()) { Enabled = item.Enabled };
+                strip.Items.Add(menuItem);
+            }
+            if (strip.Items.Count > 0) strip.Show(control, point);
+        }
+    }
+}
