@@ -1,4 +1,4 @@
-using BLL.DB;
+using static BLL.DB;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;

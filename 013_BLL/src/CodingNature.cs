@@ -5,7 +5,7 @@ using System.Xml.Linq;
 using System.Data;
 using System.Windows.Forms;
 using BLL.LINQ;
-using ErrorCode = BLL.CodeError.ErrorCode;
+using ErrorCode = BLL.ErrorCode;
 
 namespace BLL
 {

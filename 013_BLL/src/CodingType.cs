@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using BLL.LINQ;
 using static BLL.BLLCommon;
-using ErrorCode = BLL.CodeError.ErrorCode;
+using ErrorCode = BLL.ErrorCode;
 
 namespace BLL
 {

@@ -13,7 +13,6 @@ namespace BLL
     {
 
 
-        readonly BLL.Bases.Services.ICodingService _codingService;
 
         /// <summary>
         /// Checks run before anything is written, and nothing is saved unless every check passes.

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq.Expressions;
 using System.ServiceProcess;
-using Microsoft.SqlServer.Management.Smo.Agent;
 using BLL.LINQ;
 
 namespace BLL

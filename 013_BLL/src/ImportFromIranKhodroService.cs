@@ -16,7 +16,7 @@ using BLL.AuxClasses;
 using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Warehouse;
-using BLL.CustomClass.Extensions;
+using static BLL.CustomClass.Extensions;
 using PanelApiClient = Import.PanelApi.PanelApiClient;
 
 namespace BLL
@@ -1245,77 +1245,7 @@ namespace BLL
             return new List<ErrorCode>();
         }
 
-        private static async Task<IEnumerable<ErrorCode>> GetFranchise(long receptionCode, IranKhodroCommoditiesToImport commodity)
-        {
-            var req = new GetFranchiseUsageForPiecesRequest
-            {
-                AgencyCode = commodity.AgencyCode,
-                ReceptionCode = receptionCode,
-                CommodityCode = commodity.ProductCode.Replace(commodity.AgencyCode + "-", ""),
-                ReceptionSpec = commodity.ProductGroupCode.Replace(commodity.AgencyCode + "-", "")
-            };
 
-            var client = GetPanelApiClient();
-
-            var res = await client.GetFranchiseUsageForPiecesAsync(req);
-
-            if (res.Execution == "SUCCESS")
-            {
-                var franchises = new List<IranKhodroFranchiseToImport>();
-
-                // A missing result counts as a zero discount. A successful call therefore always
-                // adds exactly one franchise entry, even one of 0.
-                decimal franchise = res.Result?.DiscountAmount ?? 0;
-
-                franchises.Add(new IranKhodroFranchiseToImport()
-                {
-                    Title = !string.IsNullOrEmpty(res.Result?.DiscountDescription)
-                        ? res.Result?.DiscountDescription
-                        : "تخفیف قطعه",
-                    Amount = franchise,
-                });
-
-                commodity.Franchises.AddRange(franchises);
-            }
-
-            return new List<ErrorCode>();
-        }
-
-        private static async Task<IEnumerable<ErrorCode>> GetFranchise(long receptionCode, IranKhodroLaborsToImport labor)
-        {
-            var req = new GetFranchiseUsageForLaborsRequest
-            {
-                AgencyCode = labor.AgencyCode,
-                ReceptionCode = receptionCode,
-                LaborCode = labor.ProductCode.Replace("-" + labor.ReasonCode,string.Empty),
-                ReceptionSpec = labor.ProductGroupCode.Replace(labor.AgencyCode + "-","")
-            };
-
-            var client = GetPanelApiClient();
-
-            var res = await client.GetFranchiseUsageForLaborsAsync(req);
-
-            if (res.Execution == "SUCCESS")
-            {
-                var franchises = new List<IranKhodroFranchiseToImport>();
-
-                // As with pieces, a missing result adds a zero franchise entry titled with the
-                // default labour label.
-                decimal franchise = res.Result?.DiscountAmount ?? 0;
-
-                franchises.Add(new IranKhodroFranchiseToImport()
-                {
-                    Title = !string.IsNullOrEmpty(res.Result?.DiscountDescription)
-                        ? res.Result?.DiscountDescription
-                        : "تخفیف خدمات",
-                    Amount = franchise,
-                });
-
-                labor.Franchises.AddRange(franchises);
-            }
-
-            return new List<ErrorCode>();
-        }
 
         private static async Task<IEnumerable<ErrorCode>> GetLabors(IranKhodroReceptionToImport reception)
         {

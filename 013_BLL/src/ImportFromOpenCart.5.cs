@@ -57,26 +57,6 @@ namespace BLL
             }
         }
 
-        private static async Task<OpenCartSaleFactorResponseModel> GetSaleFactorFromQuasazoApiAsync(string route,
-        int start, int limit, string startDate, string endDate, string status)
-        {
-            try
-            {
-                // The status text is appended after the formatted query, so it must already be in
-                // query-string form.
-                var response =
-                    await Client.GetAsync(route + Token + string.Format(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(360472), start, limit, startDate, endDate)+ status);
-                var responseContent = response.Content;
-                var responseString = await responseContent.ReadAsStringAsync();
-                var responseModel = JsonConvert.DeserializeObject<OpenCartSaleFactorResponseModel>(responseString);
-                return responseModel;
-            }
-            catch (Exception e)
-            {
-                LogEvent.AppendError(e);
-                return new OpenCartSaleFactorResponseModel { success = false, items = new List<OpenCartSaleFactorItem>() };
-            }
-        }
 
         public static async Task<List<ErrorCode>> ImportProductsAndPricessFromOpenCartAsync(LINQ.tblFinancialYear financialYear, LINQ.tblUser user,
             bool updateExisting, bool isPriceToman, LINQ.tblProduct parent, bool importFirstEnter,

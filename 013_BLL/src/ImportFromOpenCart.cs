@@ -23,50 +23,6 @@ namespace BLL
         public static string Key { get; private set; }
         public static string Username { get; private set; }
         public static int Limit => 1000;
-        /// <summary>
-        /// Signing in replaces the shared static client, address, credentials and token, so every
-        /// later call in this class uses the most recent login.
-        /// </summary>
-        public static async Task<string> Loggedin(string baseAddress, string key, string username)
-        {
-            BaseAddress = baseAddress;
-            Key = key;
-            Username = username;
-            var loginRoute = "/index.php?route=api/login";
-            var handler = new HttpClientHandler { AllowAutoRedirect = false };
-            Client = new HttpClient(handler);
-            Client.BaseAddress = new Uri(BaseAddress);
-            var formParams = new Dictionary<string, string>
-            {
-                { "key", key },
-                { "username", username }
-            };
-            var formContent = new FormUrlEncodedContent(formParams);
-            var response = await Client.PostAsync(loginRoute, formContent);
-            // GetValues throws when the login response has no Set-Cookie header, so a failed
-            // sign-in surfaces as an exception rather than as a null token. Redirects are disabled
-            // so the cookie is read from the login response itself and not from a followed page.
-            var cookies = response.Headers.GetValues("Set-Cookie");
-            foreach (var cookie in cookies)
-            {
-                var parts = cookie.Split(';');
-                foreach (var part in parts)
-                {
-                    var keyValue = part.Split('=');
-                    // Only the OCSESSID cookie is taken as the token; a part without '=' has a
-                    // single element and is skipped by the name check. If no such cookie is found,
-                    // Token keeps its previous value, which may be null on a first login.
-                    if (keyValue[0].Trim() == "OCSESSID")
-                    {
-                        Token = keyValue[1].Trim();
-                        break;
-                    }
-                }
-                if (!string.IsNullOrEmpty(Token))
-                    break;
-            }
-            return Token;
-        }
         public static async Task<List<OpenCartOrderStatusItem>> GetOrderStatuseItemsAsync()
         {
             List<OpenCartOrderStatusItem> list = new List<OpenCartOrderStatusItem>();
@@ -80,13 +36,6 @@ namespace BLL
                 list.AddRange(model.item);
             }
             return list;
-        }
-        private static async Task<OpenCartOrderStatusResponseModel> GetOrderStatusesFromQuasazoApiAsync(string route)
-        {
-            var model = new OpenCartOrderStatusResponseModel();
-            var contents = await Client.GetStringAsync(route);
-            model = JsonConvert.DeserializeObject<OpenCartOrderStatusResponseModel>(contents);
-            return model;
         }
         public static async Task<List<ErrorCode>> ImportProductsAsync(tblFinancialYear financialYear, tblUser user, tblProduct parent, bool importFirstEnter, bool updateExisting, bool isPriceToman, Action<int, int, string, string> progress, char separator = '/')
         {
@@ -131,19 +80,6 @@ namespace BLL
                 start += Limit;
             }
             return Result;
-        }
-        /// <summary>
-        /// start and limit are not used here; paging is encoded in the route. The body is read
-        /// whatever the HTTP status, so an error page that is not valid JSON makes deserialization
-        /// throw.
-        /// </summary>
-        private static async Task<OpenCartProductResponseModel> GetProductFromQuasazoApiAsync(string route, int start, int limit)
-        {
-            OpenCartProductResponseModel model;
-            var response = await Client.GetAsync(route);
-            var contents = await response.Content.ReadAsStringAsync();
-            model = JsonConvert.DeserializeObject<OpenCartProductResponseModel>(contents);
-            return model;
         }
         private static List<ErrorCode> ImportProducts(tblFinancialYear financialYear, tblUser user, bool updateExisting, bool isPriceToman, List<OpenCartProductItem> products, tblProduct parent, bool importFirstEnter, List<tblBrand> brandsCache, List<AuxProductLevelSimple> productLevelsCache, List<AuxProductSimple> productsCache, int start, int total, Action<int, int, string, string> progress, DataBaseDataContext bank, char separator = '/')
         {

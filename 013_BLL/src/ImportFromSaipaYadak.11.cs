@@ -24,7 +24,7 @@ using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using System.Transactions;
 using static BLL.Bases.Services.IImportFromSaipaYadakService;
-using C = BLLCommon;
+using C = BLL.BLLCommon;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Data.Entity;

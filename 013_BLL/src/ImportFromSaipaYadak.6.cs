@@ -663,42 +663,6 @@ namespace BLL
 			return res;
 		}
 
-		/// <summary>
-		/// Fills factor.Articles with the detail rows of one header. It returns true only when the
-		/// call succeeds and the service reports Success. A non-success status, Success false, or
-		/// any parse exception gives false, and in those cases Articles is left unchanged.
-		/// </summary>
-		private static async Task<bool> GetCommodityReturnFactorArticle(HttpClient client, SaipaCommodityReturnFactor factor)
-		{
-			var path = $"{GeneralParameters.GeneralParameters.SaipaYadakApiPath}/WareHouseDocDetail/Search";
-
-			var input = new SaipaCommodityReturnFactorArticleSearchInput
-			{
-				TId = 49,
-				wareHouseDocHeaderId = factor.wareHouseDocHeaderId
-			};
-
-			var json = Newtonsoft.Json.JsonConvert.SerializeObject(input);
-			var content = new StringContent(json, Encoding.UTF8, "application/json");
-			var response = await client.PostAsync(path, content);
-			if (response.IsSuccessStatusCode)
-			{
-				try
-				{
-					var str = await response.Content.ReadAsStringAsync();
-					var search = Newtonsoft.Json.JsonConvert.DeserializeObject<SaipaCommodityReturnFactorArticleSearch>(str);
-					if (search.Success)
-					{
-						factor.Articles = search.ListData;
-						return true;
-					}
-				}
-				catch
-				{
-				}
-			}
-			return false;
-		}
 
 		#endregion
 	}

@@ -7,7 +7,7 @@ using BLL.AuxClasses.Import.VelmeLor;
 using Newtonsoft.Json;
 using BLL.DataBase;
 using BLL.LINQ;
-using ErrorCode = Resource.LineNumber.ErrorCode;
+using ErrorCode = BLL.ErrorCode;
 using BLL.AuxClasses.Warehouse;
 
 namespace BLL

@@ -5,8 +5,8 @@ using System.Linq;
 using System.Data.Linq;
 using System.Linq.Expressions;
 using static BLL.BLLCommon;
-using ErrorCode = BLL.BLLCommon.ErrorCode;
-using EnumErrorCode = BLL.BLLCommon.EnumErrorCode;
+using ErrorCode = BLL.ErrorCode;
+using EnumErrorCode = BLL.EnumErrorCode;
 
 namespace BLL
 {

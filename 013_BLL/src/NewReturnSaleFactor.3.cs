@@ -10,7 +10,7 @@ using BLL.EnumList;
 using BLL.LINQ;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
-using EnumErrorCode = BLL.EnumList.EnumErrorCode;
+using EnumErrorCode = BLL.EnumErrorCode;
 using ResourceDateTimeUtil;
 using Resource.CommonClass.Log;
 using Resource;

@@ -5,8 +5,6 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using static BLL.BLLCommon;
-using DNTPersianUtils.Core.NationalCodeUtil;
-using DNTPersianUtils.Core.TelephoneNumber;
 using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;

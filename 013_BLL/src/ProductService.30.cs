@@ -13,8 +13,6 @@ using System.Data;
 using System.Windows.Forms;
 using BLL.Archives;
 using MiniExcelLibs;
-using DNTPersianUtils.Core.IranCellCode;
-using Registry = BLL.Bases.Registry;
 using BLL.Bases.Services;
 using BLL.Bases;
 using Autofac;

@@ -9,7 +9,6 @@ using System.Data;
 using System.ServiceProcess;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Tax;
-using C = Resource.CommonClass.CommonClass;
 using Log = Resource.CommonClass.Log;
 
 namespace BLL

@@ -3,7 +3,6 @@ using BLL.LINQ;
 using System;
 using DNTPersianUtils.Core;
 using System.Linq;
-using DNTPersianUtils.Core.IranCities;
 using System.Data.Linq.SqlClient;
 
 namespace BLL

@@ -297,13 +297,5 @@ namespace BLL
         }
         #endregion
 
-        /// <summary>
-        /// The synchronous insert is moved to a thread-pool thread. The caller must not use the
-        /// same data context at the same time, because a LINQ to SQL context is not thread-safe.
-        /// </summary>
-        public static async Task<List<ErrorCode>> InsertCashingPriceAsync(IEnumerable<tblSalePriceArticle> lstArticles, DataBaseDataContext bank, IEnumerable<SpSelectExhibitionResult> exhibitions = null, IEnumerable<CustomerModel> productBuyers = null)
-        {
-            return await Task.Run(() => InsertCashingPrice(lstArticles, bank, exhibitions, productBuyers));
-        }
     }
 }

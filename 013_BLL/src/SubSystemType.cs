@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.Threading.Tasks;
 using BLL.CustomClass.FreeAndCustomClass;
 using static BLL.BLLCommon;
-using Convertor = DNTPersianUtils.Core.Convertor;
 using BLL.DataBase;
 using System.Data.SqlClient;
 using BLL.CustomClass;

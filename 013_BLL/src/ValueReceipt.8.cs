@@ -8,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using static Resource.CommonClass;
+using Resource.CommonClass;
 
 namespace BLL
 {
