@@ -1,6 +1,5 @@
 using DNTPersianUtils.Core;
 using System.Diagnostics.CodeAnalysis;
-using Resources;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -10,7 +9,6 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq.Expressions;
 using System.ServiceProcess;
-using Microsoft.SqlServer.Management.Smo.Agent;
 using BLL.LINQ;
 
 namespace BLL

@@ -3,7 +3,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource;
 using ResourceDateTimeUtil;
 using System;
@@ -16,7 +16,6 @@ using System.Linq.Expressions;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Reception;
 using BLL.AuxClasses.Sale;
-using BLL.Helper;
 using Newtonsoft.Json;
 
 namespace BLL

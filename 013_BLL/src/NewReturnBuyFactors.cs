@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using BLL.AuxClasses;
 using BLL.DataBase;
-using BLL.Extensions;
 using BLL.LINQ;
-using Resources;
 
 namespace BLL {
   public partial class NewReturnBuyFactor {

@@ -4,10 +4,7 @@ using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.ProductBarcode;
-using BLLCommon;
-using DNTPersianUtils.Core.NationalCodeUtil;
-using DNTPersianUtils.Core.TelephoneNumber;
+using static BLL.BLLCommon;
 using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
@@ -16,8 +13,6 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
-using static BLLCommon.GenderType;
-using static BLLCommon.PersonType;
 
 #endregion Using Directives
 

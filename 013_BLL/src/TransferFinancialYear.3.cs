@@ -4,19 +4,16 @@ using System.Data.Linq;
 using System.Linq;
 using BLL.LINQ;
 using BLL.CustomClass;
-using BLL.Extensions;
-using BLL.Repository;
-using BLL.UnitOfWork;
-using BLLCommon;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using MiniExcelLibs;
 using Newtonsoft.Json;
 using Action = System.Action;
 using ArgumentException = System.ArgumentException;
 using Exception = System.Exception;
-using ArchiveType = BLLCommon.EnumList.ArchiveType;
+using ArchiveType = BLL.BLLCommon.EnumList.ArchiveType;
 
 namespace BLL
 {

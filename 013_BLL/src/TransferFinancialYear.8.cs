@@ -1,7 +1,5 @@
 using BLL.CustomClass;
-using BLL.DataConnectionsKarkarkonha;
-using BLL.DataConnectionsUnformed;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;
 using System.Linq;

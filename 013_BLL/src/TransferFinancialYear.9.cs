@@ -1,17 +1,14 @@
-using DataAccessLayer;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.LINQ;
 using Common;
-using QuasazoConstants;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Linq;
 using System.Linq;
 using System.Threading.Tasks;
-using WooConnection;
 using System.Transactions;
 
 namespace BLL

@@ -2,13 +2,9 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
-using BLL.BaseClasses;
 using BLL.CustomClass;
-using BLL.Enums;
 using BLL.LINQ;
-using BLLCommon.EnumList;
-using Microsoft.Data.SqlClient;
-using ImportFromIranKhodro;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 
