@@ -4,10 +4,9 @@ namespace BLL
     using BLL;
     using BLL.CustomClass;
     using BLL.DataBase;
-    using BLL.Exceptions;
     using BLL.LINQ;
     using BLL.Models;
-    using static BLLCommon;
+    using static BLL.BLLCommon;
     using DNTPersianUtils.Core;
     using System;
     using System.Collections.Generic;

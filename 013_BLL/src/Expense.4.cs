@@ -1,13 +1,11 @@
 using BLL.AuxClasses;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Utility;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using Resource;
 using static BLL.LINQ.tblSaleFactor;
-using static BLL.SpecialClasses;
 
 namespace BLL
 {

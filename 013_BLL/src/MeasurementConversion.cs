@@ -4,10 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Linq;
 using System.Linq.Expressions;
-using BLLCommon;
-using ErrorCode = BLLCommon.ErrorCode;
-using EnumErrorCode = BLLCommon.EnumErrorCode;
-using BLL.MappingClasses;
+using static BLL.BLLCommon;
+using ErrorCode = BLL.BLLCommon.ErrorCode;
+using EnumErrorCode = BLL.BLLCommon.EnumErrorCode;
 
 namespace BLL
 {

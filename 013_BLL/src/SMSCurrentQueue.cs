@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Transactions;
-using BLL.NotificationClass;
-using BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 
 

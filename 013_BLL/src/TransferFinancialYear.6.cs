@@ -1,12 +1,11 @@
-using CompanyInformation;
 using DNTPersianUtils.Core;
-using QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {

@@ -1,7 +1,5 @@
-using DBManager;
-using Brarara;
 using System;
-using static BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using Resource.CommonClass;
 
@@ -44,7 +42,7 @@ namespace BLL.CustomClass
 
         public string Description { get; set; }
 
-        public SubSystemType WareHouseDocumentType { get; set; }
+        public BLLCommon.EnumList.SubSystemType WareHouseDocumentType { get; set; }
     }
 
 

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using BLL.Bases;
-using BLL.BaseClasses;
 using BLL.CustomClass;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 
