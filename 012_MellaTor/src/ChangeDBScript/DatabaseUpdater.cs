@@ -9,6 +9,8 @@ namespace ChangeDBScript
 {
     static class DatabaseUpdater
     {
+        // The script's root element; its name is not in the repository, so it is the field's own.
+        public static string ROOT = nameof(ROOT);
         public static string Content = Get(956);
         public static string Script = Get(971);
         public static string IsQuasazoDB = Get(984);

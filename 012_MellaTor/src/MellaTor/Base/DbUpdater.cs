@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using BLL;
+using ChangeDBScript;
 using Common;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
