@@ -35,7 +35,7 @@ namespace Resource.CommonClass.Log
         }
 
         /// <summary>Logs the exception with its extra text; the show flags also tell the user, when a window is open.</summary>
-        public static void AppendError(Exception ex, string extraInfo = "", bool showMsg = false, bool showErrorDialog = false, bool showSnackBar = false)
+        public static void AppendError(this Exception ex, string extraInfo = "", bool showMsg = false, bool showErrorDialog = false, bool showSnackBar = false)
         {
             log.Error(string.IsNullOrEmpty(extraInfo) ? ex?.Message : extraInfo, ex);
             if ((showMsg || showErrorDialog || showSnackBar) && Application.OpenForms.Count > 0)

@@ -12,9 +12,5 @@ namespace Resource.CommonClass.Log
 
         /// <summary>Logs the exception as a warning, with its extra text.</summary>
         public static void AppendWarning(this Exception ex, string extraInfo) => ex.AppendLog(extraInfo);
-
-        /// <summary>LogEvent.AppendError in its extension form.</summary>
-        public static void AppendError(this Exception ex, string extraInfo = "", bool showMsg = false, bool showErrorDialog = false, bool showSnackBar = false)
-            => LogEvent.AppendError(ex, extraInfo, showMsg, showErrorDialog, showSnackBar);
     }
 }
