@@ -1,0 +1,7067 @@
+-- The accounting database (Quasazo_<company>_13.8), from the LINQ to SQL mappings of BLL.DataBase.DataBaseDataContext.
+-- PostgreSQL for the SQL Server stand-in (stubs/SqlServer): load with stubs/SqlServer/load-schema.sh <database> 013_BLL/Schema/Accounting.sql
+CREATE TABLE dbo."ProductInventory" (
+  "ID" uuid NOT NULL,
+  "DailyInventory" int NOT NULL,
+  "DailySale" int NOT NULL,
+  "CurrentAvailable" int,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."SaleFactorMaxIndex" (
+  "MaxIndex" int NOT NULL,
+  PRIMARY KEY ("MaxIndex")
+);
+CREATE TABLE dbo."TableVersions" (
+  "ID" uuid NOT NULL,
+  "TableName" citext NOT NULL,
+  "TableVersion" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."View_BankPayment" (
+  "ID" uuid NOT NULL,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "Description" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "BankPaymentDate" int NOT NULL
+);
+CREATE TABLE dbo."View_BankPaymentArticle" (
+  "ID" uuid NOT NULL,
+  "BankPaymentID" uuid NOT NULL,
+  "DocumentDate" int NOT NULL,
+  "DocumentNumber" citext NOT NULL,
+  "DocumentTypeName" citext,
+  "Bed_Price" bigint NOT NULL,
+  "DocumentTypeID" uuid,
+  "BankID" uuid,
+  "Recivier" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "ChequePaymentArticleID" uuid,
+  "ChequeNumber" int,
+  "CostCenterID" uuid,
+  "Description" citext NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext NOT NULL,
+  "BankPaymentDate" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL
+);
+CREATE TABLE dbo."View_BankReceive" (
+  "ID" uuid NOT NULL,
+  "ReceivedIndex" int NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "BedCodingName" citext NOT NULL,
+  "BankReceivedDate" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "IsPos" boolean,
+  "FactorNumber" citext
+);
+CREATE TABLE dbo."View_BankReceivedArticle" (
+  "ID" uuid NOT NULL,
+  "DocumentNumber" citext NOT NULL,
+  "Payer" citext NOT NULL,
+  "BankName" citext,
+  "BankID" uuid,
+  "BranchName" citext NOT NULL,
+  "AccountNumber" citext NOT NULL,
+  "DocumentDateOriginal" int NOT NULL,
+  "DocumentDate" citext,
+  "Bes_Price" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "BankReceivedIndex" int NOT NULL,
+  "BankReceivedID" uuid NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "BesCostCenterID" uuid,
+  "DocumentTypeID" uuid,
+  "DocumentCashTypeName" citext,
+  "BedCodingName" citext NOT NULL,
+  "BedCodingCode" citext NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "BankReceivedDate" int NOT NULL,
+  "BankReceiveDescription" citext NOT NULL
+);
+CREATE TABLE dbo."View_BillArticle" (
+  "Id" uuid NOT NULL,
+  "BillId" uuid NOT NULL,
+  "BillNumber" citext NOT NULL,
+  "CostCenterId" uuid,
+  "CostCenterName" citext,
+  "RowIndex" int NOT NULL,
+  "CreatedByUserName" citext NOT NULL,
+  "Discription" citext,
+  "DocIndex" citext,
+  "MeasurementName" citext NOT NULL,
+  "MeasurementId" uuid,
+  "OrderQuantity" numeric(26,8),
+  "FareType" tinyint NOT NULL,
+  "FareTypeName" citext NOT NULL,
+  "Fee" numeric(26,8),
+  "Origin" citext,
+  "Destination" citext,
+  "DriverNameWithCode" citext,
+  "DriverName" citext,
+  "DriverMobile" citext,
+  "DriverPhonenumber" citext,
+  "DateTime" bigint NOT NULL,
+  "InsurancePercent" int,
+  "IsPayByCompany" boolean NOT NULL,
+  "ProductName" citext NOT NULL,
+  "ProductCode" citext NOT NULL,
+  "TaxPercent" int,
+  "VehicleNumber" citext,
+  "DateStr" citext,
+  "TimeStr" citext,
+  "CostAmount" bigint NOT NULL,
+  "InsuranceCost" bigint,
+  "Tax" bigint,
+  "PureFare" bigint,
+  "ModifiedByUserName" citext NOT NULL,
+  "BillControl" citext,
+  "Color" citext,
+  "Pattern" citext,
+  "Size" citext,
+  "ShippingCompanyID" int,
+  "ShippingCompanyName" citext
+);
+CREATE TABLE dbo."View_CashPayment" (
+  "ID" uuid NOT NULL,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext NOT NULL,
+  "CashPaymentDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "BesCodingName" citext NOT NULL
+);
+CREATE TABLE dbo."View_CashPaymentArticle" (
+  "ID" uuid NOT NULL,
+  "CashPaymentID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "Bed_Price" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "DocumentCashTypeID" uuid NOT NULL,
+  "DocumentCashNumber" citext NOT NULL,
+  "Recivier" citext NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext NOT NULL,
+  "CashPaymentDate" int NOT NULL
+);
+CREATE TABLE dbo."View_CashReceive" (
+  "ID" uuid NOT NULL,
+  "ReceivedIndex" int NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "CashReceivedDateStr" citext,
+  "CashReceivedDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "BedCodingName" citext NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL
+);
+CREATE TABLE dbo."View_CashReceivedArticle" (
+  "ID" uuid NOT NULL,
+  "DocumentCashNumber" citext NOT NULL,
+  "Payer" citext NOT NULL,
+  "DocumentCashDate" int NOT NULL,
+  "DocumentCashDateStr" citext,
+  "Bes_Price" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "CashReceivedIndex" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "CostCenterID" uuid,
+  "CashReceivedID" uuid NOT NULL,
+  "DocumentCashTypeID" uuid NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "CashReceivedDate" int NOT NULL,
+  "CashReceiveDescription" citext NOT NULL
+);
+CREATE TABLE dbo."View_ChequePaymentArticles" (
+  "ChequePaymentArticleID" uuid NOT NULL,
+  "ChequePaymentID" uuid NOT NULL,
+  "ChequeArticleNumber" int NOT NULL,
+  "Price" bigint NOT NULL,
+  "MaturityDate" citext,
+  "MaturityDateOriginal" int NOT NULL,
+  "Description" citext NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "ChequeOpeartionName" citext NOT NULL,
+  "ChequeBookAccountNumber" citext NOT NULL,
+  "ChequeBookAccountSerial" citext NOT NULL,
+  "ChequeBookAccountSerialAndNumber" citext NOT NULL,
+  "ChequeBookAccountCodingName" citext NOT NULL,
+  "LastOperationBedCodingName" citext,
+  "LastOperationBedCodingID" uuid,
+  "LastOperationBedCostCenterID" uuid,
+  "LastOperationNumber" int,
+  "BankName" citext NOT NULL,
+  "OwnerName" citext NOT NULL,
+  "ChequePaymentCodingID" uuid NOT NULL,
+  "ChequePaymentCostCenterID" uuid
+);
+CREATE TABLE dbo."View_ChequePaymentArticlesWithoutCodingAndLastOperation" (
+  "ChequePaymentArticleID" uuid NOT NULL,
+  "ChequePaymentID" uuid NOT NULL,
+  "ChequeArticleNumber" int NOT NULL,
+  "Price" bigint NOT NULL,
+  "MaturityDate" citext,
+  "MaturityDateOriginal" int NOT NULL,
+  "Description" citext NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "ChequeOpeartionName" citext NOT NULL,
+  "ChequeBookAccountNumber" citext NOT NULL,
+  "ChequeBookAccountSerial" citext NOT NULL,
+  "ChequeBookAccountSerialAndNumber" citext NOT NULL,
+  "ChequeBookAccountCodingName" citext NOT NULL,
+  "BankName" citext NOT NULL,
+  "OwnerName" citext NOT NULL,
+  "ChequePaymentCodingID" uuid NOT NULL,
+  "ChequePaymentCostCenterID" uuid
+);
+CREATE TABLE dbo."View_ChequePaymentOperation" (
+  "ID" uuid NOT NULL,
+  "PaymentOperationIndex" int NOT NULL,
+  "PaymentOperationNumber" citext NOT NULL,
+  "ChequePaymentType" tinyint NOT NULL,
+  "ChequePaymentOperationDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL
+);
+CREATE TABLE dbo."View_ChequePaymentOperationArticle" (
+  "ID" uuid NOT NULL,
+  "ChequePaymentOperationID" uuid NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "ChequeOperationName" citext NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bed_CostCenterID" uuid,
+  "Bes_CodingID" uuid NOT NULL,
+  "Bes_CostCenterID" uuid,
+  "Price" bigint NOT NULL,
+  "ChequePaymentPrice" bigint NOT NULL,
+  "ChequePaymentNumber" int NOT NULL,
+  "ChequePaymentArticleID" uuid NOT NULL,
+  "ChequePaymentMaturityDate" int NOT NULL,
+  "ParentID" uuid,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "RowIndex" int NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "PassDate" int NOT NULL,
+  "IsLastOperation" boolean NOT NULL,
+  "OperationNumber" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "PaymentOperationIndex" int NOT NULL,
+  "PaymentOperationNumber" citext NOT NULL,
+  "ChequePaymentOperationDate" int NOT NULL,
+  "ChequeOwnerName" citext NOT NULL,
+  "BedCostCenterName" citext,
+  "BesCostCenterName" citext
+);
+CREATE TABLE dbo."View_ChequeReceive" (
+  "ID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "ReceivedIndex" int NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "ChequeReceivedDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL
+);
+CREATE TABLE dbo."View_ChequeReceiveArticles" (
+  "ChequeReceiveArticleID" uuid NOT NULL,
+  "ChequeReceiveID" uuid NOT NULL,
+  "ChequeNumber" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Bes_Price" bigint NOT NULL,
+  "Payer" citext NOT NULL,
+  "ChequeDateOriginal" int NOT NULL,
+  "ChequeDate" citext,
+  "BankName" citext,
+  "BranchName" citext,
+  "AccountNumber" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "ChequeOperationName" citext NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "BesCodingCode" citext NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BankID" uuid,
+  "Bes_CostCenterID" uuid,
+  "Bed_CostCenterID" uuid,
+  "ReceivedNumber" citext NOT NULL,
+  "ChequeReceivedDate" int NOT NULL
+);
+CREATE TABLE dbo."View_ChequeReceiveOperation" (
+  "ID" uuid NOT NULL,
+  "ReceivedOperationIndex" int NOT NULL,
+  "ReceivedOperationNumber" citext NOT NULL,
+  "ChequeReceivedOperationDate" int NOT NULL,
+  "Description" citext NOT NULL
+);
+CREATE TABLE dbo."View_ChequeReceiveOperationArticle" (
+  "ID" uuid NOT NULL,
+  "ChequeReceivedOperationID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "Bed_CostCenterID" uuid,
+  "Bes_CostCenterID" uuid,
+  "Price" bigint NOT NULL,
+  "Bes_Price" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "ChequeReceivedArticleID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "PassDate" int NOT NULL,
+  "ChequeReceivedRowIndex" int NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "IsLastOperation" boolean NOT NULL,
+  "OperationNumber" int NOT NULL,
+  "ParentID" uuid,
+  "DocumentNumber" citext NOT NULL,
+  "ChequeNumber" citext NOT NULL,
+  "ChequeReceivedPayer" citext NOT NULL,
+  "ChequeReceivedBankName" citext NOT NULL,
+  "ChequeReceivedBranchName" citext NOT NULL,
+  "ChequeReceivedAccountNumber" citext NOT NULL,
+  "ChequeDate" citext,
+  "ReceivedOperationIndex" int NOT NULL,
+  "ReceivedOperationNumber" citext NOT NULL,
+  "ChequeReceivedOperationDate" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "BedCostCenterName" citext,
+  "BesCostCenterName" citext
+);
+CREATE TABLE dbo."View_ConsumptionArticle" (
+  "ID" uuid NOT NULL,
+  "ProductConsumptionID" uuid NOT NULL,
+  "OrderQuantityReal" numeric(26,8) NOT NULL,
+  "OrderQuantityStandard" numeric(26,8) NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CostCenterForProductID" uuid,
+  "ProductName" citext NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "BarCode" citext NOT NULL,
+  "MeasurementName" citext NOT NULL,
+  "WarehouseName" citext NOT NULL,
+  "ProductConsumptionIndex" int NOT NULL,
+  "ProductConsumptionNumber" citext NOT NULL,
+  "ProductConsumptionDate" int NOT NULL,
+  "ProductConsumptionDateStr" citext,
+  "PriceModifyLocation" int NOT NULL,
+  "PriceModifyLocationStr" citext NOT NULL,
+  "PriceLastModifyDate" bigint NOT NULL,
+  "PriceLastModifyDateStr" citext,
+  "UserFullName" citext NOT NULL
+);
+CREATE TABLE dbo."View_ContractorContract" (
+  "ID" uuid NOT NULL,
+  "ContractorID" uuid NOT NULL,
+  "ContractorFullName" citext,
+  "StartDateOriginal" int NOT NULL,
+  "StartDate" citext,
+  "EndDateOriginal" int NOT NULL,
+  "EndDate" citext,
+  "CalculationTypeOriginal" tinyint NOT NULL,
+  "CalculationType" citext NOT NULL,
+  "IncomeValue" bigint NOT NULL,
+  "RentValue" bigint NOT NULL,
+  "LastClearTime" citext,
+  "Description" citext,
+  "EffectiveParameters" citext,
+  "IsSelectedAllProducts" boolean NOT NULL
+);
+CREATE TABLE dbo."View_ContractorContractClearing" (
+  "ID" uuid NOT NULL,
+  "ContractorContractID" uuid NOT NULL,
+  "ContractorTotalSale" bigint NOT NULL,
+  "ContractorTotalReturnSale" bigint NOT NULL,
+  "FromDateOriginal" int NOT NULL,
+  "ToDateOriginal" int NOT NULL,
+  "FromDate" citext,
+  "ToDate" citext,
+  "TotalRent" bigint NOT NULL,
+  "TotalIncome" bigint NOT NULL,
+  "ModifyDateTimeOriginal" bigint NOT NULL,
+  "ModifyDateTime" citext,
+  "CreatorUserID" uuid NOT NULL,
+  "ModifierUserID" uuid,
+  "UserFullName" citext,
+  "DocumentIndex" int,
+  "DocumentID" uuid,
+  "DocumentFixRowIndex" int,
+  "SummaryType" tinyint NOT NULL,
+  "ClearingDateOriginal" int,
+  "ClearingDate" citext
+);
+CREATE TABLE dbo."View_ContractorFactors" (
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "FactorID" uuid NOT NULL,
+  "FactorDate" citext,
+  "FactorDateOriginal" int NOT NULL,
+  "ProductName" citext NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "ContractorFullName" citext,
+  "ContractorID" uuid NOT NULL,
+  "ClearingState" citext NOT NULL,
+  "IsCleared" boolean,
+  "IncomeValue" numeric(38,6),
+  "IncomeCalculationTypeName" citext NOT NULL,
+  "ClearingFromDate" citext,
+  "ClearingFromDateOriginal" int,
+  "ClearingToDate" citext,
+  "ClearingToDateOriginal" int,
+  "ClearingDate" citext,
+  "ClearingDateOriginal" int,
+  "ContractFromDate" citext,
+  "ContractFromDateOriginal" int,
+  "ContractToDate" citext,
+  "ContractToDateOriginal" int,
+  "ProductBuyer" citext,
+  "CarPlate" citext,
+  "CarModel" citext,
+  "GuaranteeType" citext NOT NULL,
+  "GuaranteeCompany" citext
+);
+CREATE TABLE dbo."View_Couriers" (
+  "ID" uuid NOT NULL,
+  "CourierCode" citext NOT NULL,
+  "FirstName" citext NOT NULL,
+  "LastName" citext
+);
+CREATE TABLE dbo."View_DocumentArticles" (
+  "DocumentArticleID" uuid NOT NULL,
+  "DocumentID" uuid NOT NULL,
+  "SubSystemIndex" bigint,
+  "SubSystemName" citext NOT NULL,
+  "CodingName" citext NOT NULL,
+  "FullCodingCode" citext NOT NULL,
+  "Bed" bigint NOT NULL,
+  "Bes" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "FixRowIndex" int NOT NULL,
+  "DocumentStatusID" uuid NOT NULL,
+  "DocumentDateOriginal" int NOT NULL,
+  "DocumentDate" citext,
+  "ArticleRowIndex" int NOT NULL
+);
+CREATE TABLE dbo."View_DocumentRelSubsystems" (
+  "DocumentID" uuid NOT NULL,
+  "SubSystemType" int NOT NULL,
+  "SubSystem" uuid NOT NULL,
+  "Description" citext,
+  "Date" citext,
+  "Number" citext,
+  "[Index]" int NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseAccountToAccountPayment" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "BedCodingID" uuid,
+  "BesCodingID" uuid,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "Price" bigint NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseBankPaymentArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "BankPaymentsArticleID" uuid NOT NULL,
+  "BankPaymentID" uuid NOT NULL,
+  "BranchName" citext NOT NULL,
+  "DocumentNumber" citext NOT NULL,
+  "BankID" uuid,
+  "DocumentTypeID" uuid,
+  "Price" bigint NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseBankReceiveArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "BankReceivedArticleID" uuid NOT NULL,
+  "BankReceivedID" uuid NOT NULL,
+  "BranchName" citext NOT NULL,
+  "DocumentNumber" citext NOT NULL,
+  "BankID" uuid,
+  "DocumentTypeID" uuid,
+  "Price" bigint NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseCashPaymentArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "CashPaymentArticleID" uuid NOT NULL,
+  "CashPaymentID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "DocumentCashNumber" citext NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseCashReceiveArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "CashReceivedArticleID" uuid NOT NULL,
+  "CashReceivedID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "DocumentCashNumber" citext NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseChequePaymentArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "ChequePaymentOperationArticleID" uuid NOT NULL,
+  "ChequePaymentOperationID" uuid NOT NULL,
+  "ChequePaymentArticleID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "MaturityDate" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "ChequeNumber" int NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseChequeReceiveArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "Description" citext,
+  "ChequeReceivedArticleID" uuid NOT NULL,
+  "ChequeReceivedID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "ChequeDate" int NOT NULL,
+  "ChequeIndex" int NOT NULL,
+  "ChequeNumber" citext NOT NULL,
+  "BankID" uuid,
+  "BranchName" citext,
+  "AccountNumber" citext NOT NULL
+);
+CREATE TABLE dbo."View_ExpensePayment" (
+  "ID" uuid NOT NULL,
+  "BedCodingID" uuid,
+  "BedCodingName" citext,
+  "BedFullCodingCode" citext,
+  "Description" citext,
+  "ExpenseIndex" int,
+  "TotalCostAmount" bigint,
+  "ExpenseDate" citext,
+  "ExpenseTime" citext,
+  "ExpenseDateTime" bigint,
+  "TotalAccountToAccount" bigint NOT NULL,
+  "TotalCashPayment" bigint NOT NULL,
+  "TotalBankPayment" bigint NOT NULL,
+  "TotalChequePayment" bigint NOT NULL
+);
+CREATE TABLE dbo."View_ExpenseReceive" (
+  "ID" uuid NOT NULL,
+  "BesCodingID" uuid,
+  "BesCodingName" citext,
+  "BesFullCodingCode" citext,
+  "Description" citext,
+  "ExpenseIndex" int,
+  "TotalCostAmount" bigint,
+  "ExpenseDate" citext,
+  "ExpenseTime" citext,
+  "ExpenseDateTime" bigint,
+  "TotalAccountToAccount" bigint NOT NULL,
+  "TotalCashReceive" bigint NOT NULL,
+  "TotalBankReceive" bigint NOT NULL,
+  "TotalChequeReceive" bigint NOT NULL
+);
+CREATE TABLE dbo."View_JobUnits" (
+  "ID" int NOT NULL,
+  "Name" citext NOT NULL,
+  "WorkshopID" int NOT NULL,
+  "IsOperational" boolean NOT NULL,
+  "WorkshopName" citext NOT NULL,
+  "CodingSalaryID" uuid,
+  "CodingSalaryName" citext,
+  "CodingSalaryCode" citext,
+  "CodingSalaryCodingTypeID" uuid,
+  "CodingSalaryCodingNatureID" uuid,
+  "CodingSalaryFixedAccountTypeID" uuid,
+  "CodingSalaryHasCostCenter" boolean,
+  "CodingSalaryParentID" uuid,
+  "CodingImpureSalaryID" uuid,
+  "CodingcImpureSalaryName" citext,
+  "CodingcImpureSalaryCode" citext,
+  "CodingImpureSalaryCodingTypeID" uuid,
+  "CodingImpureSalaryCodingNatureID" uuid,
+  "CodingImpureSalaryFixedAccountTypeID" uuid,
+  "CodingImpureSalaryHasCostCenter" boolean,
+  "CodingImpureSalaryParentID" uuid,
+  "CodingPrepeymentID" uuid,
+  "CodingPrepaymentName" citext,
+  "CodingPrepaymentCode" citext,
+  "CodingPrepaymentCodingTypeID" uuid,
+  "CodingPrepaymentCodingNatureID" uuid,
+  "CodingPrepaymentFixedAccountTypeID" uuid,
+  "CodingPrepaymentHasCostCenter" boolean,
+  "CodingPrepaymentParentID" uuid,
+  "CodingCostID" uuid,
+  "CodingCostName" citext,
+  "CodingCostCode" citext,
+  "CodingCostCodingTypeID" uuid,
+  "CodingCostCodingNatureID" uuid,
+  "CodingCostFixedAccountTypeID" uuid,
+  "CodingCostHasCostCenter" boolean,
+  "CodingCostParentID" uuid,
+  "CodingLoanID" uuid,
+  "CodingLoanName" citext,
+  "CodingLoanCode" citext,
+  "CodingLoanCodingTypeID" uuid,
+  "CodingLoanCodingNatureID" uuid,
+  "CodingLoanFixedAccountTypeID" uuid,
+  "CodingLoanHasCostCenter" boolean,
+  "CodingLoanParentID" uuid,
+  "CodingInsurance23CostID" uuid,
+  "CodingInsurance23Name" citext,
+  "CodingInsurance23Code" citext,
+  "CodingInsurance23CodingTypeID" uuid,
+  "CodingInsurance23CodingNatureID" uuid,
+  "CodingInsurance23FixedAccountTypeID" uuid,
+  "CodingInsurance23HasCostCenter" boolean,
+  "CodingInsurance23ParentID" uuid
+);
+CREATE TABLE dbo."View_Loan" (
+  "ID" uuid NOT NULL,
+  "Title" citext NOT NULL,
+  "LoanNumber" citext,
+  "Description" citext,
+  "StartDate" int NOT NULL,
+  "StartDateStr" citext,
+  "FirstInstallmentDueDate" int NOT NULL,
+  "FirstInstallmentDueDateStr" citext,
+  "OriginalTotalPrice" numeric(17,2) NOT NULL,
+  "InstallmentCounts" int NOT NULL,
+  "ProfitPercent" numeric(17,2) NOT NULL,
+  "ProfitTotalPrice" numeric(17,2) NOT NULL,
+  "LoanCalculationType" int NOT NULL,
+  "BankName" citext,
+  "RemainPrice" numeric(18,0) NOT NULL,
+  "PenaltyTotalPrice" numeric(17,2) NOT NULL,
+  "PayedTotalPrice" numeric(21,2),
+  "TotalPrice" numeric(19,2),
+  "InstallmentIntervall" int NOT NULL,
+  "InstallmentIntervallMonthly" boolean NOT NULL
+);
+CREATE TABLE dbo."View_LoanInstallment" (
+  "ID" uuid NOT NULL,
+  "LoanID" uuid NOT NULL,
+  "DueDate" int NOT NULL,
+  "DueDateStr" citext,
+  "PaymentDate" int,
+  "PaymentDateStr" citext,
+  "OriginalPrice" numeric(17,2) NOT NULL,
+  "ProfitPrice" numeric(17,2) NOT NULL,
+  "PenaltyPrice" numeric(17,2) NOT NULL,
+  "TotalPrice" numeric(19,2),
+  "Payed" boolean NOT NULL,
+  "LoanTitle" citext NOT NULL,
+  "LoanRemainPrice" numeric(18,0) NOT NULL,
+  "LoanTotalPrice" numeric(19,2),
+  "LoanTotalInstallmentCount" int NOT NULL,
+  "LoanRemainInstallmentCount" int
+);
+CREATE TABLE dbo."View_PayrollParameter" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "StaticParameterType" int NOT NULL,
+  "ParameterImpact" int NOT NULL,
+  "ParameterType" int NOT NULL
+);
+CREATE TABLE dbo."View_PayrollParameterCoding" (
+  "ID" uuid NOT NULL,
+  "PayrollParameterID" uuid NOT NULL,
+  "PayrollParameterName" citext NOT NULL,
+  "JobUnitID" int NOT NULL,
+  "JobUnitName" citext NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CodingName" citext NOT NULL,
+  "CodingCode" citext NOT NULL,
+  "CodingTypeID" uuid NOT NULL,
+  "CodingNatureID" uuid NOT NULL,
+  "FixedAccountTypeID" uuid NOT NULL,
+  "HasCostCenter" boolean NOT NULL,
+  "CodingParentID" uuid
+);
+CREATE TABLE dbo."View_PayrollSettlement" (
+  "ID" uuid NOT NULL,
+  "PersonnelID" uuid NOT NULL,
+  "PayrollSettlementIndex" int NOT NULL,
+  "PayrollSettlementNumber" citext NOT NULL,
+  "PayrollSettlementDocumentDate" int,
+  "SummaryType" int NOT NULL,
+  "EmployerInsuranceAmount" numeric(18,2) NOT NULL,
+  "EmployerTaxAmount" numeric(18,2) NOT NULL,
+  "Title" citext NOT NULL,
+  "ImpurePrice" numeric(18,2) NOT NULL,
+  "DeductionPrice" numeric(18,2) NOT NULL,
+  "AdditionPrice" numeric(18,2) NOT NULL,
+  "PurePrice" numeric(18,2) NOT NULL,
+  "PaymentPrice" numeric(18,2) NOT NULL,
+  "FromDate" timestamp NOT NULL,
+  "ToDate" timestamp NOT NULL,
+  "IgnorePrice" numeric(18,2) NOT NULL,
+  "Description" citext,
+  "IsGeneral" boolean NOT NULL,
+  "PersonnelFirstName" citext,
+  "PersonnelLastName" citext,
+  "PersonnelCodingSalaryID" uuid,
+  "PersonnelCodingLoanID" uuid,
+  "PersonnelCodingPrepaymentID" uuid,
+  "PersonnelJobUnitId" int NOT NULL,
+  "PersonnelJobUnitName" citext NOT NULL,
+  "JobUnitIsOperational" boolean NOT NULL,
+  "JobUnitCodingImpureSalaryID" uuid,
+  "JobUnitCodingInsurance23ID" uuid,
+  "WorkshopID" int NOT NULL,
+  "WorkshopName" citext NOT NULL,
+  "WorkshopCodingInsuranceID" uuid,
+  "DocumentRowIndex" int
+);
+CREATE TABLE dbo."View_Personnel" (
+  "ID" uuid NOT NULL,
+  "PayrollID" int NOT NULL,
+  "FirstName" citext,
+  "LastName" citext,
+  "NationalCode" citext,
+  "JobUnitID" int NOT NULL,
+  "JobUnitName" citext NOT NULL,
+  "CodingSalaryID" uuid,
+  "CodingSalaryName" citext,
+  "CodingSalaryCode" citext,
+  "CodingSalaryCodingTypeID" uuid,
+  "CodingSalaryCodingNatureID" uuid,
+  "CodingSalaryFixedAccountTypeID" uuid,
+  "CodingSalaryHasCostCenter" boolean,
+  "CodingSalaryParentID" uuid,
+  "CodingPrepaymentID" uuid,
+  "CodingPrepaymentName" citext,
+  "CodingPrepaymentCode" citext,
+  "CodingPrepaymentCodingTypeID" uuid,
+  "CodingPrepaymentCodingNatureID" uuid,
+  "CodingPrepaymentFixedAccountTypeID" uuid,
+  "CodingPrepaymentHasCostCenter" boolean,
+  "CodingPrepaymentParentID" uuid,
+  "CodingLoanID" uuid,
+  "CodingLoanName" citext,
+  "CodingLoanCode" citext,
+  "CodingLoanCodingTypeID" uuid,
+  "CodingLoanCodingNatureID" uuid,
+  "CodingLoanFixedAccountTypeID" uuid,
+  "CodingLoanHasCostCenter" boolean,
+  "CodingLoanParentID" uuid,
+  "Mobile" citext,
+  "Tel" citext,
+  "ZipCode" citext,
+  "Address" citext,
+  "Email" citext
+);
+CREATE TABLE dbo."View_PointOfSaleRelCashier" (
+  "CashierID" uuid,
+  "PersonID" uuid,
+  "Id" uuid NOT NULL,
+  "BranchName" citext,
+  "IsActive" boolean NOT NULL,
+  "UseAfterAlarm" boolean NOT NULL,
+  "MaxCapacity" bigint NOT NULL,
+  "StartDate" timestamp(3) NOT NULL,
+  "PosType" int,
+  "ShortcutKey" tinyint,
+  "UseTcpIP" boolean NOT NULL,
+  "IP_PortName" citext,
+  "BoundRate_Port" citext
+);
+CREATE TABLE dbo."View_PreFactor" (
+  "PreFactorDate" int NOT NULL,
+  "PreFactorDateStr" citext,
+  "PreFactorIndex" int NOT NULL,
+  "PreFactorNumber" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ProductBuyerName" citext NOT NULL,
+  "ProductBuyerLastName" citext NOT NULL,
+  "SubacriberName" citext,
+  "SubscriberLastName" citext
+);
+CREATE TABLE dbo."View_ProductBuyer" (
+  "ID" uuid NOT NULL,
+  "Code" citext NOT NULL,
+  "Name" citext NOT NULL,
+  "LastName" citext NOT NULL,
+  "FullName" citext NOT NULL,
+  "EconomicCode" citext NOT NULL,
+  "HasCostCenter" boolean NOT NULL,
+  "BranchCode" citext,
+  "CreditCeilingsOrginal" bigint NOT NULL,
+  "CreditCeilings" citext,
+  "CreditCeilingsDateOrginal" int NOT NULL,
+  "CreditCeilingsDate" citext,
+  "MeliCode" citext NOT NULL,
+  "Mobile" citext,
+  "Tel" citext,
+  "ZipCode" citext,
+  "Address" citext,
+  "Email" citext,
+  "Fax" citext,
+  "Des" citext NOT NULL,
+  "ProductBuyerGroupID" uuid NOT NULL,
+  "GroupName" citext NOT NULL,
+  "FullCoding" citext NOT NULL,
+  "CodingName" citext NOT NULL,
+  "BuyerTyperID" int NOT NULL,
+  "IsProductBuyerNormalType" boolean NOT NULL,
+  "ShahrCode" int,
+  "OstanCode" int,
+  "TradeCode" citext NOT NULL,
+  "Priority" int NOT NULL,
+  "RegistrationNumber" citext NOT NULL,
+  "NationalId" citext NOT NULL,
+  "LatinName" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "AbbreviationName" citext NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "PersonTypeID" int NOT NULL,
+  "Description" citext NOT NULL,
+  "HasSubscriber" int NOT NULL,
+  "BuyerTypeStr" citext NOT NULL,
+  "PersonTypeStr" citext NOT NULL,
+  "CustomerType" citext NOT NULL,
+  "IsRefusal" boolean NOT NULL
+);
+CREATE TABLE dbo."View_ProductBuyerDebts" (
+  "ID" uuid NOT NULL,
+  "FactorDate" int NOT NULL,
+  "FactorTime" bigint,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CreditPrice" bigint NOT NULL,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "ProductBuyerID" uuid NOT NULL,
+  "ProductBuyerRemind" bigint,
+  "ProductBuyerChequeRemind" bigint,
+  "ProductBuyerRealRemind" bigint,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "ProductValueBuyDate" int,
+  "SaleMarketingID" uuid,
+  "Ostan" citext,
+  "Shahr" citext,
+  "ProductBuyerAddress" citext,
+  "ProductBuyerMobile" citext,
+  "ProductBuyerTel" citext
+);
+CREATE TABLE dbo."View_ProductBuyerSummary" (
+  "ProductBuyer" citext NOT NULL,
+  "ProductBuyerCode" citext NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "ProductBuyerRemind" bigint,
+  "ProductBuyerChequeRemind" bigint,
+  "Ostan" citext,
+  "Shahr" citext,
+  "ProductBuyerAddress" citext,
+  "ProductBuyerMobile" citext,
+  "ProductBuyerTel" citext,
+  "LastDateOfBankPayment" citext,
+  "LastDateOfCashPayment" citext,
+  "LastDateOfChequePaymentOperation" citext,
+  "LastDateOfSaleFactor" citext
+);
+CREATE TABLE dbo."View_ProductCodings" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "CodingForSaleID" uuid,
+  "CodingForReturnFromSaleID" uuid,
+  "CodingForBuyID" uuid,
+  "CodingForReturnFromBuyID" uuid,
+  "CodingForConsumptionID" uuid,
+  "CodingForCostAmountPricingID" uuid
+);
+CREATE TABLE dbo."View_ProductInventory" (
+  "ProductID" uuid NOT NULL,
+  "WarehouseID" uuid NOT NULL,
+  "OrderQuantity" numeric(38,8)
+);
+CREATE TABLE dbo."View_ProductValueBuy" (
+  "ProductValueBuyID" uuid NOT NULL,
+  "ProductValueBuyDate" int NOT NULL,
+  "ProductValueBuyDateStr" citext,
+  "ProductValueBuyIndex" int NOT NULL,
+  "ProductValueBuyNumber" citext NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "ProductBuyerCode" citext NOT NULL,
+  "ProductBuyerName" citext NOT NULL,
+  "ProductBuyerLastName" citext NOT NULL,
+  "ProductBuyerFullName" citext NOT NULL,
+  "SubacriberName" citext,
+  "SubscriberLastName" citext,
+  "SubscriberFullName" citext,
+  "SubscriberCode" citext,
+  "ProductBuyerAddress" citext,
+  "ProductBuyerTel" citext,
+  "ProductBuyerMobile" citext,
+  "SubscriberAddress" citext,
+  "SubscriberTel" citext,
+  "SubscriberMobile" citext,
+  "FactorIndex" int,
+  "FactorNumber" citext,
+  "UserName" citext NOT NULL,
+  "ProductBuyerGroupID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "ProductValueBuyType" citext,
+  "ProductValueBuyTypeOrginal" int NOT NULL
+);
+CREATE TABLE dbo."View_ProductValueReceipt" (
+  "ProductValueReceiptID" uuid NOT NULL,
+  "ValueReceiptDate" int NOT NULL,
+  "ProductValueReceiptDateStr" citext,
+  "ProductValueReceiptIndex" int NOT NULL,
+  "ProductValueReceiptNumber" citext NOT NULL,
+  "ProductValueReceiptNumber2" citext,
+  "ProductSupplierID" uuid,
+  "ProductSupplierCode" bigint NOT NULL,
+  "ProductSupplierName" citext NOT NULL,
+  "ProductSupplierLastName" citext NOT NULL,
+  "ProductSupplierFullName" citext NOT NULL,
+  "ProductSupplierAddress" citext,
+  "ProductSupplierTel" citext,
+  "ProductSupplierMobile" citext,
+  "ProductSupplierFullCoding" citext NOT NULL,
+  "ProductSupplierCodingID" uuid NOT NULL,
+  "UserName" citext NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Description" citext NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseName" citext,
+  "EvidenceCaptionID" uuid,
+  "EvidenceCaptionName" citext,
+  "SumIncParam" numeric(38,8),
+  "SumDecParam" numeric(38,8),
+  "TotalComplimentaryPrice" numeric(26,8) NOT NULL,
+  "ValueReceiptID" uuid,
+  "CostAmount" numeric(26,8) NOT NULL,
+  "CostAmountWithUsingParameters" numeric(26,8) NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "WareHouseDocumentCaptionID" uuid,
+  "ParameterOption" citext NOT NULL,
+  "IsWorkFees" boolean NOT NULL,
+  "CodingForIgnorePriceID" uuid,
+  "CostCenterForIgnorePriceID" uuid,
+  "CostCenterID" uuid,
+  "IgnorePrice" numeric(26,8) NOT NULL,
+  "SupplierCodingID" uuid NOT NULL,
+  "CashPaymentsID" uuid,
+  "ChequePaymentOperationID" uuid,
+  "ChequeReceivedOperationID" uuid,
+  "BankPaymentsID" uuid,
+  "Credit" numeric(26,8) NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "BillId" uuid,
+  "UseDefaultSupplierCoding" boolean NOT NULL
+);
+CREATE TABLE dbo."View_ProductValueReceiptArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueReceiptID" uuid NOT NULL,
+  "Amount" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "ParameterCalculationType" int NOT NULL,
+  "ComplimentaryGroupIndex" int,
+  "ComplimentaryInfo" citext,
+  "ConsumerPrice" bigint NOT NULL,
+  "CostCenterName" citext,
+  "CostCenterID" uuid,
+  "CostPrice" bigint NOT NULL,
+  "Description" citext,
+  "ExpirationDateOriginal" int,
+  "ExpirationDate" citext,
+  "Fee" numeric(26,8) NOT NULL,
+  "Fee2" numeric(26,8),
+  "IsComplimentary" boolean NOT NULL,
+  "Measurement2Id" uuid,
+  "Measurement2Name" citext,
+  "MeasurementId" uuid NOT NULL,
+  "MeasurementName" citext NOT NULL,
+  "ProductId" uuid NOT NULL,
+  "ProductBarcode" citext NOT NULL,
+  "ProductCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "CostCenterAlwaysBeQuestions" boolean NOT NULL,
+  "ProductCostPrice" bigint NOT NULL,
+  "TotalImpurePrice" numeric(26,8) NOT NULL,
+  "TotalPrice" numeric(26,8) NOT NULL,
+  "VisibleIndex" int NOT NULL,
+  "WarehouseId" uuid,
+  "ProductCodingForBuyID" uuid,
+  "ProductSupplierCodingID" uuid NOT NULL,
+  "WarehouseName" citext,
+  "ProductSupplierID" uuid NOT NULL,
+  "tblProductGroupOutOfLevelID" uuid,
+  "ProductIndexID" uuid,
+  "ProductIndexName" citext,
+  "HasProductIndex" boolean NOT NULL
+);
+CREATE TABLE dbo."View_ProductValueReceiptCost" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "CodingBedID" uuid NOT NULL,
+  "CostCenterBedID" uuid,
+  "CodingBesID" uuid NOT NULL,
+  "CostCenterBesID" uuid,
+  "Price" bigint NOT NULL,
+  "Description" citext,
+  "CodingBedName" citext NOT NULL,
+  "CodingBesName" citext NOT NULL,
+  "ProductValueReceiptID" uuid NOT NULL,
+  "CodingBedCode" citext NOT NULL,
+  "CodingBesCode" citext NOT NULL
+);
+CREATE TABLE dbo."View_ProductValueReceiptParameters" (
+  "ProductValueReceiptID" uuid NOT NULL,
+  "ParametersActionID" uuid NOT NULL,
+  "ParamVal" numeric(38,8)
+);
+CREATE TABLE dbo."View_ProductValueReturn" (
+  "ProductValueReceiptID" uuid NOT NULL,
+  "ProductValueReturnDate" int NOT NULL,
+  "ProductValueReturnDateStr" citext,
+  "ProductValueReturnIndex" int NOT NULL,
+  "ProductValueReturnNumber" citext NOT NULL,
+  "ProductSupplierID" uuid,
+  "ProductSupplierCode" bigint,
+  "ProductSupplierName" citext,
+  "ProductSupplierLastName" citext,
+  "ProductSupplierFullName" citext,
+  "ProductSupplierAddress" citext,
+  "ProductSupplierTel" citext,
+  "ProductSupplierMobile" citext,
+  "ProductSupplierFullCoding" citext,
+  "ProductSupplierCodingID" uuid,
+  "UserName" citext NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Description" citext NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseName" citext,
+  "EvidenceCaptionID" uuid,
+  "EvidenceCaptionName" citext,
+  "SumIncParam" numeric(38,8),
+  "SumDecParam" numeric(38,8),
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "WareHouseDocumentCaptionID" uuid,
+  "ParameterOption" citext NOT NULL,
+  "IsWorkFees" boolean NOT NULL,
+  "IgnorePrice" bigint NOT NULL,
+  "CodingForIgnorePriceID" uuid,
+  "CashReceivedID" uuid,
+  "BankReceivedID" uuid,
+  "ChequeReceivedID" uuid,
+  "ChequePaymentOperationID" uuid,
+  "SummaryType" tinyint NOT NULL
+);
+CREATE TABLE dbo."View_ProductValueReturnArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueReturnID" uuid NOT NULL,
+  "Amount" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "ParameterCalculationType" int NOT NULL,
+  "CostCenterName" citext,
+  "CostCenterID" uuid,
+  "CostPrice" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "Fee" numeric(26,8) NOT NULL,
+  "Fee2" numeric(26,8),
+  "IsComplimentary" boolean NOT NULL,
+  "Measurement2Id" uuid,
+  "Measurement2Name" citext,
+  "MeasurementId" uuid NOT NULL,
+  "MeasurementName" citext NOT NULL,
+  "ProductId" uuid NOT NULL,
+  "ProductBarcode" citext NOT NULL,
+  "ProductCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "CostCenterAlwaysBeQuestions" boolean NOT NULL,
+  "ProductCostPrice" bigint NOT NULL,
+  "TotalImpurePrice" bigint NOT NULL,
+  "TotalPrice" bigint NOT NULL,
+  "VisibleIndex" int NOT NULL,
+  "WarehouseId" uuid,
+  "ProductCodingForReturnFromBuyID" uuid,
+  "ProductSupplierID" uuid,
+  "ProductIndexID" uuid,
+  "ProductIndexName" citext
+);
+CREATE TABLE dbo."View_ProductValueReturnParameters" (
+  "ProductValueReturnID" uuid NOT NULL,
+  "ParametersActionID" uuid NOT NULL,
+  "ParamVal" numeric(38,8)
+);
+CREATE TABLE dbo."View_ReceiptParamter" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsFactor" boolean NOT NULL,
+  "NahveMohasebe" citext NOT NULL,
+  "ParameterActionType" citext NOT NULL,
+  "Active" citext NOT NULL,
+  "ColumnForShowing" citext NOT NULL,
+  "ColumnForShowingID" int NOT NULL,
+  "Value" citext,
+  "IsActive" boolean NOT NULL,
+  "ParametersActionID" uuid NOT NULL,
+  "IsEditable" boolean NOT NULL
+);
+CREATE TABLE dbo."View_Reception" (
+  "ID" uuid NOT NULL,
+  "ReceptionDateTime" bigint NOT NULL,
+  "DateStr" citext,
+  "TimeStr" citext,
+  "CapacityTypeID" uuid,
+  "CapacityTypeName" citext,
+  "FuelLiter" int,
+  "FuelPercent" int,
+  "ReceiptionKilometer" int,
+  "ReleaseKilometer" int,
+  "HeramNumber" citext,
+  "ReceiptionNumber" citext NOT NULL,
+  "ReceiptionTypeID" uuid,
+  "ReceptionTypeName" citext,
+  "ReleaseDateTime" bigint,
+  "ReleaseDateStr" citext,
+  "ReleaseTimeStr" citext,
+  "CarID" uuid,
+  "CarModelID" uuid,
+  "CarModelName" citext,
+  "CarPlate" citext,
+  "ColorID" uuid,
+  "ColorName" citext,
+  "EngineNumber" citext,
+  "GuaranteeStartDate" int,
+  "GuaranteeEndDate" int,
+  "GuaranteeSerial" citext,
+  "ShassiNumber" citext,
+  "CarType" citext,
+  "DelivererAddress" citext,
+  "DelivererMobile" citext,
+  "DelivererTel" citext,
+  "DelivererNameAndLastName" citext,
+  "DelivererNationalCode" citext,
+  "OwnerID" uuid,
+  "SubscriberID" uuid,
+  "OwnerAddress" citext,
+  "OwnerName" citext,
+  "OwnerLastName" citext,
+  "OwnerMobile" citext,
+  "OwnerNationalCode" citext,
+  "OwnerTel" citext,
+  "OwnerEconomicCode" citext,
+  "OwnerPostalCode" citext,
+  "SaleFactorID" uuid,
+  "FactorIndex" int,
+  "OwnerCode" citext,
+  "IsTransferText" citext NOT NULL
+);
+CREATE TABLE dbo."View_ReceptionFactorArticles" (
+  "SaleFactorID" uuid NOT NULL,
+  "SaleFactorArticleID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductBarCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "ProductTypeID" uuid NOT NULL,
+  "ProductType" citext NOT NULL,
+  "TTMSID" int,
+  "NumberOfTechnical" citext NOT NULL,
+  "ContractorID" uuid,
+  "Contractor" citext NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseName" citext NOT NULL,
+  "WareHouseCode" bigint NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "MeasurementAsliName" citext NOT NULL,
+  "Measurement2Id" uuid,
+  "Measurement2Name" citext,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ParameterA" bigint NOT NULL,
+  "ParameterB" bigint NOT NULL,
+  "ParameterC" bigint NOT NULL,
+  "ParameterD" bigint NOT NULL,
+  "ParameterE" bigint NOT NULL,
+  "ParameterAPercent" numeric(26,8) NOT NULL,
+  "ParameterBPercent" numeric(26,8) NOT NULL,
+  "ParameterCPercent" numeric(26,8) NOT NULL,
+  "ParameterDPercent" numeric(26,8) NOT NULL,
+  "ParameterEPercent" numeric(26,8) NOT NULL,
+  "CostCenterID" uuid,
+  "CostCenter" citext,
+  "CreatorUser" citext NOT NULL,
+  "ModifierUser" citext,
+  "SalePriceID" uuid,
+  "SalePriceName" citext,
+  "IsComplimentary" boolean NOT NULL,
+  "BuyPrice" bigint NOT NULL,
+  "ParameterCalculationType" int NOT NULL,
+  "ComplimentaryGroupIndex" int,
+  "VisibleIndex" int,
+  "Description" citext NOT NULL,
+  "SubPrice" citext,
+  "GuaranteeCompanyID" uuid,
+  "GuaranteeCompany" citext NOT NULL,
+  "CodingForSaleID" uuid,
+  "RentFromDateTime" bigint,
+  "RentToDateTime" bigint,
+  "ProductIndexName" citext,
+  "ProductIndexID" uuid
+);
+CREATE TABLE dbo."View_ReceptionFactorPaymentDetails" (
+  "ID" uuid NOT NULL,
+  "FactorDateOriginal" int,
+  "FactorDate" citext,
+  "FactorIndex" int,
+  "FactorNumber" citext,
+  "FactorNumber2" citext,
+  "CostAmountWithUsingParameters" bigint,
+  "CashReceive" bigint,
+  "BankReceive" bigint,
+  "ChequeReceive" bigint,
+  "Gift" bigint,
+  "Pos" bigint,
+  "IgnorePrice" bigint,
+  "CreditPrice" bigint,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "UserCreator" citext,
+  "ModifiedDate" citext,
+  "ProductBuyerPayable" bigint,
+  "ProductBuyerRemain" bigint,
+  "ProductBuyerID" uuid,
+  "SubscriberID" uuid
+);
+CREATE TABLE dbo."View_ReceptionFactorReport" (
+  "DateStr" citext,
+  "TimeStr" citext,
+  "ReceptionDateTime" bigint NOT NULL,
+  "ID" uuid NOT NULL,
+  "ReceiptionNumber" citext NOT NULL,
+  "ReleaseDateTime" bigint,
+  "ReleaseDateStr" citext,
+  "ReleaseTimeStr" citext,
+  "CarPlate" citext,
+  "EngineNumber" citext,
+  "ShassiNumber" citext,
+  "OwnerName" citext,
+  "OwnerLastName" citext,
+  "OwnerMobile" citext,
+  "OwnerNationalCode" citext,
+  "FactorIndex" int NOT NULL,
+  "FactorID" uuid
+);
+CREATE TABLE dbo."View_ReceptionProducts" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "ParentID" uuid,
+  "IsChild" boolean NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "BarCode" citext NOT NULL,
+  "GroupName" citext,
+  "NumberOfTechnical" citext NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "MeasurementName" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "WageTypeName" citext,
+  "WageTypeID" uuid,
+  "BasePrice" bigint NOT NULL,
+  "SalePrice" bigint NOT NULL,
+  "ProductTypeID" uuid NOT NULL,
+  "ProductTypeName" citext NOT NULL,
+  "HasGuarantee" boolean NOT NULL,
+  "LevelNumber" int NOT NULL,
+  "UseParameterA" boolean NOT NULL,
+  "UseParameterB" boolean NOT NULL,
+  "UseParameterC" boolean NOT NULL,
+  "UseParameterD" boolean NOT NULL,
+  "UseParameterE" boolean NOT NULL,
+  "ParameterAValue" numeric(26,8) NOT NULL,
+  "ParameterBValue" numeric(26,8) NOT NULL,
+  "ParameterCValue" numeric(26,8) NOT NULL,
+  "ParameterDValue" numeric(26,8) NOT NULL,
+  "ParameterEValue" numeric(26,8) NOT NULL,
+  "CostCenterAlwaysBeQuestions" boolean NOT NULL,
+  "CodingForSaleID" uuid,
+  "Inventory" numeric(26,8),
+  "IsService" boolean NOT NULL,
+  "BuyPrice" bigint NOT NULL,
+  "ProductTaxId" bigint
+);
+CREATE TABLE dbo."View_ReceptionReturnFactorArticles" (
+  "SaleFactorReturnFromSaleID" uuid NOT NULL,
+  "SaleFactorReturnFromSaleArticleID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductBarCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "ProductTypeID" uuid NOT NULL,
+  "ProductType" citext NOT NULL,
+  "TTMSID" int,
+  "NumberOfTechnical" citext NOT NULL,
+  "ContractorID" uuid,
+  "Contractor" citext NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseName" citext NOT NULL,
+  "WareHouseCode" bigint NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "MeasurementAsliName" citext NOT NULL,
+  "Measurement2Id" uuid,
+  "Measurement2Name" citext,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ParameterA" bigint NOT NULL,
+  "ParameterB" bigint NOT NULL,
+  "ParameterC" bigint NOT NULL,
+  "ParameterD" bigint NOT NULL,
+  "ParameterE" bigint NOT NULL,
+  "ParameterAPercent" numeric(26,8) NOT NULL,
+  "ParameterBPercent" numeric(26,8) NOT NULL,
+  "ParameterCPercent" numeric(26,8) NOT NULL,
+  "ParameterDPercent" numeric(26,8) NOT NULL,
+  "ParameterEPercent" numeric(26,8) NOT NULL,
+  "CostCenterID" uuid,
+  "CostCenter" citext,
+  "CreatorUser" citext NOT NULL,
+  "ModifierUser" citext,
+  "SalePriceID" uuid,
+  "SalePriceName" citext,
+  "IsComplimentary" boolean NOT NULL,
+  "BuyPrice" bigint NOT NULL,
+  "ParameterCalculationType" int NOT NULL,
+  "ComplimentaryGroupIndex" int,
+  "VisibleIndex" int,
+  "Description" citext NOT NULL,
+  "SubPrice" citext,
+  "GuaranteeCompanyID" uuid,
+  "GuaranteeCompany" citext NOT NULL,
+  "CodingForSaleID" uuid
+);
+CREATE TABLE dbo."View_ReceptionSaleFactors" (
+  "FactorID" uuid NOT NULL,
+  "FactorDate" citext,
+  "FactorDateOriginal" int NOT NULL,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "FactorClearingState" int NOT NULL,
+  "FactorClearingStateName" citext NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ProductBuyer" citext,
+  "ReceptionID" uuid,
+  "CarPlate" citext,
+  "EngineNumber" citext,
+  "ShassiNumber" citext,
+  "CarModel" citext,
+  "ReceptionNumber" citext
+);
+CREATE TABLE dbo."View_ReturnSaleFactorArticles" (
+  "ProductBuyerID" uuid NOT NULL,
+  "ProductBuyerName" citext NOT NULL,
+  "ProductBuyerFirstName" citext NOT NULL,
+  "ProductBuyerLastName" citext NOT NULL,
+  "ProductBuyerCode" citext NOT NULL,
+  "ProductBuyerGroupID" uuid NOT NULL,
+  "FactorReturnFromSaleDate" int NOT NULL,
+  "FactorReturnFromSaleIndex" int NOT NULL,
+  "FactorReturnFromSaleNumber" citext NOT NULL,
+  "FactorReturnFromSaleNumber2" citext,
+  "SaleFactorReturnFromSaleID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductBarCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "SaleMarketingID" uuid,
+  "WareHouseID" uuid,
+  "WareHouseName" citext NOT NULL,
+  "WareHouseCode" bigint NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "MeasurementAsliName" citext NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "ArticleRowIndex" int NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "ExhibitionID" uuid,
+  "ExhibitionName" citext NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "IsComplimentary" boolean NOT NULL,
+  "BuyPrice" bigint NOT NULL,
+  "ReturnSaleFactorArticleID" uuid NOT NULL,
+  "CustomerPrice" bigint,
+  "CreatorUser" citext NOT NULL,
+  "ModifierUser" citext,
+  "OrderQuantityWithUsingParameters" numeric(26,8) NOT NULL
+);
+CREATE TABLE dbo."View_ReturnSaleFactorArticlesWithSaleMarketing" (
+  "FactorReturnFromSaleDate" int NOT NULL,
+  "FactorReturnFromSaleIndex" int NOT NULL,
+  "FactorReturnFromSaleNumber" citext NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "SaleMarketingID" uuid,
+  "WareHouseID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "IsComplimentary" boolean NOT NULL,
+  "Amount2" numeric(26,8),
+  "FactorCostAmountWithUsingParameters" bigint NOT NULL,
+  "SaleMarketingName" citext,
+  "SaleMarketingLastName" citext
+);
+CREATE TABLE dbo."View_ReturnSaleFactorDocuments" (
+  "DocumentArticleID" uuid,
+  "RowIndex" int,
+  "FixRowIndex" int,
+  "DocumentDate" int,
+  "SaleFactorReturnFromSaleID" uuid NOT NULL
+);
+CREATE TABLE dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" (
+  "ID" uuid NOT NULL,
+  "FactorDateOrginal" int NOT NULL,
+  "FactorDate" citext,
+  "FactorReturnFromSaleIndex" int NOT NULL,
+  "FactorReturnFromSaleNumber" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "LastModifyDateTime" citext,
+  "ProductBuyerID" uuid NOT NULL,
+  "InvoiceTaxId" citext,
+  "InvoiceRefTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoiceSentState" int,
+  "InvoiceSentDateTimeOriginal" bigint,
+  "InvoiceSentDate" citext,
+  "InvoiceSentTime" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoicePattern" int NOT NULL,
+  "InvoiceErrors" citext,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "FactorTimeOrginal" bigint,
+  "FactorTime" citext,
+  "FlightType" tinyint,
+  "BillId" citext
+);
+CREATE TABLE dbo."View_ReturnSaleFactorTaxCollectInvoiceHistoryDetail" (
+  "ID" uuid NOT NULL,
+  "FactorDateOrginal" int NOT NULL,
+  "FactorDate" citext,
+  "FactorReturnFromSaleIndex" int NOT NULL,
+  "FactorReturnFromSaleNumber" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "LastModifyDateTime" citext,
+  "ProductBuyerID" uuid NOT NULL,
+  "InvoiceTaxId" citext,
+  "InvoiceRefTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoiceSentState" int,
+  "InvoiceSentDateTimeOriginal" bigint,
+  "InvoiceSentDate" citext,
+  "InvoiceSentTime" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoicePattern" int,
+  "InvoiceErrors" citext,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "FactorTimeOrginal" bigint,
+  "FactorTime" citext,
+  "HistoryID" uuid NOT NULL,
+  "BillId" citext,
+  "FlightType" tinyint
+);
+CREATE TABLE dbo."View_SaleFactorArticles" (
+  "ProductBuyerID" uuid,
+  "ProductBuyerName" citext NOT NULL,
+  "ProductBuyerFirstName" citext NOT NULL,
+  "ProductBuyerLastName" citext NOT NULL,
+  "ProductBuyerCode" citext NOT NULL,
+  "FactorDate" int NOT NULL,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "FactorNumber2" citext,
+  "SaleFactorID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductBarCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "SaleMarketingID" uuid,
+  "ProductBuyerGroupID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseName" citext NOT NULL,
+  "WareHouseCode" bigint NOT NULL,
+  "SaleFactorTypeID" uuid NOT NULL,
+  "SaleFactorType" citext NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "MeasurementAsliName" citext NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "ArticleRowIndex" int NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SaleFactorArticleID" uuid NOT NULL,
+  "IsComplimentary" boolean NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "CustomerPrice" bigint,
+  "BuyPrice" bigint NOT NULL,
+  "ExhibitionID" uuid,
+  "ExhibitionName" citext NOT NULL,
+  "CreatorUser" citext NOT NULL,
+  "ModifierUser" citext,
+  "OrderQuantityWithUsingParameters" numeric(26,8) NOT NULL,
+  "IsTemporary" boolean NOT NULL
+);
+CREATE TABLE dbo."View_SaleFactorArticlesWithSaleMarketing" (
+  "FactorDate" int NOT NULL,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "SaleMarketingID" uuid,
+  "WareHouseID" uuid,
+  "SaleFactorTypeID" uuid NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "IsComplimentary" boolean NOT NULL,
+  "Amount2" numeric(26,8),
+  "IsTemporary" boolean NOT NULL,
+  "FactorCostAmountWithUsingParameters" bigint NOT NULL,
+  "SaleMarketingName" citext,
+  "SaleMarketingLastName" citext,
+  "SaleMarketingCode" citext
+);
+CREATE TABLE dbo."View_SaleFactorArticlesWithSaleMarketingAndProductBuyer" (
+  "FactorDate" int NOT NULL,
+  "FactorDateStr" citext,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "IsTemporary" boolean NOT NULL,
+  "SaleMarketingID" uuid,
+  "SaleMarketingName" citext,
+  "SaleMarketingLastName" citext,
+  "SaleMarketingFullName" citext,
+  "SaleMarketingCode" citext,
+  "OrderQuantityWithMeasurment" numeric(38,6),
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "ComplimentaryOrderQuantityWithMeasurment" numeric(38,6),
+  "ComplimentaryOrderQuantity" numeric(26,8) NOT NULL,
+  "Amount2WithMeasurment" numeric(38,6),
+  "Amount2" numeric(26,8),
+  "ComplimentaryAmount2" numeric(26,8),
+  "ComplimentaryAmount2WithMeasurment" numeric(38,6),
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "Discount" bigint,
+  "Surplusage" bigint,
+  "ProductID" uuid NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductName" citext NOT NULL,
+  "tblProductGroupOutOfLevelID" uuid,
+  "ProductGroupName" citext,
+  "MeasurmentName" citext NOT NULL,
+  "BaseMeasurmentName" citext NOT NULL,
+  "ProductBuyerName" citext NOT NULL,
+  "ProductBuyerLastName" citext NOT NULL,
+  "ProductBuyerFullName" citext NOT NULL,
+  "ProductBuyerCode" citext NOT NULL,
+  "ProductBuyerType" citext,
+  "ProductBuyerID" uuid
+);
+CREATE TABLE dbo."View_SaleFactorCostTemplateArticle" (
+  "ID" uuid NOT NULL,
+  "Priority" int NOT NULL,
+  "SaleFactorCostTemplateID" uuid NOT NULL,
+  "CodingBedID" uuid,
+  "CodingBesID" uuid,
+  "Name" citext,
+  "PercentAmount" numeric(5,2),
+  "Description" citext NOT NULL,
+  "CodingBedName" citext,
+  "CodingBedCode" citext,
+  "CodingBesName" citext,
+  "CodingBesCode" citext
+);
+CREATE TABLE dbo."View_SaleFactorDocuments" (
+  "DocumentArticleID" uuid,
+  "RowIndex" int,
+  "FixRowIndex" int,
+  "DocumentDate" int,
+  "SaleFactorID" uuid NOT NULL
+);
+CREATE TABLE dbo."View_SaleFactorPaymentDetails" (
+  "ID" uuid NOT NULL,
+  "FactorDate" int,
+  "FactorTime" bigint,
+  "FactorIndex" int,
+  "FactorNumber" citext,
+  "CostAmount" bigint,
+  "CostAmountWithUsingParameters" bigint,
+  "Peik" bigint,
+  "BirronBar" bigint,
+  "HagheService" bigint,
+  "Taxi" bigint,
+  "PeykName" citext,
+  "PeykCode" citext,
+  "CourierID" uuid,
+  "CashReceive" bigint,
+  "BankReceive" bigint,
+  "Gift" bigint,
+  "Pos" bigint,
+  "IgnorePrice" bigint,
+  "CreditPrice" bigint,
+  "ParameterA" bigint,
+  "ParameterB" bigint,
+  "ParameterC" bigint,
+  "ParameterD" bigint,
+  "ParameterE" bigint,
+  "ParameterF" bigint,
+  "ParameterG" bigint,
+  "ParameterA_articles" bigint,
+  "ParameterB_articles" bigint,
+  "ParameterC_articles" bigint,
+  "ParameterD_articles" bigint,
+  "ParameterE_articles" bigint,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "UserCreator" citext,
+  "RestaurantTable" citext,
+  "SaleFactorDeliveryType" int,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL
+);
+CREATE TABLE dbo."View_SaleFactorPaymentDetails2" (
+  "ID" uuid NOT NULL,
+  "FactorDateOriginal" int NOT NULL,
+  "FactorDate" citext,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CashReceive" bigint NOT NULL,
+  "BankReceive" bigint NOT NULL,
+  "ChequeReceive" bigint NOT NULL,
+  "Gift" bigint NOT NULL,
+  "Pos" bigint NOT NULL,
+  "IgnorePrice" bigint NOT NULL,
+  "TotalChequePrice" bigint NOT NULL,
+  "TotalCashPrice" bigint NOT NULL,
+  "TotalBankPrice" bigint NOT NULL,
+  "TotalExpenseNaghdiPrice" bigint NOT NULL,
+  "TotalExpenseChequePrice" bigint NOT NULL,
+  "TotalExpenseClearingPrice" bigint NOT NULL,
+  "FactorClearingState" citext NOT NULL,
+  "FactorClearingStateOriginal" int NOT NULL,
+  "SettlementDescription" citext,
+  "SettlementDateOriginal" bigint,
+  "SettlementDate" citext,
+  "UserSettlerFullName" citext,
+  "UserSettlerID" uuid
+);
+CREATE TABLE dbo."View_SaleFactorTaxCollectInvoiceDetail" (
+  "ID" uuid NOT NULL,
+  "FactorDateOrginal" int NOT NULL,
+  "FactorDate" citext,
+  "FactorTimeOrginal" bigint,
+  "FactorTime" citext,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "LastModifyDateTime" citext,
+  "IsTemporary" boolean NOT NULL,
+  "ProductBuyerID" uuid,
+  "InvoiceTaxId" citext,
+  "InvoiceRefTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoicePattern" int NOT NULL,
+  "InvoiceSentState" int,
+  "InvoiceSentDateTimeOriginal" bigint,
+  "InvoiceSentDate" citext,
+  "InvoiceSentTime" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoiceErrors" citext,
+  "ContractRegistrationUniqueIdentifier" citext
+);
+CREATE TABLE dbo."View_SaleFactorTaxCollectInvoiceHistoryDetail" (
+  "ID" uuid,
+  "FactorDateOrginal" int,
+  "FactorDate" citext,
+  "FactorTimeOrginal" bigint,
+  "FactorTime" citext,
+  "FactorIndex" int,
+  "FactorNumber" citext,
+  "CostAmount" bigint,
+  "CostAmountWithUsingParameters" bigint,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "LastModifyDateTime" citext,
+  "IsTemporary" boolean,
+  "ProductBuyerID" uuid,
+  "InvoiceTaxId" citext,
+  "InvoiceRefTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoicePattern" int,
+  "InvoiceSentState" int,
+  "InvoiceSentDateTimeOriginal" bigint,
+  "InvoiceSentDateOriginal" bigint,
+  "InvoiceSentDate" citext,
+  "InvoiceSentTime" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoiceErrors" citext,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "HistoryID" uuid NOT NULL,
+  "GuaranteeCompany" citext,
+  "GuaranteeCompanyID" uuid,
+  "TaxCollectDetailForGuaranteeCompanyID" uuid,
+  "FlightType" tinyint,
+  "BillId" citext
+);
+CREATE TABLE dbo."View_SaleFactors" (
+  "ID" uuid NOT NULL,
+  "FactorDateOrginal" int,
+  "FactorDate" citext,
+  "FactorTimeOrginal" bigint,
+  "FactorTime" citext,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext,
+  "CostAmount" bigint,
+  "CostAmountWithUsingParameters" bigint,
+  "ProductBuyer" citext,
+  "ProductBuyerCode" citext,
+  "LastModifyDateTime" citext,
+  "ReceiptionNumber" citext,
+  "ArticlesCount" int,
+  "FactorDescription" citext,
+  "SaleFactorTypeID" uuid,
+  "IsTemporary" int,
+  "ProductBuyerID" uuid
+);
+CREATE TABLE dbo."View_SaleParameters" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsFactor" boolean NOT NULL,
+  "NahveMohasebe" citext NOT NULL,
+  "PriorityCalculation" int NOT NULL,
+  "Priority" citext,
+  "ParaActionType" citext NOT NULL,
+  "Active" citext NOT NULL,
+  "ColumnForShowing" citext NOT NULL,
+  "ColumnForShowingID" int NOT NULL,
+  "CodingName" citext,
+  "Value" citext,
+  "ValueOriginal" numeric(26,8) NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "CodingForBedID" uuid,
+  "CodingForBesID" uuid,
+  "ParametersActionID" uuid NOT NULL,
+  "ParametersFixTypeID" uuid NOT NULL,
+  "ChangableValue" boolean NOT NULL
+);
+CREATE TABLE dbo."View_SettlementFree" (
+  "FactorID" uuid NOT NULL,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "ChequeReceivedArticleID" uuid,
+  "ChequeNumber" citext,
+  "CashReceivedArticleID" uuid,
+  "DocumentCashNumber" citext,
+  "BankReceivedArticleID" uuid,
+  "DocumentNumber" citext,
+  "ExpenseID" uuid,
+  "ExpenseIndex" int
+);
+CREATE TABLE dbo."View_TodayTempFactors" (
+  "ID" uuid NOT NULL,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "UserName" citext NOT NULL,
+  "TableName" citext
+);
+CREATE TABLE dbo."View_ValidChequeReceived" (
+  "ID" uuid NOT NULL,
+  "AccountNumber" citext NOT NULL,
+  "BankName" citext NOT NULL,
+  "BranchName" citext,
+  "AccountOwner" citext,
+  "Bes_Price" bigint NOT NULL,
+  "ChequeDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "SayadID" citext,
+  "SayadIsRegistered" boolean NOT NULL,
+  "SayadRegisterTrackingCode" citext,
+  "RowIndex" int NOT NULL,
+  "ChequeDateStr" citext,
+  "Payer" citext NOT NULL,
+  "ChequeNumber" citext NOT NULL,
+  "StateID" uuid,
+  "State" citext,
+  "ChequeReceivedIndex" int NOT NULL
+);
+CREATE TABLE dbo."View_WareHouseHandlingNewTurnArticles" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductForTurnID" uuid NOT NULL,
+  "ProductName" citext NOT NULL,
+  "ProductBarcode" citext NOT NULL,
+  "ProductCode" citext NOT NULL,
+  "ProductGroupName" citext,
+  "WarehouseName" citext NOT NULL,
+  "ProductSystemCount" numeric(26,8) NOT NULL,
+  "ProductTurnCount" numeric(26,8) NOT NULL,
+  "ProductTurn2Count" numeric(26,8),
+  "ProductTurn3Count" numeric(26,8),
+  "SurplusageCount" numeric(26,8) NOT NULL,
+  "DeductionCount" numeric(26,8) NOT NULL,
+  "WareHouseHandlingNewID" uuid NOT NULL,
+  "Fee" bigint,
+  "Description" citext,
+  "MeasurementName" citext NOT NULL,
+  "PhysicalLocationName" citext
+);
+CREATE TABLE dbo."View_Workshops" (
+  "ID" int NOT NULL,
+  "Name" citext NOT NULL,
+  "WorkshopNumber" citext NOT NULL,
+  "CodingSalariID" uuid,
+  "CodingSalaryName" citext,
+  "CodingSalaryCode" citext,
+  "CodingSalaryCodingTypeID" uuid,
+  "CodingSalaryCodingNatureID" uuid,
+  "CodingSalaryFixedAccountTypeID" uuid,
+  "CodingSalaryHasCostCenter" boolean,
+  "CodingSalaryParentID" uuid,
+  "CodingPrepeymentID" uuid,
+  "CodingPrepaymentName" citext,
+  "CodingPrepaymentCode" citext,
+  "CodingPrepaymentCodingTypeID" uuid,
+  "CodingPrepaymentCodingNatureID" uuid,
+  "CodingPrepaymentFixedAccountTypeID" uuid,
+  "CodingPrepaymentHasCostCenter" boolean,
+  "CodingPrepaymentParentID" uuid,
+  "CodingCostOperationalID" uuid,
+  "CodingCostOperationalName" citext,
+  "CodingCostOperationalCode" citext,
+  "CodingCostOperationalCodingTypeID" uuid,
+  "CodingCostOperationalCodingNatureID" uuid,
+  "CodingCostOperationalFixedAccountTypeID" uuid,
+  "CodingCostOperationalHasCostCenter" boolean,
+  "CodingCostOperationalParentID" uuid,
+  "CodingLoanID" uuid,
+  "CodingLoanName" citext,
+  "CodingLoanCode" citext,
+  "CodingLoanCodingTypeID" uuid,
+  "CodingLoanCodingNatureID" uuid,
+  "CodingLoanFixedAccountTypeID" uuid,
+  "CodingLoanHasCostCenter" boolean,
+  "CodingLoanParentID" uuid,
+  "CodingInsuranceID" uuid,
+  "CodingInsuranceName" citext,
+  "CodingInsuranceCode" citext,
+  "CodingInsuranceCodingTypeID" uuid,
+  "CodingInsuranceCodingNatureID" uuid,
+  "CodingInsuranceFixedAccountTypeID" uuid,
+  "CodingInsuranceHasCostCenter" boolean,
+  "CodingInsuranceParentID" uuid,
+  "CodingTaxID" uuid,
+  "CodingTaxName" citext,
+  "CodingTaxCode" citext,
+  "CodingTaxCodingTypeID" uuid,
+  "CodingTaxCodingNatureID" uuid,
+  "CodingTaxFixedAccountTypeID" uuid,
+  "CodingTaxHasCostCenter" boolean,
+  "CodingTaxParentID" uuid,
+  "CodingCostNonOperationalID" uuid,
+  "CodingCostNonOperationalName" citext,
+  "CodingCostNonOperationalCode" citext,
+  "CodingCostNonOperationalCodingTypeID" uuid,
+  "CodingCostNonOperationalCodingNatureID" uuid,
+  "CodingCostNonOperationalFixedAccountTypeID" uuid,
+  "CodingCostNonOperationalHasCostCenter" boolean,
+  "CodingCostNonOperationalParentID" uuid
+);
+CREATE TABLE dbo."pvt" (
+  "VendorID" int,
+  "Emp1" int,
+  "Emp2" int,
+  "Emp3" int,
+  "Emp4" int,
+  "Emp5" int
+);
+CREATE TABLE dbo."tblAccountHeading" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblAdjustment" (
+  "ID" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "AdjustmentIndex" int NOT NULL,
+  "AdjustmentNumber" citext NOT NULL,
+  "AdjustmentDate" int NOT NULL,
+  "AdjustmentStartDate" int NOT NULL,
+  "AdjustmentStartEnd" int NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblAdjustmentArticle" (
+  "ID" uuid NOT NULL,
+  "AdjustmentID" uuid NOT NULL,
+  "CodingOneID" uuid NOT NULL,
+  "CodingTwoID" uuid NOT NULL,
+  "CodingThreeID" uuid,
+  "CostAmountOne" bigint NOT NULL,
+  "CostAmountTwo" bigint NOT NULL,
+  "CostAmountThree" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "AdjustmentType" int NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblAttribute" (
+  "ID" uuid NOT NULL,
+  "Title" citext NOT NULL,
+  "ValueType" citext NOT NULL,
+  "DefaultValue" citext,
+  "MinValue" citext,
+  "MaxValue" citext,
+  "IsRequired" boolean NOT NULL,
+  "HasColumn" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblAttributeValue" (
+  "ProductIndexId" uuid NOT NULL,
+  "AttributeId" uuid NOT NULL,
+  "Value" citext,
+  PRIMARY KEY ("ProductIndexId", "AttributeId")
+);
+CREATE TABLE dbo."tblBalance8Columns" (
+  "CodingID" uuid,
+  "ParentID" uuid,
+  "CodingLevelID" uuid,
+  "LevelNumber" int,
+  "CodingName" citext,
+  "FullCodingCode" citext,
+  "Sign" smallint,
+  "SumBedAvaleDore" bigint,
+  "SumBesAvaleDore" bigint,
+  "MandeAvalDoreBed" bigint,
+  "MandeAvalDoreBes" bigint,
+  "TashkhisMandeAvalDore" boolean,
+  "GardeshTeyDoreSumBed" bigint,
+  "GardeshTeyDoreSumBes" bigint,
+  "MandePayanDoreBed" bigint,
+  "MandePayanDoreBes" bigint,
+  "TashkhisMandePayaneDore" boolean,
+  "GardeshTaPayaneDoreBed" bigint,
+  "GardeshTaPayaneDoreBes" bigint,
+  "IsChild" boolean
+);
+CREATE TABLE dbo."tblBalanceSheet" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "Name" citext,
+  "Description" citext,
+  "SheetMode" boolean NOT NULL,
+  "FromDate" bigint,
+  "ToDate" bigint,
+  "FromNumber" int,
+  "ToNumber" int,
+  "DocumentStates" citext,
+  "Tax_50" int,
+  "Tax_50_500" int,
+  "Tax_1000" int,
+  "Tax_Other" int,
+  "TaxExempt" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBalanceSheetArticel" (
+  "ID" uuid NOT NULL,
+  "BalanceSheetID" uuid NOT NULL,
+  "BalanceSheetGroupID" uuid,
+  "BalanceSheetTypeID" uuid,
+  "CodingNatureID" uuid NOT NULL,
+  "ParentID" uuid,
+  "LevelNumber" int NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "Name" citext NOT NULL,
+  "Note" citext,
+  "Priority" int NOT NULL,
+  "SumBed" bigint NOT NULL,
+  "SumBes" bigint NOT NULL,
+  "UserSumBed" bigint NOT NULL,
+  "UserSumBes" bigint NOT NULL,
+  "CodingID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBalanceSheetArticel_Rel_Coding" (
+  "ID" uuid NOT NULL,
+  "BalanceSheetArticelID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBalanceSheetGroup" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Mode" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBalanceSheetType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBank" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBankPayments" (
+  "ID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext NOT NULL,
+  "BankPaymentDate" int NOT NULL,
+  "SumBes" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBankPaymentsArticle" (
+  "ID" uuid NOT NULL,
+  "BankPaymentID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "DocumentTypeID" uuid NOT NULL,
+  "BankID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "ChequePaymentArticleID" uuid,
+  "RowIndex" int NOT NULL,
+  "Recivier" citext,
+  "BranchName" citext,
+  "AccountNumber" citext,
+  "DocumentNumber" citext,
+  "DocumentDate" int NOT NULL,
+  "Bed_Price" bigint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBankReceived" (
+  "ID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "ReceivedIndex" int NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "BankReceivedDate" int NOT NULL,
+  "SumBed" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBankReceivedArticle" (
+  "ID" uuid NOT NULL,
+  "BankReceivedID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "DocumentTypeID" uuid NOT NULL,
+  "BankID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "RowIndex" int NOT NULL,
+  "Payer" citext,
+  "BranchName" citext,
+  "AccountNumber" citext,
+  "DocumentNumber" citext,
+  "DocumentDate" int NOT NULL,
+  "Bes_Price" bigint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBank_ChequeTemplate" (
+  "ID" uuid NOT NULL,
+  "BankID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "ChequeType" int NOT NULL,
+  "Name" citext NOT NULL,
+  "ReportPath" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "ControlDesign" citext NOT NULL,
+  "FileContent" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBarcode" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "DeviceName" citext NOT NULL,
+  "Source" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBill" (
+  "BuyFactorID" uuid NOT NULL,
+  "Id" uuid NOT NULL,
+  "FactorID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblBillArticle" (
+  "Id" uuid NOT NULL,
+  "RowIndex" int NOT NULL,
+  "BillNumber" citext,
+  "DriverId" uuid NOT NULL,
+  "BillId" uuid NOT NULL,
+  "ProductId" uuid,
+  "MeasurementUnitId" uuid,
+  "CostAmount" bigint NOT NULL,
+  "InsuranceCost" bigint,
+  "PureFare" bigint,
+  "Destination" citext,
+  "Origin" citext,
+  "CostCenterId" uuid,
+  "DateTime" bigint NOT NULL,
+  "UpdateDateTime" bigint NOT NULL,
+  "InsertDateTime" bigint NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "Discription" citext,
+  "ProductName" citext,
+  "MeasurementName" citext,
+  "DriverName" citext,
+  "DriverPhoneNumber" citext,
+  "CreatedByUserName" citext,
+  "CostCenterName" citext,
+  "ModifiedByUserName" citext,
+  "SummaryType" tinyint NOT NULL,
+  "IsPayByCompany" boolean NOT NULL,
+  "FareType" tinyint NOT NULL,
+  "FareTypeName" citext,
+  "Tax" bigint,
+  "DateStr" citext,
+  "TimeStr" citext,
+  "DriverMobile" citext,
+  "TaxPercent" int,
+  "InsurancePercent" int,
+  "DocIndex" citext,
+  "BillControl" citext,
+  "Color" citext,
+  "Size" citext,
+  "ShippingCompanyID" int,
+  "Pattern" citext,
+  "OrderQuantity" numeric(26,8),
+  "Fee" numeric(26,8),
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE dbo."tblBookOfAccountMarking" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBranch" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "ProductBuyerID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBrand" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblBuyPriceHistory" (
+  "SalePriceArticleID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblCapacityType" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCar" (
+  "ID" uuid NOT NULL,
+  "ShassiNumber" citext,
+  "GuaranteeSerial" citext,
+  "CarPlate" citext,
+  "EngineNumber" citext,
+  "CarModelID" uuid,
+  "ColorID" uuid,
+  "GuaranteeStartDate" int,
+  "GuaranteeEndDate" int,
+  "OwnerID" uuid,
+  "SubscriberID" uuid,
+  "CarType" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCarModel" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashPayment" (
+  "ID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "CostCenterID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashPaymentsArticle" (
+  "ID" uuid NOT NULL,
+  "CashPaymentID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "DocumentCashTypeID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "RowIndex" int NOT NULL,
+  "Recivier" citext NOT NULL,
+  "DocumentCashNumber" citext NOT NULL,
+  "DocumentCashDate" int NOT NULL,
+  "Bed_Price" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashReceived" (
+  "ID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "ReceivedIndex" int NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "CashReceivedDate" int NOT NULL,
+  "SumBed" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashReceivedArticle" (
+  "ID" uuid NOT NULL,
+  "CashReceivedID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "DocumentCashTypeID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "RowIndex" int NOT NULL,
+  "Payer" citext NOT NULL,
+  "DocumentCashNumber" citext NOT NULL,
+  "DocumentCashDate" int NOT NULL,
+  "Bes_Price" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashier" (
+  "ID" uuid NOT NULL,
+  "CashierGroupID" uuid NOT NULL,
+  "PersonID" uuid NOT NULL,
+  "DeficitLimit" bigint NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "Code" citext NOT NULL,
+  "IsScaleUser" boolean NOT NULL,
+  "CanClearFactor" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashierCost" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Description" citext,
+  "Price" bigint NOT NULL,
+  "CreateDateTime" bigint NOT NULL,
+  "UpdateDateTime" bigint NOT NULL,
+  "DateTime" bigint NOT NULL,
+  "SettlementState" boolean NOT NULL,
+  "IsSent" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashierGroup" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashierHistory" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CashierActivityType" int NOT NULL,
+  "DateTime" bigint NOT NULL,
+  "SaleFactorID" uuid,
+  "SystemName" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashier_Rel_Exhibition" (
+  "ID" uuid NOT NULL,
+  "CashierID" uuid NOT NULL,
+  "ExhibitionID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCashier_Rel_PointOfSale" (
+  "ID" uuid NOT NULL,
+  "CashierID" uuid NOT NULL,
+  "PointOfSaleID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChartStyle" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "IsValueShownAsLable" boolean NOT NULL,
+  "ChartDescription" citext NOT NULL,
+  "ChartDescriptionAlignment" int NOT NULL,
+  "AngleForShowValueInCorner" int NOT NULL,
+  "ChartType" int NOT NULL,
+  "TextBeforeValue" citext NOT NULL,
+  "TextAfterValue" citext NOT NULL,
+  "AngleForShowValue" int NOT NULL,
+  "ChartCaptionX" citext NOT NULL,
+  "ChartCaptionY" citext NOT NULL,
+  "AngleForChartCaptionXAlignment" int NOT NULL,
+  "AngleForChartCaptionYAlignment" int NOT NULL,
+  "AngleForShowValueX" int NOT NULL,
+  "AngleForShowValueY" int NOT NULL,
+  "Palette" int NOT NULL,
+  "ChartAngleX" int NOT NULL,
+  "ChartAngleY" int NOT NULL,
+  "[_3D]" boolean NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequeOperation" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "Activation" boolean NOT NULL,
+  "ActivationName" citext,
+  "Visible" boolean NOT NULL,
+  "ValidType" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequePayments" (
+  "ID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "BankID" uuid NOT NULL,
+  "DefaultBankCodingID" uuid,
+  "CostCenterID" uuid,
+  "OwnerName" citext NOT NULL,
+  "AccountNumber" citext NOT NULL,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext NOT NULL,
+  "ChequePaymentDate" int NOT NULL,
+  "BranchName" citext NOT NULL,
+  "ChequePaymentSerial" citext NOT NULL,
+  "ChequePaymentSerialNumber" bigint NOT NULL,
+  "CreditCeilings" bigint NOT NULL,
+  "DateReceivedCategoryOfCheque" int NOT NULL,
+  "ArticleStartIndex" int NOT NULL,
+  "ArticleEndIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequePaymentsArticle" (
+  "ID" uuid NOT NULL,
+  "ChequePaymentsID" uuid NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "ChequeNumber" int NOT NULL,
+  "Price" bigint NOT NULL,
+  "MaturityDate" int NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequePaymentsOperation" (
+  "ID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "PaymentOperationIndex" int NOT NULL,
+  "PaymentOperationNumber" citext NOT NULL,
+  "ChequePaymentOperationDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "ChequePaymentType" tinyint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "IsTransfer" boolean NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequePaymentsOperationArticle" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "ChequePaymentOperationID" uuid NOT NULL,
+  "ChequePaymentArticleID" uuid NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "Bed_CostCenterID" uuid,
+  "Bes_CostCenterID" uuid,
+  "PassDate" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "OperationNumber" int NOT NULL,
+  "AutoSequence" bigint GENERATED BY DEFAULT AS IDENTITY,
+  "DocumentNumber" citext NOT NULL,
+  "IsLastOperation" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "Price" bigint NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "ChequePaymentRowIndex" int NOT NULL,
+  "SystemActionType" tinyint,
+  "MaturityDate" int NOT NULL,
+  "SayadID" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequeReceived" (
+  "ID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "ReceivedIndex" int NOT NULL,
+  "ReceivedNumber" citext NOT NULL,
+  "ChequeReceivedDate" int NOT NULL,
+  "SumBed" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "IsComputable" boolean NOT NULL,
+  "IsTransfer" boolean NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequeReceivedArticle" (
+  "ID" uuid NOT NULL,
+  "ChequeReceivedID" uuid NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "BankID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "RowIndex" int NOT NULL,
+  "Payer" citext,
+  "BranchName" citext,
+  "AccountNumber" citext,
+  "ChequeNumber" citext,
+  "ChequeIndex" int NOT NULL,
+  "ChequeDate" int NOT NULL,
+  "Bes_Price" bigint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequeReceivedOperation" (
+  "ID" uuid NOT NULL,
+  "RandomID_WithDocument_WF" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "ReceivedOperationIndex" int NOT NULL,
+  "ReceivedOperationNumber" citext NOT NULL,
+  "ChequeReceivedOperationDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "IsTransfer" boolean NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequeReceivedOperationArticle" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "ChequeReceivedOperationID" uuid NOT NULL,
+  "ChequeReceivedArticleID" uuid NOT NULL,
+  "ChequeOperationID" uuid NOT NULL,
+  "Bed_CodingID" uuid NOT NULL,
+  "Bes_CodingID" uuid NOT NULL,
+  "Bed_CostCenterID" uuid,
+  "Bes_CostCenterID" uuid,
+  "PassDate" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "BedCodingName" citext NOT NULL,
+  "BesCodingName" citext NOT NULL,
+  "OperationNumber" int NOT NULL,
+  "AutoSequence" bigint GENERATED BY DEFAULT AS IDENTITY,
+  "DocumentNumber" citext NOT NULL,
+  "IsLastOperation" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "Price" bigint NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "ChequeReceivedRowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblChequeSetting" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Height" double precision NOT NULL,
+  "Width" double precision NOT NULL,
+  "ChequePicture" citext,
+  "CreateDate" bigint NOT NULL,
+  "LastModifiedDate" bigint,
+  "Image" bytea,
+  "Template" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCoding" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CodingLevelID" uuid NOT NULL,
+  "CodingNatureID" uuid NOT NULL,
+  "FixedAccountTypeID" uuid NOT NULL,
+  "CodingTypeID" uuid NOT NULL,
+  "UserID" uuid,
+  "UniqueRelGroupID" uuid,
+  "Name" citext NOT NULL,
+  "CodingCode" citext NOT NULL,
+  "CodingCode_int" int NOT NULL,
+  "Description" citext NOT NULL,
+  "AutoDescription" citext,
+  "IsActive" boolean NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "HasCostCenter" boolean NOT NULL,
+  "Priority" int NOT NULL,
+  "CreatedByUser" boolean NOT NULL,
+  "AutoDescriptionWithCodingLevel" citext,
+  "FullCodingCode" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCodingLevel" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "LevelNumber" int NOT NULL,
+  "DigitCount" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "LevelColor" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCodingNature" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "Sign" smallint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCodingType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCoding_Rel_Person" (
+  "ID" uuid NOT NULL,
+  "PersonID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "PersonRollID" int NOT NULL,
+  "CodeTypeID" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCoding_Rel_UserExclude" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblColor" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCompany" (
+  "ID" uuid NOT NULL,
+  "EconomicCode" citext NOT NULL,
+  "Name" citext NOT NULL,
+  "Email" citext NOT NULL,
+  "Fax" citext NOT NULL,
+  "Tel" citext NOT NULL,
+  "Logo" bytea,
+  "Country" citext NOT NULL,
+  "City" citext NOT NULL,
+  "CodingSeparator" citext NOT NULL,
+  "Address" citext NOT NULL,
+  "ZipCode" citext NOT NULL,
+  "RegistrationNumber" citext NOT NULL,
+  "CompanyType" citext NOT NULL,
+  "ShahrCode" int,
+  "OstanCode" int,
+  "ShomareSabt" citext,
+  "BranchCode" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblComplimentary" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Type" int NOT NULL,
+  "TaxCalculation" boolean NOT NULL,
+  "DiscountWithTax" boolean NOT NULL,
+  "InsertDateTime" bigint NOT NULL,
+  "FromDate" bigint NOT NULL,
+  "ToDate" bigint NOT NULL,
+  "FromTime" time NOT NULL,
+  "ToTime" time NOT NULL,
+  "SingleMode" boolean NOT NULL,
+  "DiscountAmount" bigint,
+  "ConditionDiscountAmount" bigint,
+  "DiscountType" int NOT NULL,
+  "ParentId" uuid,
+  "CalculateRatio" boolean NOT NULL,
+  "IsPack" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblComplimentarySimple" (
+  "ID" uuid NOT NULL,
+  "ComplimentaryID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "ProductCompID" uuid NOT NULL,
+  "ProductValue" bigint NOT NULL,
+  "ProductCompValue" bigint NOT NULL,
+  "MeasurementID" uuid NOT NULL,
+  "MeasurementCompID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblComplimentary_Rel_Product" (
+  "ID" uuid NOT NULL,
+  "ComplimentaryID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "FromValue" bigint NOT NULL,
+  "ToValue" bigint NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblComplimentary_Rel_ProductComplimentary" (
+  "ID" uuid NOT NULL,
+  "ComplimentaryID" uuid NOT NULL,
+  "ProductComplimentaryID" uuid NOT NULL,
+  "Count" int NOT NULL,
+  "MaxCount" int NOT NULL,
+  "Price" bigint NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContactType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractor" (
+  "ID" uuid NOT NULL,
+  "PersonID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CostCodingID" uuid,
+  "IncomeCodingID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractorContract" (
+  "ID" uuid NOT NULL,
+  "ContractorID" uuid NOT NULL,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "IncomeCalculationType" tinyint NOT NULL,
+  "IncomeValue" bigint NOT NULL,
+  "RentValue" bigint NOT NULL,
+  "Description" citext,
+  "CreatorID" uuid NOT NULL,
+  "ModifierID" uuid,
+  "LastModifyDateTime" bigint NOT NULL,
+  "EffectiveParameters" citext,
+  "IsSelectedAllProducts" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractorContractClearing" (
+  "ID" uuid NOT NULL,
+  "ContractorContractID" uuid NOT NULL,
+  "ContractorTotalSale" bigint NOT NULL,
+  "ContractorTotalReturnSale" bigint NOT NULL,
+  "TotalRent" bigint NOT NULL,
+  "TotalIncome" bigint NOT NULL,
+  "ModifyDateTime" bigint NOT NULL,
+  "CreatorUserID" uuid NOT NULL,
+  "ModifierUserID" uuid,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "ClearingDate" int,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractorContractClearing_Rel_ReturnSaleFactor" (
+  "ID" uuid NOT NULL,
+  "ReturnSaleFactorID" uuid NOT NULL,
+  "ContractorContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractorContractClearing_Rel_SaleFactor" (
+  "ID" uuid NOT NULL,
+  "ContractorContractClearingID" uuid NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractorContract_Rel_Product" (
+  "ID" uuid NOT NULL,
+  "ContractorContractID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblContractor_Rel_WageType" (
+  "ID" uuid NOT NULL,
+  "ContractorID" uuid NOT NULL,
+  "WageTypeID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCostCenter" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CostCenterLevelID" uuid NOT NULL,
+  "CostCenterNatureID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "FullCostCenterCode" citext NOT NULL,
+  "CostCenterCode" citext NOT NULL,
+  "CostCenterCode_int" int NOT NULL,
+  "Description" citext NOT NULL,
+  "AutoDescription" citext,
+  "IsActive" boolean NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "CreditCeilings" bigint NOT NULL,
+  "CostUnknown" bigint NOT NULL,
+  "CostDetails" bigint NOT NULL,
+  "IsUsedInProject" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCostCenterDetails" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CostCenterID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCostCenterLevel" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "LevelNumber" int NOT NULL,
+  "DigitCount" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "LevelColor" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCourier" (
+  "ID" uuid NOT NULL,
+  "CourierCode" citext NOT NULL,
+  "VehicleType" citext,
+  "VehicleBrand" citext,
+  "VehicleNumber" citext,
+  "VehicleBodyNumber" citext,
+  "VehicleMotorNumber" citext,
+  "VehicleInsurance" citext,
+  "CertificateNumber" citext,
+  "PoliceDocumentID" uuid,
+  "BedCodingID" uuid,
+  "BesCodingID" uuid,
+  "PersonID" uuid NOT NULL,
+  "IsActive" boolean,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCourierContract" (
+  "ID" uuid NOT NULL,
+  "CourierID" uuid NOT NULL,
+  "Date" int NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "Salary" bigint NOT NULL,
+  "SalaryType" int NOT NULL,
+  "IsSingleRate" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCourierContractArticle" (
+  "ID" uuid NOT NULL,
+  "CourierContractID" uuid NOT NULL,
+  "FromValue" bigint NOT NULL,
+  "ToValue" bigint NOT NULL,
+  "IsPercent" boolean NOT NULL,
+  "Amount" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCourierContractClearing" (
+  "ID" uuid NOT NULL,
+  "CourierContractID" uuid NOT NULL,
+  "Date" int NOT NULL,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "FixSalary" bigint NOT NULL,
+  "ChangableSalary" bigint NOT NULL,
+  "CalculatedValue" bigint NOT NULL,
+  "SummaryType" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCourierWage" (
+  "ID" uuid NOT NULL,
+  "CourierID" uuid NOT NULL,
+  "Date" int NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "Wage" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCurrencyType" (
+  "ID" bigint GENERATED BY DEFAULT AS IDENTITY,
+  "CountryName" citext NOT NULL,
+  "MoneyUnitTitle" citext NOT NULL,
+  "MoneySymbol" citext NOT NULL,
+  "IsoCode4217" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCustomDescriptionArticle" (
+  "ID" uuid NOT NULL,
+  "CustomDescriptionTypeID" uuid NOT NULL,
+  "SaleFactorID" uuid,
+  "CustomDescriptionValue" citext NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblCustomDescriptionType" (
+  "ID" uuid NOT NULL,
+  "DataTypeID" int NOT NULL,
+  "Name" citext,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDataBaseVersion" (
+  "ID" int NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "VersionName" citext,
+  "ContantValue" bytea,
+  "BranchVersionName" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDeletedProduct" (
+  "ID" uuid NOT NULL,
+  "Version" bigint GENERATED BY DEFAULT AS IDENTITY,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDeletedProductCashingPrices" (
+  "ID" uuid NOT NULL,
+  "Version" bigint GENERATED BY DEFAULT AS IDENTITY,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDeletedProductCashingValues" (
+  "ID" uuid NOT NULL,
+  "Version" bigint GENERATED BY DEFAULT AS IDENTITY,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDeletedSalePrice" (
+  "ID" uuid NOT NULL,
+  "Version" bigint GENERATED BY DEFAULT AS IDENTITY,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDeletedSalePriceArticle" (
+  "ID" uuid NOT NULL,
+  "Version" bigint GENERATED BY DEFAULT AS IDENTITY,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocument" (
+  "ID" uuid NOT NULL,
+  "DocumentStatusID" uuid NOT NULL,
+  "DocumentTypeID" uuid NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "DocumentPatternID" uuid,
+  "RandomID_SetByOtherSys_WF" uuid,
+  "RowIndex" int NOT NULL,
+  "FixRowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "DocumentDate" int NOT NULL,
+  "SumBed" bigint NOT NULL,
+  "SumBes" bigint NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "InsertDateTime" bigint NOT NULL,
+  "DateTimeModified" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentArticle" (
+  "ID" uuid NOT NULL,
+  "DocumentID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "RowIndex" int NOT NULL,
+  "Bed" bigint NOT NULL,
+  "Bes" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "DescriptionAuto" citext NOT NULL,
+  "UsedInConflict" boolean NOT NULL,
+  "UsedInSubSystem" tinyint NOT NULL,
+  "SubSystemName" citext NOT NULL,
+  "SubSystemIndex" bigint,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentCashType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentClosingAccounts" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "DocumentClosingAccountsDate" int NOT NULL,
+  "DocumentClosingAccountsIndex" int NOT NULL,
+  "DocumentClosingAccountsNumber" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "IsUsingDate" boolean NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "IsUsingIndex" boolean NOT NULL,
+  "StartIndex" int NOT NULL,
+  "EndIndex" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentClosingAccountsArticle" (
+  "DestinationCodingID" uuid NOT NULL,
+  "BeginingCodingID" uuid NOT NULL,
+  "CodingDestinationID" uuid NOT NULL,
+  "CodingBeginingID" uuid NOT NULL,
+  "DocumentClosingAccountsID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocumentDescription" (
+  "ID" uuid NOT NULL,
+  "SubSystemTypeID" smallint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentLastFixRowIndexInFinancialYear" (
+  "FinancialYearID" uuid NOT NULL,
+  "DocumentLastFixRowIndex" int NOT NULL,
+  PRIMARY KEY ("FinancialYearID")
+);
+CREATE TABLE dbo."tblDocumentOfWareHouseHandling" (
+  "ID" uuid NOT NULL,
+  "WareHouseHandlinPeriodID" uuid NOT NULL,
+  "WareHouseHandlingID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "Number" citext NOT NULL,
+  "[Index]" int NOT NULL,
+  "Date" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentOfWareHouseHandlingArticle" (
+  "ID" uuid NOT NULL,
+  "DocumentOfWareHouseHandlingID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "TotalReductionOfProduct" int NOT NULL,
+  "TotalSurplusageOfProduct" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentPattern" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentPatternArticle" (
+  "ID" uuid NOT NULL,
+  "DocumentPatternID" uuid NOT NULL,
+  "ListOfBedCodingID" uuid,
+  "ListOfBesCodingID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentStatus" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "CanDelete" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocumentType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocument_Rel_BankPayment" (
+  "DocumentArticleID" uuid NOT NULL,
+  "BankPaymentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_BankReceived" (
+  "DocumentArticleID" uuid NOT NULL,
+  "BankReceivedArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_Bill" (
+  "DocumentArticleID" uuid NOT NULL,
+  "BillArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_CashPayment" (
+  "DocumentArticleID" uuid NOT NULL,
+  "CashPaymentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_CashReceived" (
+  "DocumentArticleID" uuid NOT NULL,
+  "CashReceivedArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ChequePaymentsOperation" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ChequePaymentOperationArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ChequeReceived" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ChequeReceivedArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ChequeReceivedOperation" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ChequeReceivedOperationArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ContractorContractClearing" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ContractorContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_CourierContractClearing" (
+  "DocumentArticleID" uuid NOT NULL,
+  "CourierContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_DocumentClosingAccount" (
+  "DocumentClosingAccountID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_ExhibitorContractClearing" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ExhibitorContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_Expense" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ExpenseArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_FundOperation" (
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_GiftCardAllocation" (
+  "GiftCardAllocationID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_GiftCardHeader" (
+  "GiftCardHeaderID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_GiftCardOperation" (
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PayrollSettlement" (
+  "DocumentArticleID" uuid NOT NULL,
+  "PayrollSettlementID" uuid NOT NULL,
+  "PayrollSettlementItemID" uuid,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Building" (
+  "PoliceDocuments_BuildingArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_CarsAndMachinery" (
+  "PoliceDocuments_CarsAndMachineryArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Cheque" (
+  "PoliceDocuments_ChequeArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_CustomsGuarantee" (
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Ground" (
+  "DocumentArticleID" uuid NOT NULL,
+  "PoliceDocuments_GroundArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_GuaranteePayment" (
+  "DocumentArticleID" uuid NOT NULL,
+  "PoliceDocuments_GuaranteePaymentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Other" (
+  "DocumentArticleID" uuid NOT NULL,
+  "PoliceDocuments_OtherArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_PromissoryNote" (
+  "PoliceDocuments_PromissoryNoteArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender" (
+  "PoliceDocuments_WarrantyCompanyTenderArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_WarrantyWork" (
+  "PoliceDocuments_WarrantyWorkArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductConsumption" (
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductPaymentLoan" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ProductPaymentLoanArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductProduction" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ProductProductionArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductReceivedLoan" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ProductReceivedLoanArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductReturnFromPaymentLoan" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ProductReturnFromPaymentLoanArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductReturnFromReceivedLoan" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ProductReturnFromReceivedLoanArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductValueFirstEnter" (
+  "ProductValueFirstEnterArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductValueReceipt" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ProductValueReceiptArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductValueReturn" (
+  "ProductValueReturnArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductValueReturnFromSale" (
+  "ProductValueReturnFromSaleArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_ProductValueSale" (
+  "ProductValueSaleArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_SaleCommissionOperation" (
+  "DocumentArticleID" uuid NOT NULL,
+  "SaleCommissionOperationArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_SaleFactor" (
+  "DocumentArticleID" uuid NOT NULL,
+  "SaleFactorArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_SaleFactorReturnFromSale" (
+  "SaleFactorReturnFromSaleArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_Settlement" (
+  "SettlementArticleID" uuid NOT NULL,
+  "DocumentArticleID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblDocument_Rel_UserExclude" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "DocumentID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDocument_Rel_ValueReceipt" (
+  "DocumentArticleID" uuid NOT NULL,
+  "ValueReceiptArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDocument_Rel_WareHouseHandlingNewConflict" (
+  "DocumentArticleID" uuid NOT NULL,
+  "WareHouseHandlingNewTurnArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
+);
+CREATE TABLE dbo."tblDriver" (
+  "ID" uuid NOT NULL,
+  "DriverCode" citext NOT NULL,
+  "VehicleType" citext,
+  "VehicleBrand" citext,
+  "VehicleNumber" citext,
+  "VehicleBodyNumber" citext,
+  "VehicleMotorNumber" citext,
+  "VehicleInsurance" citext,
+  "CertificateNumber" citext,
+  "PoliceDocumentID" uuid,
+  "BedCodingID" uuid,
+  "BesCodingID" uuid,
+  "InsuranceCodingID" uuid,
+  "PersonID" uuid NOT NULL,
+  "TaxCodingID" uuid,
+  "IsActive" boolean,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDynamicReportSetting" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "QDocumentDateRange" boolean NOT NULL,
+  "QDocumentNumberRange" boolean NOT NULL,
+  "QCostCenter" boolean NOT NULL,
+  "QDocumentStatus" boolean NOT NULL,
+  "QDocumentType" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDynamicReportSettingArticle" (
+  "ID" uuid NOT NULL,
+  "DynamicReportSettingID" uuid NOT NULL,
+  "DynamicReportSettingResultID" uuid NOT NULL,
+  "DynamicReportSettingArticleTypeID" uuid NOT NULL,
+  "FinancialYearID" uuid,
+  "CodingID" uuid,
+  "CodingLevelStartID" uuid,
+  "CodingLevelEndID" uuid,
+  "CostCenterID" uuid,
+  "ColumnName" citext,
+  "ColumnCaption" citext,
+  "Value" citext,
+  "Description" citext,
+  "Visible" boolean NOT NULL,
+  "SumBed" citext,
+  "SumBes" citext,
+  "MandeBed" citext,
+  "MandeBes" citext,
+  "Sorting" citext,
+  "SortingFieldName" citext,
+  "DocumentColumnName" citext,
+  "IsShowZeroValue" boolean NOT NULL,
+  "RowIndex" int NOT NULL,
+  "RowCaption" citext,
+  "RowCaptionColumnName" citext,
+  "NewCodingName" citext,
+  "StartDate" citext,
+  "EndDate" citext,
+  "SeparationType" citext,
+  "DocumentDateColumnName" citext,
+  "AddDayMonth" int NOT NULL,
+  "SumBedCaption" citext,
+  "SumBesCaption" citext,
+  "MandeBedCaption" citext,
+  "MandeBesCaption" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDynamicReportSettingArticleType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblDynamicReportSettingArticle_AnotherFinancialYear" (
+  "ID" uuid NOT NULL,
+  "DynamicReportSettingArticle" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "SumBed" citext NOT NULL,
+  "SumBedCaption" citext NOT NULL,
+  "SumBes" citext NOT NULL,
+  "SumBesCaption" citext NOT NULL,
+  "MandeBed" citext NOT NULL,
+  "MandeBedCaption" citext NOT NULL,
+  "MandeBes" citext NOT NULL,
+  "MandeBesCaption" citext NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblEvidenceCaption" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "IsOfficial" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibition" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "BoothArea" bigint NOT NULL,
+  "ExhibitionGroupID" uuid NOT NULL,
+  "ExhibitorID" uuid NOT NULL,
+  "BarcodeIdentifier" citext,
+  "LastBarcode" int,
+  "IsActive" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitionGroup" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitionLastBarcode" (
+  "ID" uuid NOT NULL,
+  "ExhibitionID" uuid,
+  "LastBarcode" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitor" (
+  "ID" uuid NOT NULL,
+  "PersonID" uuid NOT NULL,
+  "IsActive" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitorContract" (
+  "ID" uuid NOT NULL,
+  "ExhibitorID" uuid NOT NULL,
+  "ExhibitonID" uuid NOT NULL,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "IsValueMode" boolean NOT NULL,
+  "FromValue" numeric(18,3) NOT NULL,
+  "ToValue" numeric(18,3) NOT NULL,
+  "IsPercentMode" boolean NOT NULL,
+  "Benefit" numeric(18,3) NOT NULL,
+  "RentValue" bigint NOT NULL,
+  "Pledge" bigint NOT NULL,
+  "Description" citext,
+  "IsPerMode" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitorContractClearing" (
+  "ID" uuid NOT NULL,
+  "ExibitorContractID" uuid NOT NULL,
+  "FromDateTime" bigint NOT NULL,
+  "ToDateTime" bigint NOT NULL,
+  "ExibitorTotalSale" bigint NOT NULL,
+  "ShopTotalIncome" bigint NOT NULL,
+  "ShopTotalRentIncome" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "CreateDateTime" bigint NOT NULL,
+  "CreatorUserID" uuid,
+  "ModifierUserID" uuid,
+  "ExhibitorTotalReturnFromSale" bigint NOT NULL,
+  "CalcByBuyPrice" boolean NOT NULL,
+  "ValueReceiptID" uuid,
+  "ReturnValueReceiptID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitorContractClearingPlanHeader" (
+  "ExhibitorContractClearingID" uuid NOT NULL,
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitorContractClearing_Rel_Articles" (
+  "ID" uuid NOT NULL,
+  "ArticleId" uuid NOT NULL,
+  "ClearingId" uuid NOT NULL,
+  "ProductId" uuid NOT NULL,
+  "Date" int,
+  "Benefit" bigint,
+  "ReturnBenefit" bigint,
+  "Type" int,
+  "TypeName" citext,
+  "Price" numeric(26,8),
+  "Amount" numeric(26,8),
+  "ReturnPrice" numeric(26,8),
+  "Value" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExhibitorContractClearing_Rel_ReturnSaleFactor" (
+  "ReturnSaleFactorID" uuid NOT NULL,
+  "ExhibitorContractClearingID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblExhibitorContractClearing_Rel_SaleFactor" (
+  "SaleFactorID" uuid NOT NULL,
+  "ExhibitorContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("SaleFactorID", "ExhibitorContractClearingID")
+);
+CREATE TABLE dbo."tblExhibitorContractClearing_Rel_SaleParameterAssign" (
+  "ParameterAssignID" uuid NOT NULL,
+  "ExhibitorContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("ParameterAssignID", "ExhibitorContractClearingID")
+);
+CREATE TABLE dbo."tblExhibitorContract_Rel_Product" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "ExhibitorContractID" uuid NOT NULL,
+  "IsValueMode" boolean NOT NULL,
+  "FromValue" numeric(18,3),
+  "ToValue" numeric(18,3),
+  "IsPercentMode" boolean NOT NULL,
+  "Benefit" numeric(18,3) NOT NULL,
+  "IsByBuy" boolean NOT NULL,
+  "BuyPrice" bigint,
+  "ExhibitorContractClearingPlanID" uuid,
+  "IsPerMode" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExpense" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblExpenseArticle" (
+  "ID" uuid NOT NULL,
+  "ExpenseID" uuid NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext,
+  "FactorNumber" citext,
+  "CodingID" uuid,
+  "Avarez" bigint NOT NULL,
+  "Maliat" bigint NOT NULL,
+  "BesCodingID" uuid,
+  "ChequeReceivedArticleID" uuid,
+  "ChequePaymentsOperationArticleID" uuid,
+  "BankReceivedArticleID" uuid,
+  "BankPaymentArticleID" uuid,
+  "CashReceivedArticleID" uuid,
+  "CashPaymentsArticleID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFinancialYear" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "WareHouseMethodID" uuid NOT NULL,
+  "Name" citext,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "InsertDateTime" bigint NOT NULL,
+  "IsCurrent" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFinancialYearRelProductRelProductPricing" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "ProductPricingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFinancialYear_Rel_UserExclude" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFixedAccountType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "HaveCostCenter" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFormCustomization" (
+  "FormId" uuid NOT NULL,
+  "UserId" uuid NOT NULL,
+  "FormTop" int NOT NULL,
+  "FormLeft" int NOT NULL,
+  "FormWidth" int NOT NULL,
+  "FromHeight" int NOT NULL,
+  "State" citext
+);
+CREATE TABLE dbo."tblForms" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "SubSystemType" citext NOT NULL,
+  "DefaultWidth" int NOT NULL,
+  "DefaultHeight" int NOT NULL,
+  "DefaultTop" int NOT NULL,
+  "DefaultLeft" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFund" (
+  "ID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "GenderID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "Name" citext NOT NULL,
+  "LastName" citext NOT NULL,
+  "OpeningDate" int NOT NULL,
+  "EndingDate" int NOT NULL,
+  "CreditCeilings" bigint NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "GuaranteeAmount" bigint NOT NULL,
+  "LocationService" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "Address" citext NOT NULL,
+  "ShenasnameNumber" citext NOT NULL,
+  "MeliCode" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFundGroup" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "CodingID" uuid,
+  "Name" citext,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFundOperation" (
+  "ID" uuid NOT NULL,
+  "FundID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CodingID" uuid,
+  "CostCenterID" uuid,
+  "CashPaymentsID" uuid,
+  "ChequePaymentOperationID" uuid,
+  "ChequeReceivedOperationID" uuid,
+  "ChargeAmountFromCoding" bigint NOT NULL,
+  "FundOperationDate" int NOT NULL,
+  "FundOperationIndex" int NOT NULL,
+  "FundOperationNumber" citext NOT NULL,
+  "ChargeAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFundOperationArticle" (
+  "ID" uuid NOT NULL,
+  "FundOperationID" uuid NOT NULL,
+  "CodingID" uuid,
+  "ProductUnitRequestingID" uuid,
+  "CostCenterID" uuid,
+  "MaximumDateDo" int NOT NULL,
+  "InquiryCount" numeric(26,8) NOT NULL,
+  "InquiryUnitPrice" bigint NOT NULL,
+  "InquiryCostAmount" bigint NOT NULL,
+  "DoneCount" numeric(26,8) NOT NULL,
+  "DoneUnitPrice" bigint NOT NULL,
+  "DoneCostAmount" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  "IsCompleted" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblFundRelFundGroup" (
+  "ID" uuid NOT NULL,
+  "FundID" uuid NOT NULL,
+  "FundGroupID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGender" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGenerateTagForEnumration" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseHandlingPeriodID" uuid NOT NULL,
+  "Index" int NOT NULL,
+  "Number" citext,
+  "Date" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGenerateTagForEnumrationArticle" (
+  "ID" uuid NOT NULL,
+  "GenerateTagForEnumrationID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "WareHouseHandlingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGenerateTagOfArticle" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "GenerateTagForEnumrationArticleID" uuid NOT NULL,
+  "Tag" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGiftCard" (
+  "ID" uuid NOT NULL,
+  "GiftCardHeaderID" uuid NOT NULL,
+  "Count" int NOT NULL,
+  "Price" bigint NOT NULL,
+  "FromNumber" int NOT NULL,
+  "ToNumber" int NOT NULL,
+  "Active" boolean NOT NULL,
+  "ExpireDate" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGiftCardAllocation" (
+  "ID" uuid NOT NULL,
+  "GiftCardID" uuid NOT NULL,
+  "Count" int NOT NULL,
+  "FromNumber" int NOT NULL,
+  "ToNumber" int NOT NULL,
+  "BedCodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGiftCardHeader" (
+  "ID" uuid NOT NULL,
+  "GiftCardBedCodingID" uuid,
+  "GiftCardBesCodingID" uuid,
+  "BedCodingForClearingID" uuid,
+  "Name" citext NOT NULL,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "TotalPrice" bigint NOT NULL,
+  "Description" citext,
+  "IsInternal" boolean NOT NULL,
+  "PaymentCodingID" uuid,
+  "SummaryType" tinyint NOT NULL,
+  "SummaryTypeForAllocation" tinyint NOT NULL,
+  "CreateDateTime" bigint NOT NULL,
+  "IsMannualGiftCard" boolean NOT NULL,
+  "IsGiftCardNumberOptional" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGiftCardOperation" (
+  "ID" uuid NOT NULL,
+  "CodingBedID" uuid NOT NULL,
+  "GiftCardOperationDate" int NOT NULL,
+  "GiftCardOperationNumber" citext NOT NULL,
+  "GiftCardOperationIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGiftCardOperationArticle" (
+  "ID" uuid NOT NULL,
+  "GiftCardOperationID" uuid NOT NULL,
+  "GiftCardID" uuid NOT NULL,
+  "GiftCardNumber" int NOT NULL,
+  "CodingBesID" uuid NOT NULL,
+  "CodingBesName" citext,
+  "CostCenterBesID" uuid,
+  "GiftCardOperationTypeID" uuid NOT NULL,
+  "TransactionNumber" int NOT NULL,
+  "IsLastOperation" boolean NOT NULL,
+  "Date" int NOT NULL,
+  "Description" citext,
+  "Price" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGiftCardOperationType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblGuaranteeCompany" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "NationalCode" citext,
+  "RegistrationCode" citext,
+  "BuyerTyperID" int NOT NULL,
+  "EconomicCode" citext,
+  "OstanCode" int,
+  "ShahrCode" int,
+  "PostalCode" citext,
+  "Address" citext,
+  "IsRefusal" boolean NOT NULL,
+  "LastName" citext,
+  "PersonTypeID" int NOT NULL,
+  "BranchCode" citext,
+  "ProductTaxId" citext,
+  "ProductTaxName" citext,
+  "MeasurementTaxId" citext,
+  "MeasurementTaxName" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblHoliday" (
+  "ID" uuid NOT NULL,
+  "HolidayTypeID" uuid NOT NULL,
+  "Date" int NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblHolidayType" (
+  "ID" uuid NOT NULL,
+  "Caption" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblInventory" (
+  "WarehouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblJobUnit" (
+  "ID" int NOT NULL,
+  "Name" citext NOT NULL,
+  "WorkshopID" int NOT NULL,
+  "CodingSalariID" uuid,
+  "CodingImpureSalaryID" uuid,
+  "CodingPrepeymentID" uuid,
+  "CodingCostID" uuid,
+  "CodingLoanID" uuid,
+  "CodingInsurance23CostID" uuid,
+  "IsOperational" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblListOfCoding" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblListOfCodingArticle" (
+  "ID" uuid NOT NULL,
+  "ListOfCodingID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "RowIndex" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblLoan" (
+  "ID" uuid NOT NULL,
+  "Title" citext NOT NULL,
+  "LoanNumber" citext,
+  "Description" citext,
+  "StartDate" int NOT NULL,
+  "FirstInstallmentDueDate" int NOT NULL,
+  "OriginalTotalPrice" numeric(17,2) NOT NULL,
+  "InstallmentCounts" int NOT NULL,
+  "ProfitTotalPrice" numeric(17,2) NOT NULL,
+  "LoanCalculationType" int NOT NULL,
+  "BankName" citext,
+  "RemainPrice" numeric(18,0) NOT NULL,
+  "ProfitPercent" numeric(17,2) NOT NULL,
+  "PenaltyTotalPrice" numeric(17,2) NOT NULL,
+  "InstallmentIntervall" int NOT NULL,
+  "InstallmentIntervallMonthly" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblLoanInstallment" (
+  "ID" uuid NOT NULL,
+  "LoanID" uuid NOT NULL,
+  "DueDate" int NOT NULL,
+  "PaymentDate" int,
+  "OriginalPrice" numeric(17,2) NOT NULL,
+  "ProfitPrice" numeric(17,2) NOT NULL,
+  "PenaltyPrice" numeric(17,2) NOT NULL,
+  "Payed" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblLoyaltyPlan" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblMacro" (
+  "ID" uuid NOT NULL,
+  "MacroTypeID" uuid NOT NULL,
+  "Name" citext,
+  "Instruction" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblMacroType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblMeasurementUnitOfProduct" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "Description" citext,
+  "Priority" int NOT NULL,
+  "IdentityCode" int,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblMeasurementUnitOfProductConversion" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid,
+  "MeasurementUnitOfProductID1" uuid NOT NULL,
+  "MeasurementUnitOfProductID2" uuid NOT NULL,
+  "IsMidConversion" boolean NOT NULL,
+  "IsMannual" boolean NOT NULL,
+  "Amount1" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblOffPercent" (
+  "ID" uuid NOT NULL,
+  "OffPercentNumber" int,
+  "Title" citext,
+  "LinkSaleFactorID" uuid,
+  "LinkLoyaltyPlanID" uuid,
+  "IsUsed" boolean NOT NULL,
+  "BarcodeID" bigint,
+  "LinkSaleFactorFinalID" uuid,
+  "Price" bigint,
+  "InsertedDateTime" bigint,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblOperation" (
+  "ID" uuid NOT NULL,
+  "OperationTypeID" uuid NOT NULL,
+  "Name" citext,
+  "Caption" citext,
+  "Value" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblOperationType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblOperationsInForm" (
+  "ID" uuid NOT NULL,
+  "OperationID" uuid NOT NULL,
+  "FormID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblParametersAction" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "Value" int NOT NULL,
+  "IsReceiptParameters" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblParametersFixType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblParametersType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "IsReceiptParameters" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPayrollParameter" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "StaticParameterType" int NOT NULL,
+  "ParameterImpact" int NOT NULL,
+  "ParameterType" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPayrollParameter_Rel_JobUnit_Rel_Coding" (
+  "ID" uuid NOT NULL,
+  "PayrollParameterID" uuid NOT NULL,
+  "JobUnitID" int NOT NULL,
+  "CodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPayrollSettlement" (
+  "ID" uuid NOT NULL,
+  "Title" citext NOT NULL,
+  "ImpurePrice" numeric(18,2) NOT NULL,
+  "DeductionPrice" numeric(18,2) NOT NULL,
+  "AdditionPrice" numeric(18,2) NOT NULL,
+  "PurePrice" numeric(18,2) NOT NULL,
+  "PaymentPrice" numeric(18,2) NOT NULL,
+  "FromDate" timestamp NOT NULL,
+  "ToDate" timestamp NOT NULL,
+  "IgnorePrice" numeric(18,2) NOT NULL,
+  "Description" citext,
+  "PersonnelID" uuid NOT NULL,
+  "IsGeneral" boolean NOT NULL,
+  "PayrollSettlementIndex" int NOT NULL,
+  "PayrollSettlementNumber" citext NOT NULL,
+  "PayrollSettlementDocumentDate" int,
+  "SummaryType" int NOT NULL,
+  "EmployerInsuranceAmount" numeric(18,2) NOT NULL,
+  "EmployerTaxAmount" numeric(18,2) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPayrollSettlementItem" (
+  "ID" uuid NOT NULL,
+  "PayrollSettlementID" uuid NOT NULL,
+  "PayrollParameterID" uuid,
+  "Title" citext NOT NULL,
+  "DisplayValue" citext,
+  "Value" numeric(18,2) NOT NULL,
+  "ParameterImpact" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPerson" (
+  "ID" uuid NOT NULL,
+  "PersonGroupID" uuid NOT NULL,
+  "GenderID" uuid NOT NULL,
+  "PersonTypeID" int NOT NULL,
+  "LastName" citext,
+  "NationalCode" citext,
+  "OstanCode" int,
+  "ShahrCode" int,
+  "EconomicCode" citext,
+  "RegistrationCode" citext,
+  "IsActive" boolean NOT NULL,
+  "Picture" bytea,
+  "TradeCode" citext,
+  "LatinName" citext,
+  "AbbreviationName" citext,
+  "CreditCeiling" bigint,
+  "CreditCeilingDate" int,
+  "Nationality" citext,
+  "SignatureImage" bytea,
+  "FingerPrintImage" bytea,
+  "Picture2" bytea,
+  "FirstName" citext,
+  "BranchCode" citext,
+  "PassportNumber" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPersonContact" (
+  "ID" uuid NOT NULL,
+  "ContactTypeID" uuid NOT NULL,
+  "PersonID" uuid NOT NULL,
+  "ContactValue" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPersonGroup" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPersonnel" (
+  "PersonID" uuid NOT NULL,
+  "JobUnitID" int NOT NULL,
+  "CodingSalaryID" uuid,
+  "CodingPrepaymentID" uuid,
+  "CodingLoanID" uuid,
+  "ID" uuid NOT NULL,
+  "PayrollID" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPhoneBook" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "LastName" citext,
+  "Tell1" citext,
+  "Tell2" citext,
+  "Tell3" citext,
+  "Mobile" citext,
+  "Fax" citext,
+  "Address" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPhysicalLocation" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  "Code" citext,
+  "IsChild" boolean NOT NULL,
+  "Description" citext,
+  "AutoDescription" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPointOfSale" (
+  "Id" uuid NOT NULL,
+  "CodingId" uuid NOT NULL,
+  "AccountNumber" citext NOT NULL,
+  "AccountOwner" citext NOT NULL,
+  "MaxCapacity" bigint NOT NULL,
+  "DeviceSerial" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "StartDate" timestamp(3) NOT NULL,
+  "UseAfterAlarm" boolean NOT NULL,
+  "BankId" uuid,
+  "BranchName" citext,
+  "BranchCode" citext,
+  "CapacityResetPeriod" bigint NOT NULL,
+  "LastResetDateTime" timestamp(3) NOT NULL,
+  "CapacityUsed" bigint NOT NULL,
+  "PosType" int,
+  "IsExhibition" boolean NOT NULL,
+  "UseTcpIP" boolean NOT NULL,
+  "IP_PortName" citext,
+  "BoundRate_Port" citext,
+  "ShortcutKey" tinyint,
+  "InvoiceTerminalNumber" citext,
+  "InvoiceAcceptorNumber" citext,
+  "InvoicePaymentSwitchNumber" citext,
+  PRIMARY KEY ("Id")
+);
+CREATE TABLE dbo."tblPoliceDocuments" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CodingForAccountsByPoliceID" uuid NOT NULL,
+  "CodingForAccountSecurityID" uuid NOT NULL,
+  "CostCenterForAccountsByPoliceID" uuid,
+  "CostCenterForAccountSecurityID" uuid,
+  "UserID" uuid NOT NULL,
+  "PoliceDocumentsIndex" int NOT NULL,
+  "PoliceDocumentsDate" int NOT NULL,
+  "PoliceDocumentsNumber" citext NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "IsOtherPoliceDocumentsWithUs" boolean NOT NULL,
+  "IsRegressMode" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_BuildingArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "ScriptoriumNumber" citext NOT NULL,
+  "ScriptoriumName" citext NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "GroundOwnerInfo" citext NOT NULL,
+  "BuildingOwnerInfo" citext NOT NULL,
+  "PartnersInfo" citext NOT NULL,
+  "PresentValue" bigint NOT NULL,
+  "TotalContributions" int NOT NULL,
+  "BuildingLicenseNo" citext NOT NULL,
+  "OnLicensingDate" int NOT NULL,
+  "TotalFloor" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_CarsAndMachineryArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "PartnersInfo" citext NOT NULL,
+  "BeneficiaryName" citext NOT NULL,
+  "CarOwnerInfo" citext NOT NULL,
+  "CarName" citext NOT NULL,
+  "CarModel" citext NOT NULL,
+  "Technical" citext NOT NULL,
+  "PresentValue" bigint NOT NULL,
+  "MaturityCommitment" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_ChequeArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "ChequePaymentArticleID" uuid,
+  "BankID" uuid,
+  "Received_PaymentName" citext NOT NULL,
+  "BranchName" citext NOT NULL,
+  "ChequeNumber" citext NOT NULL,
+  "ChequeDate" int NOT NULL,
+  "ChequePrice" bigint NOT NULL,
+  "AccountNumber" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_CustomsGuaranteeArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "ContractNumber" citext,
+  "ClearanceSubject" citext,
+  "CustomsFee" bigint NOT NULL,
+  "BeneficiaryName" citext,
+  "ExporterName" citext,
+  "WarrantorName" citext,
+  "CreditGuarantees" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext,
+  "Address" citext,
+  "Tel" citext,
+  "CreditHistory" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext,
+  "Description" citext,
+  "CustomsApplicantName" citext,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_GroundArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "ScriptoriumNumber" citext NOT NULL,
+  "ScriptoriumName" citext NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "GroundOwnerInfo" citext NOT NULL,
+  "PartnersInfo" citext NOT NULL,
+  "PresentValue" bigint NOT NULL,
+  "TotalContributions" int NOT NULL,
+  "OnLicensingDate" int NOT NULL,
+  "TotalFloor" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_GuaranteePaymentArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "SubjectContract" citext NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "WarrantorName" citext NOT NULL,
+  "BeneficiaryName" citext NOT NULL,
+  "ExporterName" citext NOT NULL,
+  "TreatyOnTheEnd" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "ToTransfer" citext NOT NULL,
+  "Address" citext NOT NULL,
+  "Tel" citext NOT NULL,
+  "CreditHistory" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_OtherArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "OtherNumber" citext NOT NULL,
+  "MaturityDate" int NOT NULL,
+  "DocumentType" citext NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "BeneficiaryName" citext NOT NULL,
+  "WarrantorName" citext NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "PresentValue" bigint NOT NULL,
+  "CreditHistory" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_PromissoryNoteArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "PromissoryNoteNumber" citext NOT NULL,
+  "MaturityDate" int NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "ExporterName" citext NOT NULL,
+  "BeneficiaryName" citext NOT NULL,
+  "WarrantorName" citext NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "ExpiryDate" int NOT NULL,
+  "SampleSignature" bytea,
+  "RowIndex" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_WarrantyCompanyTenderArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "TenderSubject" citext NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "WarrantorName" citext NOT NULL,
+  "BeneficiaryName" citext NOT NULL,
+  "ExporterName" citext NOT NULL,
+  "CreditGuarantees" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "Address" citext NOT NULL,
+  "Tel" citext NOT NULL,
+  "CreditHistory" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblPoliceDocuments_WarrantyWorkArticle" (
+  "ID" uuid NOT NULL,
+  "PoliceDocumentsID" uuid NOT NULL,
+  "ParentID" uuid,
+  "UserID" uuid NOT NULL,
+  "ContractNumber" citext NOT NULL,
+  "SubjectTreaty" citext NOT NULL,
+  "MaximumCommitmentAmount" bigint NOT NULL,
+  "AmountCommitted" bigint NOT NULL,
+  "WarrantorName" citext NOT NULL,
+  "BeneficiaryName" citext NOT NULL,
+  "ExporterName" citext NOT NULL,
+  "TreatyOnTheEnd" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  "SampleSignature" bytea,
+  "DocumentNumber" citext NOT NULL,
+  "Address" citext NOT NULL,
+  "Tel" citext NOT NULL,
+  "CreditHistory" int NOT NULL,
+  "RegressDate" int NOT NULL,
+  "RegressValue" bigint NOT NULL,
+  "RegressDescription" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "PersonID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProduct" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "ProductLevelID" uuid NOT NULL,
+  "ProductTypeID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductUniqueRelProductUniqueGroupID" uuid,
+  "PhysicalLocationID" uuid,
+  "MeasurementUnitOfProductForWeightID" uuid,
+  "MeasurementUnitOfProductForVolumeID" uuid,
+  "CodingForSaleID" uuid,
+  "CodingForReturnFromSaleID" uuid,
+  "CodingForBuyID" uuid,
+  "CodingForReturnFromBuyID" uuid,
+  "CodingForConsumptionID" uuid,
+  "CodingForCostAmountPricingID" uuid,
+  "Name" citext NOT NULL,
+  "FullProductCode" citext NOT NULL,
+  "ProductCode" citext NOT NULL,
+  "Code" citext NOT NULL,
+  "Weight" real NOT NULL,
+  "Volume" real NOT NULL,
+  "NationalCode" citext NOT NULL,
+  "IranCode" citext NOT NULL,
+  "BarCode" citext NOT NULL,
+  "NumberOfTechnical" citext NOT NULL,
+  "CostCenterAlwaysBeQuestions" boolean NOT NULL,
+  "Image" bytea,
+  "LatinName" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "ExhibitionID" uuid,
+  "Shortcutkey" citext,
+  "Version" bigint NOT NULL,
+  "BrandID" uuid,
+  "BasePrice" bigint NOT NULL,
+  "SalePrice" bigint NOT NULL,
+  "WholeSalePrice" bigint NOT NULL,
+  "BuyPrice" bigint NOT NULL,
+  "CostPrice" bigint NOT NULL,
+  "ConsumerPrice" bigint NOT NULL,
+  "Price" bigint NOT NULL,
+  "Taxable" boolean NOT NULL,
+  "UseParameterA" boolean NOT NULL,
+  "UseParameterB" boolean NOT NULL,
+  "UseParameterC" boolean NOT NULL,
+  "UseParameterD" boolean NOT NULL,
+  "UseParameterE" boolean NOT NULL,
+  "tblProductGroupOutOfLevelID" uuid,
+  "IsFood" boolean NOT NULL,
+  "AutoDescription" citext,
+  "BuildTime" int NOT NULL,
+  "DailyInventory" int NOT NULL,
+  "ValueDescription" citext,
+  "MaxAsyncBuild" int NOT NULL,
+  "OverAsyncTime" int NOT NULL,
+  "DailySale" int NOT NULL,
+  "SubPrice" citext,
+  "IsBestSeller" boolean NOT NULL,
+  "BranchID" uuid,
+  "VipPrice" bigint NOT NULL,
+  "NormalPrice" bigint NOT NULL,
+  "ExtraPrice1" bigint NOT NULL,
+  "ExtraPrice2" bigint NOT NULL,
+  "FoodIngredients" citext,
+  "IsProductBasket" boolean NOT NULL,
+  "ProductBasketDailyInventory" int,
+  "IsFoodGroup" boolean NOT NULL,
+  "Other_System_id" bigint,
+  "WageTypeID" uuid,
+  "HasGuarantee" boolean NOT NULL,
+  "IsReceptionProduct" boolean NOT NULL,
+  "Other_System_Option_id" bigint,
+  "IsService" boolean NOT NULL,
+  "HasProductIndex" boolean NOT NULL,
+  "IsRepetitive" boolean NOT NULL,
+  "ProductTaxId" bigint,
+  "UseCodingFromSetting" boolean NOT NULL,
+  "CurrencyTypeID" bigint,
+  "EconomicalOrderQuantity" numeric(26,8) NOT NULL,
+  "Inventory" numeric(26,8) NOT NULL,
+  "ParameterEValue" numeric(26,8) NOT NULL,
+  "ParameterDValue" numeric(26,8) NOT NULL,
+  "ParameterCValue" numeric(26,8) NOT NULL,
+  "ParameterBValue" numeric(26,8) NOT NULL,
+  "ParameterAValue" numeric(26,8) NOT NULL,
+  "Parameter1Value" numeric(26,8) NOT NULL,
+  "Parameter2Value" numeric(26,8) NOT NULL,
+  "Parameter3Value" numeric(26,8) NOT NULL,
+  "MaxEntity" numeric(26,8) NOT NULL,
+  "MinEntity" numeric(26,8) NOT NULL,
+  "LimitPointOfOrderReview" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductArticleRelSubMeasurementUnitOfProduct" (
+  "ID" int GENERATED BY DEFAULT AS IDENTITY,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "SaleFactorArticleID" uuid,
+  "SaleFactorReturnFromSaleArticleID" uuid,
+  "ProductValueReceiptArticleID" uuid,
+  "ProductValueReturnArticleID" uuid,
+  "ProductPaymentLoanArticleID" uuid,
+  "ProductReceivedLoanArticleID" uuid,
+  "ProductReturnFromPaymentLoanArticleID" uuid,
+  "ProductReturnFromReceivedLoanArticleID" uuid,
+  "ProductValueBuyArticleID" uuid,
+  "ProductValueReturnFromSaleArticleID" uuid,
+  "ProductValueFirstEnterArticleID" uuid,
+  "ProductProductionArticleID" uuid,
+  "ProductTransferBetweenWareHouseArticleEntreID" uuid,
+  "ProductTransferBetweenWareHouseArticleLeaveID" uuid,
+  "ProductConsumptionArticleID" uuid,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithParameters" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "OrderQuantityWithParameters" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductBarcode" (
+  "ID" int GENERATED BY DEFAULT AS IDENTITY,
+  "ProductID" uuid NOT NULL,
+  "ProductBarcode" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "Version" bigint NOT NULL,
+  "MeasurementID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductBuyer" (
+  "ID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "ProductBuyerGroupID" uuid NOT NULL,
+  "PoliceDocumentID" uuid,
+  "Name" citext,
+  "LastName" citext,
+  "Code" citext,
+  "Address" citext,
+  "Tel" citext,
+  "LatinName" citext,
+  "EconomicCode" citext,
+  "AbbreviationName" citext,
+  "CreditCeilings" bigint NOT NULL,
+  "CreditCeilingsDate" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "RegistrationNumber" citext,
+  "TradeCode" citext,
+  "ZipCode" citext,
+  "Email" citext,
+  "Fax" citext,
+  "Picture" bytea,
+  "Mobile" citext,
+  "MeliCode" citext,
+  "Description" citext,
+  "IsProductBuyerNormalType" boolean NOT NULL,
+  "NationalId" citext,
+  "PersonTypeID" int NOT NULL,
+  "BuyerTyperID" int NOT NULL,
+  "ShahrCode" int,
+  "OstanCode" int,
+  "IsRefusal" boolean NOT NULL,
+  "SubscriptionCode" citext,
+  "PersonID" uuid NOT NULL,
+  "Priority" int NOT NULL,
+  "UseParameterA" boolean NOT NULL,
+  "UseParameterB" boolean NOT NULL,
+  "UseParameterC" boolean NOT NULL,
+  "UseParameterD" boolean NOT NULL,
+  "UseParameterE" boolean NOT NULL,
+  "UseFParameterA" boolean NOT NULL,
+  "UseFParameterB" boolean NOT NULL,
+  "UseFParameterC" boolean NOT NULL,
+  "UseFParameterD" boolean NOT NULL,
+  "UseFParameterE" boolean NOT NULL,
+  "UseFParameterF" boolean NOT NULL,
+  "UseFParameterG" boolean NOT NULL,
+  "CodingForBillingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductBuyerGroup" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  "Code" citext,
+  "FullCode" citext,
+  "IsChild" boolean NOT NULL,
+  "Description" citext,
+  "AutoDescription" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductCashingPrice" (
+  "ExhibitionId" uuid NOT NULL,
+  "SalePriceArticleId" uuid NOT NULL,
+  "ProductID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblProductCashingValue" (
+  "ID" int GENERATED BY DEFAULT AS IDENTITY,
+  "ProductID" uuid NOT NULL,
+  "ProductCashingType" int NOT NULL,
+  "Version" bigint NOT NULL,
+  "ProductCashingValue" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductComponents" (
+  "ID" uuid NOT NULL,
+  "ProductParentID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductParentID" uuid,
+  "CostCenterID" uuid,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "OrderQuantityParent" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductConsumption" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "ProductProductionID" uuid,
+  "UserID" uuid NOT NULL,
+  "ProductBuyerID" uuid,
+  "WareHouseID" uuid,
+  "CostCenterID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductConsumptionIndex" int NOT NULL,
+  "ProductConsumptionNumber" citext,
+  "ProductConsumptionDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductConsumptionArticle" (
+  "ID" uuid NOT NULL,
+  "ProductConsumptionID" uuid NOT NULL,
+  "ProductProductionArticleID" uuid,
+  "ProductComponentsID" uuid,
+  "ProductID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "CostCenterForProductID" uuid,
+  "OrderQuantityStandard" numeric(26,8) NOT NULL,
+  "OrderQuantityReal" numeric(26,8) NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "DeviationValueIncrease" numeric(26,8) NOT NULL,
+  "DeviationValueReduction" numeric(26,8) NOT NULL,
+  "DeviationRialIncrease" bigint NOT NULL,
+  "DeviationRialReduction" bigint NOT NULL,
+  "Description" citext,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductGroupOutOfLevel" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Priority" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductGruopAttribute" (
+  "ProductGroupId" uuid NOT NULL,
+  "AttributeId" uuid NOT NULL,
+  "ColumnIndex" tinyint NOT NULL,
+  PRIMARY KEY ("ProductGroupId", "AttributeId")
+);
+CREATE TABLE dbo."tblProductIndex" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductLevel" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  "LevelNumber" int NOT NULL,
+  "DigitCount" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "LevelColor" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductOrder" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductOrderIndex" int NOT NULL,
+  "ProductOrderNumber" citext,
+  "OrderDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductOrderArticle" (
+  "ID" uuid NOT NULL,
+  "ProductOrderID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "CostEstimate" bigint NOT NULL,
+  "EstimateTheAmount" bigint NOT NULL,
+  "Description" citext,
+  "RemainedConfirmationCount" numeric(26,8) NOT NULL,
+  "RowIndex" int NOT NULL,
+  "DeliveryDate" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductOrderBuy" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductOrderBuyIndex" int NOT NULL,
+  "ProductOrderBuyNumber" citext NOT NULL,
+  "OrderBuyDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductOrderBuyArticle" (
+  "ID" uuid NOT NULL,
+  "ProductOrderBuyID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "ProductUnitRequestingID" uuid NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "Remained" numeric(26,8) NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductOrderConfirmation" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductOrderConfirmationIndex" int NOT NULL,
+  "ProductOrderConfirmationNumber" citext,
+  "OrderConfirmationDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductOrderConfirmationArticle" (
+  "ID" uuid NOT NULL,
+  "ProductOrderConfirmationID" uuid NOT NULL,
+  "ProductOrderArticleID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "WorkManID" uuid,
+  "CostEstimate" bigint NOT NULL,
+  "EstimateTheAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "RemainedProductReceiptCount" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductPaymentLoan" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CodingID" uuid,
+  "CodingForAccountID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductPaymentLoanIndex" int NOT NULL,
+  "ProductPaymentLoanNumber" citext NOT NULL,
+  "ProductPaymentLoanDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductPaymentLoanArticle" (
+  "ID" uuid NOT NULL,
+  "ProductPaymentLoanID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CostCenterForProductID" uuid,
+  "CostCenterForCodingID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  "ReminedReturnFromPaymentLoan" numeric(26,8) NOT NULL,
+  "CodingForAccountID" uuid,
+  "CostCenterForAccountID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductPricing" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "IsUsable" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductProduction" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "CostCenterID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductProductionIndex" int NOT NULL,
+  "ProductProductionNumber" citext,
+  "ProductProductionDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductProductionArticle" (
+  "ID" uuid NOT NULL,
+  "ProductProductionID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "StoneFloatingLevelID" uuid,
+  "ProductIndexID" uuid,
+  "ProductDiameter" numeric(18,3) NOT NULL,
+  "ProductLength" numeric(18,3) NOT NULL,
+  "ProductWidth" numeric(18,3) NOT NULL,
+  "ProductAmount" numeric(18,3) NOT NULL,
+  "SerialNumber" citext,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductReceivedLoan" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CodingID" uuid,
+  "CodingForAccountID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductReceivedLoanIndex" int NOT NULL,
+  "ProductReceivedLoanNumber" citext NOT NULL,
+  "ProductReceivedLoanDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductReceivedLoanArticle" (
+  "ID" uuid NOT NULL,
+  "ProductReceivedLoanID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CostCenterForProductID" uuid,
+  "CodingForAccountID" uuid,
+  "CostCenterForAccountID" uuid,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "ReminedReturnFromReceivedLoan" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductRelWhareHouse" (
+  "ID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductReturnFromPaymentLoan" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "ProductPaymentLoanID" uuid,
+  "ProductID" uuid,
+  "CodingID" uuid,
+  "CodingForAccountID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductReturnFromPaymentLoanIndex" int NOT NULL,
+  "ProductReturnFromPaymentLoanNumber" citext NOT NULL,
+  "ProductReturnFromPaymentLoanDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductReturnFromPaymentLoanArticle" (
+  "ID" uuid NOT NULL,
+  "ProductReturnFromPaymentLoanID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "CostCenterForProductID" uuid,
+  "ProductPaymentLoanArticleID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext,
+  "RowIndex" int NOT NULL,
+  "CodingForAccountID" uuid,
+  "CostCenterForAccountID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductReturnFromReceivedLoan" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "ProductReceivedLoanID" uuid,
+  "ProductID" uuid,
+  "CodingID" uuid,
+  "CodingForAccountID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductReturnFromReceivedLoanIndex" int NOT NULL,
+  "ProductReturnFromReceivedLoanNumber" citext NOT NULL,
+  "ProductReturnFromReceivedLoanDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductReturnFromReceivedLoanArticle" (
+  "ID" uuid NOT NULL,
+  "ProductReturnFromReceivedLoanID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "ProductReceivedLoanArticleID" uuid,
+  "CostCenterForProductID" uuid,
+  "CodingForAccountID" uuid,
+  "CostCenterForAccountID" uuid,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductSubMeasurementUnit" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductSupplier" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "Code" bigint NOT NULL,
+  "Name" citext,
+  "Email" citext,
+  "Tel" citext,
+  "Fax" citext,
+  "Mobile" citext,
+  "Address" citext,
+  "Description" citext,
+  "EconomicCode" citext,
+  "ZipCode" citext,
+  "MeliCode" citext,
+  "PersonTypeID" int NOT NULL,
+  "ShahrCode" int,
+  "OstanCode" int,
+  "LastName" citext,
+  "SupplierTypeID" int NOT NULL,
+  "SubscribtionCode" citext,
+  "PersonID" uuid NOT NULL,
+  "Priority" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductSupplierRelProduct" (
+  "ID" uuid NOT NULL,
+  "ProductSupplierID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductTransferBetweenWareHouse" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "CodingID" uuid,
+  "FromWareHouseID" uuid,
+  "ToWareHouseID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductTransferBetweenWareHouseIndex" int NOT NULL,
+  "ProductTransferBetweenWareHouseNumber" citext NOT NULL,
+  "ProductTransferBetweenWareHouseDate" int NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "IsTransferTo" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductTransferBetweenWareHouseArticle" (
+  "ID" uuid NOT NULL,
+  "ProductTransferBetweenWareHouseID" uuid NOT NULL,
+  "FromWareHouseID" uuid NOT NULL,
+  "ToWareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "CodingID" uuid,
+  "CostCenterForProductID" uuid,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "SerialNumber" citext,
+  "StoneFloatingLevelID" uuid,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "IsSystemType" boolean NOT NULL,
+  "TTMSID" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductUnique" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  "Code" citext,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductUniqueGroup" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductUniqueRelProductUniqueGroup" (
+  "ID" uuid NOT NULL,
+  "ProductUniqueGroupID" uuid NOT NULL,
+  "ProductUniqueID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductUnitRequesting" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueBuy" (
+  "SalePreFactorID" uuid NOT NULL,
+  "SubscriberID" uuid NOT NULL,
+  "ProductOrderBuyID" uuid NOT NULL,
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueBuyArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueBuyID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "ProductBuyerID" uuid,
+  "ProductUnitRequestingID" uuid,
+  "CostCenterForProductID" uuid,
+  "CostCenterForProductBuyerID" uuid,
+  "ProductOrderBuyArticleID" uuid,
+  "CostAmount" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  "UsedInRiali" boolean NOT NULL,
+  "Measurement2Id" uuid,
+  "BedCodingID" uuid,
+  "BesCodingID" uuid,
+  "SalePreFactorArticleID" uuid,
+  "SerialNumber" citext,
+  "StoneFloatingLevelID" uuid,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "RetutnFromSale" numeric(26,8) NOT NULL,
+  "ProductDiameter" numeric(26,8) NOT NULL,
+  "ProductLength" numeric(26,8) NOT NULL,
+  "ProductWidth" numeric(26,8) NOT NULL,
+  "ProductAmount" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "UnitSalePrice" numeric(26,8) NOT NULL,
+  "SaleFee2" numeric(26,8),
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueFirstEnter" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "BeforeFinancialYearID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "WareHouseID" uuid,
+  "ProductValueFirstEnterIndex" int NOT NULL,
+  "ProductValueFirstEnterNumber" citext,
+  "ProductValueFirstEnterDate" int NOT NULL,
+  "Description" citext,
+  "CostAmount" bigint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "ExhibitionID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueFirstEnterArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueFirstEnterID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "CostAmount" bigint NOT NULL,
+  "BeforeUnitPrice" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "CostPrice" bigint NOT NULL,
+  "ConsumerPrice" bigint NOT NULL,
+  "StoneFloatingLevelID" uuid,
+  "SerialNumber" citext,
+  "ProductIndexID" uuid,
+  "ProductDiameter" numeric(18,3) NOT NULL,
+  "ProductLength" numeric(18,3) NOT NULL,
+  "ProductWidth" numeric(18,3) NOT NULL,
+  "ProductAmount" numeric(18,3) NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "BeforeOrderQuantity" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReceipt" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "AccountHeadingID" uuid,
+  "WareHouseID" uuid,
+  "ProductOrderConfirmationID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "EvidenceCaptionID" uuid,
+  "ProductSupplierID" uuid,
+  "CostCenterID" uuid,
+  "CashPaymentsID" uuid,
+  "BankPaymentsID" uuid,
+  "ChequePaymentOperationID" uuid,
+  "ChequeReceivedOperationID" uuid,
+  "CodingForIgnorePriceID" uuid,
+  "CostCenterForIgnorePriceID" uuid,
+  "ProductValueReceiptIndex" int NOT NULL,
+  "ProductValueReceiptNumber" citext NOT NULL,
+  "ValueReceiptDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "IsClearingByCash" boolean NOT NULL,
+  "IsClearingByCheque" boolean NOT NULL,
+  "IsClearingByBank" boolean NOT NULL,
+  "IsClearingByBarter" boolean NOT NULL,
+  "IsClearingByOther" boolean NOT NULL,
+  "ValueReceiptNumber" citext,
+  "ParameterOption" citext NOT NULL,
+  "IsWorkFees" boolean NOT NULL,
+  "LeasingBenefitCodingID" uuid,
+  "ValueReceiptID" uuid,
+  "ProductValueReceiptNumber2" citext,
+  "FactorType" int,
+  "CostAmount" numeric(26,8) NOT NULL,
+  "CostAmountWithUsingParameters" numeric(26,8) NOT NULL,
+  "CostAmountForSurplusage" numeric(26,8) NOT NULL,
+  "CostamountForDeductions" numeric(26,8) NOT NULL,
+  "IgnorePrice" numeric(26,8) NOT NULL,
+  "Credit" numeric(26,8) NOT NULL,
+  "LeasingDays" numeric(26,8),
+  "LeasingBenefitPercent" numeric(26,8),
+  "LeasingBenefitAmount" numeric(26,8),
+  "TotalComplimentaryPrice" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReceiptArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueReceiptID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "ProductOrderConfirmationArticleID" uuid,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "CodingID" uuid,
+  "CostCenterID" uuid,
+  "ProductSupplierID" uuid NOT NULL,
+  "CostCenterProductSupplierID" uuid,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  "UsedInRial" boolean NOT NULL,
+  "OtherSystemArticleID" citext,
+  "ComplimentaryGroupIndex" int,
+  "IsComplimentary" boolean NOT NULL,
+  "ComplimentaryInfo" citext,
+  "CostPrice" bigint NOT NULL,
+  "ExpirationDate" int,
+  "Measurement2Id" uuid,
+  "ParameterCalculationType" int NOT NULL,
+  "ConsumerPrice" bigint NOT NULL,
+  "ValueReceiptArticleID" uuid,
+  "HasComplimentary" boolean NOT NULL,
+  "ExhibitionID" uuid,
+  "ExhibitionName" citext,
+  "SerialNumber" citext,
+  "StoneFloatingLevelID" uuid,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "GrossPrice" numeric(26,8) NOT NULL,
+  "CostAmount" numeric(26,8) NOT NULL,
+  "NetAmount" numeric(26,8) NOT NULL,
+  "ReturnFromBuy" numeric(26,8) NOT NULL,
+  "CostAmountWithUsingParameters" numeric(26,8) NOT NULL,
+  "CostAmountForSurplusage" numeric(26,8) NOT NULL,
+  "CostamountForDeductions" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "ProductLength" numeric(26,8) NOT NULL,
+  "ProductDiameter" numeric(26,8) NOT NULL,
+  "ProductWidth" numeric(26,8) NOT NULL,
+  "ProductAmount" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReceiptCost" (
+  "ID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "Name" citext NOT NULL,
+  "ProductValueReceiptID" uuid NOT NULL,
+  "Description" citext,
+  "CodingBedID" uuid NOT NULL,
+  "CostCenterBedID" uuid,
+  "CodingBesID" uuid NOT NULL,
+  "CostCenterBesID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReceiptOrArticle_Parameters" (
+  "ID" uuid NOT NULL,
+  "ProductValueReceiptID" uuid NOT NULL,
+  "ProductValueReceiptArticleID" uuid,
+  "ReceiptParametersID" uuid NOT NULL,
+  "BedCodingID" uuid,
+  "BedCostCenterID" uuid,
+  "BesCodingID" uuid,
+  "BesCostCenterID" uuid,
+  "ParamPercent" numeric(26,8) NOT NULL,
+  "ParamValue" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReceipt_Rel_CashPayment" (
+  "CashPaymentID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblProductValueReceipt_Rel_ChequeReceivedOperation" (
+  "ChequeReceivedOperationID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblProductValueReturn" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "AccountHeadingID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "EvidenceCaptionID" uuid,
+  "ProductValueReturnIndex" int NOT NULL,
+  "ProductValueReturnNumber" citext NOT NULL,
+  "ProductValueReturnDate" int NOT NULL,
+  "Description" citext NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "IsClearingByCash" boolean NOT NULL,
+  "IsClearingByCheque" boolean NOT NULL,
+  "IsClearingByBank" boolean NOT NULL,
+  "IsClearingByBarter" boolean NOT NULL,
+  "IsClearingByOther" boolean NOT NULL,
+  "IsWorkFees" boolean NOT NULL,
+  "ReturnValueReceiptNumber" citext,
+  "ParameterOption" citext NOT NULL,
+  "ChequeReceivedID" uuid,
+  "CashReceivedID" uuid,
+  "BankReceivedID" uuid,
+  "CodingForIgnorePriceID" uuid,
+  "Creadit" bigint NOT NULL,
+  "IgnorePrice" bigint NOT NULL,
+  "ChequePaymentOperationID" uuid,
+  "FactorType" int,
+  "CostAmountForSurplusage" numeric(26,8) NOT NULL,
+  "CostamountForDeductions" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReturnArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueReturnID" uuid NOT NULL,
+  "ProductValueReceiptArticleID" uuid,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "ProductID" uuid NOT NULL,
+  "ProductSupplierID" uuid,
+  "CostCenterForProductID" uuid,
+  "CostCenterForProductSupplierID" uuid,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "OtherSystemArticleID" citext,
+  "IsComplimentary" boolean NOT NULL,
+  "Measurement2Id" uuid,
+  "ParameterCalculationType" int NOT NULL,
+  "CostPrice" bigint NOT NULL,
+  "ExhibitionID" uuid,
+  "ExhibitionName" citext,
+  "SerialNumber" citext,
+  "StoneFloatingLevelID" uuid,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "ProductDiameter" numeric(26,8) NOT NULL,
+  "ProductLength" numeric(26,8) NOT NULL,
+  "ProductWidth" numeric(26,8) NOT NULL,
+  "ProductAmount" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReturnCost" (
+  "CodingBesID" uuid NOT NULL,
+  "CodingBedID" uuid NOT NULL,
+  "ProductValueReturnID" uuid NOT NULL,
+  "CostCenterForBedID" uuid NOT NULL,
+  "CostCenterForBesID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblProductValueReturnFromSale" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductBuyerID" uuid,
+  "SaleFactorReturnFromSaleID" uuid,
+  "ProductValueReturnFromSaleIndex" int NOT NULL,
+  "ProductValueReturnFromSaleNumber" citext NOT NULL,
+  "ProductValueReturnFromSaleDate" int NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "CostAmountWithUsingParameters" numeric(26,8) NOT NULL,
+  "CostAmountForSurplusage" numeric(26,8) NOT NULL,
+  "CostamountForDeductions" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReturnFromSaleArticle" (
+  "ID" uuid NOT NULL,
+  "ProductValueReturnFromSaleID" uuid NOT NULL,
+  "ProductValueBuyArticleID" uuid,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "ProductID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "CostCenterForProductID" uuid,
+  "CostCenterForProductBuyerID" uuid,
+  "CostAmount" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProductValueReturnOrArticle_Parameters" (
+  "ID" uuid NOT NULL,
+  "ProductValueReturnID" uuid NOT NULL,
+  "ProductValueReturnArticleID" uuid,
+  "ReceiptParametersID" uuid NOT NULL,
+  "BedCodingID" uuid,
+  "BedCostCenterID" uuid,
+  "BesCodingID" uuid,
+  "BesCostCenterID" uuid,
+  "ParamPercent" numeric(26,8) NOT NULL,
+  "ParamValue" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblProduct_Rel_ProductBasket" (
+  "ID" uuid NOT NULL,
+  "ProductBasketID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "Amount" numeric(15,2) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblReceiptParameters" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "ParametersTypeID" uuid NOT NULL,
+  "ParametersActionID" uuid NOT NULL,
+  "ParametersFixTypeID" uuid NOT NULL,
+  "BedCodingID" uuid,
+  "BedCostCenterID" uuid,
+  "BesCodingID" uuid,
+  "BesCostCenterID" uuid,
+  "Name" citext NOT NULL,
+  "IsFactor" boolean NOT NULL,
+  "Priority" int NOT NULL,
+  "CostEffective" boolean NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "IsTakhfif" boolean NOT NULL,
+  "RowIndex" int NOT NULL,
+  "PercentCount" int NOT NULL,
+  "IsHaveFinancialDocument" boolean NOT NULL,
+  "UsingBedCodingType" smallint NOT NULL,
+  "UsingBesCodingType" smallint NOT NULL,
+  "IsActiveBed" boolean NOT NULL,
+  "IsActiveBes" boolean NOT NULL,
+  "IsProduct" boolean,
+  "IsSupplier" boolean,
+  "ColumnForShowing" int NOT NULL,
+  "IsEditable" boolean NOT NULL,
+  "UnconditionalApply" boolean NOT NULL,
+  "Value" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblReceiptParametersArticle" (
+  "ID" uuid NOT NULL,
+  "ReceiptParametersID" uuid NOT NULL,
+  "ProductSupplierID" uuid,
+  "ProductID" uuid NOT NULL,
+  "Value" numeric(26,8) NOT NULL,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblReceiption" (
+  "ID" uuid NOT NULL,
+  "ReceiptionNumber" citext NOT NULL,
+  "ReceptionDateTime" bigint NOT NULL,
+  "ReceiptionKilometer" int,
+  "ReleaseKilometer" int,
+  "FuelPercent" int,
+  "FuelLiter" int,
+  "ReleaseDateTime" bigint,
+  "Description" citext,
+  "UserCreatorID" uuid NOT NULL,
+  "DelivererNameAndLastName" citext,
+  "DelivererTel" citext,
+  "DelivererMobile" citext,
+  "DelivererNationalCode" citext,
+  "DelivererAddress" citext,
+  "ReceiptionTypeID" uuid,
+  "CapacityTypeID" uuid,
+  "HeramNumber" citext,
+  "OwnerID" uuid,
+  "SubscriberID" uuid,
+  "CarID" uuid,
+  "IsTransfer" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblReceiptionReason" (
+  "ReceiptionID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblReceptionType" (
+  "ID" uuid NOT NULL,
+  "ReceptionType" citext NOT NULL,
+  "Description" citext,
+  "IsDefault" boolean NOT NULL,
+  "IsGuarantee" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblReportSetting" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "FormID" uuid,
+  "NameSpace" citext,
+  "Name" citext,
+  "ValueContent" citext,
+  "IsCurrent" boolean NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblRestaurantTable" (
+  "ID" uuid NOT NULL,
+  "Title" citext NOT NULL,
+  "InUse" boolean NOT NULL,
+  "LastUseDateTime" bigint NOT NULL,
+  "Description" citext,
+  "SaloonInfo" citext,
+  "Capacity" citext,
+  "Status" int NOT NULL,
+  "OrderIndex" int NOT NULL,
+  "ReserveAllTime" boolean NOT NULL,
+  "FromCapacity" int,
+  "ToCapacity" int,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSActionType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "SMSIdentity" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSCurrentQueue" (
+  "ID" uuid NOT NULL,
+  "ToMobileNumber" citext,
+  "Message" citext,
+  "TryCount" int NOT NULL,
+  "LastStatus" int,
+  "QueueOrder" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSGroup" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSGroupRelSMSActionType" (
+  "ID" uuid NOT NULL,
+  "SMSGroupID" uuid NOT NULL,
+  "SMSActionTypeID" uuid NOT NULL,
+  "SMSTemplateID" uuid,
+  "ActionCount" int NOT NULL,
+  "PeriodDateType" int NOT NULL,
+  "PeriodCount" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSGroupRelUnique" (
+  "ID" uuid NOT NULL,
+  "SMSGroupID" uuid NOT NULL,
+  "UniqueID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSInbox" (
+  "ID" uuid NOT NULL,
+  "FromMobileNumber" citext,
+  "MessageID" int NOT NULL,
+  "Message" citext,
+  "ReceiveDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSOutbox" (
+  "ID" uuid NOT NULL,
+  "CategoryID" uuid NOT NULL,
+  "MessageID" int NOT NULL,
+  "Status" int NOT NULL,
+  "ToMobileNumber" citext,
+  "Message" citext,
+  "SendDateTime" bigint NOT NULL,
+  "Tag" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSTemplate" (
+  "ID" uuid NOT NULL,
+  "SMSActionTypeID" uuid NOT NULL,
+  "Name" citext,
+  "Content" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSMSUniqueRelCoding" (
+  "ID" uuid NOT NULL,
+  "UniqueID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommission" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "ParametersTypeID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Code" citext NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "IsCalculatedBasedToOrderQuantity" boolean NOT NULL,
+  "SaleCommissionType" tinyint NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionConditionArticle" (
+  "ID" uuid NOT NULL,
+  "SaleCommissionID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "ValueStart" numeric(26,8) NOT NULL,
+  "ValueEnd" numeric(26,8) NOT NULL,
+  "ParametersEffect" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionConditionArticleRelProduct" (
+  "ID" uuid NOT NULL,
+  "SaleCommissionConditionArticleID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionConditionArticleRelProductBuyer" (
+  "ID" uuid NOT NULL,
+  "SaleCommissionConditionArticleID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionOperation" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "BesCodingID" uuid NOT NULL,
+  "BesCostCenterID" uuid,
+  "SaleMarketingID" uuid,
+  "CommissionOperationDate" int NOT NULL,
+  "CommissionOperationIndex" int NOT NULL,
+  "CommissionOperationNumber" citext NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "IsNetOrderQuantity" boolean NOT NULL,
+  "IsNetCostAmount" boolean NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "HowToCommission" tinyint NOT NULL,
+  "IsUsedSaleFactor" boolean NOT NULL,
+  "IsUsedSaleFactorReturnFromSale" boolean NOT NULL,
+  "IsUsedSalePreFactor" boolean NOT NULL,
+  "AscMode" boolean NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionOperationArticle" (
+  "ID" uuid NOT NULL,
+  "SaleCommissionOperationID" uuid NOT NULL,
+  "SaleMarketingID" uuid NOT NULL,
+  "SaleCommissionID" uuid,
+  "CostCenterID" uuid,
+  "FactorCostAmount" bigint NOT NULL,
+  "FactorCostAmountWithParamaters" bigint NOT NULL,
+  "ReturnFactorCostAmount" bigint NOT NULL,
+  "ReturnFactorCostAmountWithParameters" bigint NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithParameters" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  "PreFactorCostAmount" bigint NOT NULL,
+  "PreFactorCostAmountWithParameters" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionOperationArticle_Parameter" (
+  "SaleParametersID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblSaleCommissionOperationArticle_Rel_SubSystemCalculated" (
+  "ID" uuid NOT NULL,
+  "SaleCommissionOperationArticleID" uuid NOT NULL,
+  "SaleFactorID" uuid,
+  "SaleFactorReturnFromSaleID" uuid,
+  "SalePreFactorID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleCommissionRelSaleParameters" (
+  "ID" uuid NOT NULL,
+  "SaleCommissionID" uuid NOT NULL,
+  "SaleParametersID" uuid NOT NULL,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleConditionType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "IsHaveCondition" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleContract" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "FinancialYearID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "SalePricingID" uuid,
+  "PoliceDocumentID" uuid,
+  "ChequeReceivedID" uuid,
+  "CashReceivedID" uuid,
+  "Agreement" citext,
+  "ContractSubject" citext,
+  "ContractDate" int NOT NULL,
+  "ContractIndex" int NOT NULL,
+  "ContractNumber" citext,
+  "AmendmentDate" int NOT NULL,
+  "AmendmentNumber" citext,
+  "IsActive" boolean NOT NULL,
+  "IsUsingSaleParameters" boolean NOT NULL,
+  "AmountBeforeReceiving" bigint NOT NULL,
+  "IsPercentAmountBeforeReceiving" boolean NOT NULL,
+  "Value" real NOT NULL,
+  "IsEffectToCostAmountOfContract" boolean NOT NULL,
+  "AgreementFile" bytea,
+  "Description" citext,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleContractArticle" (
+  "ID" uuid NOT NULL,
+  "SaleContractID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "SalePricingAssignID" uuid,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "UnitPriceWithUsingParameters" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "DeliveryDate" int NOT NULL,
+  "DeliveryLocation" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "EffectParameterToPrice" bigint NOT NULL,
+  "EffectParameterToOrderQuantity" numeric(26,8) NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "OrderQuantityApplicable" numeric(26,8) NOT NULL,
+  "OrderQuantityWithUsingParameters" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleContractOrArticle_Parameter" (
+  "SaleContractArticleID" uuid NOT NULL,
+  "SaleParametersAssignID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblSaleFactor" (
+  "ID" uuid NOT NULL,
+  "ProductBuyerID" uuid,
+  "UserID" uuid NOT NULL,
+  "AccountHeadingID" uuid,
+  "SaleFactorTypeID" uuid NOT NULL,
+  "SalePricingID" uuid,
+  "ChequeReceivedID" uuid,
+  "CashReceivedID" uuid,
+  "BankReceivedID" uuid,
+  "GiftCardOperationID" uuid,
+  "WareHouseID" uuid,
+  "SaleContractID" uuid,
+  "SalePreFactorID" uuid,
+  "SaleMarketingID" uuid,
+  "CostCenterForSaleMarketingID" uuid,
+  "CostCenterForProductBuyerID" uuid,
+  "SaleQuotasTypeID" uuid,
+  "CodingForIgnorePriceID" uuid,
+  "CostCenterForIgnorePriceID" uuid,
+  "SubscriberID" uuid,
+  "FactorDate" int NOT NULL,
+  "FactorIndex" int NOT NULL,
+  "FactorNumber" citext NOT NULL,
+  "Creadit" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "IgnorePrice" bigint NOT NULL,
+  "CustomerDescription" citext NOT NULL,
+  "DeliveryDate" int NOT NULL,
+  "DeliveryLocation" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "EvidenceCaptionID" uuid,
+  "IsClearingByCash" boolean NOT NULL,
+  "IsClearingByCheque" boolean NOT NULL,
+  "IsClearingByBank" boolean NOT NULL,
+  "IsClearingByBarter" boolean NOT NULL,
+  "IsClearingByOther" boolean NOT NULL,
+  "IsFromCash" boolean NOT NULL,
+  "IsClearedForCashier" boolean NOT NULL,
+  "UserForPrintID" uuid,
+  "PrintDateTime" bigint,
+  "MonetaryComplimentaryAmount" bigint NOT NULL,
+  "TotalComplimentaryAmount" bigint NOT NULL,
+  "ModifierID" uuid,
+  "SalePriceID" uuid,
+  "LeasingBenefitCodingID" uuid,
+  "RestaurantTableID" uuid,
+  "StaticParameterA" bigint NOT NULL,
+  "StaticParameterB" bigint NOT NULL,
+  "StaticParameterC" bigint NOT NULL,
+  "StaticParameterD" bigint NOT NULL,
+  "StaticParameterAName" citext,
+  "StaticParameterBName" citext,
+  "StaticParameterCName" citext,
+  "StaticParameterDName" citext,
+  "CourierID" uuid,
+  "IsWorkFees" boolean NOT NULL,
+  "Sent" boolean NOT NULL,
+  "SentDateTime" bigint NOT NULL,
+  "IsTemporary" boolean NOT NULL,
+  "RestaurantTableTitle" citext,
+  "ProductValueBuyID" uuid,
+  "ParameterA" bigint,
+  "ParameterB" bigint,
+  "ParameterC" bigint,
+  "ParameterD" bigint,
+  "ParameterE" bigint,
+  "ParameterF" bigint,
+  "ParameterG" bigint,
+  "UseFloatingParameter" boolean NOT NULL,
+  "BuildTime" int NOT NULL,
+  "ReceiptionID" uuid,
+  "FactorTime" bigint,
+  "BackedTime" citext,
+  "ServedTime" citext,
+  "CheckoutTime" citext,
+  "SumGhete" bigint NOT NULL,
+  "SumOjrat" bigint NOT NULL,
+  "SumKar" bigint NOT NULL,
+  "CommisionPercentOrAmount" boolean,
+  "CommisionAmount" bigint,
+  "IsCommissionedByPurePrice" boolean NOT NULL,
+  "DeliveryType" int,
+  "PagerNumber" citext,
+  "TableNumberOfPeople" smallint,
+  "Other_System_id" bigint,
+  "IsFinal" boolean NOT NULL,
+  "CostAmountWithLoyaltyPlan" bigint NOT NULL,
+  "FactorType" int,
+  "ReceptionNumber" citext,
+  "FactorClearingState" int NOT NULL,
+  "SettlementDescription" citext,
+  "UserSettlerID" uuid,
+  "UserSettlerName" citext,
+  "SettlementDate" bigint,
+  "FactorNumber2" citext,
+  "TotalCostPrice" numeric(15,2) NOT NULL,
+  "InvoiceTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoiceSentState" int,
+  "InvoiceRefTaxId" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoiceSentDateTime" bigint,
+  "InvoiceErrors" citext,
+  "InvoicePattern" int NOT NULL,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "LeasingDays" numeric(26,8),
+  "LeasingBenefitPercent" numeric(26,8),
+  "LeasingBenefitAmount" numeric(26,8),
+  "ParameterAPercent" numeric(26,8),
+  "ParameterBPercent" numeric(26,8),
+  "ParameterCPercent" numeric(26,8),
+  "ParameterDPercent" numeric(26,8),
+  "ParameterEPercent" numeric(26,8),
+  "ParameterFPercent" numeric(26,8),
+  "ParameterGPercent" numeric(26,8),
+  "CommissionPercentF" numeric(26,8),
+  "InvoiceCreateDateTime" bigint,
+  "SentStateChangedByUser" boolean NOT NULL,
+  "FlightType" tinyint,
+  "BillId" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorArticle" (
+  "ID" uuid NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "SalePricingAssignID" uuid,
+  "SaleContractArticleID" uuid,
+  "SalePreFactorArticleID" uuid,
+  "SaleQuotasArticleID" uuid,
+  "CostCenterID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" numeric(26,8) NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "OrderQuantityWithUsingParameters" numeric(26,8) NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "EffectParameterToOrderQuantity" numeric(26,8) NOT NULL,
+  "EffectParameterToPrice" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "OtherSystemArticleID" citext,
+  "IsComplimentary" boolean NOT NULL,
+  "ComplimentaryGroupIndex" int,
+  "VisibleIndex" int,
+  "Measurement2Id" uuid,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "ParameterCalculationType" int NOT NULL,
+  "SalePriceID" uuid,
+  "CustomerPrice" bigint,
+  "Parameter1" numeric(26,8),
+  "Parameter2" numeric(26,8),
+  "Parameter3" numeric(26,8),
+  "ExhibitorClearingId" uuid,
+  "ParameterA" bigint NOT NULL,
+  "ParameterB" bigint NOT NULL,
+  "ParameterC" bigint NOT NULL,
+  "ParameterD" bigint NOT NULL,
+  "ParameterE" bigint NOT NULL,
+  "ParameterAPercent" numeric(26,8) NOT NULL,
+  "ParameterBPercent" numeric(26,8) NOT NULL,
+  "ParameterCPercent" numeric(26,8) NOT NULL,
+  "ParameterDPercent" numeric(26,8) NOT NULL,
+  "ParameterEPercent" numeric(26,8) NOT NULL,
+  "ExhibitionID" uuid,
+  "ExhibitionName" citext,
+  "Tags" citext,
+  "BuildTime" int NOT NULL,
+  "isBasket" boolean NOT NULL,
+  "BaketSaleFactorArticleID" uuid,
+  "Other_System_id" bigint,
+  "GuaranteeCompanyID" uuid,
+  "ContractorID" uuid,
+  "ContractorClearingID" uuid,
+  "ProductDiameter" numeric(26,8) NOT NULL,
+  "ProductLength" numeric(26,8) NOT NULL,
+  "ProductWidth" numeric(26,8) NOT NULL,
+  "ProductAmount" numeric(26,8) NOT NULL,
+  "SerialNumber" citext,
+  "StoneFloatingLevelID" uuid,
+  "BuyPrice" bigint NOT NULL,
+  "FeePure" numeric(26,8) NOT NULL,
+  "RentFromDateTime" bigint,
+  "RentToDateTime" bigint,
+  "ProductIndexID" uuid,
+  "TaxCollectDetailForGuaranteeCompanyID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorArticleCurrencyInfo" (
+  "ID" uuid NOT NULL,
+  "SaleFactorArticleID" uuid NOT NULL,
+  "BuyAndSalePriceDifference" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorArticleExportInfo" (
+  "SaleFactorArticleID" uuid NOT NULL,
+  "CurrencyTypeID" bigint NOT NULL
+);
+CREATE TABLE dbo."tblSaleFactorArticleJewelryInfo" (
+  "ID" uuid NOT NULL,
+  "SaleFactorArticleID" uuid NOT NULL,
+  "WagePercent" numeric(5,2) NOT NULL,
+  "WageAmount" numeric(18,2) NOT NULL,
+  "SellerProfitPercent" numeric(5,2) NOT NULL,
+  "SellerProfitAmount" numeric(18,2) NOT NULL,
+  "FactoragePercent" numeric(5,2) NOT NULL,
+  "FactorageAmount" numeric(18,2) NOT NULL,
+  "GoldCarat" numeric(6,2),
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorCost" (
+  "ID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "Name" citext,
+  "SaleFactorID" uuid NOT NULL,
+  "Description" citext,
+  "CodingBedID" uuid NOT NULL,
+  "CostCenterBedID" uuid,
+  "CodingBesID" uuid NOT NULL,
+  "CostCenterBesID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorCostTemplateArticle" (
+  "CodingBedID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblSaleFactorExportInfo" (
+  "SaleFactorID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblSaleFactorOrArticle_Parameters" (
+  "ID" uuid NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "SaleFactorArticleID" uuid,
+  "SaleParametersAssignID" uuid NOT NULL,
+  "ParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
+  "ParamValue" double precision NOT NULL,
+  "BaseParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
+  "BaseParamValue" double precision NOT NULL,
+  "BasePriorityCalculation" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorReturnFromSale" (
+  "ID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "AccountHeadingID" uuid,
+  "BedCodingID" uuid,
+  "SaleMarketingID" uuid,
+  "SalePricingID" uuid,
+  "BankPaymentID" uuid,
+  "GiftCardOperationID" uuid,
+  "CashPaymentID" uuid,
+  "ChequeReceivedOperationID" uuid,
+  "ChequePaymentsOperationID" uuid,
+  "WareHouseID" uuid,
+  "SaleFactorID" uuid,
+  "BedCostCenterID" uuid,
+  "FactorReturnFromSaleDate" int NOT NULL,
+  "FactorReturnFromSaleIndex" int NOT NULL,
+  "FactorReturnFromSaleNumber" citext NOT NULL,
+  "Creadit" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "CustomerDescription" citext NOT NULL,
+  "DeliveryDate" int NOT NULL,
+  "DeliveryLocation" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  "EvidenceCaptionID" uuid,
+  "IsClearingByCash" boolean NOT NULL,
+  "IsClearingByCheque" boolean NOT NULL,
+  "IsClearingByBank" boolean NOT NULL,
+  "IsClearingByBarter" boolean NOT NULL,
+  "IsClearingByOther" boolean NOT NULL,
+  "ModifierID" uuid,
+  "SubscriberID" uuid,
+  "SalePriceID" uuid,
+  "TotalComplimentaryAmount" bigint NOT NULL,
+  "IsWorkFees" boolean NOT NULL,
+  "CodingForIgnorePriceID" uuid,
+  "IgnorePrice" bigint NOT NULL,
+  "IsClearedForCashier" boolean NOT NULL,
+  "IsFromCash" boolean NOT NULL,
+  "ParameterA" bigint,
+  "ParameterB" bigint,
+  "ParameterC" bigint,
+  "ParameterD" bigint,
+  "ParameterE" bigint,
+  "ParameterF" bigint,
+  "ParameterG" bigint,
+  "MonetaryComplimentaryAmount" bigint NOT NULL,
+  "SumGhete" bigint NOT NULL,
+  "SumOjrat" bigint NOT NULL,
+  "SumKar" bigint NOT NULL,
+  "FactorReturnFromSaleNumber2" citext,
+  "FactorType" int,
+  "InvoiceTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoiceSentState" int,
+  "InvoiceRefTaxId" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoiceSentDateTime" bigint,
+  "InvoiceErrors" citext,
+  "InvoicePattern" int NOT NULL,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "ParameterAPercent" numeric(26,8),
+  "ParameterBPercent" numeric(26,8),
+  "ParameterCPercent" numeric(26,8),
+  "ParameterDPercent" numeric(26,8),
+  "ParameterEPercent" numeric(26,8),
+  "ParameterFPercent" numeric(26,8),
+  "ParameterGPercent" numeric(26,8),
+  "SentStateChangedByUser" boolean NOT NULL,
+  "BillId" citext,
+  "FlightType" tinyint,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorReturnFromSaleArticle" (
+  "ID" uuid NOT NULL,
+  "SaleFactorReturnFromSaleID" uuid NOT NULL,
+  "WareHouseID" uuid,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "SalePricingAssignID" uuid,
+  "SaleFactorArticleID" uuid,
+  "CostCenterID" uuid,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "EffectParameterToPrice" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext NOT NULL,
+  "OtherSystemArticleID" citext,
+  "Measurement2Id" uuid,
+  "IsComplimentary" boolean NOT NULL,
+  "ComplimentaryGroupIndex" int,
+  "VisibleIndex" int,
+  "SalePriceID" uuid,
+  "ExhibitorClearingId" uuid,
+  "CustomerPrice" bigint,
+  "ExhibitionID" uuid,
+  "ExhibitionName" citext,
+  "ParameterCalculationType" int NOT NULL,
+  "GuaranteeCompanyID" uuid,
+  "ContractorID" uuid,
+  "ContractorClearingID" uuid,
+  "StoneFloatingLevelID" uuid,
+  "ProductIndexID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "OrderQuantityWithUsingParameters" numeric(26,8) NOT NULL,
+  "ParameterA" bigint NOT NULL,
+  "ParameterB" bigint NOT NULL,
+  "ParameterC" bigint NOT NULL,
+  "ParameterD" bigint NOT NULL,
+  "ParameterE" bigint NOT NULL,
+  "ParameterAPercent" numeric(26,8) NOT NULL,
+  "ParameterBPercent" numeric(26,8) NOT NULL,
+  "ParameterCPercent" numeric(26,8) NOT NULL,
+  "ParameterDPercent" numeric(26,8) NOT NULL,
+  "ParameterEPercent" numeric(26,8) NOT NULL,
+  "ProductDiameter" numeric(26,8) NOT NULL,
+  "ProductLength" numeric(26,8) NOT NULL,
+  "ProductWidth" numeric(26,8) NOT NULL,
+  "ProductAmount" numeric(26,8) NOT NULL,
+  "EffectParameterToOrderQuantity" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "UnitPrice" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorReturnFromSaleOrArticle_Parameters" (
+  "ID" uuid NOT NULL,
+  "SaleFactorReturnFromSaleID" uuid NOT NULL,
+  "SaleFactorReturnFromSaleArticleID" uuid,
+  "SaleParametersAssignID" uuid NOT NULL,
+  "ParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
+  "ParamValue" double precision NOT NULL,
+  "BaseParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
+  "BaseParamValue" double precision NOT NULL,
+  "BasePriorityCalculation" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "IsReal" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactor_Rel_PointOfSale" (
+  "ID" uuid NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "PointOfSaleID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "TraceNumber" citext,
+  "XmlResult" citext,
+  "BankReceivedID" uuid,
+  "PayerNationalId" citext,
+  "PayerCardNumber" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleMarketing" (
+  "ID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "SaleMarketingGroupID" uuid NOT NULL,
+  "CostCenterID" uuid,
+  "PoliceDocumentID" uuid,
+  "Name" citext NOT NULL,
+  "LastName" citext NOT NULL,
+  "LatinName" citext NOT NULL,
+  "Code" citext NOT NULL,
+  "Mobile" citext NOT NULL,
+  "Tel" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "CreaditCeilingsDate" int NOT NULL,
+  "CreaditCeilings" bigint NOT NULL,
+  "ZipCode" citext NOT NULL,
+  "Email" citext NOT NULL,
+  "Fax" citext NOT NULL,
+  "Picture" bytea,
+  "Address" citext NOT NULL,
+  "MeliCode" citext,
+  "Description" citext NOT NULL,
+  "PersonID" uuid,
+  "CommissionCodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleMarketingGroup" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext,
+  "Code" bigint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleMarketingRelSaleCommission" (
+  "ID" uuid NOT NULL,
+  "SaleMarketingID" uuid NOT NULL,
+  "SaleCommissionID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleMarketing_Rel_Product" (
+  "ID" uuid NOT NULL,
+  "SaleMarketingID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleMarketing_Rel_ProductBuyer" (
+  "SaleMarketingID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  PRIMARY KEY ("SaleMarketingID", "ProductBuyerID")
+);
+CREATE TABLE dbo."tblSaleParameters" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "ParametersActionID" uuid NOT NULL,
+  "ParametersTypeID" uuid NOT NULL,
+  "SaleConditionTypeID" uuid NOT NULL,
+  "ParametersFixTypeID" uuid NOT NULL,
+  "CodingID" uuid,
+  "CostCenterID" uuid,
+  "CodingNatureID" uuid,
+  "CodingForBedID" uuid,
+  "CostCenterForBedID" uuid,
+  "CodingForBesID" uuid,
+  "CostCenterForBesID" uuid,
+  "Name" citext NOT NULL,
+  "PriorityCalculation" int NOT NULL,
+  "PriorityPrint" int NOT NULL,
+  "IsFactor" boolean NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "UsedInDocument" boolean NOT NULL,
+  "ChangableValue" boolean NOT NULL,
+  "ShowInDocument" boolean NOT NULL,
+  "ShowInSaleFactor" boolean NOT NULL,
+  "PercentCount" int NOT NULL,
+  "Description" citext NOT NULL,
+  "RoundingMethod" int NOT NULL,
+  "UsedInSaleContract" boolean NOT NULL,
+  "UsedInSaleFactor" boolean NOT NULL,
+  "UsedInSalePreFactor" boolean NOT NULL,
+  "UsedInFactorForSaleReturns" boolean NOT NULL,
+  "UsedInSaleCommission" boolean NOT NULL,
+  "ColumnForShowing" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "FromDate" int NOT NULL,
+  "IsFloating" boolean NOT NULL,
+  "UnconditionalApply" boolean NOT NULL,
+  "Value" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleParametersAssign" (
+  "ID" uuid NOT NULL,
+  "SaleParametersID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "IsUsingDate" boolean NOT NULL,
+  "IsUsingProduct" boolean NOT NULL,
+  "IsUsingProductBuyer" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleParametersAssignToDateRange" (
+  "ID" uuid NOT NULL,
+  "SaleParametersAssignID" uuid NOT NULL,
+  "DateStart" int NOT NULL,
+  "DateEnd" int NOT NULL,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleParametersAssignToProduct" (
+  "ID" uuid NOT NULL,
+  "SaleParametersAssignID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleParametersAssignToProductBuyer" (
+  "ID" uuid NOT NULL,
+  "SaleParametersAssignID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleParametersConditionArticle" (
+  "ID" uuid NOT NULL,
+  "SaleParametersID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid,
+  "ValueStart" numeric(26,8) NOT NULL,
+  "ValueEnd" numeric(26,8) NOT NULL,
+  "ParametersEffect" numeric(26,8) NOT NULL,
+  "RowIndex" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePreFactor" (
+  "ID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "SalePricingID" uuid,
+  "WareHouseID" uuid,
+  "SaleMarketingID" uuid,
+  "CostCenterForSaleMarketingID" uuid,
+  "CostCenterForProductBuyerID" uuid,
+  "CodingForIgnorePriceID" uuid,
+  "CostCenterForIgnorePriceID" uuid,
+  "PreFactorDate" int NOT NULL,
+  "PreFactorIndex" int NOT NULL,
+  "PreFactorNumber" citext NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "CostAmountForSurplusage" bigint NOT NULL,
+  "CostamountForDeductions" bigint NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "CustomerDescription" citext NOT NULL,
+  "DeliveryDate" int NOT NULL,
+  "DeliveryLocation" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "IgnorePrice" bigint NOT NULL,
+  "Creadit" bigint NOT NULL,
+  "AccountHeadingID" uuid,
+  "SubscriberID" uuid,
+  "EvidenceCaptionID" uuid,
+  "ModifierUserID" uuid,
+  "SalePriceID" uuid,
+  "MonetaryComplimentaryAmount" bigint NOT NULL,
+  "TotalComplimentaryAmount" bigint NOT NULL,
+  "IsPrinted" boolean,
+  "ReceiptionID" uuid,
+  "SumGhete" bigint NOT NULL,
+  "SumOjrat" bigint NOT NULL,
+  "SumKar" bigint NOT NULL,
+  "ParameterA" bigint NOT NULL,
+  "ParameterB" bigint NOT NULL,
+  "ParameterC" bigint NOT NULL,
+  "ParameterD" bigint NOT NULL,
+  "ParameterE" bigint NOT NULL,
+  "ParameterF" bigint NOT NULL,
+  "ParameterG" bigint NOT NULL,
+  "ParameterAPercent" numeric(26,8) NOT NULL,
+  "ParameterBPercent" numeric(26,8) NOT NULL,
+  "ParameterCPercent" numeric(26,8) NOT NULL,
+  "ParameterDPercent" numeric(26,8) NOT NULL,
+  "ParameterEPercent" numeric(26,8) NOT NULL,
+  "ParameterFPercent" numeric(26,8) NOT NULL,
+  "ParameterGPercent" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePreFactorArticle" (
+  "ID" uuid NOT NULL,
+  "SalePreFactorID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "SalePricingAssignID" uuid,
+  "CostCenterID" uuid,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "CostAmount" bigint NOT NULL,
+  "OrderQuantityWithUsingParameters" numeric(26,8) NOT NULL,
+  "CostAmountWithUsingParameters" bigint NOT NULL,
+  "EffectParameterToOrderQuantity" numeric(26,8) NOT NULL,
+  "EffectParameterToPrice" bigint NOT NULL,
+  "RowIndex" int NOT NULL,
+  "Description" citext,
+  "GuaranteeCompanyID" uuid NOT NULL,
+  "ContractorID" uuid NOT NULL,
+  "SalePriceID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePreFactorCost" (
+  "CodingBedID" uuid NOT NULL,
+  "CodingBesID" uuid NOT NULL,
+  "SalePreFactorID" uuid NOT NULL,
+  "CostCenterForBedID" uuid NOT NULL,
+  "CostCenterForBesID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblSalePreFactorOrArticle_Parameters" (
+  "ID" uuid NOT NULL,
+  "SalePreFactorID" uuid NOT NULL,
+  "SalePreFactorArticleID" uuid,
+  "SaleParametersAssignID" uuid NOT NULL,
+  "ParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
+  "ParamValue" double precision NOT NULL,
+  "BaseParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
+  "BaseParamValue" double precision NOT NULL,
+  "BasePriorityCalculation" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePrice" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "RowIndex" bigint NOT NULL,
+  "RowNumber" citext NOT NULL,
+  "CreatedDate" bigint NOT NULL,
+  "ModifiedDate" bigint NOT NULL,
+  "CreatorID" uuid NOT NULL,
+  "ModifierID" uuid NOT NULL,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "PricingType" int NOT NULL,
+  "IsIncrement" boolean NOT NULL,
+  "PercentOrAmount" boolean NOT NULL,
+  "IsIncrementWholesale" boolean NOT NULL,
+  "PercentOrAmountWholesale" boolean NOT NULL,
+  "Description" citext,
+  "Version" bigint NOT NULL,
+  "Value" numeric(26,8) NOT NULL,
+  "ValueWholesale" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePriceArticle" (
+  "ID" uuid NOT NULL,
+  "SalePriceID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurmentUnitOfProductID" uuid NOT NULL,
+  "IsIncrement" boolean NOT NULL,
+  "PercentOrAmount" boolean NOT NULL,
+  "Amount" bigint NOT NULL,
+  "FinalPrice" bigint NOT NULL,
+  "IsIncrementWholesale" boolean NOT NULL,
+  "PercentOrAmountWholesale" boolean NOT NULL,
+  "AmountWholesale" bigint NOT NULL,
+  "FinalPriceWholesale" bigint NOT NULL,
+  "ConsumerPrice" bigint NOT NULL,
+  "CreatedDate" bigint NOT NULL,
+  "ModifiedDate" bigint NOT NULL,
+  "CreatorID" uuid NOT NULL,
+  "ModifierID" uuid NOT NULL,
+  "Version" bigint NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "BasePrice" numeric(26,8) NOT NULL,
+  "Price" numeric(26,8) NOT NULL,
+  "[Percent]" numeric(26,8) NOT NULL,
+  "PercentWholeSale" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePrice_Rel_Exhibition" (
+  "ID" uuid NOT NULL,
+  "SalePriceID" uuid NOT NULL,
+  "ExhibitionID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePrice_Rel_ProductBuyer" (
+  "ID" uuid NOT NULL,
+  "SalePriceID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePricing" (
+  "ID" uuid NOT NULL,
+  "ParentID" uuid,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Priority" int NOT NULL,
+  "IsChild" boolean NOT NULL,
+  "Description" citext NOT NULL,
+  "AutoDescription" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSalePricingAssign" (
+  "ID" uuid NOT NULL,
+  "GroupID" uuid NOT NULL,
+  "SalePricingID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "ProductBuyerID" uuid,
+  "Price" bigint NOT NULL,
+  "Priority" int NOT NULL,
+  "Desctiption" citext NOT NULL,
+  "IsFormula" boolean NOT NULL,
+  "FormulaType" int NOT NULL,
+  "FormulaOperation" int NOT NULL,
+  "IsFormulaValuePercent" boolean NOT NULL,
+  "FormulaValue" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleQuotas" (
+  "ID" uuid NOT NULL,
+  "SaleQuotasTypeID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "SaleQuotasDate" int NOT NULL,
+  "SaleQuotasIndex" int NOT NULL,
+  "SaleQuotasNumber" citext NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Description" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleQuotasArticle" (
+  "ID" uuid NOT NULL,
+  "SaleQuotasID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "OrderQuantity" numeric(26,8) NOT NULL,
+  "ExistingOrderQuantity" numeric(26,8) NOT NULL,
+  "RowIndex" bigint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleQuotasType" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleRegion" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleRegionRelProductBuyer" (
+  "ID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "SaleRegionID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleRegionsType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblScale" (
+  "ID" uuid NOT NULL,
+  "deviceId" int NOT NULL,
+  "RxPort" int NOT NULL,
+  "TxPort" int NOT NULL,
+  "IpAddress" citext NOT NULL,
+  "Name" citext NOT NULL,
+  "ScaleType" tinyint NOT NULL,
+  "ScalePort" citext,
+  "SystemName" citext,
+  "InsertDateTime" bigint,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblScaleProduct" (
+  "ProductID" uuid NOT NULL
+);
+CREATE TABLE dbo."tblSetting" (
+  "ID" uuid NOT NULL,
+  "OperationID" uuid NOT NULL,
+  "UserID" uuid,
+  "Caption" citext,
+  "Value" citext,
+  "BinaryValue" bytea,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementArticle" (
+  "ID" uuid NOT NULL,
+  "SettlementHeaderID" uuid NOT NULL,
+  "OriginalPrice" bigint NOT NULL,
+  "UserPrice" bigint NOT NULL,
+  "SettlementTypeID" uuid NOT NULL,
+  "PointOfSaleID" uuid,
+  "CodingId" uuid,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementFree" (
+  "ID" uuid NOT NULL,
+  "ChequeReceivedArticleID" uuid,
+  "CashReceivedArticleID" uuid,
+  "BankReceivedArticleID" uuid,
+  "SaleFactorID" uuid NOT NULL,
+  "UserCreatorID" uuid NOT NULL,
+  "UserModifierID" uuid,
+  "ModifyDateTime" bigint,
+  "CreateDateTime" bigint NOT NULL,
+  "ExpenseID" uuid,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementHeader" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "FromDateTime" bigint NOT NULL,
+  "ToDateTime" bigint NOT NULL,
+  "CreateDateTime" bigint NOT NULL,
+  "EditDateTime" bigint NOT NULL,
+  "SettlementIndex" int NOT NULL,
+  "SettlementNumber" citext NOT NULL,
+  "UserSumOfCredit" bigint NOT NULL,
+  "OriginalSumOfCredit" bigint NOT NULL,
+  "UserSumOfIgnorePrice" bigint NOT NULL,
+  "OriginalSumOfIgnorePrice" bigint NOT NULL,
+  "UserSumOfBank" bigint NOT NULL,
+  "OriginalSumOfBank" bigint NOT NULL,
+  "UserSumOfCash" bigint NOT NULL,
+  "OriginalSumOfCash" bigint NOT NULL,
+  "UserSumOfChqueReceived" bigint NOT NULL,
+  "OriginalSumOfChqueReceived" bigint NOT NULL,
+  "UserSumOfPointOfSale" bigint NOT NULL,
+  "OriginalSumOfPointOfSale" bigint NOT NULL,
+  "UserSumOfCashierCost" bigint NOT NULL,
+  "OriginalSumOfCashierCost" bigint NOT NULL,
+  "CashierCodingID" uuid NOT NULL,
+  "CashierAddDeductCodingID" uuid NOT NULL,
+  "DeductCeilingCodingID" uuid NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementHeader_Rel_CashierCost" (
+  "ID" uuid NOT NULL,
+  "SettlementHeaderID" uuid NOT NULL,
+  "CashierCost" bigint NOT NULL,
+  "CodingForCashierCostID" uuid NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementHeader_Rel_SaleFactor" (
+  "ID" uuid NOT NULL,
+  "SettlementHeaderID" uuid NOT NULL,
+  "SaleFactorID" uuid NOT NULL,
+  "ChequeReceivedID" uuid,
+  "ChequeReceivedPrice" bigint NOT NULL,
+  "CashReceivedID" uuid,
+  "CashReceivedPrice" bigint NOT NULL,
+  "BankReceivedID" uuid,
+  "BankReceivedPrice" bigint NOT NULL,
+  "Creadit" bigint NOT NULL,
+  "IgnorePriceCodingID" uuid,
+  "IgnorePrice" bigint NOT NULL,
+  "PointOfSaleID" uuid,
+  "PointOfSalePrice" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementHeader_Rel_SaleFactorReturnFromSale" (
+  "ID" uuid NOT NULL,
+  "SettlementHeaderID" uuid NOT NULL,
+  "SaleFactorReturnFromSaleID" uuid NOT NULL,
+  "CashPaymentID" uuid,
+  "CashPaymentPrice" bigint NOT NULL,
+  "BankPaymentID" uuid,
+  "BankPaymentPrice" bigint NOT NULL,
+  "Creadit" bigint NOT NULL,
+  "IgnorePriceCodingID" uuid,
+  "IgnorePrice" bigint NOT NULL,
+  "GiftCardOperationID" uuid,
+  "ChequeReceivedOperationID" uuid,
+  "ChequeReceivedOperationPrice" bigint NOT NULL,
+  "ChequePaymentsOperationID" uuid,
+  "ChequePaymentsOperationPrice" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSettlementType" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblShippingCompany" (
+  "ID" int GENERATED BY DEFAULT AS IDENTITY,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblStoneFloatingLevel" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSubSystemInUse" (
+  "AutoID" bigint NOT NULL,
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "SubSystemID" int NOT NULL,
+  "AccessDateTime" bigint NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "ActionType" smallint NOT NULL,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSubSystemType" (
+  "ID" tinyint NOT NULL,
+  "Name" citext NOT NULL,
+  "IsWareHouse" boolean NOT NULL,
+  "EffectOnOrder" boolean NOT NULL,
+  "EffectOnCostAmount" boolean NOT NULL,
+  "OldID" tinyint,
+  "OrderIndex" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSubscriber" (
+  "ID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "FirstName" citext NOT NULL,
+  "LastName" citext NOT NULL,
+  "SubscriberCode" citext NOT NULL,
+  "Mobile" citext,
+  "Tell" citext,
+  "Address" citext,
+  "Date" int NOT NULL,
+  "FatherName" citext,
+  "MeliCode" citext,
+  "Birthdate" int,
+  "Mariagedate" int,
+  "Description" citext,
+  "GenderID" uuid,
+  "NewSubscriberCode" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblTaxCollectDetailForGuaranteeCompany" (
+  "AlternativeGuaranteeCompanyID" uuid NOT NULL,
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblTaxCollectInvoiceSentHistory" (
+  "ID" uuid NOT NULL,
+  "InvoiceTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoicePattern" int,
+  "InvoiceSentState" int,
+  "InvoiceRefTaxId" citext,
+  "InvoiceUid" citext,
+  "InvoiceReferenceNumber" citext,
+  "InvoiceSentDateTime" bigint,
+  "InvoiceErrors" citext,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "UserID" uuid NOT NULL,
+  "SaleFactorID" uuid,
+  "ReturnSaleFactorID" uuid,
+  "TaxCollectInvoiceSentHistoryID" uuid,
+  "TaxCollectDetailForGuaranteeCompanyID" uuid,
+  "InvoiceJson" citext,
+  "InvoiceCreateDateTime" bigint,
+  "GuaranteeCompanyID" uuid,
+  "SentStateChangedByUser" boolean NOT NULL,
+  "FlightType" tinyint,
+  "BillId" citext,
+  "AddByUser" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUnique" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "GenderID" uuid NOT NULL,
+  "BankID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "Code" citext NOT NULL,
+  "EconomicCode" citext NOT NULL,
+  "Tel1" citext NOT NULL,
+  "Tel2" citext NOT NULL,
+  "Mobile" citext NOT NULL,
+  "MobileForSMS" citext NOT NULL,
+  "ZipCode" citext NOT NULL,
+  "Email" citext NOT NULL,
+  "Fax" citext NOT NULL,
+  "BankAccountNumbers" citext NOT NULL,
+  "Pass" citext NOT NULL,
+  "UsedInSMSServices" boolean NOT NULL,
+  "Address" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "ShebaNumber" citext NOT NULL,
+  "CardNumber" citext NOT NULL,
+  "Caption" citext NOT NULL,
+  "MeliCode" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUniqueGroup" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUniqueRelGroup" (
+  "ID" uuid NOT NULL,
+  "GroupID" uuid NOT NULL,
+  "UniqueID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUser" (
+  "ID" uuid NOT NULL,
+  "GenderID" uuid NOT NULL,
+  "UserName" citext,
+  "Password" int NOT NULL,
+  "Name" citext,
+  "LastName" citext,
+  "IsActive" boolean NOT NULL,
+  "ComputerID" citext,
+  "IsNetWorkUser" boolean NOT NULL,
+  "PersonID" uuid,
+  "Code" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUserReminder" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Caption" citext,
+  "Description" citext,
+  "RemindDateTime" citext,
+  "IsShowed" boolean NOT NULL,
+  "ReminderType" int NOT NULL,
+  "LastShowDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUsersGroup" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "UserGroupTypeID" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUsersGroupAccessDynamicReportSetting" (
+  "ID" uuid NOT NULL,
+  "UserGroupID" uuid NOT NULL,
+  "DynamicReportSettingID" uuid NOT NULL,
+  "Showable" boolean NOT NULL,
+  "Insertable" boolean NOT NULL,
+  "Editable" boolean NOT NULL,
+  "Deletable" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUsersGroupAccessOperationInForm" (
+  "ID" uuid NOT NULL,
+  "UsersGroupID" uuid NOT NULL,
+  "OperationInFormsID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblUsersInGroups" (
+  "ID" uuid NOT NULL,
+  "UsersGroupID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblValueReceipt" (
+  "ID" uuid NOT NULL,
+  "ValueReceiptIndex" int NOT NULL,
+  "ValueReceiptNumber" citext NOT NULL,
+  "ValueReceiptDate" int NOT NULL,
+  "ProductSupplierID" uuid,
+  "WareHouseID" uuid,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductOrderConfirmationID" uuid,
+  "CreateDate" bigint NOT NULL,
+  "ModifyDate" bigint,
+  "CreatorUserID" uuid NOT NULL,
+  "ModifierUserID" uuid,
+  "Description" citext,
+  "isRialReceipt" boolean NOT NULL,
+  "Type" int NOT NULL,
+  "SummaryType" tinyint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblValueReceiptArticle" (
+  "ID" uuid NOT NULL,
+  "ValueReceiptID" uuid NOT NULL,
+  "ProductSupplierID" uuid,
+  "ProductSupplierCostCenterID" uuid,
+  "ProductOrderConfirmationArticleID" uuid,
+  "WarehouseID" uuid,
+  "ProductID" uuid NOT NULL,
+  "ProductCostCenterID" uuid,
+  "MeasurementID" uuid NOT NULL,
+  "Measurement2ID" uuid,
+  "Description" citext,
+  "BesCodingID" uuid,
+  "RowIndex" int NOT NULL,
+  "BedCodingID" uuid,
+  "ProductIndexID" uuid,
+  "Amount" numeric(26,8) NOT NULL,
+  "Amount2" numeric(26,8),
+  "Fee" numeric(26,8),
+  "Fee2" numeric(26,8),
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWageType" (
+  "ID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouse" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "WareHouseTypeID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "DigitOfProductCode" int NOT NULL,
+  "Code" bigint NOT NULL,
+  "Address" citext NOT NULL,
+  "Description" citext NOT NULL,
+  "Logo" bytea NOT NULL,
+  "IsNegativeExistingOfProduct" boolean NOT NULL,
+  "Priority" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseAccountTheProfile" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "CodingID" uuid,
+  "Code" bigint NOT NULL,
+  "Name" citext,
+  "EconomicCode" citext,
+  "Fax" citext,
+  "Tel1" citext,
+  "Tel2" citext,
+  "Email" citext,
+  "Mobile" citext,
+  "Address1" citext,
+  "Address2" citext,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseDocumentCaption" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "WareHouseDocumentCaptionTypeID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseDocumentCaptionType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "EnName" citext,
+  "Sequence" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandling" (
+  "ID" uuid NOT NULL,
+  "FinancialYearID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Overplus_CodingID" uuid NOT NULL,
+  "Fractional_CodingID" uuid NOT NULL,
+  "WareHouseHandlingEnumration1ID" uuid,
+  "WareHouseHandlingEnumration2ID" uuid,
+  "WareHouseHandlingEnumration3ID" uuid,
+  "Name" citext,
+  "EnumerationCount" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingEnterProductEnumration" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "WareHouseHandlingPeriod" uuid NOT NULL,
+  "GenerateTagForEnumrationID" uuid,
+  "Number" citext NOT NULL,
+  "[Index]" int NOT NULL,
+  "Date" int NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingEnterProductEnumrationArticle" (
+  "ID" uuid NOT NULL,
+  "GenerateTagForEnumrationArticleID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "MeasurementUnitID" uuid NOT NULL,
+  "GenerateTagOfArticleID" uuid,
+  "Tag" int,
+  "CountFirst" real,
+  "CountSecond" real,
+  "CountThird" real,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingEnumration1" (
+  "ID" uuid NOT NULL,
+  "IsAtLeastExistCount" boolean NOT NULL,
+  "AtLeastExistCount" real NOT NULL,
+  "IsAtLeastExistRial" boolean NOT NULL,
+  "AtLeastExistRial" bigint NOT NULL,
+  "IsAtLeastTurnOver" boolean NOT NULL,
+  "AtLeastTurnOver" real NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingEnumration2" (
+  "ID" uuid NOT NULL,
+  "AllProductInEnumraton1" boolean NOT NULL,
+  "ProductConflictEnum1AndExist" boolean NOT NULL,
+  "TolerancesPercent" real NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingEnumration3" (
+  "ID" uuid NOT NULL,
+  "ProductsConfilictEnumration1And2" boolean NOT NULL,
+  "ProductsConfilictEnumration2AndExist" boolean NOT NULL,
+  "TolerancesPercent" real NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingNew" (
+  "ID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "TurnCount" tinyint NOT NULL,
+  "SurplusageCodingID" uuid NOT NULL,
+  "DeductionCodingID" uuid NOT NULL,
+  "Date" bigint NOT NULL,
+  "UseAllProductInSecondTurn" boolean,
+  "UseAllProductInThirdTurn" boolean,
+  "WarehouseMethodID" uuid NOT NULL,
+  "ProductInventoryCodingID" uuid,
+  "AdminName" citext,
+  "PricingType" int NOT NULL,
+  "ProductValueBuyID" uuid,
+  "ValueReceiptID" uuid,
+  "IsPercentTolerance" boolean NOT NULL,
+  "Tolerance" numeric(26,8) NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingNewTurnArticle" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "MeasurementUnitOfProductForTurnID" uuid NOT NULL,
+  "Fee" bigint,
+  "Description" citext,
+  "WareHouseHandlingNewID" uuid NOT NULL,
+  "TotalPrice" bigint,
+  "ProductSystemCount" numeric(26,8) NOT NULL,
+  "ProductTurnCount" numeric(26,8) NOT NULL,
+  "SurplusageCount" numeric(26,8) NOT NULL,
+  "DeductionCount" numeric(26,8) NOT NULL,
+  "ProductTurn2Count" numeric(26,8),
+  "ProductTurn3Count" numeric(26,8),
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingNew_Rel_Exhibition" (
+  "ID" uuid NOT NULL,
+  "ExhibitionID" uuid,
+  "WareHouseHandlingNewID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingNew_Rel_Product" (
+  "ID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "WareHouseHandlingNewID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingNew_Rel_Warehouse" (
+  "ID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  "WareHouseHandlingNewID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandlingPeriod" (
+  "ID" uuid NOT NULL,
+  "UserID" uuid NOT NULL,
+  "Name" citext NOT NULL,
+  "StartDate" int NOT NULL,
+  "EndDate" int NOT NULL,
+  "AdminOfEnumration" citext NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseHandling_Rel_WareHouse" (
+  "ID" uuid NOT NULL,
+  "WareHouseHandlingID" uuid NOT NULL,
+  "WareHouseID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseMethod" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWareHouseType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWorkMan" (
+  "ID" uuid NOT NULL,
+  "CompanyID" uuid NOT NULL,
+  "Code" bigint NOT NULL,
+  "Name" citext,
+  "Famil" citext,
+  "Tel" citext,
+  "Fax" citext,
+  "Email" citext,
+  "Mobile" citext,
+  "Address" citext,
+  "Description" citext,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblWorkshop" (
+  "CodingID" uuid NOT NULL,
+  "ID" int NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblZone" (
+  "ShahrCode" int NOT NULL,
+  "Shahr" citext NOT NULL,
+  "Ostan" citext NOT NULL,
+  "OstanCode" int NOT NULL
+);
