@@ -12,7 +12,6 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.Common;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.UI.CommandBars;
 using Resource;
 using Resource.CommonClass;
 

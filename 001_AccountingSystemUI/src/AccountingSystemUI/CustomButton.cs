@@ -11,8 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.Common;
-using Janus.Windows.UI.CommandBars;
-using Janus.Windows.UI.Dock;
 
 namespace AccountingSystemUI
 {

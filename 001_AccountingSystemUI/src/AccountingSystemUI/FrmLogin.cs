@@ -1,53 +1,18 @@
-using BLL.BLLCommon;
-using EB_AccountDAL;
-using EB_AccountDAL.AccountingHelper;
-using EB_AccountDAL.JalaliBirthDatePicker;
-using EB_AccountDAL.JalaliDatetimePicker;
+using static BLL.BLLCommon;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.UI.CommandBars;
-using Janus.Windows.UI.Tab;
 using LinqToDB;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AccountingSystemUI.Shop;
-using EB_AccountDAL.CommonClass;
-using EB_AccountDAL.DataSet;
-using EB_AccountDAL.Table;
-using EB_AccountDAL.Table.DataSet;
-using EB_AccountDALAccountingSystem.CompanyInfo;
 using Resource;
 using Resource.CommonClass.Log;
-using Pec.Pc.Pos.Communication.Class;
-using Pec.Pc.Pos.Communication;
-using AccountingSystemUI.POS;
-using AccountingSystemUI.SAIPA;
 using DevExpress.XtraBars;
-using RALRIBEX.Windows.Forms.Vestreet;
-using DevExpress.XtraSplashScreen;
-using DevExpress.Data.PivotGrid;
-using EB_AccountDAL.DbContextClass;
-using WindowsFormsApplication.PosDeviceService;
-using EB_AccountDAL.SystemOption;
-using D500;
-using AccountingSystemUI.Link;
-using AccountingSystemUI.IranKhodro;
 using System.IO.Ports;
-using AccountingSystemUI.Monitoring;
-using EB_AccountDAL.User_Option;
-using Janus.Windows.GridEX.Export;
-using Janus.Windows.UI.Docking;
-using AccountingSystemUI.ReceptionDevice;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using ModCalculator;
 using Font = System.Drawing.Font;
 using Janus.Windows.Common;
-using AccountingSystemUI.ReceptionDevice.IranKhodro;
-using AccountingSystemUI.CommonForm;
 using System.ServiceProcess;
 
 namespace AccountingSystemUI
@@ -121,12 +86,12 @@ namespace AccountingSystemUI
                 lblNetworkUsersCount.Text = NtUser == 0 ? "نامحدود" : NtUser.ToString();
                 // Here zero means the mobile feature is inactive, not unlimited.
                 lblAndroidUsersCount.Text = BLL.BLLCommon.BLLUserSetting.MaxAndroidUserCount == 0 ? "غیر فعال" : BLL.BLLCommon.BLLUserSetting.MaxAndroidUserCount.ToString();
-                txtSaipa.Text = BLL.BLLCommon.BLLUserSetting.HasSaipa ? "فعال" : "غیر فعال";
+                txtZalviro.Text = BLL.BLLCommon.BLLUserSetting.HasSaipa ? "فعال" : "غیر فعال";
                 // The two car-dealer integration rows are shown only for reception locks; their
                 // text is still set either way.
-                lblSaipa.Visible = txtSaipa.Visible = CommonMethods.IsReceptionLock;
-                txtIranKhodro.Text = BLL.BLLCommon.BLLUserSetting.HasIranKhodro ? "فعال" : "غیر فعال";
-                lblIranKhodro.Visible = txtIranKhodro.Visible = CommonMethods.IsReceptionLock;
+                lblZalviro.Visible = txtZalviro.Visible = CommonMethods.IsReceptionLock;
+                txtSolnoRa.Text = BLL.BLLCommon.BLLUserSetting.HasIranKhodro ? "فعال" : "غیر فعال";
+                lblSolnoRa.Visible = txtSolnoRa.Visible = CommonMethods.IsReceptionLock;
 
 
             }
