@@ -637,7 +637,7 @@ namespace AccountingSystemUI
             // before the arrows are swapped. Handlers therefore see the text with its arrows not
             // yet swapped.
             IsTextLoaded = true;
-            IsTextLoadedChanged?.Invoke(this, EventArgs.Empty);
+            eue?.Invoke(this, EventArgs.Empty);
             // The arrow swap runs last, after every branch has set base.Text, so it also reaches
             // captions that come from settings or from the design-time placeholder. Each call
             // swaps the arrows again, so a second call on the same text puts them back the way
