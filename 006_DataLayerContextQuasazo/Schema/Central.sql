@@ -22,3 +22,23 @@ CREATE TABLE dbo."tblOperationsInForms" (
   PRIMARY KEY ("ID")
 );
 ALTER TABLE dbo."tblSaleFactor" ADD COLUMN "FinancialYearID" uuid;
+
+-- The procedures QuasazoDb calls (EXEC with positional parameters; the first column of each row is read).
+-- The next sale invoice index: one more than the highest issued or saved, kept in SaleFactorMaxIndex so that no two cashiers get the same.
+CREATE FUNCTION dbo."SpGetSaleFactorMaxIndex"() RETURNS SETOF int LANGUAGE sql AS $$
+  LOCK TABLE dbo."SaleFactorMaxIndex" IN EXCLUSIVE MODE;
+  WITH issued AS (DELETE FROM dbo."SaleFactorMaxIndex" RETURNING "MaxIndex")
+  INSERT INTO dbo."SaleFactorMaxIndex"
+  SELECT greatest((SELECT max("MaxIndex") FROM issued), (SELECT max("FactorIndex") FROM dbo."tblSaleFactor"), 0) + 1
+  RETURNING "MaxIndex";
+$$;
+-- The next sale invoice number: one more than the highest numeric one, not below startNumber; with useCurrentDate only the
+-- invoices of currentDate count, and with a reset time (HH:mm) only those of that day made from that time on.
+CREATE FUNCTION dbo."SpGetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "resetTime" citext, "isTemporary" boolean)
+RETURNS SETOF int LANGUAGE sql AS $$
+  SELECT greatest(max(CASE WHEN "FactorNumber" ~ '^[0-9]{1,9}$' THEN "FactorNumber"::int END) + 1, "startNumber")
+  FROM dbo."tblSaleFactor"
+  WHERE NOT "useCurrentDate"
+     OR "FactorDate" = "currentDate"
+        AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
+$$;

@@ -1043,3 +1043,17 @@ ALTER TABLE dbo."tblUsersGroupAccessOperationInForm" ADD FOREIGN KEY ("Operation
 ALTER TABLE dbo."tblUsersGroupAccessOperationInForm" ADD FOREIGN KEY ("UsersGroupID") REFERENCES dbo."tblUsersGroup" ON DELETE CASCADE;
 ALTER TABLE dbo."tblUsersInGroups" ADD FOREIGN KEY ("UserID") REFERENCES dbo."tblUser" ON DELETE CASCADE;
 ALTER TABLE dbo."tblUsersInGroups" ADD FOREIGN KEY ("UsersGroupID") REFERENCES dbo."tblUsersGroup" ON DELETE CASCADE;
+
+-- The functions the cashier reads when the central server doesn't answer (SELECT dbo.GetSaleFactorMaxIndex(0) ...):
+-- the same rules as the central SpGetSaleFactorMaxIndex / SpGetSaleFactorMaxNumber, over this database's invoices.
+CREATE FUNCTION dbo."GetSaleFactorMaxIndex"("isTemporary" int) RETURNS int LANGUAGE sql AS $$
+  SELECT coalesce(max("FactorIndex"), 0) + 1 FROM dbo."tblSaleFactor";
+$$;
+CREATE FUNCTION dbo."GetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "resetTime" citext, "isTemporary" int)
+RETURNS int LANGUAGE sql AS $$
+  SELECT greatest(max(CASE WHEN "FactorNumber" ~ '^[0-9]{1,9}$' THEN "FactorNumber"::int END) + 1, "startNumber")
+  FROM dbo."tblSaleFactor"
+  WHERE NOT "useCurrentDate"
+     OR "FactorDate" = "currentDate"
+        AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
+$$;

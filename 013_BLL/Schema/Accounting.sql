@@ -7065,3 +7065,19 @@ CREATE TABLE dbo."tblZone" (
   "Ostan" citext NOT NULL,
   "OstanCode" int NOT NULL
 );
+
+-- Functions and procedures with their bodies (the rest of those the context maps did not ship: see the README).
+CREATE FUNCTION dbo."FnGetDataBaseName"() RETURNS citext LANGUAGE sql STABLE AS $$ SELECT current_database()::citext $$;
+-- The attachment database beside this one: QuasazoAttachment_<company>_<version> for Quasazo_<company>_<version>.
+CREATE FUNCTION dbo."FnGetDataBaseAttachmentName"() RETURNS citext LANGUAGE sql STABLE AS $$
+  SELECT regexp_replace(current_database(), '^Quasazo_', 'QuasazoAttachment_')::citext
+$$;
+-- Every operation of every form, with the form's name and subsystem (the user groups' access screen).
+CREATE FUNCTION dbo."spGetOperationInForms"()
+RETURNS TABLE ("ID" uuid, "FormID" uuid, "OperationID" uuid, "OperationName" citext, "SubSystemType" citext, "FormName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT oif."ID", oif."FormID", oif."OperationID", o."Name", f."SubSystemType", f."Name"
+  FROM dbo."tblOperationsInForm" oif
+  JOIN dbo."tblOperation" o ON o."ID" = oif."OperationID"
+  JOIN dbo."tblForms" f ON f."ID" = oif."FormID"
+$$;

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Schema.Tests
+{
+    /// <summary>Fresh databases of the SQL Server stand-in, loaded with the schema files through stubs/SqlServer/load-schema.sh.</summary>
+    static class Databases
+    {
+        static readonly string Root = FindRoot();
+        static readonly string Port = Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "14330";
+
+        static string FindRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "stubs", "SqlServer", "load-schema.sh"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        /// <summary>Loads the files (paths from the repository's root) into a new database of that name, and returns its connection string.</summary>
+        public static string Load(string name, params string[] files)
+        {
+            var start = new ProcessStartInfo("bash", "stubs/SqlServer/load-schema.sh \"" + name + "\" " + string.Join(" ", files))
+            {
+                WorkingDirectory = Root, UseShellExecute = false, RedirectStandardError = true
+            };
+            using (var load = Process.Start(start))
+            {
+                string errors = load.StandardError.ReadToEnd();
+                load.WaitForExit();
+                if (load.ExitCode != 0) throw new InvalidOperationException("load-schema.sh failed: " + errors);
+            }
+            return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + name + ";User ID=sa;Password=stand-in;Encrypt=False";
+        }
+
+        /// <summary>Writes the connection strings into this program's config file and has them read again, as the cashier's Program does.</summary>
+        public static void UseInConfig(IDictionary<string, string> connectionStrings)
+        {
+            var entries = connectionStrings.Select(c => new XElement("add", new XAttribute("name", c.Key), new XAttribute("connectionString", c.Value),
+                new XAttribute("providerName", "System.Data.SqlClient")));
+            new XDocument(new XElement("configuration", new XElement("connectionStrings", entries)))
+                .Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            ConfigurationManager.RefreshSection("connectionStrings");
+        }
+
+        /// <summary>
+        /// Inserts a row through the stand-in with the given values; the table's other required columns get their type's
+        /// empty value (as a test's row needs only the columns it is about).
+        /// </summary>
+        public static void Insert(string connectionString, string table, IDictionary<string, object> values)
+        {
+            using (var connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                var required = new List<(string Name, string Type)>();
+                var columns = new SqlCommand("SELECT COLUMN_NAME, DATA_TYPE FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @t AND IS_NULLABLE = 'NO'", connection);
+                columns.Parameters.AddWithValue("@t", table);
+                using (var r = columns.ExecuteReader())
+                    while (r.Read()) required.Add((r.GetString(0), r.GetString(1)));
+                var row = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
+                foreach (var c in required.Where(c => !row.ContainsKey(c.Name)))
+                    row[c.Name] = c.Type == "uuid" ? Guid.Empty : c.Type == "boolean" ? false : c.Type == "USER-DEFINED" ? "" : c.Type.StartsWith("timestamp") ? new DateTime(1900, 1, 1)
+                        : c.Type == "bytea" ? new byte[0] : (object)0;
+                var names = row.Keys.ToList();
+                var insert = new SqlCommand("INSERT INTO [" + table + "] (" + string.Join(", ", names.Select(n => "[" + n + "]")) + ") VALUES ("
+                    + string.Join(", ", names.Select((n, i) => "@p" + i)) + ")", connection);
+                for (int i = 0; i < names.Count; i++) insert.Parameters.AddWithValue("@p" + i, row[names[i]]);
+                insert.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The name a hidden string stands under (the placeholder of A.Strings.df).</summary>
+        public static string Hidden(int n) => new Guid(n, 0, 0, new byte[8]).ToString();
+    }
+}
