@@ -42,3 +42,24 @@ RETURNS SETOF int LANGUAGE sql AS $$
      OR "FactorDate" = "currentDate"
         AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
 $$;
+-- A user's hold on a record of a subsystem (tblSubSystemInUse). A record another user holds gives one row: the error code
+-- Lock_lockedBefore (20) and that user's name; otherwise, for a real action, the hold is taken (or renewed) and no row comes.
+CREATE FUNCTION dbo."SpLockSubSystem"("iD" uuid, "userID" uuid, "subSystemType" int, "description" citext, "isRealAction" boolean)
+RETURNS TABLE ("errorCode" int, "UserDesc" citext) LANGUAGE plpgsql AS $$
+BEGIN
+  LOCK TABLE dbo."tblSubSystemInUse" IN EXCLUSIVE MODE;
+  RETURN QUERY
+    SELECT 20, coalesce(u."Name" || ' ' || u."LastName", u."UserName", '')::citext
+    FROM dbo."tblSubSystemInUse" s LEFT JOIN dbo."tblUser" u ON u."ID" = s."UserID"
+    WHERE s."ID" = "iD" AND s."IsActive" AND s."UserID" <> "userID";
+  IF NOT FOUND AND "isRealAction" THEN
+    DELETE FROM dbo."tblSubSystemInUse" WHERE "ID" = "iD";
+    INSERT INTO dbo."tblSubSystemInUse" ("AutoID", "ID", "UserID", "SubSystemID", "AccessDateTime", "IsActive", "ActionType", "Description")
+    SELECT coalesce(max("AutoID"), 0) + 1, "iD", "userID", "subSystemType", to_char(localtimestamp, 'YYYYMMDDHH24MISS')::bigint, true, 0, "description"
+    FROM dbo."tblSubSystemInUse";
+  END IF;
+END $$;
+-- Releases a hold: the user's own, or any when no user is given.
+CREATE FUNCTION dbo."SpUnLockSubSystem"("iD" uuid, "userID" uuid) RETURNS void LANGUAGE sql AS $$
+  DELETE FROM dbo."tblSubSystemInUse" WHERE "ID" = "iD" AND ("userID" IS NULL OR "UserID" = "userID");
+$$;

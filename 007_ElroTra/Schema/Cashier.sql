@@ -1057,3 +1057,9 @@ RETURNS int LANGUAGE sql AS $$
      OR "FactorDate" = "currentDate"
         AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
 $$;
+-- What is left of a product's daily inventory on a day: its DailyInventory less the quantity sold on that day.
+CREATE FUNCTION dbo."RemindDailyInventory"("productId" uuid, "date" int) RETURNS double precision LANGUAGE sql AS $$
+  SELECT p."DailyInventory" - coalesce((SELECT sum(a."OrderQuantity") FROM dbo."tblSaleFactorArticle" a
+    JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID" WHERE a."ProductID" = p."ID" AND f."FactorDate" = "date"), 0)
+  FROM dbo."tblProduct" p WHERE p."ID" = "productId";
+$$;

@@ -147,5 +147,19 @@ namespace Schema.Tests
                 Assert.True(db.SpGetSaleFactorMaxIndex().Single() > 500);
             }
         }
+
+        [Fact]
+        public void RecordHeldByOneUserIsRefusedToAnotherUntilReleased()
+        {
+            Guid record = Guid.NewGuid(), first = Guid.NewGuid(), second = Guid.NewGuid();
+            var locks = new LockUnlockSystem();
+            Assert.Empty(locks.Lock(record, first, CommonUtilities.Enums.SubSystemType.EmptyDocument, "invoice 7"));
+            Assert.Empty(locks.Lock(record, first, CommonUtilities.Enums.SubSystemType.EmptyDocument, "invoice 7"));
+            Assert.Single(locks.Lock(record, second, CommonUtilities.Enums.SubSystemType.EmptyDocument, "invoice 7"));
+            locks.UnLock(record, second);
+            Assert.Single(locks.Lock(record, second, CommonUtilities.Enums.SubSystemType.EmptyDocument, "invoice 7"));
+            locks.UnLock(record, first);
+            Assert.Empty(locks.Lock(record, second, CommonUtilities.Enums.SubSystemType.EmptyDocument, "invoice 7"));
+        }
     }
 }
