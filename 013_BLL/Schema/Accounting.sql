@@ -7081,3 +7081,12 @@ LANGUAGE sql STABLE AS $$
   JOIN dbo."tblOperation" o ON o."ID" = oif."OperationID"
   JOIN dbo."tblForms" f ON f."ID" = oif."FormID"
 $$;
+-- Gives every user the settings they lack: each setting (OperationID) any user has, copied from its default row
+-- (no user) or else from one user's row. Called after users are added.
+CREATE FUNCTION dbo."UpdateSettingForAllUser"() RETURNS void LANGUAGE sql AS $$
+  INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value", "BinaryValue")
+  SELECT gen_random_uuid(), s."OperationID", u."ID", s."Caption", s."Value", s."BinaryValue"
+  FROM dbo."tblUser" u
+  CROSS JOIN (SELECT DISTINCT ON ("OperationID") * FROM dbo."tblSetting" ORDER BY "OperationID", "UserID" NULLS FIRST, "ID") s
+  WHERE NOT EXISTS (SELECT 1 FROM dbo."tblSetting" t WHERE t."UserID" = u."ID" AND t."OperationID" = s."OperationID");
+$$;

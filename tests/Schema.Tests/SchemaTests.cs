@@ -54,6 +54,26 @@ namespace Schema.Tests
         }
 
         [Fact]
+        public void NewUserGetsTheSettingsOtherUsersHave()
+        {
+            Guid operation = Guid.NewGuid(), older = Guid.NewGuid(), added = Guid.NewGuid();
+            using (var db = new DataBaseDataContext(databases.Accounting))
+            {
+                foreach (var id in new[] { older, added })
+                    db.tblUsers.InsertOnSubmit(new tblUser { ID = id, GenderID = Guid.NewGuid(), UserName = "user" + id, Name = "N", LastName = "L", IsActive = true });
+                db.SubmitChanges();
+                Databases.Insert(databases.Accounting, "tblSetting", new Dictionary<string, object> { ["ID"] = Guid.NewGuid(), ["OperationID"] = operation, ["UserID"] = older, ["Value"] = "Blue" });
+
+                db.UpdateSettingForAllUser();
+                db.UpdateSettingForAllUser();
+
+                var setting = db.tblSettings.Single(s => s.UserID == added && s.OperationID == operation);
+                Assert.Equal("Blue", setting.Value);
+                Assert.Single(db.tblSettings.Where(s => s.UserID == older && s.OperationID == operation));
+            }
+        }
+
+        [Fact]
         public void OperationsOfFormsComeWithTheirForms()
         {
             Guid form = Guid.NewGuid(), operation = Guid.NewGuid();
