@@ -48,6 +48,22 @@ namespace Schema.Tests
             ConfigurationManager.RefreshSection("connectionStrings");
         }
 
+        /// <summary>Drops the databases from the stand-in's PostgreSQL, with their connections.</summary>
+        public static void Drop(params string[] connectionStrings)
+        {
+            var port = Environment.GetEnvironmentVariable("SQLSERVER_PGPORT") ?? "55432";
+            using (var pg = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=" + port + ";Username=postgres;Database=postgres;Pooling=false"))
+            {
+                pg.Open();
+                foreach (var cs in connectionStrings)
+                {
+                    SqlConnection.ClearAllPools();
+                    var name = new SqlConnectionStringBuilder(cs).InitialCatalog;
+                    new Npgsql.NpgsqlCommand("DROP DATABASE IF EXISTS \"" + name.Replace("\"", "\"\"") + "\" WITH (FORCE)", pg).ExecuteNonQuery();
+                }
+            }
+        }
+
         /// <summary>
         /// Inserts a row through the stand-in with the given values; the table's other required columns get their type's
         /// empty value (as a test's row needs only the columns it is about).

@@ -11,7 +11,7 @@ using Xunit;
 namespace Schema.Tests
 {
     /// <summary>The accounting database (with the central additions) and its attachment database, loaded once for these tests.</summary>
-    public class AccountingDatabases
+    public class AccountingDatabases : IDisposable
     {
         public readonly string Company = Guid.NewGuid().ToString();
         public readonly string Accounting, Attachment;
@@ -22,6 +22,8 @@ namespace Schema.Tests
                 "013_BLL/Schema/Accounting.sql", "006_DataLayerContextQuasazo/Schema/Central.sql");
             Attachment = Databases.Load("QuasazoAttachment_" + Company + "_13.8", "013_BLL/Schema/Attachment.sql");
         }
+
+        public void Dispose() => Databases.Drop(Accounting, Attachment);
     }
 
     /// <summary>013's LINQ to SQL contexts on the schema they map.</summary>
@@ -105,17 +107,19 @@ namespace Schema.Tests
     }
 
     /// <summary>The cashier's databases: its local one (CashierDataContext) and the central one (QuasazoDb), named in the config as Program writes them.</summary>
-    public class CashierDatabases
+    public class CashierDatabases : IDisposable
     {
-        public readonly string Central;
+        public readonly string Central, Local;
 
         public CashierDatabases()
         {
             Central = Databases.Load("schema_tests_central_" + Guid.NewGuid().ToString("N"),
                 "013_BLL/Schema/Accounting.sql", "006_DataLayerContextQuasazo/Schema/Central.sql");
-            string local = Databases.Load("schema_tests_cashier_" + Guid.NewGuid().ToString("N"), "007_ElroTra/Schema/Cashier.sql");
-            Databases.UseInConfig(new Dictionary<string, string> { [Databases.Hidden(1804)] = local, [Databases.Hidden(2185)] = Central });
+            Local = Databases.Load("schema_tests_cashier_" + Guid.NewGuid().ToString("N"), "007_ElroTra/Schema/Cashier.sql");
+            Databases.UseInConfig(new Dictionary<string, string> { [Databases.Hidden(1804)] = Local, [Databases.Hidden(2185)] = Central });
         }
+
+        public void Dispose() => Databases.Drop(Central, Local);
     }
 
     [Collection("Stand-in")]
