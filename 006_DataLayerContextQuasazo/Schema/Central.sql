@@ -22,3 +22,44 @@ CREATE TABLE dbo."tblOperationsInForms" (
   PRIMARY KEY ("ID")
 );
 ALTER TABLE dbo."tblSaleFactor" ADD COLUMN "FinancialYearID" uuid;
+
+-- The procedures QuasazoDb calls (EXEC with positional parameters; the first column of each row is read).
+-- The next sale invoice index: one more than the highest issued or saved, kept in SaleFactorMaxIndex so that no two cashiers get the same.
+CREATE FUNCTION dbo."SpGetSaleFactorMaxIndex"() RETURNS SETOF int LANGUAGE sql AS $$
+  LOCK TABLE dbo."SaleFactorMaxIndex" IN EXCLUSIVE MODE;
+  WITH issued AS (DELETE FROM dbo."SaleFactorMaxIndex" RETURNING "MaxIndex")
+  INSERT INTO dbo."SaleFactorMaxIndex"
+  SELECT greatest((SELECT max("MaxIndex") FROM issued), (SELECT max("FactorIndex") FROM dbo."tblSaleFactor"), 0) + 1
+  RETURNING "MaxIndex";
+$$;
+-- The next sale invoice number: one more than the highest numeric one, not below startNumber; with useCurrentDate only the
+-- invoices of currentDate count, and with a reset time (HH:mm) only those of that day made from that time on.
+CREATE FUNCTION dbo."SpGetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "resetTime" citext, "isTemporary" boolean)
+RETURNS SETOF int LANGUAGE sql AS $$
+  SELECT greatest(max(CASE WHEN "FactorNumber" ~ '^[0-9]{1,9}$' THEN "FactorNumber"::int END) + 1, "startNumber")
+  FROM dbo."tblSaleFactor"
+  WHERE NOT "useCurrentDate"
+     OR "FactorDate" = "currentDate"
+        AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
+$$;
+-- A user's hold on a record of a subsystem (tblSubSystemInUse). A record another user holds gives one row: the error code
+-- Lock_lockedBefore (20) and that user's name; otherwise, for a real action, the hold is taken (or renewed) and no row comes.
+CREATE FUNCTION dbo."SpLockSubSystem"("iD" uuid, "userID" uuid, "subSystemType" int, "description" citext, "isRealAction" boolean)
+RETURNS TABLE ("errorCode" int, "UserDesc" citext) LANGUAGE plpgsql AS $$
+BEGIN
+  LOCK TABLE dbo."tblSubSystemInUse" IN EXCLUSIVE MODE;
+  RETURN QUERY
+    SELECT 20, coalesce(u."Name" || ' ' || u."LastName", u."UserName", '')::citext
+    FROM dbo."tblSubSystemInUse" s LEFT JOIN dbo."tblUser" u ON u."ID" = s."UserID"
+    WHERE s."ID" = "iD" AND s."IsActive" AND s."UserID" <> "userID";
+  IF NOT FOUND AND "isRealAction" THEN
+    DELETE FROM dbo."tblSubSystemInUse" WHERE "ID" = "iD";
+    INSERT INTO dbo."tblSubSystemInUse" ("AutoID", "ID", "UserID", "SubSystemID", "AccessDateTime", "IsActive", "ActionType", "Description")
+    SELECT coalesce(max("AutoID"), 0) + 1, "iD", "userID", "subSystemType", to_char(localtimestamp, 'YYYYMMDDHH24MISS')::bigint, true, 0, "description"
+    FROM dbo."tblSubSystemInUse";
+  END IF;
+END $$;
+-- Releases a hold: the user's own, or any when no user is given.
+CREATE FUNCTION dbo."SpUnLockSubSystem"("iD" uuid, "userID" uuid) RETURNS void LANGUAGE sql AS $$
+  DELETE FROM dbo."tblSubSystemInUse" WHERE "ID" = "iD" AND ("userID" IS NULL OR "UserID" = "userID");
+$$;

@@ -1043,3 +1043,23 @@ ALTER TABLE dbo."tblUsersGroupAccessOperationInForm" ADD FOREIGN KEY ("Operation
 ALTER TABLE dbo."tblUsersGroupAccessOperationInForm" ADD FOREIGN KEY ("UsersGroupID") REFERENCES dbo."tblUsersGroup" ON DELETE CASCADE;
 ALTER TABLE dbo."tblUsersInGroups" ADD FOREIGN KEY ("UserID") REFERENCES dbo."tblUser" ON DELETE CASCADE;
 ALTER TABLE dbo."tblUsersInGroups" ADD FOREIGN KEY ("UsersGroupID") REFERENCES dbo."tblUsersGroup" ON DELETE CASCADE;
+
+-- The functions the cashier reads when the central server doesn't answer (SELECT dbo.GetSaleFactorMaxIndex(0) ...):
+-- the same rules as the central SpGetSaleFactorMaxIndex / SpGetSaleFactorMaxNumber, over this database's invoices.
+CREATE FUNCTION dbo."GetSaleFactorMaxIndex"("isTemporary" int) RETURNS int LANGUAGE sql AS $$
+  SELECT coalesce(max("FactorIndex"), 0) + 1 FROM dbo."tblSaleFactor";
+$$;
+CREATE FUNCTION dbo."GetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "resetTime" citext, "isTemporary" int)
+RETURNS int LANGUAGE sql AS $$
+  SELECT greatest(max(CASE WHEN "FactorNumber" ~ '^[0-9]{1,9}$' THEN "FactorNumber"::int END) + 1, "startNumber")
+  FROM dbo."tblSaleFactor"
+  WHERE NOT "useCurrentDate"
+     OR "FactorDate" = "currentDate"
+        AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
+$$;
+-- What is left of a product's daily inventory on a day: its DailyInventory less the quantity sold on that day.
+CREATE FUNCTION dbo."RemindDailyInventory"("productId" uuid, "date" int) RETURNS double precision LANGUAGE sql AS $$
+  SELECT p."DailyInventory" - coalesce((SELECT sum(a."OrderQuantity") FROM dbo."tblSaleFactorArticle" a
+    JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID" WHERE a."ProductID" = p."ID" AND f."FactorDate" = "date"), 0)
+  FROM dbo."tblProduct" p WHERE p."ID" = "productId";
+$$;
