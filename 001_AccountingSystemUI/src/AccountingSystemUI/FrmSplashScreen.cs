@@ -20,7 +20,8 @@ namespace AccountingSystemUI
             Size = new Size(420, 120);
             lblInfo = new Label { Dock = DockStyle.Bottom, Height = 36, TextAlign = ContentAlignment.MiddleCenter };
             Controls.Add(lblInfo);
-            Controls.Add(new Label { Dock = DockStyle.Fill, Text = Text = "نرم افزار حسابداری", TextAlign = ContentAlignment.MiddleCenter, Font = new Font(Font.FontFamily, 14, FontStyle.Bold) });
+            Text = "نرم افزار حسابداری";
+            Controls.Add(new Label { Dock = DockStyle.Fill, Text = Text, TextAlign = ContentAlignment.MiddleCenter, Font = new Font(Font.FontFamily, 14, FontStyle.Bold) });
         }
 
         /// <summary>The step under way, drawn at once (the loading runs on this thread).</summary>
