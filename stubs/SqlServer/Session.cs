@@ -376,13 +376,27 @@ namespace SqlServer
                     (p.Variable != null ? t.Name(p.Variable.Name.Substring(1)) + " => " : "") + t.Text(p.ParameterValue))) + ")"));
             var outputs = proc.Parameters.Where(p => p.IsOutput && p.Variable != null && p.ParameterValue is VariableReference)
                 .ToDictionary(p => p.Variable.Name.Substring(1), p => ((VariableReference)p.ParameterValue).Name, StringComparer.OrdinalIgnoreCase);
-            Call(call, w, doneToken, outputs);
-            if (spec.Variable != null) Var(spec.Variable.Name).Value = 0;
+            int status = Call(name.SchemaIdentifier?.Value, name.BaseIdentifier.Value, call, w, doneToken, outputs);
+            if (spec.Variable != null) Var(spec.Variable.Name).Value = status;
         }
 
-        /// <summary>A procedure written as a PostgreSQL function (SELECT * FROM f(...)) or as a procedure (CALL p(...)).</summary>
-        void Call(string call, TokenWriter w, int doneToken, IDictionary<string, string> outputs)
+        /// <summary>
+        /// A procedure written as a PostgreSQL function (SELECT * FROM f(...)) or as a procedure (CALL p(...)); its return
+        /// value (RETURN n), 0 unless it is a function that returns one int (not a set, no OUT parameters): then that int
+        /// is the return value and no result set is sent.
+        /// </summary>
+        int Call(string schema, string routine, string call, TokenWriter w, int doneToken, IDictionary<string, string> outputs)
         {
+            var returnsStatus = new NpgsqlCommand(@"SELECT count(*) FROM pg_proc p JOIN pg_namespace n ON n.oid = p.pronamespace
+                WHERE n.nspname = @schema AND p.proname = @name AND p.prokind = 'f' AND NOT p.proretset AND p.prorettype = 'int4'::regtype
+                  AND (p.proargmodes IS NULL OR NOT p.proargmodes && ARRAY['o', 'b', 't']::""char""[])", Catalog());
+            returnsStatus.Parameters.AddWithValue("schema", schema == null ? "dbo" : Name(schema));
+            returnsStatus.Parameters.AddWithValue("name", Name(routine));
+            if ((long)returnsStatus.ExecuteScalar() > 0)
+            {
+                rowCount = 0;
+                return Scalar("SELECT " + call) is int status ? status : 0;
+            }
             try
             {
                 Execute("SELECT * FROM " + call, w, doneToken, Select, null, outputs);
@@ -391,6 +405,7 @@ namespace SqlServer
             {
                 Execute("CALL " + call, w, doneToken, Select, null, outputs);
             }
+            return 0;
         }
 
         object Scalar(string sql)
@@ -563,6 +578,7 @@ namespace SqlServer
                 }
                 if (!r.End) r.U8();   // 0xFF: another RPC follows
                 bool last = r.End;
+                int status = 0;
                 bool ok = Guarded(w, 0xFF, () =>
                 {
                     if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase) || proc.EndsWith(".sp_executesql", StringComparison.OrdinalIgnoreCase))
@@ -571,13 +587,15 @@ namespace SqlServer
                         throw new SqlError(2812, "Only sp_executesql is supported among the system procedures.");
                     else
                     {
-                        string call = string.Join(".", proc.Split('.').Select(p => Translator.Quote(Name(p.Trim('[', ']'))))) + "(" +
+                        var parts = proc.Split('.').Select(p => p.Trim('[', ']')).ToArray();
+                        string call = string.Join(".", parts.Select(p => Translator.Quote(Name(p)))) + "(" +
                             string.Join(", ", args.Select(a => Translator.Quote(Name(a.Name.TrimStart('@'))) + " => " + a.Name)) + ")";
-                        Call(call, w, 0xFF, args.Where(a => a.Output).ToDictionary(a => a.Name.TrimStart('@'), a => a.Name, StringComparer.OrdinalIgnoreCase));
+                        status = Call(parts.Length > 1 ? parts[parts.Length - 2] : null, parts[parts.Length - 1], call, w, 0xFF,
+                            args.Where(a => a.Output).ToDictionary(a => a.Name.TrimStart('@'), a => a.Name, StringComparer.OrdinalIgnoreCase));
                     }
                 });
                 DropTableVariables();
-                w.ReturnStatus(0);
+                w.ReturnStatus(status);
                 for (int i = 0; i < args.Count; i++)
                     if (args[i].Output)
                         w.ReturnValue(i, args[i].Name, new TdsColumn { Kind = args[i].Var.Kind, Long = true, Scale = args[i].Var.Value is decimal d ? decimal.GetBits(d)[3] >> 16 & 0xFF : 0 }, args[i].Var.Value);

@@ -26,6 +26,7 @@ namespace SqlServer
         readonly HashSet<int> identifiers = new HashSet<int>();
         readonly HashSet<int> functionNames = new HashSet<int>();
         readonly HashSet<int> definitions = new HashSet<int>();
+        readonly Dictionary<string, string> defined = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<int, Func<string>> before = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Func<string>> after = new Dictionary<int, Func<string>>();
         readonly Dictionary<int, Tuple<int, Func<string>>> spans = new Dictionary<int, Tuple<int, Func<string>>>();
@@ -108,10 +109,25 @@ namespace SqlServer
             }
         }
 
-        public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+        /// <summary>
+        /// A quoted name. PostgreSQL cuts names at 63 bytes, so that two long names alike in their first 63 bytes (EF6's index and
+        /// key names) would become one: a longer name keeps its first 54 bytes and gets 8 hex digits of its hash.
+        /// </summary>
+        public static string Quote(string name)
+        {
+            if (Encoding.UTF8.GetByteCount(name) > 63)
+            {
+                byte[] hash;
+                using (var md5 = System.Security.Cryptography.MD5.Create()) hash = md5.ComputeHash(Encoding.UTF8.GetBytes(name));
+                int length = 0;
+                for (int bytes = 0; length < name.Length && (bytes += Encoding.UTF8.GetByteCount(name.Substring(length, 1))) <= 54; length++) { }
+                name = name.Substring(0, length) + "_" + BitConverter.ToString(hash, 0, 4).Replace("-", "").ToLowerInvariant();
+            }
+            return "\"" + name.Replace("\"", "\"\"") + "\"";
+        }
 
         /// <summary>A name of the database, quoted in the catalog's spelling.</summary>
-        public string Name(string name) => Quote(names.Name(name));
+        public string Name(string name) => Quote(defined.TryGetValue(name, out var spelled) ? spelled : names.Name(name));
 
         public override void Visit(Identifier node)
         {
@@ -158,6 +174,21 @@ namespace SqlServer
             }
         }
 
+        public override void Visit(LikePredicate node)
+        {
+            // T-SQL's patterns know [a-c], [^a] and [_], PostgreSQL's LIKE doesn't: tds_like makes the pattern a regular
+            // expression, matched case-insensitively (~*) as SQL Server's collation matches.
+            Add(before, node.FirstExpression.FirstTokenIndex, () => "CAST(");
+            Add(after, node.FirstExpression.LastTokenIndex, () => " AS text)");
+            Replace(node.FirstExpression.LastTokenIndex + 1, node.SecondExpression.FirstTokenIndex - 1, () => (node.NotDefined ? " !~* " : " ~* ") + "tds_like(");
+            if (node.EscapeExpression != null)
+            {
+                Replace(node.SecondExpression.LastTokenIndex + 1, node.EscapeExpression.FirstTokenIndex - 1, () => ", ");
+                Add(after, node.EscapeExpression.LastTokenIndex, () => ")");
+            }
+            else Add(after, node.SecondExpression.LastTokenIndex, () => ")");
+        }
+
         sealed class ColumnReferences : TSqlFragmentVisitor
         {
             public readonly List<ColumnReferenceExpression> Found = new List<ColumnReferenceExpression>();
@@ -166,9 +197,11 @@ namespace SqlServer
 
         public override void Visit(QuerySpecification node)
         {
-            // The columns of INFORMATION_SCHEMA's views are upper case, whatever case the query writes them in.
-            if (node.FromClause != null && node.FromClause.TableReferences.OfType<NamedTableReference>().Any(t =>
-                    string.Equals(t.SchemaObject.SchemaIdentifier?.Value, "INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)))
+            // The columns of INFORMATION_SCHEMA's views are upper case, those of sys's lower case, whatever case the query
+            // writes them in (and whatever the database's own tables call theirs).
+            var catalog = node.FromClause?.TableReferences.OfType<NamedTableReference>().Select(t => t.SchemaObject.SchemaIdentifier?.Value)
+                .FirstOrDefault(s => string.Equals(s, "INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) || string.Equals(s, "sys", StringComparison.OrdinalIgnoreCase));
+            if (catalog != null)
             {
                 var columns = new ColumnReferences();
                 node.Accept(columns);
@@ -176,7 +209,7 @@ namespace SqlServer
                     if (c.MultiPartIdentifier != null)
                     {
                         var last = c.MultiPartIdentifier[c.MultiPartIdentifier.Count - 1];
-                        Replace(last, () => Quote(last.Value.ToUpperInvariant()));
+                        Replace(last, () => Quote(catalog.Length > 3 ? last.Value.ToUpperInvariant() : last.Value.ToLowerInvariant()));
                     }
             }
             QueryLimit(node);
@@ -213,8 +246,12 @@ namespace SqlServer
                 Replace(node, () => Text(node.Expression) + " AS " + Name(node.ColumnName.Value));
         }
 
-        /// <summary>A table or column being made keeps its name as written.</summary>
-        public override void Visit(ColumnDefinition node) => definitions.Add(node.ColumnIdentifier.FirstTokenIndex);
+        /// <summary>A table or column being made keeps its name as written, also where its statement names it again (a key's columns).</summary>
+        public override void Visit(ColumnDefinition node)
+        {
+            definitions.Add(node.ColumnIdentifier.FirstTokenIndex);
+            defined[node.ColumnIdentifier.Value] = node.ColumnIdentifier.Value;
+        }
 
         public override void Visit(CreateTableStatement node)
         {
@@ -249,8 +286,8 @@ namespace SqlServer
         {
             // An index's name is unique per table in SQL Server (EF6 names each IX_<column>), per schema in PostgreSQL.
             var table = node.OnName.BaseIdentifier.Value;
-            var name = (table + "." + node.Name.Value);
-            Replace(node.Name, () => Quote(name.Length > 63 ? name.Substring(0, 63) : name));
+            var name = table + "." + node.Name.Value;
+            Replace(node.Name, () => Quote(name));
             // ON [PRIMARY]: a filegroup.
             if (node.OnFileGroupOrPartitionScheme != null) Replace(PreviousToken(node.OnFileGroupOrPartitionScheme.FirstTokenIndex), node.OnFileGroupOrPartitionScheme.LastTokenIndex, () => "");
         }

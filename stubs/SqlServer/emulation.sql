@@ -126,3 +126,30 @@ CREATE OR REPLACE FUNCTION public.object_name(int) RETURNS text LANGUAGE sql STA
 DO $$ BEGIN
   CREATE CAST (citext AS uuid) WITH INOUT AS IMPLICIT;
 EXCEPTION WHEN duplicate_object THEN NULL; END $$;
+-- LIKE's pattern as T-SQL reads it (%, _, [a-c], [^a], [_] for a plain _, an ESCAPE character; \ is a plain character)
+-- made an anchored regular expression: the translator writes value LIKE pattern as text ~* tds_like(pattern).
+CREATE OR REPLACE FUNCTION public.tds_like(pattern text, esc text DEFAULT NULL) RETURNS text LANGUAGE plpgsql IMMUTABLE AS $$
+DECLARE
+  r text := '^'; i int := 1; n int := length(pattern); c text; j int; class text;
+BEGIN
+  IF pattern IS NULL THEN RETURN NULL; END IF;
+  WHILE i <= n LOOP
+    c := substr(pattern, i, 1);
+    IF c = esc AND i < n THEN
+      i := i + 1;
+      r := r || regexp_replace(substr(pattern, i, 1), '([.^$*+?()\[\]{}|\\])', '\\\1');
+    ELSIF c = '%' THEN r := r || '.*';
+    ELSIF c = '_' THEN r := r || '.';
+    ELSIF c = '[' AND strpos(substr(pattern, i + 2), ']') > 0 THEN
+      -- A class: up to the first ] after its first character, so that [[] and []] hold one.
+      j := i + 1 + strpos(substr(pattern, i + 2), ']');
+      class := substr(pattern, i + 1, j - i - 1);
+      r := r || '[' || CASE WHEN class LIKE '^_%' THEN '^' || regexp_replace(substr(class, 2), '([\[\]\\^])', '\\\1', 'g')
+                            ELSE regexp_replace(class, '([\[\]\\^])', '\\\1', 'g') END || ']';
+      i := j;
+    ELSE r := r || regexp_replace(c, '([.^$*+?()\[\]{}|\\])', '\\\1');
+    END IF;
+    i := i + 1;
+  END LOOP;
+  RETURN r || '$';
+END $$;

@@ -47,6 +47,14 @@ namespace SqlServer.Tests
             return (int)result.ReturnValue;
         }
 
+        /// <summary>A procedure that gives its answer as its return value (RETURN n), as 013's SpGetSaleFactorMaxIndex.</summary>
+        [Function(Name = "dbo.spNextRank")]
+        public int NextRank()
+        {
+            IExecuteResult result = ExecuteMethodCall(this, (MethodInfo)MethodBase.GetCurrentMethod());
+            return (int)result.ReturnValue;
+        }
+
         [Function(Name = "dbo.fnWithTax", IsComposable = true)]
         [return: Parameter(DbType = "Decimal(18,2)")]
         public decimal? WithTax([Parameter(Name = "Price", DbType = "Decimal(18,2)")] decimal? price) =>
@@ -111,6 +119,26 @@ namespace SqlServer.Tests
                 Assert.Equal(1, count);
                 Assert.Equal("Quill", note.Value);
                 Assert.Equal("Quill", db.Products.Single(p => p.Id == 1).Name);
+            }
+        }
+
+        /// <summary>A procedure's return value reaches LINQ to SQL's @RETURN_VALUE and a stored-procedure call's ReturnValue parameter.</summary>
+        [Fact]
+        public void ProcedureReturnValueComesBack()
+        {
+            var cs = Server.ConnectionString("sqlserver_tests");
+            InsertQueryUpdateAndPage();
+            Server.Postgres("sqlserver_tests", @"CREATE OR REPLACE FUNCTION dbo.""spNextRank""() RETURNS int LANGUAGE sql AS $$ SELECT max(""Rank"") + 1 FROM dbo.""Products"" $$");
+            using (var db = new Shop(cs))
+                Assert.Equal(5, db.NextRank());
+            using (var c = new SqlConnection(cs))
+            {
+                c.Open();
+                var cmd = new SqlCommand("dbo.spNextRank", c) { CommandType = System.Data.CommandType.StoredProcedure };
+                var status = cmd.Parameters.Add("@RETURN_VALUE", System.Data.SqlDbType.Int);
+                status.Direction = System.Data.ParameterDirection.ReturnValue;
+                cmd.ExecuteNonQuery();
+                Assert.Equal(5, status.Value);
             }
         }
     }

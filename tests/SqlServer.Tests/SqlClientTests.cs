@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Xunit;
@@ -213,6 +214,56 @@ namespace SqlServer.Tests
                 var cmd = new SqlCommand("DECLARE @n int = 2; SET @n = @n + @add; IF @n > 4 SELECT @n * 10 ELSE SELECT 0", c);
                 cmd.Parameters.AddWithValue("@add", 3);
                 Assert.Equal(50, cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>T-SQL's LIKE patterns, as 013 lists the company databases (Quasazo[_]%) from sys.databases.</summary>
+        [Fact]
+        public void LikeReadsTSqlPatternsCaseInsensitively()
+        {
+            using (var company = new SqlConnection(Server.ConnectionString("Quasazo_like_13.8"))) company.Open();   // the stand-in makes the database
+            using (var c = Open())
+            {
+                var databases = new SqlCommand("SELECT name FROM sys.databases WHERE name LIKE @prefix AND name LIKE @version ORDER BY name", c);
+                databases.Parameters.AddWithValue("@prefix", "quasazo[_]%");
+                databases.Parameters.AddWithValue("@version", "%_13.8");
+                var names = new List<string>();
+                using (var r = databases.ExecuteReader())
+                    while (r.Read()) names.Add(r.GetString(0));
+                Assert.Contains("Quasazo_like_13.8", names);
+                Assert.All(names, n => Assert.StartsWith("Quasazo_", n, StringComparison.OrdinalIgnoreCase));
+
+                string Matching(string condition)
+                {
+                    var found = new List<string>();
+                    using (var r = new SqlCommand("SELECT s FROM (VALUES (N'a_b'), (N'axb'), (N'A%B'), (N'c[d'), (N'b\\c')) AS v(s) WHERE " + condition + " ORDER BY s", c).ExecuteReader())
+                        while (r.Read()) found.Add(r.GetString(0));
+                    return string.Join(" ", found);
+                }
+                Assert.Equal("a_b", Matching("s LIKE N'a[_]b'"));
+                Assert.Equal("A%B", Matching("s LIKE '[a-b][%]_'"));
+                Assert.Equal("b\\c c[d", Matching("s NOT LIKE N'[^b-c]%'"));
+                Assert.Equal("c[d", Matching("s LIKE 'c[[]d'"));
+                Assert.Equal("A%B", Matching("s LIKE 'a!%b' ESCAPE '!'"));
+            }
+        }
+
+        /// <summary>Index and key names longer than PostgreSQL's 63 bytes stay apart, as EF6 writes them for the cashier's tables.</summary>
+        [Fact]
+        public void LongIndexAndKeyNamesStayApart()
+        {
+            using (var c = Open())
+            {
+                NonQuery(c, "DROP TABLE IF EXISTS [dbo].[tblMeasurementUnitOfProductConversion]; DROP TABLE IF EXISTS [dbo].[tblMeasurementUnitOfProduct]; " +
+                    "CREATE TABLE [dbo].[tblMeasurementUnitOfProduct] ([ID] [uniqueidentifier] NOT NULL, CONSTRAINT [PK_dbo.tblMeasurementUnitOfProduct] PRIMARY KEY ([ID])); " +
+                    "CREATE TABLE [dbo].[tblMeasurementUnitOfProductConversion] ([ID] [uniqueidentifier] NOT NULL, [MeasurementUnitOfProductID1] [uniqueidentifier] NOT NULL, [MeasurementUnitOfProductID2] [uniqueidentifier] NOT NULL)");
+                foreach (var column in new[] { "MeasurementUnitOfProductID1", "MeasurementUnitOfProductID2" })
+                {
+                    NonQuery(c, "CREATE INDEX [IX_" + column + "] ON [dbo].[tblMeasurementUnitOfProductConversion]([" + column + "])");
+                    NonQuery(c, "ALTER TABLE [dbo].[tblMeasurementUnitOfProductConversion] ADD CONSTRAINT [FK_dbo.tblMeasurementUnitOfProductConversion_dbo.tblMeasurementUnitOfProduct_" + column +
+                        "] FOREIGN KEY ([" + column + "]) REFERENCES [dbo].[tblMeasurementUnitOfProduct] ([ID])");
+                }
+                Assert.Equal(547, Assert.Throws<SqlException>(() => NonQuery(c, "INSERT INTO [dbo].[tblMeasurementUnitOfProductConversion] VALUES (NEWID(), NEWID(), NEWID())")).Number);
             }
         }
     }
