@@ -50,8 +50,20 @@ namespace AccountingServer
         /// <summary>The stand-in makes no key and takes none.</summary>
         public bool Activate(string licText) => false;
 
-        /// <summary>The server's connection string, from the same Config file the company list is read from.</summary>
-        public string GetServerConnectionString() => System.IO.File.ReadAllText(QuasazoDataBaseSwitching.SettingFileAddress).Trim();
+        /// <summary>
+        /// The server's connection string: its SQL Server is the stand-in on this machine (stubs/SqlServer, on the port its
+        /// start.sh takes from SQLSERVER_PORT, 14330 by default), without encryption, which the stand-in doesn't speak; the
+        /// sign-in is the one of the Config file the company list is read from.
+        /// </summary>
+        public string GetServerConnectionString()
+        {
+            string setting = QuasazoDataBaseSwitching.SettingFileAddress;
+            return new System.Data.SqlClient.SqlConnectionStringBuilder(System.IO.File.Exists(setting) ? System.IO.File.ReadAllText(setting).Trim() : string.Empty)
+            {
+                DataSource = "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "14330"),
+                Encrypt = false
+            }.ConnectionString;
+        }
 
         public void ReInitDatabase() => QuasazoDataBaseSwitching.Instance.ReInit(true);
 

@@ -266,5 +266,19 @@ namespace SqlServer.Tests
                 Assert.Equal(547, Assert.Throws<SqlException>(() => NonQuery(c, "INSERT INTO [dbo].[tblMeasurementUnitOfProductConversion] VALUES (NEWID(), NEWID(), NEWID())")).Number);
             }
         }
+
+        /// <summary>The connection string the accounting server hands its clients reaches this server, on its port setting.</summary>
+        [Fact]
+        public void AccountingServersConnectionStringNamesThisServer()
+        {
+            var server = new SqlConnectionStringBuilder(new AccountingServer.ClientService().GetServerConnectionString());
+            Assert.Equal("127.0.0.1," + Server.Port, server.DataSource);
+            Assert.False(server.Encrypt);
+            using (var c = new SqlConnection(server.ConnectionString))
+            {
+                c.Open();
+                Assert.Equal(1, Scalar(c, "SELECT 1"));
+            }
+        }
     }
 }
