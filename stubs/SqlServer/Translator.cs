@@ -286,7 +286,7 @@ namespace SqlServer
         {
             // An index's name is unique per table in SQL Server (EF6 names each IX_<column>), per schema in PostgreSQL.
             var table = node.OnName.BaseIdentifier.Value;
-            var name = table + "." + node.Name.Value;
+            var name = (table + "." + node.Name.Value);
             Replace(node.Name, () => Quote(name));
             // ON [PRIMARY]: a filegroup.
             if (node.OnFileGroupOrPartitionScheme != null) Replace(PreviousToken(node.OnFileGroupOrPartitionScheme.FirstTokenIndex), node.OnFileGroupOrPartitionScheme.LastTokenIndex, () => "");
