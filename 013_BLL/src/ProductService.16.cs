@@ -5,10 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.Exceptions;
 using BLL.LINQ;
-using BLL.Tools;
-using BLL.ViewModel.Shared;
 using DNTPersianUtils.Core;
 using Resource.CommonClass.Log;
 

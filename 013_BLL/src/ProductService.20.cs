@@ -5,9 +5,7 @@ using System.Linq;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
-using BLL.Helper;
 using BLL.LINQ;
-using SessionManagement;
 using BLL.AuxClasses.Warehouse;
 using DNTPersianUtils.Core;
 

@@ -1,16 +1,13 @@
 using BLL.DataBase;
 using BLL.Bases.Services;
 using BLL.LINQ;
-using Resource.AppErrorAndMessage;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
-using BLL.Helper;
 using BLL.AuxClasses;
 using BLL.Bases;
 using Resource.CommonClass;
-using BLL.LINQ.Procedures;
 
 namespace BLL
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Resource;
-using Resource.Exceptions;
 using BLL.AuxClasses.Warehouse;
 using BLL.LINQ;
 using Item = BLL.LINQ.tblProduct;
@@ -10,7 +9,6 @@ using System.Data;
 using System.ServiceProcess;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Tax;
-using C = Resource.CommonClass.CommonClass;
 using Log = Resource.CommonClass.Log;
 
 namespace BLL

@@ -6,8 +6,8 @@ using System.Linq;
 using BLL.AuxClasses.Payroll;
 using BLL.AuxClasses.Payroll.enums;
 using BLL.CustomClass;
-using BLLCommon;
-using EnumList = BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using EnumList = BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 
 #endregion
