@@ -147,6 +147,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        /// <summary>The editor's buttons (the list opens from the combo box's own arrow).</summary>
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -463,31 +465,152 @@ namespace DevExpress.XtraEditors
     public class ImageOptions
     {
         private readonly ButtonBase owner;
+        private ImageLocation location;
         internal ImageOptions(ButtonBase owner) { this.owner = owner; }
         public Image Image { get => owner.Image; set => owner.Image = value; }
+
+        /// <summary>A vector image; kept, not drawn (see SvgImage).</summary>
+        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+
+        /// <summary>Where the image stands: a corner or side of the button (its ContentAlignment of the same name), or before the text.</summary>
+        public ImageLocation Location
+        {
+            get => location;
+            set
+            {
+                location = value;
+                owner.TextImageRelation = value == ImageLocation.Default || value == ImageLocation.BeforeText
+                    ? TextImageRelation.ImageBeforeText : TextImageRelation.Overlay;
+                owner.ImageAlign = Enum.TryParse(value.ToString(), out ContentAlignment alignment) ? alignment : ContentAlignment.MiddleLeft;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The Hovered, Pressed and Disabled appearances of a control: the one of the control's state is applied over its own
+    /// font and colours, which come back when the state ends.
+    /// </summary>
+    internal sealed class StateAppearances
+    {
+        private readonly Control control;
+        private bool over, down, saved;
+        private Font font;
+        private Color foreColor, backColor;
+
+        public StateAppearances(Control control)
+        {
+            this.control = control;
+            control.MouseEnter += (s, e) => { over = true; Apply(); };
+            control.MouseLeave += (s, e) => { over = false; Apply(); };
+            control.MouseDown += (s, e) => { down = true; Apply(); };
+            control.MouseUp += (s, e) => { down = false; Apply(); };
+            control.EnabledChanged += (s, e) => Apply();
+        }
+
+        public AppearanceObject Hovered { get; } = new AppearanceObject();
+        public AppearanceObject Pressed { get; } = new AppearanceObject();
+        public AppearanceObject Disabled { get; } = new AppearanceObject();
+
+        private void Apply()
+        {
+            if (saved)
+            {
+                control.Font = font;
+                control.ForeColor = foreColor;
+                control.BackColor = backColor;
+                saved = false;
+            }
+            var state = !control.Enabled ? Disabled : down ? Pressed : over ? Hovered : null;
+            if (state == null) return;
+            font = control.Font;
+            foreColor = control.ForeColor;
+            backColor = control.BackColor;
+            saved = true;
+            state.ApplyTo(control);
+        }
     }
 
     /// <summary>A push button with an Appearance.</summary>
     public class SimpleButton : Button
     {
+        private static readonly ToolTipController defaultToolTipController = new ToolTipController();
+        private readonly StateAppearances stateAppearances;
+        private BorderStyles buttonStyle;
+
         public SimpleButton()
         {
             ImageOptions = new ImageOptions(this);
+            stateAppearances = new StateAppearances(this);
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered => stateAppearances.Hovered;
+        public AppearanceObject AppearancePressed => stateAppearances.Pressed;
+        public AppearanceObject AppearanceDisabled => stateAppearances.Disabled;
         public ImageOptions ImageOptions { get; }
+        public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
+
+        /// <summary>The border: raised for Style3D and Default, flat otherwise (no frame for NoBorder).</summary>
+        public BorderStyles ButtonStyle
+        {
+            get => buttonStyle;
+            set
+            {
+                buttonStyle = value;
+                FlatStyle = value == BorderStyles.Style3D || value == BorderStyles.Default ? FlatStyle.Standard : FlatStyle.Flat;
+                FlatAppearance.BorderSize = value == BorderStyles.NoBorder ? 0 : 1;
+            }
+        }
+
+        /// <summary>The hint shown while the pointer rests on the button, through ToolTipController (or a shared one).</summary>
+        public string ToolTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+
+        protected override void OnMouseHover(EventArgs e)
+        {
+            base.OnMouseHover(e);
+            if (!string.IsNullOrEmpty(ToolTip)) (ToolTipController ?? defaultToolTipController).ShowHint(ToolTip);
+        }
     }
 
     /// <summary>A label whose Appearance sets its font, colours and alignment.</summary>
     public class LabelControl : Label
     {
+        private readonly StateAppearances stateAppearances;
+        private LabelAutoSizeMode autoSizeMode;
+
         public LabelControl()
         {
             AutoSize = true;
+            stateAppearances = new StateAppearances(this);
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered => stateAppearances.Hovered;
+        public AppearanceObject AppearancePressed => stateAppearances.Pressed;
+        public AppearanceObject AppearanceDisabled => stateAppearances.Disabled;
+
+        /// <summary>None keeps the size as set; Vertical keeps the width and fits the height to the wrapped text; otherwise the label fits its text.</summary>
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get => autoSizeMode;
+            set
+            {
+                autoSizeMode = value;
+                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                FitHeight();
+            }
+        }
+
+        private void FitHeight()
+        {
+            if (autoSizeMode == LabelAutoSizeMode.Vertical && Width > 0)
+                Height = GetPreferredSize(new Size(Width, 0)).Height;
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
     }
 
     /// <summary>A panel with a DevExpress border style.</summary>

@@ -44,6 +44,8 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         public Color BorderColor { get; set; }
+        /// <summary>The second colour of a gradient background; kept, the background is drawn in BackColor alone.</summary>
+        public Color BackColor2 { get; set; }
         public event EventHandler Changed;
         public Font Font { get => font; set { font = value; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }

@@ -358,6 +358,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; view.ApplyOptions(); } }
+        /// <summary>The row of per-column filter editors above the rows; kept, the plain grid shows no such row.</summary>
+        public bool ShowAutoFilterRow { get; set; }
+    }
+
+    public class GridOptionsSelection
+    {
+        /// <summary>Whether the focused cell is drawn apart from the rest of its row; kept, the plain grid selects whole rows.</summary>
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
 
     public enum GridMenuType { User, Summary, Column, Group, Row }
@@ -381,8 +389,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { OptionsBehavior = new GridOptionsBehavior(this); OptionsView = new GridOptionsView(this); }
         public GridView(GridControl grid) : this() { GridControl = grid; }
 
+        private DrawFocusRectStyle focusRectStyle = DrawFocusRectStyle.RowFocus;
+
         public GridOptionsBehavior OptionsBehavior { get; }
         public GridOptionsView OptionsView { get; }
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
+        /// <summary>What the focus frame covers: a cell (CellFocus, cells are selected one by one) or the row.</summary>
+        public DrawFocusRectStyle FocusRectStyle { get => focusRectStyle; set { focusRectStyle = value; ApplyOptions(); } }
 
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
@@ -407,6 +421,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (GridControl == null) return;
             GridControl.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             GridControl.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            GridControl.SelectionMode = FocusRectStyle == DrawFocusRectStyle.CellFocus ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
         }
 
         protected override void OnGridControlChanged()

@@ -37,6 +37,20 @@ namespace RALRIBEX.Tests
         }
 
         [Fact]
+        public void EnglishNumberStyleRefusesPersianDigitsAndGivesLatinText()
+        {
+            using (var box = new ProbeTextBox { TextBoxAcceptStyle = DefaultTextBoxAcceptStyle.OnlyEnglishNumbersOnly })
+            {
+                Assert.True(box.Press('۷').Handled);
+                Assert.True(box.Press('a').Handled);
+                Assert.False(box.Press('7').Handled);
+
+                box.Text = "192";
+                Assert.Equal(192, int.Parse(box.Text));
+            }
+        }
+
+        [Fact]
         public void MinusOnlyOnAnEmptyNumberBoxAndPlusOnlyFirstInAPhone()
         {
             using (var box = new ProbeTextBox { TextBoxAcceptStyle = DefaultTextBoxAcceptStyle.OnlyNumber })

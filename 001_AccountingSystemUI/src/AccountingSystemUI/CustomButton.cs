@@ -384,7 +384,7 @@ namespace AccountingSystemUI
             };
             // HotFlat is the DevExpress border style set on every new button. A value set in the
             // designer is applied after this constructor and replaces it.
-            ButtonStyle = BorderStyles.HotFlat;
+            base.ButtonStyle = BorderStyles.HotFlat;
         }
     }
 }

@@ -23,6 +23,8 @@ namespace RALRIBEX.Windows.Forms
         Currency,
         OnlyNumberAndChecked,
         Tell,
+        /// <summary>Latin digits only, as typed on a Latin layout (the parts of an IP address).</summary>
+        OnlyEnglishNumbersOnly,
         /// <summary>Same as AcceptAll (the name HTextBox and the navigation editors use).</summary>
         All = AcceptAll,
         None = AcceptAll

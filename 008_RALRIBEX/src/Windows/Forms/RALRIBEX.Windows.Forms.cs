@@ -409,6 +409,15 @@ namespace RALRIBEX.Windows.Forms
             {
                 switch (this.TextBoxAcceptStyle)
                 {
+                    case DefaultTextBoxAcceptStyle.OnlyEnglishNumbersOnly:
+                        // Latin digits only: digits typed on a Persian layout are refused.
+                        if (e.KeyChar < '0' || e.KeyChar > '9')
+                        {
+                            e.Handled = true;
+                            SystemSounds.Beep.Play();
+                            return;
+                        }
+                        break;
                     case DefaultTextBoxAcceptStyle.OnlyNumber:
                     case DefaultTextBoxAcceptStyle.Currency:
                         // A space is swallowed silently, without the beep that other rejected keys
