@@ -99,7 +99,7 @@ namespace BLL
         {
             switch (parametersAction)
             {
-                case EnumList.ParametersAction.Receipt:
+                case EnumList.ParametersAction.ReceiptParameters:
                     return true;
                 default:
                     return false;
@@ -160,7 +160,7 @@ namespace BLL
 
         public static void InserOperationForShortcutKey(Guid UserID, Guid operationID, string Name, string Caption)
         {
-            var result = DB.DataBase.spXXXInsertOperation_ForShortcutKey(UserID: UserID, operationID: operationID, Name: Name, Caption: Caption);
+            var result = DB.DataBase.spXXXInsertOperation_ForShortcutKey(userID: UserID, operationID: operationID, name: Name, caption: Caption);
         }
 
         public static List<BLL.LINQ.spSelectPathInfoResult> PathInfo(string Path, string Extension)

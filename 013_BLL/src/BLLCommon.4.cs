@@ -188,7 +188,7 @@ namespace BLL
             }
             catch (Exception er)
             {
-                log.Error(version + "-" + DateTimeUtil.GetCurrentPersianDateAndTime(echDateTimeType.DateWithSlash, echTimeType.Second), er);
+                log.Error(version + "-" + DateTimeUtil.GetCurrentPersianDateAndTime(), er);
             }
             return dataTabel;
         }
@@ -207,7 +207,7 @@ namespace BLL
             }
             catch (Exception er)
             {
-                log.Error(version + "-" + DateTimeUtil.GetCurrentPersianDateAndTime(echDateTimeType.DateWithSlash, echTimeType.Second), er);
+                log.Error(version + "-" + DateTimeUtil.GetCurrentPersianDateAndTime(), er);
             }
             return dataTabel;
         }
@@ -413,10 +413,10 @@ namespace BLL
                         countRow = GiftCardOperation.Select(bank).Count();
                         break;
                     case EnumList.SubSystemType.ProductValueBuyInFree:
-                        countRow = ProductValueBuy.Select(EnumList.ExportProductType.RelatedToItSelf, bank).Count();
+                        countRow = ProductValueBuy.Select(BLL.EnumList.ExportProductType.RelatedToItSelf, bank).Count();
                         break;
                     case EnumList.SubSystemType.ProductValueBuyInWareHouseHandling:
-                        countRow = ProductValueBuy.Select(EnumList.ExportProductType.RelatedToWareHouseHandling, bank).Count();
+                        countRow = ProductValueBuy.Select(BLL.EnumList.ExportProductType.RelatedToWareHouseHandling, bank).Count();
                         break;
                     case EnumList.SubSystemType.ValueReceiptInFree:
                         countRow = ValueReceipt.SelectAllRelatedToItSelf(bank).Count();

@@ -209,7 +209,7 @@ namespace BLL
                     0,
                     inp.Description + ": " + GetAutoDes(item, inp.ReceivedNumber, false, saleFactor),
                     "",
-                    EnumList.SubSystemType.CashReceived,
+                    BLLCommon.EnumList.SubSystemType.CashReceived,
                     inp.ReceivedIndex
                     );
                 CustomClass.DocumentArticleForConvert tmpBes = new CustomClass.DocumentArticleForConvert
@@ -224,7 +224,7 @@ namespace BLL
                     item.Bes_Price,
                     item.Description,
                     "",
-                    EnumList.SubSystemType.CashReceived,
+                    BLLCommon.EnumList.SubSystemType.CashReceived,
                     inp.ReceivedIndex
                     );
                 articles.Add(tmpBed);
@@ -262,7 +262,7 @@ namespace BLL
                     0,
                     inp.Description + ": " + GetAutoDes(inp, item, inp.ReceivedNumber, false, saleFactor),
                     "",
-                    EnumList.SubSystemType.CashReceived,
+                    BLLCommon.EnumList.SubSystemType.CashReceived,
                     inp.ReceivedIndex
                     );
                 CustomClass.DocumentArticleForConvert tmpBes = new CustomClass.DocumentArticleForConvert
@@ -277,7 +277,7 @@ namespace BLL
                     item.Bes_Price,
                     item.Description,
                     "",
-                    EnumList.SubSystemType.CashReceived,
+                    BLLCommon.EnumList.SubSystemType.CashReceived,
                     inp.ReceivedIndex
                     );
                 articles.Add(tmpBed);

@@ -130,7 +130,7 @@ namespace BLL
             #region Check MaxInsertCount
             // Any error code returned here stops the stored procedure from being called. The XML
             // below is still built either way.
-            lstErrorCode.AddRange(BLLCommon.CheckMaxInsertCount(EnumList.SubSystemType.ChequePayments, DataBase));
+            lstErrorCode.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ChequePayments, DataBase));
             #endregion
 
             #region PaymentNumber
@@ -236,7 +236,7 @@ namespace BLL
                 for (int i = ArticleStartIndex; i < _tblChequePayment.ArticleStartIndex; i++)
                 {
                     tblChequePaymentsArticle _tblChequePaymentsArticle = new tblChequePaymentsArticle();
-                    _tblChequePaymentsArticle.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    _tblChequePaymentsArticle.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     _tblChequePaymentsArticle.ChequeNumber = i;
                     _tblChequePaymentsArticle.ChequeOperationID = ChequeOperation.GuidAvailable;
                     _tblChequePaymentsArticle.ChequePaymentsID = ID;
@@ -251,7 +251,7 @@ namespace BLL
                 for (int i = _tblChequePayment.ArticleEndIndex + 1; i <= ArticleEndIndex; i++)
                 {
                     tblChequePaymentsArticle _tblChequePaymentsArticle = new tblChequePaymentsArticle();
-                    _tblChequePaymentsArticle.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    _tblChequePaymentsArticle.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     _tblChequePaymentsArticle.Description = "";
                     _tblChequePaymentsArticle.ChequeNumber = i;
                     _tblChequePaymentsArticle.ChequeOperationID = ChequeOperation.GuidAvailable;
@@ -316,7 +316,7 @@ namespace BLL
                 for (int i = ArticleStartIndex; i <= ArticleEndIndex; i++)
                 {
                     tblChequePaymentsArticle _tblChequePaymentsArticle = new tblChequePaymentsArticle();
-                    _tblChequePaymentsArticle.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    _tblChequePaymentsArticle.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     _tblChequePaymentsArticle.Description = "";
                     _tblChequePaymentsArticle.ChequeNumber = i;
                     _tblChequePaymentsArticle.ChequeOperationID = ChequeOperation.GuidAvailable;
@@ -344,7 +344,7 @@ namespace BLL
             _tblChequePayment.ModifiedDateTime = DataBaseFunction.GetPersianDateTime(null);
             _tblChequePayment.PaymentNumber = PaymentNumber;
             // Every edit gets a fresh RandomID_WithDocument_WF value.
-            _tblChequePayment.RandomID_WithDocument_WF = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            _tblChequePayment.RandomID_WithDocument_WF = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             _tblChequePayment.BankID = bankID;
             _tblChequePayment.OwnerName = ownerName;
             _tblChequePayment.ArticleStartIndex = ArticleStartIndex;
@@ -422,7 +422,7 @@ namespace BLL
                     new XElement(x + "FinancialYearID", _tblFinancialYear.ID),
 
                     new XElement(x + "OnwerCodingID", (CodingID)),
-                    new XElement(x + "RandomID_WithDocument_WF", SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid)),
+                    new XElement(x + "RandomID_WithDocument_WF", SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid)),
                     new XElement(x + "UserID", UserID),
                     new XElement(x + "BankID", bankID),
                     new XElement(x + "AccountantCodingID", (DefaultBankCodingID == null ? "" : DefaultBankCodingID.Value.ToString())),
@@ -450,7 +450,7 @@ namespace BLL
                 for (int i = ArticleStartIndex; i <= ArticleEndIndex; i++)
                 {
                     main.Element(x + "Table").Add(
-                                    new XElement(x + "Table", new XAttribute("id", SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid).ToString()), new XAttribute("ChequePaymentsID", ID),
+                                    new XElement(x + "Table", new XAttribute("id", SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid).ToString()), new XAttribute("ChequePaymentsID", ID),
                                     new XAttribute("ChequeOperationID", ChequeOperation.GuidAvailable), new XAttribute("ChequeNumber", i), new XAttribute("MaturityDate", 0), new XAttribute("Price", 0),
                                     new XAttribute("Description", "")));
                 }

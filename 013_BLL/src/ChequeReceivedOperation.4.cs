@@ -49,7 +49,7 @@ namespace BLL
                 case true:
                     // The insert-count limit is checked before numbering, and any error it adds
                     // stops the insert below.
-                    result.AddRange(BLLCommon.CheckMaxInsertCount(EnumList.SubSystemType.ChequeReceivedOperation, bank));
+                    result.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ChequeReceivedOperation, bank));
                     //اگر فیلد شماره فیش خالی باشد براش شماره تعیین کن
                     if (string.IsNullOrEmpty(chequeReceivedOperation.ReceivedOperationNumber))
                     {

@@ -30,7 +30,7 @@ namespace BLL
                 _tblCoding.ID = ID;
                 // When no full code is given, a fresh sequential GUID string is used so the
                 // required full code is still unique per group.
-                _tblCoding.FullCodingCode = string.IsNullOrEmpty(fullCodinCode) ? System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid).ToString() : fullCodinCode;
+                _tblCoding.FullCodingCode = string.IsNullOrEmpty(fullCodinCode) ? System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid).ToString() : fullCodinCode;
                 _tblCoding.CodingCode = "";
                 _tblCoding.CodingCode_int = 0;
                 _tblCoding.Name = Name;

@@ -254,7 +254,7 @@ namespace BLL
                                                         // repeat, for example the Text rows at priorities 2,
                                                         // 5 and 10 share one name, so rows must be told
                                                         // apart by ID or Priority, not by Name.
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "ابتدای دوره",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -273,7 +273,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "تعدیلات",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -292,7 +292,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "سایر عملکردها",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -311,7 +311,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "گزارشهای سازمان خدمات اجتماعی و فرهنگی",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -330,7 +330,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "تعدیلات",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -349,7 +349,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "کاهش حساب ذخیره تعهدات و هزینه دستمزد شش ماه د هزاران روزانه و بازرسان آموزشی در حال خدمت",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -368,7 +368,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "افزایش ذخیره دستمزد ساعتی کارگران تعاونی های فعال و غیر فعال",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -387,7 +387,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "کاهش ذخیره بازنشستگی پیش از موعد سازمان در سنوات گذشته",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -406,7 +406,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "گزارشهای تعاونی های اتحادیه ارشد",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -425,7 +425,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "تعدیلات",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -444,7 +444,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "کاهش ذخیره  بازنشستگی پیش از موعد اتحادیه در سنوات گذشته",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -464,7 +464,7 @@ namespace BLL
 
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "افزایش ذخیره بازنشستگی پیش ازموعد اتحادیه با کد714 (برای محاسبه مالیات اتحادیه",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -483,7 +483,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "کاهش ذخیره بازنشستگی پیش از موعد اتحادیه با کد714 (برای محاسبه مالیات)",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -502,7 +502,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "گزارشهای تعاونی های عضو (به استثنای ذخیره بازنشستگی پیش از موعد)",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -521,7 +521,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "کاهش حساب ذخیره تعهدات د هزاران ساعانی تعاونی بجز سازمان و اتحادیه ها",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,
@@ -540,7 +540,7 @@ namespace BLL
                                                     },
                                                     new tblBalanceSheetArticel
                                                     {
-                                                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                                         Name = "گزارش های تعدیل درآمد تعاونی های مولد روستایی",
                                                         Note = "",
                                                         BalanceSheetID = costAndBenefitId,

@@ -44,7 +44,7 @@ namespace BLL
             bank = bank ?? DB.DataBase;
             List<ErrorCode> errorCodes = new List<ErrorCode>();
 
-            var factorType = BLLCommon.GetSaleFactorType(EnumList.SaleFactorType.InternalSale);
+            var factorType = BLLCommon.GetSaleFactorType(BLLCommon.EnumList.SaleFactorType.InternalSale);
 
             var courierContract = bank.tblCourierContracts.FirstOrDefault(p => p.ID == courierContractId);
             if (courierContract == null)
@@ -333,7 +333,7 @@ namespace BLL
                     var b = rel.tblDocumentArticle.tblDocument;
                     document = b.Clone();
                     document.tblDocumentArticles = new EntitySet<LINQ.tblDocumentArticle>();
-                    document.tblDocumentArticles.AddRange(b.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)EnumList.SubSystemType.None).Select(w => w.Clone()));
+                    document.tblDocumentArticles.AddRange(b.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.None).Select(w => w.Clone()));
                 }
                 if (errorCodes.Any())
                 {
@@ -366,7 +366,7 @@ namespace BLL
                     // The updated clearing is passed along so the voucher lines can be regenerated
                     // from its new amounts and linked back to it. The row indexes are passed by
                     // ref, so the update can change them.
-                    errorCodes.AddRange(Document.Update(document.ID, document.DocumentStatusID, financialYear, document.DocumentTypeID, document.ModifiedByUserID, ref rowIndex, ref fixRowIndex, document.Description, document.DocumentDate, document.SumBed, document.SumBes, document.IsActive, document.tblDocumentArticles.ToList(), document.DocumentPatternID, controlDate, bank, new List<object> { item }, (EnumList.SummaryType)item.SummaryType, true));
+                    errorCodes.AddRange(Document.Update(document.ID, document.DocumentStatusID, financialYear, document.DocumentTypeID, document.ModifiedByUserID, ref rowIndex, ref fixRowIndex, document.Description, document.DocumentDate, document.SumBed, document.SumBes, document.IsActive, document.tblDocumentArticles.ToList(), document.DocumentPatternID, controlDate, bank, new List<object> { item }, (BLLCommon.EnumList.SummaryType)item.SummaryType, true));
                 }
             }
             // This submit saves the insert or the field changes. Any failure is reported as an
@@ -384,7 +384,7 @@ namespace BLL
         }
         public static List<LINQ.tblSaleFactor> GetAllRelatedSaleFactors(LINQ.tblCourierContractClearing tblCourierContractClearing)
         {
-            var factorType = BLLCommon.GetSaleFactorType(EnumList.SaleFactorType.InternalSale);
+            var factorType = BLLCommon.GetSaleFactorType(BLLCommon.EnumList.SaleFactorType.InternalSale);
 
             // Same filter as in CalculateSalary, so this returns exactly the factors a clearing
             // over the same dates and courier would count.
@@ -457,28 +457,28 @@ namespace BLL
             error = new List<ErrorCode>();
             var courierContract = courierContractClearing.tblCourierContract;
             // The contract number is converted to int for the line reference.
-            var article1 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, courierContract.tblCourier.BedCodingID ?? Guid.Empty, null, courierContractClearing, 0, courierContractClearing.FixSalary, 0, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
+            var article1 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, courierContract.tblCourier.BedCodingID ?? Guid.Empty, null, courierContractClearing, 0, courierContractClearing.FixSalary, 0, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", BLLCommon.EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
 
             if (article1.Bed + article1.Bes != 0)
             {
                 cos.Add(article1);
             }
 
-            var article2 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, (courierContract.tblCourier.BesCodingID ?? Guid.Empty), null, courierContractClearing, 1, 0, courierContractClearing.FixSalary, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
+            var article2 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, (courierContract.tblCourier.BesCodingID ?? Guid.Empty), null, courierContractClearing, 1, 0, courierContractClearing.FixSalary, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", BLLCommon.EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
 
             if (article2.Bed + article2.Bes != 0)
             {
                 cos.Add(article2);
             }
 
-            var article3 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, (courierContract.tblCourier.BedCodingID ?? Guid.Empty), null, courierContractClearing, 2, courierContractClearing.ChangableSalary, 0, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
+            var article3 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, (courierContract.tblCourier.BedCodingID ?? Guid.Empty), null, courierContractClearing, 2, courierContractClearing.ChangableSalary, 0, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", BLLCommon.EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
 
             if (article3.Bed + article3.Bes != 0)
             {
                 cos.Add(article3);
             }
 
-            var article4 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, (courierContract.tblCourier.BesCodingID ?? Guid.Empty), null, courierContractClearing, 3, 0, courierContractClearing.ChangableSalary, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
+            var article4 = new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, (courierContract.tblCourier.BesCodingID ?? Guid.Empty), null, courierContractClearing, 3, 0, courierContractClearing.ChangableSalary, string.Format("حواله مبایعات شماره : {0} از تاریخ : {1} تا تاریخ : {2}", courierContractClearing.tblCourierContract.ContractNumber, courierContractClearing.FromDate, courierContractClearing.ToDate), "", BLLCommon.EnumList.SubSystemType.CourierContractClearing, courierContract.ContractNumber.To<int>());
 
             if (article4.Bed + article4.Bes != 0)
             {

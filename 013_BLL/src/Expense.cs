@@ -96,9 +96,9 @@ namespace BLL
 
                     line.CashPaymentsArticleID == null && line.BankPaymentArticleID == null)
                 {
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, line.CodingID.Value, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, line.CodingID.Value, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, GetAutoDes(description: inp.Description,tblExpenseArticle:line, index: inp.ExpenseIndex.ToString(), baz: false), "",BLLCommon.EnumList.SubSystemType.Expense,inp.ExpenseIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, line.BesCodingID.Value, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, line.BesCodingID.Value, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, GetAutoDes(description: inp.Description, tblExpenseArticle: line, index: inp.ExpenseIndex.ToString(), baz: true), "",BLLCommon.EnumList.SubSystemType.Expense,inp.ExpenseIndex));
                 }
                 else if (line.BankReceivedArticleID != null)
@@ -111,9 +111,9 @@ namespace BLL
                     // The debit account is taken from the receipt header and the credit account
                     // from the receipt article. The index shown on the entry is the receipt's own
                     // index, not the expense index.
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, tblReceived.Bed_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, tblReceived.Bed_CodingID, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, GetBankReceivedAutoDes(des: inp.Description, tblReceived: tblReceivedArticle, queue:"",baz: false), "",BLLCommon.EnumList.SubSystemType.Expense,tblReceived.ReceivedIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, tblReceivedArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, tblReceivedArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, GetBankReceivedAutoDes(des: inp.Description, tblReceived: tblReceivedArticle, queue: "", baz: true), "",BLLCommon.EnumList.SubSystemType.Expense,tblReceived.ReceivedIndex));
                 }
                 else if (line.CashReceivedArticleID != null)
@@ -122,9 +122,9 @@ namespace BLL
                     var cashReceiveArticle = line.tblCashReceivedArticle;
 					// Unlike the bank case, the debit entry here passes baz true and the credit
 					// entry passes baz false to the description builder.
-					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashReceivedArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
+					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashReceivedArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, GetCashAutoDes(description: inp.Description, cashReceiveArticle, baz: true), "",BLLCommon.EnumList.SubSystemType.Expense,cashReceivedArticle.ReceivedIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashReceiveArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashReceiveArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, GetCashAutoDes(description: inp.Description, cashReceiveArticle, baz: false), "",BLLCommon.EnumList.SubSystemType.Expense,cashReceivedArticle.ReceivedIndex));
                 }
                 else if (line.BankPaymentArticleID != null)
@@ -134,18 +134,18 @@ namespace BLL
 
 					// For payments the debit account comes from the payment article and the credit
 					// account from the payment header, the reverse of the receipt cases.
-					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, bankPaymentArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
+					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, bankPaymentArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, BankPayments.GetDesAutoForBed( bankPayment), "",BLLCommon.EnumList.SubSystemType.Expense,bankPayment.PaymentIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, bankPayment.Bes_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, bankPayment.Bes_CodingID, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, BankPayments.GetDesAutoForBes(bankPayment),"",BLLCommon.EnumList.SubSystemType.Expense,bankPayment.PaymentIndex));
                 }
                 else if (line.CashPaymentsArticleID != null)
                 {
                     var cashPayment = line.tblCashPaymentsArticle.tblCashPayment;
                     var cashPaymentArticle = line.tblCashPaymentsArticle;
-					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashPaymentArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
+					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashPaymentArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, CashPayments.GetDesAutoForBed(cashPayment), "",BLLCommon.EnumList.SubSystemType.Expense,cashPayment.PaymentIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashPayment.Bes_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashPayment.Bes_CodingID, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, CashPayments.GetDesAutoForBes(cashPayment), "",BLLCommon.EnumList.SubSystemType.Expense,cashPayment.PaymentIndex));
                 }
                 else if (line.ChequeReceivedArticleID != null)
@@ -154,9 +154,9 @@ namespace BLL
                     var chequeReceived = chequeReceivedArticle.tblChequeReceived;
 					// Both entries get the same description, since the cheque builder takes no
 					// debit or credit flag.
-					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequeReceived.Bed_CodingID, new Guid?(), line, (startOrder++),
+					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequeReceived.Bed_CodingID, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, GetChequeReceivedDesAuto(inp.Description, chequeReceived, chequeReceivedArticle), "",BLLCommon.EnumList.SubSystemType.Expense,chequeReceived.ReceivedIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequeReceivedArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequeReceivedArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, GetChequeReceivedDesAuto(inp.Description, chequeReceived, chequeReceivedArticle), "",BLLCommon.EnumList.SubSystemType.Expense,chequeReceived.ReceivedIndex));
 
                 }
@@ -164,9 +164,9 @@ namespace BLL
                 {
                     var chequePaymentsOperationArticle = line.tblChequePaymentsOperationArticle;
                     var chequePaymentsOperationArticleInp = line.tblChequePaymentsOperationArticle.tblChequePaymentsOperation;
-					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequePaymentsOperationArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
+					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequePaymentsOperationArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
                         line.CostAmount, 0, ChequePaymentssOperation.GetDesAuto( chequePaymentsOperationArticleInp), "",BLLCommon.EnumList.SubSystemType.Expense,chequePaymentsOperationArticleInp.PaymentOperationIndex));
-                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequePaymentsOperationArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
+                    documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, chequePaymentsOperationArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
                         0, line.CostAmount, ChequePaymentssOperation.GetDesAuto(  chequePaymentsOperationArticleInp), "",BLLCommon.EnumList.SubSystemType.Expense,chequePaymentsOperationArticleInp.PaymentOperationIndex));
 
                 }
@@ -315,7 +315,7 @@ namespace BLL
 
                 // The date check is skipped when the document is rebuilt. Errors go into the same
                 // result list.
-                UpdateDocument(tblExpense, tblDocument, EnumList.ControlDateToExportSubSystemToDocument.NotCheck, result, dbLinq);
+                UpdateDocument(tblExpense, tblDocument, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, result, dbLinq);
 
                 tblExp = tblExpense;
             }

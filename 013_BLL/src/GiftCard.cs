@@ -569,7 +569,7 @@ namespace BLL
                         tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes, tblDocument.IsActive,
                         tblDocument.tblDocumentArticles.ToList(),
                         tblDocument.DocumentPatternID, controlDate, bank, param,
-                        (EnumList.SummaryType)tblGiftCardHeader.SummaryType));
+                        (BLLCommon.EnumList.SummaryType)tblGiftCardHeader.SummaryType));
                 }
             }
             catch (Exception ex)
@@ -739,7 +739,7 @@ namespace BLL
                 giftCardItem.Description ?? ""
             );
             DocumentArticleForConvert tblDocumentArticlesBed = new DocumentArticleForConvert(
-                System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                 documentID,
                 giftCardItem.GiftCardBedCodingID.Value,
                 null,
@@ -748,16 +748,16 @@ namespace BLL
                 giftCardItem.TotalPrice,
                 0,
                 description, "",
-                EnumList.SubSystemType.GiftCardHeader,
+                BLLCommon.EnumList.SubSystemType.GiftCardHeader,
                 0
             );
 
             DocumentArticleForConvert tblDocumentArticlesBes = new DocumentArticleForConvert(
-                System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), documentID,
+                System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), documentID,
                 giftCardItem.GiftCardBesCodingID.Value, null, giftCardItem, currentArticleRowIndex++, 0,
                 giftCardItem.TotalPrice,
                 description, "",
-                EnumList.SubSystemType.GiftCardHeader,
+                BLLCommon.EnumList.SubSystemType.GiftCardHeader,
                 0
             );
 

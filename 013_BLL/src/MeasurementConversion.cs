@@ -87,7 +87,7 @@ namespace BLL
             // Inserted rows are always stored as not mid-conversions.
             if (returnResult.Count == 0)
             {
-                MeasurementUnitOfProductConversion.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                MeasurementUnitOfProductConversion.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                 MeasurementUnitOfProductConversion.MeasurementUnitOfProductID1 = FirstUnit;
                 MeasurementUnitOfProductConversion.MeasurementUnitOfProductID2 = SecondUnit;
                 MeasurementUnitOfProductConversion.Amount1 = FirstAmount;

@@ -302,7 +302,7 @@ namespace BLL
                     var lstdoc = new List<object>();
                     // The reload uses type All rather than policeDocumentsType, so the record is
                     // found whatever type filter the caller used for validation.
-                    var policeDocuments = SingleOrDefault(r => r.ID == iD, _tblFinancialYear, EnumList.PoliceDocumentsType.All, IsRegressMode);
+                    var policeDocuments = SingleOrDefault(r => r.ID == iD, _tblFinancialYear, BLLCommon.EnumList.PoliceDocumentsType.All, IsRegressMode);
                     lstdoc.Add(policeDocuments);
                     int? rowIndex = _tblDocument.RowIndex;
                     int? fixRowIndex = _tblDocument.FixRowIndex;
@@ -313,7 +313,7 @@ namespace BLL
                     list.AddRange(Document.Update(_tblDocument.ID, _tblDocument.DocumentStatusID, _tblFinancialYear, _tblDocument.DocumentTypeID,
                     _tblDocument.ModifiedByUserID, ref rowIndex, ref fixRowIndex, _tblDocument.Description, _tblDocument.DocumentDate,
                     _tblDocument.SumBed, _tblDocument.SumBes, _tblDocument.IsActive, _tblDocument.tblDocumentArticles.ToList(), _tblDocument.DocumentPatternID, controlDate: controlDate
-                    , DB2: dbe, lstObject: lstdoc, SummaryType: (EnumList.SummaryType)q1.SummaryType, IsRegressMode: true));
+                    , DB2: dbe, lstObject: lstdoc, SummaryType: (BLLCommon.EnumList.SummaryType)q1.SummaryType, IsRegressMode: true));
 
                 }
             }

@@ -158,7 +158,7 @@ namespace BLL
             product_group = db.tblProductGroupOutOfLevels.Where(tbl => tbl.Name == GroupName).FirstOrDefault();
             if (product_group == null)
             {
-                var groupID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                var groupID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
 
                 InsertGroup(groupID, _tblFinancialYear.CompanyID, _tblFinancialYear.ID, GroupName, groupID, out var productGroupModel, true);
                 product_group = db.tblProductGroupOutOfLevels.Where(tbl => tbl.ID == groupID).FirstOrDefault();

@@ -49,13 +49,13 @@ namespace BLL
             var productTypeId = Guid.Empty;
             switch (type)
             {
-                case EnumList.StoneType.Stone:
+                case BLLCommon.EnumList.StoneType.Stone:
                     productTypeId = BLLCommon.ProductType.Wage;
                     break;
-                case EnumList.StoneType.Koop:
+                case BLLCommon.EnumList.StoneType.Koop:
                     productTypeId = BLLCommon.ProductType.External;
                     break;
-                case EnumList.StoneType.Product:
+                case BLLCommon.EnumList.StoneType.Product:
                     productTypeId = BLLCommon.ProductType.Product;
                     break;
             }

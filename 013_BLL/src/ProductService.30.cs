@@ -176,7 +176,7 @@ namespace BLL
                     foreach (var price in productParent.tblFinancialYearRelProductRelProductPricings)
                     {
                         var newPrice = price.Clone<tblFinancialYearRelProductRelProductPricing>();
-                        newPrice.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                        newPrice.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                         newPrice.ProductID = id;
                         newPriceList.Add(newPrice);
                     }

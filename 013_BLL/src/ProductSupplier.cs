@@ -245,7 +245,7 @@ namespace BLL
                 // the identity fields, while contact details go to separate contact rows.
                 var per = new tblPerson()
                 {
-                    ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                    ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                     FirstName = Name,
                     LastName = lastName,
                     EconomicCode = economicCode,
@@ -276,7 +276,7 @@ namespace BLL
                 {
                     var pc = new tblPersonContact()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ContactTypeID = ProductBuyer.ContactType.Tel,
                         ContactValue = Tel,
                         PersonID = per.ID
@@ -287,7 +287,7 @@ namespace BLL
                 {
                     var pc = new tblPersonContact()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ContactTypeID = ProductBuyer.ContactType.Mobile,
                         ContactValue = Mobile,
                         PersonID = per.ID
@@ -298,7 +298,7 @@ namespace BLL
                 {
                     var pc = new tblPersonContact()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ContactTypeID = ProductBuyer.ContactType.Fax,
                         ContactValue = Fax,
                         PersonID = per.ID
@@ -309,7 +309,7 @@ namespace BLL
                 {
                     var pc = new tblPersonContact()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ContactTypeID = ProductBuyer.ContactType.Address,
                         ContactValue = Address,
                         PersonID = per.ID
@@ -320,7 +320,7 @@ namespace BLL
                 {
                     var pc = new tblPersonContact()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ContactTypeID = ProductBuyer.ContactType.ZipCode,
                         ContactValue = zipCode,
                         PersonID = per.ID
@@ -331,7 +331,7 @@ namespace BLL
                 {
                     var pc = new tblPersonContact()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ContactTypeID = ProductBuyer.ContactType.Email,
                         ContactValue = Email,
                         PersonID = per.ID
@@ -494,7 +494,7 @@ namespace BLL
             {
                 var prpri = new tblProductSupplierRelProduct()
                 {
-                    ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                    ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                     ProductID = item.ID,
                     ProductSupplierID = _tblSupplier.ID,
                 };
@@ -525,7 +525,7 @@ namespace BLL
                 {
                     var prpri = new tblProductSupplierRelProduct()
                     {
-                        ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ProductID = item.ID,
                         ProductSupplierID = _tblSupplier.ID,
                     };

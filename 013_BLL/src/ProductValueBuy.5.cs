@@ -165,7 +165,7 @@ namespace BLL
             var financialYear = DB.DataBase.tblFinancialYears.FirstOrDefault();
             // The max-insert check runs before the date check, but its errors are returned only
             // after the date check, so a date error replaces them.
-            listErrorCodes.AddRange(CheckMaxInsertCount(EnumList.SubSystemType.ProductValueSale, db));
+            listErrorCodes.AddRange(CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ProductValueSale, db));
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblProductValueBuy.ProductValueBuyDate))
             {
                 listErrorCodes.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new[] { DateTimeUtil.GetDateFromInt32(financialYear.StartDate), DateTimeUtil.GetDateFromInt32(financialYear.EndDate) }));
@@ -215,7 +215,7 @@ namespace BLL
                 var tblProductValueBuyArticlesCopy = new List<tblProductValueBuyArticle>();
                 // Each article gets a new sequential ID, overwriting any ID the caller set, so the
                 // same list can be inserted again without key clashes.
-                tblProductValueBuyArticles.ForEach(q => q.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid));
+                tblProductValueBuyArticles.ForEach(q => q.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid));
                 tblProductValueBuyArticlesCopy.AddRange(tblProductValueBuyArticles);
 
                 // The header is saved first so the articles' foreign key to it exists when they
@@ -266,12 +266,12 @@ namespace BLL
                     psv.tblProductValueBuyArticles.AddRange(tblProductValueBuyArticlesCopy);
                     listForPCControl.Add(psv);
 
-                    var result = Document.Insert(SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), financialYear, documentStatusID, documentTypeID,
+                    var result = Document.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), financialYear, documentStatusID, documentTypeID,
                                           tblProductValueBuy.UserID, ref tempInt1, tblProductValueBuy.Description, tblProductValueBuy.ProductValueBuyDate,
                         0, 0,
                         true, new List<tblDocumentArticle>(), false, ref referenceID,
-                        null, EnumList.ControlDateToExportSubSystemToDocument.NotCheck, listForPCControl,
-                        (EnumList.SummaryType)productValueBuy.SummaryType);
+                        null, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, listForPCControl,
+                        (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType);
                 }
 
                 if (isWooCommerceChangeInventoryToSite)

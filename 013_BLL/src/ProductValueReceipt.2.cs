@@ -385,7 +385,7 @@ namespace BLL
                         lstResult.AddRange(Document.Update(tblDocument.ID, tblDocument.DocumentStatusID, _tblFinancialYear, tblDocument.DocumentTypeID, tblDocument.ModifiedByUserID,
                            ref rowIndex, ref fixRowIndex, tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes,
                            tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, db, forRemainAttachFiles, 
-                           (EnumList.SummaryType)frmData.SummaryType, updateTrans: true));
+                           (BLLCommon.EnumList.SummaryType)frmData.SummaryType, updateTrans: true));
                     }
                     #endregion
                 }

@@ -101,7 +101,7 @@ namespace BLL
                 // objLinq is still read after Delete, because the deleted entity object keeps its
                 // number and text for the outbox copy.
                 LINQ.tblSMSOutbox objSMSOut = new LINQ.tblSMSOutbox();
-                objSMSOut.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                objSMSOut.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                 objSMSOut.CategoryID = ID;
                 objSMSOut.MessageID = messageID;
                 objSMSOut.Status = status;

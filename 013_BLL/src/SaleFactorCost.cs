@@ -103,7 +103,7 @@ namespace BLL
 
             try
             {                
-                using (var scope = AcmeTransactionManager.BeginTransaction())
+                using (var scope = QuasazoTransactionManager.BeginTransaction())
                 {
                     
                     // The order matters. Inserts run first, so by the time updateItems is
@@ -154,7 +154,7 @@ namespace BLL
             var removeItems = currents.Where(p => !saleFactorCosts.Select(i => i.ID).Contains(p.ID));
             try
             {
-                using (var scope = AcmeTransactionManager.BeginTransaction())
+                using (var scope = QuasazoTransactionManager.BeginTransaction())
                 {
                     errors.AddRange(AddRange(newItems));
                     errors.AddRange(UpdateRange(updateItems));

@@ -33,7 +33,7 @@ namespace BLL
             // materialised before SingleOrDefault, so more than one match throws on the client
             // side.
             return (from q in DB.DataBase.tblSaleFactors
-                    where q.SaleFactorTypeID == ft || (int)saleFactorType == (int)EnumList.SaleFactorType.WorkSaleManual
+                    where q.SaleFactorTypeID == ft || (int)saleFactorType == (int)BLLCommon.EnumList.SaleFactorType.WorkSaleManual
                     select q).Where(expr).ToList().SingleOrDefault();
         }
 

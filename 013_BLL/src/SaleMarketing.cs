@@ -54,7 +54,7 @@ namespace BLL
                 tblSaleMarketingRelSaleCommission tempSaleCommission = new tblSaleMarketingRelSaleCommission();
                 // Each link row gets its own sequential ID, so the same commission listed twice
                 // yields two separate rows.
-                tempSaleCommission.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                tempSaleCommission.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                 tempSaleCommission.SaleCommissionID = commisssion.ID;
                 tempSaleCommission.SaleMarketingID = _tblSaleMarketing.ID;
                 assignedSaleCommission.Add(tempSaleCommission);

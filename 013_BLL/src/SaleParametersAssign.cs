@@ -187,13 +187,13 @@ namespace BLL
             cost = BLLCommon.TruncatingFloatingSegtion(cost, tmpParameter.tblSaleParameter.PercentCount);
             switch (tmpParameter.tblSaleParameter.RoundingMethod)
             {
-                case (int)EnumList.RoundingMethod.ToDown:
+                case (int)BLLCommon.EnumList.RoundingMethod.ToDown:
                     cost = Math.Floor(cost);
                     break;
-                case (int)EnumList.RoundingMethod.ToUp:
+                case (int)BLLCommon.EnumList.RoundingMethod.ToUp:
                     cost = Math.Ceiling(cost);
                     break;
-                case (int)EnumList.RoundingMethod.Auto:
+                case (int)BLLCommon.EnumList.RoundingMethod.Auto:
                     // Math.Round with no mode rounds halves to even: 2.5 gives 2 and 3.5 gives 4.
                     cost = Math.Round(cost);
                     break;

@@ -109,7 +109,7 @@ namespace BLL
             var lstParameters = factor.tblSalePreFactorOrArticle_Parameters.Where(p => p.ParamPercentOrRialOrOrderQuantityValue != 0 && p.ParamValue != 0)?.ToList();
             // Limit, date and duplicate-number errors are collected together, so one call can
             // report several problems at once.
-            result.AddRange(BLLCommon.CheckMaxInsertCount(EnumList.SubSystemType.SalePreFactor, bank));
+            result.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.SalePreFactor, bank));
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, factor.PreFactorDate))
             {
                 result.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, 

@@ -172,7 +172,7 @@ namespace BLL
                 foreach (var lst in bank.tblSettings.Where(q => q.UserID == LoggedInUser.ID))
                 {
                     tblSetting lstItemSetting = new tblSetting();
-                    lstItemSetting.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    lstItemSetting.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     lstItemSetting.Caption = lst.Caption;
                     lstItemSetting.OperationID = lst.OperationID;
                     lstItemSetting.UserID = tbl.ID;

@@ -508,7 +508,7 @@ namespace BLL
                     tblProductRelWhareHouse _tblProductRelWhareHouse = new tblProductRelWhareHouse();
                     // Relation rows take sequential GUIDs from SequenceGuid, so rows inserted
                     // together get ordered ids.
-                    _tblProductRelWhareHouse.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    _tblProductRelWhareHouse.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     _tblProductRelWhareHouse.WareHouseID = _tblWareHouse.ID;
                     _tblProductRelWhareHouse.ProductID = _tblProduct.ID;
                     bank.tblProductRelWhareHouses.InsertOnSubmit(_tblProductRelWhareHouse);
@@ -522,7 +522,7 @@ namespace BLL
             foreach (tblProduct _tblProduct in lstProduct)
             {
                 tblProductRelWhareHouse _tblProductRelWhareHouse = new tblProductRelWhareHouse();
-                _tblProductRelWhareHouse.ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                _tblProductRelWhareHouse.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                 _tblProductRelWhareHouse.WareHouseID = _tblWareHouse.ID;
                 _tblProductRelWhareHouse.ProductID = _tblProduct.ID;
                 _context.tblProductRelWhareHouses.InsertOnSubmit(_tblProductRelWhareHouse);

@@ -21,7 +21,7 @@ namespace BLL.BalanceSheet
                            // Sharing one generated value across rows would leave them
                            // indistinguishable by ID. The same call is repeated in every row
                            // below.
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "دارایی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -40,7 +40,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "صندوق",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -59,7 +59,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "بانک ها",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -78,7 +78,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حسابها و اسناد دریافتنی تجاری",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -97,7 +97,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "سایر حسابهای و اسناد دریافتنی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -116,7 +116,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "موجودی مواد و کالا",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -135,7 +135,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "پیش پرداختها و سفارشات",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -154,7 +154,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حسابها و اسناد دریافتنی تجاری",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -173,7 +173,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "جاری - فاقد معین",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -192,7 +192,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "غیرجاری",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -211,7 +211,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حسابها و اسناد دریافتنی بلند مدت",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -230,7 +230,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "سرمایه گذاری ها",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -249,7 +249,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "دارایی های ثابت مشهود",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -268,7 +268,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "نا مشهود",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -287,7 +287,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "غیر جاری - فاقد معین",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -306,7 +306,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "فاقد معین - دارایی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -325,7 +325,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حسابهای انتظامی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -344,7 +344,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "بدهی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -363,7 +363,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "پرداختنی تجاری",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -382,7 +382,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "پیش دریافتها",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -401,7 +401,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "دریافتنی های کارکنان و سهامداران",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -420,7 +420,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "مالیات پرداختنی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -439,7 +439,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "سایر حسابها و اسناد پرداختنی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -458,7 +458,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "مخارج سودهای سهام پرداختنی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -477,7 +477,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "پیش پرداختها و سفارشات",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -496,7 +496,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "جاری - فاقد معین",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -515,7 +515,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "غیر جاری",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -534,7 +534,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "پرداختنی های بلند مدت",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -553,7 +553,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "ذخیره مزایای پایان خدمت کارکنان",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -572,7 +572,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "پرداختنی های بلند مدت",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -591,7 +591,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "غیر جاری - فاقد معین",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -610,7 +610,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حقوق صاحبان سهام",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -629,7 +629,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "سرمایه",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -648,7 +648,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "اندوخته قانونی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -667,7 +667,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "سود و زیان انباشته",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -686,7 +686,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "مزایا و هزینه ها",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -705,7 +705,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حقوق مالکانه - فاقد معین",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -724,7 +724,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "فاقد معین - بدهی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,
@@ -743,7 +743,7 @@ namespace BLL.BalanceSheet
                        },
                        new tblBalanceSheetArticel
                        {
-                           ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                           ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                            Name = "حسابهای انتظامی",
                            Note = string.Empty,
                            BalanceSheetID = balanceSheetId,

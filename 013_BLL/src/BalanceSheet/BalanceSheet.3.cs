@@ -94,7 +94,7 @@ namespace BLL.BalanceSheet
                         {
                             var entity = new tblBalanceSheetArticel()
                             {
-                                ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                 IsChild = true,
                                 LevelNumber = 1,
                                 Name = item.Name,
@@ -137,7 +137,7 @@ namespace BLL.BalanceSheet
                         {
                             var entity = new tblBalanceSheetArticel()
                             {
-                                ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                 IsChild = true,
                                 LevelNumber = 1,
                                 Name = item.Name,

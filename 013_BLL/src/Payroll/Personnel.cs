@@ -217,7 +217,7 @@ namespace BLL.Payroll
 
                         newRows.Add(new tblPersonContact
                         {
-                            ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                            ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                             PersonID = person.ID,
                             ContactTypeID = p.ContactTypeID,
                             ContactValue = p.ContactValue

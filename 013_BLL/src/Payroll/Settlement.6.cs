@@ -128,12 +128,12 @@ namespace BLL.Payroll
             // a month-and-year text only when the settlement has no description. The cast to long
             // drops any fraction, so 1234.56 becomes 1234.
             articleForConvert = new DocumentArticleForConvert(
-                SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                 pCodingImpure, null, settlement, index++,
                 (long)settlement.ImpurePrice, 0,
                 string.IsNullOrEmpty(settlement.Description)
                     ? "هزینه حقوق ماه " + DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate)
-                    : settlement.Description, "", EnumList.SubSystemType.Payroll,
+                    : settlement.Description, "", BLLCommon.EnumList.SubSystemType.Payroll,
                 settlement.PayrollSettlementIndex);
             articles.Add(articleForConvert);
 
@@ -148,12 +148,12 @@ namespace BLL.Payroll
                     ? settlement.JobUnitCodingInsurance23ID.Value
                     : b_PayrollCodingForInsurance23.Value;
                 articleForConvert = new DocumentArticleForConvert(
-                    SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                    SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                     pCodingEmployerInsurance,
                     null, settlement, index++, (long)settlement.EmployerInsuranceAmount, 0,
                     "هزینه بیمه سهم کارفرما بابت حقوق ماه " +
                     DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " "
-                    + settlement.PersonnelFullName, "", EnumList.SubSystemType.Payroll,
+                    + settlement.PersonnelFullName, "", BLLCommon.EnumList.SubSystemType.Payroll,
                     settlement.PayrollSettlementIndex);
                 articles.Add(articleForConvert);
             }
@@ -179,11 +179,11 @@ namespace BLL.Payroll
                     ? settlement.JobUnitCodingImpureSalaryID.Value
                     : b_PayrollCodingForImpureSalaryCost.Value;
                 articleForConvert = new DocumentArticleForConvert(
-                    SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                    SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                     pCodingImpureEmployerTax, null, settlement, index++,
                     (long)settlement.EmployerTaxAmount, 0,
                     "هزینه مالیات حقوق ماه " + DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " "
-                    + settlement.PersonnelFullName, "", EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                    + settlement.PersonnelFullName, "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
                 articles.Add(articleForConvert);
             }
 
@@ -224,9 +224,9 @@ namespace BLL.Payroll
                         : code.Value;
 
                 articleForConvert = new DocumentArticleForConvert(
-                    SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, codingID.Value,
+                    SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, codingID.Value,
                     null, item, index++, (long)item.Value,
-                    0, "هزینه " + item.ParameterName + " ماه جاری", "", EnumList.SubSystemType.Payroll,
+                    0, "هزینه " + item.ParameterName + " ماه جاری", "", BLLCommon.EnumList.SubSystemType.Payroll,
                     settlement.PayrollSettlementIndex);
                 articles.Add(articleForConvert);
             }
@@ -243,9 +243,9 @@ namespace BLL.Payroll
                 // Deductions are posted to the employee's personal salary coding whichever salary
                 // setting is on.
                 articleForConvert = new DocumentArticleForConvert(
-                    SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                    SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                     settlement.PersonnelCodingSalaryID.Value, null, item, index++, (long)item.Value,
-                    0, "تسویه " + item.ParameterName, "", EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                    0, "تسویه " + item.ParameterName, "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
                 articles.Add(articleForConvert);
             }
 
@@ -253,7 +253,7 @@ namespace BLL.Payroll
 
             #region خالص حقوق ماده
 
-            var netSalary = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            var netSalary = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             // This is the only line with its amount in the second column here: the gross plus
             // allowances, against the fixed salary coding or the employee's own. Deduction items
             // are not subtracted from this amount.
@@ -264,7 +264,7 @@ namespace BLL.Payroll
                 string.IsNullOrEmpty(settlement.Description)
                     ? "حقوق ماه جاري " + settlement.PersonnelFullName + " " +
                       DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate)
-                    : settlement.Description, "", EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                    : settlement.Description, "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
             articles.Add(articleForConvert);
 
             #endregion
@@ -283,14 +283,14 @@ namespace BLL.Payroll
                 // that the final filter removes.
                 var insuranceAmount = insuranceArticle.Value + settlement.EmployerInsuranceAmount;
                 articleForConvert = new DocumentArticleForConvert(
-                    SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                    SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                     !b_PayrollFixCodingForInsurance
                         ? settlement.WorkshopCodingInsuranceID.Value
                         : b_PayrollCodingForInsurance.Value, null, insuranceArticle,
                     index++, 0, (long)insuranceAmount,
                     "بيمه تامين اجتماعي " + settlement.PersonnelFullName + " " +
                     DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ماه جاري", "",
-                    EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                    BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
                 articles.Add(articleForConvert);
             }
             else
@@ -298,14 +298,14 @@ namespace BLL.Payroll
                 if (settlement.EmployerInsuranceAmount > decimal.Zero)
                 {
                     articleForConvert = new DocumentArticleForConvert(
-                        SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                        SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                         !b_PayrollFixCodingForInsurance
                             ? settlement.WorkshopCodingInsuranceID.Value
                             : b_PayrollCodingForInsurance.Value,
                         null, settlement, index++, 0, (long)settlement.EmployerInsuranceAmount,
                         "بيمه تامين اجتماعي " + settlement.PersonnelFullName + " " +
                         DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ماه جاري",
-                        "", EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
                     articles.Add(articleForConvert);
                 }
             }
@@ -329,11 +329,11 @@ namespace BLL.Payroll
                 else
                 {
                     articleForConvert = new DocumentArticleForConvert(
-                        SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                        SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                         b_PayrollCodingForTax.Value, null, mArticle, index++, 0, (long)mArticle.Value,
                         "مالیات حقوق " + settlement.PersonnelFullName + " " +
                         DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ماه جاري", "",
-                        EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                        BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
                     articles.Add(articleForConvert);
                 }
             }
@@ -346,11 +346,11 @@ namespace BLL.Payroll
                 else
                 {
                     articleForConvert = new DocumentArticleForConvert(
-                        SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                        SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                         b_PayrollCodingForTax.Value, null, settlement, index++, 0, (long)settlement.EmployerTaxAmount,
                         "مالیات حقوق " + settlement.PersonnelFullName + " " +
                         DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ماه جاري", "",
-                        EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
+                        BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex);
                     articles.Add(articleForConvert);
                 }
             }
@@ -387,10 +387,10 @@ namespace BLL.Payroll
                 if (codingIdPrePayment != null)
                 {
                     var prePaymentArticle = new DocumentArticleForConvert(
-                        SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                        SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                         codingIdPrePayment.Value, null, advanceArticle, index++, 0, (long)advanceArticle.Value,
                         "كسر مساعده حقوق " + settlement.PersonnelFullName + " " +
-                        DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate), "", EnumList.SubSystemType.Payroll,
+                        DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate), "", BLLCommon.EnumList.SubSystemType.Payroll,
                         settlement.PayrollSettlementIndex);
                     articles.Add(prePaymentArticle);
                 }
@@ -427,10 +427,10 @@ namespace BLL.Payroll
                     if (codingIdLoan != null)
                     {
                         var loanDocumentArticle = new DocumentArticleForConvert(
-                            SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
+                            SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID,
                             codingIdLoan.Value, null, loanArticle, index++, 0, (long)loanArticle.Value,
                             "قسط وام حقوق " + settlement.PersonnelFullName + " " +
-                            DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate), "", EnumList.SubSystemType.Payroll,
+                            DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate), "", BLLCommon.EnumList.SubSystemType.Payroll,
                             settlement.PayrollSettlementIndex);
                         articles.Add(loanDocumentArticle);
                     }

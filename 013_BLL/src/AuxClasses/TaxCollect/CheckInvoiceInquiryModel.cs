@@ -15,7 +15,7 @@ namespace BLL.AuxClasses.TaxCollect
         public CheckInvoiceInquiryModel()
         {
             this.ObjectResultModel = new CheckInvoiceInquiryObjectResultModel();
-            this.InvoiceSentState = EnumList.InvoiceSentState.NotSend;
+            this.InvoiceSentState = BLLCommon.EnumList.InvoiceSentState.NotSend;
             this.Success = false;
             this.CheckIsSuccess = false;
             this.FailureStatus = string.Empty;
@@ -32,7 +32,7 @@ namespace BLL.AuxClasses.TaxCollect
                 code = "1",
                 message = failureStatus
             });
-            this.InvoiceSentState = EnumList.InvoiceSentState.NotSend;
+            this.InvoiceSentState = BLLCommon.EnumList.InvoiceSentState.NotSend;
             this.Success = false;
             this.CheckIsSuccess = false;
             this.FailureStatus = failureStatus;
@@ -43,7 +43,7 @@ namespace BLL.AuxClasses.TaxCollect
             this.ObjectResultModel = objectResultModel;
             // Success wins over Pending. A result that is neither maps to
             // ErrorResultFromSentInvoice.
-            this.InvoiceSentState = objectResultModel.Success ? EnumList.InvoiceSentState.Accepted : objectResultModel.Pending ? EnumList.InvoiceSentState.SentAndOnQueueToProcess : EnumList.InvoiceSentState.ErrorResultFromSentInvoice;
+            this.InvoiceSentState = objectResultModel.Success ? BLLCommon.EnumList.InvoiceSentState.Accepted : objectResultModel.Pending ? BLLCommon.EnumList.InvoiceSentState.SentAndOnQueueToProcess : BLLCommon.EnumList.InvoiceSentState.ErrorResultFromSentInvoice;
             this.Success = objectResultModel.Success;
             this.CheckIsSuccess = true;
             this.Pending = objectResultModel.Pending;

@@ -248,14 +248,14 @@ namespace BLL.AuxClasses.TaxCollect
         /// </summary>
         public void SetInvoiceSettlementInfo(long creadit)
         {
-            EnumList.TaxCollectSettlementType taxCollectSettlementType= EnumList.TaxCollectSettlementType.InCash;
+            BLLCommon.EnumList.TaxCollectSettlementType taxCollectSettlementType= BLLCommon.EnumList.TaxCollectSettlementType.InCash;
             Insp = creadit;
             // If the credit covers the whole bill, Insp is capped at Tbill, Cap is 0 and the type
             // is Credit.
             if (Insp >= Tbill)
             {
                 Insp = Tbill;
-                taxCollectSettlementType = EnumList.TaxCollectSettlementType.Credit;
+                taxCollectSettlementType = BLLCommon.EnumList.TaxCollectSettlementType.Credit;
                 Cap = 0;
             }
             else
@@ -269,7 +269,7 @@ namespace BLL.AuxClasses.TaxCollect
                 // InCashCredit.
                 if (Insp != 0)
                 {
-                    taxCollectSettlementType = EnumList.TaxCollectSettlementType.InCashCredit;
+                    taxCollectSettlementType = BLLCommon.EnumList.TaxCollectSettlementType.InCashCredit;
 
                 }
 
@@ -291,7 +291,7 @@ namespace BLL.AuxClasses.TaxCollect
         {
 
             long data = (long)Tbill - (long)Tvam - (long)Todam;
-            if (settlementType == EnumList.TaxCollectSettlementType.InCash)
+            if (settlementType == BLLCommon.EnumList.TaxCollectSettlementType.InCash)
             {
                 Cap = data;
             }

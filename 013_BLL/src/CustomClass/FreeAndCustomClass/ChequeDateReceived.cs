@@ -20,14 +20,14 @@ namespace BLL.CustomClass.FreeAndCustomClass
         public ChequeDateReceived(tblChequeReceivedArticle chequeReceivedArticle)
         {
             this.ChequeReceivedArticle = chequeReceivedArticle;
-            this.subSystemType = EnumList.SubSystemType.ChequeReceived;
+            this.subSystemType = BLLCommon.EnumList.SubSystemType.ChequeReceived;
         }
 
 
         public ChequeDateReceived(tblChequePaymentsArticle chequePaymentsArticle)
         {
             this.ChequePaymentArticle = chequePaymentsArticle;
-            this.subSystemType = EnumList.SubSystemType.ChequePayments;
+            this.subSystemType = BLLCommon.EnumList.SubSystemType.ChequePayments;
         }
 
         public tblChequePaymentsArticle ChequePaymentArticle { get; private set; }

@@ -21,7 +21,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
             ControlOfWareHouseAction = controlOfWareHouseAction;
             // For any action other than Issue the remainder stays zero, so the check always allows
             // it.
-            if (controlOfWareHouseAction == EnumList.ControlOfWareHouseAction.Issue)
+            if (controlOfWareHouseAction == BLLCommon.EnumList.ControlOfWareHouseAction.Issue)
             {
                 OrderQuantityInWareHouse = Reports.ProductOrderQuantityExists(_tblFinancialYear, product, productIndex, wareHouse, _tblFinancialYear.StartDate, currentDate, null, null, null, controlOfWareHouseType) - orderQuantity;
             }
@@ -40,7 +40,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
                 _tblProductIndex = new tblProductIndex() { ID = (Guid)productIndex, Name = productIndexName };
             OrderQuantity = orderQuantity;
             ControlOfWareHouseAction = controlOfWareHouseAction;
-            if (controlOfWareHouseAction == EnumList.ControlOfWareHouseAction.Issue)
+            if (controlOfWareHouseAction == BLLCommon.EnumList.ControlOfWareHouseAction.Issue)
             {
                 OrderQuantityInWareHouse = Reports.ProductOrderQuantityExists(_tblFinancialYear, wareHouse, product, productIndex, _tblFinancialYear.StartDate, currentDate, null, null, null) - orderQuantity;
             }

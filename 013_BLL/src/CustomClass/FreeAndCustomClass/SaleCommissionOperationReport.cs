@@ -58,7 +58,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
                 // Commission is computed only when the rule's condition articles reference at
                 // least one of the given products or buyers; otherwise both commission totals stay
                 // zero.
-                if (AllowToCalculate(this.SaleCommission, this.LstProduct, lstProductBuyer, (EnumList.SaleCommissionType)this.SaleCommission.SaleCommissionType))
+                if (AllowToCalculate(this.SaleCommission, this.LstProduct, lstProductBuyer, (BLLCommon.EnumList.SaleCommissionType)this.SaleCommission.SaleCommissionType))
                 {
                     // Rules are scanned in ValueEnd order and the first whose range holds the
                     // value wins, so with overlapping ranges AscMode decides which rule applies.
@@ -183,16 +183,16 @@ namespace BLL.CustomClass.FreeAndCustomClass
         {
             switch (saleCommissionType)
             {
-                case EnumList.SaleCommissionType.RelatedProducts:
+                case BLLCommon.EnumList.SaleCommissionType.RelatedProducts:
                     // True when some condition article lists a product whose ID is in _lstProduct;
                     // an empty product list gives false.
                     return (saleCommisson.tblSaleCommissionConditionArticles.Select(q => q.tblSaleCommissionConditionArticleRelProducts).Where(q => q.Any(r => _lstProduct.Any(y => y.ID == r.ProductID)))).Any();
-                case EnumList.SaleCommissionType.RelatedCustomer:
+                case BLLCommon.EnumList.SaleCommissionType.RelatedCustomer:
                     // True when some condition article lists a buyer whose ID is in
                     // lstProductBuyer.
                     return saleCommisson.tblSaleCommissionConditionArticles.ToList().Where(q => q.tblSaleCommissionConditionArticleRelProductBuyers.Any(r => lstProductBuyer.Any(t => t.ID == r.ProductBuyerID))).Any();
-                case EnumList.SaleCommissionType.RelatedCustomerAndProducts:
-                    return (AllowToCalculate(saleCommisson, _lstProduct, lstProductBuyer, EnumList.SaleCommissionType.RelatedCustomer) && AllowToCalculate(saleCommisson, _lstProduct, lstProductBuyer, EnumList.SaleCommissionType.RelatedProducts));
+                case BLLCommon.EnumList.SaleCommissionType.RelatedCustomerAndProducts:
+                    return (AllowToCalculate(saleCommisson, _lstProduct, lstProductBuyer, BLLCommon.EnumList.SaleCommissionType.RelatedCustomer) && AllowToCalculate(saleCommisson, _lstProduct, lstProductBuyer, BLLCommon.EnumList.SaleCommissionType.RelatedProducts));
             }
             return false;
         }

@@ -35,15 +35,15 @@ namespace BLL.CustomClass.FreeAndCustomClass
             // equals OrderQuantity.
             switch (reportOrderQuantiyProduct)
             {
-                case EnumList.ReportOrderQuantiyProduct.Max:
+                case BLLCommon.EnumList.ReportOrderQuantiyProduct.Max:
                     Description = "مقدار برگشتی تجمیعی ما بین تاریخ مورد نظر و تاریخ کالا چنانچه این مقدار بیشتر از مقدار موجودی باشد رنگ آبی و در غیر این صورت رنگ قرمز می باشد ";
                     MinOrMaxOrLimitOrderQuantity = product.MaxEntity;
                     break;
-                case EnumList.ReportOrderQuantiyProduct.Min:
+                case BLLCommon.EnumList.ReportOrderQuantiyProduct.Min:
                     Description = "مقدار مصرف تجمیعی ما بین تاریخ مورد نظر و تاریخ کالا چنانچه این مقدار بیشتر از مقدار موجودی باشد رنگ آبی و در غیر این صورت رنگ قرمز می باشد ";
                     MinOrMaxOrLimitOrderQuantity = product.MinEntity;
                     break;
-                case EnumList.ReportOrderQuantiyProduct.LimitPointOfOrderReview:
+                case BLLCommon.EnumList.ReportOrderQuantiyProduct.LimitPointOfOrderReview:
                     Description = "مقدار موجودی تجمیعی بجز حسابهای تفصیلی آزاد ما بین تاریخ مورد نظر و تاریخ کالا چنانچه این مقدار بیشتر از مقدار موجودی باشد رنگ آبی و در غیر این صورت رنگ قرمز می باشد ";
                     MinOrMaxOrLimitOrderQuantity = product.LimitPointOfOrderReview;
                     break;
@@ -59,8 +59,8 @@ namespace BLL.CustomClass.FreeAndCustomClass
         {
             get
             {
-                if ((Math.Sign(Remin) == 1 && (ReportOrderQuantiyProduct == EnumList.ReportOrderQuantiyProduct.Min || ReportOrderQuantiyProduct == EnumList.ReportOrderQuantiyProduct.LimitPointOfOrderReview)) ||
-                    (Math.Sign(Remin) == -1 && ReportOrderQuantiyProduct == EnumList.ReportOrderQuantiyProduct.Max))
+                if ((Math.Sign(Remin) == 1 && (ReportOrderQuantiyProduct == BLLCommon.EnumList.ReportOrderQuantiyProduct.Min || ReportOrderQuantiyProduct == BLLCommon.EnumList.ReportOrderQuantiyProduct.LimitPointOfOrderReview)) ||
+                    (Math.Sign(Remin) == -1 && ReportOrderQuantiyProduct == BLLCommon.EnumList.ReportOrderQuantiyProduct.Max))
                     return "فاصله از حداقل";
                 else
                     return "فاصله از حداکثر";
