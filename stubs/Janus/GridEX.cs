@@ -1,6 +1,8 @@
-// Stand-in for Janus.Windows.GridEX (GridEX and its EditControls): a grid showing its bound rows, and a
-// drop-down list of check boxes.
+// Stand-in for Janus.Windows.GridEX (GridEX with its table's columns, and its EditControls): a grid showing its bound
+// rows, and a drop-down list of check boxes.
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -8,6 +10,41 @@ namespace Janus.Windows.GridEX
 {
     public class GridEX : DataGridView
     {
+        public GridEX() { RootTable = new GridEXTable(this); }
+
+        /// <summary>The grid's table: its columns.</summary>
+        public GridEXTable RootTable { get; }
+    }
+
+    public class GridEXTable
+    {
+        internal GridEXTable(GridEX grid) { Columns = new GridEXColumnCollection(grid); }
+        public GridEXColumnCollection Columns { get; }
+    }
+
+    /// <summary>The grid's columns, each seen through one GridEXColumn.</summary>
+    public class GridEXColumnCollection : IEnumerable<GridEXColumn>
+    {
+        private readonly GridEX grid;
+        private readonly Dictionary<DataGridViewColumn, GridEXColumn> columns = new Dictionary<DataGridViewColumn, GridEXColumn>();
+        internal GridEXColumnCollection(GridEX grid) { this.grid = grid; }
+        public int Count => grid.Columns.Count;
+        public GridEXColumn this[int index] => Get(grid.Columns[index]);
+        public GridEXColumn this[string key] => grid.Columns.Contains(key) ? Get(grid.Columns[key]) : null;
+        private GridEXColumn Get(DataGridViewColumn column) => columns.TryGetValue(column, out var result) ? result : columns[column] = new GridEXColumn(column);
+        public IEnumerator<GridEXColumn> GetEnumerator() => grid.Columns.Cast<DataGridViewColumn>().Select(Get).GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>A column: its key (name), whether it shows, its width and its place among the shown columns.</summary>
+    public class GridEXColumn
+    {
+        private readonly DataGridViewColumn column;
+        internal GridEXColumn(DataGridViewColumn column) { this.column = column; }
+        public string Key => column.Name;
+        public bool Visible { get => column.Visible; set => column.Visible = value; }
+        public int Width { get => column.Width; set => column.Width = value; }
+        public int Position { get => column.DisplayIndex; set => column.DisplayIndex = value; }
     }
 }
 

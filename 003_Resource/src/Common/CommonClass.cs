@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -17,5 +18,11 @@ namespace Common
         }
 
         public static int GetQuasazoHashCode(Guid id) => GetQuasazoHashCode(id.ToString());
+
+        /// <summary>The text as a UTF-8 stream at its start (what an XmlSerializer reads a stored setting from).</summary>
+        public static MemoryStream GetMemoryStreamFromString(this string text) => new MemoryStream(Encoding.UTF8.GetBytes(text ?? ""));
+
+        /// <summary>The whole content of the stream as UTF-8 text, wherever its position stands.</summary>
+        public static string GetStringFromMemoryStream(this MemoryStream stream) => Encoding.UTF8.GetString(stream.ToArray());
     }
 }
