@@ -614,9 +614,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a DevExpress border style.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         private BorderStyles borderStyle;
+        public void BeginInit() { }
+        public void EndInit() { }
         public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle
