@@ -6,8 +6,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.Linq.Expressions;
-using TaxCollectData.Library.ModelQuery;
-using TaxCollectData.Library.ReturnedObjects;
 
 namespace BLL
 {

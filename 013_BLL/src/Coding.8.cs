@@ -8,7 +8,6 @@ using System.Data.Entity;
 using System.Data.Entity.SqlServer;
 using System.Data.SqlClient;
 using BLL.DataBase;
-using LNF = BLL.LINQ.LINQGeneralServicesFunctions;
 using BLL.LINQ;
 using System.Data.Linq;
 namespace BLL

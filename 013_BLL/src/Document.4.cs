@@ -13,7 +13,6 @@ using System.Linq.Expressions;
 using System.Xml.Linq;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
-using static TaxCollectData.Library.EnumClass;
 
 namespace BLL
 {
