@@ -8,8 +8,26 @@ namespace BLL.LINQ
 	public partial class SpGetPayrollSettlementMaxNumberResult
 	{
 
+		private System.Nullable<int> _Column1;
+
 		public SpGetPayrollSettlementMaxNumberResult()
 		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Column1", DbType="Int")]
+		public System.Nullable<int> Column1
+		{
+			get
+			{
+				return this._Column1;
+			}
+			set
+			{
+				if ((this._Column1 != value))
+				{
+					this._Column1 = value;
+				}
+			}
 		}
 
 	}

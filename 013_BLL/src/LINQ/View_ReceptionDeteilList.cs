@@ -13,9 +13,69 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private int _ReceptionDate;
+
+		private string _ReceiptionNumber;
+
+		private long _Code;
+
 		public View_ReceptionDeteilList()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceptionDate", DbType="Int NOT NULL")]
+		public int ReceptionDate
+		{
+			get
+			{
+				return this._ReceptionDate;
+			}
+			set
+			{
+				if ((this._ReceptionDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ReceptionDate = value;
+					this.SendPropertyChanged("ReceptionDate");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceiptionNumber", DbType="NVarChar(MAX)")]
+		public string ReceiptionNumber
+		{
+			get
+			{
+				return this._ReceiptionNumber;
+			}
+			set
+			{
+				if ((this._ReceiptionNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._ReceiptionNumber = value;
+					this.SendPropertyChanged("ReceiptionNumber");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="BigInt NOT NULL")]
+		public long Code
+		{
+			get
+			{
+				return this._Code;
+			}
+			set
+			{
+				if ((this._Code != value))
+				{
+					this.SendPropertyChanging();
+					this._Code = value;
+					this.SendPropertyChanged("Code");
+				}
+			}
 		}
 
 		public event PropertyChangingEventHandler PropertyChanging;

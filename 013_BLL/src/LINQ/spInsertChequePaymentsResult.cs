@@ -8,8 +8,26 @@ namespace BLL.LINQ
 	public partial class spInsertChequePaymentsResult
 	{
 
+		private string _ErrorMessage;
+
 		public spInsertChequePaymentsResult()
 		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ErrorMessage", DbType="NVarChar(MAX)")]
+		public string ErrorMessage
+		{
+			get
+			{
+				return this._ErrorMessage;
+			}
+			set
+			{
+				if ((this._ErrorMessage != value))
+				{
+					this._ErrorMessage = value;
+				}
+			}
 		}
 
 	}

@@ -19,6 +19,8 @@ namespace BLL.LINQ
 
 		private string _City;
 
+		private string _Removed;
+
 		private System.Guid _ID;
 
 		private EntitySet<tblProduct> _tblProducts;
@@ -78,6 +80,24 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._City = value;
 					this.SendPropertyChanged("City");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Removed", DbType="NVarChar(MAX)")]
+		public string Removed
+		{
+			get
+			{
+				return this._Removed;
+			}
+			set
+			{
+				if ((this._Removed != value))
+				{
+					this.SendPropertyChanging();
+					this._Removed = value;
+					this.SendPropertyChanged("Removed");
 				}
 			}
 		}

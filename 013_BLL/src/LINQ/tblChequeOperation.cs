@@ -29,10 +29,13 @@ namespace BLL.LINQ
 
 		private EntitySet<tblChequePaymentsOperationArticle> _tblChequePaymentsOperationArticles;
 
+		private EntitySet<tblChequePaymentsArticle> _tblChequePaymentsArticles;
+
 		public tblChequeOperation()
 		{
 			this._tblChequeReceivedOperationArticles = new EntitySet<tblChequeReceivedOperationArticle>(new Action<tblChequeReceivedOperationArticle>(this.attach_tblChequeReceivedOperationArticles), new Action<tblChequeReceivedOperationArticle>(this.detach_tblChequeReceivedOperationArticles));
 			this._tblChequePaymentsOperationArticles = new EntitySet<tblChequePaymentsOperationArticle>(new Action<tblChequePaymentsOperationArticle>(this.attach_tblChequePaymentsOperationArticles), new Action<tblChequePaymentsOperationArticle>(this.detach_tblChequePaymentsOperationArticles));
+			this._tblChequePaymentsArticles = new EntitySet<tblChequePaymentsArticle>(new Action<tblChequePaymentsArticle>(this.attach_tblChequePaymentsArticles), new Action<tblChequePaymentsArticle>(this.detach_tblChequePaymentsArticles));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -188,6 +191,31 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblChequePaymentsOperationArticles(tblChequePaymentsOperationArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblChequeOperation = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblChequeOperation_tblChequePaymentsArticle", Storage="_tblChequePaymentsArticles", ThisKey="ID", OtherKey="ChequeOperationID")]
+		public EntitySet<tblChequePaymentsArticle> tblChequePaymentsArticles
+		{
+			get
+			{
+				return this._tblChequePaymentsArticles;
+			}
+			set
+			{
+				this.tblChequePaymentsArticles.Assign(value);
+			}
+		}
+
+		private void attach_tblChequePaymentsArticles(tblChequePaymentsArticle entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblChequeOperation = this;
+		}
+
+		private void detach_tblChequePaymentsArticles(tblChequePaymentsArticle entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblChequeOperation = null;

@@ -35,6 +35,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblChequePayment> _tblChequePayment;
 
+		private EntityRef<tblChequeOperation> _tblChequeOperation;
+
 		public tblChequePaymentsArticle()
 		{
 			this._tblPoliceDocuments_ChequeArticles = new EntitySet<tblPoliceDocuments_ChequeArticle>(new Action<tblPoliceDocuments_ChequeArticle>(this.attach_tblPoliceDocuments_ChequeArticles), new Action<tblPoliceDocuments_ChequeArticle>(this.detach_tblPoliceDocuments_ChequeArticles));
@@ -273,6 +275,40 @@ namespace BLL.LINQ
 						this._ChequePaymentsID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblChequePayment");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblChequeOperation_tblChequePaymentsArticle", Storage="_tblChequeOperation", ThisKey="ChequeOperationID", OtherKey="ID", IsForeignKey=true)]
+		public tblChequeOperation tblChequeOperation
+		{
+			get
+			{
+				return this._tblChequeOperation.Entity;
+			}
+			set
+			{
+				tblChequeOperation previousValue = this._tblChequeOperation.Entity;
+				if (((previousValue != value) 
+							|| (this._tblChequeOperation.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblChequeOperation.Entity = null;
+						previousValue.tblChequePaymentsArticles.Remove(this);
+					}
+					this._tblChequeOperation.Entity = value;
+					if ((value != null))
+					{
+						value.tblChequePaymentsArticles.Add(this);
+						this._ChequeOperationID = value.ID;
+					}
+					else
+					{
+						this._ChequeOperationID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblChequeOperation");
 				}
 			}
 		}

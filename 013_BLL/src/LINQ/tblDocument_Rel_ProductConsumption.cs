@@ -13,13 +13,35 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ProductConsumptionArticleID;
+
 		private System.Guid _DocumentArticleID;
+
+		private EntityRef<tblProductConsumptionArticle> _tblProductConsumptionArticle;
 
 		private EntityRef<tblDocumentArticle> _tblDocumentArticle;
 
 		public tblDocument_Rel_ProductConsumption()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductConsumptionArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid ProductConsumptionArticleID
+		{
+			get
+			{
+				return this._ProductConsumptionArticleID;
+			}
+			set
+			{
+				if ((this._ProductConsumptionArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductConsumptionArticleID = value;
+					this.SendPropertyChanged("ProductConsumptionArticleID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentArticleID", DbType="UniqueIdentifier NOT NULL")]
@@ -36,6 +58,40 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._DocumentArticleID = value;
 					this.SendPropertyChanged("DocumentArticleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductConsumptionArticle_tblDocument_Rel_ProductConsumption", Storage="_tblProductConsumptionArticle", ThisKey="ProductConsumptionArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblProductConsumptionArticle tblProductConsumptionArticle
+		{
+			get
+			{
+				return this._tblProductConsumptionArticle.Entity;
+			}
+			set
+			{
+				tblProductConsumptionArticle previousValue = this._tblProductConsumptionArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblProductConsumptionArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblProductConsumptionArticle.Entity = null;
+						previousValue.tblDocument_Rel_ProductConsumptions.Remove(this);
+					}
+					this._tblProductConsumptionArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblDocument_Rel_ProductConsumptions.Add(this);
+						this._ProductConsumptionArticleID = value.ID;
+					}
+					else
+					{
+						this._ProductConsumptionArticleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblProductConsumptionArticle");
 				}
 			}
 		}

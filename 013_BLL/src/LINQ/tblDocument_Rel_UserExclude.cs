@@ -21,6 +21,8 @@ namespace BLL.LINQ
 
 		private EntityRef<tblDocument> _tblDocument;
 
+		private EntityRef<tblUser> _tblUser;
+
 		public tblDocument_Rel_UserExclude()
 		{
 
@@ -110,6 +112,40 @@ namespace BLL.LINQ
 						this._DocumentID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblDocument");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblUser_tblDocument_Rel_UserExclude", Storage="_tblUser", ThisKey="UserID", OtherKey="ID", IsForeignKey=true)]
+		public tblUser tblUser
+		{
+			get
+			{
+				return this._tblUser.Entity;
+			}
+			set
+			{
+				tblUser previousValue = this._tblUser.Entity;
+				if (((previousValue != value) 
+							|| (this._tblUser.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblUser.Entity = null;
+						previousValue.tblDocument_Rel_UserExcludes.Remove(this);
+					}
+					this._tblUser.Entity = value;
+					if ((value != null))
+					{
+						value.tblDocument_Rel_UserExcludes.Add(this);
+						this._UserID = value.ID;
+					}
+					else
+					{
+						this._UserID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblUser");
 				}
 			}
 		}

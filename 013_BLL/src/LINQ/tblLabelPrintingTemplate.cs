@@ -25,6 +25,8 @@ namespace BLL.LINQ
 
 		private int _RowIndex;
 
+		private System.Nullable<long> _LastModifiedDate;
+
 		public tblLabelPrintingTemplate()
 		{
 
@@ -134,6 +136,24 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._RowIndex = value;
 					this.SendPropertyChanged("RowIndex");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastModifiedDate", DbType="BigInt")]
+		public System.Nullable<long> LastModifiedDate
+		{
+			get
+			{
+				return this._LastModifiedDate;
+			}
+			set
+			{
+				if ((this._LastModifiedDate != value))
+				{
+					this.SendPropertyChanging();
+					this._LastModifiedDate = value;
+					this.SendPropertyChanged("LastModifiedDate");
 				}
 			}
 		}

@@ -53,6 +53,8 @@ namespace BLL.LINQ
 
 		private EntitySet<tblProductArticleRelSubMeasurementUnitOfProduct> _tblProductArticleRelSubMeasurementUnitOfProducts;
 
+		private EntitySet<tblDocument_Rel_ProductConsumption> _tblDocument_Rel_ProductConsumptions;
+
 		private EntityRef<tblProductProductionArticle> _tblProductProductionArticle;
 
 		private EntityRef<tblProductComponent> _tblProductComponent;
@@ -70,6 +72,7 @@ namespace BLL.LINQ
 		public tblProductConsumptionArticle()
 		{
 			this._tblProductArticleRelSubMeasurementUnitOfProducts = new EntitySet<tblProductArticleRelSubMeasurementUnitOfProduct>(new Action<tblProductArticleRelSubMeasurementUnitOfProduct>(this.attach_tblProductArticleRelSubMeasurementUnitOfProducts), new Action<tblProductArticleRelSubMeasurementUnitOfProduct>(this.detach_tblProductArticleRelSubMeasurementUnitOfProducts));
+			this._tblDocument_Rel_ProductConsumptions = new EntitySet<tblDocument_Rel_ProductConsumption>(new Action<tblDocument_Rel_ProductConsumption>(this.attach_tblDocument_Rel_ProductConsumptions), new Action<tblDocument_Rel_ProductConsumption>(this.detach_tblDocument_Rel_ProductConsumptions));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -434,6 +437,31 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblProductArticleRelSubMeasurementUnitOfProducts(tblProductArticleRelSubMeasurementUnitOfProduct entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductConsumptionArticle = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductConsumptionArticle_tblDocument_Rel_ProductConsumption", Storage="_tblDocument_Rel_ProductConsumptions", ThisKey="ID", OtherKey="ProductConsumptionArticleID")]
+		public EntitySet<tblDocument_Rel_ProductConsumption> tblDocument_Rel_ProductConsumptions
+		{
+			get
+			{
+				return this._tblDocument_Rel_ProductConsumptions;
+			}
+			set
+			{
+				this.tblDocument_Rel_ProductConsumptions.Assign(value);
+			}
+		}
+
+		private void attach_tblDocument_Rel_ProductConsumptions(tblDocument_Rel_ProductConsumption entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblProductConsumptionArticle = this;
+		}
+
+		private void detach_tblDocument_Rel_ProductConsumptions(tblDocument_Rel_ProductConsumption entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblProductConsumptionArticle = null;

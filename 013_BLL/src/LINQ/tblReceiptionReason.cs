@@ -15,6 +15,8 @@ namespace BLL.LINQ
 
 		private string _ReceiptionReason;
 
+		private System.Guid _ID;
+
 		private System.Guid _ReceiptionID;
 
 		private EntityRef<tblReceiption> _tblReceiption;
@@ -38,6 +40,24 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._ReceiptionReason = value;
 					this.SendPropertyChanged("ReceiptionReason");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
 				}
 			}
 		}

@@ -25,6 +25,8 @@ namespace BLL.LINQ
 
 		private System.Data.Linq.Binary _BinaryValue;
 
+		private EntityRef<tblUser> _tblUser;
+
 		public tblSetting()
 		{
 
@@ -134,6 +136,40 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._BinaryValue = value;
 					this.SendPropertyChanged("BinaryValue");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblUser_tblSetting", Storage="_tblUser", ThisKey="UserID", OtherKey="ID", IsForeignKey=true)]
+		public tblUser tblUser
+		{
+			get
+			{
+				return this._tblUser.Entity;
+			}
+			set
+			{
+				tblUser previousValue = this._tblUser.Entity;
+				if (((previousValue != value) 
+							|| (this._tblUser.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblUser.Entity = null;
+						previousValue.tblSettings.Remove(this);
+					}
+					this._tblUser.Entity = value;
+					if ((value != null))
+					{
+						value.tblSettings.Add(this);
+						this._UserID = value.ID;
+					}
+					else
+					{
+						this._UserID = default(System.Nullable<System.Guid>);
+					}
+					this.SendPropertyChanged("tblUser");
 				}
 			}
 		}

@@ -179,6 +179,10 @@ namespace BLL.LINQ
 
 		private EntitySet<tblCoding_Rel_UserExclude> _tblCoding_Rel_UserExcludes;
 
+		private EntitySet<tblSetting> _tblSettings;
+
+		private EntitySet<tblDocument_Rel_UserExclude> _tblDocument_Rel_UserExcludes;
+
 		private EntityRef<tblPerson> _tblPerson;
 
 		private EntityRef<tblGender> _tblGender;
@@ -257,6 +261,8 @@ namespace BLL.LINQ
 			this._tblPoliceDocuments = new EntitySet<tblPoliceDocument>(new Action<tblPoliceDocument>(this.attach_tblPoliceDocuments), new Action<tblPoliceDocument>(this.detach_tblPoliceDocuments));
 			this._tblProductReceivedLoans = new EntitySet<tblProductReceivedLoan>(new Action<tblProductReceivedLoan>(this.attach_tblProductReceivedLoans), new Action<tblProductReceivedLoan>(this.detach_tblProductReceivedLoans));
 			this._tblCoding_Rel_UserExcludes = new EntitySet<tblCoding_Rel_UserExclude>(new Action<tblCoding_Rel_UserExclude>(this.attach_tblCoding_Rel_UserExcludes), new Action<tblCoding_Rel_UserExclude>(this.detach_tblCoding_Rel_UserExcludes));
+			this._tblSettings = new EntitySet<tblSetting>(new Action<tblSetting>(this.attach_tblSettings), new Action<tblSetting>(this.detach_tblSettings));
+			this._tblDocument_Rel_UserExcludes = new EntitySet<tblDocument_Rel_UserExclude>(new Action<tblDocument_Rel_UserExclude>(this.attach_tblDocument_Rel_UserExcludes), new Action<tblDocument_Rel_UserExclude>(this.detach_tblDocument_Rel_UserExcludes));
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -2252,6 +2258,56 @@ namespace BLL.LINQ
 		}
 
 		private void detach_tblCoding_Rel_UserExcludes(tblCoding_Rel_UserExclude entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblUser = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblUser_tblSetting", Storage="_tblSettings", ThisKey="ID", OtherKey="UserID")]
+		public EntitySet<tblSetting> tblSettings
+		{
+			get
+			{
+				return this._tblSettings;
+			}
+			set
+			{
+				this.tblSettings.Assign(value);
+			}
+		}
+
+		private void attach_tblSettings(tblSetting entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblUser = this;
+		}
+
+		private void detach_tblSettings(tblSetting entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblUser = null;
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblUser_tblDocument_Rel_UserExclude", Storage="_tblDocument_Rel_UserExcludes", ThisKey="ID", OtherKey="UserID")]
+		public EntitySet<tblDocument_Rel_UserExclude> tblDocument_Rel_UserExcludes
+		{
+			get
+			{
+				return this._tblDocument_Rel_UserExcludes;
+			}
+			set
+			{
+				this.tblDocument_Rel_UserExcludes.Assign(value);
+			}
+		}
+
+		private void attach_tblDocument_Rel_UserExcludes(tblDocument_Rel_UserExclude entity)
+		{
+			this.SendPropertyChanging();
+			entity.tblUser = this;
+		}
+
+		private void detach_tblDocument_Rel_UserExcludes(tblDocument_Rel_UserExclude entity)
 		{
 			this.SendPropertyChanging();
 			entity.tblUser = null;
