@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AccountingSystemUI;
 using AccountingSystemUI.AccountingSystemServerService;
@@ -25,6 +26,20 @@ namespace AccountingSystemUI.Tests
             ResourceCommonMethods._SerialNumber = server.GetSoftwareSerialNumber();
             Assert.False(ResourceCommonMethods.HasLock());
             Assert.True(server.IsLockExpired());
+        }
+
+        [Fact]
+        public void TheWordResourcesAnswerWithoutTheirTexts()
+        {
+            // No texts are shipped: every word class finds its (empty) resource set, even those named by a hidden string,
+            // and a word is null instead of a MissingManifestResourceException.
+            const BindingFlags statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            var wordClasses = typeof(FrmSplashScreen).Assembly.GetTypes()
+                .Where(t => t.Namespace == "AccountingSystemUI.ResourceLanguages" && t.GetProperty("ResourceManager", statics) != null)
+                .ToList();
+            Assert.Equal(8, wordClasses.Count);
+            foreach (var wordClass in wordClasses)
+                Assert.Null(wordClass.GetProperties(statics).First(p => p.PropertyType == typeof(string)).GetValue(null));
         }
 
         [Fact]

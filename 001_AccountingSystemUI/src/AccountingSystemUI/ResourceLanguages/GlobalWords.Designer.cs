@@ -9,7 +9,7 @@ namespace AccountingSystemUI.ResourceLanguages {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class GlobalWords {
+    internal partial class GlobalWords {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
