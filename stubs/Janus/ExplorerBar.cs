@@ -52,6 +52,8 @@ namespace Janus.Windows.ExplorerBar
     /// <summary>An entry of the bar: a link, a separator, or a container showing ContainerControl at ContainerHeight.</summary>
     public class ExplorerBarItem
     {
+        public ExplorerBarItem() { }
+        public ExplorerBarItem(string text) { Text = text; }
         public string Key { get; set; }
         public string Text { get; set; }
         public ItemType ItemType { get; set; }
