@@ -1,0 +1,15 @@
+using BLL.DataBase;
+using BLL.LINQ;
+using System.Collections.Generic;
+
+namespace BLL
+{
+    /// <summary>
+    /// The service of the cash payments, which the repository does not hold. Only the member its callers in BLLCommon use is
+    /// written so far, in the form of its siblings' (CashierHistory.Select).
+    /// </summary>
+    public static partial class CashPayments
+    {
+        internal static IEnumerable<tblCashPayment> Select(DataBaseDataContext bank) => bank.tblCashPayments;
+    }
+}

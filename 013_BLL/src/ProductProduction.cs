@@ -1,0 +1,15 @@
+using BLL.DataBase;
+using BLL.LINQ;
+using System.Collections.Generic;
+
+namespace BLL
+{
+    /// <summary>
+    /// The service of the production vouchers, which the repository does not hold. Only the member its callers in BLLCommon use is
+    /// written so far, in the form of its siblings' (CashierHistory.Select).
+    /// </summary>
+    public static partial class ProductProduction
+    {
+        internal static IEnumerable<tblProductProduction> Select(DataBaseDataContext bank) => bank.tblProductProductions;
+    }
+}
