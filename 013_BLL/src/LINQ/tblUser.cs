@@ -35,6 +35,10 @@ namespace BLL.LINQ
 
 		private string _Code;
 
+		private bool _IsSystemic;
+
+		private bool _IsDeleted;
+
 		private EntitySet<tblPoliceDocuments_OtherArticle> _tblPoliceDocuments_OtherArticles;
 
 		private EntitySet<tblProductValueReturnFromSale> _tblProductValueReturnFromSales;
@@ -459,6 +463,42 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._Code = value;
 					this.SendPropertyChanged("Code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsSystemic", DbType="Bit NOT NULL")]
+		public bool IsSystemic
+		{
+			get
+			{
+				return this._IsSystemic;
+			}
+			set
+			{
+				if ((this._IsSystemic != value))
+				{
+					this.SendPropertyChanging();
+					this._IsSystemic = value;
+					this.SendPropertyChanged("IsSystemic");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsDeleted", DbType="Bit NOT NULL")]
+		public bool IsDeleted
+		{
+			get
+			{
+				return this._IsDeleted;
+			}
+			set
+			{
+				if ((this._IsDeleted != value))
+				{
+					this.SendPropertyChanging();
+					this._IsDeleted = value;
+					this.SendPropertyChanged("IsDeleted");
 				}
 			}
 		}
