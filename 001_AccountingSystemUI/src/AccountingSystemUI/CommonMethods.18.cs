@@ -4,12 +4,10 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using AccountingSystemUI.Code.Enums;
 using BLL;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using log4net;
-using Messages;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI

@@ -10,7 +10,6 @@ using System.Text;
 using System.Security.Cryptography;
 using DevExpress.XtraPrinting;
 using System.Security.Authentication;
-using AccountingSystemUI.AsanPardakht;
 using AccountingSystemUI.CommonClass;
 using DevExpress.Utils;
 using DevExpress.XtraCharts.Native;
@@ -19,23 +18,9 @@ using HtmlAgilityPack;
 using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json;
 using BLL;
-using BLL.BLLCustomerRating;
-using BLL.BLLGeneralReports;
-using BLL.BLLInvoice;
-using BLL.BLLSales.PosWeb;
-using BLL.BLLSettings.PaymentGateways;
-using BLL.BLLStuff.Stone;
-using BLL.BLLStuff.Stone.ProductionWage;
-using BLL.BLLSubSystems;
-using BLL.BLLTax;
-using BLL.BLLTax.Standards;
-using BLL.BLLTax.Standards.StandardDarayi10003;
-using BLL.BLLTax.Standards.StandardDarayi10003.SellIdentityDataStructure;
-using BLL.BLLTax.Types.Types1537;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.LINQCommon;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 
@@ -45,7 +30,6 @@ using Resource.CommonClass;
 using StringEx = Resource.CommonClass.StringEx;
 
 using DialogResult = System.Windows.Forms.DialogResult;
-using BLL.BLLRoleAccessibility;
 using Stimulsoft.Report.Check;
 
 namespace AccountingSystemUI

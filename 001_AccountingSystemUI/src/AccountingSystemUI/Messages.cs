@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// The program's message boxes: errors, warnings, questions and the texts of BLL's error lists, shown right to left.
+    /// </summary>
+    public static class Messages
+    {
+        /// <summary>What the user answered, or whether there was anything to show.</summary>
+        public enum MessagesType
+        {
+            NoMessages,
+            Yes,
+            No,
+            HasError
+        }
+
+        /// <summary>The operation an error list comes from; it names the message's caption.</summary>
+        public enum OperationType
+        {
+            Insert,
+            Update,
+            Delete,
+            Select,
+            Edit,
+            Error,
+            Convert,
+            Opration,
+            SendDocument,
+            SendInvoice,
+            Setting,
+            Transfer
+        }
+
+        public static class Caption
+        {
+            public const string Error = "خطا";
+            public const string Question = "سوال";
+        }
+
+        /// <summary>The texts of an error list, one a line.</summary>
+        public static string GenerateErrorList(IEnumerable<ErrorCode> errors)
+        {
+            return string.Join(System.Environment.NewLine, errors.Select(p => p.ToString()));
+        }
+
+        public static class Show
+        {
+            public static MessagesType Error(string text, string caption = null, Control owner = null)
+            {
+                Box(owner, text, caption ?? Caption.Error, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                return MessagesType.HasError;
+            }
+
+            /// <summary>Shows the list's errors; NoMessages when it holds none.</summary>
+            public static MessagesType Error(List<ErrorCode> errors, OperationType operationType = OperationType.Error)
+            {
+                if (errors == null || errors.Count == 0)
+                    return MessagesType.NoMessages;
+                return Error(GenerateErrorList(errors));
+            }
+
+            public static MessagesType Warning(string text, string caption = null, Control owner = null)
+            {
+                Box(owner, text, caption ?? "هشدار", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                return MessagesType.HasError;
+            }
+
+            /// <summary>Asks a yes/no question; with yesIsDefault false the No button is the default.</summary>
+            public static MessagesType Question(string text, string caption = null, Control owner = null, bool yesIsDefault = true)
+            {
+                var answer = Box(owner, text, caption ?? Caption.Question, MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+                    yesIsDefault ? MessageBoxDefaultButton.Button1 : MessageBoxDefaultButton.Button2);
+                return answer == DialogResult.Yes ? MessagesType.Yes : MessagesType.No;
+            }
+
+            /// <summary>Shows the list's warnings and asks whether to go on; NoMessages when it holds none.</summary>
+            public static MessagesType Question(List<ErrorCode> errors, OperationType operationType)
+            {
+                if (errors == null || errors.Count == 0)
+                    return MessagesType.NoMessages;
+                return Question(GenerateErrorList(errors));
+            }
+
+            private static DialogResult Box(Control owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon,
+                MessageBoxDefaultButton defaultButton)
+            {
+                return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton,
+                    MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+            }
+        }
+    }
+}
