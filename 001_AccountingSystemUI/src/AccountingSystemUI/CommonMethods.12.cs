@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;
-using Resource.FileNameApp110;
 
 namespace AccountingSystemUI
 {

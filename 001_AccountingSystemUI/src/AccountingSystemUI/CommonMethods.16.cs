@@ -1,11 +1,8 @@
 using BLL;
-using BLL.Service;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;
-using PosSys250;
 using Resource;
-using Resource.Common;
 using Resource.CommonClass;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Export;

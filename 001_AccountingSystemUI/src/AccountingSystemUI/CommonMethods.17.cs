@@ -1,6 +1,4 @@
 using BLL;
-using BLL.Info;
-using BLL.Repository;
 using System.Collections.Generic;
 
 namespace AccountingSystemUI

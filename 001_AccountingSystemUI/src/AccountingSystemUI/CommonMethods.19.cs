@@ -5,7 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using BLL;
-using BLL.QuasazoDataBaseSwitching;
+using static BLL.QuasazoDataBaseSwitching;
 using BLL.LINQ;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Extende.NETClass;

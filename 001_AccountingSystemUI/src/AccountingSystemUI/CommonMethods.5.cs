@@ -4,15 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Janus.Data;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.Internal;
-using AccountingSystemUI.Permissions;
 using BLL;
 using BLL.LINQ;
 using System.Data.SqlClient;
 using System.Data;
 using System.IO.Compression;
 using System.Security.Cryptography.X509Certificates;
-using AccountingSystemUI.OnlinePayment;
 
 namespace AccountingSystemUI
 {

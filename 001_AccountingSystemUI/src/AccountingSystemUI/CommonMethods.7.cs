@@ -13,45 +13,25 @@ using Autofac;
 
 using BLL;
 using BLL.AuxClasses.Accounting;
-using BLL.AuxClasses.Banking;
-using BLL.AuxClasses.WareHouse;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.BLLCommon.Printing;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.CustomClass.Logging;
-using BLL.CustomClass.School;
-using BLL.CustomClass.Store;
-using BLL.CustomClassInfo.Common;
-using BLL.CustomClassInfo.Factor.Sale;
-using BLL.CustomClassInfo.FinancialYear;
-using BLL.CustomClassInfo.Process;
-using BLL.CustomClassInfo.Production.FactorFixedAsset;
-using BLL.CustomClassInfo.PurchaseOrder.OrderBuy;
-using BLL.CustomClassInfo.SystemSetting;
 using BLL.LINQ;
-using BLL.Logging;
-using BLL.PersonService;
-using BLL.Reports;
-using BLL.Reports.Helper;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.Forms.Dialog;
 
-using FarsiNumber;
 
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Dock;
 
-using Messages;
 
 using Resource.CommonClass;
-using Resource.Core.Services;
 
 using ResourceDateTimeUtil;
 

@@ -10,8 +10,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BLL.BLLCommon;
-using BLL.CDP;
+using static BLL.BLLCommon;
 
 namespace AccountingSystemUI
 {

@@ -1,5 +1,3 @@
-using FarsiNumber;
-using pec.pcpos;
 using Resource;
 using Resource.CommonClass;
 using System;

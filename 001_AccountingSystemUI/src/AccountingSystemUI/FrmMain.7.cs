@@ -6,7 +6,6 @@ using System.Management;
 using System.Resources;
 using System.ServiceProcess;
 using System.Windows.Forms;
-using BarcodeScanner;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.ExplorerBar;
 using Janus.Windows.GridEX;
@@ -14,7 +13,6 @@ using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
 using Resource;
-using SadrPosScale;
 
 namespace AccountingSystemUI
 {

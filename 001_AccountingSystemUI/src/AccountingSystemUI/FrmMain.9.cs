@@ -12,13 +12,9 @@ using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
-using BarcodeScanner.BarcodeReader;
-using AccountingSystem.Repository;
 
-using RALRIBEX.Tools;
 using RALRIBEX.Windows.Forms;
 using BLL;
-using BLL.Statics;
 using Janus.Windows.GridEX;
 using Janus.Windows.Ribbon;
 using Microsoft.AspNet.SignalR.Client;

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.ExplorerBar;
 using Janus.Windows.Ribbon;

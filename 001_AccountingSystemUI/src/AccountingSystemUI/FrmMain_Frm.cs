@@ -1,12 +1,6 @@
-using AccountingSystemUI.Classes;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.CustomControls.FileManagerForm;
-using AccountingSystemUI.CustomControls.MessageWord;
-using AccountingSystemUI.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.IBackUP;
-using BLL.PublicClasses.Common;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.ExplorerBar;
 using Microsoft.AspNet.SignalR.Client;
