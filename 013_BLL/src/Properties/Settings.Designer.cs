@@ -18,7 +18,7 @@ namespace BLL.Properties
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1;Initial Catalog=Quasazo_00000000-0000-0000-0000-000000000000_13.8;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;Initial Catalog=Quasazo_00000000-0000-0000-0000-000000000000_13.8;User ID=sa;Password=sa;Encrypt=False")]
         public string Quasazo_00000000_0000_0000_0000_000000000000_13_8ConnectionString1
         {
             get
@@ -29,7 +29,7 @@ namespace BLL.Properties
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1;Initial Catalog=QuasazoAttachment_00000000-0000-0000-0000-000000000000_13.8;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;Initial Catalog=QuasazoAttachment_00000000-0000-0000-0000-000000000000_13.8;User ID=sa;Password=sa;Encrypt=False")]
         public string QuasazoAttachment_00000000_0000_0000_0000_000000000000_13_8ConnectionString
         {
             get
