@@ -13,6 +13,8 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ID;
+
 		private System.Guid _DestinationCodingID;
 
 		private System.Guid _BeginingCodingID;
@@ -34,6 +36,24 @@ namespace BLL.LINQ
 		public tblDocumentClosingAccountsArticle()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DestinationCodingID", DbType="UniqueIdentifier NOT NULL")]

@@ -13,6 +13,8 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ID;
+
 		private System.Guid _ChequeReceivedOperationID;
 
 		private EntityRef<tblChequeReceivedOperationArticle> _tblChequeReceivedOperationArticle;
@@ -20,6 +22,24 @@ namespace BLL.LINQ
 		public tblProductValueReceipt_Rel_ChequeReceivedOperation()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChequeReceivedOperationID", DbType="UniqueIdentifier NOT NULL")]

@@ -13,15 +13,17 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
+		private System.Guid _ID;
+
 		private System.Guid _CodingBesID;
 
 		private System.Guid _CodingBedID;
 
 		private System.Guid _ProductValueReturnID;
 
-		private System.Guid _CostCenterForBedID;
+		private System.Guid _CostCenterBedID;
 
-		private System.Guid _CostCenterForBesID;
+		private System.Guid _CostCenterBesID;
 
 		private EntityRef<tblCoding> _tblCodingForBes;
 
@@ -36,6 +38,24 @@ namespace BLL.LINQ
 		public tblProductValueReturnCost()
 		{
 
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingBesID", DbType="UniqueIdentifier NOT NULL")]
@@ -92,38 +112,38 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterForBedID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CostCenterForBedID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterBedID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CostCenterBedID
 		{
 			get
 			{
-				return this._CostCenterForBedID;
+				return this._CostCenterBedID;
 			}
 			set
 			{
-				if ((this._CostCenterForBedID != value))
+				if ((this._CostCenterBedID != value))
 				{
 					this.SendPropertyChanging();
-					this._CostCenterForBedID = value;
-					this.SendPropertyChanged("CostCenterForBedID");
+					this._CostCenterBedID = value;
+					this.SendPropertyChanged("CostCenterBedID");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterForBesID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CostCenterForBesID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostCenterBesID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CostCenterBesID
 		{
 			get
 			{
-				return this._CostCenterForBesID;
+				return this._CostCenterBesID;
 			}
 			set
 			{
-				if ((this._CostCenterForBesID != value))
+				if ((this._CostCenterBesID != value))
 				{
 					this.SendPropertyChanging();
-					this._CostCenterForBesID = value;
-					this.SendPropertyChanged("CostCenterForBesID");
+					this._CostCenterBesID = value;
+					this.SendPropertyChanged("CostCenterBesID");
 				}
 			}
 		}
@@ -230,7 +250,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblProductValueReturnCost", Storage="_tblCostCenterForBed", ThisKey="CostCenterForBedID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblProductValueReturnCost", Storage="_tblCostCenterForBed", ThisKey="CostCenterBedID", OtherKey="ID", IsForeignKey=true)]
 		public tblCostCenter tblCostCenterForBed
 		{
 			get
@@ -253,18 +273,18 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblProductValueReturnCosts.Add(this);
-						this._CostCenterForBedID = value.ID;
+						this._CostCenterBedID = value.ID;
 					}
 					else
 					{
-						this._CostCenterForBedID = default(System.Guid);
+						this._CostCenterBedID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblCostCenterForBed");
 				}
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblProductValueReturnCost1", Storage="_tblCostCenterForBes", ThisKey="CostCenterForBesID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCostCenter_tblProductValueReturnCost1", Storage="_tblCostCenterForBes", ThisKey="CostCenterBesID", OtherKey="ID", IsForeignKey=true)]
 		public tblCostCenter tblCostCenterForBes
 		{
 			get
@@ -287,11 +307,11 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblProductValueReturnCosts1.Add(this);
-						this._CostCenterForBesID = value.ID;
+						this._CostCenterBesID = value.ID;
 					}
 					else
 					{
-						this._CostCenterForBesID = default(System.Guid);
+						this._CostCenterBesID = default(System.Guid);
 					}
 					this.SendPropertyChanged("tblCostCenterForBes");
 				}

@@ -26,7 +26,7 @@ namespace BLL.LINQ
 
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleFactorArticleID", DbType="UniqueIdentifier NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleFactorArticleID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
 		public System.Guid SaleFactorArticleID
 		{
 			get

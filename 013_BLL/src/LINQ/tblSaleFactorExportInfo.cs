@@ -22,7 +22,7 @@ namespace BLL.LINQ
 
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleFactorID", DbType="UniqueIdentifier NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleFactorID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
 		public System.Guid SaleFactorID
 		{
 			get
