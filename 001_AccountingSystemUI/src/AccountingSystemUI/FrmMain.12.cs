@@ -106,7 +106,6 @@ namespace AccountingSystemUI
         private System.Windows.Forms.ToolStripMenuItem menuItem_CloseAll;
         private System.Windows.Forms.ToolStripMenuItem menuItem_Abshari;
 
-
         /// <summary>The window-management menu that Init builds and adds to the bar (the designer has none).</summary>
         private DevExpress.XtraBars.BarSubItem toolStripMenuItem = new DevExpress.XtraBars.BarSubItem();
 
