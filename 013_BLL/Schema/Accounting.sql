@@ -7,6 +7,11 @@ CREATE TABLE dbo."ProductInventory" (
   "CurrentAvailable" int,
   PRIMARY KEY ("ID")
 );
+CREATE TABLE dbo."Role" (
+  "Id" uuid NOT NULL,
+  "Name" citext,
+  "Permissions" citext
+);
 CREATE TABLE dbo."SaleFactorMaxIndex" (
   "MaxIndex" int NOT NULL,
   PRIMARY KEY ("MaxIndex")
@@ -16,6 +21,25 @@ CREATE TABLE dbo."TableVersions" (
   "TableName" citext NOT NULL,
   "TableVersion" int NOT NULL,
   PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."User" (
+  "UserRoles" citext,
+  "Id" uuid NOT NULL,
+  "UserName" citext,
+  "Email" citext,
+  "NameForShow" citext,
+  "LastActivityDate" int NOT NULL,
+  "SerialNumber" citext,
+  "SecurityStamp" citext,
+  "EmailConfirmed" citext,
+  "PhoneNumberConfirmed" citext,
+  "PasswordHash" citext,
+  "RegisterDate" int NOT NULL,
+  "AvatarFileName" citext
+);
+CREATE TABLE dbo."UserRole" (
+  "UserId" uuid NOT NULL,
+  "RoleId" uuid NOT NULL
 );
 CREATE TABLE dbo."View_BankPayment" (
   "ID" uuid NOT NULL,
@@ -616,6 +640,11 @@ CREATE TABLE dbo."View_ExpenseReceive" (
   "TotalBankReceive" bigint NOT NULL,
   "TotalChequeReceive" bigint NOT NULL
 );
+CREATE TABLE dbo."View_GeneralReceptionReport" (
+  "ReceptionDate" int NOT NULL,
+  "ReceiptionNumber" citext,
+  "Code" bigint NOT NULL
+);
 CREATE TABLE dbo."View_JobUnits" (
   "ID" int NOT NULL,
   "Name" citext NOT NULL,
@@ -934,6 +963,32 @@ CREATE TABLE dbo."View_ProductInventory" (
   "WarehouseID" uuid NOT NULL,
   "OrderQuantity" numeric(38,8)
 );
+CREATE TABLE dbo."View_ProductSupplier" (
+  "Priority" int NOT NULL,
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "LastName" citext,
+  "Code" bigint NOT NULL,
+  "Address" citext,
+  "Email" citext,
+  "Mobile" citext,
+  "Tel" citext,
+  "Fax" citext,
+  "ZipCode" citext,
+  "Description" citext,
+  "EconomicCode" citext,
+  "MeliCode" citext,
+  "OstanCode" int,
+  "ShahrCode" int,
+  "PersonTypeID" int NOT NULL,
+  "SupplierTypeID" int NOT NULL,
+  "PersonID" uuid,
+  "SubscribtionCode" citext,
+  "CodingID" uuid,
+  "HasCostCenter" boolean NOT NULL,
+  "FullCoding" citext,
+  "CodingName" citext
+);
 CREATE TABLE dbo."View_ProductValueBuy" (
   "ProductValueBuyID" uuid NOT NULL,
   "ProductValueBuyDate" int NOT NULL,
@@ -1214,6 +1269,11 @@ CREATE TABLE dbo."View_Reception" (
   "FactorIndex" int,
   "OwnerCode" citext,
   "IsTransferText" citext NOT NULL
+);
+CREATE TABLE dbo."View_ReceptionDeteilList" (
+  "ReceptionDate" int NOT NULL,
+  "ReceiptionNumber" citext,
+  "Code" bigint NOT NULL
 );
 CREATE TABLE dbo."View_ReceptionFactorArticles" (
   "SaleFactorID" uuid NOT NULL,
@@ -1890,6 +1950,14 @@ CREATE TABLE dbo."View_ValidChequeReceived" (
   "State" citext,
   "ChequeReceivedIndex" int NOT NULL
 );
+CREATE TABLE dbo."View_VehiclesAtWorkShop" (
+  "FullName" citext,
+  "ReceiptionNumber" citext,
+  "Mobile" citext,
+  "Tel" citext,
+  "CarModel" citext,
+  "ReceptionDateTime" bigint NOT NULL
+);
 CREATE TABLE dbo."View_WareHouseHandlingNewTurnArticles" (
   "ID" uuid NOT NULL,
   "ProductID" uuid NOT NULL,
@@ -2145,6 +2213,7 @@ CREATE TABLE dbo."tblBankPaymentsArticle" (
   "DocumentDate" int NOT NULL,
   "Bed_Price" bigint NOT NULL,
   "Description" citext,
+  "ChequePaymentsArticleID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblBankReceived" (
@@ -2204,6 +2273,11 @@ CREATE TABLE dbo."tblBarcode" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblBill" (
+  "BillNumber" citext,
+  "ProductSupplierId" uuid NOT NULL,
+  "BillDate" int NOT NULL,
+  "Description" citext,
+  "BillIndex" int NOT NULL,
   "BuyFactorID" uuid NOT NULL,
   "Id" uuid NOT NULL,
   "FactorID" uuid NOT NULL
@@ -2270,14 +2344,25 @@ CREATE TABLE dbo."tblBranch" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblBrand" (
+  "Name" citext,
+  "Country" citext,
+  "City" citext,
+  "Removed" citext,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblBuyPriceHistory" (
+  "Date" int NOT NULL,
+  "ID" uuid NOT NULL,
+  "UnitPrice" bigint NOT NULL,
+  "Description" citext,
   "SalePriceArticleID" uuid NOT NULL,
-  "ProductID" uuid NOT NULL
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCapacityType" (
+  "CapacityType" int NOT NULL,
+  "IsDefault" boolean NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -2297,10 +2382,24 @@ CREATE TABLE dbo."tblCar" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCarModel" (
+  "Code" bigint NOT NULL,
+  "CarModel" citext,
+  "Manufacturer" citext,
+  "OriginCountry" citext,
+  "IsDefault" boolean NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCashPayment" (
+  "SumBes" bigint NOT NULL,
+  "PaymentIndex" int NOT NULL,
+  "PaymentNumber" citext,
+  "CashPaymentDate" int NOT NULL,
+  "CreatedByUserID" uuid NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
+  "ModifiedByUserID" uuid NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Description" citext,
   "ID" uuid NOT NULL,
   "Bes_CodingID" uuid NOT NULL,
   "CostCenterID" uuid NOT NULL,
@@ -2551,6 +2650,7 @@ CREATE TABLE dbo."tblChequeReceivedArticle" (
   "ChequeDate" int NOT NULL,
   "Bes_Price" bigint NOT NULL,
   "Description" citext,
+  "SayadIsRegistered" boolean NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblChequeReceivedOperation" (
@@ -2665,6 +2765,12 @@ CREATE TABLE dbo."tblCoding_Rel_UserExclude" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblColor" (
+  "Name" citext,
+  "Code" bigint NOT NULL,
+  "ColorCode" citext,
+  "Manufacturer" citext,
+  "Description" citext,
+  "IsDefault" boolean NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -2718,6 +2824,9 @@ CREATE TABLE dbo."tblComplimentarySimple" (
   "ProductCompValue" bigint NOT NULL,
   "MeasurementID" uuid NOT NULL,
   "MeasurementCompID" uuid NOT NULL,
+  "ComplimentaryIndex" int NOT NULL,
+  "IsActive" boolean NOT NULL,
+  "ModifyDateTime" bigint NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblComplimentary_Rel_Product" (
@@ -3152,6 +3261,7 @@ CREATE TABLE dbo."tblDocument_Rel_Expense" (
   PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_FundOperation" (
+  "FundOperationArticleID" uuid NOT NULL,
   "DocumentArticleID" uuid NOT NULL
 );
 CREATE TABLE dbo."tblDocument_Rel_GiftCardAllocation" (
@@ -3163,6 +3273,7 @@ CREATE TABLE dbo."tblDocument_Rel_GiftCardHeader" (
   "DocumentArticleID" uuid NOT NULL
 );
 CREATE TABLE dbo."tblDocument_Rel_GiftCardOperation" (
+  "GiftCardOperationArticleID" uuid NOT NULL,
   "DocumentArticleID" uuid NOT NULL
 );
 CREATE TABLE dbo."tblDocument_Rel_PayrollSettlement" (
@@ -3214,6 +3325,7 @@ CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_WarrantyWork" (
   "DocumentArticleID" uuid NOT NULL
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductConsumption" (
+  "ProductConsumptionArticleID" uuid NOT NULL,
   "DocumentArticleID" uuid NOT NULL
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductPaymentLoan" (
@@ -3454,7 +3566,16 @@ CREATE TABLE dbo."tblExhibitorContractClearing" (
   "ReturnValueReceiptID" uuid,
   PRIMARY KEY ("ID")
 );
+CREATE TABLE dbo."tblExhibitorContractClearingPlanArticle" (
+  "ExhibitorContractClearingPlanHeaderID" uuid NOT NULL,
+  "ID" uuid NOT NULL,
+  "FromDateTime" bigint NOT NULL,
+  "ToDateTime" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
 CREATE TABLE dbo."tblExhibitorContractClearingPlanHeader" (
+  "Name" citext,
+  "CreateDateTime" bigint NOT NULL,
   "ExhibitorContractClearingID" uuid NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -3476,8 +3597,10 @@ CREATE TABLE dbo."tblExhibitorContractClearing_Rel_Articles" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblExhibitorContractClearing_Rel_ReturnSaleFactor" (
+  "ID" uuid NOT NULL,
   "ReturnSaleFactorID" uuid NOT NULL,
-  "ExhibitorContractClearingID" uuid NOT NULL
+  "ExhibitorContractClearingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblExhibitorContractClearing_Rel_SaleFactor" (
   "SaleFactorID" uuid NOT NULL,
@@ -3505,6 +3628,14 @@ CREATE TABLE dbo."tblExhibitorContract_Rel_Product" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblExpense" (
+  "ExpenseType" int NOT NULL,
+  "ExpenseIndex" int,
+  "CostAmount" bigint NOT NULL,
+  "ExpenceDateTime" bigint NOT NULL,
+  "Description" citext,
+  "SummaryType" tinyint NOT NULL,
+  "ExpenseStatus" int NOT NULL,
+  "IsPayment" boolean NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -3786,6 +3917,10 @@ CREATE TABLE dbo."tblHolidayType" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblInventory" (
+  "SubsystemID" uuid NOT NULL,
+  "SubsystemType" int NOT NULL,
+  "SubsystemDate" int NOT NULL,
+  "ProductIndexID" uuid,
   "WarehouseID" uuid NOT NULL,
   "ProductID" uuid NOT NULL
 );
@@ -3800,6 +3935,16 @@ CREATE TABLE dbo."tblJobUnit" (
   "CodingLoanID" uuid,
   "CodingInsurance23CostID" uuid,
   "IsOperational" boolean NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblLabelPrintingTemplate" (
+  "EntityType" int NOT NULL,
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  "Image" bytea NOT NULL,
+  "Template" citext NOT NULL,
+  "RowIndex" int NOT NULL,
+  "LastModifiedDate" bigint,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblListOfCoding" (
@@ -3848,6 +3993,18 @@ CREATE TABLE dbo."tblLoanInstallment" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblLoyaltyPlan" (
+  "StartDateTime" bigint NOT NULL,
+  "ExpireDateTime" bigint NOT NULL,
+  "Level1_From" numeric(26,8) NOT NULL,
+  "Level1_To" numeric(26,8) NOT NULL,
+  "Level2_From" numeric(26,8) NOT NULL,
+  "Level2_To" numeric(26,8) NOT NULL,
+  "Level3_From" numeric(26,8) NOT NULL,
+  "Level3_To" numeric(26,8) NOT NULL,
+  "Level4_From" numeric(26,8) NOT NULL,
+  "Level4_To" numeric(26,8) NOT NULL,
+  "Level1_Percent" numeric(26,8),
+  "Title" citext,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -4540,6 +4697,7 @@ CREATE TABLE dbo."tblProductBuyer" (
   "UseFParameterE" boolean NOT NULL,
   "UseFParameterF" boolean NOT NULL,
   "UseFParameterG" boolean NOT NULL,
+  "Other_System_id" bigint,
   "CodingForBillingID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -4556,9 +4714,20 @@ CREATE TABLE dbo."tblProductBuyerGroup" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductCashingPrice" (
+  "ID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "LastModifyDateTime" bigint,
+  "Version" bigint NOT NULL,
+  "AmountWholesale" bigint NOT NULL,
+  "ConsumerPrice" bigint NOT NULL,
+  "ProductBuyerId" uuid NOT NULL,
   "ExhibitionId" uuid NOT NULL,
   "SalePriceArticleId" uuid NOT NULL,
-  "ProductID" uuid NOT NULL
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductCashingValue" (
   "ID" int GENERATED BY DEFAULT AS IDENTITY,
@@ -4620,6 +4789,7 @@ CREATE TABLE dbo."tblProductConsumptionArticle" (
   "DeviationRialReduction" bigint NOT NULL,
   "Description" citext,
   "RowIndex" int NOT NULL,
+  "StoneFloatingLevelID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductGroupOutOfLevel" (
@@ -4635,6 +4805,12 @@ CREATE TABLE dbo."tblProductGruopAttribute" (
   PRIMARY KEY ("ProductGroupId", "AttributeId")
 );
 CREATE TABLE dbo."tblProductIndex" (
+  "Name" citext,
+  "SalePrice" bigint NOT NULL,
+  "Barcode" citext,
+  "IsActive" boolean NOT NULL,
+  "NotForSale" boolean,
+  "ExpireDate" int,
   "ID" uuid NOT NULL,
   "ProductID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -4957,6 +5133,7 @@ CREATE TABLE dbo."tblProductSupplier" (
   "SubscribtionCode" citext,
   "PersonID" uuid NOT NULL,
   "Priority" int NOT NULL,
+  "UseDefaultSupplierCoding" boolean NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductSupplierRelProduct" (
@@ -5038,6 +5215,21 @@ CREATE TABLE dbo."tblProductUnitRequesting" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductValueBuy" (
+  "Type" int NOT NULL,
+  "ProductValueBuyDate" int NOT NULL,
+  "ProductValueBuyNumber" citext,
+  "ProductValueBuyIndex" int NOT NULL,
+  "ModifiedDateTime" bigint NOT NULL,
+  "Sum_TotalStimate" bigint NOT NULL,
+  "Description" citext,
+  "UserID" uuid NOT NULL,
+  "WareHouseDocumentCaptionID" uuid,
+  "ProductConsumptionID" uuid,
+  "SummaryType" tinyint NOT NULL,
+  "TypeForOthers" citext,
+  "ForeignKeyForOthersID" uuid NOT NULL,
+  "ProductBuyerID" uuid NOT NULL,
+  "InsertedDateTime" bigint NOT NULL,
   "SalePreFactorID" uuid NOT NULL,
   "SubscriberID" uuid NOT NULL,
   "ProductOrderBuyID" uuid NOT NULL,
@@ -5423,6 +5615,11 @@ CREATE TABLE dbo."tblReceiptParametersArticle" (
   "ProductID" uuid NOT NULL,
   "Value" numeric(26,8) NOT NULL,
   "RowIndex" int NOT NULL,
+  "UseParameterA" boolean NOT NULL,
+  "UseParameterB" boolean NOT NULL,
+  "UseParameterC" boolean NOT NULL,
+  "UseParameterD" boolean NOT NULL,
+  "UseParameterE" boolean NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblReceiption" (
@@ -5451,7 +5648,17 @@ CREATE TABLE dbo."tblReceiption" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblReceiptionReason" (
-  "ReceiptionID" uuid NOT NULL
+  "ReceiptionReason" citext,
+  "ID" uuid NOT NULL,
+  "ReceiptionID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblReceptionDescription" (
+  "IsForManufaturer" boolean NOT NULL,
+  "Description" citext,
+  "ID" uuid NOT NULL,
+  "DescriptionCode" citext,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblReceptionType" (
   "ID" uuid NOT NULL,
@@ -5722,6 +5929,7 @@ CREATE TABLE dbo."tblSaleContractArticle" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleContractOrArticle_Parameter" (
+  "SaleContractID" uuid NOT NULL,
   "SaleContractArticleID" uuid NOT NULL,
   "SaleParametersAssignID" uuid NOT NULL
 );
@@ -5958,6 +6166,7 @@ CREATE TABLE dbo."tblSaleFactorCost" (
   "CostCenterBedID" uuid,
   "CodingBesID" uuid NOT NULL,
   "CostCenterBesID" uuid,
+  "Priority" int NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactorCostTemplateArticle" (
@@ -6259,6 +6468,11 @@ CREATE TABLE dbo."tblSaleParametersAssignToProduct" (
   "SaleParametersAssignID" uuid NOT NULL,
   "ProductID" uuid NOT NULL,
   "RowIndex" int NOT NULL,
+  "UseParameterA" boolean NOT NULL,
+  "UseParameterB" boolean NOT NULL,
+  "UseParameterC" boolean NOT NULL,
+  "UseParameterD" boolean NOT NULL,
+  "UseParameterE" boolean NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleParametersAssignToProductBuyer" (
@@ -6350,17 +6564,36 @@ CREATE TABLE dbo."tblSalePreFactorArticle" (
   "EffectParameterToPrice" bigint NOT NULL,
   "RowIndex" int NOT NULL,
   "Description" citext,
+  "Count" int NOT NULL,
+  "Price" bigint NOT NULL,
+  "DiscountAmount" bigint,
+  "IsActive" boolean NOT NULL,
+  "ProductIndexID" uuid,
+  "IsComplimentary" boolean NOT NULL,
+  "ComplimentaryGroupIndex" int,
+  "Measurement2Id" uuid,
+  "ParameterCalculationType" int NOT NULL,
+  "ParameterA" bigint,
+  "ParameterB" bigint,
+  "ParameterC" bigint,
+  "ParameterD" bigint,
+  "ParameterE" bigint,
   "GuaranteeCompanyID" uuid NOT NULL,
   "ContractorID" uuid NOT NULL,
   "SalePriceID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSalePreFactorCost" (
+  "ID" uuid NOT NULL,
+  "CostCenterBedID" uuid,
+  "CostCenterBesID" uuid,
+  "Description" citext,
+  "Name" citext,
+  "Price" bigint NOT NULL,
   "CodingBedID" uuid NOT NULL,
   "CodingBesID" uuid NOT NULL,
   "SalePreFactorID" uuid NOT NULL,
-  "CostCenterForBedID" uuid NOT NULL,
-  "CostCenterForBesID" uuid NOT NULL
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSalePreFactorOrArticle_Parameters" (
   "ID" uuid NOT NULL,
@@ -6524,7 +6757,14 @@ CREATE TABLE dbo."tblScale" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblScaleProduct" (
-  "ProductID" uuid NOT NULL
+  "ID" uuid NOT NULL,
+  "ScaleID" uuid NOT NULL,
+  "DirectKey" int NOT NULL,
+  "ProductName" citext,
+  "Price" bigint NOT NULL,
+  "Barcode" citext,
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSetting" (
   "ID" uuid NOT NULL,
@@ -6642,6 +6882,7 @@ CREATE TABLE dbo."tblShippingCompany" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblStoneFloatingLevel" (
+  "Name" citext,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -6768,6 +7009,8 @@ CREATE TABLE dbo."tblUser" (
   "IsNetWorkUser" boolean NOT NULL,
   "PersonID" uuid,
   "Code" citext,
+  "IsSystemic" boolean NOT NULL,
+  "IsDeleted" boolean NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblUserReminder" (
@@ -7055,7 +7298,15 @@ CREATE TABLE dbo."tblWorkMan" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblWorkshop" (
-  "CodingID" uuid NOT NULL,
+  "Name" citext,
+  "CodingCostOperationalID" uuid,
+  "CodingCostNonOperationalID" uuid,
+  "CodingInsuranceID" uuid,
+  "CodingLoanID" uuid,
+  "CodingTaxID" uuid,
+  "CodingPrepeymentID" uuid,
+  "CodingSalariID" uuid,
+  "WorkshopNumber" citext,
   "ID" int NOT NULL,
   PRIMARY KEY ("ID")
 );
