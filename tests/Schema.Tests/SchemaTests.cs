@@ -63,8 +63,8 @@ namespace Schema.Tests
             {
                 foreach (var id in new[] { older, added })
                     db.tblUsers.InsertOnSubmit(new tblUser { ID = id, GenderID = Guid.NewGuid(), UserName = "user" + id, Name = "N", LastName = "L", IsActive = true });
+                db.tblSettings.InsertOnSubmit(new tblSetting { ID = Guid.NewGuid(), OperationID = operation, UserID = older, Value = "Blue" });
                 db.SubmitChanges();
-                Databases.Insert(databases.Accounting, "tblSetting", new Dictionary<string, object> { ["ID"] = Guid.NewGuid(), ["OperationID"] = operation, ["UserID"] = older, ["Value"] = "Blue" });
 
                 db.UpdateSettingForAllUser();
                 db.UpdateSettingForAllUser();
