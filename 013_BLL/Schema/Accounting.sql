@@ -2280,7 +2280,8 @@ CREATE TABLE dbo."tblBill" (
   "BillIndex" int NOT NULL,
   "BuyFactorID" uuid NOT NULL,
   "Id" uuid NOT NULL,
-  "FactorID" uuid NOT NULL
+  "FactorID" uuid NOT NULL,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE dbo."tblBillArticle" (
   "Id" uuid NOT NULL,
@@ -3134,11 +3135,13 @@ CREATE TABLE dbo."tblDocumentClosingAccounts" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblDocumentClosingAccountsArticle" (
+  "ID" uuid NOT NULL,
   "DestinationCodingID" uuid NOT NULL,
   "BeginingCodingID" uuid NOT NULL,
   "CodingDestinationID" uuid NOT NULL,
   "CodingBeginingID" uuid NOT NULL,
-  "DocumentClosingAccountsID" uuid NOT NULL
+  "DocumentClosingAccountsID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblDocumentDescription" (
   "ID" uuid NOT NULL,
@@ -3248,7 +3251,8 @@ CREATE TABLE dbo."tblDocument_Rel_CourierContractClearing" (
 );
 CREATE TABLE dbo."tblDocument_Rel_DocumentClosingAccount" (
   "DocumentClosingAccountID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_ExhibitorContractClearing" (
   "DocumentArticleID" uuid NOT NULL,
@@ -3262,19 +3266,23 @@ CREATE TABLE dbo."tblDocument_Rel_Expense" (
 );
 CREATE TABLE dbo."tblDocument_Rel_FundOperation" (
   "FundOperationArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_GiftCardAllocation" (
   "GiftCardAllocationID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_GiftCardHeader" (
   "GiftCardHeaderID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_GiftCardOperation" (
   "GiftCardOperationArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PayrollSettlement" (
   "DocumentArticleID" uuid NOT NULL,
@@ -3284,18 +3292,22 @@ CREATE TABLE dbo."tblDocument_Rel_PayrollSettlement" (
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Building" (
   "PoliceDocuments_BuildingArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_CarsAndMachinery" (
   "PoliceDocuments_CarsAndMachineryArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Cheque" (
   "PoliceDocuments_ChequeArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_CustomsGuarantee" (
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Ground" (
   "DocumentArticleID" uuid NOT NULL,
@@ -3314,19 +3326,23 @@ CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Other" (
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_PromissoryNote" (
   "PoliceDocuments_PromissoryNoteArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender" (
   "PoliceDocuments_WarrantyCompanyTenderArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_WarrantyWork" (
   "PoliceDocuments_WarrantyWorkArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductConsumption" (
   "ProductConsumptionArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductPaymentLoan" (
   "DocumentArticleID" uuid NOT NULL,
@@ -3355,7 +3371,8 @@ CREATE TABLE dbo."tblDocument_Rel_ProductReturnFromReceivedLoan" (
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductValueFirstEnter" (
   "ProductValueFirstEnterArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductValueReceipt" (
   "DocumentArticleID" uuid NOT NULL,
@@ -3364,15 +3381,18 @@ CREATE TABLE dbo."tblDocument_Rel_ProductValueReceipt" (
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductValueReturn" (
   "ProductValueReturnArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductValueReturnFromSale" (
   "ProductValueReturnFromSaleArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_ProductValueSale" (
   "ProductValueSaleArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_SaleCommissionOperation" (
   "DocumentArticleID" uuid NOT NULL,
@@ -3386,11 +3406,13 @@ CREATE TABLE dbo."tblDocument_Rel_SaleFactor" (
 );
 CREATE TABLE dbo."tblDocument_Rel_SaleFactorReturnFromSale" (
   "SaleFactorReturnFromSaleArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_Settlement" (
   "SettlementArticleID" uuid NOT NULL,
-  "DocumentArticleID" uuid NOT NULL
+  "DocumentArticleID" uuid NOT NULL,
+  PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_UserExclude" (
   "ID" uuid NOT NULL,
@@ -3693,7 +3715,8 @@ CREATE TABLE dbo."tblFormCustomization" (
   "FormLeft" int NOT NULL,
   "FormWidth" int NOT NULL,
   "FromHeight" int NOT NULL,
-  "State" citext
+  "State" citext,
+  PRIMARY KEY ("FormId", "UserId")
 );
 CREATE TABLE dbo."tblForms" (
   "ID" uuid NOT NULL,
@@ -3917,12 +3940,14 @@ CREATE TABLE dbo."tblHolidayType" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblInventory" (
+  "ID" uuid NOT NULL,
   "SubsystemID" uuid NOT NULL,
   "SubsystemType" int NOT NULL,
   "SubsystemDate" int NOT NULL,
   "ProductIndexID" uuid,
   "WarehouseID" uuid NOT NULL,
-  "ProductID" uuid NOT NULL
+  "ProductID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblJobUnit" (
   "ID" int NOT NULL,
@@ -5434,10 +5459,14 @@ CREATE TABLE dbo."tblProductValueReceiptOrArticle_Parameters" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductValueReceipt_Rel_CashPayment" (
-  "CashPaymentID" uuid NOT NULL
+  "ID" uuid NOT NULL,
+  "CashPaymentID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductValueReceipt_Rel_ChequeReceivedOperation" (
-  "ChequeReceivedOperationID" uuid NOT NULL
+  "ID" uuid NOT NULL,
+  "ChequeReceivedOperationID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductValueReturn" (
   "ID" uuid NOT NULL,
@@ -5511,11 +5540,13 @@ CREATE TABLE dbo."tblProductValueReturnArticle" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductValueReturnCost" (
+  "ID" uuid NOT NULL,
   "CodingBesID" uuid NOT NULL,
   "CodingBedID" uuid NOT NULL,
   "ProductValueReturnID" uuid NOT NULL,
-  "CostCenterForBedID" uuid NOT NULL,
-  "CostCenterForBesID" uuid NOT NULL
+  "CostCenterBedID" uuid NOT NULL,
+  "CostCenterBesID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductValueReturnFromSale" (
   "ID" uuid NOT NULL,
@@ -5850,7 +5881,9 @@ CREATE TABLE dbo."tblSaleCommissionOperationArticle" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleCommissionOperationArticle_Parameter" (
-  "SaleParametersID" uuid NOT NULL
+  "ID" uuid NOT NULL,
+  "SaleParametersID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleCommissionOperationArticle_Rel_SubSystemCalculated" (
   "ID" uuid NOT NULL,
@@ -5929,9 +5962,11 @@ CREATE TABLE dbo."tblSaleContractArticle" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleContractOrArticle_Parameter" (
+  "ID" uuid NOT NULL,
   "SaleContractID" uuid NOT NULL,
   "SaleContractArticleID" uuid NOT NULL,
-  "SaleParametersAssignID" uuid NOT NULL
+  "SaleParametersAssignID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactor" (
   "ID" uuid NOT NULL,
@@ -6142,7 +6177,8 @@ CREATE TABLE dbo."tblSaleFactorArticleCurrencyInfo" (
 );
 CREATE TABLE dbo."tblSaleFactorArticleExportInfo" (
   "SaleFactorArticleID" uuid NOT NULL,
-  "CurrencyTypeID" bigint NOT NULL
+  "CurrencyTypeID" bigint NOT NULL,
+  PRIMARY KEY ("SaleFactorArticleID")
 );
 CREATE TABLE dbo."tblSaleFactorArticleJewelryInfo" (
   "ID" uuid NOT NULL,
@@ -6170,11 +6206,14 @@ CREATE TABLE dbo."tblSaleFactorCost" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactorCostTemplateArticle" (
+  "ID" uuid NOT NULL,
   "CodingBedID" uuid NOT NULL,
-  "CodingID" uuid NOT NULL
+  "CodingID" uuid NOT NULL,
+  PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactorExportInfo" (
-  "SaleFactorID" uuid NOT NULL
+  "SaleFactorID" uuid NOT NULL,
+  PRIMARY KEY ("SaleFactorID")
 );
 CREATE TABLE dbo."tblSaleFactorOrArticle_Parameters" (
   "ID" uuid NOT NULL,

@@ -64,32 +64,6 @@ namespace Schema.Tests
             }
         }
 
-        /// <summary>
-        /// Inserts a row through the stand-in with the given values; the table's other required columns get their type's
-        /// empty value (as a test's row needs only the columns it is about).
-        /// </summary>
-        public static void Insert(string connectionString, string table, IDictionary<string, object> values)
-        {
-            using (var connection = new SqlConnection(connectionString))
-            {
-                connection.Open();
-                var required = new List<(string Name, string Type)>();
-                var columns = new SqlCommand("SELECT COLUMN_NAME, DATA_TYPE FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @t AND IS_NULLABLE = 'NO'", connection);
-                columns.Parameters.AddWithValue("@t", table);
-                using (var r = columns.ExecuteReader())
-                    while (r.Read()) required.Add((r.GetString(0), r.GetString(1)));
-                var row = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
-                foreach (var c in required.Where(c => !row.ContainsKey(c.Name)))
-                    row[c.Name] = c.Type == "uuid" ? Guid.Empty : c.Type == "boolean" ? false : c.Type == "USER-DEFINED" ? "" : c.Type.StartsWith("timestamp") ? new DateTime(1900, 1, 1)
-                        : c.Type == "bytea" ? new byte[0] : (object)0;
-                var names = row.Keys.ToList();
-                var insert = new SqlCommand("INSERT INTO [" + table + "] (" + string.Join(", ", names.Select(n => "[" + n + "]")) + ") VALUES ("
-                    + string.Join(", ", names.Select((n, i) => "@p" + i)) + ")", connection);
-                for (int i = 0; i < names.Count; i++) insert.Parameters.AddWithValue("@p" + i, row[names[i]]);
-                insert.ExecuteNonQuery();
-            }
-        }
-
         /// <summary>The name a hidden string stands under (the placeholder of A.Strings.df).</summary>
         public static string Hidden(int n) => new Guid(n, 0, 0, new byte[8]).ToString();
     }

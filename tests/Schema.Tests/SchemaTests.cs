@@ -79,11 +79,13 @@ namespace Schema.Tests
         public void OperationsOfFormsComeWithTheirForms()
         {
             Guid form = Guid.NewGuid(), operation = Guid.NewGuid();
-            Databases.Insert(databases.Accounting, "tblForms", new Dictionary<string, object> { ["ID"] = form, ["Name"] = "FrmUsers", ["SubSystemType"] = "Users" });
-            Databases.Insert(databases.Accounting, "tblOperation", new Dictionary<string, object> { ["ID"] = operation, ["Name"] = "Insert" });
-            Databases.Insert(databases.Accounting, "tblOperationsInForm", new Dictionary<string, object> { ["ID"] = Guid.NewGuid(), ["FormID"] = form, ["OperationID"] = operation });
             using (var db = new DataBaseDataContext(databases.Accounting))
             {
+                db.tblForms.InsertOnSubmit(new tblForm { ID = form, Name = "FrmUsers", SubSystemType = "Users" });
+                db.tblOperations.InsertOnSubmit(new tblOperation { ID = operation, Name = "Insert" });
+                db.tblOperationsInForms.InsertOnSubmit(new tblOperationsInForm { ID = Guid.NewGuid(), FormID = form, OperationID = operation });
+                db.SubmitChanges();
+
                 var row = db.spGetOperationInForms().Single(r => r.FormID == form);
                 Assert.Equal(operation, row.OperationID);
                 Assert.Equal("Insert", row.OperationName);
@@ -159,10 +161,14 @@ namespace Schema.Tests
         [Fact]
         public void InvoiceNumbersRestartEachDayFromTheHighest()
         {
-            Databases.Insert(databases.Central, "tblSaleFactor", new Dictionary<string, object>
+            using (var db = new DataBaseDataContext(databases.Central))
             {
-                ["ID"] = Guid.NewGuid(), ["FactorDate"] = 14030101, ["FactorIndex"] = 500, ["FactorNumber"] = "7"
-            });
+                db.tblSaleFactors.InsertOnSubmit(new tblSaleFactor
+                {
+                    ID = Guid.NewGuid(), FactorDate = 14030101, FactorIndex = 500, FactorNumber = "7", CustomerDescription = "", DeliveryLocation = "", Description = ""
+                });
+                db.SubmitChanges();
+            }
             using (var db = new QuasazoDb())
             {
                 Assert.Equal(8, db.SpGetSaleFactorMaxNumber(14030101, true, 1, string.Empty, false).Single());
