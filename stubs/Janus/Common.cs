@@ -13,6 +13,8 @@ namespace Janus.Windows.Common
         public string Text { get; set; }
         /// <summary>The tip's look; the plain tip has one.</summary>
         public ToolTipStyle ToolTipStyle { get; set; }
+        /// <summary>Where the tip's images come from (the command that owns it); the plain tip shows none.</summary>
+        public object ImageListProvider { get; set; }
     }
 
     public class JanusSuperTip : Component

@@ -1,0 +1,19 @@
+// Stand-in for Janus.Windows.Ribbon (the ribbon's commands): a drop-down command with its key, name, text and tip,
+// and the arguments of a command's click. Nothing here draws a ribbon; the main window's bars are DevExpress'.
+using System;
+using Janus.Windows.Common;
+
+namespace Janus.Windows.Ribbon
+{
+    public class CommandEventArgs : EventArgs
+    {
+    }
+
+    public class DropDownCommand
+    {
+        public string Key { get; set; }
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public SuperTipSettings SuperTipSettings { get; } = new SuperTipSettings();
+    }
+}
