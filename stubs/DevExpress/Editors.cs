@@ -123,6 +123,9 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public bool AllowMouseWheel { get; set; } = true;
         public string NullText { get; set; } = "";
+        public string Name { get; set; }
+        /// <summary>Whether the editor takes its font's height; kept, the plain editor does.</summary>
+        public bool AutoHeight { get; set; } = true;
         public bool ReadOnly { get => readOnly; set { readOnly = value; ReadOnlyChanged?.Invoke(this, EventArgs.Empty); } }
         internal event EventHandler ReadOnlyChanged;
         public RepositoryItem() { appearance.Changed += (s, e) => { if (Owner != null) appearance.ApplyTo(Owner); }; }

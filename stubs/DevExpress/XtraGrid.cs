@@ -16,7 +16,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public partial class GridControl : DataGridView
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int AutoFilterRowHandle = int.MinValue + 2;
@@ -110,7 +110,7 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class GridColumn : Component
+    public partial class GridColumn : Component
     {
         private bool visible;
         private int visibleIndex = -1;
