@@ -10,7 +10,6 @@ using DevExpress.XtraLayout;
 using RALRIBEX.Windows.Forms;
 using HtmlAgilityPack;
 using Janus.Windows.Ribbon;
-using Janus.Windows.UI.StatusBar;
 using Microsoft.AspNet.SignalR.Client;
 using Microsoft.Win32.TaskScheduler;
 using Newtonsoft.Json;

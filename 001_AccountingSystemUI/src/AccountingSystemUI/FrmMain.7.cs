@@ -9,9 +9,7 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.ExplorerBar;
 using Janus.Windows.GridEX;
-using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
-using Janus.Windows.UI.Tab;
 using Resource;
 
 namespace AccountingSystemUI

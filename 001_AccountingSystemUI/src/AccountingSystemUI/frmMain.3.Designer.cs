@@ -3,8 +3,6 @@ namespace AccountingSystemUI
     using RALRIBEX.Windows.Forms;
     using Janus.Windows.ExplorerBar;
     using Janus.Windows.UI;
-    using Janus.Windows.UI.CommandBars;
-    using Janus.Windows.UI.Tab;
     using Resource;
     using System.ComponentModel;
     using System.Windows.Forms;
