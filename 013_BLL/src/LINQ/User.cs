@@ -23,19 +23,19 @@ namespace BLL.LINQ
 
 		private string _NameForShow;
 
-		private int _LastActivityDate;
+		private System.DateTime _LastActivityDate;
 
 		private string _SerialNumber;
 
 		private string _SecurityStamp;
 
-		private string _EmailConfirmed;
+		private bool _EmailConfirmed;
 
-		private string _PhoneNumberConfirmed;
+		private bool _PhoneNumberConfirmed;
 
 		private string _PasswordHash;
 
-		private int _RegisterDate;
+		private System.DateTime _RegisterDate;
 
 		private string _AvatarFileName;
 
@@ -62,7 +62,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UniqueIdentifier NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
 		public System.Guid Id
 		{
 			get
@@ -134,8 +134,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastActivityDate", DbType="Int NOT NULL")]
-		public int LastActivityDate
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastActivityDate", DbType="DateTime NOT NULL")]
+		public System.DateTime LastActivityDate
 		{
 			get
 			{
@@ -188,8 +188,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EmailConfirmed", DbType="NVarChar(MAX)")]
-		public string EmailConfirmed
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EmailConfirmed", DbType="Bit NOT NULL")]
+		public bool EmailConfirmed
 		{
 			get
 			{
@@ -206,8 +206,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PhoneNumberConfirmed", DbType="NVarChar(MAX)")]
-		public string PhoneNumberConfirmed
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PhoneNumberConfirmed", DbType="Bit NOT NULL")]
+		public bool PhoneNumberConfirmed
 		{
 			get
 			{
@@ -242,8 +242,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RegisterDate", DbType="Int NOT NULL")]
-		public int RegisterDate
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RegisterDate", DbType="DateTime NOT NULL")]
+		public System.DateTime RegisterDate
 		{
 			get
 			{

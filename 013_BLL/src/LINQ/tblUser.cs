@@ -37,6 +37,8 @@ namespace BLL.LINQ
 
 		private bool _IsSystemic;
 
+		private bool _IsAndroidUser;
+
 		private bool _IsDeleted;
 
 		private EntitySet<tblPoliceDocuments_OtherArticle> _tblPoliceDocuments_OtherArticles;
@@ -481,6 +483,24 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._IsSystemic = value;
 					this.SendPropertyChanged("IsSystemic");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsAndroidUser", DbType="Bit NOT NULL")]
+		public bool IsAndroidUser
+		{
+			get
+			{
+				return this._IsAndroidUser;
+			}
+			set
+			{
+				if ((this._IsAndroidUser != value))
+				{
+					this.SendPropertyChanging();
+					this._IsAndroidUser = value;
+					this.SendPropertyChanged("IsAndroidUser");
 				}
 			}
 		}
