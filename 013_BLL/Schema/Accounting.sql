@@ -28,14 +28,15 @@ CREATE TABLE dbo."User" (
   "UserName" citext,
   "Email" citext,
   "NameForShow" citext,
-  "LastActivityDate" int NOT NULL,
+  "LastActivityDate" timestamp(3) NOT NULL,
   "SerialNumber" citext,
   "SecurityStamp" citext,
-  "EmailConfirmed" citext,
-  "PhoneNumberConfirmed" citext,
+  "EmailConfirmed" boolean NOT NULL,
+  "PhoneNumberConfirmed" boolean NOT NULL,
   "PasswordHash" citext,
-  "RegisterDate" int NOT NULL,
-  "AvatarFileName" citext
+  "RegisterDate" timestamp(3) NOT NULL,
+  "AvatarFileName" citext,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE dbo."UserRole" (
   "UserId" uuid NOT NULL,
@@ -7049,6 +7050,7 @@ CREATE TABLE dbo."tblUser" (
   "PersonID" uuid,
   "Code" citext,
   "IsSystemic" boolean NOT NULL,
+  "IsAndroidUser" boolean NOT NULL,
   "IsDeleted" boolean NOT NULL,
   PRIMARY KEY ("ID")
 );
