@@ -74,7 +74,10 @@ namespace CashierSystemUI
 
                 #region set thread properties
 
-                Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+                // [STAThread] has made this thread STA already; Mono refuses any apartment change on a running
+                // thread, even to the state it has, so the call is made only when the state differs.
+                if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
+                    Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
                 Thread.CurrentThread.Priority = ThreadPriority.Highest;
                 Thread.CurrentThread.IsBackground = true;
                 // Set before the wizard and main form are built, so they format with this culture.

@@ -15,7 +15,7 @@ namespace CashierSystemUI.Forms
 {
     public partial class FrmConfigWizard : HForm
     {
-        public FrmConfigWizard(bool advanced)
+        public FrmConfigWizard(bool isAuto)
         {
             FormId = new Guid("F6AD8678-3490-470D-8896-46A627825011");
 

@@ -11,6 +11,7 @@ using CommonUtilities.Enums;
 using CommonUtilities.Tools;
 using DevExpress.XtraEditors;
 using ElroTra.Entities;
+using ServiceLayer;
 using ServiceLayer.Services;
 using CashierSystemUI.Properties;
 using Newtonsoft.Json;
@@ -187,7 +188,7 @@ namespace CashierSystemUI.Forms
         {
             try
             {
-                var str = await cashierHistoryService.Add(user.ID, CashierActivityType.CashierLogIn, null, Environment.MachineName);
+                var str = await cashierHistoryService.Add(user.ID, CashierActivityType.Login, null, Environment.MachineName);
 
                 CurrentState.User = user;
 

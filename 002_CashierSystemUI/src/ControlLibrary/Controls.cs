@@ -1,0 +1,165 @@
+// ControlLibrary: the program's own control library (HForm, HButton, HTextBox, ...), missing from the repository and
+// written from its callers. Each control is the DevExpress control its name implies (008_RALRIBEX's HTextBox and
+// HComboBox where that library already has one); HForm sends Tab on Enter and restores/saves its layout, HButton and
+// HDropDownButton are enabled only for the operations the logged-in user's groups may run.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CommonUtilities.AuxClasses;
+using DevExpress.XtraEditors;
+
+namespace ControlLibrary.Controls
+{
+    /// <summary>
+    /// The base of every cashier form. Enter moves to the next control, except on the controls added with
+    /// AddToExcludeSendTabByEnter; RestoreCustomization runs when the form loads and SaveCustomization when it closes.
+    /// </summary>
+    public class HForm : XtraForm
+    {
+        private readonly List<Control> excludeSendTabByEnter = new List<Control>();
+
+        public Guid FormId { get; set; }
+
+        public void AddToExcludeSendTabByEnter(Control control) => excludeSendTabByEnter.Add(control);
+
+        protected virtual void RestoreCustomization() { }
+
+        protected virtual void SaveCustomization() { }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!DesignMode) RestoreCustomization();
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            base.OnFormClosing(e);
+            if (!e.Cancel && !DesignMode) SaveCustomization();
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter && ActiveControl != null && !IsExcluded(ActiveControl) && !(ActiveControl is TextBoxBase tb && tb.Multiline))
+            {
+                SelectNextControl(ActiveControl, true, true, true, true);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        private bool IsExcluded(Control control)
+        {
+            for (var c = control; c != null && c != this; c = c.Parent)
+                if (excludeSendTabByEnter.Contains(c) || c is ButtonBase) return true;
+            return false;
+        }
+    }
+
+    /// <summary>Access check shared by the buttons: FormId/OperationId against the user's operations.</summary>
+    internal static class OperationAccess
+    {
+        /// <summary>
+        /// Before login (no list yet) every button is allowed; a button whose OperationId is empty or equal to its FormId
+        /// (the designer's default for buttons that need no right) is always allowed.
+        /// </summary>
+        internal static bool Allows(List<FormAccessModel> operations, Guid formId, Guid operationId) =>
+            operations == null || operationId == Guid.Empty || operationId == formId
+            || operations.Any(p => p.FormId == formId && p.OperationId == operationId);
+    }
+
+    /// <summary>A button enabled only when the user may run its operation.</summary>
+    public class HButton : SimpleButton
+    {
+        public static List<FormAccessModel> OperationInForm { get; set; }
+
+        public HButton() { ImageOptions = new SimpleButtonImageOptions(this); }
+
+        public Guid FormId { get; set; }
+        public Guid OperationId { get; set; }
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+        public new SimpleButtonImageOptions ImageOptions { get; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
+        }
+    }
+
+    /// <summary>A drop-down button enabled only when the user may run its operation.</summary>
+    public class HDropDownButton : DropDownButton
+    {
+        public static List<FormAccessModel> OperationInForm { get; set; }
+
+        public Guid FormId { get; set; }
+        public Guid OperationId { get; set; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (!OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
+        }
+    }
+
+    public class HLabel : LabelControl { }
+
+    public class HCheckBox : CheckEdit { }
+
+    public class HPanel : PanelControl { }
+
+    public class HMemoEdit : MemoEdit
+    {
+        public bool ShowScreenKeyBoard { get; set; }
+    }
+
+    /// <summary>008_RALRIBEX's text box (screen keyboard, focus colours); MaskBox is the box itself.</summary>
+    public class HTextBox : RALRIBEX.DevComponent.HTextBox
+    {
+        public TextBox MaskBox => this;
+    }
+
+    /// <summary>008_RALRIBEX's look-up combo box.</summary>
+    public class HComboBox : RALRIBEX.DevComponent.HComboBox { }
+}
+
+namespace ControlLibrary.Utilities.Enums
+{
+    public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode }
+}
+
+namespace ControlLibrary
+{
+    /// <summary>One colour (and a second one for gradients) of the current theme.</summary>
+    public class HThemeElement
+    {
+        public HThemeElement(CommonUtilities.Enums.ThemeElementEnum type, System.Drawing.Color color, System.Drawing.Color color2)
+        {
+            Type = type;
+            Color = color;
+            Color2 = color2;
+        }
+
+        public CommonUtilities.Enums.ThemeElementEnum Type { get; }
+        public System.Drawing.Color Color { get; }
+        public System.Drawing.Color Color2 { get; }
+    }
+
+    /// <summary>The current theme; 008_RALRIBEX's controls read the same colours.</summary>
+    public static class ControlsCommon
+    {
+        private static List<HThemeElement> themeElements;
+
+        public static List<HThemeElement> ThemeElements
+        {
+            get => themeElements;
+            set
+            {
+                themeElements = value;
+                RALRIBEX.DevComponent.ControlsCommon.ThemeElements = value?.Select(p =>
+                    new RALRIBEX.DevComponent.HThemeElement((RALRIBEX.DevComponent.Enums.ThemeElementEnum)(int)p.Type, p.Color, p.Color2)).ToList();
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// The texts of the program's resource set (their part of Resources.Designer.cs is missing from the repository, and so
+// is Resources.resx: it ships holding each text's own name in its place).
+namespace CashierSystemUI.Properties
+{
+    internal partial class Resources
+    {
+        internal static string Message_WrongUserPass => ResourceManager.GetString(nameof(Message_WrongUserPass), resourceCulture);
+        internal static string Message_CheckLicense => ResourceManager.GetString(nameof(Message_CheckLicense), resourceCulture);
+        internal static string Message_Branch => ResourceManager.GetString(nameof(Message_Branch), resourceCulture);
+        internal static string Message_BranchNotExist => ResourceManager.GetString(nameof(Message_BranchNotExist), resourceCulture);
+    }
+}

@@ -1,0 +1,90 @@
+// Stand-in for the DevExpress editor pieces 002_CashierSystemUI uses that the other stand-in files lack: editor buttons,
+// SearchLookUpEdit (a drop-down list bound to a data source, whose rows can be looked up by key) and its Properties.
+using System;
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Plus, Minus, Redo, Undo, Delete, Search, Clear, Ellipsis, Combo, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft, Separator }
+
+    public class EditorButton
+    {
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public ButtonPredefines Kind { get; set; }
+        public string Caption { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEdit
+    {
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public GridView PopupView { get; set; }
+        public FindMode PopupFindMode { get; set; }
+
+        /// <summary>The row of DataSource whose ValueMember equals the key, or null.</summary>
+        public object GetRowByKeyValue(object keyValue)
+        {
+            if (keyValue == null || !(DataSource is IEnumerable rows)) return null;
+            foreach (var row in rows)
+            {
+                var property = TypeDescriptor.GetProperties(row)[ValueMember];
+                if (property != null && Equals(property.GetValue(row), keyValue)) return row;
+            }
+            return null;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A drop-down list bound to Properties.DataSource: shows DisplayMember, EditValue is the ValueMember.</summary>
+    public class SearchLookUpEdit : ComboBox
+    {
+        public SearchLookUpEdit()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            Properties = new RepositoryItemSearchLookUpEdit { Owner = this };
+            Properties.BindingChanged += (s, e) =>
+            {
+                DisplayMember = Properties.DisplayMember;
+                ValueMember = Properties.ValueMember;
+                DataSource = Properties.DataSource is IEnumerable rows && !(rows is IList) ? rows.Cast<object>().ToList() : Properties.DataSource;
+            };
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemSearchLookUpEdit Properties { get; }
+
+        public object EditValue { get => SelectedValue; set { if (value == null) SelectedIndex = -1; else SelectedValue = value; } }
+        public event EventHandler EditValueChanged;
+
+        public object GetSelectedDataRow() => SelectedItem;
+
+        /// <summary>Drops the list down.</summary>
+        public void ShowPopup() { if (IsHandleCreated && Items.Count > 0) DroppedDown = true; }
+
+        protected override void OnSelectedValueChanged(EventArgs e)
+        {
+            base.OnSelectedValueChanged(e);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

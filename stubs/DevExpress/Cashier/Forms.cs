@@ -1,0 +1,147 @@
+// Stand-in for DevExpress.XtraEditors.XtraForm, WindowsFormsSettings, XtraBars.BarAndDockingController,
+// XtraSplashScreen (SplashScreenManager, XtraWaitForm.WaitForm) and the few editors 002_CashierSystemUI uses
+// (MemoEdit, SearchLookUpEdit, DropDownButton, tool tips): plain Windows Forms underneath.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A form with an Appearance (font and colours); its font is the one WindowsFormsSettings gives every control.</summary>
+    public class XtraForm : Form
+    {
+        public XtraForm()
+        {
+            Font = WindowsFormsSettings.DefaultFont;
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public enum AnimationMode { Default, EnableAll, EnableFirstLoadOnly, DisableAll }
+
+    /// <summary>Settings every DevExpress control of the program shares.</summary>
+    public static class WindowsFormsSettings
+    {
+        public static Font DefaultFont { get; set; } = Control.DefaultFont;
+        public static AnimationMode AnimationMode { get; set; }
+        public static DefaultBoolean AllowHoverAnimation { get; set; }
+    }
+
+    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+
+    /// <summary>A multi-line text editor.</summary>
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Multiline = true; ScrollBars = ScrollBars.Vertical; }
+    }
+
+    /// <summary>A button that can drop a menu down; here a plain button.</summary>
+    public class DropDownButton : SimpleButton { }
+
+    public enum FindMode { Default, Always, FindClick }
+}
+
+namespace DevExpress.Utils
+{
+    public class ToolTipItem { public string Text { get; set; } }
+    public class ToolTipTitleItem : ToolTipItem { }
+    public class SuperToolTip
+    {
+        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    public enum AnimationType { Default, System, Random, Unfold, Slide, Fade, None }
+
+    public class BarAndDockingControllerProperties
+    {
+        public AnimationType MenuAnimationType { get; set; }
+        public bool SubmenuHasShadow { get; set; } = true;
+        public bool AllowLinkLighting { get; set; } = true;
+    }
+
+    /// <summary>The look of bars and menus, shared by every bar manager.</summary>
+    public class BarAndDockingController : Component
+    {
+        public static BarAndDockingController Default { get; } = new BarAndDockingController();
+        public BarAndDockingControllerProperties PropertiesBar { get; } = new BarAndDockingControllerProperties();
+    }
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    /// <summary>A small "please wait" form with a caption and a description.</summary>
+    public class WaitForm : DevExpress.XtraEditors.XtraForm
+    {
+        public virtual void SetCaption(string caption) { Text = caption; }
+        public virtual void SetDescription(string description) { }
+        public virtual void ProcessCommand(Enum cmd, object arg) { }
+    }
+}
+
+namespace DevExpress.XtraSplashScreen
+{
+    /// <summary>Shows a wait form of the given type over its parent form while work runs.</summary>
+    public class SplashScreenManager : Component
+    {
+        private readonly Form parent;
+        private readonly Type waitFormType;
+        private Form waitForm;
+
+        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut)
+        {
+            parent = parentForm;
+            waitFormType = splashFormType;
+        }
+
+        public int ClosingDelay { get; set; }
+        public bool IsSplashFormVisible => waitForm != null && waitForm.Visible;
+
+        public void ShowWaitForm()
+        {
+            if (IsSplashFormVisible) return;
+            waitForm = (Form)Activator.CreateInstance(waitFormType);
+            waitForm.StartPosition = FormStartPosition.CenterParent;
+            waitForm.TopMost = true;
+            waitForm.Show(parent);
+        }
+
+        public void CloseWaitForm()
+        {
+            waitForm?.Close();
+            waitForm = null;
+        }
+
+        public void SetWaitFormCaption(string caption) { if (waitForm != null) waitForm.Text = caption; }
+        public void SetWaitFormDescription(string description) => (waitForm as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description);
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A button's image and where it stands.</summary>
+    public class SimpleButtonImageOptions : ImageOptions
+    {
+        private readonly System.Windows.Forms.ButtonBase owner;
+        public SimpleButtonImageOptions(System.Windows.Forms.ButtonBase owner) : base(owner) { this.owner = owner; }
+        private ImageLocation location;
+        public ImageLocation Location
+        {
+            get => location;
+            set
+            {
+                location = value;
+                owner.ImageAlign = value == ImageLocation.MiddleLeft ? ContentAlignment.MiddleLeft
+                    : value == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight
+                    : value == ImageLocation.TopCenter ? ContentAlignment.TopCenter : ContentAlignment.MiddleCenter;
+            }
+        }
+    }
+}
