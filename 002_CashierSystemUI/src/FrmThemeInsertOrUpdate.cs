@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ControlLibrary;
 using ControlLibrary.Controls;
 using ControlLibrary.Controls.Grid;
-using ControlLibrary.Helpers.FileReader;
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
@@ -17,7 +16,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using ServiceLayer.Services;
 
 namespace CashierSystemUI

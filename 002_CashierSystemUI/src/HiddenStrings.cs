@@ -1,5 +1,5 @@
 // Placeholders for the hidden strings of CashierSystemUI (A.Strings.df in Program, the A._NNNN fields of FrmLogin and
-// FrmPrintSetting): their data is not in the repository. Each number gives a text made from the number alone, the same
+// FrmPrintSetting, A.c7e…(n) in FrmPrintSetting's designer): their data is not in the repository. Each number gives a text made from the number alone, the same
 // for the same number, shaped like a Guid (several are parsed as Guids). Nothing is decoded here.
 using System;
 
@@ -15,6 +15,11 @@ namespace CashierSystemUI
 {
     internal static class A
     {
+        internal static class c7e58aff33ffa719281e52c053d1177f8
+        {
+            internal static string ca7e8d06d3e9cc91ae8d911765d8f3d11(int n) => global::A.Strings.df(n);
+        }
+
         internal static readonly string _492 = global::A.Strings.df(492);
         internal static readonly string _700 = global::A.Strings.df(700);
         internal static readonly string _7229 = global::A.Strings.df(7229);

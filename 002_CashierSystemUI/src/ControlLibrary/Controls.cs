@@ -103,7 +103,29 @@ namespace ControlLibrary.Controls
         }
     }
 
-    public class HLabel : LabelControl { }
+    public class HLabel : LabelControl
+    {
+        private LabelAutoSizeMode autoSizeMode;
+        private DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
+
+        /// <summary>None keeps the size given; the other modes size the label to its text.</summary>
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get => autoSizeMode;
+            set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
+
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get => borderStyle;
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder || value == DevExpress.XtraEditors.Controls.BorderStyles.Default
+                    ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
+    }
 
     public class HCheckBox : CheckEdit { }
 
@@ -161,5 +183,16 @@ namespace ControlLibrary
                     new RALRIBEX.DevComponent.HThemeElement((RALRIBEX.DevComponent.Enums.ThemeElementEnum)(int)p.Type, p.Color, p.Color2)).ToList();
             }
         }
+    }
+}
+
+namespace ControlLibrary.Controls.Grid
+{
+    /// <summary>008_RALRIBEX's grid (a DevExpress grid applying its columns' settings).</summary>
+    public class HGrid : RALRIBEX.DevComponent.HGrid
+    {
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
     }
 }

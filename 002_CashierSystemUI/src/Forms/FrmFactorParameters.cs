@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CashierSystemUI.Viewmodels;
 using ControlLibrary.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -15,7 +14,6 @@ using CashierSystemUI.Properties;
 using DataLayer;
 using ElroTra;
 using ElroTra.Entities;
-using ElroTra.Enumerables;
 
 namespace CashierSystemUI.Forms
 {

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ElroTra.Entities;
-using ServiceLayer.Framework;
 using ServiceLayer.Services;
 using System.Data.Entity.Core;
 

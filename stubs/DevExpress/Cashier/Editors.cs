@@ -88,3 +88,33 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The Properties of a number editor with up/down buttons.</summary>
+    public class RepositoryItemSpinEdit : RepositoryItemTextEdit
+    {
+        public bool AutoHeight { get; set; } = true;
+        public string Name { get; set; }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    /// <summary>The record navigator a grid can show under its rows; here an empty strip.</summary>
+    public class ControlNavigator : Control { }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The editors a grid's columns use.</summary>
+    public class RepositoryItemCollection : Collection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+    }
+}

@@ -19,9 +19,44 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsSelection
     {
+        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool MultiSelect { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>The looks of a grid view's parts.</summary>
+    public class GridViewAppearances
+    {
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>What the user may do with a column.</summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowMove { get; set; } = true;
+        public bool AllowShowHide { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool ShowInExpressionEditor { get; set; } = true;
     }
 }
 
@@ -31,10 +66,19 @@ public static class DevExpressGridViewMembers
     {
         public DrawFocusRectStyle FocusRectStyle = DrawFocusRectStyle.CellFocus;
         public readonly GridOptionsSelection OptionsSelection = new GridOptionsSelection();
+        public readonly GridViewAppearances Appearance = new GridViewAppearances();
+        public int IndicatorWidth = -1, RowHeight = -1;
+    }
+
+    private sealed class ViewOptions
+    {
+        public GridBestFitMode BestFitMode;
+        public bool EnableAppearanceEvenRow, EnableAppearanceOddRow, ColumnAutoWidth = true;
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode;
     }
 
     private static readonly ConditionalWeakTable<GridView, State> States = new ConditionalWeakTable<GridView, State>();
-    private static readonly ConditionalWeakTable<GridOptionsView, StrongBox<GridBestFitMode>> BestFitModes = new ConditionalWeakTable<GridOptionsView, StrongBox<GridBestFitMode>>();
+    private static readonly ConditionalWeakTable<GridOptionsView, ViewOptions> Options = new ConditionalWeakTable<GridOptionsView, ViewOptions>();
 
     extension(GridView view)
     {
@@ -45,25 +89,54 @@ public static class DevExpressGridViewMembers
         }
 
         public GridOptionsSelection OptionsSelection => States.GetOrCreateValue(view).OptionsSelection;
+        public GridViewAppearances Appearance => States.GetOrCreateValue(view).Appearance;
+
+        /// <summary>The width of the row indicator; the plain grid shows no indicator column.</summary>
+        public int IndicatorWidth { get => States.GetOrCreateValue(view).IndicatorWidth; set => States.GetOrCreateValue(view).IndicatorWidth = value; }
+
+        /// <summary>The rows' height (-1: the grid's own).</summary>
+        public int RowHeight
+        {
+            get => States.GetOrCreateValue(view).RowHeight;
+            set
+            {
+                States.GetOrCreateValue(view).RowHeight = value;
+                if (value > 0 && view.GridControl != null) view.GridControl.RowTemplate.Height = value;
+            }
+        }
+
+        /// <summary>Sizes every column to its content.</summary>
+        public void BestFitColumns() => view.GridControl?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
     }
 
     extension(GridOptionsView options)
     {
-        public GridBestFitMode BestFitMode
-        {
-            get => BestFitModes.GetOrCreateValue(options).Value;
-            set => BestFitModes.GetOrCreateValue(options).Value = value;
-        }
+        public GridBestFitMode BestFitMode { get => Options.GetOrCreateValue(options).BestFitMode; set => Options.GetOrCreateValue(options).BestFitMode = value; }
+        public bool EnableAppearanceEvenRow { get => Options.GetOrCreateValue(options).EnableAppearanceEvenRow; set => Options.GetOrCreateValue(options).EnableAppearanceEvenRow = value; }
+        public bool EnableAppearanceOddRow { get => Options.GetOrCreateValue(options).EnableAppearanceOddRow; set => Options.GetOrCreateValue(options).EnableAppearanceOddRow = value; }
+        public bool ColumnAutoWidth { get => Options.GetOrCreateValue(options).ColumnAutoWidth; set => Options.GetOrCreateValue(options).ColumnAutoWidth = value; }
+        public DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get => Options.GetOrCreateValue(options).ShowFilterPanelMode; set => Options.GetOrCreateValue(options).ShowFilterPanelMode = value; }
     }
 }
 
 public static class DevExpressGridColumnMembers
 {
-    private static readonly ConditionalWeakTable<GridColumn, AppearanceObject> Headers = new ConditionalWeakTable<GridColumn, AppearanceObject>();
+    private sealed class State
+    {
+        public readonly AppearanceObject AppearanceHeader = new AppearanceObject();
+        public readonly OptionsColumn OptionsColumn = new OptionsColumn();
+        public RepositoryItem ColumnEdit;
+    }
+
+    private static readonly ConditionalWeakTable<GridColumn, State> States = new ConditionalWeakTable<GridColumn, State>();
 
     extension(GridColumn column)
     {
-        public AppearanceObject AppearanceHeader => Headers.GetOrCreateValue(column);
+        public AppearanceObject AppearanceHeader => States.GetOrCreateValue(column).AppearanceHeader;
+        public OptionsColumn OptionsColumn => States.GetOrCreateValue(column).OptionsColumn;
+
+        /// <summary>The editor of the column's cells (kept; the plain grid edits them as text).</summary>
+        public RepositoryItem ColumnEdit { get => States.GetOrCreateValue(column).ColumnEdit; set => States.GetOrCreateValue(column).ColumnEdit = value; }
     }
 }
 
@@ -93,14 +166,52 @@ public static class DevExpressTextEditMembers
     }
 }
 
-public static class DevExpressLookUpEditMembers
+public static class DevExpressRepositoryItemMembers
 {
-    private static readonly ConditionalWeakTable<RepositoryItemLookUpEdit, EditorButtonCollection> Buttons = new ConditionalWeakTable<RepositoryItemLookUpEdit, EditorButtonCollection>();
-
-    extension(RepositoryItemLookUpEdit properties)
+    private sealed class State
     {
-        /// <summary>The editor's buttons; the drop-down list has its own arrow, so they are only kept.</summary>
-        public EditorButtonCollection Buttons => Buttons.GetOrCreateValue(properties);
+        public string Name;
+        public bool AutoHeight = true;
+        public readonly EditorButtonCollection Buttons = new EditorButtonCollection();
+    }
+
+    private sealed class TextState
+    {
+        public string NullValuePrompt;
+        public bool ShowNullValuePromptWhenFocused, NullValuePromptShowForEmptyValue;
+    }
+
+    private static readonly ConditionalWeakTable<RepositoryItem, State> States = new ConditionalWeakTable<RepositoryItem, State>();
+    private static readonly ConditionalWeakTable<RepositoryItemTextEdit, TextState> TextStates = new ConditionalWeakTable<RepositoryItemTextEdit, TextState>();
+
+    extension(RepositoryItem properties)
+    {
+        public string Name { get => States.GetOrCreateValue(properties).Name; set => States.GetOrCreateValue(properties).Name = value; }
+        public bool AutoHeight { get => States.GetOrCreateValue(properties).AutoHeight; set => States.GetOrCreateValue(properties).AutoHeight = value; }
+
+        /// <summary>The editor's buttons; the plain controls have their own arrows, so they are only kept.</summary>
+        public EditorButtonCollection Buttons => States.GetOrCreateValue(properties).Buttons;
+    }
+
+    extension(RepositoryItemTextEdit properties)
+    {
+        /// <summary>The grey hint an empty box shows (kept; the plain box shows none).</summary>
+        public string NullValuePrompt { get => TextStates.GetOrCreateValue(properties).NullValuePrompt; set => TextStates.GetOrCreateValue(properties).NullValuePrompt = value; }
+        public bool ShowNullValuePromptWhenFocused { get => TextStates.GetOrCreateValue(properties).ShowNullValuePromptWhenFocused; set => TextStates.GetOrCreateValue(properties).ShowNullValuePromptWhenFocused = value; }
+        public bool NullValuePromptShowForEmptyValue { get => TextStates.GetOrCreateValue(properties).NullValuePromptShowForEmptyValue; set => TextStates.GetOrCreateValue(properties).NullValuePromptShowForEmptyValue = value; }
+    }
+
+    private static readonly ConditionalWeakTable<RepositoryItemColorPickEdit, StrongBox<System.Drawing.Color>> AutomaticColors = new ConditionalWeakTable<RepositoryItemColorPickEdit, StrongBox<System.Drawing.Color>>();
+    private static readonly ConditionalWeakTable<RepositoryItemCheckedComboBoxEdit, StrongBox<bool>> SelectAllItems = new ConditionalWeakTable<RepositoryItemCheckedComboBoxEdit, StrongBox<bool>>();
+
+    extension(RepositoryItemColorPickEdit properties)
+    {
+        public System.Drawing.Color AutomaticColor { get => AutomaticColors.GetOrCreateValue(properties).Value; set => AutomaticColors.GetOrCreateValue(properties).Value = value; }
+    }
+
+    extension(RepositoryItemCheckedComboBoxEdit properties)
+    {
+        public bool SelectAllItemVisible { get => SelectAllItems.GetOrCreateValue(properties).Value; set => SelectAllItems.GetOrCreateValue(properties).Value = value; }
     }
 }
 
@@ -110,5 +221,16 @@ public static class DevExpressErrorProviderMembers
     {
         /// <summary>Takes every error away.</summary>
         public void ClearErrors() => provider.Clear();
+    }
+}
+
+public static class DevExpressAppearanceMembers
+{
+    private static readonly ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.Color>> BackColors2 = new ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.Color>>();
+
+    extension(AppearanceObject appearance)
+    {
+        /// <summary>The second colour of a gradient background (kept; the plain controls fill with BackColor).</summary>
+        public System.Drawing.Color BackColor2 { get => BackColors2.GetOrCreateValue(appearance).Value; set => BackColors2.GetOrCreateValue(appearance).Value = value; }
     }
 }
