@@ -99,8 +99,15 @@ namespace CashierSystemUI.Forms
             var loggedIn = Program.ArgsUserName != null && await LogInWithArgsAsync();
             if (!loggedIn)
             {
+                // Not modal: FrmLogin closes the loading form itself once it has loaded, which a form disabled by a
+                // modal loop would not allow (Mono). The main form offers nothing before the login.
                 using (var frmLogin = new FrmLogin())
-                    loggedIn = frmLogin.ShowDialog(this) == DialogResult.Yes;
+                {
+                    var closed = new TaskCompletionSource<DialogResult>();
+                    frmLogin.FormClosed += (s, args) => closed.TrySetResult(frmLogin.DialogResult);
+                    frmLogin.Show(this);
+                    loggedIn = await closed.Task == DialogResult.Yes;
+                }
             }
             LoaidngForm?.Close();
             if (!loggedIn)
