@@ -20,6 +20,14 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        /// <summary>
+        /// The designer's sizes were measured with the skin's fonts, which the plain controls do not have: the form keeps
+        /// them as they are instead of scaling them by the fonts found here.
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified) => base.ScaleControl(new SizeF(1, 1), specified);
+
+        protected override bool ScaleChildren => false;
     }
 
     public enum AnimationMode { Default, EnableAll, EnableFirstLoadOnly, DisableAll }
