@@ -15,6 +15,15 @@ namespace CashierSystemUI
 {
     internal static class A
     {
+        // Fields whose names join several numbers: the placeholder is made from the first.
+        internal static readonly string _00338087_____00340733___00341337_00345392__ = global::A.Strings.df(338087);
+        internal static readonly string _00338344_______35071769__ = global::A.Strings.df(338344);
+        internal static readonly string _23667816_________________________27545501____28859867____28894421__ = global::A.Strings.df(23667816);
+        internal static readonly string _24452080_____25305514__ = global::A.Strings.df(24452080);
+        internal static readonly string _25358308_____27531110_________27477421_____27563081__ = global::A.Strings.df(25358308);
+        internal static readonly string _33425009_____00000350_____33772007__ = global::A.Strings.df(33425009);
+        internal static readonly string _36365235___35598505__ = global::A.Strings.df(36365235);
+
         internal static class c7e58aff33ffa719281e52c053d1177f8
         {
             internal static string ca7e8d06d3e9cc91ae8d911765d8f3d11(int n) => global::A.Strings.df(n);

@@ -158,6 +158,7 @@ namespace CashierSystemUI.Forms
         /// <summary>One button per screen the configuration turns on, and the settings screens.</summary>
         private void AddScreens()
         {
+            AddScreen("مدیریت تم", () => new FrmThemeManager());
             AddScreen("تنظیمات اتصال", () => new FrmConfigWizard(false));
         }
 

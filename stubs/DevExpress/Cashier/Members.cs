@@ -107,6 +107,9 @@ public static class DevExpressGridViewMembers
 
         /// <summary>Sizes every column to its content.</summary>
         public void BestFitColumns() => view.GridControl?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+
+        /// <summary>Sizes every column to its content (the plain grid measures every row either way).</summary>
+        public void BestFitColumns(bool applyAutoHeight) => view.BestFitColumns();
     }
 
     extension(GridOptionsView options)
@@ -227,10 +230,25 @@ public static class DevExpressErrorProviderMembers
 public static class DevExpressAppearanceMembers
 {
     private static readonly ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.Color>> BackColors2 = new ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.Color>>();
+    private static readonly ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.FontStyle>> FontStyleDeltas = new ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.FontStyle>>();
+    private static readonly ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.Drawing2D.LinearGradientMode>> GradientModes = new ConditionalWeakTable<AppearanceObject, StrongBox<System.Drawing.Drawing2D.LinearGradientMode>>();
 
     extension(AppearanceObject appearance)
     {
+        /// <summary>Styles added to the inherited font (kept; the plain controls keep their own font).</summary>
+        public System.Drawing.FontStyle FontStyleDelta { get => FontStyleDeltas.GetOrCreateValue(appearance).Value; set => FontStyleDeltas.GetOrCreateValue(appearance).Value = value; }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get => GradientModes.GetOrCreateValue(appearance).Value; set => GradientModes.GetOrCreateValue(appearance).Value = value; }
+
         /// <summary>The second colour of a gradient background (kept; the plain controls fill with BackColor).</summary>
         public System.Drawing.Color BackColor2 { get => BackColors2.GetOrCreateValue(appearance).Value; set => BackColors2.GetOrCreateValue(appearance).Value = value; }
+    }
+}
+
+public static class DevExpressComboBoxItemMembers
+{
+    extension(ComboBoxItemCollection items)
+    {
+        /// <summary>Adds every item of a collection (a list, for one).</summary>
+        public void AddRange(System.Collections.ICollection values) { foreach (var value in values) items.Add(value); }
     }
 }
