@@ -127,7 +127,15 @@ namespace ControlLibrary.Controls
         }
     }
 
-    public class HCheckBox : CheckEdit { }
+    /// <summary>A check box showing its Properties.Caption.</summary>
+    public class HCheckBox : CheckEdit
+    {
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (string.IsNullOrEmpty(Text)) Text = Properties.Caption;
+        }
+    }
 
     public class HPanel : PanelControl { }
 
@@ -136,10 +144,17 @@ namespace ControlLibrary.Controls
         public bool ShowScreenKeyBoard { get; set; }
     }
 
-    /// <summary>008_RALRIBEX's text box (screen keyboard, focus colours); MaskBox is the box itself.</summary>
+    /// <summary>008_RALRIBEX's text box (screen keyboard, focus colours); MaskBox is the box itself; a password box hides its text.</summary>
     public class HTextBox : RALRIBEX.DevComponent.HTextBox
     {
         public TextBox MaskBox => this;
+
+        protected override void OnLoaded()
+        {
+            base.OnLoaded();
+            if (Properties.UseSystemPasswordChar) UseSystemPasswordChar = true;
+            else if (Properties.PasswordChar != '\0') PasswordChar = Properties.PasswordChar;
+        }
     }
 
     /// <summary>008_RALRIBEX's look-up combo box.</summary>

@@ -11,7 +11,7 @@ using CommonUtilities.Enums;
 using CommonUtilities.Tools;
 using DevExpress.XtraEditors;
 using ElroTra.Entities;
-using ServiceLayer;
+using Common;
 using ServiceLayer.Services;
 using CashierSystemUI.Properties;
 using Newtonsoft.Json;

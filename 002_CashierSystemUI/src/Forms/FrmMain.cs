@@ -10,7 +10,7 @@ using CommonUtilities.AuxClasses;
 using CommonUtilities.Tools;
 using ControlLibrary.Controls;
 using Microsoft.AspNet.SignalR.Client;
-using ServiceLayer;
+using Common;
 using ServiceLayer.Services;
 
 namespace CashierSystemUI.Forms
