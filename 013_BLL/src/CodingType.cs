@@ -5,8 +5,8 @@ using System.Xml.Linq;
 using System.Data;
 using System.Windows.Forms;
 using BLL.LINQ;
-using BLLCommon;
-using ErrorCode = BLL.CodeError.ErrorCode;
+using static BLL.BLLCommon;
+using ErrorCode = BLL.ErrorCode;
 
 namespace BLL
 {

@@ -1,4 +1,3 @@
-using ResourceUtils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,11 +9,10 @@ namespace BLL
     /// Voucher service. Each operation collects ErrorCode entries instead of throwing, and an empty
     /// list means success.
     /// </summary>
-    public class Document : BLL.Bases.BaseService, BLL.Bases.Services.IDocumentService
+    public partial class Document : BLL.Bases.BaseService, BLL.Bases.Services.IDocumentService
     {
 
 
-        readonly BLL.Bases.Services.ICodingService _codingService;
 
         /// <summary>
         /// Checks run before anything is written, and nothing is saved unless every check passes.

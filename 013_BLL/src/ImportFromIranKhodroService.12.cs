@@ -1,21 +1,15 @@
-using BankPayment;
 using BLL.AuxClasses;
-using BLL.AuxClasses.ErrorHandling;
 using BLL.AuxClasses.Import.IranKhodro;
-using BLL.AuxClasses.Model.Bank.Mellat;
-using BLL.AuxClasses.Purchasing;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLLCommon;
-using BLLCommon.Enum;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using Resource;
 using Resource.CommonClass;
-using Resource.CommonClass.ServerFile;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,7 +35,7 @@ namespace BLL
                                                     tblProduct parentOfPieces,
                                                     Guid defaultSupplier,
                                                     Guid defaultWarehouse,
-                                                    EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+                                                    BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
                                                     bool isChangePrice,
                                                     bool productSupplierFixCodingForProductSupplier,
                                                     Guid codingForSupplier,
@@ -104,175 +98,6 @@ namespace BLL
             return new List<ErrorCode>();
         }
 
-        public static async Task<List<ErrorCode>> ImportBuyFactorsAsync(bool isImportByFactorNuber,
-                                                        string buyFactorNumber,
-                                                        tblFinancialYear financialYear,
-                                                        tblUser user,
-                                                        int year,
-                                                        string date,
-                                                        tblProduct parentOfPieces,
-                                                        Guid defaultSupplier,
-                                                        Guid defaultWarehouse,
-                                                        EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
-                                                        bool isChangePrice,
-                                                        bool productSupplierFixCodingForProductSupplier,
-                                                        Guid codingForSupplier,
-                                                        bool productSupplierAutomaticCode,
-                                                        int supplierAutomaticSellerType,
-                                                        bool buyFactorAutomaticFactorNumber,
-                                                        bool buyFactorAutomaticFactorNumber2,
-                                                        Guid? taxParameterId,
-                                                        Guid? discountParameterId, Action<int, int, string, string>? progress,
-                                                        List<AuxProductSimple> products,
-                                                        List<AuxProductLevelSimple> productLevels,
-                                                        List<tblBrand> brands,
-                                                        IQueryable<AuxProductSupplier> suppliers,
-                                                        List<tblCoding> codingCache,
-                                                        tblPersonGroup? personGroup,
-                                                        List<AuxMeasurementSimple> measurements, DataBaseDataContext? bank)
-        {
-            tblReceiptParameter? taxParameter = null;
-            tblReceiptParameter? discountParameter = null;
-
-            var counter = 1;
-            var total = 3;
-
-            int total2 = 0;
-
-            var message = "در حال بررسی " + date;
-
-            PanelApiClient? apiClient = null;
-
-            object content;
-
-            if (isImportByFactorNuber)
-            {
-                content = new
-                {
-                    type = total.ToString(),
-                    startDate = date,
-                    factorNumber = buyFactorNumber,
-                    year = year.ToString(),
-                };
-            }
-            else
-            {
-                content = new
-                {
-                    type = total.ToString(),
-                    startDate = date,
-                    year = year.ToString(),
-                };
-            }
-
-            try
-            {
-                apiClient = GetPanelApiClient();
-
-                var response = await apiClient.PostAsync<IranKhodroBuyFactorModel>(IranKhodroUrls.IranKhodroBuyFactorsUrl,content);
-
-                if (!response.IsSuccess)
-                    return new List<ErrorCode> { new ErrorCode(EnumErrorCode.IranKhodroErrorBuyFactors) };
-
-                var data = response.Data;
-
-                total2 = data.Data.Count();
-
-                var numbers = data.Data.Select(p => p.FactorNumber.ToString());
-
-                var buyFactorsExist = BuyFactor.Select(p => numbers.Contains(p.ProductValueReceiptNumber))
-                                               .Select(p => p.ProductValueReceiptNumber)
-                                               .ToList();
-
-                var buyFactors = data.Data.Where(p => !buyFactorsExist.Contains(p.FactorNumber.ToString())).ToList();
-
-                var exist = buyFactorsExist.Count();
-
-                counter += exist;
-
-                foreach (var buyFactor in buyFactors)
-                {
-
-                    try
-                    {
-                        //فراخوانی فاکتورهای خرید
-                        Thread.Sleep(2000);
-
-                        await GetBuyFactorArticlesAsync(buyFactor);
-
-                        if (buyFactor.Articles.Any(p => p.DiscountAmount > 0) && discountParameter == null)
-                        {
-                            discountParameter = ReceiptParamters.FirstOrDefault(p => p.ID == discountParameterId);
-                            if (discountParameter == null)
-                                return new List<ErrorCode> { new ErrorCode(EnumErrorCode.IranKhodroSelectDiscountBuyParameter) };
-                        }
-
-                        if (buyFactor.Articles.Any(p => p.TaxAmount > 0) && taxParameter == null)
-                        {
-                            taxParameter = ReceiptParamters.FirstOrDefault(p => p.ID == taxParameterId);
-                            if (taxParameter == null)
-                                return new List<ErrorCode> { new ErrorCode(EnumErrorCode.IranKhodroSelectTaxBuyParameter) };
-                        }
-
-                    }
-                    catch (Exception ex)
-                    {
-                        Log.LogEvent.AppendError(ex,"", true);
-                        return new List<ErrorCode> { new ErrorCode(EnumErrorCode.IranKhodroErrorBuyFactorArticles) };
-                    }
-
-
-
-                    var result = ImportFactorBuyer(
-                                            financialYear,
-                                            user,
-                                            message,
-                                            buyFactor,
-                                            parentOfPieces,
-                                            defaultSupplier,
-                                            controlDateToExportSubSystemToDocument,
-                                            isChangePrice,
-                                            productSupplierFixCodingForProductSupplier,
-                                            codingForSupplier,
-                                            productSupplierAutomaticCode,
-                                            supplierAutomaticSellerType,
-                                            buyFactorAutomaticFactorNumber,
-                                            buyFactorAutomaticFactorNumber2,
-                                            codingCache,
-                                            measurements,
-                                            brands,
-                                            productLevels,
-                                            products,
-                                            defaultWarehouse,
-                                            taxParameter,
-                                            discountParameter,
-                                            suppliers.ToList(),
-                                            personGroup.ID,
-                                            counter,
-                                            total2,
-                                            progress,
-                                            bank: bank);
-
-                    if (result.Any())
-                        return result;
-
-                    counter++;
-                }
-
-                progress?.Invoke(counter - 1, total2, message, "");
-            }
-            catch (Exception ex)
-            {
-                Log.LogEvent.AppendError(ex,"", true);
-                return new List<ErrorCode> { new ErrorCode(EnumErrorCode.IranKhodroErrorBuyFactors) };
-            }
-            finally
-            {
-                apiClient?.Dispose();
-            }
-
-            return new List<ErrorCode>();
-        }
 
         /// <summary>
         /// وارد کردن فاکتورهای فروش از ایران خودرو
@@ -285,7 +110,7 @@ namespace BLL
                                                    tblFinancialYear financialYear,
                                                    tblUser user,
                                                    tblProduct parentOfPieces,
-                                                   EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+                                                   BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
                                                    int startNumber,
                                                    string resetTime,
                                                    Guid? productBuyerDefaultGroup,

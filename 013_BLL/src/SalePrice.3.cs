@@ -3,7 +3,6 @@ using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.SQL;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using System;
@@ -298,13 +297,5 @@ namespace BLL
         }
         #endregion
 
-        /// <summary>
-        /// The synchronous insert is moved to a thread-pool thread. The caller must not use the
-        /// same data context at the same time, because a LINQ to SQL context is not thread-safe.
-        /// </summary>
-        public static async Task<List<ErrorCode>> InsertCashingPriceAsync(IEnumerable<tblSalePriceArticle> lstArticles, DataBaseDataContext bank, IEnumerable<SpSelectExhibitionResult> exhibitions = null, IEnumerable<CustomerModel> productBuyers = null)
-        {
-            return await Task.Run(() => InsertCashingPrice(lstArticles, bank, exhibitions, productBuyers));
-        }
     }
 }

@@ -1,9 +1,5 @@
-using BLL.BaseEntities.Sale;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.BaseEntities.EquivalentUnit;
-using BLL.BaseEntities.GeneralDefinitions.Vouchers;
-using BLL.BaseInformation.GeneralDefinitions;
 using BLL.Bases;
 using BLL.Bases.Services;
 using System;
@@ -15,7 +11,6 @@ using System.Security.AccessControl;
 using System.Threading.Tasks;
 using Common;
 using BLL.Models;
-using BLL.Utility.DataBase;
 using Resource.CommonClass.Log;
 
 namespace BLL

@@ -2,10 +2,9 @@ using BLL.LINQ;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using QuasazoDataBaseSwitching;
-using BLLCommon.EnumList;
+using static BLL.QuasazoDataBaseSwitching;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLLCommon.BaseInfo;
 using DNTPersianUtils.Core;
 
 namespace BLL

@@ -1,12 +1,11 @@
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLL.EnumList;
-using static Enums.PublicEnums;
+using BLL.EnumList;
 
 namespace BLL
 {

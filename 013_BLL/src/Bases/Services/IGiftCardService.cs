@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using BLL.AuxClasses.GiftCard;
 using BLL.Bases;
-using BLL.BaseClasses;
 using BLL.LINQ;
-using BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace BLL.Bases.Services;
 

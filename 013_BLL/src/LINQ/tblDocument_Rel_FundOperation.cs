@@ -1,0 +1,149 @@
+namespace BLL.LINQ
+{
+	using System.Data.Linq;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// LINQ to SQL entity for dbo.tblDocument_Rel_FundOperation, written like its siblings from its siblings, its callers and the context's mapping.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblDocument_Rel_FundOperation")]
+	public partial class tblDocument_Rel_FundOperation : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private System.Guid _FundOperationArticleID;
+
+		private System.Guid _DocumentArticleID;
+
+		private EntityRef<tblFundOperationArticle> _tblFundOperationArticle;
+
+		private EntityRef<tblDocumentArticle> _tblDocumentArticle;
+
+		public tblDocument_Rel_FundOperation()
+		{
+
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FundOperationArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid FundOperationArticleID
+		{
+			get
+			{
+				return this._FundOperationArticleID;
+			}
+			set
+			{
+				if ((this._FundOperationArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._FundOperationArticleID = value;
+					this.SendPropertyChanged("FundOperationArticleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentArticleID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid DocumentArticleID
+		{
+			get
+			{
+				return this._DocumentArticleID;
+			}
+			set
+			{
+				if ((this._DocumentArticleID != value))
+				{
+					this.SendPropertyChanging();
+					this._DocumentArticleID = value;
+					this.SendPropertyChanged("DocumentArticleID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblFundOperationArticle_tblDocument_Rel_FundOperation", Storage="_tblFundOperationArticle", ThisKey="FundOperationArticleID", OtherKey="ID", IsForeignKey=true)]
+		public tblFundOperationArticle tblFundOperationArticle
+		{
+			get
+			{
+				return this._tblFundOperationArticle.Entity;
+			}
+			set
+			{
+				tblFundOperationArticle previousValue = this._tblFundOperationArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblFundOperationArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblFundOperationArticle.Entity = null;
+						previousValue.tblDocument_Rel_FundOperations.Remove(this);
+					}
+					this._tblFundOperationArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblDocument_Rel_FundOperations.Add(this);
+						this._FundOperationArticleID = value.ID;
+					}
+					else
+					{
+						this._FundOperationArticleID = default(System.Guid);
+					}
+					this.SendPropertyChanged("tblFundOperationArticle");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblDocumentArticle_tblDocument_Rel_FundOperation", Storage="_tblDocumentArticle", ThisKey="DocumentArticleID", OtherKey="ID", IsUnique=true, IsForeignKey=false)]
+		public tblDocumentArticle tblDocumentArticle
+		{
+			get
+			{
+				return this._tblDocumentArticle.Entity;
+			}
+			set
+			{
+				tblDocumentArticle previousValue = this._tblDocumentArticle.Entity;
+				if (((previousValue != value) 
+							|| (this._tblDocumentArticle.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._tblDocumentArticle.Entity = null;
+						previousValue.tblDocument_Rel_FundOperation = null;
+					}
+					this._tblDocumentArticle.Entity = value;
+					if ((value != null))
+					{
+						value.tblDocument_Rel_FundOperation = this;
+					}
+					this.SendPropertyChanged("tblDocumentArticle");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+	}
+}
