@@ -1,5 +1,6 @@
-// Stand-in for the DevExpress editor pieces 002_CashierSystemUI uses that the other stand-in files lack: editor buttons,
-// SearchLookUpEdit (a drop-down list bound to a data source, whose rows can be looked up by key) and its Properties.
+// Stand-in for the DevExpress editor pieces 002_CashierSystemUI uses that the other stand-in files lack:
+// SearchLookUpEdit (a drop-down list bound to a data source, whose rows can be looked up by key) and its Properties,
+// the spin editor's Properties, a grid's repository of editors and its (empty) record navigator.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -9,27 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Plus, Minus, Redo, Undo, Delete, Search, Clear, Ellipsis, Combo, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft, Separator }
-
-    public class EditorButton
-    {
-        public EditorButton() { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-    }
-
-    public class EditorButtonCollection : Collection<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
-    }
-}
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -104,8 +84,6 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-
     /// <summary>The record navigator a grid can show under its rows; here an empty strip.</summary>
     public class ControlNavigator : Control { }
 }

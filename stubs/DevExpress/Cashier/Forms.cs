@@ -40,8 +40,6 @@ namespace DevExpress.XtraEditors
         public static DefaultBoolean AllowHoverAnimation { get; set; }
     }
 
-    public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-
     /// <summary>A multi-line text editor.</summary>
     public class MemoEdit : TextEdit
     {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GridBestFitMode { Default, Fast, Full }
 
     public class GridOptionsSelection
