@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.XtraForm, WindowsFormsSettings, XtraBars.BarAndDockingController,
+// Stand-in for DevExpress.XtraEditors.XtraForm, WindowsFormsSettings, XtraBars' menu animation settings,
 // XtraSplashScreen (SplashScreenManager, XtraWaitForm.WaitForm) and the few editors 002_CashierSystemUI uses
 // (MemoEdit, SearchLookUpEdit, DropDownButton, tool tips): plain Windows Forms underneath.
 using System;
@@ -65,20 +65,6 @@ namespace DevExpress.Utils
 namespace DevExpress.XtraBars
 {
     public enum AnimationType { Default, System, Random, Unfold, Slide, Fade, None }
-
-    public class BarAndDockingControllerProperties
-    {
-        public AnimationType MenuAnimationType { get; set; }
-        public bool SubmenuHasShadow { get; set; } = true;
-        public bool AllowLinkLighting { get; set; } = true;
-    }
-
-    /// <summary>The look of bars and menus, shared by every bar manager.</summary>
-    public class BarAndDockingController : Component
-    {
-        public static BarAndDockingController Default { get; } = new BarAndDockingController();
-        public BarAndDockingControllerProperties PropertiesBar { get; } = new BarAndDockingControllerProperties();
-    }
 }
 
 namespace DevExpress.XtraWaitForm

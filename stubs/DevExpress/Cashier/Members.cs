@@ -1,5 +1,5 @@
 // Stand-in for DevExpress members 002_CashierSystemUI sets on grid views, columns and editors that the other stand-in
-// files define without them (GridView.FocusRectStyle and OptionsSelection, GridOptionsView.BestFitMode,
+// files define without them (GridView.Appearance, IndicatorWidth and RowHeight, GridOptionsView.BestFitMode,
 // GridColumn.AppearanceHeader, a text editor's BorderStyle and ScrollBars). They are extension members (C# 14), so the
 // types stay as their files define them; each keeps its value per object and applies it where a plain control can.
 // The extension classes stand in the global namespace, so designer files that name DevExpress types in full (and
@@ -16,13 +16,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum GridBestFitMode { Default, Fast, Full }
 
-    public class GridOptionsSelection
-    {
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool MultiSelect { get; set; }
-    }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -63,8 +56,6 @@ public static class DevExpressGridViewMembers
 {
     private sealed class State
     {
-        public DrawFocusRectStyle FocusRectStyle = DrawFocusRectStyle.CellFocus;
-        public readonly GridOptionsSelection OptionsSelection = new GridOptionsSelection();
         public readonly GridViewAppearances Appearance = new GridViewAppearances();
         public int IndicatorWidth = -1, RowHeight = -1;
     }
@@ -81,13 +72,6 @@ public static class DevExpressGridViewMembers
 
     extension(GridView view)
     {
-        public DrawFocusRectStyle FocusRectStyle
-        {
-            get => States.GetOrCreateValue(view).FocusRectStyle;
-            set => States.GetOrCreateValue(view).FocusRectStyle = value;
-        }
-
-        public GridOptionsSelection OptionsSelection => States.GetOrCreateValue(view).OptionsSelection;
         public GridViewAppearances Appearance => States.GetOrCreateValue(view).Appearance;
 
         /// <summary>The width of the row indicator; the plain grid shows no indicator column.</summary>
@@ -249,5 +233,40 @@ public static class DevExpressComboBoxItemMembers
     {
         /// <summary>Adds every item of a collection (a list, for one).</summary>
         public void AddRange(System.Collections.ICollection values) { foreach (var value in values) items.Add(value); }
+    }
+}
+
+public static class DevExpressGridSelectionMembers
+{
+    private static readonly ConditionalWeakTable<GridOptionsSelection, StrongBox<bool>> HideSelections = new ConditionalWeakTable<GridOptionsSelection, StrongBox<bool>>();
+
+    extension(GridOptionsSelection options)
+    {
+        /// <summary>Whether the selection is drawn while the grid has no focus (kept; the plain grid draws it).</summary>
+        public bool EnableAppearanceHideSelection { get => HideSelections.GetOrCreateValue(options).Value; set => HideSelections.GetOrCreateValue(options).Value = value; }
+    }
+}
+
+public static class DevExpressBarControllerMembers
+{
+    private sealed class BarState
+    {
+        public DevExpress.XtraBars.AnimationType MenuAnimationType;
+        public bool SubmenuHasShadow = true;
+    }
+
+    private static readonly DevExpress.XtraBars.BarAndDockingController DefaultController = new DevExpress.XtraBars.BarAndDockingController();
+    private static readonly ConditionalWeakTable<DevExpress.XtraBars.BarPropertiesBar, BarState> BarStates = new ConditionalWeakTable<DevExpress.XtraBars.BarPropertiesBar, BarState>();
+
+    extension(DevExpress.XtraBars.BarAndDockingController)
+    {
+        /// <summary>The controller every bar manager without one of its own uses.</summary>
+        public static DevExpress.XtraBars.BarAndDockingController Default => DefaultController;
+    }
+
+    extension(DevExpress.XtraBars.BarPropertiesBar properties)
+    {
+        public DevExpress.XtraBars.AnimationType MenuAnimationType { get => BarStates.GetOrCreateValue(properties).MenuAnimationType; set => BarStates.GetOrCreateValue(properties).MenuAnimationType = value; }
+        public bool SubmenuHasShadow { get => BarStates.GetOrCreateValue(properties).SubmenuHasShadow; set => BarStates.GetOrCreateValue(properties).SubmenuHasShadow = value; }
     }
 }
