@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress editor pieces 002_CashierSystemUI uses that the other stand-in files lack:
 // SearchLookUpEdit (a drop-down list bound to a data source, whose rows can be looked up by key) and its Properties,
-// the spin editor's Properties, a grid's repository of editors and its (empty) record navigator.
+// the spin editor's Properties and a grid's (empty) record navigator.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -86,13 +86,4 @@ namespace DevExpress.XtraEditors
 {
     /// <summary>The record navigator a grid can show under its rows; here an empty strip.</summary>
     public class ControlNavigator : Control { }
-}
-
-namespace DevExpress.XtraEditors.Repository
-{
-    /// <summary>The editors a grid's columns use.</summary>
-    public class RepositoryItemCollection : Collection<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
-    }
 }

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.XtraForm, WindowsFormsSettings, XtraBars' menu animation settings,
 // XtraSplashScreen (SplashScreenManager, XtraWaitForm.WaitForm) and the few editors 002_CashierSystemUI uses
-// (MemoEdit, SearchLookUpEdit, DropDownButton, tool tips): plain Windows Forms underneath.
+// (MemoEdit, SearchLookUpEdit, DropDownButton): plain Windows Forms underneath.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -50,16 +50,6 @@ namespace DevExpress.XtraEditors
     public class DropDownButton : SimpleButton { }
 
     public enum FindMode { Default, Always, FindClick }
-}
-
-namespace DevExpress.Utils
-{
-    public class ToolTipItem { public string Text { get; set; } }
-    public class ToolTipTitleItem : ToolTipItem { }
-    public class SuperToolTip
-    {
-        public List<ToolTipItem> Items { get; } = new List<ToolTipItem>();
-    }
 }
 
 namespace DevExpress.XtraBars
