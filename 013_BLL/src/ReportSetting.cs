@@ -75,7 +75,7 @@ namespace BLL
         /// <summary>
         /// Returns an empty list on success; the caller supplies the new row's ID.
         /// </summary>
-        public static List<ErrorCode> Insert(Guid iD, tblFinancialYear financialYear, Guid? formID, string nameSpace, string name, string valueContent, bool isCurrent, string description)
+        public static List<ErrorCode> Insert(Guid iD, tblFinancialYear financialYear, Guid? formID, string nameSpace, string name, string valueContent, bool isCurrent, string description = "")
         {
             using (DataBaseDataContext dataBase = DB.DataBase)
             {

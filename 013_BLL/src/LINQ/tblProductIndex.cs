@@ -21,7 +21,7 @@ namespace BLL.LINQ
 
 		private bool _IsActive;
 
-		private System.Nullable<bool> _NotForSale;
+		private bool _NotForSale;
 
 		private System.Nullable<int> _ExpireDate;
 
@@ -146,8 +146,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NotForSale", DbType="Bit")]
-		public System.Nullable<bool> NotForSale
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NotForSale", DbType="Bit NOT NULL")]
+		public bool NotForSale
 		{
 			get
 			{
