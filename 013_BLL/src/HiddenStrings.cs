@@ -1,4 +1,4 @@
-// Placeholders for the hidden strings of BLL (ErrorWords, LINQ entities); their data is not in the repository.
+// Placeholders for the hidden strings of BLL (ErrorWords, LINQ entities, the year-end transfer); their data is not in the repository.
 // Each returns a text made from the number alone, the same for the same number, shaped like a Guid.
 // Nothing is decoded here.
 using System;
@@ -13,6 +13,10 @@ namespace BLL
     internal static class StringDecryptor { internal static string Decrypt(int n) => HiddenString.Of(n); }
 
     internal static class StringTable { internal static string Get(int n) => HiddenString.Of(n); }
+
+    internal static class Strings { internal static string Get(int n) => HiddenString.Of(n); }
+
+    internal static class ResourceStrings { internal static string Get(int n) => HiddenString.Of(n); }
 }
 
 namespace BLL.LINQ

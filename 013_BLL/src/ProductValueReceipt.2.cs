@@ -227,7 +227,7 @@ namespace BLL
                     #region Archive table before Updated
                     // The archive is taken before any field of frmData is changed, so it holds the
                     // state from before the update.
-                    CreateArchive(frmData.ID, EnumList.ArchiveType.Update);
+                    CreateArchive(frmData.ID, BLLCommon.EnumList.ArchiveType.Update);
                     #endregion
 
                     #region Create new Parameter TableHolder

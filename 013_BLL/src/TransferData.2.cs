@@ -54,7 +54,7 @@ namespace BLL
                     "", "",
                     databaseNameOldQuasazo,
                     databaseNameNewQuasazo,
-                    EnumList.ArchiveType.CountNotExist, 1500);
+                    BLLCommon.EnumList.ArchiveType.CountNotExist, 1500);
 
                 ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex,
                     transferInfoScaffold.GetQuery(), out int result);
@@ -72,7 +72,7 @@ namespace BLL
                     "", "",
                     databaseNameOldQuasazo,
                     databaseNameNewQuasazo,
-                    EnumList.ArchiveType.CountNotExist, 1500);
+                    BLLCommon.EnumList.ArchiveType.CountNotExist, 1500);
 
                 ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex,
                     transferInfoScaffold.GetQuery(), out result);
@@ -90,7 +90,7 @@ namespace BLL
                     "", "",
                     databaseNameOldQuasazo,
                     databaseNameNewQuasazo,
-                    EnumList.ArchiveType.CountNotExist, 1500);
+                    BLLCommon.EnumList.ArchiveType.CountNotExist, 1500);
 
                 ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex,
                     transferInfoScaffold.GetQuery(), out result);
@@ -108,7 +108,7 @@ namespace BLL
                     "", "",
                     databaseNameOldQuasazo,
                     databaseNameNewQuasazo,
-                    EnumList.ArchiveType.CountNotExist, 1500);
+                    BLLCommon.EnumList.ArchiveType.CountNotExist, 1500);
 
                 ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex,
                     transferInfoScaffold.GetQuery(), out result);
@@ -143,7 +143,7 @@ namespace BLL
                                     "", "",
                                     databaseNameOldQuasazo,
                                     databaseNameNewQuasazo,
-                                    EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                    BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
                             transferInfoScaffold =
@@ -152,7 +152,7 @@ namespace BLL
                                     "", "",
                                     databaseNameOldQuasazo,
                                     databaseNameNewQuasazo,
-                                    EnumList.ArchiveType.Insert, 1500);
+                                    BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             applyArticlesTable = false;
@@ -166,7 +166,7 @@ namespace BLL
                                     "", "",
                                     databaseNameOldQuasazo,
                                     databaseNameNewQuasazo,
-                                    EnumList.ArchiveType.Delete, 1500);
+                                    BLLCommon.EnumList.ArchiveType.Delete, 1500);
 
                             errorCodes.AddRange(
                                 ExcuteTransferScaffold(
@@ -180,7 +180,7 @@ namespace BLL
                                     "", "",
                                     databaseNameOldQuasazo,
                                     databaseNameNewQuasazo,
-                                    EnumList.ArchiveType.Insert, 1500);
+                                    BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
@@ -192,7 +192,7 @@ namespace BLL
                             "", "",
                             databaseNameOldQuasazo,
                             databaseNameNewQuasazo,
-                            EnumList.ArchiveType.Insert, 1500);
+                            BLLCommon.EnumList.ArchiveType.Insert, 1500);
 
                 }
 
@@ -228,7 +228,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                        BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
                                 transferInfoScaffold =
@@ -237,7 +237,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Insert, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 4:
                                 return errorCodes;
@@ -248,7 +248,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Delete, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Delete, 1500);
 
                                 errorCodes.AddRange(
                                         ExcuteTransferScaffold(
@@ -262,7 +262,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Insert, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
@@ -274,7 +274,7 @@ namespace BLL
                                 "", "",
                                 databaseNameOldQuasazo,
                                 databaseNameNewQuasazo,
-                                EnumList.ArchiveType.Insert, 1500);
+                                BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
 
                     errorCodes.AddRange(
@@ -314,7 +314,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                        BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
                                 transferInfoScaffold =
@@ -323,7 +323,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Insert, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 3:
                                 applyOperationTable2 = false;
@@ -337,7 +337,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Delete, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Delete, 1500);
 
                                 errorCodes.AddRange(
                                     ExcuteTransferScaffold(
@@ -351,7 +351,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Insert, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
@@ -363,7 +363,7 @@ namespace BLL
                                 "", "",
                                 databaseNameOldQuasazo,
                                 databaseNameNewQuasazo,
-                                EnumList.ArchiveType.Insert, 1500);
+                                BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
 
                     errorCodes.AddRange(
@@ -400,7 +400,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                        BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
                                 transferInfoScaffold =
@@ -409,7 +409,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Insert, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 4:
                                 return errorCodes;
@@ -420,7 +420,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Delete, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Delete, 1500);
 
                                 errorCodes.AddRange(
                                     ExcuteTransferScaffold(
@@ -434,7 +434,7 @@ namespace BLL
                                         "", "",
                                         databaseNameOldQuasazo,
                                         databaseNameNewQuasazo,
-                                        EnumList.ArchiveType.Insert, 1500);
+                                        BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
@@ -446,7 +446,7 @@ namespace BLL
                                 "", "",
                                 databaseNameOldQuasazo,
                                 databaseNameNewQuasazo,
-                                EnumList.ArchiveType.Insert, 1500);
+                                BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
 
                     errorCodes.AddRange(

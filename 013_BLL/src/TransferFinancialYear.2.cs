@@ -59,25 +59,25 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 4:
                             return list;
                         // Replace is done as two queries: a Delete on the target table, then an
                         // Insert into it from the source.
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblDocumentDescription(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 // Every ExcuteTransferScaffold result is appended to list, so the caller receives
                 // all stage errors together.
@@ -112,10 +112,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             isTransferPersonGroup = false;
@@ -123,15 +123,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblPersonGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -148,10 +148,10 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 3:
                                 isTransferPerson = false;
@@ -159,15 +159,15 @@ namespace BLL
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblPerson(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -178,7 +178,7 @@ namespace BLL
                 }
                 // Contact types are always merged, with no question asked, because person contacts
                 // that follow refer to them.
-                tinfo = new TransferInfoScaffold(new tblContactType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                tinfo = new TransferInfoScaffold(new tblContactType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
                 if (proccessReport != null)
@@ -194,24 +194,24 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
 
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblPersonContact(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -243,10 +243,10 @@ namespace BLL
                                 // The second argument carries a user-specific tag used by the
                                 // scaffold. The Delete/Insert pair under case 5 passes an empty
                                 // string instead.
-                                tinfo = new TransferInfoScaffold(new tblUser(), "[User] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUser(), "[User] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblUser(), "[User] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUser(), "[User] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 3:
                                 isTransferPersonUsers = false;
@@ -254,15 +254,15 @@ namespace BLL
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblUser(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUser(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblUser(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUser(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblUser(), "[User] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblUser(), "[User] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -275,7 +275,7 @@ namespace BLL
                 }
                 // Counts user groups that exist in the source but not in the target. User-group
                 // memberships that follow need those groups to be present already.
-                tinfo = new TransferInfoScaffold(new tblUsersGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.CountNotExist, 1500);
+                tinfo = new TransferInfoScaffold(new tblUsersGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.CountNotExist, 1500);
                 var rlist = ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery(), out int errCount);
                 // Any missing group aborts the transfer with
                 // TransferUserGroupsBeforeTransferUsersAccess. Everything moved up to this point
@@ -290,7 +290,7 @@ namespace BLL
                 // They are always merged, and they run only while users were not skipped.
                 if (isTransferPersonUsers)
                 {
-                    tinfo = new TransferInfoScaffold(new tblUsersInGroup(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                    tinfo = new TransferInfoScaffold(new tblUsersInGroup(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
 
@@ -300,7 +300,7 @@ namespace BLL
                 }
                 if (isTransferPersonUsers)
                 {
-                    tinfo = new TransferInfoScaffold(new tblUserReminder(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                    tinfo = new TransferInfoScaffold(new tblUserReminder(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
 
@@ -310,7 +310,7 @@ namespace BLL
                 }
                 if (isTransferPersonUsers)
                 {
-                    tinfo = new TransferInfoScaffold(new tblSetting(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                    tinfo = new TransferInfoScaffold(new tblSetting(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
 
@@ -323,7 +323,7 @@ namespace BLL
 
                 if (isTransferPersonUsers)
                 {
-                    tinfo = new TransferInfoScaffold(new tblFormCustomization(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                    tinfo = new TransferInfoScaffold(new tblFormCustomization(), "[UserInGroup] Exited user Controller", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
 
@@ -339,23 +339,23 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblPhoneBook(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -365,7 +365,7 @@ namespace BLL
                 }
                 // Fixed account types are always merged without a question, because the coding
                 // levels and codings that follow come after them.
-                tinfo = new TransferInfoScaffold(new tblFixedAccountType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                tinfo = new TransferInfoScaffold(new tblFixedAccountType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
 
@@ -382,10 +382,10 @@ namespace BLL
                     {
                         case 1:
                             // The extra arguments name the source coding-level table explicitly.
-                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500, quasazoDbName + ".[dbo].[tblCodingLevel]", 0, 0);
+                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500, quasazoDbName + ".[dbo].[tblCodingLevel]", 0, 0);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCodingLevel]", 0, 0);
+                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCodingLevel]", 0, 0);
                             break;
                         case 3:
                             isTransferCodings = false;
@@ -393,15 +393,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCodingLevel]", 0, 0);
+                    tinfo = new TransferInfoScaffold(new tblCodingLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCodingLevel]", 0, 0);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -412,7 +412,7 @@ namespace BLL
                 // Counts users from the source that the UserExcludes link refers to but that are
                 // missing in the target. errCount2 is checked again later, before the coding
                 // exclusions are moved.
-                tinfo = new TransferInfoScaffold(new tblUser(),"", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.CountNotExist, 1500, "BLL.UserBLL.[UserExcludes]", 0, 0);
+                tinfo = new TransferInfoScaffold(new tblUser(),"", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.CountNotExist, 1500, "BLL.UserBLL.[UserExcludes]", 0, 0);
                 var rlist2 = ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery(), out int errCount2);
                 // Codings must not be moved while such users are missing. The transfer stops with
                 // TransferUsersBeforeTransferCoding.
@@ -431,10 +431,10 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 3:
                                 isTransferCodingItems = false;
@@ -444,18 +444,18 @@ namespace BLL
                             case 5:
                                 // Replace at the top level issues two Delete queries, tagged for
                                 // coding level and for coding, before the Insert.
-                                tinfo = new TransferInfoScaffold(new tblCoding(), "[CodingLevel] Top level", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblCoding(), "[CodingLevel] Top level", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
 
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Top level", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -484,10 +484,10 @@ namespace BLL
                             {
                                 case 1:
                                     // Rows are ordered by "[ParentID] desc" for the child passes.
-                                    tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500, "[ParentID] desc");
+                                    tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500, "[ParentID] desc");
                                     break;
                                 case 2:
-                                    tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, "[ParentID] desc");
+                                    tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, "[ParentID] desc");
                                     break;
                                 case 3:
                                     isTransferCodingItems = false;
@@ -497,14 +497,14 @@ namespace BLL
                                 case 5:
                                     // Answer 5 at this level only inserts. The delete was already
                                     // done in the top-level stage.
-                                    tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, "[ParentID] desc");
+                                    tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, "[ParentID] desc");
                                     break;
                             }
 
                         }
                         else
                         {
-                            tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, "[ParentID] desc");
+                            tinfo = new TransferInfoScaffold(new tblCoding(), "[Coding] Id=" + i.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, "[ParentID] desc");
                         }
                         list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                     }
@@ -523,10 +523,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
+                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
+                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
                             break;
                         case 3:
                             isTransferCostCenter = false;
@@ -534,15 +534,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
+                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
+                            tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
+                    tinfo = new TransferInfoScaffold(new tblCostCenterLevel(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, quasazoDbName + ".[dbo].[tblCostCenterLevel]");
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -569,10 +569,10 @@ namespace BLL
                                 case 1:
                                     // The first pass (j 0) uses no ordering. Later passes order by
                                     // "[ParentID] desc", so that rows are moved in level order.
-                                    tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500, (j != 0) ? "[ParentID] desc" : "");
+                                    tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500, (j != 0) ? "[ParentID] desc" : "");
                                     break;
                                 case 2:
-                                    tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, (j != 0) ? "[ParentID] desc" : "");
+                                    tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, (j != 0) ? "[ParentID] desc" : "");
                                     break;
                                 case 4:
                                     return list;
@@ -582,16 +582,16 @@ namespace BLL
                                     // this loop.
                                     if (j == 0)
                                     {
-                                        tinfo = new TransferInfoScaffold(new tblCostCenter(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                        tinfo = new TransferInfoScaffold(new tblCostCenter(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                         list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                                     }
-                                    tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, (j != 0) ? "[ParentID] desc" : "");
+                                    tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, (j != 0) ? "[ParentID] desc" : "");
                                     break;
                             }
                         }
                         else
                         {
-                            tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500, (j != 0) ? "[ParentID] desc" : "");
+                            tinfo = new TransferInfoScaffold(new tblCostCenter(), "[Coding] Id=" + j.ToString(), "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500, (j != 0) ? "[ParentID] desc" : "");
                         }
                         list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                     }
@@ -612,24 +612,24 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
 
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblExhibitor(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -647,10 +647,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             isTransferProductBuyer = false;
@@ -658,15 +658,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblProductBuyerGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -680,10 +680,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             isTransferProductBuyer = false;
@@ -691,15 +691,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblProductBuyerType(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -719,23 +719,23 @@ namespace BLL
                             switch (selectedOption)
                             {
                                 case 1:
-                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                     break;
                                 case 2:
-                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                     break;
                                 case 4:
                                     return list;
                                 case 5:
-                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                     break;
                             }
                         }
                         else
                         {
-                            tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblProductBuyer(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                         }
                         list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                     }
@@ -754,23 +754,23 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblProductSupplier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -789,23 +789,23 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblDriver(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -821,10 +821,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             isTransferCashier = false;
@@ -832,15 +832,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblCashierGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -861,10 +861,10 @@ namespace BLL
                             switch (selectedOption)
                             {
                                 case 1:
-                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                     break;
                                 case 2:
-                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                     break;
                                 case 3:
                                     isTransferCourier = false;
@@ -872,15 +872,15 @@ namespace BLL
                                 case 4:
                                     return list;
                                 case 5:
-                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                     break;
                             }
                         }
                         else
                         {
-                            tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCashier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                         }
                         list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                     }
@@ -888,9 +888,9 @@ namespace BLL
 
                 // errCount3 counts police documents missing in the target. errCount4 is a Count on
                 // couriers with the "BLL.Police.[Courier]" tag.
-                tinfo = new TransferInfoScaffold(new tblPoliceDocument(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.CountNotExist, 1500);
+                tinfo = new TransferInfoScaffold(new tblPoliceDocument(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.CountNotExist, 1500);
                 var rlist3 = ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery(), out int errCount3);
-                tinfo = new TransferInfoScaffold(new tblCourier(), "BLL.Police.[Courier]", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Count, 1500);
+                tinfo = new TransferInfoScaffold(new tblCourier(), "BLL.Police.[Courier]", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Count, 1500);
                 var rlist4 = ExcuteSelect(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery(), out int errCount4);
                 // The transfer stops with TransferPoliceDocumentsBeforeTransferCourier only when
                 // both counts are above zero.
@@ -918,23 +918,23 @@ namespace BLL
                             switch (selectedOption)
                             {
                                 case 1:
-                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                     break;
                                 case 2:
-                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                     break;
                                 case 4:
                                     return list;
                                 case 5:
-                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                    tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                     break;
                             }
                         }
                         else
                         {
-                            tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblCourier(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                         }
                         list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                     }
@@ -952,10 +952,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             isTransferBank = false;
@@ -963,15 +963,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblBank(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -989,10 +989,10 @@ namespace BLL
                     switch (selectedOption)
                     {
                         case 1:
-                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                             break;
                         case 2:
-                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                         case 3:
                             isTransferUniqueGroup = false;
@@ -1000,15 +1000,15 @@ namespace BLL
                         case 4:
                             return list;
                         case 5:
-                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                             list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                            tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                             break;
                     }
                 }
                 else
                 {
-                    tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                    tinfo = new TransferInfoScaffold(new tblUniqueGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                 }
                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
 
@@ -1025,10 +1025,10 @@ namespace BLL
                         switch (selectedOption)
                         {
                             case 1:
-                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                                 break;
                             case 2:
-                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                             case 3:
                                 isTransferUnique = false;
@@ -1036,15 +1036,15 @@ namespace BLL
                             case 4:
                                 return list;
                             case 5:
-                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Delete, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Delete, 1500);
                                 list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
-                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                                tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                                 break;
                         }
                     }
                     else
                     {
-                        tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.Insert, 1500);
+                        tinfo = new TransferInfoScaffold(new tblUnique(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.Insert, 1500);
                     }
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
@@ -1057,7 +1057,7 @@ namespace BLL
                 // always merged. This stage reports the same caption as the unique-item stage.
                 if (isTransferUnique && isTransferUniqueGroup)
                 {
-                    tinfo = new TransferInfoScaffold(new tblUniqueRelGroup(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                    tinfo = new TransferInfoScaffold(new tblUniqueRelGroup(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
 
@@ -1084,7 +1084,7 @@ namespace BLL
                 // moved. They are always merged.
                 if (isTransferPersonUsers && isTransferCodingItems)
                 {
-                    tinfo = new TransferInfoScaffold(new tblCoding_Rel_UserExclude(), "", "", quasazoDbName, quasazoDbNameNews, EnumList.ArchiveType.InsertOrUpdate, 1500);
+                    tinfo = new TransferInfoScaffold(new tblCoding_Rel_UserExclude(), "", "", quasazoDbName, quasazoDbNameNews, BLLCommon.EnumList.ArchiveType.InsertOrUpdate, 1500);
                     list.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, tinfo.GetQuery()));
                 }
 

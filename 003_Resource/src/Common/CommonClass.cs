@@ -24,5 +24,18 @@ namespace Common
 
         /// <summary>The whole content of the stream as UTF-8 text, wherever its position stands.</summary>
         public static string GetStringFromMemoryStream(this MemoryStream stream) => Encoding.UTF8.GetString(stream.ToArray());
+
+        /// <summary>
+        /// A new row of the same type holding the source's column values (its public read/write properties of
+        /// value type or string); association properties stay unset, so the copy is attached to nothing.
+        /// </summary>
+        public static T Clone<T>(this T source) where T : class, new()
+        {
+            var copy = new T();
+            foreach (var p in typeof(T).GetProperties())
+                if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && (p.PropertyType.IsValueType || p.PropertyType == typeof(string)))
+                    p.SetValue(copy, p.GetValue(source));
+            return copy;
+        }
     }
 }

@@ -67,9 +67,9 @@ namespace BLL.CustomClass
             IEnumerable<string> checkPrimary = from q in lstColumn where q.Prop.Name == DbStartName + "Id" + DbEndName select Strings.Get(61218) + q.Prop.Name + Strings.Get(61221);
             // CountNotExist skips all column and filter preparation. Delete only picks the
             // table-specific extraColumns and names them with DbEndName instead of DbStartName.
-            if (ActionType != EnumList.ArchiveType.CountNotExist)
+            if (ActionType != BLLCommon.EnumList.ArchiveType.CountNotExist)
             {
-                if (ActionType != EnumList.ArchiveType.Delete)
+                if (ActionType != BLLCommon.EnumList.ArchiveType.Delete)
                 {
                     // These table checks are independent ifs, not else-ifs. If one ObjName matched
                     // several of them, the last assignment to extraColumns and to each colN would
@@ -766,12 +766,12 @@ namespace BLL.CustomClass
                     if (ObjName == Strings.Get(219267))
                     {
                         preQuery = Strings.Get(259800) + DbEndName + Strings.Get(259839) + DbEndName + Strings.Get(260023) + DbEndName + Strings.Get(260399) + DbEndName + Strings.Get(260502) + DbEndName + Strings.Get(261154) + DbEndName + Strings.Get(261318) + DbEndName + Strings.Get(261650);
-                        if (ActionType == EnumList.ArchiveType.InsertOrUpdate)
+                        if (ActionType == BLLCommon.EnumList.ArchiveType.InsertOrUpdate)
                         {
                             // For this table ActionType is changed before the switch below runs,
                             // so an InsertOrUpdate request produces an insert script. The property
                             // stays changed after this call returns.
-                            ActionType = EnumList.ArchiveType.Insert;
+                            ActionType = BLLCommon.EnumList.ArchiveType.Insert;
                         }
                     }
                     if (ObjName == Strings.Get(262226) || ObjName == Strings.Get(210567))
@@ -825,7 +825,7 @@ namespace BLL.CustomClass
             string tryEnd = UseTry ? Strings.Get(264016) : "";
             switch (ActionType)
             {
-                case EnumList.ArchiveType.CountNotExist:
+                case BLLCommon.EnumList.ArchiveType.CountNotExist:
                     // This check tests only for null or empty, not for whitespace. A WhereQuery
                     // made of spaces takes the joining branch.
                     if (!string.IsNullOrEmpty(WhereQuery))
@@ -843,10 +843,10 @@ namespace BLL.CustomClass
                     // not-exists condition.
                     query = Strings.Get(263174) + DbStartName + Strings.Get(58525) + ObjName + Strings.Get(263231) + WhereQuery;
                     break;
-                case EnumList.ArchiveType.Count:
+                case BLLCommon.EnumList.ArchiveType.Count:
                     query = Strings.Get(263174) + DbStartName + Strings.Get(58525) + ObjName + Strings.Get(263231) + WhereQuery;
                     break;
-                case EnumList.ArchiveType.Insert:
+                case BLLCommon.EnumList.ArchiveType.Insert:
                     // The key-based template is used only when the lower-cased column list
                     // contains name. Otherwise the composite-key path below is tried, and if
                     // nothing matches there, query stays empty for Insert.
@@ -905,7 +905,7 @@ namespace BLL.CustomClass
                         }
                     }
                     break;
-                case EnumList.ArchiveType.InsertOrUpdate:
+                case BLLCommon.EnumList.ArchiveType.InsertOrUpdate:
                     if (columnList.ToLower().Contains(name))
                     {
                         // UpdateWhereQuery chooses its joiner by testing whether WhereQuery is
@@ -957,7 +957,7 @@ namespace BLL.CustomClass
                         }
                     }
                     break;
-                case EnumList.ArchiveType.Delete:
+                case BLLCommon.EnumList.ArchiveType.Delete:
                     // For this path the statement is wrapped in fixed texts keyed by ObjName, with
                     // every occurrence of the Strings.Get(58525) text removed from it. The extra
                     // piece is included only for the Strings.Get(222335) table.
