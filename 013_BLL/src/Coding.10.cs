@@ -51,7 +51,7 @@ namespace BLL
                     // level is empty; with DigitCount 2 and a max of 7 the code becomes "08".
                     var maxCashCode = Select(q => q.CodingLevelID == codingLevel.ID).Select(q => q.CodingCode_int)
                         .ToList().DefaultIfEmpty(0).Max() + 1;
-                    Insert(Guid.NewGuid(), CodingNature.GuidBed,
+                    Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidBed,
                         CodingFixAccountType.GuidCash, CodingType.GuidTemporary, financialYear, "صندوق", maxCashCode.ToString("D" + codingLevel.DigitCount.ToString()), "",true, false, false, groupingFullCodingCodeId);
                     // Re-read with the same filter as the first lookup so the caller gets the
                     // stored row rather than the inserted values.

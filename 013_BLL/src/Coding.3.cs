@@ -85,7 +85,7 @@ namespace BLL
             if (_fullCodingCode.Length == 0)
             {
                 tblcoding.CodingLevelID = this._codingLevelService.Select2(p => p.LevelNumber == 0).SingleOrDefault().ID;
-                tblcoding.CodingNatureID = CodingNature.GuidFree;
+                tblcoding.CodingNatureID = BLLCommon.CodingNature.GuidFree;
                 tblcoding.CodingTypeID = CodingType.GuidFree;
                 tblcoding.IsChild = false;
                 error.Add(new ErrorCode(EnumErrorCode.AccessDeniedToCreateCodingGroup, new string[] { }));
@@ -173,7 +173,7 @@ namespace BLL
                         {
                             // GuidFree on either side means "not fixed", so no comparison is made
                             // and the passed value is kept.
-                            if (objParent.CodingNatureID != CodingNature.GuidFree && codingNatureID != CodingNature.GuidFree)
+                            if (objParent.CodingNatureID != BLLCommon.CodingNature.GuidFree && codingNatureID != BLLCommon.CodingNature.GuidFree)
                             {
                                 if (objParent.CodingNatureID != codingNatureID)
                                 {

@@ -88,7 +88,7 @@ namespace BLL
                     // existing codes 3 and 5 give 6; DefaultIfEmpty keeps Max from throwing when
                     // the level has no codings yet.
                     var codingCode = toplevelCoding.ToList().Select(p => p.CodingCode_int).DefaultIfEmpty().Max() + 1;
-                    errors.AddRange(Coding.Insert(Guid.NewGuid(), CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople,
+                    errors.AddRange(Coding.Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople,
                         CodingType.GuidTemporary, financialYear, "حساب خریدکالا", codingCode.ToString(0.ToString() + codingLevel.DigitCount), "", true, false, false, codingTypeDebtorID, bank));
                     //حسابداری تفضیل
                     checkExistProductBuyerParentCoding = Coding.FirstOrDefault(p => p.IsChild && p.ParentID != null && p.IsActive, bank);
@@ -387,7 +387,7 @@ namespace BLL
                     //زیر تفصیل بدهکار به علاوه استخدامی  
                     var debtorGuid = CodingType.FirstOrDefault(p => p.ParentID == null || p.CodingCode_int == 1)?.ID;
 
-                    errors.AddRange(Coding.Insert(Guid.NewGuid(), CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople,
+                    errors.AddRange(Coding.Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople,
                         null, financialYear, person.FirstName + " " + person.LastName, codingCode.ToString(0.ToString() + Coding.GetCodingLevelByID(codingRel.CodingID, bank).DigitCount), "", true, false, false, debtorGuid, bank));
                     // This return only leaves the callback for the current relation; ForEach then
                     // moves on, and the error check after the loop is what stops the method.
