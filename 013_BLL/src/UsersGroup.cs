@@ -147,7 +147,7 @@ namespace BLL
         public static List<ErrorCode> Insert(Guid ID, string Name, BLLCommon.EnumList.UserGroupType userGroupType)
         {
             var bank = DB.DataBase;
-            List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
+            List<ErrorCode> lst_error = new List<ErrorCode>();
 
             // The stored Name is compared with the trimmed, lower-cased input, but the group is
             // saved with Name as given. So "Admins " passes this check and is stored with the
@@ -166,7 +166,7 @@ namespace BLL
             }
             else
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.AlreadNameExist));
+                lst_error.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
             }
 
             return lst_error;
@@ -175,7 +175,7 @@ namespace BLL
         public static List<ErrorCode> Update(Guid ID, string Name, BLLCommon.EnumList.UserGroupType userGroupType)
         {
             var bank = DB.DataBase;
-            List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
+            List<ErrorCode> lst_error = new List<ErrorCode>();
 
             // Here the name is compared exactly, through the shared context rather than bank, and
             // the group's own row is excluded by ID, so renaming a group to its current name does
@@ -183,7 +183,7 @@ namespace BLL
             if ((from q in Select(r => r.Name == Name && r.ID != ID)
                  select q).Count() != 0)
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.AlreadNameExist));
+                lst_error.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
             }
 
 
@@ -204,7 +204,7 @@ namespace BLL
             }
             else
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.Update_NotExistID));
+                lst_error.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
             }
 
 
@@ -221,7 +221,7 @@ namespace BLL
         public static List<ErrorCode> Delete(Guid ID)
         {
             var bank = DB.DataBase;
-            List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
+            List<ErrorCode> lst_error = new List<ErrorCode>();
 
 
             var ug = SingleOrDefault(r => r.ID == ID, bank);
@@ -238,7 +238,7 @@ namespace BLL
             }
             else
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.Delete_NotExistID));
+                lst_error.Add(new ErrorCode(EnumErrorCode.Delete_NotExistID));
             }
 
 
@@ -280,12 +280,12 @@ namespace BLL
             , List<tblUser> users)
         {
             var bank = DB.DataBase;
-            List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
+            List<ErrorCode> lst_error = new List<ErrorCode>();
 
             var ug = SingleOrDefault(q => q.ID == UserGroupID, bank);
             if (ug == null)
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.InvalidSelectedGroup));
+                lst_error.Add(new ErrorCode(EnumErrorCode.InvalidSelectedGroup));
                 return lst_error;
 
             }
@@ -323,17 +323,17 @@ namespace BLL
             , List<tblOperationsInForm> lstOperationInForm, string name = null, UserGroupType userGroupType = UserGroupType.Normal)
         {
             var bank = DB.DataBase;
-            List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
+            List<ErrorCode> lst_error = new List<ErrorCode>();
 
             var ug = SingleOrDefault(q => q.ID == UserGroupID, bank);
             if (ug == null)
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.InvalidSelectedGroup));
+                lst_error.Add(new ErrorCode(EnumErrorCode.InvalidSelectedGroup));
             }
             else if (!string.IsNullOrEmpty(name))
             {
                 if(Select(r => r.ID != UserGroupID && r.Name == name, bank).Any())
-                    lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.AlreadNameExist));
+                    lst_error.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
             }
 
 
@@ -450,12 +450,12 @@ namespace BLL
             , List<tblDynamicReportSetting> dynamicReportSetting, bool Showable, bool Editable, bool Insertable, bool Deletable)
         {
             var bank = DB.DataBase;
-            List<BLLCommon.ErrorCode> lst_error = new List<BLLCommon.ErrorCode>();
+            List<ErrorCode> lst_error = new List<ErrorCode>();
 
             var ug = SingleOrDefault(q => q.ID == UserGroupID, bank);
             if (ug == null)
             {
-                lst_error.Add(new BLLCommon.ErrorCode(EnumErrorCode.InvalidSelectedGroup));
+                lst_error.Add(new ErrorCode(EnumErrorCode.InvalidSelectedGroup));
                 return lst_error;
 
             }

@@ -18,7 +18,7 @@ namespace BLL.CustomClass
 
 
         #region "Constractor"
-        public TransferInfoScaffold(object obj, string whereQuery, string orderBuyQuery, string dbStartName, string dbEndName, BLLCommon.EnumList.ArchiveType actionType, int deleteOrder, string alternativeFieldForPrimaryKey = "", int take = 0, int skip = 0)
+        public TransferInfoScaffold(object obj, string whereQuery, string orderBuyQuery, string dbStartName, string dbEndName, BLLCommon.EnumList.ArchiveType actionType, int deleteOrder = 0, string alternativeFieldForPrimaryKey = "", int take = 0, int skip = 0)
         {
             ObjectValue = obj;
             // Attr is null for properties without a ColumnAttribute.
