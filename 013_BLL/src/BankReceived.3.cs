@@ -243,7 +243,7 @@ namespace BLL
         {
             var Errors = new List<ErrorCode>();
             DataBase.DataBaseDataContext qa = DB.DataBase;
-            Errors.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.BankReceived, qa));
+            Errors.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.BankReceived, qa));
 
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(_tblFinancialYear, bankReceived.BankReceivedDate))
                 Errors.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new[]
@@ -275,7 +275,7 @@ namespace BLL
             var Errors = new List<ErrorCode>();
             new tblBankReceived();
             DataBase.DataBaseDataContext qa = DB.DataBase;
-            Errors.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.BankReceived, qa));
+            Errors.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.BankReceived, qa));
 
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(_tblFinancialYear, BankReceivedDate))
                 Errors.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new[]

@@ -148,7 +148,7 @@ namespace BLL
             }
             if (entity==null)
             {
-                errorCodes.AddRange(CheckMaxInsertCount(SubSystemType.BankReceived , bank)); 
+                errorCodes.AddRange(CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.BankReceived , bank)); 
 
                 #region BankRefID
                 // A new receipt number is one more than the largest existing number read as a

@@ -22,7 +22,7 @@ namespace BLL
 
             // Rows are cloned and re-keyed to this invoice, so the caller's list objects are never
             // attached to the context.
-            bank.tblCustomDescriptionArticles.InsertAllOnSubmit(AssignArticle(saleFactor.ID, customDescriptionArticle, SubSystemType.SaleFactor));
+            bank.tblCustomDescriptionArticles.InsertAllOnSubmit(AssignArticle(saleFactor.ID, customDescriptionArticle, BLLCommon.EnumList.SubSystemType.SaleFactor));
 
             return lstError;
         }
@@ -51,7 +51,7 @@ namespace BLL
             {
                 // Cleared first so a clone never keeps the source row's invoice link.
                 item.SaleFactorID = null;
-                if (sub == SubSystemType.SaleFactor)
+                if (sub == BLLCommon.EnumList.SubSystemType.SaleFactor)
                     item.SaleFactorID = id;
                 result.Add(item);
             }

@@ -81,7 +81,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
             // The limit on how many documents may be inserted is checked first, and its errors are
             // added to the same list.
-            lstErrorCode.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.Document, _DataBase));
+            lstErrorCode.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.Document, _DataBase));
             //------------------------------------------------------------ بررسي اينكه تاريخ نوشته شده در سند در محدوده سال مالي مي باشد يا خير
             if (DocumentDate < _tblFinancialYear.StartDate || DocumentDate > _tblFinancialYear.EndDate)
             {

@@ -174,7 +174,7 @@ namespace BLL
                 new XAttribute("DescriptionAuto", string.IsNullOrEmpty(article.DescriptionAuto) ? string.Empty : article.DescriptionAuto),
                 new XAttribute("InsertDateTime", insertDateTime),
                 new XAttribute("UsedInSubSystem", article.UsedInSubSystem),
-                new XAttribute("SubSystemCanInsert", subSystemCanInsert ? subSystemCanInsert : article.UsedInSubSystem == (int)SubSystemType.Free),
+                new XAttribute("SubSystemCanInsert", subSystemCanInsert ? subSystemCanInsert : article.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.Free),
                 new XAttribute("SubSystemName", strSubSystemType),
                 new XAttribute("SubSystemIndex", subSystemIndex)
             );

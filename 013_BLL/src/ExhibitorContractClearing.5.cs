@@ -48,7 +48,7 @@ namespace BLL
                       null,
                       exhibitorContractclearing,
                       0, exhibitorContractclearing.ExibitorTotalSale, 0, string.Format(Resources._043874, contract.tblExhibition.Name, BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true), BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true)),
-                      "", SubSystemType.ExhibitorContractClearing, 0));
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0));
 
                 //هزینه فروش کل نمایشگاه توسط نمایشگاهگر
                 lst.Add(new DocumentArticleForConvert(
@@ -58,7 +58,7 @@ namespace BLL
                       null,
                       exhibitorContractclearing,
                       0, 0, exhibitorContractclearing.ExibitorTotalSale, string.Format(Resources._045895, contract.tblExhibition.Name, BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true), BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true)),
-                      "", SubSystemType.ExhibitorContractClearing, 0));
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0));
 
                 //برگشت از فروش کل نمایشگاه توسط نمایشگاهگر
                 lst.Add(new DocumentArticleForConvert(
@@ -69,7 +69,7 @@ namespace BLL
                       exhibitorContractclearing,
                       0, exhibitorContractclearing.ExhibitorTotalReturnFromSale, 0, string.Format(Resources._046152, contract.tblExhibition.Name, BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true),
                          BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true)),
-                      "", SubSystemType.ExhibitorContractClearing, 0));
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0));
 
                 // This line is the second half of the return-from-sale pair. It uses the same
                 // description resource as the line above, so both sides of a return read the same.
@@ -81,7 +81,7 @@ namespace BLL
                       exhibitorContractclearing,
                       0, 0, exhibitorContractclearing.ExhibitorTotalReturnFromSale, string.Format(Resources._046152, contract.tblExhibition.Name, BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true),
                          BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true)),
-                      "", SubSystemType.ExhibitorContractClearing, 0));
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0));
 
             }
             //درآمد آرائه دهنده
@@ -92,7 +92,7 @@ namespace BLL
                       null,
                       exhibitorContractclearing,
                       0, exhibitorContractclearing.ShopTotalIncome, 0, Resources._045211 + contract.tblExhibition.Name + Resources._041415 + BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true) + Resources._043822 + BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true) + Resources._046299,
-                      "", SubSystemType.ExhibitorContractClearing, 0);
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0);
             // A line is kept only if it has a non-zero amount. Only one amount position is filled,
             // so the sum is zero only when ShopTotalIncome is zero.
             if (shopIncome.Bed + shopIncome.Bes != 0) lst.Add(shopIncome);
@@ -105,7 +105,7 @@ namespace BLL
                       null,
                       exhibitorContractclearing,
                       1, 0, exhibitorContractclearing.ShopTotalIncome, Resources._046260 + contract.tblExhibition.Name + Resources._041415 + BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true) + Resources._043822 + BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true) + Resources._046299,
-                      "", SubSystemType.ExhibitorContractClearing, 0);
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0);
             // This line is the matching side of shop income and uses the same ShopTotalIncome. It
             // is dropped under the same condition, so income and cost are always added together or
             // not at all.
@@ -122,7 +122,7 @@ namespace BLL
                       exhibitorContractclearing,
                       2, exhibitorContractclearing.ShopTotalRentIncome, 0, Resources._046341 + contract.tblExhibition.Name + Resources._044482 + BLLCommon.ToLongDateString
                       (exhibitorContractclearing.FromDateTime, true) + Resources._044510 + BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true) + Resources._046299,
-                      "", SubSystemType.ExhibitorContractClearing, 0);
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0);
             // The rent income and rent cost lines mirror the shop pair. They use
             // ShopTotalRentIncome, which goes in the first amount position for the CodeTypeID 1
             // coding and the second for the CodeTypeID 0 coding.
@@ -136,7 +136,7 @@ namespace BLL
                       null,
                       exhibitorContractclearing,
                       3, 0, exhibitorContractclearing.ShopTotalRentIncome, Resources._046372 + contract.tblExhibition.Name + Resources._044482 + BLLCommon.ToLongDateString(exhibitorContractclearing.FromDateTime, true) + Resources._044510 + BLLCommon.ToLongDateString(exhibitorContractclearing.ToDateTime, true) + Resources._046299,
-                      "", SubSystemType.ExhibitorContractClearing, 0);
+                      "", BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing, 0);
             if (rentCost.Bed + rentCost.Bes != 0) lst.Add(rentCost);
 
             // The four intermediate lines are added without a zero check. This final filter drops

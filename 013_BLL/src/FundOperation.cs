@@ -68,7 +68,7 @@ namespace BLL
         {
             var error = new List<ErrorCode>();
             var bank = DB.DataBase;
-            error.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.FundOperation, bank));
+            error.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.FundOperation, bank));
 
             var fo = new tblFundOperation();
             if (lstChequePaymentsArticle == null)
@@ -247,7 +247,7 @@ namespace BLL
                     var document = Document.SingleOrDefault(q => q.ID == d.DocumentID.GetValueOrDefault(), bank);
                     currentDocument = document.Clone();
                     currentDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    currentDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)SubSystemType.NonSubSystem).Select(w => w.Clone()));
+                    currentDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.NonSubSystem).Select(w => w.Clone()));
                 }
 
                 cashID = AssignCashPayment(_tblFinancialYear, _tblFund, codingID, CostCenter, UserID, ChargeAmountFromCoding, FundOperationNumber, FundOperationDate, Description, error, fo, cashID, ref deleteCashID, false, controlDate);
@@ -499,9 +499,9 @@ namespace BLL
             // article of 500 yields a 500 debit row and a 500 credit row.
             foreach (var item in fundOperation.tblFundOperationArticles.OrderBy(q => q.RowIndex))
             {
-                var l1 = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, item.CodingID.GetValueOrDefault(), item.CostCenterID, item, c++, item.DoneCostAmount, 0, item.Description, "", SubSystemType.FundOperation, fundOperation.FundOperationIndex);
+                var l1 = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, item.CodingID.GetValueOrDefault(), item.CostCenterID, item, c++, item.DoneCostAmount, 0, item.Description, "", BLLCommon.EnumList.SubSystemType.FundOperation, fundOperation.FundOperationIndex);
 
-                var l2 = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, fundOperation.tblFund.CodingID, fundOperation.CostCenterID, item, c++, 0, item.DoneCostAmount, fundOperation.Description, "", SubSystemType.FundOperation, fundOperation.FundOperationIndex);
+                var l2 = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, fundOperation.tblFund.CodingID, fundOperation.CostCenterID, item, c++, 0, item.DoneCostAmount, fundOperation.Description, "", BLLCommon.EnumList.SubSystemType.FundOperation, fundOperation.FundOperationIndex);
 
                 lst.Add(l1);
                 lst.Add(l2);
@@ -707,20 +707,20 @@ namespace BLL
         /// </summary>
         public static spSelectDocumentOfSubSystemResult GetDocument(tblFundOperation fundOperation)
         {
-            var r = Document.DocumentInformationUsedInSubSystem(fundOperation.ID, SubSystemType.FundOperation);
+            var r = Document.DocumentInformationUsedInSubSystem(fundOperation.ID, BLLCommon.EnumList.SubSystemType.FundOperation);
             if (!r.DocumentID.HasValue)
             {
 
                 if (fundOperation.CashPaymentsID.HasValue)
-                    r = Document.DocumentInformationUsedInSubSystem(fundOperation.CashPaymentsID.Value, SubSystemType.CashPayment);
+                    r = Document.DocumentInformationUsedInSubSystem(fundOperation.CashPaymentsID.Value, BLLCommon.EnumList.SubSystemType.CashPayment);
                 else if (fundOperation.ChequePaymentOperationID.HasValue)
                 {
-                    r = Document.DocumentInformationUsedInSubSystem(fundOperation.ChequePaymentOperationID.Value, SubSystemType.ChequePaymentsOperation);
+                    r = Document.DocumentInformationUsedInSubSystem(fundOperation.ChequePaymentOperationID.Value, BLLCommon.EnumList.SubSystemType.ChequePaymentsOperation);
 
                 }
                 else if (fundOperation.ChequeReceivedOperationID.HasValue)
                 {
-                    r = Document.DocumentInformationUsedInSubSystem(fundOperation.ChequeReceivedOperationID.Value, SubSystemType.ChequeReceivedOperation);
+                    r = Document.DocumentInformationUsedInSubSystem(fundOperation.ChequeReceivedOperationID.Value, BLLCommon.EnumList.SubSystemType.ChequeReceivedOperation);
                 }
 
             }

@@ -56,7 +56,7 @@ public static class GiftCardAllocation
                 0,
                 price,
                 $"تحویل {tblGiftCardAllocation.Count} عدد کارت ،به مبلغ  {giftCard.Price.ToString().ToCurency()} ریال  از {tblGiftCardAllocation.FromNumber} تا {tblGiftCardAllocation.ToNumber} به {tblGiftCardAllocation.tblCodingBed.Name}",
-                "", SubSystemType.GiftCardAllocation);
+                "", BLLCommon.EnumList.SubSystemType.GiftCardAllocation);
 
             var row2 = new DocumentArticleForConvert(
                 SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
@@ -68,7 +68,7 @@ public static class GiftCardAllocation
                 price,
                 0,
                 $"تحویل {tblGiftCardAllocation.Count} عدد کارت ،به مبلغ  {giftCard.Price.ToString().ToCurency()} ریال  از {tblGiftCardAllocation.FromNumber} تا {tblGiftCardAllocation.ToNumber}",
-                "", SubSystemType.GiftCardAllocation);
+                "", BLLCommon.EnumList.SubSystemType.GiftCardAllocation);
 
             // The debit line goes into the list before the credit line, even though the credit
             // line took the lower row index.

@@ -154,7 +154,7 @@ namespace BLL
                 Inventory.InsertOrUpdate(new InventoryModel
                 {
                     SubsystemId = factor.ID,
-                    SubsystemType = (int)SubSystemType.ProductValueReturn_FromBuy
+                    SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueReturn_FromBuy
                 });
 
             }
@@ -172,7 +172,7 @@ namespace BLL
             // kept whatever their values.
             var lstArticles = factor.tblProductValueReturnArticles.Where(p => p.ProductCounter > 0).ToList();
             var allParams = factor.tblProductValueReturnOrArticle_Parameters.ToList();
-            result.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.ProductValueReturn_FromBuy, bank));
+            result.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ProductValueReturn_FromBuy, bank));
 
             // Validation errors are only collected here; nothing is written unless the list is
             // still empty before the insert.

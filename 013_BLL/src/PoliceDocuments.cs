@@ -90,7 +90,7 @@ namespace BLL
                     // The linked voucher is looked up through the sub-system link. When there is
                     // no link, _tblDocument stays a new empty entity, which is what the Guid.Empty
                     // checks further down rely on.
-                    var documentInformation = Document.DocumentInformationUsedInSubSystem(iD, SubSystemType.PoliceDocument);
+                    var documentInformation = Document.DocumentInformationUsedInSubSystem(iD, BLLCommon.EnumList.SubSystemType.PoliceDocument);
 
                     var documentID = documentInformation.DocumentID;
                     if (documentID != null)

@@ -251,7 +251,7 @@ public partial class ProductValueBuy
 
                 document.tblDocumentArticles = [];
 
-                document.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)SubSystemType.NothingSubSystem).Select(w => w.Clone()));
+                document.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.NothingSubSystem).Select(w => w.Clone()));
 
                 if (document.ID != Guid.Empty)
                 {
@@ -282,7 +282,7 @@ public partial class ProductValueBuy
                 BLL.Inventory.InsertOrUpdate(new InventoryModel()
                 {
                     SubsystemId = productValueBuy.ID,
-                    SubsystemType = (int)SubSystemType.PurchasingAndSales
+                    SubsystemType = (int)BLLCommon.EnumList.SubSystemType.PurchasingAndSales
                 });
                 #endregion
             }

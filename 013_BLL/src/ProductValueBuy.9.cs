@@ -92,7 +92,7 @@ namespace BLL {
             var currentFinancialYear = DB.DataBase.tblFinancialYears.FirstOrDefault();
             // Limit errors are collected but not returned immediately; they stop the insert at the
             // count check before any database write.
-            ErrorCodes.AddRange(CheckMaxInsertCount(SubSystemType.ProductValueSale, dataBaseDataContext));
+            ErrorCodes.AddRange(CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ProductValueSale, dataBaseDataContext));
 
             // The date must fall inside the current financial year; the error carries the year's
             // start and end dates for the message.

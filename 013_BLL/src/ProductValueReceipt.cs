@@ -77,7 +77,7 @@ namespace BLL
 
             lstErrorCode.AddRange(
                 BLLCommon.CheckMaxInsertCount(
-                    SubSystemType.ProductValueReceipt_Buy,
+                    BLLCommon.EnumList.SubSystemType.ProductValueReceipt_Buy,
                     bank
                     )
                 );

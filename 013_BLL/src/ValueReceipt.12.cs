@@ -22,7 +22,7 @@ namespace BLL
             var valueReceipt = db.tblValueReceipts.FirstOrDefault(x => x.ID.Equals(tblValueReceipt.ID));
             if (valueReceipt == null)
             {
-                errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.Delete_NotExistID));
+                errorCodes.Add(new ErrorCode(EnumErrorCode.Delete_NotExistID));
                 return errorCodes;
             }
             else
@@ -30,13 +30,13 @@ namespace BLL
                 ////اگر سند به ردیف های رسید وارزی وصل شده حق حذف نداشته باشد
                 if (valueReceipt.tblValueReceiptArticles.Any(q => q.tblDocument_Rel_ValueReceipts.Any()))
                 {
-                    errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.HaveDocument));
+                    errorCodes.Add(new ErrorCode(EnumErrorCode.HaveDocument));
                     return errorCodes;
                 }
                 ////اگر حواله ارزی به صورتحساب باز پرداخت ارزی وصل باشد حق حذف ندارد
                 if (valueReceipt.tblExhibitorContractClearings.Any())
                 {
-                    errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.HaveExhibitorContractClearing));
+                    errorCodes.Add(new ErrorCode(EnumErrorCode.HaveExhibitorContractClearing));
                     return errorCodes;
                 }
                 var valueReceiptArticles = db.tblValueReceiptArticles.Where(q => q.ValueReceiptID.Equals(valueReceipt.ID)).ToList();
@@ -63,7 +63,7 @@ namespace BLL
                 }
                 catch (Exception exp)
                 {
-                    errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.Unsuccessful_Operation));
+                    errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                     Resource.CommonClass.Log.LogEvent.AppendError(exp);
                 }
             }
@@ -86,7 +86,7 @@ namespace BLL
             errorCodes.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ValueReceiptInFreeReturn, db));
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblValueReceipt.ValueReceiptDate))
             {
-                errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
+                errorCodes.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
                 return errorCodes;
             }
             var valueReceiptNumber = tblValueReceipt.ValueReceiptNumber;
@@ -96,7 +96,7 @@ namespace BLL
                 // receipt types may reuse it.
                 if (db.tblValueReceipts.Where(q => q.Type == (int)BLL.EnumList.ValueReceiptType.ValueReceiptInRelatedToItSelfReturn).Any(q => q.ValueReceiptNumber.Equals(valueReceiptNumber)))
                 {
-                    errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.ThisProductValueReceiptNumberAlreadyExists));
+                    errorCodes.Add(new ErrorCode(EnumErrorCode.ThisProductValueReceiptNumberAlreadyExists));
                     return errorCodes;
                 }
             }
@@ -180,7 +180,7 @@ namespace BLL
             }
             catch (Exception exp)
             {
-                errorCodes.Add(new ErrorCode(BLLCommon.EnumList.EnumErrorCode.Unsuccessful_Operation));
+                errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 Resource.CommonClass.Log.LogEvent.AppendError(exp);
             }
             return errorCodes;

@@ -104,7 +104,7 @@ namespace BLL
             tblFinancialYear currentFinancialYear = dataBase.tblFinancialYears.FirstOrDefault();
 
             //#58963 21/06/93
-            errors.AddRange(CheckMaxInsertCount(SubSystemType.ValueReceiptInFree, dataBase));
+            errors.AddRange(CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ValueReceiptInFree, dataBase));
 
             //93/05/03 bug #88697 بررسی تاریخ فعال بودن در سال مالی جاری
             if (!IsValidDateInCurrentFinancialYear(currentFinancialYear, tblValueReceipt.ValueReceiptDate))
@@ -212,7 +212,7 @@ namespace BLL
                 Inventory.InsertOrUpdate(new InventoryModel
                 {
                     SubsystemId = dbValueReceipt.ID,
-                    SubsystemType = (int)SubSystemType.ValueReceiptInFree
+                    SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFree
                 });
 
 

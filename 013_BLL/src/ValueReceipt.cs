@@ -204,7 +204,7 @@ namespace BLL
                     Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel
                     {
                         SubsystemId = tblValueReceipt.ID,
-                        SubsystemType = (int)SubSystemType.ValueReceipt,
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceipt,
                     });
 
                     if (isWooCommerceChangeInventoryToSite)

@@ -119,7 +119,7 @@ namespace BLL.Payroll
                     {
                         // This stops at the first item without a coding and reports only that one,
                         // naming its parameter and the job unit.
-                        return new List<ErrorCode> { new ErrorCode(BLLCommon.EnumList.EnumErrorCode.SetPayrollParameterCodingForJobUnit, new[] { settlementItem.tblPayrollParameter?.Name, settlement.tblPersonnel.tblJobUnit.Name }) };
+                        return new List<ErrorCode> { new ErrorCode(EnumErrorCode.SetPayrollParameterCodingForJobUnit, new[] { settlementItem.tblPayrollParameter?.Name, settlement.tblPersonnel.tblJobUnit.Name }) };
                     }
                 }
             }

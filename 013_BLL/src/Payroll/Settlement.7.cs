@@ -147,7 +147,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(
                                         SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, codingForImpureSalaryCost.Value, null,
                                         settlement, index++, (long)settlement.ImpurePrice, 0, string.IsNullOrEmpty(settlement.Description) ? "حقوق و دستمزد ماه " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) : settlement.Description,
-                                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
             }
             #endregion
             #region هزینه بیمه و مالیات سهم سازمان
@@ -166,7 +166,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(
                                         SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, codingForInsurance23Cost.Value, null,
                                         settlement, index++, (long)settlement.EmployerInsuranceAmount, 0, "حق بیمه سازمانی ماه " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " " + personelName,
-                                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
 
             }
             // The employer tax is added as a second cost line on the same impure salary coding as
@@ -185,7 +185,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(
                                         SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, codingForImpureSalaryCost.Value, null,
                                         settlement, index++, (long)settlement.EmployerTaxAmount, 0, "حق مالیات سازمانی ماه " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " " + personelName,
-                                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
                 //هزینه حقوق مشمول یک مبلغ دیگر هم به عنوان مالیات سازمانی به آن اضافه کردیم
             }
             #endregion
@@ -222,7 +222,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(
                                         SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, codingForItem.Value, null,
                                         item, index++, (long)item.Value, 0, "آیتم حقوق و دستمزد " + ParameterName + " مربوط به پرسنل ",
-                                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
                 
             }
             #endregion
@@ -237,7 +237,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(
                                         SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, codingSalaryID.Value, null,
                                         item, index++, (long)item.Value, 0, "آیتم حقوق و دستمزد " + ParameterName,
-                                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
 
             }
             #endregion
@@ -258,7 +258,7 @@ namespace BLL.Payroll
                                         SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), DocumentID, codingForSalary.Value, null,
                                         settlement, index++, 0, (long)value,
                                         string.IsNullOrEmpty(settlement.Description) ? "حقوق و دستمزد " + personelName + " ماه " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) : settlement.Description,
-                                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
             }
             #endregion
             #region بیمه سهم کارمندان و سهم سازمان
@@ -282,7 +282,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                     DocumentID, codingForInsurance.Value, null, itemInsurance, index++, 0, (long)TotalInsuranceAmount,
                     "سهم بیمه سازمان و بیمه شده " + personelName + " " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ",
-                    "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                    "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
             }
             else if (settlement.EmployerInsuranceAmount > 0)
             {
@@ -298,7 +298,7 @@ namespace BLL.Payroll
                 result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                     DocumentID, codingForInsurance.Value, null, settlement,
                     index++, 0, (long)settlement.EmployerInsuranceAmount, "سهم بیمه سازمان و بیمه شده " + personelName + " " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ",
-                    "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                    "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
             }
             #endregion
             #region مالیات حقوق
@@ -317,7 +317,7 @@ namespace BLL.Payroll
                     result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                         DocumentID, payrollCodingForTax.Value, null, itemTax, index++, 0, (long)itemTax.Value,
                         "حق مالیات " + personelName + " " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ",
-                        "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                        "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
                 }
             }
             else if (settlement.EmployerTaxAmount > 0)
@@ -332,7 +332,7 @@ namespace BLL.Payroll
                     result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                                 DocumentID, payrollCodingForTax.Value, null, settlement, index++, 0, (long)settlement.EmployerTaxAmount,
                                 "حق مالیات " + personelName + " " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate) + " ",
-                                "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                                "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
                 }
             }
             #endregion
@@ -374,7 +374,7 @@ namespace BLL.Payroll
                         result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                             DocumentID, codingForPayersa.Value, null, itemPayersa, index++, 0, (long)itemPayersa.Value,
                             "حقوق " + personelName + " " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate),
-                            "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                            "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
                     }
                 }
             }
@@ -415,7 +415,7 @@ namespace BLL.Payroll
                         result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                             DocumentID, codingForLoan.Value, null, itemLoan, index++, 0, (long)itemLoan.Value,
                             "قسط وام مسکن " + personelName + " " + ResourceDateTimeUtil.DateTimeUtil.ToShortPersianMonthAndYear(settlement.FromDate),
-                            "", SubSystemType.Payroll, settlement.PayrollSettlementIndex));
+                            "", BLLCommon.EnumList.SubSystemType.Payroll, settlement.PayrollSettlementIndex));
                     }
                 }
             }
