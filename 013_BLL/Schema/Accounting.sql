@@ -4835,7 +4835,7 @@ CREATE TABLE dbo."tblProductIndex" (
   "SalePrice" bigint NOT NULL,
   "Barcode" citext,
   "IsActive" boolean NOT NULL,
-  "NotForSale" boolean,
+  "NotForSale" boolean NOT NULL,
   "ExpireDate" int,
   "ID" uuid NOT NULL,
   "ProductID" uuid NOT NULL,

@@ -52,8 +52,13 @@ namespace SqlServer
         static readonly ConcurrentDictionary<string, KnownNames> names = new ConcurrentDictionary<string, KnownNames>();
 
         /// <summary>The names of a database's tables, views, columns, functions and their parameters in dbo (read once, until the schema changes).</summary>
-        public static KnownNames Names(string database, Func<NpgsqlConnection> catalog) => names.GetOrAdd(database, _ =>
+        static int namesGeneration;
+
+        /// <summary>A database's names, read once; a reading that a schema change overtook is used but not kept.</summary>
+        public static KnownNames Names(string database, Func<NpgsqlConnection> catalog)
         {
+            if (names.TryGetValue(database, out var cached)) return cached;
+            var generation = Volatile.Read(ref namesGeneration);
             var known = new KnownNames();
             var cmd = new NpgsqlCommand(@"
                 SELECT c.relname::text FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace
@@ -69,10 +74,19 @@ namespace SqlServer
                     known.Exact.Add(name);
                     known.Folded[name] = known.Folded.TryGetValue(name, out var other) && other != name ? null : name;
                 }
+            lock (names)
+                if (generation == namesGeneration) names[database] = known;
             return known;
-        });
+        }
 
-        public static void ForgetNames(string database) => names.TryRemove(database, out _);
+        public static void ForgetNames(string database)
+        {
+            lock (names)
+            {
+                namesGeneration++;
+                names.TryRemove(database, out _);
+            }
+        }
 
         /// <summary>
         /// A PostgreSQL connection to the database the client logs in to. A database is created when missing and,
