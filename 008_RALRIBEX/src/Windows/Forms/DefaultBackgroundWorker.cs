@@ -1,0 +1,45 @@
+using System.ComponentModel;
+
+namespace RALRIBEX.Windows.Forms
+{
+    /// <summary>How a DefaultBackgroundWorker shows that it is busy.</summary>
+    public enum DefaultBackgroundWorkerStyle
+    {
+        Default = 0,
+        None,
+        MarqueeProgressBar,
+        WaitForm
+    }
+
+    /// <summary>
+    /// The suite's BackgroundWorker. With Style WaitForm a FrmWait window stands open from
+    /// RunWorkerAsync until the work completes.
+    /// </summary>
+    public class DefaultBackgroundWorker : BackgroundWorker
+    {
+        private FrmWait waitForm;
+
+        [DefaultValue(DefaultBackgroundWorkerStyle.Default)]
+        public DefaultBackgroundWorkerStyle Style { get; set; }
+
+        public new void RunWorkerAsync()
+        {
+            if (Style == DefaultBackgroundWorkerStyle.WaitForm && waitForm == null)
+            {
+                waitForm = new FrmWait();
+                waitForm.Show();
+            }
+            base.RunWorkerAsync();
+        }
+
+        protected override void OnRunWorkerCompleted(RunWorkerCompletedEventArgs e)
+        {
+            if (waitForm != null)
+            {
+                waitForm.Close();
+                waitForm = null;
+            }
+            base.OnRunWorkerCompleted(e);
+        }
+    }
+}
