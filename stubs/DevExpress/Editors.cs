@@ -641,7 +641,8 @@ namespace DevExpress.XtraEditors
     {
         private bool showCaption = true;
         private const int CaptionHeight = 20;
-        public GroupControl() { ResizeRedraw = true; Padding = new Padding(2, CaptionHeight, 2, 2); }
+        public GroupControl() { ResizeRedraw = true; Padding = new Padding(2, CaptionHeight, 2, 2); Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool ShowCaption { get => showCaption; set { showCaption = value; Padding = new Padding(2, value ? CaptionHeight : 2, 2, 2); Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
         {

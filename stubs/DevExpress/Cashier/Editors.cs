@@ -18,6 +18,16 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public GridView PopupView { get; set; }
         public FindMode PopupFindMode { get; set; }
+        public bool ShowClearButton { get; set; } = true;
+        /// <summary>Kept; the plain drop-down list draws no shadow.</summary>
+        public bool ShowPopupShadow { get; set; } = true;
+
+        /// <summary>The smallest size of the drop-down list.</summary>
+        public System.Drawing.Size PopupFormMinSize
+        {
+            get => Owner is ComboBox box ? new System.Drawing.Size(box.DropDownWidth, box.DropDownHeight) : System.Drawing.Size.Empty;
+            set { if (Owner is ComboBox box) { box.DropDownWidth = Math.Max(1, value.Width); box.DropDownHeight = Math.Max(1, value.Height); } }
+        }
 
         /// <summary>The row of DataSource whose ValueMember equals the key, or null.</summary>
         public object GetRowByKeyValue(object keyValue)
@@ -57,6 +67,9 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged;
 
         public object GetSelectedDataRow() => SelectedItem;
+
+        /// <summary>The bar manager whose menus the editor would use; kept.</summary>
+        public DevExpress.XtraBars.BarManager MenuManager { get; set; }
 
         /// <summary>Drops the list down.</summary>
         public void ShowPopup() { if (IsHandleCreated && Items.Count > 0) DroppedDown = true; }

@@ -1,0 +1,115 @@
+// Stand-in for DevExpress.XtraBars.Navigation.TabPane (pages under a row of page buttons) with its pages,
+// DevExpress.XtraEditors.ProgressBarControl and ToggleSwitch with their Properties; plain Windows Forms controls.
+using System;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars.Navigation
+{
+    /// <summary>A page of a TabPane: a panel with a Caption shown on its button.</summary>
+    public class NavigationPageBase : Panel
+    {
+        private string caption = "";
+        private bool pageVisible = true;
+        internal event EventHandler HeaderChanged;
+        public string Caption { get => caption; set { caption = value ?? ""; HeaderChanged?.Invoke(this, EventArgs.Empty); } }
+        public bool PageVisible { get => pageVisible; set { pageVisible = value; HeaderChanged?.Invoke(this, EventArgs.Empty); } }
+    }
+
+    public class TabNavigationPage : NavigationPageBase { }
+
+    public class NavigationPageCollection : Collection<NavigationPageBase>
+    {
+        private readonly TabPane owner;
+        internal NavigationPageCollection(TabPane owner) { this.owner = owner; }
+        public void AddRange(NavigationPageBase[] pages) { foreach (var page in pages) Add(page); }
+        protected override void InsertItem(int index, NavigationPageBase item) { base.InsertItem(index, item); owner.PageAdded(item); }
+    }
+
+    /// <summary>Shows its selected page, with a button per visible page to select it.</summary>
+    public class TabPane : Panel
+    {
+        private readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = false };
+        private NavigationPageBase selectedPage;
+
+        public TabPane()
+        {
+            Pages = new NavigationPageCollection(this);
+            Controls.Add(header);
+        }
+
+        public NavigationPageCollection Pages { get; }
+
+        /// <summary>The pane's size when shown in full.</summary>
+        public Size RegularSize { get => Size; set => Size = value; }
+
+        public NavigationPageBase SelectedPage
+        {
+            get => selectedPage;
+            set
+            {
+                selectedPage = value;
+                foreach (var page in Pages) page.Visible = page == value;
+                foreach (RadioButton button in header.Controls) button.Checked = button.Tag == value;
+            }
+        }
+
+        internal void PageAdded(NavigationPageBase page)
+        {
+            page.Dock = DockStyle.Fill;
+            page.Visible = selectedPage == null;
+            Controls.Add(page);
+            page.BringToFront();
+            var button = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Tag = page, Text = page.Caption, Checked = selectedPage == null };
+            button.Click += (s, e) => SelectedPage = page;
+            page.HeaderChanged += (s, e) => { button.Text = page.Caption; button.Visible = page.PageVisible; };
+            header.Controls.Add(button);
+            if (selectedPage == null) selectedPage = page;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A progress bar whose value is EditValue; Properties hold its Maximum and Step.</summary>
+    public class ProgressBarControl : ProgressBar
+    {
+        public ProgressBarControl() { Properties = new RepositoryItemProgressBar { Owner = this }; }
+        public RepositoryItemProgressBar Properties { get; }
+        public object EditValue { get => Value; set => Value = Math.Min(Maximum, Math.Max(Minimum, Convert.ToInt32(value ?? 0))); }
+    }
+
+    /// <summary>An on/off switch: a push-like check box showing Properties.OnText or OffText.</summary>
+    public class ToggleSwitch : CheckBox
+    {
+        public ToggleSwitch()
+        {
+            Appearance = System.Windows.Forms.Appearance.Button;
+            Properties = new RepositoryItemToggleSwitch { Owner = this };
+            ShowState();
+        }
+        public RepositoryItemToggleSwitch Properties { get; }
+        public bool IsOn { get => Checked; set => Checked = value; }
+        internal void ShowState() => Text = Checked ? Properties.OnText : Properties.OffText;
+        protected override void OnCheckedChanged(EventArgs e) { ShowState(); base.OnCheckedChanged(e); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        private ProgressBar Bar => (ProgressBar)Owner;
+        public int Maximum { get => Bar.Maximum; set => Bar.Maximum = value; }
+        public int Step { get => Bar.Step; set => Bar.Step = value; }
+    }
+
+    public class RepositoryItemToggleSwitch : RepositoryItem
+    {
+        private string onText = "On", offText = "Off";
+        public string OnText { get => onText; set { onText = value; (Owner as ToggleSwitch)?.ShowState(); } }
+        public string OffText { get => offText; set { offText = value; (Owner as ToggleSwitch)?.ShowState(); } }
+    }
+}
