@@ -27,6 +27,7 @@ CREATE TABLE dbo."tblBankReceived" (
 );
 CREATE TABLE dbo."tblBankReceivedArticle" (
   "ID" uuid NOT NULL,
+  "BankReceivedID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblBarcode" (

@@ -17,5 +17,21 @@ namespace CommonUtilities.Enums
         OkValue,
         OkBarcode,
         ShowProductList,
+        // The cashier's shortcut operations (seeded by 015's CashierOperationService, read by the sale screens).
+        DEFAULT,
+        AssetsImformation,
+        BankActions,
+        CheckActionsDialog,
+        CashTreasurySettlingDialog,
+        CashPaymentReceiptText,
+        SubsetPaymentReceiptText,
+        PettyCashTreasury,
+        ChangeUser,
+        PettyCashSettling,
+        PosDeviceSettings,
+        FactorCancel,
+        FactorNew,
+        Payment,
+        SelectOtherParameters,
     }
 }

@@ -153,7 +153,7 @@ namespace CommonUtilities.Tools
         /// without a setter make SetValue throw. Null values are skipped and keep whatever the
         /// constructor set.
         /// </summary>
-        public static Object DeepClone1Level(Object obj)
+        public static Object DeepClone1Level(this Object obj)
         {
             if (obj == null)
                 return null;

@@ -11,5 +11,6 @@ namespace ElroTra.Entities
         }
 
         public Guid ID { get; set; }
+        public Guid BankReceivedID { get; set; }
     }
 }
