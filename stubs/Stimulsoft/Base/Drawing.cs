@@ -1,6 +1,7 @@
-// Stand-in for Stimulsoft's drawing primitives (Stimulsoft.Base.Drawing): rectangles, caps, brushes, borders and alignments as plain values.
+// Stand-in for Stimulsoft's drawing primitives (Stimulsoft.Base.Drawing): rectangles, caps, brushes, borders, text options and alignments as plain values.
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Text;
 
 namespace Stimulsoft.Base.Drawing
 {
@@ -41,6 +42,11 @@ namespace Stimulsoft.Base.Drawing
     }
 
     public abstract class StiBrush
+    {
+    }
+
+    /// <summary>No fill.</summary>
+    public class StiEmptyBrush : StiBrush
     {
     }
 
@@ -102,6 +108,11 @@ namespace Stimulsoft.Base.Drawing
 
     public class StiBorder
     {
+        public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style, bool dropShadow, int shadowSize, StiBrush shadowBrush)
+            : this(side, color, size, style, dropShadow, shadowSize, shadowBrush, false)
+        {
+        }
+
         public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style, bool dropShadow, int shadowSize, StiBrush shadowBrush, bool topmost)
         {
             Side = side;
@@ -124,7 +135,28 @@ namespace Stimulsoft.Base.Drawing
         public bool Topmost { get; }
     }
 
-    public enum StiTextHorAlignment { Center }
+    public enum StiTextHorAlignment { Left, Center, Right }
 
-    public enum StiVertAlignment { Center }
+    public enum StiVertAlignment { Top, Center, Bottom }
+
+    /// <summary>How a text is laid out: direction, line limit, wrapping, angle, hotkey prefix and trimming.</summary>
+    public class StiTextOptions
+    {
+        public StiTextOptions(bool rightToLeft, bool lineLimit, bool wordWrap, float angle, HotkeyPrefix hotkeyPrefix, StringTrimming trimming)
+        {
+            RightToLeft = rightToLeft;
+            LineLimit = lineLimit;
+            WordWrap = wordWrap;
+            Angle = angle;
+            HotkeyPrefix = hotkeyPrefix;
+            Trimming = trimming;
+        }
+
+        public bool RightToLeft { get; }
+        public bool LineLimit { get; }
+        public bool WordWrap { get; }
+        public float Angle { get; }
+        public HotkeyPrefix HotkeyPrefix { get; }
+        public StringTrimming Trimming { get; }
+    }
 }

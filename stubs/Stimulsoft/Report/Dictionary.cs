@@ -1,5 +1,5 @@
-// Stand-in for Stimulsoft's data dictionary (Stimulsoft.Report.Dictionary): data sources with their declared columns,
-// reading column values from the row of the data registered under the source's name.
+// Stand-in for Stimulsoft's data dictionary (Stimulsoft.Report.Dictionary): the report's variables, and data sources
+// with their declared columns, reading column values from the row of the data registered under the source's name.
 using System;
 using System.Collections;
 using System.Data;
@@ -69,6 +69,52 @@ namespace Stimulsoft.Report.Dictionary
     {
         public StiBusinessObjectSource(string name, string alias) : base(name, alias)
         {
+        }
+    }
+
+    /// <summary>A report's dictionary: the variables its expressions read.</summary>
+    public class StiDictionary
+    {
+        public StiVariablesCollection Variables { get; private set; } = new StiVariablesCollection();
+
+        /// <summary>Brings the dictionary in line with the registered data; the stand-in's data sources read it directly.</summary>
+        public void Synchronize()
+        {
+        }
+
+        internal StiDictionary Clone()
+        {
+            var copy = new StiDictionary();
+            foreach (StiVariable variable in Variables)
+                copy.Variables.Add(variable.Category, variable.Name, variable.Value);
+            return copy;
+        }
+    }
+
+    public class StiVariable
+    {
+        public StiVariable(string category, string name, object value)
+        {
+            Category = category;
+            Name = name;
+            Value = value;
+        }
+
+        public string Category { get; }
+        public string Name { get; }
+        public object Value { get; }
+    }
+
+    public class StiVariablesCollection : StiCollection<StiVariable>
+    {
+        public void Add(string category, string name, object value)
+        {
+            Add(new StiVariable(category, name, value));
+        }
+
+        public void Add(string name, object value)
+        {
+            Add(new StiVariable("", name, value));
         }
     }
 }

@@ -3,6 +3,7 @@ namespace Stimulsoft.Report.Print
 {
     public class StiPrinterSettings
     {
+        public int Copies { get; set; } = 1;
     }
 }
 
