@@ -81,6 +81,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public void AddRange(object[] items) { foreach (var i in items) Add(i); }
+        /// <summary>Adds every item of a collection (a list, for one).</summary>
+        public void AddRange(ICollection values) { foreach (var value in values) Add(value); }
         protected override void InsertItem(int index, object item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
@@ -126,6 +128,8 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         /// <summary>Whether the editor takes its font's height; kept, the plain editor does.</summary>
         public bool AutoHeight { get; set; } = true;
+        /// <summary>The editor's buttons; the plain controls have their own arrows, so they are only kept.</summary>
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public bool ReadOnly { get => readOnly; set { readOnly = value; ReadOnlyChanged?.Invoke(this, EventArgs.Empty); } }
         internal event EventHandler ReadOnlyChanged;
         public RepositoryItem() { appearance.Changed += (s, e) => { if (Owner != null) appearance.ApplyTo(Owner); }; }
@@ -140,6 +144,31 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get; set; }
         public char PasswordChar { get; set; }
         public bool UseSystemPasswordChar { get; set; }
+
+        private BorderStyles borderStyle;
+
+        /// <summary>NoBorder takes the box's border away; the other styles give it a plain one.</summary>
+        public BorderStyles BorderStyle
+        {
+            get => borderStyle;
+            set
+            {
+                borderStyle = value;
+                if (Owner is TextBoxBase box)
+                    box.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D;
+            }
+        }
+
+        public ScrollBars ScrollBars
+        {
+            get => (Owner as TextBox)?.ScrollBars ?? ScrollBars.None;
+            set { if (Owner is TextBox box) box.ScrollBars = value; }
+        }
+
+        /// <summary>The grey hint an empty box shows (kept; the plain box shows none).</summary>
+        public string NullValuePrompt { get; set; }
+        public bool ShowNullValuePromptWhenFocused { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemTextEdit
@@ -150,8 +179,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        /// <summary>The editor's buttons (the list opens from the combo box's own arrow).</summary>
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -171,6 +198,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
+        public bool SelectAllItemVisible { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -186,7 +214,10 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; } = "";
     }
 
-    public class RepositoryItemColorPickEdit : RepositoryItemPopupBase { }
+    public class RepositoryItemColorPickEdit : RepositoryItemPopupBase
+    {
+        public Color AutomaticColor { get; set; }
+    }
 }
 
 namespace DevExpress.XtraEditors

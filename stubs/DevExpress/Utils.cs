@@ -46,6 +46,9 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         /// <summary>The second colour of a gradient background; kept, the background is drawn in BackColor alone.</summary>
         public Color BackColor2 { get; set; }
+        /// <summary>Styles added to the inherited font (kept; the plain controls keep their own font).</summary>
+        public FontStyle FontStyleDelta { get; set; }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public event EventHandler Changed;
         public Font Font { get => font; set { font = value; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }

@@ -75,5 +75,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) : base(container) { }
+        /// <summary>Takes every error away.</summary>
+        public void ClearErrors() => Clear();
     }
 }

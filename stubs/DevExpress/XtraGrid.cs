@@ -82,6 +82,19 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
+    /// <summary>What the user may do with a column.</summary>
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowMove { get; set; } = true;
+        public bool AllowShowHide { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool ShowInExpressionEditor { get; set; } = true;
+    }
+
     /// <summary>The footer summary of a column; SummaryValue is worked out from the view's rows.</summary>
     public class GridColumnSummaryItem
     {
@@ -118,6 +131,8 @@ namespace DevExpress.XtraGrid.Columns
         public object Tag { get; set; }
         public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
         public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public GridColumnSummaryItem SummaryItem { get; }
         public string Caption { get; set; }
         public string FieldName { get; set; }
@@ -155,6 +170,8 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+
     public abstract class BaseView : Component, ISupportInitialize
     {
         private GridControl grid;
@@ -360,12 +377,31 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; view.ApplyOptions(); } }
         /// <summary>The row of per-column filter editors above the rows; kept, the plain grid shows no such row.</summary>
         public bool ShowAutoFilterRow { get; set; }
+        public GridBestFitMode BestFitMode { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+    }
+
+    public enum GridBestFitMode { Default, Fast, Full }
+
+    /// <summary>The looks of a grid view's parts.</summary>
+    public class GridViewAppearances
+    {
+        public DevExpress.Utils.AppearanceObject EvenRow { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject OddRow { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject FocusedRow { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject GroupPanel { get; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject HeaderPanel { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     public class GridOptionsSelection
     {
         /// <summary>Whether the focused cell is drawn apart from the rest of its row; kept, the plain grid selects whole rows.</summary>
         public bool EnableAppearanceFocusedCell { get; set; } = true;
+        /// <summary>Whether the selection is drawn while the grid has no focus (kept; the plain grid draws it).</summary>
+        public bool EnableAppearanceHideSelection { get; set; }
     }
 
     public enum GridMenuType { User, Summary, Column, Group, Row }
@@ -390,6 +426,29 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView(GridControl grid) : this() { GridControl = grid; }
 
         private DrawFocusRectStyle focusRectStyle = DrawFocusRectStyle.RowFocus;
+        private int rowHeight = -1;
+
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+
+        /// <summary>The width of the row indicator; the plain grid shows no indicator column.</summary>
+        public int IndicatorWidth { get; set; } = -1;
+
+        /// <summary>The rows' height (-1: the grid's own).</summary>
+        public int RowHeight
+        {
+            get => rowHeight;
+            set
+            {
+                rowHeight = value;
+                if (value > 0 && GridControl != null) GridControl.RowTemplate.Height = value;
+            }
+        }
+
+        /// <summary>Sizes every column to its content.</summary>
+        public void BestFitColumns() => GridControl?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+
+        /// <summary>Sizes every column to its content (the plain grid measures every row either way).</summary>
+        public void BestFitColumns(bool applyAutoHeight) => BestFitColumns();
 
         public GridOptionsBehavior OptionsBehavior { get; }
         public GridOptionsView OptionsView { get; }

@@ -201,6 +201,8 @@ namespace DevExpress.XtraBars
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
+        /// <summary>The controller every bar manager without one of its own uses.</summary>
+        public static BarAndDockingController Default { get; } = new BarAndDockingController();
         public BarPropertiesBar PropertiesBar { get; } = new BarPropertiesBar();
         public BarAppearancesBar AppearancesBar { get; } = new BarAppearancesBar();
         public RibbonAppearances AppearancesRibbon { get; } = new RibbonAppearances();
@@ -209,6 +211,8 @@ namespace DevExpress.XtraBars
     public class BarPropertiesBar
     {
         public bool AllowLinkLighting { get; set; } = true;
+        public AnimationType MenuAnimationType { get; set; }
+        public bool SubmenuHasShadow { get; set; } = true;
     }
 
     public class BarAppearancesBar
