@@ -196,7 +196,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     /// <summary>A view with columns over the grid's bound list: a row handle is the row's index in that list.</summary>
-    public abstract class ColumnView : BaseView
+    public abstract partial class ColumnView : BaseView
     {
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private bool syncing;
@@ -298,6 +298,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (syncing || GridControl.CurrentCell == null) return;
                 FocusedRowHandle = GridControl.CurrentCell.RowIndex;
             };
+            GridControl.CellValueChanged += Grid_CellValueChanged;
             LayoutColumns();
             ApplyOptions();
             OnDataChanged();

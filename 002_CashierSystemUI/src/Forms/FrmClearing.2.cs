@@ -4,25 +4,17 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.Utility;
 using CommonUtilities;
 using CommonUtilities.AuxClasses;
 using ControlLibrary.Controls;
-using ControlLibrary.Interfaces;
 using ControlLibrary.Utilities;
 using ControlLibrary.Utilities.Enums;
-using ControlLibrary.Utilities.SendToTabSystem;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using ElroTra.Entities;
-using PosMellat;
-using BarcodeScanner_C;
-using CashierSystemUI.UserControls;
-using ElroTra.Entities.Aux;
 using SamanPOS;
-using static CommonUtilities.StringFunctions;
 
 namespace CashierSystemUI.Forms;
 
@@ -33,7 +25,7 @@ public partial class FrmClearing : HForm
     {
         // The credit box is editable only when the current user holds this exact pair of form and
         // operation access IDs.
-        txtCredit.Enabled = ControlLibrary.Controls.HButton.OperationInForm.Any(x => x.FormIDReal == new Guid("5e51036b-496e-45d4-bfe0-8b59468301c9") && x.OperationAccessIDReal == new Guid("1f5f280f-5ff3-4d46-8351-cb7654e4f67e"));
+        txtCredit.Enabled = ControlLibrary.Controls.HButton.OperationInForm.Any(x => x.FormId == new Guid("5e51036b-496e-45d4-bfe0-8b59468301c9") && x.OperationId == new Guid("1f5f280f-5ff3-4d46-8351-cb7654e4f67e"));
         SaleFactor = saleFactor ?? new tblSaleFactor ();
         _giftCardOperationArticles = saleFactor?.tblGiftCardOperation?.tblGiftCardOperationArticles?.ToList() ?? new List<tblGiftCardOperationArticle>();
         TotalPrice = total;
@@ -41,7 +33,7 @@ public partial class FrmClearing : HForm
         remainedisNegative = prevRemain > TotalPrice;
         switch (mode)
         {
-            case EditMode.AddNew:
+            case EditMode.New:
                 txtRemainedPrice.Text = TotalPrice.ToString();
                 SaleFactor.tblSaleFactor_Rel_PointOfSales = SaleFactor.tblSaleFactor_Rel_PointOfSales ?? new List<tblSaleFactor_Rel_PointOfSale>();
                 var prices1 = new Dictionary<Guid, tblSaleFactor_Rel_PointOfSale>();

@@ -1,13 +1,10 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using DevExpress.XtraGrid.Views.Grid;
-using ElroTra.Common;
 using ElroTra;
 using ElroTra.Entities;
 using System.Windows.Forms;
-using ElroTra.UnitOfWorks;
 using ServiceLayer.Services;
-using ControlLibrary.Forms;
 using DevExpress.XtraEditors;
 using ControlLibrary.Controls;
 

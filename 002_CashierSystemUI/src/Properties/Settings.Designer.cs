@@ -83,5 +83,11 @@ namespace CashierSystemUI.Properties
 
         [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("60")]
         public int UpdateDatabaseIntervalSecond { get => (int)this[nameof(UpdateDatabaseIntervalSecond)]; set => this[nameof(UpdateDatabaseIntervalSecond)] = value; }
+
+        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("")]
+        public string Pos1_Port { get => (string)this[nameof(Pos1_Port)]; set => this[nameof(Pos1_Port)] = value; }
+
+        [global::System.Configuration.UserScopedSetting, global::System.Configuration.DefaultSettingValue("00000000-0000-0000-0000-000000000000")]
+        public global::System.Guid Pos1_ID { get => (global::System.Guid)this[nameof(Pos1_ID)]; set => this[nameof(Pos1_ID)] = value; }
     }
 }
