@@ -1,5 +1,7 @@
 // Stand-in for the SamanPOS library's SamanPos (a Saman bank card terminal on a port or the network). It answers as a
 // terminal that is not connected: SendToPos returns its error text at once and ResponceReceived never fires.
+using System;
+
 namespace SamanPOS
 {
     public class SamanPos
@@ -19,8 +21,9 @@ namespace SamanPOS
         }
 
         /// <summary>The terminal's answer to a payment.</summary>
-        public class ResponceEventArgs
+        public class ResponceEventArgs : EventArgs
         {
+            public string DeviceId;
             public bool isSuccessful;
             public string message;
             public string amount;
