@@ -1,5 +1,4 @@
 using BLL;
-using Bill;
 using DNTPersianUtils.Core;
 using System;
 namespace AccountingSystemUI

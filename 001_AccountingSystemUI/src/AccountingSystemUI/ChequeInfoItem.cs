@@ -1,4 +1,4 @@
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using ResourceDateTimeUtil;
 using System;

@@ -1,10 +1,8 @@
 using BLL.LINQ;
 using Resource.CommonClass;
-using Resource.Controls.DevExp;
 using ResourceDateTimeUtil;
 using System;
 using System.Windows.Forms;
-using ObjectItems = AccountingSystemUI._Dispose.ObjectItemId;
 
 namespace AccountingSystemUI
 {

@@ -3,7 +3,6 @@ namespace AccountingSystemUI
     using BLL;
     using BLL.EnumList;
     using BLL.LINQ;
-    using BLL.Resources;
     using RALRIBEX.Windows.Forms;
     using Janus.Windows.Common;
     using Janus.Windows.GridEX;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.BLLCoding;
 using Janus.Windows.GridEX;
 
 namespace AccountingSystemUI

@@ -9,8 +9,6 @@ using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
-using static BLL.StaticInformations;
-using static BLL.StaticInformations.ConstString;
 namespace AccountingSystemUI
 {
     using static Messages;

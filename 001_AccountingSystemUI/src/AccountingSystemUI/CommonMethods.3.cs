@@ -3,7 +3,7 @@ using BLL.LINQ;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static AccountingSystemUI.PreSaleFactor;
+using AccountingSystemUI.PreSaleFactor;
 using static BLL.BLLCommon;
 
 

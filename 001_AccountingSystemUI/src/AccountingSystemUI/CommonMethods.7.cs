@@ -15,7 +15,6 @@ using BLL;
 using BLL.AuxClasses.Accounting;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
-using BLL.BLLCommon.Printing;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
@@ -37,7 +36,6 @@ using ResourceDateTimeUtil;
 
 using Stimulsoft.Report;
 
-using static AccountingUserControl.UI.BankTransfer.Helper.EnumConvert;
 
 namespace AccountingSystemUI
 {

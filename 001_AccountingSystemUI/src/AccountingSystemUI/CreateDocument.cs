@@ -1,7 +1,7 @@
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.Linq;

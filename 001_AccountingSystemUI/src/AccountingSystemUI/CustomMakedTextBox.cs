@@ -1,7 +1,7 @@
 namespace AccountingSystemUI
 {
     using BLL;
-    using BLL.BLLCommon;
+    using static BLL.BLLCommon;
     using BLL.EnumList;
     using BLL.LINQ;
     using RALRIBEX.Windows.Forms;

@@ -1,8 +1,4 @@
 using System;
-using BLL.BLLBase;
-using BLL.BLLCoding;
-using BLL.BLLInventory;
-using BLL.BLLXTratOps;
 using BLL.EnumList;
 using BLL.LINQ;
 

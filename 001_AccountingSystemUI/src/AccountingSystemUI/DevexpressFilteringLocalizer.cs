@@ -1,10 +1,6 @@
-using AccountingSystemUI.Command;
 using AccountingSystemUI.ResourceDictionary;
 using BLL;
 using BLL.Interfaces;
-using BLL.MyClasses;
-using BLL.PublicClasses;
-using BLL.Tables;
 using DNTPersianUtils.Core;
 using ExcelDataReader;
 using Janus.Windows.GridEX;
@@ -12,7 +8,6 @@ using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
 using Janus.Windows.UI.Tab.VisualStyles.VS2005;
-using linq2db;
 using log4net;
 using log4net.Config;
 using Resource;
@@ -27,7 +22,6 @@ using System.ServiceProcess;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml.Serialization;
-using Utility.DataTruncute.ViewModel;
 
 namespace AccountingSystemUI
 {

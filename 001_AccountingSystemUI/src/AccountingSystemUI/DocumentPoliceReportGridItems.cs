@@ -1,5 +1,4 @@
 using BLL.LINQ;
-using BLL.LINQ.ApiModels;
 using Stimulsoft.Report.Components;
 using System;
 using System.Linq;

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
-using BLL.Managers;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;

@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using DevExpress.XtraEditors;
 using Resource.CommonClass.Log;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 namespace AccountingSystemUI
 {
     public class FrmAllReceiveChequeImportFromExcel : BaseDialog, IExcludeOperation

@@ -7,7 +7,6 @@ using Autofac;
 using BLL;
 using BLL.AuxClasses.MasterFiles;
 using BLL.AuxClasses.Warehouse;
-using BLL.Bases.LocalCaching;
 using BLL.Bases.Services;
 using BLL.DataBase;
 using BLL.LINQ;

@@ -3,7 +3,7 @@ using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
 
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.Properties;
 using SaleUI;
 

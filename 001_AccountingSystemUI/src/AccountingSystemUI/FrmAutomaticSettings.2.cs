@@ -1,10 +1,7 @@
 #region Using
 
-using AccountingSystemBLL;
 using Janus.Windows.UI.Tab;
 using System.Windows.Forms;
-using RALRIBEX.Windows.Common;
-using AccountingSystemBLL.Services;
 using AccountingSystemUI.ResourceLanguages;
 using Janus.Windows.GridEX;
 

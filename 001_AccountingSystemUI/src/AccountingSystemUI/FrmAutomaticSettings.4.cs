@@ -3,16 +3,6 @@ using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Sale;
 using BLL.AuxClasses.Security;
 using BLL.AuxClasses.Warehouse;
-using BLL.BLLClass.Accounting;
-using BLL.BLLClass.AccountingApp;
-using BLL.BLLClass.Sale;
-using BLL.BLLClass.Security;
-using BLL.BLLClass.Services;
-using BLL.BLLClass.Warehouse;
-using BLL.BLLExceptions;
-using BLL.BLLMessage;
-using BLL.Entity.Accounting;
-using BLL.LINQCommon;
 
 namespace AccountingSystemUI
 {

@@ -5,18 +5,15 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using BLL;
-using BLL.BLLBudgetManagement;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
 using Resource;
 using Resource.CommonClass;
 using System.Data.Linq;
-using Resource.Controls.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraEditors;
 using BLL.AuxClasses;
-using Resource.Controls.Gregorian;
 using System.Security.Policy;
 
 namespace AccountingSystemUI

@@ -4,14 +4,14 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using BLL;
-using BLL.ChequePayments;
+using static BLL.ChequePayments;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
-using BLL.Coding;
+using static BLL.Coding;
 using FarsiNumber;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using System.Drawing;
 
 namespace AccountingSystemUI

@@ -1,7 +1,6 @@
 using System;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System.Windows.Forms;
-using Classes;
 using System.Drawing;
 using System.Collections.Generic;
 using BLL;

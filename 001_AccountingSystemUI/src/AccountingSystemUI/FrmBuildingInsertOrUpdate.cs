@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using RALRIBEX.Extende.NETClass;

@@ -1,6 +1,5 @@
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.Auxillary_class;
 using BLL.AuxClasses;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccountingSystem.Controls;
 using AccountingSystemUI.ResourceLanguages;
 using RALRIBEX.Windows.Forms;
 using Microsoft.AspNet.SignalR.Client;

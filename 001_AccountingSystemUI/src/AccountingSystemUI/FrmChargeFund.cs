@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Common = AccountingSystemUI.CommonMethods;
-using static AccountingSystemUI.ClassesExtensions;
 
 namespace AccountingSystemUI
 {

@@ -7,7 +7,7 @@ using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI

@@ -1,6 +1,5 @@
 using BLL;
-using BLL.BLLCommon;
-using BLL.Code.Common.Methods;
+using static BLL.BLLCommon;
 using DevExpress.XtraGrid;
 using Janus.Windows.GridEX;
 using Resource;

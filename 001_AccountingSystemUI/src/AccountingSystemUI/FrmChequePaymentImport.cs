@@ -1,5 +1,5 @@
 using Common;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.Data;

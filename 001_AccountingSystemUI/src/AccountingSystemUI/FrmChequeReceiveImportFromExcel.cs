@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.LINQ;
 using Resource;

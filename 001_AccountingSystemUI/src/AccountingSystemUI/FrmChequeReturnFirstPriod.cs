@@ -8,9 +8,6 @@ using BLL.EnumList;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.Windows.Forms;
-using KartableDLL.SendData;
-using LetterTools;
-using AccountingSystemUI.Report.FastReport;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -19,7 +16,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using AccountingSystemUI.ResourceLanguages;
 namespace AccountingSystemUI

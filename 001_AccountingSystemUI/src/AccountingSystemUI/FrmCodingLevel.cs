@@ -7,7 +7,7 @@ using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.Properties;
 
 using AccountingSystemUI.ResourceLanguages;

@@ -10,7 +10,7 @@ namespace AccountingSystemUI
     using Janus.Windows.GridEX;
     using BLL;
     using BLL.LINQ;
-    using Messages;
+    using static AccountingSystemUI.Messages;
     using Resource;
 
     using BLL.EnumList;

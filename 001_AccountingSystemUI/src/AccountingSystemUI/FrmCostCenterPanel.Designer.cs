@@ -1,6 +1,5 @@
 using BLL.EnumList;
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.Forms.Controls;
 
 namespace AccountingSystemUI
 {

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Messages;
+using static AccountingSystemUI.Messages;
 using BLL;
 using BLL.EnumList;
 using AccountingSystemUI.ResourceLanguages;
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.Forms.Controls;
 using System.Windows.Forms;
 
 namespace AccountingSystemUI

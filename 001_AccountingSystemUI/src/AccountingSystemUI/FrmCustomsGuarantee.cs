@@ -1,6 +1,4 @@
-using AccountingSystemUI.Helpers;
 using BLL;
-using BLL.DTO;
 using BLL.LINQ;
 using RALRIBEX.Extende.NETClass;
 using Janus.Windows.GridEX;

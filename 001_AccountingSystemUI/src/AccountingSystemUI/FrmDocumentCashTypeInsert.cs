@@ -4,17 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using PCPOS;
 using BLL;
-using BLL.SendVoucher;
 using Janus.Windows.GridEX;
-using RALRIBEX.Helper;
 using RALRIBEX.Windows.Forms;
 using System.Linq;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
-using BLL.Logic;
-using BLL.PropertyClasses.Base;
 
 namespace AccountingSystemUI
 {

@@ -13,16 +13,12 @@ using Janus.Windows.GridEX;
 using Resource;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
-using ResourceNumFa.NumFa;
 using static BLL.BLLCommon;
 using static BLL.Document;
-using static BLL.EnumList.DocumentForAutoDetailOrAuto;
 using static BLL.EnumList.DocumentStatus;
 using static BLL.EnumList.EditModel;
 using static BLL.EnumList.FilterName;
 using static BLL.EnumList.ReportHeaderType;
-using static BLL.EnumList.ShowFilterType;
-using static BLL.EnumList.SpecialReportNameType;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 

@@ -7,17 +7,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Stimulsoft.Report;
-using AccountingSystemUI.Classes;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.DB;
+using static BLL.DB;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.LinqExtentions;
-using BLL.PosManagment;
-using GeneralResources;
-using GeneralResources.Enums;
-using GeneralResources.Exceptions;
 using Stimulsoft.Report.Components;
 
 namespace AccountingSystemUI

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using BLL;
-using BLL.DTO;
 using BLL.LINQ;
 
 using DevExpress.XtraEditors;
@@ -14,7 +13,6 @@ using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI;
 
 using Resource;
-using Resource.CommonClass.ExtensionMethod;
 using CommandBar = Janus.Windows.UI.CommandBars.CommandBar;
 
 namespace AccountingSystemUI

@@ -1,9 +1,7 @@
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Models.tb;
-using BLL.SPModel;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;

@@ -6,10 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.GridModel;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.ModelBase;
-using AccountingSystemUI.Print;
 
 
 namespace AccountingSystemUI

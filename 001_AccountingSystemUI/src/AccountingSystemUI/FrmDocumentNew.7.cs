@@ -1,15 +1,6 @@
-using AccountingSystemUI.Accounting.Bank;
-using AccountingSystemUI.Accounting.ChequePayment;
-using AccountingSystemUI.Accounting.ChequeReceive;
-using AccountingSystemUI.Accounting.Goods.Goods;
 using BLL;
 using BLL.CustomClass;
-using BLL.Customers;
-using BLL.Enumeration;
 using BLL.LINQ;
-using BLL.Models.Document;
-using BLL.Models.Goods;
-using BLL.Report;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
 using Janus.Data;

@@ -1,19 +1,15 @@
 using AccountingSystemUI.Bill;
 using AccountingSystemUI.BuyNewFactor;
-using AccountingSystemUI.Common;
-using AccountingSystemUI.Data;
     using AccountingSystemUI.ExhibitorContracts;
 using AccountingSystemUI.ImportProduct;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX.EditControls;
-using Messages;
-using Resource.EnumList;
-using Resource.ExceptionHandler;
+using static AccountingSystemUI.Messages;
 using SaleUI;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
@@ -28,8 +24,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Resource.HelpAddresses.HelpAddresses;
-using static BLL.Common;
 using static BLL.EnumList.FormMenuItemType;
 #pragma warning disable 612
 

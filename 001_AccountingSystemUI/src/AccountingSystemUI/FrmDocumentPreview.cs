@@ -14,7 +14,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ZCC;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 

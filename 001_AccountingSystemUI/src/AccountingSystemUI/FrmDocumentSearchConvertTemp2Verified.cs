@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using BLL.LINQ;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 
 namespace AccountingSystemUI
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using Janus.Windows.GridEX;
 using Resource.CommonClass;
 

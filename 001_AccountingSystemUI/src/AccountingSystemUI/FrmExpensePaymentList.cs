@@ -1,8 +1,7 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
-using BLL.LINQ.DapperLinqs;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using BLL;
 using BLL.AuxClasses;
 using BLL.EnumList;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 

@@ -12,7 +12,7 @@ using AccountingUserControl;
 using AccountingUserControl.Enums;
 using DevExpress.Utils;
 using AccountingSystemUI.ResourceLanguages;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI
 {

@@ -1,12 +1,11 @@
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using log4net;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
-using ResourceDateTimeUtil.DatePicker;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

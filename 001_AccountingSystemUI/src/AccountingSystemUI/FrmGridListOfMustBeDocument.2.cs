@@ -1,5 +1,5 @@
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.DataBase;
@@ -8,10 +8,8 @@ using BLL.LINQ;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraExport;
 using Janus.Windows.GridEX;
-using OnlineDataSource;
 using ResourceDateTimeUtil;
 using log4net;
-using logic;
 using Microsoft.Win32;
 using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
@@ -24,7 +22,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Linq;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.Validations;
 using Stimulsoft.Report.Viewer;
 
 namespace AccountingSystemUI

@@ -1,5 +1,5 @@
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.LINQ;
 using System;

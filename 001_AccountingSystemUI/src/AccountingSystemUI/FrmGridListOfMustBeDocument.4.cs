@@ -1,13 +1,6 @@
 using BLL;
-using BLL.BLLServices.BLLDocumentServices.CheckAccount;
-using BLL.BLLServices.BLLDocumentServices.CoFactors.CrowdFundingReport;
 using BLL.CustomClass;
 using BLL.LINQ;
-using RALRIBEX.CommonUserControl;
-using RALRIBEX.CommonUserControlMessage;
-using RALRIBEX.Control.TextBox;
-using RALRIBEX.Karbala.LinqProvider;
-using RALRIBEX.Utility;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;

@@ -6,7 +6,6 @@ namespace AccountingSystemUI
     using BLL.CustomClass;
     using BLL.EnumList;
     using BLL.LINQ;
-    using BLL.SaleFactorLogic;
     using RALRIBEX.Windows.Forms;
     using ExportProduct;
 

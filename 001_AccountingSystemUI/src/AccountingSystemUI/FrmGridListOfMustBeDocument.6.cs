@@ -7,9 +7,7 @@ using AccountingSystemUI.ResourceLanguages;
 using System.Data.SqlClient;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.Code;
 using BLL.CustomClass;
-using BLL.AsanakPackage;
 using System.Reflection;
 
 namespace AccountingSystemUI

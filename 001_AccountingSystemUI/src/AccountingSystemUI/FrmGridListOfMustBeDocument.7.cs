@@ -1,12 +1,4 @@
 using BLL;
-using BLL.BLL_Base.Server;
-using BLL.ConfigClasses.CustomerClasses;
-using BLL.ConfigClasses.ScanerPeripheralsClasses;
-using BLL.ConfigClasses.ScanerPeripheralsClasses.Printer;
-using BLL.ConfigClasses.ScanerPeripheralsClasses.ReceiptPrinter;
-using BLL.Extention;
-using BLL.RepositoryConfigClasses;
-using com.pec.ip320.component.util;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -28,27 +20,14 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Parsian.Model;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Task = System.Threading.Tasks.Task;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Base;
-using AccountingDATA;
-using BLL.Masters.Config;
-using AccountingSystemUI.Helper;
-using AccountingSystemUI.Helper.SendNotification;
-using BLL.ConfigClasses.ReservationClasses;
 using System.Runtime.CompilerServices;
-using static BLL.EnumList;
-using AccountingSystemUI.ControlBase;
-using AccountingSystemUI.ProductModel.GeneratePrintImageProduct.Functions;
-using AccountingSystemUI.ProductModel;
-using BLL.Attributes;
-using BLL.ConfigClasses.AppLogs;
+using BLL.EnumList;
 using DevExpress.XtraEditors.Controls;
-using DateChenge;
-using BLL.BLL_Base;
 
 namespace AccountingSystemUI
 {

@@ -2,19 +2,12 @@ using System;
 using System.Windows.Forms;
 using Resource;
 using RALRIBEX.Windows.Forms;
-using BLL.Model;
-using BLL.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using AccountingSystemUI.Enum;
-using BLL.ExtensionMethods;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Tab;
-using BaseInformation = Resource.BaseInformation;
 using System.ComponentModel;
 using BLL;
-using BLL.Helper;
-using static Resource.Initialize_Resources;
 
 namespace AccountingSystemUI
 {

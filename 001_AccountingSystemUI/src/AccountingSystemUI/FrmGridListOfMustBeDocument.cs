@@ -5,21 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.BLLClasses;
-using BLL.BLLCommon;
-using BLL.CacheData;
-using BLL.EnumList.Public;
-using BLL.TableCommon;
+using static BLL.BLLCommon;
 using DevExpress.Data;
-using RALRIBEX.Windows.Forms.NotifyStyle;
 using Janus.Windows.GridEX;
-using linq2db;
 using FormBase = AccountingSystemUI.BaseDialog;
-using FormBaseReport = AccountingSystemUI.BaseDialogReport;
 using FormMenuItemType = BLL.EnumList.FormMenuItemType;
-using TableGhotrani = BLL.DBLinq.Ghotrani;
-using TableGhotraniTemplate = BLL.DBLinq.GhotraniTemplate;
-using TableGhotraniTemplateDocument = BLL.DBLinq.GhotraniTemplateDocument;
 
 namespace AccountingSystemUI
 {

@@ -1,4 +1,3 @@
-using AccountingSystemUI.Resources;
 using BLL;
 using DevExpress.Utils.DragDrop;
 using DevExpress.XtraBars;
@@ -10,7 +9,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
-using RALRIBEX.DevExpressGrid;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -11,10 +11,10 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using System.Drawing.Imaging;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using Resource.CommonClass;
 using RALRIBEX.Extende;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI
 {

@@ -1,6 +1,6 @@
 using BLL;
 using BLL.LINQ;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using Common;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;

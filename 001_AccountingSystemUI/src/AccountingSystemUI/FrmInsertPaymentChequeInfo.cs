@@ -2,7 +2,7 @@ using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
 using System;
@@ -13,12 +13,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
-using RALRIBEX.Windows.Forms.DateTime.DateHandler;
 using System.Data.Linq;
 using Janus.Windows.GridEX.Enumerations;
 using ResourceDateTimeUtil;
-using AccountingSystemUI.RSs;
-using BankReceiptLanguage;
 namespace AccountingSystemUI
 {
     public partial class FrmInsertPaymentChequeInfo : BaseDialog, IExcludeOperation

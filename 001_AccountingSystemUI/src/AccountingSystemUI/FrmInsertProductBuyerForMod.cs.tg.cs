@@ -3,9 +3,7 @@ using AccountingSystemUI;
 using BLL;
 using BLL.Enums;
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.Forms.Enum;
 using log4net;
-using Section = BLL.Enums.Section;
 
 namespace AccountingSystemUI
 {

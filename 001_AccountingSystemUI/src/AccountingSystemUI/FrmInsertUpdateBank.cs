@@ -2,7 +2,7 @@ using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using BLL;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
-using AccountingSystemUI.Loan;
 
 namespace AccountingSystemUI
 {

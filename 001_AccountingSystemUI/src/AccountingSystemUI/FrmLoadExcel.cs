@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
-using AxMicrosoft.Office.Interop.Owc11;
 using RALRIBEX.Windows.Forms;
 
 namespace AccountingSystemUI

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Messages;
+using static AccountingSystemUI.Messages;
 using BLL;
 
 namespace AccountingSystemUI

@@ -6,11 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using BLL.LINQ;
 using BLL;
 using BLL.EnumList;
-using BLL.ViewModels;
 using Janus.Windows.GridEX;
 using AccountingSystemUI.ResourceLanguages;
 namespace AccountingSystemUI

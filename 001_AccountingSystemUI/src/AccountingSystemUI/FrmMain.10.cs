@@ -20,10 +20,7 @@ using System;
 using System.Data.SqlClient;
 using System.ServiceProcess;
 using System.Windows.Forms;
-using static BLL.TitanEGatePayCardsReader.ClassTitanEGatePayCardsReaderLib;
-using static Resource.CommonClass.CommonClass;
-using static SadrToolbox.Classes.Priority;
-using static Tini.NewVersionControlX.NewVersionControlX;
+using static Common.CommonClass;
 using Thread = System.Threading.Thread;
 
 namespace AccountingSystemUI

@@ -1,6 +1,6 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
@@ -10,10 +10,8 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using AccountingSystemUI.ClassConvertor;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Translator;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Tab;

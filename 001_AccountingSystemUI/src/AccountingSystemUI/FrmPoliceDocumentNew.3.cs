@@ -1,6 +1,5 @@
-using AccountingSystemUI.DAL.LINQ;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
@@ -8,8 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
-using BLL.BLL;
-using BLL.IClasses;
 using static BLL.BLLCommon.EnumList;
 using Messages = AccountingSystemUI.CommonClass.Messages;
 

@@ -5,11 +5,7 @@ using BLL.LINQ;
 using System.Windows.Forms;
 using Resource;
 using RALRIBEX.Windows.Forms;
-using BLL.PrintTemplate;
 using System.Data.Linq;
-using Om.ProcessForm;
-using BLL.FastForms;
-using BLL.BLLAccount;
 using Janus.Windows.GridEX;
 
 namespace AccountingSystemUI

@@ -1,18 +1,15 @@
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Reports;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
-using Resource.Forms.FilterGrid;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Update;
 using WarehouseUI;
-using Zamin.Extensions;
 
 namespace AccountingSystemUI
 {

@@ -17,7 +17,7 @@ using System.Runtime.CompilerServices;
 using AccountingSystemUI.CommonClass;
 using Janus.Windows.GridEX;
 using BLL.LINQ;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using Attribute = System.Attribute;
 

@@ -13,23 +13,18 @@ using System.Windows.Forms;
 using BLL.AuxClasses;
 using BLL.LINQ;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Settings.Users;
 using BarcodeScanner;
-using static BLL.AuxClasses.Warehouse;
+using BLL.AuxClasses.Warehouse;
 using BLL;
 using RALRIBEX.DevComponent;
 using AccountingSystemUI.ProductReports;
-using static AccountingSystemUI.ProductsPrice.FrmManualVaryOfRange;
 using AccountingUserControl.DevControls.DevGrid;
-using AccountingSystemUI.ArticleReports;
 using System.Net.NetworkInformation;
 using DevExpress.XtraGrid;
-using static FarsiNumber.NumberToWord.Parsing.Numbers;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
-using BLL.Settings.Users;
 
 namespace AccountingSystemUI
 {

@@ -1,6 +1,5 @@
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.WoocommerseRq;
 using AccountingUserControl.DevControls.DevGrid;
 using BarcodeScanner;
 using BLL;
@@ -20,7 +19,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Newtonsoft.Json;
 using Resource.CommonClass.Log;
 using System;

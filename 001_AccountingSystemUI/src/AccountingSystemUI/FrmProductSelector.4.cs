@@ -1,9 +1,6 @@
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Print.IndexPrint;
-using BLL.Managment;
 using RALRIBEX.DevComponent;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.DevComponent.Component.Grid;
 using RALRIBEX.DevComponent.Enums;
 using RALRIBEX.Windows.Forms;
 using System;
@@ -12,7 +9,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using BLL.Helpers;
 
 namespace AccountingSystemUI
 {

@@ -1,11 +1,7 @@
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Enums;
 using BLL;
 using DNTPersianUtils.Core;
-using RALRIBEX.Extension;
-using RALRIBEX.Other;
 using RALRIBEX.Windows.Forms;
-using Entities;
 using Janus.Windows.GridEX;
 using Resource.Properties;
 using System;

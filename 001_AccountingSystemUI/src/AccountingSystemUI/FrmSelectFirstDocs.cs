@@ -1,5 +1,4 @@
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Reports;
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraEditors;

@@ -3,7 +3,6 @@ using DevExpress.XtraSplashScreen;
 using Janus.Windows.GridEX;
 using System;
 using System.Linq;
-using AccountingModelBLL;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections.Generic;

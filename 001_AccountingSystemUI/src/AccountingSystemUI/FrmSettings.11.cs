@@ -1,4 +1,3 @@
-using AccountingSystemUI.Classes.DataExchange;
 using BLL;
 using Janus.Windows.GridEX;
 using System;

@@ -1,7 +1,6 @@
 using BLL;
 using BLL.EnumList;
 using BLL.Log;
-using BLL.Struct;
 using RALRIBEX.Windows.Forms;
 using ExcelDataReader;
 using ExcelDataReader.Exceptions;
@@ -16,7 +15,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Connection = BLL.Connection;
 
 namespace AccountingSystemUI
 {

@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLHumanResources;
-using BLL.BLLProject;
-using BLL.BLLBank;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass.FreeAndCustomClass;
 using Resource.CommonClass;
-using Resource.CommonClass.ApplicationCollection;
-using Resource.CommonClass.FormAddress;
 using Resource.CommonClass.Log;
 using static BLL.BLLCommon;
 

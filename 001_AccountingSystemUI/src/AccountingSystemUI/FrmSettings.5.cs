@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Windows.Forms;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;

@@ -3,27 +3,11 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Text;
 using System.Windows.Forms;
-using Bll.DTO.ProductsService;
-using Bll.DTO.UsersService;
 using BLL;
-using BLL.AutofacConfiguration;
-using BLL.DAL.BaseInformationsDB;
-using BLL.DAL.ProductsServiceDB;
-using BLL.DTO.Asset;
-using BLL.DTO.BaseInformations;
-using BLL.DTO.Hesabdari;
-using BLL.DTO.SystemSetting;
-using BLL.Service.ProductsServiceBLL;
 using DNTPersianUtils.Core;
-using zendaLorExceptionHandling;
 using FarsiLibrary.Utils;
-using Log4NetWrapper;
-using Services;
 using Janus.Windows.GridEX.EditControls;
-using zendaLorConnectionDesigner;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.Model;
-using BLL.ZendaLorConstString;
 using System.ComponentModel;
 namespace AccountingSystemUI
 {

@@ -1,6 +1,3 @@
-using AccountingSystem.Entity;
-using AccountingSystemModel;
-using AccountingSystemBLL;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Drawing.Design;
@@ -8,9 +5,7 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.EditControls;
-using Model;
 using RALRIBEX.DevComponent;
-using RALRIBEX.DevComponent.CodingStructure;
 
 namespace AccountingSystemUI
 {

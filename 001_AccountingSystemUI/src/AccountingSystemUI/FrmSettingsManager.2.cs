@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BLL;
-using BLL.Handler;
-using BLL.Security;
 using DevExpress.XtraEditors.DXErrorProvider;
-using RALRIBEX.Helper;
-using RALRIBEX.Windows.Forms.EBAColorExtensions;
-using RALRIBEX.Windows.Forms.EBADevice;
 using Janus.Windows.GridEX;
 using log4net;
 namespace AccountingSystemUI{ public partial class FrmSettingsManager : BaseDialog

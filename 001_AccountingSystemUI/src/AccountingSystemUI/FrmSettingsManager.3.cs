@@ -7,20 +7,13 @@
 #region Using
 
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Services.Interface;
-using AccountingSystemUI.Usr_Controls;
 using BLL;
-using Common.Helper;
 using DataLayer;
 using RALRIBEX.Windows.Forms;
-using Entity;
-using Entity.Base.Enum;
-using Entity.Enum;
 using Janus.Data;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using log4net;
-using Services;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Resource.CommonClass;
-using Resource.Victory;
 using Messages = Resource.Victory.Messages;
 using BLL;
 using BLL.LINQ;

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using BLL.CustomerManagement;
 using BLL.EnumList;
-using BLL.FixedAssetManagement;
-using BLL.GeneralManagement;
-using BLL.RegisterLicenseVali;
 using DevExpress.XtraEditors;
-using RALRIBEX.Definitions;
-using RALRIBEX.Statics;
 using RALRIBEX.Windows.Forms;
 
 namespace AccountingSystemUI

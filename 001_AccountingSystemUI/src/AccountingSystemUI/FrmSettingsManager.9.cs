@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using BLL.EnumList;
-using BLL.PublicClasses;
 using Janus.Windows.GridEX;
 
 namespace AccountingSystemUI

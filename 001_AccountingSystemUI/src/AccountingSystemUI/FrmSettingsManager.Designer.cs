@@ -1,16 +1,12 @@
 using Janus.Windows.UI.Tab;
 using System.ComponentModel;
 using AccountingSystemUI.Properties;
-using Bl;
 using RALRIBEX.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.UI.StatusBar;
 using SaleUI;
-using DevComponent;
 using DevExpress.Services.Implementation;
-using SysCo.CashRegister;
-using Warehouse.Shared;
 using Janus.Windows.EditControls;
 using DevExpress.XtraEditors;
 using AccountingSystemUI.CustomControls;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Linq.Dynamic;
 using System.Windows.Forms;
 using Resource;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using System.Linq.Expressions;
 using System.Data.Linq;
@@ -15,7 +15,6 @@ using SaleUI;
 using Resource.CommonClass;
 using DevExpress.XtraCharts;
 using Update;
-using Cashier.Logic.Biz;
 
 namespace AccountingSystemUI
 {

@@ -19,14 +19,11 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
-using AccountingSystemUI.AcSetting;
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Pos;
-using AccountingSystemUI.Products;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 using static BLL.BLLCommon;
-using static BLL.EnumList;
+using BLL.EnumList;
 
 namespace AccountingSystemUI
 {

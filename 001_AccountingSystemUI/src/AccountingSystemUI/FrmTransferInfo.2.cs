@@ -5,24 +5,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using RALRIBEX.DevComponent;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using BLL.CustomClass;
-using BLL.TransferFinancialYear;
+using static BLL.TransferFinancialYear;
 using BLL.Models.Reports;
 using BLL.AuxClasses.Reports;
-using Messages;
-using BLL.Reports;
-using AccountingSystemUI.Item.Module.ProductModule;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.Receiption.Reports;
-using BLL.BaseInformation.Table;
-using AccountingSystemUI.P.TransferMasterData;
-using BLL.BaseInformation;
-using BLL.IranCodeLanCode;
-using BLL.Item.Module;
-using BLL.POS;
-using BLL.Service;
-using BLL.WareHouseRoom;
 namespace AccountingSystemUI
 {
     public partial class FrmTransferInfo : BaseDialog

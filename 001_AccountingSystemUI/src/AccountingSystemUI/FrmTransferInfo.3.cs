@@ -1,7 +1,5 @@
 using Autofac;
 using BLL;
-using BLL.Classes;
-using BLL.Classes.BulkCopy;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
@@ -17,9 +15,6 @@ using LinqToDB.Data;
 using Newtonsoft.Json.Linq;
 using Resource;
 using Resource.CommonClass;
-using Resource.CommonClass.Crypto;
-using Resource.CommonClass.Controler;
-using Resource.CommonClass.HardWareInformation;
 using Stimulsoft.Base.Json;
 using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
@@ -34,8 +29,6 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
 using Bitmap = System.Drawing.Bitmap;
-using Environment = Resource.CommonClass.Environment;
-using ErrorInfo = Resource.CommonClass.CommonClass.ErrorInfo;
 
 namespace AccountingSystemUI
 {

@@ -11,18 +11,11 @@ using DevExpress.XtraEditors;
 using Janus.Windows.CalendarCombo;
 using System.Data.Linq;
 using System.Windows;
-using BLL.Migration;
-using BLL.BLLCommon.RequestJson;
-using AccountingSystemUI.Models;
-using Helpers.ExcelDataExtractor;
-using static BLL.EnumList;
+using BLL.EnumList;
 using BLL.LINQ;
 using System.Drawing.Drawing2D;
-using AccountingSystemUI.Service.ERP;
-using AccountingSystemUI.Service.ERP.data;
-using Helpers;
 using System.Net.Http;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace AccountingSystemUI
 {

@@ -1,6 +1,6 @@
 using BLL;
-using BLL.BLLCommon.EnumList;
-using BLL.QuasazoDataBaseSwitching;
+using static BLL.BLLCommon.EnumList;
+using static BLL.QuasazoDataBaseSwitching;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using System;

@@ -4,8 +4,8 @@ using System.Linq;
 using System.Drawing;
 using BLL;
 using BLL.EnumList;
-using BLL.DB;
-using BLL.TransferFinancialYear;
+using static BLL.DB;
+using static BLL.TransferFinancialYear;
 using DevExpress.XtraEditors;
 
 namespace AccountingSystemUI

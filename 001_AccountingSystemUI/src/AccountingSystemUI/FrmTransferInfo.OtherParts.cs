@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 
 using DevExpress.XtraEditors.Controls;
 
-using Messages;
+using static AccountingSystemUI.Messages;
 
 using BLL;
 

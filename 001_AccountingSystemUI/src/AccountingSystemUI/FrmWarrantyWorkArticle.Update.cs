@@ -6,14 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraExport;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.TempCommon;
+using static BLL.BLLCommon;
 using RALRIBEX.Windows.Forms;
 using RALRIBEX.Extende;
-using AccountingSystemUI.DAL;
 using BLL.LINQ;
 using ResourceDateTimeUtil;
-using RALRIBEX.EventArg;
 using System.Collections.Generic;
 using Janus.Windows.GridEX;
 

@@ -5,18 +5,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.CustomClass;
 using BLL;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Inventory.Product;
 using BLL.CustomClass;
-using BLL.LINQ.Tiny.Message;
-using BLL.TinyIntegration;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resources;
-using ExtentionMethods = Resources.ExtentionMethods;
 using MessageBox = System.Windows.Forms.MessageBox;
-using Resource.Forms.UI.Internet;
 
 namespace AccountingSystemUI
 {

@@ -10,15 +10,11 @@ using System.Linq.Expressions;
 using Janus.Windows.GridEX;
 using BLL;
 using BLL.EnumList;
-using BLL.BLLCommon.EnumList;
-using BLL.Integration;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
-using BLL.Resources;
-using BLL.ReferenceSetting;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
-using Messages;
-using AccountingSystemUI.Reference;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI
 {

@@ -8,7 +8,6 @@ using RALRIBEX.DevComponent.Enums;
 
 
 
-using RALRIBEX.DevComponent.Base;
 using RALRIBEX.Windows.Forms;
 using System.Drawing.Imaging;
 using Janus.Windows.GridEX.Design;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using BLL.LINQ;

@@ -4,9 +4,8 @@ namespace AccountingSystemUI
     using BLL;
     using BLL.CustomClass;
     using BLL.LINQ;
-    using RALRIBEX.Helpers;
     using Janus.Windows.GridEX;
-    using Messages;
+    using static AccountingSystemUI.Messages;
     using Resource.CommonClass;
     using System;
     using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using BLL;
 using BLL.LINQ;
-using BLL.TreeClass;
 using ResourceDateTimeUtil;
 using System;
 using static BLL.BLLCommon.EnumList;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.Utils;
-using RALRIBEX.DevComponent.Base;
 using RALRIBEX.DevComponent.Enums;
 using RALRIBEX.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using RALRIBEX.Report;
 using RALRIBEX.WindowsAPI;
 using ResourceDateTimeUtil;
 

@@ -9,7 +9,7 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.CalendarCombo;
 using System.ComponentModel;
 using BLL.LINQ;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 
 
 namespace AccountingSystemUI

@@ -1,4 +1,4 @@
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System;
 using System.Collections.Generic;
 

@@ -13,7 +13,6 @@ using Janus.Windows.UI.StatusBar;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.Common;
 using RALRIBEX.Windows.Forms;
-using VaucherNew;
 
 namespace AccountingSystemUI
 {

@@ -1,5 +1,5 @@
 using System;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;

@@ -9,7 +9,6 @@ using Resource;
 using Resource.CommonClass;
 using Janus.Windows.GridEX;
 using System.Configuration;
-using AccountingSystemUI.Report;
 
 namespace AccountingSystemUI
 {

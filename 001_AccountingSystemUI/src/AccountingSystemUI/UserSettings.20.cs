@@ -5,7 +5,6 @@ using BLL;
 using BLL.LINQ;
 using BLL.Services;
 using Newtonsoft.Json;
-using static BLL.ClassDBFunctions;
 
 namespace AccountingSystemUI
 {

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
-using BLL.Cache;
 using BLL.LINQ;
-using BLL.ObjectBuilder;
-using BLL.Performance;
-using BLL.Service.Formula;
 using log4net;
 
 namespace AccountingSystemUI

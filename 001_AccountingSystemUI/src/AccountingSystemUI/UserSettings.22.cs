@@ -1,12 +1,10 @@
 using BLL;
 using BLL.LINQ;
-using DevExpressForms;
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Common = BLL.Common;
 namespace AccountingSystemUI
 {
     public static partial class UserSettings

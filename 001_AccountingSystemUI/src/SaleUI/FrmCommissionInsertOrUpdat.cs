@@ -1,5 +1,5 @@
 using AccountingSystemUI.ResourceLanguages;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using Janus.Windows.GridEX;
@@ -14,13 +14,10 @@ using AccountingSystemUI;
 using RALRIBEX.Windows.Forms;
 using System.Data.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL;
 using BLL.EnumList;
-using BLL.EnumList.InventoryEnums;
 using Ionic.Zip;
-using BLL.CommissionInfo.Sale;
-using AccountingSystemUI.Areas.Sale;
 
 using static BLL.BLLCommon.EnumList;
 using SaleUI;

@@ -9,7 +9,7 @@ using AccountingSystemUI.CommonClass;
 using AccountingUserControl.DevControls.DevGrid;
 using BLL.Models;
 using BLL.EnumList;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraGrid.Views.Grid;
 using Janus.Windows.GridEX;

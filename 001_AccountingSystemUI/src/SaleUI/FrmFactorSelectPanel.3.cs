@@ -1,15 +1,11 @@
-using AccountingSystemUI.Admin;
-using AccountingSystemUI.OtherControl;
 using BLL;
-using BLL.BLLCommon.BLLReferences;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.DataBase;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json.Linq;
 using OpenQA.Selenium.Internal;
 using Resource.CommonClass;
-using Resource.CommonClass.Config;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -7,16 +7,11 @@ using System.Windows.Forms;
 using AccountingSystemUI;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
-using BLL.BLLStatic;
-using SaleUI.Report;
-using ClassesExtensions = AccountingSystemUI.ClassesExtensions;
 using CommonMethods = AccountingSystemUI.CommonMethods;
-using CustomTextBox = AccountingSystemUI.CustomTextBox;
-using DefaultContextMenu = AccountingSystemUI.DefaultContextMenu;
 
 namespace SaleUI
 {

@@ -1,8 +1,6 @@
 using AccountingSystemUI;
-using AccountUtility;
 using BLL;
 using BLL.LINQ;
-using BLL.Report;
 using Janus.Windows.GridEX;
 using System;
 using System.Collections.Generic;

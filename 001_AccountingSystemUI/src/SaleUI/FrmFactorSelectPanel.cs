@@ -1,6 +1,5 @@
 using AccountingSystemUI;
 using AccountingSystemUI.BuyNewFactor;
-using AccountingSystemUI.LookupField;
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;

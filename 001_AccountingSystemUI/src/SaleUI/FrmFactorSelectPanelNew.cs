@@ -22,8 +22,6 @@ using AccountingSystemUI.ReturnSaleFactor;
 using AccountingSystemUI.PreSaleFactor;
 using AccountingSystemUI.SaleFactor;
 using AccountingSystemUI.BuyNewFactor;
-using AccountingSystemUI.CustomButtonForGrid;
-using AccountingSystemUI.Service;
 using AccountingSystemUI.SalePrice;
 using DevExpress.XtraSplashScreen;
 using Janus.Windows.GridEX.EditControls.MultiColumnComboBox;

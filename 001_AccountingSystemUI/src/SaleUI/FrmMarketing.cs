@@ -13,7 +13,6 @@ using System.Data.Linq.SqlClient;
 using System.Linq.Expressions;
 using AccountingSystemUI;
 using AccountingSystemUI.ResourceLanguages;
-using ResourceWarning = AccountingSystemUI.ResourceLanguages.ResourceWarning;
 using static AccountingSystemUI.Messages.Show;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
@@ -28,7 +27,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Data.Linq.SqlClient;
 using RALRIBEX.Windows.Forms;
-using BLL.SubX;
 using DevExpress.Utils.Serializing;
 using DevExpress.Export;
 

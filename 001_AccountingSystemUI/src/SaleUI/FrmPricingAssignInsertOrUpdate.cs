@@ -11,7 +11,7 @@ using WarehouseUI;
 using Resource.CommonClass;
 using Resource;
 using BLL.EnumList;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using System.Resources;
 using AccountingSystemUI.ResourceLanguages;
 namespace SaleUI

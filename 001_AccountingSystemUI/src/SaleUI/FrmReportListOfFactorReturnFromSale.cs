@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using Resource;
-using AccountingSystemUI.SaleReportUI;
-using BLL.Reports;
 using BLL.LINQ;
 using BLL;
 using BLL.EnumList;

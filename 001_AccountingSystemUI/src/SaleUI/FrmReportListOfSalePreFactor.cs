@@ -10,7 +10,6 @@ using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Reports;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -23,7 +23,7 @@ using System.ComponentModel;
 using AccountingSystemUI.CustomControls;
 using BLL.Models;
 
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using ResourceDateTimeUtil;
 

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL.EnumList;
 using BLL.LINQ;
 using Resource.CommonClass;

@@ -13,12 +13,11 @@ using Resource;
 using Resource.CommonClass;
 using DevExpress.XtraGrid;
 using BLL;
-using BLL.BLLCommon.Service.Settings;
 using DevExpress.XtraCharts;
 using System.ServiceModel;
 using AccountingSystemUI.AccessDbModels.TTMSBefore96;
 using LinqToDB;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 
 #endregion
 

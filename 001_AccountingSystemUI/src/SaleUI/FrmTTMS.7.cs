@@ -1,9 +1,6 @@
 using AccountingSystemUI;
 using AccountingSystemUI.AccessDbModels.TTMSAfter96;
-using AccountingSystemUI.Classes;
-using AccountingSystemUI.DbModels;
-using BLL.BLLBasicDefinition;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using LinqToDB;
 using LinqToDB.Data;
 using Resource.CommonClass;

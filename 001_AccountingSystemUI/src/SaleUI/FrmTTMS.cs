@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using BLL;
-using DallanorUI.STimulSoftReport;
 using AccountingSystemUI;
 using RALRIBEX.Windows.Forms;
 using System.Collections.Generic;
@@ -12,12 +11,10 @@ using log4net;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using BLL.LINQ;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using Janus.Windows.Common;
-using AddWord;
 using DevExpress.XtraGrid.Columns;
 using Resource;
-using UI;
 using WarehouseUI;
 namespace SaleUI
 {

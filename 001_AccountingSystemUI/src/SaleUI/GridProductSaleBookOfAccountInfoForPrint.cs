@@ -1,5 +1,5 @@
 using Resource.CommonClass;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 namespace SaleUI
 {
     /// <summary>

@@ -2,26 +2,17 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using RALRIBEX.Windows.Forms;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL;
-using CommonClass;
+using static Common.CommonClass;
 using BLL.LINQ;
 using BLL.Models;
 using Janus.Windows.GridEX;
-using Resource.Parameter;
 using Resource;
 using Resource.CommonClass;
 using DevExpress.Data;
-using PublicFontSetting;
-using Resource.Compression.SevenZipLZMACompression80E26498344;
 using Janus.Windows.GridEX.EditControls;
-using BLL.BLLProduct;
-using CommonClass.Setting;
-using CommonClass.Setting.Classes;
-using CommonClass.Setting.Models;
-using CommonClass.Parameter;
 using Janus.Windows.GridEX.Export;
-using BLL.BLLSecurity;
 
 namespace SaleUI
 {

@@ -1,4 +1,3 @@
-using BLL.DtoModels;
 
 namespace SaleUI
 {

@@ -1,7 +1,6 @@
 using BLL;
 using BLL.LINQ;
-using BLL.BLLCommon;
-using BLL.Common;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

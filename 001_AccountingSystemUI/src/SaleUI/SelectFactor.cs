@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using System.Linq.Expressions;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL;
-using BLL.Common;
 
 namespace SaleUI
 {

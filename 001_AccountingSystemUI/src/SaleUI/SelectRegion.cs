@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 
 using static AccountingSystemUI.CommonMethods;
-using Message = AccountingSystemUI.MessageBox;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using Keys = System.Windows.Forms.Keys;
 

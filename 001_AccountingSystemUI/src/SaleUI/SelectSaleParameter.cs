@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using static AccountingSystemUI.CommonMethods;
 using Keys = System.Windows.Forms.Keys;
-using Message = AccountingSystemUI.MessageBox;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 
 namespace SaleUI

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BLL.EnumList;
 using BLL.LINQ;
 using AccountingSystemUI;
-using SaleUI.Sale.Customer_Interface;
 
 namespace SaleUI
 {

@@ -1,5 +1,5 @@
 using AccountingSystemUI.AccessDbModels.TTMSAfter96;
-using AccountingSystemUI.CommonMethods;
+using static AccountingSystemUI.CommonMethods;
 using LinqToDB;
 using Resource.CommonClass;
 using System;

@@ -1,4 +1,3 @@
-using AccountingSystemUI.Tools;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Generic;

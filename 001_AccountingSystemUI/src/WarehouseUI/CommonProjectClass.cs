@@ -3,10 +3,8 @@ using System.Collections.Generic;
 
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLBase;
-using BLL.BLLView;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL;
 using Resource.CommonClass;
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL.LINQ;
 using static BLL.PhysicalLocation;
 

@@ -1,5 +1,5 @@
 using AccountingSystemUI;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.Properties;
 using BLL;
 using DevExpress.Utils.Extensions;

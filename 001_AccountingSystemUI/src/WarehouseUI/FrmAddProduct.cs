@@ -6,10 +6,8 @@ using AccountingSystemUI;
 using Janus.Windows.GridEX;
 using BLL;
 using BLL.LINQ;
-using BLL.View;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.Common;
-using BLL.ResultClasses;
 
 
 namespace WarehouseUI

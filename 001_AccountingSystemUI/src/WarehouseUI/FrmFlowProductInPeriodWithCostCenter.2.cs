@@ -3,7 +3,6 @@ using AccountingSystemUI.CommonClass;
 using BLL;
 using BLL.LINQ;
 using log4net;
-using Recognition;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using System.Windows.Forms;

@@ -11,20 +11,16 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using AccountingSystemUI;
 using Autofac;
-using UIWareHouse.Product;
 using System.Threading;
 using Resource;
-using FrmInsertAndUpdateProductAdvance;
+using static WarehouseUI.FrmInsertAndUpdateProductAdvance;
 using DNTPersianUtils.Core;
-using GeneratorWarehouse.Enums;
 using Janus.Windows.GridEX.EditControls;
-using Resource.CommonMethods;
 using System.Linq;
 
 
 using static AccountingSystemUI.BaseDialog;
 
-using Entity = BLL.Entity;
 using resources = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI

@@ -1,7 +1,7 @@
 using AccountingSystemUI;
 using AccountingSystemUI.BuyNewFactor;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
 using Resource.Properties;

@@ -1,4 +1,4 @@
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL.LINQ;
 using BLL;
 using log4net;
@@ -9,9 +9,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using AccountingSystemUI;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
-using ErrorType = BLL.EnumList.ErrorType;
 using FormMenuItemType = BLL.EnumList.FormMenuItemType;
 using AccountingSystemUI.CommonClass;
 using System.Linq.Expressions;

@@ -1,8 +1,6 @@
 using AccountingSystemUI.CommonClass;
 using BLL;
 using BLL.EnumList;
-using BLL.GUI;
-using BLL.MainContext;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent.Enums;

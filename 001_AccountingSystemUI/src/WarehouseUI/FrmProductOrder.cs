@@ -1,5 +1,5 @@
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using BLL.EnumList;
@@ -8,21 +8,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Appearance;
-using AccountingSystemUI.CustomControls.NavigatorLocation;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Appearance;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Animations;
 using Resource;
-using AccountingSystemUI.IUserSelectCellColor;
 using AccountingSystemUI.ToolBar;
-using BLL.LINQ.WarehouseTrafic;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.CustomControls.InfoTips;
-using static AccountingSystemUI.CommonClass.StoreGeneralInfo;
-using BLL.BLLCommon.EnumList;
-using AccountingSystemUI.ConfirmProcess;
-using AccountingSystemUI.MultiSelectWarehouseTitle;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
 
 namespace WarehouseUI

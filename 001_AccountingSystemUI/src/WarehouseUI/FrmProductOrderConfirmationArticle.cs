@@ -6,15 +6,10 @@ using System.Windows.Forms;
 using AccountingSystemUI;
 using BLL;
 using BLL.LINQ;
-using BLL.DAL;
 using AccountingSystemUI.GridTree;
 using Autofac;
 using System.Windows.Forms.DataVisualization.Charting;
-using BLL.Repositories;
-using AccountingSystemUI.Tools;
 using DNTPersianUtils.Core;
-using BLL.DAL.Common;
-using AccountingSystemUI.Classes;
 
 namespace WarehouseUI
 {

@@ -11,7 +11,6 @@ using BLL;
 using RALRIBEX.Windows.Forms;
 using System.Data.Odbc;
 using DevExpress.XtraBars;
-using AccountingSystemUI.Helper.PriceUpdate;
 using Janus.Windows.GridEX;
 using Stimulsoft.Base;
 using Stimulsoft.Report;

@@ -11,7 +11,6 @@ using DevExpress.XtraBars;
 using RALRIBEX.Windows.Forms;
 using RALRIBEX.DevComponent;
 using DevExpress.XtraEditors.Repository;
-using AccountingSystemUI.DataClass;
 using BLL;
 using RALRIBEX.DevComponent.CommonClass;
 using AccountingSystemUI.CommonClass;

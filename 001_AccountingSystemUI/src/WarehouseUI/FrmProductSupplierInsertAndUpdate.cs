@@ -1,8 +1,8 @@
 using AccountingSystemUI;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using Resource;

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 

@@ -13,14 +13,12 @@ using ResourceDateTimeUtil;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.BLLCommon;
-using BLL.BLLCommon.CustomClass;
-using BLL.BLLCommon.CustomException.Internal.Messages;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using Resource;
 using Resource.Events.Args;
 using Resource.Events.Handlers;
-using SequenceGuid;
+using static System.SequenceGuid;
 
 namespace WarehouseUI
 {

@@ -1,6 +1,5 @@
 using AccountingSystemUI;
 using RALRIBEX.Windows.Forms;
-using PersistentLayer;
 using System;
 using System.Windows.Forms;
 

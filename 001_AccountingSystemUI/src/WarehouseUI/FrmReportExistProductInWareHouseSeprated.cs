@@ -1,11 +1,7 @@
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using BLL;
-using BLL.DelegateClasses;
-using BLL.DTO.AccountingDTO;
-using BLL.DTO.BaseDefinitionDTO.ProductDTO.ProductCardexDTO;
 using BLL.EnumList;
-using BLL.FiscalAndAccountingYearManagement;
 using DevExpress.XtraEditors.Controls;
 using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.DevComponent.Enums;

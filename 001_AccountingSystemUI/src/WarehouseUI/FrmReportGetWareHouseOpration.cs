@@ -1,5 +1,4 @@
 using AccountingSystemUI;
-using AccountingSystemUI.ArticleTypeUI;
 using AccountingSystemUI.BuyNewFactor;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ExportProduct;

@@ -11,7 +11,6 @@ using BLL;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Reports;
 using Stimulsoft.Report;
 
 

@@ -1,14 +1,12 @@
 namespace WarehouseUI
 {
     using AccountingSystemUI;
-    using AccountingSystemUI.Messages;
-    using AccountingSystemUI.Validation;
+    using static AccountingSystemUI.Messages;
     using BLL;
-    using BLL.BLLCommon;
+    using static BLL.BLLCommon;
     using BLL.CustomClass;
     using BLL.EnumList;
     using BLL.LINQ;
-    using BLL.Reports;
     using Common;
     using Janus.Windows.GridEX;
     using System;

@@ -1,6 +1,6 @@
 using AccountingSystemUI;
 using AccountingSystemUI.CustomControls;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using RALRIBEX.Windows.Forms;
 

@@ -1,9 +1,8 @@
 using AccountingSystemUI;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLL.DocumentManagement;
 using BLL.EnumList;
 using BLL.LINQ;
 using ResourceDateTimeUtil;

@@ -2,16 +2,14 @@ using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.CustomClass.WareHouse;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Reports;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using RALRIBEX.CommonClass;
 using RALRIBEX.DevComponent;
 using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.DevComponent.Enums;
@@ -23,7 +21,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using WarehouseUI.FinancialReports;
 
 namespace WarehouseUI
 {

@@ -1,6 +1,4 @@
 using AccountingSystemUI;
-using BLL.BLL;
-using BLL.BLL.eCommerceWs;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

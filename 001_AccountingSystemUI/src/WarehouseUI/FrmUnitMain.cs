@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using BLL;
 using AccountingSystemUI;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using System.Linq;
 using BLL.EnumList;

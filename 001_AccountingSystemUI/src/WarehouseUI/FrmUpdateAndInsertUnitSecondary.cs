@@ -5,7 +5,7 @@ using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 
 namespace WarehouseUI
 {

@@ -5,18 +5,14 @@ using System.Text;
 using RALRIBEX.Windows.Forms;
 using System.Windows.Forms;
 using System.Drawing;
-using ResourceFarsiNumber;
 using BLL.EnumList;
 using AccountingSystemUI;
 using AccountingSystemUI.CustomControls;
 using Janus.Windows.GridEX;
 using BLL.LINQ;
 using BLLCommon = BLL.BLLCommon;
-using Resource.StringFunction;
 using Janus.Windows.UI.CommandBars;
 using Resource.CommonClass;
-using ResourceCommon;
-using AccountingSystemUI.UIForms.View;
 namespace WarehouseUI
 {
     public partial class FrmValueReceipt : AccountingSystemUI.BaseDialog, AccountingSystemUI.IPrintable, AccountingSystemUI.IExtendedOperationBase, AccountingSystemUI.IQuickPrint, AccountingSystemUI.IExportToExcel, AccountingSystemUI.IShortcutKeyInfo, AccountingSystemUI.IFullScreenable, AccountingSystemUI.IShowSubForm, AccountingSystemUI.ILockDB, AccountingSystemUI.IHelp

@@ -10,7 +10,7 @@ using Resource.Properties;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 
 namespace WarehouseUI
 {

@@ -6,10 +6,9 @@ using BLL;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Reports;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 
 namespace WarehouseUI
 {

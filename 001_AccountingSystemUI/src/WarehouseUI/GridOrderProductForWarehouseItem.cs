@@ -1,7 +1,7 @@
 using System;
 using BLL.LINQ;
 using System.Linq;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace WarehouseUI
 {

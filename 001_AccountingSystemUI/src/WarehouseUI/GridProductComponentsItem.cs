@@ -3,7 +3,7 @@ using AccountingSystemUI;
 using System;
 using System.Collections.Generic;
 using Resource.CommonClass;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using System.Windows.Forms;
 
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Common.Enums;
 using BLL.LINQ;
 using BLL.EnumList;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using RALRIBEX;
 using RALRIBEX.Windows.Forms;
 using Resource;

@@ -1,5 +1,5 @@
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using System;
 using System.Windows.Forms;

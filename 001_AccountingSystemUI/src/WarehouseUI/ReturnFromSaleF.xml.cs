@@ -1,9 +1,8 @@
 using BLL.LINQ;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
 using DevExpress.XtraPrinting;
 using Janus.Windows.GridEX;
-using LookUpValueCommon;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.Base;

@@ -1,6 +1,5 @@
 using BLL;
 using static BLL.QuasazoDataBaseSwitching;
-using CompanyNeeds;
 using DevExpress.Utils.Behaviors;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

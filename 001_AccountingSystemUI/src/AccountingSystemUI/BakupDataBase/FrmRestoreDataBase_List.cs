@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
-using Messages;
-using Op = Messages.OperationType;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI;
 using AccountingSystemUI.AccountingSystemServerService;
 

@@ -5,7 +5,7 @@ using AccountingSystemUI.ResourceLanguages;
 using Janus.Windows.GridEX;
 using BLL;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.BalanceSheets
 {

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.Controls;
 using BLL.EnumList;
-using static BLL.IName;
 
 namespace AccountingSystemUI.BalanceSheets
 {

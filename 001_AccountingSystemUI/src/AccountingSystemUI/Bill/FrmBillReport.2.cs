@@ -9,7 +9,6 @@ using BLL.LINQ;
 using AccountingSystemUI.CommonClass;
 using BLL.EnumList;
 using BLL.CustomClass;
-using BLL.LogSubSystem;
 using AccountingSystemUI.Properties;
 using AccountingSystemUI.ResourceLanguages;
 

@@ -9,7 +9,6 @@ using BLL;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Reports;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.Windows.Forms;
 

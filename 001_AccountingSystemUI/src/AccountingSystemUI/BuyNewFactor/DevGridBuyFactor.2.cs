@@ -1,10 +1,7 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.Extentions;
-using BLL.Helpers;
 using BLL.LINQ;
 using BLL.Models.Warehouse;
-using BLL.statClassData;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,12 +1,10 @@
 using BLL.AuxClasses;
-using BLL.BLLCommon;
-using BLL.BLLCommon.BLLReceipt;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.BuyNewFactor.Parameters;
 using DevExpress.XtraGrid;
 using Janus.Windows.GridEX;
 using Janus.Windows.EditControls;

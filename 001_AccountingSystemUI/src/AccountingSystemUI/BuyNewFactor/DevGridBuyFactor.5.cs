@@ -5,12 +5,10 @@ using System.ComponentModel;
 using System.Dynamic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.WooCommerces;
 using BarcodeScanner;
 using BLL;
 using BLL.AuxClasses;
 using BLL.LINQ;
-using BLL.Repository;
 using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils.Drawing;
@@ -23,9 +21,7 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.DevComponent;
-using RALRIBEX.Exception;
 using RALRIBEX.Windows.Forms;
-using Update.UI;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

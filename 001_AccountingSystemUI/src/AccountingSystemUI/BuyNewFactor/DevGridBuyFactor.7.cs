@@ -2,30 +2,25 @@ using System;
 using System.Data.Linq.SqlClient;
 using System.ServiceModel.Configuration;
 using System.Windows.Forms;
-using AccountingSystemModel.LINQ;
-using AccountingSystemModel.Model;
 using System.ComponentModel;
 using System.Security.Cryptography.X509Certificates;
 using DevExpress.XtraGrid.Columns;
 using BLL;
 using Janus.Windows.GridEX;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
-using AccountingSystem.Model.Models.Product;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using BLL.Models.Warehouse;
 using System.Linq.Expressions;
 using AccountingSystem.Model.Models.Warehouse;
-using AccountingSystemUI.PostFactor;
 using System.Data.SqlClient;
 using log4net;
 using Janus.Windows.EditControls;
 using AccountingSystemUI.SaleFactor;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
-using AccountingSystemUI.Load;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

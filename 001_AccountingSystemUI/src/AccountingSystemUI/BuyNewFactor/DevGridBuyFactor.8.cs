@@ -14,15 +14,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 using DevExpress.Utils;
 using RALRIBEX.DevComponent.CommonClass;
-using AccountingSystem.Core.CustomControl;
-using static BLL.Product;
 using DevExpress.XtraEditors;
-using BL;
-using AccountingSystem.CustomeControl;
 using AccountingSystemUI.SaleFactor;
 using BLL.DataBase;
 using BLL.LINQ;
-using TorralinSharedClasses.GlobalExpection;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

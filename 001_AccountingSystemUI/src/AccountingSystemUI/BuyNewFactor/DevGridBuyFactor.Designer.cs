@@ -1,5 +1,4 @@
 using AccountingSystemUI.SaleFactor;
-using AccountingSystemUI.SaleFactor2;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent.CommonClass;
 using DevExpress.Utils;
 using RALRIBEX.DevComponent.Enums;
-using ShowMessage = BLL.ShowMessage;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

@@ -1,17 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.InventoryModalForms;
 using AccountingSystemUI.SaleFactor;
 using Janus.Windows.GridEX;
 using System.Data.Linq.SqlClient;
 using BLL.AuxClasses;
-using BLL.LE;
-using BLL.LE.Receipt;
-using BLL.LE.Common;
 using System.Data.Linq;
 using RALRIBEX.Windows.Forms;
-using AccountingSystem.Model.Models.Product;
 using AccountingSystem.Model.Models.Warehouse;
 using BarcodeScanner;
 using Resource;

@@ -1,13 +1,10 @@
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Old_Code;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.DataBase;
-using BLL.DataBaseCommon;
 using BLL.EnumList;
-using BLL.GenerateFile;
 using BLL.LINQ;
 using Resource;
 using Resource.CommonClass;
@@ -17,9 +14,8 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
 using ResourceDateTimeUtil;
-using BLL.SAMANPOS;
 using WarehouseUI;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

@@ -7,21 +7,15 @@ using System.Linq.Expressions;
 using System.Resources;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccountingSystem.Event;
-using AccountingSystemUI.Adapteres;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.Properties;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
-using AccountingSystemUI.SendEmail;
-using AccountingSystemUI.Setting;
 using BarcodeScanner;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
-using BLL.BLLCommon.Config;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommon.Printing;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraGrid.Columns;
@@ -29,8 +23,6 @@ using RALRIBEX.Windows.Forms;
 using log4net;
 using Newtonsoft.Json;
 using Resource.Events.Args;
-using WarehouseUI.Helper;
-using WooCommerce.Utilities;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

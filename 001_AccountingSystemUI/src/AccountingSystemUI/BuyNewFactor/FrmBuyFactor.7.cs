@@ -3,27 +3,21 @@
 using AccountingSystem.Model.Models.Warehouse;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
 using DevExpress.Utils;
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.Forms.Controls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.ClassesBehavior;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
-using RALRIBEX.Windows.Forms.BasicStructures;
 using WarehouseUI;
-using BLL.LINQ.SalaryInfo;
-using BLL.LINQ.SystemInfo;
-using BLL.LINQ.WarehouseInfo;
 
 #endregion
 

@@ -1,16 +1,9 @@
 namespace AccountingSystemUI.BuyNewFactor
 {
     using AccountingSystemUI.FactorAttachments;
-    using AccountingSystemUI.Persons;
     using BLL;
     using BLL.AuxClasses;
     using BLL.AuxClasses.Treasury;
-    using BLL.BMR;
-    using BLL.BuyNew;
-    using BLL.BuyNew.UnitOfWorks;
-    using BLL.Security;
-    using BLL.SellNew;
-    using BLL.Warehouses.SaleOrder.Boards;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using System;

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.AccBasic;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.CustomControls.FormControls;
-using AccountingSystemUI.CustomControls.WorkFlowEntities;
-using AccountingSystemUI.EntityControls;
-using AccountingSystemUI.Exceptions;
-using AccountingSystemUI.HelperCommand;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.AuxClasses;
@@ -17,7 +11,6 @@ using BLL.EnumList;
 using WarehouseUI;
 using Janus.Windows.GridEX;
 using Resource;
-using Resource.Common;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI.BuyNewFactor

@@ -5,7 +5,7 @@ using AccountingSystem.Model.Models.Warehouse;
 using BLL;
 using BLL.AuxClasses;
 using Janus.Windows.GridEX;
-using static BLL.EnumList;
+using BLL.EnumList;
 
 // ReSharper disable once CheckNamespace
 namespace AccountingSystemUI.BuyNewFactor

@@ -3,12 +3,9 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Resources;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommonServices.Setting;
-using BLL.IBLL;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -21,7 +18,6 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Resource;
 using Resource.CommonClass;
-using BLL.BLLCommonServices.MarketingOperation.BuyFactor;
 using BLL.AuxClasses;
 
 #endregion

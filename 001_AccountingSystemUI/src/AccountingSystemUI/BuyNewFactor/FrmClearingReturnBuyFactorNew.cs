@@ -11,7 +11,6 @@ using BLL.EnumList;
 using BLL.LINQ;
 using AccountingSystemUI.BuyNewFactor.Clearing;
 using AccountingSystemUI.SaleFactor;
-using CheckForFormIsOpen;
 using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;

@@ -1,4 +1,3 @@
-using AccountingSystemUI.Old.Main;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

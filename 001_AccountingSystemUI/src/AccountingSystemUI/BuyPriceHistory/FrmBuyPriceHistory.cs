@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using System.Drawing;
 using System.Linq;
-using BLL.Session;
 using DevExpress.XtraGrid.Views.Base;
 using RALRIBEX.DevComponent;
 using System.Threading.Tasks;

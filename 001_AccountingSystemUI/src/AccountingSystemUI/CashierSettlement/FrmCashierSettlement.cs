@@ -1,10 +1,8 @@
-using AccountingSystemUI.BaseGlobal;
-using AccountingSystemUI.BaseGlobal.Global;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.Controls;
 using BLL;
 using BLL.CashierSettlement;
-using BLL.DB;
+using static BLL.DB;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;

@@ -1,9 +1,8 @@
-using AccountingSystemUI.SaleReport.Articles;
 using AccountingUserControl.DevControls.DevGrid;
 using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using System;
 using System.Collections.Generic;

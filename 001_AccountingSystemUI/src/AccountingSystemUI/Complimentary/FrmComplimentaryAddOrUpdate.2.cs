@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using AccountingSystemUI.CommonConfirmations;
 using BLL;
 using BLL.Complimentary;
-using BLL.DB_Manager;
 using BLL.EnumList;
-using BLL.Repository.ProjectRepository;
-using DataAccess;
 using DevExpress.XtraPrinting.Native;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
@@ -16,7 +12,6 @@ using LinqToDB.Data;
 using AccountingSystemUI_ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
-using Workflow_BLL;
 namespace AccountingSystemUI.Complimentary
 {
     public partial class FrmComplimentaryAddOrUpdate : BaseDialog, IExcludeOperation

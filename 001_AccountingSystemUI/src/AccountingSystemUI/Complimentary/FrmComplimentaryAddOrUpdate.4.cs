@@ -13,7 +13,6 @@ using Messages = AccountingSystemUI.CommonClass.Messages;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.SimpleClasses;
 
 
 namespace AccountingSystemUI.Complimentary

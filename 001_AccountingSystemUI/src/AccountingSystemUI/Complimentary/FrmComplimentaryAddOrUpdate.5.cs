@@ -1,10 +1,7 @@
 using BLL;
 using BLL.Complimentary;
-using BLL.DAL;
-using BLL.DAL.Complimentary;
 using BLL.Enums;
 using BLL.EnumList;
-using BLL.Exceptions;
 using BLL.LINQ;
 using DNTPersianUtils.Core;
 using ExcelDataReader;

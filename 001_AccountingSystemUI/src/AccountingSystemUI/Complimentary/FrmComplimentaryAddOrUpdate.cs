@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.Complimentary;
 using BLL.EnumList;
 using BLL.LINQ;

@@ -8,7 +8,6 @@ using BLL.EnumList;
 using BLL.LINQ;
 using AccountingSystemUI.CommonClass;
 using DevExpress.XtraEditors.DXErrorProvider;
-using RALRIBEX.AutoMapper;
 using Resource.Properties;
 using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraGrid;

@@ -9,7 +9,7 @@ using BLL.CustomClass;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.SaleFactor;
 
-using Messages;
+using static AccountingSystemUI.Messages;
 
 using RALRIBEX.Windows.Forms;
 
@@ -17,11 +17,8 @@ using Janus.Windows.GridEX;
 
 using BLL.LINQ;
 using Font = System.Drawing.Font;
-using CheckBox = AccountingSystemUI.CheckBox;
 using System.Linq.Expressions;
-using BLL.ClassTemporary;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BLL.LivingWage;
 
 namespace AccountingSystemUI.Courier
 {

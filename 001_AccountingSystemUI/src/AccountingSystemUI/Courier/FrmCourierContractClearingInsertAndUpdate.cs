@@ -4,10 +4,9 @@ using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using ResourceDateTimeUtil;
 using Resource;
-using ResourceWindowsFormEditorUtil;
 
 namespace AccountingSystemUI.Courier
 {

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI.Courier

@@ -6,7 +6,6 @@ using Resource.CommonClass;
 using Resource.Events;
 using Resource.Events.Args;
 using Resource.Events.Handlers;
-using Resource.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

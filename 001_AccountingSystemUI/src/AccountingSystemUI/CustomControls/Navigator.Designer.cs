@@ -1,4 +1,3 @@
-using ContextMenus;
 using Common;
 using Resource;
 using Resource.CommonClass;

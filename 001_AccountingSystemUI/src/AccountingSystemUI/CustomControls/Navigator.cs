@@ -1,4 +1,3 @@
-using ContextMenus;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using BLL;
-using BLL.BLLCommon;
-using BLL.DB;
+using static BLL.BLLCommon;
+using static BLL.DB;
 using BLL.LINQ;
-using BLL.WinFormCommon;
 using AccountingSystemUI.ResourceLanguages;
 
 namespace AccountingSystemUI.ExhibitorContracts

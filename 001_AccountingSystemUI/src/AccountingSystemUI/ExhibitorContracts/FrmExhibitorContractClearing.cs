@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ImportProduct;
-using AccountingSystemUI.RepositoryPatterns;
 using BLL;
 using BLL.CustomClass;
 using BLL.EnumList;
@@ -14,7 +13,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {

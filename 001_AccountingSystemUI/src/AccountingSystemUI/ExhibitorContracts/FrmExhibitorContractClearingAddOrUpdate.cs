@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {

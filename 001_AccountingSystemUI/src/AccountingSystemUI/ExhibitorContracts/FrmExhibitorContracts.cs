@@ -1,15 +1,14 @@
 using BLL;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.FinancialAccounting;
 using AccountingSystemUI.FactorAttachments;
 using BLL.EnumList;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using A = Resource.Resources;
 
 namespace AccountingSystemUI.ExhibitorContracts

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DNTPersianUtils.Core;

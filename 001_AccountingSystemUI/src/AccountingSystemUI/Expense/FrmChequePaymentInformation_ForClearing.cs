@@ -3,14 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystem.Forms.ReportsOrDocuments;
-using AccountingSystemUI.ChequeRules;
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Forms.Treasury;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.LINQ;
-using BLL.Treasury;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
@@ -19,13 +15,11 @@ using Janus.Windows.UI.Tab;
 using Janus.Windows.UI.Tab.Docking;
 using Resource;
 using Resource.CommonClass;
-using Resource.Controllers;
 using Resource.Events;
 using Resource.Events.Args;
 using Resource.Events.Handlers;
 using ResourceDateTimeUtil;
 using DefaultHeader = Janus.Windows.UI.Dock.DefaultHeader;
-using Setting = BLL.LINQ.Setting;
 
 namespace AccountingSystemUI.Expense
 {

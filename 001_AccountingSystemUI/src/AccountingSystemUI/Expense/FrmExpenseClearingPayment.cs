@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 
 using RALRIBEX.Windows.Forms;
 
-using Messages;
+using static AccountingSystemUI.Messages;
 
 using Resource.CommonClass;
 
@@ -19,7 +19,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using static BLL.EnumList;
+using BLL.EnumList;
 
 
 namespace AccountingSystemUI.Expense

@@ -6,13 +6,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using BLL;
 using RALRIBEX.DevComponent;
-using Messages;
+using static AccountingSystemUI.Messages;
 using ResourceDateTimeUtil;
 using BLL.EnumList;
 using RALRIBEX;
 using Resource.CommonClass;
 using BLL.LINQ;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 
 namespace AccountingSystemUI.Expense

@@ -1,5 +1,4 @@
 using BLL.LINQ;
-using BLL.NLog;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -1,7 +1,5 @@
 using Autofac;
-using BLL.CommonModel;
 using BLL.EnumList;
-using EbaServicesNet.Utilities;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.CustomControls;
@@ -19,9 +17,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WarehouseUI;
 using NorthGrid = Janus.Windows.GridEX.GridEX;
-using BLL.Managers;
-using ViewDBLINQProvider;
-using AccountingSystemUI.InventoryTurnover;
 
 namespace AccountingSystemUI.ExportProduct
 {

@@ -12,8 +12,6 @@ namespace AccountingSystemUI.ExportProduct
     using System.Drawing;
     using System.Windows.Forms;
     using AccountingSystemUI;
-    using ResourceLanguages.RLW;
-    using AccountingSystemUI.RolePermission;
     using Resource;
     using Resource.Properties;
 

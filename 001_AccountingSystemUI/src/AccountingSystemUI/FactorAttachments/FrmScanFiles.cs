@@ -7,8 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
-using Syratec.Control;
-using Syratec.Control.Common;
 using BLL;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;

@@ -8,7 +8,6 @@ using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Resource.CommonClass;
-using static BLL.CblProductPricing;
 
 namespace AccountingSystemUI.FastSaleFactor;
 

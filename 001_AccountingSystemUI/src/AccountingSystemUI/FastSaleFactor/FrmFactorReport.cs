@@ -6,7 +6,6 @@ using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.EnumList;
 using RALRIBEX.DevComponent;
-using RALRIBEX.Tools.CodeUtil;
 using System.Windows.Forms;
 
 namespace AccountingSystemUI.FastSaleFactor

@@ -1,5 +1,3 @@
-using AccountingGlobal.Setting;
-using AccountingSystemReport.Models;
 using AccountingSystemUI.SaleFactor;
 using BarcodeScanner;
 using BLL;
@@ -17,12 +15,10 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraSplashScreen;
 using RALRIBEX.DevComponent;
-using RALRIBEX.DevComponent.Enum;
 using Janus.Resources;
 using Janus.Windows.GridEX;
 using log4net;
 using Resource;
-using Resource.IO;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,13 +4,8 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.AsanPardakhtPosInterface;
-using AccountingSystemUI.ClassExtra;
-using AccountingSystemUI.ControlsEx;
-using AccountingSystemUI.Model;
 using AccountingSystemUI.Poses;
-using AccountingSystemUI.PrintReports;
 using AccountingSystemUI.Properties;
-using AccountingSystemUI.Resource.ExLib.Control;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 using BLL;
@@ -24,7 +19,6 @@ using WelroZo;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.Controls.Win.DotNetBar;
-using static AccountingSystemUI.PrintReports.UcPrintSaleFactor;
 using LINQ = BLL.LINQ;
 
 namespace AccountingSystemUI.FastSaleFactor

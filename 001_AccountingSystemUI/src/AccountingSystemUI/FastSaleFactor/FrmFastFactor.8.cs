@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Data;
-using BLL.ExtensionMethods;
 using System.Linq;
 using SaleUI;
 using ProductBuyer = BLL.ProductBuyer;

@@ -1,20 +1,13 @@
-using AccountingSystemUI.FinanceAccounting;
-using AccountingSystemUI.Sales;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommon.ExceptionClasses;
-using BLL.BLLCommon.Services;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.StyleFormatConditions;
-using RALRIBEX.Common;
 using RALRIBEX.DevComponent;
-using RALRIBEX.Utilities;
-using RALRIBEX.Utilities.EventHandlerProject;
 using Janus.Windows.GridEX;
 using SadrPosScale;
 using System;
@@ -23,7 +16,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using WooCommerceNET.WooCommerce.v3;
-using status = AccountingSystemUI.Sales.status;
 
 namespace AccountingSystemUI.FastSaleFactor
 {

@@ -1,4 +1,3 @@
-using AccountingSystemUI.BarCode;
 using AccountingSystemUI.SalePrice;
 using DevExpress.XtraEditors.Repository;
 using System;

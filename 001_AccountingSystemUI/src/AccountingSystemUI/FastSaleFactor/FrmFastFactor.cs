@@ -1,9 +1,5 @@
-using AccountingSystemUI.Base.CommonMethod;
-using AccountingSystemUI.Print;
-using AccountingSystemUI.Report;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
-using AccountingSystemUI.TransferData;
 using BarcodeScanner;
 using BLL;
 using BLL.AuxClasses;

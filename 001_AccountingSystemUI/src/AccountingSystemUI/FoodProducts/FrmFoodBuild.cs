@@ -1,4 +1,4 @@
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.Properties;
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,7 @@ using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.DevComponent;
 using static System.SequenceGuid;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using static ResourceDateTimeUtil.DateTimeUtil;
 
 namespace AccountingSystemUI.GiftCard

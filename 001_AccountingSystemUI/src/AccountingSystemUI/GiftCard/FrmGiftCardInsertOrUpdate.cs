@@ -1,6 +1,5 @@
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL;
-using BLL.ComplexQuery;
 using BLL.EnumList;
 using BLL.LINQ;
 using System;

@@ -1,7 +1,7 @@
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Net.Http;
 

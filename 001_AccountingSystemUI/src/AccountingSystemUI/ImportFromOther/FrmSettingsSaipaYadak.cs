@@ -11,16 +11,13 @@ using DevExpress.XtraEditors.Repository;
 using RALRIBEX.Extende.NETClass;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using Messages;
-using Models;
-using Models.Integration;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WarehouseModels.Models;
 
 namespace AccountingSystemUI.ImportFromOther
 {

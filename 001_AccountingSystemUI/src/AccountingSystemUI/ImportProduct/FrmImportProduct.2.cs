@@ -1,27 +1,20 @@
 using BLL;
 using BLL.AuxClasses;
 using BLL.LINQ;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
-using Messages;
-using Resource.Rule;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Resource;
-using Resource.Converting;
 using System.Globalization;
 using BLL.EnumList;
 using RALRIBEX.Windows.Forms;
 using Resource.Events.Args;
-using Resource.QueryDynamicMethod;
-using Resource.Rule.AccessObjects;
-using AccountingSystemUI.Acc.ProfitAndLoss;
-using AccountingSystemUI.Warehouse;
 using DevExpress.XtraEditors;
-using ResourceRule;
 
 namespace AccountingSystemUI.ImportProduct
 {

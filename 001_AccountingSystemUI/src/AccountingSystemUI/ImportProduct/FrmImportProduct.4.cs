@@ -1,6 +1,5 @@
 using BLL;
 using RALRIBEX.Windows.Forms;
-using LanguageHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,24 +8,11 @@ using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraEditors;
 using AccountingSystemUI.Properties;
 using BLL.LINQ;
-using BLL.ListResult;
-using BLL.PCPOS;
 using DevExpress.XtraSplashScreen;
 using BLL.EnumList;
-using BLL.Forms;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Finance;
-using AccountingSystemUI.FrmShowDocument;
-using AccountingSystemUI.Reports;
-using DAL;
 using DNTPersianUtils.Core;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.FactorMethods;
-using AccountingSystemUI.Wizard;
-using BLL.Versions.AmadSource;
-using BLL.Versions.Model;
-using BLL.WebServices.works;
-using BLL.WooCommerce;
 using Newtonsoft.Json;
 
 namespace AccountingSystemUI.ImportProduct

@@ -10,10 +10,8 @@ using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.CustomClass;
-using BLL.DataAccess;
 using BLL.EnumList;
 using BLL.LINQ;
-using RALRIBEX.LogError;
 using RALRIBEX.Windows.Forms;
 using Stimulsoft.Report;
 // ReSharper disable PossibleNullReferenceException

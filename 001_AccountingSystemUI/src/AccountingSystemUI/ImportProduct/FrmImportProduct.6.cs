@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
-using AccountingSystemUI.Component;
 using AccountingSystemUI.ResourceLanguages;
 using BLL.EnumList;
 using BLL.LINQ;

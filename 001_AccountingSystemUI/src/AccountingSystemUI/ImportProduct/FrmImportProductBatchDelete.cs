@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.ReportForms;
 using AccountingUserControl.DevControls.DevGrid;
 using BLL;
 using BLL.EnumList;

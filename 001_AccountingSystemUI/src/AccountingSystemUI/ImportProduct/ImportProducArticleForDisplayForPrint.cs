@@ -1,5 +1,4 @@
 using BLL.LINQ;
-using BLL.Model;
 using System.ComponentModel;
 using System.Drawing.Printing;
 

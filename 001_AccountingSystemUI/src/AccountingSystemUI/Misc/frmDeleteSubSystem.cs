@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 using System.Windows.Forms;
 using BLL.LINQ;
 using BLL;
 using BLL.CustomClass;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using Common.CommonClass;
+using static Common.CommonClass;
 using Common;
 using BLL.CustomClass.FreeAndCustomClass;
 

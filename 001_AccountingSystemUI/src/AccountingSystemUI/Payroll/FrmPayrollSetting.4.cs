@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BLL.LINQ;
 using BLL.Payroll;
-using BLL.PublicClasses;
 using Janus.Windows.GridEX;
 
 namespace AccountingSystemUI.Payroll;

@@ -15,7 +15,6 @@ using BLL.AuxClasses.Payroll;
 using BLL.DataBase;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
-using Resource.CommonClass.Helpers;
 using static AccountingSystemUI.ResourceLanguages.AccountingWords;
 
 namespace AccountingSystemUI.Person

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using BLL.Bases;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommon.LawAffair;
-using BLL.EBBLL;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
@@ -15,10 +13,8 @@ using Resource.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 using System.Drawing;
 using BLL.Models;
-using RALRIBEX.UserControl;
 using RALRIBEX.Windows.Forms;
 using DevExpress.XtraEditors;
-using BLL.Extentions;
 using ResourceDateTimeUtil;
 
 // ReSharper disable once CheckNamespace

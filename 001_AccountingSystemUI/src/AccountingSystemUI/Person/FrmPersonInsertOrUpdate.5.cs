@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using BLL.EnumList;
-using BLL.Enumrators;
 using BLL.LINQ;
 using BLL.Models;
 using RALRIBEX.Windows.Forms;

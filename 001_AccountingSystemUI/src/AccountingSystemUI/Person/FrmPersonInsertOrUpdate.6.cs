@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.DataBase;
-using BLL.BllCoding;
 using BLL.LINQ;
-using BLL.Utilities;
 using DevExpress.XtraEditors;
-using AccountingSystemUI.Utils;
 
 namespace AccountingSystemUI.Person
 {

@@ -5,17 +5,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.View;
-using BLL.ViewModel;
 using DevExpress.XtraEditors;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.FormMDI;
 using BLL;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using ResourcePersianDateTimeControl.LIB;
 using RALRIBEX.Windows.Forms;
 
 namespace AccountingSystemUI.Person

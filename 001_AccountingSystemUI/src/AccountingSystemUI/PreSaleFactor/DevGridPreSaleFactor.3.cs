@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using BLL.LINQ.Output;
-using RALRIBEX.DevComponent.Actions;
 using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.DevComponent.Enums;
 using DevExpress.Data;

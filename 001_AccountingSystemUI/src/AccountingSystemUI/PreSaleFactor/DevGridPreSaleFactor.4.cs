@@ -18,9 +18,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using static AccountingSystemUI.clsPrinterSetting;
-using static AccountingSystemUI.frmMain;
-using static AccountingSystemUI.frmPreSaleFactor;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

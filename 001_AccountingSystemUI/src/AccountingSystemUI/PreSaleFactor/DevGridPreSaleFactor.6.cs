@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent.CommonClass;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

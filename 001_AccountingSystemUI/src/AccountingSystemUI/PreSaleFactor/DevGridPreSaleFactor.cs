@@ -11,15 +11,12 @@ using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent;
 using Janus.Windows.GridEX;
 using Resource;
-using Resource.BaseForms;
 using Resource.CommonClass;
-using Resource.Language;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static AccountingSystemUI.FrmMessageBox;
 using ColumnView = DevExpress.XtraGrid.Views.Base.ColumnView;
 
 namespace AccountingSystemUI.PreSaleFactor

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
-using BLL.PublicClasses;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraGrid.Views.Base;

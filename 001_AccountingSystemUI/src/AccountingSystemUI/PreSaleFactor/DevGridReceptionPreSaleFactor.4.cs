@@ -5,16 +5,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using AccountingSystemUI.PreSaleFactor;
-using AccountingSystemUI.PreSaleFactor.FastInput;
 using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.LINQ;
-using RALRIBEX.WindowsForms;
-using RALRIBEX.WindowsForms.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using BLLCommon.Attributes.ViewTypeAttribitutes;
-using BLLCommon.Extensions;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

@@ -4,13 +4,9 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ViewModel;
-using AccountingSystemUI.ViewModelContractor;
 using BLL;
-using BLL.Core;
 using BLL.LINQ;
 using BLL.Models;
-using DataModel;
-using DataModel.Linq;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -19,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using BLL.Models;
 using Resources;
-using Utility;
+using static RALRIBEX.Extende.NETClass.Utility;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

@@ -17,10 +17,8 @@ using RALRIBEX.DevComponent;
 using BLL;
 using static BLL.BLLCommon;
 using BLL.LINQ;
-using BLL.PubFunc;
-using Messages;
+using static AccountingSystemUI.Messages;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.DevComponent.Core;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI.PreSaleFactor

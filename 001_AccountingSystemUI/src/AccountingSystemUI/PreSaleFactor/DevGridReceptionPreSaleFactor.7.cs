@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraSplashScreen;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.Utility.CommonClass;
 using System.ServiceModel.Description;
 using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraEditors.Repository;

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Common;
-using AccountingSystemUI.PreSaleFactor.Models;
 using AccountingSystemUI.Receiption;
 using AccountingSystemUI.SaleFactor;
-using AccountingSystemUI.Woocommerce.Models;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
@@ -24,14 +21,12 @@ using static BLL.BLLCommon.ProductType;
 using System.Timers;
 using DevExpress.XtraEditors.Mask;
 using BLL.Models;
-using AccountingSystemUI.ProductAddEdit;
 using BLL.LINQ;
 using TextBox = System.Windows.Forms.TextBox;
 using System.Data;
-using BLL.ReportModel;
 using RALRIBEX.Windows.Forms;
 using static System.String;
-using static Resource.CommonClass;
+using Resource.CommonClass;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

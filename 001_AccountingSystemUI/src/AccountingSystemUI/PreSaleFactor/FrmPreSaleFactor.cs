@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using log4net;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
-using BLL.SalePrice;
+using static BLL.SalePrice;
 using DevExpress.Utils.Extensions;
 
 namespace AccountingSystemUI.PreSaleFactor

@@ -1,7 +1,7 @@
 using AccountingSystemUI.CustomControls;
 using AccountingUserControl.DevControls.DevGrid;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.DataBase;
 using BLL.LINQ;

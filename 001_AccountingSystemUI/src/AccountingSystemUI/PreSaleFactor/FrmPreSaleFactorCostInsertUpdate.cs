@@ -4,7 +4,7 @@ using AccountingSystemUI.ResourceLanguages;
 using BLL.LINQ;
 using Resource.CommonClass;
 using static BLL.BLLCommon.EnumList;
-using static BLL.EnumList;
+using BLL.EnumList;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

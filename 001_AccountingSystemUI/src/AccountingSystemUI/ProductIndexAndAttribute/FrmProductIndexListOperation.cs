@@ -6,7 +6,6 @@ using AccountingUserControl.DevControls.DevGrid;
 using BLL;
 using BLL.AuxClasses.Warehouse.Reports;
 using BLL.LINQ;
-using BLL.Reports;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

@@ -1,7 +1,6 @@
 using BLL.LINQ;
 using System;
 using System.Globalization;
-using AccountingSystemUI.Common;
 using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI.ProductIndexAndAttribute {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.LINQ;
-using BLL.Reports;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
 using static AccountingSystemUI.CommonMethods;

@@ -5,20 +5,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent.Enums;
-using RALRIBEX.DevComponent.ExtensionMethodes;
-using EBAEMBL.DbContext;
-using EBAEMBL.ViewModel;
-using ModelEntites;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.DevComponent.CommonClass;
-using ZalreVel.Data;
-using AccountingSystemUI.SysalorServices;
 using System.Drawing.Drawing2D;
-using RALRIBEX.PersianCalendar;
 using BLL;
 
 namespace AccountingSystemUI.ProductReports

@@ -1,5 +1,4 @@
-using AccountingSystemUI.Localization;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL;
 using BLL.AuxClasses.Warehouse;
 using BLL.LINQ;

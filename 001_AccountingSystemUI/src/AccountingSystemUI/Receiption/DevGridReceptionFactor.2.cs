@@ -6,13 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.SaleFactor;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.Class;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommon.Parameters;
-using BLL.BLLCommon.Static;
-using BLL.BLLRecipe;
-using BLL.BLLWageAndPiece;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
@@ -20,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent;
-using BLL.BLLReception;
 
 #endregion
 

@@ -1,6 +1,5 @@
 using BLL;
 using BLL.LINQ;
-using BLL.Modules.CalculateFactor;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
@@ -10,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.Windows.Forms;
-using IS.Utility.User.Manager;
 using Janus.Data;
 using log4net;
 using Resource.CommonClass;

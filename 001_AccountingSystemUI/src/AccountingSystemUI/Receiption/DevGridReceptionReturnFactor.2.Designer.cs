@@ -1,5 +1,4 @@
 using AccountingSystemUI;
-using BLL.Tables;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

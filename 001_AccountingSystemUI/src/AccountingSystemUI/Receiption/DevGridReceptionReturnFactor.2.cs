@@ -1,4 +1,3 @@
-using RALRIBEX.Windows.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,7 +6,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using static System.Math;
-using static AccountingSystemUI.RootControl;
 using BLLCommon = BLL.BLLCommon;
 
 namespace AccountingSystemUI.Receiption

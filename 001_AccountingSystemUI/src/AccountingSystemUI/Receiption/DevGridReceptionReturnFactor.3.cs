@@ -1,16 +1,12 @@
-using AccountingSystemUI.Forms;
-using AccountingSystemUI.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL;
 using BLL.LINQ;
 using System.Windows.Forms;
-using AccountingSystemUI.Resources;
 using BLL.Models;
 using RALRIBEX.DevComponent;
 using DevExpress.XtraGrid.Columns;
-using AccountingSystemUI.Report.Damage;
 using AccountingSystemUI.Receiption;
 using DevExpress.XtraGrid.Views.Base;
 

@@ -20,14 +20,9 @@ using BLL;
 using static BLL.BLLCommon;
 using BLL.LINQ;
 using BLL.Models;
-using AccountingSystemUI.Admin;
-using AccountingSystemUI.Class;
-using AccountingSystemUI.CustomControls.Common;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.SaleFactor;
-using JanusStyles.JSInitializer;
 using Janus.Windows.GridEX.EditControls;
-using ColumnIndex = BLL.BLLCommon.ReceptionReturnFactorArticleColumns.ColumnIndex;
     
 namespace AccountingSystemUI.Receiption
 {

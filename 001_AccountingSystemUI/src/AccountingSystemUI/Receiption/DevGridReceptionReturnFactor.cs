@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Components;
 
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using RALRIBEX.DevComponent;
-using AccountingSystemUI.Factor;
 using AccountingSystemUI.SaleFactor;
 using Resource;
 

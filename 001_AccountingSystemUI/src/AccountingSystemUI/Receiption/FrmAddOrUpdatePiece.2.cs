@@ -3,32 +3,18 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Helper.Customers;
 using BLL;
 using BLL.LINQ;
 using AccountingSystemUI.ResourceLanguages;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.System.Windows.Forms;
 using Stimulsoft.Report;
-using AccountingSystemUI.Receiption.Helper.CMB;
-using AccountingSystemUI.Receiption.Helper.Products;
-using AccountingSystemUI.Receiption.Helper.Products.Search;
-using AccountingSystemUI.Receiption.Helper.Services;
-using AccountingSystemUI.Receiption.Helper.Services.Search;
-using AddressConfiguration;
-using AccountingSystemUI.Receiption.Helper.TemporaryProducts;
-using AccountingSystemUI.Receiption.Helper.TemporaryProducts.Search;
-using BLL.Barcode.BarcodeGenerator;
 using RALRIBEX.Windows.Forms;
 using static BLL.BLLCommon;
-using static AccountingSystemUI.Helper.AccountingFunction;
-using AccountingSystemUI.Helper.Parameter.Search;
 using DevExpress.XtraEditors;
-using ResourceLanguages;
 using DevExpress.XtraEditors.Controls;
-using AccountingSystemUI.Helper.Process;
 
 namespace AccountingSystemUI.Receiption
 {

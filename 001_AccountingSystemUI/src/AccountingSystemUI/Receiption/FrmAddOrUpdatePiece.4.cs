@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using FarsiNumber;
-using Messages;
+using static AccountingSystemUI.Messages;
 using WarehouseUI;
 
 namespace AccountingSystemUI.Receiption

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
 using Common;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.Receiption
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using BLL;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.Models.Reception;
 using BLL.Models;
 using DevExpress.XtraPrinting;
@@ -15,11 +15,9 @@ using DevExpress.XtraPrintingLinks;
 using AccountingSystemUI.ResourceLanguages;
 using BLL.LINQ;
 using Newtonsoft.Json;
-using AccountingSystemUI.Printing;
 using RALRIBEX.Windows.Forms;
 using DevExpress.XtraGrid.Menu;
-using BLL.BLLCommon;
-using AccountingSystemUI.FinancialAccounting;
+using static BLL.BLLCommon;
 
 namespace AccountingSystemUI.Receiption
 {

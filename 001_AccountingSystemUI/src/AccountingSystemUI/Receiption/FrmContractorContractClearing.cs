@@ -1,7 +1,6 @@
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommon.ICommon;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.CustomClass.VisitorCustomClasses;
 using BLL.LINQ;
@@ -13,7 +12,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.SalePanel;
 using AccountingSystemUI.CommonClass;
 using DevExpress.Utils;
 

@@ -1,4 +1,3 @@
-using RALRIBEX.UI.Component.DevComponent;
 using RALRIBEX.Windows.Forms;
 
 using Resource;

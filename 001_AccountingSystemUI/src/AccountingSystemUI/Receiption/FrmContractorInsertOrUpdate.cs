@@ -1,12 +1,11 @@
 using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl.Enums;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.ProductBuyer;
 using RALRIBEX.Extende.NETClass;
 using RALRIBEX.Windows.Forms;
 

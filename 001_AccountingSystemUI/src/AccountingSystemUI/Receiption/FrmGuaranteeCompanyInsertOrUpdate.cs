@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI;
 using AccountingUserControl;
-using AccountingUserControl.UserControl;
 using AccountingUserControl.Enums;
 
 namespace AccountingSystemUI.Receiption

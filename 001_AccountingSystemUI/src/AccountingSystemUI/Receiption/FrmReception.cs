@@ -1,11 +1,11 @@
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.Properties;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,3 @@
-using AccountingSystemUI.Print.BindingSource;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,20 +10,12 @@ using AccountingSystemUI.SaleFactor;
 using Janus.Windows.GridEX;
 using BLL;
 using System.Data.SqlClient;
-using AccountingSystemUI.StimulReport;
-using AccountingSystemUI.Sale;
 using BLL.LINQ;
-using AccountingSystemUI.Receiption.ReceiptionReports;
-using BLL.BLLCommon;
-using AccountingSystemUI.Settings;
+using static BLL.BLLCommon;
 using Resource.CommonClass;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.Ribbon.Commands;
-using Network_Port;
-using BLL.BLLCommon.Common;
 using Janus.Windows.GridEX.GridEXExporter;
-using BLL.SmartObject;
-using BLL.View_Class;
 using BLL.DataBase;
 using RALRIBEX.Windows.Forms;
 using RALRIBEX.Windows.Forms.Properties;
@@ -33,10 +24,7 @@ using DataTable = System.Data.DataTable;
 using System.Data.Linq;
 using Janus.Windows.EditControls;
 using System.IO.Ports;
-using BLL.SmartObject.ScaleAccounting.Sadr;
-using AccountingSystemUI.ScaleAccounting.Sadr;
 using log4net;
-using AccountingSystemUI.Warehouseing;
 
 namespace AccountingSystemUI.Receiption
 {

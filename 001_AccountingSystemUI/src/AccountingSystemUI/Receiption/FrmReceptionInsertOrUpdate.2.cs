@@ -1,8 +1,6 @@
 namespace AccountingSystemUI.Receiption
 {
     using AccountingSystemUI.Controls;
-    using AccountingSystemUI.Controls.Messages;
-    using AccountingSystemUI.Controls.UI;
     using AccountingSystemUI.Receiption;
     using AccountingSystemUI.ResourceLanguages;
     using AccountingUserControl.Enums;
@@ -13,10 +11,7 @@ namespace AccountingSystemUI.Receiption
     using DevExpress.XtraEditors.Repository;
     using RALRIBEX.Extende.NETClass;
     using RALRIBEX.Windows.Forms;
-    using LocalizationResource.Language;
     using Resource;
-    using SharedClasses;
-    using ShipmentRecipient;
     using System;
     using System.Data;
     using System.Data.Linq;

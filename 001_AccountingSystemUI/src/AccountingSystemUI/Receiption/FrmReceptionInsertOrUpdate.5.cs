@@ -1,5 +1,4 @@
 using BLL;
-using Dto;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,13 +10,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using Stimulsoft.Base.Json.Linq;
-using BLL.ACC;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using RepositoryItemButtonEdit = DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit;
 using System.Drawing.Drawing2D;
 using DevExpress.Data.ExpressionEditor;
-using static BLL.ExcelHelper;
 using ExcelDataReader;
 
 namespace AccountingSystemUI.Receiption

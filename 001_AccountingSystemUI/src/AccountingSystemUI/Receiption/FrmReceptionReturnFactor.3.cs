@@ -3,20 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.Properties;
-using AccountingSystemUI.PURCHASE;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.CustomClass;
 using BLL.CustomClass.RestaurantType;
-using BLL.Extentions;
 using BLL.LINQ;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Dock;
-using ResturantType;
-using ResturantType.Restaurant;
 
 namespace AccountingSystemUI.Receiption
 {

@@ -1,7 +1,4 @@
-using BLL.ExportToExcel;
 using BLL.LINQ;
-using BLL.Orders.LINQ;
-using BLL.Pos;
 using BLL.Properties;
 using Common;
 using DevExpress.Utils;
@@ -46,19 +43,10 @@ using Label = System.Windows.Forms.Label;
 using Timer = System.Threading.Timer;
 using TreeNode = System.Windows.Forms.TreeNode;
 using RibbonComboBox = Janus.Windows.Ribbon.RibbonComboBox;
-using BLL.Base;
-using static BLL.LINQ.FactorType;
-using static BLL.McPos;
-using static Resource.ResApplicationResource;
-using static Resource.ResGeneralMsgs;
+using static BLL.BLLCommon.EnumList.FactorType;
 using Button = System.Windows.Forms.Button;
 using ListBox = System.Windows.Forms.ListBox;
 using AccountingSystemUI.SaleFactor;
-using BLL.Commen;
-using BLL.Commen.VirtualKeyboard.Model;
-using BLL.VisitorAPI;
-using BLL.VisitorAPI.Model;
-using clconsts;
 
 namespace AccountingSystemUI.Receiption
 {

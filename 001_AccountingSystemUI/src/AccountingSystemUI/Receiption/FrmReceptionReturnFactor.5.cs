@@ -3,20 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Resource;
-using BLL.Articles;
-using BLL.Lookup;
 using BLL.EnumList;
 using BLL;
 using DevExpress.XtraEditors;
 using Resource.CommonClass;
 using DevExpress.XtraEditors.Controls;
-using AccountingSystemUI.Articles;
 using BLL.LINQ;
 using System.Data.Linq;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
-using BLL.Parameters;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.Receiption
 {

@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
-using RALRIBEX.DevComponent.CustomControls;
-using RALRIBEX.TextFix;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 namespace AccountingSystemUI.Receiption
 {

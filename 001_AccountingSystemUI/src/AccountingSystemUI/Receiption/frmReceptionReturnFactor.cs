@@ -13,12 +13,9 @@ using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using Resource.CommonClass;
-using Resource.CommonExceptions;
-using Resource.CommonMethod;
-using Resource.ResourceDateTime;
 
 namespace AccountingSystemUI.Receiption
 {

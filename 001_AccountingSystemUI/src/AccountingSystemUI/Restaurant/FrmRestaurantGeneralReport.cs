@@ -1,8 +1,7 @@
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLL.Reports;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;

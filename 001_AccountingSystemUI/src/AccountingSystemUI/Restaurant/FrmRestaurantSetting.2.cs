@@ -1,4 +1,3 @@
-using AccountingSystemUI.GlobalForm;
 using AccountingSystemUI.SaleFactor;
 
 using BLL;
@@ -13,7 +12,7 @@ using DevExpress.XtraEditors.Controls;
 
 using RALRIBEX.Windows.Forms;
 
-using Messages;
+using static AccountingSystemUI.Messages;
 
 using Newtonsoft.Json;
 

@@ -1,6 +1,4 @@
-using AccountingSystemUI.Server;
 using BLL;
-using KioskPOS;
 using System;
 using System.Windows.Forms;
 

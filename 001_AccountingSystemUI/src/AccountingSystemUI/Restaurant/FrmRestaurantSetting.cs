@@ -17,10 +17,8 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.SaleFactor;
 using ExcelDataReader;
-using RestaurantMenu;
 using SSP1126.PcPos;
 using BLL.DataBase;
-using AccountingSystemUI.Restaurant.APIs;
 
 #endregion
 

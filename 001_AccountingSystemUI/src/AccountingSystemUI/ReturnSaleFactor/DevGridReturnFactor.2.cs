@@ -1,4 +1,3 @@
-using AccountingSystemUI.ReportForms;
 using BLL;
 using BLL.CustomClass;
 using BLL.LINQ;

@@ -1,13 +1,9 @@
-using SaleFactor;
+using static BLL.SaleFactor;
 using AccountingSystemUI.SaleFactor;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.EnumList;
-using BLL.Products;
-using BLL.Customers;
-using BLL.Reports;
-using BLL.SaleFactor;
-using BLL.Sale;
+using static BLL.SaleFactor;
 using Stimulsoft.Report;
 
 using DevExpress.Data;
@@ -16,11 +12,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BLL.StringResources;
 using BLL;
 using System.ServiceModel;
 using System.Net.Http;
-using BLL.ProductServiceReference;
 using ExcelDataReader;
 using DevExpress.XtraEditors.Repository;
 

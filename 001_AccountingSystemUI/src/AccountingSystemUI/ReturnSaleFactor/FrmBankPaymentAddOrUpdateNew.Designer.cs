@@ -1,5 +1,4 @@
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.GeneralUI;
 using Resource;
 using Resource.CommonClass;
 

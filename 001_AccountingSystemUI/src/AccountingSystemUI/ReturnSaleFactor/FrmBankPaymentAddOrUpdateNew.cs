@@ -1,8 +1,6 @@
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.GeneralUI;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
-using BLL.BLLCommon.Method;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using Resource;
 using Resource.CommonClass;

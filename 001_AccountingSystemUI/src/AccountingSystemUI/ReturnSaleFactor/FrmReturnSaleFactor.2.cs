@@ -12,7 +12,7 @@ using AccountingSystemUI.CustomControls;
 using Janus.Windows.GridEX;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

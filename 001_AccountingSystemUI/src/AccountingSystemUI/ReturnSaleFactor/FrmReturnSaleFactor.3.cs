@@ -1,25 +1,19 @@
-using AccountingSystemUI.ResourceDateTimeUtil;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using RepoManager;
 using Resource.CommonClass;
-using Resource.Inspector;
-using Resource.Inspector.AttachmentModule;
-using Resource.Printing;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using static AccountingSystemUI.ReturnSaleFactor.ucPrintConfigurationOfReturnSaleFactor;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

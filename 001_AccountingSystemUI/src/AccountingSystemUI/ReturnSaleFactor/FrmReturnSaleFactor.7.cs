@@ -1,14 +1,8 @@
-using AccountingSystemUI.Components;
-using AccountingSystemUI.Repository;
 using AccountingSystemUI.SaleFactor;
-using AccountingSystemUI.Stimulsoft;
 using BLL;
 using BLL.Complimentary;
 using BLL.CustomClass;
-using BLL.IO;
 using BLL.LINQ;
-using BLLTools;
-using BLLTools.Tools;
 using DevExpress.Utils.Extensions;
 using Resource;
 using System;

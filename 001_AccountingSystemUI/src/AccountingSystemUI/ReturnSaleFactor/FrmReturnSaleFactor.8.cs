@@ -1,21 +1,15 @@
-using AccountingSystemUI.LitMessage;
-using AccountingSystemUI.Management;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Sale.Event;
 using AccountingSystemUI.SaleFactor;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.Complimentary;
 using BLL.CustomClass;
-using BLL.Interface.Sale;
 using BLL.LINQ;
-using DM.BarcodeScanner;
 using RALRIBEX.Windows.Forms;
 using Newtonsoft.Json;
 using Resource;
 using Resource.CommonClass;
-using Resource.CommonClass.BarcodePrinterTSC;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Provider;
 using System;
@@ -25,19 +19,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.TaxCollect;
 using Newtonsoft.Json.Linq;
-using BLL.Classes;
-using AccountingSystemUI.Organ;
-using AccountingSystemUI.PishKharid.BuyInput;
-using BLL.Log2.Management;
-using BLL.LogService.EventType;
 using BarcodeScanner;
-using BLL.JsonSerializerModels;
-using BLL.LogService;
-using BLL.LogService.EventDataModels;
-using BLL.PishKharid.Classes;
-using BLL.Tax.SendInvoiceLog;
-using BLL.TaxCollect.TaxCollectDetail;
-using BLL.TaxCollect.TaxCollectHeader;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

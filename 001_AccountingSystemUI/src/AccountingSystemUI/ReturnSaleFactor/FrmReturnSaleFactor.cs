@@ -9,23 +9,18 @@ using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using Messages;
+using static AccountingSystemUI.Messages;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.CustomControls;
 using Resource;
 using Resource.CommonClass;
 using DevExpress.Data.Internal.PivotGrid;
 using DevExpress.Utils.HTML.Internal;
-using AccountingSystemUI.Tools.ForExtension;
 using DevExpress.XtraEditors.Filtering;
 using AccountingSystemUI.SaleFactor;
 using BarcodeScanner;
-using BLL.Repository;
-using AccountingSystemUI.Tools;
 using DevExpress.Printing.ExportHelpers;
-using BLL.BLLCommon;
-using AccountingSystemUI.Forms.Base;
-using ResourceDateTimeUtil.DateTime.ResourceCulter;
+using static BLL.BLLCommon;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

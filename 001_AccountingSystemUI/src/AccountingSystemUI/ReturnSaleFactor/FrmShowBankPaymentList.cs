@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using AccountingSystemUI.Treasury.BankIn_Out;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using RALRIBEX.Windows.Forms;

@@ -8,13 +8,11 @@ using static BLL.BLLCommon.EnumList;
 using Resource;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
-using AccountingSystemUI.ReportCenter;
 using BLL.AuxClasses;
 using BLL.AuxClasses.TaxCollect;
 using BLL.AuxClasses.WareHouse;
 using System.Linq;
 using RALRIBEX.Windows.Forms;
-using WindowsFormTools;
 using Ionic.Zip;
 using static Janus.Windows.UI.Dock.PanelDockStyle;
 

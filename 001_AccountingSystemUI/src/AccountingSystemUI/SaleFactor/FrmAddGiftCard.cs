@@ -1,4 +1,3 @@
-using AccountingSystemUI.Common;
 using BLL;
 using BLL.LINQ;
 using System;

@@ -10,7 +10,6 @@ using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
-using UiServices.Utilities;
 using Treasury.BankIn_Out;
 
 namespace AccountingSystemUI.SaleFactor

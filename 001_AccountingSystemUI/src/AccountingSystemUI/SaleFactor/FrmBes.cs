@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Resource.CommonClass;
 using BLL;
 using log4net;
-using BLL.IService;
 using Resource;
 using Autofac;
 

@@ -1,7 +1,5 @@
 using BLL;
-using BLL.Asset;
 using BLL.EnumList;
-using BLL.LocalConfig;
 using BLL.Models.Sale;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;

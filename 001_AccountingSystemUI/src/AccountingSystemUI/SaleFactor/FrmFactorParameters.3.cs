@@ -4,15 +4,11 @@ using System.Linq;
 using System.Transactions;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BLL.Security;
 using log4net;
 using Janus.Windows.GridEX;
-using BLL.Reports;
 using Janus.Windows.GridEX.EditControls;
-using BLL.Websrvice;
 using System.Drawing.Printing;
-using BLL.BLLCommon;
-using PersianTools;
+using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 
 namespace AccountingSystemUI.SaleFactor

@@ -1,7 +1,5 @@
 using BLL;
-using BLL.Entity;
 using BLL.LINQ;
-using BLL.PublicClasses;
 using DevExpress.XtraEditors;
 using RALRIBEX.Extende.NETClass;
 using Resource.CommonClass;

@@ -6,21 +6,11 @@ using BLL;
 using BLL.LINQ;
 using System.Data.Linq.SqlClient;
 using System.Data.Linq;
-using BLL.Classes;
-using BLL.Services.Sale;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
-using AccountingSystemUI.BaseInfo;
-using AccountingSystemUI.Shared;
 using DevExpress.XtraEditors;
-using AccountingSystemUI.Classes;
-using AccountingSystemUI.Common;
-using BLL.Common;
-using BLL.Common.Interfaces;
-using BLL.Common.Operations.Exclude;
-using BLL.Services.Accounting;
 
 namespace AccountingSystemUI.SaleFactor
 {

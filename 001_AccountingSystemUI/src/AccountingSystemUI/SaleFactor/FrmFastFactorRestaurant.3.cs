@@ -1,6 +1,6 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using DevExpress.Utils.Internal;
 using DevExpress.XtraBars;

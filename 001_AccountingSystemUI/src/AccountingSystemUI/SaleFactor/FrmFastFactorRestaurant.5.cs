@@ -1,19 +1,11 @@
-using BLL.BLLBase;
 using BLL.LINQ;
 using ExcelDataReader;
-using RALRIBEX.Barcode.Helper;
-using EvneNiaAccountingApp.Services;
-using EvneNiaAccountingApp.Services.EposPrintService;
 using Intek.PcPosLibrary;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.GridEX.HighlightColumnConditionsPredicates;
 using Resource;
 using Resource.CommonClass;
-using Resource.Entities;
-using Resource.Entities.DTOs;
-using Resource.Enums;
-using Resource.Messages;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -29,8 +21,6 @@ using System.Threading.Tasks;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using AccountingSystemUI.AsanPardakhtPosInterface;
-using AccountingSystemUI.Customer;
-using AccountingSystemUI.Entities.ReservTable;
 using BLL;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Layout;
@@ -38,8 +28,6 @@ using RALRIBEX.Windows.Forms;
 using ExcelDataReader.Core.BinaryFormat;
 using Janus.Windows.GridEX.Export;
 using log4net;
-using AccountingSystemUI.OrderManager;
-using MethodInvoker = BLL.Imports.Finder.MethodInvoker;
 
 
 namespace AccountingSystemUI.SaleFactor

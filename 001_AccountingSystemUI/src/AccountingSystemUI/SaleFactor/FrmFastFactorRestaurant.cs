@@ -28,7 +28,6 @@ namespace AccountingSystemUI.SaleFactor
 
     using Resource;
     using Resource.CommonClass;
-    using Resource.CommonClass.Pos;
     using Resource.Properties;
 
     using SadrPosScale;
@@ -46,7 +45,6 @@ namespace AccountingSystemUI.SaleFactor
 
     using Control = System.Windows.Forms.Control;
     using Message = System.Windows.Forms.Message;
-    using PersianDate = UserSettings.PersianDate;
 
     // ReSharper disable StringIndexOfIsCultureSpecific.1
 

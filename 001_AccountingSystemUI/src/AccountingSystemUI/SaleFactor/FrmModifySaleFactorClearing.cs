@@ -1,11 +1,9 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.DataBase;
-using BLL.DataBase.Linq;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.RepositoryServices.Factor;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;

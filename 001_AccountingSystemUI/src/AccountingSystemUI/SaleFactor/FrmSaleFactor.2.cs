@@ -1,4 +1,3 @@
-using AccountingSystemUI.Services;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using System;

@@ -5,7 +5,7 @@ using System.Drawing;
 using BLL;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;

@@ -8,9 +8,8 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.SaleUI;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.EnumList;
@@ -22,9 +21,7 @@ using Janus.Windows.GridEX.EditControls;
 using log4net;
 using Resource;
 using Resource.CommonClass;
-using ResourceLanguages;
 using static AccountingSystemUI.Messages.Show;
-using static AccountingSystemUI.Messages.Success;
 
 
 namespace AccountingSystemUI.SaleFactor

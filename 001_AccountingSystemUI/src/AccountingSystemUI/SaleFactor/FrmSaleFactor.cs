@@ -5,15 +5,14 @@ using System.Linq;
 using System.Windows.Forms;
 using BarcodeScanner;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using SaleUI;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.ProductReports;
 using ResourceDateTimeUtil;
-using AccountingSystemUI.FinancialAccounting;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
@@ -21,7 +20,6 @@ using System.SequenceGuid;
 using AccountingSystemUI.PreSaleFactor;
 using BLL.Properties;
 using Resource.CommonClass;
-using Resource.CommonClass.Util;
 
 namespace AccountingSystemUI.SaleFactor
 {

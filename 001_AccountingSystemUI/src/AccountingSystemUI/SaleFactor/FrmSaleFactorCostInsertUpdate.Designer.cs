@@ -1,6 +1,5 @@
 using AccountingSystemUI.ResourceLanguages;
-using BLL.BLLCommon.EnumList;
-using BLL.Database;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using RALRIBEX.Windows.Forms;
 using Resource;

@@ -1,4 +1,3 @@
-using AccountingSystemUI.MiniControl;
 using BLL;
 using System;
 using System.Collections.Generic;
@@ -6,13 +5,10 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using RALRIBEX.Business;
-using RALRIBEX.Windows.Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
-using RALRIBEX.Composition;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -3,16 +3,12 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccountingSystemUI.ServerSide;
-using AccountingSystemUI.JalbelorStore;
 using BLL;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using RALRIBEX.Windows.Forms.Utilities;
-using RALRIBEX.Windows.Forms.Utilities.DllImports;
 using Janus.Windows.GridEX;
 using Resource;
 

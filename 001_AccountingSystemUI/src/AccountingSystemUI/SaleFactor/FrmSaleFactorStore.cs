@@ -6,10 +6,9 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using AccountingSystemUI.AsanPardakhtPosInterface;
 using AccountingSystemUI.Poses;
-using AccountingSystemUI.SaleInvoice.ColumnHeaderRelated;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
@@ -26,10 +25,8 @@ using SadrPosScale;
 using SamanPOS;
 using DevComponent = RALRIBEX.DevComponent;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
-using Strings = Resource.Strings;
-using AccountingSystemUI.Common;
 using AccountingSystemUI.ResourceLanguages;
-using UserSettings;
+using static AccountingSystemUI.UserSettings;
 using static AccountingSystemUI.CommonMethods;
 
 namespace AccountingSystemUI.SaleFactor

@@ -9,7 +9,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using TINYLib;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.Classes;
 using BLL.LINQ;
 using Treasury.BankIn_Out;
 

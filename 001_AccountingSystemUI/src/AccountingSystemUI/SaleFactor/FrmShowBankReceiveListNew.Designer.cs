@@ -1,6 +1,5 @@
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
-using DevComponent;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -2,8 +2,6 @@ using BLL;
 using BLL.AuxClasses;
 using BLL.LINQ;
 using RALRIBEX.DevComponent;
-using RALRIBEX.Helpers;
-using RALRIBEX.Library;
 using RALRIBEX.Windows.Forms;
 using System;
 using System.Data.Linq.SqlClient;
@@ -13,7 +11,6 @@ using System.Collections.Generic;
 
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
-using DevComponent;
 
 namespace AccountingSystemUI.SaleFactor
 {

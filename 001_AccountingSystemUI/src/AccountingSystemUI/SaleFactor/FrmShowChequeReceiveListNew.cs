@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Common.Basic;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using BLL.LINQ;
 using BLL;
-using BLL.SaleDefinition;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI.SaleFactor

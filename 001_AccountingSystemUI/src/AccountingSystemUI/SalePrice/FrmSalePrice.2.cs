@@ -3,7 +3,7 @@ using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

@@ -6,16 +6,15 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Lock;
 using AccountingSystemUI.ProductReports;
 using AccountingSystemUI.ResourceLanguages;
 using BarcodeScanner;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 
 namespace AccountingSystemUI.SalePrice

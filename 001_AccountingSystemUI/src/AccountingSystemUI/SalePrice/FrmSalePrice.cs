@@ -28,7 +28,6 @@ namespace AccountingSystemUI.SalePrice
     using Resource.Events.Args;
     using static BLL.EnumList.EditModel;
     using static SaleUI.SelectCustomer;
-    using static WarehouseUI.SelectProduct;
     using Validator = BLL.CustomClass.Validator;
     public partial class FrmSalePrice : BaseDialog, ILockDB, IHasProduct
     {

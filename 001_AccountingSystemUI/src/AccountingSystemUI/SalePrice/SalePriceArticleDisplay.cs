@@ -1,7 +1,6 @@
 using BLL.LINQ;
 using System;
 using BLL;
-using AccountingSystemUI.BasicComponent;
 
 namespace AccountingSystemUI.SalePrice
 {

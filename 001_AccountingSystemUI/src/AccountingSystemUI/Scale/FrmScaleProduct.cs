@@ -1,4 +1,4 @@
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using BLL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -5,8 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using BLL;
 using BLL.LINQ;
-using BLL.Reports;
-using BLL.TransferFinancialYear;
+using static BLL.TransferFinancialYear;
 using DevExpress.XtraBars.Navigation;
 
 namespace AccountingSystemUI.Setup_Wizard

@@ -1,8 +1,8 @@
 using BLL;
 using BLL.LINQ;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLL.TransferFinancialYear;
+using static BLL.TransferFinancialYear;
 using AccountingSystemUI.Misc;
 using System;
 using System.Data;

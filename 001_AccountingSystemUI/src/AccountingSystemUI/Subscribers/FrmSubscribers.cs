@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraGrid;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.Properties;
 using AccountingSystemUI.ResourceLanguages;
 

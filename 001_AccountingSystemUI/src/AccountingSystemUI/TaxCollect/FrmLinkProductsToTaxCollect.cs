@@ -11,7 +11,6 @@ using BLL;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases.Services;
 using BLL.Enums;
-using BLL.StaticData;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -20,11 +19,8 @@ using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
 using BLL.DataBase;
 using BLL.LINQ;
-using BLL.Queries;
-using BLL.Queries.Warehouse;
-using BLL.Setting;
+using static BLL.Setting;
 using DevExpress.XtraGrid.Columns;
-using RALRIBEX.ObjectPasser;
 
 namespace AccountingSystemUI.TaxCollect
 {

@@ -9,7 +9,7 @@ using BLL;
 using BLL.LINQ;
 using BLL.AuxClasses.TaxCollect;
 using BLL.Bases.Services;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.TaxCollect;
 
 using Autofac;

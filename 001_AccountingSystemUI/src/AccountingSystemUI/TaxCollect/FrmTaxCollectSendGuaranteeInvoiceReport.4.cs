@@ -1,4 +1,3 @@
-using AccountingSystemUI.Models;
 using BLL;
 using BLL.AuxClasses;
 using BLL.AuxClasses.TaxCollect;

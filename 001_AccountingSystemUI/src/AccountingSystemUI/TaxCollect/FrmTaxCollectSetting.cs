@@ -1,6 +1,5 @@
 using System;
 using BLL;
-using BLL.Bases.Interfaces;
 using BLL.Bases.Services;
 using BLL.LINQ;
 using log4net;
@@ -11,13 +10,10 @@ using DevExpress.XtraEditors;
 using AccountingSystemUI.Properties;
 using System.Linq.Expressions;
 using Autofac;
-using BLL.BLLCommon;
-using BLL.LINQ.TaxCollect;
+using static BLL.BLLCommon;
 using System.Collections.Generic;
 using System.Linq;
-using Bases.Models.ApiModels.TaxCollect;
 using Autofac.Core;
-using BLL.Models.TaxCollect;
 using DevExpress.XtraEditors.Controls;
 
 namespace AccountingSystemUI.TaxCollect

@@ -1,10 +1,5 @@
 namespace AccountingSystemUI.TaxCollect
 {
-    using AccountingSystemBLL.Classes.Public.TaxCollect;
-    using AccountingSystemBLL.R09060_InvoiceManual;
-    using AccountingSystemUI.Dialog;
-    using AccountingSystemUI.Library;
-    using DevComponent;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
@@ -12,10 +7,6 @@ namespace AccountingSystemUI.TaxCollect
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using RALRIBEX.Localization;
-    using RALRIBEX.Localization.Extender;
-    using RALRIBEX.UI.Controls.Grid;
-    using RALRIBEX.Utils.Windows.Controls.Forms;
     using RALRIBEX.Windows.Forms;
     using log4net;
     using System.ComponentModel;

@@ -6,7 +6,6 @@ using BLL;
 using BLL.LINQ;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RALRIBEX.Extensions;
 using RALRIBEX.DevComponent;
 
 namespace AccountingSystemUI.UserControls

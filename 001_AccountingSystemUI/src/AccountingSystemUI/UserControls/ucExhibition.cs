@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using AccountingSystemUI.Windows.Forms;
 using BLL.LINQ;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;

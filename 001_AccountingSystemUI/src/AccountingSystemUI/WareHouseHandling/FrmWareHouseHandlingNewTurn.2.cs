@@ -7,8 +7,6 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl;
 using AccountingUserControl.DevControls;
 using AccountingUserControl.DevControls.DevGrid;
-using AccountingSystemUI.Extensions;
-using AccountingSystemUI.Interface;
 using AccountingUserControl.DevControls.DevGrid.DevExpress;
 using BLL;
 using BLL.AuxClasses;

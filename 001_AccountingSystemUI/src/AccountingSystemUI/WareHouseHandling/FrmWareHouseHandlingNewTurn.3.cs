@@ -1,5 +1,4 @@
 using BLL.AuxClasses;
-using BLL.CommonClasses;
 using BLL.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraGrid.Columns;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.BuyHandling;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.ViewModel;
 using BLL;
@@ -9,7 +8,6 @@ using BLL.AuxClasses;
 using BLL.LINQ;
 using LinqToDB;
 using Resource;
-using static AccountingSystemUI.Configurations.ApplicationConfigurationHandler;
 
 namespace AccountingSystemUI.WareHouseHandling
 {

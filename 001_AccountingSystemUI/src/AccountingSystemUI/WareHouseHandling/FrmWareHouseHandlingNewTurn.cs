@@ -6,13 +6,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemIconLibrary;
-using AccountingSystemUI.Election;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.UserControlAccounting;
 using AccountingUserControl.DevControls.DevGrid;
 using AccountingUserControl.DevControls.DevGrid.Reports;
-using AccountingUserControl.ExceptionHandling;
 using BLL;
 using BLL.AuxClasses;
 using BLL.DataBase;
@@ -20,8 +16,6 @@ using BLL.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraEditors.Repository;
 using RALRIBEX.Windows.Forms;
-using PEC.pcpos;
-using ReportTools.BaseReports;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI.WareHouseHandling

@@ -2,21 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.CommonForms;
-using AccountingSystemUI.Financial.DisplayModel;
-using AccountingSystemUI.Financial.UIModel;
-using AccountingSystemUI.Model.DisplayModel;
-using AccountingSystemUI.SaleHandling.Model.DisplayModel;
-using AccountingSystemUI.SaleHandling.Model.UIModel;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.Windows.Forms;
 using log4net;
 using Resource;
-using Resource.CommonCulture;
 
 namespace AccountingSystemUI.WareHouseHandling
 {

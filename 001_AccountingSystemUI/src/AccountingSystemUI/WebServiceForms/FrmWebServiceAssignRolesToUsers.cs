@@ -7,7 +7,7 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl.DevControls.DevGrid;
 using BLL.WebServiceClasses;
 using DevExpress.XtraGrid.Views.Base;
-using Messages;
+using static AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.WebServiceForms
 {

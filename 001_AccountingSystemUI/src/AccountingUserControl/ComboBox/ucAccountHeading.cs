@@ -1,4 +1,3 @@
-using AccountingUserControl.Common;
 using BLL;
 using BLL.LINQ;
 using System;

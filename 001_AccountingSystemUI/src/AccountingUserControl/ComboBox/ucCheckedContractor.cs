@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using AccountingUserControl.Common;
 using BLL;
 using BLL.Models;
 using DevExpress.XtraEditors;
@@ -13,7 +12,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 using RALRIBEX.DevComponent;
-using RALRIBEX.Windows.Forms.Enums;
 
 namespace AccountingUserControl.ComboBox
 {

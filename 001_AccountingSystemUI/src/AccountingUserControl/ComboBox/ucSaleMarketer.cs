@@ -1,4 +1,3 @@
-using AccountingUserControl.Common;
 using BLL;
 using BLL.AuxClasses;
 using DevExpress.Utils;

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
-using AccountingUserControl.Common;
 using BLL.Models;
 using DevExpress.Utils;
 

@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using AccountingSystemUI.AsanPardakhtPosInterface.CommandMessage;
 using AccountingSystemUI.AsanPardakhtPosInterface.CommandExecutor;
 
 namespace AccountingSystemUI.AsanPardakhtPosInterface.CommandExecutor

@@ -1,8 +1,5 @@
 using AccountingUserControl.DevControls;
 using AccountingUserControl.DevControls.DevGrid;
-using AccountingUserControl.Grid;
-using AccountingUserControl.lib;
-using AccountingUserControlSource;
 
 namespace AccountingSystemUI.Controls.SearchControl
 {

@@ -1,14 +1,5 @@
-using AccountingSystemUI.Classes;
-using BLL.DB_Expert;
-using BLL.General;
-using BLL.Security;
 using BLL.Warehousing;
 using Dibal.S500;
-using Entity.DBExpertTableAdapters;
-using Entity.SabPhone;
-using Entity.SalesManagment;
-using Entity.Security;
-using Entity.Warehousing;
 using Resource;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

@@ -1,26 +1,16 @@
-using AccountingSystemUI.ImportFromOther.IranKhodro.WageOfContractorsImport;
 using BLL;
 using BLL.Bases.Services;
-using BLL.DB;
-using BLL.FKTools;
+using static BLL.DB;
 using BLL.LINQ;
 using BLL.Log;
 using BLL.Models;
-using BLL.ServiceCaller;
 using RALRIBEX.Windows.Forms;
-using MN = BLL.MemberNameResolverHelper<AccountingSystemUI.ImportFromOther.IranKhodro.FrmImportFromIranKhodro>;
-using Res = Resources.Global.ControlText;
-using ResMessage = Resources.Global.Message;
-using ResLog = Resources.Global.Log;
-using Log = BLL.Log.Log;
-using BLL.Setting.ProgramSettings;
 using Autofac;
 using System;
 using System.Linq;
 using DevExpress.XtraEditors;
 using RALRIBEX.DevComponent;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.ImportFromOther.IranKhodro.PieceImport;
 
 namespace AccountingSystemUI.ImportFromOther.IranKhodro
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Resource;
-using BLL.LINKQ;
 using BLL.LINQ;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;

@@ -1,8 +1,7 @@
 using Autofac;
-using AxTINYLib;
 using BLL.Bases;
 using BLL.Bases.Services;
-using BLL.DB;
+using static BLL.DB;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using Janus.Windows.UI.CommandBars;

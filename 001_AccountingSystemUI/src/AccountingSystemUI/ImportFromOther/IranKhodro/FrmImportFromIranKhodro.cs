@@ -9,10 +9,8 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 	using DevExpress.XtraEditors;
 	using RALRIBEX.DevComponent;
 	using RALRIBEX.Windows.Forms;
-	using P4Portal.ImportData;
 	using ResourceDateTimeUtil;
 	using AccountingSystemUI.CustomControls;
-	using IranKhodro.IranKhodroProxy;
 	using SSP1126.PcPos.SSP1126C;
 
 	public partial class FrmImportFromIranKhodro : BaseDialog

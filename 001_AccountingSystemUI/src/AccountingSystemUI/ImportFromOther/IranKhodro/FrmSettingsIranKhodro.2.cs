@@ -13,14 +13,12 @@ using WarehouseUI;
 using SaleUI;
 using DevExpress.XtraEditors.Controls;
 using Janus.Windows.GridEX;
-using BLL.ViewModels;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using System.Data;
 using Stimulsoft.Report.Components.FormattedText;
 using DevExpress.XtraEditors;
-using BLL.Functions;
 
 namespace AccountingSystemUI.ImportFromOther.IranKhodro
 {

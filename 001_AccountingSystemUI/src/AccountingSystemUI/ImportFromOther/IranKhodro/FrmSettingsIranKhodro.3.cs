@@ -1,7 +1,6 @@
 using BLL;
 using BLL.DataBase;
 using DevExpress.XtraEditors;
-using RALRIBEX.Extende.NET35Class;
 using RALRIBEX.Extende.NETClass;
 using RALRIBEX.Windows.Forms;
 using System;

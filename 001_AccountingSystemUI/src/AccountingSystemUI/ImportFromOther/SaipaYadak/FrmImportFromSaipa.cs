@@ -1,4 +1,4 @@
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using Autofac;
 using BLL;
 using BLL.Bases.Services;

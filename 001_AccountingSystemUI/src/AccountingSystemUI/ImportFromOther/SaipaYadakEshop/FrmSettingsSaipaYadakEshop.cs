@@ -1,7 +1,7 @@
 using BLL;
 using BLL.AuxClasses;
 using BLL.AuxClasses.Warehouse;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;

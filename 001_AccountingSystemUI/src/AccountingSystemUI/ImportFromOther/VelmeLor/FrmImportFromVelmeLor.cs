@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.SalePrice;
 using BLL;
 using BLL.AuxClasses.Warehouse;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;

@@ -1,8 +1,8 @@
 using AccountingSystemUI.Properties;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

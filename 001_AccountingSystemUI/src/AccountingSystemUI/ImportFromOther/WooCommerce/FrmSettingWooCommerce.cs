@@ -1,12 +1,10 @@
 using AccountingSystemUI;
 using BLL;
 using BLL.LINQ;
-using Bussiness._046_ReportingComponents;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Extende.NETClass;
-using RALRIBEX.Tools;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 using BLL.AuxClasses;
 using BLL.AuxClasses.Payroll;
 using BLL.AuxClasses.Payroll.enums;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.LINQ;
 using Resource.CommonClass.Log;

@@ -5,7 +5,6 @@ using BLL.EnumList;
 using System.Drawing.Design;
 using System.Drawing;
 using System.ComponentModel;
-using BLL.Security;
 using BLL;
 using DevExpress.XtraEditors.Controls;
 using AccountingUserControl;

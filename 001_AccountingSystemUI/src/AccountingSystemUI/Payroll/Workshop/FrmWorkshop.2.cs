@@ -1,10 +1,8 @@
 using System;
 using BLL;
-using Localization;
-using AccountingSystemUI.Messages;
+using static AccountingSystemUI.Messages;
 using logic = BLL.Payroll.Workshop;
 using auxModel = BLL.AuxClasses.Payroll.WorkshopModel;
-using AccountingSystemUI.Helper;
 
 namespace AccountingSystemUI.Payroll.Workshop
 {

@@ -5,10 +5,7 @@ using BLL.Models;
 using BLL.Models.Reports;
 using RALRIBEX.DevComponent;
 using System.Windows.Forms;
-using BLL.Enums.Enums;
-using BLL.Service.Common;
 using ResourceDateTimeUtil;
-using SearchTextBox = AccountingSystemUI.Receiption.BaseData.SearchTextBox;
 
 namespace AccountingSystemUI.Receiption.Reports
 {

@@ -1,5 +1,5 @@
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using Resource.CommonClass;
 using System;

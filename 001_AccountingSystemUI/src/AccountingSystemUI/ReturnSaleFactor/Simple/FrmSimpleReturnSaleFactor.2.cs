@@ -5,33 +5,17 @@ using System.Threading;
 using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
-using Company;
+using static BLL.Company;
 using Janus.Windows.GridEX;
 using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
-using DevGridExpress;
-using DevGridExpress.CustomControls;
 using RALRIBEX;
 using RALRIBEX.Windows.Forms;
-using FactorAttachmentDAL;
-using FormsConfig.Config;
-using Javab;
-using LanguageConvert;
-using Messages;
-using Misc;
-using AccountingSystemUI.Configuration.General;
-using AccountingSystemUI.Configuration.ReturnSaleFactor;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Persister;
 using AccountingSystemUI.ResourceLanguages;
-using SaleFactor_BLL.FactorOperations.Models;
-using SaleUI.ReturnSaleFactor.General;
-using SaleUI.ReturnSaleFactor.Simple.ViewModels;
-using SaleUI.Setting;
-using SaleUI.TatolFactor;
-using DocumentUtil.Contracts;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {

@@ -8,17 +8,10 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using BarcodeScanner;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.FeatureLimit;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.Models;
-using BLL.NewXmlSetting;
-using BLL.Repository;
-using BLL.Repository.ProductRepository;
-using BLL.Views;
-using BLL.Views.ProductView;
 using Resource;
-using BLL.Core;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {

@@ -1,10 +1,8 @@
 using BLL;
-using BLL.Common;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Sale;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;

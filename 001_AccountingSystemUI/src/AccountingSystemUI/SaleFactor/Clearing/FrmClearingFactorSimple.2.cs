@@ -3,20 +3,15 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ParsianPos;
-using AccountingSystemUI.SaleFactor.CashReceivedTruePay.Forms;
 using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
-using Resource.DataSets;
-using Resource.ParsianPos;
 using SadrPosScale;
 using SamanPOS;
-using Section.Serializer;
-using MessageBox = Messages.MessageBox;
 
 namespace AccountingSystemUI.SaleFactor.Clearing
 {

@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.PettyCashes;
 using BLL;
 using BLL.LINQ;
-using BLL.Notification;
-using BLL.RelationsHelper;
-using BLL.Settings;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Resource;
 
 namespace AccountingSystemUI.SaleFactor.Clearing

@@ -8,12 +8,9 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraLayout;
-	using RALRIBEX.API;
 	using RALRIBEX.Windows.Forms;
-	using RALRIBEX.Windows.Forms.DevExp;
 	using Janus.Data;
 	using Janus.Windows.UI.Dock;
-	using ServiceLayer.ReprocessServices;
 	using Stimulsoft.Report;
 	using System;
 	using System.Collections.Generic;

@@ -1,11 +1,7 @@
 using BLL.LINQ;
-using BLL.LogicService;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Resource.SaleFactor;
-using AccountingSystemUI.Common;
-using Resource.StampUtilities;
 using Resource.CommonClass;
 
 namespace AccountingSystemUI.SaleFactor.Clearing

@@ -1,7 +1,6 @@
 using AccountingSystemUI.AsanPardakhtPosInterface;
 using BLL;
 using BLL.LINQ;
-using DXApplication1;
 using RALRIBEX.Windows.Forms;
 using Intek.PcPosLibrary;
 using Janus.Windows.GridEX;

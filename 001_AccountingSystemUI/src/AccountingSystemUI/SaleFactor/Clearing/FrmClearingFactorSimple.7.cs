@@ -1,6 +1,4 @@
 using System;
-using RALRIBEX.Model.BusinessEntity;
-using RALRIBEX.Model.ViewModels;
 
 namespace AccountingSystemUI.SaleFactor.Clearing {
     public partial class FrmClearingFactorSimple : BaseDialog, IExcludeOperation {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using BLL.EnumList;
 using BLL.LINQ;
-using AccountingSystemUI.MessageBoxes;
-using AccountingSystemUI.PID_Posx700;
 using BLL;
 using Stimulsoft.Report;
 using System.Data.Linq;
@@ -17,20 +15,9 @@ using Intek.PcPosLibrary;
 using AccountingSystemUI.Poses;
 using BarcodeScanner;
 using DevExpress.XtraSplashScreen;
-using Entities.SaleFactors;
 using Resource;
-using eData.Core.Application;
-using eData.Core.Application.Factorization;
-using eData.Core.Domain.Models;
-using eData.Core.Domain.Repositories;
-using eData.Core.Infrastructure;
-using Entities.CashReceiveds;
-using Entities.CheckoutCenters;
-using Entities.Payers;
-using Entities.PointOfServices;
 using Janus.Windows.GridEX;
 using Keys = System.Windows.Input.Key;
-using String = Resource.CommonClass.String;
 
 
 namespace AccountingSystemUI.SaleFactor.Clearing

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using DevExpress.XtraEditors;
-using DeployHelper;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
-using AccountingSystemCommon;
 using BLL;
 using BLL.LINQ;
 

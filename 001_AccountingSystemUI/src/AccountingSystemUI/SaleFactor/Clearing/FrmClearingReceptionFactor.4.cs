@@ -1,8 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccountingSystemUI.Controllers;
-using AccountingSystemUI.View.Control.CustomControlForm;
 
 namespace AccountingSystemUI.SaleFactor.Clearing
 {

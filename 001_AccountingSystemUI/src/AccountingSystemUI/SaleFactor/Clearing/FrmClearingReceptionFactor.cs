@@ -8,7 +8,6 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.GiftCard;
-using AccountingSystemUI.SaleFactor.DocumentAccounting;
 using DevExpress.XtraSplashScreen;
 using BLL;
 

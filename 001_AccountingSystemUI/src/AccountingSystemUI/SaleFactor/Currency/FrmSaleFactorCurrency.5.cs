@@ -5,29 +5,23 @@ using System.Data.Linq;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using AccountingSystemUI.BaseForm.Repository;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Sale;
-using AccountingSystemUI.SaleFactor.New;
 using BarcodeScanner;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.ApplicationSettings.UserSettings;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.CustomClass.DataContainerClasses;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Stimulsoft;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
-using Messages;
+using static AccountingSystemUI.Messages;
 using SaleUI;
-using Shared;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

@@ -11,20 +11,16 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.TaxCollect;
 using BarcodeScanner;
 using BLL;
-using BLL.BackgroundWorks;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.Converter;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.DataBase;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.Forms.Helper;
 using log4net;
 using Newtonsoft.Json;
 using Resource;
-using Resource.CommonClass.Extensions;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

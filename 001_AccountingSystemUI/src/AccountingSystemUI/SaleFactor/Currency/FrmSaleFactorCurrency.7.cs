@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using AccountingSystemUI.Service;
 using BarcodeScanner;
 using BLL;
 using BLL.CustomClass;
@@ -10,13 +9,8 @@ using BLL.CustomClass.Documents;
 using BLL.CustomClass.FinanceStructure;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.CustomClass.Messaging;
-using BLL.Enum;
-using BLL.Export;
-using BLL.Extension;
-using BLL.Helpers;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.PSP;
 using BLL.Services;
 using DevExpress.XtraGrid.Columns;
 using DNTPersianUtils.Core;
@@ -25,11 +19,7 @@ using FarsiNumber;
 using Janus.Windows.GridEX;
 using log4net;
 using AccountingSystemUI.SaleFactor.Currency;
-using BLL.AccountingQuery;
 using static BLL.CustomClass.Cpm.Cpm;
-using static BLL.Helpers.EnumHelper;
-using BLL.Services.Interfaces;
-using linq2db;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

@@ -6,7 +6,6 @@ using System.Linq;
 
 #endregion
 
-using Accounting2015;
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraCharts;
@@ -17,8 +16,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
-using RALRIBEX.Custom;
-using WindowsFormsControlLibrary1;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent;

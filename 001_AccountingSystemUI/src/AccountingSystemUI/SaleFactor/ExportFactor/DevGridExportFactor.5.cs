@@ -1,7 +1,4 @@
-using AccountingSystemUI.Interfaces;
 using AccountingSystemUI.Properties;
-using AccountingSystemUI.Reports;
-using AccountingSystemUI.SaleFactor.SaleFactor;
 using BLL;
 using BLL.LINQ;
 using DevExpress.Utils;
@@ -21,8 +18,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
-using AccountingSystemUI.Enums;
-using BLL.ListSchema;
 using DevExpress.Data.Filtering;
 using Stimulsoft.Report.Styles;
 using DevExpress.Utils.Extensions;

@@ -1,40 +1,25 @@
-using AccountingSystemUI.AccountingDocument;
 using AccountingSystemUI.ExportProduct;
-using AccountingSystemUI.FinantialTransaction;
-using AccountingSystemUI.Froosh.PostFee;
-using AccountingSystemUI.Froosh.ReceiveMobileAndDeviceNumber;
-using AccountingSystemUI.HumenResource;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.TaxCollect;
 using Resource.CommonClass;
-using Resources.Common;
 using Stimulsoft.Report;
 using Messages = RALRIBEX.Windows.Forms.Messages;
 using StringEx = Resource.CommonClass.StringEx;
-using RALRIBEXColor = BLL.RALRIBEXColor;
 
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Asset;
-using AccountingSystemUI.Base;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Froosh.ReceiveMoneyFromDestination;
-using AccountingSystemUI.Inventory;
-using AccountingSystemUI.SaleFactor.Delivery;
-using AccountingSystemUI.Resources;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using RALRIBEX.UI.Helper;
 using RALRIBEX.Windows.Forms;
 using SaleUI;
-using TINCode;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {

@@ -11,19 +11,13 @@ using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.LINQ;
 using BLL.EnumList;
-using BLL.BLLCommon.EnumList;
-using BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
 using BLL.Models;
-using BLL.PortableClass;
 using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
-using Resource.DocumentReport;
-using Resource.DocumentReport.ReportFromSubSystem;
-using Resource.EnumList;
 using Resource.Events.Args;
-using Resource.Forms;
-using Resource.PortableClass;
 using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor

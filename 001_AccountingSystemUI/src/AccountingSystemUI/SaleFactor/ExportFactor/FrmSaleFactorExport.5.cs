@@ -9,24 +9,17 @@ using AccountingSystemUI.ResourceLanguages;
 using BarcodeScanner;
 using BLL;
 using BLL.LINQ;
-using BLL.LINQAUTOGEN;
 using BLL.Models;
-using CommonUtil;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
-using AdvancedUI;
 using SaleUI;
 using WarehouseUI;
 using WooCommerceNET.WooCommerce.v3;
 using AccountingSystemUI.ProductReports;
-using AccountingSystemUI.FinancialAccounting;
 using ResourceDateTimeUtil;
-using BLL.Models.AutoComplete;
-using BLL.BLLCommon.EnumList;
-using BarcodeScanner_Core.BarcodeScanner;
-using AccountingSystemUI.SaleFactor.ImportFactor;
+using static BLL.BLLCommon.EnumList;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     public partial class FrmSaleFactorExport : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor

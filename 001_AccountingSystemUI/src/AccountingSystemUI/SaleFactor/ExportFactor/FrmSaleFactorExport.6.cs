@@ -1,4 +1,3 @@
-using AccountingSystemUI.Helper;
 using AccountingSystemUI.ResourceLanguages;
 using System;
 using System.Windows.Forms;

@@ -1,10 +1,7 @@
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.Extension;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Property;
-using BLL.Repository.SqlServerRepository.CommandClasses;
 using BLL.Services;
 using System;
 using System.Collections.Generic;
@@ -22,8 +19,6 @@ using AccountingSystemUI;
 using BLL;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using PresentationControls;
-using Payanpay_Service.Classes;
 
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor

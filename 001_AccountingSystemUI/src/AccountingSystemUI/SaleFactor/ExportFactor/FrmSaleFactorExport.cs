@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.ContractorUI;
-using AccountingSystemUI.ProductUI;
-using AccountingSystemUI.Proforma;
-using AccountingSystemUI.SaleUI;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Tools;
 using BarcodeScanner;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLRepository;
+using static BLL.BLLCommon;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
@@ -21,12 +15,9 @@ using BLL.Properties;
 using BLL.TaxCollect;
 using DevExpress.XtraEditors.TableLayout;
 using ErrorCode = BLL.ErrorCode;
-using LinqRepository = BLL.BLLRepository.LinqRepository;
 using Resource;
 using Resource.CommonClass;
-using ResourceCommon;
 using ResourceDateTimeUtil;
-using SalesSubsystemRepository = BLL.BLLRepository.SalesSubsystemRepository;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {

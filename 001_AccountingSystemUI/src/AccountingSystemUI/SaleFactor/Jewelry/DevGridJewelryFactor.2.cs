@@ -1,4 +1,3 @@
-using AccountingSystemUI.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

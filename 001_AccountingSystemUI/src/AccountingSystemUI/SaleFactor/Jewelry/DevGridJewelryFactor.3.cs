@@ -13,11 +13,6 @@ using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
-using static BLL.VatLawData;
-using AccountingSystemUI.Desktop;
-using static AccountingSystemUI.SaleFactor.TabbedSaleFactor;
-using BLL.Controller;
-using BLL.SRC;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -26,7 +21,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using Resource.CommonClass.Log;
-using Resource.Async;
 using System.Security.Cryptography;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry

@@ -1,4 +1,3 @@
-using AccountingSystemUI.FormHandler.Other;
 using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.LINQ;

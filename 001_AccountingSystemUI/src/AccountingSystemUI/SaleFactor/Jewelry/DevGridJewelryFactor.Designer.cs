@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Pelrora;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -9,12 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent;
 using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.DevComponent.Enums;
-using RALRIBEX.DevComponent.FilterEditor;
-using RALRIBEX.DevComponent.FilterSort;
-using RALRIBEX.DevComponent.FindGrid;
-using BLL.VO;
 using System.ComponentModel;
-using RALRIBEX.DevComponent.Serialize;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

@@ -1,13 +1,8 @@
 using BLL;
-using BLL.BLLSaleFactor.NewFactor;
 using BLL.EnumList;
-using BLL.JewelryBLL;
-using BLL.JewelryBLL.BLLJewelryPriceCode;
 using BLL.LINQ;
-using BLL.PropertyClasses.Sale;
 using DevExpress.XtraGrid.Views.Layout;
 using RALRIBEX.Windows.Forms;
-using RALRIBEX.Windows.PersianDateTimeEdit;
 using System;
 using System.Data;
 using System.Linq;
@@ -15,16 +10,8 @@ using System.Windows.Forms;
 using AccountingSystemUI.Bill;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ExportProduct;
-using AccountingSystemUI.Helper;
-using AccountingSystemUI.Messages;
-using AccountingSystemUI.Report.Factor;
+using static AccountingSystemUI.Messages;
 using AccountingSystemUI.SaleFactor.Clearing;
-using AccountingSystemUI.SaleFactor.Jewelry.Supplementary;
-using AccountingSystemUI.Settings;
-using AccountingSystemUI.StimulsoftReports;
-using BLL.Services.JewelryInventory;
-using BLL.ViewModels;
-using ParamCommonUtills;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

@@ -6,34 +6,22 @@ using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.ProductUI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using RALRIBEX.Windows.Forms;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass.AttachFile;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
-using BLL.Reports;
-using BLL.Result;
 using BarcodeScanner;
-using AccountingSystemUI.SaleUI;
-using AccountingSystemUI.ReportForms;
-using AccountingSystemUI.Tools;
 using Janus.Windows.GridEX;
-using BLL.ServiceInvoice;
-using BLL.ServiceInvoice.VatImportOrders;
 using AccountingSystemUI.ResourceLanguages;
 using BLL.CustomClass;
 using DevExpress.XtraEditors.Repository;
 using Resource;
-using BLL.Update;
 using Stimulsoft.Report;
 using SadrPosScale;
-using static AccountingSystemUI.ServiceInvoice.Tax.SendToTaxUi;
-using Calculator = BLL.Calculator;
-using BLL.BLLCommon.CustomEventArgs;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

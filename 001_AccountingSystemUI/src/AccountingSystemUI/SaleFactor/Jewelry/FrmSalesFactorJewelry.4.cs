@@ -1,16 +1,11 @@
-using AccountingSystemUI.FormBase;
-using AccountingSystemUI.ProductCoding;
 using AccountingSystemUI.Properties;
 using AccountingSystemUI.ResourceLanguages;
 using BarcodeScanner;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Models.ReportError;
-using BLL.Settings;
-using ComboBoxAutoComplete;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using ResourceDateTimeUtil;
@@ -29,13 +24,8 @@ using System.Windows.Forms;
 using WarehouseUI;
 using static BLL.BLLCommon.EnumList;
 using Exception = System.Exception;
-using static AccountingSystemUI.SaleFactor.NewInvoice.NewInvoice;
 using DevExpress.XtraGrid;
-using WCF.SignalR.Client;
 using DevExpress.XtraGrid.Columns;
-using BLL.ProjectCode.Exporter.Models;
-using BLL.ProjectCode.Exporter;
-using BLL.Models.ReportModels;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

@@ -1,8 +1,6 @@
 using BLL;
-using BLL.BilateralViews;
-using BLL.BLLCommon;
-using BLL.BLLCommon.EnumList;
-using BLL.BusinnessLayer;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.CustomClass.Messages;
 using BLL.CustomClass.PersianDate;
@@ -10,9 +8,6 @@ using BLL.CustomClass.SaleFactorCustomClass;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.RepositoryClass;
-using BLL.Validate;
-using BLL.Validate.Sale.SaleFactor;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.Report;
@@ -23,17 +18,9 @@ using System.Data.Linq.SqlClient;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.PointOfSale;
-using AccountingSystemUI.PointOfSale.Payment;
-using AccountingSystemUI.Report;
 using AccountingSystemUI.ResourceLanguages;
 using ResourceDateTimeUtil;
-using static AccountingSystemUI.Tax.TaxSyncronizeExec;
-using static AccountingSystemUI.Tax.TaxSyncronizeExec.TaxSyncronizeContext.OffLine;
-using BLL.BLLTax;
 using AccountingSystemUI.CustomControls;
-using BLL.RepositoryClass.Sepidar;
-using Resource.CommonClass.Variable;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

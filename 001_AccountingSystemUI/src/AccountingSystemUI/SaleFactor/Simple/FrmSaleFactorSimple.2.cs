@@ -6,34 +6,19 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.CustomPrintExcel.Excel;
 using AccountingSystemUI.FactorAttachments;
-using AccountingSystemUI.Helper;
-using Sale;
-using AccountingSystemUI.Helper.BaseDialogType;
-using AccountingSystemUI.PrintFactor.Print;
+using static PrintCore.Sale;
 using BLL;
 using BLL.LINQ;
-using BLL.ReportTemplate;
-using BLL.ClassToClass;
 using BLL.CustomClass;
 using BLL.EnumList;
-using BLL.BLLCommon.EnumList;
-using AccountingSystemUI.FactorTemplates;
+using static BLL.BLLCommon.EnumList;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.ClassToClass.ExceptionException;
-using BLL.FingerScanPrint;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using AccountingSystemUI.Helper.ImageManage;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.TaxCollect;
-using BLL.WooCommerce.Publicstatic;
 using ResourceDateTimeUtil;
-using Sale.ProductValueBuy.DataBase;
-using BLL.BLLProduct;
-using Sale.ProductValueBuy.Storage;
-using AccountingSystemUI.ReportViewer;
 
 namespace AccountingSystemUI.SaleFactor.Simple
 {

@@ -1,23 +1,10 @@
-using AccountingSystemUI.Helper;
 using BLL;
-using BLL.AuthenticationStructure;
-using BLL.CodingService;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.CustomClass.Holder;
 using BLL.CustomClass.Model;
-using BLL.CustomeException;
-using BLL.enum2;
-using BLL.Finance_Service;
-using BLL.GeneralModel;
-using BLL.GroupingManager;
-using BLL.HelperModel;
 using BLL.LINQ;
-using BLL.LINQ.SpecialContext;
-using BLL.Model;
 using BLL.Models;
-using BLL.Repository;
-using BLL.SaleFactorService;
 using DevExpress.Utils.DragDrop;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
@@ -43,14 +30,11 @@ using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.Table;
-using SystemFramework.AttributeHolder;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Resources;
 using System.Windows.Forms;
-using AccountingSystemUI.Shortcut;
-using BLL.LamexService;
 
 namespace AccountingSystemUI.SaleFactor.Simple
 {

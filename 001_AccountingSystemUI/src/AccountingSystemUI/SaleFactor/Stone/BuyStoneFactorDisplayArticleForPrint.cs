@@ -1,6 +1,6 @@
 using System.Linq;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.LogicClasses;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System;

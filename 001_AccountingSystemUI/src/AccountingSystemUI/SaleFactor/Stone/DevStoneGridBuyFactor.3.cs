@@ -1,11 +1,10 @@
-using AccountingSystemUI.BaseForms;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     using BarcodeScanner;
     using BLL;
     using BLL.AuxClasses;
-    using BLL.BLLCommon;
+    using static BLL.BLLCommon;
     using BLL.LINQ;
     using BLL.Models.Warehouse;
     using DevExpress.XtraGrid.Columns;
@@ -18,8 +17,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
     using System;
     using System.Linq;
     using System.Windows.Forms;
-    using static BLL.BLLCommon.CommonEnums;
-    using static PrintTax;
 
     public partial class DevStoneGridBuyFactor : BaseUserControl
     {

@@ -6,8 +6,6 @@ using  System.Linq;
 using  System.Threading.Tasks;
 using  System.Windows.Forms;
 using AccountingSystemUI.BuyNewFactor;
-using AccountingSystemUI.IssuanceAndReceipt;
-using AccountingSystemUI.SaleFactor.Gold;
 using BLL;
 using BLL.AuxClasses;
 using BLL.LINQ;

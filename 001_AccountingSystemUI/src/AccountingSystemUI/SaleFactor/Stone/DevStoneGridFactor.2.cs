@@ -1,9 +1,6 @@
-using AccountingSystemUI.CostCenters;
 using AccountingSystemUI.ProductIndexAndAttribute;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLProduct;
-using BLL.BLLSaleFactorArticle;
+using static BLL.BLLCommon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

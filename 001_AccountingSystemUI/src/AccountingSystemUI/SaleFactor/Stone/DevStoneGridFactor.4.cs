@@ -1,8 +1,6 @@
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLCommon.Validation;
+using static BLL.BLLCommon;
 using BLL.LINQ;
-using RALRIBEX.MesasgeBox;
 using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
@@ -15,7 +13,6 @@ using System.Threading.Tasks;
 using BarcodeScanner;
 using RALRIBEX.DevComponent;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.Security.Serivce;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;

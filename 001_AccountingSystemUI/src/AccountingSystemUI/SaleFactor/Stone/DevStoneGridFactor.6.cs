@@ -1,4 +1,3 @@
-using AccountingSystem.SaleFactor;
 using BLL;
 using BLL.Utility;
 using DevExpress.XtraEditors;
@@ -7,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.DevComponent.CommonClass.GlobalConfigComponent;
 using 
 Janus.Windows.GridEX.EditControls;
 using log4net;
@@ -16,7 +14,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using PublicProperties = AccountingSystem.Parameters.PublicProperties;
 
 
 namespace AccountingSystemUI.SaleFactor.Stone

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using BLL;
 using BLL.LINQ;
-using ClassLibrary_IRI.Common;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -24,7 +24,7 @@ using DevExpress.Utils.Menu;
 using System.Threading.Tasks;
 using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.DevComponent;
-using static AccountingSystemUI.CommonClass.CommonMethods;
+using static AccountingSystemUI.CommonMethods;
 using Keys = System.Windows.Forms.Keys;
 using DevExpress.XtraEditors.Repository;
 

@@ -12,12 +12,6 @@ using RALRIBEX.Windows.Forms;
 using RALRIBEX.DevComponent;
 using DevExpress.XtraGrid.Views.Base;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.DevComponent.ExtensionMethods;
-using RALRIBEX.DevComponent.GridControlExtensionMethods;
-using RALRIBEX.DevComponent.GridView.Helper;
-using RALRIBEX.DevComponent.UserControls;
-using RALRIBEX.Windows.UI;
-using AccountingSystemUI.SaleFactor.Interface;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using AccountingSystemUI.SaleFactor.Stone;
-using AccountingSystemUI.Selling.SalePreFactor;
 using BLL;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

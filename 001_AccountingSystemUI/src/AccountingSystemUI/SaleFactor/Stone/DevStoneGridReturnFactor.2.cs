@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccountingSystemUI.Core;
-using AccountingSystemUI.PublicClasses;
 using BLL;
 using BLL.CustomClass;
 using BLL.LINQ;
@@ -21,14 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Resource;
 using Resource.CommonClass;
-using Resource.Accounting.Stone.Common;
-using Resource.Common;
-using Resource.Common.Attributes;
-using Resource.Common.Exceptions;
-using Resource.Common.Extensions;
-using Resource.Common.Interface;
-using Resource.Localization.LocalizedControls;
-using UI.Helper;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

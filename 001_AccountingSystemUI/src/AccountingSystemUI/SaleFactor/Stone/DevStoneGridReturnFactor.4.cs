@@ -7,7 +7,6 @@ using BLL.CustomClass;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using AccountingSystemUI.SaleFactor.Stone;
-using AccountingSystemUI.SaleFactor.Stone.BarcodeInput;
 using DevExpress.XtraGrid.Columns;
 using Janus.Windows.ExplorerBar;
 

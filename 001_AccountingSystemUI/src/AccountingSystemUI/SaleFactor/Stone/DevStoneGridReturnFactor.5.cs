@@ -1,8 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.Accounting;
-using AccountingSystemUI.Common;
-using AccountingSystemUI.Saleshop;
 using BLL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -12,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.Model;
 using LinqToDB;
 
 namespace AccountingSystemUI.SaleFactor.Stone

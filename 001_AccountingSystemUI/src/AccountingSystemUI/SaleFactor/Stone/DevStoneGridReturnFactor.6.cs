@@ -1,13 +1,11 @@
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.LINQ;
-using BLL.TableServices;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent;
-using RALRIBEX.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,9 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using AccountingSystemUI.SaleFactor.Stone;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
-using BLL.DataGridHelper;
 using BLL.LINQ;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
@@ -22,8 +21,6 @@ using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using log4net.Repository.Hierarchy;
-using LogicalStore.BaseInformation.Product;
-using Windows.Forms;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

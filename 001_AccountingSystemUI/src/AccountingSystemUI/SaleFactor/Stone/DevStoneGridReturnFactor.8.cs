@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AccountingSystemUI.MyMessageBox;
 using BLL;
 using BLL.CustomClass;
 using BLL.Enums;
@@ -14,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
-using Resource.Language;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -10,10 +10,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using RALRIBEX.DevComponent.CommonClass;
-using RALRIBEX.Diagnostic.Logging;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
-using LogManager = RALRIBEX.Diagnostic.Logging.LogManager;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -1,8 +1,7 @@
 using AccountingSystemUI.ResourceLanguages;
 using BLL.LINQ;
-using BLL.Model;
 using DevExpress.XtraEditors;
-using Messages;
+using static AccountingSystemUI.Messages;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Resource.CommonClass;
-using Resource.WorkingConditions;
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraBars.Navigation;

@@ -1,16 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.CommonForms;
-using AccountingSystemUI.Helper.Language;
-using AccountingSystemUI.LicenceManagement;
 using BLL;
 using BLL.LINQ;
-using BLL.View;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using RALRIBEX.DevComponent;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using WarehouseUI;
 using Language = AccountingSystemUI.Helper.Language.Language;

@@ -1,10 +1,8 @@
 using AccountingSystemUI.UserControls;
 using BLL;
 using BLL.EnumList;
-using BLL.PublicClasses;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
-using RALRIBEX.Repoes;
 using RALRIBEX.Windows.Forms;
 using log4net;
 #region Imports

@@ -1,13 +1,13 @@
 using AccountingSystemUI.PreSaleFactor;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using static BLL.BLLCommon;
-using static Messages.Show;
+using static AccountingSystemUI.Messages.Show;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -1,10 +1,7 @@
-using AxTINYLib;
 using BarcodeScanner;
 using BLL;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.PatternOfForm;
-using BLL.PatternOfForm.SaleFactorsFormPatterns.SalePreFactorPatterns;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

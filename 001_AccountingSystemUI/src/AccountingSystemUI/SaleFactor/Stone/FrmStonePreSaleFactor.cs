@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using BLL;
-using BLL.BarcodeScanner;
 using BLL.LINQ;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
@@ -12,11 +11,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using ZALVALIN.Components;
-using ZALVALIN.Enums;
-using ZALVALIN.Exceptions;
-using EBACONSTANTS;
-using ZALVALINLocalizedLanguage.LocalizedStrings;
 using System.Windows.Forms;
 
 namespace AccountingSystemUI.SaleFactor.Stone

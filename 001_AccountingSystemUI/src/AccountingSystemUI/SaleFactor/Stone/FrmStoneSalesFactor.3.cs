@@ -6,17 +6,13 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.SaleFactor.Clearing;
-using AccountingSystemUI.ProductValueBuy;
 using Resource;
-using AccountingSystemUI.SaleUI;
 using AccountingSystemUI.ExportProduct;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using static AccountingSystemUI.Messages;
-using BLL.BLLBills;
 using AccountingSystemUI.Bill;
 using System.Data.SqlTypes;
 using System.Data.Linq;
-using FormbaseGeneral = AccountingSystemUI.ParentForm.FormBase;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

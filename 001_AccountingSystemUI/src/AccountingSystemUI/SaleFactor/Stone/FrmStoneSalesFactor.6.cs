@@ -1,41 +1,20 @@
 using BarcodeScanner;
 using BLL;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
 using AccountingSystemUI.ProductReports;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource;
 using ResourceDateTimeUtil;
-using SadrReportDesign.BL.ReportServices.BillOfLading;
-using SadrReportDesign.BL.ReportServices.FactorGrouping;
-using SadrReportDesign.BL.ReportServices.FactorGroupingReport;
-using SadrReportDesign.BL.ReportServices.ListOfFactors;
-using SadrReportDesign.BL.ReportServices.ProductExitLicense;
-using SadrReportDesign.BL.ReportServices.SaleFactorShopPrint;
-using SadrReportDesign.BL.ReportServices.SaleInformationForCustomers;
-using SadrReportDesign.BL.ReportServices.SaleOfProductCompare;
-using SadrReportDesign.BL.ReportServices.StonePrintReports.SaleProduct;
-using SaleUI.CustomerFactor;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingSystemUI.FinancialAccounting;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.StockFactor;
-using AccountingSystemUI.Validations;
-using SadrReportDesign.BL.ReportServices.SaleFactor;
-using SadrReportDesign.BL.ReportServices.SaleFactorCover;
-using LTG.eInvoices.Service;
 using DevExpress.XtraReports.Parameters;
-using ModernBaseController;
-using ModernBaseController.DataModel;
-using ModernBaseController.Model.Enums;
-using SadrReportDesign.BL.ReportServices.SaleFactor2;
-using SadrReportDesign.BL.ReportServices.SaleFactor3;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

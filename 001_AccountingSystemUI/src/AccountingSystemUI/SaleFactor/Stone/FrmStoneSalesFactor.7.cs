@@ -1,23 +1,13 @@
-using AccountingSystemUI.FilterUI;
-using AccountingSystemUI.HelperForms;
-using AccountingSystemUI.InfoForProducts;
 using Resource;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AccountingSystemUI.Helper;
 using AccountingSystemUI.ResourceLanguages;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using BLL.LINQ;
-using BLL.Security;
 using DevExpress.XtraEditors;
-using RALRIBEX.Windows.Forms.Helper;
-using Resource.AccessAgent;
-using AccountingSystemUI.Security;
-using AccountingSystemUI.FormCategoryDesigner;
-using AccountingSystemUI.Other;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -1,10 +1,3 @@
-using AccountingSystemUI.Common;
-using AccountingSystemUI.Customer;
-using AccountingSystemUI.Customer.Customer;
-using BLL.AccountingDocument;
-using BLL.Customer;
-using BLL.InventoryFolders;
-using BLL.RcTrade;
 using DevExpress.XtraEditors.Repository;
 using LinqToDB;
 using LinqToDB.Data;

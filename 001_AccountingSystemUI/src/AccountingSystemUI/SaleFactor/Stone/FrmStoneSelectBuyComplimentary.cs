@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingUserControl.DevControls.DevGrid;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;

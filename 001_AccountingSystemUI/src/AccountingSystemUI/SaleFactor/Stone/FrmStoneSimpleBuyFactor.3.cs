@@ -2,18 +2,16 @@ using System;
 using System.Linq;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon;
+using static BLL.BLLCommon;
 using BLL.EnumList;
 using Resource;
 using WarehouseUI;
 using BLL.LINQ;
 using System.Collections.Generic;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Order;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystem.Model.Models.Warehouse;
 using AccountingSystemUI.BuyNewFactor;
-using AccountingSystemUI.ReceiveExpenseNew;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

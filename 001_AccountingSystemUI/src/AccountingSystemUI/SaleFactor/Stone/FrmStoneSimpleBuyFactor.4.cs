@@ -2,17 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using AccountingSystemUI.BaseForms;
-using AccountingSystemUI.Reports.BLL.BLLCommon;
 using AccountingSystemUI.ResourceLanguages;
 using BarcodeScanner;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using Messages;
+using static AccountingSystemUI.Messages;
 using Resource.Events.Args;
 
 namespace AccountingSystemUI.SaleFactor.Stone

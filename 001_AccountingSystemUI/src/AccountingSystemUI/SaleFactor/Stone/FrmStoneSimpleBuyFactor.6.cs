@@ -9,7 +9,6 @@ using BLL.LINQ;
 using WarehouseUI;
 using CommonMethod = AccountingSystemUI.CommonClass.CommonMethods;
 using CommonClass = AccountingSystemUI.CommonClass;
-using QueryWord = AccountingSystemUI.ResourceLanguages.QueryWords;
 using MsgWord = AccountingSystemUI.ResourceLanguages.MessageWords;
 using BuyWord = AccountingSystemUI.ResourceLanguages.BuyWords;
 using PublicWord = AccountingSystemUI.ResourceLanguages.CommonWords;
@@ -18,10 +17,8 @@ using Newtonsoft.Json;
 using System.Data.Linq;
 using System.Linq;
 using AccountingSystemUI.BuyNewFactor;
-using AccountingSystemUI.SetPrice;
 using AccountingSystemUI.Bill;
 using AccountingSystemUI.SaleFactor;
-using ReportProvider.Report;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

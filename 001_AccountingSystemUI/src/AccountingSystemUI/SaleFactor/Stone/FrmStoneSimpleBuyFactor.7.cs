@@ -5,24 +5,18 @@ using BLL.AuxClasses;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
-using Frilib.LinqExtensions;
 using BarcodeScanner;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Janus.Windows.GridEX;
 using BLL;
-using BLL.BLLCommon;
-using BLL.BLLReports;
-using BLL.Contracts;
+using static BLL.BLLCommon;
 using BLL.CustomClass;
-using BLL.FilterModels;
 using BLL.LINQ;
 using BLL.Models;
-using AccountingSystem.Model.Models.Company;
 using AccountingSystem.Model.Models.Warehouse;
 using Janus.Windows.GridEX.EditControls;
 using LinqToDB;
 using BLL.Models.Warehouse;
-using do_func;
 using FarsiLibrary.Win.LightBox;
 
 namespace AccountingSystemUI.SaleFactor.Stone

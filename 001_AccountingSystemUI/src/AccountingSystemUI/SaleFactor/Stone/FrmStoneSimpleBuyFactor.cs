@@ -1,17 +1,12 @@
-using AccountingSystem.Model.AuxModel.Product;
-using AccountingSystem.Model.Models.Product;
 using AccountingSystem.Model.Models.Warehouse;
-using AccountingSystemUI.BuyFactor;
 using AccountingSystemUI.BuyNewFactor;
 using AccountingSystemUI.CustomControls;
-using AccountingSystemUI.Reporting;
 using BarcodeScanner;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BLLCommon.EnumList;
+using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
-using DntPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
 using Newtonsoft.Json;
 using pec.pcpos;

@@ -1,5 +1,4 @@
 using Resource;
-using static BLL.clsClasses;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -1,7 +1,6 @@
 using BarcodeScanner;
 using BLL;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.Datasets;
 using BLL.LINQ;
 using BLL.Models;
 using DevExpress.XtraGrid.Columns;
