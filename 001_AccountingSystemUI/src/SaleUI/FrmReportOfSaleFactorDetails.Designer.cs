@@ -1,0 +1,144 @@
+﻿using System;
+using System.Collections.Generic;
+using System.Data.Linq.SqlClient;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using AccountingSystemUI;
+using AccountingSystemUI.CommonClass;
+using AccountingSystemUI.CustomControls;
+using AccountingSystemUI.ResourceLanguages;
+using AccountingSystemUI.ToolBar;
+using BLL;
+using static BLL.BLLCommon;
+using BLL.CustomClass.FreeAndCustomClass;
+using BLL.EnumList;
+using BLL.LINQ;
+using RALRIBEX.Windows.Forms;
+using Janus.Windows.GridEX;
+using Resource.Properties;
+
+namespace SaleUI
+{
+    partial class FrmReportOfSaleFactorDetails
+    {
+        /// <summary>
+        /// The layout: the controls the screen's code uses, in one flowing panel.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.btnSearch = new AccountingSystemUI.CustomButton();
+            this.dateAndDocPanel1 = new AccountingSystemUI.CustomControls.DateAndDocPanel();
+            this.btnCancel = new AccountingSystemUI.CustomButton();
+            this.cmbTol = new Janus.Windows.GridEX.EditControls.CheckedComboBox();
+            this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.cmbTax = new Janus.Windows.GridEX.EditControls.CheckedComboBox();
+            this.defaultLabel3 = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.defaultLabel4 = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.btnShowFactor = new AccountingSystemUI.CustomButton();
+            this.btnShowDoc = new AccountingSystemUI.CustomButton();
+            this.chbProduct = new RALRIBEX.Windows.Forms.DefaultCheckBox();
+            this.selectProduct1 = new WarehouseUI.SelectProduct();
+            this.chbProducBuyer = new RALRIBEX.Windows.Forms.DefaultCheckBox();
+            this.cmenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip();
+            this.cmbCompressType = new RALRIBEX.Windows.Forms.DefaultComboBox();
+            this.defaultBackgroundWorker1 = new RALRIBEX.Windows.Forms.DefaultBackgroundWorker();
+            this.chbFactor = new RALRIBEX.Windows.Forms.DefaultCheckBox();
+            this.defaultLabel5 = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.cmbDiscount = new Janus.Windows.GridEX.EditControls.CheckedComboBox();
+            this.lblEvidenceCaption = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.cmbEvidenceCaption = new SelectEvidenceCaption();
+            this.cmbUser = new RALRIBEX.Windows.Forms.DefaultComboBox();
+            this.defaultLabel6 = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.btnPrint = new AccountingSystemUI.CustomButton();
+            this.hGrid1 = new RALRIBEX.DevComponent.HGrid();
+            this.bandedGridView1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.clmFactorNumber = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.clmFactorNumber2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(AccountingSystemUI.SalePrice.WaitForm1), true, true);
+            this.lblGauranteeFilter = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.cmbGauranteeFilter = new RALRIBEX.Windows.Forms.DefaultComboBox();
+            this.clmGuaranteeCompanyName = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            var layout = new System.Windows.Forms.FlowLayoutPanel();
+            this.SuspendLayout();
+            this.hGrid1.MainView = this.bandedGridView1;
+            this.hGrid1.ViewCollection.Add(this.bandedGridView1);
+            this.bandedGridView1.Columns.Add(this.clmFactorNumber);
+            this.bandedGridView1.Columns.Add(this.clmFactorNumber2);
+            this.bandedGridView1.Columns.Add(this.clmGuaranteeCompanyName);
+            this.btnSearch.Name = "btnSearch";
+            layout.Controls.Add(this.btnSearch);
+            this.dateAndDocPanel1.Name = "dateAndDocPanel1";
+            layout.Controls.Add(this.dateAndDocPanel1);
+            this.btnCancel.Name = "btnCancel";
+            layout.Controls.Add(this.btnCancel);
+            this.cmbTol.Name = "cmbTol";
+            layout.Controls.Add(this.cmbTol);
+            this.defaultLabel2.Name = "defaultLabel2";
+            layout.Controls.Add(this.defaultLabel2);
+            this.defaultLabel1.Name = "defaultLabel1";
+            layout.Controls.Add(this.defaultLabel1);
+            this.cmbTax.Name = "cmbTax";
+            layout.Controls.Add(this.cmbTax);
+            this.defaultLabel3.Name = "defaultLabel3";
+            layout.Controls.Add(this.defaultLabel3);
+            this.defaultLabel4.Name = "defaultLabel4";
+            layout.Controls.Add(this.defaultLabel4);
+            this.btnShowFactor.Name = "btnShowFactor";
+            layout.Controls.Add(this.btnShowFactor);
+            this.btnShowDoc.Name = "btnShowDoc";
+            layout.Controls.Add(this.btnShowDoc);
+            this.chbProduct.Name = "chbProduct";
+            layout.Controls.Add(this.chbProduct);
+            this.selectProduct1.Name = "selectProduct1";
+            layout.Controls.Add(this.selectProduct1);
+            this.chbProducBuyer.Name = "chbProducBuyer";
+            layout.Controls.Add(this.chbProducBuyer);
+            this.cmbCompressType.Name = "cmbCompressType";
+            layout.Controls.Add(this.cmbCompressType);
+            this.chbFactor.Name = "chbFactor";
+            layout.Controls.Add(this.chbFactor);
+            this.defaultLabel5.Name = "defaultLabel5";
+            layout.Controls.Add(this.defaultLabel5);
+            this.cmbDiscount.Name = "cmbDiscount";
+            layout.Controls.Add(this.cmbDiscount);
+            this.lblEvidenceCaption.Name = "lblEvidenceCaption";
+            layout.Controls.Add(this.lblEvidenceCaption);
+            this.cmbEvidenceCaption.Name = "cmbEvidenceCaption";
+            layout.Controls.Add(this.cmbEvidenceCaption);
+            this.cmbUser.Name = "cmbUser";
+            layout.Controls.Add(this.cmbUser);
+            this.defaultLabel6.Name = "defaultLabel6";
+            layout.Controls.Add(this.defaultLabel6);
+            this.btnPrint.Name = "btnPrint";
+            layout.Controls.Add(this.btnPrint);
+            this.hGrid1.Name = "hGrid1";
+            this.hGrid1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.hGrid1);
+            this.lblGauranteeFilter.Name = "lblGauranteeFilter";
+            layout.Controls.Add(this.lblGauranteeFilter);
+            this.cmbGauranteeFilter.Name = "cmbGauranteeFilter";
+            layout.Controls.Add(this.cmbGauranteeFilter);
+            layout.Dock = System.Windows.Forms.DockStyle.Fill;
+            layout.AutoScroll = true;
+            layout.Name = "layout";
+            this.btnShowFactor.Click += new System.EventHandler(this.btnShowFactor_Click);
+            this.btnShowDoc.Click += new System.EventHandler(this.btnShowDoc_Click);
+            this.chbProduct.CheckedChanged += new System.EventHandler(this.chbProduct_CheckedChanged);
+            this.chbProducBuyer.CheckedChanged += new System.EventHandler(this.chbProducBuyer_CheckedChanged);
+            this.defaultBackgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.defaultBackgroundWorker1_DoWork);
+            this.defaultBackgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.defaultBackgroundWorker1_RunWorkerCompleted);
+            this.cmbCompressType.SelectedIndexChanged += new System.EventHandler(this.cmbCompressType_SelectedIndexChanged);
+            this.chbFactor.CheckedChanged += new System.EventHandler(this.chbFactor_CheckedChanged);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.cmbGauranteeFilter.SelectedIndexChanged += new System.EventHandler(this.cmbGauranteeFilter_SelectedIndexChanged);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            this.ClientSize = new System.Drawing.Size(1000, 650);
+            this.Controls.Add(layout);
+            this.Name = "FrmReportOfSaleFactorDetails";
+            this.ResumeLayout(false);
+        }
+    }
+}
