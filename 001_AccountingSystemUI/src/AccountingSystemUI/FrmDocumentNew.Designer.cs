@@ -45,6 +45,7 @@ namespace AccountingSystemUI
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
             this.pdtDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
+            this.uiCommandManager1 = new Janus.Windows.UI.CommandBars.UICommandManager();
             this.ByUser = new Janus.Windows.UI.CommandBars.UICommand();
             this.ByNature = new Janus.Windows.UI.CommandBars.UICommand();
             this.ByBed = new Janus.Windows.UI.CommandBars.UICommand();
@@ -110,6 +111,8 @@ namespace AccountingSystemUI
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.uiCommandManager1.CommandClick += this.uiCommandManager1_CommandClick;
+            this.fixNumberHandler1.NumberChanged += this.fixNumberHandler1_NumberChanged;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);

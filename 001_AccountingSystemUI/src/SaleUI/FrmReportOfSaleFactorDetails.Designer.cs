@@ -123,6 +123,7 @@ namespace SaleUI
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.bandedGridView1.CustomColumnSort += this.bandedGridView1_CustomColumnSort;
             this.btnShowFactor.Click += new System.EventHandler(this.btnShowFactor_Click);
             this.btnShowDoc.Click += new System.EventHandler(this.btnShowDoc_Click);
             this.chbProduct.CheckedChanged += new System.EventHandler(this.chbProduct_CheckedChanged);

@@ -31,6 +31,8 @@ namespace AccountingSystemUI.Receiption
 {
     partial class FrmReceptionFactor
     {
+        private RALRIBEX.Windows.Forms.DefaultCheckBox checkBox1;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -72,8 +74,11 @@ namespace AccountingSystemUI.Receiption
             this.fixNumberHandler1 = new FixNumberHandler();
             this.btnTaxCollectInvoiceInformation = new AccountingSystemUI.CustomButton();
             this.btnPrint2 = new AccountingSystemUI.CustomButton();
+            this.checkBox1 = new RALRIBEX.Windows.Forms.DefaultCheckBox();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.checkBox1.Name = "checkBox1";
+            layout.Controls.Add(this.checkBox1);
             this.defaultLabel1.Name = "defaultLabel1";
             layout.Controls.Add(this.defaultLabel1);
             this.defaultLabel3.Name = "defaultLabel3";
@@ -145,6 +150,8 @@ namespace AccountingSystemUI.Receiption
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.btnClearingChange.Toggled += this.btnClearingChange_Toggled;
+            this.checkBox1.CheckedChanged += this.checkBox1_CheckedChanged;
             this.txtDiscount.TextChanged += new System.EventHandler(this.txtDiscount_TextChanged);
             this.btnTaxCollectInvoiceInformation.Click += new System.EventHandler(this.btnTaxCollectInvoiceInformation_Click);
             this.btnPrint2.Click += new System.EventHandler(this.btnPrint2_Click);

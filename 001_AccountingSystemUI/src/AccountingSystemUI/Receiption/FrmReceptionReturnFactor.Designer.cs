@@ -21,6 +21,8 @@ namespace AccountingSystemUI.Receiption
 {
     partial class FrmReceptionReturnFactor
     {
+        private RALRIBEX.Windows.Forms.DefaultLabel lblComplimentary;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -61,8 +63,11 @@ namespace AccountingSystemUI.Receiption
             this.lblRemainPrice = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.btnBankList = new AccountingSystemUI.CustomButton();
             this.btnChequeList = new AccountingSystemUI.CustomButton();
+            this.lblComplimentary = new RALRIBEX.Windows.Forms.DefaultLabel();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.lblComplimentary.Name = "lblComplimentary";
+            layout.Controls.Add(this.lblComplimentary);
             this.defaultLabel1.Name = "defaultLabel1";
             layout.Controls.Add(this.defaultLabel1);
             this.defaultLabel3.Name = "defaultLabel3";
@@ -134,6 +139,8 @@ namespace AccountingSystemUI.Receiption
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.lblComplimentary.Click += this.lblComplimentary_Click;
+            this.Shown += this.FrmSaleFactor_Shown;
             this.txtReceptionNumber.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtReceptionNumber_KeyDown);
             this.txtCashPrice.TextChanged += new System.EventHandler(this.txtCashPrice_TextChanged);
             this.btnBank.Click += new System.EventHandler(this.btnBank_Click);

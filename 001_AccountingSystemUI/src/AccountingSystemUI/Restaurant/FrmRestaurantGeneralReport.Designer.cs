@@ -44,6 +44,7 @@ namespace AccountingSystemUI.Restaurant
             this.lblCashReceiveTotal = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.btnShowFactor = new AccountingSystemUI.CustomButton();
             this.ucDatePicker1 = new RALRIBEX.DevComponent.ucDatePicker();
+            this.btnCancel = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             this.grdReport.MainView = this.gridViewReport;
@@ -63,6 +64,8 @@ namespace AccountingSystemUI.Restaurant
             layout.Controls.Add(this.btnRefresh);
             this.btnPrint.Name = "btnPrint";
             layout.Controls.Add(this.btnPrint);
+            this.btnCancel.Name = "btnCancel";
+            layout.Controls.Add(this.btnCancel);
             this.lblCostAmountWithParamTotal.Name = "lblCostAmountWithParamTotal";
             layout.Controls.Add(this.lblCostAmountWithParamTotal);
             this.lblMaliatTotal.Name = "lblMaliatTotal";
@@ -95,6 +98,9 @@ namespace AccountingSystemUI.Restaurant
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.btnCancel.Click += this.BtnCancel_Click;
+            this.gridViewReport.SelectionChanged += this.gridViewReport_SelectionChanged;
+            this.tabPanel.SelectedPageChanged += this.TabPanel_SelectedPageChanged;
             this.Load += new System.EventHandler(this.FrmRestaurantGeneralReport_Load);
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             this.tabPanel.TabIndexChanged += new System.EventHandler(this.tabPanel_TabIndexChanged);

@@ -26,6 +26,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
 {
     partial class FrmReturnSaleFactor
     {
+        private AccountingSystemUI.CustomButton btnRelatedCosts;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -96,11 +98,15 @@ namespace AccountingSystemUI.ReturnSaleFactor
             this.selectCustomer1 = new SaleUI.SelectCustomer2();
             this.btnAdvancedInfo = new AccountingSystemUI.CustomButton();
             this.btnCalculateComplimentary = new AccountingSystemUI.CustomButton();
+            this.collapsiblePanel1 = new RALRIBEX.Windows.Forms.CollapsiblePanel();
             this.fixNumberHandler2 = new FixNumberHandler();
             this.btnTaxCollectInvoiceInformation = new AccountingSystemUI.CustomButton();
             this.btnTaxCollectHistory = new AccountingSystemUI.CustomButton();
+            this.btnRelatedCosts = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.btnRelatedCosts.Name = "btnRelatedCosts";
+            layout.Controls.Add(this.btnRelatedCosts);
             this.defaultGroupBox1.Name = "defaultGroupBox1";
             layout.Controls.Add(this.defaultGroupBox1);
             this.chbAddParameterInFactor.Name = "chbAddParameterInFactor";
@@ -225,6 +231,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
             layout.Controls.Add(this.btnAdvancedInfo);
             this.btnCalculateComplimentary.Name = "btnCalculateComplimentary";
             layout.Controls.Add(this.btnCalculateComplimentary);
+            this.collapsiblePanel1.Name = "collapsiblePanel1";
+            layout.Controls.Add(this.collapsiblePanel1);
             this.btnTaxCollectInvoiceInformation.Name = "btnTaxCollectInvoiceInformation";
             layout.Controls.Add(this.btnTaxCollectInvoiceInformation);
             this.btnTaxCollectHistory.Name = "btnTaxCollectHistory";
@@ -232,6 +240,12 @@ namespace AccountingSystemUI.ReturnSaleFactor
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.Load += this.FrmSaleFactor_Load;
+            this.selectCustomer1.SelectedObject += this.selectCustomer1_SelectedObject;
+            this.btnRelatedCosts.Click += this.btnRelatedCosts_Click;
+            this.FormClosed += this.FrmSaleFactor_FormClosed;
+            this.fixNumberHandler1.NumberChanged += this.fixNumberHandler1_NumberChanged;
+            this.fixNumberHandler2.NumberChanged += this.fixNumberHandler2_NumberChanged;
             this.btnFactorScan.Click += new System.EventHandler(this.btnFactorScan_Click);
             this.btnProductValueBuy.Click += new System.EventHandler(this.btnProductValueBuy_Click);
             this.btnFactorSetting.Click += new System.EventHandler(this.btnFactorSetting_Click);

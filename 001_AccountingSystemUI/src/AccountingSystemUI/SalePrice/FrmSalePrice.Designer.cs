@@ -167,6 +167,12 @@ namespace AccountingSystemUI.SalePrice
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.fixNumberHandler1.NumberChanged += this.fixNumberHandler1_NumberChanged;
+            this.txtDescription.TextChanged += this.txtDescription_TextChanged;
+            this.txtName.TextChanged += this.txtName_TextChanged;
+            this.txtValue.TextChanged += this.txtValue_TextChanged;
+            this.txtValueForWholesale.TextChanged += this.txtValueForWholesale_TextChanged;
+            this.txtBarcode.KeyUp += this.txtBarcode_KeyUp;
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             this.Load += new System.EventHandler(this.FrmSalePrice_Load);
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);

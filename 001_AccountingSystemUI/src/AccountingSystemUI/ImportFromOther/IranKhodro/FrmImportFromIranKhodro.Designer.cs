@@ -3,6 +3,15 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 {
     partial class FrmImportFromIranKhodro
     {
+        private AccountingSystemUI.CustomButton btnOK;
+        private DevExpress.XtraEditors.TileItem btnCheckAndImportCommodityFactor;
+        private DevExpress.XtraEditors.TileItem btnCheckAndImportProducts;
+        private DevExpress.XtraEditors.TileItem btnCheckAndImportReturnFactor;
+        private DevExpress.XtraEditors.TileItem btnCheckAndImportReturnFactorForCustomer;
+        private DevExpress.XtraEditors.TileItem btnImportPieceReceptions;
+        private DevExpress.XtraEditors.TileItem btnUpdateCustomer;
+        private AccountingSystemUI.CustomButton btnBuyFactorImport;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -31,6 +40,14 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.txtReceptionNumber = new CustomTextBox();
             this.txtYear = new CustomTextBox();
             this.tileGroup2 = new DevExpress.XtraEditors.TileGroup();
+            this.btnOK = new AccountingSystemUI.CustomButton();
+            this.btnCheckAndImportCommodityFactor = new DevExpress.XtraEditors.TileItem();
+            this.btnCheckAndImportProducts = new DevExpress.XtraEditors.TileItem();
+            this.btnCheckAndImportReturnFactor = new DevExpress.XtraEditors.TileItem();
+            this.btnCheckAndImportReturnFactorForCustomer = new DevExpress.XtraEditors.TileItem();
+            this.btnImportPieceReceptions = new DevExpress.XtraEditors.TileItem();
+            this.btnUpdateCustomer = new DevExpress.XtraEditors.TileItem();
+            this.btnBuyFactorImport = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             this.tileControl1.Groups.Add(this.tileGroup2);
@@ -40,6 +57,16 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.tileGroup2.Items.Add(this.BtnImportReceptions);
             this.tileGroup2.Items.Add(this.btnImportPieceFactor);
             this.tileGroup2.Items.Add(this.btnImportReturnPieceFactor);
+            this.btnOK.Name = "btnOK";
+            layout.Controls.Add(this.btnOK);
+            this.tileGroup2.Items.Add(this.btnCheckAndImportCommodityFactor);
+            this.tileGroup2.Items.Add(this.btnCheckAndImportProducts);
+            this.tileGroup2.Items.Add(this.btnCheckAndImportReturnFactor);
+            this.tileGroup2.Items.Add(this.btnCheckAndImportReturnFactorForCustomer);
+            this.tileGroup2.Items.Add(this.btnImportPieceReceptions);
+            this.tileGroup2.Items.Add(this.btnUpdateCustomer);
+            this.btnBuyFactorImport.Name = "btnBuyFactorImport";
+            layout.Controls.Add(this.btnBuyFactorImport);
             this.chbSetDefaultProductBuyer.Name = "chbSetDefaultProductBuyer";
             layout.Controls.Add(this.chbSetDefaultProductBuyer);
             this.pdtStartDate.Name = "pdtStartDate";
@@ -76,6 +103,14 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.btnOK.Click += this.btnOK_Click;
+            this.btnCheckAndImportCommodityFactor.ItemClick += this.btnCheckAndImportCommodityFactor_ItemClick;
+            this.btnCheckAndImportProducts.ItemClick += this.btnCheckAndImportProducts_ItemClick;
+            this.btnCheckAndImportReturnFactor.ItemClick += this.btnCheckAndImportReturnFactor_ItemClick;
+            this.btnCheckAndImportReturnFactorForCustomer.ItemClick += this.btnCheckAndImportReturnFactorForCustomer_ItemClick;
+            this.btnImportPieceReceptions.ItemClick += this.btnImportPieceReceptions_Click;
+            this.btnUpdateCustomer.ItemClick += this.btnUpdateCustomer_Click;
+            this.btnBuyFactorImport.Click += this.btnBuyFactorImport_Click;
             this.Load += new System.EventHandler(this.FrmImportFromIranKhodro_Load);
             this.btnImportPieces.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.btnImportPieces_ItemClick);
             this.BtnImportReceptions.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.BtnImportReceptions_ItemClick);

@@ -29,16 +29,25 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         /// </summary>
         private void InitializeComponent()
         {
+            this.btnCancel = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnTestConnection = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnInsert = new RALRIBEX.Windows.Forms.CustomButton();
             this.txtPassword = new RALRIBEX.Windows.Forms.CustomTextBox();
             this.txtUsername = new RALRIBEX.Windows.Forms.CustomTextBox();
             this.txtAgency = new RALRIBEX.Windows.Forms.CustomTextBox();
             this.selectProductForPiece = new WarehouseUI.SelectProduct();
             this.selectProductForWage = new WarehouseUI.SelectProduct();
+            this.btnRefreshReceptionType = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnReceptionType = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnRefreshCapacityType = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnCapacityType = new RALRIBEX.Windows.Forms.CustomButton();
             this.cmbReceptionTypeFree = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbCapacityTypeFree = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbReceptionTypeGuarantee = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbCapacityTypeGuarantee = new DevExpress.XtraEditors.LookUpEdit();
             this.selectCustomer1 = new SaleUI.SelectCustomer2();
+            this.btnRefreshGuranteeCompany = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnGuranteeCompany = new RALRIBEX.Windows.Forms.CustomButton();
             this.cmbGuaranteeEmdadKhodroForWages = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbGuaranteeCompanyForWages = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbGuaranteeCompanyForPieces = new DevExpress.XtraEditors.LookUpEdit();
@@ -55,6 +64,12 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.selectProductForWageFranchise = new WarehouseUI.SelectProduct();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.btnCancel.Name = "btnCancel";
+            layout.Controls.Add(this.btnCancel);
+            this.btnTestConnection.Name = "btnTestConnection";
+            layout.Controls.Add(this.btnTestConnection);
+            this.btnInsert.Name = "btnInsert";
+            layout.Controls.Add(this.btnInsert);
             this.txtPassword.Name = "txtPassword";
             layout.Controls.Add(this.txtPassword);
             this.txtUsername.Name = "txtUsername";
@@ -65,6 +80,14 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             layout.Controls.Add(this.selectProductForPiece);
             this.selectProductForWage.Name = "selectProductForWage";
             layout.Controls.Add(this.selectProductForWage);
+            this.btnRefreshReceptionType.Name = "btnRefreshReceptionType";
+            layout.Controls.Add(this.btnRefreshReceptionType);
+            this.btnReceptionType.Name = "btnReceptionType";
+            layout.Controls.Add(this.btnReceptionType);
+            this.btnRefreshCapacityType.Name = "btnRefreshCapacityType";
+            layout.Controls.Add(this.btnRefreshCapacityType);
+            this.btnCapacityType.Name = "btnCapacityType";
+            layout.Controls.Add(this.btnCapacityType);
             this.cmbReceptionTypeFree.Name = "cmbReceptionTypeFree";
             layout.Controls.Add(this.cmbReceptionTypeFree);
             this.cmbCapacityTypeFree.Name = "cmbCapacityTypeFree";
@@ -75,6 +98,10 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             layout.Controls.Add(this.cmbCapacityTypeGuarantee);
             this.selectCustomer1.Name = "selectCustomer1";
             layout.Controls.Add(this.selectCustomer1);
+            this.btnRefreshGuranteeCompany.Name = "btnRefreshGuranteeCompany";
+            layout.Controls.Add(this.btnRefreshGuranteeCompany);
+            this.btnGuranteeCompany.Name = "btnGuranteeCompany";
+            layout.Controls.Add(this.btnGuranteeCompany);
             this.cmbGuaranteeEmdadKhodroForWages.Name = "cmbGuaranteeEmdadKhodroForWages";
             layout.Controls.Add(this.cmbGuaranteeEmdadKhodroForWages);
             this.cmbGuaranteeCompanyForWages.Name = "cmbGuaranteeCompanyForWages";
@@ -106,6 +133,15 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.btnInsert.Click += this.btnInsert_Click;
+            this.btnCapacityType.Click += this.btnCapacityType_Click;
+            this.btnRefreshCapacityType.Click += this.btnRefreshCapacityType_Click;
+            this.btnReceptionType.Click += this.btnReceptionType_Click;
+            this.btnRefreshReceptionType.Click += this.btnRefreshReceptionType_Click;
+            this.btnGuranteeCompany.Click += this.btnGuranteeCompany_Click;
+            this.btnRefreshGuranteeCompany.Click += this.btnRefreshGuranteeCompany_Click;
+            this.btnTestConnection.Click += this.btnTestConnection_Click;
+            this.btnCancel.Click += this.btnCancel_Click;
             this.ClientSize = new System.Drawing.Size(1000, 650);
             this.Controls.Add(layout);
             this.Name = "FrmSettingsIranKhodro";

@@ -27,6 +27,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {
     partial class FrmSimpleReturnSaleFactor
     {
+        private AccountingSystemUI.CustomButton btnFactorSetting;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -66,8 +68,11 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             this.selectCustomer1 = new SelectCustomer2();
             this.btnProductValueBuy = new AccountingSystemUI.CustomButton();
             this.btnTaxCollectInvoiceInformation = new AccountingSystemUI.CustomButton();
+            this.btnFactorSetting = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.btnFactorSetting.Name = "btnFactorSetting";
+            layout.Controls.Add(this.btnFactorSetting);
             this.chbAddParameterInFactor.Name = "chbAddParameterInFactor";
             layout.Controls.Add(this.chbAddParameterInFactor);
             this.lblEshantiun.Name = "lblEshantiun";
@@ -135,6 +140,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.Load += this.FrmSaleFactor_Load;
+            this.btnFactorSetting.Click += this.btnFactorSetting_Click;
             this.navigator.IndexChanged += new AccountingSystemUI.NavigatorValueChangedHandler(this.navigator_IndexChanged);
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);

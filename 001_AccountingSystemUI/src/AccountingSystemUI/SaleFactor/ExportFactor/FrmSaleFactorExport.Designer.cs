@@ -23,6 +23,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     partial class FrmSaleFactorExport
     {
+        private AccountingSystemUI.CustomButton btnCalculateComplimentary;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -73,8 +75,11 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             this.txtCottageNumber = new CustomTextBox();
             this.txtCustomsLicenseNumber = new CustomTextBox();
             this.pdtCottageDate = new PersianDateTimeEdit();
+            this.btnCalculateComplimentary = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.btnCalculateComplimentary.Name = "btnCalculateComplimentary";
+            layout.Controls.Add(this.btnCalculateComplimentary);
             this.defaultLabel1.Name = "defaultLabel1";
             layout.Controls.Add(this.defaultLabel1);
             this.defaultLabel3.Name = "defaultLabel3";
@@ -164,6 +169,12 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.btnCalculateComplimentary.Click += this.btnCalculateComplimentary_Click;
+            this.Shown += this.FrmSalesFactorExport_Shown;
+            this.selectCustomer1.KeyDown += this.selectCustomer1_KeyDown;
+            this.selectCustomer1.SelectedObject += this.selectCustomer1_SelectedObject;
+            this.lblComplimentary.Click += this.lblComplimentary_Click;
+            this.pdtDate.ValueChanged += this.pdtDate_ValueChanged;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.btnDeleteArticle.Click += new System.EventHandler(this.btnDeleteArticle_Click);

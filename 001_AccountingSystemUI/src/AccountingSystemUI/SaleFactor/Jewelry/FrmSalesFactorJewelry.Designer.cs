@@ -34,6 +34,8 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 {
     partial class FrmSalesFactorJewelry
     {
+        private AccountingSystemUI.CustomButton btnCalculateComplimentary;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -79,8 +81,11 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             this.btnAdvancedInfo = new AccountingSystemUI.CustomButton();
             this.selectCustomer1 = new SaleUI.SelectCustomer2();
             this.btnTaxCollectInvoiceInformation = new AccountingSystemUI.CustomButton();
+            this.btnCalculateComplimentary = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.btnCalculateComplimentary.Name = "btnCalculateComplimentary";
+            layout.Controls.Add(this.btnCalculateComplimentary);
             this.defaultLabel1.Name = "defaultLabel1";
             layout.Controls.Add(this.defaultLabel1);
             this.defaultLabel3.Name = "defaultLabel3";
@@ -160,6 +165,10 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.fixNumberHandler1.NumberChanged += this.fixNumberHandler1_NumberChanged;
+            this.selectCustomer1.KeyDown += this.selectCustomer1_KeyDown;
+            this.selectCustomer1.SelectedObject += this.selectCustomer1_SelectedObject;
+            this.btnCalculateComplimentary.Click += this.btnCalculateComplimentary_Click;
             this.lblComplimentary.Click += new System.EventHandler(this.lblComplimentary_Click);
             this.navigator.IndexChanged += new AccountingSystemUI.NavigatorValueChangedHandler(this.navigator_IndexChanged);
             this.pdtDate.ValueChanged += new Resource.Events.Handlers.ChangedDateTimeEventHandler(this.pdtDate_ValueChanged);

@@ -28,6 +28,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 {
     partial class FrmStoneSalesFactor
     {
+        private AccountingSystemUI.CustomButton btnCalculateComplimentary;
+
         /// <summary>
         /// The layout: the controls the screen's code uses, in one flowing panel.
         /// </summary>
@@ -73,8 +75,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.btnAdvancedInfo = new AccountingSystemUI.CustomButton();
             this.selectCustomer1 = new SelectCustomer2();
             this.btnTaxCollectInvoiceInformation = new AccountingSystemUI.CustomButton();
+            this.btnCalculateComplimentary = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
+            this.btnCalculateComplimentary.Name = "btnCalculateComplimentary";
+            layout.Controls.Add(this.btnCalculateComplimentary);
             this.defaultLabel1.Name = "defaultLabel1";
             layout.Controls.Add(this.defaultLabel1);
             this.defaultLabel3.Name = "defaultLabel3";
@@ -154,6 +159,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
             layout.Dock = System.Windows.Forms.DockStyle.Fill;
             layout.AutoScroll = true;
             layout.Name = "layout";
+            this.selectCustomer1.KeyDown += this.selectCustomer1_KeyDown;
+            this.selectCustomer1.SelectedObject += this.selectCustomer1_SelectedObject;
+            this.btnCalculateComplimentary.Click += this.btnCalculateComplimentary_Click;
             this.btnDocumentPreview.Click += new System.EventHandler(this.btnDocumentPreview_Click);
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             this.btnFactorScan.Click += new System.EventHandler(this.btnFactorScan_Click);
