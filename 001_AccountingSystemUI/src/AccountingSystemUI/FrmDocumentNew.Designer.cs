@@ -23,6 +23,13 @@ using AccountingSystemUI.CustomControls;
 using Resource.Properties;
 using ENM = BLL.BLLCommon.EnumList;
 using Janus.Windows.UI.CommandBars;
+using BLL.CustomClass;
+using DNTPersianUtils.Core;
+using Janus.Data;
+using Janus.Windows.Ribbon;
+using Microsoft.AspNet.SignalR.Client;
+using System.Data.SqlTypes;
+using static AccountingSystemUI.GridDocument;
 
 namespace AccountingSystemUI
 {
@@ -63,6 +70,7 @@ namespace AccountingSystemUI
             this.lblSearchDocument = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.cmbSearchDocument = new Janus.Windows.GridEX.EditControls.MultiColumnCombo();
             this.lblInfo = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.gridDocument1 = new AccountingSystemUI.GridDocument();
             this.defaultPictureBox1 = new RALRIBEX.Windows.Forms.DefaultPictureBox();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
@@ -106,6 +114,9 @@ namespace AccountingSystemUI
             layout.Controls.Add(this.lblSearchDocument);
             this.lblInfo.Name = "lblInfo";
             layout.Controls.Add(this.lblInfo);
+            this.gridDocument1.Name = "gridDocument1";
+            this.gridDocument1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridDocument1);
             this.defaultPictureBox1.Name = "defaultPictureBox1";
             layout.Controls.Add(this.defaultPictureBox1);
             layout.Dock = System.Windows.Forms.DockStyle.Fill;

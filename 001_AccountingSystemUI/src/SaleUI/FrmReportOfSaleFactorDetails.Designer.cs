@@ -41,9 +41,11 @@ namespace SaleUI
             this.chbProduct = new RALRIBEX.Windows.Forms.DefaultCheckBox();
             this.selectProduct1 = new WarehouseUI.SelectProduct();
             this.chbProducBuyer = new RALRIBEX.Windows.Forms.DefaultCheckBox();
+            this.selectCustomer1 = new SaleUI.SelectCustomer();
             this.cmenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip();
             this.cmbCompressType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             this.defaultBackgroundWorker1 = new RALRIBEX.Windows.Forms.DefaultBackgroundWorker();
+            this.selectFactor = new SaleUI.SelectFactor();
             this.chbFactor = new RALRIBEX.Windows.Forms.DefaultCheckBox();
             this.defaultLabel5 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.cmbDiscount = new Janus.Windows.GridEX.EditControls.CheckedComboBox();
@@ -95,8 +97,12 @@ namespace SaleUI
             layout.Controls.Add(this.selectProduct1);
             this.chbProducBuyer.Name = "chbProducBuyer";
             layout.Controls.Add(this.chbProducBuyer);
+            this.selectCustomer1.Name = "selectCustomer1";
+            layout.Controls.Add(this.selectCustomer1);
             this.cmbCompressType.Name = "cmbCompressType";
             layout.Controls.Add(this.cmbCompressType);
+            this.selectFactor.Name = "selectFactor";
+            layout.Controls.Add(this.selectFactor);
             this.chbFactor.Name = "chbFactor";
             layout.Controls.Add(this.chbFactor);
             this.defaultLabel5.Name = "defaultLabel5";

@@ -27,6 +27,7 @@ namespace AccountingSystemUI.Bill
             this.btnPrint = new AccountingSystemUI.CustomButton();
             this.btnInsert = new AccountingSystemUI.CustomButton();
             this.lblCustomer = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.selectCustomer1 = new SaleUI.SelectCustomer();
             this.gridReport = new RALRIBEX.DevComponent.HGrid();
             this.bandedGridView1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
             this.clmFactorDocumentIndex = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
@@ -72,6 +73,7 @@ namespace AccountingSystemUI.Bill
             this.clmTaxPrice = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.clmFarePrice = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.clmDescreiption = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.personSelector1 = new AccountingSystemUI.Person.PersonSelector();
             this.lblAggregation = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.cmbReportSummarizeType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             this.btnToExcel = new AccountingSystemUI.CustomButton();
@@ -143,6 +145,8 @@ namespace AccountingSystemUI.Bill
             layout.Controls.Add(this.btnInsert);
             this.lblCustomer.Name = "lblCustomer";
             layout.Controls.Add(this.lblCustomer);
+            this.selectCustomer1.Name = "selectCustomer1";
+            layout.Controls.Add(this.selectCustomer1);
             this.gridReport.Name = "gridReport";
             this.gridReport.Size = new System.Drawing.Size(900, 350);
             layout.Controls.Add(this.gridReport);
@@ -162,6 +166,9 @@ namespace AccountingSystemUI.Bill
             layout.Controls.Add(this.lblProductCode);
             this.lblDriver.Name = "lblDriver";
             layout.Controls.Add(this.lblDriver);
+            this.personSelector1.Name = "personSelector1";
+            this.personSelector1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.personSelector1);
             this.lblAggregation.Name = "lblAggregation";
             layout.Controls.Add(this.lblAggregation);
             this.cmbReportSummarizeType.Name = "cmbReportSummarizeType";

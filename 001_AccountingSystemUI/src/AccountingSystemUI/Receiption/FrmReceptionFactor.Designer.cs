@@ -51,6 +51,7 @@ namespace AccountingSystemUI.Receiption
             this.btnDelete = new AccountingSystemUI.CustomButton();
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
+            this.gridFactor1 = new AccountingSystemUI.Receiption.DevGridReceptionFactor();
             this.cmenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip();
             this.btnBankDoc = new AccountingSystemUI.CustomButton();
             this.lblInfo = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -105,6 +106,9 @@ namespace AccountingSystemUI.Receiption
             layout.Controls.Add(this.btnEdit);
             this.btnNew.Name = "btnNew";
             layout.Controls.Add(this.btnNew);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.btnBankDoc.Name = "btnBankDoc";
             layout.Controls.Add(this.btnBankDoc);
             this.lblInfo.Name = "lblInfo";

@@ -41,6 +41,7 @@ namespace AccountingSystemUI.Receiption
             this.btnDelete = new AccountingSystemUI.CustomButton();
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
+            this.gridFactor1 = new AccountingSystemUI.Receiption.DevGridReceptionReturnFactor();
             this.cmenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip();
             this.btnBankDoc = new AccountingSystemUI.CustomButton();
             this.btnDeleteArticle = new AccountingSystemUI.CustomButton();
@@ -94,6 +95,9 @@ namespace AccountingSystemUI.Receiption
             layout.Controls.Add(this.btnEdit);
             this.btnNew.Name = "btnNew";
             layout.Controls.Add(this.btnNew);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.btnBankDoc.Name = "btnBankDoc";
             layout.Controls.Add(this.btnBankDoc);
             this.btnDeleteArticle.Name = "btnDeleteArticle";

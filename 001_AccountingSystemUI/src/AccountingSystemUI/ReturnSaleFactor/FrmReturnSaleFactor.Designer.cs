@@ -35,6 +35,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         {
             this.components = new System.ComponentModel.Container();
             this.defaultGroupBox1 = new RALRIBEX.Windows.Forms.DefaultPanel();
+            this.gridFactor1 = new AccountingSystemUI.ReturnSaleFactor.DevGridReturnFactor();
             this.chbAddParameterInFactor = new RALRIBEX.Windows.Forms.DefaultCheckBox();
             this.lblEshantiun = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblLoweringParameter = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -109,6 +110,9 @@ namespace AccountingSystemUI.ReturnSaleFactor
             layout.Controls.Add(this.btnRelatedCosts);
             this.defaultGroupBox1.Name = "defaultGroupBox1";
             layout.Controls.Add(this.defaultGroupBox1);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.chbAddParameterInFactor.Name = "chbAddParameterInFactor";
             layout.Controls.Add(this.chbAddParameterInFactor);
             this.lblEshantiun.Name = "lblEshantiun";

@@ -14,6 +14,7 @@ namespace AccountingSystemUI.SalePrice
             this.btnDelete = new AccountingSystemUI.CustomButton();
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
+            this.selectCustomer1 = new SaleUI.SelectCustomer();
             this.txtDescription = new CustomTextBox();
             this.fixNumberHandler1 = new FixNumberHandler();
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -73,6 +74,8 @@ namespace AccountingSystemUI.SalePrice
             layout.Controls.Add(this.btnEdit);
             this.btnNew.Name = "btnNew";
             layout.Controls.Add(this.btnNew);
+            this.selectCustomer1.Name = "selectCustomer1";
+            layout.Controls.Add(this.selectCustomer1);
             this.txtDescription.Name = "txtDescription";
             layout.Controls.Add(this.txtDescription);
             this.defaultLabel1.Name = "defaultLabel1";

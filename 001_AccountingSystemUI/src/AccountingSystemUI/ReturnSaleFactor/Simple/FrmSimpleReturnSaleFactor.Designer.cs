@@ -34,6 +34,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
         /// </summary>
         private void InitializeComponent()
         {
+            this.gridFactor1 = new AccountingSystemUI.ReturnSaleFactor.DevGridReturnFactor();
             this.chbAddParameterInFactor = new RALRIBEX.Windows.Forms.DefaultCheckBox();
             this.lblEshantiun = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblLoweringParameters = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -73,6 +74,9 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             this.SuspendLayout();
             this.btnFactorSetting.Name = "btnFactorSetting";
             layout.Controls.Add(this.btnFactorSetting);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.chbAddParameterInFactor.Name = "chbAddParameterInFactor";
             layout.Controls.Add(this.chbAddParameterInFactor);
             this.lblEshantiun.Name = "lblEshantiun";

@@ -51,6 +51,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             this.btnDelete = new AccountingSystemUI.CustomButton();
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
+            this.gridFactor1 = new AccountingSystemUI.SaleFactor.ExportFactor.DevGridExportFactor();
             this.cmenuPrint = new DefaultContextMenuStrip();
             this.defaultLabel19 = new DefaultLabel();
             this.defaultLabel17 = new DefaultLabel();
@@ -120,6 +121,9 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             layout.Controls.Add(this.btnEdit);
             this.btnNew.Name = "btnNew";
             layout.Controls.Add(this.btnNew);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.defaultLabel19.Name = "defaultLabel19";
             layout.Controls.Add(this.defaultLabel19);
             this.defaultLabel17.Name = "defaultLabel17";

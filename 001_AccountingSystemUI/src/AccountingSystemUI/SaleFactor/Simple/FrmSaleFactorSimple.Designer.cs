@@ -54,6 +54,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             this.btnDelete = new AccountingSystemUI.CustomButton();
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
+            this.gridFactor1 = new AccountingSystemUI.SaleFactor.DevGridFactor();
             this.cmenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip();
             this.btnCalculateComplimentary = new AccountingSystemUI.CustomButton();
             this.btnDeleteArticle = new AccountingSystemUI.CustomButton();
@@ -108,6 +109,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
             layout.Controls.Add(this.btnEdit);
             this.btnNew.Name = "btnNew";
             layout.Controls.Add(this.btnNew);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.btnCalculateComplimentary.Name = "btnCalculateComplimentary";
             layout.Controls.Add(this.btnCalculateComplimentary);
             this.btnDeleteArticle.Name = "btnDeleteArticle";

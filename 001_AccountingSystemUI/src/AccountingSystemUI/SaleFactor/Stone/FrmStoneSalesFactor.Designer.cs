@@ -56,6 +56,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.btnDelete = new AccountingSystemUI.CustomButton();
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnNew = new AccountingSystemUI.CustomButton();
+            this.gridFactor1 = new AccountingSystemUI.SaleFactor.Stone.DevStoneGridFactor();
             this.cmenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip();
             this.defaultLabel19 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel17 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -120,6 +121,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
             layout.Controls.Add(this.btnEdit);
             this.btnNew.Name = "btnNew";
             layout.Controls.Add(this.btnNew);
+            this.gridFactor1.Name = "gridFactor1";
+            this.gridFactor1.Size = new System.Drawing.Size(900, 350);
+            layout.Controls.Add(this.gridFactor1);
             this.defaultLabel19.Name = "defaultLabel19";
             layout.Controls.Add(this.defaultLabel19);
             this.defaultLabel17.Name = "defaultLabel17";
