@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using RALRIBEX.Windows.Forms;
+
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// The program's text box: the suite's DefaultTextBox (accept styles, required flag, info tip) that also reports
+    /// the Enter key through EnterKeyPress and, with IsNumber, takes digits only.
+    /// </summary>
+    public class CustomTextBox : DefaultTextBox
+    {
+        /// <summary>Raised when Enter is pressed in the box.</summary>
+        public event KeyPressEventHandler EnterKeyPress;
+
+        /// <summary>Whether only digits may be typed.</summary>
+        public bool IsNumber { get; set; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)Keys.Enter)
+                EnterKeyPress?.Invoke(this, e);
+            else if (IsNumber && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+                e.Handled = true;
+            if (!e.Handled)
+                base.OnKeyPress(e);
+        }
+    }
+}
