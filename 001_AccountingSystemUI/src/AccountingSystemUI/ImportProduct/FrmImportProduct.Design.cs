@@ -41,9 +41,9 @@ namespace AccountingSystemUI.ImportProduct
             this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel8 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.btnSelectProductSupplier = new AccountingSystemUI.CustomControls.CustomButton();
-            this.txtSelectedProductSupplier = new AccountingSystemUI.CustomControls.CustomTextBox();
+            this.txtSelectedProductSupplier = new AccountingSystemUI.CustomTextBox();
             this.selectWareHouseTitle1 = new WarehouseUI.SelectWareHouseTitle();
-            this.txtDes = new AccountingSystemUI.CustomControls.CustomTextBox();
+            this.txtDes = new AccountingSystemUI.CustomTextBox();
             this.lblDes = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.chbTitle = new RALRIBEX.Windows.Forms.DefaultCheckBox();
             this.devGridImportProduct1 = new AccountingSystemUI.ImportProduct.DevGridImportProduct();
@@ -56,10 +56,10 @@ namespace AccountingSystemUI.ImportProduct
             this.defaultLabel7 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel5 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel4 = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.txtWareHouseHandlingPricingType = new AccountingSystemUI.CustomControls.CustomTextBox();
-            this.txtWareHouseHandlingWarehouseNames = new AccountingSystemUI.CustomControls.CustomTextBox();
-            this.txtWareHouseHandlingName = new AccountingSystemUI.CustomControls.CustomTextBox();
-            this.txtWareHouseHandlingTurnCount = new AccountingSystemUI.CustomControls.CustomTextBox();
+            this.txtWareHouseHandlingPricingType = new AccountingSystemUI.CustomTextBox();
+            this.txtWareHouseHandlingWarehouseNames = new AccountingSystemUI.CustomTextBox();
+            this.txtWareHouseHandlingName = new AccountingSystemUI.CustomTextBox();
+            this.txtWareHouseHandlingTurnCount = new AccountingSystemUI.CustomTextBox();
             this.cMenuPrint = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip(this.components);
             this.panelInformation = new RALRIBEX.Windows.Forms.DefaultPanel();
             ((System.ComponentModel.ISupportInitialize)(this.fullStatusBar1)).BeginInit();

@@ -161,7 +161,7 @@ namespace AccountingSystemUI.Receiption
             btnCancel = new AccountingUserControl.CustomButton();
             txtName = new AccountingUserControl.CustomTextBox();
             lblFirstName = new RALRIBEX.Windows.Forms.DefaultLabel();
-            codingSelector = new AccountingUserControl.UserControl.SelectCoding();
+            codingSelector = new AccountingSystemUI.SelectCoding();
             lblBedCoding = new RALRIBEX.Windows.Forms.DefaultLabel();
             cmbPersonType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             lblPersonType = new RALRIBEX.Windows.Forms.DefaultLabel();

@@ -28,7 +28,7 @@ namespace AccountingSystemUI.BuyNewFactor.Simple
             this.mnuReloadPara = new System.Windows.Forms.ToolStripMenuItem();
             this.defaultLabel3 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel6 = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.txtDescription = new AccountingSystemUI.CustomControls.CustomTextBox();
+            this.txtDescription = new AccountingSystemUI.CustomTextBox();
             this.navigator = new AccountingSystemUI.CustomControls.Navigator();
             this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.pdtDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
@@ -36,7 +36,7 @@ namespace AccountingSystemUI.BuyNewFactor.Simple
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultPanel2 = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.selectSupplier1 = new AccountingSystemUI.WarehouseUI.SelectSupplierNew();
-            this.txtSupplierDes = new AccountingSystemUI.CustomControls.CustomTextBox();
+            this.txtSupplierDes = new AccountingSystemUI.CustomTextBox();
             this.defaultLabel10 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.btnGeneralParameters = new AccountingSystemUI.CustomButton();
             this.chbAggrigate = new RALRIBEX.Windows.Forms.DefaultCheckBox();
