@@ -17,7 +17,7 @@ using ResourceDateTimeUtil;
 using AP = BLL.BankPayments;
 using BLL.AuxClasses;
 using BLL.Models.Sale;
-using GridTree;
+using static AccountingSystemUI.GridTree;
 using static BLL.BLLCommon;
 using UserSettings = BLL.UserSettings;
 using Messages = BLL.Result.Messages;

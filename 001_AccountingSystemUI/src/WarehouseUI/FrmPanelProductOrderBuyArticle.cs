@@ -1,5 +1,5 @@
 using AccountingSystemUI;
-using AccountingSystemUI.GridTree;
+using static AccountingSystemUI.GridTree;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using AccountingSystemUI;
 using BLL;
 using BLL.LINQ;
-using AccountingSystemUI.GridTree;
+using static AccountingSystemUI.GridTree;
 using Autofac;
 using System.Windows.Forms.DataVisualization.Charting;
 using DNTPersianUtils.Core;

@@ -1,4 +1,4 @@
-using AccountingSystemUI.GridTree;
+using static AccountingSystemUI.GridTree;
 using BLL.LINQ;
 using System.Windows.Forms;
 

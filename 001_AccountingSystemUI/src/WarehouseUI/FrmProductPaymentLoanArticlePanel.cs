@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
 using AccountingSystemUI;
-using AccountingSystemUI.GridTree;
+using static AccountingSystemUI.GridTree;
 
 namespace WarehouseUI
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL.LINQ;
 using AccountingSystemUI;
-using AccountingSystemUI.GridTree;
+using static AccountingSystemUI.GridTree;
 
 namespace WarehouseUI
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.Properties;
 using AccountingSystemUI.ResourceLanguages;
 using BarcodeScanner;
-using BarcodeScanner.Scanner;
+using static BarcodeScanner.Scanner;
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
