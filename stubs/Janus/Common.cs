@@ -17,7 +17,7 @@ namespace Janus.Windows.Common
         public object ImageListProvider { get; set; }
     }
 
-    public class JanusSuperTip : Component
+    public partial class JanusSuperTip : Component
     {
         private readonly ToolTip tip = new ToolTip();
 

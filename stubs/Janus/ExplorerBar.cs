@@ -16,7 +16,7 @@ namespace Janus.Windows.ExplorerBar
 
     public enum VisualStyle { Standard, Office2003, Office2007, Office2010 }
 
-    public enum Effect { None, Aero, Shade, Fade }
+    public enum Effect { None, Aero, Shade, Fade, Glass, Glow }
 
     public class ItemEventArgs : EventArgs
     {

@@ -8,24 +8,26 @@ using System.Windows.Forms;
 
 namespace Janus.Windows.GridEX
 {
-    public class GridEX : DataGridView
+    public partial class GridEX : DataGridView
     {
+        private GridEXTable rootTable;
+
         public GridEX() { RootTable = new GridEXTable(this); }
 
         /// <summary>The grid's table: its columns.</summary>
-        public GridEXTable RootTable { get; }
+        public GridEXTable RootTable { get => rootTable; set { rootTable = value; value.Columns.grid = this; } }
     }
 
-    public class GridEXTable
+    public partial class GridEXTable
     {
         internal GridEXTable(GridEX grid) { Columns = new GridEXColumnCollection(grid); }
         public GridEXColumnCollection Columns { get; }
     }
 
     /// <summary>The grid's columns, each seen through one GridEXColumn.</summary>
-    public class GridEXColumnCollection : IEnumerable<GridEXColumn>
+    public partial class GridEXColumnCollection : IEnumerable<GridEXColumn>
     {
-        private readonly GridEX grid;
+        internal GridEX grid;
         private readonly Dictionary<DataGridViewColumn, GridEXColumn> columns = new Dictionary<DataGridViewColumn, GridEXColumn>();
         internal GridEXColumnCollection(GridEX grid) { this.grid = grid; }
         public int Count => grid.Columns.Count;
@@ -37,11 +39,11 @@ namespace Janus.Windows.GridEX
     }
 
     /// <summary>A column: its key (name), whether it shows, its width and its place among the shown columns.</summary>
-    public class GridEXColumn
+    public partial class GridEXColumn
     {
         private readonly DataGridViewColumn column;
         internal GridEXColumn(DataGridViewColumn column) { this.column = column; }
-        public string Key => column.Name;
+        public string Key { get => column.Name; set => column.Name = value; }
         public bool Visible { get => column.Visible; set => column.Visible = value; }
         public int Width { get => column.Width; set => column.Width = value; }
         public int Position { get => column.DisplayIndex; set => column.DisplayIndex = value; }
@@ -51,10 +53,10 @@ namespace Janus.Windows.GridEX
 namespace Janus.Windows.GridEX.EditControls
 {
     /// <summary>A text box whose drop-down lists items with check boxes; the text shows the checked ones.</summary>
-    public class CheckedComboBox : UserControl
+    public partial class CheckedComboBox : UserControl
     {
         private readonly TextBox box = new TextBox { ReadOnly = true, Dock = DockStyle.Fill };
-        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = BorderStyle.None };
+        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None };
         private readonly ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty };
 
         public CheckedComboBox()
@@ -67,7 +69,7 @@ namespace Janus.Windows.GridEX.EditControls
         }
 
         public CheckedListBox.ObjectCollection Items => list.Items;
-        public object[] CheckedValues => list.CheckedItems.Cast<object>().ToArray();
+        public object[] CheckedValues { get => list.CheckedItems.Cast<object>().Select(ValueOf).ToArray(); set => Check(value, ValueOf); }
 
         public void ShowDropDown()
         {
@@ -76,6 +78,6 @@ namespace Janus.Windows.GridEX.EditControls
             dropDown.Show(this, 0, Height);
         }
 
-        private void UpdateText() => box.Text = string.Join(", ", list.CheckedItems.Cast<object>());
+        private void UpdateText() => box.Text = string.Join(", ", list.CheckedItems.Cast<object>().Select(list.GetItemText));
     }
 }

@@ -11,10 +11,10 @@ namespace Janus.Windows.GridEX
 
     public enum CheckStateChangeType { RowChange, HeaderChange }
 
-    public enum FocusCellDisplayMode { UseFocusCellAppearance, UseSelectedFormattingStyle, UseSelectedFormatStyle, UseFormatStyle, Hidden, AlwaysVisible, CurrentValue, GroupHeader }
+    public enum FocusCellDisplayMode { UseFocusCellAppearance, UseSelectedFormattingStyle, UseSelectedFormatStyle, UseFormatStyle, Hidden, AlwaysVisible, CurrentValue, GroupHeader, UseFirstRow, Cell, HighlightRow, UseControlStyle, UseSelectedCellFormatStyle, UsingFormatStyle }
 
     /// <summary>A row of the grid: the data object it shows and its kind.</summary>
-    public class GridEXRow
+    public partial class GridEXRow
     {
         public GridEXRow(object dataRow, int rowIndex, RowType rowType = RowType.Record)
         {

@@ -21,7 +21,7 @@ namespace Janus.Windows.UI.Dock
 
     public enum PanelGroupStyle { Tab, Tabbed, HorizontalTiles, VerticalTiles }
 
-    public enum TabDisplayMode { Default, ImageAndText, Image, Text }
+    public enum TabDisplayMode { Default, ImageAndText, Image, Text, ShowImageAndText }
 
     public enum TabAlignment { Top, Bottom, Left, Right }
 
@@ -69,7 +69,7 @@ namespace Janus.Windows.UI.Dock
     {
     }
 
-    public class UIPanel : UIPanelBase
+    public partial class UIPanel : UIPanelBase
     {
         private UIPanelInnerContainer innerContainer;
 
@@ -164,7 +164,7 @@ namespace Janus.Windows.UI.Dock
         public bool Enabled { get; set; } = true;
     }
 
-    public class UIPanelManager : Component, ISupportInitialize
+    public partial class UIPanelManager : Component, ISupportInitialize
     {
         private sealed class DockInfo
         {
