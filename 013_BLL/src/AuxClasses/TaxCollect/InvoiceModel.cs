@@ -30,6 +30,7 @@ namespace BLL.AuxClasses.TaxCollect
         public string Taxid { get; set; }
         public long? Indatim { get; set; }
         public long? Indati2m { get; set; }
+        public int? Insr { get; set; }
         public int? Inty { get; set; }
 
         public string Inno
