@@ -16,7 +16,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using WooCommerceNET.WooCommerce.v3;
-using WooCommerceNET.WooCommerce.v3.Extension;
 using static BLL.Document.Reporting.InventoryListService;
 using static BLL.Document.SaleFactorService;
 using static BLL.Document.SubDocumentService;

@@ -13,11 +13,9 @@ using TaxCollectData.Library.Abstraction;
 using TaxCollectData.Library.Business;
 using TaxCollectData.Library.Dto.Config;
 using TaxCollectData.Library.Dto.Content;
-using TaxCollectData.Library.Dto.Params.Response.Inquiry;
 using TaxCollectData.Library.Dto.Properties;
 using TaxCollectData.Library.Enums;
 using TaxCollectData.Library.Util;
-using TaxCollectData.Library.Validate;
 
 namespace BLL.TaxCollect
 {

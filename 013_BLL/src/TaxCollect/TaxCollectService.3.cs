@@ -12,7 +12,6 @@ using TaxCollectData.Library.Abstraction;
 using TaxCollectData.Library.Dto.Content;
 using TaxCollectData.Library.Dto.Request;
 using TaxCollectData.Library.Dto.Response;
-using TaxCollectData.Library.Enum;
 using Resource;
 
 namespace BLL.TaxCollect

@@ -10,7 +10,6 @@ using TaxCollectData.Library;
 using TaxCollectData.Library.Abstraction;
 using TaxCollectData.Library.Dto;
 using TaxCollectData.Library.Dto.Content;
-using TaxCollectData.Library.Dto.Identification;
 using TaxCollectData.Library.Dto.Transfer;
 using BLL.Bases.Services;
 using Resource.CommonClass.Log;

@@ -21,7 +21,6 @@ using System.Xml.Serialization;
 using TaxCollectData.Library;
 using TaxCollectData.Library.Abstraction;
 using TaxCollectData.Library.Dto.Content;
-using TaxCollectData.Library.Enumerations;
 using TaxCollectData.Library.Models.Auth.Response;
 using static BLL.BLLCommon;
 

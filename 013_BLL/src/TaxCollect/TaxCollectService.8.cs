@@ -7,7 +7,6 @@ using BLL.LINQ;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using TaxCollectData.Library;
-using TaxCollectData.Library.Content;
 using System;
 using System.Collections.Generic;
 using System.Data;

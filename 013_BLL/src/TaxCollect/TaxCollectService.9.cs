@@ -7,8 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TaxCollectData.Library.Abstraction;
-using TaxCollectData.Library.AuxClasses.Factor;
-using TaxCollectData.Library.GoodsDefinition;
 using static TaxCollectData.Library.AuxClasses.Units.AuxClassUnitsEnum;
 
 namespace BLL.TaxCollect

@@ -86,7 +86,7 @@ namespace BLL.TaxCollect
             }
             catch (Exception e)
             {
-                Log.LogEvent.AppendError(e);
+                Resource.CommonClass.Log.LogEvent.AppendError(e);
             }
         }
         public static void DownloadExcelFile()
