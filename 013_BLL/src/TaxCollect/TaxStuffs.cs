@@ -95,7 +95,7 @@ namespace BLL.TaxCollect
             }
             catch (Exception e)
             {
-                Log.LogEvent.AppendError(e);
+                Resource.CommonClass.Log.LogEvent.AppendError(e);
             }
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace BLL.TaxCollect
             }
             catch (Exception e)
             {
-                Log.LogEvent.AppendError(e);
+                Resource.CommonClass.Log.LogEvent.AppendError(e);
             }
         }
 
