@@ -10,7 +10,7 @@ using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
 using BLL.LINQ;
-using ProductValueReceiptDescriptionMakerCollection = BLL.CustomClass.FreeAndCustomClass.ProductValueReceiptDescriptionMaker;
+using ProductValueReceiptDescriptionMakerCollection = BLL.CustomClass.DescriptionMaker.ProductValueReceiptDescriptionMaker;
 
 namespace BLL
 {

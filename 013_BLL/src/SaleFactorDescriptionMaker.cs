@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using static BLL.BLLCommon.EnumList;
-using DescriptionMakerItem = BLL.CustomClass.FreeAndCustomClass.SaleFactorDescriptionMaker;
+using DescriptionMakerItem = BLL.CustomClass.DescriptionMaker.SaleFactorDescriptionMaker;
 
 namespace BLL
 {
