@@ -7,15 +7,8 @@ using System.Linq;
 
 namespace ServiceLayer.Services
 {
-    public class ImportDataService
+    public partial class ImportDataService
     {
-
-        #region Fields
-
-        private readonly QuasazoDb _quasazoDb;
-        private readonly CashierDataContext _cashierDataContext;
-
-        #endregion Fields
 
         #region Methods
         private void ImportProducts()
