@@ -44,6 +44,17 @@ namespace ServiceLayer.Services
                 return context.CashierOperations.AsNoTracking().Where(p => p.UserId == null).ToList();
             }
         }
+        /// <summary>
+        /// The users whose person is a scale cashier (tblCashier.IsScaleUser): their invoices show
+        /// in every cashier's day list.
+        /// </summary>
+        public List<Guid> FindScaleUsers()
+        {
+            using (CashierDataContext context = new CashierDataContext())
+            {
+                return context.Users.Where(u => context.Cashiers.Any(c => c.PersonID == u.PersonID && c.IsScaleUser)).Select(u => u.ID).ToList();
+            }
+        }
         #endregion
 
         /// <summary>
