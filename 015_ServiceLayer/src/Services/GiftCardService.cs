@@ -7,6 +7,7 @@ using System.Data.Entity;
 using ServiceLayer.AuxClasses;
 using CommonUtilities.Tools;
 using System.Data.Entity.SqlServer;
+using EFSecondLevelCache;
 
 namespace ServiceLayer.Services
 {
