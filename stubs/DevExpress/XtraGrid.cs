@@ -483,10 +483,78 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.SelectionMode = FocusRectStyle == DrawFocusRectStyle.CellFocus ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
         }
 
+        public event KeyEventHandler KeyDown;
+        public event EventHandler DoubleClick;
+
+        /// <summary>The column filters; while any is set the grid shows only the rows that meet them all.</summary>
+        public ViewFilter ActiveFilter => activeFilter ?? (activeFilter = new ViewFilter(this));
+        private ViewFilter activeFilter;
+        private object unfiltered;
+        private bool rebinding;
+
+        public void ClearColumnsFilter() => ActiveFilter.Clear();
+
+        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) GridControl?.InvalidateRow(rowHandle); }
+
         protected override void OnGridControlChanged()
         {
             base.OnGridControlChanged();
-            if (GridControl != null) GridControl.MouseUp += Grid_MouseUp;
+            if (GridControl == null) return;
+            GridControl.MouseUp += Grid_MouseUp;
+            GridControl.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+            GridControl.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
+            GridControl.DataSourceChanged += (s, e) =>
+            {
+                if (rebinding) return;
+                unfiltered = GridControl.DataSource;
+                if (ActiveFilter.Count > 0) ApplyFilter();
+            };
+        }
+
+        /// <summary>
+        /// Binds the grid to the rows of the source that meet the filter (the source itself when there is none), so row handles
+        /// count the rows shown. The expression is worked out by the DataTable expression engine over the view's columns.
+        /// </summary>
+        internal void ApplyFilter()
+        {
+            if (GridControl == null) return;
+            if (unfiltered == null) unfiltered = GridControl.DataSource;
+            rebinding = true;
+            try { GridControl.DataSource = ActiveFilter.Count == 0 ? unfiltered : FilterRows(unfiltered, ActiveFilter.Expression); }
+            finally { rebinding = false; }
+        }
+
+        private object FilterRows(object source, string expression)
+        {
+            if (!(ListBindingHelper.GetList(source, GridControl.DataMember) is IList list)) return source;
+            if (list is DataView dataView) return new DataView(dataView.Table, expression, dataView.Sort, DataViewRowState.CurrentRows);
+            var itemType = ListBindingHelper.GetListItemType(list);
+            var properties = TypeDescriptor.GetProperties(itemType);
+            var table = new DataTable();
+            var index = table.Columns.Add("\u0001row", typeof(int));
+            var fields = Columns.Select(c => properties.Find(c.FieldName ?? "", false)).Where(p => p != null).Distinct().ToList();
+            foreach (var p in fields)
+            {
+                var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                table.Columns.Add(p.Name, type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid) ? type : typeof(string));
+            }
+            for (int i = 0; i < list.Count; i++)
+            {
+                var row = table.NewRow();
+                row[index] = i;
+                foreach (var p in fields)
+                {
+                    var value = p.GetValue(list[i]);
+                    row[p.Name] = value == null ? DBNull.Value : table.Columns[p.Name].DataType == typeof(string) ? value.ToString() : value;
+                }
+                table.Rows.Add(row);
+            }
+            DataRow[] kept;
+            try { kept = table.Select(expression); }
+            catch (Exception e) when (e is EvaluateException || e is SyntaxErrorException) { kept = new DataRow[0]; }
+            var result = (IList)Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(itemType));
+            foreach (var row in kept) result.Add(list[(int)row[index]]);
+            return result;
         }
 
         private void Grid_MouseUp(object sender, MouseEventArgs e)
@@ -512,5 +580,37 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRowCell { get; set; }
         internal bool InColumn { get; set; }
         public bool IsValid => true;
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    /// <summary>A view's column filters, one per column; every change filters the view's rows again.</summary>
+    public class ViewFilter
+    {
+        private readonly GridView view;
+        private readonly System.Collections.Generic.List<(GridColumn Column, ColumnFilterInfo Info)> items = new System.Collections.Generic.List<(GridColumn, ColumnFilterInfo)>();
+        internal ViewFilter(GridView view) { this.view = view; }
+        public int Count => items.Count;
+        /// <summary>The column filters joined with AND.</summary>
+        public string Expression => string.Join(" AND ", items.Select(i => "(" + i.Info.FilterString + ")"));
+        public void Add(GridColumn column, ColumnFilterInfo filterInfo)
+        {
+            items.RemoveAll(i => i.Column == column);
+            if (!string.IsNullOrEmpty(filterInfo?.FilterString)) items.Add((column, filterInfo));
+            view.ApplyFilter();
+        }
+        public void Clear() { items.Clear(); view.ApplyFilter(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>A column's filter: a criteria text ("[Field] like '%x%'") and the text shown for it.</summary>
+    public class ColumnFilterInfo
+    {
+        public ColumnFilterInfo(string filterString, string displayText) { FilterString = filterString; DisplayText = displayText; }
+        public string FilterString { get; }
+        public string DisplayText { get; }
     }
 }

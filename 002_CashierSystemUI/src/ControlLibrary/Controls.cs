@@ -1,7 +1,7 @@
 // ControlLibrary: the program's own control library (HForm, HButton, HTextBox, ...), missing from the repository and
 // written from its callers. Each control is the DevExpress control its name implies (008_RALRIBEX's HTextBox and
 // HComboBox where that library already has one); HForm sends Tab on Enter and restores/saves its layout, HButton and
-// HDropDownButton are enabled only for the operations the logged-in user's groups may run.
+// HDropDownButton are enabled only for the operations the logged-in user's groups may run; an HButton's ShortcutKey clicks it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -81,10 +81,24 @@ namespace ControlLibrary.Controls
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public new SimpleButtonImageOptions ImageOptions { get; }
 
+        /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
+        public Keys ShortcutKey { get; set; }
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             if (!OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
+            var form = FindForm();
+            if (form != null && ShortcutKey != Keys.None)
+            {
+                form.KeyPreview = true;
+                form.KeyDown += (s, e) =>
+                {
+                    if (e.KeyData != ShortcutKey || !Enabled || !Visible) return;
+                    PerformClick();
+                    e.Handled = true;
+                };
+            }
         }
     }
 
