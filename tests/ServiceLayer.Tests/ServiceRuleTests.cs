@@ -6,6 +6,7 @@ using Xunit;
 
 namespace ServiceLayer.Tests
 {
+    [Collection("Stand-in")]
     public class ServiceRuleTests
     {
         // The seat-licence gate of the login: when the central database can't be read (here no
@@ -55,6 +56,41 @@ namespace ServiceLayer.Tests
                 },
             });
             Assert.Equal(3500000000, large.PosAmount);
+        }
+
+        // In single mode both contexts name the central database: the sync reports success and touches nothing
+        // (no database is configured here, so any step it ran would throw).
+        [Fact]
+        public async System.Threading.Tasks.Task SyncIsSkippedInSingleMode()
+        {
+            var messages = new List<string>();
+            CommonUtilities.AuxClasses.CashierConfigAux.Config.IsSingleMode = true;
+            try
+            {
+                Assert.True(await new ImportDataService().ImportData(messages.Add));
+            }
+            finally
+            {
+                CommonUtilities.AuxClasses.CashierConfigAux.Config.IsSingleMode = false;
+            }
+            Assert.Empty(messages);
+        }
+
+        // A sync that cannot read the databases fails to its caller: success is never reported.
+        [Fact]
+        public async System.Threading.Tasks.Task SyncFailureIsNotReportedAsSuccess()
+        {
+            var messages = new List<string>();
+            await Assert.ThrowsAnyAsync<Exception>(() => new ImportDataService().ImportData(messages.Add));
+            Assert.DoesNotContain("بروزرسانی با موفقیت انجام شد", messages);
+        }
+
+        // Gift cards are checked against the server's date; unreadable, it falls back to the fixed date the service names.
+        [Fact]
+        public void GiftCardServerDateFallsBackWhenTheDatabaseCannotBeRead()
+        {
+            Assert.Equal(13950505, GiftCardService.SpGetServerDate());
+            Assert.Equal(139505050505, GiftCardService.SpGetServerDateTime());
         }
     }
 }

@@ -83,7 +83,8 @@ namespace ServiceLayer.Services
         /// <summary>Mirrors the central product buyers by ID (removed, overwritten, added) and saves.</summary>
         public async Task ImportProductBuyer()
         {
-            var source = await _quasazoDb.Set<DataLayer.ContextQuasazo.tblProductBuyer>().AsNoTracking().ToListAsync();
+            // The central context maps no set of product buyers: the rows are read by their column names.
+            var source = await _quasazoDb.Database.SqlQuery<DataLayer.ContextQuasazo.tblProductBuyer>("SELECT * FROM tblProductBuyer").ToListAsync();
             var sourceIds = source.Select(p => p.ID).ToList();
             var local = await _cashierDataContext.ProductBuyers.ToListAsync();
             _cashierDataContext.ProductBuyers.RemoveRange(local.Where(p => !sourceIds.Contains(p.ID)));
