@@ -359,7 +359,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsBehavior
+    public partial class GridOptionsBehavior
     {
         private readonly GridView view;
         private bool editable = true, readOnly;
@@ -421,7 +421,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridView() { OptionsBehavior = new GridOptionsBehavior(this); OptionsView = new GridOptionsView(this); }
         public GridView(GridControl grid) : this() { GridControl = grid; }
@@ -487,8 +487,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnGridControlChanged()
         {
             base.OnGridControlChanged();
-            if (GridControl != null) GridControl.MouseUp += Grid_MouseUp;
+            if (GridControl != null) { GridControl.MouseUp += Grid_MouseUp; HookGridEvents(GridControl); }
         }
+
+        partial void HookGridEvents(GridControl grid);
 
         private void Grid_MouseUp(object sender, MouseEventArgs e)
         {

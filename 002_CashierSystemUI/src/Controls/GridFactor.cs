@@ -28,7 +28,6 @@ using ServiceLayer;
 using ServiceLayer.Services;
 using CommonUtilities.Resources;
 using ControlLibrary.Controls.Grid;
-using DevExpress.Utils.Extensions;
 
 namespace CashierSystemUI.Controls
 {
@@ -1113,7 +1112,7 @@ namespace CashierSystemUI.Controls
             {
                 // NoEffect bonus rows carry no price and no parameters, so every parameter column
                 // is zeroed and the row totals 0.
-                if (row.CalculationType == RowParameterCalculationType.NoEffect)
+                if (row.CalculationType == RowParameterCalculationType.ComplimentaryWithOutParameter)
                 {
                     row.Parameter1 = 0;
                     row.Parameter1Value = 0;
@@ -1191,7 +1190,7 @@ namespace CashierSystemUI.Controls
                                 totalRowPrice += realParamValue;
                                 // Only InfluenceResult rows collect the effect separately. For a
                                 // complimentary row, this sum is the whole price returned.
-                                if (row.CalculationType == RowParameterCalculationType.InfluenceResult)
+                                if (row.CalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                                 {
                                     parameterEffect += realParamValue;
                                 }
@@ -1241,7 +1240,7 @@ namespace CashierSystemUI.Controls
                                         ? -parameterValue
                                         : parameterValue;
                                 totalRowPrice += realParamValue;
-                                if (row.CalculationType == RowParameterCalculationType.InfluenceResult)
+                                if (row.CalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                                 {
                                     parameterEffect += realParamValue;
                                 }
@@ -1291,7 +1290,7 @@ namespace CashierSystemUI.Controls
                                         ? -parameterValue
                                         : parameterValue;
                                 totalRowPrice += realParamValue;
-                                if (row.CalculationType == RowParameterCalculationType.InfluenceResult)
+                                if (row.CalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                                 {
                                     parameterEffect += realParamValue;
                                 }
@@ -1660,7 +1659,7 @@ namespace CashierSystemUI.Controls
         {
             // The other mode sorts by ComplimentaryGroupIndex, which places bonus rows next to the
             // paid row they share an index with.
-            if (factorGridSortMode == FactorGridSortMode.AsDefinedProductCode)
+            if (factorGridSortMode == FactorGridSortMode.UserEntered)
             {
                 gridView1.Columns["VisibleIndex"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
             }

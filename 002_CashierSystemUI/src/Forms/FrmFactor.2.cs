@@ -4,20 +4,13 @@ using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary.Controls;
 using DevExpress.Utils;
-using ServiceLayer.CommonService;
 using System.IO;
 using log4net;
-using CashierSystemUI.Classes;
 using CashierSystemUI.Controls;
-using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using CommonUtilities.Tools;
 using CommonUtilities.Enums;
-using ServiceLayer.TransferSystemService;
 using CommonUtilities;
-using PersianDateTime;
-using ServiceLayer.OnlineService;
-using ControlLibrary.Classes;
 using ServiceLayer;
 
 namespace CashierSystemUI.Forms

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using log4net;
-using DevExpress.XtraBars.Docking2010.Views;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 using System.Drawing.Printing;

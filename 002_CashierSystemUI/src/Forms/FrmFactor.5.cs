@@ -1,39 +1,10 @@
-  using CashierSystem.Classes;
-  using CashierSystem.Classes.Printer;
-  using CashierSystem.Classes.SignalRClient;
-  using CashierSystem.Classes.SiminPos;
-  using CashierSystem.Enums;
-  using CashierSystem.Models;
-  using CashierSystemUI.BackDisplay;
-  using CashierSystemUI.Classes;
   using CashierSystemUI.Controls;
-  using CashierSystemUI.Controls.ComputeBox;
-  using CashierSystemUI.Controls.ComputeBox.Classes;
-  using CashierSystemUI.Controls.InputPlus;
-  using CashierSystemUI.Controls.SaleFactorControl;
-  using CashierSystemUI.Controls.Shopping;
-  using CashierSystemUI.Controls.UCDialogs;
-  using CashierSystemUI.Controls.UCWindows;
-  using CashierSystemUI.Controls.UcWindows.PurchasePortal;
   using ControlLibrary.Controls;
-  using DevExpress.Utils.DragDrop;
-  using DevExpress.Utils.Extensions;
-  using DevExpress.XtraBars.Docking;
-  using DevExpress.XtraBars.Docking2010.Views;
-  using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
   using DevExpress.XtraGrid.Views.Base;
   using DevExpress.XtraGrid.Views.Grid;
   using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-  using DevExpress.XtraSplitContainer;
-  using DevExpress.XtraTab;
-  using DominApp.Classes.Printing.InternalPrinting;
-  using DominApp.Services;
-  using ElroTra.CustomClasses;
   using ElroTra.Entities;
-  using ElroTra.Enums;
   using Newtonsoft.Json;
-  using PosMellat;
-  using SignalR.Hubs;
   using System;
   using System.Collections.Generic;
   using System.Linq;
@@ -42,7 +13,6 @@
   using System.Security.Policy;
   using System.Threading.Tasks;
   using System.Windows.Forms;
-  using static CashierSystem.Classes.SignalRClient.SaleOperation;
   using Invoice = ElroTra.CustomClasses.Invoice;
   
   namespace CashierSystemUI.Forms

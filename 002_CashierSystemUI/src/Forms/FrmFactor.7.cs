@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BarcodeScanner;
 using CashierSystemUI.Controls;
 using ControlLibrary.Controls;
-using ElroTra.DomainExtentions;
 using ElroTra.Entities;
-using ElroTra.Entities.Enums;
-using ElroTra.Models;
 using ServiceLayer.Services;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
@@ -15,14 +11,8 @@ using CheckEdit = DevExpress.XtraEditors.CheckEdit;
 using CommonUtilities.AuxClasses;
 using System.Threading.Tasks;
 using DevExpress.XtraSplashScreen;
-using CommonUtilities.CommunicationService;
-using CommonUtilities.AuxClasses.DataSetExchangeClasses;
-using ControlLibrary.Properties;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Views;
 using System.Xml.Linq;
 using ControlLibrary.Utilities.Enums;
-using CommonUtilities.Extentions;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace CashierSystemUI.Forms

@@ -1,4 +1,3 @@
-using CashierSystemUI.Classes;
 using CashierSystemUI.Controls;
 using CashierSystemUI.Properties;
 using CommonUtilities;

@@ -1,6 +1,5 @@
 using ControlLibrary.Controls;
 using ControlLibrary.Controls.Grid;
-using ControlLibrary.CustomControl;
 using CashierSystemUI.Controls;
 using DevExpress.Utils;
 

@@ -1,22 +1,11 @@
 #region using
-using BarcodeScanner;
-using CashierSystemUI.ApiClient;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Events;
 using CashierSystemUI.Properties;
-using CashierSystemUI.Reports;
-using CommonUtilities.ApiClient;
-using CommonUtilities.ApiClient.Response;
 using CommonUtilities.Enums;
-using CommonUtilities.ModuleKeys;
-using CommonUtilities.Printing;
 using CommonUtilities.ReportMethods;
-using CommonUtilities.StaticClasses;
 using CommonUtilities.Tools;
 using ControlLibrary.Controls;
-using ControlLibrary.Controls.Buttons.ConfirmationWindow_V1;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -25,14 +14,7 @@ using ElroTra.Entities;
 using log4net;
 using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json;
-using PersianDateTime;
-using PosMellat;
-using ServiceLayer.DataBaseConfig;
-using ServiceLayer.DominServices;
 using ServiceLayer.Services;
-using SiminPosClient;
-using SiminPosClient.ApiClient;
-using SiminPosServer.ApiClient.Response;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -42,10 +24,6 @@ using System.Net.Http;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using BackDisplay;
-using ControlLibrary.Controls.InputControls;
-using ControlLibrary.Controls.InputControls.AutoCompleteTextBoxes;
-using CashierSystemUI.Controls.FastSaleFactorControl;
 
 #endregion
 

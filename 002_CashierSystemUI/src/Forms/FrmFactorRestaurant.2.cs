@@ -7,17 +7,13 @@ using System.Windows.Forms;
 using ElroTra.Entities;
 using CashierSystemUI.Properties;
 using ControlLibrary.Utilities;
-using CashierSystemUI.Concrete;
 using ControlLibrary.Utilities.Enums;
 using DevExpress.XtraEditors;
 using log4net;
 using System.Threading.Tasks;
 using ServiceLayer.Services;
 using ControlLibrary.Controls;
-using ControlLibrary.Utilities.Helpers;
 using CommonUtilities;
-using CommonUtilities.Messaging;
-using CommonUtilities.Messaging.Messages;
 using Log = CommonUtilities.Log;
 
 namespace CashierSystemUI.Forms

@@ -1,6 +1,5 @@
 using CommonUtilities.ReportMethods;
 using ControlLibrary.Controls;
-using ControlLibrary.Messages;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Shared.Enums;
 using CommonUtilities;
 using CommonUtilities.Enums;
 using DataLayer;

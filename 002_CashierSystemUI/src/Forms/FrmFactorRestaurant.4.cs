@@ -1,18 +1,11 @@
 using CashierSystemUI.Controls;
-using CashierSystemUI.Models;
 using ControlLibrary.Controls;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
 using ElroTra.Entities;
-using ElroTra.Enums;
 using Microsoft.AspNet.SignalR.Client.Http;
 using Newtonsoft.Json;
-using PersianDate.Standard;
 using ServiceLayer.Services;
 using System;
 using System.Collections.Generic;
@@ -21,11 +14,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.Services;
-using ElroTra.Models;
-using ElroTra.Utility;
-using ControlLibrary.ViewModels;
-using ControlLibrary.Forms;
 
 namespace CashierSystemUI.Forms
 {

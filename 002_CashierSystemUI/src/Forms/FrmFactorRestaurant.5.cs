@@ -13,14 +13,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.WinExplorer;
-using DevExpress.XtraGrid.Views.WinExplorer.ViewInfo;
 using ElroTra.Entities;
-using ElroTra.Enums;
 using log4net.Appender;
 using ServiceLayer.Services;
-using SignalRSelfHoster;
 
 namespace CashierSystemUI.Forms;
 

@@ -6,8 +6,6 @@ using System.Net.Http;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using BarcodeScanner_C.CameraDetection;
-using CashierSystemUI.Business;
 using CashierSystemUI.Controls;
 using Common;
 using CommonUtilities;
@@ -23,18 +21,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
-using ElroTra.SaleReports;
-using ElroTra.UtilClasses;
 using Microsoft.AspNet.SignalR.Client;
 using Newtonsoft.Json;
 using ServiceLayer;
 using ServiceLayer.Services;
-using ServiceLayer.Services.Factor;
-using ServiceLayer.Services.FinanceReceivables;
-using ServiceLayer.Services.Products;
-using ServiceLayer.Services.ReceiveReturn;
-using ServiceLayer.Services.Warranty;
-using ServiceLayer.Utilities;
 using LanriDex;
 
 namespace CashierSystemUI.Forms

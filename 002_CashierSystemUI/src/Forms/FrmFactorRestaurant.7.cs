@@ -8,14 +8,8 @@ using DevExpress.XtraEditors;
 using ElroTra.Entities;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
-using CommonUtilities.Helpers;
 using ControlLibrary.Utilities.Enums;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Classes;
-using CashierSystemUI.FormsNew;
-using SiminPos.Service;
-using PosMellat;
-using CommonUtilities.UserModule;
 using CashierSystemUI.Properties;
 using DataLayer;
 

@@ -4,16 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using ControlLibrary.Controls;
 using System.Threading.Tasks;
-using CashierSystemUI.AuxForms;
 using ControlLibrary.Controls.Grid;
-using ControlLibrary.Controls.Grid.GridProperties;
-using ControlLibrary.CustomControl;
 using ServiceLayer.Services;
 using CashierSystemUI.Controls;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.TileNavPane.ViewInfo;
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
@@ -23,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraSplashScreen;
 using ElroTra.Entities;
-using DTO.EntityLogics;
 using Microsoft.AspNet.SignalR.Client;
 
 namespace CashierSystemUI.Forms

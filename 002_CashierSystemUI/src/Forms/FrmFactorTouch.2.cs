@@ -1,27 +1,14 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CashierSystemUI.Controls;
-using CommonUtilities.Classes;
 using ElroTra.Entities;
 using ControlLibrary.Controls;
 using CommonUtilities.Enums;
-using CommonUtilities.TouchControllers;
 using DevExpress.XtraEditors;
 using ServiceLayer.Services;
-using CommonUtilities.Interfaces;
 using Newtonsoft.Json;
 using ServiceLayer;
 using System.Timers;
-using BackDisplay;
-using BackDisplay.Models;
-using BackDisplay.Properties;
-using ControlLibrary.Classes;
-using CommonUtilities.Helpers;
-using ElroTra.EntitiesFunc;
-using SamanPOS.Controller;
-using SamanPOS.Model;
-using LanriDex.Models;
-using LanriDex.Services;
 using DialogResult = System.Windows.Forms.DialogResult;
 
 namespace CashierSystemUI.Forms

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ControlLibrary.Controls;
-using DevExpress.Utils.Extensions;
 using CommonUtilities;
 using ElroTra;
 using ElroTra.Entities;

@@ -9,7 +9,6 @@ using CashierSystemUI.Controls;
 using CashierSystemUI.Properties;
 using CommonUtilities;
 using CommonUtilities.Enums;
-using CommonUtilities.Models;
 using ControlLibrary.Controls;
 using ControlLibrary.Utilities;
 using ControlLibrary.Utilities.Enums;
@@ -17,16 +16,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTab;
-using Elvofen.PosMellat;
 using ElroTra;
 using ElroTra.Entities;
-using ElroTra.Entities.Relations;
-using ElroTra.IServices;
 using log4net;
 using ServiceLayer.Services;
-using ServiceLayer.Services.HelperServices;
-using LanriDex.Pos;
 
 namespace CashierSystemUI.Forms;
 

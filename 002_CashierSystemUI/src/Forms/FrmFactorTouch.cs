@@ -5,13 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BarcodeScanner_C;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Logs;
-using CommonUtilities.DateAndTime;
 using DevExpress.XtraEditors.Controls;
 using ControlLibrary.Controls;
 using CashierSystemUI.Properties;
@@ -21,13 +17,8 @@ using System.Transactions;
 using System.Data.Entity;
 using ElroTra.Entities;
 using ServiceLayer.Services;
-using static CommonUtilities.Enums.Enums;
-using ServiceLayer.Services.Printer;
-using PersianDateTime;
 using WareHouseService=ServiceLayer.Services.WareHouseService;
-using CommonUtilities.LocalSetting;
 using CommonUtilities.Tools;
-using BackDisplay;
 
 namespace CashierSystemUI.Forms
 {

@@ -3510,6 +3510,12 @@ namespace CommonUtilities.Resources {
         /// <summary>
         ///   Looks up a localized string similar to SUM:{0:n0}.
         /// </summary>
+        public static string OnlineSyncErrorCreationDatabaseLog {
+            get {
+                return ResourceManager.GetString("OnlineSyncErrorCreationDatabaseLog", resourceCulture);
+            }
+        }
+        
         public static string SumFormatString {
             get {
                 return ResourceManager.GetString("SumFormatString", resourceCulture);

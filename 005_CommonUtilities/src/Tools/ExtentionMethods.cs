@@ -31,6 +31,14 @@ namespace CommonUtilities.Tools
         }
 
         /// <summary>
+        ///     Runs the action on every item, in order
+        /// </summary>
+        public static void ForEach<T>(this IEnumerable<T> enumerable, Action<T> action)
+        {
+            foreach (var item in enumerable) action(item);
+        }
+
+        /// <summary>
         ///     Returns a ObservableCollection from an IEnumerable
         /// </summary>
         public static ObservableCollection<T> ToObservableCollection<T>(this IEnumerable<T> enumerable)

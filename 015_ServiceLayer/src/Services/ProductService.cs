@@ -430,7 +430,7 @@ namespace ServiceLayer.Services
         /// Being async void, the caller cannot await this or observe failures. Errors are only
         /// logged.
         /// </summary>
-        public async void SpInsertProductUnsuccessOperation(string barcode , long datetime , long factorIndex , Guid? productId)
+        public async void SpInsertProductUnsuccessOperation(string barcode , long datetime , long factorIndex , Guid? productId = null)
         {
             try
             {

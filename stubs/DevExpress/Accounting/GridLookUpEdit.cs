@@ -18,12 +18,33 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        /// <summary>The designer's full form: kind, caption, width, enabled, visible, left, image, shortcut, looks, tool tip.</summary>
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
+            DevExpress.Utils.KeyShortcut shortcut, DevExpress.Utils.AppearanceObject appearance, DevExpress.Utils.AppearanceObject appearanceHovered,
+            DevExpress.Utils.AppearanceObject appearancePressed, DevExpress.Utils.AppearanceObject appearanceDisabled, string toolTip, object tag,
+            DevExpress.Utils.SuperToolTip superTip, DevExpress.Utils.ToolTipAnchor toolTipAnchor)
+        {
+            Kind = kind; Caption = caption; Enabled = enabled; Visible = visible; ImageOptions = imageOptions; Shortcut = shortcut; Tag = tag;
+        }
         public ButtonPredefines Kind { get; set; }
+        /// <summary>The button's place among its editor's buttons.</summary>
+        public int Index { get; internal set; } = -1;
+        public string Caption { get; set; }
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+        public object Tag { get; set; }
+        public EditorButtonImageOptions ImageOptions { get; set; } = new EditorButtonImageOptions();
+        public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
     {
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            base.InsertItem(index, item);
+            for (var i = 0; i < Count; i++) this[i].Index = i;
+        }
     }
 }
 

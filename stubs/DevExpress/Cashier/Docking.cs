@@ -1,0 +1,19 @@
+// Stand-in for DevExpress.XtraBars.Docking: a dock panel (DockPanel) and the container of its controls
+// (ControlContainer), as plain panels; a panel docked as a tabbed document keeps that flag, its saved size and its ID.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Docking
+{
+    public class DockPanel : Panel
+    {
+        public DockPanel() { Dock = DockStyle.Fill; }
+        public Guid ID { get; set; }
+        public bool DockedAsTabbedDocument { get; set; }
+        public Size OriginalSize { get; set; }
+        public bool SavedMdiDocument { get; set; }
+    }
+
+    public class ControlContainer : Panel { }
+}
