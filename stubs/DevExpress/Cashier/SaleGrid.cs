@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress pieces the cashier's invoice grid (GridFactor) uses: XtraUserControl, the button
 // editor (RepositoryItemButtonEdit, its buttons and ButtonClick), format rules, column and behaviour options, and
-// the grid view's FocusedColumnChanged, ShownEditor, KeyDown, CustomRowCellEdit and RefreshRow. Plain Windows
+// the grid view's FocusedColumnChanged, ShownEditor, and CustomRowCellEdit. Plain Windows
 // Forms underneath: rules, per-row editors and cell buttons are kept, the plain grid shows and edits text.
 using System;
 using System.Collections.ObjectModel;
@@ -65,7 +65,6 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>A text editor with buttons; ButtonClick is raised with the button pressed.</summary>
     public partial class RepositoryItemTextEdit
     {
         /// <summary>Raised for the keys pressed in the editor of a grid cell that uses these properties.</summary>
@@ -74,6 +73,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void OnEditorKeyDown(object sender, KeyEventArgs e) => KeyDown?.Invoke(sender, e);
     }
 
+    /// <summary>A text editor with buttons; ButtonClick is raised with the button pressed.</summary>
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyle { get; set; }
@@ -194,7 +194,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event DevExpress.XtraGrid.Views.Base.FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event EventHandler ShownEditor;
-        public event KeyEventHandler KeyDown;
 
         public bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
 
@@ -232,14 +231,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>A saved DevExpress layout; the plain grid keeps the designer's columns, so it is not read.</summary>
         public void RestoreLayoutFromXml(string xmlFile) { }
 
-        /// <summary>Repaints a row after its item changed in code.</summary>
-        public void RefreshRow(int rowHandle)
-        {
-            var grid = GridControl;
-            if (grid == null || rowHandle < 0 || rowHandle >= grid.Rows.Count) return;
-            grid.InvalidateRow(rowHandle);
-        }
-
         partial void HookGridEvents(GridControl grid)
         {
             grid.CurrentCellChanged += (s, e) =>
@@ -259,7 +250,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 ShownEditor?.Invoke(this, EventArgs.Empty);
             };
-            grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
         }
     }
 }
