@@ -14,7 +14,6 @@ using System.Threading.Tasks;
 using ServiceLayer.Services;
 using ControlLibrary.Controls;
 using CommonUtilities;
-using Log = CommonUtilities.Log;
 
 namespace CashierSystemUI.Forms
 {
