@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
@@ -41,6 +42,34 @@ namespace CashierSystemUI.Tests
                 Run(form, "numberButton_Click", new Button { Text = "7" });
                 Assert.Equal(507, form.Creadit);
                 Assert.Equal(-7, form.RemainedPrice);
+            }
+        }
+
+        [Fact]
+        public void A_focused_payment_row_without_an_amount_takes_what_is_still_due()
+        {
+            using (var form = new FrmClearing(EditMode.New, 1000, 0, new tblSaleFactor()))
+            {
+                var terminal = Guid.NewGuid();
+                var cash = new InfoForClearing(null, Guid.Empty, "cash", InfoForClearing.ClearingType.Cash, 300, "", "", 2);
+                var pos = new InfoForClearing(new tblPointOfSale(), terminal, "pos", InfoForClearing.ClearingType.Pos, 0, "", "", 1);
+                form.Prices = new Dictionary<Guid, tblSaleFactor_Rel_PointOfSale>
+                {
+                    [Guid.Empty] = new tblSaleFactor_Rel_PointOfSale { Price = 300 },
+                    [terminal] = new tblSaleFactor_Rel_PointOfSale { PointOfSaleID = terminal },
+                };
+                form.DataSource = new BindingList<InfoForClearing> { cash, pos };
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FrmClearing)
+                    .GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+                view.FocusedRowHandle = 1;
+
+                Assert.Equal(700, pos.Price);
+                Assert.Equal(700, form.Prices[terminal].Price);
+                Assert.Equal(0, form.RemainedPrice);
+                // A row that already holds an amount keeps it.
+                view.FocusedRowHandle = 0;
+                Assert.Equal(300, cash.Price);
             }
         }
     }
