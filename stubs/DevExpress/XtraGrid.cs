@@ -196,7 +196,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     /// <summary>A view with columns over the grid's bound list: a row handle is the row's index in that list.</summary>
-    public abstract class ColumnView : BaseView
+    public abstract partial class ColumnView : BaseView
     {
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private bool syncing;
@@ -298,6 +298,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (syncing || GridControl.CurrentCell == null) return;
                 FocusedRowHandle = GridControl.CurrentCell.RowIndex;
             };
+            GridControl.CellValueChanged += Grid_CellValueChanged;
             LayoutColumns();
             ApplyOptions();
             OnDataChanged();
@@ -358,7 +359,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsBehavior
+    public partial class GridOptionsBehavior
     {
         private readonly GridView view;
         private bool editable = true, readOnly;
@@ -420,7 +421,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         public GridView() { OptionsBehavior = new GridOptionsBehavior(this); OptionsView = new GridOptionsView(this); }
         public GridView(GridControl grid) : this() { GridControl = grid; }
@@ -501,6 +502,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.OnGridControlChanged();
             if (GridControl == null) return;
             GridControl.MouseUp += Grid_MouseUp;
+            HookGridEvents(GridControl);
             GridControl.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             GridControl.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             GridControl.DataSourceChanged += (s, e) =>
@@ -556,6 +558,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var row in kept) result.Add(list[(int)row[index]]);
             return result;
         }
+
+        partial void HookGridEvents(GridControl grid);
 
         private void Grid_MouseUp(object sender, MouseEventArgs e)
         {
