@@ -1,20 +1,35 @@
-// Stand-in for the SamanPOS card-terminal SDK: only the answer a terminal hands back after a payment, which the
-// cashier's settlement screen reads. No terminal is connected here, so nothing raises one.
+// Stand-in for the SamanPOS library's SamanPos (a Saman bank card terminal on a port or the network). It answers as a
+// terminal that is not connected: SendToPos returns its error text at once and ResponceReceived never fires.
 using System;
 
 namespace SamanPOS
 {
     public class SamanPos
     {
-        /// <summary>A terminal's answer to a payment request.</summary>
+        public delegate void ResponceReceivedHandler(ResponceEventArgs args);
+
+        /// <summary>Raised when the terminal answers a payment that SendToPos started.</summary>
+        public event ResponceReceivedHandler ResponceReceived;
+
+        /// <summary>
+        /// Starts a payment of the amount on the terminal at the port or address given last. Returns an empty string when the
+        /// terminal took the request, else the reason it did not.
+        /// </summary>
+        public string SendToPos(string reference, string factorNumber, string description, string amount, string portOrAddress)
+        {
+            return "دستگاه کارتخوان در " + portOrAddress + " متصل نیست.";
+        }
+
+        /// <summary>The terminal's answer to a payment.</summary>
         public class ResponceEventArgs : EventArgs
         {
-            public string DeviceId { get; set; }
-            public bool isSuccessful { get; set; }
-            public string traceNumber { get; set; }
-            public string xmlRecieve { get; set; }
-            public string amount { get; set; }
-            public string message { get; set; }
+            public string DeviceId;
+            public bool isSuccessful;
+            public string message;
+            public string amount;
+            public string traceNumber;
+            public string customerPan;
+            public string xmlRecieve;
         }
     }
 }
