@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
+using BLL.EnumList;
 using BLL.LINQ;
 
 namespace AccountingSystemUI
@@ -22,6 +24,32 @@ namespace AccountingSystemUI
 
         /// <summary>The operations of this form the signed-in user may do (read when the form's buttons are set up).</summary>
         public List<spSelectUserAccessResult> UserAccessListForThisForm { get; set; } = new List<spSelectUserAccessResult>();
+
+        /// <summary>The grid that the main window's export, print and column-customizing commands act on.</summary>
+        public Control ActiveGridForm { get; set; }
+
+        /// <summary>The menu the form was opened from (a sale form from the spare-parts menu, ...).</summary>
+        public FormMenuItemType FormType { get; set; }
+
+        /// <summary>The dialog activated last; a form opened without a menu type takes its FormType.</summary>
+        public static BaseDialog LastBaseDialog { get; private set; }
+
+        /// <summary>True while the form is shown in a designer (its data and settings are then not loaded).</summary>
+        [Browsable(false)]
+        public bool IsDesignMode => DesignMode || LicenseManager.UsageMode == LicenseUsageMode.Designtime;
+
+        protected override void OnActivated(EventArgs e)
+        {
+            LastBaseDialog = this;
+            base.OnActivated(e);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (LastBaseDialog == this)
+                LastBaseDialog = null;
+            base.OnFormClosed(e);
+        }
 
         protected override void OnShown(EventArgs e)
         {
