@@ -270,8 +270,4 @@ namespace AccountingSystemUI
             await FillGrid();
         }
     }
-    public interface IExcludeOperation
-    {
-        List<Guid> ExcludedFactorIds { get; set; }
-    }
 }
