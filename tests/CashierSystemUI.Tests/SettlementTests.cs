@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
+using CommonUtilities.AuxClasses;
+using ControlLibrary.Controls;
 using ControlLibrary.Utilities.Enums;
 using ElroTra.Entities;
 using Xunit;
@@ -70,6 +73,54 @@ namespace CashierSystemUI.Tests
                 // A row that already holds an amount keeps it.
                 view.FocusedRowHandle = 0;
                 Assert.Equal(300, cash.Price);
+            }
+        }
+    }
+
+    /// <summary>The settlement screen opened on the local database: its payment rows and the amount it proposes.</summary>
+    [Collection("WinForms")]
+    public class SettlementDatabaseTests : IClassFixture<LocalDatabase>
+    {
+        readonly LocalDatabase database;
+
+        public SettlementDatabaseTests(LocalDatabase database)
+        {
+            this.database = database;
+        }
+
+        [Fact]
+        public void A_new_invoice_gets_a_cash_row_and_a_row_per_terminal_and_cash_takes_the_rounded_total()
+        {
+            var terminal = Guid.NewGuid();
+            database.Execute("INSERT INTO tblPointOfSale (Id, CodingId, AccountNumber, AccountOwner, MaxCapacity, DeviceSerial, IsActive, StartDate, UseAfterAlarm, BranchName, CapacityUsed, LastResetDateTime) " +
+                             "VALUES (@p0, @p1, '1', 'o', 0, 's', 1, @p2, 0, 'pos', 0, @p2)", terminal, Guid.NewGuid(), DateTime.Today);
+            var user = CurrentState.User;
+            CurrentState.User = new tblUser { ID = Guid.NewGuid() };
+            HButton.OperationInForm = new List<FormAccessModel>();
+            try
+            {
+                using (var form = new FrmClearing(EditMode.New, 12345, 0, new tblSaleFactor { ID = Guid.NewGuid() }))
+                {
+                    form.Show();
+                    var watch = Stopwatch.StartNew();
+                    while (watch.Elapsed < TimeSpan.FromSeconds(30) && (form.DataSource == null || form.DataSource.Count < 2 || form.DataSource[0].Price == 0))
+                        Application.DoEvents();
+
+                    Assert.Equal(2, form.DataSource.Count);
+                    Assert.Equal(InfoForClearing.ClearingType.Cash, form.DataSource[0].Type);
+                    Assert.Equal(terminal, form.DataSource[1].ID);
+                    // The 45 over a whole hundred (RoundAmount) is rounded off; cash is offered the rest.
+                    Assert.Equal(45, form.Round);
+                    Assert.Equal(12300, form.DataSource[0].Price);
+                    Assert.Equal(12300, form.Prices[Guid.Empty].Price);
+                    Assert.Equal(0, form.RemainedPrice);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                CurrentState.User = user;
+                HButton.OperationInForm = null;
             }
         }
     }
