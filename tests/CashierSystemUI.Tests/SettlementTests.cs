@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
+using CommonUtilities.AuxClasses;
+using ControlLibrary.Controls;
 using ControlLibrary.Utilities.Enums;
 using ElroTra.Entities;
 using Xunit;
@@ -41,6 +45,82 @@ namespace CashierSystemUI.Tests
                 Run(form, "numberButton_Click", new Button { Text = "7" });
                 Assert.Equal(507, form.Creadit);
                 Assert.Equal(-7, form.RemainedPrice);
+            }
+        }
+
+        [Fact]
+        public void A_focused_payment_row_without_an_amount_takes_what_is_still_due()
+        {
+            using (var form = new FrmClearing(EditMode.New, 1000, 0, new tblSaleFactor()))
+            {
+                var terminal = Guid.NewGuid();
+                var cash = new InfoForClearing(null, Guid.Empty, "cash", InfoForClearing.ClearingType.Cash, 300, "", "", 2);
+                var pos = new InfoForClearing(new tblPointOfSale(), terminal, "pos", InfoForClearing.ClearingType.Pos, 0, "", "", 1);
+                form.Prices = new Dictionary<Guid, tblSaleFactor_Rel_PointOfSale>
+                {
+                    [Guid.Empty] = new tblSaleFactor_Rel_PointOfSale { Price = 300 },
+                    [terminal] = new tblSaleFactor_Rel_PointOfSale { PointOfSaleID = terminal },
+                };
+                form.DataSource = new BindingList<InfoForClearing> { cash, pos };
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)typeof(FrmClearing)
+                    .GetField("gridView1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+                view.FocusedRowHandle = 1;
+
+                Assert.Equal(700, pos.Price);
+                Assert.Equal(700, form.Prices[terminal].Price);
+                Assert.Equal(0, form.RemainedPrice);
+                // A row that already holds an amount keeps it.
+                view.FocusedRowHandle = 0;
+                Assert.Equal(300, cash.Price);
+            }
+        }
+    }
+
+    /// <summary>The settlement screen opened on the local database: its payment rows and the amount it proposes.</summary>
+    [Collection("WinForms")]
+    public class SettlementDatabaseTests : IClassFixture<LocalDatabase>
+    {
+        readonly LocalDatabase database;
+
+        public SettlementDatabaseTests(LocalDatabase database)
+        {
+            this.database = database;
+        }
+
+        [Fact]
+        public void A_new_invoice_gets_a_cash_row_and_a_row_per_terminal_and_cash_takes_the_rounded_total()
+        {
+            var terminal = Guid.NewGuid();
+            database.Execute("INSERT INTO tblPointOfSale (Id, CodingId, AccountNumber, AccountOwner, MaxCapacity, DeviceSerial, IsActive, StartDate, UseAfterAlarm, BranchName, CapacityUsed, LastResetDateTime) " +
+                             "VALUES (@p0, @p1, '1', 'o', 0, 's', 1, @p2, 0, 'pos', 0, @p2)", terminal, Guid.NewGuid(), DateTime.Today);
+            var user = CurrentState.User;
+            CurrentState.User = new tblUser { ID = Guid.NewGuid() };
+            HButton.OperationInForm = new List<FormAccessModel>();
+            try
+            {
+                using (var form = new FrmClearing(EditMode.New, 12345, 0, new tblSaleFactor { ID = Guid.NewGuid() }))
+                {
+                    form.Show();
+                    var watch = Stopwatch.StartNew();
+                    while (watch.Elapsed < TimeSpan.FromSeconds(30) && (form.DataSource == null || form.DataSource.Count < 2 || form.DataSource[0].Price == 0))
+                        Application.DoEvents();
+
+                    Assert.Equal(2, form.DataSource.Count);
+                    Assert.Equal(InfoForClearing.ClearingType.Cash, form.DataSource[0].Type);
+                    Assert.Equal(terminal, form.DataSource[1].ID);
+                    // The 45 over a whole hundred (RoundAmount) is rounded off; cash is offered the rest.
+                    Assert.Equal(45, form.Round);
+                    Assert.Equal(12300, form.DataSource[0].Price);
+                    Assert.Equal(12300, form.Prices[Guid.Empty].Price);
+                    Assert.Equal(0, form.RemainedPrice);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                CurrentState.User = user;
+                HButton.OperationInForm = null;
             }
         }
     }
