@@ -38,7 +38,7 @@ namespace Janus.Windows.GridEX
 
     public enum CellSelectionMode { SingleCell, EntireRow, ExtendSelect, ExcelStyle, CellSelect }
 
-    public enum SelectionMode { SingleSelection, MultipleSelection, MultiExtended }
+    public enum SelectionMode { SingleSelection, MultipleSelection }
 
     public enum ComboStyle { Combo, DropDownList }
 
@@ -61,7 +61,7 @@ namespace Janus.Windows.GridEX
     [Flags]
     public enum ThemedArea { None = 0, ScrollBars = 1, Headers = 2, GroupByBox = 4, EditorsControlBorder = 8, ControlBorder = 16, CheckBoxes = 32 }
 
-    public enum ColumnType { Text, CheckBox, Image, Link, ImageAndText, Integer, Numerical }
+    public enum ColumnType { Text, CheckBox, Image, Link, ImageAndText }
 
     public enum EditType { NoEdit, TextBox, Combo, DropDownList, CheckBox, Custom }
 
