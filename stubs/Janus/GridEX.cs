@@ -12,7 +12,7 @@ namespace Janus.Windows.GridEX
     {
         private GridEXTable rootTable;
 
-        public GridEX() { RootTable = new GridEXTable(this); }
+        public GridEX() { RootTable = new GridEXTable(this); AllowUserToAddRows = false; base.SelectionMode = DataGridViewSelectionMode.FullRowSelect; }
 
         /// <summary>The grid's table: its columns.</summary>
         public GridEXTable RootTable { get => rootTable; set { rootTable = value; value.Columns.grid = this; } }

@@ -64,7 +64,7 @@ namespace Janus.Windows.GridEX
             set => base.BorderStyle = value == BorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
         }
 
-        /// <summary>MultipleSelection and MultiExtended let several rows be selected.</summary>
+        /// <summary>Whole rows are selected; MultipleSelection lets several be.</summary>
         public new SelectionMode SelectionMode
         {
             get => MultiSelect ? SelectionMode.MultipleSelection : SelectionMode.SingleSelection;
@@ -397,7 +397,11 @@ namespace Janus.Windows.GridEX
                 if (grid == null || RowIndex < 0) return;
                 var style = new DataGridViewCellStyle();
                 value?.ApplyTo(style, grid.Font);
-                grid.Rows[RowIndex].DefaultCellStyle = style;
+                // Only what differs is set, so a style given again while the row paints doesn't repaint it again.
+                var target = grid.Rows[RowIndex].DefaultCellStyle;
+                if (target.BackColor != style.BackColor) target.BackColor = style.BackColor;
+                if (target.ForeColor != style.ForeColor) target.ForeColor = style.ForeColor;
+                if (!Equals(target.Font, style.Font)) target.Font = style.Font;
             }
         }
 
