@@ -198,6 +198,8 @@ namespace Janus.Windows.GridEX
         {
             var source = DataSource;
             if (source is BindingSource binding) { binding.ResetBindings(false); return; }
+            if (source != null && BindingContext?[source, DataMember] is CurrencyManager manager) { manager.Refresh(); return; }
+            CurrentCell = null;
             DataSource = null;
             DataSource = source;
         }
