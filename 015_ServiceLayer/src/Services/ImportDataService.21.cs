@@ -39,7 +39,7 @@ namespace ServiceLayer.Services
 
 
             //لیست  تمام تحویل دار ها
-            var idList = _cashierDataContext.Users.Select(p => p.ID).ToList();
+            var idList = _cashierDataContext.Couriers.Select(p => p.ID).ToList();
 
             //لیست شناسه یافت شده در دامین
             var dataIds = listItem.Select(p => p.ID).ToList();
@@ -65,7 +65,7 @@ namespace ServiceLayer.Services
 
             // Overwrites every field but ID on a courier that already has the same ID; items with
             // no match are left untouched here.
-            foreach (var editedItem in addedItems)
+            foreach (var editedItem in editedItems)
             {
                 var db = _cashierDataContext.Couriers.FirstOrDefault(p => p.ID == editedItem.ID);
                 if (db != null)
@@ -90,7 +90,7 @@ namespace ServiceLayer.Services
             }
             // These entities are attached as new rows, so their IDs must not already exist in the
             // cashier table or the save will fail.
-            _cashierDataContext.Couriers.AddRange(editedItems);
+            _cashierDataContext.Couriers.AddRange(addedItems);
         }
     }
 }
