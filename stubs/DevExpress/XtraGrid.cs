@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraGrid: GridControl is a DataGridView that shows its bound rows through its main view;
-// GridView answers rows, focused row and cell values from the bound list itself.
+// GridView answers rows, focused row and cell values from the bound list itself, and shows only the rows its column filters keep.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
