@@ -21,6 +21,22 @@ CREATE TABLE dbo."tblOperationsInForms" (
   "FormID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
+CREATE TABLE dbo."tblProductCashingPrices" (
+  "ID" uuid NOT NULL,
+  "MeasurementUnitOfProductID" uuid NOT NULL,
+  "Price" bigint NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "ProductBuyerId" uuid,
+  "FromDate" int NOT NULL,
+  "ToDate" int NOT NULL,
+  "ExhibitionId" uuid,
+  "SalePriceArticleId" uuid NOT NULL,
+  "LastModifyDateTime" bigint NOT NULL,
+  "Version" bigint NOT NULL,
+  "AmountWholesale" bigint NOT NULL,
+  "ConsumerPrice" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
 ALTER TABLE dbo."tblSaleFactor" ADD COLUMN "FinancialYearID" uuid;
 
 -- The procedures QuasazoDb calls (EXEC with positional parameters; the first column of each row is read).

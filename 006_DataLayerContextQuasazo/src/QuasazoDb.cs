@@ -35,13 +35,14 @@ namespace DataLayer.ContextQuasazo
             // The entity classes were generated from the database with every relationship of the
             // accounting schema; their navigations cannot be paired from the classes alone. The model
             // holds the tables this context's sets name, plus the person and cashier rows a user is
-            // read with; of the navigations it keeps only user -> person -> cashiers, mapped on their
-            // key columns. All other columns map as plain columns.
+            // read with and the user groups an access is read with; of the navigations it keeps only
+            // user -> person -> cashiers and access -> operation in form -> form, access -> group ->
+            // users in group -> user, mapped on their key columns. All other columns map as plain columns.
             var tables = new HashSet<Type>(GetType().GetProperties()
                 .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
                 .Select(p => p.PropertyType.GetGenericArguments()[0]))
             {
-                typeof(tblPerson), typeof(tblCashier)
+                typeof(tblPerson), typeof(tblCashier), typeof(tblUsersGroup), typeof(tblUsersInGroups)
             };
             var navigations = new HashSet<PropertyInfo>
             {
@@ -49,6 +50,16 @@ namespace DataLayer.ContextQuasazo
                 typeof(tblPerson).GetProperty("tblUser"),
                 typeof(tblPerson).GetProperty("tblCashier"),
                 typeof(tblCashier).GetProperty("tblPerson"),
+                typeof(tblOperationsInForms).GetProperty("tblForms"),
+                typeof(tblForms).GetProperty("tblOperationsInForms"),
+                typeof(tblUsersGroupAccessOperationInForm).GetProperty("tblOperationsInForms"),
+                typeof(tblOperationsInForms).GetProperty("tblUsersGroupAccessOperationInForm"),
+                typeof(tblUsersGroupAccessOperationInForm).GetProperty("tblUsersGroup"),
+                typeof(tblUsersGroup).GetProperty("tblUsersGroupAccessOperationInForm"),
+                typeof(tblUsersGroup).GetProperty("tblUsersInGroups"),
+                typeof(tblUsersInGroups).GetProperty("tblUsersGroup"),
+                typeof(tblUsersInGroups).GetProperty("tblUser"),
+                typeof(tblUser).GetProperty("tblUsersInGroups"),
             };
             modelBuilder.Types().Where(t => !tables.Contains(t)).Configure(c => c.Ignore());
             modelBuilder.Types().Where(t => tables.Contains(t)).Configure(c =>
@@ -58,6 +69,11 @@ namespace DataLayer.ContextQuasazo
             });
             modelBuilder.Entity<tblUser>().HasOptional(u => u.tblPerson).WithMany(p => p.tblUser).HasForeignKey(u => u.PersonID);
             modelBuilder.Entity<tblCashier>().HasRequired(c => c.tblPerson).WithMany(p => p.tblCashier).HasForeignKey(c => c.PersonID);
+            modelBuilder.Entity<tblOperationsInForms>().HasRequired(o => o.tblForms).WithMany(f => f.tblOperationsInForms).HasForeignKey(o => o.FormID);
+            modelBuilder.Entity<tblUsersGroupAccessOperationInForm>().HasRequired(a => a.tblOperationsInForms).WithMany(o => o.tblUsersGroupAccessOperationInForm).HasForeignKey(a => a.OperationInFormsID);
+            modelBuilder.Entity<tblUsersGroupAccessOperationInForm>().HasRequired(a => a.tblUsersGroup).WithMany(g => g.tblUsersGroupAccessOperationInForm).HasForeignKey(a => a.UsersGroupID);
+            modelBuilder.Entity<tblUsersInGroups>().HasRequired(u => u.tblUsersGroup).WithMany(g => g.tblUsersInGroups).HasForeignKey(u => u.UsersGroupID);
+            modelBuilder.Entity<tblUsersInGroups>().HasRequired(u => u.tblUser).WithMany(u => u.tblUsersInGroups).HasForeignKey(u => u.UserID);
         }
 
         public virtual DbSet<TableVersions> TableVersions { get; set; }
@@ -74,6 +90,8 @@ namespace DataLayer.ContextQuasazo
         public virtual DbSet<tblCourier> tblCourier { get; set; }
         public virtual DbSet<tblDeletedProduct> tblDeletedProduct { get; set; }
         public virtual DbSet<tblDeletedProductBarcode> tblDeletedProductBarcode { get; set; }
+        public virtual DbSet<tblDeletedProductCashingPrices> tblDeletedProductCashingPrices { get; set; }
+        public virtual DbSet<tblDeletedSalePrice> tblDeletedSalePrice { get; set; }
         public virtual DbSet<tblExhibition> tblExhibition { get; set; }
         public virtual DbSet<tblFinancialYear> tblFinancialYear { get; set; }
         public virtual DbSet<tblForms> tblForms { get; set; }
@@ -81,12 +99,15 @@ namespace DataLayer.ContextQuasazo
         public virtual DbSet<tblGiftCardAllocation> tblGiftCardAllocation { get; set; }
         public virtual DbSet<tblGiftCardOperation> tblGiftCardOperation { get; set; }
         public virtual DbSet<tblGiftCardOperationArticle> tblGiftCardOperationArticle { get; set; }
+        public virtual DbSet<tblMeasurementUnitOfProductConversion> tblMeasurementUnitOfProductConversion { get; set; }
         public virtual DbSet<tblOperation> tblOperation { get; set; }
         public virtual DbSet<tblOperationsInForms> tblOperationsInForms { get; set; }
         public virtual DbSet<tblOperationType> tblOperationType { get; set; }
         public virtual DbSet<tblPointOfSale> tblPointOfSale { get; set; }
         public virtual DbSet<tblProduct> tblProduct { get; set; }
         public virtual DbSet<tblProductBarcode> tblProductBarcode { get; set; }
+        public virtual DbSet<tblProductCashingPrices> tblProductCashingPrices { get; set; }
+        public virtual DbSet<tblProductLevel> tblProductLevel { get; set; }
         public virtual DbSet<tblRestaurantTable> tblRestaurantTable { get; set; }
         public virtual DbSet<tblSaleFactor> tblSaleFactor { get; set; }
         public virtual DbSet<tblSaleParameters> tblSaleParameters { get; set; }
@@ -95,6 +116,8 @@ namespace DataLayer.ContextQuasazo
         public virtual DbSet<tblSaleParametersAssignToProduct> tblSaleParametersAssignToProduct { get; set; }
         public virtual DbSet<tblSaleParametersAssignToProductBuyer> tblSaleParametersAssignToProductBuyer { get; set; }
         public virtual DbSet<tblSaleParametersConditionArticle> tblSaleParametersConditionArticle { get; set; }
+        public virtual DbSet<tblSalePrice> tblSalePrice { get; set; }
+        public virtual DbSet<tblSalePriceArticle> tblSalePriceArticle { get; set; }
         public virtual DbSet<tblSetting> tblSetting { get; set; }
         public virtual DbSet<tblSubscriber> tblSubscriber { get; set; }
         public virtual DbSet<tblSubSystemInUse> tblSubSystemInUse { get; set; }

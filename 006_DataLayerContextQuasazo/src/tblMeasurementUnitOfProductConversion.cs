@@ -12,11 +12,10 @@ namespace DataLayer.ContextQuasazo
         public System.Guid MeasurementUnitOfProductID1 { get; set; }
         public System.Guid MeasurementUnitOfProductID2 { get; set; }
         /// <summary>
-        /// Amounts are doubles, so converted quantities carry binary rounding. For example, 0.1 is
-        /// not stored exactly, so comparing results with == can fail.
+        /// Amounts are decimals (the central column is decimal(26,8)); the cashier keeps them as doubles.
         /// </summary>
-        public double Amount1 { get; set; }
-        public double Amount2 { get; set; }
+        public decimal Amount1 { get; set; }
+        public decimal Amount2 { get; set; }
         public bool IsMidConversion { get; set; }
     
         /// <summary>

@@ -42,10 +42,10 @@ namespace DataLayer.ContextQuasazo
         /// are independent, so each must be set on its own.
         /// </summary>
         public bool PercentOrAmount { get; set; }
-        public double Value { get; set; }
+        public decimal Value { get; set; }
         public bool IsIncrementWholesale { get; set; }
         public bool PercentOrAmountWholesale { get; set; }
-        public double ValueWholesale { get; set; }
+        public decimal ValueWholesale { get; set; }
         public string Description { get; set; }
         /// <summary>
         /// Version is a plain long, and nothing in this class changes it on edit.

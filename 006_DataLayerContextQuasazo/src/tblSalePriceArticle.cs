@@ -22,19 +22,19 @@ namespace DataLayer.ContextQuasazo
         /// </summary>
         public System.Guid MeasurmentUnitOfProductID { get; set; }
         /// <summary>
-        /// BasePrice, Price and Percent are doubles, but Amount and the final prices are longs. A
+        /// BasePrice, Price and Percent are decimals, but Amount and the final prices are longs. A
         /// 12.34% rise on 1000 gives 1123.4, which must be rounded to fit FinalPrice.
         /// </summary>
-        public double BasePrice { get; set; }
-        public double Price { get; set; }
+        public decimal BasePrice { get; set; }
+        public decimal Price { get; set; }
         public bool IsIncrement { get; set; }
         public bool PercentOrAmount { get; set; }
-        public double Percent { get; set; }
+        public decimal Percent { get; set; }
         public long Amount { get; set; }
         public long FinalPrice { get; set; }
         public bool IsIncrementWholesale { get; set; }
         public bool PercentOrAmountWholesale { get; set; }
-        public double PercentWholeSale { get; set; }
+        public decimal PercentWholeSale { get; set; }
         public long AmountWholesale { get; set; }
         public long FinalPriceWholesale { get; set; }
         public long ConsumerPrice { get; set; }

@@ -44,6 +44,7 @@ namespace DataLayer.Context
         public virtual DbSet<tblGiftCardOperationArticle> GiftCardOperationArticles { get; set; }
         public virtual DbSet<tblGiftCardOperation> GiftCardOperations { get; set; }
         public virtual DbSet<tblGiftCard> GiftCards { get; set; }
+        public virtual DbSet<tblMeasurementUnitOfProductConversion> MeasurementUnitOfProductConversions { get; set; }
         public virtual DbSet<tblOperation> Operation { get; set; }
         public virtual DbSet<tblOperationsInForm> OperationsInForm { get; set; }
         public virtual DbSet<tblOperationType> OperationType { get; set; }
@@ -52,6 +53,7 @@ namespace DataLayer.Context
         public virtual DbSet<tblProductBuyer> ProductBuyers { get; set; }
         public virtual DbSet<tblProductCashingPrices> ProductCashingPrices { get; set; }
         public virtual DbSet<tblProductGroupOutOfLevel> ProductGroupOutOfLevels { get; set; }
+        public virtual DbSet<tblProductLevel> ProductLevels { get; set; }
         public virtual DbSet<tblProduct> Products { get; set; }
         public virtual DbSet<tblSaleFactor_Rel_PointOfSale> SaleFactor_Rel_PointOfSales { get; set; }
         public virtual DbSet<tblSaleFactorArticle> SaleFactorArticles { get; set; }
@@ -63,6 +65,8 @@ namespace DataLayer.Context
         public virtual DbSet<tblSaleParametersAssignToProduct> SaleParametersAssignToProduct { get; set; }
         public virtual DbSet<tblSaleParametersAssignToProductBuyer> SaleParametersAssignToProductBuyer { get; set; }
         public virtual DbSet<tblSaleParametersConditionArticle> SaleParametersConditionArticle { get; set; }
+        public virtual DbSet<tblSalePrice> SalePrice { get; set; }
+        public virtual DbSet<tblSalePriceArticle> SalePriceArticle { get; set; }
         public virtual DbSet<tblScale> Scales { get; set; }
         public virtual DbSet<tblSetting> Settings { get; set; }
         public virtual DbSet<tblSubscriber> Subscribers { get; set; }

@@ -1,23 +1,9 @@
 using DataLayer.ContextQuasazo;
-using DataLayer.ContextBriroVel;
-using DataLayer.FactoryReadBaseFromFile;
-using ElroTra.DTOs;
-using ElroTra.DTOs.GetDocument;
-using ElroTra.DTOs.ImportData;
-using ElroTra.DTOs.SaveDocument;
 using ElroTra.Entities;
-using ElroTra.UnitOfWork;
 using EFSecondLevelCache;
-using Persistence.UnitOfWork;
-using ServiceLayer.Filters;
-using ServiceLayer.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
-using DataLayer.ContextBrilafen;
-using Persistence.UnitOfWorkSecondary;
-using Util;
 
 namespace ServiceLayer.Services
 {
@@ -82,10 +68,10 @@ namespace ServiceLayer.Services
                             PricingType = t.PricingType,
                             IsIncrement = t.IsIncrement,
                             PercentOrAmount = t.PercentOrAmount,
-                            Value = t.Value,
+                            Value = (double)t.Value,
                             IsIncrementWholesale = t.IsIncrementWholesale,
                             PercentOrAmountWholesale = t.PercentOrAmountWholesale,
-                            ValueWholesale = t.ValueWholesale,
+                            ValueWholesale = (double)t.ValueWholesale,
                             Description = string.IsNullOrEmpty(t.Description) ? "0" : t.Description,
                             Version = t.Version
                         }).ToList();

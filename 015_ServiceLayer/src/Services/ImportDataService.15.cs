@@ -5,26 +5,14 @@ using System.Data;
 using System.Data.Entity;
 using System.ServiceProcess;
 
-using DataLayer.ContextCashier;
 using DataLayer.ContextQuasazo;
 
 using CommonUtilities;
-using DataLayer.EntitlementCashier;
 using EFSecondLevelCache;
 using Newtonsoft.Json;
 using ElroTra.Entities;
-using ServiceLayer.BaseInfoServices;
-using PersianDateTime;
 using CommonUtilities.Enums;
-using CommonUtilities.FileUtilities;
-using CommonUtilities.ImageUtilities;
-using CommonUtilities.ModelUtilities;
 using ElroTra;
-using ElroTra.Entities.Base;
-using ElroTra.Entities.Views;
-using ElroTra.Enums;
-using ServiceLayer.Exceptions;
-using ServiceLayer.SaleSupremeServices;
 
 namespace ServiceLayer.Services
 {
@@ -97,16 +85,16 @@ namespace ServiceLayer.Services
                             SalePriceID = x.SalePriceID,
                             ProductID = x.ProductID,
                             MeasurmentUnitOfProductID = x.MeasurmentUnitOfProductID,
-                            BasePrice = x.BasePrice,
-                            Price = x.Price,
+                            BasePrice = (double)x.BasePrice,
+                            Price = (double)x.Price,
                             IsIncrement = x.IsIncrement,
                             PercentOrAmount = x.PercentOrAmount,
-                            Percent = x.Percent,
+                            Percent = (double)x.Percent,
                             Amount = x.Amount,
                             FinalPrice = x.FinalPrice,
                             IsIncrementWholesale = x.IsIncrementWholesale,
                             PercentOrAmountWholesale = x.PercentOrAmountWholesale,
-                            PercentWholeSale = x.PercentWholeSale,
+                            PercentWholeSale = (double)x.PercentWholeSale,
                             AmountWholesale = x.AmountWholesale,
                             FinalPriceWholesale = x.FinalPriceWholesale,
                             ConsumerPrice = x.ConsumerPrice,

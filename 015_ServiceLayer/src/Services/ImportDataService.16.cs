@@ -1,25 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataLayer.ContextCrm;
 using DataLayer.ContextQuasazo;
 using DataLayer.Context;
 
-using DataLayer.DbFunctions;
-using DataLayer.DbHelper;
-using DataLayer.ContextProPanel;
 using System.Data.Entity;
-using DataLayer.DataLayerStore;
 using System.Data.Entity.Infrastructure;
 using Newtonsoft;
-using ServiceLayer.HttpRequester;
 using CommonUtilities;
-using CommonUtilities.Classes;
 
 using Newtonsoft.Json;
 using System.Data.Entity.Core.Common.CommandTrees;
 using DataLayer;
-using DataLayer.ContextPriratra;
 
 namespace ServiceLayer.Services
 {

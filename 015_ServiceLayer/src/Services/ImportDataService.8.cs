@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CommonUtilities;
-using CommonUtilities.Quasazo;
-using CommonUtilities.Integration;
-using CommonUtilities.UserClasses;
 using DataLayer.Context;
 using DataLayer.ContextQuasazo;
-using DataLayer.UnitOfWork;
 using ElroTra.Entities;
-using ElroTra.Entities.Synchronization;
-using ElroTra.ViewModels;
-using EFSecondLevelCache.Core;
+using Resources = CommonUtilities.Resources.Words;
 
 namespace ServiceLayer.Services
 {
@@ -33,8 +27,8 @@ namespace ServiceLayer.Services
                ProductID=p.ProductID,
                MeasurementUnitOfProductID1=p.MeasurementUnitOfProductID1,
                MeasurementUnitOfProductID2=p.MeasurementUnitOfProductID2,
-               Amount1=p.Amount1,
-               Amount2=p.Amount2,
+               Amount1=(double)p.Amount1,
+               Amount2=(double)p.Amount2,
                IsMidConversion=p.IsMidConversion
             }).ToList();
             

@@ -52,6 +52,10 @@ namespace ServiceLayer.Services
             SyncBarcodeEntity();
             reportStatusAction?.Invoke("در حال بروزرسانی نمایشگاه ها");
             SyncExhibitionEntity();
+            reportStatusAction?.Invoke("در حال بروزرسانی تبدیل واحد های سنجش ");
+            SynckMeasurementMeasurementUnitOfProductConversionSync();
+            reportStatusAction?.Invoke("در حال بروزرسانی سطوح کالاهای تجاری");
+            SynckProductLevelSync();
             reportStatusAction?.Invoke("در حال  بروزرسانی اهدایی های کالاها");
             SyncComplimentaryRelProduct();
             reportStatusAction?.Invoke("در حال بروزرسانی اهدایی کالاها برای اهدایی کالاها");
@@ -64,6 +68,12 @@ namespace ServiceLayer.Services
             SaleParametersConditionArticle();
             reportStatusAction?.Invoke("در حال بروزرسانی عملیات های صندوقدار");
             sp();
+            reportStatusAction?.Invoke("در حال بروزرسانی فروش های بازشده");
+            SalePriceTable_Insert_Update();
+            reportStatusAction?.Invoke("در حال بروزرسانی جدول قرینه آنها");
+            ImportSalePrice();
+            reportStatusAction?.Invoke("در حال بروزرسانی ارزهای بازشده");
+            CopyTables();
             reportStatusAction?.Invoke("در حال بروزرسانی کارت های هدیه");
             sw();
             reportStatusAction?.Invoke("در حال بروزرسانی تخصیص های کارت های هدیه");
