@@ -4,6 +4,9 @@ using System.IO;
 using ElroTra.Entities;
 using Xunit;
 
+// The tests share the program's config file and one display: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CashierSystemUI.Tests
 {
     public class CurrentStateTests
