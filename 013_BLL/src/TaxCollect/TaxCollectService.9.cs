@@ -11,7 +11,7 @@ using static TaxCollectData.Library.AuxClasses.Units.AuxClassUnitsEnum;
 
 namespace BLL.TaxCollect
 {
-    public partial class TaxCollectService : BaseService, Bases.Services.ITaxCollectService, IDisposable
+    public partial class TaxCollectService : Bases.BaseService, Bases.Services.ITaxCollectService, IDisposable
     {
         #region ServiceMethods
 
