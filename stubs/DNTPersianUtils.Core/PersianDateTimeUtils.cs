@@ -14,5 +14,13 @@ namespace DNTPersianUtils.Core
             return string.Format(CultureInfo.InvariantCulture, "{0:0000}/{1:00}/{2:00} {3:00}:{4:00}",
                 pc.GetYear(dt), pc.GetMonth(dt), pc.GetDayOfMonth(dt), dt.Hour, dt.Minute);
         }
+
+        /// <summary>The Jalali date as "yyyy/MM/dd", in English digits.</summary>
+        public static string ToShortPersianDateString(this DateTime dt)
+        {
+            var pc = new PersianCalendar();
+            return string.Format(CultureInfo.InvariantCulture, "{0:0000}/{1:00}/{2:00}",
+                pc.GetYear(dt), pc.GetMonth(dt), pc.GetDayOfMonth(dt));
+        }
     }
 }

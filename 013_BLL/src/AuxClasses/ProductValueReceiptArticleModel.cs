@@ -548,7 +548,7 @@ namespace BLL.AuxClasses
                         // for new rows. Existing rows keep zero for the missing parameter.
                         if (isNewRow)
                         {
-                            if (parameter.ParametersTypeID == ParametersType.Percent)
+                            if (parameter.ParametersTypeID == BLLCommon.ParametersType.Percent)
                             {
                                 temp.ParamPercent = parameter.Value;
                             }
@@ -608,7 +608,7 @@ namespace BLL.AuxClasses
                         // for new rows.
                         if (isNewRow)
                         {
-                            if (parameter.ParametersTypeID == ParametersType.Percent)
+                            if (parameter.ParametersTypeID == BLLCommon.ParametersType.Percent)
                             {
                                 temp.ParamPercent = parameter.Value;
                             }

@@ -19,6 +19,11 @@ namespace BLL.AuxClasses.Accounting
         /// </summary>
         public List<LINQ.tblCoding> AllCodings { get; set; }
 
+        /// <summary>
+        /// Must be set before FullCoding; the first company gives the coding separator.
+        /// </summary>
+        public List<LINQ.tblCompany> Company { get; set; }
+
         public Guid DocumentID { get; set; }
         public Guid DocumentArticleID { get; set; }
         public Guid CodingID { get; set; }

@@ -13,7 +13,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
         public DeleteSubSystemNode(BLLCommon.EnumList.SubSystemType subsystemType)
         {
             // Starts empty, never null, so callers can add to it without a null check.
-            LstExistsThisInSubSystem = new List<SubSystemType>();
+            LstExistsThisInSubSystem = new List<BLLCommon.EnumList.SubSystemType>();
             ThisType = subsystemType;
             Text = BLLCommon.SubSystemTypeToString(ThisType);
         }

@@ -69,14 +69,14 @@ namespace BLL.CustomClass.FreeAndCustomClass
                         {
                             if (BLLCommon.Between(this.OrderQuantityOriginal, saleCommissionArticle.ValueStart, saleCommissionArticle.ValueEnd))
                             {
-                                if (this.SaleCommission.ParametersTypeID == ParametersType.Rialy)
+                                if (this.SaleCommission.ParametersTypeID == BLLCommon.ParametersType.Rialy)
                                 {
                                     // A Rialy rule adds a fixed amount and leaves
                                     // SaleCommissionPriceWithParamOriginal at zero.
                                     this.SaleCommissionPriceOriginal += BLLCommon.Round(saleCommissionArticle.ParametersEffect);
                                     break;
                                 }
-                                else if (this.SaleCommission.ParametersTypeID == ParametersType.Percent)
+                                else if (this.SaleCommission.ParametersTypeID == BLLCommon.ParametersType.Percent)
                                 {
                                     // Example: CostAmountOriginal 2,000,000 with ParametersEffect
                                     // 2.5 adds Round(2,000,000 * 0.025) = 50,000.
@@ -99,7 +99,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
                             // amount, so any fractional part of ValueStart or ValueEnd is dropped.
                             if (BLLCommon.Between(this.CostAmountOriginal, (long)saleCommissionArticle.ValueStart, (long)saleCommissionArticle.ValueEnd))
                             {
-                                if (this.SaleCommission.ParametersTypeID == ParametersType.Percent)
+                                if (this.SaleCommission.ParametersTypeID == BLLCommon.ParametersType.Percent)
                                 {
                                     this.SaleCommissionPriceOriginal += BLLCommon.Round(Convert.ToDecimal(this.CostAmountOriginal) * (saleCommissionArticle.ParametersEffect / 100M));
                                     this.SaleCommissionPriceWithParamOriginal += BLLCommon.Round(Convert.ToDecimal(this.CostAmountWithUsedParametersOrigianl) * (saleCommissionArticle.ParametersEffect / 100M));
