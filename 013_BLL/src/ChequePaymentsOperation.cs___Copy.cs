@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Xml.Linq;
 using BLL.LINQ;
+using BLL.DataBase;
 using Common;
 using static BLL.BLLCommon;
 using System.Data.Linq;

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using TaxCollectData.Library.Class;
 
 namespace BLL
 {

@@ -135,7 +135,7 @@ namespace BLL
             return dataLayer;
         }
 
-        public static List<tblDocumentArticle> GetExpenseDocumentArticles(List<tblBankPaymentArticle> items)
+        public static List<tblDocumentArticle> GetExpenseDocumentArticles(List<tblBankPaymentsArticle> items)
         {
             var dataLayer = items.Select(p => p.tblDocument_Rel_BankPayment)
                 .Select(q => q.tblDocumentArticle).Where(p => p != null)
@@ -164,7 +164,7 @@ namespace BLL
             return dataLayer;
         }
 
-        public static List<tblDocumentArticle> GetExpenseDocumentArticles(List<tblCashPaymentArticle> items)
+        public static List<tblDocumentArticle> GetExpenseDocumentArticles(List<tblCashPaymentsArticle> items)
         {
             var dataLayer = items.Select(p => p.tblDocument_Rel_CashPayment).Select(q => q.tblDocumentArticle)
                 .Where(p => p != null).ToList();

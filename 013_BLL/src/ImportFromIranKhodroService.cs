@@ -17,7 +17,6 @@ using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Warehouse;
 using static BLL.CustomClass.Extensions;
-using PanelApiClient = Import.PanelApi.PanelApiClient;
 
 namespace BLL
 {

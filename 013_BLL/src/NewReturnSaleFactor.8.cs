@@ -15,7 +15,7 @@ using static BLL.SaleFactor;
 namespace BLL
 {
     [Serializable]
-    public partial class NewReturnSaleFactor : BaseService<tblSaleFactorReturnFromSale, IshopDataContext>, IReturnSaleFactorService
+    public partial class NewReturnSaleFactor : BaseService, IReturnSaleFactorService
     {
         #region Methods
         /// <summary>

@@ -18,10 +18,10 @@ namespace BLL
         /// index argument is never used as given, because it is recomputed. The number argument is
         /// kept when it is non-empty and is generated when it is null or empty.
         /// </summary>
-        public static List<Resource.ErrorCode> Insert(Guid iD, Guid? parentID, tblFinancialYear _tblFinancialYear, Guid codingForAccountsByPoliceID, Guid codingForAccountSecurityID, Guid userID, int policeDocumentDate, int policeDocumentsIndex, string policeDocumentsNumber, string contractNumber, string description, List<tblPoliceDocuments_BuildingArticle> lstPoliceDocuments_BuildingArticles, List<tblPoliceDocuments_CarsAndMachineryArticle> lstPoliceDocuments_CarsAndMachineryArticles, List<tblPoliceDocuments_ChequeArticle> lstPoliceDocuments_ChequeArticles, List<tblPoliceDocuments_GroundArticle> lstPoliceDocuments_GroundArticles, List<tblPoliceDocuments_PromissoryNoteArticle> lstPoliceDocuments_PromissoryNoteArticles, List<tblPoliceDocuments_OtherArticle> lstPoliceDocuments_OtherArticle, List<tblPoliceDocuments_WarrantyCompanyTenderArticle> lstPoliceDocuments_WarrantyCompanyTenderArticle, List<tblPoliceDocuments_WarrantyWorkArticle> lstPoliceDocuments_WarrantyWorkArticle, List<tblPoliceDocuments_GuaranteePaymentArticle> lstPoliceDocuments_GuaranteePayment, List<tblPoliceDocuments_CustomsGuaranteeArticle> lstPoliceDocuments_CustomsGuaranteeArticle, PoliceDocumentsType policeDocumentsType, out tblPoliceDocument outPoliceDocument, bool IsRegressMode)
+        public static List<ErrorCode> Insert(Guid iD, Guid? parentID, tblFinancialYear _tblFinancialYear, Guid codingForAccountsByPoliceID, Guid codingForAccountSecurityID, Guid userID, int policeDocumentDate, int policeDocumentsIndex, string policeDocumentsNumber, string contractNumber, string description, List<tblPoliceDocuments_BuildingArticle> lstPoliceDocuments_BuildingArticles, List<tblPoliceDocuments_CarsAndMachineryArticle> lstPoliceDocuments_CarsAndMachineryArticles, List<tblPoliceDocuments_ChequeArticle> lstPoliceDocuments_ChequeArticles, List<tblPoliceDocuments_GroundArticle> lstPoliceDocuments_GroundArticles, List<tblPoliceDocuments_PromissoryNoteArticle> lstPoliceDocuments_PromissoryNoteArticles, List<tblPoliceDocuments_OtherArticle> lstPoliceDocuments_OtherArticle, List<tblPoliceDocuments_WarrantyCompanyTenderArticle> lstPoliceDocuments_WarrantyCompanyTenderArticle, List<tblPoliceDocuments_WarrantyWorkArticle> lstPoliceDocuments_WarrantyWorkArticle, List<tblPoliceDocuments_GuaranteePaymentArticle> lstPoliceDocuments_GuaranteePayment, List<tblPoliceDocuments_CustomsGuaranteeArticle> lstPoliceDocuments_CustomsGuaranteeArticle, PoliceDocumentsType policeDocumentsType, out tblPoliceDocument outPoliceDocument, bool IsRegressMode)
         {
             DataBaseDataContext _DataBase = DB.DataBase;
-            List<Resource.ErrorCode> lstErrorCode = new List<Resource.ErrorCode>();
+            List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocument tblPoliceDocument = new tblPoliceDocument();
 
@@ -32,7 +32,7 @@ namespace BLL
             // can also be reported in the same list.
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(_tblFinancialYear, policeDocumentDate))
             {
-                lstErrorCode.Add(new Resource.ErrorCode(Resource.EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
+                lstErrorCode.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
             }
 
             long DateTime;
@@ -82,7 +82,7 @@ namespace BLL
             // as a duplicate.
             if (Select(q => q.PoliceDocumentsNumber == pNum, _tblFinancialYear, _DataBase, policeDocumentsType, IsRegressMode).Any())
             {
-                lstErrorCode.Add(new Resource.ErrorCode(Resource.EnumErrorCode.ThisPoliceDocumentsNumberAlreadyExists));
+                lstErrorCode.Add(new ErrorCode(EnumErrorCode.ThisPoliceDocumentsNumberAlreadyExists));
             }
 
             // Items are built, cheque status is changed and anything is submitted only when the
@@ -211,7 +211,7 @@ namespace BLL
         /// This overload lets callers insert a document without receiving the entity. It passes
         /// every argument through unchanged.
         /// </summary>
-        public static List<Resource.ErrorCode> Insert(Guid iD, Guid? parentID, tblFinancialYear _tblFinancialYear, Guid codingForAccountsByPoliceID, Guid codingForAccountSecurityID, Guid userID, int policeDocumentDate, int policeDocumentsIndex, string policeDocumentsNumber, string contractNumber, string description, List<tblPoliceDocuments_BuildingArticle> lstPoliceDocuments_BuildingArticles, List<tblPoliceDocuments_CarsAndMachineryArticle> lstPoliceDocuments_CarsAndMachineryArticles, List<tblPoliceDocuments_ChequeArticle> lstPoliceDocuments_ChequeArticles, List<tblPoliceDocuments_GroundArticle> lstPoliceDocuments_GroundArticles, List<tblPoliceDocuments_PromissoryNoteArticle> lstPoliceDocuments_PromissoryNoteArticles, List<tblPoliceDocuments_OtherArticle> lstPoliceDocuments_OtherArticle, List<tblPoliceDocuments_WarrantyCompanyTenderArticle> lstPoliceDocuments_WarrantyCompanyTenderArticle, List<tblPoliceDocuments_WarrantyWorkArticle> lstPoliceDocuments_WarrantyWorkArticle, List<tblPoliceDocuments_GuaranteePaymentArticle> lstPoliceDocuments_GuaranteePayment, List<tblPoliceDocuments_CustomsGuaranteeArticle> lstPoliceDocuments_CustomsGuaranteeArticle, PoliceDocumentsType policeDocumentsType, bool IsRegressMode)
+        public static List<ErrorCode> Insert(Guid iD, Guid? parentID, tblFinancialYear _tblFinancialYear, Guid codingForAccountsByPoliceID, Guid codingForAccountSecurityID, Guid userID, int policeDocumentDate, int policeDocumentsIndex, string policeDocumentsNumber, string contractNumber, string description, List<tblPoliceDocuments_BuildingArticle> lstPoliceDocuments_BuildingArticles, List<tblPoliceDocuments_CarsAndMachineryArticle> lstPoliceDocuments_CarsAndMachineryArticles, List<tblPoliceDocuments_ChequeArticle> lstPoliceDocuments_ChequeArticles, List<tblPoliceDocuments_GroundArticle> lstPoliceDocuments_GroundArticles, List<tblPoliceDocuments_PromissoryNoteArticle> lstPoliceDocuments_PromissoryNoteArticles, List<tblPoliceDocuments_OtherArticle> lstPoliceDocuments_OtherArticle, List<tblPoliceDocuments_WarrantyCompanyTenderArticle> lstPoliceDocuments_WarrantyCompanyTenderArticle, List<tblPoliceDocuments_WarrantyWorkArticle> lstPoliceDocuments_WarrantyWorkArticle, List<tblPoliceDocuments_GuaranteePaymentArticle> lstPoliceDocuments_GuaranteePayment, List<tblPoliceDocuments_CustomsGuaranteeArticle> lstPoliceDocuments_CustomsGuaranteeArticle, PoliceDocumentsType policeDocumentsType, bool IsRegressMode)
         {
             return Insert(iD, parentID, _tblFinancialYear, codingForAccountsByPoliceID, codingForAccountSecurityID, userID, policeDocumentDate, policeDocumentsIndex, policeDocumentsNumber, contractNumber, description, lstPoliceDocuments_BuildingArticles, lstPoliceDocuments_CarsAndMachineryArticles, lstPoliceDocuments_ChequeArticles, lstPoliceDocuments_GroundArticles, lstPoliceDocuments_PromissoryNoteArticles, lstPoliceDocuments_OtherArticle, lstPoliceDocuments_WarrantyCompanyTenderArticle, lstPoliceDocuments_WarrantyWorkArticle, lstPoliceDocuments_GuaranteePayment, lstPoliceDocuments_CustomsGuaranteeArticle,policeDocumentsType ,out tblPoliceDocument _tblPoliceDocument, IsRegressMode);
         }

@@ -1,6 +1,5 @@
 using BLL.AuxClasses.Sale;
 using static BLL.BLLCommon;
-using TaxCollectData.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

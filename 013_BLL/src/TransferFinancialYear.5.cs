@@ -4,7 +4,6 @@ using static BLL.QuasazoDataBaseSwitching;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using static BLL.TransferFinancialYear.DatabaseIntegrityCheck.DatabaseIntegrityCheck;
 
 namespace BLL
 {

@@ -4,7 +4,6 @@ using BLL.Bases;
 using static BLL.BLLCommon.EnumList;
 using MoreLinq;
 using BLL.AuxClasses;
-using ConfigManager = BLL.ConfigManager;
 
 namespace BLL.Bases.Services;
 

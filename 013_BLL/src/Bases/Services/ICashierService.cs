@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using BLL.AuxClasses;
-using BLL.AuxClasses.Sale.BreakDownPaymentType;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Reception;
-using BLL.AuxClasses.Sale.BreakDownPaymentType;
 using BLL.CustomClass;
 using BLL.LINQ;
 using static BLL.BLLCommon.EnumList;

@@ -9,7 +9,6 @@ using DNTPersianUtils.Core;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
 using LinqKit;
-using Version = ImportFromIranKhodroModel.Version;
 
 namespace BLL.Bases.Services;
 

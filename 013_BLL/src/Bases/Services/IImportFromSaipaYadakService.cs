@@ -55,6 +55,32 @@ public interface IImportFromSaipaYadakService : IDisposable
         ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
         bool acceptDuplicateNumber, int startNumber, string resetTime,
         bool productBuyerCodeCanBeDuplicate, Action<int, int, string, string> progress);
+    Task<List<ErrorCode>> ImportCommodityFactor(tblFinancialYear financialYear, int fromDate, int toDate, HttpClient client
+       , tblUser user,
+        tblProduct parentOfPieces,
+        ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+        bool acceptDuplicateNumber, int startNumber, string resetTime, Guid? defaultproductBuyerId,
+        bool productBuyerDefaultActiveState, bool productBuyerFixCodingForProductBuyer, bool productBuyerFixCodingForProductBuyerBilling,
+        int productBuyerAutomaticBuyerType, bool productBuyerAutomaticCode, bool productBuyerAutomaticIsNormalBuyer, Guid? productBuyerDefaultGroup, bool productBuyerDefaultRefusalState, bool productBuyerDefaultUseParameterA,
+        bool productBuyerDefaultUseParameterB, bool productBuyerDefaultUseParameterC, bool productBuyerDefaultUseParameterD,
+        bool productBuyerDefaultUseParameterE, bool productBuyerDefaultUseFParameterA, bool productBuyerDefaultUseFParameterB,
+        bool productBuyerDefaultUseFParameterC, bool productBuyerDefaultUseFParameterD, bool productBuyerDefaultUseFParameterE,
+        bool productBuyerDefaultUseFParameterF, bool productBuyerDefaultUseFParameterG,
+        Guid? codingForProductBuyerBilling,
+        Guid codingForProductBuyer, bool productBuyerCodeCanBeDuplicate, Action<int, int, string, string> progress = null);
+    Task<List<ErrorCode>> ImportCommodityReturnFactor(tblFinancialYear financialYear,int fromDate, int toDate, HttpClient client
+        , tblUser user,
+        tblProduct parentOfPieces,
+        ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument,
+        bool acceptDuplicateNumber, int startNumber, string resetTime, Guid? defaultproductBuyerId,
+        bool productBuyerDefaultActiveState, bool productBuyerFixCodingForProductBuyer, bool productBuyerFixCodingForProductBuyerBilling,
+        int productBuyerAutomaticBuyerType, bool productBuyerAutomaticCode, bool productBuyerAutomaticIsNormalBuyer, Guid? productBuyerDefaultGroup, bool productBuyerDefaultRefusalState, bool productBuyerDefaultUseParameterA,
+        bool productBuyerDefaultUseParameterB, bool productBuyerDefaultUseParameterC, bool productBuyerDefaultUseParameterD,
+        bool productBuyerDefaultUseParameterE, bool productBuyerDefaultUseFParameterA, bool productBuyerDefaultUseFParameterB,
+        bool productBuyerDefaultUseFParameterC, bool productBuyerDefaultUseFParameterD, bool productBuyerDefaultUseFParameterE,
+        bool productBuyerDefaultUseFParameterF, bool productBuyerDefaultUseFParameterG,
+        Guid? codingForProductBuyerBilling,
+        Guid codingForProductBuyer, bool productBuyerCodeCanBeDuplicate, Action<int, int, string, string> progress = null);
     /// <summary>
     /// Refreshes tax ids for the given Saipa products.
     /// </summary>
