@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using Resource;
+using CommonClass = Resource.CommonClass;
 
 namespace BLL.TaxCollect
 {
