@@ -39,7 +39,7 @@ namespace BLL
                 {
                     ID = Guid.NewGuid(),
                     DateTime = BLLCommon.GetCurrentServerPersianDateTime(),
-                    CashierActivityType = (int)CashierActivityType.LogOff,
+                    CashierActivityType = (int)BLLCommon.CashierActivityType.LogOff,
                     UserID = userId,
                     SystemName = lastActivity.SystemName,
                 });

@@ -50,7 +50,7 @@ namespace BLL
             {
                 var chequePaymentArticleIds = chequePaymentOperation.Articles.Select(p => p.ChequePaymentArticleID);
                 // The insert limit is checked against the BankReceived subsystem count.
-                errors.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.BankReceived, bank));
+                errors.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.BankReceived, bank));
                 // The next number is one above the largest existing number read as a long. For
                 // example, stored numbers "7" and "12" give "13", and an empty table gives "1".
                 if (Select(bank, ChequePaymentOperationType.All).Count() == 0)

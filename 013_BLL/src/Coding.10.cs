@@ -52,7 +52,7 @@ namespace BLL
                     var maxCashCode = Select(q => q.CodingLevelID == codingLevel.ID).Select(q => q.CodingCode_int)
                         .ToList().DefaultIfEmpty(0).Max() + 1;
                     Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidBed,
-                        CodingFixAccountType.GuidCash, CodingType.GuidTemporary, financialYear, "صندوق", maxCashCode.ToString("D" + codingLevel.DigitCount.ToString()), "",true, false, false, groupingFullCodingCodeId);
+                        CodingFixAccountType.GuidCash, BLLCommon.CodingType.GuidTemporary, financialYear, "صندوق", maxCashCode.ToString("D" + codingLevel.DigitCount.ToString()), "",true, false, false, groupingFullCodingCodeId);
                     // Re-read with the same filter as the first lookup so the caller gets the
                     // stored row rather than the inserted values.
                     codingCash = FirstOrDefault(q=> q.IsChild&&q.ParentID!=null && q.IsActive && q.FixedAccountTypeID ==

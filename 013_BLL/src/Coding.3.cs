@@ -86,7 +86,7 @@ namespace BLL
             {
                 tblcoding.CodingLevelID = this._codingLevelService.Select2(p => p.LevelNumber == 0).SingleOrDefault().ID;
                 tblcoding.CodingNatureID = BLLCommon.CodingNature.GuidFree;
-                tblcoding.CodingTypeID = CodingType.GuidFree;
+                tblcoding.CodingTypeID = BLLCommon.CodingType.GuidFree;
                 tblcoding.IsChild = false;
                 error.Add(new ErrorCode(EnumErrorCode.AccessDeniedToCreateCodingGroup, new string[] { }));
 
@@ -219,7 +219,7 @@ namespace BLL
                             }
                             if (objParent.ParentID != null)
                             {
-                                if (objParent.CodingTypeID != CodingType.GuidFree && codingTypeID != CodingType.GuidFree)
+                                if (objParent.CodingTypeID != BLLCommon.CodingType.GuidFree && codingTypeID != BLLCommon.CodingType.GuidFree)
                                 {
                                     if (objParent.CodingTypeID != codingTypeID)
                                     {

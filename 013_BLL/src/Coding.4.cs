@@ -34,7 +34,7 @@ namespace BLL
                 _tblCoding.CodingCode = "";
                 _tblCoding.CodingCode_int = 0;
                 _tblCoding.Name = Name;
-                _tblCoding.CodingTypeID = CodingType.GuidFree;
+                _tblCoding.CodingTypeID = BLLCommon.CodingType.GuidFree;
                 _tblCoding.CodingNatureID = BLLCommon.CodingNature.GuidFree;
                 _tblCoding.FixedAccountTypeID = CodingFixAccountType.GuidFree;
                 _tblCoding.IsActive = true;

@@ -5,6 +5,7 @@ using BLL.LINQ;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using Resource.CommonClass.Log;
+using EnumHelper = Resource.CommonClass.EnumExtensions;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -83,7 +84,7 @@ namespace BLL
         /// </summary>
         public static int DocumentLastRowIndex_TempStatus()
         {
-            return (int)DB.DataBaseCashing.FnGetDocumentLastRowIndexByDocumentStatus(DocumentStatus.GuidTemp);
+            return (int)DB.DataBaseCashing.FnGetDocumentLastRowIndexByDocumentStatus(BLLCommon.DocumentStatus.GuidTemp);
         }
 
         /// <summary>
@@ -670,7 +671,7 @@ namespace BLL
 
             // A null exclusion list becomes an empty one, so CreateXML always receives a list and
             // nothing is excluded.
-            lstSubSystemExclude = lstSubSystemExclude ?? new List<SubSystemType>();
+            lstSubSystemExclude = lstSubSystemExclude ?? new List<BLLCommon.EnumList.SubSystemType>();
 
             // A single warehouse is wrapped in a list because the database function takes
             // warehouses as XML together with a flag.
@@ -705,7 +706,7 @@ namespace BLL
         {
 
             // A null exclusion list becomes an empty one, so no subsystem is excluded.
-            lstSubSystemExclude = lstSubSystemExclude ?? new List<SubSystemType>();
+            lstSubSystemExclude = lstSubSystemExclude ?? new List<BLLCommon.EnumList.SubSystemType>();
 
             List<tblWareHouse> lstCWareHouse = new List<tblWareHouse>();
 
@@ -973,9 +974,9 @@ namespace BLL
                 {
                     using DataBaseDataContext bank = DB.DataBase;
 
-                    // documentClosingAccountsID is always null here; only the documentID filter is
-                    // ever supplied from this method.
-                    bank.spUpdateDocumentSumBedBes(documentID: documentID, documentClosingAccountsID: null);
+                    // The second parameter (the user) is always null here; only the documentID filter
+                    // is ever supplied from this method.
+                    bank.spUpdateDocumentSumBedBes(documentID, null);
                 });
 
                 // The thread is started and never joined, so this method does not wait for the

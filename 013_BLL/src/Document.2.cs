@@ -94,7 +94,7 @@ namespace BLL
             {
                 // Notes, and callers that pass a control value other than Check, are not held to
                 // the date order. This check only runs when sub-system records are attached.
-                if (DocumentStatusID != DocumentStatus.GuidNote && controlDate == EnumList.ControlDateToExportSubSystemToDocument.Check)
+                if (DocumentStatusID != DocumentStatus.GuidNote && controlDate == BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.Check)
                 {
                     var maxDate = _DataBase.FnGetMaxDocumentDateExceptDocumentStatus(DocumentStatus.GuidNote);
                     var date = maxDate.Value;
@@ -117,7 +117,7 @@ namespace BLL
 
             // The relation XML is added to the same xelDocument, so its errors are collected
             // together with the date and balance errors before anything is saved.
-            lstErrorCode.AddRange(CreateDocumentXMLRelation(ID, lstSubSystem, xelDocument, SummarizationMethod, DocumentDate, false, controlDate == EnumList.ControlDateToExportSubSystemToDocument.Check,
+            lstErrorCode.AddRange(CreateDocumentXMLRelation(ID, lstSubSystem, xelDocument, SummarizationMethod, DocumentDate, false, controlDate == BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.Check,
                 complimentaryCoding,
                 staticParameterACodingId,
                 staticParameterBCodingId,

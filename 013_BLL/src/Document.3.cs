@@ -275,7 +275,7 @@ namespace BLL
             // Lookup is limited to the given financial year, so a voucher from another year is
             // reported as not existing.
             var tblDocument = Select(q => q.ID == tblPackaging.DocumentID, _tblFinancialYear, _Context).SingleOrDefault();
-            var tblDocumentStatus = DocumentStatus.SingleOrDefault(q => q.ID == tblPackaging.DocumentStatusID);
+            var tblDocumentStatus = BLLCommon.DocumentStatus.SingleOrDefault(q => q.ID == tblPackaging.DocumentStatusID);
 
             if (tblDocument == null || tblDocumentStatus == null)
             {

@@ -56,7 +56,7 @@ namespace BLL
             var lst_ErrorCode = new List<ErrorCode>();
 
 
-            DataBase.DataBaseDataContext db = DataBase.DB.DataBase;
+            DataBase.DataBaseDataContext db = DB.DataBase;
             // Only rows of that document which also appear in the given list are removed, and
             // SubmitChanges commits them at once; the returned list is always empty.
             db.tblDocumentArticles.DeleteAllOnSubmit(db.tblDocumentArticles.Where(q => q.DocumentID == entity.documetnID && entity.lstDocumentArticle.Contains(q)));

@@ -155,7 +155,7 @@ using System;
                                                                  startFixRowIndex,
                                                                  isUsedEndFixRowIndex,
                                                                  endFixRowIndex,
-                                                                 DocumentStatus.CreateXML(lstDocumentStatus),
+                                                                 BLLCommon.DocumentStatus.CreateXML(lstDocumentStatus),
                                                                  DocumentType.CreateXML(lstDocumentType),
                                                                  isUsedUser,
                                                                  UserBll.CreateXML(lstUser),

@@ -83,7 +83,11 @@ namespace BLL
 			{
 				Allow,
 				Deny,
-				Ask
+				Ask,
+				Issue,
+				Confirme,
+				NoConfirme,
+				Warning
 			}
 			public enum ControlOfWareHouseType
 			{

@@ -41,20 +41,20 @@ namespace BLL
 					ExpenseType = expType
 				};
 				if (chequeReceived != null)
-					errorsList.AddRange(ChequeReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequeReceived, EditModel.NewMode, true, ControlDateToExportSubSystemToDocument.NotCheck, db));
+					errorsList.AddRange(ChequeReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequeReceived, EditModel.NewMode, true, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db));
 				// Stops at the first failing operation so later ones are never attempted.
 				if (errorsList.Any())
 					return errorsList;
 				if (bankReceived != null)
-					errorsList.AddRange(BankReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankReceived, EditModel.NewMode, ControlDateToExportSubSystemToDocument.NotCheck, db: db));
+					errorsList.AddRange(BankReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankReceived, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db));
 				if (errorsList.Any())
 					return errorsList;
 				if (bankPayment != null)
-					errorsList.AddRange(BankPayments.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankPayment, EditModel.NewMode, ControlDateToExportSubSystemToDocument.NotCheck, db: db));
+					errorsList.AddRange(BankPayments.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankPayment, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db));
 				if (errorsList.Any())
 					return errorsList;
 				if (chequePaymentOperation != null)
-					errorsList.AddRange(ChequePaymentssOperation.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequePaymentOperation, EditModel.NewMode, ControlDateToExportSubSystemToDocument.NotCheck, db: db));
+					errorsList.AddRange(ChequePaymentssOperation.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequePaymentOperation, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db));
 				if (errorsList.Any())
 					return errorsList;
 				db.tblExpenses.InsertOnSubmit(itemInsert);

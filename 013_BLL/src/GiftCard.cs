@@ -34,13 +34,13 @@ namespace BLL
         /// </summary>
         private static void ChangeTableVersion(Guid id, DataBaseDataContext bank)
         {
-            bank = bank ?? DataBase.DB.DataBase;
+            bank = bank ?? DB.DataBase;
             TableVersions.IncreaseVersion(id, bank);
         }
 
         public static bool Any()
         {
-            return BLL.DataBase.DB.DataBase.tblGiftCards.Any();
+            return BLL.DB.DataBase.tblGiftCards.Any();
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace BLL
         {
             var now = BLLCommon.GetCurrentServerPersianDate();
 
-            return BLL.DataBase.DB.DataBase.tblGiftCards
+            return BLL.DB.DataBase.tblGiftCards
                 .Where(p => p.tblGiftCardHeader.IsActive && p.Active && p.ExpireDate >= now &&
                             p.tblGiftCardHeader.FromDate <= now && p.tblGiftCardHeader.ToDate >= now
                 )
@@ -64,7 +64,7 @@ namespace BLL
         /// </summary>
         public static tblGiftCard isValidCardNumber(Guid giftCardID, int giftCardNumber)
         {
-            return DataBase.DB.DataBase.tblGiftCards.FirstOrDefault(p => p.ID == giftCardID &&
+            return DB.DataBase.tblGiftCards.FirstOrDefault(p => p.ID == giftCardID &&
                                                                          p.FromNumber <= giftCardNumber &&
                                                                          p.ToNumber >= giftCardNumber);
         }
@@ -78,7 +78,7 @@ namespace BLL
             out tblGiftCardOperationArticle lastOperation)
         {
             var lastGiftOperation =
-                DataBase.DB.DataBase.tblGiftCardOperationArticles.Where(p =>
+                DB.DataBase.tblGiftCardOperationArticles.Where(p =>
                         p.GiftCardID == giftCardID && p.GiftCardNumber == giftCardNumber)
                     .OrderByDescending(p => p.TransactionNumber).FirstOrDefault();
 
@@ -101,7 +101,7 @@ namespace BLL
             out tblGiftCardOperationArticle lastOperation)
         {
             var lastGiftOperation =
-                DataBase.DB.DataBase.tblGiftCardOperationArticles.Where(p =>
+                DB.DataBase.tblGiftCardOperationArticles.Where(p =>
                         p.GiftCardID == giftCardID && p.GiftCardNumber == giftCardNumber)
                     .OrderByDescending(p => p.TransactionNumber).FirstOrDefault();
 
@@ -222,7 +222,7 @@ namespace BLL
 
         public static List<tblGiftCardHeader> SelectAll()
         {
-            return BLL.DataBase.DB.DataBase.tblGiftCardHeaders.ToList();
+            return BLL.DB.DataBase.tblGiftCardHeaders.ToList();
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace BLL
         public static List<AuxGiftCard> SelectAllValidMannualPriceGiftCards()
         {
             var currentDate = ServerUtils.GetServerDate();
-            return BLL.DataBase.DB.DataBase.tblGiftCards
+            return BLL.DB.DataBase.tblGiftCards
                 .Where(p => p.tblGiftCardHeader.IsGiftCardNumberOptional && p.tblGiftCardHeader.IsMannualGiftCard &&
                             p.tblGiftCardHeader.IsActive && p.tblGiftCardHeader.FromDate <= currentDate &&
                             p.tblGiftCardHeader.ToDate >= currentDate
@@ -250,17 +250,17 @@ namespace BLL
 
         internal static tblGiftCard SingleOrDefault(System.Linq.Expressions.Expression<Func<tblGiftCard, bool>> expr)
         {
-            return DataBase.DB.DataBase.tblGiftCards.SingleOrDefault(expr);
+            return DB.DataBase.tblGiftCards.SingleOrDefault(expr);
         }
 
         public static tblGiftCard FirstOrDefault(System.Linq.Expressions.Expression<Func<tblGiftCard, bool>> expr)
         {
-            return DataBase.DB.DataBase.tblGiftCards.FirstOrDefault(expr);
+            return DB.DataBase.tblGiftCards.FirstOrDefault(expr);
         }
 
         public static tblGiftCard GetGiftCardById(Guid id)
         {
-            return DataBase.DB.DataBase.tblGiftCards.FirstOrDefault(p => p.ID == id);
+            return DB.DataBase.tblGiftCards.FirstOrDefault(p => p.ID == id);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace BLL
         /// </summary>
         public static List<ErrorCode> Insert(tblGiftCardHeader tblGiftCardHeader)
         {
-            var _db = DataBase.DB.DataBase;
+            var _db = DB.DataBase;
             var lstErrorCode = new List<ErrorCode>();
             var listGiftcards = tblGiftCardHeader.tblGiftCards.ToList();
 
@@ -352,7 +352,7 @@ namespace BLL
         /// </summary>
         public static List<ErrorCode> InsertArticles(List<tblGiftCard> lstArticles, DataBaseDataContext bank)
         {
-            bank ??= DataBase.DB.DataBase;
+            bank ??= DB.DataBase;
             var lstErrorCode = new List<ErrorCode>();
             var lstCopy = lstArticles.Select(q =>
                     new tblGiftCard()
@@ -390,7 +390,7 @@ namespace BLL
         /// </summary>
         public static List<ErrorCode> UpdateArticles(List<tblGiftCard> lstArticle, DataBaseDataContext bank)
         {
-            bank ??= DataBase.DB.DataBase;
+            bank ??= DB.DataBase;
             var lstErrorCode = new List<ErrorCode>();
             foreach (var q in lstArticle)
             {
@@ -588,7 +588,7 @@ namespace BLL
         /// </summary>
         public static List<ErrorCode> DeleteArticles(List<tblGiftCard> lstArticle, DataBaseDataContext bank)
         {
-            bank ??= DataBase.DB.DataBase;
+            bank ??= DB.DataBase;
             var lstErrorCode = new List<ErrorCode>();
 
             foreach (var q in lstArticle)
@@ -622,7 +622,7 @@ namespace BLL
         public static List<ErrorCode> Delete(Guid id, tblFinancialYear financialYear, tblUser user,
             Func<string, bool> onDeleteQuestionAction)
         {
-            var _db = DataBase.DB.DataBase;
+            var _db = DB.DataBase;
             List<ErrorCode> res = new List<ErrorCode>();
             var item = GiftCardHeader.SingleOrDefault(p => p.ID == id, _db);
 
@@ -690,7 +690,7 @@ namespace BLL
 
         public static tblGiftCardHeader GetGiftCardHeaderById(Guid id)
         {
-            return BLL.DataBase.DB.DataBase.tblGiftCardHeaders.FirstOrDefault(p => p.ID == id);
+            return BLL.DB.DataBase.tblGiftCardHeaders.FirstOrDefault(p => p.ID == id);
         }
 
 
@@ -773,7 +773,7 @@ namespace BLL
         /// </summary>
         public static List<(Guid ID, string Name)> GetAllGiftCardHeaders()
         {
-            return BLL.DataBase.DB.DataBase.tblGiftCardHeaders
+            return BLL.DB.DataBase.tblGiftCardHeaders
                 .Select(p => new
                 {
                     p.Name,p.ID

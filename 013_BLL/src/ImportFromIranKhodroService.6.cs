@@ -46,7 +46,7 @@ namespace BLL
             productBuyerFirstName = productBuyerFirstName.Length > 200 ? productBuyerFirstName.Substring(0, 200) : productBuyerFirstName;
             productBuyerLastName = productBuyerLastName.Length > 200 ? productBuyerLastName.Substring(0, 200) : productBuyerLastName;
 
-            Guid productBuyerId = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            Guid productBuyerId = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             // When a default buyer id is given, matching and creating buyers is skipped entirely,
             // and every invoice goes to that buyer.
             if (defaultproductBuyerId == null)
@@ -194,7 +194,7 @@ namespace BLL
             // The header carries the supplier's invoice number as text. It is typed as an internal
             // sale with factor type 20 and is not from cash. Both timestamps come from the current
             // Persian date and time.
-            var saleFactorId = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            var saleFactorId = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             // FactorDate removes the slashes from the supplier date and parses the digits as an
             // int, so the text must contain digits and slashes only.
             var saleFactor = new tblSaleFactor()
@@ -294,7 +294,7 @@ namespace BLL
                 // the cached product entry.
                 var factorArticle = new tblSaleFactorArticle()
                 {
-                    ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                    ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                     WareHouseID = warehouse.ID,
                     ProductID = product.ID,
                     MeasurementUnitOfProductID = measurement.ID,

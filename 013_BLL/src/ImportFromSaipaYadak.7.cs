@@ -68,7 +68,7 @@ namespace BLL
             commodityFactor.factorFirstName = commodityFactor.factorFirstName.ToTrimLower();
             commodityFactor.factorLastName = commodityFactor.factorLastName.ToTrimLower();
 
-            Guid productBuyerId = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            Guid productBuyerId = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             if (defaultproductBuyerId == null)
             {
                 AuxProductBuyerSimple buyerFound = productBuyers.FirstOrDefault(p => p.Name + " " + p.LastName == commodityFactor.factorFirstName + " " + commodityFactor.factorLastName);
@@ -168,7 +168,7 @@ namespace BLL
             }
 
 
-            Guid factorID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            Guid factorID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
 
             AuxSaleFactorSimple factor = saleFactors.FirstOrDefault(p => p.FactorNumber == commodityFactor.wareHouseDocHeaderNum);
 
@@ -322,7 +322,7 @@ namespace BLL
 
                 tblSaleFactorReturnFromSaleArticle factorArticle = new tblSaleFactorReturnFromSaleArticle()
                 {
-                    ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                    ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                     WareHouseID = warehoseFound.ID,
                     ProductID = productFound.ID,
                     MeasurementUnitOfProductID = productFound.MeasurementUnitOfProductID,

@@ -310,7 +310,7 @@ namespace BLL
             if (progress != null) progress(current, total, mainCaption, "");
             // Pre-generated ID for a supplier that may need to be created. It is replaced below
             // when an existing or default supplier applies.
-            var supplierId = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+            var supplierId = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             factor.Supplier = factor.Supplier.ToTrimLower();
             if (!string.IsNullOrEmpty(factor.Supplier))
             {

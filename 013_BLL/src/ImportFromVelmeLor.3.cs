@@ -97,7 +97,7 @@ namespace BLL
                     factor = NewSaleFactor.FirstOrDefault(x => x.Other_System_id == model.ID);
                     if (factor == null)
                     {
-                        id = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                        id = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                         isAdd = true;
                         // The order's Persian date and time serve as insert, modify and invoice
                         // time. The invoice is dated to the order, not to when the import ran.
@@ -437,7 +437,7 @@ namespace BLL
                         {
                             factorArticle = new tblSaleFactorArticle
                             {
-                                ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                 Other_System_id = article.ID,
                             };
                             // New articles are attached to the invoice's set, so they are saved

@@ -33,7 +33,7 @@ namespace BLL
         {   
             // With no context passed, the shared DB.DataBase context is used, so the retry below
             // writes through the same context as the first attempt.
-            bank = (bank ?? BLL.DataBase.DB.DataBase);
+            bank = (bank ?? BLL.DB.DataBase);
             List<ErrorCode> Errors = new List<ErrorCode>();
 
             try

@@ -49,7 +49,7 @@ namespace BLL
 
             // Every check below adds its error to results and keeps going, so all problems are
             // reported together; nothing is written unless results is still empty.
-            results.AddRange(BLLCommon.CheckMaxInsertCount(SubSystemType.SaleFactor, bank1));
+            results.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.SaleFactor, bank1));
 
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, factor.FactorReturnFromSaleDate))
             {

@@ -21,7 +21,7 @@ namespace BLL
             {
                 // One new ID per return line is shared by the stock-return line and its sub-unit
                 // rows, which links them together.
-                var id = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                var id = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                 foreach (var subRow in row.tblProductArticleRelSubMeasurementUnitOfProducts)
                 {
                     // Each sub-unit row is moved from the sale-factor article to the new
@@ -217,10 +217,10 @@ namespace BLL
                 InvoiceTaxId = entity.InvoiceTaxId,
                 InvoiceSerialNumber = entity.InvoiceSerialNumber,
 
-                InvoiceSubject = entity.InvoiceSubject == null ? (EnumList.InvoiceSubject?)null : (EnumList.InvoiceSubject)entity.InvoiceSubject,
-                InvoiceType = entity.InvoiceType == null ? (EnumList.InvoiceType?)null : (EnumList.InvoiceType)entity.InvoiceType,
-                InvoicePattern = (EnumList.InvoicePattern)entity.InvoicePattern,
-                InvoiceSentState = entity.InvoiceSentState == null ? (EnumList.InvoiceSentState?)null : (EnumList.InvoiceSentState)entity.InvoiceSentState,
+                InvoiceSubject = entity.InvoiceSubject == null ? (BLLCommon.EnumList.InvoiceSubject?)null : (BLLCommon.EnumList.InvoiceSubject)entity.InvoiceSubject,
+                InvoiceType = entity.InvoiceType == null ? (BLLCommon.EnumList.InvoiceType?)null : (BLLCommon.EnumList.InvoiceType)entity.InvoiceType,
+                InvoicePattern = (BLLCommon.EnumList.InvoicePattern)entity.InvoicePattern,
+                InvoiceSentState = entity.InvoiceSentState == null ? (BLLCommon.EnumList.InvoiceSentState?)null : (BLLCommon.EnumList.InvoiceSentState)entity.InvoiceSentState,
 
                 ContractRegistrationUniqueIdentifier = entity.ContractRegistrationUniqueIdentifier,
                 InvoiceRefTaxId = entity.InvoiceRefTaxId,

@@ -89,7 +89,7 @@ namespace BLL
                     // the level has no codings yet.
                     var codingCode = toplevelCoding.ToList().Select(p => p.CodingCode_int).DefaultIfEmpty().Max() + 1;
                     errors.AddRange(Coding.Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople,
-                        CodingType.GuidTemporary, financialYear, "حساب خریدکالا", codingCode.ToString(0.ToString() + codingLevel.DigitCount), "", true, false, false, codingTypeDebtorID, bank));
+                        BLLCommon.CodingType.GuidTemporary, financialYear, "حساب خریدکالا", codingCode.ToString(0.ToString() + codingLevel.DigitCount), "", true, false, false, codingTypeDebtorID, bank));
                     //حسابداری تفضیل
                     checkExistProductBuyerParentCoding = Coding.FirstOrDefault(p => p.IsChild && p.ParentID != null && p.IsActive, bank);
                     productBuyer.tblCoding = checkExistProductBuyerParentCoding;
@@ -562,7 +562,7 @@ namespace BLL
                     {
                         PersonID = newPerson.ID,
                         IsActive = exhibitor.IsActive,
-                        ID = exhibitor.ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid)
+                        ID = exhibitor.ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid)
                     };
                     bank.tblExhibitors.InsertOnSubmit(newexhibitor);
                     bank.SubmitChanges();
@@ -589,7 +589,7 @@ namespace BLL
                         IsActive = cashier.IsActive,
                         CashierGroupID = cashier.CashierGroupID,
                         DeficitLimit = cashier.DeficitLimit,
-                        ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         Code = cashier.Code,
                         IsScaleUser = cashier.IsScaleUser,
                         CanClearFactor = cashier.CanClearFactor
@@ -601,7 +601,7 @@ namespace BLL
                     {
                         var newUser = new tblUser()
                         {
-                            ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                            ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                             GenderID = GenderType.Male,
                             IsActive = true,
                             Name = person.FirstName,
@@ -629,7 +629,7 @@ namespace BLL
                     //exhibitions
                     newCashier.tblCashier_Rel_Exhibitions.AddRange(cashierExhibitions.Select(p => new tblCashier_Rel_Exhibition()
                     {
-                        ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         ExhibitionID = p.ID,
                     }));
                     
@@ -639,7 +639,7 @@ namespace BLL
                         {
                             newCashier.tblCashier_Rel_PointOfSales.AddRange(cashierPointOfSales.Select(p => new tblCashier_Rel_PointOfSale()
                             {
-                                ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                                ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                                 PointOfSaleID = p.ID,
                             }));
                         }
@@ -654,7 +654,7 @@ namespace BLL
                     {
                         var ds = chashierGroups.ToList().Select(p => new tblUsersInGroup()
                         {
-                            ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                            ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                             UserGroupID = p.ID,
                             UserID = (Guid)userId
                         });
@@ -703,7 +703,7 @@ namespace BLL
                                 WageTypeID = p.WageTypeID,
                                 ContractorID = newContractor.ID,
                                 CodingID = p.CodingID,
-                                ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid)
+                                ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid)
                             }));
                         }
                     }
@@ -733,7 +733,7 @@ namespace BLL
                     // caller's ID is kept.
                     var newProductBuyer = new tblProductBuyer()
                     {
-                        ID = productBuyer.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid) : productBuyer.ID,
+                        ID = productBuyer.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid) : productBuyer.ID,
                         PersonID = newPerson.ID,
                         PoliceDocumentID = productBuyer.tblPoliceDocument?.ID,
                         CodingID = productBuyer.tblCoding == null ? checkExistProductBuyerParentCoding.ID : productBuyer.tblCoding.ID,
@@ -853,7 +853,7 @@ namespace BLL
                     var productSuppliers = newProductSupplier;
                     // The generated supplier ID is written back to the caller's supplier object as
                     // well as to the row being inserted.
-                    productSupplier.ID = productSuppliers.ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    productSupplier.ID = productSuppliers.ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     bank.tblProductSuppliers.InsertOnSubmit(productSuppliers);
                     bank.SubmitChanges();
                     ChangePersonTableVersion(bank);
@@ -875,7 +875,7 @@ namespace BLL
                 {
                     var newCourier = new tblCourier()
                     {
-                        ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         PersonID = newPerson.ID,
                         BedCodingID = courier.BedCodingID,
                         BesCodingID = courier.BesCodingID,
@@ -915,7 +915,7 @@ namespace BLL
                 {
                     var newDriver = new tblDriver()
                     {
-                        ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                        ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         PersonID = newPerson.ID,
                         BedCodingID = driver.BedCodingID,
                         BesCodingID = driver.BesCodingID,
@@ -1038,7 +1038,7 @@ namespace BLL
                         newCodingRelations.Add(new tblCoding_Rel_Person()
                         {
                             CodingID = codingRel.CodingID,
-                            ID = codingRel.ID == Guid.Empty ? codingRel.ID = System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid) : codingRel.ID,
+                            ID = codingRel.ID == Guid.Empty ? codingRel.ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid) : codingRel.ID,
                             PersonID = newPerson.ID
                         });
                     });

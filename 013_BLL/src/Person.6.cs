@@ -58,7 +58,7 @@ namespace BLL
                                 .Select(p => p.CodingCode_int).ToList().DefaultIfEmpty().Max()
                                 + 1;
 
-                        errors.AddRange(_codingService.Insert2(newCodingId, BLLCommon.CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople, CodingType.GuidTemporary, financialYear, "حسابهای موقت", defultcodingId.ToString("000"), "", true, false, false, parentId));
+                        errors.AddRange(_codingService.Insert2(newCodingId, BLLCommon.CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople, BLLCommon.CodingType.GuidTemporary, financialYear, "حسابهای موقت", defultcodingId.ToString("000"), "", true, false, false, parentId));
                         ticketCard = _codingService.FirstOrDefaultAsNoTracking(p => p.IsChild == false && p.ParentID != null && p.IsActive == true);
                     }
                     else

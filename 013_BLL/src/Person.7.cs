@@ -81,7 +81,7 @@ namespace BLL
                 // A caller-supplied context is used as given. Only when none is passed does the
                 // method fall back to the shared default context, so a caller running inside its
                 // own unit of work can keep this insert in it.
-                bank ??= DataBase.DB.DataBase;
+                bank ??= DB.DataBase;
                 // The person, its contacts and the product buyer all share the same Guid. The
                 // caller's id becomes the key of both the person and the buyer record, so a
                 // duplicate id surfaces as an error from Insert rather than being replaced here.

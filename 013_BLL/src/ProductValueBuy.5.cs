@@ -256,7 +256,7 @@ namespace BLL
                     int? referenceID = 0;
 
                     Guid documentStatusID = DocumentStatus.GuidTemp;
-                    Guid documentTypeID = DocumentType.GuidGeneral;
+                    Guid documentTypeID = BLLCommon.DocumentType.GuidGeneral;
 
                     List<object> listForPCControl = new List<object>();
                     var psv = new tblProductValueBuy();

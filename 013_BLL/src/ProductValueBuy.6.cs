@@ -239,7 +239,7 @@ namespace BLL
                         tblDocument.ModifiedByUserID, ref rowIndex, ref fixRowIndex,
                         tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes,
                         tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(),
-                        tblDocument.DocumentPatternID, controlDate, dataBase, tblProductConsumptions, (EnumList.SummaryType)productValueBuy.SummaryType));
+                        tblDocument.DocumentPatternID, controlDate, dataBase, tblProductConsumptions, (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType));
                 }
 
                 #endregion

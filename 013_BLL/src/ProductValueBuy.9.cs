@@ -216,7 +216,7 @@ namespace BLL {
 					int? tempDocumentNumber = 0;
 					int? tempRegistrationNumber = 0;
 					var documentStatusID = DocumentStatus.GuidTemp;
-					var documentTypeID = DocumentType.GuidGeneral;
+					var documentTypeID = BLLCommon.DocumentType.GuidGeneral;
 					var objects = new List<object>();
 					var temp = new tblProductValueBuy();
 					// The saved entity itself is reused so the document sees the stored header

@@ -187,7 +187,7 @@ namespace BLL
 
                     // The receipt is passed as the attachment so the voucher articles are
                     // regenerated from its current articles.
-                    errorsCode.AddRange(Document.Update(persistDocument.ID, persistDocument.DocumentStatusID, financialYear, persistDocument.DocumentTypeID, persistDocument.ModifiedByUserID, ref codeRow, ref fixRow, persistDocument.Description, persistDocument.DocumentDate, persistDocument.SumBed, persistDocument.SumBes, persistDocument.IsActive, persistDocument.tblDocumentArticles.ToList(), persistDocument.DocumentPatternID, ControlDateToExportSubSystemToDocument.NotCheck, db: db, nullAllHavingSubsystemAttachment: newAllHavingSubsystemAttachment, summaryType: (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType, editAllBasedOnDateInvalid: true));
+                    errorsCode.AddRange(Document.Update(persistDocument.ID, persistDocument.DocumentStatusID, financialYear, persistDocument.DocumentTypeID, persistDocument.ModifiedByUserID, ref codeRow, ref fixRow, persistDocument.Description, persistDocument.DocumentDate, persistDocument.SumBed, persistDocument.SumBes, persistDocument.IsActive, persistDocument.tblDocumentArticles.ToList(), persistDocument.DocumentPatternID, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db, nullAllHavingSubsystemAttachment: newAllHavingSubsystemAttachment, summaryType: (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType, editAllBasedOnDateInvalid: true));
                 }
             }
             catch (Exception ex)

@@ -64,7 +64,7 @@ namespace BLL
         {
             List<ErrorCode> lstResult = new List<ErrorCode>();
 
-            DataBaseDataContext db = DataBase.DB.DataBase;
+            DataBaseDataContext db = DB.DataBase;
             var tblDocument = new tblDocument();
             var frmData = SingleOrDefault(q => q.ID == ID, _tblFinancialYear, db);
             tblCashPayment _tblCashPayment = null;

@@ -39,7 +39,7 @@ namespace BLL
             // nothing is applied unless the whole first pass reports no errors.
             try
             {
-                var DB = BLL.DataBase.DB.DataBase;
+                var DB = BLL.DB.DataBase;
                 var lsReturn = new List<ErrorCode>();
                 var tblDocument = new tblDocument();
                 var tblSaleFactor = SingleOrDefault(q => q.ID == id, DB);

@@ -516,14 +516,14 @@ namespace BLL
                     ToDate = financialYear.EndDate,
                     IsActive = false,
                     IsFactor = isFactor,
-                    ParametersActionID = ParametersAction.None,
+                    ParametersActionID = BLLCommon.EnumList.ParametersAction.None,
                     ParametersFixTypeID = ParametersFixType.Discount,
-                    ParametersTypeID = ParametersType.Percent,
+                    ParametersTypeID = BLLCommon.EnumList.ParametersType.Percent,
                     PercentCount = 0,
                     PriorityCalculation = 100,
                     PriorityPrint = 100,
-                    RoundingMethod = (int)EnumList.RoundingMethod.NearestInteger,
-                    SaleConditionTypeID = SaleConditionType.WithoutCondition,
+                    RoundingMethod = (int)BLLCommon.EnumList.RoundingMethod.NearestInteger,
+                    SaleConditionTypeID = BLLCommon.SaleConditionType.WithoutCondition,
                     ShowInDocument = false,
                     ShowInSaleFactor = false,
                     UsedInDocument = false,
@@ -801,7 +801,7 @@ namespace BLL
                         {
                             // A sequential id is generated for the new default row, which is
                             // inserted inactive with a zero percent discount.
-                            InsertOrUpdateFirstTime(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), j + 1, true, financialYear);
+                            InsertOrUpdateFirstTime(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), j + 1, true, financialYear);
                         }
                         else
                         {
@@ -837,7 +837,7 @@ namespace BLL
                         var row2 = sale_parameter.FirstOrDefault(x => x.IsFactor == false && x.ColumnForShowingID == 0);
                         if (row2 == null)
                         {
-                            InsertOrUpdateFirstTime(System.SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid), j + 1, false, financialYear);
+                            InsertOrUpdateFirstTime(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), j + 1, false, financialYear);
                         }
                         else
                         {

@@ -32,7 +32,7 @@ namespace BLL
                 // document, and it is marked as a first-type document with note status.
                 var newdocument = document.Clone();
                 newdocument.ID = Guid.NewGuid();
-                newdocument.DocumentTypeID = DocumentType.GuidFirst;
+                newdocument.DocumentTypeID = BLLCommon.DocumentType.GuidFirst;
                 newdocument.DocumentStatusID = DocumentStatus.GuidNote;
                 // Debit and credit are swapped on every line, so the opening entry reverses the
                 // source document. For example, a line with Bed 500 and Bes 0 becomes Bed 0 and

@@ -27,7 +27,7 @@ namespace BLL
             // then refreshes inventory, optionally pushes stock to WooCommerce, and rebuilds the
             // linked accounting document. Errors are returned as codes rather than thrown; an
             // empty list means success.
-            DataBaseDataContext dB = BLL.DataBase.DB.DataBase;
+            DataBaseDataContext dB = BLL.DB.DataBase;
             List<ErrorCode> errorCodes = new List<ErrorCode>();
             tblFinancialYear tblFinancialYearCurrentEntity = dB.tblFinancialYears.FirstOrDefault();
             tblValueReceipt valueReceipt = dB.tblValueReceipts.FirstOrDefault(p => p.ID .Equals( tblValueReceipt.ID));

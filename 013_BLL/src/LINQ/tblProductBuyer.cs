@@ -105,6 +105,18 @@ namespace BLL.LINQ
 
 		private bool _UseFParameterG;
 
+		private bool _IsVip;
+
+		private bool _IsExtraPrice1;
+
+		private bool _IsExtraPrice2;
+
+		private bool _IsNormalPrice;
+
+		private System.Nullable<System.Guid> _ProductBuyerTypeID;
+
+		private bool _HasCostCenter;
+
 		private System.Nullable<long> _Other_System_id;
 
 		private System.Guid _CodingForBillingID;
@@ -998,6 +1010,114 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._UseFParameterG = value;
 					this.SendPropertyChanged("UseFParameterG");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsVip", DbType="Bit NOT NULL")]
+		public bool IsVip
+		{
+			get
+			{
+				return this._IsVip;
+			}
+			set
+			{
+				if ((this._IsVip != value))
+				{
+					this.SendPropertyChanging();
+					this._IsVip = value;
+					this.SendPropertyChanged("IsVip");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsExtraPrice1", DbType="Bit NOT NULL")]
+		public bool IsExtraPrice1
+		{
+			get
+			{
+				return this._IsExtraPrice1;
+			}
+			set
+			{
+				if ((this._IsExtraPrice1 != value))
+				{
+					this.SendPropertyChanging();
+					this._IsExtraPrice1 = value;
+					this.SendPropertyChanged("IsExtraPrice1");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsExtraPrice2", DbType="Bit NOT NULL")]
+		public bool IsExtraPrice2
+		{
+			get
+			{
+				return this._IsExtraPrice2;
+			}
+			set
+			{
+				if ((this._IsExtraPrice2 != value))
+				{
+					this.SendPropertyChanging();
+					this._IsExtraPrice2 = value;
+					this.SendPropertyChanged("IsExtraPrice2");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsNormalPrice", DbType="Bit NOT NULL")]
+		public bool IsNormalPrice
+		{
+			get
+			{
+				return this._IsNormalPrice;
+			}
+			set
+			{
+				if ((this._IsNormalPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._IsNormalPrice = value;
+					this.SendPropertyChanged("IsNormalPrice");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductBuyerTypeID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ProductBuyerTypeID
+		{
+			get
+			{
+				return this._ProductBuyerTypeID;
+			}
+			set
+			{
+				if ((this._ProductBuyerTypeID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductBuyerTypeID = value;
+					this.SendPropertyChanged("ProductBuyerTypeID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HasCostCenter", DbType="Bit NOT NULL")]
+		public bool HasCostCenter
+		{
+			get
+			{
+				return this._HasCostCenter;
+			}
+			set
+			{
+				if ((this._HasCostCenter != value))
+				{
+					this.SendPropertyChanging();
+					this._HasCostCenter = value;
+					this.SendPropertyChanged("HasCostCenter");
 				}
 			}
 		}
