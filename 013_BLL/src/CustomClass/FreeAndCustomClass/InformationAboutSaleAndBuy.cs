@@ -23,10 +23,10 @@ namespace BLL.CustomClass.FreeAndCustomClass
             }
 
 
-            this.LastBuyPriceOriginal = lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastPurchaseInvoicePrice).FirstOrDefault() == null ? 0 :
-                BLLCommon.Round(lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastPurchaseInvoicePrice).FirstOrDefault().ProductCashingValue);
-            this.LastSalePriceOriginal = lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastSaleInvoicePrice).FirstOrDefault() == null ? 0 :
-                BLLCommon.Round(lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastSaleInvoicePrice).FirstOrDefault().ProductCashingValue);
+            this.LastBuyPriceOriginal = lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastPriceOfBuy).FirstOrDefault() == null ? 0 :
+                BLLCommon.Round(lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastPriceOfBuy).FirstOrDefault().ProductCashingValue);
+            this.LastSalePriceOriginal = lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastPriceOfSale).FirstOrDefault() == null ? 0 :
+                BLLCommon.Round(lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.LastPriceOfSale).FirstOrDefault().ProductCashingValue);
 
             this.RemindOrderQuantityOriginal = lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.RemindOrderQuantity).FirstOrDefault() == null ? decimal.Zero :
                 lstProductCashingValue.Where(q => q.ProductCashingType == (byte)BLLCommon.EnumList.ProductCashingType.RemindOrderQuantity).FirstOrDefault().ProductCashingValue;
