@@ -47,7 +47,7 @@ namespace BLL.Payroll
             // One group per workshop, start year and month, end year and month, and general flag;
             // the grouping runs in memory after QueryGetAll has loaded the rows.
             return ps.GroupBy(p => new { p.WorkshopID, p.FromYear, p.FromMonth, p.ToYear, p.ToMonth, p.IsGeneral })
-                .Select(p => new PayrollSettlementReportModel())
+                .Select(p => new PayrollSettlementReportModel(p.ToList()))
                 .ToList();
         }
 
