@@ -327,6 +327,10 @@ namespace BLL.AuxClasses
 
       
         public bool IsComplimentary { get; set; }
+        /// <summary>
+        /// A line removed in the form; it is dropped when the factor is saved.
+        /// </summary>
+        public bool IsDeleted { get; set; }
 
         public Guid? Measurement2Id
         {
@@ -647,6 +651,10 @@ namespace BLL.AuxClasses
 
         }
         public Guid ID { get; set; }
+        /// <summary>
+        /// A disabled parameter is left out of the document.
+        /// </summary>
+        public bool DisableParameter { get; set; }
         public decimal ParamValue { get; set; }
         public bool IsFactor { get; set; }
         public decimal ParamPercent { get; set; }

@@ -61,6 +61,10 @@ namespace BLL.CustomClass
         public string SubSystemName { get; set; }
         public long SubSystemIndex { get; set; }
         /// <summary>
+        /// Marks a line that only moves stock; such lines are dropped before the document is written.
+        /// </summary>
+        public bool IsStockArticle { get; set; }
+        /// <summary>
         /// The property is read-only, but the article it returns is mutable; changes made through
         /// the wrapper's setters after construction are not passed on to it.
         /// </summary>

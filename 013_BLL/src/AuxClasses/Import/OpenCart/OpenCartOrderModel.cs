@@ -27,6 +27,7 @@ namespace BLL.AuxClasses.Import.OpenCart
     /// </summary>
     public class OpenCartOrderProductModel
     {
+        public long order_product_id { get; set; }
         public long product_id { get; set; }
         public string name { get; set; }
         public string model { get; set; }
