@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace AccountingSystemUI
@@ -13,10 +15,47 @@ namespace AccountingSystemUI
         public string GetLockInfo => FrmLogin.Data;
 
         /// <summary>
-        /// The forms the menu opens, by the id LoadTagsForPanels puts in each item's Tag. A form is listed here when it
-        /// joins the build; an item whose form is not listed takes the not-found path of PerformClickOnItem.
+        /// The forms the menu opens, by the id LoadTagsForPanels puts in each item's Tag: every form of the program
+        /// with one static Guid (its id) and a constructor without arguments. A form with several ids (a menu item per
+        /// mode, such as FrmDocumentNew's document states) opens in its mode only when listed here with that mode's
+        /// constructor; the missing screens' shells are not listed. An item whose form is not listed takes the
+        /// not-found path of PerformClickOnItem.
         /// </summary>
-        private static readonly Dictionary<Guid, Func<Form>> menuForms = new Dictionary<Guid, Func<Form>>();
+        private static readonly Dictionary<Guid, Func<Form>> menuForms = FindMenuForms();
+
+        private static Dictionary<Guid, Func<Form>> FindMenuForms()
+        {
+            var forms = new Dictionary<Guid, Func<Form>>
+            {
+                // The voucher form: one menu item per document state, which its constructor takes.
+                { FrmDocumentNew.note_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidNote) },
+                { FrmDocumentNew.temp_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidTemp) },
+                { FrmDocumentNew.verified_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidVerified) },
+                { FrmDocumentNew.permanent_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidPermanent) },
+            };
+            foreach (Type type in typeof(FrmMain).Assembly.GetTypes())
+            {
+                if (!typeof(Form).IsAssignableFrom(type) || type.IsAbstract || type.ContainsGenericParameters
+                    || typeof(MissingScreen).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null)
+                    continue;
+                var ids = type.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)
+                    .Where(f => f.FieldType == typeof(Guid)).ToList();
+                if (ids.Count != 1)
+                    continue;
+                Guid id;
+                try
+                {
+                    id = (Guid)ids[0].GetValue(null);
+                }
+                catch (TypeInitializationException)
+                {
+                    continue;
+                }
+                if (id != Guid.Empty && !forms.ContainsKey(id))
+                    forms.Add(id, () => (Form)Activator.CreateInstance(type));
+            }
+            return forms;
+        }
 
         /// <summary>The general items (Tag "%", no operation id), by item key.</summary>
         private static readonly Dictionary<string, Func<Form>> generalMenuForms = new Dictionary<string, Func<Form>>();
