@@ -52,11 +52,9 @@ namespace AccountingSystemUI
         }
 
         private const string CheckColumnName = "__Checked";
-        private readonly GridEX grid = new GridEX
-        {
-            Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, AutoGenerateColumns = false,
-        };
+        private readonly GridEX grid = new GridEX();
+        /// <summary>The grid as the plain grid control it is drawn by (the rows, cells and their events).</summary>
+        private readonly DataGridView view;
         private readonly TextBox txtSearch = new TextBox { Dock = DockStyle.Top };
         private readonly Label lblDescription = new Label { Dock = DockStyle.Top, AutoSize = false, Height = 20, Visible = false };
         private readonly List<TreeItem> items = new List<TreeItem>();
@@ -73,23 +71,31 @@ namespace AccountingSystemUI
 
         public GridTree()
         {
+            view = grid;
+            view.Dock = DockStyle.Fill;
+            view.AllowUserToAddRows = false;
+            view.AllowUserToDeleteRows = false;
+            view.RowHeadersVisible = false;
+            view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            view.MultiSelect = false;
+            view.AutoGenerateColumns = false;
             Controls.Add(grid);
             Controls.Add(lblDescription);
             Controls.Add(txtSearch);
-            grid.CurrentCellChanged += (sender, e) =>
+            view.CurrentCellChanged += (sender, e) =>
             {
                 if (ShowPathByColumn != null && SelectedItem != null)
                     lblDescription.Text = Convert.ToString(GetValue(SelectedItem, ShowPathByColumn));
                 GridTreeItemSelectionChanged?.Invoke(this, new GridTreeItemSelectedEventArgs(SelectedItem, CurrentTreeItem?.IsChild ?? false));
             };
-            grid.CellDoubleClick += (sender, e) => { if (e.RowIndex >= 0) RaiseItemSelected(); };
-            grid.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; RaiseItemSelected(); } };
-            grid.CellContentClick += Grid_CellContentClick;
-            grid.MouseDown += (sender, e) => { var hit = grid.HitTest(e.X, e.Y); dragged = hit.RowIndex >= 0 ? grid.Rows[hit.RowIndex].Tag as TreeItem : null; };
-            grid.MouseMove += (sender, e) => { if (e.Button == MouseButtons.Left && dragged != null && DragDropedItem != null) grid.DoDragDrop(dragged, DragDropEffects.Move); };
-            grid.AllowDrop = true;
-            grid.DragOver += (sender, e) => e.Effect = e.Data.GetDataPresent(typeof(TreeItem)) ? DragDropEffects.Move : DragDropEffects.None;
-            grid.DragDrop += Grid_DragDrop;
+            view.CellDoubleClick += (sender, e) => { if (e.RowIndex >= 0) RaiseItemSelected(); };
+            view.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; RaiseItemSelected(); } };
+            view.CellContentClick += Grid_CellContentClick;
+            view.MouseDown += (sender, e) => { var hit = view.HitTest(e.X, e.Y); dragged = hit.RowIndex >= 0 ? view.Rows[hit.RowIndex].Tag as TreeItem : null; };
+            view.MouseMove += (sender, e) => { if (e.Button == MouseButtons.Left && dragged != null && DragDropedItem != null) view.DoDragDrop(dragged, DragDropEffects.Move); };
+            view.AllowDrop = true;
+            view.DragOver += (sender, e) => e.Effect = e.Data.GetDataPresent(typeof(TreeItem)) ? DragDropEffects.Move : DragDropEffects.None;
+            view.DragDrop += Grid_DragDrop;
             txtSearch.TextChanged += (sender, e) => ApplySearch();
         }
 
@@ -110,8 +116,8 @@ namespace AccountingSystemUI
             set
             {
                 checkable = value;
-                if (grid.Columns.Contains(CheckColumnName))
-                    grid.Columns[CheckColumnName].Visible = value;
+                if (view.Columns.Contains(CheckColumnName))
+                    view.Columns[CheckColumnName].Visible = value;
             }
         }
 
@@ -128,7 +134,7 @@ namespace AccountingSystemUI
         /// <summary>The property of T whose value is shown above the grid for the selected row.</summary>
         public string ShowPathByColumn { get; set; }
 
-        /// <summary>A text shown above the grid.</summary>
+        /// <summary>A text shown above the view.</summary>
         public string SetDescriptionForLable
         {
             get => lblDescription.Text;
@@ -141,11 +147,11 @@ namespace AccountingSystemUI
 
         public bool GridEnabled
         {
-            get => grid.Enabled;
-            set => grid.Enabled = value;
+            get => view.Enabled;
+            set => view.Enabled = value;
         }
 
-        private TreeItem CurrentTreeItem => grid.CurrentRow?.Tag as TreeItem;
+        private TreeItem CurrentTreeItem => view.CurrentRow?.Tag as TreeItem;
 
         /// <summary>The item of the selected row (null when none).</summary>
         [Browsable(false)]
@@ -162,8 +168,8 @@ namespace AccountingSystemUI
             if (!string.IsNullOrEmpty(fullPathColumnName))
                 ShowPathByColumn = fullPathColumnName;
             grid.Tag = gridTag;
-            grid.Columns.Clear();
-            grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = string.Empty, Width = 28, Visible = Checkable });
+            view.Columns.Clear();
+            view.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = string.Empty, Width = 28, Visible = Checkable });
             foreach (var setting in this.columnSettings)
             {
                 var column = new DataGridViewTextBoxColumn { Name = setting.Key, HeaderText = setting.Caption, ReadOnly = true, Visible = !setting.IsHidden };
@@ -172,7 +178,7 @@ namespace AccountingSystemUI
                 else
                     column.AutoSizeMode = columnAutoResize ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.AllCells;
                 column.DefaultCellStyle.Alignment = setting.RightToLeft == RightToLeft.No ? DataGridViewContentAlignment.MiddleLeft : DataGridViewContentAlignment.MiddleRight;
-                grid.Columns.Add(column);
+                view.Columns.Add(column);
             }
             IsLoaded = true;
             ResetDataSorce(list, false);
@@ -226,17 +232,17 @@ namespace AccountingSystemUI
             foreach (var item in Sorted(ShowingType == ShowingTypeEnum.Tree ? children[null] : items))
                 Add(item, 0);
 
-            grid.Rows.Clear();
+            view.Rows.Clear();
             foreach (var item in ordered)
             {
-                var values = new object[grid.Columns.Count];
+                var values = new object[view.Columns.Count];
                 values[0] = item.Checked;
                 for (int i = 1; i < values.Length; i++)
-                    values[i] = GetValue(item.Item, grid.Columns[i].Name);
+                    values[i] = GetValue(item.Item, view.Columns[i].Name);
                 if (values.Length > 1 && item.Level > 0)
                     values[1] = new string(' ', item.Level * 4) + values[1];
-                int index = grid.Rows.Add(values);
-                grid.Rows[index].Tag = item;
+                int index = view.Rows.Add(values);
+                view.Rows[index].Tag = item;
             }
             ApplySearch();
         }
@@ -244,8 +250,8 @@ namespace AccountingSystemUI
         private void ApplySearch()
         {
             string text = txtSearch.Text.Trim();
-            grid.CurrentCell = null;
-            foreach (DataGridViewRow row in grid.Rows)
+            view.CurrentCell = null;
+            foreach (DataGridViewRow row in view.Rows)
                 row.Visible = text.Length == 0 || row.Cells.Cast<DataGridViewCell>().Skip(1).Any(c => Convert.ToString(c.Value).Contains(text));
         }
 
@@ -253,7 +259,7 @@ namespace AccountingSystemUI
 
         /// <summary>The items of the rows shown (after the search).</summary>
         public IEnumerable<T> GetShowedItems<T>() =>
-            grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => (r.Tag as TreeItem)?.Item).OfType<T>();
+            view.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => (r.Tag as TreeItem)?.Item).OfType<T>();
 
         public List<T> GetChecked<T>() => items.Where(p => p.Checked).Select(p => p.Item).OfType<T>().ToList();
 
@@ -269,13 +275,13 @@ namespace AccountingSystemUI
 
         private void RefreshChecks()
         {
-            foreach (DataGridViewRow row in grid.Rows)
+            foreach (DataGridViewRow row in view.Rows)
                 row.Cells[0].Value = (row.Tag as TreeItem)?.Checked ?? false;
         }
 
         private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex != 0 || !(grid.Rows[e.RowIndex].Tag is TreeItem item))
+            if (e.RowIndex < 0 || e.ColumnIndex != 0 || !(view.Rows[e.RowIndex].Tag is TreeItem item))
                 return;
             if (MultiselectedmodeOnlyCanSelectedChild && !item.IsChild)
                 return;
@@ -290,7 +296,7 @@ namespace AccountingSystemUI
             if (AutoCheckTreeStyle)
                 foreach (var child in Descendants(item))
                     child.Checked = item.Checked;
-            grid.EndEdit();
+            view.EndEdit();
             RefreshChecks();
             RowCheckStateChanged?.Invoke(this, new RowCheckStateChangeEventArgs(row, CheckStateChangeType.RowChange, state, old));
         }
@@ -306,9 +312,9 @@ namespace AccountingSystemUI
 
         private void Grid_DragDrop(object sender, DragEventArgs e)
         {
-            var point = grid.PointToClient(new Point(e.X, e.Y));
-            var hit = grid.HitTest(point.X, point.Y);
-            var target = hit.RowIndex >= 0 ? grid.Rows[hit.RowIndex].Tag as TreeItem : null;
+            var point = view.PointToClient(new Point(e.X, e.Y));
+            var hit = view.HitTest(point.X, point.Y);
+            var target = hit.RowIndex >= 0 ? view.Rows[hit.RowIndex].Tag as TreeItem : null;
             var source = e.Data.GetData(typeof(TreeItem)) as TreeItem;
             if (source != null && target != null && source != target)
                 DragDropedItem?.Invoke(this, new DragDropedEventArgs(source.Item, target.Item));
@@ -318,23 +324,23 @@ namespace AccountingSystemUI
         /// <summary>Selects the row with this id (none for null).</summary>
         public void SelectBy(Guid? id)
         {
-            foreach (DataGridViewRow row in grid.Rows)
+            foreach (DataGridViewRow row in view.Rows)
                 if (id != null && (row.Tag as TreeItem)?.ID == id && row.Visible)
                 {
-                    grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    view.CurrentCell = row.Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
                     return;
                 }
-            grid.ClearSelection();
+            view.ClearSelection();
         }
 
         /// <summary>Moves the selection one row down.</summary>
         public void GoDown()
         {
-            int index = grid.CurrentRow?.Index ?? -1;
-            for (int i = index + 1; i < grid.Rows.Count; i++)
-                if (grid.Rows[i].Visible)
+            int index = view.CurrentRow?.Index ?? -1;
+            for (int i = index + 1; i < view.Rows.Count; i++)
+                if (view.Rows[i].Visible)
                 {
-                    grid.CurrentCell = grid.Rows[i].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    view.CurrentCell = view.Rows[i].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
                     return;
                 }
         }

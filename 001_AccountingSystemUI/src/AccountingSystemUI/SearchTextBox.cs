@@ -64,16 +64,16 @@ namespace AccountingSystemUI
                         }
                 }
             }
-            else if (_grid != null && _grid.Rows.Count > 0)
+            else if (_grid is DataGridView rows && rows.Rows.Count > 0)
             {
-                int start = next && _grid.CurrentRow != null ? _grid.CurrentRow.Index + 1 : 0;
-                for (int i = 0; i < _grid.Rows.Count; i++)
+                int start = next && rows.CurrentRow != null ? rows.CurrentRow.Index + 1 : 0;
+                for (int i = 0; i < rows.Rows.Count; i++)
                 {
-                    var row = _grid.Rows[(start + i) % _grid.Rows.Count];
+                    var row = rows.Rows[(start + i) % rows.Rows.Count];
                     foreach (DataGridViewCell cell in row.Cells)
                         if (row.Visible && Convert.ToString(cell.FormattedValue).Contains(text))
                         {
-                            _grid.CurrentCell = cell;
+                            rows.CurrentCell = cell;
                             return;
                         }
                 }
