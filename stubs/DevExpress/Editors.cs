@@ -72,7 +72,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; set; } = true;
     }
 
-    public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
+    public partial class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
         public new int Add(LookUpColumnInfo column) { base.Add(column); return Count - 1; }
     }
@@ -101,7 +101,7 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description ?? Value?.ToString() ?? "";
     }
 
-    public class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
+    public partial class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
         public void Add(object value) => base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
         public void Add(object value, string description) => base.Add(new CheckedListBoxItem(value, description));
@@ -181,7 +181,7 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
     }
 
-    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         internal event EventHandler BindingChanged;
         private object dataSource;
@@ -194,7 +194,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowFooter { get; set; } = true;
     }
 
-    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
@@ -209,14 +209,12 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
     }
 
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
     {
-        public string Caption { get; set; } = "";
     }
 
-    public class RepositoryItemColorPickEdit : RepositoryItemPopupBase
+    public class RepositoryItemColorPickEdit : RepositoryItemColorEdit
     {
-        public Color AutomaticColor { get; set; }
     }
 }
 
@@ -225,7 +223,7 @@ namespace DevExpress.XtraEditors
     public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
 
     /// <summary>A text editor: a TextBox whose Properties carry its appearance, mask and format.</summary>
-    public class TextEdit : TextBox
+    public partial class TextEdit : TextBox
     {
         private bool loaded;
         private readonly RepositoryItemTextEdit properties;
@@ -235,6 +233,7 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.Owner = this;
             properties.ReadOnlyChanged += (s, e) => base.ReadOnly = properties.ReadOnly;
+            properties.Hook(this);
         }
 
         protected virtual RepositoryItemTextEdit CreateRepositoryItem() => new RepositoryItemTextEdit();
@@ -365,7 +364,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Drop-down list of check boxes; EditValue lists the checked values, joined by SeparatorChar.</summary>
-    public class CheckedComboBoxEdit : PopupBaseEdit
+    public partial class CheckedComboBoxEdit : PopupBaseEdit
     {
         protected override RepositoryItemTextEdit CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
         public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
@@ -400,10 +399,11 @@ namespace DevExpress.XtraEditors
 
         public override object EditValue
         {
-            get => string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value));
+            get => Properties.EditValueType == EditValueTypeCollection.List ? Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList()
+                : (object)string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value));
             set
             {
-                var values = (value?.ToString() ?? "").Split(Properties.SeparatorChar).Select(v => v.Trim()).ToList();
+                var values = value is IEnumerable<object> list ? list.Select(v => v?.ToString()).ToList() : (value?.ToString() ?? "").Split(Properties.SeparatorChar).Select(v => v.Trim()).ToList();
                 foreach (var item in Properties.Items)
                     item.CheckState = values.Contains(item.Value?.ToString()) ? CheckState.Checked : CheckState.Unchecked;
                 RefreshText();
@@ -414,7 +414,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A colour editor: shows the colour, and a double click picks another one.</summary>
-    public class ColorPickEdit : TextEdit
+    public partial class ColorPickEdit : ColorPickEditBase
     {
         private Color color = Color.Empty;
         public ColorPickEdit() { ((TextBox)this).ReadOnly = true; }
@@ -446,7 +446,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A drop-down list bound to Properties.DataSource: shows DisplayMember, EditValue is the ValueMember.</summary>
-    public class LookUpEdit : ComboBox
+    public partial class LookUpEdit : ComboBox
     {
         public LookUpEdit()
         {
@@ -476,12 +476,12 @@ namespace DevExpress.XtraEditors
             base.OnSelectedValueChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
-        protected override void OnDropDown(EventArgs e) { base.OnDropDown(e); if (ReadOnly) BeginInvoke((Action)(() => DroppedDown = false)); }
+        protected override void OnDropDown(EventArgs e) { base.OnDropDown(e); if (ReadOnly || QueryPopUpCancelled()) BeginInvoke((Action)(() => DroppedDown = false)); }
         protected override void OnKeyDown(KeyEventArgs e) { if (ReadOnly) e.Handled = true; base.OnKeyDown(e); }
     }
 
     /// <summary>A check box whose Properties carry its caption and appearance.</summary>
-    public class CheckEdit : CheckBox
+    public partial class CheckEdit : CheckBox
     {
         public CheckEdit()
         {
@@ -496,7 +496,7 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e) { if (!ReadOnly) base.OnClick(e); }
     }
 
-    public class ImageOptions
+    public partial class ImageOptions
     {
         private readonly ButtonBase owner;
         private ImageLocation location;
@@ -566,7 +566,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A push button with an Appearance.</summary>
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         private static readonly ToolTipController defaultToolTipController = new ToolTipController();
         private readonly StateAppearances stateAppearances;
@@ -609,7 +609,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A label whose Appearance sets its font, colours and alignment.</summary>
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         private readonly StateAppearances stateAppearances;
         private LabelAutoSizeMode autoSizeMode;
@@ -648,7 +648,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a DevExpress border style.</summary>
-    public class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : Panel, ISupportInitialize
     {
         private BorderStyles borderStyle;
         public void BeginInit() { }

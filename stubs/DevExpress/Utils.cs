@@ -21,7 +21,7 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
     }
 
-    public class TextOptions
+    public partial class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
@@ -72,7 +72,7 @@ namespace DevExpress.Utils.Drawing
 
 namespace DevExpress.Utils.Menu
 {
-    public class DXMenuItem
+    public partial class DXMenuItem
     {
         public DXMenuItem() { }
         public DXMenuItem(string caption) { Caption = caption; }
@@ -87,9 +87,9 @@ namespace DevExpress.Utils.Menu
         public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
     }
 
-    public class DXMenuItemCollection : Collection<DXMenuItem> { }
+    public partial class DXMenuItemCollection : Collection<DXMenuItem> { }
 
-    public class DXPopupMenu : DXMenuItem
+    public partial class DXPopupMenu : DXMenuItem
     {
         public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
 

@@ -83,7 +83,7 @@ namespace DevExpress.XtraGrid
 namespace DevExpress.XtraGrid.Columns
 {
     /// <summary>What the user may do with a column.</summary>
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
@@ -368,7 +368,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ReadOnly { get => readOnly; set { readOnly = value; view.ApplyOptions(); } }
     }
 
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         private readonly GridView view;
         private bool showColumnHeaders = true;
@@ -388,7 +388,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridBestFitMode { Default, Fast, Full }
 
     /// <summary>The looks of a grid view's parts.</summary>
-    public class GridViewAppearances
+    public partial class GridViewAppearances
     {
         public DevExpress.Utils.AppearanceObject EvenRow { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject OddRow { get; } = new DevExpress.Utils.AppearanceObject();
@@ -397,7 +397,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Utils.AppearanceObject HeaderPanel { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
-    public class GridOptionsSelection
+    public partial class GridOptionsSelection
     {
         /// <summary>Whether the focused cell is drawn apart from the rest of its row; kept, the plain grid selects whole rows.</summary>
         public bool EnableAppearanceFocusedCell { get; set; } = true;
@@ -503,6 +503,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (GridControl == null) return;
             GridControl.MouseUp += Grid_MouseUp;
             HookGridEvents(GridControl);
+            HookAccountingEvents(GridControl);
             GridControl.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             GridControl.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             GridControl.DataSourceChanged += (s, e) =>
@@ -560,6 +561,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         partial void HookGridEvents(GridControl grid);
+        partial void HookAccountingEvents(GridControl grid);
 
         private void Grid_MouseUp(object sender, MouseEventArgs e)
         {
@@ -575,7 +577,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         public Point HitPoint { get; set; }
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
@@ -590,7 +592,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 namespace DevExpress.XtraGrid.Views.Base
 {
     /// <summary>A view's column filters, one per column; every change filters the view's rows again.</summary>
-    public class ViewFilter
+    public partial class ViewFilter
     {
         private readonly GridView view;
         private readonly System.Collections.Generic.List<(GridColumn Column, ColumnFilterInfo Info)> items = new System.Collections.Generic.List<(GridColumn, ColumnFilterInfo)>();
