@@ -18,7 +18,7 @@ namespace DevExpress.Utils
         public string Text { get; set; }
     }
 
-    public class ToolTipTitleItem : BaseToolTipItem
+    public partial class ToolTipTitleItem : BaseToolTipItem
     {
     }
 
@@ -32,7 +32,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class SuperToolTip
+    public partial class SuperToolTip
     {
         public IndexedCollection<BaseToolTipItem> Items { get; } = new IndexedCollection<BaseToolTipItem>();
     }
@@ -45,16 +45,16 @@ namespace DevExpress.XtraEditors
 
     public enum TileItemContentAlignment
     {
-        Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight
+        Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual
     }
 
-    public enum TileItemImageScaleMode { Default, NoScale, Squeeze, Stretch, ZoomInside, ZoomOutside }
+    public enum TileItemImageScaleMode { Default, NoScale, Squeeze, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical }
 
     public enum TileControlImageToTextAlignment { None, Left, Top, Right, Bottom }
 
-    public enum TileControlScrollMode { Default, None, ScrollBar, Buttons, Touch }
+    public enum TileControlScrollMode { Default, None, ScrollBar, Buttons, Touch, ScrollButtons, TouchScrollBar }
 
-    public class TileItemImageOptions
+    public partial class TileItemImageOptions
     {
         public Image Image { get; set; }
         public Size ImageSize { get; set; }
@@ -62,7 +62,7 @@ namespace DevExpress.XtraEditors
         public TileItemContentAlignment ImageAlignment { get; set; }
     }
 
-    public class TileItemElement
+    public partial class TileItemElement
     {
         public string Text { get; set; }
         public TileItemContentAlignment TextAlignment { get; set; }
@@ -78,7 +78,7 @@ namespace DevExpress.XtraEditors
 
     public delegate void TileItemClickEventHandler(object sender, TileItemEventArgs e);
 
-    public class TileItem
+    public partial class TileItem
     {
         public string Name { get; set; }
         public object Tag { get; set; }
@@ -120,7 +120,7 @@ namespace DevExpress.XtraEditors
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class TileControl : FlowLayoutPanel
+    public partial class TileControl : FlowLayoutPanel
     {
         private readonly ToolTip toolTip = new ToolTip();
 
@@ -177,6 +177,10 @@ namespace DevExpress.XtraEditors
                 Tag = item
             };
             item.Appearance.ApplyTo(tile);
+            item.AppearanceItem.Normal.ApplyTo(tile);
+            tile.Visible = item.Visible;
+            tile.Enabled = item.Enabled;
+            item.VisibleChanged += (s, e) => tile.Visible = item.Visible;
             var title = item.SuperTip?.Items.OfType<ToolTipTitleItem>().FirstOrDefault();
             if (title != null) toolTip.SetToolTip(tile, title.Text);
             tile.MouseUp += (s, e) =>

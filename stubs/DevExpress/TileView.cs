@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors.TableLayout
         public TableDefinitionLength Length { get; } = new TableDefinitionLength();
     }
 
-    public class TableRowDefinition
+    public partial class TableRowDefinition
     {
         public TableDefinitionLength Length { get; } = new TableDefinitionLength();
     }
@@ -75,13 +75,13 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Tile
 {
-    public class TileViewItemElementAppearances
+    public partial class TileViewItemElementAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
     }
 
     /// <summary>A part of a tile: in the template, bound to a column; in a row's tile, holding that cell's text.</summary>
-    public class TileViewItemElement
+    public partial class TileViewItemElement
     {
         public string Text { get; set; }
         public GridColumn Column { get; set; }
@@ -98,7 +98,7 @@ namespace DevExpress.XtraGrid.Views.Tile
     }
 
     /// <summary>The tile of one row.</summary>
-    public class TileViewItem
+    public partial class TileViewItem
     {
         public TileViewItem(int rowHandle, List<TileViewItemElement> elements)
         {
@@ -134,7 +134,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public TileControlScrollMode ScrollMode { get; set; }
     }
 
-    public class TileViewAppearances
+    public partial class TileViewAppearances
     {
         public AppearanceObject ItemFocused { get; } = new AppearanceObject();
         public AppearanceObject ItemHovered { get; } = new AppearanceObject();
@@ -142,7 +142,7 @@ namespace DevExpress.XtraGrid.Views.Tile
         public AppearanceObject ItemPressed { get; } = new AppearanceObject();
     }
 
-    public class TileView : ColumnView
+    public partial class TileView : ColumnView
     {
         public TileViewAppearances Appearance { get; } = new TileViewAppearances();
         public BorderStyles BorderStyle { get; set; }
@@ -156,19 +156,22 @@ namespace DevExpress.XtraGrid.Views.Tile
         /// <summary>The tile of a row: the template's elements with their columns' cell texts.</summary>
         public TileViewItem GetItem(int rowHandle)
         {
-            return new TileViewItem(rowHandle, TileTemplate.Select(t => new TileViewItemElement
+            var item = new TileViewItem(rowHandle, TileTemplate.Select(t => new TileViewItemElement
             {
                 Column = t.Column,
                 ColumnIndex = t.ColumnIndex,
                 RowIndex = t.RowIndex,
                 Text = t.Column == null ? t.Text : GetRowCellValue(rowHandle, t.Column)?.ToString()
             }).ToList());
+            OnItemCustomize(item);
+            return item;
         }
 
         protected override void OnGridControlChanged()
         {
             base.OnGridControlChanged();
             if (GridControl == null) return;
+            HookMouseDown();
             GridControl.CellClick += (s, e) =>
             {
                 if (GridControl.MainView == this && IsValidRowHandle(e.RowIndex))
