@@ -13,7 +13,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.Utils
 {
-    public class BaseToolTipItem
+    public partial class BaseToolTipItem
     {
         public string Text { get; set; }
     }

@@ -37,7 +37,7 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Font and colours of a control part; Changed lets the owner apply them.</summary>
-    public class AppearanceObject
+    public partial class AppearanceObject
     {
         private Font font;
         private Color foreColor, backColor;

@@ -96,7 +96,7 @@ namespace DevExpress.XtraGrid.Columns
     }
 
     /// <summary>The footer summary of a column; SummaryValue is worked out from the view's rows.</summary>
-    public class GridColumnSummaryItem
+    public partial class GridColumnSummaryItem
     {
         private readonly GridColumn column;
         internal GridColumnSummaryItem(GridColumn column) { this.column = column; }
@@ -154,7 +154,7 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() => GetCaption();
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public partial class GridColumnCollection : Collection<GridColumn>
     {
         private readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }
@@ -172,7 +172,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
-    public abstract class BaseView : Component, ISupportInitialize
+    public abstract partial class BaseView : Component, ISupportInitialize
     {
         private GridControl grid;
         public string Name { get; set; }
@@ -604,9 +604,9 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             items.RemoveAll(i => i.Column == column);
             if (!string.IsNullOrEmpty(filterInfo?.FilterString)) items.Add((column, filterInfo));
-            view.ApplyFilter();
+            OnChanged();
         }
-        public void Clear() { items.Clear(); view.ApplyFilter(); }
+        public void Clear() { items.Clear(); OnChanged(); }
     }
 }
 

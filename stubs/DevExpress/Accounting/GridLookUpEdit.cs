@@ -61,7 +61,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-    public class GridLookUpEdit : ComboBox
+    public partial class GridLookUpEdit : ComboBox
     {
         public GridLookUpEdit()
         {

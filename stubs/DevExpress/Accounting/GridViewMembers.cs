@@ -213,7 +213,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
-    /// <summary>Raised before a view is printed; no printing system is built, so PrintingSystem is null.</summary>
+    /// <summary>Raised before a view is printed, with the page settings it is printed with.</summary>
     public class PrintInitializeEventArgs : EventArgs
     {
         public object PrintingSystem { get; set; }
@@ -314,12 +314,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.Export.ProgressMode ShowProgress { get; set; }
     }
 
-    public class GridOptionsPrint
+    public class GridOptionsPrint : ViewPrintOptionsBase
     {
         public bool AutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public string RtfReportHeader { get; set; }
     }
 
     public class OptionsLayoutGrid
@@ -404,7 +403,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly HashSet<Control> hookedEditors = new HashSet<Control>();
 
         public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
-        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public new GridOptionsPrint OptionsPrint => (GridOptionsPrint)base.OptionsPrint;
+        protected override ViewPrintOptionsBase CreateOptionsPrint() => new GridOptionsPrint();
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
@@ -430,11 +430,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
         public event ValidateRowEventHandler ValidateRow;
         public event InvalidRowExceptionEventHandler InvalidRowException;
-        /// <summary>The plain grid pastes no rows, sorts by value and builds no print, so these are never raised.</summary>
+        /// <summary>The plain grid pastes no rows, sorts by value and shows bound fields only, so these three are never raised.</summary>
         public event ClipboardRowPastingEventHandler ClipboardRowPasting;
         public event CustomColumnSortEventHandler CustomColumnSort;
-        public event PrintInitializeEventHandler PrintInitialize;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event PrintInitializeEventHandler PrintInitialize;
         /// <summary>Asks for a cell's editor while it is edited, as CustomRowCellEdit does.</summary>
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event RowStyleEventHandler RowStyle;
@@ -542,11 +542,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var grid = GridControl;
             if (grid == null) return;
-            PrintInitialize?.Invoke(this, new PrintInitializeEventArgs());
+            var printing = new DevExpress.XtraPrinting.PrintingSystemBase();
+            PrintInitialize?.Invoke(this, new PrintInitializeEventArgs { PrintingSystem = printing });
             using (var bitmap = new Bitmap(Math.Max(1, grid.Width), Math.Max(1, grid.Height)))
             using (var document = new System.Drawing.Printing.PrintDocument())
             using (var dialog = new PrintDialog { Document = document, UseEXDialog = true })
             {
+                document.DefaultPageSettings.Landscape = printing.PageSettings.Landscape;
+                var paper = document.PrinterSettings.PaperSizes.Cast<System.Drawing.Printing.PaperSize>().FirstOrDefault(p => p.Kind == printing.PageSettings.PaperKind);
+                if (paper != null) document.DefaultPageSettings.PaperSize = paper;
                 grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
                 document.PrintPage += (s, e) => { e.Graphics.DrawImage(bitmap, e.MarginBounds.Location); };
                 if (dialog.ShowDialog() == DialogResult.OK) document.Print();

@@ -29,7 +29,7 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Shows its selected page, with a button per visible page to select it.</summary>
-    public class TabPane : Panel
+    public partial class TabPane : Panel
     {
         private readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = false };
         private NavigationPageBase selectedPage;
@@ -50,8 +50,10 @@ namespace DevExpress.XtraBars.Navigation
             get => selectedPage;
             set
             {
+                var oldPage = selectedPage;
                 selectedPage = value;
                 foreach (var page in Pages) page.Visible = page == value;
+                if (oldPage != value) SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(oldPage, value));
                 foreach (RadioButton button in header.Controls) button.Checked = button.Tag == value;
             }
         }
@@ -74,7 +76,7 @@ namespace DevExpress.XtraBars.Navigation
 namespace DevExpress.XtraEditors
 {
     /// <summary>A progress bar whose value is EditValue; Properties hold its Maximum and Step.</summary>
-    public class ProgressBarControl : ProgressBar
+    public partial class ProgressBarControl : ProgressBar
     {
         public ProgressBarControl() { Properties = new RepositoryItemProgressBar { Owner = this }; }
         public RepositoryItemProgressBar Properties { get; }
@@ -99,14 +101,14 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemProgressBar : RepositoryItem
+    public partial class RepositoryItemProgressBar : RepositoryItem
     {
         private ProgressBar Bar => (ProgressBar)Owner;
         public int Maximum { get => Bar.Maximum; set => Bar.Maximum = value; }
         public int Step { get => Bar.Step; set => Bar.Step = value; }
     }
 
-    public class RepositoryItemToggleSwitch : RepositoryItem
+    public partial class RepositoryItemToggleSwitch : RepositoryItem
     {
         private string onText = "On", offText = "Off";
         public string OnText { get => onText; set { onText = value; (Owner as ToggleSwitch)?.ShowState(); } }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class ToolTipController
+    public partial class ToolTipController
     {
         private readonly ToolTip toolTip = new ToolTip();
 

@@ -38,7 +38,7 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class BarItemImageOptions
+    public partial class BarItemImageOptions
     {
         public Image Image { get; set; }
     }

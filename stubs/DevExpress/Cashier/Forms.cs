@@ -30,10 +30,10 @@ namespace DevExpress.XtraEditors
         protected override bool ScaleChildren => false;
     }
 
-    public enum AnimationMode { Default, EnableAll, EnableFirstLoadOnly, DisableAll }
+    public enum AnimationMode { Default, EnableAll, EnableFirstLoadOnly, DisableAll, EnableFluent }
 
     /// <summary>Settings every DevExpress control of the program shares.</summary>
-    public static class WindowsFormsSettings
+    public static partial class WindowsFormsSettings
     {
         public static Font DefaultFont { get; set; } = Control.DefaultFont;
         public static AnimationMode AnimationMode { get; set; }
@@ -71,7 +71,7 @@ namespace DevExpress.XtraWaitForm
 namespace DevExpress.XtraSplashScreen
 {
     /// <summary>Shows a wait form of the given type over its parent form while work runs.</summary>
-    public class SplashScreenManager : Component
+    public partial class SplashScreenManager : Component
     {
         private readonly Form parent;
         private readonly Type waitFormType;

@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
     public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
     /// <summary>A rule's look for the rows whose value meets its condition (kept; the plain grid draws no rules).</summary>
-    public class FormatConditionRuleValue
+    public partial class FormatConditionRuleValue
     {
         public AppearanceObjectEx Appearance { get; } = new AppearanceObjectEx();
         public FormatCondition Condition { get; set; }
@@ -50,7 +50,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButtonImageOptions
+    public partial class EditorButtonImageOptions
     {
         public Image Image { get; set; }
     }
@@ -116,7 +116,7 @@ namespace DevExpress.XtraGrid
     }
 
     /// <summary>A view's conditional look for rows or cells (kept; the plain grid draws no rules).</summary>
-    public class GridFormatRule
+    public partial class GridFormatRule
     {
         public bool ApplyToRow { get; set; }
         public GridColumn Column { get; set; }
