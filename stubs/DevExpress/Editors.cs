@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors.Controls
         protected override void SetItem(int index, object item) { base.SetItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
-    public class CheckedListBoxItem
+    public partial class CheckedListBoxItem
     {
         public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value) { Value = value; }

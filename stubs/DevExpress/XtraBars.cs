@@ -47,7 +47,7 @@ namespace DevExpress.XtraBars
 namespace DevExpress.XtraBars.Navigation
 {
     /// <summary>A side navigation panel holding its elements as child controls.</summary>
-    public class AccordionControl : FlowLayoutPanel
+    public partial class AccordionControl : FlowLayoutPanel
     {
         public AccordionControl() { FlowDirection = FlowDirection.TopDown; WrapContents = false; AutoScroll = true; }
     }

@@ -572,6 +572,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnDisplayIndexChanged += (s, e) => ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
             grid.DataSourceChanged += (s, e) => DataSourceChanged?.Invoke(this, EventArgs.Empty);
             grid.GotFocus += (s, e) => GotFocus?.Invoke(this, e);
+            grid.MouseClick += (s, e) => RaiseClick(e);
             grid.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
             grid.CellBeginEdit += (s, e) =>
             {
