@@ -374,7 +374,7 @@ namespace DevExpress.XtraEditors
 
         protected override PopupBaseForm CreatePopupForm()
         {
-            var form = new PopupBaseForm(this) { Size = new Size(Math.Max(Width, 120), 150) };
+            var form = new DevExpress.XtraEditors.Popup.CheckedPopupContainerForm(this) { Size = new Size(Math.Max(Width, 120), 150) };
             var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
             form.Controls.Add(list);
             form.VisibleChanged += (s, e) =>

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars
 {
     /// <summary>Holds a form's bars and bar items; EndInit puts each bar in the dock control of its side.</summary>
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {
         public BarManager() { Items = new BarItems(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }

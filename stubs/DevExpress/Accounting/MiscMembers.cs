@@ -31,6 +31,19 @@ namespace DevExpress.XtraEditors
         public object Value2 { get; set; }
     }
 
+    public partial class ToggleSwitch
+    {
+        /// <summary>Raised when the switch is turned on or off.</summary>
+        public event EventHandler Toggled;
+        private void OnToggled() => Toggled?.Invoke(this, EventArgs.Empty);
+    }
+
+    public partial class LookUpEdit
+    {
+        /// <summary>The manager of the editor's context menus.</summary>
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+    }
+
     public partial class ProgressBarControl
     {
         public bool ShowProgressInTaskBar { get; set; }
@@ -111,6 +124,13 @@ namespace DevExpress.XtraBars.Navigation
 
     public partial class TabPane
     {
+        /// <summary>The index of the selected page in Pages (-1: none).</summary>
+        public int SelectedPageIndex
+        {
+            get => Pages.IndexOf(SelectedPage);
+            set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; }
+        }
+
         public event SelectedPageChangedEventHandler SelectedPageChanged;
         public DevExpress.XtraEditors.TileItemAppearances AppearanceButton { get; } = new DevExpress.XtraEditors.TileItemAppearances();
     }

@@ -84,7 +84,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An on/off switch: a push-like check box showing Properties.OnText or OffText.</summary>
-    public class ToggleSwitch : CheckBox
+    public partial class ToggleSwitch : CheckBox
     {
         public ToggleSwitch()
         {
@@ -95,7 +95,7 @@ namespace DevExpress.XtraEditors
         public RepositoryItemToggleSwitch Properties { get; }
         public bool IsOn { get => Checked; set => Checked = value; }
         internal void ShowState() => Text = Checked ? Properties.OnText : Properties.OffText;
-        protected override void OnCheckedChanged(EventArgs e) { ShowState(); base.OnCheckedChanged(e); }
+        protected override void OnCheckedChanged(EventArgs e) { ShowState(); base.OnCheckedChanged(e); OnToggled(); }
     }
 }
 

@@ -11,6 +11,9 @@ namespace DevExpress.Utils.Menu
 {
     public enum MenuViewType { Default, Menu, Toolbar, RibbonMiniToolbar }
 
+    /// <summary>What manages an editor's context menus (a bar manager).</summary>
+    public interface IDXMenuManager { }
+
     public partial class DXMenuItem
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
