@@ -668,7 +668,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a caption bar showing Text (when ShowCaption).</summary>
-    public class GroupControl : Panel
+    public partial class GroupControl : Panel
     {
         private bool showCaption = true;
         private const int CaptionHeight = 20;

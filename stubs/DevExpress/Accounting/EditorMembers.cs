@@ -201,7 +201,37 @@ namespace DevExpress.XtraEditors
         public MaskBox MaskBox => maskBox ?? (maskBox = new MaskBox(this));
     }
 
-    public partial class CheckEdit : BaseEdit { }
+    public partial class CheckEdit : BaseEdit
+    {
+        private readonly ToolTip toolTip = new ToolTip();
+        private string toolTipText;
+        /// <summary>The hint shown while the pointer rests on the box.</summary>
+        public string ToolTip { get => toolTipText; set { toolTipText = value; toolTip.SetToolTip(this, value); } }
+    }
+
+    public partial class GroupControl : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>A button whose arrow part (its right end, unless the arrow is hidden) drops DropDownControl down.</summary>
+    public partial class DropDownButton
+    {
+        private const int ArrowWidth = 16;
+        public DevExpress.Utils.Menu.IDXDropDownControl DropDownControl { get; set; }
+        public DropDownArrowStyle DropDownArrowStyle { get; set; }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && DropDownControl is DevExpress.Utils.Menu.DXPopupMenu menu && DropDownArrowStyle != DropDownArrowStyle.Hide && e.X >= Width - ArrowWidth)
+            {
+                menu.ShowPopup(this, new Point(0, Height));
+                return;
+            }
+            base.OnMouseUp(e);
+        }
+    }
 
     public partial class SimpleButton : BaseButton, BaseControl
     {

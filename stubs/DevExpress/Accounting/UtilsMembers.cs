@@ -14,6 +14,9 @@ namespace DevExpress.Utils.Menu
     /// <summary>What manages an editor's context menus (a bar manager).</summary>
     public interface IDXMenuManager { }
 
+    /// <summary>What a drop-down button drops down (a popup menu).</summary>
+    public interface IDXDropDownControl { }
+
     public partial class DXMenuItem
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -30,7 +33,7 @@ namespace DevExpress.Utils.Menu
         public bool IsRightToLeft { get; set; }
     }
 
-    public partial class DXPopupMenu
+    public partial class DXPopupMenu : IDXDropDownControl
     {
         public MenuViewType MenuViewType { get; set; }
     }

@@ -47,7 +47,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A button that can drop a menu down; here a plain button.</summary>
-    public class DropDownButton : SimpleButton { }
+    public partial class DropDownButton : SimpleButton { }
 
     public enum FindMode { Default, Always, FindClick }
 }
