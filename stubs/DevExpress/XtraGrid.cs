@@ -468,6 +468,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (hit.RowIndex >= 0)
             {
                 info.RowHandle = hit.RowIndex;
+                info.Row = GetRow(hit.RowIndex);
                 info.InRow = true;
                 info.InRowCell = hit.ColumnIndex >= 0;
             }

@@ -245,6 +245,9 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
     public partial class GridHitInfo
     {
+        /// <summary>The bound row under the point.</summary>
+        public object Row { get; internal set; }
+
         /// <summary>What the point is over.</summary>
         public GridHitTest HitTest => InRowCell ? GridHitTest.RowCell : InRow ? GridHitTest.Row : InColumn ? GridHitTest.Column : GridHitTest.None;
     }

@@ -42,6 +42,7 @@ namespace DevExpress.Utils.Menu
 namespace DevExpress.Utils
 {
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
 
     public partial class AppearanceObject
     {
@@ -68,6 +69,8 @@ namespace DevExpress.Utils
         public ToolTipTitleItem Title { get; } = new ToolTipTitleItem();
         public ToolTipItem Contents { get; } = new ToolTipItem();
         public ToolTipTitleItem Footer { get; } = new ToolTipTitleItem();
+        /// <summary>Whether the texts are read as HTML; the plain tool tip shows plain text.</summary>
+        public DefaultBoolean AllowHtmlText { get; set; }
     }
 
     public partial class SuperToolTip
@@ -112,6 +115,9 @@ namespace DevExpress.Utils
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipType ToolTipType { get; set; }
+        /// <summary>Where the tip stands and whether it points at its control; the plain tip stands under the control.</summary>
+        public ToolTipLocation ToolTipLocation { get; set; }
+        public bool ShowBeak { get; set; }
     }
 
     public partial class ToolTipController
