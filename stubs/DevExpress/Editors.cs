@@ -501,7 +501,7 @@ namespace DevExpress.XtraEditors
         private readonly ButtonBase owner;
         private ImageLocation location;
         internal ImageOptions(ButtonBase owner) { this.owner = owner; }
-        public Image Image { get => owner.Image; set => owner.Image = value; }
+        public override Image Image { get => owner.Image; set => owner.Image = value; }
 
         /// <summary>A vector image; kept, not drawn (see SvgImage).</summary>
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }

@@ -264,7 +264,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemColorPickEdit Properties => (RepositoryItemColorPickEdit)base.Properties;
     }
 
-    public partial class ImageOptions
+    public partial class ImageOptions : DevExpress.Utils.ImageOptions
     {
         /// <summary>Where the image stands beside the text.</summary>
         public ImageAlignToText ImageToTextAlignment { get; set; }

@@ -8,6 +8,32 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
+namespace DevExpress.Utils
+{
+    /// <summary>The image settings of a control.</summary>
+    public abstract class ImageOptions
+    {
+        public abstract Image Image { get; set; }
+    }
+
+    /// <summary>An image loaded when first shown; the plain controls load images at once, so it carries nothing.</summary>
+    public class DeferredLoadImageInfo { }
+}
+
+namespace DevExpress.XtraEditors.Container
+{
+    /// <summary>What the controls the callers cast to EditorContainer (the grid) share: their look and feel.</summary>
+    public interface EditorContainer
+    {
+        DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public partial class GridControl : DevExpress.XtraEditors.Container.EditorContainer { }
+}
+
 namespace DevExpress.XtraEditors.Mask
 {
     public enum AutoCompleteType { Default, None, Strong, Optimistic }

@@ -20,32 +20,26 @@ namespace DevExpress.XtraBars.Navigation
 
     public class TabNavigationPage : NavigationPageBase { }
 
-    public class NavigationPageCollection : Collection<NavigationPageBase>
+    public class NavigationPageCollection : DevExpress.XtraBars.Docking2010.Base.BaseMutableList<NavigationPageBase>
     {
-        private readonly TabPane owner;
-        internal NavigationPageCollection(TabPane owner) { this.owner = owner; }
+        private readonly NavigationFrame owner;
+        internal NavigationPageCollection(NavigationFrame owner) { this.owner = owner; }
         public void AddRange(NavigationPageBase[] pages) { foreach (var page in pages) Add(page); }
         protected override void InsertItem(int index, NavigationPageBase item) { base.InsertItem(index, item); owner.PageAdded(item); }
     }
 
     /// <summary>Shows its selected page, with a button per visible page to select it.</summary>
-    public partial class TabPane : Panel
+    public partial class TabPane : NavigationPane
     {
         private readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = false };
         private NavigationPageBase selectedPage;
 
         public TabPane()
         {
-            Pages = new NavigationPageCollection(this);
             Controls.Add(header);
         }
 
-        public NavigationPageCollection Pages { get; }
-
-        /// <summary>The pane's size when shown in full.</summary>
-        public Size RegularSize { get => Size; set => Size = value; }
-
-        public NavigationPageBase SelectedPage
+        public override NavigationPageBase SelectedPage
         {
             get => selectedPage;
             set
@@ -58,13 +52,13 @@ namespace DevExpress.XtraBars.Navigation
             }
         }
 
-        internal void PageAdded(NavigationPageBase page)
+        internal override void PageAdded(NavigationPageBase page)
         {
             page.Dock = DockStyle.Fill;
             page.Visible = selectedPage == null;
             Controls.Add(page);
             page.BringToFront();
-            var button = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Tag = page, Text = page.Caption, Checked = selectedPage == null };
+            var button = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, Tag = page, Text = page.Caption, Checked = selectedPage == null };
             button.Click += (s, e) => SelectedPage = page;
             page.HeaderChanged += (s, e) => { button.Text = page.Caption; button.Visible = page.PageVisible; };
             header.Controls.Add(button);
