@@ -20,49 +20,45 @@ namespace DevExpress.XtraBars.Navigation
 
     public class TabNavigationPage : NavigationPageBase { }
 
-    public class NavigationPageCollection : Collection<NavigationPageBase>
+    public class NavigationPageCollection : DevExpress.XtraBars.Docking2010.Base.BaseMutableList<NavigationPageBase>
     {
-        private readonly TabPane owner;
-        internal NavigationPageCollection(TabPane owner) { this.owner = owner; }
+        private readonly NavigationFrame owner;
+        internal NavigationPageCollection(NavigationFrame owner) { this.owner = owner; }
         public void AddRange(NavigationPageBase[] pages) { foreach (var page in pages) Add(page); }
         protected override void InsertItem(int index, NavigationPageBase item) { base.InsertItem(index, item); owner.PageAdded(item); }
     }
 
     /// <summary>Shows its selected page, with a button per visible page to select it.</summary>
-    public class TabPane : Panel
+    public partial class TabPane : NavigationPane
     {
         private readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = false };
         private NavigationPageBase selectedPage;
 
         public TabPane()
         {
-            Pages = new NavigationPageCollection(this);
             Controls.Add(header);
         }
 
-        public NavigationPageCollection Pages { get; }
-
-        /// <summary>The pane's size when shown in full.</summary>
-        public Size RegularSize { get => Size; set => Size = value; }
-
-        public NavigationPageBase SelectedPage
+        public override NavigationPageBase SelectedPage
         {
             get => selectedPage;
             set
             {
+                var oldPage = selectedPage;
                 selectedPage = value;
                 foreach (var page in Pages) page.Visible = page == value;
+                if (oldPage != value) SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs(oldPage, value));
                 foreach (RadioButton button in header.Controls) button.Checked = button.Tag == value;
             }
         }
 
-        internal void PageAdded(NavigationPageBase page)
+        internal override void PageAdded(NavigationPageBase page)
         {
             page.Dock = DockStyle.Fill;
             page.Visible = selectedPage == null;
             Controls.Add(page);
             page.BringToFront();
-            var button = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Tag = page, Text = page.Caption, Checked = selectedPage == null };
+            var button = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, Tag = page, Text = page.Caption, Checked = selectedPage == null };
             button.Click += (s, e) => SelectedPage = page;
             page.HeaderChanged += (s, e) => { button.Text = page.Caption; button.Visible = page.PageVisible; };
             header.Controls.Add(button);
@@ -74,7 +70,7 @@ namespace DevExpress.XtraBars.Navigation
 namespace DevExpress.XtraEditors
 {
     /// <summary>A progress bar whose value is EditValue; Properties hold its Maximum and Step.</summary>
-    public class ProgressBarControl : ProgressBar
+    public partial class ProgressBarControl : ProgressBar
     {
         public ProgressBarControl() { Properties = new RepositoryItemProgressBar { Owner = this }; }
         public RepositoryItemProgressBar Properties { get; }
@@ -82,7 +78,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An on/off switch: a push-like check box showing Properties.OnText or OffText.</summary>
-    public class ToggleSwitch : CheckBox
+    public partial class ToggleSwitch : CheckBox
     {
         public ToggleSwitch()
         {
@@ -93,20 +89,20 @@ namespace DevExpress.XtraEditors
         public RepositoryItemToggleSwitch Properties { get; }
         public bool IsOn { get => Checked; set => Checked = value; }
         internal void ShowState() => Text = Checked ? Properties.OnText : Properties.OffText;
-        protected override void OnCheckedChanged(EventArgs e) { ShowState(); base.OnCheckedChanged(e); }
+        protected override void OnCheckedChanged(EventArgs e) { ShowState(); base.OnCheckedChanged(e); OnToggled(); }
     }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemProgressBar : RepositoryItem
+    public partial class RepositoryItemProgressBar : RepositoryItem
     {
         private ProgressBar Bar => (ProgressBar)Owner;
         public int Maximum { get => Bar.Maximum; set => Bar.Maximum = value; }
         public int Step { get => Bar.Step; set => Bar.Step = value; }
     }
 
-    public class RepositoryItemToggleSwitch : RepositoryItem
+    public partial class RepositoryItemToggleSwitch : RepositoryItem
     {
         private string onText = "On", offText = "Off";
         public string OnText { get => onText; set { onText = value; (Owner as ToggleSwitch)?.ShowState(); } }
