@@ -505,7 +505,7 @@ CREATE TABLE dbo."View_DocumentRelSubsystems" (
   "Description" citext,
   "Date" citext,
   "Number" citext,
-  "[Index]" int NOT NULL
+  "Index" int NOT NULL
 );
 CREATE TABLE dbo."View_ExpenseAccountToAccountPayment" (
   "ID" uuid NOT NULL,
@@ -2522,7 +2522,7 @@ CREATE TABLE dbo."tblChartStyle" (
   "Palette" int NOT NULL,
   "ChartAngleX" int NOT NULL,
   "ChartAngleY" int NOT NULL,
-  "[_3D]" boolean NOT NULL,
+  "_3D" boolean NOT NULL,
   "InsertedDateTime" bigint NOT NULL,
   "ModifiedDateTime" bigint NOT NULL,
   "CreatedByUserID" uuid NOT NULL,
@@ -3161,7 +3161,7 @@ CREATE TABLE dbo."tblDocumentOfWareHouseHandling" (
   "WareHouseHandlingID" uuid NOT NULL,
   "FinancialYearID" uuid NOT NULL,
   "Number" citext NOT NULL,
-  "[Index]" int NOT NULL,
+  "Index" int NOT NULL,
   "Date" int NOT NULL,
   "InsertedDateTime" bigint NOT NULL,
   "ModifiedDateTime" bigint NOT NULL,
@@ -4723,6 +4723,12 @@ CREATE TABLE dbo."tblProductBuyer" (
   "UseFParameterE" boolean NOT NULL,
   "UseFParameterF" boolean NOT NULL,
   "UseFParameterG" boolean NOT NULL,
+  "IsVip" boolean NOT NULL,
+  "IsExtraPrice1" boolean NOT NULL,
+  "IsExtraPrice2" boolean NOT NULL,
+  "IsNormalPrice" boolean NOT NULL,
+  "ProductBuyerTypeID" uuid,
+  "HasCostCenter" boolean NOT NULL,
   "Other_System_id" bigint,
   "CodingForBillingID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -6691,7 +6697,7 @@ CREATE TABLE dbo."tblSalePriceArticle" (
   "IsChild" boolean NOT NULL,
   "BasePrice" numeric(26,8) NOT NULL,
   "Price" numeric(26,8) NOT NULL,
-  "[Percent]" numeric(26,8) NOT NULL,
+  "Percent" numeric(26,8) NOT NULL,
   "PercentWholeSale" numeric(26,8) NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -7203,7 +7209,7 @@ CREATE TABLE dbo."tblWareHouseHandlingEnterProductEnumration" (
   "WareHouseHandlingPeriod" uuid NOT NULL,
   "GenerateTagForEnumrationID" uuid,
   "Number" citext NOT NULL,
-  "[Index]" int NOT NULL,
+  "Index" int NOT NULL,
   "Date" int NOT NULL,
   "InsertedDateTime" bigint NOT NULL,
   "ModifiedDateTime" bigint NOT NULL,
