@@ -22,8 +22,6 @@ namespace AccountingSystemUI
         IShowSubForm, IExtendedOperationBase, IFullScreenable, IExportToExcel,
         IImportFromExcel, IShortcutKeyInfo, ILockDB, IHelp, IPrintable
     {
-        private GridDocument gridDocument1;
-        private List<RelBetweenArticleAndHeader> lstRelations;
 
         /// <summary>
         /// Handles a request from the grid to edit a voucher line that another module created. It

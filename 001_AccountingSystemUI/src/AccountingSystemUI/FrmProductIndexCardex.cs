@@ -129,7 +129,6 @@ namespace AccountingSystemUI
         private GridBand BandInventory;
         private DefaultLabel defaultLabel6;
         private SelectProductIndex selectProductIndex1;
-        private IContainer components = null;
         #endregion
 
         #region Constructor

@@ -21,11 +21,6 @@ namespace AccountingSystemUI
 {
     public partial class FrmTransferInfo : BaseDialog
     {
-        public BLL.QuasazoDataBaseSwitching.DataBaseInfo DataBaseInfoSelected
-        {
-            get;
-        }
-        private RALRIBEX.DevComponent.HProgressBar hProgressBar1;
         /// <summary>
         /// Copies the sale-return invoices the user picks into the financial year in
         /// DataBaseInfoSelected. Each invoice is checked on its own, and the errors from every

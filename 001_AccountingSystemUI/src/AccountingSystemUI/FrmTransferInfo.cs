@@ -16,48 +16,6 @@ namespace AccountingSystemUI
 {
     public partial class FrmTransferInfo : BaseDialog
     {
-        private DefaultComboBox cmbFinancialYear;
-        private FullStatusBar fullStatusBar1;
-        private DefaultLabel defaultLabel1;
-        private DefaultLabel lbl1;
-        private CustomButton btnClose;
-        private DefaultLabel lblCurrenntFYear;
-        private HProgressBar hProgressBar1;
-        private DefaultPanel defaultPanel1;
-        private DefaultPanel defaultPanel2;
-        private TileControl tileControl1;
-        private TileGroup tileGroup2;
-        private TileItem btnDocTransfer;
-        private TileItem tileItem2;
-        private TileItem tileItem3;
-        private TileItem btnTransferMasterData;
-        private TileGroup tileGroup3;
-        private TileItem btnTreasuryTransfer;
-        private TileItem btnChequeReceivedTransfer;
-        private TileItem btnTransferChequePayment;
-        private TileItem btnTransferPolicedocument;
-        private TileItem btnTransferWareHouseBase;
-        private TileItem BtnTransferLoan;
-        private TileItem btnTransferFirstEnter;
-        private TileItem btnTransferSale;
-        private TileItem btnTransferSalePrice;
-        private TileItem btnTransferReceptionBaseInfo;
-        private TileItem btnTransferUsers;
-        private TileGroup tgReception;
-        private TileItem btnReceptionWithoutFactor;
-        private TileItem btnTransferOtherReception;
-        private DefaultPanel defaultPanel3;
-        private TileItem btnTransferSaleFactor;
-        private TileGroup tileGroup6;
-        private TileGroup tileGroup1;
-        private TileGroup tileGroup8;
-        private TileItem btnTransferReturnSaleFactor;
-        private TileItem btnTransferBuyFactor;
-        private TileItem btnTransferReturnBuyFactor;
-        private DefaultCheckBox chbDeleteRelationWithReception;
-        private System.Windows.Forms.Label lblMessage;
-        private TileItem btnTransferDocument;
-        private IContainer components = null;
 
         /// <summary>
         /// Builds the dialog's year picker. Only other financial years of the current company are

@@ -4,7 +4,6 @@ using System.Linq;
 namespace AccountingSystemUI
 {
     public partial class HafezService {
-        private readonly Random random;
         /// <summary>
         /// Picks one entry from GetBeits with uniform probability. Random.Next(n) returns a value
         /// from 0 to n - 1, so the index always lies inside the collection when it has entries.

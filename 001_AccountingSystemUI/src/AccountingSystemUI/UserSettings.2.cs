@@ -116,13 +116,6 @@ namespace AccountingSystemUI
         private static Guid setting_GuidDescriptionInSaleFactor =
             new Guid("89464b52-b8b1-4ddf-ba82-f763a5e048c4");
 
-        /// <summary>
-        /// This key spans two lines only for width; the declaration is the same as the single-line
-        /// ones.
-        /// </summary>
-        private static Guid
-            setting_GuidCurrentFinancialYearForCashier =
-                new Guid("a09a1d4e-b680-4a6b-ba53-9ff4d87b54ab");
 
         private static Guid settings_GuidPinState =
             new Guid("a41ab41e-c46e-4c2d-8b1c-b37157756e71");
@@ -200,8 +193,6 @@ namespace AccountingSystemUI
         private static Guid settings_GuidSettingMinShrinkSize =
             new Guid("7d62597c-83c5-4023-9730-76f099849ad2");
 
-        private static Guid settings_GuidSettingBackupPath =
-            new Guid("4db21ad1-55aa-4e4c-85c3-ee5af2d72e1c");
 
         /// <summary>
         /// The sale and buy sides each have their own fixed-coding key for rounding and for
@@ -313,15 +304,7 @@ namespace AccountingSystemUI
             settings_DisableReceiptFactorWareHouseNameNav =
                 new Guid("e57254ae-928d-4864-947e-15f93142ba65");
 
-        /// <summary>
-        /// Round amount and round direction are two separate stored values. A reader that wants
-        /// rounding needs both.
-        /// </summary>
-        private static Guid settings_RoundAmount =
-            new Guid("0e697d2b-a3a8-46c3-a1ad-d34b66bc6361");
 
-        private static Guid settings_RoundToUp =
-            new Guid("d70ed8ad-6691-46fa-8410-dfeb61554bc2");
 
         private static Guid settings_SalePriceMethod =
             new Guid("e8fa6ebe-58df-4d05-9539-f1e44a44427a");
@@ -349,13 +332,6 @@ namespace AccountingSystemUI
 
         #region property
 
-        /// <summary>
-        /// From here on most keys are get-only auto-properties. They are set once when the type is
-        /// initialised and cannot be reassigned. Guid is a value type, so each read hands the
-        /// caller its own copy.
-        /// </summary>
-        public static Guid Settings_GetSalePricingFromSever { get; } =
-            new Guid("432fdbe0-2e5d-40a0-8876-a58a2050fe7c");
 
         public static Guid Settings_ResturanTagSetting { get; } =
             new Guid("8ef05ae6-6527-4a5c-8600-e09b6dda2f67");
@@ -478,27 +454,9 @@ namespace AccountingSystemUI
         private static Guid settingIdInTableVersion =
             new Guid("2f913751-b477-46b6-bdcd-382a1d91abac");
 
-        /// <summary>
-        /// آی دی تنظیم کدینگ بانک
-        /// </summary>
-        public static Guid Settings_GuidFixedCodingForBank { get; } =
-            new Guid("288bb33e-aeb9-414c-a75b-5781e39708f4");
 
-        /// <summary>
-        /// The bank keys come as a group of coding, name and document type. The cash group that
-        /// follows has only coding and last-selected coding.
-        /// </summary>
-        public static Guid Settings_GuidFixedNameForBank { get; } =
-            new Guid("ccf74fdb-a817-4055-9c1c-4ff708a2808f");
 
-        public static Guid Settings_GuidFixedMadrakTypeForBank { get; } =
-            new Guid("aac46e21-033b-4a15-8f5d-a0f19100296e");
 
-        /// <summary>
-        /// آی دی تنظیم کدینگ صندوق
-        /// </summary>
-        public static Guid Settings_GuidFixedCodingForCash { get; } =
-            new Guid("e442c39a-b073-43b2-ba3b-6b99eb252ab1");
 
         /// <summary>
         /// This key keeps the last coding chosen for cash, which is separate from the fixed coding
@@ -513,52 +471,16 @@ namespace AccountingSystemUI
         public static Guid Settings_GuidIsShowTiles { get; } =
             new Guid("f217ba4a-6a72-47d5-a81f-8c29842dcf64");
 
-        /// <summary>
-        /// This public key differs from the private settings_GuidPinState field and has its own
-        /// literal. Reading one never returns the other's value.
-        /// </summary>
-        public static Guid settings_ChangePinState { get; } =
-            new Guid("d2d68966-c6b0-46f3-9011-f01ae157b54c");
 
-        public static Guid settings_ScaleMeasurement { get; } =
-            new Guid("d27284c1-9275-4c1c-bdbe-09563079847e");
 
-        /// <summary>
-        /// The buyer keys that follow set creation defaults: optional names, default first and last
-        /// name, mobile number used as the code, and whether codes may repeat.
-        /// </summary>
-        public static Guid
-            settings_IsProductBuyerNameAndLastnameOptional { get; } =
-                new Guid("84460cbe-c287-4f2b-89f6-bfbaf9f282ee");
 
-        public static Guid settings_ProductBuyerDefaultName { get; } =
-            new Guid("8f6fc135-496f-4efa-957a-e7d5ed65b505");
 
-        public static Guid settings_ProductBuyerDefaultLastName { get; } =
-            new Guid("c34635ae-3f17-4765-8b26-28ebfcfed3cd");
 
-        public static Guid settings_UseProductBuyerMobileAsCode { get; } =
-            new Guid("48734648-79c9-45da-838c-5cc2297105b2");
 
-        /// <summary>
-        /// When the stored value allows duplicates, uniqueness of the buyer code is no longer
-        /// something other code can rely on.
-        /// </summary>
-        public static Guid
-            settings_ProductBuyerCodeCanBeDuplicate { get; } =
-                new Guid("57fe2e13-d698-4c10-b106-2385a8d85d3b");
 
-        public static Guid Settings_UseBuyFactorPriceInSalePrice { get; } =
-            new Guid("18df86d4-b57f-414d-b274-67018a6b71df");
 
-        public static Guid settings_GetPriceFromProduct { get; } =
-            new Guid("b9db45e9-f7e9-4c51-bf27-b3000a375fe4");
 
-        public static Guid Settings_ProductByerID { get; } =
-            new Guid("169f9ff7-aa31-49e4-aeb7-a50590167b63");
 
-        public static Guid Settings_KioskPassword { get; } =
-            new Guid("f232bd09-1456-4c80-a10f-817fdcafb270");
 
         /// <summary>
         /// Automatic handling for sale invoices and for return invoices is kept under two keys, so
@@ -588,11 +510,7 @@ namespace AccountingSystemUI
         public static Guid Settings_UseExhibitorAutomaticCoding { get; } =
             new Guid("73853adb-c642-4d53-9699-6fd6f75b94d8");
 
-        public static Guid Settings_CodingForExhibitorIncome { get; } =
-            new Guid("b6eac409-ff32-42dc-9f32-e9b3ee05c3af");
 
-        public static Guid Settings_CodingForExhibitor { get; } =
-            new Guid("6d7fcb3b-7194-454f-8668-ee3908be002b");
 
         public static Guid Settings_ExhibitorDefaultEnableState { get; } =
             new Guid("27e4da85-3e81-40e9-aaa2-e414a22f00b4");
@@ -600,17 +518,9 @@ namespace AccountingSystemUI
         public static Guid Settings_UseCashierAutomaticCoding { get; } =
             new Guid("6bda645d-c72f-441a-93b0-4e971617e687");
 
-        public static Guid Settings_CodingForCashDeductAndSurplusage { get; }
-            = new Guid("f5c13561-4e37-401a-8c6a-f82de9baade3");
 
-        public static Guid Settings_CodingForCashCashier { get; } =
-            new Guid("7f45e88c-3166-45d7-95a8-f32e411b2b2b");
 
-        public static Guid Settings_CodingForCashOverDeductAndSurplusage { get; }
-            = new Guid("cb45275c-c82c-4013-bcca-40d3f7c88ba4");
 
-        public static Guid Settings_CashierDefaultGroup { get; } =
-            new Guid("dad71781-2c2e-4ea4-9ec0-b14bc1d3574b");
 
         /// <summary>
         /// This key holds the default deficit limit given to new cashiers. Existing cashiers keep
@@ -1457,74 +1367,24 @@ namespace AccountingSystemUI
         public static Guid Settings_VelmeLorPublisherAttributeID { get; } =
             new Guid("6c2d2aae-3a20-40eb-8553-8667e5a6c8b8");
 
-        public static Guid Settings_VelmeLorPrintTypeAttributeID { get; } =
-            new Guid("e904d1e9-b385-451b-b762-96a96abe0843");
 
-        public static Guid
-            Settings_VelmeLorPublicationYearAttributeID { get; } =
-                new Guid("33291f75-7b23-4810-a71f-0c2cdc67a943");
 
-        public static Guid Settings_VelmeLorCoverTypeAttributeID { get; } =
-            new Guid("61b33153-a574-4d09-b5ea-45564da23af5");
 
-        public static Guid Settings_VelmeLorPageCountAttributeID { get; } =
-            new Guid("efe13adf-fa40-4765-a990-5167b4d66f73");
 
-        public static Guid Settings_VelmeLorTranslatorAttributeID { get; } =
-            new Guid("db1f5eb1-3a7b-4453-a600-f62e78366bb0");
 
-        public static Guid Settings_VelmeLorAuthorAttributeID { get; } =
-            new Guid("801ef65a-563a-4414-ab24-8d5f99c7b285");
 
-        public static Guid Settings_VelmeLorDiscountParameterID { get; } =
-            new Guid("fd7aaf83-f712-4dc7-9bf5-261018570e89");
 
-        public static Guid Settings_VelmeLorTaxParameterID { get; } =
-            new Guid("f71a4e7a-607e-4aad-9dc1-46b35d21fdb3");
 
-        public static Guid Settings_VelmeLorShippingParameterID { get; } =
-            new Guid("524130ff-73cc-4525-a214-7c66acd0c757");
 
-        public static Guid Settings_VelmeLorIsPriceToman { get; } =
-            new Guid("9f7a4f27-9ff7-4ecf-a4c6-52995989be4b");
 
-        /// <summary>
-        /// The tax-reporting keys cover the base URL, memory ID, private key and certificate, plus
-        /// parameter lists. These keys only locate the stored values and hold none of them.
-        /// </summary>
-        public static Guid Settings_TaxCollectBaseUrl { get; } =
-            new Guid("7185e1a0-daf8-4301-bafc-778fd0753d64");
 
-        public static Guid Settings_TaxCollectMemoryId { get; } =
-            new Guid("e0aab2f4-f6bd-48f3-9a88-2728eb1153be");
 
-        public static Guid Settings_TaxCollectPrivateKey { get; } =
-            new Guid("3c44b428-f457-4e9c-8427-6885e94b0db6");
 
-        public static Guid Settings_TaxCollectCertificate { get; } =
-            new Guid("78427f08-d647-450b-b359-8a631f063a0b");
 
-        public static Guid
-            Settings_TaxCollectDiscountParameters { get; } =
-                new Guid("2c6f4be2-5e88-4192-8f8c-5f584826a422");
 
-        public static Guid Settings_TaxCollectTaxParameters { get; } =
-            new Guid("9be42f14-1188-415f-827a-21d429ddbde9");
 
-        public static Guid
-            Settings_TaxCollectOtherTaxAndTollParameter { get; } =
-                new Guid("eff8bffe-8adc-4f82-b5c2-aad7577c177b");
 
-        public static Guid
-            Settings_TaxCollectOtherLegallFundsParameter { get; } =
-                new Guid("91598c80-685f-4045-9adc-70700931133a");
 
-        /// <summary>
-        /// This key keeps the last serial number used for tax reporting. Whatever writes it has to
-        /// keep the stored value in order between runs.
-        /// </summary>
-        public static Guid Settings_TaxCollectLastSerialNumber { get; } =
-            new Guid("7fe57e22-1c3b-4f82-9dfd-9372283e2ee6");
 
         #endregion
     }

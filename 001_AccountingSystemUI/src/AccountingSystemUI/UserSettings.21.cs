@@ -55,21 +55,6 @@ namespace AccountingSystemUI
         #endregion
 
         #region [====== Global Setting ======]
-        public static bool UsedSadrPosScale
-        {
-            // Global flag only, taken from the row whose UserID is null. The comparison is ordinal
-            // and case-sensitive, so "true" or "TRUE" reads as false, and a missing row reads as
-            // false too.
-            get => userSettings.FirstOrDefault(q => q.OperationID == Settings_UsedSadrPosScale && !q.UserID.HasValue)?.Value == "True";
-            // The setter changes only the in-memory row. When no global row exists, the
-            // null-conditional makes assignment do nothing, and no row is created.
-            set => userSettings.FirstOrDefault(q => q.OperationID == Settings_UsedSadrPosScale && !q.UserID.HasValue)?.SetValue(value);
-        }
-        public static bool SadrPosScaleShowProductList
-        {
-            get => userSettings.FirstOrDefault(q => q.OperationID == Settings_SadrPosScaleShowProductList && !q.UserID.HasValue)?.Value == "True";
-            set => userSettings.FirstOrDefault(q => q.OperationID == Settings_SadrPosScaleShowProductList && !q.UserID.HasValue)?.SetValue(value);
-        }
         #endregion
 
         #region [====== حقوق دستمزد ======]
@@ -99,7 +84,6 @@ namespace AccountingSystemUI
         public static int CodingForProductBuyer(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CodingForProductBuyer && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
         public static int CodingForProductBuyerCredit(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CodingForProductBuyerCredit && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
         public static int CodingForProductBuyerBilling(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CodingForProductBuyerBilling && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int ProductBuyerDefaultGroup(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ProductBuyerDefaultGroup && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
 
         #endregion
 
@@ -132,28 +116,18 @@ namespace AccountingSystemUI
         /// Contractor codings return 0 when unset for this id.
         /// </summary>
         public static int CodingForContractor(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CodingForContractor && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int CodingCostForContractor(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CodingCostForContractor && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int CodingIncomeForContractor(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CodingIncomeForContractor && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
         #endregion
 
         #region [====== Setting Receipt ======]
         /// <summary>
         /// Receipt account codings return 0 when this id has no row. Callers must treat 0 as unset.
         /// </summary>
-        public static int ReceiptTax(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ReceiptTax && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int ReceiptToll(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ReceiptToll && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int ReceiptDiscount(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ReceiptDiscount && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int ReceiptTotalDiscount(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ReceiptTotalDiscount && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
         #endregion
 
         #region [====== Setting Sale ======]
         /// <summary>
         /// Sale account codings follow the receipt rule above, with 0 for a missing row.
         /// </summary>
-        public static int SaleTax(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SaleTax && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int SaleToll(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SaleToll && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int SaleDiscount(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SaleDiscount && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
-        public static int SaleTotalDiscount(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SaleTotalDiscount && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value.ToIntEn() ?? 0;
         #endregion
 
         #region [====== SMS ======]
@@ -161,9 +135,6 @@ namespace AccountingSystemUI
         /// SMS values are returned as raw text and are null when no row exists for this id. There
         /// is no fallback to the global row.
         /// </summary>
-        public static string SMSServerAddress(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SMSServerAddress && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value;
-        public static string SMSUsername(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SMSUsername && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value;
-        public static string SMSPassword(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SMSPassword && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value;
         public static string SMS_DefualtContent(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SMS_DefualtContent && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value;
         #endregion
 
@@ -172,7 +143,6 @@ namespace AccountingSystemUI
         /// Boolean options read true only for the exact text "True". Any other text, or a missing
         /// row, reads as false.
         /// </summary>
-        public static bool UseTouchPanel(Guid? _id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_GuidUseTouchPanel && q.UserID.GetValueOrDefault() == _id.GetValueOrDefault())?.Value == "True";
         #endregion
 
         #region [====== BarcodeCharacters ======]
@@ -186,19 +156,14 @@ namespace AccountingSystemUI
         /// <summary>
         /// Exact "True" match per id. A missing row means the price cannot be changed.
         /// </summary>
-        public static bool ChangeImpurePrice(Guid? _id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ChangeImpurePrice && q.UserID.GetValueOrDefault() == _id.GetValueOrDefault())?.Value == "True";
         #endregion
 
         #region [====== IsShowFeePure ======]
-        public static bool IsShowFeePure(Guid? _id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_IsShowFeePure && q.UserID.GetValueOrDefault() == _id.GetValueOrDefault())?.Value == "True";
         #endregion
 
         #region [====== SaveProductValueBuyPrice ======]
-        public static bool SaveProductValueBuyPrice(Guid? _id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_SaveProductValueBuyPrice && q.UserID.GetValueOrDefault() == _id.GetValueOrDefault())?.Value == "True";
         #endregion
 
-        public static bool CalcParanInFee(Guid? _id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_CalcParanInFee && q.UserID.GetValueOrDefault() == _id.GetValueOrDefault())?.Value == "True";
-        public static bool IsShowZeroTotalPriceInSaleFactor(Guid? _id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_IsShowZeroTotalPriceInSaleFactor && q.UserID.GetValueOrDefault() == _id.GetValueOrDefault())?.Value == "True";
         /// <summary>
         /// A missing row becomes 0 and is cast to the enum. Whatever member has value 0 acts as the
         /// default action, and an unknown stored number is cast through unchanged. The three
@@ -232,8 +197,6 @@ namespace AccountingSystemUI
         /// reaching TryParseGuid. Text that is not a Guid also comes back as null from
         /// TryParseGuid.
         /// </summary>
-        public static Guid? ValrotiaWalletGiftCardID(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ValrotiaWalletGiftCardID && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value?.TryParseGuid();
-        public static Guid? ValrotiaCouponParameterID(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ValrotiaCouponParameterID && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value?.TryParseGuid();
         public static Guid? ValrotiaTransportParameterID(Guid? id) => userSettings.FirstOrDefault(q => q.OperationID == Settings_ValrotiaTransportParameterID && q.UserID.GetValueOrDefault() == id.GetValueOrDefault())?.Value?.TryParseGuid();
         /// <summary>
         /// Returns an empty string, not null, when no row exists, so callers can test for emptiness

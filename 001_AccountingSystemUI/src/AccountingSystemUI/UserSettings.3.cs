@@ -201,10 +201,6 @@ namespace AccountingSystemUI
                 List<ErrorCode> result = Setting.InsertOrUpdate(Settings_ShowCustomerMonitor, CommonMethods.LogedInUser.ID, "نمایش صفحه نمایشگر خودکار فاکتورهای فروش", value.ToString(), null);
             }
         }
-        public static Guid Settings_SaleFactorAcceptDuplicateNumber
-        {
-            get => new Guid("8719D39A-66A9-446B-BC00-F44D3B9B15AF");
-        }
         /// <summary>
         /// Nullable so callers can tell that no value was ever saved: a missing row gives null, not
         /// false.
@@ -251,10 +247,6 @@ namespace AccountingSystemUI
                 Setting.InsertOrUpdate(Settings_SaleFactorAcceptDuplicateNumber, null, "تکراری بودن شماره فاکتور های فروش", value.ToString(), null);
             }
         }
-        public static Guid Settings_SaleFactorAutomaticFactorNumber
-        {
-            get => new Guid("CEBB59B7-E1AB-4DE4-9AB0-7AB3FF3F9B98");
-        }
         /// <summary>
         /// This setting defaults to true, both when no row exists and when reading fails.
         /// </summary>
@@ -296,10 +288,6 @@ namespace AccountingSystemUI
             }
         }
 
-        public static Guid Settings_SaleFactorAutomaticFactorNumber2
-        {
-            get => new Guid("56BE9025-2A42-4079-B90E-05E3D36FCCC3");
-        }
         /// <summary>
         /// Unlike SaleFactorAutomaticFactorNumber, this one defaults to false.
         /// </summary>
@@ -341,10 +329,6 @@ namespace AccountingSystemUI
             }
         }
 
-        public static Guid Settings_BuyFactorAutomaticFactorNumber
-        {
-            get => new Guid("7C703598-5B81-42a9-929E-C15986BC729C");
-        }
         /// <summary>
         /// Company-wide setting for purchase invoices, with the same defaults as the sales one:
         /// true when missing or unreadable.
@@ -386,10 +370,6 @@ namespace AccountingSystemUI
                 List<ErrorCode> result = Setting.InsertOrUpdate(Settings_BuyFactorAutomaticFactorNumber, null, "جلوگیری از کاهش شماره فاکتور خرید", value.ToString(), null);
             }
         }
-        public static Guid Settings_BuyFactorAutomaticFactorNumber2
-        {
-            get => new Guid("D378C44B-218A-4A52-9BD6-1080BFB7AACD");
-        }
         /// <summary>
         /// Defaults to false, matching SaleFactorAutomaticFactorNumber2.
         /// </summary>
@@ -429,10 +409,6 @@ namespace AccountingSystemUI
                 cache_Value[nameof(BuyFactorAutomaticFactorNumber2)] = value;
                 List<ErrorCode> result = Setting.InsertOrUpdate(Settings_BuyFactorAutomaticFactorNumber2, null, "جلوگیری از پر شدن خودکار فاکتور خرید", value.ToString(), null);
             }
-        }
-        public static Guid Settings_ShowDuplicateProductWarning
-        {
-            get => new Guid("47D9DDA7-1BB5-44F3-AA22-62CBF3B240D4");
         }
         /// <summary>
         /// The duplicate-product, duplicate-order-item and duplicate-pre-sale warnings are
@@ -474,10 +450,6 @@ namespace AccountingSystemUI
                 List<ErrorCode> result = Setting.InsertOrUpdate(Settings_ShowDuplicateProductWarning, null, "نمایش هشدار وجود کالای تکراری", value.ToString(), null);
             }
         }
-        public static Guid Settings_ShowDuplicateProductOrderWarning
-        {
-            get => new Guid("C2814543-BB82-4358-B571-38CE55BC205F");
-        }
         public static bool ShowDuplicateProductOrderWarning
         {
             get
@@ -513,10 +485,6 @@ namespace AccountingSystemUI
                 cache_Value[nameof(ShowDuplicateProductOrderWarning)] = value;
                 Setting.InsertOrUpdate(Settings_ShowDuplicateProductOrderWarning, null, "نمایش هشدار ثبت کالای یکسان در یک فاکتور", value.ToString(), null);
             }
-        }
-        public static Guid Settings_ShowDuplicatePresalefactorWarning
-        {
-            get => new Guid("38AB9C93-F17F-4AAC-90F5-9DC535F8D949");
         }
         public static bool ShowDuplicatePresalefactorWarning
         {
@@ -599,13 +567,6 @@ namespace AccountingSystemUI
                 // Saved with the signed-in user's ID, matching the per-user cache key.
                 List<ErrorCode> result = Setting.InsertOrUpdate(Settings_OpenSaleFactorForConvertingPresaleFactor, CommonMethods.LogedInUser.ID, "باز شدن فاکتور فروش بعد از تبدیل فاکتور پیش فروش", value.ToString(), null);
             }
-        }
-        /// <summary>
-        /// Only the key is declared here; there is no matching value property.
-        /// </summary>
-        public static Guid Settings_SaleFactorStartNumber
-        {
-            get => new Guid("EB4E74A4-328B-4C60-AC9D-851E95ACF2BD");
         }
     }
 }

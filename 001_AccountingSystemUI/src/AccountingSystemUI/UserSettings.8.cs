@@ -11,7 +11,6 @@ namespace AccountingSystemUI
 {
     public static partial class UserSettings
     {
-        private static Guid settings_NumberOfCopies;
         public static string SMSPassword
         {
             get

@@ -27,10 +27,6 @@ namespace SaleUI
 	{
 		#region var 
 
-		/// <summary>
-		/// Path of the older-format database file that every insert in this form writes to.
-		/// </summary>
-		private string pathFile;
 
 		#endregion
 

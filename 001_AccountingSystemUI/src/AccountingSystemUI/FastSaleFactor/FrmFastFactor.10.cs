@@ -12,7 +12,6 @@ namespace AccountingSystemUI.FastSaleFactor
 {
 public partial class FrmFastFactor : BaseDialog
 {
-private System.Collections.Generic.List<string> BarCode_List;
 
 /// <summary>
 /// Keeps the sender as the barcode list only when it is not null; a non-list sender throws an

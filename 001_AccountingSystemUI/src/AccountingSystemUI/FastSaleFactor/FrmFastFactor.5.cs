@@ -25,9 +25,6 @@ namespace AccountingSystemUI.FastSaleFactor
 {
     public partial class FrmFastFactor : BaseDialog
     {
-        public DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        private RALRIBEX.DevComponent.HSearchLookUpEdit cmbProductBuyer;
 
         private bool CashSettlement()
         {

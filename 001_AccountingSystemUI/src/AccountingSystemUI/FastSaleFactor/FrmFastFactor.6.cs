@@ -29,15 +29,6 @@ namespace AccountingSystemUI.FastSaleFactor
 {
     public partial class FrmFastFactor : BaseDialog
     {
-        private FactorModel _currentFactor;
-        private bool _showMessageForPosWarning;
-        private tblSaleFactor tempFactor;
-        public GridView gridView1;
-        private DefaultCheckBox chbPrintAfterSave;
-        private CustomButton btnNew;
-        private HSearchLookUpEdit cmbProductBuyer;
-        public List<ArticleModel> DataSource { get; }
-        public static Guid Id;
 
         private bool CheckPosCapacity(tblPointOfSale pos, long price)
         {

@@ -2,15 +2,7 @@ namespace AccountingSystemUI.Payroll
 {
     public partial class FrmPayrollSetting : BaseDialog
     {
-        private RALRIBEX.Windows.Forms.DefaultRadioButton rbtnFixInsurance23;
-        private SelectCoding selectCodingInsurance23;
-        private RALRIBEX.Windows.Forms.DefaultRadioButton rbtnFixImpureSalaryCost;
-        private SelectCoding selectCodingImpureSalaryCost;
 
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         private void btnOK_Click(object sender, System.EventArgs e)
         {

@@ -14,10 +14,6 @@ namespace AccountingSystemUI.Receiption
 {
     public partial class FrmReceptionInsertOrUpdate : BaseDialog, IExcludeOperation
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -32,18 +28,7 @@ namespace AccountingSystemUI.Receiption
             base.Dispose(disposing);
         }
 
-        public CustomTextBox txtDelivererName;
-        public CustomTextBox txtOwnerName;
-        public CustomTextBox txtOwnerAddress;
-        public CustomTextBox txtOwnerZipcode;
-        public CustomTextBox txtOwnerMobile;
-        public CustomTextBox txtOwnerTel;
-        public CustomTextBox txtOwnerEconomicCode;
-        public CustomTextBox txtOwnerLastName;
-        private DevExpress.XtraEditors.LookUpEdit cmbProductBuyer;
 
-        public System.Guid? CurrentProductBuyerID { get; set; } = null;
-        public System.Guid? CurrentSubscriberID { get; set; } = null;
 
 
         /// <summary>

@@ -8,7 +8,6 @@ namespace AccountingSystemUI.SaleFactor
     public partial class FrmFactorParameters : BaseDialog, IExcludeOperation
     {
 
-        private static SaleParameterStaticModel _parameters;
 
         /// <summary>
         /// Runs every slot A to G the same way, and each slot depends only on its own settings, so

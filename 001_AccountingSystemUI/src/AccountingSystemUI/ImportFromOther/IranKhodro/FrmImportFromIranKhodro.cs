@@ -79,21 +79,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 
 		#region Method
 
-		private async  Task<bool> TestConnection()
-		{
-			var httpRequest = new HttpRequestMessage
-			{
-				Method = new HttpMethod("GET"),
-				RequestUri = new Uri($"http://dealer-service.example:403/api/getOperatorInfo?SessionKey=YOUR_SESSION_KEY&NodeID=2&smartID=YOUR_SMART_ID")
-			};
-			var httpResponse = await new System.Net.Http.HttpClient().SendAsync(httpRequest);
-			// Any non-success status gives false. Exceptions thrown by SendAsync are not caught
-			// here and reach the caller.
-			if (httpResponse.IsSuccessStatusCode)
-				return true;
-			return false;
-		}
-
 		private void ChangeButtonsEnableState(bool enabled)
 		{
 			// Disabling the tile control blocks every import tile at once, so a second import

@@ -24,30 +24,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 {
     public partial class FrmSettingsIranKhodro : BaseDialog
     {
-		private CustomTextBox txtPassword;
-		private CustomTextBox txtUsername;
-		private CustomTextBox txtAgency;
-		private SelectProduct selectProductForPiece;
-		private SelectProduct selectProductForWage;
-		private LookUpEdit cmbReceptionTypeFree;
-		private LookUpEdit cmbCapacityTypeFree;
-		private LookUpEdit cmbReceptionTypeGuarantee;
-		private LookUpEdit cmbCapacityTypeGuarantee;
-		private SelectCustomer2 selectCustomer1;
-		private LookUpEdit cmbGuaranteeEmdadKhodroForWages;
-		private LookUpEdit cmbGuaranteeCompanyForWages;
-		private LookUpEdit cmbGuaranteeCompanyForPieces;
-		private LookUpEdit cmbGuaranteeEmdadKhodroForPieces;
-		private LookUpEdit cmbWarehouse;
-		private DefaultComboBox cmbDiscountParam;
-		private DefaultComboBox cmbTaxParam;
-		private DefaultComboBox cmbDiscountBuyParam;
-		private DefaultComboBox cmbTaxBuyParam;
-		private SelectSupplierNew selectSupplierNew1;
-		private DefaultComboBox cmbDiscountTotalParam;
-		private DefaultComboBox cmbTaxTotalParam;
-		private SelectProduct selectProductForPiecesFranchise;
-		private SelectProduct selectProductForWageFranchise;
 
 		/// <summary>
 		/// Fills every lookup and combo before assigning any saved value, so each saved ID can be

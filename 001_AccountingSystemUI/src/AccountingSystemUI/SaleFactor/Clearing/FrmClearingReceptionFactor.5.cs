@@ -21,7 +21,6 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 {
     public partial class FrmClearingReceptionFactor : BaseDialog, IExcludeOperation
     {
-        public tblSaleFactor SaleFactor { get; set; }
 
         /// <summary>
         /// Copies the invoice's bank receipt ID onto a point-of-sale link row. A null row is

@@ -89,7 +89,6 @@ namespace  AccountingSystemUI.SaleFactor.Stone
 		private RepositoryItemTextEdit txtProductIndexName;
 		private GridColumn clmCostCenter;
 		private RepositoryItemTextEdit txtCostCenter;
-		private IContainer components = null;
 
 		#endregion
 

@@ -21,8 +21,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
 {
     partial class DevStoneGridReturnFactor
     {
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterPercent;
-        private ToolTipController toolTipController1;
 
         #region Component Designer generated code
 

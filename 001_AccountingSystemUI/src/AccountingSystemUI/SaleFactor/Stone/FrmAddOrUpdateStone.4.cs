@@ -15,15 +15,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
 {
     public partial class FrmAddOrUpdateStone : BaseDialog, IExcludeOperation
     {
-        private readonly Guid? _previusProductId;
-        private LookUpEdit cmbBrand;
-        private LookUpEdit cmbProductGroup;
-        private LookUpEdit cmbMeasurementUnitOfProduct;
-        private HTabPanel hTabPanel1;
-        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        private CustomTextBox txtPhysicalLocation;
-        public tblPhysicalLocation LastSelectedPhysicalLocation { get; set; }
-        private LookUpEdit cmbProductType;
 
         #region Methods
 

@@ -97,7 +97,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private DefaultLabel defaultLabel1;
         private DefaultLabel defaultLabel2;
         private ucTaxStuffSelector txtProductTaxId;
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Dialog for adding or editing one stock item. Only the first page is filled here; the
