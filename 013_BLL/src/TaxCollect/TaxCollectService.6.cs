@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 using ResourceDateTimeUtil;
 using TaxCollectData.Library.Abstraction;
 using System.Linq.Expressions;
+using TaxCollectData.Library.Dto;
 using TaxCollectData.Library.Dto.Content;
 using TaxCollectData.Library.Dto.Transfer;
 
