@@ -15,7 +15,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
             lstProductCashingValue = new List<tblProductCashingValue>();
             this._tblProduct = product;
 
-            using (DataBase.DataBaseDataContext _master = new DataBase.DataBaseDataContext((DataBase.DB.OpenedDataBaseConnection2 ?? DataBase.DB.OpenedDataBaseConnection).OpenedConnection))
+            using (DataBase.DataBaseDataContext _master = DB.DataBase)
             {
                 
                 lstProductCashingValue = _master.tblProductCashingValues.Where(q => q.ProductID == product.ID).ToList();
