@@ -7,13 +7,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TaxCollectData.Library.Abstraction;
-using TaxCollectData.Library.AuxClasses.Factor;
-using TaxCollectData.Library.GoodsDefinition;
 using static TaxCollectData.Library.AuxClasses.Units.AuxClassUnitsEnum;
 
 namespace BLL.TaxCollect
 {
-    public partial class TaxCollectService : BaseService, Bases.Services.ITaxCollectService, IDisposable
+    public partial class TaxCollectService : Bases.BaseService, Bases.Services.ITaxCollectService, IDisposable
     {
         #region ServiceMethods
 
