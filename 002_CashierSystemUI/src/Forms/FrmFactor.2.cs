@@ -12,6 +12,7 @@ using CommonUtilities.Tools;
 using CommonUtilities.Enums;
 using CommonUtilities;
 using ServiceLayer;
+using ReportMethods = CommonUtilities.ReportMethods;
 
 namespace CashierSystemUI.Forms
 {

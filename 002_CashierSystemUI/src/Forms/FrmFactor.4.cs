@@ -29,7 +29,7 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 
 
-using REPORT_NAME = DataLayer.Reports.Logic.Models.Base.REPORT_NAME;
+using BarcodeScanner;
 using System.Resources;
 
 

@@ -21,42 +21,8 @@ namespace CashierSystemUI.Forms
     {
         #region Methods
 
-        /// <summary>
-        /// در صورتی که فاکتوری وجود داشته باشد آن را بارگذاری می کند
-        /// در غیر این صورت فاکتور جدید ایجاد می کند
-        /// </summary>
-        /// <currentSaleFactor name="e"></param>
-        /// <returns></returns>
-        private async Task FrmFactor_Load(object sender, EventArgs e)
-        {
-
-            var temporaries = new List<tblSaleFactor>();
-            if (_factorForShowId == null)
-                temporaries = await _saleFactorService.GetTemporaries(CurrentState.User.ID, CurrentState.CurrentDate);
-            else
-                temporaries.Add(await _saleFactorService.GetFactorById(_factorForShowId.Value, CurrentState.CurrentDate));
-
-            for (var i = 0; i < temporaries.Count; i++)
-            {
-                // Every temporary tab except the last one is opened with this flag set. The last
-                // one is opened with it cleared.
-                _isFromLoadDuration = (i != temporaries.Count - 1);
-                AddNewTab(temporaries[i], EditMode.New);
-            }
-            // With no temporaries, the user's last factor for the current date is shown. A new
-            // factor is created only when there is none.
-            if (temporaries.Count == 0)
-            {
-                _isFromLoadDuration = false;
-                var factor = await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
-                if (factor != null)
-                {
-                    AddNewTab(factor, EditMode.New);
-                    return;
-                }
-                btnNew_Click(null, EventArgs.Empty);
-            }
-        }
+        // FrmFactor_Load (a Task-returning copy that reopens the saved temporaries through AddNewTab) is dropped here: FrmFactor.6.cs
+        // holds the built copy, the one the layout hooks to Load.
 
         /// <summary>
         /// این متد در زمان تغییر یک تب صدا زده می شود

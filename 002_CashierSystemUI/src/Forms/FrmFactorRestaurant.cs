@@ -20,6 +20,7 @@ using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraSplashScreen;
 using ElroTra.Entities;
 using Microsoft.AspNet.SignalR.Client;
+using ControlLibrary.CustomControl;
 
 namespace CashierSystemUI.Forms
 {

@@ -20,6 +20,7 @@ using System.Linq;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using BarcodeScanner;
 
 namespace CashierSystemUI.Forms
 {

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Docking
 {
-    public class DockPanel : Panel
+    public partial class DockPanel : Panel
     {
-        public DockPanel() { Dock = DockStyle.Fill; }
+        public DockPanel() { base.Dock = DockStyle.Fill; }
         public Guid ID { get; set; }
         public bool DockedAsTabbedDocument { get; set; }
         public Size OriginalSize { get; set; }

@@ -1,0 +1,30 @@
+// The touch subscriber picker (missing from the repository, written from its callers in FrmFactorRestaurant): holds the
+// chosen subscriber and product buyer and tells its form when the choice is confirmed, cancelled or cleared.
+using System;
+using System.Windows.Forms;
+using ElroTra.Entities;
+
+namespace CashierSystemUI.Controls
+{
+    public class SubscriberTouchUC : UserControl
+    {
+        public delegate void TextChangeEventHandler(string text);
+
+        public event TextChangeEventHandler SubscriberTextChanged;
+        public event EventHandler Confirmed;
+        public event EventHandler Canceled;
+        public event EventHandler Cleared;
+        public event EventHandler ProductBuyerChanged;
+
+        public tblSubscriber Subscriber { get; set; }
+        public Guid ProductBuyerId { get; set; }
+        public string ProductBuyerName { get; set; }
+        public string SubscriberName => Subscriber?.ToString();
+
+        public void Clear()
+        {
+            Subscriber = null;
+            Cleared?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}
