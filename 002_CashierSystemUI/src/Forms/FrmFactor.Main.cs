@@ -5,19 +5,51 @@ using System.Collections.Generic;
 using CashierSystemUI.Controls;
 using CommonUtilities.Enums;
 using ElroTra.Entities;
+using ServiceLayer.Services;
 
 namespace CashierSystemUI.Forms
 {
     public partial class FrmFactor
     {
+        private const string PanelsSettingFileName = nameof(FrmFactor) + "Panels.xml";
+        private const string GridProductsFileName = nameof(FrmFactor) + "GridProducts.xml";
+        private const string GridsSettingFileName = nameof(FrmFactor) + "Grids.xml";
+
+        private readonly SaleFactorService _saleFactorService;
+        private readonly ProductService _productService;
+        private readonly ComplimentaryService _complimentaryService;
+        private readonly SaleParametersAssignService _saleParametersAssignService;
+        private readonly FinancialYearService _financialYearService;
+        private readonly ProductBuyerService _productBuyerService;
+        private readonly WareHouseService _wareHouseService;
+        private readonly CashierHistoryService _cashierHistoryService;
+        private readonly FrmProductSelector _frmProductSelector;
+        private BarcodeScanner.Scanner bs;
+        private FactorDockPanel _focusedPanel;
+        /// <summary>True while the form fills its pickers and reopens the unfinished invoices.</summary>
+        private bool _isFromLoadDuration;
+
+        /// <summary>Set when the central database changed: the next save imports it first.</summary>
+        public bool NeedForceUpdate { get; set; }
+
         public FrmFactor()
         {
             InitializeComponent();
+            _saleFactorService = new SaleFactorService();
+            _productService = new ProductService();
+            _complimentaryService = new ComplimentaryService();
+            _saleParametersAssignService = new SaleParametersAssignService();
+            _financialYearService = new FinancialYearService();
+            _productBuyerService = new ProductBuyerService();
+            _wareHouseService = new WareHouseService();
+            _cashierHistoryService = new CashierHistoryService();
+            _frmProductSelector = new FrmProductSelector(SelectProductFromGrid);
+            Load += FrmFactor_Load;
         }
 
         public List<tblProduct> DataSourceProduct { get; set; }
 
-        public FactorDockPanel FocusedPanel { get; set; }
+        public FactorDockPanel FocusedPanel { get => _focusedPanel; set => _focusedPanel = value; }
 
         public int GetNextGroupIndex() => FactorFormRules.NextGroupIndex(FocusedPanel?.Grid?.DataSource);
 
