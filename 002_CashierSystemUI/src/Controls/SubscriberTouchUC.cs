@@ -16,10 +16,22 @@ namespace CashierSystemUI.Controls
         public event EventHandler Cleared;
         public event EventHandler ProductBuyerChanged;
 
-        public tblSubscriber Subscriber { get; set; }
+        private tblSubscriber subscriber;
+
+        /// <summary>The chosen subscriber; setting it shows the subscriber's name in the form's picker.</summary>
+        public tblSubscriber Subscriber
+        {
+            get => subscriber;
+            set
+            {
+                subscriber = value;
+                SubscriberTextChanged?.Invoke(SubscriberName);
+            }
+        }
+
         public Guid ProductBuyerId { get; set; }
         public string ProductBuyerName { get; set; }
-        public string SubscriberName => Subscriber?.ToString();
+        public string SubscriberName => Subscriber == null ? null : $"{Subscriber.FirstName} {Subscriber.LastName}".Trim();
 
         public void Clear()
         {
