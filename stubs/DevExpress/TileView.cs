@@ -75,25 +75,14 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Tile
 {
-    public partial class TileViewItemElementAppearances
-    {
-        public AppearanceObject Normal { get; } = new AppearanceObject();
-    }
-
     /// <summary>A part of a tile: in the template, bound to a column; in a row's tile, holding that cell's text.</summary>
-    public partial class TileViewItemElement
+    public partial class TileViewItemElement : TileItemElement
     {
-        public string Text { get; set; }
         public GridColumn Column { get; set; }
         public int ColumnIndex { get; set; }
         public int RowIndex { get; set; }
         public AnchorAlignment AnchorAlignment { get; set; }
-        public TileViewItemElementAppearances Appearance { get; } = new TileViewItemElementAppearances();
-        public TileItemImageOptions ImageOptions { get; } = new TileItemImageOptions();
         public bool ImageVisible { get; set; } = true;
-        public int MaxWidth { get; set; }
-        public int Width { get; set; }
-        public TileItemContentAlignment TextAlignment { get; set; }
         public override string ToString() => Text;
     }
 

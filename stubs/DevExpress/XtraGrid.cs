@@ -95,34 +95,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowInExpressionEditor { get; set; } = true;
     }
 
-    /// <summary>The footer summary of a column; SummaryValue is worked out from the view's rows.</summary>
-    public partial class GridColumnSummaryItem
-    {
-        private readonly GridColumn column;
-        internal GridColumnSummaryItem(GridColumn column) { this.column = column; }
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; } = DevExpress.Data.SummaryItemType.None;
-        public string DisplayFormat { get; set; }
-
-        public object SummaryValue
-        {
-            get
-            {
-                var view = column.View;
-                if (view == null || SummaryType == DevExpress.Data.SummaryItemType.None || SummaryType == DevExpress.Data.SummaryItemType.Custom) return null;
-                var values = Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, column.FieldName)).Where(v => v != null && !(v is DBNull)).ToList();
-                if (SummaryType == DevExpress.Data.SummaryItemType.Count) return values.Count;
-                var numbers = values.Select(v => Convert.ToDecimal(v)).ToList();
-                switch (SummaryType)
-                {
-                    case DevExpress.Data.SummaryItemType.Sum: return numbers.Sum();
-                    case DevExpress.Data.SummaryItemType.Min: return numbers.Count == 0 ? (object)null : numbers.Min();
-                    case DevExpress.Data.SummaryItemType.Max: return numbers.Count == 0 ? (object)null : numbers.Max();
-                    default: return numbers.Count == 0 ? (object)null : numbers.Average();
-                }
-            }
-        }
-    }
-
     public partial class GridColumn : Component
     {
         private bool visible;

@@ -252,6 +252,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) GridControl?.InvalidateRow(rowHandle); }
 
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(FocusedRowHandle, column, value);
+
         /// <summary>Every row is a data row: the plain grid shows no group rows.</summary>
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public bool IsGroupRow(int rowHandle) => false;
@@ -267,8 +269,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoExpandAllGroups { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowGroupExpandAnimation { get; set; }
-        public bool AllowPartialGroups { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowGroupExpandAnimation { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowPartialGroups { get; set; }
     }
 
     public partial class GridOptionsView

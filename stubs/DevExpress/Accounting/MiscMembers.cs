@@ -209,11 +209,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public void ForEach(Action<GridColumn> action) { foreach (var column in this) action(column); }
     }
-
-    public partial class GridColumnSummaryItem
-    {
-        public string FieldName { get; set; }
-    }
 }
 
 namespace DevExpress.XtraGrid

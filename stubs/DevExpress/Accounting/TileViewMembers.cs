@@ -42,13 +42,6 @@ namespace DevExpress.XtraGrid.Views.Tile
 {
     using DevExpress.XtraEditors.TableLayout;
 
-    public partial class TileViewItemElementAppearances
-    {
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Selected { get; } = new AppearanceObject();
-    }
-
     public partial class TileViewItemElement
     {
         public bool StretchHorizontal { get; set; }

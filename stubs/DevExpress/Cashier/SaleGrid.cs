@@ -96,7 +96,7 @@ namespace DevExpress.XtraGrid
         public string DisplayFormat { get; set; }
     }
 
-    public class GridColumnSummaryItem : GridSummaryItem
+    public partial class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
         { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
