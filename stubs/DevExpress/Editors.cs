@@ -171,9 +171,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
     }
 
-    public class RepositoryItemPopupBase : RepositoryItemTextEdit
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public TextEditStyles TextEditStyle { get; set; }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -301,7 +300,7 @@ namespace DevExpress.XtraEditors
         protected virtual bool AllowPopupTabOut => false;
 
         public event EventHandler Popup;
-        public event EventHandler Closed;
+        public event ClosedEventHandler Closed;
 
         protected virtual PopupBaseForm CreatePopupForm() => new PopupBaseForm(this);
 
@@ -324,7 +323,7 @@ namespace DevExpress.XtraEditors
             Application.RemoveMessageFilter(this);
             popupForm.Hide();
             if (mode != PopupCloseMode.Cancel) AcceptPopupValue(popupForm);
-            Closed?.Invoke(this, EventArgs.Empty);
+            Closed?.Invoke(this, new ClosedEventArgs(mode));
         }
 
         /// <summary>Takes the value chosen in the popup (done by each editor).</summary>

@@ -109,12 +109,10 @@ namespace DevExpress.Utils
     }
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
 
-    public class ToolTipControllerShowEventArgs : EventArgs
+    /// <summary>What ShowHint shows; it can also be handed back as GetActiveObjectInfo's Info.</summary>
+    public class ToolTipControllerShowEventArgs : ToolTipControlInfo
     {
-        public string Title { get; set; }
-        public string ToolTip { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public ToolTipType ToolTipType { get; set; }
+        public string ToolTip { get => Text; set => Text = value; }
         /// <summary>Where the tip stands and whether it points at its control; the plain tip stands under the control.</summary>
         public ToolTipLocation ToolTipLocation { get; set; }
         public bool ShowBeak { get; set; }
