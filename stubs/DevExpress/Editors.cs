@@ -180,12 +180,12 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
     }
 
-    public partial class RepositoryItemLookUpEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         internal event EventHandler BindingChanged;
         private object dataSource;
         private string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
+        public override object DataSource { get => dataSource; set { dataSource = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
         public string DisplayMember { get => displayMember; set { displayMember = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
         public string ValueMember { get => valueMember; set { valueMember = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();

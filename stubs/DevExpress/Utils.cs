@@ -3,6 +3,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
@@ -89,9 +90,8 @@ namespace DevExpress.Utils.Menu
 
     public partial class DXMenuItemCollection : Collection<DXMenuItem> { }
 
-    public partial class DXPopupMenu : DXMenuItem
+    public partial class DXPopupMenu : DXSubMenuItem
     {
-        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
 
         /// <summary>Shows the items as a context menu at a point of the control.</summary>
         public void ShowPopup(Control control, Point point)
@@ -103,6 +103,9 @@ namespace DevExpress.Utils.Menu
                 if (item.BeginGroup && strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
                 var source = item;
                 var menuItem = new ToolStripMenuItem(item.Caption, item.Image, (s, e) => source.PerformClick()) { Enabled = item.Enabled };
+                if (item is DXSubMenuItem sub)
+                    foreach (var child in sub.Items.Where(c => c.Visible))
+                        menuItem.DropDownItems.Add(new ToolStripMenuItem(child.Caption, child.Image, (s, e) => child.PerformClick()) { Enabled = child.Enabled });
                 strip.Items.Add(menuItem);
             }
             if (strip.Items.Count > 0) strip.Show(control, point);

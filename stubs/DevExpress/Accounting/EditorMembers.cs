@@ -105,6 +105,12 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseLeave(object sender, EventArgs e) => Leave?.Invoke(sender, e);
     }
 
+    /// <summary>What the look-up editors' items share: their data source.</summary>
+    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        public virtual object DataSource { get; set; }
+    }
+
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public Color AutomaticColor { get; set; }

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraBars.Navigation
 {
     /// <summary>A page of a TabPane: a panel with a Caption shown on its button.</summary>
-    public class NavigationPageBase : Panel
+    public partial class NavigationPageBase : Panel
     {
         private string caption = "";
         private bool pageVisible = true;

@@ -16,6 +16,14 @@ namespace DevExpress.XtraBars.Docking2010.Base
 
 namespace DevExpress.XtraBars.Navigation
 {
+    /// <summary>What every navigation page is.</summary>
+    public interface INavigationPageBase
+    {
+        string Caption { get; set; }
+    }
+
+    public partial class NavigationPageBase : INavigationPageBase { }
+
     public class TransitionAnimationProperties
     {
         public int FrameInterval { get; set; }

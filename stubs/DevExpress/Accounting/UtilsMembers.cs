@@ -26,6 +26,14 @@ namespace DevExpress.Utils.Menu
         public bool IsRightToLeft { get; set; }
     }
 
+    /// <summary>A menu item with items of its own.</summary>
+    public class DXSubMenuItem : DXMenuItem
+    {
+        public DXSubMenuItem() { }
+        public DXSubMenuItem(string caption) : base(caption) { }
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
+    }
+
     public partial class DXMenuItemCollection
     {
         /// <summary>Adds the item and answers its index.</summary>
