@@ -129,6 +129,10 @@ namespace DevExpress.XtraEditors.Repository
         public KeyShortcut CloseUpKey { get; set; }
         public SearchMode SearchMode { get; set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
+        /// <summary>Whether typed text that matches no row is taken as a new value (ProcessNewValue).</summary>
+        public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
+        public Size PopupFormMinSize { get; set; }
+        public bool ShowPopupShadow { get; set; } = true;
         public bool ShowLines { get; set; } = true;
     }
 
@@ -190,6 +194,7 @@ namespace DevExpress.XtraEditors
     {
         DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         DialogResult DialogResult { get; set; }
+        string Text { get; set; }
     }
 
     /// <summary>What the controls the callers cast to BaseControl share: their tool tip.</summary>

@@ -205,6 +205,14 @@ namespace DevExpress.XtraSplashScreen
 
 namespace DevExpress.XtraGrid.Columns
 {
+    public enum ColumnVisibility { Visible, Hidden }
+
+    public partial class GridColumn
+    {
+        /// <summary>Whether the column is shown.</summary>
+        public ColumnVisibility Visibility => Visible ? ColumnVisibility.Visible : ColumnVisibility.Hidden;
+    }
+
     public partial class GridColumnCollection
     {
         public void ForEach(Action<GridColumn> action) { foreach (var column in this) action(column); }

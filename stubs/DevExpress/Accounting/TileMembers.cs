@@ -88,5 +88,15 @@ namespace DevExpress.XtraEditors
         public TileControlContextButtonOptions ContextButtonOptions { get; } = new TileControlContextButtonOptions();
         public int IndentBetweenGroups { get; set; }
         public int ScrollButtonFadeAnimationTime { get; set; }
+        /// <summary>Which way the tiles flow.</summary>
+        public System.Windows.Forms.Orientation Orientation
+        {
+            get => FlowDirection == System.Windows.Forms.FlowDirection.TopDown ? System.Windows.Forms.Orientation.Vertical : System.Windows.Forms.Orientation.Horizontal;
+            set => FlowDirection = value == System.Windows.Forms.Orientation.Vertical ? System.Windows.Forms.FlowDirection.TopDown : System.Windows.Forms.FlowDirection.LeftToRight;
+        }
+        /// <summary>The scroll position, in pixels.</summary>
+        public int Position { get => VerticalScroll.Value; set => AutoScrollPosition = new Point(0, value); }
+        public int RowCount { get; set; }
+        public bool ShowGroupText { get; set; }
     }
 }

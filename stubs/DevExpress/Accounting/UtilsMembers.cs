@@ -50,6 +50,12 @@ namespace DevExpress.Utils.Menu
 namespace DevExpress.Utils
 {
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+
+    /// <summary>A list DevExpress collections share.</summary>
+    public class DXCollectionBase<T> : System.Collections.ObjectModel.Collection<T>
+    {
+        public void ForEach(Action<T> action) { foreach (var item in this) action(item); }
+    }
     public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
 
     public partial class AppearanceObject

@@ -125,7 +125,7 @@ namespace DevExpress.XtraGrid
         public object Rule { get; set; }
     }
 
-    public class GridFormatRuleCollection : Collection<GridFormatRule> { }
+    public class GridFormatRuleCollection : DevExpress.Utils.DXCollectionBase<GridFormatRule> { }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
