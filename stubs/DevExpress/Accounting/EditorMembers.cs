@@ -229,9 +229,13 @@ namespace DevExpress.XtraEditors
     /// <summary>A button whose arrow part (its right end, unless the arrow is hidden) drops DropDownControl down.</summary>
     public partial class DropDownButton
     {
-        private const int ArrowWidth = 16;
+        private DevExpress.XtraEditors.ViewInfo.BaseStyleControlViewInfo viewInfo;
         public DevExpress.Utils.Menu.IDXDropDownControl DropDownControl { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
+
+        /// <summary>The button's measures (the arrow part's width).</summary>
+        protected virtual DevExpress.XtraEditors.ViewInfo.BaseStyleControlViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.DropDownButtonViewInfo(this);
+        private int ArrowWidth => ((viewInfo ?? (viewInfo = CreateViewInfo())) as DevExpress.XtraEditors.ViewInfo.DropDownButtonViewInfo)?.ArrowButtonWidth ?? 16;
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
@@ -329,5 +333,15 @@ namespace DevExpress.XtraEditors
             lastIndex = SelectedIndex;
             base.OnSelectedIndexChanged(e);
         }
+    }
+}
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    /// <summary>The measures of a drop-down button: the width of its arrow part.</summary>
+    public class DropDownButtonViewInfo : BaseStyleControlViewInfo
+    {
+        public DropDownButtonViewInfo(DropDownButton button) : base(button) { }
+        public virtual int ArrowButtonWidth => 16;
     }
 }
