@@ -570,7 +570,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         partial void HookAccountingEvents(DevExpress.XtraGrid.GridControl grid)
         {
             OptionsSelection.View = this;
-            grid.MultiSelect = OptionsSelection.MultiSelect;
+            if (OptionsSelection.MultiSelect) grid.MultiSelect = true;
             grid.ColumnDisplayIndexChanged += (s, e) => ColumnPositionChanged?.Invoke(this, EventArgs.Empty);
             grid.DataSourceChanged += (s, e) => DataSourceChanged?.Invoke(this, EventArgs.Empty);
             grid.GotFocus += (s, e) => GotFocus?.Invoke(this, e);
