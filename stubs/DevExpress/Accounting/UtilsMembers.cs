@@ -26,6 +26,14 @@ namespace DevExpress.Utils.Menu
         public bool IsRightToLeft { get; set; }
     }
 
+    /// <summary>A menu item with items of its own.</summary>
+    public class DXSubMenuItem : DXMenuItem
+    {
+        public DXSubMenuItem() { }
+        public DXSubMenuItem(string caption) : base(caption) { }
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
+    }
+
     public partial class DXMenuItemCollection
     {
         /// <summary>Adds the item and answers its index.</summary>
@@ -42,6 +50,12 @@ namespace DevExpress.Utils.Menu
 namespace DevExpress.Utils
 {
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+
+    /// <summary>A list DevExpress collections share.</summary>
+    public class DXCollectionBase<T> : System.Collections.ObjectModel.Collection<T>
+    {
+        public void ForEach(Action<T> action) { foreach (var item in this) action(item); }
+    }
     public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
 
     public partial class AppearanceObject
@@ -109,12 +123,10 @@ namespace DevExpress.Utils
     }
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
 
-    public class ToolTipControllerShowEventArgs : EventArgs
+    /// <summary>What ShowHint shows; it can also be handed back as GetActiveObjectInfo's Info.</summary>
+    public class ToolTipControllerShowEventArgs : ToolTipControlInfo
     {
-        public string Title { get; set; }
-        public string ToolTip { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public ToolTipType ToolTipType { get; set; }
+        public string ToolTip { get => Text; set => Text = value; }
         /// <summary>Where the tip stands and whether it points at its control; the plain tip stands under the control.</summary>
         public ToolTipLocation ToolTipLocation { get; set; }
         public bool ShowBeak { get; set; }
