@@ -1,0 +1,140 @@
+using BLL.AuxClasses.Sale;
+using BLL.Bases;
+using BLL.Bases.Services;
+using BLL.DataBase;
+using BLL.LINQ;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+
+namespace BLL
+{
+    /// <summary>
+    /// Buyer queries. tblProductBuyer holds no company of its own; a buyer belongs to the company
+    /// of its group, so the methods that take a tblFinancialYear read only its CompanyID.
+    /// </summary>
+    public class ProductBuyer : BaseService, IProductBuyerService
+    {
+        public ProductBuyer(IUnitOfWork<DataBaseDataContext> unitOfWork)
+            : base(unitOfWork)
+        {
+        }
+
+        /// <summary>
+        /// The rows of tblContactType that buyers, suppliers and people keep their contacts under;
+        /// the same ids Person.GetAddress, GetTel, GetMobile, GetPostCode and GetFax read.
+        /// </summary>
+        public static class ContactType
+        {
+            public static readonly Guid Address = new Guid(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(362010));
+            public static readonly Guid Tel = new Guid(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(362083));
+            public static readonly Guid Mobile = new Guid(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(362156));
+            public static readonly Guid ZipCode = new Guid(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(362229));
+            public static readonly Guid Fax = new Guid(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(362302));
+            public static readonly Guid Email = new Guid(A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(362375));
+        }
+
+        public static bool Any()
+        {
+            return DB.DataBase.tblProductBuyers.Any();
+        }
+        public static bool Any(Expression<Func<tblProductBuyer, bool>> expr)
+        {
+            return DB.DataBase.tblProductBuyers.Any(expr);
+        }
+
+        public static IQueryable<tblProductBuyer> Select(Expression<Func<tblProductBuyer, bool>> expr)
+        {
+            return DB.DataBase.tblProductBuyers.Where(expr);
+        }
+
+        /// <summary>
+        /// Active buyers only, unless includeInactive is set. When bank is null, the shared
+        /// DB.DataBase context is used.
+        /// </summary>
+        public static IQueryable<tblProductBuyer> Select(bool includeInactive = false, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return includeInactive ? bank.tblProductBuyers : bank.tblProductBuyers.Where(p => p.IsActive);
+        }
+
+        public static IQueryable<tblProductBuyer> Select(tblFinancialYear _tblFinancialYear, DataBaseDataContext bank)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblProductBuyers.Where(p => p.tblProductBuyerGroup.CompanyID == _tblFinancialYear.CompanyID);
+        }
+
+        public static tblProductBuyer FirstOrDefault(Expression<Func<tblProductBuyer, bool>> expr, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblProductBuyers.FirstOrDefault(expr);
+        }
+
+        public static tblProductBuyer SingleOrDefault(Expression<Func<tblProductBuyer, bool>> expr, tblFinancialYear _tblFinancialYear = null, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblProductBuyers.Where(expr).SingleOrDefault();
+        }
+
+        /// <summary>
+        /// The buyer brought in from another system (shop, importer) under that system's customer
+        /// id, kept in Other_System_id; null when none was brought in yet.
+        /// </summary>
+        public static tblProductBuyer IsExist(long otherSystemId, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblProductBuyers.FirstOrDefault(p => p.Other_System_id == otherSystemId);
+        }
+
+        /// <summary>
+        /// Every buyer, active or not, as a light projection for matching and caches.
+        /// </summary>
+        public static List<AuxProductBuyerSimple> SelectAllSimple(DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return SelectSimple(bank);
+        }
+
+        private static List<AuxProductBuyerSimple> SelectSimple(DataBaseDataContext bank)
+        {
+            return bank.tblProductBuyers.Select(p => new AuxProductBuyerSimple
+            {
+                ID = p.ID,
+                Name = p.Name,
+                LastName = p.LastName,
+                Mobile = p.Mobile,
+                NationalId = p.NationalId,
+                MeliCode = p.MeliCode,
+                CodingId = p.CodingID,
+                Code = p.Code,
+                Other_System_id = p.Other_System_id
+            }).ToList();
+        }
+
+        public bool Any2(Expression<Func<tblProductBuyer, bool>> expr)
+        {
+            return _context.tblProductBuyers.Any(expr);
+        }
+
+        public List<string> SelectAllCode()
+        {
+            return _contextNoTracking.tblProductBuyers.Select(p => p.Code).ToList();
+        }
+
+        public List<AuxProductBuyerSimple> SelectAllSimpleAsNoTracking()
+        {
+            return SelectSimple(_contextNoTracking);
+        }
+
+        public tblProductBuyer FirstOrDefault2(Expression<Func<tblProductBuyer, bool>> expr)
+        {
+            return _context.tblProductBuyers.FirstOrDefault(expr);
+        }
+
+        public tblProductBuyer FirstOrDefaultAsNoTracking(Expression<Func<tblProductBuyer, bool>> expr)
+        {
+            return _contextNoTracking.tblProductBuyers.FirstOrDefault(expr);
+        }
+    }
+}
