@@ -1,0 +1,66 @@
+using BLL.DataBase;
+using BLL.LINQ;
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+using static BLL.BLLCommon.EnumList;
+
+namespace BLL
+{
+    /// <summary>
+    /// Sale invoice queries, in the form of NewReturnSaleFactor's for return invoices. When bank is
+    /// null, the shared DB.DataBase context is used.
+    /// </summary>
+    public partial class NewSaleFactor
+    {
+        public static IQueryable<tblSaleFactor> Select(Expression<Func<tblSaleFactor, bool>> expr, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblSaleFactors.Where(expr);
+        }
+
+        public static tblSaleFactor FirstOrDefault(Expression<Func<tblSaleFactor, bool>> expr, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblSaleFactors.Where(expr).FirstOrDefault();
+        }
+
+        public static tblSaleFactor SingleOrDefault(Expression<Func<tblSaleFactor, bool>> expr, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblSaleFactors.Where(expr).SingleOrDefault();
+        }
+
+        public static tblSaleFactorArticle FirstOrDefaultArticle(Expression<Func<tblSaleFactorArticle, bool>> expr, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            return bank.tblSaleFactorArticles.Where(expr).FirstOrDefault();
+        }
+
+        public static tblSaleFactor FindByFactorNumber(string factorNumber, DataBaseDataContext bank = null)
+        {
+            return FirstOrDefault(p => p.FactorNumber == factorNumber, bank);
+        }
+
+        /// <summary>
+        /// Archiving runs only when the user setting is on, and a failure is logged without stopping
+        /// the caller's change.
+        /// </summary>
+        public static void CreateArchive(Guid id, ArchiveType artchiveType, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            if (BLLCommon.BLLUserSetting.ArchiveSaleFactorDocuments)
+            {
+                try
+                {
+                    bank.SpCreateArchiveOfSaleFactor(id, (byte)artchiveType,
+                        BLLCommon.BLLUserSetting.ArchiveSaleFactorDocumentsCount);
+                }
+                catch (Exception exception)
+                {
+                    Resource.CommonClass.Log.LogEvent.AppendError(exception, "", true);
+                }
+            }
+        }
+    }
+}
