@@ -112,6 +112,110 @@ namespace BLL
             }).ToList();
         }
 
+        /// <summary>
+        /// The buyers in the given state, as rows of View_ProductBuyer.
+        /// </summary>
+        public static List<Models.CustomerModel> GetAll(EnumList.ActiveState activeState, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            IQueryable<View_ProductBuyer> rows = bank.View_ProductBuyers;
+            if (activeState == EnumList.ActiveState.IsActive)
+                rows = rows.Where(p => p.IsActive);
+            else if (activeState == EnumList.ActiveState.NotActive)
+                rows = rows.Where(p => !p.IsActive);
+            return ToCustomerModel(rows).ToList();
+        }
+
+        public static Models.CustomerModel FirstOrDefaultModel(Expression<Func<View_ProductBuyer, bool>> expr)
+        {
+            return ToCustomerModel(DB.DataBase.View_ProductBuyers.Where(expr)).FirstOrDefault();
+        }
+
+        private static IQueryable<Models.CustomerModel> ToCustomerModel(IQueryable<View_ProductBuyer> rows)
+        {
+            return rows.Select(p => new Models.CustomerModel
+            {
+                ID = p.ID,
+                GroupName = p.GroupName,
+                PersonType = p.PersonTypeID,
+                BuyerType = p.BuyerTyperID,
+                BuyerTypeStr = p.BuyerTypeStr,
+                PersonTypeStr = p.PersonTypeStr,
+                Name = p.Name,
+                LastName = p.LastName,
+                Code = p.Code,
+                BranchCode = p.BranchCode,
+                FullName = p.FullName,
+                CustomerType = p.CustomerType,
+                Address = p.Address,
+                Tel = p.Tel,
+                LatinName = p.LatinName,
+                EconomicCode = p.EconomicCode,
+                AbbreviationName = p.AbbreviationName,
+                CreditCeilingsOriginal = p.CreditCeilingsOrginal,
+                CreditCeilingsDateOriginal = p.CreditCeilingsDateOrginal,
+                IsActiveOriginal = p.IsActive,
+                RegistrationNumber = p.RegistrationNumber,
+                TradeCode = p.TradeCode,
+                ZipCode = p.ZipCode,
+                Email = p.Email,
+                Fax = p.Fax,
+                Mobile = p.Mobile,
+                Description = p.Description,
+                MeliCode = p.MeliCode,
+                NationalID = p.NationalId,
+                CreditCeilings = p.CreditCeilings,
+                CreditCeilingsDate = p.CreditCeilingsDate,
+                OstanCode = p.OstanCode,
+                ShahrCode = p.ShahrCode,
+                Priority = p.Priority,
+                ProductBuyerGroupID = p.ProductBuyerGroupID,
+                CodingID = p.CodingID,
+                IsProductBuyerNormalType = p.IsProductBuyerNormalType,
+                HasSubscriber = p.HasSubscriber,
+                FullCoding = p.FullCoding,
+                HasCostCenter = p.HasCostCenter,
+                IsActive = p.IsActive
+            });
+        }
+
+        /// <summary>
+        /// Active buyers for the buyer combo boxes.
+        /// </summary>
+        public static List<AuxClasses.ProductBuyerComboModel> SelectComboModel()
+        {
+            return Select().Select(p => new AuxClasses.ProductBuyerComboModel
+            {
+                ID = p.ID,
+                Name = p.Name + " " + p.LastName,
+                Code = p.Code,
+                MeliCode = p.MeliCode,
+                Mobile = p.Mobile,
+                Tel = p.Tel,
+                Address = p.Address,
+                IsVip = p.IsVip,
+                IsNormalPrice = p.IsNormalPrice,
+                IsExtraPrice1 = p.IsExtraPrice1,
+                IsExtraPrice2 = p.IsExtraPrice2
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The buyer's credit ceiling; 0 when the buyer is not found.
+        /// </summary>
+        public static long GetProductBuyerCreditLimit(Guid productBuyerId)
+        {
+            return DB.DataBase.tblProductBuyers.Where(p => p.ID == productBuyerId).Select(p => (long?)p.CreditCeilings).FirstOrDefault() ?? 0;
+        }
+
+        public static List<tblCoding> CodingByProductBuyer(List<tblProductBuyer> productBuyers)
+        {
+            List<tblCoding> result = new List<tblCoding>();
+            foreach (var item in productBuyers)
+                result.Add(item.tblCoding);
+            return result;
+        }
+
         public bool Any2(Expression<Func<tblProductBuyer, bool>> expr)
         {
             return _context.tblProductBuyers.Any(expr);
