@@ -216,6 +216,38 @@ namespace BLL
             return result;
         }
 
+        /// <summary>
+        /// Moves the given buyers into the group; a buyer that no longer exists is reported and the
+        /// others are still moved.
+        /// </summary>
+        public static List<ErrorCode> AssignToProductBuyerGroup(tblProductBuyerGroup productBuyerGroup, List<tblProductBuyer> productBuyers, tblFinancialYear _tblFinancialYear)
+        {
+            List<ErrorCode> errors = new List<ErrorCode>();
+            var bank = DB.DataBase;
+            var ids = productBuyers.Select(p => p.ID).ToList();
+            var stored = bank.tblProductBuyers.Where(p => ids.Contains(p.ID)).ToList();
+            if (stored.Count != ids.Count)
+                errors.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
+            foreach (var item in stored)
+                item.ProductBuyerGroupID = productBuyerGroup.ID;
+            bank.SubmitChanges();
+            return errors;
+        }
+
+        /// <summary>
+        /// Sets the twelve sale-parameter flags (line parameters A–E, then invoice parameters A–G)
+        /// on every given buyer through SpUpdateProductBuyerParameters.
+        /// </summary>
+        public static List<ErrorCode> UpdateParameters(bool useParameterA, bool useParameterB, bool useParameterC, bool useParameterD, bool useParameterE,
+            bool useFParameterA, bool useFParameterB, bool useFParameterC, bool useFParameterD, bool useFParameterE, bool useFParameterF, bool useFParameterG,
+            List<Guid> productBuyerIds)
+        {
+            DB.DataBase.SpUpdateProductBuyerParameters(useParameterA, useParameterB, useParameterC, useParameterD, useParameterE,
+                useFParameterA, useFParameterB, useFParameterC, useFParameterD, useFParameterE, useFParameterF, useFParameterG,
+                ProductBuyerGroup.CreateXml(productBuyerIds));
+            return new List<ErrorCode>();
+        }
+
         public bool Any2(Expression<Func<tblProductBuyer, bool>> expr)
         {
             return _context.tblProductBuyers.Any(expr);
