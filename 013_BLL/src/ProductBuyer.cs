@@ -201,11 +201,27 @@ namespace BLL
         }
 
         /// <summary>
-        /// The buyer's credit ceiling; 0 when the buyer is not found.
+        /// The buyer's credit ceiling from GetProductBuyerCreditCeiling; 0 (no limit) when it has none.
         /// </summary>
         public static long GetProductBuyerCreditLimit(Guid productBuyerId)
         {
-            return DB.DataBase.tblProductBuyers.Where(p => p.ID == productBuyerId).Select(p => (long?)p.CreditCeilings).FirstOrDefault() ?? 0;
+            return DB.DataBase.GetProductBuyerCreditCeiling(productBuyerId) ?? 0;
+        }
+
+        /// <summary>
+        /// Every buyer, active or not, without balances, for the customer lists.
+        /// </summary>
+        public static List<Models.CustomerModel> GetAllQuick() => GetAll(EnumList.ActiveState.All);
+
+        /// <summary>
+        /// The buyers that use the ticked sale parameters (line parameters A–E, then invoice
+        /// parameters A–G), through SpSelectProductBuyerOfParameters.
+        /// </summary>
+        public static List<SpSelectProductBuyerOfParametersResult> SelectProductBuyerParameters(bool useParameterA, bool useParameterB, bool useParameterC, bool useParameterD, bool useParameterE,
+            bool useFParameterA, bool useFParameterB, bool useFParameterC, bool useFParameterD, bool useFParameterE, bool useFParameterF, bool useFParameterG)
+        {
+            return DB.DataBase.SpSelectProductBuyerOfParameters(useParameterA, useParameterB, useParameterC, useParameterD, useParameterE,
+                useFParameterA, useFParameterB, useFParameterC, useFParameterD, useFParameterE, useFParameterF, useFParameterG).ToList();
         }
 
         public static List<tblCoding> CodingByProductBuyer(List<tblProductBuyer> productBuyers)
