@@ -1,6 +1,7 @@
 using BLL.DataBase;
 using BLL.LINQ;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using static BLL.BLLCommon.EnumList;
@@ -41,6 +42,36 @@ namespace BLL
         {
             return FirstOrDefault(p => p.FactorNumber == factorNumber, bank);
         }
+
+        public static tblSaleFactor GetById(Guid id) => FirstOrDefault(p => p.ID == id);
+
+        public static List<tblSaleFactorArticle> GetArticlesByFactor(Guid saleFactorId)
+        {
+            return DB.DataBase.tblSaleFactorArticles.Where(p => p.SaleFactorID == saleFactorId).ToList();
+        }
+
+        /// <summary>
+        /// The temporary invoices the user left behind, which the sale forms delete on closing.
+        /// </summary>
+        public static List<tblSaleFactor> GetAllTempFactors(Guid userId)
+        {
+            return DB.DataBase.tblSaleFactors.Where(p => p.IsTemporary && p.UserID == userId).ToList();
+        }
+
+        /// <summary>
+        /// Counts sale invoices that have no stock-issue voucher attached.
+        /// </summary>
+        public static int GetSaleFactorWithoutProductValueBuy()
+          => DB.DataBase.tblSaleFactors.Where(q => q.ProductValueBuyID == null).Count();
+
+        /// <summary>
+        /// Export invoices: the foreign-currency fee is the rial fee over the exchange rate.
+        /// </summary>
+        public static decimal CalculateFeeCurrency(decimal feeRiali, decimal exchangeRate) => feeRiali / exchangeRate;
+
+        public static decimal CalculateExchangeRateToRial(decimal feeRiali, decimal feeCurrency) => feeRiali / feeCurrency;
+
+        public static decimal CalculateFeeRiali(decimal feeCurrency, decimal exchangeRate) => feeCurrency * exchangeRate;
 
         /// <summary>
         /// Archiving runs only when the user setting is on, and a failure is logged without stopping
