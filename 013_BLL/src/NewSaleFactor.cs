@@ -74,6 +74,26 @@ namespace BLL
         public static decimal CalculateFeeRiali(decimal feeCurrency, decimal exchangeRate) => feeCurrency * exchangeRate;
 
         /// <summary>
+        /// The sale-parameter flags of the buyer; null when there is no such buyer.
+        /// </summary>
+        public static AuxClasses.ProductBuyerParameterUsageModel GetProductBuyerParameterUsage(Guid? productBuyerId)
+        {
+            return DB.DataBase.tblProductBuyers.Where(p => p.ID == productBuyerId).Select(p => new AuxClasses.ProductBuyerParameterUsageModel(
+                p.UseParameterA, p.UseParameterB, p.UseParameterC, p.UseParameterD, p.UseParameterE,
+                p.UseFParameterA, p.UseFParameterB, p.UseFParameterC, p.UseFParameterD, p.UseFParameterE, p.UseFParameterF, p.UseFParameterG)).FirstOrDefault();
+        }
+
+        public static void UpdateFactorClearingState(Guid saleFactorId, int factorClearingState)
+        {
+            var bank = DB.DataBase;
+            var factor = bank.tblSaleFactors.FirstOrDefault(p => p.ID == saleFactorId);
+            if (factor == null)
+                return;
+            factor.FactorClearingState = factorClearingState;
+            bank.SubmitChanges();
+        }
+
+        /// <summary>
         /// Archiving runs only when the user setting is on, and a failure is logged without stopping
         /// the caller's change.
         /// </summary>
