@@ -22,6 +22,15 @@ namespace RALRIBEX.DevComponent
     {
         private bool editableGrid;
 
+        public HGrid()
+        {
+        }
+
+        public HGrid(IContainer container) : this()
+        {
+            container?.Add(this);
+        }
+
         [DefaultValue(false)]
         public bool EditableGrid
         {
