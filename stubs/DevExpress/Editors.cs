@@ -171,9 +171,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool NullValuePromptShowForEmptyValue { get; set; }
     }
 
-    public class RepositoryItemPopupBase : RepositoryItemTextEdit
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public TextEditStyles TextEditStyle { get; set; }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
@@ -181,12 +180,12 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
     }
 
-    public partial class RepositoryItemLookUpEdit : RepositoryItemPopupBase
+    public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         internal event EventHandler BindingChanged;
         private object dataSource;
         private string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
+        public override object DataSource { get => dataSource; set { dataSource = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
         public string DisplayMember { get => displayMember; set { displayMember = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
         public string ValueMember { get => valueMember; set { valueMember = value; BindingChanged?.Invoke(this, EventArgs.Empty); } }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
@@ -301,7 +300,7 @@ namespace DevExpress.XtraEditors
         protected virtual bool AllowPopupTabOut => false;
 
         public event EventHandler Popup;
-        public event EventHandler Closed;
+        public event ClosedEventHandler Closed;
 
         protected virtual PopupBaseForm CreatePopupForm() => new PopupBaseForm(this);
 
@@ -324,7 +323,7 @@ namespace DevExpress.XtraEditors
             Application.RemoveMessageFilter(this);
             popupForm.Hide();
             if (mode != PopupCloseMode.Cancel) AcceptPopupValue(popupForm);
-            Closed?.Invoke(this, EventArgs.Empty);
+            Closed?.Invoke(this, new ClosedEventArgs(mode));
         }
 
         /// <summary>Takes the value chosen in the popup (done by each editor).</summary>

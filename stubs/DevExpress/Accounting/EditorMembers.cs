@@ -105,6 +105,12 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseLeave(object sender, EventArgs e) => Leave?.Invoke(sender, e);
     }
 
+    /// <summary>What the look-up editors' items share: their data source.</summary>
+    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        public virtual object DataSource { get; set; }
+    }
+
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public Color AutomaticColor { get; set; }
@@ -123,6 +129,10 @@ namespace DevExpress.XtraEditors.Repository
         public KeyShortcut CloseUpKey { get; set; }
         public SearchMode SearchMode { get; set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
+        /// <summary>Whether typed text that matches no row is taken as a new value (ProcessNewValue).</summary>
+        public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
+        public Size PopupFormMinSize { get; set; }
+        public bool ShowPopupShadow { get; set; } = true;
         public bool ShowLines { get; set; } = true;
     }
 
@@ -184,6 +194,7 @@ namespace DevExpress.XtraEditors
     {
         DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         DialogResult DialogResult { get; set; }
+        string Text { get; set; }
     }
 
     /// <summary>What the controls the callers cast to BaseControl share: their tool tip.</summary>
@@ -218,9 +229,13 @@ namespace DevExpress.XtraEditors
     /// <summary>A button whose arrow part (its right end, unless the arrow is hidden) drops DropDownControl down.</summary>
     public partial class DropDownButton
     {
-        private const int ArrowWidth = 16;
+        private DevExpress.XtraEditors.ViewInfo.BaseStyleControlViewInfo viewInfo;
         public DevExpress.Utils.Menu.IDXDropDownControl DropDownControl { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get; set; }
+
+        /// <summary>The button's measures (the arrow part's width).</summary>
+        protected virtual DevExpress.XtraEditors.ViewInfo.BaseStyleControlViewInfo CreateViewInfo() => new DevExpress.XtraEditors.ViewInfo.DropDownButtonViewInfo(this);
+        private int ArrowWidth => ((viewInfo ?? (viewInfo = CreateViewInfo())) as DevExpress.XtraEditors.ViewInfo.DropDownButtonViewInfo)?.ArrowButtonWidth ?? 16;
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
@@ -318,5 +333,15 @@ namespace DevExpress.XtraEditors
             lastIndex = SelectedIndex;
             base.OnSelectedIndexChanged(e);
         }
+    }
+}
+
+namespace DevExpress.XtraEditors.ViewInfo
+{
+    /// <summary>The measures of a drop-down button: the width of its arrow part.</summary>
+    public class DropDownButtonViewInfo : BaseStyleControlViewInfo
+    {
+        public DropDownButtonViewInfo(DropDownButton button) : base(button) { }
+        public virtual int ArrowButtonWidth => 16;
     }
 }
