@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 using BLL;
 using BLL.LINQ;
 using Resource;

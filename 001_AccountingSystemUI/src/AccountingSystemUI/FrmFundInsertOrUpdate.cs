@@ -5,6 +5,7 @@ using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using log4net;
 using Janus.Windows.GridEX;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
 using System;

@@ -11,6 +11,7 @@ using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;

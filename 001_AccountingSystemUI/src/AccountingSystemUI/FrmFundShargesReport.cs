@@ -2,6 +2,7 @@ using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 using Resource;
 using Resource.CommonClass;
 using System;

@@ -1,4 +1,5 @@
 using Janus.Windows.GridEX;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 using Janus.Windows.UI.Tab;
 using System.Drawing;
 using System.Windows.Forms;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BLL;
 using BLL.EnumList;
 using Janus.Windows.GridEX;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 
 namespace AccountingSystemUI
 {

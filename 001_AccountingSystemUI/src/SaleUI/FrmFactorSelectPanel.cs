@@ -4,6 +4,7 @@ using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
+using ButtonStyle = AccountingSystemUI.ButtonStyle;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,6 +5,7 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
+using ButtonStyle = AccountingSystemUI.ButtonStyle;
 using System.Collections.Generic;
 using System.Drawing;
 using System;

@@ -12,6 +12,8 @@ using RALRIBEX.Windows.Forms;
 using System.Data.Odbc;
 using DevExpress.XtraBars;
 using Janus.Windows.GridEX;
+using ButtonStyle = AccountingSystemUI.ButtonStyle;
+using BorderStyle = System.Windows.Forms.BorderStyle;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Export;

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using AccountingSystemUI;
 using Janus.Windows.GridEX;
+using ButtonStyle = AccountingSystemUI.ButtonStyle;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using FullStatusBar = RALRIBEX.Windows.Forms.FullStatusBar;

@@ -8,6 +8,7 @@ using BLL.LINQ;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
+using ButtonStyle = AccountingSystemUI.ButtonStyle;
 using AccountingSystemUI;
 
 namespace Treasury.Cheque
