@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
@@ -56,6 +57,28 @@ namespace AccountingSystemUI
         {
             if (grid.Row < grid.RowCount - 1)
                 grid.Row = grid.Row + 1;
+        }
+
+        /// <summary>
+        /// Moves the current row's item (every item with all) from the source grid's list to the target
+        /// grid's list, and shows both lists again. Nothing moves when the source has no current item.
+        /// </summary>
+        public static void TransferFromTo<T>(this GridEX source, GridEX target, bool all = false) where T : class
+        {
+            var from = source.DataSource as List<T> ?? new List<T>();
+            var to = target.DataSource as List<T> ?? new List<T>();
+            var items = all ? from.ToList() : new List<T>();
+            if (!all && source.CurrentRow?.DataRow is T current)
+                items.Add(current);
+            if (items.Count == 0)
+                return;
+            foreach (var item in items)
+                from.Remove(item);
+            to.AddRange(items);
+            source.DataSource = null;
+            source.DataSource = from;
+            target.DataSource = null;
+            target.DataSource = to;
         }
 
         /// <summary>1402/01/05 from 14020105, 99/03/12 from 990312; other lengths give an empty string.</summary>

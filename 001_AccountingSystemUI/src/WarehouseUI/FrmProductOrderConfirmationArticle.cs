@@ -8,6 +8,7 @@ using BLL;
 using BLL.LINQ;
 using static AccountingSystemUI.GridTree;
 using Autofac;
+using IContainer = System.ComponentModel.IContainer;
 using System.Windows.Forms.DataVisualization.Charting;
 using DNTPersianUtils.Core;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using System.Data.Linq;
 using System.Data.SqlClient;
 
 using LinqToDB;
