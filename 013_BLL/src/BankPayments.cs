@@ -11,5 +11,14 @@ namespace BLL
     public static partial class BankPayments
     {
         internal static IEnumerable<tblBankPayment> Select(DataBaseDataContext bank) => bank.tblBankPayments;
+
+        // Debit rows are the payees, so their description also carries the payment's own description.
+        public static string GetDesAutoForBed(tblBankPayment bankPayment) => GetDesAutoForBed(bankPayment.PaymentNumber, bankPayment.BankPaymentDate) + " " + bankPayment.Description;
+
+        public static string GetDesAutoForBed(string paymentNumber, int bankPaymentDate) => "پرداخت بانکی شماره " + paymentNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(bankPaymentDate);
+
+        public static string GetDesAutoForBes(tblBankPayment bankPayment) => GetDesAutoForBes(bankPayment.PaymentNumber, bankPayment.BankPaymentDate);
+
+        public static string GetDesAutoForBes(string paymentNumber, int bankPaymentDate) => "پرداخت بانکی شماره " + paymentNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(bankPaymentDate);
     }
 }

@@ -332,5 +332,14 @@ namespace BLL
             }
             return errorCodes;
         }
+
+        // Debit rows are the cash box or bank account, so their description also carries the receipt's own description.
+        public static string GetDesAutoForBed(tblBankReceived bankReceived) => GetDesAutoForBed(bankReceived.ID, bankReceived.ReceivedNumber, bankReceived.BankReceivedDate, bankReceived.Description);
+
+        public static string GetDesAutoForBed(Guid bankReceivedID, string receivedNumber, int bankReceivedDate, string description) => GetDesAutoForBes(bankReceivedID, receivedNumber, bankReceivedDate, description) + " " + description;
+
+        public static string GetDesAutoForBes(tblBankReceived bankReceived) => GetDesAutoForBes(bankReceived.ID, bankReceived.ReceivedNumber, bankReceived.BankReceivedDate, bankReceived.Description);
+
+        public static string GetDesAutoForBes(Guid bankReceivedID, string receivedNumber, int bankReceivedDate, string description) => "دریافت بانکی شماره " + receivedNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(bankReceivedDate);
     }
 }

@@ -370,5 +370,14 @@ using var scope = QuasazoTransactionManager.BeginTransaction(TransactionScopeOpt
             }
             return errorCodes;
         }
+
+        // Debit rows are the cash box or bank account, so their description also carries the receipt's own description.
+        public static string GetDesAutoForBed(tblCashReceived cashReceived) => GetDesAutoForBed(cashReceived.ID, cashReceived.ReceivedNumber, cashReceived.CashReceivedDate, cashReceived.Description);
+
+        public static string GetDesAutoForBed(Guid cashReceivedID, string receivedNumber, int cashReceivedDate, string description) => GetDesAutoForBes(cashReceivedID, receivedNumber, cashReceivedDate, description) + " " + description;
+
+        public static string GetDesAutoForBes(tblCashReceived cashReceived) => GetDesAutoForBes(cashReceived.ID, cashReceived.ReceivedNumber, cashReceived.CashReceivedDate, cashReceived.Description);
+
+        public static string GetDesAutoForBes(Guid cashReceivedID, string receivedNumber, int cashReceivedDate, string description) => "دریافت نقدی شماره " + receivedNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(cashReceivedDate);
     }
 }

@@ -205,4 +205,8 @@ public static partial class ChequePaymentssOperation
 
         return Errors;
     }
+
+    public static string GetDesAuto(tblChequePaymentsOperation chequePaymentsOperation) => GetDesAuto(chequePaymentsOperation.PaymentOperationNumber, chequePaymentsOperation.ChequePaymentOperationDate);
+
+    public static string GetDesAuto(string paymentOperationNumber, int chequePaymentOperationDate) => "عملیات پرداخت چک شماره " + paymentOperationNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(chequePaymentOperationDate);
 }

@@ -11,5 +11,9 @@ namespace BLL
     public static partial class ChequeReceived
     {
         internal static IEnumerable<tblChequeReceived> Select(DataBaseDataContext bank) => bank.tblChequeReceiveds;
+
+        public static string GetDesAuto(tblChequeReceived chequeReceived) => GetDesAuto(chequeReceived.ReceivedNumber, chequeReceived.ChequeReceivedDate);
+
+        public static string GetDesAuto(string receivedNumber, int chequeReceivedDate) => "دریافت چک شماره " + receivedNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(chequeReceivedDate);
     }
 }

@@ -304,6 +304,10 @@ namespace BLL
             }
             return listError;
         }
+
+        public static string GetDesAuto(tblChequeReceivedOperation chequeReceivedOperation) => GetDesAuto(chequeReceivedOperation.ReceivedOperationNumber, chequeReceivedOperation.ChequeReceivedOperationDate);
+
+        public static string GetDesAuto(string receivedOperationNumber, int chequeReceivedOperationDate) => "عملیات چک دریافتی شماره " + receivedOperationNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(chequeReceivedOperationDate);
     }
 
 }

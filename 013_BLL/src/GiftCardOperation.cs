@@ -11,5 +11,7 @@ namespace BLL
     public static partial class GiftCardOperation
     {
         internal static IEnumerable<tblGiftCardOperation> Select(DataBaseDataContext bank) => bank.tblGiftCardOperations;
+
+        public static string GetDesAuto(tblGiftCardOperation giftCardOperation) => "عملیات کارت هدیه شماره " + giftCardOperation.GiftCardOperationNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(giftCardOperation.GiftCardOperationDate) + " " + giftCardOperation.Description;
     }
 }

@@ -206,5 +206,7 @@ namespace BLL
             }
             return errorCodes;
         }
+
+        public static string GetDesAuto(tblProductValueBuy productValueBuy) => "خرید شماره " + productValueBuy.ProductValueBuyNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(productValueBuy.ProductValueBuyDate) + " " + productValueBuy.Description;
     }
 }

@@ -266,5 +266,47 @@ namespace BLL
             // no trace in the voucher.
             return lstErr.Any() ? new List<DocumentArticleForConvert>() : res.Where(r => r.Bed != 0 || r.Bes != 0).ToList();
         }
+
+        public static string GetDesOfReceiptFactor(tblProductValueReceipt productValueReceipt) => "رسید خرید شماره " + productValueReceipt.ProductValueReceiptNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(productValueReceipt.ValueReceiptDate);
+
+        public static string GetDesOfReceiptFactor(ProductValueReceiptModel productValueReceipt) => "رسید خرید شماره " + productValueReceipt.ProductValueReceiptNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(productValueReceipt.ValueReceiptDate);
+
+        public static string GetDesOfReceiptFactor(Guid productValueReceiptID) => GetDesOfReceiptFactor(DB.DataBase.tblProductValueReceipts.First(q => q.ID == productValueReceiptID));
+
+        /// <summary>
+        /// Description of a receipt article's row: the user's mask when it is active (Article for the debit side,
+        /// ArticleBes for the credit side), else the receipt's description and, when asked, the product and quantity.
+        /// </summary>
+        private static string FetchDes(ProductValueReceiptModel productValueReceipt, ProductValueReceiptArticleModel article, bool forBed, bool withFactor, bool withProduct)
+        {
+            if (BLLUserSetting.ProductValueReceiptDescriptionMakerMask.IsActive)
+                return ProductValueReceiptDescriptionMaker.MakeProductValueReceiptDescription(productValueReceipt, article, null, "", 0, forBed ? SubSystyemDescriptionMakerType.Article : SubSystyemDescriptionMakerType.ArticleBes);
+            return (withFactor ? GetDesOfReceiptFactor(productValueReceipt) : "") + (withProduct ? " کالا " + article.ProductName + " مقدار " + article.Amount : "");
+        }
+
+        private static string FetchDes(tblProductValueReceiptArticle article, bool forBed, bool withFactor, bool withProduct)
+        {
+            if (BLLUserSetting.ProductValueReceiptDescriptionMakerMask.IsActive)
+                return ProductValueReceiptDescriptionMaker.MakeProductValueReceiptDescription(article.tblProductValueReceipt, article, null, "", 0, forBed ? SubSystyemDescriptionMakerType.Article : SubSystyemDescriptionMakerType.ArticleBes);
+            return (withFactor ? GetDesOfReceiptFactor(article.tblProductValueReceipt) : "") + (withProduct ? " کالا " + article.tblProduct.Name + " مقدار " + article.Amount : "");
+        }
+
+        /// <summary>
+        /// Description of a parameter's row: the user's ArticleParameter mask when it is active, else the parameter's
+        /// name with the receipt's description and the product it applies to.
+        /// </summary>
+        private static string GetDesOfPara(ProductValueReceiptRelParameterModel parameter, ProductValueReceiptModel productValueReceipt, ProductValueReceiptArticleModel article)
+        {
+            if (BLLUserSetting.ProductValueReceiptDescriptionMakerMask.IsActive)
+                return ProductValueReceiptDescriptionMaker.MakeProductValueReceiptDescription(productValueReceipt, article, parameter, parameter.ParameterName, Math.Abs(BLLCommon.Round(parameter.ParamValue)), SubSystyemDescriptionMakerType.ArticleParameter);
+            return parameter.ParameterName + " " + GetDesOfReceiptFactor(productValueReceipt) + (article == null ? "" : " کالا " + article.ProductName);
+        }
+
+        private static string GetDesOfPara(tblProductValueReceiptOrArticle_Parameter parameter, tblProductValueReceipt productValueReceipt, tblProductValueReceiptArticle article)
+        {
+            if (BLLUserSetting.ProductValueReceiptDescriptionMakerMask.IsActive)
+                return ProductValueReceiptDescriptionMaker.MakeProductValueReceiptDescription(productValueReceipt, article, parameter, parameter.tblReceiptParameter.Name, Math.Abs(BLLCommon.Round(parameter.ParamValue)), SubSystyemDescriptionMakerType.ArticleParameter);
+            return parameter.tblReceiptParameter.Name + " " + GetDesOfReceiptFactor(productValueReceipt) + (article == null ? "" : " کالا " + article.tblProduct.Name);
+        }
     }
 }

@@ -11,5 +11,8 @@ namespace BLL
     public static partial class ProductValueReturn
     {
         internal static IEnumerable<tblProductValueReturn> Select(DataBaseDataContext bank) => bank.tblProductValueReturns;
+
+        // Same text as the return factor's own description (NewReturnBuyFactor.GetDesOfReturnFactor).
+        public static string GetDesAutoReturnFromBuy(tblProductValueReturn productValueReturn) => " برگشت از خرید شماره " + productValueReturn.ProductValueReturnNumber + "  تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(productValueReturn.ProductValueReturnDate);
     }
 }

@@ -11,5 +11,8 @@ namespace BLL
     public static partial class SaleFactorReturnFromSale
     {
         internal static IEnumerable<tblSaleFactorReturnFromSale> Select(DataBaseDataContext bank) => bank.tblSaleFactorReturnFromSales;
+
+        // The whole-factor (koli) description, used when the rows are summarized into one per account.
+        public static string GetDesAutoKoli(tblSaleFactorReturnFromSale factor) => "برگشت از فروش شماره " + factor.FactorReturnFromSaleNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(factor.FactorReturnFromSaleDate) + " " + factor.Description;
     }
 }

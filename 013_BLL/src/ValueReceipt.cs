@@ -248,5 +248,7 @@ namespace BLL
             }
             return errorCodes;
         }
+
+        public static string GetDesAuto(tblValueReceipt valueReceipt) => "رسید شماره " + valueReceipt.ValueReceiptNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(valueReceipt.ValueReceiptDate) + " " + valueReceipt.Description;
     }
 }
