@@ -288,7 +288,7 @@ namespace BLL
         {
             if (BLLUserSetting.ProductValueReceiptDescriptionMakerMask.IsActive)
                 return ProductValueReceiptDescriptionMaker.MakeProductValueReceiptDescription(article.tblProductValueReceipt, article, null, "", 0, forBed ? SubSystyemDescriptionMakerType.Article : SubSystyemDescriptionMakerType.ArticleBes);
-            return (withFactor ? GetDesOfReceiptFactor(article.tblProductValueReceipt) : "") + (withProduct ? " کالا " + article.tblProduct.Name + " مقدار " + article.Amount : "");
+            return (withFactor ? GetDesOfReceiptFactor(article.tblProductValueReceipt) : "") + (withProduct ? " کالا " + article.tblProduct.Name + " مقدار " + article.OrderQuantity : "");
         }
 
         /// <summary>
