@@ -341,5 +341,24 @@ namespace BLL
         public static string GetDesAutoForBes(tblBankReceived bankReceived) => GetDesAutoForBes(bankReceived.ID, bankReceived.ReceivedNumber, bankReceived.BankReceivedDate, bankReceived.Description);
 
         public static string GetDesAutoForBes(Guid bankReceivedID, string receivedNumber, int bankReceivedDate, string description) => "دریافت بانکی شماره " + receivedNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(bankReceivedDate);
+
+        /// <summary>
+        /// The document rows of a bank receipt, as CashReceived makes them: for each of its articles, in RowIndex order,
+        /// the bank's own coding is debited and the payer's coding credited with the article's Bes_Price. Rows of
+        /// amount 0 are dropped.
+        /// </summary>
+        public static List<CustomClass.DocumentArticleForConvert> ConvertToDocumentArticles(tblBankReceived inp, Guid DocumentID)
+        {
+            var articles = new List<CustomClass.DocumentArticleForConvert>();
+            int i = 0;
+            foreach (var item in inp.tblBankReceivedArticles.OrderBy(q => q.RowIndex))
+            {
+                articles.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, inp.Bed_CodingID, inp.CostCenterID, item, i++,
+                    item.Bes_Price, 0, GetDesAutoForBed(inp), "", BLLCommon.EnumList.SubSystemType.BankReceived, inp.ReceivedIndex));
+                articles.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bes_CodingID, item.CostCenterID, item, i++,
+                    0, item.Bes_Price, item.Description, "", BLLCommon.EnumList.SubSystemType.BankReceived, inp.ReceivedIndex));
+            }
+            return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
+        }
     }
 }
