@@ -24,5 +24,26 @@ namespace BLL
             }
             return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
         }
+
+        /// <summary>
+        /// The same rows from the payment's model. The articles are stamped with the payment's number, date and index,
+        /// which the summing up reads from them.
+        /// </summary>
+        public static List<CustomClass.DocumentArticleForConvert> ConvertToDocumentArticles(AuxClasses.CashPaymentModel inp, Guid DocumentID)
+        {
+            var articles = new List<CustomClass.DocumentArticleForConvert>();
+            int i = 0;
+            foreach (var item in inp.Articles.OrderBy(q => q.RowIndex))
+            {
+                item.PaymentNumber = inp.PaymentNumber;
+                item.CashPaymentDate = inp.CashPaymentDate;
+                item.PaymentIndex = inp.PaymentIndex;
+                articles.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bed_CodingID, item.CostCenterID, item, i++,
+                    item.Bed_Price, 0, item.Description, "", BLLCommon.EnumList.SubSystemType.CashPayment, inp.PaymentIndex));
+                articles.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, inp.Bes_CodingID, inp.CostCenterID, item, i++,
+                    0, item.Bed_Price, GetDesAutoForBes(inp.PaymentNumber, inp.CashPaymentDate), "", BLLCommon.EnumList.SubSystemType.CashPayment, inp.PaymentIndex));
+            }
+            return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
+        }
     }
 }
