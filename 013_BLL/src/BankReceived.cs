@@ -360,5 +360,13 @@ namespace BLL
             }
             return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
         }
+
+        /// <summary>
+        /// The description of a single receipt row: the one Expense builds for a bank receipt article (document type,
+        /// bank and document number).
+        /// </summary>
+        public static string GetAutoDes(tblBankReceivedArticle item, string number) => Expense.GetBankReceivedAutoDes("", item, number, true);
+
+        public static string GetAutoDes(AuxClasses.BankReceiveArticleModel item) => string.Format(Messages.ExpenseDes10, item.DocumentCashTypeName ?? "", item.BankName, item.DocumentNumber);
     }
 }

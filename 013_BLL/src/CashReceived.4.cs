@@ -337,5 +337,26 @@ namespace BLL
             }
             return des;
         }
+
+        /// <summary>
+        /// The description of a single receipt row, with the receipt's own number and the article's coding.
+        /// </summary>
+        public static string GetAutoDes(tblCashReceivedArticle item) => GetAutoDes(item, item.tblCashReceived.ReceivedNumber, false, null);
+
+        public static string GetAutoDes(AuxClasses.CashReceiveArticleModel item) => "دریافت وجه نقد طبق فاکتور " + item.BesCodingName + " شماره " + item.ReceivedNumber;
+
+        /// <summary>
+        /// GetAutoDes for the receipt's model. The model holds no linked sale factors, so only a passed sale factor is named.
+        /// </summary>
+        private static string GetAutoDes(AuxClasses.CashReceiveModel inp, AuxClasses.CashReceiveArticleModel item, string number, bool isBed, tblSaleFactor saleFactor)
+        {
+            if (isBed)
+                return saleFactor == null
+                    ? " بابت دریافت وجه نقد طبق فاکتور " + inp.BedCodingName + " شماره " + number
+                    : string.Format(" بابت دریافت وجه نقد به همراه فاکتور فروش طبق فاکتور{0} شماره {1} شماره {2} ", inp.BedCodingName, saleFactor.FactorNumber, number);
+            return saleFactor == null
+                ? "دریافت وجه نقد طبق فاکتور " + item.BesCodingName + " شماره " + number
+                : string.Format("دریافت وجه نقد به همراه فاکتور فروش طبق فاکتور {0} شماره {1} شماره {2} ", item.BesCodingName, saleFactor.FactorNumber, number);
+        }
     }
 }

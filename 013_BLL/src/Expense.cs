@@ -97,9 +97,9 @@ namespace BLL
                     line.CashPaymentsArticleID == null && line.BankPaymentArticleID == null)
                 {
                     documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, line.CodingID.Value, new Guid?(), line, (startOrder++),
-                        line.CostAmount, 0, GetAutoDes(description: inp.Description,tblExpenseArticle:line, index: inp.ExpenseIndex.ToString(), baz: false), "",BLLCommon.EnumList.SubSystemType.Expense,inp.ExpenseIndex));
+                        line.CostAmount, 0, GetAutoDes(inpDesc: inp.Description,item:line, num: inp.ExpenseIndex.ToString(), isBed: false), "",BLLCommon.EnumList.SubSystemType.Expense,inp.ExpenseIndex));
                     documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, line.BesCodingID.Value, new Guid?(), line, (startOrder++),
-                        0, line.CostAmount, GetAutoDes(description: inp.Description, tblExpenseArticle: line, index: inp.ExpenseIndex.ToString(), baz: true), "",BLLCommon.EnumList.SubSystemType.Expense,inp.ExpenseIndex));
+                        0, line.CostAmount, GetAutoDes(inpDesc: inp.Description, item: line, num: inp.ExpenseIndex.ToString(), isBed: true), "",BLLCommon.EnumList.SubSystemType.Expense,inp.ExpenseIndex));
                 }
                 else if (line.BankReceivedArticleID != null)
                 {
@@ -112,9 +112,9 @@ namespace BLL
                     // from the receipt article. The index shown on the entry is the receipt's own
                     // index, not the expense index.
                     documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, tblReceived.Bed_CodingID, new Guid?(), line, (startOrder++),
-                        line.CostAmount, 0, GetBankReceivedAutoDes(des: inp.Description, tblReceived: tblReceivedArticle, queue:"",baz: false), "",BLLCommon.EnumList.SubSystemType.Expense,tblReceived.ReceivedIndex));
+                        line.CostAmount, 0, GetBankReceivedAutoDes(inpDesc: inp.Description, item: tblReceivedArticle, num:"",isBed: false), "",BLLCommon.EnumList.SubSystemType.Expense,tblReceived.ReceivedIndex));
                     documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, tblReceivedArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
-                        0, line.CostAmount, GetBankReceivedAutoDes(des: inp.Description, tblReceived: tblReceivedArticle, queue: "", baz: true), "",BLLCommon.EnumList.SubSystemType.Expense,tblReceived.ReceivedIndex));
+                        0, line.CostAmount, GetBankReceivedAutoDes(inpDesc: inp.Description, item: tblReceivedArticle, num: "", isBed: true), "",BLLCommon.EnumList.SubSystemType.Expense,tblReceived.ReceivedIndex));
                 }
                 else if (line.CashReceivedArticleID != null)
                 {
@@ -123,9 +123,9 @@ namespace BLL
 					// Unlike the bank case, the debit entry here passes baz true and the credit
 					// entry passes baz false to the description builder.
 					documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashReceivedArticle.Bed_CodingID, new Guid?(), line, (startOrder++),
-                        line.CostAmount, 0, GetCashAutoDes(description: inp.Description, cashReceiveArticle, baz: true), "",BLLCommon.EnumList.SubSystemType.Expense,cashReceivedArticle.ReceivedIndex));
+                        line.CostAmount, 0, GetCashAutoDes(inpDesc: inp.Description, cashReceiveArticle, isBed: true), "",BLLCommon.EnumList.SubSystemType.Expense,cashReceivedArticle.ReceivedIndex));
                     documentArticles.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, cashReceiveArticle.Bes_CodingID, new Guid?(), line, (startOrder++),
-                        0, line.CostAmount, GetCashAutoDes(description: inp.Description, cashReceiveArticle, baz: false), "",BLLCommon.EnumList.SubSystemType.Expense,cashReceivedArticle.ReceivedIndex));
+                        0, line.CostAmount, GetCashAutoDes(inpDesc: inp.Description, cashReceiveArticle, isBed: false), "",BLLCommon.EnumList.SubSystemType.Expense,cashReceivedArticle.ReceivedIndex));
                 }
                 else if (line.BankPaymentArticleID != null)
                 {
