@@ -20,5 +20,13 @@ namespace BLL
         public static string GetDesAutoForBes(tblBankPayment bankPayment) => GetDesAutoForBes(bankPayment.PaymentNumber, bankPayment.BankPaymentDate);
 
         public static string GetDesAutoForBes(string paymentNumber, int bankPaymentDate) => "پرداخت بانکی شماره " + paymentNumber + " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(bankPaymentDate);
+
+        /// <summary>
+        /// The description of a single payment row: cheque or bank document, its number, bank and receiver; the debit
+        /// side also carries the row's own description.
+        /// </summary>
+        public static string GetAutoDes(tblBankPaymentsArticle item, bool isBed, bool isCheque) =>
+            (isCheque ? "پرداخت چک شماره " : "پرداخت بانکی شماره ") + item.DocumentNumber + " بانک " + item.tblBank?.Name + " به " + item.Recivier
+            + (isBed && !string.IsNullOrWhiteSpace(item.Description) ? " " + item.Description : "");
     }
 }
