@@ -138,7 +138,7 @@ namespace BLL
             // Single & means both sides are always evaluated; the date is validated even when
             // isCheckDate is false, but only reported when it is true.
             if (!BLLCommon.IsValidDateInCurrentFinancialYear(_tblFinancialYear, ChequeReceivedOperationDate) & isCheckDate)
-                listError.Add(new Resource.ErrorCode(Resource.EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
+                listError.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
 
             var DataBase = BLL.DB.DataBase;
 
@@ -174,7 +174,7 @@ namespace BLL
                 if (lst.Count != 0)
                 {
                     LogEvent.AppendError(new Exception(BLLCommon.CreateSerialString(lst.Select(q => q.ErrorMessage))), "");
-                    listError.Add(new Resource.ErrorCode(Resource.EnumErrorCode.Unsuccessful_Operation));
+                    listError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 }
 
             }
@@ -207,7 +207,7 @@ namespace BLL
                 #region Validate
                 // Unlike Insert, the date check here cannot be turned off.
                 if (!BLLCommon.IsValidDateInCurrentFinancialYear(_tblFinancialYear, ChequeReceivedOperationDate))
-                    listError.Add(new Resource.ErrorCode(Resource.EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
+                    listError.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
 
                 if (string.IsNullOrEmpty(ReceivedOperationNumber))
                 {
@@ -239,7 +239,7 @@ namespace BLL
                 if (ErrorList != null)
                 {
                     LogEvent.AppendError(new Exception(ErrorList.ErrorMessage), "");
-                    listError.Add(new Resource.ErrorCode(Resource.EnumErrorCode.Unsuccessful_Operation));
+                    listError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 }
                 else if (tblDocument.ID != Guid.Empty)
                 {

@@ -333,7 +333,7 @@ namespace BLL
                     var di = 0;
                     foreach (var factorItem in factorsDic.Where(x => x.Key != 0))
                     {
-                        progress(++di, factorsDic.Count(x => x.Key > 0), Resource.Messages.In_Progress_Send_SMS_Catalog, Resource.Messages.Anayzing);
+                        progress(++di, factorsDic.Count(x => x.Key > 0), Messages.In_Progress_Send_SMS_Catalog, Messages.Anayzing);
                         var factor_data = factorItem.Value;
                         var factor = new OpenCartSaleFactorModel { date_added = factor_data.First().date_added };
                         foreach (var item in factor_data)

@@ -35,7 +35,7 @@ namespace BLL
             var brand = brands.Where(p => p.Name == commodity.acceptedMark).FirstOrDefault();
             if (brand == null)
             {
-                progress?.Invoke(current, total, Resource.Messages.RunningSubSystemToDocument, Resource.Messages.Import_Save);
+                progress?.Invoke(current, total, Messages.RunningSubSystemToDocument, Messages.Import_Save);
                 brand = new tblBrand()
                 {
                     ID = Guid.NewGuid(),
@@ -48,7 +48,7 @@ namespace BLL
             var warehouse = warehousesCache.Where(p => p.Name == commodity.acceptedWareHouseName).FirstOrDefault();
             if (warehouse == null)
             {
-                progress?.Invoke(current, total, Resource.Messages.RunningSubSystemToDocument, Resource.Messages.Import_SaveWareHouse);
+                progress?.Invoke(current, total, Messages.RunningSubSystemToDocument, Messages.Import_SaveWareHouse);
                 warehouse = new AuxWarehouseSimple()
                 {
                     ID = Guid.NewGuid(),
@@ -62,7 +62,7 @@ namespace BLL
             var product = productsCache.Where(p => p.Barcode == barcode).FirstOrDefault();
             if (product == null)
             {
-                progress?.Invoke(current, total, Resource.Messages.RunningSubSystemToDocument, Resource.Messages.Import_Save);
+                progress?.Invoke(current, total, Messages.RunningSubSystemToDocument, Messages.Import_Save);
                 product = _productService.SuggestChild2(parentOfPieces.ID, commodity.acceptedCommodityDesc, productLevelsCache, productsCache);
                 product.Barcode = barcode.ToTrimLower();
                 result.AddRange(_productService.InsertPieceOrWage(

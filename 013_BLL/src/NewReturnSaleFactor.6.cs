@@ -129,7 +129,7 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
         } catch (Exception exception)
         {
             Resource.CommonClass.Log.LogEvent.AppendError (exception, "", true);
-            errorlist.Add(new ErrorCode (Resource.Messages.EnumErrorCode.Unsuccessful_Operation_Delete, "حذف ردیف فاکتور انجام نشد لطفا مجددا درشیخواست فرمایید."));
+            errorlist.Add(new ErrorCode (EnumErrorCode.Unsuccessful_Operation_Delete, "حذف ردیف فاکتور انجام نشد لطفا مجددا درشیخواست فرمایید."));
         }
         return errorlist;
     }
@@ -154,7 +154,7 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
         } catch (Exception exception)
         {
             Resource.CommonClass.Log.LogEvent.AppendError (exception, "", true);
-            errorLists.Add(new ErrorCode (Resource.Messages.EnumErrorCode.Unsuccessful_Operation_Delete, "حذف ردیف فاکتور انجام نشد لطفا مجددا درشیخواست فرمایید."));
+            errorLists.Add(new ErrorCode (EnumErrorCode.Unsuccessful_Operation_Delete, "حذف ردیف فاکتور انجام نشد لطفا مجددا درشیخواست فرمایید."));
         }
         return errorLists;
     }
@@ -174,25 +174,25 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
         var q = SingleOrDefault (p => p.ID == factor.ID, fiscalYear,db);
         if (q == null)
         {
-            errorlist.Add(new ErrorCode (Resource.Messages.EnumErrorCode.Delete_NotExistID));
+            errorlist.Add(new ErrorCode (EnumErrorCode.Delete_NotExistID));
         } else
         {
             if (q.tblSettlementHeader_Rel_SaleFactorReturnFromSales.Any())
             {
-                errorlist.Add(new ErrorCode (Resource.Messages.EnumErrorCode.ThisSaleFactorUsedInSettelment));
+                errorlist.Add(new ErrorCode (EnumErrorCode.ThisSaleFactorUsedInSettelment));
             }
             if (q.tblBankPayment != null)
             {
-                errorlist.Add(new ErrorCode (Resource.Messages.EnumErrorCode.ThisSaleFactorHaveBankReceived));
+                errorlist.Add(new ErrorCode (EnumErrorCode.ThisSaleFactorHaveBankReceived));
             }
 
             if (q.tblGiftCardOperation != null)
             {
-                errorlist.Add(new ErrorCode(Resource.Messages.EnumErrorCode.ThisSaleFactorHaveGiftCard));
+                errorlist.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorHaveGiftCard));
             }
             if (q.tblCashPayment != null)
             {
-                errorlist.Add(new ErrorCode (Resource.Messages.EnumErrorCode.ThisSaleFactorHaveCashReceived));
+                errorlist.Add(new ErrorCode (EnumErrorCode.ThisSaleFactorHaveCashReceived));
             }
 
             // With deleteDocument set, linked voucher rows are removed further down without
@@ -204,7 +204,7 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
                 // deletion with HaveDocument.
                 if (!(relationDeleteQuestionAction?.Invoke (new List<string>() { "سند مدارک برگشت از فروشی که به بعضی از ردیف های فاکتور ارتباط دارند حذف خواهند شد، آیا اطمینان به حذف دارید؟" }, true) ?? false))
                 {
-                    errorlist.Add(new ErrorCode (Resource.Messages.EnumErrorCode.HaveDocument));
+                    errorlist.Add(new ErrorCode (EnumErrorCode.HaveDocument));
                 }
             }
 
@@ -214,17 +214,17 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
                 // state needs the user's confirmation, and a missing callback counts as a refusal.
                 if (!(q.InvoiceSentState == 1 || (relationDeleteQuestionAction?.Invoke(new List<string>() { $"فاکتور شماره {q.FactorReturnFromSaleIndex} در سامانه مودیان ثبت شده است، در صورت حذف فاکتور ای سامانه نیز حذف خواهد شد، آیا مایل به ادامه هستید؟" } , false) ?? false)))
                 {
-                    errorlist.Add(new ErrorCode(Resource.Messages.EnumErrorCode.ThisInvoiceSentToTaxCollect));
+                    errorlist.Add(new ErrorCode(EnumErrorCode.ThisInvoiceSentToTaxCollect));
                 }
             }
             // This reads InvoiceSentState from the passed factor, not from the freshly loaded
             // record q, so the caller's copy decides this check.
             if (q.InvoiceSubject == 3 && factor.InvoiceSentState == 3)
-                errorlist.Add (new ErrorCode (Resource.Messages.EnumErrorCode.CancelFactorReturnFromSaleExistInTaxServer, q.FactorReturnFromSaleIndex.ToString()));
+                errorlist.Add (new ErrorCode (EnumErrorCode.CancelFactorReturnFromSaleExistInTaxServer, q.FactorReturnFromSaleIndex.ToString()));
             // A linked product-value record blocks deletion; it has to be removed first.
             if (q.tblProductValueReturnFromSales.Any())
             {
-                errorlist.Add(new ErrorCode(Resource.Messages.EnumErrorCode.ThisSaleFactorHaveProductValueBuy));
+                errorlist.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorHaveProductValueBuy));
             }
 
             if (q.CashPaymentID != null)
@@ -235,7 +235,7 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
             // numbers are listed in the message.
             if (q.tblSaleCommissionOperationArticle_Rel_SubSystemCalculateds.Any())
             {
-                errorlist.Add(new ErrorCode(Resource.Messages.EnumErrorCode.SaleFactorUsedInSaleCommissionOperation_OneParameters, 
+                errorlist.Add(new ErrorCode(EnumErrorCode.SaleFactorUsedInSaleCommissionOperation_OneParameters, 
                     BLLCommon.CreateSerialString(q.tblSaleCommissionOperationArticle_Rel_SubSystemCalculateds.Select(x => x.tblSaleFactorReturnFromSale.FactorReturnFromSaleIndex.ToString()).ToList())));
             }
                 
