@@ -360,7 +360,16 @@ namespace BLL
 				[Description("اصلاح شده ارسال نشده")]
 				CorrectionNotSend,
 				[Description("در حال پردازش")]
-				Pending
+				Pending,
+				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
+				SuccessfulSent = 8,
+				InvoiceRegistered = 9,
+				UpdateAndSendingToSuccessfuled = 10,
+				Approved = 11,
+				NotInvoiced = 12,
+				Accepted = 13,
+				SentAndOnQueueToProcess = 14,
+				ErrorResultFromSentInvoice = 15
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid
