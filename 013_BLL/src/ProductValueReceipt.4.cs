@@ -134,7 +134,7 @@ namespace BLL
 
                     // Decremental parameters credit the parameter coding and debit the supplier;
                     // others do the reverse. These assignments change the model objects in place.
-                    if (articleParameter.ParametersActionID == BLLCommon.EnumList.ParametersAction.Decremental)
+                    if (articleParameter.ParametersActionID == BLLCommon.ParametersAction.Decremental)
                     {
                         articleParameter.BesCodingID = articleParameter.ParamBedCodingID;
                         articleParameter.BedCodingID = supplierCodingID;
@@ -183,7 +183,7 @@ namespace BLL
             {
                 foreach (var item in receiptParameters)
                 {
-                    if (item.ParametersActionID == BLLCommon.EnumList.ParametersAction.Decremental)
+                    if (item.ParametersActionID == BLLCommon.ParametersAction.Decremental)
                     {
                         // SingleOrDefault throws when two ReceiptParamters share the ID. It
                         // returns null when there is no match, which then throws on the next line.
@@ -192,7 +192,7 @@ namespace BLL
                         item.ParamBesCodingID = eReceiptParamters.BedCodingID;
                         item.ParamBedCodingID = supplierCodingID;
                     }
-                    else if (item.ParametersActionID == BLLCommon.EnumList.ParametersAction.Incremental)
+                    else if (item.ParametersActionID == BLLCommon.ParametersAction.Incremental)
                     {
                         item.ParamBesCodingID = supplierCodingID;
                     }

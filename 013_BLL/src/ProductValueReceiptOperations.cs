@@ -143,7 +143,7 @@ namespace BLL
 					}
 					// A decremental parameter posts the credit to its configured coding and the
 					// debit to the supplier. Any other action is the reverse.
-					if (tblProductValueReceiptOrArticle_Parameter.tblReceiptParameter.tblParametersAction.ID == BLLCommon.EnumList.ParametersAction.Decremental)
+					if (tblProductValueReceiptOrArticle_Parameter.tblReceiptParameter.tblParametersAction.ID == BLLCommon.ParametersAction.Decremental)
 					{
 						tblProductValueReceiptOrArticle_Parameter.BesCodingID = tblProductValueReceiptOrArticle_Parameter.tblReceiptParameter.BedCodingID;
 						tblProductValueReceiptOrArticle_Parameter.BedCodingID = codingID;
@@ -184,7 +184,7 @@ namespace BLL
 					// For a decremental parameter, the debit and credit codings are written onto
 					// the shared tblReceiptParameter entity. Because of this, repeated conversions
 					// can flip them again.
-					if (item9.tblReceiptParameter.tblParametersAction.ID == BLLCommon.EnumList.ParametersAction.Decremental)
+					if (item9.tblReceiptParameter.tblParametersAction.ID == BLLCommon.ParametersAction.Decremental)
 					{
 						// If the parameter is missing from ReceiptParamters, the dereference
 						// throws. The empty catch below then drops all remaining header parameters
@@ -193,7 +193,7 @@ namespace BLL
 						item9.tblReceiptParameter.BesCodingID = tblReceiptParameter.BedCodingID;
 						item9.tblReceiptParameter.BedCodingID = codingID;
 					}
-					else if (item9.tblReceiptParameter.tblParametersAction.ID == BLLCommon.EnumList.ParametersAction.Incremental)
+					else if (item9.tblReceiptParameter.tblParametersAction.ID == BLLCommon.ParametersAction.Incremental)
 					{
 						item9.tblReceiptParameter.BesCodingID = codingID;
 					}

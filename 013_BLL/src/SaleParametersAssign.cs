@@ -168,15 +168,15 @@ namespace BLL
         {
             decimal valueWeight = 0;
             decimal cost = 0;
-            if (tmpParameter.tblSaleParameter.ParametersTypeID == BLLCommon.EnumList.ParametersType.Percent)
+            if (tmpParameter.tblSaleParameter.ParametersTypeID == BLLCommon.ParametersType.Percent)
             {
                 cost = value * GetPercent(GetValue(tmpParameter.tblSaleParameter, inp, value, financ)) * GetSign(tmpParameter);
             }
-            else if (tmpParameter.tblSaleParameter.ParametersTypeID == BLLCommon.EnumList.ParametersType.Rialy)
+            else if (tmpParameter.tblSaleParameter.ParametersTypeID == BLLCommon.ParametersType.Rialy)
             {
                 cost = GetValue(tmpParameter.tblSaleParameter, inp, value, financ) * GetSign(tmpParameter);
             }
-            else if (tmpParameter.tblSaleParameter.ParametersTypeID == BLLCommon.EnumList.ParametersType.Valuely)
+            else if (tmpParameter.tblSaleParameter.ParametersTypeID == BLLCommon.ParametersType.Valuely)
             {
                 valueWeight = GetValue(tmpParameter.tblSaleParameter, inp, value, financ) * GetSign(tmpParameter);
             }
@@ -255,7 +255,7 @@ namespace BLL
             {
                 // Weight-type parameters are matched against the quantity (amount). All other
                 // types are matched against the current monetary value (price).
-                if (tbSaleParameter.ParametersTypeID == BLLCommon.EnumList.ParametersType.Valuely)
+                if (tbSaleParameter.ParametersTypeID == BLLCommon.ParametersType.Valuely)
                 {
                     foreach (var item in tbSaleParameter.tblSaleParametersConditionArticles)
                     {
@@ -301,7 +301,7 @@ namespace BLL
         {
             // Only Decremental gives -1. Every other action, including unset, counts as an
             // increase.
-            if (tmpParameter.tblSaleParameter.ParametersActionID == BLLCommon.EnumList.ParametersAction.Decremental)
+            if (tmpParameter.tblSaleParameter.ParametersActionID == BLLCommon.ParametersAction.Decremental)
                 return -1;
             else
                 return 1;
@@ -799,7 +799,7 @@ namespace BLL
             }
             normalRouned = true;
             return
-                lstParameterResult.Where(q => q.TbParameter.tblSaleParameter.ParametersActionID == BLLCommon.EnumList.ParametersAction.Decremental).Sum(q => q.ResultWithTotal) *
+                lstParameterResult.Where(q => q.TbParameter.tblSaleParameter.ParametersActionID == BLLCommon.ParametersAction.Decremental).Sum(q => q.ResultWithTotal) *
                 -1;
         }
 
@@ -816,7 +816,7 @@ namespace BLL
             }
             normalRouned = true;
             return
-                lstParameterResult.Where(q => q.TbParameter.tblSaleParameter.ParametersActionID == BLLCommon.EnumList.ParametersAction.Incremental).Sum(q => q.ResultWithTotal);
+                lstParameterResult.Where(q => q.TbParameter.tblSaleParameter.ParametersActionID == BLLCommon.ParametersAction.Incremental).Sum(q => q.ResultWithTotal);
         }
         public static decimal GetSurplusage(List<ParameterResult> lstParameterResult)
         {
