@@ -81,7 +81,7 @@ namespace BLL.CashierSettlement
                 if(prd.UserPrice > 0)
                 {
                     result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, prd.CodingId.Value, null, prd, sequence++
-                  , prd.UserPrice, 0,$"{prd.Name}-تسویه شماره-{userName}", "اسناد تصفیه صندوق", EnumList.SubSystemType.CashierSettlement, settlementIndex: prd.tblSettlementHeader.SettlementIndex));
+                  , prd.UserPrice, 0,$"{prd.Name}-تسویه شماره-{userName}", "اسناد تصفیه صندوق", BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: prd.tblSettlementHeader.SettlementIndex));
                 }
                 
             }
@@ -93,7 +93,7 @@ namespace BLL.CashierSettlement
                 result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, prd.CodingForCashierCostID, null, complimentaryTemplate
                     , sequence++, prd.CashierCost, 0, $"هزینه-تسویه شماره-{userName}" +
                     $"{(prd.Description == "" ? "" : $"-{prd.Description}")}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement,settlementIndex:_header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement,settlementIndex:_header.SettlementIndex));
             }
             // Sales are grouped by buyer so that each buyer's coding gets one credit line holding
             // the buyer's total sale price.
@@ -110,7 +110,7 @@ namespace BLL.CashierSettlement
                     result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, group.Key.CodingID, null, complimentaryTemplate
                         , sequence++, 0, sum, $"فروش-تسویه شماره-{userName}"
                         , "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement,settlementIndex:_header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement,settlementIndex:_header.SettlementIndex));
                 }
 
             }
@@ -128,7 +128,7 @@ namespace BLL.CashierSettlement
                 {
                     result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, group.Key.CodingID, null, complimentaryTemplate
                         , sequence++, sum, 0, $"فروش-تسویه شماره-{userName}", "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement,settlementIndex:_header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement,settlementIndex:_header.SettlementIndex));
                 }
             }
 
@@ -153,7 +153,7 @@ namespace BLL.CashierSettlement
                         {
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId,_header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, abs, 0,
                                 $"مبلغ کسری صندوق-{userName}","اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
 
                                     }
                         else
@@ -165,11 +165,11 @@ namespace BLL.CashierSettlement
                                         
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, deficitLimit, 0,
                               $"مبلغ کسری صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.DeductCeilingCodingID, null, complimentaryTemplate, sequence++, remaining, 0,
                               $"سقف کسری صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         }
 
                         break;
@@ -177,13 +177,13 @@ namespace BLL.CashierSettlement
                         //فقط سقف کسری درج می گردد
                         result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.DeductCeilingCodingID, null, complimentaryTemplate, sequence++, abs, 0,
                               $"سقف کسری صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         break;
                     case 2:
                         //کسری به طور واقعی در کسری صندوق درج می شود
                         result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, abs, 0,
                               $"مبلغ کسری صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         break;
                     case 3:
                         //کسری به صورت حداقل نسبت به حداقل سقف کسری تفضیلی درج می گردد
@@ -194,13 +194,13 @@ namespace BLL.CashierSettlement
                         {
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, abs, 0,
                                 $"مبلغ کسری صندوق-{userName}", "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         }
                         else
                         {
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.DeductCeilingCodingID, null, complimentaryTemplate, sequence++, abs, 0,
                                 $"مبلغ کسری صندوق-{userName}", "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         }
                         break;
 
@@ -221,7 +221,7 @@ namespace BLL.CashierSettlement
                         {
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, 0, diff,
                                 $"مبلغ اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         
                         }
                         else
@@ -233,23 +233,23 @@ namespace BLL.CashierSettlement
                             long remaining = diff - deficitLimit;
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, 0, deficitLimit,
                               $"مبلغ اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.DeductCeilingCodingID, null, complimentaryTemplate, sequence++, 0, remaining,
                               $"سقف اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         }
 
                         break;
                     case 1:
                         result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.DeductCeilingCodingID, null, complimentaryTemplate, sequence++, 0, diff,
                               $"سقف اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         break;
                     case 2:
                         result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, 0, diff,
                               $"مبلغ اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                    EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                    BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         break;
                     case 3:
                         deficitLimit = _header.tblUser?.tblPerson?.tblCashiers?.FirstOrDefault()?.DeficitLimit ?? 0;
@@ -259,13 +259,13 @@ namespace BLL.CashierSettlement
                         {
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.CashierAddDeductCodingID, null, complimentaryTemplate, sequence++, 0, diff,
                                 $"مبلغ اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         }
                         else
                         {
                             result.Add(new CustomClass.DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, _header.DeductCeilingCodingID, null, complimentaryTemplate, sequence++, 0, diff,
                                 $"مبلغ اضافه صندوق-{userName}", "اسناد تصفیه صندوق",
-                        EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
+                        BLLCommon.EnumList.SubSystemType.CashierSettlement, settlementIndex: _header.SettlementIndex));
                         }
                         break;
                 }
