@@ -1,4 +1,4 @@
-// The Messages texts that 013's code reads, in the resource designer's form; the resource data (Messages.resx) was not shipped, so the set is empty and each lookup returns null.
+// The Messages texts that 013's code reads, in the resource designer's form; the resource data (Messages.resx) was not shipped, so the set holds only blank placeholders where a null would throw, and every other lookup returns null.
 namespace BLL {
     
     
