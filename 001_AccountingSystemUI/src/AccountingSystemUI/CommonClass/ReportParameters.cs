@@ -1,4 +1,5 @@
 using BLL;
+using EnumList = BLL.EnumList;
 using Resource.CommonClass;
 using System;
 using System.Linq;
