@@ -198,7 +198,7 @@ public static partial class ChequePaymentssOperation
             // code.
             if (ErrorList.Count > 0)
             {
-                Log.LogEvent.AppendError(new Exception(BLLCommon.CreateSerialString(ErrorList.Select(q => q.ErrorMessage))), "", true);
+                Resource.CommonClass.Log.LogEvent.AppendError(new Exception(BLLCommon.CreateSerialString(ErrorList.Select(q => q.ErrorMessage))), "", true);
                 Errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
             }
         }

@@ -138,7 +138,7 @@ namespace BLL
 				if (spDeleteChequeReceivedOperationResult != null)
 				{
 					lstError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
-					Log.LogEvent.AppendError(new Exception("خطا در حذف عملیات چک سند پرداخت" + "[" + spDeleteChequeReceivedOperationResult.ErrorMessage + "]" + "ErrorState=" + spDeleteChequeReceivedOperationResult.ErrorState + "spDeleteChequeReceivedOperationResult=" + spDeleteChequeReceivedOperationResult.ToString()), "", true);
+					Resource.CommonClass.Log.LogEvent.AppendError(new Exception("خطا در حذف عملیات چک سند پرداخت" + "[" + spDeleteChequeReceivedOperationResult.ErrorMessage + "]" + "ErrorState=" + spDeleteChequeReceivedOperationResult.ErrorState + "spDeleteChequeReceivedOperationResult=" + spDeleteChequeReceivedOperationResult.ToString()), "", true);
 				}
 
 			}

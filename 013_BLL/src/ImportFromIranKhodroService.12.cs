@@ -258,7 +258,7 @@ namespace BLL
                 }
                 catch (Exception ex)
                 {
-                    Log.LogEvent.AppendError(ex,"", true);
+                    Resource.CommonClass.Log.LogEvent.AppendError(ex,"", true);
                     return new List<ErrorCode> { new ErrorCode(EnumErrorCode.IranKhodroErrorBuyFactors) };
                 }
                 finally
@@ -271,7 +271,7 @@ namespace BLL
             }
             catch (Exception ex)
             {
-                Log.LogEvent.AppendError(ex);
+                Resource.CommonClass.Log.LogEvent.AppendError(ex);
                 return [new ErrorCode(EnumErrorCode.UnknownError, ex.Message)];
             }
         }

@@ -50,6 +50,9 @@ namespace BLL
         {
             _restApi = new RestAPI(url, key, secret);
             _wc = new WCObject(_restApi);
+            ParametersHelper.WooCommerceWebSiteUrl = url;
+            ParametersHelper.WooCommerceApiClientKey = key;
+            ParametersHelper.WooCommerceApiClientSecret = secret;
         }
 
         /// <summary>

@@ -632,7 +632,7 @@ namespace BLL
                 // Any row returned by the procedure is treated as a failure message and logged.
                 if (result != null)
                 {
-                    Log.LogEvent.AppendError(new Exception(result.ToString()), "", true);
+                    Resource.CommonClass.Log.LogEvent.AppendError(new Exception(result.ToString()), "", true);
                     lstResult.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 }
                 else

@@ -69,7 +69,7 @@ namespace BLL
             catch (Exception ex)
             {
                 ec.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update));
-                Log.LogEvent.AppendError(ex, "");
+                Resource.CommonClass.Log.LogEvent.AppendError(ex, "");
             }
             return ec;
         }
@@ -91,7 +91,7 @@ namespace BLL
             catch (Exception ex)
             {
                 ec.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update));
-                Log.LogEvent.AppendError(ex, "");
+                Resource.CommonClass.Log.LogEvent.AppendError(ex, "");
             }
             return ec;
         }
@@ -119,7 +119,7 @@ namespace BLL
             catch (Exception ex)
             {
                 ec.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new string[] { "" }));
-                Log.LogEvent.AppendError(ex, "");
+                Resource.CommonClass.Log.LogEvent.AppendError(ex, "");
             }
             return ec;
         }
@@ -146,7 +146,7 @@ namespace BLL
             catch (Exception ex)
             {
                 ec.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new string[] { "عملیات ویرایش انجام نشد" }));
-                Log.LogEvent.AppendError(ex, "");
+                Resource.CommonClass.Log.LogEvent.AppendError(ex, "");
             }
             return ec;
         }

@@ -57,7 +57,7 @@ namespace BLL
             catch (Exception E)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
-                Log.LogEvent.AppendError(E, "", true);
+                Resource.CommonClass.Log.LogEvent.AppendError(E, "", true);
 
             }
             return errors;
@@ -219,7 +219,7 @@ namespace BLL
             catch (Exception E)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
-                Log.LogEvent.AppendError(E, "", true);
+                Resource.CommonClass.Log.LogEvent.AppendError(E, "", true);
 
             }
             return errors;

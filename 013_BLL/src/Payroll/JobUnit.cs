@@ -299,7 +299,7 @@ namespace BLL.Payroll
                 {
                     if (model.CodingCostID != null)
                     {
-                        var coding = Payroll.Coding.SuggestChild(model.CodingCostID.Value, "5");
+                        var coding = Coding.SuggestChild(model.CodingCostID.Value, "5");
                         // When SuggestChild returns null, every impure salary field becomes null,
                         // and the block below then clears the link.
                         SetCodingImpureSalary(model, coding);
@@ -337,7 +337,7 @@ namespace BLL.Payroll
                 {
                     if (model.CodingCostID != null)
                     {
-                        var coding = Payroll.Coding.SuggestChild(model.CodingCostID.Value, "8");
+                        var coding = Coding.SuggestChild(model.CodingCostID.Value, "8");
                         SetCodingInsurance23Cost(model, coding);
                     }
                 }
@@ -403,11 +403,11 @@ namespace BLL.Payroll
         /// </summary>
         private static void CreateCodingCostIfNotExist(JobUnitModel model, tblFinancialYear financialYear, List<ErrorCode> errors)
         {
-            var coding = Payroll.Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingCostCode);
+            var coding = Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingCostCode);
 
             if(coding == null)
             {
-                errors.AddRange(Payroll.Coding.Insert(model.CodingCostID.Value, model.CodingCostCodingNatureID.Value, model.CodingCostFixedAccountTypeID.Value, model.CodingCostCodingTypeID.Value, financialYear, model.CodingCostName, model.CodingCostCode, "", true,false, model.CodingCostHasCostCenter.Value, model.CodingCostParentID, DB.DataBase));
+                errors.AddRange(Coding.Insert(model.CodingCostID.Value, model.CodingCostCodingNatureID.Value, model.CodingCostFixedAccountTypeID.Value, model.CodingCostCodingTypeID.Value, financialYear, model.CodingCostName, model.CodingCostCode, "", true,false, model.CodingCostHasCostCenter.Value, model.CodingCostParentID, DB.DataBase));
             }
             else
             {
@@ -437,11 +437,11 @@ namespace BLL.Payroll
         /// </summary>
         private static void CreateCodingSalaryIfNotExist(JobUnitModel model, tblFinancialYear financialYear, List<ErrorCode> errors)
         {
-            var coding = Payroll.Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingSalaryCode);
+            var coding = Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingSalaryCode);
 
             if (coding == null)
             {
-                errors.AddRange(Payroll.Coding.Insert(model.CodingSalaryID.Value, model.CodingSalaryCodingNatureID.Value, model.CodingSalaryFixedAccountTypeID.Value, model.CodingSalaryCodingTypeID.Value, financialYear, model.CodingSalaryName, model.CodingSalaryCode, "", true, false, model.CodingSalaryHasCostCenter.Value, model.CodingSalaryParentID, DB.DataBase));
+                errors.AddRange(Coding.Insert(model.CodingSalaryID.Value, model.CodingSalaryCodingNatureID.Value, model.CodingSalaryFixedAccountTypeID.Value, model.CodingSalaryCodingTypeID.Value, financialYear, model.CodingSalaryName, model.CodingSalaryCode, "", true, false, model.CodingSalaryHasCostCenter.Value, model.CodingSalaryParentID, DB.DataBase));
             }
             else
             {
@@ -470,11 +470,11 @@ namespace BLL.Payroll
         /// </summary>
         private static void CreateCodingPrepaymentIfNotExist(JobUnitModel model, tblFinancialYear financialYear, List<ErrorCode> errors)
         {
-            var coding = Payroll.Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingPrepaymentCode);
+            var coding = Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingPrepaymentCode);
 
             if (coding == null)
             {
-                errors.AddRange(Payroll.Coding.Insert(model.CodingPrepaymentID.Value, model.CodingPrepaymentCodingNatureID.Value, model.CodingPrepaymentFixedAccountTypeID.Value, model.CodingPrepaymentCodingTypeID.Value, financialYear, model.CodingPrepaymentName, model.CodingPrepaymentCode, "", true, false, model.CodingPrepaymentHasCostCenter.Value, model.CodingPrepaymentParentID, DB.DataBase));
+                errors.AddRange(Coding.Insert(model.CodingPrepaymentID.Value, model.CodingPrepaymentCodingNatureID.Value, model.CodingPrepaymentFixedAccountTypeID.Value, model.CodingPrepaymentCodingTypeID.Value, financialYear, model.CodingPrepaymentName, model.CodingPrepaymentCode, "", true, false, model.CodingPrepaymentHasCostCenter.Value, model.CodingPrepaymentParentID, DB.DataBase));
             }
             else
             {
@@ -503,11 +503,11 @@ namespace BLL.Payroll
         /// </summary>
         private static void CreateCodingLoanIfNotExist(JobUnitModel model, tblFinancialYear financialYear, List<ErrorCode> errors)
         {
-            var coding = Payroll.Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingLoanCode);
+            var coding = Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingLoanCode);
 
             if (coding == null)
             {
-                errors.AddRange(Payroll.Coding.Insert(model.CodingLoanID.Value, model.CodingLoanCodingNatureID.Value, model.CodingLoanFixedAccountTypeID.Value, model.CodingLoanCodingTypeID.Value, financialYear, model.CodingLoanName, model.CodingLoanCode, "", true, false, model.CodingLoanHasCostCenter.Value, model.CodingLoanParentID, DB.DataBase));
+                errors.AddRange(Coding.Insert(model.CodingLoanID.Value, model.CodingLoanCodingNatureID.Value, model.CodingLoanFixedAccountTypeID.Value, model.CodingLoanCodingTypeID.Value, financialYear, model.CodingLoanName, model.CodingLoanCode, "", true, false, model.CodingLoanHasCostCenter.Value, model.CodingLoanParentID, DB.DataBase));
             }
             else
             {
@@ -568,7 +568,7 @@ namespace BLL.Payroll
         /// </summary>
         private static void CreateCodingImpureSalaryIfNotExist(JobUnitModel model, tblFinancialYear financialYear, List<ErrorCode> errors)
         {
-            var coding = Payroll.Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingImpureSalaryCode);
+            var coding = Coding.FirstOrDefault(item => item.FullCodingCode == model.CodingImpureSalaryCode);
 
             if (coding == null)
             {

@@ -24,6 +24,11 @@ namespace BLL.TaxCollect
         public static readonly Guid Settings_TaxCollectMemoryId = new Guid("3D3B52E1-2E62-4F8F-916F-0190AE4D2042");
         public static readonly Guid Settings_TaxCollectPrivateKey = new Guid("3D3B52E1-2E62-4F8F-916F-0190AE4D2043");
 
+        /// <summary>
+        /// Channel name written to the diagnostics log for the intermediary (MMS) channel.
+        /// </summary>
+        public const string ChannelMms = "MMS";
+
         private static string GetValue(Guid operationId)
         {
             // Only the global row counts: a null UserID is treated the same as Guid.Empty, so

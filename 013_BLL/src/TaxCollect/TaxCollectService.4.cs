@@ -144,7 +144,7 @@ namespace BLL.TaxCollect
                 BillId = history.BillId,
                 InvoicePattern = history.InvoicePattern,
                 InvoiceRefTaxId = history.InvoiceTaxId,
-                InvoiceSentState = (int)TaxCollectInvoiceSentState.Sent,
+                InvoiceSentState = (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult,
                 InvoiceSentDateTime = dtLocal.GetCurrentPersianDateAndTimeToInt64(),
                 InvoiceSerialNumber = serialNumber.ToString(),
                 InvoiceSubject = (int)InvoiceSubject.Cancellation,
@@ -224,20 +224,20 @@ namespace BLL.TaxCollect
             // further checks.
             if (taxCollectDetailForGuaranteeCompany != null)
             {
-                if (taxCollectDetailForGuaranteeCompany.InvoiceSentState == (int)TaxCollectInvoiceSentState.Sent)
+                if (taxCollectDetailForGuaranteeCompany.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult)
                 {
                     errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceAlreadySentClickCheckToGetInvoiceSentState, model.GuaranteeCompany));
                     return errors;
                 }
 
-                if (taxCollectDetailForGuaranteeCompany.InvoiceSentState == (int)TaxCollectInvoiceSentState.Pending)
+                if (taxCollectDetailForGuaranteeCompany.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Pending)
                 {
                     errors.Add(new ErrorCode(EnumErrorCode.TaxCollectGuaranteeInvoicePendingCheckInvoiceSentState, model.GuaranteeCompany));
                     return errors;
                 }
 
                 // A successfully completed invoice may be sent again only as a cancellation.
-                if (taxCollectDetailForGuaranteeCompany.InvoiceSentState == (int)TaxCollectInvoiceSentState.CompletedSuccessfully
+                if (taxCollectDetailForGuaranteeCompany.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Ok
                     && (model.InvoiceSubject != InvoiceSubject.Cancellation))
                 {
                     errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceAlreadySentSuccessfully, model.GuaranteeCompany));
@@ -288,14 +288,14 @@ namespace BLL.TaxCollect
                 return errors;
             }
 
-            if (factor.InvoiceSentState == (int)TaxCollectInvoiceSentState.Sent)
+            if (factor.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceAlreadySentClickCheckToGetInvoiceSentState,
                     factor.FactorIndex.ToString()));
                 return errors;
             }
 
-            if (factor.InvoiceSentState == (int)TaxCollectInvoiceSentState.Pending)
+            if (factor.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Pending)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoicePendingCheckInvoiceSentState,
                     factor.FactorIndex.ToString()));
@@ -304,7 +304,7 @@ namespace BLL.TaxCollect
 
             // Sent and Pending always block the send; CompletedSuccessfully blocks it unless the
             // subject is Cancellation.
-            if (factor.InvoiceSentState == (int)TaxCollectInvoiceSentState.CompletedSuccessfully
+            if (factor.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Ok
                 && model.InvoiceSubject != InvoiceSubject.Cancellation)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceAlreadySentSuccessfully,
@@ -346,20 +346,20 @@ namespace BLL.TaxCollect
 
             // No return is made here, so a Sent return factor goes on to the later checks. The
             // returned list may then hold this error together with a later one.
-            if (factor.InvoiceSentState == (int)TaxCollectInvoiceSentState.Sent)
+            if (factor.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceAlreadySentClickCheckToGetInvoiceSentState,
                     factor.FactorReturnFromSaleIndex.ToString()));
             }
 
-            if (factor.InvoiceSentState == (int)TaxCollectInvoiceSentState.Pending)
+            if (factor.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Pending)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectReturnFactorInvoicePendingCheckInvoiceSentState,
                     factor.FactorReturnFromSaleIndex.ToString()));
                 return errors;
             }
 
-            if (factor.InvoiceSentState == (int)TaxCollectInvoiceSentState.CompletedSuccessfully
+            if (factor.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Ok
                 && model.InvoiceSubject != InvoiceSubject.Cancellation)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceAlreadySentSuccessfully,
@@ -376,7 +376,7 @@ namespace BLL.TaxCollect
                 return errors;
             }
 
-            if (factor.tblSaleFactor != null && (factor.tblSaleFactor.InvoiceSentState != (int)TaxCollectInvoiceSentState.CompletedSuccessfully))
+            if (factor.tblSaleFactor != null && (factor.tblSaleFactor.InvoiceSentState != (int)BLLCommon.EnumList.InvoiceSentState.Ok))
             {
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectFactorNotSentForReturnFromSale,
                    factor.FactorReturnFromSaleIndex.ToString()));
