@@ -106,7 +106,7 @@ namespace BLL
             }
         }
 
-        public static long StringToLong(string s)
+        public static long StringToLong(this string s)
         {
             var isTryParse = long.TryParse(s, out long all);
             // Unparsable, null or overflowing input gives 0.

@@ -7,6 +7,9 @@ namespace Common
 {
     public static class CommonClass
     {
+        /// <summary>What a police document article shows for a field left empty (the "---" PoliceDocuments writes for the same rule).</summary>
+        public const string NoInformationContractStamp = "---";
+
         /// <summary>
         /// The suite's stable hash, and the stored form of a password (the users' Password column is an int):
         /// the first four bytes of the SHA-256 of the text, the same on every machine and run.
