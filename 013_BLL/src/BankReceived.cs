@@ -157,7 +157,7 @@ namespace BLL
                 if (Select(bank).Count() == 0)
                     bankReceived.ReceivedNumber = "1";
                 else
-                    bankReceived.ReceivedNumber = (Select(bank).Max(q => StringToLong(q.ReceivedNumber)) + 1).ToString();
+                    bankReceived.ReceivedNumber = (Select(bank).Max(q => BLLCommon.StringToLong(q.ReceivedNumber)) + 1).ToString();
                 #endregion BankRefID
                 // A ReceivedIndex of 0 means none was given; it becomes the largest stored index
                 // plus one, and DefaultIfEmpty makes an empty table yield 1.
