@@ -15,12 +15,12 @@ namespace BLL
         /// arguments the compiler passes an empty array, not null, so Parameters is empty unless a
         /// caller passes null on purpose.
         /// </summary>
-        public ErrorCode(EnumErrorCode error, params string[] parameter)
+        public ErrorCode(EnumErrorCode enumDesc, params string[] parameters)
         {
-            Error = error;
+            Error = enumDesc;
             // The array is stored as given and not copied, so a caller that changes it afterwards
             // also changes the text ToString produces.
-            Parameters = parameter;
+            Parameters = parameters;
         }
 
         public EnumErrorCode Error { get; set; }

@@ -10,7 +10,7 @@ namespace BLL.CustomClass
     {
         public DocumentArticleForConvert(Guid ID, Guid DocumentID, Guid CodingID,
             Guid? CostCenterID, object tblSource, int RowIndex, long Bed, long Bes
-            , string Description, string DescriptionAuto, BLLCommon.EnumList.SubSystemType UsedInSubSystem, long SubSystemIndex
+            , string Description, string DescriptionAuto, BLLCommon.EnumList.SubSystemType UsedInSubSystem, long settlementIndex
             )
         {
             this.ID = ID;
@@ -25,7 +25,7 @@ namespace BLL.CustomClass
             // tblSource is held only on the wrapper and is not copied into the article.
             this.tblSource = tblSource;
             this.UsedInSubSystem = UsedInSubSystem;
-            this.SubSystemIndex = SubSystemIndex;
+            this.SubSystemIndex = settlementIndex;
             // The subsystem name is the enum's description text; the same lookup runs again below
             // for the article.
             this.SubSystemName = Resource.CommonClass.EnumExtensions.GetDescription(UsedInSubSystem);
@@ -42,7 +42,7 @@ namespace BLL.CustomClass
             this.DocumentArticle.DescriptionAuto = DescriptionAuto;
             // Stored as a Byte, so the SubSystemType values must fit in 0..255.
             this.DocumentArticle.UsedInSubSystem = (Byte)UsedInSubSystem;
-            this.DocumentArticle.SubSystemIndex = SubSystemIndex;
+            this.DocumentArticle.SubSystemIndex = settlementIndex;
             this.DocumentArticle.SubSystemName = Resource.CommonClass.EnumExtensions.GetDescription(UsedInSubSystem);
         }
 

@@ -49,11 +49,11 @@ namespace BLL.LINQ
 
 		private int _SupplierTypeID;
 
-		private System.Nullable<System.Guid> _PersonID;
+		private System.Guid _PersonID;
 
 		private string _SubscribtionCode;
 
-		private System.Nullable<System.Guid> _CodingID;
+		private System.Guid _CodingID;
 
 		private bool _HasCostCenter;
 
@@ -390,8 +390,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonID", DbType="UniqueIdentifier")]
-		public System.Nullable<System.Guid> PersonID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PersonID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid PersonID
 		{
 			get
 			{
@@ -426,8 +426,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingID", DbType="UniqueIdentifier")]
-		public System.Nullable<System.Guid> CodingID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingID", DbType="UniqueIdentifier NOT NULL")]
+		public System.Guid CodingID
 		{
 			get
 			{

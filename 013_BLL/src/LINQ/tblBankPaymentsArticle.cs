@@ -19,9 +19,9 @@ namespace BLL.LINQ
 
 		private System.Guid _Bed_CodingID;
 
-		private System.Guid _DocumentTypeID;
+		private System.Guid? _DocumentTypeID;
 
-		private System.Guid _BankID;
+		private System.Guid? _BankID;
 
 		private System.Nullable<System.Guid> _CostCenterID;
 
@@ -121,8 +121,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentTypeID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid DocumentTypeID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DocumentTypeID", DbType="UniqueIdentifier")]
+		public System.Guid? DocumentTypeID
 		{
 			get
 			{
@@ -139,8 +139,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid BankID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankID", DbType="UniqueIdentifier")]
+		public System.Guid? BankID
 		{
 			get
 			{

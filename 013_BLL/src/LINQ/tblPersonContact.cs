@@ -15,7 +15,7 @@ namespace BLL.LINQ
 
 		private System.Guid _ID;
 
-		private System.Guid _ContactTypeID;
+		private System.Guid? _ContactTypeID;
 
 		private System.Guid _PersonID;
 
@@ -46,8 +46,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ContactTypeID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid ContactTypeID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ContactTypeID", DbType="UniqueIdentifier")]
+		public System.Guid? ContactTypeID
 		{
 			get
 			{

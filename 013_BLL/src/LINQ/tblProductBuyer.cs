@@ -119,7 +119,7 @@ namespace BLL.LINQ
 
 		private System.Nullable<long> _Other_System_id;
 
-		private System.Guid _CodingForBillingID;
+		private System.Guid? _CodingForBillingID;
 
 		private EntitySet<tblProductValueReturnFromSale> _tblProductValueReturnFromSales;
 
@@ -1140,8 +1140,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingForBillingID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CodingForBillingID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingForBillingID", DbType="UniqueIdentifier")]
+		public System.Guid? CodingForBillingID
 		{
 			get
 			{

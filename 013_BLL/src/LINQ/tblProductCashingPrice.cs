@@ -33,7 +33,7 @@ namespace BLL.LINQ
 
 		private System.Guid _ProductBuyerId;
 
-		private System.Guid _ExhibitionId;
+		private System.Guid? _ExhibitionId;
 
 		private System.Guid _SalePriceArticleId;
 
@@ -230,8 +230,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExhibitionId", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid ExhibitionId
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExhibitionId", DbType="UniqueIdentifier")]
+		public System.Guid? ExhibitionId
 		{
 			get
 			{

@@ -39,13 +39,13 @@ namespace BLL.LINQ
 
 		private System.Guid _ForeignKeyForOthersID;
 
-		private System.Guid _ProductBuyerID;
+		private System.Guid? _ProductBuyerID;
 
 		private long _InsertedDateTime;
 
 		private System.Guid _SalePreFactorID;
 
-		private System.Guid _SubscriberID;
+		private System.Guid? _SubscriberID;
 
 		private System.Guid _ProductOrderBuyID;
 
@@ -306,8 +306,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductBuyerID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid ProductBuyerID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductBuyerID", DbType="UniqueIdentifier")]
+		public System.Guid? ProductBuyerID
 		{
 			get
 			{
@@ -360,8 +360,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubscriberID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid SubscriberID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SubscriberID", DbType="UniqueIdentifier")]
+		public System.Guid? SubscriberID
 		{
 			get
 			{

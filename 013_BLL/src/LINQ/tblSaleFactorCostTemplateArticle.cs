@@ -15,7 +15,7 @@ namespace BLL.LINQ
 
 		private System.Guid _ID;
 
-		private System.Guid _CodingBedID;
+		private System.Guid? _CodingBedID;
 
 		private System.Guid _CodingID;
 
@@ -46,8 +46,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingBedID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CodingBedID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingBedID", DbType="UniqueIdentifier")]
+		public System.Guid? CodingBedID
 		{
 			get
 			{

@@ -45,9 +45,9 @@ namespace BLL.TaxCollect
 
             // The tax parameter id returned here is not used further; only the VAT percent reaches
             // the model.
-            GetArticleTax(article, taxParameters, out taxParameterId, out vatPercent);
-            GetArticleOtherParameter(article, otherLegalFundsParameter, out otherLegalFundsParameterId, out otherLegalFundsAmount);
-            GetArticleOtherParameter(article, otherTaxAndTollParameter, out otherTaxAndTollPercentParameterId, out otherTaxAndTollAmount);
+            GetArticleTax(article, taxParameters, ref taxParameterId, ref vatPercent);
+            GetArticleOtherParameter(article, otherLegalFundsParameter, ref otherLegalFundsParameterId, ref otherLegalFundsAmount);
+            GetArticleOtherParameter(article, otherTaxAndTollParameter, ref otherTaxAndTollPercentParameterId, ref otherTaxAndTollAmount);
 
             // A product or unit with no tax id is sent as "0", because GetValueOrDefault turns a
             // missing value into zero.
@@ -118,9 +118,9 @@ namespace BLL.TaxCollect
             decimal vatPercent = 0;
             decimal otherLegalFundsAmount = 0;
 
-            GetArticleTax(article, taxParameters, out taxParameterId, out vatPercent);
-            GetArticleOtherParameter(article, otherLegalFundsParameter, out otherLegalFundsParameterId, out otherLegalFundsAmount);
-            GetArticleOtherParameter(article, otherTaxAndTollParameter, out otherTaxAndTollPercentParameterId, out otherTaxAndTollAmount);
+            GetArticleTax(article, taxParameters, ref taxParameterId, ref vatPercent);
+            GetArticleOtherParameter(article, otherLegalFundsParameter, ref otherLegalFundsParameterId, ref otherLegalFundsAmount);
+            GetArticleOtherParameter(article, otherTaxAndTollParameter, ref otherTaxAndTollPercentParameterId, ref otherTaxAndTollAmount);
 
             articleModel.Sstid = product.ProductTaxId.GetValueOrDefault().ToString();
             articleModel.Sstt = product.Name;
@@ -180,8 +180,8 @@ namespace BLL.TaxCollect
             decimal otherTaxAndTollAmount = 0;
             decimal otherLegalFundsAmount = 0;
 
-            GetArticleOtherParameter(article, otherLegalFundsParameter, out otherLegalFundsParameterId, out otherLegalFundsAmount);
-            GetArticleOtherParameter(article, otherTaxAndTollParameter, out otherTaxAndTollPercentParameterId, out otherTaxAndTollAmount);
+            GetArticleOtherParameter(article, otherLegalFundsParameter, ref otherLegalFundsParameterId, ref otherLegalFundsAmount);
+            GetArticleOtherParameter(article, otherTaxAndTollParameter, ref otherTaxAndTollPercentParameterId, ref otherTaxAndTollAmount);
 
             // The unit price goes in as stored, while the quantity is normalized first.
             invoiceBody.PerformCalculationsForReturnFactor(DecimalEx.Normalize(article.OrderQuantity)

@@ -25,7 +25,7 @@ namespace BLL.LINQ.AttachmentDataBase
 
 		private decimal _ArchiveValue;
 
-		private System.Guid _ParentEntityId;
+		private System.Guid? _ParentEntityId;
 
 		private string _EntityName;
 
@@ -144,8 +144,8 @@ namespace BLL.LINQ.AttachmentDataBase
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentEntityId", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid ParentEntityId
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentEntityId", DbType="UniqueIdentifier")]
+		public System.Guid? ParentEntityId
 		{
 			get
 			{
