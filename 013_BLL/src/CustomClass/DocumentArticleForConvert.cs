@@ -10,7 +10,7 @@ namespace BLL.CustomClass
     {
         public DocumentArticleForConvert(Guid ID, Guid DocumentID, Guid CodingID,
             Guid? CostCenterID, object tblSource, int RowIndex, long Bed, long Bes
-            , string Description, string DescriptionAuto, BLLCommon.EnumList.SubSystemType UsedInSubSystem, long settlementIndex
+            , string Description, string DescriptionAuto, BLLCommon.EnumList.SubSystemType UsedInSubSystem, long settlementIndex = 0
             )
         {
             this.ID = ID;
