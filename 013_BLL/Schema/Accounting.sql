@@ -983,9 +983,9 @@ CREATE TABLE dbo."View_ProductSupplier" (
   "ShahrCode" int,
   "PersonTypeID" int NOT NULL,
   "SupplierTypeID" int NOT NULL,
-  "PersonID" uuid,
+  "PersonID" uuid NOT NULL,
   "SubscribtionCode" citext,
-  "CodingID" uuid,
+  "CodingID" uuid NOT NULL,
   "HasCostCenter" boolean NOT NULL,
   "FullCoding" citext,
   "CodingName" citext
@@ -2202,8 +2202,8 @@ CREATE TABLE dbo."tblBankPaymentsArticle" (
   "ID" uuid NOT NULL,
   "BankPaymentID" uuid NOT NULL,
   "Bed_CodingID" uuid NOT NULL,
-  "DocumentTypeID" uuid NOT NULL,
-  "BankID" uuid NOT NULL,
+  "DocumentTypeID" uuid,
+  "BankID" uuid,
   "CostCenterID" uuid,
   "ChequePaymentArticleID" uuid,
   "RowIndex" int NOT NULL,
@@ -2238,8 +2238,8 @@ CREATE TABLE dbo."tblBankReceivedArticle" (
   "ID" uuid NOT NULL,
   "BankReceivedID" uuid NOT NULL,
   "Bes_CodingID" uuid NOT NULL,
-  "DocumentTypeID" uuid NOT NULL,
-  "BankID" uuid NOT NULL,
+  "DocumentTypeID" uuid,
+  "BankID" uuid,
   "CostCenterID" uuid,
   "RowIndex" int NOT NULL,
   "Payer" citext,
@@ -4191,7 +4191,7 @@ CREATE TABLE dbo."tblPerson" (
 );
 CREATE TABLE dbo."tblPersonContact" (
   "ID" uuid NOT NULL,
-  "ContactTypeID" uuid NOT NULL,
+  "ContactTypeID" uuid,
   "PersonID" uuid NOT NULL,
   "ContactValue" citext,
   PRIMARY KEY ("ID")
@@ -4730,7 +4730,7 @@ CREATE TABLE dbo."tblProductBuyer" (
   "ProductBuyerTypeID" uuid,
   "HasCostCenter" boolean NOT NULL,
   "Other_System_id" bigint,
-  "CodingForBillingID" uuid NOT NULL,
+  "CodingForBillingID" uuid,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductBuyerGroup" (
@@ -4756,7 +4756,7 @@ CREATE TABLE dbo."tblProductCashingPrice" (
   "AmountWholesale" bigint NOT NULL,
   "ConsumerPrice" bigint NOT NULL,
   "ProductBuyerId" uuid NOT NULL,
-  "ExhibitionId" uuid NOT NULL,
+  "ExhibitionId" uuid,
   "SalePriceArticleId" uuid NOT NULL,
   "ProductID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -5260,10 +5260,10 @@ CREATE TABLE dbo."tblProductValueBuy" (
   "SummaryType" tinyint NOT NULL,
   "TypeForOthers" citext,
   "ForeignKeyForOthersID" uuid NOT NULL,
-  "ProductBuyerID" uuid NOT NULL,
+  "ProductBuyerID" uuid,
   "InsertedDateTime" bigint NOT NULL,
   "SalePreFactorID" uuid NOT NULL,
-  "SubscriberID" uuid NOT NULL,
+  "SubscriberID" uuid,
   "ProductOrderBuyID" uuid NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -6214,7 +6214,7 @@ CREATE TABLE dbo."tblSaleFactorCost" (
 );
 CREATE TABLE dbo."tblSaleFactorCostTemplateArticle" (
   "ID" uuid NOT NULL,
-  "CodingBedID" uuid NOT NULL,
+  "CodingBedID" uuid,
   "CodingID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );

@@ -7,7 +7,7 @@ CREATE TABLE dbo."tblAdvanceArchive" (
   "ActionDateTime" bigint NOT NULL,
   "ActionType" tinyint NOT NULL,
   "ArchiveValue" numeric(26,8) NOT NULL,
-  "ParentEntityId" uuid NOT NULL,
+  "ParentEntityId" uuid,
   "EntityName" citext,
   "UserId" uuid NOT NULL
 );
