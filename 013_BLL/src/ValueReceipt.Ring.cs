@@ -1,6 +1,8 @@
 using BLL.DataBase;
 using BLL.LINQ;
+using System;
 using System.Linq;
+using System.Linq.Expressions;
 
 namespace BLL
 {
@@ -65,6 +67,22 @@ namespace BLL
             var orderArticle = bank.tblProductOrderConfirmationArticles.FirstOrDefault(q => q.ID == article.ProductOrderConfirmationArticleID.Value);
             if (orderArticle != null)
                 orderArticle.RemainedProductReceiptCount += oldAmount - newAmount;
+        }
+
+        /// <summary>
+        /// The receipt the condition picks, or null; read through the given data context, else DB.DataBase.
+        /// </summary>
+        public static tblValueReceipt SingleOrDefault(Expression<Func<tblValueReceipt, bool>> expr, DataBaseDataContext bank = null)
+        {
+            return (bank ?? DB.DataBase).tblValueReceipts.SingleOrDefault(expr);
+        }
+
+        /// <summary>
+        /// The receipt of this import type the condition picks, or null.
+        /// </summary>
+        public static tblValueReceipt SingleOrDefault(Expression<Func<tblValueReceipt, bool>> expr, EnumList.ImportProductType type)
+        {
+            return DB.DataBase.tblValueReceipts.Where(q => q.Type == (int)type).SingleOrDefault(expr);
         }
     }
 }

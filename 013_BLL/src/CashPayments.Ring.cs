@@ -1,0 +1,22 @@
+using BLL.DataBase;
+using BLL.LINQ;
+using System;
+using System.Linq;
+using System.Linq.Expressions;
+
+namespace BLL
+{
+    /// <summary>
+    /// The single row a condition picks, in the form of the sibling services' SingleOrDefault.
+    /// </summary>
+    public static partial class CashPayments
+    {
+        /// <summary>
+        /// The row the condition picks, or null; read through the given data context, else DB.DataBase.
+        /// </summary>
+        public static tblCashPayment SingleOrDefault(Expression<Func<tblCashPayment, bool>> expr, DataBaseDataContext bank = null)
+        {
+            return (bank ?? DB.DataBase).tblCashPayments.SingleOrDefault(expr);
+        }
+    }
+}
