@@ -94,7 +94,7 @@ namespace BLL
                     err = _addOrUpdate(tblFinancialYear,bankReceived, controlDate, checkBankReceiveDate, isSystemCall, bank);
                     return err;
                 }
-                if (mode == EnumList.EditModel.Insert) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
+                if (mode == EnumList.EditModel.NewMode) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
                 else err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ""));
             }
             return err;
@@ -127,7 +127,7 @@ namespace BLL
                     err = _addOrUpdate(tblFinancialYear, bankReceived, controlDate, checkBankReceiveDate, isSystemCall);
                     return err;
                 }
-                if (mode == EnumList.EditModel.Insert) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
+                if (mode == EnumList.EditModel.NewMode) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
                 else err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ""));
             }
             return err;

@@ -158,7 +158,7 @@ namespace BLL
 
                     // Any other exception becomes a single generic insert or update error chosen
                     // by Mode; Mode is used only here.
-                    if (Mode == EditModel.Insert)
+                    if (Mode == EditModel.NewMode)
                         returnResult.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "سند دریافت نقدی"));
                     else
                         returnResult.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "سند دریافت نقدی"));

@@ -59,7 +59,7 @@ namespace BLL
                 }
 
                 // Here mode only picks the error code; _addOrUpdate does not receive it.
-                if (mode == EditModel.Insert)
+                if (mode == EditModel.NewMode)
                 {
                     errorCodeList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { ClassTools.getCurrentMethodName() }));
                 }

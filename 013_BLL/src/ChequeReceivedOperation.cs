@@ -35,9 +35,9 @@ namespace BLL
             return bank.tblChequeReceivedOperations.Where(expr);
         }
 
-        internal static tblChequeReceivedOperation SingleOrDefault(Expression<Func<tblChequeReceivedOperation, bool>> expr, BLL.DataBase.DataBaseDataContext bank)
+        internal static tblChequeReceivedOperation SingleOrDefault(Expression<Func<tblChequeReceivedOperation, bool>> selector, BLL.DataBase.DataBaseDataContext bank)
         {
-            return bank.tblChequeReceivedOperations.SingleOrDefault(expr);
+            return bank.tblChequeReceivedOperations.SingleOrDefault(selector);
         }
 
         public static tblChequeReceivedOperation SingleOrDefault(Expression<Func<tblChequeReceivedOperation, bool>> expr)
@@ -297,7 +297,7 @@ namespace BLL
                     return listError;
                 }
 
-                if (mode == EnumList.EditModel.Insert)
+                if (mode == EnumList.EditModel.NewMode)
                     listError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { 56788.To_Farsi() }));
                 else
                     listError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { 56788.To_Farsi() }));
