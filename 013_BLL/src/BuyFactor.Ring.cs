@@ -32,6 +32,11 @@ namespace BLL
             return (numbers.Select(n => long.TryParse(n, out var v) ? v : 0).DefaultIfEmpty(0).Max() + 1).ToString();
         }
 
+        public static IQueryable<tblProductValueReceipt> Select(Expression<Func<tblProductValueReceipt, bool>> expr)
+        {
+            return DB.DataBase.tblProductValueReceipts.Where(expr);
+        }
+
         internal static IEnumerable<tblProductValueReceipt> Select(DataBaseDataContext bank)
         {
             return bank.tblProductValueReceipts;
