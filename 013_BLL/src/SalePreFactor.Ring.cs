@@ -24,7 +24,7 @@ namespace BLL
         {
             bank = bank ?? DB.DataBase;
             var numbers = bank.tblSalePreFactors.Select(q => q.PreFactorNumber).ToList();
-            return (numbers.Select(n => long.TryParse(n, out var v) ? v : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+            return (numbers.Select(n => n.StringToLong()).DefaultIfEmpty(0).Max() + 1).ToString();
         }
     }
 }

@@ -29,7 +29,7 @@ namespace BLL
         {
             bank = bank ?? DB.DataBase;
             var numbers = bank.tblValueReceipts.Where(q => q.Type == (int)type).Select(q => q.ValueReceiptNumber).ToList();
-            return (numbers.Select(n => long.TryParse(n, out var v) ? v : 0).DefaultIfEmpty(0).Max() + 1).ToString();
+            return (numbers.Select(n => n.StringToLong()).DefaultIfEmpty(0).Max() + 1).ToString();
         }
 
         /// <summary>
