@@ -323,7 +323,7 @@ namespace BLL
                         int? rowIndex = clone.FixRowIndex;
                         List<object> extraParam = new List<object>();
                         extraParam.Add(entity);
-                        errorCodes.AddRange(Document.Update(clone.ID, clone.DocumentStatusID, tblFinancialYear ,clone.DocumentTypeID, clone.ModifiedByUserID, ref fixRowIndex, ref rowIndex, clone.Description, clone.DocumentDate, clone.SumBed, clone.SumBes, clone.IsActive, clone.tblDocumentArticles.ToList(), clone.DocumentPatternID, controlDate, bank,extraParam,SummaryType:(SummaryType)entity.SummaryType));
+                        errorCodes.AddRange(Document.Update(clone.ID, clone.DocumentStatusID, tblFinancialYear ,clone.DocumentTypeID, clone.ModifiedByUserID, ref fixRowIndex, ref rowIndex, clone.Description, clone.DocumentDate, clone.SumBed, clone.SumBes, clone.IsActive, clone.tblDocumentArticles.ToList(), clone.DocumentPatternID, controlDate, bank,extraParam,SummarizationMethod:(SummaryType)entity.SummaryType));
                     }
                 }
                 #endregion If UpdateByModule Then Update Document

@@ -25,7 +25,7 @@ namespace BLL
         internal static List<ErrorCode> Update(Guid ID, tblFinancialYear _tblFinancialYear, Guid Bed_CodingID, Guid UserID, Guid? CostCenterID, ref string ReceivedNumber, Int32 CashReceivedDate, Int64 SumBed, string Description, List<tblCashReceivedArticle> Article, bool isSystemCall, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool IsRealAction = true)
         {
             List<ErrorCode> res = new List<ErrorCode>();
-            DataBase.DataBaseDataContext db = Common.Common.DB.DataBase;
+            DataBase.DataBaseDataContext db = DB.DataBase;
             tblDocument _document = new tblDocument();
             tblCashReceived _tblCashReceived = SingleOrDefault(q => q.ID == ID, db);
             if (_tblCashReceived == null)
@@ -40,13 +40,13 @@ namespace BLL
                 {
                    tblDocument _tblDocument = _tblCashReceived.tblCashReceivedArticles.Where(q => q.tblDocument_Rel_CashReceiveds.Any()).First().tblDocument_Rel_CashReceiveds.First().tblDocumentArticle.tblDocument;
 
-                    _document = Common.Common.CommonClass.Clone(_tblDocument); 
+                    _document = Common.CommonClass.Clone(_tblDocument); 
 
                    // The cloned header gets a fresh row set so only rows not produced by a
                    // subsystem are resubmitted; Document.Update is expected to regenerate the rest
                    // from the receipt passed in data.
                    _document.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                   _document.tblDocumentArticles.AddRange(_tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem==0).Select(w => Common.Common.CommonClass.Clone(w)));
+                   _document.tblDocumentArticles.AddRange(_tblDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem==0).Select(w => Common.CommonClass.Clone(w)));
                    
                 }
                 res.AddRange(CanModifiedThisCashReceived(_tblCashReceived, isSystemCall));
@@ -126,7 +126,7 @@ namespace BLL
         {
             List<ErrorCode> res = new List<ErrorCode>();
 
-            bank = bank ?? Common.Common.DB.DataBase;
+            bank = bank ?? DB.DataBase;
 
             try
             {
@@ -220,7 +220,7 @@ namespace BLL
             try
             {
 
-                bank = bank ?? Common.Common.DB.DataBase;
+                bank = bank ?? DB.DataBase;
               
                 var _tblCashReceived = SingleOrDefault(q => q.ID == ID, bank);
                 if (_tblCashReceived == null)
@@ -287,7 +287,7 @@ namespace BLL
         }
         public static List<ErrorCode> Delete(Guid id, tblFinancialYear financialYear, Guid userId, bool isSystemCall, bool deleteDocument)
         {
-            return Delete(id, financialYear, userId, isSystemCall, deleteDocument, true, Common.Common.DB.DataBase);
+            return Delete(id, financialYear, userId, isSystemCall, deleteDocument, true, DB.DataBase);
         }
     }
 }

@@ -411,7 +411,7 @@ namespace BLL
                 if (fo.tblFundOperationArticles.Where(q => q.tblDocument_Rel_FundOperations.Any()).Any())
                 {
                     // A null callback counts as "no", so the delete is refused.
-                    if (!(onDeleteQuestionAction?.Invoke(Resource.Resource.DeleteDocumentGerateFromAnotherSubsystem) ?? false))
+                    if (!(onDeleteQuestionAction?.Invoke("سند حسابداری این عملیات از زیرسیستم دیگری تولید شده است. آیا می خواهید آن را نیز حذف نمایید ؟") ?? false))
                         error.Add(new ErrorCode(EnumErrorCode.HaveDocument));
                 }
 
