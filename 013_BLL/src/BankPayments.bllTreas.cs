@@ -146,10 +146,10 @@ namespace BLL
         /// and index; an existing one takes the new header and rows (rows left out are removed with their document rows)
         /// and its document is rebuilt unless the call is a system call.
         /// </summary>
-        public static List<ErrorCode> AddOrUpdate(tblFinancialYear financialYear, tblBankPayment bankPayment, EnumList.EditModel mode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkBankPaymentDate = false, bool isSystemCall = true, DataBaseDataContext db = null)
+        public static List<ErrorCode> AddOrUpdate(tblFinancialYear financialYear, tblBankPayment bankPayment, EnumList.EditModel mode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkBankPaymentDate = false, bool isSystemCall = true, DataBaseDataContext bank = null)
         {
             List<ErrorCode> err = new List<ErrorCode>();
-            var bank = db ?? DB.DataBase;
+            bank = bank ?? DB.DataBase;
             try
             {
                 using (DymmyTransactionScope tran = QuasazoTransactionManager.BeginTransaction())

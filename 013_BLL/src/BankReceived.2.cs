@@ -241,7 +241,7 @@ namespace BLL
                 }
                 // Other exceptions are reported as an insert or update failure according to the
                 // mode.
-                if (mode == EnumList.EditModel.Add)
+                if (mode == EnumList.EditModel.NewMode)
                 {
                     errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "فیش بدهکار/دریافت"));
                 }

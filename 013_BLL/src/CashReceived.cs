@@ -55,7 +55,7 @@ namespace BLL
                 }
                 else
                 {
-                    if (Mode == EnumList.EditModel.AddMode)
+                    if (Mode == EnumList.EditModel.NewMode)
                     {
                         errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "سند عملیات با شکست مواجه شده است"));
                     }
@@ -358,7 +358,7 @@ using var scope = QuasazoTransactionManager.BeginTransaction(TransactionScopeOpt
                 }
                 else
                 {
-                    if (Mode == EnumList.EditModel.AddMode)
+                    if (Mode == EnumList.EditModel.NewMode)
                     {
                         errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "سند عملیات با شکست مواجه شده است"));
                     }

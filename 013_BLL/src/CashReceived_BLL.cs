@@ -13,6 +13,8 @@ using System.Data.Linq;
 using System.Linq;
 using System.Transactions;
 using System.Web;
+using Common;
+using ResourceDateTimeUtil;
 
 namespace BLL
 {
@@ -186,7 +188,7 @@ namespace BLL
             // Non-short-circuit AND: the date check always runs, but only adds an error when
             // checkCashReceiveDate is true. The error does not stop processing; later steps still
             // run and the caller decides by the list.
-            if (!financialYear.IsValidDateInCurrentFinancialYear(cashReceived.CashReceivedDate) & checkCashReceiveDate)
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, cashReceived.CashReceivedDate) & checkCashReceiveDate)
             {
                 returnResult.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, financialYear.StartDate.GetDateFromInt32(), financialYear.EndDate.GetDateFromInt32()));
             }

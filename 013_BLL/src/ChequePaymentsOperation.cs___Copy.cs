@@ -175,7 +175,7 @@ namespace BLL
         /// pending changes with the caller.
         /// </summary>
         internal static List<ErrorCode> Delete(Guid id, Guid userId, tblFinancialYear tblFinancialYear, bool deleteDocument,
-            bool isSystemCall, bool IsRealAction, Func<string, bool> onDeleteQuestionAction,
+            bool isSystemCall, bool IsRealAction, Func<string, bool> onDeleteQuestionAction = null,
             DataBaseDataContext bank = null)
         {
             List<ErrorCode> returnValue = new List<ErrorCode>();

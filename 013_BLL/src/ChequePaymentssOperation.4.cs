@@ -52,7 +52,7 @@ namespace BLL
                 }
 
                 // mode only picks the failure message; it is not passed to the save itself.
-                if (mode == EditModel.Create)
+                if (mode == EditModel.NewMode)
                 {
                     result.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "حساب بانکی"));
                 }

@@ -96,6 +96,11 @@ namespace BLL
             return res;
         }
 
+        public static List<ErrorCode> Delete(Guid ID, tblFinancialYear financialYear, tblUser user, bool isSystemCall, DataBaseDataContext bank)
+        {
+            return Delete(ID, financialYear, user, isSystemCall, true, true, bank);
+        }
+
         private static List<ErrorCode> _delete(Guid ID, tblFinancialYear financialYear, Guid userId, bool isSystemCall, bool deleteDocument, bool IsRealAction, DataBaseDataContext bank)
         {
             List<ErrorCode> res = new List<ErrorCode>();

@@ -31,12 +31,12 @@ namespace BLL {
             // The financial-year check is skipped when checkChequeReceiveOperationDate is false.
             // All other checks still run and every failure is collected, so the caller gets the
             // full list in one pass.
-            if (BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear: tblFinancialYear, date: chequeReceivedOperation.ChequeReceivedOperationDate) == false
+            if (BLLCommon.IsValidDateInCurrentFinancialYear(_tblFinancialYear: tblFinancialYear, Date: chequeReceivedOperation.ChequeReceivedOperationDate) == false
                 &&
                 checkChequeReceiveOperationDate) {
                 errorCodeList.Add(item: new ErrorCode(
                     enumDesc: EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
-                    args: new[] {
+                    parameters: new[] {
                         tblFinancialYear.StartDate.GetDateFromInt32(),
                         tblFinancialYear.EndDate.GetDateFromInt32()
                     }));
@@ -68,7 +68,7 @@ namespace BLL {
             //-------------
             if (entity == null) {//Insert
                 // The insert quota is checked only on this path. Updates never count against it.
-                errorCodeList.AddRange(collection: BLLCommon.CheckMaxInsertCount(subSystemType: BLLCommon.EnumList.SubSystemType.ChequeReceivedOperation, bank: bank));
+                errorCodeList.AddRange(collection: BLLCommon.CheckMaxInsertCount(sub: BLLCommon.EnumList.SubSystemType.ChequeReceivedOperation, bank: bank));
                 //---
                 if (string.IsNullOrEmpty(value: chequeReceivedOperation.ReceivedOperationNumber)) {
                     // When no number is given, the next number is the highest existing one plus
@@ -112,7 +112,7 @@ namespace BLL {
                     // objects. This keeps the caller's graph from being attached to the data
                     // context.
                     entity.tblChequeReceivedOperationArticles = new EntitySet<tblChequeReceivedOperationArticle>();
-                    entity.tblChequeReceivedOperationArticles.AddRange(items: chequeReceivedOperation.tblChequeReceivedOperationArticles.Select(p =>
+                    entity.tblChequeReceivedOperationArticles.AddRange(collection: chequeReceivedOperation.tblChequeReceivedOperationArticles.Select(p =>
                     new tblChequeReceivedOperationArticle {
                         BedCodingName = p.BedCodingName,
                         BesCodingName = p.BesCodingName,

@@ -46,15 +46,15 @@ namespace BLL
 				if (errorsList.Any())
 					return errorsList;
 				if (bankReceived != null)
-					errorsList.AddRange(BankReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankReceived, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db));
+					errorsList.AddRange(BankReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankReceived, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, false, false, db));
 				if (errorsList.Any())
 					return errorsList;
 				if (bankPayment != null)
-					errorsList.AddRange(BankPayments.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankPayment, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db));
+					errorsList.AddRange(BankPayments.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, bankPayment, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, false, false, db));
 				if (errorsList.Any())
 					return errorsList;
 				if (chequePaymentOperation != null)
-					errorsList.AddRange(ChequePaymentssOperation.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequePaymentOperation, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db));
+					errorsList.AddRange(ChequePaymentssOperation.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequePaymentOperation, EditModel.NewMode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, false, false, db));
 				if (errorsList.Any())
 					return errorsList;
 				db.tblExpenses.InsertOnSubmit(itemInsert);

@@ -35,7 +35,7 @@ namespace BLL
                 // touched.
                 if (chequeReceived != null)
                 {
-                    errorList.AddRange(ChequeReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequeReceived, EditModel.NewMode, false, ControlDateToExportSubSystemToDocument.NotCheck, bank, false, false, false));
+                    errorList.AddRange(ChequeReceived.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequeReceived, EditModel.NewMode, false, ControlDateToExportSubSystemToDocument.NotCheck, bank));
                 }
                 if (errorList.Any()) return errorList;
 

@@ -287,7 +287,7 @@ namespace BLL
                         });
                     }
                     cashPayment.Bes_CodingID = article.Bes_CodingID;
-                    cashPayment.CashPaymentDate = expensePayment.ExpenseDateTime.GetPersianDateFromInt64().ToShortDateInt();
+                    cashPayment.CashPaymentDate = DateTimeUtil.GetPersianDateFromInt64(expensePayment.ExpenseDateTime).ToShortDateInt();
                     cashPayment.ModifiedByUserID = user.ID;
                     cashPayment.ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
                     cashPayment.Description = article.Description;
@@ -360,7 +360,7 @@ namespace BLL
                         });
                     }
                     bankPayment.Bes_CodingID = article.Bes_CodingID;
-                    bankPayment.BankPaymentDate = expensePayment.ExpenseDateTime.GetPersianDateFromInt64().ToShortDateInt();
+                    bankPayment.BankPaymentDate = DateTimeUtil.GetPersianDateFromInt64(expensePayment.ExpenseDateTime).ToShortDateInt();
                     bankPayment.ModifiedByUserID = user.ID;
                     bankPayment.ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
                     bankPayment.Description = article.Description;
@@ -384,7 +384,7 @@ namespace BLL
                     bankPaymentsArticle.BankID = article.BankPayment.BankID;
                     bankPaymentsArticle.BranchName = article.BankPayment.BranchName??"";
                     bankPaymentsArticle.Recivier = expensePayment.BedCodingName;
-                    bankPaymentsArticle.DocumentDate = expensePayment.ExpenseDateTime.GetPersianDateFromInt64().ToShortDateInt();
+                    bankPaymentsArticle.DocumentDate = DateTimeUtil.GetPersianDateFromInt64(expensePayment.ExpenseDateTime).ToShortDateInt();
                     bankPaymentsArticle.DocumentNumber = article.BankPayment.DocumentNumber;
                     bankPaymentsArticle.DocumentTypeID = article.BankPayment.DocumentTypeID;
 
@@ -419,7 +419,7 @@ namespace BLL
                         };
                     }
 
-                    chequePaymentOperation.ChequePaymentOperationDate = expensePayment.ExpenseDateTime.GetPersianDateFromInt64().ToShortDateInt();
+                    chequePaymentOperation.ChequePaymentOperationDate = DateTimeUtil.GetPersianDateFromInt64(expensePayment.ExpenseDateTime).ToShortDateInt();
                     chequePaymentOperation.ModifiedByUserID = user.ID;
                     chequePaymentOperation.ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
                     chequePaymentOperation.Description = article.Description;

@@ -15,7 +15,7 @@ namespace BLL.LINQ
 
 		private int _ExpenseType;
 
-		private System.Nullable<int> _ExpenseIndex;
+		private int _ExpenseIndex;
 
 		private long _CostAmount;
 
@@ -59,8 +59,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseIndex", DbType="Int")]
-		public System.Nullable<int> ExpenseIndex
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExpenseIndex", DbType="Int NOT NULL")]
+		public int ExpenseIndex
 		{
 			get
 			{

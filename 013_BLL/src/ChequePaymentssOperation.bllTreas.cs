@@ -1,0 +1,98 @@
+using BLL.CustomClass;
+using BLL.DataBase;
+using BLL.LINQ;
+using Resource.CommonClass.Log;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Transactions;
+using static BLL.BLLCommon.EnumList;
+
+namespace BLL
+{
+    /// <summary>
+    /// Members of the cheque payment operations that their callers (FundOperation, Expense, ExpensePayment, the document
+    /// rebuild, FrmChequePaymentPaymentOperation) use, written in the form of the siblings (CashPayments, the model
+    /// AddOrUpdate of ChequePaymentssOperation.4).
+    /// </summary>
+    public static partial class ChequePaymentssOperation
+    {
+        /// <summary>
+        /// Saves an operation built by another subsystem through the entity _addOrUpdate, inside a transaction, as the
+        /// model overload does.
+        /// </summary>
+        public static List<ErrorCode> AddOrUpdate(tblFinancialYear tblFinancialYear, tblChequePaymentsOperation chequePaymentOperation, EnumList.EditModel mode,
+            ControlDateToExportSubSystemToDocument controlDate, bool checkChequePaymentOperationDate, bool isSystemCall, DataBaseDataContext bank = null)
+        {
+            var result = new List<ErrorCode>();
+            bank = bank ?? DB.DataBase;
+            try
+            {
+                using (var dst = QuasazoTransactionManager.BeginTransaction(TransactionScopeOption.Required,
+                    new TransactionOptions { IsolationLevel = IsolationLevel.ReadCommitted }))
+                {
+                    result = _addOrUpdate(tblFinancialYear, chequePaymentOperation, controlDate, checkChequePaymentOperationDate, isSystemCall, bank);
+                    if (!result.Any()) dst.Complete();
+                }
+            }
+            catch (Exception e)
+            {
+                LogEvent.AppendError(e, "", true);
+                if (e.GetType() == typeof(TransactionAbortedException) || e.GetType() == typeof(TransactionException) ||
+                    e.GetType() == typeof(TransactionInDoubtException) || e.GetType() == typeof(TransactionPromotionException))
+                    return _addOrUpdate(tblFinancialYear, chequePaymentOperation, controlDate, checkChequePaymentOperationDate, isSystemCall, bank);
+                result.Add(new ErrorCode(mode == EnumList.EditModel.NewMode ? EnumErrorCode.Unsuccessful_Operation_Insert : EnumErrorCode.Unsuccessful_Operation_Update, ""));
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// One operation row on a paid cheque: the cheque moves from the credit coding to the debit coding on passDate; the
+        /// row is the cheque's last operation when isLastOperation.
+        /// </summary>
+        internal static tblChequePaymentsOperationArticle CreateArticle(Guid id, Guid chequePaymentOperationID, Guid chequePaymentArticleID, Guid chequeOperationID,
+            Guid bed_CodingID, Guid bes_CodingID, Guid? bed_CostCenterID, Guid? bes_CostCenterID, int passDate, string bedCodingName, string besCodingName,
+            string description, long price, tblChequePaymentsArticle chequePaymentsArticle, bool isLastOperation)
+        {
+            return new tblChequePaymentsOperationArticle
+            {
+                ID = id,
+                ChequePaymentOperationID = chequePaymentOperationID,
+                ChequePaymentArticleID = chequePaymentArticleID,
+                ChequeOperationID = chequeOperationID,
+                Bed_CodingID = bed_CodingID,
+                Bes_CodingID = bes_CodingID,
+                Bed_CostCenterID = bed_CostCenterID,
+                Bes_CostCenterID = bes_CostCenterID,
+                PassDate = passDate,
+                MaturityDate = chequePaymentsArticle.MaturityDate,
+                BedCodingName = bedCodingName,
+                BesCodingName = besCodingName,
+                Description = description,
+                Price = price,
+                tblChequePaymentsArticle = chequePaymentsArticle,
+                IsLastOperation = isLastOperation,
+                IsChild = true,
+            };
+        }
+
+        /// <summary>
+        /// The document rows of a cheque payment operation: for each of its rows, in RowIndex order, the debit coding is
+        /// debited and the credit coding credited with the cheque's amount. Rows of amount 0 are dropped.
+        /// </summary>
+        public static List<DocumentArticleForConvert> ConvertToDocumentArticles(tblChequePaymentsOperation inp, Guid DocumentID)
+        {
+            var articles = new List<DocumentArticleForConvert>();
+            int i = 0;
+            foreach (var item in inp.tblChequePaymentsOperationArticles.OrderBy(q => q.RowIndex))
+            {
+                long price = item.tblChequePaymentsArticle.Price;
+                articles.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bed_CodingID, item.Bed_CostCenterID, item, i++,
+                    price, 0, item.Description, GetDesAuto(inp), BLLCommon.EnumList.SubSystemType.ChequePaymentsOperation, inp.PaymentOperationIndex));
+                articles.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bes_CodingID, item.Bes_CostCenterID, item, i++,
+                    0, price, item.Description, GetDesAuto(inp), BLLCommon.EnumList.SubSystemType.ChequePaymentsOperation, inp.PaymentOperationIndex));
+            }
+            return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
+        }
+    }
+}
