@@ -126,7 +126,7 @@ namespace BLL
 				_tblTable.AdjustmentStartDate = adjustmentStartDate;
 				_tblTable.AdjustmentStartEnd = adjustmentEndDate;
 				// Inserted and modified times start equal, both taken from the database's clock.
-				_tblTable.InsertedDateTime = _tblTable.ModifiedDateTime = bank.GetPersianDateTime();
+				_tblTable.InsertedDateTime = _tblTable.ModifiedDateTime = bank.FnGetPersianDateTime().Value;
 				_tblTable.tblAdjustmentArticles = new System.Data.Linq.EntitySet<tblAdjustmentArticle>();
 				_tblTable.tblAdjustmentArticles.AddRange(AssignArticle(iD, lstArticle));
 				bank.tblAdjustments.InsertOnSubmit(_tblTable);
@@ -194,7 +194,7 @@ namespace BLL
 				_tblTable.Description = description;
 				_tblTable.AdjustmentStartDate = adjustmentStartDate;
 				_tblTable.AdjustmentStartEnd = adjustmentEndDate;
-				_tblTable.ModifiedDateTime = bank.GetPersianDateTime();
+				_tblTable.ModifiedDateTime = bank.FnGetPersianDateTime().Value;
 
 				// Guards against a null article set before the delete-and-replace below.
 				if (_tblTable.tblAdjustmentArticles == null)

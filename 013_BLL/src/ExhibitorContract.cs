@@ -100,7 +100,7 @@ namespace BLL
                 // Clearings are deleted first, through their own Delete, without the setting
                 // check; ToList copies the set because deleting changes it while looping.
                 foreach (var clearing in contract.tblExhibitorContractClearings.ToList())
-                    list.AddRange(ExhibitorContractClearing.Delete(clearing, validateDeleteBySetting: false));
+                    list.AddRange(ExhibitorContractClearing.Delete(clearing, false));
 
                 // Any clearing error stops the delete before the contract or its product links are
                 // touched.
@@ -124,7 +124,7 @@ namespace BLL
                 Resource.CommonClass.Log.LogEvent.AppendError(e, showErrorDialog: true);
                 // Failure here usually means related documents or cheques still reference the
                 // contract, and the message tells the user to remove them first.
-                list.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete, message: "پس از برداشتن اسناد / چکهای مربوط به قرارداد ، امکان حذف آن وجود دارد"));
+                list.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete, "پس از برداشتن اسناد / چکهای مربوط به قرارداد ، امکان حذف آن وجود دارد"));
                 return list;
             }
         }

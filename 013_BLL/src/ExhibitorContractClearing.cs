@@ -19,7 +19,7 @@ namespace BLL
         /// </summary>
         public static bool Any(Expression<Func<tblExhibitorContractClearing, bool>> predicate)
         {
-            return DataBase.tblExhibitorContractClearings.Any(predicate);
+            return DB.DataBase.tblExhibitorContractClearings.Any(predicate);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace BLL
         /// </summary>
         public static List<tblExhibitorContractClearing> GetAll(Guid contractId)
         {
-            return DataBase.tblExhibitorContractClearings
+            return DB.DataBase.tblExhibitorContractClearings
                 .Where(c => c.ExibitorContractID == contractId)
                 .OrderBy(c => c.FromDateTime)
                 .ToList();
@@ -36,7 +36,7 @@ namespace BLL
 
         public static tblExhibitorContractClearing FindLastClearing(Guid contractId)
         {
-            var lastClearing = DataBase.tblExhibitorContractClearings
+            var lastClearing = DB.DataBase.tblExhibitorContractClearings
                 .Where(c => c.ExibitorContractID == contractId)?
                 .OrderByDescending(c => c.CreateDateTime);
 

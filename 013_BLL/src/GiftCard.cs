@@ -6,6 +6,7 @@ using BLL.DataBase;
 using BLL.LINQ;
 using static BLL.BLLCommon;
 using Common;
+using Encoding = BLL.HiddenEncoding;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;

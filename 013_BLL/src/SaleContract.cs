@@ -232,7 +232,7 @@ namespace BLL
                     CostAmountForSurplusage = CostAmountForSurplusage,
                     CostamountForDeductions = CostamountForDeductions,
                     AgreementFile = AgreementFile,
-                    Value = Value,
+                    Value = (float)Value,
 
                     ModifiedDateTime = nowDateTime,
                     InsertedDateTime = nowDateTime,
@@ -483,7 +483,7 @@ namespace BLL
                 _tblSaleContract.IsPercentAmountBeforeReceiving = IsPercentAmountBeforeReceiving;
                 _tblSaleContract.IsEffectToCostAmountOfContract = IsEffectToCostAmountOfContract;
                 _tblSaleContract.Description = Description;
-                _tblSaleContract.Value = Value;
+                _tblSaleContract.Value = (float)Value;
                 _tblSaleContract.AgreementFile = AgreementFile;
                 _tblSaleContract.CostAmount = CostAmount;
                 _tblSaleContract.CostAmountWithUsingParameters = CostAmountWithUsingParameters;

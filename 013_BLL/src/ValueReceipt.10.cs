@@ -37,7 +37,7 @@ namespace BLL
             {
                 // Numbers need to be unique only among receipts of this return type, so the same
                 // number may exist on other receipt types.
-                if (db.tblValueReceipts.Where(p => p.Type == (int)BLLCommon.EnumList.ValueReceiptType.RelatedToItSelfReturnValueReceipt).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber)))
+                if (db.tblValueReceipts.Where(p => p.Type == (int)BLL.EnumList.ImportProductType.RelatedToItSelfReturn).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber)))
                     ecList.Add(new ErrorCode(EnumErrorCode.ThisProductValueReceiptNumberAlreadyExists));
             }
             else
@@ -75,8 +75,8 @@ namespace BLL
                     ModifierUserID = tblValueReceipt.ModifierUserID,
                     Description = tblValueReceipt.Description,
                     isRialReceipt = false,
-                    Type = (int)BLLCommon.EnumList.ValueReceiptType.RelatedToItSelfReturnValueReceipt,
-                    SummaryType = (int)BLLCommon.EnumList.SummaryType.Unknown
+                    Type = (int)BLL.EnumList.ImportProductType.RelatedToItSelfReturn,
+                    SummaryType = (int)BLLCommon.EnumList.SummaryType.None
                 };
 
                 var valueReceiptArticles = new List<tblValueReceiptArticle>();
@@ -120,7 +120,7 @@ namespace BLL
                 {
                     // Inventory is refreshed only after the receipt rows exist, since it is keyed
                     // by this receipt's ID.
-                    Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblValueReceipt.ID, SubsystemType = (int)EnumList.WarehouseDocumentType.ValueReceiptInFreeReturn });
+                    Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblValueReceipt.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFreeReturn });
                     if (isWooCommerceChangeInventoryToSite)
                     {
                         // Only products on this receipt are pushed to the shop. A product on

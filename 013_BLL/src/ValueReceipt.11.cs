@@ -225,7 +225,7 @@ namespace BLL
                     // Inventory rows are removed only for the products of deleted lines. The
                     // insert-or-update call then recomputes all rows for the receipt.
                     BLL.Inventory.Delete(tblValueReceipt.ID, deleteValueReceiptArticlesIdList.Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID)).ToList());
-                    BLL.Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblValueReceipt.ID, SubsystemType = BLL.EnumWareHouse.Model.EnumWarehouseDocumentType.ValueReceipt });
+                    BLL.Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblValueReceipt.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFreeReturn });
                     if (isWooCommerceChangeInventoryToSite)
                     {
                         // Products from added, current and deleted lines are gathered so that

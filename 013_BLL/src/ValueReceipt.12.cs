@@ -94,7 +94,7 @@ namespace BLL
             {
                 // A supplied number must be unique only among receipts of this same type. Other
                 // receipt types may reuse it.
-                if (db.tblValueReceipts.Where(q => q.Type == (int)BLL.EnumList.ValueReceiptType.ValueReceiptInRelatedToItSelfReturn).Any(q => q.ValueReceiptNumber.Equals(valueReceiptNumber)))
+                if (db.tblValueReceipts.Where(q => q.Type == (int)BLL.EnumList.ImportProductType.RelatedToItSelfReturn).Any(q => q.ValueReceiptNumber.Equals(valueReceiptNumber)))
                 {
                     errorCodes.Add(new ErrorCode(EnumErrorCode.ThisProductValueReceiptNumberAlreadyExists));
                     return errorCodes;
@@ -129,8 +129,8 @@ namespace BLL
                     ModifierUserID = tblValueReceipt.ModifierUserID,
                     Description = tblValueReceipt.Description,
                     isRialReceipt = false,
-                    Type = (int)BLL.EnumList.ValueReceiptType.ValueReceiptInRelatedToItSelfReturn,
-                    SummaryType = (int)BLL.EnumList.ReceiptSummaryType.Detailed,
+                    Type = (int)BLL.EnumList.ImportProductType.RelatedToItSelfReturn,
+                    SummaryType = (int)BLLCommon.EnumList.SummaryType.None,
                 };
                 var valueReceiptArticles = new List<LINQ.tblValueReceiptArticle>();
                 foreach (var item in tblValueReceipt.tblValueReceiptArticles)
@@ -168,7 +168,7 @@ namespace BLL
                 {
                     // Inventory is built from the committed rows by subsystem ID and type, so it
                     // must follow SubmitChanges.
-                    Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblValueReceipt.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInRelatedToItSelfReturn });
+                    Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblValueReceipt.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFreeReturn });
                     if (isWooCommerceChangeInventoryToSite)
                     {
                         // Only products that appear on this receipt are sent to the shop. A

@@ -1,6 +1,7 @@
 using BLL.AuxClasses.Warehouse;
 using BLL.DataBase;
 using BLL.LINQ;
+using Common;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
@@ -244,7 +245,7 @@ namespace BLL
                     Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel
                     {
                         SubsystemId = tblValueReceipt.ID,
-                        SubsystemType = (int)SubsystemType.ValueReceipt_InRialRelatedToItSelfReturn,
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFreeReturn,
                     });
 
                     #region Update Woocommerce Inventory

@@ -44,7 +44,7 @@ namespace BLL
 
             // The stored date is checked here, not the incoming one, so a receipt that already
             // lies outside the current year cannot be edited at all.
-            if (!currentTblFinancialYear.IsValidDateInCurrentFinancialYear(modelValueReceipt.ValueReceiptDate))
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentTblFinancialYear, modelValueReceipt.ValueReceiptDate))
             {
                 listErrorCode.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentTblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentTblFinancialYear.EndDate)));
                 return listErrorCode;
@@ -269,7 +269,7 @@ namespace BLL
                       modelValueReceiptArictlesForDelete.Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID)).ToList()
                       );
                 //insert/update inventory - start
-                Inventory.InsertOrUpdate(new InventoryModel() { SubsystemId = modelValueReceipt.ID, SubsystemType = (int)Warehouse_SubsystemType.tblValueReceipt });
+                Inventory.InsertOrUpdate(new InventoryModel() { SubsystemId = modelValueReceipt.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFree });
                 //insert/update inventory - end
 
                 if (isWooCommerceChangeInventoryToSite)

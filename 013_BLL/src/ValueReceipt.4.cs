@@ -100,7 +100,7 @@ namespace BLL
         {
             // This returns a deferred query on the shared context. It runs each time it is
             // enumerated, not when this method is called.
-            return DB.DataBase.tblValueReceipts.Where(p => p.Type == (int)EnumValueReceiptType.RelatedToItSelf);
+            return DB.DataBase.tblValueReceipts.Where(p => p.Type == (int)ImportProductType.RelatedToItSelf);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace BLL
         /// </summary>        
         public static IEnumerable<LINQ.tblValueReceipt> SelectAllRelatedToItSelf(DataBaseDataContext db)
         {
-            return db.tblValueReceipts.Where(p => p.Type == (int)EnumValueReceiptType.RelatedToItSelf);
+            return db.tblValueReceipts.Where(p => p.Type == (int)ImportProductType.RelatedToItSelf);
         }
         #endregion
 
@@ -144,7 +144,7 @@ namespace BLL
             {
                 // Duplicates are searched only among RelatedToItSelf receipts, so the same number
                 // may exist on a receipt of another type.
-                if (db.tblValueReceipts.Where(p => p.Type == (int)EnumValueReceiptType.RelatedToItSelf).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber)))
+                if (db.tblValueReceipts.Where(p => p.Type == (int)ImportProductType.RelatedToItSelf).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber)))
                 {
                     result.Add(new ErrorCode(EnumErrorCode.ThisProductValueReceiptNumberAlreadyExists));
 
@@ -192,8 +192,8 @@ namespace BLL
                     ModifierUserID = tblValueReceipt.ModifierUserID,
                     Description = tblValueReceipt.Description,
                     isRialReceipt = false,
-                    Type = (int)EnumValueReceiptType.RelatedToItSelf,
-                    SummaryType = (int)InventorySummeryEnum.NoEffect
+                    Type = (int)ImportProductType.RelatedToItSelf,
+                    SummaryType = (int)BLLCommon.EnumList.SummaryType.None
                 };
 
                 var valueReceiptArticleList = new List<LINQ.tblValueReceiptArticle>();
@@ -357,7 +357,7 @@ namespace BLL
             if (!string.IsNullOrWhiteSpace(valueReceiptNumber))// در صورتی که از سمت کاربر شماره ای داده شده بود بررسی می کند که آیا مجدد شماره وجود دارد یا خیر
             {
                 // The uniqueness check is limited to InBuyFactor receipts.
-                if (db.tblValueReceipts.Where(p => p.Type == (int)EnumValueReceiptType.InBuyFactor).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber)))
+                if (db.tblValueReceipts.Where(p => p.Type == (int)ImportProductType.RelatedToBuyFactor).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber)))
                 {
                     result.Add(new ErrorCode(EnumErrorCode.ThisProductValueReceiptNumberAlreadyExists));
 
@@ -399,8 +399,8 @@ namespace BLL
                     ModifierUserID = tblValueReceipt.ModifierUserID,
                     Description = tblValueReceipt.Description,
                     isRialReceipt = false,
-                    Type = (int)EnumValueReceiptType.InBuyFactor,
-                    SummaryType = (int)InventorySummeryEnum.NoEffect
+                    Type = (int)ImportProductType.RelatedToBuyFactor,
+                    SummaryType = (int)BLLCommon.EnumList.SummaryType.None
                 };
 
                 var valueReceiptArticleList = new List<LINQ.tblValueReceiptArticle>();

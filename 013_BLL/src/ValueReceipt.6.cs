@@ -60,7 +60,7 @@ namespace BLL
 
 			// A receipt without its own accounting documents still cannot be deleted when the
 			// purchase invoice built from it has any.
-			if (BuyFactorHasDocument(tblProductValueReceipt))
+			if (IsBuyFactorDocumented(tblProductValueReceipt))
 			{
 				lstErrorCode.Add(new ErrorCode(
 				   EnumErrorCode.HaveDocument));
@@ -194,7 +194,7 @@ namespace BLL
 			Inventory.InsertOrUpdate(new InventoryModel
 			{
 				SubsystemId = tblProductValueReceipt.ID,
-				SubsystemType = (int)SubsystemType.ProductValueReceipt
+				SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInBuyFactor
 			});
 			// The shop sync result is not checked; a failed stock push does not undo the saved
 			// invoice or inventory.
@@ -325,7 +325,7 @@ namespace BLL
 			Inventory.InsertOrUpdate(new InventoryModel
 			{
 				SubsystemId = tblProductValueReceipt.ID,
-				SubsystemType = (int)SubsystemType.ProductValueReceipt
+				SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInBuyFactor
 			});
 			if (isWooCommerceChangeInventoryToSite)
 			{

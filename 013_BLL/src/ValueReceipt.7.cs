@@ -116,7 +116,7 @@ namespace BLL
           Description = tblValueReceipt.Description,
           isRialReceipt = false,
           Type = (int)BLL.EnumList.ImportProductType.RelatedToBuyFactor,
-          SummaryType = (int)BLL.EnumList.GenerateReceiptSummary.SummaryByAccount,
+          SummaryType = (int)BLLCommon.EnumList.SummaryType.SummaryAll,
         };
 
         var valueReceiptArticlesAll = new List<tblValueReceiptArticle>();

@@ -95,7 +95,7 @@ namespace BLL
 
                 // The number only has to be unique among warehouse-handling receipts, so receipts
                 // of other types may share it.
-                var IsExistsValueReceiptNumber = dataBaseDataContext.tblValueReceipts.Where(p => p.Type == (int)BLLCommon.EnumList.ValueReceiptType.ValueReceiptInWareHouseHandling).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber));
+                var IsExistsValueReceiptNumber = dataBaseDataContext.tblValueReceipts.Where(p => p.Type == (int)BLL.EnumList.ImportProductType.RelatedToWareHouseHandling).Any(p => p.ValueReceiptNumber.Equals(valueReceiptNumber));
                 if (IsExistsValueReceiptNumber)
                 {
 
@@ -135,7 +135,7 @@ namespace BLL
                     ModifierUserID = tblValueReceipt.ModifierUserID,
                     Description = tblValueReceipt.Description,
                     isRialReceipt = false,
-                    Type = (int)BLLCommon.EnumList.ValueReceiptType.ValueReceiptInWareHouseHandling
+                    Type = (int)BLL.EnumList.ImportProductType.RelatedToWareHouseHandling
 
                 };
 

@@ -194,15 +194,15 @@ namespace BLL
                 if (!lstError.Any())
                 {
                     Inventory.Delete(
-                        subsystemId: tblValueReceipt.ID,
-                        subsystemProducts: itemsToBeRemove
+                        subsystemID: tblValueReceipt.ID,
+                        productIds: itemsToBeRemove
                             .Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID))
                             .ToList());
 
                     Inventory.InsertOrUpdate(new InventoryModel
                     {
                         SubsystemId = valueReceipt.ID,
-                        SubsystemType = (int)EnumSubsystemType.ValueReceipt
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInWareHouseHandling
                     });
 
                     if (isWooCommerceChangeInventoryToSite)
@@ -296,7 +296,7 @@ namespace BLL
 
                 if (!lstError.Any())
                 {
-                    Inventory.Delete(subsystemId: valueReceipt.ID, subsystemProducts: subsystemProducts);
+                    Inventory.Delete(subsystemID: valueReceipt.ID, productIds: subsystemProducts);
                 }
             }
             catch (Exception ex)

@@ -152,7 +152,7 @@ namespace BLL
 
                 // Any stored article of this receipt whose ID is missing from the incoming list is
                 // treated as removed; an empty incoming list deletes every article.
-                var valueReceiptArticlesDelete = dB.tblValueReceiptArticles.Where(p => p.ValueReceiptID .Equals( valueReceipt.ID)).Where(p => !valueReceiptArticlesId.Contains(p.ID)).ToList();
+                var valueReceiptArticlesDelete = dB.tblValueReceiptArticles.Where(p => p.ValueReceiptID .Equals( valueReceipt.ID)).Where(p => !valueReceiptArictlesId.Contains(p.ID)).ToList();
                 if (valueReceiptArticlesDelete.Count != 0)
                 {
                     foreach (var item in valueReceiptArticlesDelete)
@@ -204,7 +204,7 @@ namespace BLL
                     Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel
                     {
                         SubsystemId = tblValueReceipt.ID,
-                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceipt,
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInFree,
                     });
 
                     if (isWooCommerceChangeInventoryToSite)

@@ -33,7 +33,7 @@ namespace BLL.LINQ
 
 		private decimal _Level4_To;
 
-		private System.Nullable<decimal> _Level1_Percent;
+		private System.Nullable<int> _Level1_Percent;
 
 		private string _Title;
 
@@ -226,8 +226,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level1_Percent", DbType="Decimal(26,8)")]
-		public System.Nullable<decimal> Level1_Percent
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level1_Percent", DbType="Int")]
+		public System.Nullable<int> Level1_Percent
 		{
 			get
 			{

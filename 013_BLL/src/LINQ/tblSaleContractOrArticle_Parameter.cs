@@ -17,7 +17,7 @@ namespace BLL.LINQ
 
 		private System.Guid _SaleContractID;
 
-		private System.Guid _SaleContractArticleID;
+		private System.Nullable<System.Guid> _SaleContractArticleID;
 
 		private System.Guid _SaleParametersAssignID;
 
@@ -68,8 +68,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleContractArticleID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid SaleContractArticleID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SaleContractArticleID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> SaleContractArticleID
 		{
 			get
 			{
@@ -131,7 +131,7 @@ namespace BLL.LINQ
 					}
 					else
 					{
-						this._SaleContractArticleID = default(System.Guid);
+						this._SaleContractArticleID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblSaleContractArticle");
 				}
