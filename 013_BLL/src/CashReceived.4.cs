@@ -233,7 +233,7 @@ namespace BLL
             // Rows whose Sum is zero are dropped only after indexes are assigned, so the remaining
             // indexes can have gaps. For example, a middle article with Bes_Price 0 leaves rows 0,
             // 1, 4, 5.
-            return articles.Where(q => q.Sum != 0).ToList();
+            return articles.Where(q => q.Bed + q.Bes != 0).ToList();
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace BLL
                 articles.Add(tmpBed);
                 articles.Add(tmpBes);
             }
-            return articles.Where(q => q.Sum != 0).ToList();
+            return articles.Where(q => q.Bed + q.Bes != 0).ToList();
         }
 
 
@@ -306,7 +306,7 @@ namespace BLL
                         // This uses the first linked sale factor number. When there is none, the
                         // text leaves out the sale factor part.
                         string factorNumber = (from p in item.tblCashReceived.tblSaleFactors
-                                               where p.tblCashReceivedID == item.tblCashReceived.ID
+                                               where p.CashReceivedID == item.tblCashReceived.ID
                                                select p.FactorNumber).FirstOrDefault();
                         if (string.IsNullOrEmpty(factorNumber))
                             des = " بابت دریافت وجه نقد طبق فاکتور " + item.tblCashReceived.tblCoding.Name + " شماره " + number;
@@ -320,7 +320,7 @@ namespace BLL
                     if (saleFactor == null)
                 {
                     string factorNumber = (from p in item.tblCashReceived.tblSaleFactors
-                                           where p.tblCashReceivedID == item.tblCashReceived.ID
+                                           where p.CashReceivedID == item.tblCashReceived.ID
                                            select p.FactorNumber).FirstOrDefault();
                     if (string.IsNullOrEmpty(factorNumber))
                         des = "دریافت وجه نقد طبق فاکتور " + item.tblCoding.Name + " شماره " + number;

@@ -99,7 +99,7 @@ namespace BLL
 					// The voucher itself is removed only when no article of it remains, so a
 					// voucher still shared with other operations survives; system calls never
 					// remove it here.
-					if (DocumentArticle.Where(q => q.DocumentID == documentId).Any() == false)
+					if (DocumentArticle.Select(q => q.DocumentID == documentId, bank).Any() == false)
 					{
 						if (!isSystemCall)
 						{

@@ -243,7 +243,7 @@ namespace BLL
 
                 // The error codes returned for the return receipt are not added to the list,
                 // unlike those for the sale receipt.
-                ValueReceipt.DeleteInRialRelatedToItSelfReturn_ForExhibitorClearing(returnValueReceiptId.Value, false, dbContext);
+                ValueReceipt.DeleteInRialRelatedToItSelf_ForExhibitorClearing(returnValueReceiptId.Value, false, dbContext);
             }
 
 

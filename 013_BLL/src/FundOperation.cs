@@ -247,7 +247,7 @@ namespace BLL
                     var document = Document.SingleOrDefault(q => q.ID == d.DocumentID.GetValueOrDefault(), bank);
                     currentDocument = document.Clone();
                     currentDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    currentDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.NonSubSystem).Select(w => w.Clone()));
+                    currentDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                 }
 
                 cashID = AssignCashPayment(_tblFinancialYear, _tblFund, codingID, CostCenter, UserID, ChargeAmountFromCoding, FundOperationNumber, FundOperationDate, Description, error, fo, cashID, ref deleteCashID, false, controlDate);

@@ -49,7 +49,7 @@ public static class GiftCardAllocation
             var row1 = new DocumentArticleForConvert(
                 SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                 documentId,
-                giftCard.tblGiftCardHeader.CodingPaymentID,
+                giftCard.tblGiftCardHeader.PaymentCodingID.Value,
                 null,
                 tblGiftCardAllocation,
                 rowIndex++,
