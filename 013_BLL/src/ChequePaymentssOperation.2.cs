@@ -182,7 +182,7 @@ namespace BLL
             // RowIndex is overwritten by the out parameter and not used afterwards; the rowIndex
             // and fixRowIndex passed by ref to the procedure are separate from it.
             XElement xeDocument = Document.CreateDocumentXML(documentID, _tblFinancialYear, documentStatusID, documentTypeID,
-                 userID, description, documentDate, sumBed, sumBes, isActive, article, DocumentPatternID, out RowIndex, accountingTypeOpen: 0, operationType: 0);
+                 userID, description, documentDate, sumBed, sumBes, isActive, article, DocumentPatternID, out RowIndex);
 
             // An empty Table element is passed by ref so the procedure can fill in analysis data;
             // the filled value is not returned to the caller.

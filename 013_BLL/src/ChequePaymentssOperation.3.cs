@@ -336,8 +336,8 @@ namespace BLL
                             newDocument.DocumentPatternID,
                             controlDate,
                             bank: bank,
-                            auxilliaryModels: auxilliaryModels,
-                            summaryType: (BLLCommon.EnumList.SummaryType)entity.SummaryType
+                            lstSubSystem: auxilliaryModels,
+                            SummarizationMethod: (BLLCommon.EnumList.SummaryType)entity.SummaryType
                         ));
                     }
                 }

@@ -77,6 +77,25 @@ namespace BLL
         }
 
         /// <summary>
+        /// The rows an operation stores for the given (child) rows: each row and, up its ParentID chain, the rows it was
+        /// made from, each once and all under the operation. Only the child rows are handed in by the update, so the
+        /// chain is rebuilt from them.
+        /// </summary>
+        private static List<tblChequePaymentsOperationArticle> CreateRecursicArticle(Guid chequePaymentOperationID, ChequePaymentOperationType chequePaymentOperationType, List<tblChequePaymentsOperationArticle> articles)
+        {
+            var result = new List<tblChequePaymentsOperationArticle>();
+            foreach (var article in articles)
+            {
+                for (var item = article; item != null && !result.Contains(item); item = item.tblChequePaymentsOperationArticle1)
+                {
+                    item.ChequePaymentOperationID = chequePaymentOperationID;
+                    result.Add(item);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
         /// The document rows of a cheque payment operation: for each of its rows, in RowIndex order, the debit coding is
         /// debited and the credit coding credited with the cheque's amount. Rows of amount 0 are dropped.
         /// </summary>

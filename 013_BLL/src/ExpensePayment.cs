@@ -404,7 +404,7 @@ namespace BLL
                         {
                             ID = payId,
                             CreatedByUserID = user.ID,
-                            ChequePaymentType = (int)ChequePaymentType.Normal,
+                            ChequePaymentType = (int)BLLCommon.EnumList.ChequePaymentOperationType.PaymentOperationMode,
                             InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                             tblChequePaymentsOperationArticles =
                             {
