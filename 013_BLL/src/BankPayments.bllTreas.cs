@@ -169,6 +169,50 @@ namespace BLL
             return err;
         }
 
+        /// <summary>
+        /// Saves a payment given as its model (the buy factor's): the model becomes the payment row and its rows, made and
+        /// changed by the user and stamped now, and is saved as the entity is.
+        /// </summary>
+        public static List<ErrorCode> AddOrUpdate(tblFinancialYear financialYear, tblUser user, AuxClasses.BankPaymentModel bankPayment, EnumList.EditModel mode, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkBankPaymentDate, bool isSystemCall, DataBaseDataContext bank = null)
+        {
+            long now = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
+            var entity = new tblBankPayment
+            {
+                ID = bankPayment.ID,
+                Bes_CodingID = bankPayment.Bes_CodingID,
+                CostCenterID = bankPayment.CostCenterID,
+                BankPaymentDate = bankPayment.BankPaymentDate,
+                CreatedByUserID = user.ID,
+                ModifiedByUserID = user.ID,
+                InsertedDateTime = now,
+                ModifiedDateTime = now,
+                Description = bankPayment.Description,
+                PaymentIndex = bankPayment.PaymentIndex,
+                PaymentNumber = bankPayment.PaymentNumber,
+                SumBes = bankPayment.Articles.Sum(q => q.Bed_Price),
+            };
+            entity.tblBankPaymentsArticles.AddRange(bankPayment.Articles.Select(q => new tblBankPaymentsArticle
+            {
+                ID = q.ID,
+                BankPaymentID = bankPayment.ID,
+                Bed_CodingID = q.Bed_CodingID,
+                Bed_Price = q.Bed_Price,
+                BankID = q.BankID,
+                ChequePaymentArticleID = q.ChequePaymentArticleID,
+                CostCenterID = q.CostCenterID,
+                Description = q.Description,
+                DocumentDate = q.DocumentDate,
+                DocumentNumber = q.DocumentNumber,
+                DocumentTypeID = q.DocumentTypeID,
+                Recivier = q.Recivier,
+                RowIndex = q.RowIndex,
+            }).ToList());
+            var result = AddOrUpdate(financialYear, entity, mode, controlDate, checkBankPaymentDate, isSystemCall, bank);
+            bankPayment.PaymentNumber = entity.PaymentNumber;
+            bankPayment.PaymentIndex = entity.PaymentIndex;
+            return result;
+        }
+
         private static List<ErrorCode> _addOrUpdate(tblFinancialYear financialYear, tblBankPayment bankPayment, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkBankPaymentDate, bool isSystemCall, DataBaseDataContext bank)
         {
             List<ErrorCode> errorCodes = new List<ErrorCode>();

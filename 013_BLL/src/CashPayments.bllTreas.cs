@@ -320,6 +320,35 @@ namespace BLL
             return err;
         }
 
+        /// <summary>
+        /// Saves a payment given as its model (the buy factor's): the model becomes the payment row and its rows, made and
+        /// changed by the user and stamped now, and is saved as the entity is.
+        /// </summary>
+        public static List<ErrorCode> AddOrUpdate(tblFinancialYear financialYear, tblUser user, AuxClasses.CashPaymentModel cashPayment, EnumList.EditModel mode, bool isSystemCall, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkCashPaymentDate, DataBaseDataContext bank = null)
+        {
+            long now = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
+            var entity = new tblCashPayment
+            {
+                ID = cashPayment.ID,
+                Bes_CodingID = cashPayment.Bes_CodingID,
+                CostCenterID = cashPayment.CostCenterID.GetValueOrDefault(),
+                CashPaymentDate = cashPayment.CashPaymentDate,
+                CreatedByUserID = user.ID,
+                ModifiedByUserID = user.ID,
+                InsertedDateTime = now,
+                ModifiedDateTime = now,
+                Description = cashPayment.Description,
+                PaymentIndex = cashPayment.PaymentIndex,
+                PaymentNumber = cashPayment.PaymentNumber,
+                SumBes = cashPayment.Articles.Sum(q => q.Bed_Price),
+            };
+            entity.tblCashPaymentsArticles.AddRange(cashPayment.Articles.Select(q => CreateArticle(q.ID, cashPayment.ID, q.Bed_CodingID, q.DocumentCashTypeID, q.CostCenterID, q.RowIndex, q.Recivier, q.DocumentCashNumber, cashPayment.CashPaymentDate, q.Bed_Price, q.Description)).ToList());
+            var result = AddOrUpdate(financialYear, entity, mode, isSystemCall, controlDate, checkCashPaymentDate, bank);
+            cashPayment.PaymentNumber = entity.PaymentNumber;
+            cashPayment.PaymentIndex = entity.PaymentIndex;
+            return result;
+        }
+
         private static tblCashPaymentsArticle CopyArticle(tblCashPaymentsArticle p) => CreateArticle(p.ID, p.CashPaymentID, p.Bed_CodingID, p.DocumentCashTypeID, p.CostCenterID, p.RowIndex, p.Recivier, p.DocumentCashNumber, p.DocumentCashDate, p.Bed_Price, p.Description);
 
         private static List<ErrorCode> _addOrUpdate(tblFinancialYear financialYear, tblCashPayment cashPayment, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, bool checkCashPaymentDate, bool isSystemCall, DataBaseDataContext bank)
