@@ -92,6 +92,9 @@ namespace BLL
             /// values held elsewhere.
             /// </summary>
             public static Guid Cash => new Guid("2E473792-345B-483D-9A4F-EB5531A7A7C2"); //نقد
+            // The charge of a fund (FundOperation's cash payment and cheque rows) and the text its rows carry.
+            public static Guid GuidFundCharge => new Guid("C8C26B4E-CF07-4002-B42A-35922DF5F412");
+            public static string fundChargeName => "شارژ تنخواه";
         }
         public static class GiftCardOperationType
         {

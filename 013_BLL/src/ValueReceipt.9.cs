@@ -168,23 +168,23 @@ namespace BLL
 
                         lstError.AddRange(Document.Update
                         (
-                            documentId: document.ID,
-                            documentStatusId: document.DocumentStatusID,
-                            financialYear: financialYear,
-                            documentTypeId: document.DocumentTypeID,
-                            modifiedByUserId: document.ModifiedByUserID,
-                            rowIndex: ref rowIndex,
-                            fixRowIndex: ref fixRowIndex,
-                            description: document.Description,
-                            documentDate: document.DocumentDate,
-                            sumBed: document.SumBed,
-                            sumBes: document.SumBes,
-                            isActive: document.IsActive,
-                            documentArticles: document.tblDocumentArticles.ToList(),
-                            documentPatternId: document.DocumentPatternID,
-                            controlDateToExportSubSystemToDocument: BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck,
-                            db: db,
-                            allItems: allItems, summaryType: (BLLCommon.EnumList.SummaryType)valueReceipt.SummaryType
+                            document.ID,
+                            document.DocumentStatusID,
+                            financialYear,
+                            document.DocumentTypeID,
+                            document.ModifiedByUserID,
+                            ref rowIndex,
+                            ref fixRowIndex,
+                            document.Description,
+                            document.DocumentDate,
+                            document.SumBed,
+                            document.SumBes,
+                            document.IsActive,
+                            document.tblDocumentArticles.ToList(),
+                            document.DocumentPatternID,
+                            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck,
+                            db,
+                            allItems, (BLLCommon.EnumList.SummaryType)valueReceipt.SummaryType
                         ));
                     }
                 }
