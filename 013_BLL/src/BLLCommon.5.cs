@@ -233,6 +233,9 @@ namespace BLL
             public static Guid OtherNonOperatingCost => new Guid("45445738-FE80-49C2-9BF6-F677F9F08576");
             public static Guid Tax => new Guid("92F8D74E-8611-42C4-BB2B-D052CEB3ADC8");
             public static Guid GuidStock => new Guid("9E61134E-9D6C-4C75-B9D1-7CCFF8016931");
+            // The debtor and creditor account types Person.Insert gives a person an account of its own under; their rows are not among the seeded ones above, so these ids are new.
+            public static Guid GuidBedDeserveDone => new Guid("B3B8F8FA-76EC-4AC8-882D-E87FEC0FBEE2");
+            public static Guid GuidBes => new Guid("A1209CB4-2AA3-4140-A5F7-25F74F0ADF58");
         }
 
         public static class DocumentStatus

@@ -176,7 +176,7 @@ namespace BLL
             catch (Exception exc)
             {
                 LogEvent.AppendError(exc);
-                lstErrors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, StaticMessages.Insert_NotSuccesfullyOperation));
+                lstErrors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ErrorWords.ErrorCode_Unsuccessful_Operation_Insert));
             }
             return lstErrors;
         }
@@ -254,7 +254,7 @@ namespace BLL
             catch (Exception exc)
             {
                 LogEvent.AppendError(exc);
-                lstErrors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, StaticMessages.Insert_NotSuccesfullyOperation));
+                lstErrors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ErrorWords.ErrorCode_Unsuccessful_Operation_Insert));
             }
             return lstErrors;
         }

@@ -7,6 +7,9 @@ using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
 using System.Linq;
 using System.Transactions;
+using static BLL.BLLCommon.BalanceSheetType;
+using static BLL.BLLCommon.BalanceSheetGroup;
+using static BLL.BLLCommon.CodingNature;
 
 namespace BLL
 {
@@ -55,7 +58,7 @@ namespace BLL
                     _CostAndBenefit.ToNumber = toNumber;
                     // The document states are kept as XML built by DocumentStatus.CreateXML, not
                     // as related rows.
-                    _CostAndBenefit.DocumentStates = BLLCommon.DocumentStatus.CreateXML(DocumentStates);
+                    _CostAndBenefit.DocumentStates = DocumentStatus.CreateXML(DocumentStates);
 
                     // The error list is always empty at this point, so the save and Complete
                     // always run once the fields are set; the check keeps the commit behind
@@ -102,7 +105,7 @@ namespace BLL
                 // The default statement covers the whole current financial year, takes -1 for both
                 // number bounds, and includes every document status, with the fixed rows built
                 // below.
-                var answer = Insert(Guid.Empty, BLLCommon.BLLUserSetting.CurrentFinancialYear, ResourceCostOrBenefit.List, "", BLLCommon.BLLUserSetting.CurrentFinancialYear.StartDate, BLLCommon.BLLUserSetting.CurrentFinancialYear.EndDate, -1, -1, BLLCommon.DocumentStatus.Select().ToList(), costAndBenefitArticles, out record, bank);
+                var answer = Insert(Guid.Empty, BLLCommon.BLLUserSetting.CurrentFinancialYear, ResourceCostOrBenefit.List, "", BLLCommon.BLLUserSetting.CurrentFinancialYear.StartDate, BLLCommon.BLLUserSetting.CurrentFinancialYear.EndDate, -1, -1, DocumentStatus.Select().ToList(), costAndBenefitArticles, out record, bank);
                 // A null answer is treated as success; only a non-empty error list stops the
                 // method and returns an empty, unattached record.
                 if (answer != null)

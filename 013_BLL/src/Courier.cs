@@ -333,7 +333,7 @@ namespace BLL
                     var b = rel.tblDocumentArticle.tblDocument;
                     document = b.Clone();
                     document.tblDocumentArticles = new EntitySet<LINQ.tblDocumentArticle>();
-                    document.tblDocumentArticles.AddRange(b.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.None).Select(w => w.Clone()));
+                    document.tblDocumentArticles.AddRange(b.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                 }
                 if (errorCodes.Any())
                 {

@@ -17,11 +17,11 @@ namespace BLL
         {
             // The two conditions are ORed, so rows of other action types still pass when their
             // receipt flag matches the requested action's classification.
-            return DB.DataBase.tblParametersActions.Where(expr).Where(w => w.ParameterActions == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters);
+            return DB.DataBase.tblParametersActions.Where(expr).Where(w => w.Value == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters);
         }
         public static System.Linq.IQueryable<BLL.LINQ.tblParametersAction> Select(System.Linq.Expressions.Expression<System.Func<BLL.LINQ.tblParametersAction, bool>> expr, BLL.DataBase.DataBaseDataContext bank, BLLCommon.EnumList.ParametersAction parametersAction)
         {
-            return bank.tblParametersActions.Where(expr).Where(w => w.ParameterActions == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters);
+            return bank.tblParametersActions.Where(expr).Where(w => w.Value == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters);
         }
         public static List<BLL.LINQ.tblParametersAction> Select( BLLCommon.EnumList.ParametersAction parametersAction)
         {
@@ -30,7 +30,7 @@ namespace BLL
             using (var DB = BLL.DB.DataBase)
                 try
                 {
-                    return DB.tblParametersActions.Where(w => w.ParameterActions == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters).ToList();
+                    return DB.tblParametersActions.Where(w => w.Value == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters).ToList();
                 }
                 finally
                 {
@@ -46,17 +46,17 @@ namespace BLL
         internal static IEnumerable<BLL.LINQ.tblParametersAction> Select(BLL.DataBase.DataBaseDataContext bank, BLLCommon.EnumList.ParametersAction parametersAction)
         {
             
-            return bank.tblParametersActions.Where(w => w.ParameterActions == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters);
+            return bank.tblParametersActions.Where(w => w.Value == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters);
         }
         public static LINQ.tblParametersAction SingleOrDefault(System.Linq.Expressions.Expression<System.Func<BLL.LINQ.tblParametersAction, bool>> expr, BLLCommon.EnumList.ParametersAction parametersAction)
         {
             // Returns null when no row matches expr, and throws when more than one matches.
-            return DB.DataBase.tblParametersActions.Where(w => w.ParameterActions == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters).SingleOrDefault(expr);
+            return DB.DataBase.tblParametersActions.Where(w => w.Value == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters).SingleOrDefault(expr);
         }
         public static LINQ.tblParametersAction Single(System.Linq.Expressions.Expression<System.Func<BLL.LINQ.tblParametersAction, bool>> expr, BLLCommon.EnumList.ParametersAction parametersAction)
         {
             // Throws unless exactly one filtered row matches expr.
-            return DB.DataBase.tblParametersActions.Where(w => w.ParameterActions == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters).Single(expr);
+            return DB.DataBase.tblParametersActions.Where(w => w.Value == (int)parametersAction || BLLCommon.IsReceiptParameters(parametersAction) == w.IsReceiptParameters).Single(expr);
         }
     }
 }

@@ -38,7 +38,7 @@ namespace BLL
                 // Joins the document numbers with a leading comma, so receipts 12 and 15 give
                 // ",12,15".
                 var tmp = listPvr.Aggregate("", (x, y) => x + "," + y.ProductValueReceiptIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var listPvR = new List<tblProductValueReturn>();
             if (productSupplier != null)
@@ -51,7 +51,7 @@ namespace BLL
             if (listPvR.Count > 0)
             {
                 var tmp = listPvR.Aggregate("", (x, y) => x + "," + y.ProductValueReturnIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             // Only the first buyer row of the person is used for every buyer-side check below and
             // for the later delete.
@@ -65,7 +65,7 @@ namespace BLL
             if (listPvb.Count > 0)
             {
                 var tmp = listPvb.Aggregate("", (x, y) => x + "," + y.ProductValueBuyIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var listVr = new List<tblValueReceipt>();
             if (productSupplier != null)
@@ -73,7 +73,7 @@ namespace BLL
             if (listVr.Count > 0)
             {
                 var tmp = listVr.Aggregate("", (x, y) => x + "," + y.ValueReceiptIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var listSf = new List<tblSaleFactor>();
             if (productBuyer != null)
@@ -81,7 +81,7 @@ namespace BLL
             if (listSf.Count > 0)
             {
                 var tmp = listSf.Aggregate("", (x, y) => x + "," + y.FactorIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var listSfrfs = new List<tblSaleFactorReturnFromSale>();
             if (productBuyer != null)
@@ -89,7 +89,7 @@ namespace BLL
             if (listSfrfs.Count > 0)
             {
                 var tmp = listSfrfs.Aggregate("", (x, y) => x + "," + y.FactorReturnFromSaleIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var listSpf = new List<tblSalePreFactor>();
             if (productBuyer != null)
@@ -97,7 +97,7 @@ namespace BLL
             if (listSpf.Count > 0)
             {
                 var tmp = listSpf.Aggregate("", (x, y) => x + "," + y.PreFactorIndex);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var listRcp = new List<tblReceiption>();
             // Receptions are matched through OwnerID against the buyer id, not the person id.
@@ -106,7 +106,7 @@ namespace BLL
             if (listRcp.Count > 0)
             {
                 var tmp = listRcp.Aggregate("", (x, y) => x + "," + y.ReceiptionNumber);
-                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorMessages.HasOperations, Environment.NewLine, tmp));
+                list.Add(new ErrorCode(EnumErrorCode.CustomMessage, ErrorWords.ErrorCode_PersonHasOperations, Environment.NewLine, tmp));
             }
             var personnel = DB.DataBase.tblPersonnels.Where(c => c.PersonID == item.ID).FirstOrDefault();
             // Every check above runs before this return, so the caller sees all blocking documents

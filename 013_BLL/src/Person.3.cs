@@ -167,8 +167,7 @@ namespace BLL
                     x.PersonID = item.ID;
                     newRows.Add(new tblPersonContact
                     {
-                        CityID = x.CityID,
-                        ContactInformation = x.ContactInformation,
+                        ContactValue = x.ContactValue,
                         ContactTypeID = x.ContactTypeID,
                         PersonID = item.ID,
                         ID = Guid.NewGuid(),

@@ -49,7 +49,7 @@ namespace BLL
                         // Any error codes from creating the account are collected, not returned at
                         // once, so both the customer account and the billing account are attempted
                         // before the method stops.
-                        unSuccessfulOperation1.AddRange(_codingService.Insert2(productBuyer.tblCoding.ID, productBuyer.tblCoding.CodingNatureID, productBuyer.tblCoding.FixedAccountTypeID, productBuyer.tblCoding.CodingTypeID, financialYear: firstFinancialYear, productBuyer.tblCoding.Name, productBuyer.tblCoding.FullCodingCode, productBuyer.tblCoding.Description, productBuyer.tblCoding.IsActive, false, hasCostCenter: productBuyer.tblCoding.HasCostCenter, parentID: productBuyer.tblCoding.ParentID));
+                        unSuccessfulOperation1.AddRange(_codingService.Insert2(productBuyer.tblCoding.ID, productBuyer.tblCoding.CodingNatureID, productBuyer.tblCoding.FixedAccountTypeID, productBuyer.tblCoding.CodingTypeID, financialYear: firstFinancialYear, productBuyer.tblCoding.Name, productBuyer.tblCoding.FullCodingCode, productBuyer.tblCoding.Description, productBuyer.tblCoding.IsActive, false, hasCostCenter: productBuyer.tblCoding.HasCostCenter, parentId: productBuyer.tblCoding.ParentID));
                     }
                     else
                     {
@@ -65,7 +65,7 @@ namespace BLL
                     parentCoding = _codingService.FirstOrDefault2(i1 => i1.FullCodingCode == productBuyer.tblCodingForBilling.FullCodingCode);
                     if (parentCoding == null)
                     {
-                        unSuccessfulOperation1.AddRange(_codingService.Insert2(productBuyer.tblCodingForBilling.ID, productBuyer.tblCodingForBilling.CodingNatureID, productBuyer.tblCodingForBilling.FixedAccountTypeID, productBuyer.tblCodingForBilling.CodingTypeID, financialYear: firstFinancialYear, productBuyer.tblCodingForBilling.Name, productBuyer.tblCodingForBilling.FullCodingCode, productBuyer.tblCodingForBilling.Description, productBuyer.tblCodingForBilling.IsActive, false, hasCostCenter: productBuyer.tblCodingForBilling.HasCostCenter, parentID: productBuyer.tblCodingForBilling.ParentID));
+                        unSuccessfulOperation1.AddRange(_codingService.Insert2(productBuyer.tblCodingForBilling.ID, productBuyer.tblCodingForBilling.CodingNatureID, productBuyer.tblCodingForBilling.FixedAccountTypeID, productBuyer.tblCodingForBilling.CodingTypeID, financialYear: firstFinancialYear, productBuyer.tblCodingForBilling.Name, productBuyer.tblCodingForBilling.FullCodingCode, productBuyer.tblCodingForBilling.Description, productBuyer.tblCodingForBilling.IsActive, false, hasCostCenter: productBuyer.tblCodingForBilling.HasCostCenter, parentId: productBuyer.tblCodingForBilling.ParentID));
                     }
                     else
                     { 

@@ -374,9 +374,9 @@ namespace BLL
                 // The person gets an account of their own only when the related coding's nature
                 // has one of these three fixed account types; any other type adds only the
                 // relation row later.
-                var isoActiveCoding = Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).tblCodingNature.FixedAccountTypeID == CodingFixAccountType.GuidBedDeserveDone ||
-                Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).tblCodingNature.FixedAccountTypeID == CodingFixAccountType.GuidBes ||
-                Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).tblCodingNature.FixedAccountTypeID == CodingFixAccountType.GuidCurrentPeople;
+                var isoActiveCoding = Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).FixedAccountTypeID == CodingFixAccountType.GuidBedDeserveDone ||
+                Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).FixedAccountTypeID == CodingFixAccountType.GuidBes ||
+                Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).FixedAccountTypeID == CodingFixAccountType.GuidCurrentPeople;
                 if (isoActiveCoding)
                 {
                     //حسابداری اصل شخص برای شخص
@@ -385,10 +385,10 @@ namespace BLL
                     var codingCode = toplevelCoding.ToList().Select(p => p.CodingCode_int).DefaultIfEmpty().Max() + 1;
 
                     //زیر تفصیل بدهکار به علاوه استخدامی  
-                    var debtorGuid = CodingType.FirstOrDefault(p => p.ParentID == null || p.CodingCode_int == 1)?.ID;
+                    var debtorGuid = Coding.FirstOrDefault(p => p.ParentID == null || p.CodingCode_int == 1)?.ID;
 
                     errors.AddRange(Coding.Insert(Guid.NewGuid(), BLLCommon.CodingNature.GuidBed, CodingFixAccountType.GuidCurrentPeople,
-                        null, financialYear, person.FirstName + " " + person.LastName, codingCode.ToString(0.ToString() + Coding.GetCodingLevelByID(codingRel.CodingID, bank).DigitCount), "", true, false, false, debtorGuid, bank));
+                        BLLCommon.CodingType.GuidTemporary, financialYear, person.FirstName + " " + person.LastName, codingCode.ToString(0.ToString() + Coding.GetCodingLevelByID(codingRel.CodingID, bank).DigitCount), "", true, false, false, debtorGuid, bank));
                     // This return only leaves the callback for the current relation; ForEach then
                     // moves on, and the error check after the loop is what stops the method.
                     if (errors.Any())
@@ -398,7 +398,7 @@ namespace BLL
 
                     // tblCoding2 is the parent of the related coding; with no parent there is
                     // nothing to add a second account under, so only the first insert is kept.
-                    tblCoding parent = Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).tblCoding2;
+                    tblCoding parent = Coding.FirstOrDefault(p => p.ID == codingRel.CodingID, bank).tblCoding1;
                     if (parent == null)
                     {
                         return;
@@ -407,13 +407,13 @@ namespace BLL
                     // The code comes from the Tag of the first successful result; when that Tag is
                     // blank or just the success code number, the locally formatted code is used
                     // instead.
-                    var newCode = errors.First(p => p.IsSuccessful == true).Tag;
+                    var newCode = errors.FirstOrDefault(p => p.IsSuccessful == true)?.Tag;
                     newCode = string.IsNullOrWhiteSpace(newCode) || newCode == ((int)EnumErrorCode.Successfull_Operation).ToString() ? codingCode.ToString(0.ToString() + Coding.GetCodingLevelByID(codingRel.CodingID, bank).DigitCount) : newCode;
                     // The second account is created under the parent coding and takes its nature,
                     // type, financial year and cost-center flag, named after the person.
-                    errors.AddRange(Coding.Insert(newCode, parent.CodingNatureID, parent.FixedAccountTypeID, parent.CodingTypeID,
-                        parent.FinancialYear, person.FirstName + " " + person.LastName,
-                        0.ToString() + Coding.Select(p => p.ID == parent.ID, bank).FirstOrDefault().CodingLevel.DigitCount,
+                    errors.AddRange(Coding.Insert(Guid.NewGuid(), parent.CodingNatureID, parent.FixedAccountTypeID, parent.CodingTypeID,
+                        financialYear, person.FirstName + " " + person.LastName,
+                        newCode,
                         "", false, false, parent.HasCostCenter, parent.ParentID, bank));
                 }
             });
@@ -523,20 +523,10 @@ namespace BLL
                 {
                     bank.tblPersonContacts.InsertOnSubmit(new tblPersonContact()
                     {
-                        ContactOf = contract.ContactOf,
-                        CityOrVillageOrArea = contract.CityOrVillageOrArea,
-                        Code = contract.Code,
-                        CompanyName = contract.CompanyName,
-                        Department = contract.Department,
-                        Email = contract.Email,
-                        Fax = contract.Fax,
-                        Mobile = contract.Mobile,
-                        Name = contract.Name,
-                        NationalCode = contract.NationalCode,
-                        OfficePhone = contract.OfficePhone,
-                        OstanCode = contract.OstanCode,
-                        ShahrCode = contract.ShahrCode,
-                        PersonID = newPerson.ID
+                        ContactTypeID = contract.ContactTypeID,
+                        ContactValue = contract.ContactValue,
+                        PersonID = newPerson.ID,
+                        ID = Guid.NewGuid(),
                     });
                 });
                 bank.SubmitChanges();
@@ -640,7 +630,7 @@ namespace BLL
                             newCashier.tblCashier_Rel_PointOfSales.AddRange(cashierPointOfSales.Select(p => new tblCashier_Rel_PointOfSale()
                             {
                                 ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
-                                PointOfSaleID = p.ID,
+                                PointOfSaleID = p.Id,
                             }));
                         }
 
@@ -655,7 +645,7 @@ namespace BLL
                         var ds = chashierGroups.ToList().Select(p => new tblUsersInGroup()
                         {
                             ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
-                            UserGroupID = p.ID,
+                            UsersGroupID = p.ID,
                             UserID = (Guid)userId
                         });
                         bank.tblUsersInGroups.InsertAllOnSubmit(ds);
@@ -702,7 +692,6 @@ namespace BLL
                             {
                                 WageTypeID = p.WageTypeID,
                                 ContractorID = newContractor.ID,
-                                CodingID = p.CodingID,
                                 ID = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid)
                             }));
                         }
@@ -803,7 +792,7 @@ namespace BLL
                         bank.tblSaleRegionRelProductBuyers.InsertAllOnSubmit(productBuyer.tblSaleRegionRelProductBuyers.Select(p => new tblSaleRegionRelProductBuyer()
                         {
                             SaleRegionID = p.SaleRegionID,
-                            tblProductBuyerID = newProductBuyer.ID
+                            ProductBuyerID = newProductBuyer.ID
                         }));
                         bank.SubmitChanges();
                     }

@@ -483,7 +483,7 @@ namespace BLL
                         {
                             newCashier.tblCashier_Rel_PointOfSales.AddRange(cashierPointOfSales.Select(p => new tblCashier_Rel_PointOfSale()
                             {
-                                PointOfSaleID = p.ID,
+                                PointOfSaleID = p.Id,
                                 DefaultSave = false,
                                 DefaultOpen = false
                             }));
@@ -496,7 +496,7 @@ namespace BLL
                     {
                         var usersInGroupList = cashierUserGroup.ToList().Select(p => new tblUsersInGroup()
                         {
-                            UserGroupID = p.ID,
+                            UsersGroupID = p.ID,
                             UserID = userId.Value
                         });
                         _context.tblUsersInGroups.InsertAllOnSubmit(usersInGroupList);
@@ -753,7 +753,7 @@ namespace BLL
             {
                 if (marketer != null)
                 {
-                    var model = Clone(marketer);
+                    var model = marketer.Clone();
                     model.PersonID = newPerson.ID;
 
                     _context.tblSaleMarketings.InsertOnSubmit(model);
@@ -805,7 +805,7 @@ namespace BLL
             {
                 if (personnel != null)
                 {
-                    var model = Clone(personnel);
+                    var model = personnel.Clone();
                     model.PersonID = newPerson.ID;
 
                     _context.tblPersonnels.InsertOnSubmit(model);
@@ -844,7 +844,7 @@ namespace BLL
                         {
 
                             var bankID = _bankService.SingleOrDefault2(p => p.Name.Contains("ملت")).ID;
-                            var result = Insert(new tblPerson()
+                            var result = this.Insert(new tblPerson()
                             {
                                 FirstName = $"حسابهای بانکی {Guid.NewGuid()}"
 
@@ -887,7 +887,7 @@ namespace BLL
                             if (_bankAccountService.AnyNoTracking(p => p.BankID == bankID && p.CodingID == null))
                             {
                                 var bankAccount = _bankAccountService.FirstOrDefault2(p => p.BankID == bankID && p.CodingID == null);
-                                bankAccount.CodingID = prel.CodingID = null;
+                                bankAccount.CodingID = null;
                             }
                             else
                             {

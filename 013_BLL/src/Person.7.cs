@@ -94,7 +94,7 @@ namespace BLL
                     LastName = ownerLastName,
                     NationalCode = ownerNationalCode,
                     EconomicCode = ownerEconomicCode,
-                    GenderID = Male,
+                    GenderID = GenderType.Male,
                     PersonGroupID = new Guid("BA0DB41E-7118-4FCA-A1F3-54951086FAB2"),
                     PersonTypeID = personTypeID
                 };
@@ -181,9 +181,9 @@ namespace BLL
                 // coding relation list is empty rather than null. The duplicate-code flag and the
                 // chosen context go through to Insert unchanged.
                 errors.AddRange(Person.Insert(person, personContact, null, null, productBuyer, null, null, null,
-                    null, null, null, personNumber: "", inCurrentSystemPersonNumber: null,
-                    inCurrentSystemPersonNumberDigitNumberCount: 0, null, null, new List<tblCoding_Rel_Person>(),
-                    codeCanBeDuplicate: productBuyerCodeCanBeDuplicate, bank: bank));
+                    null, null, null, username: "", userId: null,
+                    password: 0, null, null, new List<tblCoding_Rel_Person>(),
+                    productBuyerCodeCanBeDuplicate: productBuyerCodeCanBeDuplicate, bank: bank));
             }
             catch (Exception ex)
             {
@@ -263,7 +263,7 @@ namespace BLL
                     LastName = ownerLastName,
                     NationalCode = ownerNationalCode,
                     EconomicCode = ownerEconomicCode,
-                    GenderID = Male,
+                    GenderID = GenderType.Male,
                     PersonGroupID = new Guid("BA0DB41E-7118-4FCA-A1F3-54951086FAB2")
                 };
 
@@ -347,10 +347,10 @@ namespace BLL
                 // Calls the instance-visible Insert without a context argument. The nulls, empty
                 // person number, zero digit count and empty coding relation list match the static
                 // overload.
-                errors.AddRange(Insert(person, personContact, null, null, productBuyer, null, null, null,
-                    null, null, null, personNumber: "", inCurrentSystemPersonNumber: null,
-                    inCurrentSystemPersonNumberDigitNumberCount: 0, null, null, new List<tblCoding_Rel_Person>(),
-                    codeCanBeDuplicate: productBuyerCodeCanBeDuplicate));
+                errors.AddRange(this.Insert(person, personContact, null, null, productBuyer, null, null, null,
+                    null, null, null, username: "", userId: null,
+                    password: 0, null, null, new List<tblCoding_Rel_Person>(),
+                    productBuyerCodeCanBeDuplicate: productBuyerCodeCanBeDuplicate));
             }
             catch (Exception ex)
             {

@@ -411,9 +411,10 @@ namespace BLL
                 {
                     newRows.Add(new tblPersonContact()
                     {
-                        PhoneNumber = t.PhoneNumber,
-                        PersonContactTypeID = t.PersonContactTypeID,
-                        PersonID = item.ID
+                        ContactValue = t.ContactValue,
+                        ContactTypeID = t.ContactTypeID,
+                        PersonID = item.ID,
+                        ID = Guid.NewGuid(),
                     });
                 });
                 bank.tblPersonContacts.InsertAllOnSubmit(newRows);
@@ -495,7 +496,7 @@ namespace BLL
                             {
                                 newCashier.tblCashier_Rel_PointOfSales.AddRange(cashierPointOfSales.Select(t => new tblCashier_Rel_PointOfSale()
                                 {
-                                    PointOfSale = t.Id,
+                                    PointOfSaleID = t.Id,
                                 }));
                             }
                         }
@@ -543,12 +544,12 @@ namespace BLL
                         bank.SubmitChanges();
 
                         var updateResult = bank.UpdateSettingForAllUser();
-                        var usersGroup = UsersGroup.Select(t => t.UserGroupTypeID == UserGroupType.Cashier);
+                        var usersGroup = UsersGroup.Select(t => t.UserGroupTypeID == (byte)UserGroupType.Cashier);
                         if (usersGroup.Any())
                         {
                             var usersInGroups = usersGroup.ToList().Select(t => new tblUsersInGroup
                             {
-                                UserGroupID = t.ID,
+                                UsersGroupID = t.ID,
                                 UserID = user.ID,
                             }).ToList();
                             bank.tblUsersInGroups.InsertAllOnSubmit(usersInGroups);
@@ -581,13 +582,13 @@ namespace BLL
 
                             var currentPointOfSales = bank.tblCashier_Rel_PointOfSales.Where(t => t.CashierID == editedCashier.ID).ToList();
                             var cashierPointOfSaleIds = cashierPointOfSales.Select(p => p.Id);
-                            var deletedPointOfSales = currentPointOfSales.Where(t => !cashierPointOfSaleIds.Contains((Guid)t.PointOfSale));
-                            var newPointOfSales = cashierPointOfSales.Where(t => !currentPointOfSales.Any(p => p.PointOfSale == t.Id));
+                            var deletedPointOfSales = currentPointOfSales.Where(t => !cashierPointOfSaleIds.Contains(t.PointOfSaleID));
+                            var newPointOfSales = cashierPointOfSales.Where(t => !currentPointOfSales.Any(p => p.PointOfSaleID == t.Id));
                             bank.tblCashier_Rel_PointOfSales.DeleteAllOnSubmit(deletedPointOfSales);
                             bank.tblCashier_Rel_PointOfSales.InsertAllOnSubmit(newPointOfSales.Select(t => new tblCashier_Rel_PointOfSale()
                             {
                                 CashierID = editedCashier.ID,
-                                PointOfSale = t.Id,
+                                PointOfSaleID = t.Id,
                             }));
 
                             var user = UserBll.SingleOrDefault(t => t.PersonID == person.ID, bank);
@@ -658,12 +659,12 @@ namespace BLL
                                 bank.SubmitChanges();
 
                                 var updateResult = bank.UpdateSettingForAllUser();
-                                var usersGroup = UsersGroup.Select(t => t.UserGroupTypeID == UserGroupType.Cashier);
+                                var usersGroup = UsersGroup.Select(t => t.UserGroupTypeID == (byte)UserGroupType.Cashier);
                                 if (usersGroup.Any())
                                 {
                                     var usersInGroups = usersGroup.ToList().Select(t => new tblUsersInGroup
                                     {
-                                        UserGroupID = t.ID,
+                                        UsersGroupID = t.ID,
                                         UserID = user.ID,
                                     }).ToList();
                                     bank.tblUsersInGroups.InsertAllOnSubmit(usersInGroups);
@@ -1271,7 +1272,7 @@ namespace BLL
                          ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
                          CodingID = pr.CodingID,
                          PersonID = pr.tblPerson.ID,
-                         CodingRelatedPersonTypeID = pr.CodingRelatedPersonTypeID,
+                         PersonRollID = pr.PersonRollID,
                      });
                  });
 
@@ -1282,7 +1283,7 @@ namespace BLL
                 {
                     var dbRelatedCoding = bank.tblCoding_Rel_Persons.FirstOrDefault(t => t.ID == pr.ID);
                     dbRelatedCoding.ID = pr.ID;
-                    dbRelatedCoding.CodingRelatedPersonTypeID = pr.CodingRelatedPersonTypeID;
+                    dbRelatedCoding.PersonRollID = pr.PersonRollID;
                     dbRelatedCoding.PersonID = pr.tblPerson.ID;
                     dbRelatedCoding.CodingID = pr.tblCoding.ID;
                 });

@@ -522,7 +522,7 @@ namespace BLL
                     PercentCount = 0,
                     PriorityCalculation = 100,
                     PriorityPrint = 100,
-                    RoundingMethod = (int)BLLCommon.EnumList.RoundingMethod.NearestInteger,
+                    RoundingMethod = (int)BLLCommon.EnumList.RoundingMethod.Auto,
                     SaleConditionTypeID = BLLCommon.SaleConditionType.WithoutCondition,
                     ShowInDocument = false,
                     ShowInSaleFactor = false,

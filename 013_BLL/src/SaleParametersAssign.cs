@@ -10,6 +10,7 @@ using static BLL.BLLCommon;
 using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
+using Common;
 
 namespace BLL
 {

@@ -17,7 +17,7 @@ namespace BLL.LINQ
 
 		private string _ReceiptionNumber;
 
-		private long _Code;
+		private string _Code;
 
 		public View_ReceptionDeteilList()
 		{
@@ -60,8 +60,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="BigInt NOT NULL")]
-		public long Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="NVarChar(50)")]
+		public string Code
 		{
 			get
 			{

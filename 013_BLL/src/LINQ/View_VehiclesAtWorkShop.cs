@@ -23,7 +23,7 @@ namespace BLL.LINQ
 
 		private string _CarModel;
 
-		private long _ReceptionDateTime;
+		private System.Nullable<long> _ReceptionDateTime;
 
 		public View_VehiclesAtWorkShop()
 		{
@@ -120,8 +120,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceptionDateTime", DbType="BigInt NOT NULL")]
-		public long ReceptionDateTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReceptionDateTime", DbType="BigInt")]
+		public System.Nullable<long> ReceptionDateTime
 		{
 			get
 			{

@@ -10,7 +10,7 @@ namespace BLL.LINQ {
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSaleRegionRelProductBuyer")]
 	[DataContractAttribute()]
-	public class tblSaleRegionRelProductBuyer : INotifyPropertyChanging, INotifyPropertyChanged {
+	public partial class tblSaleRegionRelProductBuyer : INotifyPropertyChanging, INotifyPropertyChanged {
 		
 		/// <summary>
 		/// One shared instance is used for every change notification, so no allocation is made per

@@ -13,7 +13,7 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private int _CapacityType;
+		private string _CapacityType;
 
 		private bool _IsDefault;
 
@@ -26,8 +26,8 @@ namespace BLL.LINQ
 			this._tblReceiptions = new EntitySet<tblReceiption>(new Action<tblReceiption>(this.attach_tblReceiptions), new Action<tblReceiption>(this.detach_tblReceiptions));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CapacityType", DbType="Int NOT NULL")]
-		public int CapacityType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CapacityType", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string CapacityType
 		{
 			get
 			{

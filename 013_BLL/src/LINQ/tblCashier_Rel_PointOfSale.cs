@@ -16,7 +16,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCashier_Rel_PointOfSale")]
     [DataContract]
-    public class tblCashier_Rel_PointOfSale : INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class tblCashier_Rel_PointOfSale : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

@@ -15,9 +15,9 @@ namespace BLL.LINQ
 
 		private string _Name;
 
-		private long _Code;
+		private string _Code;
 
-		private string _ColorCode;
+		private int _ColorCode;
 
 		private string _Manufacturer;
 
@@ -52,8 +52,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="BigInt NOT NULL")]
-		public long Code
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="NVarChar(50)")]
+		public string Code
 		{
 			get
 			{
@@ -70,8 +70,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorCode", DbType="NVarChar(MAX)")]
-		public string ColorCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorCode", DbType="Int NOT NULL")]
+		public int ColorCode
 		{
 			get
 			{

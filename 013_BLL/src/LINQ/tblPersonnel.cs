@@ -17,7 +17,7 @@ namespace BLL.LINQ
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblPersonnel")]
     [DataContract]
-    public class tblPersonnel : INotifyPropertyChanging, INotifyPropertyChanged
+    public partial class tblPersonnel : INotifyPropertyChanging, INotifyPropertyChanged
 	{
         private System.Guid _PersonID;
 		

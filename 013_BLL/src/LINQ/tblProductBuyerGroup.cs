@@ -33,11 +33,14 @@ namespace BLL.LINQ
 
 		private EntitySet<tblProductBuyer> _tblProductBuyers;
 
+		private EntitySet<tblProductBuyerGroup> _tblProductBuyerGroups;
+
 		private EntityRef<tblCompany> _tblCompany;
 
 		public tblProductBuyerGroup()
 		{
 			this._tblProductBuyers = new EntitySet<tblProductBuyer>(new Action<tblProductBuyer>(this.attach_tblProductBuyers), new Action<tblProductBuyer>(this.detach_tblProductBuyers));
+			this._tblProductBuyerGroups = new EntitySet<tblProductBuyerGroup>();
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
@@ -212,6 +215,20 @@ namespace BLL.LINQ
 			set
 			{
 				this.tblProductBuyers.Assign(value);
+			}
+		}
+
+		/// <summary>The groups whose ParentID is this group (ProductBuyerGroup.Delete refuses a group that has any).</summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblProductBuyerGroup_tblProductBuyerGroup", Storage="_tblProductBuyerGroups", ThisKey="ID", OtherKey="ParentID")]
+		public EntitySet<tblProductBuyerGroup> tblProductBuyerGroups
+		{
+			get
+			{
+				return this._tblProductBuyerGroups;
+			}
+			set
+			{
+				this._tblProductBuyerGroups.Assign(value);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace BLL.LINQ
 
 		private System.Guid _ID;
 
-		private string _DescriptionCode;
+		private System.Nullable<int> _DescriptionCode;
 
 		public tblReceptionDescription()
 		{
@@ -80,8 +80,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DescriptionCode", DbType="NVarChar(MAX)")]
-		public string DescriptionCode
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DescriptionCode", DbType="Int")]
+		public System.Nullable<int> DescriptionCode
 		{
 			get
 			{

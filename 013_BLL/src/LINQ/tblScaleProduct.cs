@@ -17,11 +17,11 @@ namespace BLL.LINQ
 
 		private System.Guid _ScaleID;
 
-		private int _DirectKey;
+		private System.Nullable<int> _DirectKey;
 
 		private string _ProductName;
 
-		private long _Price;
+		private System.Nullable<long> _Price;
 
 		private string _Barcode;
 
@@ -72,8 +72,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DirectKey", DbType="Int NOT NULL")]
-		public int DirectKey
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DirectKey", DbType="Int")]
+		public System.Nullable<int> DirectKey
 		{
 			get
 			{
@@ -108,8 +108,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="BigInt NOT NULL")]
-		public long Price
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="BigInt")]
+		public System.Nullable<long> Price
 		{
 			get
 			{
