@@ -55,9 +55,9 @@ namespace BLL
                             {
 
                                 NthPrevParentFullCodingCode = Common.CodingUtility.NthParentFullCoding(p.tblCoding.FullCodingCode, financialYear.tblCompany.CodingSeparator,
-                                    parentArticle.tblCoding != null ? parentArticle.tblCoding.LevelNumber - 1 : 0),
+                                    parentArticle.tblCoding != null ? parentArticle.tblCoding.tblCodingLevel.LevelNumber - 1 : 0),
                                 NthParentFullCodingCode = Common.CodingUtility.NthParentFullCoding(p.tblCoding.FullCodingCode, financialYear.tblCompany.CodingSeparator,
-                                    parentArticle.tblCoding != null ? parentArticle.tblCoding.LevelNumber : 0),
+                                    parentArticle.tblCoding != null ? parentArticle.tblCoding.tblCodingLevel.LevelNumber : 0),
                                 FullCodingCode = p.tblCoding.FullCodingCode,
                                 SumBed = (long)p.SumBed,
                                 SumBes =(long)p.SumBes,
@@ -79,7 +79,7 @@ namespace BLL
                     new tblBalanceSheetArticel()
                     {
                         CodingID = root.tblCoding.FullCodingCode == CostAndBenefitArticlesIds.FirstEnter.ToString() ? p.First().CodingID : cacheCoding.SingleOrDefault(q => q.FullCodingCode == p.Key).ID,
-                        NoteOrder = noteNumber++,
+                        Priority = noteNumber++,
                         SumBed = p.Sum(q => q.SumBed),
                         SumBes = p.Sum(q => q.SumBes),
                         CodingNatureID = p.First().CodingNatureID
