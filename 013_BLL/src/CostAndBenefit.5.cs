@@ -50,7 +50,7 @@ namespace BLL
                     // بازسازی هزینه و درامد بر اساس ایدی ثوابت سیستمی
                     var cost = CreateStaticCostAndBenefitArticlesNew();
                     // اضافه کردن هزينه و درآمد 
-                    var e = Insert(Guid.Empty, financialYear, MessageBeforeSave(tblCostAndBenefit.TableName), string.Empty, financialYear.StartDate,
+                    var e = Insert(Guid.Empty, financialYear, ResourceCostOrBenefit.List, string.Empty, financialYear.StartDate,
                         financialYear.EndDate, -1, -1, DocumentStatus.Select().ToList(), cost, out costAndBenefit, bank);
                     if (e != null && e.Any())
                     {
@@ -129,14 +129,14 @@ namespace BLL
                     // Only articles with no children are summed. This keeps a parent and its own
                     // child rows from being counted twice.
                     var getnonOperationExpenses2 = costAndBenefit.tblBalanceSheetArticels.Where(p =>
-                            !p.tblBalanceSheetArticel1.Any() &&
+                            !p.tblBalanceSheetArticels.Any() &&
                             (p.ID == new Guid("00000017-0000-0000-0000-000000000000") ||
                              p.ID == new Guid("00000018-0000-0000-0000-000000000000") ||
                              p.ID == new Guid("00000020-0000-0000-0000-000000000000") ||
                              p.ID == new Guid("00000019-0000-0000-0000-000000000000")))
                         .ToList();
                     var getnonOperationExpenses3 = costAndBenefit.tblBalanceSheetArticels.Where(p =>
-                            !p.tblBalanceSheetArticel1.Any() &&
+                            !p.tblBalanceSheetArticels.Any() &&
                             (p.ID == new Guid("0000001b-0000-0000-0000-000000000000")))
                         .ToList();
 
@@ -284,7 +284,7 @@ namespace BLL
                 // بازسازی هزینه و درامد پیشفرض
                 var cost = CreateStaticCostAndBenefitArticlesNew();
                 // اضافه کردن هزينه و درآمد 
-                var e = Insert(Guid.Empty, financialYear, MessageBeforeSave(tblCostAndBenefit.TableName), string.Empty, financialYear.StartDate,
+                var e = Insert(Guid.Empty, financialYear, ResourceCostOrBenefit.List, string.Empty, financialYear.StartDate,
                     financialYear.EndDate, -1, -1, DocumentStatus.Select().ToList(), cost, out balanceSheet, null);
                 // On insert failure the caller gets an empty statement, not null.
                 if (e != null && e.Any())
