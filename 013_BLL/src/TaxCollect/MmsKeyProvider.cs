@@ -231,7 +231,7 @@ namespace BLL.TaxCollect
             }
         }
 
-        private static string WritePrivateKeyFile(string privateKey, out List<ErrorCode> errors)
+        internal static string WritePrivateKeyFile(string privateKey, out List<ErrorCode> errors)
         {
             errors = new List<ErrorCode>();
             // An empty key is reported as a settings error without touching the disk.

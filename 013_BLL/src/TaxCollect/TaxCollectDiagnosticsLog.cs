@@ -81,7 +81,7 @@ namespace BLL.TaxCollect
             catch { shamsiNow = DateTime.Now.ToString("yyyy-MM-dd") + " (UTC-form)"; }
 
             string version;
-            try { version = CommonClass.Log.LogEvent.version ?? ""; } catch { version = ""; }
+            try { version = BLLCommon.version ?? ""; } catch { version = ""; }
 
             var sb = new StringBuilder();
             sb.AppendLine("=== TaxCollect diagnostics ===");

@@ -51,7 +51,7 @@ namespace BLL.TaxCollect
                     // next, and after that the empty history gives null.
                     if (factor.InvoiceSentState == (int)InvoiceSentState.UpdateAndSendingToSuccessfuled)//تایید فاکتور فروش محسوب می‌شود. حال می‌شود به عنوان مرجع
                     {
-                        if (factor.InvoiceSubject == (int)SaleFactorInvoiceSubject.ReturnFromBuy)
+                        if (factor.InvoiceSubject == (int)InvoiceSubject.ReturnFromSale)
                         {
                             return null;
                         }
@@ -65,7 +65,7 @@ namespace BLL.TaxCollect
                         _taxCollectDetailForGuaranteeCompanyService.FirstOrDefault(p => p.ID == factorGuaranteeTaxCollectDetail.TaxCollectDetailForGuaranteeCompanyID);
                     if (buyGuaranteeTaxDetail.InvoiceSentState == (int)InvoiceSentState.UpdateAndSendingToSuccessfuled)//تایید فاکتور خرید محسوب می‌شود
                     {
-                        if (buyGuaranteeTaxDetail.InvoiceSubject == (int)SaleFactorInvoiceSubject.ReturnFromBuy)
+                        if (buyGuaranteeTaxDetail.InvoiceSubject == (int)InvoiceSubject.ReturnFromSale)
                         {
                             return null;
                         }
@@ -75,7 +75,7 @@ namespace BLL.TaxCollect
             }
             //در غیر این صورت بر اساس تاریخ استعلام آخرین واجد شرایط را به عنوان مرجع ارسال می‌کنیم
             var model = histories.FirstOrDefault(p => p.InvoiceSentState == (int)InvoiceSentState.UpdateAndSendingToSuccessfuled);
-            if (model != null && model.InvoiceSubject == (int)SaleFactorInvoiceSubject.ReturnFromBuy)
+            if (model != null && model.InvoiceSubject == (int)InvoiceSubject.ReturnFromSale)
             {
                 return null;
             }
@@ -87,7 +87,7 @@ namespace BLL.TaxCollect
         /// </summary>
         private static string GetLastValidRefTaxId(tblSaleFactorReturnFromSale factor)
         {
-            var histories = DataBase.tblTaxCollectInvoiceSentHistories.Where(p => p.ReturnSaleFactorID == factor.ID).
+            var histories = DB.DataBase.tblTaxCollectInvoiceSentHistories.Where(p => p.ReturnSaleFactorID == factor.ID).
                                 OrderByDescending(p => p.InvoiceSentDateTime).ToList();
 
             if (!histories.Any())

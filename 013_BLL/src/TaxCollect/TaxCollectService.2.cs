@@ -25,10 +25,10 @@ namespace BLL.TaxCollect
         {
             var errors = new List<ErrorCode>();
 
-            if (history.InvoiceSentState == (int)EnumTaxCollectInvoiceSentState.Checked)
+            if (history.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult)
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectGuaranteeInvoiceHistoryClickCheckToGetInvoiceSentState, new string[] { guaranteeCompany.Name + " " + guaranteeCompany.LastName, history.InvoiceSerialNumber }));
 
-            if (history.InvoiceSentState == (int)EnumTaxCollectInvoiceSentState.Pending)
+            if (history.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Pending)
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectGuaranteeInvoiceHistoryPendingCheckInvoiceSentState, new string[] { guaranteeCompany.Name + " " + guaranteeCompany.LastName, history.InvoiceSerialNumber }));
 
             // Checks whether the history matches both tax ids currently stored on the guarantee
@@ -36,14 +36,14 @@ namespace BLL.TaxCollect
             if (history.InvoiceTaxId == taxCollectDetailForGuaranteeCompany.InvoiceTaxId && history.InvoiceRefTaxId == taxCollectDetailForGuaranteeCompany.InvoiceRefTaxId)
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectGuaranteeInvoiceHistoryIsLastOneSentViaSaleFactor, new string[] { guaranteeCompany.Name + " " + guaranteeCompany.LastName, history.InvoiceSerialNumber }));
 
-            if (history.InvoiceSubject == (int)EnumTaxCollectInvoiceHistorySubject.GuaranteeCancelled)
+            if (history.InvoiceSubject == (int)BLLCommon.EnumList.InvoiceSubject.Cancellation)
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectGuaranteeInvoiceAlreadyCancelledBefore, new string[] { guaranteeCompany.Name + " " + guaranteeCompany.LastName, history.InvoiceSerialNumber }));
 
             // Looks for a later history row whose TaxCollectInvoiceSentHistoryID points back at
             // this history and whose state is Done or Checked, meaning another sent invoice
             // already cancelled this one. It reads through the no-tracking context, so nothing is
             // attached to the tracked context.
-            var cancelledInvoiceHistory = _contextNoTracking.tblTaxCollectInvoiceSentHistories.Where(c => c.TaxCollectInvoiceSentHistoryID == history.ID && (c.InvoiceSentState == (int)EnumTaxCollectInvoiceSentState.Done || c.InvoiceSentState == (int)EnumTaxCollectInvoiceSentState.Checked)).FirstOrDefault();
+            var cancelledInvoiceHistory = _contextNoTracking.tblTaxCollectInvoiceSentHistories.Where(c => c.TaxCollectInvoiceSentHistoryID == history.ID && (c.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.Ok || c.InvoiceSentState == (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult)).FirstOrDefault();
             if (cancelledInvoiceHistory != null)
                 errors.Add(new ErrorCode(EnumErrorCode.TaxCollectGuaranteeInvoiceAlreadyCancelledInAnInvoice, new string[] { guaranteeCompany.Name + " " + guaranteeCompany.LastName, history.InvoiceSerialNumber, cancelledInvoiceHistory.InvoiceSerialNumber }));
 

@@ -145,7 +145,7 @@ namespace BLL.TaxCollect
                 InvoicePattern = history.InvoicePattern,
                 InvoiceRefTaxId = history.InvoiceTaxId,
                 InvoiceSentState = (int)BLLCommon.EnumList.InvoiceSentState.SentAndWaitingForResult,
-                InvoiceSentDateTime = dtLocal.GetCurrentPersianDateAndTimeToInt64(),
+                InvoiceSentDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(dtLocal),
                 InvoiceSerialNumber = serialNumber.ToString(),
                 InvoiceSubject = (int)InvoiceSubject.Cancellation,
                 InvoiceTaxId = taxId,
@@ -160,8 +160,8 @@ namespace BLL.TaxCollect
             // Sale and return factor types are built with the type 1 layout, which takes both
             // timestamps. Any other type is built with the type 3 layout, which takes only the
             // local timestamp.
-            if (factor.InvoiceType == (int)TaxCollectInvoiceType.SaleFactor
-                || factor.InvoiceType == (int)TaxCollectInvoiceType.ReturnFactor)
+            if (factor.InvoiceType == (int)InvoiceType.Type1
+                || factor.InvoiceType == (int)InvoiceType.Type2)
             {
                 invoiceDto = CreateHistoryInvoiceDtoType1(
                     newHistory, factor, company, discountParameters, taxParameters,

@@ -374,7 +374,7 @@ namespace BLL.TaxCollect
                     otherTaxAndTollParameter, otherLegalFundsParameter,
                     invoiceCreateDateTimeOriginal, invoiceCreateDateOriginal, out invoiceCreateErrors);
             else
-                invoice = this.CreateInvoiceDtoType3(factor, company, discountParameters, taxParameters,
+                invoice = CreateInvoiceDtoType3(factor, company, discountParameters, taxParameters,
                     otherTaxAndTollParameter, otherLegalFundsParameter, invoiceCreateDateTimeOriginal, out invoiceCreateErrors);
 
             if (invoiceCreateErrors.Count > 0)

@@ -114,7 +114,7 @@ namespace BLL.TaxCollect
             tblSaleFactorReturnFromSale.ContractRegistrationUniqueIdentifier = model.ContractRegistrationUniqueIdentifier;
             tblSaleFactorReturnFromSale.InvoiceSubject = model.InvoiceSubject is null ? (int?)null : (int)model.InvoiceSubject;
             tblSaleFactorReturnFromSale.InvoiceType = model.InvoiceType == null ? (int?)null : (int)model.InvoiceType;
-            tblSaleFactorReturnFromSale.InvoicePattern = (int)(model.InvoicePattern ?? InvoicePattern.Normal);
+            tblSaleFactorReturnFromSale.InvoicePattern = (int)(model.InvoicePattern ?? InvoicePattern.Sale);
             tblSaleFactorReturnFromSale.InvoiceSerialNumber = $"{_counted}";
             // The reference tax id must be resolved before InvoiceTaxId is overwritten below,
             // since it is looked up from the entity's current state.
@@ -160,7 +160,7 @@ namespace BLL.TaxCollect
             tblSaleFactorReturnFromSale.InvoiceSerialNumber = $"{_counted}";
             tblSaleFactorReturnFromSale.InvoiceSubject = model.InvoiceSubject is null ? (int?)null : (int)model.InvoiceSubject;
             tblSaleFactorReturnFromSale.InvoiceType = model.InvoiceType is null ? (int?)null : (int)model.InvoiceType;
-            tblSaleFactorReturnFromSale.InvoicePattern = (int)(model.InvoicePattern ?? InvoicePattern.Normal);
+            tblSaleFactorReturnFromSale.InvoicePattern = (int)(model.InvoicePattern ?? InvoicePattern.Sale);
             tblSaleFactorReturnFromSale.InvoiceSentState = (int)TaxCollectData.Library.Dto.EnumInvoiceSentState.Success;
             tblSaleFactorReturnFromSale.InvoiceUid = Uid;
             tblSaleFactorReturnFromSale.InvoiceReferenceNumber = ReferenceNumber;

@@ -277,7 +277,7 @@ namespace BLL.TaxCollect
 
                 // innerErrors holds only the errors of the current item, because each call
                 // replaces it through its out parameter.
-                if (innerErrors.Any(p => connectingErrors.Contains(p)))
+                if (innerErrors.Any(p => connectingErrors.Contains(p.Error)))
                 { return checkInvoiceInquiryModelList; }
                 else
                 {

@@ -273,7 +273,7 @@ namespace BLL.TaxCollect
 
             // An origin-correct history adds an error and does not stop the later correction
             // check.
-            if (history.InvoiceSubject == (byte)InvoiceSubject.OriginCorrect)
+            if (history.InvoiceSubject == (byte)InvoiceSubject.Correction)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.FactorSentIsOriginCorrect, new string[] {
                         factor.FactorIndex.ToString()
@@ -345,7 +345,7 @@ namespace BLL.TaxCollect
                 return errors;
             }
 
-            if (history.InvoiceSubject == (byte)InvoiceSubject.OriginCorrect)
+            if (history.InvoiceSubject == (byte)InvoiceSubject.Correction)
             {
                 errors.Add(new ErrorCode(EnumErrorCode.FactorSentIsOriginCorrect, new string[] {
                         factor.FactorReturnFromSaleIndex.ToString(),

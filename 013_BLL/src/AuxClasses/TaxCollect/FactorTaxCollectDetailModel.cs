@@ -11,7 +11,7 @@ namespace BLL.AuxClasses.TaxCollect
     /// properties and ContractRegistrationUniqueIdentifier raise PropertyChangedEvent, and only
     /// when the value actually changes.
     /// </summary>
-    public class FactorTaxCollectDetailModel
+    public partial class FactorTaxCollectDetailModel
     {
         public FactorTaxCollectDetailModel(Action<object, object, string> propertyChangedEvent = null)
         {
