@@ -96,8 +96,8 @@ namespace BLL.TaxCollect
             var factorArticles = saleFactor.tblSaleFactorArticles.Where(p => p.GuaranteeCompanyID.HasValue == false).OrderBy(p => p.VisibleIndex);
             var invoiceBodies = new List<InvoiceBodyModel>();
             var articleIds = factorReturnedArticles.Where(x => x.SaleFactorArticleID != null).Select(x => x.SaleFactorArticleID).ToList();
-            var ArticlesInReturnFactor = factorArticles.Where(x => articleIds.Contains(x.SaleFactorArticleID)).ToList();
-            var ArticlesOutReturnFactor = factorArticles.Where(x => !articleIds.Contains(x.SaleFactorArticleID)).ToList();
+            var ArticlesInReturnFactor = factorArticles.Where(x => articleIds.Contains(x.ID)).ToList();
+            var ArticlesOutReturnFactor = factorArticles.Where(x => !articleIds.Contains(x.ID)).ToList();
             // Lines named by a returned line go first so they take their returned lines by id.
             // Only then can the remaining lines take whatever is left through the article, count
             // and price fallback.
@@ -157,10 +157,10 @@ namespace BLL.TaxCollect
             // A returned line matches a sale line only when the sale line id, article, count and
             // price are all equal. A differing count or price leaves the sale line unmatched, and
             // it goes out at its full sale values.
-            var returnFromSaleArticle = returnFromSaleArticles.FirstOrDefault(p => p.SaleFactorArticleID == article.SaleFactorArticleID &&
-                                p.ArticleID == article.ArticleID &&
-                                p.ArticleCount == article.ArticleCount &&
-                                p.ArticlePrice == article.ArticlePrice);
+            var returnFromSaleArticle = returnFromSaleArticles.FirstOrDefault(p => p.SaleFactorArticleID == article.ID &&
+                                p.ProductID == article.ProductID &&
+                                p.OrderQuantity == article.OrderQuantity &&
+                                p.UnitPrice == article.UnitPrice);
 
             if (returnFromSaleArticle == null)
             {
@@ -168,9 +168,9 @@ namespace BLL.TaxCollect
                 // returned line has the same article, count and price. With two or more candidates
                 // none is picked, because choosing one could charge the return to the wrong sale
                 // line.
-                var returnArticles = returnFromSaleArticles.Where(p => p.ArticleID == article.ArticleID &&
-                                          p.ArticleCount == article.ArticleCount &&
-                                          p.ArticlePrice == article.ArticlePrice).ToList();
+                var returnArticles = returnFromSaleArticles.Where(p => p.ProductID == article.ProductID &&
+                                          p.OrderQuantity == article.OrderQuantity &&
+                                          p.UnitPrice == article.UnitPrice).ToList();
 
                 if (returnArticles.Count == 1)
                     returnFromSaleArticle = returnArticles.FirstOrDefault();
@@ -241,8 +241,8 @@ namespace BLL.TaxCollect
             var factorArticles = saleFactor.tblSaleFactorArticles.Where(p => p.GuaranteeCompanyID.HasValue == false).OrderBy(p => p.VisibleIndex);
             var invoiceBodies = new List<InvoiceBodyModel>();
             var articleIds = factorReturnedArticles.Where(x => x.SaleFactorArticleID != null).Select(x => x.SaleFactorArticleID).ToList();
-            var ArticlesInReturnFactor = factorArticles.Where(x => articleIds.Contains(x.SaleFactorArticleID)).ToList();
-            var ArticlesOutReturnFactor = factorArticles.Where(x => !articleIds.Contains(x.SaleFactorArticleID)).ToList();
+            var ArticlesInReturnFactor = factorArticles.Where(x => articleIds.Contains(x.ID)).ToList();
+            var ArticlesOutReturnFactor = factorArticles.Where(x => !articleIds.Contains(x.ID)).ToList();
             foreach (var article in ArticlesInReturnFactor)
             {
                 errors.AddRange(CanSendArticleInvoice(article, factor.FactorReturnFromSaleIndex));

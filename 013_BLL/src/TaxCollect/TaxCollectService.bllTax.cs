@@ -141,6 +141,247 @@ namespace BLL.TaxCollect
                     detail.InvoiceSentState = history.InvoiceSentState;
             }
         }
+
+        #region invoice header and checks
+
+        /// <summary>
+        /// The header of a sale or guarantee-company invoice as the row stands. Of the two times the
+        /// callers pass, the first is the moment of sending (Indati2m) and the second the invoice's
+        /// own date (Indatim), the date GenerateTaxId took; the totals are filled later from the body.
+        /// </summary>
+        private InvoiceHeaderModel GetInvoiceHeader(FactorTaxCollectDetailModel factor, tblCompany company,
+            List<tblSaleParameter> discountParameters, List<tblSaleParameter> taxParameters,
+            tblSaleParameter otherTaxAndTollParameter, tblSaleParameter otherLegalFundsParameter, long invoiceDate, long createDate)
+        {
+            var header = NewInvoiceHeader(factor.InvoiceTaxId, (int?)factor.InvoiceType, factor.InvoiceSerialNumber, factor.InvoiceRefTaxId,
+                (int?)factor.InvoicePattern, (int?)factor.InvoiceSubject, factor.ContractRegistrationUniqueIdentifier, factor.FlightTypeOriginal, factor.BillId,
+                invoiceDate, createDate);
+            GetInvoiceSellerInfo(company, header);
+            GetBuyerInfo(factor.GuaranteeCompanyID, factor.FactorID, header);
+            return header;
+        }
+
+        /// <summary>The header of a return-from-sale invoice as the return factor stands; the buyer is the return's.</summary>
+        private InvoiceHeaderModel GetInvoiceHeader(tblSaleFactorReturnFromSale factor, tblSaleFactor saleFactor, tblCompany company,
+            List<tblSaleParameter> discountParameters, List<tblSaleParameter> taxParameters,
+            tblSaleParameter otherTaxAndTollParameter, tblSaleParameter otherLegalFundsParameter, long invoiceDate, long createDate)
+        {
+            var header = NewInvoiceHeader(factor.InvoiceTaxId, factor.InvoiceType, factor.InvoiceSerialNumber, factor.InvoiceRefTaxId,
+                factor.InvoicePattern, factor.InvoiceSubject, factor.ContractRegistrationUniqueIdentifier, factor.FlightType, factor.BillId,
+                invoiceDate, createDate);
+            GetInvoiceSellerInfo(company, header);
+            GetReturnFactorBuyerInfo(factor, header);
+            return header;
+        }
+
+        /// <summary>The header of a return invoice resent from its history row, which gives the identifiers.</summary>
+        private InvoiceHeaderModel GetInvoiceHeader(tblTaxCollectInvoiceSentHistory history, tblSaleFactorReturnFromSale factor, tblSaleFactor saleFactor, tblCompany company,
+            List<tblSaleParameter> discountParameters, List<tblSaleParameter> taxParameters,
+            tblSaleParameter otherTaxAndTollParameter, tblSaleParameter otherLegalFundsParameter, long invoiceDate, long createDate)
+        {
+            var header = NewInvoiceHeader(history, invoiceDate, createDate);
+            GetInvoiceSellerInfo(company, header);
+            GetReturnFactorBuyerInfo(factor, header);
+            return header;
+        }
+
+        /// <summary>The header of a sale invoice resent from its history row; a row of a guarantee company has that company as buyer.</summary>
+        private InvoiceHeaderModel GetInvoiceHeader(tblTaxCollectInvoiceSentHistory history, tblSaleFactor factor, tblCompany company,
+            List<tblSaleParameter> discountParameters, List<tblSaleParameter> taxParameters,
+            tblSaleParameter otherTaxAndTollParameter, tblSaleParameter otherLegalFundsParameter, long invoiceDate, long createDate)
+        {
+            var header = NewInvoiceHeader(history, invoiceDate, createDate);
+            GetInvoiceSellerInfo(company, header);
+            if (history.GuaranteeCompanyID != null)
+                GetGuaranteeCompanyBuyerInfo(history.GuaranteeCompanyID.Value, header);
+            else
+                GetSaleFactorBuyerInfo(factor, header);
+            return header;
+        }
+
+        /// <summary>The header of a sale or guarantee-company invoice resent from its history row.</summary>
+        private InvoiceHeaderModel GetInvoiceHeader(tblTaxCollectInvoiceSentHistory history, FactorTaxCollectDetailModel factor, tblCompany company,
+            List<tblSaleParameter> discountParameters, List<tblSaleParameter> taxParameters,
+            tblSaleParameter otherTaxAndTollParameter, tblSaleParameter otherLegalFundsParameter, long invoiceDate, long createDate)
+        {
+            var header = NewInvoiceHeader(history, invoiceDate, createDate);
+            GetInvoiceSellerInfo(company, header);
+            GetBuyerInfo(factor.GuaranteeCompanyID, factor.FactorID, header);
+            return header;
+        }
+
+        private static InvoiceHeaderModel NewInvoiceHeader(tblTaxCollectInvoiceSentHistory history, long invoiceDate, long createDate)
+        {
+            return NewInvoiceHeader(history.InvoiceTaxId, history.InvoiceType, history.InvoiceSerialNumber, history.InvoiceRefTaxId,
+                history.InvoicePattern, history.InvoiceSubject, history.ContractRegistrationUniqueIdentifier, history.FlightType, history.BillId,
+                invoiceDate, createDate);
+        }
+
+        /// <summary>Empty texts are sent as null, so an absent field is left out rather than sent blank.</summary>
+        private static InvoiceHeaderModel NewInvoiceHeader(string taxId, int? type, string serialNumber, string refTaxId, int? pattern, int? subject,
+            string contractRegistrationUniqueIdentifier, byte? flightType, string billId, long invoiceDate, long createDate)
+        {
+            return new InvoiceHeaderModel
+            {
+                Taxid = taxId,
+                Indatim = createDate,
+                Indati2m = invoiceDate,
+                Inty = type,
+                Inno = serialNumber,
+                Irtaxid = string.IsNullOrEmpty(refTaxId) ? null : refTaxId,
+                Inp = pattern,
+                Ins = subject,
+                Crn = string.IsNullOrEmpty(contractRegistrationUniqueIdentifier) ? null : contractRegistrationUniqueIdentifier,
+                Ft = flightType,
+                Billid = string.IsNullOrEmpty(billId) ? null : billId
+            };
+        }
+
+        /// <summary>The buyer of a row: its guarantee company, else the buyer of its sale factor.</summary>
+        private void GetBuyerInfo(Guid? guaranteeCompanyId, Guid? factorId, InvoiceHeaderModel invoiceHeader)
+        {
+            if (guaranteeCompanyId != null)
+                GetGuaranteeCompanyBuyerInfo(guaranteeCompanyId.Value, invoiceHeader);
+            else if (factorId != null)
+                GetSaleFactorBuyerInfo(_saleFactorService.FirstOrDefault2(p => p.ID == factorId), invoiceHeader);
+        }
+
+        /// <summary>The seller: the company's economic code and branch code.</summary>
+        private static void GetInvoiceSellerInfo(tblCompany company, InvoiceHeaderModel invoiceHeader)
+        {
+            invoiceHeader.Tins = string.IsNullOrEmpty(company.EconomicCode) ? null : company.EconomicCode;
+            invoiceHeader.Sbc = string.IsNullOrEmpty(company.BranchCode) ? null : company.BranchCode;
+        }
+
+        /// <summary>
+        /// The buyer's person type, national and economic codes, postal code and branch, as for a
+        /// guarantee company; a sale with no buyer (a final consumer) leaves them empty.
+        /// </summary>
+        private static void GetProductBuyerInfo(tblProductBuyer buyer, InvoiceHeaderModel invoiceHeader)
+        {
+            var person = buyer?.tblPerson;
+            if (person == null)
+                return;
+            invoiceHeader.Tob = (int)GetTaxCollectPersonType(person);
+            invoiceHeader.Bid = !string.IsNullOrEmpty(person.NationalCode) ? person.NationalCode : null;
+            invoiceHeader.Tinb = !string.IsNullOrEmpty(person.EconomicCode) ? person.EconomicCode : null;
+            invoiceHeader.Bpc = string.IsNullOrEmpty(buyer.ZipCode) ? null : buyer.ZipCode;
+            invoiceHeader.Bbc = string.IsNullOrEmpty(person.BranchCode) ? null : person.BranchCode;
+        }
+
+        /// <summary>
+        /// Why an invoice line can't be sent: its goods or unit has no tax id, or it has no quantity
+        /// or price. Each error names the factor index and the goods.
+        /// </summary>
+        private static List<ErrorCode> CanSendArticleInvoice(SaleFactorArticleTaxModel article, FactorTaxCollectDetailModel factor)
+        {
+            return CanSendArticleInvoice(factor.FactorIndex.ToString(), article.ProductName, article.ProductTaxId, article.ProductMeasurementTaxId,
+                article.OrderQuantity, article.UnitPrice ?? article.CostAmount);
+        }
+
+        private static List<ErrorCode> CanSendArticleInvoice(tblSaleFactorArticle article, int factorIndex)
+        {
+            var product = article.tblProduct;
+            return CanSendArticleInvoice(factorIndex.ToString(), product?.Name, product?.ProductTaxId?.ToString(),
+                article.tblMeasurementUnitOfProduct?.MeasurementTaxId?.ToString(), article.OrderQuantity, article.UnitPrice);
+        }
+
+        private static List<ErrorCode> CanSendArticleInvoice(string factorIndex, string productName, string productTaxId, string measurementTaxId,
+            decimal orderQuantity, decimal price)
+        {
+            var errors = new List<ErrorCode>();
+            if (string.IsNullOrWhiteSpace(productTaxId) || productTaxId == "0")
+                errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceProductDontHaveTaxId, factorIndex, productName));
+            if (string.IsNullOrWhiteSpace(measurementTaxId) || measurementTaxId == "0")
+                errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceMeasurementDontHaveTaxId, factorIndex, productName));
+            if (orderQuantity <= 0)
+                errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceProductDontHaveOrderQuantity, factorIndex, productName));
+            if (price <= 0)
+                errors.Add(new ErrorCode(EnumErrorCode.TaxCollectInvoiceProductDontHaveUnitPrice, factorIndex, productName));
+            return errors;
+        }
+
+        #endregion
+
+        #region invoice patterns of a line
+
+        /// <summary>
+        /// Gold, jewellery and platinum pattern: the line carries the making wage (Consfee), the
+        /// seller's profit (Spro) and the commission (Bros), which are taxed at the line's rate.
+        /// Other patterns leave the line as it is.
+        /// </summary>
+        private static void GetGoldJewelAndPlatinumPatternArticleInfo(int factorDate, InvoicePattern? invoicePattern, tblSaleFactorArticleJewelryInfo jewelInfo, InvoiceBodyModel articleModel)
+        {
+            if (invoicePattern != InvoicePattern.GoldJewelAndPlatinum || jewelInfo == null)
+                return;
+            SetGoldJewelAndPlatinumAmounts(jewelInfo.WageAmount, jewelInfo.SellerProfitAmount, jewelInfo.FactorageAmount, articleModel);
+        }
+
+        private static void GetGoldJewelAndPlatinumPatternArticleInfo(int factorDate, InvoicePattern? invoicePattern, SaleFactorArticleTaxModel article, InvoiceBodyModel articleModel)
+        {
+            if (invoicePattern != InvoicePattern.GoldJewelAndPlatinum)
+                return;
+            SetGoldJewelAndPlatinumAmounts(article.WageAmount, article.SellerProfitAmount, article.FactorageAmount, articleModel);
+        }
+
+        private static void SetGoldJewelAndPlatinumAmounts(decimal wage, decimal sellerProfit, decimal factorage, InvoiceBodyModel articleModel)
+        {
+            articleModel.Consfee = wage;
+            articleModel.Spro = sellerProfit;
+            articleModel.Bros = factorage;
+            articleModel.PerformCalculationsForGoldJewelAndPlatinumPattern(articleModel.Vra.GetValueOrDefault());
+        }
+
+        /// <summary>Export pattern: the currency the goods are sold in.</summary>
+        private static void GetExportPatternArticleInfo(InvoicePattern? invoicePattern, tblSaleFactorArticleExportInfo exportInfo, InvoiceBodyModel articleModel)
+        {
+            if (invoicePattern != InvoicePattern.Export || exportInfo == null)
+                return;
+            articleModel.Cut = exportInfo.tblCurrencyType?.IsoCode4217;
+        }
+
+        /// <summary>
+        /// Export pattern from the tax model: the currency, its rate to the rial, the net weight,
+        /// the currency value of the goods and their rial value (the line's amount).
+        /// </summary>
+        private static void GetExportPatternArticleInfo(InvoicePattern? invoicePattern, SaleFactorArticleTaxModel article, InvoiceBodyModel articleModel)
+        {
+            if (invoicePattern != InvoicePattern.Export)
+                return;
+            articleModel.Cut = article.ExportIsoCode4217;
+            articleModel.Exr = article.ExchangeRateWithRial;
+            articleModel.Nw = article.Weight;
+            articleModel.Sscv = article.TotalCurrencyAmount;
+            articleModel.Ssrv = articleModel.Prdis;
+        }
+
+        /// <summary>
+        /// Currency pattern: the line sells an amount of a currency (its quantity) at a rate in
+        /// rials (its unit price); VAT is due on the difference between buying and selling price.
+        /// </summary>
+        private static void GetCurrencyPatternArticleInfo(InvoicePattern? invoicePattern, tblSaleFactorArticleCurrencyInfo currencyInfo, tblSaleFactorArticle article, InvoiceBodyModel articleModel)
+        {
+            if (invoicePattern != InvoicePattern.Currency || currencyInfo == null)
+                return;
+            SetCurrencyAmounts(article.OrderQuantity, article.UnitPrice, currencyInfo.BuyAndSalePriceDifference, articleModel);
+        }
+
+        private static void GetCurrencyPatternArticleInfo(InvoicePattern? invoicePattern, SaleFactorArticleTaxModel article, InvoiceBodyModel articleModel)
+        {
+            if (invoicePattern != InvoicePattern.Currency)
+                return;
+            SetCurrencyAmounts(article.TotalCurrencyAmount, article.ExchangeRateWithRial, article.BuyAndSalePriceDifference, articleModel);
+        }
+
+        private static void SetCurrencyAmounts(decimal currencyAmount, decimal exchangeRate, decimal buyAndSalePriceDifference, InvoiceBodyModel articleModel)
+        {
+            articleModel.Cfee = currencyAmount;
+            articleModel.Exr = exchangeRate;
+            articleModel.Vam = (long)Math.Floor(buyAndSalePriceDifference * articleModel.Vra.GetValueOrDefault() / 100);
+            articleModel.PerformCalculationsForCurrencyPattern();
+        }
+
+        #endregion
     }
 
     /// <summary>

@@ -225,15 +225,15 @@ namespace BLL.TaxCollect
             // Here the pattern stored on the history chooses which extra block is filled, instead
             // of whether the article carries jewelry, export or currency rows;
             // history.InvoicePattern must have a value or Value throws.
-            if (invoicePattern == (int)InvoicePattern.GoldAndBKPattern)
+            if (invoicePattern == (int)InvoicePattern.GoldJewelAndPlatinum)
             {
                 GetGoldJewelAndPlatinumPatternArticleInfo(factorDate, (InvoicePattern?)history.InvoicePattern, article, articleModel);
             }
-            if (invoicePattern == (int)InvoicePattern.ExportPattern)
+            if (invoicePattern == (int)InvoicePattern.Export)
             {
                 GetExportPatternArticleInfo((InvoicePattern?)history.InvoicePattern, article, articleModel);
             }
-            if (invoicePattern == (int)InvoicePattern.AccessoryPattern)
+            if (invoicePattern == (int)InvoicePattern.Currency)
             {
                 GetCurrencyPatternArticleInfo((InvoicePattern?)history.InvoicePattern, article, articleModel);
             }
@@ -289,17 +289,15 @@ namespace BLL.TaxCollect
           , List<InvoiceBodyModel> articleModels)
         {
             invoiceHeader.SetInvoiceSettlementInfo(guaranteeCashSettlement ?
-                TaxCollectSettlementType.GuaranteeSettlementCash :
-                TaxCollectSettlementType.GuaranteeSettlementCashless);
+                TaxCollectSettlementType.InCash :
+                TaxCollectSettlementType.Credit);
             articleModels.ForEach(articleModel =>
             {
-                articleModel.SetInvoiceSettlementInfo(guaranteeCashSettlement ?
-                   TaxCollectSettlementType.GuaranteeSettlementCash :
-                   TaxCollectSettlementType.GuaranteeSettlementCashless);
+                articleModel.PerformCalculationsForSettlement(invoiceHeader.Tadis.GetValueOrDefault(), invoiceHeader.Cap.GetValueOrDefault(), (TaxCollectSettlementType)invoiceHeader.Setm);
             });
         }
         /// <summary>
-        /// The factor credit is applied to the header and to every article model alike.
+        /// The factor credit settles the header; every article model takes the header's cash share.
         /// </summary>
         private void CalculateFactorSettlementInfo(long creadit
             , InvoiceHeaderModel invoiceHeader
@@ -308,7 +306,7 @@ namespace BLL.TaxCollect
             invoiceHeader.SetInvoiceSettlementInfo(creadit);
             articleModels.ForEach(articleModel =>
             {
-                articleModel.SetInvoiceSettlementInfo(creadit);
+                articleModel.PerformCalculationsForSettlement(invoiceHeader.Tadis.GetValueOrDefault(), invoiceHeader.Cap.GetValueOrDefault(), (TaxCollectSettlementType)invoiceHeader.Setm);
             });
         }
 
