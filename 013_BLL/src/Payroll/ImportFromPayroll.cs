@@ -304,7 +304,7 @@ namespace BLL.Payroll
 
                     // The error codes from InsertOrUpdate are discarded. A workshop that fails to
                     // save does not stop the loop and is not reported.
-                    List<ErrorCode> msg = BLL.Workshop.InsertOrUpdate(item, financialYear);
+                    List<ErrorCode> msg = BLL.Payroll.Workshop.InsertOrUpdate(item, financialYear);
                 }
 
                 return new List<ErrorCode>();
@@ -563,7 +563,7 @@ namespace BLL.Payroll
                     personnel.tblPerson.IsActive = true;
 
                     // Any gender value other than Male is stored as Female.
-                    personnel.tblPerson.GenderID = item.GenderType == GenderType.Male ? (int)GenderType.Male : (int)GenderType.Female;
+                    personnel.tblPerson.GenderID = item.GenderType == PayrollGenderType.Male ? GenderType.Male : GenderType.Female;
 
                     string name = item.FirstName + " " + item.LastName;
 
@@ -772,7 +772,7 @@ namespace BLL.Payroll
                     var workshopId = item11.WorkshopId;
 
                     errorCodes.AddRange(
-                        Settlement.UpdateSettlementDocument(financialYear, workshopId, fromDate, toDate, isYearly: false, controlDate, payrollFixCodingForOperationalCost, payrollFixCodingForNonOperationalCost)
+                        Settlement.UpdateSettlementDocument(financialYear, workshopId, fromDate, toDate, isGeneral: false, controlDate, payrollFixCodingForOperationalCost, payrollFixCodingForNonOperationalCost)
                     );
                 }
 
@@ -842,7 +842,7 @@ namespace BLL.Payroll
                     var workshopId = item11.WorkshopId;
 
                     errorCodes.AddRange(
-                        Settlement.UpdateSettlementDocument(financialYear, workshopId, fromDate, toDate, isYearly: true, controlDate, payrollFixCodingForOperationalCost, payrollFixCodingForNonOperationalCost)
+                        Settlement.UpdateSettlementDocument(financialYear, workshopId, fromDate, toDate, isGeneral: true, controlDate, payrollFixCodingForOperationalCost, payrollFixCodingForNonOperationalCost)
                     );
                 }
 

@@ -171,7 +171,7 @@ namespace BLL.Payroll
                 // and only when departments are given; an empty list skips this step.
                 if (jobUnits.Any())
                 {
-                    if (model.ParameterImpact == ParameterImpact.Direct)
+                    if (model.ParameterImpact == ParameterImpact.Incremental)
                     {
                         errorCodes.AddRange(InsertOrUpdateParameterCodings(
                             financialYear,

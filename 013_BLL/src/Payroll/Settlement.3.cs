@@ -57,7 +57,7 @@ namespace BLL.Payroll
 
             docDate = payrollSettlements.FirstOrDefault(p => p.PayrollSettlementDocumentDate != null)?.PayrollSettlementDocumentDate;
 
-            var sumType = payrollSettlements.FirstOrDefault(p => p.SummaryType != (byte)SummaryType.System);
+            var sumType = payrollSettlements.FirstOrDefault(p => p.SummaryType != (byte)SummaryType.None);
             summaryType = sumType == null ? null : (int?)sumType.SummaryType;
 
             foreach (var payrollSettlement in payrollSettlements)

@@ -112,10 +112,10 @@ namespace BLL.Payroll
                                 (settlement.tblPersonnel.tblJobUnit.IsOperational || !payrollFixCodingForNonOperationalCost))
                 {
                     var payrollParameterCodingModel = PayrollParameter.GetAllParameterCodingsByJobUnitID(settlement.tblPersonnel.JobUnitID);
-                    // Only items with ParameterImpact No need a coding for the personnel's job
+                    // Only incremental items need a coding for the personnel's job
                     // unit. Items with any other impact are never checked here.
-                    foreach (var settlementItem in settlement.tblPayrollSettlementItems.Where(p => p.ParameterImpact == (int)EnumParameterImpact.No &&
-                    payrollParameterCodingModel.FirstOrDefault(t => t.ParameterId == p.PayrollParameterID) == null))
+                    foreach (var settlementItem in settlement.tblPayrollSettlementItems.Where(p => p.ParameterImpact == (int)AuxClasses.Payroll.enums.ParameterImpact.Incremental &&
+                    payrollParameterCodingModel.FirstOrDefault(t => t.PayrollParameterID == p.PayrollParameterID) == null))
                     {
                         // This stops at the first item without a coding and reports only that one,
                         // naming its parameter and the job unit.

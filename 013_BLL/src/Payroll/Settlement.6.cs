@@ -202,7 +202,7 @@ namespace BLL.Payroll
                 // 12,500,000.
                 totalSalary += item.Value;
 
-                var code = parameterCodings.FirstOrDefault(q => q.ParameterCodingObjectID == item.ParameterObjectID)
+                var code = parameterCodings.FirstOrDefault(q => q.PayrollParameterID == item.ParameterId)
                     ?.CodingID;
                 // A coding for the parameter is required only when the unit's kind has no fixed
                 // coding. A missing one is reported, and the item is skipped without a line.

@@ -198,7 +198,7 @@ namespace BLL.Payroll
             foreach (var item in settlement.tblPayrollSettlementItems.Where(p => p.ParameterImpact == 0))
             {
                 value += item.Value;
-                Guid? CodingForJobUnitID = codings.FirstOrDefault(tsp => tsp.ID == item.ParameterID)?.CodingID;
+                Guid? CodingForJobUnitID = codings.FirstOrDefault(tsp => tsp.PayrollParameterID == item.PayrollParameterID)?.CodingID;
                 string ParameterName = item.tblPayrollParameter?.Name;
                 // A per-parameter job unit coding is needed only when the matching operational or
                 // non-operational cost coding is not fixed. When it is missing, the item gets no
@@ -266,7 +266,7 @@ namespace BLL.Payroll
             // The insurance credit is the employee share item plus the employer share. For
             // example, an item of 700,000 and an employer amount of 2,300,000 give a single line
             // of 3,000,000. Only the first item flagged as insurance is used.
-            var itemInsurance = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.IsInsertTax == EnumInsertTax.Insurance.GetHashCode());
+            var itemInsurance = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.StaticParameterType == (int)AuxClasses.Payroll.enums.StaticParameterType.Bime);
             if (itemInsurance != null)
             {
                 decimal TotalInsuranceAmount = itemInsurance.Value + settlement.EmployerInsuranceAmount;
@@ -302,7 +302,7 @@ namespace BLL.Payroll
             }
             #endregion
             #region مالیات حقوق
-            var itemTax = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.IsInsertTax == EnumInsertTax.Tax.GetHashCode());
+            var itemTax = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.StaticParameterType == (int)AuxClasses.Payroll.enums.StaticParameterType.MaliatHoghogh);
             // Unlike the codings checked up front, a missing tax coding is reported here after
             // lines have already been built. The caller can therefore receive both lines and
             // errors.
@@ -338,7 +338,7 @@ namespace BLL.Payroll
             #endregion
             //------------------------------------------------------------------
             #region مساعده
-            var itemPayersa = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.IsInsertPayersa == EnumInsertPayersa.Payersa.GetHashCode());
+            var itemPayersa = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.StaticParameterType == (int)AuxClasses.Payroll.enums.StaticParameterType.Mosaede);
             // Only the first item flagged as an advance is posted, and only when its value is
             // positive. A missing coding is reported as an error, and the line is skipped without
             // stopping the other lines.
@@ -380,7 +380,7 @@ namespace BLL.Payroll
             }
             #endregion
             #region وام مسکن
-            var itemLoan = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.IsInsertLoan == EnumInsertLoan.Loan.GetHashCode());
+            var itemLoan = settlement.tblPayrollSettlementItems.FirstOrDefault(p => p.tblPayrollParameter.StaticParameterType == (int)AuxClasses.Payroll.enums.StaticParameterType.Vam);
             // Only the first item flagged as a housing loan instalment is posted, and only when
             // its value is positive. A missing coding adds an error and skips this line only.
             if (itemLoan != null)
@@ -421,7 +421,7 @@ namespace BLL.Payroll
             }
             #endregion
             //------------------------------------------------------------------
-            var lockedResult = result.Where(p => p.Cost + p.Income > 0);
+            var lockedResult = result.Where(p => p.Bed + p.Bes > 0);
             return lockedResult.ToList();
         }
 
