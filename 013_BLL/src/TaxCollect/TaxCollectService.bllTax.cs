@@ -142,6 +142,82 @@ namespace BLL.TaxCollect
             }
         }
 
+        #region states the screens read
+
+        /// <summary>The stored send state of a sale factor; null when it has none or does not exist.</summary>
+        public static InvoiceSentState? GetSaleFactorInvoiceSentState(Guid saleFactorId)
+        {
+            return (InvoiceSentState?)DB.DataBase.tblSaleFactors.Where(p => p.ID == saleFactorId).Select(p => p.InvoiceSentState).FirstOrDefault();
+        }
+
+        /// <summary>The subject (main, correction, cancellation, return) the sale factor was last sent with; null when none.</summary>
+        public static InvoiceSubject? GetSaleFactorInvoiceSubject(Guid saleFactorId)
+        {
+            return (InvoiceSubject?)DB.DataBase.tblSaleFactors.Where(p => p.ID == saleFactorId).Select(p => p.InvoiceSubject).FirstOrDefault();
+        }
+
+        /// <summary>The stored send state of a return-from-sale factor; null when it has none or does not exist.</summary>
+        public static InvoiceSentState? GetReturnFromSaleFactorInvoiceSentState(Guid returnFactorId)
+        {
+            return (InvoiceSentState?)DB.DataBase.tblSaleFactorReturnFromSales.Where(p => p.ID == returnFactorId).Select(p => p.InvoiceSentState).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Asks the tax service how a sent return-from-sale invoice stands, the way
+        /// CheckHistoryInvoiceInquiry does for a history row, and stores the state and errors on the
+        /// return factor and on its history row of the same tax id.
+        /// </summary>
+        public static CheckInvoiceInquiryModel CheckReturnFromSaleFactorInvoiceInquiry(Guid returnFactorId, string baseUrl, string memoryId, string privateKey, string certificateKey, out List<ErrorCode> errors)
+        {
+            errors = new List<ErrorCode>();
+            var dataBase = DB.DataBase;
+
+            var factor = dataBase.tblSaleFactorReturnFromSales.FirstOrDefault(p => p.ID == returnFactorId);
+            if (factor == null) return new CheckInvoiceInquiryModel("فاکتور پیدا نشد");
+
+            var newPrivateKey = GetPrivateKeyPath(privateKey, out errors);
+            if (errors.Any()) { return null; }
+
+            var api = CreateApi(memoryId, baseUrl, newPrivateKey);
+            if (api == null)
+            {
+                errors.Add(new ErrorCode(EnumErrorCode.ErrorOccuredInConnectingToTaxCollect));
+                return null;
+            }
+
+            CheckInvoiceInquiryModel checkInvoiceInquiryResult;
+            if (!string.IsNullOrWhiteSpace(factor.InvoiceUid))
+                checkInvoiceInquiryResult = ProcessInquiryResult(InquiryInvoiceByUid(api, memoryId, factor.InvoiceUid));
+            else if (!string.IsNullOrWhiteSpace(factor.InvoiceReferenceNumber))
+                checkInvoiceInquiryResult = ProcessInquiryResult(InquiryInvoiceByReference(api, factor.InvoiceReferenceNumber));
+            else
+                checkInvoiceInquiryResult = new CheckInvoiceInquiryModel(LBase.GetString(LanguageResources.FactorDidntReceiveToTaxSystem));
+
+            if (checkInvoiceInquiryResult.Success)
+                factor.InvoiceSentState = (int)InvoiceSentState.Ok;
+            else if (checkInvoiceInquiryResult.Pending)
+                factor.InvoiceSentState = (int)InvoiceSentState.Pending;
+            else
+                factor.InvoiceSentState = checkInvoiceInquiryResult.ObjectResultModel.Error.Any() ? (int)InvoiceSentState.Nok : (int)InvoiceSentState.Ok;
+
+            factor.InvoiceErrors = checkInvoiceInquiryResult.ToString();
+
+            var history = dataBase.tblTaxCollectInvoiceSentHistories
+                .Where(p => p.ReturnSaleFactorID == factor.ID && p.InvoiceTaxId == factor.InvoiceTaxId)
+                .OrderByDescending(p => p.InvoiceSentDateTime)
+                .FirstOrDefault();
+            if (history != null)
+            {
+                history.InvoiceSentState = factor.InvoiceSentState;
+                history.InvoiceErrors = factor.InvoiceErrors;
+            }
+
+            dataBase.SubmitChanges();
+            return checkInvoiceInquiryResult;
+        }
+
+        #endregion
+
         #region invoice header and checks
 
         /// <summary>
