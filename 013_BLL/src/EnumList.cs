@@ -35,7 +35,8 @@ namespace BLL
 			public enum ControlDateToExportSubSystemToDocument
 			{
 				NotCheck,
-				Check
+				Check,
+				SystemDate
 			}
 			public enum ControlOfExpiredProductAction
 			{

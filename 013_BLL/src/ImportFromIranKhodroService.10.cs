@@ -116,7 +116,7 @@ public partial class ImportFromIranKhodroService : BLL.Bases.BaseService, BLL.Ba
             return new List<IranKhodroProductModel>();
         }
     }
-	    public async Task SetReturnInformationAsync(IranKhodroReturnBuyFactorResult factor)
+	    public static async Task SetReturnInformationAsync(IranKhodroReturnBuyFactorResult factor)
     {
         using var client = GetPanelApiClient();
         var requestModel = new

@@ -113,14 +113,14 @@ namespace BLL
                                 .SelectArticles(p => (invoice.GuaranteeInvoiceGroupType == 0 &&
                                                       p.SaleFactorID == invoice.FactorID.GetValueOrDefault() &&
                                                       p.GuaranteeCompanyID.GetValueOrDefault() == invoice.GuaranteeCompanyID.GetValueOrDefault()
-                                                      || invoice.GuaranteeInvoiceGroupType == 1 &&
+                                                      || (int)invoice.GuaranteeInvoiceGroupType == 1 &&
                                                           p.GuaranteeCompanyID.GetValueOrDefault() == invoice.GuaranteeCompanyID.GetValueOrDefault() &&
                                                           p.tblSaleFactor.FactorDate == invoice.FactorDateOrginal.GetValueOrDefault()
                                                       ||
-                                                      invoice.GuaranteeInvoiceGroupType == 2 && invoice.SelectedGuaranteeCompaniesList != null
+                                                      (int)invoice.GuaranteeInvoiceGroupType == 2 && invoice.SelectedGuaranteeCompaniesList != null
                                                         && invoice.SelectedGuaranteeCompaniesList.Contains(p.GuaranteeCompanyID.GetValueOrDefault())
                                                         && p.tblSaleFactor.FactorDate == invoice.FactorDateOrginal.GetValueOrDefault()
-                                                      || invoice.GuaranteeInvoiceGroupType == 3 &&
+                                                      || (int)invoice.GuaranteeInvoiceGroupType == 3 &&
                                                           p.GuaranteeCompanyID.GetValueOrDefault() == invoice.GuaranteeCompanyID.GetValueOrDefault()
                                                       )
                                                       &&

@@ -37,7 +37,7 @@ public partial class ImportFromIranKhodroService : BaseService, IImportFromIranK
 		try
 		{
 			using PanelApiClient panel = GetPanelApiClient();
-			ApiResponse<IranKhodroBaseResultModel> apiResult = await panel.PostAsync<IranKhodroBaseResultModel>(filter: (!importSingleReceiption) ? ((object)new
+			ApiResponse<IranKhodroBaseResultModel> apiResult = await panel.PostAsync<IranKhodroBaseResultModel>(data: (!importSingleReceiption) ? ((object)new
 			{
 				// Both filters request sub-system 14; the single-reception form replaces the date
 				// range with the reception number.
@@ -52,7 +52,7 @@ public partial class ImportFromIranKhodroService : BaseService, IImportFromIranK
 				agencyCode = agencyCode,
 				year = year.ToString(),
 				number = receiptionNumber
-			}), url: IranKhodroUrls.IranKhodroReceptionUrl);
+			}), endpoint: IranKhodroUrls.IranKhodroReceptionUrl);
 			// A failed portal call yields one reception error and nothing is imported.
 			if (!apiResult.IsSuccess)
 			{
@@ -198,7 +198,7 @@ public partial class ImportFromIranKhodroService : BaseService, IImportFromIranK
 		// If fromDate is after toDate nothing is imported and an empty list is returned.
 		while (fromDate.ToShortDateInt() <= toDate.ToShortDateInt())
 		{
-			List<ErrorCode> dayErrors = await ImportReturnBuyFactorsAsync(financialYear, user, fromDate, parentOfPieces, defaultSupplier, defaultWarehouse, controlDateToExportSubSystemToDocument, taxParameterId, discountParameterId, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, progress, bank);
+			List<ErrorCode> dayErrors = await ImportFromIranKhodroReturnBuyFactorsAsync(financialYear, user, parentOfPieces, defaultSupplier, controlDateToExportSubSystemToDocument, defaultWarehouse, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, discountParameterId, taxParameterId, fromDate, progress, bank);
 			// Stops at the first day that reports errors; days before it stay imported and later
 			// days are not attempted.
 			if (dayErrors.Any())

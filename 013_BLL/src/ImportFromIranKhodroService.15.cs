@@ -88,7 +88,7 @@ namespace BLL
                             // new invoices take at least twenty seconds here.
                             Thread.Sleep(2000); //ایران خودرو محدودیت تعداد درخواست در دقیقه رو داره
 
-                            await GetReturnBuyFactorArticlesAsync(item); //خرید کالا
+                            await SetReturnInformationAsync(item); //خرید کالا
 
                             // The discount parameter is looked up once, only when the first
                             // invoice with a discount appears. If it is not found, the whole
@@ -189,7 +189,7 @@ namespace BLL
 
                                 // Every product sharing this barcode gets the same tax code.
                                 var productsWithBarcode = products.Where(p => p.Barcode == barcode).ToList(); //دستکرد موجودی ها یا انواع مختلف برای هر محصول
-                                productsWithBarcode.ForEach(p => p.TaxId = taxId);
+                                productsWithBarcode.ForEach(p => p.ProductTaxId = taxId);
                                 errors.AddRange(_productService.UpdateProductsTaxId(productsWithBarcode)); //به روز رسانی کد های مالیاتی
 
                                 // Update errors are collected, and the method returns at the first

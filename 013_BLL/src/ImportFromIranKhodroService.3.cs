@@ -1,4 +1,5 @@
 using BLL.AuxClasses.Warehouse;
+using Resource.CommonClass;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.CustomClass;

@@ -78,7 +78,7 @@ namespace BLL
                     }
                     else
                     {
-                        codingForBuyer = codingCache.Where(p => p.Code == _codingForProductBuyer.ToString()).FirstOrDefault();
+                        codingForBuyer = codingCache.Where(p => p.CodingCode == _codingForProductBuyer.ToString()).FirstOrDefault();
                         if (codingForBuyer == null)
                         {
                             codingForBuyer = Coding.SuggestChild(_codingForProductBuyer, buyerFullName, codingCache);
@@ -98,7 +98,7 @@ namespace BLL
                         }
                         else
                         {
-                            codingForBilling = codingCache.Where(p => p.Code == _codingForProductBuyerBilling.ToString()).FirstOrDefault();
+                            codingForBilling = codingCache.Where(p => p.CodingCode == _codingForProductBuyerBilling.ToString()).FirstOrDefault();
                             if (codingForBilling == null)
                             {
                                 codingForBilling = Coding.SuggestChild(_codingForProductBuyerBilling.Value, buyerFullName, codingCache);
@@ -277,7 +277,7 @@ namespace BLL
                                                                                           , (long)article.UnitPrice
                                                                                           , user, parentOfPieces.UseParameterA, parentOfPieces.UseParameterB, parentOfPieces.UseParameterC, parentOfPieces.UseParameterD, parentOfPieces.UseParameterE
                                                                                           , parentOfPieces.ParameterAValue, parentOfPieces.ParameterBValue, parentOfPieces.ParameterCValue, parentOfPieces.ParameterDValue, parentOfPieces.ParameterEValue, null, parentOfPieces.UseCodingFromSetting,
-                                                                                           productLevels: productLevels, products: products));
+                                                                                           cacheOfProductLevels: productLevels, cacheOfProducts: products));
                     // An error from creating the unit or the product aborts the whole invoice, so
                     // no partial invoice is saved. Units and products created earlier in the loop
                     // stay in the database and in the caches.

@@ -211,7 +211,7 @@ namespace BLL
                         // The account is matched by its title equal to the full name. Otherwise a
                         // child is suggested under codingForProductBuyer and added to the cache,
                         // so the next invoice for the same customer reuses it.
-                        codingBuyer = codingCache.Where(p => p.Title == buyerFullName).FirstOrDefault();
+                        codingBuyer = codingCache.Where(p => p.Name == buyerFullName).FirstOrDefault();
                         if (codingBuyer == null)
                         {
 
@@ -242,7 +242,7 @@ namespace BLL
                             // This uses the same title lookup as the buyer account, so it can
                             // return the very coding picked for codingBuyer when one with the
                             // customer's full name exists.
-                            codingBuyerBilling = codingCache.Where(p => p.Title == buyerFullName).FirstOrDefault();
+                            codingBuyerBilling = codingCache.Where(p => p.Name == buyerFullName).FirstOrDefault();
                             if (codingBuyerBilling == null)
                             {
                                 codingBuyerBilling = Coding.SuggestChild(codingForProductBuyerBilling.Value, buyerFullName, codingCache);

@@ -73,7 +73,7 @@ namespace BLL
 
                         var commodity = new IranKhodroCommoditiesToImport(title, partNo, titleWithoutCode, count,
                             sellPrice, groupCode, totalSellPrice,
-                            totalPurchasePrice, commodityTypeCode, afterDiscountPrice);
+                            totalPurchasePrice, commodityTypeCode, afterDiscountPrice) { Title = title, PartNo = partNo };
 
                         // Franchise is looked up only when column 22 is non-null; otherwise
                         // FranchisePercent keeps whatever the constructor set. Each lookup is a

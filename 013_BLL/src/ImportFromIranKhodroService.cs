@@ -17,6 +17,8 @@ using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Import.IranKhodro;
 using BLL.AuxClasses.Warehouse;
 using static BLL.CustomClass.Extensions;
+using DNTPersianUtils.Core;
+using Resource.CommonClass;
 
 namespace BLL
 {
@@ -181,15 +183,15 @@ namespace BLL
             // The caches are loaded once, before the loop, and the loop extends them. A group,
             // unit or product created for one row is found again for later rows, so no duplicate
             // is inserted.
-            var groupCache = ProductGroup.CacheMainGroup();
+            var groupCache = ProductGroup.GetAll();
 
-            var measurementCache = MeasurementUnitOfProduct.GetForCache();
+            var measurementCache = MeasurementUnitOfProduct.SelectAllSimple(DB.DataBase);
 
             var productLevelsCache
-                = ProductLevel.GetAuxProductLevelSimpleForCache(parentOfPieces.ID);
+                = ProductLevel.SelectAllSimple(DB.DataBase);
 
             var productsCache
-                = Product.GetAuxProductSimpleForCache(parentOfPieces.ID, '/');
+                = ProductService.SelectAllSimple();
 
             // current starts at 0 and, once passed by value, goes up only for newly created
             // products. Progress may therefore stop short of total when rows already exist.
@@ -325,7 +327,7 @@ namespace BLL
                             financialYear.ID,
                             group.Name,
                             group.ID,
-                            out tblProductGroup tblProductGroup, true));
+                            out var tblProductGroup, true));
                         groupCache.Add(group);
                     }
 
@@ -372,7 +374,7 @@ namespace BLL
                         parentOfPieces.UseParameterE, parentOfPieces.ParameterAValue,
                         parentOfPieces.ParameterBValue, parentOfPieces.ParameterCValue, parentOfPieces.ParameterDValue,
                         parentOfPieces.ParameterEValue, null, parentOfPieces.UseCodingFromSetting,
-                        productLevels: productLevelsCache, products: productsCache));
+                        cacheOfProductLevels: productLevelsCache, cacheOfProducts: productsCache));
 
                     // The new product is added to the cache so that a later row with the same
                     // barcode in this run is seen as existing.
@@ -691,7 +693,7 @@ namespace BLL
                             GuaranteeBaseTitleId = guaranteeCompanyForPiecesID,
                             ReceptionDate = Convert.ToDateTime(controlDateToExportSubSystemToDocument ==
                                                                ControlDateToExportSubSystemToDocument.SystemDate
-                                ? DateTime.Now.GetPersianDate()
+                                ? DateTime.Now.ToShortPersianDateString()
                                 : insertdate),
                             ReceptionCode = agencyCode + "-" + receptionNumber,
                             IgnoreKilometer = false,
@@ -743,7 +745,7 @@ namespace BLL
                                 var receptionTypeID = receptionTypeFreeID;
                                 var isCollective = false;
 
-                                tblReception tblReception;
+                                tblReceiption tblReception;
 
                                 // A reception is looked up by its code, which is the agency code
                                 // joined to the reception number, within the financial year. An
@@ -819,7 +821,7 @@ namespace BLL
                                         var receptionTypeID = receptionTypeFreeID;
                                         var isCollective = false;
 
-                                        tblReception tblReception;
+                                        tblReceiption tblReception;
 
                                         var existsReceptions = _receptionService.Get
                                             (financialYear, p => p.Code == reception.ReceptionCode);
@@ -870,7 +872,7 @@ namespace BLL
                                             guaranteeCompanyEmdadKhodroForWagesID;
                                         var receptionTypeID = receptionTypeFreeID;
 
-                                        tblReception tblReception;
+                                        tblReceiption tblReception;
 
                                         var existsReceptions = _receptionService.Get(
                                             financialYear,
@@ -1209,7 +1211,7 @@ namespace BLL
                     //  تعداد تعمیرشده
                     Quantity = ConvertToDouble(qty),
                     //  تعداد تعویضی
-                    ReplacementQuantity = replaceqty.ToInt(),
+                    ReplacementQuantity = replaceqty.To<int>(),
                     ConvertFactor = ConvertToDouble(pakrspan),
                     Price = ConvertToDouble(totalprice),
                     DiscountQuantity = ConvertToDouble(qty),

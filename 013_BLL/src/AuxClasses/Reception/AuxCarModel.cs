@@ -6,7 +6,7 @@ namespace BLL.AuxClasses.Reception
     /// <summary>
     /// نمایش دهنده یک مدل خودرو
     /// </summary>
-    public class AuxCarModel
+    public partial class AuxCarModel
     {
         /// <summary>
         /// ID, Code and Name have internal setters, so outside the assembly a car model is

@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Sale
     /// <summary>
     /// The few columns of a product buyer that the imports keep in memory to match buyers.
     /// </summary>
-    public class AuxProductBuyerSimple
+    public partial class AuxProductBuyerSimple
     {
         public Guid ID { get; set; }
         public string Name { get; set; }

@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.IranKhodro
     /// <summary>
     /// One part used in a service reception, prepared for import into the application.
     /// </summary>
-    public class IranKhodroCommoditiesToImport
+    public partial class IranKhodroCommoditiesToImport
     {
         public IranKhodroCommoditiesToImport(string commodityCode, string commodityTitle, string brand, int iranKhodroGuaranteeState, decimal count, string measurement, decimal fee, decimal totalPrice, int state, string description)
         {

@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.IranKhodro
     /// <summary>
     /// One labour line of a service reception, prepared for import.
     /// </summary>
-    public class IranKhodroLaborsToImport
+    public partial class IranKhodroLaborsToImport
     {
         public IranKhodroLaborsToImport(string laborCode, string laborTitle, int garanteeState, decimal priceToPay,
             string contractor, int state, string description)

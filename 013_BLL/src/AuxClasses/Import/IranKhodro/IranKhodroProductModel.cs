@@ -3,7 +3,7 @@ namespace BLL.AuxClasses.Import.IranKhodro
     /// <summary>
     /// Flat product record built in code, not deserialised.
     /// </summary>
-    public class IranKhodroProductModel
+    public partial class IranKhodroProductModel
     {
         public IranKhodroProductModel(string barcode, string name, string measurement, string group, decimal mojoodi,
             decimal buyPrice, decimal salePrice)

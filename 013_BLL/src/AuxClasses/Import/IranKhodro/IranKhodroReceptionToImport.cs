@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.IranKhodro
     /// <summary>
     /// A whole repair reception assembled for import, with header fields fixed at construction.
     /// </summary>
-    public class IranKhodroReceptionToImport
+    public partial class IranKhodroReceptionToImport
     {
         /// <summary>
         /// Every header field is set here; the header properties are read-only afterwards.
@@ -46,7 +46,7 @@ namespace BLL.AuxClasses.Import.IranKhodro
         }
 
         public long Code { get; }
-        public string ReceptionCode { get; }
+        public string ReceptionCode { get; set; }
         /// <summary>
         /// Held as a long number rather than DateTime, so the caller defines and parses its format.
         /// </summary>
