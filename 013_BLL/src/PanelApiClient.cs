@@ -10,7 +10,7 @@ namespace BLL
     /// Wraps one HttpClient whose default headers carry the auth token and session cookie, so every
     /// request sent through this instance shares them.
     /// </summary>
-    public class PanelApiClient : IDisposable
+    public partial class PanelApiClient : IDisposable
     {
         private readonly HttpClient _httpClient;
         private readonly PanelCryptoHelper _crypto;

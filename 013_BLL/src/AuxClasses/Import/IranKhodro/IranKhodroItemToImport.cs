@@ -50,6 +50,10 @@ namespace BLL.AuxClasses.Import.IranKhodro
         public string ReasonName { get; set; }
         public string KolCode { get; set; }
         public string KolName { get; set; }
+        /// <summary>
+        /// The guarantee's franchise share in percent, once looked up; 0 otherwise.
+        /// </summary>
+        public decimal FranchisePercent { get; set; }
     }
 
     /// <summary>
