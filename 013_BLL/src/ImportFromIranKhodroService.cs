@@ -752,7 +752,7 @@ namespace BLL
                                 // existing one is reused and never inserted a second time, so
                                 // running the import again does not duplicate receptions.
                                 var existsReceptions = _receptionService.Get 
-                                    (financialYear, p => p.Code == reception.ReceptionCode);
+                                    (financialYear, p => p.ReceiptionNumber == reception.ReceptionCode);
 
                                 if (existsReceptions.Count() == 0)
                                 {
@@ -824,7 +824,7 @@ namespace BLL
                                         tblReceiption tblReception;
 
                                         var existsReceptions = _receptionService.Get
-                                            (financialYear, p => p.Code == reception.ReceptionCode);
+                                            (financialYear, p => p.ReceiptionNumber == reception.ReceptionCode);
 
                                         if (existsReceptions.Count() == 0)
                                         {
@@ -876,7 +876,7 @@ namespace BLL
 
                                         var existsReceptions = _receptionService.Get(
                                             financialYear,
-                                            p => p.Code == reception.ReceptionCode);
+                                            p => p.ReceiptionNumber == reception.ReceptionCode);
 
                                         if (existsReceptions.Count() == 0)
                                         {

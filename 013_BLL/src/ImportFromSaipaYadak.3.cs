@@ -178,7 +178,7 @@ namespace BLL
                 else
                 {
                     codingForProductBuyerObj =
-                        codingCache.Where(p => p.ParentID == codingForProductBuyer && p.CodingName == (reception.ownerFirstName + " " + reception.ownerLastName)).FirstOrDefault();
+                        codingCache.Where(p => p.ParentID == codingForProductBuyer && p.Name == (reception.ownerFirstName + " " + reception.ownerLastName)).FirstOrDefault();
 
                     if (codingForProductBuyerObj == null)
                     {
@@ -202,7 +202,7 @@ namespace BLL
                     else
                     {
                         codingForProductBuyerBillingObj =
-                            codingCache.Where(p => p.ParentID == codingForProductBuyerBilling && p.CodingName == (reception.ownerFirstName + " " + reception.ownerLastName)).FirstOrDefault();
+                            codingCache.Where(p => p.ParentID == codingForProductBuyerBilling && p.Name == (reception.ownerFirstName + " " + reception.ownerLastName)).FirstOrDefault();
                         if (codingForProductBuyerBillingObj == null)
                         {
                             codingForProductBuyerBillingObj = _codingService.SuggestChild(codingForProductBuyerBilling.Value, reception.ownerFirstName + " " + reception.ownerLastName);
@@ -321,7 +321,7 @@ namespace BLL
                     factor.FactorNumber = reception.receptionNo;
                     factor.ReceiptionID = receptionJustCreatedTuple.ID;
                     factor.ReceptionNumber = reception.receptionNo;
-                    factor.FactorType = (int)SaleFactorTypeEnums.Wage;
+                    factor.FactorType = (int)FactorTypeEnum.ImportFromSaipa;
 
                     // Labour, sublet and commodity lines all append to the same invoice and error
                     // list; their order matters only for the commodity loop, which must carry the

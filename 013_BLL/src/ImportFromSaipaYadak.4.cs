@@ -120,9 +120,9 @@ namespace BLL
 
                     , null
                     , parentOfExternal.UseCodingFromSetting
-                    , productLevels: productLevelsCache
-                    , products: productsCache
-                    , measurements: measurementsCache
+                    , cacheOfProductLevels: productLevelsCache
+                    , cacheOfProducts: productsCache
+                    , cacheOfMeasurements: measurementsCache
 
                 ));
 
@@ -316,9 +316,9 @@ namespace BLL
 
                     , null
                     , parentOfWages.UseCodingFromSetting
-                    , productLevels: productLevelsCache
-                    , products: productsCache
-                    , measurements: measurementsCache
+                    , cacheOfProductLevels: productLevelsCache
+                    , cacheOfProducts: productsCache
+                    , cacheOfMeasurements: measurementsCache
 
                 ));
 
@@ -354,7 +354,7 @@ namespace BLL
                     codingRow = codingCache.Where(p => p.ID == contractorCodingID).FirstOrDefault();
                 else
                 {
-                    codingRow = codingCache.Where(p => p.ParentID == contractorCodingID && p.Title.Equals(contractorFirstName + @" " + contractorLastName)).FirstOrDefault();
+                    codingRow = codingCache.Where(p => p.ParentID == contractorCodingID && p.Name.Equals(contractorFirstName + @" " + contractorLastName)).FirstOrDefault();
                     if (codingRow == null)
                     {
                         // A child account is created only when none with that title exists under
@@ -375,7 +375,7 @@ namespace BLL
                         codingCostForContractorRow = codingCache.Where(p => p.ID == codingCostForContractor.Value).FirstOrDefault();
                     else
                     {
-                        codingCostForContractorRow = codingCache.Where(p => p.ParentID == codingCostForContractor.Value && p.Title.Equals(contractorFirstName + @" " + contractorLastName)).FirstOrDefault();
+                        codingCostForContractorRow = codingCache.Where(p => p.ParentID == codingCostForContractor.Value && p.Name.Equals(contractorFirstName + @" " + contractorLastName)).FirstOrDefault();
                         if (codingCostForContractorRow == null)
                         {
                             codingCostForContractorRow = _codingService.SuggestChild(codingCostForContractor.Value, contractorFirstName + @" " + contractorLastName);
@@ -393,7 +393,7 @@ namespace BLL
                         codingForIncomeForContractorRow = codingCache.Where(p => p.ID == codingIncomeForContractor.Value).FirstOrDefault();
                     else
                     {
-                        codingForIncomeForContractorRow = codingCache.Where(p => p.ParentID == codingIncomeForContractor.Value && p.Title.Equals(contractorFirstName + @" " + contractorLastName)).FirstOrDefault();
+                        codingForIncomeForContractorRow = codingCache.Where(p => p.ParentID == codingIncomeForContractor.Value && p.Name.Equals(contractorFirstName + @" " + contractorLastName)).FirstOrDefault();
                         if (codingForIncomeForContractorRow == null)
                         {
                             codingForIncomeForContractorRow = _codingService.SuggestChild(codingIncomeForContractor.Value, contractorFirstName + @" " + contractorLastName);

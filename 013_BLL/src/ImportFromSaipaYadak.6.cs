@@ -118,7 +118,7 @@ namespace BLL
 						// Without a fixed coding, an existing coding whose title equals the full
 						// name is reused. Otherwise a child is suggested under the configured
 						// parent.
-						productBuyerCodingForBuyer = codingCache.Where(p => p.Title == buyerFullName).FirstOrDefault();
+						productBuyerCodingForBuyer = codingCache.Where(p => p.Name == buyerFullName).FirstOrDefault();
 						if (productBuyerCodingForBuyer == null)
 						{
 							productBuyerCodingForBuyer = Coding.SuggestChild(codingForProductBuyer, buyerFullName, codingCache);
@@ -139,7 +139,7 @@ namespace BLL
 						}
 						else
 						{
-							productBuyerCodingForBuyingKharj = codingCache.Where(p => p.Title == buyerFullName).FirstOrDefault();
+							productBuyerCodingForBuyingKharj = codingCache.Where(p => p.Name == buyerFullName).FirstOrDefault();
 							if (productBuyerCodingForBuyingKharj == null)
 							{
 								productBuyerCodingForBuyingKharj = Coding.SuggestChild(codingForProductBuyerBilling.Value, buyerFullName, codingCache);
@@ -235,7 +235,7 @@ namespace BLL
 				tblUserCreator = user,
 
 				FactorNumber = ((long)commodityFactor.wareHouseDocHeaderNum).ToString(),
-				SaleFactorTypeID = SaleFactorType.InternalSale,
+				SaleFactorTypeID = BLLCommon.SaleFactorType.InternalSale,
 				IsActive = true,
 				InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
 				ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),

@@ -33,7 +33,7 @@ namespace BLL
 
                 if (taxId != null) //کد سایپا دارد
                 {
-                    unUpdates.ForEach(x => x.TaxId = taxId);
+                    unUpdates.ForEach(x => x.ProductTaxId = taxId);
                     ListErr.AddRange(_productService.UpdateProductsTaxId(unUpdates));
                 }
 

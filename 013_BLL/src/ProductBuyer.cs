@@ -14,7 +14,7 @@ namespace BLL
     /// Buyer queries. tblProductBuyer holds no company of its own; a buyer belongs to the company
     /// of its group, so the methods that take a tblFinancialYear read only its CompanyID.
     /// </summary>
-    public class ProductBuyer : BaseService, IProductBuyerService
+    public partial class ProductBuyer : BaseService, IProductBuyerService
     {
         public ProductBuyer(IUnitOfWork<DataBaseDataContext> unitOfWork)
             : base(unitOfWork)

@@ -18,7 +18,7 @@ namespace BLL
 	using BLL.Bases.Services;
 	using BLL.Models.Reports;
 
-	public class Reception : BaseService, BLL.Bases.Services.IReceptionService
+	public partial class Reception : BaseService, BLL.Bases.Services.IReceptionService
 	{
 		#region Fields
 

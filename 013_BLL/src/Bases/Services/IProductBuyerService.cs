@@ -18,6 +18,11 @@ namespace BLL.Bases.Services
         /// </summary>
         List<string> SelectAllCode();
 
+        /// <summary>
+        /// Every buyer in the table (a deleted buyer leaves the table).
+        /// </summary>
+        List<tblProductBuyer> GetAllNotDeleted();
+
         List<AuxProductBuyerSimple> SelectAllSimpleAsNoTracking();
 
         tblProductBuyer FirstOrDefault2(Expression<Func<tblProductBuyer, bool>> expr);

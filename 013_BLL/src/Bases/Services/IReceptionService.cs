@@ -21,6 +21,11 @@ namespace BLL.Bases.Services
         tblReceiption FirstOrDefault2(Expression<Func<tblReceiption, bool>> expr);
 
         /// <summary>
+        /// The receptions of the financial year (by reception date) that the condition picks.
+        /// </summary>
+        IQueryable<tblReceiption> Get(tblFinancialYear financialYear, Expression<Func<tblReceiption, bool>> expr);
+
+        /// <summary>
         /// A null currentReceptionId inserts a new reception and a value updates it; the owner
         /// buyer is created or reused, and both the reception and the buyer are returned as out
         /// values.
