@@ -19,6 +19,11 @@ namespace BLL
     internal static class ResourceStrings { internal static string Get(int n) => HiddenString.Of(n); }
 }
 
+namespace Resource
+{
+    internal static class CommonMessage_New { internal static string getStr(int n) => BLL.HiddenString.Of(n); }
+}
+
 namespace BLL.LINQ
 {
     internal static class StringDecoder { internal static string Decode(int n) => BLL.HiddenString.Of(n); }

@@ -109,7 +109,7 @@ namespace BLL
                     LastName = productBuyer.LastName,
                     GenderID = GenderType.Male,
                     NationalCode = productBuyer.NationalCode,
-                    PersonTypeID = (int)BLLCommon.EnumList.PersonType.Personal,
+                    PersonTypeID = (int)BLLCommon.EnumList.PersonType.Real,
                     PersonGroupID = Person.FirstOrDefaultGroup(dataBase).ID,
                 };
 
@@ -129,7 +129,7 @@ namespace BLL
                     Email = productBuyer.Mail,
                     Address = productBuyer.Address,
                     ZipCode = productBuyer.PostalCode,
-                    PersonTypeID = (int)BLLCommon.EnumList.PersonType.Personal,
+                    PersonTypeID = (int)BLLCommon.EnumList.PersonType.Real,
                     Other_System_id = productBuyer.ID,
                     Code = productBuyer.Code,
                 };
