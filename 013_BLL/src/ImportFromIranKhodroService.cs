@@ -88,8 +88,8 @@ namespace BLL
 
         public static string Token { get; set; }
 
-        // https://b2b.jalrovia.ir
-        private const string BaseUrl = "https://b2b.jalrovia.ir";
+        // https://b2b.jalrovia.ir; the panel's address is a setting.
+        private static string BaseUrl => Properties.Settings.Default.IranKhodroPanelUrl;
 
         private static PanelApiClient GetPanelApiClient()
         {
