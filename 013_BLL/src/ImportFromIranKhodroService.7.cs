@@ -62,11 +62,10 @@ namespace BLL
              Action<int, int, string, string> progress = null,
              DataBaseDataContext bank = null)
         {
-            // This runs the synchronous import on a thread-pool thread. Any bank passed in is then
-            // used from that thread, and a LINQ to SQL DataContext must not be used from several
-            // threads at once.
-            return await Task.Run(() => ImportCommodityReturnFactor(
+            // The date-range import: every return invoice of the range, one at a time.
+            return await ImportCommodityReturnFactorsAsync(
                 financialYear,
+                bank,
                 user,
                 year,
                 fromDate,
@@ -75,7 +74,6 @@ namespace BLL
                 controlDateToExportSubSystemToDocument,
                 acceptDuplicateNumber,
                 defaultproductBuyerId,
-                defaultWarehouseId,
                 productBuyerDefaultActiveState,
                 productBuyerFixCodingForProductBuyer,
                 productBuyerFixCodingForProductBuyerBilling,
@@ -99,9 +97,8 @@ namespace BLL
                 codingForProductBuyerBilling,
                 codingForProductBuyer,
                 productBuyerCodeCanBeDuplicate,
-                progress,
-                bank
-                ));
+                defaultWarehouseId,
+                progress);
         }
         /// <summary>
         /// This builds one sale-return invoice from one maker invoice's articles. A buyer is
