@@ -75,7 +75,7 @@ namespace BLL
         /// The reply as it comes: the execution status ("SUCCESS" when the service did the work)
         /// and the rows as XML text.
         /// </summary>
-        private class PanelXmlReply
+        public class PanelXmlReply
         {
             public string Execution { get; set; }
             public string Result { get; set; }
