@@ -49,12 +49,12 @@ namespace BLL {
             if (chequeReceivedOperation.tblChequeReceivedOperationArticles.Any(p => p.tblCodingBes.IsChild == false)) {
                 errorCodeList.Add(item: new ErrorCode(enumDesc: EnumErrorCode.ChequeReceiveOperation_SelectedCodingBesIsInvalid));
             }
-            // Codings of the cost-center type are rejected, and so is any cost-center ID. This
+            // Codings that carry cost centers are rejected, and so is any cost-center ID. This
             // operation never carries cost centers on either side.
-            if (chequeReceivedOperation.tblChequeReceivedOperationArticles.Any(p => p.Bed_tblCodingType == (int)BLLCommon.EnumList.CodingType.HasCostCenter)) {
+            if (chequeReceivedOperation.tblChequeReceivedOperationArticles.Any(p => p.tblCodingBed.HasCostCenter)) {
                 errorCodeList.Add(item: new ErrorCode(enumDesc: EnumErrorCode.ChequeReceiveOperation_SelectedCodingBedHasCostCenter));
             }
-            if (chequeReceivedOperation.tblChequeReceivedOperationArticles.Any(p => p.Bes_tblCodingType == (int)BLLCommon.EnumList.CodingType.HasCostCenter)) {
+            if (chequeReceivedOperation.tblChequeReceivedOperationArticles.Any(p => p.tblCodingBes.HasCostCenter)) {
                 errorCodeList.Add(item: new ErrorCode(enumDesc: EnumErrorCode.ChequeReceiveOperation_SelectedCodingBesHasCostCenter));
             }
             if (chequeReceivedOperation.tblChequeReceivedOperationArticles.Any(p => p.Bed_CostCenterID.HasValue)) {

@@ -162,12 +162,12 @@ namespace BLL
                     // With no contracts stored, the first blank number is the current Shamsi date
                     // string. Later contracts then continue numerically from it through the Max+1
                     // rule above.
-                    ContractNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                    ContractNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                 }
 
                 if (string.IsNullOrEmpty(AmendmentNumber) && _tblSaleContract != null)
                 {
-                    AmendmentNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                    AmendmentNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                 }
 
                 // With an empty table the first contract gets index 1, even when the call is for
@@ -392,7 +392,7 @@ namespace BLL
                     // one.
                     if (Select(bank).Count() == 0)
                     {
-                        ContractNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                        ContractNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                     }
                     else
                     {
@@ -408,7 +408,7 @@ namespace BLL
                     {
                         if (Select(bank).Count() == 0)
                         {
-                            AmendmentNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                            AmendmentNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                         }
                         else
                         {
