@@ -36,10 +36,10 @@ namespace BLL
         {
             if (isPlan)
             {
-                return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductID && w.ExhibitorContractClearingPlanID == w.ExhibitorContractClearingPlanID && w.IsValueMode == (saleFactorArticlesElement.CostAmount == 0 || w.IsValueMode)).OrderBy(w => w.tblExhibitorContractClearingPlanHeader.CreateDateTime).FirstOrDefault();
+                return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductId && w.ExhibitorContractClearingPlanID == w.ExhibitorContractClearingPlanID && w.IsValueMode == (saleFactorArticlesElement.Price == 0 || w.IsValueMode)).OrderBy(w => w.tblExhibitorContractClearingPlanHeader.CreateDateTime).FirstOrDefault();
             }
 
-            return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductID && w.ExhibitorContractClearingPlanID == null && w.IsValueMode == (saleFactorArticlesElement.CostAmount == 0 || w.IsValueMode)).OrderBy(w => w.FromValue).FirstOrDefault();
+            return source.Where(w => w.ProductID == saleFactorArticlesElement.ProductId && w.ExhibitorContractClearingPlanID == null && w.IsValueMode == (saleFactorArticlesElement.Price == 0 || w.IsValueMode)).OrderBy(w => w.FromValue).FirstOrDefault();
         }
 
         /// <summary>
@@ -58,24 +58,24 @@ namespace BLL
             {
                 decimal priceRemainder = newPrice;
                 // Levels with no parameters simply leave the price unchanged.
-                List<tblSaleParametersAssign> orderParameters = parameters?.Where(w => w.Priority == priority)?.ToList();
+                List<tblSaleParametersAssign> orderParameters = parameters?.Where(w => w.tblSaleParameter.PriorityCalculation == priority)?.ToList();
                 if (orderParameters != null)
                 {
                     foreach (tblSaleParametersAssign item in orderParameters)
                     {
-                        var eachParameterOrder = articleParameters.FirstOrDefault(w => w.SaleParameterID == item.SaleParameterID);
+                        var eachParameterOrder = articleParameters.FirstOrDefault(w => w.SaleParametersAssignID == item.ID);
                         if (eachParameterOrder != null)
                         {
                             decimal price = new decimal();
                             decimal param = new decimal();
                             if (item.tblSaleParameter.ParametersTypeID == BLLCommon.ParametersType.Percent)
                             {
-                                param = eachParameterOrder.BaseParamPercentOrRialOrOrderQuantityValue;
+                                param = (decimal)eachParameterOrder.BaseParamPercentOrRialOrOrderQuantityValue;
                                 price = priceRemainder * param / 100;
                             }
                             else
                             {
-                                param = eachParameterOrder.BaseParamValue;
+                                param = (decimal)eachParameterOrder.BaseParamValue;
                                 price = param;
                             }
                             newPrice += (item.tblSaleParameter.ParametersActionID == BLLCommon.ParametersAction.Decremental ? (-price) : price);
@@ -99,24 +99,24 @@ namespace BLL
                 // Snapshot taken before this priority's parameters so percentages at the same
                 // level share one base.
                 decimal priceRemainder = newPrice;
-                List<tblSaleParametersAssign> orderParameters = parameters?.Where(w => w.Priority == priority)?.ToList();
+                List<tblSaleParametersAssign> orderParameters = parameters?.Where(w => w.tblSaleParameter.PriorityCalculation == priority)?.ToList();
                 if (orderParameters != null)
                 {
                     foreach (tblSaleParametersAssign item in orderParameters)
                     {
-                        var eachParameterOrder = articleParameters.FirstOrDefault(w => w.SaleParameterID == item.SaleParameterID);
+                        var eachParameterOrder = articleParameters.FirstOrDefault(w => w.SaleParametersAssignID == item.ID);
                         if (eachParameterOrder != null)
                         {
                             decimal price = new decimal();
                             decimal param = new decimal();
                             if (item.tblSaleParameter.ParametersTypeID == BLLCommon.ParametersType.Percent)
                             {
-                                param = eachParameterOrder.BaseParamPercentOrRialOrOrderQuantityValue;
+                                param = (decimal)eachParameterOrder.BaseParamPercentOrRialOrOrderQuantityValue;
                                 price = priceRemainder * param / 100;
                             }
                             else
                             {
-                                param = eachParameterOrder.BaseParamValue;
+                                param = (decimal)eachParameterOrder.BaseParamValue;
                                 price = param;
                             }
                             newPrice += (item.tblSaleParameter.ParametersActionID == BLLCommon.ParametersAction.Decremental ? (-price) : price);
