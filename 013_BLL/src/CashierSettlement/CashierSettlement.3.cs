@@ -16,7 +16,7 @@ namespace BLL.CashierSettlement
         /// </summary>
         public static CashierSettlementForDisplay CashierSettlementForDisplayInNewMode(Guid userId, List<CashierSettlementReportForDisplay> listCashierSettlement, long startDateTime, long endDateTime, Guid? roundCodingId, out List<ErrorCode> errors)
         {
-            var db = DataBase.DB.DataBase;
+            var db = DB.DataBase;
             errors = new List<ErrorCode>();
 
             //این محاسبات برای تسویه حساب مالی
@@ -54,7 +54,7 @@ namespace BLL.CashierSettlement
             // and 80,000 paid back give 420,000.
             if (allSaleFactor.Any(p => p.CashReceivedID != null) || allReturnSaleFactor.Any(p => p.CashPaymentID != null))
             {
-                var sumSact = allSaleFactor.Sum(p => p.tblCashReceived?.SumBes ?? 0);
+                var sumSact = allSaleFactor.Sum(p => p.tblCashReceived?.SumBed ?? 0);
                 var sumPastAnd = allReturnSaleFactor.Sum(p => p.tblCashPayment?.SumBes ?? 0);
                 result.Articles.Add(new ClearingArticleDisplay(Guid.Empty, sumSact - sumPastAnd, ClearingArticleType.Cash, null));
             }
@@ -70,7 +70,7 @@ namespace BLL.CashierSettlement
             foreach (var item in listBankPayment)
             {
                 //اگر در لیست بالا هستند، که مقدارشان عوض شود و اگر نیستند اضافه شوند. این برای گروه بندی حساب  است
-                var exist = result.Articles.FirstOrDefault(p => p.Coding == (item.tblCoding?.Name ?? String.Empty));
+                var exist = result.Articles.FirstOrDefault(p => p.Name == (item.tblCoding?.Name ?? String.Empty));
                 if (exist != null)
                 {
                     // Netting the return here keeps one line per account; e.g. 300,000 received
@@ -108,7 +108,7 @@ namespace BLL.CashierSettlement
             {
                 // A zero or negative article price marks a value-based card; the card's own price
                 // is used for that article instead.
-                result.Articles.Add(new ClearingArticleDisplay(item.Key.ID, item.Sum(p => p.Price <= 0 ? p.tblGiftCard.Price : p.Price), ClearingArticleType.OnlineGiftCard, item.Key.tblGiftCardHeader.Name + " به مبلغ " + (item.Key.Price <= 0 ? " ارزشی " : item.Key.Price.ToString().ToCurency() + " ریال "), item.Key.tblGiftCardHeader.BedCodingForClearingID));
+                result.Articles.Add(new ClearingArticleDisplay(item.Key.ID, item.Sum(p => p.Price <= 0 ? p.tblGiftCard.Price : p.Price), ClearingArticleType.GiftCard, item.Key.tblGiftCardHeader.Name + " به مبلغ " + (item.Key.Price <= 0 ? " ارزشی " : item.Key.Price.ToString().ToCurency() + " ریال "), item.Key.tblGiftCardHeader.BedCodingForClearingID));
             }
             #endregion
 
@@ -131,7 +131,7 @@ namespace BLL.CashierSettlement
                     // Matching is by the label text, so this label must stay identical to the one
                     // built for sales above or returns stop netting.
                     var exist = result.Articles.FirstOrDefault(p =>
-                        p.Coding == "تسهیم با فروشنده " + factorGroup.Key.Name + " " + factorGroup.Key.LastName);
+                        p.Name == "تسهیم با فروشنده " + factorGroup.Key.Name + " " + factorGroup.Key.LastName);
                     if (exist != null)
                     {
                         exist.OriginalPrice -= factorGroup.Sum(p => p.Creadit);
@@ -168,7 +168,7 @@ namespace BLL.CashierSettlement
                     return new CashierSettlementForDisplay();
                 }
                 // At most one rounding line exists, so return rounding is netted into it.
-                var exist = result.Articles.FirstOrDefault(p=>p.ClearingArticleType==ClearingArticleType.IgnorePrice);
+                var exist = result.Articles.FirstOrDefault(p=>p.Type==ClearingArticleType.IgnorePrice);
                 if (exist != null)
                 {
                     exist.OriginalPrice -= allReturnSaleFactor.Sum(p => p.IgnorePrice);

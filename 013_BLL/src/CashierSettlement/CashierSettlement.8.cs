@@ -43,7 +43,7 @@ namespace BLL.CashierSettlement
                 // The out parameter is overwritten on each call, so after the loops error holds
                 // only the last conversion's errors, and the IDNotFound list created above is
                 // replaced.
-                result.AddRange(LINQ.NewSaleFactor.ConvertToDocumentArticles(sale, documentId, out error
+                result.AddRange(NewSaleFactor.ConvertToDocumentArticles(sale, documentId, out error
                 , complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId, staticParameterCCodingId, staticParameterDCodingId,
                     guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID,
                                     freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID, true, true));
@@ -60,7 +60,7 @@ namespace BLL.CashierSettlement
                
                 // Returns reuse the same out error variable, so errors from the sale conversions
                 // above are lost once this runs.
-                result.AddRange(LINQ.SaleFactorReturnFromSale.ConvertToDocumentArticles(sale, documentId, out error,true,true,complimentaryCodingId));
+                result.AddRange(SaleFactorReturnFromSale.ConvertToDocumentArticles(sale, documentId, out error,true,true,complimentaryCodingId));
             }
 
             // The sequence carries on across all the lines added below, so their order here sets
