@@ -133,7 +133,7 @@ namespace BLL
                     // avoids extra queries for a request that is already rejected.
                     if (error.Count == 0)
                     {
-                        error.AddRange(this.CreateErrorForCodingUsedInSubSystem(_Parentcoding.Single(), _tblFinancialYear, false, false));
+                        error.AddRange(CreateErrorForCodingUsedInSubSystem(_Parentcoding.Single(), _tblFinancialYear, false, false));
                     }
 
                     tblcoding.ParentID = _Parentcoding.Single().ID;

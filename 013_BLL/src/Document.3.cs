@@ -150,7 +150,7 @@ namespace BLL
                 // supplied or any stored article is marked as used by a subsystem. Together with
                 // the window check above, the same change can yield more than one error.
                 if (tblDocument.DocumentDate != DocumentDate)
-                    if (lstSubSystem.Any() || tblDocument.tblDocumentArticles.Any(q => q.UsedInSubSystem != EnumList.UsedInControl.NotUsed))
+                    if (lstSubSystem.Any() || tblDocument.tblDocumentArticles.Any(q => q.UsedInSubSystem != 0))
                         result.Add(new ErrorCode(EnumErrorCode.CannotChangeDocumentDateBecauseThisDocumentHaveSubSystem));
 
                 // Article validation depends on the target status, so the requested
@@ -275,7 +275,7 @@ namespace BLL
             // Lookup is limited to the given financial year, so a voucher from another year is
             // reported as not existing.
             var tblDocument = Select(q => q.ID == tblPackaging.DocumentID, _tblFinancialYear, _Context).SingleOrDefault();
-            var tblDocumentStatus = BLLCommon.DocumentStatus.SingleOrDefault(q => q.ID == tblPackaging.DocumentStatusID);
+            var tblDocumentStatus = DocumentStatus.SingleOrDefault(q => q.ID == tblPackaging.DocumentStatusID);
 
             if (tblDocument == null || tblDocumentStatus == null)
             {

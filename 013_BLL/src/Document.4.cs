@@ -24,7 +24,7 @@ namespace BLL
             var entity = new { ID };
             var lst_ErrorCode = new List<ErrorCode>();
             // SingleOrDefault also throws if more than one record carries this ID.
-            if (Select().SingleOrDefault(q => q.ID == entity.ID) == null)
+            if (Select(q => q.ID == entity.ID).SingleOrDefault() == null)
             {
                 lst_ErrorCode.Add(new ErrorCode(EnumErrorCode.Delete_NotExistID));
             }
@@ -39,7 +39,7 @@ namespace BLL
                 var tblArchiveDocument = _context.spDeleteDocument(entity.ID).ToList();
                 if (tblArchiveDocument.Count != 0)
                 {
-                    LogEvent.AppendError(new Exception(CreateSerialString(tblArchiveDocument.Select(q => q.ErrorMessage))));
+                    LogEvent.AppendError(new Exception(BLLCommon.CreateSerialString(tblArchiveDocument.Select(q => q.ErrorMessage))));
 
                     lst_ErrorCode.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 }
@@ -160,7 +160,7 @@ namespace BLL
         {
             // UsedInSubSystem is cast straight to SubSystemType, so its stored values must match
             // the enum members.
-            string strSubSystemType = SubSystemTypeToString((SubSystemType)article.UsedInSubSystem);
+            string strSubSystemType = BLLCommon.SubSystemTypeToString((BLLCommon.EnumList.SubSystemType)article.UsedInSubSystem);
 
             return new XElement("DocumentArticle",
                 new XAttribute("ID", article.ID == Guid.Empty ? string.Empty : article.ID.ToString()),
@@ -174,7 +174,7 @@ namespace BLL
                 new XAttribute("DescriptionAuto", string.IsNullOrEmpty(article.DescriptionAuto) ? string.Empty : article.DescriptionAuto),
                 new XAttribute("InsertDateTime", insertDateTime),
                 new XAttribute("UsedInSubSystem", article.UsedInSubSystem),
-                new XAttribute("SubSystemCanInsert", subSystemCanInsert ? subSystemCanInsert : article.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.Free),
+                new XAttribute("SubSystemCanInsert", subSystemCanInsert ? subSystemCanInsert : article.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument),
                 new XAttribute("SubSystemName", strSubSystemType),
                 new XAttribute("SubSystemIndex", subSystemIndex)
             );

@@ -155,7 +155,7 @@ using System;
                                                                  startFixRowIndex,
                                                                  isUsedEndFixRowIndex,
                                                                  endFixRowIndex,
-                                                                 BLLCommon.DocumentStatus.CreateXML(lstDocumentStatus),
+                                                                 System.Xml.Linq.XElement.Parse(DocumentStatus.CreateXML(lstDocumentStatus)),
                                                                  DocumentType.CreateXML(lstDocumentType),
                                                                  isUsedUser,
                                                                  UserBll.CreateXML(lstUser),

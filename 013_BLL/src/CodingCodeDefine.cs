@@ -1,0 +1,11 @@
+namespace BLL
+{
+    /// <summary>
+    /// Characters a typed coding code may carry that are not part of the code: they are removed
+    /// before the code is checked and stored (Coding.2's insert removes the same space).
+    /// </summary>
+    public static class CodingCodeDefine
+    {
+        public const string CodingCodeSeperator = " ";
+    }
+}
