@@ -52,7 +52,7 @@ namespace BLL
         #endregion
 
         #region NULL
-        public static bool PoliceDocumentsTypeToBool(EnumList.PoliceDocumentsType policeDocumentsType)
+        public static bool PoliceDocumentsTypeToBool(this EnumList.PoliceDocumentsType policeDocumentsType)
         {
             switch (policeDocumentsType)
             {
@@ -68,7 +68,7 @@ namespace BLL
             }
         }
 
-        public static EnumList.PoliceDocumentsType BoolToPoliceDocumentsType(bool policeDocumentsType)
+        public static EnumList.PoliceDocumentsType BoolToPoliceDocumentsType(this bool policeDocumentsType)
         {
             switch (policeDocumentsType)
             {

@@ -60,9 +60,9 @@ namespace BLL
             return AutomaticDocument(financialYear, subSystemType, subSystem, date, user,
                 BLLUserSetting.AutomaticDocumentSettingForWareHouse, out document_N,
                 complimentaryCodingBuyId: complimentaryCodingBuyId,
-                zalviroSupplierID: zalviroSupplierID,
-                zalviroSupplierCodingID: zalviroSupplierCodingID,
-                zalviroSupplierReturnCodingID: zalviroSupplierReturnCodingID);
+                saipaSupplierID: zalviroSupplierID,
+                saipaSupplierCodingID: zalviroSupplierCodingID,
+                saipaSupplierReturnCodingID: zalviroSupplierReturnCodingID);
         }
         #endregion
         #region public static List<ErrorCode> AutomaticDocumentForTresury(tblFinancialYear financialYear, SubSystemType subSystemType, List<object> subSystem, int date, tblUser user, out tblDocument document_N)

@@ -18,12 +18,12 @@ namespace BLL
         {
             // Loaded into memory first so the later Contains becomes an IN list in the SQL; a
             // large table makes that list and the query grow with it.
-            var operations = DataBase.tblChequePaymentsOperations.Where(q =>
+            var operations = DB.DataBase.tblChequePaymentsOperations.Where(q =>
                 q.ChequePaymentType == (int)enumChequePaymentsOperationType.Normal).Select(q => q.ID).ToList();
 
             // Only articles whose parent operation is of Normal type pass the Contains check, so
             // other types count zero even without the transfer filter.
-            return DataBase.tblChequePaymentsOperations.Where(q =>
+            return DB.DataBase.tblChequePaymentsOperations.Where(q =>
                          q.IsTransfer == false && q.ChequePaymentType != (int)enumChequePaymentsOperationType.Transfer
               && q.tblChequePaymentsOperationArticles.Any(a => operations.Contains(a.ChequePaymentOperationID)
               && !a.tblDocument_Rel_ChequePaymentsOperations.Any()))
@@ -36,14 +36,14 @@ namespace BLL
         /// </summary>
         public static int GetChequeReceiveWithoutDocument()
         {
-            return DataBase.tblChequeReceiveds
+            return DB.DataBase.tblChequeReceiveds
            .Where(q => q.IsTransfer == false && q.tblChequeReceivedArticles.Any(a => !a.tblDocument_Rel_ChequeReceiveds.Any()))
        .Count();
         }
 
         public static int GetChequeReceiveOperationWithoutDocument()
         {
-            return DataBase.tblChequeReceivedOperations
+            return DB.DataBase.tblChequeReceivedOperations
           .Where(q => q.IsTransfer == false && q.tblChequeReceivedOperationArticles.Any(a => !a.tblDocument_Rel_ChequeReceivedOperations.Any()))
       .Count();
         }
@@ -53,21 +53,21 @@ namespace BLL
         /// </summary>
         public static int GetPaymentLoanWithoutDocument()
         {
-            return DataBase.tblProductPaymentLoans
+            return DB.DataBase.tblProductPaymentLoans
               .Where(q => q.tblProductPaymentLoanArticles.Any(a => !a.tblDocument_Rel_ProductPaymentLoans.Any()))
           .Count();
         }
 
         public static int GetReceiveLoanWithoutDocument()
         {
-            return DataBase.tblProductReceivedLoans
+            return DB.DataBase.tblProductReceivedLoans
               .Where(q => q.tblProductReceivedLoanArticles.Any(a => !a.tblDocument_Rel_ProductReceivedLoans.Any()))
           .Count();
         }
 
         public static int GetReturnPaymentLoanWithoutDocument()
         {
-            return DataBase.tblProductReturnFromPaymentLoans
+            return DB.DataBase.tblProductReturnFromPaymentLoans
               .Where(q => q.tblProductReturnFromPaymentLoanArticles.Any(a => !a.tblDocument_Rel_ProductReturnFromPaymentLoans.Any()))
           .Count();
         }

@@ -150,7 +150,7 @@ namespace BLL
             // The lookup runs in the given fiscal year, and SingleOrDefault throws if more than
             // one row matches the ID.
             tblPoliceDocuments_BuildingArticle _tblPoliceDocuments_BuildingArticleDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_BuildingArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_BuildingArticle.ID);
+                bank.tblPoliceDocuments_BuildingArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_BuildingArticle.ID);
 
             if (_tblPoliceDocuments_BuildingArticleDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));
@@ -194,7 +194,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocuments_CarsAndMachineryArticle _tblPoliceDocuments_CarsAndMachineryArticleDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_CarsAndMachineryArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_CarsAndMachineryArticle.ID);
+                bank.tblPoliceDocuments_CarsAndMachineryArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_CarsAndMachineryArticle.ID);
 
             if (_tblPoliceDocuments_CarsAndMachineryArticleDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));
@@ -232,7 +232,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocuments_ChequeArticle _tblPoliceDocuments_ChequeArticleDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_ChequeArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_ChequeArticle.ID);
+                bank.tblPoliceDocuments_ChequeArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_ChequeArticle.ID);
 
             if (_tblPoliceDocuments_ChequeArticleDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));
@@ -270,7 +270,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocuments_GroundArticle _tblPoliceDocuments_GroundArticleDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_GroundArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_GroundArticle.ID);
+                bank.tblPoliceDocuments_GroundArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_GroundArticle.ID);
 
             if (_tblPoliceDocuments_GroundArticleDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));
@@ -308,7 +308,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocuments_OtherArticle _tblPoliceDocuments_OtherArticlesDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_OtherArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_OtherArticles.ID);
+                bank.tblPoliceDocuments_OtherArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_OtherArticles.ID);
 
             if (_tblPoliceDocuments_OtherArticlesDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));
@@ -346,7 +346,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocuments_PromissoryNoteArticle _tblPoliceDocuments_PromissoryNoteArticlesDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_PromissoryNoteArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_PromissoryNoteArticles.ID);
+                bank.tblPoliceDocuments_PromissoryNoteArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_PromissoryNoteArticles.ID);
 
             if (_tblPoliceDocuments_PromissoryNoteArticlesDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));
@@ -384,7 +384,7 @@ namespace BLL
             List<ErrorCode> lstErrorCode = new List<ErrorCode>();
 
             tblPoliceDocuments_WarrantyCompanyTenderArticle _tblPoliceDocuments_WarrantyCompanyTenderArticleDelete =
-                bank.In(_tblFinancialYear.FiscalYear).tblPoliceDocuments_WarrantyCompanyTenderArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_WarrantyCompanyTenderArticle.ID);
+                bank.tblPoliceDocuments_WarrantyCompanyTenderArticles.SingleOrDefault(s => s.ID == _tblPoliceDocuments_WarrantyCompanyTenderArticle.ID);
 
             if (_tblPoliceDocuments_WarrantyCompanyTenderArticleDelete == null)
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.IDNotFound));

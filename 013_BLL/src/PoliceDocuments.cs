@@ -313,7 +313,7 @@ namespace BLL
                     list.AddRange(Document.Update(_tblDocument.ID, _tblDocument.DocumentStatusID, _tblFinancialYear, _tblDocument.DocumentTypeID,
                     _tblDocument.ModifiedByUserID, ref rowIndex, ref fixRowIndex, _tblDocument.Description, _tblDocument.DocumentDate,
                     _tblDocument.SumBed, _tblDocument.SumBes, _tblDocument.IsActive, _tblDocument.tblDocumentArticles.ToList(), _tblDocument.DocumentPatternID, controlDate: controlDate
-                    , DB2: dbe, lstObject: lstdoc, SummaryType: (BLLCommon.EnumList.SummaryType)q1.SummaryType, IsRegressMode: true));
+                    , bank: dbe, lstSubSystem: lstdoc, SummarizationMethod: (BLLCommon.EnumList.SummaryType)q1.SummaryType));
 
                 }
             }

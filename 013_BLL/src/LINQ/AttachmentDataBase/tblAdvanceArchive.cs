@@ -13,17 +13,17 @@ namespace BLL.LINQ.AttachmentDataBase
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private System.Nullable<System.Guid> _ParentId;
+		private System.Nullable<long> _ParentId;
 
 		private System.Guid _EntityId;
 
-		private System.Guid _Id;
+		private long _Id;
 
-		private long _ActionDateTime;
+		private System.DateTime _ActionDateTime;
 
-		private byte _ActionType;
+		private int _ActionType;
 
-		private decimal _ArchiveValue;
+		private string _ArchiveValue;
 
 		private System.Guid? _ParentEntityId;
 
@@ -36,8 +36,8 @@ namespace BLL.LINQ.AttachmentDataBase
 
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentId", DbType="UniqueIdentifier")]
-		public System.Nullable<System.Guid> ParentId
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentId", DbType="BigInt")]
+		public System.Nullable<long> ParentId
 		{
 			get
 			{
@@ -72,8 +72,8 @@ namespace BLL.LINQ.AttachmentDataBase
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid Id
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public long Id
 		{
 			get
 			{
@@ -90,8 +90,8 @@ namespace BLL.LINQ.AttachmentDataBase
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionDateTime", DbType="BigInt NOT NULL")]
-		public long ActionDateTime
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionDateTime", DbType="DateTime NOT NULL")]
+		public System.DateTime ActionDateTime
 		{
 			get
 			{
@@ -108,8 +108,8 @@ namespace BLL.LINQ.AttachmentDataBase
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionType", DbType="TinyInt NOT NULL")]
-		public byte ActionType
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ActionType", DbType="Int NOT NULL")]
+		public int ActionType
 		{
 			get
 			{
@@ -126,8 +126,8 @@ namespace BLL.LINQ.AttachmentDataBase
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArchiveValue", DbType="Decimal(26,8) NOT NULL")]
-		public decimal ArchiveValue
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArchiveValue", DbType="NVarChar(MAX)")]
+		public string ArchiveValue
 		{
 			get
 			{
