@@ -114,7 +114,7 @@ namespace BLL
             var Separator = _tblFinancialYear.tblCompany.CodingSeparator;
             // The code is compared and stored without ItemSeparator and in lower case, so the
             // duplicate check ignores case.
-            string _FullCodingCode = FullCodingCode.Replace(ItemSeparator, "").ToLower();
+            string _FullCodingCode = FullCodingCode.Replace(CodingCodeDefine.CodingCodeSeperator, "").ToLower();
             if (Select(q => q.FullCodingCode == _FullCodingCode && q.ID != ID, _tblFinancialYear, _DataBaseDataContext).Count() != 0)
                 errorCodes.Add(new ErrorCode(EnumErrorCode.FullCodingAlreadyExist));
             var codes = _FullCodingCode.Split(Separator);

@@ -119,7 +119,7 @@ namespace BLL
             // lookup lists must not contain duplicates.
             tblCodingNature tblCodingNature = codingNatures.SingleOrDefault((tblCodingNature q) => q.Name == codingNatureName);
             tblCodingType tblCodingType = codingTypes.SingleOrDefault((tblCodingType q) => q.Name == codingTypeName);
-            tblFixedAccountType tblFixedAccountType = fixedAccountTypes.SingleOrDefault((tblFixedAccountType q) => q.Code == fixedAccountTypeName);
+            tblFixedAccountType tblFixedAccountType = fixedAccountTypes.SingleOrDefault((tblFixedAccountType q) => q.Name == fixedAccountTypeName);
             if (tblCodingNature == null)
             {
                 list.Add(new ErrorCode(EnumErrorCode.InvalidCodingNature));

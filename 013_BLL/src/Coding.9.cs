@@ -251,7 +251,7 @@ namespace BLL
                     // Descendants are matched by the prefix "code + separator", so a sibling whose
                     // code merely starts with the same digits is not picked up. This branch reads
                     // the codings list, so onlyChilds false needs a non-null list.
-                    lst.AddRange(codings.Where(p => p.FullCodingCode.StartsWith(item + bank.FnGetFullCodingSeparator() + "")));
+                    lst.AddRange(codings.Where(p => p.FullCodingCode.StartsWith(item + bank.FnGetCodingSeparator(BLLCommon.BLLUserSetting.CurrentFinancialYear.CompanyID) + "")));
                 }
             }
             return lst;
@@ -284,7 +284,7 @@ namespace BLL
 
                 // Each level adds its length in '#' followed by ':'; the trailing ':' is cut just
                 // below.
-                var m = l.Aggregate("", (current, mm) => current + (new String('#', mm.Length) + ":"));
+                var m = l.Aggregate("", (current, mm) => current + (new String('#', mm.DigitCount) + ":"));
                 if (m.Length > 0)
                 {
                     m = m.Substring(0, m.Length - 1);

@@ -10,7 +10,7 @@ namespace BLL.LINQ
 {
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCoding_Rel_Person")]
-	public class tblCoding_Rel_Person : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblCoding_Rel_Person : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

@@ -16,7 +16,7 @@ namespace BLL.LINQ {
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCourier")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblCourier : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblCourier : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		private System.Guid _ID;

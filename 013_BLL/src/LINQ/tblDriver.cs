@@ -11,7 +11,7 @@ namespace BLL.LINQ
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name = "dbo.tblDriver")]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class tblDriver : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
+    public partial class tblDriver : System.ComponentModel.INotifyPropertyChanging, System.ComponentModel.INotifyPropertyChanged
     {
         public tblDriver()
         {
