@@ -1009,6 +1009,8 @@ namespace BLL
         UsedProductDocumentForReturnFromSale = 1021,
         UsedProductDocumentForSale = 1022,
         WaitingForSuccessToEditCancelInvoice = 1023,
+        FinancialYearPOSChangeChoice = 1024,
+        FinancialYearGiftCardHeaderChangeChoice = 1025,
         /// <summary>
         /// The numbering jumps from 977 to 3001. Codes added in the 978 to 3000 range do not
         /// collide with anything shown here.

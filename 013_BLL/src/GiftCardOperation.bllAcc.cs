@@ -7,6 +7,11 @@ namespace BLL
 {
     public static partial class GiftCardOperation
     {
+        public static bool Any()
+        {
+            return DB.DataBase.tblGiftCardOperations.Any();
+        }
+
         /// <summary>
         /// One gift card operation; throws if more than one matches.
         /// </summary>

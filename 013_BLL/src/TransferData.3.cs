@@ -39,7 +39,7 @@ namespace BLL {
                     // SingleOrDefault throws if the new year holds two accounts with the same
                     // code. Every article must still carry its old-year account, because
                     // item.tblCoding.Code is read here.
-                    tblCoding coding = codings.SingleOrDefault(q => q.Code == item.tblCoding.Code);
+                    tblCoding coding = codings.SingleOrDefault(q => q.FullCodingCode == item.tblCoding.FullCodingCode);
                     // An account missing from the new year, or one that is not a child (leaf)
                     // account, cannot take postings. The article is marked by clearing its account
                     // so the insert below drops it.
@@ -51,7 +51,7 @@ namespace BLL {
                         // Matching is by code, not ID, because IDs differ between years. A
                         // cost-center code that is absent in the new year gives null here, and
                         // reading costCenter.ID then throws.
-                        tblCostCenter costCenter = costCenters.SingleOrDefault(q => q.Code == item.tblCostCenter.Code);
+                        tblCostCenter costCenter = costCenters.SingleOrDefault(q => q.FullCostCenterCode == item.tblCostCenter.FullCostCenterCode);
                         item.tblCostCenter = costCenter;
                         item.CostCenterID = costCenter.ID;
                     }
@@ -77,7 +77,7 @@ namespace BLL {
                     // Only articles that kept an account are sent, ordered by RowIndex. The
                     // document totals still come from pDocument.SumBed and pDocument.SumBes as
                     // they stand.
-                    result.AddRange(Document.Insert(pDocument.ID, dataBaseInfoComplex.FinancialYear, pDocument.DocumentStatusID, pDocument.DocumentTypeID, pDocument.ModifiedByUserID, ref folderFileId, pDocument.Description, documentDate, pDocument.SumBed, pDocument.SumBes, pDocument.IsActive, pDocument.tblDocumentArticles.OrderBy(q => q.RowIndex).Where(q => q.tblCoding != null).ToList(), false, ref folderFileNumber, null, ControlDateToExportSubSystemToDocument.DrFi_Parameter, null, SummaryType.None, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, false));
+                    result.AddRange(Document.Insert(pDocument.ID, dataBaseInfoComplex.FinancialYear, pDocument.DocumentStatusID, pDocument.DocumentTypeID, pDocument.ModifiedByUserID, ref folderFileId, pDocument.Description, documentDate, pDocument.SumBed, pDocument.SumBes, pDocument.IsActive, pDocument.tblDocumentArticles.OrderBy(q => q.RowIndex).Where(q => q.tblCoding != null).ToList(), false, ref folderFileNumber, null, ControlDateToExportSubSystemToDocument.NotCheck, null, SummaryType.None, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, false));
                 } catch (Exception ex) {
                     // An exception here is logged and shown, not rethrown, so the caller gets back
                     // only the error codes collected so far.
@@ -140,13 +140,13 @@ namespace BLL {
 
                     // This uses the same matching rules as TransferDocument: a unique code is
                     // required, and unmatched or non-child accounts are dropped from the insert.
-                    tblCoding coding = codings.SingleOrDefault(q => q.Code == item.tblCoding.Code);
+                    tblCoding coding = codings.SingleOrDefault(q => q.FullCodingCode == item.tblCoding.FullCodingCode);
                     if (coding == null || !coding.IsChild) {
                         item.tblCoding = null;
                         continue;
                     }
                     if (item.CostCenterID != null) {
-                        tblCostCenter costCenter = costCenters.SingleOrDefault(q => q.Code == item.tblCostCenter.Code);
+                        tblCostCenter costCenter = costCenters.SingleOrDefault(q => q.FullCostCenterCode == item.tblCostCenter.FullCostCenterCode);
                         item.tblCostCenter = costCenter;
                         item.CostCenterID = costCenter.ID;
                     }
@@ -177,7 +177,7 @@ namespace BLL {
 
                     // This is the same insert as TransferDocument, but here no BeginEdit/EndEdit
                     // bracket is opened around it.
-                    result.AddRange(Document.Insert(pDocument.ID, dataBaseInfoComplex.FinancialYear, pDocument.DocumentStatusID, pDocument.DocumentTypeID, user.ID, ref folderFileId, pDocument.Description, documentDate, pDocument.SumBed, pDocument.SumBes, pDocument.IsActive, pDocument.tblDocumentArticles.OrderBy(q => q.RowIndex).Where(q => q.tblCoding != null).ToList(), false, ref folderFileNumber, null, ControlDateToExportSubSystemToDocument.DrFi_Parameter, null, SummaryType.None, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, false));
+                    result.AddRange(Document.Insert(pDocument.ID, dataBaseInfoComplex.FinancialYear, pDocument.DocumentStatusID, pDocument.DocumentTypeID, user.ID, ref folderFileId, pDocument.Description, documentDate, pDocument.SumBed, pDocument.SumBes, pDocument.IsActive, pDocument.tblDocumentArticles.OrderBy(q => q.RowIndex).Where(q => q.tblCoding != null).ToList(), false, ref folderFileNumber, null, ControlDateToExportSubSystemToDocument.NotCheck, null, SummaryType.None, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, false));
                 } catch (Exception ex) {
                     LogEvent.AppendError(ex, showMsg: true);
                 }
@@ -258,9 +258,8 @@ namespace BLL {
                     proccessReport(processReportIndex++);
                 }
 
-                // doNotInsertCopyed is set so that rows already copied to the destination are not
-                // inserted again.
-                result.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex: dataBaseInfoComplex, oldDataBaseComplex: oldDataBaseComplex, transferInfoScaffolds: transferInfoScaffold, doNotInsertCopyed: true));
+                // The scaffold's insert leaves out rows already copied to the destination.
+                result.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex: dataBaseInfoComplex, oldDataBaseComplex: oldDataBaseComplex, lstScaff: transferInfoScaffold));
 
                 if (proccessReport != null) {
                     proccessReport(processReportIndex++);

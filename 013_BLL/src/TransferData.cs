@@ -343,7 +343,7 @@ namespace BLL
                 // ProductType
                 if (proccessReport != null)
                     proccessReport.Invoke(processNo++, "تنظیمات کالاها در حال انتقال...");
-                if (BLLCommon.ProductType.Any())
+                if (DB.DataBase.tblProductTypes.Any())
                 {
                     messageResult = checkQuestionAction?.Invoke(@"از قبل انتقال انواع کالا داده شده است چه عملی صورت گیرد؟
 بله => انتقال رکوردهای جدید

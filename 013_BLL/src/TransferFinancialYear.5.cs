@@ -117,13 +117,13 @@ namespace BLL
                     errorMessageList.Add(new ErrorCode(EnumErrorCode.TransferBanksBeforeTransferPos));
                     return errorMessageList;
                 }
-                if (BLL.TreasuryOperation.BuyableSalerable.PointOfSale.Any())
+                if (BLL.PointOfSale.Any())
                 {
                     // The user's choice decides how existing records are handled. 1 updates
                     // matching records, 2 inserts and keeps existing ones, 4 cancels, and 5
                     // deletes then inserts. With no callback the choice is 0, which falls to the
                     // default and leaves transferInfo as the bank count query.
-                    UChoice = checkQuestionAction?.Invoke(EnumErrorCode.FinancialYearPOSChangeChoice) ?? 0;
+                    UChoice = checkQuestionAction?.Invoke(new ErrorCode(EnumErrorCode.FinancialYearPOSChangeChoice).ToString()) ?? 0;
 
                     // Case 3 is not handled for point-of-sale records, so it falls to the default
                     // like 0.
@@ -171,12 +171,12 @@ namespace BLL
                 }
                 else
                 {
-                    if (BLL.TreasuryOperation.GiftCard.GiftCardHeader.Any())
+                    if (BLL.GiftCardHeader.Any())
                     {
                         // This answer is kept in UChoice and reused for cards, allocations,
                         // operations and operation lines. The user is asked only once for the
                         // whole gift card group.
-                        UChoice = checkQuestionAction?.Invoke(EnumErrorCode.FinancialYearGiftCardHeaderChangeChoice) ?? 0;
+                        UChoice = checkQuestionAction?.Invoke(new ErrorCode(EnumErrorCode.FinancialYearGiftCardHeaderChangeChoice).ToString()) ?? 0;
 
 
                         switch (UChoice)
@@ -222,7 +222,7 @@ namespace BLL
                     // Cards are skipped only when the header answer was 3.
                     if (transferGiftCard)
                     {
-                        if (BLL.TreasuryOperation.GiftCard.GiftCard.Any())
+                        if (BLL.GiftCard.Any())
                         {
                             switch (UChoice)
                             {
@@ -267,7 +267,7 @@ namespace BLL
                     // allocation step still runs with UChoice 3.
                     if (transferGiftCardAllocation)
                     {
-                        if (BLL.TreasuryOperation.GiftCard.GiftCardAllocation.Any())
+                        if (BLL.GiftCardAllocation.Any())
                         {
                             // UChoice 3 has no case here, so transferInfo keeps the previous
                             // step's query and that query runs again.
@@ -302,7 +302,7 @@ namespace BLL
 
                     // Operations run whatever the earlier skip flags are. Only choice 4 stops
                     // them.
-                    if (BLL.TreasuryOperation.GiftCard.GiftCardOperation.Any())
+                    if (BLL.GiftCardOperation.Any())
                     {
                         switch (UChoice)
                         {
@@ -333,7 +333,7 @@ namespace BLL
 
                     // This block decides for operation lines, but it tests for existing
                     // operations, not for existing lines.
-                    if (BLL.TreasuryOperation.GiftCard.GiftCardOperation.Any())
+                    if (BLL.GiftCardOperation.Any())
                     {
                         switch (UChoice)
                         {

@@ -47,7 +47,7 @@ namespace BLL
                     newDatabaseName,
                      BLLCommon.EnumList.ArchiveType.CountNotExist,
                      1500,
-                     BLLCommon.TransferFinancialYear.TransferData.emptyScaffoldModel,
+                     TransferFinancialYear.TransferData.emptyScaffoldModel,
                      0,
                      0);
                 int intUserCountNotExist;
@@ -370,7 +370,7 @@ namespace BLL
                     newDatabaseName,
                      BLLCommon.EnumList.ArchiveType.CountNotExist,
                      1500,
-                     BLLCommon.TransferFinancialYear.TransferData.emptyScaffoldModel,
+                     TransferFinancialYear.TransferData.emptyScaffoldModel,
                      0,
                      0);
                 int intUserCountNotExist;
