@@ -1105,7 +1105,7 @@ namespace BLL
                                 // Internal sales and the draft kinds below share tblSaleFactor.
                                 // Each case filters on SaleFactorType, so deleting one kind leaves
                                 // the others in place.
-                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "=" + (int)BLLCommon.SaleFactorType.InternalSale + " ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
+                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "='" + BLLCommon.SaleFactorType.InternalSale + "' ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
                             }
                             break;
 
@@ -1121,7 +1121,7 @@ namespace BLL
                             {
                                 tblSaleFactor tblSaleFactor = new tblSaleFactor();
 
-                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "=" + (int)BLLCommon.SaleFactorType.Discount + " ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
+                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "='" + BLLCommon.SaleFactorType.Discount + "' ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
                             }
                             break;
 
@@ -1129,7 +1129,7 @@ namespace BLL
                             {
                                 tblSaleFactor tblSaleFactor = new tblSaleFactor();
 
-                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "=" + (int)BLLCommon.SaleFactorType.Consumption + " ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
+                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "='" + BLLCommon.SaleFactorType.Consumption + "' ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
                             }
                             break;
 
@@ -1137,7 +1137,7 @@ namespace BLL
                             {
                                 tblSaleFactor tblSaleFactor = new tblSaleFactor();
 
-                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "=" + (int)BLLCommon.SaleFactorType.Gift + " ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
+                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "='" + BLLCommon.SaleFactorType.Gift + "' ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
                             }
                             break;
 
@@ -1146,7 +1146,7 @@ namespace BLL
                             {
                                 tblSaleFactor tblSaleFactor = new tblSaleFactor();
 
-                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "=" + (int)BLLCommon.SaleFactorType.Quatas + " ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
+                                lstScaf.Add(new TransferInfoScaffold(tblSaleFactor, " " + tblSaleFactor.Cols.SaleFactorType + "='" + BLLCommon.SaleFactorType.Quatas + "' ", "", archiveDataBaseName, archiveDataBaseName, BLLCommon.EnumList.ArchiveType.Delete, idOrder++, "", 0, 0));
                             }
                             break;
 

@@ -7,7 +7,7 @@ namespace BLL.LINQ
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCostCenter")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblCostCenter : global::System.ComponentModel.INotifyPropertyChanging, global::System.ComponentModel.INotifyPropertyChanged
+	public partial class tblCostCenter : global::System.ComponentModel.INotifyPropertyChanging, global::System.ComponentModel.INotifyPropertyChanged
 	{
 		
 		private static global::System.ComponentModel.PropertyChangingEventArgs emptyChangingEventArgs = new global::System.ComponentModel.PropertyChangingEventArgs(string.Empty);

@@ -10,7 +10,7 @@ namespace BLL.LINQ
 
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSaleFactor")]
-	public class tblSaleFactor : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSaleFactor : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>
