@@ -2,8 +2,8 @@ using System.Linq;
 
 namespace BLL
 {
-    // Whether the current database already holds wage types, guarantee companies or product
-    // buyer types (the year-end transfer asks before copying them). Only the members those
+    // Whether the current database already holds wage types or product buyer types (the
+    // year-end transfer asks before copying them). Only the members those
     // callers use; the services' other members are for their own owners.
 
     public static partial class WageType
@@ -11,14 +11,6 @@ namespace BLL
         public static bool Any()
         {
             return DB.DataBase.tblWageTypes.Any();
-        }
-    }
-
-    public static partial class GuaranteeCompanyService
-    {
-        public static bool Any()
-        {
-            return DB.DataBase.tblGuaranteeCompanies.Any();
         }
     }
 
