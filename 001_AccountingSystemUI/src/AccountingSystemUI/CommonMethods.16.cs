@@ -5,7 +5,6 @@ using log4net;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
 using System;
 using System.Collections.Generic;

@@ -19,7 +19,6 @@ using Janus.Windows.EditControls;
 using System.Drawing.Drawing2D;
 using Resource;
 using System.Drawing.Text;
-using Janus.Windows.GridEX.DesignRuntime;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Diagnostics;
@@ -28,7 +27,6 @@ using BLL.DataBase;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent;
-using Janus.Data;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 

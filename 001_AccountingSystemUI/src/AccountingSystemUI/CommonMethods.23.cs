@@ -15,7 +15,6 @@ using BLL.CustomClass;
 using BLL.LINQ;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.ExportProduct;
-using Janus.Data;
 using System.Windows.Controls;
 using Janus.Windows.Ribbon;
 

@@ -12,7 +12,6 @@ using DevExpress.XtraPrinting;
 using System.Security.Authentication;
 using AccountingSystemUI.CommonClass;
 using DevExpress.Utils;
-using DevExpress.XtraCharts.Native;
 using RALRIBEX.Windows.Forms;
 using HtmlAgilityPack;
 using Microsoft.AspNet.SignalR.Client;
@@ -24,13 +23,11 @@ using BLL.LINQ;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 
-using Microsoft.AspNet.SignalR.Client.Json;
 
 using Resource.CommonClass;
 using StringEx = Resource.CommonClass.StringEx;
 
 using DialogResult = System.Windows.Forms.DialogResult;
-using Stimulsoft.Report.Check;
 
 namespace AccountingSystemUI
 {

@@ -13,7 +13,6 @@ using Ionic.Zip;
 using System.IO;
 using System.Data.SqlClient;
 using Janus.Windows.GridEX;
-using DevExpress.Data.Filtering;
 using RALRIBEX.DevComponent.Enums;
 using System.Data;
 using Resource.CommonClass;

@@ -39,6 +39,9 @@ using AccountingSystemUI.SaleFactor.Stone.StoneFloatingLevel;
 using AccountingSystemUI.SalePrice;
 using AccountingSystemUI.Subscribers;
 using AccountingSystemUI.TaxCollect;
+using Treasury.Cheque;
+using UsersManagements;
+using AccountingSystemUI.Misc;
 using AccountingSystemUI.WebServiceForms;
 
 namespace AccountingSystemUI
@@ -1514,7 +1517,7 @@ namespace AccountingSystemUI
             // معامله با پیمانکاران جزئیات
             reaDayOpe.Items[EncryptedStrings.Get(1376306)].Tag = FrmContractorContractReport.Id;
             // دفتر کل فاکتورهای بین پذیرش ها
-            reaDayOpe.Items[EncryptedStrings.Get(1376345)].Tag = FrmFactorReport.Id;
+            reaDayOpe.Items[EncryptedStrings.Get(1376345)].Tag = Receiption.Reports.FrmFactorReport.Id;
             // گزارش کد پذیرش در فاکتورهای فروش
             reaDayOpe.Items[EncryptedStrings.Get(1376394)].Tag = FrmReportListOfSaleFactorForReception.Id;
 

@@ -12,7 +12,6 @@ using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;

@@ -407,7 +407,7 @@ namespace AccountingSystemUI
             itemTile.SuperTip = tileSuperToolTip;
 
             itemTile.RightItemClick += on_TileItem_RightItemClick;
-            itemTile.ItemClick += on_TileItem_ItemClick;
+            itemTile.ItemClick += TileControl1_ItemClick;
 
             groupTile.Items.Add(itemTile);
         }

@@ -22,8 +22,6 @@ using Janus.Windows.UI.Dock;
 using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
-using SummaryItem = DevExpress.XtraGrid.SummaryItem;
-using DevExpress.XtraCharts;
 using Janus.Windows.UI;
 using Stimulsoft.Report;
 using System.Net.Http;

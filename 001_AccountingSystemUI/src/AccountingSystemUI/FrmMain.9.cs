@@ -2,15 +2,11 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using DevExpress.Accessibility;
-using DevExpress.Data.Helpers;
 using System.Net.Cache;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 
 using RALRIBEX.Windows.Forms;

@@ -163,7 +163,7 @@ namespace AccountingSystemUI
             {
                 // This runs only when no panel holds the key. No window is opened, and the user
                 // sees an access error instead.
-                RALRIBEX.Windows.Forms.MessageBox.Show(MessageWords.AccessToThisWindowIsNotDefined, MessageWords.ThereIsNoRightToAccess, RALRIBEX.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.OK, RALRIBEX.Windows.Forms.MessageBoxIcon.Error);
+                RALRIBEX.Windows.Forms.MessageBox.Show(MessageWords.AccessToThisWindowIsNotDefined, MessageWords.ThereIsNoRightToAccess, MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, MessageBoxIcon.Error);
             }
         }
         private void exp_ItemClick(object sender, ItemEventArgs e)

@@ -1345,3 +1345,43 @@ namespace SaleUI
         public static Guid SaleContractID = PlaceholderId("FrmProductSaleBookOfAccountNoDetail.SaleContractID");
     }
 }
+
+namespace AccountingSystemUI
+{
+    // The main window's own dialogs (FrmMain's bar buttons, its closing, the grids' column customiser), missing too.
+
+    public class FrmChangeUser : MissingScreen
+    {
+    }
+
+    public class FrmRun : MissingScreen
+    {
+    }
+
+    public class FrmCustomizeDesk : MissingScreen
+    {
+    }
+
+    public class FrmSupport : MissingScreen
+    {
+    }
+
+    public class FrmExitOperations : MissingScreen
+    {
+    }
+
+    public class FrmCustomizeGrid : MissingScreen
+    {
+        public FrmCustomizeGrid(Janus.Windows.GridEX.GridEX grid)
+        {
+        }
+    }
+
+    public class TestForm : MissingScreen
+    {
+    }
+
+    public class testForm2 : MissingScreen
+    {
+    }
+}
