@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
+using AccountingSystemUI.ImportFromOther;
 using AccountingSystemUI.ImportFromOther.IranKhodro;
 using AccountingSystemUI.ImportFromOther.OpenCart;
 using AccountingSystemUI.ImportFromOther.SaipaYadak;

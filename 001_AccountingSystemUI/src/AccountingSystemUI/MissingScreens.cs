@@ -21,7 +21,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>A form id for a missing screen: a Guid made from the name alone, the same for the same name.</summary>
-        protected static Guid PlaceholderId(string name)
+        protected internal static Guid PlaceholderId(string name)
         {
             using (var md5 = MD5.Create())
                 return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(name)));

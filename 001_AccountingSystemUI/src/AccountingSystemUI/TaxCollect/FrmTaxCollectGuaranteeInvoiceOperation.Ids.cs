@@ -1,0 +1,11 @@
+// The menu ids of FrmTaxCollectGuaranteeInvoiceOperation (LoadTagsForPanels tags its menu items with them), declared in none of its pieces: each is a
+// placeholder made from the class and field name alone, as for the missing screens (MissingScreen.PlaceholderId).
+using System;
+
+namespace AccountingSystemUI.TaxCollect
+{
+    public partial class FrmTaxCollectGuaranteeInvoiceOperation
+    {
+        public static Guid Id = AccountingSystemUI.MissingScreen.PlaceholderId("FrmTaxCollectGuaranteeInvoiceOperation.Id");
+    }
+}

@@ -1,0 +1,12 @@
+// The menu ids of FrmFlowProductInPeriod (LoadTagsForPanels tags its menu items with them), declared in none of its pieces: each is a
+// placeholder made from the class and field name alone, as for the missing screens (MissingScreen.PlaceholderId).
+using System;
+
+namespace WarehouseUI
+{
+    public partial class FrmFlowProductInPeriod
+    {
+        public static Guid id = AccountingSystemUI.MissingScreen.PlaceholderId("FrmFlowProductInPeriod.id");
+        public static Guid IdSpareParts = AccountingSystemUI.MissingScreen.PlaceholderId("FrmFlowProductInPeriod.IdSpareParts");
+    }
+}
