@@ -9,6 +9,7 @@ using BLL.LINQ;
 using Janus.Windows.GridEX;
 using log4net;
 using Resource.CommonClass;
+using Log = Resource.CommonClass.Log;
 
 namespace AccountingSystemUI
 {

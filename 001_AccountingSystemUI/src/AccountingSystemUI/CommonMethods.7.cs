@@ -17,6 +17,7 @@ using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
+using BLL.EnumList;
 using BLL.LINQ;
 
 using DevExpress.XtraEditors;

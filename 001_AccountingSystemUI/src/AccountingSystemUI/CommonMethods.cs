@@ -345,18 +345,8 @@ namespace AccountingSystemUI
             if (Parameters.IsUserChangedFinallySalePriceOptimized && Parameters.FinallySalePriceOptimized.ChangableValue)
                 yield return Parameters.FinallySalePriceOptimized;
         }
-        /// <summary>
-        /// Yields the parameter behind each formula item whose Priority number is smaller than the
-        /// given parameter's. A smaller number is what this code treats as higher priority.
-        /// </summary>
-        private static IEnumerable<BLL.LINQ.tblSaleParameter> GetRowParametersWithHigherPriority(BLL.SaleParameterStaticModel Parameters,BLL.LINQ.tblSaleParameter parameter)
-        {
-            foreach (var item in Parameters.AllParameters)
-            {
-                if (item.Priority < parameter.Priority)
-                    yield return item.tblSalePriceFormulaPartItem.tblSaleParameter;
-            }
-        }
+        // GetRowParametersWithHigherPriority(Parameters, parameter): the one built is CommonMethods.24.cs's (over
+        // ParameterA-E, as SaleParameterStaticModel holds them); a repeat over the formula items stood here.
         /// <summary>
         /// This is a plain substring test. It excludes the companion "Type" field, so for an agent
         /// named "A1", a changed field "A1Type" gives false and "A1Value" gives true. Any field

@@ -281,7 +281,7 @@ namespace AccountingSystemUI
                 try
                 {
                     ReLoadBackgroundImage();
-                    this.BackgroundImageLayout = CommonMethods.GetImageSizeMode(UserSettings.BackgroundImageLayout);
+                    this.BackgroundImageLayout = CommonMethods.GetImageSizeMode((PictureBoxSizeMode)UserSettings.BackgroundImageLayout);
                 }
                 catch
                 {

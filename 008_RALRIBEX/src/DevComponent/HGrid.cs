@@ -22,8 +22,13 @@ namespace RALRIBEX.DevComponent
     {
         private bool editableGrid;
 
+        /// <summary>The grids' font from the user's settings (set at start and on a change of settings): each grid made afterwards takes it.</summary>
+        public static Font SettingsGirdFont { get; set; }
+
         public HGrid()
         {
+            if (SettingsGirdFont != null)
+                Font = SettingsGirdFont;
         }
 
         public HGrid(IContainer container) : this()

@@ -34,10 +34,19 @@ namespace Resource.CommonClass.Log
             return LogManager.GetLogger(typeof(LogEvent));
         }
 
-        /// <summary>Logs the exception with its extra text; the show flags also tell the user, when a window is open.</summary>
+        /// <summary>The main window, which shows an error dialog with the error's text (set when the main window is made).</summary>
+        public static IUnknowError UnknowError { get; set; }
+
+        /// <summary>Logs the exception with its extra text; the show flags also tell the user, when a window is open
+        /// (the error dialog through UnknowError once the main window is set).</summary>
         public static void AppendError(this Exception ex, string extraInfo = "", bool showMsg = false, bool showErrorDialog = false, bool showSnackBar = false)
         {
             log.Error(string.IsNullOrEmpty(extraInfo) ? ex?.Message : extraInfo, ex);
+            if (showErrorDialog && UnknowError != null)
+            {
+                UnknowError.SetUnknowError(extraInfo + Environment.NewLine + ex, null);
+                return;
+            }
             if ((showMsg || showErrorDialog || showSnackBar) && Application.OpenForms.Count > 0)
                 MessageBox.Show(ex?.Message, extraInfo, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
