@@ -174,6 +174,17 @@ namespace AccountingSystemUI
             return CommonMethods.Settings.FirstOrDefault(q => q.OperationID == operationId);
         }
 
+        /// <summary>
+        /// Drops the roles' kept settings (a change of user or of settings, CommonMethods.18.cs), so that each role reads
+        /// its setting again on next use.
+        /// </summary>
+        public static void ResetCache()
+        {
+            foreach (var field in typeof(CustomButton).GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic))
+                if (field.FieldType == typeof(tblSetting))
+                    field.SetValue(null, null);
+        }
+
         private void OnButtonStyleChanged(EventArgs e)
         {
             euf?.Invoke(this, e);
