@@ -32,6 +32,7 @@ using Janus.Windows.UI.Dock;
 
 
 using Resource.CommonClass;
+using static AccountingSystemUI.Messages;
 
 using ResourceDateTimeUtil;
 
@@ -634,7 +635,7 @@ namespace AccountingSystemUI
 			return MounthNameCompany + " ماه " + Year;
 		}
 
-		public static PersianDateTime CurrentDate => DateTimeUtil.GetCurrentPersianDateToInt32();
+		public static PersianDateTime CurrentDate => (PersianDateTime)DateTimeUtil.GetCurrentPersianDateToInt32();
 
 	}
 }

@@ -14,23 +14,46 @@ namespace AccountingUserControl.DevControls.DevGrid
     {
         public delegate void ChackChangeEventHandler(object row, bool selected);
 
-        private readonly GridView view;
+        private GridView view;
         private readonly List<object> selection = new List<object>();
 
         public event ChackChangeEventHandler CheckChanged;
 
         public GridMultiSelectManager(GridView view)
         {
+            Attach(view);
+        }
+
+        /// <summary>Starts ticking rows on the view (a grid switched to a multi-select mode).</summary>
+        public void Attach(GridView view)
+        {
             this.view = view;
-            if (view.GridControl != null)
+            if (view?.GridControl != null)
             {
-                view.GridControl.CellClick += (sender, e) => { if (e.RowIndex >= 0) SelectRow(e.RowIndex, !IsRowSelected(e.RowIndex)); };
-                view.GridControl.RowPrePaint += (sender, e) =>
-                {
-                    var row = view.GridControl.Rows[e.RowIndex];
-                    row.DefaultCellStyle.BackColor = IsRowSelected(e.RowIndex) ? Color.LightSteelBlue : Color.Empty;
-                };
+                view.GridControl.CellClick += GridControl_CellClick;
+                view.GridControl.RowPrePaint += GridControl_RowPrePaint;
             }
+        }
+
+        /// <summary>Stops ticking rows on the attached view; the ticked rows are kept.</summary>
+        public void Detach()
+        {
+            if (view?.GridControl != null)
+            {
+                view.GridControl.CellClick -= GridControl_CellClick;
+                view.GridControl.RowPrePaint -= GridControl_RowPrePaint;
+            }
+        }
+
+        private void GridControl_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) SelectRow(e.RowIndex, !IsRowSelected(e.RowIndex));
+        }
+
+        private void GridControl_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            var row = view.GridControl.Rows[e.RowIndex];
+            row.DefaultCellStyle.BackColor = IsRowSelected(e.RowIndex) ? Color.LightSteelBlue : Color.Empty;
         }
 
         public int SelectedCount => selection.Count;
