@@ -404,7 +404,7 @@ namespace SaleUI
             List<GridParameterOfSaleInfoForPrint> saleParameters = dt.Select((T) => new GridParameterOfSaleInfoForPrint(T)).ToList();
             if (i == 0)
             {
-                frmReportCenter.LoadDataAndShow(this, AccountingSystemUI.ResourceLanguages.PublicWord.BrowseReport, Text, saleParameters, ReportHeaderType.Normal, AccountingSystemUI.ResourceLanguages.PublicWord.BrowseReport);
+                frmReportCenter.LoadDataAndShow(this, AccountingSystemUI.PublicWord.BrowseReport, Text, saleParameters, ReportHeaderType.Normal, AccountingSystemUI.ResourceLanguages.PublicWord.BrowseReport);
             }
         }
 

@@ -11,7 +11,7 @@ using CommonMethod = AccountingSystemUI.CommonClass.CommonMethods;
 using CommonClass = AccountingSystemUI.CommonClass;
 using MsgWord = AccountingSystemUI.ResourceLanguages.MessageWords;
 using BuyWord = AccountingSystemUI.ResourceLanguages.BuyWords;
-using PublicWord = AccountingSystemUI.ResourceLanguages.CommonWords;
+using PublicWord = AccountingSystemUI.PublicWord;
 using SaleWord = AccountingSystemUI.ResourceLanguages.SaleWords;
 using Newtonsoft.Json;
 using System.Data.Linq;
