@@ -207,16 +207,16 @@ namespace AccountingSystemUI
         private string logo;
         protected override void WndProc(ref Message m)
         {
-            switch ((Messages)m.Msg)
+            switch (m.Msg)
             {
                 // Skipping background erase avoids flicker; painting covers the whole area
                 // instead.
-                case Messages.WM_ERASEBKGND:
+                case RALRIBEX.WindowsAPI.Messages.WM_ERASEBKGND:
                     return;
                 // Scrolling moves existing pixels, so the area is invalidated after default
                 // handling to redraw the fixed background.
-                case Messages.WM_HSCROLL:
-                case Messages.WM_VSCROLL:
+                case RALRIBEX.WindowsAPI.Messages.WM_HSCROLL:
+                case RALRIBEX.WindowsAPI.Messages.WM_VSCROLL:
                     base.WndProc(ref m);
                     MdiClient.Invalidate();
                     break;

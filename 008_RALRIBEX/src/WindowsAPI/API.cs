@@ -16,8 +16,30 @@ namespace RALRIBEX.WindowsAPI
     public static class Messages
     {
         public const int WM_SETREDRAW = 0x000B;
+        public const int WM_ERASEBKGND = 0x0014;
         public const int WM_NCLBUTTONDOWN = 0x00A1;
+        public const int WM_HSCROLL = 0x0114;
+        public const int WM_VSCROLL = 0x0115;
         public const int HTCAPTION = 0x2;
+    }
+
+    /// <summary>The window data GetWindowLong reads.</summary>
+    public enum GetWindowLong
+    {
+        GWL_EXSTYLE = -20,
+        GWL_STYLE = -16
+    }
+
+    [Flags]
+    public enum WindowStyles : uint
+    {
+        WS_BORDER = 0x00800000
+    }
+
+    [Flags]
+    public enum WindowExStyles : uint
+    {
+        WS_EX_CLIENTEDGE = 0x00000200
     }
 
     /// <summary>
@@ -37,6 +59,9 @@ namespace RALRIBEX.WindowsAPI
 
         [DllImport("user32.dll", EntryPoint = "SetCaretPos")]
         private static extern bool NativeSetCaretPos(int x, int y);
+
+        [DllImport("user32.dll", EntryPoint = "GetWindowLong")]
+        private static extern int NativeGetWindowLong(IntPtr hWnd, int nIndex);
 
         internal static bool HasUser32 => Environment.OSVersion.Platform == PlatformID.Win32NT && Type.GetType("Mono.Runtime") == null;
 
@@ -59,6 +84,9 @@ namespace RALRIBEX.WindowsAPI
         public static bool ReleaseCapture() => HasUser32 && NativeReleaseCapture();
 
         public static bool SetCaretPos(int x, int y) => HasUser32 && NativeSetCaretPos(x, y);
+
+        /// <summary>The window's styles; without user32 a window has none to read (0).</summary>
+        public static int GetWindowLong(IntPtr hWnd, GetWindowLong nIndex) => HasUser32 ? NativeGetWindowLong(hWnd, (int)nIndex) : 0;
     }
 
     public static class APIUtility
