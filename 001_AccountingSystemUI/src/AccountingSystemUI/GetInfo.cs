@@ -10,7 +10,6 @@ using BLL.AuxClasses;
 using BLL.AuxClasses.Inventory.Product;
 using BLL.CustomClass;
 using static AccountingSystemUI.Messages;
-using Resources;
 using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace AccountingSystemUI
