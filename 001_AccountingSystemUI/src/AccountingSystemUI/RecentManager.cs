@@ -90,7 +90,7 @@ namespace AccountingSystemUI
             MemoryStream stream = new MemoryStream();
             serializer.Serialize(stream, this);
             // Uses the OperationID of the row found by Load, so Load must run first.
-            var Result = BLL.Setting.Update(tblSetting.OperationID, CommonMethods.LogedInUser.ID, CommonClass.GetStringFromMemoryStream(stream), null);
+            var Result = BLL.Setting.Update(tblSetting.OperationID, CommonMethods.LogedInUser.ID, global::Common.CommonClass.GetStringFromMemoryStream(stream), null);
         }
     }
 }
