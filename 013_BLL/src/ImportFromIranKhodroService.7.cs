@@ -62,11 +62,10 @@ namespace BLL
              Action<int, int, string, string> progress = null,
              DataBaseDataContext bank = null)
         {
-            // This runs the synchronous import on a thread-pool thread. Any bank passed in is then
-            // used from that thread, and a LINQ to SQL DataContext must not be used from several
-            // threads at once.
-            return await Task.Run(() => ImportCommodityReturnFactor(
+            // The date-range import: every return invoice of the range, one at a time.
+            return await ImportCommodityReturnFactorsAsync(
                 financialYear,
+                bank,
                 user,
                 year,
                 fromDate,
@@ -75,7 +74,6 @@ namespace BLL
                 controlDateToExportSubSystemToDocument,
                 acceptDuplicateNumber,
                 defaultproductBuyerId,
-                defaultWarehouseId,
                 productBuyerDefaultActiveState,
                 productBuyerFixCodingForProductBuyer,
                 productBuyerFixCodingForProductBuyerBilling,
@@ -99,9 +97,8 @@ namespace BLL
                 codingForProductBuyerBilling,
                 codingForProductBuyer,
                 productBuyerCodeCanBeDuplicate,
-                progress,
-                bank
-                ));
+                defaultWarehouseId,
+                progress);
         }
         /// <summary>
         /// This builds one sale-return invoice from one maker invoice's articles. A buyer is
@@ -211,7 +208,7 @@ namespace BLL
                         // The account is matched by its title equal to the full name. Otherwise a
                         // child is suggested under codingForProductBuyer and added to the cache,
                         // so the next invoice for the same customer reuses it.
-                        codingBuyer = codingCache.Where(p => p.Title == buyerFullName).FirstOrDefault();
+                        codingBuyer = codingCache.Where(p => p.Name == buyerFullName).FirstOrDefault();
                         if (codingBuyer == null)
                         {
 
@@ -242,7 +239,7 @@ namespace BLL
                             // This uses the same title lookup as the buyer account, so it can
                             // return the very coding picked for codingBuyer when one with the
                             // customer's full name exists.
-                            codingBuyerBilling = codingCache.Where(p => p.Title == buyerFullName).FirstOrDefault();
+                            codingBuyerBilling = codingCache.Where(p => p.Name == buyerFullName).FirstOrDefault();
                             if (codingBuyerBilling == null)
                             {
                                 codingBuyerBilling = Coding.SuggestChild(codingForProductBuyerBilling.Value, buyerFullName, codingCache);
