@@ -1,4 +1,3 @@
-using BLL.CustomClass;
 using BLL.DataBase;
 using BLL.LINQ;
 using Resource.CommonClass.Log;
@@ -11,9 +10,8 @@ using static BLL.BLLCommon.EnumList;
 namespace BLL
 {
     /// <summary>
-    /// Members of the cheque payment operations that their callers (FundOperation, Expense, ExpensePayment, the document
-    /// rebuild, FrmChequePaymentPaymentOperation) use, written in the form of the siblings (CashPayments, the model
-    /// AddOrUpdate of ChequePaymentssOperation.4).
+    /// Members of the cheque payment operations that their callers (FundOperation, Expense, ExpensePayment, Insert and
+    /// Update) use, written in the form of the siblings (CashPayments, the model AddOrUpdate of ChequePaymentssOperation.4).
     /// </summary>
     public static partial class ChequePaymentssOperation
     {
@@ -93,25 +91,6 @@ namespace BLL
                 }
             }
             return result;
-        }
-
-        /// <summary>
-        /// The document rows of a cheque payment operation: for each of its rows, in RowIndex order, the debit coding is
-        /// debited and the credit coding credited with the cheque's amount. Rows of amount 0 are dropped.
-        /// </summary>
-        public static List<DocumentArticleForConvert> ConvertToDocumentArticles(tblChequePaymentsOperation inp, Guid DocumentID)
-        {
-            var articles = new List<DocumentArticleForConvert>();
-            int i = 0;
-            foreach (var item in inp.tblChequePaymentsOperationArticles.OrderBy(q => q.RowIndex))
-            {
-                long price = item.tblChequePaymentsArticle.Price;
-                articles.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bed_CodingID, item.Bed_CostCenterID, item, i++,
-                    price, 0, item.Description, GetDesAuto(inp), BLLCommon.EnumList.SubSystemType.ChequePaymentsOperation, inp.PaymentOperationIndex));
-                articles.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bes_CodingID, item.Bes_CostCenterID, item, i++,
-                    0, price, item.Description, GetDesAuto(inp), BLLCommon.EnumList.SubSystemType.ChequePaymentsOperation, inp.PaymentOperationIndex));
-            }
-            return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
         }
     }
 }

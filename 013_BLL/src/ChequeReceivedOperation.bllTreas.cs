@@ -9,9 +9,8 @@ using static BLL.BLLCommon.EnumList;
 namespace BLL
 {
     /// <summary>
-    /// Members of the received-cheque operations that their callers (FundOperation, Import, Update, Delete, the document
-    /// rebuild, FrmChequeReturnFirstPriod) use, written in the form of the siblings (ChequePaymentssOperation's
-    /// CreateChequePaymentOperationArticle, CashReceived.ConvertToDocumentArticles).
+    /// Members of the received-cheque operations that their callers (FundOperation, Import, Update, Delete) use, written in
+    /// the form of the sibling ChequePaymentssOperation.CreateChequePaymentOperationArticle.
     /// </summary>
     public partial class ChequeReceivedOperation
     {
@@ -102,25 +101,6 @@ namespace BLL
             return cheque.ChequeNumber == item.Number
                 && (item.tbBAnk == null || cheque.BankID == item.tbBAnk.ID)
                 && (string.IsNullOrEmpty(item.AccNumber) || cheque.AccountNumber == item.AccNumber);
-        }
-
-        /// <summary>
-        /// The document rows of a received-cheque operation: for each of its rows, in RowIndex order, the debit coding is
-        /// debited and the credit coding credited with the cheque's amount. Rows of amount 0 are dropped.
-        /// </summary>
-        public static List<DocumentArticleForConvert> ConvertToDocumentArticles(tblChequeReceivedOperation inp, Guid DocumentID)
-        {
-            var articles = new List<DocumentArticleForConvert>();
-            int i = 0;
-            foreach (var item in inp.tblChequeReceivedOperationArticles.OrderBy(q => q.RowIndex))
-            {
-                long price = item.tblChequeReceivedArticle.Bes_Price;
-                articles.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bed_CodingID, item.Bed_CostCenterID, item, i++,
-                    price, 0, item.Description, GetDesAuto(inp), BLLCommon.EnumList.SubSystemType.ChequeReceivedOperation, inp.ReceivedOperationIndex));
-                articles.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), DocumentID, item.Bes_CodingID, item.Bes_CostCenterID, item, i++,
-                    0, price, item.Description, GetDesAuto(inp), BLLCommon.EnumList.SubSystemType.ChequeReceivedOperation, inp.ReceivedOperationIndex));
-            }
-            return articles.Where(q => q.Bed != 0 || q.Bes != 0).ToList();
         }
     }
 }

@@ -21,7 +21,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>A form id for a missing screen: a Guid made from the name alone, the same for the same name.</summary>
-        protected static Guid PlaceholderId(string name)
+        protected internal static Guid PlaceholderId(string name)
         {
             using (var md5 = MD5.Create())
                 return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(name)));
@@ -1343,5 +1343,45 @@ namespace SaleUI
         public static Guid SaleFactorSparePartsID = PlaceholderId("FrmProductSaleBookOfAccountNoDetail.SaleFactorSparePartsID");
         public static Guid SaleFactorID = PlaceholderId("FrmProductSaleBookOfAccountNoDetail.SaleFactorID");
         public static Guid SaleContractID = PlaceholderId("FrmProductSaleBookOfAccountNoDetail.SaleContractID");
+    }
+}
+
+namespace AccountingSystemUI
+{
+    // The main window's own dialogs (FrmMain's bar buttons, its closing, the grids' column customiser), missing too.
+
+    public class FrmChangeUser : MissingScreen
+    {
+    }
+
+    public class FrmRun : MissingScreen
+    {
+    }
+
+    public class FrmCustomizeDesk : MissingScreen
+    {
+    }
+
+    public class FrmSupport : MissingScreen
+    {
+    }
+
+    public class FrmExitOperations : MissingScreen
+    {
+    }
+
+    public class FrmCustomizeGrid : MissingScreen
+    {
+        public FrmCustomizeGrid(Janus.Windows.GridEX.GridEX grid)
+        {
+        }
+    }
+
+    public class TestForm : MissingScreen
+    {
+    }
+
+    public class testForm2 : MissingScreen
+    {
     }
 }
