@@ -403,7 +403,7 @@ namespace BLL
             // Any failure while committing gives a single update error code for the whole batch.
             try
             {
-                await bank.SubmitChangesAsync();
+                await Task.Run(() => bank.SubmitChanges());
             }
             catch (Exception ex)
             {

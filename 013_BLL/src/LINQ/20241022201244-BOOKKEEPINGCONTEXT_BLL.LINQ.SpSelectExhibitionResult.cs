@@ -10,7 +10,7 @@ namespace BLL.LINQ
 	/// and name columns may be NULL.
 	/// </summary>
 	[DataContract()]
-	public class SpSelectExhibitionResult
+	public partial class SpSelectExhibitionResult
 	{
 		public SpSelectExhibitionResult()
 		{

@@ -17,7 +17,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSalePriceArticle")]
-	public class tblSalePriceArticle : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSalePriceArticle : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		private System.Guid _ID;
