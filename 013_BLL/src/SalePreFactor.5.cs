@@ -175,7 +175,7 @@ namespace BLL
                             p1 =>
                                 p1.ID == p.ID && p1.SalePreFactorID == p.SalePreFactorID &&
                                 p1.SalePreFactorArticleID == p.SalePreFactorArticleID &&
-                                p1.ProductIndexID == p.ProductIndexID && p.tblSaleParametersAssign.tblSaleParameter1.IsPromotionParameter != true))
+                                p1.ProductIndexID == p.ProductIndexID && p.tblSaleParametersAssign.tblSaleParameter.IsPromotionParameter != true))
                     .ToList();
 
             var lstUpdateParameters =
@@ -363,7 +363,7 @@ namespace BLL
             var current = factor;
             var bank = DB.DataBase;
             List<ErrorCode> error = new List<ErrorCode>();
-            var factorCurrent = SingleOrDefault(p => p.ID == current.ID, bank);
+            var factorCurrent = SingleOrDefault(p => p.ID == current.ID, financialYear, bank);
 
             if (factorCurrent == null)
             {

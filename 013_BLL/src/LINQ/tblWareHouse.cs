@@ -19,7 +19,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[Table(Name="dbo.tblWareHouse")]
 	[DataContract]
-	public class tblWareHouse : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblWareHouse : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>
