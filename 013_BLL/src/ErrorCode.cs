@@ -8,7 +8,7 @@ namespace BLL
     /// and ToString turns it into display text.
     /// </summary>
     [Serializable]
-    public class ErrorCode
+    public partial class ErrorCode
     {
         /// <summary>
         /// The params array lets callers pass zero or more template arguments inline. With no

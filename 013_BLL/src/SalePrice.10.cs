@@ -71,10 +71,10 @@ public partial class SalePrice : Bases.BaseService, Bases.Services.ISalePriceSer
             // Buyers are compared by customer ID. Only new IDs are inserted and only dropped IDs
             // are deleted, so links that are unchanged stay as they are.
             var lstProductBuyersToInsert = x.lstCurrentProductBuyers.Where(t =>
-            !x.lstDataBaseProductBuyers.Any(p => p.CustomerID == t.ID)
+            !x.lstDataBaseProductBuyers.Any(p => p.ProductBuyerID == t.ID)
             ).ToList();
             var lstProductbuyersToDelete = x.lstDataBaseProductBuyers.Where(t =>
-            !x.lstCurrentProductBuyers.Any(p => p.ID == t.CustomerID)
+            !x.lstCurrentProductBuyers.Any(p => p.ID == t.ProductBuyerID)
             ).ToList();
             res.AddRange(InsertTotblSalePrice_Rel_ProductBuyer(lstProductBuyersToInsert, salePrice, bank));
             res.AddRange(DeleteFromtblSalePrice_Rel_ProductBuyer(lstProductbuyersToDelete, salePrice, bank));

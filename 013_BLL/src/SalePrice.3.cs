@@ -98,19 +98,19 @@ namespace BLL
             // Integer-style division runs before the multiply, so a price of 12,345 at 10 percent
             // plus a fixed 500 gives 123 * 10 + 500 = 1,730 when the operands are integral; the
             // percent is also truncated by the int cast, so 7.9 percent counts as 7.
-            article.Amount = priceArticle.Price / 100 * (int)percentlbl + amountlbl;
+            article.Amount = (long)priceArticle.Price / 100 * (int)percentlbl + amountlbl;
             article.Percent = percentlbl;
             // The discount is subtracted from the price, so a fixed amount larger than the price
             // gives a negative final price; nothing here clamps it.
-            article.FinalPrice = article.Price - article.Amount;
+            article.FinalPrice = (long)article.Price - article.Amount;
 
             article.PercentOrAmountWholesale = priceArticle.PercentOrAmountWholesale;
             // The wholesale amount uses the same formula with the year's minimum percent and
             // minimum fixed amount, both applied to the retail Price and not to a separate
             // wholesale base.
-            article.AmountWholesale = priceArticle.Price / 100 * (int)percentWh + amountWh;
+            article.AmountWholesale = (long)priceArticle.Price / 100 * (int)percentWh + amountWh;
             article.PercentWholeSale = percentWh;
-            article.FinalPriceWholesale = article.Price - article.AmountWholesale;
+            article.FinalPriceWholesale = (long)article.Price - article.AmountWholesale;
 
             article.ConsumerPrice = priceArticle.ConsumerPrice;
             article.ModifiedDate = now;
@@ -130,7 +130,7 @@ namespace BLL
                 // article row has already been saved and versioned by then.
                 if (result != 0)
                 {
-                    lstError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, EnumErrorCode.Unsuccessful_Operation_Update_Message));
+                    lstError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ErrorWords.ErrorCode_Unsuccessful_Operation_Update));
                 }
             }
             catch (Exception ex)
