@@ -29,7 +29,7 @@ using static BLL.DataBase.DataBaseDataContext;
 
 namespace BLL
 {
-    public class DB
+    public partial class DB
     {
         static DB dbTemp;
 

@@ -6,5 +6,10 @@ namespace BLL
         /// The subject the sale-price service names in its messages.
         /// </summary>
         public const string TitleSales = "فروش";
+
+        /// <summary>
+        /// The mark of the error's cause; the sale-price service skips errors marked "IDN".
+        /// </summary>
+        public string Exception { get; set; }
     }
 }

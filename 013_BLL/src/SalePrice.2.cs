@@ -261,7 +261,7 @@ namespace BLL
                         .Where(p => p.ProductBuyerMaxDate == null || (p.ProductBuyerMaxDate != null && p.ProductBuyerMaxDate < DateTime.Now.Date)).ToList();
                     }
 
-                    var exhibitions = DB.DataBase.spSelectExhibition(null, false, BLL.tblSetting.Setting.DefaultExhibitionID).ToList();
+                    var exhibitions = DB.DataBase.spSelectExhibition(null, false, tblSetting.Setting.DefaultExhibitionID).ToList();
 
                     var largest = Task.Run(() => customers.Max(p => p.CustomerCode));
                     var results = new System.Collections.Generic.List<Models.CustomerModel>();
@@ -357,13 +357,13 @@ namespace BLL
                 // insert to exhibition
 
 
-                var insertExhibitionErrors = InsertIntotblSalePrice_Rel_Exhibition(exhibitions, salePrice, bank);
+                var insertExhibitionErrors = InsertTotblSalePrice_Rel_Exhibition(exhibitions, salePrice, bank);
                 errorList.AddRange(insertExhibitionErrors);
 
 
                 // transfer productBuyers
 
-                var insertPropductBuyers = InsertIntotblSalePrice_Rel_ProductBuyers(productBuyers, salePrice.ID, bank);
+                var insertPropductBuyers = InsertTotblSalePrice_Rel_ProductBuyer(productBuyers, salePrice, bank);
                 errorList.AddRange(insertPropductBuyers);
 
 
@@ -462,7 +462,7 @@ namespace BLL
             }
             if (!errorList.Any())
             {
-                var checkarticles = EditArticles(articlesToEdit, bank);
+                var checkarticles = UpdateArticles(articlesToEdit, user, false, bank);
                 errorList.AddRange(checkarticles.Where(p => p.Exception != "IDN"));
             }
             #endregion
@@ -476,7 +476,7 @@ namespace BLL
                                                                       p.ExhibitionID == exhibition.ID))
                     continue;
                 if (!errorList.Any())
-                    errorList.AddRange(InsertIntotblSalePrice_Rel_Exhibition(new List<LINQ.SpSelectExhibitionResult>() { exhibition }, salePrice, bank));
+                    errorList.AddRange(InsertTotblSalePrice_Rel_Exhibition(new List<LINQ.SpSelectExhibitionResult>() { exhibition }, salePrice, bank));
             }
             
             // Links to exhibitions no longer in the passed list are removed.
@@ -485,7 +485,7 @@ namespace BLL
             #endregion
 
             #region Edit ProductBuyers
-            errorList.AddRange(InsertIntotblSalePrice_Rel_ProductBuyers(productBuyers, salePrice.ID, bank));
+            errorList.AddRange(InsertTotblSalePrice_Rel_ProductBuyer(productBuyers, salePrice, bank));
             // Buyer links not in the new list are removed after the new ones are inserted.
             var deletePb = bank.tblSalePrice_Rel_ProductBuyers.Where(p => p.SalePriceID == salePrice.ID && !productBuyers.Any(a => a.ID == p.ProductBuyerID)).ToList();
             errorList.AddRange(DeleteFromtblSalePrice_Rel_ProductBuyer(deletePb, salePrice, bank));

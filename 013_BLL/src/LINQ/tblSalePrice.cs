@@ -16,7 +16,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSalePrice")]
-	public class tblSalePrice : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSalePrice : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

@@ -5,7 +5,7 @@ namespace BLL.Models
     /// <summary>
     /// Data holder for a customer row with its coding, credit ceiling and location fields.
     /// </summary>
-    public class CustomerModel
+    public partial class CustomerModel
     {
         public CustomerModel() { }
         public Guid ID { get; set; }

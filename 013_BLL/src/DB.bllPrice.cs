@@ -1,0 +1,23 @@
+using System;
+
+namespace BLL
+{
+    public partial class DB
+    {
+        /// <summary>
+        /// The database server's date (time of day dropped); this machine's when the server gives none.
+        /// </summary>
+        public static DateTime GetServerDate() => GetServerDateTime().Date;
+
+        /// <summary>
+        /// The database server's time of day; this machine's when the server gives none.
+        /// </summary>
+        public static TimeSpan GetServerTime() => GetServerDateTime().TimeOfDay;
+
+        private static DateTime GetServerDateTime()
+        {
+            using (var db = DataBase)
+                return db.FnGetServerDateTime() ?? DateTime.Now;
+        }
+    }
+}
