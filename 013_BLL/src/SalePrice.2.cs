@@ -248,7 +248,7 @@ namespace BLL
 
                     // Single throws unless exactly one active general customer group exists; only
                     // customers whose buyer end date is missing or already past are kept.
-                    var customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblCustomerGroups
+                    var customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblProductBuyerGroups
                         .Single(p => p.Status && (p.IsGeneral ?? false)).ID, null, null, null, null, null, true, index, count)
                         .Where(p => p.ProductBuyerMaxDate == null || (p.ProductBuyerMaxDate != null && p.ProductBuyerMaxDate < DateTime.Now.Date)).ToList();
                     // Empty pages are skipped until customers appear or index passes the product
@@ -256,7 +256,7 @@ namespace BLL
                     while (index < DB.DataBase.tblProducts.Count() && !customers.Any())
                     {
                         index += count;
-                        customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblCustomerGroups
+                        customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblProductBuyerGroups
                         .Single(p => p.Status && (p.IsGeneral ?? false)).ID, null, null, null, null, null, true, index, count)
                         .Where(p => p.ProductBuyerMaxDate == null || (p.ProductBuyerMaxDate != null && p.ProductBuyerMaxDate < DateTime.Now.Date)).ToList();
                     }
@@ -275,13 +275,13 @@ namespace BLL
                             // The two branches differ only in the last argument, which follows
                             // whether the external service flag is active.
                             results = await Task.Run(async () => await BaseServiceCollection.SupplierServices.GetPriceList(customers.Select(p => p.ID.ToString()).ToList(), 2, exhibitions.First().ID.ToString(),
-                                DB.DataBase.tblPriceLists.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
+                                DB.DataBase.tblSalePricings.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
                                 new List<GetPriceResponseReceiveModel>(), false, null, null, true));
                         }
                         else
                         {
                             results = await Task.Run(async () => await BaseServiceCollection.SupplierServices.GetPriceList(customers.Select(p => p.ID.ToString()).ToList(), 2, exhibitions.First().ID.ToString(),
-                                DB.DataBase.tblPriceLists.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
+                                DB.DataBase.tblSalePricings.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
                                 new List<GetPriceResponseReceiveModel>(), false, null, null, false));
                         }
                         if (results == null || !results.Any())

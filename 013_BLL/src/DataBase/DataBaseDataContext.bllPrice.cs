@@ -8,7 +8,8 @@ namespace BLL.DataBase
 
 	/// <summary>
 	/// The stored procedures of the sale-price service: the cached-price update of one article,
-	/// the product sale-price report and the articles of one price list.
+	/// the product sale-price report, the articles of one price list, the customers page of the
+	/// price refresh, and the exhibitions narrowed to one exhibition.
 	/// </summary>
 	public partial class DataBaseDataContext
 	{
@@ -35,6 +36,27 @@ namespace BLL.DataBase
 		{
 			IExecuteResult result = base.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), salePriceId);
 			return ((ISingleResult<BLL.LINQ.spGetSalePriceArticlesResult>)(result.ReturnValue));
+		}
+
+		/// <summary>
+		/// One page (skip, take) of the customers that match a search text, person and buyer type,
+		/// group, province, city, region, coding, exhibition and active state; null leaves a filter out.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spCustomers")]
+		public ISingleResult<BLL.LINQ.spCustomersResult> spCustomers([global::System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] string searchText, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> personType, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> buyerType, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="UniqueIdentifier")] System.Nullable<System.Guid> productBuyerGroupID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> ostanCode, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> shahrCode, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="UniqueIdentifier")] System.Nullable<System.Guid> regionID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="UniqueIdentifier")] System.Nullable<System.Guid> codingID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="UniqueIdentifier")] System.Nullable<System.Guid> exhibitionID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Bit")] System.Nullable<bool> isActive, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> skip, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> take)
+		{
+			IExecuteResult result = base.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), searchText, personType, buyerType, productBuyerGroupID, ostanCode, shahrCode, regionID, codingID, exhibitionID, isActive, skip, take);
+			return ((ISingleResult<BLL.LINQ.spCustomersResult>)(result.ReturnValue));
+		}
+
+		/// <summary>
+		/// The exhibitions of dbo.SpSelectExhibition, narrowed to one exhibitor and one exhibition
+		/// when these are given.
+		/// </summary>
+		public System.Collections.Generic.IEnumerable<BLL.LINQ.SpSelectExhibitionResult> spSelectExhibition(System.Nullable<System.Guid> exhibitorID, System.Nullable<bool> isShowCompany, System.Nullable<System.Guid> exhibitionID)
+		{
+			return System.Linq.Enumerable.Where(this.SpSelectExhibition(isShowCompany),
+				e => (exhibitorID == null || e.ExhibitorID == exhibitorID) && (exhibitionID == null || e.ID == exhibitionID));
 		}
 	}
 }

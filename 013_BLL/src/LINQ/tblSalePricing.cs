@@ -15,7 +15,7 @@ namespace BLL.LINQ {
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSalePricing")]
-	public class tblSalePricing : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSalePricing : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

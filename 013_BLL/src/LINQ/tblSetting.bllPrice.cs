@@ -1,0 +1,36 @@
+#pragma warning disable 1591
+
+namespace BLL.LINQ
+{
+	using System;
+
+	public partial class tblSetting
+	{
+		/// <summary>
+		/// The general settings of the sale-price refresh, each read from the general row (no user)
+		/// whose caption is the setting's name.
+		/// </summary>
+		public static SalePriceSettings Setting => new SalePriceSettings();
+
+		public class SalePriceSettings
+		{
+			/// <summary>
+			/// The automatic retail pricing percent; 0 when not set.
+			/// </summary>
+			public decimal AutoPricingPercent => decimal.TryParse(Get(nameof(AutoPricingPercent)), out var v) ? v : 0;
+
+			/// <summary>
+			/// The automatic wholesale pricing percent; 0 when not set.
+			/// </summary>
+			public decimal AutoPricingWholesalePercent => decimal.TryParse(Get(nameof(AutoPricingWholesalePercent)), out var v) ? v : 0;
+
+			/// <summary>
+			/// The exhibition whose prices the refresh writes; null when not set.
+			/// </summary>
+			public Guid? DefaultExhibitionID => Guid.TryParse(Get(nameof(DefaultExhibitionID)), out var v) ? v : (Guid?)null;
+
+			private static string Get(string caption) =>
+				BLL.Setting.FirstOrDefault(t => t.Caption == caption && t.UserID.GetValueOrDefault() == Guid.Empty)?.Value;
+		}
+	}
+}
