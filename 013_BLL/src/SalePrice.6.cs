@@ -21,7 +21,7 @@ namespace BLL
         /// <summary>
         /// کلاس پیاده سازی گزارش قیمت های فروش کالایی
         /// </summary>
-        public class ProductSalePriceReportDisplay
+        public partial class ProductSalePriceReportDisplay
         {
             public Guid SalePriceArticleId { get; internal set; }
             /// <summary>

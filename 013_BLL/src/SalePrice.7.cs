@@ -262,7 +262,7 @@ namespace BLL
 
                 {
                     ProductCode = s.tblProduct.ProductCode,
-                    ProductName = s.tblProduct.ProductName,
+                    ProductName = s.tblProduct.Name,
                     SalePriceCode = s.tblOldSalvehPrice.Code ?? 0,
                     BuyFactorCode = 0,
                     CustomerName = s.tblOldSalvehPrice.tblOldSalvehPriceCustomers.Any()?s.tblOldSalvehPrice.tblOldSalvehPriceCustomers.FirstOrDefault().tblCustomer.FullName :"",
@@ -303,7 +303,7 @@ namespace BLL
 
                 {
                     ProductCode = s.tblProduct.ProductCode,
-                    ProductName = s.tblProduct.ProductName,
+                    ProductName = s.tblProduct.Name,
                     SalePriceCode = s.tblSalePrice.SalePriceCode??0,
                     BuyFactorCode = s.tblSalePrice.BuyFactorCode ?? 0,
                     CustomerName = s.tblSalePrice.tblCustomer != null ? s.tblSalePrice.tblCustomer.FirstName + " " + s.tblSalePrice.tblCustomer.LastName : "",
@@ -345,7 +345,7 @@ namespace BLL
                     .Select(s => new ProductSalePriceReportDisplay()
                 {
                     ProductCode = s.tblProduct.ProductCode,
-                    ProductName = s.tblProduct.ProductName,
+                    ProductName = s.tblProduct.Name,
                     SalePriceCode = 0,
                     BuyFactorCode = s.tblProductBuy.ProductBuyCode,
                     CustomerName = s.tblProductBuy.tblCustomer != null ? s.tblProductBuy.tblCustomer.FirstName + " " + s.tblProductBuy.tblCustomer.LastName : "",

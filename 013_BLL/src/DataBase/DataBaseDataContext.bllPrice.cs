@@ -9,7 +9,8 @@ namespace BLL.DataBase
 	/// <summary>
 	/// The stored procedures of the sale-price service: the cached-price update of one article,
 	/// the product sale-price report, the articles of one price list, the customers page of the
-	/// price refresh, and the exhibitions narrowed to one exhibition.
+	/// price refresh, and the exhibitions narrowed to one exhibition; the old prices and buy prices
+	/// of a product's price history.
 	/// </summary>
 	public partial class DataBaseDataContext
 	{
@@ -57,6 +58,22 @@ namespace BLL.DataBase
 		{
 			return System.Linq.Enumerable.Where(this.SpSelectExhibition(isShowCompany),
 				e => (exhibitorID == null || e.ExhibitorID == exhibitorID) && (exhibitionID == null || e.ID == exhibitionID));
+		}
+
+		public System.Data.Linq.Table<BLL.LINQ.tblOldSalveh> tblOldSalvehs
+		{
+			get
+			{
+				return this.GetTable<BLL.LINQ.tblOldSalveh>();
+			}
+		}
+
+		public System.Data.Linq.Table<BLL.LINQ.tblProductBuyPrice> tblProductBuyPrices
+		{
+			get
+			{
+				return this.GetTable<BLL.LINQ.tblProductBuyPrice>();
+			}
 		}
 	}
 }

@@ -3,10 +3,12 @@
 namespace BLL.LINQ
 {
 	using System;
+	using System.Data.Linq;
 
 	/// <summary>
 	/// Further columns of dbo.tblSalePrice: the date, time and message of a price list the
-	/// automatic refresh stores, and whether the list is public (its prices go to the products).
+	/// automatic refresh stores, whether the list is public (its prices go to the products), its
+	/// edit state, codes, customer and comments.
 	/// </summary>
 	public partial class tblSalePrice
 	{
@@ -83,6 +85,124 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._IsPublic = value;
 					this.SendPropertyChanged("IsPublic");
+				}
+			}
+		}
+
+		private byte _salEditState;
+		private System.Nullable<long> _SalePriceCode;
+		private System.Nullable<long> _BuyFactorCode;
+		private System.Nullable<System.Guid> _CustomerID;
+		private string _Comments;
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_salEditState", DbType="TinyInt NOT NULL")]
+		public byte salEditState
+		{
+			get
+			{
+				return this._salEditState;
+			}
+			set
+			{
+				if ((this._salEditState != value))
+				{
+					this.SendPropertyChanging();
+					this._salEditState = value;
+					this.SendPropertyChanged("salEditState");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePriceCode", DbType="BigInt")]
+		public System.Nullable<long> SalePriceCode
+		{
+			get
+			{
+				return this._SalePriceCode;
+			}
+			set
+			{
+				if ((this._SalePriceCode != value))
+				{
+					this.SendPropertyChanging();
+					this._SalePriceCode = value;
+					this.SendPropertyChanged("SalePriceCode");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BuyFactorCode", DbType="BigInt")]
+		public System.Nullable<long> BuyFactorCode
+		{
+			get
+			{
+				return this._BuyFactorCode;
+			}
+			set
+			{
+				if ((this._BuyFactorCode != value))
+				{
+					this.SendPropertyChanging();
+					this._BuyFactorCode = value;
+					this.SendPropertyChanged("BuyFactorCode");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CustomerID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> CustomerID
+		{
+			get
+			{
+				return this._CustomerID;
+			}
+			set
+			{
+				if ((this._CustomerID != value))
+				{
+					this.SendPropertyChanging();
+					this._CustomerID = value;
+					this.SendPropertyChanged("CustomerID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comments", DbType="NVarChar(MAX)")]
+		public string Comments
+		{
+			get
+			{
+				return this._Comments;
+			}
+			set
+			{
+				if ((this._Comments != value))
+				{
+					this.SendPropertyChanging();
+					this._Comments = value;
+					this.SendPropertyChanged("Comments");
+				}
+			}
+		}
+
+		private EntityRef<tblCustomer> _tblCustomer;
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCustomer_tblSalePrice", Storage="_tblCustomer", ThisKey="CustomerID", OtherKey="ID", IsForeignKey=true)]
+		public tblCustomer tblCustomer
+		{
+			get
+			{
+				return this._tblCustomer.Entity;
+			}
+			set
+			{
+				if (((this._tblCustomer.Entity != value) 
+							|| (this._tblCustomer.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					this._tblCustomer.Entity = value;
+					this._CustomerID = (value != null) ? value.ID : default(Nullable<System.Guid>);
+					this.SendPropertyChanged("tblCustomer");
 				}
 			}
 		}

@@ -8,7 +8,8 @@ namespace BLL.LINQ
 	/// Further columns of dbo.tblSalePriceArticle that the sale-price service reads and writes:
 	/// the product code and customer code an article is priced for, its VAT and its wholesale step,
 	/// its exhibition, buyer, sale type and received prices, the article's texts (name, model,
-	/// barcode, part code), its exchange rates, wage and manufacturing prices, and its flags.
+	/// barcode, part code), its exchange rates, wage and manufacturing prices, its flags, and its four
+	/// prices with their discount.
 	/// </summary>
 	public partial class tblSalePriceArticle
 	{
@@ -789,6 +790,102 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._MantuggeBeforePriceApplied = value;
 					this.SendPropertyChanged("MantuggeBeforePriceApplied");
+				}
+			}
+		}
+
+		private long _Price1;
+		private long _Price2;
+		private long _Price3;
+		private long _Price4;
+		private decimal _DiscountPercent;
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price1", DbType="BigInt NOT NULL")]
+		public long Price1
+		{
+			get
+			{
+				return this._Price1;
+			}
+			set
+			{
+				if ((this._Price1 != value))
+				{
+					this.SendPropertyChanging();
+					this._Price1 = value;
+					this.SendPropertyChanged("Price1");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price2", DbType="BigInt NOT NULL")]
+		public long Price2
+		{
+			get
+			{
+				return this._Price2;
+			}
+			set
+			{
+				if ((this._Price2 != value))
+				{
+					this.SendPropertyChanging();
+					this._Price2 = value;
+					this.SendPropertyChanged("Price2");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price3", DbType="BigInt NOT NULL")]
+		public long Price3
+		{
+			get
+			{
+				return this._Price3;
+			}
+			set
+			{
+				if ((this._Price3 != value))
+				{
+					this.SendPropertyChanging();
+					this._Price3 = value;
+					this.SendPropertyChanged("Price3");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price4", DbType="BigInt NOT NULL")]
+		public long Price4
+		{
+			get
+			{
+				return this._Price4;
+			}
+			set
+			{
+				if ((this._Price4 != value))
+				{
+					this.SendPropertyChanging();
+					this._Price4 = value;
+					this.SendPropertyChanged("Price4");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPercent", DbType="Decimal(26,8) NOT NULL")]
+		public decimal DiscountPercent
+		{
+			get
+			{
+				return this._DiscountPercent;
+			}
+			set
+			{
+				if ((this._DiscountPercent != value))
+				{
+					this.SendPropertyChanging();
+					this._DiscountPercent = value;
+					this.SendPropertyChanged("DiscountPercent");
 				}
 			}
 		}
