@@ -5,6 +5,7 @@ using BLL.LINQ;
 using BLL.Models;
 using LinqToDB;
 using LinqToDB.Common;
+using LinqToDB.Async;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using System;
@@ -88,10 +89,10 @@ namespace BLL
                                                                                   {
                                                                                       BrokerPercent = q.tblExhibition.BrokerPercent,
                                                                                       CashingPercent = q.tblExhibition.CashingPercent,
-                                                                                      ExhibitionID = q.ExhibitionID,
+                                                                                      ID = q.ExhibitionID,
                                                                                       OwnerPercent = q.tblExhibition.OwnerPercent,
                                                                                       SaleID = q.tblExhibition.tblSalePriceArticles.Where(ent2 => ent2.ProductID == item.ProductID).FirstOrDefault()?.tblSalePrice.GetCenterId(),
-                                                                                      Title = q.tblExhibition.Title
+                                                                                      Name = q.tblExhibition.Name
                                                                                   }).ToList(), true, item.Count, bank);
 
                     saleCashing.ProductSaleID = item.ProductSaleID;
@@ -109,7 +110,7 @@ namespace BLL
                     item.tblProduct.AllowToUpdate = false;
                     item.tblProduct.MainCashingPrice = (decimal)productSalePriceCashing.CashingPrice.Main;
                     item.tblProduct.tblExhibition = null;
-                    item.tblProduct.tblStorehouse = null;
+                    item.tblProduct.tblWareHouse = null;
                     // Changes are submitted once per sale line, so a failure partway leaves
                     // earlier lines already saved.
                     bank.SubmitChanges();

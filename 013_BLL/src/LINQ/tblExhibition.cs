@@ -18,7 +18,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblExhibition")]
-	public class tblExhibition : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblExhibition : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

@@ -206,5 +206,13 @@ namespace BLL.LINQ
 				}
 			}
 		}
+
+		/// <summary>
+		/// The ID of the price list that the sale lines priced in it hang from.
+		/// </summary>
+		public Guid? GetCenterId()
+		{
+			return this.ID;
+		}
 	}
 }

@@ -8,8 +8,8 @@ namespace BLL.LINQ
 	/// Further columns of dbo.tblSalePriceArticle that the sale-price service reads and writes:
 	/// the product code and customer code an article is priced for, its VAT and its wholesale step,
 	/// its exhibition, buyer, sale type and received prices, the article's texts (name, model,
-	/// barcode, part code), its exchange rates, wage and manufacturing prices, its flags, and its four
-	/// prices with their discount.
+	/// barcode, part code), its exchange rates, wage and manufacturing prices, its flags, its four
+	/// prices with their discount, and the count and sale line it is cashed for.
 	/// </summary>
 	public partial class tblSalePriceArticle
 	{
@@ -886,6 +886,45 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._DiscountPercent = value;
 					this.SendPropertyChanged("DiscountPercent");
+				}
+			}
+		}
+
+		private decimal _Count;
+		private System.Nullable<System.Guid> _ProductSaleID;
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Count", DbType="Decimal(26,8) NOT NULL")]
+		public decimal Count
+		{
+			get
+			{
+				return this._Count;
+			}
+			set
+			{
+				if ((this._Count != value))
+				{
+					this.SendPropertyChanging();
+					this._Count = value;
+					this.SendPropertyChanged("Count");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductSaleID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ProductSaleID
+		{
+			get
+			{
+				return this._ProductSaleID;
+			}
+			set
+			{
+				if ((this._ProductSaleID != value))
+				{
+					this.SendPropertyChanging();
+					this._ProductSaleID = value;
+					this.SendPropertyChanged("ProductSaleID");
 				}
 			}
 		}
