@@ -7,13 +7,18 @@ namespace BLL.LINQ
 	public partial class tblSetting
 	{
 		/// <summary>
-		/// The general settings of the sale-price refresh, each read from the general row (no user)
-		/// whose caption is the setting's name.
+		/// The general settings: the company's name, and the sale-price refresh's settings, each read
+		/// from the general row (no user) whose caption is the setting's name.
 		/// </summary>
-		public static SalePriceSettings Setting => new SalePriceSettings();
+		public static GeneralSettings Setting => new GeneralSettings();
 
-		public class SalePriceSettings
+		public class GeneralSettings
 		{
+			/// <summary>
+			/// The name of the company being worked in.
+			/// </summary>
+			public string CompanyName => BLL.BLLCommon.BLLUserSetting.CurrentCompany?.Name;
+
 			/// <summary>
 			/// The automatic retail pricing percent; 0 when not set.
 			/// </summary>
