@@ -1,7 +1,23 @@
+using BLL.LINQ;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
 namespace BLL
 {
     public partial class SalePrice
     {
+        /// <summary>
+        /// The price lists that price the product and hold for the buyer: those with no buyer links,
+        /// and, with a buyer, those linked to it (as SelectByProductBuyer chooses them).
+        /// </summary>
+        public static List<tblSalePrice> SelectByProductAndProductBuyers(tblProduct product, Guid? productBuyerId)
+        {
+            return DB.DataBase.tblSalePrices.Where(a => a.tblSalePriceArticles.Any(q => q.ProductID == product.ID) &&
+                                                        (!a.tblSalePrice_Rel_ProductBuyers.Any() ||
+                                                         (productBuyerId != null && a.tblSalePrice_Rel_ProductBuyers.Any(q => q.ProductBuyerID == productBuyerId)))).ToList();
+        }
+
         /// <summary>
         /// The price-history columns of the sale-price report: a row from an old price list, a
         /// confirmed sale price list or a confirmed buy.
