@@ -7,10 +7,41 @@ using System.Linq;
 namespace BLL
 {
     /// <summary>
-    /// The line and parameter deletes of a pre-factor's update, as the return sale factor deletes its own.
+    /// The line and parameter deletes of a pre-factor's update, as the return sale factor deletes its own;
+    /// the reads of the pre-factor screens by index and by filters.
     /// </summary>
     public partial class SalePreFactor
     {
+        /// <summary>
+        /// The largest pre-factor index in use; 0 when there is none.
+        /// </summary>
+        public static int GetLastIndex()
+        {
+            return DB.DataBase.tblSalePreFactors.Max(q => (int?)q.PreFactorIndex) ?? 0;
+        }
+
+        /// <summary>
+        /// The pre-factor with the index, or null.
+        /// </summary>
+        public static tblSalePreFactor GetByIndex(int preFactorIndex)
+        {
+            return DB.DataBase.tblSalePreFactors.FirstOrDefault(q => q.PreFactorIndex == preFactorIndex);
+        }
+
+        /// <summary>
+        /// The pre-factors within the dates, within the indexes and of the evidence caption, in index
+        /// order; a null bound or caption is no filter.
+        /// </summary>
+        public static List<tblSalePreFactor> GetAllByParameters(int? fromDate, int? toDate, int? fromIndex, int? toIndex, Guid? evidenceCaptionId)
+        {
+            return DB.DataBase.tblSalePreFactors.Where(q => (fromDate == null || q.PreFactorDate >= fromDate) &&
+                                                            (toDate == null || q.PreFactorDate <= toDate) &&
+                                                            (fromIndex == null || q.PreFactorIndex >= fromIndex) &&
+                                                            (toIndex == null || q.PreFactorIndex <= toIndex) &&
+                                                            (evidenceCaptionId == null || q.EvidenceCaptionID == evidenceCaptionId))
+                .OrderBy(q => q.PreFactorIndex).ToList();
+        }
+
         /// <summary>
         /// Deletes pre-factor lines by ID in one submit; IDs no longer in the database are skipped.
         /// A failed submit is logged and turned into one error.
