@@ -23,7 +23,9 @@ namespace BLL.Bases
         /// <summary>
         /// One row per customer and product: the newest cashed price of the product's own unit at
         /// the exhibition, with the price article it came from. A product given narrows the list to
-        /// it; a customer and product pair already among the answers received is left out.
+        /// it; a customer and product pair already among the answers received is left out. The
+        /// cashed prices carry no person type, price list, date range or Datamatrix state, so those
+        /// arguments narrow nothing.
         /// </summary>
         public async Task<List<CustomerModel>> GetPriceList(List<string> customerIds, int personType, string exhibitionId, string priceListId, string productId,
             List<GetPriceResponseReceiveModel> received, bool onlyChanged, string fromDate, string toDate, bool useDatamatrix)
