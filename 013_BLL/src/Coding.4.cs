@@ -78,9 +78,8 @@ namespace BLL
         {
             List<ErrorCode> errorCodes = new List<ErrorCode>();
             bank = bank ?? DB.DataBase;
-            // Only the fixed groups whose staff-salary, auxiliary and production flags all match
-            // the company's settings are created.
-            foreach (FixGroupCoding x in lstGrooup.Where(q => q.StaffSalary == financialYear.tblCompany.IntegratedStaffSalary && q.DoYouChooseTheAuxiliary == financialYear.tblCompany.AuxilaryActivate && q.DoYouHaveTheProductionProcess == financialYear.tblCompany.ProductivityActivate))
+            // Every fixed group is created.
+            foreach (FixGroupCoding x in lstGrooup)
             {
 
                 errorCodes.AddRange(InsertGroup(x.ID, financialYear, x.Name, bank, guidCodingLevel));

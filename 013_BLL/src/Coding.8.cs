@@ -182,11 +182,10 @@ namespace BLL
             }
             if (e.tblProductBuyers.Any())
                 errorcodeList.Add(new ErrorCode(EnumErrorCode.CodingUsedInProductBuyer, e.tblProductBuyers.Select(p => p.Name + " " + p.LastName).Distinct().Aggregate((a, b) => a + "\t" + b)));
-            // Each article becomes text like "کد :<code> نام :<name>" followed by tab-separated
-            // group, value and detail parts, with the labels taken from _tblFinancialYear;
-            // _tblFinancialYear must not be null when such articles exist.
+            // Each article becomes text like "کد :<code> نام :<name>" followed by a tab and its
+            // product, labelled with the product's level.
             if (e.tblProductValueReceiptArticles.Any())
-                errorcodeList.Add(new ErrorCode(EnumErrorCode.CodingUsedInProductValueReceiptArticles, e.tblProductValueReceiptArticles.Select(p => @"کد :" + p.tblCoding.Code + @" نام :" + p.tblCoding.Name + "\t" + _tblFinancialYear.GroupName + @":" + p.GroupName + "\t" + _tblFinancialYear.ValueName + ":" + p.ValueName + "\t" + _tblFinancialYear.DetailName + ":" + p.DetailName).Distinct().Aggregate((a, b) => a + "\t" + b)));
+                errorcodeList.Add(new ErrorCode(EnumErrorCode.CodingUsedInProductValueReceiptArticles, e.tblProductValueReceiptArticles.Select(p => @"کد :" + p.tblCoding.FullCodingCode + @" نام :" + p.tblCoding.Name + "\t" + p.tblProduct.tblProductLevel.Name + @":" + p.tblProduct.Name).Distinct().Aggregate((a, b) => a + "\t" + b)));
             // These uses block only a delete. An edit leaves closing accounts, report settings,
             // coding lists, SMS links and sale parameters as they are.
             if (DeleteMode)

@@ -229,8 +229,7 @@ namespace BLL
         /// <summary>
         /// Returns the articles that pass all enabled filters, ordered by document date, then the
         /// document's fixed row index, then the article row index. lstCoding is scanned per article
-        /// whenever a coding filter is on, and the coding pattern is looked up again on each
-        /// comparison.
+        /// whenever a coding filter is on.
         /// </summary>
         public static List<tblDocumentArticle> SelectArticle(tblFinancialYear finanacialYear,
             bool isUsedDocumentDescription, string documentDescription,
@@ -263,22 +262,18 @@ namespace BLL
                     (isUsedArticleDescription == false || q.Description.Contains(documentArticleDescription)) &&
                     (isUsedFullCodingCode == false ||
                     (
-                        lstCoding.Any(p => p.FullCode == q.FullCodingCode && p.CodingPattern == Coding.GetCodingPattern(finanacialYear))
+                        lstCoding.Any(p => p.FullCodingCode == q.tblCoding.FullCodingCode)
                       )) &&
                       (isUsedCodingName == false ||
-                        (lstCoding.Any(p => p.CodingDescription.Contains(codingName) && p.FullCode == q.FullCodingCode && p.CodingPattern == Coding.GetCodingPattern(finanacialYear))
+                        (lstCoding.Any(p => p.Name.Contains(codingName) && p.FullCodingCode == q.tblCoding.FullCodingCode)
                           )
                         ) &&
-                      (
-                      (
-                        q.tblCostCenter_ByFullCostCenterCode.CostCenterPattern == CostCenter.GetCostCenterPattern(finanacialYear)
-                        )) &&
-                    (isUsedCodeToCode == false || (Coding.IsBetweenCode(fullCodingCodeStart, q.FullCodingCode, fullCodingCodeEnd))) &&
-                    (lsttblUser.Count <= 0 || (lsttblUser.Contains(q.tblUser.ID) && isUserCreator == true)) &&
+                    (isUsedCodeToCode == false || (q.tblCoding.FullCodingCode.Between(fullCodingCodeStart, fullCodingCodeEnd))) &&
+                    (lsttblUser.Count <= 0 || (lsttblUser.Contains(q.tblDocument.tblUser.ID) && isUserCreator == true)) &&
                     (lsttblUser.Count <= 0 || (lsttblUser.Contains(q.tblDocument.tblUser1.ID) && isUserModifier == true)) &&
                     (isUsedDocumentType == false || lstDocumentTypeID.Contains(q.tblDocument.DocumentTypeID)) &&
                     (isUsedDocumentStatus == false || lstDocumentStatusID.Contains(q.tblDocument.DocumentStatusID)) &&
-                    (isUsedSubSystm == false || (lstSubSystemType.Select(r => (byte)r).Contains(q.tblDocument.SubSystem) || lstSubSystemType.Select(r => (byte)r).Contains(q.SubSystemType ?? 0))) &&
+                    (isUsedSubSystm == false || lstSubSystemType.Select(r => (byte)r).Contains(q.UsedInSubSystem)) &&
                     (isUsedStartDate == false || (q.tblDocument.DocumentDate >= startDate)) &&
                     (isUsedEndDate == false || (q.tblDocument.DocumentDate <= endDate)) &&
                     (isUsedDocumentIndexStart == false || q.tblDocument.RowIndex >= documentIndexStart) &&

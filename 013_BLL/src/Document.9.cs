@@ -19,12 +19,13 @@ namespace BLL
             // Loaded into memory first so the later Contains becomes an IN list in the SQL; a
             // large table makes that list and the query grow with it.
             var operations = DB.DataBase.tblChequePaymentsOperations.Where(q =>
-                q.ChequePaymentType == (int)enumChequePaymentsOperationType.Normal).Select(q => q.ID).ToList();
+                q.ChequePaymentType == (int)BLLCommon.EnumList.ChequePaymentOperationType.PaymentOperationMode).Select(q => q.ID).ToList();
 
-            // Only articles whose parent operation is of Normal type pass the Contains check, so
-            // other types count zero even without the transfer filter.
+            // Only articles whose parent operation is of the payment type pass the Contains check,
+            // so other types count zero. Operations carried over from last year are payment
+            // operations too (TransferFinancialYear); IsTransfer keeps them out.
             return DB.DataBase.tblChequePaymentsOperations.Where(q =>
-                         q.IsTransfer == false && q.ChequePaymentType != (int)enumChequePaymentsOperationType.Transfer
+                         q.IsTransfer == false
               && q.tblChequePaymentsOperationArticles.Any(a => operations.Contains(a.ChequePaymentOperationID)
               && !a.tblDocument_Rel_ChequePaymentsOperations.Any()))
         .Count();

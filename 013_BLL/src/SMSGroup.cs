@@ -82,11 +82,11 @@ namespace BLL
                 {
                     switch (item.tblSMSActionType.ID)
                     {
-                        case (int)EnumSMSActionType.InvoiceVerifySendMessage:
-                        case (int)EnumSMSActionType.InvoiceDefinitiveSendMessage:
-                        case (int)EnumSMSActionType.SoldalinSendMessage:
-                        case (int)EnumSMSActionType.PassYear:
-                        case (int)EnumSMSActionType.CheckInventory:
+                        case Guid _ when item.tblSMSActionType.ID == EnumSMSActionType.InvoiceVerifySendMessage:
+                        case Guid _ when item.tblSMSActionType.ID == EnumSMSActionType.InvoiceDefinitiveSendMessage:
+                        case Guid _ when item.tblSMSActionType.ID == EnumSMSActionType.SoldalinSendMessage:
+                        case Guid _ when item.tblSMSActionType.ID == EnumSMSActionType.PassYear:
+                        case Guid _ when item.tblSMSActionType.ID == EnumSMSActionType.CheckInventory:
                             if (item.SMSTemplateID == null)
                             {
                                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
