@@ -25,50 +25,27 @@ namespace BLL
             // Each article under the root is keyed by the code of its ancestor at the parent
             // article's coding level. Articles for which no such ancestor code is found come back
             // with an empty key and are excluded.
-            var query = root.tblBalanceSheetArticels.ToList().Select(p => new temp
+            var query = root.tblBalanceSheetArticels.ToList().Select(p => new
             {
                 tblBalanceSheetArticel = p,
-                NthParentFullCodingCode = components.Coding.GetNthParentCodingCode(cacheCoding, p.tblCoding.FullCode,
-                    com.NthParentLevel(cacheCoding, p.tblCoding, parentArticle.tblCoding), true)
+                NthParentFullCodingCode = Common.CodingUtility.NthParentFullCoding(p.tblCoding.FullCodingCode, financialYear.tblCompany.CodingSeparator,
+                    parentArticle.tblCoding != null ? parentArticle.tblCoding.tblCodingLevel.LevelNumber : 0)
             }).Where(p => p.NthParentFullCodingCode != string.Empty).ToList();
 
-            // Note numbers run 1, 2, 3 across the groups in grouping order and are rendered
-            // through ToPersianNumber. They are assigned before the zero filter, so a dropped
-            // group leaves a gap in the sequence.
+            // Note numbers (Priority) run 1, 2, 3 across the groups in grouping order. They are
+            // assigned before the zero filter, so a dropped group leaves a gap in the sequence.
+            // Each group's coding is the one whose code is the group key.
             int noteNumber = 1;
             var lstArticles =
                 query.GroupBy(p => p.NthParentFullCodingCode)
                     .Select(p =>
                     {
-                        var average = p.Select(p2 => p2.tblBalanceSheetArticel.tblCoding).ToList();
-                        // For groups not at the Group coding level, each code is cut to its first
-                        // two characters (a shorter code is kept whole). The load result for each
-                        // distinct prefix joined with JustificationFullCode supplies the codings
-                        // passed to GetAverage. Item2[0] throws if the load returns no rows for
-                        // that prefix.
-                        if (p.First().tblBalanceSheetArticel.tblCoding.tblCodingLevel.ID !=
-                            CodingLevel.LevelID.Group)
-                            average = p.Select(p2 => p2.tblBalanceSheetArticel.tblCoding.FullCode)
-                                .Select(p2 =>
-                                    p2.Substring(0, p2.Length > 2 ? 2 : p2.Length)).Distinct()
-                                .Select(
-                                    p2 =>
-                                        BLL.Page1.Load(financialYear.ID, financialYear.FromDate, financialYear.ToDate,
-                                                PageNumber.Page2, true, p2 + components.Coding.JustificationFullCode,
-                                                true,
-                                                false, true, false, false, false, false, null, false, false).Item2[0]
-                                            .tblCoding).ToList();
-
-
                         var row = p.First();
                         return new tblBalanceSheetArticel
                         {
-                            Description = row.tblBalanceSheetArticel.Description,
-                            tblCoding = new tblCoding { FullCode = row.NthParentFullCodingCode },
-                            Title = row.tblBalanceSheetArticel.Title,
                             BalanceSheetTypeID = row.tblBalanceSheetArticel.BalanceSheetTypeID,
-                            tblCodingID = average.GetAverage().ID,
-                            RelatedNote = AccUtility.ToPersianNumber(noteNumber++),
+                            CodingID = cacheCoding.SingleOrDefault(q => q.FullCodingCode == p.Key)?.ID,
+                            Priority = noteNumber++,
                             UserSumBed = p.Sum(p2 => p2.tblBalanceSheetArticel.UserSumBed),
                             UserSumBes = p.Sum(p2 => p2.tblBalanceSheetArticel.UserSumBes),
                             SumBed = p.Sum(p2 => p2.tblBalanceSheetArticel.SumBed),
@@ -189,11 +166,11 @@ namespace BLL
             {
                 // Each level regroups all articles under the root. An article whose nth-parent
                 // code comes back empty is left out at that level.
-                var query = root.tblBalanceSheetArticels.ToList().Select(p => new temp
+                var query = root.tblBalanceSheetArticels.ToList().Select(p => new
                 {
                     tblBalanceSheetArticel = p,
-                    NthParentFullCodingCode = components.Coding.GetNthParentCodingCode(cacheCoding, p.tblCoding.FullCode,
-                        com.NthParentLevel(cacheCoding, p.tblCoding, level), true)
+                    NthParentFullCodingCode = Common.CodingUtility.NthParentFullCoding(p.tblCoding.FullCodingCode, financialYear.tblCompany.CodingSeparator,
+                        level.LevelNumber)
                 }).Where(p => p.NthParentFullCodingCode != string.Empty).ToList();
 
 
@@ -204,31 +181,12 @@ namespace BLL
                     query.GroupBy(p => p.NthParentFullCodingCode)
                         .Select(p =>
                         {
-                            var average = p.Select(p2 => p2.tblBalanceSheetArticel.tblCoding).ToList();
-                            if (p.First().tblBalanceSheetArticel.tblCoding.tblCodingLevel.ID !=
-                                CodingLevel.LevelID.Group)
-                                average = p.Select(p2 => p2.tblBalanceSheetArticel.tblCoding.FullCode)
-                                    .Select(p2 =>
-                                        p2.Substring(0, p2.Length > 2 ? 2 : p2.Length)).Distinct()
-                                    .Select(
-                                        p2 =>
-                                            BLL.Page1.Load(financialYear.ID, financialYear.FromDate,
-                                                    financialYear.ToDate,
-                                                    PageNumber.Page2, true,
-                                                    p2 + components.Coding.JustificationFullCode, true,
-                                                    false, true, false, false, false, false, null, false, false).Item2[0]
-                                                .tblCoding).ToList();
-
-
                             var row = p.First();
                             return new tblBalanceSheetArticel
                             {
-                                Description = row.tblBalanceSheetArticel.Description,
-                                tblCoding = new tblCoding { FullCode = row.NthParentFullCodingCode },
-                                Title = row.tblBalanceSheetArticel.Title,
                                 BalanceSheetTypeID = row.tblBalanceSheetArticel.BalanceSheetTypeID,
-                                tblCodingID = average.GetAverage().ID,
-                                RelatedNote = AccUtility.ToPersianNumber(noteNumber++),
+                                CodingID = cacheCoding.SingleOrDefault(q => q.FullCodingCode == p.Key)?.ID,
+                                Priority = noteNumber++,
                                 UserSumBed = p.Sum(p2 => p2.tblBalanceSheetArticel.UserSumBed),
                                 UserSumBes = p.Sum(p2 => p2.tblBalanceSheetArticel.UserSumBes),
                                 SumBed = p.Sum(p2 => p2.tblBalanceSheetArticel.SumBed),

@@ -81,13 +81,13 @@ DataBaseDataContext bank = null)
                                          select c;
 
 
-                    // Lines whose coding is a child coding that some registered balance sheet
+                    // Lines whose coding is a child coding that some balance sheet (SheetMode)
                     // already uses. These are collected for deletion below.
                     var nonSelectOnreport = from p in costAndBenefitArticle.tblBalanceSheetArticels
                                             where p.CodingID != null
                                             select p.tblCoding into p
                                             where p.IsChild
-                                            where p.tblBalanceSheetArticels.Select(c => c.tblBalanceSheet.DocumentState).Any(s => s == (int)EnumDocumentState.Register)
+                                            where p.tblBalanceSheetArticels.Any(c => c.tblBalanceSheet.SheetMode)
                                             select p;
 
 
@@ -107,11 +107,7 @@ DataBaseDataContext bank = null)
                         var mpc = fromDate == -1 ? financialYear.StartDate : fromDate;
                         balance_sheet = Reports.Balance10Columns_SpMode2(
                         financialYear: financialYear,
-                        branchid: Guid.Empty,
-                         product: -1,
-                         profit: -1,
                          documentStates: costAndBenefitArticle.tblBalanceSheet.DocumentStates,
-                       segment: null,
                        startMinDate: financialYear.StartDate,
                        mpc: mpc,
                        fromNumber: costAndBenefitArticle.tblBalanceSheet.FromNumber ?? -1,
@@ -124,11 +120,7 @@ DataBaseDataContext bank = null)
                         // Otherwise the report covers the statement's own FromDate to ToDate,
                         // passing -1 for any missing bound or number.
                         balance_sheet = Reports.Balance10Columns_SpMode2(financialYear: financialYear,
-                        branchid: Guid.Empty,
-                         product: -1,
-                         profit: -1,
                          documentStates: costAndBenefitArticle.tblBalanceSheet.DocumentStates,
-                       segment: null,
                        startMinDate: (int)(costAndBenefitArticle.tblBalanceSheet.FromDate ?? -1),
                        mpc: (int)(costAndBenefitArticle.tblBalanceSheet.ToDate ?? -1),
                        fromNumber: costAndBenefitArticle.tblBalanceSheet.FromNumber ?? -1,
@@ -140,9 +132,8 @@ DataBaseDataContext bank = null)
 
                     foreach (var item in selectCodings)
                     {
-                        // Report rows are matched to codings by the row's Nature equalling the
-                        // coding's Name, so renaming either side breaks the match.
-                        var balanceRow = balance_sheet.FirstOrDefault(p => p.Nature == item.Name);
+                        // Report rows are matched to codings by CodingID.
+                        var balanceRow = balance_sheet.FirstOrDefault(p => p.CodingID == item.ID);
                         // ?? binds looser than subtraction, so this is (Bed - Bes) ?? 0. If either
                         // side is null the result is 0. Example: Bed 500, Bes 200 gives 300 here
                         // and -300 on the next line.
@@ -232,7 +223,7 @@ DataBaseDataContext bank = null)
                     //insert
                     foreach (var item in nonJoinCodings)
                     {
-                        var balanceRow = balance_sheet.FirstOrDefault(p => p.Nature == item.Name);
+                        var balanceRow = balance_sheet.FirstOrDefault(p => p.CodingID == item.ID);
                         var sumbbes_ttd = balanceRow.GardeshTeyDoreSumBed - balanceRow.GardeshTeyDoreSumBes ?? 0;
                         var sumbses_ttd = balanceRow.GardeshTeyDoreSumBes - balanceRow.GardeshTeyDoreSumBed ?? 0;
                         var balanceSheetArticel = childArticles.SingleOrDefault(p => p.CodingID == item.ID);

@@ -72,11 +72,7 @@ namespace BLL.BalanceSheet
                     //بدست آوردن مقادیر برای حساب های موردنظر
                     var listOfSp_SelectBalance4ColumnResults =
                         Reports.Balance4Columns_SpMode2(financialYear,
-                            issueType: -1,
-                            issueMode: Guid.Empty,
-                            number: -1,
                             documentStates: combinationCoding.tblBalanceSheet.DocumentStates,
-                            code: null,
                             fromDate: (int)(combinationCoding.tblBalanceSheet.FromDate ?? -1),
                             toDate: (int)(combinationCoding.tblBalanceSheet.ToDate ?? -1),
                             fromNumber: (combinationCoding.tblBalanceSheet.FromNumber ?? -1),
