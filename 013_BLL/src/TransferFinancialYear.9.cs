@@ -138,31 +138,31 @@ namespace BLL
                     {
                         var errorsInsert = PoliceDocuments.
                                Insert(
-                                   ID: item.ID,
-                                   parentID: item.ParentID, // ارجاعی به قرارداد قبلی پلیس
-                                   financialYear: dataBaseInfoComplex.FinancialYear,
-                                   codingForAccountsByPoliceID: item.CodingForAccountsByPoliceID,
-                                   codingForAccountSecurityID: item.CodingForAccountSecurityID,
-                                   modifiedByUserID: user.ID,
-                                   dateNum: dataBaseInfoComplex.FinancialYear.StartDate,
-                                   policeDocumentsIndex: item.PoliceDocumentsIndex,
-                                   policeDocumentsNumber: item.PoliceDocumentsNumber,
-                                   contractNumber: item.ContractNumber,
-                                   description: item.Description,
+                                   item.ID,
+                                   item.ParentID, // ارجاعی به قرارداد قبلی پلیس
+                                   dataBaseInfoComplex.FinancialYear,
+                                   item.CodingForAccountsByPoliceID,
+                                   item.CodingForAccountSecurityID,
+                                   user.ID,
+                                   dataBaseInfoComplex.FinancialYear.StartDate,
+                                   item.PoliceDocumentsIndex,
+                                   item.PoliceDocumentsNumber,
+                                   item.ContractNumber,
+                                   item.Description,
 
-                                   tblPoliceDocuments_BuildingArticleList: item.tblPoliceDocuments_BuildingArticles.ToList(),
-                                   tblPoliceDocuments_CarsAndMachineryArticleList: item.tblPoliceDocuments_CarsAndMachineryArticles.ToList(),
-                                   tblPoliceDocuments_ChequeArticleList: item.tblPoliceDocuments_ChequeArticles.ToList(),
-                                   tblPoliceDocuments_GroundArticleList: item.tblPoliceDocuments_GroundArticles.ToList(),
-                                   tblPoliceDocuments_PromissoryNoteArticleList: item.tblPoliceDocuments_PromissoryNoteArticles.ToList(),
-                                   tblPoliceDocuments_OtherArticleList: item.tblPoliceDocuments_OtherArticles.ToList(),
-                                   tblPoliceDocuments_WarrantyCompanyTenderArticleList: item.tblPoliceDocuments_WarrantyCompanyTenderArticles.ToList(),
-                                   tblPoliceDocuments_WarrantyWorkArticleList: item.tblPoliceDocuments_WarrantyWorkArticles.ToList(),
-                                   tblPoliceDocuments_GuaranteePaymentArticleList: item.tblPoliceDocuments_GuaranteePaymentArticles.ToList(),
-                                   tblPoliceDocuments_CustomsGuaranteeArticleList: item.tblPoliceDocuments_CustomsGuaranteeArticles.ToList(),
+                                   item.tblPoliceDocuments_BuildingArticles.ToList(),
+                                   item.tblPoliceDocuments_CarsAndMachineryArticles.ToList(),
+                                   item.tblPoliceDocuments_ChequeArticles.ToList(),
+                                   item.tblPoliceDocuments_GroundArticles.ToList(),
+                                   item.tblPoliceDocuments_PromissoryNoteArticles.ToList(),
+                                   item.tblPoliceDocuments_OtherArticles.ToList(),
+                                   item.tblPoliceDocuments_WarrantyCompanyTenderArticles.ToList(),
+                                   item.tblPoliceDocuments_WarrantyWorkArticles.ToList(),
+                                   item.tblPoliceDocuments_GuaranteePaymentArticles.ToList(),
+                                   item.tblPoliceDocuments_CustomsGuaranteeArticles.ToList(),
 
-                                   isOtherPoliceDocumentsWithUs: item.IsOtherPoliceDocumentsWithUs.BoolToPoliceDocumentsType(),
-                                   isRegressMode: item.IsRegressMode
+                                   item.IsOtherPoliceDocumentsWithUs.BoolToPoliceDocumentsType(),
+                                   item.IsRegressMode
                                );
 
                         errors.AddRange(errorsInsert);
@@ -182,31 +182,31 @@ namespace BLL
                     {
                         var errorsInsert = PoliceDocuments.
                             Insert(
-                                ID: item.ID,
-                                parentID: item.ParentID, // ارجاعی به قرارداد قبلی پلیس
-                                financialYear: dataBaseInfoComplex.FinancialYear,
-                                codingForAccountsByPoliceID: item.CodingForAccountsByPoliceID,
-                                codingForAccountSecurityID: item.CodingForAccountSecurityID,
-                                modifiedByUserID: user.ID,
-                                dateNum: dataBaseInfoComplex.FinancialYear.StartDate,
-                                policeDocumentsIndex: item.PoliceDocumentsIndex,
-                                policeDocumentsNumber: item.PoliceDocumentsNumber,
-                                contractNumber: item.ContractNumber,
-                                description: item.Description,
+                                item.ID,
+                                item.ParentID, // ارجاعی به قرارداد قبلی پلیس
+                                dataBaseInfoComplex.FinancialYear,
+                                item.CodingForAccountsByPoliceID,
+                                item.CodingForAccountSecurityID,
+                                user.ID,
+                                dataBaseInfoComplex.FinancialYear.StartDate,
+                                item.PoliceDocumentsIndex,
+                                item.PoliceDocumentsNumber,
+                                item.ContractNumber,
+                                item.Description,
 
-                                tblPoliceDocuments_BuildingArticleList: item.tblPoliceDocuments_BuildingArticles.ToList(),
-                                tblPoliceDocuments_CarsAndMachineryArticleList: item.tblPoliceDocuments_CarsAndMachineryArticles.ToList(),
-                                tblPoliceDocuments_ChequeArticleList: item.tblPoliceDocuments_ChequeArticles.ToList(),
-                                tblPoliceDocuments_GroundArticleList: item.tblPoliceDocuments_GroundArticles.ToList(),
-                                tblPoliceDocuments_PromissoryNoteArticleList: item.tblPoliceDocuments_PromissoryNoteArticles.ToList(),
-                                tblPoliceDocuments_OtherArticleList: item.tblPoliceDocuments_OtherArticles.ToList(),
-                                tblPoliceDocuments_WarrantyCompanyTenderArticleList: item.tblPoliceDocuments_WarrantyCompanyTenderArticles.ToList(),
-                                tblPoliceDocuments_WarrantyWorkArticleList: item.tblPoliceDocuments_WarrantyWorkArticles.ToList(),
-                                tblPoliceDocuments_GuaranteePaymentArticleList: item.tblPoliceDocuments_GuaranteePaymentArticles.ToList(),
-                                tblPoliceDocuments_CustomsGuaranteeArticleList: item.tblPoliceDocuments_CustomsGuaranteeArticles.ToList(),
+                                item.tblPoliceDocuments_BuildingArticles.ToList(),
+                                item.tblPoliceDocuments_CarsAndMachineryArticles.ToList(),
+                                item.tblPoliceDocuments_ChequeArticles.ToList(),
+                                item.tblPoliceDocuments_GroundArticles.ToList(),
+                                item.tblPoliceDocuments_PromissoryNoteArticles.ToList(),
+                                item.tblPoliceDocuments_OtherArticles.ToList(),
+                                item.tblPoliceDocuments_WarrantyCompanyTenderArticles.ToList(),
+                                item.tblPoliceDocuments_WarrantyWorkArticles.ToList(),
+                                item.tblPoliceDocuments_GuaranteePaymentArticles.ToList(),
+                                item.tblPoliceDocuments_CustomsGuaranteeArticles.ToList(),
 
-                                isOtherPoliceDocumentsWithUs: item.IsOtherPoliceDocumentsWithUs.BoolToPoliceDocumentsType(),
-                                isRegressMode: item.IsRegressMode
+                                item.IsOtherPoliceDocumentsWithUs.BoolToPoliceDocumentsType(),
+                                item.IsRegressMode
                             );
 
                         errors.AddRange(errorsInsert);

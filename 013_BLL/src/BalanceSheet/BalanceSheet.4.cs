@@ -22,9 +22,11 @@ namespace BLL.BalanceSheet
       if (root == null)
         return null;
 
-      // The empty string passed as the level makes temp resolve the next level up. Articles for
-      // which temp yields no parent coding code are left out of the grouping.
-      var balanceSheetArticleList = root.tblBalanceSheetArticels.ToList().Select(p => new temp(p, parentArticle, financialYear, "", cacheCoding)).Where(p => p.NthParentFullCodingCode != "").ToList();
+      // Each article is keyed by its coding's ancestor one level below the parent article's
+      // coding (level 0 when the parent has none), as in CostAndBenefit.GetNextLevelNew. Articles
+      // whose code has nothing at that depth are left out of the grouping.
+      var balanceSheetArticleList = root.tblBalanceSheetArticels.ToList().Select(p => new { Article = p, NthParentFullCodingCode = Common.CodingUtility.NthParentFullCoding(p.tblCoding.FullCodingCode, financialYear.tblCompany.CodingSeparator,
+        parentArticle.tblCoding != null ? parentArticle.tblCoding.tblCodingLevel.LevelNumber : 0) }).Where(p => p.NthParentFullCodingCode != "").ToList();
 
       int noteNumber = 1;
 
@@ -32,25 +34,22 @@ namespace BLL.BalanceSheet
         (from temp in balanceSheetArticleList
          group temp by temp.NthParentFullCodingCode
         into tmp
+         let coding = cacheCoding.SingleOrDefault(q => q.FullCodingCode == tmp.Key)
          select
            new tblBalanceSheetArticel()
            {
-             // Each group takes its title, coding, type and debit/credit side from its first
-             // member, and its amounts are the sums over all members.
-             Title = tmp.First().Title,
-             tblCoding = tmp.First().NthParentCoding,
-             FullCodingCode = tmp.First().NthParentFullCodingCode,
-             tblBalanceSheetType = tmp.First().NthParentBalanceSheetType,
-             BalanceSheetTypeID = tmp.First().NthParentBalanceSheetType == null ? null : (Guid?)tmp.First().NthParentBalanceSheetType.ID,
-             Amount = tmp.Sum(p => p.Amount),
-             InitialAmount = tmp.Sum(p => p.InitialAmount),
-             CodingID = tmp.First().NthParentCoding == null ? (Guid?)null : tmp.First().NthParentCoding.ID,
-             IsLocked = false,
-             ChildsArticles = tmp.Select(p => p.Article).ToList(),
-             IsValid = true,
-             DrBedebkar = tmp.First().NthParentDrCr,
-             NoteNumber = noteNumber++.ToString()
-           }).Where(p => p.Amount > 0 || p.InitialAmount > 0).ToList();
+             // Each group is named after the coding whose code is its key and takes its type and
+             // nature from its first member; its amounts are the sums over all members.
+             Name = coding?.Name,
+             CodingID = coding?.ID,
+             BalanceSheetTypeID = tmp.First().Article.BalanceSheetTypeID,
+             CodingNatureID = tmp.First().Article.CodingNatureID,
+             SumBed = tmp.Sum(p => p.Article.SumBed),
+             SumBes = tmp.Sum(p => p.Article.SumBes),
+             UserSumBed = tmp.Sum(p => p.Article.UserSumBed),
+             UserSumBes = tmp.Sum(p => p.Article.UserSumBes),
+             Priority = noteNumber++
+           }).Where(p => p.SumBed != 0 || p.SumBes != 0 || p.UserSumBed != 0 || p.UserSumBes != 0).ToList();
 
       var result =
         new tblBalanceSheet()
@@ -157,7 +156,8 @@ namespace BLL.BalanceSheet
       {
         // The same root articles are regrouped once per coding level, so one account can show up
         // under several levels of the result.
-        var balanceSheetArticleList = root.tblBalanceSheetArticels.ToList().Select(p => new temp(p, parentArticle, financialYear, level.LevelNumber, cacheCoding)).Where(p => p.NthParentFullCodingCode != string.Empty).ToList();
+        var balanceSheetArticleList = root.tblBalanceSheetArticels.ToList().Select(p => new { Article = p, NthParentFullCodingCode = Common.CodingUtility.NthParentFullCoding(p.tblCoding.FullCodingCode, financialYear.tblCompany.CodingSeparator,
+          level.LevelNumber) }).Where(p => p.NthParentFullCodingCode != string.Empty).ToList();
 
         // Note numbering restarts at 1 for every level.
         int noteNumber = 1;
@@ -166,24 +166,21 @@ namespace BLL.BalanceSheet
           (from tmp in balanceSheetArticleList
             group tmp by tmp.NthParentFullCodingCode
             into tmp
+            let coding = cacheCoding.SingleOrDefault(q => q.FullCodingCode == tmp.Key)
             select
               new tblBalanceSheetArticel()
               {
-                Title = tmp.First().Title,
-                tblCoding = (root.tblBalanceSheet != null && root.tblBalanceSheet.MakeClassifyByNote == true) ? (tmp.First().CodingID != null ? tmp.First().tblCoding : null) : tmp.First().NthParentCoding,
-                FullCodingCode = tmp.First().NthParentFullCodingCode,
-                tblBalanceSheetType = tmp.First().NthParentBalanceSheetType,
-                BalanceSheetTypeID = tmp.First().NthParentBalanceSheetType != null ? (Guid?)tmp.First().NthParentBalanceSheetType.ID : null,
-                Amount = tmp.Sum(p => p.Amount),
-                InitialAmount = tmp.Sum(p => p.InitialAmount),
-                CodingID = tmp.First().NthParentCoding != null ? (Guid?)tmp.First().NthParentCoding.ID : null,
-                IsLocked = false,
-                ChildsArticles = tmp.Select(p => p.Article).ToList(),
-                IsValid = true,
-                DrBedebkar = tmp.First().NthParentDrCr,
-                NoteNumber = noteNumber++.ToString(),
-                Note = tmp.First().Note
-              }).Where(p => p.Amount > 0 || p.InitialAmount > 0).ToList();
+                Name = coding?.Name,
+                CodingID = coding?.ID,
+                BalanceSheetTypeID = tmp.First().Article.BalanceSheetTypeID,
+                CodingNatureID = tmp.First().Article.CodingNatureID,
+                SumBed = tmp.Sum(p => p.Article.SumBed),
+                SumBes = tmp.Sum(p => p.Article.SumBes),
+                UserSumBed = tmp.Sum(p => p.Article.UserSumBed),
+                UserSumBes = tmp.Sum(p => p.Article.UserSumBes),
+                Priority = noteNumber++,
+                Note = tmp.First().Article.Note
+              }).Where(p => p.SumBed != 0 || p.SumBes != 0 || p.UserSumBed != 0 || p.UserSumBes != 0).ToList();
 
         result.AddRange(temp);
       }
