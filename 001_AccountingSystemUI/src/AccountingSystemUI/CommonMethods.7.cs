@@ -17,6 +17,7 @@ using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
+using BLL.EnumList;
 using BLL.LINQ;
 
 using DevExpress.XtraEditors;
@@ -31,6 +32,7 @@ using Janus.Windows.UI.Dock;
 
 
 using Resource.CommonClass;
+using static AccountingSystemUI.Messages;
 
 using ResourceDateTimeUtil;
 
@@ -633,7 +635,7 @@ namespace AccountingSystemUI
 			return MounthNameCompany + " ماه " + Year;
 		}
 
-		public static PersianDateTime CurrentDate => DateTimeUtil.GetCurrentPersianDateToInt32();
+		public static PersianDateTime CurrentDate => (PersianDateTime)DateTimeUtil.GetCurrentPersianDateToInt32();
 
 	}
 }
