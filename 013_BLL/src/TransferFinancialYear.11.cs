@@ -46,7 +46,7 @@ namespace BLL
               PaymentIndex = new int?(0);
               // The entry amount is the sum of Bes_Price over the group, dated at the new year's
               // start date. An exception here is logged and skips only this group.
-              source.AddRange(ChequeReceived.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), dataBaseInfoComplex.FinancialYear, item.CodingId, item.CostCenterId, user.ID, ref PaymentIndex, ref PaymentNumber, dataBaseInfoComplex.FinancialYear.StartDate, list3.Sum((Func<tblChequeReceivedArticle, long>) (q => q.Bes_Price)), "افتتاحیه " + oldDataBaseInfoComplex.FinancialYear.Name, list3, true, true, false, true));
+              source.AddRange(ChequeReceived.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), dataBaseInfoComplex.FinancialYear, item.CodingId, user.ID, item.CostCenterId, ref PaymentIndex, ref PaymentNumber, dataBaseInfoComplex.FinancialYear.StartDate, list3.Sum((Func<tblChequeReceivedArticle, long>) (q => q.Bes_Price)), "افتتاحیه " + oldDataBaseInfoComplex.FinancialYear.Name, list3, true, true, false, true));
             }
           }
           catch (Exception ex)
