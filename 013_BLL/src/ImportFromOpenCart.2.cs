@@ -242,7 +242,7 @@ namespace BLL
                     buyerObj.Description = buyer.Description ?? "";
                     buyerObj.NationalId = buyer.NationalId ?? "";
 
-                    finalresult.AddRange(Person.UpdateProductBuyer(person, contactsAdd, contactsDelete, buyerObj, codeCanBeDuplicate: productBuyerCodeCanBeDuplicate, bank));
+                    finalresult.AddRange(Person.UpdateProductBuyer(person, contactsAdd, contactsDelete, buyerObj, productBuyerCodeCanBeDuplicate: productBuyerCodeCanBeDuplicate, bank));
                 }
             }
 

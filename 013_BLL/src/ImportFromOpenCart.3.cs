@@ -322,7 +322,7 @@ namespace BLL
                         FactorTime = faDateLongToShow,
                         IsFromCash = false,
                         FactorDate = faDateIntToShow,
-                        FactorType = (int)SaleFactor.SpecialFactorType.WooCommerce,
+                        FactorType = (int)BLLCommon.EnumList.FactorTypeEnum.ImportFromWooCommerce,
                         Other_System_id = model.order.order_id,
                         tblSaleFactorArticles = new EntitySet<tblSaleFactorArticle>()
                     };

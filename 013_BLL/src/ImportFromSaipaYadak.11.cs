@@ -300,7 +300,7 @@ public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakSe
                         // currentRecord counts every one of them for progress.
                         foreach (var item in rc.data)
                         {
-                            var res = ImportCommodityReturnFactor(false, financialYear, user, item, parentOfPieces, controlDateToExportSubSystemToDocument, acceptDuplicateNumber, startNumber, resetTime,
+                            var res = importCommodityReturnFactor(financialYear, user, item, parentOfPieces, controlDateToExportSubSystemToDocument, acceptDuplicateNumber,
                                                             defaultproductBuyerId, productBuyerDefaultActiveState, productBuyerFixCodingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, productBuyerAutomaticBuyerType, productBuyerAutomaticCode, productBuyerAutomaticIsNormalBuyer, productBuyerDefaultGroup, productBuyerDefaultRefusalState,
                                                             productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB,
                                                             productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD,
@@ -310,7 +310,7 @@ public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakSe
                                                             productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG,
                                                             codingForProductBuyerBilling,
                                                             codingForProductBuyer, productBuyerCodeCanBeDuplicate,
-                                                            allCodings, wareHouseSimple, brands, serviceWarehouseType, measurement, levelsSimple, productsSimple, productBuyersSimple,
+                                                            allCodings, wareHouseSimple, brands, serviceWarehouseType, measurement, levelsSimple, productsSimple, productBuyersSimple, saleFactors,
                                                             currentRecord, totalRecordCount, progress, db);
 
                             // A null result ends the run at once with an empty list, which callers
@@ -319,9 +319,9 @@ public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakSe
                             {
                                 return new List<ErrorCode>();
                             }
-                            // A nonzero Number from the single-record import is treated as failure
+                            // Any error from the single-record import is treated as failure
                             // and reported as ErrorInExecutingOperation.
-                            if (res.Number != 0)
+                            if (res.Any())
                             {
                                 return new List<ErrorCode> { new ErrorCode(EnumErrorCode.ErrorInExecutingOperation) };
                             }

@@ -142,20 +142,20 @@ namespace BLL
                                                                     code,
                                                                     productBuyerAutomaticBuyerType,
                                                                     group,
-                                                                    isActive: productBuyerDefaultActiveState,
-                                                                    refusal: productBuyerDefaultRefusalState,//امتناع فعال
+                                                                    productBuyerIsActive: productBuyerDefaultActiveState,
+                                                                    isRefusal: productBuyerDefaultRefusalState,//امتناع فعال
                                                                    useParameterA: productBuyerDefaultUseParameterA,
                                                                    useParameterB: productBuyerDefaultUseParameterB,
                                                                    useParameterC: productBuyerDefaultUseParameterC,
                                                                    useParameterD: productBuyerDefaultUseParameterD,
                                                                    useParameterE: productBuyerDefaultUseParameterE,
-                                                                   useApplicantParameterA: productBuyerDefaultUseFParameterA,
-                                                                   useApplicantParameterB: productBuyerDefaultUseFParameterB,
-                                                                   useApplicantParameterC: productBuyerDefaultUseFParameterC,
-                                                                   useApplicantParameterD: productBuyerDefaultUseFParameterD,
-                                                                   useApplicantParameterE: productBuyerDefaultUseFParameterE,
-                                                                   useApplicantParameterF: productBuyerDefaultUseFParameterF,
-                                                                   useApplicantParameterG: productBuyerDefaultUseFParameterG)
+                                                                   useFParameterA: productBuyerDefaultUseFParameterA,
+                                                                   useFParameterB: productBuyerDefaultUseFParameterB,
+                                                                   useFParameterC: productBuyerDefaultUseFParameterC,
+                                                                   useFParameterD: productBuyerDefaultUseFParameterD,
+                                                                   useFParameterE: productBuyerDefaultUseFParameterE,
+                                                                   useFParameterF: productBuyerDefaultUseFParameterF,
+                                                                   useFParameterG: productBuyerDefaultUseFParameterG)
                                    );
 
                     productBuyers.Add(buyerSimple);
@@ -187,7 +187,7 @@ namespace BLL
                 tblSaleFactorReturnFromSaleArticles = new System.Data.Linq.EntitySet<tblSaleFactorReturnFromSaleArticle>(),
                 Description = "تعداد " + commodityFactor.Articles.Sum(p => p.finalQtyIn).ToString() +
                                     " آیتم از فاکتور فروش خریدار " + commodityFactor.factorFirstName + " " + commodityFactor.factorLastName +
-                                    " با تاریخ " + DateTimeUtil.ToPersianDateTime(DateTimeUtil.ConvertDateInt64ToDateTime(commodityFactor.wareHouseDocHeaderDateDS ?? 0) ?? default(DateTime).Date) +
+                                    " با تاریخ " + DateTimeUtil.ToPersianDateTime(DateTimeUtil.GetDateTimeFromInt32((int)commodityFactor.wareHouseDocHeaderDateDS)) +
                                     " در مورخه " + ResourceDateTimeUtil.DateTimeUtil.ToPersianDateTime(DateTime.Now.Date) + " به صورت سیستمی ایجاد شده است."
             };
 
@@ -249,11 +249,11 @@ namespace BLL
                     if (progress != null) { progress(current, total, "بررسی برگشت از فروش ها", "قرار دادن نوع کالا در لیست کالا"); }
                     productFound = ProductService.SuggestChild
                         (
-                        parentProductId: parentOfPieces.ID,
-                        productName: article.commodityDesc,
-                        productLevelCache: productLevels,
-                        productCache: products,
-                        productTotalBarcodeNumber: 0, separateNumber: '/'
+                        parentId: parentOfPieces.ID,
+                        name: article.commodityDesc,
+                        cacheOfProductLevels: productLevels,
+                        cacheOfProducts: products,
+                        suggestCode: 0, separator: '/'
                         );
 
                     productFound.Barcode = productBarcode.ToTrimLower();

@@ -275,7 +275,7 @@ namespace BLL
                     // The person, the contacts and the buyer go to Person.Insert together. Whether
                     // the code may repeat an existing one is left to
                     // productBuyerCodeCanBeDuplicate.
-                    errors.AddRange(Person.Insert(person: person, personContacts: contacts, productBuyer: tmpProductBuyer, codeCanBeDuplicate: productBuyerCodeCanBeDuplicate));
+                    errors.AddRange(Person.Insert(person: person, contacts: contacts, exhibitor: null, cashier: null, productBuyer: tmpProductBuyer, productSupplier: null, courier: null, driver: null, marketer: null, contractor: null, personnel: null, username: "", userId: null, password: 0, cashierExhibitions: null, cashierPointOfSales: null, relatedCodings: null, productBuyerCodeCanBeDuplicate: productBuyerCodeCanBeDuplicate));
                 }
                 else if (updateExisting) //Update person
                 {
@@ -439,7 +439,7 @@ namespace BLL
                     // The code, the coding links and the settings are not reassigned here.
                     // tmpProductBuyer carries the incoming Code and unset coding fields. How those
                     // are treated is up to UpdateProductBuyer.
-                    errors.AddRange(Person.UpdateProductBuyer(editPerson: person, addPersonContact: editPersonContactToAdd, removePersonContact: editPersonContactToRemove, editProductBuyer: tmpProductBuyer, productBuyerCodeCanBeDuplicate: productBuyerCodeCanBeDuplicate));
+                    errors.AddRange(Person.UpdateProductBuyer(person: person, addContacts: editPersonContactToAdd, deletedContacts: editPersonContactToRemove, productBuyer: tmpProductBuyer, productBuyerCodeCanBeDuplicate: productBuyerCodeCanBeDuplicate));
                 }
 
                 #endregion contacts *********************************************

@@ -113,7 +113,7 @@ namespace BLL
                             FactorTime = model.PersianDateTime,
                             IsFromCash = false,
                             FactorDate = model.PersianDate,
-                            FactorType = (int)FactorType.InternalSale,
+                            FactorType = (int)FactorTypeEnum.ImportFromVelmeLor,
                             Other_System_id = model.ID,
                             tblSaleFactorArticles = new EntitySet<tblSaleFactorArticle>(),
                         };
