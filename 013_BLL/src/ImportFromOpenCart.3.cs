@@ -129,7 +129,7 @@ namespace BLL
                     // (customer_id 0) leaves it at its default.
                     if (model.order.customer_id != 0)
                         productBuyer.Other_System_id = (int)model.order.customer_id;
-                    errors.AddRange(Person.InsertProductBuyer(buyerGuid, productBuyer.Name, productBuyer.LastName, "", "", "", model.order.telephone, model.order.payment_address_1, model.order.payment_postcode, false, productBuyerCodeCanBeDuplicate, 0, out tblProductBuyer _, codingForInsertProductBuyer, codingForInsertProductBuyerBilling, productBuyerAutomaticCodeString, productBuyerAutomaticBuyerType, tbl, productBuyerDefaultActiveState, productBuyerDefaultRefusalState, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB, productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE, productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG,model.order.customer_id));
+                    errors.AddRange(Person.InsertProductBuyer(buyerGuid, productBuyer.Name, productBuyer.LastName, "", "", "", model.order.telephone, model.order.payment_address_1, model.order.payment_postcode, false, productBuyerCodeCanBeDuplicate, 0, out tblProductBuyer _, codingForInsertProductBuyer, codingForInsertProductBuyerBilling, productBuyerAutomaticCodeString, productBuyerAutomaticBuyerType, tbl, productBuyerDefaultActiveState, productBuyerDefaultRefusalState, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB, productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE, productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG,(int)model.order.customer_id));
                     // The new buyer is cached so later orders from the same customer take the
                     // existing-buyer branch.
                     productBuyers.Add(productBuyer);
@@ -369,7 +369,7 @@ namespace BLL
                     long unitPrice = (long)(article.originalPrice ?? 0) * coefficient;
                     // Products are matched by name, not by the shop product id. Two shop products
                     // with the same name share one product here.
-                    var product = products.FirstOrDefault(p => p.name.Trim() == article.name.Trim());
+                    var product = products.FirstOrDefault(p => p.Name.Trim() == article.name.Trim());
                     if (product == null)
                     {
                         progress?.Invoke(current, total, AppMessage.VmMetropolisMessage.Sure_To_Import, AppMessage.VmMetropolisMessage.NewProductToBeAdded);
@@ -385,7 +385,7 @@ namespace BLL
                             parent.tblCodingForReturnFromBuy,parent.tblCodingForSale, parent.tblCodingForReturnFromSale, article.name,
                             product.FullProductCode, "", product.Barcode, "", true, parent.CostCenterAlwaysBeQuestions,
                             out tblProduct tblProductModel, brand.ID, null,
-                            parent.tblProductRelWhareHouses.Select(p => p.WareHouseID).ToList(), false, 0, 0, 0, unitPrice, user, parent.UseParameterA, parent.UseParameterB, parent.UseParameterC, parent.UseParameterD, parent.UseParameterE, parent.ParameterAValue, parent.ParameterBValue, parent.ParameterCValue, parent.ParameterDValue, parent.ParameterEValue, null, parent.UseCodingFromSetting, article.product_id, null, false, null, false, productLevels, products, null, bank, null, false));
+                            parent.tblProductRelWhareHouses.Select(p => p.WareHouseID).ToList(), false, 0, 0, 0, unitPrice, user, parent.UseParameterA, parent.UseParameterB, parent.UseParameterC, parent.UseParameterD, parent.UseParameterE, parent.ParameterAValue, parent.ParameterBValue, parent.ParameterCValue, parent.ParameterDValue, parent.ParameterEValue, null, parent.UseCodingFromSetting, (int)article.product_id, null, false, null, false, productLevels, products, null, bank, null, false));
                         products.Add(product);
                     }
                     else if (updateExisting)
@@ -439,7 +439,7 @@ namespace BLL
                     tblSaleFactorArticle.MeasurementUnitOfProductID = product.MeasurementUnitOfProductID;
                     tblSaleFactorArticle.OrderQuantity = article.quantity;
                     tblSaleFactorArticle.UnitPrice = unitPrice;
-                    tblSaleFactorArticle.CostAmount = unitPrice * article.quantity;
+                    tblSaleFactorArticle.CostAmount = (long)(unitPrice * article.quantity);
                     // The discount is stored as a negative amount in the column chosen by
                     // discountParam.
                     if (itemPrice > 0)

@@ -31,9 +31,9 @@ namespace BLL
             var model = await GetOrderStatusesFromQuasazoApiAsync(route);
             // An empty list is returned when the response is null, reports success other than 1,
             // or has no items.
-            if (model != null && model.success == 1 && model.item != null)
+            if (model != null && model.success && model.items != null)
             {
-                list.AddRange(model.item);
+                list.AddRange(model.items);
             }
             return list;
         }
@@ -43,10 +43,11 @@ namespace BLL
             // Setting row 298 is forced to "1" before any product is imported; the read-then-write
             // only issues the update when the stored value differs, so repeated imports do not
             // rewrite it.
-            if (Server.Service.GetCommand("Select Value from dbo.tblSetting where ID=298").Trim() != "1")
-                Server.Service.GetExecuteNonQueryCommand("Update dbo.tblSetting set Value = 1 where ID=298");
+            if (DB.DataBase.ExecuteQuery<string>("Select Value from dbo.tblSetting where ID=298").FirstOrDefault()?.Trim() != "1")
+                DB.DataBase.ExecuteCommand("Update dbo.tblSetting set Value = 1 where ID=298");
             int start = 0;
             int total = 0;
+            var db = DB.DataBase;
             // Only the first page carries the extra equal_all_price parameter; later pages in the
             // loop request the same route without it, so first and later pages are not requested
             // identically.
@@ -54,25 +55,25 @@ namespace BLL
             var model = await GetProductFromQuasazoApiAsync(route, start, Limit);
             if (model != null)
             {
-                total = model.Total;
+                total = model.totalCount;
                 // Brand and product caches are fetched fresh for every page and passed in as
                 // lists; ImportProducts adds new brands and products to them so later items on the
                 // same page match what was just inserted.
-                var response = ImportProducts(financialYear, user, updateExisting, isPriceToman, model.item, parent, importFirstEnter, Brand.Select(), Service.GetProductLevelSimples(), Service.GetProductSimples(), start, total, progress, DataBaseDataContext.Default, separator);
+                var response = ImportProducts(financialYear, user, updateExisting, isPriceToman, model.items, parent, importFirstEnter, Brands.GetAll(db), ProductLevel.SelectAllSimple(db).ToList(), ProductService.SelectAllSimple(db, false, null), start, total, progress, db, separator);
                 Result.AddRange(response);
                 start += Limit;
             }
             // Paging is driven by the Total reported in the first response. With Limit 1000 and a
             // Total of 2500, pages start at 0, 1000 and 2000, and the loop ends when start reaches
             // 3000. A first response of null ends the import with an empty result.
-            while (model != null && start < model.Total)
+            while (model != null && start < model.totalCount)
             {
                 route = $"/index.php?route=api/product&api_token={Token}&start={start}&limit={Limit}&filter_status=-1";
 
                 var model2 = await GetProductFromQuasazoApiAsync(route, start, Limit);
                 if (model2 != null)
                 {
-                    var response = ImportProducts(financialYear, user, updateExisting, isPriceToman, model2.item, parent, importFirstEnter, Brand.Select(), Service.GetProductLevelSimples(), Service.GetProductSimples(), start, total, progress, DataBaseDataContext.Default, separator);
+                    var response = ImportProducts(financialYear, user, updateExisting, isPriceToman, model2.items, parent, importFirstEnter, Brands.GetAll(db), ProductLevel.SelectAllSimple(db).ToList(), ProductService.SelectAllSimple(db, false, null), start, total, progress, db, separator);
                     Result.AddRange(response);
                 }
                 // start advances even when a page comes back null, so one failed page is skipped
@@ -296,18 +297,18 @@ namespace BLL
             var model = await GetProductBuyerFromQuasazoApiAsync(route, start, Limit);
             if (model != null)
             {
-                total = model.Total;
-                var response = ProductBuyer.ImportFromOpenCart(company.ID, model.item, updateExisting, productBuyerFixCodingForProductBuyer, codingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, codingForProductBuyerBilling, productBuyerAutomaticBuyerType, productBuyerDefaultRefusalState, productBuyerDefaultGroup, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB, productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE, productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG, productBuyerCodeCanBeDuplicate, start, total, progress, DataBaseDataContext.Default);
+                total = model.totalCount;
+                var response = ImportProductBuyers(company, model.items, start, total, updateExisting, productBuyerFixCodingForProductBuyer, codingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, codingForProductBuyerBilling, productBuyerAutomaticBuyerType, productBuyerDefaultRefusalState, productBuyerDefaultGroup, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB, productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE, productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG, productBuyerCodeCanBeDuplicate, progress, DB.DataBase);
                 Result.AddRange(response);
                 start += Limit;
             }
-            while (model != null && start < model.Total)
+            while (model != null && start < model.totalCount)
             {
                 route = $"/index.php?route=api/customer&api_token={Token}&start={start}&limit={Limit}&filter_address=true";
                 var model2 = await GetProductBuyerFromQuasazoApiAsync(route, start, Limit);
                 if (model2 != null)
                 {
-                    var response = ProductBuyer.ImportFromOpenCart(company.ID, model2.item, updateExisting, productBuyerFixCodingForProductBuyer, codingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, codingForProductBuyerBilling, productBuyerAutomaticBuyerType, productBuyerDefaultRefusalState, productBuyerDefaultGroup, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB, productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE, productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG, productBuyerCodeCanBeDuplicate, start, total, progress, DataBaseDataContext.Default);
+                    var response = ImportProductBuyers(company, model2.items, start, total, updateExisting, productBuyerFixCodingForProductBuyer, codingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, codingForProductBuyerBilling, productBuyerAutomaticBuyerType, productBuyerDefaultRefusalState, productBuyerDefaultGroup, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB, productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE, productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG, productBuyerCodeCanBeDuplicate, progress, DB.DataBase);
                     Result.AddRange(response);
                 }
                 // As with products, a null customer page is skipped and start still advances.
