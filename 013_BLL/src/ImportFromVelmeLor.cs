@@ -76,12 +76,12 @@ namespace BLL
             var total = products.Count;
 
             //بانک
-            var bank = DataBaseDataContext.GenerateNewDataBaseDataContext();
+            var bank = DB.DataBase;
 
             // Level and product lists are loaded once into memory, and every lookup in the loop
             // uses them rather than the database.
-            var productLevelsCache = ProductService.GetAllProductLevelsSimple(bank);
-            var productsCache = ProductService.GetAllProductsSimple(bank);
+            var productLevelsCache = ProductLevel.SelectAllSimple(bank).ToList();
+            var productsCache = ProductService.SelectAllSimple(bank, false, null);
 
             // The database work is synchronous, so it is moved to the thread pool. The progress
             // callback is therefore invoked from a pool thread, not the caller's thread.

@@ -52,7 +52,7 @@ namespace BLL
                 current++;
                 // Also serves as the ID of a newly created buyer, and as the invoice's
                 // ProductBuyerID unless replaced below.
-                Guid modalID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                Guid modalID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
 
                 // An order with any line item whose total is missing or zero is rejected as a
                 // whole, before any buyer, product or invoice work is done for it.
@@ -434,7 +434,7 @@ namespace BLL
 
                 if (saleFactor == null)
                 {
-                    Guid saleFactorID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid);
+                    Guid saleFactorID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     isInsert = true;
                     saleFactor = new tblSaleFactor
                     {
@@ -524,8 +524,8 @@ namespace BLL
                             true,
                             parent.CostCenterAlwaysBeQuestions, //CostCenterAlwaysBeQuestions
                             out tblProduct insertedProduct, //OutProduct
-                            parentProductID: null,
-                            productGroupOutOfLevelID: null,
+                            brandId: null,
+                            wageTypeId: null,
                             parent.tblProductRelWhareHouses.Select(p => p.WareHouseID).ToList(),
                             false,
                             0,
@@ -619,7 +619,7 @@ namespace BLL
                     {
                         factorArticle = new tblSaleFactorArticle
                         {
-                            ID = SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.SequenceGuid),
+                            ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                             Other_System_id = (long)article.id
                         };
                         saleFactor.tblSaleFactorArticles.Add(factorArticle);

@@ -41,7 +41,7 @@ namespace BLL
                 // and the method returns false.
                 var wcProducts = products.Where(x => x.Other_System_id != null).Select(p => new Product()
                 {
-                    id = p.Other_System_id,
+                    id = (ulong?)p.Other_System_id,
                     name = p.Title
                     ,
                     #region price

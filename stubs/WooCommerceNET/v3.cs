@@ -1,5 +1,5 @@
 // Stand-in for WooCommerceNET.WooCommerce.v3 (the shop's v3 REST objects and the WCObject entry point), written from the callers in 013_BLL and 001.
-// Field names are the shop's JSON names; ids are long? and money decimal?, as the callers use them.
+// Field names are the shop's JSON names; ids are long? (product ids and an order's customer_id ulong?) and money decimal?, as the callers use them.
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -70,7 +70,7 @@ namespace WooCommerceNET.WooCommerce.v3
         public decimal? total { get; set; }
         public decimal? total_tax { get; set; }
         public bool? prices_include_tax { get; set; }
-        public long? customer_id { get; set; }
+        public ulong? customer_id { get; set; }
         public string customer_note { get; set; }
         public OrderBilling billing { get; set; }
         public OrderShipping shipping { get; set; }
@@ -128,7 +128,7 @@ namespace WooCommerceNET.WooCommerce.v3
 
     public class Product
     {
-        public long? id { get; set; }
+        public ulong? id { get; set; }
         public string name { get; set; }
         public string sku { get; set; }
         public string description { get; set; }

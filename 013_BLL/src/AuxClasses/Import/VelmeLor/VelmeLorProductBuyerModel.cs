@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.VelmeLor
     /// <summary>
     /// Buyer record. An order links to it through ProductBuyerID.
     /// </summary>
-    public class VelmeLorProductBuyerModel
+    public partial class VelmeLorProductBuyerModel
     {
         public VelmeLorProductBuyerModel()
         {

@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.VelmeLor
     /// <summary>
     /// Catalog product as sent by the service and used for product updates.
     /// </summary>
-    public class VelmeLorProductModel
+    public partial class VelmeLorProductModel
     {
         public VelmeLorProductModel()
         {
