@@ -538,7 +538,7 @@ public class ImportFromValrotia
                         product.ConsumerPrice, product.SalePrice, product.WholeSalePrice, user, product.Taxable, false,
                         product.UseParameterA, product.UseParameterB, product.UseParameterC, product.UseParameterD, product.UseParameterE,
                         product.ParameterAValue, product.ParameterBValue, product.ParameterCValue, product.ParameterDValue, product.ParameterEValue, null, bank: bank,
-                        tblProductGroupOutOfLevelID: product.tblProductGroupOutOfLevelID);
+                        groupID: product.tblProductGroupOutOfLevelID);
                 }
                 if (!errorsForProduct.Any())
                 {
@@ -602,7 +602,7 @@ public class ImportFromValrotia
                                     product.ConsumerPrice, product.SalePrice, product.WholeSalePrice, user, product.Taxable, false,
                                     product.UseParameterA, product.UseParameterB, product.UseParameterC, product.UseParameterD, product.UseParameterE,
                                     product.ParameterAValue, product.ParameterBValue, product.ParameterCValue, product.ParameterDValue, product.ParameterEValue, null, bank: bank,
-                                    tblProductGroupOutOfLevelID: product.tblProductGroupOutOfLevelID);
+                                    groupID: product.tblProductGroupOutOfLevelID);
                             }
                         }
                     }

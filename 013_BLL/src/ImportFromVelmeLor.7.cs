@@ -87,7 +87,7 @@ namespace BLL
             {
                 // Any exception from the fetch, the checks or the import is caught below and
                 // reported as the single VelmeLorErrorSaleFator code.
-                quasazoSaleFactors = await GetSaleFactorFromQuasazoApiAsync();
+                quasazoSaleFactors = await GetOrdersAsync();
 
                 // A null result is treated as a failed fetch, while an empty list falls through to
                 // the "nothing to import" return.

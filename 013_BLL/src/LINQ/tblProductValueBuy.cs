@@ -47,7 +47,7 @@ namespace BLL.LINQ
 
 		private System.Guid? _SubscriberID;
 
-		private System.Guid _ProductOrderBuyID;
+		private System.Nullable<System.Guid> _ProductOrderBuyID;
 
 		private System.Guid _ID;
 
@@ -378,8 +378,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductOrderBuyID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid ProductOrderBuyID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProductOrderBuyID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ProductOrderBuyID
 		{
 			get
 			{
@@ -584,7 +584,7 @@ namespace BLL.LINQ
 					}
 					else
 					{
-						this._ProductOrderBuyID = default(System.Guid);
+						this._ProductOrderBuyID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblProductOrderBuy");
 				}

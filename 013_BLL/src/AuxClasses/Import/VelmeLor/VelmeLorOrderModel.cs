@@ -8,7 +8,7 @@ namespace BLL.AuxClasses.Import.VelmeLor
     /// <summary>
     /// Order as returned by the bookstore service, with its lines nested under "product".
     /// </summary>
-    public class VelmeLorOrderModel
+    public partial class VelmeLorOrderModel
     {
         public VelmeLorOrderModel()
         {
