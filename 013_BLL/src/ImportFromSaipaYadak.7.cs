@@ -463,8 +463,8 @@ namespace BLL
                     if (progress != null) { progress(current, total, "تغییر قیمت محصولات", ""); }
                     if (productFound != null)
                     {
-                        ProductService.UpdatePrice(productId: productFound.ID, customerPrice: (long)priceChangeModel.customerPrice,
-                                                   distributorPrice: null, supervisorPrice: null, currentUser: user, bank: bank);
+                        ProductService.UpdatePrice(productId: productFound.ID, consumerPrice: (long)priceChangeModel.customerPrice,
+                                                   salePrice: null, wholeSalePrice: null, user: user, bank: bank);
                     }
                     current++;
                 }
@@ -493,7 +493,7 @@ namespace BLL
                     List<JToken> dataFromSaipaYadak = JsonConvert.DeserializeObject<List<JToken>>(json["data"].ToString());
                     foreach (var item in dataFromSaipaYadak)
                     {
-                        long? productTaxId = item["commodityCode"].To<long?>();
+                        long? productTaxId = item["commodityCode"]?.ToString().To<long?>();
                         if (productTaxId.HasValue)
                         {
                             var product = saipaProducts.FirstOrDefault(p => p.ProductTaxId == productTaxId);
