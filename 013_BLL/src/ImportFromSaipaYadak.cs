@@ -136,35 +136,16 @@ namespace BLL
             if (progress != null) progress(0, items.Count, "در حال ثبت کالا ها ...", "");
 
 
-            // Brands, product levels under the parent group, products and measurement units are
+            // Brands, product levels, products and measurement units are
             // loaded once and passed to every batch, so lookups during the import do not query the
             // database per item; records added during the import are appended to these same lists.
-            var brandsCache = _brandsService.SearchBrands(new AuxBrandSimple
-            {
-                Searching = false,
-                HaveImage = false,
+            var brandsCache = _brandsService.GetAllAsNoTracking();
 
-            }).Select(k => k.Item).ToList();
+            var productLevelsCache = _productLevelService.SelectAllSimpleAsNoTracking();
 
-            var productLevels = _productLevelService.GetProductLevels(parentOfPieces.ID);
+            var productsCache = _productService.SelectAllSimpleAsNoTracking();
 
-            var productLevelsCache = productLevels.Select(k => k.Item).Select(c => new AuxProductLevelSimple { ID = c.ID, Name = c.Name, Code = c.Code }).ToList();
-
-            var productsCache = _productService.SearchProducts(new AuxProductSimple
-            {
-                FilterBrandExists = false,
-                FilterProductIDExists = false,
-                FilterProductLevelIDExists = false,
-                FilterIsIranKhodroExists = false,
-                FilterIsSaipaExists = false,
-
-            }).Select(k => k.Item).ToList();
-
-            var measurementsCache = _measurementUnitOfProdctService.SearchMeasurementUnitOfProducts(new AuxMeasurementSimple
-            {
-                FilterAddExists = false,
-
-            }).Select(k => k.Item).Select(c => new AuxMeasurementSimple { ID = c.ID, Name = c.Name }).ToList();
+            var measurementsCache = _measurementUnitOfProdctService.SelectAllSimpleAsNoTracking();
             // Items are processed in batches of 100. Example: 250 items give calc = 3, with
             // batches of 100, 100 and 50, and progress reported as 100, 200 and then 250, because
             // 300 is clamped to the total.
@@ -294,10 +275,10 @@ namespace BLL
                         null,
                         parentOfPieces.UseCodingFromSetting,
                         null, null,
-                        productInformationList: productLevelsCache,
-                        productSimpleList: productsCache,
-                        productRelProductSimpleList: null,
-                        measurementUnitOfProductSimpleList: measurementsCache
+                        cacheOfProductLevels: productLevelsCache,
+                        cacheOfProducts: productsCache,
+                        cacheOfWarehouses: null,
+                        cacheOfMeasurements: measurementsCache
                         ));
 
                     // Adding the product to the cache keeps the next suggested code from colliding
@@ -326,14 +307,14 @@ namespace BLL
             int supplierAutomaticSellerType,
             bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2, Action<int, int, string, string> progress)
         {
-            // This method and the scenario 2 variant pass the same arguments to ImportProductImpl,
+            // This method and the scenario 2 variant pass the same arguments to ImportCoding,
             // so both currently behave the same way.
-            return ImportProductImpl(
-                financialYear,
-                user,
-                client,
+            return await ImportCoding(
                 fromDate,
                 toDate,
+                client,
+                financialYear,
+                user,
                 parentOfPieces,
                 defaultSupplier,
                 controlDateToExportSubSystemToDocument,
@@ -352,12 +333,12 @@ namespace BLL
         /// </summary>
         public static async Task<List<ErrorCode>> ImportFactorBuyer2Async(tblFinancialYear financialYear, tblUser user, HttpClient client, int fromDate, int toDate, tblProduct parentOfPieces, System.Guid defaultSupplier, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice, bool productSupplierFixCodingForProductSupplier, System.Guid codingForSupplier, bool productSupplierAutomaticCode, int supplierAutomaticSellerType, bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2, Action<int, int, string, string> progress)
         {
-            return ImportProductImpl(
-                 financialYear,
-                 user,
-                 client,
+            return await ImportCoding(
                  fromDate,
                  toDate,
+                 client,
+                 financialYear,
+                 user,
                  parentOfPieces,
                  defaultSupplier,
                  controlDateToExportSubSystemToDocument,

@@ -25,7 +25,7 @@ namespace BLL
         /// then imports it. Stops at the first failure and returns that failure's error codes; an
         /// empty list means every page was processed.
         /// </summary>
-        public async Task<List<ErrorCode>> ImportCoding(int fromDate, int toDate, System.Net.Http.HttpClient client, tblFinancialYear financialYear, tblUser user, tblProduct parentOfPieces, Guid defaultSupplier, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice, bool productSupplierFixCodingForProductSupplier, Guid codingForSupplier, bool productSupplierAutomaticCode, int supplierAutomaticSellerType, bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2, Action<int, int, string, string> progress)
+        public static async Task<List<ErrorCode>> ImportCoding(int fromDate, int toDate, System.Net.Http.HttpClient client, tblFinancialYear financialYear, tblUser user, tblProduct parentOfPieces, Guid defaultSupplier, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDateToExportSubSystemToDocument, bool isChangePrice, bool productSupplierFixCodingForProductSupplier, Guid codingForSupplier, bool productSupplierAutomaticCode, int supplierAutomaticSellerType, bool buyFactorAutomaticFactorNumber, bool buyFactorAutomaticFactorNumber2, Action<int, int, string, string> progress)
         {
             
             int numberOfRowReceived = 20, parameterPaging = 0, numberOfPaging = 1, numberOfPagingProduct = 0,fromDateParameter=fromDate, toDateParameter=toDate;
