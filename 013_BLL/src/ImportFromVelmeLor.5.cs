@@ -116,16 +116,16 @@ namespace BLL
 
                 // The list holds buyer records despite its name. It uses the same generic product
                 // error on null.
-                var velmeLorProductModels = await GetBuyerFromQuasazoApiAsync();
+                var velmeLorProductModels = await GetProductBuyerFromVelmeLorApiAsync();
                 if (velmeLorProductModels == null) return new List<ErrorCode> { new ErrorCode(EnumErrorCode.VelmeLorErrorProduct) };
 
-                // The first argument is null. The buyer import runs on DB.DataBase without the
-                // load options set in ImportProduct.
-                var errors = ImportProductBuyers(null, company, updateExisting, productBuyerFixCodingForProductBuyer, codingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, codingForProductBuyerBilling,
+                // The list count is the total the progress reports; the buyer import runs on
+                // DB.DataBase without the load options set in ImportProduct.
+                var errors = ImportProductBuyers(company, velmeLorProductModels, velmeLorProductModels.Count, updateExisting, productBuyerFixCodingForProductBuyer, codingForProductBuyer, productBuyerFixCodingForProductBuyerBilling, codingForProductBuyerBilling,
                                                  productBuyerAutomaticBuyerType, productBuyerDefaultRefusalState, productBuyerDefaultGroup, productBuyerDefaultUseParameterA, productBuyerDefaultUseParameterB,
                                                  productBuyerDefaultUseParameterC, productBuyerDefaultUseParameterD, productBuyerDefaultUseParameterE, productBuyerDefaultUseFParameterA, productBuyerDefaultUseFParameterB, productBuyerDefaultUseFParameterC, productBuyerDefaultUseFParameterD, productBuyerDefaultUseFParameterE,
-                                                 productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG, productBuyerCodeCanBeDuplicate, velmeLorProductModels,
-                                                 progress, DB.DataBase);
+                                                 productBuyerDefaultUseFParameterF, productBuyerDefaultUseFParameterG, productBuyerCodeCanBeDuplicate,
+                                                 progress);
                 if (errors.Any()) return errors;
             }
             catch (Exception e)
