@@ -162,12 +162,12 @@ namespace BLL
                     // With no contracts stored, the first blank number is the current Shamsi date
                     // string. Later contracts then continue numerically from it through the Max+1
                     // rule above.
-                    ContractNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                    ContractNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                 }
 
                 if (string.IsNullOrEmpty(AmendmentNumber) && _tblSaleContract != null)
                 {
-                    AmendmentNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                    AmendmentNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                 }
 
                 // With an empty table the first contract gets index 1, even when the call is for
@@ -232,7 +232,7 @@ namespace BLL
                     CostAmountForSurplusage = CostAmountForSurplusage,
                     CostamountForDeductions = CostamountForDeductions,
                     AgreementFile = AgreementFile,
-                    Value = Value,
+                    Value = (float)Value,
 
                     ModifiedDateTime = nowDateTime,
                     InsertedDateTime = nowDateTime,
@@ -392,7 +392,7 @@ namespace BLL
                     // one.
                     if (Select(bank).Count() == 0)
                     {
-                        ContractNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                        ContractNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                     }
                     else
                     {
@@ -408,7 +408,7 @@ namespace BLL
                     {
                         if (Select(bank).Count() == 0)
                         {
-                            AmendmentNumber = DateTimeUtil.GetPersianDateTimeNow(PersianDateTimeType.ShamsiLongDate);
+                            AmendmentNumber = DateTimeUtil.GetCurrentPersianDateToInt32().ToString();
                         }
                         else
                         {
@@ -483,7 +483,7 @@ namespace BLL
                 _tblSaleContract.IsPercentAmountBeforeReceiving = IsPercentAmountBeforeReceiving;
                 _tblSaleContract.IsEffectToCostAmountOfContract = IsEffectToCostAmountOfContract;
                 _tblSaleContract.Description = Description;
-                _tblSaleContract.Value = Value;
+                _tblSaleContract.Value = (float)Value;
                 _tblSaleContract.AgreementFile = AgreementFile;
                 _tblSaleContract.CostAmount = CostAmount;
                 _tblSaleContract.CostAmountWithUsingParameters = CostAmountWithUsingParameters;
