@@ -106,7 +106,7 @@ namespace BLL
                     bank.tblSalePrices.InsertOnSubmit(insertR);
                     // The new price list is only queued here; it is written by the SubmitChanges
                     // that follows the article change, so both go to the database together.
-                    TableVersions.ChangeVersion(SalePrice.SalePriceTableVersion, insertR.Version, bank);
+                    TableVersions.ChangeVersion(SalePrice.SalePriceTableVersion, (int)insertR.Version, bank);
                 }
                 else
                 {
@@ -136,7 +136,7 @@ namespace BLL
                     // update works from the stored row.
                     bank.SubmitChanges();
                     lstErrors.AddRange(SalePrice.UpdateCashingPrice(new List<tblSalePriceArticle> { DefaultSalePriceArticle }, bank));
-                    TableVersions.ChangeVersion(SalePrice.SalePriceArticleTableVersion, DefaultSalePriceArticle.Version, bank);
+                    TableVersions.ChangeVersion(SalePrice.SalePriceArticleTableVersion, (int)DefaultSalePriceArticle.Version, bank);
                 }
                 else
                 {
@@ -158,7 +158,7 @@ namespace BLL
                     bank.tblSalePriceArticles.InsertOnSubmit(DefaultSalePriceArticle);
                     bank.SubmitChanges();
                     lstErrors.AddRange(SalePrice.InsertCashingPrice(new List<tblSalePriceArticle> { DefaultSalePriceArticle }, bank));
-                    TableVersions.ChangeVersion(SalePrice.SalePriceArticleTableVersion, DefaultSalePriceArticle.Version, bank);
+                    TableVersions.ChangeVersion(SalePrice.SalePriceArticleTableVersion, (int)DefaultSalePriceArticle.Version, bank);
                 }
             }
             catch (Exception ex)
@@ -203,7 +203,7 @@ namespace BLL
                         Version = _salePriceService.SetSalePriceVersion2()
                     };
                     _context.tblSalePrices.InsertOnSubmit(insertR);
-                    _tableVersionService.ChangeVersion2(SalePrice.SalePriceTableVersion, insertR.Version);
+                    _tableVersionService.ChangeVersion2(SalePrice.SalePriceTableVersion, (int)insertR.Version);
                 }
                 else
                 {
@@ -228,7 +228,7 @@ namespace BLL
 
                     var lst = _salePriceService.UpdateCashingPrice2(new List<tblSalePriceArticle> { DefaultSalePriceArticle });
                     lstErrors.AddRange(lst);
-                    _tableVersionService.ChangeVersion2(SalePrice.SalePriceArticleTableVersion, DefaultSalePriceArticle.Version);
+                    _tableVersionService.ChangeVersion2(SalePrice.SalePriceArticleTableVersion, (int)DefaultSalePriceArticle.Version);
                 }
                 else
                 {
@@ -252,7 +252,7 @@ namespace BLL
 
                     List<ErrorCode> errorResult = _salePriceService.InsertCashingPrice2(new List<tblSalePriceArticle> { DefaultSalePriceArticle });
                     lstErrors.AddRange(errorResult);
-                    _tableVersionService.ChangeVersion2(SalePrice.SalePriceArticleTableVersion, DefaultSalePriceArticle.Version);
+                    _tableVersionService.ChangeVersion2(SalePrice.SalePriceArticleTableVersion, (int)DefaultSalePriceArticle.Version);
                 }
             }
             catch (Exception ex)

@@ -89,7 +89,7 @@ namespace BLL
             lstWareHouse = lstWareHouse.Distinct().ToList();
             bool flag1;
             if (cacheOfProductLevels == null)
-                flag1 = !ProductLevel.Where(q => q.LevelNumber >= 1).Any(bank);
+                flag1 = !bank.tblProductLevels.Any(q => q.LevelNumber >= 1);
             else
                 flag1 = !cacheOfProductLevels.Any();
             if (flag1)
@@ -99,7 +99,7 @@ namespace BLL
             }
             bool flag2;
             if (cacheOfProducts == null)
-                flag2 = !Product.Where(q => q.ParentID == new Guid?()).Any(bank);
+                flag2 = !bank.tblProducts.Any(q => q.ParentID == new Guid?());
             else
                 flag2 = !cacheOfProducts.Any();
             if (flag2)
@@ -118,7 +118,7 @@ namespace BLL
             // exactly. A cached code with trailing spaces can therefore pass here yet match in the
             // database.
             if (cacheOfProducts == null)
-                flag3 = Product.Where(q => q.FullProductCode.Trim() == _fullProductCode && _fullProductCode.Length > 0).Any(bank);
+                flag3 = bank.tblProducts.Any(q => q.FullProductCode.Trim() == _fullProductCode && _fullProductCode.Length > 0);
             else
                 flag3 = cacheOfProducts.Any(q => q.FullProductCode.Length > 0 && q.FullProductCode == _fullProductCode);
             if (flag3)
@@ -129,7 +129,7 @@ namespace BLL
                 if (cacheOfProducts == null)
                     flag4 = bank.tblProducts.Any(q => q.BarCode == barCode && q.ID != id);
                 else
-                    flag4 = cacheOfProducts.Any(q => q.BarCode == barCode && q.ID != id);
+                    flag4 = cacheOfProducts.Any(q => q.Barcode == barCode && q.ID != id);
                 // A barcode also counts as taken when it appears in the extra barcode table, not
                 // only on another product's own BarCode column. This second lookup always hits the
                 // database, even when caches are supplied.
@@ -156,7 +156,7 @@ namespace BLL
             // level and IsChild assignments above the return have no effect on the result.
             if(_fullProductCode.Length == 0)
             {
-                tblproduct.ProductLevelID = cacheOfProductLevels != null ? cacheOfProductLevels.Where(q => q.LevelNumber == 0).FirstOrDefault().ID : ProductLevel.Where(q => q.LevelNumber == 0).SingleOrDefault(_tblFinancialYear, bank).ID;
+                tblproduct.ProductLevelID = cacheOfProductLevels != null ? cacheOfProductLevels.Where(q => q.LevelNumber == 0).FirstOrDefault().ID : ProductLevel.SingleOrDefault(q => q.LevelNumber == 0, _tblFinancialYear, bank).ID;
                 tblproduct.IsChild = false;
                 errorCodes.Add(new ErrorCode(EnumErrorCode.AccessDeniedToCreateCodingGroup));
                 return errorCodes;
@@ -169,9 +169,9 @@ namespace BLL
                 if (groupId.HasValue)
                 {
                     tblproduct.ParentID = groupId;
-                    tblproduct.ProductLevelID = cacheOfProductLevels != null ? cacheOfProductLevels.Where(q => q.LevelNumber == 1).FirstOrDefault().ID : ProductLevel.Where(q => q.LevelNumber == 1).SingleOrDefault(_tblFinancialYear, bank).ID;
+                    tblproduct.ProductLevelID = cacheOfProductLevels != null ? cacheOfProductLevels.Where(q => q.LevelNumber == 1).FirstOrDefault().ID : ProductLevel.SingleOrDefault(q => q.LevelNumber == 1, _tblFinancialYear, bank).ID;
                     tblproduct.IsChild = true;
-                    productParent = Product.Where(q => q.ID == groupId.Value).SingleOrDefault(_tblFinancialYear, bank);
+                    productParent = SingleOrDefault(q => q.ID == groupId.Value, _tblFinancialYear, bank);
                     if (productParent == null || productParent.tblProductLevel.LevelNumber != 0)
                         errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidSelectedGroup));
                 }
@@ -184,7 +184,7 @@ namespace BLL
                 // the parent path is "ab/01" and the item's own Code becomes "07".
                 parentPath = _fullProductCode.Substring(0, _fullProductCode.LastIndexOf(codingSeparator)).Replace("-", "");
                 tblproduct.IsChild = true;
-                IEnumerable<tblProduct> _list = Product.Where(q => q.FullProductCode == parentPath).Select(bank);
+                IEnumerable<tblProduct> _list = bank.tblProducts.Where(q => q.FullProductCode == parentPath);
                 // Exactly one product must carry the parent path. Zero or several matches both
                 // give InvalidParent.
                 if (_list.Count() == 1)
@@ -202,11 +202,11 @@ namespace BLL
                     // For nested codes the parent's flag overrides the costCenterAlwaysBeQuestions
                     // argument. The argument is used only for first-level items.
                     costCenterAlwaysBeQuestions1 = productParent.CostCenterAlwaysBeQuestions;
-                    errorCodes.AddRange(CreateErrorForProductUsedInSubSystem(productParent, _tblFinancialYear, bank, productParentBecameLastLevel: false));
+                    errorCodes.AddRange(CreateErrorForProductUsedInSubSystem(productParent, _tblFinancialYear, bank));
                     tblproduct.ParentID = productParent.ID;
                     // The child level must be exactly one deeper than the parent's. A missing or
                     // ambiguous next level gives InvalidLevel.
-                    IEnumerable<Guid> guids = (cacheOfProductLevels != null ? cacheOfProductLevels.Where(q => q.LevelNumber == productParent.tblProductLevel.LevelNumber + 1).Select(q => q.ID) : ProductLevel.Where(q => q.LevelNumber == productParent.tblProductLevel.LevelNumber + 1).Select(bank).Select(q => q.ID));
+                    IEnumerable<Guid> guids = (cacheOfProductLevels != null ? cacheOfProductLevels.Where(q => q.LevelNumber == productParent.tblProductLevel.LevelNumber + 1).Select(q => q.ID) : ProductLevel.Select(q => q.LevelNumber == productParent.tblProductLevel.LevelNumber + 1, bank).Select(q => q.ID));
                     if (guids.Count() == 1)
                         tblproduct.ProductLevelID = guids.Single();
                     else
@@ -215,10 +215,10 @@ namespace BLL
                 else
                     errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidParent));
             }
-            AllowDublicationProperty allowDublicationProperty = BLLUserSetting.AllowDublicationPropertyValue;
+            var allowDublicationProperty = BLLUserSetting.AllowDublicationPropertyValue;
             // The name check is case-insensitive and applies only among siblings with the same
             // parent. It runs only when the user setting exists and forbids duplicate names.
-            if (allowDublicationProperty != null && !allowDublicationProperty.AllowDuplicationProductName && Product.Where(q => q.ParentID == tblproduct.ParentID && q.Name.ToLower() == name.ToLower()).Any(bank))
+            if (allowDublicationProperty != null && !allowDublicationProperty.AllowDuplicationProductName && bank.tblProducts.Any(q => q.ParentID == tblproduct.ParentID && q.Name.ToLower() == name.ToLower()))
                 errorCodes.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
             if (errorCodes.Count == 0)
             {
@@ -306,9 +306,9 @@ namespace BLL
                 list1.ForEach(q => newReceiptParameters.Add(new tblReceiptParametersArticle()
                 {
                     ID = SequenceGuid.NewSequenceID(),
-                    ReceiptParameterHeaderID = q.ReceiptParameterHeaderID,
+                    ReceiptParametersID = q.ReceiptParametersID,
                     ProductID = tblproduct.ID,
-                    ReceiptParameterValue = q.ReceiptParameterValue,
+                    Value = q.Value,
                     UseParameterA = q.UseParameterA,
                     UseParameterB = q.UseParameterB,
                     UseParameterC = q.UseParameterC,
@@ -321,9 +321,9 @@ namespace BLL
                 list2.ForEach(q => newSaleParameters.Add(new tblSaleParametersAssignToProduct()
                 {
                     ID = SequenceGuid.NewSequenceID(),
-                    SaleParameterHeaderID = q.SaleParameterHeaderID,
+                    SaleParametersAssignID = q.SaleParametersAssignID,
                     ProductID = tblproduct.ID,
-                    SaleParameterValue = q.SaleParameterValue,
+                    RowIndex = q.RowIndex,
                     UseParameterA = q.UseParameterA,
                     UseParameterB = q.UseParameterB,
                     UseParameterC = q.UseParameterC,

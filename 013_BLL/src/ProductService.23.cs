@@ -1,6 +1,7 @@
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
+using Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -71,7 +72,7 @@ namespace BLL
                 // A barcode is a duplicate if another product holds it either as its main barcode
                 // or in the extra barcode table; the product's own ID is left out, so re-using its
                 // own barcode is allowed.
-                var q1 = cacheOfProducts != null ? cacheOfProducts.Any(q => q.BarCode == barCode && q.ID != id): _context.tblProducts.Any(q => q.BarCode == barCode && q.ID != id);
+                var q1 = cacheOfProducts != null ? cacheOfProducts.Any(q => q.Barcode == barCode && q.ID != id): _context.tblProducts.Any(q => q.BarCode == barCode && q.ID != id);
                 if (q1 || _context.tblProductBarcodes.Any(q => q.ProductBarcode == barCode && q.ProductID != id))
                 {
                     // With no ask callback a duplicate barcode is always an error; with one, the
@@ -300,7 +301,7 @@ namespace BLL
 
                 #region InsertWebReceiptArticle
                 // Receipt parameter definitions are copied from the parent with new IDs, so each
-                // child starts with its parent's ranges, defaults and sort order.
+                // child starts with its parent's parameters, values and order.
                 List<tblReceiptParametersArticle> lstReceiptParameters = _context.tblReceiptParametersArticles.Where(q => q.ProductID == productParent.ID).ToList();
                 List<tblReceiptParametersArticle> newReceiptParameters = new List<tblReceiptParametersArticle>();
                 lstReceiptParameters.ForEach(q =>
@@ -308,12 +309,10 @@ namespace BLL
                     var lt = new tblReceiptParametersArticle();
                     lt.ID = SequenceGuid.NewSequenceID();
                     lt.ProductID = tblproduct.ID;
-                    lt.ParameterID = q.ParameterID;
-                    lt.SortValue = q.SortValue;
-                    lt.ParameterTypeID = q.ParameterTypeID;
-                    lt.MinValue = q.MinValue;
-                    lt.MaxValue = q.MaxValue;
-                    lt.DefaultValue = q.DefaultValue;
+                    lt.ReceiptParametersID = q.ReceiptParametersID;
+                    lt.RowIndex = q.RowIndex;
+                    lt.ProductSupplierID = q.ProductSupplierID;
+                    lt.Value = q.Value;
                     newReceiptParameters.Add(lt);
                 });
                 _context.tblReceiptParametersArticles.InsertAllOnSubmit(newReceiptParameters);
@@ -328,12 +327,8 @@ namespace BLL
                     var newSaleParameter = new tblSaleParametersAssignToProduct();
                     newSaleParameter.ID = SequenceGuid.NewSequenceID();
                     newSaleParameter.ProductID = tblproduct.ID;
-                    newSaleParameter.ParameterID = q.ParameterID;
-                    newSaleParameter.MinValue = q.MinValue;
-                    newSaleParameter.MaxValue = q.MaxValue;
-                    newSaleParameter.SortValue = q.SortValue;
-                    newSaleParameter.ParameterTypeID = q.ParameterTypeID;
-                    newSaleParameter.DefaultValue = q.DefaultValue;
+                    newSaleParameter.SaleParametersAssignID = q.SaleParametersAssignID;
+                    newSaleParameter.RowIndex = q.RowIndex;
 
                     newSaleParameters.Add(newSaleParameter);
                 });

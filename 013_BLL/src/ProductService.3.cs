@@ -96,11 +96,11 @@ namespace BLL
             => _context.tblProducts.Where(expr);
 
         /// <summary>
-        /// The rows are loaded with ToList before conversion, so ConvertToProductDisplay runs in
+        /// The rows are loaded with ToList before conversion, so the ProductDisplay constructor runs in
         /// memory and not in SQL.
         /// </summary>
         public static List<ProductDisplay> Select(Expression<Func<tblProduct, bool>> expr, bool useCostPriceForHashieSood)
-              => DB.DataBase.tblProducts.Where(expr).ToList().Select(q => ConvertToProductDisplay(q, useCostPriceForHashieSood)).ToList();
+              => DB.DataBase.tblProducts.Where(expr).ToList().Select(q => new ProductDisplay(q, useCostPriceForHashieSood)).ToList();
 
         public static IQueryable<tblProduct> SelectAllByGroupID(Guid ParentID)
           => DB.DataBase.tblProducts.Where(s => s.ParentID == ParentID);

@@ -99,7 +99,7 @@ namespace BLL
                         // OrderByDescending followed by LastOrDefault returns the earliest
                         // opening-stock row in the range, not the latest. ToList runs the query
                         // first, so LastOrDefault is applied in memory.
-                        fee = DB.DataBase.tblInventories.Where(s => s.ProductID == product.ID && s.SubsystemType == (int)BLLCommon.Subsystem.StartUsage && s.SubsystemDate >= startDate && s.SubsystemDate <= endDate).OrderByDescending(a => a.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
+                        fee = DB.DataBase.tblInventories.Where(s => s.ProductID == product.ID && s.SubsystemType == (int)BLLCommon.EnumList.SubSystemType.ProductValueFirstEnter && s.SubsystemDate >= startDate && s.SubsystemDate <= endDate).OrderByDescending(a => a.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
                     }
                 }
                 else if (productPricingForProduct == BLLCommon.ProductPricicng.FIFO)
@@ -146,11 +146,11 @@ namespace BLL
                 {
                     // The weighted average is read from the last precomputed cardex row for this
                     // product instead of querying reports, so order in the list matters.
-                    fee = multiCardexResult.Where(s => s.productID == product.ID).LastOrDefault()?.EndUnitPrice ?? 0;
+                    fee = multiCardexResult.Where(s => s.ProductId == product.ID).LastOrDefault()?.EndUnitPrice ?? 0;
 
                     if (fee == 0)
                     {
-                        fee = DB.DataBase.tblInventories.Where(s => s.ProductID == product.ID && s.SubsystemType == (int)BLLCommon.Subsystem.StartUsage && s.SubsystemDate >= startDate && s.SubsystemDate <= endDate).OrderByDescending(a => a.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
+                        fee = DB.DataBase.tblInventories.Where(s => s.ProductID == product.ID && s.SubsystemType == (int)BLLCommon.EnumList.SubSystemType.ProductValueFirstEnter && s.SubsystemDate >= startDate && s.SubsystemDate <= endDate).OrderByDescending(a => a.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
                     }
                 }
                 else if (productPricingForProduct == BLLCommon.ProductPricicng.FIFO)
@@ -187,7 +187,7 @@ namespace BLL
             {
                 // Same earliest-row fallback as the product-level version, narrowed to this
                 // product index.
-                fee = DB.DataBase.tblInventories.Where(s => s.ProductID == product.ID && s.ProductIndexID== productIndex.ID && s.SubsystemType == (int)BLLCommon.Subsystem.StartUsage && s.SubsystemDate >= startDate && s.SubsystemDate <= endDate).OrderByDescending(a => a.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
+                fee = DB.DataBase.tblInventories.Where(s => s.ProductID == product.ID && s.ProductIndexID== productIndex.ID && s.SubsystemType == (int)BLLCommon.EnumList.SubSystemType.ProductValueFirstEnter && s.SubsystemDate >= startDate && s.SubsystemDate <= endDate).OrderByDescending(a => a.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
             }
 
             var productConversion = MeasurementUnitOfProductConversion.GetConversionByProduct(product, _tblMeasurementUnitOfProduct);

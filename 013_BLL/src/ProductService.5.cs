@@ -80,7 +80,7 @@ namespace BLL
                     // When the weighted average gives zero, fall back to the opening inventory fee
                     // in the date range. The list is sorted newest first, so LastOrDefault takes
                     // the earliest opening entry; zero if there is none.
-                    price = DB.DataBase.tblInventories.Where(p => p.ProductID == product.ID && (p.SubsystemType == (int)EnumSubsystemType.OpeningInventory && p.SubsystemDate >= startDate && p.SubsystemDate <= endDate)).OrderByDescending(p => p.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
+                    price = DB.DataBase.tblInventories.Where(p => p.ProductID == product.ID && (p.SubsystemType == (int)BLLCommon.EnumList.SubSystemType.ProductValueFirstEnter && p.SubsystemDate >= startDate && p.SubsystemDate <= endDate)).OrderByDescending(p => p.SubsystemDate).ToList().LastOrDefault()?.Fee ?? 0;
                 }
             }
             else if (productPricing != null && productPricing == BLLCommon.ProductPricicng.FIFO)
