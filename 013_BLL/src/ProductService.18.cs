@@ -56,7 +56,7 @@ namespace BLL
         {
             // When groups are given, products with no group never match. A null in exhibitionIds
             // matches products that have no exhibition.
-            return lstProduct.Where(x => ((productGroups.Count == 0 || (x.ProductGroupID.HasValue && productGroups.Contains(x.ProductGroupID.Value)))
+            return lstProduct.Where(x => ((productGroups.Count == 0 || (x.tblProductGroupOutOfLevelID.HasValue && productGroups.Contains(x.tblProductGroupOutOfLevelID.Value)))
             && (exhibitionIds.Count == 0 || (exhibitionIds.Contains(x.ExhibitionID))))).ToList();
 
         }

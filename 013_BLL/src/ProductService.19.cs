@@ -80,7 +80,7 @@ namespace BLL
 
             // Level settings for one level below the parent supply the digit count and the level
             // ID. SingleOrDefault throws if more than one row matches.
-            var levelInfo = ProductService.ProductLevel
+            var levelInfo = ProductLevel
                 .Select(x => x.LevelNumber == parent.tblProductLevel.LevelNumber + 1)
                 .Select(x => new { x.DigitCount, x.ID })
                 .SingleOrDefault();
@@ -187,7 +187,7 @@ namespace BLL
                 .Where(x => x.DigitCount == parent.LevelNumber + 1)
                 .Select(p => new { p.DigitCount, p.ID })
                 .SingleOrDefault()
-                : ProductService.ProductLevel
+                : ProductLevel
                 .Select(x => x.LevelNumber == parent.LevelNumber + 1)
                 .Select(x => new { x.DigitCount, x.ID })
                 .SingleOrDefault();

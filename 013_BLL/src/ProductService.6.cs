@@ -27,10 +27,12 @@ namespace BLL
 
             // Takes conversions defined for this product and general conversions that involve its
             // base unit.
+            var productId = tbProduct?.ID;
+            var baseUnitId = tbProduct?.MeasurementUnitOfProductID;
             var query3 = DB.DataBase.tblMeasurementUnitOfProductConversions.Where(p =>
-                p.ProductID == tbProduct?.ID ||
-                (p.ProductID == null && (p.MeasurementUnitOfProductID1 == tbProduct?.MeasurementUnitOfProductID ||
-                                         p.MeasurementUnitOfProductID2 == tbProduct?.MeasurementUnitOfProductID))); //1403/01/09 * واحد سنجش تبدیلی انتخاب نشده است
+                p.ProductID == productId ||
+                (p.ProductID == null && (p.MeasurementUnitOfProductID1 == baseUnitId ||
+                                         p.MeasurementUnitOfProductID2 == baseUnitId))); //1403/01/09 * واحد سنجش تبدیلی انتخاب نشده است
             // Both sides of each conversion are collected, so a unit is offered whether it appears
             // as the first or second unit.
             tmpMeasurementUnitList.AddRange(query3.Select(p => p.tblMeasurementUnitOfProduct));
@@ -143,6 +145,25 @@ namespace BLL
 
 
         #region Utilities
+        /// <summary>
+        /// Adds to units every unit that a general conversion, or one of this product, links to unit,
+        /// and then the conversions of each unit so found. The list is replaced, not changed, so a
+        /// caller walking the old list goes on undisturbed.
+        /// </summary>
+        private static void FindConversions(tblMeasurementUnitOfProduct unit, tblProduct product, ref List<tblMeasurementUnitOfProduct> units)
+        {
+            var conversions = DB.DataBase.tblMeasurementUnitOfProductConversions.Where(p => (p.ProductID == null || p.ProductID == product.ID) &&
+                (p.MeasurementUnitOfProductID1 == unit.ID || p.MeasurementUnitOfProductID2 == unit.ID)).ToList();
+            var known = units;
+            var found = conversions.Select(p => p.tblMeasurementUnitOfProduct).Concat(conversions.Select(p => p.tblMeasurementUnitOfProduct1))
+                .Where(u => u != null && !known.Any(k => k.ID == u.ID)).GroupBy(u => u.ID).Select(g => g.First()).ToList();
+            if (!found.Any())
+                return;
+            units = units.Concat(found).ToList();
+            foreach (var u in found)
+                FindConversions(u, product, ref units);
+        }
+
         private static bool IsSameComponent(tblProduct _tblProduct, List<tblProductComponent> lstProductComponent)
         {
             // Order matters: the same component products in a different order count as different.
@@ -161,9 +182,9 @@ namespace BLL
             // A supplied level cache replaces the database lookup; only levels numbered 1 and
             // above take part in the check.
             var cPLevelList = cacheOfProductLevels?.Where(q => q.LevelNumber >= 1).OrderBy(q => q.LevelNumber)
-                .Select(q => new fv<int, int>(q.LevelNumber, q.DigitCount)).ToList() ?? 
+                .Select(q => new { q.LevelNumber, q.DigitCount }).ToList() ?? 
                               ProductLevel.Select(_tblFinancialYear).Where(q => q.LevelNumber >= 1).OrderBy(q => q.LevelNumber)
-                                  .Select(q => new fv<int, int> (q.LevelNumber, q.DigitCount)).ToList();
+                                  .Select(q => new { q.LevelNumber, q.DigitCount }).ToList();
 
             if (cPLevelList == null || cPLevelList.Count == 0)
                 return false;

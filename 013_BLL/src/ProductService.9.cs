@@ -30,7 +30,7 @@ namespace BLL
         /// </summary>
         public static List<(tblProduct tblProduct, Guid? fromProductID)> GetByBarcode(List<tblProduct> tblProduct, string barcode)
         {
-            var p1 = tblProduct.Where(p => p.ProductBarcode == barcode && p.IsChild == true && p.IsActive == true).ToList();
+            var p1 = tblProduct.Where(p => p.BarCode == barcode && p.IsChild == true && p.IsActive == true).ToList();
 
             if (p1.Any())
             {
@@ -42,12 +42,12 @@ namespace BLL
 
             // Reached only when no own barcode matched, so own barcodes take priority. This
             // queries the database rather than the supplied list, and each result carries the
-            // FromProductID of its barcode row.
+            // measurement unit of its barcode row.
             var p2 = DB.DataBase.tblProductBarcodes.Where(p => p.ProductBarcode == barcode && p.tblProduct.IsChild && p.tblProduct.IsActive).ToList();
             if (p2.Any())
             {
                 var res = new List<(tblProduct tblProduct, Guid? fromProductID)>();
-                p2.ForEach(p => res.Add((p.tblProduct, p.FromProductID)));
+                p2.ForEach(p => res.Add((p.tblProduct, p.MeasurementID)));
                 return res;
             }
 

@@ -150,7 +150,7 @@ namespace BLL
             // Passes Guid.Empty as the user and leaves the other procedure arguments at their
             // defaults; the code match is done on the procedure result. Returns null when no
             // product has that code.
-            return DB.DataBase.spGetProductFast(Guid.Empty, showWages: showWages).Where(p => p.FullProductCode == code).Select(p => new ProductDisplay(p)).FirstOrDefault();
+            return DB.DataBase.spGetProductFast(Guid.Empty, null, null, null, showWages).Where(p => p.FullProductCode == code).Select(p => new ProductDisplay(p)).FirstOrDefault();
         }
 
         //جستجوی محصول بر اساس آی دی های داده شده
@@ -160,8 +160,8 @@ namespace BLL
             // whole result is loaded into memory first and joined there. Either way every row the
             // procedure returns is read.
             if (productIds.Count < 2000)
-                return DB.DataBase.spGetProductFast(Guid.Empty, showWages: showWages).Where(p => productIds.Contains(p.ID)).Select(p => new ProductDisplay(p)).ToList();
-            var all = DB.DataBase.spGetProductFast(Guid.Empty, showWages: showWages).ToList();
+                return DB.DataBase.spGetProductFast(Guid.Empty, null, null, null, showWages).Where(p => productIds.Contains(p.ID)).Select(p => new ProductDisplay(p)).ToList();
+            var all = DB.DataBase.spGetProductFast(Guid.Empty, null, null, null, showWages).ToList();
             // This inner join yields one display per matching id, so an id listed twice produces
             // the same product twice, and ids with no product are dropped.
             return all.Join(productIds, p => p.ID, pr => pr, (p, pr) => new ProductDisplay(p)).ToList();
