@@ -94,7 +94,7 @@ namespace BLL
                 var documentTemp = item.tblProductValueReturnArticles.First(q => q.tblDocument_Rel_ProductValueReturns.Any()).tblDocument_Rel_ProductValueReturns.First().tblDocumentArticle.tblDocument;
                 documentForSaipa = documentTemp.Clone();
                 documentForSaipa.tblDocumentArticles = new System.Data.Linq.EntitySet<tblDocumentArticle>();
-                documentForSaipa.tblDocumentArticles.AddRange(documentTemp.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)EnumUsedInSubSystem.IsNormal).Select(w => w.Clone()));
+                documentForSaipa.tblDocumentArticles.AddRange(documentTemp.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
             }
 
 

@@ -160,7 +160,7 @@ namespace BLL
                 item.ProductLevelID = ProductLevel.SingleOrDefault(x => x.LevelNumber == 0).ID;
                 item.Version = SetProductVersion(item);
 
-                item.ProductTypeID = BLLCommon.ProductType.First().ID;
+                item.ProductTypeID = dbContext.tblProductTypes.First().ID;
 
                 // The product ID and the out-of-level group ID are separate parameters, while
                 // UpdateGroup looks both up by the same ID.

@@ -27,7 +27,7 @@ namespace BLL
             var financialYear = FinancialYear.FirstOrDefault();
             var lst = new List<AssignProductGroupPricicngClass>();
             lst.AddRange(DB.DataBase.tblFinancialYearRelProductRelProductPricings.Where(q => q.tblProduct.tblProductLevel.LevelNumber == 0).Select(q => new AssignProductGroupPricicngClass(financialYear, q.tblProduct, q.tblProductPricing)).ToList());
-            lst.AddRange(DB.DataBase.tblProducts.Where(q => q.tblProductLevel.LevelNumber == 0).Select(q => new AssignProductGroupPricicngClass(financialYear, q, null, true)).ToList());
+            lst.AddRange(DB.DataBase.tblProducts.Where(q => q.tblProductLevel.LevelNumber == 0).Select(q => new AssignProductGroupPricicngClass(financialYear, q, null)).ToList());
             return lst.OrderBy(q => q._tblProduct.Name).ToList();
         }
 

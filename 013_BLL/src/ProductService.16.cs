@@ -50,14 +50,14 @@ namespace BLL
 
 
         /// <summary>
-        /// New mode takes the most recently modified active sale price; otherwise the value of
+        /// New mode takes the most recently modified nonzero sale price; otherwise the value of
         /// cashing type 1. Both return 0 when nothing matches.
         /// </summary>
         public static long GetMainSaleFeeByProductId(tblProduct product, bool isNewMode)
         {
             if (isNewMode)
             {
-                return product.tblSalePriceArticles.Where(p => p.IsActive)
+                return product.tblSalePriceArticles.Where(p => p.FinalPrice != 0)
                     .OrderByDescending(p => p.ModifiedDate)
                     ?.FirstOrDefault()
                     ?.FinalPrice ?? 0;
@@ -83,7 +83,7 @@ namespace BLL
             {
                 var x = "";
 
-                var cols = levels.Where(p => p.FullCodeDigit > 0);
+                var cols = levels.Where(p => p.DigitCount > 0);
                 if (!string.IsNullOrEmpty(res))
                 {
                     res += "-";

@@ -309,7 +309,7 @@ namespace BLL
                 }
                 #endregion
 
-                if (!Ext.IsEmpty(barcodes))
+                if (barcodes?.Any() == true)
                 {
                     // Null or empty barcodes are skipped.
                     foreach (var item in barcodes.Where(tbl => !string.IsNullOrEmpty(tbl)))

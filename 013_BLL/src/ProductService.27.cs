@@ -268,8 +268,8 @@ namespace BLL
 
 
                 #region ReceiptParametersArticle
-                // Receipt parameters are copied from the parent. The article reference is carried
-                // over explicitly so each clone points at the same article as its source.
+                // Receipt parameters are copied from the parent. The parameter reference is carried
+                // over explicitly so each clone points at the same parameter as its source.
                 var lstParameters = dataBase.tblReceiptParametersArticles.Where(x => x.ProductID == productParent.ID).ToList();
                 var newReceiptParameters = new List<LINQ.tblReceiptParametersArticle>();
                 lstParameters.ForEach(item =>
@@ -277,7 +277,7 @@ namespace BLL
                     var newItem = item.Clone();
                     newItem.ID = SequenceGuid.NewSequenceID();
                     newItem.ProductID = tblproduct.ID;
-                    newItem.tblArticle = item.tblArticle;
+                    newItem.tblReceiptParameter = item.tblReceiptParameter;
                     newReceiptParameters.Add(newItem);
 
                 });

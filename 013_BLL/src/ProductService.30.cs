@@ -244,7 +244,7 @@ namespace BLL
                     measureId = Guid.NewGuid();
                     var result = MeasurementUnitOfProduct.Insert(measureId.Value,
                         "عدد",
-                        checkPermission: false);
+                        false, "");
                 }
 
                 tblproduct.MeasurementUnitOfProductID = measureId.Value;

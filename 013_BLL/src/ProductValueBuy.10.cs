@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using BLL.LINQ;
+using Common;
 
 namespace BLL
 {

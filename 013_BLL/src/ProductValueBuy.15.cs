@@ -184,7 +184,7 @@ namespace BLL
                     Description = tblProductValueBuy.Description,
                     InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                     ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
-                    SummaryType = (byte)BLLCommon.EnumList.SummaryType.Permanent,
+                    SummaryType = (byte)BLLCommon.EnumList.SummaryType.None,
                     Type = (byte)BLL.EnumList.ExportProductType.RelatedToWareHouseHandling,
                     TypeForOthers = null,
                     ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID,

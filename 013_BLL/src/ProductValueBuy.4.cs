@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
+using Common;
 using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 using Resource.CommonClass.Log;
@@ -89,7 +90,7 @@ public partial class ProductValueBuy
             productValueBuy.Sum_TotalStimate = (long)tblProductValueBuy.tblProductValueBuyArticles.Sum(q => q.OrderQuantity);
             productValueBuy.Description = tblProductValueBuy.Description;
             productValueBuy.ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
-            productValueBuy.SummaryType = (int)SummaryType.No;
+            productValueBuy.SummaryType = (int)SummaryType.None;
             productValueBuy.Type = (int)EnumList.ExportProductType.RelatedToItSelf;
             productValueBuy.TypeForOthers = null;
             productValueBuy.ForeignKeyForOthersID = null;
@@ -244,14 +245,14 @@ public partial class ProductValueBuy
             {
                 var sourceDocument = productValueBuy.tblProductValueBuyArticles.First(q => q.tblDocument_Rel_ProductValueSales.Any()).tblDocument_Rel_ProductValueSales.First().tblDocumentArticle.tblDocument;
 
-                // The clone keeps only the manually entered articles (NothingSubSystem); the
+                // The clone keeps only the manually entered articles (EmptyDocument); the
                 // articles this subsystem generated are deleted and rebuilt from the receipt by
                 // Document.Update.
                 document = sourceDocument.Clone();
 
                 document.tblDocumentArticles = [];
 
-                document.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.NothingSubSystem).Select(w => w.Clone()));
+                document.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
 
                 if (document.ID != Guid.Empty)
                 {
@@ -282,7 +283,7 @@ public partial class ProductValueBuy
                 BLL.Inventory.InsertOrUpdate(new InventoryModel()
                 {
                     SubsystemId = productValueBuy.ID,
-                    SubsystemType = (int)BLLCommon.EnumList.SubSystemType.PurchasingAndSales
+                    SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueSale
                 });
                 #endregion
             }
@@ -327,7 +328,7 @@ public partial class ProductValueBuy
                     errors.AddRange(Document.Update(document.ID, document.DocumentStatusID, currentfinancialYear, document.DocumentTypeID, document.ModifiedByUserID, ref rowIndex, ref fixRowIndex, document.Description, document.DocumentDate,
 
                                      document.SumBed, document.SumBes, document.IsActive, document.tblDocumentArticles.ToList(), document.DocumentPatternID,
-                                     controlDate, dbContext, objects, (SummaryType)productValueBuy.SummaryType, isNWC: true));
+                                     controlDate, dbContext, objects, (SummaryType)productValueBuy.SummaryType, true));
                 }
             }
 

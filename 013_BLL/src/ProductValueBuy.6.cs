@@ -70,9 +70,9 @@ namespace BLL
                 productValueBuy.Description = tblProductValueBuy.Description;
                 productValueBuy.ModifiedDateTime = tblProductValueBuy.ModifiedDateTime;
                 productValueBuy.SummaryType = tblProductValueBuy.SummaryType;
-                // Type is always forced to MainFactor and TypeForOthers cleared, whatever the
+                // Type is always forced to RelatedToSaleFactor and TypeForOthers cleared, whatever the
                 // caller sent.
-                productValueBuy.Type = (int)EnumList.TypeOfProductConsumption.MainFactor;
+                productValueBuy.Type = (int)EnumList.ExportProductType.RelatedToSaleFactor;
                 productValueBuy.TypeForOthers = null;
                 productValueBuy.ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID;
                 productValueBuy.ProductBuyerID = tblProductValueBuy.ProductBuyerID;
@@ -182,7 +182,7 @@ namespace BLL
                     // passed in later.
                     tblDocument = CommonClass.Clone(sourceDocument);
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)EnumList.UsedInSubSystem.No).Select(w => CommonClass.Clone(w)));
+                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => CommonClass.Clone(w)));
 
                     if (tblDocument.ID != Guid.Empty)
                     {
@@ -220,7 +220,7 @@ namespace BLL
                     Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel()
                     {
                         SubsystemId = productValueBuy.ID,
-                        SubsystemType = (int)ProductApprovalSubsystemType.Value_Buy
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueSale
                     });
                 }
 

@@ -86,7 +86,7 @@ public partial class ProductValueBuy
             productValueBuy.SummaryType = tblProductValueBuy.SummaryType;
             // Type is forced to the sale-invoice kind and TypeForOthers cleared, whatever the
             // caller sent.
-            productValueBuy.Type = (int)TypeExportProduct.RelatedToSaleFactor;
+            productValueBuy.Type = (int)BLL.EnumList.ExportProductType.RelatedToSaleFactor;
             productValueBuy.TypeForOthers = null;
             productValueBuy.ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID;
             productValueBuy.ProductBuyerID = tblProductValueBuy.ProductBuyerID;
@@ -179,7 +179,7 @@ public partial class ProductValueBuy
                 // SubmitChanges, so whatever it returns now is the list whose stock rows are
                 // removed.
                 Inventory.Delete(tblProductValueBuy.ID, productValueBuyArticlesOld.Select(x => new BLL.AuxClasses.AuxSubsystemProductSimpleModel(x.ProductID, x.ProductIndexID)).ToList());
-                Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel() { SubsystemId = productValueBuy.ID, SubsystemType = (byte)EnumSubSystemType.ProductValueBuy });
+                Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel() { SubsystemId = productValueBuy.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueSale });
             }
 
             if (isDocumented)
@@ -242,7 +242,7 @@ public partial class ProductValueBuy
         if (!string.IsNullOrWhiteSpace(productValueBuyNumber))
         {
             //اگر شماره فاکتور تکراری باشد
-            if (db.tblProductValueBuys.Where(q => q.Type == (int)BLL.EnumList.TypeExportProduct.RelatedToSaleFactor).Any(q => q.ProductValueBuyNumber.Equals(productValueBuyNumber)))
+            if (db.tblProductValueBuys.Where(q => q.Type == (int)BLL.EnumList.ExportProductType.RelatedToSaleFactor).Any(q => q.ProductValueBuyNumber.Equals(productValueBuyNumber)))
             {
                 Errors.Add(new ErrorCode(EnumErrorCode.ThisProductValueBuyNumberAlreadyExists));
                 return Errors;
@@ -279,8 +279,8 @@ public partial class ProductValueBuy
                 Description = tblProductValueBuy.Description,
                 InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                 ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
-                SummaryType = (int)SummaryType.SabteKol,
-                Type = (int)TypeExportProduct.RelatedToSaleFactor,
+                SummaryType = (int)SummaryType.None,
+                Type = (int)BLL.EnumList.ExportProductType.RelatedToSaleFactor,
                 TypeForOthers = null,
                 ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID,
                 ProductBuyerID = tblProductValueBuy.ProductBuyerID,
@@ -334,7 +334,7 @@ public partial class ProductValueBuy
             db.SubmitChanges();
             if (!Errors.Any())
             {
-                Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblProductValueBuyItem.ID, SubsystemType = (byte)EnumSubSystemType.ProductValueBuy });
+                Inventory.InsertOrUpdate(new BLL.AuxClasses.Warehouse.InventoryModel() { SubsystemId = tblProductValueBuyItem.ID, SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueSale });
             }
             ///اضافه کردن سند خودکار فاکتور خ
             if (insertDocument)

@@ -78,7 +78,7 @@ namespace BLL
                 productValueBuy.Sum_TotalStimate = (long)tblProductValueBuy.tblProductValueBuyArticles.Sum(q => q.OrderQuantity);
                 productValueBuy.Description = tblProductValueBuy.Description;
                 productValueBuy.ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
-                productValueBuy.SummaryType = (byte)BLLCommon.EnumList.SummaryType.ALL;
+                productValueBuy.SummaryType = (byte)BLLCommon.EnumList.SummaryType.SummaryAll;
                 productValueBuy.Type = 1;
                 productValueBuy.TypeForOthers = null;
                 productValueBuy.ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID;
@@ -235,7 +235,7 @@ namespace BLL
                     // Only articles with UsedInSubSystem NONE are carried over. The articles
                     // generated from this voucher are deleted below, and the current voucher is
                     // passed to Document.Update.
-                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.UsedInSubSystem.NONE).Select(w => CommonClass.Clone<tblDocumentArticle>(w)));
+                    tblDocument.tblDocumentArticles.AddRange(sourceDocument.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => CommonClass.Clone<tblDocumentArticle>(w)));
 
                     if (tblDocument.ID != Guid.Empty)
                     {

@@ -146,7 +146,7 @@ namespace BLL {
 					Description = tblProductValueBuy.Description ,
 					InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
 					ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
-					SummaryType = ( int ) SummaryType.GeneralInformation,
+					SummaryType = ( int ) SummaryType.None,
 					Type = ( int ) ExportProductType.RelatedToSaleFactor,
 					TypeForOthers = null,
 					ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID,
@@ -206,7 +206,7 @@ namespace BLL {
 					Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel
 					{
 						SubsystemId = finalProductValueBuy.ID,
-						SubsystemType = BLLCommon.EnumList.SubsystemType.ProductValueBuy
+						SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueSale
 					});
 				}
 				// درج سند
@@ -215,7 +215,7 @@ namespace BLL {
 					// Document.Insert to fill.
 					int? tempDocumentNumber = 0;
 					int? tempRegistrationNumber = 0;
-					var documentStatusID = DocumentStatus.GuidTemp;
+					var documentStatusID = BLLCommon.DocumentStatus.GuidTemp;
 					var documentTypeID = BLLCommon.DocumentType.GuidGeneral;
 					var objects = new List<object>();
 					var temp = new tblProductValueBuy();

@@ -60,10 +60,10 @@ namespace BLL
                 // edit, not creation.
                 productValueBuy.InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
                 productValueBuy.ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64();
-                productValueBuy.SummaryType = (int)BLLCommon.EnumList.SummaryType.Select;
+                productValueBuy.SummaryType = (int)BLLCommon.EnumList.SummaryType.None;
                 // The type is forced to the warehouse-counting kind so the two select methods
                 // below keep returning this receipt after an edit.
-                productValueBuy.Type = (int)ProductValueBuyType.FromOutOfControlledWareHouse;
+                productValueBuy.Type = (int)EnumList.ExportProductType.RelatedToWareHouseHandling;
                 productValueBuy.TypeForOthers = null;
                 productValueBuy.ForeignKeyForOthersID = tblProductValueBuy.ForeignKeyForOthersID;
                 productValueBuy.ProductBuyerID = tblProductValueBuy.ProductBuyerID;
@@ -139,7 +139,7 @@ namespace BLL
                     // keeping hand-made rows.
                     persistDocument = oldDocumentTotalTransfer.Clone();
                     persistDocument.tblDocumentArticles = new System.Data.Linq.EntitySet<tblDocumentArticle>();
-                    persistDocument.tblDocumentArticles.AddRange(oldDocumentTotalTransfer.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)DocumentEnums.UsedInSubSystem.EditDocument).Select(w => w.Clone()));
+                    persistDocument.tblDocumentArticles.AddRange(oldDocumentTotalTransfer.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
 
                     if (persistDocument.ID != Guid.Empty)
                     {
@@ -165,7 +165,7 @@ namespace BLL
                     Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel()
                     {
                         SubsystemId = productValueBuy.ID,
-                        SubsystemType = (int)BLL.EnumList.Inventory.PersistProductService.Db.SubsystemTypeEnum.ProductValueBuy
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueBuyInWareHouseHandling
                     });
                 }
 
@@ -187,7 +187,7 @@ namespace BLL
 
                     // The receipt is passed as the attachment so the voucher articles are
                     // regenerated from its current articles.
-                    errorsCode.AddRange(Document.Update(persistDocument.ID, persistDocument.DocumentStatusID, financialYear, persistDocument.DocumentTypeID, persistDocument.ModifiedByUserID, ref codeRow, ref fixRow, persistDocument.Description, persistDocument.DocumentDate, persistDocument.SumBed, persistDocument.SumBes, persistDocument.IsActive, persistDocument.tblDocumentArticles.ToList(), persistDocument.DocumentPatternID, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db: db, nullAllHavingSubsystemAttachment: newAllHavingSubsystemAttachment, summaryType: (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType, editAllBasedOnDateInvalid: true));
+                    errorsCode.AddRange(Document.Update(persistDocument.ID, persistDocument.DocumentStatusID, financialYear, persistDocument.DocumentTypeID, persistDocument.ModifiedByUserID, ref codeRow, ref fixRow, persistDocument.Description, persistDocument.DocumentDate, persistDocument.SumBed, persistDocument.SumBes, persistDocument.IsActive, persistDocument.tblDocumentArticles.ToList(), persistDocument.DocumentPatternID, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, db, newAllHavingSubsystemAttachment, (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType, true));
                 }
             }
             catch (Exception ex)
@@ -267,7 +267,7 @@ namespace BLL
         /// </summary>
         public static IEnumerable<BLL.LINQ.tblProductValueBuy> SelectAllRelatedToWareHouseHandling()
         {
-            return DB.DataBase.tblProductValueBuys.Where(q => q.Type == (int)BLLCommon.EnumList.ProductValueBuyType.FromOutOfControlledWareHouse);
+            return DB.DataBase.tblProductValueBuys.Where(q => q.Type == (int)EnumList.ExportProductType.RelatedToWareHouseHandling);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace BLL
         /// </summary>
         public static IEnumerable<BLL.LINQ.tblProductValueBuy> SelectAllRelatedToWareHouseHandling(DataBaseDataContext db)
         {
-            return db.tblProductValueBuys.Where(q => q.Type == (int)ProductValueBuyType.FromOutOfControlledWareHouse);
+            return db.tblProductValueBuys.Where(q => q.Type == (int)EnumList.ExportProductType.RelatedToWareHouseHandling);
         }
         #endregion سیستم انبارداری
     }

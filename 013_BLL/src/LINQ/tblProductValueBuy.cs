@@ -35,9 +35,9 @@ namespace BLL.LINQ
 
 		private byte _SummaryType;
 
-		private string _TypeForOthers;
+		private System.Nullable<int> _TypeForOthers;
 
-		private System.Guid _ForeignKeyForOthersID;
+		private System.Nullable<System.Guid> _ForeignKeyForOthersID;
 
 		private System.Guid? _ProductBuyerID;
 
@@ -270,8 +270,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeForOthers", DbType="NVarChar(MAX)")]
-		public string TypeForOthers
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeForOthers", DbType="Int")]
+		public System.Nullable<int> TypeForOthers
 		{
 			get
 			{
@@ -288,8 +288,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ForeignKeyForOthersID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid ForeignKeyForOthersID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ForeignKeyForOthersID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> ForeignKeyForOthersID
 		{
 			get
 			{
