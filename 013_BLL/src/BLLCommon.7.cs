@@ -782,6 +782,7 @@ namespace BLL
             ComplimentaryWithOutParameter,
             ComplimentaryParameterValueAddToFinalPrice,
             ComplimentaryParameterValueNotAddToFinalPrice,
+            Weight,
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace BLL
         /// </summary>
         public static List<ProductValueReceiptArticleModel> GetValueReceiptArticlesByProductValueReceiptId(Guid productValueReceiptID, List<ProductValueReceiptRelParameterModel> parameters, List<tblReceiptParameter> buyParameters, Action<object, object, string> propertyChangedEvent = null)
         {
-            var articles = DataBase.View_ProductValueReceiptArticles
+            var articles = DB.DataBase.View_ProductValueReceiptArticles
                 .Where(i => i.ProductValueReceiptID == productValueReceiptID)
                 .Select(i =>
                 new ProductValueReceiptArticleModel(false, propertyChangedEvent)
@@ -71,7 +71,7 @@ namespace BLL
             // lines costs n extra database round trips after the main query.
             articles.ForEach(i =>
                 {
-                    var productGroupParameters = DataBase.View_ProductGroupHierarchys.Where(j => j.ID == i.ProducGroupId).FirstOrDefault();
+                    var productGroupParameters = DB.DataBase.View_ProductGroupHierarchys.Where(j => j.ID == i.ProducGroupId).FirstOrDefault();
                     i.ProductIndexValues = productGroupParameters == null ? null : productGroupParameters.ProductIndex;
                     i.RowInformation = productGroupParameters == null ? "" : productGroupParameters.RowInformation;
                     i.CostCenterParentID = productGroupParameters == null ? null : productGroupParameters.CostCenterParentID;

@@ -19,7 +19,7 @@ namespace BLL
         {
             // ToList runs the view query once, so the per-line matching below works on objects in
             // memory rather than issuing a query per line.
-            var articles = DataBase.View_ProductValueReturnArticles.Where(_ => _.ProductValueReturnID == productValueReturnID).Select(_ => new ProductValueReceiptArticleModel(true, propertyChangedEvent)
+            var articles = DB.DataBase.View_ProductValueReturnArticles.Where(_ => _.ProductValueReturnID == productValueReturnID).Select(_ => new ProductValueReceiptArticleModel(true, propertyChangedEvent)
             {
                 Description = _.Description,
                 ProductId = _.ProductId,

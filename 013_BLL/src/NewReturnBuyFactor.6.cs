@@ -170,7 +170,7 @@ namespace BLL
 
             // Lines with a zero or negative quantity are dropped and never saved; parameters are
             // kept whatever their values.
-            var lstArticles = factor.tblProductValueReturnArticles.Where(p => p.ProductCounter > 0).ToList();
+            var lstArticles = factor.tblProductValueReturnArticles.Where(p => p.OrderQuantity > 0).ToList();
             var allParams = factor.tblProductValueReturnOrArticle_Parameters.ToList();
             result.AddRange(BLLCommon.CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ProductValueReturn_FromBuy, bank));
 
@@ -325,10 +325,10 @@ ToString();
                              ID = p.ID,
                              ProductValueReturnID = p.ProductValueReturnID,
                              ProductID = p.ProductID,
-                             ProductCounter = p.ProductCounter,
+                             OrderQuantity = p.OrderQuantity,
                              UnitPrice = p.UnitPrice,
-                             Creadit = p.Creadit,
-                             Index = p.Index
+                             CostAmount = p.CostAmount,
+                             RowIndex = p.RowIndex
                          }).ToList();
 
             try

@@ -147,7 +147,7 @@ namespace BLL
                 item.IgnorePrice = factor.IgnorePrice;
                 
             }
-            var lstCurrentFactorArticles = factor.tblProductValueReturnArticles.Where(q => q.IsDeleted == false).ToList();
+            var lstCurrentFactorArticles = factor.tblProductValueReturnArticles.ToList();
             var lstArticles = item.tblProductValueReturnArticles.ToList();
             var lstInsertedArticles = lstCurrentFactorArticles.Where(p => !lstArticles.Any(q => p.ID == q.ID)).ToList();
             var lstUpdatedArticles = lstCurrentFactorArticles.Where(p => lstArticles.Any(q => p.ID == q.ID)).ToList();

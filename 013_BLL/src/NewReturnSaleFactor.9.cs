@@ -28,7 +28,7 @@ namespace BLL
             // both ends: fromIndex 10 and toIndex 12 keep indexes 10, 11 and 12. For the two tax
             // identifiers an empty string counts the same as null, so a blank search box does not
             // filter.
-            var query = DataBase.View_ReturnSaleFactorTaxCollectInvoiceHistoryDetails
+            var query = DB.DataBase.View_ReturnSaleFactorTaxCollectInvoiceHistoryDetails
                 .Where(x =>
                     (x.FactorDateOrginal >= fromDate || fromDate == null) &&
                     (x.FactorDateOrginal <= toDate || toDate == null) &&
