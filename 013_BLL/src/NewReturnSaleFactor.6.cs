@@ -103,8 +103,8 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
                         documentForUpdateRel.tblDocumentArticles.ToList(),
                         documentForUpdateRel.DocumentPatternID,
                         controlDate, bank,
-                 ctrl, (SummaryType) factor.SummaryType, isFromOtherSubSystem: true,
-                complimentaryCodingId: complimentaryCodingId));
+                 ctrl, (SummaryType) factor.SummaryType, true,
+                complimentaryCoding: complimentaryCodingId));
         }
     }
     /// <summary>

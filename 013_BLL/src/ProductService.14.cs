@@ -357,7 +357,7 @@ namespace BLL
             var result = new List<ErrorCode>();
 
             //کد چک شود که به عنوان شاخه فرزند وجود نداشته باشد
-            if (lstA.Any(q => q._tblProductLoc.tblProductsChild.Any(item => item.IsLeafNode)))
+            if (lstA.Any(q => q._tblProduct.tblProductsChild.Any(item => item.IsLeafNode)))
             {
                 result.Add(new ErrorCode(EnumErrorCode.Coding_HasChild));
             }
@@ -367,12 +367,12 @@ namespace BLL
                 var bank = DB.DataBase;
 
                 // Every product of the year is loaded and then filtered in memory against lstA.
-                var lst = Select(_tblFinancialYear, bank).ToList().Where(item => lstA.Any(q => q._tblProductLoc.ID == item.ID)).ToList();
+                var lst = Select(_tblFinancialYear, bank).ToList().Where(item => lstA.Any(q => q._tblProduct.ID == item.ID)).ToList();
                 
                 foreach (var item in lst)
                 {
                     // Single throws when lstA holds the same product twice.
-                    var classV = lstA.Single(q => q._tblProductLoc.ID == item.ID);
+                    var classV = lstA.Single(q => q._tblProduct.ID == item.ID);
 
                     // A null coding object clears the stored coding ID instead of keeping the old
                     // one.

@@ -136,7 +136,7 @@ namespace BLL.LINQ
 			entity.tblCoding = null;
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblSaleFactorCostTemplateArticle1", Storage="_tblSaleFactorCostTemplateArticles1", ThisKey="ID", OtherKey="CodingID")]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblSaleFactorCostTemplateArticle1", Storage="_tblSaleFactorCostTemplateArticles1", ThisKey="ID", OtherKey="CodingBesID")]
 		public EntitySet<tblSaleFactorCostTemplateArticle> tblSaleFactorCostTemplateArticles1
 		{
 			get

@@ -17,7 +17,7 @@ namespace BLL.LINQ
 
 		private System.Guid? _CodingBedID;
 
-		private System.Guid _CodingID;
+		private System.Guid? _CodingBesID;
 
 		private EntityRef<tblCoding> _tblCoding;
 
@@ -64,20 +64,20 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid CodingID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CodingBesID", DbType="UniqueIdentifier")]
+		public System.Guid? CodingBesID
 		{
 			get
 			{
-				return this._CodingID;
+				return this._CodingBesID;
 			}
 			set
 			{
-				if ((this._CodingID != value))
+				if ((this._CodingBesID != value))
 				{
 					this.SendPropertyChanging();
-					this._CodingID = value;
-					this.SendPropertyChanged("CodingID");
+					this._CodingBesID = value;
+					this.SendPropertyChanged("CodingBesID");
 				}
 			}
 		}
@@ -116,7 +116,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblSaleFactorCostTemplateArticle1", Storage="_tblCoding1", ThisKey="CodingID", OtherKey="ID", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblSaleFactorCostTemplateArticle1", Storage="_tblCoding1", ThisKey="CodingBesID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding1
 		{
 			get
@@ -139,11 +139,11 @@ namespace BLL.LINQ
 					if ((value != null))
 					{
 						value.tblSaleFactorCostTemplateArticles1.Add(this);
-						this._CodingID = value.ID;
+						this._CodingBesID = value.ID;
 					}
 					else
 					{
-						this._CodingID = default(System.Guid);
+						this._CodingBesID = default(System.Guid?);
 					}
 					this.SendPropertyChanged("tblCoding1");
 				}

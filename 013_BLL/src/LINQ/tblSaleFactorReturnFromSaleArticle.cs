@@ -16,7 +16,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSaleFactorReturnFromSaleArticle")]
-	public class tblSaleFactorReturnFromSaleArticle : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSaleFactorReturnFromSaleArticle : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
 		/// A single instance is shared by all rows, so raising PropertyChanging allocates nothing;
