@@ -4,6 +4,7 @@ using System.Linq;
 using BLL.Bases;
 using BLL.Bases.Services;
 using BLL.LINQ;
+using Common;
 using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using BLL.DataBase;
@@ -249,7 +250,7 @@ namespace BLL
                     foreach (tblFinancialYearRelProductRelProductPricing item in productParent.tblFinancialYearRelProductRelProductPricings)
                     {
                         tblFinancialYearRelProductRelProductPricing tblsp = Common.CommonClass.Clone(item);
-                        tblsp.ID = BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid.NewSequenceID();
+                        tblsp.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                         tblsp.ProductID = iD;
                         lstSalePriceHistory.Add(tblsp);
                     }
@@ -412,13 +413,10 @@ namespace BLL
                     {
                         var basketProducts = lstBasketProducts.Select(x => new tblProduct_Rel_ProductBasket
                         {
-                            ID = x.ID == default ? GuidGeneratorMode.SequenceGuid.NewSequenceID() : x.ID,
-                            ProductID = tblproduct.ID,
-                            TNumber = x.TNumber,
-                            ProductCode = x.ProductCode,
-                            ProductUnitID = x.ProductUnitID,
-                            ProductName = x.ProductName,
-                            Number = x.Number
+                            ID = x.ID == default ? SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : x.ID,
+                            ProductBasketID = tblproduct.ID,
+                            ProductID = x.ProductID,
+                            Amount = x.Amount
                         });
                         bank.tblProduct_Rel_ProductBaskets.InsertAllOnSubmit(basketProducts);
                     }

@@ -148,7 +148,7 @@ namespace BLL
 
             // Product codes are compared with spaces removed and in lower case, so "AB 12" and
             // "ab12" count as the same code; the cleaned value is also what gets stored.
-            var _FullProductCode = fullProductCode.Replace(CharConstants.OneSpace, "").ToLower();
+            var _FullProductCode = fullProductCode.Replace(" ", "").ToLower();
 
             // Another product (any ID but iD) holding the same cleaned code is an error, but
             // checking continues so every problem is reported together.
@@ -242,9 +242,7 @@ namespace BLL
                     {
                         ID = Guid.NewGuid(),
                         ProductBasketID = iD,
-                        ProductID = p.ID,
-                        Version = 0,
-                        IsActive = true
+                        ProductID = p.ID
                     });
 
                     // The new basket rows are only queued; they are written by a later
@@ -428,10 +426,7 @@ namespace BLL
                 conversions?.ForEach(q =>
                 {
                     q.ProductID = iD;
-                    // Conversions take the product's version as it is before SetProductVersion
-                    // changes it below.
-                    q.Version = _tblProduct_Search_Old.Version;
-                    MeasurementUnitOfProductConversion.Insert(q, bank, DataAction.Insert);
+                    bank.tblMeasurementUnitOfProductConversions.InsertOnSubmit(q);
                 });
                 bank.SubmitChanges();
             }

@@ -357,7 +357,7 @@ namespace BLL
             var result = new List<ErrorCode>();
 
             //کد چک شود که به عنوان شاخه فرزند وجود نداشته باشد
-            if (lstA.Any(q => q._tblProduct.tblProductsChild.Any(item => item.IsLeafNode)))
+            if (lstA.Any(q => q._tblProduct.tblProducts.Any(item => item.IsChild)))
             {
                 result.Add(new ErrorCode(EnumErrorCode.Coding_HasChild));
             }

@@ -278,7 +278,7 @@ namespace BLL
                                                     isService, hasProductIndex, isChangePuroductIndexChild, useCodingFromSetting, query.CurrencyTypeID).FirstOrDefault();
                 if (msg != null)
                 {
-                    CommonClass.Log.LogEvent.AppendError(new Exception(msg.ToString()), "", true);
+                    Resource.CommonClass.Log.LogEvent.AppendError(new Exception(msg.ToString()), "", true);
                     _Errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 }
                 else

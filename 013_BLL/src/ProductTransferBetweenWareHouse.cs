@@ -221,18 +221,18 @@ namespace BLL
                 Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel
                 {
                     SubsystemId = ProductTransferBetweenWareHouseAutoID,
-                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.TransferBetweenWareHouse
+                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.ProductTransferBetweenWareHouseLeave
                 });
                 Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel
                 {
                     SubsystemId = ProductTransferBetweenWareHouseAutoID,
-                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.ReceiptDocument
+                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.ProductTransferBetweenWareHouseEnter
                 });
                 // Shop stock is pushed only after the local inventory is updated, so the
                 // quantities sent already include this transfer.
                 if (isWooCommerceChangeInventoryToSite)
                 {
-                    var products = Services.Warehouse.ProductService.SelectByIdsSimple(lstArticle.Select(p => p.ProductID).ToList());
+                    var products = ProductService.SelectByIdsSimple(lstArticle.Select(p => p.ProductID).ToList());
                     ImportFromWooCommerce.UpdateProductStockQuantitys(_tblFinancialYear, products, wooCommerceDefaultWarehouseId);
                 }
             }
@@ -355,12 +355,12 @@ namespace BLL
                 Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel
                 {
                     SubsystemId = ID,
-                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.TransferBetweenWareHouse
+                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.ProductTransferBetweenWareHouseLeave
                 });
                 Inventory.InsertOrUpdate(new AuxClasses.Warehouse.InventoryModel
                 {
                     SubsystemId = ID,
-                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.ReceiptDocument
+                    SubsystemType = (short)BLLCommon.EnumList.SubSystemType.ProductTransferBetweenWareHouseEnter
                 });
                 if (isWooCommerceChangeInventoryToSite)
                 {
@@ -369,7 +369,7 @@ namespace BLL
                     // list are passed on as they stand.
                     var productIds = _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.Select(p => p.ProductID).ToList();
                     productIds.AddRange(lstArticle.Select(p => p.ProductID));
-                    var products = Services.Warehouse.ProductService.SelectByIdsSimple(productIds);
+                    var products = ProductService.SelectByIdsSimple(productIds);
                     var result = ImportFromWooCommerce.UpdateProductStockQuantitys(_tblFinancialYear, products, wooCommerceDefaultWarehouseId);
                 }
             }
@@ -431,7 +431,7 @@ namespace BLL
                     Inventory.Delete(ID, products);
                     if (isWooCommerceChangeInventoryToSite)
                     {
-                        var productList = Services.Warehouse.ProductService.SelectByIdsSimple(products.Select(pr => pr.ProductId).ToList());
+                        var productList = ProductService.SelectByIdsSimple(products.Select(pr => pr.ProductId).ToList());
                         var result = ImportFromWooCommerce.UpdateProductStockQuantitys(_tblFinancialYear, productList, wooCommerceDefaultWarehouseId);
                     }
                 }
