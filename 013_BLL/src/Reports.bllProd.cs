@@ -1,3 +1,4 @@
+using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;
@@ -44,6 +45,36 @@ namespace BLL
                 SubSystemType.CreateXML(lstSubSystemExclude ?? new List<BLLCommon.EnumList.SubSystemType>()), ref result, baseMeasurementZarib, isUsingCostPrice,
                 null, null, null, null, null, null, null, null, null, null);
             return result ?? 0;
+        }
+
+        /// <summary>
+        /// Stock per product and warehouse.
+        /// </summary>
+        public static class WareHouseReport
+        {
+            /// <summary>
+            /// One row for each product in each warehouse: what entered and what left between the dates
+            /// (a date not used means the financial year's own bound), through the same database
+            /// functions as ProductOrderQuantityExists.
+            /// </summary>
+            public static List<ProductOrderQuantitySeperatedByWareHouse> ExistProductInWareHousesSeprated(List<tblProduct> products, List<tblWareHouse> wareHouses, tblFinancialYear financialYear,
+                bool isUsingStartDate, int startDate, bool isUsingEndDate, int endDate)
+            {
+                var bank = DB.DataBase;
+                var start = isUsingStartDate ? startDate : financialYear.StartDate;
+                var end = isUsingEndDate ? endDate : financialYear.EndDate;
+                var xmlExclude = SubSystemType.CreateXML(new List<BLLCommon.EnumList.SubSystemType>());
+                var result = new List<ProductOrderQuantitySeperatedByWareHouse>();
+                foreach (var product in products)
+                    foreach (var wareHouse in wareHouses)
+                    {
+                        var xmlWareHouse = WareHouse.CreateXML(new List<tblWareHouse> { wareHouse });
+                        var enter = bank.FnGetProductEnterOrderQuantity(financialYear.CompanyID, product.ID, true, xmlWareHouse, start, end, xmlExclude) ?? 0;
+                        var leave = bank.FnGetProductLeaveOrderQuantity(financialYear.CompanyID, product.ID, null, true, xmlWareHouse, start, end, xmlExclude) ?? 0;
+                        result.Add(new ProductOrderQuantitySeperatedByWareHouse(product.Name, product.BarCode, "", product.FullProductCode, product.ID, wareHouse.ID, wareHouse.Name, enter, leave, year: financialYear));
+                    }
+                return result;
+            }
         }
     }
 }

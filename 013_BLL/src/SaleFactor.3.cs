@@ -184,7 +184,7 @@ namespace BLL
                     if (tblSaleFactor.ChequeReceivedID != null && chequeReceiveCoding != null)
                     {
                         var receivedNumber = tblSaleFactor.tblChequeReceived.ReceivedNumber;
-                        lsReturn.AddRange(BLLPayment.ChequeReceived.Update((Guid)tblSaleFactor.ChequeReceivedID, tblFinancialYear, chequeReceiveCoding.ID, tblUser.ID, null,
+                        lsReturn.AddRange(ChequeReceived.Update((Guid)tblSaleFactor.ChequeReceivedID, tblFinancialYear, chequeReceiveCoding.ID, tblUser.ID, null,
                             ref receivedNumber, factorDate, 0, description, true, lstChequeReceivedOperationArticle,
                             controlDate, false));
                     }
@@ -202,9 +202,9 @@ namespace BLL
                         // as the stored ID because cashReceiveCoding is not null. cashReceivePrice
                         // and tblProductBuyerN must not be null here, since the price is cast to
                         // long and the buyer's CodingID and Name are read.
-                        lst.Add(BLLPayment.CashReceived.CreateArticle(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), (Guid)cashReceivedID, tblProductBuyerN.CodingID, DocumentCashType.GuidSaleFactor, null, 1, tblProductBuyerN.Name, factorNumber,
+                        lst.Add(CashReceived.CreateArticle(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), (Guid)cashReceivedID, tblProductBuyerN.CodingID, DocumentCashType.Cash, null, 1, tblProductBuyerN.Name, factorNumber,
                             factorDate, (long)cashReceivePrice, description));
-                        lsReturn.AddRange(BLLPayment.CashReceived.Update((Guid)tblSaleFactor.CashReceivedID, tblFinancialYear, cashReceiveCoding.ID, tblUser.ID, null, ref receivedNumber,
+                        lsReturn.AddRange(CashReceived.Update((Guid)tblSaleFactor.CashReceivedID, tblFinancialYear, cashReceiveCoding.ID, tblUser.ID, null, ref receivedNumber,
                             factorDate, 0, description, lst, true,
                             controlDate, false));
                     }
@@ -242,7 +242,7 @@ namespace BLL
                     if (tblSaleFactor.ChequeReceivedID != null && chequeReceiveCoding != null)
                     {
                         var receivedNumber = tblSaleFactor.tblChequeReceived.ReceivedNumber;
-                        lsReturn.AddRange(BLLPayment.ChequeReceived.Update((Guid)tblSaleFactor.ChequeReceivedID, tblFinancialYear, chequeReceiveCoding.ID, tblUser.ID, null,
+                        lsReturn.AddRange(ChequeReceived.Update((Guid)tblSaleFactor.ChequeReceivedID, tblFinancialYear, chequeReceiveCoding.ID, tblUser.ID, null,
                             ref receivedNumber, factorDate, 0, description, true, lstChequeReceivedOperationArticle,
                             controlDate, true));
                     }
@@ -256,12 +256,9 @@ namespace BLL
                     {
                         var receivedNumber = tblSaleFactor.tblCashReceived.ReceivedNumber;
                         var lst = new List<tblCashReceivedArticle>();
-                        // This pass marks the cash article with
-                        // DocumentCashType.GuidProductValueRreceipt, while the checking pass used
-                        // GuidSaleFactor.
-                        lst.Add(BLLPayment.CashReceived.CreateArticle(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), (Guid)cashReceivedID, tblProductBuyerN.CodingID, DocumentCashType.GuidProductValueRreceipt, null, 1, tblProductBuyerN.Name, factorNumber,
+                        lst.Add(CashReceived.CreateArticle(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), (Guid)cashReceivedID, tblProductBuyerN.CodingID, DocumentCashType.Cash, null, 1, tblProductBuyerN.Name, factorNumber,
                             factorDate, (long)cashReceivePrice, description));
-                        lsReturn.AddRange(BLLPayment.CashReceived.Update((Guid)tblSaleFactor.CashReceivedID, tblFinancialYear, cashReceiveCoding.ID, tblUser.ID, null, ref receivedNumber,
+                        lsReturn.AddRange(CashReceived.Update((Guid)tblSaleFactor.CashReceivedID, tblFinancialYear, cashReceiveCoding.ID, tblUser.ID, null, ref receivedNumber,
                             factorDate, 0, description, lst, true,
                             controlDate, true));
                     }
@@ -445,7 +442,7 @@ namespace BLL
                     }
                     if (chequeReceived != null)
                     {
-                        lsReturn.AddRange(BLLPayment.ChequeReceived.Delete(chequeReceived.ID, tblFinancialYear, tblUser, true, false, false, DB));
+                        lsReturn.AddRange(ChequeReceived.Delete(chequeReceived.ID, tblFinancialYear, tblUser, true, false, false, DB));
                         DB.SubmitChanges();
                     }
 
@@ -477,7 +474,7 @@ namespace BLL
                         }
                         if (chequeReceived != null)
                         {
-                            lsReturn.AddRange(BLLPayment.ChequeReceived.Delete(chequeReceived.ID, tblFinancialYear, tblUser, true, true, false, DB));
+                            lsReturn.AddRange(ChequeReceived.Delete(chequeReceived.ID, tblFinancialYear, tblUser, true, true, false, DB));
                         }
 
                         if (tblDocument.ID != Guid.Empty)

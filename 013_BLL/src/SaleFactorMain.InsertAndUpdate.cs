@@ -29,11 +29,11 @@ namespace BLL
         public static tblSaleFactor SingleOrDefault(Expression<Func<tblSaleFactor, bool>> expr, BLLCommon.EnumList.SaleFactorType saleFactorType)
         {
             var ft = BLLCommon.GetSaleFactorType(saleFactorType);
-            // WorkSaleManual bypasses the type filter and searches all types. The result is
+            // All bypasses the type filter and searches all types. The result is
             // materialised before SingleOrDefault, so more than one match throws on the client
             // side.
             return (from q in DB.DataBase.tblSaleFactors
-                    where q.SaleFactorTypeID == ft || (int)saleFactorType == (int)BLLCommon.EnumList.SaleFactorType.WorkSaleManual
+                    where q.SaleFactorTypeID == ft || (int)saleFactorType == (int)BLLCommon.EnumList.SaleFactorType.All
                     select q).Where(expr).ToList().SingleOrDefault();
         }
 

@@ -21,7 +21,7 @@ namespace BLL
 						// survives when the price is zero or no coding is given, unless errors
 						// exist.
 						cashId = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
-						var cashReceivedArticles = new List<tblCashReceivedArticle>() { CashReceived.CreateArticle(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), cashId.Value, tblProductBuyerN.CodingID, DocumentCashType.GuidSaleFactor, tblCostCenterForProductBuyerOrCodingBedN?.ID, 1, tblProductBuyerN.Name, factorNumber, factorDate, cashChargePrice.Value, description) };
+						var cashReceivedArticles = new List<tblCashReceivedArticle>() { CashReceived.CreateArticle(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), cashId.Value, tblProductBuyerN.CodingID, DocumentCashType.Cash, tblCostCenterForProductBuyerOrCodingBedN?.ID, 1, tblProductBuyerN.Name, factorNumber, factorDate, cashChargePrice.Value, description) };
 						int? index = 0;
 						string code = "";
 						error.AddRange(CashReceived.Insert(cashId.Value, tblFinancialYear, cashChargeCodin.ID, tblUser.ID, costCenterForCashN?.ID, ref index, ref code, factorDate, cashChargePrice.Value, description, cashReceivedArticles, isRealAction));

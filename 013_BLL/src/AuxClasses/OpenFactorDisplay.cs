@@ -62,12 +62,12 @@ namespace BLL.AuxClasses
                 if (DeliveryType == null)
                     return "";
 
-                if (DeliveryType == (int)F.DeliveryType.Peik)
+                if (DeliveryType == (int)BLLCommon.EnumList.RestaurantDeliveryType.BiroonBar)
                 {
                     return D_PeikName;
                 }
 
-                else if (DeliveryType == (int)F.DeliveryType.Saloon)
+                else if (DeliveryType == (int)BLLCommon.EnumList.RestaurantDeliveryType.Salon)
                 {
                     // A blank or whitespace-only table name falls back to the generic saloon
                     // label.
@@ -80,12 +80,12 @@ namespace BLL.AuxClasses
                         return D_SaloonName;
                     }
                 }
-                else if (DeliveryType == (int)F.DeliveryType.Courier)
+                else if (DeliveryType == (int)BLLCommon.EnumList.RestaurantDeliveryType.Hozoori)
                 {
-                    // The Courier type returns the D_HozooriName label.
+                    // The Hozoori type returns the D_HozooriName label.
                     return D_HozooriName;
                 }
-                else if (DeliveryType == (int)F.DeliveryType.Other)
+                else if (DeliveryType == (int)BLLCommon.EnumList.RestaurantDeliveryType.Other)
                 {
                     return D_OtherName;
                 }

@@ -202,7 +202,7 @@ namespace BLL.AuxClasses
         /// </summary>
         private decimal GetProductSystemCount(Guid product, Guid wareHouse)
         {
-            List<ProductOrderQuantitySeperatedByWareHouse> quantity = WareHouseReport.ExistProductInWareHousesSeprated(
+            List<ProductOrderQuantitySeperatedByWareHouse> quantity = BLL.Reports.WareHouseReport.ExistProductInWareHousesSeprated(
                 new List<tblProduct> { new tblProduct { ID = product } }, 
                 new List<tblWareHouse> { new tblWareHouse { ID = wareHouse } }, 
                 BLLCommon.BLLUserSetting.CurrentFinancialYear,
