@@ -284,7 +284,7 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
 
             if (q.tblCashPayment != null)
             {
-                errorlist.AddRange(CashPayments.Delete(q.tblCashPayment.ID, fiscalYear, factor.UserID, true, db, isForUpdate: false, true, false));
+                errorlist.AddRange(CashPayments.Delete(q.tblCashPayment.ID, fiscalYear, factor.UserID, true, db, false, true, false));
             }
             db.SubmitChanges();
         }
