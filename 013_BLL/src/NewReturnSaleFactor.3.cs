@@ -31,7 +31,7 @@ namespace BLL
         {
             var realFactor = factor;
             var bank1 = bank ?? DB.DataBase;
-            var factorType = SaleFactorType.InternalSale;
+            var factorType = BLLCommon.EnumList.SaleFactorType.InternalSale;
             var results = new List<ErrorCode>();
 
             // item is still new here, so its ID keeps the default value in the duplicate-number
@@ -39,11 +39,11 @@ namespace BLL
             // ID of the return being saved.
             var item = new tblSaleFactorReturnFromSale();
 
-            // Only line items that pass Validations.IsValid for this fiscal year are saved, and
-            // the others are dropped without an error. Extra charges with a zero
+            // Only line items with a quantity above zero are saved (as a return from buy keeps
+            // its lines), and the others are dropped without an error. Extra charges with a zero
             // percent/rial/quantity value or a zero ParamValue are dropped the same way.
             var lstArticles = realFactor.tblSaleFactorReturnFromSaleArticles.Where(p
-                => Validations.IsValid(p, financialYear)).ToList();
+                => p.OrderQuantity > 0).ToList();
             var lstParameters = realFactor.tblSaleFactorReturnFromSaleOrArticle_Parameters
                 .Where(p => p.ParamPercentOrRialOrOrderQuantityValue != 0 && p.ParamValue != 0).ToList();
 

@@ -225,8 +225,7 @@ namespace BLL
                     item.InvoiceSentState = 1;
                 }
                 #endregion
-                // Lines flagged IsDelete are left out here, so they land in the delete set below.
-                var lstSaleFactorArticles = factor.tblSaleFactorReturnFromSaleArticles.Where(p => !p.IsDelete).ToList();
+                var lstSaleFactorArticles = factor.tblSaleFactorReturnFromSaleArticles.ToList();
                 var lstCurrentFactorArticles = item.tblSaleFactorReturnFromSaleArticles.ToList();
 
                 // Lines are matched by ID. New IDs are inserted, matching IDs are updated, and
@@ -250,7 +249,7 @@ namespace BLL
                 }
 
 
-                var lstSaleFactorParameters = factor.tblSaleFactorReturnFromSaleOrArticle_Parameters.Where(p => !p.IsDelete).ToList();
+                var lstSaleFactorParameters = factor.tblSaleFactorReturnFromSaleOrArticle_Parameters.ToList();
                 var lstCurrentFactorParameters = item.tblSaleFactorReturnFromSaleOrArticle_Parameters.ToList();
 
                 var lstInsertSaleParameters = lstSaleFactorParameters.Where(q => !lstCurrentFactorParameters.Any(p => p.ID == q.ID)).ToList();
