@@ -268,7 +268,7 @@ namespace BLL
                     frmData.CostAmountForSurplusage = costAmountForSurplusage;
                     frmData.IgnorePrice = ignorePrice;
                     frmData.CostamountForDeductions = costamountForDeductions;
-                    frmData.ModifiedDateTime = DataBase.DataBaseFunction.GetPersianDateTime();
+                    frmData.ModifiedDateTime = DataBaseFunction.GetPersianDateTime();
                     frmData.CodingForIgnorePriceID = _tblCodingForIgnorePricing_N == null ? (Guid?)null : _tblCodingForIgnorePricing_N.ID;
                     frmData.CostCenterForIgnorePriceID = _tblCostCenterForIgnorePricing_N == null ? (Guid?)null : _tblCostCenterForIgnorePricing_N.ID;
                     frmData.IsClearingByBank = IsClearingByBank;
@@ -385,7 +385,7 @@ namespace BLL
                         lstResult.AddRange(Document.Update(tblDocument.ID, tblDocument.DocumentStatusID, _tblFinancialYear, tblDocument.DocumentTypeID, tblDocument.ModifiedByUserID,
                            ref rowIndex, ref fixRowIndex, tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes,
                            tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, db, forRemainAttachFiles, 
-                           (BLLCommon.EnumList.SummaryType)frmData.SummaryType, updateTrans: true));
+                           (BLLCommon.EnumList.SummaryType)frmData.SummaryType, true));
                     }
                     #endregion
                 }
