@@ -159,7 +159,7 @@ namespace BLL
                 wooCommerceRequestDocumentBase.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
                 wooCommerceRequestDocumentBase.tblDocumentArticles.AddRange(productValueReceiptDocumentForArticle
                     .tblDocumentArticles.Where(q => q.UsedInSubSystem == (int) BLLCommon.EnumList
-                                                        .UsedInSubSystemForDocumentForSetSubSystemRelatedInfo.None)
+                                                        .SubSystemType.EmptyDocument)
                     .Select(w => Common.CommonClass.Clone(w)));
             }
 
@@ -213,7 +213,7 @@ namespace BLL
                 {
                     // The archive is written before the header is overwritten; a failure is logged
                     // and does not stop the save.
-                    CreateArchive(item.ID, BLLCommon.EnumList.ArchiveType.Update, bank);
+                    ProductValueReceipt.CreateArchive(item.ID, BLLCommon.EnumList.ArchiveType.Update, bank);
                 }
                 catch (Exception ex)
                 {
@@ -461,7 +461,7 @@ namespace BLL
                     wooCommerceRequestDocumentBase.tblDocumentArticles.ToList(),
                     wooCommerceRequestDocumentBase.DocumentPatternID, controlDate, bank, l_deleteDocumentArticle,
                     (BLLCommon.EnumList.SummaryType) item.SummaryType, true,
-                    documentApplierID: complimentaryCodingForBuy, saipaSupplierID: saipaSupplierID,
+                    complimentaryCodingForBuy: complimentaryCodingForBuy, saipaSupplierID: saipaSupplierID,
                     saipaSupplierCodingID: saipaSupplierCodingID));
             }
 
