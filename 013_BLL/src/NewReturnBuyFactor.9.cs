@@ -266,7 +266,7 @@ namespace BLL
                 Inventory.InsertOrUpdate(new InventoryModel()
                 {
                     SubsystemId = item.ID,
-                    SubsystemType = (int) InventoryType.PvReceipt
+                    SubsystemType = (int) BLLCommon.EnumList.SubSystemType.ProductValueReturn_FromBuy
                 });
 
                 if (isWooCommerceChangeInventoryToSite)
