@@ -148,7 +148,7 @@ namespace BLL
                     var parameterBedBes = Math.Abs(docParameters.Where(q => q.ReceiptParametersID == item).Sum(q => q.ParamValue));
 
 
-                    var productOfArticle = productValueReceipt.ProductValueReceiptArticles.FirstOrDefault(q => q.ProductValueReceiptArticleCode == articleParameter.ProductValueReceiptArticleCode);
+                    var productOfArticle = productValueReceipt.ProductValueReceiptArticles.FirstOrDefault(q => q.ID == articleParameter.ProductValueReceiptArticleID);
 
                     // The debit row is skipped on a zero sum, while the credit row is always
                     // built. The zero-amount credit row is removed by the final filter.
