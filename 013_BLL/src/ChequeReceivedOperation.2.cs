@@ -299,25 +299,24 @@ namespace BLL {
                             entity
                         };
                         errorCodeList.AddRange(collection: Document.Update(
-                            id: tblDocument.ID,
-                            documentStatusID: tblDocument.DocumentStatusID,
-                            tblFinancialYear: tblFinancialYear,
-                            documentTypeID: tblDocument.DocumentTypeID,
-                            modifiedByUserID: tblDocument.ModifiedByUserID,
-                            beforeRowIndex: ref BeforeRowIndex,
-                            beforeFixRowIndex: ref BeforeFixRowIndex,
-                            description: tblDocument.Description,
-                            documentDate: tblDocument.DocumentDate,
-                            sumBed: tblDocument.SumBed,
-                            sumBes: tblDocument.SumBes,
-                            isActive: tblDocument.IsActive,
-                            tblDocumentArticles: tblDocument.tblDocumentArticles.ToList(),
-                            documentPatternID: tblDocument.DocumentPatternID,
-                            controlDate: controlDate,
-                            bank: bank,
-                            tblItem: tblItem,
-                            summaryType: (BLLCommon.EnumList.SummaryType)entity.SummaryType,
-                            isSimpleEdition: true));
+                            tblDocument.ID,
+                            tblDocument.DocumentStatusID,
+                            tblFinancialYear,
+                            tblDocument.DocumentTypeID,
+                            tblDocument.ModifiedByUserID,
+                            ref BeforeRowIndex,
+                            ref BeforeFixRowIndex,
+                            tblDocument.Description,
+                            tblDocument.DocumentDate,
+                            tblDocument.SumBed,
+                            tblDocument.SumBes,
+                            tblDocument.IsActive,
+                            tblDocument.tblDocumentArticles.ToList(),
+                            tblDocument.DocumentPatternID,
+                            controlDate,
+                            bank,
+                            tblItem,
+                            (BLLCommon.EnumList.SummaryType)entity.SummaryType));
                     }
                 }
                 //--

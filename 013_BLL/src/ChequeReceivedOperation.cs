@@ -249,7 +249,7 @@ namespace BLL
                     lstObject.Add(SingleOrDefault(_ => _.ID == ID));
                     int? _RowIndex = tblDocument.RowIndex;
                     int? _FixRowIndex = tblDocument.FixRowIndex;
-                    listError.AddRange(Document.Update(tblDocument.ID, tblDocument.DocumentStatusID, _tblFinancialYear, tblDocument.DocumentTypeID, tblDocument.ModifiedByUserID, ref _RowIndex, ref _FixRowIndex, tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes, tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, DataBase, lstObject, (BLLCommon.EnumList.SummaryType)ent.SummaryType, _IsSaveRelation: true));
+                    listError.AddRange(Document.Update(tblDocument.ID, tblDocument.DocumentStatusID, _tblFinancialYear, tblDocument.DocumentTypeID, tblDocument.ModifiedByUserID, ref _RowIndex, ref _FixRowIndex, tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes, tblDocument.IsActive, tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, DataBase, lstObject, (BLLCommon.EnumList.SummaryType)ent.SummaryType));
                 }
             }
             return listError;

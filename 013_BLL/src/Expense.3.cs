@@ -238,7 +238,7 @@ namespace BLL
                     documentForUpdateRel.tblDocumentArticles.ToList(), documentForUpdateRel.DocumentPatternID,
                     controlDate,
                     bank,
-                    new List<object>() { expense }, (SummaryType)expense.SummaryType, transferToCheck: true));
+                    new List<object>() { expense }, (SummaryType)expense.SummaryType));
             }
         }
 

@@ -256,8 +256,7 @@ namespace BLL
                                     tblDocument.DocumentPatternID,
                                     controlDate,
                                     dataBase, list,
-                                    (SummaryType)modelValueReceipt.SummaryType,
-                                    isClearExistDocumentArticle: true
+                                    (SummaryType)modelValueReceipt.SummaryType
                                     ));
 
                     }

@@ -267,7 +267,7 @@ namespace BLL
                         lstResult.AddRange(Document.Update(document.ID, document.DocumentStatusID, tblFinancialYear, document.DocumentTypeID,
                             document.ModifiedByUserID, ref rowIndex, ref fixRowIndex, document.Description,
                             document.DocumentDate, document.SumBed, document.SumBes, document.IsActive, document.tblDocumentArticles.ToList(),
-                            document.DocumentPatternID, controlDate, dataBaseDataContext, new List<object> { updateProductValueReceipt }, (BLLCommon.EnumList.SummaryType)updateProductValueReceipt.SummaryType, true, isLogEvent:false));
+                            document.DocumentPatternID, controlDate, dataBaseDataContext, new List<object> { updateProductValueReceipt }, (BLLCommon.EnumList.SummaryType)updateProductValueReceipt.SummaryType, true));
                     }
                 }
             }

@@ -235,7 +235,7 @@ namespace BLL
                             tblDocument.ModifiedByUserID, ref rowindex, ref fixRowindex,
                              tblDocument.Description, tblDocument.DocumentDate, tblDocument.SumBed, tblDocument.SumBes, tblDocument.IsActive,
                             tblDocument.tblDocumentArticles.ToList(), tblDocument.DocumentPatternID, controlDate, dB, createEntities,
-                            (SummaryType)valueReceipt.SummaryType, isFromEditPage: true));
+                            (SummaryType)valueReceipt.SummaryType));
                     }
                 }
             }
