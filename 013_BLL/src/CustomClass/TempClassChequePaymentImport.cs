@@ -22,7 +22,7 @@ namespace BLL.CustomClass
         public string ChequeDate { get; set; }
         public string MaturityDate { get; set; }
         public string Number { get; set; }
-        public Guid? ChequeNumber { get; set; }
+        public System.Guid? ChequeNumber { get; set; }
         public string AccNumber { get; set; }
         public tblBank tbBAnk { get; set; }
         public string BranchName { get; set; }
