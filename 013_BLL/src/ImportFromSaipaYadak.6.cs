@@ -415,7 +415,7 @@ namespace BLL
 				resetTime,//resetTime
 				null,//getCheckForAcceptDuplicateNumber
 				new Dictionary<Guid, tblPointOfSale>(),//pointOfSales
-				applyInCents: true,
+				setFactorNumber: true,
 				false,
 				null)); //bankToDoTransaction
 			return res;

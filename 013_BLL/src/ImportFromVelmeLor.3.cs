@@ -681,14 +681,14 @@ namespace BLL
                     // numbering and date control settings.
                     if (isAdd)
                         ers.AddRange(NewSaleFactor.Insert(financialYear, user, factor,
-                                   sourceBill: null,
-                                   controlDateToExportSubSystemToDocument: controlDateToExportSubSystemToDocument,
+                                   bill: null,
+                                   controlDate: controlDateToExportSubSystemToDocument,
                                    acceptDuplicateNumber: acceptDuplicateNumber,
                                    startNumber: startNumber,
                                    resetTime: resetTime,
-                                   checkCompletedYearDate: null,
-                                   dic: dic,
-                                   forceExistCoding: true
+                                   controlPersonCreditLimit: null,
+                                   posCapacities: dic,
+                                   setFactorNumber: true
                                    ));
                     else if (updateExisting)
                         ers.AddRange(NewSaleFactor.Update(factor, null, acceptDuplicateNumber, startNumber, resetTime, financialYear, user, controlDateToExportSubSystemToDocument, dic, codingForCompilimentary,

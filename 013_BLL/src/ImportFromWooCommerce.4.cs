@@ -929,8 +929,8 @@ namespace BLL
 
                 if (isInsert)
                 {
-                    result.AddRange(NewSaleFactor.Insert(financialYear, user, saleFactor, null, controlDateToExportSubSystemToDocument, acceptDuplicateNumber, startNumber, resetTime, null, new Dictionary<Guid, tblPointOfSale>(), checkAvailableCode: true
-                        , updateSaleFactorCostForArticleTotalAmount: false, bank: bank));
+                    result.AddRange(NewSaleFactor.Insert(financialYear, user, saleFactor, null, controlDateToExportSubSystemToDocument, acceptDuplicateNumber, startNumber, resetTime, null, new Dictionary<Guid, tblPointOfSale>(), setFactorNumber: true
+                        , setFactorNumber2: false, bank: bank));
 
                     // Export of product stock runs only when no error has been collected so far in
                     // the whole batch, not only for this order.

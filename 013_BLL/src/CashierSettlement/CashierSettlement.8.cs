@@ -43,7 +43,7 @@ namespace BLL.CashierSettlement
                 // The out parameter is overwritten on each call, so after the loops error holds
                 // only the last conversion's errors, and the IDNotFound list created above is
                 // replaced.
-                result.AddRange(LINQ.NewSaleFactor.ConvertToDocumentArticles(sale, documentId, out error
+                result.AddRange(NewSaleFactor.ConvertToDocumentArticles(sale, documentId, out error
                 , complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId, staticParameterCCodingId, staticParameterDCodingId,
                     guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID,
                                     freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID, true, true));

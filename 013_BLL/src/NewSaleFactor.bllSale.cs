@@ -1,0 +1,641 @@
+using BLL.CustomClass;
+using BLL.DataBase;
+using BLL.LINQ;
+using Resource.CommonClass;
+using Resource.CommonClass.Log;
+using System;
+using System.Collections.Generic;
+using System.Data.Linq;
+using System.Linq;
+using System.Transactions;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
+
+namespace BLL
+{
+    /// <summary>
+    /// The save path of a sale invoice: insert, update and the conversions to a stock issue and to
+    /// accounting document rows, in the form of NewReturnSaleFactor's for return invoices.
+    /// </summary>
+    public partial class NewSaleFactor
+    {
+        #region Insert
+
+        /// <summary>
+        /// ذخیره فاکتور فروش: validates, numbers and saves the invoice with its rows, parameters,
+        /// receipts, bill and point-of-sale payments inside one transaction; an empty list means it
+        /// was saved.
+        /// </summary>
+        public static List<ErrorCode> Insert(tblFinancialYear financialYear, tblUser user, tblSaleFactor factor, tblBill bill,
+            ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, int startNumber, string resetTime,
+            Func<bool> controlPersonCreditLimit, Dictionary<Guid, tblPointOfSale> posCapacities,
+            bool setFactorNumber = true, bool setFactorNumber2 = true, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            var errors = new List<ErrorCode>();
+            try
+            {
+                using (var scope = QuasazoTransactionManager.BeginTransaction())
+                {
+                    errors.AddRange(_insert(financialYear, user, factor, bill, controlDate, acceptDuplicateNumber, startNumber,
+                        controlPersonCreditLimit, posCapacities, setFactorNumber, bank));
+                    if (errors.Count == 0)
+                        scope.Complete();
+                }
+            }
+            catch (Exception ex)
+            {
+                // As in the return invoice's Insert: a transaction failure runs the save once more
+                // without a transaction, anything else is one insert error.
+                if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
+                    ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
+                    return _insert(financialYear, user, factor, bill, controlDate, acceptDuplicateNumber, startNumber,
+                        controlPersonCreditLimit, posCapacities, setFactorNumber, bank);
+                errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
+                LogEvent.AppendError(ex, "", true);
+            }
+            return errors;
+        }
+
+        /// <summary>
+        /// The next invoice number: with duplicates accepted numbering restarts on every date, else
+        /// it runs over the whole year; a year or date without invoices starts at startNumber.
+        /// </summary>
+        internal static string GetNewNumber(int factorDate, bool acceptDuplicateNumber, int startNumber, Guid? exceptId, DataBaseDataContext bank)
+        {
+            var numbers = (acceptDuplicateNumber
+                    ? bank.tblSaleFactors.Where(p => p.FactorDate == factorDate && p.ID != exceptId)
+                    : bank.tblSaleFactors.Where(p => p.ID != exceptId))
+                .Select(p => p.FactorNumber).ToList()
+                .Select(p => p.StringToLong()).Where(p => p > 0).ToList();
+            return numbers.Any() ? (numbers.Max() + 1).ToString() : Math.Max(startNumber, 1).ToString();
+        }
+
+        /// <summary>
+        /// The buyer's credit check: the invoices' credit parts together with this one must stay
+        /// within the buyer's ceiling (0 = no ceiling), unless the caller's question lets it pass.
+        /// </summary>
+        internal static bool IsCreditCeilingExceeded(tblSaleFactor factor, DataBaseDataContext bank)
+        {
+            if (factor.ProductBuyerID == null || factor.Creadit <= 0)
+                return false;
+            var ceiling = ProductBuyer.GetProductBuyerCreditLimit(factor.ProductBuyerID.Value);
+            if (ceiling <= 0)
+                return false;
+            var used = bank.tblSaleFactors.Where(p => p.ProductBuyerID == factor.ProductBuyerID && p.ID != factor.ID)
+                .Sum(p => (long?)p.Creadit) ?? 0;
+            return used + factor.Creadit > ceiling;
+        }
+
+        public static List<ErrorCode> _insert(tblFinancialYear financialYear, tblUser user, tblSaleFactor factor, tblBill bill,
+            ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, int startNumber,
+            Func<bool> controlPersonCreditLimit, Dictionary<Guid, tblPointOfSale> posCapacities, bool setFactorNumber,
+            DataBaseDataContext bank)
+        {
+            var results = new List<ErrorCode>();
+            results.AddRange(CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.SaleFactor, bank));
+
+            if (!IsValidDateInCurrentFinancialYear(financialYear, factor.FactorDate))
+                results.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
+                    ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.StartDate),
+                    ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
+
+            if (factor.ID == Guid.Empty)
+                factor.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
+
+            // A number the user typed is kept and checked; an empty one is generated when the
+            // automatic numbering is on.
+            if (string.IsNullOrEmpty(factor.FactorNumber))
+            {
+                if (setFactorNumber)
+                    factor.FactorNumber = GetNewNumber(factor.FactorDate, acceptDuplicateNumber, startNumber, factor.ID, bank);
+            }
+            else if (bank.tblSaleFactors.Any(p => p.ID != factor.ID && p.FactorNumber == factor.FactorNumber
+                                                  && (!acceptDuplicateNumber || p.FactorDate == factor.FactorDate)))
+                results.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorNumberAlreadyExists, factor.FactorNumber));
+
+            factor.FactorIndex = (bank.tblSaleFactors.Max(p => (int?)p.FactorIndex) ?? 0) + 1;
+
+            if (IsCreditCeilingExceeded(factor, bank) && !(controlPersonCreditLimit?.Invoke() ?? false))
+                results.Add(new ErrorCode(EnumErrorCode.CheckCreditCeiling));
+
+            if (results.Any())
+                return results;
+
+            // The receipts are saved by their own services after the header, so they are taken off
+            // the graph that InsertOnSubmit writes.
+            var bankReceived = factor.tblBankReceived;
+            var cashReceived = factor.tblCashReceived;
+            factor.tblBankReceived = null;
+            factor.tblCashReceived = null;
+
+            factor.UserID = user.ID;
+            factor.FactorTime = GetCurrentServerPersianDateTime() % 10000;
+            factor.InsertedDateTime = factor.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            factor.Description = factor.Description ?? "";
+            factor.DeliveryLocation = factor.DeliveryLocation ?? "";
+            factor.InvoiceSentState = (int)InvoiceSentState.NotInvoiced;
+            foreach (var article in factor.tblSaleFactorArticles)
+                article.SaleFactorID = factor.ID;
+            foreach (var parameter in factor.tblSaleFactorOrArticle_Parameters)
+                parameter.SaleFactorID = factor.ID;
+
+            try
+            {
+                bank.tblSaleFactors.InsertOnSubmit(factor);
+                bank.SubmitChanges();
+            }
+            catch (Exception e)
+            {
+                LogEvent.AppendError(e, "", true);
+                results.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "فاکتور"));
+                return results;
+            }
+
+            results.AddRange(SaveReceipts(financialYear, factor, bankReceived, cashReceived, BLL.EnumList.EditModel.NewMode, controlDate, bank));
+            if (results.Any())
+                return results;
+
+            SaveBill(factor, bill, bank);
+            UpdatePosCapacities(factor, posCapacities, bank);
+            bank.SubmitChanges();
+            return results;
+        }
+
+        /// <summary>
+        /// Bank and cash receipts of the invoice go through their services (numbering, checks,
+        /// their own document rows) and are linked back to the invoice.
+        /// </summary>
+        static List<ErrorCode> SaveReceipts(tblFinancialYear financialYear, tblSaleFactor item, tblBankReceived bankReceived, tblCashReceived cashReceived,
+            BLL.EnumList.EditModel mode, ControlDateToExportSubSystemToDocument controlDate, DataBaseDataContext bank)
+        {
+            var results = new List<ErrorCode>();
+            if (bankReceived != null)
+            {
+                results.AddRange(BankReceived.AddOrUpdate(financialYear, bankReceived, mode, controlDate, false, true, bank));
+                if (results.Any())
+                    return results;
+                item.BankReceivedID = bankReceived.ID;
+            }
+            if (cashReceived != null)
+            {
+                results.AddRange(CashReceived.AddOrUpdate(financialYear, cashReceived, mode, true, controlDate, false, bank));
+                if (results.Any())
+                    return results;
+                item.CashReceivedID = cashReceived.ID;
+            }
+            bank.SubmitChanges();
+            return results;
+        }
+
+        /// <summary>
+        /// The bill given with the invoice is stored against it: a new bill is inserted, a stored
+        /// one takes the given number, date, description and rows.
+        /// </summary>
+        static void SaveBill(tblSaleFactor factor, tblBill bill, DataBaseDataContext bank)
+        {
+            if (bill == null)
+                return;
+            var stored = bank.tblBills.FirstOrDefault(p => p.Id == bill.Id);
+            if (stored == null)
+            {
+                bill.FactorID = factor.ID;
+                bank.tblBills.InsertOnSubmit(bill);
+                return;
+            }
+            stored.FactorID = factor.ID;
+            stored.BillNumber = bill.BillNumber;
+            stored.BillDate = bill.BillDate;
+            stored.Description = bill.Description;
+            bank.tblBillArticles.DeleteAllOnSubmit(stored.tblBillArticles.Where(p => bill.tblBillArticles.All(q => q.Id != p.Id)).ToList());
+            foreach (var article in bill.tblBillArticles.Where(p => stored.tblBillArticles.All(q => q.Id != p.Id)).ToList())
+            {
+                article.BillId = stored.Id;
+                bank.tblBillArticles.InsertOnSubmit(article);
+            }
+        }
+
+        /// <summary>
+        /// The card terminals the invoice was paid through keep the capacity the payment screen
+        /// counted for them.
+        /// </summary>
+        static void UpdatePosCapacities(tblSaleFactor factor, Dictionary<Guid, tblPointOfSale> posCapacities, DataBaseDataContext bank)
+        {
+            if (posCapacities == null)
+                return;
+            foreach (var posId in factor.tblSaleFactor_Rel_PointOfSales.Select(p => p.PointOfSaleID).Distinct().ToList())
+                if (posCapacities.TryGetValue(posId, out var pos))
+                    PointOfSale.UpdatePosCapacity(posId, pos.CapacityUsed, bank);
+        }
+
+        #endregion
+
+        #region Update
+
+        /// <summary>
+        /// Saves an edited sale invoice in one transaction: header, rows, parameters, receipts,
+        /// bill, its accounting document (rebuilt with the given codings) and its stock issue.
+        /// </summary>
+        public static List<ErrorCode> Update(tblSaleFactor factor, tblBill bill, bool acceptDuplicateNumber, int startNumber, string resetTime,
+            tblFinancialYear financialYear, tblUser user, ControlDateToExportSubSystemToDocument controlDate,
+            Dictionary<Guid, tblPointOfSale> posCapacities, Guid complimentaryCodingId,
+            Guid staticParameterACodingId, Guid staticParameterBCodingId, Guid staticParameterCCodingId, Guid staticParameterDCodingId,
+            Func<bool> controlPersonCreditLimit,
+            Guid? guaranteeCodingForPiecesID, Guid? guaranteeCodingForWagesID, Guid? guaranteeCodingForExternalWorksID,
+            Guid? freeCodingForPiecesID, Guid? freeCodingForWagesID, Guid? freeCodingForExternalWorksID,
+            bool isWooEnable, Guid? WareHouseId, DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            var codings = new SaleDocumentCodings(complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId,
+                staticParameterCCodingId, staticParameterDCodingId, guaranteeCodingForPiecesID, guaranteeCodingForWagesID,
+                guaranteeCodingForExternalWorksID, freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID);
+            var errors = new List<ErrorCode>();
+            try
+            {
+                using (var scope = QuasazoTransactionManager.BeginTransaction())
+                {
+                    errors.AddRange(_update(factor, bill, acceptDuplicateNumber, startNumber, financialYear, user, controlDate, posCapacities,
+                        codings, controlPersonCreditLimit, isWooEnable, WareHouseId, bank));
+                    if (!errors.Any())
+                        scope.Complete();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
+                    ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
+                    errors.AddRange(_update(factor, bill, acceptDuplicateNumber, startNumber, financialYear, user, controlDate, posCapacities,
+                        codings, controlPersonCreditLimit, isWooEnable, WareHouseId, bank));
+                else
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { "بروز خطا در ثبت اطلاعات فاکتور" }));
+                    LogEvent.AppendError(ex, "", true);
+                }
+            }
+            return errors;
+        }
+
+        /// <summary>
+        /// The codings a sale invoice's document rows may need besides those of its buyer,
+        /// products and parameters.
+        /// </summary>
+        internal class SaleDocumentCodings
+        {
+            public SaleDocumentCodings(Guid? complimentary, Guid? staticA, Guid? staticB, Guid? staticC, Guid? staticD,
+                Guid? guaranteePieces, Guid? guaranteeWages, Guid? guaranteeExternalWorks,
+                Guid? freePieces, Guid? freeWages, Guid? freeExternalWorks)
+            {
+                Complimentary = complimentary; StaticA = staticA; StaticB = staticB; StaticC = staticC; StaticD = staticD;
+                GuaranteePieces = guaranteePieces; GuaranteeWages = guaranteeWages; GuaranteeExternalWorks = guaranteeExternalWorks;
+                FreePieces = freePieces; FreeWages = freeWages; FreeExternalWorks = freeExternalWorks;
+            }
+            public Guid? Complimentary, StaticA, StaticB, StaticC, StaticD, GuaranteePieces, GuaranteeWages, GuaranteeExternalWorks,
+                FreePieces, FreeWages, FreeExternalWorks;
+        }
+
+        static List<ErrorCode> _update(tblSaleFactor factor, tblBill bill, bool acceptDuplicateNumber, int startNumber,
+            tblFinancialYear financialYear, tblUser user, ControlDateToExportSubSystemToDocument controlDate,
+            Dictionary<Guid, tblPointOfSale> posCapacities, SaleDocumentCodings codings, Func<bool> controlPersonCreditLimit,
+            bool isWooEnable, Guid? wareHouseId, DataBaseDataContext bank)
+        {
+            var err = new List<ErrorCode>();
+            var item = bank.tblSaleFactors.FirstOrDefault(p => p.ID == factor.ID);
+            if (item == null)
+            {
+                err.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
+                return err;
+            }
+            if (bank.tblSettlementHeader_Rel_SaleFactors.Any(p => p.SaleFactorID == item.ID))
+                err.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorHaveCashierSettlementForUpdate));
+
+            if (factor.FactorNumber != item.FactorNumber)
+            {
+                if (string.IsNullOrEmpty(factor.FactorNumber))
+                    factor.FactorNumber = GetNewNumber(factor.FactorDate, acceptDuplicateNumber, startNumber, item.ID, bank);
+                else if (bank.tblSaleFactors.Any(p => p.ID != item.ID && p.FactorNumber == factor.FactorNumber
+                                                      && (!acceptDuplicateNumber || p.FactorDate == factor.FactorDate)))
+                    err.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorNumberAlreadyExists, factor.FactorNumber));
+            }
+            if (!IsValidDateInCurrentFinancialYear(financialYear, factor.FactorDate))
+                err.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
+                    ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.StartDate),
+                    ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
+            if (IsCreditCeilingExceeded(factor, bank) && !(controlPersonCreditLimit?.Invoke() ?? false))
+                err.Add(new ErrorCode(EnumErrorCode.CheckCreditCeiling));
+            if (err.Any())
+                return err;
+
+            // The document built from the invoice is kept (its hand-written rows only) and its
+            // generated rows removed, to be rebuilt from the saved invoice below.
+            var oldDoc = new tblDocument();
+            var linked = item.tblSaleFactorArticles.SelectMany(q => q.tblDocument_Rel_SaleFactors).ToList();
+            if (linked.Any())
+            {
+                var document = linked.First().tblDocumentArticle.tblDocument;
+                oldDoc = Common.CommonClass.Clone(document);
+                oldDoc.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
+                oldDoc.tblDocumentArticles.AddRange(document.tblDocumentArticles
+                    .Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                bank.tblDocumentArticles.DeleteAllOnSubmit(linked.Select(q => q.tblDocumentArticle).ToList());
+                bank.SubmitChanges();
+            }
+
+            CreateArchive(item.ID, ArchiveType.Update, bank);
+
+            item.FactorNumber = factor.FactorNumber;
+            item.FactorDate = factor.FactorDate;
+            item.ProductBuyerID = factor.ProductBuyerID;
+            item.SalePricingID = factor.SalePricingID;
+            item.WareHouseID = factor.WareHouseID;
+            item.SaleContractID = factor.SaleContractID;
+            item.SalePreFactorID = factor.SalePreFactorID;
+            item.SaleQuotasTypeID = factor.SaleQuotasTypeID;
+            item.SaleMarketingID = factor.SaleMarketingID;
+            item.CostCenterForProductBuyerID = factor.CostCenterForProductBuyerID;
+            item.CostCenterForSaleMarketingID = factor.CostCenterForSaleMarketingID;
+            item.CodingForIgnorePriceID = factor.CodingForIgnorePriceID;
+            item.CostCenterForIgnorePriceID = factor.CostCenterForIgnorePriceID;
+            item.EvidenceCaptionID = factor.EvidenceCaptionID;
+            item.AccountHeadingID = factor.AccountHeadingID;
+            item.SubscriberID = factor.SubscriberID;
+            item.CourierID = factor.CourierID;
+            item.Creadit = factor.Creadit;
+            item.CostAmount = factor.CostAmount;
+            item.CostAmountWithUsingParameters = factor.CostAmountWithUsingParameters;
+            item.CostAmountForSurplusage = factor.CostAmountForSurplusage;
+            item.CostamountForDeductions = factor.CostamountForDeductions;
+            item.CostAmountWithLoyaltyPlan = factor.CostAmountWithLoyaltyPlan;
+            item.MonetaryComplimentaryAmount = factor.MonetaryComplimentaryAmount;
+            item.TotalComplimentaryAmount = factor.TotalComplimentaryAmount;
+            item.IgnorePrice = factor.IgnorePrice;
+            item.CustomerDescription = factor.CustomerDescription;
+            item.DeliveryDate = factor.DeliveryDate;
+            item.DeliveryLocation = factor.DeliveryLocation ?? "";
+            item.Description = factor.Description ?? "";
+            item.IsActive = factor.IsActive;
+            item.IsClearingByBank = factor.IsClearingByBank;
+            item.IsClearingByCash = factor.IsClearingByCash;
+            item.IsClearingByCheque = factor.IsClearingByCheque;
+            item.IsClearingByBarter = factor.IsClearingByBarter;
+            item.IsClearingByOther = factor.IsClearingByOther;
+            item.FactorClearingState = factor.FactorClearingState;
+            item.IsWorkFees = factor.IsWorkFees;
+            item.InvoicePattern = factor.InvoicePattern;
+            item.StaticParameterA = factor.StaticParameterA;
+            item.StaticParameterB = factor.StaticParameterB;
+            item.StaticParameterC = factor.StaticParameterC;
+            item.StaticParameterD = factor.StaticParameterD;
+            item.ParameterA = factor.ParameterA; item.ParameterAPercent = factor.ParameterAPercent;
+            item.ParameterB = factor.ParameterB; item.ParameterBPercent = factor.ParameterBPercent;
+            item.ParameterC = factor.ParameterC; item.ParameterCPercent = factor.ParameterCPercent;
+            item.ParameterD = factor.ParameterD; item.ParameterDPercent = factor.ParameterDPercent;
+            item.ParameterE = factor.ParameterE; item.ParameterEPercent = factor.ParameterEPercent;
+            item.ParameterF = factor.ParameterF; item.ParameterFPercent = factor.ParameterFPercent;
+            item.ParameterG = factor.ParameterG; item.ParameterGPercent = factor.ParameterGPercent;
+            item.ModifierID = user.ID;
+            item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            // An invoice edited after it was sent to the tax system is sent again as a correction,
+            // as the return invoice's edit does.
+            if (item.InvoiceSubject == 3)
+            {
+                item.InvoiceSubject = 1;
+                item.InvoiceSentState = 1;
+            }
+            else if (item.InvoiceSentState == 3)
+            {
+                item.InvoiceSubject = 2;
+                item.InvoiceSentState = 5;
+            }
+            else
+                item.InvoiceSentState = 1;
+
+            // Rows and parameters are matched by ID: new ones inserted, known ones updated, missing
+            // ones deleted (a deleted row's parameters with it).
+            var articles = factor.tblSaleFactorArticles.ToList();
+            var stored = item.tblSaleFactorArticles.ToList();
+            var parameters = factor.tblSaleFactorOrArticle_Parameters.Where(p => p.ParamValue != 0).ToList();
+            var storedParameters = item.tblSaleFactorOrArticle_Parameters.ToList();
+            var deletedArticles = stored.Where(q => articles.All(p => p.ID != q.ID)).ToList();
+            var deletedParameters = storedParameters.Where(q => parameters.All(p => p.ID != q.ID)
+                                                                || deletedArticles.Any(a => a.ID == q.SaleFactorArticleID)).ToList();
+            try
+            {
+                bank.tblProductArticleRelSubMeasurementUnitOfProducts.DeleteAllOnSubmit(
+                    deletedArticles.SelectMany(p => p.tblProductArticleRelSubMeasurementUnitOfProducts).ToList());
+                bank.tblSaleFactorOrArticle_Parameters.DeleteAllOnSubmit(deletedParameters);
+                bank.tblSaleFactorArticles.DeleteAllOnSubmit(deletedArticles);
+                foreach (var article in articles)
+                {
+                    var row = stored.FirstOrDefault(p => p.ID == article.ID);
+                    if (row == null)
+                        bank.tblSaleFactorArticles.InsertOnSubmit(CopyArticle(article, new tblSaleFactorArticle { ID = article.ID }, item.ID));
+                    else
+                        CopyArticle(article, row, item.ID);
+                }
+                foreach (var parameter in parameters.Where(p => deletedArticles.All(a => a.ID != p.SaleFactorArticleID)))
+                {
+                    var row = storedParameters.FirstOrDefault(p => p.ID == parameter.ID);
+                    if (row == null)
+                    {
+                        row = new tblSaleFactorOrArticle_Parameter { ID = parameter.ID };
+                        bank.tblSaleFactorOrArticle_Parameters.InsertOnSubmit(row);
+                    }
+                    row.SaleFactorID = item.ID;
+                    row.SaleFactorArticleID = parameter.SaleFactorArticleID;
+                    row.SaleParametersAssignID = parameter.SaleParametersAssignID;
+                    row.ParamPercentOrRialOrOrderQuantityValue = parameter.ParamPercentOrRialOrOrderQuantityValue;
+                    row.ParamValue = parameter.ParamValue;
+                    row.BaseParamPercentOrRialOrOrderQuantityValue = parameter.BaseParamPercentOrRialOrOrderQuantityValue;
+                    row.BaseParamValue = parameter.BaseParamValue;
+                    row.BasePriorityCalculation = parameter.BasePriorityCalculation;
+                }
+                bank.SubmitChanges();
+            }
+            catch (Exception ex)
+            {
+                LogEvent.AppendError(ex);
+                err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { "بروز خطا در زمان بروز رسانی عملیات ثبت اطلاعات ردیف فاکتور فروش" }));
+                return err;
+            }
+
+            // A receipt given with the invoice is saved (new or edited); a stored one no longer
+            // given is unlinked and deleted.
+            if (factor.tblBankReceived == null && item.BankReceivedID != null)
+            {
+                var id = item.BankReceivedID.Value;
+                item.tblBankReceived = null;
+                bank.SubmitChanges();
+                err.AddRange(BankReceived.Delete(id, financialYear, user.ID, true, true, bank));
+            }
+            if (factor.tblCashReceived == null && item.CashReceivedID != null)
+            {
+                var id = item.CashReceivedID.Value;
+                item.tblCashReceived = null;
+                bank.SubmitChanges();
+                err.AddRange(CashReceived.Delete(id, financialYear, user.ID, true, true, true, bank));
+            }
+            if (factor.tblBankReceived != null)
+                err.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null,
+                    factor.tblBankReceived.ID == item.BankReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
+            if (factor.tblCashReceived != null)
+                err.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived,
+                    factor.tblCashReceived.ID == item.CashReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
+            if (err.Any())
+                return err;
+
+            SaveBill(item, bill, bank);
+            UpdatePosCapacities(factor, posCapacities, bank);
+            bank.SubmitChanges();
+
+            UpdateDocument(item, oldDoc, financialYear, controlDate, codings, err, bank);
+
+            // The stock issue made from the invoice follows its rows.
+            if (item.tblProductValueBuy != null)
+                err.AddRange(ProductValueBuy.UpdateInRialRelatedToSaleFactorFromFrmSaleFactor(financialYear, item.tblProductValueBuy,
+                    ConvertToProductValueBuyArticle(item, false), controlDate, isWooEnable, wareHouseId, bank));
+            return err;
+        }
+
+        static tblSaleFactorArticle CopyArticle(tblSaleFactorArticle source, tblSaleFactorArticle row, Guid saleFactorId)
+        {
+            row.SaleFactorID = saleFactorId;
+            row.WareHouseID = source.WareHouseID;
+            row.ProductID = source.ProductID;
+            row.ProductIndexID = source.ProductIndexID;
+            row.MeasurementUnitOfProductID = source.MeasurementUnitOfProductID;
+            row.SalePricingAssignID = source.SalePricingAssignID;
+            row.SaleContractArticleID = source.SaleContractArticleID;
+            row.SalePreFactorArticleID = source.SalePreFactorArticleID;
+            row.SaleQuotasArticleID = source.SaleQuotasArticleID;
+            row.SalePriceID = source.SalePriceID;
+            row.CostCenterID = source.CostCenterID;
+            row.OrderQuantity = source.OrderQuantity;
+            row.UnitPrice = source.UnitPrice;
+            row.FeePure = source.FeePure;
+            row.BuyPrice = source.BuyPrice;
+            row.CostAmount = source.CostAmount;
+            row.OrderQuantityWithUsingParameters = source.OrderQuantityWithUsingParameters;
+            row.CostAmountWithUsingParameters = source.CostAmountWithUsingParameters;
+            row.EffectParameterToOrderQuantity = source.EffectParameterToOrderQuantity;
+            row.EffectParameterToPrice = source.EffectParameterToPrice;
+            row.RowIndex = source.RowIndex;
+            row.VisibleIndex = source.VisibleIndex;
+            row.Description = source.Description;
+            row.IsComplimentary = source.IsComplimentary;
+            row.ComplimentaryGroupIndex = source.ComplimentaryGroupIndex;
+            row.Measurement2Id = source.Measurement2Id;
+            row.Amount2 = source.Amount2;
+            row.Fee2 = source.Fee2;
+            row.CustomerPrice = source.CustomerPrice;
+            row.ParameterCalculationType = source.ParameterCalculationType;
+            row.ParameterA = source.ParameterA; row.ParameterAPercent = source.ParameterAPercent;
+            row.ParameterB = source.ParameterB; row.ParameterBPercent = source.ParameterBPercent;
+            row.ParameterC = source.ParameterC; row.ParameterCPercent = source.ParameterCPercent;
+            row.ParameterD = source.ParameterD; row.ParameterDPercent = source.ParameterDPercent;
+            row.ParameterE = source.ParameterE; row.ParameterEPercent = source.ParameterEPercent;
+            row.ExhibitionID = source.ExhibitionID;
+            row.ExhibitionName = source.ExhibitionName;
+            row.Tags = source.Tags;
+            row.BuildTime = source.BuildTime;
+            row.GuaranteeCompanyID = source.GuaranteeCompanyID;
+            row.ContractorID = source.ContractorID;
+            row.SerialNumber = source.SerialNumber;
+            row.Other_System_id = source.Other_System_id;
+            return row;
+        }
+
+        /// <summary>
+        /// Rebuilds the accounting document the invoice was converted into, from the saved invoice,
+        /// its receipts and the kept hand-written rows.
+        /// </summary>
+        static void UpdateDocument(tblSaleFactor item, tblDocument documentForUpdateRel, tblFinancialYear financialYear,
+            ControlDateToExportSubSystemToDocument controlDate, SaleDocumentCodings codings, List<ErrorCode> errorList, DataBaseDataContext bank)
+        {
+            if (documentForUpdateRel.ID == Guid.Empty)
+                return;
+            var related = new List<object> { item };
+            if (item.tblCashReceived != null)
+                related.Add(item.tblCashReceived);
+            if (item.tblBankReceived != null)
+                related.Add(item.tblBankReceived);
+            if (item.tblChequeReceived != null)
+                related.Add(item.tblChequeReceived);
+            if (item.tblGiftCardOperation != null)
+                related.Add(item.tblGiftCardOperation);
+            int? rowIndex = documentForUpdateRel.RowIndex;
+            int? fixRowIndex = documentForUpdateRel.FixRowIndex;
+            errorList.AddRange(Document.Update(documentForUpdateRel.ID, documentForUpdateRel.DocumentStatusID, financialYear,
+                documentForUpdateRel.DocumentTypeID, documentForUpdateRel.ModifiedByUserID, ref rowIndex, ref fixRowIndex,
+                documentForUpdateRel.Description, documentForUpdateRel.DocumentDate, documentForUpdateRel.SumBed, documentForUpdateRel.SumBes,
+                documentForUpdateRel.IsActive, documentForUpdateRel.tblDocumentArticles.ToList(), documentForUpdateRel.DocumentPatternID,
+                controlDate, bank, related, (SummaryType)item.SummaryType, true,
+                complimentaryCoding: codings.Complimentary,
+                staticParameterACodingId: codings.StaticA, staticParameterBCodingId: codings.StaticB,
+                staticParameterCCodingId: codings.StaticC, staticParameterDCodingId: codings.StaticD,
+                guaranteeCodingForPiecesID: codings.GuaranteePieces, guaranteeCodingForWagesID: codings.GuaranteeWages,
+                guaranteeCodingForExternalWorksID: codings.GuaranteeExternalWorks,
+                freeCodingForPiecesID: codings.FreePieces, freeCodingForWagesID: codings.FreeWages,
+                freeCodingForExternalWorksID: codings.FreeExternalWorks));
+        }
+
+        #endregion
+
+        #region Conversions
+
+        /// <summary>
+        /// The invoice's title for descriptions: the caption of its invoice type (a plain sale
+        /// invoice when it has none), followed on request by its number, date and description.
+        /// </summary>
+        public static string GetFactorNameForDescription(tblSaleFactor factor, bool withNumber, bool withDate, bool withDescription)
+        {
+            var title = factor.FactorType == null
+                ? "فاکتور فروش"
+                : ((FactorTypeEnum)factor.FactorType.Value).GetDescription().Trim();
+            if (withNumber)
+                title += " شماره " + factor.FactorNumber;
+            if (withDate)
+                title += " تاریخ " + ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(factor.FactorDate);
+            if (withDescription && !string.IsNullOrEmpty(factor.Description))
+                title += " شرح " + factor.Description;
+            return title;
+        }
+
+        /// <summary>
+        /// The stock issue rows of an invoice: one per invoice row in row order, priced at the
+        /// product's cost price when isUsingCostPrice, else at the invoice's fee.
+        /// </summary>
+        public static List<tblProductValueBuyArticle> ConvertToProductValueBuyArticle(tblSaleFactor saleFactor, bool isUsingCostPrice)
+        {
+            var result = new List<tblProductValueBuyArticle>();
+            foreach (var row in saleFactor.tblSaleFactorArticles.OrderBy(q => q.RowIndex))
+            {
+                var unitPrice = isUsingCostPrice ? (decimal)(row.tblProduct?.CostPrice ?? 0) : row.UnitPrice;
+                result.Add(new tblProductValueBuyArticle
+                {
+                    ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
+                    WareHouseID = row.WareHouseID ?? saleFactor.WareHouseID,
+                    MeasurementUnitOfProductID = row.MeasurementUnitOfProductID,
+                    ProductID = row.ProductID,
+                    ProductIndexID = row.ProductIndexID,
+                    ProductBuyerID = saleFactor.ProductBuyerID,
+                    CostCenterForProductID = row.CostCenterID,
+                    CostCenterForProductBuyerID = saleFactor.CostCenterForProductBuyerID,
+                    OrderQuantity = row.OrderQuantity,
+                    UnitPrice = unitPrice,
+                    UnitSalePrice = row.UnitPrice,
+                    CostAmount = isUsingCostPrice ? (long)Math.Round(unitPrice * row.OrderQuantity) : row.CostAmountWithUsingParameters,
+                    Measurement2Id = row.Measurement2Id,
+                    Amount2 = row.Amount2,
+                    Fee2 = row.Fee2,
+                    SerialNumber = row.SerialNumber,
+                    RowIndex = row.RowIndex,
+                    Description = row.Description ?? "",
+                    UsedInRiali = true
+                });
+            }
+            return result;
+        }
+
+        #endregion
+    }
+}
