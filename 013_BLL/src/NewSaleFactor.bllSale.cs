@@ -637,5 +637,146 @@ namespace BLL
         }
 
         #endregion
+
+        #region Document
+
+        /// <summary>
+        /// The accounting document rows of a sale invoice: for every row the buyer (or, on guarantee
+        /// work, the guarantee company) is debited and the product's sale account (or the guarantee
+        /// account of the row's kind) credited; complimentary rows are then moved to the
+        /// complimentary account, parameters to their own accounts (discounts debited, additions
+        /// credited), the delivery charges A–D to the given accounts and a waived price to its
+        /// account. With checkwithPrice rows without a price are left out; without onlyThis the
+        /// rows of the invoice's cash and bank receipts follow. Any error leaves the list empty.
+        /// </summary>
+        public static List<DocumentArticleForConvert> ConvertToDocumentArticles(tblSaleFactor inp, Guid gnrte, out List<ErrorCode> errorCode,
+            Guid? CodingIDForComplementary, Guid? CodingIDForPeyk, Guid? CodingIDForKhareji, Guid? CodingIDForDakheli, Guid? CodingIDForTaxi,
+            Guid? GuaranteeCodingForPiecesID, Guid? GuaranteeCodingForWagesID, Guid? GuaranteeCodingForExternalWorksID,
+            Guid? FreeCodingForPiecesID, Guid? FreeCodingForWagesID, Guid? FreeCodingForExternalWorksID,
+            bool onlyThis = false, bool checkwithPrice = true)
+        {
+            var errors = new List<ErrorCode>();
+            var list = new List<DocumentArticleForConvert>();
+            errorCode = errors;
+            var subSystem = BLLCommon.EnumList.SubSystemType.SaleFactor;
+            var title = GetFactorNameForDescription(inp, true, true, false);
+            var buyerCodingId = inp.tblProductBuyer?.CodingID;
+            var firstArticle = inp.tblSaleFactorArticles.OrderBy(q => q.RowIndex).FirstOrDefault();
+
+            void Pair(Guid bedCodingId, Guid? bedCostCenterId, Guid besCodingId, Guid? besCostCenterId, object source, long amount, string description)
+            {
+                if (amount == 0 && checkwithPrice)
+                    return;
+                list.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), gnrte, bedCodingId, bedCostCenterId,
+                    source, 0, Math.Abs(amount), 0, description, "", subSystem, inp.FactorIndex));
+                list.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), gnrte, besCodingId, besCostCenterId,
+                    source, 0, 0, Math.Abs(amount), description, "", subSystem, inp.FactorIndex));
+            }
+
+            if (buyerCodingId == null)
+                errors.Add(new ErrorCode(EnumErrorCode.CodingIDNotExists));
+
+            foreach (var article in inp.tblSaleFactorArticles.OrderBy(q => q.RowIndex))
+            {
+                var product = article.tblProduct;
+                var description = $"{title} {product?.Name} {article.OrderQuantity:0.###}";
+                var besCodingId = product?.CodingForSaleID ?? BLLUserSetting.CodingForSale;
+                var bedCodingId = buyerCodingId;
+                if (article.tblGuaranteeCompany != null)
+                {
+                    // Guarantee work is paid by the guarantee company, into the guarantee account
+                    // of the row's kind: wages for services, external works for a contractor's
+                    // rows, pieces otherwise.
+                    bedCodingId = article.tblGuaranteeCompany.CodingID;
+                    besCodingId = (product != null && product.IsService ? GuaranteeCodingForWagesID
+                        : article.ContractorID != null ? GuaranteeCodingForExternalWorksID : GuaranteeCodingForPiecesID) ?? besCodingId;
+                }
+                if (besCodingId == null)
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.CodingForSaleNotSetByParam, product?.Name));
+                    continue;
+                }
+                if (article.IsComplimentary && (CodingIDForComplementary == null || CodingIDForComplementary == Guid.Empty))
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.ComplimentaryCodeNotSetForProduct, product?.Name));
+                    continue;
+                }
+                if (errors.Any())
+                    continue;
+                Pair(bedCodingId.Value, inp.CostCenterForProductBuyerID, besCodingId.Value, article.CostCenterID, article, article.CostAmount, description);
+                if (article.IsComplimentary)
+                    Pair(CodingIDForComplementary.Value, article.CostCenterID, bedCodingId.Value, inp.CostCenterForProductBuyerID, article, article.CostAmount,
+                        "قلم جایزه: " + description);
+            }
+
+            // The invoice's and its rows' parameters, one pair per parameter with their summed
+            // value.
+            foreach (var group in inp.tblSaleFactorOrArticle_Parameters.Where(p => p.tblSaleParametersAssign?.tblSaleParameter != null)
+                         .GroupBy(p => p.tblSaleParametersAssign.tblSaleParameter))
+            {
+                var parameter = group.Key;
+                if (!parameter.UsedInDocument)
+                    continue;
+                if (parameter.CodingID == null)
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.CodingForSaleParameterNotSet, parameter.Name));
+                    continue;
+                }
+                if (errors.Any())
+                    continue;
+                var amount = group.Sum(p => p.ParamValue).Round();
+                var description = $"{title} {parameter.Name}";
+                if (parameter.ParametersActionID == BLLCommon.ParametersAction.Decremental)
+                    Pair(parameter.CodingID.Value, parameter.CostCenterID, buyerCodingId.Value, inp.CostCenterForProductBuyerID, firstArticle, amount, description);
+                else
+                    Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, parameter.CodingID.Value, parameter.CostCenterID, firstArticle, amount, description);
+            }
+
+            // The delivery charges of the restaurant invoice (courier, outside, inside, taxi).
+            var statics = new[]
+            {
+                (inp.StaticParameterA, inp.StaticParameterAName, CodingIDForPeyk, EnumErrorCode.InvalidStaticParameterACoding),
+                (inp.StaticParameterB, inp.StaticParameterBName, CodingIDForKhareji, EnumErrorCode.InvalidStaticParameterBCoding),
+                (inp.StaticParameterC, inp.StaticParameterCName, CodingIDForDakheli, EnumErrorCode.InvalidStaticParameterCCoding),
+                (inp.StaticParameterD, inp.StaticParameterDName, CodingIDForTaxi, EnumErrorCode.InvalidStaticParameterDCoding)
+            };
+            foreach (var (amount, name, codingId, error) in statics)
+            {
+                if (amount == 0)
+                    continue;
+                if (codingId == null || codingId == Guid.Empty)
+                {
+                    errors.Add(new ErrorCode(error));
+                    continue;
+                }
+                if (!errors.Any())
+                    Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, codingId.Value, null, firstArticle, amount, $"{title} {name}");
+            }
+
+            if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice != 0 && !errors.Any())
+                Pair(inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID, buyerCodingId.Value, inp.CostCenterForProductBuyerID,
+                    firstArticle, inp.IgnorePrice, $"{title} تخفیف");
+
+            if (errors.Any())
+                return new List<DocumentArticleForConvert>();
+
+            var rowIndex = 1;
+            foreach (var row in list)
+            {
+                row.RowIndex = rowIndex++;
+                row.DocumentArticle.RowIndex = row.RowIndex;
+            }
+
+            if (!onlyThis)
+            {
+                if (inp.tblCashReceived != null)
+                    list.AddRange(CashReceived.ConvertToDocumentArticles(inp.tblCashReceived, gnrte, inp));
+                if (inp.tblBankReceived != null)
+                    list.AddRange(BankReceived.ConvertToDocumentArticles(inp.tblBankReceived, gnrte));
+            }
+            return list;
+        }
+
+        #endregion
     }
 }
