@@ -778,5 +778,217 @@ namespace BLL
         }
 
         #endregion
+
+        #region Fast invoices
+
+        /// <summary>
+        /// The quick sale screens' save: a new invoice is inserted through Insert (numbered and
+        /// checked), a stored one takes the model's header and rows. The model gets the saved ID,
+        /// number and index back; false when the save reported errors (they are logged).
+        /// </summary>
+        public static bool InsertOrUpdateSaleFactor(AuxClasses.FactorModel factor, List<AuxClasses.ArticleModel> articles, Guid financialYearId, Guid userId,
+            bool? acceptDuplicateNumber, int startNumber, string resetTime)
+        {
+            var bank = DB.DataBase;
+            var errors = new List<ErrorCode>();
+            try
+            {
+                var financialYear = bank.tblFinancialYears.First(p => p.ID == financialYearId);
+                var user = bank.tblUsers.First(p => p.ID == userId);
+                var item = bank.tblSaleFactors.FirstOrDefault(p => p.ID == factor.ID);
+                var isNew = item == null;
+                if (isNew)
+                    item = new tblSaleFactor
+                    {
+                        ID = factor.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : factor.ID,
+                        SaleFactorTypeID = BLLCommon.GetSaleFactorType(BLLCommon.EnumList.SaleFactorType.InternalSale),
+                        IsActive = true
+                    };
+                CopyFactorModel(factor, item);
+                var rows = (articles ?? new List<AuxClasses.ArticleModel>()).Select(a => CopyArticleModel(a, new tblSaleFactorArticle(), item.ID)).ToList();
+                if (isNew)
+                {
+                    item.tblSaleFactorArticles.AddRange(rows);
+                    errors.AddRange(Insert(financialYear, user, item, null, BLLUserSetting.ControlDateToExportSubSystemToDocument,
+                        acceptDuplicateNumber ?? false, startNumber, resetTime, null, null, true, true, bank));
+                }
+                else
+                {
+                    item.ModifierID = userId;
+                    item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+                    var stored = item.tblSaleFactorArticles.ToList();
+                    var deleted = stored.Where(q => rows.All(p => p.ID != q.ID)).ToList();
+                    bank.tblSaleFactorOrArticle_Parameters.DeleteAllOnSubmit(deleted.SelectMany(p => p.tblSaleFactorOrArticle_Parameters).ToList());
+                    bank.tblSaleFactorArticles.DeleteAllOnSubmit(deleted);
+                    foreach (var row in rows)
+                    {
+                        var old = stored.FirstOrDefault(p => p.ID == row.ID);
+                        if (old == null)
+                            bank.tblSaleFactorArticles.InsertOnSubmit(row);
+                        else
+                            CopyArticle(row, old, item.ID);
+                    }
+                    bank.SubmitChanges();
+                }
+                if (!errors.Any())
+                {
+                    factor.ID = item.ID;
+                    factor.FactorNumber = item.FactorNumber;
+                    factor.FactorIndex = item.FactorIndex;
+                }
+            }
+            catch (Exception ex)
+            {
+                LogEvent.AppendError(ex, "", true);
+                return false;
+            }
+            foreach (var error in errors)
+                LogEvent.AppendError(new Exception(error.ToString()), "", true);
+            return !errors.Any();
+        }
+
+        static void CopyFactorModel(AuxClasses.FactorModel factor, tblSaleFactor item)
+        {
+            item.ProductBuyerID = factor.ProductBuyerID;
+            item.WareHouseID = factor.WarehouseID == Guid.Empty ? (Guid?)null : factor.WarehouseID;
+            item.UserID = factor.UserID;
+            item.FactorDate = factor.FactorDate;
+            item.FactorNumber = factor.FactorNumber;
+            item.FactorTime = factor.FactorTime;
+            item.FactorType = factor.FactorType;
+            item.CostAmount = factor.CostAmount;
+            item.CostAmountWithUsingParameters = factor.CostAmountWithUsingParameters;
+            item.CostAmountWithLoyaltyPlan = factor.CostAmountWithLoyaltyPlan;
+            item.MonetaryComplimentaryAmount = factor.MonetaryComplimentaryAmount;
+            item.TotalComplimentaryAmount = factor.TotalComplimentaryAmount;
+            item.Sent = factor.Sent;
+            item.SentDateTime = factor.SentDateTime;
+            item.UserForPrintID = factor.UserForPrintID;
+            item.PrintDateTime = factor.PrintDateTime;
+            item.IsTemporary = factor.IsTemporary;
+            item.IsFromCash = factor.IsFromCash;
+            item.SubscriberID = factor.SubscriberID;
+            item.RestaurantTableID = factor.RestaurantTableID;
+            item.RestaurantTableTitle = factor.RestaurantTableTitle;
+            item.CourierID = factor.CourierID;
+            item.StaticParameterA = factor.StaticParameterA; item.StaticParameterAName = factor.StaticParameterAName;
+            item.StaticParameterB = factor.StaticParameterB; item.StaticParameterBName = factor.StaticParameterBName;
+            item.StaticParameterC = factor.StaticParameterC; item.StaticParameterCName = factor.StaticParameterCName;
+            item.StaticParameterD = factor.StaticParameterD; item.StaticParameterDName = factor.StaticParameterDName;
+            item.ParameterA = factor.ParameterA; item.ParameterAPercent = factor.ParameterAPercent;
+            item.ParameterB = factor.ParameterB; item.ParameterBPercent = factor.ParameterBPercent;
+            item.ParameterC = factor.ParameterC; item.ParameterCPercent = factor.ParameterCPercent;
+            item.ParameterD = factor.ParameterD; item.ParameterDPercent = factor.ParameterDPercent;
+            item.ParameterE = factor.ParameterE; item.ParameterEPercent = factor.ParameterEPercent;
+            item.ParameterF = factor.ParameterF; item.ParameterFPercent = factor.ParameterFPercent;
+            item.ParameterG = factor.ParameterG; item.ParameterGPercent = factor.ParameterGPercent;
+            item.UseFloatingParameter = factor.UseFloatingParameter;
+            item.BuildTime = factor.BuildTime;
+            item.DeliveryType = factor.DeliveryType;
+            item.PagerNumber = factor.PagerNumber;
+            item.TableNumberOfPeople = factor.TableNumberOfPeople;
+            item.Other_System_id = factor.OtherSystemId;
+        }
+
+        static tblSaleFactorArticle CopyArticleModel(AuxClasses.ArticleModel article, tblSaleFactorArticle row, Guid saleFactorId)
+        {
+            row.ID = article.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : article.ID;
+            row.SaleFactorID = saleFactorId;
+            row.WareHouseID = article.WareHouseID;
+            row.ProductID = article.ProductID;
+            row.ProductIndexID = article.ProductIndexID;
+            row.MeasurementUnitOfProductID = article.MeasurementUnitOfProductID;
+            row.OrderQuantity = row.OrderQuantityWithUsingParameters = article.OrderQuantity;
+            row.UnitPrice = article.UnitPrice;
+            row.CostAmount = article.CostAmount;
+            row.CostAmountWithUsingParameters = article.CostAmountWithUsingParameters;
+            row.RowIndex = article.RowIndex;
+            row.VisibleIndex = article.VisibleIndex;
+            row.Measurement2Id = article.Measurement2Id;
+            row.Amount2 = article.Amount2;
+            row.Fee2 = article.Fee2;
+            row.CustomerPrice = article.CustomerPrice;
+            row.IsComplimentary = article.IsComplimentary;
+            row.ComplimentaryGroupIndex = article.ComplimentaryGroupIndex;
+            row.Tags = article.Tags;
+            row.ParameterA = article.ParameterA ?? 0; row.ParameterAPercent = article.ParameterAPercent ?? 0;
+            row.ParameterB = article.ParameterB ?? 0; row.ParameterBPercent = article.ParameterBPercent ?? 0;
+            row.ParameterC = article.ParameterC ?? 0; row.ParameterCPercent = article.ParameterCPercent ?? 0;
+            row.ParameterD = article.ParameterD ?? 0; row.ParameterDPercent = article.ParameterDPercent ?? 0;
+            row.ParameterE = article.ParameterE ?? 0; row.ParameterEPercent = article.ParameterEPercent ?? 0;
+            row.ParameterCalculationType = (int)article.ParameterCalculationType;
+            row.ExhibitionID = article.ExhibitionID;
+            row.ExhibitionName = article.ExhibitionName;
+            row.BuildTime = article.BuildTime;
+            row.Other_System_id = article.OtherSystemId;
+            row.Description = "";
+            return row;
+        }
+
+        /// <summary>
+        /// Saves the settlement of a stored invoice: its cash and bank receipts (new or edited), a
+        /// gift card operation, its card terminal payments and the settlement fields. Returns the
+        /// errors' text, empty when saved.
+        /// </summary>
+        public static string AddOrUpdateSettlementInfo(tblSaleFactor factor, tblFinancialYear financialYear, Guid userId)
+        {
+            var bank = DB.DataBase;
+            var errors = new List<ErrorCode>();
+            try
+            {
+                var item = bank.tblSaleFactors.FirstOrDefault(p => p.ID == factor.ID);
+                if (item == null)
+                    return new ErrorCode(EnumErrorCode.Update_NotExistID).ToString();
+                var controlDate = BLLUserSetting.ControlDateToExportSubSystemToDocument;
+                if (factor.tblBankReceived != null)
+                    errors.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null,
+                        factor.tblBankReceived.ID == item.BankReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
+                if (factor.tblCashReceived != null && !errors.Any())
+                    errors.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived,
+                        factor.tblCashReceived.ID == item.CashReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
+                if (errors.Any())
+                    return string.Join(Environment.NewLine, errors.Select(p => p.ToString()));
+
+                if (factor.tblGiftCardOperation != null && factor.tblGiftCardOperation.ID != item.GiftCardOperationID)
+                {
+                    bank.tblGiftCardOperations.InsertOnSubmit(factor.tblGiftCardOperation);
+                    item.GiftCardOperationID = factor.tblGiftCardOperation.ID;
+                }
+                var storedPos = item.tblSaleFactor_Rel_PointOfSales.ToList();
+                var givenPos = factor.tblSaleFactor_Rel_PointOfSales.ToList();
+                bank.tblSaleFactor_Rel_PointOfSales.DeleteAllOnSubmit(storedPos.Where(q => givenPos.All(p => p.ID != q.ID)).ToList());
+                foreach (var pos in givenPos.Where(q => storedPos.All(p => p.ID != q.ID)))
+                    bank.tblSaleFactor_Rel_PointOfSales.InsertOnSubmit(new tblSaleFactor_Rel_PointOfSale
+                    {
+                        ID = pos.ID, SaleFactorID = item.ID, PointOfSaleID = pos.PointOfSaleID, Price = pos.Price,
+                        TraceNumber = pos.TraceNumber, XmlResult = pos.XmlResult, BankReceivedID = pos.BankReceivedID
+                    });
+
+                item.IsClearingByBank = factor.IsClearingByBank;
+                item.IsClearingByCash = factor.IsClearingByCash;
+                item.IsClearingByCheque = factor.IsClearingByCheque;
+                item.IsClearingByBarter = factor.IsClearingByBarter;
+                item.IsClearingByOther = factor.IsClearingByOther;
+                item.FactorClearingState = factor.FactorClearingState;
+                item.Creadit = factor.Creadit;
+                item.IsTemporary = factor.IsTemporary;
+                item.IsFinal = factor.IsFinal;
+                item.SettlementDate = factor.SettlementDate ?? GetCurrentServerPersianDateTime();
+                item.SettlementDescription = factor.SettlementDescription;
+                item.UserSettlerID = factor.UserSettlerID ?? userId;
+                item.UserSettlerName = factor.UserSettlerName;
+                item.ModifierID = userId;
+                item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+                bank.SubmitChanges();
+            }
+            catch (Exception ex)
+            {
+                LogEvent.AppendError(ex, "", true);
+                return new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ex.Message).ToString();
+            }
+            return "";
+        }
+
+        #endregion
     }
 }
