@@ -1,0 +1,162 @@
+using BLL.DataBase;
+using BLL.LINQ;
+using Resource.CommonClass.Log;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Transactions;
+using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
+
+namespace BLL
+{
+    /// <summary>
+    /// The buy invoice's insert, in the form of its _update: numbering, checks, the invoice with its
+    /// rows and parameters, the products' prices and the web shop's stock.
+    /// </summary>
+    public partial class BuyFactor
+    {
+        /// <summary>
+        /// Inserts a buy invoice built by the imports as a row with its articles and parameters,
+        /// in one transaction; an empty list means it was saved.
+        /// </summary>
+        public static List<ErrorCode> Insert(tblProductValueReceipt factor, tblUser user, tblFinancialYear financialYear,
+            ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, bool isChangePrice,
+            bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId, bool setFactorNumber, bool setFactorNumber2,
+            DataBaseDataContext bank = null)
+        {
+            bank = bank ?? DB.DataBase;
+            var errors = new List<ErrorCode>();
+            try
+            {
+                using (var scope = QuasazoTransactionManager.BeginTransaction())
+                {
+                    errors.AddRange(_insert(factor, user, financialYear, acceptDuplicateNumber, isChangePrice, setFactorNumber, setFactorNumber2, bank));
+                    if (!errors.Any())
+                        scope.Complete();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
+                    ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
+                    errors = _insert(factor, user, financialYear, acceptDuplicateNumber, isChangePrice, setFactorNumber, setFactorNumber2, bank);
+                else
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
+                    LogEvent.AppendError(ex, "", true);
+                }
+            }
+
+            // The shop's stock follows the bought products once the invoice is saved.
+            if (!errors.Any() && isWooCommerceChangeInventoryToSite)
+                ImportFromWooCommerce.UpdateProductStockQuantitys(financialYear,
+                    ProductService.SelectByIdsSimple(factor.tblProductValueReceiptArticles.Select(p => p.ProductID).Distinct().ToList()),
+                    wooCommerceDefaultWarehouseId);
+            return errors;
+        }
+
+        /// <summary>
+        /// The next number (first or second) of a buy invoice: the largest all-digit number plus
+        /// one, counted on the same date when duplicates across dates are allowed, as _update fills
+        /// a blank number.
+        /// </summary>
+        static string NewNumber(Func<tblProductValueReceipt, string> number, int valueReceiptDate, bool acceptDuplicateNumber, DataBaseDataContext bank)
+        {
+            return ((acceptDuplicateNumber ? Select(valueReceiptDate, bank) : Select(bank)).Select(number)
+                .Where(p => (p ?? "").All(char.IsNumber))
+                .Select(p => p.StringToLong())
+                .DefaultIfEmpty(0)
+                .Max() + 1).ToString();
+        }
+
+        static bool NumberUsed(Func<tblProductValueReceipt, string> number, tblProductValueReceipt factor, bool acceptDuplicateNumber, DataBaseDataContext bank)
+        {
+            var value = number(factor);
+            return (acceptDuplicateNumber ? Select(factor.ValueReceiptDate, bank) : Select(bank))
+                .Any(p => p.ID != factor.ID && number(p) == value);
+        }
+
+        static List<ErrorCode> _insert(tblProductValueReceipt factor, tblUser user, tblFinancialYear financialYear,
+            bool acceptDuplicateNumber, bool isChangePrice, bool setFactorNumber, bool setFactorNumber2, DataBaseDataContext bank)
+        {
+            var result = new List<ErrorCode>();
+            result.AddRange(CheckMaxInsertCount(BLLCommon.EnumList.SubSystemType.ProductValueReceipt_Buy, bank));
+            if (!IsValidDateInCurrentFinancialYear(financialYear, factor.ValueReceiptDate))
+                result.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
+                    ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.StartDate),
+                    ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
+
+            if (factor.ID == Guid.Empty)
+                factor.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
+
+            if (string.IsNullOrEmpty(factor.ProductValueReceiptNumber))
+            {
+                if (setFactorNumber)
+                    factor.ProductValueReceiptNumber = NewNumber(p => p.ProductValueReceiptNumber, factor.ValueReceiptDate, acceptDuplicateNumber, bank);
+            }
+            else if (NumberUsed(p => p.ProductValueReceiptNumber, factor, acceptDuplicateNumber, bank))
+                result.Add(new ErrorCode(EnumErrorCode.ThisReceiptFactorIsRepeatitive));
+
+            if (string.IsNullOrEmpty(factor.ProductValueReceiptNumber2))
+            {
+                if (setFactorNumber2)
+                    factor.ProductValueReceiptNumber2 = NewNumber(p => p.ProductValueReceiptNumber2, factor.ValueReceiptDate, acceptDuplicateNumber, bank);
+            }
+            else if (NumberUsed(p => p.ProductValueReceiptNumber2, factor, acceptDuplicateNumber, bank))
+                result.Add(new ErrorCode(EnumErrorCode.ThisReceiptFactorIsRepeatitive));
+
+            if (result.Any())
+                return result;
+
+            factor.ProductValueReceiptIndex = GetIndex(bank);
+            factor.UserID = user.ID;
+            factor.InsertedDateTime = factor.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            factor.Description = factor.Description ?? "";
+            foreach (var article in factor.tblProductValueReceiptArticles)
+            {
+                if (article.ID == Guid.Empty)
+                    article.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
+                article.ProductValueReceiptID = factor.ID;
+                if (article.ProductSupplierID == Guid.Empty && factor.ProductSupplierID != null)
+                    article.ProductSupplierID = factor.ProductSupplierID.Value;
+            }
+            foreach (var parameter in factor.tblProductValueReceiptOrArticle_Parameters)
+                parameter.ProductValueReceiptID = factor.ID;
+
+            try
+            {
+                bank.tblProductValueReceipts.InsertOnSubmit(factor);
+                bank.SubmitChanges();
+            }
+            catch (Exception ex)
+            {
+                LogEvent.AppendError(ex, "", true);
+                result.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "فاکتور خرید"));
+                return result;
+            }
+
+            if (isChangePrice)
+                ApplyPrices(factor.tblProductValueReceiptArticles.ToList(), bank);
+            return result;
+        }
+
+        /// <summary>
+        /// The invoice's prices become the products' prices: the buy price from the row's fee and,
+        /// where the row carries one, the consumer price.
+        /// </summary>
+        static void ApplyPrices(List<tblProductValueReceiptArticle> articles, DataBaseDataContext bank)
+        {
+            foreach (var article in articles.OrderBy(p => p.RowIndex))
+            {
+                var product = bank.tblProducts.FirstOrDefault(p => p.ID == article.ProductID);
+                if (product == null || article.IsComplimentary)
+                    continue;
+                product.BuyPrice = (long)Math.Round(article.UnitPrice);
+                if (article.ConsumerPrice > 0)
+                    product.ConsumerPrice = article.ConsumerPrice;
+            }
+            bank.SubmitChanges();
+        }
+    }
+}
