@@ -134,7 +134,7 @@ namespace BLL
             factor.InsertedDateTime = factor.ModifiedDateTime = GetCurrentServerPersianDateTime();
             factor.Description = factor.Description ?? "";
             factor.DeliveryLocation = factor.DeliveryLocation ?? "";
-            factor.InvoiceSentState = (int)InvoiceSentState.NotInvoiced;
+            factor.InvoiceSentState = (int)InvoiceSentState.NotSend;
             foreach (var article in factor.tblSaleFactorArticles)
                 article.SaleFactorID = factor.ID;
             foreach (var parameter in factor.tblSaleFactorOrArticle_Parameters)
