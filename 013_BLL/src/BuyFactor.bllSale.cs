@@ -158,5 +158,127 @@ namespace BLL
             }
             bank.SubmitChanges();
         }
+
+        /// <summary>
+        /// The buy invoice screen's insert: the model becomes the invoice row with its articles and
+        /// parameters, saved as the imports' invoices are; its bill is stored against it, and the
+        /// model gets back the saved ID, index and numbers.
+        /// </summary>
+        public static List<ErrorCode> Insert(AuxClasses.ProductValueReceiptModel factor, tblUser user, tblFinancialYear financialYear,
+            ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, bool updateClearing, bool isChangePrice,
+            bool isWooCommerceChangeInventoryToSite, Guid? wooCommerceDefaultWarehouseId, bool setFactorNumber, bool setFactorNumber2,
+            tblBill bill)
+        {
+            var bank = DB.DataBase;
+            var item = new tblProductValueReceipt
+            {
+                ID = factor.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : factor.ID,
+                WareHouseID = factor.WareHouseID,
+                WareHouseDocumentCaptionID = factor.WareHouseDocumentCaptionID,
+                EvidenceCaptionID = factor.EvidenceCaptionID,
+                ProductSupplierID = factor.ProductSupplierID,
+                CostCenterID = factor.CostCenterID,
+                CodingForIgnorePriceID = factor.CodingForIgnorePriceID,
+                CostCenterForIgnorePriceID = factor.CostCenterForIgnorePriceID,
+                ProductValueReceiptNumber = factor.ProductValueReceiptNumber,
+                ProductValueReceiptNumber2 = factor.ProductValueReceiptNumber2,
+                ValueReceiptDate = factor.ValueReceiptDate,
+                Description = factor.Description,
+                CostAmount = factor.CostAmount,
+                CostAmountWithUsingParameters = factor.CostAmountWithUsingParameters,
+                CostAmountForSurplusage = factor.SumIncParam,
+                CostamountForDeductions = factor.SumDecParam,
+                TotalComplimentaryPrice = factor.TotalComplimentaryPrice,
+                IgnorePrice = factor.IgnorePrice,
+                Credit = factor.Credit,
+                IsWorkFees = factor.IsWorkFees,
+                ParameterOption = factor.ParameterOption,
+                SummaryType = factor.SummaryType,
+                FactorType = (int)factor.FactorType,
+                // The payments the screen gathered are settled by their own services; here only
+                // the ways of settling are noted, as the screen chose them.
+                IsClearingByCash = updateClearing && factor.CashPayment != null,
+                IsClearingByBank = updateClearing && factor.BankPayment != null,
+                IsClearingByCheque = updateClearing && (factor.ChequePaymentOperation != null || factor.ChequeReceiveOperation != null)
+            };
+            var rowIndex = 1;
+            foreach (var article in (factor.ProductValueReceiptArticles ?? new List<AuxClasses.ProductValueReceiptArticleModel>()).Where(p => !p.IsDeleted))
+            {
+                if (article.ID == Guid.Empty)
+                    article.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
+                item.tblProductValueReceiptArticles.Add(new tblProductValueReceiptArticle
+                {
+                    ID = article.ID,
+                    WareHouseID = article.WarehouseId ?? factor.WareHouseID,
+                    ProductID = article.ProductId,
+                    ProductIndexID = article.ProductIndexId,
+                    MeasurementUnitOfProductID = article.MeasurementId,
+                    Measurement2Id = article.Measurement2Id,
+                    Amount2 = article.Amount2,
+                    Fee2 = article.Fee2,
+                    ProductSupplierID = article.ProductSupplierID == Guid.Empty ? factor.ProductSupplierID : article.ProductSupplierID,
+                    CostCenterID = article.CostCenterID,
+                    RowIndex = rowIndex++,
+                    Description = article.Description ?? "",
+                    IsComplimentary = article.IsComplimentary,
+                    HasComplimentary = article.HasComplimentary,
+                    ComplimentaryGroupIndex = article.ComplimentaryGroupIndex,
+                    ExpirationDate = article.ExpirationDateOriginal,
+                    CostPrice = (long)Math.Round(article.CostPrice),
+                    ConsumerPrice = article.ConsumerPrice,
+                    ParameterCalculationType = (int)article.CalculationType,
+                    SerialNumber = article.SerialNumber,
+                    StoneFloatingLevelID = article.StoneFloatingLevelID,
+                    OrderQuantity = article.Amount,
+                    UnitPrice = article.Fee,
+                    GrossPrice = article.TotalImpurePrice,
+                    CostAmount = article.TotalImpurePrice,
+                    NetAmount = article.TotalPrice,
+                    CostAmountWithUsingParameters = article.TotalPrice,
+                    ProductLength = article.ProductLength,
+                    ProductDiameter = article.ProductDiameter,
+                    ProductWidth = article.ProductWidth,
+                    ProductAmount = article.ProductAmount,
+                    UsedInRial = true
+                });
+            }
+            foreach (var parameter in (factor.ProductValueReceiptParameters ?? new List<AuxClasses.ProductValueReceiptRelParameterModel>()).Where(p => p.ParamValue != 0))
+                item.tblProductValueReceiptOrArticle_Parameters.Add(new tblProductValueReceiptOrArticle_Parameter
+                {
+                    ID = parameter.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : parameter.ID,
+                    ProductValueReceiptArticleID = parameter.ProductValueReceiptArticleID,
+                    ReceiptParametersID = parameter.ReceiptParametersID,
+                    BedCodingID = parameter.BedCodingID,
+                    BesCodingID = parameter.BesCodingID,
+                    BedCostCenterID = parameter.ParamBedCostCenterID,
+                    BesCostCenterID = parameter.ParamBesCostCenterID,
+                    ParamPercent = parameter.ParamPercent,
+                    ParamValue = parameter.ParamValue
+                });
+
+            var errors = Insert(item, user, financialYear, controlDate, acceptDuplicateNumber, isChangePrice,
+                isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, setFactorNumber, setFactorNumber2, bank);
+            if (errors.Any())
+                return errors;
+
+            factor.ID = item.ID;
+            factor.ProductValueReceiptIndex = item.ProductValueReceiptIndex;
+            factor.ProductValueReceiptNumber = item.ProductValueReceiptNumber;
+            factor.ProductValueReceiptNumber2 = item.ProductValueReceiptNumber2;
+            if (bill != null)
+            {
+                var stored = bank.tblBills.FirstOrDefault(p => p.Id == bill.Id);
+                if (stored == null)
+                {
+                    bill.BuyFactorID = item.ID;
+                    bank.tblBills.InsertOnSubmit(bill);
+                }
+                else
+                    stored.BuyFactorID = item.ID;
+                bank.SubmitChanges();
+                factor.BillId = bill.Id;
+            }
+            return errors;
+        }
     }
 }
