@@ -115,14 +115,13 @@ namespace BLL
             factor.Description = factor.Description ?? "";
             foreach (var article in factor.tblProductValueReceiptArticles)
             {
+                // The articles and parameters hang on the invoice through its entity sets, so they
+                // take its ID on submit.
                 if (article.ID == Guid.Empty)
                     article.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
-                article.ProductValueReceiptID = factor.ID;
                 if (article.ProductSupplierID == Guid.Empty && factor.ProductSupplierID != null)
                     article.ProductSupplierID = factor.ProductSupplierID.Value;
             }
-            foreach (var parameter in factor.tblProductValueReceiptOrArticle_Parameters)
-                parameter.ProductValueReceiptID = factor.ID;
 
             try
             {

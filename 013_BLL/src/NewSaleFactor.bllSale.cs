@@ -135,10 +135,8 @@ namespace BLL
             factor.Description = factor.Description ?? "";
             factor.DeliveryLocation = factor.DeliveryLocation ?? "";
             factor.InvoiceSentState = (int)InvoiceSentState.NotSend;
-            foreach (var article in factor.tblSaleFactorArticles)
-                article.SaleFactorID = factor.ID;
-            foreach (var parameter in factor.tblSaleFactorOrArticle_Parameters)
-                parameter.SaleFactorID = factor.ID;
+            // The rows and parameters hang on the invoice through its entity sets, so they are
+            // written with it and take its ID on submit.
 
             try
             {
@@ -175,14 +173,16 @@ namespace BLL
                 results.AddRange(BankReceived.AddOrUpdate(financialYear, bankReceived, mode, controlDate, false, true, bank));
                 if (results.Any())
                     return results;
-                item.BankReceivedID = bankReceived.ID;
+                // Linked through the reference: the invoice's receipt reference may already be
+                // loaded, which forbids setting the key itself.
+                item.tblBankReceived = bank.tblBankReceiveds.FirstOrDefault(p => p.ID == bankReceived.ID);
             }
             if (cashReceived != null)
             {
                 results.AddRange(CashReceived.AddOrUpdate(financialYear, cashReceived, mode, true, controlDate, false, bank));
                 if (results.Any())
                     return results;
-                item.CashReceivedID = cashReceived.ID;
+                item.tblCashReceived = bank.tblCashReceiveds.FirstOrDefault(p => p.ID == cashReceived.ID);
             }
             bank.SubmitChanges();
             return results;
@@ -951,8 +951,9 @@ namespace BLL
 
                 if (factor.tblGiftCardOperation != null && factor.tblGiftCardOperation.ID != item.GiftCardOperationID)
                 {
-                    bank.tblGiftCardOperations.InsertOnSubmit(factor.tblGiftCardOperation);
-                    item.GiftCardOperationID = factor.tblGiftCardOperation.ID;
+                    var giftCardOperation = factor.tblGiftCardOperation;
+                    bank.tblGiftCardOperations.InsertOnSubmit(giftCardOperation);
+                    item.tblGiftCardOperation = giftCardOperation;
                 }
                 var storedPos = item.tblSaleFactor_Rel_PointOfSales.ToList();
                 var givenPos = factor.tblSaleFactor_Rel_PointOfSales.ToList();
