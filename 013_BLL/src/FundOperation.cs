@@ -247,7 +247,7 @@ namespace BLL
                     var document = Document.SingleOrDefault(q => q.ID == d.DocumentID.GetValueOrDefault(), bank);
                     currentDocument = document.Clone();
                     currentDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                    currentDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.NonSubSystem).Select(w => w.Clone()));
+                    currentDocument.tblDocumentArticles.AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (int)BLLCommon.EnumList.SubSystemType.EmptyDocument).Select(w => w.Clone()));
                 }
 
                 cashID = AssignCashPayment(_tblFinancialYear, _tblFund, codingID, CostCenter, UserID, ChargeAmountFromCoding, FundOperationNumber, FundOperationDate, Description, error, fo, cashID, ref deleteCashID, false, controlDate);
@@ -411,7 +411,7 @@ namespace BLL
                 if (fo.tblFundOperationArticles.Where(q => q.tblDocument_Rel_FundOperations.Any()).Any())
                 {
                     // A null callback counts as "no", so the delete is refused.
-                    if (!(onDeleteQuestionAction?.Invoke(Resource.Resource.DeleteDocumentGerateFromAnotherSubsystem) ?? false))
+                    if (!(onDeleteQuestionAction?.Invoke("سند حسابداری این عملیات از زیرسیستم دیگری تولید شده است. آیا می خواهید آن را نیز حذف نمایید ؟") ?? false))
                         error.Add(new ErrorCode(EnumErrorCode.HaveDocument));
                 }
 

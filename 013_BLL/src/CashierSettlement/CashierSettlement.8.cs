@@ -60,7 +60,7 @@ namespace BLL.CashierSettlement
                
                 // Returns reuse the same out error variable, so errors from the sale conversions
                 // above are lost once this runs.
-                result.AddRange(LINQ.SaleFactorReturnFromSale.ConvertToDocumentArticles(sale, documentId, out error,true,true,complimentaryCodingId));
+                result.AddRange(SaleFactorReturnFromSale.ConvertToDocumentArticles(sale, documentId, out error,true,true,complimentaryCodingId));
             }
 
             // The sequence carries on across all the lines added below, so their order here sets
