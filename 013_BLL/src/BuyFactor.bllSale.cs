@@ -194,8 +194,8 @@ namespace BLL
                 ParameterOption = factor.ParameterOption,
                 SummaryType = factor.SummaryType,
                 FactorType = (int)factor.FactorType,
-                // The payments the screen gathered are settled by their own services; here only
-                // the ways of settling are noted, as the screen chose them.
+                // The ways of settling the screen chose; the payments themselves are saved after
+                // the invoice.
                 IsClearingByCash = updateClearing && factor.CashPayment != null,
                 IsClearingByBank = updateClearing && factor.BankPayment != null,
                 IsClearingByCheque = updateClearing && (factor.ChequePaymentOperation != null || factor.ChequeReceiveOperation != null)
@@ -264,6 +264,12 @@ namespace BLL
             factor.ProductValueReceiptIndex = item.ProductValueReceiptIndex;
             factor.ProductValueReceiptNumber = item.ProductValueReceiptNumber;
             factor.ProductValueReceiptNumber2 = item.ProductValueReceiptNumber2;
+            if (updateClearing)
+            {
+                errors.AddRange(SavePayments(factor, item, user, financialYear, controlDate, bank));
+                if (errors.Any())
+                    return errors;
+            }
             if (bill != null)
             {
                 var stored = bank.tblBills.FirstOrDefault(p => p.Id == bill.Id);
@@ -278,6 +284,58 @@ namespace BLL
                 factor.BillId = bill.Id;
             }
             return errors;
+        }
+
+        /// <summary>
+        /// The payments the screen gathered for a new invoice, saved by their services with the
+        /// invoice's date and a description naming it, as _update saves them, and linked to it.
+        /// </summary>
+        static List<ErrorCode> SavePayments(AuxClasses.ProductValueReceiptModel factor, tblProductValueReceipt item, tblUser user,
+            tblFinancialYear financialYear, ControlDateToExportSubSystemToDocument controlDate, DataBaseDataContext bank)
+        {
+            var result = new List<ErrorCode>();
+            if (factor.BankPayment != null)
+            {
+                factor.BankPayment.BankPaymentDate = factor.ValueReceiptDate;
+                factor.BankPayment.Description = $"پرداخت بابت فاکتور خرید شماره {factor.ProductValueReceiptIndex}";
+                result.AddRange(BankPayments.AddOrUpdate(financialYear, user, factor.BankPayment, BLL.EnumList.EditModel.NewMode, controlDate, false, true, bank));
+                if (result.Any())
+                    return result;
+                item.BankPaymentsID = factor.BankPaymentsID = factor.BankPayment.ID;
+            }
+            if (factor.CashPayment != null)
+            {
+                factor.CashPayment.CashPaymentDate = factor.ValueReceiptDate;
+                foreach (var article in factor.CashPayment.Articles.ToList())
+                {
+                    article.DocumentCashNumber = factor.ProductValueReceiptNumber;
+                    article.Description = $"پرداخت بابت فاکتور خرید فاکتور شماره {factor.CashPayment.BesCodingName},بابت {article.Recivier}  {factor.ProductValueReceiptIndex}";
+                }
+                result.AddRange(CashPayments.AddOrUpdate(financialYear, user, factor.CashPayment, BLL.EnumList.EditModel.NewMode, true, controlDate, false, bank));
+                if (result.Any())
+                    return result;
+                item.CashPaymentsID = factor.CashPaymentsID = factor.CashPayment.ID;
+            }
+            if (factor.ChequePaymentOperation != null)
+            {
+                factor.ChequePaymentOperation.ChequePaymentOperationDate = factor.ValueReceiptDate;
+                factor.ChequePaymentOperation.Description = $" بابت فاکتور خرید شماره {factor.ProductValueReceiptIndex}";
+                result.AddRange(ChequePaymentssOperation.AddOrUpdate(financialYear, user, factor.ChequePaymentOperation, BLL.EnumList.EditModel.NewMode, controlDate, false, true, bank));
+                if (result.Any())
+                    return result;
+                item.ChequePaymentOperationID = factor.ChequePaymentOperationID = factor.ChequePaymentOperation.ID;
+            }
+            if (factor.ChequeReceiveOperation != null)
+            {
+                factor.ChequeReceiveOperation.ChequeReceivedOperationDate = factor.ValueReceiptDate;
+                factor.ChequeReceiveOperation.Description = $" بابت فاکتور خرید شماره {factor.ProductValueReceiptIndex}";
+                result.AddRange(ChequeReceivedOperation.AddOrUpdate(financialYear, user, factor.ChequeReceiveOperation, BLL.EnumList.EditModel.NewMode, controlDate, false, true, bank));
+                if (result.Any())
+                    return result;
+                item.ChequeReceivedOperationID = factor.ChequeReceivedOperationID = factor.ChequeReceiveOperation.ID;
+            }
+            bank.SubmitChanges();
+            return result;
         }
     }
 }

@@ -126,8 +126,10 @@ namespace BLL
             // the graph that InsertOnSubmit writes.
             var bankReceived = factor.tblBankReceived;
             var cashReceived = factor.tblCashReceived;
+            var chequeReceived = factor.tblChequeReceived;
             factor.tblBankReceived = null;
             factor.tblCashReceived = null;
+            factor.tblChequeReceived = null;
 
             factor.UserID = user.ID;
             factor.FactorTime = GetCurrentServerPersianDateTime() % 10000;
@@ -150,7 +152,7 @@ namespace BLL
                 return results;
             }
 
-            results.AddRange(SaveReceipts(financialYear, factor, bankReceived, cashReceived, BLL.EnumList.EditModel.NewMode, controlDate, bank));
+            results.AddRange(SaveReceipts(financialYear, factor, bankReceived, cashReceived, chequeReceived, BLL.EnumList.EditModel.NewMode, controlDate, bank));
             if (results.Any())
                 return results;
 
@@ -165,7 +167,7 @@ namespace BLL
         /// their own document rows) and are linked back to the invoice.
         /// </summary>
         static List<ErrorCode> SaveReceipts(tblFinancialYear financialYear, tblSaleFactor item, tblBankReceived bankReceived, tblCashReceived cashReceived,
-            BLL.EnumList.EditModel mode, ControlDateToExportSubSystemToDocument controlDate, DataBaseDataContext bank)
+            tblChequeReceived chequeReceived, BLL.EnumList.EditModel mode, ControlDateToExportSubSystemToDocument controlDate, DataBaseDataContext bank)
         {
             var results = new List<ErrorCode>();
             if (bankReceived != null)
@@ -183,6 +185,13 @@ namespace BLL
                 if (results.Any())
                     return results;
                 item.tblCashReceived = bank.tblCashReceiveds.FirstOrDefault(p => p.ID == cashReceived.ID);
+            }
+            if (chequeReceived != null)
+            {
+                results.AddRange(ChequeReceived.AddOrUpdate(financialYear, chequeReceived, mode, true, controlDate, bank));
+                if (results.Any())
+                    return results;
+                item.tblChequeReceived = bank.tblChequeReceiveds.FirstOrDefault(p => p.ID == chequeReceived.ID);
             }
             bank.SubmitChanges();
             return results;
@@ -474,11 +483,21 @@ namespace BLL
                 bank.SubmitChanges();
                 err.AddRange(CashReceived.Delete(id, financialYear, user.ID, true, true, true, bank));
             }
+            if (factor.tblChequeReceived == null && item.ChequeReceivedID != null)
+            {
+                var id = item.ChequeReceivedID.Value;
+                item.tblChequeReceived = null;
+                bank.SubmitChanges();
+                err.AddRange(ChequeReceived.Delete(id, financialYear, user, true, bank));
+            }
+            if (factor.tblChequeReceived != null)
+                err.AddRange(SaveReceipts(financialYear, item, null, null, factor.tblChequeReceived,
+                    factor.tblChequeReceived.ID == item.ChequeReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
             if (factor.tblBankReceived != null)
-                err.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null,
+                err.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null, null,
                     factor.tblBankReceived.ID == item.BankReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
             if (factor.tblCashReceived != null)
-                err.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived,
+                err.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived, null,
                     factor.tblCashReceived.ID == item.CashReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
             if (err.Any())
                 return err;
@@ -941,10 +960,13 @@ namespace BLL
                     return new ErrorCode(EnumErrorCode.Update_NotExistID).ToString();
                 var controlDate = BLLUserSetting.ControlDateToExportSubSystemToDocument;
                 if (factor.tblBankReceived != null)
-                    errors.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null,
+                    errors.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null, null,
                         factor.tblBankReceived.ID == item.BankReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
+                if (factor.tblChequeReceived != null && !errors.Any())
+                    errors.AddRange(SaveReceipts(financialYear, item, null, null, factor.tblChequeReceived,
+                        factor.tblChequeReceived.ID == item.ChequeReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
                 if (factor.tblCashReceived != null && !errors.Any())
-                    errors.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived,
+                    errors.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived, null,
                         factor.tblCashReceived.ID == item.CashReceivedID ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode, controlDate, bank));
                 if (errors.Any())
                     return string.Join(Environment.NewLine, errors.Select(p => p.ToString()));
