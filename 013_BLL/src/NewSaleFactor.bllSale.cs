@@ -1013,5 +1013,47 @@ namespace BLL
         }
 
         #endregion
+
+        #region Parameter sums
+
+        /// <summary>
+        /// The invoice-level parameters A–G of one direction, as magnitudes: the deductions
+        /// (decremental parameters) with usePercentValue, else the additions; a parameter counts by
+        /// the action of its static sale parameter, as the return invoice's sums count by sign.
+        /// </summary>
+        public static long? CalcFactorParametersSum(tblSaleFactor currentFactor, SaleParameterStaticModel parameters, bool usePercentValue = true)
+        {
+            var values = new[]
+            {
+                (currentFactor.ParameterA, parameters?.FactorParameterA), (currentFactor.ParameterB, parameters?.FactorParameterB),
+                (currentFactor.ParameterC, parameters?.FactorParameterC), (currentFactor.ParameterD, parameters?.FactorParameterD),
+                (currentFactor.ParameterE, parameters?.FactorParameterE), (currentFactor.ParameterF, parameters?.FactorParameterF),
+                (currentFactor.ParameterG, parameters?.FactorParameterG)
+            };
+            return values.Where(p => p.Item2 != null && (p.Item2.ParametersActionID == BLLCommon.ParametersAction.Decremental) == usePercentValue)
+                .Sum(p => Math.Abs(p.Item1.GetValueOrDefault()));
+        }
+
+        /// <summary>
+        /// The row parameters A–E of one direction over all rows, as magnitudes; the direction as
+        /// in CalcFactorParametersSum.
+        /// </summary>
+        public static long? CalcRowsParametersSum(tblSaleFactor currentFactor, SaleParameterStaticModel parameters, bool usePercentValue = true)
+        {
+            bool Counts(tblSaleParameter parameter) => parameter != null && (parameter.ParametersActionID == BLLCommon.ParametersAction.Decremental) == usePercentValue;
+            return currentFactor.tblSaleFactorArticles.Sum(row =>
+                (Counts(parameters?.ParameterA) ? Math.Abs(row.ParameterA) : 0) + (Counts(parameters?.ParameterB) ? Math.Abs(row.ParameterB) : 0)
+                + (Counts(parameters?.ParameterC) ? Math.Abs(row.ParameterC) : 0) + (Counts(parameters?.ParameterD) ? Math.Abs(row.ParameterD) : 0)
+                + (Counts(parameters?.ParameterE) ? Math.Abs(row.ParameterE) : 0));
+        }
+
+        /// <summary>
+        /// The invoice's deductions (isNeg) or additions over its own and its rows' parameters,
+        /// the totals CostamountForDeductions and CostAmountForSurplusage hold.
+        /// </summary>
+        public static long CalcParametersSum(tblSaleFactor currentFactor, SaleParameterStaticModel parameters, bool isNeg)
+            => CalcFactorParametersSum(currentFactor, parameters, isNeg).GetValueOrDefault() + CalcRowsParametersSum(currentFactor, parameters, isNeg).GetValueOrDefault();
+
+        #endregion
     }
 }
