@@ -1054,6 +1054,38 @@ namespace BLL
         public static long CalcParametersSum(tblSaleFactor currentFactor, SaleParameterStaticModel parameters, bool isNeg)
             => CalcFactorParametersSum(currentFactor, parameters, isNeg).GetValueOrDefault() + CalcRowsParametersSum(currentFactor, parameters, isNeg).GetValueOrDefault();
 
+
+        /// <summary>
+        /// A sale parameter's amount on the given base: a percent value takes that share of the
+        /// base, a fixed value is the amount itself; a decremental (deduction) parameter is
+        /// negative, as the invoice's totals add the parameters with their signs. The caller has
+        /// already built the base of the parameter's calculation priority and rounds the amount
+        /// by the parameter's rounding method.
+        /// </summary>
+        public static decimal CalculateParameterValue(bool isDecremental, int calculationPriority, decimal baseAmount, bool isPercent, decimal value,
+            int roundingMethod, int percentCount)
+        {
+            var amount = isPercent ? baseAmount * Math.Abs(value) / 100 : Math.Abs(value);
+            return isDecremental ? -amount : amount;
+        }
+
+        /// <summary>
+        /// The parameter's percent of the base: a percent value as it is, a fixed amount as its
+        /// share of the base to percentCount decimals (0 on a zero base); negative for a deduction.
+        /// </summary>
+        public static decimal CalculateParameterPercent(bool isDecremental, int calculationPriority, decimal baseAmount, bool isPercent, decimal value,
+            int roundingMethod, int percentCount)
+        {
+            var percent = isPercent ? Math.Abs(value) : baseAmount == 0 ? 0 : Math.Round(Math.Abs(value) * 100 / Math.Abs(baseAmount), Math.Max(percentCount, 0));
+            return isDecremental ? -percent : percent;
+        }
+
+        /// <summary>
+        /// A return invoice row's parameter amount, by the sale invoice's rule.
+        /// </summary>
+        public static decimal CalculateReturnFactorParameterValue(bool isDecremental, int calculationPriority, decimal baseAmount, bool isPercent, decimal value,
+            int roundingMethod, int percentCount)
+            => CalculateParameterValue(isDecremental, calculationPriority, baseAmount, isPercent, value, roundingMethod, percentCount);
         #endregion
     }
 }
