@@ -334,20 +334,7 @@ namespace BLL
             if (err.Any())
                 return err;
 
-            // The document built from the invoice is kept (its hand-written rows only) and its
-            // generated rows removed, to be rebuilt from the saved invoice below.
-            var oldDoc = new tblDocument();
-            var linked = item.tblSaleFactorArticles.SelectMany(q => q.tblDocument_Rel_SaleFactors).ToList();
-            if (linked.Any())
-            {
-                var document = linked.First().tblDocumentArticle.tblDocument;
-                oldDoc = Common.CommonClass.Clone(document);
-                oldDoc.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
-                oldDoc.tblDocumentArticles.AddRange(document.tblDocumentArticles
-                    .Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
-                bank.tblDocumentArticles.DeleteAllOnSubmit(linked.Select(q => q.tblDocumentArticle).ToList());
-                bank.SubmitChanges();
-            }
+            var oldDoc = DetachDocument(item, bank);
 
             CreateArchive(item.ID, ArchiveType.Update, bank);
 
@@ -513,6 +500,68 @@ namespace BLL
                 err.AddRange(ProductValueBuy.UpdateInRialRelatedToSaleFactorFromFrmSaleFactor(financialYear, item.tblProductValueBuy,
                     ConvertToProductValueBuyArticle(item, false), controlDate, isWooEnable, wareHouseId, bank));
             return err;
+        }
+
+        /// <summary>
+        /// The document built from the invoice is kept (its hand-written rows only) and its
+        /// generated rows removed, to be rebuilt from the saved invoice; an empty document when
+        /// the invoice has none.
+        /// </summary>
+        static tblDocument DetachDocument(tblSaleFactor item, DataBaseDataContext bank)
+        {
+            var oldDoc = new tblDocument();
+            var linked = item.tblSaleFactorArticles.SelectMany(q => q.tblDocument_Rel_SaleFactors).ToList();
+            if (linked.Any())
+            {
+                var document = linked.First().tblDocumentArticle.tblDocument;
+                oldDoc = Common.CommonClass.Clone(document);
+                oldDoc.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
+                oldDoc.tblDocumentArticles.AddRange(document.tblDocumentArticles
+                    .Where(q => q.UsedInSubSystem == 0).Select(w => Common.CommonClass.Clone(w)));
+                bank.tblDocumentArticles.DeleteAllOnSubmit(linked.Select(q => q.tblDocumentArticle).ToList());
+                bank.SubmitChanges();
+            }
+            return oldDoc;
+        }
+
+        /// <summary>
+        /// The receipts given with a stored invoice (the customer report's settling) are saved
+        /// with it and its document rebuilt with the guarantee and free codings given.
+        /// </summary>
+        public static List<ErrorCode> UpdateFactorSettlement(tblSaleFactor factor, tblUser user, ControlDateToExportSubSystemToDocument controlDate,
+            Guid? guaranteeCodingForPiecesID, Guid? guaranteeCodingForWagesID, Guid? guaranteeCodingForExternalWorksID,
+            Guid? freeCodingForPiecesID, Guid? freeCodingForWagesID, Guid? freeCodingForExternalWorksID)
+        {
+            var bank = DB.DataBase;
+            var errors = new List<ErrorCode>();
+            var item = bank.tblSaleFactors.FirstOrDefault(p => p.ID == factor.ID);
+            if (item == null)
+            {
+                errors.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
+                return errors;
+            }
+            var financialYear = BLLUserSetting.CurrentFinancialYear;
+            var oldDoc = DetachDocument(item, bank);
+            BLL.EnumList.EditModel Mode(Guid id, Guid? storedId) => id == storedId ? BLL.EnumList.EditModel.EditingMode : BLL.EnumList.EditModel.NewMode;
+            if (factor.tblBankReceived != null)
+                errors.AddRange(SaveReceipts(financialYear, item, factor.tblBankReceived, null, null, Mode(factor.tblBankReceived.ID, item.BankReceivedID), controlDate, bank));
+            if (factor.tblCashReceived != null && !errors.Any())
+                errors.AddRange(SaveReceipts(financialYear, item, null, factor.tblCashReceived, null, Mode(factor.tblCashReceived.ID, item.CashReceivedID), controlDate, bank));
+            if (factor.tblChequeReceived != null && !errors.Any())
+                errors.AddRange(SaveReceipts(financialYear, item, null, null, factor.tblChequeReceived, Mode(factor.tblChequeReceived.ID, item.ChequeReceivedID), controlDate, bank));
+            if (errors.Any())
+                return errors;
+            item.IsClearingByBank = factor.IsClearingByBank;
+            item.IsClearingByCash = factor.IsClearingByCash;
+            item.IsClearingByCheque = factor.IsClearingByCheque;
+            item.Creadit = factor.Creadit;
+            item.ModifierID = user.ID;
+            item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            bank.SubmitChanges();
+            UpdateDocument(item, oldDoc, financialYear, controlDate, new SaleDocumentCodings(null, null, null, null, null,
+                guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID,
+                freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID), errors, bank);
+            return errors;
         }
 
         static tblSaleFactorArticle CopyArticle(tblSaleFactorArticle source, tblSaleFactorArticle row, Guid saleFactorId)
