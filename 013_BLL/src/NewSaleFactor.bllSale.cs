@@ -72,6 +72,20 @@ namespace BLL
         }
 
         /// <summary>
+        /// The workshop's reception invoice: its rows, kept apart by the reception screen and the
+        /// transfer, are put on the invoice, which is then saved as any sale invoice.
+        /// </summary>
+        public static List<ErrorCode> InsertReceptionFactor(tblFinancialYear financialYear, tblUser user, tblSaleFactor factor, List<tblSaleFactorArticle> articles,
+            ControlDateToExportSubSystemToDocument controlDate, bool acceptDuplicateNumber, int startNumber, string resetTime,
+            Dictionary<Guid, tblPointOfSale> posCapacities)
+        {
+            foreach (var article in articles ?? new List<tblSaleFactorArticle>())
+                if (!factor.tblSaleFactorArticles.Contains(article))
+                    factor.tblSaleFactorArticles.Add(article);
+            return Insert(financialYear, user, factor, null, controlDate, acceptDuplicateNumber, startNumber, resetTime, null, posCapacities);
+        }
+
+        /// <summary>
         /// The buyer's credit check: the invoices' credit parts together with this one must stay
         /// within the buyer's ceiling (0 = no ceiling), unless the caller's question lets it pass.
         /// </summary>
