@@ -95,11 +95,10 @@ namespace BLL
             {
                 if (saleFactor == null)
                 {
-                    // Unlike the isBed branch, only invoices with SendSaleFactor status count
+                    // Unlike the isBed branch, only sent invoices count
                     // here. FirstOrDefault takes the first such number the query returns, without
                     // ordering.
-                    string factorNumber = item.tblBankReceived.tblSaleFactors.Where(p => p.SaleFactorStatus
-                            == (int)tblSaleFactor.SaleFactorStatus.SendSaleFactor)
+                    string factorNumber = item.tblBankReceived.tblSaleFactors.Where(p => p.Sent)
                         .Select(p => p.FactorNumber).FirstOrDefault();
                     if (string.IsNullOrEmpty(factorNumber))
                     {
@@ -144,9 +143,9 @@ namespace BLL
                       {
                           ea,
                           e
-                      }).Where(p => p.e.ExpenseType == (int)tblExpense.ExpenseStatus.ReceiptPayment
-                      || p.e.ExpenseType == (int)tblExpense.ExpenseStatus.CutWarranty
-                      || p.e.ExpenseType == (int)tblExpense.ExpenseStatus.WriteAmount);
+                      }).Where(p => p.e.ExpenseType == (int)EnumList.ExpenseTypes.DaryaftNaghdi
+                      || p.e.ExpenseType == (int)EnumList.ExpenseTypes.DaryaftCheque
+                      || p.e.ExpenseType == (int)EnumList.ExpenseTypes.DaryaftForClearing);
 
             // Grouping runs in memory after the query. Each group is one expense with its
             // articles, and the inner join leaves out expenses that have no articles.
@@ -163,9 +162,9 @@ namespace BLL
                       {
                           ea,
                           e
-                      }).Where(p => (p.e.ExpenseType == (int)tblExpense.ExpenseStatus.ReceiptPayment
-                      || p.e.ExpenseType == (int)tblExpense.ExpenseStatus.CutWarranty
-                      || p.e.ExpenseType == (int)tblExpense.ExpenseStatus.WriteAmount)
+                      }).Where(p => (p.e.ExpenseType == (int)EnumList.ExpenseTypes.DaryaftNaghdi
+                      || p.e.ExpenseType == (int)EnumList.ExpenseTypes.DaryaftCheque
+                      || p.e.ExpenseType == (int)EnumList.ExpenseTypes.DaryaftForClearing)
                       && p.e.ExpenseIndex == expenseIndex);
 
             var get = db.AsEnumerable().Select(p => new { e = p.e, ea = p.ea });

@@ -19,9 +19,9 @@ namespace BLL
             // three rows that differ only in ea.
             var data = from ea in DB.DataBase.tblExpenseArticles
                        join e in DB.DataBase.tblExpenses on ea.ExpenseID equals e.ID
-                       where (e.ExpenseType == (int)ExpenseTypes.public_fund ||
-                             e.ExpenseType == (int)ExpenseTypes.alveen ||
-                             e.ExpenseType == (int)ExpenseTypes.esar) &&
+                       where (e.ExpenseType == (int)ExpenseTypes.DaryaftNaghdi ||
+                             e.ExpenseType == (int)ExpenseTypes.DaryaftCheque ||
+                             e.ExpenseType == (int)ExpenseTypes.DaryaftForClearing) &&
                              e.ID == id
                        select new
                        {
@@ -39,22 +39,7 @@ namespace BLL
             {
                 p.e.ID,
                 ExpenseType = p.e.ExpenseType,
-            }).Select(p => new ExpenseListModel
-            {
-                e = p.Key.ID == null ? null : DB.DataBase.tblExpenses.First(a => a.ID == p.Key.ID),
-                ea = p.Select(a => new tblExpenseArticle
-                {
-                    ID = a.ea.ID,
-                    Value = a.ea.Value,
-                    Description = a.ea.Description,
-                    ExpenseID = a.ea.ExpenseID,
-                    ParticipantType1 = a.ea.ParticipantType1,
-                    tblExpense = a.ea.tblExpense,
-                    tblPerson_Participant = a.ea.tblPerson_Participant,
-                    ParticipantType2 = a.ea.ParticipantType2.HasValue ? a.ea.ParticipantType2 : (TaxPayerTypes?)null,
-                    ID_Participant = a.ea.ID_Participant,
-                }).ToList()
-            }).FirstOrDefault();
+            }).Select(p => new ExpenseListModel(p)).FirstOrDefault();
         }
 
         /// <summary>
@@ -73,8 +58,7 @@ namespace BLL
                            e,
                        };
 
-            // Grouping runs in memory, and the expense for each group is fetched again with a
-            // separate First query per group.
+            // Grouping runs in memory, and each group becomes one row of its expense.
             return data.AsEnumerable().Select(p => new
             {
                 e = p.e,
@@ -83,22 +67,7 @@ namespace BLL
             {
                 p.e.ID,
                 ExpenseType = p.e.ExpenseType,
-            }).Select(p => new ExpenseListModel
-            {
-                e = p.Key.ID == null ? null : DB.DataBase.tblExpenses.First(a => a.ID == p.Key.ID),
-                ea = p.Select(a => new tblExpenseArticle
-                {
-                    ID = a.ea.ID,
-                    Value = a.ea.Value,
-                    Description = a.ea.Description,
-                    ExpenseID = a.ea.ExpenseID,
-                    ParticipantType1 = a.ea.ParticipantType1,
-                    tblExpense = a.ea.tblExpense,
-                    tblPerson_Participant = a.ea.tblPerson_Participant,
-                    ParticipantType2 = a.ea.ParticipantType2.HasValue ? a.ea.ParticipantType2 : (TaxPayerTypes?)null,
-                    ID_Participant = a.ea.ID_Participant,
-                }).ToList()
-            }).ToList();
+            }).Select(p => new ExpenseListModel(p)).ToList();
         }
     }
 }

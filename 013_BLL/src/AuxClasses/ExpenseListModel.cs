@@ -5,7 +5,7 @@ namespace BLL.AuxClasses
     /// <summary>
     /// Flat list row for an expense, pairing debit (Bed) and credit (Bes) coding.
     /// </summary>
-    public class ExpenseListModel
+    public partial class ExpenseListModel
     {
         public ExpenseListModel()
         {

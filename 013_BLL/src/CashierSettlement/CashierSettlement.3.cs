@@ -30,7 +30,7 @@ namespace BLL.CashierSettlement
             {
                 result.UserId = user.ID;
                 result.UserName = user.Name + " " + user.LastName;
-                result.UserCode = user.tblPerson?.tblCashiers?.FirstOrDefault(p=>p.IsDeleted==false)?.Code ?? "";
+                result.UserCode = user.tblPerson?.tblCashiers?.FirstOrDefault(p=>p.IsActive)?.Code ?? "";
             }
             else
             {
@@ -195,23 +195,23 @@ namespace BLL.CashierSettlement
             result.Articles.AddRange(listArticleCost);
             #endregion
 
-            // Person coding link "1" holds the cashier's account; "2" the add/deduct account and
-            // "4" the deduct ceiling account. When a link is absent, its fields stay unset.
-            var cashierCoding= user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.Code == "1");
+            // Person coding link type 2 holds the cashier's account; 3 the add/deduct account and
+            // 4 the deduct ceiling account. When a link is absent, its fields stay unset.
+            var cashierCoding= user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 2);
             if (cashierCoding != null)
             {
                 result.CashierCodingId = cashierCoding.CodingID;
                 result.CashierFullCoding = cashierCoding.tblCoding.FullCodingCode;
                 result.CashierName = cashierCoding.tblCoding.Name;
             }
-            var cashierAddDeductCoding = user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.Code == "2");
+            var cashierAddDeductCoding = user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 3);
             if (cashierAddDeductCoding != null)
             {
                 result.CashierAddDeductCodingId = cashierAddDeductCoding.CodingID;
                 result.CashierAddDeductFullCoding = cashierAddDeductCoding.tblCoding.FullCodingCode;
                 result.CashierAddDeductName = cashierAddDeductCoding.tblCoding.Name;
             }
-            var deductCeiling = user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.Code == "4");//کسر سقف عمو
+            var deductCeiling = user.tblPerson?.tblCoding_Rel_Persons?.FirstOrDefault(p => p.CodeTypeID == 4);//کسر سقف عمو
             if (deductCeiling != null)
             {
                 result.DeductCeilingCodingId = deductCeiling.CodingID;

@@ -83,10 +83,10 @@ namespace BLL.CashierSettlement
 				cashierSettlementForDisplay.UserId = user.ID;
 				cashierSettlementForDisplay.UserName = user.Name + " " + user.LastName;
 
-				// The code comes from the first cashier row with Check set; with none, or no
+				// The code comes from the first active cashier row; with none, or no
 				// person, it is an empty string.
 				cashierSettlementForDisplay.UserCode = user.tblPerson
-					?.tblCashiers?.FirstOrDefault(pr => pr.Check)?.Code ?? "";
+					?.tblCashiers?.FirstOrDefault(pr => pr.IsActive)?.Code ?? "";
 			}
 			else
 			{
@@ -117,7 +117,7 @@ namespace BLL.CashierSettlement
 
 			// Same role, with the Cashier code type, selects the add/deduct account.
 			var cashierAddDeductObject = user?.tblPerson?.tblCoding_Rel_Persons
-				.FirstOrDefault(p => p.PersonRollID == 1 && p.CodeTypeID == (int)RequestedCodeType.Cashier);
+				.FirstOrDefault(p => p.PersonRollID == 1 && p.CodeTypeID == 3);
 			if (cashierAddDeductObject != null)
 			{
 				cashierSettlementForDisplay.CashierAddDeductCodingId =

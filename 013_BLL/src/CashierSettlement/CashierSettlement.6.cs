@@ -174,15 +174,10 @@ namespace BLL.CashierSettlement
                 .ToList()
                 .ForEach(item =>
                 {
-                    // An article is matched on tafsili, coding, converted type and the voucher's
-                    // tafsili group. If two display articles match, SingleOrDefault throws and the
-                    // whole update reports Unsuccessful_Operation. If none match, the stored
-                    // UserPrice is left as it was.
-                    ClearingArticleDisplay findEntity = cashierSettlementForDisplay.Articles.SingleOrDefault(z => z.IsDocumentRelSettlement.Equals(true) &&
-                                                   z.ArticleTafsiliId.Equals(item.ArticleTafsiliID) &&
-                                                   z.ArticleCodingId.Equals(item.ArticleCodingID) &&
-                                                   z.Type.Equals(BLLCommon.MyFunction.ConvertClearingArticleTypeToSubSystemType(item.Type)) &&
-                                                   z.ArticleSanadCodingId.Equals(item.tblDocument_Rel_Settlements.First().tblDocumentArticle.tblDocument.tblFiscalYear.tblSetting.TafsiliGroupID));
+                    // An article is matched on its id, as the edit mode builds the display
+                    // articles from the stored ones. If none match, the stored UserPrice is left
+                    // as it was.
+                    ClearingArticleDisplay findEntity = cashierSettlementForDisplay.Articles.SingleOrDefault(z => z.Id.Equals(item.ID));
                     if (findEntity != null)
                         item.UserPrice = findEntity.UserPrice;
                 });

@@ -102,7 +102,7 @@ namespace BLL.CashierSettlement
 
             foreach (var group in salesGroup)
             {
-                long sum = group.Sum(p => p.SalePrice);
+                long sum = group.Sum(p => p.CostAmountWithUsingParameters);
 
                 // Groups that sum to zero are left out so the voucher has no empty lines.
                 if (sum != 0)
@@ -122,7 +122,7 @@ namespace BLL.CashierSettlement
 
             foreach (var group in salesReturnGroup)
             {
-                long sum = group.Sum(p => p.SaleReturnPrice);
+                long sum = group.Sum(p => p.CostAmountWithUsingParameters);
 
                 if (sum != 0)
                 {

@@ -107,7 +107,7 @@ namespace BLL.CashierSettlement
             // must have a buyer, because Key.CodingID is read directly.
             foreach (var gouping in saleFactors.GroupBy(p => p.tblProductBuyer))
             {
-                var sum = gouping.Sum(p => p.Discount);
+                var sum = gouping.Sum(p => p.CostamountForDeductions);
                 if (sum != 0)
                     documentArticleForConverts.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId,
                                                                                   gouping.Key.CodingID, null,
@@ -122,7 +122,7 @@ namespace BLL.CashierSettlement
                 // Return-invoice discounts are negated before summing, and the total is placed in
                 // the debit column. A positive discount on a return therefore produces a negative
                 // debit.
-                var sum = gouping.Sum(p => -p.Discount);
+                var sum = gouping.Sum(p => -p.CostamountForDeductions);
                 if (sum != 0)
                     documentArticleForConverts.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId,
                                                                                   gouping.Key.CodingID, null,

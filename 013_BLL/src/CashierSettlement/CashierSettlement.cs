@@ -49,17 +49,11 @@ namespace BLL.CashierSettlement
                 // A cashier with no user row still gets rows, with an empty name.
                 var name = user != null ? user.UserName : "";
 
-                var list = all.Select(s => Selector(false, s.IsFromCash, s.IsClearedForCashier, s.FactorIndex,
-                    name, s.SaleOrderRef ?? 0, s.LocalNumber ?? 0, s.FactorDate, s.FactorTime, s.FactorPrice, s.UserID)).ToList();
+                var list = all.Select(s => new CashierSettlementReportForDisplay(s) { UserName = name }).ToList();
 
                 result.AddRange(list);
 
-                // When a return has no linked sale factor, its order reference and local number
-                // become 0.
-                var listReturn = factorReturnFromSaleList.Select(s => Selector(true, false, s.IsClearedForCashier,
-                    s.FactorReturnFromSaleIndex, name, s.tblSaleFactor != null ? s.tblSaleFactor.SaleOrderRef : 0,
-                    s.tblSaleFactor != null ? s.tblSaleFactor.LocalNumber : 0, s.FactorReturnFromSaleDate, s.FactorReturnFromSaleTime,
-                    s.FactorReturnFromSalePrice, s.UserID)).ToList();
+                var listReturn = factorReturnFromSaleList.Select(s => new CashierSettlementReportForDisplay(s) { UserName = name }).ToList();
                 result.AddRange(listReturn);
             }
             // Rows are sorted by date descending, then time ascending, then factor index

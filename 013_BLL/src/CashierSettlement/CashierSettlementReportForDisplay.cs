@@ -8,7 +8,7 @@ namespace BLL.CashierSettlement
     /// One sale factor or return of a cashier in the settlement report. Date and time are shown as
     /// text; the time is taken from InsertedDateTime for both kinds.
     /// </summary>
-    public class CashierSettlementReportForDisplay
+    public partial class CashierSettlementReportForDisplay
     {
         public CashierSettlementReportForDisplay()
         {
