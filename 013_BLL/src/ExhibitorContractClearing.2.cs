@@ -141,15 +141,15 @@ namespace BLL
                                 .GroupBy(a => new { a.sfa.ProductID, a.sfa.MeasurementUnitOfProductID }, a => a.sfa).Select(q => new tblValueReceiptArticle
                                 {
                                     ID = System.Guid.NewGuid(),
-                                    ArticleID = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
+                                    RowIndex = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
                                     CreateDate = clearing.CreateDateTime,
                                     CreatorUserID = clearing.CreatorUserID.Value,
                                     ModifyDate = clearing.CreateDateTime,
                                     ModifierUserID = clearing.ModifierUserID,
-                                    UnitPrice = 0,
+                                    Fee = 0,
                                     ValueReceiptID = valueReceipt.ID,
                                     ProductID = q.Key.ProductID,
-                                    MeasurementUnitOfProductID = q.Key.MeasurementUnitOfProductID,
+                                    MeasurementID = q.Key.MeasurementUnitOfProductID,
                                     SaleFactorArticleId = q.First().ID
                                 }));
                     // The receipt id is stored on the clearing only after this insert call
@@ -172,7 +172,7 @@ namespace BLL
                     //صفر کردن رسید قبلی جهت حذف رسید قبلی
                     bank.SubmitChanges();
                     //حذف رسید قبلی
-                    ValueReceipt.DeleteInRialRelatedToItSelfReturn_ForExhibitorClearing(ValueReceiptIDTemp.Value, false, bank);
+                    ValueReceipt.DeleteInRialRelatedToItSelf_ForExhibitorClearing(ValueReceiptIDTemp.Value, false, bank);
                 }
                 // With no returns in the range, the old return receipt is only removed.
                 if (saleFactorReturnFromSaleArticles.Any())
@@ -198,21 +198,21 @@ namespace BLL
                                 .GroupBy(a => new { a.sfa.ProductID, a.sfa.MeasurementUnitOfProductID }, a => a.sfa).Select(q => new tblValueReceiptArticle
                                 {
                                     ID = System.Guid.NewGuid(),
-                                    ArticleID = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
+                                    RowIndex = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
                                     CreateDate = clearing.CreateDateTime,
                                     CreatorUserID = clearing.CreatorUserID.Value,
                                     ModifyDate = clearing.CreateDateTime,
                                     ModifierUserID = clearing.ModifierUserID,
-                                    UnitPrice = 0,
+                                    Fee = 0,
                                     ValueReceiptID = valueReceipt.ID,
                                     ProductID = q.Key.ProductID,
-                                    MeasurementUnitOfProductID = q.Key.MeasurementUnitOfProductID,
+                                    MeasurementID = q.Key.MeasurementUnitOfProductID,
                                     SaleFactorArticleId = q.First().ID
                                 }));
 
                     // Unlike the sales receipt, this insert also receives the WooCommerce
                     // inventory flag and default warehouse.
-                    List<ErrorCode> errorCodes = ValueReceipt.InsertInRialRelatedToItSelfReturn_ForExhibitorClearing(valueReceipt, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId);
+                    List<ErrorCode> errorCodes = ValueReceipt.InsertInRialRelatedToItSelfReturn(valueReceipt, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId);
 
                     //ذخیره رسید در تسویه نمایشگاه
                     clearing.ReturnValueReceiptID = valueReceipt.ID;
