@@ -44,8 +44,8 @@ namespace BLL.CashierSettlement
                     var docs = NewSaleFactor.ConvertToDocumentArticles(saleFactor, documentId, out error, complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId, staticParameterCCodingId, staticParameterDCodingId, guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID, freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID, true, true);
 
                     // Each line converted from an invoice gets a single coding entry: the
-                    // invoice's own coding ID, carrying the line's full row price as both amounts.
-                    docs.ForEach(p => p.DocumentArticleCodingsForConvert = new List<DocumentArticleCodingsForConvert>() { new DocumentArticleCodingsForConvert(saleFactor.CodingID, p.RowPrice, p.RowPrice) });
+                    // invoice's buyer coding, carrying the line's full row price as both amounts.
+                    docs.ForEach(p => p.DocumentArticleCodingsForConvert = new List<DocumentArticleCodingsForConvert>() { new DocumentArticleCodingsForConvert(saleFactor.tblProductBuyer.CodingID, p.RowPrice, p.RowPrice) });
 
                     documentArticleForConverts.AddRange(docs);
                 }
@@ -63,7 +63,7 @@ namespace BLL.CashierSettlement
                 {
                     var docs = SaleFactorReturnFromSale.ConvertToDocumentArticles(returnFromSaleFactor, documentId,
                                                                                           out error, true, true, complimentaryCodingId);
-                    docs.ForEach(p => p.DocumentArticleCodingsForConvert = new List<DocumentArticleCodingsForConvert>() { new DocumentArticleCodingsForConvert(returnFromSaleFactor.CodingID, p.RowPrice, p.RowPrice) });
+                    docs.ForEach(p => p.DocumentArticleCodingsForConvert = new List<DocumentArticleCodingsForConvert>() { new DocumentArticleCodingsForConvert(returnFromSaleFactor.tblProductBuyer.CodingID, p.RowPrice, p.RowPrice) });
                     documentArticleForConverts.AddRange(docs);
                 }
             }

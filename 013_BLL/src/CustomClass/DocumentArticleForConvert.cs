@@ -6,7 +6,7 @@ namespace BLL.CustomClass
     /// Wraps one posting line: the values are kept both on this object and on a new
     /// tblDocumentArticle built from them, so both copies start out identical.
     /// </summary>
-    public class DocumentArticleForConvert
+    public partial class DocumentArticleForConvert
     {
         public DocumentArticleForConvert(Guid ID, Guid DocumentID, Guid CodingID,
             Guid? CostCenterID, object tblSource, int RowIndex, long Bed, long Bes
