@@ -276,6 +276,56 @@ namespace BLL
                 ReturnPrice = saleFactorReturnFromSaleArticlesElementses.Sum(p => p.Price),
                 ReturnBenefit = (long)saleFactorReturnFromSaleArticlesElementses.Sum(p => p.Benefit)
             };
+
+            // The settlement row of one sold (tblSaleFactorArticle) or returned
+            // (tblSaleFactorReturnFromSaleArticle) article: its price after the clearing's
+            // parameters and the shop's share by the product's term (a plan's term before the
+            // contract's): by buy price what the price leaves over the quantity's buy price,
+            // otherwise a percent of the price, an amount per unit or a fixed amount. Value is the
+            // term's rate; an article with no term has no share.
+            SaleFactorArticlesElements CreateSaleFactorArticlesElements(object article)
+            {
+                var element = new SaleFactorArticlesElements { ClearingId = clearing.ID };
+                long buyPrice;
+                switch (article)
+                {
+                    case tblSaleFactorArticle sale:
+                        element.ArticleId = sale.ID;
+                        element.ProductId = sale.ProductID;
+                        element.Amount = sale.OrderQuantity;
+                        element.Date = sale.tblSaleFactor.FactorDate;
+                        element.Price = CalculatePriceByClearingParameters(sale, parameters, maxParameterPriority);
+                        buyPrice = sale.BuyPrice;
+                        break;
+                    case tblSaleFactorReturnFromSaleArticle returned:
+                        element.ArticleId = returned.ID;
+                        element.ProductId = returned.ProductID;
+                        element.Amount = returned.OrderQuantity;
+                        element.Date = returned.tblSaleFactorReturnFromSale.FactorReturnFromSaleDate;
+                        element.Price = CalculatePriceByClearingParameters(returned, parameters, maxParameterPriority);
+                        buyPrice = returned.tblSaleFactorArticle?.BuyPrice ?? 0;
+                        break;
+                    default:
+                        throw new ArgumentException(nameof(article));
+                }
+
+                var term = GetProductRelation(plansProducts, element, true) ?? GetProductRelation(contractProducts, element, false);
+                if (term == null)
+                    return element;
+
+                element.Value = term.Benefit;
+                decimal benefit;
+                if (calcByBuyPrice || term.IsByBuy)
+                    benefit = element.Price - element.Amount * (term.BuyPrice ?? buyPrice);
+                else if (term.IsPercentMode)
+                    benefit = element.Price * term.Benefit / 100;
+                else if (term.IsPerMode)
+                    benefit = element.Amount * term.Benefit;
+                else
+                    benefit = term.Benefit;
+                element.Benefit = Math.Round(benefit);
+                return element;
+            }
         }
 
     }
