@@ -8,7 +8,7 @@ namespace AccountingSystemUI
 {
     public partial class FrmLoan : BaseDialog, IPrintable, IExtendedOperationBase, IExportToExcel
     {
-        public static new Guid id = new Guid("bOBKmgkRREqS0x3mGwSEJg");
+        public static new Guid id = MissingScreen.PlaceholderId("FrmLoan.id"); // the first commit wrote 22 characters, no Guid: a placeholder as for the missing screens
         public static new Icon icon = Resource.Properties.Resources.ic_calculation_date;
         //----------
         public BLL.AuxClasses.Treasury.LoanModel CurrentRowItem

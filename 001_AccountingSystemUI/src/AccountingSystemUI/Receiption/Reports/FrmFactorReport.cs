@@ -9,7 +9,7 @@ namespace AccountingSystemUI.Receiption.Reports
 {
     public partial class FrmFactorReport : BaseDialog
     {
-        public static Guid Id = Guid.Parse("خطاهای ثبت عملیات");
+        public static Guid Id = MissingScreen.PlaceholderId("Receiption.Reports.FrmFactorReport.Id"); // the first commit parsed a caption here, not a Guid
 
         /// <summary>
         /// سطر انتخاب شده در گرید
