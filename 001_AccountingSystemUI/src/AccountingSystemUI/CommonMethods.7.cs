@@ -391,33 +391,36 @@ namespace AccountingSystemUI
 
 		#region state of formPanelMode , combo is one to one list , grid is multiSelectContorl
 
+		// The modes these switches were written with (WithNoAccessTree, OpenGridTree, OpenListControl, MultiSelectOpenGridTree,
+		// MultiSelectGridTreeOnlyChild) are BLL.EnumList.ShowFormPanelMode's None, SingleSelectCanSelectAll, SingleSelectCanSelectIsChild,
+		// MultiSelectCanSelectAll and MultiSelectCanSelectIsChild, by what each case does (no select, single pick, checks, checks of children only).
 		public static void SetStateOfGridTree(GridTree gridTree, ShowFormPanelMode showMode, CustomButton btnSelect)
 		{
 			switch (showMode)
 			{
 				// When there is no access, the select button is hidden rather than disabled. This
 				// differs from the GridEX and HGrid overloads.
-				case ShowFormPanelMode.WithNoAccessTree:
+				case ShowFormPanelMode.None:
 					btnSelect.Visible = false;
 					gridTree.Checkable = false;
 					break;
-				case ShowFormPanelMode.OpenGridTree:
+				case ShowFormPanelMode.SingleSelectCanSelectAll:
 					btnSelect.Enabled = true;
 					gridTree.MultiselectedmodeOnlyCanSelectedChild = false;
 					gridTree.Checkable = false;
 					break;
-				case ShowFormPanelMode.OpenListControl:
+				case ShowFormPanelMode.SingleSelectCanSelectIsChild:
 					btnSelect.Enabled = true;
 					gridTree.MultiselectedmodeOnlyCanSelectedChild = false;
 					gridTree.Checkable = false;
 					break;
-				case ShowFormPanelMode.MultiSelectOpenGridTree:
+				case ShowFormPanelMode.MultiSelectCanSelectAll:
 					btnSelect.Enabled = true;
 					gridTree.Checkable = true;
 					gridTree.MultiselectedmodeOnlyCanSelectedChild = false;
 					gridTree.Checkable = true;
 					break;
-				case ShowFormPanelMode.MultiSelectGridTreeOnlyChild:
+				case ShowFormPanelMode.MultiSelectCanSelectIsChild:
 					btnSelect.Enabled = true;
 					gridTree.Checkable = true;
 					gridTree.MultiselectedmodeOnlyCanSelectedChild = true;
@@ -519,23 +522,23 @@ namespace AccountingSystemUI
 		{
 			switch (showMode)
 			{
-				case ShowFormPanelMode.WithNoAccessTree:
+				case ShowFormPanelMode.None:
 					btnSelect.Enabled = false;
 					gridTree.RootTable.Columns["CheckState"].Visible = false;
 					break;
-				case ShowFormPanelMode.OpenGridTree:
+				case ShowFormPanelMode.SingleSelectCanSelectAll:
 					btnSelect.Enabled = true;
 					gridTree.RootTable.Columns["CheckState"].Visible = false;
 					break;
-				case ShowFormPanelMode.OpenListControl:
+				case ShowFormPanelMode.SingleSelectCanSelectIsChild:
 					btnSelect.Enabled = true;
 					gridTree.RootTable.Columns["CheckState"].Visible = false;
 					break;
-				case ShowFormPanelMode.MultiSelectOpenGridTree:
+				case ShowFormPanelMode.MultiSelectCanSelectAll:
 					btnSelect.Enabled = true;
 					gridTree.RootTable.Columns["CheckState"].Visible = true;
 					break;
-				case ShowFormPanelMode.MultiSelectGridTreeOnlyChild:
+				case ShowFormPanelMode.MultiSelectCanSelectIsChild:
 					btnSelect.Enabled = true;
 					gridTree.RootTable.Columns["CheckState"].Visible = true;
 					break;
@@ -546,26 +549,26 @@ namespace AccountingSystemUI
 		{
 			switch (showMode)
 			{
-				case ShowFormPanelMode.WithNoAccessTree:
+				case ShowFormPanelMode.None:
 					btnSelect.Enabled = false;
 					// The manager is always detached first, so it is never attached twice when the
 					// mode changes between multi-select states.
 					multiSelectManager?.Detach();
 					break;
-				case ShowFormPanelMode.OpenGridTree:
+				case ShowFormPanelMode.SingleSelectCanSelectAll:
 					btnSelect.Enabled = true;
 					multiSelectManager?.Detach();
 					break;
-				case ShowFormPanelMode.OpenListControl:
+				case ShowFormPanelMode.SingleSelectCanSelectIsChild:
 					btnSelect.Enabled = true;
 					multiSelectManager?.Detach();
 					break;
-				case ShowFormPanelMode.MultiSelectOpenGridTree:
+				case ShowFormPanelMode.MultiSelectCanSelectAll:
 					btnSelect.Enabled = true;
 					multiSelectManager?.Detach();
 					multiSelectManager?.Attach(((DevExpress.XtraGrid.GridControl)gridTree).MainView as GridView);
 					break;
-				case ShowFormPanelMode.MultiSelectGridTreeOnlyChild:
+				case ShowFormPanelMode.MultiSelectCanSelectIsChild:
 					btnSelect.Enabled = true;
 					multiSelectManager?.Detach();
 					multiSelectManager?.Attach(((DevExpress.XtraGrid.GridControl)gridTree).MainView as GridView);
