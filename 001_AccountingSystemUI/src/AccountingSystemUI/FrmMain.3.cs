@@ -226,7 +226,7 @@ namespace AccountingSystemUI
                 f.Info = "در حال اضافه کردن فرم‌های گزارشات";
                 SetVisiblityFor_Export_Import_Print_CustomizeColumns();
                 lblCompany.Caption = CommonMethods.Company.Name;
-                pinButton1.PinState = UserSettings.IsPinedMainMenu ? PinButton._PinState.PinUp : PinButton._PinState.PinDown;
+                pinButton1.PinState = UserSettings.IsPinedMainMenu ? PinButton._PinState.Dock : PinButton._PinState.AutoHide;
                 contextMenuStrip.Font = CommonMethods.StringFont;
                 // ReLoadMdi runs before the window-management menu is built and before earlier
                 // windows are restored.

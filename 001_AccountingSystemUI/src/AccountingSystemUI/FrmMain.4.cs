@@ -361,7 +361,7 @@ namespace AccountingSystemUI
                 // CloseAllWindows(true), because closing the windows would change what gets saved.
                 WindowsSate.Instance.Save();
                 SearchTextBoxManager.Instance.Save();
-                UserSettings.IsPinedMainMenu = (pinButton1.PinState == RALRIBEX.Windows.Forms.PinButton._PinState.Pined);
+                UserSettings.IsPinedMainMenu = (pinButton1.PinState == RALRIBEX.Windows.Forms.PinButton._PinState.Dock);
                 CommonMethods.CloseAllWindows(true);
 
                 // Groups and single panels are marked Closed so the docking manager records them

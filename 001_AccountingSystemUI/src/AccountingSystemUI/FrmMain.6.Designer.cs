@@ -216,7 +216,7 @@ namespace AccountingSystemUI
             this.pinButton1.BackColor = System.Drawing.Color.Transparent;
             this.pinButton1.Location = new System.Drawing.Point(777, 3);
             this.pinButton1.Name = "pinButton1";
-            this.pinButton1.PinState = RALRIBEX.Windows.Forms.PinButton._PinState.MouseOver;
+            this.pinButton1.PinState = RALRIBEX.Windows.Forms.PinButton._PinState.AutoHide;
             this.pinButton1.Size = new System.Drawing.Size(48, 48);
             this.pinButton1.TabIndex = 14;
             this.pinButton1.Text = "pinButton1";

@@ -172,15 +172,16 @@ namespace AccountingSystemUI
 
         private void pinButton1_PinStateChanged(object sender, EventArgs e)
         {
-            // Any change away from Pinned is reverted immediately, so the menu always stays
-            // pinned.
-            if (pinButton1.PinState != RALRIBEX.Windows.Forms.PinButton._PinState.Pinned)
-                pinButton1.PinState = RALRIBEX.Windows.Forms.PinButton._PinState.Pinned;
+            // Any change away from Dock (pinned) is reverted immediately, so the menu always stays
+            // pinned. FrmMain was written with the states PinUp, Pinned and Pined (pinned: 008's Dock),
+            // PinDown (008's AutoHide) and MouseOver as the layout's first state (008's first state, AutoHide).
+            if (pinButton1.PinState != RALRIBEX.Windows.Forms.PinButton._PinState.Dock)
+                pinButton1.PinState = RALRIBEX.Windows.Forms.PinButton._PinState.Dock;
         }
 
         private void btnShowMenu_Click(object sender, CommandEventArgs e)
         {
-            pinButton1.PinState = RALRIBEX.Windows.Forms.PinButton._PinState.Pinned;
+            pinButton1.PinState = RALRIBEX.Windows.Forms.PinButton._PinState.Dock;
         }
 
         private void drpCloseAllWindows_Click(object sender, ItemClickEventArgs e)
