@@ -537,7 +537,7 @@ namespace AccountingSystemUI
             Rectangle r = new Rectangle(1, 1, bmp.Width - 2, bmp.Height - 2);
             g.FillRectangle(brush, r);
             g.DrawRoundeRect(pen, 0, 0, bmp.Width - 1, bmp.Height - 1, 3);
-            DefaultSettingForAllClasses.DrawText(g, r, tip, font, Color.FromArgb(50, 50, 100), ContentAlignment.MiddleCenter, true);
+            DefaultSettingForAllClasses.DrawText(g, r, tip, font, Color.FromArgb(50, 50, 100), ContentAlignment.MiddleCenter, true, false);
             return bmp;
         }
         #endregion

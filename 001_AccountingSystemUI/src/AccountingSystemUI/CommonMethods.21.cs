@@ -202,7 +202,7 @@ namespace AccountingSystemUI
 
             LinearGradientBrush bg = new LinearGradientBrush(rec, Color.FromArgb(251, 247, 254), Color.FromArgb(198, 184, 254), LinearGradientMode.Vertical);
             grpx.FillRectangle(bg, rec);
-            grpx.DrawText(rec, content, font, Color.Black, ContentAlignment.TopRight, true, false);
+            DefaultSettingForAllClasses.DrawText(grpx, rec, content, font, Color.Black, ContentAlignment.TopRight, true, false);
             return toolTipImage;
         }
 
@@ -309,7 +309,7 @@ namespace AccountingSystemUI
         {
             if ((grid.GetExtendedSettings().Name == FrmListAccDocument.ConstGridName ||
                  grid.GetExtendedSettings().Name == FrmListReceiptRial.ConstGridNameLevelOne) && grid.RootTable.AllowEdit == InheritableBoolean.False)
-                RALRIBEX.Windows.Forms.MessageBox.Show(".سطر های این گرید قابل ویرایش نمی باشند", "پیام سیستم", RALRIBEX.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.OK, RALRIBEX.Windows.Forms.MessageBoxIcon.Error);
+                RALRIBEX.Windows.Forms.MessageBox.Show(".سطر های این گرید قابل ویرایش نمی باشند", "پیام سیستم", System.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, RALRIBEX.Windows.Forms.MessageBoxIcon.Error);
             else
             {
                 // A null column list opens the import form without a column restriction.
@@ -418,7 +418,7 @@ namespace AccountingSystemUI
                 // The ini value is read lazily and cached; later reads use the cached value until
                 // the setter changes it.
                 if (simpleLoad.HasValue == false)
-                    simpleLoad = IniSettings.GetIni<bool>(FrmSalePrice.SimpleLoadHeader).Value;
+                    simpleLoad = IniSettings.GetIni<bool>(SalePrice.FrmSalePrice.SimpleLoadHeader).Value;
                 return simpleLoad.Value;
             }
             set
@@ -427,7 +427,7 @@ namespace AccountingSystemUI
                 simpleLoad = value;
                 IniSettings.SetIni(new IniSettings.IniSentence<bool>
                 {
-                    Name = FrmSalePrice.SimpleLoadHeader,
+                    Name = SalePrice.FrmSalePrice.SimpleLoadHeader,
                     Value = value,
                     Comment = "زیرگروه ها پیش فرض کل صفحه <ان> آن"
                 });
@@ -440,7 +440,7 @@ namespace AccountingSystemUI
             {
                 // Read from the ini file only on first access and cached afterwards.
                 if (autoSimpleLoadSetOff.HasValue == false)
-                    autoSimpleLoadSetOff = IniSettings.GetIni<bool>(FrmSalePrice.AutoSimpleLoadSetOffHeader).Value;
+                    autoSimpleLoadSetOff = IniSettings.GetIni<bool>(SalePrice.FrmSalePrice.AutoSimpleLoadSetOffHeader).Value;
                 return autoSimpleLoadSetOff.Value;
             }
             set
@@ -448,7 +448,7 @@ namespace AccountingSystemUI
                 autoSimpleLoadSetOff = value;
                 IniSettings.SetIni(new IniSettings.IniSentence<bool>
                 {
-                    Name = FrmSalePrice.AutoSimpleLoadSetOffHeader,
+                    Name = SalePrice.FrmSalePrice.AutoSimpleLoadSetOffHeader,
                     Value = value,
                     Comment = "زیرگروه ها پیش فرض کل صفحه <ان> آن"
                 });
@@ -564,7 +564,7 @@ namespace AccountingSystemUI
         {
             string prop = BLLCommon.GetPropertyName(propName);
             // Rows whose chosen property has the text value "A000" are excluded from the report.
-            var lst = lstInput.Where(q => q.GetStringPropertyValue(prop) != "A000").ToList();
+            var lst = lstInput.Where(q => q.GetPropValue(prop)?.ToString() != "A000").ToList();
             return lst;
         }
 

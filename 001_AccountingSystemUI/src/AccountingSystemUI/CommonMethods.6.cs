@@ -631,7 +631,7 @@ namespace AccountingSystemUI
             if (Application.OpenForms.Count > 1)
             {
                 if  (withNoQuestion || Messages.Show.Question(ResourceLanguages.MessageWords.AreYouSureYouWantToCloseAllWindows, null
-                    , null, false, MessageBoxButton.YesNo) == Messages.MessagesType.Yes)
+                    , null, false) == Messages.MessagesType.Yes)
                 {
                     // The loop runs backwards because closing a form removes it from
                     // Application.OpenForms. Counting upward would skip the form that moves into

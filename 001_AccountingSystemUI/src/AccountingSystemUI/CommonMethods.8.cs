@@ -40,13 +40,13 @@ namespace AccountingSystemUI
                 {
                     errorMessage += item.GetError(gotFocus);
                     gotFocus = false;
-                    var aa = Messages.Show.Error(errorMessage, AS.Message.CptErrorAccurs, null);
+                    var aa = Messages.Show.Error(errorMessage, Messages.Caption.Error, null);
                     return false;
                 }
             }
             if (errorMessage != "")
             {
-                Messages.Show.Error(errorMessage, AS.Message.CptErrorAccurs);
+                Messages.Show.Error(errorMessage, Messages.Caption.Error);
                 return false;
             }
             else
@@ -86,7 +86,7 @@ namespace AccountingSystemUI
                 {
                     Messages.Show.Error(@"در سال مالی جاری،هنوز برای محاسبه موجودیها آیدی سطح کل را وارد نکره اید
                                             -در سالهای قبل داشته اید و نسبت به آن هم اسناد وارد شده است"+financialYear.Name+@" "
-                                            + "بنابراین برای مشاهده صحیح موجودی های حسابها، در قسمت سطوح کدگذاری ارتباط صحیح سطوح کدگذاری، حسابهای سطح کل و ... را وارد نمایید.", AS.Message.CptErrorAccurs);
+                                            + "بنابراین برای مشاهده صحیح موجودی های حسابها، در قسمت سطوح کدگذاری ارتباط صحیح سطوح کدگذاری، حسابهای سطح کل و ... را وارد نمایید.", Messages.Caption.Error);
                 }
                 return false;
             }
@@ -453,25 +453,25 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// Keys 1 to 12 are the month numbers. The names come from AS.persianCulture, so they
+        /// Keys 1 to 12 are the month numbers. The names come from ApplicationPerisanCulture, so they
         /// follow that culture's calendar.
         /// </summary>
         public static List<AuxCombo<int>> GetPersianMonthes()
         {
             return new List<AuxCombo<int>>
                         {
-                        new AuxCombo<int>(1,AS.persianCulture.DateTimeFormat.GetMonthName(1)),
-                        new AuxCombo<int>(2, AS.persianCulture.DateTimeFormat.GetMonthName(2)),
-                        new AuxCombo<int>(3, AS.persianCulture.DateTimeFormat.GetMonthName(3)),
-                        new AuxCombo<int>(4, AS.persianCulture.DateTimeFormat.GetMonthName(4)),
-                        new AuxCombo<int>(5, AS.persianCulture.DateTimeFormat.GetMonthName(5)),
-                        new AuxCombo<int>(6, AS.persianCulture.DateTimeFormat.GetMonthName(6)),
-                        new AuxCombo<int>(7, AS.persianCulture.DateTimeFormat.GetMonthName(7)),
-                        new AuxCombo<int>(8, AS.persianCulture.DateTimeFormat.GetMonthName(8)),
-                        new AuxCombo<int>(9, AS.persianCulture.DateTimeFormat.GetMonthName(9)),
-                        new AuxCombo<int>(10, AS.persianCulture.DateTimeFormat.GetMonthName(10)),
-                        new AuxCombo<int>(11, AS.persianCulture.DateTimeFormat.GetMonthName(11)),
-                        new AuxCombo<int>(12, AS.persianCulture.DateTimeFormat.GetMonthName(12)),
+                        new AuxCombo<int>(1,ApplicationPerisanCulture.DateTimeFormat.GetMonthName(1)),
+                        new AuxCombo<int>(2, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(2)),
+                        new AuxCombo<int>(3, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(3)),
+                        new AuxCombo<int>(4, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(4)),
+                        new AuxCombo<int>(5, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(5)),
+                        new AuxCombo<int>(6, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(6)),
+                        new AuxCombo<int>(7, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(7)),
+                        new AuxCombo<int>(8, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(8)),
+                        new AuxCombo<int>(9, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(9)),
+                        new AuxCombo<int>(10, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(10)),
+                        new AuxCombo<int>(11, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(11)),
+                        new AuxCombo<int>(12, ApplicationPerisanCulture.DateTimeFormat.GetMonthName(12)),
                         };
         }
 

@@ -1384,4 +1384,21 @@ namespace AccountingSystemUI
     public class testForm2 : MissingScreen
     {
     }
+
+    // Named by CommonMethods (ClearCoding, the grids' edit rules) and written nowhere: the coding list cache and the
+    // grid names ("Const" members) are placeholders as well, so no grid of a present form carries them.
+    public class FrmCodingSelector : MissingScreen
+    {
+        public static System.Collections.Generic.List<BLL.LINQ.tblCoding> CodingList { get; set; }
+    }
+
+    public class FrmListAccDocument : MissingScreen
+    {
+        public static readonly string ConstGridName = PlaceholderId("FrmListAccDocument.ConstGridName").ToString();
+    }
+
+    public class FrmListReceiptRial : MissingScreen
+    {
+        public static readonly string ConstGridNameLevelOne = PlaceholderId("FrmListReceiptRial.ConstGridNameLevelOne").ToString();
+    }
 }
