@@ -143,10 +143,10 @@ namespace AccountingSystemUI
                         return ((System.Drawing.Color)cache_Value["DiffrenceNatureColor" + CommonMethods.GetUniqeIDForUser()]);
                     else
                     {
-                        // settings_GuidDiffrenceNatureColor is a different id from
+                        // Settings_GuidDiffrenceNatureColor is a different id from
                         // Settings_GuidDiffrenceNatureColorInBalanceSheet. The two colours are
                         // stored and cached separately.
-                        System.Drawing.Color Output = Color.FromArgb(CommonMethods.Settings.FirstOrDefault(q => q.OperationID == settings_GuidDiffrenceNatureColor).Value.To<int>());
+                        System.Drawing.Color Output = Color.FromArgb(CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidDiffrenceNatureColor).Value.To<int>());
                         cache_Value.Add("DiffrenceNatureColor" + CommonMethods.GetUniqeIDForUser(), Output);
                         return Output;
                     }
@@ -156,7 +156,7 @@ namespace AccountingSystemUI
                 cache_Value["DiffrenceNatureColor" + CommonMethods.GetUniqeIDForUser()] = value;
                 // Appending "" turns the int into text under the current culture. FromArgb
                 // reverses it on the next load.
-                var output = BLL.Setting.Update(settings_GuidDiffrenceNatureColor, CommonMethods.LogedInUser.ID, value.ToArgb() + "");
+                var output = BLL.Setting.Update(Settings_GuidDiffrenceNatureColor, CommonMethods.LogedInUser.ID, value.ToArgb() + "");
             }
         }
 
@@ -169,9 +169,9 @@ namespace AccountingSystemUI
                         return ((System.Drawing.Color)cache_Value["NoteDocumentColor" + CommonMethods.GetUniqeIDForUser()]);
                     else
                     {
-                        // This uses settings_GuidNoteDocumentColor, a different field from the
+                        // This uses Settings_GuidNoteDocumentColor, a different field from the
                         // Settings_GuidNoteDocumentColor that NoteColor reads.
-                        System.Drawing.Color Output = Color.FromArgb(CommonMethods.Settings.FirstOrDefault(q => q.OperationID == settings_GuidNoteDocumentColor).Value.To<int>());
+                        System.Drawing.Color Output = Color.FromArgb(CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidNoteDocumentColor).Value.To<int>());
                         cache_Value.Add("NoteDocumentColor" + CommonMethods.GetUniqeIDForUser(), Output);
                         return Output;
                     }
@@ -181,7 +181,7 @@ namespace AccountingSystemUI
                 cache_Value["NoteDocumentColor" + CommonMethods.GetUniqeIDForUser()] = value;
                 // Every assignment writes to storage, even when the colour has not changed. Only
                 // IsShowAllProductReceivedLoan skips unchanged values.
-                BLL.Setting.Update(settings_GuidNoteDocumentColor, CommonMethods.LogedInUser.ID, value.ToArgb() + "");
+                BLL.Setting.Update(Settings_GuidNoteDocumentColor, CommonMethods.LogedInUser.ID, value.ToArgb() + "");
             }
         }
 
@@ -194,7 +194,7 @@ namespace AccountingSystemUI
                         return ((System.Drawing.Color)cache_Value["TempDocumentColor" + CommonMethods.GetUniqeIDForUser()]);
                     else
                     {
-                        System.Drawing.Color Output = Color.FromArgb(CommonMethods.Settings.FirstOrDefault(q => q.OperationID == settings_GuidTempDocumentColor).Value.To<int>());
+                        System.Drawing.Color Output = Color.FromArgb(CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidTempDocumentColor).Value.To<int>());
                         cache_Value.Add("TempDocumentColor" + CommonMethods.GetUniqeIDForUser(), Output);
                         return Output;
                     }
@@ -202,7 +202,7 @@ namespace AccountingSystemUI
             set
             {
                 cache_Value["TempDocumentColor" + CommonMethods.GetUniqeIDForUser()] = value;
-                var output = BLL.Setting.Update(settings_GuidTempDocumentColor, CommonMethods.LogedInUser.ID, value.ToArgb() + "");
+                var output = BLL.Setting.Update(Settings_GuidTempDocumentColor, CommonMethods.LogedInUser.ID, value.ToArgb() + "");
             }
         }
         public static System.Drawing.Color VerifiedDocumentColor

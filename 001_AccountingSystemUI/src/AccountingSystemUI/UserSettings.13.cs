@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Net.Http;
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.Data.NetCompatibility.Extensions;
 using BLL.LINQ;
 
 namespace AccountingSystemUI

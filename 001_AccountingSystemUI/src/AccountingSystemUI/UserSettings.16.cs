@@ -13,13 +13,11 @@ using Microsoft.Win32;
 using log4net;
 using Stimulsoft.Report;
 using System.Xml.Serialization;
-using Janus.Data ;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Web;
 using HtmlAgilityPack;
-using Stimulsoft.Report.Dialogs;
 using DNTPersianUtils.Core;
 
 
@@ -51,7 +49,7 @@ namespace AccountingSystemUI
                     {
                         // A missing row is not cached, so each read repeats this lookup until a
                         // value has been saved once.
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceDiscountParameterID);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceDiscountParameterID);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceDiscountParameterID), item.Value.To<Guid>());
                         else return null;
@@ -96,7 +94,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceTaxParameterID);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceTaxParameterID);
                         if (item != null)                         
                             cache_Value.Add(nameof(WooCommerceTaxParameterID), item.Value.To<Guid>());
                         else return null;
@@ -134,7 +132,7 @@ namespace AccountingSystemUI
 
                     try
                     {                        
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceOrderStatusAfterPayment);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceOrderStatusAfterPayment);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceOrderStatusAfterPayment), item.Value);
                         else return null;
@@ -167,7 +165,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceTotalDiscountParameterID);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceTotalDiscountParameterID);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceTotalDiscountParameterID), item.Value.To<Guid>());
                         else return null;
@@ -204,7 +202,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommercePriceExchangeRate);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommercePriceExchangeRate);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommercePriceExchangeRate), item.Value.To<int>());
                         else return 1;
@@ -238,7 +236,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceTotalTaxParameterID);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceTotalTaxParameterID);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceTotalTaxParameterID), item.Value.To<Guid>());
                         else return null;
@@ -270,7 +268,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceOptionParameterID);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceOptionParameterID);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceOptionParameterID), item.Value.To<Guid>());
                         else return null;
@@ -304,7 +302,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceShippingParameterID);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceShippingParameterID);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceShippingParameterID), item.Value.To<Guid>());
                         else return null;
@@ -337,7 +335,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceUseSalePrice);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceUseSalePrice);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceUseSalePrice), item.Value.To<bool>());
                         else return false;
@@ -369,7 +367,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceIncPercent);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceIncPercent);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceIncPercent), item.Value.To<int>());
                         else return 0;
@@ -403,7 +401,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceChangePriceToSite);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceChangePriceToSite);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceChangePriceToSite), item.Value.To<bool>());
                         else return false;
@@ -436,7 +434,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceChangeInventoryToSite);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceChangeInventoryToSite);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceChangeInventoryToSite), item.Value.To<bool>());
                         else return false;
@@ -471,7 +469,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceMetaDataKey);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceMetaDataKey);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceMetaDataKey), item.Value);
                         else return string.Empty;
@@ -506,7 +504,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommercePriceUpdateType);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommercePriceUpdateType);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommercePriceUpdateType), item.Value);
                         else return string.Empty;
@@ -542,7 +540,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var item = CommonMethods.Settings.FirstOrDefault(x => x.Key == Settings_WooCommerceAddOnlyProductBuyersWithId);
+                        var item = CommonMethods.Settings.FirstOrDefault(x => x.OperationID == Settings_WooCommerceAddOnlyProductBuyersWithId);
                         if (item != null)
                             cache_Value.Add(nameof(WooCommerceAddOnlyProductBuyersWithId), item.Value.To<bool>());
                         else return false;

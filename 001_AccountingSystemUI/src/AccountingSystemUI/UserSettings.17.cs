@@ -29,7 +29,7 @@ namespace AccountingSystemUI
                     {
                         // FirstOrDefault means only the first row with this id is used. Later rows
                         // with the same id are ignored.
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroAgencyCode);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroAgencyCode);
                         if (setting != null)
                         {
                             // Only a found row is cached. While no row exists, every read returns
@@ -82,7 +82,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroUsername);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroUsername);
                         if (setting != null)
                         {
                             cache_Value.Add("IranKhodroUsername", setting.Value);
@@ -127,7 +127,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroPassword);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroPassword);
                         if (setting != null)
                         {
                             cache_Value.Add("IranKhodroPassword", setting.Value);
@@ -175,7 +175,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroPieceID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroPieceID);
                         // ToLower runs before the empty check, so a null Value throws here and the
                         // catch returns null instead. Reordering the checks changes which path
                         // handles a null Value.
@@ -234,7 +234,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroWageID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroWageID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroWageID", setting.Value.To<Guid>());
@@ -281,7 +281,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroSupplierID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroSupplierID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroSupplierID", setting.Value.To<Guid>());
@@ -330,7 +330,7 @@ namespace AccountingSystemUI
                     {
                         // Uses the capacity Guarantee id constant, which is a different row from
                         // the Free one below.
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroCapacityTypeGuaranteeID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroCapacityTypeGuaranteeID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroCapacityTypeGuaranteeID", setting.Value.To<Guid>());
@@ -370,7 +370,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroCapacityTypeFreeID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroCapacityTypeFreeID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroCapacityTypeFreeID", setting.Value.To<Guid>());
@@ -414,7 +414,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroReceptionTypeGuaranteeID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroReceptionTypeGuaranteeID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroReceptionTypeGuaranteeID", setting.Value.To<Guid>());
@@ -454,7 +454,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroReceptionTypeFreeID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroReceptionTypeFreeID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroReceptionTypeFreeID", setting.Value.To<Guid>());
@@ -499,7 +499,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroGuaranteeCompanyForPiecesID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroGuaranteeCompanyForPiecesID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroGuaranteeCompanyForPiecesID", setting.Value.To<Guid>());
@@ -545,7 +545,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.id == Settings_IranKhodroGuaranteeCompanyEmdadKhodroForPiecesID);
+                        var setting = CommonMethods.Settings.FirstOrDefault(a => a.OperationID == Settings_IranKhodroGuaranteeCompanyEmdadKhodroForPiecesID);
                         if (setting != null && setting.Value.ToLower() != "null" && setting.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(setting.Value))
                         {
                             cache_Value.Add("IranKhodroGuaranteeCompanyEmdadKhodroForPiecesID", setting.Value.To<Guid>());

@@ -27,7 +27,7 @@ namespace AccountingSystemUI
                         // On a cache miss the first settings row whose Key matches is read. The
                         // Guid is cached only after it converts, so a failed read is retried on
                         // the next access.
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroGuaranteeCompanyForWagesID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroGuaranteeCompanyForWagesID);
                         // A stored text of "null", "{null}" or empty counts as no company. Such a
                         // row is not cached, so every read goes back to CommonMethods.Settings
                         // until a real id is saved.
@@ -69,7 +69,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroGuaranteeCompanyEmdadKhodroForWagesID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroGuaranteeCompanyEmdadKhodroForWagesID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroGuaranteeCompanyEmdadKhodroForWagesID);
                         if (Option != null && Option.Value.ToLower() != "null" && Option.Value.ToLower() != "{null}" && !string.IsNullOrEmpty(Option.Value))
                             cache_Value.Add(Settings_IranKhodroGuaranteeCompanyEmdadKhodroForWagesID, Option.Value.To<Guid>());
                         else
@@ -99,7 +99,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroDiscountParameterID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroDiscountParameterID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroDiscountParameterID);
                         // Unlike the company ids, this getter has no "null" or empty-text check.
                         // Any row is handed to To<Guid>, and if that conversion throws, the catch
                         // returns null without caching.
@@ -132,7 +132,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroTaxParameterID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroTaxParameterID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroTaxParameterID);
                         // The same as the discount parameter: a row is converted as-is, and a
                         // conversion failure ends in the catch with null.
                         if (Option != null)
@@ -164,7 +164,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroBuyDiscountParameterID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroBuyDiscountParameterID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroBuyDiscountParameterID);
                         // Any row found is converted directly. A failed conversion returns null
                         // and is retried on the next read.
                         if (Option != null)
@@ -196,7 +196,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroBuyTaxParameterID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroBuyTaxParameterID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroBuyTaxParameterID);
                         // Any row found is converted directly. A failed conversion returns null
                         // and is retried on the next read.
                         if (Option != null)
@@ -228,7 +228,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroPieceFranchiseID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroPieceFranchiseID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroPieceFranchiseID);
                         // A blank, "null" or "{null}" value means no parts franchise and is left
                         // uncached.
                         if (Option != null && Option.Value.ToLower() != "null" && Option.Value.ToLower() != "{null}" && !string.IsNullOrEmpty(Option.Value))
@@ -260,7 +260,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroWageFranchiseID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroWageFranchiseID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroWageFranchiseID);
                         // A blank, "null" or "{null}" value means no wage franchise and is left
                         // uncached.
                         if (Option != null && Option.Value.ToLower() != "null" && Option.Value.ToLower() != "{null}" && !string.IsNullOrEmpty(Option.Value))
@@ -292,7 +292,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroExternalFranchiseID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroExternalFranchiseID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroExternalFranchiseID);
                         // A blank, "null" or "{null}" value means no outside-work franchise and is
                         // left uncached.
                         if (Option != null && Option.Value.ToLower() != "null" && Option.Value.ToLower() != "{null}" && !string.IsNullOrEmpty(Option.Value))
@@ -324,7 +324,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroDiscountTotalParameterID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroDiscountTotalParameterID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroDiscountTotalParameterID);
                         // Any row found is converted directly, with no check for empty text first.
                         if (Option != null)
                             cache_Value.Add(Settings_IranKhodroDiscountTotalParameterID, Option.Value.To<Guid>());
@@ -355,7 +355,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_IranKhodroTaxTotalParameterID];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroTaxTotalParameterID);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroTaxTotalParameterID);
                         // Any row found is converted directly, with no check for empty text first.
                         if (Option != null)
                             cache_Value.Add(Settings_IranKhodroTaxTotalParameterID, Option.Value.To<Guid>());
@@ -390,7 +390,7 @@ namespace AccountingSystemUI
                         return (bool)cache_Value[Settings_IranKhodroAddNationalCodeOrMobileToCoding];
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_IranKhodroAddNationalCodeOrMobileToCoding);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_IranKhodroAddNationalCodeOrMobileToCoding);
                         if (Option != null)
                             cache_Value.Add(Settings_IranKhodroAddNationalCodeOrMobileToCoding, Option.Value.To<bool>());
                         else
@@ -426,7 +426,7 @@ namespace AccountingSystemUI
                         return cache_Value[Settings_PayrollSiteAddress].ToString();
                     try
                     {
-                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.Key == Settings_PayrollSiteAddress);
+                        tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_PayrollSiteAddress);
                         if (Option != null)
                             cache_Value.Add(Settings_PayrollSiteAddress, Option.Value);
                         else

@@ -17,8 +17,8 @@ namespace AccountingSystemUI
         /// caller. Entries stay until something removes them, so a cached value can outlive a
         /// change made elsewhere to the stored setting.
         /// </summary>
-        private static Dictionary<string, object> cache_Value { get; set; } =
-            new Dictionary<string, object>();
+        private static Dictionary<object, object> cache_Value { get; set; } =
+            new Dictionary<object, object>(); // keyed by a setting name (string) or a setting key (Guid): the pieces use both
 
         /// <summary>
         /// Each Guid below is the stored key of one setting. Saved values are looked up by exact
@@ -36,25 +36,25 @@ namespace AccountingSystemUI
         private static Guid settings_GuidShowCodingType =
             new Guid("3058180f-c8a6-4993-bd17-80e15f6c24a7");
 
-        private static Guid settings_GuidDiffrenceNatureColor =
+        private static Guid Settings_GuidDiffrenceNatureColor =
             new Guid("5447168b-366d-472b-92e9-22a5f2a146dc");
 
-        private static Guid settings_GuidDiffrenceNatureColorInBalanceSheet =
+        private static Guid Settings_GuidDiffrenceNatureColorInBalanceSheet =
             new Guid("09faab52-b14f-4b51-a5ee-0f9118c35ea7");
 
-        private static Guid settings_GuidTempDocumentColor =
+        private static Guid Settings_GuidTempDocumentColor =
             new Guid("425211ff-40fd-4148-a88d-df588b46820a");
 
-        private static Guid settings_GuidNoteDocumentColor =
+        private static Guid Settings_GuidNoteDocumentColor =
             new Guid("235d2004-ade7-4acd-b2e7-9cf6d7488cda");
 
-        private static Guid settings_GuidVerifiedDocumentColor =
+        private static Guid Settings_GuidVerifiedDocumentColor =
             new Guid("6b3e65bb-dd81-4fa1-a50d-1fd5c8b3316f");
 
-        private static Guid settings_GuidPermanentDocumentColor =
+        private static Guid Settings_GuidPermanentDocumentColor =
             new Guid("88cdd234-c5d4-420d-bb31-b501fcde9e02");
 
-        private static Guid settings_GuidSearchColor =
+        public static Guid Settings_GuidSearchColor =
             new Guid("2ce7be1e-6342-43bc-8b8f-13cf4254da31");
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace AccountingSystemUI
         private static Guid settings_GuidChequeMethodVersion =
             new Guid("0f119e5c-048b-4774-8296-ddcdc8e37ade");
 
-        private static Guid settings_GuidShowFormType =
+        private static Guid Settings_GuidShowFormType =
             new Guid("831abc06-24d4-4d71-8e79-921f07a775ec");
 
         /// <summary>
@@ -83,10 +83,10 @@ namespace AccountingSystemUI
         private static Guid settings_ReportStringsFont =
             new Guid("55b3c970-dd20-4aea-9c85-71fea69af344");
 
-        private static Guid settings_ShowIconInSearchList =
+        private static Guid Settings_ShowIconInSearchList =
             new Guid("b89a39d1-50eb-41a3-98b5-9caec68220bb");
 
-        private static Guid settings_DocumentColumnSetCase =
+        private static Guid Settings_DocumentColumnSetCase =
             new Guid("099e44cb-a8be-4b34-9296-368719b89e90");
 
         private static Guid settings_GuidSaveFormAfterSave =
@@ -149,7 +149,7 @@ namespace AccountingSystemUI
         /// Desktop images 2 to 4 are private fields, while image 1 further down is a public
         /// property. Callers outside this partial class can therefore reach only image 1 directly.
         /// </summary>
-        private static Guid settings_GuidBackGroundImageDesktop2 =
+        private static Guid Settings_GuidBackGroundImageDesktop2 =
             new Guid("bfa0dcd0-69aa-42a1-b6df-580f2435d520");
 
         private static Guid settings_GuidBackGroundImageDesktop3 =
@@ -204,7 +204,7 @@ namespace AccountingSystemUI
         private static Guid settings_GuidFixedCodingForRoundOfBuy =
             new Guid("be58c91d-e603-4c80-81d6-43869f2c26ad");
 
-        private static Guid settings_GuidFixedCodingForComplimentary
+        private static Guid Settings_GuidFixedCodingForComplimentary
             = new Guid("b7baf144-c7c9-4625-b863-d986a5e4cadc");
 
         private static Guid
@@ -228,14 +228,14 @@ namespace AccountingSystemUI
         private static Guid setting_GuidCostCenterForSale =
             new Guid("f8054439-7d3c-4d07-94bb-7a4e57dcc5f7");
 
-        private static Guid settings_GuidSettingPrintShowMode =
+        private static Guid Settings_GuidSettingPrintShowMode =
             new Guid("8383ab75-d701-40c6-9f77-7aa1e089e1d9");
 
         private static Guid
             settings_GuidIsShowAllProductReceivedLoan =
                 new Guid("699800da-c9ff-4898-a1c5-4bede65d511f");
 
-        private static Guid settings_GuidIsShowAllProductPaymentLoan
+        private static Guid Settings_GuidIsShowAllProductPaymentLoan
             = new Guid("76633243-a318-47e3-8e1c-2f322dbce98e");
 
         private static Guid settings_GuidCompressMethod =

@@ -17,7 +17,6 @@ using System.Net.Http.Headers;
 using System.Windows.Forms;
 using BLL.Log;
 using Newtonsoft.Json;
-using Stimulsoft.Base.Services;
 using System.ServiceProcess;
 using AccountingSystemUI;
 using DNTPersianUtils.Core;

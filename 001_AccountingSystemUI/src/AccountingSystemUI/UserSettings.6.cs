@@ -1,7 +1,6 @@
 using BLL;
 using BLL.LINQ;
 using Dibal.S500;
-using pec.pcpos;
 using Resource.CommonClass;
 using SamanPOS;
 using Stimulsoft.Base;
@@ -55,7 +54,7 @@ namespace AccountingSystemUI
                     {
                         // Only rows whose UserID is null or Guid.Empty are matched, so this reads
                         // the company-wide value and ignores any per-user rows.
-                        string str = CommonMethods.Settings.Where(q => q.OperationID == "ContractorFixCodingForContractor" && q.UserID.GetValueOrDefault() == Guid.Empty).FirstOrDefault()?.Value;
+                        string str = CommonMethods.Settings.Where(q => q.OperationID == Settings_ContractorFixCodingForContractor && q.UserID.GetValueOrDefault() == Guid.Empty).FirstOrDefault()?.Value;
                         if (str != null)
                         {
                             // The raw string is cached before it is interpreted, so a blank or
@@ -104,7 +103,7 @@ namespace AccountingSystemUI
                         Guid? id = new Guid?();
                         // Unlike the tax, toll and discount codes, rows with a null Value are
                         // skipped here, so they count as "not set".
-                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "CodingCostForContractor" && q.UserID.GetValueOrDefault() == Guid.Empty && q.Value != null)).FirstOrDefault();
+                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_CodingCostForContractor && q.UserID.GetValueOrDefault() == Guid.Empty && q.Value != null)).FirstOrDefault();
                         if (tblSetting != null)
                             UserSettings.cache_Value.Add("CodingCostForContractor", (object)tblSetting.Value.To<Guid>());
                         else
@@ -148,7 +147,7 @@ namespace AccountingSystemUI
                     }
                     try
                     {
-                        string str = CommonMethods.Settings.Where<tblSetting>((Func<tblSetting, bool>)(q => q.OperationID == "ContractorFixCodingForContractorCost" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
+                        string str = CommonMethods.Settings.Where<tblSetting>((Func<tblSetting, bool>)(q => q.OperationID == Settings_ContractorFixCodingForContractorCost && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
                         if (str != null)
                         {
                             UserSettings.cache_Value.Add("ContractorFixCodingForContractorCost", str);
@@ -186,7 +185,7 @@ namespace AccountingSystemUI
                     try
                     {
                         Guid? id = new Guid?();
-                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "CodingIncomeForContractor" && q.UserID.GetValueOrDefault() == Guid.Empty && q.Value != null)).FirstOrDefault();
+                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_CodingIncomeForContractor && q.UserID.GetValueOrDefault() == Guid.Empty && q.Value != null)).FirstOrDefault();
                         if (tblSetting != null)
                             UserSettings.cache_Value.Add("CodingIncomeForContractor", (object)tblSetting.Value.To<Guid>());
                         else
@@ -225,7 +224,7 @@ namespace AccountingSystemUI
                     }
                     try
                     {
-                        string str = CommonMethods.Settings.Where<tblSetting>((Func<tblSetting, bool>)(q => q.OperationID == "ContractorFixCodingForContractorIncome" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
+                        string str = CommonMethods.Settings.Where<tblSetting>((Func<tblSetting, bool>)(q => q.OperationID == Settings_ContractorFixCodingForContractorIncome && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
                         if (str != null)
                         {
                             UserSettings.cache_Value.Add("ContractorFixCodingForContractorIncome", str);
@@ -268,7 +267,7 @@ namespace AccountingSystemUI
                     }
                     try
                     {
-                        string str = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "ReceiptTaxPercent" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
+                        string str = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_ReceiptTaxPercent && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
                         if (str != null)
                         {
                             UserSettings.cache_Value.Add("ReceiptTaxPercent", str);
@@ -307,7 +306,7 @@ namespace AccountingSystemUI
                     try
                     {
                         Guid? id = new Guid?();
-                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "ReceiptTax" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault();
+                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_ReceiptTax && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault();
                         if (tblSetting != null)
                             UserSettings.cache_Value.Add("ReceiptTax", (object)tblSetting.Value.To<Guid>());
                         else
@@ -346,7 +345,7 @@ namespace AccountingSystemUI
                     }
                     try
                     {
-                        string str = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "ReceiptTollPercent" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
+                        string str = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_ReceiptTollPercent && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault()?.Value;
                         if (str != null)
                         {
                             UserSettings.cache_Value.Add("ReceiptTollPercent", str);
@@ -384,7 +383,7 @@ namespace AccountingSystemUI
                     try
                     {
                         Guid? id = new Guid?();
-                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "ReceiptToll" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault();
+                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_ReceiptToll && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault();
                         if (tblSetting != null)
                             UserSettings.cache_Value.Add("ReceiptToll", (object)tblSetting.Value.To<Guid>());
                         else
@@ -464,7 +463,7 @@ namespace AccountingSystemUI
                     try
                     {
                         Guid? id = new Guid?();
-                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == "ReceiptDiscount" && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault();
+                        tblSetting tblSetting = CommonMethods.Settings.Where((Func<tblSetting, bool>)(q => q.OperationID == Settings_ReceiptDiscount && q.UserID.GetValueOrDefault() == Guid.Empty)).FirstOrDefault();
                         if (tblSetting != null)
                             UserSettings.cache_Value.Add("ReceiptDiscount", (object)tblSetting.Value.To<Guid>());
                         else

@@ -26,7 +26,7 @@ namespace AccountingSystemUI
                         return cache_Value[key].ToString();
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_SMSPassword);
+                        var setting = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_SMSPassword);
                         // Only a found row is cached; a missing row returns empty every time and
                         // queries again.
                         if (setting != null)
@@ -60,7 +60,7 @@ namespace AccountingSystemUI
                         return cache_Value[key].ToString();
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_SMS_DefualtContent);
+                        var setting = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_SMS_DefualtContent);
                         if (setting != null)
                             cache_Value.Add(key, setting.Value);
                         else
@@ -105,7 +105,7 @@ namespace AccountingSystemUI
                         {
                             // A missing row is not cached, so each read until a row exists queries
                             // the settings again and returns 0.
-                            var setting = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_CashierDiductionType)?.Value;
+                            var setting = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_CashierDiductionType)?.Value;
                             if (setting != null)
                             {
                                 cache_Value.Add(key, setting);
@@ -163,7 +163,7 @@ namespace AccountingSystemUI
                     {
                         try
                         {
-                            var setting = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_CashierSurplusageType)?.Value;
+                            var setting = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_CashierSurplusageType)?.Value;
                             if (setting != null)
                             {
                                 cache_Value.Add(key, setting);
@@ -219,7 +219,7 @@ namespace AccountingSystemUI
 
                     try
                     {
-                        var setting = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_WeightBarcodeIdentifiers)?.Value;
+                        var setting = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_WeightBarcodeIdentifiers)?.Value;
                         // A missing row is returned as null without caching, so the next read
                         // queries again.
                         if (setting == null) return null;
@@ -304,7 +304,7 @@ namespace AccountingSystemUI
                     // Only the exact text "True" counts as true; "true" or a missing row gives
                     // false, and that false is cached, so a row added later is not seen until the
                     // cache is cleared.
-                    bool result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_GuidUseTouchPanel)?.Value == "True";
+                    bool result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidUseTouchPanel)?.Value == "True";
                     cache_Value.Add(key, result);
                     return result;
                 }
@@ -327,7 +327,7 @@ namespace AccountingSystemUI
                         return (bool)cache_Value[key];
                     // Unlike UseTouchPanel, a missing row returns false without caching, and the
                     // match ignores case.
-                    string result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_GuidBarcodeCharacters)?.Value;
+                    string result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidBarcodeCharacters)?.Value;
                     if (result == null)
                         return false;
                     // The raw string is converted to bool before caching so the (bool) cast above
@@ -352,7 +352,7 @@ namespace AccountingSystemUI
                     const string key = "ChangeImpurePrice";
                     if (cache_Value.ContainsKey(key))
                         return (bool)cache_Value[key];
-                    var result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_ChangeImpurePrice);
+                    var result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_ChangeImpurePrice);
                     if (result != null)
                     {
                         // A row whose text To<bool> cannot convert is not caught here, so a bad
@@ -380,7 +380,7 @@ namespace AccountingSystemUI
                     const string key = "IsShowFeePure";
                     if (cache_Value.ContainsKey(key))
                         return (bool)cache_Value[key];
-                    var result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_IsShowFeePure);
+                    var result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_IsShowFeePure);
                     if (result != null)
                     {
                         bool returnValue = result.Value.To<bool>();
@@ -408,7 +408,7 @@ namespace AccountingSystemUI
                     const string key = "SaveProductValueBuyPrice";
                     if (cache_Value.ContainsKey(key))
                         return (bool)cache_Value[key];
-                    var result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_SaveProductValueBuyPrice);
+                    var result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_SaveProductValueBuyPrice);
                     if (result != null)
                     {
                         bool returnValue = result.Value.To<bool>();
@@ -436,7 +436,7 @@ namespace AccountingSystemUI
                     const string key = "CalcParanInFee";
                     if (cache_Value.ContainsKey(key))
                         return (bool)cache_Value[key];
-                    var result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_CalcParanInFee);
+                    var result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_CalcParanInFee);
                     if (result != null)
                     {
                         bool returnValue = result.Value.To<bool>();
@@ -463,7 +463,7 @@ namespace AccountingSystemUI
                     const string key = "IsShowZeroTotalPriceInSaleFactor";
                     if (cache_Value.ContainsKey(key))
                         return (bool)cache_Value[key];
-                    var result = CommonMethods.Settings.FirstOrDefault(q => q.id == Settings_IsShowZeroTotalPriceInSaleFactor);
+                    var result = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_IsShowZeroTotalPriceInSaleFactor);
                     if (result != null)
                     {
                         bool returnValue = result.Value.To<bool>();

@@ -9,6 +9,7 @@ using BLL;
 using BLL.LINQ;
 using Resource.CommonClass;
 using static Resource.IniSettings;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI
 {

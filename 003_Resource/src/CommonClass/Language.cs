@@ -10,5 +10,7 @@ namespace Resource.CommonClass
         public static string M_Success => Resources.ResourceManager.GetString(nameof(M_Success));
 
         public static string M_ThereIsError => Resources.ResourceManager.GetString(nameof(M_ThereIsError));
+
+        public static string persian => Resources.ResourceManager.GetString(nameof(persian));
     }
 }
