@@ -14,6 +14,7 @@ using WarehouseUI;
 using BLL.CustomClass;
 using BLL.LINQ;
 using ResourceDateTimeUtil;
+using Resource.CommonClass;
 using AccountingSystemUI.ExportProduct;
 using System.Windows.Controls;
 using Janus.Windows.Ribbon;

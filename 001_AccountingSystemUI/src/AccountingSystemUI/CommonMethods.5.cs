@@ -9,6 +9,8 @@ using System.Data.SqlClient;
 using System.Data;
 using System.IO.Compression;
 using System.Security.Cryptography.X509Certificates;
+// MResources names the product fields a changed grid field may be (the product's own parameter values, ParameterAValue ... ParameterEValue): tblProduct holds them.
+using MResources = BLL.LINQ.tblProduct;
 
 namespace AccountingSystemUI
 {

@@ -42,6 +42,9 @@ namespace AccountingSystemUI
             public const string Question = "سوال";
         }
 
+        /// <summary>The text of one of the program's own message codes.</summary>
+        public static string GetErrorMessageList(ResourceUI.EnumErrorCode errorCode) => Resource.CommonClass.EnumExtensions.GetDescription(errorCode);
+
         /// <summary>The texts of an error list, one a line.</summary>
         public static string GenerateErrorList(IEnumerable<ErrorCode> errors)
         {
