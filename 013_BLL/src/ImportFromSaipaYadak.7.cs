@@ -142,20 +142,20 @@ namespace BLL
                                                                     code,
                                                                     productBuyerAutomaticBuyerType,
                                                                     group,
-                                                                    isActive: productBuyerDefaultActiveState,
-                                                                    refusal: productBuyerDefaultRefusalState,//امتناع فعال
+                                                                    productBuyerIsActive: productBuyerDefaultActiveState,
+                                                                    isRefusal: productBuyerDefaultRefusalState,//امتناع فعال
                                                                    useParameterA: productBuyerDefaultUseParameterA,
                                                                    useParameterB: productBuyerDefaultUseParameterB,
                                                                    useParameterC: productBuyerDefaultUseParameterC,
                                                                    useParameterD: productBuyerDefaultUseParameterD,
                                                                    useParameterE: productBuyerDefaultUseParameterE,
-                                                                   useApplicantParameterA: productBuyerDefaultUseFParameterA,
-                                                                   useApplicantParameterB: productBuyerDefaultUseFParameterB,
-                                                                   useApplicantParameterC: productBuyerDefaultUseFParameterC,
-                                                                   useApplicantParameterD: productBuyerDefaultUseFParameterD,
-                                                                   useApplicantParameterE: productBuyerDefaultUseFParameterE,
-                                                                   useApplicantParameterF: productBuyerDefaultUseFParameterF,
-                                                                   useApplicantParameterG: productBuyerDefaultUseFParameterG)
+                                                                   useFParameterA: productBuyerDefaultUseFParameterA,
+                                                                   useFParameterB: productBuyerDefaultUseFParameterB,
+                                                                   useFParameterC: productBuyerDefaultUseFParameterC,
+                                                                   useFParameterD: productBuyerDefaultUseFParameterD,
+                                                                   useFParameterE: productBuyerDefaultUseFParameterE,
+                                                                   useFParameterF: productBuyerDefaultUseFParameterF,
+                                                                   useFParameterG: productBuyerDefaultUseFParameterG)
                                    );
 
                     productBuyers.Add(buyerSimple);
@@ -187,7 +187,7 @@ namespace BLL
                 tblSaleFactorReturnFromSaleArticles = new System.Data.Linq.EntitySet<tblSaleFactorReturnFromSaleArticle>(),
                 Description = "تعداد " + commodityFactor.Articles.Sum(p => p.finalQtyIn).ToString() +
                                     " آیتم از فاکتور فروش خریدار " + commodityFactor.factorFirstName + " " + commodityFactor.factorLastName +
-                                    " با تاریخ " + DateTimeUtil.ToPersianDateTime(DateTimeUtil.ConvertDateInt64ToDateTime(commodityFactor.wareHouseDocHeaderDateDS ?? 0) ?? default(DateTime).Date) +
+                                    " با تاریخ " + DateTimeUtil.ToPersianDateTime(DateTimeUtil.GetDateTimeFromInt32((int)commodityFactor.wareHouseDocHeaderDateDS)) +
                                     " در مورخه " + ResourceDateTimeUtil.DateTimeUtil.ToPersianDateTime(DateTime.Now.Date) + " به صورت سیستمی ایجاد شده است."
             };
 
@@ -249,11 +249,11 @@ namespace BLL
                     if (progress != null) { progress(current, total, "بررسی برگشت از فروش ها", "قرار دادن نوع کالا در لیست کالا"); }
                     productFound = ProductService.SuggestChild
                         (
-                        parentProductId: parentOfPieces.ID,
-                        productName: article.commodityDesc,
-                        productLevelCache: productLevels,
-                        productCache: products,
-                        productTotalBarcodeNumber: 0, separateNumber: '/'
+                        parentId: parentOfPieces.ID,
+                        name: article.commodityDesc,
+                        cacheOfProductLevels: productLevels,
+                        cacheOfProducts: products,
+                        suggestCode: 0, separator: '/'
                         );
 
                     productFound.Barcode = productBarcode.ToTrimLower();
@@ -261,47 +261,47 @@ namespace BLL
 
                     response.AddRange(ProductService.InsertPieceOrWage(
                                        id: productFound.ID,
-                                       financialYear: financialYear,
+                                       _tblFinancialYear: financialYear,
                                        productType: BLLCommon.ProductType.Product,
-                                       productMeasurementOfParent: parentOfPieces.MeasurementUnitOfProductID,
-                                       productMeasurementOfForWeight: parentOfPieces.MeasurementUnitOfProductForWeightID,
-                                       productMeasurementOfForVolume: parentOfPieces.MeasurementUnitOfProductForVolumeID,
-                                       codingForCostAmountPricing: parentOfPieces.tblCodingForCostAmountPricing,
-                                       codingForBuy: parentOfPieces.tblCodingForBuy,
-                                       codingForConsumption: parentOfPieces.tblCodingForConsumption,
-                                       codingForReturnFromBuy: parentOfPieces.tblCodingForReturnFromBuy,
-                                       codingForSale: parentOfPieces.tblCodingForSale,
-                                       codingForReturnFromSale: parentOfPieces.tblCodingForReturnFromSale,
+                                       measurementUnitOfProduct: parentOfPieces.MeasurementUnitOfProductID,
+                                       measurementUnitOfProductForWeight_N: parentOfPieces.MeasurementUnitOfProductForWeightID,
+                                       measurementUnitOfProductForVolume_N: parentOfPieces.MeasurementUnitOfProductForVolumeID,
+                                       codingForCostAmountPricing_N: parentOfPieces.tblCodingForCostAmountPricing,
+                                       codingForBuy_N: parentOfPieces.tblCodingForBuy,
+                                       codingForConsumption_N: parentOfPieces.tblCodingForConsumption,
+                                       CodingForReturnFromBuy_N: parentOfPieces.tblCodingForReturnFromBuy,
+                                       CodingForSale: parentOfPieces.tblCodingForSale,
+                                       CodingForReturnFromSale: parentOfPieces.tblCodingForReturnFromSale,
                                        name: productFound.Name,
                                        fullProductCode: productFound.FullProductCode,
-                                       picture: "",
-                                       barcode: productBarcode.ToTrimLower(),
-                                       technicalCode: article.commodityTechnicalCode,
-                                       isCommodity: true,
+                                       iranCode: "",
+                                       barCode: productBarcode.ToTrimLower(),
+                                       numberOfTechnical: article.commodityTechnicalCode,
+                                       isActive: true,
                                        costCenterAlwaysBeQuestions: parentOfPieces.CostCenterAlwaysBeQuestions,
                                        out tblProduct insertedProduct,
                                        brandId: brand.ID,
-                                       safeState: null,
-                                       warehouseIDs: parentOfPieces.tblProductRelWhareHouses.Select(p => p.WareHouseID).ToList(),
-                                       internalProductIsErpInventory: false,
-                                       maxOrder: 0,
-                                       safetyStock: 0,
-                                       orderPoint: 0,
-                                       maximumInventory: 0,
-                                       currentUser: user,
+                                       wageTypeId: null,
+                                       lstWareHouse: parentOfPieces.tblProductRelWhareHouses.Select(p => p.WareHouseID).ToList(),
+                                       isChangeWarhouseChild: false,
+                                       costPrice: 0,
+                                       buyPrice: 0,
+                                       consumerPrice: 0,
+                                       salePrice: 0,
+                                       user: user,
                                        useParameterA: parentOfPieces.UseParameterA,
                                        useParameterB: parentOfPieces.UseParameterB,
                                        useParameterC: parentOfPieces.UseParameterC,
                                        useParameterD: parentOfPieces.UseParameterD,
                                        useParameterE: parentOfPieces.UseParameterE,
-                                       ParameterAValue: parentOfPieces.ParameterAValue,
-                                       ParameterBValue: parentOfPieces.ParameterBValue,
-                                       ParameterCValue: parentOfPieces.ParameterCValue,
-                                       ParameterDValue: parentOfPieces.ParameterDValue,
-                                       ParameterEValue: parentOfPieces.ParameterEValue,
+                                       parameterADefault: parentOfPieces.ParameterAValue,
+                                       parameterBDefault: parentOfPieces.ParameterBValue,
+                                       parameterCDefault: parentOfPieces.ParameterCValue,
+                                       parameterDDefault: parentOfPieces.ParameterDValue,
+                                       parameterEDefault: parentOfPieces.ParameterEValue,
                                        productTaxId: productTaxId,
                                        useCodingFromSetting: parentOfPieces.UseCodingFromSetting,
-                                       productLevelCache: productLevels, productCache: products
+                                       cacheOfProductLevels: productLevels, cacheOfProducts: products
                        ));
 
                     products.Add(productFound);
@@ -463,8 +463,8 @@ namespace BLL
                     if (progress != null) { progress(current, total, "تغییر قیمت محصولات", ""); }
                     if (productFound != null)
                     {
-                        ProductService.UpdatePrice(productId: productFound.ID, customerPrice: (long)priceChangeModel.customerPrice,
-                                                   distributorPrice: null, supervisorPrice: null, currentUser: user, bank: bank);
+                        ProductService.UpdatePrice(productId: productFound.ID, consumerPrice: (long)priceChangeModel.customerPrice,
+                                                   salePrice: null, wholeSalePrice: null, user: user, bank: bank);
                     }
                     current++;
                 }
@@ -493,7 +493,7 @@ namespace BLL
                     List<JToken> dataFromSaipaYadak = JsonConvert.DeserializeObject<List<JToken>>(json["data"].ToString());
                     foreach (var item in dataFromSaipaYadak)
                     {
-                        long? productTaxId = item["commodityCode"].To<long?>();
+                        long? productTaxId = item["commodityCode"]?.ToString().To<long?>();
                         if (productTaxId.HasValue)
                         {
                             var product = saipaProducts.FirstOrDefault(p => p.ProductTaxId == productTaxId);
