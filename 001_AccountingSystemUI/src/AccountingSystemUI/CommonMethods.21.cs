@@ -309,7 +309,7 @@ namespace AccountingSystemUI
         {
             if ((grid.GetExtendedSettings().Name == FrmListAccDocument.ConstGridName ||
                  grid.GetExtendedSettings().Name == FrmListReceiptRial.ConstGridNameLevelOne) && grid.RootTable.AllowEdit == InheritableBoolean.False)
-                RALRIBEX.Windows.Forms.MessageBox.Show(".سطر های این گرید قابل ویرایش نمی باشند", "پیام سیستم", System.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, RALRIBEX.Windows.Forms.MessageBoxIcon.Error);
+                RALRIBEX.Windows.Forms.MessageBox.Show(".سطر های این گرید قابل ویرایش نمی باشند", "پیام سیستم", System.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, System.Windows.Forms.MessageBoxIcon.Error);
             else
             {
                 // A null column list opens the import form without a column restriction.
