@@ -1,0 +1,66 @@
+using System;
+using BLL;
+
+namespace AccountingSystemUI
+{
+    public static partial class UserSettings
+    {
+        // Company-wide settings the program reads (the sale factors' checks, the main window's tiles) and no piece declares:
+        // read and saved as the settings of UserSettings.Bll.cs (ReadSetting, SaveSetting); an unset check reads as its first
+        // member (Allow). Keys written nowhere are placeholders made from the name alone (MissingScreen.PlaceholderId).
+        private static Guid Settings_ControlOfExpiredProductAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlOfExpiredProductAction");
+        private static Guid Settings_ControlOfExpiredProductSelectAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlOfExpiredProductSelectAction");
+        private static Guid Settings_ControlOfNotForSaleAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlOfNotForSaleAction");
+        private static Guid Settings_ControlOfNotForSaleSelectAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlOfNotForSaleSelectAction");
+        private static Guid Settings_ControlOfWareHouseAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlOfWareHouseAction");
+        private static Guid Settings_ControlSalePriceLessThanBuyPriceAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlSalePriceLessThanBuyPriceAction");
+
+        public static bool OnlyOfficialHasParameter
+        {
+            get => ReadSetting(nameof(OnlyOfficialHasParameter), Settings_OnlyOfficialHasParameter, false);
+            set => SaveSetting(nameof(OnlyOfficialHasParameter), Settings_OnlyOfficialHasParameter, value);
+        }
+
+        public static bool IsShowTiles
+        {
+            get => ReadSetting(nameof(IsShowTiles), Settings_GuidIsShowTiles, false);
+            set => SaveSetting(nameof(IsShowTiles), Settings_GuidIsShowTiles, value);
+        }
+
+        public static BLLCommon.EnumList.ControlOfExpiredProductAction ControlOfExpiredProductAction
+        {
+            get => ReadSetting(nameof(ControlOfExpiredProductAction), Settings_ControlOfExpiredProductAction, default(BLLCommon.EnumList.ControlOfExpiredProductAction));
+            set => SaveSetting(nameof(ControlOfExpiredProductAction), Settings_ControlOfExpiredProductAction, value);
+        }
+
+        public static BLLCommon.EnumList.ControlOfExpiredProductAction ControlOfExpiredProductSelectAction
+        {
+            get => ReadSetting(nameof(ControlOfExpiredProductSelectAction), Settings_ControlOfExpiredProductSelectAction, default(BLLCommon.EnumList.ControlOfExpiredProductAction));
+            set => SaveSetting(nameof(ControlOfExpiredProductSelectAction), Settings_ControlOfExpiredProductSelectAction, value);
+        }
+
+        public static BLLCommon.EnumList.ControlOfNotForSaleAction ControlOfNotForSaleAction
+        {
+            get => ReadSetting(nameof(ControlOfNotForSaleAction), Settings_ControlOfNotForSaleAction, default(BLLCommon.EnumList.ControlOfNotForSaleAction));
+            set => SaveSetting(nameof(ControlOfNotForSaleAction), Settings_ControlOfNotForSaleAction, value);
+        }
+
+        public static BLLCommon.EnumList.ControlOfNotForSaleAction ControlOfNotForSaleSelectAction
+        {
+            get => ReadSetting(nameof(ControlOfNotForSaleSelectAction), Settings_ControlOfNotForSaleSelectAction, default(BLLCommon.EnumList.ControlOfNotForSaleAction));
+            set => SaveSetting(nameof(ControlOfNotForSaleSelectAction), Settings_ControlOfNotForSaleSelectAction, value);
+        }
+
+        public static BLLCommon.EnumList.ControlOfWareHouseAction ControlOfWareHouseAction
+        {
+            get => ReadSetting(nameof(ControlOfWareHouseAction), Settings_ControlOfWareHouseAction, default(BLLCommon.EnumList.ControlOfWareHouseAction));
+            set => SaveSetting(nameof(ControlOfWareHouseAction), Settings_ControlOfWareHouseAction, value);
+        }
+
+        public static BLLCommon.EnumList.ControlSalePriceLessThanBuyPriceAction ControlSalePriceLessThanBuyPriceAction
+        {
+            get => ReadSetting(nameof(ControlSalePriceLessThanBuyPriceAction), Settings_ControlSalePriceLessThanBuyPriceAction, default(BLLCommon.EnumList.ControlSalePriceLessThanBuyPriceAction));
+            set => SaveSetting(nameof(ControlSalePriceLessThanBuyPriceAction), Settings_ControlSalePriceLessThanBuyPriceAction, value);
+        }
+    }
+}
