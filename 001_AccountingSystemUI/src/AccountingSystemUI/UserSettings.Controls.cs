@@ -5,7 +5,7 @@ namespace AccountingSystemUI
 {
     public static partial class UserSettings
     {
-        // Company-wide settings the program reads (the sale factors' checks, the main window's tiles) and no piece declares:
+        // Company-wide settings the program reads (the sale factors' checks, the main window's tiles, the reception factor's codings) and no piece declares:
         // read and saved as the settings of UserSettings.Bll.cs (ReadSetting, SaveSetting); an unset check reads as its first
         // member (Allow). Keys written nowhere are placeholders made from the name alone (MissingScreen.PlaceholderId).
         private static Guid Settings_ControlOfExpiredProductAction { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ControlOfExpiredProductAction");
@@ -61,6 +61,61 @@ namespace AccountingSystemUI
         {
             get => ReadSetting(nameof(ControlSalePriceLessThanBuyPriceAction), Settings_ControlSalePriceLessThanBuyPriceAction, default(BLLCommon.EnumList.ControlSalePriceLessThanBuyPriceAction));
             set => SaveSetting(nameof(ControlSalePriceLessThanBuyPriceAction), Settings_ControlSalePriceLessThanBuyPriceAction, value);
+        }
+
+        // The codings and supplier of the car-service and Saipa factors (the reception factor, the documents of its subsystems).
+        public static Guid? GuaranteeCodingForPiecesID
+        {
+            get => ReadSetting(nameof(GuaranteeCodingForPiecesID), Settings_GuaranteeCodingForPiecesID, (Guid?)null);
+            set => SaveSetting(nameof(GuaranteeCodingForPiecesID), Settings_GuaranteeCodingForPiecesID, value);
+        }
+
+        public static Guid? GuaranteeCodingForWagesID
+        {
+            get => ReadSetting(nameof(GuaranteeCodingForWagesID), Settings_GuaranteeCodingForWagesID, (Guid?)null);
+            set => SaveSetting(nameof(GuaranteeCodingForWagesID), Settings_GuaranteeCodingForWagesID, value);
+        }
+
+        public static Guid? GuaranteeCodingForExternalWorksID
+        {
+            get => ReadSetting(nameof(GuaranteeCodingForExternalWorksID), Settings_GuaranteeCodingForExternalWorksID, (Guid?)null);
+            set => SaveSetting(nameof(GuaranteeCodingForExternalWorksID), Settings_GuaranteeCodingForExternalWorksID, value);
+        }
+
+        public static Guid? FreeCodingForPiecesID
+        {
+            get => ReadSetting(nameof(FreeCodingForPiecesID), Settings_FreeCodingForPiecesID, (Guid?)null);
+            set => SaveSetting(nameof(FreeCodingForPiecesID), Settings_FreeCodingForPiecesID, value);
+        }
+
+        public static Guid? FreeCodingForWagesID
+        {
+            get => ReadSetting(nameof(FreeCodingForWagesID), Settings_FreeCodingForWagesID, (Guid?)null);
+            set => SaveSetting(nameof(FreeCodingForWagesID), Settings_FreeCodingForWagesID, value);
+        }
+
+        public static Guid? FreeCodingForExternalWorksID
+        {
+            get => ReadSetting(nameof(FreeCodingForExternalWorksID), Settings_FreeCodingForExternalWorksID, (Guid?)null);
+            set => SaveSetting(nameof(FreeCodingForExternalWorksID), Settings_FreeCodingForExternalWorksID, value);
+        }
+
+        public static Guid? SaipaSupplierID
+        {
+            get => ReadSetting(nameof(SaipaSupplierID), Settings_SaipaSupplierID, (Guid?)null);
+            set => SaveSetting(nameof(SaipaSupplierID), Settings_SaipaSupplierID, value);
+        }
+
+        public static Guid? SaipaSupplierCodingID
+        {
+            get => ReadSetting(nameof(SaipaSupplierCodingID), Settings_SaipaSupplierCodingID, (Guid?)null);
+            set => SaveSetting(nameof(SaipaSupplierCodingID), Settings_SaipaSupplierCodingID, value);
+        }
+
+        public static Guid? SaipaSupplierReturnCodingID
+        {
+            get => ReadSetting(nameof(SaipaSupplierReturnCodingID), Settings_SaipaSupplierReturnCodingID, (Guid?)null);
+            set => SaveSetting(nameof(SaipaSupplierReturnCodingID), Settings_SaipaSupplierReturnCodingID, value);
         }
     }
 }
