@@ -117,5 +117,49 @@ namespace AccountingSystemUI
             get => ReadSetting(nameof(SaipaSupplierReturnCodingID), Settings_SaipaSupplierReturnCodingID, (Guid?)null);
             set => SaveSetting(nameof(SaipaSupplierReturnCodingID), Settings_SaipaSupplierReturnCodingID, value);
         }
+
+        // The sale price method, the order of the codings' descriptions, the backup folder (unset: the local settings'
+        // BackupDirectory) and the reminders FrmMain shows at startup.
+        private static Guid Settings_IsAToZDesAuto { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_IsAToZDesAuto");
+        private static Guid Settings_BackupPath { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_BackupPath");
+        private static Guid Settings_ChequeReceivedShowAtStartup { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ChequeReceivedShowAtStartup");
+        private static Guid Settings_SubsystemsWithoutDocumentShowAtStartup { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_SubsystemsWithoutDocumentShowAtStartup");
+        private static Guid Settings_LoanInstallmentReminderShowAtStartup { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_LoanInstallmentReminderShowAtStartup");
+
+        public static bool SalePriceMethod
+        {
+            get => ReadSetting(nameof(SalePriceMethod), settings_SalePriceMethod, false);
+            set => SaveSetting(nameof(SalePriceMethod), settings_SalePriceMethod, value);
+        }
+
+        public static int IsAToZDesAuto
+        {
+            get => ReadSetting(nameof(IsAToZDesAuto), Settings_IsAToZDesAuto, 0);
+            set => SaveSetting(nameof(IsAToZDesAuto), Settings_IsAToZDesAuto, value);
+        }
+
+        public static string BackupPath
+        {
+            get => ReadSetting(nameof(BackupPath), Settings_BackupPath, Properties.Settings.Default.BackupDirectory);
+            set => SaveSetting(nameof(BackupPath), Settings_BackupPath, value);
+        }
+
+        public static bool ChequeReceivedShowAtStartup
+        {
+            get => ReadSetting(nameof(ChequeReceivedShowAtStartup), Settings_ChequeReceivedShowAtStartup, false);
+            set => SaveSetting(nameof(ChequeReceivedShowAtStartup), Settings_ChequeReceivedShowAtStartup, value);
+        }
+
+        public static bool SubsystemsWithoutDocumentShowAtStartup
+        {
+            get => ReadSetting(nameof(SubsystemsWithoutDocumentShowAtStartup), Settings_SubsystemsWithoutDocumentShowAtStartup, false);
+            set => SaveSetting(nameof(SubsystemsWithoutDocumentShowAtStartup), Settings_SubsystemsWithoutDocumentShowAtStartup, value);
+        }
+
+        public static bool LoanInstallmentReminderShowAtStartup
+        {
+            get => ReadSetting(nameof(LoanInstallmentReminderShowAtStartup), Settings_LoanInstallmentReminderShowAtStartup, false);
+            set => SaveSetting(nameof(LoanInstallmentReminderShowAtStartup), Settings_LoanInstallmentReminderShowAtStartup, value);
+        }
     }
 }
