@@ -216,7 +216,7 @@ namespace BLL
                     if (_tblCashPayment != null)
                         lstResult.AddRange(CashPayments.Delete(_tblCashPayment.ID, _tblFinancialYear, UserID, true, db, false));
                     if (_tblChequePayment != null)
-                        lstResult.AddRange(ChequePaymentssOperation.Delete(_tblChequePayment.ID, UserID, _tblFinancialYear, true, false));
+                        lstResult.AddRange(ChequePaymentssOperation.Delete(_tblChequePayment.ID, UserID, _tblFinancialYear, true, false, null));
                     if (_tblChequeReceived != null)
                         lstResult.AddRange(ChequeReceivedOperation.Delete(_tblChequeReceived.ID, UserID, _tblFinancialYear, true, null, true, true, false));
                 }
@@ -356,7 +356,7 @@ namespace BLL
                     if (_tblCashPayment != null)
                         lstResult.AddRange(CashPayments.Delete(_tblCashPayment.ID, _tblFinancialYear, UserID, true, db, true));
                     if (_tblChequePayment != null)
-                        lstResult.AddRange(ChequePaymentssOperation.Delete(_tblChequePayment.ID, UserID, _tblFinancialYear, true, true));
+                        lstResult.AddRange(ChequePaymentssOperation.Delete(_tblChequePayment.ID, UserID, _tblFinancialYear, true, true, null));
                     if (_tblChequeReceived != null)
                         lstResult.AddRange(ChequeReceivedOperation.Delete(_tblChequeReceived.ID, UserID, _tblFinancialYear, true, null, true, true, false));
                     if (tblDocument.ID != System.Guid.Empty)

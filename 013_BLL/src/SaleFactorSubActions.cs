@@ -87,7 +87,7 @@ namespace BLL
 					{
 						chequeReceivedOperationId = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
 						// The header amount is passed as 0 with an empty description.
-						error.AddRange(ChequeReceived.Insert(chequeReceivedOperationId.Value, tblFinancialYear, receiveCoding.ID, null, tblUser.ID, ref index, ref code, factorDate, 0, "", lstChequeReceivedOperationArticle, isRealAction, true, true, false));
+						error.AddRange(ChequeReceived.Insert(chequeReceivedOperationId.Value, tblFinancialYear, receiveCoding.ID, tblUser.ID, null, ref index, ref code, factorDate, 0, "", lstChequeReceivedOperationArticle, isRealAction, true, true, false));
 					}
 				}
 			}
