@@ -14,7 +14,7 @@ namespace BLL
 
     internal static class StringTable { internal static string Get(int n) => HiddenString.Of(n); }
 
-    internal static class Strings { internal static string Get(int n) => HiddenString.Of(n); }
+    internal static partial class Strings { internal static string Get(int n) => HiddenString.Of(n); }
 
     internal static class ResourceStrings { internal static string Get(int n) => HiddenString.Of(n); }
 }

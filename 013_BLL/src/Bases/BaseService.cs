@@ -4,7 +4,7 @@ namespace BLL.Bases
     /// Base for services that work on the main database, the attachment database, or both,
     /// depending on which constructor is used.
     /// </summary>
-    public class BaseService : IBaseService, System.IDisposable
+    public partial class BaseService : IBaseService, System.IDisposable
     {
         protected readonly IUnitOfWork<DataBase.DataBaseDataContext> _unitOfWork;
         protected readonly IUnitOfWork<DataBase.AttachmentDataBaseDataContext> _unitOfWorkAttachment;
