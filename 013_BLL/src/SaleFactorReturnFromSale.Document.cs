@@ -24,7 +24,7 @@ namespace BLL
             var errors = new List<ErrorCode>();
             var list = new List<DocumentArticleForConvert>();
             errorCode = errors;
-            var subSystem = SubSystemType.SaleFactorReturnFromSale;
+            var subSystem = BLLCommon.EnumList.SubSystemType.SaleFactorReturnFromSale;
             var title = GetDesAutoKoli(inp);
             var buyerCodingId = inp.BedCodingID ?? inp.tblProductBuyer?.CodingID;
             var firstArticle = inp.tblSaleFactorReturnFromSaleArticles.OrderBy(q => q.RowIndex).FirstOrDefault();
