@@ -13,7 +13,7 @@ namespace BLL
         /// <summary>
         /// The accounting document rows of a sale return, the sale invoice's rows turned round
         /// (NewSaleFactor.ConvertToDocumentArticles): for every row the product's return-from-sale
-        /// account is debited and the buyer credited; a complimentary row moves back from the
+        /// account (else the return's own debit account, else the setting) is debited and the buyer credited; a complimentary row moves back from the
         /// complimentary account, and a waived price goes back to the buyer. With checkwithPrice
         /// rows without a price are left out; without onlyThis the rows of the return's cash and
         /// bank payments follow. Any error leaves the list empty.
@@ -26,7 +26,7 @@ namespace BLL
             errorCode = errors;
             var subSystem = BLLCommon.EnumList.SubSystemType.SaleFactorReturnFromSale;
             var title = GetDesAutoKoli(inp);
-            var buyerCodingId = inp.BedCodingID ?? inp.tblProductBuyer?.CodingID;
+            var buyerCodingId = inp.tblProductBuyer?.CodingID;
             var firstArticle = inp.tblSaleFactorReturnFromSaleArticles.OrderBy(q => q.RowIndex).FirstOrDefault();
 
             void Pair(Guid bedCodingId, Guid? bedCostCenterId, Guid besCodingId, Guid? besCostCenterId, object source, long amount, string description)
@@ -46,7 +46,7 @@ namespace BLL
             {
                 var product = article.tblProduct;
                 var description = $"{title} {product?.Name} {article.OrderQuantity:0.###}";
-                var bedCodingId = product?.CodingForReturnFromSaleID ?? BLLUserSetting.CodingForReturnFromSale;
+                var bedCodingId = product?.CodingForReturnFromSaleID ?? inp.BedCodingID ?? BLLUserSetting.CodingForReturnFromSale;
                 if (bedCodingId == null)
                 {
                     errors.Add(new ErrorCode(EnumErrorCode.CodingForReturnFromSaleNotSetByParam, product?.Name));
