@@ -402,6 +402,31 @@ CREATE TABLE dbo."View_ConsumptionArticle" (
   "PriceLastModifyDateStr" citext,
   "UserFullName" citext NOT NULL
 );
+CREATE TABLE dbo."View_Contractor" (
+  "ID" uuid NOT NULL,
+  "PersonID" uuid NOT NULL,
+  "CodingID" uuid NOT NULL,
+  "PersonTypeID" int NOT NULL,
+  "CodingName" citext,
+  "FullCoding" citext,
+  "FirstName" citext,
+  "LastName" citext,
+  "FullName" citext,
+  "NationalCode" citext,
+  "Mobile" citext,
+  "Tel" citext,
+  "ZipCode" citext,
+  "Address" citext,
+  "Email" citext,
+  "Fax" citext,
+  "IsActive" boolean NOT NULL,
+  "PersonTypeStr" citext,
+  "IncomeCodingID" uuid,
+  "IncomeCodingName" citext,
+  "CostCodingID" uuid,
+  "CostCodingName" citext,
+  "CreditCeilingDate" citext
+);
 CREATE TABLE dbo."View_ContractorContract" (
   "ID" uuid NOT NULL,
   "ContractorID" uuid NOT NULL,
@@ -642,9 +667,14 @@ CREATE TABLE dbo."View_ExpenseReceive" (
   "TotalChequeReceive" bigint NOT NULL
 );
 CREATE TABLE dbo."View_GeneralReceptionReport" (
+  "ShassiNumber" citext,
+  "FullName" citext,
+  "CarModel" citext,
+  "ColorName" citext,
+  "ReleaseDate" int,
   "ReceptionDate" int NOT NULL,
   "ReceiptionNumber" citext,
-  "Code" bigint NOT NULL
+  "Code" citext
 );
 CREATE TABLE dbo."View_JobUnits" (
   "ID" int NOT NULL,
@@ -1272,9 +1302,16 @@ CREATE TABLE dbo."View_Reception" (
   "IsTransferText" citext NOT NULL
 );
 CREATE TABLE dbo."View_ReceptionDeteilList" (
+  "ShassiNumber" citext,
+  "FullName" citext,
+  "CarModel" citext,
+  "ColorName" citext,
+  "ReleaseDate" int,
+  "ReceptionTime" citext,
+  "ReleaseTime" citext,
   "ReceptionDate" int NOT NULL,
   "ReceiptionNumber" citext,
-  "Code" bigint NOT NULL
+  "Code" citext
 );
 CREATE TABLE dbo."View_ReceptionFactorArticles" (
   "SaleFactorID" uuid NOT NULL,
@@ -1957,7 +1994,7 @@ CREATE TABLE dbo."View_VehiclesAtWorkShop" (
   "Mobile" citext,
   "Tel" citext,
   "CarModel" citext,
-  "ReceptionDateTime" bigint NOT NULL
+  "ReceptionDateTime" bigint
 );
 CREATE TABLE dbo."View_WareHouseHandlingNewTurnArticles" (
   "ID" uuid NOT NULL,
@@ -2363,7 +2400,7 @@ CREATE TABLE dbo."tblBuyPriceHistory" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCapacityType" (
-  "CapacityType" int NOT NULL,
+  "CapacityType" citext NOT NULL,
   "IsDefault" boolean NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -2384,7 +2421,7 @@ CREATE TABLE dbo."tblCar" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCarModel" (
-  "Code" bigint NOT NULL,
+  "Code" citext,
   "CarModel" citext,
   "Manufacturer" citext,
   "OriginCountry" citext,
@@ -2497,6 +2534,8 @@ CREATE TABLE dbo."tblCashier_Rel_Exhibition" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCashier_Rel_PointOfSale" (
+  "DefaultSave" boolean NOT NULL,
+  "DefaultOpen" boolean NOT NULL,
   "ID" uuid NOT NULL,
   "CashierID" uuid NOT NULL,
   "PointOfSaleID" uuid NOT NULL,
@@ -2637,6 +2676,8 @@ CREATE TABLE dbo."tblChequeReceived" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblChequeReceivedArticle" (
+  "AccountOwner" citext,
+  "SayadRegisterTrackingCode" citext,
   "ID" uuid NOT NULL,
   "ChequeReceivedID" uuid NOT NULL,
   "ChequeOperationID" uuid NOT NULL,
@@ -2758,6 +2799,7 @@ CREATE TABLE dbo."tblCoding_Rel_Person" (
   "CodingID" uuid NOT NULL,
   "PersonRollID" int NOT NULL,
   "CodeTypeID" int NOT NULL,
+  "InfoCategoryID" uuid,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblCoding_Rel_UserExclude" (
@@ -2768,8 +2810,8 @@ CREATE TABLE dbo."tblCoding_Rel_UserExclude" (
 );
 CREATE TABLE dbo."tblColor" (
   "Name" citext,
-  "Code" bigint NOT NULL,
-  "ColorCode" citext,
+  "Code" citext,
+  "ColorCode" int NOT NULL,
   "Manufacturer" citext,
   "Description" citext,
   "IsDefault" boolean NOT NULL,
@@ -3308,6 +3350,7 @@ CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Cheque" (
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_CustomsGuarantee" (
   "DocumentArticleID" uuid NOT NULL,
+  "PoliceDocuments_CustomsGuaranteeArticleID" uuid NOT NULL,
   PRIMARY KEY ("DocumentArticleID")
 );
 CREATE TABLE dbo."tblDocument_Rel_PoliceDocuments_Ground" (
@@ -3527,6 +3570,9 @@ CREATE TABLE dbo."tblEvidenceCaption" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblExhibition" (
+  "BrokerPercent" numeric(26,8) NOT NULL,
+  "CashingPercent" numeric(26,8) NOT NULL,
+  "OwnerPercent" numeric(26,8) NOT NULL,
   "ID" uuid NOT NULL,
   "Name" citext NOT NULL,
   "BoothArea" bigint NOT NULL,
@@ -3652,7 +3698,7 @@ CREATE TABLE dbo."tblExhibitorContract_Rel_Product" (
 );
 CREATE TABLE dbo."tblExpense" (
   "ExpenseType" int NOT NULL,
-  "ExpenseIndex" int,
+  "ExpenseIndex" int NOT NULL,
   "CostAmount" bigint NOT NULL,
   "ExpenceDateTime" bigint NOT NULL,
   "Description" citext,
@@ -3681,6 +3727,10 @@ CREATE TABLE dbo."tblExpenseArticle" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblFinancialYear" (
+  "DiscountPercent" numeric(26,8) NOT NULL,
+  "DiscountFixPrice" bigint NOT NULL,
+  "MinDiscountPercent" numeric(26,8) NOT NULL,
+  "MinDiscountFixPrice" bigint NOT NULL,
   "ID" uuid NOT NULL,
   "CompanyID" uuid NOT NULL,
   "WareHouseMethodID" uuid NOT NULL,
@@ -3929,6 +3979,9 @@ CREATE TABLE dbo."tblGuaranteeCompany" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblHoliday" (
+  "SendSms" boolean NOT NULL,
+  "SmsMessage" citext,
+  "IsClosed" boolean NOT NULL,
   "ID" uuid NOT NULL,
   "HolidayTypeID" uuid NOT NULL,
   "Date" int NOT NULL,
@@ -3941,6 +3994,7 @@ CREATE TABLE dbo."tblHolidayType" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblInventory" (
+  "Fee" bigint NOT NULL,
   "ID" uuid NOT NULL,
   "SubsystemID" uuid NOT NULL,
   "SubsystemType" int NOT NULL,
@@ -4029,7 +4083,7 @@ CREATE TABLE dbo."tblLoyaltyPlan" (
   "Level3_To" numeric(26,8) NOT NULL,
   "Level4_From" numeric(26,8) NOT NULL,
   "Level4_To" numeric(26,8) NOT NULL,
-  "Level1_Percent" numeric(26,8),
+  "Level1_Percent" int,
   "Title" citext,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -4047,6 +4101,8 @@ CREATE TABLE dbo."tblMacroType" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblMeasurementUnitOfProduct" (
+  "IsTime" boolean NOT NULL,
+  "MeasurementTaxId" int,
   "ID" uuid NOT NULL,
   "Name" citext,
   "Description" citext,
@@ -4076,6 +4132,15 @@ CREATE TABLE dbo."tblOffPercent" (
   "LinkSaleFactorFinalID" uuid,
   "Price" bigint,
   "InsertedDateTime" bigint,
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblOldSalveh" (
+  "ID" uuid NOT NULL,
+  "ProductId" uuid NOT NULL,
+  "OldSalvehPriceID" uuid,
+  "Price" bigint NOT NULL,
+  "PreviousDate" int,
+  "ModifiedDate" bigint NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblOperation" (
@@ -4202,6 +4267,7 @@ CREATE TABLE dbo."tblPersonGroup" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblPersonnel" (
+  "IsActive" boolean NOT NULL,
   "PersonID" uuid NOT NULL,
   "JobUnitID" int NOT NULL,
   "CodingSalaryID" uuid,
@@ -4546,6 +4612,9 @@ CREATE TABLE dbo."tblPoliceDocuments_WarrantyWorkArticle" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProduct" (
+  "WareHouseID" uuid,
+  "AllowToUpdate" boolean NOT NULL,
+  "MainCashingPrice" numeric(26,8) NOT NULL,
   "ID" uuid NOT NULL,
   "ParentID" uuid,
   "ProductLevelID" uuid NOT NULL,
@@ -4676,6 +4745,15 @@ CREATE TABLE dbo."tblProductBarcode" (
   "MeasurementID" uuid,
   PRIMARY KEY ("ID")
 );
+CREATE TABLE dbo."tblProductBuyPrice" (
+  "ID" uuid NOT NULL,
+  "ProductBuyID" uuid NOT NULL,
+  "ProductID" uuid NOT NULL,
+  "Price" numeric(26,8) NOT NULL,
+  "LastPrice" bigint NOT NULL,
+  "SitePrice" bigint NOT NULL,
+  PRIMARY KEY ("ID")
+);
 CREATE TABLE dbo."tblProductBuyer" (
   "ID" uuid NOT NULL,
   "CodingID" uuid NOT NULL,
@@ -4734,6 +4812,8 @@ CREATE TABLE dbo."tblProductBuyer" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductBuyerGroup" (
+  "Status" boolean NOT NULL,
+  "IsGeneral" boolean,
   "ID" uuid NOT NULL,
   "ParentID" uuid,
   "CompanyID" uuid NOT NULL,
@@ -4803,6 +4883,7 @@ CREATE TABLE dbo."tblProductConsumption" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductConsumptionArticle" (
+  "SerialNumber" citext,
   "ID" uuid NOT NULL,
   "ProductConsumptionID" uuid NOT NULL,
   "ProductProductionArticleID" uuid,
@@ -4837,6 +4918,7 @@ CREATE TABLE dbo."tblProductGruopAttribute" (
   PRIMARY KEY ("ProductGroupId", "AttributeId")
 );
 CREATE TABLE dbo."tblProductIndex" (
+  "Other_System_id" bigint,
   "Name" citext,
   "SalePrice" bigint NOT NULL,
   "Barcode" citext,
@@ -5258,13 +5340,13 @@ CREATE TABLE dbo."tblProductValueBuy" (
   "WareHouseDocumentCaptionID" uuid,
   "ProductConsumptionID" uuid,
   "SummaryType" tinyint NOT NULL,
-  "TypeForOthers" citext,
-  "ForeignKeyForOthersID" uuid NOT NULL,
+  "TypeForOthers" int,
+  "ForeignKeyForOthersID" uuid,
   "ProductBuyerID" uuid,
   "InsertedDateTime" bigint NOT NULL,
   "SalePreFactorID" uuid NOT NULL,
   "SubscriberID" uuid,
-  "ProductOrderBuyID" uuid NOT NULL,
+  "ProductOrderBuyID" uuid,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -5695,7 +5777,7 @@ CREATE TABLE dbo."tblReceptionDescription" (
   "IsForManufaturer" boolean NOT NULL,
   "Description" citext,
   "ID" uuid NOT NULL,
-  "DescriptionCode" citext,
+  "DescriptionCode" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblReceptionType" (
@@ -5971,7 +6053,7 @@ CREATE TABLE dbo."tblSaleContractArticle" (
 CREATE TABLE dbo."tblSaleContractOrArticle_Parameter" (
   "ID" uuid NOT NULL,
   "SaleContractID" uuid NOT NULL,
-  "SaleContractArticleID" uuid NOT NULL,
+  "SaleContractArticleID" uuid,
   "SaleParametersAssignID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -6210,12 +6292,23 @@ CREATE TABLE dbo."tblSaleFactorCost" (
   "CodingBesID" uuid NOT NULL,
   "CostCenterBesID" uuid,
   "Priority" int NOT NULL,
+  "PercentAmount" numeric(26,8),
+  PRIMARY KEY ("ID")
+);
+CREATE TABLE dbo."tblSaleFactorCostTemplate" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactorCostTemplateArticle" (
+  "SaleFactorCostTemplateID" uuid NOT NULL,
+  "Name" citext,
+  "PercentAmount" numeric(26,8),
+  "Priority" int NOT NULL,
+  "Description" citext,
   "ID" uuid NOT NULL,
   "CodingBedID" uuid,
-  "CodingID" uuid NOT NULL,
+  "CodingBesID" uuid,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactorExportInfo" (
@@ -6452,6 +6545,7 @@ CREATE TABLE dbo."tblSaleMarketing_Rel_ProductBuyer" (
   PRIMARY KEY ("SaleMarketingID", "ProductBuyerID")
 );
 CREATE TABLE dbo."tblSaleParameters" (
+  "IsPromotionParameter" boolean,
   "ID" uuid NOT NULL,
   "CompanyID" uuid NOT NULL,
   "ParametersActionID" uuid NOT NULL,
@@ -6594,6 +6688,37 @@ CREATE TABLE dbo."tblSalePreFactor" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSalePreFactorArticle" (
+  "SaleTypeDefineID" uuid,
+  "CommodityCodingID" uuid,
+  "AccountingCommodityCodeFormula" citext,
+  "AdditionsPercent" numeric(26,8) NOT NULL,
+  "OtherCount" numeric(26,8) NOT NULL,
+  "OtherCountTitle" citext,
+  "DiscountPercent" numeric(26,8) NOT NULL,
+  "ArticleAmount" bigint NOT NULL,
+  "SurplusageAmount" bigint NOT NULL,
+  "AdditionsAmount" bigint NOT NULL,
+  "FinalAmount" bigint NOT NULL,
+  "TaxAndToll" bigint NOT NULL,
+  "CommodityCodingID_COGS" uuid,
+  "CostOfGoodSold" bigint NOT NULL,
+  "ArticleDescription" citext,
+  "ArticleDescriptionPercent" citext,
+  "IsMultiPricing" boolean NOT NULL,
+  "PricingFormula" citext,
+  "TreasuryHeadingCoding" uuid,
+  "TreasuryCoding" uuid,
+  "Amount2" numeric(26,8),
+  "Fee2" numeric(26,8),
+  "ParameterAPercent" numeric(26,8) NOT NULL,
+  "ParameterBPercent" numeric(26,8) NOT NULL,
+  "ParameterCPercent" numeric(26,8) NOT NULL,
+  "ParameterDPercent" numeric(26,8) NOT NULL,
+  "ParameterEPercent" numeric(26,8) NOT NULL,
+  "ProductDiameter" numeric(26,8) NOT NULL,
+  "ProductWidth" numeric(26,8) NOT NULL,
+  "ProductLength" numeric(26,8) NOT NULL,
+  "ProductAmount" numeric(26,8) NOT NULL,
   "ID" uuid NOT NULL,
   "SalePreFactorID" uuid NOT NULL,
   "WareHouseID" uuid NOT NULL,
@@ -6651,9 +6776,19 @@ CREATE TABLE dbo."tblSalePreFactorOrArticle_Parameters" (
   "BaseParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
   "BaseParamValue" double precision NOT NULL,
   "BasePriorityCalculation" int NOT NULL,
+  "ProductIndexID" uuid,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSalePrice" (
+  "Date" bigint,
+  "Time" bigint,
+  "Message" citext,
+  "IsPublic" boolean,
+  "salEditState" tinyint,
+  "SalePriceCode" bigint,
+  "BuyFactorCode" bigint,
+  "CustomerID" uuid,
+  "Comments" citext,
   "ID" uuid NOT NULL,
   "Name" citext NOT NULL,
   "RowIndex" bigint NOT NULL,
@@ -6676,6 +6811,54 @@ CREATE TABLE dbo."tblSalePrice" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSalePriceArticle" (
+  "ProdCode" uuid,
+  "CustomerCode" citext,
+  "Vat" numeric(18,2),
+  "WholesaleStepID" uuid,
+  "ExhibitionId" uuid,
+  "ProductBuyerID" uuid,
+  "SaleTypeID" uuid,
+  "PriceID" uuid,
+  "ProductBuyerPriceID" uuid,
+  "ExchangeTypeId" uuid,
+  "ProductLuckyId" uuid,
+  "ArticleName" citext,
+  "ArticleModel" citext,
+  "BarCode" citext,
+  "PartCode" citext,
+  "Description" citext,
+  "Error" citext,
+  "Number" int NOT NULL,
+  "ChildCount" int NOT NULL,
+  "SalePriceType" int NOT NULL,
+  "ModifiedTime" bigint NOT NULL,
+  "Value" numeric(26,8) NOT NULL,
+  "Discount" numeric(26,8) NOT NULL,
+  "CustomerPercent" numeric(26,8) NOT NULL,
+  "IndividualToOfficePercent" numeric(26,8) NOT NULL,
+  "Percent200" numeric(26,8) NOT NULL,
+  "CostPrice" numeric(26,8) NOT NULL,
+  "ExchangeRate" numeric(26,8) NOT NULL,
+  "ExchangeRateWholesale" numeric(26,8) NOT NULL,
+  "IncrementExchangeRate" numeric(26,8) NOT NULL,
+  "IncrementExchangeRateWholesale" numeric(26,8) NOT NULL,
+  "SalePriceRecived" bigint NOT NULL,
+  "ConsumerPriceRecived" bigint NOT NULL,
+  "JewelryWage" bigint NOT NULL,
+  "ManufacturingFinalPrice" bigint NOT NULL,
+  "MantuggeBeforePrice" bigint NOT NULL,
+  "IsPercentForAllArticles" boolean NOT NULL,
+  "IsFinalPrice" boolean NOT NULL,
+  "IsPercentOfMaliat" boolean NOT NULL,
+  "IsUnDeleteable" boolean NOT NULL,
+  "MantuggeBeforePriceApplied" boolean NOT NULL,
+  "Price1" bigint NOT NULL,
+  "Price2" bigint NOT NULL,
+  "Price3" bigint NOT NULL,
+  "Price4" bigint NOT NULL,
+  "DiscountPercent" numeric(26,8) NOT NULL,
+  "Count" numeric(26,8) NOT NULL,
+  "ProductSaleID" uuid,
   "ID" uuid NOT NULL,
   "SalePriceID" uuid NOT NULL,
   "ProductID" uuid NOT NULL,
@@ -6714,6 +6897,8 @@ CREATE TABLE dbo."tblSalePrice_Rel_ProductBuyer" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSalePricing" (
+  "Status" boolean NOT NULL,
+  "IsGeneral" boolean,
   "ID" uuid NOT NULL,
   "ParentID" uuid,
   "CompanyID" uuid NOT NULL,
@@ -6782,6 +6967,7 @@ CREATE TABLE dbo."tblSaleRegionRelProductBuyer" (
   "ID" uuid NOT NULL,
   "ProductBuyerID" uuid NOT NULL,
   "SaleRegionID" uuid NOT NULL,
+  "OtherDistrictID" uuid,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleRegionsType" (
@@ -6805,9 +6991,9 @@ CREATE TABLE dbo."tblScale" (
 CREATE TABLE dbo."tblScaleProduct" (
   "ID" uuid NOT NULL,
   "ScaleID" uuid NOT NULL,
-  "DirectKey" int NOT NULL,
+  "DirectKey" int,
   "ProductName" citext,
-  "Price" bigint NOT NULL,
+  "Price" bigint,
   "Barcode" citext,
   "ProductID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -6973,6 +7159,30 @@ CREATE TABLE dbo."tblSubscriber" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblTaxCollectDetailForGuaranteeCompany" (
+  "InvoiceTaxId" citext,
+  "InvoiceRefTaxId" citext,
+  "InvoiceSerialNumber" citext,
+  "InvoiceSubject" int,
+  "InvoiceType" int,
+  "InvoicePattern" int,
+  "InvoiceSentState" int,
+  "InvoiceCreateDateTime" bigint,
+  "ContractRegistrationUniqueIdentifier" citext,
+  "GuaranteeInvoiceGroupType" tinyint NOT NULL,
+  "PieceGroupType" int NOT NULL,
+  "WageGroupType" int NOT NULL,
+  "ExternalGroupType" int NOT NULL,
+  "SelectedGuaranteeCompanies" citext,
+  "AlternativeDateTime" bigint,
+  "AlternativePieceName" citext,
+  "AlternativePieceTaxId" citext,
+  "AlternativePieceMeasurementTaxId" citext,
+  "AlternativeWageName" citext,
+  "AlternativeWageTaxId" citext,
+  "AlternativeWageMeasurementTaxId" citext,
+  "AlternativeExternalName" citext,
+  "AlternativeExternalTaxId" citext,
+  "AlternativeExternalMeasurementTaxId" citext,
   "AlternativeGuaranteeCompanyID" uuid NOT NULL,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")
@@ -7119,6 +7329,11 @@ CREATE TABLE dbo."tblValueReceipt" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblValueReceiptArticle" (
+  "CreateDate" bigint NOT NULL,
+  "CreatorUserID" uuid NOT NULL,
+  "ModifyDate" bigint NOT NULL,
+  "ModifierUserID" uuid,
+  "SaleFactorArticleId" uuid,
   "ID" uuid NOT NULL,
   "ValueReceiptID" uuid NOT NULL,
   "ProductSupplierID" uuid,
@@ -7145,6 +7360,7 @@ CREATE TABLE dbo."tblWageType" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblWareHouse" (
+  "IsGood" boolean,
   "ID" uuid NOT NULL,
   "CompanyID" uuid NOT NULL,
   "WareHouseTypeID" uuid NOT NULL,

@@ -375,7 +375,7 @@ namespace BLL
                     #region SetCashingPrices
                     // Only public price lists push final prices into the product price cache;
                     // parent articles are written before child articles.
-                    if ((salePrice.IsPublic))
+                    if ((salePrice.IsPublic == true))
                     {
                         try
                         {

@@ -8,17 +8,18 @@ namespace BLL.LINQ
 	/// <summary>
 	/// Further columns of dbo.tblSalePrice: the date, time and message of a price list the
 	/// automatic refresh stores, whether the list is public (its prices go to the products), its
-	/// edit state, codes, customer and comments.
+	/// edit state, codes, customer and comments. 006's mapping of the same table has none of
+	/// them, so they allow NULL: rows written through that mapping leave them empty.
 	/// </summary>
 	public partial class tblSalePrice
 	{
-		private long _Date;
-		private long _Time;
+		private System.Nullable<long> _Date;
+		private System.Nullable<long> _Time;
 		private string _Message;
-		private bool _IsPublic;
+		private System.Nullable<bool> _IsPublic;
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Date", DbType="BigInt NOT NULL")]
-		public long Date
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Date", DbType="BigInt")]
+		public System.Nullable<long> Date
 		{
 			get
 			{
@@ -35,8 +36,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Time", DbType="BigInt NOT NULL")]
-		public long Time
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Time", DbType="BigInt")]
+		public System.Nullable<long> Time
 		{
 			get
 			{
@@ -71,8 +72,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsPublic", DbType="Bit NOT NULL")]
-		public bool IsPublic
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsPublic", DbType="Bit")]
+		public System.Nullable<bool> IsPublic
 		{
 			get
 			{
@@ -89,14 +90,14 @@ namespace BLL.LINQ
 			}
 		}
 
-		private byte _salEditState;
+		private System.Nullable<byte> _salEditState;
 		private System.Nullable<long> _SalePriceCode;
 		private System.Nullable<long> _BuyFactorCode;
 		private System.Nullable<System.Guid> _CustomerID;
 		private string _Comments;
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_salEditState", DbType="TinyInt NOT NULL")]
-		public byte salEditState
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_salEditState", DbType="TinyInt")]
+		public System.Nullable<byte> salEditState
 		{
 			get
 			{
