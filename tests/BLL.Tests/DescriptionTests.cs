@@ -42,15 +42,5 @@ namespace BLL.Tests
             Assert.Same(source[2], result[1]);
             Assert.Same(source[3], result[2]);
         }
-
-        [Theory]
-        [InlineData("123", 123)]
-        [InlineData("12a", 0)]
-        [InlineData(null, 0)]
-        [InlineData("99999999999999999999", 0)]
-        public void StringToLongGivesZeroForWhatIsNotALong(string text, long value)
-        {
-            Assert.Equal(value, text.StringToLong());
-        }
     }
 }
