@@ -62,6 +62,27 @@ namespace BLL.Tests
             Assert.Equal(EnumErrorCode.InvalidStaticParameterACoding, errors.Single().Error);
         }
 
+        // Without onlyThis the invoice's cash receipt follows: the fund is debited and the payer
+        // credited, the receipt's rows naming the invoice.
+        [Fact]
+        public void SaleInvoiceCashReceiptRowsFollowTheSale()
+        {
+            var factor = Factor(complimentary: false);
+            Guid fund = Guid.NewGuid();
+            var cash = new tblCashReceived { Bed_CodingID = fund, ReceivedNumber = "8", Description = "صندوق" };
+            cash.tblCashReceivedArticles.Add(new tblCashReceivedArticle { Bes_Price = 5700, tblCoding = new tblCoding { ID = Buyer, Name = "Ali" } });
+            factor.tblCashReceived = cash;
+
+            var rows = NewSaleFactor.ConvertToDocumentArticles(factor, DocumentId, out var errors, null, null, null, null, null,
+                null, null, null, null, null, null);
+
+            Assert.Empty(errors);
+            Assert.Equal(6, rows.Count);
+            Assert.Equal(new[] { fund, Buyer }, rows.Skip(4).Select(r => r.CodingID));
+            Assert.Equal(new long[] { 5700, 0 }, rows.Skip(4).Select(r => r.Bed));
+            Assert.Equal("صندوق: دریافت وجه نقد به همراه فاکتور فروش طبق فاکتور Ali شماره 12 شماره 8 ", rows[4].Description);
+        }
+
         private static tblSaleFactorReturnFromSale Return(Guid? bedCodingId)
         {
             var factor = new tblSaleFactorReturnFromSale
