@@ -83,6 +83,28 @@ namespace BLL.Tests
             Assert.Equal("صندوق: دریافت وجه نقد به همراه فاکتور فروش طبق فاکتور Ali شماره 12 شماره 8 ", rows[4].Description);
         }
 
+        // The stock issue of an invoice: a row per invoice row in the row's (else the invoice's)
+        // warehouse, priced at the product's cost price or at the invoice's fee with parameters.
+        [Fact]
+        public void SaleInvoiceStockIssueRowsAtCostOrFee()
+        {
+            Guid store = Guid.NewGuid(), shelf = Guid.NewGuid();
+            var factor = new tblSaleFactor { WareHouseID = store };
+            factor.tblSaleFactorArticles.Add(new tblSaleFactorArticle
+                { RowIndex = 2, OrderQuantity = 1.5m, UnitPrice = 1000, CostAmountWithUsingParameters = 1400, WareHouseID = shelf, tblProduct = new tblProduct { CostPrice = 801 } });
+            factor.tblSaleFactorArticles.Add(new tblSaleFactorArticle
+                { RowIndex = 1, OrderQuantity = 2, UnitPrice = 300, CostAmountWithUsingParameters = 600, tblProduct = new tblProduct { CostPrice = 250 } });
+
+            var atCost = NewSaleFactor.ConvertToProductValueBuyArticle(factor, true);
+            Assert.Equal(new[] { store, shelf }, atCost.Select(r => r.WareHouseID.Value));
+            Assert.Equal(new long[] { 500, 1202 }, atCost.Select(r => r.CostAmount));
+            Assert.Equal(new decimal[] { 300, 1000 }, atCost.Select(r => r.UnitSalePrice));
+
+            var atFee = NewSaleFactor.ConvertToProductValueBuyArticle(factor, false);
+            Assert.Equal(new long[] { 600, 1400 }, atFee.Select(r => r.CostAmount));
+            Assert.Equal(new decimal[] { 300, 1000 }, atFee.Select(r => r.UnitPrice));
+        }
+
         private static tblSaleFactorReturnFromSale Return(Guid? bedCodingId)
         {
             var factor = new tblSaleFactorReturnFromSale
