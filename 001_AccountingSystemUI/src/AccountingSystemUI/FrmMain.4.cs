@@ -345,7 +345,7 @@ namespace AccountingSystemUI
                     var clientService = Program.GetClientService();
                     // The server identifies the session by database ID, user name and machine
                     // name. The same user on another machine or database is a separate session.
-                    clientService.Logout(QuasazoDataBaseSwitching.Instance.GetCurrentDataBaseInfo().DataBaseID, CommonMethods.LogedInUser.UserName, Environment.MachineName);
+                    clientService.Logout(QuasazoDataBaseSwitching.Instance.CurrentDataBaseInfo.DataBaseID, CommonMethods.LogedInUser.UserName, Environment.MachineName);
                 }
                 catch (Exception ex)
                 {

@@ -252,7 +252,7 @@ namespace AccountingSystemUI
                                     else if (guidOperation == new Guid(CommonMethodsMenu.FrmAlarmList)) btn.ItemShortcut = new BarShortcut(CommonMethods.StringToKeys("CTRL+A"));
                                     else
                                     {
-                                        var s = CommonMethods.Settings.SingleOrDefault(p => p.Key == expItem.Key);
+                                        var s = CommonMethods.Settings.SingleOrDefault(p => p.Caption == expItem.Key);
                                         if (s != null) btn.ItemShortcut = new BarShortcut(CommonMethods.StringToKeys(s.Value));
                                     }
                                 }

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using BLL.AuxClasses;
-using BLL.AuxClasses.Inventory.Product;
 using BLL.CustomClass;
 using static AccountingSystemUI.Messages;
 using MessageBox = System.Windows.Forms.MessageBox;
