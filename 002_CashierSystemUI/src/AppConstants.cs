@@ -16,4 +16,22 @@ namespace CashierSystemUI
     {
         public const string Error = "Error";
     }
+
+    /// <summary>
+    /// Operations that let a user change the docked invoice's warehouse and customer (HButton.OperationInForm). Their ids
+    /// in the central database are not in the repository; these are the program's own, so until a user's group is given
+    /// them the two pickers stay locked on the branch's warehouse and customer.
+    /// </summary>
+    public static class ApplicationConstatnt
+    {
+        public const string ComboSaleFactor = "6f0d2a3e-41b7-4c5e-9a18-2d7c3b9e5f01";
+        public const string ComboSaleFactorBuyerAccess = "a84c1e27-93d5-4b6f-8e02-5c1f7d3a9b42";
+    }
+
+    /// <summary>The titles of a printed invoice: the first print and a copy.</summary>
+    public static class Constants
+    {
+        public const string Print = "اصل";
+        public const string Copy = "المثنی";
+    }
 }

@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
         public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
+        /// <summary>allowHtmlText (formatted text) has no plain counterpart: the text is shown as it is.</summary>
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, DefaultBoolean allowHtmlText) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
     }
 
     /// <summary>A running marquee bar with its title text above it.</summary>

@@ -339,7 +339,7 @@ namespace CashierSystemUI.Controls
                     // while the grid is read-only.
                     SaveRow(row);
 
-                    if (ParentFactorForm is FrmFactorRestaurant)
+                    if (ParentFactorForm?.GetType().Name == "FrmFactorRestaurant")
                     {
                         var s = Task.Factory.StartNew(RefreshParameterInfoGrid);
                     }
@@ -521,7 +521,7 @@ namespace CashierSystemUI.Controls
 
                     // Restaurant forms refresh the parameter summary on a background task. Other
                     // forms refresh it on the calling thread.
-                    if (ParentFactorForm is FrmFactorRestaurant)
+                    if (ParentFactorForm?.GetType().Name == "FrmFactorRestaurant")
                     {
                         await Task.Factory.StartNew(() => { ParentFactorForm?.UpdateParameterInfoGrid(); });
                     }
@@ -1437,7 +1437,7 @@ namespace CashierSystemUI.Controls
         {
             // The selector popup is shown when the setting asks for it and always on touch forms.
             // Otherwise focus goes to the parent's product panel and grid.
-            if (Settings.Default.ShowProductListForSelect || ParentFactorForm is FrmFactorTouch)
+            if (Settings.Default.ShowProductListForSelect || ParentFactorForm?.GetType().Name == "FrmFactorTouch")
             {
                 if (ParentFactorForm == null)
                 {

@@ -56,6 +56,15 @@ namespace CashierSystemUI.Controls
 
         public tblSaleFactorArticle TblSaleFactorArticle { get; set; }
 
+        /// <summary>The docked invoice prints the rows not marked Deleted; a row removed from an invoice leaves its list.</summary>
+        public System.Data.DataRowState RowState { get; set; } = System.Data.DataRowState.Unchanged;
+
+        /// <summary>
+        /// The stock left for the row while invoices are held (the docked invoice refuses to submit below zero unless
+        /// CanUseInvalidFee). The local database keeps no held stock, so nothing lowers it.
+        /// </summary>
+        public double InventroyForTempHoldAllowMinus { get; set; }
+
         public Guid Id
         {
             get => TblSaleFactorArticle.ID;

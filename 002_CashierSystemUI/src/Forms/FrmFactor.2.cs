@@ -84,7 +84,7 @@ namespace CashierSystemUI.Forms
                 productGridView.RestoreLayoutFromXml(gridProductFileName);
 
             // ThemeValues may be null, and then the panel keeps its default colours.
-            var color = CurrentState.ThemeValues?.FirstOrDefault(p => p.Type == (int)ThemeColori.BasInfoPanel);
+            var color = CurrentState.ThemeValues?.FirstOrDefault(p => p.Type == (int)ThemeElementEnum.BaseInfoPanelColor);
 
             if (color != null)
             {
@@ -96,7 +96,7 @@ namespace CashierSystemUI.Forms
                     PanelBaseInfo.Appearance.BackColor2 = color.Color2;
             }
 
-            var color2 = CurrentState.ThemeValues?.FirstOrDefault(p => p.Type == (int)ThemeColori.MemoEdit);
+            var color2 = CurrentState.ThemeValues?.FirstOrDefault(p => p.Type == (int)ThemeElementEnum.MemoEditColor);
 
             if (color2 != null)
             {

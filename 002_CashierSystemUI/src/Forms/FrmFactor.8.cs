@@ -42,7 +42,7 @@ public partial class FrmFactor : HForm, IFactorForm
 	private async void ReturnFactorToEdit()
 	{
 		// The service marks the invoice temporary again before the grid is opened for editing.
-		await _saleFactorService.ChangeTemoraryState(FocusedPanel.SaleFactor.ID, isTemporary: true);
+		await _saleFactorService.ChangeTemoraryState(FocusedPanel.SaleFactor.ID, state: true);
 		FocusedPanel.Grid.AddNewRow();
 		FocusedPanel.EditMode = ControlLibrary.Utilities.Enums.EditMode.Edit;
 		await SetMode();
@@ -167,7 +167,7 @@ public partial class FrmFactor : HForm, IFactorForm
 	private async void PrintAndLogHistory()
 	{
 		Print();
-		await _cashierHistoryService.Add(CurrentState.User.ID, CashierActivityType.Factor_Printed, FocusedPanel.SaleFactor.ID, Environment.MachineName);
+		await _cashierHistoryService.Add(CurrentState.User.ID, CashierActivityType.Print, FocusedPanel.SaleFactor.ID, Environment.MachineName);
 	}
 
 	private async void ForceUpdateData()

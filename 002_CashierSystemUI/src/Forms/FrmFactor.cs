@@ -24,6 +24,7 @@ using System.Net.Http;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
+using RowState = System.Data.DataRowState;
 
 #endregion
 
@@ -196,7 +197,7 @@ namespace CashierSystemUI.Forms
             // counted twice.
             var assigns = FocusedPanel.SaleFactor.tblSaleFactorOrArticle_Parameters.Where(p => !p.SaleFactorArticleID.HasValue).Select(p => p.tblSaleParametersAssign).ToList();
             assigns.AddRange(_saleParametersAssignService.GetAllAvailableFactorParameters(FocusedPanel.SaleFactor)
-                .Where(p => assigns.All(g => g.ParameterID != p.ParameterID)));
+                .Where(p => assigns.All(g => g.SaleParametersID != p.SaleParametersID)));
             var maxPriority = _saleParametersAssignService.MaxParameterCalcPriority();
          
 

@@ -8,5 +8,7 @@ namespace CashierSystemUI.Properties
         internal static string Message_CheckLicense => ResourceManager.GetString(nameof(Message_CheckLicense), resourceCulture);
         internal static string Message_Branch => ResourceManager.GetString(nameof(Message_Branch), resourceCulture);
         internal static string Message_BranchNotExist => ResourceManager.GetString(nameof(Message_BranchNotExist), resourceCulture);
+        internal static string FactorRegisterNotSuccessful => ResourceManager.GetString(nameof(FactorRegisterNotSuccessful), resourceCulture);
+        internal static string RegisterationFailed => ResourceManager.GetString(nameof(RegisterationFailed), resourceCulture);
     }
 }

@@ -41,6 +41,19 @@ namespace CommonUtilities.Enums
         TotalPos,
         TotalGiftCard,
         TotalPay,
-        DeliveryTime
+        DeliveryTime,
+        // The docked invoice screen's (FrmFactor) names for its printed values.
+        CompanyName,
+        PrintDate,
+        PrintTime,
+        CompanyAddress,
+        CompanyTel,
+        PrintValueAdded,
+        PrintDescription,
+        SumOfPrice,
+        Surplage,
+        Deducate,
+        SumOfFactor,
+        PrintTitle
     }
 }

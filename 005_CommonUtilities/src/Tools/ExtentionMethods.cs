@@ -195,7 +195,7 @@ namespace CommonUtilities.Tools
 
         #region Data Table
 
-        public static DataTable ToDataTable<T>(this IEnumerable<T> data, Attribute[] filterAttributes = null)
+        public static DataTable ToDataTable<T>(this IEnumerable<T> data, params Attribute[] filterAttributes)
         {
             // Columns come from the static type T, not from each item's runtime type. The optional
             // attributes narrow which properties become columns.

@@ -88,6 +88,16 @@ namespace ElroTra.Entities
         public long SalePrice { get; set; }
         public long ConsumerPrice { get; set; }
         public long WholeSalePrice { get; set; }
+        // The product list of the docked invoice screen (FrmFactor) works out a tax value and a total from a buy price and a
+        // tax percent. The local database keeps neither (the central tblProduct has BuyPrice), so they are not stored here.
+        [NotMapped]
+        public long BuyPrice { get; set; }
+        [NotMapped]
+        public double TaxPercent { get; set; }
+        [NotMapped]
+        public long? TaxValue { get; set; }
+        [NotMapped]
+        public string TotalValue { get; set; }
         public byte[] Image { get; set; }
         public bool UseParameterA { get; set; }
         public bool UseParameterB { get; set; }

@@ -41,6 +41,9 @@ namespace ElroTra.Entities
         [StringLength(50)]
         [Required]
         public string LastName { get; set; }
+        /// <summary>Name and last name, as the docked invoice screen shows the buyer in its customer picker.</summary>
+        [NotMapped]
+        public string FullName => (Name + " " + LastName).Trim();
         [StringLength(50)]
         [Required]
         public string Code { get; set; }

@@ -23,6 +23,9 @@ namespace ElroTra.Entities
         public Guid ID { get; set; }
         [StringLength(50),Required]
         public String Name { set; get; }
+        /// <summary>The name the docked invoice screen shows in its warehouse picker.</summary>
+        [NotMapped]
+        public string FullName => Name;
         public virtual ICollection<tblSaleFactor> tblSaleFactors { get; set; }
         public virtual ICollection<tblSaleFactorArticle> tblSaleFactorArticles { get; set; }
         public virtual ICollection<tblSaleFactorReturnFromSale> tblSaleFactorReturnFromSales { get; set; }

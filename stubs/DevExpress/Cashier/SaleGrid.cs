@@ -197,6 +197,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
 
+        /// <summary>Whether the view shows that its rows are loading (kept; the plain grid draws no loading panel).</summary>
+        public bool LoadingPanelVisible { get; set; }
+
         /// <summary>The control editing the focused cell (null when no cell is being edited).</summary>
         public Control ActiveEditor => GridControl?.EditingControl;
 
