@@ -137,15 +137,12 @@ namespace CashierSystemUI.Forms
 
         private void RemoveTab(FactorDockPanel panel)
         {
+            FocusedPanel = null;
             tabbedView1.BeginUpdate();
             hDockManager1.RootPanels.Remove(panel);
             tabbedView1.RemoveDocument(panel);
             Controls.Remove(panel);
             tabbedView1.EndUpdate();
-            FocusedPanel = null;
-            var next = tabbedView1.ActiveDocument?.Control as FactorDockPanel;
-            if (next != null)
-                TabbedView1_DocumentActivated(tabbedView1, new DocumentEventArgs(tabbedView1.ActiveDocument));
         }
 
         private void TabbedView1_DocumentActivated(object sender, DocumentEventArgs e)
@@ -153,6 +150,9 @@ namespace CashierSystemUI.Forms
             FocusedPanel = e.Document.Control as FactorDockPanel;
             if (FocusedPanel == null)
                 return;
+            // A tab removed (a saved or deleted invoice) leaves the form.
+            foreach (var removed in Controls.OfType<FactorDockPanel>().Except(FactorPanels).ToList())
+                Controls.Remove(removed);
             FocusedPanel.BringToFront();
             UpdateFormControls(FocusedPanel.SaleFactor, FocusedPanel.EditMode);
         }

@@ -49,7 +49,19 @@ namespace CashierSystemUI.Forms
 
         public List<tblProduct> DataSourceProduct { get; set; }
 
-        public FactorDockPanel FocusedPanel { get => _focusedPanel; set => _focusedPanel = value; }
+        public FactorDockPanel FocusedPanel
+        {
+            get => _focusedPanel;
+            set
+            {
+                // As in FrmFactorRestaurant: only the focused invoice's grid handles its rows' changes (prices, totals).
+                if (_focusedPanel?.Grid != null)
+                    SaleFactorDisplayArticle.PropertyValueChanged -= _focusedPanel.Grid.SaleFactorDisplayArticleOnPropertyValueChanged;
+                _focusedPanel = value;
+                if (_focusedPanel?.Grid != null)
+                    SaleFactorDisplayArticle.PropertyValueChanged += _focusedPanel.Grid.SaleFactorDisplayArticleOnPropertyValueChanged;
+            }
+        }
 
         public int GetNextGroupIndex() => FactorFormRules.NextGroupIndex(FocusedPanel?.Grid?.DataSource);
 

@@ -158,6 +158,9 @@ namespace CashierSystemUI.Forms
         /// <summary>One button per screen the configuration turns on, and the settings screens.</summary>
         private void AddScreens()
         {
+            // The sale screens Config.json turns on (FrmConfigWizard writes its flags).
+            if (CashierConfigAux.Config.MainFactor)
+                AddScreen("صدور فاکتور فروش", () => new FrmFactor());
             AddScreen("مدیریت تم", () => new FrmThemeManager());
             AddScreen("تنظیمات اتصال", () => new FrmConfigWizard(false));
         }

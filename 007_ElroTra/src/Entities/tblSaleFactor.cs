@@ -79,16 +79,16 @@ namespace ElroTra.Entities
         /// value.
         /// </summary>
         [StringLength(200)]
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string CustomerDescription { get; set; }
         public int DeliveryDate { get; set; }
 
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string DeliveryLocation { get; set; }
         public bool IsActive { get; set; }
         public long InsertedDateTime { get; set; }
         public long ModifiedDateTime { get; set; }
-        [Required]
+        [Required(AllowEmptyStrings = true)]
         public string Description { get; set; }
         /// <summary>
         /// SummaryType is a byte, so it holds 0 to 255.

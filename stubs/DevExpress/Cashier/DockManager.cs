@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars.Docking.DockManager and DevExpress.XtraBars.Docking2010 (DocumentManager, TabbedView):
 // dock panels stay plain panels of the form; the manager keeps their list and the one last entered, and saves and
-// restores their sizes and visibility as XML. A tabbed view keeps its documents and raises activation and closing.
+// restores their sizes and visibility as XML. A tabbed view keeps its documents and raises activation (at the end of an
+// update for a document activated during it) and closing.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -126,6 +127,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
     public abstract class BaseView : Component, ISupportInitialize
     {
         private int updating;
+        private BaseDocument activeBeforeUpdate;
         public List<BaseDocument> Documents { get; } = new List<BaseDocument>();
         public BaseDocument ActiveDocument { get; private set; }
         public event DocumentEventHandler DocumentActivated;
@@ -170,8 +172,17 @@ namespace DevExpress.XtraBars.Docking2010.Views
             }
         }
 
-        public void BeginUpdate() => updating++;
-        public void EndUpdate() => updating--;
+        public void BeginUpdate()
+        {
+            if (updating++ == 0) activeBeforeUpdate = ActiveDocument;
+        }
+
+        /// <summary>A document that became the active one during the update is announced at its end.</summary>
+        public void EndUpdate()
+        {
+            if (--updating == 0 && ActiveDocument != null && ActiveDocument != activeBeforeUpdate)
+                DocumentActivated?.Invoke(this, new DocumentEventArgs(ActiveDocument));
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
