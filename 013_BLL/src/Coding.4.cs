@@ -78,9 +78,8 @@ namespace BLL
         {
             List<ErrorCode> errorCodes = new List<ErrorCode>();
             bank = bank ?? DB.DataBase;
-            // Only the fixed groups whose staff-salary, auxiliary and production flags all match
-            // the company's settings are created.
-            foreach (FixGroupCoding x in lstGrooup.Where(q => q.StaffSalary == financialYear.tblCompany.IntegratedStaffSalary && q.DoYouChooseTheAuxiliary == financialYear.tblCompany.AuxilaryActivate && q.DoYouHaveTheProductionProcess == financialYear.tblCompany.ProductivityActivate))
+            // Every fixed group is created.
+            foreach (FixGroupCoding x in lstGrooup)
             {
 
                 errorCodes.AddRange(InsertGroup(x.ID, financialYear, x.Name, bank, guidCodingLevel));
@@ -114,7 +113,7 @@ namespace BLL
             var Separator = _tblFinancialYear.tblCompany.CodingSeparator;
             // The code is compared and stored without ItemSeparator and in lower case, so the
             // duplicate check ignores case.
-            string _FullCodingCode = FullCodingCode.Replace(ItemSeparator, "").ToLower();
+            string _FullCodingCode = FullCodingCode.Replace(CodingCodeDefine.CodingCodeSeperator, "").ToLower();
             if (Select(q => q.FullCodingCode == _FullCodingCode && q.ID != ID, _tblFinancialYear, _DataBaseDataContext).Count() != 0)
                 errorCodes.Add(new ErrorCode(EnumErrorCode.FullCodingAlreadyExist));
             var codes = _FullCodingCode.Split(Separator);

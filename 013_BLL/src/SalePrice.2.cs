@@ -248,7 +248,7 @@ namespace BLL
 
                     // Single throws unless exactly one active general customer group exists; only
                     // customers whose buyer end date is missing or already past are kept.
-                    var customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblCustomerGroups
+                    var customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblProductBuyerGroups
                         .Single(p => p.Status && (p.IsGeneral ?? false)).ID, null, null, null, null, null, true, index, count)
                         .Where(p => p.ProductBuyerMaxDate == null || (p.ProductBuyerMaxDate != null && p.ProductBuyerMaxDate < DateTime.Now.Date)).ToList();
                     // Empty pages are skipped until customers appear or index passes the product
@@ -256,12 +256,12 @@ namespace BLL
                     while (index < DB.DataBase.tblProducts.Count() && !customers.Any())
                     {
                         index += count;
-                        customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblCustomerGroups
+                        customers = DB.DataBase.spCustomers("", 2, -1, DB.DataBase.tblProductBuyerGroups
                         .Single(p => p.Status && (p.IsGeneral ?? false)).ID, null, null, null, null, null, true, index, count)
                         .Where(p => p.ProductBuyerMaxDate == null || (p.ProductBuyerMaxDate != null && p.ProductBuyerMaxDate < DateTime.Now.Date)).ToList();
                     }
 
-                    var exhibitions = DB.DataBase.spSelectExhibition(null, false, BLL.tblSetting.Setting.DefaultExhibitionID).ToList();
+                    var exhibitions = DB.DataBase.spSelectExhibition(null, false, tblSetting.Setting.DefaultExhibitionID).ToList();
 
                     var largest = Task.Run(() => customers.Max(p => p.CustomerCode));
                     var results = new System.Collections.Generic.List<Models.CustomerModel>();
@@ -275,13 +275,13 @@ namespace BLL
                             // The two branches differ only in the last argument, which follows
                             // whether the external service flag is active.
                             results = await Task.Run(async () => await BaseServiceCollection.SupplierServices.GetPriceList(customers.Select(p => p.ID.ToString()).ToList(), 2, exhibitions.First().ID.ToString(),
-                                DB.DataBase.tblPriceLists.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
+                                DB.DataBase.tblSalePricings.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
                                 new List<GetPriceResponseReceiveModel>(), false, null, null, true));
                         }
                         else
                         {
                             results = await Task.Run(async () => await BaseServiceCollection.SupplierServices.GetPriceList(customers.Select(p => p.ID.ToString()).ToList(), 2, exhibitions.First().ID.ToString(),
-                                DB.DataBase.tblPriceLists.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
+                                DB.DataBase.tblSalePricings.Single(p => p.Status && (p.IsGeneral ?? false)).ID.ToString(), null,
                                 new List<GetPriceResponseReceiveModel>(), false, null, null, false));
                         }
                         if (results == null || !results.Any())
@@ -357,13 +357,13 @@ namespace BLL
                 // insert to exhibition
 
 
-                var insertExhibitionErrors = InsertIntotblSalePrice_Rel_Exhibition(exhibitions, salePrice, bank);
+                var insertExhibitionErrors = InsertTotblSalePrice_Rel_Exhibition(exhibitions, salePrice, bank);
                 errorList.AddRange(insertExhibitionErrors);
 
 
                 // transfer productBuyers
 
-                var insertPropductBuyers = InsertIntotblSalePrice_Rel_ProductBuyers(productBuyers, salePrice.ID, bank);
+                var insertPropductBuyers = InsertTotblSalePrice_Rel_ProductBuyer(productBuyers, salePrice, bank);
                 errorList.AddRange(insertPropductBuyers);
 
 
@@ -462,7 +462,7 @@ namespace BLL
             }
             if (!errorList.Any())
             {
-                var checkarticles = EditArticles(articlesToEdit, bank);
+                var checkarticles = UpdateArticles(articlesToEdit, user, false, bank);
                 errorList.AddRange(checkarticles.Where(p => p.Exception != "IDN"));
             }
             #endregion
@@ -476,7 +476,7 @@ namespace BLL
                                                                       p.ExhibitionID == exhibition.ID))
                     continue;
                 if (!errorList.Any())
-                    errorList.AddRange(InsertIntotblSalePrice_Rel_Exhibition(new List<LINQ.SpSelectExhibitionResult>() { exhibition }, salePrice, bank));
+                    errorList.AddRange(InsertTotblSalePrice_Rel_Exhibition(new List<LINQ.SpSelectExhibitionResult>() { exhibition }, salePrice, bank));
             }
             
             // Links to exhibitions no longer in the passed list are removed.
@@ -485,7 +485,7 @@ namespace BLL
             #endregion
 
             #region Edit ProductBuyers
-            errorList.AddRange(InsertIntotblSalePrice_Rel_ProductBuyers(productBuyers, salePrice.ID, bank));
+            errorList.AddRange(InsertTotblSalePrice_Rel_ProductBuyer(productBuyers, salePrice, bank));
             // Buyer links not in the new list are removed after the new ones are inserted.
             var deletePb = bank.tblSalePrice_Rel_ProductBuyers.Where(p => p.SalePriceID == salePrice.ID && !productBuyers.Any(a => a.ID == p.ProductBuyerID)).ToList();
             errorList.AddRange(DeleteFromtblSalePrice_Rel_ProductBuyer(deletePb, salePrice, bank));

@@ -168,23 +168,23 @@ namespace BLL
 
                         lstError.AddRange(Document.Update
                         (
-                            documentId: document.ID,
-                            documentStatusId: document.DocumentStatusID,
-                            financialYear: financialYear,
-                            documentTypeId: document.DocumentTypeID,
-                            modifiedByUserId: document.ModifiedByUserID,
-                            rowIndex: ref rowIndex,
-                            fixRowIndex: ref fixRowIndex,
-                            description: document.Description,
-                            documentDate: document.DocumentDate,
-                            sumBed: document.SumBed,
-                            sumBes: document.SumBes,
-                            isActive: document.IsActive,
-                            documentArticles: document.tblDocumentArticles.ToList(),
-                            documentPatternId: document.DocumentPatternID,
-                            controlDateToExportSubSystemToDocument: BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck,
-                            db: db,
-                            allItems: allItems, summaryType: (BLLCommon.EnumList.SummaryType)valueReceipt.SummaryType
+                            document.ID,
+                            document.DocumentStatusID,
+                            financialYear,
+                            document.DocumentTypeID,
+                            document.ModifiedByUserID,
+                            ref rowIndex,
+                            ref fixRowIndex,
+                            document.Description,
+                            document.DocumentDate,
+                            document.SumBed,
+                            document.SumBes,
+                            document.IsActive,
+                            document.tblDocumentArticles.ToList(),
+                            document.DocumentPatternID,
+                            BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck,
+                            db,
+                            allItems, (BLLCommon.EnumList.SummaryType)valueReceipt.SummaryType
                         ));
                     }
                 }
@@ -194,15 +194,15 @@ namespace BLL
                 if (!lstError.Any())
                 {
                     Inventory.Delete(
-                        subsystemId: tblValueReceipt.ID,
-                        subsystemProducts: itemsToBeRemove
+                        subsystemID: tblValueReceipt.ID,
+                        productIds: itemsToBeRemove
                             .Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID))
                             .ToList());
 
                     Inventory.InsertOrUpdate(new InventoryModel
                     {
                         SubsystemId = valueReceipt.ID,
-                        SubsystemType = (int)EnumSubsystemType.ValueReceipt
+                        SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ValueReceiptInWareHouseHandling
                     });
 
                     if (isWooCommerceChangeInventoryToSite)
@@ -296,7 +296,7 @@ namespace BLL
 
                 if (!lstError.Any())
                 {
-                    Inventory.Delete(subsystemId: valueReceipt.ID, subsystemProducts: subsystemProducts);
+                    Inventory.Delete(subsystemID: valueReceipt.ID, productIds: subsystemProducts);
                 }
             }
             catch (Exception ex)
