@@ -4,6 +4,7 @@
 // FrmFactor.7's earlier Load (the held invoices reopened). The buttons run the jobs of FrmFactor.8.cs.
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -104,14 +105,36 @@ namespace CashierSystemUI.Forms
         {
             var temporaries = await _saleFactorService.GetTemporaries(CurrentState.User.ID, CurrentState.CurrentDate);
             foreach (var factor in temporaries)
-                AddNewTab(await _saleFactorService.GetFactorById(factor.ID, CurrentState.CurrentDate) ?? factor, EditMode.Edit);
+                AddNewTab(await CompleteFactor(factor), EditMode.Edit);
             if (temporaries.Count > 0)
                 return;
             var last = await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
             if (last != null)
-                AddNewTab(last, EditMode.View);
+                AddNewTab(await CompleteFactor(last), EditMode.View);
             else
                 CreateNewFactor();
+        }
+
+        /// <summary>The invoice with its rows, their products and prices, its parameters and its settlement, for a tab to show.</summary>
+        private static async Task<tblSaleFactor> CompleteFactor(tblSaleFactor factor)
+        {
+            // The services hand back the invoice alone, from a context already closed (SaleFactorService.6's loader of the
+            // whole invoice is another generation, left out of 015).
+            // One query a level: the context ties the rows, their parameters and the invoice's parameters to the invoice.
+            using (var db = new DataLayer.Context.CashierDataContext())
+            {
+                db.Configuration.ProxyCreationEnabled = false;
+                var complete = (await db.SaleFactors.Include(x => x.tblSaleFactor_Rel_PointOfSales).Include(x => x.tblCashReceived)
+                    .Where(x => x.ID == factor.ID).ToListAsync()).FirstOrDefault();
+                if (complete == null)
+                    return factor;
+                await db.SaleFactorArticles.Where(x => x.SaleFactorID == factor.ID)
+                    .Include(x => x.tblProduct.tblProductCashingPrices).Include(x => x.tblProduct.tblMeasurementUnitOfProduct)
+                    .Include(x => x.tblMeasurementUnitOfProduct).LoadAsync();
+                await db.SaleFactorOrArticle_Parameters.Where(x => x.SaleFactorID == factor.ID)
+                    .Include(x => x.tblSaleParametersAssign.tblSaleParameter.tblSaleParametersConditionArticles).LoadAsync();
+                return complete;
+            }
         }
 
         /// <summary>Opens the invoice in a tab of its own (or shows the tab that holds it) and focuses it.</summary>
@@ -189,7 +212,7 @@ namespace CashierSystemUI.Forms
         }
 
         /// <summary>A saved invoice is shown; a held one is opened for editing.</summary>
-        private void ShowFactor(tblSaleFactor factor) => AddNewTab(factor, factor.IsTemporary ? EditMode.Edit : EditMode.View);
+        private async void ShowFactor(tblSaleFactor factor) => AddNewTab(await CompleteFactor(factor), factor.IsTemporary ? EditMode.Edit : EditMode.View);
 
         private void IndexNavigatorOnBtnUpClicked(object sender, EventArgs e) => btnNext_Click(sender, e);
 
