@@ -141,15 +141,15 @@ namespace BLL
                                 .GroupBy(a => new { a.sfa.ProductID, a.sfa.MeasurementUnitOfProductID }, a => a.sfa).Select(q => new tblValueReceiptArticle
                                 {
                                     ID = System.Guid.NewGuid(),
-                                    ArticleID = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
+                                    RowIndex = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
                                     CreateDate = clearing.CreateDateTime,
                                     CreatorUserID = clearing.CreatorUserID.Value,
                                     ModifyDate = clearing.CreateDateTime,
                                     ModifierUserID = clearing.ModifierUserID,
-                                    UnitPrice = 0,
+                                    Fee = 0,
                                     ValueReceiptID = valueReceipt.ID,
                                     ProductID = q.Key.ProductID,
-                                    MeasurementUnitOfProductID = q.Key.MeasurementUnitOfProductID,
+                                    MeasurementID = q.Key.MeasurementUnitOfProductID,
                                     SaleFactorArticleId = q.First().ID
                                 }));
                     // The receipt id is stored on the clearing only after this insert call
@@ -172,7 +172,7 @@ namespace BLL
                     //صفر کردن رسید قبلی جهت حذف رسید قبلی
                     bank.SubmitChanges();
                     //حذف رسید قبلی
-                    ValueReceipt.DeleteInRialRelatedToItSelfReturn_ForExhibitorClearing(ValueReceiptIDTemp.Value, false, bank);
+                    ValueReceipt.DeleteInRialRelatedToItSelf_ForExhibitorClearing(ValueReceiptIDTemp.Value, false, bank);
                 }
                 // With no returns in the range, the old return receipt is only removed.
                 if (saleFactorReturnFromSaleArticles.Any())
@@ -198,21 +198,21 @@ namespace BLL
                                 .GroupBy(a => new { a.sfa.ProductID, a.sfa.MeasurementUnitOfProductID }, a => a.sfa).Select(q => new tblValueReceiptArticle
                                 {
                                     ID = System.Guid.NewGuid(),
-                                    ArticleID = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
+                                    RowIndex = rowIndex++, //توجه: ایندکس ثابت برای آیتم حواله جهت عدم اختلاف با مانده موجودی
                                     CreateDate = clearing.CreateDateTime,
                                     CreatorUserID = clearing.CreatorUserID.Value,
                                     ModifyDate = clearing.CreateDateTime,
                                     ModifierUserID = clearing.ModifierUserID,
-                                    UnitPrice = 0,
+                                    Fee = 0,
                                     ValueReceiptID = valueReceipt.ID,
                                     ProductID = q.Key.ProductID,
-                                    MeasurementUnitOfProductID = q.Key.MeasurementUnitOfProductID,
+                                    MeasurementID = q.Key.MeasurementUnitOfProductID,
                                     SaleFactorArticleId = q.First().ID
                                 }));
 
                     // Unlike the sales receipt, this insert also receives the WooCommerce
                     // inventory flag and default warehouse.
-                    List<ErrorCode> errorCodes = ValueReceipt.InsertInRialRelatedToItSelfReturn_ForExhibitorClearing(valueReceipt, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId);
+                    List<ErrorCode> errorCodes = ValueReceipt.InsertInRialRelatedToItSelfReturn(valueReceipt, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId);
 
                     //ذخیره رسید در تسویه نمایشگاه
                     clearing.ReturnValueReceiptID = valueReceipt.ID;
@@ -276,6 +276,56 @@ namespace BLL
                 ReturnPrice = saleFactorReturnFromSaleArticlesElementses.Sum(p => p.Price),
                 ReturnBenefit = (long)saleFactorReturnFromSaleArticlesElementses.Sum(p => p.Benefit)
             };
+
+            // The settlement row of one sold (tblSaleFactorArticle) or returned
+            // (tblSaleFactorReturnFromSaleArticle) article: its price after the clearing's
+            // parameters and the shop's share by the product's term (a plan's term before the
+            // contract's): by buy price what the price leaves over the quantity's buy price,
+            // otherwise a percent of the price, an amount per unit or a fixed amount. Value is the
+            // term's rate; an article with no term has no share.
+            SaleFactorArticlesElements CreateSaleFactorArticlesElements(object article)
+            {
+                var element = new SaleFactorArticlesElements { ClearingId = clearing.ID };
+                long buyPrice;
+                switch (article)
+                {
+                    case tblSaleFactorArticle sale:
+                        element.ArticleId = sale.ID;
+                        element.ProductId = sale.ProductID;
+                        element.Amount = sale.OrderQuantity;
+                        element.Date = sale.tblSaleFactor.FactorDate;
+                        element.Price = CalculatePriceByClearingParameters(sale, parameters, maxParameterPriority);
+                        buyPrice = sale.BuyPrice;
+                        break;
+                    case tblSaleFactorReturnFromSaleArticle returned:
+                        element.ArticleId = returned.ID;
+                        element.ProductId = returned.ProductID;
+                        element.Amount = returned.OrderQuantity;
+                        element.Date = returned.tblSaleFactorReturnFromSale.FactorReturnFromSaleDate;
+                        element.Price = CalculatePriceByClearingParameters(returned, parameters, maxParameterPriority);
+                        buyPrice = returned.tblSaleFactorArticle?.BuyPrice ?? 0;
+                        break;
+                    default:
+                        throw new ArgumentException(nameof(article));
+                }
+
+                var term = GetProductRelation(plansProducts, element, true) ?? GetProductRelation(contractProducts, element, false);
+                if (term == null)
+                    return element;
+
+                element.Value = term.Benefit;
+                decimal benefit;
+                if (calcByBuyPrice || term.IsByBuy)
+                    benefit = element.Price - element.Amount * (term.BuyPrice ?? buyPrice);
+                else if (term.IsPercentMode)
+                    benefit = element.Price * term.Benefit / 100;
+                else if (term.IsPerMode)
+                    benefit = element.Amount * term.Benefit;
+                else
+                    benefit = term.Benefit;
+                element.Benefit = Math.Round(benefit);
+                return element;
+            }
         }
 
     }

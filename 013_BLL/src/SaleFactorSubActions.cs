@@ -21,7 +21,7 @@ namespace BLL
 						// survives when the price is zero or no coding is given, unless errors
 						// exist.
 						cashId = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
-						var cashReceivedArticles = new List<tblCashReceivedArticle>() { CashReceived.CreateArticle(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), cashId.Value, tblProductBuyerN.CodingID, DocumentCashType.GuidSaleFactor, tblCostCenterForProductBuyerOrCodingBedN?.ID, 1, tblProductBuyerN.Name, factorNumber, factorDate, cashChargePrice.Value, description) };
+						var cashReceivedArticles = new List<tblCashReceivedArticle>() { CashReceived.CreateArticle(System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), cashId.Value, tblProductBuyerN.CodingID, DocumentCashType.Cash, tblCostCenterForProductBuyerOrCodingBedN?.ID, 1, tblProductBuyerN.Name, factorNumber, factorDate, cashChargePrice.Value, description) };
 						int? index = 0;
 						string code = "";
 						error.AddRange(CashReceived.Insert(cashId.Value, tblFinancialYear, cashChargeCodin.ID, tblUser.ID, costCenterForCashN?.ID, ref index, ref code, factorDate, cashChargePrice.Value, description, cashReceivedArticles, isRealAction));
@@ -87,7 +87,7 @@ namespace BLL
 					{
 						chequeReceivedOperationId = System.SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
 						// The header amount is passed as 0 with an empty description.
-						error.AddRange(ChequeReceived.Insert(chequeReceivedOperationId.Value, tblFinancialYear, receiveCoding.ID, null, tblUser.ID, ref index, ref code, factorDate, 0, "", lstChequeReceivedOperationArticle, isRealAction, true, true, false));
+						error.AddRange(ChequeReceived.Insert(chequeReceivedOperationId.Value, tblFinancialYear, receiveCoding.ID, tblUser.ID, null, ref index, ref code, factorDate, 0, "", lstChequeReceivedOperationArticle, isRealAction, true, true, false));
 					}
 				}
 			}
