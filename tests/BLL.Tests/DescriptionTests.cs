@@ -42,5 +42,21 @@ namespace BLL.Tests
             Assert.Same(source[2], result[1]);
             Assert.Same(source[3], result[2]);
         }
+
+        // Credits summed for one account take the description the caller gives; debits follow.
+        [Fact]
+        public void SummaryOfCreditsTakesTheGivenDescription()
+        {
+            Guid supplier = Guid.NewGuid(), stock = Guid.NewGuid(), document = Guid.NewGuid();
+            DocumentArticleForConvert Row(Guid coding, long bed, long bes) => new DocumentArticleForConvert(Guid.NewGuid(), document, coding, null,
+                new tblProductValueBuyArticle(), 0, bed, bes, "row", "", BLLCommon.EnumList.SubSystemType.ProductValueReceipt_Buy);
+            var source = new List<DocumentArticleForConvert> { Row(stock, 300, 0), Row(supplier, 0, 300), Row(stock, 200, 0), Row(supplier, 0, 200) };
+
+            var result = BLLCommon.Summarization(source, BLLCommon.EnumList.SummaryType.SummaryBes, "", "خرید روزانه");
+
+            Assert.Equal(new long[] { 500, 0, 0 }, result.Select(r => r.Bes));
+            Assert.Equal("خرید روزانه", result[0].Description);
+            Assert.Same(source[2], result[2]);
+        }
     }
 }
