@@ -220,7 +220,7 @@ namespace BLL
             var summaryRow = new DocumentArticleForConvert(query.FirstOrDefault().ID, query.FirstOrDefault().DocumentID,
                                                             query.FirstOrDefault().CodingID, query.FirstOrDefault().CostCenterID,
                                                             query.FirstOrDefault().tblSource, rowId++,
-                                                            source.Where(q => q.CodingID == item).Sum(q => q.Bed), 0, des, "",
+                                                            source.Where(q => q.CodingID == item && !q.CostCenterID.HasValue).Sum(q => q.Bed), 0, des, "",
                                                             query.FirstOrDefault().UsedInSubSystem, query.FirstOrDefault().SubSystemIndex);
             result.Add(summaryRow);
           }
@@ -232,7 +232,7 @@ namespace BLL
           break;
         case EnumList.SummaryType.SummaryBes:
           //group by Costing حتماً باید در هر CustomerAccount جمع زده شود به دلیل اینکه اگر اینکار انجام نشود در کنار جمع زدن ها در یک CustomerAccount ممکن است جمع زدن کمترو بیشتر از یک رکورد انجام شود که باعث می شود در محاسبات GetRemain در دیتیل تفصیل تفصیل برای CustomerAccount هایی که در يک رکورد تجمیعی بیش از یک سطر داشته باشند اعمال نشود و باعث شود بین نباقی که محاسبه شده است تفاوت به وجود بیاد
-          foreach (Guid item in source.Where(T => T.Bes > 0).Select(T => T.CodingID).Distinct().ToList())
+          foreach (Guid item in source.Where(T => T.Bes > 0 && !T.CostCenterID.HasValue).Select(T => T.CodingID).Distinct().ToList())
           {
             IEnumerable<DocumentArticleForConvert> query = source.Where(q => q.CodingID == item);
             DocumentArticleForConvert fistItem = query.FirstOrDefault();
@@ -395,14 +395,14 @@ namespace BLL
             var summaryRow = new DocumentArticleForConvert(query.FirstOrDefault().ID, query.FirstOrDefault().DocumentID,
                                                             query.FirstOrDefault().CodingID, query.FirstOrDefault().CostCenterID,
                                                             query.FirstOrDefault().tblSource, rowId++,
-                                                            0, source.Where(q => q.CodingID == item).Sum(q => q.Bes), des, "",
+                                                            0, source.Where(q => q.CodingID == item && !q.CostCenterID.HasValue).Sum(q => q.Bes), des, "",
                                                             query.FirstOrDefault().UsedInSubSystem, query.FirstOrDefault().SubSystemIndex);
             result.Add(summaryRow);
           }
           // Rows with a cost centre are appended here whether they are debit or credit.
           result.AddRange(source.Where(T => T.CostCenterID.HasValue).ToList());
-          // Debit rows are copied unchanged, because only credits are summarized in this mode.
-          result.AddRange(source.Where(T => T.Bed > 0).ToList());
+          // Debit rows without a cost centre are copied unchanged, because only credits are summarized in this mode.
+          result.AddRange(source.Where(T => T.Bed > 0 && !T.CostCenterID.HasValue).ToList());
           break;
         case EnumList.SummaryType.SummaryAll:
           //group by Costing حتماً باید در هر CustomerAccount جمع زده شود به دلیل اینکه اگر اینکار انجام نشود در کنار جمع زدن ها در یک CustomerAccount ممکن است جمع زدن کمترو بیشتر از یک رکورد انجام شود که باعث می شود در محاسبات GetRemain در دیتیل تفصیل تفصیل برای CustomerAccount هایی که در يک رکورد تجمیعی بیش از یک سطر داشته باشند اعمال نشود و باعث شود بین نباقی که محاسبه شده است تفاوت به وجود بیاد
@@ -552,7 +552,7 @@ namespace BLL
             // than re-querying source for each value.
             var summaryRow = new DocumentArticleForConvert(fistItem.ID, fistItem.DocumentID, fistItem.CodingID,
                                                             fistItem.CostCenterID, fistItem.tblSource, rowId++,
-                                                            source.Where(q => q.CodingID == item).Sum(q => q.Bed), 0,
+                                                            source.Where(q => q.CodingID == item && !q.CostCenterID.HasValue).Sum(q => q.Bed), 0,
                                                             des, "", fistItem.UsedInSubSystem, fistItem.SubSystemIndex);
             result.Add(summaryRow);
           }
@@ -561,7 +561,7 @@ namespace BLL
           result.AddRange(source.Where(T => T.Bed > 0 && T.CostCenterID.HasValue).ToList());
 
           //convert Bes to des
-          foreach (Guid item in source.Where(T => T.Bes > 0).Select(T => T.CodingID).Distinct().ToList())
+          foreach (Guid item in source.Where(T => T.Bes > 0 && !T.CostCenterID.HasValue).Select(T => T.CodingID).Distinct().ToList())
           {
             // The description again comes from the first row of the account, which may be a debit
             // row.
@@ -686,13 +686,13 @@ namespace BLL
             // The credit total for the account goes into Bes, with Bed set to 0.
             var summaryRow = new DocumentArticleForConvert(fistItem.ID, fistItem.DocumentID, fistItem.CodingID,
                                                             fistItem.CostCenterID, fistItem.tblSource, rowId++, 0,
-                                                            source.Where(q => q.CodingID == item).Sum(q => q.Bes), des,
+                                                            source.Where(q => q.CodingID == item && !q.CostCenterID.HasValue).Sum(q => q.Bes), des,
                                                             "", fistItem.UsedInSubSystem, fistItem.SubSystemIndex);
             result.Add(summaryRow);
           }
-          // All rows that carry a cost centre are appended last, whether debit or credit. Debit
-          // rows with a cost centre were also added at the earlier step.
-          result.AddRange(source.Where(T => T.CostCenterID.HasValue).ToList());
+          // Credit rows that carry a cost centre are appended last; debit rows with a cost centre
+          // were added at the earlier step.
+          result.AddRange(source.Where(T => T.Bes > 0 && T.CostCenterID.HasValue).ToList());
           break;
       }
       // A SummaryType value that no case handles returns an empty list, and an empty source gives

@@ -21,18 +21,19 @@ namespace BLL.Tests
             Assert.Equal("فاکتور فروش", NewSaleFactor.GetFactorNameForDescription(plain, false, false, true));
         }
 
-        // Debit rows of one account merge into one row described by their cash payment; rows with
-        // a cost centre and the credit rows follow unchanged.
+        // Debit rows of one account merge into one row described by their cash payment; a row with
+        // a cost centre (on the same account too) and the credit rows follow unchanged, and the
+        // document stays balanced.
         [Fact]
         public void SummaryOfDebitsTakesTheCashPaymentDescription()
         {
-            Guid account = Guid.NewGuid(), other = Guid.NewGuid(), fund = Guid.NewGuid(), costCenter = Guid.NewGuid(), document = Guid.NewGuid();
+            Guid account = Guid.NewGuid(), fund = Guid.NewGuid(), costCenter = Guid.NewGuid(), document = Guid.NewGuid();
             var payment = new tblCashPayment { PaymentNumber = "7", CashPaymentDate = 14030201, Description = "اجاره" };
             var line = new tblCashPaymentsArticle { tblCashPayment = payment };
             DocumentArticleForConvert Row(Guid coding, Guid? center, long bed, long bes) => new DocumentArticleForConvert(Guid.NewGuid(), document, coding, center,
                 line, 0, bed, bes, "row", "", BLLCommon.EnumList.SubSystemType.CashPayment);
             var source = new List<DocumentArticleForConvert>
-                { Row(account, null, 400, 0), Row(account, null, 600, 0), Row(other, costCenter, 50, 0), Row(fund, null, 0, 1050) };
+                { Row(account, null, 400, 0), Row(account, null, 600, 0), Row(account, costCenter, 50, 0), Row(fund, null, 0, 1050) };
 
             var result = BLLCommon.Summarization(source, BLLCommon.EnumList.SummaryType.SummaryBed, "", "");
 
@@ -41,6 +42,7 @@ namespace BLL.Tests
             Assert.Equal(1000, result[0].Bed);
             Assert.Same(source[2], result[1]);
             Assert.Same(source[3], result[2]);
+            Assert.Equal(result.Sum(r => r.Bes), result.Sum(r => r.Bed));
         }
 
         // Credits summed for one account take the description the caller gives; debits follow.
