@@ -128,7 +128,7 @@ namespace AccountingSystemUI
                 {
                     // Entering NEW empties the grid and adds one blank record, resets lists and
                     // attachments, clears CurrentDocument and sets today's date.
-                    case EditModel.NEW:
+                    case EditModel.NewMode:
                         btnPrint.Enabled = false;
                         txtDocumentDescription.Enabled = true;
                         pdtDate.Enabled = true;
@@ -156,12 +156,12 @@ namespace AccountingSystemUI
                         CurrentDocument = null;
                         pdtDate.SetNowDate();
                         break;
-                    case EditModel.EDIT:
+                    case EditModel.EditingMode:
                         // A voucher already locked elsewhere drops the form into INQUIRY instead
                         // of EDIT, through a recursive set of this property, so no lock is taken
                         // and the grid stays read-only.
                         if (_IsLocked())
-                            EditMode = EditModel.INQUIRY;
+                            EditMode = EditModel.ReadOnly;
                         else
                         {
                             // The lock is taken before the controls are unlocked; Lock returns a
@@ -187,7 +187,7 @@ namespace AccountingSystemUI
                         }
 
                         break;
-                    case EditModel.INQUIRY:
+                    case EditModel.ReadOnly:
                         btnPrint.Enabled = true;
                         txtDocumentDescription.Enabled = false;
                         pdtDate.Enabled = false;
@@ -370,24 +370,24 @@ namespace AccountingSystemUI
                 return;
             }
 
-            if (EditMode == BLL.EnumList.EditModel.EDIT)
+            if (EditMode == BLL.EnumList.EditModel.EditingMode)
             {
                 if (!Messages.Show.ExitWithoutSave()) return;
                 // Leaving edit mode releases the subsystem lock taken by _LockIt before returning
                 // to INQUIRY; leaving NEW mode has no lock to release.
                 _UnLockIt();
-                EditMode = BLL.EnumList.EditModel.INQUIRY;
+                EditMode = BLL.EnumList.EditModel.ReadOnly;
                 navigator.ReLoad();
             }
-            else if (EditMode == BLL.EnumList.EditModel.NEW)
+            else if (EditMode == BLL.EnumList.EditModel.NewMode)
             {
                 if (!Messages.Show.ExitWithoutSave()) return;
-                EditMode = BLL.EnumList.EditModel.INQUIRY;
+                EditMode = BLL.EnumList.EditModel.ReadOnly;
                 navigator.ReLoad();
             }
-            else if (EditMode == BLL.EnumList.EditModel.INQUIRY)
+            else if (EditMode == BLL.EnumList.EditModel.ReadOnly)
             {
-                EditMode = BLL.EnumList.EditModel.NEW;
+                EditMode = BLL.EnumList.EditModel.NewMode;
                 // A new sequential ID is generated when NEW starts and later used by the
                 // private-save step to exclude users from the saved voucher.
                 newID = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.SequentialAtEnd);
@@ -434,7 +434,7 @@ namespace AccountingSystemUI
                     Messages.Show.Error(lst, Messages.OperationType.Update);
                 }
             }
-            else if (EditMode == BLL.EnumList.EditModel.NEW)
+            else if (EditMode == BLL.EnumList.EditModel.NewMode)
             {
                 if (SaveInsert())
                 {
@@ -446,7 +446,7 @@ namespace AccountingSystemUI
                             new FrmLockDocumentAndFinancialYear().ShowDialogAndGetResult(this));
                     }
 
-                    EditMode = BLL.EnumList.EditModel.INQUIRY;
+                    EditMode = BLL.EnumList.EditModel.ReadOnly;
                     // A voucher saved as a note from a form opened for another status leaves this
                     // form's list, so the user is warned and the form closes.
                     if (CurrentDocStatus.ID == BLL.BLLCommon.DocumentStatus.GuidNote && ID != note_FormID)
@@ -459,7 +459,7 @@ namespace AccountingSystemUI
                     LoadLast();
                 }
             }
-            else if (EditMode == BLL.EnumList.EditModel.EDIT)
+            else if (EditMode == BLL.EnumList.EditModel.EditingMode)
             {
                 if (SaveEdit())
                 {
@@ -489,7 +489,7 @@ namespace AccountingSystemUI
 
                     else
                     {
-                        EditMode = BLL.EnumList.EditModel.INQUIRY;
+                        EditMode = BLL.EnumList.EditModel.ReadOnly;
                         if (CurrentDocStatus.ID == BLL.BLLCommon.DocumentStatus.GuidNote && ID != note_FormID)
                         {
                             Messages.Show.Warning(MessageWords.AddedDocumentToListOfNotesDocuments,
@@ -502,7 +502,7 @@ namespace AccountingSystemUI
                     }
                 }
             }
-            else if (EditMode == BLL.EnumList.EditModel.INQUIRY)
+            else if (EditMode == BLL.EnumList.EditModel.ReadOnly)
             {
                 try
                 {
@@ -521,7 +521,7 @@ namespace AccountingSystemUI
             // The voucher is reloaded before entering EDIT so the edit starts from the stored
             // state rather than from what the navigator last showed.
             CommonMethods.ReloadCurrentDocument(CurrentDocument, navigator);
-            EditMode = BLL.EnumList.EditModel.EDIT;
+            EditMode = BLL.EnumList.EditModel.EditingMode;
             ClearLists();
             // A blank row is appended so a new line item can be typed at once; only then is the
             // chosen row or the grid focused.

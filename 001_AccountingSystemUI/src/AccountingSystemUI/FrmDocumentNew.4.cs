@@ -15,6 +15,8 @@ using Janus.Windows.UI;
 using Resource;
 using CommandBar = Janus.Windows.UI.CommandBars.CommandBar;
 
+using EnumList = BLL.EnumList;
+using UsedInSubSystem = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI
 {
     public partial class FrmDocumentNew : BaseDialog, IShowSubForm, IExtendedOperationBase, IFullScreenable, IExportToExcel, IImportFromExcel, IShortcutKeyInfo, ILockDB, IHelp, IPrintable
@@ -119,7 +121,7 @@ namespace AccountingSystemUI
                     // links the last matching block wins. For example, a line with both a bank
                     // payment link and a payroll settlement link ends up marked PayrollSettlement.
                     // Reordering these blocks changes the recorded subsystem.
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.BankPayments;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.BankPayment;
                 }
                 if (temp.oldArticle.tblDocument_Rel_BankReceived != null && newDocumentArticle.tblDocument_Rel_BankReceived == null)
                 {
@@ -128,7 +130,7 @@ namespace AccountingSystemUI
                         BankReceivedArticleID = temp.oldArticle.tblDocument_Rel_BankReceived.BankReceivedArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.BankReceiveds;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.BankReceived;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_Bill != null && newDocumentArticle.tblDocument_Rel_Bill == null)
@@ -150,7 +152,7 @@ namespace AccountingSystemUI
                         CashPaymentArticleID = temp.oldArticle.tblDocument_Rel_CashPayment.CashPaymentArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.CashPayment;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.CashPayment;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_CashReceived != null && newDocumentArticle.tblDocument_Rel_CashReceived == null)
@@ -160,7 +162,7 @@ namespace AccountingSystemUI
                         CashReceivedArticleID = temp.oldArticle.tblDocument_Rel_CashReceived.CashReceivedArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.CashReceived;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.CashReceived;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ChequePaymentsOperation != null && newDocumentArticle.tblDocument_Rel_ChequePaymentsOperation == null)
@@ -170,7 +172,7 @@ namespace AccountingSystemUI
                         ChequePaymentOperationArticleID = temp.oldArticle.tblDocument_Rel_ChequePaymentsOperation.ChequePaymentOperationArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ChequePaymentsOperations;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ChequePaymentsOperation;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ChequeReceived != null && newDocumentArticle.tblDocument_Rel_ChequeReceived == null)
@@ -180,7 +182,7 @@ namespace AccountingSystemUI
                         ChequeReceivedArticleID = temp.oldArticle.tblDocument_Rel_ChequeReceived.ChequeReceivedArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ChequeReceiveds;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ChequeReceived;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ChequeReceivedOperation != null && newDocumentArticle.tblDocument_Rel_ChequeReceivedOperation == null)
@@ -190,7 +192,7 @@ namespace AccountingSystemUI
                         ChequeReceivedOperationArticleID = temp.oldArticle.tblDocument_Rel_ChequeReceivedOperation.ChequeReceivedOperationArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ChequeReceivedOperations;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ChequeReceivedOperation;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_CourierContractClearing != null && newDocumentArticle.tblDocument_Rel_CourierContractClearing == null)
@@ -200,7 +202,7 @@ namespace AccountingSystemUI
                         CourierContractClearingID = temp.oldArticle.tblDocument_Rel_CourierContractClearing.CourierContractClearingID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.CourierContractClearings;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.CourierContractClearing;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ContractorContractClearing != null && newDocumentArticle.tblDocument_Rel_ContractorContractClearing == null)
@@ -210,7 +212,7 @@ namespace AccountingSystemUI
                         ContractorContractClearingID = temp.oldArticle.tblDocument_Rel_ContractorContractClearing.ContractorContractClearingID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ContractorContractClearings;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ContractorContractClearing;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_DocumentClosingAccount != null && newDocumentArticle.tblDocument_Rel_DocumentClosingAccount == null)
@@ -220,7 +222,7 @@ namespace AccountingSystemUI
                         DocumentClosingAccountID = temp.oldArticle.tblDocument_Rel_DocumentClosingAccount.DocumentClosingAccountID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.DocumentClosingAccount;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.DocumentClosingAccount;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ExhibitorContractClearing != null && newDocumentArticle.tblDocument_Rel_ExhibitorContractClearing == null)
@@ -230,7 +232,7 @@ namespace AccountingSystemUI
                         ExhibitorContractClearingID = temp.oldArticle.tblDocument_Rel_ExhibitorContractClearing.ExhibitorContractClearingID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ExhibitorContractClearing;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ExhibitorContractClearing;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_Expense != null && newDocumentArticle.tblDocument_Rel_Expense == null)
@@ -240,7 +242,7 @@ namespace AccountingSystemUI
                         ExpenseArticleID = temp.oldArticle.tblDocument_Rel_Expense.ExpenseArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.Expenses;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.Expense;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_FundOperation != null && newDocumentArticle.tblDocument_Rel_FundOperation == null)
@@ -250,7 +252,7 @@ namespace AccountingSystemUI
                         FundOperationArticleID = temp.oldArticle.tblDocument_Rel_FundOperation.FundOperationArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.FundOperation;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.FundOperation;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_GiftCardAllocation != null && newDocumentArticle.tblDocument_Rel_GiftCardAllocation == null)
@@ -260,7 +262,7 @@ namespace AccountingSystemUI
                         GiftCardAllocationID = temp.oldArticle.tblDocument_Rel_GiftCardAllocation.GiftCardAllocationID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.GiftCardAllocations;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.GiftCardAllocation;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_GiftCardHeader != null && newDocumentArticle.tblDocument_Rel_GiftCardHeader == null)
@@ -270,7 +272,7 @@ namespace AccountingSystemUI
                         GiftCardHeaderID = temp.oldArticle.tblDocument_Rel_GiftCardHeader.GiftCardHeaderID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.GiftCardHeaders;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.GiftCardHeader;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_GiftCardOperation != null && newDocumentArticle.tblDocument_Rel_GiftCardOperation == null)
@@ -280,7 +282,7 @@ namespace AccountingSystemUI
                         GiftCardOperationArticleID = temp.oldArticle.tblDocument_Rel_GiftCardOperation.GiftCardOperationArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.GiftCardOperations;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.GiftCardOperation;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_Building != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_Building == null)
@@ -290,7 +292,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_BuildingArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_Building.PoliceDocuments_BuildingArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_Buildings;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_Building;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_CarsAndMachinery != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_CarsAndMachinery == null)
@@ -300,7 +302,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_CarsAndMachineryArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_CarsAndMachinery.PoliceDocuments_CarsAndMachineryArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_CarsAndMachineries;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_CarsAndMachinery;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_Cheque != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_Cheque == null)
@@ -310,7 +312,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_ChequeArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_Cheque.PoliceDocuments_ChequeArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_Cheques;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_Cheque;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_CustomsGuarantee != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_CustomsGuarantee == null)
@@ -320,7 +322,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_CustomsGuaranteeArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_CustomsGuarantee.PoliceDocuments_CustomsGuaranteeArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_CustomsGuarantees;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_CustomsGuarantee;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_Ground != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_Ground == null)
@@ -330,7 +332,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_GroundArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_Ground.PoliceDocuments_GroundArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_Grounds;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_Ground;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_GuaranteePayment != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_GuaranteePayment == null)
@@ -340,7 +342,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_GuaranteePaymentArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_GuaranteePayment.PoliceDocuments_GuaranteePaymentArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_GuaranteePayments;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_GuaranteePayment;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_Other != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_Other == null)
@@ -350,7 +352,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_OtherArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_Other.PoliceDocuments_OtherArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_Others;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_Other;
                 }
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_PromissoryNote != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_PromissoryNote == null)
                 {
@@ -359,7 +361,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_PromissoryNoteArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_PromissoryNote.PoliceDocuments_PromissoryNoteArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_PromissoryNotes;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_PromissoryNote;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender == null)
@@ -369,7 +371,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_WarrantyCompanyTenderArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender.PoliceDocuments_WarrantyCompanyTenderArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_WarrantyCompanyTenders;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_WarrantyCompanyTender;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_PoliceDocuments_WarrantyWork != null && newDocumentArticle.tblDocument_Rel_PoliceDocuments_WarrantyWork == null)
@@ -379,7 +381,7 @@ namespace AccountingSystemUI
                         PoliceDocuments_WarrantyWorkArticleID = temp.oldArticle.tblDocument_Rel_PoliceDocuments_WarrantyWork.PoliceDocuments_WarrantyWorkArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PoliceDocuments_WarrantyWorks;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PoliceDocuments_WarrantyWork;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductConsumption != null && newDocumentArticle.tblDocument_Rel_ProductConsumption == null)
@@ -389,7 +391,7 @@ namespace AccountingSystemUI
                         ProductConsumptionArticleID = temp.oldArticle.tblDocument_Rel_ProductConsumption.ProductConsumptionArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductConsumptions;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductConsumption;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductPaymentLoan != null && newDocumentArticle.tblDocument_Rel_ProductPaymentLoan == null)
@@ -399,7 +401,7 @@ namespace AccountingSystemUI
                         ProductPaymentLoanArticleID = temp.oldArticle.tblDocument_Rel_ProductPaymentLoan.ProductPaymentLoanArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductPaymentLoans;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductPaymentLoan;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductProduction != null && newDocumentArticle.tblDocument_Rel_ProductProduction == null)
@@ -409,7 +411,7 @@ namespace AccountingSystemUI
                         ProductProductionArticleID = temp.oldArticle.tblDocument_Rel_ProductProduction.ProductProductionArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductProductions;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductProduction;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductReceivedLoan != null && newDocumentArticle.tblDocument_Rel_ProductReceivedLoan == null)
@@ -419,7 +421,7 @@ namespace AccountingSystemUI
                         ProductReceivedLoanArticleID = temp.oldArticle.tblDocument_Rel_ProductReceivedLoan.ProductReceivedLoanArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductReceivedLoans;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductReceivedLoan;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductReturnFromPaymentLoan != null && newDocumentArticle.tblDocument_Rel_ProductReturnFromPaymentLoan == null)
@@ -429,7 +431,7 @@ namespace AccountingSystemUI
                         ProductReturnFromPaymentLoanArticleID = temp.oldArticle.tblDocument_Rel_ProductReturnFromPaymentLoan.ProductReturnFromPaymentLoanArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductReturnFromPaymentLoans;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductReturnFromPaymentLoan;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductReturnFromReceivedLoan != null && newDocumentArticle.tblDocument_Rel_ProductReturnFromReceivedLoan == null)
@@ -439,7 +441,7 @@ namespace AccountingSystemUI
                         ProductReturnFromReceivedLoanArticleID = temp.oldArticle.tblDocument_Rel_ProductReturnFromReceivedLoan.ProductReturnFromReceivedLoanArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductReturnFromReceivedLoans;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductReturnFromReceivedLoan;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductValueFirstEnter != null && newDocumentArticle.tblDocument_Rel_ProductValueFirstEnter == null)
@@ -449,7 +451,7 @@ namespace AccountingSystemUI
                         ProductValueFirstEnterArticleID = temp.oldArticle.tblDocument_Rel_ProductValueFirstEnter.ProductValueFirstEnterArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductValueFirstEnters;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueFirstEnter;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductValueReceipt != null && newDocumentArticle.tblDocument_Rel_ProductValueReceipt == null)
@@ -459,7 +461,7 @@ namespace AccountingSystemUI
                         ProductValueReceiptArticleID = temp.oldArticle.tblDocument_Rel_ProductValueReceipt.ProductValueReceiptArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductValueReceipts;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueReceipt_Buy;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductValueReturn != null && newDocumentArticle.tblDocument_Rel_ProductValueReturn == null)
@@ -469,7 +471,7 @@ namespace AccountingSystemUI
                         ProductValueReturnArticleID = temp.oldArticle.tblDocument_Rel_ProductValueReturn.ProductValueReturnArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductValueReturns;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueReturn_FromBuy;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductValueReturnFromSale != null && newDocumentArticle.tblDocument_Rel_ProductValueReturnFromSale == null)
@@ -479,7 +481,7 @@ namespace AccountingSystemUI
                         ProductValueReturnFromSaleArticleID = temp.oldArticle.tblDocument_Rel_ProductValueReturnFromSale.ProductValueReturnFromSaleArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductValueReturnFromSales;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueReturnFromSale;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ProductValueSale != null && newDocumentArticle.tblDocument_Rel_ProductValueSale == null)
@@ -500,7 +502,7 @@ namespace AccountingSystemUI
                             newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ExportSale;
                             break;
                         case (int)EnumList.ExportProductType.ProductValueSale:
-                            newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductValueSale;
+                            newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueSale;
                             break;
                         case (int)EnumList.ExportProductType.TransferExportProductValue:
                             newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.TransferExportProductValue;
@@ -534,7 +536,7 @@ namespace AccountingSystemUI
                         SaleCommissionOperationArticleID = temp.oldArticle.tblDocument_Rel_SaleCommissionOperation.SaleCommissionOperationArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.SaleCommissionOperations;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.SaleCommissionOperation;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_SaleFactor != null && newDocumentArticle.tblDocument_Rel_SaleFactor == null)
@@ -544,7 +546,7 @@ namespace AccountingSystemUI
                         SaleFactorArticleID = temp.oldArticle.tblDocument_Rel_SaleFactor.SaleFactorArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.SaleFactors;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.SaleFactor;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_SaleFactorReturnFromSale != null && newDocumentArticle.tblDocument_Rel_SaleFactorReturnFromSale == null)
@@ -554,7 +556,7 @@ namespace AccountingSystemUI
                         SaleFactorReturnFromSaleArticleID = temp.oldArticle.tblDocument_Rel_SaleFactorReturnFromSale.SaleFactorReturnFromSaleArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.SaleFactorReturnFromSales;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.SaleFactorReturnFromSale;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_Settlement != null && newDocumentArticle.tblDocument_Rel_Settlement == null)

@@ -81,7 +81,7 @@ namespace AccountingSystemUI
                         // form on an existing voucher.
                         try { navigator.LoadNext(); }
                         catch { LoadLast(); }
-                        EditMode = EditModel.Add;
+                        EditMode = EditModel.NewMode;
                     }
                 }
             }

@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using static AccountingSystemUI.GridDocument;
 using static BLL.BLLCommon.EnumList;
 
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI
 {
     public partial class FrmDocumentNew : BaseDialog,

@@ -15,6 +15,7 @@ using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 
 // ReSharper disable once CheckNamespace
+using EnumList = BLL.EnumList;
 namespace AccountingSystemUI
 {
     public partial class FrmDocumentNew  : IExportToExcel, IImportFromExcel, IShortcutKeyInfo, ILockDB, IHelp, IPrintable
@@ -42,7 +43,7 @@ namespace AccountingSystemUI
         /// sign, logo, description and copy-count designers plus the subsystem view) are listed, so
         /// indices 6 to 14 are reachable only outside EditMode.
         /// </summary>
-        public int SubFormCount { get { return EditMode != EnumList.EditModel.EditMode ? 15 : 6; } }
+        public int SubFormCount { get { return EditMode != EnumList.EditModel.EditingMode ? 15 : 6; } }
 
         /// <summary>
         /// The index order here must match the branches in ShowSubForm; any index outside 0 to 14
@@ -94,7 +95,7 @@ namespace AccountingSystemUI
         /// </summary>
         public Guid GetCurrentDocumentID()
         {
-            if (EditMode == EnumList.EditModel.AddMode)
+            if (EditMode == EnumList.EditModel.NewMode)
             {
                 return newID;
             }
@@ -110,7 +111,7 @@ namespace AccountingSystemUI
                 {
                     Messages.Show.Error(MessageWords.StoreOfDocument, "601");
                 }
-                FrmShowSubSystem frmShowSubSystem = new FrmShowSubSystem(Document.SubSystemPreview(CurrentDocument, CommonMethods.CurrentFinancialYear), _editMode != EnumList.EditModel.EditMode);
+                FrmShowSubSystem frmShowSubSystem = new FrmShowSubSystem(Document.SubSystemPreview(CurrentDocument, CommonMethods.CurrentFinancialYear), _editMode != EnumList.EditModel.EditingMode);
                 DialogResult dl = frmShowSubSystem.ShowDialog(this);
                 try
                 {
@@ -334,7 +335,7 @@ namespace AccountingSystemUI
         {
             // Rows can be deleted only when the form is not in EditMode. An error is shown if the
             // grid refuses the deletion.
-            if (EditMode != EnumList.EditModel.EditMode)
+            if (EditMode != EnumList.EditModel.EditingMode)
             {
                 if (!this.gridDocument1.DeleteCurrentArticle())
                 {

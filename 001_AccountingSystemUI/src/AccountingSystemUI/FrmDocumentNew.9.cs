@@ -37,6 +37,7 @@ using Stimulsoft.Report.Changes;
 using Stimulsoft.Report.PropertyGrid;
 using System.Linq.Expressions;
 
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI
 {
     public partial class FrmDocumentNew : BaseDialog, IShowSubForm, IExtendedOperationBase, IFullScreenable, IExportToExcel, IImportFromExcel, IShortcutKeyInfo, ILockDB, IHelp, IPrintable
@@ -51,7 +52,7 @@ namespace AccountingSystemUI
         /// </summary>
         private void fixNumberHandler1_NumberChanged(object sender, FixNumberValuChangedEventArgs e)
         {
-            if (EditMode == EditModel.ViewMode)
+            if (EditMode == EditModel.ReadOnly)
             {
                 e.IsValid = LoadDocumentByFixNumber(e.Number.RemoveCharachters().To<int>());
             }
@@ -153,16 +154,16 @@ namespace AccountingSystemUI
             // voucher.
             if (UserSettings.FormStartUpModeIsInNewMode == 1 && flagUseSettingOfNewMode)
                 btnNew.PerformClick();
-            else if ((!flagUseSettingOfNewMode && !loadLastInLoadForm && EditMode != EditModel.ViewMode))
+            else if ((!flagUseSettingOfNewMode && !loadLastInLoadForm && EditMode != EditModel.ReadOnly))
                 this.EditMode = EditMode;
             else
             {
                 // When the form is not already in view mode it is assigned twice, so the EditMode
                 // setter runs two times. Whatever the setter does on a change therefore runs twice
                 // as well.
-                if (EditMode != EditModel.ViewMode)
-                    this.EditMode = BLL.EnumList.EditModel.ViewMode;
-                this.EditMode = EditModel.ViewMode;
+                if (EditMode != EditModel.ReadOnly)
+                    this.EditMode = BLL.EnumList.EditModel.ReadOnly;
+                this.EditMode = EditModel.ReadOnly;
                 if (loadLastInLoadForm == true)
                     LoadLast();
             }
@@ -196,7 +197,7 @@ namespace AccountingSystemUI
         {
             if (e.KeyCode == Keys.Insert)
             {
-                if (EditMode == EditModel.ViewMode) ShowSubSystem();
+                if (EditMode == EditModel.ReadOnly) ShowSubSystem();
             }
         }
 
@@ -312,13 +313,13 @@ namespace AccountingSystemUI
                     new SaleFactor.FrmSaleFactor(doc.DocumentArticle.tblDocument_Rel_SaleFactor.tblSaleFactorArticle.tblSaleFactor).Show();
                     break;
                 case SubSystemType.BuyFactor:
-                    new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReceipt.tblProductValueReceiptArticle.tblProductValueReceipt.ProductValueReceiptIndex, false, EditModel.ViewMode).Show();
+                    new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReceipt.tblProductValueReceiptArticle.tblProductValueReceipt.ProductValueReceiptIndex, false, EditModel.ReadOnly).Show();
                     break;
                 case SubSystemType.EnterRemainingProductWarehouse:
                     new WarehouseUI.FrmProductValueFirstEnter(doc.DocumentArticle.tblDocument_Rel_ProductValueFirstEnter.tblProductValueFirstEnterArticle.tblProductValueFirstEnter).Show();
                     break;
                 case SubSystemType.ReturnFromTheBuyFactor:
-                    new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReturn.tblProductValueReturnArticle.tblProductValueReturn.ProductValueReturnIndex, true, EditModel.ViewMode).Show();
+                    new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReturn.tblProductValueReturnArticle.tblProductValueReturn.ProductValueReturnIndex, true, EditModel.ReadOnly).Show();
                     break;
                 case SubSystemType.ReturnFromTheSaleBill:
                     new WarehouseUI.FrmReturnFromSale(doc.DocumentArticle.tblDocument_Rel_ProductValueReturnFromSale.tblProductValueReturnFromSaleArticle.tblProductValueReturnFromSale).Show();

@@ -7,6 +7,7 @@ namespace BLL.EnumList
     {
         NewMode = 0,
         EditingMode = 1,
-        ReadOnly = 2
+        ReadOnly = 2,
+        NotSet = -1
     }
 }
