@@ -64,7 +64,7 @@ namespace AccountingSystemUI
             get
             {
                 if (id == Guid.Empty)
-                    id = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.SequenceAsString);
+                    id = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                 return id;
             }
         }
@@ -307,9 +307,9 @@ namespace AccountingSystemUI
             {
                 // The error is added only once, so refilling the same row does not stack duplicate
                 // entries.
-                if (result.Errors.Any(q => q.Error == EnumErrorCode.CodingNotDefinedInDocument) == false)
+                if (result.Errors.Any(q => q.Error == EnumErrorCode.CodingIDNotExists) == false)
                 {
-                    result.Errors.Add(new ErrorCode(EnumErrorCode.CodingNotDefinedInDocument));
+                    result.Errors.Add(new ErrorCode(EnumErrorCode.CodingIDNotExists));
                 }
             }
 

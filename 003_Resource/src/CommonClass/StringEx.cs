@@ -15,6 +15,11 @@ namespace Resource.CommonClass
            , RegexOptions.Compiled);
         #region Properties
 
+        /// <summary>
+        /// Joins a subsystem name and its number in a document line, as the balance report does.
+        /// </summary>
+        public const string Separator = " - ";
+
         static private string[] numbers;
         static private string[] Numbers
         {
