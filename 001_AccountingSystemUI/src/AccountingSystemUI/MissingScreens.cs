@@ -1401,4 +1401,26 @@ namespace AccountingSystemUI
     {
         public static readonly string ConstGridNameLevelOne = PlaceholderId("FrmListReceiptRial.ConstGridNameLevelOne").ToString();
     }
+
+    // FrmDocumentNew's private save: the picker of users kept out of a voucher. Without the screen the users already
+    // kept out (the list it is opened with) come back unchanged.
+    public class FrmLockDocumentAndFinancialYear : MissingScreen
+    {
+        private readonly System.Collections.Generic.List<Guid> userIds;
+
+        public FrmLockDocumentAndFinancialYear() : this(new System.Collections.Generic.List<Guid>())
+        {
+        }
+
+        public FrmLockDocumentAndFinancialYear(System.Collections.Generic.List<Guid> userIds)
+        {
+            this.userIds = userIds;
+        }
+
+        public System.Collections.Generic.List<BLL.LINQ.tblUser> ShowDialogAndGetResult(IWin32Window owner)
+        {
+            ShowDialog(owner);
+            return System.Linq.Enumerable.ToList(BLL.UserBll.Select(u => userIds.Contains(u.ID)));
+        }
+    }
 }
