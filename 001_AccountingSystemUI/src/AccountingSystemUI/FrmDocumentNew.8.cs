@@ -202,7 +202,7 @@ namespace AccountingSystemUI
             }
             else if (i == 9)
             {
-                FrmInOutCash_Fast bp = new FrmInOutCash_Fast(CashType.PayeeCash, true, GetCurrentDocumentID(), pdtDate.Value.ToShortDateInt());
+                FrmInOutCash_Fast bp = new FrmInOutCash_Fast(CashType.Payment, true, GetCurrentDocumentID(), pdtDate.Value.ToShortDateInt());
                 bp.ShowDialog(this);
                 gridDocument1.UpdateDocumentArticls(bp.GetListOfDocumentArticle(), NewListForInsertInEnd);
                 if (bp.CurrentCashPayment != null)
@@ -213,7 +213,7 @@ namespace AccountingSystemUI
             }
             else if (i == 10)
             {
-                FrmInOutCash_Fast br = new FrmInOutCash_Fast(CashType.ReceiptCash, true, GetCurrentDocumentID(), pdtDate.Value.ToShortDateInt());
+                FrmInOutCash_Fast br = new FrmInOutCash_Fast(CashType.Receive, true, GetCurrentDocumentID(), pdtDate.Value.ToShortDateInt());
                 DialogResult dv = br.ShowDialog(this);
                 gridDocument1.UpdateDocumentArticls(br.GetListOfDocumentArticle(), NewListForInsertInEnd);
                 if (br.CurrentCashReceive != null)

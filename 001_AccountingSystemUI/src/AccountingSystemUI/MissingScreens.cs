@@ -590,6 +590,23 @@ namespace AccountingSystemUI
         public FrmInOutCash_Fast(BLL.LINQ.tblCashReceived tblCashReceived, bool showOnly)
         {
         }
+        // FrmDocumentNew opens the screen for a voucher's cash line; without the screen no cash is saved and no line
+        // comes back.
+        public FrmInOutCash_Fast(BLL.LINQ.tblCashPayment tblCashPayment, bool showOnly, Guid? documentID)
+        {
+        }
+        public FrmInOutCash_Fast(BLL.LINQ.tblCashReceived tblCashReceived, bool showOnly, Guid? documentID, bool a, bool b)
+        {
+        }
+        public FrmInOutCash_Fast(BLL.EnumList.CashType cashType, bool usedInDocument, Guid documentID, int date)
+        {
+        }
+        public BLL.LINQ.tblCashPayment CurrentCashPayment { get; private set; }
+        public BLL.LINQ.tblCashReceived CurrentCashReceive { get; private set; }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetListOfDocumentArticle()
+        {
+            return new System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle>();
+        }
     }
 
     public class FrmInstallments : MissingScreen
