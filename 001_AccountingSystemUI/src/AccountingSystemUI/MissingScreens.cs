@@ -837,6 +837,16 @@ namespace AccountingSystemUI
         public FrmQuickReceiveChequeOperationExAddOrEdit(BLL.LINQ.tblChequeReceivedOperation tblChequeReceivedOperation)
         {
         }
+        // FrmDocumentNew opens the screen for a voucher's cheque operation line; without the screen no operation is
+        // saved and no line comes back.
+        public FrmQuickReceiveChequeOperationExAddOrEdit(bool usedInDocument, Guid documentID, bool isNewMode, int date)
+        {
+        }
+        public BLL.LINQ.tblChequeReceivedOperation lastCheckReceivedOperation { get; private set; }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetListOfDocumentArticle()
+        {
+            return new System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle>();
+        }
     }
 
     public class FrmReOrderNumberOfDocuments : MissingScreen
@@ -874,6 +884,23 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReceiveTheReceiveCheque_Fast.id");
         public FrmReceiveTheReceiveCheque_Fast(BLL.LINQ.tblChequeReceived tblChequeReceived)
         {
+        }
+        // FrmDocumentNew opens the screen for a voucher's received cheque line; without the screen no cheque is saved
+        // and no line comes back.
+        public FrmReceiveTheReceiveCheque_Fast(BLL.LINQ.tblChequeReceived tblChequeReceived, bool showOnly, Guid? documentID)
+        {
+        }
+        public FrmReceiveTheReceiveCheque_Fast(bool usedInDocument, Guid documentID, int date)
+        {
+        }
+        public BLL.LINQ.tblChequeReceived CurrentTbl { get; private set; }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetListOfDocumentArticle()
+        {
+            return new System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle>();
+        }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetDocumentArticleForDocument()
+        {
+            return GetListOfDocumentArticle();
         }
     }
 
