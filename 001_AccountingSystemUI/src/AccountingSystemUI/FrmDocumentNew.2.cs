@@ -249,7 +249,7 @@ namespace AccountingSystemUI
                 _documentStatus = value;
                 switch (value)
                 {
-                    case BLL.EnumList.DocumentStatus.Document:
+                    case BLL.EnumList.DocumentStatus.None:
                         Text = AccountingSystemUI.ResourceLanguages.AccountingWords.FrmDocumentNew_Document;
                         break;
                     case BLL.EnumList.DocumentStatus.Note:
@@ -261,7 +261,7 @@ namespace AccountingSystemUI
                         CurrentDocStatus = BLL.DocumentStatus.Select(t => t.ID == BLL.BLLCommon.DocumentStatus.GuidNote)
                             .SingleOrDefault();
                         break;
-                    case BLL.EnumList.DocumentStatus.Temporary:
+                    case BLL.EnumList.DocumentStatus.Temp:
                         Text = AccountingSystemUI.ResourceLanguages.AccountingWords.FrmDocumentNew_TemporaryDocument;
                         ID = temp_FormID;
                         Icon = Icon_Temp;
@@ -321,10 +321,10 @@ namespace AccountingSystemUI
         {
             if (inp == BLL.BLLCommon.DocumentStatus.GuidNote) return BLL.EnumList.DocumentStatus.Note;
             if (inp == BLL.BLLCommon.DocumentStatus.GuidPermanent) return BLL.EnumList.DocumentStatus.Permanent;
-            if (inp == BLL.BLLCommon.DocumentStatus.GuidTemp) return BLL.EnumList.DocumentStatus.Temporary;
+            if (inp == BLL.BLLCommon.DocumentStatus.GuidTemp) return BLL.EnumList.DocumentStatus.Temp;
             if (inp == BLL.BLLCommon.DocumentStatus.GuidVerified) return BLL.EnumList.DocumentStatus.Verified;
 
-            return BLL.EnumList.DocumentStatus.Document;
+            return BLL.EnumList.DocumentStatus.None;
         }
 
         #endregion
@@ -390,7 +390,7 @@ namespace AccountingSystemUI
                 EditMode = BLL.EnumList.EditModel.NewMode;
                 // A new sequential ID is generated when NEW starts and later used by the
                 // private-save step to exclude users from the saved voucher.
-                newID = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.SequentialAtEnd);
+                newID = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
             }
         }
 

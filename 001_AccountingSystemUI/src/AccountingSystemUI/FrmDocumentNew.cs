@@ -107,7 +107,7 @@ namespace AccountingSystemUI
 
             // This replaces the id made by the field initializer, so each inserted voucher gets
             // its own sequential id.
-            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.TypeScript);
+            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.SequenceGuid);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace AccountingSystemUI
             flagSetEditMode = false;
             this.EditMode = editMode;
 
-            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.TypeScript);
+            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.SequenceGuid);
 
             var coding = CommonMethods.tblCoding;
             var costCenter = CommonMethods.tblCostCenter;
@@ -191,7 +191,7 @@ namespace AccountingSystemUI
             print5 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
 
         private readonly List<Guid> NewListForInsertInEnd = new List<Guid>();
-        private Guid newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.TypeScript);
+        private Guid newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.SequenceGuid);
 
         private tblDocument CurrentDocument = new tblDocument();
 

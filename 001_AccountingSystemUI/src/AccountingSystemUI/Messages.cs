@@ -89,6 +89,24 @@ namespace AccountingSystemUI
                 return Question(GenerateErrorList(errors));
             }
 
+            public static MessagesType Information(string text, string caption = null, Control owner = null)
+            {
+                Box(owner, text, caption ?? "اطلاعات", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                return MessagesType.NoMessages;
+            }
+
+            /// <summary>Asks whether to delete the named thing; No is the default button.</summary>
+            public static MessagesType DeleteQuestion(string word)
+            {
+                return Question("آیا از حذف " + word + " اطمینان دارید؟", caption: null, owner: null, yesIsDefault: false);
+            }
+
+            /// <summary>Asks whether to leave what is being entered without saving it; true when the user says yes.</summary>
+            public static bool ExitWithoutSave()
+            {
+                return Question("تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟", yesIsDefault: false) == MessagesType.Yes;
+            }
+
             private static DialogResult Box(Control owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon,
                 MessageBoxDefaultButton defaultButton)
             {
