@@ -25,7 +25,7 @@ namespace AccountingSystemUI
                 || _CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidVerified) &&
                 !File.Exists(ConstMessages.Q109_ChangeDocAccessConfirm))
             {
-                Messages.Show.Error(MessageWords.FailureToChangeTheVerifiedAndPermanentDocument, Title);
+                Messages.Show.Error(MessageWords.FailureToChangeTheVerifiedAndPermanentDocument, Text);
                 return;
             }
 
@@ -38,7 +38,7 @@ namespace AccountingSystemUI
                 CurrentDocument.tblDocument_Rel_UserExcludes
                 .Any(q => q.UserID == CommonMethods.LogedInUser.ID))
             {
-                Messages.MessagesType db = Messages.Show.Error(MessageWords.LackOfDocumentAccess, Title);
+                Messages.MessagesType db = Messages.Show.Error(MessageWords.LackOfDocumentAccess, Text);
                 return;
             }
 
@@ -48,7 +48,7 @@ namespace AccountingSystemUI
                 // its own message.
                 if (gridDocument1.DataSource.SelectMany(q => q.Errors).Any(q => q.Error == ErrorCode.CodingLockage))
                 {
-                    Messages.MessagesType db = Messages.Show.Error(MessageWords.FailureToDeleteTheDocumentBecauseOfCodingLock, Title);
+                    Messages.MessagesType db = Messages.Show.Error(MessageWords.FailureToDeleteTheDocumentBecauseOfCodingLock, Text);
                     return;
                 }
 

@@ -304,8 +304,8 @@ namespace AccountingSystemUI
 
             frmReportCenter.LoadDataAndShow(this, printAddress, this.PrintTitle, lst.ToList(),
                 ReportHeaderType.CompanyFull, UserSettings.CommaStr,
-                 new ReportParameters(FilterName.Navigator, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
-                 new ReportParameters(FilterName.FixNumber, fixNumberHandler1.FixNumber),
+                 new ReportParameters(FilterName.DocRowIndex, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
+                 new ReportParameters(FilterName.DocFixRowIndex, fixNumberHandler1.FixNumber),
                  new ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                  new ReportParameters(FilterName.Description, txtDocumentDescription.Text));
         }
@@ -383,8 +383,8 @@ namespace AccountingSystemUI
                     FrmReportCenter frmReportCenter = new FrmReportCenter();
                     frmReportCenter.LoadDataAndShow(this, "Balance4ColumnsDocumentPrint2", PrintTitle, mains_lst_liGroup.ToList(),
                         ReportHeaderType.CompanyFull, UserSettings.CommaStr,
-                        new ReportParameters(FilterName.Navigator, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
-                        new ReportParameters(FilterName.FixNumber, fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocRowIndex, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocFixRowIndex, fixNumberHandler1.FixNumber),
                         new ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                         new ReportParameters(FilterName.Description, txtDocumentDescription.Text));
                     break;
@@ -435,8 +435,8 @@ namespace AccountingSystemUI
                     FrmReportCenter frmReportCenter1 = new FrmReportCenter();
                     frmReportCenter1.LoadDataAndShow(this, "Balance4ColumnsDocumentPrint2", PrintTitle, mains_lst_liGroup1.ToList(),
                         ReportHeaderType.CompanyFull, UserSettings.CommaStr,
-                        new ReportParameters(FilterName.Navigator, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
-                        new ReportParameters(FilterName.FixNumber, fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocRowIndex, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocFixRowIndex, fixNumberHandler1.FixNumber),
                         new ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                         new ReportParameters(FilterName.Description, txtDocumentDescription.Text));
                     break;
