@@ -38,6 +38,17 @@ namespace AccountingSystemUI
         [Browsable(false)]
         public bool IsDesignMode => DesignMode || LicenseManager.UsageMode == LicenseUsageMode.Designtime;
 
+        /// <summary>Set while unsaved input is pending: closing the form by the user then asks whether to leave without saving.</summary>
+        [Browsable(false)]
+        public bool AskOnExit { get; set; }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (AskOnExit && e.CloseReason == CloseReason.UserClosing && !Messages.Show.ExitWithoutSave())
+                e.Cancel = true;
+            base.OnFormClosing(e);
+        }
+
         protected override void OnActivated(EventArgs e)
         {
             LastBaseDialog = this;
