@@ -59,7 +59,7 @@ namespace AccountingSystemUI
             if (Holiday.SingleOrDefault(p => p.Date == pdtDate.Value.ToShortDateInt())?.IsClosed ?? false)
             {
                 // Answering no here cancels the save before any balance check or write.
-                if (Messages.Show.Question(ResourceLanguages.MessageWords.EditTheDateOfTheHolidayDocument, pdtDate) == Messages.MessagesType.No)
+                if (Messages.Show.Question(ResourceLanguages.MessageWords.EditTheDateOfTheHolidayDocument, owner: pdtDate) == Messages.MessagesType.No)
                 {
                     return false;
                 }

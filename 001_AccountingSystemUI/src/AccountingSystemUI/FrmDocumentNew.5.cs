@@ -82,7 +82,7 @@ namespace AccountingSystemUI
             // Dates are compared as integer short dates. Only an explicit No cancels; any other
             // answer lets the save go on.
             if (Holiday.SingleOrDefault(q => q.Date == pdtDate.Value.ToShortDateInt()) != null)
-                if (Messages.Show.Question(ResourceLanguages.MessageWords.EditTheDateOfTheHolidayDocument, pdtDate) == Messages.MessagesType.No) return false;
+                if (Messages.Show.Question(ResourceLanguages.MessageWords.EditTheDateOfTheHolidayDocument, owner: pdtDate) == Messages.MessagesType.No) return false;
             intRemained = 0;
             intFixNumber = 0;
             // If the fix number text cannot be converted after its characters are stripped, the
