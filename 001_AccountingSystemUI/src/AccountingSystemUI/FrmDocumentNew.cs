@@ -107,7 +107,7 @@ namespace AccountingSystemUI
 
             // This replaces the id made by the field initializer, so each inserted voucher gets
             // its own sequential id.
-            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.TypeScript);
+            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.SequenceGuid);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace AccountingSystemUI
             flagSetEditMode = false;
             this.EditMode = editMode;
 
-            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.TypeScript);
+            newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.SequenceGuid);
 
             var coding = CommonMethods.tblCoding;
             var costCenter = CommonMethods.tblCostCenter;
@@ -191,7 +191,7 @@ namespace AccountingSystemUI
             print5 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
 
         private readonly List<Guid> NewListForInsertInEnd = new List<Guid>();
-        private Guid newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.TypeScript);
+        private Guid newID = SequenceGuid.NewSequenceID(ENM.GuidGeneratorMode.SequenceGuid);
 
         private tblDocument CurrentDocument = new tblDocument();
 
@@ -304,8 +304,8 @@ namespace AccountingSystemUI
 
             frmReportCenter.LoadDataAndShow(this, printAddress, this.PrintTitle, lst.ToList(),
                 ReportHeaderType.CompanyFull, UserSettings.CommaStr,
-                 new ReportParameters(FilterName.Navigator, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
-                 new ReportParameters(FilterName.FixNumber, fixNumberHandler1.FixNumber),
+                 new ReportParameters(FilterName.DocRowIndex, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
+                 new ReportParameters(FilterName.DocFixRowIndex, fixNumberHandler1.FixNumber),
                  new ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                  new ReportParameters(FilterName.Description, txtDocumentDescription.Text));
         }
@@ -383,8 +383,8 @@ namespace AccountingSystemUI
                     FrmReportCenter frmReportCenter = new FrmReportCenter();
                     frmReportCenter.LoadDataAndShow(this, "Balance4ColumnsDocumentPrint2", PrintTitle, mains_lst_liGroup.ToList(),
                         ReportHeaderType.CompanyFull, UserSettings.CommaStr,
-                        new ReportParameters(FilterName.Navigator, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
-                        new ReportParameters(FilterName.FixNumber, fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocRowIndex, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocFixRowIndex, fixNumberHandler1.FixNumber),
                         new ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                         new ReportParameters(FilterName.Description, txtDocumentDescription.Text));
                     break;
@@ -435,8 +435,8 @@ namespace AccountingSystemUI
                     FrmReportCenter frmReportCenter1 = new FrmReportCenter();
                     frmReportCenter1.LoadDataAndShow(this, "Balance4ColumnsDocumentPrint2", PrintTitle, mains_lst_liGroup1.ToList(),
                         ReportHeaderType.CompanyFull, UserSettings.CommaStr,
-                        new ReportParameters(FilterName.Navigator, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
-                        new ReportParameters(FilterName.FixNumber, fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocRowIndex, UserSettings.RowDocPrint ? navigator.Index.ToString() : fixNumberHandler1.FixNumber),
+                        new ReportParameters(FilterName.DocFixRowIndex, fixNumberHandler1.FixNumber),
                         new ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                         new ReportParameters(FilterName.Description, txtDocumentDescription.Text));
                     break;

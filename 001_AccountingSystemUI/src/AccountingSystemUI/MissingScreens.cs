@@ -590,6 +590,23 @@ namespace AccountingSystemUI
         public FrmInOutCash_Fast(BLL.LINQ.tblCashReceived tblCashReceived, bool showOnly)
         {
         }
+        // FrmDocumentNew opens the screen for a voucher's cash line; without the screen no cash is saved and no line
+        // comes back.
+        public FrmInOutCash_Fast(BLL.LINQ.tblCashPayment tblCashPayment, bool showOnly, Guid? documentID)
+        {
+        }
+        public FrmInOutCash_Fast(BLL.LINQ.tblCashReceived tblCashReceived, bool showOnly, Guid? documentID, bool a, bool b)
+        {
+        }
+        public FrmInOutCash_Fast(BLL.EnumList.CashType cashType, bool usedInDocument, Guid documentID, int date)
+        {
+        }
+        public BLL.LINQ.tblCashPayment CurrentCashPayment { get; private set; }
+        public BLL.LINQ.tblCashReceived CurrentCashReceive { get; private set; }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetListOfDocumentArticle()
+        {
+            return new System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle>();
+        }
     }
 
     public class FrmInstallments : MissingScreen
@@ -820,6 +837,16 @@ namespace AccountingSystemUI
         public FrmQuickReceiveChequeOperationExAddOrEdit(BLL.LINQ.tblChequeReceivedOperation tblChequeReceivedOperation)
         {
         }
+        // FrmDocumentNew opens the screen for a voucher's cheque operation line; without the screen no operation is
+        // saved and no line comes back.
+        public FrmQuickReceiveChequeOperationExAddOrEdit(bool usedInDocument, Guid documentID, bool isNewMode, int date)
+        {
+        }
+        public BLL.LINQ.tblChequeReceivedOperation lastCheckReceivedOperation { get; private set; }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetListOfDocumentArticle()
+        {
+            return new System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle>();
+        }
     }
 
     public class FrmReOrderNumberOfDocuments : MissingScreen
@@ -857,6 +884,23 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReceiveTheReceiveCheque_Fast.id");
         public FrmReceiveTheReceiveCheque_Fast(BLL.LINQ.tblChequeReceived tblChequeReceived)
         {
+        }
+        // FrmDocumentNew opens the screen for a voucher's received cheque line; without the screen no cheque is saved
+        // and no line comes back.
+        public FrmReceiveTheReceiveCheque_Fast(BLL.LINQ.tblChequeReceived tblChequeReceived, bool showOnly, Guid? documentID)
+        {
+        }
+        public FrmReceiveTheReceiveCheque_Fast(bool usedInDocument, Guid documentID, int date)
+        {
+        }
+        public BLL.LINQ.tblChequeReceived CurrentTbl { get; private set; }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetListOfDocumentArticle()
+        {
+            return new System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle>();
+        }
+        public System.Collections.Generic.List<BLL.LINQ.tblDocumentArticle> GetDocumentArticleForDocument()
+        {
+            return GetListOfDocumentArticle();
         }
     }
 
@@ -1400,5 +1444,27 @@ namespace AccountingSystemUI
     public class FrmListReceiptRial : MissingScreen
     {
         public static readonly string ConstGridNameLevelOne = PlaceholderId("FrmListReceiptRial.ConstGridNameLevelOne").ToString();
+    }
+
+    // FrmDocumentNew's private save: the picker of users kept out of a voucher. Without the screen the users already
+    // kept out (the list it is opened with) come back unchanged.
+    public class FrmLockDocumentAndFinancialYear : MissingScreen
+    {
+        private readonly System.Collections.Generic.List<Guid> userIds;
+
+        public FrmLockDocumentAndFinancialYear() : this(new System.Collections.Generic.List<Guid>())
+        {
+        }
+
+        public FrmLockDocumentAndFinancialYear(System.Collections.Generic.List<Guid> userIds)
+        {
+            this.userIds = userIds;
+        }
+
+        public System.Collections.Generic.List<BLL.LINQ.tblUser> ShowDialogAndGetResult(IWin32Window owner)
+        {
+            ShowDialog(owner);
+            return System.Linq.Enumerable.ToList(BLL.UserBll.Select(u => userIds.Contains(u.ID)));
+        }
     }
 }
