@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
@@ -121,6 +122,50 @@ namespace CashierSystemUI.Tests
             {
                 CurrentState.User = user;
                 HButton.OperationInForm = null;
+            }
+        }
+
+        [Fact]
+        public void Confirming_a_covered_split_writes_credit_cash_and_terminal_onto_the_invoice_and_closes_with_OK()
+        {
+            var user = CurrentState.User;
+            CurrentState.User = new tblUser { ID = Guid.NewGuid() };
+            try
+            {
+                var terminal = Guid.NewGuid();
+                var buyer = new tblProductBuyer { ID = Guid.NewGuid(), CodingID = Guid.NewGuid(), Name = "buyer" };
+                var factor = new tblSaleFactor { ID = Guid.NewGuid(), tblProductBuyer = buyer };
+                using (var form = new FrmClearing(EditMode.New, 1000, 0, factor))
+                {
+                    form.Prices = new Dictionary<Guid, tblSaleFactor_Rel_PointOfSale>
+                    {
+                        [Guid.Empty] = new tblSaleFactor_Rel_PointOfSale { Price = 300, TraceNumber = "" },
+                        [terminal] = new tblSaleFactor_Rel_PointOfSale { PointOfSaleID = terminal, Price = 200, TraceNumber = "77" },
+                    };
+                    form.Controls.Find("txtCredit", true)[0].Text = "500";
+
+                    // The confirm button's click, as the cashier presses it (PerformClick needs a shown form).
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.Controls.Find("btnConfirm", true)[0], new object[] { EventArgs.Empty });
+                    var watch = Stopwatch.StartNew();
+                    while (watch.Elapsed < TimeSpan.FromSeconds(30) && form.DialogResult != DialogResult.OK)
+                        Application.DoEvents();
+
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal(500, factor.Creadit);
+                    Assert.Equal(300, factor.tblCashReceived.SumBed);
+                    Assert.Equal(factor.CashReceivedID, factor.tblCashReceived.ID);
+                    Assert.Equal(buyer.CodingID, factor.tblCashReceived.tblCashReceivedArticle.Single().Bes_CodingID);
+                    var link = factor.tblSaleFactor_Rel_PointOfSales.Single();
+                    Assert.Equal(terminal, link.PointOfSaleID);
+                    Assert.Equal(200, link.Price);
+                    Assert.Equal("77", link.TraceNumber);
+                    // No gift cards: no gift-card operation is made for a new invoice.
+                    Assert.Null(factor.tblGiftCardOperation);
+                }
+            }
+            finally
+            {
+                CurrentState.User = user;
             }
         }
     }

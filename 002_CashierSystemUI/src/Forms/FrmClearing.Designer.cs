@@ -112,6 +112,7 @@ namespace CashierSystemUI.Forms
         private ControlLibrary.Controls.HButton btnLastRow;
         private ControlLibrary.Controls.HButton btnBackSpace;
         private ControlLibrary.Controls.HButton btnClose;
+        private ControlLibrary.Controls.HButton btnConfirm;
 
         private void InitializeComponent()
         {
@@ -167,6 +168,7 @@ namespace CashierSystemUI.Forms
             btnDownRow = AddButton(keypad, "btnDownRow", "↓", btnDownRow_Click);
             btnLastRow = AddButton(keypad, "btnLastRow", "⇊", btnLastRow_Click);
             btnClose = AddButton(keypad, "btnClose", "بستن", btnClose_Click);
+            btnConfirm = AddButton(keypad, "btnConfirm", "تایید", FrmClearing_Shown);
 
             ClientSize = new System.Drawing.Size(800, 450);
             Controls.Add(hGrid1);
@@ -176,7 +178,6 @@ namespace CashierSystemUI.Forms
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterParent;
             Text = "تسویه";
-            Shown += FrmClearing_Shown;
 
             ((ISupportInitialize)gridView1).EndInit();
             ((ISupportInitialize)hGrid1).EndInit();

@@ -7,6 +7,9 @@ using System.Windows.Forms;
 using ServiceLayer.Services;
 using DevExpress.XtraEditors;
 using ControlLibrary.Controls;
+using ControlLibrary.Utilities.Enums;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace CashierSystemUI.Forms
 {
@@ -173,9 +176,103 @@ namespace CashierSystemUI.Forms
             Close();
         }
 
+        // The confirm step (btnConfirm), FrmClearing.3.cs's copy joined to the payment rows this form holds
+        // (Price, TraceNumber, XmlResult): the amounts must cover the invoice before it is written and the form closes with OK.
         async private void FrmClearing_Shown(object sender, EventArgs e)
         {
-           
+            var curTime = await DateTimeService.GetServerDateTime();
+            if ((RemainedPrice > 0 || remainedisNegative) && Mode != EditMode.View)
+            {
+                XtraMessageBox.Show(this, CashierSystemUI.Properties.Resources.StrClearingErrorMessage, CashierSystemUI.Properties.Resources.StrFactorBaseData);
+                return;
+            }
+            if (Mode == EditMode.New || Mode == EditMode.Edit)
+            {
+                SaleFactor.Creadit = Creadit;
+                SaleFactor.IgnorePrice = Round;
+                var buyer = SaleFactor.tblProductBuyer ?? _productBuyerService.Find(p => p.ID == SaleFactor.ProductBuyerID);
+                // New mode creates a gift-card operation only when there are articles; Edit keeps the stored one.
+                if (SaleFactor.tblGiftCardOperation == null && (Mode == EditMode.Edit || _giftCardOperationArticles.Count > 0))
+                {
+                    SaleFactor.GiftCardOperationID = Guid.NewGuid();
+                    SaleFactor.tblGiftCardOperation = new tblGiftCardOperation { ID = SaleFactor.GiftCardOperationID.Value, GiftCardOperationNumber = "1", GiftCardOperationIndex = 1,
+                        InsertedDateTime = curTime, CreatedByUserID = CurrentState.User?.ID ?? Guid.Empty };
+                }
+                if (SaleFactor.tblGiftCardOperation != null)
+                {
+                    var operation = SaleFactor.tblGiftCardOperation;
+                    operation.CodingBedID = buyer.CodingID;
+                    operation.GiftCardOperationDate = CurrentState.CurrentDate;
+                    operation.Description = "/";
+                    operation.ModifiedDateTime = curTime;
+                    operation.ModifiedByUserID = CurrentState.User?.ID ?? Guid.Empty;
+                    operation.tblGiftCardOperationArticles.Clear();
+                    foreach (var article in _giftCardOperationArticles)
+                    {
+                        article.GiftCardOperationID = operation.ID;
+                        operation.tblGiftCardOperationArticles.Add(article);
+                    }
+                }
+
+                // The Guid.Empty key holds the cash entry; a positive amount writes a cash receipt of one row.
+                var cash = Prices[Guid.Empty];
+                if (cash.Price > 0)
+                {
+                    if (SaleFactor.tblCashReceived == null || Mode == EditMode.New)
+                    {
+                        SaleFactor.tblCashReceived = new tblCashReceived { ID = Guid.NewGuid(), CreatedByUserID = CurrentState.User.ID, InsertedDateTime = curTime };
+                        SaleFactor.CashReceivedID = SaleFactor.tblCashReceived.ID;
+                    }
+                    var received = SaleFactor.tblCashReceived;
+                    received.CashReceivedDate = CurrentState.CurrentDate;
+                    received.ModifiedByUserID = CurrentState.User.ID;
+                    received.Description = "/";
+                    received.Bed_CodingID = Guid.Empty;
+                    received.ModifiedDateTime = curTime;
+                    received.RandomID_WithDocument_WF = Guid.Empty;
+                    received.ReceivedIndex = 0;
+                    received.ReceivedNumber = "0";
+                    received.SumBed = cash.Price;
+                    received.SummaryType = 0;
+                    received.tblCashReceivedArticle = new List<tblCashReceivedArticle>
+                    {
+                        new tblCashReceivedArticle
+                        {
+                            ID = Guid.NewGuid(),
+                            Bes_CodingID = buyer.CodingID,
+                            Bes_Price = cash.Price,
+                            CashReceivedID = received.ID,
+                            DocumentCashDate = CurrentState.CurrentDate,
+                            DocumentCashNumber = !string.IsNullOrEmpty(cash.TraceNumber) ? cash.TraceNumber : "0",
+                            Description = "ثبت فاکتور فروش به صورت از طریق " + cash.TraceNumber,
+                            DocumentCashTypeID = new Guid("2E473792-345B-483D-9A4F-EB5531A7A7C2"), // cash (BLL's DocumentCashType.Cash)
+                            Payer = buyer.Name,
+                            RowIndex = 1
+                        }
+                    };
+                }
+                else if (Mode == EditMode.Edit)
+                {
+                    SaleFactor.tblCashReceived = null;
+                    SaleFactor.CashReceivedID = null;
+                }
+
+                // Every terminal entry becomes a link; in Edit a terminal already linked keeps its stored link.
+                var current = Mode == EditMode.Edit ? SaleFactor.tblSaleFactor_Rel_PointOfSales?.ToList() ?? new List<tblSaleFactor_Rel_PointOfSale>() : new List<tblSaleFactor_Rel_PointOfSale>();
+                SaleFactor.tblSaleFactor_Rel_PointOfSales = Prices.Where(p => p.Key != Guid.Empty)
+                    .Select(d => current.FirstOrDefault(r => r.PointOfSaleID == d.Key) ?? new tblSaleFactor_Rel_PointOfSale
+                    {
+                        ID = Guid.NewGuid(),
+                        SaleFactorID = SaleFactor.ID,
+                        PointOfSaleID = d.Key,
+                        Price = d.Value.Price,
+                        TraceNumber = d.Value.TraceNumber,
+                        XmlResult = d.Value.XmlResult,
+                        tblPointOfSale = d.Value.tblPointOfSale
+                    }).ToList();
+            }
+            Close();
+            DialogResult = DialogResult.OK;
         }
 
         protected override void Dispose(bool disposing)

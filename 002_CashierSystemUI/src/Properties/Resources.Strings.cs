@@ -10,5 +10,7 @@ namespace CashierSystemUI.Properties
         internal static string Message_BranchNotExist => ResourceManager.GetString(nameof(Message_BranchNotExist), resourceCulture);
         internal static string FactorRegisterNotSuccessful => ResourceManager.GetString(nameof(FactorRegisterNotSuccessful), resourceCulture);
         internal static string RegisterationFailed => ResourceManager.GetString(nameof(RegisterationFailed), resourceCulture);
+        internal static string StrClearingErrorMessage => ResourceManager.GetString(nameof(StrClearingErrorMessage), resourceCulture);
+        internal static string StrFactorBaseData => ResourceManager.GetString(nameof(StrFactorBaseData), resourceCulture);
     }
 }
