@@ -191,8 +191,8 @@ namespace CashierSystemUI.Forms
                 SaleFactor.Creadit = Creadit;
                 SaleFactor.IgnorePrice = Round;
                 var buyer = SaleFactor.tblProductBuyer ?? _productBuyerService.Find(p => p.ID == SaleFactor.ProductBuyerID);
-                // New mode creates a gift-card operation only when there are articles; Edit keeps the stored one.
-                if (SaleFactor.tblGiftCardOperation == null && (Mode == EditMode.Edit || _giftCardOperationArticles.Count > 0))
+                // New mode creates a gift-card operation only when there are articles; Edit keeps a stored one.
+                if (Mode == EditMode.New ? _giftCardOperationArticles.Count > 0 : SaleFactor.tblGiftCardOperation == null)
                 {
                     SaleFactor.GiftCardOperationID = Guid.NewGuid();
                     SaleFactor.tblGiftCardOperation = new tblGiftCardOperation { ID = SaleFactor.GiftCardOperationID.Value, GiftCardOperationNumber = "1", GiftCardOperationIndex = 1,
@@ -234,6 +234,8 @@ namespace CashierSystemUI.Forms
                     received.ReceivedNumber = "0";
                     received.SumBed = cash.Price;
                     received.SummaryType = 0;
+                    // Old rows leave the tracked collection before it is swapped for a single fresh row.
+                    received.tblCashReceivedArticle?.Clear();
                     received.tblCashReceivedArticle = new List<tblCashReceivedArticle>
                     {
                         new tblCashReceivedArticle
