@@ -6961,6 +6961,7 @@ CREATE TABLE dbo."tblSaleQuotasType" (
 CREATE TABLE dbo."tblSaleRegion" (
   "ID" uuid NOT NULL,
   "CompanyID" uuid NOT NULL,
+  "AutoDescription" citext,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleRegionRelProductBuyer" (

@@ -1060,5 +1060,6 @@ namespace BLL
         /// against this single number without overlapping any error or success code.
         /// </summary>
         TransferCanceled = 10000,
+        InvalidFormat,
     }
 }

@@ -95,7 +95,7 @@ namespace AccountingSystemUI
                 // Only active reminders are checked. Each fired reminder is written back with the
                 // flag set to true, and the cache is reloaded after the loop so the next tick sees
                 // the stored state.
-                foreach (var item in userReminderCache.Where(q => q.IsActive))
+                foreach (var item in userReminderCache.Where(q => q.IsShowed))
                 {
                     if (item.ReminderType == 0)
                     {

@@ -39,7 +39,7 @@ namespace AccountingSystemUI
                 currentDataBaseInfo = value;
                 // Connection strings must switch before anything below queries BLL, otherwise
                 // coding levels and branches would be read from the previous year's database.
-                Instance.LoadConnectionStringsByFinancialYear(value);
+                Instance.CurrentDataBaseInfo = value;
                 if (mainForm != null)
                 {
                     mainForm.SetFinancialYearLable(CurrentFinancialYear.Name);
@@ -112,9 +112,9 @@ namespace AccountingSystemUI
 
                     // Assigning the property runs its setter, which reloads the Company row,
                     // reloads the exclusions and clears lastMask while the lock is still held.
-                    CurrentDataBaseInfo = new DataBaseInfo(CurrentDataBaseInfo.HataConnectionString,
-                        BLL.Company.Single(q => q.ID == CurrentDataBaseInfo.Company.ID),
-                        CurrentDataBaseInfo.FinancialYear, CurrentDataBaseInfo.Users);
+                    CurrentDataBaseInfo = new DataBaseInfo { DataBaseID = CurrentDataBaseInfo.DataBaseID, JalvovelConnectionString = CurrentDataBaseInfo.JalvovelConnectionString, HataConnectionString = CurrentDataBaseInfo.HataConnectionString,
+                        Company = BLL.Company.Single(q => q.ID == CurrentDataBaseInfo.Company.ID),
+                        FinancialYear = CurrentDataBaseInfo.FinancialYear, Users = CurrentDataBaseInfo.Users };
                     // The final cache is every coding of the year minus those in
                     // _lstCodingExclude, matched by ID.
                     _tblCoding = lstCodingAll.Where(q => !_lstCodingExclude.Any(kpd => kpd.ID == q.ID)).ToList();
@@ -413,11 +413,11 @@ namespace AccountingSystemUI
             string retVal = "";
             switch (codingDescriptionShowType)
             {
-                case CodingDescriptionShowType.ShowAll:
+                case CodingDescriptionShowType.AToZ:
                     retVal = description.Replace('|', Company.CodingSeparator);
                     break;
                 // Reverses level order, e.g. "A|B|C" becomes "C-B-A" with separator "-".
-                case CodingDescriptionShowType.ToZForShow:
+                case CodingDescriptionShowType.ZToA:
                     for (int i = descriptionList.Length - 1; i >= 0; i--)
                     {
                         var s = descriptionList[i];
@@ -428,12 +428,12 @@ namespace AccountingSystemUI
                         retVal += s;
                     }
                     break;
-                case CodingDescriptionShowType.JustLastLevel:
+                case CodingDescriptionShowType.OnlyLastLevel:
                     retVal = descriptionList.LastOrDefault();
                     break;
                 // With more than one level only the last two are kept, e.g. "A|B|C" gives "B-C",
                 // not everything after the first level.
-                case CodingDescriptionShowType.WithOutFirstLevel:
+                case CodingDescriptionShowType.OnlyLastLevelAndParent:
                     if (descriptionList.Length == 1)
                         retVal = descriptionList.LastOrDefault();
                     else

@@ -153,12 +153,12 @@ namespace AccountingSystemUI
 
         public static tblCoding ToCoding(this string coding)
         {
-            return tblCoding.SingleOrDefault(q => q.Code == coding);
+            return tblCoding.SingleOrDefault(q => q.FullCodingCode == coding);
         }
 
         public static tblCostCenter ToCostCenter(this string costCenter)
         {
-            return tblCostCenter.SingleOrDefault(q => q.Code == costCenter);
+            return tblCostCenter.SingleOrDefault(q => q.FullCostCenterCode == costCenter);
 
         }
 
