@@ -740,7 +740,9 @@ namespace BLL
             /// کاربری
             /// 
             /// </summary>
-            UserDefined
+            UserDefined,
+            Percent,
+            Value
         }
 
         /// <summary>

@@ -17,9 +17,9 @@ namespace AccountingSystemUI
         /// </summary>
         public static IEnumerable<tblSaleParameter> GetValidUpdatedParameters(SaleParameterStaticModel Parameters, string changedParameterFieldName)
         {
-            // Every check compares against the name of tblCommodity.Price, so the price field name
+            // Every check compares against the name of tblSalePriceArticle.Price, so the price field name
             // is fixed for all five parameters.
-            if (DidChangedParameter(Parameters.ParameterA, nameof(tblCommodity.Price), changedParameterFieldName))
+            if (DidChangedParameter(Parameters.ParameterA, nameof(tblSalePriceArticle.Price), changedParameterFieldName))
             {
                 yield return Parameters.ParameterA;
                 // Entries with a strictly higher PriorityCalculation than the changed one follow
@@ -28,25 +28,25 @@ namespace AccountingSystemUI
                 foreach (tblSaleParameter parameter in GetRowParametersWithHigherPriority(Parameters, Parameters.ParameterA))
                     yield return parameter;
             }
-            if (DidChangedParameter(Parameters.ParameterB, nameof(tblCommodity.Price), changedParameterFieldName))
+            if (DidChangedParameter(Parameters.ParameterB, nameof(tblSalePriceArticle.Price), changedParameterFieldName))
             {
                 yield return Parameters.ParameterB;
                 foreach (tblSaleParameter parameter in GetRowParametersWithHigherPriority(Parameters, Parameters.ParameterB))
                     yield return parameter;
             }
-            if (DidChangedParameter(Parameters.ParameterC, nameof(tblCommodity.Price), changedParameterFieldName))
+            if (DidChangedParameter(Parameters.ParameterC, nameof(tblSalePriceArticle.Price), changedParameterFieldName))
             {
                 yield return Parameters.ParameterC;
                 foreach (tblSaleParameter parameter in GetRowParametersWithHigherPriority(Parameters, Parameters.ParameterC))
                     yield return parameter;
             }
-            if (DidChangedParameter(Parameters.ParameterD, nameof(tblCommodity.Price), changedParameterFieldName))
+            if (DidChangedParameter(Parameters.ParameterD, nameof(tblSalePriceArticle.Price), changedParameterFieldName))
             {
                 yield return Parameters.ParameterD;
                 foreach (tblSaleParameter parameter in GetRowParametersWithHigherPriority(Parameters, Parameters.ParameterD))
                     yield return parameter;
             }
-            if (DidChangedParameter(Parameters.ParameterE, nameof(tblCommodity.Price), changedParameterFieldName))
+            if (DidChangedParameter(Parameters.ParameterE, nameof(tblSalePriceArticle.Price), changedParameterFieldName))
             {
                 yield return Parameters.ParameterE;
                 foreach (tblSaleParameter parameter in GetRowParametersWithHigherPriority(Parameters, Parameters.ParameterE))

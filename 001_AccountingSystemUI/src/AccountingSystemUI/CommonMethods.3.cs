@@ -86,7 +86,7 @@ namespace AccountingSystemUI
                         if (!UsePercent && !UsePercentWithValue3 && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             UsePercent = parameterValueType == ParameterValueType.Percent;
-                            UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterA.ParametersTypeID == ParametersType.Percent;
+                            UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterA.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         // A reset always discards row-entered values and returns to the product or
                         // settings value.
@@ -97,14 +97,14 @@ namespace AccountingSystemUI
                         }
                         // A percent edit forces percent mode. Otherwise the parameter's configured
                         // type decides.
-                        bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterA.ParametersTypeID == ParametersType.Percent;
+                        bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterA.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         decimal CurrentValue = 0;
                         if (UsePercent)
                             CurrentValue = (UsePercentWithValue3 ? row.ParameterAPercent : row.ParameterA);
                         else
                             CurrentValue = (row.tblProduct.UseParameterA ? row.tblProduct.ParameterAValue : (Parameters.ParameterA.UnconditionalApply ? Parameters.ParameterA.Value : row.tblProduct.ParameterAValue));
-                        var ParameterAPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterA.RoundingMethod, Parameters.ParameterA.PercentCount);
-                        var ParameterAValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterA.RoundingMethod, Parameters.ParameterA.PercentCount);
+                        var ParameterAPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterA.RoundingMethod, Parameters.ParameterA.PercentCount);
+                        var ParameterAValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterA.RoundingMethod, Parameters.ParameterA.PercentCount);
 
                         // On an unofficial invoice, when the setting limits these charges to
                         // official invoices, value added tax and municipal amounts are zeroed.
@@ -146,21 +146,21 @@ namespace AccountingSystemUI
                         if (!UsePercent && !UsePercentWithValue3 && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             UsePercent = parameterValueType == ParameterValueType.Percent;
-                            UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterB.ParametersTypeID == ParametersType.Percent;
+                            UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         if (changedParameterFieldName.Contains("Reset"))
                         {
                             UsePercent = false;
                             UsePercentWithValue3 = false;
                         }
-                        bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterB.ParametersTypeID == ParametersType.Percent;
+                        bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         decimal CurrentValue = 0;
                         if (UsePercent)
                             CurrentValue = (UsePercentWithValue3 ? (decimal)row.ParameterBPercent : row.ParameterB);
                         else
                             CurrentValue = (row.tblProduct.UseParameterB ? row.tblProduct.ParameterBValue : (Parameters.ParameterB.UnconditionalApply ? Parameters.ParameterB.Value : row.tblProduct.ParameterBValue));
-                        var ParameterBPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterB.RoundingMethod, Parameters.ParameterB.PercentCount);
-                        var ParameterBValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterB.RoundingMethod, Parameters.ParameterB.PercentCount);
+                        var ParameterBPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterB.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterB.RoundingMethod, Parameters.ParameterB.PercentCount);
+                        var ParameterBValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterB.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterB.RoundingMethod, Parameters.ParameterB.PercentCount);
                         if (!IsFinalFactor && UserSettings.OnlyOfficialHasParameter && !UsePercent && (Parameters.ParameterB.ParametersFixTypeID == ParametersFixType.ValueAddedTax || Parameters.ParameterB.ParametersFixTypeID == ParametersFixType.MunicipalityEffects))
                         {
                             ParameterBPercent = 0;
@@ -193,21 +193,21 @@ namespace AccountingSystemUI
                         if (!UsePercent && !UsePercentWithValue3 && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             UsePercent = parameterValueType == ParameterValueType.Percent;
-                            UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterC.ParametersTypeID == ParametersType.Percent;
+                            UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         if (changedParameterFieldName.Contains("Reset"))
                         {
                             UsePercent = false;
                             UsePercentWithValue3 = false;
                         }
-                        bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterC.ParametersTypeID == ParametersType.Percent;
+                        bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         decimal CurrentValue = 0;
                         if (UsePercent)
                             CurrentValue = (UsePercentWithValue3 ? row.ParameterCPercent : row.ParameterC);
                         else
                             CurrentValue = (row.tblProduct.UseParameterC ? row.tblProduct.ParameterCValue : (Parameters.ParameterC.UnconditionalApply ? Parameters.ParameterC.Value : row.tblProduct.ParameterCValue));
-                        var ParameterCPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterC.RoundingMethod, Parameters.ParameterC.PercentCount);
-                        var ParameterCValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterC.RoundingMethod, Parameters.ParameterC.PercentCount);
+                        var ParameterCPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterC.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterC.RoundingMethod, Parameters.ParameterC.PercentCount);
+                        var ParameterCValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterC.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterC.RoundingMethod, Parameters.ParameterC.PercentCount);
                         if (!IsFinalFactor && UserSettings.OnlyOfficialHasParameter && !UsePercent && (Parameters.ParameterC.ParametersFixTypeID == ParametersFixType.ValueAddedTax || Parameters.ParameterC.ParametersFixTypeID == ParametersFixType.MunicipalityEffects))
                         {
                             ParameterCPercent = 0;
@@ -247,21 +247,21 @@ namespace AccountingSystemUI
                             if (!UsePercent && !UsePercentWithValue3 && !string.IsNullOrEmpty(changedParameterFieldName))
                             {
                                 UsePercent = parameterValueType == ParameterValueType.Percent;
-                                UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterD.ParametersTypeID == ParametersType.Percent;
+                                UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent;
                             }
                             if (changedParameterFieldName.Contains("Reset"))
                             {
                                 UsePercent = false;
                                 UsePercentWithValue3 = false;
                             }
-                            bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterD.ParametersTypeID == ParametersType.Percent;
+                            bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent;
                             decimal CurrentValue = 0;
                             if (UsePercent)
                                 CurrentValue = (UsePercentWithValue3 ? row.ParameterDPercent : row.ParameterD);
                             else
                                 CurrentValue = (row.tblProduct.UseParameterD ? row.tblProduct.ParameterDValue : (Parameters.ParameterD.UnconditionalApply ? Parameters.ParameterD.Value : row.tblProduct.ParameterDValue));
-                            var ParameterDPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterD.RoundingMethod, Parameters.ParameterD.PercentCount);
-                            var ParameterDValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterD.RoundingMethod, Parameters.ParameterD.PercentCount);
+                            var ParameterDPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterD.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterD.RoundingMethod, Parameters.ParameterD.PercentCount);
+                            var ParameterDValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterD.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterD.RoundingMethod, Parameters.ParameterD.PercentCount);
                             if (!IsFinalFactor && UserSettings.OnlyOfficialHasParameter && !UsePercent && (Parameters.ParameterD.ParametersFixTypeID == ParametersFixType.ValueAddedTax || Parameters.ParameterD.ParametersFixTypeID == ParametersFixType.MunicipalityEffects))
                             {
                                 ParameterDPercent = 0;
@@ -307,21 +307,21 @@ namespace AccountingSystemUI
                             if (!UsePercent && !UsePercentWithValue3 && !string.IsNullOrEmpty(changedParameterFieldName))
                             {
                                 UsePercent = parameterValueType == ParameterValueType.Percent;
-                                UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterE.ParametersTypeID == ParametersType.Percent;
+                                UsePercentWithValue3 = parameterValueType == ParameterValueType.Percent && Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent;
                             }
                             if (changedParameterFieldName.Contains("Reset"))
                             {
                                 UsePercent = false;
                                 UsePercentWithValue3 = false;
                             }
-                            bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterE.ParametersTypeID == ParametersType.Percent;
+                            bool IsPercent = UsePercentWithValue3 ? UsePercentWithValue3 : Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent;
                             decimal CurrentValue = 0;
                             if (UsePercent)
                                 CurrentValue = (UsePercentWithValue3 ? row.ParameterEPercent : row.ParameterE);
                             else
                                 CurrentValue = (row.tblProduct.UseParameterE ? row.tblProduct.ParameterEValue : (Parameters.ParameterE.UnconditionalApply ? Parameters.ParameterE.Value : row.tblProduct.ParameterEValue));
-                            var ParameterEPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterE.RoundingMethod, Parameters.ParameterE.PercentCount);
-                            var ParameterEValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterE.RoundingMethod, Parameters.ParameterE.PercentCount);
+                            var ParameterEPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterE.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterE.RoundingMethod, Parameters.ParameterE.PercentCount);
+                            var ParameterEValue = NewSaleFactor.CalculateParameterValue(Parameters.ParameterE.ParametersActionID == BLLCommon.ParametersAction.Decremental, CalculationPriority, primalValueWithImpure, UsePercent ? UsePercentWithValue3 : IsPercent, CurrentValue, Parameters.ParameterE.RoundingMethod, Parameters.ParameterE.PercentCount);
                             if (!IsFinalFactor && UserSettings.OnlyOfficialHasParameter && !UsePercent && (Parameters.ParameterE.ParametersFixTypeID == ParametersFixType.ValueAddedTax || Parameters.ParameterE.ParametersFixTypeID == ParametersFixType.MunicipalityEffects))
                             {
                                 ParameterEPercent = 0;

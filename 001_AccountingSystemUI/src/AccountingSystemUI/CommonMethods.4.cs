@@ -103,7 +103,7 @@ namespace AccountingSystemUI
                         if (!containsParameterAPercent && !containsParameterA && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             containsParameterAPercent = valueType == ParameterValueType.Percent;
-                            containsParameterA = valueType == ParameterValueType.Percent && Parameters.ParameterA.ParametersTypeID == ParametersType.Percent;
+                            containsParameterA = valueType == ParameterValueType.Percent && Parameters.ParameterA.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         // When the changed field names this parameter's percent, both flags end up
                         // false. The amount is then worked out again from the product or
@@ -116,7 +116,7 @@ namespace AccountingSystemUI
 
                         // Percent handling is used when the row percent is bound. When no row
                         // value is bound, the configured parameter type decides it.
-                        var isPercent = containsParameterA || !containsParameterAPercent && Parameters.ParameterA.ParametersTypeID == ParametersType.Percent;
+                        var isPercent = containsParameterA || !containsParameterAPercent && Parameters.ParameterA.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         // The value comes from the row when it is bound. Otherwise the product's
                         // own value is used if the product enables this parameter, and the
                         // configured value is used only for unconditional parameters the product
@@ -132,11 +132,11 @@ namespace AccountingSystemUI
                         // worked out as a deduction rather than a surcharge. The same arguments go
                         // to both calls, so the percent and the amount describe the same
                         // application.
-                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterAPercent ? containsParameterA : isPercent, ParameterValue,
                             Parameters.ParameterA.RoundingMethod, Parameters.ParameterA.PercentCount);
 
-                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterAPercent ? containsParameterA : isPercent, ParameterValue,
                             Parameters.ParameterA.RoundingMethod, Parameters.ParameterA.PercentCount);
 
@@ -199,7 +199,7 @@ namespace AccountingSystemUI
                         if (!containsParameterBPercent && !containsParameterB && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             containsParameterBPercent = valueType == ParameterValueType.Percent;
-                            containsParameterB = valueType == ParameterValueType.Percent && Parameters.ParameterB.ParametersTypeID == ParametersType.Percent;
+                            containsParameterB = valueType == ParameterValueType.Percent && Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         // Same as for A: an edit to B's percent recalculates B from the product or
                         // configured value.
@@ -209,7 +209,7 @@ namespace AccountingSystemUI
                             containsParameterB = false;
                         }
 
-                        var isPercent = containsParameterB || !containsParameterBPercent && Parameters.ParameterB.ParametersTypeID == ParametersType.Percent;
+                        var isPercent = containsParameterB || !containsParameterBPercent && Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         var ParameterValue = containsParameterBPercent
                             ? (containsParameterB ? row.ParameterBPercent //for bind to percent
                                 : row.ParameterB) //for bind to value
@@ -217,12 +217,12 @@ namespace AccountingSystemUI
                                 ? row.Product.ParameterBValue
                                 : Parameters.ParameterB.UnconditionalApply ? Parameters.ParameterB.Value : row.Product.ParameterBValue);//for calculation
 
-                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterB.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterBPercent ? containsParameterB
                                 : isPercent, ParameterValue,
                             Parameters.ParameterB.RoundingMethod, Parameters.ParameterB.PercentCount);
 
-                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterB.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterBPercent ? containsParameterB : isPercent, ParameterValue,
                             Parameters.ParameterB.RoundingMethod, Parameters.ParameterB.PercentCount);
 
@@ -274,7 +274,7 @@ namespace AccountingSystemUI
                         if (!containsParameterCPercent && !containsParameterC && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             containsParameterCPercent = valueType == ParameterValueType.Percent;
-                            containsParameterC = valueType == ParameterValueType.Percent && Parameters.ParameterC.ParametersTypeID == ParametersType.Percent;
+                            containsParameterC = valueType == ParameterValueType.Percent && Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         // Same as for A: an edit to C's percent recalculates C from the product or
                         // configured value.
@@ -284,7 +284,7 @@ namespace AccountingSystemUI
                             containsParameterC = false;
                         }
 
-                        var isPercent = containsParameterC || !containsParameterCPercent && Parameters.ParameterC.ParametersTypeID == ParametersType.Percent;
+                        var isPercent = containsParameterC || !containsParameterCPercent && Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         var ParameterValue = containsParameterCPercent
                             ? (containsParameterC ? row.ParameterCPercent //for bind to percent
                                 : row.ParameterC) //for bind to value
@@ -292,12 +292,12 @@ namespace AccountingSystemUI
                                 ? row.Product.ParameterCValue
                                 : Parameters.ParameterC.UnconditionalApply ? Parameters.ParameterC.Value : row.Product.ParameterCValue);//for calculation
 
-                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterC.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterCPercent ? containsParameterC
                                 : isPercent, ParameterValue,
                             Parameters.ParameterC.RoundingMethod, Parameters.ParameterC.PercentCount);
 
-                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterC.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterCPercent ? containsParameterC : isPercent, ParameterValue,
                             Parameters.ParameterC.RoundingMethod, Parameters.ParameterC.PercentCount);
 
@@ -349,7 +349,7 @@ namespace AccountingSystemUI
                         if (!containsParameterDPercent && !containsParameterD && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             containsParameterDPercent = valueType == ParameterValueType.Percent;
-                            containsParameterD = valueType == ParameterValueType.Percent && Parameters.ParameterD.ParametersTypeID == ParametersType.Percent;
+                            containsParameterD = valueType == ParameterValueType.Percent && Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         // Same as for A: an edit to D's percent recalculates D from the product or
                         // configured value.
@@ -359,7 +359,7 @@ namespace AccountingSystemUI
                             containsParameterD = false;
                         }
 
-                        var isPercent = containsParameterD || !containsParameterDPercent && Parameters.ParameterD.ParametersTypeID == ParametersType.Percent;
+                        var isPercent = containsParameterD || !containsParameterDPercent && Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         var ParameterValue = containsParameterDPercent
                             ? (containsParameterD ? row.ParameterDPercent //for bind to percent
                                 : row.ParameterD) //for bind to value
@@ -367,12 +367,12 @@ namespace AccountingSystemUI
                                 ? row.Product.ParameterDValue
                                 : Parameters.ParameterD.UnconditionalApply ? Parameters.ParameterD.Value : row.Product.ParameterDValue);//for calculation
 
-                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterD.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterDPercent ? containsParameterD
                                 : isPercent, ParameterValue,
                             Parameters.ParameterD.RoundingMethod, Parameters.ParameterD.PercentCount);
 
-                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterD.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterDPercent ? containsParameterD : isPercent, ParameterValue,
                             Parameters.ParameterD.RoundingMethod, Parameters.ParameterD.PercentCount);
 
@@ -424,7 +424,7 @@ namespace AccountingSystemUI
                         if (!containsParameterEPercent && !containsParameterE && !string.IsNullOrEmpty(changedParameterFieldName))
                         {
                             containsParameterEPercent = valueType == ParameterValueType.Percent;
-                            containsParameterE = valueType == ParameterValueType.Percent && Parameters.ParameterE.ParametersTypeID == ParametersType.Percent;
+                            containsParameterE = valueType == ParameterValueType.Percent && Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         }
                         // Same as for A: an edit to E's percent recalculates E from the product or
                         // configured value.
@@ -434,7 +434,7 @@ namespace AccountingSystemUI
                             containsParameterE = false;
                         }
 
-                        var isPercent = containsParameterE || !containsParameterEPercent && Parameters.ParameterE.ParametersTypeID == ParametersType.Percent;
+                        var isPercent = containsParameterE || !containsParameterEPercent && Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent;
                         var ParameterValue = containsParameterEPercent
                             ? (containsParameterE ? row.ParameterEPercent //for bind to percent
                                 : row.ParameterE) //for bind to value
@@ -442,12 +442,12 @@ namespace AccountingSystemUI
                                 ? row.Product.ParameterEValue
                                 : (Parameters.ParameterE.UnconditionalApply ? Parameters.ParameterE.Value : row.Product.ParameterEValue));//for calculation
 
-                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterPercent = NewSaleFactor.CalculateParameterPercent(Parameters.ParameterE.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterEPercent ? containsParameterE
                                 : isPercent, ParameterValue,
                             Parameters.ParameterE.RoundingMethod, Parameters.ParameterE.PercentCount);
 
-                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental, i, totalPrice,
+                        var ParameterValueTemp = NewSaleFactor.CalculateReturnFactorParameterValue(Parameters.ParameterE.ParametersActionID == BLLCommon.ParametersAction.Decremental, i, totalPrice,
                             containsParameterEPercent ? containsParameterE : isPercent, ParameterValue,
                             Parameters.ParameterE.RoundingMethod, Parameters.ParameterE.PercentCount);
 

@@ -119,7 +119,7 @@ namespace AccountingSystemUI
 
 					var pvba = new tblProductValueBuyArticle()
 					{
-						ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.Sequential),
+						ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
 						ProductValueBuyID = productValueBuyId,
 						WareHouseID = article.WareHouseID.GetValueOrDefault(),
 						MeasurementUnitOfProductID = article.MeasurementUnitOfProductID,
@@ -202,7 +202,7 @@ namespace AccountingSystemUI
 						var costWithDiscount = (long)Math.Round(orderQuantity * (decimal)Math.Round(productCost / convertionZaribInSale));
 						var pvba = new tblProductValueBuyArticle()
 						{
-							ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.Sequential),
+							ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
 							ProductValueBuyID = productValueBuyId,
 							WareHouseID = article.WareHouseID.GetValueOrDefault(),
 							MeasurementUnitOfProductID = article.MeasurementUnitOfProductID,
@@ -293,7 +293,7 @@ namespace AccountingSystemUI
 		#endregion
 
 		//خودکار مالی
-		public static void AutomaticDocumentSendForSale(SubSystemType SubSystemType, List<object> objSubSystem, int Date, Guid? complimentaryCodingId = null)
+		public static void AutomaticDocumentSendForSale(BLLCommon.EnumList.SubSystemType SubSystemType, List<object> objSubSystem, int Date, Guid? complimentaryCodingId = null)
 		{
 			tblDocument headerOfDoc = new tblDocument();
 
@@ -309,7 +309,7 @@ namespace AccountingSystemUI
 						UserSettings.FreeCodingForWagesID,
 						UserSettings.FreeCodingForExternalWorksID), Messages.OperationType.SendDocument, false);
 		}
-		public static void AutomaticDocumentSendForWareHouse(SubSystemType SubSystemType, List<object> objSubSystem, int Date)
+		public static void AutomaticDocumentSendForWareHouse(BLLCommon.EnumList.SubSystemType SubSystemType, List<object> objSubSystem, int Date)
 		{
 			tblDocument headerOfDoc = new tblDocument();
 			Show.Error(
@@ -320,7 +320,7 @@ namespace AccountingSystemUI
 					UserSettings.SaipaSupplierReturnCodingID,
 					out headerOfDoc), Messages.OperationType.SendDocument, false);
 		}
-		public static void AutomaticDocumentSendForTresury(SubSystemType SubSystemType, List<object> objSubSystem, int Date)
+		public static void AutomaticDocumentSendForTresury(BLLCommon.EnumList.SubSystemType SubSystemType, List<object> objSubSystem, int Date)
 		{
 			tblDocument headerOfDoc = new tblDocument();
 			var s = Show.Error(
@@ -473,7 +473,7 @@ namespace AccountingSystemUI
 			{
 				try
 				{
-					var isExist = lstFrom.SingleOrDefault(s => s.tblSaleParameter.ID == item.ParameterID);
+					var isExist = lstFrom.SingleOrDefault(s => s.tblSaleParametersAssign.SaleParametersID == item.SaleParametersID);
 					if (isExist != null)
 					{
 						item.tblSaleParameter.Value = isExist.ParamPercentOrRialOrOrderQuantityValue;
@@ -495,11 +495,11 @@ namespace AccountingSystemUI
 
 			switch (roundMethod)
 			{
-				case RoundingMethod.Floor:
+				case RoundingMethod.ToDown:
 					return Math.Floor(p);
-				case RoundingMethod.Ceiling:
+				case RoundingMethod.ToUp:
 					return Math.Ceiling(p);
-				case RoundingMethod.Roundup:
+				case RoundingMethod.Auto:
 					// Math.Round on a decimal uses banker's rounding, so 2.5 becomes 2 and 3.5
 					// becomes 4.
 					return Math.Round(p);

@@ -252,10 +252,10 @@ namespace AccountingSystemUI
                 return result.FinalPrice;
         }
         /// <summary>
-        /// Classifies a parameter as Changeable only when it allows editing and the entered figure
+        /// Classifies a parameter as UserDefined only when it allows editing and the entered figure
         /// differs from its stored Value. Percent-type parameters compare the percent, and all
         /// other types compare the amount. For example, a stored 9 with an entered percent of 9
-        /// stays Constant, while an entered 10 becomes Changeable.
+        /// stays Systemic, while an entered 10 becomes UserDefined.
         /// </summary>
         public static BLL.BLLCommon.ParameterValueType GetParameterValueType(BLL.LINQ.tblSaleParameter parameter,decimal parameterPercent,decimal parameterValue)
         {
@@ -264,18 +264,18 @@ namespace AccountingSystemUI
                 if (parameter.ChangableValue)
                 {
                     if (parameterPercent != parameter.Value)
-                        return BLL.BLLCommon.ParameterValueType.Changeable;
+                        return BLL.BLLCommon.ParameterValueType.UserDefined;
                 }
-                return BLL.BLLCommon.ParameterValueType.Constant;
+                return BLL.BLLCommon.ParameterValueType.Systemic;
             }
             else
             {
                 if (parameter.ChangableValue)
                 {
                     if (parameterValue != parameter.Value)
-                        return BLL.BLLCommon.ParameterValueType.Changeable;
+                        return BLL.BLLCommon.ParameterValueType.UserDefined;
                 }
-                return BLL.BLLCommon.ParameterValueType.Constant;
+                return BLL.BLLCommon.ParameterValueType.Systemic;
             }
         }
         /// <summary>

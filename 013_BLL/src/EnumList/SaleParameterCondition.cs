@@ -7,6 +7,8 @@ namespace BLL.EnumList
     {
         Value,
         Percent,
-        Rial
+        Rial,
+        BasedOnFactory,
+        BasedOnDoctor
     }
 }
