@@ -105,7 +105,7 @@ namespace AccountingSystemUI
                         // at or after that time.
                         if ((hour + minute).To<long>() >= item.RemindDateTime.To<long>())
                         {
-                            BLL.UserReminder.Update(item.ID, item.tblUser, item.Caption, item.Description,
+                            BLL.UserReminder.Update(item.ID, LogedInUser, item.Caption, item.Description,
                                 item.RemindDateTime,
                                 true, item.ReminderType, dateTime);
                             ReminderShow.InsertReminder(item.ID, item.Caption, item.Description);
@@ -121,7 +121,7 @@ namespace AccountingSystemUI
                         if (currentDayOfWeek == day1 &&
                             (hour + minute).To<long>() >= time2)
                         {
-                            var t = BLL.UserReminder.Update(item.ID, item.tblUser, item.Caption, item.Description,
+                            var t = BLL.UserReminder.Update(item.ID, LogedInUser, item.Caption, item.Description,
                                 item.RemindDateTime,
                                 true, item.ReminderType, dateTime);
                             ReminderShow.InsertReminder(item.ID, item.Caption, item.Description);
@@ -138,7 +138,7 @@ namespace AccountingSystemUI
                         if (day == day2 &&
                             (hour + minute).To<long>() >= time3)
                         {
-                            BLL.UserReminder.Update(item.ID, item.tblUser, item.Caption, item.Description,
+                            BLL.UserReminder.Update(item.ID, LogedInUser, item.Caption, item.Description,
                                 item.RemindDateTime,
                                 true, item.ReminderType, dateTime);
                             ReminderShow.InsertReminder(item.ID, item.Caption, item.Description);
@@ -157,7 +157,7 @@ namespace AccountingSystemUI
                              day == day3) &&
                             (hour + minute).To<long>() >= time4)
                         {
-                            var t = BLL.UserReminder.Update(item.ID, item.tblUser, item.Caption, item.Description,
+                            var t = BLL.UserReminder.Update(item.ID, LogedInUser, item.Caption, item.Description,
                                 item.RemindDateTime,
                                 true, item.ReminderType, dateTime);
                             ReminderShow.InsertReminder(item.ID, item.Caption, item.Description);

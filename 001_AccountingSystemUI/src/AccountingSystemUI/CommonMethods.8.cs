@@ -111,24 +111,24 @@ namespace AccountingSystemUI
         /// <summary>
         /// تبدیل آی دی سند به اینوم سند
         /// </summary>
-        public static EnumList.DocumentStatus ConvertToEnumOfDocumentType(Guid StatusBar)
+        public static BLL.EnumList.DocumentStatus ConvertToEnumOfDocumentType(Guid StatusBar)
         {
             // Maps a status Guid to the enum. Any Guid other than the three known ones, including
             // Guid.Empty, gives default(EnumList.DocumentStatus), the member whose value is 0.
             if (StatusBar == BLLCommon.DocumentStatus.GuidPermanent)
             {
-                return EnumList.DocumentStatus.Permanent;
+                return BLL.EnumList.DocumentStatus.Permanent;
             }
             else if (StatusBar == BLLCommon.DocumentStatus.GuidTemp)
             {
-                return EnumList.DocumentStatus.Temporary;
+                return BLL.EnumList.DocumentStatus.Temp;
             }
             else if (StatusBar == BLLCommon.DocumentStatus.GuidVerified)
             {
-                return EnumList.DocumentStatus.Validated;
+                return BLL.EnumList.DocumentStatus.Verified;
             }
             else
-                return default(EnumList.DocumentStatus);
+                return default(BLL.EnumList.DocumentStatus);
         }
 
         public static void FillCodingLevel(DefaultComboBox cmb)
@@ -363,91 +363,91 @@ namespace AccountingSystemUI
                 // the hyphens and the Persian or Arabic form of each letter all count.
                 if (FrmLogin.Data == "حسابداری")
                 {
-                    return EnumList.VersionOfQuasazo.Accounting;
+                    return BLL.EnumList.VersionOfQuasazo.Accounting;
                 }
                 else if (FrmLogin.Data == "پیمانکاران")
                 {
-                    return EnumList.VersionOfQuasazo.Contractor;
+                    return BLL.EnumList.VersionOfQuasazo.Contractor;
                 }
                 else if (FrmLogin.Data == "حسابداری بودجه")
                 {
-                    return EnumList.VersionOfQuasazo.BudjetAccounting;
+                    return BLL.EnumList.VersionOfQuasazo.BudjetAccounting;
                 }
                 else if (FrmLogin.Data == "واحد شمارش")
                 {
-                    return EnumList.VersionOfQuasazo.Counter;
+                    return BLL.EnumList.VersionOfQuasazo.Counter;
                 }
                 else if (FrmLogin.Data == "فروشگاه")
                 {
-                    return EnumList.VersionOfQuasazo.Shop;
+                    return BLL.EnumList.VersionOfQuasazo.Shop;
                 }
                 else if (FrmLogin.Data == "فروشگاه-سلف سرویس")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfService;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfService;
                 }
                 else if (FrmLogin.Data == "فروشگاه-سلف سرویس-فست فود")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFood;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFood;
                 }
                 else if (FrmLogin.Data == "فروشگاه-سلف سرویس-فست فود و رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFoodAndRestaurant;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFoodAndRestaurant;
                 }
                 else if (FrmLogin.Data == "فروشگاه-سلف سرویس-رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndRestaurant;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndRestaurant;
                 }
                 else if (FrmLogin.Data == "فروشگاه-فست فود و رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndFastFoodAndRestaurant;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndFastFoodAndRestaurant;
                 }
                 else if (FrmLogin.Data == "فروشگاه-فست فود")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndFastFood;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndFastFood;
                 }
                 else if (FrmLogin.Data == "فروشگاه-رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndRestaurant;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndRestaurant;
                 }
 
 
                 else if (FrmLogin.Data == "حسابداری-فروشگاه")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndAccouting;
                 }
 
                 else if (FrmLogin.Data == "حسابداری-فروشگاه-سلف سرویس")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndAccouting;
                 }
                 else if (FrmLogin.Data == "حسابداری-فروشگاه-سلف سرویس-فست فود")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFoodAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFoodAndAccouting;
                 }
                 else if (FrmLogin.Data == "حسابداری-فروشگاه-سلف سرویس-فست فود و رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFoodAndRestaurantAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndFastFoodAndRestaurantAndAccouting;
                 }
                 else if (FrmLogin.Data == "حسابداری-فروشگاه-سلف سرویس-رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndSelfServiceAndRestaurantAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndSelfServiceAndRestaurantAndAccouting;
                 }
                 else if (FrmLogin.Data == "حسابداری-فروشگاه-فست فود و رستوران")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndFastFoodAndRestaurantAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndFastFoodAndRestaurantAndAccouting;
                 }
                 else if (FrmLogin.Data == "حسابداری-فروشگاه-فست فود")
                 {
-                    return EnumList.VersionOfQuasazo.ShopAndFastFoodAndAccouting;
+                    return BLL.EnumList.VersionOfQuasazo.ShopAndFastFoodAndAccouting;
                 }
                 else if (FrmLogin.Data == "فني و مهندسي")
                 {
-                    return EnumList.VersionOfQuasazo.Engine;
+                    return BLL.EnumList.VersionOfQuasazo.Engine;
                 }
                 else
                 {
                     // Any text not listed, including null, is treated as the Contractor edition.
-                    return EnumList.VersionOfQuasazo.Contractor;
+                    return BLL.EnumList.VersionOfQuasazo.Contractor;
                 }
             }
         }

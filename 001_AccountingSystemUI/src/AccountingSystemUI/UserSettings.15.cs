@@ -53,7 +53,7 @@ namespace AccountingSystemUI
 				// value even if saving fails. A null Guid? is saved as an empty string.
 				cache_Value[Settings_OpenCartDiscountParameterID] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_OpenCartDiscountParameterID, BaseID: null, Name: "OpenCart Discount ParameterID", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_OpenCartDiscountParameterID, UserID: null, Caption: "OpenCart Discount ParameterID", Value: value.ToString());
 
 				// Called after every save; each setter here keeps the same order: cache, save,
 				// then version change.
@@ -92,7 +92,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartTaxParameterID] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_OpenCartTaxParameterID, BaseID: null, Name: "OpenCart Tax ParameterID", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_OpenCartTaxParameterID, UserID: null, Caption: "OpenCart Tax ParameterID", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -131,7 +131,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartOrderStatusAfterPayment] = value;
 
-				Setting.InsertOrUpdate(ID: Settings_OpenCartOrderStatusAfterPayment, BaseID: null, Name: "OpenCart OrderStatusAfterPayment", Value: value.ToString());
+				Setting.InsertOrUpdate(OperationID: Settings_OpenCartOrderStatusAfterPayment, UserID: null, Caption: "OpenCart OrderStatusAfterPayment", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -168,7 +168,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartTotalDiscountParameterID] = value;
 
-				Setting.InsertOrUpdate(ID: Settings_OpenCartTotalDiscountParameterID, BaseID: null, Name: "OpenCart TotalDiscount ParameterID", Value: value.ToString());
+				Setting.InsertOrUpdate(OperationID: Settings_OpenCartTotalDiscountParameterID, UserID: null, Caption: "OpenCart TotalDiscount ParameterID", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -206,7 +206,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartIsPriceToman] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_OpenCartIsPriceToman, BaseID: null, Name: "OpenCart IsPriceToman", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_OpenCartIsPriceToman, UserID: null, Caption: "OpenCart IsPriceToman", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -243,7 +243,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartTotalTaxParameterID] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_OpenCartTotalTaxParameterID, BaseID: null, Name: "OpenCart TotalTax ParameterID", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_OpenCartTotalTaxParameterID, UserID: null, Caption: "OpenCart TotalTax ParameterID", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -277,7 +277,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartOptionParameterID] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_OpenCartOptionParameterID, BaseID: null, Name: "OpenCart Option ParameterID", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_OpenCartOptionParameterID, UserID: null, Caption: "OpenCart Option ParameterID", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -313,7 +313,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_OpenCartShippingParameterID] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_OpenCartShippingParameterID, BaseID: null, Name: "OpenCart Shipping ParameterID", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_OpenCartShippingParameterID, UserID: null, Caption: "OpenCart Shipping ParameterID", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -349,7 +349,7 @@ namespace AccountingSystemUI
 				cache_Value[Settings_WooCommerceWebSiteAddress] = value;
 
 				// The string is saved as given; the cache above already holds it before this call.
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_WooCommerceWebSiteAddress, BaseID: null, Name: "WooCommerce WebSite Address", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_WooCommerceWebSiteAddress, UserID: null, Caption: "WooCommerce WebSite Address", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -385,7 +385,7 @@ namespace AccountingSystemUI
 
 				// Consumer Key and Consumer Secret follow the same cache-then-save pattern as the
 				// site address.
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_WooCommerceConsumerKey, BaseID: null, Name: "WooCommerce Consumer Key", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_WooCommerceConsumerKey, UserID: null, Caption: "WooCommerce Consumer Key", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -419,7 +419,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_WooCommerceConsumerSecret] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_WooCommerceConsumerSecret, BaseID: null, Name: "WooCommerce Consumer Secret", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_WooCommerceConsumerSecret, UserID: null, Caption: "WooCommerce Consumer Secret", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -458,7 +458,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_WooCommerceProductID] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_WooCommerceProductID, BaseID: null, Name: "WooCommerce Product ID", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_WooCommerceProductID, UserID: null, Caption: "WooCommerce Product ID", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -498,7 +498,7 @@ namespace AccountingSystemUI
 			{
 				cache_Value[Settings_WooCommerceSaveFirstEnter] = value;
 
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_WooCommerceSaveFirstEnter, BaseID: null, Name: "WooCommerce SaveFirstEnter", Value: value.ToString());
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_WooCommerceSaveFirstEnter, UserID: null, Caption: "WooCommerce SaveFirstEnter", Value: value.ToString());
 
 				ChangeTableVersion();
 			}
@@ -540,7 +540,7 @@ namespace AccountingSystemUI
 
 				// The same joined text goes to the cache and to the database, so both sources
 				// split the same way.
-				List<ErrorCode> ec = Setting.InsertOrUpdate(ID: Settings_WooCommerceOrderStatuses, BaseID: null, Name: "WooCommerce Order Statuses", Value: string.Join(",", value));
+				List<ErrorCode> ec = Setting.InsertOrUpdate(OperationID: Settings_WooCommerceOrderStatuses, UserID: null, Caption: "WooCommerce Order Statuses", Value: string.Join(",", value));
 
 				ChangeTableVersion();
 			}

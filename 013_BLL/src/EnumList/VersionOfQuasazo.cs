@@ -32,6 +32,26 @@ namespace BLL.EnumList
         N7,
         N8,
         Ba1,
-        Yad
+        Yad,
+        Accounting,
+        Contractor,
+        BudjetAccounting,
+        Counter,
+        Shop,
+        ShopAndSelfService,
+        ShopAndSelfServiceAndFastFood,
+        ShopAndSelfServiceAndFastFoodAndRestaurant,
+        ShopAndSelfServiceAndRestaurant,
+        ShopAndFastFoodAndRestaurant,
+        ShopAndFastFood,
+        ShopAndRestaurant,
+        ShopAndAccouting,
+        ShopAndSelfServiceAndAccouting,
+        ShopAndSelfServiceAndFastFoodAndAccouting,
+        ShopAndSelfServiceAndFastFoodAndRestaurantAndAccouting,
+        ShopAndSelfServiceAndRestaurantAndAccouting,
+        ShopAndFastFoodAndRestaurantAndAccouting,
+        ShopAndFastFoodAndAccouting,
+        Engine
     }
 }
