@@ -172,7 +172,8 @@ namespace BLL
 			{
 				Ask = 0,
 				AutoMatic,
-				Nop
+				Nop,
+				FormerFactor
 			}
 			public enum FactorType
 			{
@@ -500,7 +501,8 @@ namespace BLL
 			{
 				OurSecurityDocumentsWithOthers,
 				OtherPoliceDocumentsWithUs,
-				All
+				All,
+				GreenPolice
 			}
 			public enum PricingType
 			{

@@ -35,25 +35,25 @@ namespace AccountingSystemUI
             // then sale, so the message reports the first of these that is missing.
             foreach (var item in lstProduct)
             {
-                if (lstCodingForCheck.Contains(CodingThatProductHave.Buying) &&
+                if (lstCodingForCheck.Contains(CodingThatProductHave.CodingForBuy) &&
                     !item.CodingForBuyID.HasValue && !BLLUserSetting.CodingForBuy.HasValue)
                 {
                     ErrMsg = string.Format("کالای {0} در حسابداری خرید فاقد حسابداری میباشد . لطفا جهت پایین آوردن خطا ابتدا کدینگ خرید کالا را تعریف نمایید و یا از قسمت تعاریف کدینگ کلی را تعیین نمایید", item.Name);
                     return false;
                 }
-                if (lstCodingForCheck.Contains(CodingThatProductHave.ReturnFromBuying) &&
+                if (lstCodingForCheck.Contains(CodingThatProductHave.CodingForReturnFromBuy) &&
                     !item.CodingForReturnFromBuyID.HasValue && !BLLUserSetting.CodingForReturnFromBuy.HasValue)
                 {
                     ErrMsg = string.Format("کالای {0} در حسابداری برگشت از خرید فاقد حسابداری میباشد . لطفا جهت پایین آوردن خطا ابتدا کدینگ برگشت از خرید کالا را تعریف نمایید و یا از قسمت تعاریف کدینگ کلی را تعیین نمایید", item.Name);
                     return false;
                 }
-                if (lstCodingForCheck.Contains(CodingThatProductHave.ReturnFromSaling) &&
+                if (lstCodingForCheck.Contains(CodingThatProductHave.CodingForReturnFromSale) &&
                     !item.CodingForReturnFromSaleID.HasValue && !BLLUserSetting.CodingForReturnFromSale.HasValue)
                 {
                     ErrMsg = string.Format("کالای {0} در حسابداری برگشت از فروش فاقد حسابداری میباشد . لطفا جهت پایین آوردن خطا ابتدا کدینگ برگشت از فروش کالا را تعریف نمایید و یا از قسمت تعاریف کدینگ کلی را تعیین نمایید", item.Name);
                     return false;
                 }
-                if (lstCodingForCheck.Contains(CodingThatProductHave.Saling) &&
+                if (lstCodingForCheck.Contains(CodingThatProductHave.CodingForSale) &&
                     !item.CodingForSaleID.HasValue && !BLLUserSetting.CodingForSale.HasValue)
                 {
                     ErrMsg = string.Format("کالای {0} در حسابداری فروش فاقد حسابداری میباشد . لطفا جهت پایین آوردن خطا ابتدا کدینگ فروش کالا را تعریف نمایید و یا از قسمت تعاریف کدینگ کلی را تعیین نمایید", item.Name);
@@ -83,7 +83,7 @@ namespace AccountingSystemUI
                 // error 469 is shown and the save is blocked. Any other setting skips the check.
                 if (UserSettings.ControlOfWareHouseAction == ControlOfWareHouseAction.Confirme)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._3009, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.WareHouseOrderQuantityLessThanZeroWithContinue, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
                     if (Messages.Show.Question(errors, OperationType.Insert) == MessagesType.No)
                     {
                         return false;
@@ -91,7 +91,7 @@ namespace AccountingSystemUI
                 }
                 else if (UserSettings.ControlOfWareHouseAction == ControlOfWareHouseAction.NoConfirme)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._469, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.WareHouseOrderQuantityLessThanZero, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
                     var r = Messages.Show.Error(errors, OperationType.Insert);
                     return false;
                 }
@@ -115,17 +115,17 @@ namespace AccountingSystemUI
                 // With Confirme, message 886 is a question the user may accept. With NoConfirme,
                 // message 887 blocks the save. The message lists product names separated by
                 // commas, with no spaces.
-                if (UserSettings.ControlSalePriceLessThanBuyPriceAction == ControlSalePriceLessThanBuyPriceAction.Confirme)
+                if (UserSettings.ControlSalePriceLessThanBuyPriceAction == ControlSalePriceLessThanBuyPriceAction.Ask)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._886, string.Join(",", lst.Select(p => p.ProductName).ToArray())));
+                    errors.Add(new ErrorCode(EnumErrorCode.ControlSalePriceLessThanBuyPriceAsk, string.Join(",", lst.Select(p => p.ProductName).ToArray())));
                     if (Messages.Show.Question(errors, OperationType.Insert) == MessagesType.No)
                     {
                         return false;
                     }
                 }
-                else if (UserSettings.ControlSalePriceLessThanBuyPriceAction == ControlSalePriceLessThanBuyPriceAction.NoConfirme)
+                else if (UserSettings.ControlSalePriceLessThanBuyPriceAction == ControlSalePriceLessThanBuyPriceAction.Deny)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._887, string.Join(",", lst.Select(p => p.ProductName).ToArray())));
+                    errors.Add(new ErrorCode(EnumErrorCode.ControlSalePriceLessThanBuyPriceError, string.Join(",", lst.Select(p => p.ProductName).ToArray())));
                     Messages.Show.Error(errors, OperationType.Insert);
                     return false;
                 }
@@ -144,7 +144,7 @@ namespace AccountingSystemUI
             {
                 if (controlOfWareHouseAction == ControlOfWareHouseAction.Confirme)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._3009, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.WareHouseOrderQuantityLessThanZeroWithContinue, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
                     if (Messages.Show.Question(errors, OperationType.Insert) == MessagesType.No)
                     {
                         return false;
@@ -152,7 +152,7 @@ namespace AccountingSystemUI
                 }
                 else if (controlOfWareHouseAction == ControlOfWareHouseAction.NoConfirme)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._469, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.WareHouseOrderQuantityLessThanZero, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
                     var r = Messages.Show.Error(errors, OperationType.Insert);
                     return false;
                 }
@@ -172,7 +172,7 @@ namespace AccountingSystemUI
             {
                 if (controlOfWareHouseAction == ControlOfWareHouseAction.Confirme)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._3009, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.WareHouseOrderQuantityLessThanZeroWithContinue, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
                     // When the caller already has an answer to the stock question, that answer is
                     // returned without a dialog, and the 3009 error is still placed in errors.
                     // This lets a batch or repeated save ask only once.
@@ -187,7 +187,7 @@ namespace AccountingSystemUI
                 {
                     // This overload shows no dialog in the blocking case. It returns false with
                     // the 469 error in errors, and the caller is responsible for displaying it.
-                    errors.Add(new ErrorCode(EnumErrorCode._469, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.WareHouseOrderQuantityLessThanZero, BLLCommon.DescriptionOFControlOrderQuantityOfWareHouse(lst)));
                     return false;
                 }
             }
@@ -200,19 +200,19 @@ namespace AccountingSystemUI
             List<ErrorCode> errors = new List<ErrorCode>();
             if (lst.Any())
             {
-                if (UserSettings.ControlOfNotForSaleAction == ControlOfNotForSaleAction.Confirme)
+                if (UserSettings.ControlOfNotForSaleAction == ControlOfNotForSaleAction.Ask)
                 {
-                    // Both branches use error code 798. Only Confirme lets the user continue past
+                    // Both branches use error code 798. Only Ask lets the user continue past
                     // the message.
-                    errors.Add(new ErrorCode(EnumErrorCode._798, BLLCommon.DescriptionOFControlNotForSale(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.ProductIndexNotForSaleWithContinue, BLLCommon.DescriptionOFControlNotForSale(lst)));
                     if (Messages.Show.Question(errors,OperationType.Insert) == MessagesType.No)
                     {
                         return false;
                     }
                 }
-                else if (UserSettings.ControlOfNotForSaleAction == ControlOfNotForSaleAction.NoConfirme)
+                else if (UserSettings.ControlOfNotForSaleAction == ControlOfNotForSaleAction.Deny)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._798, BLLCommon.DescriptionOFControlNotForSale(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.ProductIndexNotForSaleWithContinue, BLLCommon.DescriptionOFControlNotForSale(lst)));
                     var r = Messages.Show.Error(errors, OperationType.Insert);
                     return false;
                 }
@@ -228,17 +228,17 @@ namespace AccountingSystemUI
             List<ErrorCode> errors = new List<ErrorCode>();
             if (productIndex.NotForSale == true)
             {
-                if (UserSettings.ControlOfNotForSaleSelectAction == ControlOfNotForSaleAction.Confirme)
+                if (UserSettings.ControlOfNotForSaleSelectAction == ControlOfNotForSaleAction.Ask)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._798, BLLCommon.DescriptionOFControlNotForSale(productIndex)));
+                    errors.Add(new ErrorCode(EnumErrorCode.ProductIndexNotForSaleWithContinue, BLLCommon.DescriptionOFControlNotForSale(productIndex)));
                     if (Messages.Show.Question(errors, OperationType.Insert) == MessagesType.No)
                     {
                         return false;
                     }
                 }
-                else if (UserSettings.ControlOfNotForSaleSelectAction == ControlOfNotForSaleAction.NoConfirme)
+                else if (UserSettings.ControlOfNotForSaleSelectAction == ControlOfNotForSaleAction.Deny)
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._798, BLLCommon.DescriptionOFControlNotForSale(productIndex)));
+                    errors.Add(new ErrorCode(EnumErrorCode.ProductIndexNotForSaleWithContinue, BLLCommon.DescriptionOFControlNotForSale(productIndex)));
                     var r = Messages.Show.Error(errors, OperationType.Insert);
                     return false;
                 }
@@ -258,27 +258,27 @@ namespace AccountingSystemUI
             {
                 // These three settings all ask first. If the user answers Yes the save goes ahead,
                 // and nothing is deactivated or flagged.
-                if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.Confirme
-                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DeactiveIndexQuestion
-                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NotForSaleQuestion
+                if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.Ask
+                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.AskForSaveAndDeactive
+                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.AskForSaveAndSetNotForSale
                     )
                 {
-                    errors.Add(new ErrorCode(EnumErrorCode._799, BLLCommon.DescriptionOFControlExpiredProductSale(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.ProductIndexExpired, BLLCommon.DescriptionOFControlExpiredProductSale(lst)));
                     // When the user refuses, the follow-up question for the Question variants is
                     // asked only on that No path, and the save is always blocked.
                     if (Messages.Show.Question(errors, OperationType.Insert) == MessagesType.No)
                     {
-                        if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DeactiveIndexQuestion)
+                        if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.AskForSaveAndDeactive)
                         {
-                            string Q = Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode._796) });
+                            string Q = Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode.AskForDeactiveProductExpired) });
                             if (Show.Question(Q, null, null, false) == MessagesType.Yes)
                             {
                                 BLL.ProductIndexAttribute.DeactiveSelectedProductIndexes(lst.Select(p => p._tblProductIndex).ToList());
                             }
                         }
-                        else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NotForSaleQuestion)
+                        else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.AskForSaveAndSetNotForSale)
                         {
-                            var Q = Messages.Show.Question(Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode._797) }) , null, null, false);
+                            var Q = Messages.Show.Question(Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode.AskForSetNotForSaleProductExpired) }) , null, null, false);
                             if (Q == MessagesType.Yes)
                             {
                                 BLL.ProductIndexAttribute.SetNotForSaleSelectedProductIndexes(lst.Select(p => p._tblProductIndex).ToList());
@@ -287,44 +287,44 @@ namespace AccountingSystemUI
                         return false;
                     }
                 }
-                else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NoConfirme
-                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DeactiveIndex
-                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DeactiveIndexNoQuetsion
-                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NotForSale
-                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NotForSaleNoQuestion
+                else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.Deny
+                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndDeactive
+                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndAskForDeactive
+                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndSetNotForSale
+                    || UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndAskForSetNotForSale
                     )
                 {
-                    // Despite the name, DeactiveIndexNoQuetsion and NotForSaleNoQuestion still ask
-                    // 796 and 797 before changing anything. DeactiveIndex and NotForSale change
+                    // DenyAndAskForDeactive and DenyAndAskForSetNotForSale ask
+                    // 796 and 797 before changing anything. DenyAndDeactive and DenyAndSetNotForSale change
                     // the indexes without asking.
-                    if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DeactiveIndexNoQuetsion)
+                    if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndAskForDeactive)
                     {
-                        string Q = Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode._796) });
+                        string Q = Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode.AskForDeactiveProductExpired) });
                         if (Show.Question(Q, null, null, false) == MessagesType.Yes)
                         {
                             BLL.ProductIndexAttribute.DeactiveSelectedProductIndexes(lst.Select(p => p._tblProductIndex).ToList());
                         }
                     }
-                    else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NotForSaleNoQuestion)
+                    else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndAskForSetNotForSale)
                     {
-                        var Q = Messages.Show.Question(Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode._797) }), null, null, false);
+                        var Q = Messages.Show.Question(Messages.GenerateErrorList(new List<ErrorCode>() { new ErrorCode(EnumErrorCode.AskForSetNotForSaleProductExpired) }), null, null, false);
                         if (Q == MessagesType.Yes)
                         {
                             BLL.ProductIndexAttribute.SetNotForSaleSelectedProductIndexes(lst.Select(p => p._tblProductIndex).ToList());
                         }
                     }
-                    else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DeactiveIndex)
+                    else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndDeactive)
                     {
                         BLL.ProductIndexAttribute.DeactiveSelectedProductIndexes(lst.Select(p => p._tblProductIndex).ToList());
                     }
-                    else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.NotForSale)
+                    else if (UserSettings.ControlOfExpiredProductAction == ControlOfExpiredProductAction.DenyAndSetNotForSale)
                     {
                         BLL.ProductIndexAttribute.SetNotForSaleSelectedProductIndexes(lst.Select(p => p._tblProductIndex).ToList());
                     }
                     // In every blocking mode the expired-item error is shown after any
                     // deactivation or not-for-sale change, and the save is refused. The product
                     // changes are not undone when the save is refused.
-                    errors.Add(new ErrorCode(EnumErrorCode._799, BLLCommon.DescriptionOFControlExpiredProductSale(lst)));
+                    errors.Add(new ErrorCode(EnumErrorCode.ProductIndexExpired, BLLCommon.DescriptionOFControlExpiredProductSale(lst)));
                     var r = Messages.Show.Error(errors, OperationType.Insert);
                     return false;
                 }

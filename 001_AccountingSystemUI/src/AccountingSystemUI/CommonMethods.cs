@@ -210,7 +210,7 @@ namespace AccountingSystemUI
                         // Here the article is matched by the requested unit. Its price is returned
                         // as stored, with no conversion.
                         var saleArticle = ((currentRowItem.tblSalePrice ?? manualSelectedSalePrice).tblSalePriceArticles)
-                            .FirstOrDefault(s => s.MeasurementUnitOfProductID == mesurmentIdToResult);
+                            .FirstOrDefault(s => s.MeasurmentUnitOfProductID == mesurmentIdToResult);
 
                         // When no article has this unit, the method calls itself with
                         // convertMainPrice set to true and the same unit on both sides. That call
