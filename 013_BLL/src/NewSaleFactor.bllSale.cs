@@ -745,15 +745,9 @@ namespace BLL
             var buyerCodingId = inp.tblProductBuyer?.CodingID;
             var firstArticle = inp.tblSaleFactorArticles.OrderBy(q => q.RowIndex).FirstOrDefault();
 
-            void Pair(Guid bedCodingId, Guid? bedCostCenterId, Guid besCodingId, Guid? besCostCenterId, object source, long amount, string description)
-            {
-                if (amount == 0 && checkwithPrice)
-                    return;
-                list.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), gnrte, bedCodingId, bedCostCenterId,
-                    source, 0, Math.Abs(amount), 0, description, "", subSystem, inp.FactorIndex));
-                list.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), gnrte, besCodingId, besCostCenterId,
-                    source, 0, 0, Math.Abs(amount), description, "", subSystem, inp.FactorIndex));
-            }
+            void Pair(Guid bedCodingId, Guid? bedCostCenterId, Guid besCodingId, Guid? besCostCenterId, object source, long amount, string description) =>
+                DocumentArticleForConvert.AddPair(list, gnrte, bedCodingId, bedCostCenterId, besCodingId, besCostCenterId, source, amount, description,
+                    subSystem, inp.FactorIndex, checkwithPrice);
 
             if (buyerCodingId == null)
                 errors.Add(new ErrorCode(EnumErrorCode.CodingIDNotExists));
@@ -842,12 +836,7 @@ namespace BLL
             if (errors.Any())
                 return new List<DocumentArticleForConvert>();
 
-            var rowIndex = 1;
-            foreach (var row in list)
-            {
-                row.RowIndex = rowIndex++;
-                row.DocumentArticle.RowIndex = row.RowIndex;
-            }
+            DocumentArticleForConvert.NumberRows(list);
 
             if (!onlyThis)
             {

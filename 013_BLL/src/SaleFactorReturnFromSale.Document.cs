@@ -29,15 +29,9 @@ namespace BLL
             var buyerCodingId = inp.tblProductBuyer?.CodingID;
             var firstArticle = inp.tblSaleFactorReturnFromSaleArticles.OrderBy(q => q.RowIndex).FirstOrDefault();
 
-            void Pair(Guid bedCodingId, Guid? bedCostCenterId, Guid besCodingId, Guid? besCostCenterId, object source, long amount, string description)
-            {
-                if (amount == 0 && checkwithPrice)
-                    return;
-                list.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), documentId, bedCodingId, bedCostCenterId,
-                    source, 0, Math.Abs(amount), 0, description, "", subSystem, inp.FactorReturnFromSaleIndex));
-                list.Add(new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid), documentId, besCodingId, besCostCenterId,
-                    source, 0, 0, Math.Abs(amount), description, "", subSystem, inp.FactorReturnFromSaleIndex));
-            }
+            void Pair(Guid bedCodingId, Guid? bedCostCenterId, Guid besCodingId, Guid? besCostCenterId, object source, long amount, string description) =>
+                DocumentArticleForConvert.AddPair(list, documentId, bedCodingId, bedCostCenterId, besCodingId, besCostCenterId, source, amount, description,
+                    subSystem, inp.FactorReturnFromSaleIndex, checkwithPrice);
 
             if (buyerCodingId == null)
                 errors.Add(new ErrorCode(EnumErrorCode.CodingIDNotExists));
@@ -71,12 +65,7 @@ namespace BLL
             if (errors.Any())
                 return new List<DocumentArticleForConvert>();
 
-            var rowIndex = 1;
-            foreach (var row in list)
-            {
-                row.RowIndex = rowIndex++;
-                row.DocumentArticle.RowIndex = row.RowIndex;
-            }
+            DocumentArticleForConvert.NumberRows(list);
 
             if (!onlyThis)
             {
