@@ -2,8 +2,6 @@
 // programs, to which LoadAccessibleityAndMenuFor (FrmMain.5.cs) gives fixed shortcuts. The class with their values exists
 // in no part: an item key is its own name, and each id is a placeholder Guid string made from its name alone.
 using System;
-using System.Security.Cryptography;
-using System.Text;
 
 namespace AccountingSystemUI
 {
@@ -23,10 +21,6 @@ namespace AccountingSystemUI
         public static readonly string FrmAlarmDesign = PlaceholderId(nameof(FrmAlarmDesign));
         public static readonly string FrmAlarmList = PlaceholderId(nameof(FrmAlarmList));
 
-        private static string PlaceholderId(string name)
-        {
-            using (var md5 = MD5.Create())
-                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes("CommonMethodsMenu." + name))).ToString();
-        }
+        private static string PlaceholderId(string name) => MissingScreen.PlaceholderId("CommonMethodsMenu." + name).ToString();
     }
 }

@@ -2,8 +2,6 @@
 // CommonMethods.10.cs takes out of or adds to a user's form list by program type. The class with their values exists
 // in no part: each id is a placeholder Guid string made from its name alone (the same for the same name).
 using System;
-using System.Security.Cryptography;
-using System.Text;
 
 namespace AccountingSystemUI
 {
@@ -96,10 +94,6 @@ namespace AccountingSystemUI
         public static readonly string FrmAmniattFast = PlaceholderId(nameof(FrmAmniattFast));
         public static readonly string FrmMorniDogme = PlaceholderId(nameof(FrmMorniDogme));
 
-        private static string PlaceholderId(string name)
-        {
-            using (var md5 = MD5.Create())
-                return new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes("GeneralForms." + name))).ToString();
-        }
+        private static string PlaceholderId(string name) => MissingScreen.PlaceholderId("GeneralForms." + name).ToString();
     }
 }
