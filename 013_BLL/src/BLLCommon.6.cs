@@ -662,7 +662,9 @@ namespace BLL
             {
                 NoFilter,
                 SummarizeDocumentArticleByDocument,
-                SummarizeDocumentArticleByDocumentAndCoding
+                SummarizeDocumentArticleByDocumentAndCoding,
+                // The rows of one coding as they are (CommonMethods.CalcRemaind), the coding being the book's own filter
+                ByCoding = NoFilter
             }
             /// <summary>
             /// مشخص کردن و چگونگی مقداردهی این بخش از مدارک 

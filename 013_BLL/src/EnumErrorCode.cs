@@ -1061,5 +1061,10 @@ namespace BLL
         /// </summary>
         TransferCanceled = 10000,
         InvalidFormat,
+        // The expired-index questions and error of CommonMethods.ControlExpiredProductSaleSelect (the pick), under the names that
+        // file gives the ones CommonMethods.ControlExpiredProductSaleAllow (the save) asks with.
+        ControlOfExpiredProductSaleSelectQuestionDontAllowAction = ProductIndexExpired,
+        AskIfYouWantActiveSelectProductIndex = AskForDeactiveProductExpired,
+        NotForUseSelectProductIndex = AskForSetNotForSaleProductExpired,
     }
 }

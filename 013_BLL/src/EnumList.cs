@@ -48,7 +48,17 @@ namespace BLL
 				DenyAndAskForDeactive,
 				DenyAndAskForSetNotForSale,
 				AskForSaveAndDeactive,
-				AskForSaveAndSetNotForSale
+				AskForSaveAndSetNotForSale,
+				// The names CommonMethods.ControlExpiredProductSaleSelect (the pick) gives the same settings: the ask-first
+				// group and the block-always group of ControlExpiredProductSaleAllow (the save), branch for branch.
+				DontAllowAction = Ask,
+				DontAllowActionAndConfirmKeepOnTop = AskForSaveAndDeactive,
+				ActionAndNotKeepOnTop = AskForSaveAndSetNotForSale,
+				DontAllowActionAndShowError = Deny,
+				ActionAndConfirmKeepOnTop = DenyAndAskForDeactive,
+				ActionAndNotForUse = DenyAndAskForSetNotForSale,
+				ActionAndDontAllowKeepOnTop = DenyAndDeactive,
+				ActionAndDontAllowNotForUse = DenyAndSetNotForSale
 			}
 			public enum ControlOfNotForSaleAction
 			{
@@ -166,7 +176,8 @@ namespace BLL
 			public enum FactorAutoDesInDocumentType
 			{
 				Number = 0,
-				Index
+				Index,
+				YesForGoodsAndServicesNameWithRel = 1200
 			}
 			public enum FactorReturnFromSaleSettingMode
 			{
@@ -502,7 +513,9 @@ namespace BLL
 				OurSecurityDocumentsWithOthers,
 				OtherPoliceDocumentsWithUs,
 				All,
-				GreenPolice
+				GreenPolice,
+				Building = 1200,
+				BackingServices = 1201
 			}
 			public enum PricingType
 			{

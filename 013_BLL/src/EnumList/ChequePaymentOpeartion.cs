@@ -6,6 +6,9 @@ namespace BLL.EnumList
         Payment = 0,
 
         //باقی موارد
-        Other = 1
+        Other = 1,
+
+        // The payment opened from the document article it made (CommonMethods.ShowSubsystem)
+        Buy = Payment
     }
 }

@@ -3,6 +3,8 @@ namespace BLL.EnumList
     public enum FundOprationType
     {
         Done = 0,
-        Inquiry = 1
+        Inquiry = 1,
+        // An operation opened from the document it made (CommonMethods.ShowSubsystem): a done one, as only those have a document.
+        Newfund = Done
     }
 }

@@ -10,6 +10,8 @@ namespace BLL.EnumList
         [Description("ریالی")]
         Rial = 0,
         [Description("مقداری")]
-        Value = 1
+        Value = 1,
+        // The export opened from the document article it made (CommonMethods.ShowSubsystem): only rial exports make documents.
+        Buy = Rial
     }
 }

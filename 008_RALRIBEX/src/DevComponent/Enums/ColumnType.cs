@@ -10,6 +10,17 @@ namespace RALRIBEX.DevComponent.Enums
         /// <summary>Amount of money: whole number with group separators.</summary>
         Currency,
         /// <summary>Number with two decimals.</summary>
-        Decimal
+        Decimal,
+        // The names the grid settings files (CommonMethods.20) and the designers give the kinds above
+        Text = String,
+        Numeric = Number,
+        Money = Currency,
+        // Editor kinds of a column, shown as they are
+        CheckBox = 1200,
+        DropDown = 1201,
+        HyperLink = 1202,
+        Image = 1203,
+        ProgressBar = 1204,
+        TextDropDown = 1205
     }
 }
