@@ -260,7 +260,7 @@ namespace BLL
             public static Guid GuidEnd => new Guid("BFCDE8B4-3BD7-4D51-AE25-8034D928753F");
         }
 
-        public static class ChequeOperation
+        public static partial class ChequeOperation
         {
             public static Guid GuidSpend => new Guid("13A98639-4020-441B-AF48-705BF94DA3B6");
             public static Guid GuidRegress => new Guid("ED3B88A4-72D7-4153-BEB1-9B7C0200C269");

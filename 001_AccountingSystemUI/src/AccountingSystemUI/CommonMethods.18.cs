@@ -283,7 +283,7 @@ namespace AccountingSystemUI
                 if (chequeReceiveOperations == null)
                 {
                     chequeReceiveOperations =
-                        BLL.ChequeOperation.Select(BLL.ChequeOperation.ChequeType.ReceiveCheque).ToList();
+                        BLL.BLLCommon.ChequeOperation.Select(BLL.BLLCommon.ChequeOperation.ChequeType.ReceiveCheque).ToList();
                 }
 
                 return chequeReceiveOperations;

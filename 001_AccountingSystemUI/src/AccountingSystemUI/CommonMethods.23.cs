@@ -219,15 +219,8 @@ namespace AccountingSystemUI
         public static List<BLL.CustomClass.AddExtendedInfoToFactorClass> Convert_tblProductArticleRelSubMeasurementUnitOfProductTo_AddExtendedInfoToFactorClass(IEnumerable<global::BLL.LINQ.tblProductArticleRelSubMeasurementUnitOfProduct> list, BLL.LINQ.tblProduct product)
         {
             // Makes one AddExtendedInfoToFactorClass for each unit relation, all sharing the same
-            // product. A null ExtraQuantity becomes 0. An empty list gives an empty list, not
-            // null.
-            return list.Select(p => new BLL.CustomClass.AddExtendedInfoToFactorClass()
-            {
-                ExtraRealQuantityProduct = p.ExtraQuantity ?? 0,
-                tblProduct = product,
-                tblSubMeasurementUnit = p.tblSubMeasurementUnit,
-                tblProductArticleRelSubMeasurementUnitOfProduct = p
-            }).ToList();
+            // product. An empty list gives an empty list, not null.
+            return list.Select(p => new BLL.CustomClass.AddExtendedInfoToFactorClass(p.OrderQuantity, p.UnitPrice, p.Description, p.tblMeasurementUnitOfProduct, product)).ToList();
         }
         /// <summary>
         /// This getter has a side effect. Every read writes YesForGoodsAndServicesNameWithRel into

@@ -83,7 +83,7 @@ namespace AccountingSystemUI
         {
             cmbStateTo.DisplayMember = "Description";
             cmbStateTo.ValueMember = "ID";
-            cmbStateTo.DataSource = BLL.ChequeOperation.Select(BLL.ChequeOperation.ChequeType.Payment).ToList();
+            cmbStateTo.DataSource = BLL.BLLCommon.ChequeOperation.Select(BLL.BLLCommon.ChequeOperation.ChequeType.Payment).ToList();
         }
 
         private void cmbStateTo_SelectedValueChanged(object sender, EventArgs e)
