@@ -16,6 +16,7 @@ using Janus.Windows.GridEX;
 using RALRIBEX.DevComponent.Enums;
 using System.Data;
 using Resource.CommonClass;
+using DocumentStatus = BLL.EnumList.DocumentStatus;
 
 namespace AccountingSystemUI
 {
@@ -109,19 +110,19 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// Any status not listed falls back to the same identifier as PreDocument.
+        /// Any status not listed falls back to the same identifier as Note.
         /// </summary>
         public static Guid EnumDocumentStatusToGuid(this DocumentStatus documentStatus)
         {
             switch (documentStatus)
             {
-                case DocumentStatus.PreDocument:
+                case DocumentStatus.Note:
                     return BLL.BLLCommon.DocumentStatus.GuidNote;
-                case DocumentStatus.Temporary:
+                case DocumentStatus.Temp:
                     return BLL.BLLCommon.DocumentStatus.GuidTemp;
                 case DocumentStatus.Verified:
                     return BLL.BLLCommon.DocumentStatus.GuidVerified;
-                case DocumentStatus.Constant:
+                case DocumentStatus.Permanent:
                     return BLL.BLLCommon.DocumentStatus.GuidPermanent;
                 default:
                     return BLL.BLLCommon.DocumentStatus.GuidNote;
