@@ -284,12 +284,12 @@ namespace AccountingSystemUI
                     break;
                 case BLL.BLLCommon.EnumList.SubSystemType.ElectronicPayment:
                     
-                        new FrmBankPaymentOrReceive_Fast( BLL.BankPayments.GetBankPaymentsArticleFromDocumentArticleID(articleID).tblBankPayment).Show();
+                        new FrmBankPaymentOrReceive_Fast( BLL.BankPayments.GetBankPaymentsArticleFromDocumentArticleID(articleID).tblBankPayment, null).Show();
                     
                     break;
                 case BLL.BLLCommon.EnumList.SubSystemType.ElectronicReceived:
                     
-                        new FrmBankPaymentOrReceive_Fast(BLL.BankReceived.GetBankReceivedsArticleFromDocumentArticleID(articleID).tblBankReceived).Show();
+                        new FrmBankPaymentOrReceive_Fast(BLL.BankReceived.GetBankReceivedsArticleFromDocumentArticleID(articleID).tblBankReceived, null).Show();
                     
                     break;
                 case BLL.BLLCommon.EnumList.SubSystemType.CashPay:
