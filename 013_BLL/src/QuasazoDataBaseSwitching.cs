@@ -15,7 +15,7 @@ namespace BLL
     /// its QuasazoAttachment_{id}_13.8 twin per company, each holding the company's financial years) and which
     /// of them the program works on now. BeginEdit switches to another one for a while; EndEdit goes back.
     /// </summary>
-    public class QuasazoDataBaseSwitching
+    public partial class QuasazoDataBaseSwitching
     {
         private const string DataBasePrefix = "Quasazo_";
         private const string AttachmentPrefix = "QuasazoAttachment_";
