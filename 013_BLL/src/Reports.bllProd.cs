@@ -50,7 +50,7 @@ namespace BLL
         /// <summary>
         /// Stock per product and warehouse.
         /// </summary>
-        public static class WareHouseReport
+        public static partial class WareHouseReport
         {
             /// <summary>
             /// One row for each product in each warehouse: what entered and what left between the dates
