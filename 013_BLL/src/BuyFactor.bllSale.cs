@@ -205,55 +205,14 @@ namespace BLL
             {
                 if (article.ID == Guid.Empty)
                     article.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
-                item.tblProductValueReceiptArticles.Add(new tblProductValueReceiptArticle
-                {
-                    ID = article.ID,
-                    WareHouseID = article.WarehouseId ?? factor.WareHouseID,
-                    ProductID = article.ProductId,
-                    ProductIndexID = article.ProductIndexId,
-                    MeasurementUnitOfProductID = article.MeasurementId,
-                    Measurement2Id = article.Measurement2Id,
-                    Amount2 = article.Amount2,
-                    Fee2 = article.Fee2,
-                    ProductSupplierID = article.ProductSupplierID == Guid.Empty ? factor.ProductSupplierID : article.ProductSupplierID,
-                    CostCenterID = article.CostCenterID,
-                    RowIndex = rowIndex++,
-                    Description = article.Description ?? "",
-                    IsComplimentary = article.IsComplimentary,
-                    HasComplimentary = article.HasComplimentary,
-                    ComplimentaryGroupIndex = article.ComplimentaryGroupIndex,
-                    ExpirationDate = article.ExpirationDateOriginal,
-                    CostPrice = (long)Math.Round(article.CostPrice),
-                    ConsumerPrice = article.ConsumerPrice,
-                    ParameterCalculationType = (int)article.CalculationType,
-                    SerialNumber = article.SerialNumber,
-                    StoneFloatingLevelID = article.StoneFloatingLevelID,
-                    OrderQuantity = article.Amount,
-                    UnitPrice = article.Fee,
-                    GrossPrice = article.TotalImpurePrice,
-                    CostAmount = article.TotalImpurePrice,
-                    NetAmount = article.TotalPrice,
-                    CostAmountWithUsingParameters = article.TotalPrice,
-                    ProductLength = article.ProductLength,
-                    ProductDiameter = article.ProductDiameter,
-                    ProductWidth = article.ProductWidth,
-                    ProductAmount = article.ProductAmount,
-                    UsedInRial = true
-                });
+                item.tblProductValueReceiptArticles.Add(CopyArticle(article, new tblProductValueReceiptArticle { ID = article.ID, RowIndex = rowIndex++ },
+                    factor.WareHouseID, factor.ProductSupplierID));
             }
             foreach (var parameter in (factor.ProductValueReceiptParameters ?? new List<AuxClasses.ProductValueReceiptRelParameterModel>()).Where(p => p.ParamValue != 0))
-                item.tblProductValueReceiptOrArticle_Parameters.Add(new tblProductValueReceiptOrArticle_Parameter
+                item.tblProductValueReceiptOrArticle_Parameters.Add(CopyParameter(parameter, new tblProductValueReceiptOrArticle_Parameter
                 {
-                    ID = parameter.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : parameter.ID,
-                    ProductValueReceiptArticleID = parameter.ProductValueReceiptArticleID,
-                    ReceiptParametersID = parameter.ReceiptParametersID,
-                    BedCodingID = parameter.BedCodingID,
-                    BesCodingID = parameter.BesCodingID,
-                    BedCostCenterID = parameter.ParamBedCostCenterID,
-                    BesCostCenterID = parameter.ParamBesCostCenterID,
-                    ParamPercent = parameter.ParamPercent,
-                    ParamValue = parameter.ParamValue
-                });
+                    ID = parameter.ID == Guid.Empty ? System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid) : parameter.ID
+                }));
 
             var errors = Insert(item, user, financialYear, controlDate, acceptDuplicateNumber, isChangePrice,
                 isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, setFactorNumber, setFactorNumber2, bank);
