@@ -89,6 +89,9 @@ namespace BLL
                     errors.AddRange(ProductValueBuy.DeleteInRialRelatedToSaleFactor(item.tblProductValueBuy, false, null));
                     if (errors.Any())
                         return errors;
+                    // That delete unlinks the invoice in its own context; the invoice is read again
+                    // so its own delete below matches the stored row.
+                    bank.Refresh(System.Data.Linq.RefreshMode.OverwriteCurrentValues, item);
                 }
 
                 // The receipts and the gift card operation are unlinked first, then deleted by their
