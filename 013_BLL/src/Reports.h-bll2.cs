@@ -15,7 +15,7 @@ namespace BLL
             /// warehouse list means all of them, taken from the given cache lists when there are
             /// some (the profit-and-loss refresh passes its caches), else from the database. The
             /// exhibition and product group lists filter only when their flags are set; the carried-over
-            /// (NaghlAzGhabl) rows are not asked for.
+            /// (NaghlAzGhabl) rows are asked for only when isShowNaghlAzGhabl is set.
             /// </summary>
             public static List<spFlowProductInPeriodResult> FlowProductInPeriod(tblFinancialYear financialYear, List<tblProduct> products, bool isUsingWareHouse,
                 List<tblWareHouse> wareHouses, bool isUsingFirstEnter, bool isUsingBuy, bool isUsingReturnFromBuy, bool isUsingTransfer, bool isUsingProductValueBuy,
@@ -24,7 +24,7 @@ namespace BLL
                 bool isUsingPaymentLoan, bool isUsingReturnFromPaymentLoan, bool isUsingImportProductInFree, bool isUsingImportProductInWarehousehandling,
                 bool isUsingImportProductInItSelfReturn, bool isUsingStartDate, int startDate, bool isUsingEndDate, int endDate, bool isShowNegative,
                 bool isUsingExhibition, bool isUsingProductGroup, Guid changeMeasurmentId, List<Guid?> exhibitions, List<Guid> productGroups,
-                List<tblProduct> cacheProduct = null, List<tblWareHouse> cacheWarehouse = null)
+                List<tblProduct> cacheProduct = null, List<tblWareHouse> cacheWarehouse = null, bool isShowNaghlAzGhabl = false)
             {
                 if (!products.Any())
                     products = cacheProduct != null && cacheProduct.Any() ? cacheProduct : ProductService.Select(financialYear).ToList();
@@ -35,7 +35,7 @@ namespace BLL
                     isUsingProductValueBuyFree, isUsingProductValueBuyWarehouseHandling, isUsingSale, isUsingProductValueReturnFromSale, isUsingReturnFromSale,
                     isUsingProduction, isUsingConsumption, isUsingReceivedLoan, isUsingReturnFromReceivedLoan, isUsingPaymentLoan, isUsingReturnFromPaymentLoan,
                     isUsingImportProductInFree, isUsingImportProductInWarehousehandling, isUsingImportProductInItSelfReturn, isShowNegative,
-                    changeMeasurmentId == Guid.Empty ? (Guid?)null : changeMeasurmentId, isUsingExhibition, Exhibition.CreateXML(exhibitions), false,
+                    changeMeasurmentId == Guid.Empty ? (Guid?)null : changeMeasurmentId, isUsingExhibition, Exhibition.CreateXML(exhibitions), isShowNaghlAzGhabl,
                     isUsingProductGroup, productGroups.CreateXml()).ToList();
             }
         }

@@ -31,21 +31,22 @@ namespace BLL
         public static partial class WareHouseReport
         {
             /// <summary>
-            /// Quantity and rial flow of each product between the dates (spFlowProductInPeriod, every kind of entry and leave):
+            /// Quantity and rial flow of each product between the dates (FlowProductInPeriod, every kind of entry and leave):
             /// what it had at the start, what entered and what left in the period, and what remains, each with its unit price
-            /// (cost over quantity). No warehouse, product group or exhibition means all of them.
+            /// (cost over quantity). No warehouse means all of them; the product groups and exhibitions filter when given or
+            /// when their flags are set.
             /// </summary>
             public static List<ProductOrderQuantityAndPrice> FlowExistProductsValueAndRial(tblFinancialYear financialYear, List<tblProduct> products,
                 List<tblWareHouse> wareHouses, int startDate, int endDate, bool isUsingProductGroup = false, List<Guid> productGroups = null,
                 bool isShowNegative = true, Guid changeMeasurmentId = default(Guid), List<Guid?> exhibitions = null,
-                bool isShowNaghlAzGhabl = false, bool isUsingExhibition = false)
+                bool isUsingExhibition = false, bool isShowNaghlAzGhabl = false)
             {
                 exhibitions = exhibitions ?? new List<Guid?>();
-                var rows = DB.DataBase.spFlowProductInPeriod(financialYear.StartDate, ProductService.CreateXml(products), true, startDate, true, endDate,
-                    wareHouses.Any(), WareHouse.CreateXML(wareHouses), true, true, true, true, true, true, true, true, true, true, true, true, true, true,
-                    true, true, true, true, true, isShowNegative, changeMeasurmentId == Guid.Empty ? (Guid?)null : changeMeasurmentId,
-                    isUsingExhibition || exhibitions.Any(), Exhibition.CreateXML(exhibitions), isShowNaghlAzGhabl,
-                    isUsingProductGroup, (productGroups ?? new List<Guid>()).CreateXml()).ToList();
+                productGroups = productGroups ?? new List<Guid>();
+                var rows = FlowProductInPeriod(financialYear, products, wareHouses.Any(), wareHouses, true, true, true, true, true, true, true, true, true, true,
+                    true, true, true, true, true, true, true, true, true, true, startDate, true, endDate, isShowNegative,
+                    isUsingExhibition || exhibitions.Any(), isUsingProductGroup || productGroups.Any(), changeMeasurmentId, exhibitions, productGroups,
+                    isShowNaghlAzGhabl: isShowNaghlAzGhabl);
                 var result = new List<ProductOrderQuantityAndPrice>();
                 foreach (var row in rows)
                 {
