@@ -515,7 +515,12 @@ namespace BLL
 				All,
 				GreenPolice,
 				Building = 1200,
-				BackingServices = 1201
+				BackingServices = 1201,
+				// FrmChequeForPolice's sides: the debtor's cheque goes to a receiver (ours with others), the creditor's comes
+				// from a payer (others' with us); the year-end transfer (FrmTransferInfo) takes them all
+				Debter = OurSecurityDocumentsWithOthers,
+				Creditor = OtherPoliceDocumentsWithUs,
+				GeneralPoliceDocuments = All
 			}
 			public enum PricingType
 			{

@@ -4,7 +4,9 @@ namespace BLL.EnumList
     {
         Done = 0,
         Inquiry = 1,
-        // An operation opened from the document it made (CommonMethods.ShowSubsystem): a done one, as only those have a document.
-        Newfund = Done
+        // An operation opened from the document it made (CommonMethods.ShowSubsystem, FrmDocumentNew): a done one, as only those
+        // have a document.
+        Newfund = Done,
+        Product = Done
     }
 }

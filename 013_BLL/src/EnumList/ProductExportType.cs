@@ -11,7 +11,9 @@ namespace BLL.EnumList
         Rial = 0,
         [Description("مقداری")]
         Value = 1,
-        // The export opened from the document article it made (CommonMethods.ShowSubsystem): only rial exports make documents.
-        Buy = Rial
+        // The export opened from the document article it made (CommonMethods.ShowSubsystem, FrmDocumentNew): only rial exports
+        // make documents.
+        Buy = Rial,
+        GouldBeExport = Rial
     }
 }
