@@ -359,7 +359,7 @@ namespace AccountingSystemUI.SaleFactor
             // so the invoice can be shown against them.
             LoadLastFactor(true);
             FillPrintPopup();
-            chbPrintAfterSave.Checked = UserSettings.PrintAfterSave;
+            chbPrintAfterSave.Checked = UserSettings.PrintAfterSaveSaleFactor;
         }
 
         private void BtnEditCustomer_Click(object sender, EventArgs e)

@@ -280,7 +280,7 @@ namespace AccountingSystemUI.SaleFactor
 
         private void defaultCheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            UserSettings.PrintAfterSave = chbPrintAfterSave.Checked;
+            UserSettings.PrintAfterSaveSaleFactor = chbPrintAfterSave.Checked;
         }
 
         /// <summary>

@@ -21,6 +21,7 @@ using RALRIBEX.Windows.Forms;
 using log4net;
 using Newtonsoft.Json;
 using Resource;
+using Resource.CommonClass;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {
