@@ -19,7 +19,7 @@ using BLL.AuxClasses;
 using BLL.Models.Sale;
 using static AccountingSystemUI.GridTree;
 using static BLL.BLLCommon;
-using UserSettings = BLL.UserSettings;
+using UserSettings = AccountingSystemUI.UserSettings;
 using Messages = BLL.Result.Messages;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;

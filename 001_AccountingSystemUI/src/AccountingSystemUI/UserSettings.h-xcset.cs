@@ -314,9 +314,9 @@ namespace AccountingSystemUI
             set => SaveSetting(nameof(SaleFactorResetTime), Settings_SaleFactorResetTime, value);
         }
 
-        public static long RoundAmount
+        public static int RoundAmount
         {
-            get => ReadSetting(nameof(RoundAmount), settings_RoundAmount, 0L);
+            get => ReadSetting(nameof(RoundAmount), settings_RoundAmount, 1);
             set => SaveSetting(nameof(RoundAmount), settings_RoundAmount, value);
         }
 
@@ -538,7 +538,7 @@ namespace AccountingSystemUI
 
         public static int NumberOfCopies
         {
-            get => ReadSetting(nameof(NumberOfCopies), settings_NumberOfCopies, 0);
+            get => ReadSetting(nameof(NumberOfCopies), settings_NumberOfCopies, 1);
             set => SaveSetting(nameof(NumberOfCopies), settings_NumberOfCopies, value);
         }
 

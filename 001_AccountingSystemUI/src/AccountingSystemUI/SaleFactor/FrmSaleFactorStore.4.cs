@@ -16,7 +16,7 @@ using DevExpress.XtraBars.Utils;
 using DevExpress.XtraEditors;
 using Resource.CommonClass;
 using SadrPosScale;
-using UserSettings = AccountingSystemUI.FastSaleFactor.UserSettings;
+using UserSettings = AccountingSystemUI.UserSettings;
 
 namespace AccountingSystemUI.SaleFactor
 {

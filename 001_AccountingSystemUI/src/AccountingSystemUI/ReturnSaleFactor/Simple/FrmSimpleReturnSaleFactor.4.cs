@@ -289,7 +289,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                     // The form is put into View before btnNew can be clicked. btnNew only starts a
                     // new invoice from View mode; in New mode it would ask to discard changes.
                     EditMode = BLL.EnumList.EditModel.View;
-                    if (BLL.UserSettings.GoToNewStatAfterSaveSaleFactor)
+                    if (UserSettings.GoToNewStatAfterSaveSaleFactor)
                         btnNew.PerformClick();
 
                     // LoadLast runs after the optional switch to a new invoice, which places the
