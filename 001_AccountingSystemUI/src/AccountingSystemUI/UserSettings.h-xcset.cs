@@ -41,9 +41,6 @@ namespace AccountingSystemUI
         private static Guid Settings_ShowTreeViewInProductSelector { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ShowTreeViewInProductSelector");
         private static Guid Settings_BarcodePkChar { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_BarcodePkChar");
         private static Guid Settings_Server { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_Server");
-        private static Guid Settings_ZalviroSupplierID { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ZalviroSupplierID");
-        private static Guid Settings_ZalviroSupplierCodingID { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ZalviroSupplierCodingID");
-        private static Guid Settings_ZalviroSupplierReturnCodingID { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_ZalviroSupplierReturnCodingID");
 
         /// <summary>A per-user setting: cached under the name plus CommonMethods.GetUniqeIDForUser(), saved under the signed-in user.</summary>
         private static T ReadUserSetting<T>(string name, Guid key, T unset) => ReadSetting(name + CommonMethods.GetUniqeIDForUser(), key, unset);
@@ -1250,24 +1247,6 @@ namespace AccountingSystemUI
         {
             get => ReadSetting(nameof(Server), Settings_Server, "");
             set => SaveSetting(nameof(Server), Settings_Server, value);
-        }
-
-        public static Guid? ZalviroSupplierID
-        {
-            get => ReadSetting(nameof(ZalviroSupplierID), Settings_ZalviroSupplierID, (Guid?)null);
-            set => SaveSetting(nameof(ZalviroSupplierID), Settings_ZalviroSupplierID, value);
-        }
-
-        public static Guid? ZalviroSupplierCodingID
-        {
-            get => ReadSetting(nameof(ZalviroSupplierCodingID), Settings_ZalviroSupplierCodingID, (Guid?)null);
-            set => SaveSetting(nameof(ZalviroSupplierCodingID), Settings_ZalviroSupplierCodingID, value);
-        }
-
-        public static Guid? ZalviroSupplierReturnCodingID
-        {
-            get => ReadSetting(nameof(ZalviroSupplierReturnCodingID), Settings_ZalviroSupplierReturnCodingID, (Guid?)null);
-            set => SaveSetting(nameof(ZalviroSupplierReturnCodingID), Settings_ZalviroSupplierReturnCodingID, value);
         }
 
         public static bool? AutomaticFillCarInfo

@@ -415,7 +415,7 @@ namespace WarehouseUI
                 ref number, pdtDate.Value.ToShortDateInt(), txtDes.Text, 0m, 0m, 0m, 0m, 0m,
                 CompleteArticle(gridReceipt1.GetArticls()), CurrentValueReceipt.tblProductValueReceiptOrArticle_Parameters.ToList(),
                 false, false, false, false, false, AccountingSystemUI.UserSettings.ControlDateToExportSubSystemToDocument, false,
-                AccountingSystemUI.UserSettings.ZalviroSupplierID, AccountingSystemUI.UserSettings.ZalviroSupplierCodingID);
+                AccountingSystemUI.UserSettings.SaipaSupplierID, AccountingSystemUI.UserSettings.SaipaSupplierCodingID);
             return AccountingSystemUI.Messages.Show.Error(result, AccountingSystemUI.Messages.OperationType.Insert, true, null, null, null) == AccountingSystemUI.Messages.MessagesType.NoMessages;
         }
 

@@ -470,7 +470,7 @@ namespace WarehouseUI
             var errors = new List<ErrorCode>();
 
 
-            foreach (var item in BLL.ProductValueReturn.ConvertToDocumentArticles(tbProductValueReceipt, id, UserSettings.ZalviroSupplierID, UserSettings.ZalviroSupplierReturnCodingID, out errors, true))
+            foreach (var item in BLL.ProductValueReturn.ConvertToDocumentArticles(tbProductValueReceipt, id, UserSettings.SaipaSupplierID, UserSettings.SaipaSupplierReturnCodingID, out errors, true))
             {
                 // On any conversion error the message is shown and null is returned; callers treat
                 // null as "do not post".

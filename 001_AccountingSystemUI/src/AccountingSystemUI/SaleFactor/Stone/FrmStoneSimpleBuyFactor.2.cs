@@ -202,8 +202,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             // A receipt is converted using the fixed complimentary coding and the configured
             // supplier and supplier coding.
-            _lstDocumentArticleForConvert = ProductValueReceipt.ConvertToDocumentArticles(tbProductValueReceipt, id,UserSettings.FixedCodingForComplimentaryOfBuy, tbProductValueReceipt.TotalComplimentaryPrice, UserSettings.ZalviroSupplierID,
-                                                                                          UserSettings.ZalviroSupplierCodingID, out _lstErrors);
+            _lstDocumentArticleForConvert = ProductValueReceipt.ConvertToDocumentArticles(tbProductValueReceipt, id,UserSettings.FixedCodingForComplimentaryOfBuy, tbProductValueReceipt.TotalComplimentaryPrice, UserSettings.SaipaSupplierID,
+                                                                                          UserSettings.SaipaSupplierCodingID, out _lstErrors);
             List<tblCoding> _lstCoding = CommonMethods.GetCoding();
             var _lstCostCenter = CommonMethods.tblCostCenter;
 
@@ -270,7 +270,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             // A return is converted using the supplier return coding, and it takes no
             // complimentary coding or total.
-            _lstDocumentArticleForConvert = ProductValueReturn.ConvertToDocumentArticles(tbProductValueReturn, id, UserSettings.ZalviroSupplierID, UserSettings.ZalviroSupplierReturnCodingID, out _lstErrors);
+            _lstDocumentArticleForConvert = ProductValueReturn.ConvertToDocumentArticles(tbProductValueReturn, id, UserSettings.SaipaSupplierID, UserSettings.SaipaSupplierReturnCodingID, out _lstErrors);
 
             // Unlike the receipt overload, errors are checked here before codings are resolved, so
             // a failed conversion never reaches the Single lookup.
