@@ -82,23 +82,26 @@ namespace AccountingSystemUI
         // SettingService reads them. Unset reads as an empty charge.
         private static ResturanStaticParameters ReadStaticParameter(string caption)
         {
+            string json;
             lock (cache_Value)
             {
                 if (cache_Value.ContainsKey(caption))
-                    return (ResturanStaticParameters)cache_Value[caption];
-                var json = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_ResturanStaticParameters && q.Caption == caption)?.Value;
-                if (string.IsNullOrEmpty(json))
-                    return new ResturanStaticParameters();
-                var value = JsonConvert.DeserializeObject<ResturanStaticParameters>(json) ?? new ResturanStaticParameters();
-                cache_Value.Add(caption, value);
-                return value;
+                    json = (string)cache_Value[caption];
+                else
+                {
+                    json = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_ResturanStaticParameters && q.Caption == caption)?.Value;
+                    if (!string.IsNullOrEmpty(json))
+                        cache_Value.Add(caption, json);
+                }
             }
+            return string.IsNullOrEmpty(json) ? new ResturanStaticParameters() : JsonConvert.DeserializeObject<ResturanStaticParameters>(json) ?? new ResturanStaticParameters();
         }
 
         private static void SaveStaticParameter(string caption, ResturanStaticParameters value)
         {
-            cache_Value[caption] = value;
-            Setting.InsertOrUpdateWithCaption(Settings_ResturanStaticParameters, null, caption, JsonConvert.SerializeObject(value));
+            var json = JsonConvert.SerializeObject(value);
+            cache_Value[caption] = json;
+            Setting.InsertOrUpdateWithCaption(Settings_ResturanStaticParameters, null, caption, json);
             ChangeTableVersion();
         }
 
