@@ -501,5 +501,34 @@ namespace AccountingSystemUI.Receiption
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             base.ResumeLayout(false);
         }
+            private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraGrid.Columns.GridColumn clmIsComplimentary;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductTypeID;
+        private RALRIBEX.DevComponent.HGrid hGrid1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductNumberOfTechnical;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductBarcode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductBarcode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductCode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductCode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmContractor;
+        private DevExpress.XtraGrid.Columns.GridColumn clmGuarantyCompany;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditWithOutSeprator;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFee;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterValue;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpurePrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWarehouse;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEditWareHouse;
+        private DevExpress.XtraGrid.Columns.GridColumn clmVisibleIndex;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCompIndex;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductType;
+        private DevExpress.XtraGrid.Columns.GridColumn clmSumOfGroupTotalPrice;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterPercent;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
+        private DevExpress.Utils.ToolTipController toolTipController1;
     }
 }

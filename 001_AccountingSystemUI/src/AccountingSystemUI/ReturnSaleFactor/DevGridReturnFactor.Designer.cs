@@ -594,6 +594,40 @@ namespace AccountingSystemUI.ReturnSaleFactor
             this.ResumeLayout(false);
 
         }
+            private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraGrid.Columns.GridColumn clmIsComplimentary;
+        private RALRIBEX.DevComponent.HGrid hGrid1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductBarcode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductBarcode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductCode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductCode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductIndexName;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductIndexName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmExhibition;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditWithOutSeprator;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFee;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditFee;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFee2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpurePrice;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterValue;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCostCenter;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCustomerPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmLastPurchasePrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmUserName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmDiscription;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWarehouse;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEditWareHouse;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCompIndex;
+        private DevExpress.XtraGrid.Columns.GridColumn clmVisibleIndex;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterPercent;
+        private DevExpress.Utils.ToolTipController toolTipController1;
     }
 
 }

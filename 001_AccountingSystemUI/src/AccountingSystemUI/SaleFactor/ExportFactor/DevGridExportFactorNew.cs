@@ -595,5 +595,39 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             this.ResumeLayout(false);
 
         }
+            private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFeeCurrency;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditCurrency;
+        private RALRIBEX.DevComponent.HGrid hGrid1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductBarcode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductBarcode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductCode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductCode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductIndexName;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductIndexName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWarehouse;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEditWareHouse;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditWithOutSeprator;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFeeRiali;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditFee;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFeeRiali2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCurrencyType;
+        private DevExpress.XtraGrid.Columns.GridColumn clmExchangeRate;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterValue;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpureRialiPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpureCurrencyPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWeight;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCostCenter;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtCostCenter;
+        private DevExpress.XtraGrid.Columns.GridColumn clmDescription;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterPercent;
+        private DevExpress.Utils.ToolTipController toolTipController1;
     }
 }

@@ -607,5 +607,40 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         }
 
         #endregion      
+            private HGrid hGrid1;
+        private GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductBarcode;
+        private RepositoryItemTextEdit txtProductBarcode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductCode;
+        private RepositoryItemTextEdit txtProductCode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductIndexName;
+        private RepositoryItemTextEdit txtProductIndexName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWarehouse;
+        private RepositoryItemLookUpEdit repositoryItemLookUpEditWareHouse;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount;
+        private RepositoryItemTextEdit repositoryItemTextEditWithOutSeprator;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFee;
+        private RepositoryItemTextEdit repositoryItemTextEditFee;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpurePrice;
+        private RepositoryItemTextEdit repositoryItemTextEditParameterValue;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWagePercent;
+        private RepositoryItemTextEdit repositoryItemTextEditParameterPercent;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWageAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpureWithWagePrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmSellerProfitPercent;
+        private DevExpress.XtraGrid.Columns.GridColumn clmSellerProfitAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFactoragePercent;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFactorageAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalWageProfitAndFactorage;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCostCenter;
+        private RepositoryItemTextEdit txtCostCenter;
+        private DevExpress.XtraGrid.Columns.GridColumn clmDescription;
+        private RepositoryItemTextEdit repositoryItemTextEditDiameter;
+        private RepositoryItemTextEdit repositoryItemTextEditAmount;
+        private DevExpress.Utils.ToolTipController toolTipController1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmGoldCarat;
     }
 }

@@ -742,5 +742,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductIndexName;
 
         private DevExpress.XtraGrid.Columns.GridColumn clmProductTypeID;
+            private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraGrid.Columns.GridColumn clmCostCenter;
     }
 }

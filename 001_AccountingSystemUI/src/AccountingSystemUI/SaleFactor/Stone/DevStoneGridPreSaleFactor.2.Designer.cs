@@ -588,5 +588,33 @@ namespace AccountingSystemUI.SaleFactor.Stone
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEditParameterPercent)).EndInit();
             this.ResumeLayout(false);
         }
+            private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductTypeID;
+        private RALRIBEX.DevComponent.HGrid hGrid1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductBarcode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductBarcode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductCode;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductCode;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn clmWarehouse;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEditWareHouse;
+        private DevExpress.XtraGrid.Columns.GridColumn clmMeasurement;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductDiameter;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditDiameter;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductLength;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductWidth;
+        private DevExpress.XtraGrid.Columns.GridColumn clmProductAmount;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditAmount;
+        private DevExpress.XtraGrid.Columns.GridColumn clmAmount;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditWithOutSeprator;
+        private DevExpress.XtraGrid.Columns.GridColumn clmFee;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditFee;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalImpurePrice;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterValue;
+        private DevExpress.XtraGrid.Columns.GridColumn clmTotalPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn clmDiscription;
+        private DevExpress.XtraGrid.Columns.GridColumn clmRowIndex;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEditParameterPercent;
     }
 }
