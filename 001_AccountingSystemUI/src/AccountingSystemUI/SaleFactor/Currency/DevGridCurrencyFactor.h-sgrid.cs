@@ -1,0 +1,95 @@
+using BLL;
+using BLL.LINQ;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using Resource;
+using Resource.CommonClass;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace AccountingSystemUI.SaleFactor.Currency
+{
+    /// <summary>
+    /// The grid's fields and properties that its other pieces and its form use (the same shape as the
+    /// other factor grids' ones).
+    /// </summary>
+    public partial class DevGridCurrencyFactor
+    {
+        readonly SaleParameterStaticModel Parameters;
+        private List<CurrencySaleFactorDisplayArticle> _dataSource;
+        private IFactor _parentFactorForm;
+        private FrmCostCenterPanel _costCenterSelector;
+
+        public DevGridCurrencyFactor()
+        {
+            InitializeComponent();
+            if (!IsDesignMode && !CommonMethods.DesignMode)
+            {
+                Parameters = SaleParameters.GetStaticSaleParameters();
+            }
+        }
+
+        public bool AggrigateProductMode { get; set; }
+
+        public bool UseWholeSalePrice { get; set; }
+
+        public bool IsSimple { get; set; }
+
+        public IFactor ParentFactorForm => _parentFactorForm ?? (_parentFactorForm = ParentForm as IFactor);
+
+        public tblSaleFactor CurrentFactor => ParentFactorForm?.CurrentFactor;
+
+        private bool IsLastRowFocused => gridView1.FocusedRowHandle == gridView1.RowCount - 1;
+
+        private List<ColumnNavigationRule> ColumnNavigationRules { get; set; }
+
+        public bool ReadOnly
+        {
+            get => !gridView1.OptionsBehavior.Editable;
+            set
+            {
+                gridView1.OptionsBehavior.Editable = !value;
+                // Rows may be sorted only while the grid is read-only, so the order stays fixed while lines are entered.
+                gridView1.OptionsCustomization.AllowSort = value;
+            }
+        }
+
+        public CurrencySaleFactorDisplayArticle CurrentRowItem => gridView1.GetRow(gridView1.FocusedRowHandle) as CurrencySaleFactorDisplayArticle;
+
+        public GridColumnCollection Columns => gridView1.Columns;
+
+        public PersianDateTime FactorDateTime { get; set; }
+
+        public List<CurrencySaleFactorDisplayArticle> DataSource
+        {
+            get => _dataSource;
+            private set
+            {
+                _dataSource = value;
+                hGrid1.DataSource = _dataSource;
+                gridView1.RefreshData();
+            }
+        }
+
+        public int RowCount => gridView1?.RowCount ?? 0;
+
+        public void ClearAllSortings()
+        {
+            gridView1.ClearSorting();
+            gridView1.ClearGrouping();
+        }
+
+        public void MoveToLastRow(bool setFocusOnFirstColumn = false)
+        {
+            gridView1.MoveLast();
+            if (setFocusOnFirstColumn)
+            {
+                gridView1.FocusedColumn = gridView1.Columns.First(c => c.Visible);
+                gridView1.ShowEditor();
+            }
+        }
+    }
+}
