@@ -226,5 +226,28 @@ namespace AccountingSystemUI.PreSaleFactor
             }
             gridView1.ShowEditor();
         }
+
+        /// <summary>The grid's columns in the order Enter and Tab walk them (ChangeColumnFocus).</summary>
+        private enum FactorColumnEnum
+        {
+            ProductBarCode,
+            ProductCode,
+            ProductName,
+            WareHouces,
+            Measurement1,
+            Amount,
+            Fee,
+            Measurement2,
+            Amount2,
+            Fee2,
+            TotalImpurePrice,
+            Parameters,
+            TotalPrice,
+            LastPurchasePrice,
+            CostCenter,
+            UserName,
+            SalePrice,
+            Discription,
+        }
     }
 }

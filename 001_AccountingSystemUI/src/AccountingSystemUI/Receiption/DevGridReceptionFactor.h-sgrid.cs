@@ -69,5 +69,22 @@ namespace AccountingSystemUI.Receiption
                 gridView1.RefreshData();
             }
         }
+
+        /// <summary>The grid's columns in the order Enter and Tab walk them (ChangeColumnFocus).</summary>
+        private enum FactorColumnEnum
+        {
+            ProductBarCode,
+            ProductCode,
+            ProductName,
+            Contractor,
+            GuaranteeCompany,
+            WareHouces,
+            Measurement1,
+            Amount,
+            Fee,
+            TotalImpurePrice,
+            Parameters,
+            TotalPrice,
+        }
     }
 }

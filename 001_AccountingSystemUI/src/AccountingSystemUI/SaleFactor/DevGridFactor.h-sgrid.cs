@@ -192,6 +192,18 @@ namespace AccountingSystemUI.SaleFactor
             });
         }
 
+        /// <summary>Barcodes from the scanner are not written into this grid's cells.</summary>
+        public bool CanWriteBarcode()
+        {
+            return false;
+        }
+
+        public void ExportToExel()
+        {
+            // The file name carries the server's Persian date and time, so exports made at different times differ.
+            hGrid1.ExportToExcel($"لیست فاکتور فروش {BLLCommon.GetCurrentServerPersianDateTime()}", false);
+        }
+
         public decimal GetComplimentaryParameterValue()
         {
             var sum = DataSource?.Where(row => row.Product != null)
