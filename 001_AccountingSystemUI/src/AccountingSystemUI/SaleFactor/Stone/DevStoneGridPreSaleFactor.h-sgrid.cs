@@ -1,3 +1,5 @@
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
 using BLL;
 using BLL.LINQ;
 using DevExpress.Utils.Menu;
@@ -68,6 +70,154 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 _dataSource = value;
                 hGrid1.DataSource = _dataSource;
                 gridView1.RefreshData();
+            }
+        }
+
+
+        public StonePreSaleFactorDisplayArticle AddNewRow(int? index = null)
+        {
+            ClearAllSortings();
+            if (DataSource == null)
+                DataSource = new List<StonePreSaleFactorDisplayArticle>();
+            var entity = new tblSalePreFactorArticle
+            {
+                ID = Guid.NewGuid(), SalePreFactorID = CurrentFactor.ID, tblWareHouse = CurrentFactor.tblWareHouse, tblSalePrice = CurrentFactor.tblSalePrice
+            };
+            var row = new StonePreSaleFactorDisplayArticle(entity, CurrentFactor.tblUser, true);
+            CurrentFactor.tblSalePreFactorArticles.Add(entity);
+            if (index == null)
+            {
+                entity.RowIndex = GetNextVisibleIndex();
+                DataSource.Add(row);
+            }
+            else
+            {
+                DataSource.Insert(index.Value, row);
+                // An insert moves the rows after it, so every RowIndex is renumbered to the list order.
+                int vIndex = 0;
+                DataSource.ForEach(p => p.TblSalePreFactorArticle.RowIndex = vIndex++);
+            }
+            gridView1.RefreshData();
+            return row;
+        }
+
+        public void RemoveEmptyRows()
+        {
+            // Copied first, because RemoveRow changes the list being walked.
+            var emptyRows = DataSource.Where(p => p.Product == null).ToList();
+            foreach (var row in emptyRows)
+            {
+                RemoveRow(row);
+            }
+        }
+
+        /// <summary>
+        /// An empty cell opens the stone list; otherwise the typed barcode or code is looked up and an unknown one
+        /// opens the list too.
+        /// </summary>
+        private void HandelProductColumns()
+        {
+            var text = gridView1.ActiveEditor?.Text;
+            if (string.IsNullOrEmpty(text))
+            {
+                ShowProductSelector();
+                return;
+            }
+            if (gridView1.FocusedColumn == clmProductBarcode)
+            {
+                var product = ProductService.GetByBarcode(text, out var measurementId);
+                if (product != null)
+                    SetFocusedRowProduct(product, false, null, measurementId);
+                else
+                    ShowProductSelector();
+            }
+            else if (gridView1.FocusedColumn == clmProductCode)
+            {
+                var product = ProductService.GetByFullCode(text);
+                if (product != null)
+                    SetFocusedRowProduct(product);
+                else
+                    ShowProductSelector();
+            }
+            else if (text != CurrentRowItem?.ProductName)
+            {
+                ShowProductSelector();
+            }
+        }
+
+        /// <summary>Each row gets its own unit editor, keyed by the row Id, listing its product's units.</summary>
+        private void gridView1_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
+        {
+            if (ReadOnly || !(gridView1.GetRow(e.RowHandle) is StonePreSaleFactorDisplayArticle row)) return;
+            if (e.Column == clmMeasurement)
+                e.RepositoryItem = GetMeasurementRepositoryItem(row.Id, row);
+        }
+
+        /// <summary>A changed parameter column (named by its index) recomputes the row's totals.</summary>
+        private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            if (CurrentRowItem != null && int.TryParse(e.Column.Name, out _))
+                ReloadRowParameters(CurrentRowItem);
+        }
+
+        private void gridView1_GotFocus(object sender, EventArgs e)
+        {
+            if (gridView1.OptionsBehavior.Editable)
+            {
+                gridView1.FocusedColumn = gridView1.Columns.FirstOrDefault(p => p.Visible && !p.OptionsColumn.ReadOnly && p.OptionsColumn.AllowEdit && p.OptionsColumn.AllowFocus) ?? gridView1.FocusedColumn;
+                gridView1.ShowEditor();
+            }
+        }
+
+        private void gridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Insert)
+            {
+                if (gridView1.Editable)
+                    AddNewRow(gridView1.FocusedRowHandle + 1);
+            }
+            else if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab)
+            {
+                if (!gridView1.Editable)
+                {
+                    gridView1.OptionsNavigation.EnterMoveNextColumn = true;
+                    return;
+                }
+                // Handled up front so the grid skips its own move; reset for columns the chain does not cover.
+                e.Handled = true;
+                var column = gridView1.FocusedColumn;
+                if (column == clmProductBarcode || column == clmProductCode || column == clmProductName)
+                {
+                    HandelProductColumns();
+                    ChangeColumnFocus(FactorColumnEnum.WareHouces);
+                }
+                else if (column == clmWarehouse)
+                    ChangeColumnFocus(FactorColumnEnum.Measurement1);
+                else if (column == clmMeasurement)
+                    ChangeColumnFocus(FactorColumnEnum.ProductDiameter);
+                else if (column == clmProductDiameter)
+                    ChangeColumnFocus(FactorColumnEnum.ProductLength);
+                else if (column == clmProductLength)
+                    ChangeColumnFocus(FactorColumnEnum.ProductWidth);
+                else if (column == clmProductWidth)
+                    ChangeColumnFocus(FactorColumnEnum.ProductAmount);
+                else if (column == clmProductAmount)
+                    ChangeColumnFocus(FactorColumnEnum.Amount);
+                else if (column == clmAmount)
+                    ChangeColumnFocus(FactorColumnEnum.Fee);
+                else if (column == clmFee)
+                    ChangeColumnFocus(FactorColumnEnum.TotalImpurePrice);
+                else if (column == clmTotalImpurePrice)
+                    ChangeColumnFocus(FactorColumnEnum.Parameters, 0);
+                else if (column == clmTotalPrice)
+                    ChangeColumnFocus(FactorColumnEnum.Discription);
+                else if (column == clmDiscription)
+                    ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
+                // Parameter columns are named by their index ("0", "1", ...).
+                else if (int.TryParse(column.Name, out var parameterIndex))
+                    ChangeColumnFocus(FactorColumnEnum.Parameters, parameterIndex + 1);
+                else
+                    e.Handled = false;
             }
         }
     }
