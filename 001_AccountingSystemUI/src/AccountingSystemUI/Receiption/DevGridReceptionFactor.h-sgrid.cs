@@ -86,5 +86,46 @@ namespace AccountingSystemUI.Receiption
             Parameters,
             TotalPrice,
         }
+
+        private void DevGridFactor_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            gridView1.RefreshRow(e.RowHandle);
+        }
+
+        private void gridView1_DataSourceChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        {
+        }
+
+        private void txtProductBarcode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductSelector();
+        }
+
+        private void txtProductBarcode_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void txtProductCode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductSelector();
+        }
+
+        private void txtProductCode_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void txtProductCode_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
     }
 }

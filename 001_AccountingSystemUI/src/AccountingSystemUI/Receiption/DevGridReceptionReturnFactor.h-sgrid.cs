@@ -74,5 +74,38 @@ namespace AccountingSystemUI.Receiption
                 gridView1.RefreshData();
             }
         }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            gridView1.RefreshRow(e.RowHandle);
+        }
+
+        private void gridView1_ColumnPositionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_GotFocus(object sender, EventArgs e)
+        {
+            if (gridView1.OptionsBehavior.Editable)
+            {
+                gridView1.FocusedColumn = gridView1.Columns.FirstOrDefault(p => p.Visible && !p.OptionsColumn.ReadOnly && p.OptionsColumn.AllowEdit && p.OptionsColumn.AllowFocus) ?? gridView1.FocusedColumn;
+                gridView1.ShowEditor();
+            }
+        }
+
+        private void gridView1_ShownEditor(object sender, EventArgs e)
+        {
+            // The editor keeps the column's cell colour.
+            gridView1.ActiveEditor.ForeColor = gridView1.FocusedColumn.AppearanceCell.ForeColor;
+        }
+
+        private void hGrid1_FocusedViewChanged(object sender, DevExpress.XtraGrid.ViewFocusEventArgs e)
+        {
+        }
+
+        private void hGrid1_Load(object sender, EventArgs e)
+        {
+            gridView1.IndicatorWidth = 30;
+        }
     }
 }

@@ -48,6 +48,17 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         private List<ColumnNavigationRule> ColumnNavigationRules { get; set; }
 
+        public bool ReadOnly
+        {
+            get => !gridView1.OptionsBehavior.Editable;
+            set
+            {
+                gridView1.OptionsBehavior.Editable = !value;
+                // Rows may be sorted only while the grid is read-only, so the order stays fixed while lines are entered.
+                gridView1.OptionsCustomization.AllowSort = value;
+            }
+        }
+
         public BLL.CustomClass.ReturnSaleFactorDisplayArticle CurrentRowItem => gridView1.GetRow(gridView1.FocusedRowHandle) as BLL.CustomClass.ReturnSaleFactorDisplayArticle;
 
         public List<BLL.CustomClass.ReturnSaleFactorDisplayArticle> DataSource
@@ -59,6 +70,53 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 hGrid1.DataSource = _dataSource;
                 gridView1.RefreshData();
             }
+        }
+
+        private void DevGridReturnFactor_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            gridView1.RefreshRow(e.RowHandle);
+        }
+
+        private void gridView1_GotFocus(object sender, EventArgs e)
+        {
+            if (gridView1.OptionsBehavior.Editable)
+            {
+                gridView1.FocusedColumn = gridView1.Columns.FirstOrDefault(p => p.Visible && !p.OptionsColumn.ReadOnly && p.OptionsColumn.AllowEdit && p.OptionsColumn.AllowFocus) ?? gridView1.FocusedColumn;
+                gridView1.ShowEditor();
+            }
+        }
+
+        private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        {
+        }
+
+        private void hGrid1_DataSourceChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void hGrid1_Load(object sender, EventArgs e)
+        {
+            gridView1.IndicatorWidth = 30;
+        }
+
+        private void txtProductCode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                HandelProductColumns();
+        }
+
+        private void txtProductCode_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void txtProductIndexName_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                HandelProductIndexColumns();
         }
     }
 }

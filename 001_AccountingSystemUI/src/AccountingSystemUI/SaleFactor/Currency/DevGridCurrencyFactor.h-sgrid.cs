@@ -91,5 +91,82 @@ namespace AccountingSystemUI.SaleFactor.Currency
                 gridView1.ShowEditor();
             }
         }
+
+        private void DevGridFactor_Load(object sender, EventArgs e)
+        {
+            // Row handles must match the DataSource order for moving rows up and down.
+            ClearAllSortings();
+        }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            gridView1.RefreshRow(e.RowHandle);
+        }
+
+        private void gridView1_ColumnPositionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_DataSourceChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_GotFocus(object sender, EventArgs e)
+        {
+            if (gridView1.OptionsBehavior.Editable)
+            {
+                gridView1.FocusedColumn = gridView1.Columns.FirstOrDefault(p => p.Visible && !p.OptionsColumn.ReadOnly && p.OptionsColumn.AllowEdit && p.OptionsColumn.AllowFocus) ?? gridView1.FocusedColumn;
+                gridView1.ShowEditor();
+            }
+        }
+
+        private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        {
+        }
+
+        private void gridView1_ShownEditor(object sender, EventArgs e)
+        {
+            // The editor keeps the column's cell colour.
+            gridView1.ActiveEditor.ForeColor = gridView1.FocusedColumn.AppearanceCell.ForeColor;
+        }
+
+        private void hGrid1_FocusedViewChanged(object sender, DevExpress.XtraGrid.ViewFocusEventArgs e)
+        {
+        }
+
+        private void hGrid1_Load(object sender, EventArgs e)
+        {
+            gridView1.IndicatorWidth = 30;
+        }
+
+        private void txtProductBarcode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductSelector();
+        }
+
+        private void txtProductBarcode_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void txtProductCode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductSelector();
+        }
+
+        private void txtProductCode_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void txtProductCode_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void txtProductIndexName_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductIndexSelector();
+        }
     }
 }

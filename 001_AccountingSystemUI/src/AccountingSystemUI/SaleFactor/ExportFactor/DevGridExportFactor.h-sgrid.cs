@@ -101,5 +101,41 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 return 0;
             return (DataSource.Max(p => p.TblSaleFactorArticle.VisibleIndex) ?? -1) + 1;
         }
+
+        private void DevGridExportFactor_Load(object sender, EventArgs e)
+        {
+            // Row handles must match the DataSource order for moving rows up and down.
+            ClearAllSortings();
+        }
+
+        private void gridView1_DataSourceChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        {
+        }
+
+        private void txtProductBarcode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductSelector();
+        }
+
+        private void txtProductCode_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductSelector();
+        }
+
+        private void txtProductCode_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void txtProductIndexName_DoubleClick(object sender, EventArgs e)
+        {
+            if (!ReadOnly)
+                ShowProductIndexSelector();
+        }
     }
 }

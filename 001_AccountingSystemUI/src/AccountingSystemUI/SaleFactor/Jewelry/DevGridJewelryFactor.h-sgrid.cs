@@ -81,5 +81,45 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 gridView1.ShowEditor();
             }
         }
+
+        private void DevJewelryGridFactor_Load(object sender, EventArgs e)
+        {
+            // Row handles must match the DataSource order for moving rows up and down.
+            ClearAllSortings();
+        }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            gridView1.RefreshRow(e.RowHandle);
+        }
+
+        private void gridView1_ColumnPositionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_DataSourceChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        {
+        }
+
+        private void gridView1_ShownEditor(object sender, EventArgs e)
+        {
+            // The editor keeps the column's cell colour.
+            gridView1.ActiveEditor.ForeColor = gridView1.FocusedColumn.AppearanceCell.ForeColor;
+        }
+
+        private void hGrid1_Load(object sender, EventArgs e)
+        {
+            gridView1.IndicatorWidth = 30;
+        }
+
+
+
+        private void txtProductCode_Enter(object sender, EventArgs e)
+        {
+        }
     }
 }
