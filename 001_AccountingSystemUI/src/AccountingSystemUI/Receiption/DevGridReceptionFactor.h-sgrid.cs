@@ -70,6 +70,72 @@ namespace AccountingSystemUI.Receiption
             }
         }
 
+        /// <summary>
+        /// An empty cell opens the product list; a typed barcode is looked up among the reception products and an
+        /// unknown one opens the list too.
+        /// </summary>
+        private void HandelProductColumns()
+        {
+            var text = gridView1.ActiveEditor?.Text;
+            if (string.IsNullOrEmpty(text) || gridView1.FocusedColumn != clmProductBarcode)
+            {
+                if (string.IsNullOrEmpty(text) || text != CurrentRowItem?.ProductName)
+                    ShowProductSelector();
+                return;
+            }
+            var product = ProductService.GetByBarcode2(text, out var measurementId);
+            if (product != null)
+                SetFocusedRowProduct(product, false, null, measurementId);
+            else
+                ShowProductSelector();
+        }
+
+        private void gridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Insert)
+            {
+                if (gridView1.Editable)
+                    AddNewRow(gridView1.FocusedRowHandle + 1);
+            }
+            else if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab)
+            {
+                if (!gridView1.Editable)
+                {
+                    gridView1.OptionsNavigation.EnterMoveNextColumn = true;
+                    return;
+                }
+                // Handled up front so the grid skips its own move; reset for columns the chain does not cover.
+                e.Handled = true;
+                var column = gridView1.FocusedColumn;
+                if (column == clmProductBarcode || column == clmProductCode || column == clmProductName)
+                {
+                    HandelProductColumns();
+                    ChangeColumnFocus(FactorColumnEnum.Contractor);
+                }
+                else if (column == clmContractor)
+                    ChangeColumnFocus(FactorColumnEnum.GuaranteeCompany);
+                else if (column == clmGuarantyCompany)
+                    ChangeColumnFocus(FactorColumnEnum.WareHouces);
+                else if (column == clmWarehouse)
+                    ChangeColumnFocus(FactorColumnEnum.Measurement1);
+                else if (column == clmMeasurement)
+                    ChangeColumnFocus(FactorColumnEnum.Amount);
+                else if (column == clmAmount)
+                    ChangeColumnFocus(FactorColumnEnum.Fee);
+                else if (column == clmFee)
+                    ChangeColumnFocus(FactorColumnEnum.TotalImpurePrice);
+                else if (column == clmTotalImpurePrice)
+                    ChangeColumnFocus(FactorColumnEnum.Parameters, 0);
+                // Parameter columns are the ones named clmParameter..., in their order.
+                else if (column.Name.StartsWith("clmParameter"))
+                    ChangeColumnFocus(FactorColumnEnum.Parameters, gridView1.Columns.Where(t => t.Name.StartsWith("clmParameter")).ToList().IndexOf(column) + 1);
+                else if (column == clmTotalPrice)
+                    ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
+                else
+                    e.Handled = false;
+            }
+        }
+
         /// <summary>The grid's columns in the order Enter and Tab walk them (ChangeColumnFocus).</summary>
         private enum FactorColumnEnum
         {
