@@ -137,5 +137,68 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             if (!ReadOnly)
                 ShowProductIndexSelector();
         }
+
+        /// <summary>Raised after a row's parameters and total have been recomputed.</summary>
+        public event EventHandler ParametersChanged;
+
+        private void OnParametersChanged()
+        {
+            ParametersChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Drops the row, its article and the article's parameters from the factor.</summary>
+        public void RemoveRow(ExportSaleFactorDisplayArticle row)
+        {
+            if (row == null) return;
+            CurrentFactor.tblSaleFactorOrArticle_Parameters.Where(t => t.tblSaleFactorArticle == row.TblSaleFactorArticle).ToList()
+                .ForEach(t => CurrentFactor.tblSaleFactorOrArticle_Parameters.Remove(t));
+            CurrentFactor.tblSaleFactorArticles.Remove(row.TblSaleFactorArticle);
+            DataSource.Remove(row);
+            gridView1.RefreshData();
+        }
+
+        public void DeleteRowMenuItem_Click(object sender, EventArgs e)
+        {
+            // The last row stays, so there is always a row to type into.
+            if (gridView1.RowCount == 1) return;
+            RemoveRow(CurrentRowItem);
+            gridView1.RefreshData();
+        }
+
+        public void ExportToExel()
+        {
+            // The file name carries the server's Persian date and time, so exports made at different times differ.
+            hGrid1.ExportToExcel($"لیست فاکتور فروش {BLLCommon.GetCurrentServerPersianDateTime()}", false);
+        }
+
+
+        public void LoadCustomizationAndExportFactorColumnNavigationRule(List<ColumnNavigationRule> columnNavigationRules)
+        {
+            // The rules are kept first and applied after the saved layout, so they override it.
+            ExportFactorColumnNavigationRules = columnNavigationRules;
+            ParentFactorForm.LoadCustomization();
+            columnNavigationRules?.ForEach(x =>
+            {
+                var navigationColumn = gridView1.Columns.ColumnByFieldName(x.ColumnFieldName);
+                if (navigationColumn != null)
+                {
+                    if (x.ColumnVisible)
+                        navigationColumn.VisibleIndex = x.ColumnVisibleIndex;
+                    else
+                        navigationColumn.Visible = false;
+                }
+            });
+        }
+
+        private void UpdateMeasurmentRepositoryItemDataSource(Guid id, List<tblMeasurementUnitOfProduct> measurmentList)
+        {
+            if (_measurementRepository.ContainsKey(id))
+                _measurementRepository[id].DataSource = measurmentList;
+        }
+
+        private void ReloadRowParameters(ExportSaleFactorDisplayArticle row)
+        {
+            CalculateRowParametersAndTotalPrice(row);
+        }
     }
 }
