@@ -12,7 +12,7 @@ namespace BLL.LINQ
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblEvidenceCaption")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblEvidenceCaption : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblEvidenceCaption : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
