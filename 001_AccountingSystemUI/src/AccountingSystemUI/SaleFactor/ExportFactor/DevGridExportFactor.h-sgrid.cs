@@ -200,5 +200,108 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         {
             CalculateRowParametersAndTotalPrice(row);
         }
+
+        /// <summary>
+        /// An empty cell opens the product list; otherwise the typed barcode or code is looked up and an unknown one
+        /// opens the list too.
+        /// </summary>
+        private void HandelProductColumns()
+        {
+            var text = gridView1.ActiveEditor?.Text;
+            if (string.IsNullOrEmpty(text))
+            {
+                ShowProductSelector();
+                return;
+            }
+            if (gridView1.FocusedColumn == clmProductBarcode)
+            {
+                var product = ProductService.GetByBarcode(text, out var measurementId);
+                if (product != null)
+                    SetFocusedRowProduct(product, false, null, measurementId);
+                else
+                    ShowProductSelector();
+            }
+            else if (gridView1.FocusedColumn == clmProductCode)
+            {
+                var product = ProductService.GetByFullCode(text);
+                if (product != null)
+                    SetFocusedRowProduct(product);
+                else
+                    ShowProductSelector();
+            }
+            else if (text != CurrentRowItem?.ProductName)
+            {
+                ShowProductSelector();
+            }
+        }
+
+        private void gridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Insert)
+            {
+                if (gridView1.Editable)
+                    AddNewRow(gridView1.FocusedRowHandle + 1);
+            }
+            else if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab)
+            {
+                if (!gridView1.Editable)
+                {
+                    gridView1.OptionsNavigation.EnterMoveNextColumn = true;
+                    return;
+                }
+                // Handled up front so the grid skips its own move; reset for columns the chain does not cover.
+                e.Handled = true;
+                var column = gridView1.FocusedColumn;
+                if (column == clmProductBarcode || column == clmProductCode || column == clmProductName)
+                {
+                    HandelProductColumns();
+                    ChangeColumnFocus(FactorExportColumnEnum.ProductIndexName);
+                }
+                else if (column == clmProductIndexName)
+                {
+                    if (string.IsNullOrEmpty(gridView1.ActiveEditor?.Text))
+                        ShowProductIndexSelector();
+                    else
+                        ChangeColumnFocus(FactorExportColumnEnum.WareHouces);
+                }
+                else if (column == clmWarehouse)
+                    ChangeColumnFocus(FactorExportColumnEnum.Measurement1);
+                else if (column == clmMeasurement1)
+                    ChangeColumnFocus(FactorExportColumnEnum.Amount1);
+                else if (column == clmAmount1)
+                    ChangeColumnFocus(FactorExportColumnEnum.Measurement2);
+                else if (column == clmMeasurement2)
+                    ChangeColumnFocus(FactorExportColumnEnum.Amount2);
+                else if (column == clmAmount2)
+                    ChangeColumnFocus(FactorExportColumnEnum.FeeRiali);
+                else if (column == clmFeeRiali)
+                    ChangeColumnFocus(FactorExportColumnEnum.FeeRiali2);
+                else if (column == clmFeeRiali2)
+                    ChangeColumnFocus(FactorExportColumnEnum.CurrencyType);
+                else if (column == clmCurrencyType)
+                    ChangeColumnFocus(FactorExportColumnEnum.FeeCurrency);
+                else if (column == clmFeeCurrency)
+                    ChangeColumnFocus(FactorExportColumnEnum.ExchangeRate);
+                else if (column == clmExchangeRate)
+                    ChangeColumnFocus(FactorExportColumnEnum.TotalImpureRialiPrice);
+                else if (column == clmTotalImpureRialiPrice)
+                    ChangeColumnFocus(FactorExportColumnEnum.TotalImpureCurrencyPrice);
+                else if (column == clmTotalImpureCurrencyPrice)
+                    ChangeColumnFocus(FactorExportColumnEnum.Weight);
+                else if (column == clmWeight)
+                    ChangeColumnFocus(FactorExportColumnEnum.Parameters);
+                else if (column == clmTotalPrice)
+                    ChangeColumnFocus(FactorExportColumnEnum.CostCenter);
+                else if (column == clmCostCenter)
+                    ChangeColumnFocus(FactorExportColumnEnum.Description);
+                else if (column == clmDescription)
+                    ChangeColumnFocus(FactorExportColumnEnum.ProductBarCode);
+                // Parameter columns are the ones added at run time, without "Static" in their name.
+                else if (!column.Name.Contains("Static"))
+                    ChangeColumnFocus(FactorExportColumnEnum.TotalPrice);
+                else
+                    e.Handled = false;
+            }
+        }
     }
 }
