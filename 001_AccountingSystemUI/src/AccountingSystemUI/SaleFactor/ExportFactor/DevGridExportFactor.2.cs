@@ -8,6 +8,8 @@ using System.Linq;
 
 using BLL;
 using BLL.LINQ;
+using ParametersFixType = BLL.BLLCommon.ParametersFixType;
+using RowParameterCalculationType = BLL.BLLCommon.RowParameterCalculationType;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
