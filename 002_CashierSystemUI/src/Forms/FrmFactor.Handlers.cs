@@ -1,6 +1,6 @@
 // FrmFactor's handlers that its layout hooks and the helpers its pieces call, missing from the repository: written from
 // their callers and names, after the same jobs in FrmFactorRestaurant (SaveTempFactor, GetNewIndex,
-// GetFactorTotalPurePrice, the empty invoice deleted on close), FrmFactorSimple (CheckComplimentary, the delete) and
+// GetFactorTotalPurePrice, the empty invoice deleted on close), FrmFactorSimple (the delete) and
 // FrmFactor.7's earlier Load (the held invoices reopened). The buttons run the jobs of FrmFactor.8.cs.
 using System;
 using System.Collections.Generic;
@@ -116,7 +116,7 @@ namespace CashierSystemUI.Forms
         }
 
         /// <summary>The invoice with its rows, their products and prices, its parameters and its settlement, for a tab to show.</summary>
-        private static async Task<tblSaleFactor> CompleteFactor(tblSaleFactor factor)
+        internal static async Task<tblSaleFactor> CompleteFactor(tblSaleFactor factor)
         {
             // The services hand back the invoice alone, from a context already closed (SaleFactorService.6's loader of the
             // whole invoice is another generation, left out of 015).
@@ -332,72 +332,9 @@ namespace CashierSystemUI.Forms
 
         #region Complimentaries
 
-        /// <summary>
-        /// Applies one promotion to the focused invoice (the rule types as FrmFactorRestaurant numbers them): 0 gives more of
-        /// the product bought, 1 and 3 give the rule's gifts for the amount (1) or the price (3) of its products bought, 2 and 4
-        /// lower the invoice by money for them, 5 gives the gifts for the invoice's total. A threshold reached counts once
-        /// without CalculateRatio, else once per FromValue; a pack needs all its products and counts the fewest. A rule that
-        /// gives nothing hands on to its first follow-up rule.
-        /// </summary>
-        private async Task CheckComplimentary(tblComplimentary item)
-        {
-            while (item != null)
-            {
-                var applied = false;
-                if (item.Type == 5)
-                {
-                    var total = (long)GetArticlesTotalPrice();
-                    if (item.ConditionDiscountAmount > 0 && total >= item.DiscountAmount.GetValueOrDefault() && total / item.ConditionDiscountAmount.Value > 0)
-                    {
-                        await InsertComplimentariesProduct(item, total / item.ConditionDiscountAmount.Value, GetNextGroupIndex());
-                        applied = true;
-                    }
-                }
-                else if (item.Type >= 0 && item.Type <= 4)
-                {
-                    var earned = new List<(tblComplimentary_Rel_Product Rel, List<SaleFactorDisplayArticle> Rows, long Ratio, long Price)>();
-                    foreach (var rel in item.tblComplimentary_Rel_Products)
-                    {
-                        var rows = FocusedPanel.Grid.DataSource.Where(p => !p.IsComplimentary && p.TblSaleFactorArticle.tblProduct?.ID == rel.ProductID).ToList();
-                        long price = rows.Sum(p => p.TotalImpurePrice);
-                        double measure = item.Type >= 3 ? price : rows.Sum(p => p.Amount);
-                        long ratio = (long)(measure / (rel.FromValue == 0 ? 1 : rel.FromValue));
-                        if (!item.CalculateRatio)
-                            ratio = item.Type == 0 ? Math.Min(ratio, 1) : measure >= rel.FromValue && measure <= rel.ToValue ? 1 : 0;
-                        earned.Add((rel, rows, ratio, price));
-                    }
-                    var rewards = earned.Where(p => p.Ratio > 0).ToList();
-                    if (item.IsPack && item.Type != 0)
-                    {
-                        rewards.Clear();
-                        if (earned.Count > 0 && earned.All(p => p.Ratio > 0))
-                            rewards.Add((earned[0].Rel, earned.SelectMany(p => p.Rows).ToList(), earned.Min(p => p.Ratio), earned.Sum(p => p.Price)));
-                    }
-                    foreach (var reward in rewards)
-                    {
-                        applied = true;
-                        if (item.Type == 2 || item.Type == 4)
-                        {
-                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountType == 1
-                                ? item.DiscountAmount.GetValueOrDefault() * reward.Ratio
-                                : item.Type == 2 ? item.DiscountAmount.GetValueOrDefault() / 100 * reward.Ratio : item.DiscountAmount.GetValueOrDefault() * reward.Price / 100 * reward.Ratio;
-                            continue;
-                        }
-                        // The rows bought and the gifts they earn share a group index.
-                        var groupIndex = GetNextGroupIndex();
-                        reward.Rows.ForEach(p => p.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex);
-                        if (item.Type == 0)
-                            await FocusedPanel.Grid.InsertComplimentary(reward.Rows[0].TblSaleFactorArticle.tblProduct, reward.Rel.tblMeasurementUnitOfProduct,
-                                reward.Ratio * reward.Rel.ToValue, groupIndex, GetComplimentaryCalculationType(item));
-                        else
-                            await InsertComplimentariesProduct(item, reward.Ratio, groupIndex);
-                    }
-                }
-                if (applied)
-                    return;
-                item = await _complimentaryService.GetComplimentaryById(item.tblComplimentaries.FirstOrDefault()?.ID);
-            }
-        }
+        /// <summary>Applies one promotion to the focused invoice (FactorFormRules.CheckComplimentary), its gifts through InsertComplimentariesProduct.</summary>
+        private Task CheckComplimentary(tblComplimentary item) =>
+            FactorFormRules.CheckComplimentary(this, item, _complimentaryService, InsertComplimentariesProduct);
 
         #endregion
 

@@ -12,29 +12,15 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using ElroTra.Bindings;
-using ServiceLayer.Assemblers;
-using ServiceLayer.Exceptions;
 using ServiceLayer.Services;
 using CommonUtilities.Enums;
-using CommonUtilities.Globals;
-using CommonUtilities.Structures;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Forms.BaseForms;
-using CashierSystemUI.Models;
-using CashierSystemUI.PosInterface;
 using ElroTra.Entities;
-using CashierSystemUI.HelperClasses;
-using CashierSystemUI.Utilities;
-using CashierSystemUI.Utilities.Helpers;
 using ControlLibrary.Controls;
-using ControlLibrary.Models.Grid;
 using DevExpress.XtraEditors.Repository;
-using PosMellat;
 using Newtonsoft.Json;
 
 using DevExpress.XtraGrid.Views.Base;
-using CashierSystemUI.Forms.Dialogs;
 
 namespace CashierSystemUI.Forms
 {
@@ -240,7 +226,7 @@ namespace CashierSystemUI.Forms
                 IsFromCash = true,
                 ModifiedDateTime = currentDateTime,
                 SaleFactorTypeID = SaleFactorType.InternalSale,
-                SummaryType = (byte)SummaryType.ProductCode,
+                SummaryType = 0,
                 IsTemporary = true,
                 Sent = false,
                 SentDateTime = currentDateTime
@@ -276,8 +262,7 @@ namespace CashierSystemUI.Forms
 
             var factorPricesInfo = UpdateParameterInfoGrid();
             // The cast to long drops any fraction of the total, e.g. 1250.75 is passed as 1250.
-            var fastClearingWindow = new FrmFastClearing(FocusedPanel.SaleFactor, PopupContainerEditSubscriber.Text, (long)factorPricesInfo.TotalPrice, directCashClear
-                );
+            var fastClearingWindow = new FrmClearing(FocusedPanel.EditMode, (long)factorPricesInfo.TotalPrice, 0, FocusedPanel.SaleFactor);
 
             var fastclearingResult = fastClearingWindow.ShowDialog(this);
 

@@ -1,9 +1,7 @@
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
-using CommonUtilities.Tools.DialogTools;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
-using ServiceLayer.Enums;
 using ServiceLayer.Services;
 using System;
 using System.Collections.Generic;
@@ -12,16 +10,10 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Enums;
 using ControlLibrary.Controls;
 using ElroTra;
-using ElroTra.Classes;
-using ElroTra.Properties;
 using log4net;
-using PersianDateTime;
 using ServiceLayer;
-using ControlLibrary.Enums;
-using ElroTra.Custom;
 
 namespace CashierSystemUI.Forms
 {
@@ -36,9 +28,10 @@ namespace CashierSystemUI.Forms
             var assigns = parameters.Where(p => !p.SaleFactorArticleID.HasValue).Select(p => p.tblSaleParametersAssign).ToList();
 
 
-            // Fidelity points, gift card and non-cash scoring payments are left out of this
-            // calculation. Assigns without a sale parameter are dropped too.
-            assigns.AddRange(_saleParametersAssignService.GetAllAvailableFactorParameters(FocusedPanel.SaleFactor).Where(a => a.tblSaleParameter != null && a.tblSaleParameter.SaleParameterSpecialtyID != (int)SaleParameterSpecialty.FidelityPointsPayment && a.tblSaleParameter.SaleParameterSpecialtyID != (int)SaleParameterSpecialty.GiftCard && a.tblSaleParameter.SaleParameterSpecialtyID != (int)SaleParameterSpecialty.ScoringPaymentNonCash));
+            // Assigns without a sale parameter are dropped, and so are those of a parameter the invoice already holds
+            // (as in FrmFactor), else a recalculation would count it twice. (007's sale parameters carry no specialty:
+            // no fidelity-point, gift-card or scoring payment is a parameter here.)
+            assigns.AddRange(_saleParametersAssignService.GetAllAvailableFactorParameters(FocusedPanel.SaleFactor).Where(a => a.tblSaleParameter != null && assigns.All(g => g.SaleParametersID != a.SaleParametersID)));
 
             var maxPriority = _saleParametersAssignService.MaxParameterCalcPriority();
             double levelPrice = GetArticlesTotalPrice();
@@ -74,7 +67,7 @@ namespace CashierSystemUI.Forms
                         // so recalculating updates it instead of adding a second row.
                         tmpParams.Add(new tblSaleFactorOrArticle_Parameters
                         {
-                            ID = parameters.FirstOrDefault(p => !p.SaleFactorArticleID.HasValue && p.Type.Trim() == item.tblSaleParameter.Name?.Trim())?.ID ?? Guid.NewGuid(),
+                            ID = parameters.FirstOrDefault(p => !p.SaleFactorArticleID.HasValue && p.tblSaleParametersAssign?.tblSaleParameter?.Name?.Trim() == item.tblSaleParameter.Name?.Trim())?.ID ?? Guid.NewGuid(),
                             SaleFactorID = FocusedPanel.SaleFactor.ID,
                             ParamValue = rial,
                             ParamPercentOrRialOrOrderQuantityValue = percent,
@@ -90,7 +83,7 @@ namespace CashierSystemUI.Forms
 
             foreach (var parameter in tmpParams)
             {
-                var currentItem = FocusedPanel.SaleFactor.tblSaleFactorOrArticle_Parameters.FirstOrDefault(p => !p.SaleFactorArticleID.HasValue && p.Type.Trim() == parameter.Type.Trim());
+                var currentItem = FocusedPanel.SaleFactor.tblSaleFactorOrArticle_Parameters.FirstOrDefault(p => !p.SaleFactorArticleID.HasValue && p.tblSaleParametersAssign?.tblSaleParameter?.Name?.Trim() == parameter.tblSaleParametersAssign.tblSaleParameter.Name?.Trim());
                 if (currentItem != null)
                 {
                     currentItem.ParamValue = parameter.ParamValue;
@@ -98,7 +91,7 @@ namespace CashierSystemUI.Forms
                 }
                 else
                 {
-                    var newItem = parameter.DeepClone1Level();
+                    var newItem = (tblSaleFactorOrArticle_Parameters)parameter.DeepClone1Level();
                     // Navigation references are cleared so the new row links to the invoice only
                     // through its keys.
                     newItem.tblSaleFactor = null;

@@ -161,6 +161,8 @@ namespace CashierSystemUI.Forms
             // The sale screens Config.json turns on (FrmConfigWizard writes its flags).
             if (CashierConfigAux.Config.MainFactor)
                 AddScreen("صدور فاکتور فروش", () => new FrmFactor());
+            if (CashierConfigAux.Config.SimpleFactor)
+                AddScreen("فاکتور فروش ساده", () => new FrmFactorSimple());
             AddScreen("مدیریت تم", () => new FrmThemeManager());
             AddScreen("تنظیمات اتصال", () => new FrmConfigWizard(false));
         }

@@ -1,12 +1,16 @@
 // The sale screens' common face (missing from the repository, written from its callers): what the invoice grid
 // (GridFactor) and its dock panel ask of the form that holds them. FrmFactor, FrmFactorTouch, FrmFactorSimple and
 // FrmFactorRestaurant implement it.
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using CashierSystemUI.Controls;
 using CommonUtilities.Enums;
 using ControlLibrary.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using ElroTra.Entities;
+using ServiceLayer.Services;
 
 namespace CashierSystemUI.Forms
 {
@@ -60,6 +64,74 @@ namespace CashierSystemUI.Forms
             return complimentary.DiscountWithTax
                 ? RowParameterCalculationType.ComplimentaryParameterValueNotAddToFinalPrice
                 : RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice;
+        }
+
+        /// <summary>
+        /// Applies one promotion to the form's focused invoice (the rule types as FrmFactorRestaurant numbers them): 0 gives more of
+        /// the product bought, 1 and 3 give the rule's gifts for the amount (1) or the price (3) of its products bought, 2 and 4
+        /// lower the invoice by money for them, 5 gives the gifts for the invoice's total. A threshold reached counts once
+        /// without CalculateRatio, else once per FromValue; a pack needs all its products and counts the fewest. A rule that
+        /// gives nothing hands on to its first follow-up rule.
+        /// </summary>
+        public static async Task CheckComplimentary(IFactorForm form, tblComplimentary item, ComplimentaryService complimentaryService,
+            Func<tblComplimentary, long, int, Task> insertGifts)
+        {
+            while (item != null)
+            {
+                var applied = false;
+                if (item.Type == 5)
+                {
+                    var total = (long)form.FocusedPanel.Grid.DataSource.Sum(p => p.TotalPrice);
+                    if (item.ConditionDiscountAmount > 0 && total >= item.DiscountAmount.GetValueOrDefault() && total / item.ConditionDiscountAmount.Value > 0)
+                    {
+                        await insertGifts(item, total / item.ConditionDiscountAmount.Value, form.GetNextGroupIndex());
+                        applied = true;
+                    }
+                }
+                else if (item.Type >= 0 && item.Type <= 4)
+                {
+                    var earned = new List<(tblComplimentary_Rel_Product Rel, List<SaleFactorDisplayArticle> Rows, long Ratio, long Price)>();
+                    foreach (var rel in item.tblComplimentary_Rel_Products)
+                    {
+                        var rows = form.FocusedPanel.Grid.DataSource.Where(p => !p.IsComplimentary && p.TblSaleFactorArticle.tblProduct?.ID == rel.ProductID).ToList();
+                        long price = rows.Sum(p => p.TotalImpurePrice);
+                        double measure = item.Type >= 3 ? price : rows.Sum(p => p.Amount);
+                        long ratio = (long)(measure / (rel.FromValue == 0 ? 1 : rel.FromValue));
+                        if (!item.CalculateRatio)
+                            ratio = item.Type == 0 ? Math.Min(ratio, 1) : measure >= rel.FromValue && measure <= rel.ToValue ? 1 : 0;
+                        earned.Add((rel, rows, ratio, price));
+                    }
+                    var rewards = earned.Where(p => p.Ratio > 0).ToList();
+                    if (item.IsPack && item.Type != 0)
+                    {
+                        rewards.Clear();
+                        if (earned.Count > 0 && earned.All(p => p.Ratio > 0))
+                            rewards.Add((earned[0].Rel, earned.SelectMany(p => p.Rows).ToList(), earned.Min(p => p.Ratio), earned.Sum(p => p.Price)));
+                    }
+                    foreach (var reward in rewards)
+                    {
+                        applied = true;
+                        if (item.Type == 2 || item.Type == 4)
+                        {
+                            form.FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountType == 1
+                                ? item.DiscountAmount.GetValueOrDefault() * reward.Ratio
+                                : item.Type == 2 ? item.DiscountAmount.GetValueOrDefault() / 100 * reward.Ratio : item.DiscountAmount.GetValueOrDefault() * reward.Price / 100 * reward.Ratio;
+                            continue;
+                        }
+                        // The rows bought and the gifts they earn share a group index.
+                        var groupIndex = form.GetNextGroupIndex();
+                        reward.Rows.ForEach(p => p.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex);
+                        if (item.Type == 0)
+                            await form.FocusedPanel.Grid.InsertComplimentary(reward.Rows[0].TblSaleFactorArticle.tblProduct, reward.Rel.tblMeasurementUnitOfProduct,
+                                reward.Ratio * reward.Rel.ToValue, groupIndex, ComplimentaryCalculationType(item));
+                        else
+                            await insertGifts(item, reward.Ratio, groupIndex);
+                    }
+                }
+                if (applied)
+                    return;
+                item = await complimentaryService.GetComplimentaryById(item.tblComplimentaries.FirstOrDefault()?.ID);
+            }
         }
     }
 }
