@@ -290,7 +290,7 @@ namespace CashierSystemUI.Forms
             _focusedPanel.Grid.DataSourceChanged += GridFactorLogic_DataSourceChanged;
             // As in FrmFactor: the invoice's grid works out its rows' changes (prices, totals) while the screen is open.
             SaleFactorDisplayArticle.PropertyValueChanged += _focusedPanel.Grid.SaleFactorDisplayArticleOnPropertyValueChanged;
-            FormClosed += (s, e) => SaleFactorDisplayArticle.PropertyValueChanged -= _focusedPanel.Grid.SaleFactorDisplayArticleOnPropertyValueChanged;
+            Disposed += (s, e) => SaleFactorDisplayArticle.PropertyValueChanged -= _focusedPanel.Grid.SaleFactorDisplayArticleOnPropertyValueChanged;
 
             gridViewParameterInfo = new GridView();
             gridViewParameterInfo.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = nameof(ParameterInfoDisplay.Name), Caption = "عنوان", Visible = true });
