@@ -125,8 +125,6 @@ namespace CashierSystemUI.Forms
         /// <summary>A held invoice is open to edit; a saved one only to print, delete or reopen.</summary>
         private void ChangeFactorEditableState(bool editable)
         {
-            if (_focusedPanel.SaleFactor != null)
-                _focusedPanel.SaleFactor.IsTemporary = editable;
             _focusedPanel.EditMode = editable ? EditMode.Edit : EditMode.View;
             txtBarcode.Enabled = PopupContainerEditSubscriber.Enabled = btnSave.Enabled = btnClearing.Enabled = btnReCalculate.Enabled = btnComplimentary.Enabled = editable;
             btnEdit.Enabled = !editable;
@@ -224,11 +222,24 @@ namespace CashierSystemUI.Forms
             });
         }
 
-        /// <summary>Saves the settled invoice; it stays on screen to print until a new invoice is asked for.</summary>
+        /// <summary>
+        /// Saves the invoice once its settlement (ConfirmSimpleCash) covers it, as FrmFactor's save; it stays on screen to print
+        /// until a new invoice is asked for.
+        /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (FocusedPanel.EditMode == EditMode.View)
+                return;
             FocusedPanel.Grid.SaveAllRows();
             var prices = UpdateParameterInfoGrid();
+            var factor = FocusedPanel.SaleFactor;
+            var settled = factor.IgnorePrice + factor.Creadit + (factor.tblCashReceived?.SumBed ?? 0) + (factor.tblSaleFactor_Rel_PointOfSales?.Sum(p => p.Price) ?? 0)
+                          + (factor.tblGiftCardOperation?.tblGiftCardOperationArticles?.Sum(p => p.Price) ?? 0);
+            if ((long)prices.TotalPrice != settled)
+            {
+                XtraMessageBox.Show(this, "مبلغ تسویه به روز نمی باشد", "خطا");
+                return;
+            }
             FocusedPanel.SaleFactor.CostAmount = (long)Math.Round(prices.ImpurePrice);
             FocusedPanel.SaleFactor.CostAmountWithUsingParameters = (long)Math.Round(prices.TotalPrice);
             if (!_saleFactorService.SubmitSaleFactor(FocusedPanel.SaleFactor, CurrentState.User.ID))
