@@ -234,14 +234,7 @@ namespace CashierSystemUI.Forms
 
         private int GetNewIndex() => _saleFactorService.GetNewIndex();
 
-        private bool SaveTempFactor(tblSaleFactor factor)
-        {
-            // AddNewFactor returns a non-empty text on failure.
-            if (string.IsNullOrEmpty(_saleFactorService.AddNewFactor(factor)))
-                return true;
-            XtraMessageBox.Show(this, Resources.FactorRegisterNotSuccessful, Resources.RegisterationFailed);
-            return false;
-        }
+        private bool SaveTempFactor(tblSaleFactor factor) => FactorFormRules.SaveTempFactor(this, _saleFactorService, factor);
 
         /// <summary>The rows' amounts after their own parameters.</summary>
         private double GetArticlesTotalPrice() => FocusedPanel.Grid.DataSource.Sum(p => p.TotalPrice);

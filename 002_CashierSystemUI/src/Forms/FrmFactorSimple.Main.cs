@@ -94,14 +94,7 @@ namespace CashierSystemUI.Forms
 
         private int GetNewIndex() => _saleFactorService.GetNewIndex();
 
-        private bool SaveTempFactor(tblSaleFactor factor)
-        {
-            // AddNewFactor returns a non-empty text on failure.
-            if (string.IsNullOrEmpty(_saleFactorService.AddNewFactor(factor)))
-                return true;
-            XtraMessageBox.Show(this, Resources.FactorRegisterNotSuccessful, Resources.RegisterationFailed);
-            return false;
-        }
+        private bool SaveTempFactor(tblSaleFactor factor) => FactorFormRules.SaveTempFactor(this, _saleFactorService, factor);
 
         /// <summary>Shows the invoice (with its rows) in the screen's one panel.</summary>
         private async void AddNewTab(tblSaleFactor factor, EditMode editMode)

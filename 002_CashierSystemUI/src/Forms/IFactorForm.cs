@@ -5,9 +5,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using CashierSystemUI.Controls;
 using CommonUtilities.Enums;
 using ControlLibrary.Controls;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ElroTra.Entities;
 using ServiceLayer.Services;
@@ -51,6 +53,16 @@ namespace CashierSystemUI.Forms
                 foreach (var row in rows)
                     if ((row.TblSaleFactorArticle.ComplimentaryGroupIndex ?? 0) > max) max = row.TblSaleFactorArticle.ComplimentaryGroupIndex ?? 0;
             return max + 1;
+        }
+
+        /// <summary>Stores a new invoice while it is held; a failure is told to the cashier and gives false.</summary>
+        public static bool SaveTempFactor(IWin32Window owner, SaleFactorService service, tblSaleFactor factor)
+        {
+            // AddNewFactor returns a non-empty text on failure.
+            if (string.IsNullOrEmpty(service.AddNewFactor(factor)))
+                return true;
+            XtraMessageBox.Show(owner, CashierSystemUI.Properties.Resources.FactorRegisterNotSuccessful, CashierSystemUI.Properties.Resources.RegisterationFailed);
+            return false;
         }
 
         /// <summary>
