@@ -66,25 +66,8 @@ namespace CashierSystemUI.Forms
 
         public GridView GetProductGridView() => gridView1;
 
-        /// <summary>The invoice's amounts: its rows before parameters, its own parameters, the gifts' discount and what is payable.</summary>
-        public FactorPricesInfo UpdateParameterInfoGrid()
-        {
-            var info = new FactorPricesInfo { TotalPrice = CalculateFactorParamters() };
-            info.ImpurePrice = FocusedPanel.Grid.DataSource.Where(p => !p.IsComplimentary).Sum(p => p.TotalImpurePrice);
-            var parameters = FocusedPanel.SaleFactor.tblSaleFactorOrArticle_Parameters.Where(p => !p.SaleFactorArticleID.HasValue)
-                .GroupBy(p => p.SaleParametersAssignID)
-                .Select(g => new ParameterInfoDisplay((long)g.Sum(p => p.ParamValue), g.First().tblSaleParametersAssign?.tblSaleParameter?.Name ?? "",
-                    g.First().tblSaleParametersAssign?.tblSaleParameter?.ParametersActionID == ParametersAction.Decremental)).ToList();
-            info.Surplage = parameters.Where(p => p.IsNegetive == false).Sum(p => p.Value);
-            info.Deducate = parameters.Where(p => p.IsNegetive == true).Sum(p => p.Value);
-            var rows = new List<ParameterInfoDisplay> { new ParameterInfoDisplay(info.ImpurePrice, "جمع دریافتی", false) };
-            rows.AddRange(parameters);
-            rows.Add(new ParameterInfoDisplay(FocusedPanel.SaleFactor.MonetaryComplimentaryAmount, "تخفیف اعتباری", null));
-            rows.Add(new ParameterInfoDisplay(info.TotalPrice, "جمع قابل پرداخت", false));
-            gridParameterInfo.DataSource = rows;
-            gridViewParameterInfo.RefreshData();
-            return info;
-        }
+        public FactorPricesInfo UpdateParameterInfoGrid() =>
+            FactorFormRules.ShowPrices(this, CalculateFactorParamters(), gridParameterInfo, gridViewParameterInfo);
 
         #endregion
 
@@ -124,8 +107,7 @@ namespace CashierSystemUI.Forms
         }
 
         /// <summary>Saved: the stored invoice is no longer held.</summary>
-        private async Task<bool> IsSaved() =>
-            (await _saleFactorService.GetFactorById(FocusedPanel.SaleFactor.ID, FocusedPanel.SaleFactor.FactorDate))?.IsTemporary == false;
+        private Task<bool> IsSaved() => _saleFactorService.IsSaved(FocusedPanel.SaleFactor.ID);
 
         private void FocuseOnInputControl()
         {
@@ -215,32 +197,11 @@ namespace CashierSystemUI.Forms
             });
         }
 
-        /// <summary>
-        /// Saves the invoice once its settlement (ConfirmSimpleCash) covers it, as FrmFactor's save; it stays on screen to print
-        /// until a new invoice is asked for.
-        /// </summary>
+        /// <summary>Saves the settled invoice (FactorFormRules.Submit); it stays on screen to print until a new invoice is asked for.</summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (FocusedPanel.EditMode == EditMode.View)
-                return;
-            FocusedPanel.Grid.SaveAllRows();
-            var prices = UpdateParameterInfoGrid();
-            var factor = FocusedPanel.SaleFactor;
-            var settled = factor.IgnorePrice + factor.Creadit + (factor.tblCashReceived?.SumBed ?? 0) + (factor.tblSaleFactor_Rel_PointOfSales?.Sum(p => p.Price) ?? 0)
-                          + (factor.tblGiftCardOperation?.tblGiftCardOperationArticles?.Sum(p => p.Price) ?? 0);
-            if ((long)prices.TotalPrice != settled)
-            {
-                XtraMessageBox.Show(this, "مبلغ تسویه به روز نمی باشد", "خطا");
-                return;
-            }
-            FocusedPanel.SaleFactor.CostAmount = (long)Math.Round(prices.ImpurePrice);
-            FocusedPanel.SaleFactor.CostAmountWithUsingParameters = (long)Math.Round(prices.TotalPrice);
-            if (!_saleFactorService.SubmitSaleFactor(FocusedPanel.SaleFactor, CurrentState.User.ID))
-            {
-                XtraMessageBox.Show(this, "در ثبت اطلاعات مشکلی پیش آمده است", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
-            }
-            ChangeFactorEditableState(false);
+            if (FactorFormRules.Submit(this, this, _saleFactorService))
+                ChangeFactorEditableState(false);
         }
 
         #endregion

@@ -55,6 +55,56 @@ namespace CashierSystemUI.Forms
             return max + 1;
         }
 
+        /// <summary>
+        /// Shows the invoice's amounts in the grid given (its rows before parameters, its own parameters, the gifts' money
+        /// discount and what is payable: totalPrice, the invoice worked out with its parameters) and hands them back.
+        /// </summary>
+        public static FactorPricesInfo ShowPrices(IFactorForm form, long totalPrice, ControlLibrary.Controls.Grid.HGrid grid, GridView view)
+        {
+            var factor = form.FocusedPanel.SaleFactor;
+            var info = new FactorPricesInfo { TotalPrice = totalPrice };
+            info.ImpurePrice = form.FocusedPanel.Grid.DataSource.Where(p => !p.IsComplimentary).Sum(p => p.TotalImpurePrice);
+            var parameters = factor.tblSaleFactorOrArticle_Parameters.Where(p => !p.SaleFactorArticleID.HasValue)
+                .GroupBy(p => p.SaleParametersAssignID)
+                .Select(g => new ParameterInfoDisplay((long)g.Sum(p => p.ParamValue), g.First().tblSaleParametersAssign?.tblSaleParameter?.Name ?? "",
+                    g.First().tblSaleParametersAssign?.tblSaleParameter?.ParametersActionID == ParametersAction.Decremental)).ToList();
+            info.Surplage = parameters.Where(p => p.IsNegetive == false).Sum(p => p.Value);
+            info.Deducate = parameters.Where(p => p.IsNegetive == true).Sum(p => p.Value);
+            var rows = new List<ParameterInfoDisplay> { new ParameterInfoDisplay(info.ImpurePrice, "جمع دریافتی", false) };
+            rows.AddRange(parameters);
+            rows.Add(new ParameterInfoDisplay(factor.MonetaryComplimentaryAmount, "تخفیف اعتباری", null));
+            rows.Add(new ParameterInfoDisplay(info.TotalPrice, "جمع قابل پرداخت", false));
+            grid.DataSource = rows;
+            view.RefreshData();
+            return info;
+        }
+
+        /// <summary>
+        /// Saves the focused invoice once its settlement covers it, as FrmFactor's save (SubmitFactor): false, with a message,
+        /// when it is not settled or not saved, and for an invoice only shown.
+        /// </summary>
+        public static bool Submit(IFactorForm form, IWin32Window owner, SaleFactorService service)
+        {
+            if (form.FocusedPanel.EditMode == ControlLibrary.Utilities.Enums.EditMode.View)
+                return false;
+            form.FocusedPanel.Grid.SaveAllRows();
+            var prices = form.UpdateParameterInfoGrid();
+            var factor = form.FocusedPanel.SaleFactor;
+            var settled = factor.IgnorePrice + factor.Creadit + (factor.tblCashReceived?.SumBed ?? 0) + (factor.tblSaleFactor_Rel_PointOfSales?.Sum(p => p.Price) ?? 0)
+                          + (factor.tblGiftCardOperation?.tblGiftCardOperationArticles?.Sum(p => p.Price) ?? 0);
+            if ((long)prices.TotalPrice != settled)
+            {
+                XtraMessageBox.Show(owner, "مبلغ تسویه به روز نمی باشد", "خطا");
+                return false;
+            }
+            factor.CostAmount = (long)Math.Round(prices.ImpurePrice);
+            factor.CostAmountWithUsingParameters = (long)Math.Round(prices.TotalPrice);
+            if (service.SubmitSaleFactor(factor, CashierSystemUI.CurrentState.User.ID))
+                return true;
+            XtraMessageBox.Show(owner, "در ثبت اطلاعات مشکلی پیش آمده است", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            return false;
+        }
+
         /// <summary>Stores a new invoice while it is held; a failure is told to the cashier and gives false.</summary>
         public static bool SaveTempFactor(IWin32Window owner, SaleFactorService service, tblSaleFactor factor)
         {

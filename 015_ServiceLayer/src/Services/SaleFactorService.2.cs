@@ -62,6 +62,13 @@ namespace ServiceLayer.Services
             }
         }
 
+        /// <summary>Saved: the invoice is stored and no longer held (the sale screens print only a saved invoice).</summary>
+        public async Task<bool> IsSaved(Guid factorId)
+        {
+            using (var db = new CashierDataContext())
+                return await db.SaleFactors.AnyAsync(x => x.ID == factorId && !x.IsTemporary);
+        }
+
         public bool SubmitSaleFactor(tblSaleFactor factor, Guid userId)
         {
             var isDone = true;
