@@ -177,7 +177,7 @@ namespace ControlLibrary.Controls
 
 namespace ControlLibrary.Utilities.Enums
 {
-    public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, AddNew = Insert }
+    public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, RedactCurrentUser, AddNew = Insert }
 }
 
 namespace ControlLibrary

@@ -19,6 +19,7 @@ using System.Security.Claims;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
+using BarcodeScanner;
 
 namespace CashierSystemUI.Forms
 {

@@ -163,6 +163,8 @@ namespace CashierSystemUI.Forms
                 AddScreen("صدور فاکتور فروش", () => new FrmFactor());
             if (CashierConfigAux.Config.SimpleFactor)
                 AddScreen("فاکتور فروش ساده", () => new FrmFactorSimple());
+            if (CashierConfigAux.Config.HyperTocuh)
+                AddScreen("فاکتور فروش لمسی", () => new FrmFactorTouch());
             AddScreen("مدیریت تم", () => new FrmThemeManager());
             AddScreen("تنظیمات اتصال", () => new FrmConfigWizard(false));
         }

@@ -79,6 +79,52 @@ namespace CashierSystemUI.Forms
             return info;
         }
 
+        /// <summary>What the invoice's settlement pays: rounding, credit, the cash receipt, the card terminals and the gift cards.</summary>
+        public static long SettlementPrice(tblSaleFactor factor) =>
+            factor.IgnorePrice + factor.Creadit + (factor.tblCashReceived?.SumBed ?? 0) + (factor.tblSaleFactor_Rel_PointOfSales?.Sum(p => p.Price) ?? 0)
+            + (factor.tblGiftCardOperation?.tblGiftCardOperationArticles?.Sum(p => p.Price) ?? 0);
+
+        /// <summary>
+        /// The invoice's own parameters worked out on its rows' total, for the screens whose own working is left out
+        /// (FrmFactorTouch.cs; the same rules as FrmFactor's CalculateFactorParamters): the parameters it holds and those in
+        /// force, priority by priority from 1 to the highest stored, each priority on the amount the earlier ones left; the
+        /// rows are stored on the invoice and the rounded total less the gifts' money discount is handed back.
+        /// </summary>
+        public static long CalculateFactorParameters(IFactorForm form, SaleParametersAssignService assignService, SaleFactorService service)
+        {
+            var factor = form.FocusedPanel.SaleFactor;
+            var assigns = factor.tblSaleFactorOrArticle_Parameters.Where(p => p.SaleFactorArticleID == null).Select(p => p.tblSaleParametersAssign).ToList();
+            assigns.AddRange(assignService.GetAllAvailableFactorParameters(factor).Where(q => assigns.All(p => p.ID != q.ID)));
+            double levelPrice = form.FocusedPanel.Grid.DataSource.Sum(p => p.TotalPrice);
+            var maxPriority = assignService.MaxParameterCalcPriority();
+            for (var priority = 1; priority <= maxPriority; priority++)
+            {
+                var currentPrice = levelPrice;
+                foreach (var item in assigns.Where(p => p.tblSaleParameter.PriorityCalculation == priority).ToList())
+                {
+                    var effect = item.tblSaleParameter.SaleConditionTypeID == SaleConditionType.SimpleCondition
+                        ? item.tblSaleParameter.Value
+                        : item.tblSaleParameter.tblSaleParametersConditionArticles.OrderBy(p => p.RowIndex)
+                              .FirstOrDefault(p => p.ValueStart <= currentPrice && p.ValueEnd >= currentPrice)?.ParametersEffect ?? item.tblSaleParameter.Value;
+                    var percent = item.tblSaleParameter.ParametersTypeID == ParametersType.Percent;
+                    var amount = percent ? currentPrice * effect / 100d : effect;
+                    var row = factor.tblSaleFactorOrArticle_Parameters.FirstOrDefault(p => p.SaleFactorArticleID == null && p.SaleParametersAssignID == item.ID);
+                    if (row == null)
+                    {
+                        row = new tblSaleFactorOrArticle_Parameters { ID = Guid.NewGuid(), SaleFactorID = factor.ID, SaleParametersAssignID = item.ID, tblSaleParametersAssign = item };
+                        factor.tblSaleFactorOrArticle_Parameters.Add(row);
+                    }
+                    row.ParamValue = amount;
+                    row.ParamPercentOrRialOrOrderQuantityValue = percent ? effect : amount / currentPrice * 100d;
+                    levelPrice += item.tblSaleParameter.ParametersActionID == ParametersAction.Decremental ? -amount : amount;
+                }
+            }
+            var finalPrice = (long)Math.Round(levelPrice) - factor.MonetaryComplimentaryAmount;
+            service.AddOrUpdateArticleParameter(factor.tblSaleFactorOrArticle_Parameters.ToList());
+            factor.CostAmountWithUsingParameters = finalPrice;
+            return finalPrice;
+        }
+
         /// <summary>
         /// Saves the focused invoice once its settlement covers it, as FrmFactor's save (SubmitFactor): false, with a message,
         /// when it is not settled or not saved, and for an invoice only shown.
@@ -90,9 +136,7 @@ namespace CashierSystemUI.Forms
             form.FocusedPanel.Grid.SaveAllRows();
             var prices = form.UpdateParameterInfoGrid();
             var factor = form.FocusedPanel.SaleFactor;
-            var settled = factor.IgnorePrice + factor.Creadit + (factor.tblCashReceived?.SumBed ?? 0) + (factor.tblSaleFactor_Rel_PointOfSales?.Sum(p => p.Price) ?? 0)
-                          + (factor.tblGiftCardOperation?.tblGiftCardOperationArticles?.Sum(p => p.Price) ?? 0);
-            if ((long)prices.TotalPrice != settled)
+            if ((long)prices.TotalPrice != SettlementPrice(factor))
             {
                 XtraMessageBox.Show(owner, "مبلغ تسویه به روز نمی باشد", "خطا");
                 return false;
