@@ -88,14 +88,18 @@ namespace CashierSystemUI.Forms
             GridFactorLogic_DataSourceChanged(null, EventArgs.Empty);
         }
 
-        /// <summary>The user's last invoice of the day: a held one is edited, a saved one shown; without any a new invoice is made.</summary>
+        /// <summary>
+        /// The user's invoice held today is reopened to edit (as FrmFactor reopens its held invoices); without one the last saved
+        /// invoice is shown, and without that a new invoice is made.
+        /// </summary>
         private async Task LoadLastFactor()
         {
-            var last = await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
+            var held = (await _saleFactorService.GetTemporaries(CurrentState.User.ID, CurrentState.CurrentDate)).FirstOrDefault();
+            var last = held ?? await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
             if (last == null)
                 await AddNewFactor();
             else
-                AddNewTab(last, last.IsTemporary ? EditMode.Edit : EditMode.View);
+                AddNewTab(last, held != null ? EditMode.Edit : EditMode.View);
         }
 
         /// <summary>A held invoice is open to edit; a saved one only to print, delete or reopen.</summary>
