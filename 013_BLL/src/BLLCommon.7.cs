@@ -785,6 +785,11 @@ namespace BLL
             ComplimentaryParameterValueAddToFinalPrice,
             ComplimentaryParameterValueNotAddToFinalPrice,
             Weight,
+            // h-cm1: the names the row calculations (CommonMethods.2/.3/.4) test a free row by
+            Impure = ComplimentaryWithOutParameter,
+            OnPure = ComplimentaryWithOutParameter,
+            Pure = ComplimentaryParameterValueAddToFinalPrice,
+            OnImpure = ComplimentaryParameterValueAddToFinalPrice,
         }
 
         /// <summary>

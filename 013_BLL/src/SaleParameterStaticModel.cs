@@ -13,7 +13,7 @@ namespace BLL
     /// Holds up to five line-item parameters and seven invoice parameters, each taken from its
     /// display column, plus the print settings read from PrintSetting.json.
     /// </summary>
-    public class SaleParameterStaticModel
+    public partial class SaleParameterStaticModel
     {
         #region Core
         public SaleParameterStaticModel()

@@ -42,7 +42,7 @@ namespace AccountingSystemUI
             // A free row with the Complimentary calculation type gets every charge and percentage
             // cleared and returns early. FeePure and the totals set by earlier calls are left as
             // they were.
-            if (row.IsComplimentary && row.ParameterCalculationType == (byte)BLL.BLLCommon.ParameterType.Complimentary)
+            if (row.IsComplimentary && row.ParameterCalculationType == (byte)BLL.BLLCommon.RowParameterCalculationType.Impure)
             {
                 row.ParameterA = 0;
                 row.ParameterB = 0;
@@ -148,7 +148,7 @@ namespace AccountingSystemUI
 
                     // The pure sum adds the amount before rounding, so it can differ slightly from
                     // the stored charge.
-                    if (row.ParameterCalculationType == (byte)BLL.BLLCommon.ParameterType.Pure)
+                    if (row.ParameterCalculationType == (byte)BLL.BLLCommon.RowParameterCalculationType.Pure)
                     {
                         pureValue += parameterMonitary;
                     }
@@ -219,7 +219,7 @@ namespace AccountingSystemUI
                         amount += (long)parameterMonitary;
                     }
 
-                    if (row.ParameterCalculationType == (byte)BLL.BLLCommon.ParameterType.Pure)
+                    if (row.ParameterCalculationType == (byte)BLL.BLLCommon.RowParameterCalculationType.Pure)
                     {
                         pureValue += parameterMonitary;
                     }
@@ -284,7 +284,7 @@ namespace AccountingSystemUI
                         amount += (long)parameterMonitary;
                     }
 
-                    if (row.ParameterCalculationType == (byte)BLL.BLLCommon.ParameterType.Pure)
+                    if (row.ParameterCalculationType == (byte)BLL.BLLCommon.RowParameterCalculationType.Pure)
                     {
                         pureValue += parameterMonitary;
                     }
@@ -300,7 +300,7 @@ namespace AccountingSystemUI
                     // field change was given, or when its own value field changed. Otherwise the
                     // amount already stored on the row is carried over unchanged.
                     if (paramesterList.Contains(Parameters.ParameterD) || string.IsNullOrEmpty(changedParameterFieldName) || changedParameterFieldName.Contains(
-                            Sale.ParameterD.ParameterFieldValueName))
+                            Parameters.ValueParameterVaue.ParameterD.ParameterFieldValueName))
                     {
                         var parameterValueType = GetParameterValueType(Parameters.ParameterD, row.ParameterDPercent, row.ParameterD);
                         var isPercentNotMonetary = changedParameterFieldName?.Contains(Parameters.PercentParameterVaue.ParameterD.ParameterFieldPercentName) == true;
@@ -355,7 +355,7 @@ namespace AccountingSystemUI
                             row.ParameterDPercent = parameterPercentAmount;
                             amount += (long)parameterMonitary;
                         }
-                        if (row.ParameterCalculationType == (byte)BLL.BLLCommon.ParameterType.Pure)
+                        if (row.ParameterCalculationType == (byte)BLL.BLLCommon.RowParameterCalculationType.Pure)
                         {
                             pureValue += parameterMonitary;
                         }
@@ -365,7 +365,7 @@ namespace AccountingSystemUI
                         // The kept amount still adds to the running total and the pure sum, so
                         // later priorities and the totals include it.
                         amount += row.ParameterD;
-                        if (row.ParameterCalculationType == (byte)BLLCommon.ParameterType.Pure)
+                        if (row.ParameterCalculationType == (byte)BLLCommon.RowParameterCalculationType.Pure)
                         {
                             pureValue += row.ParameterD;
                         }
@@ -382,7 +382,7 @@ namespace AccountingSystemUI
                     // field change was given, or when its own value field changed. Otherwise the
                     // amount already stored on the row is carried over unchanged.
                     if (paramesterList.Contains(Parameters.ParameterE) || string.IsNullOrEmpty(changedParameterFieldName) || changedParameterFieldName.Contains(
-                            Sale.ParameterE.ParameterFieldValueName))
+                            Parameters.ValueParameterVaue.ParameterE.ParameterFieldValueName))
                     {
                         var parameterValueType = GetParameterValueType(Parameters.ParameterE, row.ParameterEPercent, row.ParameterE);
                         var isPercentNotMonetary = changedParameterFieldName?.Contains(Parameters.PercentParameterVaue.ParameterE.ParameterFieldPercentName) == true;
@@ -439,7 +439,7 @@ namespace AccountingSystemUI
                             row.ParameterEPercent = parameterPercentAmount;
                             amount += (long)parameterMonitary;
                         }
-                        if (row.ParameterCalculationType == (byte)BLL.BLLCommon.ParameterType.Pure)
+                        if (row.ParameterCalculationType == (byte)BLL.BLLCommon.RowParameterCalculationType.Pure)
                         {
                             pureValue += parameterMonitary;
                         }
@@ -449,7 +449,7 @@ namespace AccountingSystemUI
                         // The kept amount still adds to the running total and the pure sum, so
                         // later priorities and the totals include it.
                         amount += row.ParameterE;
-                        if (row.ParameterCalculationType == (byte)BLLCommon.ParameterType.Pure)
+                        if (row.ParameterCalculationType == (byte)BLLCommon.RowParameterCalculationType.Pure)
                         {
                             pureValue += row.ParameterE;
                         }

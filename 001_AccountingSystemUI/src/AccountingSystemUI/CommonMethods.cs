@@ -324,7 +324,7 @@ namespace AccountingSystemUI
             var lstAgentParameters = GetRowParametersWithHigherPriority(Parameters, Parameters.BrokersPrecentOrValue);
             foreach (var item in lstAgentParameters)
                 foreach (var item2 in Parameters.Agents)
-                    if (item.tblSalePriceFormulaPartItem.Priority > item2.AgentFormulaPriorityNumber && DidChangedParameter(item, item2.AgentPriceFormulaName, changedParameterFieldName))
+                    if (item.PriorityCalculation > item2.AgentFormulaPriorityNumber && DidChangedParameter(item, item2.AgentPriceFormulaName, changedParameterFieldName))
                         yield return item;
 
             if (Parameters.IsUserChangedAdervertismentFeePrecentOrValue && Parameters.AdervertismentFeePrecentOrValue.ChangableValue)

@@ -8,7 +8,7 @@ namespace AccountingSystemUI.SaleFactor
     /// A row of the sale factor's grid (DevGridFactor), over its tblSaleFactorArticle. The members its callers read
     /// (the print row, the grid, the price check), as the stone factor's row (StoneSaleFactorDisplayArticle) reads them.
     /// </summary>
-    public class SaleFactorDisplayArticle
+    public partial class SaleFactorDisplayArticle
     {
         public SaleFactorDisplayArticle(tblSaleFactorArticle tblSaleFactorArticle)
         {
