@@ -41,9 +41,9 @@ namespace BLL
         public string Measurement2Name => TblSaleFactorArticle.Measurement2Name;
         public Guid? SalePriceId { get => TblSaleFactorArticle.SalePriceID; set => TblSaleFactorArticle.SalePriceID = value; }
         public decimal Amount { get => TblSaleFactorArticle.OrderQuantity; set => TblSaleFactorArticle.OrderQuantity = value; }
-        public decimal? Amount2 { get => TblSaleFactorArticle.Amount2; set => TblSaleFactorArticle.Amount2 = value; }
+        public decimal Amount2 { get => TblSaleFactorArticle.Amount2 ?? 0; set => TblSaleFactorArticle.Amount2 = value; }
         public decimal Fee { get => TblSaleFactorArticle.UnitPrice; set => TblSaleFactorArticle.UnitPrice = value; }
-        public decimal? Fee2 { get => TblSaleFactorArticle.Fee2; set => TblSaleFactorArticle.Fee2 = value; }
+        public decimal Fee2 { get => TblSaleFactorArticle.Fee2 ?? 0; set => TblSaleFactorArticle.Fee2 = value; }
         public long BuyPrice { get => TblSaleFactorArticle.BuyPrice; set => TblSaleFactorArticle.BuyPrice = value; }
         public long TotalImpurePrice => TblSaleFactorArticle.CostAmount;
         public long TotalPrice => TblSaleFactorArticle.CostAmountWithUsingParameters;
