@@ -89,18 +89,26 @@ namespace BLL
         public string LastSubPriceTitle { get; set; }
 
         /// <summary>The row's product; the grid loads it by ProductID.</summary>
-        public tblProduct Product { get; set; }
+        public View_ReceptionProduct Product { get; set; }
 
         /// <summary>
-        /// A tblSaleFactorArticle holding the row's figures, linked to the row's product and to its saved factor (as the
-        /// calculation reads them). MapFromEntity takes the copy back off them.
+        /// A tblSaleFactorArticle holding the row's figures, linked to a product holding the row's product's parameter
+        /// settings (null while the row has no product) and to its saved factor, as the calculation reads them.
+        /// MapFromEntity takes the copy back off them.
         /// </summary>
         public tblSaleFactorArticle ConvertTotblSaleFactorArticle(View_ReceptionFactorArticle article)
         {
             return new tblSaleFactorArticle
             {
-                ID = article.SaleFactorArticleID,
-                tblProduct = Product,
+                tblProduct = Product == null ? null : new tblProduct
+                {
+                    ID = Product.ID,
+                    UseParameterA = Product.UseParameterA, ParameterAValue = Product.ParameterAValue,
+                    UseParameterB = Product.UseParameterB, ParameterBValue = Product.ParameterBValue,
+                    UseParameterC = Product.UseParameterC, ParameterCValue = Product.ParameterCValue,
+                    UseParameterD = Product.UseParameterD, ParameterDValue = Product.ParameterDValue,
+                    UseParameterE = Product.UseParameterE, ParameterEValue = Product.ParameterEValue,
+                },
                 tblSaleFactor = NewSaleFactor.GetById(article.SaleFactorID),
                 OrderQuantity = article.OrderQuantity,
                 UnitPrice = article.UnitPrice,

@@ -4,7 +4,7 @@ namespace BLL.LINQ
 {
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.View_ReceptionFactorArticles")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class View_ReceptionFactorArticle
+	public partial class View_ReceptionFactorArticle
 	{
 
 		private System.Guid _SaleFactorID;
