@@ -6055,6 +6055,7 @@ CREATE TABLE dbo."tblSaleContractOrArticle_Parameter" (
   "SaleContractID" uuid NOT NULL,
   "SaleContractArticleID" uuid,
   "SaleParametersAssignID" uuid NOT NULL,
+  "ParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactor" (
