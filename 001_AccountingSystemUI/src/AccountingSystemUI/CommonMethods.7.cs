@@ -476,7 +476,7 @@ namespace AccountingSystemUI
 					var isExist = lstFrom.SingleOrDefault(s => s.tblSaleParametersAssign.SaleParametersID == item.SaleParametersID);
 					if (isExist != null)
 					{
-						item.tblSaleParameter.Value = isExist.ParamPercentOrRialOrOrderQuantityValue;
+						item.tblSaleParameter.Value = (decimal)isExist.ParamPercentOrRialOrOrderQuantityValue;
 					}
 					lstRetrun.Add(item);
 				}
