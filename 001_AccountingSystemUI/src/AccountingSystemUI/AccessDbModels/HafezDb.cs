@@ -16,7 +16,7 @@ namespace AccountingSystemUI.AccessDbModels
 		/// The file path is appended to ConnectionString as is, with no quoting or checks here.
 		/// </summary>
 		public HafezDb(string filePath)
-			: base(Helper.AccessDbHelper.CONST_AccessProviderOLEDB, ConnectionString + filePath)
+			: base(Helper.AccessDbHelper.CONST_AccessProviderOLEDB, Helper.AccessDbHelper.ConnectionString + filePath)
 		{
 			
 		}

@@ -18,7 +18,6 @@ using Intek.PcPosLibrary;
 using WelroZo;
 using Resource;
 using Resource.CommonClass;
-using Stimulsoft.Controls.Win.DotNetBar;
 using LINQ = BLL.LINQ;
 
 namespace AccountingSystemUI.FastSaleFactor

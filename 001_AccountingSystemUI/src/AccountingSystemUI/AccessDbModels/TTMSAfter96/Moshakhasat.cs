@@ -81,7 +81,7 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         /// The join to Zone runs on ShahrCode; CanBeNull = false lets linq2db use an inner join, so
         /// a row whose ShahrCode has no Zone match drops out of queries that load this association.
         /// </summary>
-        [Association(ThisKey = "ShahrCode", OtherKey = "ShahrCode", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName=@"ZoneMoshakhasat", BackReferenceName=@"ZoneMoshakhasats")]
+        [Association(ThisKey = "ShahrCode", OtherKey = "ShahrCode", CanBeNull = false)]
         public Zone ZoneMoshakhasat { get; set; } 
         #endregion
     }

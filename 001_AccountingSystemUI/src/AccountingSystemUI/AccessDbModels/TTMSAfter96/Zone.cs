@@ -30,7 +30,7 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         /// Back-reference to the Moshakhasat rows whose ShahrCode equals this one; it is filled
         /// only when a query loads the association.
         /// </summary>
-        [Association(ThisKey = "ShahrCode", OtherKey = "ShahrCode", CanBeNull = true, Relationship = Relationship.OneToMany, IsBackReference = true)]
+        [Association(ThisKey = "ShahrCode", OtherKey = "ShahrCode", CanBeNull = true)]
         public IEnumerable<Moshakhasat> ZoneMoshakhasats { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace AccountingSystemUI.AccessDbModels.TTMSBefore96
 		/// first command runs.
 		/// </summary>
 		public TTMSBefore96DB(string filePath)
-			: base(Helper.AccessDbHelper.CONST_AccessProviderOLEDB, ConnectionString + filePath)
+			: base(Helper.AccessDbHelper.CONST_AccessProviderOLEDB, Helper.AccessDbHelper.ConnectionString + filePath)
 		{
 
 		}
@@ -296,7 +296,7 @@ namespace AccountingSystemUI.AccessDbModels.TTMSBefore96
 		/// used in a query. Rows whose ShahrCode has no matching Zone therefore drop out of the
 		/// result instead of coming back with a null Zone.
 		/// </summary>
-		[Association(ThisKey = "ShahrCode", OtherKey = "ShahrCode", CanBeNull = false, Relationship = Relationship.ManyToOne, KeyName = "ZoneMoshakhasat", BackReferenceName = "ZoneMoshakhasats")]
+		[Association(ThisKey = "ShahrCode", OtherKey = "ShahrCode", CanBeNull = false)]
 		public Zone ZoneMoshakhasat { get; set; }
 	}
 }

@@ -37,7 +37,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             UserSettings.IranKhodroAddNationalCodeOrMobileToCoding = chbAddNationalCodeOrMobileToCoding.Checked;
             // The services are resolved from one lifetime scope, and the using declarations
             // dispose them and the scope when the method ends, after the awaited import.
-            using var scope = DB.AutoFacContainer.BeginLifetimeScope();
+            using var scope = AutoFacContainer.BeginLifetimeScope();
             using var fromIranKhodroService = scope.Resolve<IImportFromIranKhodroService>();
             using var productService = scope.Resolve<IProductService>();
 

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using System.Data;
-using Stimulsoft.Report.Components.FormattedText;
 using DevExpress.XtraEditors;
 
 namespace AccountingSystemUI.ImportFromOther.IranKhodro

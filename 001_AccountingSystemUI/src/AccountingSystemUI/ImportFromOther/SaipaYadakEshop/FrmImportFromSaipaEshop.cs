@@ -89,7 +89,7 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
             collapsiblePanel1.Expand = false;
             // The dates are passed as integers from ToShortDateInt; an inverted range is handed to
             // the service unchanged.
-            var lstFactors = AccountingSystemUI.SaipaYadakEshop.GetFactors(UserSettings.SaipaYadakEshopUsername,
+            var lstFactors = SaipaYadakEshop.GetFactors(UserSettings.SaipaYadakEshopUsername,
                                                         UserSettings.SaipaYadakEshopPassword
                                    , pdtStartDate.Value.ToShortDateInt(), pdtEndDate.Value.ToShortDateInt());
             hGridOrders.DataSource = lstFactors;

@@ -6,7 +6,6 @@ using BLL.AuxClasses.Payroll;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
-using Resources;
 
 namespace AccountingSystemUI.Payroll.Settlement
 {
