@@ -1066,5 +1066,9 @@ namespace BLL
         ControlOfExpiredProductSaleSelectQuestionDontAllowAction = ProductIndexExpired,
         AskIfYouWantActiveSelectProductIndex = AskForDeactiveProductExpired,
         NotForUseSelectProductIndex = AskForSetNotForSaleProductExpired,
+        // The food build times' save (FrmFoodBuild) and the buy price history's missing sale price (FrmBuyPriceHistory)
+        // under the names those forms give the existing codes.
+        ErrorOccuredInDatabase = Unsuccessful_Operation_Update,
+        NoSalePriceArticle = ProductHasNoSalePrice,
     }
 }

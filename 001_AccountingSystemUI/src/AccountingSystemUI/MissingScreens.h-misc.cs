@@ -1,0 +1,90 @@
+// The screens the files of the scale, buy price history, subscriber, payroll, balance sheet, Excel import and fast
+// factor folders open and whose files exist in no part: shells like those of MissingScreens.cs (a dialog that says the
+// screen is not in this version), with only the constructors their callers use.
+namespace AccountingSystemUI.Scale
+{
+    public class FrmScaleProductAddOrUpdate : MissingScreen
+    {
+        public FrmScaleProductAddOrUpdate(System.Guid? scaleId)
+        {
+        }
+
+        public FrmScaleProductAddOrUpdate(BLL.ScaleProductViewModel scaleProduct)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.BuyPriceHistory
+{
+    public class FrmBuyPriceHistoryModify : MissingScreen
+    {
+        public FrmBuyPriceHistoryModify(BLL.AuxClasses.BuyPriceHistoryModel buyPriceHistory)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Subscribers
+{
+    public class FrmSubscribersInsertUpdate : MissingScreen
+    {
+        public FrmSubscribersInsertUpdate(RALRIBEX.DevComponent.HGrid grid, bool isEdit, BLL.SubscriberRepository subscriber)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Payroll
+{
+    public class FrmPayrollParameterUpdate : MissingScreen
+    {
+        public FrmPayrollParameterUpdate(BLL.AuxClasses.Payroll.PayrollParameterCodingModel parameter)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Payroll.Settlement
+{
+    public class FrmPayrollSettlement : MissingScreen
+    {
+        public FrmPayrollSettlement(int workshopId, int year, int month, bool isGeneral)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.BalanceSheets
+{
+    public class FrmCostAndBenefit : MissingScreen
+    {
+        public FrmCostAndBenefit(BLL.LINQ.tblBalanceSheet balanceSheet)
+        {
+        }
+    }
+
+    public class FrmCostAndBenefitAddOrUpdate : MissingScreen
+    {
+        public FrmCostAndBenefitAddOrUpdate(bool isEdit, BalanceSheetDisplay balanceSheet = null)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.DynamicReport.Import_From_Excel
+{
+    public class FrmImportErrorResult : MissingScreen
+    {
+        public FrmImportErrorResult(System.Data.DataTable errorReports)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI
+{
+    public class FrmSelectCodingCash : MissingScreen
+    {
+    }
+}
