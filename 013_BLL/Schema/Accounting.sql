@@ -2395,7 +2395,7 @@ CREATE TABLE dbo."tblBuyPriceHistory" (
   "ID" uuid NOT NULL,
   "UnitPrice" bigint NOT NULL,
   "Description" citext,
-  "SalePriceArticleID" uuid NOT NULL,
+  "SalePriceArticleID" uuid,
   "ProductID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );

@@ -21,7 +21,7 @@ namespace BLL.LINQ
 
 		private string _Description;
 
-		private System.Guid _SalePriceArticleID;
+		private System.Nullable<System.Guid> _SalePriceArticleID;
 
 		private System.Guid _ProductID;
 
@@ -106,8 +106,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePriceArticleID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid SalePriceArticleID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SalePriceArticleID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> SalePriceArticleID
 		{
 			get
 			{
@@ -169,7 +169,7 @@ namespace BLL.LINQ
 					}
 					else
 					{
-						this._SalePriceArticleID = default(System.Guid);
+						this._SalePriceArticleID = default(Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblSalePriceArticle");
 				}

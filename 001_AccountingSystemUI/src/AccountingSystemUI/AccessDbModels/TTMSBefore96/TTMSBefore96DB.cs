@@ -7,6 +7,8 @@ using LinqToDB.Data;
 using LinqToDB.Expressions;
 using LinqToDB.Mapping;
 using LinqToDB.Extensions;
+// Both versions of the tax file keep their cities in one Zone table; its model is TTMSAfter96.Zone.
+using Zone = AccountingSystemUI.AccessDbModels.TTMSAfter96.Zone;
 
 namespace AccountingSystemUI.AccessDbModels.TTMSBefore96
 {

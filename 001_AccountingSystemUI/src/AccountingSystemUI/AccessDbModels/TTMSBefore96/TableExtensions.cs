@@ -1,5 +1,7 @@
 using LinqToDB;
 using System.Linq;
+// Both versions of the tax file keep their cities in one Zone table; its model is TTMSAfter96.Zone.
+using Zone = AccountingSystemUI.AccessDbModels.TTMSAfter96.Zone;
 
 namespace AccountingSystemUI.AccessDbModels.TTMSBefore96
 {

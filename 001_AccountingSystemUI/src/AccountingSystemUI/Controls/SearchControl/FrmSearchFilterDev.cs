@@ -1,7 +1,5 @@
 using AccountingUserControl.DevControls;
 using AccountingUserControl.DevControls.DevGrid;
-using AccountingUserControl.DevControls.DevGrid.FormatRules;
-using AccountingUserControl.DevControls.Features;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.Collections.Generic;

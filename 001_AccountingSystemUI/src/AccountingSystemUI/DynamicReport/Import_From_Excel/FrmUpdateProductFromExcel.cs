@@ -60,7 +60,7 @@ namespace AccountingSystemUI.DynamicReport.Import_From_Excel
             List<ErrorCode> ret = new List<ErrorCode>();
 
             // Fetched once before the loop instead of once per row.
-            List<TaxStuffModel> taxStuffs = TaxCollect.TaxStuffs.GetStuffList();
+            List<TaxStuffModel> taxStuffs = BLL.TaxCollect.TaxStuffs.GetStuffList();
 
             // start is inclusive and end is exclusive. For example, start 5 and end 10 processes
             // rows 5 to 9, and the total label shows 5.
@@ -195,7 +195,7 @@ namespace AccountingSystemUI.DynamicReport.Import_From_Excel
                 Application.DoEvents();
               
             }
-            DialogResult result = RALRIBEX.Windows.Forms.MessageBox.Show("اطلاعات کالاها با موفقیت در سیستم ثبت شد. آیا میخواهید فایل خطاهای رخ داده شده را مشاهده کنید؟", "پایان عملیات انتقال", RALRIBEX.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, RALRIBEX.Windows.Forms.MessageBoxIcon.Information);
+            DialogResult result = RALRIBEX.Windows.Forms.MessageBox.Show("اطلاعات کالاها با موفقیت در سیستم ثبت شد. آیا میخواهید فایل خطاهای رخ داده شده را مشاهده کنید؟", "پایان عملیات انتقال", MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, MessageBoxIcon.Information);
             if (errorReports.Rows.Count != 0)
             {
                 DialogResult dialogResult = new FrmImportErrorResult(errorReports).ShowDialog(this);
