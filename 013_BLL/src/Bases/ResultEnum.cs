@@ -6,6 +6,8 @@ namespace BLL.Bases
     public enum ResultEnum
     {
         Successful,
-        Fail
+        Fail,
+        // The name FrmLoyaltyPlanModify checks a successful run by
+        اجرای_موفقیت_آمیز = Successful
     }
 }

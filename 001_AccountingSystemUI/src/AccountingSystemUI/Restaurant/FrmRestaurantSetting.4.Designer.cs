@@ -4,6 +4,7 @@ namespace AccountingSystemUI.Restaurant
     {
         private void InitializeComponentPart4()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmRestaurantSetting));
             defaultLabel13.Size = new System.Drawing.Size(32, 23);
             defaultLabel13.TabIndex = 53;
             defaultLabel13.Tag = resources.GetString("defaultLabel13.Tag");
