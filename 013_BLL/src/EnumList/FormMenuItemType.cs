@@ -26,6 +26,8 @@ namespace BLL.EnumList
         [Description("لوازم یدکی")]
         SpareParts,
         [Description("انبارداری")]
-        WarehouseUI
+        WarehouseUI,
+        // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
+        RestaurantSaleFactor = Restaurant
     }
 }

@@ -152,7 +152,7 @@ namespace AccountingSystemUI.Courier
 
             if (row == null)
             {
-                btnDocumentPreview.ButtonStyle2 = CommonClass.ButtonStyle.DocumentPreviewButton;
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.DocumentPreviewButton;
                 btnDocumentPreview.Enabled = false;
             }
             else
@@ -162,12 +162,12 @@ namespace AccountingSystemUI.Courier
                 if (DocumentInformation.DocumentID!=null)
                 {
                     btnDocumentPreview.Enabled = true;
-                    btnDocumentPreview.ButtonStyle2 = CommonClass.ButtonStyle.OKButton;
+                    btnDocumentPreview.ButtonStyle2 = ButtonStyle.OKButton;
                     btnDocumentPreview.Text = "ندارک سند   " + DocumentInformation.DocumentFixRowIndex;
                 }
                 else
                 {
-                    btnDocumentPreview.ButtonStyle2 = CommonClass.ButtonStyle.DocumentPreviewButton;
+                    btnDocumentPreview.ButtonStyle2 = ButtonStyle.DocumentPreviewButton;
                     btnDocumentPreview.Enabled = true;
                 }
             }

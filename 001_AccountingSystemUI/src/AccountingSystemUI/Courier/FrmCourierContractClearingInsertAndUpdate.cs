@@ -61,9 +61,9 @@ namespace AccountingSystemUI.Courier
             }
             else
             {
-                txtFromDate.Value = CommonClass.PersianDateTime.Now;
-                txtToDate.Value = CommonClass.PersianDateTime.Now;
-                txtCreateDate.Value = CommonClass.PersianDateTime.Now;
+                txtFromDate.Value = Resource.CommonClass.PersianDateTime.Now;
+                txtToDate.Value = Resource.CommonClass.PersianDateTime.Now;
+                txtCreateDate.Value = Resource.CommonClass.PersianDateTime.Now;
 
                 lblType.Text = string.Empty;
             }

@@ -66,7 +66,7 @@ namespace AccountingSystemUI.Courier
                     IsActive = true,
                     PersonTypeID = 1,
                     GenderID = BLLCommon.GenderType.Male,
-                    PersonGroupID = Person.GetPerosnGroupId(),
+                    PersonGroupID = BLL.Person.GetPerosnGroupId(),
                     NationalCode = txtNationalCode.Text
 
                 };
@@ -103,7 +103,7 @@ namespace AccountingSystemUI.Courier
 
                     });
                 }
-                var errors = Person.Insert(person, contact, null, null, null, null, courier, null, null, null, null, "", null, 0, null, new List<tblPointOfSale>(), new List<tblCoding_Rel_Person>(), UserSettings.ProductBuyerCodeCanBeDuplicate, null, null, null);
+                var errors = BLL.Person.Insert(person, contact, null, null, null, null, courier, null, null, null, null, "", null, 0, null, new List<tblPointOfSale>(), new List<tblCoding_Rel_Person>(), UserSettings.ProductBuyerCodeCanBeDuplicate, null, null, null);
                 // Saving counts as a success only when no message is shown. On failure the form
                 // stays open with its values.
                 if (Show.Error(errors, Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)

@@ -32,7 +32,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // Start and end date are both today's date, so the list holds only the signed-in
             // cashier's invoices for the current day.
             var data = NewSaleFactor
-                        .SpFactorReportByDateAndCashier(CommonMethods.LogedInUser.ID, CommonClass.PersianDateTime.Now.ToShortDateInt(), CommonClass.PersianDateTime.Now.ToShortDateInt(), false);
+                        .SpFactorReportByDateAndCashier(CommonMethods.LogedInUser.ID, Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), false);
             // ToList materialises the result once, so the grid binds to a fixed snapshot; new
             // invoices appear only after FillGrid runs again.
             hGrid1.DataSource = data.ToList();

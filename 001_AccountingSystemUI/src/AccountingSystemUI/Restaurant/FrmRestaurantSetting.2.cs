@@ -248,7 +248,7 @@ namespace AccountingSystemUI.Restaurant
             // Stores only a hash of the logout password, concatenated with an empty string so the
             // setting receives a string. An empty text box is still hashed and saved, replacing
             // any previous value.
-            UserSettings.KioskPassword = CommonClass.GetQuasazoHashCode(txtLogoutPassword.Text) + "";
+            UserSettings.KioskPassword = Common.CommonClass.GetQuasazoHashCode(txtLogoutPassword.Text) + "";
             // The success message shows before closing; every setting has already been assigned by
             // then.
             Messages.Show.Successful(OperationType.Update);
