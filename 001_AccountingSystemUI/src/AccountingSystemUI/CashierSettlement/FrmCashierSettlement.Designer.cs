@@ -38,9 +38,9 @@ namespace AccountingSystemUI.CashierSettlement
             this.grdReport = new Janus.Windows.GridEX.GridEX();
             this.defaultPanel3 = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.lblSumCashierConflict = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.btnExcessFractionCeiling = new AccountingSystemUI.Controls.CustomButton();
-            this.btnDeductedAndSurplus = new AccountingSystemUI.Controls.CustomButton();
-            this.btnCashCoding = new AccountingSystemUI.Controls.CustomButton();
+            this.btnExcessFractionCeiling = new AccountingSystemUI.CustomButton();
+            this.btnDeductedAndSurplus = new AccountingSystemUI.CustomButton();
+            this.btnCashCoding = new AccountingSystemUI.CustomButton();
             this.lblBankConflict = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.txtExcessFractionCeilingName = new AccountingSystemUI.CustomTextBox();
             this.lblCashConflict = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -50,10 +50,10 @@ namespace AccountingSystemUI.CashierSettlement
             this.txtCashCodingName = new AccountingSystemUI.CustomTextBox();
             this.txtCashCoding = new AccountingSystemUI.CustomTextBox();
             this.fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-            this.btnExportToExcel = new AccountingSystemUI.Controls.CustomButton();
-            this.btnPrint = new AccountingSystemUI.Controls.CustomButton();
-            this.btnCancel = new AccountingSystemUI.Controls.CustomButton();
-            this.btnInsert = new AccountingSystemUI.Controls.CustomButton();
+            this.btnExportToExcel = new AccountingSystemUI.CustomButton();
+            this.btnPrint = new AccountingSystemUI.CustomButton();
+            this.btnCancel = new AccountingSystemUI.CustomButton();
+            this.btnInsert = new AccountingSystemUI.CustomButton();
             this.defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.txtReturnFromSale = new AccountingSystemUI.CustomTextBox();
             this.defaultLabel4 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -164,7 +164,7 @@ namespace AccountingSystemUI.CashierSettlement
             this.btnExcessFractionCeiling.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnExcessFractionCeiling.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnExcessFractionCeiling.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnExcessFractionCeiling.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.OKButton;
+            this.btnExcessFractionCeiling.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnExcessFractionCeiling.CornerRadius = 0;
             this.btnExcessFractionCeiling.GlowColor = System.Drawing.Color.Empty;
             this.btnExcessFractionCeiling.HighlightColor = System.Drawing.Color.Empty;
@@ -187,7 +187,7 @@ namespace AccountingSystemUI.CashierSettlement
             this.btnDeductedAndSurplus.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnDeductedAndSurplus.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDeductedAndSurplus.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnDeductedAndSurplus.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.OKButton;
+            this.btnDeductedAndSurplus.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnDeductedAndSurplus.CornerRadius = 0;
             this.btnDeductedAndSurplus.GlowColor = System.Drawing.Color.Empty;
             this.btnDeductedAndSurplus.HighlightColor = System.Drawing.Color.Empty;
@@ -210,7 +210,7 @@ namespace AccountingSystemUI.CashierSettlement
             this.btnCashCoding.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCashCoding.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCashCoding.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCashCoding.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.OKButton;
+            this.btnCashCoding.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnCashCoding.CornerRadius = 0;
             this.btnCashCoding.GlowColor = System.Drawing.Color.Empty;
             this.btnCashCoding.HighlightColor = System.Drawing.Color.Empty;
@@ -342,7 +342,7 @@ namespace AccountingSystemUI.CashierSettlement
             this.btnExportToExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnExportToExcel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnExportToExcel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnExportToExcel.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.OKButton;
+            this.btnExportToExcel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnExportToExcel.CornerRadius = 0;
             this.btnExportToExcel.GlowColor = System.Drawing.Color.Empty;
             this.btnExportToExcel.HighlightColor = System.Drawing.Color.Empty;
@@ -364,7 +364,7 @@ namespace AccountingSystemUI.CashierSettlement
             // 
             this.btnPrint.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnPrint.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnPrint.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.PrintButton;
+            this.btnPrint.ButtonStyle2 = AccountingSystemUI.ButtonStyle.PrintButton;
             this.btnPrint.CornerRadius = 0;
             this.btnPrint.GlowColor = System.Drawing.Color.Empty;
             this.btnPrint.HighlightColor = System.Drawing.Color.Empty;
@@ -386,7 +386,7 @@ namespace AccountingSystemUI.CashierSettlement
             // 
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
             this.btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -409,7 +409,7 @@ namespace AccountingSystemUI.CashierSettlement
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnInsert.ButtonStyle2 = AccountingSystemUI.Controls.ButtonStyle.InsertButton;
+            this.btnInsert.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnInsert.CornerRadius = 0;
             this.btnInsert.GlowColor = System.Drawing.Color.Empty;
             this.btnInsert.HighlightColor = System.Drawing.Color.Empty;

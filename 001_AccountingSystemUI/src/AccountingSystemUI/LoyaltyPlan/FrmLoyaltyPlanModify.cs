@@ -84,11 +84,11 @@ namespace AccountingSystemUI.LoyaltyPlan
                DataSourceUpdateMode.OnPropertyChanged);
 
             // The date editors bind through ValueBinding, a long, not Text. The designer value set
-            // in InitializeComponent is overwritten by the model's Fromdate and Todate once bound.
-            DTP_FromDate.DataBindings.Add("ValueBinding", SelectedRecord, nameof(SelectedRecord.Fromdate), true,
+            // in InitializeComponent is overwritten by the model's StartDateTime and ExpireDateTime once bound.
+            DTP_FromDate.DataBindings.Add("ValueBinding", SelectedRecord, nameof(SelectedRecord.StartDateTime), true,
                 DataSourceUpdateMode.OnPropertyChanged);
 
-            DTP_ToDate.DataBindings.Add("ValueBinding", SelectedRecord, nameof(SelectedRecord.Todate), true,
+            DTP_ToDate.DataBindings.Add("ValueBinding", SelectedRecord, nameof(SelectedRecord.ExpireDateTime), true,
                 DataSourceUpdateMode.OnPropertyChanged);
         }
 
