@@ -255,7 +255,7 @@ namespace BLL
             }
         }
 
-        public static tblProduct GetById(Guid id, BLL.DataBase.DataBaseDataContext bank)
+        public static tblProduct GetById(Guid id, BLL.DataBase.DataBaseDataContext bank = null)
         {
             // Uses the caller's context when given so the entity stays attached to it.
             return (bank ?? DB.DataBase).tblProducts.FirstOrDefault(p => p.ID == id);

@@ -88,3 +88,10 @@ namespace AccountingSystemUI
     {
     }
 }
+
+namespace AccountingSystemUI.Devices.Scale
+{
+    public class FrmSendTest : MissingScreen
+    {
+    }
+}

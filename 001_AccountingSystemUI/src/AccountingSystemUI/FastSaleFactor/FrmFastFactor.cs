@@ -189,7 +189,7 @@ namespace AccountingSystemUI.FastSaleFactor
             loyaltyPlanService = new LoyaltyPlanService();
             offPercentService = new OffPercentService();
             // Null port when no factor scale is registered for this machine.
-            _scaleService.ComName = Scale.FindScale(Environment.MachineName, EnumList.ScaleType.Factor)?.ScalePort;
+            _scaleService.ComName = BLL.Scale.FindScale(Environment.MachineName, EnumList.ScaleType.Factor)?.ScalePort;
             // Without a branch the user is asked to create one; if that is cancelled the form
             // closes. In that case _factorForShowingId, the buyer and Parameters are never set, so
             // the readonly Parameters stays null.

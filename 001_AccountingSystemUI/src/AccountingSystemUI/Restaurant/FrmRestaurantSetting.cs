@@ -24,7 +24,7 @@ using BLL.DataBase;
 
 namespace AccountingSystemUI.Restaurant
 {
-    public partial class FrmRestaurantSetting : Resource.BaseDialog, IExcludeOperation
+    public partial class FrmRestaurantSetting : BaseDialog, IExcludeOperation
     {
         #region Constructors
 

@@ -170,7 +170,7 @@ namespace AccountingSystemUI.Scale
         {
             // Send and Products are shown only for Dibal scales. With no focused row the
             // comparison is false, so both stay hidden.
-            btnSelectProduct.Visible = btnSendToScale.Visible = CurrentRowItem?.ScaleType == (Int16)Resource.Definitions.ScaleType.Dibal;
+            btnSelectProduct.Visible = btnSendToScale.Visible = CurrentRowItem?.ScaleType == (Int16)BLL.EnumList.ScaleType.Dibal;
         }
 
         protected override void Dispose(bool disposing)
