@@ -107,8 +107,8 @@ namespace AccountingSystemUI.BakupDataBase
                             // Reload the database list so the restored database can be found by
                             // its ID.
                             BLL.QuasazoDataBaseSwitching.Instance.ReInit(true);
-                            BLL.QuasazoDataBaseSwitching.DataBaseInfo baseInfo = BLL.QuasazoDataBaseSwitching.Instance.
-                                GetAllDatabases().FirstOrDefault(p => p.DataBaseID == restoreResult);
+                            BLL.QuasazoDataBaseSwitching.DataBaseInfo baseInfo = BLL.QuasazoDataBaseSwitching.
+                                AllDataBaseInfos().FirstOrDefault(p => p.DataBaseID == restoreResult);
                             // Switch to the restored database and reset its financial year between
                             // BeginEdit and EndEdit.
                             BLL.QuasazoDataBaseSwitching.Instance.BeginEdit(baseInfo);
