@@ -67,7 +67,20 @@ namespace BLL
 			{
 				Check = 0,
 				NotCheck,
-				Ask
+				Ask,
+				// other names the sale-factor forms use for the same choices: Check blocks a buyer over the
+				// limit, NotCheck lets the save go on, Ask leaves it to the user
+				NotContinue = Check,
+				NotControle = NotCheck,
+				NoControl = NotCheck,
+				SkipInvoice = NotCheck,
+				Save = NotCheck,
+				ContinueAndAddTracking = NotCheck,
+				Warning = Ask,
+				Show = Ask,
+				ShowMessage = Ask,
+				Question = Ask,
+				WithUserMessage = Ask
 			}
 			/// <summary>
 			/// NotCheck is 0, so an unset value switches the delayed-remain check off.

@@ -4,6 +4,11 @@ namespace BLL.EnumList
     {
         Ask,
         Yes,
-        No
+        No,
+        // other names the buy-factor forms use for the same choices
+        Question = Ask,
+        Show = Ask,
+        Change = Yes,
+        Do = Yes
     }
 }
