@@ -825,5 +825,49 @@ namespace AccountingSystemUI.BuyNewFactor.Simple
             this.ResumeLayout(false);
 
         }
+
+        private RALRIBEX.Windows.Forms.DefaultContextMenuStrip cmnusReloadPara;
+        private System.Windows.Forms.ToolStripMenuItem mnuReloadPara;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel3;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel6;
+        private AccountingSystemUI.CustomTextBox txtDescription;
+        private AccountingSystemUI.CustomControls.Navigator navigator;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
+        private RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtDate;
+        private AccountingSystemUI.FixNumberHandler fixNumberHandler1;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel1;
+        private RALRIBEX.Windows.Forms.DefaultPanel defaultPanel2;
+        private AccountingSystemUI.WarehouseUI.SelectSupplierNew selectSupplier1;
+        private AccountingSystemUI.CustomTextBox txtSupplierDes;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel10;
+        private AccountingSystemUI.CustomButton btnGeneralParameters;
+        private RALRIBEX.Windows.Forms.DefaultCheckBox chbAggrigate;
+        private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
+        private AccountingSystemUI.CustomButton btnAttachments;
+        private RALRIBEX.Windows.Forms.DefaultPanel defaultPanel1;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblInfo;
+        private AccountingSystemUI.CustomButton btnClearingFactor;
+        private AccountingSystemUI.CustomButton btnRelatedCosts;
+        private AccountingSystemUI.CustomButton btnDocumentPreview;
+        private AccountingSystemUI.CustomButton btnPrint;
+        private AccountingSystemUI.CustomButton btnDelete;
+        private AccountingSystemUI.CustomButton btnEdit;
+        private AccountingSystemUI.CustomButton btnNew;
+        private AccountingSystemUI.CustomButton btnCancel;
+        private System.Windows.Forms.Panel panel1;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel17;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel12;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel16;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel18;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblDecreamentalParamters;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblIncreamentalParameters;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblPurePrice;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblImpurePrice;
+        private RALRIBEX.Windows.Forms.DefaultContextMenuStrip cmenuPrint;
+        private RALRIBEX.Windows.Forms.DefaultContextMenuStrip cmenuArticleAction;
+        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
+        private RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBoxDevGrid;
+        private AccountingSystemUI.BuyNewFactor.DevGridBuyFactor gridFactor1;
+        private RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBox1;
     }
 }
