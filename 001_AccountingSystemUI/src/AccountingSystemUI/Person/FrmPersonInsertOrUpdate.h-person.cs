@@ -311,6 +311,20 @@ namespace AccountingSystemUI.Person
         #endregion
 
         /// <summary>
+        /// Opens the buyer's guarantee document (one of the others' police documents with us), or a new one.
+        /// </summary>
+        private void OpenPoliceForm()
+        {
+            var type = BLL.BLLCommon.EnumList.PoliceDocumentsType.OtherPoliceDocumentsWithUs;
+            (SelectedPolice == null ? new FrmPoliceDocumentNew(type) : new FrmPoliceDocumentNew(SelectedPolice, type)).ShowDialog(this);
+        }
+
+        private void btnPolice_Click(object sender, EventArgs e)
+        {
+            OpenPoliceForm();
+        }
+
+        /// <summary>
         /// Picks the user of the buyer or marketer role into the box, then moves on to next.
         /// </summary>
         private void SelectUser(TextBox userBox, Control next)
