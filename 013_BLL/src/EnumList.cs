@@ -544,7 +544,10 @@ namespace BLL
 			public enum PriorityForEffectSalePricing
 			{
 				RelatedProducts,
-				RelatedCustomerAndProducts
+				RelatedCustomerAndProducts,
+				// the names the settings form's list items use (shown as "related product" / "related product and customer")
+				PriceCustomer = RelatedProducts,
+				PriceCustomerAndProduct = RelatedCustomerAndProducts
 			}
 			public enum ProductBuyerFormType
 			{

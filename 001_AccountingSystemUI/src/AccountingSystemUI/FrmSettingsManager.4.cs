@@ -24,27 +24,27 @@ namespace AccountingSystemUI
                 var enable = UserSettings.ArchiveFinanceDocuments;
                 var count = UserSettings.ArchiveFinanceDocumentsCount;
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { checkEnableArchiveFinanceDocumentsByDate.Checked = enable; }));
+                    { cmbArchiveFinanceDocuments.SelectedIndex = enable ? 0 : 1; }));
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { txtArchiveFinanceDocumentsDayCount.Text = count; }));
+                    { nudArchiveFinanceDocumentsCount.Value = count; }));
                 // The lambdas above capture the variables enable and count, not their values.
                 // Reusing them here is correct only if each earlier InvokeOld has finished before
                 // this reassignment.
                 enable = UserSettings.ArchiveBuyFactorDocuments;
                 count = UserSettings.ArchiveBuyFactorDocumentsCount;
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { checkEnableArchiveBuyFactorDocumentByDate.Checked = enable; }));
+                    { cmbArchiveBuyFactorDocuments.SelectedIndex = enable ? 0 : 1; }));
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { txtArchiveBuyFactorDocumentDayCount.Text = count; }));
+                    { nudArchiveBuyFactorDocumentsCount.Value = count; }));
                 enable = UserSettings.ArchiveSaleFactorDocuments;
                 count = UserSettings.ArchiveSaleFactorDocumentsCount;
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { checkEnableArchiveSaleFactorDocumentByDate.Checked = enable; }));
+                    { cmbArchiveSaleFactorDocuments.SelectedIndex = enable ? 0 : 1; }));
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { txtArchiveSaleFactorDocumentDayCount.Text = count; }));
+                    { nudArchiveSaleFactorDocumentsCount.Value = count; }));
                 var settingSettingSalePricing = UserSettings.SettingSettingSalePricing;
                 this.InvokeOld(new System.Threading.ThreadStart(() =>
-                    { cmbSettingSettingSalePricing.Text = settingSettingSalePricing; }));
+                    { ListPriorityForEffectSalePricing = settingSettingSalePricing; AddTolbxPricing(settingSettingSalePricing); }));
                 // OK is enabled last, so the dialog cannot be confirmed until every control shows
                 // the loaded settings.
                 this.InvokeOld(new System.Threading.ThreadStart(() => { this.btnOK.Enabled = true; }));

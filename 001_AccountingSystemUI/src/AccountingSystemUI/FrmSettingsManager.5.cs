@@ -97,27 +97,26 @@ namespace AccountingSystemUI
             // only if the radio is checked, so the two calls must stay in this order.
             var r1 = this.InvokeOld(() =>
             {
-                enable = rdoLogSaleFactorArchive.Checked;
+                enable = (cmbArchiveFinanceDocuments.SelectedItem as ArchiveItem)?.Enable ?? false;
             });
             var r2 = this.InvokeOld(() =>
             {
                 if (enable)
-                    count = txtLogSaleFactorArchiveCount.Text.To<int>();
+                    count = (int)nudArchiveFinanceDocumentsCount.Value;
             });
 
-            // The finance archive values are taken from the sale-factor archive controls.
             UserSettings.ArchiveFinanceDocuments = enable;
             UserSettings.ArchiveFinanceDocumentsCount = count;
 
 
             this.InvokeOld(() =>
             {
-                enable = rdoLogBuyFactorArchive.Checked;
+                enable = (cmbArchiveBuyFactorDocuments.SelectedItem as ArchiveItem)?.Enable ?? false;
             });
             var r3 = this.InvokeOld(() =>
             {
                 if (enable)
-                    count = txtLogBuyFactorArchiveCount.Text.To<int>();
+                    count = (int)nudArchiveBuyFactorDocumentsCount.Value;
             });
 
 
@@ -126,12 +125,12 @@ namespace AccountingSystemUI
 
             this.InvokeOld(() =>
             {
-                enable = rdoLogSaleFactorArchive.Checked;
+                enable = (cmbArchiveSaleFactorDocuments.SelectedItem as ArchiveItem)?.Enable ?? false;
             });
             var r4 = this.InvokeOld(() =>
             {
                 if (enable)
-                    count = txtLogSaleFactorArchiveCount.Text.To<int>();
+                    count = (int)nudArchiveSaleFactorDocumentsCount.Value;
             });
 
             UserSettings.ArchiveSaleFactorDocuments = enable;

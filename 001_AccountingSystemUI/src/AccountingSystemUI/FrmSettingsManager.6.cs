@@ -294,7 +294,7 @@ namespace AccountingSystemUI
         {
             // The scale form may call back from a non-UI thread. BeginInvoke queues the text
             // update on this form's UI thread instead of touching the control directly.
-            BeginInvoke(new Action(() => txtPortName.Text = portName));
+            BeginInvoke(new Action(() => lblPosScalePort.Text = portName));
         }
 
         private void ChkUsedPosScale_CheckedChanged(object sender, EventArgs e)

@@ -58,7 +58,7 @@ namespace AccountingSystemUI.Person
             cmbSaleMarketingGroup.ValueMember = "ID";
             cmbSaleMarketingGroup.DisplayMember = "Name";
 
-            cmbJobUnit.DataSource = Payroll.JobUnit.GetAll();
+            cmbJobUnit.DataSource = BLL.Payroll.JobUnit.GetAll();
             cmbJobUnit.ValueMember = "ID";
             cmbJobUnit.DisplayMember = "Name";
 

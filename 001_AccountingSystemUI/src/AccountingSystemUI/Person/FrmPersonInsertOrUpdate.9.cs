@@ -137,7 +137,7 @@ namespace AccountingSystemUI.Person
             this.selectProductBuyerCoding.UsingGetDataForShowing = false;
             this.selectProductBuyerCoding.UsingSpaceForSelecting = false;
             this.selectProductBuyerCoding.SelectedCoding +=
-                new BLL.EnumList.SelectedCodingHandler(this.selectProductBuyerCoding_SelectedCoding_1);
+                new SelectedCodingHandler(this.selectProductBuyerCoding_SelectedCoding_1);
             // 
             // txtProductBuyerCode
             // 
@@ -445,9 +445,9 @@ namespace AccountingSystemUI.Person
             this.selectRegion1.UseAutoSearch = false;
             this.selectRegion1.VisibleTextBox = false;
             this.selectRegion1.SelectedObjects +=
-                new BLL.EnumList.SelectedObjectsHandler(this.selectRegion1_SelectedObjects);
+                new SelectedObjectsHandler(this.selectRegion1_SelectedObjects);
             this.selectRegion1.FormClosed +=
-                new BLL.EnumList.FormClosedHandler(this.selectRegion1_FormClosed);
+                new FormClosedHandler(this.selectRegion1_FormClosed);
             // 
             // tpCourier
             // 
