@@ -1,5 +1,4 @@
 using BLL;
-using BLL.Enums;
 using static BLL.Person;
 using System;
 using System.Collections.Generic;
@@ -19,7 +18,7 @@ namespace AccountingSystemUI.Person
     /// </summary>
     public class PersonSelector : BaseUserControl
     {
-        public PersonTypeEnum PersonType { get; set; } = PersonTypeEnum.Person;
+        public BLL.BLLCommon.PersonEnum PersonType { get; set; } = BLL.BLLCommon.PersonEnum.Person;
         public bool MultiSelect { get; set; } = false;
         private DevExpress.XtraEditors.GridLookUpEdit cmbPerson;
         private DevExpress.XtraGrid.Views.Grid.GridView gridLookUpEdit1View;
