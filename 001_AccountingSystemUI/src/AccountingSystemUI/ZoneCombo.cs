@@ -30,22 +30,28 @@ namespace AccountingSystemUI
         {
             base.OnCreateControl();
             if (DesignMode || !IsOstanCombo) return;
-            DisplayMember = nameof(ZoneItem.Name);
-            ValueMember = nameof(ZoneItem.Code);
-            DataSource = BLL.Zone.Select().ToList().GroupBy(z => z.OstanCode)
-                .Select(g => new ZoneItem { Code = g.Key, Name = g.First().Ostan }).OrderBy(z => z.Name).ToList();
-            SelectCode(pendingCode);
+            Fill(BLL.Zone.Select().ToList().GroupBy(z => z.OstanCode)
+                .Select(g => new ZoneItem { Code = g.Key, Name = g.First().Ostan }).OrderBy(z => z.Name).ToList());
         }
 
         private void LoadShahrs(int? ostan)
         {
             ostanCode = ostan;
-            DisplayMember = nameof(ZoneItem.Name);
-            ValueMember = nameof(ZoneItem.Code);
-            DataSource = ostan == null
+            Fill(ostan == null
                 ? new List<ZoneItem>()
                 : BLL.Zone.Select(z => z.OstanCode == ostan).ToList()
-                    .Select(z => new ZoneItem { Code = z.ShahrCode, Name = z.Shahr }).OrderBy(z => z.Name).ToList();
+                    .Select(z => new ZoneItem { Code = z.ShahrCode, Name = z.Shahr }).OrderBy(z => z.Name).ToList());
+        }
+
+        /// <summary>
+        /// Shows the items (whatever list the form set before) and selects the code waiting for them.
+        /// </summary>
+        private void Fill(List<ZoneItem> items)
+        {
+            DataSource = null;
+            DisplayMember = nameof(ZoneItem.Name);
+            ValueMember = nameof(ZoneItem.Code);
+            DataSource = items;
             SelectCode(pendingCode);
         }
 
