@@ -309,7 +309,25 @@ namespace BLL
 			public enum GuidGeneratorMode
 			{
 				RandomGuid = 0,
-				SequenceGuid
+				SequenceGuid,
+				// h-xc: the names the screens give these two ways of making a row's id.
+				SequentialAtEnd = SequenceGuid, Sequential = SequenceGuid, SequentialAsBinary = SequenceGuid, StoredFunction = SequenceGuid,
+				LongFormattedString = SequenceGuid, Server = SequenceGuid, SqlServerSequentialAsString = SequenceGuid,
+				Comb = SequenceGuid, Sequential_AsString = SequenceGuid, TableOptionSequential = SequenceGuid, Timestamp = SequenceGuid,
+				ClintDB = SequenceGuid, Sequence = SequenceGuid, SequenceAsString = SequenceGuid, SQLServer = SequenceGuid,
+				BigRandom = RandomGuid, WithPersianDate = SequenceGuid, FulMon = SequenceGuid, FullGUID = RandomGuid,
+				SequentialGenerationMode = SequenceGuid, CreateVersion7 = SequenceGuid, SqlServerExtended = SequenceGuid,
+				StrongGuid = RandomGuid, BynaryReverse = SequenceGuid, Random = RandomGuid, MinuteSeconds = SequenceGuid,
+				SequenceGuidAtEnd = SequenceGuid, CombGuid = SequenceGuid, PlatformIndependentSecond = SequenceGuid, Rfc4122 = RandomGuid,
+				MakeÜberSequential = SequenceGuid, sequential = SequenceGuid, ByMac = SequenceGuid, NetworkAddress = SequenceGuid,
+				VersionOne = SequenceGuid, CombinedStandard = SequenceGuid, Replace = SequenceGuid, HalfSqlMode = SequenceGuid,
+				Ticks = SequenceGuid, MembershipOptionsUsesDatabaseGenerator = SequenceGuid, MsSQLServer = SequenceGuid,
+				Date = SequenceGuid, NewGuid = RandomGuid, NewGuidByDotNET = RandomGuid, SequentialAsString = SequenceGuid,
+				T1 = SequenceGuid, MSSQLSERVER = SequenceGuid, UltimateSequential = SequenceGuid, RowVersion = SequenceGuid,
+				None = RandomGuid, TimeStampBased = SequenceGuid, NewID = RandomGuid, PostgreSQLSequence = SequenceGuid,
+				AddBlockOfKnownBytes = SequenceGuid, SequentialSqlAtEnd = SequenceGuid, Sequence_Base = SequenceGuid,
+				STU4 = SequenceGuid, SqlGuid = SequenceGuid, Enum = SequenceGuid, FormatDateTime_yyMMddHHmmssFFFF = SequenceGuid,
+				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid
 			}
 			public enum HowTheCommission
 			{

@@ -103,7 +103,7 @@ namespace AccountingSystemUI
                 chbUseFParameterG.Checked,
 
                 productBuyerIds);
-            Show.Error(opr, OperationType.Update);
+            Messages.Show.Error(opr, OperationType.Update);
             #endregion
         }
         /// <summary>

@@ -94,11 +94,11 @@ namespace AccountingSystemUI
             if (row == null)
                 return;
             // Nothing is deleted unless the user answers Yes to the question naming the branch.
-            if ((Show.DeleteQuestion(row.Name) == MessagesType.Yes))
+            if ((Messages.Show.DeleteQuestion(row.Name) == MessagesType.Yes))
             {
                 // Refreshes only when Show.Error reports NoMessages for the delete result; on any
                 // failure the grid keeps its current rows.
-                if (Show.Error(Branches.Delete(row.ID), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(Branches.Delete(row.ID), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     FillGrid();
                 }

@@ -116,7 +116,7 @@ namespace AccountingSystemUI
         private void btnInsert_Click(object sender, EventArgs e)
         {
             // Stops when required fields are empty, leaving CashChargeFund unchanged.
-            if (Show.Empty(this, true) != Messages.MessagesType.NoMessages)
+            if (Messages.Show.Empty(this, true) != Messages.MessagesType.NoMessages)
             {
                 return;
             }

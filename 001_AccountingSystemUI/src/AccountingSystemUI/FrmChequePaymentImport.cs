@@ -178,7 +178,7 @@ namespace AccountingSystemUI
                 // showing them.
                 if (all.Any())
                 {
-                    Messages.MessagesType messagesType = Show.Error(all, OperationType.Insert, null, null, str);
+                    Messages.MessagesType messagesType = Messages.Show.Error(all, OperationType.Insert, null, null, str);
                 }
             }
         }

@@ -41,7 +41,7 @@ namespace AccountingSystemUI
 				);
 			}
 
-			Show.Successful(OperationType.Update, null, false);
+			Messages.Show.Successful(OperationType.Update, null, false);
 			this.Close();
 		}
 

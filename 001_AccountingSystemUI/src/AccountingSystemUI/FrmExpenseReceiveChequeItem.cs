@@ -46,7 +46,7 @@ namespace AccountingSystemUI
         {
             // Show.Empty checks the controls, and with HasError the form stays open and nothing is
             // written to the model.
-            if (Show.Empty(this, true) == Messages.MessagesType.HasError)
+            if (Messages.Show.Empty(this, true) == Messages.MessagesType.HasError)
             {
                 return false;
             }

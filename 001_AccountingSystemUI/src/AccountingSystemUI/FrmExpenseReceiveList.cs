@@ -85,7 +85,7 @@ namespace AccountingSystemUI
         bool OnDeleteQuestionAction(List<string> relationName)
         {
             if (!UserSettings.ShowMessageOnSubsystemDelete) return false;
-            return Show.Question("این هزینه در مرجع " + string.Join(" و ", relationName.ToArray()) + " استفاده شده، در صورت حذف، اطلاعات آن مرجع نیز حذف می گردد، آیا مایل به ادامه حذف می باشید؟", "هشدار", null) == MessagesType.Yes;
+            return Messages.Show.Question("این هزینه در مرجع " + string.Join(" و ", relationName.ToArray()) + " استفاده شده، در صورت حذف، اطلاعات آن مرجع نیز حذف می گردد، آیا مایل به ادامه حذف می باشید؟", "هشدار", null) == MessagesType.Yes;
         }
 
         /// <summary>
@@ -135,11 +135,11 @@ namespace AccountingSystemUI
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (CurrentRowItem == null) return;
-            if (Show.DeleteQuestion(TreasuryWords.FrmExpenseList_Expense) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion(TreasuryWords.FrmExpenseList_Expense) == MessagesType.Yes)
             {
                 // The grid is reloaded only when Show.Error reports no message, meaning the delete
                 // produced no error to show.
-                if (Show.Error(Expense.Delete(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, OnDeleteQuestionAction), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(Expense.Delete(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, OnDeleteQuestionAction), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     FillGrid();
                 }

@@ -94,7 +94,7 @@ namespace AccountingSystemUI
         {
             // Any message from the empty-field check, such as an IsRequire text box left blank,
             // stops the save before the grid is touched.
-            if (Show.Empty(this, true) != MessagesType.NoMessages)
+            if (Messages.Show.Empty(this, true) != MessagesType.NoMessages)
                 return false;
 
             if (IsEdit)

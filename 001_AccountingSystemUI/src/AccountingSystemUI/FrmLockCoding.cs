@@ -173,7 +173,7 @@ namespace AccountingSystemUI
                         LockCodingState = LockCodingStateEnum.ReadOnly;
                     }
                 }
-                else Show.Error(MessageWords.SelectTheUserYouWant, SettingWords.FrmLockCoding_AccountLock);
+                else Messages.Show.Error(MessageWords.SelectTheUserYouWant, SettingWords.FrmLockCoding_AccountLock);
             }
         }
 

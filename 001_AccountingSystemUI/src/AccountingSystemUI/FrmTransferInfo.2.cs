@@ -34,7 +34,7 @@ namespace AccountingSystemUI
             List<ErrorCode> ret = TransferData.TransferTreasuryChequePaymentDataNew(DataBaseInfoSelected, CommonMethods.CurrentDataBaseInfo, ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType = Show.Error(ret,OperationType.Transfer);
+            MessagesType messagesType = Messages.Show.Error(ret,OperationType.Transfer);
 
             // The tile turns green only when no error codes came back, so a partial transfer
             // leaves it in its normal colour.
@@ -106,7 +106,7 @@ namespace AccountingSystemUI
                             // databases.
                             if (item.DigitCount != bar.DigitCount)
                             {
-                                Show.Error(BLL.LangResources.LangResource.EntezamatTozimateKalaDarBanakeMabda, BLL.LangResources.LF.Unsuccessful);
+                                Messages.Show.Error(BLL.LangResources.LangResource.EntezamatTozimateKalaDarBanakeMabda, BLL.LangResources.LF.Unsuccessful);
                                 // This early return still has to close the switching scope opened
                                 // by BeginEdit, otherwise the selected database stays active after
                                 // the handler leaves.
@@ -121,7 +121,7 @@ namespace AccountingSystemUI
             List<ErrorCode> ret = TransferData.TransferWareHouseDataNew(DataBaseInfoSelected, CommonMethods.CurrentDataBaseInfo, ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType = Show.Error(ret,OperationType.Insert);
+            MessagesType messagesType = Messages.Show.Error(ret,OperationType.Insert);
 
             if (!ret.Any())
             {
@@ -158,7 +158,7 @@ namespace AccountingSystemUI
 
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType forError = Show.Error(errorCodes, OperationType.Insert);
+            MessagesType forError = Messages.Show.Error(errorCodes, OperationType.Insert);
             ((TileItem)sender).AppearanceItem.Normal.BackColor = Color.LightGreen;
 
         }
@@ -227,7 +227,7 @@ namespace AccountingSystemUI
 
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType forError = Show.Error(errorCodeList, OperationType.Insert);
+            MessagesType forError = Messages.Show.Error(errorCodeList, OperationType.Insert);
             // Colouring does not depend on errorCodeList being empty.
             sender.AppearanceItem.Normal.BackColor = Color.LightGreen;
         }
@@ -247,7 +247,7 @@ namespace AccountingSystemUI
             List<ErrorCode> lst = TransferData.TransferSaleDataNew(DataBaseInfoSelected, CommonMethods.CurrentDataBaseInfo, ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType= Show.Error(lst,OperationType.Insert);
+            MessagesType messagesType= Messages.Show.Error(lst,OperationType.Insert);
             if (!lst.Any())
             {
                 ((TileItem)sender).AppearanceItem.Normal.BackColor=Color.LightGreen;
@@ -284,7 +284,7 @@ namespace AccountingSystemUI
                 WareHouse.RecalcProductWareHouseRelForTransferSalePriceProduct(true, CommonMethods.LogedInUser, prdornotslist.Select(t => t.ProductID_For_Quasazo).ToList());
             }
 
-            MessagesType forError = Show.Error(errorCodes, OperationType.Update);
+            MessagesType forError = Messages.Show.Error(errorCodes, OperationType.Update);
 
             ((TileItem)sender).AppearanceItem.Normal.BackColor = Color.LightGreen;
         }
@@ -308,7 +308,7 @@ namespace AccountingSystemUI
             List<ErrorCode> errorCodes = TransferData.TransferLoan(CommonMethods.CurrentDataBaseInfo, DataBaseInfoSelected, lstPaymentLoan, lstReceivedLoan, CommonMethods.LogedInUser, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType forError = Show.Error(errorCodes, OperationType.Insert);
+            MessagesType forError = Messages.Show.Error(errorCodes, OperationType.Insert);
             ((TileItem)sender).AppearanceItem.Normal.BackColor = Color.LightGreen;
         }
 
@@ -331,7 +331,7 @@ namespace AccountingSystemUI
             List<ErrorCode> ret = TransferData.TransferReceptionWithoutFactorDataNew(DataBaseInfoSelected, CommonMethods.CurrentDataBaseInfo, ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType = Show.Error(ret,OperationType.Insert);
+            MessagesType messagesType = Messages.Show.Error(ret,OperationType.Insert);
 
             if (!ret.Any())
             {
@@ -355,7 +355,7 @@ namespace AccountingSystemUI
 
             // Here the errors are shown before EndEdit, so the selected database is still active
             // while the message box is open.
-            MessagesType messagesType = Show.Error(lst, OperationType.Transfer);
+            MessagesType messagesType = Messages.Show.Error(lst, OperationType.Transfer);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
             if (!lst.Any())
@@ -381,7 +381,7 @@ namespace AccountingSystemUI
                 ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType = Show.Error(ret, OperationType.Insert);
+            MessagesType messagesType = Messages.Show.Error(ret, OperationType.Insert);
 
             if (!ret.Any())
             {
@@ -406,7 +406,7 @@ namespace AccountingSystemUI
                 CommonMethods.CurrentDataBaseInfo, ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType = Show.Error(ret,OperationType.Insert);
+            MessagesType messagesType = Messages.Show.Error(ret,OperationType.Insert);
 
             if (!ret.Any())
             {
@@ -448,7 +448,7 @@ namespace AccountingSystemUI
                 CommonMethods.CurrentDataBaseInfo, ShowCheckQuestionMessage, ProccessReport);
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
 
-            MessagesType messagesType = Show.Error(ret,OperationType.Insert);
+            MessagesType messagesType = Messages.Show.Error(ret,OperationType.Insert);
 
             if (!ret.Any())
             {

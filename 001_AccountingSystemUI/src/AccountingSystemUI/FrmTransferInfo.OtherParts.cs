@@ -305,11 +305,11 @@ namespace AccountingSystemUI
                 // were none, an empty error list is passed to produce the insert result message.
                 if (!string.IsNullOrEmpty(sbResult.ToString()))
                 {
-                    Show.Error(sbResult.ToString(), "پیام های سیستم");
+                    Messages.Show.Error(sbResult.ToString(), "پیام های سیستم");
                 }
                 else
                 {
-                    var retMsg = Show.Error(new List<BLL.ErrorCode>(), Messages.OperationType.Insert);
+                    var retMsg = Messages.Show.Error(new List<BLL.ErrorCode>(), Messages.OperationType.Insert);
                 }
 
             }

@@ -43,7 +43,7 @@ namespace WarehouseUI
         
         private void btnAddOrEdit_Click(object sender, EventArgs e)
         {
-            if (Show.Empty(this,true) == MessagesType.HasError)
+            if (Messages.Show.Empty(this,true) == MessagesType.HasError)
                 return;
 
             if (isEditMode)
@@ -51,7 +51,7 @@ namespace WarehouseUI
                 var node = treeView.SelectedNode.Tag as tblPhysicalLocation;
                 // The out argument replaces node with the saved entity, so the tree node below
                 // shows the stored values, not the raw text boxes.
-                if (Show.Error(BLL.PhysicalLocation.Update(node.ID,CommonMethods.CurrentFinancialYear, txtName.Text, "", txtDes.Text, out node), OperationType.Update, this, txtName) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.PhysicalLocation.Update(node.ID,CommonMethods.CurrentFinancialYear, txtName.Text, "", txtDes.Text, out node), OperationType.Update, this, txtName) == MessagesType.NoMessages)
                 {
                     var n = treeView.SelectedNode;
                     n.Text = node.Name;
@@ -71,7 +71,7 @@ namespace WarehouseUI
                 // With no selected node the parent is null, and the new location becomes a root
                 // node.
                 Guid? parent = treeView.SelectedNode != null ?(treeView.SelectedNode.Tag as tblPhysicalLocation).ID : (Guid?)null ;
-                if (Show.Error(Insert(id,parent, CommonMethods.CurrentFinancialYear, txtName.Text, "", txtDes.Text, out entity),OperationType.Insert, this, txtName) == MessagesType.NoMessages)
+                if (Messages.Show.Error(Insert(id,parent, CommonMethods.CurrentFinancialYear, txtName.Text, "", txtDes.Text, out entity),OperationType.Insert, this, txtName) == MessagesType.NoMessages)
                 {
                     TreeNode newtreeNode = new TreeNode();
                     newtreeNode.Text = entity.Name;

@@ -116,11 +116,11 @@ namespace WarehouseUI
         }
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (Show.DeleteQuestion("ايجاد مکان فيزيکي", null, false) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion("ايجاد مکان فيزيکي", null, false) == MessagesType.Yes)
             {
                 // The tree node is removed only when Show.Error reports NoMessages for the delete
                 // result, so a failed delete leaves the tree unchanged.
-                if (Show.Error(PhysicalLocation.Delete((trvGroup.SelectedNode.Tag as BLL.LINQ.tblPhysicalLocation).ID, CommonMethods.CurrentFinancialYear), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(PhysicalLocation.Delete((trvGroup.SelectedNode.Tag as BLL.LINQ.tblPhysicalLocation).ID, CommonMethods.CurrentFinancialYear), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     trvGroup.SelectedNode.Remove();
                 }

@@ -506,7 +506,7 @@ namespace WarehouseUI
 
             if (this.EditMode == EditModel.Edit)
             {
-                if (Show.ExitWithoutSave() == false)
+                if (Messages.Show.ExitWithoutSave() == false)
                     return;
                 this.EditMode = EditModel.Browse;
 
@@ -514,7 +514,7 @@ namespace WarehouseUI
             }
             else if (this.EditMode == EditModel.New)
             {
-                if (Show.ExitWithoutSave() == false)
+                if (Messages.Show.ExitWithoutSave() == false)
                     return;
                 this.EditMode = EditModel.Browse;
 
@@ -566,7 +566,7 @@ namespace WarehouseUI
                 return false;
             }
 
-            if (Show.Empty(this) != MessagesType.NoMessages)
+            if (Messages.Show.Empty(this) != MessagesType.NoMessages)
             {
                 return false;
             }
@@ -574,7 +574,7 @@ namespace WarehouseUI
             // Passed by ref, because the update may return a different fixed number. That number
             // is shown without raising NumberChanged.
             string fixnumber = fixNumberHandler1.FixNumber;
-            if (Show.Error(ProductOrder.Update(CurrentOrder.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, GetWareHouse?.ID, SelectedCaptionTypeID, ref fixnumber, pdtDate.Value.ToShortDateInt(), txtDes.Text, gridOrderProductForWarehouse1.GetArticls()), AccountingSystemUI.Messages.OperationType.Update) == MessagesType.NoMessages)
+            if (Messages.Show.Error(ProductOrder.Update(CurrentOrder.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, GetWareHouse?.ID, SelectedCaptionTypeID, ref fixnumber, pdtDate.Value.ToShortDateInt(), txtDes.Text, gridOrderProductForWarehouse1.GetArticls()), AccountingSystemUI.Messages.OperationType.Update) == MessagesType.NoMessages)
             {
                 fixNumberHandler1.SetFixNumberWithoutCAllEvent(fixnumber);
 
@@ -592,14 +592,14 @@ namespace WarehouseUI
         /// </summary>
         private bool SaveInsert()
         {
-            if (Show.Empty(this) != MessagesType.NoMessages)
+            if (Messages.Show.Empty(this) != MessagesType.NoMessages)
             {
                 return false;
             }
 
             int identity = 0;
             string fixnumber = fixNumberHandler1.FixNumber;
-            if (Show.Error(ProductOrder.Insert(SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.T1),
+            if (Messages.Show.Error(ProductOrder.Insert(SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.T1),
                                                  CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, GetWareHouse?.ID, SelectedCaptionTypeID, ref identity, ref fixnumber, pdtDate.Value.ToShortDateInt(), txtDes.Text, gridOrderProductForWarehouse1.GetArticls()), AccountingSystemUI.Messages.OperationType.Insert) == MessagesType.NoMessages)
             {
 
@@ -717,9 +717,9 @@ namespace WarehouseUI
         {
             if (CurrentOrder != null)
             {
-                if (Show.DeleteQuestion(BuyWords.FrmProductOrder_GoodOrdering) == MessagesType.Yes)
+                if (Messages.Show.DeleteQuestion(BuyWords.FrmProductOrder_GoodOrdering) == MessagesType.Yes)
                 {
-                    if (Show.Error(ProductOrder.Delete(CurrentOrder.ID, CommonMethods.CurrentFinancialYear), AccountingSystemUI.Messages.OperationType.Delete) == MessagesType.NoMessages)
+                    if (Messages.Show.Error(ProductOrder.Delete(CurrentOrder.ID, CommonMethods.CurrentFinancialYear), AccountingSystemUI.Messages.OperationType.Delete) == MessagesType.NoMessages)
                     {
                         // Makes LoadIntoControl clear the form if no order is left after the
                         // delete.
@@ -734,7 +734,7 @@ namespace WarehouseUI
         {
             if (this.gridOrderProductForWarehouse1.DeleteCurrentArticle() == false)
             {
-                Show.Error(MessageWords.YouCanNotRemoveThisRow, NouvedPastWords.TextOfStatusBar);
+                Messages.Show.Error(MessageWords.YouCanNotRemoveThisRow, NouvedPastWords.TextOfStatusBar);
             }
         }
 

@@ -53,13 +53,13 @@ namespace WarehouseUI
         private void btnDelete_Click(object sender, EventArgs e)
         {
 
-            if (Show.DeleteQuestion(BuyWords.FrmProductUnique_ProductUnique) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion(BuyWords.FrmProductUnique_ProductUnique) == MessagesType.Yes)
             {
                 // Deletes in the store first and drops the grid row only when Show.Error reports
                 // no message, so a failed delete leaves the row visible. It reads CurrentRow
                 // without a null check, so it relies on the selection handler having disabled the
                 // button when no row is current.
-                if (Show.Error(ProductUnique.Delete((grid.CurrentRow.DataRow as ProductUniqueItems).ProductUnique.ID,CommonMethods.CurrentFinancialYear), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(ProductUnique.Delete((grid.CurrentRow.DataRow as ProductUniqueItems).ProductUnique.ID,CommonMethods.CurrentFinancialYear), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     grid.CurrentRow.Delete();
                 }

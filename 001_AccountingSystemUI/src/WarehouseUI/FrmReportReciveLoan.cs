@@ -154,7 +154,7 @@ namespace WarehouseUI
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            if (Show.Empty(this, ShowError) == MessagesType.HasError)
+            if (Messages.Show.Empty(this, ShowError) == MessagesType.HasError)
             {
                 return;
             }

@@ -145,14 +145,14 @@ namespace WarehouseUI
 
             // The row leaves the grid only after the database delete reports no message. A failed
             // delete leaves the grid unchanged.
-            if (Show.DeleteQuestion(BuyWords.FrmViewParametersOfReceipt_Parameter) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion(BuyWords.FrmViewParametersOfReceipt_Parameter) == MessagesType.Yes)
             {
                 #region useLiq
 
                 #region  حذف از دیتا بیس
 
                 if 
-                (Show.Error
+                (Messages.Show.Error
                 (BLL.ReceiptParamters.Delete(this.CurrentRowItem.tb.ID, CommonMethods.CurrentFinancialYear),
                 OperationType.Delete, true) == MessagesType.NoMessages)
                 {

@@ -8,6 +8,23 @@ namespace BLL.EnumList
         NewMode = 0,
         EditingMode = 1,
         ReadOnly = 2,
-        NotSet = -1
+        NotSet = -1,
+
+        // h-xc: the names the forms give these modes (each form names its new / edit / view / unset state its own way).
+        New = NewMode, Insert = NewMode, Add = NewMode, AddNew = NewMode, AddNewMode = NewMode, ADDNEW = NewMode,
+        NewRecord = NewMode, NewModel = NewMode, CreateNewModel = NewMode, Create = NewMode, Adding = NewMode,
+        Append = NewMode, OnNew = NewMode, TotalInsert = NewMode, FreeForInsert = NewMode, Book = NewMode, WithClear = NewMode,
+        Edit = EditingMode, Update = EditingMode, UPDATE = EditingMode, EditMode = EditingMode, InEdit = EditingMode,
+        OnEdit = EditingMode, FastEdit = EditingMode, FreeForEdit = EditingMode, Enable = EditingMode,
+        View = ReadOnly, view = ReadOnly, Show = ReadOnly, ViewMode = ReadOnly, ViewModel = ReadOnly, ViewData = ReadOnly,
+        ViewDocument = ReadOnly, Browse = ReadOnly, ShowOnly = ReadOnly, OnlyForView = ReadOnly, Observe = ReadOnly,
+        Watch = ReadOnly, Readonly = ReadOnly, Read = ReadOnly, Preview = ReadOnly, PreivewMode = ReadOnly, Overview = ReadOnly,
+        ShowRecord = ReadOnly, ShowDocument = ReadOnly, ShowReceipt = ReadOnly, InquiryMode = ReadOnly, ExitModel = ReadOnly,
+        Last = ReadOnly, FreeForShow = ReadOnly, NoEdit = ReadOnly, NoTotalView = ReadOnly, LoadFullInformation = ReadOnly,
+        Select = ReadOnly, AfterSelect = ReadOnly, Visitor = ReadOnly, UpdateOrView = ReadOnly, ExtraInfo = ReadOnly,
+        Return = ReadOnly, Delete = ReadOnly, Fix = ReadOnly, SaveMode = NewMode,
+        None = NotSet, Empty = NotSet, OnNothing = NotSet,
+        // A new record made from the one shown (FrmReceptionFactor's copy), a case of its own beside New.
+        Copy = 1300
     }
 }

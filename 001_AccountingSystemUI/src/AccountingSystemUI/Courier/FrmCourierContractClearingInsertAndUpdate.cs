@@ -95,7 +95,7 @@ namespace AccountingSystemUI.Courier
 
             if (errorCodes.Any())
             {
-                var messages = Show.Error(errorCodes, OperationType.Search, null);
+                var messages = Messages.Show.Error(errorCodes, OperationType.Search, null);
             }
             else
             {
@@ -153,19 +153,19 @@ namespace AccountingSystemUI.Courier
         {
             if (!rbDaily.Checked && !rbMonthly.Checked)
             {
-                var messages = Show.Error("نحوه ی محاسبه مشخص نیست.", "خطا", null);
+                var messages = Messages.Show.Error("نحوه ی محاسبه مشخص نیست.", "خطا", null);
                 return false;
             }
 
             if (rbMonthly.Checked && string.IsNullOrEmpty(txtMounthCount.Text))
             {
-                var messages = Show.Error("تعداد ماه برای محاسبه وارد نشده است.", "خطا", null);
+                var messages = Messages.Show.Error("تعداد ماه برای محاسبه وارد نشده است.", "خطا", null);
                 return false;
             }
 
             if (rbDaily.Checked && string.IsNullOrEmpty(txtDayCount.Text))
             {
-                var messages = Show.Error("تعداد روز برای محاسبه وارد نشده است.", "خطا", null);
+                var messages = Messages.Show.Error("تعداد روز برای محاسبه وارد نشده است.", "خطا", null);
                 return false;
             }
 
@@ -175,12 +175,12 @@ namespace AccountingSystemUI.Courier
             if (CourierContract.StartDate > txtFromDate.Value.ToShortDateInt() ||
                 CourierContract.EndDate < txtToDate.Value.ToShortDateInt())
             {
-                var messages = Show.Error("تاریخ وارد شده خارج از محدوده ی قرارداد می باشد!", "خطا", null);
+                var messages = Messages.Show.Error("تاریخ وارد شده خارج از محدوده ی قرارداد می باشد!", "خطا", null);
                 return false;
             }
             if (txtFromDate.Value.ToShortDateInt() > txtToDate.Value.ToShortDateInt())
             {
-                Show.Error("از تاریخ کوچکتر از تا تاریخ می باشد.", "خطا");
+                Messages.Show.Error("از تاریخ کوچکتر از تا تاریخ می باشد.", "خطا");
                 return false;
             }
 
@@ -215,7 +215,7 @@ namespace AccountingSystemUI.Courier
             // The save sends whatever CourierContractClearing holds. Until Refresh succeeds that
             // is the empty new record made in the constructor in insert mode, or the unchanged
             // loaded record in edit mode.
-            var messages = Show.Error(BLL.Courier.SaveContractClearing(CourierContract, CourierContractClearing,
+            var messages = Messages.Show.Error(BLL.Courier.SaveContractClearing(CourierContract, CourierContractClearing,
                                                                        UserSettings.ControlDateToExportSubSystemToDocument),
                                       OperationType.Insert, null);
             if (messages == MessagesType.NoMessages)
@@ -235,7 +235,7 @@ namespace AccountingSystemUI.Courier
             // was and the mode boxes are not switched.
             if (txtFromDate.Value.ToShortDateInt() > txtToDate.Value.ToShortDateInt())
             {
-                var messages = Show.Error("از تاریخ کوچکتر از تا تاریخ می باشد.", "خطا");
+                var messages = Messages.Show.Error("از تاریخ کوچکتر از تا تاریخ می باشد.", "خطا");
                 return;
             }
 

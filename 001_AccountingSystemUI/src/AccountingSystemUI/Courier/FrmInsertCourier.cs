@@ -106,7 +106,7 @@ namespace AccountingSystemUI.Courier
                 var errors = Person.Insert(person, contact, null, null, null, null, courier, null, null, null, null, "", null, 0, null, new List<tblPointOfSale>(), new List<tblCoding_Rel_Person>(), UserSettings.ProductBuyerCodeCanBeDuplicate, null, null, null);
                 // Saving counts as a success only when no message is shown. On failure the form
                 // stays open with its values.
-                if (Show.Error(errors, Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
+                if (Messages.Show.Error(errors, Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                 {
                     return true;
                 }
@@ -121,13 +121,13 @@ namespace AccountingSystemUI.Courier
         {
             if (string.IsNullOrEmpty(txtFirstName.Text))
             {
-                Show.Error(MessageWords.PleaseFillAllRequiredFields);
+                Messages.Show.Error(MessageWords.PleaseFillAllRequiredFields);
                 txtFirstName.Focus();
                 return false;
             }
             if (string.IsNullOrEmpty(txtLastName.Text))
             {
-                Show.Error(MessageWords.PleaseFillAllRequiredFields);
+                Messages.Show.Error(MessageWords.PleaseFillAllRequiredFields);
                 txtLastName.Focus();
                 return false;
             }
@@ -135,7 +135,7 @@ namespace AccountingSystemUI.Courier
             {
                 if (!CommonMethods.IsValidIranianNationalCode(txtNationalCode.Text))
                 {
-                    Show.Error(MessageWords.TheEnteredCodeMelliIsNotValid + Environment.NewLine);
+                    Messages.Show.Error(MessageWords.TheEnteredCodeMelliIsNotValid + Environment.NewLine);
                     txtNationalCode.Focus();
                     return false;
                 }
@@ -160,7 +160,7 @@ namespace AccountingSystemUI.Courier
                     var data = Coding.FirstOrDefault(p => p.ParentID == UserSettings.CodingForCourierBed.Value && p.Name == txtFirstName.Text + " " + txtLastName.Text);
                     if (data != null)
                     {
-                        if (Show.Question(string.Format(MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeBedehkarePeykEntekhabShavad, data.Name, data.FullCodingCode)) == MessagesType.Yes)
+                        if (Messages.Show.Question(string.Format(MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeBedehkarePeykEntekhabShavad, data.Name, data.FullCodingCode)) == MessagesType.Yes)
                         {
                             selectCodingCourierBed.SelectedCode = data;
                         }
@@ -176,7 +176,7 @@ namespace AccountingSystemUI.Courier
                     var data = Coding.FirstOrDefault(p => p.ParentID == UserSettings.CodingForCourierBes.Value && p.Name == txtFirstName.Text + " " + txtLastName.Text);
                     if (data != null)
                     {
-                        if (Show.Question(string.Format(AccountingSystemUI.ResourceLanguages.MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeBestankarePeykEntekhabShavad, data.Name, data.FullCodingCode)) == MessagesType.Yes)
+                        if (Messages.Show.Question(string.Format(AccountingSystemUI.ResourceLanguages.MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeBestankarePeykEntekhabShavad, data.Name, data.FullCodingCode)) == MessagesType.Yes)
                         {
                             selectCodingCourierBes.SelectedCode = data;
                         }

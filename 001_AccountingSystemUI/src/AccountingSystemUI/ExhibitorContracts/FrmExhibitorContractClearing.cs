@@ -262,11 +262,11 @@ namespace AccountingSystemUI.ExhibitorContracts
             // The lock is held through the question and the delete. UnLockIt at the end runs
             // whether the user answers yes or no.
             LockIt();
-            if (Show.DeleteQuestion(ResourceLanguages.SaleWords.FrmExhibitorContractClearing_Clearing) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion(ResourceLanguages.SaleWords.FrmExhibitorContractClearing_Clearing) == MessagesType.Yes)
             {                
                 var deleteConfirmed = row.TblExhibitorContractClearing.tblDocument_Rel_ExhibitorContractClearings.Any()
                     && UserSettings.ShowMessageOnSubsystemDelete
-                    && Show.Question("", null, null, false, RALRIBEX.Windows.Forms.MessageBoxButton.YesNo) == MessagesType.Yes;
+                    && Messages.Show.Question("", null, null, false, RALRIBEX.Windows.Forms.MessageBoxButton.YesNo) == MessagesType.Yes;
                 // The wait form is shown only if it is not already visible; ShowWaitForm is not
                 // called twice.
                 if (!splashScreenManager1.IsSplashFormVisible)
@@ -278,7 +278,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                     splashScreenManager1.CloseWaitForm();
 
                 // The grid is reloaded only when Delete returned no errors.
-                if (Show.Error(errors, OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(errors, OperationType.Delete) == MessagesType.NoMessages)
                 {
                     FillGrid();
                 }
@@ -377,7 +377,7 @@ namespace AccountingSystemUI.ExhibitorContracts
         {
             if (exhibitorContractForConvert == null)
             {
-                var reslut = Show.Error(ResourceLanguages.MessageWords.ThereIsNoEvidenceToSendTheDocument, ResourceLanguages.MessageWords.Error);
+                var reslut = Messages.Show.Error(ResourceLanguages.MessageWords.ThereIsNoEvidenceToSendTheDocument, ResourceLanguages.MessageWords.Error);
                 return new List<DocumentArticleForConvert>();
             }
 
@@ -389,7 +389,7 @@ namespace AccountingSystemUI.ExhibitorContracts
 
             if (errors.Any())
             {
-                var reslut = Show.Error(errors, OperationType.Insert);
+                var reslut = Messages.Show.Error(errors, OperationType.Insert);
                 return null;
             }
 
@@ -423,7 +423,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             {
                 var errors = SubSystemInUse.UnLock(idSubsystem, CommonMethods.LogedInUser);
                 if (errors.Count() != 0)
-                    Show.Error(errors, OperationType.Update);
+                    Messages.Show.Error(errors, OperationType.Update);
             }
         }
         /// <summary>
@@ -437,7 +437,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                 var errors = SubSystemInUse.CanDelete(idSubsystem, CommonMethods.LogedInUser, BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing).ToList();
                 if (errors.Count() != 0)
                 {
-                    var r = Show.Error(errors, OperationType.Update);
+                    var r = Messages.Show.Error(errors, OperationType.Update);
                     return true;
                 }
             }
@@ -457,7 +457,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                        BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, exhibitor?.tblPerson?.FirstName + " " + exhibitor?.tblPerson?.LastName, BLLCommon.EnumList.SubSystemType.ExhibitorContractClearing));
                 if (errors.Count() != 0)
                 {
-                    var r = Show.Error(errors, OperationType.Update);
+                    var r = Messages.Show.Error(errors, OperationType.Update);
                 }
             }
         }

@@ -141,7 +141,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             // Attachments are removed and the grid reloaded only when Show.Error reports
             // NoMessages, meaning the contract delete returned no errors. A failed delete leaves
             // its attachments in place.
-            if (Show.Error(BLL.ExhibitorContract.Delete(row.TblExhibitorContract.ID), Messages.OperationType.Delete) ==
+            if (Messages.Show.Error(BLL.ExhibitorContract.Delete(row.TblExhibitorContract.ID), Messages.OperationType.Delete) ==
                 MessagesType.NoMessages)
             {
                 BLL.FactorAttachment.DeleteExhibitorContract(row.TblExhibitorContract.ID);
@@ -187,7 +187,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                 else
                 {
                     IsFactorAttachmentEnabled = false;
-                    Show.Error(ResourceLanguages.MessageWords.YouCanNotUseAppendicesPleaseContactSupport,
+                    Messages.Show.Error(ResourceLanguages.MessageWords.YouCanNotUseAppendicesPleaseContactSupport,
                         A.c("Attachment"));
                 }
             }

@@ -373,7 +373,7 @@ namespace AccountingSystemUI.Expense
             var f = BLL.SubSystemInUse.CanDelete(_currentExpense.ID, CommonMethods.LogedInUser, SubSystemType.Expense).ToList();
             if (f.Count != 0)
             {
-                Show.Error(f);
+                Messages.Show.Error(f);
                 return true;
             }
             return false;
@@ -385,7 +385,7 @@ namespace AccountingSystemUI.Expense
             // Lock failures are only reported; the caller is not told whether the lock was taken.
             if (f.Count() != 0)
             {
-                Show.Error(f);
+                Messages.Show.Error(f);
             }
         }
 
@@ -397,7 +397,7 @@ namespace AccountingSystemUI.Expense
             var f = BLL.SubSystemInUse.UnLock(_currentExpense.ID, CommonMethods.LogedInUser);
             if (f.Count() != 0)
             {
-                Show.Error(f);
+                Messages.Show.Error(f);
             }
         }
         #endregion

@@ -269,20 +269,20 @@ namespace AccountingSystemUI.Expense
                     var docError = Document.AutomaticDocumentForExpense(CommonMethods.CurrentFinancialYear, BLLCommon.EnumList.SubSystemType.HesabdariTanziniForooshMahsoolat, new List<object>() { model }, pdtDate.Value.ToShortDateInt(), CommonMethods.LogedInUser, out doc, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
                     if (docError.Count == 0 && doc != null)
                     {
-                        Show.Information(string.Format(MessageWords.TheInformationWasSuccessfullyRegisteredInTheNumberDocument, doc.FixRowIndex), TreasuryWords.FrmExpenseClearingPayment_RegistrationInTheDocument);
+                        Messages.Show.Information(string.Format(MessageWords.TheInformationWasSuccessfullyRegisteredInTheNumberDocument, doc.FixRowIndex), TreasuryWords.FrmExpenseClearingPayment_RegistrationInTheDocument);
                     }
                     else
                     {
                         // If document creation fails, the error is shown but the dialog still
                         // closes with OK, because the expense itself is already saved.
-                        Show.Error(docError, OperationType.SendDocument);
+                        Messages.Show.Error(docError, OperationType.SendDocument);
                     }
                     DialogResult = DialogResult.OK;
                     Close();
                 }
                 else
                 {
-                    Show.Error(error, OperationType.Insert);
+                    Messages.Show.Error(error, OperationType.Insert);
                 }
             }
             else
@@ -405,7 +405,7 @@ namespace AccountingSystemUI.Expense
                 // it matches exactly what is stored. The discount goes through as the raw text of
                 // the box.
                 error = BLL.Expense.Update(Model.ID, pdtDate.Value.ToLongDate(), model.tblExpenseArticles.Sum(p => p.CostAmount), txtDiscount.Text, (int)_expenseType, model.tblExpenseArticles.ToList(), null, null, chequePayment, bankPayment, CommonMethods.LogedInUser, out model);
-                if (Show.Error(error, OperationType.Update) == MessagesType.NoMessages && model != null)
+                if (Messages.Show.Error(error, OperationType.Update) == MessagesType.NoMessages && model != null)
                 {
                     DialogResult = DialogResult.OK;
                     Close();
@@ -422,19 +422,19 @@ namespace AccountingSystemUI.Expense
         {
             if (!CommonMethods.IsInFinancialYear(pdtDate.Value))
             {
-                Show.Error(MessageWords.TheSelectionDateIsOutsideTheFinancialYear, CaptionWords.Messages);
+                Messages.Show.Error(MessageWords.TheSelectionDateIsOutsideTheFinancialYear, CaptionWords.Messages);
                 pdtDate.Focus();
                 return false;
             }
             if (selectBes.SelectedCode == null)
             {
-                Show.Error(MessageWords.PleaseSelectThePaymentAccountCode, CaptionWords.Messages);
+                Messages.Show.Error(MessageWords.PleaseSelectThePaymentAccountCode, CaptionWords.Messages);
                 selectBes.Focus();
                 return false;
             }
             if (selectBed.SelectedCode == null)
             {
-                Show.Error(MessageWords.PleaseChooseTheSettleAccountCode, CaptionWords.Messages);
+                Messages.Show.Error(MessageWords.PleaseChooseTheSettleAccountCode, CaptionWords.Messages);
                 selectBed.Focus();
                 return false;
             }
@@ -442,7 +442,7 @@ namespace AccountingSystemUI.Expense
             // those dialogs return OK.
             if (txtAmount.Text.To<long>() == 0 && (Cheque?.CostAmount ?? 0) == 0 && (Bank?.CostAmount ?? 0) == 0)
             {
-                Show.Error(MessageWords.PleaseEnterTheAmount, CaptionWords.Messages);
+                Messages.Show.Error(MessageWords.PleaseEnterTheAmount, CaptionWords.Messages);
                 txtAmount.Focus();
                 return false;
             }

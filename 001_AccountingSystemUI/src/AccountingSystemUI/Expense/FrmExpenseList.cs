@@ -189,11 +189,11 @@ namespace AccountingSystemUI.Expense
                 return;
             }
 
-            if (Show.DeleteQuestion(ResourceLanguages.TreasuryWords.FrmExpenseList_Expense) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion(ResourceLanguages.TreasuryWords.FrmExpenseList_Expense) == MessagesType.Yes)
             {
                 // Delete passes OnDeleteQuestionAction so the user can be asked about linked
                 // records; the grid reloads only when no error message resulted.
-                if (Show.Error(BLL.Expense.Delete(model.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, OnDeleteQuestionAction), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.Expense.Delete(model.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, OnDeleteQuestionAction), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     FillGrid(_type);
                 }
@@ -211,7 +211,7 @@ namespace AccountingSystemUI.Expense
                 return false;
             }
 
-            return Show.Question(ResourceLanguages.GeneralWords.FrmCustomersList_DeleteIS + string.Join("، ", relationName.ToArray()) + ResourceLanguages.GeneralWords.ERP_QUESTION) == MessagesType.Yes;
+            return Messages.Show.Question(ResourceLanguages.GeneralWords.FrmCustomersList_DeleteIS + string.Join("، ", relationName.ToArray()) + ResourceLanguages.GeneralWords.ERP_QUESTION) == MessagesType.Yes;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

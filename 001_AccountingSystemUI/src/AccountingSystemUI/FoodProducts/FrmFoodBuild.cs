@@ -75,13 +75,13 @@ namespace AccountingSystemUI.FoodProducts
                 var success = Food.UpdateBuildTimeAndInventory(changeList);
                 if (success)
                 {
-                    Show.Successful(OperationType.Update);
+                    Messages.Show.Successful(OperationType.Update);
                     AskOnExit = false;
                     changeList.Clear();
                 }
                 else
                 {
-                    Show.Error(new List<ErrorCode>
+                    Messages.Show.Error(new List<ErrorCode>
                     {
                         new ErrorCode(EnumErrorCode.ErrorOccuredInDatabase, "")
                     }, OperationType.Update);
@@ -149,7 +149,7 @@ namespace AccountingSystemUI.FoodProducts
 
         private void BtnResetInventory_Click(object sender, EventArgs e)
         {
-            var messageType = Show
+            var messageType = Messages.Show
                 .Error(ProductService.ResetFoodInventory(), OperationType.Update);
 
         }

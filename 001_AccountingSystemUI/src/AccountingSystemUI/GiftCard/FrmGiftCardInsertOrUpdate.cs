@@ -110,7 +110,7 @@ namespace AccountingSystemUI.GiftCard
             // the form stays open with its edits.
             if (!_isEditMode)
             {
-                if (Show.Error(BLL.GiftCard.Insert(_tblGiftCardHeader), Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.GiftCard.Insert(_tblGiftCardHeader), Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                 {
                     AskOnExit = false;
                     Close();
@@ -120,7 +120,7 @@ namespace AccountingSystemUI.GiftCard
             {
                 // Update also receives the user's control date for exporting to documents, which
                 // Insert does not take.
-                if (Show.Error(BLL.GiftCard.Update(_tblGiftCardHeader, UserSettings.ControlDateToExportSubSystemToDocument), Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.GiftCard.Update(_tblGiftCardHeader, UserSettings.ControlDateToExportSubSystemToDocument), Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                 {
                     AskOnExit = false;
                     Close();
@@ -189,7 +189,7 @@ namespace AccountingSystemUI.GiftCard
             // and restores the label.
             if (chbIsInternal.Checked && _tblGiftCardHeader.tblDocument_Rel_GiftCardHeaders.Any())
             {
-                var isError = Show.Error(MessageWords.ThisGiftCardHasAlreadyBeenDocumentedAndCanNotBeUsedAsAnInternalGiftCard, "خطا");
+                var isError = Messages.Show.Error(MessageWords.ThisGiftCardHasAlreadyBeenDocumentedAndCanNotBeUsedAsAnInternalGiftCard, "خطا");
                 chbIsInternal.Checked = false;
                 return;
             }
@@ -274,7 +274,7 @@ namespace AccountingSystemUI.GiftCard
                 || pdCreateDateTime.Value.ToShortDateInt() > CommonMethods.CurrentFinancialYear.EndDate
                 || pdCreateDateTime.Value.ToShortDateInt() < CommonMethods.CurrentFinancialYear.StartDate)
             {
-                Show.Error(MessageWords.SelectedDatesAreInvalid, "خطا");
+                Messages.Show.Error(MessageWords.SelectedDatesAreInvalid, "خطا");
 
                 return false;
             }
@@ -282,13 +282,13 @@ namespace AccountingSystemUI.GiftCard
             {
                 if (codingOfClearingBedSelector.SelectedCode == null)
                 {
-                    var isErorr = Show.Error(MessageWords.PleaseCompleteTheGiftCardAccountingPaymentsCode, "خطا");
+                    var isErorr = Messages.Show.Error(MessageWords.PleaseCompleteTheGiftCardAccountingPaymentsCode, "خطا");
                     return false;
                 }
 
                 if (String.IsNullOrEmpty(txtName.Text) || String.IsNullOrEmpty(txtTotalPrice.Text) || long.Parse(txtTotalPrice.Text) == 0)
                 {
-                    var isErorr = Show.Error(MessageWords.PleaseCompleteAllInformation, "خطا");
+                    var isErorr = Messages.Show.Error(MessageWords.PleaseCompleteAllInformation, "خطا");
                     return false;
                 }
             }
@@ -326,7 +326,7 @@ namespace AccountingSystemUI.GiftCard
                 }
                 if (isNeedexit == false)
                 {
-                    var isErorr = Show.Error(errorMessage, "خطا");
+                    var isErorr = Messages.Show.Error(errorMessage, "خطا");
                     return false;
                 }
             }
@@ -351,7 +351,7 @@ namespace AccountingSystemUI.GiftCard
                     if (sumPrices > txtTotalPrice.Text.To<long>())
                     {
                         var understatement = MessageWords.TheSumAmountOfTheGiftCardIsGreaterThanTheTotalAmountOfTheGiftCard + Environment.NewLine + string.Format(TreasuryWords.FrmGiftCardInsertOrUpdate_SumAmount, sumPrices.ToString().ToCurency());
-                        Show.Error(understatement, "خطا");
+                        Messages.Show.Error(understatement, "خطا");
                         return false;
                     }
                     foreach (var cardDisplay in _dateSource)
@@ -361,7 +361,7 @@ namespace AccountingSystemUI.GiftCard
                         if (cardDisplay.Count != cardDisplay.ToNumber + 1 - cardDisplay.FromNumber)
                         {
                             var errorM = string.Format(MessageWords.TheNumberIsDifferentFromNumberToNumber, cardDisplay.Count, cardDisplay.FromNumber, cardDisplay.ToNumber);
-                            var err = Show.Error(errorM, "خطا");
+                            var err = Messages.Show.Error(errorM, "خطا");
                             gridView1.FocusedRowHandle = gridView1.FindRow(cardDisplay);
                             return false;
                         }
@@ -372,7 +372,7 @@ namespace AccountingSystemUI.GiftCard
                                                                                                  || cardDisplay.FromNumber <= p.FromNumber && cardDisplay.ToNumber >= p.ToNumber)))
                         {
                             var errorM = TreasuryWords.FrmGiftCardInsertOrUpdate_Number + cardDisplay.FromNumber + TreasuryWords.FrmGiftCardInsertOrUpdate_Until + cardDisplay.ToNumber + MessageWords.OverlappingInAnotherPeriod;
-                            var err = Show.Error(errorM, "خطا");
+                            var err = Messages.Show.Error(errorM, "خطا");
                             gridView1.FocusedRowHandle = gridView1.FindRow(cardDisplay);
                             return false;
                         }
@@ -385,7 +385,7 @@ namespace AccountingSystemUI.GiftCard
                 if (!chbIsMannualGiftCard.Checked)
                 {
                     var errorM = MessageWords.DefinitionOfAtLeastOneGiftCardIsRequired;
-                    var err = Show.Error(errorM, "خطا");
+                    var err = Messages.Show.Error(errorM, "خطا");
                     return false;
                 }
             }

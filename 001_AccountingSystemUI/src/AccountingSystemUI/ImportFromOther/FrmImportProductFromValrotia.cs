@@ -34,14 +34,14 @@ namespace AccountingSystemUI.ImportFromOther
             {
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
-                Show.Error("سرویس prirolioی برای این برنامه تعریف نشده است.\r\nاز مسیر تنظیمات ==> فروش ==> در زیر سرفصل استفاده از وبسرویس prirolio ==> وارد کردن آدرس وبسرویس prirolio، آدرس اینترنتی وبسرویس prirolio را وارد نمائید.", "تنظیمات");
+                Messages.Show.Error("سرویس prirolioی برای این برنامه تعریف نشده است.\r\nاز مسیر تنظیمات ==> فروش ==> در زیر سرفصل استفاده از وبسرویس prirolio ==> وارد کردن آدرس وبسرویس prirolio، آدرس اینترنتی وبسرویس prirolio را وارد نمائید.", "تنظیمات");
                 return;
             }
             if (selectProduct1.SelectedCurrentProduct == null)
             {
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
-                Show.Error("تعیین کالای واریز الزامی است!", "خطا");
+                Messages.Show.Error("تعیین کالای واریز الزامی است!", "خطا");
                 return;
             }
             // The wait form stays up across this await; every exit path must close it, including
@@ -50,7 +50,7 @@ namespace AccountingSystemUI.ImportFromOther
                 selectProduct1.SelectedCurrentProduct, progressBar1, CommonMethods.Company.CodingSeparator, 100);
             // The dialog closes with OK only when the import returned no messages; otherwise the
             // errors are shown and the dialog stays open for another try.
-            if (Show.Error(Errors, OperationType.Insert) == MessagesType.NoMessages)
+            if (Messages.Show.Error(Errors, OperationType.Insert) == MessagesType.NoMessages)
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();

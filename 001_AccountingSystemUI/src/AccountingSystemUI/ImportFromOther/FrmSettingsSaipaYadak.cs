@@ -100,34 +100,34 @@ namespace AccountingSystemUI.ImportFromOther
 
             if (selectSupplierNew1.SelectedValue == null)
             {
-                Show.Error(Words.RelatedSupplier, TreasuryWords.Error);
+                Messages.Show.Error(Words.RelatedSupplier, TreasuryWords.Error);
                 return false;
             }
 
             if (cmbCapacityTypeGuarantee.EditValue == null)
             {
-                Show.Error(Words.CapacityTypeIsRequiredGuarantee, TreasuryWords.Error);
+                Messages.Show.Error(Words.CapacityTypeIsRequiredGuarantee, TreasuryWords.Error);
                 return false;
             }
             if (cmbCapacityTypeFree.EditValue == null)
             {
-                Show.Error(Words.CapacityTypeIsRequiredFree, TreasuryWords.Error);
+                Messages.Show.Error(Words.CapacityTypeIsRequiredFree, TreasuryWords.Error);
                 return false;
             }
             if (cmbReceptionTypeGuarantee.EditValue == null)
             {
-                Show.Error(Words.ReceptionTypeIsRequiredGuarantee, TreasuryWords.Error);
+                Messages.Show.Error(Words.ReceptionTypeIsRequiredGuarantee, TreasuryWords.Error);
                 return false;
             }
             if (cmbReceptionTypeFree.EditValue == null)
             {
-                Show.Error(Words.ReceptionTypeIsRequiredFree, TreasuryWords.Error);
+                Messages.Show.Error(Words.ReceptionTypeIsRequiredFree, TreasuryWords.Error);
                 return false;
             }
 
             if (selectProductForPiece.SelectedCurrentProduct == null)
             {
-                Show.Error(Words.SelectProductForPiece, TreasuryWords.Error);
+                Messages.Show.Error(Words.SelectProductForPiece, TreasuryWords.Error);
                 return false;
             }
 
@@ -140,7 +140,7 @@ namespace AccountingSystemUI.ImportFromOther
 
             if (selectProductForWage.SelectedCurrentProduct == null)
             {
-                Show.Error(Words.SelectProductForWage, TreasuryWords.Error);
+                Messages.Show.Error(Words.SelectProductForWage, TreasuryWords.Error);
                 return false;
             }
 
@@ -150,7 +150,7 @@ namespace AccountingSystemUI.ImportFromOther
 
             if (selectProductForExternal.SelectedCurrentProduct == null)
             {
-                Show.Error(Words.SelectProductForRepairShop, TreasuryWords.Error);
+                Messages.Show.Error(Words.SelectProductForRepairShop, TreasuryWords.Error);
                 return false;
             }
 
@@ -162,7 +162,7 @@ namespace AccountingSystemUI.ImportFromOther
 
             if (WorkFlowsErorrs.Any())
             {
-                Show.Error(WorkFlowsErorrs, OperationType.Insert);
+                Messages.Show.Error(WorkFlowsErorrs, OperationType.Insert);
                 return false;
             }
 

@@ -278,14 +278,14 @@ namespace AccountingSystemUI.ImportProduct
             // new receipt.
             if (EditMode == EnumList.EditModel.Update)
             {
-                if (!Show.ExitWithoutSave()) return;
+                if (!Messages.Show.ExitWithoutSave()) return;
 
                 EditMode = EnumList.EditModel.View;
                 navigator1.ReLoad();
             }
             else if (EditMode == EnumList.EditModel.Insert)
             {
-                if (!Show.ExitWithoutSave()) return;
+                if (!Messages.Show.ExitWithoutSave()) return;
 
                 EditMode = EnumList.EditModel.View;
                 navigator1.ReLoad();
@@ -393,7 +393,7 @@ namespace AccountingSystemUI.ImportProduct
         {
             if (_currentValueReceipt == null)
                 return;
-            if (Show.Question(ResourceLanguages.MessageWords.ByPerformingTheRefreshmentAllInformationEnteredIsReturnedToTheDefaultStateDoYouContinue, ResourceLanguages.BuyWords.FrmImportProduct_Refreshment, null) == MessagesType.No)
+            if (Messages.Show.Question(ResourceLanguages.MessageWords.ByPerformingTheRefreshmentAllInformationEnteredIsReturnedToTheDefaultStateDoYouContinue, ResourceLanguages.BuyWords.FrmImportProduct_Refreshment, null) == MessagesType.No)
                 return;
 
             // The form is disabled while prices are recalculated so no edit can happen during the
@@ -451,7 +451,7 @@ namespace AccountingSystemUI.ImportProduct
             {
                 var erorrs = new List<ErrorCode>();
                 erorrs.Add(new ErrorCode(EnumErrorCode.DocumentingBeforeWillNotAllowsToPrint));
-                var result = Show.Error(erorrs, OperationType.Convert);
+                var result = Messages.Show.Error(erorrs, OperationType.Convert);
             }
             else
                 cMenuConvert.Show(btnConvert, btnConvert.Height, 0);

@@ -81,7 +81,7 @@ namespace AccountingSystemUI.Receiption
             if (CurrentRowItem == null)
                 return;
             // The grid is reloaded only when Show.Error reports no message for the delete result.
-            var messagesBoxType = Show.Error(CarModel.Delete(CurrentRowItem.ID), OperationType.Delete);
+            var messagesBoxType = Messages.Show.Error(CarModel.Delete(CurrentRowItem.ID), OperationType.Delete);
             if (messagesBoxType == MessagesType.NoMessages)
             {
                 FillForm();
@@ -101,7 +101,7 @@ namespace AccountingSystemUI.Receiption
             var result = CarModel.SetAsDefault(CurrentRowItem.ID);
             if (result)
             {
-                Show.Information("دستگاه 'پیش فرض' با موفقیت تغییر یافت.", "");
+                Messages.Show.Information("دستگاه 'پیش فرض' با موفقیت تغییر یافت.", "");
                 FillForm();
             }
         }

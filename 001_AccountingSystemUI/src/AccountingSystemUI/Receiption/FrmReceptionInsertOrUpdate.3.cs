@@ -199,7 +199,7 @@ namespace AccountingSystemUI.Receiption
             // The dialog closes with OK only when the insert or update returns no messages;
             // otherwise it stays open with the entered data.
             if (
-                Show.Error(Reception.InsertOrUpdate(CurrentReception?.ID, txtReceptionNumber.Text,
+                Messages.Show.Error(Reception.InsertOrUpdate(CurrentReception?.ID, txtReceptionNumber.Text,
                     dateTime.ToLongDate(), txtReceptKilometer.Text.To<int>(),
                     txtPrevKilometer.Text.To<int>(), txtFuelLiter.Text.To<int>(), txtFuelPercent.Text.To<int>(),
                     (Guid?)cmbCapacityType.EditValue, (Guid?)cmbReceptionType.EditValue, (int)txtHeramNumber.Value,

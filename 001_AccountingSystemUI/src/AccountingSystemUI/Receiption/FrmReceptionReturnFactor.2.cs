@@ -261,7 +261,7 @@ namespace AccountingSystemUI.Receiption
                     BLL.Coding.FirstOrDefault(p => p.ID == UserSettings.FixedCodingForCash);
                 if (BankPayment.tblCoding == null)
                 {
-                    var msg = Show.Error(ResourceLanguages.MessageWords.CodingSandoghRaEntekhabKonid, MessageWords.Error);
+                    var msg = Messages.Show.Error(ResourceLanguages.MessageWords.CodingSandoghRaEntekhabKonid, MessageWords.Error);
                     return;
                 }
 

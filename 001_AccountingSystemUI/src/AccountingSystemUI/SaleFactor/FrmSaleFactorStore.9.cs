@@ -36,12 +36,12 @@ namespace AccountingSystemUI.SaleFactor
             // A missing invoice or a zero total is rejected before anything is saved or created.
             if (_currentFactor == null || _currentFactor.CostAmount == 0)
             {
-                Show.Error(MessageWords.FactorPriceIs0, Words.Fact);
+                Messages.Show.Error(MessageWords.FactorPriceIs0, Words.Fact);
                 return;
             }
             if (!cmbProductBuyer.EditValue.As<Guid?>().HasValue)
             {
-                Show.Error(Words.â_Ú_ïæÏå, Words.Fact);
+                Messages.Show.Error(Words.â_Ú_ïæÏå, Words.Fact);
                 return;
             }
 
@@ -119,7 +119,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             else
             {
-                var msg = Show.Error(error, Words.Fact);
+                var msg = Messages.Show.Error(error, Words.Fact);
             }
 
             FocuseOnInputControl();

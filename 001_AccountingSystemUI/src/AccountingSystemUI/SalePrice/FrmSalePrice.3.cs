@@ -117,7 +117,7 @@ namespace AccountingSystemUI.SalePrice
             if (item == null)
             {
                 txtBarcode.Text = "";
-                Show.Error(MessageWords.NoProductFoundWithThisBarcode, Langs.Error);
+                Messages.Show.Error(MessageWords.NoProductFoundWithThisBarcode, Langs.Error);
                 return;
             }
             AddItemToGridDataSource(item);
@@ -265,7 +265,7 @@ namespace AccountingSystemUI.SalePrice
             var listErrorCodes = BLL.SubSystemInUse.CanDelete(CurrentSalePrice.ID, CommonMethods.LogedInUser, SubSystemType.SalePrice).ToList();
             if (listErrorCodes.Count != 0)
             {
-                var dr = Show.Error(listErrorCodes, OperationType.Update);
+                var dr = Messages.Show.Error(listErrorCodes, OperationType.Update);
                 return true;
             }
             return false;
@@ -282,7 +282,7 @@ namespace AccountingSystemUI.SalePrice
                 BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentSalePrice.RowIndex.ToString(), CurrentSalePrice.RowNumber, SubSystemType.SalePrice));
             if (err.Count != 0)
             {
-                var dr = Show.Error(err, OperationType.Update);
+                var dr = Messages.Show.Error(err, OperationType.Update);
             }
         }
 
@@ -295,7 +295,7 @@ namespace AccountingSystemUI.SalePrice
             var errorCodes = BLL.SubSystemInUse.UnLock(CurrentSalePrice.ID, CommonMethods.LogedInUser);
             if (errorCodes.Count != 0)
             {
-                var dr = Show.Error(errorCodes, OperationType.Opration);
+                var dr = Messages.Show.Error(errorCodes, OperationType.Opration);
             }
         }
         #endregion

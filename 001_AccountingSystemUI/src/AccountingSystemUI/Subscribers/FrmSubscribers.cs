@@ -128,8 +128,8 @@ namespace AccountingSystemUI.Subscribers
             if (row == null) return;
             // The row stays in the list unless the user confirms and Show.Error returns NoMessages
             // for the delete.
-            if (Show.DeleteQuestion(BuyWords.FrmSubscribers_Moshtarak) == MessagesType.Yes)
-                if (Show.Error(Subscriber.Delete(row.ID), OperationType.Delete) == MessagesType.NoMessages)
+            if (Messages.Show.DeleteQuestion(BuyWords.FrmSubscribers_Moshtarak) == MessagesType.Yes)
+                if (Messages.Show.Error(Subscriber.Delete(row.ID), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     // A List<T> raises no change events, so the grid only sees the removal after
                     // RefreshDataSource.

@@ -289,17 +289,17 @@ namespace AccountingSystemUI.TaxCollect
             }
             var list = res;
             if (!list.Any())
-                Show.Error(Messages.Messages.NotRowSelected, Messages.Messages.Tavajjoh);
+                Messages.Show.Error(Messages.Messages.NotRowSelected, Messages.Messages.Tavajjoh);
             else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Failed) && state == InvoiceSentState.Success)
-                Show.Error(Messages.Messages.ImpossibleChangeStateToFailed, Messages.Messages.Tavajjoh);
+                Messages.Show.Error(Messages.Messages.ImpossibleChangeStateToFailed, Messages.Messages.Tavajjoh);
             else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Success) && state == InvoiceSentState.Failed)
-                Show.Error(Messages.Messages.ImpossibleChangeStateToSuccess, Messages.Messages.Tavajjoh);
+                Messages.Show.Error(Messages.Messages.ImpossibleChangeStateToSuccess, Messages.Messages.Tavajjoh);
             else
             {
                 
                 // The state change runs only after the user confirms; answering No leaves every
                 // selected invoice untouched.
-                var dialogResult = Show.Question(Messages.Messages.ShowConfirmChangeInvoicesSentState);
+                var dialogResult = Messages.Show.Question(Messages.Messages.ShowConfirmChangeInvoicesSentState);
                 if (dialogResult == MessagesType.No)
                     return;
                 // A fresh lifetime scope per change means the service and anything it resolves are

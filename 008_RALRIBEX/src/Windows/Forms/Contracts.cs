@@ -27,7 +27,41 @@ namespace RALRIBEX.Windows.Forms
         OnlyEnglishNumbersOnly,
         /// <summary>Same as AcceptAll (the name HTextBox and the navigation editors use).</summary>
         All = AcceptAll,
-        None = AcceptAll
+        None = AcceptAll,
+        // h-xc: the names the forms give these styles: free text, whole numbers, money, decimals, phone numbers, Latin digits.
+        Normal = AcceptAll, String = AcceptAll, Persian = AcceptAll, Default = AcceptAll, AllText = AcceptAll,
+        TextBox = AcceptAll, Original = AcceptAll, Faarsi = AcceptAll, Unkown = AcceptAll, AlwayUpperCase = AcceptAll,
+        Alphabetic = AcceptAll, NormalText = AcceptAll, ExceptSpecialCharacter = AcceptAll, RegularExpression = AcceptAll,
+        OnlyPersian = AcceptAll, General = AcceptAll, AcceptAllCharacter = AcceptAll, WithoutValidation = AcceptAll,
+        PersianString = AcceptAll, PERSIANCHARACTERS = AcceptAll, All_Character = AcceptAll, Text = AcceptAll,
+        NONE = AcceptAll, FarsiOnly = AcceptAll, Any = AcceptAll, AllCharacter = AcceptAll, AllCharAsPreAccept = AcceptAll,
+        Green = AcceptAll, FreeText = AcceptAll, Black = AcceptAll, AlphaNumericOnly = AcceptAll, UpperCaseAndRightToLeft = AcceptAll,
+        UpperCase = AcceptAll, UnRestricted = AcceptAll, Standard = AcceptAll, EnglishOrPersian = AcceptAll, AnyChar = AcceptAll,
+        AlphaNumeric = AcceptAll, Alpha = AcceptAll, WordBeginWithOtherWord = AcceptAll, TextAndNumber = AcceptAll,
+        ReadOnlyText = AcceptAll, PersianText = AcceptAll, PersianOnly = AcceptAll, OnlyAcceptPersianLetters = AcceptAll,
+        OnLeaveFocus = AcceptAll, OnKeyEnterAndLeave = AcceptAll, OnEscOrEnter = AcceptAll, NameAccept = AcceptAll,
+        LatinWord = AcceptAll, FarsiAlphaNumericWithSomeSymbol = AcceptAll, English = AcceptAll, ENGLISHCHARACTERS = AcceptAll,
+        DefaultAllCharacter = AcceptAll, DarkRed = AcceptAll, CellStyle = AcceptAll, CapitalizeFirst = AcceptAll,
+        ByAll = AcceptAll, Blue = AcceptAll, Auto = AcceptAll, ComputerKeyBordandNumber = AcceptAll, OnlyDefaultTextBox = AcceptAll,
+        AcceptNothing = AcceptAll, AcceptNone = AcceptAll, Nothing = AcceptAll, بدون_مجوز_تايپ = AcceptAll,
+        Numeric = OnlyNumber, Number = OnlyNumber, NumericOnly = OnlyNumber, DigitOnly = OnlyNumber, Integer = OnlyNumber,
+        NumberString = OnlyNumber, NumberOnly = OnlyNumber, OnlyInt = OnlyNumber, IntegerOnly = OnlyNumber, FaDigitOnly = OnlyNumber,
+        OnlyDigit = OnlyNumber, Numbers = OnlyNumber, NUMBERS = OnlyNumber, IntegerValue = OnlyNumber, Int = OnlyNumber,
+        DigitsOnly = OnlyNumber, AcceptIntegers = OnlyNumber, PosIntDigit = OnlyNumber, OnlyNumberSequence = OnlyNumber,
+        Long = OnlyNumber, JustNumber = OnlyNumber, Int64Number = OnlyNumber, DigitPositiveInt = OnlyNumber, AcceptNumbersOnly = OnlyNumber,
+        AcceptIntegerNumbers = OnlyNumber, AcceptInteger = OnlyNumber, Accept_Digit_Characters_Space = OnlyNumber,
+        Price = Currency, پول_رقم = Currency, Money = Currency, PositiveCurrency = Currency, OnlyAcceptNumberWithComma = Currency,
+        NumericWithComma = Currency, CurrencyFormatCanHasNavigationKeyAndNagativeSymbol = Currency, NumericWithSeprator = Currency,
+        NumericAllowNegative = Currency, SignedCurrency = Currency, OnlyNumericAndComma = Currency, NumericDivisor3 = Currency,
+        DecimalNumbersWithComma = Currency, Comma = Currency, AmountAccepter = Currency, Calculator = Currency,
+        Just_Number_Allow_Minus = Currency, Extended_Number = Currency,
+        Float = OnlyNumberAndChecked, OnlyDecimal = OnlyNumberAndChecked, NumbericWithDouble = OnlyNumberAndChecked,
+        ForDecimalValue = OnlyNumberAndChecked, FloatNumber = OnlyNumberAndChecked, PosReal = OnlyNumberAndChecked,
+        OnlyNumbersWithDecimalPoint = OnlyNumberAndChecked, NumericWithDecimalPoint = OnlyNumberAndChecked, DecimalStyle = OnlyNumberAndChecked,
+        Decimal = OnlyNumberAndChecked,
+        Phone = Tell, JustIntegerAndPlus = Tell,
+        LeftToRightDigit = OnlyEnglishNumbersOnly, EnglishNumberAndBar = OnlyEnglishNumbersOnly, LatinNumber = OnlyEnglishNumbersOnly,
+        PositivIntegerAscii = OnlyEnglishNumbersOnly
     }
 
     public enum Languages { NONE, Persian, English }

@@ -232,7 +232,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
         {
             if (saleFacorForConvert == null)
             {
-                Show.Error(MessageWords.NoFactorForSendingADocument, ConstMessageCaption.MainCaption);
+                Messages.Show.Error(MessageWords.NoFactorForSendingADocument, ConstMessageCaption.MainCaption);
                 return new List<DocumentArticleForConvert>();
             }
 
@@ -259,7 +259,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
             if (errors.Any())
             {
-                var dlgr = Show.Error(errors);
+                var dlgr = Messages.Show.Error(errors);
                 // Conversion errors are shown, and null is returned here, not an empty list.
                 // Callers have to tell these two results apart.
                 return null;

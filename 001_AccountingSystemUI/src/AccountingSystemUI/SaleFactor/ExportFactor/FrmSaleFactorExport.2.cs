@@ -65,7 +65,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 // otherwise the missing ones are listed in the error and nothing is previewed.
                 if (GetThatProductCodingHasError(true, out string strError) == true)
                 {
-                    MessagesType result = Show.Error(
+                    MessagesType result = Messages.Show.Error(
                         string.Format(MessageWords.SomeOfTheProductAreNotAssignedTheSalesCodePleaseSpecifyThem,
                             strError),
                         MessageWords.Error);
@@ -98,7 +98,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             {
                 if (CurrentFactor.tblProductBuyer == null)
                 {
-                    Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
                     selectCustomer1.Focus();
                     return;
                 }
@@ -116,7 +116,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (SaveInsert())
                 {
                     if (IsValueBuyMode && ProductValueBuy != null)
-                        Show.Error(DeleteInsertProductValueBuy(ProductValueBuy), OperationType.Insert, false);
+                        Messages.Show.Error(DeleteInsertProductValueBuy(ProductValueBuy), OperationType.Insert, false);
 
                     // Export product records are written only when the setting is on and at least
                     // one article has a positive OrderQuantity.
@@ -138,21 +138,21 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 // An invoice that is still waiting for a tax-inquiry result cannot be edited.
                 if (CurrentFactor.InvoiceSentState == (int)InvoiceSentState.WaitForInquery)
                 {
-                    Show.Error(MessageWords.CanNotEditInvoiceBeforeInquerySentResult, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.CanNotEditInvoiceBeforeInquerySentResult, MessageWords.Error);
                     return;
                 }
                 // A cancelled invoice is edited only after the user confirms it should be edited
                 // and sent again.
                 if (CurrentFactor.InvoiceSubject == (int)InvoiceSubject.CancelFactor)
                 {
-                    if (Show.Question(MessageWords.ThisInvoiceCancelledDoYouWantToEditAndSendItAgain,
+                    if (Messages.Show.Question(MessageWords.ThisInvoiceCancelledDoYouWantToEditAndSendItAgain,
                             null, null, false, MessageBoxButton.YesNo) == MessagesType.No)
                         return;
                 }
 
                 if (CurrentFactor.tblProductBuyer == null)
                 {
-                    Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
                     selectCustomer1.Focus();
                     return;
                 }
@@ -161,7 +161,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (CurrentFactor.WareHouseID == null ||
                     CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID == null))
                 {
-                    Show.Error(MessageWords.ChooseAWarehouse, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.ChooseAWarehouse, MessageWords.Error);
                     return;
                 }
 
@@ -170,7 +170,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 var sEI = CurrentFactor.tblSaleFactorArticles.SelectMany(p => p.tblSaleFactorArticleExportInfos);
                 if (sEI.Any(p => p.TariffHeadNumber == null))
                 {
-                    Show.Error("برخی ردیف ها فاقد شماره تعرفه هستند", MessageWords.Error);
+                    Messages.Show.Error("برخی ردیف ها فاقد شماره تعرفه هستند", MessageWords.Error);
                     return;
                 }
 
@@ -231,7 +231,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
                 // Show.Error returns NoMessages only when Update reports no error, and only then
                 // do the follow-up steps run.
-                var msgType = Show.Error(NewSaleFactor.Update(CurrentFactor, CurrentBill,
+                var msgType = Messages.Show.Error(NewSaleFactor.Update(CurrentFactor, CurrentBill,
                     UserSettings.SaleFactorAcceptDuplicateNumber != null && UserSettings.SaleFactorAcceptDuplicateNumber.Value,
                     StringEx.To<int>(UserSettings.SaleFactorStartNumber), UserSettings.SaleFactorResetTime,
                     CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser,
@@ -251,7 +251,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (msgType == MessagesType.NoMessages)
                 {
                     if (IsValueBuyMode && ProductValueBuy != null)
-                        Show.Error(UpdateProductValueBuy(), OperationType.Update, false);
+                        Messages.Show.Error(UpdateProductValueBuy(), OperationType.Update, false);
 
                     #region FactorAttachment
                     // Attachments are saved only after a successful update, and only when the scan
@@ -275,7 +275,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (sentLiabilities == InvoiceSentState.WaitForInquery)
                 {
                     var message = MessageWords.CanNotEditInvoiceBeforeInquerySentResult;
-                    var result = Show.Error(message, MessageWords.Error);
+                    var result = Messages.Show.Error(message, MessageWords.Error);
                 }
                 else
                     PrepareForEdit(true);
@@ -302,7 +302,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             else
             {
                 IsFactorAttachmentEnabled = false;
-                Show.Error(MessageWords.YouCanNotUseAppendicesPleaseContactSupport, MessageWords.Error);
+                Messages.Show.Error(MessageWords.YouCanNotUseAppendicesPleaseContactSupport, MessageWords.Error);
             }
         }
 

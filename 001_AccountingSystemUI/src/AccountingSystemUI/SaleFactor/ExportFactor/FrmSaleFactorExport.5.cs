@@ -156,7 +156,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             // A customer is required before anything else is checked or written.
             if (CurrentFactor.tblProductBuyer == null)
             {
-                Show.Error(MessageWords.ChooseACustomer);
+                Messages.Show.Error(MessageWords.ChooseACustomer);
                 return false;
             }
 
@@ -165,7 +165,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 var defaultWarehouse = WareHouse.First();
                 if (!WareHouse.Any())
                 {
-                    Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse);
+                    Messages.Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse);
                     return false;
                 }
             }
@@ -207,7 +207,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             if (lst.Any(p => (p.CurrencyAmount > 0 && p.CurrencyID == null) || p.CottageDateExportToForeignCountry > 0 || String.IsNullOrEmpty(p.CottageNumber) ||
             (p.Weight > 0 && p.WeightSizeID == null) || p.NumberOfCartons == null || p.CountryOfOriginID == null))
             {
-                Show.Error(MessageWords.ProductInformationOnFormISNotAccurate);
+                Messages.Show.Error(MessageWords.ProductInformationOnFormISNotAccurate);
                 return false;
             }
 
@@ -223,7 +223,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             CurrentFactor.InvoicePattern = 7;
             // Show.Error returns NoMessages only when the insert reported no errors; attachments
             // and the automatic document are posted only after a successful insert.
-            if (Show.Error(NewSaleFactor.Insert(
+            if (Messages.Show.Error(NewSaleFactor.Insert(
                 CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, CurrentFactor, CurrentBill,
                 UserSettings.ControlDateToExportSubSystemToDocument,
                 UserSettings.SaleFactorAcceptDuplicateNumber != null && UserSettings.SaleFactorAcceptDuplicateNumber.Value,
@@ -253,7 +253,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             // makes this return true. Otherwise it returns true only in Warning mode.
             if (UserSettings.ControlPersonCreditLimit == ControlOfPersonCreditLimitType.Show)
             {
-                return Show.Question(MessageWords.DoYouWantToCompleteTheInvoice) == MessagesType.No;
+                return Messages.Show.Question(MessageWords.DoYouWantToCompleteTheInvoice) == MessagesType.No;
             }
             return (UserSettings.ControlPersonCreditLimit == ControlOfPersonCreditLimitType.Warning);
         }
@@ -362,7 +362,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 		{
             if (reception != null && Reception.UsedInSaleFactor(CurrentFactor.ID, reception.ID, out var saleFactorNumber))
 			{
-				MessagesType messagesType = Show.Error(string.Format(MessageWords.TheFactorNumberHasAlreadyBeenRegisteredForThisAdmissionNumber, saleFactorNumber));
+				MessagesType messagesType = Messages.Show.Error(string.Format(MessageWords.TheFactorNumberHasAlreadyBeenRegisteredForThisAdmissionNumber, saleFactorNumber));
 			}
         }
         /// <summary>
@@ -450,7 +450,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			List<ErrorCode> list = BLL.SubSystemInUse.CanDelete(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor).ToList();
 			if (list.Count != 0)
 			{
-				MessagesType messagesType = Show.Error(list, OperationType.Update);
+				MessagesType messagesType = Messages.Show.Error(list, OperationType.Update);
 				return true;
 			}
 			return false;
@@ -460,7 +460,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			List<ErrorCode> list = BLL.SubSystemInUse.Lock(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor, CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
 			if (list.Count() != 0)
 			{
-				MessagesType messagesType = Show.Error(list, OperationType.Update);
+				MessagesType messagesType = Messages.Show.Error(list, OperationType.Update);
 			}
 		}
 		public void UnLockIt()
@@ -473,7 +473,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			List<ErrorCode> list = BLL.SubSystemInUse.UnLock(CurrentFactor.ID, CommonMethods.LogedInUser);
 			if (list.Count() != 0)
 			{
-				MessagesType messagesType = Show.Error(list, OperationType.Update);
+				MessagesType messagesType = Messages.Show.Error(list, OperationType.Update);
 			}
 		}
 		#endregion

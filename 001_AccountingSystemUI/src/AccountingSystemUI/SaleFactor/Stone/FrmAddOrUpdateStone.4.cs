@@ -124,7 +124,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 if (new FrmProductLevelInsertUpdate(null, true).ShowDialog() != DialogResult.OK)
                 {
-                    Show.Error(Language.GetMsg("noProductLevelHasBeenSet"), Language.GetCaption("error"));
+                    Messages.Show.Error(Language.GetMsg("noProductLevelHasBeenSet"), Language.GetCaption("error"));
 
                     Close();
                 }

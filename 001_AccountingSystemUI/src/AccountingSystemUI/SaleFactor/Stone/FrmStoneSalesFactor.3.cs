@@ -211,7 +211,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 if (selectCustomer1.SelectedValue == null)
                 {
-                    var result = Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, "Attention", null);
+                    var result = Messages.Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, "Attention", null);
                 }
                 else
                 {
@@ -237,7 +237,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // one.
             if (selectCustomer1.SelectedValue == null)
             {
-                var result1 = Show.Error(ResourceLanguages.MessageWords.SpecifyCustomer, "Attention", null);
+                var result1 = Messages.Show.Error(ResourceLanguages.MessageWords.SpecifyCustomer, "Attention", null);
                 return;
             }
 
@@ -246,7 +246,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             UpdateFactorPriceInfo();
             if (CurrentFactor == null || CurrentFactor.CostAmount == 0)
             {
-                var result1 = Show.Error(ResourceLanguages.MessageWords.FactorPriceIs0, "Attention", null);
+                var result1 = Messages.Show.Error(ResourceLanguages.MessageWords.FactorPriceIs0, "Attention", null);
                 return;
             }
 

@@ -168,7 +168,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // credit-limit check work per buyer.
             if (this.CurrentFactor.tblProductBuyer == null)
             {
-                Show.Error(MessageWords.ChooseACustomer, Global.TitleRecordSaving);
+                Messages.Show.Error(MessageWords.ChooseACustomer, Global.TitleRecordSaving);
                 return false;
             }
 
@@ -182,7 +182,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 var model = BLL.WareHouse.First();
                 if (!BLL.WareHouse.Any())
                 {
-                    Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse, Global.TitleRecordSaving);
+                    Messages.Show.Error(MessageWords.ThereIsNoWarehousePleaseDefineTheWarehouse, Global.TitleRecordSaving);
                     return false;
                 }
             }
@@ -206,7 +206,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             // Attachments and the automatic accounting entry are added only after the insert
             // succeeds, since both need the new factor ID.
-            if (Show.Error(res, OperationType.Insert) == MessagesType.NoMessages)
+            if (Messages.Show.Error(res, OperationType.Insert) == MessagesType.NoMessages)
             {
                 if (this.IsFactorAttachmentEnabled)
                 {
@@ -241,7 +241,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             { // نمایش پیام 
                 case ControlOfPersonCreditLimitType.ShowMessage:
                     //ادامه
-                    return Show.Question(MessageWords.AreYouSureToContinue) == MessagesType.No;
+                    return Messages.Show.Question(MessageWords.AreYouSureToContinue) == MessagesType.No;
                 //ادامه نده
                 case ControlOfPersonCreditLimitType.NotContinue:
                     return false;
@@ -368,7 +368,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // the error names that factor number.
             if (reception != null && BLL.Reception.UsedInSaleFactor(CurrentFactor.ID, reception.ID, out factorNo))
             {
-                Show.Error(string.Format(MessageWords.TheFactorNumberHasAlreadyBeenRegisteredForThisAdmissionNumber, factorNo), Global.TitleRecordSaving);
+                Messages.Show.Error(string.Format(MessageWords.TheFactorNumberHasAlreadyBeenRegisteredForThisAdmissionNumber, factorNo), Global.TitleRecordSaving);
                 return;
             }
 
@@ -486,7 +486,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 if (result.Count != 0)
                 {
-                    var err = Show.Error(result, OperationType.Update);
+                    var err = Messages.Show.Error(result, OperationType.Update);
                     return true;
                 }
             }
@@ -498,7 +498,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             var result = CurrentFactor.ID.Lock(CommonMethods.LogedInUser, SubSystemType.SaleFactor, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
             {
                 if (result.Count() != 0)
-                    Show.Error(result, OperationType.Update);
+                    Messages.Show.Error(result, OperationType.Update);
             }
         }
 
@@ -511,7 +511,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             var result = CurrentFactor.ID.UnLock(CommonMethods.LogedInUser);
             {
                 if (result.Count() != 0)
-                    Show.Error(result, OperationType.Update);
+                    Messages.Show.Error(result, OperationType.Update);
             }
         }
         #endregion
