@@ -16,6 +16,7 @@ using Janus.Windows.GridEX;
 using RALRIBEX.DevComponent.Enums;
 using System.Data;
 using Resource.CommonClass;
+using DocumentStatus = BLL.EnumList.DocumentStatus;
 
 namespace AccountingSystemUI
 {

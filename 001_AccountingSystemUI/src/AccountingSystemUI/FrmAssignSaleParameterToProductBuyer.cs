@@ -14,6 +14,7 @@ using System.Linq;
 using AccountingSystemUI.ResourceLanguages;
 
 using static AccountingSystemUI.ResourceLanguages.SaleWords;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI
 {    ////Sale

@@ -13,6 +13,7 @@ using static BLL.Coding;
 using FarsiNumber;
 using static BLL.BLLCommon;
 using System.Drawing;
+using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI
 {

@@ -15,6 +15,7 @@ using Resource.CommonClass;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using Log = Resource.CommonClass.Log;
+using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
 
 namespace AccountingSystemUI
 {

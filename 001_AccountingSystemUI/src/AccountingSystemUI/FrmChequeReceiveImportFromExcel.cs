@@ -11,6 +11,7 @@ using Resource;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using RALRIBEX.Windows.Forms;
+using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
 
 namespace AccountingSystemUI
 {

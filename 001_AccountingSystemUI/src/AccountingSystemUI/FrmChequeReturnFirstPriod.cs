@@ -19,6 +19,7 @@ using DevExpress.XtraEditors;
 using static AccountingSystemUI.Messages;
 using Resource;
 using AccountingSystemUI.ResourceLanguages;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI
 {
 	/// <summary>
@@ -568,9 +569,9 @@ namespace AccountingSystemUI
 					txtDes.Text,
 					gridChequeOperationM21.GetChequeReceivedOperationArticle().Where(q => q.IsLastOperation).ToList(),
 					deletedChequeReceivedOperationArticle, UserSettings.ControlDateToExportSubSystemToDocument
-					),OperationType.Update, false, this, navigator1) == Messages.MessagesType.NoMessages)
+					),AccountingSystemUI.Messages.OperationType.Update, false, this, navigator1) == Messages.MessagesType.NoMessages)
 			{
-				Messages.Show.Successful(OperationType.Insert, String.Format(MessageWords.TheChequeOperationWithTheRowNumberAndFixedNumberWasEdited, rowIndex, numberForReturn),false);
+				Messages.Show.Successful(AccountingSystemUI.Messages.OperationType.Insert, String.Format(MessageWords.TheChequeOperationWithTheRowNumberAndFixedNumberWasEdited, rowIndex, numberForReturn),false);
 				// The lock is released only on success. A failed save keeps the record locked and
 				// the form in edit mode.
 				UnLockIt();
@@ -604,9 +605,9 @@ namespace AccountingSystemUI
 			// The record is read back by its new ID. It is used only when there are no errors,
 			// because the insert may have failed.
 			chr = ChequeReceivedOperation.SingleOrDefault(q => q.ID == insertedId);
-			if (Messages.Show.Error(errors, OperationType.Insert, false, this, navigator1) == Messages.MessagesType.NoMessages)
+			if (Messages.Show.Error(errors, AccountingSystemUI.Messages.OperationType.Insert, false, this, navigator1) == Messages.MessagesType.NoMessages)
 			{
-				Messages.Show.Successful(OperationType.Insert, String.Format(MessageWords.TheChequeOperationWithTheRowNumberAndFixedNumberWasRegistered, rowIndex, numberForReturn), false);
+				Messages.Show.Successful(AccountingSystemUI.Messages.OperationType.Insert, String.Format(MessageWords.TheChequeOperationWithTheRowNumberAndFixedNumberWasRegistered, rowIndex, numberForReturn), false);
 				lastCheckReceivedOperation = chr;
 
                 // When automatic documents are on, one is created from the stored record, and the
@@ -642,7 +643,7 @@ namespace AccountingSystemUI
 			}
 			if (Messages.Show.DeleteQuestion(TreasuryWords.FrmChequeReturnFirstPriod_RemovedChequeReceiveOperations) == Messages.MessagesType.Yes)
 			{
-				if (Messages.Show.Error(ChequeReceivedOperation.Delete(lastCheckReceivedOperation.ID, CommonMethods.LogedInUser.ID, CommonMethods.CurrentFinancialYear, OnDeleteQuestionAction), OperationType.Delete, true, this, navigator1) == Messages.MessagesType.NoMessages)
+				if (Messages.Show.Error(ChequeReceivedOperation.Delete(lastCheckReceivedOperation.ID, CommonMethods.LogedInUser.ID, CommonMethods.CurrentFinancialYear, OnDeleteQuestionAction), AccountingSystemUI.Messages.OperationType.Delete, true, this, navigator1) == Messages.MessagesType.NoMessages)
 				{
 					// After a successful delete, the navigator moves to the previous record.
 					navigator1.LoadPrev();
@@ -1102,7 +1103,7 @@ namespace AccountingSystemUI
             if (errors.Count() != 0)
             {
                 var result = Messages.Show.Error(errors,
-                    OperationType.Update);
+                    AccountingSystemUI.Messages.OperationType.Update);
                 return true;
             }
             return false;
@@ -1115,7 +1116,7 @@ namespace AccountingSystemUI
             if (errors.Count() != 0)
             {
                 var result = Messages.Show.Error(errors,
-                    OperationType.Update);
+                    AccountingSystemUI.Messages.OperationType.Update);
             }
         }
 
@@ -1130,7 +1131,7 @@ namespace AccountingSystemUI
             if (errors.Count() != 0)
             {
                 var result = Messages.Show.Error(errors,
-                    OperationType.Update);
+                    AccountingSystemUI.Messages.OperationType.Update);
             }
         }
         public string GetHelpHTMLPath()

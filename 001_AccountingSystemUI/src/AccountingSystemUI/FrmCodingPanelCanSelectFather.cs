@@ -14,6 +14,7 @@ namespace AccountingSystemUI
     using Resource;
 
     using BLL.EnumList;
+    using OperationType = AccountingSystemUI.Messages.OperationType;
 
     public class FrmCodingPanelCanSelectFather
         : BaseDialog, IExcludeOperation, ICustomizeColumns, IExtendedOperationBase, IExportToExcel

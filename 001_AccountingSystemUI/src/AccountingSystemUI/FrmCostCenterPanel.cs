@@ -6,6 +6,7 @@ using BLL.EnumList;
 using AccountingSystemUI.ResourceLanguages;
 using RALRIBEX.Windows.Forms;
 using System.Windows.Forms;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI
 {

@@ -16,6 +16,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
+using DocumentStatus = BLL.EnumList.DocumentStatus;
 
 namespace AccountingSystemUI
 {

@@ -11,7 +11,7 @@ namespace AccountingSystemUI
 {
     public partial class FrmDocumentSearchConvertTemp2Verified : BaseDialog
     {
-        public EnumList.ConvertType ConvertType;
+        public BLL.EnumList.ConvertType ConvertType;
 
         List<DocumentsItems> document;
         public Guid id;
@@ -45,14 +45,14 @@ namespace AccountingSystemUI
             public string type { get; set; }
         }
 
-        public FrmDocumentSearchConvertTemp2Verified(EnumList.ConvertType convertType)
+        public FrmDocumentSearchConvertTemp2Verified(BLL.EnumList.ConvertType convertType)
         {
             InitializeComponent();
 
             grdDocument.InitGrid();
             ConvertType = convertType;
             // The button style follows the direction of the conversion chosen for this dialog.
-            if (convertType == EnumList.ConvertType.docTemp2Verified)
+            if (convertType == BLL.EnumList.ConvertType.docTemp2Verified)
             {
                 btnConvertTemp2Verified.ButtonStyle2 = ButtonStyle.ToVerifiedButton;
             }
@@ -80,7 +80,7 @@ namespace AccountingSystemUI
         {
             // Both branches overwrite this value, so the empty Guid never reaches the query.
             var statusType=new Guid();
-            if (ConvertType == EnumList.ConvertType.docTemp2Verified)
+            if (ConvertType == BLL.EnumList.ConvertType.docTemp2Verified)
             {
                   statusType=BLLCommon.DocumentStatus.GuidTemp;
             }
@@ -144,7 +144,7 @@ namespace AccountingSystemUI
             // A double-click on a header or an empty area leaves no data row, and nothing opens.
             if (grdDocument.CurrentRow != null && grdDocument.CurrentRow.DataRow != null)
             {
-                var FrmDocumentNew = new FrmDocumentNew(grdDocument.CurrentRow.DataRow as tblDocument, EnumList.EditModel.Modify);
+                var FrmDocumentNew = new FrmDocumentNew(grdDocument.CurrentRow.DataRow as tblDocument, BLL.EnumList.EditModel.Modify);
 
                 DialogResult dr = FrmDocumentNew.ShowDialog(this);
             }

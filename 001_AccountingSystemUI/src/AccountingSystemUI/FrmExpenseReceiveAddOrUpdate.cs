@@ -19,6 +19,7 @@ using System.Messages.ProjectMessage;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using Resource.CommonClass;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI
 {

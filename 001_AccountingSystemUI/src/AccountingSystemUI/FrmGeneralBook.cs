@@ -13,6 +13,7 @@ using AccountingSystemUI.ResourceLanguages;
 using Resource;
 using Resource.CommonClass;
 using AccountingSystemUI.Properties;
+using DocumentStatus = BLL.EnumList.DocumentStatus;
 
 namespace AccountingSystemUI
 {

@@ -195,7 +195,7 @@ namespace AccountingSystemUI
                     // kinds each have a separate spare-parts form ID. That keeps the spare-parts
                     // menu's instance of this screen distinct from the general one wherever an ID
                     // is keyed on it.
-                    case EnumList.GridListOfMustBeDocumentType.SaleFactor:
+                    case BLL.EnumList.GridListOfMustBeDocumentType.SaleFactor:
 
                         if (FormType == FormMenuItemType.FormSparePartsMenuItem)
                             ID = SparePartsFormSaleFactorID;
@@ -209,12 +209,12 @@ namespace AccountingSystemUI
                         chbWithOutRelation.Visible = true;
                         Icon = IconFormSaleFactor;
                         break;
-                    case EnumList.GridListOfMustBeDocumentType.BillArticle:
+                    case BLL.EnumList.GridListOfMustBeDocumentType.BillArticle:
                         ID = FormBillArticleID;
                         Text = TreasuryWords.FrmGridListOfMustBeDocument_SodoureSanadeHesabdariBarname;
                         chbWithOutRelation.Visible = true;
                         break;
-                    case EnumList.GridListOfMustBeDocumentType.StoneBillArticle:
+                    case BLL.EnumList.GridListOfMustBeDocumentType.StoneBillArticle:
                         ID = StoneFormBillArticleID;
                         Text = TreasuryWords.FrmGridListOfMustBeDocument_SodoureSanadeHesabdariBarname;
                         chbWithOutRelation.Visible = true;

@@ -16,6 +16,7 @@ using System.Linq.Expressions;
 using System.Data.Linq;
 using Janus.Windows.GridEX.Enumerations;
 using ResourceDateTimeUtil;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 namespace AccountingSystemUI
 {
     public partial class FrmInsertPaymentChequeInfo : BaseDialog, IExcludeOperation

@@ -10,6 +10,7 @@ using static AccountingSystemUI.Messages;
 using DevExpress.XtraGrid.Views.Grid;
 using Resource.Properties;
 using System.Drawing;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI
 {

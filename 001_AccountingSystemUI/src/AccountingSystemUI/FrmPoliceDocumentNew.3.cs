@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using static BLL.BLLCommon.EnumList;
 using Messages = AccountingSystemUI.CommonClass.Messages;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI
 {

@@ -11,6 +11,7 @@ using Resource.Compress;
 
 using AccountingSystemUI.ResourceLanguages;
 using RALRIBEX.Windows.Forms;
+using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
 
 namespace AccountingSystemUI
 {

@@ -14,6 +14,7 @@ using Resource;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.ResourceLanguages;
+using DocumentType = BLL.BLLCommon.DocumentType;
 
 namespace AccountingSystemUI
 {

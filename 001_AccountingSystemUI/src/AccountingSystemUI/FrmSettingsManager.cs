@@ -15,6 +15,7 @@ using SaleUI;
 using Resource.CommonClass;
 using DevExpress.XtraCharts;
 using Update;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI
 {

@@ -13,6 +13,7 @@ using BLL.Models.Reports;
 using BLL.AuxClasses.Reports;
 using static AccountingSystemUI.Messages;
 using AccountingSystemUI.Receiption.Reports;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 namespace AccountingSystemUI
 {
     public partial class FrmTransferInfo : BaseDialog

@@ -29,6 +29,7 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
 using Bitmap = System.Drawing.Bitmap;
+using EnumList = BLL.BLLCommon.EnumList;
 
 namespace AccountingSystemUI
 {

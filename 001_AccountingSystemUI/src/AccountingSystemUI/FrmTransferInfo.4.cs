@@ -16,6 +16,7 @@ using BLL.LINQ;
 using System.Drawing.Drawing2D;
 using System.Net.Http;
 using static BLL.BLLCommon.EnumList;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI
 {

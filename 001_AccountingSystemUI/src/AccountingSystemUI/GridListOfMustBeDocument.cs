@@ -15,6 +15,7 @@ namespace AccountingSystemUI
     using System.Resources;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
+    using EnumList = BLL.EnumList;
 
     /// <summary>
     /// Lists records waiting for an accounting document. Checked rows are read back as their source

@@ -8,7 +8,7 @@ namespace AccountingSystemUI
     /// <summary>
     /// The program's message boxes: errors, warnings, questions and the texts of BLL's error lists, shown right to left.
     /// </summary>
-    public static class Messages
+    public static partial class Messages
     {
         /// <summary>What the user answered, or whether there was anything to show.</summary>
         public enum MessagesType
@@ -51,7 +51,7 @@ namespace AccountingSystemUI
             return string.Join(System.Environment.NewLine, errors.Select(p => p.ToString()));
         }
 
-        public static class Show
+        public static partial class Show
         {
             public static MessagesType Error(string text, string caption = null, Control owner = null)
             {

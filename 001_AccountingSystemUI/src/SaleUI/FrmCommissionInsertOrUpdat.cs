@@ -22,6 +22,7 @@ using Ionic.Zip;
 using static BLL.BLLCommon.EnumList;
 using SaleUI;
 using static SaleUI.FrmCommissionInsertOrUpdat;
+using ParametersType = BLL.BLLCommon.ParametersType;
 
 namespace SaleUI
 {

@@ -13,6 +13,7 @@ using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraGrid.Views.Grid;
 using Janus.Windows.GridEX;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace SaleUI
 {

@@ -29,6 +29,7 @@ using System.Data.Linq.SqlClient;
 using RALRIBEX.Windows.Forms;
 using DevExpress.Utils.Serializing;
 using DevExpress.Export;
+using EnumList = BLL.EnumList;
 
 namespace SaleUI
 {

@@ -18,6 +18,7 @@ using BLL.EnumList;
 using DevExpress.XtraEditors;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
+using CodingNature = BLL.BLLCommon.CodingNature;
 
 namespace SaleUI
 {

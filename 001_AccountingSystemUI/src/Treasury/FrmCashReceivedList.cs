@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Appearance = AccountingSystemUI.Appearance;
 
 namespace Treasury
 {

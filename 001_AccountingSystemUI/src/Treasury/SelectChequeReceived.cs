@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI;
 using BLL.LINQ;
+using EnumList = BLL.EnumList;
 
 namespace Treasury
 {

@@ -16,6 +16,8 @@ using AccountingSystemUI.CommonClass;
 using System.Linq.Expressions;
 using ResourceDateTimeUtil;
 using RALRIBEX.Windows.Forms;
+using WareHouseDocumentCaption = BLL.BLLCommon.WareHouseDocumentCaption;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace WarehouseUI
 {

@@ -16,6 +16,7 @@ using AccountingSystemUI.ToolBar;
 using AccountingSystemUI.CustomControls;
 using static BLL.BLLCommon.EnumList;
 using ResourceDateTimeUtil;
+using WareHouseDocumentCaption = BLL.BLLCommon.WareHouseDocumentCaption;
 
 namespace WarehouseUI
 {

@@ -20,6 +20,7 @@ using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Dictionary;
 using BLL.LINQ;
 using Resource.CommonClass;
+using EnumList = BLL.EnumList;
 namespace WarehouseUI
 {
     public class FrmProductOrderConfirmationReport : BaseDialog

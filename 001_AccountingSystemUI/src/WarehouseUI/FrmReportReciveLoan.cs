@@ -19,6 +19,7 @@ namespace WarehouseUI
     using AccountingSystemUI.CommonClass;
     using Resource;
     using AccountingSystemUI.ResourceLanguages;
+    using ButtonStyle = AccountingSystemUI.ButtonStyle;
 
     public class FrmReportReciveLoan : BaseDialog, IPrintable, IExtendedOperationBase, IQuickPrint, IExportToExcel, ICustomizeColumns, IFullScreenable, IShortcutKeyInfo, IShowSubForm, IHelp
     {
@@ -293,12 +294,12 @@ namespace WarehouseUI
                 // Filter values go to the report header. The person and product texts are blank
                 // unless their checkbox is ticked.
                 _frmReportCenter.LoadDataAndShow(this, reportPath, this.Text, ReportItem,
-                    EnumList.ReportHeaderType.GroupRequest, "DetailReciveLoanTotalReport",
-                    new AccountingSystemUI.CommonClass.ReportParameters(EnumList.FilterName.Warehouse, selectWareHouse1.WareHousesName),
-                    new AccountingSystemUI.CommonClass.ReportParameters(EnumList.FilterName.StartDatePersianShow, dateAndDocPanel1.DateStartString),
-                    new AccountingSystemUI.CommonClass.ReportParameters(EnumList.FilterName.EndDatePersianShow, dateAndDocPanel1.DateEndString),
-                    new AccountingSystemUI.CommonClass.ReportParameters(EnumList.FilterName.Product, (chbPersons.Checked ? selectCoding1.SelectCodingsName : "")),
-                     new AccountingSystemUI.CommonClass.ReportParameters(EnumList.FilterName.Final, (chbProducts.Checked ? selectProduct1.SelectedProductsName : "")));
+                    BLL.EnumList.ReportHeaderType.GroupRequest, "DetailReciveLoanTotalReport",
+                    new AccountingSystemUI.CommonClass.ReportParameters(BLL.EnumList.FilterName.Warehouse, selectWareHouse1.WareHousesName),
+                    new AccountingSystemUI.CommonClass.ReportParameters(BLL.EnumList.FilterName.StartDatePersianShow, dateAndDocPanel1.DateStartString),
+                    new AccountingSystemUI.CommonClass.ReportParameters(BLL.EnumList.FilterName.EndDatePersianShow, dateAndDocPanel1.DateEndString),
+                    new AccountingSystemUI.CommonClass.ReportParameters(BLL.EnumList.FilterName.Product, (chbPersons.Checked ? selectCoding1.SelectCodingsName : "")),
+                     new AccountingSystemUI.CommonClass.ReportParameters(BLL.EnumList.FilterName.Final, (chbProducts.Checked ? selectProduct1.SelectedProductsName : "")));
 
             }
         }
@@ -565,10 +566,10 @@ namespace WarehouseUI
             this.selectCoding1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.selectCoding1.AutoCheckChildCoding = false;
             this.selectCoding1.CostCenterManageMent = null;
-            this.selectCoding1.CurrentCodingForm = EnumList.FormCodingType.RLCodingForm;
+            this.selectCoding1.CurrentCodingForm = BLL.EnumList.FormCodingType.RLCodingForm;
             this.selectCoding1.Enabled = false;
             this.selectCoding1.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold);
-            this.selectCoding1.FrmCodingTypeShow = EnumList.FormCodingType4Showing.None;
+            this.selectCoding1.FrmCodingTypeShow = BLL.EnumList.FormCodingType4Showing.None;
             this.selectCoding1.Fullcoding = null;
             this.selectCoding1.GetCostCenterControl = null;
             this.selectCoding1.GetDataForShowing = null;
@@ -607,12 +608,12 @@ namespace WarehouseUI
             this.selectProduct1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.selectProduct1.AutoCheckChildCoding = false;
             this.selectProduct1.CostCenterManageMent = null;
-            this.selectProduct1.CurrentCodingForm = EnumList.FormCodingType.RLCodingForm;
+            this.selectProduct1.CurrentCodingForm = BLL.EnumList.FormCodingType.RLCodingForm;
             this.selectProduct1.DisableInActives = false;
             this.selectProduct1.Enabled = false;
             this.selectProduct1.ExhibitionIds = null;
             this.selectProduct1.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold);
-            this.selectProduct1.FrmCodingTypeShow = EnumList.FormCodingType4Showing.SearchProductOrTechnology;
+            this.selectProduct1.FrmCodingTypeShow = BLL.EnumList.FormCodingType4Showing.SearchProductOrTechnology;
             this.selectProduct1.Fullcoding = null;
             this.selectProduct1.GetCostCenterControl = null;
             this.selectProduct1.GetDataForShowing = null;

@@ -22,6 +22,8 @@ using static BLL.BLLCommon;
 using Stimulsoft.Report;
 using System.Linq.Expressions;
 using Messages = AccountingSystemUI.Messages;
+using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace WarehouseUI
 {

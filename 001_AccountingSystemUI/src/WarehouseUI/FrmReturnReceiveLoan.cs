@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace WarehouseUI
 {

@@ -10,6 +10,7 @@ using static AccountingSystemUI.Messages;
 using AccountingSystemUI.ResourceLanguages;
 using System.Linq;
 using BLL.EnumList;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace WarehouseUI
 {

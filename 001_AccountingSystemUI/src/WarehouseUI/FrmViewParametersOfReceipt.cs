@@ -11,6 +11,7 @@ using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 using static AccountingSystemUI.Messages;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace WarehouseUI
 {

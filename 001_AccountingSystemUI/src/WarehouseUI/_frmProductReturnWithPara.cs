@@ -19,6 +19,8 @@ using static BLL.BLLCommon.EnumList;
 using AccountingSystemUI.CommonClass;
 using ResourceDateTimeUtil;
 using CustomClass = BLL.CustomClass;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using ParametersType = BLL.BLLCommon.ParametersType;
 
 namespace WarehouseUI
 {

@@ -6,6 +6,7 @@ using Janus.Windows.GridEX;
 using BLL;
 using BLL.LINQ;
 using static AccountingSystemUI.Messages;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.BalanceSheets
 {

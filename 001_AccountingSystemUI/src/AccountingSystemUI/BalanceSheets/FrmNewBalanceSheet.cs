@@ -15,6 +15,7 @@ using BLL.LINQ;
 using Janus.Windows.GridEX;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.BalanceSheets
 {

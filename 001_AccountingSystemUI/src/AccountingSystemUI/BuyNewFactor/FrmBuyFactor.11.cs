@@ -28,6 +28,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

@@ -16,6 +16,7 @@ using System.Windows.Forms;
 using ResourceDateTimeUtil;
 using WarehouseUI;
 using static BLL.BLLCommon;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

@@ -23,6 +23,8 @@ using RALRIBEX.Windows.Forms;
 using log4net;
 using Newtonsoft.Json;
 using Resource.Events.Args;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using WareHouseDocumentCaption = BLL.BLLCommon.WareHouseDocumentCaption;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

@@ -18,6 +18,7 @@ using AccountingSystemUI.ResourceLanguages;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using WarehouseUI;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 #endregion
 

@@ -19,6 +19,7 @@ using BLL.LINQ;
 using Font = System.Drawing.Font;
 using System.Linq.Expressions;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.Courier
 {

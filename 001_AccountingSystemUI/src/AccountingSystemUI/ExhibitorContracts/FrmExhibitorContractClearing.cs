@@ -14,6 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {

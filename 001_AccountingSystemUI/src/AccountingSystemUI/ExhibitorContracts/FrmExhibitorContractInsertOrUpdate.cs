@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {

@@ -10,6 +10,7 @@ using AccountingSystemUI.FactorAttachments;
 using BLL.EnumList;
 using static BLL.BLLCommon.EnumList;
 using A = Resource.Resources;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {

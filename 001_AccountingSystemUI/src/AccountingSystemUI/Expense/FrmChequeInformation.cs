@@ -21,6 +21,7 @@ using Resource.CommonClass;
 using Resource.Events.Args;
 using ResourceDateTimeUtil;
 using static ResourceDateTimeUtil.DateTimeUtil;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.Expense
 {

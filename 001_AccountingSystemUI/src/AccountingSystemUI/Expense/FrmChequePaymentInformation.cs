@@ -12,6 +12,8 @@ using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;
 using BLL.LINQ;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI.Expense
 {

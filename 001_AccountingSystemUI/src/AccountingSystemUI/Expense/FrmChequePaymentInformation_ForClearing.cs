@@ -20,6 +20,7 @@ using Resource.Events.Args;
 using Resource.Events.Handlers;
 using ResourceDateTimeUtil;
 using DefaultHeader = Janus.Windows.UI.Dock.DefaultHeader;
+using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI.Expense
 {

@@ -15,6 +15,7 @@ using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.Expense
 {

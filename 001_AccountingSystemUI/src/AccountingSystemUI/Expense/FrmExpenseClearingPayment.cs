@@ -20,6 +20,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using BLL.EnumList;
+using OperationType = AccountingSystemUI.Messages.OperationType;
+using EnumList = BLL.EnumList;
 
 
 namespace AccountingSystemUI.Expense

@@ -14,6 +14,7 @@ using Resource.CommonClass;
 using BLL.LINQ;
 using static BLL.BLLCommon;
 using BLL.CustomClass;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.Expense
 {

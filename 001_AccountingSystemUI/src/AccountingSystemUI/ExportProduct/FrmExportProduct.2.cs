@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraEditors;
 using WarehouseUI;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.ExportProduct
 {

@@ -7,6 +7,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.FastSaleFactor
 {

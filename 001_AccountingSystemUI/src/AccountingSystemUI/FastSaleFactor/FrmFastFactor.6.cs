@@ -24,6 +24,8 @@ using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraGrid.Views.Grid;
 using Resource.CommonClass;
 using BLL.DataBase;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.FastSaleFactor
 {

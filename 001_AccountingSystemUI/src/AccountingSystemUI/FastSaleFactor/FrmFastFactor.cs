@@ -20,6 +20,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.FastSaleFactor
 {

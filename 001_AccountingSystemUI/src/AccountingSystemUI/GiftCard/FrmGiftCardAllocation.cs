@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent;
 using Resource.CommonClass;
 using ResourceDictionary = AccountingSystemUI.ResourceDictionary;
+using EnumList = BLL.EnumList;
 
 // ReSharper disable once CheckNamespace
 namespace AccountingSystemUI.GiftCard

@@ -4,6 +4,7 @@ using BLL.LINQ;
 using static AccountingSystemUI.Messages;
 using System;
 using System.Net.Http;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.ImportFromOther
 {

@@ -15,6 +15,9 @@ using BLL.EnumList;
 using RALRIBEX.Windows.Forms;
 using Resource.Events.Args;
 using DevExpress.XtraEditors;
+using OperationType = AccountingSystemUI.Messages.OperationType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.ImportProduct
 {

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

@@ -14,6 +14,8 @@ using DevExpress.XtraEditors.Repository;
 using RALRIBEX.DevComponent;
 using AccountingSystemUI.SaleFactor;
 using Resource;
+using ParametersType = BLL.BLLCommon.ParametersType;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.Receiption {
     public partial class DevGridReceptionReturnFactor : BaseUserControl {

@@ -15,6 +15,7 @@ using RALRIBEX.Windows.Forms;
 using static BLL.BLLCommon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using ParametersType = BLL.BLLCommon.ParametersType;
 
 namespace AccountingSystemUI.Receiption
 {

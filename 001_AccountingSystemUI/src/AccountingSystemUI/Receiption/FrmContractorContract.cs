@@ -18,6 +18,7 @@ using Newtonsoft.Json;
 using RALRIBEX.Windows.Forms;
 using DevExpress.XtraGrid.Menu;
 using static BLL.BLLCommon;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.Receiption
 {

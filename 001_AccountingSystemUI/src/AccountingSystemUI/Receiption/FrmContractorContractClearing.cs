@@ -14,6 +14,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using DevExpress.Utils;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.Receiption
 {

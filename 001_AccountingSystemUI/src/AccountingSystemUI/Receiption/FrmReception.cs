@@ -27,6 +27,7 @@ using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Linq.Expressions;
 using System.Drawing.Drawing2D;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.Receiption
 {

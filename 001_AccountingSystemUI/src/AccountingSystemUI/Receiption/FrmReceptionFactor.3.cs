@@ -41,7 +41,7 @@ namespace AccountingSystemUI.Receiption
             // Any unpaid remainder on a new invoice can be added to the credit (on-account) amount
             // if the user agrees. If they refuse, saving continues with the remainder left as it
             // is. In edit mode this check and the overpayment check below are skipped.
-            if (RemainedPrice > 0 && EditMode != EnumList.EditModel.Edit)
+            if (RemainedPrice > 0 && EditMode != BLL.EnumList.EditModel.Edit)
             {
                 if (Messages.Show.Question(
                         $"{MessageWords.FactorKamelanTasviehNashodehAst}") ==
@@ -51,7 +51,7 @@ namespace AccountingSystemUI.Receiption
 
             // A negative remainder means more was settled than the invoice total. That case always
             // blocks a new invoice.
-            if (RemainedPrice < 0 && EditMode != EnumList.EditModel.Edit)
+            if (RemainedPrice < 0 && EditMode != BLL.EnumList.EditModel.Edit)
             {
                 Messages.Show.Error(MessageWords.MablagheTasviehAzKoleMablagheFactorBishtarAst);
                 return false;
@@ -441,7 +441,7 @@ namespace AccountingSystemUI.Receiption
         private void PrepareForEdit(bool focusToEnd = true)
         {
             CommonMethods.ReloadCurrentDocument(CurrentFactor, navigator);
-            EditMode = EnumList.EditModel.Edit;
+            EditMode = BLL.EnumList.EditModel.Edit;
             bool b = gridFactor1.Focus();
             gridFactor1.AddNewRow();
         }

@@ -26,6 +26,7 @@ using Resource.Properties;
 using ResourceDateTimeUtil;
 using OfficeExcel = Microsoft.Office.Interop.Excel;
 using System.Windows.Media;
+using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 
 namespace AccountingSystemUI.Receiption
 {

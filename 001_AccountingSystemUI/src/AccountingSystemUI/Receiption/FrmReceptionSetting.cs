@@ -10,6 +10,8 @@ using static BLL.BLLCommon;
 using BLL.LINQ;
 using static AccountingSystemUI.Messages;
 using Resource.CommonClass;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>

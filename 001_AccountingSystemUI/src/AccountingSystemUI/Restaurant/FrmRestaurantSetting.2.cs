@@ -27,6 +27,7 @@ using System.Windows.Forms;
 using UsersManagements;
 
 using WarehouseUI;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.Restaurant
 {

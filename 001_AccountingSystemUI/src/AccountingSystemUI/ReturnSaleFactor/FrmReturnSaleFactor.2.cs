@@ -13,6 +13,7 @@ using Janus.Windows.GridEX;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using static BLL.BLLCommon.EnumList;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

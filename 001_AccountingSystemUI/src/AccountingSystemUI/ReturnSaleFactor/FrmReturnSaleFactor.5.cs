@@ -19,6 +19,7 @@ using DevExpress.XtraBars;
 using WarehouseUI;
 using System.Data.Linq;
 using DevExpress.XtraGrid.Columns;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

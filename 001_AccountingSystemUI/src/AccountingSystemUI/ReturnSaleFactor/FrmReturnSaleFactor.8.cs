@@ -34,7 +34,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         public void CalculateComplimentary()
         {
 
-            if (EditMode == EnumList.EditModel.View)
+            if (EditMode == BLL.EnumList.EditModel.View)
                 return;  //در حالت ویو مانیتورینگ این کار را نکند
             if (CurrentFactor.tblSaleFactor == null)
                 return;
@@ -476,12 +476,12 @@ namespace AccountingSystemUI.ReturnSaleFactor
             FrmAdvancedInfoOfReturnFactor frmAdvancedInfoOfReturnFactor;
             if (CurrentFactor != null)
             {
-                frmAdvancedInfoOfReturnFactor = new FrmAdvancedInfoOfReturnFactor(EditMode != EnumList.EditModel.View,
+                frmAdvancedInfoOfReturnFactor = new FrmAdvancedInfoOfReturnFactor(EditMode != BLL.EnumList.EditModel.View,
                     CurrentFactor, CurrentFactor.tblSaleMarketing);
             }
             else
             {
-                frmAdvancedInfoOfReturnFactor = new FrmAdvancedInfoOfReturnFactor(EditMode != EnumList.EditModel.View,
+                frmAdvancedInfoOfReturnFactor = new FrmAdvancedInfoOfReturnFactor(EditMode != BLL.EnumList.EditModel.View,
                     (tblSaleMarketing)null);
             }
 
@@ -499,7 +499,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         /// </summary>
         private void fixNumberHandler2_NumberChanged(object sender, FixNumberValuChangedEventArgs e)
         {
-            if (EditMode == EnumList.EditModel.View)
+            if (EditMode == BLL.EnumList.EditModel.View)
                 e.IsValid = LoadByFixNumber2(e.Number);
         }
 
@@ -509,7 +509,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         /// </summary>
         private void btnTaxCollectInvoiceInformation_Click(object sender, EventArgs e)
         {
-            if (EditMode == EnumList.EditModel.View)
+            if (EditMode == BLL.EnumList.EditModel.View)
             {
                 if (CurrentFactor == null)
                 {

@@ -8,6 +8,7 @@ using BLL.LINQ;
 using Resource;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

@@ -15,6 +15,8 @@ using System.Linq;
 using RALRIBEX.Windows.Forms;
 using Ionic.Zip;
 using static Janus.Windows.UI.Dock.PanelDockStyle;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -9,6 +9,7 @@ using Resource;
 using Resource.CommonClass;
 using RALRIBEX.Windows.Forms;
 using BLL.LINQ;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.SaleFactor
 {

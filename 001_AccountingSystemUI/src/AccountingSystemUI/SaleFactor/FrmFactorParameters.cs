@@ -4,6 +4,7 @@ using System;
 using AccountingSystemUI.CustomControls;
 using BLL;
 using BLL.LINQ;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.SaleFactor
 {

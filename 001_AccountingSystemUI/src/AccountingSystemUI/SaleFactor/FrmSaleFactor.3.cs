@@ -11,6 +11,7 @@ using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.ResourceLanguages;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor
 {

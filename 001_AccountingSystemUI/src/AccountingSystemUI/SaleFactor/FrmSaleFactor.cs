@@ -20,6 +20,7 @@ using System.SequenceGuid;
 using AccountingSystemUI.PreSaleFactor;
 using BLL.Properties;
 using Resource.CommonClass;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 
 namespace AccountingSystemUI.SaleFactor
 {
@@ -135,7 +136,7 @@ namespace AccountingSystemUI.SaleFactor
                         gridFactor1.SetControlSalePriceLessThanBuyPriceActionRule = false;
                         break;
                         #endregion
-                    case EditModel.EditModel:
+                    case EditModel.EditMode:
 
                         #region Get POS Capacity
                         POSCapacities = PointOfSale.GetPosCapacity();

@@ -34,6 +34,7 @@ using Size = System.Drawing.Size;
 using Timer = System.Windows.Forms.Timer;
 using UserControl = System.Windows.Controls.UserControl;
 using UserSettings = AccountingSystemUI.Utilitys.UserSettings;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor
 {

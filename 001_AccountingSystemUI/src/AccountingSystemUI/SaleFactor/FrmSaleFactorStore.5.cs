@@ -23,6 +23,8 @@ using System.Data.Linq;
 using System.Runtime.CompilerServices;
 using BarcodeScanner;
 using ResourceDateTimeUtil;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -28,6 +28,8 @@ using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using AccountingSystemUI.ResourceLanguages;
 using static AccountingSystemUI.UserSettings;
 using static AccountingSystemUI.CommonMethods;
+using ParametersType = BLL.BLLCommon.ParametersType;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor
 {

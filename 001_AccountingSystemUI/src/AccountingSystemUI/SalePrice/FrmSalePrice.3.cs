@@ -16,6 +16,7 @@ using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
 using Resource;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SalePrice
 {
@@ -303,7 +304,7 @@ namespace AccountingSystemUI.SalePrice
         private void chbAllProductBuyer_CheckStateChanged(object sender, EventArgs e)
         {
             // In view mode the buyer selector's enabled state is left unchanged.
-            if (EditMode != EnumList.EditModel.View)
+            if (EditMode != BLL.EnumList.EditModel.View)
                 selectCustomer1.Enabled = !chbAllProductBuyer.Checked;
         }
 

@@ -29,6 +29,7 @@ namespace AccountingSystemUI.SalePrice
     using static BLL.EnumList.EditModel;
     using static SaleUI.SelectCustomer;
     using Validator = BLL.CustomClass.Validator;
+    using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
     public partial class FrmSalePrice : BaseDialog, ILockDB, IHasProduct
     {
         #region Fields

@@ -24,6 +24,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Resource;
 using Resource.CommonClass;
 using ErrorCode = BLL.ErrorCode;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.TaxCollect
 {

@@ -25,6 +25,7 @@ using ResourceDateTimeUtil;
 using BLLCommon = BLL.BLLCommon;
 using AccountingSystemUI.ReturnSaleFactor;
 using AccountingSystemUI.SaleFactor;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 #endregion
 
 namespace AccountingSystemUI.TaxCollect

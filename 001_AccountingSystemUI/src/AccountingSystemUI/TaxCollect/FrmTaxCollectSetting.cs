@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Autofac.Core;
 using DevExpress.XtraEditors.Controls;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.TaxCollect
 {

@@ -8,6 +8,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using WarehouseUI;
+using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.ImportFromOther.OpenCart
 {

@@ -8,6 +8,7 @@ using BLL.LINQ;
 using Resource.CommonClass;
 using System;
 using System.Linq;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
 {

@@ -9,6 +9,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 #region Resharper Disable
 

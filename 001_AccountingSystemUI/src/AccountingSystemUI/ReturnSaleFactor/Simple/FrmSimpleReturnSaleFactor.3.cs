@@ -19,6 +19,7 @@ using static AccountingSystemUI.Person.PersonSelector;
 using static AccountingSystemUI.ResourceLanguages.SaleWords;
 using static AccountingSystemUI.ResourceLanguages.MessageWords;
 using Messages = AccountingSystemUI.CustomControls.Messages;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {

@@ -21,6 +21,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
 	using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
+	using EnumList = BLL.EnumList;
 
 	public partial class FrmClearingFactorSimple : BaseDialog, IExcludeOperation
 	{

@@ -24,6 +24,8 @@ using AccountingSystemUI;
 using RALRIBEX.DevComponent;
 using AccountingSystemUI.Properties;
 using DevExpress.XtraGrid.Card;
+using ParametersType = BLL.BLLCommon.ParametersType;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

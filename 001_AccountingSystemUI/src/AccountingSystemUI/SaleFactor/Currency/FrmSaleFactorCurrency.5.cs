@@ -22,6 +22,7 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using static AccountingSystemUI.Messages;
 using SaleUI;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

@@ -21,6 +21,9 @@ using RALRIBEX.Windows.Forms;
 using log4net;
 using Newtonsoft.Json;
 using Resource;
+using EditModel = BLL.EnumList.EditModel;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

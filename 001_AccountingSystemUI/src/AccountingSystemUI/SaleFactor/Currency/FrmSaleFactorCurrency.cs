@@ -19,6 +19,7 @@ using Resource;
 using static AccountingSystemUI.Messages;
 using EditModel = BLL.EnumList.EditModel;
 using InvoiceSentState = BLL.BLLCommon.EnumList.InvoiceSentState;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

@@ -22,6 +22,7 @@ using Resource.Events.Args;
 using SaleUI;
 using Stimulsoft.Base;
 using Stimulsoft.Report.Export;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

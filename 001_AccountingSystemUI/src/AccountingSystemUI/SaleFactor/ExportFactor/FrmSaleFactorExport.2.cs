@@ -22,6 +22,7 @@ using static BLL.BLLCommon;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using EventArgs = System.EventArgs;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
@@ -40,7 +41,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             {
                 var tblDocument = BLL.Document.SingleOrDefault(p => p.ID == DocumentInformation.DocumentID.GetValueOrDefault(), CommonMethods.CurrentFinancialYear);
                 if (tblDocument != null)
-                    new FrmDocumentNew(tblDocument, EnumList.EditModel.EditInDifferentModules, null).ShowDialog(this);
+                    new FrmDocumentNew(tblDocument, BLL.EnumList.EditModel.EditInDifferentModules, null).ShowDialog(this);
                 navigator.ReLoad();
             }
             else if (CurrentFactor != null)
@@ -94,7 +95,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         {
             // Both save paths share these steps: a customer is required, empty grid rows are
             // dropped before saving, and the grid layout is stored first.
-            if (EditMode == EnumList.EditModel.NewRegister || EditMode == EnumList.EditModel.OverWrite)
+            if (EditMode == BLL.EnumList.EditModel.NewRegister || EditMode == BLL.EnumList.EditModel.OverWrite)
             {
                 if (CurrentFactor.tblProductBuyer == null)
                 {
@@ -111,7 +112,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             // After a successful insert the mode switches to EditInDifferentModules before the
             // optional jump to a new invoice, and LoadLast runs after it, so the optional print
             // acts on the invoice that was just saved.
-            if (EditMode == EnumList.EditModel.NewRegister)
+            if (EditMode == BLL.EnumList.EditModel.NewRegister)
             {
                 if (SaveInsert())
                 {
@@ -124,7 +125,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         CurrentFactor.tblSaleFactorArticles.Any(p => p.OrderQuantity > 0))
                         InsertProductValueBuy();
                     
-                    EditMode = EnumList.EditModel.EditInDifferentModules;
+                    EditMode = BLL.EnumList.EditModel.EditInDifferentModules;
                     if (UserSettings.GoToNewStatAfterSaveSaleFactor)
                         btnNew.PerformClick();
                     LoadLast();
@@ -133,7 +134,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         btnPrint.PerformClick();
                 }
             }
-            else if (EditMode == EnumList.EditModel.OverWrite)
+            else if (EditMode == BLL.EnumList.EditModel.OverWrite)
             {
                 // An invoice that is still waiting for a tax-inquiry result cannot be edited.
                 if (CurrentFactor.InvoiceSentState == (int)InvoiceSentState.WaitForInquery)
@@ -261,12 +262,12 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         var errors = FactorAttachment.UpdateSaleFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
                     }
                     #endregion
-                    EditMode = EnumList.EditModel.EditInDifferentModules;
+                    EditMode = BLL.EnumList.EditModel.EditInDifferentModules;
                     navigator.ReLoad();
                     SaveDefulatValueFormAppSetting();
                 }
             }
-            else if (EditMode == EnumList.EditModel.EditInDifferentModules &&
+            else if (EditMode == BLL.EnumList.EditModel.EditInDifferentModules &&
                      CommonMethods.IsCanEditSubSystem(DocumentInformation))
             {
                 // In read-only mode the sent state is read again from the tax service rather than
@@ -335,10 +336,10 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
             FrmFactorNavigationRules frm = new FrmFactorNavigationRules(
                     gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm).ToList(), Id,
-                    !(EditMode == EnumList.EditModel.EditInDifferentModules), tags);
+                    !(EditMode == BLL.EnumList.EditModel.EditInDifferentModules), tags);
             // New rules are applied to the grid and header only while the invoice is editable; in
             // read-only mode the dialog just saves them.
-            if (frm.ShowDialog(this) == DialogResult.OK && EditMode != EnumList.EditModel.EditInDifferentModules)
+            if (frm.ShowDialog(this) == DialogResult.OK && EditMode != BLL.EnumList.EditModel.EditInDifferentModules)
             {
                 gridFactor1.LoadCustomizationAndExportFactorColumnNavigationRule(FrmFactorNavigationRules.GetNavigationRulesFromFile(Id));
                 LoadHeaderNavigationRules();

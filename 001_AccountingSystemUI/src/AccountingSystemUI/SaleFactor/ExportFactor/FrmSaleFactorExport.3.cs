@@ -20,6 +20,7 @@ using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using RALRIBEX.Windows.Forms;
 using SaleUI;
+using ParametersType = BLL.BLLCommon.ParametersType;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {

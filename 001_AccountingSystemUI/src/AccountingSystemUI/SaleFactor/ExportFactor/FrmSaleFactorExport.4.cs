@@ -19,6 +19,7 @@ using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using Resource.Events.Args;
 using ResourceDateTimeUtil;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {

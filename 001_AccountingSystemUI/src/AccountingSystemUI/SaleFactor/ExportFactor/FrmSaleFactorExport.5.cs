@@ -20,6 +20,7 @@ using WooCommerceNET.WooCommerce.v3;
 using AccountingSystemUI.ProductReports;
 using ResourceDateTimeUtil;
 using static BLL.BLLCommon.EnumList;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     public partial class FrmSaleFactorExport : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor

@@ -22,6 +22,7 @@ using DevExpress.XtraEditors.Repository;
 using Resource;
 using Stimulsoft.Report;
 using SadrPosScale;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {
@@ -186,7 +187,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         {
             // A typed fix number loads an invoice only in edit mode. The result tells the handler
             // whether the number was valid.
-            if (EditMode == EnumList.EditModel.Edit)
+            if (EditMode == BLL.EnumList.EditModel.Edit)
             {
                 e.IsValid = LoadByFixNumber(e.Number);
             }
@@ -202,7 +203,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
         private void FrmSalesFactorJewelry_Load(object sender, EventArgs e)
         {
-            EditMode = EnumList.EditModel.Edit;
+            EditMode = BLL.EnumList.EditModel.Edit;
             _isPrintAfterSave = UserSettings.PrintAfterSaveSaleFactor;
             // With no row chosen by the caller, the last invoice is opened. Otherwise the
             // navigator jumps to the given row.

@@ -26,6 +26,7 @@ using static BLL.BLLCommon.EnumList;
 using Exception = System.Exception;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

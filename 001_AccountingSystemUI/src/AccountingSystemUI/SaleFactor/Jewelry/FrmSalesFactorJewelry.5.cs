@@ -30,6 +30,8 @@ using ResourceDateTimeUtil;
 using Stimulsoft.Base.Export;
 using Brush = System.Drawing.Brush;
 using Exception = System.Exception;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {

@@ -40,7 +40,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
         private Guid? _documentId = null;
 
-        private EnumList.EditModel _editMode;
+        private BLL.EnumList.EditModel _editMode;
         private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
         private bool _isPrintAfterSave;
         private readonly bool _isReceptionFactor;
@@ -118,7 +118,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             if (!IsDesignMode)
             {
                 LoadInTocombo();
-                EditMode = EnumList.EditModel.Last;
+                EditMode = BLL.EnumList.EditModel.Last;
                 navigator.Last = GetLastIndex;
                 navigator.Prev = GetPrevIndex;
                 navigator.Next = GetNextIndex;
@@ -204,7 +204,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
         /// Setting the mode reconfigures every button and control; the setter is re-entrant, since
         /// New and Edit fall back to Last by assigning EditMode again.
         /// </summary>
-        public EnumList.EditModel EditMode
+        public BLL.EnumList.EditModel EditMode
         {
             get => _editMode;
             set
@@ -212,7 +212,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                 _editMode = value;
                 switch (value)
                 {
-                    case EnumList.EditModel.New:
+                    case BLL.EnumList.EditModel.New:
                         try
                         {
                             // Any exception from loading POS capacity or from the warehouse check
@@ -224,7 +224,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                             if (DefaultWareHouse == null)
                             {
                                 Messages.Show.Error(MessageWords.NoWareHouseInTheSystemPleaseCreateANewWareHouseToCreateANewFactor, UsefullMessages.Error,null);
-                                EditMode = EnumList.EditModel.Last;
+                                EditMode = BLL.EnumList.EditModel.Last;
                                 navigator.ReLoad();
                                 break;
                             }
@@ -285,13 +285,13 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         btnSendBill.Enabled = true;
                         pdtDate.Value = Resource.CommonClass.PersianDateTime.Now;
                         break;
-                    case EnumList.EditModel.Edit:
+                    case BLL.EnumList.EditModel.Edit:
                         POSCapacities = PointOfSale.GetPosCapacity();
                         // When another session holds the lock, the form stays in browse mode and
                         // nothing is enabled for editing.
                         if (IsLocked())
                         {
-                            EditMode = EnumList.EditModel.Last;
+                            EditMode = BLL.EnumList.EditModel.Last;
                             return;
                         }
 
@@ -324,7 +324,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         btnDocumentPreview.Enabled = false;
                         btnSendBill.Enabled = true;
                         break;
-                    case EnumList.EditModel.Last:
+                    case BLL.EnumList.EditModel.Last:
                         btnDeleteArticle.Enabled = false;
                         pdtDate.Enabled = false;
                         txtDescription.Enabled = false;
@@ -427,7 +427,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
         private void btnCalculateComplimentary_Click(object sender, EventArgs e)
         {
-            if (EditMode == EnumList.EditModel.Last)
+            if (EditMode == BLL.EnumList.EditModel.Last)
                 return;
             // Sorting is cleared before rows are removed and reinserted so that the group indexes
             // and the final move to the last row follow insertion order.
@@ -455,12 +455,12 @@ namespace AccountingSystemUI.SaleFactor.Simple
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (EditMode != EnumList.EditModel.Last)
+            if (EditMode != BLL.EnumList.EditModel.Last)
             {
                 if (Messages.Show.ExitWithoutSave())
                 {
                     UnLockIt();
-                    EditMode = EnumList.EditModel.Last;
+                    EditMode = BLL.EnumList.EditModel.Last;
                     navigator.ReLoad();
                     LoadInTocombo();
                     navigator.Last = GetLastIndex;
@@ -487,7 +487,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             }
             else if (IsLocked())
             {
-                EditMode = EnumList.EditModel.Last;
+                EditMode = BLL.EnumList.EditModel.Last;
             }
             else
             {
@@ -527,7 +527,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
         private void btnDeleteArticle_Click(object sender, EventArgs e)
         {
             // Row actions are available only while creating or editing.
-            if (EditMode == EnumList.EditModel.Last)
+            if (EditMode == BLL.EnumList.EditModel.Last)
                 return;
 
             _cmenuArticleAction.Show(btnDeleteArticle, btnDeleteArticle.Height, 0);

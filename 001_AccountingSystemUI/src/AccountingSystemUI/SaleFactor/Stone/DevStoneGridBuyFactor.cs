@@ -22,6 +22,7 @@ using RALRIBEX.Windows.Forms;
 using RALRIBEX.DevComponent;
 using Resource;
 using Resource.CommonClass;
+using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
 
 namespace  AccountingSystemUI.SaleFactor.Stone
 {

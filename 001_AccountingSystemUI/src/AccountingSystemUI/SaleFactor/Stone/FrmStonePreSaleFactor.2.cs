@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using static BLL.BLLCommon;
 using static AccountingSystemUI.Messages.Show;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -24,6 +24,7 @@ using Newtonsoft.Json.Serialization;
 using Resource;
 using ResourceDateTimeUtil;
 using Stimulsoft.Report;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     public partial class FrmStoneSalesFactor : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor

@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraReports.Parameters;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -37,7 +37,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         public static Guid IdKoop = new Guid("B543B324-876E-4E05-B0BA-EBE03C6F9F73");
         private tblSaleFactor _currentFactor;
         private Guid? _documentId;
-        private EnumList.EditModel _editMode;
+        private BLL.EnumList.EditModel _editMode;
         private bool _isPrintAfterSave;
         readonly bool _isReceptionFactor;
         private readonly string ProductExportString = SaleWords.FrmSaleFactorSimple_ExitProduct;
@@ -61,7 +61,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (!IsDesignMode)
             {
                 LoadInTocombo();
-                EditMode = EnumList.EditModel.Read;
+                EditMode = BLL.EnumList.EditModel.Read;
                 // The navigator calls these delegates to find records, so they must be set before
                 // the first navigation. btnCancel_Click sets them again after reloading the
                 // combos.
@@ -151,7 +151,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         private spSelectDocumentOfSubSystemResult DocumentInformation { get; set; }
 
-        public EnumList.EditModel EditMode
+        public BLL.EnumList.EditModel EditMode
         {
             get { return _editMode; }
             set
@@ -159,7 +159,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 _editMode = value;
                 switch (value)
                 {
-                    case EnumList.EditModel.Insert:
+                    case BLL.EnumList.EditModel.Insert:
                         try
                         {
                             // The insert setup runs inside this try. If an exception is thrown
@@ -172,7 +172,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 // Setting EditMode here re-enters this setter, which switches the
                                 // form to Read. The return then stops the rest of the insert
                                 // setup.
-                                EditMode = EnumList.EditModel.Read;
+                                EditMode = BLL.EnumList.EditModel.Read;
                                 navigator.ReLoad();
                                 return;
                             }
@@ -239,13 +239,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         // today's date whatever the previous record showed.
                         pdtDate.Value = CommonClass.PersianDateTime.Now;
                         break;
-                    case EnumList.EditModel.Edit:
+                    case BLL.EnumList.EditModel.Edit:
                         POSCapacities = PointOfSale.GetPosCapacity();
                         // If another user holds the lock, the form falls back to Read. LockIt is
                         // only reached when the record is free.
                         if (IsLocked())
                         {
-                            EditMode = EnumList.EditModel.Read;
+                            EditMode = BLL.EnumList.EditModel.Read;
                         }
                         else
                         {
@@ -283,7 +283,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         }
 
                         break;
-                    case EnumList.EditModel.Read:
+                    case BLL.EnumList.EditModel.Read:
                         btnDeleteArticle.Enabled = false;
                         pdtDate.Enabled = false;
                         txtDescription.Enabled = false;
@@ -469,7 +469,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         private void btnCalculateComplimentary_Click(object sender, EventArgs e)
         {
-            if (EditMode == EnumList.EditModel.Read)
+            if (EditMode == BLL.EnumList.EditModel.Read)
                 return;
 
             // Sorting is cleared before rows are removed and added. The row removal and the final
@@ -501,7 +501,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (EditMode != EnumList.EditModel.Read)
+            if (EditMode != BLL.EnumList.EditModel.Read)
             {
                 // Leaving edit or insert needs the user's confirmation. In Read mode the same
                 // button closes the form.
@@ -510,7 +510,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     // The lock is released explicitly before switching to Read. The Read branch
                     // releases it again.
                     UnLockIt();
-                    EditMode = EnumList.EditModel.Read;
+                    EditMode = BLL.EnumList.EditModel.Read;
                     navigator.ReLoad();
                     LoadInTocombo();
                     navigator.Last = GetLastIndex;
@@ -540,7 +540,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 // A locked record only switches the form to Read, with no message from this
                 // method.
-                EditMode = EnumList.EditModel.Read;
+                EditMode = BLL.EnumList.EditModel.Read;
             }
             else if (CurrentFactor.tblExhibitorContractClearing_Rel_SaleFactors.Any())
             {
@@ -573,7 +573,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private void btnDeleteArticle_Click(object sender, EventArgs e)
         {
             // Row actions are only available while inserting or editing.
-            if (EditMode == EnumList.EditModel.Read)
+            if (EditMode == BLL.EnumList.EditModel.Read)
             {
                 return;
             }

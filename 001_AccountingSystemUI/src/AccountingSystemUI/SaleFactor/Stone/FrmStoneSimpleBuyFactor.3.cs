@@ -12,6 +12,7 @@ using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystem.Model.Models.Warehouse;
 using AccountingSystemUI.BuyNewFactor;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

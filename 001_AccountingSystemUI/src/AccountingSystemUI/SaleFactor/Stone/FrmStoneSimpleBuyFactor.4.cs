@@ -12,6 +12,8 @@ using BLL.EnumList;
 using BLL.LINQ;
 using static AccountingSystemUI.Messages;
 using Resource.Events.Args;
+using OperationType = AccountingSystemUI.Messages.OperationType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

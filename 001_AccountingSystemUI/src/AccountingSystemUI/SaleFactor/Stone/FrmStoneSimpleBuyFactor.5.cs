@@ -20,6 +20,7 @@ using System.Security.Principal;
 using BLL.AuxClasses.BaseCenter;
 using BLL.AuxClasses.Treasury;
 using static BLL.ProductTransfer;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -1,0 +1,117 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using RALRIBEX.Windows.Forms;
+
+namespace AccountingSystemUI
+{
+    public static partial class Messages
+    {
+        /// <summary>The text that tells an operation went well.</summary>
+        public static string SuccessfulText(OperationType operationType)
+        {
+            switch (operationType)
+            {
+                case OperationType.Insert: return "ثبت با موفقیت انجام شد";
+                case OperationType.Update:
+                case OperationType.Edit: return "ویرایش با موفقیت انجام شد";
+                case OperationType.Delete: return "حذف با موفقیت انجام شد";
+                case OperationType.Setting: return "تنظیمات با موفقیت ذخیره شد";
+                default: return "عملیات با موفقیت انجام شد";
+            }
+        }
+
+        public static partial class Show
+        {
+            /// <summary>
+            /// Looks through the container for required fields left empty (IIsRequired controls, and boxes whose IsRequire is
+            /// set); focuses the first, tells the user when showError, and answers HasError, else NoMessages.
+            /// </summary>
+            public static MessagesType Empty(Control container, bool showError = false)
+            {
+                var empty = new List<Control>();
+                FindEmpty(container, empty);
+                if (empty.Count == 0)
+                    return MessagesType.NoMessages;
+                empty[0].Focus();
+                if (showError)
+                    Warning("لطفا فیلدهای ضروری را تکمیل نمایید", owner: container);
+                return MessagesType.HasError;
+            }
+
+            private static void FindEmpty(Control parent, List<Control> empty)
+            {
+                foreach (Control control in parent.Controls)
+                {
+                    if (!control.Enabled)
+                        continue;
+                    if (control is IIsRequired required)
+                    {
+                        if (required.IsRequired && required.IsEmpty())
+                            empty.Add(control);
+                        continue;
+                    }
+                    if ((control is TextBoxBase || control is ComboBox) && IsRequire(control))
+                    {
+                        bool isEmpty = control is DefaultTextBox box ? box.IsEmptyText : string.IsNullOrWhiteSpace(control.Text);
+                        if (isEmpty)
+                            empty.Add(control);
+                    }
+                    FindEmpty(control, empty);
+                }
+            }
+
+            private static bool IsRequire(Control control)
+            {
+                var property = control.GetType().GetProperty("IsRequire");
+                return property != null && property.PropertyType == typeof(bool) && (bool)property.GetValue(control);
+            }
+
+            /// <summary>
+            /// Tells the user the operation went well: its own text, or the operation's text followed by the given one
+            /// (only the given one when withOperationText is false).
+            /// </summary>
+            public static MessagesType Successful(OperationType operationType = OperationType.Opration, string text = null, bool withOperationText = true)
+            {
+                string message = SuccessfulText(operationType);
+                if (!string.IsNullOrEmpty(text))
+                    message = withOperationText ? message + System.Environment.NewLine + text : text;
+                return Information(message);
+            }
+
+            /// <summary>
+            /// Shows the list's errors (followed by text) over owner and focuses focusControl; with an empty list it tells of
+            /// success when showSuccessful. NoMessages when the list holds none.
+            /// </summary>
+            public static MessagesType Error(List<ErrorCode> errors, OperationType operationType, bool showSuccessful, Control owner = null,
+                Control focusControl = null, string text = null)
+            {
+                if (errors == null || errors.Count == 0)
+                {
+                    if (showSuccessful)
+                        Successful(operationType);
+                    return MessagesType.NoMessages;
+                }
+                string message = GenerateErrorList(errors);
+                if (!string.IsNullOrEmpty(text))
+                    message += System.Environment.NewLine + text;
+                Error(message, null, owner);
+                focusControl?.Focus();
+                return MessagesType.HasError;
+            }
+
+            public static MessagesType Error(List<ErrorCode> errors, OperationType operationType, Control owner, Control focusControl = null,
+                string text = null)
+            {
+                return Error(errors, operationType, false, owner, focusControl, text);
+            }
+
+            /// <summary>Asks whether to delete the named thing over owner; No is the default unless yesIsDefault.</summary>
+            public static MessagesType DeleteQuestion(string word, Control owner, bool yesIsDefault = false)
+            {
+                return Question("آیا از حذف " + word + " اطمینان دارید؟", null, owner, yesIsDefault);
+            }
+        }
+    }
+}
