@@ -1,4 +1,4 @@
-using A;
+using static A;
 using BLL;
 using static BLL.QuasazoDataBaseSwitching;
 using BLL.LINQ;

@@ -51,7 +51,7 @@ namespace BaseInformation.Decipher.ChipherIDimension090102
     }
 }
 
-namespace A
+internal static partial class A
 {
     internal static class c7e58aff33ffa719281e52c053d1177f8
     {

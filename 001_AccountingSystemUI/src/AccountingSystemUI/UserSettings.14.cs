@@ -1,4 +1,4 @@
-using A;
+using static A;
 
 using BLL;
 using BLL.LINQ;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using A;
+using static A;
 using AccountingSystemUI;
 using AccountingSystemUI.CustomControls;
 using BLL;

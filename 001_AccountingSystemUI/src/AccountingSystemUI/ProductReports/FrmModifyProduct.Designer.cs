@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using A;
+using static A;
 
 namespace AccountingSystemUI.ProductReports
 {

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using A;
+using static A;
 
 namespace AccountingSystemUI.SaleFactor
 {

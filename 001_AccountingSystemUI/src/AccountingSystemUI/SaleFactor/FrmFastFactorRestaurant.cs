@@ -2,7 +2,7 @@ using AccountingSystemUI.ResourceLanguages;
 
 namespace AccountingSystemUI.SaleFactor
 {
-    using A;
+    using static A;
 
     using BLL;
     using BLL.AuxClasses;

@@ -36,6 +36,14 @@ namespace RALRIBEX.Windows.Forms
     [ToolboxBitmap(typeof(Panel))]
     public class DefaultPanel : Panel, IEBAEMControl
     {
+        public DefaultPanel()
+        {
+            Appearance.Changed += (sender, e) => Appearance.ApplyTo(this);
+        }
+
+        /// <summary>The panel's font and colours, as the screens' designers set them; applied when they change.</summary>
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     /// <summary>A tree node built from a table row (DBTreeView); NodeInfo is that row.</summary>

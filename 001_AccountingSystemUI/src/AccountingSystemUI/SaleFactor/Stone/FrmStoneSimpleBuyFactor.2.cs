@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.SaleFactor.Stone
 {
-    using A;
+    using static A;
     using AccountingSystemUI;
     using AccountingSystemUI.BuyNewFactor;
     using AccountingSystemUI.ProductReports;
