@@ -8,6 +8,7 @@ using DataTable = System.Data.DataTable;
 using FormStartPosition = System.Windows.Forms.FormStartPosition;
 using ProgressBar = System.Windows.Forms.ProgressBar;
 using Timer = System.Windows.Forms.Timer;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 
 namespace SaleUI

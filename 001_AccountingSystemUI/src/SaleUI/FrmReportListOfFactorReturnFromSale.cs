@@ -12,6 +12,7 @@ using BLL.LINQ;
 using BLL;
 using BLL.EnumList;
 using AccountingSystemUI.CustomControls;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 #endregion
 namespace SaleUI
 {

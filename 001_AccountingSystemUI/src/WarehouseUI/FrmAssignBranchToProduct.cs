@@ -13,6 +13,7 @@ using BLL.EnumList;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using Resource.Properties;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI
 {

@@ -18,6 +18,7 @@ using ResourceDateTimeUtil;
 using RALRIBEX.Windows.Forms;
 using WareHouseDocumentCaption = BLL.BLLCommon.WareHouseDocumentCaption;
 using OperationType = AccountingSystemUI.Messages.OperationType;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI
 {

@@ -31,6 +31,7 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using Resource;
 using Resource.Properties;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI
 {

@@ -10,6 +10,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI
 {

@@ -14,6 +14,7 @@ using static BLL.BLLCommon;
 using System.Configuration;
 using System.Resources;
 using BLL.EnumList;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI
 {

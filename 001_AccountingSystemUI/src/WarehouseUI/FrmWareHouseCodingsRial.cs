@@ -9,6 +9,7 @@ using BLL.LINQ;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using static AccountingSystemUI.Messages;
+using ResourceLanguages = AccountingSystemUI.ResourceLanguages;
 
 namespace WarehouseUI
 {
