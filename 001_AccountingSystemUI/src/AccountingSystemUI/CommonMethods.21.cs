@@ -251,7 +251,7 @@ namespace AccountingSystemUI
 
         #region Excel
 
-        public static void ExportToExcel(this GridEX grid, BaseDialog baseDialog)
+        public static void ExportToExcel(this GridEX grid, BaseDialog baseDialog = null)
         {
             GridEXExporter exporter = new GridEXExporter();
             // Two known grids are swapped for a separate export grid before exporting; every other

@@ -6,7 +6,6 @@ using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using log4net;

@@ -1,6 +1,4 @@
 using BLL;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -23,7 +21,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Task = System.Threading.Tasks.Task;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Base;
 using System.Runtime.CompilerServices;
 using BLL.EnumList;

@@ -1,5 +1,4 @@
 using BLL;
-using DevExpress.Utils.DragDrop;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Linq.Expressions;
 using WarehouseUI;
-using DevExpress.XtraGrid.FilterEditor;
 using AccountingSystemUI.ResourceLanguages;
 using System.Runtime.CompilerServices;
 using AccountingSystemUI.CommonClass;

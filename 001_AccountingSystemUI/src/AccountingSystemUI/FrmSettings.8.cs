@@ -8,8 +8,6 @@ using AccountingSystemUI.Properties;
 using BarcodeScanner;
 using DNTPersianUtils.Core;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using LinqToDB;
 using Stimulsoft.Base.Drawing;
 using AccountingSystemUI.Controls;

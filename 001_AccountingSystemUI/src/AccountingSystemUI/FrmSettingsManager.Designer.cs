@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.UI.StatusBar;
 using SaleUI;
-using DevExpress.Services.Implementation;
 using Janus.Windows.EditControls;
 using DevExpress.XtraEditors;
 using AccountingSystemUI.CustomControls;

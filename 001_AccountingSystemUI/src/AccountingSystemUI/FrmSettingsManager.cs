@@ -13,7 +13,6 @@ using BLL;
 using DevExpress.XtraEditors.Controls;
 using SaleUI;
 using Resource.CommonClass;
-using DevExpress.XtraCharts;
 using Update;
 using ParametersAction = BLL.BLLCommon.ParametersAction;
 

@@ -1,7 +1,6 @@
 using BLL;
 using BLL.AuxClasses;
 using BLL.LINQ;
-using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent;

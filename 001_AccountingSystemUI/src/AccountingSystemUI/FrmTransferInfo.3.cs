@@ -8,7 +8,6 @@ using BLL.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.TileControlHelpers;
 using DevExpress.XtraGrid;
 using LinqToDB;
 using LinqToDB.Data;

@@ -4,7 +4,6 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Stimulsoft.Report;
 using System.Data.Linq;
-using DevExpress.XtraPrinting.Native;
 using Update;
 
 namespace AccountingSystemUI

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraExport;
 using BLL;
 using static BLL.BLLCommon;
 using RALRIBEX.Windows.Forms;

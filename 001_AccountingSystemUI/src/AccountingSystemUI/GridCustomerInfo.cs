@@ -3,7 +3,6 @@ using BLL.LINQ;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using Janus.Windows.UI.Dock;

@@ -33,7 +33,9 @@ namespace AccountingSystemUI
             SendDocument,
             SendInvoice,
             Setting,
-            Transfer
+            Transfer,
+            // h-xc
+            Search = 1300
         }
 
         public static class Caption

@@ -107,6 +107,15 @@ namespace AccountingSystemUI
                 return Error(errors, operationType, false, owner, focusControl, text);
             }
 
+            /// <summary>Shows an information text (the short name some screens use).</summary>
+            public static MessagesType Info(string text, string caption = null, Control owner = null) => Information(text, caption, owner);
+
+            /// <summary>Shows a completion text in the error-style box (when the completed work carried errors).</summary>
+            public static MessagesType CloseErrorMessage(string text) => Error(text);
+
+            /// <summary>Shows what went wrong in an exception.</summary>
+            public static MessagesType Exception(System.Exception exception) => Error(exception.Message);
+
             /// <summary>Asks whether to delete the named thing over owner; No is the default unless yesIsDefault.</summary>
             public static MessagesType DeleteQuestion(string word, Control owner, bool yesIsDefault = false)
             {

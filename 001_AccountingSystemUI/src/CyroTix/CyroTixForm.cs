@@ -2,7 +2,6 @@ using BLL;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Timers;
 

@@ -11,7 +11,6 @@ using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.GridEX.Export;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Export;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Export;
 using System.Security.Permissions;

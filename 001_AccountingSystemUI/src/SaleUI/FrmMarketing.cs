@@ -7,7 +7,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using BLL;
 using RALRIBEX.Windows.Forms;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using BLL.LINQ;
 using System.Data.Linq.SqlClient;
 using System.Linq.Expressions;
@@ -27,7 +26,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Data.Linq.SqlClient;
 using RALRIBEX.Windows.Forms;
-using DevExpress.Utils.Serializing;
 using DevExpress.Export;
 using EnumList = BLL.EnumList;
 

@@ -13,7 +13,6 @@ using Resource;
 using Resource.CommonClass;
 using DevExpress.XtraGrid;
 using BLL;
-using DevExpress.XtraCharts;
 using System.ServiceModel;
 using AccountingSystemUI.AccessDbModels.TTMSBefore96;
 using LinqToDB;

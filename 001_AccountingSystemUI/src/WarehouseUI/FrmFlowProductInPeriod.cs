@@ -11,7 +11,6 @@ using RALRIBEX.DevComponent.CommonClass;
 using RALRIBEX.DevComponent.Enums;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using DevExpress.XtraCharts;
 using AccountingSystemUI.Properties;
 using DevExpress.Utils;
 using static System.Runtime.CompilerServices.RuntimeHelpers;

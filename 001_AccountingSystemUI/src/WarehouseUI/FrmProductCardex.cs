@@ -1,7 +1,6 @@
 using AccountingSystemUI.CommonClass;
 using BLL;
 using BLL.EnumList;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent.Enums;
 using Janus.Windows.GridEX;

@@ -331,7 +331,7 @@ namespace ResourceDateTimeUtil
             return date + " " + time;
         }
 
-        public static PersianDateTime GetPersianDateFromInt32(int date)
+        public static PersianDateTime GetPersianDateFromInt32(this int date)
         {
             // Fewer than 8 digits falls back to the current date instead of throwing.
             if (date.ToString().Length < 8) 

@@ -18,7 +18,7 @@ namespace RALRIBEX.DevComponent
     /// alignment from the HGridColumnSettings in their Tag, and which is read-only unless EditableGrid.
     /// </summary>
     [ToolboxBitmap(typeof(System.Windows.Forms.DataGridView))]
-    public class HGrid : GridControl, IEBAEMControl
+    public partial class HGrid : GridControl, IEBAEMControl
     {
         private bool editableGrid;
 

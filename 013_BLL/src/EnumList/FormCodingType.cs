@@ -14,6 +14,6 @@ namespace BLL.EnumList
         Company = Normal, CustomerOrSupplier_Coding = Normal, CashBoxAccounts = Normal, FrmCoding = Normal, FirstAccount = CanSelectFather,
         FristLevel = CanSelectFather, DynamicReportItemConverter = Normal, AllCoding = CanSelectFather, ProductDef = Normal,
         FullCoding = Normal, EntryFrom = Normal, ProductCardex = Normal, Sale = Normal, Selecting = Normal, GeneralProductCoding_Trade = Normal,
-        Both = CanSelectFather
+        Both = CanSelectFather, RLCodingForm = Normal
     }
 }

@@ -16,6 +16,6 @@ namespace BLL.EnumList
         AllCoding = CodingPanel, ProductDef = Product, ProductOnlyLastLevel = Product, _4Fields = CodingPanel,
         DefaultForm = CodingPanel, ProductCodingOnlyActives = Product, AddressInBarCode = Product, ProductCode = Product,
         WareHouseSection = Product, Unkonwn = CodingPanel, Full = CodingPanel, SubCodingOnly = CodingPanel, TafsiliCoding = CodingPanel,
-        PrintTag = Product, Kala = Product, ExceptCheqeDebitOrCredit = CodingPanel
+        PrintTag = Product, Kala = Product, ExceptCheqeDebitOrCredit = CodingPanel, SearchProductOrTechnology = Product
     }
 }

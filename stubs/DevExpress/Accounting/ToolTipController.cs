@@ -7,6 +7,11 @@ namespace DevExpress.Utils
     {
         private readonly ToolTip toolTip = new ToolTip();
 
+        public ToolTipController() { }
+
+        /// <summary>A controller the form's designer makes in its components container.</summary>
+        public ToolTipController(System.ComponentModel.IContainer container) { }
+
         /// <summary>How long a hint stays, in milliseconds.</summary>
         public int AutoPopDelay { get => toolTip.AutoPopDelay; set => toolTip.AutoPopDelay = value; }
 

@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using static BLL.AuxClasses.Selections;
 using BLL.AuxClasses.Filters;
 using BLL.AuxClasses.Values;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Repository;
 using System.ServiceModel.Channels;
 

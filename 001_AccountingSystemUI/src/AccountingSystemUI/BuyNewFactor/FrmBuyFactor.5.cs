@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using static System.Environment;
 using System.Data;
 using BLL.EnumList;
-using DevExpress.XtraPrinting.Native;
 using Stimulsoft.Base.Drawing;
 using BLL.AuxClasses;
 

@@ -50,8 +50,6 @@ namespace AccountingSystemUI.BuyNewFactor
     using Janus.Windows.GridEX.EditControls;
     using Janus.Windows.UI.StatusBar;
     using DevExpress.XtraBars;
-    using DevExpress.XtraCharts;
-    using DevExpress.XtraCharts.Native;
     using DevExpress.XtraEditors.Controls;
     
     

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;

@@ -16,7 +16,6 @@ using RALRIBEX.DevComponent;
 using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraGrid.Columns;
 using Resource.CommonClass;
-using DevExpress.XtraGrid.Views.Grid.DataProcessing;
 
 namespace AccountingSystemUI.CashierSettlement
 {

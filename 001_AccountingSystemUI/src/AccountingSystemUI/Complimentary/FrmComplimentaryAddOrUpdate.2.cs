@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BLL;
 using BLL.Complimentary;
 using BLL.EnumList;
-using DevExpress.XtraPrinting.Native;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using LinqToDB.Data;

@@ -9,12 +9,10 @@ using BLL.LINQ;
 using AccountingSystemUI.CommonClass;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Resource.Properties;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.Utils.Menu;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Utils;
 
 namespace AccountingSystemUI.Courier

@@ -4,7 +4,6 @@ namespace AccountingSystemUI.ExportProduct
     using BLL.LINQ;
     using BLL.Models;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraGrid.Views.Layout;
     using RALRIBEX.Windows.Forms;
     using ResourceDateTimeUtil;
     using Stimulsoft.Report;

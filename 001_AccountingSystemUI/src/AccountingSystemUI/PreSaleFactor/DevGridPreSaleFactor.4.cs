@@ -1,9 +1,7 @@
 using AccountingSystemUI.SaleFactor;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Dibal.S500;
 using RALRIBEX.Windows.Forms;

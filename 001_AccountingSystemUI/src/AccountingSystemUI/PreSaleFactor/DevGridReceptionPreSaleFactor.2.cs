@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraGrid.Views.Editor.Popup;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

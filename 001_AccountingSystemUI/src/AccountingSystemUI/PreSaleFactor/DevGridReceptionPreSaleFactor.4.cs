@@ -9,7 +9,6 @@ using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

@@ -1,7 +1,5 @@
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

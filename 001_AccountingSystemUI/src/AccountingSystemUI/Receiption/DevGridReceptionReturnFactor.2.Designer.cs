@@ -2,8 +2,6 @@ using AccountingSystemUI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using RALRIBEX.DevComponent;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using BLL;
 using BLL.LINQ;
-using DevExpress.XtraLayout;
 using Resource;
 using System;
 using System.Collections.Generic;

@@ -11,12 +11,10 @@ using static BLL.BLLCommon.EnumList;
 using BLL.Models.Reception;
 using BLL.Models;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using AccountingSystemUI.ResourceLanguages;
 using BLL.LINQ;
 using Newtonsoft.Json;
 using RALRIBEX.Windows.Forms;
-using DevExpress.XtraGrid.Menu;
 using static BLL.BLLCommon;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 

@@ -5,8 +5,6 @@ using RALRIBEX.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraCharts;
-using DevExpress.XtraGrid.Views.Layout;
  
 namespace AccountingSystemUI.Receiption
 {

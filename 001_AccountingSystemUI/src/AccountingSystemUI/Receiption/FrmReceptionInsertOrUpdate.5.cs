@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using RepositoryItemButtonEdit = DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit;
 using System.Drawing.Drawing2D;
-using DevExpress.Data.ExpressionEditor;
 using ExcelDataReader;
 
 namespace AccountingSystemUI.Receiption

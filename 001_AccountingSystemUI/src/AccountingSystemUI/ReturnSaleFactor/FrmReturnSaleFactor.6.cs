@@ -7,7 +7,6 @@ using BLL.LINQ;
 using BLL.Log;
 using BLL.Models;
 using static BLL.SaleFactor;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using Stimulsoft.Report;

@@ -14,12 +14,8 @@ using ResourceDateTimeUtil;
 using AccountingSystemUI.CustomControls;
 using Resource;
 using Resource.CommonClass;
-using DevExpress.Data.Internal.PivotGrid;
-using DevExpress.Utils.HTML.Internal;
-using DevExpress.XtraEditors.Filtering;
 using AccountingSystemUI.SaleFactor;
 using BarcodeScanner;
-using DevExpress.Printing.ExportHelpers;
 using static BLL.BLLCommon;
 
 namespace AccountingSystemUI.ReturnSaleFactor

@@ -1,8 +1,6 @@
 using BLL;
 using BLL.EnumList;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraLayout.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;

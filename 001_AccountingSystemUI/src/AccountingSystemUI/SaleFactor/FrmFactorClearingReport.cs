@@ -9,7 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Native;
 using RALRIBEX.Windows.Forms;
 using System;
 using System.Collections.Generic;

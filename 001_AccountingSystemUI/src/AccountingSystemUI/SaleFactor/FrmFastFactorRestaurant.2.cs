@@ -7,7 +7,6 @@ using BLL;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.Complimentary;
 using AccountingSystemUI.Courier;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using System.Timers;
 using System.Drawing.Imaging;

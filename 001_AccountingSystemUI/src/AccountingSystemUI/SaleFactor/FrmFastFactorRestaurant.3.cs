@@ -2,7 +2,6 @@ using BLL;
 using BLL.AuxClasses;
 using static BLL.BLLCommon;
 using BLL.LINQ;
-using DevExpress.Utils.Internal;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

@@ -23,7 +23,6 @@ using System.Windows.Forms;
 using AccountingSystemUI.AsanPardakhtPosInterface;
 using BLL;
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Layout;
 using RALRIBEX.Windows.Forms;
 using ExcelDataReader.Core.BinaryFormat;
 using Janus.Windows.GridEX.Export;

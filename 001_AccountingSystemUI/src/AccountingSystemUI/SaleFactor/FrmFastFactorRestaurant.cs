@@ -18,7 +18,6 @@ namespace AccountingSystemUI.SaleFactor
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Tile;
-    using DevExpress.XtraGrid.Views.Tile.ViewInfo;
     using DevExpress.XtraSplashScreen;
 
     using RALRIBEX.DevComponent;

@@ -12,7 +12,6 @@ using BLL.DataBase;
 using BLL.LINQ;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraBars.Utils;
 using DevExpress.XtraEditors;
 using Resource.CommonClass;
 using SadrPosScale;

@@ -24,8 +24,6 @@ using AccountingSystemUI.SaleFactor.Clearing;
 using RALRIBEX.DevComponent;
 using System.Data.Linq;
 using DevExpress.Data;
-using DevExpress.XtraBars.Docking2010.Views.Tile;
-using DevExpress.XtraTileGrid.Items;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraSplashScreen;
 using BLL.DataBase;

@@ -19,11 +19,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Editor;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Tile;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
 

@@ -8,7 +8,6 @@ using BLL;
 using BLL.AuxClasses;
 using static BLL.BLLCommon;
 using BLL.LINQ;
-using DevExpress.Printing.Behaviors;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -15,7 +15,6 @@ using AccountingSystemUI.SalePrice;
 using DevExpress.XtraEditors.Controls;
 using BLL;
 using BLL.TaxCollect;
-using DevExpress.Utils.Html;
 using DevExpress.XtraEditors.Repository;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;

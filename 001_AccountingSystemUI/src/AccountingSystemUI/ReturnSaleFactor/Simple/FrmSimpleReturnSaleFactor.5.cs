@@ -11,8 +11,6 @@ using BLL.LINQ;
 using static BLL.SaleFactor;
 using BLL.Utility;
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

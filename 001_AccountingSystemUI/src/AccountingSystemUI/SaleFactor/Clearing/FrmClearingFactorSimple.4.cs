@@ -7,7 +7,6 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 	using BLL.LINQ;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
-	using DevExpress.XtraLayout;
 	using RALRIBEX.Windows.Forms;
 	using Janus.Data;
 	using Janus.Windows.UI.Dock;

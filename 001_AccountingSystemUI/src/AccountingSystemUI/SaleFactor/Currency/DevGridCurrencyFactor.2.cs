@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using AccountingSystem;
 using BLL;
 using BLL.LINQ;
-using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;

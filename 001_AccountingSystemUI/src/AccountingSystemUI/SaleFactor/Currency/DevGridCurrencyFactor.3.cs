@@ -1,7 +1,6 @@
 using BLL;
 using BLL.LINQ;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using RALRIBEX.DevComponent.CommonClass;
 using Janus.Windows.GridEX.EditControls;
 using log4net.Repository.Hierarchy;

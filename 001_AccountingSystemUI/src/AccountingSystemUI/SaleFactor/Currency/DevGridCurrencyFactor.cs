@@ -12,18 +12,14 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using System;
 using System.Data.Linq;
 using System.Windows.Forms.DevComponent;
 using DevExpress.Utils.Filtering.Internal;
-using DevExpress.XtraCharts;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.ViewInfo;
 using AccountingSystemUI;
 using RALRIBEX.DevComponent;
 using AccountingSystemUI.Properties;
-using DevExpress.XtraGrid.Card;
 using ParametersType = BLL.BLLCommon.ParametersType;
 using ParametersAction = BLL.BLLCommon.ParametersAction;
 

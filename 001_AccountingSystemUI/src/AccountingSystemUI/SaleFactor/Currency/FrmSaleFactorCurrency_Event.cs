@@ -12,8 +12,6 @@ using BLL.EnumList;
 using BLL.Interfaces;
 using BLL.LINQ;
 using BLL.Models;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraPrinting.Native;
 using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;

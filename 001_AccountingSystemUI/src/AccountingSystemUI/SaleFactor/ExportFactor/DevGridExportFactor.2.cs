@@ -8,7 +8,6 @@ using System.Linq;
 
 using BLL;
 using BLL.LINQ;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -20,10 +19,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraCharts.Wizard;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using DevExpress.XtraPrintingLinks;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {

@@ -1,7 +1,6 @@
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
-using DevExpress.XtraGrid.Views.Layout;
 using RALRIBEX.Windows.Forms;
 using System;
 using System.Data;

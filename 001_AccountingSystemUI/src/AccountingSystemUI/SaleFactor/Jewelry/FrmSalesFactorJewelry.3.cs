@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using RALRIBEX.Windows.Forms;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;

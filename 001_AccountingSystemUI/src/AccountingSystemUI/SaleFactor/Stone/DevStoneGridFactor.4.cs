@@ -14,7 +14,6 @@ using BarcodeScanner;
 using RALRIBEX.DevComponent;
 using RALRIBEX.DevComponent.CommonClass;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

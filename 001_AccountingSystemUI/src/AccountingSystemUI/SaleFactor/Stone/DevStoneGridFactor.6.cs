@@ -3,7 +3,6 @@ using BLL.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent.CommonClass;
 using 

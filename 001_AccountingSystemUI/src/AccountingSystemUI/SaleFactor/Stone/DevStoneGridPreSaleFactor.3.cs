@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using DevExpress.UserSkins;
 using DevExpress.Utils.Menu;
 using System.Threading.Tasks;
 using RALRIBEX.DevComponent.CommonClass;

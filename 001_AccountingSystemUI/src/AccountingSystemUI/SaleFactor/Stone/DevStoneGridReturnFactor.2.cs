@@ -9,7 +9,6 @@ using BLL;
 using BLL.CustomClass;
 using BLL.LINQ;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -5,7 +5,6 @@ using BLL;
 using BLL.CustomClass;
 using BLL.Enums;
 using BLL.LINQ;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -8,7 +8,6 @@ using BLL.LINQ;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using RALRIBEX.DevComponent.CommonClass;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;

@@ -13,9 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.DevComponent;
-using DevExpress.Utils.Frames;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Utils.DragDrop;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -14,7 +14,6 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using DevExpress.UserSkins;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using log4net;

@@ -14,7 +14,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
-using DevExpress.XtraReports.Parameters;
 using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.Stone

@@ -15,7 +15,6 @@ using BLL.DataBase;
 using BLL.LINQ;
 using BLL.Models;
 using BLL.TaxCollect;
-using DevExpress.Charts.Utils;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;

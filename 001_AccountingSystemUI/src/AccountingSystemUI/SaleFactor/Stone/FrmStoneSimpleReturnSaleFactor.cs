@@ -3,7 +3,6 @@ using BLL.Complimentary;
 using BLL.CustomClass;
 using BLL.LINQ;
 using static BLL.WareHouse;
-using DevExpress.Data.PLinq.Helpers;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;

@@ -14,8 +14,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using RALRIBEX.Windows.Forms;
-using DevExpress.Printing.ExportHelpers;
-using DevExpress.XtraExport;
 using DevExpress.Utils;
 using System.Windows.Forms;
 using BLL.Bases;
