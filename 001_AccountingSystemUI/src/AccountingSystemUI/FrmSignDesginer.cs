@@ -82,10 +82,10 @@ namespace AccountingSystemUI
             : base(owner, ReportSignSettings.LogoKey(signClass), logo, logo.GetValue, logo.SetValue) { }
     }
 
-    /// <summary>Edits the description printed before (before true) or after the given part's reports.</summary>
+    /// <summary>Edits the description printed before (before true, the default) or after the given part's reports.</summary>
     public class FrmDescriptionDesginer : FrmReportSettingDesginer
     {
-        public FrmDescriptionDesginer(Form owner, SignClass signClass, bool before)
+        public FrmDescriptionDesginer(Form owner, SignClass signClass, bool before = true)
             : this(owner, signClass, before, new DescriptionAfterAndBeforDesginer()) { }
 
         private FrmDescriptionDesginer(Form owner, SignClass signClass, bool before, DescriptionAfterAndBeforDesginer description)

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI
 {

@@ -13,7 +13,6 @@ using RALRIBEX.DevComponent.CommonClass;
 using System.ServiceModel.Description;
 using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraEditors.Repository;
-using HorizontalAlignment = DevExpress.Utils.HorizontalAlignment;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

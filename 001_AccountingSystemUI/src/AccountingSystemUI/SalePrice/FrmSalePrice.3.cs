@@ -17,6 +17,7 @@ using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
 using Resource;
 using OperationType = AccountingSystemUI.Messages.OperationType;
+using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI.SalePrice
 {

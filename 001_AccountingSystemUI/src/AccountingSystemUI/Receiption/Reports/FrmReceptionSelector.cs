@@ -3,6 +3,7 @@ using BLL.Models.Reports;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI.Receiption.Reports {
     public partial class FrmReceptionSelector : BaseDialog, IExcludeOperation {

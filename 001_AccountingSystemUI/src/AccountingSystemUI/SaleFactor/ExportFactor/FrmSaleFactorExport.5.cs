@@ -21,6 +21,7 @@ using AccountingSystemUI.ProductReports;
 using ResourceDateTimeUtil;
 using static BLL.BLLCommon.EnumList;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using EditModel = BLL.EnumList.EditModel;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     public partial class FrmSaleFactorExport : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor

@@ -21,7 +21,6 @@ using DataGridView = DevExpress.XtraGrid.GridControl;
 using DateTimePicker = DevExpress.XtraEditors.DateEdit;
 using GroupBox = DevExpress.XtraEditors.GroupControl;
 using MaskedTextBox = DevExpress.XtraEditors.TextEdit;
-using NumericUpDown = DevExpress.XtraEditors.SpinEdit;
 using TextBox = DevExpress.XtraEditors.TextEdit;
 
 namespace AccountingSystemUI.SaleFactor.Stone
