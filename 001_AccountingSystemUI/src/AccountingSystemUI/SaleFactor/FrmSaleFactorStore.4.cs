@@ -15,7 +15,7 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using Resource.CommonClass;
 using SadrPosScale;
-using UserSettings = AccountingSystemUI.FastSaleFactor.UserSettings;
+using UserSettings = AccountingSystemUI.UserSettings;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -21,6 +21,7 @@ using RALRIBEX.Windows.Forms;
 using log4net;
 using Newtonsoft.Json;
 using Resource;
+using Resource.CommonClass;
 using EditModel = BLL.EnumList.EditModel;
 using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
