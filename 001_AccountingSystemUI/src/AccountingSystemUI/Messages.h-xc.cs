@@ -8,6 +8,15 @@ namespace AccountingSystemUI
 {
     public static partial class Messages
     {
+        /// <summary>What a from-to range of a search limits: dates, document numbers, amounts or row numbers.</summary>
+        public enum ConfineType
+        {
+            Date = 1300,
+            Document,
+            Currency,
+            RowIndex
+        }
+
         /// <summary>The text that tells an operation went well.</summary>
         public static string SuccessfulText(OperationType operationType)
         {
@@ -107,6 +116,34 @@ namespace AccountingSystemUI
                 return Error(errors, operationType, false, owner, focusControl, text);
             }
 
+            /// <summary>
+            /// Checks that a from-to range does not start after it ends (a side left empty limits nothing); when it does, tells
+            /// the user, focuses focusControl and answers HasError.
+            /// </summary>
+            public static MessagesType ConfineCustom(ConfineType confineType, Control from, Control to, Control focusControl)
+            {
+                if (!decimal.TryParse(RangeText(from), out var start) || !decimal.TryParse(RangeText(to), out var end) || start <= end)
+                    return MessagesType.NoMessages;
+                string what = confineType == ConfineType.Date ? "تاریخ" : confineType == ConfineType.Document ? "شماره سند"
+                    : confineType == ConfineType.Currency ? "مبلغ" : "ردیف";
+                Error("ابتدای بازه " + what + " از انتهای آن بزرگتر است");
+                focusControl?.Focus();
+                return MessagesType.HasError;
+            }
+
+            private static string RangeText(Control control) => (control?.Text ?? "").Replace(",", "").Replace("/", "").Trim();
+
+            /// <summary>
+            /// When the form's data changed, asks whether to close it without saving (with the given text and caption, or the
+            /// plain ones) and answers Yes or No; NoMessages when nothing changed.
+            /// </summary>
+            public static MessagesType CloseQuestion(Control owner, bool isChanged, string text = null, string caption = null, bool yesIsDefault = true)
+            {
+                if (!isChanged)
+                    return MessagesType.NoMessages;
+                return Question(text ?? "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟", caption, owner, yesIsDefault);
+            }
+
             /// <summary>Shows an information text (the short name some screens use).</summary>
             public static MessagesType Info(string text, string caption = null, Control owner = null) => Information(text, caption, owner);
 
@@ -115,6 +152,31 @@ namespace AccountingSystemUI
 
             /// <summary>Shows what went wrong in an exception.</summary>
             public static MessagesType Exception(System.Exception exception) => Error(exception.Message);
+
+            public static MessagesType Error(IList<ErrorCode> errors, OperationType operationType)
+            {
+                return Error(errors?.ToList(), operationType, false);
+            }
+
+            /// <summary>Shows an error text of the given operation.</summary>
+            public static MessagesType Error(string text, OperationType operationType, Control owner = null)
+            {
+                return Error(text, null, owner);
+            }
+
+            /// <summary>Shows the list's warnings over owner and asks whether to go on; NoMessages when it holds none.</summary>
+            public static MessagesType Question(List<ErrorCode> errors, OperationType operationType, bool yesIsDefault, Control owner = null)
+            {
+                if (errors == null || errors.Count == 0)
+                    return MessagesType.NoMessages;
+                return Question(GenerateErrorList(errors), null, owner, yesIsDefault);
+            }
+
+            /// <summary>Asks whether to delete what is chosen; No is the default.</summary>
+            public static MessagesType DeleteQuestion()
+            {
+                return Question("آیا از حذف اطمینان دارید؟", null, null, false);
+            }
 
             /// <summary>Asks whether to delete the named thing over owner; No is the default unless yesIsDefault.</summary>
             public static MessagesType DeleteQuestion(string word, Control owner, bool yesIsDefault = false)
