@@ -63,5 +63,26 @@ namespace RALRIBEX.Tests
                 Assert.False(grid.ReadOnly);
             }
         }
+
+        [Fact]
+        public void ExportToExcelWritesTheVisibleColumnsCaptionsAndRows()
+        {
+            var (form, grid, view, total) = MakeGrid();
+            var file = System.IO.Path.GetTempFileName();
+            using (form)
+            {
+                grid.DataSource = new List<Sale> { new Sale { Name = "a&b", Total = 1200 } };
+                view.Columns[0].Caption = "Who";
+                grid.ExportToExcel(file, false);
+                var text = System.IO.File.ReadAllText(file);
+                Assert.Contains("<Data ss:Type=\"String\">Who</Data>", text);
+                Assert.Contains("<Data ss:Type=\"String\">a&amp;b</Data>", text);
+                Assert.Contains("<Data ss:Type=\"Number\">1200</Data>", text);
+                total.Visible = false;
+                grid.ExportToExcel(file, false);
+                Assert.DoesNotContain("1200", System.IO.File.ReadAllText(file));
+            }
+            System.IO.File.Delete(file);
+        }
     }
 }
