@@ -311,7 +311,7 @@ namespace BLL
 				RandomGuid = 0,
 				SequenceGuid,
 				// h-xc: the names the screens give these two ways of making a row's id.
-				SequentialAtEnd = SequenceGuid, Sequential = SequenceGuid, SequentialAsBinary = SequenceGuid, SequenceAsBinary = SequenceGuid, Normal = SequenceGuid, StoredFunction = SequenceGuid,
+				SequentialAtEnd = SequenceGuid, Sequential = SequenceGuid, SequentialAsBinary = SequenceGuid, SequenceAsBinary = SequenceGuid, Normal = SequenceGuid, StringWithLeadingZeroWithDateAndServer = SequenceGuid, StoredFunction = SequenceGuid,
 				LongFormattedString = SequenceGuid, Server = SequenceGuid, SqlServerSequentialAsString = SequenceGuid,
 				Comb = SequenceGuid, Sequential_AsString = SequenceGuid, TableOptionSequential = SequenceGuid, Timestamp = SequenceGuid,
 				ClintDB = SequenceGuid, Sequence = SequenceGuid, SequenceAsString = SequenceGuid, SQLServer = SequenceGuid,

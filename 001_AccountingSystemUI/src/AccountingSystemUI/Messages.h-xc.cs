@@ -144,6 +144,9 @@ namespace AccountingSystemUI
                 return Question(text ?? "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟", caption, owner, yesIsDefault);
             }
 
+            /// <summary>Shows an information text of the given operation.</summary>
+            public static MessagesType Information(string text, OperationType operationType) => Information(text);
+
             /// <summary>Shows an information text (the short name some screens use).</summary>
             public static MessagesType Info(string text, string caption = null, Control owner = null) => Information(text, caption, owner);
 

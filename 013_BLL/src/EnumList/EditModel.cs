@@ -23,7 +23,7 @@ namespace BLL.EnumList
         Last = ReadOnly, FreeForShow = ReadOnly, NoEdit = ReadOnly, NoTotalView = ReadOnly, LoadFullInformation = ReadOnly,
         Select = ReadOnly, AfterSelect = ReadOnly, Visitor = ReadOnly, UpdateOrView = ReadOnly, ExtraInfo = ReadOnly,
         Return = ReadOnly, Delete = ReadOnly, Fix = ReadOnly, SaveMode = NewMode,
-        NewRegister = NewMode, OverWrite = EditingMode, EditInDifferentModules = ReadOnly,
+        NewRegister = NewMode, OverWrite = EditingMode, Modify = EditingMode, EditInDifferentModules = ReadOnly,
         None = NotSet, Empty = NotSet, OnNothing = NotSet,
         // A new record made from the one shown (FrmReceptionFactor's copy), a case of its own beside New.
         Copy = 1300

@@ -18,6 +18,7 @@ using DevExpress.XtraGrid.Views.Tile;
 using RALRIBEX.DevComponent;
 using static AccountingSystemUI.Messages;
 using Resource;
+using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 
 namespace AccountingSystemUI.SaleFactor
 {

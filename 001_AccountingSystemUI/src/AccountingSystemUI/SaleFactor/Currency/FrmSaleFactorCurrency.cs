@@ -291,7 +291,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 						btnSendBill.Enabled = true;
 						pdtDate.Value = CommonClass.PersianDateTime.Now;
 						break;
-					case EditModel.EditModel:
+					case EditModel.EditMode:
 						POSCapacities = PointOfSale.GetPosCapacity();
 
 						// If another user has locked the factor, the form returns to browse mode
