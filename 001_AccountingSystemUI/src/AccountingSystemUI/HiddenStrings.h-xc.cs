@@ -1,5 +1,5 @@
 // Placeholders for more hidden strings of the accounting program (A.Text, A.StringTable, VA.VAStrings, EncodedStrings,
-// Crypto.Decrypt); their data is not in the repository. Each returns a text made from its argument alone, the same for the
+// Crypto.Decrypt, CodeVariable.K78fa); their data is not in the repository. Each returns a text made from its argument alone, the same for the
 // same argument, shaped like a Guid. Nothing is decoded here.
 using System;
 using System.Security.Cryptography;
@@ -28,5 +28,13 @@ namespace AccountingSystemUI
     internal static class VA
     {
         internal static class VAStrings { internal static string V(int n) => HiddenString.Of(n); }
+    }
+}
+
+namespace AccountingSystemUI.CodeVariable
+{
+    internal static class K78fa
+    {
+        internal static string ca7e8d06d3e9cc91ae8d911765d8f3d11(int n) => HiddenString.Of(n);
     }
 }

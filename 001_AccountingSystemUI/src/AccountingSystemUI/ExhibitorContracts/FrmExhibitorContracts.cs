@@ -9,11 +9,11 @@ using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.FactorAttachments;
 using BLL.EnumList;
 using static BLL.BLLCommon.EnumList;
-using A = Resource.Resources;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {
+    using A = Resource.Resources;
     public partial class FrmExhibitorContracts : BaseDialog, ILockDB
     {
         public static Guid Id = new Guid(A.c("08A3C590-F656-4A0E-BB4B-5CFA1277BA6F"));

@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
 using BLL.LINQ;
-using A = AccountingSystemUI.CodeVariable.K78fa;
 
 namespace AccountingSystemUI.SaleFactor.Clearing
 {
+    using A = AccountingSystemUI.CodeVariable.K78fa;
     /// <summary>
     /// Dialog with no controls and empty Load and Shown handlers.
     /// </summary>

@@ -15,10 +15,10 @@ using System.Management;
 using AccountingSystemUI.AsanPardakhtPosInterface;
 using Intek.PcPosLibrary;
 using System.Threading.Tasks;
-using A = AccountingSystemUI.CodeVariable.K78fa;
 
 namespace AccountingSystemUI.SaleFactor.Clearing
 {
+    using A = AccountingSystemUI.CodeVariable.K78fa;
     public partial class FrmClearingReceptionFactor : BaseDialog, IExcludeOperation
     {
 
