@@ -12,8 +12,6 @@ using BLL.EnumList;
 using BLL.Interfaces;
 using BLL.LINQ;
 using BLL.Models;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraPrinting.Native;
 using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;
@@ -22,6 +20,7 @@ using Resource.Events.Args;
 using SaleUI;
 using Stimulsoft.Base;
 using Stimulsoft.Report.Export;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {
