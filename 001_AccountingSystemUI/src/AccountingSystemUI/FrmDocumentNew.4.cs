@@ -140,9 +140,8 @@ namespace AccountingSystemUI
                         BillArticleID = temp.oldArticle.tblDocument_Rel_Bill.BillArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    // Bill links are recorded under BanksDocuments, not under a subsystem named
-                    // after bills.
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.BanksDocuments;
+                    // Bill links are recorded under BanksDocuments, another name of the Bill subsystem.
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.BanksDocuments;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_CashPayment != null && newDocumentArticle.tblDocument_Rel_CashPayment == null)
@@ -499,13 +498,13 @@ namespace AccountingSystemUI
                     switch (exportProductType)
                     {
                         case (int)EnumList.ExportProductType.ExportSale:
-                            newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ExportSale;
+                            newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ExportSale;
                             break;
                         case (int)EnumList.ExportProductType.ProductValueSale:
                             newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueSale;
                             break;
                         case (int)EnumList.ExportProductType.TransferExportProductValue:
-                            newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.TransferExportProductValue;
+                            newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.TransferExportProductValue;
                             break;
                         case (int)EnumList.ExportProductType.ExportProductValueForOthers:
                             // For the "for others" type, a second field picks the exact subsystem.
@@ -513,16 +512,16 @@ namespace AccountingSystemUI
                             switch (temp.oldArticle.tblDocument_Rel_ProductValueSale.tblProductValueBuyArticle.tblProductValueBuy.TypeForOthers.Value)
                             {
                                 case (int)EnumList.ExportProductTypeForOthers.ExportProductForOthers:
-                                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ExportProductForOthers;
+                                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ExportProductForOthers;
                                     break;
                                 case (int)EnumList.ExportProductTypeForOthers.ProductValueSaleForOthers:
-                                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ProductValueSaleForOthers;
+                                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ProductValueSaleForOthers;
                                     break;
                                 case (int)EnumList.ExportProductTypeForOthers.TransferExportProductValueForOthers:
-                                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.TransferExportProductValueForOthers;
+                                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.TransferExportProductValueForOthers;
                                     break;
                                 case (int)EnumList.ExportProductTypeForOthers.ExportProductForOthersAfterBuy:
-                                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.ExportProductForOthersAfterBuy;
+                                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.ExportProductForOthersAfterBuy;
                                     break;
                             }
                             break;
@@ -566,7 +565,7 @@ namespace AccountingSystemUI
                         SettlementArticleID = temp.oldArticle.tblDocument_Rel_Settlement.SettlementArticleID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.Settlement;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.Settlement;
                 }
 
                 if (temp.oldArticle.tblDocument_Rel_ValueReceipt != null && newDocumentArticle.tblDocument_Rel_ValueReceipt == null)
@@ -582,13 +581,13 @@ namespace AccountingSystemUI
                     switch (importProductType)
                     {
                         case (int)EnumList.ImportProductType.Import:
-                            newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.Import;
+                            newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.Import;
                             break;
                         case (int)EnumList.ImportProductType.OutSideDeliveryValueProduct:
-                            newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.OutSideDeliveryValueProduct;
+                            newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.OutSideDeliveryValueProduct;
                             break;
                         case (int)EnumList.ImportProductType.OutSideDeliveryNoValueProduct:
-                            newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.OutSideDeliveryNoValueProduct;
+                            newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.OutSideDeliveryNoValueProduct;
                             break;
                     }
                 }
@@ -603,7 +602,7 @@ namespace AccountingSystemUI
                         PayrollSettlementItemID = temp.oldArticle.tblDocument_Rel_PayrollSettlement.PayrollSettlementItemID,
                         DocumentArticleID = newDocumentArticle.ID
                     });
-                    newDocumentArticle.UsedInSubSystem = (byte)EnumList.UsedInSubSystem.PayrollSettlement;
+                    newDocumentArticle.UsedInSubSystem = (byte)UsedInSubSystem.PayrollSettlement;
                 }
 
                 // The links are only queued here. Nothing is written until SubmitChanges below,
