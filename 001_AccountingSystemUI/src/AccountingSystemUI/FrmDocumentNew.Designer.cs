@@ -133,6 +133,7 @@ namespace AccountingSystemUI
             this.btnDeleteArticle.Click += new System.EventHandler(this.btnDeleteArticle_Click);
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             this.btnConvert.Click += new System.EventHandler(this.btnConvert_Click);
+            this.gridDocument1.EditSubSystemDocumentArticle += this.gridDocument1_EditSubSystemDocumentArticle;
             this.Activated += new System.EventHandler(this.FrmDocumentNew_Activated);
             this.Shown += new System.EventHandler(this.FrmDocumentNew_Shown);
             this.Load += new System.EventHandler(this.FrmDocumentNew_Load);

@@ -139,25 +139,11 @@ namespace AccountingSystemUI
             this.CurrentDocumentArticles = lstInput;
 
             // Rows are shown in RowIndex order, not in list order. For example, articles with
-            // RowIndex 3, 1, 2 appear as 1, 2, 3. Each id is looked up with SingleOrDefault, so an
-            // id with no match gives null for that coding or cost centre, and a duplicate id in
-            // the lookup list throws.
+            // RowIndex 3, 1, 2 appear as 1, 2, 3. Each row keeps its article (see
+            // GridDocumentItem.CreateInstance): a coding id with no match gives a row without an
+            // account and an error, and a cost centre id must be in the lookup list.
             List<GridDocumentItem> lstComplete = lstInput.OrderBy(p => p.RowIndex)
-                .Select(p => new GridDocumentItem
-                {
-                    GlobalRowIndex = (int)p.RowIndex,
-                    Coding = coding.SingleOrDefault(c => c.ID == p.CodingID),
-                    FristCoding = coding.SingleOrDefault(c => c.ID == p.FristCodingID),
-                    AutoCompleteCoding = coding.SingleOrDefault(c => c.ID == p.AutoCompleteCodingID),
-                    CostCenter = costCenter.SingleOrDefault(c => c.ID == p.CostCenterID),
-                    Description = p.Description,
-                    Bed = p.Bed,
-                    Bes = p.Bes,
-                    IsState = p.IsState,
-                    BedStr = GetStringFractionFormat(p.Bed),
-                    BesStr = GetStringFractionFormat(p.Bes),
-                    IsSelect = p.IsSelect,
-                }).ToList();
+                .Select(p => new GridDocumentItem().LoadFromView(p, coding, costCenter)).ToList();
             // The grid is cleared only when there is something to add. An empty input list leaves
             // the current grid rows untouched and adds nothing.
             if (lstComplete.Any())

@@ -336,6 +336,16 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
+        /// Fills this row from a stored article (see CreateInstance) and returns it.
+        /// </summary>
+        public GridDocumentItem LoadFromView(tblDocumentArticle article, List<tblCoding> coding, List<tblCostCenter> costCenter)
+        {
+            if (Errors == null)
+                Errors = new List<ErrorCode>();
+            return CreateInstance(article, coding, costCenter, PropertyChangedEvent, this);
+        }
+
+        /// <summary>
         /// این تبدیل موضوع آیتم گرید را به آیتم دیتابیس تبدیل می کند
         /// </summary>
         public static explicit operator tblDocumentArticle(GridDocumentItem item)
