@@ -31,7 +31,7 @@ namespace AccountingSystemUI
         /// </summary>
         private bool _IsLocked()
         {
-            List<ErrorCode> lst = SubSystemInUse.CanDelete(CurrentDocument.ID, CommonMethods.LogedInUser).ToList();
+            List<ErrorCode> lst = SubSystemInUse.CanDelete(CurrentDocument.ID, CommonMethods.LogedInUser, BLL.BLLCommon.EnumList.SubSystemType.DocumentNEW).ToList();
 
             if (lst.Count() != 0)
             {

@@ -13,7 +13,6 @@ using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI;
 
 using Resource;
-using CommandBar = Janus.Windows.UI.CommandBars.CommandBar;
 
 using EnumList = BLL.EnumList;
 using UsedInSubSystem = BLL.BLLCommon.EnumList.SubSystemType;

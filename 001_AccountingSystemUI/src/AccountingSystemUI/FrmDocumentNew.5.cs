@@ -306,7 +306,7 @@ namespace AccountingSystemUI
                 // Also set without raising its event, so filling the form does not trigger a
                 // fix-number load.
                 fixNumberHandler1.SetFixNumberWithoutCAllEvent(tb.FixRowIndex.ToString());
-                pdtDate.Value = tb.DocumentDate;
+                pdtDate.Value = (Resource.CommonClass.PersianDateTime)tb.DocumentDate;
                 // Private save is shown as checked whenever any user exclusion exists for the
                 // voucher, not just one for the current user.
                 chkPrivateSave.Checked = tb.tblDocument_Rel_UserExcludes.Any();

@@ -3,7 +3,6 @@ using BLL.CustomClass;
 using BLL.LINQ;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
-using Janus.Data;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using Janus.Windows.Ribbon;
@@ -413,7 +412,7 @@ namespace AccountingSystemUI
                             // flagUSedInDocument is set in the initializer, so it is already true
                             // when ShowDialog runs. The form then knows it was opened from a
                             // voucher.
-                            var frm1 = new FrmChequePaymentPaymentOperation(header as tblChequePaymentsOperation, true, this.GetCurrentDocumentID(), ChequePaymentOpeartion.None, 0)
+                            var frm1 = new FrmChequePaymentPaymentOperation(header as tblChequePaymentsOperation, true, this.GetCurrentDocumentID(), BLL.EnumList.ChequePaymentOpeartion.None, 0)
                             {
                                 flagUSedInDocument = true
                             };
@@ -452,7 +451,7 @@ namespace AccountingSystemUI
                             }
 
 
-                            var frm1 = new FrmChequePaymentPaymentOperation(header as tblChequePaymentsOperation, true, this.GetCurrentDocumentID(), ChequePaymentOpeartion.None, 0)
+                            var frm1 = new FrmChequePaymentPaymentOperation(header as tblChequePaymentsOperation, true, this.GetCurrentDocumentID(), BLL.EnumList.ChequePaymentOpeartion.None, 0)
                             {
                                 flagUSedInDocument = true
                             };

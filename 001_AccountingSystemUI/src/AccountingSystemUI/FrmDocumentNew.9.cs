@@ -16,8 +16,6 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Udd.Designer;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -33,8 +31,6 @@ using Document = BLL.LINQ.tblDocument;
 #pragma warning disable 162
 #pragma warning disable 168
 using RALRIBEX.Windows.Forms;
-using Stimulsoft.Report.Changes;
-using Stimulsoft.Report.PropertyGrid;
 using System.Linq.Expressions;
 
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
@@ -252,12 +248,12 @@ namespace AccountingSystemUI
                     break;
                 case SubSystemType.BankPaymentDocument:
                     var bank = doc.DocumentArticle.tblDocument_Rel_BankPayment.tblBankPaymentsArticle.tblBankPayment;
-                    var frmbankPayment = new FrmBankPaymentOrReceive_Fast(bank);
+                    var frmbankPayment = new FrmBankPaymentOrReceive_Fast(bank, null);
                     var res = frmbankPayment.ShowDialog(this);
                     break;
                 case SubSystemType.BankReceiveDocument:
                     var bankReceive = doc.DocumentArticle.tblDocument_Rel_BankReceived.tblBankReceivedArticle.tblBankReceived;
-                    var frmbankrecePayment = new FrmBankPaymentOrReceive_Fast(bankReceive, false);
+                    var frmbankrecePayment = new FrmBankPaymentOrReceive_Fast(bankReceive, null, false);
                     var res2 = frmbankrecePayment.ShowDialog(this);
                     break;
                 case SubSystemType.CashPaymentDocument:

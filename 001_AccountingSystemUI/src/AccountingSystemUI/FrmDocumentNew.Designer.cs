@@ -25,7 +25,6 @@ using ENM = BLL.BLLCommon.EnumList;
 using Janus.Windows.UI.CommandBars;
 using BLL.CustomClass;
 using DNTPersianUtils.Core;
-using Janus.Data;
 using Janus.Windows.Ribbon;
 using Microsoft.AspNet.SignalR.Client;
 using System.Data.SqlTypes;

@@ -6,6 +6,14 @@ namespace BLL.EnumList
         Payment = 0,
 
         //باقی موارد
-        Other = 1
+        Other = 1,
+
+        // h-docnew2: the names the document screen opens the cheque payment form with
+        Registration = Payment,
+        PaymentOpeartion = Other,
+        OperationsOnCheque = Other,
+        None = 400,
+        PaymentGuarantee = 401,
+        ExpenseCover = 402,
     }
 }

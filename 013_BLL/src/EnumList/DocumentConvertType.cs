@@ -7,5 +7,12 @@ namespace BLL.EnumList
         Verified2Permanent,
         Temp2Note,
         Verified2Temp,
+
+        // h-docnew2: the document screen names a conversion by the status it starts from
+        Fake = Note2Temp,
+        Temp = Temp2Verified,
+        Verified = Verified2Permanent,
+        Permanent = 400,
+        CompeletPermanent = 401,
     }
 }

@@ -11,6 +11,15 @@ namespace BLL.EnumList
         [Description("حواله انبارگردانی")]
         RelatedToWareHouseHandling,
         [Description("حواله سهمیه ها")]
-        RelatedToOthers
+        RelatedToOthers,
+
+        // h-docnew2: the names the document screen gives these draft types, and those it opens the export form with
+        ProductValueSale = RelatedToSaleFactor,
+        ExportProductValueForOthers = RelatedToOthers,
+        ExportSale = 400,
+        TransferExportProductValue = 401,
+        Consume = 402,
+        Send = 403,
+        Indirect = 404,
     }
 }

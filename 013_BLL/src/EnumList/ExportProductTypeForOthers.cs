@@ -11,6 +11,12 @@ namespace BLL.EnumList
         [Description("هدیه")]
         Gift,
         [Description("سهمیه")]
-        Quatas
+        Quatas,
+
+        // h-docnew2: the kinds the document screen names (no member above means them)
+        ExportProductForOthers = 400,
+        ProductValueSaleForOthers = 401,
+        TransferExportProductValueForOthers = 402,
+        ExportProductForOthersAfterBuy = 403,
     }
 }

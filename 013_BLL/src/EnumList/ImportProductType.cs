@@ -18,6 +18,15 @@ namespace BLL.EnumList
         [Description("رسید انبارگردانی")]
         RelatedToWareHouseHandling = 2,
         [Description("مرجوعی رسید آزاد")]
-        RelatedToItSelfReturn = 3
+        RelatedToItSelfReturn = 3,
+
+        // h-docnew2: the kinds the document screen names (no member above means them)
+        Import = 400,
+        OutSideDeliveryValueProduct = 401,
+        OutSideDeliveryNoValueProduct = 402,
+        Receipt = 403,
+        Production = 404,
+        Indirect = 405,
+        IndirectReceived = 406,
     }
 }
