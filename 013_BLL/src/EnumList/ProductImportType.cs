@@ -10,6 +10,9 @@ namespace BLL.EnumList
         [Description("ریالی")]
         Rial = 0,
         [Description("مقداری")]
-        Value = 1
+        Value = 1,
+        // The receipt opened from the document article it made (FrmDocumentNew): only rial receipts make documents
+        // (as ProductExportType.GouldBeExport).
+        GouldBeImport = Rial
     }
 }
