@@ -3,6 +3,7 @@ using AccountingSystemUI.BuyNewFactor;
     using AccountingSystemUI.ExhibitorContracts;
 using AccountingSystemUI.ImportProduct;
 using AccountingSystemUI.ResourceLanguages;
+using Resource.CommonClass;
 using BLL;
 using BLL.AuxClasses;
 using static BLL.BLLCommon.EnumList;
@@ -312,13 +313,13 @@ namespace AccountingSystemUI
                     new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReceipt.tblProductValueReceiptArticle.tblProductValueReceipt.ProductValueReceiptIndex, false, EditModel.ReadOnly).Show();
                     break;
                 case SubSystemType.EnterRemainingProductWarehouse:
-                    new WarehouseUI.FrmProductValueFirstEnter(doc.DocumentArticle.tblDocument_Rel_ProductValueFirstEnter.tblProductValueFirstEnterArticle.tblProductValueFirstEnter).Show();
+                    new FrmProductValueFirstEnter(doc.DocumentArticle.tblDocument_Rel_ProductValueFirstEnter.tblProductValueFirstEnterArticle.tblProductValueFirstEnter).Show();
                     break;
                 case SubSystemType.ReturnFromTheBuyFactor:
                     new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReturn.tblProductValueReturnArticle.tblProductValueReturn.ProductValueReturnIndex, true, EditModel.ReadOnly).Show();
                     break;
                 case SubSystemType.ReturnFromTheSaleBill:
-                    new WarehouseUI.FrmReturnFromSale(doc.DocumentArticle.tblDocument_Rel_ProductValueReturnFromSale.tblProductValueReturnFromSaleArticle.tblProductValueReturnFromSale).Show();
+                    new FrmReturnFromSale(doc.DocumentArticle.tblDocument_Rel_ProductValueReturnFromSale.tblProductValueReturnFromSaleArticle.tblProductValueReturnFromSale).Show();
                     break;
                 case SubSystemType.ExitConsumption:
                     new ExportProduct.FrmExportProduct(ProductExportType.GouldBeExport, ExportProductType.Consume, doc.DocumentArticle.tblDocument_Rel_ProductValueSale.tblProductValueBuyArticle.tblProductValueBuy).Show();

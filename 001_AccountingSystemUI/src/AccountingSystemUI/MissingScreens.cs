@@ -266,6 +266,9 @@ namespace AccountingSystemUI
     public class FrmClosingAccountsNew : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmClosingAccountsNew.Id");
+        public FrmClosingAccountsNew(BLL.LINQ.tblDocumentClosingAccount documentClosingAccount)
+        {
+        }
     }
 
     public class FrmCodingGroup : MissingScreen
@@ -393,9 +396,28 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmDefragment.id");
     }
 
+    // FrmDocumentNew's attachments: without the screen the lists come back as they went in, nothing deleted.
+    public class FrmDocumentAttachment : MissingScreen
+    {
+        public void ShowAndGetResult(IWin32Window owner, Guid documentID,
+            out System.Collections.Generic.List<AttachmentItemInfo> newAttachments,
+            out System.Collections.Generic.List<AttachmentItemInfo> deletedAttachments,
+            BLL.EnumList.DocumentStatus documentStatus, System.Collections.Generic.List<AttachmentItemInfo> attachments,
+            BLL.EnumList.EditModel editMode)
+        {
+            ShowDialog(owner);
+            newAttachments = attachments;
+            deletedAttachments = new System.Collections.Generic.List<AttachmentItemInfo>();
+        }
+    }
+
     public class FrmDocumentArchiveView : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmDocumentArchiveView.id");
+        // FrmDocumentNew opens the archive of the voucher it shows.
+        public FrmDocumentArchiveView(BLL.LINQ.tblDocument document, BaseUserControl gridDocument)
+        {
+        }
     }
 
     public class FrmDocumentList : MissingScreen
@@ -1358,6 +1380,17 @@ namespace AccountingSystemUI
     {
         public static Guid idSpareParts = PlaceholderId("PhysicalLocationList.idSpareParts");
         public static Guid id = PlaceholderId("PhysicalLocationList.id");
+    }
+}
+
+namespace AccountingSystemUI.Payroll.Settlement
+{
+    // A payroll settlement, opened from the voucher lines it made (FrmDocumentNew).
+    public class FrmPayrollSettlement : MissingScreen
+    {
+        public FrmPayrollSettlement(Guid payrollSettlementID)
+        {
+        }
     }
 }
 

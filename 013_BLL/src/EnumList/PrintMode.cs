@@ -7,6 +7,9 @@ namespace BLL.EnumList
     {
        mode1=0,
        mode2=1,
-       mode3=2 
+       mode3=2,
+       // h-docnew2: the coated prints of a voucher (FrmDocumentNew)
+       EachHamlehAloneCoatingAllInOneWithOneTotal = 400,
+       EachHamlehSeperatedTwoSideCoatingAllInOneWithTwoTotal = 401
     }
 }

@@ -6,6 +6,8 @@ namespace BLL.EnumList
     public enum ReportHeaderType
     {
         Portrait,
-        Landscape
+        Landscape,
+        // h-docnew2: the company's full header (FrmDocumentNew's prints)
+        CompanyFull = 400
     }
 }

@@ -7,6 +7,8 @@ namespace AccountingUserControl.Enums
     {
         New,
         Edited,
-        ReadOnly
+        ReadOnly,
+        // h-docnew2: the name FrmDocumentNew opens an expense for editing with
+        Update = Edited
     }
 }
