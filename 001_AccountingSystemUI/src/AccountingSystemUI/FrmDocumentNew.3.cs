@@ -156,9 +156,9 @@ namespace AccountingSystemUI
                     freeCodingForPiecesID: UserSettings.FreeCodingForPiecesID,
                     freeCodingForWagesID: UserSettings.FreeCodingForWagesID,
                     freeCodingForExternalWorksID: UserSettings.FreeCodingForExternalWorksID,
-                    zalviroSupplierID: UserSettings.SaipaSupplierID,
-                    zalviroSupplierCodingID: UserSettings.SaipaSupplierCodingID,
-                    zalviroSupplierReturnCodingID: UserSettings.SaipaSupplierReturnCodingID);
+                    saipaSupplierID: UserSettings.SaipaSupplierID,
+                    saipaSupplierCodingID: UserSettings.SaipaSupplierCodingID,
+                    saipaSupplierReturnCodingID: UserSettings.SaipaSupplierReturnCodingID);
            
             if (lst == null || lst.Count <= 0)
             {

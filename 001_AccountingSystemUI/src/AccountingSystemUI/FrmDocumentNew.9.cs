@@ -271,7 +271,7 @@ namespace AccountingSystemUI
                 case SubSystemType.ChequePaymentDocument:
                     // Guarantee payments open the cheque operation in guarantee mode. Every other
                     // operation ID opens in general cheque operations mode.
-                    if (doc.DocumentArticle.tblDocument_Rel_ChequePaymentsOperation.tblChequePaymentsOperationArticle.ChequeOperationID == ChequeOperation.GuidPayment)
+                    if (doc.DocumentArticle.tblDocument_Rel_ChequePaymentsOperation.tblChequePaymentsOperationArticle.ChequeOperationID == BLLCommon.ChequeOperation.GuidPayment)
                     {
                         var chequePayment = new FrmChequePaymentPaymentOperation(doc.DocumentArticle.tblDocument_Rel_ChequePaymentsOperation.tblChequePaymentsOperationArticle.tblChequePaymentsOperation, true, doc.DocumentArticle.DocumentID, ChequePaymentOpeartion.PaymentGuarantee, true);
                         var res5 = chequePayment.ShowDialog(this);
