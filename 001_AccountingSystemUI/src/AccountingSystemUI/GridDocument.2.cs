@@ -261,7 +261,7 @@ namespace AccountingSystemUI
 
         public void ExportToExcel()
         {
-            this.hGrid1.ExportToExcel(string.Format(PublicWord.SendToExcelTitle, FrmParent?.Text), false);
+            hGrid1.ExportToExcel();
         }
 
         public string ImportFromExcelName => PublicWord.ImportFromExcel;
