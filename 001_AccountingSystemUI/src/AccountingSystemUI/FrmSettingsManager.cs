@@ -13,8 +13,8 @@ using BLL;
 using DevExpress.XtraEditors.Controls;
 using SaleUI;
 using Resource.CommonClass;
-using DevExpress.XtraCharts;
 using Update;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI
 {
