@@ -198,7 +198,7 @@ namespace AccountingSystemUI.Person
                     txtUserName.Text = curretntUser?.UserName;
                     // This is a fixed placeholder shown in place of the stored password, which is
                     // never loaded into the form.
-                    txtPassword.Text = "xxxxxxx";
+                    txtPassword.Text = Constants.PasswordAsteriskHider;
                     this.txtDeficitLimit.Text = CurrentCashier.DeficitLimit.ToString();
                     chbCashierIsActive.Checked = CurrentCashier.IsActive;
                     ucExhibitionForCashier.SelectedItems =
