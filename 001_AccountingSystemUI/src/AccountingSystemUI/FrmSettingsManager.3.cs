@@ -8,9 +8,7 @@
 
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
-using DataLayer;
 using RALRIBEX.Windows.Forms;
-using Janus.Data;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
 using log4net;

@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Resource.CommonClass;
-using Messages = Resource.Victory.Messages;
+using Messages = AccountingSystemUI.Messages;
 using BLL;
 using BLL.LINQ;
 using Resource;
 
 namespace AccountingSystemUI
 {
-    public partial class FrmSettingsManager : Resource.Victory.BaseDialog
+    public partial class FrmSettingsManager : AccountingSystemUI.BaseDialog
     {
 		/// <summary>
 		/// Copies every control on the settings screen into UserSettings, rebuilds the scheduled
@@ -497,7 +497,7 @@ namespace AccountingSystemUI
 
             // The success message and closing only happen if every earlier step completed without
             // throwing. Any exception leaves the dialog open with the settings partly written.
-            Resource.Victory.Messages.Show.Successful(Messages.OperationType.Setting);
+            AccountingSystemUI.Messages.Show.Successful(Messages.OperationType.Setting);
             Close();
         }
 
