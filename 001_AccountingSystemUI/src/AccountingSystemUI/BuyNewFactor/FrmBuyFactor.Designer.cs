@@ -643,7 +643,7 @@ namespace AccountingSystemUI.BuyNewFactor
 			this.btnUpdatePrice.Text = "بروزرسانی نرخ فروش";
 			this.btnUpdatePrice.ToolTipCustomText = null;
 			this.btnUpdatePrice.UseVisualStyleBackColor = false;
-			this.btnUpdatePrice.Click += new System.EventHandler(this.btnUpdatePrice_Click);
+			this.btnUpdatePrice.Click += new System.EventHandler(this.btnPriceUpdating_Click);
 			// 
 			// chbWorkFees
 			// 
