@@ -8,7 +8,6 @@ using BLL.Properties;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.TileControlHelpers;
 using DevExpress.XtraGrid;
 using LinqToDB;
 using LinqToDB.Data;
@@ -29,6 +28,7 @@ using System.Linq.Expressions;
 using System.Text;
 using System.Windows.Forms;
 using Bitmap = System.Drawing.Bitmap;
+using EnumList = BLL.BLLCommon.EnumList;
 
 namespace AccountingSystemUI
 {

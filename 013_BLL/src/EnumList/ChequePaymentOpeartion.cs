@@ -9,6 +9,14 @@ namespace BLL.EnumList
         Other = 1,
 
         // The payment opened from the document article it made (CommonMethods.ShowSubsystem)
-        Buy = Payment
+        Buy = Payment,
+
+        // h-docnew2: the names the document screen opens the cheque payment form with
+        Registration = Payment,
+        PaymentOpeartion = Other,
+        OperationsOnCheque = Other,
+        None = 400,
+        PaymentGuarantee = 401,
+        ExpenseCover = 402
     }
 }

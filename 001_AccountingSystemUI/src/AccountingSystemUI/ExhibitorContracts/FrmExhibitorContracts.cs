@@ -9,10 +9,11 @@ using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.FactorAttachments;
 using BLL.EnumList;
 using static BLL.BLLCommon.EnumList;
-using A = Resource.Resources;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {
+    using A = Resource.Resources;
     public partial class FrmExhibitorContracts : BaseDialog, ILockDB
     {
         public static Guid Id = new Guid(A.c("08A3C590-F656-4A0E-BB4B-5CFA1277BA6F"));
@@ -141,7 +142,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             // Attachments are removed and the grid reloaded only when Show.Error reports
             // NoMessages, meaning the contract delete returned no errors. A failed delete leaves
             // its attachments in place.
-            if (Show.Error(BLL.ExhibitorContract.Delete(row.TblExhibitorContract.ID), Messages.OperationType.Delete) ==
+            if (Messages.Show.Error(BLL.ExhibitorContract.Delete(row.TblExhibitorContract.ID), Messages.OperationType.Delete) ==
                 MessagesType.NoMessages)
             {
                 BLL.FactorAttachment.DeleteExhibitorContract(row.TblExhibitorContract.ID);
@@ -187,7 +188,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                 else
                 {
                     IsFactorAttachmentEnabled = false;
-                    Show.Error(ResourceLanguages.MessageWords.YouCanNotUseAppendicesPleaseContactSupport,
+                    Messages.Show.Error(ResourceLanguages.MessageWords.YouCanNotUseAppendicesPleaseContactSupport,
                         A.c("Attachment"));
                 }
             }

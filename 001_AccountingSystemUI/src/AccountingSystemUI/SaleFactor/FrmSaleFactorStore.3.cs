@@ -19,7 +19,6 @@ using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Tile;
 using RALRIBEX.Windows.Forms;
@@ -34,6 +33,7 @@ using Size = System.Drawing.Size;
 using Timer = System.Windows.Forms.Timer;
 using UserControl = System.Windows.Controls.UserControl;
 using UserSettings = AccountingSystemUI.Utilitys.UserSettings;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -7,7 +7,6 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 	using BLL.LINQ;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
-	using DevExpress.XtraLayout;
 	using RALRIBEX.Windows.Forms;
 	using Janus.Data;
 	using Janus.Windows.UI.Dock;
@@ -21,6 +20,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 	using System.Runtime.InteropServices;
 	using System.Windows.Forms;
 	using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
+	using EnumList = BLL.EnumList;
 
 	public partial class FrmClearingFactorSimple : BaseDialog, IExcludeOperation
 	{

@@ -19,6 +19,7 @@ using Resource;
 using static AccountingSystemUI.Messages;
 using EditModel = BLL.EnumList.EditModel;
 using InvoiceSentState = BLL.BLLCommon.EnumList.InvoiceSentState;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {
@@ -290,7 +291,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 						btnSendBill.Enabled = true;
 						pdtDate.Value = CommonClass.PersianDateTime.Now;
 						break;
-					case EditModel.EditModel:
+					case EditModel.EditMode:
 						POSCapacities = PointOfSale.GetPosCapacity();
 
 						// If another user has locked the factor, the form returns to browse mode

@@ -22,6 +22,7 @@ using static BLL.BLLCommon;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using EventArgs = System.EventArgs;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
@@ -40,7 +41,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             {
                 var tblDocument = BLL.Document.SingleOrDefault(p => p.ID == DocumentInformation.DocumentID.GetValueOrDefault(), CommonMethods.CurrentFinancialYear);
                 if (tblDocument != null)
-                    new FrmDocumentNew(tblDocument, EnumList.EditModel.EditInDifferentModules, null).ShowDialog(this);
+                    new FrmDocumentNew(tblDocument, BLL.EnumList.EditModel.EditInDifferentModules, null).ShowDialog(this);
                 navigator.ReLoad();
             }
             else if (CurrentFactor != null)
@@ -65,7 +66,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 // otherwise the missing ones are listed in the error and nothing is previewed.
                 if (GetThatProductCodingHasError(true, out string strError) == true)
                 {
-                    MessagesType result = Show.Error(
+                    MessagesType result = Messages.Show.Error(
                         string.Format(MessageWords.SomeOfTheProductAreNotAssignedTheSalesCodePleaseSpecifyThem,
                             strError),
                         MessageWords.Error);
@@ -94,11 +95,11 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         {
             // Both save paths share these steps: a customer is required, empty grid rows are
             // dropped before saving, and the grid layout is stored first.
-            if (EditMode == EnumList.EditModel.NewRegister || EditMode == EnumList.EditModel.OverWrite)
+            if (EditMode == BLL.EnumList.EditModel.NewRegister || EditMode == BLL.EnumList.EditModel.OverWrite)
             {
                 if (CurrentFactor.tblProductBuyer == null)
                 {
-                    Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
                     selectCustomer1.Focus();
                     return;
                 }
@@ -111,12 +112,12 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             // After a successful insert the mode switches to EditInDifferentModules before the
             // optional jump to a new invoice, and LoadLast runs after it, so the optional print
             // acts on the invoice that was just saved.
-            if (EditMode == EnumList.EditModel.NewRegister)
+            if (EditMode == BLL.EnumList.EditModel.NewRegister)
             {
                 if (SaveInsert())
                 {
                     if (IsValueBuyMode && ProductValueBuy != null)
-                        Show.Error(DeleteInsertProductValueBuy(ProductValueBuy), OperationType.Insert, false);
+                        Messages.Show.Error(DeleteInsertProductValueBuy(ProductValueBuy), OperationType.Insert, false);
 
                     // Export product records are written only when the setting is on and at least
                     // one article has a positive OrderQuantity.
@@ -124,7 +125,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         CurrentFactor.tblSaleFactorArticles.Any(p => p.OrderQuantity > 0))
                         InsertProductValueBuy();
                     
-                    EditMode = EnumList.EditModel.EditInDifferentModules;
+                    EditMode = BLL.EnumList.EditModel.EditInDifferentModules;
                     if (UserSettings.GoToNewStatAfterSaveSaleFactor)
                         btnNew.PerformClick();
                     LoadLast();
@@ -133,26 +134,26 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         btnPrint.PerformClick();
                 }
             }
-            else if (EditMode == EnumList.EditModel.OverWrite)
+            else if (EditMode == BLL.EnumList.EditModel.OverWrite)
             {
                 // An invoice that is still waiting for a tax-inquiry result cannot be edited.
                 if (CurrentFactor.InvoiceSentState == (int)InvoiceSentState.WaitForInquery)
                 {
-                    Show.Error(MessageWords.CanNotEditInvoiceBeforeInquerySentResult, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.CanNotEditInvoiceBeforeInquerySentResult, MessageWords.Error);
                     return;
                 }
                 // A cancelled invoice is edited only after the user confirms it should be edited
                 // and sent again.
                 if (CurrentFactor.InvoiceSubject == (int)InvoiceSubject.CancelFactor)
                 {
-                    if (Show.Question(MessageWords.ThisInvoiceCancelledDoYouWantToEditAndSendItAgain,
+                    if (Messages.Show.Question(MessageWords.ThisInvoiceCancelledDoYouWantToEditAndSendItAgain,
                             null, null, false, MessageBoxButton.YesNo) == MessagesType.No)
                         return;
                 }
 
                 if (CurrentFactor.tblProductBuyer == null)
                 {
-                    Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.ChooseACustomer, MessageWords.Error);
                     selectCustomer1.Focus();
                     return;
                 }
@@ -161,7 +162,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (CurrentFactor.WareHouseID == null ||
                     CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID == null))
                 {
-                    Show.Error(MessageWords.ChooseAWarehouse, MessageWords.Error);
+                    Messages.Show.Error(MessageWords.ChooseAWarehouse, MessageWords.Error);
                     return;
                 }
 
@@ -170,7 +171,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 var sEI = CurrentFactor.tblSaleFactorArticles.SelectMany(p => p.tblSaleFactorArticleExportInfos);
                 if (sEI.Any(p => p.TariffHeadNumber == null))
                 {
-                    Show.Error("برخی ردیف ها فاقد شماره تعرفه هستند", MessageWords.Error);
+                    Messages.Show.Error("برخی ردیف ها فاقد شماره تعرفه هستند", MessageWords.Error);
                     return;
                 }
 
@@ -231,7 +232,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
                 // Show.Error returns NoMessages only when Update reports no error, and only then
                 // do the follow-up steps run.
-                var msgType = Show.Error(NewSaleFactor.Update(CurrentFactor, CurrentBill,
+                var msgType = Messages.Show.Error(NewSaleFactor.Update(CurrentFactor, CurrentBill,
                     UserSettings.SaleFactorAcceptDuplicateNumber != null && UserSettings.SaleFactorAcceptDuplicateNumber.Value,
                     StringEx.To<int>(UserSettings.SaleFactorStartNumber), UserSettings.SaleFactorResetTime,
                     CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser,
@@ -251,7 +252,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (msgType == MessagesType.NoMessages)
                 {
                     if (IsValueBuyMode && ProductValueBuy != null)
-                        Show.Error(UpdateProductValueBuy(), OperationType.Update, false);
+                        Messages.Show.Error(UpdateProductValueBuy(), OperationType.Update, false);
 
                     #region FactorAttachment
                     // Attachments are saved only after a successful update, and only when the scan
@@ -261,12 +262,12 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         var errors = FactorAttachment.UpdateSaleFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
                     }
                     #endregion
-                    EditMode = EnumList.EditModel.EditInDifferentModules;
+                    EditMode = BLL.EnumList.EditModel.EditInDifferentModules;
                     navigator.ReLoad();
                     SaveDefulatValueFormAppSetting();
                 }
             }
-            else if (EditMode == EnumList.EditModel.EditInDifferentModules &&
+            else if (EditMode == BLL.EnumList.EditModel.EditInDifferentModules &&
                      CommonMethods.IsCanEditSubSystem(DocumentInformation))
             {
                 // In read-only mode the sent state is read again from the tax service rather than
@@ -275,7 +276,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (sentLiabilities == InvoiceSentState.WaitForInquery)
                 {
                     var message = MessageWords.CanNotEditInvoiceBeforeInquerySentResult;
-                    var result = Show.Error(message, MessageWords.Error);
+                    var result = Messages.Show.Error(message, MessageWords.Error);
                 }
                 else
                     PrepareForEdit(true);
@@ -302,7 +303,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             else
             {
                 IsFactorAttachmentEnabled = false;
-                Show.Error(MessageWords.YouCanNotUseAppendicesPleaseContactSupport, MessageWords.Error);
+                Messages.Show.Error(MessageWords.YouCanNotUseAppendicesPleaseContactSupport, MessageWords.Error);
             }
         }
 
@@ -335,10 +336,10 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
             FrmFactorNavigationRules frm = new FrmFactorNavigationRules(
                     gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm).ToList(), Id,
-                    !(EditMode == EnumList.EditModel.EditInDifferentModules), tags);
+                    !(EditMode == BLL.EnumList.EditModel.EditInDifferentModules), tags);
             // New rules are applied to the grid and header only while the invoice is editable; in
             // read-only mode the dialog just saves them.
-            if (frm.ShowDialog(this) == DialogResult.OK && EditMode != EnumList.EditModel.EditInDifferentModules)
+            if (frm.ShowDialog(this) == DialogResult.OK && EditMode != BLL.EnumList.EditModel.EditInDifferentModules)
             {
                 gridFactor1.LoadCustomizationAndExportFactorColumnNavigationRule(FrmFactorNavigationRules.GetNavigationRulesFromFile(Id));
                 LoadHeaderNavigationRules();

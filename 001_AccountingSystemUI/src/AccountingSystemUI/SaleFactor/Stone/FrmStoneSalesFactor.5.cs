@@ -14,7 +14,6 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using DevExpress.UserSkins;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX.EditControls;
 using log4net;
@@ -24,6 +23,7 @@ using Newtonsoft.Json.Serialization;
 using Resource;
 using ResourceDateTimeUtil;
 using Stimulsoft.Report;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     public partial class FrmStoneSalesFactor : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor
