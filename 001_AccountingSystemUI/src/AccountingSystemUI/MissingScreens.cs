@@ -1385,10 +1385,15 @@ namespace AccountingSystemUI
 
 namespace AccountingSystemUI.Payroll.Settlement
 {
-    // A payroll settlement, opened from the voucher lines it made (FrmDocumentNew).
+    // A payroll settlement, opened from the voucher lines it made (FrmDocumentNew) or from the settlement report.
     public class FrmPayrollSettlement : MissingScreen
     {
         public FrmPayrollSettlement(Guid payrollSettlementID)
+        {
+        }
+
+        // The settlements of one workshop and month, opened from the settlement report (FrmPayrollSettlementReport).
+        public FrmPayrollSettlement(int workshopId, int year, int month, bool isGeneral)
         {
         }
     }

@@ -45,16 +45,6 @@ namespace AccountingSystemUI.Payroll
     }
 }
 
-namespace AccountingSystemUI.Payroll.Settlement
-{
-    public class FrmPayrollSettlement : MissingScreen
-    {
-        public FrmPayrollSettlement(int workshopId, int year, int month, bool isGeneral)
-        {
-        }
-    }
-}
-
 namespace AccountingSystemUI.BalanceSheets
 {
     public class FrmCostAndBenefit : MissingScreen
