@@ -1,5 +1,4 @@
 using BLL.EnumList;
-using DataLayer;
 using RALRIBEX.Windows.Forms;
 using System.Data.Linq.SqlClient;
 using System.Drawing;
