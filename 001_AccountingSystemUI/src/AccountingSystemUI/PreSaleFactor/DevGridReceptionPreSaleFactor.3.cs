@@ -66,7 +66,7 @@ namespace AccountingSystemUI.PreSaleFactor
             }
             else
             {
-                // An inserted row gets no RowIndex here; ArticleIndex is renumbered for all rows
+                // An inserted row gets no RowIndex here; RowIndex is renumbered for all rows
                 // below instead.
                 var tblFactorArticle = new tblSalePreFactorArticle
                 {
@@ -82,9 +82,9 @@ namespace AccountingSystemUI.PreSaleFactor
                     newSaleFactorDisplayArticle);
                 CurrentFactor?.tblSalePreFactorArticles?.Add(tblFactorArticle);
                 int vIndex = 0;
-                // Renumbers ArticleIndex from 0 in list order after the insert. For example,
+                // Renumbers RowIndex from 0 in list order after the insert. For example,
                 // inserting at 1 into three rows gives four rows numbered 0 to 3.
-                DataSource.ForEach(xx => { xx.ArticleIndex = vIndex++; });
+                DataSource.ForEach(xx => { xx.RowIndex = vIndex++; });
                 gridView1.RefreshData();
                 return newSaleFactorDisplayArticle;
             }
@@ -104,11 +104,11 @@ namespace AccountingSystemUI.PreSaleFactor
             // consecutive ColumnIndex values, percent then amount. For example, with A and B
             // present, A gets 0 and 1 and B gets 2 and 3. A null parameter uses no index.
             int parameterIndex = 0;
-            CreateColumn(Parameters.ParameterA, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterValueA));
-            CreateColumn(Parameters.ParameterB, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterValueB));
-            CreateColumn(Parameters.ParameterC, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterValueC));
-            CreateColumn(Parameters.ParameterD, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterValueD));
-            CreateColumn(Parameters.ParameterE, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterValueE));
+            CreateColumn(Parameters.ParameterA, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterA));
+            CreateColumn(Parameters.ParameterB, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterB));
+            CreateColumn(Parameters.ParameterC, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterC));
+            CreateColumn(Parameters.ParameterD, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterD));
+            CreateColumn(Parameters.ParameterE, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterE));
             CommonClass.InitGrid(hGrid1);
             InitialReception();
             txtProductCode.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
@@ -231,24 +231,24 @@ namespace AccountingSystemUI.PreSaleFactor
             // columns are still placed.
             try
             {
-                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueA)] != null)
-                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueA)].VisibleIndex = 14;
+                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterA)] != null)
+                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterA)].VisibleIndex = 14;
                 if (gridView1.Columns["p_ParameterValueB"] != null)
                     gridView1.Columns["p_ParameterValueB"].VisibleIndex = 15;
-                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueB)] != null)
-                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueB)].VisibleIndex = 16;
+                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterB)] != null)
+                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterB)].VisibleIndex = 16;
                 if (gridView1.Columns["p_ParameterValueD"] != null)
                     gridView1.Columns["p_ParameterValueD"].VisibleIndex = 17;
-                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueC)] != null)
-                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueC)].VisibleIndex = 18;
+                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterC)] != null)
+                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterC)].VisibleIndex = 18;
                 if (gridView1.Columns["p_ParameterValueA_a"] != null)
                     gridView1.Columns["p_ParameterValueA_a"].VisibleIndex = 19;
-                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueD)] != null)
-                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueD)].VisibleIndex = 20;
+                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterD)] != null)
+                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterD)].VisibleIndex = 20;
                 if (gridView1.Columns["p_ParameterValueC_a"] != null)
                     gridView1.Columns["p_ParameterValueC_a"].VisibleIndex = 21;
-                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueE)] != null)
-                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterValueE)].VisibleIndex = 22;
+                if (gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterE)] != null)
+                    gridView1.Columns[nameof(PreReceptionFactorDisplayArticle.ParameterE)].VisibleIndex = 22;
                 if (gridView1.Columns["p_ParameterValueE_a"] != null)
                     gridView1.Columns["p_ParameterValueE_a"].VisibleIndex = 23;
             }

@@ -255,7 +255,7 @@ namespace AccountingSystemUI.PreSaleFactor
             if (row == null) return;
             // Parameters for the row are matched by RowID and removed before the article, so no
             // parameter is left pointing at a removed row.
-            var removedParameters = CurrentFactor.tblSalePreFactorOrArticle_Parameters.Where(p=>p.RowIDP==row.RowID).ToList();
+            var removedParameters = CurrentFactor.tblSalePreFactorOrArticle_Parameters.Where(p=>p.SalePreFactorArticleID==row.Id).ToList();
             removedParameters.ForEach(p=> CurrentFactor.tblSalePreFactorOrArticle_Parameters.Remove(p));
             CurrentFactor.tblSalePreFactorArticles.Remove(row.TblSalePreFactorArticle);
             DataSource.Remove(row);

@@ -231,7 +231,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             string productNameInsufficient = "";
             if (isFactor)
             {
-                foreach (var item in gridFactor1.DataSource.Select(i => i.ProductID))
+                foreach (var item in gridFactor1.DataSource.Select(i => i.Product?.ID))
                 {
                     if (item == null) continue;
                     var oneProduct = CommonMethods.tblProduct.SingleOrDefault(i => i.ID == item);
@@ -250,7 +250,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             }
             else
             {
-                foreach (var item in gridFactor1.DataSource.Select(i => i.ProductID))
+                foreach (var item in gridFactor1.DataSource.Select(i => i.Product?.ID))
                 {
                     if (item == null) continue;
                     var oneProduct = CommonMethods.tblProduct.SingleOrDefault(i => i.ID == item);

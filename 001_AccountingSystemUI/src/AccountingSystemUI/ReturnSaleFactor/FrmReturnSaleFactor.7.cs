@@ -38,7 +38,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
-                            foreach (var group in gridFactor1.DataSource.Where(p => p.TblSaleFactorReturnFromSaleArticle.tblProduct.ID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID)
+                            foreach (var group in gridFactor1.DataSource.Where(p => p.TblSaleFactorReturnFromSaleArticle.tblProduct.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID)
                             .GroupBy(p => p.TblSaleFactorReturnFromSaleArticle.tblProduct).ToList())
                             {
                                 // Preview lines count by Amount and the other sale types by
@@ -84,7 +84,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
                                     foreach (var group in gridFactor1.DataSource.Where(p =>
-                                    p.ProductID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID)
+                                    p.Product?.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID)
                                     .GroupBy(p => p.ProductCode).ToList())
                                     {
                                         decimal amount = group.Where(p => p.SaleType.Equals(Definitions.SaleTypePreview)).Sum(p => p.Amount);
@@ -124,7 +124,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
                                     var groups = gridFactor1.DataSource.Where(
-                                            p => p.ProductID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID)
+                                            p => p.Product?.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID)
                                             .GroupBy(p => p.ProductCode).ToList();
                                     foreach (var group in groups)
                                     {
@@ -179,7 +179,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                 {
                                     foreach (
                                         var group in gridFactor1.DataSource.Where(
-                                            p => p.ProductID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID)
+                                            p => p.Product?.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID)
                                             .GroupBy(p => p.ProductCode).ToList())
                                     {
                                         List<ReturnSaleFactorDisplayArticle> previewProduct = group.Where(p => p.SaleType.Equals(Definitions.SaleTypePreview)).ToList();
@@ -231,7 +231,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                     long total2 = 0;
                                     foreach (
                                         var group in gridFactor1.DataSource.Where(
-                                            p => p.ProductID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID)
+                                            p => p.Product?.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID)
                                             .GroupBy(p => p.ProductCode).ToList())
                                     {
                                         List<ReturnSaleFactorDisplayArticle> previewProduct = group.Where(p => p.SaleType.Equals(Definitions.SaleTypePreview)).ToList();
@@ -278,7 +278,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                             {
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
-                                    foreach (var group in gridFactor1.DataSource.Where(p => p.ProductID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID).GroupBy(p => p.ProductCode).ToList())
+                                    foreach (var group in gridFactor1.DataSource.Where(p => p.Product?.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID).GroupBy(p => p.ProductCode).ToList())
                                     {
                                         var groupIndex = 0;
                                         long totalCount = 0;
@@ -311,7 +311,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                 var checkList = new List<long>();
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
-                                    var groups = gridFactor1.DataSource.Where(p => p.ProductID == relProduct.ProductID && p.MeasureUnitID == relProduct.MeasurementUnitOfProductID).GroupBy(p => p.ProductCode).ToList();
+                                    var groups = gridFactor1.DataSource.Where(p => p.Product?.ID == relProduct.ProductID && p.MeasurementId == relProduct.MeasurementUnitOfProductID).GroupBy(p => p.ProductCode).ToList();
                                     foreach (var group in groups)
                                     {
                                         long totalCount = 0;
@@ -353,7 +353,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                     // Unlike the other cases, this filter does not look at the
                                     // measurement unit. Lines of the product in any unit are
                                     // counted.
-                                    foreach (var group in gridFactor1.DataSource.Where(p => p.ProductID == relProduct.ProductID).GroupBy(p => p.ProductCode).ToList())
+                                    foreach (var group in gridFactor1.DataSource.Where(p => p.Product?.ID == relProduct.ProductID).GroupBy(p => p.ProductCode).ToList())
                                     {
                                         long totalCount = 0;
                                         var total = group.Sum(p => p.TotalImpurePrice);
@@ -384,7 +384,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
                                     long total2 = 0;
-                                    foreach (var group in gridFactor1.DataSource.Where(p => p.ProductID == relProduct.ProductID).GroupBy(p => p.ProductCode).ToList())
+                                    foreach (var group in gridFactor1.DataSource.Where(p => p.Product?.ID == relProduct.ProductID).GroupBy(p => p.ProductCode).ToList())
                                     {
                                         long totalCount = 0;
                                         var groupTotal = group.Sum(p => p.TotalImpurePrice);
@@ -466,7 +466,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                             var groceryItems = gridFactor1.DataSource.Where(p => current.complimentaryProducts
                                 .Select(q => q.productCode)
                                 .Contains(p.ProductCode) &&
-                                                                                p.MeasureUnitID.Equals(
+                                                                                p.MeasurementId.Equals(
                                                                                     current.complimentaryProducts
                                                                                         .Select(q => q.measureUnitId).FirstOrDefault()));
 
@@ -474,9 +474,9 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
                             // groceryItems is already limited to that first unit. So meas2 is
                             // always empty, and total is in effect the Amount sum alone.
-                            var meas1 = groceryItems.Where(p => p.MeasureUnitID.Equals(item.tblComplimentary_Rel_Products.Select(q => q.MeasurementUnitOfProductID).FirstOrDefault()));
+                            var meas1 = groceryItems.Where(p => p.MeasurementId.Equals(item.tblComplimentary_Rel_Products.Select(q => q.MeasurementUnitOfProductID).FirstOrDefault()));
                             decimal total = meas1.Sum(p => p.Amount);
-                            var meas2 = groceryItems.Where(p => !p.MeasureUnitID.Equals(item.tblComplimentary_Rel_Products.Select(q => q.MeasurementUnitOfProductID).FirstOrDefault()));
+                            var meas2 = groceryItems.Where(p => !p.MeasurementId.Equals(item.tblComplimentary_Rel_Products.Select(q => q.MeasurementUnitOfProductID).FirstOrDefault()));
                             decimal total2 = meas2.Sum(p => p.Amount2);
                             var newTotal = total + total2;
                             if (item.CalculateRatio)

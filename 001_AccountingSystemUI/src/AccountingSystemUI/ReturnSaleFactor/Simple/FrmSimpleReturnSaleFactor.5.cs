@@ -53,8 +53,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                             // Quantities count only in the promotion's unit: the first-unit amount
                             // where the first unit matches, plus the second-unit amount where the
                             // second unit matches.
-                            var price = productGroup.Where(p => p.MeasurementUnitID == relProduct.tblMeasurementUnitOfProduct.ID).Sum(p => p.Amount);
-                            var price2 = productGroup.Where(p => p.MeasurementUnitID2 == relProduct.tblMeasurementUnitOfProduct.ID).Sum(p => p.Amount2);
+                            var price = productGroup.Where(p => p.MeasurementId == relProduct.tblMeasurementUnitOfProduct.ID).Sum(p => p.Amount);
+                            var price2 = productGroup.Where(p => p.Measurement2Id == relProduct.tblMeasurementUnitOfProduct.ID).Sum(p => p.Amount2);
 
                             // Whole multiples of FromValue, truncated. For example, 25 units with
                             // FromValue 10 give 2, which grants 2 * ToValue free units; under 10
@@ -93,10 +93,10 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                             foreach (var productGroup in gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList())
                             {
                                 var price =
-                                    productGroup.Where(p => p.MeasurementUnitID == relProduct.tblMeasurementUnitOfProduct.ID)
+                                    productGroup.Where(p => p.MeasurementId == relProduct.tblMeasurementUnitOfProduct.ID)
                                         .Sum(p => p.Amount);
                                 var price2 =
-                                    productGroup.Where(p => p.MeasurementUnitID2 == relProduct.tblMeasurementUnitOfProduct.ID)
+                                    productGroup.Where(p => p.Measurement2Id == relProduct.tblMeasurementUnitOfProduct.ID)
                                         .Sum(p => p.Amount2);
                                 long temp = 0;
                                 var amount = price + price2;
@@ -140,10 +140,10 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                             foreach (var productGroup in groups)
                             {
                                 var price =
-                                    productGroup.Where(p => p.MeasurementUnitID == relProduct.tblMeasurementUnitOfProduct.ID)
+                                    productGroup.Where(p => p.MeasurementId == relProduct.tblMeasurementUnitOfProduct.ID)
                                         .Sum(p => p.Amount);
                                 var price2 =
-                                    productGroup.Where(p => p.MeasurementUnitID2 == relProduct.tblMeasurementUnitOfProduct.ID)
+                                    productGroup.Where(p => p.Measurement2Id == relProduct.tblMeasurementUnitOfProduct.ID)
                                         .Sum(p => p.Amount2);
                                 long temp = 0;
                                 var amount = price + price2;
@@ -188,13 +188,13 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                         {
                             foreach (var productGroup in gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList())
                             {
-                                var amounts = productGroup.Where(p => p.MeasurementUnitID == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
+                                var amounts = productGroup.Where(p => p.MeasurementId == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
                                 var price1 = amounts.Sum(p => p.Amount);
                                 // TotalImpurePrice is summed as the base for the percentage
                                 // discount when DiscountType is not 1.
                                 var totalGram1 = amounts.Sum(p => p.TotalImpurePrice);
 
-                                var amounts2 = productGroup.Where(p => p.MeasurementUnitID2 == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
+                                var amounts2 = productGroup.Where(p => p.Measurement2Id == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
                                 var price2 = amounts2.Sum(p => p.Amount2);
                                 var totalGram2 = amounts2.Sum(p => p.TotalImpurePrice);
 
@@ -248,11 +248,11 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                             long totalGram = 0;
                             foreach (var productGroup in gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList())
                             {
-                                var amounts = productGroup.Where(p => p.MeasurementUnitID == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
+                                var amounts = productGroup.Where(p => p.MeasurementId == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
                                 var price1 = amounts.Sum(p => p.Amount);
                                 var totalGram1 = amounts.Sum(p => p.TotalImpurePrice);
 
-                                var amounts2 = productGroup.Where(p => p.MeasurementUnitID2 == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
+                                var amounts2 = productGroup.Where(p => p.Measurement2Id == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
                                 var price2 = amounts2.Sum(p => p.Amount2);
                                 var totalGram2 = amounts2.Sum(p => p.TotalImpurePrice);
                                 long temp = 0;
@@ -495,7 +495,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                         .Where(p => complimentaryProducts.Any(k => k.ProductCode == p.ProductCode));
 
                     long factorValue = 0;
-                    var Meas1 = check.Where(p => p.MeasurementUnitID == complimentaryProducts.Select(x => x.rf).FirstOrDefault());
+                    var Meas1 = check.Where(p => p.MeasurementId == complimentaryProducts.Select(x => x.rf).FirstOrDefault());
                     var price1 = Meas1.Sum(p => p.Amount);
                     // Rows not in the first unit are counted through their second amount, whatever
                     // that unit is.

@@ -117,7 +117,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor {
                 }
                 // Complimentary lines skip units, quantity and price, so those keep whatever the
                 // row already had.
-                CurrentRowItem.TblSaleFactorArticle.Amount1 = amount ?? 1;
+                CurrentRowItem.TblSaleFactorArticle.OrderQuantity = amount ?? 1;
                 // The price is looked up with the same unit as both source and target, which gives
                 // the price per chosen unit.
                 var feeRiali = FindPrice(tblProduct, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
@@ -233,7 +233,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor {
                 else {
                     CurrentRowItem.MeasurementId2 = CurrentRowItem.MeasurementId1;
                 }
-                CurrentRowItem.TblSaleFactorArticle.Amount1 = amount ?? 1;
+                CurrentRowItem.TblSaleFactorArticle.OrderQuantity = amount ?? 1;
                 var feeRiali = FindPrice(product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
                 CurrentRowItem.FeeRiali = feeRiali;
             }

@@ -1,0 +1,28 @@
+using System;
+using BLL.LINQ;
+
+namespace AccountingSystemUI.SaleFactor.Jewelry
+{
+    /// <summary>
+    /// A row of the jewelry sale factor's grid (DevGridJewelryFactor), over its tblSaleFactorArticle. Its callers read
+    /// and write it as the stone factor's row, whose members it takes.
+    /// </summary>
+    public class JewelrySaleFactorDisplayArticle : StoneSaleFactorDisplayArticle
+    {
+        public JewelrySaleFactorDisplayArticle(tblSaleFactorArticle tblSaleFactorArticle, tblUser user, bool isNewRow = false, Action<object, object, string> propertyChangedEvent = null)
+            : base(tblSaleFactorArticle, user, isNewRow, propertyChangedEvent)
+        {
+        }
+
+        // The row's first and second unit, as the complimentary check compares them.
+        public tblMeasurementUnitOfProduct TblMeasurementUnit => TblSaleFactorArticle.tblMeasurementUnitOfProduct;
+        public tblMeasurementUnitOfProduct TblSecondUnitOfMeasurement => TblSaleFactorArticle.tblMeasurementUnitOfProduct1;
+
+        // The column chooser's names for the row's first unit and its unit price.
+        public Guid Measurement1 => MeasurementId;
+        public decimal Price => Fee;
+
+        /// <summary>A key the row's article holds (for example its product), null while the row has no product.</summary>
+        public Guid? GetForeignKey(Func<tblSaleFactorArticle, Guid> key) => Product == null ? (Guid?)null : key(TblSaleFactorArticle);
+    }
+}
