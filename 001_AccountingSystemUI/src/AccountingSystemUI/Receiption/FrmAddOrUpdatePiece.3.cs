@@ -2,6 +2,7 @@ using BLL;
 using BLL.LINQ;
 using DevExpress.XtraLayout;
 using Resource;
+using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
 using System.Linq;

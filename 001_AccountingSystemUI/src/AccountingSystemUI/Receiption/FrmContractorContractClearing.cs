@@ -2,7 +2,6 @@ using BLL;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLL.CustomClass.VisitorCustomClasses;
 using BLL.LINQ;
 using BLL.Models;
 using DevExpress.XtraGrid.Columns;

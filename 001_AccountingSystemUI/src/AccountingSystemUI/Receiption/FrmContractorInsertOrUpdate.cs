@@ -2,6 +2,7 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl.Enums;
 using BLL;
 using static BLL.BLLCommon.EnumList;
+using static BLL.ProductBuyer;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;

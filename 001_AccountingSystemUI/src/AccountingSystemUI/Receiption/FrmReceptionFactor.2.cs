@@ -8,7 +8,6 @@ using BarcodeScanner;
 using BLL;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.CustomClass.ReportModel;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;

@@ -24,7 +24,6 @@ using Microsoft.AspNet.SignalR.Client;
 using Resource;
 using Resource.Properties;
 using ResourceDateTimeUtil;
-using OfficeExcel = Microsoft.Office.Interop.Excel;
 using System.Windows.Media;
 
 namespace AccountingSystemUI.Receiption

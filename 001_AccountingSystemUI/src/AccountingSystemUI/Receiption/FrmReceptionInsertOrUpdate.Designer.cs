@@ -12,8 +12,8 @@ namespace AccountingSystemUI.Receiption
             Options captionOptions = new Options();
             TextOptions captionTextOptions = new TextOptions();
             this.fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-            this.btnCancel = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnNew = new AccountingSystemUI.CustomControls.CustomButton();
+            this.btnCancel = new AccountingSystemUI.CustomButton();
+            this.btnNew = new AccountingSystemUI.CustomButton();
             this.defaultLabel37 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel36 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel38 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -176,7 +176,7 @@ namespace AccountingSystemUI.Receiption
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnCancel.ButtonStyle2 = BLL.EnumList.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
@@ -201,7 +201,7 @@ namespace AccountingSystemUI.Receiption
             this.btnNew.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnNew.ButtonStyle2 = BLL.EnumList.ButtonStyle.InsertButton;
+            this.btnNew.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnNew.CornerRadius = 0;
             this.btnNew.GlowColor = System.Drawing.Color.Empty;
             this.btnNew.HighlightColor = System.Drawing.Color.Empty;

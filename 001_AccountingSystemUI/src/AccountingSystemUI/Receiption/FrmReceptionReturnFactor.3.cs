@@ -7,7 +7,6 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.CustomClass;
-using BLL.CustomClass.RestaurantType;
 using BLL.LINQ;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;

@@ -137,9 +137,9 @@ namespace AccountingSystemUI.Receiption
 
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .Sum(p => p.Amount);
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                         .Sum(p => p.Amount2);
                                     long value = 0;
                                     var sum = amount + amount2;
@@ -176,9 +176,9 @@ namespace AccountingSystemUI.Receiption
                                                 select g).ToList();
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .Sum(p => p.Amount);
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                          .Sum(p => p.Amount2);
                                     long value = 0;
                                     var sum = amount + amount2;
@@ -228,13 +228,13 @@ namespace AccountingSystemUI.Receiption
 
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount1 = amount.Sum(p => p.Amount);
                                     var totalImpurePrice1 = amount.Sum(p => p.TotalImpurePrice);
 
 
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount21 = amount2.Sum(p => p.Amount2);
                                     var totalImpurePrice21 = amount2.Sum(p => p.TotalImpurePrice);
@@ -290,13 +290,13 @@ namespace AccountingSystemUI.Receiption
                                 long totalImpurePrice2 = 0;
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount1 = amount.Sum(p => p.Amount);
                                     var totalImpurePrice1 = amount.Sum(p => p.TotalImpurePrice);
 
 
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount21 = amount2.Sum(p => p.Amount2);
                                     var totalImpurePrice21 = amount2.Sum(p => p.TotalImpurePrice);

@@ -36,6 +36,7 @@ namespace AccountingSystemUI.Receiption
         public Guid MeasurementId { get => TblSaleFactorArticle.MeasurementUnitOfProductID; set => TblSaleFactorArticle.MeasurementUnitOfProductID = value; }
         public Guid? Measurement2Id { get => TblSaleFactorArticle.Measurement2Id; set => TblSaleFactorArticle.Measurement2Id = value; }
         public decimal Amount { get => TblSaleFactorArticle.OrderQuantity; set => TblSaleFactorArticle.OrderQuantity = value; }
+        public decimal Amount2 { get => TblSaleFactorArticle.Amount2 ?? 0; set => TblSaleFactorArticle.Amount2 = value; }
         public decimal Fee { get => TblSaleFactorArticle.UnitPrice; set => TblSaleFactorArticle.UnitPrice = value; }
         public long TotalImpurePrice { get => TblSaleFactorArticle.CostAmount; set => TblSaleFactorArticle.CostAmount = value; }
         public long TotalPrice { get => TblSaleFactorArticle.CostAmountWithUsingParameters; set => TblSaleFactorArticle.CostAmountWithUsingParameters = value; }

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using ResourceDateTimeUtil;
+using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -384,7 +384,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         }
 
-        private void fixNumberHandler1_NumberChanged(object sender, AccountingSystemUI.CustomControls.Controls.Handlers.FixNumberValuChangedEventArgs e)
+        private void fixNumberHandler1_NumberChanged(object sender, FixNumberValuChangedEventArgs e)
         {
             // Lookup by fixed number is allowed only while browsing. The result tells the handler
             // whether the number exists.

@@ -9,7 +9,6 @@ using BLL.Complimentary;
 using BLL.CustomClass;
 using BLL.LINQ;
 using static BLL.SaleFactor;
-using BLL.Utility;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Printing;
