@@ -140,14 +140,14 @@ namespace AccountingSystemUI.PreSaleFactor
                 // rounds halves to even by default, so 1234.5 becomes 1234 and 1235.5 becomes
                 // 1236.
                 long lastPurchasePrice =
-                    (long)Math.Round(SalePrice.GetLastPriceOfBuy(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID));
+                    (long)Math.Round(BLL.SalePrice.GetLastPriceOfBuy(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID));
                 long lastPriceOfSale =
-                    (long)Math.Round(SalePrice.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID));
+                    (long)Math.Round(BLL.SalePrice.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID));
                 long lastCostPrice =
-                    (long)Math.Round(SalePrice.GetLastCostPrice(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID));
+                    (long)Math.Round(BLL.SalePrice.GetLastCostPrice(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID));
                 // The consumer price is used as it is, with no rounding step.
                 long lastConsumerPrice =
-                    SalePrice.GetLastConsumerPrice(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID);
+                    BLL.SalePrice.GetLastConsumerPrice(CommonMethods.CurrentFinancialYear.ID, _PreSaleFactorModel_Article.tblProduct.ID);
                 // All four prices are looked up for the current financial year only, so figures
                 // from earlier years never show here.
                 SetInfoLabelValues(lastPurchasePrice, lastPriceOfSale, lastCostPrice, lastConsumerPrice);

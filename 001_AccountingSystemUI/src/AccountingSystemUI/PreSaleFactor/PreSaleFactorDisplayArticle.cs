@@ -135,7 +135,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     var prevValue = TblSalePreFactorArticle.SalePriceID;
                     // The sale price is replaced by looking up the record whose ID matches. When
                     // nothing matches, the navigation becomes null.
-                    TblSalePreFactorArticle.tblSalePrice = SalePrice.FirstOrDefualt(_ => _.ID == value);
+                    TblSalePreFactorArticle.tblSalePrice = BLL.SalePrice.FirstOrDefualt(_ => _.ID == value);
                     OnPropertyChanged(value, prevValue);
                 }
             }
@@ -182,7 +182,7 @@ namespace AccountingSystemUI.PreSaleFactor
                 if (TblSalePreFactorArticle.UnitPrice != value)
                 {
                     var prevValue = TblSalePreFactorArticle.UnitPrice;
-                    TblSalePreFactorArticle.UnitPrice = value;
+                    TblSalePreFactorArticle.UnitPrice = (long)value;
                     this.OnPropertyChanged(value, prevValue);
                 }
             }
@@ -327,7 +327,7 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             // Reads return the stored amount without its sign, so -5000 and 5000 both show as
             // 5000. Writes store the value exactly as given, sign included.
-            get => TblSalePreFactorArticle.ParameterA > 0 ? TblSalePreFactorArticle.ParameterA : -TblSalePreFactorArticle.ParameterA;
+            get => (TblSalePreFactorArticle.ParameterA > 0 ? TblSalePreFactorArticle.ParameterA : -TblSalePreFactorArticle.ParameterA) ?? 0;
             set
             {
                 if (TblSalePreFactorArticle.ParameterA != value)
@@ -355,7 +355,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
         public long ParameterB
         {
-            get => TblSalePreFactorArticle.ParameterB > 0 ? TblSalePreFactorArticle.ParameterB : -TblSalePreFactorArticle.ParameterB;
+            get => (TblSalePreFactorArticle.ParameterB > 0 ? TblSalePreFactorArticle.ParameterB : -TblSalePreFactorArticle.ParameterB) ?? 0;
             set
             {
                 if (TblSalePreFactorArticle.ParameterB != value)
@@ -379,7 +379,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
         public long ParameterC
         {
-            get => TblSalePreFactorArticle.ParameterC > 0 ? TblSalePreFactorArticle.ParameterC : -TblSalePreFactorArticle.ParameterC;
+            get => (TblSalePreFactorArticle.ParameterC > 0 ? TblSalePreFactorArticle.ParameterC : -TblSalePreFactorArticle.ParameterC) ?? 0;
             set
             {
                 if (TblSalePreFactorArticle.ParameterC != value)
@@ -403,7 +403,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
         public long ParameterD
         {
-            get => TblSalePreFactorArticle.ParameterD > 0 ? TblSalePreFactorArticle.ParameterD : -TblSalePreFactorArticle.ParameterD;
+            get => (TblSalePreFactorArticle.ParameterD > 0 ? TblSalePreFactorArticle.ParameterD : -TblSalePreFactorArticle.ParameterD) ?? 0;
             set
             {
                 if (TblSalePreFactorArticle.ParameterD != value)
@@ -429,7 +429,7 @@ namespace AccountingSystemUI.PreSaleFactor
         public long ParameterE
         {
             // Same sign-free read as the other parameter amounts, written with Math.Abs.
-            get => Math.Abs(TblSalePreFactorArticle.ParameterE);
+            get => Math.Abs(TblSalePreFactorArticle.ParameterE ?? 0);
             set
             {
                 if (TblSalePreFactorArticle.ParameterE != value)
@@ -595,7 +595,7 @@ namespace AccountingSystemUI.PreSaleFactor
         /// </summary>
         public void SetFee(decimal fee)
         {
-            TblSalePreFactorArticle.UnitPrice = fee;
+            TblSalePreFactorArticle.UnitPrice = (long)fee;
         }
 
         /// <summary>

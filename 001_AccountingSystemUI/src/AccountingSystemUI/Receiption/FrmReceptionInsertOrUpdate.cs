@@ -8,7 +8,6 @@ using AccountingSystemUI.CustomControls;
 using BLL;
 using BLL.CustomClass;
 using BLL.LINQ;
-using Resources;
 using static RALRIBEX.Extende.NETClass.Utility;
 using BLL.DataBase;
 using System.Linq;

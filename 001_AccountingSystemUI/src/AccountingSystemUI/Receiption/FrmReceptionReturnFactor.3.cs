@@ -59,12 +59,12 @@ namespace AccountingSystemUI.Receiption
                     // Single throws when no coding or more than one coding has this CodingID, so
                     // every converted line must reference exactly one coding in the list loaded
                     // above.
-                    item.DocumentArticle.tblCoding = lstCoding.Single(k => k.CodingID == item.DocumentArticle.CodingID);
+                    item.DocumentArticle.tblCoding = lstCoding.Single(k => k.ID == item.DocumentArticle.CodingID);
 
                     // A missing cost center is tolerated: SingleOrDefault leaves tblCostCenter
                     // null when no match exists.
                     if (item.CostCenterID != null)
-                        item.DocumentArticle.tblCostCenter = lsttblCostCenter.SingleOrDefault(w => w.CostCenterID == item.DocumentArticle.CostCenterID);
+                        item.DocumentArticle.tblCostCenter = lsttblCostCenter.SingleOrDefault(w => w.ID == item.DocumentArticle.CostCenterID);
 
                     lstResult.Add(item);
 

@@ -8,6 +8,7 @@ using System.Windows.Forms.VisualStyles;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using RALRIBEX.Windows.Forms;
+using Treasury.BankIn_Out;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {
