@@ -221,18 +221,18 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 0,
-                        showReport: true,
-                        addParameterInInvoice: chbAddParameterInFactor.Checked,
-                        docComplimentaryInAmani: IsFactorHaveDoc,
-                        addComplimentaryParametersToComplimentaryItems: false,
+                        i: 0,
+                        showPrintPreview: true,
+                        addTotalParamToGrid: chbAddParameterInFactor.Checked,
+                        isHaveDoc: IsFactorHaveDoc,
+                        isStone: false,
                         UserSettings.PrintLineCount);
                     break;
                 case 1:
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 1,
+                        i: 1,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -242,7 +242,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 2,
+                        i: 2,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -252,7 +252,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 3,
+                        i: 3,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -262,7 +262,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 4,
+                        i: 4,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -272,7 +272,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 5,
+                        i: 5,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -282,7 +282,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 6,
+                        i: 6,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -292,7 +292,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 7,
+                        i: 7,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -302,7 +302,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 8,
+                        i: 8,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -312,7 +312,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 9,
+                        i: 9,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -322,7 +322,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 10,
+                        i: 10,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -332,7 +332,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 11,
+                        i: 11,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -342,7 +342,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 12,
+                        i: 12,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -352,7 +352,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 13,
+                        i: 13,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -362,7 +362,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 14,
+                        i: 14,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -372,7 +372,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 15,
+                        i: 15,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,
@@ -382,7 +382,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     _factorPrint.Print(
                         this,
                         CurrentFactor,
-                        type: 16,
+                        i: 16,
                         true,
                         chbAddParameterInFactor.Checked,
                         IsFactorHaveDoc,

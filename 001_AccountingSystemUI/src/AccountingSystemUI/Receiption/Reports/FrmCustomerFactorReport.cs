@@ -58,7 +58,7 @@ namespace AccountingSystemUI.Receiption.Reports
         private void LoadActionMenu ()
         {
             // The popup uses the application's shared font rather than the form's.
-            _settelementMenuActions.Font = Classes.CommonMethods.StringFont;
+            _settelementMenuActions.Font = CommonMethods.StringFont;
 
             var tsmiCashSettelement = new DefaultToolStripMenuItem ()
                 {
@@ -120,7 +120,7 @@ namespace AccountingSystemUI.Receiption.Reports
             // Both null and Guid.Empty count as "not set". The settings dialog is opened so the
             // user can set the coding. Cancelling it ends the settlement. Choosing OK continues,
             // and the coding is read again below.
-            if (Classes.UserSettings.FixedCodingForCash == null || Classes.UserSettings.FixedCodingForCash == Guid.Empty)
+            if (UserSettings.FixedCodingForCash == null || UserSettings.FixedCodingForCash == Guid.Empty)
             {
                 Messages.Show.Error ("The cash coding is not set in the settings.", Id.ToString (), null);
                 var receptionSetting = new FrmReceptionSetting (true);
@@ -160,9 +160,9 @@ namespace AccountingSystemUI.Receiption.Reports
             // found.
             cashReceived.SumBed = cashReceivedArt1.Bes_Price;
 
-            // Classes.UserSettings.FixedCodingForCash is read again at this point, so a value
+            // UserSettings.FixedCodingForCash is read again at this point, so a value
             // saved through the settings dialog above is the one used.
-            cashReceived.tblCoding = BLL.Coding.FirstOrDefault (p => p.ID == Classes.UserSettings.FixedCodingForCash);
+            cashReceived.tblCoding = BLL.Coding.FirstOrDefault (p => p.ID == UserSettings.FixedCodingForCash);
             // If the cash coding is not found, only an error is shown. Nothing is attached to the
             // invoice or saved, and the grid is not refreshed.
             if (cashReceived.tblCoding as object == null)
@@ -180,7 +180,7 @@ namespace AccountingSystemUI.Receiption.Reports
                     // one in RandomID_WithDocument_WF.
                     cashReceived.ID = Guid.NewGuid ();
                     cashReceived.RandomID_WithDocument_WF = SequenceGuid.NewSequenceID (BLL.BLLCommon.EnumList.GuidGeneratorMode.SqlServerExtended);
-                    cashReceived.CreatedByUserID = Classes.CommonMethods.LogedInUser.ID;
+                    cashReceived.CreatedByUserID = CommonMethods.LogedInUser.ID;
                     // The description names the invoice by FactorIndex, not FactorNumber.
                     cashReceived.Description = string.Format (ResourceLanguages.SaleWords.FrmClearingFactor_DaryaftiSandoghBabateFactoreShomareh0, CurrentRowItem.FactorIndex);
                     cashReceived.InsertedDateTime = BLL.BLLCommon.GetCurrentServerPersianDateTime ();
@@ -196,7 +196,7 @@ namespace AccountingSystemUI.Receiption.Reports
                 // The cost center is cleared on both the receipt and each of its articles.
                 cashReceived.CostCenterID = default;
                 cashReceived.ModifiedDateTime = BLL.BLLCommon.GetCurrentServerPersianDateTime ();
-                cashReceived.ModifiedByUserID = Classes.CommonMethods.LogedInUser.ID;
+                cashReceived.ModifiedByUserID = CommonMethods.LogedInUser.ID;
 
                 // The loop walks a copy of the articles. Setting an article's tblCashReceived
                 // through a LINQ to SQL association removes the article from the parent's set and
@@ -249,13 +249,13 @@ namespace AccountingSystemUI.Receiption.Reports
                 // The settlement is saved using the user's coding settings for guarantee and free
                 // pieces, wages and external works, and the date control setting for exporting to
                 // documents.
-                var updateResult = BLL.NewSaleFactor.UpdateFactorSettlement (newSaleFactor, Classes.CommonMethods.LogedInUser,
-                    Classes.UserSettings.ControlDateToExportSubSystemToDocument,
-                    Classes.UserSettings.GuaranteeCodingForPiecesID,
-                    Classes.UserSettings.GuaranteeCodingForWagesID,
-                    Classes.UserSettings.GuaranteeCodingForExternalWorksID,
-                    Classes.UserSettings.FreeCodingForPiecesID, Classes.UserSettings.FreeCodingForWagesID,
-                    Classes.UserSettings.FreeCodingForExternalWorksID);
+                var updateResult = BLL.NewSaleFactor.UpdateFactorSettlement (newSaleFactor, CommonMethods.LogedInUser,
+                    UserSettings.ControlDateToExportSubSystemToDocument,
+                    UserSettings.GuaranteeCodingForPiecesID,
+                    UserSettings.GuaranteeCodingForWagesID,
+                    UserSettings.GuaranteeCodingForExternalWorksID,
+                    UserSettings.FreeCodingForPiecesID, UserSettings.FreeCodingForWagesID,
+                    UserSettings.FreeCodingForExternalWorksID);
 
                 // The grid is reloaded only when the save produced no messages. This way the
                 // remaining balance shown matches what was stored.
@@ -281,12 +281,12 @@ namespace AccountingSystemUI.Receiption.Reports
 
             // Financial year bounds are stored as Int32 dates and converted to Persian dates for
             // the pickers.
-            pdtFromDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32 (Classes.CommonMethods.CurrentFinancialYear.StartDate);
-            pdtToDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32 (Classes.CommonMethods.CurrentFinancialYear.EndDate);
+            pdtFromDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32 (CommonMethods.CurrentFinancialYear.StartDate);
+            pdtToDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32 (CommonMethods.CurrentFinancialYear.EndDate);
 
             // The second invoice number column is kept only when the reception lock or the full
             // lock is on. Otherwise it is removed from the view entirely, not just hidden.
-            if (!Classes.CommonMethods.IsReceptionLock && !Classes.CommonMethods.IsFullLock)
+            if (!CommonMethods.IsReceptionLock && !CommonMethods.IsFullLock)
                 gridView1.Columns.Remove (clmFactorNumber2);
 
             FillGrid ();

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using AccountingSystemUI.SaleFactor;
 
@@ -50,5 +51,32 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 }
             }
         }
+
+        /// <summary>
+        /// Prints the factor with print layout i (0 to 16), as the return sale factor form (FrmReturnSaleFactor) prints it:
+        /// with its preview, the parameters when the form asks for them, and the document when the factor has one.
+        /// </summary>
+        public void Print(int i)
+        {
+            _factorPrint.Print(this, CurrentFactor, i, true, chbAddParameterInFactor.Checked, IsFactorHaveDoc, false, UserSettings.PrintLineCount);
+        }
+
+        private void printFactor0_Click(object sender, EventArgs e) => Print(0);
+        private void printFactor1_Click(object sender, EventArgs e) => Print(1);
+        private void printFactor2_Click(object sender, EventArgs e) => Print(2);
+        private void printFactor3_Click(object sender, EventArgs e) => Print(3);
+        private void printFactor4_Click(object sender, EventArgs e) => Print(4);
+        private void printFactor5_Click(object sender, EventArgs e) => Print(5);
+        private void printFactor6_Click(object sender, EventArgs e) => Print(6);
+        private void printFactor7_Click(object sender, EventArgs e) => Print(7);
+        private void printFactor8_Click(object sender, EventArgs e) => Print(8);
+        private void printFactor9_Click(object sender, EventArgs e) => Print(9);
+        private void printFactor10_Click(object sender, EventArgs e) => Print(10);
+        private void printFactor11_Click(object sender, EventArgs e) => Print(11);
+        private void printFactor12_Click(object sender, EventArgs e) => Print(12);
+        private void printFactor13_Click(object sender, EventArgs e) => Print(13);
+        private void printFactor14_Click(object sender, EventArgs e) => Print(14);
+        private void printFactor15_Click(object sender, EventArgs e) => Print(15);
+        private void printFactor16_Click(object sender, EventArgs e) => Print(16);
     }
 }
