@@ -287,7 +287,7 @@ namespace AccountingSystemUI.Receiption
         private void FillForm()
         {
             Model.WageTypes = WageType.SelectWageTypeByContractor(Model.ID).ToList();
-            Contacts = Person.SelectAllContactByPerson(Model.PersonID);
+            Contacts = BLL.Person.SelectAllContactByPerson(Model.PersonID);
 
             txtMobile.Text = Model.Mobile;
             txtTel.Text = Model.Tel;

@@ -157,15 +157,15 @@ namespace AccountingSystemUI.Receiption
         private void InitializeComponent()
         {
             fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-            btnInsert = new AccountingUserControl.CustomButton();
-            btnCancel = new AccountingUserControl.CustomButton();
-            txtName = new AccountingUserControl.CustomTextBox();
+            btnInsert = new CustomButton();
+            btnCancel = new CustomButton();
+            txtName = new CustomTextBox();
             lblFirstName = new RALRIBEX.Windows.Forms.DefaultLabel();
             codingSelector = new AccountingSystemUI.SelectCoding();
             lblBedCoding = new RALRIBEX.Windows.Forms.DefaultLabel();
             cmbPersonType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             lblPersonType = new RALRIBEX.Windows.Forms.DefaultLabel();
-            txtLastName = new AccountingUserControl.CustomTextBox();
+            txtLastName = new CustomTextBox();
             lblLastName = new RALRIBEX.Windows.Forms.DefaultLabel();
             defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
             chbIsRefusal = new RALRIBEX.Windows.Forms.DefaultCheckBox();
@@ -174,9 +174,9 @@ namespace AccountingSystemUI.Receiption
             cmbBuyerType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
             lblEconomicCode = new RALRIBEX.Windows.Forms.DefaultLabel();
-            cmbShahr = new AccountingUserControl.UserControl.ZoneCombo();
+            cmbShahr = new ZoneCombo();
             lblNationalCode = new RALRIBEX.Windows.Forms.DefaultLabel();
-            cmbOstan = new AccountingUserControl.UserControl.ZoneCombo();
+            cmbOstan = new ZoneCombo();
             defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
             lblOstan = new RALRIBEX.Windows.Forms.DefaultLabel();
             txtRegistrationCode = new RALRIBEX.Windows.Forms.DefaultTextBox();
@@ -228,7 +228,7 @@ namespace AccountingSystemUI.Receiption
             btnInsert.BaseColor = Color.FromArgb(3, 66, 108);
             btnInsert.ButtonColor = Color.FromArgb(3, 66, 108);
             btnInsert.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnInsert.ButtonStyle2 = AccountingUserControl.ButtonStyle.InsertButton;
+            btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
             btnInsert.CornerRadius = 0;
             btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
             btnInsert.GlowColor = Color.Empty;
@@ -255,7 +255,7 @@ namespace AccountingSystemUI.Receiption
             btnCancel.BaseColor = Color.FromArgb(3, 66, 108);
             btnCancel.ButtonColor = Color.FromArgb(3, 66, 108);
             btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnCancel.ButtonStyle2 = AccountingUserControl.ButtonStyle.CancelButton;
+            btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
             btnCancel.CornerRadius = 0;
             btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             btnCancel.GlowColor = Color.Empty;

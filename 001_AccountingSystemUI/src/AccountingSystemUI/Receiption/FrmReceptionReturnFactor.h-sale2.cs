@@ -34,7 +34,7 @@ namespace AccountingSystemUI.Receiption
 
                 var count = ratio * complimentary.Count;
                 gridFactor1.InsertComplimentary(
-                    complimentary.ProductID, complimentary.tblMeasurementUnitOfProduct,
+                    complimentary.tblProduct.ID, complimentary.tblMeasurementUnitOfProduct,
                     count > complimentary.MaxCount ? complimentary.MaxCount : count, groupIndex,
                     BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
             }
@@ -44,7 +44,7 @@ namespace AccountingSystemUI.Receiption
                 {
                     var count = ratio * complimentary.Count;
                     gridFactor1.InsertComplimentary(
-                        complimentary.ProductID, complimentary.tblMeasurementUnitOfProduct,
+                        complimentary.tblProduct.ID, complimentary.tblMeasurementUnitOfProduct,
                         count > complimentary.MaxCount ? complimentary.MaxCount : count, groupIndex,
                         BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
                 }

@@ -162,17 +162,17 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 }
 
                 #region نمایش قیمت فاکتور
-                lblImpurePrice.Text = CommonClass.StringEx.ToCurency(inp.CostAmount.ToString());
-                lblPurePrice.Text = CommonClass.StringEx.ToCurency(inp.CostAmountWithUsingParameters.ToString());
-                lblIncreamentalParameters.Text = CommonClass.StringEx.ToCurency(inp.CostAmountForSurplusage.ToString());
-                lblDecreamentalParamters.Text = CommonClass.StringEx.ToCurency(inp.CostamountForDeductions.ToString());
-                lblComplimentary.Text = CommonClass.StringEx.ToCurency(inp.TotalComplimentaryAmount.ToString());
+                lblImpurePrice.Text = Resource.CommonClass.StringEx.ToCurency(inp.CostAmount.ToString());
+                lblPurePrice.Text = Resource.CommonClass.StringEx.ToCurency(inp.CostAmountWithUsingParameters.ToString());
+                lblIncreamentalParameters.Text = Resource.CommonClass.StringEx.ToCurency(inp.CostAmountForSurplusage.ToString());
+                lblDecreamentalParamters.Text = Resource.CommonClass.StringEx.ToCurency(inp.CostamountForDeductions.ToString());
+                lblComplimentary.Text = Resource.CommonClass.StringEx.ToCurency(inp.TotalComplimentaryAmount.ToString());
 
                 #endregion
             }
             catch (Exception exp)
             {
-                CommonClass.Log.LogEvent.AppendError(exp);
+                Resource.CommonClass.Log.LogEvent.AppendError(exp);
             }
 
         }

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
@@ -78,5 +80,114 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
         private void printFactor14_Click(object sender, EventArgs e) => Print(14);
         private void printFactor15_Click(object sender, EventArgs e) => Print(15);
         private void printFactor16_Click(object sender, EventArgs e) => Print(16);
+
+        // The host's print, full-screen, export, help and sub-form lists, as the return sale factor form
+        // (FrmReturnSaleFactor) gives them, with this form's own texts.
+        public int SubPrintCount => 13;
+
+        public string GetSubPrintName(int i)
+        {
+            switch (i)
+            {
+                case 0:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ShopPrinting;
+                case 1:
+                    return SaleWords.FrmSimpleReturnSaleFactor_PrintCoverA5;
+                case 2:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ChapeTafzili;
+                case 3:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ChapeRasmiTajmiei;
+                case 4:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ChapeRasmiJoz;
+                case 5:
+                    return SaleWords.FrmSimpleReturnSaleFactor_PrintCoverA4;
+                case 6:
+                    return SaleWords.FrmSimpleReturnSaleFactor_CoverA4Barcode;
+                case 7:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ProductExitLicense;
+                case 8:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ChapeRasmiJozA5;
+                case 9:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ProductExitLicenseA5;
+                case 10:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ComputationalPrintingA4;
+                case 11:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ComputationalPrintingA5;
+                case 12:
+                    return SaleWords.FrmSimpleReturnSaleFactor_ShopPrinting2;
+                default:
+                    return MessageWords.InvalidPrintNumber;
+            }
+        }
+
+        public int SubFullScreenPrintCount => 2;
+
+        public string GetSubFullScreenName(int i)
+        {
+            if (i == 0)
+                return SaleWords.FrmSimpleReturnSaleFactor_FullScreenViewOfArticle;
+            if (i == 1)
+                return SaleWords.FrmSimpleReturnSaleFactor_FullScreenViewOfForm;
+            throw new Exception(MessageWords.InvalidIndex);
+        }
+
+        public Control GetFullScreenControl(int i)
+        {
+            if (i == 0)
+                return gridFactor1;
+            if (i == 1)
+                return defaultGroupBox1;
+            throw new Exception(MessageWords.InvalidIndex);
+        }
+
+        public string ExportToExcelName => SaleWords.FrmSimpleReturnSaleFactor_SendArticlesInfoToExcel;
+
+        public void ExportToExcel()
+        {
+            gridFactor1.ExportToExcel();
+        }
+
+        public string GetHelpHTMLPath()
+        {
+            return HelpAddress.ReturnSaleFactor;
+        }
+
+        public string GetShorcutKeysInfo()
+        {
+            return "";
+        }
+
+        public int SubFormCount => 5;
+
+        public string GetSubFormName(int i)
+        {
+            if (i == 0)
+                return PublicWord.SignTitle;
+            if (i == 1)
+                return PublicWord.ExLogoTitle;
+            if (i == 2)
+                return PublicWord.DescBeforSignTitle;
+            if (i == 3)
+                return PublicWord.DescAfterSignTitle;
+            if (i == 4)
+                return PublicWord.PrintCountCopy;
+            throw new Exception(MessageWords.InvalidIndex);
+        }
+
+        public void ShowSubForm(int i)
+        {
+            if (i == 0)
+                new FrmSignDesginer(this, SignClass.Financial).ShowDialog(this);
+            else if (i == 1)
+                new FrmExLogoDesginer(this, SignClass.Financial).ShowDialog(this);
+            else if (i == 2)
+                new FrmDescriptionDesginer(this, SignClass.Financial, true).ShowDialog(this);
+            else if (i == 3)
+                new FrmDescriptionDesginer(this, SignClass.Financial, false).ShowDialog(this);
+            else if (i == 4)
+                new FrmPrintCopyCount(this).ShowDialog(this);
+            else
+                throw new Exception(MessageWords.InvalidIndex);
+        }
     }
 }
