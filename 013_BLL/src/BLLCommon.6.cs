@@ -576,7 +576,13 @@ namespace BLL
             /// The amount is multiplied by the count. For example, 30 per unit for 4 units gives
             /// 120.
             /// </summary>
-            AmountPerNumber = 2
+            AmountPerNumber = 2,
+
+            // The contractor contract form's names for the same three kinds, in the same order (its combo's index is
+            // cast to this enum): the percentage, the fixed amount and the amount per number.
+            Domain = PercentOfTotal,
+            DomainImported = AmountOfTotal,
+            NetPriceWithoutAmount = AmountPerNumber
         }
         public enum CashierActivityType
         {

@@ -21,7 +21,7 @@ namespace BLL
         {
             return DB.DataBase.tblBrands.Any();
         }
-        public static List<tblBrand> GetAll(DataBaseDataContext bank)
+        public static List<tblBrand> GetAll(DataBaseDataContext bank = null)
         {
             // A null context falls back to the shared DB.DataBase context.
             bank = bank ?? DB.DataBase;

@@ -87,7 +87,7 @@ namespace BLL
         #endregion
 
         #region FindCarByShassiNumber
-        public static CarViewModel FindCarByShassiNumber(string shassiNumber, DataBase.DataBaseDataContext bank)
+        public static CarViewModel FindCarByShassiNumber(string shassiNumber, DataBase.DataBaseDataContext bank = null)
         {
             bank = bank ?? DB.DataBase;
 

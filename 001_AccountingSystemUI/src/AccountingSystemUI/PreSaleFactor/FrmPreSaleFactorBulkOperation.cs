@@ -477,10 +477,10 @@ namespace AccountingSystemUI.PreSaleFactor
 			this.repositoryItemTextPercent = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
 			this.repositoryItemTextValue = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
 			this.fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-			this.btnShowPreFactor = new AccountingSystemUI.CustomerService.CustomButton();
-			this.btnProccess = new AccountingSystemUI.CustomerService.CustomButton();
-			this.btnSelect = new AccountingSystemUI.CustomerService.CustomButton();
-			this.btnCancel = new AccountingSystemUI.CustomerService.CustomButton();
+			this.btnShowPreFactor = new AccountingSystemUI.CustomButton();
+			this.btnProccess = new AccountingSystemUI.CustomButton();
+			this.btnSelect = new AccountingSystemUI.CustomButton();
+			this.btnCancel = new AccountingSystemUI.CustomButton();
 			this.defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
 			this.DatePanel = new AccountingSystemUI.CustomControls.DateAndDocPanel();
 			this.cmbEvidenceCaption = new RALRIBEX.Windows.Forms.DefaultComboBox();
@@ -800,7 +800,7 @@ namespace AccountingSystemUI.PreSaleFactor
 			this.btnShowPreFactor.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnShowPreFactor.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnShowPreFactor.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnShowPreFactor.ButtonStyle2 = AccountingSystemUI.CustomerService.ButtonStyle.ShowSubsystem;
+			this.btnShowPreFactor.ButtonStyle2 = AccountingSystemUI.ButtonStyle.ShowSubsystem;
 			this.btnShowPreFactor.CornerRadius = 0;
 			this.btnShowPreFactor.GlowColor = System.Drawing.Color.Empty;
 			this.btnShowPreFactor.HighlightColor = System.Drawing.Color.Empty;
@@ -824,7 +824,7 @@ namespace AccountingSystemUI.PreSaleFactor
 			this.btnProccess.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnProccess.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnProccess.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnProccess.ButtonStyle2 = AccountingSystemUI.CustomerService.ButtonStyle.SearchButton;
+			this.btnProccess.ButtonStyle2 = AccountingSystemUI.ButtonStyle.SearchButton;
 			this.btnProccess.CornerRadius = 0;
 			this.btnProccess.GlowColor = System.Drawing.Color.Empty;
 			this.btnProccess.HighlightColor = System.Drawing.Color.Empty;
@@ -848,7 +848,7 @@ namespace AccountingSystemUI.PreSaleFactor
 			this.btnSelect.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnSelect.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnSelect.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnSelect.ButtonStyle2 = AccountingSystemUI.CustomerService.ButtonStyle.SelectButton;
+			this.btnSelect.ButtonStyle2 = AccountingSystemUI.ButtonStyle.SelectButton;
 			this.btnSelect.CornerRadius = 0;
 			this.btnSelect.GlowColor = System.Drawing.Color.Empty;
 			this.btnSelect.HighlightColor = System.Drawing.Color.Empty;
@@ -872,7 +872,7 @@ namespace AccountingSystemUI.PreSaleFactor
 			this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnCancel.ButtonStyle2 = AccountingSystemUI.CustomerService.ButtonStyle.CancelButton;
+			this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
 			this.btnCancel.CornerRadius = 0;
 			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnCancel.GlowColor = System.Drawing.Color.Empty;
@@ -1042,10 +1042,10 @@ namespace AccountingSystemUI.PreSaleFactor
 		private CustomControls.DateAndDocPanel DocPanel;
 		private RALRIBEX.Windows.Forms.DefaultLabel lblEvidenceCaption;
 		private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
-		private CustomerService.CustomButton btnShowPreFactor;
-		private CustomerService.CustomButton btnProccess;
-		private CustomerService.CustomButton btnSelect;
-		private CustomerService.CustomButton btnCancel;
+		private CustomButton btnShowPreFactor;
+		private CustomButton btnProccess;
+		private CustomButton btnSelect;
+		private CustomButton btnCancel;
 		private RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBoxDevGrid;
 		private RALRIBEX.DevComponent.HGrid hGrid1;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridView1;

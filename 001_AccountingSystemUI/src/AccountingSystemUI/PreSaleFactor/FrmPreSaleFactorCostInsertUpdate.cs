@@ -115,7 +115,7 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             // ToEn runs before the conversion to long. MaxLength 19 on txtPrice matches the digit
             // count of long.MaxValue.
-            SalePreFactorCost.Price = txtPrice.Text.ToEn().To<long>();
+            SalePreFactorCost.Price = txtPrice.Text.PersianToEnglish().To<long>();
             SalePreFactorCost.Name = txtName.Text;
             SalePreFactorCost.Description = txtDescription.Text;
 

@@ -19,7 +19,7 @@ namespace AccountingSystemUI.Receiption
     using System.Linq.Expressions;
     using System.Windows.Forms;
 
-    public partial class FrmReceptionInsertOrUpdate : BaseDialog, AccountingUserControl.IExcludeOperation
+    public partial class FrmReceptionInsertOrUpdate : BaseDialog, IExcludeOperation
     {
         #region FillCombo_ReceptionType
         private void FillCombo_ReceptionType()

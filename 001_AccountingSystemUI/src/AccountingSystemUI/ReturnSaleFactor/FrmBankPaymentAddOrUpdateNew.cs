@@ -325,7 +325,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 this.selectCoding.SelectedCode = null;
                 this.selectCostCenter.SelectedCostCenterCode = null;
                 this.selectBank1.SelectedBank = null;
-                Resource.CommonClass.CommonMethods.ClearForm(this, this.selectCoding, this.selectCoding, this.selectCostCenter);
+                CommonMethods.ClearForm(this, this.selectCoding, this.selectCoding, this.selectCostCenter);
             }
             return true;
         }
