@@ -50,7 +50,7 @@ using AccountingSystemUI.SaleFactor;
 
 namespace AccountingSystemUI.Receiption
 {
-    public partial class FrmReceptionReturnFactor : AccountingSystemUI.Receiption.BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, AccountingSystemUI.SaleFactor.IReturnFactor
+    public partial class FrmReceptionReturnFactor : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, AccountingSystemUI.SaleFactor.IReturnFactor
     {
         /// <summary>
         /// Applies one promotion rule to the returned lines and, when it does not apply, moves on
@@ -79,7 +79,7 @@ namespace AccountingSystemUI.Receiption
                             // by ProductID. Each product therefore earns its free items
                             // separately.
                             var products = from p in
-                                    gridFactor1.DataSource.Where(p => p.TblSaleFactorArticle.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                                .ToList()
                                            group p by p.TblSaleFactorArticle.ProductID
                                 into g
@@ -550,12 +550,12 @@ namespace AccountingSystemUI.Receiption
 
                         // products1 is a deferred query. It is evaluated again by each Sum and by
                         // the tagging below, so it reads the grid as it stands at that moment.
-                        var products1 = gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(p1 => p.TblSaleFactorArticle.tblProduct.FullProductCode == p1.tblProduct.FullProductCode));
+                        var products1 = gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(p1 => p.ProductCode == p1.tblProduct.FullProductCode));
 
                         long count = 0;
 
                         var meas1 = from p in products1
-                                    where p.TblSaleFactorArticle.tblProduct.FullProductCode == complimentaryProducts.FirstOrDefault().FullProductCode
+                                    where p.ProductCode == complimentaryProducts.FirstOrDefault().FullProductCode
                                     select p;
 
                         var sum1 =
@@ -564,7 +564,7 @@ namespace AccountingSystemUI.Receiption
 
                         var meas2 = products1.Where(
                             p =>
-                                p.TblSaleFactorArticle.tblProduct.FullProductCode !=
+                                p.ProductCode !=
                                 complimentaryProducts.FirstOrDefault().FullProductCode);
 
                         var sum2 =

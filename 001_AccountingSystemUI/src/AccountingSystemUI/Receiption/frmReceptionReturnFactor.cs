@@ -121,7 +121,7 @@ namespace AccountingSystemUI.Receiption
         /// <summary>
         /// آیا فاکتور شماره سند دارد؟
         /// </summary>
-        public bool IsFactorHaveDoc => btnDocumentPreview.ButtonStyle2 == AccountingSystemUI.CustomControls.ButtonStyle.OKButton;
+        public bool IsFactorHaveDoc => btnDocumentPreview.ButtonStyle2 == ButtonStyle.OKButton;
 
         public bool IsValueBuyMode { get; set; }
         public tblProductValueBuy ProductValueBuy { get; set; }
