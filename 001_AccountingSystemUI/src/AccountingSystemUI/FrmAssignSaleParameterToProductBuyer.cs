@@ -14,6 +14,7 @@ using System.Linq;
 using AccountingSystemUI.ResourceLanguages;
 
 using static AccountingSystemUI.ResourceLanguages.SaleWords;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace AccountingSystemUI
 {    ////Sale
@@ -103,7 +104,7 @@ namespace AccountingSystemUI
                 chbUseFParameterG.Checked,
 
                 productBuyerIds);
-            Show.Error(opr, OperationType.Update);
+            Messages.Show.Error(opr, OperationType.Update);
             #endregion
         }
         /// <summary>

@@ -31,7 +31,7 @@ namespace AccountingSystemUI
         /// </summary>
         private bool _IsLocked()
         {
-            List<ErrorCode> lst = SubSystemInUse.CanDelete(CurrentDocument.ID, CommonMethods.LogedInUser).ToList();
+            List<ErrorCode> lst = SubSystemInUse.CanDelete(CurrentDocument.ID, CommonMethods.LogedInUser, BLL.BLLCommon.EnumList.SubSystemType.DocumentNEW).ToList();
 
             if (lst.Count() != 0)
             {
@@ -156,9 +156,9 @@ namespace AccountingSystemUI
                     freeCodingForPiecesID: UserSettings.FreeCodingForPiecesID,
                     freeCodingForWagesID: UserSettings.FreeCodingForWagesID,
                     freeCodingForExternalWorksID: UserSettings.FreeCodingForExternalWorksID,
-                    zalviroSupplierID: UserSettings.SaipaSupplierID,
-                    zalviroSupplierCodingID: UserSettings.SaipaSupplierCodingID,
-                    zalviroSupplierReturnCodingID: UserSettings.SaipaSupplierReturnCodingID);
+                    saipaSupplierID: UserSettings.SaipaSupplierID,
+                    saipaSupplierCodingID: UserSettings.SaipaSupplierCodingID,
+                    saipaSupplierReturnCodingID: UserSettings.SaipaSupplierReturnCodingID);
            
             if (lst == null || lst.Count <= 0)
             {

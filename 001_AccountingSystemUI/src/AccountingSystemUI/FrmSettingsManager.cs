@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Windows.Forms;
 using Resource;
 using static BLL.BLLCommon;
@@ -13,8 +12,8 @@ using BLL;
 using DevExpress.XtraEditors.Controls;
 using SaleUI;
 using Resource.CommonClass;
-using DevExpress.XtraCharts;
 using Update;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI
 {

@@ -11,6 +11,7 @@ using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 using static AccountingSystemUI.Messages;
+using OperationType = AccountingSystemUI.Messages.OperationType;
 
 namespace WarehouseUI
 {
@@ -145,14 +146,14 @@ namespace WarehouseUI
 
             // The row leaves the grid only after the database delete reports no message. A failed
             // delete leaves the grid unchanged.
-            if (Show.DeleteQuestion(BuyWords.FrmViewParametersOfReceipt_Parameter) == MessagesType.Yes)
+            if (Messages.Show.DeleteQuestion(BuyWords.FrmViewParametersOfReceipt_Parameter) == MessagesType.Yes)
             {
                 #region useLiq
 
                 #region  حذف از دیتا بیس
 
                 if 
-                (Show.Error
+                (Messages.Show.Error
                 (BLL.ReceiptParamters.Delete(this.CurrentRowItem.tb.ID, CommonMethods.CurrentFinancialYear),
                 OperationType.Delete, true) == MessagesType.NoMessages)
                 {

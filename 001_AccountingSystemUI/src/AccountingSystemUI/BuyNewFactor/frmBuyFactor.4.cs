@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using log4net;
@@ -28,6 +27,7 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using Log = Resource.CommonClass.Log;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.BuyNewFactor
 {

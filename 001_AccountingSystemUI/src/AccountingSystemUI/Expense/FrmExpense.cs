@@ -15,6 +15,7 @@ using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.Expense
 {
@@ -373,7 +374,7 @@ namespace AccountingSystemUI.Expense
             var f = BLL.SubSystemInUse.CanDelete(_currentExpense.ID, CommonMethods.LogedInUser, SubSystemType.Expense).ToList();
             if (f.Count != 0)
             {
-                Show.Error(f);
+                Messages.Show.Error(f);
                 return true;
             }
             return false;
@@ -385,7 +386,7 @@ namespace AccountingSystemUI.Expense
             // Lock failures are only reported; the caller is not told whether the lock was taken.
             if (f.Count() != 0)
             {
-                Show.Error(f);
+                Messages.Show.Error(f);
             }
         }
 
@@ -397,7 +398,7 @@ namespace AccountingSystemUI.Expense
             var f = BLL.SubSystemInUse.UnLock(_currentExpense.ID, CommonMethods.LogedInUser);
             if (f.Count() != 0)
             {
-                Show.Error(f);
+                Messages.Show.Error(f);
             }
         }
         #endregion

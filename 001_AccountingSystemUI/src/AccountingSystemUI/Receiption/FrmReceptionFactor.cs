@@ -25,6 +25,7 @@ using Resource;
 using Resource.Properties;
 using ResourceDateTimeUtil;
 using System.Windows.Media;
+using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 
 namespace AccountingSystemUI.Receiption
 {

@@ -10,8 +10,6 @@ using BLL.CustomClass;
 using BLL.LINQ;
 using static BLL.SaleFactor;
 using DevExpress.Utils.Extensions;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -22,6 +22,9 @@ using log4net;
 using Newtonsoft.Json;
 using Resource;
 using Resource.CommonClass;
+using EditModel = BLL.EnumList.EditModel;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {
