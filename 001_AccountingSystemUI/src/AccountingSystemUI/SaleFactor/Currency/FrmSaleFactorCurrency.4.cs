@@ -56,12 +56,12 @@ namespace AccountingSystemUI.SaleFactor.Currency
                         if (number > 0)
                         {
                             var groupIndex = GetNextGroupIndex();
-                            // Stamping every source line with the same `ComplimentryGroup` ties
+                            // Stamping every source line with the same `ComplimentaryGroupIndex` ties
                             // those lines to the free row inserted below, so they can be handled
                             // as one unit afterwards.
                             group.ForEach(p =>
                             {
-                                p.ComplimentryGroup = groupIndex;
+                                p.ComplimentaryGroupIndex = groupIndex;
                                 ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                 AddToList(p);
                             });
@@ -101,7 +101,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                         var groupIndex = GetNextGroupIndex();
                                         group.ForEach(p =>
                                         {
-                                            p.ComplimentryGroup = groupIndex;
+                                            p.ComplimentaryGroupIndex = groupIndex;
                                             ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                             AddToList(p);
                                         });
@@ -174,7 +174,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                             // groups are stamped with the pack index.
                                             packDataSource.ForEach(group => group.ForEach(p =>
                                             {
-                                                p.ComplimentryGroup = packGroupIndex;
+                                                p.ComplimentaryGroupIndex = packGroupIndex;
                                                 ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                                 AddToList(p);
                                             }));
@@ -212,7 +212,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                                 var groupIndex = GetNextGroupIndex();
                                                 group.ForEach(p =>
                                                 {
-                                                    p.ComplimentryGroup = groupIndex;
+                                                    p.ComplimentaryGroupIndex = groupIndex;
                                                     ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                                     AddToList(p);
                                                 });
@@ -368,7 +368,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                             var packGroupIndex = GetNextGroupIndex();
                                             packDataSource.ForEach(group => group.ForEach(p =>
                                             {
-                                                p.ComplimentryGroup = packGroupIndex;
+                                                p.ComplimentaryGroupIndex = packGroupIndex;
                                                 ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                                 AddToList(p);
                                             }));
@@ -399,7 +399,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                                 var groupIndexer = GetNextGroupIndex();
                                                 group.ForEach(p =>
                                                 {
-                                                    p.ComplimentryGroup = groupIndexer;
+                                                    p.ComplimentaryGroupIndex = groupIndexer;
                                                     ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                                     AddToList(p);
                                                 });
@@ -553,7 +553,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                 // not count toward the total.
                                 dataSource2.ForEach(p =>
                                 {
-                                    p.ComplimentryGroup = groupIndex2;
+                                    p.ComplimentaryGroupIndex = groupIndex2;
                                     ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
                                     AddToList(p);
                                 });

@@ -75,7 +75,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                         g.ForEach(p =>
                                         {
                                             p.CheckComplimentary = true;
-                                            p.groupIndex = groupIndex;
+                                            p.ComplimentaryGroupIndex = groupIndex;
                                         });
 
                                         // The free item is the same product as the triggering
@@ -142,7 +142,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                             g.ForEach(p =>
                                             {
                                                 p.CheckComplimentary = true;
-                                                p.groupIndex = groupIndex;
+                                                p.ComplimentaryGroupIndex = groupIndex;
                                             });
 
                                             AddComplimentariesToGrid(item, count, groupIndex);
@@ -212,7 +212,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                             g.ForEach(p =>
                                             {
                                                 p.CheckComplimentary = true;
-                                                p.groupIndex = groupIndex;
+                                                p.ComplimentaryGroupIndex = groupIndex;
                                             });
                                         });
 
@@ -425,7 +425,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                             g.ForEach(p =>
                                             {
                                                 p.CheckComplimentary = true;
-                                                p.groupIndex = groupIndex;
+                                                p.ComplimentaryGroupIndex = groupIndex;
                                             });
 
                                             AddComplimentariesToGrid(item, count, groupIndex);
@@ -476,7 +476,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                             g.ForEach(p =>
                                             {
                                                 p.CheckComplimentary = true;
-                                                p.groupIndex = groupIndex;
+                                                p.ComplimentaryGroupIndex = groupIndex;
                                             });
                                         });
 
@@ -591,7 +591,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                 articles.ForEach(p =>
                                 {
                                     p.CheckComplimentary = true;
-                                    p.groupIndex = groupIndex;
+                                    p.ComplimentaryGroupIndex = groupIndex;
                                 });
 
                                 AddComplimentariesToGrid(item, count, groupIndex);

@@ -18,6 +18,9 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         public tblMeasurementUnitOfProduct TblMeasurementUnit => TblSaleFactorArticle.tblMeasurementUnitOfProduct;
         public tblMeasurementUnitOfProduct TblSecondUnitOfMeasurement => TblSaleFactorArticle.tblMeasurementUnitOfProduct1;
 
+        /// <summary>Set on the rows a complimentary rule has counted (the jewelry factor's complimentary check).</summary>
+        public bool CheckComplimentary { get; set; }
+
         // The column chooser's names for the row's first unit and its unit price.
         public Guid Measurement1 => MeasurementId;
         public decimal Price => Fee;
