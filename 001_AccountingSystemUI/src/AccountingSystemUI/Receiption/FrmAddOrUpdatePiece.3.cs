@@ -1,6 +1,7 @@
 using BLL;
 using BLL.LINQ;
 using Resource;
+using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
 using System.Linq;

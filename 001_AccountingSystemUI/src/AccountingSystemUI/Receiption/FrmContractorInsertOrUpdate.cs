@@ -2,6 +2,7 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl.Enums;
 using BLL;
 using static BLL.BLLCommon.EnumList;
+using static BLL.ProductBuyer;
 using BLL.DataBase;
 using BLL.EnumList;
 using BLL.LINQ;
@@ -286,7 +287,7 @@ namespace AccountingSystemUI.Receiption
         private void FillForm()
         {
             Model.WageTypes = WageType.SelectWageTypeByContractor(Model.ID).ToList();
-            Contacts = Person.SelectAllContactByPerson(Model.PersonID);
+            Contacts = BLL.Person.SelectAllContactByPerson(Model.PersonID);
 
             txtMobile.Text = Model.Mobile;
             txtTel.Text = Model.Tel;

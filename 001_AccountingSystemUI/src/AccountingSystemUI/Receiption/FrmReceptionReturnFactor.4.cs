@@ -49,7 +49,7 @@ using AccountingSystemUI.SaleFactor;
 
 namespace AccountingSystemUI.Receiption
 {
-    public partial class FrmReceptionReturnFactor : AccountingSystemUI.Receiption.BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, AccountingSystemUI.SaleFactor.IReturnFactor
+    public partial class FrmReceptionReturnFactor : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, AccountingSystemUI.SaleFactor.IReturnFactor
     {
         /// <summary>
         /// Applies one promotion rule to the returned lines and, when it does not apply, moves on
@@ -78,7 +78,7 @@ namespace AccountingSystemUI.Receiption
                             // by ProductID. Each product therefore earns its free items
                             // separately.
                             var products = from p in
-                                    gridFactor1.DataSource.Where(p => p.TblSaleFactorArticle.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                                .ToList()
                                            group p by p.TblSaleFactorArticle.ProductID
                                 into g
@@ -136,9 +136,9 @@ namespace AccountingSystemUI.Receiption
 
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .Sum(p => p.Amount);
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                         .Sum(p => p.Amount2);
                                     long value = 0;
                                     var sum = amount + amount2;
@@ -175,9 +175,9 @@ namespace AccountingSystemUI.Receiption
                                                 select g).ToList();
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .Sum(p => p.Amount);
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                          .Sum(p => p.Amount2);
                                     long value = 0;
                                     var sum = amount + amount2;
@@ -227,13 +227,13 @@ namespace AccountingSystemUI.Receiption
 
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount1 = amount.Sum(p => p.Amount);
                                     var totalImpurePrice1 = amount.Sum(p => p.TotalImpurePrice);
 
 
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount21 = amount2.Sum(p => p.Amount2);
                                     var totalImpurePrice21 = amount2.Sum(p => p.TotalImpurePrice);
@@ -289,13 +289,13 @@ namespace AccountingSystemUI.Receiption
                                 long totalImpurePrice2 = 0;
                                 foreach (var product in products)
                                 {
-                                    var amount = product.Where(p => p.tblProduct.FullProductCode == relProduct.tblProduct.FullProductCode)
+                                    var amount = product.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount1 = amount.Sum(p => p.Amount);
                                     var totalImpurePrice1 = amount.Sum(p => p.TotalImpurePrice);
 
 
-                                    var amount2 = product.Where(p => p.tblProduct.FullProductCode != relProduct.tblProduct.FullProductCode)
+                                    var amount2 = product.Where(p => p.ProductCode != relProduct.tblProduct.FullProductCode)
                                         .ToList();
                                     var amount21 = amount2.Sum(p => p.Amount2);
                                     var totalImpurePrice21 = amount2.Sum(p => p.TotalImpurePrice);
@@ -549,12 +549,12 @@ namespace AccountingSystemUI.Receiption
 
                         // products1 is a deferred query. It is evaluated again by each Sum and by
                         // the tagging below, so it reads the grid as it stands at that moment.
-                        var products1 = gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(p1 => p.TblSaleFactorArticle.tblProduct.FullProductCode == p1.tblProduct.FullProductCode));
+                        var products1 = gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(p1 => p.ProductCode == p1.tblProduct.FullProductCode));
 
                         long count = 0;
 
                         var meas1 = from p in products1
-                                    where p.TblSaleFactorArticle.tblProduct.FullProductCode == complimentaryProducts.FirstOrDefault().FullProductCode
+                                    where p.ProductCode == complimentaryProducts.FirstOrDefault().FullProductCode
                                     select p;
 
                         var sum1 =
@@ -563,7 +563,7 @@ namespace AccountingSystemUI.Receiption
 
                         var meas2 = products1.Where(
                             p =>
-                                p.TblSaleFactorArticle.tblProduct.FullProductCode !=
+                                p.ProductCode !=
                                 complimentaryProducts.FirstOrDefault().FullProductCode);
 
                         var sum2 =
