@@ -538,7 +538,9 @@ namespace BLL
             public enum TaxCollectSendInvoiceReportFormType
             {
                 Sale = 1,
-                ReturnFromSale = 2
+                ReturnFromSale = 2,
+                // h-rep: the name the tax-collect history screen uses
+                ReturnSale = ReturnFromSale
             }
 
             /// <summary>

@@ -24,8 +24,8 @@ namespace AccountingSystemUI.ExportProduct
             MainMeasurement = MeasurementUnitOfProduct.FindName(exportProducArticleForDisplay.MainMeasurement);
             MainValue = exportProducArticleForDisplay.MainValue;
             UnitPrice = exportProducArticleForDisplay.UnitPrice;
-            // A missing secondary unit is looked up as unit 0 instead of being skipped.
-            SubMeasurement = MeasurementUnitOfProduct.FindName(exportProducArticleForDisplay.SubMeasurement??0);
+            // A missing secondary unit is looked up as the empty id instead of being skipped.
+            SubMeasurement = MeasurementUnitOfProduct.FindName(exportProducArticleForDisplay.SubMeasurement??default);
             // Secondary quantity and price default to zero when absent, so CostAmount2 prints as
             // zero.
             SubValue = exportProducArticleForDisplay.SubValue??0;

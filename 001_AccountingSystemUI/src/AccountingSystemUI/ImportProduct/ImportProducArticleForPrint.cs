@@ -24,9 +24,9 @@ namespace AccountingSystemUI.ImportProduct
 	        MainMeasurement = BLL.MeasurementUnitOfProduct.FindName(exportProducArticleForDisplay.MainMeasurement);
 	        MainValue =exportProducArticleForDisplay.MainValue;
 	        UnitPrice = exportProducArticleForDisplay.UnitPrice;
-	        // A missing sub-measurement id is passed as 0 and the sub value as 0, so the secondary
+	        // A missing sub-measurement id is passed as the empty id and the sub value as 0, so the secondary
 	        // cost amount prints as zero.
-	        SubMeasurement = BLL.MeasurementUnitOfProduct.FindName(exportProducArticleForDisplay.SubMeasurement??0) ;
+	        SubMeasurement = BLL.MeasurementUnitOfProduct.FindName(exportProducArticleForDisplay.SubMeasurement??default) ;
 	        SubValue =exportProducArticleForDisplay.SubValue ?? 0;
 	        Fee2 = exportProducArticleForDisplay.Fee2 ?? 0;
 	        ProductBuyer =exportProducArticleForDisplay.ProductSupplier;

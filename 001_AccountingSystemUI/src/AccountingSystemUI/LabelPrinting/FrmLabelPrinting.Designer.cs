@@ -782,5 +782,53 @@ namespace AccountingSystemUI.LabelPrinting
             this.ResumeLayout(false);
 
         }
+    
+        private RALRIBEX.Windows.Forms.DefaultPanel panelLabel;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblDiscountPercentValue;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblDiscountPercent;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblDescription2;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblDescription;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblTell;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblproductGroup;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblproductCode;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblName;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblShopPrice;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblConsumerPriceRial;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblConsumerPrice;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblShopPriceRial;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblBarcode;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblNumberOfTechnical;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblBarcodeNumber;
+        private RALRIBEX.Windows.Forms.DefaultPictureBox pbxLabel;
+        private RALRIBEX.Windows.Forms.DefaultPanel defaultPanel1;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel6;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel5;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel4;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel3;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel1;
+        private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblPageHeight;
+        private RALRIBEX.Windows.Forms.DefaultLabel lblPageWidth;
+        private RALRIBEX.Windows.Forms.DefaultTextBox txtPageHeight;
+        private RALRIBEX.Windows.Forms.DefaultTextBox txtTotalCount;
+        private RALRIBEX.Windows.Forms.DefaultTextBox txtCountInRow;
+        private RALRIBEX.Windows.Forms.DefaultTextBox txtBeginFrom;
+        private RALRIBEX.Windows.Forms.DefaultTextBox txtPageWidth;
+        private RALRIBEX.Windows.Forms.DefaultCheckBox chkRightToLeft;
+        private RALRIBEX.Windows.Forms.DefaultCheckBox chkIsLabel;
+        private RALRIBEX.Windows.Forms.DefaultCheckBox chkBackColor;
+        private RALRIBEX.Windows.Forms.DefaultComboBox cmbPrinters;
+        private RALRIBEX.Windows.Forms.DefaultComboBox cmbLabelPrinting;
+        private RALRIBEX.Windows.Forms.DefaultComboBox cmbPageSizeDefault;
+        private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
+        private RALRIBEX.Windows.Forms.DefaultCheckBox chbShowPrintDialog;
+        private RALRIBEX.Windows.Forms.DefaultCheckBox chbRotate;
+        private CustomButton btnDelete;
+        private CustomButton btnEdit;
+        private CustomButton btnPrintPreview;
+        private CustomButton btnPrint;
+        private CustomButton btnNew;
+        private CustomButton btnCancel;
+        private System.Windows.Forms.FontDialog fontDialog1;
     }
 }

@@ -13,7 +13,7 @@ using Newtonsoft.Json;
 
 namespace AccountingSystemUI.TaxCollect
 {
-    public partial class FrmTaxCollectShowInvoice : BLL.AuxClasses.Javaneh.BaseDialog, BLL.AuxClasses.Perm.IExcludeOperation
+    public partial class FrmTaxCollectShowInvoice : BaseDialog, IExcludeOperation
     {
         private RALRIBEX.Windows.Forms.CollapsiblePanel cpnlHeader;
         private RALRIBEX.DevComponent.HGrid hGrid1;
@@ -180,9 +180,9 @@ namespace AccountingSystemUI.TaxCollect
                 var pattern = (InvoicePattern)InvoiceModel.Header.Inp.Value;
                 // Each panel and its separator are set together so the layout never shows a
                 // separator with no panel under it.
-                cpnlContracting.Visible = sepContracting.Visible = pattern == InvoicePattern.StoreToStore;
-                cpnlExport.Visible = sepExport.Visible = pattern == InvoicePattern.Exports;
-                cpnlServiceBill.Visible = sepServiceBill.Visible = pattern == InvoicePattern.ServiceInvoice;
+                cpnlContracting.Visible = sepContracting.Visible = pattern == InvoicePattern.Contracting;
+                cpnlExport.Visible = sepExport.Visible = pattern == InvoicePattern.Export;
+                cpnlServiceBill.Visible = sepServiceBill.Visible = pattern == InvoicePattern.ServiceBills;
                 lblinp.Text = pattern.GetDescription();
             }
             if (InvoiceModel.Header.Ins.HasValue) lblins.Text = ((InvoiceSubject)InvoiceModel.Header.Ins.Value).GetDescription();
