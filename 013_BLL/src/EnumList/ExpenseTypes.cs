@@ -17,6 +17,21 @@ namespace BLL.EnumList
         Tasvie=4,
         [Description("دریافت (تسویه)")]
         DaryaftForClearing = 5,
-        PardakhtForClearing =6
+        PardakhtForClearing =6,
+        // h-rep: the names the expense screens (FrmExpense, FrmExpenseList, FrmNaghdi) give the kinds above
+        Pardakhti = PardakhtNaghdi,
+        Payment = PardakhtNaghdi,
+        ExpenseForDrawing = PardakhtNaghdi,
+        Daryafti = DaryaftNaghdi,
+        Receive = DaryaftNaghdi,
+        PayExpense = DaryaftNaghdi,
+        Check = PardakhtCheque,
+        ChequePayment = PardakhtCheque,
+        ChequeReceive = DaryaftCheque,
+        Checkout = Tasvie,
+        PaySubmitted = DaryaftForClearing,
+        ClearingReceive = DaryaftForClearing,
+        ConfirmPayment = PardakhtForClearing,
+        ClearingPayment = PardakhtForClearing
     }
 }

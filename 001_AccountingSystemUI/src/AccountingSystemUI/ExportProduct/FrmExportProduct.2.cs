@@ -39,7 +39,7 @@ namespace AccountingSystemUI.ExportProduct
                         // quantity mode hides both, since only rial vouchers carry prices.
                         switch (ExportProductType)
                         {
-                            case ExportProductType.RelatedToItself:
+                            case ExportProductType.RelatedToItSelf:
                                 // The Hyper menu has its own ID, and every other menu, SpareParts
                                 // included, shares the plain rial ID here.
                                 ID = FormMenuItem == FormMenuItemType.Hyper ? HyperIdRialRelatedToItself : IdRialRelatedToItself;
@@ -99,7 +99,7 @@ namespace AccountingSystemUI.ExportProduct
                         btnDocumentPreview.Visible = false;
                         switch (ExportProductType)
                         {
-                            case ExportProductType.RelatedToItself:
+                            case ExportProductType.RelatedToItSelf:
                                 ID = FormMenuItem == FormMenuItemType.Hyper ? HyperIdValueRelatedToItself :
                                     FormMenuItem == FormMenuItemType.SpareParts ? SparePartsIdValueRelatedToItself : IdValueRelatedToItself;
                                 Icon = IconValueRelatedToItself;
@@ -553,7 +553,7 @@ namespace AccountingSystemUI.ExportProduct
             // throws.
             switch (ExportProductType)
             {
-                case ExportProductType.RelatedToItself:
+                case ExportProductType.RelatedToItSelf:
                     break;
                 case ExportProductType.RelatedToSaleFactor:
                     SaleFactor();

@@ -90,7 +90,7 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                 {
                     List<string> products = devGridImportProduct1.DataSource.Where(p => p.TblProduct == null)
                         .Select(p => p.TblProduct.Name)
@@ -105,7 +105,7 @@ namespace AccountingSystemUI.ImportProduct
 
                     break;
                 }
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                 {
                     List<string> products = devGridImportProduct1.DataSource.Where(p => p.TblProduct == null)
                         .Select(p => p.TblProduct.Name)
@@ -120,7 +120,7 @@ namespace AccountingSystemUI.ImportProduct
 
                     break;
                 }
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                 {
                     // Without a warehouse-handling record for this receipt, validation fails
                     // without showing a message.
@@ -163,7 +163,7 @@ namespace AccountingSystemUI.ImportProduct
 
                     break;
                 }
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                 {
                     List<string> products = devGridImportProduct1.DataSource.Where(p => p.TblProduct == null)
                         .Select(p => p.TblProduct.Name)
@@ -290,14 +290,14 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                     return SaveInsertInValueRelatedToItSelf();
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                     return SaveInsertInValueRelatedToBuyFactor();
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                     // This receipt kind is not saved through this path and reports failure.
                     return false;
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                     return SaveInsertInValueRelatedToItSelfReturn();
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -312,14 +312,14 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                     return SaveInsertInRialRelatedToItSelf();
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                     return SaveInsertInRialRelatedToBuyFactor();
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                     // Same as the value path: warehouse-handling receipts are not inserted here.
                     return false;
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                     return SaveInsertInRialRelatedToItSelfReturn();
                 default:
                     throw new ArgumentOutOfRangeException();
@@ -351,13 +351,13 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                     return SaveUpdateInValueRelatedToItSelf();
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                     return SaveUpdateInValueRelatedToBuyFactor();
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                     return false;
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                     return SaveUpdateInValueRelatedToItSelfReturn();
                 default:
                     throw new ArgumentOutOfRangeException("ImportProductType", ImportProductType, null);
@@ -372,13 +372,13 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                     return SaveUpdateInRialRelatedToItSelf();
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                     return SaveUpdateInRialRelatedToBuyFactor();
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                     return false;
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                     return SaveUpdateInRialRelatedToItSelfReturn();
                 default:
                     throw new ArgumentOutOfRangeException("ImportProductType", ImportProductType, null);
@@ -412,17 +412,17 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                     DeleteInValueRelatedToItSelf();
                     break;
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                     DeleteInValueRelatedToBuyFactor();
                     break;
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                     // Deleting a warehouse-handling receipt in value mode does nothing. In rial
                     // mode it has its own delete.
                     break;
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                     DeleteInValueRelatedToItSelfReturn();
                     break;
                 default:
@@ -438,16 +438,16 @@ namespace AccountingSystemUI.ImportProduct
         {
             switch (ImportProductType)
             {
-                case ImportProductType.ImportProductRelatedToItSelf:
+                case ImportProductType.RelatedToItSelf:
                     DeleteInRialRelatedToItSelf();
                     break;
-                case ImportProductType.ImportProductRelatedToBuyFactor:
+                case ImportProductType.RelatedToBuyFactor:
                     DeleteInRialRelatedToBuyFactor();
                     break;
-                case ImportProductType.ImportProductRelatedToWareHouseHandling:
+                case ImportProductType.RelatedToWareHouseHandling:
                     DeleteInRialRelatedToWareHouseHandling();
                     break;
-                case ImportProductType.ImportProductRelatedToItSelfReturn:
+                case ImportProductType.RelatedToItSelfReturn:
                     DeleteInRialRelatedToItSelfReturn();
                     break;
                 default:

@@ -105,6 +105,9 @@ namespace AccountingSystemUI.ProductReports
 			this.panel2.Controls.Add(this.lblSalePrice);
 			this.panel2.Controls.Add(this.lblConsumerPrice);
 			this.panel2.Controls.Add(this.lblSood);
+			this.Label103.Name = "Label103";
+			this.Label103.Visible = false;
+			this.panel2.Controls.Add(this.Label103);
 			this.panel2.Controls.Add(this.lblTakhfif);
 			this.panel2.Controls.Add(this.lblLastPurchasePrice);
 			this.panel2.Controls.Add(this.lblDefault);

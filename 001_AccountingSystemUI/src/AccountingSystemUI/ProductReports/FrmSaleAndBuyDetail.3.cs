@@ -151,14 +151,11 @@ namespace AccountingSystemUI.ProductReports
                 {
                     // Stock is calculated for this product across all warehouses, limited to the
                     // start and end dates of the current financial year.
-                    var wareHouseDetails = WareHouseReport.ExistProductInWareHousesSepratedOriginal(new List<tblProduct> { _product },
+                    var wareHouseDetails = Reports.WareHouseReport.ExistProductInWareHousesSeprated(new List<tblProduct> { _product },
                         WareHouse.GetAll(),
                         CommonMethods.CurrentFinancialYear,
                         true, CommonMethods.CurrentFinancialYear.StartDate,
-                        true, CommonMethods.CurrentFinancialYear.EndDate,
-                        Guid.Empty, null, new List<Guid>(),
-                        null, null, null, null, null, null, null, null,
-                        false, null, false, decimal.One, false).Select(p => new WareHouseDetailDiplayModel(p.WareHouseName, p.MojodiOriginal, p.VaredeOriginal, p.SadereOriginal)).ToList();
+                        true, CommonMethods.CurrentFinancialYear.EndDate).Select(p => new WareHouseDetailDiplayModel(p.WareHouseName, p.MojodiOriginal, p.VaredeOriginal, p.SadereOriginal)).ToList();
                     _dataWarehouse = wareHouseDetails;
                 });
 

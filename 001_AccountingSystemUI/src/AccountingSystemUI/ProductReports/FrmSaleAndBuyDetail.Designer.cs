@@ -165,6 +165,7 @@ namespace AccountingSystemUI.ProductReports
             this.lblSalePrice = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblConsumerPrice = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblSood = new RALRIBEX.Windows.Forms.DefaultLabel();
+            this.Label103 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblTakhfif = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblLastPurchasePrice = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblDefault = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -277,7 +278,7 @@ namespace AccountingSystemUI.ProductReports
             this.tabPanel.Size = new System.Drawing.Size(944, 412);
             this.tabPanel.TabIndex = 0;
             this.tabPanel.Text = "تاریخچه ای فروش";
-            this.tabPanel.SelectedPageChanged += new DevExpress.XtraBars.Navigation.SelectedPageChangedEventHandler(this.TabPanel_SelectedPageChanged);
+            this.tabPanel.SelectedPageChanged += new DevExpress.XtraBars.Navigation.SelectedPageChangedEventHandler(this.tabPanel_SelectedPageChanged);
             // 
             // WareHousePage
             // 
@@ -844,6 +845,7 @@ namespace AccountingSystemUI.ProductReports
         private RALRIBEX.Windows.Forms.DefaultLabel lblSalePrice;
         private RALRIBEX.Windows.Forms.DefaultLabel lblConsumerPrice;
         private RALRIBEX.Windows.Forms.DefaultLabel lblSood;
+        private RALRIBEX.Windows.Forms.DefaultLabel Label103;
         private RALRIBEX.Windows.Forms.DefaultLabel lblTakhfif;
         private RALRIBEX.Windows.Forms.DefaultLabel lblLastPurchasePrice;
         private RALRIBEX.Windows.Forms.DefaultLabel lblDefault;
