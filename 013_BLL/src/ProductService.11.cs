@@ -10,7 +10,7 @@ namespace BLL
 {
     public partial class ProductService : BaseService , IProductService
     {
-        public static List<ErrorCode> UpdatePrice(Guid productId, long? salePrice, long? wholeSalePrice, long? consumerPrice, tblUser user, DataBaseDataContext bank)
+        public static List<ErrorCode> UpdatePrice(Guid productId, long? salePrice, long? wholeSalePrice, long? consumerPrice, tblUser user, DataBaseDataContext bank = null)
         {
             List<ErrorCode> lstErrors = new List<ErrorCode>();
             // With no context given, a shared one from DB is used, and the price list sync below

@@ -2,6 +2,7 @@ using BLL;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
 using Resource;
+using Resource.CommonClass;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -151,7 +151,7 @@ namespace AccountingSystemUI.ProductReports
                 {
                     // Stock is calculated for this product across all warehouses, limited to the
                     // start and end dates of the current financial year.
-                    var wareHouseDetails = Reports.WareHouseReport.ExistProductInWareHousesSeprated(new List<tblProduct> { _product },
+                    var wareHouseDetails = BLL.Reports.WareHouseReport.ExistProductInWareHousesSeprated(new List<tblProduct> { _product },
                         WareHouse.GetAll(),
                         CommonMethods.CurrentFinancialYear,
                         true, CommonMethods.CurrentFinancialYear.StartDate,

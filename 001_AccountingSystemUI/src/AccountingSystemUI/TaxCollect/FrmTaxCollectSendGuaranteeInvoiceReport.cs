@@ -265,13 +265,13 @@ namespace AccountingSystemUI.TaxCollect
             };
             // Both menu items feed the same handler with a different target state; the guards
             // inside it decide whether the change is allowed.
-            success.Click += (sender, args) => { ChangeInvoicesState(InvoiceSentState.Success); };
+            success.Click += (sender, args) => { ChangeInvoicesState(InvoiceSentState.Ok); };
 
             var failed = new DefaultToolStripMenuItem
             {
                 Text = Messages.Messages.ErsalNashode
             };
-            failed.Click += (sender, args) => { ChangeInvoicesState(InvoiceSentState.Failed); };
+            failed.Click += (sender, args) => { ChangeInvoicesState(InvoiceSentState.Nok); };
 
             _cmenuChangeStateAction.Items.Add(success);
             _cmenuChangeStateAction.Items.Add(failed);
@@ -290,9 +290,9 @@ namespace AccountingSystemUI.TaxCollect
             var list = res;
             if (!list.Any())
                 Show.Error(Messages.Messages.NotRowSelected, Messages.Messages.Tavajjoh);
-            else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Failed) && state == InvoiceSentState.Success)
+            else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Nok) && state == InvoiceSentState.Ok)
                 Show.Error(Messages.Messages.ImpossibleChangeStateToFailed, Messages.Messages.Tavajjoh);
-            else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Success) && state == InvoiceSentState.Failed)
+            else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Ok) && state == InvoiceSentState.Nok)
                 Show.Error(Messages.Messages.ImpossibleChangeStateToSuccess, Messages.Messages.Tavajjoh);
             else
             {

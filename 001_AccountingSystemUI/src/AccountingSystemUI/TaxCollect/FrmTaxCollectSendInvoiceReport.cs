@@ -387,11 +387,11 @@ namespace AccountingSystemUI.TaxCollect
                     // failing invoice does not stop the ones after it.
                     errors
                         .AddRange(taxCollectService
-                            .SendSaleFactorInvoiceInformation(GuaranteeInvoiceGroupType.Invoice, item,
+                            .SendSaleFactorInvoiceInformation(GuaranteeInvoiceGroupType.None, item,
                             UserSettings.TaxCollectBaseUrl, UserSettings.TaxCollectMemoryId, UserSettings.TaxCollectPrivateKey, UserSettings.TaxCollectCertificate,
                             CommonMethods.Company, CommonMethods.LogedInUser,
                             discountParameter, taxParameter, otherTaxAndTollParameter, otherLegallFundsParameter,
-                            PieceGroupType.NotPiece, WageGroupType.NotWage, ExternalGroupType.NotExternal));
+                            PieceGroupType.None, WageGroupType.None, ExternalGroupType.None));
                 }
 
                 var lvl = Messages.Show.Error(errors, Messages.OperationType.SendInvoice);
@@ -600,9 +600,9 @@ namespace AccountingSystemUI.TaxCollect
             // Cancelling reuses the send path with the Canceled subject. The grid is not reloaded
             // afterwards.
             if (InvoiceFormType == BLLCommon.EnumList.TaxCollectSendInvoiceReportFormType.Sale)
-                SendSaleFactorInvoiceInformation(selectedFactors, InvoiceSubject.Canceled);
+                SendSaleFactorInvoiceInformation(selectedFactors, InvoiceSubject.Cancellation);
             else
-                SendReturnSaleFactorInvoiceInformation(selectedFactors, InvoiceSubject.Canceled);
+                SendReturnSaleFactorInvoiceInformation(selectedFactors, InvoiceSubject.Cancellation);
         }
 
         /// <summary>
