@@ -597,7 +597,7 @@ namespace AccountingSystemUI.TaxCollect
                 return;
             }
 
-            // Cancelling reuses the send path with the Canceled subject. The grid is not reloaded
+            // Cancelling reuses the send path with the Cancellation subject. The grid is not reloaded
             // afterwards.
             if (InvoiceFormType == BLLCommon.EnumList.TaxCollectSendInvoiceReportFormType.Sale)
                 SendSaleFactorInvoiceInformation(selectedFactors, InvoiceSubject.Cancellation);
