@@ -228,7 +228,7 @@ namespace AccountingSystemUI.Expense
         {
             // Shows the amount in Persian words each time the text changes. For example, 1500
             // becomes the Persian words for one thousand five hundred.
-            lblAmount.Text=HumanReadableInteger.NumberToText(txtPrice.Text.To<long>(),Language.Persian);
+            lblAmount.Text=HumanReadableInteger.NumberToText(txtPrice.Text.To<long>(),DNTPersianUtils.Core.Language.Persian);
         }
         private void btnSave_Click(object sender, EventArgs e)
         {

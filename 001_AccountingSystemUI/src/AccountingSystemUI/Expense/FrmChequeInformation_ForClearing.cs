@@ -121,7 +121,7 @@ namespace AccountingSystemUI.Expense
         private void txtPrice_TextChanged(object sender, EventArgs e)
         {
             // Runs on every keystroke, showing the amount as Persian words.
-            lblAmount.Text = long.Parse(txtPrice.Text.To<long>().ToString()).NumberToText(Language.Persian); //عدد به حروف تبدیل به فارسی
+            lblAmount.Text = long.Parse(txtPrice.Text.To<long>().ToString()).NumberToText(DNTPersianUtils.Core.Language.Persian); //عدد به حروف تبدیل به فارسی
         }
         #endregion
 

@@ -109,7 +109,7 @@ namespace AccountingSystemUI.Expense
         {
             // An empty or non-numeric amount converts to a number here, so the Persian words line
             // is refreshed on every keystroke.
-            lblAmount.Text = HumanReadableInteger.NumberToText(StringEx.To<long>(txtAmount.Text), Language.Persian);
+            lblAmount.Text = HumanReadableInteger.NumberToText(StringEx.To<long>(txtAmount.Text), DNTPersianUtils.Core.Language.Persian);
         }
 
         private void txtAmount_KeyDown(object sender, KeyEventArgs e)
