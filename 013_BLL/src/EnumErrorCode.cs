@@ -1061,6 +1061,16 @@ namespace BLL
         /// </summary>
         TransferCanceled = 10000,
         InvalidFormat,
+        // h-rep: the guarantee invoice report's errors: the connection errors of the tax-collect portal it tells apart,
+        // and the guarantee companies a designated-guarantee send needs
+        UploadFileError = 1700,
+        InvalidMemoryOrPasswordOrCertificate = 1701,
+        InvalidMemory = 1702,
+        InvalidCertificate = 1703,
+        SendSaleListDataError = 1704,
+        DecryptDataError = 1705,
+        Cannot_exist_selectedGuaranteeCompany = 1706,
+        Cannot_exist_selectedGuaranteeCompanies = 1707,
         // The expired-index questions and error of CommonMethods.ControlExpiredProductSaleSelect (the pick), under the names that
         // file gives the ones CommonMethods.ControlExpiredProductSaleAllow (the save) asks with.
         ControlOfExpiredProductSaleSelectQuestionDontAllowAction = ProductIndexExpired,

@@ -577,7 +577,7 @@ namespace AccountingSystemUI.ImportProduct
                         btnRefresh.Enabled = false;
                         // Conversion to another receipt type is offered only for own-production
                         // and purchase-invoice receipts.
-                        btnConvert.Enabled = ImportProductType == ImportProductType.RelatedToItself ||
+                        btnConvert.Enabled = ImportProductType == ImportProductType.RelatedToItSelf ||
                                              ImportProductType == ImportProductType.RelatedToSaleFactor;
                         btnSelectConfirmedOrderArticle.Enabled = false;
                         btnPrint.Enabled = true;
@@ -614,15 +614,15 @@ namespace AccountingSystemUI.ImportProduct
 
                         switch (ImportProductType)
                         {
-                            case ImportProductType.RelatedToItself:
+                            case ImportProductType.RelatedToItSelf:
                                 // The form ID depends on the menu the form was opened from: main
                                 // menu, store-connected, or spare parts. For any other origin the
                                 // ID is left unchanged.
                                 if (FormMenuItem == FormMenuItemType.MainMenu)
                                     ID = IdRialRelatedToItself;
-                                else if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                else if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdRialRelatedToItself;
-                                else if (FormMenuItem == FormMenuItemType.CreateSpareProductImportExportDocument)
+                                else if (FormMenuItem == FormMenuItemType.SpareParts)
                                     ID = IdSparePartsRialRelatedToItself;
                                 Icon = IconRialRelatedToItself;
                                 Text = FormTextRialRelatedToItself;
@@ -637,9 +637,9 @@ namespace AccountingSystemUI.ImportProduct
 
                                 if (FormMenuItem == FormMenuItemType.MainMenu)
                                     ID = IdRialRelatedToSaleFactor;
-                                else if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                else if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdRialRelatedToSaleFactor;
-                                else if (FormMenuItem == FormMenuItemType.CreateSpareProductImportExportDocument)
+                                else if (FormMenuItem == FormMenuItemType.SpareParts)
                                     ID = IdSparePartsRialRelatedToSaleFactor;
                                 Icon = IconRialRelatedToSaleFactor;
                                 Text = FormTextRialRelatedToSaleFactor;
@@ -655,9 +655,9 @@ namespace AccountingSystemUI.ImportProduct
                             case ImportProductType.RelatedToWareHouseHandling:
                                 if (FormMenuItem == FormMenuItemType.MainMenu)
                                     ID = IdRialRelatedToWareHouseHandling;
-                                else if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                else if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdRialRelatedToWareHouseHandling;
-                                else if (FormMenuItem == FormMenuItemType.CreateSpareProductImportExportDocument)
+                                else if (FormMenuItem == FormMenuItemType.SpareParts)
                                     ID = IdSparePartsRialRelatedToWareHouseHandling;
                                 Icon = IconRialRelatedToWareHouseHandling;
                                 Text = FormTextRialRelatedToWareHouseHandling;
@@ -677,9 +677,9 @@ namespace AccountingSystemUI.ImportProduct
                             case ImportProductType.RelatedToItSelfReturn:
                                 if (FormMenuItem == FormMenuItemType.MainMenu)
                                     ID = IdRialRelatedToItSelfReturn;
-                                else if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                else if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdRialRelatedToItSelfReturn;
-                                else if (FormMenuItem == FormMenuItemType.CreateSpareProductImportExportDocument)
+                                else if (FormMenuItem == FormMenuItemType.SpareParts)
                                     ID = IdSparePartsRialRelatedToItSelfReturn;
                                 Icon = IconRialRelatedToItSelfReturn;
                                 Text = FormTextRialRelatedToItSelfReturn;
@@ -709,10 +709,10 @@ namespace AccountingSystemUI.ImportProduct
                         btnDocumentPreview.Visible = false;
                         switch (ImportProductType)
                         {
-                            case ImportProductType.RelatedToItself:
+                            case ImportProductType.RelatedToItSelf:
                                 // Unlike the value branch, this always assigns an ID, falling back
                                 // to the main-menu one.
-                                if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdValueRelatedToItself;
                                 else
                                     ID = IdValueRelatedToItself;
@@ -724,9 +724,9 @@ namespace AccountingSystemUI.ImportProduct
                                 break;
 
                             case ImportProductType.RelatedToSaleFactor:
-                                if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdValueRelatedToSaleFactor;
-                                else if (FormMenuItem == FormMenuItemType.CreateSpareProductImportExportDocument)
+                                else if (FormMenuItem == FormMenuItemType.SpareParts)
                                     ID = SparePartsIdValueRelatedToSaleFactor;
                                 else
                                     ID = IdValueRelatedToSaleFactor;
@@ -738,7 +738,7 @@ namespace AccountingSystemUI.ImportProduct
                                 break;
 
                             case ImportProductType.RelatedToWareHouseHandling:
-                                if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdValueRelatedToWareHouseHandling;
                                 else
                                     ID = IdValueRelatedToWareHouseHandling;
@@ -756,7 +756,7 @@ namespace AccountingSystemUI.ImportProduct
                                 break;
 
                             case ImportProductType.RelatedToItSelfReturn:
-                                if (FormMenuItem == FormMenuItemType.StoreConnected)
+                                if (FormMenuItem == FormMenuItemType.Hyper)
                                     ID = HyperIdValueRelatedToItSelfReturn;
                                 else
                                     ID = IdValueRelatedToItSelfReturn;

@@ -217,7 +217,7 @@ namespace AccountingSystemUI.TaxCollect
                 // are cash. The group-type combos map null to 0, the same as in FillGrid.
                 res.AddRange(service.SendSaleFactorInvoiceInformationList(selectedGuaranteeInvoiceGroupType,selectedFactors, UserSettings.TaxCollectBaseUrl, UserSettings.TaxCollectMemoryId, UserSettings.TaxCollectPrivateKey, UserSettings.TaxCollectCertificate, CommonMethods.Company, CommonMethods.LogedInUser, discountParameters, taxParameters, otherTaxAndTollParameter, otherLegallFundsParameter, (PieceGroupType)(cmbPieceGroupType.EditValue != null ? cmbPieceGroupType.EditValue.ToString().To<byte>() : 0), (WageGroupType)(cmbWageGroupType.EditValue != null ? cmbWageGroupType.EditValue.ToString().To<byte>() : 0), (ExternalGroupType)(cmbExternalGroupType.EditValue != null ? cmbExternalGroupType.EditValue.ToString().To<byte>() : 0), selectedGuaranteeCompaniesIds, selectedAlternativeGuaranteeCompanyId, (selectedGuaranteeInvoiceGroupType == GuaranteeInvoiceGroupType.UniqueGuarantee ? alternativeInquiryId : null as Int64?), AlternativePieceName, AlternativePieceTaxId, AlternativePieceMeasurementTaxId, AlternativeWageName, AlternativeWageTaxId, AlternativeWageMeasurementTaxId, AlternativeExternalName, AlternativeExternalTaxId, AlternativeExternalMeasurementTaxId, rbtnCash.Checked, OnSendQuestionAction));
 
-                if (res.Any(p => connectingErrors.Contains(p.Code)))
+                if (res.Any(p => connectingErrors.Contains(p.Error)))
                     return res;
 
                 return res;
