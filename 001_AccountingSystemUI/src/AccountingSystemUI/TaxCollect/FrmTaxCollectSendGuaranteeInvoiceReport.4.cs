@@ -3,7 +3,6 @@ using BLL.AuxClasses;
 using BLL.AuxClasses.TaxCollect;
 using BLL.LINQ;
 using DevExpress.XtraGrid.Views.Base;
-using Janus.Data;
 using Janus.Windows.GridEX;
 using log4net;
 using Newtonsoft.Json;
