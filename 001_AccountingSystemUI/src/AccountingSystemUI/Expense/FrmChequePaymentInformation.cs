@@ -83,7 +83,7 @@ namespace AccountingSystemUI.Expense
                 // The picker value is set without raising SelectedObject, so loading a cheque does
                 // not move focus the way a user pick does.
                 selectChequePaymentV21.SelectedValueWithOutCallEvent =
-                       new ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
+                       new CommonClass.ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
                 // The exclusion list is pushed to the picker only when a cheque is set.
                 if (value == null) return;
                 selectChequePaymentV21.ListExecption =

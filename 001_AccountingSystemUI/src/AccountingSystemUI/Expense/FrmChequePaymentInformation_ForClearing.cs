@@ -85,7 +85,7 @@ namespace AccountingSystemUI.Expense
             set
             {
                 _selectedCheque = value;
-                selectChequePaymentV21.SelectedValueWithOutCallEvent = new ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
+                selectChequePaymentV21.SelectedValueWithOutCallEvent = new CommonClass.ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
                 if (value != null)
                     selectChequePaymentV21.ListExecption = selectChequePaymentV21.ConvertToObj(ListExceptArticle);
             }
