@@ -5,7 +5,6 @@ using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ExportProduct;
 using BLL.Models;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using Janus.Windows.GridEX;
 using log4net;

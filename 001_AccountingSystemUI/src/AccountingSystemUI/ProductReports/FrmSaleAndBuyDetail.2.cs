@@ -1,7 +1,5 @@
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -287,7 +285,7 @@ namespace AccountingSystemUI.ProductReports
 			this.btnShowFactor.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnShowFactor.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnShowFactor.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnShowFactor.ButtonStyle2 = RALRIBEX.Windows.Forms.HForms.ButtonStyle.ShowSubsystem;
+			this.btnShowFactor.ButtonStyle2 = ButtonStyle.ShowSubsystem;
 			this.btnShowFactor.CornerRadius = 0;
 			this.btnShowFactor.GlowColor = System.Drawing.Color.Empty;
 			this.btnShowFactor.HighlightColor = System.Drawing.Color.Empty;
@@ -310,7 +308,7 @@ namespace AccountingSystemUI.ProductReports
 			this.btnToExcel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnToExcel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnToExcel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnToExcel.ButtonStyle2 = RALRIBEX.Windows.Forms.HForms.ButtonStyle.ExportToExcelButton;
+			this.btnToExcel.ButtonStyle2 = ButtonStyle.ExportToExcelButton;
 			this.btnToExcel.CornerRadius = 0;
 			this.btnToExcel.GlowColor = System.Drawing.Color.Empty;
 			this.btnToExcel.HighlightColor = System.Drawing.Color.Empty;
@@ -372,7 +370,7 @@ namespace AccountingSystemUI.ProductReports
 			this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
 			this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-			this.btnCancel.ButtonStyle2 = RALRIBEX.Windows.Forms.HForms.ButtonStyle.CancelButton;
+			this.btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
 			this.btnCancel.CornerRadius = 0;
 			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.btnCancel.GlowColor = System.Drawing.Color.Empty;

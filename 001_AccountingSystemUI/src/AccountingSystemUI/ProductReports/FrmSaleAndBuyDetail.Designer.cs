@@ -20,7 +20,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms.VisualStyles;
@@ -30,9 +29,7 @@ using Resource;
 using System.ServiceModel;
 using FarsiNumber;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraTab;
 using ExcelDataReader;
-using DevExpress.XtraEditors.DXErrorProvider.Internal;
 
 namespace AccountingSystemUI.ProductReports
 {

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -13,7 +13,6 @@ using BLL.AuxClasses.TaxCollect;
 using BLL.Bases.Services;
 using static BLL.BLLCommon.EnumList;
 using BLL.Models.Bases;
-using DevExpress.Entity.Model.Query.ExpressionResolver;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars;

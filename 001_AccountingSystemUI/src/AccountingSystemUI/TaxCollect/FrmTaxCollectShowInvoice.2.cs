@@ -1,5 +1,4 @@
 using BLL;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraGrid.Columns;
 using RALRIBEX.DevComponent.CommonClass;
 using Stimulsoft.Report.Dictionary;
