@@ -4,7 +4,6 @@ namespace AccountingSystemUI.ExportProduct
     using BLL.LINQ;
     using BLL.Models;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraGrid.Views.Layout;
     using RALRIBEX.Windows.Forms;
     using ResourceDateTimeUtil;
     using Stimulsoft.Report;
@@ -406,9 +405,9 @@ namespace AccountingSystemUI.ExportProduct
                         btnDocumentPreview.Enabled = true;
                         btnRefresh.Enabled = false;
                         selectCustomer1.Enabled = false;
-                        // Conversion is offered for every issue type except the warehouse status
+                        // Conversion is offered for every issue type except the warehouse-handling
                         // one.
-                        btnConvert.Enabled = ExportProductType != ExportProductType.RelatedToWareHouseStatus;
+                        btnConvert.Enabled = ExportProductType != ExportProductType.RelatedToWareHouseHandling;
                         btnPrint.Enabled = true;
                         var focused = fixNumberHandler1.Focus();
                         break;
