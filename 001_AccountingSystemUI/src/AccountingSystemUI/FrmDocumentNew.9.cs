@@ -3,6 +3,7 @@ using AccountingSystemUI.BuyNewFactor;
     using AccountingSystemUI.ExhibitorContracts;
 using AccountingSystemUI.ImportProduct;
 using AccountingSystemUI.ResourceLanguages;
+using Resource.CommonClass;
 using BLL;
 using BLL.AuxClasses;
 using static BLL.BLLCommon.EnumList;
@@ -16,8 +17,6 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Udd.Designer;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -33,8 +32,6 @@ using Document = BLL.LINQ.tblDocument;
 #pragma warning disable 162
 #pragma warning disable 168
 using RALRIBEX.Windows.Forms;
-using Stimulsoft.Report.Changes;
-using Stimulsoft.Report.PropertyGrid;
 using System.Linq.Expressions;
 
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
@@ -252,12 +249,12 @@ namespace AccountingSystemUI
                     break;
                 case SubSystemType.BankPaymentDocument:
                     var bank = doc.DocumentArticle.tblDocument_Rel_BankPayment.tblBankPaymentsArticle.tblBankPayment;
-                    var frmbankPayment = new FrmBankPaymentOrReceive_Fast(bank);
+                    var frmbankPayment = new FrmBankPaymentOrReceive_Fast(bank, null);
                     var res = frmbankPayment.ShowDialog(this);
                     break;
                 case SubSystemType.BankReceiveDocument:
                     var bankReceive = doc.DocumentArticle.tblDocument_Rel_BankReceived.tblBankReceivedArticle.tblBankReceived;
-                    var frmbankrecePayment = new FrmBankPaymentOrReceive_Fast(bankReceive, false);
+                    var frmbankrecePayment = new FrmBankPaymentOrReceive_Fast(bankReceive, null, false);
                     var res2 = frmbankrecePayment.ShowDialog(this);
                     break;
                 case SubSystemType.CashPaymentDocument:
@@ -274,7 +271,7 @@ namespace AccountingSystemUI
                 case SubSystemType.ChequePaymentDocument:
                     // Guarantee payments open the cheque operation in guarantee mode. Every other
                     // operation ID opens in general cheque operations mode.
-                    if (doc.DocumentArticle.tblDocument_Rel_ChequePaymentsOperation.tblChequePaymentsOperationArticle.ChequeOperationID == ChequeOperation.GuidPayment)
+                    if (doc.DocumentArticle.tblDocument_Rel_ChequePaymentsOperation.tblChequePaymentsOperationArticle.ChequeOperationID == BLLCommon.ChequeOperation.GuidPayment)
                     {
                         var chequePayment = new FrmChequePaymentPaymentOperation(doc.DocumentArticle.tblDocument_Rel_ChequePaymentsOperation.tblChequePaymentsOperationArticle.tblChequePaymentsOperation, true, doc.DocumentArticle.DocumentID, ChequePaymentOpeartion.PaymentGuarantee, true);
                         var res5 = chequePayment.ShowDialog(this);
@@ -316,13 +313,13 @@ namespace AccountingSystemUI
                     new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReceipt.tblProductValueReceiptArticle.tblProductValueReceipt.ProductValueReceiptIndex, false, EditModel.ReadOnly).Show();
                     break;
                 case SubSystemType.EnterRemainingProductWarehouse:
-                    new WarehouseUI.FrmProductValueFirstEnter(doc.DocumentArticle.tblDocument_Rel_ProductValueFirstEnter.tblProductValueFirstEnterArticle.tblProductValueFirstEnter).Show();
+                    new FrmProductValueFirstEnter(doc.DocumentArticle.tblDocument_Rel_ProductValueFirstEnter.tblProductValueFirstEnterArticle.tblProductValueFirstEnter).Show();
                     break;
                 case SubSystemType.ReturnFromTheBuyFactor:
                     new BuyNewFactor.FrmBuyFactor(doc.DocumentArticle.tblDocument_Rel_ProductValueReturn.tblProductValueReturnArticle.tblProductValueReturn.ProductValueReturnIndex, true, EditModel.ReadOnly).Show();
                     break;
                 case SubSystemType.ReturnFromTheSaleBill:
-                    new WarehouseUI.FrmReturnFromSale(doc.DocumentArticle.tblDocument_Rel_ProductValueReturnFromSale.tblProductValueReturnFromSaleArticle.tblProductValueReturnFromSale).Show();
+                    new FrmReturnFromSale(doc.DocumentArticle.tblDocument_Rel_ProductValueReturnFromSale.tblProductValueReturnFromSaleArticle.tblProductValueReturnFromSale).Show();
                     break;
                 case SubSystemType.ExitConsumption:
                     new ExportProduct.FrmExportProduct(ProductExportType.GouldBeExport, ExportProductType.Consume, doc.DocumentArticle.tblDocument_Rel_ProductValueSale.tblProductValueBuyArticle.tblProductValueBuy).Show();

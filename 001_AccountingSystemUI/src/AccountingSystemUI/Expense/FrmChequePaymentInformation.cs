@@ -12,6 +12,8 @@ using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;
 using BLL.LINQ;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI.Expense
 {
@@ -83,7 +85,7 @@ namespace AccountingSystemUI.Expense
                 // The picker value is set without raising SelectedObject, so loading a cheque does
                 // not move focus the way a user pick does.
                 selectChequePaymentV21.SelectedValueWithOutCallEvent =
-                       new CommonClass.ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
+                       new ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
                 // The exclusion list is pushed to the picker only when a cheque is set.
                 if (value == null) return;
                 selectChequePaymentV21.ListExecption =

@@ -12,12 +12,15 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
+using Janus.Windows.UI.Tab.Docking;
 using Resource;
 using Resource.CommonClass;
 using Resource.Events;
 using Resource.Events.Args;
 using Resource.Events.Handlers;
 using ResourceDateTimeUtil;
+using DefaultHeader = Janus.Windows.UI.Dock.DefaultHeader;
+using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI.Expense
 {
@@ -85,7 +88,7 @@ namespace AccountingSystemUI.Expense
             set
             {
                 _selectedCheque = value;
-                selectChequePaymentV21.SelectedValueWithOutCallEvent = new CommonClass.ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
+                selectChequePaymentV21.SelectedValueWithOutCallEvent = new ChequePaymentArticle(value).ChequePaymentsArticleOrginal;
                 if (value != null)
                     selectChequePaymentV21.ListExecption = selectChequePaymentV21.ConvertToObj(ListExceptArticle);
             }

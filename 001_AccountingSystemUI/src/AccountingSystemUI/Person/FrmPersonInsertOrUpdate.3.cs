@@ -58,7 +58,7 @@ namespace AccountingSystemUI.Person
             cmbSaleMarketingGroup.ValueMember = "ID";
             cmbSaleMarketingGroup.DisplayMember = "Name";
 
-            cmbJobUnit.DataSource = Payroll.JobUnit.GetAll();
+            cmbJobUnit.DataSource = BLL.Payroll.JobUnit.GetAll();
             cmbJobUnit.ValueMember = "ID";
             cmbJobUnit.DisplayMember = "Name";
 
@@ -198,7 +198,7 @@ namespace AccountingSystemUI.Person
                     txtUserName.Text = curretntUser?.UserName;
                     // This is a fixed placeholder shown in place of the stored password, which is
                     // never loaded into the form.
-                    txtPassword.Text = "xxxxxxx";
+                    txtPassword.Text = Constants.PasswordAsteriskHider;
                     this.txtDeficitLimit.Text = CurrentCashier.DeficitLimit.ToString();
                     chbCashierIsActive.Checked = CurrentCashier.IsActive;
                     ucExhibitionForCashier.SelectedItems =

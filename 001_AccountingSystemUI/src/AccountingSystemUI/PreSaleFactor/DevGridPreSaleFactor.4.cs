@@ -1,9 +1,7 @@
 using AccountingSystemUI.SaleFactor;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Dibal.S500;
 using RALRIBEX.Windows.Forms;
@@ -225,6 +223,29 @@ namespace AccountingSystemUI.PreSaleFactor
                     break;
             }
             gridView1.ShowEditor();
+        }
+
+        /// <summary>The grid's columns in the order Enter and Tab walk them (ChangeColumnFocus).</summary>
+        private enum FactorColumnEnum
+        {
+            ProductBarCode,
+            ProductCode,
+            ProductName,
+            WareHouces,
+            Measurement1,
+            Amount,
+            Fee,
+            Measurement2,
+            Amount2,
+            Fee2,
+            TotalImpurePrice,
+            Parameters,
+            TotalPrice,
+            LastPurchasePrice,
+            CostCenter,
+            UserName,
+            SalePrice,
+            Discription,
         }
     }
 }

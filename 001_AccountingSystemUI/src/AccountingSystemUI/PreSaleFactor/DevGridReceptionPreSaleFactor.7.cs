@@ -8,13 +8,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraSplashScreen;
 using RALRIBEX.DevComponent.CommonClass;
 using System.ServiceModel.Description;
 using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraEditors.Repository;
-using HorizontalAlignment = DevExpress.Utils.HorizontalAlignment;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

@@ -16,6 +16,8 @@ using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
 using Resource;
+using OperationType = AccountingSystemUI.Messages.OperationType;
+using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI.SalePrice
 {
@@ -117,7 +119,7 @@ namespace AccountingSystemUI.SalePrice
             if (item == null)
             {
                 txtBarcode.Text = "";
-                Show.Error(MessageWords.NoProductFoundWithThisBarcode, Langs.Error);
+                Messages.Show.Error(MessageWords.NoProductFoundWithThisBarcode, Langs.Error);
                 return;
             }
             AddItemToGridDataSource(item);
@@ -265,7 +267,7 @@ namespace AccountingSystemUI.SalePrice
             var listErrorCodes = BLL.SubSystemInUse.CanDelete(CurrentSalePrice.ID, CommonMethods.LogedInUser, SubSystemType.SalePrice).ToList();
             if (listErrorCodes.Count != 0)
             {
-                var dr = Show.Error(listErrorCodes, OperationType.Update);
+                var dr = Messages.Show.Error(listErrorCodes, OperationType.Update);
                 return true;
             }
             return false;
@@ -282,7 +284,7 @@ namespace AccountingSystemUI.SalePrice
                 BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentSalePrice.RowIndex.ToString(), CurrentSalePrice.RowNumber, SubSystemType.SalePrice));
             if (err.Count != 0)
             {
-                var dr = Show.Error(err, OperationType.Update);
+                var dr = Messages.Show.Error(err, OperationType.Update);
             }
         }
 
@@ -295,7 +297,7 @@ namespace AccountingSystemUI.SalePrice
             var errorCodes = BLL.SubSystemInUse.UnLock(CurrentSalePrice.ID, CommonMethods.LogedInUser);
             if (errorCodes.Count != 0)
             {
-                var dr = Show.Error(errorCodes, OperationType.Opration);
+                var dr = Messages.Show.Error(errorCodes, OperationType.Opration);
             }
         }
         #endregion
@@ -303,7 +305,7 @@ namespace AccountingSystemUI.SalePrice
         private void chbAllProductBuyer_CheckStateChanged(object sender, EventArgs e)
         {
             // In view mode the buyer selector's enabled state is left unchanged.
-            if (EditMode != EnumList.EditModel.View)
+            if (EditMode != BLL.EnumList.EditModel.View)
                 selectCustomer1.Enabled = !chbAllProductBuyer.Checked;
         }
 
