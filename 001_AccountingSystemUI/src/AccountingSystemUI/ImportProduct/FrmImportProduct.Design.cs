@@ -21,16 +21,16 @@ namespace AccountingSystemUI.ImportProduct
         {
             this.components = new System.ComponentModel.Container();
             this.fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-            this.btnShow = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnDocumentPreview = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnRefresh = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnConvert = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnPrint = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnCardex = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnDelete = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnUpdate = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnNew = new AccountingSystemUI.CustomControls.CustomButton();
-            this.btnCancel = new AccountingSystemUI.CustomControls.CustomButton();
+            this.btnShow = new AccountingSystemUI.CustomButton();
+            this.btnDocumentPreview = new AccountingSystemUI.CustomButton();
+            this.btnRefresh = new AccountingSystemUI.CustomButton();
+            this.btnConvert = new AccountingSystemUI.CustomButton();
+            this.btnPrint = new AccountingSystemUI.CustomButton();
+            this.btnCardex = new AccountingSystemUI.CustomButton();
+            this.btnDelete = new AccountingSystemUI.CustomButton();
+            this.btnUpdate = new AccountingSystemUI.CustomButton();
+            this.btnNew = new AccountingSystemUI.CustomButton();
+            this.btnCancel = new AccountingSystemUI.CustomButton();
             this.defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.fixNumberHandler1 = new AccountingSystemUI.CustomControls.FixNumberHandler();
@@ -40,7 +40,7 @@ namespace AccountingSystemUI.ImportProduct
             this.defaultLabel3 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel8 = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.btnSelectProductSupplier = new AccountingSystemUI.CustomControls.CustomButton();
+            this.btnSelectProductSupplier = new AccountingSystemUI.CustomButton();
             this.txtSelectedProductSupplier = new AccountingSystemUI.CustomTextBox();
             this.selectWareHouseTitle1 = new WarehouseUI.SelectWareHouseTitle();
             this.txtDes = new AccountingSystemUI.CustomTextBox();
@@ -50,7 +50,7 @@ namespace AccountingSystemUI.ImportProduct
             this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::AccountingSystemUI.SalePrice.WaitForm1), true, true);
             this.cMenuConvert = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip(this.components);
             this.panelImportInformation = new RALRIBEX.Windows.Forms.DefaultPanel();
-            this.btnSelectConfirmedOrderArticle = new AccountingSystemUI.CustomControls.CustomButton();
+            this.btnSelectConfirmedOrderArticle = new AccountingSystemUI.CustomButton();
             this.panelWareHouseInformation = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.defaultLabel9 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel7 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -101,7 +101,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnShow.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnShow.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShow.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnShow.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.ShowSubsystem;
+            this.btnShow.ButtonStyle2 = AccountingSystemUI.ButtonStyle.ShowSubsystem;
             this.btnShow.CornerRadius = 0;
             this.btnShow.GlowColor = System.Drawing.Color.Empty;
             this.btnShow.HighlightColor = System.Drawing.Color.Empty;
@@ -124,7 +124,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnDocumentPreview.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnDocumentPreview.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDocumentPreview.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnDocumentPreview.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.DocumentPreviewButton;
+            this.btnDocumentPreview.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DocumentPreviewButton;
             this.btnDocumentPreview.CornerRadius = 0;
             this.btnDocumentPreview.GlowColor = System.Drawing.Color.Empty;
             this.btnDocumentPreview.HighlightColor = System.Drawing.Color.Empty;
@@ -147,7 +147,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnRefresh.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnRefresh.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnRefresh.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnRefresh.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.RefreshButton;
+            this.btnRefresh.ButtonStyle2 = AccountingSystemUI.ButtonStyle.RefreshButton;
             this.btnRefresh.CornerRadius = 0;
             this.btnRefresh.GlowColor = System.Drawing.Color.Empty;
             this.btnRefresh.HighlightColor = System.Drawing.Color.Empty;
@@ -170,7 +170,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnConvert.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnConvert.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnConvert.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnConvert.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.Convert;
+            this.btnConvert.ButtonStyle2 = AccountingSystemUI.ButtonStyle.Convert;
             this.btnConvert.CornerRadius = 0;
             this.btnConvert.GlowColor = System.Drawing.Color.Empty;
             this.btnConvert.HighlightColor = System.Drawing.Color.Empty;
@@ -194,7 +194,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnPrint.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnPrint.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnPrint.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnPrint.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.PrintButton;
+            this.btnPrint.ButtonStyle2 = AccountingSystemUI.ButtonStyle.PrintButton;
             this.btnPrint.CornerRadius = 0;
             this.btnPrint.GlowColor = System.Drawing.Color.Empty;
             this.btnPrint.HighlightColor = System.Drawing.Color.Empty;
@@ -217,7 +217,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnCardex.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnCardex.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCardex.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCardex.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.OKButton;
+            this.btnCardex.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnCardex.CornerRadius = 0;
             this.btnCardex.GlowColor = System.Drawing.Color.Empty;
             this.btnCardex.HighlightColor = System.Drawing.Color.Empty;
@@ -240,7 +240,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnDelete.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnDelete.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnDelete.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.DeleteButton;
+            this.btnDelete.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DeleteButton;
             this.btnDelete.CornerRadius = 0;
             this.btnDelete.GlowColor = System.Drawing.Color.Empty;
             this.btnDelete.HighlightColor = System.Drawing.Color.Empty;
@@ -263,7 +263,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnUpdate.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnUpdate.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnUpdate.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnUpdate.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.UpdateButton;
+            this.btnUpdate.ButtonStyle2 = AccountingSystemUI.ButtonStyle.UpdateButton;
             this.btnUpdate.CornerRadius = 0;
             this.btnUpdate.GlowColor = System.Drawing.Color.Empty;
             this.btnUpdate.HighlightColor = System.Drawing.Color.Empty;
@@ -286,7 +286,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnNew.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnNew.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnNew.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.NewButton;
+            this.btnNew.ButtonStyle2 = AccountingSystemUI.ButtonStyle.NewButton;
             this.btnNew.CornerRadius = 0;
             this.btnNew.GlowColor = System.Drawing.Color.Empty;
             this.btnNew.HighlightColor = System.Drawing.Color.Empty;
@@ -309,7 +309,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
             this.btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -453,7 +453,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnSelectProductSupplier.Appearance.Options.UseFont = true;
             this.btnSelectProductSupplier.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSelectProductSupplier.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnSelectProductSupplier.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.OKButton;
+            this.btnSelectProductSupplier.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSelectProductSupplier.CornerRadius = 0;
             this.btnSelectProductSupplier.GlowColor = System.Drawing.Color.Empty;
             this.btnSelectProductSupplier.HighlightColor = System.Drawing.Color.Empty;
@@ -578,7 +578,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnSelectConfirmedOrderArticle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSelectConfirmedOrderArticle.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSelectConfirmedOrderArticle.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnSelectConfirmedOrderArticle.ButtonStyle2 = AccountingSystemUI.CustomControls.ButtonStyle.OKButton;
+            this.btnSelectConfirmedOrderArticle.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSelectConfirmedOrderArticle.CornerRadius = 0;
             this.btnSelectConfirmedOrderArticle.GlowColor = System.Drawing.Color.Empty;
             this.btnSelectConfirmedOrderArticle.HighlightColor = System.Drawing.Color.Empty;

@@ -6,10 +6,10 @@ namespace AccountingSystemUI.TaxCollect
             components = new System.ComponentModel.Container();
             splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(SalePrice.WaitForm1), true, true);
             fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-            btnCancel = new RALRIBEX.DevComponent.CustomButton();
-            btnRemoveInvoiceConnection = new RALRIBEX.DevComponent.CustomButton();
-            btnDeleteNotSentInvoices = new RALRIBEX.DevComponent.CustomButton();
-            btnSearch = new RALRIBEX.DevComponent.CustomButton();
+            btnCancel = new AccountingSystemUI.CustomButton();
+            btnRemoveInvoiceConnection = new AccountingSystemUI.CustomButton();
+            btnDeleteNotSentInvoices = new AccountingSystemUI.CustomButton();
+            btnSearch = new AccountingSystemUI.CustomButton();
             defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
             pdtFromDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
             defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -23,13 +23,13 @@ namespace AccountingSystemUI.TaxCollect
             pnlGuaranteeAdvanceSettings = new System.Windows.Forms.FlowLayoutPanel();
             lblPieceGroupType = new RALRIBEX.Windows.Forms.DefaultLabel();
             cmbPieceGroupType = new RALRIBEX.DevComponent.HComboBox();
-            btnPieceSetting = new RALRIBEX.DevComponent.CustomButton();
+            btnPieceSetting = new AccountingSystemUI.CustomButton();
             lblWageGroupType = new RALRIBEX.Windows.Forms.DefaultLabel();
             cmbWageGroupType = new RALRIBEX.DevComponent.HComboBox();
-            btnWageSetting = new RALRIBEX.DevComponent.CustomButton();
+            btnWageSetting = new AccountingSystemUI.CustomButton();
             lblExternalGroupType = new RALRIBEX.Windows.Forms.DefaultLabel();
             cmbExternalGroupType = new RALRIBEX.DevComponent.HComboBox();
-            btnExternalSetting = new RALRIBEX.DevComponent.CustomButton();
+            btnExternalSetting = new AccountingSystemUI.CustomButton();
             lblAlternativeDateTime = new RALRIBEX.Windows.Forms.DefaultLabel();
             pdtAlternativeDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
             tpAlternativeTime = new RALRIBEX.Windows.Forms.TimePicker();
@@ -121,7 +121,7 @@ namespace AccountingSystemUI.TaxCollect
             btnCancel.BaseColor = System.Drawing.Color.Empty;
             btnCancel.ButtonColor = System.Drawing.Color.Empty;
             btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnCancel.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.CancelButton;
+            btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             btnCancel.CornerRadius = 0;
             btnCancel.GlowColor = System.Drawing.Color.Empty;
             btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -143,7 +143,7 @@ namespace AccountingSystemUI.TaxCollect
             btnRemoveInvoiceConnection.BaseColor = System.Drawing.Color.Empty;
             btnRemoveInvoiceConnection.ButtonColor = System.Drawing.Color.Empty;
             btnRemoveInvoiceConnection.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnRemoveInvoiceConnection.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.RemoveInvoiceConnectionButton;
+            btnRemoveInvoiceConnection.ButtonStyle2 = AccountingSystemUI.ButtonStyle.RemoveInvoiceConnectionButton;
             btnRemoveInvoiceConnection.CornerRadius = 0;
             btnRemoveInvoiceConnection.GlowColor = System.Drawing.Color.Empty;
             btnRemoveInvoiceConnection.HighlightColor = System.Drawing.Color.Empty;
@@ -166,7 +166,7 @@ namespace AccountingSystemUI.TaxCollect
             btnDeleteNotSentInvoices.BaseColor = System.Drawing.Color.Empty;
             btnDeleteNotSentInvoices.ButtonColor = System.Drawing.Color.Empty;
             btnDeleteNotSentInvoices.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnDeleteNotSentInvoices.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.DeleteNotSentInvoicesButton;
+            btnDeleteNotSentInvoices.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DeleteNotSentInvoicesButton;
             btnDeleteNotSentInvoices.CornerRadius = 0;
             btnDeleteNotSentInvoices.GlowColor = System.Drawing.Color.Empty;
             btnDeleteNotSentInvoices.HighlightColor = System.Drawing.Color.Empty;
@@ -189,7 +189,7 @@ namespace AccountingSystemUI.TaxCollect
             btnSearch.BaseColor = System.Drawing.Color.Empty;
             btnSearch.ButtonColor = System.Drawing.Color.Empty;
             btnSearch.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnSearch.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.SearchButton;
+            btnSearch.ButtonStyle2 = AccountingSystemUI.ButtonStyle.SearchButton;
             btnSearch.CornerRadius = 0;
             btnSearch.GlowColor = System.Drawing.Color.Empty;
             btnSearch.HighlightColor = System.Drawing.Color.Empty;
@@ -436,7 +436,7 @@ namespace AccountingSystemUI.TaxCollect
             btnPieceSetting.BaseColor = System.Drawing.Color.Empty;
             btnPieceSetting.ButtonColor = System.Drawing.Color.Empty;
             btnPieceSetting.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnPieceSetting.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.OKButton;
+            btnPieceSetting.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnPieceSetting.CornerRadius = 0;
             btnPieceSetting.GlowColor = System.Drawing.Color.Empty;
             btnPieceSetting.HighlightColor = System.Drawing.Color.Empty;
@@ -499,7 +499,7 @@ namespace AccountingSystemUI.TaxCollect
             btnWageSetting.BaseColor = System.Drawing.Color.Empty;
             btnWageSetting.ButtonColor = System.Drawing.Color.Empty;
             btnWageSetting.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnWageSetting.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.OKButton;
+            btnWageSetting.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnWageSetting.CornerRadius = 0;
             btnWageSetting.GlowColor = System.Drawing.Color.Empty;
             btnWageSetting.HighlightColor = System.Drawing.Color.Empty;
@@ -562,7 +562,7 @@ namespace AccountingSystemUI.TaxCollect
             btnExternalSetting.BaseColor = System.Drawing.Color.Empty;
             btnExternalSetting.ButtonColor = System.Drawing.Color.Empty;
             btnExternalSetting.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            btnExternalSetting.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.OKButton;
+            btnExternalSetting.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnExternalSetting.CornerRadius = 0;
             btnExternalSetting.GlowColor = System.Drawing.Color.Empty;
             btnExternalSetting.HighlightColor = System.Drawing.Color.Empty;
@@ -1213,10 +1213,10 @@ namespace AccountingSystemUI.TaxCollect
     
         private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
         private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
-        private RALRIBEX.DevComponent.CustomButton btnCancel;
-        private RALRIBEX.DevComponent.CustomButton btnRemoveInvoiceConnection;
-        private RALRIBEX.DevComponent.CustomButton btnDeleteNotSentInvoices;
-        private RALRIBEX.DevComponent.CustomButton btnSearch;
+        private AccountingSystemUI.CustomButton btnCancel;
+        private AccountingSystemUI.CustomButton btnRemoveInvoiceConnection;
+        private AccountingSystemUI.CustomButton btnDeleteNotSentInvoices;
+        private AccountingSystemUI.CustomButton btnSearch;
         private RALRIBEX.Windows.Forms.DefaultPanel defaultPanel1;
         private RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtFromDate;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel1;
@@ -1230,13 +1230,13 @@ namespace AccountingSystemUI.TaxCollect
         private System.Windows.Forms.FlowLayoutPanel pnlGuaranteeAdvanceSettings;
         private RALRIBEX.Windows.Forms.DefaultLabel lblPieceGroupType;
         private RALRIBEX.DevComponent.HComboBox cmbPieceGroupType;
-        private RALRIBEX.DevComponent.CustomButton btnPieceSetting;
+        private AccountingSystemUI.CustomButton btnPieceSetting;
         private RALRIBEX.Windows.Forms.DefaultLabel lblWageGroupType;
         private RALRIBEX.DevComponent.HComboBox cmbWageGroupType;
-        private RALRIBEX.DevComponent.CustomButton btnWageSetting;
+        private AccountingSystemUI.CustomButton btnWageSetting;
         private RALRIBEX.Windows.Forms.DefaultLabel lblExternalGroupType;
         private RALRIBEX.DevComponent.HComboBox cmbExternalGroupType;
-        private RALRIBEX.DevComponent.CustomButton btnExternalSetting;
+        private AccountingSystemUI.CustomButton btnExternalSetting;
         private RALRIBEX.Windows.Forms.DefaultLabel lblAlternativeDateTime;
         private RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtAlternativeDate;
         private RALRIBEX.Windows.Forms.TimePicker tpAlternativeTime;
