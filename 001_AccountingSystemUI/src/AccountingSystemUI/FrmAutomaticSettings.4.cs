@@ -1,7 +1,6 @@
 using BLL;
 using BLL.AuxClasses.Accounting;
 using BLL.AuxClasses.Sale;
-using BLL.AuxClasses.Security;
 using BLL.AuxClasses.Warehouse;
 
 namespace AccountingSystemUI

@@ -58,6 +58,12 @@ namespace AccountingSystemUI
             this.Text = AccountingWords.FrmDocumentInsertBetween_InsertBetweenTheDocuments;
         }
 
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            if (!defaultBackgroundWorker1.IsBusy)
+                defaultBackgroundWorker1.RunWorkerAsync();
+        }
+
         private void defaultBackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             // The second OrderBy replaces the first rather than refining it, so rows end up

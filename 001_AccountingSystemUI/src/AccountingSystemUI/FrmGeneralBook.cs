@@ -766,6 +766,11 @@ namespace AccountingSystemUI
             }
         }
 
+        private void btnViewDoc_Click(object sender, EventArgs e)
+        {
+            ShowFormBookOfAccount();
+        }
+
         private void gridEX1_RowDoubleClick(object sender, RowActionEventArgs e)
         {
             ShowFormBookOfAccount();

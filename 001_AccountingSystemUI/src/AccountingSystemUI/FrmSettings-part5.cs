@@ -1,5 +1,4 @@
 using BLL;
-using BLL.Services;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 

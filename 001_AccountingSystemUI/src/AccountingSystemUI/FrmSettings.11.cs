@@ -3,7 +3,6 @@ using Janus.Windows.GridEX;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Resources;
 using DevExpress.XtraGrid.Columns;
 using Dibal.S500;
 using Microsoft.AspNet.SignalR.Client;

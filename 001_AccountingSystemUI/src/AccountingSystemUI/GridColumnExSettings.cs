@@ -10,7 +10,6 @@ using RALRIBEX.DevComponent.Enums;
 
 using RALRIBEX.Windows.Forms;
 using System.Drawing.Imaging;
-using Janus.Windows.GridEX.Design;
 using DevExpress.Utils;
 
 namespace AccountingSystemUI

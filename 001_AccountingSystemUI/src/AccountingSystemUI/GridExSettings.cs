@@ -11,7 +11,6 @@ using RALRIBEX.DevComponent.Enums;
 using RALRIBEX.Windows.Forms;
 using System.Drawing.Imaging;
 using DevExpress.Utils;
-using Janus.Windows.GridEX.Design;
 
 namespace AccountingSystemUI
 {

@@ -7,7 +7,6 @@ using RALRIBEX.Windows.Forms;
 
 
 using System.Drawing.Imaging;
-using Janus.Windows.GridEX.Design;
 
 
 using System.Security.Permissions;

@@ -15,7 +15,7 @@ namespace AccountingSystemUI
     /// (FrmCodingPanelCanSelectFather). The chosen account is SelectedCode (MultiCoding: lstSelectedCode), announced
     /// through SelectedCoding; the cost-center picker of an account that has cost centers is enabled with it.
     /// </summary>
-    public class SelectCoding : UserControl
+    public class SelectCoding : UserControl, RALRIBEX.Windows.Forms.ILastControl
     {
         private readonly Label lblTitle = new Label { Dock = DockStyle.Right, AutoSize = true, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly CustomTextBox txtCode = new CustomTextBox { Dock = DockStyle.Right, Width = 120, RightToLeft = RightToLeft.No };

@@ -5,6 +5,9 @@ namespace BLL.EnumList
         Coding,
         CostCenter,
         Product,
-        None
+        None,
+        ProductCode = Product,
+        TafsiliCode = 1900,
+        FreeCostCenter = 1901
     }
 }

@@ -4,6 +4,8 @@ namespace BLL.EnumList
     {
         Doc,
         Date,
-        All
+        All,
+        Both = All,
+        Document = Doc
     }
 }

@@ -26,6 +26,17 @@ namespace BLL.EnumList
         [Description("لوازم یدکی")]
         SpareParts,
         [Description("انبارداری")]
-        WarehouseUI
+        WarehouseUI,
+        NONE = All,
+        HyperId = Hyper,
+        FormSparePartsMenuItem = SpareParts,
+        USpareParts = SpareParts,
+        SparePartsSellList = SpareParts,
+        NONE_SPARE_PARTS = SpareParts,
+        NONE_PRODUCT_HYPERMARKET = Hyper,
+        UServices = 1900,
+        Show = 1901,
+        BuyFactorListMenuIthem = 1902,
+        SaleFactorListMenuIthem = 1903
     }
 }

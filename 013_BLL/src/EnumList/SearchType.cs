@@ -6,6 +6,9 @@ namespace BLL.EnumList
     public enum SearchType
     {
         Contain,
-        StartWith
+        StartWith,
+        OR = Contain,
+        AND = StartWith,
+        All = 1900
     }
 }

@@ -7,6 +7,11 @@ namespace BLL.EnumList
     {
         All = 0,
         OnlyChild = 1,
-        OnlyParent = 2
+        OnlyParent = 2,
+        AllCodeSelectionType = All,
+        LastSubCodeSelectionType = OnlyChild,
+        Single = 1900,
+        Multiple = 1901,
+        OnlyOneFullRow = 1902
     }
 }

@@ -15,6 +15,12 @@ namespace BLL.EnumList
         AccountsByPoliceAndSecurity,
         Sale,
         ReturnFromSale,
-        Ashkhas
+        Ashkhas,
+        OnlyFund = Fund,
+        SearchTextBox = 1900,
+        ShenaseHesab = 1901,
+        Revenue = 1902,
+        Nothing = 1903,
+        All = 1904
     }
 }

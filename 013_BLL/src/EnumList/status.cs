@@ -6,6 +6,8 @@ namespace BLL.EnumList
     public enum status
     {
         Minimize,
-        Maximize
+        Maximize,
+        Miximize = Maximize,
+        Closed = 1900
     }
 }

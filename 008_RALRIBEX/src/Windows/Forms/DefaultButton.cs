@@ -13,6 +13,9 @@ namespace RALRIBEX.Windows.Forms
         [System.ComponentModel.DefaultValue(false)]
         public bool IsCenter { get => isCenter; set { isCenter = value; Center(); } }
 
+        /// <summary>The button's colour (its background).</summary>
+        public Color ButtonColor { get => BackColor; set => BackColor = value; }
+
         private void Center()
         {
             if (isCenter && Parent != null) Left = (Parent.ClientSize.Width - Width) / 2;

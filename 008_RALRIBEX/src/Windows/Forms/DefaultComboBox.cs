@@ -12,7 +12,7 @@ namespace RALRIBEX.Windows.Forms
     /// and can list an enum's members by their descriptions.
     /// </summary>
     [ToolboxBitmap(typeof(ComboBox))]
-    public class DefaultComboBox : ComboBox, IEBAEMControl
+    public class DefaultComboBox : ComboBox, IEBAEMControl, ILastControl
     {
         private Color lostFocuseColor = SystemColors.Window;
 
