@@ -2678,6 +2678,7 @@ CREATE TABLE dbo."tblChequeReceived" (
 CREATE TABLE dbo."tblChequeReceivedArticle" (
   "AccountOwner" citext,
   "SayadRegisterTrackingCode" citext,
+  "SayadID" citext,
   "ID" uuid NOT NULL,
   "ChequeReceivedID" uuid NOT NULL,
   "ChequeOperationID" uuid NOT NULL,

@@ -60,7 +60,7 @@ namespace AccountingSystemUI
             this.btnExportToHTML.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnExportToHTML.BackColor = System.Drawing.Color.Transparent;
             this.btnExportToHTML.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnExportToHTML.ButtonStyle2 = CustomButton.ButtonStyle.OKButton;
+            this.btnExportToHTML.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnExportToHTML.Location = new System.Drawing.Point(736, 18);
             this.btnExportToHTML.Name = "btnExportToHTML";
             this.btnExportToHTML.Setting = null;
@@ -75,7 +75,7 @@ namespace AccountingSystemUI
             this.btnExportToExcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnExportToExcel.BackColor = System.Drawing.Color.Transparent;
             this.btnExportToExcel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnExportToExcel.ButtonStyle2 = CustomButton.ButtonStyle.OKButton;
+            this.btnExportToExcel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnExportToExcel.Location = new System.Drawing.Point(883, 18);
             this.btnExportToExcel.Name = "btnExportToExcel";
             this.btnExportToExcel.Setting = null;
@@ -113,7 +113,7 @@ namespace AccountingSystemUI
             // 
             this.btnCancel.BackColor = System.Drawing.Color.Transparent;
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = CustomButton.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.Location = new System.Drawing.Point(9, 17);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Setting = null;

@@ -77,13 +77,13 @@ namespace AccountingSystemUI
             // and stays enabled so an entry can be viewed or created.
             if (DocumentInformation.DocumentID != null)
             {
-                btnDocumentPreview.ButtonStyle2 = CustomControls.ButtonStyle.OKButton;
+                btnDocumentPreview.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
                 btnDocumentPreview.Text = ResourceLanguages.TreasuryWords.FrmPoliceDocumentNew_Document +
                     DocumentInformation.DocumentFixRowIndex;
             }
             else
             {
-                btnDocumentPreview.ButtonStyle2 = CustomControls.ButtonStyle.DocumentPreviewButton;
+                btnDocumentPreview.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DocumentPreviewButton;
                 btnDocumentPreview.Enabled = true;
             }
             

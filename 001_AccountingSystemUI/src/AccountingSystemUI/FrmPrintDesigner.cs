@@ -328,7 +328,7 @@ namespace AccountingSystemUI
             this.btnCancel.BackColor = System.Drawing.Color.DarkOrange;
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            this.btnCancel.ButtonStyle2 = Resource.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.IsTextLoaded = false;
             this.btnCancel.Location = new System.Drawing.Point(11, 18);
             this.btnCancel.Name = "btnCancel";
@@ -347,7 +347,7 @@ namespace AccountingSystemUI
             this.btnSave.BackColor = System.Drawing.Color.ForestGreen;
             this.btnSave.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnSave.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            this.btnSave.ButtonStyle2 = Resource.ButtonStyle.InsertButton;
+            this.btnSave.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnSave.IsTextLoaded = false;
             this.btnSave.Location = new System.Drawing.Point(807, 18);
             this.btnSave.Name = "btnSave";

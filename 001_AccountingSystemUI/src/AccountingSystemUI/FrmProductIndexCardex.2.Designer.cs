@@ -687,7 +687,7 @@ namespace AccountingSystemUI
             this.btnShowFactor.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShowFactor.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShowFactor.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnShowFactor.ButtonStyle2 = Buttons.ButtonStyle.ShowSubsystem;
+            this.btnShowFactor.ButtonStyle2 = AccountingSystemUI.ButtonStyle.ShowSubsystem;
             this.btnShowFactor.CornerRadius = 0;
             this.btnShowFactor.GlowColor = System.Drawing.Color.Empty;
             this.btnShowFactor.HighlightColor = System.Drawing.Color.Empty;
@@ -712,7 +712,7 @@ namespace AccountingSystemUI
             this.btnPrint.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnPrint.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnPrint.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnPrint.ButtonStyle2 = Buttons.ButtonStyle.PrintButton;
+            this.btnPrint.ButtonStyle2 = AccountingSystemUI.ButtonStyle.PrintButton;
             this.btnPrint.CornerRadius = 0;
             this.btnPrint.GlowColor = System.Drawing.Color.Empty;
             this.btnPrint.HighlightColor = System.Drawing.Color.Empty;
@@ -736,7 +736,7 @@ namespace AccountingSystemUI
             this.btnSaleCard.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSaleCard.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSaleCard.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnSaleCard.ButtonStyle2 = Buttons.ButtonStyle.OKButton;
+            this.btnSaleCard.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSaleCard.CornerRadius = 0;
             this.btnSaleCard.GlowColor = System.Drawing.Color.Empty;
             this.btnSaleCard.HighlightColor = System.Drawing.Color.Empty;
@@ -761,7 +761,7 @@ namespace AccountingSystemUI
             this.btnShowValuelyCardex.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShowValuelyCardex.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShowValuelyCardex.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnShowValuelyCardex.ButtonStyle2 = Buttons.ButtonStyle.ProductCardexValuelyButton;
+            this.btnShowValuelyCardex.ButtonStyle2 = AccountingSystemUI.ButtonStyle.ProductCardexValuelyButton;
             this.btnShowValuelyCardex.CornerRadius = 0;
             this.btnShowValuelyCardex.GlowColor = System.Drawing.Color.Empty;
             this.btnShowValuelyCardex.HighlightColor = System.Drawing.Color.Empty;
@@ -786,7 +786,7 @@ namespace AccountingSystemUI
             this.btnShowEvidence.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShowEvidence.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnShowEvidence.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnShowEvidence.ButtonStyle2 = Buttons.ButtonStyle.ShowSubsystem;
+            this.btnShowEvidence.ButtonStyle2 = AccountingSystemUI.ButtonStyle.ShowSubsystem;
             this.btnShowEvidence.CornerRadius = 0;
             this.btnShowEvidence.GlowColor = System.Drawing.Color.Empty;
             this.btnShowEvidence.HighlightColor = System.Drawing.Color.Empty;
@@ -810,7 +810,7 @@ namespace AccountingSystemUI
             this.btnProcess.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnProcess.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnProcess.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnProcess.ButtonStyle2 = Buttons.ButtonStyle.SearchButton;
+            this.btnProcess.ButtonStyle2 = AccountingSystemUI.ButtonStyle.SearchButton;
             this.btnProcess.CornerRadius = 0;
             this.btnProcess.GlowColor = System.Drawing.Color.Empty;
             this.btnProcess.HighlightColor = System.Drawing.Color.Empty;
@@ -844,7 +844,7 @@ namespace AccountingSystemUI
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnCancel.ButtonStyle2 = Buttons.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;

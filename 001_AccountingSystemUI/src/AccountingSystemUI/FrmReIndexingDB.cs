@@ -108,7 +108,7 @@ namespace AccountingSystemUI
             this.btnCancel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnCancel.BaseColor = System.Drawing.Color.Empty;
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = CustomButton.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
             this.btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -131,7 +131,7 @@ namespace AccountingSystemUI
             this.btnReIndexing.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnReIndexing.BaseColor = System.Drawing.Color.Empty;
             this.btnReIndexing.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnReIndexing.ButtonStyle2 = CustomButton.ButtonStyle.OKButton;
+            this.btnReIndexing.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnReIndexing.CornerRadius = 0;
             this.btnReIndexing.GlowColor = System.Drawing.Color.Empty;
             this.btnReIndexing.HighlightColor = System.Drawing.Color.Empty;

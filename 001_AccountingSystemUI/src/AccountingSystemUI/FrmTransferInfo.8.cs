@@ -41,7 +41,7 @@ namespace AccountingSystemUI
             else
             {
                 // Stored prices are refreshed only when the transfer reported no errors.
-                await SalePrice.RefreshAll(s =>
+                await BLL.SalePrice.RefreshAll(s =>
                 {
                     // Progress text is passed through Invoke so the label is updated on the UI
                     // thread.

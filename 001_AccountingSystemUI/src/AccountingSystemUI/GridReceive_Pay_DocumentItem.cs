@@ -139,7 +139,7 @@ namespace AccountingSystemUI
         }
         /// <summary>
         /// Requires an account to be set, since its ID and the payer text are read from it; cost
-        /// center and bank may be null and map to null IDs.
+        /// center may be null and maps to a null ID; with no bank BankID stays empty.
         /// </summary>
         public static explicit operator tblChequeReceivedArticle(GridReceive_Pay_DocumentItem item)
         {
@@ -153,7 +153,7 @@ namespace AccountingSystemUI
                 tblCostCenter = item.CostCenter,
                 ChequeIndex = item.ChequeRow,
                 tblBank = item.Bank,
-                BankID = item.Bank == null ? (Guid?)null : item.Bank.ID,
+                BankID = item.Bank == null ? Guid.Empty : item.Bank.ID,
                 BranchName = item.BranchName,
                 AccountNumber = item.BankAccountCode,
                 ChequeNumber = item.ChequeNumber,

@@ -236,7 +236,7 @@ namespace AccountingSystemUI
                     var prevValue = TblSaleFactorArticle.SalePriceID;
                     // As with the measurement units, the SalePriceID is changed through the
                     // tblSalePrice association, so the old ID is captured first.
-                    TblSaleFactorArticle.tblSalePrice = SalePrice.FirstOrDefualt(p => p.ID == value);
+                    TblSaleFactorArticle.tblSalePrice = BLL.SalePrice.FirstOrDefualt(p => p.ID == value);
                     OnPropertyChanged(value, prevValue);
                 }
             }

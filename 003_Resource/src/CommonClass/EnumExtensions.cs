@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace Resource.CommonClass
 {
-    public static  class EnumExtensions
+    public static partial class EnumExtensions
     {
         /// <summary>
         /// Returns the DescriptionAttribute text of the enum member, or else its name. Non-enum

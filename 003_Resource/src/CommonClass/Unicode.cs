@@ -2,7 +2,7 @@ using System.Text;
 
 namespace Resource.CommonClass
 {
-    public static class Unicode
+    public static partial class Unicode
     {
         /// <summary>Turns the ASCII digits 0-9 of the text into the Persian digits U+06F0-U+06F9.</summary>
         public static string ASCIIEnglishNumberToUTF8PersianNumber(string text)
