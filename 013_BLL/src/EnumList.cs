@@ -192,7 +192,8 @@ namespace BLL
 				ReturnFromSale,
 				Receipt,
 				ReturnReceipt,
-				SalePreFactor
+				SalePreFactor,
+				BuyFactor = Receipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -596,7 +597,8 @@ namespace BLL
 			{
 				All,
 				HasRegress,
-				NotRegress
+				NotRegress,
+				Normal = 1900
 			}
 			public enum ReportOrderQuantiyProduct
 			{

@@ -11,5 +11,6 @@ namespace BLL.EnumList
         Temp = 1,
         Verified = 2,
         Permanent = 3,
+        Final = Permanent,
     }
 }

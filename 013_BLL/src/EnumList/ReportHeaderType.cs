@@ -6,6 +6,23 @@ namespace BLL.EnumList
     public enum ReportHeaderType
     {
         Portrait,
-        Landscape
+        Landscape,
+        RLLLR = 1900,
+        Treasury,
+        mainPage,
+        SubSystem,
+        Subsystem,
+        FilterName,
+        Selected,
+        CompanyFull,
+        FiscalYear,
+        FinancialPart,
+        Single,
+        PlusDate,
+        StartDate,
+        CompleteHeaderPage,
+        Start,
+        Financial,
+        SaleBest
     }
 }

@@ -12,6 +12,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 using RALRIBEX.DevComponent;
+using Common;
 
 namespace AccountingUserControl.ComboBox
 {

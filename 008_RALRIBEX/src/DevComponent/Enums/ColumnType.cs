@@ -21,6 +21,9 @@ namespace RALRIBEX.DevComponent.Enums
         HyperLink = 1202,
         Image = 1203,
         ProgressBar = 1204,
-        TextDropDown = 1205
+        TextDropDown = 1205,
+        // The names other callers give the kinds above
+        TextBox = String,
+        Price = Currency
     }
 }
