@@ -163,7 +163,7 @@ namespace AccountingSystemUI
                 if (t.tblCoding == null)
                 {
                     RALRIBEX.Windows.Forms.MessageBox.Show("هنگام ایجاد سند ، یک حساب شناسایی نگردید", "خطا",
-                        RALRIBEX.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, RALRIBEX.Windows.Forms.MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.Button1, System.Windows.Forms.MessageBoxIcon.Error);
                     return null;
                 }
                 if (BLL.DataBaseFunction.CodingHasChild(t.CodingID))

@@ -18,11 +18,17 @@ namespace AccountingSystemUI
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
-                EnterKeyPress?.Invoke(this, e);
+                OnEnterKeyPress(e);
             else if (IsNumber && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
                 e.Handled = true;
             if (!e.Handled)
                 base.OnKeyPress(e);
         }
+
+        /// <summary>Raises EnterKeyPress (also for what a derived box treats as Enter, such as a double-click).</summary>
+        protected virtual void OnEnterKeyPress(KeyPressEventArgs e) => EnterKeyPress?.Invoke(this, e);
+
+        /// <summary>Lets go of the EnterKeyPress handlers once the box is disposed.</summary>
+        protected void DoDispose() => EnterKeyPress = null;
     }
 }

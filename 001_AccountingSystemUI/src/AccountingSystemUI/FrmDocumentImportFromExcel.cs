@@ -128,9 +128,9 @@ public partial class FrmDocumentImportFromExcel : BaseDialog, IExcludeOperation
             DialogResult result=RALRIBEX.Windows.Forms.MessageBox.Show(
                 "عملیات انتقال به پایان رسید " ,
                   tableName ,
-                 RALRIBEX.Windows.Forms.MessageBoxButtons.OK,
+                 System.Windows.Forms.MessageBoxButtons.OK,
                  RALRIBEX.Windows.Forms.MessageBoxButton.Button1,
-                 RALRIBEX.Windows.Forms.MessageBoxIcon.Information);
+                 System.Windows.Forms.MessageBoxIcon.Information);
             DialogResult=DialogResult.OK;
             this.Close();
         }

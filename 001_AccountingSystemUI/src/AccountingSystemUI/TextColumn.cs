@@ -9,7 +9,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Tab;
-using Janus.Windows.UI.StatusBar;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.Common;
 using RALRIBEX.Windows.Forms;
@@ -28,7 +27,7 @@ namespace AccountingSystemUI
         public TextColumn()
         {
             TextBoxAcceptStyle = DefaultTextBoxAcceptStyle.OnEscOrEnter;
-            BorderStyle = BorderStyle.None;
+            BorderStyle = System.Windows.Forms.BorderStyle.None;
             FocusedColor = Color.FromArgb(184, 206, 242);
             Multiline = true;
             // Multiline with AcceptsReturn lets Enter reach the control instead of the form's
