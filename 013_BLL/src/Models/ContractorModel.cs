@@ -7,7 +7,7 @@ namespace BLL.Models
     /// Data holder for a contractor with its person details, accounting coding and income and cost
     /// coding links.
     /// </summary>
-    public class ContractorModel
+    public partial class ContractorModel
     {
         public ContractorModel()
         {
