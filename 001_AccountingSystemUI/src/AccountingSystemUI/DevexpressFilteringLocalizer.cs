@@ -7,7 +7,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
-using Janus.Windows.UI.Tab.VisualStyles.VS2005;
 using log4net;
 using log4net.Config;
 using Resource;

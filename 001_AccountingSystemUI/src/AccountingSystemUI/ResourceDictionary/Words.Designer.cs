@@ -2689,5 +2689,17 @@ namespace AccountingSystemUI.ResourceDictionary {
                 return ResourceManager.GetString("Zanjan", resourceCulture);
             }
         }
+        
+        internal static string IsEmpty {
+            get {
+                return ResourceManager.GetString("IsEmpty", resourceCulture);
+            }
+        }
+        
+        internal static string IsNotEmpty {
+            get {
+                return ResourceManager.GetString("IsNotEmpty", resourceCulture);
+            }
+        }
     }
 }
