@@ -5,7 +5,7 @@ using System.Text;
 
 namespace Common
 {
-    public static class CommonClass
+    public static partial class CommonClass
     {
         /// <summary>What a police document article shows for a field left empty (the "---" PoliceDocuments writes for the same rule).</summary>
         public const string NoInformationContractStamp = "---";

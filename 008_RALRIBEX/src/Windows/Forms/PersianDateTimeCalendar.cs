@@ -78,9 +78,23 @@ namespace RALRIBEX.Windows.Forms
 
         private void Day_Click(object sender, EventArgs e)
         {
-            Value = new PersianDateTime(shownYear, shownMonth, (int)((Control)sender).Tag);
+            int day = (int)((Control)sender).Tag;
+            // A second click on the same day within the system's double-click time is a double-click (the day
+            // buttons are made anew on every click, so it is told from the day and the time).
+            bool doubleClicked = day == lastClickedDay && (DateTime.Now - lastClickTime).TotalMilliseconds <= SystemInformation.DoubleClickTime;
+            lastClickedDay = day;
+            lastClickTime = doubleClicked ? DateTime.MinValue : DateTime.Now;
+            Value = new PersianDateTime(shownYear, shownMonth, day);
             OnValueChanged(new ChangedDateTimeEventArgs(value));
+            if (doubleClicked)
+                PersianDateTimeCalendarDayDoubleClickede?.Invoke(this, new PersianDateTimeCalendarDayDoubleClickedEventArgs(value));
         }
+
+        private int lastClickedDay;
+        private DateTime lastClickTime;
+
+        /// <summary>Raised when a day is double-clicked, with that day.</summary>
+        public event PersianDateTimeCalendarDayDoubleClickedeEventHandler PersianDateTimeCalendarDayDoubleClickede;
 
         protected virtual void OnValueChanged(ChangedDateTimeEventArgs e) => ValueChanged?.Invoke(this, e);
     }
