@@ -193,7 +193,8 @@ namespace BLL
 				Receipt,
 				ReturnReceipt,
 				SalePreFactor,
-				BuyFactor = Receipt
+				BuyFactor = Receipt,
+				Buy = Receipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian

@@ -13,6 +13,7 @@ using ResourceDateTimeUtil;
 using System.Drawing.Imaging;
 using static BLL.BLLCommon;
 using Resource.CommonClass;
+using RALRIBEX.Extende.NETClass;
 using RALRIBEX.Extende;
 using static AccountingSystemUI.Messages;
 
