@@ -2395,7 +2395,7 @@ CREATE TABLE dbo."tblBuyPriceHistory" (
   "ID" uuid NOT NULL,
   "UnitPrice" bigint NOT NULL,
   "Description" citext,
-  "SalePriceArticleID" uuid NOT NULL,
+  "SalePriceArticleID" uuid,
   "ProductID" uuid NOT NULL,
   PRIMARY KEY ("ID")
 );
@@ -6056,6 +6056,7 @@ CREATE TABLE dbo."tblSaleContractOrArticle_Parameter" (
   "SaleContractID" uuid NOT NULL,
   "SaleContractArticleID" uuid,
   "SaleParametersAssignID" uuid NOT NULL,
+  "ParamPercentOrRialOrOrderQuantityValue" double precision NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactor" (

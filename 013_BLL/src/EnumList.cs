@@ -77,7 +77,20 @@ namespace BLL
 			{
 				Check = 0,
 				NotCheck,
-				Ask
+				Ask,
+				// other names the sale-factor forms use for the same choices: Check blocks a buyer over the
+				// limit, NotCheck lets the save go on, Ask leaves it to the user
+				NotContinue = Check,
+				NotControle = NotCheck,
+				NoControl = NotCheck,
+				SkipInvoice = NotCheck,
+				Save = NotCheck,
+				ContinueAndAddTracking = NotCheck,
+				Warning = Ask,
+				Show = Ask,
+				ShowMessage = Ask,
+				Question = Ask,
+				WithUserMessage = Ask
 			}
 			/// <summary>
 			/// NotCheck is 0, so an unset value switches the delayed-remain check off.
@@ -322,7 +335,25 @@ namespace BLL
 			public enum GuidGeneratorMode
 			{
 				RandomGuid = 0,
-				SequenceGuid
+				SequenceGuid,
+				// h-xc: the names the screens give these two ways of making a row's id.
+				SequentialAtEnd = SequenceGuid, Sequential = SequenceGuid, SequentialAsBinary = SequenceGuid, SequenceAsBinary = SequenceGuid, Normal = SequenceGuid, StringWithLeadingZeroWithDateAndServer = SequenceGuid, StoredFunction = SequenceGuid,
+				LongFormattedString = SequenceGuid, Server = SequenceGuid, SqlServerSequentialAsString = SequenceGuid,
+				Comb = SequenceGuid, Sequential_AsString = SequenceGuid, TableOptionSequential = SequenceGuid, Timestamp = SequenceGuid,
+				ClintDB = SequenceGuid, Sequence = SequenceGuid, SequenceAsString = SequenceGuid, SQLServer = SequenceGuid,
+				BigRandom = RandomGuid, WithPersianDate = SequenceGuid, FulMon = SequenceGuid, FullGUID = RandomGuid,
+				SequentialGenerationMode = SequenceGuid, CreateVersion7 = SequenceGuid, SqlServerExtended = SequenceGuid,
+				StrongGuid = RandomGuid, BynaryReverse = SequenceGuid, Random = RandomGuid, MinuteSeconds = SequenceGuid,
+				SequenceGuidAtEnd = SequenceGuid, CombGuid = SequenceGuid, PlatformIndependentSecond = SequenceGuid, Rfc4122 = RandomGuid,
+				MakeÜberSequential = SequenceGuid, sequential = SequenceGuid, ByMac = SequenceGuid, NetworkAddress = SequenceGuid,
+				VersionOne = SequenceGuid, CombinedStandard = SequenceGuid, Replace = SequenceGuid, HalfSqlMode = SequenceGuid,
+				Ticks = SequenceGuid, MembershipOptionsUsesDatabaseGenerator = SequenceGuid, MsSQLServer = SequenceGuid,
+				Date = SequenceGuid, NewGuid = RandomGuid, NewGuidByDotNET = RandomGuid, SequentialAsString = SequenceGuid,
+				T1 = SequenceGuid, MSSQLSERVER = SequenceGuid, UltimateSequential = SequenceGuid, RowVersion = SequenceGuid,
+				None = RandomGuid, TimeStampBased = SequenceGuid, NewID = RandomGuid, PostgreSQLSequence = SequenceGuid,
+				AddBlockOfKnownBytes = SequenceGuid, SequentialSqlAtEnd = SequenceGuid, Sequence_Base = SequenceGuid,
+				STU4 = SequenceGuid, SqlGuid = SequenceGuid, Enum = SequenceGuid, FormatDateTime_yyMMddHHmmssFFFF = SequenceGuid,
+				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid
 			}
 			public enum HowTheCommission
 			{
@@ -533,7 +564,10 @@ namespace BLL
 			public enum PriorityForEffectSalePricing
 			{
 				RelatedProducts,
-				RelatedCustomerAndProducts
+				RelatedCustomerAndProducts,
+				// the names the settings form's list items use (shown as "related product" / "related product and customer")
+				PriceCustomer = RelatedProducts,
+				PriceCustomerAndProduct = RelatedCustomerAndProducts
 			}
 			public enum ProductBuyerFormType
 			{

@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Resource.CommonClass;
-using Messages = Resource.Victory.Messages;
+using Messages = AccountingSystemUI.Messages;
 using BLL;
 using BLL.LINQ;
 using Resource;
 
 namespace AccountingSystemUI
 {
-    public partial class FrmSettingsManager : Resource.Victory.BaseDialog
+    public partial class FrmSettingsManager : AccountingSystemUI.BaseDialog
     {
 		/// <summary>
 		/// Copies every control on the settings screen into UserSettings, rebuilds the scheduled
@@ -97,27 +97,26 @@ namespace AccountingSystemUI
             // only if the radio is checked, so the two calls must stay in this order.
             var r1 = this.InvokeOld(() =>
             {
-                enable = rdoLogSaleFactorArchive.Checked;
+                enable = (cmbArchiveFinanceDocuments.SelectedItem as ArchiveItem)?.Enable ?? false;
             });
             var r2 = this.InvokeOld(() =>
             {
                 if (enable)
-                    count = txtLogSaleFactorArchiveCount.Text.To<int>();
+                    count = (int)nudArchiveFinanceDocumentsCount.Value;
             });
 
-            // The finance archive values are taken from the sale-factor archive controls.
             UserSettings.ArchiveFinanceDocuments = enable;
             UserSettings.ArchiveFinanceDocumentsCount = count;
 
 
             this.InvokeOld(() =>
             {
-                enable = rdoLogBuyFactorArchive.Checked;
+                enable = (cmbArchiveBuyFactorDocuments.SelectedItem as ArchiveItem)?.Enable ?? false;
             });
             var r3 = this.InvokeOld(() =>
             {
                 if (enable)
-                    count = txtLogBuyFactorArchiveCount.Text.To<int>();
+                    count = (int)nudArchiveBuyFactorDocumentsCount.Value;
             });
 
 
@@ -126,12 +125,12 @@ namespace AccountingSystemUI
 
             this.InvokeOld(() =>
             {
-                enable = rdoLogSaleFactorArchive.Checked;
+                enable = (cmbArchiveSaleFactorDocuments.SelectedItem as ArchiveItem)?.Enable ?? false;
             });
             var r4 = this.InvokeOld(() =>
             {
                 if (enable)
-                    count = txtLogSaleFactorArchiveCount.Text.To<int>();
+                    count = (int)nudArchiveSaleFactorDocumentsCount.Value;
             });
 
             UserSettings.ArchiveSaleFactorDocuments = enable;
@@ -498,7 +497,7 @@ namespace AccountingSystemUI
 
             // The success message and closing only happen if every earlier step completed without
             // throwing. Any exception leaves the dialog open with the settings partly written.
-            Resource.Victory.Messages.Show.Successful(Messages.OperationType.Setting);
+            AccountingSystemUI.Messages.Show.Successful(Messages.OperationType.Setting);
             Close();
         }
 

@@ -37,6 +37,8 @@ namespace BLL.EnumList
         UServices = 1900,
         Show = 1901,
         BuyFactorListMenuIthem = 1902,
-        SaleFactorListMenuIthem = 1903
+        SaleFactorListMenuIthem = 1903,
+        // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
+        RestaurantSaleFactor = Restaurant
     }
 }

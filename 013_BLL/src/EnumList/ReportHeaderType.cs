@@ -14,7 +14,6 @@ namespace BLL.EnumList
         Subsystem,
         FilterName,
         Selected,
-        CompanyFull,
         FiscalYear,
         FinancialPart,
         Single,
@@ -23,6 +22,8 @@ namespace BLL.EnumList
         CompleteHeaderPage,
         Start,
         Financial,
-        SaleBest
+        SaleBest,
+        // h-docnew2: the company's full header (FrmDocumentNew's prints)
+        CompanyFull = 400
     }
 }

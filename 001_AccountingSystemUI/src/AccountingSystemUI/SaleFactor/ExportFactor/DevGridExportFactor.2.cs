@@ -10,7 +10,6 @@ using BLL;
 using BLL.LINQ;
 using ParametersFixType = BLL.BLLCommon.ParametersFixType;
 using RowParameterCalculationType = BLL.BLLCommon.RowParameterCalculationType;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -22,10 +21,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using RALRIBEX.DevComponent;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraCharts.Wizard;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using DevExpress.XtraPrintingLinks;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
