@@ -1,4 +1,5 @@
 using System;
+using System.Linq.Expressions;
 using System.Linq;
 using BLL.LINQ;
 
@@ -6,6 +7,12 @@ namespace BLL
 {
     public partial class ChequeReceived
     {
+        /// <summary>The first received-cheque row that matches, or null.</summary>
+        public static tblChequeReceivedArticle FirstOrDefaultArticle(Expression<Func<tblChequeReceivedArticle, bool>> predicate)
+        {
+            return DB.DataBase.tblChequeReceivedArticles.FirstOrDefault(predicate);
+        }
+
         /// <summary>The valid received cheque with the given cheque number, or null.</summary>
         public static View_ValidChequeReceived GetChequeByNumber(string number)
         {

@@ -126,7 +126,7 @@ namespace AccountingSystemUI
         }
 		private void CreateColumns()
 		{
-			List<(Guid headerId, string name)> giftCardHeaders = GiftCard.GetAllGiftCardHeaders();
+			List<(Guid headerId, string name)> giftCardHeaders = BLL.GiftCard.GetAllGiftCardHeaders();
 
 			int i = 0;
 			// Columns are found by name suffix, so this sweep also removes any designer column

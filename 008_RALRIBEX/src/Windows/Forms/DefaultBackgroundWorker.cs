@@ -8,7 +8,8 @@ namespace RALRIBEX.Windows.Forms
         Default = 0,
         None,
         MarqueeProgressBar,
-        WaitForm
+        WaitForm,
+        ShowProccessBarmarquee = MarqueeProgressBar
     }
 
     /// <summary>
