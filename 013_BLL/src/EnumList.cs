@@ -205,7 +205,9 @@ namespace BLL
 				ReturnFromSale,
 				Receipt,
 				ReturnReceipt,
-				SalePreFactor
+				SalePreFactor,
+				BuyFactor = Receipt,
+				Buy = Receipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -630,7 +632,8 @@ namespace BLL
 			{
 				All,
 				HasRegress,
-				NotRegress
+				NotRegress,
+				Normal = 1900
 			}
 			public enum ReportOrderQuantiyProduct
 			{

@@ -27,6 +27,17 @@ namespace BLL.EnumList
         SpareParts,
         [Description("انبارداری")]
         WarehouseUI,
+        NONE = All,
+        HyperId = Hyper,
+        FormSparePartsMenuItem = SpareParts,
+        USpareParts = SpareParts,
+        SparePartsSellList = SpareParts,
+        NONE_SPARE_PARTS = SpareParts,
+        NONE_PRODUCT_HYPERMARKET = Hyper,
+        UServices = 1900,
+        Show = 1901,
+        BuyFactorListMenuIthem = 1902,
+        SaleFactorListMenuIthem = 1903,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
         RestaurantSaleFactor = Restaurant
     }

@@ -7,6 +7,22 @@ namespace BLL.EnumList
     {
         Portrait,
         Landscape,
+        RLLLR = 1900,
+        Treasury,
+        mainPage,
+        SubSystem,
+        Subsystem,
+        FilterName,
+        Selected,
+        FiscalYear,
+        FinancialPart,
+        Single,
+        PlusDate,
+        StartDate,
+        CompleteHeaderPage,
+        Start,
+        Financial,
+        SaleBest,
         // h-docnew2: the company's full header (FrmDocumentNew's prints)
         CompanyFull = 400
     }
