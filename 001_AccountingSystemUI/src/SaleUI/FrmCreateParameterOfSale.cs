@@ -123,15 +123,15 @@ namespace SaleUI
             // count is only as fresh as the last LoadIntoGrid call.
             if (AccountingSystemUI.FrmLogin.Data == "Torrero" && (hGrid1.DataSource as List<SaleParameterModel>).Count >= 7)
             {
-                AccountingSystemUI.Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereAreNoMoreThan7ParametersInThisRelease, AccountingSystemUI.ResourceLanguages.MessageWords.Warning);
+                AccountingSystemUI.Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereAreNoMoreThan7ParametersInThisRelease, AccountingSystemUI.ResourceLanguages.AccountingWords.Warning);
             }
             else if (AccountingSystemUI.FrmLogin.Data == "ERP4Home" && (hGrid1.DataSource as List<SaleParameterModel>).Count >= 4)
             {
-                AccountingSystemUI.Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereAreNoMoreThan4ParametersInThisRelease, AccountingSystemUI.ResourceLanguages.MessageWords.Warning);
+                AccountingSystemUI.Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereAreNoMoreThan4ParametersInThisRelease, AccountingSystemUI.ResourceLanguages.AccountingWords.Warning);
             }
             else if (AccountingSystemUI.FrmLogin.Data == "RENSANO" && (hGrid1.DataSource as List<SaleParameterModel>).Count >= 3)
             {
-                AccountingSystemUI.Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereAreNoMoreThan3ParametersInThisRelease, AccountingSystemUI.ResourceLanguages.MessageWords.Warning);
+                AccountingSystemUI.Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThereAreNoMoreThan3ParametersInThisRelease, AccountingSystemUI.ResourceLanguages.AccountingWords.Warning);
             }
             else
             {
@@ -404,7 +404,7 @@ namespace SaleUI
             List<GridParameterOfSaleInfoForPrint> saleParameters = dt.Select((T) => new GridParameterOfSaleInfoForPrint(T)).ToList();
             if (i == 0)
             {
-                frmReportCenter.LoadDataAndShow(this, AccountingSystemUI.PublicWord.BrowseReport, Text, saleParameters, ReportHeaderType.Normal, AccountingSystemUI.ResourceLanguages.PublicWord.BrowseReport);
+                frmReportCenter.LoadDataAndShow(this, AccountingSystemUI.PublicWord.BrowseReport, Text, saleParameters, ReportHeaderType.Normal, AccountingSystemUI.PublicWord.BrowseReport);
             }
         }
 
@@ -425,7 +425,7 @@ namespace SaleUI
 
         private void btnParameterProducts_Click(object sender, EventArgs e)
         {
-            AccountingSystemUI.FrmParameterProducts frm = new AccountingSystemUI.FrmParameterProducts();
+            AccountingSystemUI.FrmParameterProductBuyers frm = new AccountingSystemUI.FrmParameterProductBuyers();
             // The products and buyers windows open modeless, so this form stays usable while they
             // are open.
             frm.Show();

@@ -83,13 +83,13 @@ namespace WarehouseUI
             // list, not the database.
             if (FrmLogin.Data == "EDITION_A_PLACEHOLDER" && !(GetGridItems.Count < 4))
             {
-                AccountingSystemUI.Messages.Show.Error(MessageWords.ThereAreNoMoreThan4ParametersInThisRelease, MessageWords.Warning);
+                AccountingSystemUI.Messages.Show.Error(MessageWords.ThereAreNoMoreThan4ParametersInThisRelease, AccountingWords.Warning);
                 return;
             }
             // Same cap as above for the other edition, which stops at 3 rows.
             if (FrmLogin.Data == "EDITION_B_PLACEHOLDER" && !(GetGridItems.Count < 3))
             {
-                AccountingSystemUI.Messages.Show.Error(MessageWords.ThereAreNoMoreThan3ParametersInThisRelease, MessageWords.Warning);
+                AccountingSystemUI.Messages.Show.Error(MessageWords.ThereAreNoMoreThan3ParametersInThisRelease, AccountingWords.Warning);
                 return;
             }
 

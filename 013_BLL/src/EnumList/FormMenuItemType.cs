@@ -26,6 +26,21 @@ namespace BLL.EnumList
         [Description("لوازم یدکی")]
         SpareParts,
         [Description("انبارداری")]
-        WarehouseUI
+        WarehouseUI,
+        // h-chainws: the variants the WarehouseUI / SaleUI screens are opened as (other names of a group are aliases)
+        ShowProductBuyerForm = 2140,
+        PersonInfo = 2141,
+        SparePartsCustomer = 2142,
+        Main = 2143,
+        Undefined = 2144,
+        UnspecifiedCost = 2145,
+        CalculatingProductCost = 2146,
+        PhonyWarehouseReports = 2147,
+        RelSparePartsCustomerGroup = 2148,
+        WarehouseReports = 2149,
+        WarehouseReportsInFrmSpareParts = 2150,
+        WarehouseSubPart = 2151,
+        HyperMarket = Hyper,
+        SparePart = SpareParts
     }
 }

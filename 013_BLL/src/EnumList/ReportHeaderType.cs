@@ -8,6 +8,18 @@ namespace BLL.EnumList
         Portrait,
         Landscape,
         // h-docnew2: the company's full header (FrmDocumentNew's prints)
-        CompanyFull = 400
+        CompanyFull = 400,
+        // h-chainws: the headers the WarehouseUI / SaleUI prints name
+        Normal = 2120,
+        A = 2121,
+        DefaultWithoutSign = 2122,
+        GroupRequest = 2123,
+        Meetingsofthebuyingcommittee = 2124,
+        Office = 2125,
+        ReceiptDocument = 2126,
+        SearchResult = 2127,
+        Start = 2128,
+        SubCompanyTitle = 2129,
+        WarehouseDocumentation = 2130
     }
 }

@@ -9,6 +9,23 @@ namespace BLL.EnumList
         SingleSelectCanSelectAll = 1,
         SingleSelectCanSelectIsChild = 2,
         MultiSelectCanSelectAll = 3,
-        MultiSelectCanSelectIsChild = 4
+        MultiSelectCanSelectIsChild = 4,
+        // h-chainws: the modes the WarehouseUI / SaleUI list screens switch on
+        FormState = 2100,
+        FormPopUp = 2101,
+        BrowserPanel = 2102,
+        SelectMulti = 2103,
+        SelectMultiWithoutSelectButton = 2104,
+        View = 2105,
+        Choose = 2106,
+        ChooseChildFill = 2107,
+        MultiCheck = 2108,
+        ChooseChildCheck = 2109,
+        Normal = 2110,
+        Select = 2111,
+        SelectAndUpdate = 2112,
+        MultipleSelect = 2113,
+        CheckedItemSelect = 2114,
+        Dialog = 2115
     }
 }

@@ -15,6 +15,8 @@ namespace RALRIBEX.DevComponent.Enums
         Text = String,
         Numeric = Number,
         Money = Currency,
+        // h-chainws: the name FrmViewParametersOfReceipt gives the whole-number kind
+        Integer = Number,
         // Editor kinds of a column, shown as they are
         CheckBox = 1200,
         DropDown = 1201,

@@ -15,7 +15,7 @@ namespace RALRIBEX.Windows.Forms
     /// Base form for right-to-left layouts. Enter can act as Tab, and CantWork covers the form with
     /// a dimmed panel that swallows clicks.
     /// </summary>
-    public class DefaultForm : BaseDefaultForm, IEBAEMControl
+    public partial class DefaultForm : BaseDefaultForm, IEBAEMControl
     {
         public DefaultForm()
         {
