@@ -7,6 +7,10 @@ namespace BLL.EnumList
         /// </summary>
         IsActive = 0,
         NotActive = 1,
-        All = 2
+        All = 2,
+        // h-chainws: the names the buyer list (FrmCustomerList2) gives the three filters
+        Null = All,
+        Active = IsActive,
+        Unactive = NotActive
     }
 }
