@@ -12,7 +12,7 @@ namespace AccountingSystemUI
     /// empty box or by the button given in ButtonForSelecting / JButtonForSelecting / CustomButtonForSelecting. The chosen
     /// item is SelectedValue (one) or SelectValues (several); the derived pickers write its code and name into the boxes.
     /// </summary>
-    public class SelectControl : UserControl
+    public partial class SelectControl : UserControl
     {
         protected CustomTextBox txtSelect;
 

@@ -10,7 +10,7 @@ using System.Linq.Expressions;
 
 namespace SaleUI
 {
-    public class SelectCustomGroup : SelectControl
+    public class SelectCustomGroup : AccountingSystemUI.SelectControl
     {
         private object _SelectedValue;
 
@@ -40,6 +40,7 @@ namespace SaleUI
                 }
 
                 base.SelectedValue = value;
+                OnSelectedObject(value);
             }
         }
 

@@ -40,6 +40,7 @@ namespace BLL.EnumList
         WarehouseReports = 2149,
         WarehouseReportsInFrmSpareParts = 2150,
         WarehouseSubPart = 2151,
+        FormMenuItemShortcut = 2152,
         HyperMarket = Hyper,
         SparePart = SpareParts
     }
