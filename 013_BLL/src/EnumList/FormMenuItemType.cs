@@ -42,6 +42,8 @@ namespace BLL.EnumList
         WarehouseSubPart = 2151,
         FormMenuItemShortcut = 2152,
         HyperMarket = Hyper,
-        SparePart = SpareParts
+        SparePart = SpareParts,
+        // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
+        RestaurantSaleFactor = Restaurant
     }
 }
