@@ -15,6 +15,7 @@ namespace WarehouseUI
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
+    using RALRIBEX.Windows.Forms;
     using AccountingSystemUI.CustomControls;
     using AccountingSystemUI.CommonClass;
     using Resource;
