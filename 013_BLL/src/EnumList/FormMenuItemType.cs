@@ -38,6 +38,22 @@ namespace BLL.EnumList
         Show = 1901,
         BuyFactorListMenuIthem = 1902,
         SaleFactorListMenuIthem = 1903,
+        // h-chainws: the variants the WarehouseUI / SaleUI screens are opened as (other names of a group are aliases)
+        ShowProductBuyerForm = 2140,
+        PersonInfo = 2141,
+        SparePartsCustomer = 2142,
+        Main = 2143,
+        Undefined = 2144,
+        UnspecifiedCost = 2145,
+        CalculatingProductCost = 2146,
+        PhonyWarehouseReports = 2147,
+        RelSparePartsCustomerGroup = 2148,
+        WarehouseReports = 2149,
+        WarehouseReportsInFrmSpareParts = 2150,
+        WarehouseSubPart = 2151,
+        FormMenuItemShortcut = 2152,
+        HyperMarket = Hyper,
+        SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
         RestaurantSaleFactor = Restaurant
     }

@@ -23,6 +23,21 @@ namespace BLL.EnumList
         ConnotDefinedandMultiple = 1909,
         SpecialSelectedandMultiple = 1910,
         SearchPanelMulti = 1911,
-        TreePanelMulti = 1912
+        TreePanelMulti = 1912,
+        // h-chainws: the modes the WarehouseUI / SaleUI list screens switch on
+        FormState = 2100,
+        FormPopUp = 2101,
+        BrowserPanel = 2102,
+        SelectMulti = 2103,
+        SelectMultiWithoutSelectButton = 2104,
+        View = 2105,
+        Choose = 2106,
+        ChooseChildFill = 2107,
+        MultiCheck = 2108,
+        ChooseChildCheck = 2109,
+        Select = 2111,
+        SelectAndUpdate = 2112,
+        MultipleSelect = 2113,
+        CheckedItemSelect = 2114
     }
 }
