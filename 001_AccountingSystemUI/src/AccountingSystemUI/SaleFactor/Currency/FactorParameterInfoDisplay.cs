@@ -1,4 +1,4 @@
-namespace AccountingSystemUI.SaleFactor.Currency
+namespace AccountingSystemUI.SaleFactor
 {
     public class FactorPricesInfo
     {
@@ -22,7 +22,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
         /// <summary>
         /// Keeps the sign flag apart from Value, so it does not rely on the sign of the amount.
         /// </summary>
-        public ParameterInfoDisplay(decimal value, string name, bool? isNegetive)
+        public ParameterInfoDisplay(decimal value, string name, bool? isNegetive = null)
         {
             Value = value;
             Name = name;

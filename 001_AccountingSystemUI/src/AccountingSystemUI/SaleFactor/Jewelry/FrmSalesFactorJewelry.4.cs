@@ -30,7 +30,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {
-    public partial class FrmSalesFactorJewelry : BaseDialog.BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel,
+    public partial class FrmSalesFactorJewelry : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel,
       IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor
     {
         private void InitializeInfoLabel(string prefix)
