@@ -35,7 +35,7 @@ namespace AccountingSystemUI.SaleFactor
             }
         }
 
-        private async void ProductClicked(BLL.LINQ.tblProduct product, bool isComplimentary, decimal? amount, Guid? measurementId)
+        private async void SetFocusedRowProduct(BLL.LINQ.tblProduct product, bool isComplimentary = false, decimal? amount = null, Guid? measurementId = null)
         {
             // Nothing is filled when no line is current or the grid is read-only, but the focused
             // row is still refreshed below.
