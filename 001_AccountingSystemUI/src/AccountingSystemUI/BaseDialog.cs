@@ -12,7 +12,7 @@ namespace AccountingSystemUI
     /// it by), the control that gets the focus first, the button the Enter key of the first control presses, and
     /// the signed-in user's access list for this form.
     /// </summary>
-    public class BaseDialog : RALRIBEX.Windows.Forms.DefaultForm
+    public partial class BaseDialog : RALRIBEX.Windows.Forms.DefaultForm
     {
         protected System.ComponentModel.IContainer components;
 
