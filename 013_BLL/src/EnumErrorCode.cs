@@ -1061,10 +1061,24 @@ namespace BLL
         /// </summary>
         TransferCanceled = 10000,
         InvalidFormat,
+        // h-rep: the guarantee invoice report's errors: the connection errors of the tax-collect portal it tells apart,
+        // and the guarantee companies a designated-guarantee send needs
+        UploadFileError = 1700,
+        InvalidMemoryOrPasswordOrCertificate = 1701,
+        InvalidMemory = 1702,
+        InvalidCertificate = 1703,
+        SendSaleListDataError = 1704,
+        DecryptDataError = 1705,
+        Cannot_exist_selectedGuaranteeCompany = 1706,
+        Cannot_exist_selectedGuaranteeCompanies = 1707,
         // The expired-index questions and error of CommonMethods.ControlExpiredProductSaleSelect (the pick), under the names that
         // file gives the ones CommonMethods.ControlExpiredProductSaleAllow (the save) asks with.
         ControlOfExpiredProductSaleSelectQuestionDontAllowAction = ProductIndexExpired,
         AskIfYouWantActiveSelectProductIndex = AskForDeactiveProductExpired,
         NotForUseSelectProductIndex = AskForSetNotForSaleProductExpired,
+        // The food build times' save (FrmFoodBuild) and the buy price history's missing sale price (FrmBuyPriceHistory)
+        // under the names those forms give the existing codes.
+        ErrorOccuredInDatabase = Unsuccessful_Operation_Update,
+        NoSalePriceArticle = ProductHasNoSalePrice,
     }
 }
