@@ -34,7 +34,6 @@ namespace BLL.EnumList
         Office = 2125,
         ReceiptDocument = 2126,
         SearchResult = 2127,
-        Start = 2128,
         SubCompanyTitle = 2129,
         WarehouseDocumentation = 2130
     }
