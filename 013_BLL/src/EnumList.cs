@@ -207,7 +207,16 @@ namespace BLL
 				ReturnReceipt,
 				SalePreFactor,
 				BuyFactor = Receipt,
-				Buy = Receipt
+				Buy = Receipt,
+				// h-c2: the names FrmFactorSelectPanel's pieces use for the same factor types
+				SaleFactor = Sale,
+				SaleReturn = ReturnFromSale,
+				ReturnFromSaleFactor = ReturnFromSale,
+				FactorReturnFromSale = ReturnFromSale,
+				BuyReturn = ReturnReceipt,
+				BuyReturnFactor = ReturnReceipt,
+				FactorBuyReturn = ReturnReceipt,
+				PreFactor = SalePreFactor
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian

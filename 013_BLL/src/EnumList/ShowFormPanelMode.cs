@@ -38,6 +38,9 @@ namespace BLL.EnumList
         Select = 2111,
         SelectAndUpdate = 2112,
         MultipleSelect = 2113,
-        CheckedItemSelect = 2114
+        CheckedItemSelect = 2114,
+        // h-c2: FrmFactorSelectPanel's checked modes (rows picked with check boxes, any row)
+        ChekedMode = MultiSelectCanSelectAll,
+        ChekedModeForSelectFactor = MultiSelectCanSelectAll
     }
 }
