@@ -686,7 +686,10 @@ namespace BLL
                 Export = 3,
                 ClientIncludedForTaxSystem = 4,
                 ClientIncludedForItem81 = 5,
-                ClientNotIncludedInTaxSystem = 6
+                ClientNotIncludedInTaxSystem = 6,
+                // h-c2: FrmTTMS's buyer types; SanhatiCooperative has PersonType.SanhatiCooperative's value (FrmTTMS casts one to the other)
+                BoothCustomer = 3200,
+                SanhatiCooperative = 3210
             }
             /// <summary>
             /// Values are implicit, and All is 0, which makes it the default when nothing is set.

@@ -759,6 +759,11 @@ namespace BLL
                 SepratedByFactor = 1,
                 SepratedByPerson = 2,
                 SepratedByPersonAndProduct = 3,
+                // h-c2: FrmTTMS's names for the same modes (no filter, per customer, per invoice, per customer and product)
+                NoFilters = ShowAll,
+                Customer = SepratedByPerson,
+                SumFirst = SepratedByFactor,
+                Product = SepratedByPersonAndProduct,
             }
 
             /// <summary>

@@ -528,7 +528,18 @@ namespace BLL
 				NonStateLegal,
 				LegalGovernmentDepartmentOfStructural,
 				CivilPartnership,
-				NonIranianNationals
+				NonIranianNationals,
+				// h-c2: the names FrmTTMS uses (the buyer / seller type of the tax files)
+				RealCustomer = Real,
+				RealPerson = Real,
+				Hagigi = Real,
+				LegalCustomer = NonStateLegal,
+				Juridical = NonStateLegal,
+				SanhatiCooperative = 3210,
+				SanhatiJoint = 3211,
+				SanhatiNonJoint = 3212,
+				NonProfitOperator = 3213,
+				Supplier = 3214
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional

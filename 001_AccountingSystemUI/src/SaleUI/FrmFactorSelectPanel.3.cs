@@ -129,7 +129,7 @@ namespace SaleUI
                                         // This looks the row up by the ID cell's string form and
                                         // compares it with item.ID. SingleOrDefault throws if two
                                         // rows share an ID, and that is caught and logged below.
-                                        var innerItem = gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID);
+                                        var innerItem = gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString());
                                         innerItem?.Delete();
                                     }
                                 }
@@ -222,7 +222,7 @@ namespace SaleUI
                                     // The row is deleted directly, even off the UI thread. A
                                     // missing row gives null.Delete(), which the empty catch
                                     // swallows.
-                                    gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID).Delete();
+                                    gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete();
                                 }
                                 catch
                                 {
@@ -281,7 +281,7 @@ namespace SaleUI
                                     }
                                     else
                                     {
-                                        gridBuy.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID).Delete();
+                                        gridBuy.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete();
                                     }
                                 }
                                 catch
@@ -329,7 +329,7 @@ namespace SaleUI
                                     }
                                     else
                                     {
-                                        gridBuy.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID).Delete();
+                                        gridBuy.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete();
                                     }
                                 }
                                 catch
@@ -361,7 +361,7 @@ namespace SaleUI
                             {
                                 try
                                 {
-                                    gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID).Delete();
+                                    gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete();
                                 }
                                 catch
                                 {

@@ -59,11 +59,11 @@ namespace SaleUI
 
         #region Events
         /// <summary>
-        /// Calls LoadInToGrid with false each time the process button is clicked.
+        /// Calls LoadForm with false each time the process button is clicked.
         /// </summary>
         private void btnProccess_Click(object sender, EventArgs e)
         {
-            LoadInToGrid(false);
+            LoadForm(false);
         }
 
         private void fullStatusBar1_Click(object sender, EventArgs e)

@@ -4,7 +4,6 @@ using LinqToDB;
 using Resource.CommonClass;
 using System;
 using System.Globalization;
-using Company = AccountingSystemUI.CommonMethods.Company;
 
 namespace SaleUI
 {

@@ -1,0 +1,19 @@
+namespace BLL
+{
+    public static partial class BLLCommon
+    {
+        public static partial class EnumList
+        {
+            /// <summary>
+            /// h-c2: what a row of the TTMS file stands for (FrmTTMS.InsertDataIntoDataBase): a goods line of an
+            /// invoice, a line written as a part of the invoice, or one written apart from it.
+            /// </summary>
+            public enum TtmsFileItemType
+            {
+                Goods = 3220,
+                FactorPart = 3221,
+                NoFactorPart = 3222
+            }
+        }
+    }
+}
