@@ -64,8 +64,8 @@ namespace SaleUI
                         EnumList.PersonType pt = item.PersonType;
                         // A line with no province or city code is still written using the
                         // company's codes, so a missing profile alone does not fail the insert.
-                        int? ostanCode = item.OstanCode ?? Company.OstanCode;
-                        int? shahrCode = item.ShahrCode ?? Company.ShahrCode;
+                        int? ostanCode = item.OstanCode ?? CommonMethods.Company.OstanCode;
+                        int? shahrCode = item.ShahrCode ?? CommonMethods.Company.ShahrCode;
 
 
                         InsertToKharidDetailBefore96(productName, bIsReturn, cost, tax, tol, zipCode, localCode, tel, address, supFName, supLName, economicCode, sh, pt, ostanCode, shahrCode, false, EnumList.PersonType.Juridical, false, false, item.IsWorkFees);
@@ -91,8 +91,8 @@ namespace SaleUI
                             string economicCode = item.ProductSupplierEconomicCode;
                             string sh = item.MeliCode.RemoveCharachters();
                             EnumList.PersonType pt = item.PersonType;
-                            int? ostanCode = item.OstanCode ?? Company.OstanCode;
-                            int? shahrCode = item.ShahrCode ?? Company.ShahrCode;
+                            int? ostanCode = item.OstanCode ?? CommonMethods.Company.OstanCode;
+                            int? shahrCode = item.ShahrCode ?? CommonMethods.Company.ShahrCode;
 
                             InsertToKharidDetailBefore96(productName, bIsReturn, cost, tax, tol, zipCode, localCode, tel, address, supFName, supLName, economicCode, sh, pt, ostanCode, shahrCode, false, EnumList.PersonType.Juridical, false, true, item.IsWorkFees);
                         }
