@@ -682,7 +682,8 @@ namespace BLL
             /// </summary>
             public enum SummaryType : byte
             {
-                None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3,
+                None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3, Without = None, // h-c6: the name the fast-sale screen gives no summary
+
             }
 
             /// <summary>
@@ -983,6 +984,14 @@ namespace BLL
             OnPure = ComplimentaryWithOutParameter,
             Pure = ComplimentaryParameterValueAddToFinalPrice,
             OnImpure = ComplimentaryParameterValueAddToFinalPrice,
+            // h-c6: the names the fast-sale screen (FrmFastFactor) gives a free row: one that follows its primary
+            // row's parameters has none of its own; one with its own parameters adds their value to its price;
+            // and the tax order its free rows are made with
+            IsWithPrimaryRowParameters = ComplimentaryWithOutParameter,
+            IsWithComplimentaryRowParameters = ComplimentaryParameterValueAddToFinalPrice,
+            WithoutTax = 3600,
+            TaxAfterDiscount = 3601,
+            DiscountAfterTax = 3602,
         }
 
         /// <summary>

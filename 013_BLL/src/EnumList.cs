@@ -265,7 +265,10 @@ namespace BLL
 				[Description("فاکتور فروش طلا و جواهر")]
 				JewelrySaleFactor,
 				[Description("فاکتور فروش صادرات")]
-				ExportSaleFactor
+				ExportSaleFactor,
+				// h-c6: the names the fast-sale screens give their own factor type
+				Factor = FastFactor,
+				Restaurant = FastFactorRestuarant,
 			}
 			/// <summary>
 			/// Numbering starts at 1, so default(FlightType), which is 0, names no member. Code
@@ -407,6 +410,8 @@ namespace BLL
 				CorrectionNotSend,
 				[Description("در حال پردازش")]
 				Pending,
+				// h-c6: the name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
+				InquirySentButNoReponseReceviedYet = SentAndWaitingForResult,
 				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
 				SuccessfulSent = 8,
 				InvoiceRegistered = 9,
@@ -430,7 +435,9 @@ namespace BLL
 				[Description("ابطالی")]
 				Cancellation,
 				[Description("برگشت از فروش")]
-				ReturnFromSale
+				ReturnFromSale,
+				// h-c6: the name the fast-sale screen gives a cancelling invoice
+				CancelInvoice = Cancellation
 			}
 			public enum InvoiceType
 			{
@@ -762,7 +769,9 @@ namespace BLL
 				FactorReturnFromSale,
 				SaleFactorReturnFromSaleFromSaleFactor,
 				SalePreFactor,
-				All
+				All,
+				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
+				WithSaleFactorRelPayments = All
 			}
 			public enum SaleMarketingReportType
 			{

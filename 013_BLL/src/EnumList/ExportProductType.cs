@@ -16,6 +16,8 @@ namespace BLL.EnumList
         // h-docnew2: the names the document screen gives these draft types, and those it opens the export form with
         ProductValueSale = RelatedToSaleFactor,
         ExportProductValueForOthers = RelatedToOthers,
+        // h-c6: the name the fast-sale screen gives a sale draft
+        SaleFactor = RelatedToSaleFactor,
         ExportSale = 400,
         TransferExportProductValue = 401,
         Consume = 402,

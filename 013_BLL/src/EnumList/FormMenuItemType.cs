@@ -55,6 +55,9 @@ namespace BLL.EnumList
         HyperMarket = Hyper,
         SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
-        RestaurantSaleFactor = Restaurant
+        RestaurantSaleFactor = Restaurant,
+        // h-c6: the menus the restaurant fast-sale screen is opened from (it registers under another id from the restaurant menu)
+        APPLIED_ON_RESTAURANT = Restaurant,
+        APPLIED_ON_FACTOR = 3605,
     }
 }

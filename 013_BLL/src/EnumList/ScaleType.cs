@@ -6,6 +6,9 @@ namespace BLL.EnumList
     public enum ScaleType
     {
         Dibal,
-        Pand
+        Pand,
+        // h-c6: the scales the fast-sale screens look up by their use (factor screen, restaurant POS)
+        Factor = 3603,
+        Pos = 3604,
     }
 }

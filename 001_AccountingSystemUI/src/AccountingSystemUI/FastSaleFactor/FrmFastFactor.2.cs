@@ -601,7 +601,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 bool tempSaveRes = SaveAsTemp();
                 if (!tempSaveRes)
                 {
-                    MessagesType res = Messages.Show.Error(
+                    Messages.MessagesType res = Messages.Show.Error(
                         string.Format(SaleWords.FrmFastFactor_ErrorInTemporarySaveOfFactor,
                             _currentFactor.FactorNumber), SaleWords.FrmFastFactor_Error);
                     return false;

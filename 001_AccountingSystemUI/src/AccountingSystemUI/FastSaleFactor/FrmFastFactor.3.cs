@@ -253,9 +253,9 @@ namespace AccountingSystemUI.FastSaleFactor
             // A start number that is not numeric falls back to 1.
             if (int.TryParse(UserSettings.SaleFactorStartNumber, out startNumber))
             {
-                return BLL.SaleFactor.GetNewNumber(CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
+                return BLL.SaleFactor.GetNewNumber(Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
             }
-            return BLL.SaleFactor.GetNewNumber(CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, 1, UserSettings.SaleFactorResetTime);
+            return BLL.SaleFactor.GetNewNumber(Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, 1, UserSettings.SaleFactorResetTime);
         }
 
         public int GetNextGroupIndex()
@@ -444,7 +444,7 @@ namespace AccountingSystemUI.FastSaleFactor
             var buyerId = cmbProductBuyer.EditValue as Guid?;
             // The price is looked up by the product's default unit, not by the measurementId given
             // for the free item.
-            var price = FindPrice(product, CommonClass.PersianDateTime.Now.ToShortDateInt(), buyerId,
+            var price = FindPrice(product, Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), buyerId,
                                     product.MeasurementUnitOfProductID);
             // A missing price becomes 0, so the free row is still added.
             CurrentRowItem.UnitPrice = price?.Price ?? 0;
@@ -543,7 +543,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // the screen stays as it is.
             var saveOk = CheckAndSaveAsTemp();
             if (!saveOk) return;
-            long dateTimeNow = CommonClass.PersianDateTime.Now.ToLongDate();
+            long dateTimeNow = Resource.CommonClass.PersianDateTime.Now.ToLongDate();
             int newIndex = GetNewIndex();
             string number = GetNewNumber().ToString();
             var factor = new FactorModel()
@@ -555,7 +555,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 CostAmountWithUsingParameters = 0,
                 ProductBuyerID = CommonMethods.CurrentBranch.ProductBuyerID != Guid.Empty ? CommonMethods.CurrentBranch.ProductBuyerID : (Guid?)null,
                 CostAmount = 0,
-                FactorDate = CommonClass.PersianDateTime.Now.ToShortDateInt(),
+                FactorDate = Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(),
                 ModifiedDateTime = dateTimeNow,
                 IsTemporary = true
             };

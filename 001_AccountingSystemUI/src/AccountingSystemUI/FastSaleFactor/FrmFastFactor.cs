@@ -373,7 +373,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // A repeat is matched on both product and measurement unit, so the same product in
             // another unit gets its own row.
             var repeatedRow = DataSource.FirstOrDefault(c =>
-                c.ProductID == product.ID && c.MeasurementUnitID == measurementId);
+                c.ProductID == product.ID && c.MeasurementUnitOfProductID == measurementId);
 
             if (repeatedRow == null)
             {

@@ -169,7 +169,7 @@ namespace AccountingSystemUI.SaleFactor
             btnCash.Appearance.Options.UseFont = true;
             btnCash.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnCash.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnCash.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnCash.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnCash.CanSetText = false;
             btnCash.CornerRadius = 0;
             btnCash.GlowColor = System.Drawing.Color.Empty;
@@ -260,7 +260,7 @@ namespace AccountingSystemUI.SaleFactor
             btnPosScaleTare.Appearance.Options.UseFont = true;
             btnPosScaleTare.BaseColor = System.Drawing.Color.Empty;
             btnPosScaleTare.ButtonColor = System.Drawing.Color.Empty;
-            btnPosScaleTare.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnPosScaleTare.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnPosScaleTare.CornerRadius = 0;
             btnPosScaleTare.GlowColor = System.Drawing.Color.Empty;
             btnPosScaleTare.HighlightColor = System.Drawing.Color.Empty;
@@ -312,7 +312,7 @@ namespace AccountingSystemUI.SaleFactor
             btnSaveWeight.Appearance.Options.UseFont = true;
             btnSaveWeight.BaseColor = System.Drawing.Color.Empty;
             btnSaveWeight.ButtonColor = System.Drawing.Color.Empty;
-            btnSaveWeight.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnSaveWeight.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnSaveWeight.CornerRadius = 0;
             btnSaveWeight.GlowColor = System.Drawing.Color.Empty;
             btnSaveWeight.HighlightColor = System.Drawing.Color.Empty;
@@ -340,7 +340,7 @@ namespace AccountingSystemUI.SaleFactor
             btnReport.Appearance.Options.UseFont = true;
             btnReport.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnReport.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnReport.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnReport.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnReport.CanSetText = false;
             btnReport.CornerRadius = 0;
             btnReport.GlowColor = System.Drawing.Color.Empty;
@@ -368,7 +368,7 @@ namespace AccountingSystemUI.SaleFactor
             btnCallNumber.Appearance.Options.UseFont = true;
             btnCallNumber.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnCallNumber.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnCallNumber.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnCallNumber.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnCallNumber.CanSetText = false;
             btnCallNumber.CornerRadius = 0;
             btnCallNumber.GlowColor = System.Drawing.Color.Empty;
@@ -557,7 +557,7 @@ namespace AccountingSystemUI.SaleFactor
             // 
             btnStaticParameterA.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnStaticParameterA.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnStaticParameterA.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnStaticParameterA.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnStaticParameterA.CornerRadius = 0;
             btnStaticParameterA.GlowColor = System.Drawing.Color.Empty;
             btnStaticParameterA.HighlightColor = System.Drawing.Color.Empty;
@@ -581,7 +581,7 @@ namespace AccountingSystemUI.SaleFactor
             // 
             btnStaticParameterB.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnStaticParameterB.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnStaticParameterB.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnStaticParameterB.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnStaticParameterB.CornerRadius = 0;
             btnStaticParameterB.GlowColor = System.Drawing.Color.Empty;
             btnStaticParameterB.HighlightColor = System.Drawing.Color.Empty;
@@ -605,7 +605,7 @@ namespace AccountingSystemUI.SaleFactor
             // 
             btnStaticParameterC.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnStaticParameterC.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnStaticParameterC.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnStaticParameterC.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnStaticParameterC.CornerRadius = 0;
             btnStaticParameterC.GlowColor = System.Drawing.Color.Empty;
             btnStaticParameterC.HighlightColor = System.Drawing.Color.Empty;
@@ -629,7 +629,7 @@ namespace AccountingSystemUI.SaleFactor
             // 
             btnStaticParameterD.BaseColor = System.Drawing.Color.FromArgb(3, 66, 108);
             btnStaticParameterD.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
-            btnStaticParameterD.ButtonStyle2 = DxLibrary.ButtonStyle.OKButton;
+            btnStaticParameterD.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             btnStaticParameterD.CornerRadius = 0;
         }
     }

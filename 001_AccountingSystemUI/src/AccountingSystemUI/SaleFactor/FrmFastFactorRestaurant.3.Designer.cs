@@ -32,7 +32,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnCancel.Appearance.Options.UseFont = true;
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnCancel.CanSetText = false;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
@@ -58,7 +58,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnSave.Appearance.Options.UseFont = true;
             this.btnSave.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSave.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnSave.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnSave.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSave.CanSetText = false;
             this.btnSave.CornerRadius = 0;
             this.btnSave.GlowColor = System.Drawing.Color.Empty;
@@ -84,7 +84,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnNew.Appearance.Options.UseFont = true;
             this.btnNew.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnNew.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnNew.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnNew.CanSetText = false;
             this.btnNew.CornerRadius = 0;
             this.btnNew.GlowColor = System.Drawing.Color.Empty;
@@ -110,7 +110,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEdit.Appearance.Options.UseFont = true;
             this.btnEdit.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnEdit.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnEdit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnEdit.CanSetText = false;
             this.btnEdit.CornerRadius = 0;
             this.btnEdit.GlowColor = System.Drawing.Color.Empty;
@@ -136,7 +136,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnParameter.Appearance.Options.UseFont = true;
             this.btnParameter.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnParameter.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnParameter.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnParameter.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnParameter.CanSetText = false;
             this.btnParameter.CornerRadius = 0;
             this.btnParameter.GlowColor = System.Drawing.Color.Empty;
@@ -161,7 +161,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnClearing.Appearance.Options.UseFont = true;
             this.btnClearing.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnClearing.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnClearing.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnClearing.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnClearing.CanSetText = false;
             this.btnClearing.CornerRadius = 0;
             this.btnClearing.GlowColor = System.Drawing.Color.Empty;
@@ -184,7 +184,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnClearing.Click += new System.EventHandler(this.btnClearing_Click);
             this.btnMinus.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnMinus.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnMinus.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnMinus.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnMinus.CornerRadius = 0;
             this.btnMinus.GlowColor = System.Drawing.Color.Empty;
             this.btnMinus.HighlightColor = System.Drawing.Color.Empty;
@@ -204,7 +204,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnMinus.Click += new System.EventHandler(this.btnMinus_Click);
             this.btnPlus.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnPlus.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnPlus.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnPlus.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnPlus.CornerRadius = 0;
             this.btnPlus.GlowColor = System.Drawing.Color.Empty;
             this.btnPlus.HighlightColor = System.Drawing.Color.Empty;
@@ -224,7 +224,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnPlus.Click += new System.EventHandler(this.btnPlus_Click);
             this.btnFirstRow.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnFirstRow.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnFirstRow.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnFirstRow.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnFirstRow.CornerRadius = 0;
             this.btnFirstRow.GlowColor = System.Drawing.Color.Empty;
             this.btnFirstRow.HighlightColor = System.Drawing.Color.Empty;
@@ -244,7 +244,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnFirstRow.Click += new System.EventHandler(this.btnFirstRow_Click);
             this.btnUp.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnUp.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnUp.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnUp.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnUp.CornerRadius = 0;
             this.btnUp.GlowColor = System.Drawing.Color.Empty;
             this.btnUp.HighlightColor = System.Drawing.Color.Empty;
@@ -264,7 +264,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnUp.Click += new System.EventHandler(this.btnUp_Click);
             this.btnDown.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDown.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnDown.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnDown.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnDown.CornerRadius = 0;
             this.btnDown.GlowColor = System.Drawing.Color.Empty;
             this.btnDown.HighlightColor = System.Drawing.Color.Empty;
@@ -284,7 +284,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
             this.btnLastRow.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnLastRow.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnLastRow.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnLastRow.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnLastRow.CornerRadius = 0;
             this.btnLastRow.GlowColor = System.Drawing.Color.Empty;
             this.btnLastRow.HighlightColor = System.Drawing.Color.Empty;
@@ -306,7 +306,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnSetAmout.Appearance.Options.UseFont = true;
             this.btnSetAmout.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSetAmout.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnSetAmout.ButtonStyle2 = AccountingSystemUI.Style.SpecialButton.ButtonStyle.OKButton;
+            this.btnSetAmout.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSetAmout.CornerRadius = 0;
             this.btnSetAmout.GlowColor = System.Drawing.Color.Empty;
             this.btnSetAmout.HighlightColor = System.Drawing.Color.Empty;

@@ -50,7 +50,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEditCustomer.Appearance.Options.UseFont = true;
             this.btnEditCustomer.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEditCustomer.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnEditCustomer.ButtonStyle2 = Janus.Windows.GridEX.ButtonStyle.OKButton;
+            this.btnEditCustomer.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnEditCustomer.CanSetText = false;
             this.btnEditCustomer.CornerRadius = 0;
             this.btnEditCustomer.GlowColor = System.Drawing.Color.Empty;
@@ -80,7 +80,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnAddCustomer.Appearance.Options.UseFont = true;
             this.btnAddCustomer.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnAddCustomer.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnAddCustomer.ButtonStyle2 = Janus.Windows.GridEX.ButtonStyle.OKButton;
+            this.btnAddCustomer.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnAddCustomer.CanSetText = false;
             this.btnAddCustomer.CornerRadius = 0;
             this.btnAddCustomer.GlowColor = System.Drawing.Color.Empty;
@@ -417,7 +417,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnAddCourier.Appearance.Options.UseFont = true;
             this.btnAddCourier.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnAddCourier.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnAddCourier.ButtonStyle2 = Janus.Windows.GridEX.ButtonStyle.OKButton;
+            this.btnAddCourier.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnAddCourier.CanSetText = false;
             this.btnAddCourier.CornerRadius = 0;
             this.btnAddCourier.GlowColor = System.Drawing.Color.Empty;

@@ -9,6 +9,9 @@ namespace AccountingUserControl.Enums
         Edited,
         ReadOnly,
         // h-docnew2: the name FrmDocumentNew opens an expense for editing with
-        Update = Edited
+        Update = Edited,
+        // h-c6: the names the fast-sale screen opens a shown factor (read only) or the open one with
+        View = ReadOnly,
+        Edit = Edited,
     }
 }
