@@ -11,7 +11,7 @@ namespace AccountingSystemUI
     /// The program's shared helpers for its Janus grids and its number-shaped dates
     /// (yyyyMMdd, yyMMdd, yyyyMMddHHmm).
     /// </summary>
-    public static class ClassesExtensions
+    public static partial class ClassesExtensions
     {
         /// <summary>The grid editor that had the focus last (any grid's).</summary>
         public static Control activeCell;

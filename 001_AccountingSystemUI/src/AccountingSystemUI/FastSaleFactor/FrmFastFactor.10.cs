@@ -42,6 +42,8 @@ internal class PrintModel
 /// </summary>
 [Printable] public long CostBenefit { get { return CustomerPrice - TotalPriceOrginal; } }
 [Printable] public string BarCode { get; set; }
+[Printable] public decimal Price { get; set; }
+[Printable] public decimal OrderCount { get; set; }
 }
 internal class FactorPrint
 {

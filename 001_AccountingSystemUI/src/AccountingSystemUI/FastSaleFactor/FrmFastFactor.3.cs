@@ -176,7 +176,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // Only prices already in effect on the given date count. Among them the most recently
             // modified comes first, so each FirstOrDefault below picks the latest edit.
             var prices = product.tblProductCashingPrices
-                .Where(p => p.Date <= date )
+                .Where(p => p.FromDate <= date )
                 .OrderByDescending(p => p.LastModifyDateTime)
                 .ToList();
 
@@ -196,7 +196,7 @@ namespace AccountingSystemUI.FastSaleFactor
             var price = prices.FirstOrDefault(p => p.ProductBuyerId == buyerId && p.MeasurementUnitOfProductID == measurementId);
             if (price == null)
             {
-                var price1 = prices.FirstOrDefault(p => !p.ProductBuyerId.HasValue);
+                var price1 = prices.FirstOrDefault(p => p.ProductBuyerId == Guid.Empty);
                 if (price1 == null)
                 {
                     var price2 = prices.FirstOrDefault();
@@ -612,7 +612,7 @@ namespace AccountingSystemUI.FastSaleFactor
 
             printer.SetText("lblFactorNo", _currentFactor.FactorNumber ?? string.Empty);
             printer.SetText("lblCustomerName", cmbProductBuyer.Text);
-            printer.SetText("lblDate", _currentFactor.FactorDate.ExtractShortDate());
+            printer.SetText("lblDate", _currentFactor.FactorDate.ToShortDateString());
             printer.SetText("lblBranchName", CommonMethods.CurrentBranch.Name);
             printer.SetText("lblUserName", CommonMethods.LogedInUser.FullName);
             printer.SetText("lblTotalCount", hGrid.Rows.Count.ToString());
@@ -657,6 +657,11 @@ namespace AccountingSystemUI.FastSaleFactor
             {
                 await Print(1);
             }
+        }
+
+        private async void btnPrint_Click(object sender, EventArgs e)
+        {
+            await Print();
         }
 
         private void FillProductBuyerList()

@@ -421,7 +421,7 @@ namespace AccountingSystemUI.FastSaleFactor
         /// objects are created once and kept in fields, so later connection settings for the same
         /// type are not applied.
         /// </summary>
-        private (bool, string, string) SendToPos(LINQ.tblPointOfSale tblPos, long price ,string factorNumber)
+        private (bool Result, string TraceNumber, string CardNumber) SendToPos(LINQ.tblPointOfSale tblPos, long price ,string factorNumber)
         {
             // With no terminal configured, the result is a plain failure.
             if (tblPos == null)

@@ -322,7 +322,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // An accounting entry is posted only when the cashier mode is off and automatic
             // documents are enabled.
             if (!UserSettings.UseCashierInQuasazo &&
-                UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutoMaticFMCGDocumentStatus.None)
+                UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
             {
                 // دریافت فاکتور جاری
                 factor = BLL.SaleFactor.SingleOrDefault(r => r.ID == _currentFactor.ID, SaleFactorType.WithSaleFactorRelPayments);

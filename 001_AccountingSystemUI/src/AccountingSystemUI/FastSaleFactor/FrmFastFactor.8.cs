@@ -140,7 +140,7 @@ namespace AccountingSystemUI.FastSaleFactor
             if (UserSettings.ProductByerID.Value == Guid.Empty)
             {
                 var msgTemp = Messages.Show.Error(MessageWords.ChooseACustomerAsTheDefaultCustomer, MessageWords.DefaultCustomer);
-                var frm = new FrmCustomerList2();
+                var frm = new FrmCustomerList2(BLL.EnumList.ShowFormPanelMode.SingleSelect);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                     UserSettings.ProductByerID = frm.SelectedTblCustomer.ID;
                 else

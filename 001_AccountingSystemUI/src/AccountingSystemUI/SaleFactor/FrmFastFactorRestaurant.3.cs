@@ -452,15 +452,15 @@ namespace AccountingSystemUI.SaleFactor
         {
             // Caller IDs may arrive with Persian digits; they are normalized to ASCII digits so
             // the Contains checks against stored phone numbers can match.
-            callerId = callerId.ToEnglishNumbers();
+            callerId = callerId.PersianToEnglish();
 
             Guid? id = default;
             if (_cmbProductBuyerDataSource.Any())
             {
-                // The first customer whose Phone1 or Phone2 contains the caller ID wins, so a
-                // short caller ID can match a longer stored number. Phone1 is tested twice, so
-                // Phone2 is the only second field checked.
-                var productBuyerComboModel = _cmbProductBuyerDataSource.FirstOrDefault(p => p.Phone1.Contains(callerId) || p.Phone2.Contains(callerId) || p.Phone1.Contains(callerId));
+                // The first customer whose phone (Tel) or mobile contains the caller ID wins, so a
+                // short caller ID can match a longer stored number. Tel is tested twice, so
+                // Mobile is the only second field checked.
+                var productBuyerComboModel = _cmbProductBuyerDataSource.FirstOrDefault(p => p.Tel.Contains(callerId) || p.Mobile.Contains(callerId) || p.Tel.Contains(callerId));
                 id = productBuyerComboModel?.ID;
             }
             // With no rows on the current invoice, the caller is attached to it; otherwise a new
