@@ -436,7 +436,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 return;
             }
 
-            List<ErrorCode> deleteResult = BLL.SaleFactor.Delete(_currentFactor.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, true);
+            List<ErrorCode> deleteResult = BLL.SaleFactor.Delete(BLL.SaleFactor.SingleOrDefault(r => r.ID == _currentFactor.ID), CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, true);
 
             // The last invoice is reloaded only when the delete produced no messages.
             if (Messages.Show.Error(deleteResult, Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)

@@ -139,7 +139,7 @@ namespace AccountingSystemUI.SaleFactor
                 return;
             }
 
-            var printSettingModel = _printSetting.FirstOrDefault(p => p.ID == printId);
+            var printSettingModel = _printSetting.FirstOrDefault(p => p.Id == printId);
             if (printSettingModel == null)
                 return;
 

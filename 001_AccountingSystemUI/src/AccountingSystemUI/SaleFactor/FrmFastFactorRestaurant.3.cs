@@ -61,12 +61,12 @@ namespace AccountingSystemUI.SaleFactor
                 item.ImageOptions.Image = Properties.Resources.add_32x32;
                 item.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
                 {
-                    var dr = new FrmProductInsertUpdate(null, group.SubId).ShowDialog(this);
+                    var dr = new FrmProductInsertUpdate(null, group.ID).ShowDialog(this);
                     // The current tile list is handed to UserControllers before the reload for the
                     // chosen group.
                     var products = ProductView.DataSource as List<ProductTileDisplay>;
                     UserControllers.Products = products;
-                    FillProductList(group.SubId);
+                    FillProductList(group.ID);
                 };
 
                 // Each toggle caption and icon reflects the current flag, so the menu offers the

@@ -319,8 +319,8 @@ public partial class FrmFastFactorRestaurant : BaseDialog, IExcludeOperation
         clmName.Visible = true;
         clmName.VisibleIndex = 0;
         clmName.Width = 169;
-        ((DevExpress.XtraEditors.XtraScrollableControl)panelTop).Appearance.BackColor = System.Drawing.Color.Transparent;
-        ((DevExpress.XtraEditors.XtraScrollableControl)panelTop).Appearance.Options.UseBackColor = true;
+        panelTop.Appearance.BackColor = System.Drawing.Color.Transparent;
+        panelTop.Appearance.Options.UseBackColor = true;
         panelTop.Controls.Add(grid_OpenFactors);
         panelTop.Controls.Add(panelTable);
         panelTop.Controls.Add(panelProductBuyer);
@@ -409,8 +409,8 @@ public partial class FrmFastFactorRestaurant : BaseDialog, IExcludeOperation
         ((DevExpress.XtraGrid.Columns.GridColumn)clmTileOpenFactorSubName).Name = "clmTileOpenFactorSubName";
         ((DevExpress.XtraGrid.Columns.GridColumn)clmTileOpenFactorSubName).Visible = true;
         ((DevExpress.XtraGrid.Columns.GridColumn)clmTileOpenFactorSubName).VisibleIndex = 1;
-        ((DevExpress.XtraEditors.XtraScrollableControl)panelTable).Appearance.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-        ((DevExpress.XtraEditors.XtraScrollableControl)panelTable).Appearance.Options.UseBackColor = true;
+        panelTable.Appearance.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+        panelTable.Appearance.Options.UseBackColor = true;
         panelTable.Controls.Add(btnSetting);
         panelTable.Controls.Add(btnHelp);
         panelTable.Controls.Add(defaultLabel2);
@@ -579,7 +579,7 @@ public partial class FrmFastFactorRestaurant : BaseDialog, IExcludeOperation
         ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemTextEdit2).AutoHeight = false;
         ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemTextEdit2).Name = "numericTextEdit";
         ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemPictureEdit2).Name = "pictureEdit1";
-        ((DevExpress.XtraEditors.XtraScrollableControl)panelProductBuyer).Appearance.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+        panelProductBuyer.Appearance.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
         InitializeComponentPart2();
         InitializeComponentPart3();
         InitializeComponentPart4();
