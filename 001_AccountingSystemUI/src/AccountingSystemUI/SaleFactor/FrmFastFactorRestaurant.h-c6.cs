@@ -40,6 +40,33 @@ namespace AccountingSystemUI.SaleFactor
             return (max ?? 0) + 1;
         }
 
+        private bool CheckParameterDate(BLL.LINQ.tblSaleParameter parameter)
+        {
+            if (parameter.UnconditionalApply)
+            {
+                return true;
+            }
+
+            return parameter.FromDate <= _currentFactor.FactorDate && !(parameter.ToDate < _currentFactor.FactorDate);
+        }
+
+        /// <summary>
+        /// Without tax the discount order does not matter. With tax, discountWithTax means tax is
+        /// computed after the discount.
+        /// </summary>
+        public BLL.BLLCommon.RowParameterCalculationType GetComplimentaryCalculationType(bool taxCalculation, bool discountWithTax)
+        {
+            if (!taxCalculation)
+            {
+                return BLL.BLLCommon.RowParameterCalculationType.WithoutTax;
+            }
+            if (discountWithTax)
+            {
+                return BLL.BLLCommon.RowParameterCalculationType.TaxAfterDiscount;
+            }
+            return BLL.BLLCommon.RowParameterCalculationType.DiscountAfterTax;
+        }
+
         private void btnSetAmout_Click(object sender, EventArgs e)
         {
             SetAmount();
