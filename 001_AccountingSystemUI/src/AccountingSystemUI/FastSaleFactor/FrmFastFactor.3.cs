@@ -176,7 +176,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // Only prices already in effect on the given date count. Among them the most recently
             // modified comes first, so each FirstOrDefault below picks the latest edit.
             var prices = product.tblProductCashingPrices
-                .Where(p => p.Date <= date )
+                .Where(p => p.FromDate <= date )
                 .OrderByDescending(p => p.LastModifyDateTime)
                 .ToList();
 
@@ -196,7 +196,7 @@ namespace AccountingSystemUI.FastSaleFactor
             var price = prices.FirstOrDefault(p => p.ProductBuyerId == buyerId && p.MeasurementUnitOfProductID == measurementId);
             if (price == null)
             {
-                var price1 = prices.FirstOrDefault(p => !p.ProductBuyerId.HasValue);
+                var price1 = prices.FirstOrDefault(p => p.ProductBuyerId == Guid.Empty);
                 if (price1 == null)
                 {
                     var price2 = prices.FirstOrDefault();
@@ -253,9 +253,9 @@ namespace AccountingSystemUI.FastSaleFactor
             // A start number that is not numeric falls back to 1.
             if (int.TryParse(UserSettings.SaleFactorStartNumber, out startNumber))
             {
-                return BLL.SaleFactor.GetNewNumber(CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
+                return BLL.SaleFactor.GetNewNumber(Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
             }
-            return BLL.SaleFactor.GetNewNumber(CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, 1, UserSettings.SaleFactorResetTime);
+            return BLL.SaleFactor.GetNewNumber(Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, 1, UserSettings.SaleFactorResetTime);
         }
 
         public int GetNextGroupIndex()
@@ -444,7 +444,7 @@ namespace AccountingSystemUI.FastSaleFactor
             var buyerId = cmbProductBuyer.EditValue as Guid?;
             // The price is looked up by the product's default unit, not by the measurementId given
             // for the free item.
-            var price = FindPrice(product, CommonClass.PersianDateTime.Now.ToShortDateInt(), buyerId,
+            var price = FindPrice(product, Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(), buyerId,
                                     product.MeasurementUnitOfProductID);
             // A missing price becomes 0, so the free row is still added.
             CurrentRowItem.UnitPrice = price?.Price ?? 0;
@@ -543,7 +543,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // the screen stays as it is.
             var saveOk = CheckAndSaveAsTemp();
             if (!saveOk) return;
-            long dateTimeNow = CommonClass.PersianDateTime.Now.ToLongDate();
+            long dateTimeNow = Resource.CommonClass.PersianDateTime.Now.ToLongDate();
             int newIndex = GetNewIndex();
             string number = GetNewNumber().ToString();
             var factor = new FactorModel()
@@ -555,7 +555,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 CostAmountWithUsingParameters = 0,
                 ProductBuyerID = CommonMethods.CurrentBranch.ProductBuyerID != Guid.Empty ? CommonMethods.CurrentBranch.ProductBuyerID : (Guid?)null,
                 CostAmount = 0,
-                FactorDate = CommonClass.PersianDateTime.Now.ToShortDateInt(),
+                FactorDate = Resource.CommonClass.PersianDateTime.Now.ToShortDateInt(),
                 ModifiedDateTime = dateTimeNow,
                 IsTemporary = true
             };
@@ -612,7 +612,7 @@ namespace AccountingSystemUI.FastSaleFactor
 
             printer.SetText("lblFactorNo", _currentFactor.FactorNumber ?? string.Empty);
             printer.SetText("lblCustomerName", cmbProductBuyer.Text);
-            printer.SetText("lblDate", _currentFactor.FactorDate.ExtractShortDate());
+            printer.SetText("lblDate", _currentFactor.FactorDate.ToShortDateString());
             printer.SetText("lblBranchName", CommonMethods.CurrentBranch.Name);
             printer.SetText("lblUserName", CommonMethods.LogedInUser.FullName);
             printer.SetText("lblTotalCount", hGrid.Rows.Count.ToString());
@@ -657,6 +657,11 @@ namespace AccountingSystemUI.FastSaleFactor
             {
                 await Print(1);
             }
+        }
+
+        private async void btnPrint_Click(object sender, EventArgs e)
+        {
+            await Print();
         }
 
         private void FillProductBuyerList()
