@@ -579,7 +579,9 @@ namespace BLL
 				FIFOFull,
 				FIFO,
 				AVG,
-				AVGReal
+				AVGReal,
+				// h-c1: the product cardex FrmBuyFactor opens
+				Product = 3100
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.

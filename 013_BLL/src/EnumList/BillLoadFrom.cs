@@ -4,6 +4,8 @@ namespace BLL.EnumList
     {
         SaleFactor,
         BuyFactor,
-        Nothing
+        Nothing,
+        // h-c1: a bill opened from FrmBuyFactor (buy or return)
+        BuyAndReturn = 3100
     }
 }

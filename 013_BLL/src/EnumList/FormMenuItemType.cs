@@ -55,6 +55,12 @@ namespace BLL.EnumList
         HyperMarket = Hyper,
         SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
-        RestaurantSaleFactor = Restaurant
+        RestaurantSaleFactor = Restaurant,
+        // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
+        None = All,
+        HyperFactor = Hyper,
+        ZalviRoFactor = SpareParts,
+        Factor = 3100,
+        DFactor = 3101
     }
 }

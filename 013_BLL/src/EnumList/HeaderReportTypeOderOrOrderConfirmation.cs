@@ -7,6 +7,9 @@ namespace BLL.EnumList
         ProductValueBuy,
         ProductValueBuyRial,
         ProductValueReturn,
-        ProductValueReturnRial
+        ProductValueReturnRial,
+        // h-c1: the names FrmBuyFactor opens the buy / return list under
+        PurchaseDocument = ProductValueBuy,
+        ReturnDocument = ProductValueReturn
     }
 }

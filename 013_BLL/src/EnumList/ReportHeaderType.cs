@@ -35,6 +35,8 @@ namespace BLL.EnumList
         ReceiptDocument = 2126,
         SearchResult = 2127,
         SubCompanyTitle = 2129,
-        WarehouseDocumentation = 2130
+        WarehouseDocumentation = 2130,
+        // h-c1: FrmBuyFactor's print without the header
+        NoHeader = 3100
     }
 }

@@ -75,7 +75,7 @@ namespace AccountingSystemUI.BuyNewFactor
 			this.cmenuArticleAction = new RALRIBEX.Windows.Forms.DefaultContextMenuStrip(this.components);
 			this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(SalePrice.WaitForm1), true, true);
 			this.defaultGroupBoxDevGrid = new RALRIBEX.Windows.Forms.DefaultPanel();
-			this.gridFactor1 = new AccountingSystemUI.DevGridBuyFactor();
+			this.gridFactor1 = new AccountingSystemUI.BuyNewFactor.DevGridBuyFactor();
 			this.defaultGroupBox1 = new RALRIBEX.Windows.Forms.DefaultPanel();
 			this.collapsiblePanel2 = new RALRIBEX.Windows.Forms.CollapsiblePanel();
 			this.btnSendBill = new AccountingSystemUI.CustomButton();
@@ -763,7 +763,7 @@ namespace AccountingSystemUI.BuyNewFactor
 			this.BtnImportFromExcel.Text = "اکسل";
 			this.BtnImportFromExcel.ToolTipCustomText = null;
 			this.BtnImportFromExcel.UseVisualStyleBackColor = false;
-			this.BtnImportFromExcel.Click += new System.EventHandler(this.BtnImportFromExcel_Click);
+			this.BtnImportFromExcel.Click += new System.EventHandler(this.tsmiImportFromExcel_Click);
 			// 
 			// btnClearingFactor
 			// 
