@@ -45,7 +45,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         Messages.MessagesType res = Messages.Show.Error(ResourceLanguages.MessageWords.ChooseASupplier, LocalizationProvider.MessageBoxCustomText.Warning, null);
                         isValid = false;
                     }
-                    else if (CurrentReturnFactor.ProductValueReturnArticles.Any(p => p.WareHouseID == Guid.Empty))
+                    else if (CurrentReturnFactor.ProductValueReturnArticles.Any(p => p.WarehouseId == Guid.Empty))
                     {
                         Messages.MessagesType res = Messages.Show.Error(ResourceLanguages.MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, LocalizationProvider.MessageBoxCustomText.Warning, null);
                         isValid = false;
@@ -77,7 +77,7 @@ namespace AccountingSystemUI.BuyNewFactor
             #region ReceiptBuyFactor
             else
             {
-                if (CurrentFactor.ProductValueReceiptArticles.Any(p => p.WareHouseID == Guid.Empty))
+                if (CurrentFactor.ProductValueReceiptArticles.Any(p => p.WarehouseId == Guid.Empty))
                 {
                     Messages.MessagesType res = Messages.Show.Error(ResourceLanguages.MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, LocalizationProvider.MessageBoxCustomText.Warning, null);
                     isValid = false;
@@ -172,7 +172,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     // The warehouse check comes before the edit-permission check. Only the
                     // warehouse failure shows a message here; the permission check is made against
                     // the date in the date picker.
-                    if (CurrentReturnFactor.ProductValueReturnArticles.Any(p => p.WareHouseID == Guid.Empty))
+                    if (CurrentReturnFactor.ProductValueReturnArticles.Any(p => p.WarehouseId == Guid.Empty))
                     {
                         Messages.MessagesType res = Messages.Show.Error(ResourceLanguages.MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, LocalizationProvider.MessageBoxCustomText.Warning, null);
                         isValid = false;
@@ -206,7 +206,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 }
             }
 
-            else if(CurrentFactor.ProductValueReceiptArticles.Any(p=>p.WareHouseID == Guid.Empty))
+            else if(CurrentFactor.ProductValueReceiptArticles.Any(p=>p.WarehouseId == Guid.Empty))
             {
                 Messages.MessagesType res = Messages.Show.Error(ResourceLanguages.MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, LocalizationProvider.MessageBoxCustomText.Warning, null);
                 isValid = false;

@@ -191,7 +191,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         string message;
                         // Every article's product must carry the purchase coding. On the first
                         // error, a message is shown and no preview is produced.
-                        if (!CommonMethods.CheckForErrorInPRoducts(listCodingType, listProduct.Select(q => CommonMethods.tblProduct.SingleOrDefault(r => r.ID == q.ProductID)).ToList(), out message))
+                        if (!CommonMethods.CheckForErrorInPRoducts(listCodingType, listProduct.Select(q => CommonMethods.tblProduct.SingleOrDefault(r => r.ID == q.ProductId)).ToList(), out message))
                         {
                             Messages.Show.Error(message, Messages.HeaderWord.Warning);
                             return;
@@ -269,7 +269,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     if (listProduct.Any())
                     {
                         string message;
-                        if (!CommonMethods.CheckForErrorInPRoducts(listCodingType, listProduct.Select(q => CommonMethods.tblProduct.SingleOrDefault(r => r.ID == q.ProductID)).ToList(), out message))
+                        if (!CommonMethods.CheckForErrorInPRoducts(listCodingType, listProduct.Select(q => CommonMethods.tblProduct.SingleOrDefault(r => r.ID == q.ProductId)).ToList(), out message))
                         {
                             Messages.Show.Error(message, Messages.HeaderWord.Warning);
                             return;
