@@ -368,7 +368,7 @@ namespace AccountingSystemUI.BuyNewFactor
             lblIncreamentalParameters.Text = lblDecreamentalParamters.Text = lblComplimentary.Text = lblImpurePrice.Text = lblPurePrice.Text = "0";
             CommonMethods.ClearForm(this, fixNumberHandler1, fixNumberHandler2, selectSupplier1, cmbWareHouse, chbTitle, selectWareHouseTitle1);
             // The date resets to the current Persian date.
-            pdtDate.Value = CommonClass.PersianDateTime.Now;
+            pdtDate.Value = PersianDateTime.Now;
             txtDescription.Clear();
         }
 
