@@ -135,7 +135,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 // current item, and the Add branch is only reached if that search fails.
                 foreach (var para in CurrentFactor.ProductValueReceiptParameters.Where(p => p.ProductValueReceiptArticleID.HasValue))
                 {
-                    var buyFactorRelParams = CurrentFactor.ProductValueReceiptParameters.FirstOrDefault(p => p.ProductValueReceiptArticleID == para.ProductValueReceiptArticleID && p.ParametersID == para.ParametersID);
+                    var buyFactorRelParams = CurrentFactor.ProductValueReceiptParameters.FirstOrDefault(p => p.ProductValueReceiptArticleID == para.ProductValueReceiptArticleID && p.ReceiptParametersID == para.ReceiptParametersID);
                     if (buyFactorRelParams != null)
                     {
                         buyFactorRelParams.ParamValue = para.ParamValue;
@@ -160,7 +160,7 @@ namespace AccountingSystemUI.BuyNewFactor
 
                 foreach (var para in CurrentReturnFactor.ProductValueReturnParameters.Where(p => p.ProductValueReturnArticleID.HasValue))
                 {
-                    var findPara = CurrentReturnFactor.ProductValueReturnParameters.FirstOrDefault(p => p.ProductValueReturnArticleID == para.ProductValueReturnArticleID && p.ParametersID == para.ParametersID);
+                    var findPara = CurrentReturnFactor.ProductValueReturnParameters.FirstOrDefault(p => p.ProductValueReturnArticleID == para.ProductValueReturnArticleID && p.ReceiptParametersID == para.ReceiptParametersID);
                     if (findPara != null)
                     {
                         findPara.ParamValue = para.ParamValue;

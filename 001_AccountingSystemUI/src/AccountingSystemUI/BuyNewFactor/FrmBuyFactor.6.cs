@@ -589,7 +589,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 if (cmbCostPriceParameters?.CheckedValues != null)
                     foreach (Guid checkedValue in cmbCostPriceParameters.CheckedValues)
                     {
-                        var parameterRul = ParameterRuls.FirstOrDefault(x => x.ParameterID == checkedValue);
+                        var parameterRul = ParameterRuls.FirstOrDefault(x => x.Id == checkedValue);
 
                         if (parameterRul != null)
                         {

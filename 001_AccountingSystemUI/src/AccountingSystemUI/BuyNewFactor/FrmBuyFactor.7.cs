@@ -54,7 +54,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     // Only parameters not tied to a single receipt article are spread here. Unlike
                     // the purchase branch, this list is not narrowed to the parameter IDs in
                     // ParameterRuls.
-                    long calculatedParameter = FrmBuyParameters.CalculateFactorParameters(CurrentReturnFactor, CurrentReturnFactor.ProductValueReturnParameters.Where(p => !p.ProductValueReceiptArticleID.HasValue).ToList());
+                    long calculatedParameter = FrmBuyParameters.CalculateFactorParameters(CurrentReturnFactor, CurrentReturnFactor.ProductValueReturnParameters.Where(p => !p.ProductValueReturnArticleID.HasValue).ToList());
                     // This is the amount the parameters add on top of the article total. For
                     // example, if the calculated total is 1,100 and the articles sum to 1,000,
                     // then 100 is spread.
@@ -96,7 +96,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 {
                     // Only parameters with no article link whose ID appears in ParameterRuls take
                     // part in the total.
-                    long calculatedParameter = FrmBuyParameters.CalculateFactorParameters(CurrentFactor, CurrentFactor.ProductValueReceiptParameters.Where(p => !(p.ProductValueReceiptArticleID.HasValue) && ParameterRuls.Any(q => q.ID == p.ProductValueReceiptParameterID)).ToList());
+                    long calculatedParameter = FrmBuyParameters.CalculateFactorParameters(CurrentFactor, CurrentFactor.ProductValueReceiptParameters.Where(p => !(p.ProductValueReceiptArticleID.HasValue) && ParameterRuls.Any(q => q.Id == p.ReceiptParametersID)).ToList());
                     decimal paramterAmount = calculatedParameter - productSumCostPrice;
                     decimal sumWholeCostPrice = gridFactor1.DataSource.Sum(p => p.CostPrice * p.Amount);
                     gridFactor1.DataSource.ForEach(ex =>
