@@ -146,7 +146,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 // Only invoice-level parameters (no receipt article link) are carried over here;
                 // article-level parameters travel with their articles.
                 List<ProductValueReturnRelParameterModel> retRelList = selectedParams.Where(q => !q.ProductValueReceiptArticleID.HasValue)
-                                                                                .Select(q => new ProductValueReturnRelParameterModel(q)).ToList();
+                                                                                .Select(q => new ProductValueReturnRelParameterModel(q, CurrentReturnFactor.ID)).ToList();
                 CurrentReturnFactor.ProductValueReturnParameters.AddRange(retRelList);
 
                 gridFactor1.AddRows(selectedArticles);

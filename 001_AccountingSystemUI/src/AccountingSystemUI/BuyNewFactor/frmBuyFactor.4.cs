@@ -271,12 +271,12 @@ namespace AccountingSystemUI.BuyNewFactor
             // and stays enabled.
             if (DocumentInformation.DocumentID != null)
             {
-                btnDocumentPreview.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.OKButton;
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.OKButton;
                 btnDocumentPreview.Text = BuyWords.FrmBuyFactor_Document + DocumentInformation.DocumentFixRowIndex.GetValueOrDefault();
             }
             else
             {
-                btnDocumentPreview.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.DocumentPreviewButton;
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.DocumentPreviewButton;
                 btnDocumentPreview.Enabled = true;
             }
         }
@@ -322,7 +322,7 @@ namespace AccountingSystemUI.BuyNewFactor
                             ParameterRuls
                                 .Add(new ProductValueReceiptParameterModel(x
                                     .ID, x.Name, false,
-                                x.Priority));
+                                x.Priority, x.IsFactor));
                         });
 
                     // After the saved options are applied, the grid is reloaded and the flag
@@ -369,12 +369,12 @@ namespace AccountingSystemUI.BuyNewFactor
             DocumentInformation = BLL.Document.DocumentInformationUsedInSubSystem(currentReturnBuyFactor.ID, SubSystemType.ReturnBuy);
             if (DocumentInformation.DocumentID != null)
             {
-                btnDocumentPreview.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.OKButton;
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.OKButton;
                 btnDocumentPreview.Text = BuyWords.FrmBuyFactor_Document + DocumentInformation.DocumentFixRowIndex.GetValueOrDefault();
             }
             else
             {
-                btnDocumentPreview.ButtonStyle2 = RALRIBEX.Windows.Forms.ButtonStyle.DocumentPreviewButton;
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.DocumentPreviewButton;
                 btnDocumentPreview.Enabled = true;
             }
         }
