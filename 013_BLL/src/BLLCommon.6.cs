@@ -724,7 +724,10 @@ namespace BLL
                 CodingForBuy,
                 CodingForReturnFromBuy,
                 CodingForReturnFromSale,
-                CodingForSale
+                CodingForSale,
+                // h-c1: the names FrmBuyFactor checks its buy / return lines' codings under
+                BuyArticle = CodingForBuy,
+                ReturBuyArticle = CodingForReturnFromBuy
             }
 
             /// <summary>
