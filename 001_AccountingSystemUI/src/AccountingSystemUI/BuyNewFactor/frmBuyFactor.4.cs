@@ -136,7 +136,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 CurrentFactor.Bills.Clear();
                 if (CurrentFactor.BillId != null)
                 {
-                    CurrentBill = Bill.FirstOrDefault(p => p.Id == CurrentFactor.BillId);
+                    CurrentBill = BLL.Bill.FirstOrDefault(p => p.Id == CurrentFactor.BillId);
                     CurrentFactor.Bills.Add(CurrentBill);
                 }
                 else
