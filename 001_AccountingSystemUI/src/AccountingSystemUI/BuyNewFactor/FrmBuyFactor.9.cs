@@ -96,7 +96,7 @@ namespace AccountingSystemUI.BuyNewFactor
             // the Rial flag set. RowReceiptNumber is the navigator position when
             // RowReceiptFactorPrint is on and the fixed number otherwise. The print type switches
             // to the return wording in return mode.
-            form.LoadDataAndShow(this, _reportPath, ResourceLanguages.BuyWords.FrmBuyFactor_BuyFactor, x, ReportHeaderType.NoHeader, "", _setHeader, _setFooter, _setFont, false, true, parameters:new ReportParameters[]
+            form.LoadDataAndShow(this, _reportPath, ResourceLanguages.BuyWords.FrmBuyFactor_BuyFactor, x, ReportHeaderType.NoHeader, "", _setHeader, _setFooter, _setFont, false, true, filterParameters:new ReportParameters[]
             {
                 new ReportParameters(FilterName.Expr1, navigator.Index.ToString()),
                 new ReportParameters(FilterName.ProductBuyDate, pdtDate.Value.ToShortDateString('/')),
