@@ -59,5 +59,11 @@ namespace BLL.EnumList
         // h-c6: the menus the restaurant fast-sale screen is opened from (it registers under another id from the restaurant menu)
         APPLIED_ON_RESTAURANT = Restaurant,
         APPLIED_ON_FACTOR = 3605,
+        // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
+        None = All,
+        HyperFactor = Hyper,
+        ZalviRoFactor = SpareParts,
+        Factor = 3100,
+        DFactor = 3101
     }
 }

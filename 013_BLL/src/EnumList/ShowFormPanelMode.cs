@@ -41,6 +41,8 @@ namespace BLL.EnumList
         CheckedItemSelect = 2114,
         // h-c2: FrmFactorSelectPanel's checked modes (rows picked with check boxes, any row)
         ChekedMode = MultiSelectCanSelectAll,
-        ChekedModeForSelectFactor = MultiSelectCanSelectAll
+        ChekedModeForSelectFactor = MultiSelectCanSelectAll,
+        // h-c1: the supplier selector of FrmBuyFactor
+        NewFormPanel = 3100
     }
 }
