@@ -47,6 +47,10 @@ namespace AccountingSystemUI
         /// apart from a yes or no answer.
         /// </summary>
         private bool? askResult = null;
+        private readonly BLL.LINQ.tblFinancialYear Year = CommonMethods.CurrentFinancialYear;
+        private BLLCommon.EnumList.SummaryType SummaryType => rdbFullSummary.Checked ? BLLCommon.EnumList.SummaryType.SummaryAll
+            : rdbSummaryBed.Checked ? BLLCommon.EnumList.SummaryType.SummaryBed
+            : rdbSummaryBes.Checked ? BLLCommon.EnumList.SummaryType.SummaryBes : BLLCommon.EnumList.SummaryType.None;
 
         private System.ComponentModel.IContainer components = null;
         private RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBox1;
