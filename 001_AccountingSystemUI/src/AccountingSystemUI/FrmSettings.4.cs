@@ -24,7 +24,7 @@ namespace AccountingSystemUI
             // from AutomaticDocumentStatusToString. Adding an enum member therefore adds a combo
             // entry automatically, and it needs a matching string.
             this.cmbAutomaticDocumentStatusForSale.DataSource =
-                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, AutomaticDocumentStatusToString(q))).ToList();
+                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, BLLCommon.AutomaticDocumentStatusToString(q))).ToList();
             this.cmbAutomaticDocumentStatusForSale.DisplayMember = "Name";
             this.cmbAutomaticDocumentStatusForSale.ValueMember = "Code";
             // Index 0 is selected first so the combo still shows an item if the stored value
@@ -38,7 +38,7 @@ namespace AccountingSystemUI
             // DocumentSummaryTypeToString supplying the displayed names.
             this.cmbSummarizationMethodForSale.DataSource =
                 ReturnAllEnumItem<SummaryType>().Select(
-                    q => new LoadForComboBox<SummaryType>(q, DocumentSummaryTypeToString(q))).ToList();
+                    q => new LoadForComboBox<SummaryType>(q, BLLCommon.DocumentSummaryTypeToString(q))).ToList();
             this.cmbSummarizationMethodForSale.DisplayMember = "Name";
             this.cmbSummarizationMethodForSale.ValueMember = "Code";
             this.cmbSummarizationMethodForSale.SelectedIndex = 0;
@@ -49,7 +49,7 @@ namespace AccountingSystemUI
             // subsystem reads its own AutomaticDocumentFor... settings object, so a change to one
             // block does not carry over to the others.
             this.cmbAutomaticDocumentStatusForWareHouse.DataSource =
-                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, AutomaticDocumentStatusToString(q))).ToList();
+                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, BLLCommon.AutomaticDocumentStatusToString(q))).ToList();
             this.cmbAutomaticDocumentStatusForWareHouse.DisplayMember = "Name";
             this.cmbAutomaticDocumentStatusForWareHouse.ValueMember = "Code";
             this.cmbAutomaticDocumentStatusForWareHouse.SelectedIndex = 0;
@@ -58,7 +58,7 @@ namespace AccountingSystemUI
 
             this.cmbSummarizationMethodForWareHouse.DataSource =
                 ReturnAllEnumItem<SummaryType>().Select(
-                    q => new LoadForComboBox<SummaryType>(q, DocumentSummaryTypeToString(q))).ToList();
+                    q => new LoadForComboBox<SummaryType>(q, BLLCommon.DocumentSummaryTypeToString(q))).ToList();
             this.cmbSummarizationMethodForWareHouse.DisplayMember = "Name";
             this.cmbSummarizationMethodForWareHouse.ValueMember = "Code";
             this.cmbSummarizationMethodForWareHouse.SelectedIndex = 0;
@@ -66,7 +66,7 @@ namespace AccountingSystemUI
                 .SummarizationMethod;
 
             this.cmbAutomaticDocumentStatusForTresury.DataSource =
-                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, AutomaticDocumentStatusToString(q))).ToList();
+                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, BLLCommon.AutomaticDocumentStatusToString(q))).ToList();
             this.cmbAutomaticDocumentStatusForTresury.DisplayMember = "Name";
             this.cmbAutomaticDocumentStatusForTresury.ValueMember = "Code";
             this.cmbAutomaticDocumentStatusForTresury.SelectedIndex = 0;
@@ -75,7 +75,7 @@ namespace AccountingSystemUI
 
             this.cmbSummarizationMethodForTresury.DataSource =
                 ReturnAllEnumItem<SummaryType>().Select(
-                    q => new LoadForComboBox<SummaryType>(q, DocumentSummaryTypeToString(q))).ToList();
+                    q => new LoadForComboBox<SummaryType>(q, BLLCommon.DocumentSummaryTypeToString(q))).ToList();
             this.cmbSummarizationMethodForTresury.DisplayMember = "Name";
             this.cmbSummarizationMethodForTresury.ValueMember = "Code";
             this.cmbSummarizationMethodForTresury.SelectedIndex = 0;
@@ -83,7 +83,7 @@ namespace AccountingSystemUI
                 .SummarizationMethod;
 
             this.cmbAutomaticDocumentStatusForPayroll.DataSource =
-                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, AutomaticDocumentStatusToString(q))).ToList();
+                ReturnAllEnumItem<AutomaticDocumentStatus>().Select(q => new LoadForComboBox<AutomaticDocumentStatus>(q, BLLCommon.AutomaticDocumentStatusToString(q))).ToList();
             this.cmbAutomaticDocumentStatusForPayroll.DisplayMember = "Name";
             this.cmbAutomaticDocumentStatusForPayroll.ValueMember = "Code";
             this.cmbAutomaticDocumentStatusForPayroll.SelectedIndex = 0;
@@ -92,7 +92,7 @@ namespace AccountingSystemUI
 
             this.cmbSummarizationMethodForPayroll.DataSource =
                 ReturnAllEnumItem<SummaryType>().Select(
-                    q => new LoadForComboBox<SummaryType>(q, DocumentSummaryTypeToString(q))).ToList();
+                    q => new LoadForComboBox<SummaryType>(q, BLLCommon.DocumentSummaryTypeToString(q))).ToList();
             this.cmbSummarizationMethodForPayroll.DisplayMember = "Name";
             this.cmbSummarizationMethodForPayroll.ValueMember = "Code";
             this.cmbSummarizationMethodForPayroll.SelectedIndex = 0;

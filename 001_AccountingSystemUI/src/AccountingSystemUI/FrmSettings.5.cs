@@ -8,6 +8,8 @@ using System.Threading;
 using System.Windows.Forms;
 using BLL;
 using static BLL.BLLCommon;
+using SummaryType = BLL.BLLCommon.EnumList.SummaryType;
+using AutomaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
@@ -67,7 +69,7 @@ namespace AccountingSystemUI
                 // Index 0 means "close after save". Any other index, including -1 when nothing is
                 // selected, saves false.
                 UserSettings.Setting_CloseFormAfterSave = cmbCloseFormAfterSave.SelectedIndex == 0 ? true : false;
-                UserSettings.DocumentInsertInSubSystemStatus= (DocumentStatus) cmbDocumentStatus.SelectedIndex;
+                UserSettings.DocumentInsertInSubSystemStatus= (BLL.EnumList.DocumentStatus) cmbDocumentStatus.SelectedIndex;
                 UserSettings.FormStartUpModeIsInNewMode = cmbFormStartUpModeIsInNewMode.SelectedIndex;
                 // The Font objects are handed over as they are. The labels hold whatever the font
                 // dialogs last returned.

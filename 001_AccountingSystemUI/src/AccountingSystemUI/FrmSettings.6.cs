@@ -50,13 +50,13 @@ namespace AccountingSystemUI
         private void SaveExLogo()
         {
             List<ErrorCode> resoult1 = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "اپسیلون نشان مالی",
-               exFinancialLogo.GetValue(), true);
+               exFinancialLogo.GetValue(), true, "");
             List<ErrorCode> resoult2 = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "اپسیلون نشان خزانه داری",
-               exTreasuryLogo.GetValue(), true);
+               exTreasuryLogo.GetValue(), true, "");
             List<ErrorCode> resoult3 = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "اپسیلون لوگوی انبار و اموال",
-                exWarehouseLogo.GetValue(), true);
+                exWarehouseLogo.GetValue(), true, "");
             List<ErrorCode> resoult4 = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "اپسیلون لوگوی اداره صدور صورتحسابها",
-               exSaleUILogo.GetValue(), true);
+               exSaleUILogo.GetValue(), true, "");
         }
 
         private void LoadExLogo()
@@ -73,11 +73,11 @@ namespace AccountingSystemUI
         /// </summary>
         private void SaveDesB()
         {
-            ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش مالی قبل", desBFinancial.GetValue(), true);
-            List<ErrorCode> resoultB = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش خزانه قبل", desBTreasury.GetValue(), true);
-            List<ErrorCode> resoultC = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش انبار قبل", desBWarehouse.GetValue(), true);
+            ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش مالی قبل", desBFinancial.GetValue(), true, "");
+            List<ErrorCode> resoultB = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش خزانه قبل", desBTreasury.GetValue(), true, "");
+            List<ErrorCode> resoultC = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش انبار قبل", desBWarehouse.GetValue(), true, "");
             List<ErrorCode> resoultD = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش اداره صدور صورتحسابها قبل",
-                desBSaleUI.GetValue(), true);
+                desBSaleUI.GetValue(), true, "");
         }
 
         private void LoadDesB()
@@ -93,11 +93,11 @@ namespace AccountingSystemUI
         /// </summary>
         private void SaveDesA()
         {
-            ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش مالی بعد", desAFinancial.GetValue(), true);
-            List<ErrorCode> resoultB = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش خزانه بعد", desATreasury.GetValue(), true);
-            List<ErrorCode> resoultC = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش انبار بعد", desAWarehouse.GetValue(), true);
+            ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش مالی بعد", desAFinancial.GetValue(), true, "");
+            List<ErrorCode> resoultB = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش خزانه بعد", desATreasury.GetValue(), true, "");
+            List<ErrorCode> resoultC = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش انبار بعد", desAWarehouse.GetValue(), true, "");
             List<ErrorCode> resoultD = ReportSetting.Update(CommonMethods.CurrentFinancialYear, null, "برگزاری", "توضیحات بخش اداره صدور صورتحسابها بعد",
-                desASaleUI.GetValue(), true);
+                desASaleUI.GetValue(), true, "");
         }
 
         private void LoadDesA()

@@ -24,5 +24,18 @@ namespace BLL.EnumList
         Factor14 = 15,
         Factor15 = 16,
         Factor16 = 17,
+        // h-c4: the print kinds the settings form offers (FrmSettings.2.cs)
+        Invoice = 3400,
+        Buy = 3401,
+        Sale = 3402,
+        SaleReturn = 3403,
+        BuyReturn = 3404,
+        ProductionInput = 3405,
+        ProductionOutput = 3406,
+        Order = 3407,
+        OrderTable = 3408,
+        Puchase = 3409,
+        PuchaseReturn = 3410,
+        Qeutow = 3411,
     }
 }

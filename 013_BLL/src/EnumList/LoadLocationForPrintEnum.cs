@@ -7,6 +7,10 @@ namespace BLL.EnumList
     {
         Ask=0,
         Default=1,
-        Customized=2
+        Customized=2,
+        // h-c4: the places the settings form offers to load print files from (FrmSettings.2.cs)
+        LocalDisk = 3420,
+        SharedNetwork = 3421,
+        Web = 3422
     }
 }
