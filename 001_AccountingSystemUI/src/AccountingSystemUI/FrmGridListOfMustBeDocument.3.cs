@@ -45,7 +45,7 @@ namespace AccountingSystemUI
                         FixRowIndex = 0;
                         // Each voucher is linked only to the sources whose date matches its own
                         // date.
-                        var Source_z = Source != null ? Source.Where(q => date == ((BLL.LINQ.tblProductReceivedLoan)q).Date).ToList() : new List<object>();
+                        var Source_z = Source != null ? Source.Where(q => date == ((BLL.LINQ.tblProductReceivedLoan)q).ProductReceivedLoanDate).ToList() : new List<object>();
                         var Result = BLL.Document.Insert(DocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, DocumentDate, 0, 0, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, Source_z, SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
 
                         foreach (var item in StockItems.Where(q => q.Date == date))
@@ -91,7 +91,7 @@ namespace AccountingSystemUI
                                 // The date is captured in DocumentDate before the filter below
                                 // uses it.
                                 FixRowIndex = 0;
-                    var Result = BLL.Document.Insert(DocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, DocumentDate, 0, 0, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, Source != null ? Source.Where(q=>DocumentDate== ((BLL.LINQ.tblProductReceivedLoan)q).Date).ToList() : new List<object>(), SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
+                    var Result = BLL.Document.Insert(DocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, DocumentDate, 0, 0, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, Source != null ? Source.Where(q=>DocumentDate== ((BLL.LINQ.tblProductReceivedLoan)q).ProductReceivedLoanDate).ToList() : new List<object>(), SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
                                 foreach (var item2 in StockItems.Where(p => p.Date == item))
                                 {
                                     item2.Errors = Result;

@@ -23,7 +23,7 @@ namespace AccountingSystemUI
         /// </summary>
         private void CreateExhibitionContractClearingDocument()
         {
-            List<GridListOfMustBeDocumentItem<LINQ.tblExhibitorContractClearing>> list = gridListOfMustBeDocument1.GetCheckedDataSourceItem<LINQ.tblExhibitorContractClearing>().ToList();
+            List<GridListOfMustBeDocumentItem<BLL.LINQ.tblExhibitorContractClearing>> list = gridListOfMustBeDocument1.GetCheckedDataSourceItem<BLL.LINQ.tblExhibitorContractClearing>().ToList();
             // Stops the whole run when CheckForNotDuplicate rejects the checked rows, so nothing
             // is posted or previewed.
             if (!CheckForNotDuplicate(list))
@@ -34,9 +34,9 @@ namespace AccountingSystemUI
             {
                 Guid newDocumentID;
                 List<object> sources = new List<object>();
-                foreach (GridListOfMustBeDocumentItem<LINQ.tblExhibitorContractClearing> checkedItem in list)
+                foreach (GridListOfMustBeDocumentItem<BLL.LINQ.tblExhibitorContractClearing> checkedItem in list)
                 {
-                    GridListOfMustBeDocumentItem<LINQ.tblExhibitorContractClearing> gridListOfMustBeDocumentItem = checkedItem;
+                    GridListOfMustBeDocumentItem<BLL.LINQ.tblExhibitorContractClearing> gridListOfMustBeDocumentItem = checkedItem;
                     sources.Add(gridListOfMustBeDocumentItem.Soruce);
                 }
                 // With "without relation" checked, no source records go to the document layer, so

@@ -71,7 +71,7 @@ namespace AccountingSystemUI
                             // In NumberRow mode the summary rows are rewritten through
                             // ConvertSummary with that invoice's own description.
                             if (this.SummaryType == BLLCommon.EnumList.SummaryType.NumberRow)
-                                lstallToConvert.AddRange(ConvertSummary(toConvert, SaleFactor.DesOfFactor(sf.Soruce)));
+                                lstallToConvert.AddRange(ConvertSummary(toConvert, BLL.SaleFactor.DesOfFactor(sf.Soruce)));
                             else
                                 lstallToConvert.AddRange(toConvert);
                             // The first invoice adds the sale-number prefix, and later ones are
@@ -215,7 +215,7 @@ namespace AccountingSystemUI
                             int count = 0;
                             // Filtering is done on the source invoice's Date. The outer loop takes
                             // its dates from the wrapper's Date.
-                            foreach (var sf in m.Select(q => q.Soruce).Where(q => q.Date == i))
+                            foreach (var sf in m.Select(q => q.Soruce).Where(q => q.FactorDate == i))
                             {
                                 var documentArticleID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.StoredFunction);
                                 List<ErrorCode> errorCode = new List<ErrorCode>();
@@ -250,7 +250,7 @@ namespace AccountingSystemUI
                                 // NumberRow mode the row indices come from whatever ConvertSummary
                                 // returns.
                                 if (this.SummaryType == BLLCommon.EnumList.SummaryType.NumberRow)
-                                    lstallToConvert.AddRange(ConvertSummary(toConvert, SaleFactor.DesOfFactor(sf)));
+                                    lstallToConvert.AddRange(ConvertSummary(toConvert, BLL.SaleFactor.DesOfFactor(sf)));
                                 else
                                     lstallToConvert.AddRange(toConvert);
                                 documentArticleID = new Guid();
@@ -327,7 +327,7 @@ namespace AccountingSystemUI
                             // replaced by the ConvertSummary output for this invoice.
                             toConvert = BLLCommon.Summarization(toConvert, this.SummaryType);
                             if (this.SummaryType == BLLCommon.EnumList.SummaryType.NumberRow)
-                                toConvert = ConvertSummary(toConvert, SaleFactor.DesOfFactor(sf.Soruce));
+                                toConvert = ConvertSummary(toConvert, BLL.SaleFactor.DesOfFactor(sf.Soruce));
                             // StaticDes is not reset per invoice, so each later voucher's
                             // description also lists the numbers of the earlier invoices.
                             if (StaticDes != this.StaticDes)
@@ -430,7 +430,7 @@ namespace AccountingSystemUI
                                 var newDate = i;
                                 // lstObject holds only tblSaleFactor instances, so the as-casts
                                 // here always succeed.
-                                var listOfSf = (from p in lstObject where (p as tblSaleFactor).Date == i select p as tblSaleFactor).ToList();
+                                var listOfSf = (from p in lstObject where (p as tblSaleFactor).FactorDate == i select p as tblSaleFactor).ToList();
                                 var newObject = new List<object>();
                                 foreach (var item in listOfSf)
                                 {

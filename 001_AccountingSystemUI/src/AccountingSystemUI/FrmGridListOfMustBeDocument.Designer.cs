@@ -190,7 +190,7 @@ namespace AccountingSystemUI
             this.cmbExportProductType.Size = new System.Drawing.Size(121, 28);
             this.cmbExportProductType.TabIndex = 24;
             this.cmbExportProductType.Visible = false;
-            this.cmbExportProductType.SelectedValueChanged += new System.EventHandler(this.cmbExportProductType_SelectedValueChanged);
+            this.cmbExportProductType.SelectedValueChanged += new System.EventHandler(this.cmbExportProductType_SelectedIndexChanged);
             // 
             // grpSendMode
             // 

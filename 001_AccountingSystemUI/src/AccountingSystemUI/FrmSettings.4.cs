@@ -143,7 +143,7 @@ namespace AccountingSystemUI
 
             // This reads the shared CommonMethods.SimpleLoad flag rather than UserSettings. True
             // maps to index 1 and false to index 0.
-            this.cmbAdvanceLoad.SelectedIndex = Resource.CommonClass.CommonMethods.SimpleLoad ? 1 : 0;
+            this.cmbAdvanceLoad.SelectedIndex = CommonMethods.SimpleLoad ? 1 : 0;
 
             this.cmbDocumentColumnSetCase.SelectedIndex = UserSettings.DocumentColumnSetCase;
 

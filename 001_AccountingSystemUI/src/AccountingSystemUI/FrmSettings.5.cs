@@ -11,6 +11,7 @@ using static BLL.BLLCommon;
 using SummaryType = BLL.BLLCommon.EnumList.SummaryType;
 using AutomaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 using BLL.CustomClass;
+using BLL.CustomClass.DescriptionMaker;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
