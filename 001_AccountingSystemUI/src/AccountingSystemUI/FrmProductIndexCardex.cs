@@ -129,6 +129,16 @@ namespace AccountingSystemUI
         private GridBand BandInventory;
         private DefaultLabel defaultLabel6;
         private SelectProductIndex selectProductIndex1;
+        private Janus.Windows.GridEX.GridEX gridEX1;
+        private DefaultLabel headerRed;
+        private DefaultLabel headerBlue;
+        private DefaultLabel headerBlack;
+        private DefaultTextBox TxtProductCode;
+        private DefaultTextBox TxtProductName;
+        private DefaultLabel lblMojodyEHazine;
+        private DefaultLabel lblMessage;
+        private System.Windows.Forms.GroupBox groupBam2;
+        private System.Windows.Forms.GroupBox groupBam3;
         #endregion
 
         #region Constructor
