@@ -75,5 +75,11 @@ namespace AccountingSystemUI
         {
             return lstObject.Where(p => (p as tblSaleFactor).FactorDate == date).ToList();
         }
+
+        // Asks, between two previews, whether to go on with the remaining ones.
+        private bool ShowMessage(int remaining)
+        {
+            return Messages.Show.Question(string.Format(ResourceLanguages.TreasuryWords.FrmGridListOfMustBeDocument_EdameAmaliyat, remaining), null, this) == Messages.MessagesType.Yes;
+        }
     }
 }
