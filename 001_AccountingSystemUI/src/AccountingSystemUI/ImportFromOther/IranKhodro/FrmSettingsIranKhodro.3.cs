@@ -127,7 +127,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         {
             // The list is reloaded after the editor closes whatever its result, so types added or
             // changed there show up at once.
-            var dlg_result = new Receiption.FrmCapacityType().ShowDialog(this);
+            var dlg_result = new FrmCapacityType().ShowDialog(this);
             FillCombo_CapacityType();
         }
 
@@ -139,7 +139,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         private void btnReceptionType_Click(object sender, EventArgs e)
         {
             // Reloaded unconditionally after the editor closes, as with capacity types.
-            new Receiption.FrmReceiptionType().ShowDialog(this);
+            new FrmReceiptionType().ShowDialog(this);
             FillCombo_ReceptionType();
         }
 
@@ -152,7 +152,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         {
             // Reloading refreshes the company lists behind the guarantee and roadside-assistance
             // combos.
-            new Receiption.FrmGuaranteeCompany().ShowDialog(this);
+            new FrmGuaranteeCompany().ShowDialog(this);
             FillCombo_GuaranteeCompany();
         }
 

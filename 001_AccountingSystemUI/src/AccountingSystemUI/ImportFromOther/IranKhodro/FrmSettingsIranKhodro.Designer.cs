@@ -28,25 +28,25 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnCancel = new RALRIBEX.Windows.Forms.CustomButton();
-            this.btnTestConnection = new RALRIBEX.Windows.Forms.CustomButton();
-            this.btnInsert = new RALRIBEX.Windows.Forms.CustomButton();
-            this.txtPassword = new RALRIBEX.Windows.Forms.CustomTextBox();
-            this.txtUsername = new RALRIBEX.Windows.Forms.CustomTextBox();
-            this.txtAgency = new RALRIBEX.Windows.Forms.CustomTextBox();
+            this.btnCancel = new CustomButton();
+            this.btnTestConnection = new CustomButton();
+            this.btnInsert = new CustomButton();
+            this.txtPassword = new CustomTextBox();
+            this.txtUsername = new CustomTextBox();
+            this.txtAgency = new CustomTextBox();
             this.selectProductForPiece = new WarehouseUI.SelectProduct();
             this.selectProductForWage = new WarehouseUI.SelectProduct();
-            this.btnRefreshReceptionType = new RALRIBEX.Windows.Forms.CustomButton();
-            this.btnReceptionType = new RALRIBEX.Windows.Forms.CustomButton();
-            this.btnRefreshCapacityType = new RALRIBEX.Windows.Forms.CustomButton();
-            this.btnCapacityType = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnRefreshReceptionType = new CustomButton();
+            this.btnReceptionType = new CustomButton();
+            this.btnRefreshCapacityType = new CustomButton();
+            this.btnCapacityType = new CustomButton();
             this.cmbReceptionTypeFree = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbCapacityTypeFree = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbReceptionTypeGuarantee = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbCapacityTypeGuarantee = new DevExpress.XtraEditors.LookUpEdit();
             this.selectCustomer1 = new SaleUI.SelectCustomer2();
-            this.btnRefreshGuranteeCompany = new RALRIBEX.Windows.Forms.CustomButton();
-            this.btnGuranteeCompany = new RALRIBEX.Windows.Forms.CustomButton();
+            this.btnRefreshGuranteeCompany = new CustomButton();
+            this.btnGuranteeCompany = new CustomButton();
             this.cmbGuaranteeEmdadKhodroForWages = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbGuaranteeCompanyForWages = new DevExpress.XtraEditors.LookUpEdit();
             this.cmbGuaranteeCompanyForPieces = new DevExpress.XtraEditors.LookUpEdit();

@@ -3,21 +3,21 @@ using System.Linq;
 
 namespace AccountingSystemUI.ImportFromOther.IranKhodro
 {
-    public partial class FrmSettingsIranKhodro : BaseClasses.BaseDialog
+    public partial class FrmSettingsIranKhodro : BaseDialog
     {
         #region Fields
 
         private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
-        private RALRIBEX.Windows.Forms.CustomButton btnCancel;
-        private RALRIBEX.Windows.Forms.CustomButton btnTestConnection;
-        private RALRIBEX.Windows.Forms.CustomButton btnInsert;
+        private CustomButton btnCancel;
+        private CustomButton btnTestConnection;
+        private CustomButton btnInsert;
         private RALRIBEX.Windows.Forms.DefaultPanel defaultPanel1;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
-        private RALRIBEX.Windows.Forms.CustomTextBox txtPassword;
-        private RALRIBEX.Windows.Forms.CustomTextBox txtUsername;
+        private CustomTextBox txtPassword;
+        private CustomTextBox txtUsername;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel1;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel5;
-        private RALRIBEX.Windows.Forms.CustomTextBox txtAgency;
+        private CustomTextBox txtAgency;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel17;
         private RALRIBEX.DevComponent.HTabPanel hTabPanel1;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage1;
@@ -28,10 +28,10 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel9;
         private WarehouseUI.SelectProduct selectProductForWage;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage3;
-        private RALRIBEX.Windows.Forms.CustomButton btnRefreshReceptionType;
-        private RALRIBEX.Windows.Forms.CustomButton btnReceptionType;
-        private RALRIBEX.Windows.Forms.CustomButton btnRefreshCapacityType;
-        private RALRIBEX.Windows.Forms.CustomButton btnCapacityType;
+        private CustomButton btnRefreshReceptionType;
+        private CustomButton btnReceptionType;
+        private CustomButton btnRefreshCapacityType;
+        private CustomButton btnCapacityType;
         private DevExpress.XtraEditors.LookUpEdit cmbReceptionTypeFree;
         private DevExpress.XtraEditors.LookUpEdit cmbCapacityTypeFree;
         private DevExpress.XtraEditors.LookUpEdit cmbReceptionTypeGuarantee;
@@ -45,8 +45,8 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         private SaleUI.SelectCustomer2 selectCustomer1;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel16;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel13;
-        private RALRIBEX.Windows.Forms.CustomButton btnRefreshGuranteeCompany;
-        private RALRIBEX.Windows.Forms.CustomButton btnGuranteeCompany;
+        private CustomButton btnRefreshGuranteeCompany;
+        private CustomButton btnGuranteeCompany;
         private DevExpress.XtraEditors.LookUpEdit cmbGuaranteeEmdadKhodroForWages;
         private DevExpress.XtraEditors.LookUpEdit cmbGuaranteeCompanyForWages;
         private DevExpress.XtraEditors.LookUpEdit cmbGuaranteeCompanyForPieces;
