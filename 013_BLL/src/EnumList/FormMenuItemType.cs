@@ -56,5 +56,8 @@ namespace BLL.EnumList
         SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
         RestaurantSaleFactor = Restaurant
+        ,
+        // h-c5: the receipt screen's name for the main menu (FrmImportProduct)
+        MainMenu = Main
     }
 }

@@ -28,5 +28,20 @@ namespace BLL.EnumList
         Production = 404,
         Indirect = 405,
         IndirectReceived = 406,
+        // h-c5: the kinds the receipt screen (FrmImportProduct) names; Pure is the buy receipt (its document is
+        // the buy factor's), the others have no member above
+        Pure = RelatedToBuyFactor,
+        WareHouseHandling = RelatedToWareHouseHandling,
+        RelatedToSaleFactor = 3500,
+        AmountContractEditing = 3501,
+        AmountContractEditingForReturn = 3502,
+        Supply = 3503,
+        TemporaryBuy = 3504,
+        AdjustValueZeroInWarehouse = 3505,
+        ImportByExcel = 3506,
+        Whole = 3507,
+        Remainder = 3508,
+        Input = 3509,
+        Undefined = 3510,
     }
 }

@@ -14,5 +14,13 @@ namespace BLL.EnumList
         // The receipt opened from the document article it made (FrmDocumentNew): only rial receipts make documents
         // (as ProductExportType.GouldBeExport).
         GouldBeImport = Rial
+        ,
+        // h-c5: the receipt screen's names for the rial and value receipts, and its product / service receipts
+        Pure = Rial,
+        Rialy = Rial,
+        Valuely = Value,
+        ValueLy = Value,
+        Product = 3500,
+        Service = 3501
     }
 }

@@ -17,27 +17,27 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             // list for this form's Id holds the matching operation. The && binds tighter than ||,
             // so the administrator check alone is enough, and ContainsKey guards the indexer
             // against a missing form entry.
-            this.btnImportPieces.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)enmUserGroupType.مدير) ||
+            this.btnImportPieces.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)BLL.BLLCommon.EnumList.UserGroupType.Admin) ||
                 CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) && CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p => p.OperationID == CustomButton.guidSaipaImportProduct.ToInt());
 
             this.BtnImportReceptions.Visible =
-                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)enmUserGroupType.مدير) ||
+                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)BLL.BLLCommon.EnumList.UserGroupType.Admin) ||
                 CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) && CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p => p.OperationID == CustomButton.guidSaipaImportReception.ToInt());
 
             this.btnImportBuyFactors.Visible =
-                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)enmUserGroupType.مدير) ||
+                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)BLL.BLLCommon.EnumList.UserGroupType.Admin) ||
                 CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) && CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p => p.OperationID == CustomButton.guidSaipaImportBuyFactor.ToInt());
 
             this.btnImportPieceFactor.Visible =
-                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)enmUserGroupType.مدير) ||
+                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)BLL.BLLCommon.EnumList.UserGroupType.Admin) ||
                 CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) && CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p => p.OperationID == CustomButton.guidSaipaImportCommodityFactor.ToInt());
 
             this.btnImportReturnPieceFactor.Visible =
-                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)enmUserGroupType.مدير) ||
+                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)BLL.BLLCommon.EnumList.UserGroupType.Admin) ||
                 CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) && CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p => p.OperationID == CustomButton.guidSaipaImportCommodityReturnFactor.ToInt());
 
             this.btnImportReturnBuyFactors.Visible =
-                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)enmUserGroupType.مدير) ||
+                CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (int)BLL.BLLCommon.EnumList.UserGroupType.Admin) ||
                 CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) && CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p => p.OperationID == CustomButton.guidImportReturnBuyFactors.ToInt());
         }
 
