@@ -15,12 +15,12 @@ namespace BLL.EnumList
         // (as ProductExportType.GouldBeExport).
         GouldBeImport = Rial
         ,
-        // h-c5: the receipt screen's names for the rial and value receipts, and its product / service receipts
+        // h-c5: the receipt screen's names for the rial and value receipts, and its product (rial: printed under the rial header) and service receipts
         Pure = Rial,
         Rialy = Rial,
         Valuely = Value,
         ValueLy = Value,
-        Product = 3500,
+        Product = Rial,
         Service = 3501
     }
 }

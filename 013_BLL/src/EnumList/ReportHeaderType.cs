@@ -35,6 +35,8 @@ namespace BLL.EnumList
         ReceiptDocument = 2126,
         SearchResult = 2127,
         SubCompanyTitle = 2129,
-        WarehouseDocumentation = 2130
+        WarehouseDocumentation = 2130,
+        // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
+        ForeRealWord = 3500
     }
 }

@@ -38,6 +38,8 @@ namespace BLL.EnumList
         Select = 2111,
         SelectAndUpdate = 2112,
         MultipleSelect = 2113,
-        CheckedItemSelect = 2114
+        CheckedItemSelect = 2114,
+        // h-c5: the mode the export voucher's customer picker opens in (FrmExportProduct)
+        Panel = 3500
     }
 }

@@ -33,7 +33,7 @@ namespace AccountingSystemUI.ImportProduct
             this.btnCancel = new AccountingSystemUI.CustomButton();
             this.defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.fixNumberHandler1 = new AccountingSystemUI.CustomControls.FixNumberHandler();
+            this.fixNumberHandler1 = new AccountingSystemUI.FixNumberHandler();
             this.navigator1 = new AccountingSystemUI.CustomControls.Navigator();
             this.pdtDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
             this.cmbWareHouse = new RALRIBEX.Windows.Forms.DefaultComboBox();
@@ -366,7 +366,7 @@ namespace AccountingSystemUI.ImportProduct
             this.fixNumberHandler1.Name = "fixNumberHandler1";
             this.fixNumberHandler1.Size = new System.Drawing.Size(129, 34);
             this.fixNumberHandler1.TabIndex = 1;
-            this.fixNumberHandler1.NumberChanged += new CustomControls.FixNumberHandlerValueChangedHandler(this.fixNumberHandler1_NumberChanged);
+            this.fixNumberHandler1.NumberChanged += new FixNumberHandlerValueChangedHandler(this.fixNumberHandler1_NumberChanged);
             // 
             // navigator1
             // 
@@ -381,7 +381,7 @@ namespace AccountingSystemUI.ImportProduct
             this.navigator1.Name = "navigator1";
             this.navigator1.Size = new System.Drawing.Size(220, 33);
             this.navigator1.TabIndex = 0;
-            this.navigator1.IndexChanged += new CustomControls.NavigatorValueChangedHandler(this.navigator1_IndexChanged);
+            this.navigator1.IndexChanged += new NavigatorValueChangedHandler(this.navigator1_IndexChanged);
             // 
             // pdtDate
             // 

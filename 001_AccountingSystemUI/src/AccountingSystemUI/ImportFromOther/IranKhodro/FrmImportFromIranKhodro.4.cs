@@ -5,7 +5,6 @@ using BLL;
 using BLL.Bases.Services;
 using BLL.Models;
 using DevExpress.XtraEditors;
-using Janus.Data;
 using static AccountingSystemUI.Messages;
 using Resource;
 using Resource.CommonClass;

@@ -11,7 +11,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 	using RALRIBEX.Windows.Forms;
 	using ResourceDateTimeUtil;
 	using AccountingSystemUI.CustomControls;
-	using SSP1126.PcPos.SSP1126C;
 
 	public partial class FrmImportFromIranKhodro : BaseDialog
 	{
