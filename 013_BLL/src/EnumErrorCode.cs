@@ -1080,5 +1080,9 @@ namespace BLL
         // under the names those forms give the existing codes.
         ErrorOccuredInDatabase = Unsuccessful_Operation_Update,
         NoSalePriceArticle = ProductHasNoSalePrice,
+        // h-c5: the receipt and export voucher screens' names for existing codes (FrmImportProduct, FrmExportProduct)
+        ProductValueBuyHasConsumption = ConnotUpdateProductValueBuyBecauseCreatedByProductConsumption,
+        ProductValueBuyIsDocumented = HaveDocument,
+        DocumentingBeforeWillNotAllowsToPrint = HaveDocument,
     }
 }
