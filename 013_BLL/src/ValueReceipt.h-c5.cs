@@ -36,5 +36,29 @@ namespace BLL
         {
             return DB.DataBase.tblValueReceipts.FirstOrDefault(q => q.Type == (int)importProductType && q.ValueReceiptNumber == number);
         }
+
+        /// <summary>Whether the receipt with this ID is documented (IsDocumented).</summary>
+        public static bool IsDocumentedById(System.Guid id)
+        {
+            return IsDocumented(DB.DataBase.tblValueReceipts.First(q => q.ID == id));
+        }
+
+        /// <summary>The sub-system a receipt's automatic document is made under, by its import type.</summary>
+        public static BLLCommon.EnumList.SubSystemType GetSubSystemType(tblValueReceipt valueReceipt)
+        {
+            switch ((EnumList.ImportProductType)valueReceipt.Type)
+            {
+                case EnumList.ImportProductType.RelatedToItSelf:
+                    return BLLCommon.EnumList.SubSystemType.ValueReceiptInFree;
+                case EnumList.ImportProductType.RelatedToBuyFactor:
+                    return BLLCommon.EnumList.SubSystemType.ValueReceiptInBuyFactor;
+                case EnumList.ImportProductType.RelatedToWareHouseHandling:
+                    return BLLCommon.EnumList.SubSystemType.ValueReceiptInWareHouseHandling;
+                case EnumList.ImportProductType.RelatedToItSelfReturn:
+                    return BLLCommon.EnumList.SubSystemType.ValueReceiptInFreeReturn;
+                default:
+                    throw new System.ArgumentOutOfRangeException(nameof(valueReceipt), valueReceipt.Type, null);
+            }
+        }
     }
 }

@@ -158,7 +158,7 @@ namespace AccountingSystemUI.ImportProduct
 
             // The automatic entry is raised only after the insert succeeds, and only when
             // warehouse documents are not set to be skipped.
-            if (UserSettings.AutomaticDocumentForWareHouse.AutoMaticDocumentStatus != EAutoMaticDocumentStatus.DoNotCreateDocument)
+            if (UserSettings.AutomaticDocumentForWareHouse.AutoMaticDocumentStatus != BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
             {
                 // The receipt is read back by its ID so that the entry is built from the stored
                 // record and its receipt date, not from the form's copy. If nothing is found, no
@@ -504,7 +504,7 @@ namespace AccountingSystemUI.ImportProduct
 
                 // After a successful delete, an automatic warehouse entry is sent only if the
                 // receipt can still be found by its ID.
-                if (UserSettings.AutomaticDocumentForWareHouse.AutoMaticDocumentStatus != EAutoMaticDocumentStatus.DoNotCreateDocument)
+                if (UserSettings.AutomaticDocumentForWareHouse.AutoMaticDocumentStatus != BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
                 {
                     tblValueReceipt currentValueReceipt = BLL.ValueReceipt.SingleOrDefault(p => p.ID == CurrentValueReceipt.ID, ImportProductType);
                     if (currentValueReceipt != null)

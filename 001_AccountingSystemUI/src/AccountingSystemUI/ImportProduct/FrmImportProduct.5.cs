@@ -12,6 +12,7 @@ using BLL;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 using RALRIBEX.Windows.Forms;
 using Stimulsoft.Report;
 // ReSharper disable PossibleNullReferenceException
@@ -58,7 +59,7 @@ namespace AccountingSystemUI.ImportProduct
 
             // The receipt is read back by ID after the insert so that the automatic voucher is
             // built from the stored row and its date.
-            if (UserSettings.AutomaticDocumentForWareHouse.AutoMaticDocumentStatus != AutoMaticDocumentStatus.NotSubmit)
+            if (UserSettings.AutomaticDocumentForWareHouse.AutoMaticDocumentStatus != BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
             {
                 var lastInsertedDoc = ValueReceipt.SingleOrDefault(a => a.ID == CurrentValueReceipt.ID, ImportProductType);
                 if (lastInsertedDoc != null)
