@@ -462,7 +462,7 @@ namespace AccountingSystemUI.ImportProduct
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            Print();
+            cMenuPrint.Show(btnPrint, btnPrint.Height, 0);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -725,7 +725,7 @@ namespace AccountingSystemUI.ImportProduct
                 // factor or supplier, or shows the factor number when there is one.
                 if (devGridImportProduct1.CurrentRowItem == null)
                 {
-                    var productValueReceipt = BuyFactor.GetByValueReceiptId(CurrentValueReceipt.ID);
+                    var productValueReceipt = BLL.BuyFactor.GetByValueReceiptId(CurrentValueReceipt.ID);
                     if (productValueReceipt == null)
                     {
                         TblProductSupplier = null;
