@@ -124,7 +124,7 @@ namespace AccountingSystemUI.ImportProduct
                 {
                     // Without a warehouse-handling record for this receipt, validation fails
                     // without showing a message.
-                    tblWareHouseHandling wareHouseHandling = WareHouseHandlingNew.GetByValueReceiptId(_currentValueReceipt.ID);
+                    tblWareHouseHandlingNew wareHouseHandling = WareHouseHandlingNew.GetByValueReceiptId(_currentValueReceipt.ID);
                     if (wareHouseHandling == null) return false;
                     bool isAdvari = false;
                     Guid? bedCodingInWareHouseHandling = null;
@@ -546,7 +546,7 @@ namespace AccountingSystemUI.ImportProduct
                     InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                     ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
 
-                    SummaryType = (byte)BuyFactorSummaryType.None,
+                    SummaryType = (byte)BLL.BLLCommon.EnumList.SummaryType.None,
                     ValueReceiptID = CurrentValueReceipt.ID,
                     ParameterOption = ""
                 };
