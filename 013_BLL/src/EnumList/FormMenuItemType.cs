@@ -64,6 +64,8 @@ namespace BLL.EnumList
         HyperFactor = Hyper,
         ZalviRoFactor = SpareParts,
         Factor = 3100,
-        DFactor = 3101
+        DFactor = 3101,
+        // h-c5: the receipt screen's name for the main menu (FrmImportProduct)
+        MainMenu = Main
     }
 }

@@ -37,6 +37,8 @@ namespace BLL.EnumList
         SubCompanyTitle = 2129,
         WarehouseDocumentation = 2130,
         // h-c1: FrmBuyFactor's print without the header
-        NoHeader = 3100
+        NoHeader = 3100,
+        // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
+        ForeRealWord = 3500
     }
 }

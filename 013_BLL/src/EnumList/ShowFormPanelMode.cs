@@ -43,6 +43,8 @@ namespace BLL.EnumList
         ChekedMode = MultiSelectCanSelectAll,
         ChekedModeForSelectFactor = MultiSelectCanSelectAll,
         // h-c1: the supplier selector of FrmBuyFactor
-        NewFormPanel = 3100
+        NewFormPanel = 3100,
+        // h-c5: the mode the export voucher's customer picker opens in (FrmExportProduct)
+        Panel = 3500
     }
 }
