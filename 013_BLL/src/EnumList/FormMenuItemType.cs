@@ -55,6 +55,11 @@ namespace BLL.EnumList
         HyperMarket = Hyper,
         SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
-        RestaurantSaleFactor = Restaurant
+        RestaurantSaleFactor = Restaurant,
+        // h-c3: the types the return-sale factor (FrmReturnSaleFactor) is opened as; the one with factor tax is its own type
+        Sell = SaleUI,
+        SellHyper = Hyper,
+        SaleSpareParts = SpareParts,
+        SellIncludeFactorTax = 3300
     }
 }

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EnumList = BLL.EnumList;
+using MessageBoxTitle = AccountingSystemUI.Messages.Caption;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {

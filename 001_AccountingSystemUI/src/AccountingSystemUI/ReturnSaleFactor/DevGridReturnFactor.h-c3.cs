@@ -1,0 +1,106 @@
+using BLL.CustomClass;
+using BLL.LINQ;
+using DevExpress.XtraGrid.Columns;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace AccountingSystemUI.ReturnSaleFactor
+{
+    /// <summary>
+    /// The grid's row operations its form (FrmReturnSaleFactor) calls, the same as the stone return grid's
+    /// (DevStoneGridReturnFactor) on the same row class.
+    /// </summary>
+    public partial class DevGridReturnFactor
+    {
+        public GridColumnCollection Columns => gridView1.Columns;
+
+        public Resource.CommonClass.PersianDateTime FactorDateTime { get; set; }
+
+        /// <summary>In value mode the rows come from a value receipt: only the product names and the fees stay editable.</summary>
+        public bool IsValueMode
+        {
+            get => _isValueMode;
+            set
+            {
+                _isValueMode = value;
+                foreach (GridColumn column in gridView1.Columns)
+                    UpdateColumnEditable(column);
+            }
+        }
+
+        public void ClearGrid()
+        {
+            DataSource = new List<ReturnSaleFactorDisplayArticle>();
+        }
+
+        public void FillGrid(List<tblSaleFactorReturnFromSaleArticle> dataSource, tblUser userCreator, bool isNewRow = false, bool calculateParams = false)
+        {
+            DataSource = dataSource
+                .Select(p => new ReturnSaleFactorDisplayArticle(p, userCreator, isNewRow) { WarehouseId = p.WareHouseID ?? ParentFactorForm?.GetWarehouseId() })
+                .OrderBy(p => p.TblSaleFactorReturnFromSaleArticle.VisibleIndex).ToList();
+        }
+
+        public void ClearAllSortings()
+        {
+            gridView1.ClearSorting();
+            gridView1.ClearGrouping();
+        }
+
+        /// <summary>forceToAdd: the caller has just added the row it moves to.</summary>
+        public void MoveToLastRow(bool setFocusOnFirstColumn = false, bool forceToAdd = false)
+        {
+            gridView1.MoveLast();
+            if (setFocusOnFirstColumn)
+            {
+                gridView1.FocusedColumn = gridView1.Columns.First(p => p.Visible);
+                gridView1.ShowEditor();
+            }
+        }
+
+        public void AddNewRow(int? index = null)
+        {
+            // A value-mode factor takes only the rows of its value receipt.
+            if (_isValueMode) return;
+            ClearAllSortings();
+            if (DataSource == null)
+                DataSource = new List<ReturnSaleFactorDisplayArticle>();
+            var article = new tblSaleFactorReturnFromSaleArticle
+            {
+                ID = Guid.NewGuid(),
+                SaleFactorReturnFromSaleID = CurrentFactor.ID,
+                tblWareHouse = CurrentFactor.tblWareHouse
+            };
+            var row = new ReturnSaleFactorDisplayArticle(article, CurrentFactor.tblUser, true) { WarehouseId = ParentFactorForm.GetWarehouseId() };
+            CurrentFactor.tblSaleFactorReturnFromSaleArticles.Add(article);
+            if (index == null)
+            {
+                article.VisibleIndex = GetNextVisibleIndex();
+                DataSource.Add(row);
+            }
+            else
+            {
+                DataSource.Insert(index.Value, row);
+                // An insert moves the rows after it, so every VisibleIndex is renumbered to the list order.
+                var vIndex = 0;
+                DataSource.ForEach(p => p.TblSaleFactorReturnFromSaleArticle.VisibleIndex = vIndex++);
+            }
+            gridView1.RefreshData();
+        }
+
+        public void AddRows(List<tblSaleFactorReturnFromSaleArticle> articles)
+        {
+            if (articles == null) return;
+            if (DataSource == null)
+                DataSource = new List<ReturnSaleFactorDisplayArticle>();
+            foreach (var article in articles)
+            {
+                DataSource.Add(new ReturnSaleFactorDisplayArticle(article, CurrentFactor.tblUser, true) { WarehouseId = article.WareHouseID });
+                CurrentFactor.tblSaleFactorReturnFromSaleArticles.Add(article);
+            }
+            var vIndex = 0;
+            DataSource.ForEach(p => p.TblSaleFactorReturnFromSaleArticle.VisibleIndex = vIndex++);
+            gridView1.RefreshData();
+        }
+    }
+}
