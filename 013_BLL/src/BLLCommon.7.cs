@@ -731,7 +731,9 @@ namespace BLL
                 Sale = 1,
                 ReturnFromSale = 2,
                 // h-rep: the name the tax-collect history screen uses
-                ReturnSale = ReturnFromSale
+                ReturnSale = ReturnFromSale,
+                // h-c3: the name the return-sale factor (FrmReturnSaleFactor) opens its tax history under
+                SendInvoice = ReturnFromSale
             }
 
             /// <summary>

@@ -207,7 +207,9 @@ namespace BLL
 				ReturnReceipt,
 				SalePreFactor,
 				BuyFactor = Receipt,
-				Buy = Receipt
+				Buy = Receipt,
+				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
+				ReturnFactor = ReturnFromSale
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -415,7 +417,9 @@ namespace BLL
 				NotInvoiced = 12,
 				Accepted = 13,
 				SentAndOnQueueToProcess = 14,
-				ErrorResultFromSentInvoice = 15
+				ErrorResultFromSentInvoice = 15,
+				// h-c3: the name the factor screens test for an invoice already sent to the tax service
+				Sent = SuccessfulSent
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid

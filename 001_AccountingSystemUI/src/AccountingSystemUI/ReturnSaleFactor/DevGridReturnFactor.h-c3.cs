@@ -29,6 +29,32 @@ namespace AccountingSystemUI.ReturnSaleFactor
             }
         }
 
+        public void ReloadGrid(tblSaleFactorReturnFromSale factor)
+        {
+            LoadCustomizationAndColumnNavigationRule(SaleFactor.FrmFactorNavigationRules.GetNavigationRulesFromFile((ParentForm as BaseDialog)?.ID ?? Guid.Empty));
+            // The description column is kept last and visible whatever the saved layout says.
+            clmDiscription.VisibleIndex = 99;
+            clmDiscription.Visible = true;
+            _isValueMode = false;
+        }
+
+        public void LoadCustomizationAndColumnNavigationRule(List<ColumnNavigationRule> columnNavigationRules)
+        {
+            ColumnNavigationRules = columnNavigationRules;
+            ParentFactorForm.LoadCustomization();
+            columnNavigationRules?.ForEach(x =>
+            {
+                var navigationColumn = Columns.ColumnByFieldName(x.ColumnFieldName);
+                if (navigationColumn != null)
+                {
+                    if (x.ColumnVisible)
+                        navigationColumn.VisibleIndex = x.ColumnVisibleIndex;
+                    else
+                        navigationColumn.Visible = false;
+                }
+            });
+        }
+
         public void ClearGrid()
         {
             DataSource = new List<ReturnSaleFactorDisplayArticle>();
