@@ -242,8 +242,8 @@ namespace AccountingSystemUI.Receiption
                              && !CurrentFactor.tblSaleFactor_Rel_PointOfSales.Any())
                              ||
                              RemainedPrice != 0
-                                ? (byte)FactorClearingState.Liabilities
-                                : (byte)FactorClearingState.Clearing;
+                                ? (byte)FactorClearingStateType.NotCleared
+                                : (byte)FactorClearingStateType.Cleared;
                         //بررسی نحوه تسویه
                        
                     }

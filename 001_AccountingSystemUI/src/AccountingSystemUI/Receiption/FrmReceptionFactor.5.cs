@@ -85,7 +85,7 @@ namespace AccountingSystemUI.Receiption
             }
 
             // Passed as a bool: true for any clearing state other than NonCleared.
-            result.Add(new CommonClass.ReportParameters(BLL.EnumList.FilterName.FactorClearingState, factor.FactorClearingState != BLL.LINQ.FactorClearingState.NonCleared));
+            result.Add(new CommonClass.ReportParameters(BLL.EnumList.FilterName.FactorClearingState, factor.FactorClearingState != (int)BLL.EnumList.FactorClearingStateType.NotCleared));
             // Reception date and number print ConstStrings.NotGiven when there is no reception,
             // unlike the car entries above, which are omitted.
             result.Add(new CommonClass.ReportParameters(BLL.EnumList.FilterName.ReceiptionDate, factor.tblReceiption == null ? ConstStrings.NotGiven : ClassesExtensions.ToLongDateString(factor.tblReceiption.ReceptionDateTime, false)));
