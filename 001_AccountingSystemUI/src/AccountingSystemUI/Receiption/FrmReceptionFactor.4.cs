@@ -194,7 +194,7 @@ namespace AccountingSystemUI.Receiption
                 if (CurrentFactor == null)
                 {
                     string strGlobalErrorMsgDescription = R.CanNotShowFactorInformation;
-                    Messages.Show.Error(strGlobalErrorMsgDescription, strGlobalErrorMsgTitle);
+                    Messages.Show.Error(strGlobalErrorMsgDescription, Messages.Caption.Error);
                 }
                 else
                 {
@@ -206,7 +206,7 @@ namespace AccountingSystemUI.Receiption
             else
             {
                 string strGlobalErrorMsgDescription = R.CanNotShowFactorInformation;
-                Messages.MessagesType messagesType = Messages.Show.Error(strGlobalErrorMsgDescription, strGlobalErrorMsgTitle);
+                Messages.MessagesType messagesType = Messages.Show.Error(strGlobalErrorMsgDescription, Messages.Caption.Error);
             }
         }
         
