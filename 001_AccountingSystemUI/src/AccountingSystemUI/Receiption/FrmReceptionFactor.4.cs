@@ -9,6 +9,7 @@ using BLL.EnumList;
 using Resource;
 using Resource.CommonClass;
 using AccountingSystemUI.SaleFactor;
+using DiscountType = BLL.EnumList.SaleColumnForShowing;
 
 namespace AccountingSystemUI.Receiption
 {
