@@ -208,6 +208,15 @@ namespace BLL
 				SalePreFactor,
 				BuyFactor = Receipt,
 				Buy = Receipt,
+				// h-c2: the names FrmFactorSelectPanel's pieces use for the same factor types
+				SaleFactor = Sale,
+				SaleReturn = ReturnFromSale,
+				ReturnFromSaleFactor = ReturnFromSale,
+				FactorReturnFromSale = ReturnFromSale,
+				BuyReturn = ReturnReceipt,
+				BuyReturnFactor = ReturnReceipt,
+				FactorBuyReturn = ReturnReceipt,
+				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
 				ReturnFactor = ReturnFromSale
 			}
@@ -267,7 +276,10 @@ namespace BLL
 				[Description("فاکتور فروش طلا و جواهر")]
 				JewelrySaleFactor,
 				[Description("فاکتور فروش صادرات")]
-				ExportSaleFactor
+				ExportSaleFactor,
+				// h-c6: the names the fast-sale screens give their own factor type
+				Factor = FastFactor,
+				Restaurant = FastFactorRestuarant,
 			}
 			/// <summary>
 			/// Numbering starts at 1, so default(FlightType), which is 0, names no member. Code
@@ -409,6 +421,8 @@ namespace BLL
 				CorrectionNotSend,
 				[Description("در حال پردازش")]
 				Pending,
+				// h-c6: the name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
+				InquirySentButNoReponseReceviedYet = SentAndWaitingForResult,
 				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
 				SuccessfulSent = 8,
 				InvoiceRegistered = 9,
@@ -434,7 +448,9 @@ namespace BLL
 				[Description("ابطالی")]
 				Cancellation,
 				[Description("برگشت از فروش")]
-				ReturnFromSale
+				ReturnFromSale,
+				// h-c6: the name the fast-sale screen gives a cancelling invoice
+				CancelInvoice = Cancellation
 			}
 			public enum InvoiceType
 			{
@@ -523,7 +539,18 @@ namespace BLL
 				NonStateLegal,
 				LegalGovernmentDepartmentOfStructural,
 				CivilPartnership,
-				NonIranianNationals
+				NonIranianNationals,
+				// h-c2: the names FrmTTMS uses (the buyer / seller type of the tax files)
+				RealCustomer = Real,
+				RealPerson = Real,
+				Hagigi = Real,
+				LegalCustomer = NonStateLegal,
+				Juridical = NonStateLegal,
+				SanhatiCooperative = 3210,
+				SanhatiJoint = 3211,
+				SanhatiNonJoint = 3212,
+				NonProfitOperator = 3213,
+				Supplier = 3214
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional
@@ -583,7 +610,9 @@ namespace BLL
 				FIFOFull,
 				FIFO,
 				AVG,
-				AVGReal
+				AVGReal,
+				// h-c1: the product cardex FrmBuyFactor opens
+				Product = 3100
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -766,7 +795,9 @@ namespace BLL
 				FactorReturnFromSale,
 				SaleFactorReturnFromSaleFromSaleFactor,
 				SalePreFactor,
-				All
+				All,
+				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
+				WithSaleFactorRelPayments = All
 			}
 			public enum SaleMarketingReportType
 			{

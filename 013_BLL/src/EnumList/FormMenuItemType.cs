@@ -56,6 +56,15 @@ namespace BLL.EnumList
         SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
         RestaurantSaleFactor = Restaurant,
+        // h-c6: the menus the restaurant fast-sale screen is opened from (it registers under another id from the restaurant menu)
+        APPLIED_ON_RESTAURANT = Restaurant,
+        APPLIED_ON_FACTOR = 3605,
+        // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
+        None = All,
+        HyperFactor = Hyper,
+        ZalviRoFactor = SpareParts,
+        Factor = 3100,
+        DFactor = 3101,
         // h-c3: the types the return-sale factor (FrmReturnSaleFactor) is opened as; the one with factor tax is its own type
         Sell = SaleUI,
         SellHyper = Hyper,
