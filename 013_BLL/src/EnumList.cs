@@ -216,7 +216,9 @@ namespace BLL
 				BuyReturn = ReturnReceipt,
 				BuyReturnFactor = ReturnReceipt,
 				FactorBuyReturn = ReturnReceipt,
-				PreFactor = SalePreFactor
+				PreFactor = SalePreFactor,
+				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
+				ReturnFactor = ReturnFromSale
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -429,7 +431,9 @@ namespace BLL
 				NotInvoiced = 12,
 				Accepted = 13,
 				SentAndOnQueueToProcess = 14,
-				ErrorResultFromSentInvoice = 15
+				ErrorResultFromSentInvoice = 15,
+				// h-c3: the name the factor screens test for an invoice already sent to the tax service
+				Sent = SuccessfulSent
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid

@@ -66,6 +66,11 @@ namespace BLL.EnumList
         Factor = 3100,
         DFactor = 3101,
         // h-c5: the receipt screen's name for the main menu (FrmImportProduct)
-        MainMenu = Main
+        MainMenu = Main,
+        // h-c3: the types the return-sale factor (FrmReturnSaleFactor) is opened as; the one with factor tax is its own type
+        Sell = SaleUI,
+        SellHyper = Hyper,
+        SaleSpareParts = SpareParts,
+        SellIncludeFactorTax = 3300
     }
 }

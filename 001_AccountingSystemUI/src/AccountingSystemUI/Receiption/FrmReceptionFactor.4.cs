@@ -9,6 +9,7 @@ using BLL.EnumList;
 using Resource;
 using Resource.CommonClass;
 using AccountingSystemUI.SaleFactor;
+using DiscountType = BLL.EnumList.SaleColumnForShowing;
 
 namespace AccountingSystemUI.Receiption
 {
@@ -194,7 +195,7 @@ namespace AccountingSystemUI.Receiption
                 if (CurrentFactor == null)
                 {
                     string strGlobalErrorMsgDescription = R.CanNotShowFactorInformation;
-                    Messages.Show.Error(strGlobalErrorMsgDescription, strGlobalErrorMsgTitle);
+                    Messages.Show.Error(strGlobalErrorMsgDescription, Messages.Caption.Error);
                 }
                 else
                 {
@@ -206,7 +207,7 @@ namespace AccountingSystemUI.Receiption
             else
             {
                 string strGlobalErrorMsgDescription = R.CanNotShowFactorInformation;
-                Messages.MessagesType messagesType = Messages.Show.Error(strGlobalErrorMsgDescription, strGlobalErrorMsgTitle);
+                Messages.MessagesType messagesType = Messages.Show.Error(strGlobalErrorMsgDescription, Messages.Caption.Error);
             }
         }
         
