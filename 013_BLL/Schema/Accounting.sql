@@ -2678,7 +2678,6 @@ CREATE TABLE dbo."tblChequeReceived" (
 CREATE TABLE dbo."tblChequeReceivedArticle" (
   "AccountOwner" citext,
   "SayadRegisterTrackingCode" citext,
-  "SayadID" citext,
   "ID" uuid NOT NULL,
   "ChequeReceivedID" uuid NOT NULL,
   "ChequeOperationID" uuid NOT NULL,
@@ -2695,6 +2694,7 @@ CREATE TABLE dbo."tblChequeReceivedArticle" (
   "Bes_Price" bigint NOT NULL,
   "Description" citext,
   "SayadIsRegistered" boolean NOT NULL,
+  "SayadID" citext,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblChequeReceivedOperation" (
