@@ -1,11 +1,24 @@
 namespace RALRIBEX.Windows.Forms
 {
     // h-chainws: what the forms' designers set on every DefaultForm: the status bar the form shows
-    // and the appearance its font options are kept in (as DefaultButton keeps its own).
+    // and its font and colours (what is set is applied to the form).
     public partial class DefaultForm
     {
         public FullStatusBar FullStatusBar { get; set; }
 
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+        private DevExpress.Utils.AppearanceObject appearance;
+
+        public DevExpress.Utils.AppearanceObject Appearance
+        {
+            get
+            {
+                if (appearance == null)
+                {
+                    appearance = new DevExpress.Utils.AppearanceObject();
+                    appearance.Changed += (s, e) => appearance.ApplyTo(this);
+                }
+                return appearance;
+            }
+        }
     }
 }
