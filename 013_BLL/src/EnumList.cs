@@ -584,7 +584,9 @@ namespace BLL
 				// from a payer (others' with us); the year-end transfer (FrmTransferInfo) takes them all
 				Debter = OurSecurityDocumentsWithOthers,
 				Creditor = OtherPoliceDocumentsWithUs,
-				GeneralPoliceDocuments = All
+				GeneralPoliceDocuments = All,
+				// FrmPoliceDocumentNew's help: the documents held with us (HelpAddress.PoliceDocumentWithUs)
+				WithOurGuarantee = OtherPoliceDocumentsWithUs
 			}
 			public enum PricingType
 			{

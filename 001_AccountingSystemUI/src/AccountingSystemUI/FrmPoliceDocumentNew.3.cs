@@ -8,7 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CommonClass;
 using static BLL.BLLCommon.EnumList;
-using Messages = AccountingSystemUI.CommonClass.Messages;
+using Messages = AccountingSystemUI.Messages;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI

@@ -242,7 +242,7 @@ namespace AccountingSystemUI
         private void SetButtonInGridText(Janus.Windows.GridEX.GridEX grid)
         {
             // This requires a current row whose DataRow implements IFastFormClass.
-            if ((grid.CurrentRow.DataRow as BLL.FastForms.IFastFormClass).IsNew)
+            if ((grid.CurrentRow.DataRow as IFastFormClass).IsNew)
                 grid.RootTable.Columns[0].ButtonText = ResourceLanguages.TreasuryWords.FrmPoliceDocumentNew_New;
             else
                 grid.RootTable.Columns[0].ButtonText = ResourceLanguages.TreasuryWords.FrmPoliceDocumentNew_Edit;
@@ -471,7 +471,7 @@ namespace AccountingSystemUI
         /// </summary>
         private void WhatDoI(Janus.Windows.GridEX.GridEXRow row)
         {
-            if ((row.DataRow as BLL.FastForms.IFastFormClass).IsNew)
+            if ((row.DataRow as IFastFormClass).IsNew)
                 btnNewArticle.PerformClick();
             else
                 btnEditArticle.PerformClick();

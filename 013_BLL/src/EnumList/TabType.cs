@@ -16,6 +16,19 @@ namespace BLL.EnumList
         UnityInTender,
         WarrantyWorkArticleUpdate,
         GuaranteePayment,
-        Customs
+        Customs,
+        // FrmPoliceDocumentNew's names for the same tabs: its delete switch, its print switch (Grid...) and its total-row
+        // switch (Tab...); the tabs that hold no article grid there get values of their own
+        TabCheque = Cheque, GridCheque = Cheque,
+        TabMortgage = PromissoryNote, GridSefte = PromissoryNote,
+        Other = Ohers, GridOther = Ohers, TabPersonalDefaultSupport = Ohers,
+        CarsAndMachinery = Car, GridCar = Car, TabCarDefaultSupport = Car,
+        BuildingAndLifts = Building, GridBuilding = Building, TabBuildingDefaultSHouse = Building,
+        GridGround = Ground, TabGroundDefaultSpace = Ground,
+        UnityParticipateInTender = UnityInTender, GridUnityInTender = UnityInTender, TabCompanyTourisminTender = UnityInTender,
+        WarrantyWorkArticlesUpdate = WarrantyWorkArticleUpdate, GridWarrantyWorkArticleUpdate = WarrantyWorkArticleUpdate, TabUpdateWorkWarranty = WarrantyWorkArticleUpdate,
+        GridGuaranteePayment = GuaranteePayment, TabPaymentInsurance = GuaranteePayment,
+        GridCustoms = Customs, TabCustoms = Customs,
+        Messages = 4100, Computer = 4101, GridInsurance = 4102, GridCars = 4103, TabPay = 4104, TabOther = 4105
     }
 }
