@@ -1084,5 +1084,7 @@ namespace BLL
         ProductValueBuyHasConsumption = ConnotUpdateProductValueBuyBecauseCreatedByProductConsumption,
         ProductValueBuyIsDocumented = HaveDocument,
         DocumentingBeforeWillNotAllowsToPrint = HaveDocument,
+        // h-d5: a document row whose coding is locked (FrmDocumentNew refuses editing and deleting its document then)
+        CodingLockage = 4100,
     }
 }

@@ -18,6 +18,14 @@ namespace BLL
         }
 
         /// <summary>
+        /// Deletes a police document that is not in regress mode (the form that selects them so deletes them).
+        /// </summary>
+        public static List<ErrorCode> Delete(Guid iD, tblFinancialYear _tblFinancialYear, BLLCommon.EnumList.PoliceDocumentsType policeDocumentsType)
+        {
+            return Delete(iD, _tblFinancialYear, policeDocumentsType, false);
+        }
+
+        /// <summary>
         /// The document rows of a police document (FrmPoliceDocumentNew's document preview): each article's amount as a
         /// debit on the document's police coding and a credit on its security coding, under the article's sub-system;
         /// articles of amount 0 add nothing.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
 
@@ -15,7 +14,7 @@ namespace AccountingSystemUI
         private tblPoliceDocument CurrentPoliceDocument;
 
         /// <summary>The accounting document the Police sub-system recorded for the shown police document.</summary>
-        private DocumentInformationUsedInSubSystem DocumentInformation;
+        private spSelectDocumentOfSubSystemResult DocumentInformation;
 
         /// <summary>The tab whose grid the article buttons, the totals and the print work on.</summary>
         private TabType CurrentTab;
