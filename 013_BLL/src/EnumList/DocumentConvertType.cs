@@ -14,5 +14,11 @@ namespace BLL.EnumList
         Verified = Verified2Permanent,
         Permanent = 400,
         CompeletPermanent = 401,
+        // h-d5: FrmDocumentConvertType's names for the five conversions
+        ConvertNotesDocumentToTemp = Note2Temp,
+        ConvertTempDocumentToVerify = Temp2Verified,
+        ConvertVerifiedDocmentToPermanent = Verified2Permanent,
+        ConvertTempDocumentToNote = Temp2Note,
+        ConvertVerifiedDocmentToTemp = Verified2Temp,
     }
 }
