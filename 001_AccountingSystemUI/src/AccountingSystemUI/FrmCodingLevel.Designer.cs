@@ -5,6 +5,7 @@ namespace AccountingSystemUI
     using System.Drawing;
     using System.Windows.Forms;
     using AccountingSystemUI.ResourceLanguages;
+    using KeyWords = AccountingSystemUI.ResourceDictionary.Buttons;
     using RALRIBEX.Windows.Forms;
     using Janus.Windows.GridEX;
     using Janus.Windows.GridEX.EditControls;

@@ -9,7 +9,7 @@ namespace AccountingSystemUI.ResourceDictionary {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Buttons {
+    internal partial class Buttons {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
