@@ -39,6 +39,8 @@ namespace BLL.EnumList
         // h-c1: FrmBuyFactor's print without the header
         NoHeader = 3100,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
-        ForeRealWord = 3500
+        ForeRealWord = 3500,
+        // h-d5: the balance sheet's print names its landscape header so
+        Horizontal = Landscape
     }
 }

@@ -52,6 +52,11 @@ namespace BLL.EnumList
         ShopAndSelfServiceAndRestaurantAndAccouting,
         ShopAndFastFoodAndRestaurantAndAccouting,
         ShopAndFastFoodAndAccouting,
-        Engine
+        Engine,
+        // h-d5: the editions the balance sheet and cost-and-benefit lists allow one definition in
+        GalroNo = 4100,
+        SOLDAFEN = 4101,
+        VersionOfMophid = 4102,
+        VersionOfGhabzino2 = 4103
     }
 }

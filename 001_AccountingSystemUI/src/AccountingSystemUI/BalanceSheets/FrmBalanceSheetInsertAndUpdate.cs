@@ -109,7 +109,7 @@ namespace AccountingSystemUI.BalanceSheets
                 }
                 else
                 {
-                    new FrmBalanceSheet(bl).Show();
+                    new FrmNewBalanceSheet(bl).Show();
                 }
 
                 this.Close();
@@ -125,7 +125,7 @@ namespace AccountingSystemUI.BalanceSheets
                     dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue, docStatus.statusItem.ToList(),
                       dateAndDocPanel1.DocStartValue, dateAndDocPanel1.DocEndValue, out var bls), Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
                     if (Messages.Show.Question(AccountingSystemUI.ResourceLanguages.MessageWords.WantToViewTheReport, AccountingWords.FrmBalanceSheetInsertAndUpdate_SeeingReport) == Messages.MessagesType.Yes)
-                        new FrmBalanceSheet(bls).Show();
+                        new FrmNewBalanceSheet(bls).Show();
 
 
 

@@ -125,7 +125,7 @@ namespace AccountingSystemUI.BalanceSheets
             var item = BalanceSheet.SingleOrDefault(p => p.ID == sheet.Id);
             if (item == null) return;
             // The report opens modeless, so the list stays usable beside it.
-            new FrmBalanceSheet(item).Show();
+            new FrmNewBalanceSheet(item).Show();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -276,8 +276,8 @@ namespace AccountingSystemUI.BalanceSheets
 
             // Both lists are padded to the longer count so the asset and debt tables print side by
             // side row for row.
-            var dataTableAssets = lstAssets.Select(p => new FrmBalanceSheet.BalanceSheetForPrint(p)).ToList();
-            var dataTableDebt = lstDebt.Select(p => new FrmBalanceSheet.BalanceSheetForPrint(p)).ToList();
+            var dataTableAssets = lstAssets.Select(p => new CostAndBenefitForPrint(p)).ToList();
+            var dataTableDebt = lstDebt.Select(p => new CostAndBenefitForPrint(p)).ToList();
 
             var countAssets = dataTableAssets.Count;
             var countDebt = dataTableDebt.Count;
