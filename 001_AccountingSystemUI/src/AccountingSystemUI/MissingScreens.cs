@@ -660,6 +660,11 @@ namespace AccountingSystemUI
     public class FrmNewCostAndBenefit : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmNewCostAndBenefit.id");
+
+        // FrmNewBalanceSheet opens it at a coding level, as FrmNewBalanceSheet itself is opened.
+        public FrmNewCostAndBenefit(BLL.LINQ.tblBalanceSheet sheet = null, Guid? parentId = null, int sheetLevel = 0, bool loadOtherLevels = true)
+        {
+        }
     }
 
     public class FrmOnlineAccountBook : MissingScreen
