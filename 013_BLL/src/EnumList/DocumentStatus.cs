@@ -12,8 +12,9 @@ namespace BLL.EnumList
         Verified = 2,
         Permanent = 3,
         Final = Permanent,
-        // h-d5: FrmDocumentConvertType's names; requestToNote (a request for a note) is looked up as the note status there
+        // h-d5: FrmDocumentConvertType's and FrmGeneralBook's names; requestToNote (a request for a note) is looked up as the note status there
         note = Note, temp = Temp, verified = Verified, permanent = Permanent,
+        Non = None,
         requestToNote = 4100,
     }
 }
