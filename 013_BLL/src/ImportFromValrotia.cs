@@ -1315,9 +1315,7 @@ public class ImportFromValrotia
         var existsProductWareHouse = Reports.WareHouseReport.ExistProductInWareHousesSeprated(productsToSearch
             , warehouses, financialYear, true
             , financialYear.StartDate, true
-            , financialYear.EndDate, Guid.Empty
-            , null, new List<Guid>(), null, null, null
-            , null, null, null, null, null, false, false, 1, false).ToList();
+            , financialYear.EndDate).ToList();
         foreach (var product in products)
         {
             decimal productMojodi = 0;
