@@ -23,11 +23,11 @@ namespace AccountingServer
                 .FirstOrDefault(p => p.DataBaseID == databaseID && p.Company?.ID == companyID && p.FinancialYear?.ID == financialYearID);
             if (dataBase == null)
                 return LogInResult.UserCannotLogedInByFinancailYear;
-            // The same check as UserBll.LogIn (013), on the database the client names.
+            // The same check as UserBll.LogIn (013): an active, not deleted user with that password, on the database the client names.
             int passwordHash = Common.CommonClass.GetQuasazoHashCode(password ?? string.Empty);
             using (var bank = new DataBaseDataContext(dataBase.JalvovelConnectionString.Quasazo))
             {
-                tblUser user = bank.tblUsers.FirstOrDefault(q => q.UserName == userName && q.Password == passwordHash && q.IsActive);
+                tblUser user = bank.tblUsers.FirstOrDefault(q => q.UserName == userName && q.Password == passwordHash && q.IsActive && !q.IsDeleted);
                 if (user == null)
                     return LogInResult.InvalidUserNameOrPassword;
                 userID = user.ID;
