@@ -999,6 +999,10 @@ namespace BLL
             WithoutTax = 3600,
             TaxAfterDiscount = 3601,
             DiscountAfterTax = 3602,
+            // h-d1: the buy grid's names (DevGridBuyFactor.3): a free row calculated separately has no
+            // parameters of its own; a free row of the second calculation is priced at its parameters' sum
+            Separate = ComplimentaryWithOutParameter,
+            SecondCalculation = ComplimentaryParameterValueAddToFinalPrice,
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 else
                 {
                     decimal secondCalcBasePrice = 0;
-                    var parameters = row.Parameters;
+                    var parameters = (IDictionary<string, object>)row.Parameters;
                     price = baseResult;
                     var parameterResultList = new List<ProductValueReceiptRelParameterModel>();
                     for (var priority = 1; priority <= _maxParameterCalcPriority; priority++)
@@ -204,7 +204,7 @@ namespace AccountingSystemUI.BuyNewFactor
             else
             {
                 decimal secondCalcBasePrice = 0;
-                var parameters = row.Parameters;
+                var parameters = (IDictionary<string, object>)row.Parameters;
                 price = baseResult;
                 var parameterResultList = new List<ProductValueReturnRelParameterModel>();
                 for (var priority = 1; priority <= _maxParameterCalcPriority; priority++)

@@ -11,7 +11,6 @@ using Microsoft.AspNet.SignalR.Client;
 using Resource;
 using SadrPosScale;
 using SamanPOS;
-using SSP1126.PcPos.Common.HelperClasses.Scales;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq.SqlClient;
@@ -19,7 +18,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
-using Stimulsoft.Base.Json.Linq;
 using WarehouseUI;
 
 namespace AccountingSystemUI.BuyNewFactor

@@ -33,12 +33,8 @@ namespace AccountingSystemUI.BuyNewFactor
     using Resource;
     using SadrPosScale;
     using SamanPOS;
-    using SamanPOS.core;
-    using SamanPOS.exception;
     using SSP1126.PcPos;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Mail;
     using System.Windows.Forms;
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
@@ -48,7 +44,6 @@ namespace AccountingSystemUI.BuyNewFactor
     using Janus.Windows.UI.CommandBars;
     using Janus.Windows.UI.Dock;
     using Janus.Windows.GridEX.EditControls;
-    using Janus.Windows.UI.StatusBar;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors.Controls;
     

@@ -7,7 +7,7 @@ using BLL.AuxClasses;
 using BLL.EnumList;
 using BLL.LINQ;
 using WarehouseUI;
-using CommonMethod = AccountingSystemUI.CommonClass.CommonMethods;
+using CommonMethod = AccountingSystemUI.CommonMethods;
 using CommonClass = AccountingSystemUI.CommonClass;
 using MsgWord = AccountingSystemUI.ResourceLanguages.MessageWords;
 using BuyWord = AccountingSystemUI.ResourceLanguages.BuyWords;

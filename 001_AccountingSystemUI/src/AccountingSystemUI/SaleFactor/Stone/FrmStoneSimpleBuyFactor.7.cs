@@ -17,7 +17,6 @@ using AccountingSystem.Model.Models.Warehouse;
 using Janus.Windows.GridEX.EditControls;
 using LinqToDB;
 using BLL.Models.Warehouse;
-using FarsiLibrary.Win.LightBox;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

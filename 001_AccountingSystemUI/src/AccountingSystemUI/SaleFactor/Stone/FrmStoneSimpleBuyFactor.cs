@@ -9,7 +9,6 @@ using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Newtonsoft.Json;
-using pec.pcpos;
 using ResourceDateTimeUtil;
 using SamanPOS;
 using System;

@@ -11,7 +11,6 @@ using Resource;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CommonMethods = BLL.CommonMethods;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -6,7 +6,7 @@ namespace AccountingSystem.Model.Models.Warehouse
     /// Describes one cost parameter of a goods receipt. The constructor copies its arguments
     /// without any checks.
     /// </summary>
-    public class ProductValueReceiptParameterModel
+    public partial class ProductValueReceiptParameterModel
     {
         public ProductValueReceiptParameterModel()
         {
