@@ -295,7 +295,7 @@ namespace AccountingSystemUI.BuyNewFactor
             var rules = FrmFactorNavigationRules.GetHeaderNavigationRulesFromFile(Id);
 
             // A missing rules file yields null, so there are simply no header rules.
-            rules?.ForEach(AddRule);
+            rules?.ForEach(FillColumnNavigation);
         }
 
         private void btnFactorSetting_Click(object sender, EventArgs e)
