@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 
 namespace AccountingSystemUI
 {
-    public class StoneSaleFactorDisplayArticle
+    public partial class StoneSaleFactorDisplayArticle
     {
         public delegate void PropertyValueChange(dynamic value, dynamic prevValue, string elementName);
 

@@ -16,7 +16,7 @@ namespace BLL.AuxClasses
     /// each change to PropertyChangedEvent as (new value, previous value, property name); plain
     /// auto-properties and CostPrice report nothing.
     /// </summary>
-    public class ProductValueReceiptArticleModel
+    public partial class ProductValueReceiptArticleModel
     {
         public bool _isReturnMode;
         private string _productBarcode;

@@ -411,7 +411,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         p =>
                         {
                             p.ProductSupplierID = supplier.ID;
-                            p.SupplierCodingID = supplier.CodingID;
+                            p.ProductSupplierCodingID = supplier.CodingID;
                             p.SupplierName = supplier.Name;
                             p.SupplierLastName = supplier.LastName;
                             p.SupplierCode = supplier.Code;
@@ -432,7 +432,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         p =>
                         {
                             p.ProductSupplierID = supplier.ID;
-                            p.SupplierCodingID = supplier.CodingID;
+                            p.ProductSupplierCodingID = supplier.CodingID;
                             p.SupplierName = supplier.Name;
                             p.SupplierLastName = supplier.LastName;
                             p.SupplierCode = supplier.Code;
