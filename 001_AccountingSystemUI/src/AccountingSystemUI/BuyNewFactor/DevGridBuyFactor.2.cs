@@ -329,7 +329,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 if (convertValue >= 0)
                 {
                     CurrentRowItem.Amount2 = convertValue;
-                    CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, changeTotals: true);
+                    CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, saveChangesAfterCalculate: true);
                     gridView1.RefreshRow(gridView1.FocusedRowHandle);
                 }
                 AmountChange = false;
@@ -347,7 +347,7 @@ namespace AccountingSystemUI.BuyNewFactor
 
                 if (convertValue >= 0)
                     CurrentRowItem.Amount = convertValue;
-                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, changeTotals: true);
+                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, saveChangesAfterCalculate: true);
                 gridView1.RefreshRow(gridView1.FocusedRowHandle);
                 AmountChange = false;
             }
@@ -369,7 +369,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 if (convertValue >= 0)
                     CurrentRowItem.Fee2 = convertValue;
 
-                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, changeTotals: true);
+                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, saveChangesAfterCalculate: true);
                 gridView1.RefreshRow(gridView1.FocusedRowHandle);
                 FeeChange = false;
             }
@@ -387,13 +387,13 @@ namespace AccountingSystemUI.BuyNewFactor
                 if (convertValue >= 0)
                     CurrentRowItem.Fee = convertValue;
 
-                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, changeTotals: true);
+                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, saveChangesAfterCalculate: true);
                 gridView1.RefreshRow(gridView1.FocusedRowHandle);
                 FeeChange = false;
             }
             else if (elementName.StartsWith("UP_"))
             {
-                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, elementName, changeTotals: true);
+                CurrentRowItem.TotalPrice = CalculateRowParametersAndTotalPrice(CurrentRowItem, elementName, saveChangesAfterCalculate: true);
                 gridView1.RefreshRow(gridView1.FocusedRowHandle);
             }
             gridView1.UpdateTotalSummary();
@@ -446,7 +446,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     row.Fee = frm.Fee;
                     if (change)
                     {
-                        row.TotalPrice = CalculateRowParametersAndTotalPrice(row, changeTotals: true);
+                        row.TotalPrice = CalculateRowParametersAndTotalPrice(row, saveChangesAfterCalculate: true);
                         gridView1.RefreshRow(gridView1.FocusedRowHandle);
                     }
                 }

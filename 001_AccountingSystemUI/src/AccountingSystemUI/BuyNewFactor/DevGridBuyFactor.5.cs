@@ -30,7 +30,7 @@ namespace AccountingSystemUI.BuyNewFactor
         /// </summary>
         /// <param name="row"></param>
         public void ReloadRowParameters(ProductValueReceiptArticleModel row,
-            List<tblReceiptParameter> selectedParameters)
+            List<tblReceiptParameter> selectedParameters = null)
         {
             // A null selection is treated as an empty one, which means no parameters are selected.
             selectedParameters = selectedParameters ?? new List<tblReceiptParameter>();

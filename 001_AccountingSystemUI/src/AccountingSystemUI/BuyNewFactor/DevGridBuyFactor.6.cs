@@ -26,7 +26,7 @@ namespace AccountingSystemUI.BuyNewFactor
         {
             // Rows with an empty ProductId are skipped. The grid is refreshed once after every row
             // has been reloaded.
-            DataSource.Where(p=> p.ProductId != Guid.Empty).ToList().ForEach(ReloadRowParameters);
+            DataSource.Where(p=> p.ProductId != Guid.Empty).ToList().ForEach(p => ReloadRowParameters(p));
             gridView1.RefreshData();
         }
 

@@ -26,6 +26,9 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
+        Normal = String,
+        Formatted = Currency
     }
 }
