@@ -999,6 +999,12 @@ namespace BLL
             WithoutTax = 3600,
             TaxAfterDiscount = 3601,
             DiscountAfterTax = 3602,
+            // h-d2: the export, currency and jewelry grids' names: a free row that clears its parameters, and one whose
+            // parameters count in the complimentary total
+            HiddenInRow = ComplimentaryWithOutParameter,
+            IncludeAllParameter = ComplimentaryWithOutParameter,
+            VisibleInRow = ComplimentaryParameterValueAddToFinalPrice,
+            IncludeInComplimentary = ComplimentaryParameterValueAddToFinalPrice
         }
 
         /// <summary>

@@ -218,7 +218,9 @@ namespace BLL
 				FactorBuyReturn = ReturnReceipt,
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
-				ReturnFactor = ReturnFromSale
+				ReturnFactor = ReturnFromSale,
+				// h-d2: the name the currency factor screen gives a sale factor
+				FactorSale = Sale
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -400,7 +402,9 @@ namespace BLL
 				[Description("بلیط هواپیما")]
 				PlaneTicket,
 				[Description("صادرات")]
-				Export
+				Export,
+				// h-d2: the currency factor screen's pattern
+				ContinuesNumber = 3807
 			}
 			/// <summary>
 			/// States start at 1, so a stored 0 matches no state. The order runs from NotSend
@@ -433,7 +437,14 @@ namespace BLL
 				SentAndOnQueueToProcess = 14,
 				ErrorResultFromSentInvoice = 15,
 				// h-c3: the name the factor screens test for an invoice already sent to the tax service
-				Sent = SuccessfulSent
+				Sent = SuccessfulSent,
+				// h-d2: the names the export, currency and jewelry factor screens test the sent state by
+				WaitForInquery = SentAndWaitingForResult,
+				Submitted = SuccessfulSent,
+				SendCompleted = SuccessfulSent,
+				SentSuccessful = SuccessfulSent,
+				SentWithSerial = SuccessfulSent,
+				SentAndReceivedSuccessful = Ok
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid
@@ -450,7 +461,10 @@ namespace BLL
 				[Description("برگشت از فروش")]
 				ReturnFromSale,
 				// h-c6: the name the fast-sale screen gives a cancelling invoice
-				CancelInvoice = Cancellation
+				CancelInvoice = Cancellation,
+				// h-d2: the names the export and currency factor screens give a cancelling invoice
+				CancelFactor = Cancellation,
+				Cancell = Cancellation
 			}
 			public enum InvoiceType
 			{
@@ -612,7 +626,11 @@ namespace BLL
 				AVG,
 				AVGReal,
 				// h-c1: the product cardex FrmBuyFactor opens
-				Product = 3100
+				Product = 3100,
+				// h-d2: the cardexes the export, currency and jewelry factor screens open
+				Sale = 3804,
+				Details = 3805,
+				CurrentWarhouse = 3806
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -797,7 +815,15 @@ namespace BLL
 				SalePreFactor,
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
-				WithSaleFactorRelPayments = All
+				WithSaleFactorRelPayments = All,
+				// h-d2: the export, currency and jewelry factor screens' own kinds (no sale-factor type guid of their own, as the
+				// kinds after Quatas), and the jewelry screen's name for all unregistered kinds
+				Currency = 3800,
+				FactorCurrency = Currency,
+				Jewelry = 3801,
+				Formal = 3802,
+				Exit = 3803,
+				NotRegistered = All
 			}
 			public enum SaleMarketingReportType
 			{

@@ -6,6 +6,9 @@ namespace BLL.EnumList
         BuyFactor,
         Nothing,
         // h-c1: a bill opened from FrmBuyFactor (buy or return)
-        BuyAndReturn = 3100
+        BuyAndReturn = 3100,
+        // h-d2: the export and currency factor screens open the bill as a sale factor's
+        SaleFactorExport = SaleFactor,
+        CheckoutBill = SaleFactor
     }
 }

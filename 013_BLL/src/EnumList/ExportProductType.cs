@@ -23,5 +23,12 @@ namespace BLL.EnumList
         Consume = 402,
         Send = 403,
         Indirect = 404,
+        // h-d2: the names the export, currency and jewelry factor screens give the sale factor's exit voucher
+        Export = RelatedToSaleFactor,
+        ExportedProductInVariousCase = RelatedToSaleFactor,
+        Factor = RelatedToSaleFactor,
+        ProductValueBuy = RelatedToSaleFactor,
+        SaleCurrencyFactor = RelatedToSaleFactor,
+        SellProducts = RelatedToSaleFactor
     }
 }

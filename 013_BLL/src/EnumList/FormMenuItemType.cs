@@ -71,6 +71,9 @@ namespace BLL.EnumList
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
-        SellIncludeFactorTax = 3300
+        SellIncludeFactorTax = 3300,
+        // h-d2: the export, currency and jewelry factor screens' names for the sale menu
+        SaleFactor = SaleUI,
+        SaleReport = SaleUI
     }
 }

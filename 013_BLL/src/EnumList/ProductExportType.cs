@@ -14,6 +14,10 @@ namespace BLL.EnumList
         // The export opened from the document article it made (CommonMethods.ShowSubsystem, FrmDocumentNew): only rial exports
         // make documents.
         Buy = Rial,
-        GouldBeExport = Rial
+        GouldBeExport = Rial,
+        // h-d2: the names the export, currency and jewelry factor screens open the exit voucher with
+        Best = Rial,
+        Factor = Rial,
+        NotExported = Rial
     }
 }

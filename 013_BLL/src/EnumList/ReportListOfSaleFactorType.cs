@@ -7,6 +7,9 @@ namespace BLL.EnumList
     {
         Factor,
         WithOutFactor,
-        BatchPrint
+        BatchPrint,
+        // h-d2: the currency and jewelry factor screens' names for the list of factors
+        Seller = Factor,
+        SaleFactorList = Factor
     }
 }

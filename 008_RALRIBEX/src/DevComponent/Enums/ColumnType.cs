@@ -26,6 +26,9 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        OnlyNumeric = Number,
+        Float = Decimal
     }
 }

@@ -10,6 +10,8 @@ using BLL;
 using BLL.LINQ;
 using ParametersFixType = BLL.BLLCommon.ParametersFixType;
 using RowParameterCalculationType = BLL.BLLCommon.RowParameterCalculationType;
+using ParametersAction = BLL.BLLCommon.ParametersAction;
+using ParametersType = BLL.BLLCommon.ParametersType;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;

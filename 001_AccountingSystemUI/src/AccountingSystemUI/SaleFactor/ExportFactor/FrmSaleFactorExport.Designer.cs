@@ -17,6 +17,7 @@ using DevExpress.XtraEditors.TableLayout;
 using ErrorCode = BLL.ErrorCode;
 using Resource;
 using Resource.CommonClass;
+using RALRIBEX.Windows.Forms;
 using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
