@@ -816,14 +816,14 @@ namespace BLL
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
 				WithSaleFactorRelPayments = All,
-				// h-d2: the export, currency and jewelry factor screens' own kinds (no sale-factor type guid of their own, as the
-				// kinds after Quatas), and the jewelry screen's name for all unregistered kinds
-				Currency = 3800,
-				FactorCurrency = Currency,
-				Jewelry = 3801,
-				Formal = 3802,
-				Exit = 3803,
-				NotRegistered = All
+				// h-d2: the names the export, currency and jewelry factor screens read their factors by; they save them as
+				// internal sales (SaleFactorTypeID InternalSale), and the jewelry screen's kind of an issued factor
+				Currency = InternalSale,
+				FactorCurrency = InternalSale,
+				Jewelry = InternalSale,
+				Formal = InternalSale,
+				NotRegistered = InternalSale,
+				Exit = 3800
 			}
 			public enum SaleMarketingReportType
 			{

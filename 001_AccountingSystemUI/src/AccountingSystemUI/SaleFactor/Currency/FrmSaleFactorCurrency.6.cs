@@ -98,7 +98,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                 if (IsFactorAttachmentEnabled)
                     FactorAttachment.InsertSaleFactor(_listAttachments, CurrentFactor.ID);
 
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutoMaticDocumentStatus.No)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.No)
                 {
                     // The invoice is reloaded from storage so that the automatic accounting entry
                     // uses the saved values, such as the final date, instead of the form's copy.

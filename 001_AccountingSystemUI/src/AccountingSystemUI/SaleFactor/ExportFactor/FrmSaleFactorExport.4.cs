@@ -327,7 +327,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         private void LoadHeaderNavigationRules()
         {
             var list = FrmFactorNavigationRules.GetHeaderNavigationRulesFromFile(Id);
-            list?.ForEach(ApplyHeaderNavigationRule);
+            list?.ForEach(ApplyColumnNavigationRule);
         }
 
         private void LoadInTocombo()

@@ -237,7 +237,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     var factorAttachment = FactorAttachment.InsertSaleFactor(_listAttachments, CurrentFactor.ID);
                 }
 
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutoMaticDocumentStatus.None)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.None)
                 {
                     // The saved invoice is reloaded as a formal invoice so the automatic document
                     // is built from the stored record; if it cannot be found, no document is sent.
@@ -459,7 +459,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 		}
 		public void LockIt()
 		{
-			List<ErrorCode> list = BLL.SubSystemInUse.Lock(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor, CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
+			List<ErrorCode> list = BLL.SubSystemInUse.Lock(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
 			if (list.Count() != 0)
 			{
 				MessagesType messagesType = Messages.Show.Error(list, OperationType.Update);

@@ -2,7 +2,6 @@ using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Services;
 using System;
 using System.Collections.Generic;
 using System.Data.Linq;
@@ -30,13 +29,13 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         /// the sum of OrderQuantity over every invoice line in the group, so lines 2 and 3 of one
         /// product in one warehouse are checked as 5 together.
         /// </summary>
-        private ControlOrderQuantityOfWareHouse CreateControlOrderQuantityOfWareHouse(IGrouping<ae<BLL.LINQ.tblProduct, BLL.LINQ.tblProductIndex, BLL.LINQ.tblWareHouse>, BLL.LINQ.tblSaleFactorArticle> grouping)
+        private ControlOrderQuantityOfWareHouse CreateControlOrderQuantityOfWareHouse(IGrouping<(BLL.LINQ.tblProduct tblProduct, BLL.LINQ.tblProductIndex tblProductIndex, BLL.LINQ.tblWareHouse tblWareHouse), BLL.LINQ.tblSaleFactorArticle> grouping)
         {
             BLL.LINQ.tblFinancialYear financialYear = CommonMethods.CurrentFinancialYear;
             BLL.LINQ.tblProduct item = grouping.Key.tblProduct;
             BLL.LINQ.tblProductIndex tblProductIndex = grouping.Key.tblProductIndex;
             BLL.LINQ.tblWareHouse tblWareHouse = grouping.Key.tblWareHouse;
-            IGrouping<ae<BLL.LINQ.tblProduct, BLL.LINQ.tblProductIndex, BLL.LINQ.tblWareHouse>, BLL.LINQ.tblSaleFactorArticle> grouping2 = grouping;
+            IGrouping<(BLL.LINQ.tblProduct tblProduct, BLL.LINQ.tblProductIndex tblProductIndex, BLL.LINQ.tblWareHouse tblWareHouse), BLL.LINQ.tblSaleFactorArticle> grouping2 = grouping;
             Func<BLL.LINQ.tblSaleFactorArticle, decimal> selector = (BLL.LINQ.tblSaleFactorArticle w) => w.OrderQuantity;
             // The check uses the invoice date from the form and the warehouse control action and
             // type from user settings.
