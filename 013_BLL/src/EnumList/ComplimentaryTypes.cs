@@ -8,6 +8,16 @@ namespace BLL.EnumList
         ProductPriceComplimentaryCount,
         ProductPriceComplimentaryPrice,
         AllPriceOnFactorComplimentaryCount,
-        ProductBasketValueComplimentaryCount
+        ProductBasketValueComplimentaryCount,
+        // h-d2: the names the export sale form's rules (FrmSaleFactorExport.Complimentary) give the kinds above, in order:
+        // a count of the product earns the same product, a count earns other goods, a count earns money, a price earns
+        // goods, a price earns money, the factor's total earns goods, a basket of goods earns goods
+        Mixed = ProductAndComplimentaryIsOwn,
+        Multiplicative = ProductValueComplimentaryCount,
+        Monetary = ProductValueComplimentaryPrice,
+        Sheet = ProductPriceComplimentaryCount,
+        SheetMonetary = ProductPriceComplimentaryPrice,
+        SheetPrice = AllPriceOnFactorComplimentaryCount,
+        CombinativeByQuantity = ProductBasketValueComplimentaryCount
     }
 }

@@ -18,7 +18,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSaleFactorArticle")]
-	public class tblSaleFactorArticle : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSaleFactorArticle : INotifyPropertyChanging, INotifyPropertyChanged
 	{
         /// <summary>
         /// Initialize must run before anything else touches the entity sets. Deserialization calls

@@ -12,10 +12,6 @@ using Janus.Windows.GridEX.EditControls;
 using DevExpress.Utils.Extensions;
 using log4net;
 using Newtonsoft.Json;
-using SelectionType = Janus.Windows.GridEX.SelectionType;
-using FilterMethod = Janus.Windows.GridEX.FilterMethod;
-using FilterOperator = Janus.Windows.GridEX.FilterOperator;
-using SortOrder = Janus.Windows.GridEX.SortOrder;
 using DevExpress.Utils;
 
 namespace AccountingSystemUI.SaleFactor.Currency

@@ -12,7 +12,6 @@ using BLL;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLL.CustomClass.DataContainerClasses;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using BarcodeScanner;
 using BLL;
 using BLL.CustomClass;
-using BLL.CustomClass.Documents;
-using BLL.CustomClass.FinanceStructure;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.CustomClass.Messaging;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Services;
 using DevExpress.XtraGrid.Columns;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
@@ -19,7 +15,6 @@ using FarsiNumber;
 using Janus.Windows.GridEX;
 using log4net;
 using AccountingSystemUI.SaleFactor.Currency;
-using static BLL.CustomClass.Cpm.Cpm;
 
 namespace AccountingSystemUI.SaleFactor.Currency
 {

@@ -19,7 +19,6 @@ using Resource.CommonClass.Log;
 using Resource.Events.Args;
 using SaleUI;
 using Stimulsoft.Base;
-using Stimulsoft.Report.Export;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SaleFactor.Currency

@@ -84,7 +84,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor {
                     // row's quantity instead of filling the current row. The current row is left
                     // untouched, and empty rows are removed. A complimentary item always gets its
                     // own row.
-                    var alreadyThisProductAdded = DataSource.FirstOrDefault(p => p.TblSaleFactorArticle.tblProductID == product.ID);
+                    var alreadyThisProductAdded = DataSource.FirstOrDefault(p => p.TblSaleFactorArticle.ProductID == product.ID);
                     if (alreadyThisProductAdded != null) {
                         gridView1.FocusedRowHandle = gridView1.FindRow(alreadyThisProductAdded);
                         alreadyThisProductAdded.Amount1++;
@@ -209,7 +209,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor {
                 if (!isComplimentary) {
                     // Same aggregation rule as the other overload. Any change to one overload must
                     // be mirrored here.
-                    var alreadyThisProductAdded = DataSource.FirstOrDefault(p => p.TblSaleFactorArticle.tblProductID == product.ID );
+                    var alreadyThisProductAdded = DataSource.FirstOrDefault(p => p.TblSaleFactorArticle.ProductID == product.ID );
                     if (alreadyThisProductAdded != null) {
                         gridView1.FocusedRowHandle = gridView1.FindRow(alreadyThisProductAdded);
                         alreadyThisProductAdded.Amount1++;

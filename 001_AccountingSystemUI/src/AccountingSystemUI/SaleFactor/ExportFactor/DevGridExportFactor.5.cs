@@ -17,7 +17,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Resource.CommonClass;
 using Resource.CommonClass.Log;
-using Stimulsoft.Report.Styles;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -28,13 +27,13 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
     {
         private void gridView1_ClipboardRowPasting(object sender, ClipboardRowPastingEventArgs e)
         {
-            string productFullCode = e.Values?.FirstOrDefault(x => x.Key.FieldName == LINQ.tblProduct.Columns.FullProductCode).Value?.ToString();
+            string productFullCode = e.Values?.FirstOrDefault(x => x.Key.FieldName == clmProductCode.FieldName).Value?.ToString();
             // A pasted row with no product code is dropped whole.
             if (String.IsNullOrEmpty(productFullCode))
             {
                 return;
             }
-            LINQ.tblProduct product = ProductService.FirstOrDefault(p => p.FullProductCode == productFullCode);
+            BLL.LINQ.tblProduct product = ProductService.FirstOrDefault(p => p.FullProductCode == productFullCode);
             // A code that matches no product also drops the whole row.
             if (product == null)
             {

@@ -36,6 +36,16 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             gridView.FocusedRowHandle = e.HitInfo.RowHandle;
         }
 
+        /// <summary>
+        /// A row's unit price, converted from one unit to another, by the sale price rules the other factor forms use
+        /// (CommonMethods.FindPrice) with this factor's date, buyer and price list.
+        /// </summary>
+        private decimal FindPrice(BLL.LINQ.tblProduct product, Guid mesurmentIdMain, Guid mesurmentIdToResult, bool convertMainPrice = false, decimal? mainprice = null)
+        {
+            return CommonMethods.FindPrice(CurrentFactor?.FactorDate ?? 0, CurrentFactor?.ProductBuyerID, false, product, mesurmentIdMain, mesurmentIdToResult,
+                convertMainPrice, mainprice, CurrentFactor?.tblSalePrice, CurrentRowItem?.TblSaleFactorArticle);
+        }
+
         private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             if (CurrentRowItem?.Product == null)

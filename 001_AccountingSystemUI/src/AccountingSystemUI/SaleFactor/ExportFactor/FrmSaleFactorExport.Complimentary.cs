@@ -23,7 +23,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             var calculated = false;
             switch (item.Type)
             {
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.Mixed:
+                case (int)BLL.EnumList.ComplimentaryTypes.Mixed:
                     foreach (var relProduct in item.tblComplimentary_Rel_Products)
                     {
                         // Unlike the other branches, this one groups by the product entity rather
@@ -71,7 +71,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     }
 
                     break;
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.Multiplicative:
+                case (int)BLL.EnumList.ComplimentaryTypes.Multiplicative:
                     // The non-pack path treats each product group as its own qualifier. The pack
                     // path below requires every listed product to qualify and grants the smallest
                     // count among them.
@@ -171,7 +171,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     }
 
                     break;
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.Monetary:
+                case (int)BLL.EnumList.ComplimentaryTypes.Monetary:
                     if (!item.IsPack)
                     {
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
@@ -294,7 +294,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     }
 
                     break;
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.Sheet:
+                case (int)BLL.EnumList.ComplimentaryTypes.Sheet:
                     if (!item.IsPack)
                     {
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
@@ -376,7 +376,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     }
 
                     break;
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.SheetMonetary:
+                case (int)BLL.EnumList.ComplimentaryTypes.SheetMonetary:
                     if (!item.IsPack)
                     {
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
@@ -479,7 +479,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     }
 
                     break;
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.SheetPrice:
+                case (int)BLL.EnumList.ComplimentaryTypes.SheetPrice:
                     // SheetPrice needs ConditionDiscountAmount as the divisor. A null value skips
                     // the rule, and since calculated stays false the parent fallback still runs.
                     if (item.ConditionDiscountAmount == null)
@@ -508,7 +508,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     }
 
                     break;
-                case (int)BLL.Complimentary.Complimentary.ComplimentaryTypes.CombinativeByQuantity:
+                case (int)BLL.EnumList.ComplimentaryTypes.CombinativeByQuantity:
                     // Any product code and any unit from the rule's list qualify. Code and unit
                     // are matched independently, not as pairs.
                     var complimentaryProducts = item.tblComplimentary_Rel_Products

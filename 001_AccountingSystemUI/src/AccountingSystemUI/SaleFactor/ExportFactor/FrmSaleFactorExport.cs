@@ -402,7 +402,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 var totalRatio = ratio * selectedComp.Count;
 
                 gridFactor1.InsertComplimentary(selectedComp.tblProduct, selectedComp.tblMeasurementUnitOfProduct,
-                    totalRatio > selectedComp.MaxCount ? selectedComp.MaxCount : totalRatio, groupIndex, Complimentary.Complimentary.GetComplimentaryCalculationType(item));
+                    totalRatio > selectedComp.MaxCount ? selectedComp.MaxCount : totalRatio, groupIndex, BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
 
                 return;
             }
@@ -413,7 +413,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 var totalRatio = ratio * comp.Count;
 
                 gridFactor1.InsertComplimentary(comp.tblProduct, comp.tblMeasurementUnitOfProduct,
-                    totalRatio > comp.MaxCount ? comp.MaxCount : totalRatio, groupIndex, Complimentary.Complimentary.GetComplimentaryCalculationType(item));
+                    totalRatio > comp.MaxCount ? comp.MaxCount : totalRatio, groupIndex, BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
 
             }
         }
@@ -447,7 +447,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
             // Only bonus rules valid on the invoice date are considered; CurrentFactor is read
             // here, which also refreshes the header from the controls.
-            var complimentaries = Complimentary.Complimentary.GetAvailableItems(CurrentFactor.FactorDate);
+            var complimentaries = BLL.Complimentary.Complimentary.GetAvailableItems(CurrentFactor.FactorDate);
 
             foreach (var complimentary in complimentaries)
                 CheckComplimentary(complimentary);

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
-using BLL.CustomClass.AttachFile;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
 using BarcodeScanner;

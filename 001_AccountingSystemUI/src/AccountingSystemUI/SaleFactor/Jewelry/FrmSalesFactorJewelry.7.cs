@@ -11,7 +11,6 @@ using BarcodeScanner;
 using BLL;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.CustomClass.ModelHelpers;
 using BLL.LINQ;
 using BLL.Models;
 using Common.Enums;
@@ -26,7 +25,6 @@ using JetBrains.Annotations;
 using log4net;
 using Stimulsoft.Report;
 using System.Windows.Input;
-using GroupedSaleFactorArticle = BLL.CustomClass.GroupedSaleFactorArticle;
 using Common;
 using static AccountingSystemUI.CommonMethods;
 
