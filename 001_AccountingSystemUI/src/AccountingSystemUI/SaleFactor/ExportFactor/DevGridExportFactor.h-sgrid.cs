@@ -38,7 +38,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
         public bool AggrigateProductMode { get; set; }
 
-        public bool IsValueMode => _isValueMode;
+        public bool IsValueMode { get => _isValueMode; set => _isValueMode = value; }
 
         public IFactor ParentFactorForm => _parentFactorForm ?? (_parentFactorForm = ParentForm as IFactor);
 

@@ -147,7 +147,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (CurrentFactor.InvoiceSubject == (int)InvoiceSubject.CancelFactor)
                 {
                     if (Messages.Show.Question(MessageWords.ThisInvoiceCancelledDoYouWantToEditAndSendItAgain,
-                            null, null, false, MessageBoxButton.YesNo) == MessagesType.No)
+                            null, null, false, MessageBoxButtons.YesNo) == MessagesType.No)
                         return;
                 }
 

@@ -150,7 +150,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			}
 			catch (Exception ex)
 			{
-				Resource.CommonClass.Log.LogEvent.AppendError(ex, Resource.CommonClass.GetInfo.GetVersion(), sendErrorLogToDeveloper: true);
+				Resource.CommonClass.Log.LogEvent.AppendError(ex, GetInfo.GetVersion(), sendErrorLogToDeveloper: true);
 			}
 		}
 		private bool SaveInsert()
@@ -375,7 +375,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			FactorPricesInfo factorPricesInfo = new FactorPricesInfo();
 			List<ParameterInfoDisplay> list = new List<ParameterInfoDisplay>();
 			factorPricesInfo.ImpurePrice = GetFactorTotalPurePrice();
-			list.Add(new ParameterInfoDisplay(factorPricesInfo.ImpurePrice, SaleWords.FrmSaleFactorSimple_SumOfPrice, notEit: false));
+			list.Add(new ParameterInfoDisplay(factorPricesInfo.ImpurePrice, SaleWords.FrmSaleFactorSimple_SumOfPrice, isNegetive: false));
 			// Cost total skips complimentary lines; the nullable sum gives null when no lines
 			// remain, and that becomes zero.
 			CurrentFactor.CostAmount = CurrentFactor.tblSaleFactorArticles.Where((tblSaleFactorArticle p) => !p.IsComplimentary).Sum((tblSaleFactorArticle p) => (long?)p.CostAmount) ?? 0;

@@ -84,52 +84,52 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 case 0:
                     // IsFactorHaveDoc tells the printer whether the invoice already has a
                     // document.
-                    _factorPrint.Print(this, CurrentFactor, printId: 0, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 0, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 1:
-                    _factorPrint.Print(this, CurrentFactor, printId: 1, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 1, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 2:
-                    _factorPrint.Print(this, CurrentFactor, printId: 2, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 2, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 3:
-                    _factorPrint.Print(this, CurrentFactor, printId: 3, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 3, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 4:
-                    _factorPrint.Print(this, CurrentFactor, printId: 4, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 4, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 5:
-                    _factorPrint.Print(this, CurrentFactor, printId: 5, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 5, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 6:
-                    _factorPrint.Print(this, CurrentFactor, printId: 6, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 6, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 7:
-                    _factorPrint.Print(this, CurrentFactor, printId: 7, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 7, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 8:
-                    _factorPrint.Print(this, CurrentFactor, printId: 8, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 8, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 9:
-                    _factorPrint.Print(this, CurrentFactor, printId: 9, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 9, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 10:
-                    _factorPrint.Print(this, CurrentFactor, printId: 10, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 10, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 11:
-                    _factorPrint.Print(this, CurrentFactor, printId: 11, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 11, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 12:
-                    _factorPrint.Print(this, CurrentFactor, printId: 12, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 12, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 13:
-                    _factorPrint.Print(this, CurrentFactor, printId: 13, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 13, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 15:
-                    _factorPrint.Print(this, CurrentFactor, printId: 15, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 15, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 case 16:
-                    _factorPrint.Print(this, CurrentFactor, printId: 16, printCaption: true, printTheLastSign: true, IsFactorHaveDoc, isOldPrint: false, false, UserSettings.PrintLineCount);
+                    _factorPrint.Print(this, CurrentFactor, 16, true, true, IsFactorHaveDoc, false, false, UserSettings.PrintLineCount);
                     break;
                 default:
                     throw new Exception(MessageWords.InvalidIndex);
