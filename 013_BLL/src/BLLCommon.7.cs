@@ -1003,6 +1003,12 @@ namespace BLL
             // parameters of its own; a free row of the second calculation is priced at its parameters' sum
             Separate = ComplimentaryWithOutParameter,
             SecondCalculation = ComplimentaryParameterValueAddToFinalPrice,
+            // h-d2: the export, currency and jewelry grids' names: a free row that clears its parameters, and one whose
+            // parameters count in the complimentary total
+            HiddenInRow = ComplimentaryWithOutParameter,
+            IncludeAllParameter = ComplimentaryWithOutParameter,
+            VisibleInRow = ComplimentaryParameterValueAddToFinalPrice,
+            IncludeInComplimentary = ComplimentaryParameterValueAddToFinalPrice
         }
 
         /// <summary>

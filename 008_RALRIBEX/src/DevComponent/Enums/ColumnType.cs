@@ -29,6 +29,9 @@ namespace RALRIBEX.DevComponent.Enums
         Price = Currency,
         // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
         Normal = String,
-        Formatted = Currency
+        Formatted = Currency,
+        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        OnlyNumeric = Number,
+        Float = Decimal
     }
 }
