@@ -999,6 +999,11 @@ namespace BLL
             WithoutTax = 3600,
             TaxAfterDiscount = 3601,
             DiscountAfterTax = 3602,
+            // h-d3: the names the store sale screen (FrmSaleFactorStore) gives the same free rows and tax orders
+            InvoiceAmount = ComplimentaryWithOutParameter,
+            AmountInclude = ComplimentaryParameterValueAddToFinalPrice,
+            PreTax = TaxAfterDiscount,
+            PostTax = DiscountAfterTax,
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace BLL.AuxClasses
     /// One invoice row as used by the services and the printed report; members marked Printable are
     /// the ones shown in print.
     /// </summary>
-    public class ArticleModel
+    public partial class ArticleModel
     {
 
         public Guid ID { get; set; }

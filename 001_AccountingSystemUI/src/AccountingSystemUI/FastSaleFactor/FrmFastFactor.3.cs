@@ -504,7 +504,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // Articles are loaded only for an invoice that exists. Mode is never New here.
             if (mode != AccountingUserControl.Enums.EditMode.New && f != null)
             {
-                articles = BLL.SaleFactor.GetSaleFactorArticlesByFactorId2(f.ID);
+                articles = BLL.SaleFactor.GetSaleFactorArticlesByFactorId(f.ID);
             }
 
             // The stored invoice is reopened when it was asked for explicitly, or when it is the

@@ -245,7 +245,7 @@ namespace AccountingSystemUI.FastSaleFactor
             if (item != null)
             {
                 List<ArticleModel> articleModels = new List<ArticleModel>();
-                articleModels = BLL.SaleFactor.GetSaleFactorArticlesByFactorId2(item.ID);
+                articleModels = BLL.SaleFactor.GetSaleFactorArticlesByFactorId(item.ID);
 
                 // The invoice being edited is saved as temporary before the chosen open invoice
                 // replaces it; if that save fails, the switch is dropped.

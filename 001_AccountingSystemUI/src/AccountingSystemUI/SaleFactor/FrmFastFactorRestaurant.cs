@@ -132,7 +132,7 @@ namespace AccountingSystemUI.SaleFactor
         /// Queries the saved state of the current factor on every read. It needs _currentFactor to
         /// be set before it is read.
         /// </summary>
-        private bool IsSaved => SaleFactor.IsSaved(_currentFactor.ID);
+        private bool IsSaved => BLL.SaleFactor.IsSaved(_currentFactor.ID);
 
         public SamanPOS.SamanPos SamanPos
         {

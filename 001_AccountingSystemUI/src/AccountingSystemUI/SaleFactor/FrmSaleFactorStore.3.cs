@@ -32,7 +32,7 @@ using NumericUpDown = System.Windows.Forms.NumericUpDown;
 using Size = System.Drawing.Size;
 using Timer = System.Windows.Forms.Timer;
 using UserControl = System.Windows.Controls.UserControl;
-using UserSettings = AccountingSystemUI.Utilitys.UserSettings;
+using UserSettings = AccountingSystemUI.UserSettings;
 using ParametersAction = BLL.BLLCommon.ParametersAction;
 
 namespace AccountingSystemUI.SaleFactor

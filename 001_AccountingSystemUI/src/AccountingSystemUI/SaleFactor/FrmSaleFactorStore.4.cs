@@ -28,15 +28,15 @@ namespace AccountingSystemUI.SaleFactor
             _userParameterValues = null;
             // The printed flag is read here for edited invoices and read again after the rows
             // load. New invoices end up with false.
-            _isPrinted = SaleFactor.IsPrinted(factor.ID);
+            _isPrinted = BLL.SaleFactor.IsPrinted(factor.ID);
             // When the invoice has no buyer, the branch's default buyer is preselected.
             cmbProductBuyer.EditValue = factor.ProductBuyerID ?? CommonMethods.CurrentBranch.ProductBuyerID;
             if (editMode != AccountingUserControl.Enums.EditMode.New)
             {
-                var data = SaleFactor.GetSaleFactorArticlesByFactorId(factor.ID);
+                var data = BLL.SaleFactor.GetSaleFactorArticlesByFactorId(factor.ID);
                 grid_Factor.DataSource = data;
                 FillOpenFactorGrid(factor.ID);
-                _isPrinted = SaleFactor.IsPrinted(factor.ID);
+                _isPrinted = BLL.SaleFactor.IsPrinted(factor.ID);
             }
             else
             {
@@ -241,8 +241,8 @@ namespace AccountingSystemUI.SaleFactor
         private void LoadLastFactor(bool savePrv = true)
         {
             var factor = _factorForShowingId == null
-                ? SaleFactor.GetLastTempSaleFactorByUserId(CommonMethods.LogedInUser.ID)
-                : SaleFactor.Cashier_GetSaleFactorById(_factorForShowingId.Value);
+                ? BLL.SaleFactor.GetLastTempSaleFactorByUserId(CommonMethods.LogedInUser.ID)
+                : BLL.SaleFactor.Cashier_GetSaleFactorById(_factorForShowingId.Value);
             if (factor != null)
             {
                 // With savePrv true, the current draft must save (buyer chosen and insert
@@ -347,7 +347,7 @@ namespace AccountingSystemUI.SaleFactor
 
         private int GetNewIndex()
         {
-            return SaleFactor.GetNewIndex();
+            return BLL.SaleFactor.GetNewIndex();
         }
 
         private int GetNewNumber()
@@ -356,9 +356,9 @@ namespace AccountingSystemUI.SaleFactor
             // Both branches make the same call. When parsing fails, TryParse sets startNumber to
             // 0, so numbering then starts from 0, not 1.
             if (Int32.TryParse(UserSettings.SaleFactorStartNumber, out startNumber))
-                return SaleFactor.GetNewNumber(PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
+                return BLL.SaleFactor.GetNewNumber(PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
             else
-                return SaleFactor.GetNewNumber(PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
+                return BLL.SaleFactor.GetNewNumber(PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime);
         }
         private void FillStaticParameters()
         {
