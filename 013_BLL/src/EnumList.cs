@@ -797,7 +797,9 @@ namespace BLL
 				SalePreFactor,
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
-				WithSaleFactorRelPayments = All
+				WithSaleFactorRelPayments = All,
+				// h-d3: the store sale screen reads its own factor by id with this name
+				Normal = All
 			}
 			public enum SaleMarketingReportType
 			{

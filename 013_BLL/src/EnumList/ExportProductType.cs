@@ -18,6 +18,8 @@ namespace BLL.EnumList
         ExportProductValueForOthers = RelatedToOthers,
         // h-c6: the name the fast-sale screen gives a sale draft
         SaleFactor = RelatedToSaleFactor,
+        // h-d3: the name the store sale screen gives the same sale draft
+        Normal = RelatedToSaleFactor,
         ExportSale = 400,
         TransferExportProductValue = 401,
         Consume = 402,

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraSplashScreen;
 using RALRIBEX.DevComponent;
-using Janus.Resources;
 using Janus.Windows.GridEX;
 using log4net;
 using Resource;

@@ -360,7 +360,7 @@ namespace AccountingSystemUI.SaleFactor
             tblSaleFactor saleFactor = null;
             // The accounting entry is posted here only when cashier mode is off and automatic
             // documents are turned on for sales.
-            if (!UserSettings.UseCashierInQuasazo && UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.NONE)
+            if (!UserSettings.UseCashierInQuasazo && UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.Disable)
             {
                 saleFactor = BLL.SaleFactor.SingleOrDefault(p => p.ID == _currentFactor.ID, SaleFactorType.Normal);
                 List<object> lstSaleFactor = new List<object>() { saleFactor };

@@ -26,8 +26,8 @@ using AccountingSystemUI.CommonClass;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FarsiNumber;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Json;
+using DNTPersianUtils.Core;
+using Language = DNTPersianUtils.Core.Language;
 
 
 namespace AccountingSystemUI.SaleFactor

@@ -24,7 +24,7 @@ using DevExpress.XtraGrid.Views.Tile;
 using RALRIBEX.DevComponent;
 using RALRIBEX.Windows.Forms;
 
-using Messages = AccountingSystemUI.Messages.Messages;
+using Messages = AccountingSystemUI.Messages;
 using Newtonsoft.Json;
 using Resource;
 
@@ -327,7 +327,7 @@ namespace AccountingSystemUI.SaleFactor
                 // The invoice is recorded as printed, stamped with the logged-in user and the
                 // current Persian date.
                 var printStatus = BLL.SaleFactor.SaleFactorPrinted(_currentFactor.ID,
-                    CommonMethods.LogedInUser.ID, CommonClass.PersianDateTime.Now.ToLongDate());
+                    CommonMethods.LogedInUser.ID, Resource.CommonClass.PersianDateTime.Now.ToLongDate());
 
                 FocuseOnInputControl();
             }
