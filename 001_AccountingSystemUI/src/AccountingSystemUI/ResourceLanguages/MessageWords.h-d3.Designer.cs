@@ -26,5 +26,17 @@ namespace AccountingSystemUI.ResourceLanguages {
                 return ResourceManager.GetString("RestaurantPrintIsEmptySetting_Title", resourceCulture);
             }
         }
+        
+        public static string TempClose {
+            get {
+                return ResourceManager.GetString("TempClose", resourceCulture);
+            }
+        }
+        
+        public static string NotAssigned {
+            get {
+                return ResourceManager.GetString("NotAssigned", resourceCulture);
+            }
+        }
     }
 }

@@ -48,13 +48,13 @@ namespace AccountingSystemUI.SaleFactor
             FactorPricesInfo priceInfo = UpdateParameterInfoGrid();
             if (_currentFactor == null || _currentFactor.CostAmount == 0)
             {
-                Messages.Show.Error(ResourceLanguages.MessageWords.FactorPriceIs0, BLL.ResourceLanguages.MessageCaptions.Warning);
+                Messages.Show.Error(ResourceLanguages.MessageWords.FactorPriceIs0, Messages.HeaderWord.Warning);
                 return;
             }
 
             if (!(cmbProductBuyer.EditValue as Guid?).HasValue)
             {
-                var cmd = Messages.Show.Error("خریدار انتخاب نشده است. لطفا یک خریدار انتخاب کنید", BLL.ResourceLanguages.MessageCaptions.Warning);
+                var cmd = Messages.Show.Error("خریدار انتخاب نشده است. لطفا یک خریدار انتخاب کنید", Messages.HeaderWord.Warning);
                 return;
             }
 
@@ -112,7 +112,7 @@ namespace AccountingSystemUI.SaleFactor
                 }
                 else
                 {
-                    var cmd = Messages.Show.Error(msg, ResourceLanguages.MessageCaptions.Warning);
+                    var cmd = Messages.Show.Error(msg, Messages.HeaderWord.Warning);
                 }
             }
 
@@ -427,7 +427,7 @@ namespace AccountingSystemUI.SaleFactor
             // The temporary invoices are read before asking, and answering No cancels the form
             // closing.
             var tempFatctors = NewSaleFactor.GetAllTempFactors(CommonMethods.LogedInUser.ID);
-            if (Messages.Show.Question(BLL.ResourceLanguages.MessageWords.TempClose, valueSet: RALRIBEX.Windows.Forms.MessageBoxButton.No) == Messages.MessagesType.No)
+            if (Messages.Show.Question(ResourceLanguages.MessageWords.TempClose, yesIsDefault: false) == Messages.MessagesType.No)
             {
                 e.Cancel = true;
                 return;
@@ -442,7 +442,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             if (messages.Any())
             {
-                Messages.Show.Error("برخی از فاکتور هایی که قرار است حذف شوند اعمال شده اند" + "\r\n\r\n" + "جزییات فاکتور ها در گزارش فاکتور های موقت در دیتابیس ثبت شده است", BLL.ResourceLanguages.MessageCaptions.Warning);
+                Messages.Show.Error("برخی از فاکتور هایی که قرار است حذف شوند اعمال شده اند" + "\r\n\r\n" + "جزییات فاکتور ها در گزارش فاکتور های موقت در دیتابیس ثبت شده است", Messages.HeaderWord.Warning);
                 FrmSaleFactorTemporariesReport frm = new FrmSaleFactorTemporariesReport();
                 var res = frm.ShowDialog();
             }
@@ -471,7 +471,7 @@ namespace AccountingSystemUI.SaleFactor
             _printSetting = new List<PrintSettingModel>();
             // An empty setting or the "not assigned" marker, compared in lower case, means no
             // layouts and an empty menu.
-            if (!string.IsNullOrEmpty(UserSettings.ResturanPrintSetting) && UserSettings.ResturanPrintSetting.ToLower() != BLL.ResourceLanguages.MessageWords.NotAssigned)
+            if (!string.IsNullOrEmpty(UserSettings.ResturanPrintSetting) && UserSettings.ResturanPrintSetting.ToLower() != ResourceLanguages.MessageWords.NotAssigned)
                 _printSetting.AddRange(JsonConvert.DeserializeObject<List<PrintSettingModel>>(UserSettings.ResturanPrintSetting));
 
             // Only active layouts get a menu item.
