@@ -11,7 +11,7 @@ namespace BLL.AuxClasses
         public string ProductCode { get; set; }
         public long Price { get; set; }
         public decimal? CostPrice { get; set; }
-        public long? TotalAmount { get; set; }
+        public decimal? TotalAmount { get; set; }
         public decimal? TotalFee { get; set; }
         public long? TotalDef { get; set; }
         public long? DeductAmountA { get; set; }

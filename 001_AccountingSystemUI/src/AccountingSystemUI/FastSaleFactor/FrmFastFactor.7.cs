@@ -63,13 +63,13 @@ namespace AccountingSystemUI.FastSaleFactor
                 // Products that have an index are priced by the index rule; all others use the
                 // plain product price.
                 if (productIndex != null)
-                    productPrice = ProductService.GetProductIndexPricing(CommonMethods.CurrentFinancialYear,
-                        product: product, measurementUnitOfProduct: product.tblMeasurementUnitOfProduct,
-                        factorDate: _currentFactor.FactorDate, productId: article.ProductID);
+                    productPrice = ProductService.GetProductIndexPricing(CommonMethods.CurrentFinancialYear, null,
+                        product, productIndex, product.tblMeasurementUnitOfProduct,
+                        CommonMethods.CurrentFinancialYear.StartDate, _currentFactor.FactorDate);
                 else
-                    productPrice = BLL.ProductService.GetProductPricing(CommonMethods.CurrentFinancialYear,
-                        product: product, measurementUnitOfProduct: product.tblMeasurementUnitOfProduct,
-                        factorDate: _currentFactor.FactorDate, productId: article.ProductID);
+                    productPrice = BLL.ProductService.GetProductPricing(CommonMethods.CurrentFinancialYear, null,
+                        product, product.tblMeasurementUnitOfProduct,
+                        CommonMethods.CurrentFinancialYear.StartDate, _currentFactor.FactorDate);
 
                 // The unit price is rounded to a whole number before it is multiplied by the
                 // quantity, and the product is rounded again. For example, a price of 1000 with a

@@ -203,7 +203,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 BorderStyle = BorderStyle.FixedSingle,
                 ForeColor = Color.Black
             });
-            _simpleComplimentaryModels = Complimentary.GetSimpleComplimentary();
+            _simpleComplimentaryModels = BLL.Complimentary.Complimentary.GetSimpleComplimentary();
 
             // Only points of sale the logged-in user can access are loaded, so hints are listed
             // only for those.

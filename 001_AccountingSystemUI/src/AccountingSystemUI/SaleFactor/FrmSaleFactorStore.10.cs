@@ -71,12 +71,12 @@ namespace AccountingSystemUI.SaleFactor
                     var customer = cmbProductBuyer.EditValue as Guid?;
                     var currentDate = Resource.CommonClass.PersianDateTime.Now.ToShortDateInt();
                     CurrentRowItem.UnitPrice = CommonMethods.FindPrice(
-                        currentDateInt: currentDate,
-                        customer: customer,
-                        isWholeSale: chbUseWholeSale.Checked,
-                        product: product,
-                        units: CurrentRowItem.MeasurementUnitOfProductID,
-                        originPackingUnit: CurrentRowItem.MeasurementUnitOfProductID);
+                        currentDate,
+                        customer,
+                        chbUseWholeSale.Checked,
+                        product,
+                        CurrentRowItem.MeasurementUnitOfProductID,
+                        CurrentRowItem.MeasurementUnitOfProductID, false, null, null, null);
                     CurrentRowItem.CustomerPrice = product.ConsumerPrice;
                     // A null amount counts as one; fractional amounts are rounded to whole units
                     // for the available count, e.g. 2.5 becomes 2 (banker's rounding).
@@ -106,7 +106,7 @@ namespace AccountingSystemUI.SaleFactor
             var customerId = cmbProductBuyer.EditValue as Guid?;
             var isWholeSale = chbUseWholeSale.Checked;
             var product = CommonMethods.GetProduct().SingleOrDefault(x => x.ID == CurrentRowItem.ProductID);
-            decimal unitPrice = CommonMethods.FindPrice(currentDate, customerId, isWholeSale, product, CurrentRowItem.MeasurementUnitOfProductID, CurrentRowItem.MeasurementUnitOfProductID);
+            decimal unitPrice = CommonMethods.FindPrice(currentDate, customerId, isWholeSale, product, CurrentRowItem.MeasurementUnitOfProductID, CurrentRowItem.MeasurementUnitOfProductID, false, null, null, null);
             // The fee comes from the wholesale or retail list price, not from the computed
             // unitPrice.
             gridView_Factor.SetFocusedRowCellValue(clmFee,

@@ -73,7 +73,7 @@ namespace AccountingSystemUI.SaleFactor
                 txtBarcode.Text = _scaleService.GetWeight().ToString();
                 SetAmount();
             }
-            else if (!(ActiveControl is DefaultTextBox))
+            else if (!(ActiveControl is RALRIBEX.Windows.Forms.DefaultTextBox))
             {
                 var converter = new KeysConverter();
                 string keyCode = converter.ConvertToString(e.KeyCode);
