@@ -1008,7 +1008,12 @@ namespace BLL
             HiddenInRow = ComplimentaryWithOutParameter,
             IncludeAllParameter = ComplimentaryWithOutParameter,
             VisibleInRow = ComplimentaryParameterValueAddToFinalPrice,
-            IncludeInComplimentary = ComplimentaryParameterValueAddToFinalPrice
+            IncludeInComplimentary = ComplimentaryParameterValueAddToFinalPrice,
+            // h-d3: the names the store sale screen (FrmSaleFactorStore) gives the same free rows and tax orders
+            InvoiceAmount = ComplimentaryWithOutParameter,
+            AmountInclude = ComplimentaryParameterValueAddToFinalPrice,
+            PreTax = TaxAfterDiscount,
+            PostTax = DiscountAfterTax,
         }
 
         /// <summary>

@@ -824,6 +824,7 @@ namespace BLL
 				Formal = InternalSale,
 				NotRegistered = InternalSale,
 				Exit = 3800
+				// h-d3: the store sale screen reads its own factor by id with this name
 			}
 			public enum SaleMarketingReportType
 			{
