@@ -797,7 +797,9 @@ namespace BLL
 				SalePreFactor,
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
-				WithSaleFactorRelPayments = All
+				WithSaleFactorRelPayments = All,
+				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
+				ForoushFactor = 4000
 			}
 			public enum SaleMarketingReportType
 			{

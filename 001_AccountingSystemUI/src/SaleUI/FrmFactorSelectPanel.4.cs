@@ -301,7 +301,7 @@ namespace SaleUI
                 cmbParameters.DropDownDisplayMember = "Description";
                 cmbParameters.DropDownValueMember = "ID";
                 if (_factorType == FactorType.BuyFactor)
-                    cmbParameters.DropDownDataSource = ReceiptParamters.Select(p => p.IsActive == true).RunWithCache(CommonMethods.CurrentFinancialYear);
+                    cmbParameters.DropDownDataSource = ReceiptParamters.Select(p => p.IsActive == true, CommonMethods.CurrentFinancialYear).ToList();
                 else
                     cmbParameters.DropDownDataSource = SaleParametersAssign.SelectForRecalculateArticleParameters();
                 cmbParameters.CheckAll();

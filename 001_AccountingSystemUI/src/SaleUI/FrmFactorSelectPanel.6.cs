@@ -62,20 +62,12 @@ namespace SaleUI
 
             await Task.Factory.StartNew((() =>
            {
-               FactorSelection.GetSaleDataSource(_forSelectingFactor, _activeSaleFactor, evidenceCaptions, CurrentUser.ID, 1, dateStartChecked,
-                   dateEndChecked, docStartChecked, docEndChecked, DateStart, DateEnd, docStartValue, docEndValue);
-
-               // Purchase invoices load only when selecting for a sale or product-value target
-               // that has no linked invoices yet; otherwise the purchase grid stays empty.
-               if (_forSelectingFactor != null && _forSelectingFactor.SaleMasterID != null
-                   && (_forSelectingFactor.SaleMasterID == AttachTo.Sale || _forSelectingFactor.SaleMasterID == AttachTo.ProductValue) &&
-                   (_forSelectingFactor.LinkFactors == null || !_forSelectingFactor.LinkFactors.Any()))
-                   lstBuyFactors = ClsFactorSelection.GetBuyDataSource(null);
+               lstBuyFactors = LoadDataSource(evidenceCaptions.ToList(), dateStartChecked, dateEndChecked, docStartChecked, docEndChecked,
+                   docStartValue, docEndValue);
            }));
 
 
-            // _saleDataSource is expected to be filled by GetSaleDataSource above, since its
-            // result is not assigned here.
+            // _saleDataSource is filled by LoadDataSource above for the sale-side factor types.
             gridSale.DataSource = _saleDataSource;
             gridBuy.DataSource = lstBuyFactors;
 
