@@ -824,7 +824,10 @@ namespace BLL
             {
                 Normal = 0,
                 Admin = 1,
-                Cashier = 2
+                Cashier = 2,
+                // h-d4: the groups whose users may preview a return factor's voucher (byte: 40-41, from the range 4000-4099)
+                Sales_Management = 40,
+                Accounting_Management = 41
             }
 
             /// <summary>

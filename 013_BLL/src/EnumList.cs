@@ -111,7 +111,9 @@ namespace BLL
 				Issue,
 				Confirme,
 				NoConfirme,
-				Warning
+				Warning,
+				// h-d4: the name the pre-factor bulk operation uses
+				Confirm = Confirme
 			}
 			public enum ControlOfWareHouseType
 			{
@@ -603,7 +605,10 @@ namespace BLL
 			public enum ProductBuyerFormType
 			{
 				Tarditional,
-				NewMode
+				NewMode,
+				// h-d4: the customer pickers' modes (the plain list; the customer-group list)
+				Normal = Tarditional,
+				BuyerGroup = 4000
 			}
 			public enum ProductCardexType
 			{
@@ -799,7 +804,9 @@ namespace BLL
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
 				WithSaleFactorRelPayments = All,
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
-				ForoushFactor = 4000
+				ForoushFactor = 4000,
+				// h-d4: the same, as the contractor-contract report names it
+				فاکتور_فروش = ForoushFactor
 			}
 			public enum SaleMarketingReportType
 			{

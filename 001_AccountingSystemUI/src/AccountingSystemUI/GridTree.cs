@@ -15,7 +15,7 @@ namespace AccountingSystemUI
     /// list, with a search box, optional check boxes (Checkable) and the selected row (SelectedItem). The grid is a
     /// Janus GridEX (GetGrid) whose rows carry TreeItem objects.
     /// </summary>
-    public class GridTree : UserControl
+    public partial class GridTree : UserControl
     {
         public enum ShowingTypeEnum { Tree, List, Setting }
 

@@ -20,7 +20,7 @@ using AccountingSystemUI.PreSaleFactor;
 
 namespace SaleUI
 {
-    public class FrmReportListOfSalePreFactor : AccountingSystemUI.BaseDialog, IPrintable
+    public partial class FrmReportListOfSalePreFactor : AccountingSystemUI.BaseDialog, IPrintable
         , IExtendedOperationBase, IQuickPrint, IExportToExcel, IFullScreenable, IShowSubForm
     {
         #region Constructor

@@ -71,6 +71,10 @@ namespace BLL.EnumList
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
-        SellIncludeFactorTax = 3300
+        SellIncludeFactorTax = 3300,
+        // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
+        Seller = 4000,
+        Buyer = 4001,
+        Menu = Main
     }
 }

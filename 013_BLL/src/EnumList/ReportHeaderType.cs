@@ -39,6 +39,11 @@ namespace BLL.EnumList
         // h-c1: FrmBuyFactor's print without the header
         NoHeader = 3100,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
-        ForeRealWord = 3500
+        ForeRealWord = 3500,
+        // h-d4: the headers the SaleUI / Receiption reports print under
+        Report = 4000,
+        RTL = 4001,
+        Horizontal = 4002,
+        AD = 4003
     }
 }

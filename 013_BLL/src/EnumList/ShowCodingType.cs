@@ -21,6 +21,9 @@ namespace BLL.EnumList
         ShenaseHesab = 1901,
         Revenue = 1902,
         Nothing = 1903,
-        All = 1904
+        All = 1904,
+        // h-d4: the reception settings' coding pickers (detail accounts; code and detail)
+        Detailed = 4000,
+        CodeAndDetailed = 4001
     }
 }

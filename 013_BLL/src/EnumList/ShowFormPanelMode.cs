@@ -45,6 +45,11 @@ namespace BLL.EnumList
         // h-c1: the supplier selector of FrmBuyFactor
         NewFormPanel = 3100,
         // h-c5: the mode the export voucher's customer picker opens in (FrmExportProduct)
-        Panel = 3500
+        Panel = 3500,
+        // h-d4: the marketer list's edit and check-all modes; the customer picker's two check-box modes
+        Modify = 4000,
+        CheckAll = 4001,
+        SelectCheckboxMultiSelect = 4002,
+        SelectedCheckBoxMultiSelect = 4003
     }
 }

@@ -84,7 +84,7 @@ namespace AccountingSystemUI.Receiption
         {
             if (CurrentRowItem != null)
             {
-                List<ErrorCode> errorCodes = SubSystemInUse.Lock(CurrentRowItem.ID, CommonMethods.LogedInUser, SubSystemType.ContractorContract, CommonMethods.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentRowItem.ContractorFullName + " " + CurrentRowItem.StartDate + "،" + CurrentRowItem.StartDate, SubSystemType.ContractorContract));
+                List<ErrorCode> errorCodes = SubSystemInUse.Lock(CurrentRowItem.ID, CommonMethods.LogedInUser, SubSystemType.ContractorContract, BLL.BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentRowItem.ContractorFullName + " " + CurrentRowItem.StartDate + "،" + CurrentRowItem.StartDate, SubSystemType.ContractorContract));
                 if (errorCodes.Count() != 0)
                 {
                     Messages.Show.Error(errorCodes, Messages.OperationType.Update);
@@ -222,7 +222,7 @@ namespace AccountingSystemUI.Receiption
                    SaleWords.FrmContractorContracts_ExcelPath,
                    Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
                    CurrentRowItem.ContractorFullName,
-                   CommonMethods.GetCurrentServerPersianDateTime());
+                   BLL.BLLCommon.GetCurrentServerPersianDateTime());
             // The whole grid is exported, not only the focused contract.
             hGrid1.ExportToExcel(path);
         }

@@ -161,7 +161,7 @@ namespace AccountingSystemUI.Receiption
                 cmbFixBankName.SelectedValue = UserSettings.FixedNameForBank.GetValueOrDefault();
             }
             cmbFixBankName.SelectedValue = UserSettings.FixedNameForBank.GetValueOrDefault();
-            var cashTypeLst = BLL.DocumentCashType.Select().ToList();
+            var cashTypeLst = BLL.BLLCommon.DocumentCashType.Select().ToList();
             cmbMadrakType.DataSource = cashTypeLst;
             cmbMadrakType.DisplayMember = "Title";
             cmbMadrakType.ValueMember = "ID";

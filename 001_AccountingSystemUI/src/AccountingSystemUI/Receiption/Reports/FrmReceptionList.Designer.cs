@@ -1,4 +1,4 @@
-using SearchTextBox = AccountingSystemUI.Receiption.BaseData.SearchTextBox;
+using SearchTextBox = AccountingSystemUI.SearchTextBox;
 
 namespace AccountingSystemUI.Receiption.Reports
 {

@@ -1,0 +1,25 @@
+// h-d4: more screens the sale and reception screens name whose files exist in no part, as shells in the manner of
+// MissingScreens.cs (only the members their callers use; opened, each shows that it is missing).
+using System;
+using AccountingSystemUI;
+
+namespace AccountingSystemUI
+{
+    public partial class FrmNewBookOfAccount
+    {
+        public FrmNewBookOfAccount() { }
+
+        /// <summary>The ledger of one account (its full coding code), as the contractor contracts open it.</summary>
+        public FrmNewBookOfAccount(string fullCodingCode) { }
+    }
+}
+
+namespace SaleUI
+{
+    public class FrmMarketerModify : MissingScreen
+    {
+        public FrmMarketerModify(Action<BLL.LINQ.tblSaleMarketing> onSaved) { }
+
+        public FrmMarketerModify(BLL.LINQ.tblSaleMarketing marketing, Action<BLL.LINQ.tblSaleMarketing> onSaved) { }
+    }
+}
