@@ -12,7 +12,11 @@ namespace BLL
             {
                 Goods = 3220,
                 FactorPart = 3221,
-                NoFactorPart = 3222
+                NoFactorPart = 3222,
+                // h-d4: the kinds FrmTTMS's later file layout (after 96) sorts apart: export, over the TTMS limit, transfer
+                export = 4000,
+                overTTMSMaxlimit = 4001,
+                tahavol = 4002
             }
         }
     }

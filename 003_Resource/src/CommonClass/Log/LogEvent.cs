@@ -15,7 +15,7 @@ namespace Resource.CommonClass.Log
     /// </summary>
     public static class LogEvent
     {
-        private static readonly ILog log = Configure();
+        public static readonly ILog log = Configure();
 
         private static ILog Configure()
         {
