@@ -74,6 +74,10 @@ namespace BLL.EnumList
         SellIncludeFactorTax = 3300,
         // h-d2: the export, currency and jewelry factor screens' names for the sale menu
         SaleFactor = SaleUI,
-        SaleReport = SaleUI
+        SaleReport = SaleUI,
+        // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
+        Seller = 4000,
+        Buyer = 4001,
+        Menu = Main
     }
 }
