@@ -13,6 +13,7 @@ namespace AccountingSystemUI
     using System.Linq;
     using System.Linq.Expressions;
     using System.Windows.Forms;
+    using Resources = AccountingSystemUI.Properties.Resources;
 
 #pragma warning disable CA2213 // Disposable fields should be disposed
 
@@ -468,7 +469,7 @@ namespace AccountingSystemUI
 
             public bool? HasCostCenter { get; set; }
 
-            public string HasCostCenterStr => PublicWord.GetBoolToLanguage(HasCostCenter, PublicWord.BoolToLanguageType.HaveOrHaveNot);
+            public string HasCostCenterStr => PublicWord.GetBoolToLanguage(HasCostCenter == true, PublicWord.BoolToLanguageType.HaveOrHaveNot);
 
             public string IsActiveStr => PublicWord.GetBoolToLanguage(IsActive, PublicWord.BoolToLanguageType.EnableOrDisable);
 

@@ -1,0 +1,24 @@
+// The screens and controls the files of the root folder (the coding panel, the settings, the stock card, ...) open and
+// whose files exist in no part: shells like those of MissingScreens.cs (a dialog that says the screen is not in this
+// version), with only the constructors and members their callers use.
+using System.Windows.Forms;
+
+namespace AccountingSystemUI
+{
+    // The coding panel's new/edit button opens it (FrmCodingPanelCanSelectFather).
+    public class FrmInsertAndUpdateCoding : MissingScreen
+    {
+        public FrmInsertAndUpdateCoding(CodingPanelEx codingPanel, bool isEdit = false, SelectCoding selectCoding = null, MultiCodingSelect multiCodingSelect = null)
+        {
+        }
+    }
+
+    // The select control of several codings: FrmCodingPanelCanSelectFather holds it, hands it on to
+    // FrmInsertAndUpdateCoding and, after a delete, reloads its panel from the codings it offers (as SelectCoding's).
+    public class MultiCodingSelect : UserControl
+    {
+        public BLL.EnumList.ShowCodingType ShowCodingFixType { get; set; }
+
+        public System.Collections.Generic.IEnumerable<BLL.LINQ.tblCoding> GetDataForShowing { get; set; }
+    }
+}
