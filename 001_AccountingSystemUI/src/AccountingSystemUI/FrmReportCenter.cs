@@ -7,7 +7,6 @@ using System.Data.Linq;
 using RALRIBEX.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Windows;
 using BLL.EnumList;
 using static BLL.BLLCommon.EnumList;
 using AccountingSystemUI.CommonClass;

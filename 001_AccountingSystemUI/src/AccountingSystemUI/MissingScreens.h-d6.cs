@@ -21,4 +21,17 @@ namespace AccountingSystemUI
 
         public System.Collections.Generic.IEnumerable<BLL.LINQ.tblCoding> GetDataForShowing { get; set; }
     }
+
+    // The report centre's preview (FrmReportCenter.ShowPrintForm) and the report designer's about box.
+    public class FrmPrint : MissingScreen
+    {
+        public FrmPrint(Stimulsoft.Report.StiReport report, Stimulsoft.Report.StiReport reportForDesign, string phisicalPrintPath,
+            string pathReport, BaseDialog parentForm, object objectsReport, string regDataName, bool isChart, int copyCount)
+        {
+        }
+    }
+
+    public class FrmPrintAbout : MissingScreen
+    {
+    }
 }

@@ -6,6 +6,9 @@ namespace BLL.EnumList
     public enum PrintShowMode
     {
         Classic,
-        ByEffect
+        ByEffect,
+        // h-d6: the names the report centre uses (FrmReportCenter.SetPrintMode; the settings' classic mode is image mode)
+        PrintImageMode = Classic,
+        PrintTextMode = ByEffect
     }
 }
