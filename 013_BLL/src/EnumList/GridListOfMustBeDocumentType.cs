@@ -62,5 +62,14 @@ namespace BLL.EnumList
         BillAeticle = BillArticel,
         StoneBillArticle = BillArticelStone,
         FastSaleFactor = 3400,
+        // h-d6: the names the screen of subsystems without a document uses (FrmSubsystemsWithoutDocument)
+        ProductValueBuy = SendProductValueFromFactor,
+        ReturnProductValueBuy = SendProductValueFromReturnFactor,
+        ReturnSaleFactor = SaleReturnFactor,
+        CashierSettlement = CashierSettelment,
+        ChequePaymentOperation = ChequePayOperation,
+        ExhibitorSettlement = ExhibitorContractClearing,
+        Bill = BillArticel,
+        OrderBuy = ProductOrderBuy,
     }
 }
