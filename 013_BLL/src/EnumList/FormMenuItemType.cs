@@ -61,6 +61,8 @@ namespace BLL.EnumList
         APPLIED_ON_FACTOR = 3605,
         // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
         None = All,
+        // h-d6: the shop edition's name in the subscribers' screen (FrmSubscribers gives it the hyper id)
+        FarmingMinistry = Hyper,
         HyperFactor = Hyper,
         ZalviRoFactor = SpareParts,
         Factor = 3100,

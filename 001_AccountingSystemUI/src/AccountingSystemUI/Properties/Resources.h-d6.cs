@@ -1,4 +1,4 @@
-// The coding panel's captions (CodingPanelEx reads them as Resources.X) in this part's resource set; no resource data
+// The coding panel's captions (CodingPanelEx reads them as Resources.X) and the navigator's message in this part's resource set; no resource data
 // was shipped, so each lookup returns null.
 namespace AccountingSystemUI.Properties {
     public partial class Resources {
@@ -18,5 +18,6 @@ namespace AccountingSystemUI.Properties {
         public static string Name => ResourceManager.GetString("Name", resourceCulture);
         public static string ParentName => ResourceManager.GetString("ParentName", resourceCulture);
         public static string PrintOrSaveToExcel => ResourceManager.GetString("PrintOrSaveToExcel", resourceCulture);
+        public static string NextPrevNullException => ResourceManager.GetString("NextPrevNullException", resourceCulture);
     }
 }

@@ -7,6 +7,7 @@ using DevExpress.XtraGrid;
 using static AccountingSystemUI.Messages;
 using Resource.Properties;
 using AccountingSystemUI.ResourceLanguages;
+using AccountingSystemUI.ResourceDictionary;
 using EnumList = BLL.EnumList;
 
 namespace AccountingSystemUI.Subscribers
