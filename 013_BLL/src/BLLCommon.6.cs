@@ -702,7 +702,11 @@ namespace BLL
                 All,
                 PaymentOperationMode,
                 AnotherOperationMode,
-                MultiOperationMode
+                MultiOperationMode,
+                // h-d7: the names FrmChequePaymentPaymentOperation reads them by
+                paycheque = PaymentOperationMode,
+                paychequeoperation = AnotherOperationMode,
+                multicheque = MultiOperationMode
 
 
             }

@@ -20,7 +20,6 @@ using BLL.Models.Sale;
 using static AccountingSystemUI.GridTree;
 using static BLL.BLLCommon;
 using UserSettings = AccountingSystemUI.UserSettings;
-using Messages = BLL.Result.Messages;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
 using BASE = BLL.DataBaseFunction;

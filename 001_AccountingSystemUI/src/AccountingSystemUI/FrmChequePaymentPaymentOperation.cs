@@ -1644,7 +1644,7 @@ namespace AccountingSystemUI
                     // check message is shown. Any message stops the preview.
                     if (DocumentInformation.DocumentID == null && _expense != null)
                     {
-                        if (Messages.Show.Error(BLL.Language.DoneExpenseTransaction(), ResourceLanguages.MessageWords.Error) != Messages.MessagesType.NoMessages)
+                        if (Messages.Show.Error(ResourceLanguages.MessageWords.DoneExpenseTransaction, ResourceLanguages.MessageWords.Error) != Messages.MessagesType.NoMessages)
                         {
                             return;
                         }

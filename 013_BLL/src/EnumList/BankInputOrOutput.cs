@@ -8,5 +8,11 @@ namespace BLL.EnumList
         // h-docnew2: the names the document screen gives them
         BankInput = Receive,
         BankOutput = Payment,
+
+        // h-d7: the names the fast bank payment/receive screen and its article dialog give them
+        BankReceive = Receive,
+        BankPayment = Payment,
+        Input = Receive,
+        Output = Payment,
     }
 }
