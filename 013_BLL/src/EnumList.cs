@@ -147,7 +147,13 @@ namespace BLL
 				ValueReturnFromSale,
 				ProductValueBuy,
 				ProductValueReturn,
-				FirstEnter
+				FirstEnter,
+				// h-d8: the names the warehouse operations report (FrmReportGetWareHouseOpration) gives these kinds
+				BuyDetail = ValueReceipt,
+				ReturnDetailFromSale = ValueReturnFromSale,
+				SaleDetail = ProductValueBuy,
+				ReturnDetailFromBuy = ProductValueReturn,
+				FirstEnterDetail = FirstEnter
 			}
 			public enum EffectSubSystemOfWareHouseToReport
 			{
@@ -218,7 +224,9 @@ namespace BLL
 				FactorBuyReturn = ReturnReceipt,
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
-				ReturnFactor = ReturnFromSale
+				ReturnFactor = ReturnFromSale,
+				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
+				ReturnBuy = ReturnReceipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -344,7 +352,10 @@ namespace BLL
 				[Description("شرکت گارانتی")]
 				GuaranteeCompany,
 				[Description("فاکتور (شرکت گارانتی های منتخب)")]
-				Factor
+				Factor,
+				// h-d8: the groupings the guarantee tax report (FrmTaxCollectSendGuaranteeInvoiceReport) offers besides these
+				DesignatedGuarantee = 4400,
+				UniqueGuarantee = 4401
 			}
 			public enum GuidGeneratorMode
 			{
@@ -612,7 +623,17 @@ namespace BLL
 				AVG,
 				AVGReal,
 				// h-c1: the product cardex FrmBuyFactor opens
-				Product = 3100
+				Product = 3100,
+				// h-d8: the names the warehouse screens open the same product cardex under
+				NormalProduct = Product,
+				Products = Product,
+				cardex = Product,
+				UnitPrice = Product,
+				ValuelyP = Product,
+				ProductOrder = Product,
+				Warehouse = Product,
+				WareHouse = Product,
+				WithoutCoding = Product
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -699,7 +720,9 @@ namespace BLL
 			{
 				ToDown = 0,
 				ToUp,
-				Auto
+				Auto,
+				// h-d8: the name the tax reports give Auto (Math.Round rounds half to even)
+				BankerRounding = Auto
 			}
 			public enum SaleCommisionOperationSubSytemType
 			{
@@ -797,7 +820,9 @@ namespace BLL
 				SalePreFactor,
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
-				WithSaleFactorRelPayments = All
+				WithSaleFactorRelPayments = All,
+				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
+				FactorSale = 4400
 			}
 			public enum SaleMarketingReportType
 			{

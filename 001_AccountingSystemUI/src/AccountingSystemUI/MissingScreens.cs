@@ -1321,6 +1321,10 @@ namespace AccountingSystemUI
 
     public class FrmUnitSecondary : MissingScreen
     {
+        public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
+        {
+        }
+
         public static Guid idSpareParts = PlaceholderId("FrmUnitSecondary.idSpareParts");
         public static Guid id = PlaceholderId("FrmUnitSecondary.id");
     }

@@ -12,6 +12,7 @@ using static AccountingSystemUI.Messages;
 using AccountingSystemUI.SalePrice;
 using AccountingSystemUI.ToolBar;
 using BLL;
+using static BLL.Reports;
 using static BLL.BLLCommon;
 using BLL.CustomClass;
 using BLL.EnumList;

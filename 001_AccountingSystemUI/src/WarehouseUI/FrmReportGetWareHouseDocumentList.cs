@@ -1,9 +1,9 @@
 using AccountingSystemUI;
 using BLL;
+using static BLL.Reports;
 using BLL.CustomClass;
 using BLL.EnumList;
-using BLL.Services;
-using BLL.Utility;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -8,6 +8,7 @@ using AccountingSystemUI;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.CommonClass;
 using BLL;
+using static BLL.Reports;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.EnumList;
 using BLL.LINQ;

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using BLL;
+using static BLL.Reports;
 using BLL.LINQ;
 using System.Data;
 using AccountingSystemUI;

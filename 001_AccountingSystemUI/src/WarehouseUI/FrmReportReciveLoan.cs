@@ -3,6 +3,7 @@ namespace WarehouseUI
     using AccountingSystemUI;
     using static AccountingSystemUI.Messages;
     using BLL;
+    using static BLL.Reports;
     using static BLL.BLLCommon;
     using BLL.CustomClass;
     using BLL.EnumList;

@@ -2,6 +2,7 @@ using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
+using static BLL.Reports;
 using static BLL.BLLCommon;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.CustomClass.WareHouse;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using static BLL.Reports;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;

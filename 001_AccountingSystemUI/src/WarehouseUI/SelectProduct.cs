@@ -17,7 +17,7 @@ namespace WarehouseUI
     /// list (FrmProductSelector). The chosen product is SelectedCurrentProduct, announced through SelectedProduct; with
     /// MultiCoding the chosen products are SelectedProducts, announced through EventSelectedProducts.
     /// </summary>
-    public class SelectProduct : UserControl
+    public class SelectProduct : UserControl, RALRIBEX.Windows.Forms.ILastControl
     {
         private readonly Label lblTitle = new Label { Dock = DockStyle.Right, AutoSize = true, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly CustomTextBox txtCode = new CustomTextBox { Dock = DockStyle.Right, Width = 120, RightToLeft = RightToLeft.No };

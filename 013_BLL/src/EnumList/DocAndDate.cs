@@ -6,6 +6,8 @@ namespace BLL.EnumList
         Date,
         All,
         Both = All,
-        Document = Doc
+        Document = Doc,
+        // h-d8: the name the stock report gives the date-only panel
+        DateOnly = Date
     }
 }

@@ -23,5 +23,11 @@ namespace BLL.EnumList
         Consume = 402,
         Send = 403,
         Indirect = 404,
+        // h-d8: the kinds the export screens (FrmExportProductBatchDelete, FrmReportGetWareHouseDocumentList) name
+        Normal = 4400,
+        OtherDocument = 4401,
+        ValueOut = 4402,
+        NotBuy = 4403,
+        BuyInvoice = 4404
     }
 }

@@ -71,6 +71,11 @@ namespace BLL.EnumList
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
-        SellIncludeFactorTax = 3300
+        SellIncludeFactorTax = 3300,
+        // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
+        ProductLevelSpareParts = SpareParts,
+        // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
+        Customer = 4400,
+        SparePartsBuyFactor = SpareParts
     }
 }

@@ -10,6 +10,8 @@ namespace BLL.EnumList
         ProductValueReturnRial,
         // h-c1: the names FrmBuyFactor opens the buy / return list under
         PurchaseDocument = ProductValueBuy,
-        ReturnDocument = ProductValueReturn
+        ReturnDocument = ProductValueReturn,
+        // h-d8: the list of every order header (FrmProductOrderHeaderListReport's default)
+        None = 4400
     }
 }

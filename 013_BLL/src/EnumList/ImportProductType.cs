@@ -43,5 +43,10 @@ namespace BLL.EnumList
         Remainder = 3508,
         Input = 3509,
         Undefined = 3510,
+        // h-d8: the receipt states the receipts batch screen (FrmImportProductBatchDelete) lists
+        پیشنویس_دارای_انبار = 4400,
+        پیشنویس_فاقد_انبار = 4401,
+        ذخیره_دائم = 4402,
+        تایید_شده = 4403
     }
 }

@@ -14,6 +14,10 @@ namespace BLL.EnumList
         // The export opened from the document article it made (CommonMethods.ShowSubsystem, FrmDocumentNew): only rial exports
         // make documents.
         Buy = Rial,
-        GouldBeExport = Rial
+        GouldBeExport = Rial,
+        // h-d8: the names the warehouse screens open the (rial) export under
+        Real = Rial,
+        Sale = Rial,
+        BASE = Rial
     }
 }

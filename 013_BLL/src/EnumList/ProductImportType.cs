@@ -21,6 +21,9 @@ namespace BLL.EnumList
         Valuely = Value,
         ValueLy = Value,
         Product = Rial,
-        Service = 3501
+        Service = 3501,
+        // h-d8: the receipts with and without a warehouse, as the receipts batch screen opens them
+        دارای_انبار = 4400,
+        فاقد_انبار = 4401
     }
 }

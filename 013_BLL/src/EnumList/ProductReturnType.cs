@@ -6,6 +6,10 @@ namespace BLL.EnumList
     public enum ProductReturnType
     {
         Value,
-        Rial
+        Rial,
+        // h-d8: the returns the warehouse reports open
+        Sale = 4400,
+        ProductReturnSale = 4401,
+        FactorBuy = 4402
     }
 }

@@ -39,6 +39,13 @@ namespace BLL.EnumList
         // h-c1: FrmBuyFactor's print without the header
         NoHeader = 3100,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
-        ForeRealWord = 3500
+        ForeRealWord = 3500,
+        // h-d8: the headers the warehouse screens print under
+        Simple = 4400,
+        Vertical = 4401,
+        LogoSystemNameWithCompany = 4402,
+        SadrOilManage = 4403,
+        BuyFactor = 4404,
+        ReportDesign = 4405
     }
 }

@@ -21,6 +21,11 @@ namespace BLL.EnumList
         ShenaseHesab = 1901,
         Revenue = 1902,
         Nothing = 1903,
-        All = 1904
+        All = 1904,
+        // h-d8: the fixed-account kinds the shop import settings (OpenCart, WooCommerce, VelmeLor) limit their pickers to
+        NonGroup = 4400,
+        FixByFixCoding = 4401,
+        تفصیلی = 4402,
+        علفی = 4403
     }
 }

@@ -45,6 +45,9 @@ namespace BLL.EnumList
         // h-c1: the supplier selector of FrmBuyFactor
         NewFormPanel = 3100,
         // h-c5: the mode the export voucher's customer picker opens in (FrmExportProduct)
-        Panel = 3500
+        Panel = 3500,
+        // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
+        AmaliyateGorohi = 4400,
+        BothOfTwo = 4401
     }
 }

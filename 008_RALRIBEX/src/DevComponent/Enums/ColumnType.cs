@@ -26,6 +26,12 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d8: the names the warehouse reports' designers give the kinds above
+        Quantity = Decimal,
+        Amount = Currency,
+        UnitPrice = Currency,
+        NormalMoney = Currency,
+        CountColumn = Number
     }
 }

@@ -7,6 +7,8 @@ namespace BLL.AuxClasses.Import.Woocommerce.enums
     {
         RegularPrice,
         SalePrice,
-        MetaDataPrice
+        MetaDataPrice,
+        // h-d8: the price the product link screen (FrmLinkProductsToSite) offers besides these
+        OnSale = 4400
     }
 }

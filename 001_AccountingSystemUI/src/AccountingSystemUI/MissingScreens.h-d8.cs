@@ -1,0 +1,48 @@
+// h-d8: more screens the warehouse screens name whose files exist in no part (see MissingScreens.cs): each is a shell
+// with only the constructors and members its callers use. The screens themselves are not written; one opened shows only
+// that it is missing, and what the callers read back from it stays empty.
+using System;
+using BLL.LINQ;
+
+namespace WarehouseUI
+{
+    public class FrmDefineProduct : AccountingSystemUI.MissingScreen
+    {
+    }
+
+    public class FrmProductLevelInsertUpdate : AccountingSystemUI.MissingScreen
+    {
+        public FrmProductLevelInsertUpdate(Janus.Windows.GridEX.GridEX grid, bool isNew)
+        {
+        }
+    }
+
+    public class FrmProductUniqueInsertAndUpdate : AccountingSystemUI.MissingScreen
+    {
+        public FrmProductUniqueInsertAndUpdate(Janus.Windows.GridEX.GridEX grid, bool isUpdate)
+        {
+        }
+    }
+
+    public class FrmParametersOfProductReceipt : AccountingSystemUI.MissingScreen
+    {
+        public FrmParametersOfProductReceipt()
+        {
+        }
+
+        public FrmParametersOfProductReceipt(tblReceiptParameter receiptParameter)
+        {
+            CurrentTb = receiptParameter;
+        }
+
+        /// <summary>The parameter the screen saved (none: the screen is missing).</summary>
+        public tblReceiptParameter CurrentTb { get; }
+    }
+
+    public class FrmConsumption : AccountingSystemUI.MissingScreen
+    {
+        public FrmConsumption(tblProductProduction production, object consumption, bool isShow)
+        {
+        }
+    }
+}
