@@ -633,7 +633,19 @@ namespace BLL
 				ProductOrder = Product,
 				Warehouse = Product,
 				WareHouse = Product,
-				WithoutCoding = Product
+				WithoutCoding = Product,
+				Calculative = Product,
+				CardexSale = Product,
+				Cost = Product,
+				CurrentWarhouse = Product,
+				Details = Product,
+				ForProduct = Product,
+				JustReport = Product,
+				Pishkhan = Product,
+				PricesInformation = Product,
+				PurchaseInvoice = Product,
+				Sale = Product,
+				استعلام_کارتکس_کالا_بدون_توجه_به_انبار = Product
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
