@@ -149,7 +149,13 @@ namespace BLL
 				ValueReturnFromSale,
 				ProductValueBuy,
 				ProductValueReturn,
-				FirstEnter
+				FirstEnter,
+				// h-d8: the names the warehouse operations report (FrmReportGetWareHouseOpration) gives these kinds
+				BuyDetail = ValueReceipt,
+				ReturnDetailFromSale = ValueReturnFromSale,
+				SaleDetail = ProductValueBuy,
+				ReturnDetailFromBuy = ProductValueReturn,
+				FirstEnterDetail = FirstEnter
 			}
 			public enum EffectSubSystemOfWareHouseToReport
 			{
@@ -222,7 +228,9 @@ namespace BLL
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
 				ReturnFactor = ReturnFromSale,
 				// h-d2: the name the currency factor screen gives a sale factor
-				FactorSale = Sale
+				FactorSale = Sale,
+				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
+				ReturnBuy = ReturnReceipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -348,7 +356,10 @@ namespace BLL
 				[Description("شرکت گارانتی")]
 				GuaranteeCompany,
 				[Description("فاکتور (شرکت گارانتی های منتخب)")]
-				Factor
+				Factor,
+				// h-d8: the groupings the guarantee tax report (FrmTaxCollectSendGuaranteeInvoiceReport) offers besides these
+				DesignatedGuarantee = 4400,
+				UniqueGuarantee = 4401
 			}
 			public enum GuidGeneratorMode
 			{
@@ -637,7 +648,25 @@ namespace BLL
 				// h-d2: the cardexes the export, currency and jewelry factor screens open
 				Sale = 3804,
 				Details = 3805,
-				CurrentWarhouse = 3806
+				CurrentWarhouse = 3806,
+				// h-d8: the names the warehouse screens open the same product cardex under
+				NormalProduct = Product,
+				Products = Product,
+				cardex = Product,
+				UnitPrice = Product,
+				ValuelyP = Product,
+				ProductOrder = Product,
+				Warehouse = Product,
+				WithoutCoding = Product,
+				Calculative = Product,
+				CardexSale = Product,
+				Cost = Product,
+				ForProduct = Product,
+				JustReport = Product,
+				Pishkhan = Product,
+				PricesInformation = Product,
+				PurchaseInvoice = Product,
+				استعلام_کارتکس_کالا_بدون_توجه_به_انبار = Product
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -724,7 +753,9 @@ namespace BLL
 			{
 				ToDown = 0,
 				ToUp,
-				Auto
+				Auto,
+				// h-d8: the name the tax reports give Auto (Math.Round rounds half to even)
+				BankerRounding = Auto
 			}
 			public enum SaleCommisionOperationSubSytemType
 			{
@@ -835,7 +866,9 @@ namespace BLL
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,
 				// h-d4: the same, as the contractor-contract report names it
-				فاکتور_فروش = ForoushFactor
+				فاکتور_فروش = ForoushFactor,
+				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
+				FactorSale = 4400
 			}
 			public enum SaleMarketingReportType
 			{

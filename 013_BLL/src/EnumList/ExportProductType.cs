@@ -31,6 +31,11 @@ namespace BLL.EnumList
         Factor = RelatedToSaleFactor,
         ProductValueBuy = RelatedToSaleFactor,
         SaleCurrencyFactor = RelatedToSaleFactor,
-        SellProducts = RelatedToSaleFactor
+        SellProducts = RelatedToSaleFactor,
+        // h-d8: the kinds the export screens (FrmExportProductBatchDelete, FrmReportGetWareHouseDocumentList) name
+        OtherDocument = 4401,
+        ValueOut = 4402,
+        NotBuy = 4403,
+        BuyInvoice = 4404
     }
 }

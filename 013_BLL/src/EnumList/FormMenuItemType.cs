@@ -80,6 +80,11 @@ namespace BLL.EnumList
         // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
         Seller = 4000,
         Buyer = 4001,
-        Menu = Main
+        Menu = Main,
+        // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
+        ProductLevelSpareParts = SpareParts,
+        // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
+        Customer = 4400,
+        SparePartsBuyFactor = SpareParts
     }
 }

@@ -18,6 +18,10 @@ namespace BLL.EnumList
         // h-d2: the names the export, currency and jewelry factor screens open the exit voucher with
         Best = Rial,
         Factor = Rial,
-        NotExported = Rial
+        NotExported = Rial,
+        // h-d8: the names the warehouse screens open the (rial) export under
+        Real = Rial,
+        Sale = Rial,
+        BASE = Rial
     }
 }

@@ -44,6 +44,13 @@ namespace BLL.EnumList
         Report = 4000,
         RTL = 4001,
         Horizontal = 4002,
-        AD = 4003
+        AD = 4003,
+        // h-d8: the headers the warehouse screens print under
+        Simple = 4400,
+        Vertical = 4401,
+        LogoSystemNameWithCompany = 4402,
+        SadrOilManage = 4403,
+        BuyFactor = 4404,
+        ReportDesign = 4405
     }
 }

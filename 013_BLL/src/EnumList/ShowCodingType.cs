@@ -24,6 +24,11 @@ namespace BLL.EnumList
         All = 1904,
         // h-d4: the reception settings' coding pickers (detail accounts; code and detail)
         Detailed = 4000,
-        CodeAndDetailed = 4001
+        CodeAndDetailed = 4001,
+        // h-d8: the fixed-account kinds the shop import settings (OpenCart, WooCommerce, VelmeLor) limit their pickers to
+        NonGroup = 4400,
+        FixByFixCoding = 4401,
+        تفصیلی = 4402,
+        علفی = 4403
     }
 }

@@ -50,6 +50,9 @@ namespace BLL.EnumList
         Modify = 4000,
         CheckAll = 4001,
         SelectCheckboxMultiSelect = 4002,
-        SelectedCheckBoxMultiSelect = 4003
+        SelectedCheckBoxMultiSelect = 4003,
+        // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
+        AmaliyateGorohi = 4400,
+        BothOfTwo = 4401
     }
 }

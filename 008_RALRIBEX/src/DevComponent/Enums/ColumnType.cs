@@ -32,6 +32,12 @@ namespace RALRIBEX.DevComponent.Enums
         Formatted = Currency,
         // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
         OnlyNumeric = Number,
-        Float = Decimal
+        Float = Decimal,
+        // h-d8: the names the warehouse reports' designers give the kinds above
+        Quantity = Decimal,
+        Amount = Currency,
+        UnitPrice = Currency,
+        NormalMoney = Currency,
+        CountColumn = Number
     }
 }
