@@ -824,7 +824,10 @@ namespace BLL
             {
                 Normal = 0,
                 Admin = 1,
-                Cashier = 2
+                Cashier = 2,
+                // h-d4: the groups whose users may preview a return factor's voucher (byte: 40-41, from the range 4000-4099)
+                Sales_Management = 40,
+                Accounting_Management = 41
             }
 
             /// <summary>
@@ -999,6 +1002,21 @@ namespace BLL
             WithoutTax = 3600,
             TaxAfterDiscount = 3601,
             DiscountAfterTax = 3602,
+            // h-d1: the buy grid's names (DevGridBuyFactor.3): a free row calculated separately has no
+            // parameters of its own; a free row of the second calculation is priced at its parameters' sum
+            Separate = ComplimentaryWithOutParameter,
+            SecondCalculation = ComplimentaryParameterValueAddToFinalPrice,
+            // h-d2: the export, currency and jewelry grids' names: a free row that clears its parameters, and one whose
+            // parameters count in the complimentary total
+            HiddenInRow = ComplimentaryWithOutParameter,
+            IncludeAllParameter = ComplimentaryWithOutParameter,
+            VisibleInRow = ComplimentaryParameterValueAddToFinalPrice,
+            IncludeInComplimentary = ComplimentaryParameterValueAddToFinalPrice,
+            // h-d3: the names the store sale screen (FrmSaleFactorStore) gives the same free rows and tax orders
+            InvoiceAmount = ComplimentaryWithOutParameter,
+            AmountInclude = ComplimentaryParameterValueAddToFinalPrice,
+            PreTax = TaxAfterDiscount,
+            PostTax = DiscountAfterTax,
         }
 
         /// <summary>

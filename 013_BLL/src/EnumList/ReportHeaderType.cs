@@ -40,7 +40,17 @@ namespace BLL.EnumList
         NoHeader = 3100,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
         ForeRealWord = 3500,
-        // h-d5: the balance sheet's print names its landscape header so
-        Horizontal = Landscape
+        // h-d4: the headers the SaleUI / Receiption reports print under
+        Report = 4000,
+        RTL = 4001,
+        Horizontal = 4002,
+        AD = 4003,
+        // h-d8: the headers the warehouse screens print under
+        Simple = 4400,
+        Vertical = 4401,
+        LogoSystemNameWithCompany = 4402,
+        SadrOilManage = 4403,
+        BuyFactor = 4404,
+        ReportDesign = 4405
     }
 }

@@ -26,6 +26,18 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
+        Normal = String,
+        Formatted = Currency,
+        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        OnlyNumeric = Number,
+        Float = Decimal,
+        // h-d8: the names the warehouse reports' designers give the kinds above
+        Quantity = Decimal,
+        Amount = Currency,
+        UnitPrice = Currency,
+        NormalMoney = Currency,
+        CountColumn = Number
     }
 }

@@ -150,7 +150,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			}
 			catch (Exception ex)
 			{
-				Resource.CommonClass.Log.LogEvent.AppendError(ex, Resource.CommonClass.GetInfo.GetVersion(), sendErrorLogToDeveloper: true);
+				Resource.CommonClass.Log.LogEvent.AppendError(ex, GetInfo.GetVersion(), sendErrorLogToDeveloper: true);
 			}
 		}
 		private bool SaveInsert()
@@ -237,7 +237,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     var factorAttachment = FactorAttachment.InsertSaleFactor(_listAttachments, CurrentFactor.ID);
                 }
 
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutoMaticDocumentStatus.None)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.None)
                 {
                     // The saved invoice is reloaded as a formal invoice so the automatic document
                     // is built from the stored record; if it cannot be found, no document is sent.
@@ -375,7 +375,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 			FactorPricesInfo factorPricesInfo = new FactorPricesInfo();
 			List<ParameterInfoDisplay> list = new List<ParameterInfoDisplay>();
 			factorPricesInfo.ImpurePrice = GetFactorTotalPurePrice();
-			list.Add(new ParameterInfoDisplay(factorPricesInfo.ImpurePrice, SaleWords.FrmSaleFactorSimple_SumOfPrice, notEit: false));
+			list.Add(new ParameterInfoDisplay(factorPricesInfo.ImpurePrice, SaleWords.FrmSaleFactorSimple_SumOfPrice, isNegetive: false));
 			// Cost total skips complimentary lines; the nullable sum gives null when no lines
 			// remain, and that becomes zero.
 			CurrentFactor.CostAmount = CurrentFactor.tblSaleFactorArticles.Where((tblSaleFactorArticle p) => !p.IsComplimentary).Sum((tblSaleFactorArticle p) => (long?)p.CostAmount) ?? 0;
@@ -459,7 +459,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 		}
 		public void LockIt()
 		{
-			List<ErrorCode> list = BLL.SubSystemInUse.Lock(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor, CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
+			List<ErrorCode> list = BLL.SubSystemInUse.Lock(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
 			if (list.Count() != 0)
 			{
 				MessagesType messagesType = Messages.Show.Error(list, OperationType.Update);
