@@ -193,7 +193,7 @@ namespace AccountingSystemUI.BalanceSheets
             // Coded leaf articles open the ledger for their full coding, not another balance sheet
             // level.
             if (sheetArticel.IsChild) //a line of book of accounts to be sent for view since it has coding
-                new AccountingSystemUI.FinancialAccounting.FrmNewBookOfAccount(sheetArticleDisplay.FullCoding).Show();
+                new FrmNewBookOfAccount(sheetArticleDisplay.FullCoding).Show();
             else
             {
                 if (sheetArticel.ID == new Guid("28dbc63c-86b8-42ef-905b-b0080012c5df"))
