@@ -36,7 +36,10 @@ namespace BLL
 			{
 				NotCheck,
 				Check,
-				SystemDate
+				SystemDate,
+				// h-d7: the controls the gift card allocation and the cashier settlement report save their documents under
+				TimeOfOperation = 4300,
+				BasedOnSaleFactor = 4301
 			}
 			public enum ControlOfExpiredProductAction
 			{
@@ -218,7 +221,9 @@ namespace BLL
 				FactorBuyReturn = ReturnReceipt,
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
-				ReturnFactor = ReturnFromSale
+				ReturnFactor = ReturnFromSale,
+				// h-d7: the factor kind the expense receive screen's factor picker is set to
+				Pooshaksystem = 4300
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -612,7 +617,9 @@ namespace BLL
 				AVG,
 				AVGReal,
 				// h-c1: the product cardex FrmBuyFactor opens
-				Product = 3100
+				Product = 3100,
+				// h-d7: the cardex the bill report opens only to show
+				JustReport = 4300
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -797,7 +804,9 @@ namespace BLL
 				SalePreFactor,
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
-				WithSaleFactorRelPayments = All
+				WithSaleFactorRelPayments = All,
+				// h-d7: the cashier's factors the settlement report opens
+				CashierSaleFactor = 4300
 			}
 			public enum SaleMarketingReportType
 			{

@@ -3,7 +3,7 @@ using BLL.LINQ;
 using AccountingSystemUI.CommonClass;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLL.CustomClass.AutomaticDocumentForTresury;
+using AutomaticDocumentForTresuryStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 using BLL.EnumList;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -16,6 +16,7 @@ using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using AutoMaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace AccountingSystemUI
 {
@@ -400,7 +401,7 @@ namespace AccountingSystemUI
                 return false;
             if (tblFundSelected == null)
             {
-                Messages.Show.Error(ResourceLanguages.MessageWords.FundHasNotBeenChosenPleaseSelectAFund, ResourceLanguages.Error);
+                Messages.Show.Error(ResourceLanguages.MessageWords.FundHasNotBeenChosenPleaseSelectAFund, ResourceLanguages.TreasuryWords.Error);
                 txtFund.Focus();
                 return false;
             }
@@ -454,7 +455,7 @@ namespace AccountingSystemUI
                 return false;
             if (tblFundSelected == null)
             {
-                Messages.Show.Error(ResourceLanguages.MessageWords.FundHasNotBeenChosenPleaseSelectAFund, ResourceLanguages.Error);
+                Messages.Show.Error(ResourceLanguages.MessageWords.FundHasNotBeenChosenPleaseSelectAFund, ResourceLanguages.TreasuryWords.Error);
                 txtFund.Focus();
                 return false;
             }
@@ -589,7 +590,7 @@ namespace AccountingSystemUI
                 {
                     if (CurenntFundOperation == null)
                     {
-                        Messages.Show.Error(ResourceLanguages.MessageWords.ThereAreNoItemsToEdit, ResourceLanguages.Error);
+                        Messages.Show.Error(ResourceLanguages.MessageWords.ThereAreNoItemsToEdit, ResourceLanguages.TreasuryWords.Error);
                     }
                     else
                     {

@@ -51,6 +51,14 @@ namespace AccountingSystemUI
         public string MaturityDateStr => TbChequePaymentsOperationArticle == null ? "" : DateTimeUtil.GetDateFromInt32(MaturityDate);
 
         public string Description => TbChequePaymentsOperationArticle?.Description;
+
+        /// <summary>The row's description, as saved with the article.</summary>
+        public string Des => TbChequePaymentsOperationArticle?.Description;
+
+        /// <summary>The pass date as stored (an Int32 date).</summary>
+        public int PassDateOriginal => TbChequePaymentsOperationArticle?.PassDate ?? 0;
+
+        public string SayadID => TbChequePaymentsOperationArticle?.SayadID;
     }
 
     /// <summary>A printed row: the values of a grid row, read once.</summary>

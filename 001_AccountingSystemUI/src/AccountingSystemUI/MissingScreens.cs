@@ -520,7 +520,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmFollowAccountOfUnique_S_.id");
     }
 
-    public class FrmFund : MissingScreen
+    public partial class FrmFund : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmFund.id");
     }

@@ -7,6 +7,10 @@ namespace BLL.EnumList
         /// </summary>
         None=0,
         SummarizeByDriver=1,
-        SummarizeByFactor=2
+        SummarizeByFactor=2,
+        // h-d7: the names the bill report's options give them
+        Records = None,
+        ByDriver = SummarizeByDriver,
+        ByForm = SummarizeByFactor
     }
 }

@@ -17,6 +17,10 @@ namespace BLL.EnumList
         OperationsOnCheque = Other,
         None = 400,
         PaymentGuarantee = 401,
-        ExpenseCover = 402
+        ExpenseCover = 402,
+
+        // h-d7: the names FrmChequePaymentPaymentOperation gives its two modes
+        Pay = Payment,
+        Operation = Other
     }
 }

@@ -17,5 +17,9 @@ namespace BLL.EnumList
         ClearedWithoutEvidence,
         [Description("تسویه علی الحساب")]
         OnTheAccount,
+        // h-d7: the states the expense receive screen lists and checks
+        TemporaryAccepted = 4300,
+        FinallyRejected = 4301,
+        FullyPaid = 4302
     }
 }

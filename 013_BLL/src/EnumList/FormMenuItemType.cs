@@ -71,6 +71,15 @@ namespace BLL.EnumList
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
-        SellIncludeFactorTax = 3300
+        SellIncludeFactorTax = 3300,
+        // h-d7: the types the gift card, bill, settlement, exhibitor and customer-remain screens are opened as
+        Normal = All,
+        HyperMode = Hyper,
+        hyper = Hyper,
+        Both = All,
+        AccountingDocument = AccountingSystemUI,
+        FrmSettlementsWithoutDocumentReport_MenuItem_SpareParts = SpareParts,
+        Seller = 4300,
+        Buyer = 4301
     }
 }

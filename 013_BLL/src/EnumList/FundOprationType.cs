@@ -7,6 +7,8 @@ namespace BLL.EnumList
         // An operation opened from the document it made (CommonMethods.ShowSubsystem, FrmDocumentNew): a done one, as only those
         // have a document.
         Newfund = Done,
-        Product = Done
+        Product = Done,
+        // h-d7: the fund charges report reads the done (received) operations by this name
+        Receive = Done
     }
 }

@@ -43,5 +43,8 @@ namespace BLL.EnumList
         Remainder = 3508,
         Input = 3509,
         Undefined = 3510,
+        // h-d7: the exhibitor contract clearing's receipt and its return
+        Insert = RelatedToItSelf,
+        Return = RelatedToItSelfReturn
     }
 }

@@ -21,6 +21,8 @@ namespace BLL.EnumList
         Valuely = Value,
         ValueLy = Value,
         Product = Rial,
-        Service = 3501
+        Service = 3501,
+        // h-d7: the exhibitor contract clearing's value receipt
+        ValueReceipt = Value
     }
 }

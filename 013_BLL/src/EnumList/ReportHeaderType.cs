@@ -39,6 +39,18 @@ namespace BLL.EnumList
         // h-c1: FrmBuyFactor's print without the header
         NoHeader = 3100,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
-        ForeRealWord = 3500
+        ForeRealWord = 3500,
+        // h-d7: the headers the treasury, settlement, exhibitor, bill and person reports print under (Blank: without the header)
+        All = 4300,
+        First = 4301,
+        Second = 4302,
+        Simple = 4303,
+        General = 4304,
+        FixHeader = 4305,
+        RealCompany = 4306,
+        ModalWithPrint = 4307,
+        HeaderAdded = 4308,
+        None = 4309,
+        Blank = NoHeader
     }
 }

@@ -12,7 +12,7 @@ namespace AccountingSystemUI.ResourceDictionary {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Words {
+    internal partial class Words {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
