@@ -20,7 +20,7 @@ using AutoMaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace AccountingSystemUI
 {
-    public class FrmFundOperationMain : BaseDialog, IPrintable, IExtendedOperationBase, IQuickPrint, IShowSubForm, IHelp
+    public partial class FrmFundOperationMain : BaseDialog, IPrintable, IExtendedOperationBase, IQuickPrint, IShowSubForm, IHelp
     {
         #region fields
 

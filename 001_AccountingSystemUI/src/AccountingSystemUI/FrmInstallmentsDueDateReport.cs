@@ -85,7 +85,7 @@ namespace AccountingSystemUI
             // The loan's installments are loaded separately before the loan is handed to the edit
             // dialog.
             loan.LoanInstallments = BLL.Loan.GetAllInstallmentByLoanId(CurrentRowItem.LoanID);
-            var res = new FrmLoanInsertOrUpdate(loan, BLL.EnumList.EditModel.Edit).ShowDialog(this);
+            var res = new Loan.FrmLoanInsertOrUpdate(loan, BLL.EnumList.EditModel.Edit).ShowDialog(this);
             // The grid is reloaded only when the edit dialog returns OK; on cancel it keeps its
             // current rows.
             if (res == System.Windows.Forms.DialogResult.OK)

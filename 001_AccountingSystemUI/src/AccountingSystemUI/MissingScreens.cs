@@ -1267,7 +1267,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmStoneList.Id");
     }
 
-    public class FrmSummeryOfSalesExhibitions : MissingScreen
+    public partial class FrmSummeryOfSalesExhibitions : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmSummeryOfSalesExhibitions.Id");
     }

@@ -1,5 +1,6 @@
 // The dialogs the treasury and expense screens open and whose files exist in no part: shells like those of
 // MissingScreens.cs (a dialog that says the screen is not in this version), with only the members their callers use.
+using System;
 using System.Collections.Generic;
 
 namespace AccountingSystemUI
@@ -19,6 +20,54 @@ namespace AccountingSystemUI
     public class FrmExpensePaymentAddOrUpdate : MissingScreen
     {
         public FrmExpensePaymentAddOrUpdate(BLL.AuxClasses.ExpensePaymentModel model, AccountingUserControl.Enums.EditMode editMode)
+        {
+        }
+    }
+
+    // The fund picker (MissingScreens.cs holds its form id): the fund chosen, none in this shell.
+    public partial class FrmFund
+    {
+        public FrmFund(BLL.EnumList.ShowFormPanelMode mode)
+        {
+        }
+
+        public BLL.LINQ.tblFund GettblFund { get; private set; }
+    }
+
+    // The coding picker (the gift card allocation screen picks a row's account in it): the account chosen, none in
+    // this shell; GetDataForShowing narrows the accounts it offers.
+    public class FrmCodingPanel : MissingScreen
+    {
+        public BLL.LINQ.tblCoding CurrentCode { get; private set; }
+
+        public IEnumerable<BLL.LINQ.tblCoding> GetDataForShowing { get; set; }
+    }
+
+    // The exhibitions' sales summary (MissingScreens.cs holds its form id), opened for one exhibition and day range by
+    // the exhibitor contract clearing screens (-1: every exhibitor / product category).
+    public partial class FrmSummeryOfSalesExhibitions
+    {
+        public FrmSummeryOfSalesExhibitions(Guid exhibitionType, bool justFinalExhibitionResultsIn4Bazar, int fromDate, int toDate, TimeSpan fromTime, TimeSpan toTime,
+            bool justShowProductsSoldByInvoice, int exhibitorId = -1, int productCategoryId = -1)
+        {
+        }
+    }
+
+    // FrmFundOperationMain's article dialog: adds or edits a row of the operation's grid.
+    public class FrmFundOprationInsertOrUpdate : MissingScreen
+    {
+        public FrmFundOprationInsertOrUpdate(Janus.Windows.GridEX.GridEX grid, BLL.EnumList.FundOprationType fundOprationType, bool isEdit)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Loan
+{
+    // The loan screen (FrmLoan) and the installments report open a loan in it.
+    public class FrmLoanInsertOrUpdate : MissingScreen
+    {
+        public FrmLoanInsertOrUpdate(BLL.AuxClasses.Treasury.LoanModel loan, BLL.EnumList.EditModel editMode)
         {
         }
     }

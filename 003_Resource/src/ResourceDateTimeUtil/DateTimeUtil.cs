@@ -342,7 +342,7 @@ namespace ResourceDateTimeUtil
                         date.ToString().Substring(6, 2).To<int>());
         }
 
-        public static PersianDateTime GetPersianDateFromInt64(long date)
+        public static PersianDateTime GetPersianDateFromInt64(this long date)
         {
             if (date.ToString().Length < 8)
                 return PersianDateTime.Now;

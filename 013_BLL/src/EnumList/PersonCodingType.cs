@@ -9,6 +9,9 @@ namespace BLL.EnumList
         BoothAccount,
         Cash,
         CashDeductAndSurplusage,
-        CashOverDeductAndSurplusage
+        CashOverDeductAndSurplusage,
+        // h-d7: the names the exhibitor contract clearing reads the exhibitor's income and booth accounts by (TafsiliType_Hesab)
+        Darahmad_Account = ExhibitorIncome,
+        Harine_Account = BoothAccount
     }
 }

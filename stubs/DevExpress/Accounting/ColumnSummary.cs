@@ -11,6 +11,7 @@ namespace DevExpress.XtraGrid
     {
         private readonly GridColumn column;
         internal GridColumnSummaryItem(GridColumn column) { this.column = column; SummaryType = DevExpress.Data.SummaryItemType.None; }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType summaryType) { SummaryType = summaryType; }
 
         public object SummaryValue
         {

@@ -35,6 +35,7 @@ namespace DevExpress.Utils
 namespace DevExpress.XtraEditors.Controls
 {
     public enum FilterButtonShowMode { Default, Button, SmartTag }
+    public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
 }
 
 namespace DevExpress.Data
@@ -172,8 +173,9 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    using DevExpress.XtraEditors.Controls;
+
     public enum ScrollVisibility { Never, Always, Auto }
-    public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
 
     public class ValidateRowEventArgs : EventArgs
     {
@@ -262,6 +264,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    using DevExpress.XtraEditors.Controls;
+
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 

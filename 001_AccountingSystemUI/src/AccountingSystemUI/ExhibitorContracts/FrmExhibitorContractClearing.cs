@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.Windows.Forms;
 using static AccountingSystemUI.Messages;
 using OperationType = AccountingSystemUI.Messages.OperationType;
+using TafsiliType_Hesab = BLL.EnumList.PersonCodingType;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {

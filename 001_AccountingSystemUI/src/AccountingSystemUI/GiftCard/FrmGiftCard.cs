@@ -9,6 +9,7 @@ using BLL;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 using RALRIBEX.DevComponent;
 using static System.SequenceGuid;
 using static BLL.BLLCommon;

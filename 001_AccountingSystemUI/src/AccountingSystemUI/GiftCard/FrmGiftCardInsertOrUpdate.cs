@@ -20,7 +20,7 @@ namespace AccountingSystemUI.GiftCard
         private readonly bool _isEditMode;
         private List<GiftCardDisplay> _dateSource;
 
-        public FrmGiftCardInsertOrUpdate(tblGiftCardHeader tblGiftCardHeader)
+        public FrmGiftCardInsertOrUpdate(tblGiftCardHeader tblGiftCardHeader = null)
         {
             ID = Id;
 
