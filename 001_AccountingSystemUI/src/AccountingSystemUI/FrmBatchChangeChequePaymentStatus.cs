@@ -14,6 +14,7 @@ using FarsiNumber;
 using static BLL.BLLCommon;
 using System.Drawing;
 using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
+using ReportPath = Resource.ReportPath;
 
 namespace AccountingSystemUI
 {

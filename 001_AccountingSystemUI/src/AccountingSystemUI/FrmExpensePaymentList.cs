@@ -134,7 +134,7 @@ namespace AccountingSystemUI
             var selectResult = Messages.Show.DeleteQuestion(TreasuryWords.FrmExpenseList_Expense);
             if (selectResult == Messages.MessagesType.Yes)
             {
-                var result = Expense.Delete(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser,OnDeleteQuestionAction);
+                var result = BLL.Expense.Delete(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser,OnDeleteQuestionAction);
                 // The grid is reloaded only when Error reports no message for the delete result.
                 if (Messages.Show.Error(result, Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
                 {
@@ -174,7 +174,7 @@ namespace AccountingSystemUI
                     var isBuyDocument = false;
 
 
-                    var e1 = Expense.FirstOrDefault(x => x.ID == model.ID);
+                    var e1 = BLL.Expense.FirstOrDefault(x => x.ID == model.ID);
 
                     var baseExpenses = new List<object>() { e1 };
 
@@ -183,7 +183,7 @@ namespace AccountingSystemUI
                     // attempt.
                     DocumentId = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.Sequential);
 
-                    var dalArticleForConvert = Expense.ConvertToDocumentArticles(e1, DocumentId.Value);
+                    var dalArticleForConvert = BLL.Expense.ConvertToDocumentArticles(e1, DocumentId.Value);
 
                     // Nothing to show when the payment yields no articles, so no preview dialog
                     // opens.

@@ -584,14 +584,14 @@ namespace AccountingSystemUI
                     return;
 
                 var mode = ExpenseNew.View;
-                tblExpense tblExpense = Expense.FirstOrDefault(p => p.ID == ReceiveModel.ID);
+                tblExpense tblExpense = BLL.Expense.FirstOrDefault(p => p.ID == ReceiveModel.ID);
 
                 var value = new List<object>() { tblExpense };
                 // A fresh id is made on every preview, before the articles are built. The articles
                 // and the preview form must share this same id.
                 DocumentId = SequenceGuid.NewSequenceID(GuidGeneratorMode.BynaryReverse);
 
-                var documentArticles = Expense.ConvertToDocumentArticles(tblExpense, DocumentId.Value);
+                var documentArticles = BLL.Expense.ConvertToDocumentArticles(tblExpense, DocumentId.Value);
 
                 // When there are no document articles, no preview is opened.
                 if (documentArticles is null || !documentArticles.Any())

@@ -139,7 +139,7 @@ namespace AccountingSystemUI
             {
                 // The grid is reloaded only when Show.Error reports no message, meaning the delete
                 // produced no error to show.
-                if (Messages.Show.Error(Expense.Delete(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, OnDeleteQuestionAction), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.Expense.Delete(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, OnDeleteQuestionAction), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     FillGrid();
                 }
@@ -173,7 +173,7 @@ namespace AccountingSystemUI
                     return;
                 }
                 bool useIncomeCoding = false;
-                var expense = Expense.FirstOrDefault(o => o.ID == model.ID);
+                var expense = BLL.Expense.FirstOrDefault(o => o.ID == model.ID);
                 var list = new List<object> { expense };
                 // A fresh ID is assigned on every preview, so the getter's lazy value is never
                 // reused here; the articles and the preview form must share this same ID.

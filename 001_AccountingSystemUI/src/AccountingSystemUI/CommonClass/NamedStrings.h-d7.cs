@@ -1,5 +1,5 @@
-// A placeholder for hidden strings: FrmChequePaymentPaymentOperation and FrmBankPaymentOrReceive_Fast read their form ids, report paths, a
-// data name and a caption through named constants (CommonClass.Fa / En / FaEnImage / FormWords) whose values are not in the repo. This decodes
+// A placeholder for hidden strings: FrmChequePaymentPaymentOperation, FrmBankPaymentOrReceive_Fast and FrmExpensePaymentList read their form ids, report paths, a
+// data name and a caption through named constants (CommonClass.Fa / En / FaEnImage / FormWords, FmrBankList_btnDelete_Click) whose values are not in the repo. This decodes
 // nothing: each member is a Guid-shaped text made from its own name alone, the same for the same name.
 using System;
 using System.Security.Cryptography;
@@ -62,5 +62,15 @@ namespace AccountingSystemUI.CommonClass
                 }
             }
         }
+    }
+}
+
+namespace AccountingSystemUI
+{
+    // FrmExpensePaymentList's delete question reads its two texts through these named constants.
+    public static class FmrBankList_btnDelete_Click
+    {
+        public static readonly string RelatedCuttingDocuments = CommonClass.NamedString.Of("FmrBankList_btnDelete_Click.RelatedCuttingDocuments");
+        public static readonly string Deletion = CommonClass.NamedString.Of("FmrBankList_btnDelete_Click.Deletion");
     }
 }
