@@ -265,12 +265,12 @@ namespace AccountingSystemUI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btnDocumentPreview = new AccountingUserControl.CustomButton();
-            this.btnNew = new AccountingUserControl.CustomButton();
-            this.btnDelete = new AccountingUserControl.CustomButton();
-            this.btnCancel = new AccountingUserControl.CustomButton();
+            this.btnDocumentPreview = new CustomButton();
+            this.btnNew = new CustomButton();
+            this.btnDelete = new CustomButton();
+            this.btnCancel = new CustomButton();
             this.panel_Bottom = new RALRIBEX.Windows.Forms.DefaultPanel();
-            this.btnEdit = new AccountingUserControl.CustomButton();
+            this.btnEdit = new CustomButton();
             this.clmDescription = new DevExpress.XtraGrid.Columns.GridColumn();
             this.clmTotalBankReceive = new DevExpress.XtraGrid.Columns.GridColumn();
             this.clmTotalChequeReceive = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -296,7 +296,7 @@ namespace AccountingSystemUI
             this.btnDocumentPreview.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDocumentPreview.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDocumentPreview.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnDocumentPreview.ButtonStyle2 = AccountingUserControl.ButtonStyle.DocumentPreviewButton;
+            this.btnDocumentPreview.ButtonStyle2 = ButtonStyle.DocumentPreviewButton;
             this.btnDocumentPreview.CornerRadius = 0;
             this.btnDocumentPreview.GlowColor = System.Drawing.Color.Empty;
             this.btnDocumentPreview.HighlightColor = System.Drawing.Color.Empty;
@@ -320,7 +320,7 @@ namespace AccountingSystemUI
             this.btnNew.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnNew.ButtonStyle2 = AccountingUserControl.ButtonStyle.NewButton;
+            this.btnNew.ButtonStyle2 = ButtonStyle.NewButton;
             this.btnNew.CornerRadius = 0;
             this.btnNew.GlowColor = System.Drawing.Color.Empty;
             this.btnNew.HighlightColor = System.Drawing.Color.Empty;
@@ -344,7 +344,7 @@ namespace AccountingSystemUI
             this.btnDelete.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDelete.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnDelete.ButtonStyle2 = AccountingUserControl.ButtonStyle.DeleteButton;
+            this.btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
             this.btnDelete.CornerRadius = 0;
             this.btnDelete.GlowColor = System.Drawing.Color.Empty;
             this.btnDelete.HighlightColor = System.Drawing.Color.Empty;
@@ -367,7 +367,7 @@ namespace AccountingSystemUI
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnCancel.ButtonStyle2 = AccountingUserControl.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
             this.btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -406,7 +406,7 @@ namespace AccountingSystemUI
             this.btnEdit.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEdit.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnEdit.ButtonStyle2 = AccountingUserControl.ButtonStyle.UpdateButton;
+            this.btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
             this.btnEdit.CornerRadius = 0;
             this.btnEdit.GlowColor = System.Drawing.Color.Empty;
             this.btnEdit.HighlightColor = System.Drawing.Color.Empty;
@@ -671,12 +671,12 @@ namespace AccountingSystemUI
         }
 
 
-        private AccountingUserControl.CustomButton btnDocumentPreview;
-        private AccountingUserControl.CustomButton btnNew;
-        private AccountingUserControl.CustomButton btnDelete;
-        private AccountingUserControl.CustomButton btnCancel;
+        private CustomButton btnDocumentPreview;
+        private CustomButton btnNew;
+        private CustomButton btnDelete;
+        private CustomButton btnCancel;
         private RALRIBEX.Windows.Forms.DefaultPanel panel_Bottom;
-        private AccountingUserControl.CustomButton btnEdit;
+        private CustomButton btnEdit;
         private DevExpress.XtraGrid.Columns.GridColumn clmDescription;
         private DevExpress.XtraGrid.Columns.GridColumn clmTotalBankReceive;
         private DevExpress.XtraGrid.Columns.GridColumn clmTotalChequeReceive;

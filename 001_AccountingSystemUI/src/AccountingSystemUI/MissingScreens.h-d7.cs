@@ -72,3 +72,20 @@ namespace AccountingSystemUI.Loan
         }
     }
 }
+
+namespace AccountingSystemUI.FinancialAccounting
+{
+    // The account book (MissingScreens.cs: FrmNewBookOfAccount) as the screens that name it by its folder's namespace
+    // open it: for one account by its full code, over a date and document range or with the given document rows.
+    public class FrmNewBookOfAccount : AccountingSystemUI.FrmNewBookOfAccount
+    {
+        public FrmNewBookOfAccount(string tblCoding, List<BLL.LINQ.tblDocumentArticle> articles)
+        {
+        }
+
+        public FrmNewBookOfAccount(int startDate, int endDate, int startDocument, int endDocument, string tblCoding, BLL.LINQ.tblCoding coding = null,
+            bool showFormInModalMode = false, bool onOtherYear = false, List<BLL.LINQ.tblDocumentArticle> articles = null)
+        {
+        }
+    }
+}

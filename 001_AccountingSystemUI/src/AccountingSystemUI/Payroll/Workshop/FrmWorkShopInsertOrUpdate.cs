@@ -98,8 +98,8 @@ namespace AccountingSystemUI.Payroll.Workshop
             this.txtWorkshop = new AccountingUserControl.CustomTextBox();
             this.customizableLabel1 = new AccountingUserControl.CustomizableLabel();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.btnCancel = new AccountingUserControl.CustomButton();
-            this.btnNew = new AccountingUserControl.CustomButton();
+            this.btnCancel = new CustomButton();
+            this.btnNew = new CustomButton();
             this.selectCoding6 = new SelectCoding();
             this.defaultLabel6 = new DefaultLabel();
             this.panel1.SuspendLayout();
