@@ -640,9 +640,11 @@ namespace BLL
                 /// به ازای هر روز و به ازای هر زیر سیستم یک سند حسابداری ساخته شود
                 /// </summary>
                 DocumentPerDaySepBySubSystem = 3,
-                // h-d7: the names the fund operation and cheque return screens give the status that makes no automatic document
+                // h-d7: the names the fund operation, cheque return and expense receive screens give the status that makes no
+                // automatic document
                 SendAndFullyManualController = Disable,
-                WithoutAutomaticDocument = Disable
+                WithoutAutomaticDocument = Disable,
+                ShouldNotBeCreatedAtAll = Disable
             }
             /// <summary>
             /// Values are implicit: Simple is 0 and Advanced is 1. Inserting a member before the

@@ -87,7 +87,7 @@ namespace AccountingSystemUI
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.cmbFactorClearingState = new RALRIBEX.DevComponent.HComboBox();
             this.btnSaleFactorSelect = new AccountingSystemUI.CustomButton();
-            this.selectSaleFactor = new AccountingSystemUI.SaleUI.SelectFactor();
+            this.selectSaleFactor = new SaleUI.SelectFactor();
             this.defaultLabel12 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.selectBes = new AccountingSystemUI.SelectCoding();
             this.defaultPanel2 = new RALRIBEX.Windows.Forms.DefaultPanel();

@@ -15,11 +15,11 @@ using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Messages.ProjectMessage;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using Resource.CommonClass;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using AutomaticCreateDocumentType = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace AccountingSystemUI
 {
@@ -548,15 +548,15 @@ namespace AccountingSystemUI
             if (defaultPanel2.Visible)
             {
                 long totalprice = TotalPrice;
-                lblRemainCustomer.Text = CommonClass.StringEx.ToCurency(CustomerRemain.ToString());
+                lblRemainCustomer.Text = Resource.CommonClass.StringEx.ToCurency(CustomerRemain.ToString());
                 lblRemainCustomer.Visible = true;
                 // The shown remainder is the account balance minus this form's total. Example: a
                 // balance of 1,000,000 and a total of 350,000 show 650,000. It can go negative
                 // when the items exceed the balance.
-                lblRemain.Text = CommonClass.StringEx.ToCurency((CustomerRemain - totalprice).ToString());
+                lblRemain.Text = Resource.CommonClass.StringEx.ToCurency((CustomerRemain - totalprice).ToString());
                 lblRemain.Visible = true;
                 lblTotalPrice.Visible = true;
-                lblTotalPrice.Text = CommonClass.StringEx.ToCurency(totalprice.ToString());
+                lblTotalPrice.Text = Resource.CommonClass.StringEx.ToCurency(totalprice.ToString());
             }
         }
 

@@ -24,6 +24,17 @@ namespace AccountingSystemUI
         }
     }
 
+    // The expense receive screen's row dialog (cash, bank or account-to-account receipt; cheques have their own): the
+    // row it makes, none in this shell.
+    public class FrmExpenseReceiveItem : MissingScreen
+    {
+        public FrmExpenseReceiveItem(BLL.BLLCommon.EnumList.ExpenseFormMode formMode, BLL.AuxClasses.ExpenseReceiveArticleModel articleModel)
+        {
+        }
+
+        public BLL.AuxClasses.ExpenseReceiveArticleModel model { get; private set; }
+    }
+
     // The fund picker (MissingScreens.cs holds its form id): the fund chosen, none in this shell.
     public partial class FrmFund
     {
@@ -85,6 +96,28 @@ namespace AccountingSystemUI.FinancialAccounting
 
         public FrmNewBookOfAccount(int startDate, int endDate, int startDocument, int endDocument, string tblCoding, BLL.LINQ.tblCoding coding = null,
             bool showFormInModalMode = false, bool onOtherYear = false, List<BLL.LINQ.tblDocumentArticle> articles = null)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.LabelPrinting
+{
+    // The gift card print (MissingScreens.cs: FrmGiftCardPrinting) as the gift card screen opens it, for one card row.
+    public class FrmGiftCardPrinting : AccountingSystemUI.FrmGiftCardPrinting
+    {
+        public FrmGiftCardPrinting(GiftCard.GiftCardDisplay giftCard)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Receiption
+{
+    // The contractor contract clearing's edit dialog: a new clearing of the contract, or the given one.
+    public class FrmContractorContractClearingInsertOrUpdate : MissingScreen
+    {
+        public FrmContractorContractClearingInsertOrUpdate(BLL.Models.Reception.ContractorContractModel contract, BLL.Models.Reception.ContractorContractClearingModel clearing = null)
         {
         }
     }

@@ -9,6 +9,7 @@ using BLL.EnumList;
 using BLL.LINQ;
 using BLL;
 using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using AccountingSystemUI;
 
 namespace SaleUI
 {

@@ -72,12 +72,12 @@ namespace AccountingSystemUI.Bill
             frm.Add(new ReportParameters(FilterName.lblKarbar, tbldriver != null ? owner.FirstName + @" " + owner.LastName : ""));
             frm.Add(new ReportParameters(FilterName.lblEconomicCodeEReports, owner == null ? "" : owner.EconomicCode));
             frm.Add(new ReportParameters(FilterName.lblName, owner == null ? "" : owner.FirstName + @" " + owner.LastName));
-            frm.Add(new ReportParameters(FilterName.lblTelephone, owner == null ? "" : Person.GetTel(owner)));
-            frm.Add(new ReportParameters(FilterName.lblFaxNumber, owner == null ? "" : Person.GetFax(owner)));
-            frm.Add(new ReportParameters(FilterName.lblForoshandeAddress, owner == null ? "" : Person.GetAddress(owner)));
+            frm.Add(new ReportParameters(FilterName.lblTelephone, owner == null ? "" : BLL.Person.GetTel(owner)));
+            frm.Add(new ReportParameters(FilterName.lblFaxNumber, owner == null ? "" : BLL.Person.GetFax(owner)));
+            frm.Add(new ReportParameters(FilterName.lblForoshandeAddress, owner == null ? "" : BLL.Person.GetAddress(owner)));
             frm.Add(new ReportParameters(FilterName.lblForoshandeEconomicCode, owner == null ? "" : owner.EconomicCode));
             frm.Add(new ReportParameters(FilterName.lblCode, tbldriver == null ? "" : tbldriver.DriverCode));
-            frm.Add(new ReportParameters(FilterName.ForoshandeZipcode, owner == null ? "" : Person.GetPostCode(owner)));
+            frm.Add(new ReportParameters(FilterName.ForoshandeZipcode, owner == null ? "" : BLL.Person.GetPostCode(owner)));
             // The masked national code goes to one field and the raw code to lblNationalCode, so
             // the layouts can pick either one.
             frm.Add(new ReportParameters(FilterName.ForoshandeMellicode, owner == null ? "" : CommonMethods.SetStarForZipCodeInPrint(owner.NationalCode)));

@@ -1,5 +1,5 @@
-// A placeholder for hidden strings: FrmChequePaymentPaymentOperation, FrmBankPaymentOrReceive_Fast and FrmExpensePaymentList read their form ids, report paths, a
-// data name and a caption through named constants (CommonClass.Fa / En / FaEnImage / FormWords, FmrBankList_btnDelete_Click) whose values are not in the repo. This decodes
+// A placeholder for hidden strings: FrmChequePaymentPaymentOperation, FrmBankPaymentOrReceive_Fast, FrmExpensePaymentList and FrmContractorContractClearing read their form ids, report paths, a
+// data name and a caption through named constants (CommonClass.Fa / En / FaEnImage / FormWords, FmrBankList_btnDelete_Click, CaptionMessage) whose values are not in the repo. This decodes
 // nothing: each member is a Guid-shaped text made from its own name alone, the same for the same name.
 using System;
 using System.Security.Cryptography;
@@ -67,6 +67,12 @@ namespace AccountingSystemUI.CommonClass
 
 namespace AccountingSystemUI
 {
+    // FrmContractorContractClearing's message caption.
+    public static class CaptionMessage
+    {
+        public static readonly string Save = CommonClass.NamedString.Of("CaptionMessage.Save");
+    }
+
     // FrmExpensePaymentList's delete question reads its two texts through these named constants.
     public static class FmrBankList_btnDelete_Click
     {

@@ -13,5 +13,7 @@ namespace AccountingUserControl.Enums
         // h-c6: the names the fast-sale screen opens a shown factor (read only) or the open one with
         View = ReadOnly,
         Edit = Edited,
+        // h-d7: the name the expense receive list opens a new receipt with
+        AddNew = New
     }
 }

@@ -8,5 +8,7 @@ namespace BLL.Models.Bases
         public EnumModel() { }
         public int ID { get; set; }
         public string Name { get; set; }
+        /// <summary>The Persian description (Name): the display member the expense receive screen's combo names.</summary>
+        public string Description_Fa => Name;
     }
 }
