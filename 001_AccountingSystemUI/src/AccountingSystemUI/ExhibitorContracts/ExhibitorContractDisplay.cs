@@ -29,7 +29,7 @@ namespace AccountingSystemUI.ExhibitorContracts
         public string ToDate => ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(TblExhibitorContract.ToDate);
         public decimal FromValue => TblExhibitorContract.FromValue;
         public decimal ToValue => TblExhibitorContract.ToValue;
-        public decimal Benefit => TblExhibitorContract.Benefit;
+        public string Benefit => TblExhibitorContract.Benefit.ToString();
         public long RentValue => TblExhibitorContract.RentValue;
         public long Pledge => TblExhibitorContract.Pledge;
         public string Description => TblExhibitorContract.Description;
@@ -37,7 +37,9 @@ namespace AccountingSystemUI.ExhibitorContracts
         /// <summary>The newest clearing of the contract (by its end date), or null.</summary>
         public tblExhibitorContractClearing LastClearing => TblExhibitorContract.tblExhibitorContractClearings.OrderByDescending(p => p.ToDateTime).FirstOrDefault();
         public string LastClearingDate => LastClearing == null ? "" : LastClearing.ToDateTime.ToLongDateString(true);
-        public bool CalcByBuyPrice => LastClearing?.CalcByBuyPrice ?? false;
+        /// <summary>The fee the last clearing was worked out by (purchase or sale), as ExhibitorContractClearingDisplay.CalcByBuy.</summary>
+        public string CalcByBuyPrice => LastClearing == null ? "" : LastClearing.CalcByBuyPrice ?
+            SaleWords.FrmExhibitorContractClearing_PurchaseFee : SaleWords.FrmExhibitorContractClearing_SaleFee;
         public string LastClearingUserCreator => LastClearing?.CreatorUserID == null ? "" : UserBll.GetUserName(LastClearing.CreatorUserID.Value);
         public string LastClearingUserModifier => LastClearing?.ModifierUserID == null ? "" : UserBll.GetUserName(LastClearing.ModifierUserID.Value);
         public long LastClearingTotalIncome => LastClearing?.ShopTotalIncome ?? 0;
