@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Common = AccountingSystemUI.CommonMethods;
 
 namespace AccountingSystemUI
 {
@@ -425,7 +424,7 @@ namespace AccountingSystemUI
         {
             if (i == 0)
             {
-                Common.QuickPrint(gridEX1, TreasuryWords.FrmChargeFund_QuickPrint, Common.CurrentFinancialYear.Name);
+                CommonMethods.QuickPrint(gridEX1, TreasuryWords.FrmChargeFund_QuickPrint, CommonMethods.CurrentFinancialYear.Name);
             }
         }
 
@@ -440,7 +439,7 @@ namespace AccountingSystemUI
 
         public void ExportToExcel()
         {
-            Common.ExportToExcel(gridEX1, this);
+            CommonMethods.ExportToExcel(gridEX1, this);
         }
 
         #endregion
@@ -457,7 +456,7 @@ namespace AccountingSystemUI
 
         public void CustomizeColumns()
         {
-            Common.CustomizeColumnsShowDialog(gridEX1, this);
+            CommonMethods.CustomizeColumnsShowDialog(gridEX1, this);
         }
 
         #endregion

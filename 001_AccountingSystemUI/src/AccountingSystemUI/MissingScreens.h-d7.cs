@@ -35,6 +35,26 @@ namespace AccountingSystemUI
         public BLL.AuxClasses.ExpenseReceiveArticleModel model { get; private set; }
     }
 
+    // The fund charge's payment cheque picker: the cheque chosen (not one of those excepted), none in this shell.
+    public class FrmChargeFundChequePayment : MissingScreen
+    {
+        public FrmChargeFundChequePayment(BLL.LINQ.tblChequePaymentsArticle current, List<BLL.LINQ.tblChequePaymentsArticle> except)
+        {
+        }
+
+        public BLL.LINQ.tblChequePaymentsArticle TbPayment { get; private set; }
+    }
+
+    // The fund charge's received cheque picker: the cheque chosen (its id not among those excepted), none in this shell.
+    public class FrmChequeReceiveForFund : MissingScreen
+    {
+        public FrmChequeReceiveForFund(BLL.LINQ.tblChequeReceivedArticle current, List<Guid> except)
+        {
+        }
+
+        public BLL.LINQ.tblChequeReceivedArticle TbChequeReceiveArticle { get; private set; }
+    }
+
     // The fund picker (MissingScreens.cs holds its form id): the fund chosen, none in this shell.
     public partial class FrmFund
     {

@@ -19,8 +19,10 @@ namespace BLL.EnumList
         PaymentGuarantee = 401,
         ExpenseCover = 402,
 
-        // h-d7: the names FrmChequePaymentPaymentOperation gives its two modes
+        // h-d7: the names FrmChequePaymentPaymentOperation gives its two modes, and the payment a fund charge's cheque
+        // opens (FrmChargeFund: its first operation, the payment)
         Pay = Payment,
-        Operation = Other
+        Operation = Other,
+        EqualityOperation = Payment
     }
 }
