@@ -37,9 +37,11 @@ namespace BLL
 				NotCheck,
 				Check,
 				SystemDate,
-				// h-d7: the controls the gift card allocation and the cashier settlement report save their documents under
+				// h-d7: the controls the gift card allocation, the cashier settlement report and the exhibitor contract clearing
+				// save their documents under
 				TimeOfOperation = 4300,
-				BasedOnSaleFactor = 4301
+				BasedOnSaleFactor = 4301,
+				ByChangeAmountInvoice = 4302
 			}
 			public enum ControlOfExpiredProductAction
 			{
