@@ -642,7 +642,12 @@ namespace BLL
                 DocumentPerDaySepBySubSystem = 3,
                 // h-d2: the export and currency sale forms' names for no automatic document
                 None = Disable,
-                No = Disable
+                No = Disable,
+                // h-d7: the names the fund operation, cheque return and expense receive screens give the status that makes no
+                // automatic document
+                SendAndFullyManualController = Disable,
+                WithoutAutomaticDocument = Disable,
+                ShouldNotBeCreatedAtAll = Disable
             }
             /// <summary>
             /// Values are implicit: Simple is 0 and Advanced is 1. Inserting a member before the

@@ -36,7 +36,12 @@ namespace BLL
 			{
 				NotCheck,
 				Check,
-				SystemDate
+				SystemDate,
+				// h-d7: the controls the gift card allocation, the cashier settlement report and the exhibitor contract clearing
+				// save their documents under
+				TimeOfOperation = 4300,
+				BasedOnSaleFactor = 4301,
+				ByChangeAmountInvoice = 4302
 			}
 			public enum ControlOfExpiredProductAction
 			{
@@ -230,7 +235,9 @@ namespace BLL
 				// h-d2: the name the currency factor screen gives a sale factor
 				FactorSale = Sale,
 				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
-				ReturnBuy = ReturnReceipt
+				ReturnBuy = ReturnReceipt,
+				// h-d7: the factor kind the expense receive screen's factor picker is set to
+				Pooshaksystem = 4300
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -667,6 +674,7 @@ namespace BLL
 				PricesInformation = Product,
 				PurchaseInvoice = Product,
 				استعلام_کارتکس_کالا_بدون_توجه_به_انبار = Product
+				// h-d7: the cardex the bill report opens only to show
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -868,7 +876,9 @@ namespace BLL
 				// h-d4: the same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
 				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
-				FactorSale = 4400
+				FactorSale = 4400,
+				// h-d7: the cashier's factors the settlement report opens
+				CashierSaleFactor = 4300
 			}
 			public enum SaleMarketingReportType
 			{

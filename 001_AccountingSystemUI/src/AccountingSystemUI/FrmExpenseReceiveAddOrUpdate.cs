@@ -15,11 +15,11 @@ using ResourceDateTimeUtil;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Messages.ProjectMessage;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using Resource.CommonClass;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using AutomaticCreateDocumentType = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace AccountingSystemUI
 {
@@ -548,15 +548,15 @@ namespace AccountingSystemUI
             if (defaultPanel2.Visible)
             {
                 long totalprice = TotalPrice;
-                lblRemainCustomer.Text = CommonClass.StringEx.ToCurency(CustomerRemain.ToString());
+                lblRemainCustomer.Text = Resource.CommonClass.StringEx.ToCurency(CustomerRemain.ToString());
                 lblRemainCustomer.Visible = true;
                 // The shown remainder is the account balance minus this form's total. Example: a
                 // balance of 1,000,000 and a total of 350,000 show 650,000. It can go negative
                 // when the items exceed the balance.
-                lblRemain.Text = CommonClass.StringEx.ToCurency((CustomerRemain - totalprice).ToString());
+                lblRemain.Text = Resource.CommonClass.StringEx.ToCurency((CustomerRemain - totalprice).ToString());
                 lblRemain.Visible = true;
                 lblTotalPrice.Visible = true;
-                lblTotalPrice.Text = CommonClass.StringEx.ToCurency(totalprice.ToString());
+                lblTotalPrice.Text = Resource.CommonClass.StringEx.ToCurency(totalprice.ToString());
             }
         }
 
@@ -584,14 +584,14 @@ namespace AccountingSystemUI
                     return;
 
                 var mode = ExpenseNew.View;
-                tblExpense tblExpense = Expense.FirstOrDefault(p => p.ID == ReceiveModel.ID);
+                tblExpense tblExpense = BLL.Expense.FirstOrDefault(p => p.ID == ReceiveModel.ID);
 
                 var value = new List<object>() { tblExpense };
                 // A fresh id is made on every preview, before the articles are built. The articles
                 // and the preview form must share this same id.
                 DocumentId = SequenceGuid.NewSequenceID(GuidGeneratorMode.BynaryReverse);
 
-                var documentArticles = Expense.ConvertToDocumentArticles(tblExpense, DocumentId.Value);
+                var documentArticles = BLL.Expense.ConvertToDocumentArticles(tblExpense, DocumentId.Value);
 
                 // When there are no document articles, no preview is opened.
                 if (documentArticles is null || !documentArticles.Any())

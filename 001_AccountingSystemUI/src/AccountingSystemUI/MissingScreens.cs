@@ -520,7 +520,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmFollowAccountOfUnique_S_.id");
     }
 
-    public class FrmFund : MissingScreen
+    public partial class FrmFund : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmFund.id");
     }
@@ -1272,7 +1272,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmStoneList.Id");
     }
 
-    public class FrmSummeryOfSalesExhibitions : MissingScreen
+    public partial class FrmSummeryOfSalesExhibitions : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmSummeryOfSalesExhibitions.Id");
     }

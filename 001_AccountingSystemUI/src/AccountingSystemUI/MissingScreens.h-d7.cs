@@ -1,5 +1,6 @@
 // The dialogs the treasury and expense screens open and whose files exist in no part: shells like those of
 // MissingScreens.cs (a dialog that says the screen is not in this version), with only the members their callers use.
+using System;
 using System.Collections.Generic;
 
 namespace AccountingSystemUI
@@ -19,6 +20,124 @@ namespace AccountingSystemUI
     public class FrmExpensePaymentAddOrUpdate : MissingScreen
     {
         public FrmExpensePaymentAddOrUpdate(BLL.AuxClasses.ExpensePaymentModel model, AccountingUserControl.Enums.EditMode editMode)
+        {
+        }
+    }
+
+    // The expense receive screen's row dialog (cash, bank or account-to-account receipt; cheques have their own): the
+    // row it makes, none in this shell.
+    public class FrmExpenseReceiveItem : MissingScreen
+    {
+        public FrmExpenseReceiveItem(BLL.BLLCommon.EnumList.ExpenseFormMode formMode, BLL.AuxClasses.ExpenseReceiveArticleModel articleModel)
+        {
+        }
+
+        public BLL.AuxClasses.ExpenseReceiveArticleModel model { get; private set; }
+    }
+
+    // The fund charge's payment cheque picker: the cheque chosen (not one of those excepted), none in this shell.
+    public class FrmChargeFundChequePayment : MissingScreen
+    {
+        public FrmChargeFundChequePayment(BLL.LINQ.tblChequePaymentsArticle current, List<BLL.LINQ.tblChequePaymentsArticle> except)
+        {
+        }
+
+        public BLL.LINQ.tblChequePaymentsArticle TbPayment { get; private set; }
+    }
+
+    // The fund charge's received cheque picker: the cheque chosen (its id not among those excepted), none in this shell.
+    public class FrmChequeReceiveForFund : MissingScreen
+    {
+        public FrmChequeReceiveForFund(BLL.LINQ.tblChequeReceivedArticle current, List<Guid> except)
+        {
+        }
+
+        public BLL.LINQ.tblChequeReceivedArticle TbChequeReceiveArticle { get; private set; }
+    }
+
+    // The fund picker (MissingScreens.cs holds its form id): the fund chosen, none in this shell.
+    public partial class FrmFund
+    {
+        public FrmFund(BLL.EnumList.ShowFormPanelMode mode)
+        {
+        }
+
+        public BLL.LINQ.tblFund GettblFund { get; private set; }
+    }
+
+    // The coding picker (the gift card allocation screen picks a row's account in it): the account chosen, none in
+    // this shell; GetDataForShowing narrows the accounts it offers.
+    public class FrmCodingPanel : MissingScreen
+    {
+        public BLL.LINQ.tblCoding CurrentCode { get; private set; }
+
+        public IEnumerable<BLL.LINQ.tblCoding> GetDataForShowing { get; set; }
+    }
+
+    // The exhibitions' sales summary (MissingScreens.cs holds its form id), opened for one exhibition and day range by
+    // the exhibitor contract clearing screens (-1: every exhibitor / product category).
+    public partial class FrmSummeryOfSalesExhibitions
+    {
+        public FrmSummeryOfSalesExhibitions(Guid exhibitionType, bool justFinalExhibitionResultsIn4Bazar, int fromDate, int toDate, TimeSpan fromTime, TimeSpan toTime,
+            bool justShowProductsSoldByInvoice, int exhibitorId = -1, int productCategoryId = -1)
+        {
+        }
+    }
+
+    // FrmFundOperationMain's article dialog: adds or edits a row of the operation's grid.
+    public class FrmFundOprationInsertOrUpdate : MissingScreen
+    {
+        public FrmFundOprationInsertOrUpdate(Janus.Windows.GridEX.GridEX grid, BLL.EnumList.FundOprationType fundOprationType, bool isEdit)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Loan
+{
+    // The loan screen (FrmLoan) and the installments report open a loan in it.
+    public class FrmLoanInsertOrUpdate : MissingScreen
+    {
+        public FrmLoanInsertOrUpdate(BLL.AuxClasses.Treasury.LoanModel loan, BLL.EnumList.EditModel editMode)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.FinancialAccounting
+{
+    // The account book (MissingScreens.cs: FrmNewBookOfAccount) as the screens that name it by its folder's namespace
+    // open it: for one account by its full code, over a date and document range or with the given document rows.
+    public class FrmNewBookOfAccount : AccountingSystemUI.FrmNewBookOfAccount
+    {
+        public FrmNewBookOfAccount(string tblCoding, List<BLL.LINQ.tblDocumentArticle> articles)
+        {
+        }
+
+        public FrmNewBookOfAccount(int startDate, int endDate, int startDocument, int endDocument, string tblCoding, BLL.LINQ.tblCoding coding = null,
+            bool showFormInModalMode = false, bool onOtherYear = false, List<BLL.LINQ.tblDocumentArticle> articles = null)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.LabelPrinting
+{
+    // The gift card print (MissingScreens.cs: FrmGiftCardPrinting) as the gift card screen opens it, for one card row.
+    public class FrmGiftCardPrinting : AccountingSystemUI.FrmGiftCardPrinting
+    {
+        public FrmGiftCardPrinting(GiftCard.GiftCardDisplay giftCard)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Receiption
+{
+    // The contractor contract clearing's edit dialog: a new clearing of the contract, or the given one.
+    public class FrmContractorContractClearingInsertOrUpdate : MissingScreen
+    {
+        public FrmContractorContractClearingInsertOrUpdate(BLL.Models.Reception.ContractorContractModel contract, BLL.Models.Reception.ContractorContractClearingModel clearing = null)
         {
         }
     }

@@ -17,6 +17,12 @@ namespace BLL.EnumList
         OperationsOnCheque = Other,
         None = 400,
         PaymentGuarantee = 401,
-        ExpenseCover = 402
+        ExpenseCover = 402,
+
+        // h-d7: the names FrmChequePaymentPaymentOperation gives its two modes, and the payment a fund charge's cheque
+        // opens (FrmChargeFund: its first operation, the payment)
+        Pay = Payment,
+        Operation = Other,
+        EqualityOperation = Payment
     }
 }

@@ -85,6 +85,13 @@ namespace BLL.EnumList
         ProductLevelSpareParts = SpareParts,
         // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
         Customer = 4400,
-        SparePartsBuyFactor = SpareParts
+        SparePartsBuyFactor = SpareParts,
+        // h-d7: the types the gift card, bill, settlement, exhibitor and customer-remain screens are opened as
+        Normal = All,
+        HyperMode = Hyper,
+        hyper = Hyper,
+        Both = All,
+        AccountingDocument = AccountingSystemUI,
+        FrmSettlementsWithoutDocumentReport_MenuItem_SpareParts = SpareParts,
     }
 }

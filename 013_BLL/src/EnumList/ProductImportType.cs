@@ -24,6 +24,8 @@ namespace BLL.EnumList
         Service = 3501,
         // h-d8: the receipts with and without a warehouse, as the receipts batch screen opens them
         دارای_انبار = 4400,
-        فاقد_انبار = 4401
+        فاقد_انبار = 4401,
+        // h-d7: the exhibitor contract clearing's value receipt
+        ValueReceipt = Value
     }
 }

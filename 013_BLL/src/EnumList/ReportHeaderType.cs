@@ -51,6 +51,17 @@ namespace BLL.EnumList
         LogoSystemNameWithCompany = 4402,
         SadrOilManage = 4403,
         BuyFactor = 4404,
-        ReportDesign = 4405
+        ReportDesign = 4405,
+        // h-d7: the headers the treasury, settlement, exhibitor, bill and person reports print under (Blank: without the header)
+        All = 4300,
+        First = 4301,
+        Second = 4302,
+        General = 4304,
+        FixHeader = 4305,
+        RealCompany = 4306,
+        ModalWithPrint = 4307,
+        HeaderAdded = 4308,
+        None = 4309,
+        Blank = NoHeader
     }
 }
