@@ -798,8 +798,11 @@ namespace BLL
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
 				WithSaleFactorRelPayments = All,
-				// h-d3: the store sale screen reads its own factor by id with this name
-				Normal = All
+				// h-d3: the store sale screen reads its own factor by id with this name, the sale factor screen
+				// its internal sale (also the one made from a purchase request) with these
+				Normal = All,
+				Factor = InternalSale,
+				ProductValueBuy = InternalSale
 			}
 			public enum SaleMarketingReportType
 			{

@@ -71,6 +71,10 @@ namespace BLL.EnumList
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
-        SellIncludeFactorTax = 3300
+        SellIncludeFactorTax = 3300,
+        // h-d3: the sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
+        Default = All,
+        General = All,
+        Parchin = SpareParts
     }
 }

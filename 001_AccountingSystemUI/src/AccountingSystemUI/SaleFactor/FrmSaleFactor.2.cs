@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using Messages = Resource.Messages;
+using Messages = AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI.SaleFactor
 {
@@ -148,7 +148,7 @@ namespace AccountingSystemUI.SaleFactor
             #region [ چک کردن anbar khali ]
 
             //اگر انبار خالی بود اینجا پیدا میشود چک کردن
-            if (!CurrentFactor.WareHouseID.HasValue || CurrentFactor.tblSaleFactorArticles.Any(item => item.WarehouseID == null))
+            if (!CurrentFactor.WareHouseID.HasValue || CurrentFactor.tblSaleFactorArticles.Any(item => item.WareHouseID == null))
             {
                 var wareHouse = BLL.WareHouse.First();
                 if (!BLL.WareHouse.Any())

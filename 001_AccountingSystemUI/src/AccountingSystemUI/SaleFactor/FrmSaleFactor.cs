@@ -16,11 +16,11 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL.Models;
-using System.SequenceGuid;
+using static System.SequenceGuid;
 using AccountingSystemUI.PreSaleFactor;
 using BLL.Properties;
 using Resource.CommonClass;
-using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using SaleFactorType = BLL.BLLCommon.SaleFactorType;
 
 namespace AccountingSystemUI.SaleFactor
 {
