@@ -18,6 +18,7 @@ using static AccountingSystemUI.Messages;
 using Resource;
 using OperationType = AccountingSystemUI.Messages.OperationType;
 using ResourceDateTimeUtil;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.SalePrice
 {
@@ -65,7 +66,7 @@ namespace AccountingSystemUI.SalePrice
             cmbPercentOrAmount.SelectedIndex = salePrice.PercentOrAmountWholesale ? 0 : 1;
             txtValue.Text = salePrice.Value.ToString();
             txtValueForWholesale.Text = salePrice.ValueWholesale.ToString();
-            txtCreateDate.Value = salePrice.CreatedDate.GetPersianDateFromInt64();
+            txtCreateDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt64(salePrice.CreatedDate);
             // The rule is assigned before the grid load because the grid query reads
             // CurrentSalePrice.ID.
             CurrentSalePrice = salePrice;

@@ -30,6 +30,8 @@ namespace AccountingSystemUI.SalePrice
     using static SaleUI.SelectCustomer;
     using Validator = BLL.CustomClass.Validator;
     using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
+    using ButtonStyle = AccountingSystemUI.ButtonStyle;
+    using Log = Resource.CommonClass.Log;
     public partial class FrmSalePrice : BaseDialog, ILockDB, IHasProduct
     {
         #region Fields
