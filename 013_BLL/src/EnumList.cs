@@ -423,6 +423,8 @@ namespace BLL
 				Pending,
 				// h-c6: the name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
 				InquirySentButNoReponseReceviedYet = SentAndWaitingForResult,
+				// h-d3: the name the sale-factor clearing screen gives the same state (sent, its receipt not yet back)
+				SentWithOutReceipt = SentAndWaitingForResult,
 				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
 				SuccessfulSent = 8,
 				InvoiceRegistered = 9,

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d3: the common words (a space, the information and military captions) the store and restaurant sale screens read; the texts
+    // h-d3: the common words (a space, the information, military and error captions) the store and restaurant sale screens read; the texts
     // are not in CommonWords.resx yet, so they read as null until they are added there.
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
@@ -60,6 +60,12 @@ namespace AccountingSystemUI.ResourceLanguages {
         public static string MilitaryTitle {
             get {
                 return ResourceManager.GetString("MilitaryTitle", resourceCulture);
+            }
+        }
+        
+        public static string Error {
+            get {
+                return ResourceManager.GetString("Error", resourceCulture);
             }
         }
     }

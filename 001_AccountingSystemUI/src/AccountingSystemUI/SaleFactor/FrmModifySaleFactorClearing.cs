@@ -160,7 +160,7 @@ namespace AccountingSystemUI.SaleFactor
                 if (sentState == InvoiceSentState.SentWithOutReceipt)
                 {
                     string error = ResourceLanguages.TaxCollectWords.SaleFactorSentWithOutReceiptEditForbidden;
-                    Messages.MessagesType res = Messages.Show.Error(error, CommonWords.Error, null);
+                    Messages.MessagesType res = Messages.Show.Error(error, ResourceLanguages.CommonWords.Error, null);
                     return;
                 }
 
@@ -174,7 +174,7 @@ namespace AccountingSystemUI.SaleFactor
                 // The amount handed to the clearing dialog is the invoice total after parameters
                 // minus the monetary complimentary part; for example 1,200,000 with 200,000
                 // complimentary opens the dialog to settle 1,000,000.
-                FrmClearingFactor frm = new FrmClearingFactor(BLL.EnumList.EditModel.Update, saleFactor.CostAmountWithUsingParameters - saleFactor.MonetaryComplimentaryAmount,
+                Clearing.FrmClearingFactorSimple frm = new Clearing.FrmClearingFactorSimple(BLL.EnumList.EditModel.Update, saleFactor.CostAmountWithUsingParameters - saleFactor.MonetaryComplimentaryAmount,
                     0, 0, saleFactor, capacity);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {

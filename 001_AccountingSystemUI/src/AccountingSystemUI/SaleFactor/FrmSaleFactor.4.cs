@@ -209,7 +209,7 @@ namespace AccountingSystemUI.SaleFactor
             long totalRowsParams = NewSaleFactor.CalcRowsParametersSum(_currentFactor, staticSaleParameterModel, false).GetValueOrDefault();
             // The clearing form is handed the same figure TotalPrice computes, so the two must be
             // changed together or the form and RemainedPrice will disagree.
-            var clr = new FrmClearingFactor(EditMode, CurrentFactor.CostAmountWithUsingParameters - (_currentFactor.MonetaryComplimentaryAmount), 0, 0, CurrentFactor, POSCapacities);
+            var clr = new Clearing.FrmClearingFactorSimple(EditMode, CurrentFactor.CostAmountWithUsingParameters - (_currentFactor.MonetaryComplimentaryAmount), 0, 0, CurrentFactor, POSCapacities);
             if (clr.ShowDialog(this) == DialogResult.OK)
             {
                 CurrentFactor.Creadit = clr.SaleFactor.Creadit;

@@ -26,6 +26,10 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
+        INT64 = Number,
+        MonetaryInt = Currency,
+        PercentRate = Decimal
     }
 }

@@ -66,7 +66,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
         private System.ComponentModel.IContainer components = null;
 
         public FrmClearingFactorSimple(EditModel editMode, long factorPrice, long discounts, long otherParameters,
-            tblSaleFactor currentFactor, Dictionary<Guid, tblPointOfSale> pOSCapacities, bool isTouch)
+            tblSaleFactor currentFactor, Dictionary<Guid, tblPointOfSale> pOSCapacities, bool isTouch = false)
         {
 
             this.ID = id;
