@@ -64,7 +64,7 @@ namespace AccountingSystemUI.SaleFactor
                     foreach (var ch in relatedRows)
                         RemoveRow(ch);
 
-                    if (_simpleComplimentaryModels != null && _simpleComplimentaryModels.Any(p => p.ProductSourceId == item.ProductID))
+                    if (_simpleComplimentaryModels != null && _simpleComplimentaryModels.Any(p => p.ProductID == item.ProductID))
                     {
                         long complimentaryCount = 0;
                         // The threshold is measured against the summed quantity of every
@@ -72,7 +72,7 @@ namespace AccountingSystemUI.SaleFactor
                         // RelatedProductId are excluded so free items do not count toward earning
                         // more free items. DefaultIfEmpty makes an empty source sum to zero.
                         var sumAmount = DataSource.Where(p => p.RelatedProductId == null).Select(p => p.OrderQuantity).DefaultIfEmpty(0).Sum(p => p);
-                        var compCaches = _simpleComplimentaryModels.Where(p => p.ProductSourceId == item.ProductID).ToList();
+                        var compCaches = _simpleComplimentaryModels.Where(p => p.ProductID == item.ProductID).ToList();
                         // A free item is added only when exactly one rule matches the source
                         // product. With zero or several matching rules, nothing is inserted.
                         if (compCaches.Count == 1)

@@ -13,5 +13,7 @@ namespace AccountingUserControl.Enums
         // h-c6: the names the fast-sale screen opens a shown factor (read only) or the open one with
         View = ReadOnly,
         Edit = Edited,
+        // h-d3: the name the store sale screen opens an invoice it was asked to show with (it stays temporary while edited)
+        EditWithTemporary = Edited,
     }
 }
