@@ -252,6 +252,7 @@ namespace DevExpress.XtraEditors
     {
         public ToolTipAnchor ToolTipAnchor { get; set; }
         public string ToolTipTitle { get; set; }
+        public SuperToolTip SuperTip { get; set; }
     }
 
     public partial class LabelControl : BaseStyleControl { }

@@ -12,6 +12,7 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using static BLL.BLLCommon.EnumList;
 using Resource;
+using Resource.CommonClass;
 
 namespace AccountingSystemUI.SaleFactor.Clearing
 {

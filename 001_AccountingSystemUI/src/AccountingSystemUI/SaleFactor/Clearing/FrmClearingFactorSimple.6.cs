@@ -71,7 +71,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             return p.PointOfSaleID == PointOfSale10?.Id;
         }
 
-        private async Task DoPosTransaction(tblPointOfSale tblPos, DefaultTextBox txtPrice, DefaultTextBox txtRefrence, CustomButton btn)
+        private async Task SendToPos(tblPointOfSale tblPos, DefaultTextBox txtPrice, DefaultTextBox txtRefrence, CustomButton btn)
         {
             // A terminal needs a type, an address or port name, and a baud rate or port before
             // anything is sent. Without them the user gets an error and nothing is recorded.

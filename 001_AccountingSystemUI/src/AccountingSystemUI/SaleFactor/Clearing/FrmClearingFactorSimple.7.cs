@@ -7,7 +7,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing {
         /// amount box, trace-number box and button go to SendToPos. A sender that matches none of
         /// the ten does nothing.
         /// </summary>
-        private async void btnSendToPos1_Click_1(object sender, EventArgs e) {
+        private async void btnSendToPos_Click(object sender, EventArgs e) {
             // Matching is by reference to the button fields, so a new row needs its own branch
             // here as well as being wired to this handler.
             if (sender == this.btnSendToPos1) {
