@@ -435,7 +435,7 @@ namespace AccountingSystemUI.SaleFactor
                         tblMeasurementUnitOfProduct = art.tblMeasurementUnitOfProduct,
                         RowIndex = art.RowIndex,
                         UnitPrice =
-                ProductService.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear, art.tblProduct),
+                ProductService.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear, art.tblProduct, 0),
                         WareHouseID = art.WareHouseID,
                         tblWareHouse = art.tblWareHouse,
 
