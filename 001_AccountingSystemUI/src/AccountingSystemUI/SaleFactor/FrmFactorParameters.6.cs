@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.Linq.SqlClient;
 using System.Xml.Serialization;
-using Resources;
 using Janus.Windows.GridEX;
 using Stimulsoft.Report;
 using Janus.Windows.GridEX.EditControls;

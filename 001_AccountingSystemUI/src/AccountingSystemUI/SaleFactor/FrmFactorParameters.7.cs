@@ -1,6 +1,5 @@
  using BLL; 
  using BLL.LINQ; 
- using BLL.Utility; 
  using System; 
  using System.Collections.Generic; 
  using System.Linq; 

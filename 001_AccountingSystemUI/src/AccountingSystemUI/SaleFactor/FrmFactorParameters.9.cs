@@ -14,7 +14,7 @@ using DevExpress.XtraEditors;
 
 namespace AccountingSystemUI.SaleFactor
 {
-    public partial class FrmFactorParameters : Shared.BaseDialog , IExcludeOperation
+    public partial class FrmFactorParameters : BaseDialog , IExcludeOperation
     {
         /// <summary>
         /// Recomputes every active adjustment on the pre-invoice and returns the adjusted total. It

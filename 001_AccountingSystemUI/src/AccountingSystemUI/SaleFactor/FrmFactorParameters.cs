@@ -5,6 +5,7 @@ using AccountingSystemUI.CustomControls;
 using BLL;
 using BLL.LINQ;
 using EnumList = BLL.EnumList;
+using LINQ = BLL.LINQ;
 
 namespace AccountingSystemUI.SaleFactor
 {
