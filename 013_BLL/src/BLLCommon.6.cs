@@ -639,7 +639,10 @@ namespace BLL
                 /// <summary>
                 /// به ازای هر روز و به ازای هر زیر سیستم یک سند حسابداری ساخته شود
                 /// </summary>
-                DocumentPerDaySepBySubSystem = 3
+                DocumentPerDaySepBySubSystem = 3,
+                // h-d2: the export and currency sale forms' names for no automatic document
+                None = Disable,
+                No = Disable
             }
             /// <summary>
             /// Values are implicit: Simple is 0 and Advanced is 1. Inserting a member before the
@@ -702,7 +705,11 @@ namespace BLL
                 All,
                 PaymentOperationMode,
                 AnotherOperationMode,
-                MultiOperationMode
+                MultiOperationMode,
+                // h-d7: the names FrmChequePaymentPaymentOperation reads them by
+                paycheque = PaymentOperationMode,
+                paychequeoperation = AnotherOperationMode,
+                multicheque = MultiOperationMode
 
 
             }

@@ -651,7 +651,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmMultiChequePayment.id");
     }
 
-    public class FrmNewBookOfAccount : MissingScreen
+    public partial class FrmNewBookOfAccount : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmNewBookOfAccount.id");
         public static Guid OnOtherYearid = PlaceholderId("FrmNewBookOfAccount.OnOtherYearid");
@@ -1321,6 +1321,10 @@ namespace AccountingSystemUI
 
     public class FrmUnitSecondary : MissingScreen
     {
+        public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
+        {
+        }
+
         public static Guid idSpareParts = PlaceholderId("FrmUnitSecondary.idSpareParts");
         public static Guid id = PlaceholderId("FrmUnitSecondary.id");
     }

@@ -27,6 +27,18 @@ namespace RALRIBEX.DevComponent.Enums
         // The names other callers give the kinds above
         TextBox = String,
         Price = Currency,
+        // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
+        Normal = String,
+        Formatted = Currency,
+        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        OnlyNumeric = Number,
+        Float = Decimal,
+        // h-d8: the names the warehouse reports' designers give the kinds above
+        Quantity = Decimal,
+        Amount = Currency,
+        UnitPrice = Currency,
+        NormalMoney = Currency,
+        CountColumn = Number,
         // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
         INT64 = Number,
         MonetaryInt = Currency,
