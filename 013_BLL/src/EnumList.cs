@@ -447,6 +447,8 @@ namespace BLL
 				Pending,
 				// h-c6: the name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
 				InquirySentButNoReponseReceviedYet = SentAndWaitingForResult,
+				// h-d3: the name the sale-factor clearing screen gives the same state (sent, its receipt not yet back)
+				SentWithOutReceipt = SentAndWaitingForResult,
 				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
 				SuccessfulSent = 8,
 				InvoiceRegistered = 9,
@@ -870,7 +872,6 @@ namespace BLL
 				Formal = InternalSale,
 				NotRegistered = InternalSale,
 				Exit = 3800,
-				// h-d3: the store sale screen reads its own factor by id with this name
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,
 				// h-d4: the same, as the contractor-contract report names it
@@ -878,7 +879,11 @@ namespace BLL
 				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
 				FactorSale = 4400,
 				// h-d7: the cashier's factors the settlement report opens
-				CashierSaleFactor = 4300
+				CashierSaleFactor = 4300,
+				// h-d3: the store sale screen reads its own factor by id with this name, the sale factor screen
+				// its internal sale (also the one made from a purchase request) with these
+				Factor = InternalSale,
+				ProductValueBuy = InternalSale
 			}
 			public enum SaleMarketingReportType
 			{

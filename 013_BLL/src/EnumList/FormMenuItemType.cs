@@ -93,5 +93,9 @@ namespace BLL.EnumList
         Both = All,
         AccountingDocument = AccountingSystemUI,
         FrmSettlementsWithoutDocumentReport_MenuItem_SpareParts = SpareParts,
+        // h-d3: the sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
+        Default = All,
+        General = All,
+        Parchin = SpareParts
     }
 }

@@ -14,6 +14,8 @@ namespace AccountingUserControl.Enums
         View = ReadOnly,
         Edit = Edited,
         // h-d7: the name the expense receive list opens a new receipt with
-        AddNew = New
+        AddNew = New,
+        // h-d3: the name the store sale screen opens an invoice it was asked to show with (it stays temporary while edited)
+        EditWithTemporary = Edited,
     }
 }

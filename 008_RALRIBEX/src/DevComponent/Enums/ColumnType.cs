@@ -38,6 +38,10 @@ namespace RALRIBEX.DevComponent.Enums
         Amount = Currency,
         UnitPrice = Currency,
         NormalMoney = Currency,
-        CountColumn = Number
+        CountColumn = Number,
+        // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
+        INT64 = Number,
+        MonetaryInt = Currency,
+        PercentRate = Decimal
     }
 }
