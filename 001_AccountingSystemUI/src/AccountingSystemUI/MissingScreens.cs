@@ -1319,7 +1319,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmUniqueGroupRelCoding.id");
     }
 
-    public class FrmUnitSecondary : MissingScreen
+    public partial class FrmUnitSecondary : MissingScreen
     {
         public static Guid idSpareParts = PlaceholderId("FrmUnitSecondary.idSpareParts");
         public static Guid id = PlaceholderId("FrmUnitSecondary.id");

@@ -34,4 +34,27 @@ namespace AccountingSystemUI
     public class FrmPrintAbout : MissingScreen
     {
     }
+
+    // The store terminals' and the branches' insert/edit dialogs (FrmPointOfSale, FrmBranchList).
+    public class FrmPointOfSaleInsertOrUpdate : MissingScreen
+    {
+        public FrmPointOfSaleInsertOrUpdate(PointOfSaleDispaly pointOfSale = null)
+        {
+        }
+    }
+
+    public class FrmBranchInsertAndUpdate : MissingScreen
+    {
+        public FrmBranchInsertAndUpdate(BLL.LINQ.tblBranch branch, bool readOnly)
+        {
+        }
+    }
+
+    // The units screen opens the secondary units for the menu it was opened from (WarehouseUI.FrmUnitMain).
+    public partial class FrmUnitSecondary
+    {
+        public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
+        {
+        }
+    }
 }

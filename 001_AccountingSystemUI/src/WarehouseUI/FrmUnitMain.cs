@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using BLL.BaseClasses;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using BLL;

@@ -6,6 +6,7 @@ using BLL;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
+using static BLL.Reports;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using static AccountingSystemUI.Messages;

@@ -38,6 +38,8 @@ namespace BLL.EnumList
         WarehouseDocumentation = 2130,
         // h-c1: FrmBuyFactor's print without the header
         NoHeader = 3100,
+        // h-d6: the upright header (FrmWareHouseCodingsRial's print)
+        Vertical = Portrait,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
         ForeRealWord = 3500
     }

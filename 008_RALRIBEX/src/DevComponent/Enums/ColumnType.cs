@@ -26,6 +26,9 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d6: the names the product index list and the product selector give the whole-number and decimal kinds
+        IntegralNumber = Number,
+        Float = Decimal
     }
 }
