@@ -85,7 +85,7 @@ namespace BLL
             public static string NaranjeCard => "A5";
             public static string Customer => "A6";
         }
-        public static class DocumentCashType
+        public static partial class DocumentCashType
         {
             /// <summary>
             /// Only the cash type is defined here, so other document cash types are checked against

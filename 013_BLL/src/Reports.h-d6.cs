@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -20,6 +21,26 @@ namespace BLL
             return DB.DataBase.spSelectDocument(documentTypes.CreateXML(), XElement.Parse(DocumentStatus.CreateXML(documentStatuses)),
                 isUsingDate, dateStart, dateEnd, isUsingRowIndex, rowIndexStart, rowIndexEnd, isUsingFixRowIndex, fixRowIndexStart, fixRowIndexEnd,
                 isUsingEditDate, editDateStart, editDateEnd, isUsingBed, bedStart, bedEnd, isUsingBes, besStart, besEnd, isUsingUser, userNameFamil).ToList();
+        }
+
+        /// <summary>
+        /// The cash receipts into the given cash codings, within the dates and receipt numbers when their flags are set
+        /// (spReport_SelectFlowOfCashReceived; the company's year is the database's own, so the year's id selects
+        /// nothing more). The daily cash report reads one day with it.
+        /// </summary>
+        public static List<spReport_SelectFlowOfCashReceivedResult> SelectFlowOfCashReceived(Guid financialYearId, IEnumerable<tblCoding> cashCodings,
+            bool isUsedDate, int dateStart, int dateEnd, bool isUsedIndex, int indexStart, int indexEnd)
+        {
+            return DB.DataBase.spReport_SelectFlowOfCashReceived(Coding.CreateXML(cashCodings), isUsedDate, dateStart, dateEnd,
+                isUsedIndex, indexStart, indexEnd).ToList();
+        }
+
+        /// <summary>The cash payments out of the given cash codings, as SelectFlowOfCashReceived (spReport_SelectFlowOfCashPayments).</summary>
+        public static List<spReport_SelectFlowOfCashPaymentsResult> SelectFlowOfCashPayments(Guid financialYearId, IEnumerable<tblCoding> cashCodings,
+            bool isUsedDate, int dateStart, int dateEnd, bool isUsedIndex, int indexStart, int indexEnd)
+        {
+            return DB.DataBase.spReport_SelectFlowOfCashPayments(Coding.CreateXML(cashCodings), isUsedDate, dateStart, dateEnd,
+                isUsedIndex, indexStart, indexEnd).ToList();
         }
     }
 }

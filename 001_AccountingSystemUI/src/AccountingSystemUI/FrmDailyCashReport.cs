@@ -8,6 +8,7 @@ using Resource;
 using Resource.CommonClass;
 using BLL.LINQ;
 using BLL.EnumList;
+using static BLL.BLLCommon;
 using ResourceDateTimeUtil;
 
 namespace AccountingSystemUI
@@ -144,7 +145,7 @@ namespace AccountingSystemUI
             // The same date is passed as both start and end, so only the single chosen day is
             // fetched; the remaining filters are applied in memory to the returned rows.
             var src =
-                   Reports.SelectFlowOfCashReceived(
+                   BLL.Reports.SelectFlowOfCashReceived(
                                         CommonMethods.CurrentFinancialYear.ID,
                                                       GetListOfCoding,
                                                       true,
@@ -180,7 +181,7 @@ namespace AccountingSystemUI
         }
         List<DailyCashReport> SelectFlowOfCashPeyments()
         {
-            var src = Reports.SelectFlowOfCashPayments(
+            var src = BLL.Reports.SelectFlowOfCashPayments(
                                        CommonMethods.CurrentFinancialYear.ID, GetListOfCoding,
                                        true,
                                        persianDateEditIncDec1.DateValue,

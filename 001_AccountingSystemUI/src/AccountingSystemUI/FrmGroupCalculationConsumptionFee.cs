@@ -65,11 +65,11 @@ namespace AccountingSystemUI
             // Pricing always runs from the financial year's start date up to the consumption date
             // of the row, not from the search range's From date.
             var price = Convert.ToInt64(BLL.ProductService.GetProductPricing(
-                                            Resource.CommonClass.CommonMethods.CurrentFinancialYear,
+                                            CommonMethods.CurrentFinancialYear,
                                             null,
                                             product,
                                             product.tblMeasurementUnitOfProduct,
-                                            Resource.CommonClass.CommonMethods.CurrentFinancialYear.StartDate,
+                                            CommonMethods.CurrentFinancialYear.StartDate,
                                             currentDate,
                                             default(Guid?),
                                             true));
@@ -79,11 +79,11 @@ namespace AccountingSystemUI
             if (price == 0)
             {
                 price = Convert.ToInt64(BLL.ProductService.GetProductPricing(
-                                            Resource.CommonClass.CommonMethods.CurrentFinancialYear,
+                                            CommonMethods.CurrentFinancialYear,
                                             null,
                                             product,
                                             product.tblMeasurementUnitOfProduct,
-                                            Resource.CommonClass.CommonMethods.CurrentFinancialYear.StartDate,
+                                            CommonMethods.CurrentFinancialYear.StartDate,
                                             currentDate,
                                             default(Guid?),
                                             false));

@@ -602,7 +602,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmImportFromWooCommerce.Id");
     }
 
-    public class FrmInOutCash_Fast : MissingScreen
+    public partial class FrmInOutCash_Fast : MissingScreen
     {
         public static Guid idCashReceived = PlaceholderId("FrmInOutCash_Fast.idCashReceived");
         public static Guid idCashPayment = PlaceholderId("FrmInOutCash_Fast.idCashPayment");

@@ -57,4 +57,23 @@ namespace AccountingSystemUI
         {
         }
     }
+
+    // The daily cash report opens a row's payment to show it (FrmDailyCashReport).
+    public partial class FrmInOutCash_Fast
+    {
+        public FrmInOutCash_Fast(BLL.LINQ.tblCashPayment tblCashPayment) : this(tblCashPayment, true)
+        {
+        }
+    }
+}
+
+namespace WarehouseUI
+{
+    // The product levels screen's new/edit dialog, on the screen's grid (FrmProductLevel).
+    public class FrmProductLevelInsertUpdate : AccountingSystemUI.MissingScreen
+    {
+        public FrmProductLevelInsertUpdate(Janus.Windows.GridEX.GridEX grid, bool isNew)
+        {
+        }
+    }
 }

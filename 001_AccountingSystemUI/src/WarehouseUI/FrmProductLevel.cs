@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.EnumList;
+using AccountingSystemUI;
 
 namespace WarehouseUI
 {

@@ -6,6 +6,8 @@ namespace BLL.EnumList
         Date,
         All,
         Both = All,
-        Document = Doc
+        Document = Doc,
+        // h-d6: the name the cashier history's panel gives both (FrmCashierHistory)
+        DateAndDoc = All
     }
 }

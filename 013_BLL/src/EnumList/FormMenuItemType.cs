@@ -63,6 +63,8 @@ namespace BLL.EnumList
         None = All,
         // h-d6: the shop edition's name in the subscribers' screen (FrmSubscribers gives it the hyper id)
         FarmingMinistry = Hyper,
+        // h-d6: the spare-parts variant of the product levels screen (WarehouseUI.FrmProductLevel)
+        ProductLevelSpareParts = SpareParts,
         HyperFactor = Hyper,
         ZalviRoFactor = SpareParts,
         Factor = 3100,
