@@ -42,5 +42,20 @@ namespace BLL
             return DB.DataBase.spReport_SelectFlowOfCashPayments(Coding.CreateXML(cashCodings), isUsedDate, dateStart, dateEnd,
                 isUsedIndex, indexStart, indexEnd).ToList();
         }
+
+        /// <summary>
+        /// The flow of the accounts between two full codes (both included) down to the given level numbers, over the
+        /// given document statuses and types, dates and document numbers, for the given coding types
+        /// (SpReport_SelectFlowAccounts, with no single account picked): the next-level account flow report
+        /// (FrmFolowAccountNexLevel).
+        /// </summary>
+        public static List<SpReport_SelectFlowAccountsResult> FlowAccounts(tblFinancialYear financialYear, string fullCodingCodeStart, string fullCodingCodeEnd,
+            int showUntilLevelNumber1, int showUntilLevelNumber2, IEnumerable<tblDocumentStatus> documentStatuses, IEnumerable<tblDocumentType> documentTypes,
+            int documentDate1, int documentDate2, int documentIndex1, int documentIndex2, List<tblCodingType> codingTypes)
+        {
+            return DB.DataBase.SpReport_SelectFlowAccounts(financialYear.CompanyID, fullCodingCodeStart, fullCodingCodeEnd, showUntilLevelNumber1,
+                showUntilLevelNumber2, XElement.Parse(DocumentStatus.CreateXML(documentStatuses)), documentTypes.CreateXML(), documentDate1, documentDate2,
+                documentIndex1, documentIndex2, false, Coding.CreateXML(new List<tblCoding>()), CodingType.CreateXML(codingTypes)).ToList();
+        }
     }
 }

@@ -916,7 +916,7 @@ namespace AccountingSystemUI
         private void ShowBookOfAccount(tblCoding coding)
         {
             //بازاکردن فرم تفکیکی حساب
-            var Frm = new AccountingSystemUI.FinancialAccounting.FrmNewBookOfAccount(dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue,
+            var Frm = new FinancialAccounting.FrmNewBookOfAccount(dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue,
                                                                       dateAndDocPanel1.DocStartValue,
                                                                       dateAndDocPanel1.DocEndValue,
                                                                       coding.FullCodingCode,

@@ -651,7 +651,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmMultiChequePayment.id");
     }
 
-    public class FrmNewBookOfAccount : MissingScreen
+    public partial class FrmNewBookOfAccount : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmNewBookOfAccount.id");
         public static Guid OnOtherYearid = PlaceholderId("FrmNewBookOfAccount.OnOtherYearid");

@@ -65,6 +65,16 @@ namespace AccountingSystemUI
         {
         }
     }
+
+    // The account book, opened on one account between dates and document numbers (-1: no bound) from the reports'
+    // rows (FrmFolowAccountNexLevel, FrmRepotExhibitionsFactorAgr, ...).
+    public partial class FrmNewBookOfAccount
+    {
+        public FrmNewBookOfAccount(int startDate, int endDate, int startDocument = -1, int endDocument = -1, string tblCoding = null,
+            BLL.LINQ.tblCoding coding = null, bool showFormInModalMode = false, bool onlyThisCoding = false, object filter = null)
+        {
+        }
+    }
 }
 
 namespace WarehouseUI
