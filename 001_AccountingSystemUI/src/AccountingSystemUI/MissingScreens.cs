@@ -1226,7 +1226,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmSettingsValrotia.Id");
     }
 
-    public class FrmShippingCompany : MissingScreen
+    public partial class FrmShippingCompany : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShippingCompany.id");
     }

@@ -75,6 +75,17 @@ namespace AccountingSystemUI
         {
         }
     }
+
+    // The shipping companies' list opened to pick one (CustomControls.SelectShippingCompany); without the screen
+    // nothing is picked.
+    public partial class FrmShippingCompany
+    {
+        public BLL.LINQ.tblShippingCompany selectedShippingCompany;
+
+        public FrmShippingCompany(bool selectMode)
+        {
+        }
+    }
 }
 
 namespace WarehouseUI
