@@ -7,6 +7,7 @@ using RALRIBEX.DevComponent;
 using BLL;
 using static BLL.BLLCommon;
 using BLL.LINQ;
+using static BLL.Reports;
 using BLL.CustomClass;
 using static BLL.TransferFinancialYear;
 using BLL.Models.Reports;

@@ -15,7 +15,6 @@ using Newtonsoft.Json.Linq;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using System;

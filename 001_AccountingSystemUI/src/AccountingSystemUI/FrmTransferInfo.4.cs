@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using BLL;
 using Janus.Windows.GridEX;
 using DevExpress.XtraEditors;
-using Janus.Windows.CalendarCombo;
 using System.Data.Linq;
 using System.Windows;
 using BLL.EnumList;

@@ -6,6 +6,12 @@ namespace AccountingSystemUI
 {
     public static partial class Messages
     {
+        /// <summary>The captions the year transfer's messages go under (FrmTransferInfo): those of Caption.</summary>
+        public static class MessagesTitle
+        {
+            public const string Error = Caption.Error;
+        }
+
         public static partial class Show
         {
             /// <summary>Shows the texts, one to a line, as one error under the given caption.</summary>

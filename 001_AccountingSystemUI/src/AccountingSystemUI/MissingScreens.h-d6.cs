@@ -86,6 +86,23 @@ namespace AccountingSystemUI
         {
         }
     }
+
+    // The vouchers' search, opened to pick one voucher of a type or, from a start number, several (the year transfer,
+    // FrmTransferInfo); without the screen nothing is picked.
+    public partial class FrmDocumentSearch
+    {
+        public BLL.LINQ.tblDocument CurrentDocument { get; private set; }
+
+        public System.Collections.Generic.List<BLL.LINQ.tblDocument> LstSelectedDocs { get; } = new System.Collections.Generic.List<BLL.LINQ.tblDocument>();
+
+        public FrmDocumentSearch(BLL.EnumList.DocumentType documentType)
+        {
+        }
+
+        public FrmDocumentSearch(int startIndex, bool multiSelect)
+        {
+        }
+    }
 }
 
 namespace WarehouseUI

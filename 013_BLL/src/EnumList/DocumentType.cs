@@ -4,6 +4,9 @@ namespace BLL.EnumList
     {
         First,
         End,
-        General
+        General,
+        // h-d6: the names the year transfer's document searches use (FrmTransferInfo): the opening document, a general one
+        Opening = First,
+        Header = General
     }
 }
