@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using BLL.AuxClasses.Warehouse.Reports;
 using BLL.LINQ;
 
 namespace BLL
@@ -56,6 +57,44 @@ namespace BLL
             return DB.DataBase.SpReport_SelectFlowAccounts(financialYear.CompanyID, fullCodingCodeStart, fullCodingCodeEnd, showUntilLevelNumber1,
                 showUntilLevelNumber2, XElement.Parse(DocumentStatus.CreateXML(documentStatuses)), documentTypes.CreateXML(), documentDate1, documentDate2,
                 documentIndex1, documentIndex2, false, Coding.CreateXML(new List<tblCoding>()), CodingType.CreateXML(codingTypes)).ToList();
+        }
+
+        public static partial class WareHouseReport
+        {
+            /// <summary>
+            /// The product indexes of the given products (all when none are given) in the given warehouses (all when none
+            /// are given), those expiring by the given date, with at least the given stock at the given date, when each is
+            /// given (spProductIndexList, one row per index): the product index list's search (FrmProductIndexListOperation).
+            /// </summary>
+            public static List<SelectProductIndexListModel> SelectProductIndexList(List<tblWareHouse> wareHouses, IEnumerable<tblProduct> products,
+                int? expireDate, int? inventoryDate, int? inventoryValue)
+            {
+                var productList = products?.ToList() ?? new List<tblProduct>();
+                bool useWareHouses = wareHouses != null && wareHouses.Any();
+                return DB.DataBase.spProductIndexList(useWareHouses, useWareHouses ? WareHouse.CreateXML(wareHouses) : null,
+                        productList.Any(), ProductService.CreateXml(productList), expireDate, inventoryValue, inventoryDate)
+                    .ToList()
+                    .GroupBy(r => r.ID)
+                    .Select(g => g.First())
+                    .Select(r => new SelectProductIndexListModel
+                    {
+                        ID = r.ID,
+                        Name = r.Name,
+                        Barcode = r.Barcode,
+                        ProductID = r.ProductID,
+                        ProductName = r.ProductName,
+                        FullProductCode = r.FullProductCode,
+                        BuyPrice = r.BuyPrice,
+                        CostPrice = r.CostPrice,
+                        SalePrice = r.SalePrice,
+                        ExpireDateStr = r.ExpireDateStr,
+                        IsActiveText = r.IsActiveText,
+                        NotForSaleText = r.NotForSaleText,
+                        IsActive = r.IsActive,
+                        NotForSale = r.NotForSale,
+                        Mojoodi = r.Mojoodi
+                    }).ToList();
+            }
         }
     }
 }
