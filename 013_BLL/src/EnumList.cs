@@ -111,7 +111,9 @@ namespace BLL
 				Issue,
 				Confirme,
 				NoConfirme,
-				Warning
+				Warning,
+				// h-d4: the name the pre-factor bulk operation uses
+				Confirm = Confirme
 			}
 			public enum ControlOfWareHouseType
 			{
@@ -147,7 +149,13 @@ namespace BLL
 				ValueReturnFromSale,
 				ProductValueBuy,
 				ProductValueReturn,
-				FirstEnter
+				FirstEnter,
+				// h-d8: the names the warehouse operations report (FrmReportGetWareHouseOpration) gives these kinds
+				BuyDetail = ValueReceipt,
+				ReturnDetailFromSale = ValueReturnFromSale,
+				SaleDetail = ProductValueBuy,
+				ReturnDetailFromBuy = ProductValueReturn,
+				FirstEnterDetail = FirstEnter
 			}
 			public enum EffectSubSystemOfWareHouseToReport
 			{
@@ -218,7 +226,11 @@ namespace BLL
 				FactorBuyReturn = ReturnReceipt,
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
-				ReturnFactor = ReturnFromSale
+				ReturnFactor = ReturnFromSale,
+				// h-d2: the name the currency factor screen gives a sale factor
+				FactorSale = Sale,
+				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
+				ReturnBuy = ReturnReceipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -344,7 +356,10 @@ namespace BLL
 				[Description("شرکت گارانتی")]
 				GuaranteeCompany,
 				[Description("فاکتور (شرکت گارانتی های منتخب)")]
-				Factor
+				Factor,
+				// h-d8: the groupings the guarantee tax report (FrmTaxCollectSendGuaranteeInvoiceReport) offers besides these
+				DesignatedGuarantee = 4400,
+				UniqueGuarantee = 4401
 			}
 			public enum GuidGeneratorMode
 			{
@@ -400,7 +415,9 @@ namespace BLL
 				[Description("بلیط هواپیما")]
 				PlaneTicket,
 				[Description("صادرات")]
-				Export
+				Export,
+				// h-d2: the currency factor screen's pattern
+				ContinuesNumber = 3807
 			}
 			/// <summary>
 			/// States start at 1, so a stored 0 matches no state. The order runs from NotSend
@@ -433,7 +450,14 @@ namespace BLL
 				SentAndOnQueueToProcess = 14,
 				ErrorResultFromSentInvoice = 15,
 				// h-c3: the name the factor screens test for an invoice already sent to the tax service
-				Sent = SuccessfulSent
+				Sent = SuccessfulSent,
+				// h-d2: the names the export, currency and jewelry factor screens test the sent state by
+				WaitForInquery = SentAndWaitingForResult,
+				Submitted = SuccessfulSent,
+				SendCompleted = SuccessfulSent,
+				SentSuccessful = SuccessfulSent,
+				SentWithSerial = SuccessfulSent,
+				SentAndReceivedSuccessful = Ok
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid
@@ -450,7 +474,10 @@ namespace BLL
 				[Description("برگشت از فروش")]
 				ReturnFromSale,
 				// h-c6: the name the fast-sale screen gives a cancelling invoice
-				CancelInvoice = Cancellation
+				CancelInvoice = Cancellation,
+				// h-d2: the names the export and currency factor screens give a cancelling invoice
+				CancelFactor = Cancellation,
+				Cancell = Cancellation
 			}
 			public enum InvoiceType
 			{
@@ -584,7 +611,9 @@ namespace BLL
 				// from a payer (others' with us); the year-end transfer (FrmTransferInfo) takes them all
 				Debter = OurSecurityDocumentsWithOthers,
 				Creditor = OtherPoliceDocumentsWithUs,
-				GeneralPoliceDocuments = All
+				GeneralPoliceDocuments = All,
+				// FrmPoliceDocumentNew's help: the documents held with us (HelpAddress.PoliceDocumentWithUs)
+				WithOurGuarantee = OtherPoliceDocumentsWithUs
 			}
 			public enum PricingType
 			{
@@ -603,7 +632,10 @@ namespace BLL
 			public enum ProductBuyerFormType
 			{
 				Tarditional,
-				NewMode
+				NewMode,
+				// h-d4: the customer pickers' modes (the plain list; the customer-group list)
+				Normal = Tarditional,
+				BuyerGroup = 4000
 			}
 			public enum ProductCardexType
 			{
@@ -612,7 +644,29 @@ namespace BLL
 				AVG,
 				AVGReal,
 				// h-c1: the product cardex FrmBuyFactor opens
-				Product = 3100
+				Product = 3100,
+				// h-d2: the cardexes the export, currency and jewelry factor screens open
+				Sale = 3804,
+				Details = 3805,
+				CurrentWarhouse = 3806,
+				// h-d8: the names the warehouse screens open the same product cardex under
+				NormalProduct = Product,
+				Products = Product,
+				cardex = Product,
+				UnitPrice = Product,
+				ValuelyP = Product,
+				ProductOrder = Product,
+				Warehouse = Product,
+				WithoutCoding = Product,
+				Calculative = Product,
+				CardexSale = Product,
+				Cost = Product,
+				ForProduct = Product,
+				JustReport = Product,
+				Pishkhan = Product,
+				PricesInformation = Product,
+				PurchaseInvoice = Product,
+				استعلام_کارتکس_کالا_بدون_توجه_به_انبار = Product
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -699,7 +753,9 @@ namespace BLL
 			{
 				ToDown = 0,
 				ToUp,
-				Auto
+				Auto,
+				// h-d8: the name the tax reports give Auto (Math.Round rounds half to even)
+				BankerRounding = Auto
 			}
 			public enum SaleCommisionOperationSubSytemType
 			{
@@ -797,7 +853,22 @@ namespace BLL
 				SalePreFactor,
 				All,
 				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
-				WithSaleFactorRelPayments = All
+				WithSaleFactorRelPayments = All,
+				// h-d2: the names the export, currency and jewelry factor screens read their factors by; they save them as
+				// internal sales (SaleFactorTypeID InternalSale), and the jewelry screen's kind of an issued factor
+				Currency = InternalSale,
+				FactorCurrency = InternalSale,
+				Jewelry = InternalSale,
+				Formal = InternalSale,
+				NotRegistered = InternalSale,
+				Exit = 3800,
+				// h-d3: the store sale screen reads its own factor by id with this name
+				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
+				ForoushFactor = 4000,
+				// h-d4: the same, as the contractor-contract report names it
+				فاکتور_فروش = ForoushFactor,
+				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
+				FactorSale = 4400
 			}
 			public enum SaleMarketingReportType
 			{

@@ -8,6 +8,8 @@ namespace BLL.EnumList
         Both = All,
         Document = Doc,
         // h-d6: the name the cashier history's panel gives both (FrmCashierHistory)
-        DateAndDoc = All
+        DateAndDoc = All,
+        // h-d8: the name the stock report gives the date-only panel
+        DateOnly = Date
     }
 }

@@ -63,8 +63,6 @@ namespace BLL.EnumList
         None = All,
         // h-d6: the shop edition's name in the subscribers' screen (FrmSubscribers gives it the hyper id)
         FarmingMinistry = Hyper,
-        // h-d6: the spare-parts variant of the product levels screen (WarehouseUI.FrmProductLevel)
-        ProductLevelSpareParts = SpareParts,
         HyperFactor = Hyper,
         ZalviRoFactor = SpareParts,
         Factor = 3100,
@@ -75,6 +73,18 @@ namespace BLL.EnumList
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
-        SellIncludeFactorTax = 3300
+        SellIncludeFactorTax = 3300,
+        // h-d2: the export, currency and jewelry factor screens' names for the sale menu
+        SaleFactor = SaleUI,
+        SaleReport = SaleUI,
+        // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
+        Seller = 4000,
+        Buyer = 4001,
+        Menu = Main,
+        // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
+        ProductLevelSpareParts = SpareParts,
+        // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
+        Customer = 4400,
+        SparePartsBuyFactor = SpareParts
     }
 }

@@ -38,9 +38,19 @@ namespace BLL.EnumList
         WarehouseDocumentation = 2130,
         // h-c1: FrmBuyFactor's print without the header
         NoHeader = 3100,
-        // h-d6: the upright header (FrmWareHouseCodingsRial's print)
-        Vertical = Portrait,
         // h-c5: the header the receipt screen prints its list under (FrmImportProduct)
-        ForeRealWord = 3500
+        ForeRealWord = 3500,
+        // h-d4: the headers the SaleUI / Receiption reports print under
+        Report = 4000,
+        RTL = 4001,
+        Horizontal = 4002,
+        AD = 4003,
+        // h-d8: the headers the warehouse screens print under
+        Simple = 4400,
+        Vertical = 4401,
+        LogoSystemNameWithCompany = 4402,
+        SadrOilManage = 4403,
+        BuyFactor = 4404,
+        ReportDesign = 4405
     }
 }

@@ -295,7 +295,7 @@ namespace AccountingSystemUI.BuyNewFactor
             var rules = FrmFactorNavigationRules.GetHeaderNavigationRulesFromFile(Id);
 
             // A missing rules file yields null, so there are simply no header rules.
-            rules?.ForEach(AddRule);
+            rules?.ForEach(FillColumnNavigation);
         }
 
         private void btnFactorSetting_Click(object sender, EventArgs e)
@@ -411,7 +411,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         p =>
                         {
                             p.ProductSupplierID = supplier.ID;
-                            p.SupplierCodingID = supplier.CodingID;
+                            p.ProductSupplierCodingID = supplier.CodingID;
                             p.SupplierName = supplier.Name;
                             p.SupplierLastName = supplier.LastName;
                             p.SupplierCode = supplier.Code;
@@ -432,7 +432,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         p =>
                         {
                             p.ProductSupplierID = supplier.ID;
-                            p.SupplierCodingID = supplier.CodingID;
+                            p.ProductSupplierCodingID = supplier.CodingID;
                             p.SupplierName = supplier.Name;
                             p.SupplierLastName = supplier.LastName;
                             p.SupplierCode = supplier.Code;

@@ -27,8 +27,19 @@ namespace RALRIBEX.DevComponent.Enums
         // The names other callers give the kinds above
         TextBox = String,
         Price = Currency,
-        // h-d6: the names the product index list and the product selector give the whole-number and decimal kinds
-        IntegralNumber = Number,
-        Float = Decimal
+        // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
+        Normal = String,
+        Formatted = Currency,
+        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        OnlyNumeric = Number,
+        Float = Decimal,
+        // h-d8: the names the warehouse reports' designers give the kinds above
+        Quantity = Decimal,
+        Amount = Currency,
+        UnitPrice = Currency,
+        NormalMoney = Currency,
+        CountColumn = Number,
+        // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
+        IntegralNumber = Number
     }
 }
