@@ -77,7 +77,9 @@ namespace BLL
             ToolJob = 6,
             DocumentSale = 7,
             Customers = 8,
-            Doctor = 9
+            Doctor = 9,
+            // h-d6: the name the exhibitions' factor report gives the customer code (FrmRepotExhibitionsFactorAgr)
+            CustomerCoding = CustomerCode
         }
 
         public enum EnumExportType

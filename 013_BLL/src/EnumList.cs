@@ -868,7 +868,9 @@ namespace BLL
 				// h-d4: the same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
 				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
-				FactorSale = 4400
+				FactorSale = 4400,
+				// h-d6: the exhibitions' factor report reads the focused factor by id with this name (all types searched)
+				Visitor = All
 			}
 			public enum SaleMarketingReportType
 			{

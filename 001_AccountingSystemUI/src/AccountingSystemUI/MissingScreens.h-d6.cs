@@ -104,14 +104,3 @@ namespace AccountingSystemUI
         }
     }
 }
-
-namespace WarehouseUI
-{
-    // The product levels screen's new/edit dialog, on the screen's grid (FrmProductLevel).
-    public class FrmProductLevelInsertUpdate : AccountingSystemUI.MissingScreen
-    {
-        public FrmProductLevelInsertUpdate(Janus.Windows.GridEX.GridEX grid, bool isNew)
-        {
-        }
-    }
-}
