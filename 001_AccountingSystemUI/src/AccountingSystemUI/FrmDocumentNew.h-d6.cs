@@ -6,17 +6,12 @@ namespace AccountingSystemUI
     public partial class FrmDocumentNew
     {
         /// <summary>
-        /// Opens the given voucher (the first-period documents' lists, FrmSelectFirstDocs and FrmSelectFirstDocShow): the
-        /// form takes the voucher's status and shows it in place of the last voucher, in the given mode.
+        /// Opens the given voucher to be looked at (the first-period documents' list, FrmSelectFirstDocs): the form shows
+        /// it in place of the last voucher, read-only (the constructor with a mode, FrmDocumentNew.h-d7.cs, does the work).
         /// </summary>
-        public FrmDocumentNew(tblDocument document, EditModel editMode = EditModel.NotSet)
-            : this(document.tblDocumentStatus.ID)
+        public FrmDocumentNew(tblDocument document)
+            : this(document, EditModel.ReadOnly)
         {
-            loadLastInLoadForm = false;
-            flagUseSettingOfNewMode = false;
-            LoadDocument(document);
-            if (editMode != EditModel.NotSet)
-                EditMode = editMode;
         }
     }
 }

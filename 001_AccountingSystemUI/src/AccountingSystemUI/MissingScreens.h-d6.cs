@@ -50,14 +50,6 @@ namespace AccountingSystemUI
         }
     }
 
-    // The units screen opens the secondary units for the menu it was opened from (WarehouseUI.FrmUnitMain).
-    public partial class FrmUnitSecondary
-    {
-        public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
-        {
-        }
-    }
-
     // The daily cash report opens a row's payment to show it (FrmDailyCashReport).
     public partial class FrmInOutCash_Fast
     {
