@@ -883,7 +883,9 @@ namespace BLL
 				// h-d3: the store sale screen reads its own factor by id with this name, the sale factor screen
 				// its internal sale (also the one made from a purchase request) with these
 				Factor = InternalSale,
-				ProductValueBuy = InternalSale
+				ProductValueBuy = InternalSale,
+				// h-d6: the exhibitions' factor report reads the focused factor by id with this name (all types searched)
+				Visitor = All
 			}
 			public enum SaleMarketingReportType
 			{

@@ -431,7 +431,7 @@ namespace AccountingSystemUI
         public static Guid id_OtherPoliceDocumentsWithUs = PlaceholderId("FrmDocumentPoliceReport.id_OtherPoliceDocumentsWithUs");
     }
 
-    public class FrmDocumentSearch : MissingScreen
+    public partial class FrmDocumentSearch : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmDocumentSearch.Id");
     }
@@ -602,7 +602,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmImportFromWooCommerce.Id");
     }
 
-    public class FrmInOutCash_Fast : MissingScreen
+    public partial class FrmInOutCash_Fast : MissingScreen
     {
         public static Guid idCashReceived = PlaceholderId("FrmInOutCash_Fast.idCashReceived");
         public static Guid idCashPayment = PlaceholderId("FrmInOutCash_Fast.idCashPayment");
@@ -1231,7 +1231,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmSettingsValrotia.Id");
     }
 
-    public class FrmShippingCompany : MissingScreen
+    public partial class FrmShippingCompany : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShippingCompany.id");
     }
@@ -1324,7 +1324,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmUniqueGroupRelCoding.id");
     }
 
-    public class FrmUnitSecondary : MissingScreen
+    public partial class FrmUnitSecondary : MissingScreen
     {
         public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
         {

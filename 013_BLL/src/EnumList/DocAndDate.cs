@@ -7,6 +7,8 @@ namespace BLL.EnumList
         All,
         Both = All,
         Document = Doc,
+        // h-d6: the name the cashier history's panel gives both (FrmCashierHistory)
+        DateAndDoc = All,
         // h-d8: the name the stock report gives the date-only panel
         DateOnly = Date
     }

@@ -42,6 +42,8 @@ namespace RALRIBEX.DevComponent.Enums
         // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
         INT64 = Number,
         MonetaryInt = Currency,
-        PercentRate = Decimal
+        PercentRate = Decimal,
+        // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
+        IntegralNumber = Number
     }
 }
