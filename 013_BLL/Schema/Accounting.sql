@@ -2316,7 +2316,7 @@ CREATE TABLE dbo."tblBill" (
   "BillDate" int NOT NULL,
   "Description" citext,
   "BillIndex" int NOT NULL,
-  "BuyFactorID" uuid NOT NULL,
+  "BuyFactorID" uuid,
   "Id" uuid NOT NULL,
   "FactorID" uuid NOT NULL,
   PRIMARY KEY ("Id")

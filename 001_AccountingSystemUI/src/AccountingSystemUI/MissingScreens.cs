@@ -140,7 +140,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
-    public class FrmBill : MissingScreen
+    public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");

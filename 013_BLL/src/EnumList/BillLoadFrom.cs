@@ -9,6 +9,8 @@ namespace BLL.EnumList
         BuyAndReturn = 3100,
         // h-d2: the export and currency factor screens open the bill as a sale factor's
         SaleFactorExport = SaleFactor,
-        CheckoutBill = SaleFactor
+        CheckoutBill = SaleFactor,
+        // integrator: a bill of the cashier's factor, opened from its voucher (FrmDocumentNew)
+        CashierFactor = 4900
     }
 }

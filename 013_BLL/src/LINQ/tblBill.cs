@@ -23,7 +23,7 @@ namespace BLL.LINQ
 
 		private int _BillIndex;
 
-		private System.Guid _BuyFactorID;
+		private System.Nullable<System.Guid> _BuyFactorID;
 
 		private System.Guid _Id;
 
@@ -130,8 +130,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BuyFactorID", DbType="UniqueIdentifier NOT NULL")]
-		public System.Guid BuyFactorID
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BuyFactorID", DbType="UniqueIdentifier")]
+		public System.Nullable<System.Guid> BuyFactorID
 		{
 			get
 			{
@@ -236,7 +236,7 @@ namespace BLL.LINQ
 					}
 					else
 					{
-						this._BuyFactorID = default(System.Guid);
+						this._BuyFactorID = default(System.Nullable<System.Guid>);
 					}
 					this.SendPropertyChanged("tblProductValueReceipt");
 				}
