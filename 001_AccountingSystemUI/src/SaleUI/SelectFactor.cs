@@ -8,6 +8,7 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL;
+using AccountingSystemUI;
 using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 
 namespace SaleUI
