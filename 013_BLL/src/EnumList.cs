@@ -220,7 +220,9 @@ namespace BLL
 				FactorBuyReturn = ReturnReceipt,
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
-				ReturnFactor = ReturnFromSale
+				ReturnFactor = ReturnFromSale,
+				// h-d4: the factor picker's name for the buy returns (SaleUI.SelectFactor)
+				ReturnFromBuy = ReturnReceipt
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -806,7 +808,9 @@ namespace BLL
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,
 				// h-d4: the same, as the contractor-contract report names it
-				فاکتور_فروش = ForoushFactor
+				فاکتور_فروش = ForoushFactor,
+				// h-d4: the factor picker's name for the sale-return factors
+				ReturnFromSale = FactorReturnFromSale
 			}
 			public enum SaleMarketingReportType
 			{

@@ -10,6 +10,12 @@ namespace BLL
     // h-d4: the deletes the factor select panel (batch delete) and the warehouse receipt screens call.
     public static partial class ProductValueReceipt
     {
+        /// <summary>The buy factors of the year (the buy-factor pickers list them).</summary>
+        public static IEnumerable<tblProductValueReceipt> Select(tblFinancialYear financialYear)
+        {
+            return Select(p => true, financialYear, DB.DataBase);
+        }
+
         /// <summary>
         /// Deletes a buy factor with its parameters and rows and takes its rows out of the inventory. Refused
         /// while a row is returned (a buy return uses it) or still has a voucher row.

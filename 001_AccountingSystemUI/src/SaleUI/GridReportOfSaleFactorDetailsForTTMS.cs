@@ -37,6 +37,7 @@ namespace SaleUI
             Tax = value.Tax ?? 0;
             Tol = value.Tol ?? 0;
             Discount = value.Discount ?? 0;
+            ProductBuyerID = value.ProductBuyerID;
             ProductBuyerName = value.ProductBuyerName;
             ProductBuyerLastName = value.ProductBuyerLastName;
             MeliCode = value.MeliCode;
@@ -64,6 +65,7 @@ namespace SaleUI
         public decimal Tax { get; private set; }
         public decimal Tol { get; private set; }
         public decimal Discount { get; private set; }
+        public Guid? ProductBuyerID { get; private set; }
         public string ProductBuyerName { get; private set; }
         public string ProductBuyerLastName { get; private set; }
         public string MeliCode { get; private set; }

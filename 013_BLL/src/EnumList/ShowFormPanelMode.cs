@@ -50,6 +50,9 @@ namespace BLL.EnumList
         Modify = 4000,
         CheckAll = 4001,
         SelectCheckboxMultiSelect = 4002,
-        SelectedCheckBoxMultiSelect = 4003
+        SelectedCheckBoxMultiSelect = 4003,
+        // h-d4: the factor picker's two list modes (SaleUI.SelectFactor)
+        MultiColumnMultiSelect = 4004,
+        SingleColumnMultiSelect = 4005
     }
 }
