@@ -6,6 +6,8 @@ namespace BLL.EnumList
         Date,
         All,
         Both = All,
-        Document = Doc
+        Document = Doc,
+        // h-d4: the return-to-sale connection screen's name for both panels
+        DateAndDoc = All
     }
 }

@@ -26,6 +26,8 @@ namespace RALRIBEX.DevComponent.Enums
         TextDropDown = 1205,
         // The names other callers give the kinds above
         TextBox = String,
-        Price = Currency
+        Price = Currency,
+        // h-d4: the return-to-sale connection screen's name for the whole-number kind
+        NumberColumn = Number
     }
 }
