@@ -22,6 +22,9 @@ namespace AccountingSystemUI
     {
         /// <summary>The sale factor chosen (null: none, as the shell lists nothing).</summary>
         public BLL.LINQ.tblSaleFactor SelectedItem { get; private set; }
+
+        /// <summary>The customer name the list starts filtered by.</summary>
+        public string CustomerFilter { get; set; }
     }
 
     /// <summary>The screen that pairs a return factor's rows with the rows of the sale factor it returns; its file exists
