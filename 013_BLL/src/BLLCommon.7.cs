@@ -852,7 +852,9 @@ namespace BLL
                 All = 0,
                 Piece = 1,
                 Wage = 2,
-                External = 3
+                External = 3,
+                // h-d4: the contractor contract's product picker
+                Product = 4000
             }
 
             /// <summary>

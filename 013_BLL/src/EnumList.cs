@@ -222,7 +222,9 @@ namespace BLL
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
 				ReturnFactor = ReturnFromSale,
 				// h-d4: the factor picker's name for the buy returns (SaleUI.SelectFactor)
-				ReturnFromBuy = ReturnReceipt
+				ReturnFromBuy = ReturnReceipt,
+				// h-d4: the reception factor's tax-invoice view opens the pool factor kind
+				PoolFactor = 4000
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -619,7 +621,10 @@ namespace BLL
 				AVG,
 				AVGReal,
 				// h-c1: the product cardex FrmBuyFactor opens
-				Product = 3100
+				Product = 3100,
+				// h-d4: the reception factor's name for the same; the sale cardex the return factor opens
+				ForProduct = Product,
+				CardexSale = 4000
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -810,7 +815,10 @@ namespace BLL
 				// h-d4: the same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
 				// h-d4: the factor picker's name for the sale-return factors
-				ReturnFromSale = FactorReturnFromSale
+				ReturnFromSale = FactorReturnFromSale,
+				// h-d4: the reception factor; the simple sale factor (a plain sale factor)
+				Reception = 4001,
+				SaleFactorSimple = ForoushFactor
 			}
 			public enum SaleMarketingReportType
 			{

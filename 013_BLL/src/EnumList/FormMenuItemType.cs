@@ -75,6 +75,8 @@ namespace BLL.EnumList
         // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
         Seller = 4000,
         Buyer = 4001,
-        Menu = Main
+        Menu = Main,
+        // h-d4: the customer factor report opened from the accounting and reception menus
+        AccountingAndReceiption = 4002
     }
 }

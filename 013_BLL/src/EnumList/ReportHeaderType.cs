@@ -44,6 +44,7 @@ namespace BLL.EnumList
         Report = 4000,
         RTL = 4001,
         Horizontal = 4002,
-        AD = 4003
+        AD = 4003,
+        RealCompany = 4004
     }
 }

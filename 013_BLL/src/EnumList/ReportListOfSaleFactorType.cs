@@ -7,6 +7,8 @@ namespace BLL.EnumList
     {
         Factor,
         WithOutFactor,
-        BatchPrint
+        BatchPrint,
+        // h-d4: the list the reception factor opens (the factors themselves)
+        Default = Factor
     }
 }

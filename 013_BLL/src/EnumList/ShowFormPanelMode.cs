@@ -53,6 +53,8 @@ namespace BLL.EnumList
         SelectedCheckBoxMultiSelect = 4003,
         // h-d4: the factor picker's two list modes (SaleUI.SelectFactor)
         MultiColumnMultiSelect = 4004,
-        SingleColumnMultiSelect = 4005
+        SingleColumnMultiSelect = 4005,
+        // h-d4: the customer factor report's picker opens as a pop-up
+        Popup = FormPopUp
     }
 }
