@@ -17,6 +17,8 @@ using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Resource.Properties;
+using TtmsReportType = BLL.BLLCommon.EnumList.TtmsReportType;
+using FactorType = BLL.BLLCommon.EnumList.FactorType;
 
 
 namespace SaleUI

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Linq;
+using BLL.LINQ;
+
+namespace BLL.CashierSettlement
+{
+    public static partial class CashierSettlement
+    {
+        /// <summary>
+        /// h-d4: the cashiers the sale and settlement reports filter by (UserBll.SelectAllCashiers, as a list).
+        /// </summary>
+        public static List<tblUser> SelectAllCashier()
+        {
+            return UserBll.SelectAllCashiers().ToList();
+        }
+    }
+}
