@@ -8,6 +8,8 @@ namespace BLL.EnumList
         Both = All,
         Document = Doc,
         // h-d4: the return-to-sale connection screen's name for both panels
-        DateAndDoc = All
+        DateAndDoc = All,
+        // h-d8: the name the stock report gives the date-only panel
+        DateOnly = Date
     }
 }

@@ -18,10 +18,24 @@ namespace BLL.EnumList
         ExportProductValueForOthers = RelatedToOthers,
         // h-c6: the name the fast-sale screen gives a sale draft
         SaleFactor = RelatedToSaleFactor,
+        // h-d3: the name the store sale screen gives the same sale draft
+        Normal = RelatedToSaleFactor,
         ExportSale = 400,
         TransferExportProductValue = 401,
         Consume = 402,
         Send = 403,
         Indirect = 404,
+        // h-d2: the names the export, currency and jewelry factor screens give the sale factor's exit voucher
+        Export = RelatedToSaleFactor,
+        ExportedProductInVariousCase = RelatedToSaleFactor,
+        Factor = RelatedToSaleFactor,
+        ProductValueBuy = RelatedToSaleFactor,
+        SaleCurrencyFactor = RelatedToSaleFactor,
+        SellProducts = RelatedToSaleFactor,
+        // h-d8: the kinds the export screens (FrmExportProductBatchDelete, FrmReportGetWareHouseDocumentList) name
+        OtherDocument = 4401,
+        ValueOut = 4402,
+        NotBuy = 4403,
+        BuyInvoice = 4404
     }
 }

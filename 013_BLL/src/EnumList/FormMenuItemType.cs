@@ -61,6 +61,8 @@ namespace BLL.EnumList
         APPLIED_ON_FACTOR = 3605,
         // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
         None = All,
+        // h-d6: the shop edition's name in the subscribers' screen (FrmSubscribers gives it the hyper id)
+        FarmingMinistry = Hyper,
         HyperFactor = Hyper,
         ZalviRoFactor = SpareParts,
         Factor = 3100,
@@ -72,11 +74,19 @@ namespace BLL.EnumList
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
         SellIncludeFactorTax = 3300,
+        // h-d2: the export, currency and jewelry factor screens' names for the sale menu
+        SaleFactor = SaleUI,
+        SaleReport = SaleUI,
         // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
         Seller = 4000,
         Buyer = 4001,
         Menu = Main,
         // h-d4: the customer factor report opened from the accounting and reception menus
-        AccountingAndReceiption = 4002
+        AccountingAndReceiption = 4002,
+        // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
+        ProductLevelSpareParts = SpareParts,
+        // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
+        Customer = 4400,
+        SparePartsBuyFactor = SpareParts
     }
 }

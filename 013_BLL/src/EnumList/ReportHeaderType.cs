@@ -45,6 +45,13 @@ namespace BLL.EnumList
         RTL = 4001,
         Horizontal = 4002,
         AD = 4003,
-        RealCompany = 4004
+        RealCompany = 4004,
+        // h-d8: the headers the warehouse screens print under
+        Simple = 4400,
+        Vertical = 4401,
+        LogoSystemNameWithCompany = 4402,
+        SadrOilManage = 4403,
+        BuyFactor = 4404,
+        ReportDesign = 4405
     }
 }

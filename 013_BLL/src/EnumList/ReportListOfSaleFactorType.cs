@@ -9,6 +9,9 @@ namespace BLL.EnumList
         WithOutFactor,
         BatchPrint,
         // h-d4: the list the reception factor opens (the factors themselves)
-        Default = Factor
+        Default = Factor,
+        // h-d2: the currency and jewelry factor screens' names for the list of factors
+        Seller = Factor,
+        SaleFactorList = Factor
     }
 }

@@ -55,6 +55,9 @@ namespace BLL.EnumList
         MultiColumnMultiSelect = 4004,
         SingleColumnMultiSelect = 4005,
         // h-d4: the customer factor report's picker opens as a pop-up
-        Popup = FormPopUp
+        Popup = FormPopUp,
+        // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
+        AmaliyateGorohi = 4400,
+        BothOfTwo = 4401
     }
 }

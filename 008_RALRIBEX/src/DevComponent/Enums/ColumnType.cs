@@ -28,6 +28,18 @@ namespace RALRIBEX.DevComponent.Enums
         TextBox = String,
         Price = Currency,
         // h-d4: the return-to-sale connection screen's name for the whole-number kind
-        NumberColumn = Number
+        NumberColumn = Number,
+        // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
+        Normal = String,
+        Formatted = Currency,
+        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        OnlyNumeric = Number,
+        Float = Decimal,
+        // h-d8: the names the warehouse reports' designers give the kinds above
+        Quantity = Decimal,
+        Amount = Currency,
+        UnitPrice = Currency,
+        NormalMoney = Currency,
+        CountColumn = Number
     }
 }
