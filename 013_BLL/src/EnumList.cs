@@ -232,6 +232,10 @@ namespace BLL
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
 				ReturnFactor = ReturnFromSale,
+				// h-d4: the factor picker's name for the buy returns (SaleUI.SelectFactor)
+				ReturnFromBuy = ReturnReceipt,
+				// h-d4: the reception factor's tax-invoice view opens the pool factor kind
+				PoolFactor = 4000,
 				// h-d2: the name the currency factor screen gives a sale factor
 				FactorSale = Sale,
 				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
@@ -876,6 +880,11 @@ namespace BLL
 				ForoushFactor = 4000,
 				// h-d4: the same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
+				// h-d4: the factor picker's name for the sale-return factors
+				ReturnFromSale = FactorReturnFromSale,
+				// h-d4: the reception factor; the simple sale factor (a plain sale factor)
+				Reception = 4001,
+				SaleFactorSimple = ForoushFactor,
 				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
 				FactorSale = 4400,
 				// h-d7: the cashier's factors the settlement report opens

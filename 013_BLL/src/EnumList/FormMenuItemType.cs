@@ -81,6 +81,8 @@ namespace BLL.EnumList
         Seller = 4000,
         Buyer = 4001,
         Menu = Main,
+        // h-d4: the customer factor report opened from the accounting and reception menus
+        AccountingAndReceiption = 4002,
         // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
         ProductLevelSpareParts = SpareParts,
         // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as

@@ -45,6 +45,7 @@ namespace BLL.EnumList
         RTL = 4001,
         Horizontal = 4002,
         AD = 4003,
+        RealCompany = 4004,
         // h-d8: the headers the warehouse screens print under
         Simple = 4400,
         Vertical = 4401,

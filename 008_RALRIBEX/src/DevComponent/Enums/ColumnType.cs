@@ -27,6 +27,8 @@ namespace RALRIBEX.DevComponent.Enums
         // The names other callers give the kinds above
         TextBox = String,
         Price = Currency,
+        // h-d4: the return-to-sale connection screen's name for the whole-number kind
+        NumberColumn = Number,
         // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
         Normal = String,
         Formatted = Currency,
