@@ -755,6 +755,9 @@ namespace AccountingSystemUI
     public class FrmProductOrderConfirmation : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductOrderConfirmation.id");
+        public FrmProductOrderConfirmation(BLL.LINQ.tblProductOrderConfirmation tblProductOrderConfirmation)
+        {
+        }
     }
 
     public class FrmProductOrderReport : MissingScreen
@@ -788,6 +791,9 @@ namespace AccountingSystemUI
         public static Guid idRial = PlaceholderId("FrmProductReturn.idRial");
         public static Guid IdSparePartsValue = PlaceholderId("FrmProductReturn.IdSparePartsValue");
         public static Guid IdSparePartsRial = PlaceholderId("FrmProductReturn.IdSparePartsRial");
+        public FrmProductReturn(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturn tblProductValueReturn)
+        {
+        }
     }
 
     public class FrmProductSaleCard : MissingScreen
@@ -1125,6 +1131,9 @@ namespace AccountingSystemUI
         public static Guid idSparePartsRial = PlaceholderId("FrmReturnFromSale.idSparePartsRial");
         public static Guid idRial = PlaceholderId("FrmReturnFromSale.idRial");
         public FrmReturnFromSale(BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
+        {
+        }
+        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
         {
         }
     }

@@ -667,7 +667,7 @@ namespace WarehouseUI
             {
                 case HeaderReportTypeOderOrOrderConfirmation.OrderConfirmation:
                     {
-                        DialogResult result = new WarehouseUI.FrmProductOrderConfirmation(CurrentRowItem.TbProductOrderConfirmation).ShowDialog(this);
+                        DialogResult result = new FrmProductOrderConfirmation(CurrentRowItem.TbProductOrderConfirmation).ShowDialog(this);
                         break;
                     }
                 case HeaderReportTypeOderOrOrderConfirmation.ProductValueBuy:
@@ -682,7 +682,7 @@ namespace WarehouseUI
                     }
                 case HeaderReportTypeOderOrOrderConfirmation.ProductValueReturn:
                     {
-                        DialogResult result = new WarehouseUI.FrmProductReturn(BLL.EnumList.ProductReturnType.Sale, CurrentRowItem.TbProductValueReturn).ShowDialog(this);
+                        DialogResult result = new FrmProductReturn(BLL.EnumList.ProductReturnType.Sale, CurrentRowItem.TbProductValueReturn).ShowDialog(this);
                         break;
                     }
                 case HeaderReportTypeOderOrOrderConfirmation.ProductValueReturnRial:
@@ -690,12 +690,12 @@ namespace WarehouseUI
                     // TbProductValueReturn means the row holds a return from sale.
                     if (CurrentRowItem.TbProductValueReturn != null)
                     {
-                        DialogResult result = new WarehouseUI.FrmProductReturn(BLL.EnumList.ProductReturnType.FactorBuy, CurrentRowItem.TbProductValueReturn).ShowDialog(this);
+                        DialogResult result = new FrmProductReturn(BLL.EnumList.ProductReturnType.FactorBuy, CurrentRowItem.TbProductValueReturn).ShowDialog(this);
                     }
 
                     else
                     {
-                        new WarehouseUI.FrmReturnFromSale(BLL.EnumList.ProductReturnType.FactorBuy, this.CurrentRowItem.TbProductValueReturnFromSale).ShowDialog(this);
+                        new FrmReturnFromSale(BLL.EnumList.ProductReturnType.FactorBuy, this.CurrentRowItem.TbProductValueReturnFromSale).ShowDialog(this);
                     }
                     break;
                 default:
