@@ -63,7 +63,7 @@ namespace WarehouseUI
 
             // One hidden invoice form is reused for all items. ShowSuccessMessage is off so only
             // the single message at the end appears.
-            Factor = new FrmBuyFactor(showMode:EditModel.FastEdit) { ShowSuccessMessage = false };
+            Factor = new FrmBuyFactor(false, mode: EditModel.FastEdit) { ShowSuccessMessage = false };
             int count = selectItem.Count();
             processPanel.Visible = true;
             for (int i = 0; i < count; i++)
@@ -117,7 +117,7 @@ namespace WarehouseUI
             // Only an explicit No cancels the run.
             if (Messages.Show.Question(q, ResourceLanguages.BuyWords.FrmNewReceiptFactorOperation_StartTheOperation) == Messages.MessagesType.No) return;
 
-            Factor = new FrmBuyFactor(showMode:EditModel.FastEdit) { ShowSuccessMessage = false };
+            Factor = new FrmBuyFactor(false, mode: EditModel.FastEdit) { ShowSuccessMessage = false };
             int count = selectItem.Count();
             processPanel.Visible = true;
             for (int i = 0; i < count; i++)
@@ -155,7 +155,7 @@ namespace WarehouseUI
 
             // This local shadows the Factor property. The leading true builds the form for
             // purchase-return invoices, which are read through tblBuyReturnFactorNew.
-            FrmBuyFactor Factor = new FrmBuyFactor(true, showMode: EditModel.FastEdit) { ShowSuccessMessage = false };
+            FrmBuyFactor Factor = new FrmBuyFactor(true, mode: EditModel.FastEdit) { ShowSuccessMessage = false };
             int count = selectItem.Count();
             processPanel.Visible = true;
             for (int i = 0; i < count; i++)
@@ -197,7 +197,7 @@ namespace WarehouseUI
 
             // As in the other return handler, the form is local and built with true, matching the
             // true passed to CalculateAllParameters below.
-            FrmBuyFactor Factor = new FrmBuyFactor(true, showMode: EditModel.FastEdit) { ShowSuccessMessage = false };
+            FrmBuyFactor Factor = new FrmBuyFactor(true, mode: EditModel.FastEdit) { ShowSuccessMessage = false };
             int count = selectItem.Count();
             processPanel.Visible = true;
             for (int i = 0; i < count; i++)

@@ -199,7 +199,7 @@ namespace WarehouseUI
             // Opens the purchase invoice read-only for the focused row's receipt document. The
             // search then reruns so the grid reflects anything that changed while the dialog was
             // open.
-            var frm = new AccountingSystemUI.BuyNewFactor.FrmBuyFactor(CurrentRowItem._tblProductValueReceiptArticle.tblProductValueReceipt.ProductValueReceiptIndex,editeMode:EditModel.Show,formType:null );
+            var frm = new AccountingSystemUI.BuyNewFactor.FrmBuyFactor(CurrentRowItem._tblProductValueReceiptArticle.tblProductValueReceipt.ProductValueReceiptIndex, false, EditModel.Show, null);
             frm.ShowDialog(this);
             // PerformClick goes through btnSearch_Click, so the supplier check runs again and can
             // stop the refresh.
