@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using BLL.LINQ;
+
+namespace BLL
+{
+    // h-d8: the shop import settings (OpenCart, WooCommerce, VelmeLor, the eshop) check their chosen product in the shared context.
+    public partial class ProductService
+    {
+        public static List<ErrorCode> CreateErrorForProductUsedInSubSystem(tblProduct product, tblFinancialYear _tblFinancialYear)
+        {
+            return CreateErrorForProductUsedInSubSystem(product, _tblFinancialYear, DB.DataBase);
+        }
+    }
+}
