@@ -46,3 +46,17 @@ namespace WarehouseUI
         }
     }
 }
+
+namespace WarehouseUI
+{
+    /// <summary>The supplier list (FrmImportProduct, GridProductValueReturnOneLevel, SelectSupplierNew).</summary>
+    public class FrmProductSupplierPanel : AccountingSystemUI.MissingScreen
+    {
+        public FrmProductSupplierPanel(System.Collections.Generic.List<BLL.AuxClasses.AuxProductSupplier> suppliers, bool isSelectMode = true)
+        {
+        }
+
+        /// <summary>The supplier chosen (none: the screen is missing).</summary>
+        public tblProductSupplier SelectSupplier { get; set; }
+    }
+}

@@ -264,12 +264,12 @@ namespace WarehouseUI
             if (this.rdbAssignBranch.Checked)
             {
                 this.hGrid1.DataSource = ProductService
-                    .SelectProductsByBranchFilter(checkProductType: true, checkedState);
+                    .SelectProductsByBranchFilter(isChild: true, checkedState);
             }
             else
             {
                 this.hGrid1.DataSource = ProductService
-                    .SelectProductsByExhibitionFilter(checkProductType: true, checkedState);
+                    .SelectProductsByExhibitionFilter(isChild: true, checkedState);
             }
 
 

@@ -6,7 +6,6 @@ using AccountingSystemUI.SaleFactor;
 using BLL;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
-using Janus.Data;
 using Resource;
 using System;
 using System.Collections;

@@ -5,7 +5,6 @@ using BLL;
 using static BLL.Reports;
 using static BLL.BLLCommon;
 using BLL.CustomClass.FreeAndCustomClass;
-using BLL.CustomClass.WareHouse;
 using BLL.EnumList;
 using BLL.LINQ;
 using DevExpress.XtraGrid;

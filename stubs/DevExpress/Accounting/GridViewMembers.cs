@@ -421,8 +421,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraGrid.Columns.GridColumn AutoFillColumn { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public int GroupRowHeight { get; set; } = -1;
-        /// <summary>The plain grid does not group, so there are no group rows.</summary>
-        public int GroupCount => 0;
+        /// <summary>The plain grid does not group, so there are no group rows; a count the designer sets is kept as nothing.</summary>
+        public int GroupCount { get => 0; set { } }
 
         public event EventHandler ColumnPositionChanged;
         public event EventHandler DataSourceChanged;

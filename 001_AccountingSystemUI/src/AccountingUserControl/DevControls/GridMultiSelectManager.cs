@@ -10,7 +10,7 @@ namespace AccountingUserControl.DevControls.DevGrid
     /// Lets the user tick several rows of a grid view (a click on a row ticks or unticks it); the ticked rows are
     /// drawn marked and handed back by GetSelectedRows, and every change is reported through CheckChanged.
     /// </summary>
-    public class GridMultiSelectManager
+    public partial class GridMultiSelectManager
     {
         public delegate void ChackChangeEventHandler(object row, bool selected);
 
