@@ -10,7 +10,7 @@ using Autofac;
 using BLL;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases.Services;
-using BLL.Enums;
+using UserGroupType = BLL.BLLCommon.EnumList.UserGroupType;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -7,6 +7,7 @@ using AccountingSystemUI.SalePrice;
 using BLL;
 using BLL.AuxClasses.Warehouse;
 using static BLL.BLLCommon;
+using UserGroupTypeEnumList = BLL.BLLCommon.EnumList.UserGroupType;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
