@@ -46,6 +46,7 @@ namespace DevExpress.XtraEditors
         internal void ApplyProperties()
         {
             bar.MarqueeAnimationSpeed = Properties.MarqueeAnimationSpeed;
+            bar.Style = Properties.Stopped ? ProgressBarStyle.Blocks : ProgressBarStyle.Marquee;
             title.Visible = Properties.ShowTitle;
             Properties.Appearance.ApplyTo(title);
         }
@@ -68,6 +69,9 @@ namespace DevExpress.XtraEditors.Repository
         public int MarqueeAnimationSpeed { get => speed; set { speed = value; owner.ApplyProperties(); } }
         public ProgressAnimationMode ProgressAnimationMode { get; set; }
         public bool ShowTitle { get => showTitle; set { showTitle = value; owner.ApplyProperties(); } }
+        /// <summary>A stopped bar does not run.</summary>
+        public bool Stopped { get => stopped; set { stopped = value; owner.ApplyProperties(); } }
+        private bool stopped;
         public void BeginInit() { }
         public void EndInit() => owner.ApplyProperties();
     }

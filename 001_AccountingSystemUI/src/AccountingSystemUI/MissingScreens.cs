@@ -772,7 +772,7 @@ namespace AccountingSystemUI
     public class FrmProductPaymentLoan : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductPaymentLoan.id");
-        public FrmProductPaymentLoan(BLL.LINQ.tblProductPaymentLoan tblProductPaymentLoan, bool isNew)
+        public FrmProductPaymentLoan(BLL.LINQ.tblProductPaymentLoan tblProductPaymentLoan, bool isNew = false)
         {
         }
     }

@@ -10,6 +10,7 @@ using static BLL.Reports;
 using BLL.LINQ;
 using System.Data;
 using AccountingSystemUI;
+using CommonClass = AccountingSystemUI.CommonClass;
 using RALRIBEX.Windows.Forms;
 using static BLL.BLLCommon;
 using System.Configuration;
