@@ -1,19 +1,4 @@
-// h-d4: the ledger screen under the name the sale, return and reception screens open it by
-// (FinancialAccounting.FrmNewBookOfAccount): the FrmNewBookOfAccount shell of MissingScreens.cs, with the
-// constructors those callers use.
 using System.Collections.Generic;
-
-namespace AccountingSystemUI.FinancialAccounting
-{
-    public class FrmNewBookOfAccount : AccountingSystemUI.FrmNewBookOfAccount
-    {
-        /// <summary>The ledger of one account (its full coding code) over a date and document range (-1: any).</summary>
-        public FrmNewBookOfAccount(int startDate, int endDate, int startDocument, int endDocument, string fullCodingCode) { }
-
-        /// <summary>The ledger of one account (its full coding code) with the given articles marked.</summary>
-        public FrmNewBookOfAccount(string fullCodingCode, List<BLL.LINQ.tblDocumentArticle> articles) { }
-    }
-}
 
 namespace AccountingSystemUI
 {

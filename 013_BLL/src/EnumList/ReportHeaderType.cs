@@ -59,7 +59,6 @@ namespace BLL.EnumList
         Second = 4302,
         General = 4304,
         FixHeader = 4305,
-        RealCompany = 4306,
         ModalWithPrint = 4307,
         HeaderAdded = 4308,
         None = 4309,
