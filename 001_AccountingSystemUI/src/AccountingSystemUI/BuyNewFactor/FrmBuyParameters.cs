@@ -13,7 +13,8 @@ namespace AccountingSystemUI.BuyNewFactor
     /// The buy factor's factor-level parameters (the active receipt parameters marked IsFactor:
     /// charges and discounts on the whole factor, not on one row). GetParameters lists them for a
     /// factor, CalculateFactorParameters applies them to the factor's article total, and the dialog
-    /// shows them for editing (FrmBuyFactor's general-parameters button).
+    /// shows them for editing (FrmBuyFactor's general-parameters button). The parameters are the
+    /// ones the factor's grid loads (ReceiptParamters.GetAllActiveParameters).
     /// </summary>
     public class FrmBuyParameters : BaseDialog
     {
@@ -81,7 +82,7 @@ namespace AccountingSystemUI.BuyNewFactor
         {
             factor.ProductValueReceiptParameters ??= new List<ProductValueReceiptRelParameterModel>();
             var result = new List<ProductValueReceiptRelParameterModel>();
-            foreach (var parameter in (DevGridBuyFactor.BuyParameters ?? new List<BLL.LINQ.tblReceiptParameter>()).Where(p => p.IsActive && p.IsFactor).OrderBy(p => p.Priority))
+            foreach (var parameter in BLL.ReceiptParamters.GetAllActiveParameters().Where(p => p.IsFactor).OrderBy(p => p.Priority))
             {
                 var row = factor.ProductValueReceiptParameters.FirstOrDefault(p => !p.ProductValueReceiptArticleID.HasValue && p.ReceiptParametersID == parameter.ID);
                 if (row == null && mode != EditModel.ReadOnly)
@@ -125,7 +126,7 @@ namespace AccountingSystemUI.BuyNewFactor
         {
             factor.ProductValueReturnParameters ??= new List<ProductValueReturnRelParameterModel>();
             var result = new List<ProductValueReturnRelParameterModel>();
-            foreach (var parameter in (DevGridBuyFactor.BuyParameters ?? new List<BLL.LINQ.tblReceiptParameter>()).Where(p => p.IsActive && p.IsFactor).OrderBy(p => p.Priority))
+            foreach (var parameter in BLL.ReceiptParamters.GetAllActiveParameters().Where(p => p.IsFactor).OrderBy(p => p.Priority))
             {
                 var row = factor.ProductValueReturnParameters.FirstOrDefault(p => !p.ProductValueReturnArticleID.HasValue && p.ReceiptParametersID == parameter.ID);
                 if (row == null && mode != EditModel.ReadOnly)
