@@ -17,6 +17,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
@@ -65,7 +66,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             // missing FromDate or ToDate falls back to the current time. For example, with no
             // FromDate and ToDate one month ahead, only factor dates from now until that ToDate
             // pass.
-            var IsChangeableA = (CurrentRowItem?.Product?.UseParameterA ?? false) && (Parameters?.ParameterA?.IsActive ?? false) && (Parameters?.ParameterA?.ChangableValue ?? false) && (Parameters?.ParameterA?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterA ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterA?.FromDate ?? DateTime.Now) && CurrentFactor.FactorDate <= (Parameters?.ParameterA?.ToDate ?? DateTime.Now));
+            var IsChangeableA = (CurrentRowItem?.Product?.UseParameterA ?? false) && (Parameters?.ParameterA?.IsActive ?? false) && (Parameters?.ParameterA?.ChangableValue ?? false) && (Parameters?.ParameterA?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterA ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterA?.FromDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()) && CurrentFactor.FactorDate <= (Parameters?.ParameterA?.ToDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()));
 
             // The block applies only when the row and parameter exist, UnconditionalApply is false
             // (null counts as not blocking), and the surcharge is not changeable. Only the percent
@@ -76,7 +77,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     e.Cancel = true;
             }
             // Same rule as parameter A, for parameter B.
-            var IsChangeableB = (CurrentRowItem?.Product?.UseParameterB ?? false) && (Parameters?.ParameterB?.IsActive ?? false) && (Parameters?.ParameterB?.ChangableValue ?? false) && (Parameters?.ParameterB?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterB ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterB?.FromDate ?? DateTime.Now) && CurrentFactor.FactorDate <= (Parameters?.ParameterB?.ToDate ?? DateTime.Now));
+            var IsChangeableB = (CurrentRowItem?.Product?.UseParameterB ?? false) && (Parameters?.ParameterB?.IsActive ?? false) && (Parameters?.ParameterB?.ChangableValue ?? false) && (Parameters?.ParameterB?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterB ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterB?.FromDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()) && CurrentFactor.FactorDate <= (Parameters?.ParameterB?.ToDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()));
 
             if (isRowItemNotNull && IsParameterB_Null && ((!Parameters?.ParameterB?.UnconditionalApply) ?? false) && !IsChangeableB)
             {
@@ -84,7 +85,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     e.Cancel = true;
             }
             // Same rule as parameter A, for parameter C.
-            var IsChangeableC = (CurrentRowItem?.Product?.UseParameterC ?? false) && (Parameters?.ParameterC?.IsActive ?? false) && (Parameters?.ParameterC?.ChangableValue ?? false) && (Parameters?.ParameterC?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterC ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterC?.FromDate ?? DateTime.Now) && CurrentFactor.FactorDate <= (Parameters?.ParameterC?.ToDate ?? DateTime.Now));
+            var IsChangeableC = (CurrentRowItem?.Product?.UseParameterC ?? false) && (Parameters?.ParameterC?.IsActive ?? false) && (Parameters?.ParameterC?.ChangableValue ?? false) && (Parameters?.ParameterC?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterC ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterC?.FromDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()) && CurrentFactor.FactorDate <= (Parameters?.ParameterC?.ToDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()));
 
             if (isRowItemNotNull && IsParameterC_Null && ((!Parameters?.ParameterC?.UnconditionalApply) ?? false) && !IsChangeableC)
             {
@@ -92,7 +93,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     e.Cancel = true;
             }
             // Same rule as parameter A, for parameter D.
-            var IsChangeableD = (CurrentRowItem?.Product?.UseParameterD ?? false) && (Parameters?.ParameterD?.IsActive ?? false) && (Parameters?.ParameterD?.ChangableValue ?? false) && (Parameters?.ParameterD?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterD ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterD?.FromDate ?? DateTime.Now) && CurrentFactor.FactorDate <= (Parameters?.ParameterD?.ToDate ?? DateTime.Now));
+            var IsChangeableD = (CurrentRowItem?.Product?.UseParameterD ?? false) && (Parameters?.ParameterD?.IsActive ?? false) && (Parameters?.ParameterD?.ChangableValue ?? false) && (Parameters?.ParameterD?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterD ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterD?.FromDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()) && CurrentFactor.FactorDate <= (Parameters?.ParameterD?.ToDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()));
 
             if (isRowItemNotNull && IsParameterD_Null && ((!Parameters?.ParameterD?.UnconditionalApply) ?? false) && !IsChangeableD)
             {
@@ -100,7 +101,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     e.Cancel = true;
             }
             // Same rule as parameter A, for parameter E.
-            var IsChangeableE = (CurrentRowItem?.Product?.UseParameterE ?? false) && (Parameters?.ParameterE?.IsActive ?? false) && (Parameters?.ParameterE?.ChangableValue ?? false) && (Parameters?.ParameterE?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterE ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterE?.FromDate ?? DateTime.Now) && CurrentFactor.FactorDate <= (Parameters?.ParameterE?.ToDate ?? DateTime.Now));
+            var IsChangeableE = (CurrentRowItem?.Product?.UseParameterE ?? false) && (Parameters?.ParameterE?.IsActive ?? false) && (Parameters?.ParameterE?.ChangableValue ?? false) && (Parameters?.ParameterE?.UsedInSaleFactor ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterE ?? false) && (CurrentFactor.FactorDate >= (Parameters?.ParameterE?.FromDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()) && CurrentFactor.FactorDate <= (Parameters?.ParameterE?.ToDate ?? ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32()));
 
             if (isRowItemNotNull && IsParameterE_Null && ((!Parameters?.ParameterE?.UnconditionalApply) ?? false) && !IsChangeableE)
             {

@@ -44,7 +44,18 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             TotalPrice,
             Parameters,
             CostCenter,
-            Description
+            Description,
+            // h-d2: the columns of the other parameters A to E (percent and amount) that the editor locks
+            OtherParameterAPercent,
+            OtherParameterAAmount,
+            OtherParameterBPercent,
+            OtherParameterBAmount,
+            OtherParameterCPercent,
+            OtherParameterCAmount,
+            OtherParameterDPercent,
+            OtherParameterDAmount,
+            OtherParameterEPercent,
+            OtherParameterEAmount
         }
 
         #endregion Columns

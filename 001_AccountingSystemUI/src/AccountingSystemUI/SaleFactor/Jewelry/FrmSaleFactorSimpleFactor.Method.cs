@@ -50,7 +50,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
         private AccountingSystemUI.CustomControls.Navigator navigator;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel4;
-        private RALRIBEX.Windows.Forms.FixNumberHandler fixNumberHandler1;
+        private AccountingSystemUI.FixNumberHandler fixNumberHandler1;
         private RALRIBEX.Windows.Forms.DefaultTextBox txtDescription;
         private RALRIBEX.Windows.Forms.DefaultLabel lblDate;
         private RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtDate;

@@ -46,7 +46,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.navigator = new AccountingSystemUI.CustomControls.Navigator();
             this.defaultLabel4 = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.fixNumberHandler1 = new RALRIBEX.Windows.Forms.FixNumberHandler();
+            this.fixNumberHandler1 = new AccountingSystemUI.FixNumberHandler();
             this.txtDescription = new RALRIBEX.Windows.Forms.DefaultTextBox();
             this.lblDate = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.pdtDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
