@@ -18,6 +18,14 @@ namespace BLL.EnumList
         Sheet = ProductPriceComplimentaryCount,
         SheetMonetary = ProductPriceComplimentaryPrice,
         SheetPrice = AllPriceOnFactorComplimentaryCount,
-        CombinativeByQuantity = ProductBasketValueComplimentaryCount
+        CombinativeByQuantity = ProductBasketValueComplimentaryCount,
+        // h-d2: the names the jewelry sale form's rules (FrmSalesFactorJewelry.Calculations) give the same kinds
+        ArticleProductMeas = ProductAndComplimentaryIsOwn,
+        FactorProductMeas = ProductValueComplimentaryCount,
+        FactorImpureProductGram = ProductValueComplimentaryPrice,
+        FactorProductGram = ProductPriceComplimentaryCount,
+        FactorImpureGramMonetary = ProductPriceComplimentaryPrice,
+        Constant = AllPriceOnFactorComplimentaryCount,
+        ProductGroup = ProductBasketValueComplimentaryCount
     }
 }

@@ -65,7 +65,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                             // scale with `number`, so reaching the threshold several times still
                             // inserts one fixed quantity.
                             gridFactor1.InsertComplimentary(group.Key, complimentary.MeasurementUnitOfProductForComplimentary, complimentary.ProductCompValue, groupIndex,
-                                item.GetComplimentaryCalculationType());
+                                BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
                             dgrArticles.Refresh();
                         }
                     }
@@ -107,7 +107,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                         if (!item.CalculateRatio)
                                             number = 1;
                                         gridFactor1.InsertComplimentary(group.Key, relProduct.tblMeasurementUnitOfProduct, number * relProduct.ToValue, groupIndex,
-                                            item.GetComplimentaryCalculationType());
+                                            BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
                                         isComplimentaryAdded = true;
                                         dgrArticles.Refresh();
                                     }

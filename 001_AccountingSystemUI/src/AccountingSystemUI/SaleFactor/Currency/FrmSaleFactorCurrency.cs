@@ -428,7 +428,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
 				gridFactor1.InsertComplimentary(selectedItem.tblProduct, selectedItem.tblMeasurementUnitOfProduct,
 					count > selectedItem.MaxCount ? selectedItem.MaxCount : count,
-					groupIndex, item.GetComplimentaryCalculationType());
+					groupIndex, BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
 			}
 			else
 			{
@@ -437,7 +437,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 					var count = ratio * complimentary.Count;
 					gridFactor1.InsertComplimentary(complimentary.tblProduct, complimentary.tblMeasurementUnitOfProduct,
 						count > complimentary.MaxCount ? complimentary.MaxCount : count,
-						groupIndex, item.GetComplimentaryCalculationType());
+						groupIndex, BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
 				}
 			}
 		}
@@ -461,7 +461,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 			// to this factor's date.
 			_currentFactor.MonetaryComplimentaryAmount = 0;
 
-			var availableComplimntaries = Complimentary.GetAvailableItems(CurrentFactor.FactorDate);
+			var availableComplimntaries = BLL.Complimentary.Complimentary.GetAvailableItems(CurrentFactor.FactorDate);
 			foreach (var item in availableComplimntaries)
 				CheckComplimentary(item);
 

@@ -23,6 +23,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
 using Resource.CommonClass;
+using ResourceDateTimeUtil;
 using static RALRIBEX.Extende.NETClass.Utility;
 
 using Image = System.Drawing.Image;
@@ -449,7 +450,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     selectedItem.tblMeasurementUnitOfProduct,
                     count > selectedItem.MaxCount ? selectedItem.MaxCount : count,
                     groupIndex,
-                    item.GetComplimentaryCalculationType());
+                    BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
             }
             else
             {
@@ -461,7 +462,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                         itemPro.tblMeasurementUnitOfProduct,
                         count > itemPro.MaxCount ? itemPro.MaxCount : count,
                         groupIndex,
-                        item.GetComplimentaryCalculationType());
+                        BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
                 }
             }
         }

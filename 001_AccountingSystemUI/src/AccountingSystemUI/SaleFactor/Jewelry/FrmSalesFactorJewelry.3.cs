@@ -234,18 +234,18 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         /// This returns an empty list when there is no invoice, but null when the conversion
         /// reports errors. Callers must handle both results.
         /// </summary>
-        public List<CustomClass.DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor saleFacorForConvert, Guid? documentId)
+        public List<BLL.CustomClass.DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor saleFacorForConvert, Guid? documentId)
         {
             if (saleFacorForConvert == null)
             {
                 Messages.Show.Error(MessageWords.NoFactorForSendingADocument);
-                return new List<CustomClass.DocumentArticleForConvert>();
+                return new List<BLL.CustomClass.DocumentArticleForConvert>();
             }
 
-            var DocumentArticles = new List<CustomClass.DocumentArticleForConvert>();
+            var DocumentArticles = new List<BLL.CustomClass.DocumentArticleForConvert>();
 
             var erList = new List<ErrorCode>();
-            List<CustomClass.DocumentArticleForConvert> documentArticle = null;
+            List<BLL.CustomClass.DocumentArticleForConvert> documentArticle = null;
             // Conversion only happens when a document ID is given. Otherwise the returned list
             // stays empty.
             if (documentId != null)

@@ -28,7 +28,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 {
                     #region Article Product Meas(Group)
 
-                    case (int)Complimentary.ComplimentaryType.ArticleProductMeas:
+                    case (int)BLL.EnumList.ComplimentaryTypes.ArticleProductMeas:
                         {
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
@@ -83,7 +83,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                         gridFactor1.InsertComplimentary(g.Key,
                                                         relProduct.tblMeasurementUnitOfProduct,
                                                         count * relProduct.ToValue, groupIndex,
-                                                        Complimentary.GetComplimentaryCalculationType(item));
+                                                        BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
 
                                         flag = true;
                                     }
@@ -97,7 +97,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                     #region Factor Product Meas
 
-                    case (int)Complimentary.ComplimentaryType.FactorProductMeas:
+                    case (int)BLL.EnumList.ComplimentaryTypes.FactorProductMeas:
                         {
                             if (!item.IsPack)
                             {
@@ -230,7 +230,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                     #region Factor Impure Product Gram
 
-                    case (int)Complimentary.ComplimentaryType.FactorImpureProductGram:
+                    case (int)BLL.EnumList.ComplimentaryTypes.FactorImpureProductGram:
                         {
                             if (!item.IsPack)
                             {
@@ -385,7 +385,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                     #region Factor Product Gram
 
-                    case (int)Complimentary.ComplimentaryType.FactorProductGram:
+                    case (int)BLL.EnumList.ComplimentaryTypes.FactorProductGram:
                         {
                             if (!item.IsPack)
                             {
@@ -494,7 +494,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                     #region Constant
 
-                    case (int)Complimentary.ComplimentaryType.Constant:
+                    case (int)BLL.EnumList.ComplimentaryTypes.Constant:
                         {
                             // A rule with no condition amount is skipped. It counts as granting
                             // nothing, so the linked rule is tried.
@@ -532,7 +532,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                     #region Product Group
 
-                    case (int)Complimentary.ComplimentaryType.ProductGroup:
+                    case (int)BLL.EnumList.ComplimentaryTypes.ProductGroup:
                         {
                             var complimentaryProducts =
                                 item.tblComplimentary_Rel_Products.Select(p =>
@@ -606,7 +606,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                     #region Factor ImpureGram/Monetary
 
-                    case (int)Complimentary.ComplimentaryType.FactorImpureGramMonetary:
+                    case (int)BLL.EnumList.ComplimentaryTypes.FactorImpureGramMonetary:
                         {
                             if (!item.IsPack)
                             {
@@ -720,7 +720,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 {
                     // Only the first linked rule is followed. The null-conditional passes a null
                     // ID when no link exists, and the loop then ends if that lookup returns null.
-                    var otherComplimentary = Complimentary.GetComplimentaryById(item.tblComplimentaries.FirstOrDefault()?.ID);
+                    var otherComplimentary = BLL.Complimentary.Complimentary.GetComplimentaryById(item.tblComplimentaries.FirstOrDefault()?.ID);
                 
                     if (otherComplimentary != null)
                     {

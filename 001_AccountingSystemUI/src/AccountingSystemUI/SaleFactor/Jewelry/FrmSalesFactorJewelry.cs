@@ -63,7 +63,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 }
                 catch (Exception ex)
                 {
-                    Log.LogEvent.AppendError(ex, GetInfo.GetVersion());
+                    Resource.CommonClass.Log.LogEvent.AppendError(ex, GetInfo.GetVersion());
                 }
 
                 // Articles cannot be built while any product lacks a sales code; the offending
