@@ -683,6 +683,7 @@ namespace BLL
             public enum SummaryType : byte
             {
                 None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3, Without = None, // h-c6: the name the fast-sale screen gives no summary
+                Voucher = None, // h-d2: the name the currency sale form gives its exit voucher's summary (none, as the export form writes 0)
 
             }
 

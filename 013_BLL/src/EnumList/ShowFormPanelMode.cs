@@ -45,6 +45,8 @@ namespace BLL.EnumList
         // h-c1: the supplier selector of FrmBuyFactor
         NewFormPanel = 3100,
         // h-c5: the mode the export voucher's customer picker opens in (FrmExportProduct)
-        Panel = 3500
+        Panel = 3500,
+        // h-d2: the mode the currency sale form's customer picker opens in (FrmSaleFactorCurrency)
+        Both = 3808
     }
 }

@@ -94,12 +94,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // Amounts are summed per product, product index and warehouse. This way the stock
             // check sees the total quantity of a product spread over several rows, not each row on
             // its own.
-            var lst6 = lstTemp.GroupBy(item => new { item.tblProduct, item.tblProductIndex, item.tblWareHouse }).
-                          Select(grouping =>
-                              new ControlOrderQuantityOfWareHouse(
-                                  (CommonMethods.CurrentFinancialYear),
-                                  grouping.Key.tblProduct, grouping.Key.tblProductIndex, (SaleFactorType)CurrentFactor.IsFromType, CurrentFactor.tblCustomer, grouping.Key.tblWareHouse,
-                                  grouping.Sum(item => item.Amount), CurrentFactor.FactorDate)).
+            var lst6 = lstTemp.GroupBy(item => (item.tblProduct, item.tblProductIndex, item.tblWareHouse)).
+                          Select(ForControlWareHouse).
                           ToList();
 
             if (!CommonMethods.ControlWareHouseAllow(lst6)) return false;
@@ -242,8 +238,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
             // Without a document ID nothing is converted, so an empty list is returned.
             if (documentId != null)
-                listArticlesForBankComplated = saleFacorForConvert.
-                    ConvertToDocumentArticles(documentId.Value,
+                listArticlesForBankComplated = NewSaleFactor.
+                    ConvertToDocumentArticles(saleFacorForConvert, documentId.Value,
                     out errors,
                     UserSettings.FixedCodingForComplimentary,
                     UserSettings.ResturanStaticParameters_Peyk.CodingID,
@@ -302,7 +298,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
             // دریافت قیمت کالا ها
 
-            List<ProductOrderQuantityAndPrice> lstProducts = Reports.WareHouseReport.FlowExistProductsValueAndRial(CommonMethods.CurrentFinancialYear,
+            List<ProductOrderQuantityAndPrice> lstProducts = BLL.Reports.WareHouseReport.FlowExistProductsValueAndRial(CommonMethods.CurrentFinancialYear,
                                                                                                                     lstArticles.Select(p => p.Product).ToList(),
                                                                                                                     new List<tblWareHouse>(),
                                                                                                                     CommonMethods.CurrentFinancialYear.StartDate,
@@ -310,14 +306,14 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
             foreach (var item in lstArticles)
             {
-                decimal convert = item.Product.MeasurementUnitOfProductID.GetConvertionZarib(item.MeasurementId, item.Product.ID);
+                decimal convert = MeasurementUnitOfProductConversion.GetConvertionZarib(item.Product.MeasurementUnitOfProductID, item.MeasurementId, item.Product.ID);
                 // A conversion factor of zero is replaced by 1, so the divisions below never
                 // divide by zero and the price is taken as being in the article's own unit.
                 if (convert == 0)
                     convert = 1;
                 // This factor gets no zero guard. It feeds only Fee2 below, where it is used as a
                 // divisor.
-                decimal convert2 = item.Product.MeasurementUnitOfProductID.GetConvertionZarib(item.Measurement2Id ?? Guid.Empty, item.Product.ID);
+                decimal convert2 = MeasurementUnitOfProductConversion.GetConvertionZarib(item.Product.MeasurementUnitOfProductID, item.Measurement2Id ?? Guid.Empty, item.Product.ID);
                 decimal price = 0;
 
                 // When SaveProductValueBuyPrice is off, the price stays 0, so every issue line is

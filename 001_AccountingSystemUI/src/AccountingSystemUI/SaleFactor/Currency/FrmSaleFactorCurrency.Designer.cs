@@ -6,7 +6,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 		{
 			this.components = new global::System.ComponentModel.Container();
 			global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::AccountingSystemUI.SaleFactor.Currency.FrmSaleFactorCurrency));
-			this.gridFactor1 = new global::AccountingSystemUI.DevGridCurrencyFactor();
+			this.gridFactor1 = new global::AccountingSystemUI.SaleFactor.Currency.DevGridCurrencyFactor();
 			this.panelFooter = new global::RALRIBEX.Windows.Forms.DefaultPanel();
 			this.btnAdvancedInfo = new global::AccountingSystemUI.CustomButton();
 			this.btnCalculateComplimentary = new global::AccountingSystemUI.CustomButton();
@@ -678,7 +678,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 			this.selectCustomer1.Tag = "selectCustomer1";
 			this.selectCustomer1.TextBoxForDescription = null;
 			this.selectCustomer1.UseAutoSearch = false;
-			this.selectCustomer1.SelectedObject += new global::System.SelectedObjectHandler(this.selectCustomer1_SelectedObject);
+			this.selectCustomer1.SelectedObject += new global::AccountingSystemUI.SelectedObjectHandler(this.selectCustomer1_SelectedObject);
 			this.selectCustomer1.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.selectCustomer1_KeyDown);
 			this.defaultLabel10.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right;
 			this.defaultLabel10.Appearance.BackColor = global::System.Drawing.Color.Transparent;

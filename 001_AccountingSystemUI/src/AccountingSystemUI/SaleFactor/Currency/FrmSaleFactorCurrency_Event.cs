@@ -41,15 +41,15 @@ namespace AccountingSystemUI.SaleFactor.Currency
                 ProductOrderBuyID = null,
                 WareHouseDocumentCaptionID = null,
                 ProductConsumptionID = null,
-                ProductValueBuyIndex = ProductValueBuy.GetIndex(ExportProductType.Export),
-                ProductValueBuyNumber = ProductValueBuy.GetNumber(ExportProductType.Export),
+                ProductValueBuyIndex = BLL.ProductValueBuy.GetIndex(ExportProductType.Export),
+                ProductValueBuyNumber = BLL.ProductValueBuy.GetNumber(ExportProductType.Export),
                 ProductValueBuyDate = CurrentFactor.FactorDate,
                 Sum_TotalStimate = (long)CurrentFactor.tblSaleFactorArticles.Sum(p => p.OrderQuantity),
                 Description = CurrentFactor.Description,
                 InsertedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                 ModifiedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                 SummaryType = (byte?)SummaryType.Voucher,
-                Type = (int)VoucherTypeEnum.Sale,
+                Type = (int)ExportProductType.SaleFactor,
                 TypeForOthers = null,
                 ForeignKeyForOthersID = _currentFactor.ID,
                 ProductBuyerID = _currentFactor.ProductBuyerID,
@@ -60,7 +60,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // to be set first.
             List<tblProductValueBuyArticle> listProductValueBuyArticle = GetListProductValueBuyArticle(productBalanceBasket.ID);
 
-            erList.AddRange(ProductValueBuy.InsertInRialRelatedToSaleFactorFromFrmSaleFactor(
+            erList.AddRange(BLL.ProductValueBuy.InsertInRialRelatedToSaleFactorFromFrmSaleFactor(
                 productBalanceBasket,
                 listProductValueBuyArticle, CurrentFactor.ID,
                 UserSettings.SaveDocumentExportProductAfterSaveSaleFactor,
@@ -75,7 +75,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // step with what was actually stored; if the read finds nothing, the link is cleared.
             if (erList.Count == 0)
             {
-                var productValueBuy = ProductValueBuy.SingleOrDefault(productBalanceBasket.ID);
+                var productValueBuy = BLL.ProductValueBuy.SingleOrDefault(productBalanceBasket.ID);
                 if (productValueBuy != null)
                 {
                     CurrentFactor.tblProductValueBuy = productValueBuy;
