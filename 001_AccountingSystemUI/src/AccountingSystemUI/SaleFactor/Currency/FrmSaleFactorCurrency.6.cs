@@ -56,7 +56,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
             if (!CurrentFactor.WareHouseID.HasValue)
             {
-                if (CurrentFactor.tblSaleFactorArticles.Any(p => p.tblProductTotalCount.WareHouseID == null))
+                if (CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID == null))
                 {
                     var warehouse = WareHouse.First();
 
@@ -273,9 +273,9 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // The same parameter sum is computed twice. The flag is false for surplus amounts and
             // true for deductions.
             CurrentFactor.CostAmountForSurplusage =
-                NewSaleFactor.CalcParametersSum(_currentFactor, saleParameterStatic, false, false);
+                NewSaleFactor.CalcParametersSum(_currentFactor, saleParameterStatic, false);
             CurrentFactor.CostamountForDeductions =
-                NewSaleFactor.CalcParametersSum(_currentFactor, saleParameterStatic, true, false);
+                NewSaleFactor.CalcParametersSum(_currentFactor, saleParameterStatic, true);
             #endregion
 
         }

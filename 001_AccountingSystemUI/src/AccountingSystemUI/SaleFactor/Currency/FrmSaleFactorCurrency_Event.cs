@@ -229,7 +229,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                 // Only the first linked bill is used. It is looked up again through Bill by Id.
                 if (CurrentFactor.tblBills.Any())
-                    CurrentBill = Bill.FirstOrDefault(p =>
+                    CurrentBill = BLL.Bill.FirstOrDefault(p =>
                         p.Id == CurrentFactor.tblBills.FirstOrDefault().Id);
                 else
                     CurrentBill = null;
