@@ -20,14 +20,14 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         #region ParameterChanged
 
         /// <summary>
-        /// Builds the "cost changed" message. It starts with ResourceLanguages.CostChangedByUser
+        /// Builds the "cost changed" message. It starts with ResourceLanguages.Param.CostChangedByUser
         /// and adds one label for each parameter A to G whose factor value no longer matches the
         /// value in FrmFactorParameters.Parameters. When no parameter differs, the prefix comes
         /// back alone, so callers cannot tell "nothing changed" from an empty string.
         /// </summary>
         private string GetParameterChangedByUser()
         {
-            string constTrue = ResourceLanguages.CostChangedByUser;
+            string constTrue = ResourceLanguages.Param.CostChangedByUser;
             // A parameter counts as changed only when it differs both as a fixed amount and as a
             // percent. Take a Percent-type parameter with Value 5: an unchanged ParameterAPercent
             // of 5 fails the second test, and the Rialy test passes only because the type is not
@@ -194,7 +194,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 // opens.
                 if (selectCustomer1.SelectedValue == null)
                 {
-                    var messages = Messages.Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, ResourceLanguages.Error);
+                    var messages = Messages.Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, ResourceLanguages.ErrorWords.Error);
                     return;
                 }
 
@@ -218,7 +218,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         {
             if (selectCustomer1.SelectedValue == null)
             {
-                Messages.Show.Error(ResourceLanguages.MessageWords.SpecifyCustomer, ResourceLanguages.Error);
+                Messages.Show.Error(ResourceLanguages.MessageWords.SpecifyCustomer, ResourceLanguages.ErrorWords.Error);
                 return;
             }
 
@@ -227,7 +227,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             UpdateFactorPriceInfo();
             if (CurrentFactor == null || CurrentFactor.CostAmount == 0)
             {
-                var messages = Messages.Show.Error(ResourceLanguages.MessageWords.FactorPriceIs0, ResourceLanguages.Error);
+                var messages = Messages.Show.Error(ResourceLanguages.MessageWords.FactorPriceIs0, ResourceLanguages.ErrorWords.Error);
                 return;
             }
 
