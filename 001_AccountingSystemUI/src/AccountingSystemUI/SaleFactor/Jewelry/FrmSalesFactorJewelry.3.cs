@@ -92,14 +92,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             // Stock is checked per product, index and warehouse, with quantities summed. This way
             // several rows of the same item are tested against stock as one total. Service
             // products are skipped.
-            var restrictedProducts = CurrentFactor.tblSaleFactorArticles.Where(item => item.tblProduct.IsService == false).GroupBy(item => new { item.tblProduct, item.tblProductIndex, item.tblWareHouse }).Select(grouping => new ControlOrderQuantityOfWareHouse(
-                CommonMethods.CurrentFinancialYear,
-                grouping.Key.tblProduct,
-                grouping.Key.tblProductIndex,
-                grouping.Key.tblWareHouse,
-                grouping.Sum(a => a.OrderQuantity),
-                CurrentFactor.FactorDate
-            )).ToList();
+            var restrictedProducts = CurrentFactor.tblSaleFactorArticles.Where(item => item.tblProduct.IsService == false).GroupBy(item => Tuple.Create(item.tblProduct, item.tblProductIndex, item.tblWareHouse)).Select(GetControlOrderQuantity).ToList();
             if (CommonMethods.ControlWareHouseAllow(restrictedProducts) == false)
                 return false;
             return true;
@@ -269,7 +262,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     // Single throws if the debit coding is missing or duplicated in the loaded
                     // codings, which stops the conversion.
                     item.DocumentArticle.tblCoding =
-                        codings.Single(c => c.ID == item.BedCodingID);
+                        codings.Single(c => c.ID == item.CodingID);
 
                     if (item.CostCenterID.HasValue)
                         item.DocumentArticle.tblCostCenter =
@@ -299,7 +292,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             var jewelrySaleFactorDisplayArticles = gridFactor1.DataSource.Where(p => p.Product.IsForSale == true);
             List<tblProductValueBuyArticle> listProductValueBuyArticle = new List<tblProductValueBuyArticle>();
 
-            var productAmount = WareHouseReport.FlowExistProductsValueAndRial(CommonMethods.CurrentFinancialYear, jewelrySaleFactorDisplayArticles.Select(p => p.Product).ToList(), new List<tblWareHouse>(), CommonMethods.CurrentFinancialYear.StartDate, CurrentFactor.FactorDate, false, new List<Guid>()).ToList();
+            var productAmount = BLL.Reports.WareHouseReport.FlowExistProductsValueAndRial(CommonMethods.CurrentFinancialYear, jewelrySaleFactorDisplayArticles.Select(p => p.Product).ToList(), new List<tblWareHouse>(), CommonMethods.CurrentFinancialYear.StartDate, CurrentFactor.FactorDate, false, new List<Guid>()).ToList();
             foreach (JewelrySaleFactorDisplayArticle item in jewelrySaleFactorDisplayArticles)
             {
                 decimal convertZarib = MeasurementUnitOfProductConversion.GetConvertionZarib(item.Product.MeasurementUnitOfProductID,

@@ -78,10 +78,10 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             // The invoice ID is passed so buy prices can be calculated from this invoice.
             // Inventory is pushed to WooCommerce only when a site address is set and the matching
             // setting is on.
-            ret.AddRange(BLL.ProductValueBuy.InsertInRialRelatedToSaleFactorFromFrmSaleFactor(productValueBuy, jewelryProductValueBuyArticle, sendSaleFactorIdToCalculateBuyPrice: CurrentFactor.ID,
-            saveAfterInsert: UserSettings.SaveDocumentExportProductAfterSaveSaleFactor, 
-            changeInventoryToWooCommerce: !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
-            warehouseId: UserSettings.WarehouseID));
+            ret.AddRange(BLL.ProductValueBuy.InsertInRialRelatedToSaleFactorFromFrmSaleFactor(productValueBuy, jewelryProductValueBuyArticle, saleFactorId: CurrentFactor.ID,
+            insertDocument: UserSettings.SaveDocumentExportProductAfterSaveSaleFactor, 
+            isWooCommerceChangeInventoryToSite: !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
+            wooCommerceDefaultWarehouseId: UserSettings.WarehouseID));
 
             // Read from the header object after the insert call, so the caller shows whatever
             // index the header carries once that call returns.
@@ -127,7 +127,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
         private void LoadArticleActionMenu()
         {
-            _cmenuArticleAction.Font = Resource.CommonClass.CommonMethods.StringFont;
+            _cmenuArticleAction.Font = CommonMethods.StringFont;
             var deleteItem = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem { Text = SaleWords.FrmSaleFactorSimple_DeletRow };
             deleteItem.Click += (object sender, EventArgs args) => { gridFactor1.DeleteRowMenuItem_Click(null, null); };
             RALRIBEX.Windows.Forms.DefaultToolStripMenuItem newRowItem = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem { Text = SaleWords.FrmSaleFactorSimple_NewRow };

@@ -101,7 +101,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             // Totals and parameter sums are refreshed right before the insert so the saved invoice
             // carries current cost values.
             UpdateFactorPriceInfo();
-            CurrentFactor.InvoicePattern = (int)SaleFactorPattern.Jewelery;
+            CurrentFactor.InvoicePattern = (int)InvoicePattern.GoldJewelAndPlatinum;
             // The insert counts as successful only when it produces no messages; attachments and
             // the automatic accounting document are handled only after that.
             if (Messages.Show.Error(NewSaleFactor.Insert(CommonMethods.CurrentFinancialYear
@@ -125,14 +125,14 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 }
                 // A missing automatic document setting counts as Nothing, and then no accounting
                 // document is sent.
-                if ((AutoMaticDocumentForSale?.AutoMaticDocumentStatus ?? tsAutomaticDocumentForSale.Nothing) != tsAutomaticDocumentForSale.Nothing)
+                if ((UserSettings.AutomaticDocumentForSale?.AutoMaticDocumentStatus ?? AutomaticDocumentStatus.None) != AutomaticDocumentStatus.None)
                 {
                     // The invoice is reloaded from the database so the accounting document is
                     // built from the stored record, and it is sent only if that reload finds it.
                     var salefactor = BLL.SaleFactor.SingleOrDefault(p => p.ID == CurrentFactor.ID, SaleFactorType.Jewelry);
                     var listSenid = new List<object>() { salefactor };
                     if (salefactor != null)
-                        CommonMethods.AutomaticDocumentSendForSale(SubSystemType.SaleFactorJewelry, listSenid, salefactor.FactorDate, fixedCodingForComplimentary: UserSettings.FixedCodingForComplimentary);
+                        CommonMethods.AutomaticDocumentSendForSale(SubSystemType.SaleFactorJewelry, listSenid, salefactor.FactorDate, complimentaryCodingId: UserSettings.FixedCodingForComplimentary);
                 }
 
                 return true;
@@ -307,7 +307,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             var parameter = SaleParameters.GetStaticSaleParameters();
             // The same static parameter set is summed twice: once for surplus amounts, and once
             // with the deductions flag for deductions.
-            CurrentFactor.CostAmountForSurplusage = NewSaleFactor.CalcParametersSum(_currentFactor, parameter);
+            CurrentFactor.CostAmountForSurplusage = NewSaleFactor.CalcParametersSum(_currentFactor, parameter, false);
             CurrentFactor.CostamountForDeductions = NewSaleFactor.CalcParametersSum(_currentFactor, parameter, true);
         }
 
