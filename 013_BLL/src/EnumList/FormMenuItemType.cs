@@ -74,6 +74,8 @@ namespace BLL.EnumList
         SellIncludeFactorTax = 3300,
         // h-d2: the export, currency and jewelry factor screens' names for the sale menu
         SaleFactor = SaleUI,
-        SaleReport = SaleUI
+        SaleReport = SaleUI,
+        // h-d2: the menu the export sale form opens its factor list under (F6)
+        Capital = 3810
     }
 }

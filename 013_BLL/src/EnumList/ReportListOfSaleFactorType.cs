@@ -10,6 +10,8 @@ namespace BLL.EnumList
         BatchPrint,
         // h-d2: the currency and jewelry factor screens' names for the list of factors
         Seller = Factor,
-        SaleFactorList = Factor
+        SaleFactorList = Factor,
+        // h-d2: the export sale form's list of a product's factors (F6)
+        Product = 3809
     }
 }

@@ -25,6 +25,17 @@ namespace AccountingSystemUI.SaleFactor.Currency
             row.TblSaleFactorArticle.FeePure = row.TotalPrice / row.Amount;
         }
 
+        /// <summary>The chosen variant goes on the focused row with its sale price; focus then moves to the amount.</summary>
+        public void SetFocusedRowProductIndex(BLL.LINQ.tblProductIndex productIndex)
+        {
+            if (CurrentRowItem == null || !gridView1.Editable)
+                return;
+            CurrentRowItem.TblSaleFactorArticle.tblProductIndex = productIndex;
+            CurrentRowItem.Fee = productIndex.SalePrice;
+            gridView1.RefreshRow(gridView1.FocusedRowHandle);
+            ChangeColumnFocus(CurrencyFactorColumnEnum.Amount);
+        }
+
         /// <summary>Ctrl+Up and Ctrl+Down move the focused row up or down while the grid is editable.</summary>
         private void hGrid1_ProcessGridKey(object sender, KeyEventArgs e)
         {

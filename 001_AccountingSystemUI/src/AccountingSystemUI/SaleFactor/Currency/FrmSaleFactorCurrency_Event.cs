@@ -48,7 +48,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                 Description = CurrentFactor.Description,
                 InsertedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                 ModifiedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
-                SummaryType = (byte?)SummaryType.Voucher,
+                SummaryType = (byte)SummaryType.Voucher,
                 Type = (int)ExportProductType.SaleFactor,
                 TypeForOthers = null,
                 ForeignKeyForOthersID = _currentFactor.ID,

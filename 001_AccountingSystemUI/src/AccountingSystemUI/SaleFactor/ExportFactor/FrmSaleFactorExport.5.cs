@@ -22,6 +22,8 @@ using ResourceDateTimeUtil;
 using static BLL.BLLCommon.EnumList;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 using EditModel = BLL.EnumList.EditModel;
+using ReportListOfSaleFactorType = BLL.EnumList.ReportListOfSaleFactorType;
+using FormMenuItemType = BLL.EnumList.FormMenuItemType;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     public partial class FrmSaleFactorExport : BaseDialog, ILockDB, IFullScreenable, IExtendedOperationBase, IExportToExcel, IShortcutKeyInfo, IHelp, IPrintable, IShowSubForm, IFactor

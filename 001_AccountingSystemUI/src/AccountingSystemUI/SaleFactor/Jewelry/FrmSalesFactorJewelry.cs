@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.CustomControls;
+using RALRIBEX.Windows.Forms;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {
