@@ -289,7 +289,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 						IsValueBuyMode = false;
 						ProductValueBuy = null;
 						btnSendBill.Enabled = true;
-						pdtDate.Value = CommonClass.PersianDateTime.Now;
+						pdtDate.Value = Resource.CommonClass.PersianDateTime.Now;
 						break;
 					case EditModel.EditMode:
 						POSCapacities = PointOfSale.GetPosCapacity();

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
@@ -132,7 +131,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 superTooltipSetup.Title.Text = "توضیحات ردیف";
                 // The hovered row, not the focused one, supplies the product name. A row that is
                 // not a jewelry article gets no tooltip.
-                var rowItem = ((BaseView)gridView1).GetRow(info.RowHandle) as JewelrySaleFactorDisplayArticle;
+                var rowItem = ((GridView)gridView1).GetRow(info.RowHandle) as JewelrySaleFactorDisplayArticle;
                 if (rowItem != null)
                     superTooltipSetup.Contents.Text = "کالا: (" + rowItem.ProductName + ") \n" + "";
                 else return;
