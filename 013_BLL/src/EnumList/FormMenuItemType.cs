@@ -98,6 +98,8 @@ namespace BLL.EnumList
         // h-d3: the sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
         Default = All,
         General = All,
-        Parchin = SpareParts
+        Parchin = SpareParts,
+        // h-d2: the menu the export sale form opens its factor list under (F6)
+        Capital = 3810
     }
 }

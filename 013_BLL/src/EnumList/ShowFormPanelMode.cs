@@ -58,6 +58,8 @@ namespace BLL.EnumList
         Popup = FormPopUp,
         // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
         AmaliyateGorohi = 4400,
-        BothOfTwo = 4401
+        BothOfTwo = 4401,
+        // h-d2: the mode the currency sale form's customer picker opens in (FrmSaleFactorCurrency)
+        Both = 3808
     }
 }
