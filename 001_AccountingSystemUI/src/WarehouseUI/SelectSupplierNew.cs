@@ -1,11 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Linq;
-using System.Windows.Forms;
-using AccountingSystemUI;
-using BLL.AuxClasses;
-using BLL.LINQ;
 using AccountingSystemUI;
 using BLL.AuxClasses;
 using System;
@@ -16,26 +8,6 @@ using System.Windows.Forms;
 namespace WarehouseUI
 {
     /// <summary>
-    /// The supplier picker of the buy screens and the import settings: the supplier's code is typed in the box (looked up
-    /// among the suppliers, or LstForShowing when set, as SelectCustomer looks up customers) or chosen in the supplier list
-    /// (FrmProductSupplierPanel). SelectedValue is the supplier (an AuxProductSupplier, or a tblProductSupplier a screen
-    /// set); the box shows its code and TextBoxForDescription its name (with ShowFullName, name and last name).
-    /// </summary>
-    public class SelectSupplierNew : SelectControl
-    {
-        private object selectedSupplier;
-
-        /// <summary>Ask for the supplier's cost center when one is chosen.</summary>
-        public bool AskCostCenter { get; set; }
-
-        public bool ShowFullName { get; set; }
-
-        /// <summary>The cost-center picker that goes with the supplier.</summary>
-        public Control SupplierCostCenter { get; set; }
-
-        /// <summary>Cheque numbers that may not be chosen.</summary>
-        public List<object> ListExceptChequeNumber { get; set; }
-
     /// The supplier picker of the buy factors (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the import
     /// settings: the supplier is chosen by its code typed in the box, or from the list of suppliers
     /// (F2, Enter on an empty box, or the selecting button). The chosen one is an AuxProductSupplier;
@@ -60,19 +32,6 @@ namespace WarehouseUI
             set => txtSelect.ReadOnly = value;
         }
 
-        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public override object SelectedValue
-        {
-            get => selectedSupplier;
-            set
-            {
-                selectedSupplier = value;
-                base.SelectedValue = value;
-                AuxProductSupplier supplier = Convert(value);
-                flagUseTextChangeEvent = false;
-                txtSelect.Text = supplier?.Code.ToString() ?? string.Empty;
-                if (TextBoxForDescription != null)
-                    TextBoxForDescription.Text = supplier == null ? string.Empty : ShowFullName ? supplier.Name + " " + supplier.LastName : supplier.Name;
         public SelectSupplierNew()
         {
             Tag = "ProductSupplier";
@@ -80,10 +39,13 @@ namespace WarehouseUI
 
         public override object SelectedValue
         {
+            get => _selectedValue;
+            set
             {
                 _selectedValue = value;
                 base.SelectedValue = value;
                 var supplier = Convert(value);
+                flagUseTextChangeEvent = false;
                 if (TextBoxForDescription != null)
                 {
                     txtSelect.Text = supplier?.Code.ToString() ?? string.Empty;
@@ -97,32 +59,6 @@ namespace WarehouseUI
             }
         }
 
-        /// <summary>The supplier as an AuxProductSupplier (a tblProductSupplier is read again by its id), or null.</summary>
-        public AuxProductSupplier Convert(object value)
-        {
-            if (value is tblProductSupplier productSupplier)
-                return BLL.ProductSupplier.SelectById(productSupplier.ID);
-            return value as AuxProductSupplier;
-        }
-
-        public override object SelectByCode(string inp)
-        {
-            IEnumerable<AuxProductSupplier> suppliers = LstForShowing != null ? LstForShowing.Select(Convert) : BLL.ProductSupplier.SelectAll().ToList();
-            AuxProductSupplier supplier = suppliers.FirstOrDefault(p => p != null && p.Code.ToString() == inp);
-            if (supplier == null || (ListExecption != null && ListExecption.Select(Convert).Any(p => p != null && p.ID == supplier.ID)))
-                return null;
-            return supplier;
-        }
-
-        public override int ShowForm()
-        {
-            List<AuxProductSupplier> suppliers = LstForShowing != null ? LstForShowing.Select(Convert).ToList() : BLL.ProductSupplier.SelectAll().ToList();
-            using (var frm = new FrmProductSupplierPanel(suppliers))
-            {
-                if (frm.ShowDialog(parent) == DialogResult.OK && frm.SelectSupplier != null)
-                {
-                    flagUseLeaveEvent = false;
-                    SelectedValue = frm.SelectSupplier;
         /// <summary>The chosen supplier as an AuxProductSupplier; a bare id is looked up.</summary>
         public AuxProductSupplier Convert(object inp)
         {
@@ -148,6 +84,7 @@ namespace WarehouseUI
 
         public override void SelectByID(Guid id)
         {
+            SelectedValue = BLL.ProductSupplier.SelectById(id);
         }
 
         /// <summary>The list of suppliers (LstForShowing or all, without ListExecption); OK or a double click chooses.</summary>
@@ -173,6 +110,8 @@ namespace WarehouseUI
                 frm.AcceptButton = btnOk;
                 if (frm.ShowDialog(parent) == DialogResult.OK && grid.CurrentRow?.DataBoundItem is AuxProductSupplier supplier)
                 {
+                    flagUseLeaveEvent = false;
+                    SelectedValue = supplier;
                 }
             }
             return 0;

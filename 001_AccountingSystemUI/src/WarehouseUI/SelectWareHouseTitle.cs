@@ -5,11 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI;
 using BLL.LINQ;
-using BLL.LINQ;
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 
 namespace WarehouseUI
 {
@@ -23,23 +18,6 @@ namespace WarehouseUI
         private readonly ComboBox cmbTitle = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList, Name = "cmbTitle" };
 
         public event EventHandler SelectedItemChanged;
-
-    /// The warehouse document title picker of the warehouse and buy screens: a list of the titles
-    /// (tblWareHouseDocumentCaption) of one kind, GetID (e.g. WareHouseDocumentCaption.Buy), loaded
-    /// when the control is created and again by ReLoadData; SelectedItemChanged tells of a new choice.
-    /// </summary>
-    public class SelectWareHouseTitle : UserControl
-    {
-        private readonly ComboBox cmbTitle = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = nameof(tblWareHouseDocumentCaption.Name) };
-
-        public event EventHandler SelectedItemChanged;
-
-        /// <summary>The kind of title listed (a WareHouseDocumentCaptionType id).</summary>
-        public Guid GetID { get; set; }
-
-        public bool IsRequire { get; set; }
-
-        public CheckBox GetCheckBox { get; set; }
 
         public SelectWareHouseTitle()
         {
@@ -96,18 +74,6 @@ namespace WarehouseUI
                 var items = cmbTitle.DataSource as List<tblWareHouseDocumentCaption>;
                 cmbTitle.SelectedIndex = items == null || !(value is Guid id) ? -1 : items.FindIndex(p => p.ID == id);
             }
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            if (!DesignMode)
-                ReLoadData();
-        }
-
-        /// <summary>Lists the titles of the kind GetID again; the chosen one stays chosen if it is still there.</summary>
-        public void ReLoadData()
-        {
-            var selectedId = SelectedItem?.ID;
-            cmbTitle.DataSource = BLL.WareHouseDocumentCaption.Select(GetID).ToList();
         }
 
         public int SelectedIndex
@@ -117,18 +83,6 @@ namespace WarehouseUI
             {
                 if (value < cmbTitle.Items.Count)
                     cmbTitle.SelectedIndex = value;
-        }
-
-        public tblWareHouseDocumentCaption SelectedItem
-        {
-        }
-
-        /// <summary>The chosen title's id; setting one chooses the listed title with that id, or none.</summary>
-        public Guid? SelectedValue
-        {
-            {
-                var items = cmbTitle.DataSource as List<tblWareHouseDocumentCaption>;
-                cmbTitle.SelectedIndex = value == null || items == null ? -1 : items.FindIndex(q => q.ID == value);
             }
         }
     }
