@@ -4928,6 +4928,7 @@ CREATE TABLE dbo."tblProductIndex" (
   "ExpireDate" int,
   "ID" uuid NOT NULL,
   "ProductID" uuid NOT NULL,
+  "BuyPrice" bigint NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductLevel" (
@@ -6258,6 +6259,7 @@ CREATE TABLE dbo."tblSaleFactorArticle" (
   "RentToDateTime" bigint,
   "ProductIndexID" uuid,
   "TaxCollectDetailForGuaranteeCompanyID" uuid,
+  "ArticleComplimentaryGroupIndex" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblSaleFactorArticleCurrencyInfo" (
@@ -6269,6 +6271,16 @@ CREATE TABLE dbo."tblSaleFactorArticleCurrencyInfo" (
 CREATE TABLE dbo."tblSaleFactorArticleExportInfo" (
   "SaleFactorArticleID" uuid NOT NULL,
   "CurrencyTypeID" bigint NOT NULL,
+  "TariffHeadNumber" citext,
+  "CurrencyID" bigint,
+  "CurrencyAmount" numeric(18,4),
+  "TotalCurrencyAmount" numeric(18,4) NOT NULL,
+  "CottageNumber" citext,
+  "CottageDateExportToForeignCountry" int,
+  "Weight" numeric(18,4),
+  "WeightSizeID" uuid,
+  "NumberOfCartons" int,
+  "CountryOfOriginID" uuid,
   PRIMARY KEY ("SaleFactorArticleID")
 );
 CREATE TABLE dbo."tblSaleFactorArticleJewelryInfo" (
@@ -6315,6 +6327,13 @@ CREATE TABLE dbo."tblSaleFactorCostTemplateArticle" (
 );
 CREATE TABLE dbo."tblSaleFactorExportInfo" (
   "SaleFactorID" uuid NOT NULL,
+  "ID" uuid NOT NULL,
+  "CottageDate" int,
+  "CottageNumber" citext,
+  "CustomsCode" citext,
+  "CustomsLicenseNumber" citext,
+  "TotalCurrencyAmount" numeric(18,4) NOT NULL,
+  "TotalWeight" numeric(18,4),
   PRIMARY KEY ("SaleFactorID")
 );
 CREATE TABLE dbo."tblSaleFactorOrArticle_Parameters" (
