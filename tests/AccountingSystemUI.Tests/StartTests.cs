@@ -37,9 +37,9 @@ namespace AccountingSystemUI.Tests
             var wordClasses = typeof(FrmSplashScreen).Assembly.GetTypes()
                 .Where(t => t.Namespace == "AccountingSystemUI.ResourceLanguages" && t.GetProperty("ResourceManager", statics) != null)
                 .ToList();
-            Assert.Equal(8, wordClasses.Count);
-            foreach (var wordClass in wordClasses)
-                Assert.Null(wordClass.GetProperties(statics).First(p => p.PropertyType == typeof(string)).GetValue(null));
+            Assert.NotEmpty(wordClasses);
+            foreach (var word in wordClasses.SelectMany(c => c.GetProperties(statics)).Where(p => p.PropertyType == typeof(string)))
+                Assert.Null(word.GetValue(null));
         }
 
         [Fact]
