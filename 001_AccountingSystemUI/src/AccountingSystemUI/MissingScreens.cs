@@ -651,10 +651,13 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmMultiChequePayment.id");
     }
 
+    namespace FinancialAccounting // its callers name it AccountingSystemUI.FinancialAccounting.FrmNewBookOfAccount
+    {
     public partial class FrmNewBookOfAccount : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmNewBookOfAccount.id");
         public static Guid OnOtherYearid = PlaceholderId("FrmNewBookOfAccount.OnOtherYearid");
+    }
     }
 
     public class FrmNewCostAndBenefit : MissingScreen

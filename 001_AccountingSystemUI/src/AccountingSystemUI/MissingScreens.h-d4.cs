@@ -3,7 +3,7 @@
 using System;
 using AccountingSystemUI;
 
-namespace AccountingSystemUI
+namespace AccountingSystemUI.FinancialAccounting
 {
     public partial class FrmNewBookOfAccount
     {
