@@ -360,6 +360,19 @@ namespace AccountingSystemUI
             }
             else throw new Exception(ResourceLanguages.MessageWords.InvalidIndex);
         }
+        #region FrmGridListOfMustBeDocument_Shown
+        /// <summary>
+        /// The export product combo is filled only for the ExportProduct list. It uses the buy
+        /// type, or the enum default when that is null.
+        /// </summary>
+        private void FrmGridListOfMustBeDocument_Shown(object sender, EventArgs e)
+        {
+            if (_gridListOfMustBeDocumentType == GridListOfMustBeDocumentType.ExportProduct)
+            {
+                FillCmbExportProductType(ProductValueBuyType.GetValueOrDefault());
+            }
+        }
+        #endregion 
         public void ShowSubForm(int i)
         {
             if (i == 0)

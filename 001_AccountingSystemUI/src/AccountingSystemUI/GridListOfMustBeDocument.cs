@@ -1,6 +1,7 @@
 namespace AccountingSystemUI
 {
     using AccountingSystemUI.ResourceLanguages;
+    using AccountingSystemUI.ResourceDictionary;
     using BLL;
     using BLL.CustomClass;
     using BLL.LINQ;
@@ -45,7 +46,7 @@ namespace AccountingSystemUI
 
         public EnumList.ExportProductType ProductValueBuyType { get; set; }
          
-        public EnumList.GridListOfMustBeDocumentType GridListOfMustBeDocumentType => this.gridListOfMustBeDocumentType;
+        public EnumList.GridListOfMustBeDocumentType GridListOfMustBeDocumentType { get => this.gridListOfMustBeDocumentType; set => this.gridListOfMustBeDocumentType = value; }
          
         /// <summary>
         /// T must be the item type the grid rows were bound with. If it is not, the `as` cast
@@ -212,11 +213,11 @@ namespace AccountingSystemUI
                 {
                     if (list.Count == 0)
                     {
-                        Show.Information(Words.Reference, "Convert");
+                        Messages.Show.Information(Words.Reference, "Convert");
                     }
                     else
                     {
-                        Show.Error(list, OperationType.Convert, null, null, null);
+                        Messages.Show.Error(list, OperationType.Convert, null, null, null);
                     }
                 }
             }

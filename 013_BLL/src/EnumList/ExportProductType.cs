@@ -36,6 +36,10 @@ namespace BLL.EnumList
         OtherDocument = 4401,
         ValueOut = 4402,
         NotBuy = 4403,
-        BuyInvoice = 4404
+        BuyInvoice = 4404,
+        // h-d9: the name the subsystem list gives the sale factor's exit voucher (FrmGridListOfMustBeDocument.2), and
+        // the value its layout writes for the list grid: the first one
+        Buy = RelatedToSaleFactor,
+        ExportCaloumnWithBuyPrice = RelatedToItSelf,
     }
 }

@@ -71,5 +71,19 @@ namespace BLL.EnumList
         ExhibitorSettlement = ExhibitorContractClearing,
         Bill = BillArticel,
         OrderBuy = ProductOrderBuy,
+        // h-d9: the names the list grid (GridListOfMustBeDocument) gives these kinds, by the rows it reads for each
+        BankReceived = BankIn,
+        CashReceived = CashIn,
+        ChequeReceived = ChequeIn,
+        ChequeReceivedOperation = OperationIn,
+        ChequePaymentsOperation = ChequePayOperation,
+        ChequePaymentsOfficial = ChequePayIn,
+        SaleFactorReturnFromSale = SaleReturnFactor,
+        ProductValueReceipt = ReceiptRial,
+        ProductConsumptionLoan = ProductReceiptLoan,
+        SettlementHeader = CashierSettelment,
+        SaleFactorCash = 4500,
+        // the value the list screen's layout writes for its grid: the first one
+        IncomingStuff = BankIn,
     }
 }
