@@ -683,6 +683,7 @@ namespace BLL
             public enum SummaryType : byte
             {
                 None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3, Without = None, // h-c6: the name the fast-sale screen gives no summary
+                Simple = None, FullSummary = SummaryAll, // h-d9: the names the document preview gives no summary and the full one
 
             }
 

@@ -65,7 +65,7 @@ namespace AccountingSystemUI
         private int DocumentDate
         {
             get => pdtDate.Value.ToShortDateInt();
-            set => pdtDate.Value = value;
+            set => pdtDate.Value = value.GetPersianDateFromInt32();
         }
 
         public string DocDes { get => txtDescription.Text; set { _DocDes = value; txtDescription.Text = value; } }
@@ -436,6 +436,18 @@ namespace AccountingSystemUI
                 btnStaticDocument.Text = AccountingWords.FrmDocumentPreview_FixedDocument;
                 IsSaveEdit = false;
             }
+        }
+
+        // The fixed daily document is picked in the document search; the pick is kept as the default document and
+        // lets btnInsert save into it.
+        private void btnStaticDocument_Click(object sender, EventArgs e)
+        {
+            var frmDocumentSearch = new FrmDocumentSearch(0, true);
+            frmDocumentSearch.ShowDialog(this);
+            CurrentDocument = frmDocumentSearch.CurrentDocument;
+            if (CurrentDocument == null) return;
+            UserSettings.DefaultDocument = CurrentDocument.ID.ToString();
+            IsSaveEdit = true;
         }
 
         private void txtDocumentNo_DoubleClick(object sender, EventArgs e)

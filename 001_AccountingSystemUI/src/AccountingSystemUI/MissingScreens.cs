@@ -431,7 +431,7 @@ namespace AccountingSystemUI
         public static Guid id_OtherPoliceDocumentsWithUs = PlaceholderId("FrmDocumentPoliceReport.id_OtherPoliceDocumentsWithUs");
     }
 
-    public class FrmDocumentSearch : MissingScreen
+    public partial class FrmDocumentSearch : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmDocumentSearch.Id");
     }

@@ -26,3 +26,15 @@ namespace AccountingSystemUI.FinancialAccounting
             tblCoding coding = null, bool option = false, bool showFormInModalMode = false, List<tblDocumentArticle> documentArticles = null) { }
     }
 }
+
+namespace AccountingSystemUI
+{
+    public partial class FrmDocumentSearch
+    {
+        /// <summary>The document search as the document preview opens it, to pick a document: (0, true).</summary>
+        public FrmDocumentSearch(int documentType, bool selectMode) { }
+
+        /// <summary>The picked document: none, as the screen is missing.</summary>
+        public BLL.LINQ.tblDocument CurrentDocument { get; private set; }
+    }
+}

@@ -4,6 +4,10 @@ namespace BLL.EnumList
     {
         SaveInNewDocument,
         SaveInDocumentInArchive,
-        SaveInFixDailyDocument
+        SaveInFixDailyDocument,
+        // h-d9: the names the document preview (FrmDocumentPreview) gives them, by its radio buttons
+        NewDocument = SaveInNewDocument,
+        ExistDocument = SaveInDocumentInArchive,
+        StaticDocument = SaveInFixDailyDocument,
     }
 }

@@ -16,5 +16,7 @@ namespace BLL.EnumList
         note = Note, temp = Temp, verified = Verified, permanent = Permanent,
         Non = None,
         requestToNote = 4100,
+        // h-d9: the names the document preview gives the statuses it maps to the note, temp, permanent and verified ids
+        Unsigned = Note, WaitingUnsign = Temp, Signed = Permanent, WaitingForVerification = Verified,
     }
 }
