@@ -26,7 +26,7 @@ namespace AccountingSystemUI
             // Every case below reads CurrentRow.DataRow, so this guard must stay first. It leaves
             // when nothing is selected, when the row has no data item, or when the current row is
             // not a plain data row (for example a group or header row).
-            if (gridListOfMustBeDocument1.CurrentRow == null || gridListOfMustBeDocument1.CurrentRow.DataRow == null || gridListOfMustBeDocument1.CurrentRow.RowType != ColumnRowType.Row)
+            if (gridListOfMustBeDocument1.CurrentRow == null || gridListOfMustBeDocument1.CurrentRow.DataRow == null || gridListOfMustBeDocument1.CurrentRow.RowType != Janus.Windows.GridEX.RowType.Record)
             { //:::::::::::::::::::
                 return;
             } //:::::::::::::::::::

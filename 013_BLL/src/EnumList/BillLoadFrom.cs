@@ -9,6 +9,8 @@ namespace BLL.EnumList
         BuyAndReturn = 3100,
         // h-d2: the export and currency factor screens open the bill as a sale factor's
         SaleFactorExport = SaleFactor,
-        CheckoutBill = SaleFactor
+        CheckoutBill = SaleFactor,
+        // h-d9: a bill opened from the list of subsystems to be made documents (FrmGridListOfMustBeDocument)
+        Financial = 4500,
     }
 }

@@ -17,6 +17,9 @@ namespace BLL.EnumList
         OperationsOnCheque = Other,
         None = 400,
         PaymentGuarantee = 401,
-        ExpenseCover = 402
+        ExpenseCover = 402,
+        // h-d9: the names the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment and its cancellation with
+        Pay = Payment,
+        Cancelation = Other,
     }
 }

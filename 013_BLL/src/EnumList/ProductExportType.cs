@@ -22,6 +22,8 @@ namespace BLL.EnumList
         // h-d8: the names the warehouse screens open the (rial) export under
         Real = Rial,
         Sale = Rial,
-        BASE = Rial
+        BASE = Rial,
+        // h-d9: the name the subsystem list opens the export it makes a document of with
+        FromBulding = Rial,
     }
 }
