@@ -684,6 +684,7 @@ namespace BLL
             {
                 None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3, Without = None, // h-c6: the name the fast-sale screen gives no summary
                 Simple = None, FullSummary = SummaryAll, // h-d9: the names the document preview gives no summary and the full one
+                Voucher = None, // h-d2: the name the currency sale form gives its exit voucher's summary (none, as the export form writes 0)
 
             }
 
@@ -853,7 +854,9 @@ namespace BLL
                 All = 0,
                 Piece = 1,
                 Wage = 2,
-                External = 3
+                External = 3,
+                // h-d4: the contractor contract's product picker
+                Product = 4000
             }
 
             /// <summary>

@@ -36,7 +36,12 @@ namespace BLL
 			{
 				NotCheck,
 				Check,
-				SystemDate
+				SystemDate,
+				// h-d7: the controls the gift card allocation, the cashier settlement report and the exhibitor contract clearing
+				// save their documents under
+				TimeOfOperation = 4300,
+				BasedOnSaleFactor = 4301,
+				ByChangeAmountInvoice = 4302
 			}
 			public enum ControlOfExpiredProductAction
 			{
@@ -227,10 +232,16 @@ namespace BLL
 				PreFactor = SalePreFactor,
 				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
 				ReturnFactor = ReturnFromSale,
+				// h-d4: the factor picker's name for the buy returns (SaleUI.SelectFactor)
+				ReturnFromBuy = ReturnReceipt,
+				// h-d4: the reception factor's tax-invoice view opens the pool factor kind
+				PoolFactor = 4000,
 				// h-d2: the name the currency factor screen gives a sale factor
 				FactorSale = Sale,
 				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
-				ReturnBuy = ReturnReceipt
+				ReturnBuy = ReturnReceipt,
+				// h-d7: the factor kind the expense receive screen's factor picker is set to
+				Pooshaksystem = 4300
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -440,6 +451,8 @@ namespace BLL
 				Pending,
 				// h-c6: the name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
 				InquirySentButNoReponseReceviedYet = SentAndWaitingForResult,
+				// h-d3: the name the sale-factor clearing screen gives the same state (sent, its receipt not yet back)
+				SentWithOutReceipt = SentAndWaitingForResult,
 				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
 				SuccessfulSent = 8,
 				InvoiceRegistered = 9,
@@ -667,6 +680,7 @@ namespace BLL
 				PricesInformation = Product,
 				PurchaseInvoice = Product,
 				استعلام_کارتکس_کالا_بدون_توجه_به_انبار = Product
+				// h-d7: the cardex the bill report opens only to show
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -862,13 +876,25 @@ namespace BLL
 				Formal = InternalSale,
 				NotRegistered = InternalSale,
 				Exit = 3800,
-				// h-d3: the store sale screen reads its own factor by id with this name
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,
 				// h-d4: the same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
+				// h-d4: the factor picker's name for the sale-return factors
+				ReturnFromSale = FactorReturnFromSale,
+				// h-d4: the reception factor; the simple sale factor (a plain sale factor)
+				Reception = 4001,
+				SaleFactorSimple = ForoushFactor,
 				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
-				FactorSale = 4400
+				FactorSale = 4400,
+				// h-d7: the cashier's factors the settlement report opens
+				CashierSaleFactor = 4300,
+				// h-d3: the store sale screen reads its own factor by id with this name, the sale factor screen
+				// its internal sale (also the one made from a purchase request) with these
+				Factor = InternalSale,
+				ProductValueBuy = InternalSale,
+				// h-d6: the exhibitions' factor report reads the focused factor by id with this name (all types searched)
+				Visitor = All
 			}
 			public enum SaleMarketingReportType
 			{

@@ -19,6 +19,7 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption) => MessageBox.Show(owner, text, caption);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(owner, text, caption, buttons);
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
         /// <summary>allowHtmlText (formatted text) has no plain counterpart: the text is shown as it is.</summary>
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton, DefaultBoolean allowHtmlText) => MessageBox.Show(owner, text, caption, buttons, icon, defaultButton);
     }
@@ -46,6 +47,7 @@ namespace DevExpress.XtraEditors
         internal void ApplyProperties()
         {
             bar.MarqueeAnimationSpeed = Properties.MarqueeAnimationSpeed;
+            bar.Style = Properties.Stopped ? ProgressBarStyle.Blocks : ProgressBarStyle.Marquee;
             title.Visible = Properties.ShowTitle;
             Properties.Appearance.ApplyTo(title);
         }
@@ -68,6 +70,9 @@ namespace DevExpress.XtraEditors.Repository
         public int MarqueeAnimationSpeed { get => speed; set { speed = value; owner.ApplyProperties(); } }
         public ProgressAnimationMode ProgressAnimationMode { get; set; }
         public bool ShowTitle { get => showTitle; set { showTitle = value; owner.ApplyProperties(); } }
+        /// <summary>A stopped bar does not run.</summary>
+        public bool Stopped { get => stopped; set { stopped = value; owner.ApplyProperties(); } }
+        private bool stopped;
         public void BeginInit() { }
         public void EndInit() => owner.ApplyProperties();
     }

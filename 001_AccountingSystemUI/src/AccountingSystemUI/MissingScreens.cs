@@ -140,7 +140,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
-    public class FrmBill : MissingScreen
+    public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");
@@ -520,7 +520,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmFollowAccountOfUnique_S_.id");
     }
 
-    public class FrmFund : MissingScreen
+    public partial class FrmFund : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmFund.id");
     }
@@ -602,7 +602,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmImportFromWooCommerce.Id");
     }
 
-    public class FrmInOutCash_Fast : MissingScreen
+    public partial class FrmInOutCash_Fast : MissingScreen
     {
         public static Guid idCashReceived = PlaceholderId("FrmInOutCash_Fast.idCashReceived");
         public static Guid idCashPayment = PlaceholderId("FrmInOutCash_Fast.idCashPayment");
@@ -763,6 +763,9 @@ namespace AccountingSystemUI
     public class FrmProductOrderConfirmation : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductOrderConfirmation.id");
+        public FrmProductOrderConfirmation(BLL.LINQ.tblProductOrderConfirmation tblProductOrderConfirmation)
+        {
+        }
     }
 
     public class FrmProductOrderReport : MissingScreen
@@ -777,7 +780,7 @@ namespace AccountingSystemUI
     public class FrmProductPaymentLoan : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductPaymentLoan.id");
-        public FrmProductPaymentLoan(BLL.LINQ.tblProductPaymentLoan tblProductPaymentLoan, bool isNew)
+        public FrmProductPaymentLoan(BLL.LINQ.tblProductPaymentLoan tblProductPaymentLoan, bool isNew = false)
         {
         }
     }
@@ -796,6 +799,9 @@ namespace AccountingSystemUI
         public static Guid idRial = PlaceholderId("FrmProductReturn.idRial");
         public static Guid IdSparePartsValue = PlaceholderId("FrmProductReturn.IdSparePartsValue");
         public static Guid IdSparePartsRial = PlaceholderId("FrmProductReturn.IdSparePartsRial");
+        public FrmProductReturn(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturn tblProductValueReturn)
+        {
+        }
     }
 
     public class FrmProductSaleCard : MissingScreen
@@ -1135,6 +1141,9 @@ namespace AccountingSystemUI
         public FrmReturnFromSale(BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
         {
         }
+        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
+        {
+        }
     }
 
     public class FrmReturnSaleFactorBulkOperation : MissingScreen
@@ -1234,7 +1243,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmSettingsValrotia.Id");
     }
 
-    public class FrmShippingCompany : MissingScreen
+    public partial class FrmShippingCompany : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShippingCompany.id");
     }
@@ -1275,7 +1284,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmStoneList.Id");
     }
 
-    public class FrmSummeryOfSalesExhibitions : MissingScreen
+    public partial class FrmSummeryOfSalesExhibitions : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmSummeryOfSalesExhibitions.Id");
     }
@@ -1327,7 +1336,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmUniqueGroupRelCoding.id");
     }
 
-    public class FrmUnitSecondary : MissingScreen
+    public partial class FrmUnitSecondary : MissingScreen
     {
         public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
         {

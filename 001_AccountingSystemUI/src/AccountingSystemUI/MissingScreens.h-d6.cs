@@ -34,4 +34,55 @@ namespace AccountingSystemUI
     public class FrmPrintAbout : MissingScreen
     {
     }
+
+    // The store terminals' and the branches' insert/edit dialogs (FrmPointOfSale, FrmBranchList).
+    public class FrmPointOfSaleInsertOrUpdate : MissingScreen
+    {
+        public FrmPointOfSaleInsertOrUpdate(PointOfSaleDispaly pointOfSale = null)
+        {
+        }
+    }
+
+    public class FrmBranchInsertAndUpdate : MissingScreen
+    {
+        public FrmBranchInsertAndUpdate(BLL.LINQ.tblBranch branch, bool readOnly)
+        {
+        }
+    }
+
+    // The daily cash report opens a row's payment to show it (FrmDailyCashReport).
+    public partial class FrmInOutCash_Fast
+    {
+        public FrmInOutCash_Fast(BLL.LINQ.tblCashPayment tblCashPayment) : this(tblCashPayment, true)
+        {
+        }
+    }
+
+    // The shipping companies' list opened to pick one (CustomControls.SelectShippingCompany); without the screen
+    // nothing is picked.
+    public partial class FrmShippingCompany
+    {
+        public BLL.LINQ.tblShippingCompany selectedShippingCompany;
+
+        public FrmShippingCompany(bool selectMode)
+        {
+        }
+    }
+
+    // The vouchers' search, opened to pick one voucher of a type or, from a start number, several (the year transfer,
+    // FrmTransferInfo); without the screen nothing is picked.
+    public partial class FrmDocumentSearch
+    {
+        public BLL.LINQ.tblDocument CurrentDocument { get; private set; }
+
+        public System.Collections.Generic.List<BLL.LINQ.tblDocument> LstSelectedDocs { get; } = new System.Collections.Generic.List<BLL.LINQ.tblDocument>();
+
+        public FrmDocumentSearch(BLL.EnumList.DocumentType documentType)
+        {
+        }
+
+        public FrmDocumentSearch(int startIndex, bool multiSelect)
+        {
+        }
+    }
 }

@@ -20,10 +20,10 @@ namespace AccountingSystemUI.FinancialAccounting
 
         /// <summary>
         /// The book of one account between two dates and two document numbers (-1: no limit), by its full coding code
-        /// or by the coding itself. All callers pass false for the first flag; its meaning is not known from them.
+        /// or by the coding itself; showFormInModalMode and onOtherYear (the menu's other-year book) as their names say.
         /// </summary>
         public FrmNewBookOfAccount(int startDate, int endDate, int startDocument = -1, int endDocument = -1, string tblCoding = "",
-            tblCoding coding = null, bool option = false, bool showFormInModalMode = false, List<tblDocumentArticle> documentArticles = null) { }
+            tblCoding coding = null, bool showFormInModalMode = false, bool onOtherYear = false, List<tblDocumentArticle> documentArticles = null) { }
     }
 }
 

@@ -8,7 +8,9 @@ using static BLL.BLLCommon.EnumList;
 using BLL.EnumList;
 using BLL.LINQ;
 using BLL;
+using AccountingSystemUI;
 using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
+using AccountingSystemUI;
 
 namespace SaleUI
 {

@@ -12,5 +12,7 @@ namespace BLL.EnumList
         CheckoutBill = SaleFactor,
         // h-d9: a bill opened from the list of subsystems to be made documents (FrmGridListOfMustBeDocument)
         Financial = 4500,
+        // integrator: a bill of the cashier's factor, opened from its voucher (FrmDocumentNew)
+        CashierFactor = 4900
     }
 }

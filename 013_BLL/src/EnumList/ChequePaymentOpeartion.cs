@@ -18,8 +18,13 @@ namespace BLL.EnumList
         None = 400,
         PaymentGuarantee = 401,
         ExpenseCover = 402,
-        // h-d9: the names the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment and its cancellation with
+
+        // h-d7: the names FrmChequePaymentPaymentOperation gives its two modes, and the payment a fund charge's cheque
+        // opens (FrmChargeFund: its first operation, the payment)
         Pay = Payment,
+        Operation = Other,
+        EqualityOperation = Payment,
+        // h-d9: the name the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment's cancellation with
         Cancelation = Other,
     }
 }

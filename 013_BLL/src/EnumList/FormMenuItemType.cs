@@ -81,10 +81,25 @@ namespace BLL.EnumList
         Seller = 4000,
         Buyer = 4001,
         Menu = Main,
+        // h-d4: the customer factor report opened from the accounting and reception menus
+        AccountingAndReceiption = 4002,
         // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
         ProductLevelSpareParts = SpareParts,
         // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
         Customer = 4400,
-        SparePartsBuyFactor = SpareParts
+        SparePartsBuyFactor = SpareParts,
+        // h-d7: the types the gift card, bill, settlement, exhibitor and customer-remain screens are opened as
+        Normal = All,
+        HyperMode = Hyper,
+        hyper = Hyper,
+        Both = All,
+        AccountingDocument = AccountingSystemUI,
+        FrmSettlementsWithoutDocumentReport_MenuItem_SpareParts = SpareParts,
+        // h-d3: the sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
+        Default = All,
+        General = All,
+        Parchin = SpareParts,
+        // h-d2: the menu the export sale form opens its factor list under (F6)
+        Capital = 3810
     }
 }

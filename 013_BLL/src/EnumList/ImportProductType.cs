@@ -47,6 +47,9 @@ namespace BLL.EnumList
         پیشنویس_دارای_انبار = 4400,
         پیشنویس_فاقد_انبار = 4401,
         ذخیره_دائم = 4402,
-        تایید_شده = 4403
+        تایید_شده = 4403,
+        // h-d7: the exhibitor contract clearing's receipt and its return
+        Insert = RelatedToItSelf,
+        Return = RelatedToItSelfReturn
     }
 }

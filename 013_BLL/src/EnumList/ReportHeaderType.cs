@@ -45,12 +45,23 @@ namespace BLL.EnumList
         RTL = 4001,
         Horizontal = 4002,
         AD = 4003,
+        RealCompany = 4004,
         // h-d8: the headers the warehouse screens print under
         Simple = 4400,
         Vertical = 4401,
         LogoSystemNameWithCompany = 4402,
         SadrOilManage = 4403,
         BuyFactor = 4404,
-        ReportDesign = 4405
+        ReportDesign = 4405,
+        // h-d7: the headers the treasury, settlement, exhibitor, bill and person reports print under (Blank: without the header)
+        All = 4300,
+        First = 4301,
+        Second = 4302,
+        General = 4304,
+        FixHeader = 4305,
+        ModalWithPrint = 4307,
+        HeaderAdded = 4308,
+        None = 4309,
+        Blank = NoHeader
     }
 }

@@ -8,8 +8,12 @@ namespace BLL.EnumList
         Factor,
         WithOutFactor,
         BatchPrint,
+        // h-d4: the list the reception factor opens (the factors themselves)
+        Default = Factor,
         // h-d2: the currency and jewelry factor screens' names for the list of factors
         Seller = Factor,
-        SaleFactorList = Factor
+        SaleFactorList = Factor,
+        // h-d2: the export sale form's list of a product's factors (F6)
+        Product = 3809
     }
 }

@@ -51,8 +51,15 @@ namespace BLL.EnumList
         CheckAll = 4001,
         SelectCheckboxMultiSelect = 4002,
         SelectedCheckBoxMultiSelect = 4003,
+        // h-d4: the factor picker's two list modes (SaleUI.SelectFactor)
+        MultiColumnMultiSelect = 4004,
+        SingleColumnMultiSelect = 4005,
+        // h-d4: the customer factor report's picker opens as a pop-up
+        Popup = FormPopUp,
         // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
         AmaliyateGorohi = 4400,
-        BothOfTwo = 4401
+        BothOfTwo = 4401,
+        // h-d2: the mode the currency sale form's customer picker opens in (FrmSaleFactorCurrency)
+        Both = 3808
     }
 }

@@ -27,6 +27,8 @@ namespace RALRIBEX.DevComponent.Enums
         // The names other callers give the kinds above
         TextBox = String,
         Price = Currency,
+        // h-d4: the return-to-sale connection screen's name for the whole-number kind
+        NumberColumn = Number,
         // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
         Normal = String,
         Formatted = Currency,
@@ -38,6 +40,12 @@ namespace RALRIBEX.DevComponent.Enums
         Amount = Currency,
         UnitPrice = Currency,
         NormalMoney = Currency,
-        CountColumn = Number
+        CountColumn = Number,
+        // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
+        INT64 = Number,
+        MonetaryInt = Currency,
+        PercentRate = Decimal,
+        // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
+        IntegralNumber = Number
     }
 }

@@ -18,6 +18,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.CustomControls;
+using RALRIBEX.Windows.Forms;
 
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {
@@ -63,7 +64,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 }
                 catch (Exception ex)
                 {
-                    Log.LogEvent.AppendError(ex, GetInfo.GetVersion());
+                    Resource.CommonClass.Log.LogEvent.AppendError(ex, GetInfo.GetVersion());
                 }
 
                 // Articles cannot be built while any product lacks a sales code; the offending
