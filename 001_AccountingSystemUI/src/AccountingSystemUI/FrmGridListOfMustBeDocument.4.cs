@@ -219,7 +219,7 @@ namespace AccountingSystemUI
                     displayController.Add(list[i].Soruce);
                     // Each preview gets a fresh ID and the item's own date. The dialog's result
                     // does not affect the loop.
-                    DialogResult dialogResult = new FrmDocumentPreview(frmExhibitorContractClearing.GetDocumentArticleForDocument(new AccountingSystemUI.ExhibitorContracts.ExhibitorContractClearingDisplay(list[i].Soruce)), displayController, SequenceGuid.NewSequenceID(), list[i].Date, DisplayForeignCurrency: false, "", ForReversingStimulsoft: false, showPaymentInformation: false, ForDialogCoFactor: true, ForExhibitionBuild: false).ShowDialog(this);
+                    DialogResult dialogResult = new FrmDocumentPreview(frmExhibitorContractClearing.GetDocumentArticleForDocument(new AccountingSystemUI.ExhibitorContracts.ExhibitorContractClearingDisplay(list[i].Soruce)), displayController, SequenceGuid.NewSequenceID(), list[i].Date, isSaveEdit: false, "", isUnknownSource: false, checkArticlesDescrption: false, checkDate: true, fullSummary: false).ShowDialog(this);
                     // No prompt after the last item. Declining at any prompt ends the loop,
                     // leaving the rest unpreviewed.
                     if (IsContinue && i < list.Count - 1)

@@ -26,15 +26,3 @@ namespace AccountingSystemUI.FinancialAccounting
             tblCoding coding = null, bool showFormInModalMode = false, bool onOtherYear = false, List<tblDocumentArticle> documentArticles = null) { }
     }
 }
-
-namespace AccountingSystemUI
-{
-    public partial class FrmDocumentSearch
-    {
-        /// <summary>The document search as the document preview opens it, to pick a document: (0, true).</summary>
-        public FrmDocumentSearch(int documentType, bool selectMode) { }
-
-        /// <summary>The picked document: none, as the screen is missing.</summary>
-        public BLL.LINQ.tblDocument CurrentDocument { get; private set; }
-    }
-}
