@@ -3,28 +3,6 @@ namespace AccountingSystemUI.ResourceLanguages {
     // (GridHeaders.resx ships empty, so they read as null until the texts are added there).
     public partial class GridHeaders {
         
-        private static global::System.Resources.ResourceManager resourceMan;
-        
-        private static global::System.Globalization.CultureInfo resourceCulture;
-        
-        internal static global::System.Resources.ResourceManager ResourceManager {
-            get {
-                if (object.ReferenceEquals(resourceMan, null)) {
-                    resourceMan = new global::System.Resources.ResourceManager("AccountingSystemUI.ResourceLanguages.GridHeaders", typeof(GridHeaders).Assembly);
-                }
-                return resourceMan;
-            }
-        }
-        
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-        
         public static string Description {
             get {
                 return ResourceManager.GetString("Description", resourceCulture);
@@ -34,12 +12,6 @@ namespace AccountingSystemUI.ResourceLanguages {
         public static string Status {
             get {
                 return ResourceManager.GetString("Status", resourceCulture);
-            }
-        }
-
-        public static string Nature {
-            get {
-                return ResourceManager.GetString("Nature", resourceCulture);
             }
         }
 
