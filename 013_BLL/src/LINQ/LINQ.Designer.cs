@@ -202,7 +202,7 @@ namespace BLL.LINQ {
 	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblSaleFactor_Rel_PointOfSale")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblSaleFactor_Rel_PointOfSale : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSaleFactor_Rel_PointOfSale : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		private System.Guid _ID;

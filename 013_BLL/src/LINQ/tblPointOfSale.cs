@@ -16,7 +16,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblPointOfSale")]
-	public class tblPointOfSale : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblPointOfSale : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

@@ -18,10 +18,8 @@ namespace AccountingSystemUI.SaleFactor.Clearing
         {
             if (sender == btnPayerDetail1)
             {
-                // The terminal ID is read from the slot's text box and matched against
-                // PointOfSales by ID. Text that converts to an ID not in that list finds no match
-                // here.
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos1.Text.To<long>());
+                // The slot's payment record is the one of the slot's terminal (PointOfSale1).
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale1?.Id);
                 // With no matching terminal nothing opens and nothing is updated, so the slot's
                 // record keeps its earlier values.
                 if (point == null)
@@ -47,7 +45,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             {
                 // Slot 2 follows the same steps as slot 1: look up the terminal, return if it is
                 // not found, and update only on OK.
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos2.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale2?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -59,7 +57,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail3)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos3.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale3?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -71,7 +69,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail4)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos4.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale4?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -83,7 +81,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail5)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos5.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale5?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -95,7 +93,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail6)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos6.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale6?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -107,7 +105,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail7)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos7.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale7?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -119,7 +117,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail8)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos8.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale8?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -131,7 +129,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (sender == btnPayerDetail9)
             {
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos9.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale9?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
@@ -145,7 +143,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             {
                 // Slot 10 is the last branch. A sender that matches none of the ten buttons falls
                 // through with no effect.
-                var point = PointOfSales.FirstOrDefault(q => q.ID == txtPos10.Text.To<long>());
+                var point = PointOfSales.FirstOrDefault(q => q.PointOfSaleID == PointOfSale10?.Id);
                 if (point == null)
                     return;
                 using (var frm = new FrmShowPosPayerDetail(point))
