@@ -466,7 +466,9 @@ namespace BLL
 				SendCompleted = SuccessfulSent,
 				SentSuccessful = SuccessfulSent,
 				SentWithSerial = SuccessfulSent,
-				SentAndReceivedSuccessful = Ok
+				SentAndReceivedSuccessful = Ok,
+				// h-d11: the name the sale factor's print tests the accepted state by (the tax id is printed then)
+				Register_And_Calculate = Ok
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid

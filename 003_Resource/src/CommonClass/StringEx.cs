@@ -9,7 +9,7 @@ using Resource.CommonClass.Log;
 
 namespace Resource.CommonClass
 {
-    public static class StringEx
+    public static partial class StringEx
     {
         static private readonly Regex isGuid = new Regex(@"^(\{)?[0-9a-fA-F]{8}-([0-9a-fA-F]{4}-){3}[0-9a-fA-F]{12}(\})?$"
            , RegexOptions.Compiled);

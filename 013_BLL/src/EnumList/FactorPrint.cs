@@ -37,5 +37,23 @@ namespace BLL.EnumList
         Puchase = 3409,
         PuchaseReturn = 3410,
         Qeutow = 3411,
+        // h-d11: the names the sale factor's print (FactorForPrint.SetPrintFactorSettings) gives the layouts above
+        PrintWithDialog = All,
+        NonPayment = Factor0,
+        HalfPayment = Factor1,
+        CompletePayment = Factor2,
+        EmptyLabel = Factor3,
+        OtherFactor = Factor4,
+        ValeOnvan = Factor5,
+        ValeFree = Factor6,
+        ReceipttWithSMS = Factor7,
+        FreeOnvanFactor = Factor8,
+        OnvanFactorNoPrice = Factor9,
+        Receipt80 = Factor10,
+        Receipt58 = Factor11,
+        PreviewWithFreeOnvanFactor = Factor12,
+        HavaleLorrizo = Factor13,
+        BascilCartonHaval = Factor15,
+        BascilSotroonHaval = Factor16,
     }
 }

@@ -62,6 +62,8 @@ namespace BLL.EnumList
         ModalWithPrint = 4307,
         HeaderAdded = 4308,
         None = 4309,
-        Blank = NoHeader
+        Blank = NoHeader,
+        // h-d11: the header the sale factor's print (FactorForPrint) prints under
+        Sale = 4700
     }
 }

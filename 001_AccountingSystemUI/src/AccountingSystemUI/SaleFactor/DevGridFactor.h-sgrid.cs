@@ -182,6 +182,7 @@ namespace AccountingSystemUI.SaleFactor
             columnNavigationRules?.ForEach(x =>
             {
                 var navigationColumn = Columns.ColumnByFieldName(x.ColumnFieldName);
+                x.GridColumn = navigationColumn;
                 if (navigationColumn != null)
                 {
                     if (x.ColumnVisible)

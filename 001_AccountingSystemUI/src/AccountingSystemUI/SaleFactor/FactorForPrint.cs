@@ -10,7 +10,7 @@ using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using BLL.AuxClasses;
 using BLL.AuxClasses.TaxCollect;
-using BLL.AuxClasses.WareHouse;
+using BLL.AuxClasses.Warehouse;
 using System.Linq;
 using RALRIBEX.Windows.Forms;
 using Ionic.Zip;

@@ -14,7 +14,7 @@ namespace AccountingSystemUI.SaleFactor
     /// it and, for a column, whether it is shown and editable.
     /// </summary>
     [Serializable]
-    public class ColumnNavigationRule
+    public partial class ColumnNavigationRule
     {
         public string Name { get; set; }
         public string ColumnName { get; set; }
@@ -59,6 +59,7 @@ namespace AccountingSystemUI.SaleFactor
                     ColumnName = c.Name,
                     Caption = c.GetCaption(),
                     IsVisible = c.Visible,
+                    ColumnVisibleIndex = c.VisibleIndex,
                     IsEditable = c.OptionsColumn.AllowEdit
                 }).ToList(),
                 Header = (headerControls ?? new Dictionary<string, string>()).Select(h => saved.Header.FirstOrDefault(r => r.Name == h.Key) ?? new ColumnNavigationRule

@@ -5,47 +5,26 @@ using BLL.LINQ;
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// A row of the sale factor's grid (DevGridFactor), over its tblSaleFactorArticle. The members its callers read
-    /// (the print row, the grid, the price check), as the stone factor's row (StoneSaleFactorDisplayArticle) reads them.
+    /// A row of the sale factor's grid (DevGridFactor), over its tblSaleFactorArticle: the stone factor's row
+    /// (StoneSaleFactorDisplayArticle, the fullest sale row) with the members only this grid reads.
     /// </summary>
-    public partial class SaleFactorDisplayArticle
+    public partial class SaleFactorDisplayArticle : StoneSaleFactorDisplayArticle
     {
-        public SaleFactorDisplayArticle(tblSaleFactorArticle tblSaleFactorArticle)
+        public SaleFactorDisplayArticle(tblSaleFactorArticle tblSaleFactorArticle) : base(tblSaleFactorArticle, null)
         {
-            TblSaleFactorArticle = tblSaleFactorArticle;
         }
 
-        public tblSaleFactorArticle TblSaleFactorArticle { get; set; }
-
-        public Guid Id => TblSaleFactorArticle.ID;
-
-        public tblProduct Product => TblSaleFactorArticle?.tblProduct;
-
-        public string ProductName => TblSaleFactorArticle.tblProduct?.Name ?? "هیچ کالایی";
-
-        public string ProductCode => TblSaleFactorArticle.tblProduct?.FullProductCode ?? string.Empty;
-
-        public string MeasurementName => TblSaleFactorArticle.tblMeasurementUnitOfProduct?.Name ?? string.Empty;
-
-        public decimal Amount => BLLCommon.RoundConst(TblSaleFactorArticle.OrderQuantity);
-
-        public decimal Fee => TblSaleFactorArticle.UnitPrice;
-
-        public decimal Fee2 => TblSaleFactorArticle.Fee2 ?? 0;
-
-        public long TotalImpurePrice => TblSaleFactorArticle.CostAmount;
-
-        public long TotalPrice => TblSaleFactorArticle.CostAmountWithUsingParameters;
-
-        public Guid? WarehouseId => TblSaleFactorArticle.WareHouseID;
-
-        public string Description => TblSaleFactorArticle.Description ?? string.Empty;
-
-        /// <summary>The row's place in the grid; moving a row up or down swaps it with its neighbour's.</summary>
-        public int? VisibleIndex
+        /// <summary>The rent period of a row sold by time (FrmCalculateTime), as dates and times in numbers.</summary>
+        public long? RentFromDateTime
         {
-            get => TblSaleFactorArticle.VisibleIndex;
-            set => TblSaleFactorArticle.VisibleIndex = value;
+            get => TblSaleFactorArticle.RentFromDateTime;
+            set => TblSaleFactorArticle.RentFromDateTime = value;
+        }
+
+        public long? RentToDateTime
+        {
+            get => TblSaleFactorArticle.RentToDateTime;
+            set => TblSaleFactorArticle.RentToDateTime = value;
         }
     }
 }

@@ -42,6 +42,8 @@ namespace RALRIBEX.DevComponent.Enums
         // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
         INT64 = Number,
         MonetaryInt = Currency,
-        PercentRate = Decimal
+        PercentRate = Decimal,
+        // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
+        FloatNumber = Decimal
     }
 }
