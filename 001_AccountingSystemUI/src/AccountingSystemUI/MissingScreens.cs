@@ -140,7 +140,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
-    public class FrmBill : MissingScreen
+    public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");
@@ -431,7 +431,7 @@ namespace AccountingSystemUI
         public static Guid id_OtherPoliceDocumentsWithUs = PlaceholderId("FrmDocumentPoliceReport.id_OtherPoliceDocumentsWithUs");
     }
 
-    public class FrmDocumentSearch : MissingScreen
+    public partial class FrmDocumentSearch : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmDocumentSearch.Id");
     }
@@ -602,7 +602,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmImportFromWooCommerce.Id");
     }
 
-    public class FrmInOutCash_Fast : MissingScreen
+    public partial class FrmInOutCash_Fast : MissingScreen
     {
         public static Guid idCashReceived = PlaceholderId("FrmInOutCash_Fast.idCashReceived");
         public static Guid idCashPayment = PlaceholderId("FrmInOutCash_Fast.idCashPayment");
@@ -760,6 +760,9 @@ namespace AccountingSystemUI
     public class FrmProductOrderConfirmation : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductOrderConfirmation.id");
+        public FrmProductOrderConfirmation(BLL.LINQ.tblProductOrderConfirmation tblProductOrderConfirmation)
+        {
+        }
     }
 
     public class FrmProductOrderReport : MissingScreen
@@ -774,7 +777,7 @@ namespace AccountingSystemUI
     public class FrmProductPaymentLoan : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductPaymentLoan.id");
-        public FrmProductPaymentLoan(BLL.LINQ.tblProductPaymentLoan tblProductPaymentLoan, bool isNew)
+        public FrmProductPaymentLoan(BLL.LINQ.tblProductPaymentLoan tblProductPaymentLoan, bool isNew = false)
         {
         }
     }
@@ -793,6 +796,9 @@ namespace AccountingSystemUI
         public static Guid idRial = PlaceholderId("FrmProductReturn.idRial");
         public static Guid IdSparePartsValue = PlaceholderId("FrmProductReturn.IdSparePartsValue");
         public static Guid IdSparePartsRial = PlaceholderId("FrmProductReturn.IdSparePartsRial");
+        public FrmProductReturn(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturn tblProductValueReturn)
+        {
+        }
     }
 
     public class FrmProductSaleCard : MissingScreen
@@ -1132,6 +1138,9 @@ namespace AccountingSystemUI
         public FrmReturnFromSale(BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
         {
         }
+        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
+        {
+        }
     }
 
     public class FrmReturnSaleFactorBulkOperation : MissingScreen
@@ -1231,7 +1240,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmSettingsValrotia.Id");
     }
 
-    public class FrmShippingCompany : MissingScreen
+    public partial class FrmShippingCompany : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShippingCompany.id");
     }
@@ -1324,7 +1333,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmUniqueGroupRelCoding.id");
     }
 
-    public class FrmUnitSecondary : MissingScreen
+    public partial class FrmUnitSecondary : MissingScreen
     {
         public FrmUnitSecondary(BLL.EnumList.FormMenuItemType formType)
         {

@@ -7,6 +7,7 @@ using static BLL.Reports;
 using BLL.CustomClass;
 using BLL.EnumList;
 using BLL.LINQ;
+using static BLL.Reports;
 using AccountingSystemUI;
 using AccountingSystemUI.CommonClass;
 using static AccountingSystemUI.Messages;

@@ -81,6 +81,8 @@ namespace BLL.EnumList
         Seller = 4000,
         Buyer = 4001,
         Menu = Main,
+        // h-d4: the customer factor report opened from the accounting and reception menus
+        AccountingAndReceiption = 4002,
         // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
         ProductLevelSpareParts = SpareParts,
         // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
@@ -96,6 +98,8 @@ namespace BLL.EnumList
         // h-d3: the sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
         Default = All,
         General = All,
-        Parchin = SpareParts
+        Parchin = SpareParts,
+        // h-d2: the menu the export sale form opens its factor list under (F6)
+        Capital = 3810
     }
 }

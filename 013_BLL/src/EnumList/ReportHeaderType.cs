@@ -45,6 +45,7 @@ namespace BLL.EnumList
         RTL = 4001,
         Horizontal = 4002,
         AD = 4003,
+        RealCompany = 4004,
         // h-d8: the headers the warehouse screens print under
         Simple = 4400,
         Vertical = 4401,
@@ -58,7 +59,6 @@ namespace BLL.EnumList
         Second = 4302,
         General = 4304,
         FixHeader = 4305,
-        RealCompany = 4306,
         ModalWithPrint = 4307,
         HeaderAdded = 4308,
         None = 4309,

@@ -27,6 +27,8 @@ namespace RALRIBEX.DevComponent.Enums
         // The names other callers give the kinds above
         TextBox = String,
         Price = Currency,
+        // h-d4: the return-to-sale connection screen's name for the whole-number kind
+        NumberColumn = Number,
         // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
         Normal = String,
         Formatted = Currency,
@@ -44,6 +46,8 @@ namespace RALRIBEX.DevComponent.Enums
         MonetaryInt = Currency,
         PercentRate = Decimal,
         // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
-        FloatNumber = Decimal
+        FloatNumber = Decimal,
+        // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
+        IntegralNumber = Number
     }
 }

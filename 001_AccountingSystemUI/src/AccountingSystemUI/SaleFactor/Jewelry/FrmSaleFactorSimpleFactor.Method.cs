@@ -23,6 +23,7 @@ using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ResourceLanguages;
 using Resource.CommonClass;
+using ResourceDateTimeUtil;
 using static RALRIBEX.Extende.NETClass.Utility;
 
 using Image = System.Drawing.Image;
@@ -50,7 +51,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
         private AccountingSystemUI.CustomControls.Navigator navigator;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel4;
-        private RALRIBEX.Windows.Forms.FixNumberHandler fixNumberHandler1;
+        private AccountingSystemUI.FixNumberHandler fixNumberHandler1;
         private RALRIBEX.Windows.Forms.DefaultTextBox txtDescription;
         private RALRIBEX.Windows.Forms.DefaultLabel lblDate;
         private RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtDate;
@@ -449,7 +450,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     selectedItem.tblMeasurementUnitOfProduct,
                     count > selectedItem.MaxCount ? selectedItem.MaxCount : count,
                     groupIndex,
-                    item.GetComplimentaryCalculationType());
+                    BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
             }
             else
             {
@@ -461,7 +462,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                         itemPro.tblMeasurementUnitOfProduct,
                         count > itemPro.MaxCount ? itemPro.MaxCount : count,
                         groupIndex,
-                        item.GetComplimentaryCalculationType());
+                        BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
                 }
             }
         }
