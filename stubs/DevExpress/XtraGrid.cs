@@ -573,11 +573,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public int Count => items.Count;
         /// <summary>The column filters joined with AND.</summary>
         public string Expression => string.Join(" AND ", items.Select(i => "(" + i.Info.FilterString + ")"));
-        public void Add(GridColumn column, ColumnFilterInfo filterInfo)
+        /// <summary>Sets the column's filter; answers its index in the list, or -1 when the filter is empty.</summary>
+        public int Add(GridColumn column, ColumnFilterInfo filterInfo)
         {
             items.RemoveAll(i => i.Column == column);
             if (!string.IsNullOrEmpty(filterInfo?.FilterString)) items.Add((column, filterInfo));
             OnChanged();
+            return items.FindIndex(i => i.Column == column);
         }
         public void Clear() { items.Clear(); OnChanged(); }
     }

@@ -191,7 +191,7 @@ namespace AccountingSystemUI
             gridView1.ActiveFilter.Remove(clmProductName);
             gridView1.ActiveFilterString = "";
             searchTextBox1.Text = "";
-            var focused = FocusedControl.GetFocusedControl();
+            var focused = RALRIBEX.Windows.Forms.FocusedControl.GetFocusedControl();
             txtSearchBarcode.SelectedText = "";
             // When the barcode box itself has focus its own key input has already put the
             // characters in, so appending the scanned data again would double them.
@@ -312,7 +312,7 @@ namespace AccountingSystemUI
         private void FillLevelCombo()
         {
             cmbShowLevels.ValueMember = nameof(LevelComboItem.LevelNumber);
-            cmbShowLevels.DisplayMember = nameof(LevelComboItem.LevelName);
+            cmbShowLevels.DisplayMember = nameof(LevelComboItem.Name);
             var levels = ProductLevel.Select(a => a.LevelNumber > 0, CommonMethods.CurrentFinancialYear)
                 .OrderBy(a => a.LevelNumber)
                 .ToList();
@@ -337,12 +337,12 @@ namespace AccountingSystemUI
             // The flag is held false while the data source and selected value are set, so handlers
             // that check it ignore these programmatic changes.
             setWarehouse = false;
-            cmbWarehouse.ValueMember = ComAndDbNames.DbNames.CommonFields.ID;
+            cmbWarehouse.ValueMember = nameof(tblWareHouse.ID);
             cmbWarehouse.DisplayMember = nameof(tblWareHouse.Name);
             var warhouses = WareHouse.Select(CommonMethods.CurrentFinancialYear).OrderBy(q => q.Name).ToList();
             var Warehouseitems = new List<tblWareHouse>()
             {
-                new tblWareHouse(){Name = FrmProductSelector_AllWarehouse, ID =new Guid()}
+                new tblWareHouse(){Name = BuyWords.FrmProductSelector_AllWarehouse, ID =new Guid()}
             };
             Warehouseitems.AddRange(warhouses);
             cmbWarehouse.DataSource = Warehouseitems;

@@ -229,7 +229,7 @@ namespace AccountingSystemUI
             {
                 if (row != null)
                 {
-                    new ProductReports.FrmProductSalePriceReport(row).ShowDialog(this);
+                    new FrmProductSalePriceReport(row).ShowDialog(this);
                 }
             }
             // This is a separate if rather than an else-if, so F9 is tested even after the F7 or
@@ -468,7 +468,7 @@ namespace AccountingSystemUI
                 return;
             }
 
-            var form = new ProductIndexAndAttribute.FrmProductIndexes(currentRow.tblProductGroupOutOfLevelID.Value, currentRow.ID, currentRow.Name, isViewMode: false);
+            var form = new FrmProductIndexes(currentRow.tblProductGroupOutOfLevelID.Value, currentRow.ID, currentRow.Name, isViewMode: false);
             // The form is shown modeless, so the selector stays usable while it is open.
             form.Show();
         }

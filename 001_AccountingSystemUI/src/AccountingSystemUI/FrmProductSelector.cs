@@ -1,4 +1,3 @@
-using AccountingUserControl.DevControls.DevBarSetting;
 using AccountingUserControl.DevControls.DevGrid;
 using BarcodeScanner;
 using BLL;

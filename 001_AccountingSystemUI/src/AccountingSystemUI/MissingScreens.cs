@@ -749,6 +749,7 @@ namespace AccountingSystemUI
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
+        public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true) { }
     }
 
     public class FrmProductListWithOutFlow : MissingScreen
@@ -823,6 +824,8 @@ namespace AccountingSystemUI
     {
         public static Guid IdSpareParts = PlaceholderId("FrmProductSalePriceReport.IdSpareParts");
         public static Guid Id = PlaceholderId("FrmProductSalePriceReport.Id");
+        public FrmProductSalePriceReport(BLL.LINQ.tblProduct product) { }
+        public FrmProductSalePriceReport(Guid productId) { }
     }
 
     public class FrmProductSupplier : MissingScreen
