@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using RALRIBEX.DevComponent;
 using BLL;
 using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.LINQ;
 using static BLL.Reports;
 using BLL.CustomClass;
