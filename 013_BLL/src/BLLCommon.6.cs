@@ -728,7 +728,9 @@ namespace BLL
                 Delete,
                 InsertOrUpdate,
                 CountNotExist,
-                Count
+                Count,
+                // h-e4: the year transfer's warehouse base step (FrmTransferInfo.2); TransferInfoScaffold has no case for it
+                TransferWarehouseBase = 5400,
             }
             /// <summary>
             /// The members line up by name with the CodingForBuy, CodingForReturnFromBuy,

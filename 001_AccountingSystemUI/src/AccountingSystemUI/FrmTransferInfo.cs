@@ -39,7 +39,7 @@ namespace AccountingSystemUI
             // other companies never appear in the picker.
             var dataBaseFind = dataBase.Where(q => q.Company.ID == CommonMethods.CurrentDataBaseInfo.Company.ID).ToList();
 
-            var dataBaseInfo = dataBaseFind.FirstOrDefault(q => q.FinancialYearID == CommonMethods.CurrentFinancialYear.ID);
+            var dataBaseInfo = dataBaseFind.FirstOrDefault(q => q.FinancialYear?.ID == CommonMethods.CurrentFinancialYear.ID);
 
             // Drops the current year from the list. If no entry matches, FirstOrDefault gives null
             // and Remove returns false, leaving the list unchanged.
