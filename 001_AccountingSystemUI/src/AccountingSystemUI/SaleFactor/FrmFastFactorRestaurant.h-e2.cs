@@ -1,0 +1,337 @@
+namespace AccountingSystemUI.SaleFactor
+{
+    using System;
+    using System.Linq;
+    using System.Threading.Tasks;
+    using System.Windows.Forms;
+
+    using BLL.AuxClasses;
+    using BLL.LINQ;
+
+    using Resource.CommonClass;
+
+    // h-e2: the row, navigation and surcharge members this screen's pieces call and none of them holds; they do
+    // what the store sale form (FrmSaleFactorStore) does with the same grid, rows and surcharge buttons.
+    public partial class FrmFastFactorRestaurant
+    {
+        private void btnFirstRow_Click(object sender, EventArgs e)
+        {
+            gridView_Factor.MoveFirst();
+            FocuseOnInputControl();
+        }
+
+        private void btnLastRow_Click(object sender, EventArgs e)
+        {
+            gridView_Factor.MoveLast();
+            FocuseOnInputControl();
+        }
+
+        private void btnUp_Click(object sender, EventArgs e)
+        {
+            gridView_Factor.MovePrev();
+            FocuseOnInputControl();
+        }
+
+        private void btnDown_Click(object sender, EventArgs e)
+        {
+            gridView_Factor.MoveNext();
+            FocuseOnInputControl();
+        }
+
+        private void btnPlus_Click(object sender, EventArgs e)
+        {
+            var row = CurrentRowItem;
+            if (row != null && !row.IsComplimentary)
+                gridView_Factor.SetFocusedRowCellValue(clmAmount, row.OrderQuantity + 1);
+            FocuseOnInputControl();
+        }
+
+        private void btnMinus_Click(object sender, EventArgs e)
+        {
+            var row = CurrentRowItem;
+            // The quantity is lowered only while at least one whole unit is left.
+            if (row != null && !row.IsComplimentary && row.OrderQuantity >= 2)
+                gridView_Factor.SetFocusedRowCellValue(clmAmount, row.OrderQuantity - 1);
+            FocuseOnInputControl();
+        }
+
+        private void btnRemoveTag_Click(object sender, EventArgs e)
+        {
+            if (CurrentRowItem == null)
+                return;
+            CurrentRowItem.Tags = null;
+            gridView_Factor.RefreshData();
+            frmSecondMonitor?.RefreshData();
+        }
+
+        private void btnStaticParameterA_Click(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterA, false);
+
+        private void btnStaticParameterA_DoubleClick(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterA, true);
+
+        private void btnStaticParameterB_Click(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterB, false);
+
+        private void btnStaticParameterB_DoubleClick(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterB, true);
+
+        private void btnStaticParameterC_Click(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterC, false);
+
+        private void btnStaticParameterC_DoubleClick(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterC, true);
+
+        private void btnStaticParameterD_Click(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterD, false);
+
+        private void btnStaticParameterD_DoubleClick(object sender, EventArgs e) => ChangeStaticParametrToUse(_staticParameterD, true);
+
+        /// <summary>
+        /// Takes a copy of the chosen surcharge for this factor (a double click asks for its amount) and
+        /// recomputes the totals; null clears it.
+        /// </summary>
+        private void ChangeStaticParametrToUse(UserSettings.ResturanStaticParameters parameter, bool askForValue)
+        {
+            if (parameter == null)
+            {
+                _staticParameterToUse = null;
+            }
+            else
+            {
+                _staticParameterToUse = new UserSettings.ResturanStaticParameters()
+                {
+                    Name = parameter.Name,
+                    IsIncremental = parameter.IsIncremental,
+                    DefaultPrice = parameter.DefaultPrice,
+                    IsPercent = parameter.IsPercent,
+                    CodingID = parameter.CodingID
+                };
+                if (askForValue)
+                {
+                    var inputBox = new ParameterInputBox(_staticParameterToUse.Name, _staticParameterToUse.DefaultPrice, _staticParameterToUse.IsPercent);
+                    if (inputBox.ShowDialog(this) == DialogResult.OK)
+                        _staticParameterToUse.DefaultPrice = inputBox.Value;
+                }
+            }
+            UpdateParameterInfoGrid();
+            FocuseOnInputControl();
+        }
+
+        private void RemoveRow(ArticleModel row)
+        {
+            DataSource?.Remove(row);
+            gridView_Factor.RefreshData();
+        }
+
+        /// <summary>
+        /// Free rows go only with the row that earned them: removing a paid row removes the free rows of its group.
+        /// </summary>
+        private void RemoveCurrentRow()
+        {
+            var current = CurrentRowItem;
+            if (current == null || current.IsComplimentary)
+                return;
+            DataSource?.Where(p => p.IsComplimentary && p.ComplimentaryGroupIndex != null && p.ComplimentaryGroupIndex == current.ComplimentaryGroupIndex)
+                .ToList().ForEach(RemoveRow);
+            RemoveRow(current);
+            UpdateParameterInfoGrid();
+        }
+
+        /// <summary>
+        /// Focuses the row with the given ID, or the focused row again when no ID is given.
+        /// </summary>
+        private void LocateRow(Guid? id = null)
+        {
+            Guid? rowId = id ?? CurrentRowItem?.ID;
+            if (rowId != null)
+                gridView_Factor.FocusedRowHandle = gridView_Factor.LocateByValue("ID", rowId.Value);
+        }
+
+        /// <summary>
+        /// A row parameter applies when it is unconditional, or when the row's product enables its column (1 to 5).
+        /// </summary>
+        private bool CheckParameterProductAssign(tblSaleParameter parameter, ArticleModel row)
+        {
+            if (parameter.UnconditionalApply)
+                return true;
+            var product = CommonMethods.tblProductWithoutCheckChanges.FirstOrDefault(p => p.ID == row.ProductID);
+            if (product == null)
+                return false;
+            switch (parameter.ColumnForShowing)
+            {
+                case 1: return product.UseParameterA;
+                case 2: return product.UseParameterB;
+                case 3: return product.UseParameterC;
+                case 4: return product.UseParameterD;
+                case 5: return product.UseParameterE;
+                default: return false;
+            }
+        }
+
+        /// <summary>
+        /// Whether the selected buyer may receive the parameter: factor parameters by the buyer's seven factor flags,
+        /// row parameters by its five row flags. The buyer's flags are read once, for the buyer selected then.
+        /// </summary>
+        private bool CheckParameterProductBuyerAssign(tblSaleParameter parameter)
+        {
+            if (_buyerParameterUsageModel == null)
+            {
+                _buyerParameterUsageModel = BLL.NewSaleFactor.GetProductBuyerParameterUsage(cmbProductBuyer.EditValue as Guid?);
+                if (_buyerParameterUsageModel == null)
+                    return false;
+            }
+            if (parameter.UnconditionalApply)
+                return true;
+            var usage = _buyerParameterUsageModel;
+            switch (parameter.IsFactor ? parameter.ColumnForShowing + 10 : parameter.ColumnForShowing)
+            {
+                case 1: return usage.UseParameterA;
+                case 2: return usage.UseParameterB;
+                case 3: return usage.UseParameterC;
+                case 4: return usage.UseParameterD;
+                case 5: return usage.UseParameterE;
+                case 11: return usage.UseFParameterA;
+                case 12: return usage.UseFParameterB;
+                case 13: return usage.UseFParameterC;
+                case 14: return usage.UseFParameterD;
+                case 15: return usage.UseFParameterE;
+                case 16: return usage.UseFParameterF;
+                case 17: return usage.UseFParameterG;
+                default: return false;
+            }
+        }
+
+        /// <summary>
+        /// The row's total after its parameters (A to E), applied in priority passes 1 to 5, each pass on the total the
+        /// earlier passes left. Each parameter's amount and percent are stored on the row; a percent-type parameter (or
+        /// one whose percent field was just edited) is stored rounded by its rounding method. A free row costs only its
+        /// included parameters, and nothing at all when it is billed by invoice amount.
+        /// </summary>
+        private long CalculateRowTotalPrice(ArticleModel row, string changedParameterFieldName = null)
+        {
+            if (row.IsComplimentary && row.ParameterCalculationType == BLL.BLLCommon.RowParameterCalculationType.InvoiceAmount)
+            {
+                row.ParameterA = row.ParameterB = row.ParameterC = row.ParameterD = row.ParameterE = 0;
+                return 0;
+            }
+
+            var slots = new (string Name, tblSaleParameter Parameter, Action<long, decimal> Store)[]
+            {
+                ("ParameterA", Parameters.ParameterA, (a, p) => { row.ParameterA = a; row.ParameterAPercent = p; }),
+                ("ParameterB", Parameters.ParameterB, (a, p) => { row.ParameterB = a; row.ParameterBPercent = p; }),
+                ("ParameterC", Parameters.ParameterC, (a, p) => { row.ParameterC = a; row.ParameterCPercent = p; }),
+                ("ParameterD", Parameters.ParameterD, (a, p) => { row.ParameterD = a; row.ParameterDPercent = p; }),
+                ("ParameterE", Parameters.ParameterE, (a, p) => { row.ParameterE = a; row.ParameterEPercent = p; }),
+            };
+            decimal totalRowPrice = row.OrderQuantity * row.UnitPrice;
+            decimal sumRowParameters = 0;
+            for (int priority = 1; priority <= 5; priority++)
+            {
+                decimal levelPrice = totalRowPrice;
+                foreach (var slot in slots)
+                {
+                    var parameter = slot.Parameter;
+                    if (parameter == null || !parameter.IsActive || parameter.PriorityCalculation != priority
+                        || !CheckParameterProductAssign(parameter, row) || !CheckParameterProductBuyerAssign(parameter) || !CheckParameterDate(parameter))
+                        continue;
+                    bool edited = changedParameterFieldName?.Contains(slot.Name) ?? false;
+                    bool rounded = edited ? changedParameterFieldName.Contains(slot.Name + "Percent")
+                                          : parameter.ParametersTypeID == BLL.BLLCommon.ParametersType.Percent;
+                    var itemSum = CalcParameterItem(parameter, levelPrice, null);
+                    totalRowPrice += itemSum;
+                    if (rounded)
+                        slot.Store((long)CommonMethods.CalculateRoundedValueByRoundingType(itemSum, parameter.RoundingMethod),
+                            parameter.ParametersActionID == BLL.BLLCommon.ParametersAction.Decremental ? -parameter.Value : parameter.Value);
+                    else
+                        slot.Store((long)itemSum, levelPrice != 0 ? itemSum / levelPrice * 100 : 0);
+                    if (row.ParameterCalculationType == BLL.BLLCommon.RowParameterCalculationType.AmountInclude)
+                        sumRowParameters += itemSum;
+                }
+            }
+            return row.IsComplimentary ? (long)Math.Round(sumRowParameters) : (long)Math.Round(totalRowPrice);
+        }
+
+        /// <summary>The net price of the paid rows, before the factor's parameters.</summary>
+        private long GetFactorTotalPurePrice()
+        {
+            return DataSource?.Where(p => !p.IsComplimentary).Sum(p => p.CostAmount) ?? 0;
+        }
+
+        /// <summary>
+        /// Recomputes the factor's parameters and fills the totals grid: the rows' sum, each row and factor parameter,
+        /// the surcharge chosen with the A-D buttons (stored in its slot of the factor, the others zeroed), the free
+        /// items, the final price and the preparation time (the longest row's). Zero lines are not shown.
+        /// </summary>
+        private void UpdateParameterInfoGrid()
+        {
+            if (_currentFactor == null)
+                return;
+            _currentFactor.CostAmountWithUsingParameters = CalculateFactorParamters();
+            CalcComplimentaryTotalPrice();
+            _currentFactor.BuildTime = DataSource?.DefaultIfEmpty(new ArticleModel()).Max(p => p.BuildTime) ?? 0;
+
+            bool IsDecremental(tblSaleParameter p) => p?.ParametersActionID == BLL.BLLCommon.ParametersAction.Decremental;
+            var result = new System.Collections.Generic.List<ParameterInfoDisplay>
+            {
+                new ParameterInfoDisplay(GetFactorTotalPurePrice(), ResourceLanguages.SaleWords.FrmFastFactorRestaurant_SumOfFactor, false)
+            };
+            if (DataSource != null)
+            {
+                result.Add(new ParameterInfoDisplay(DataSource.Sum(p => p.ParameterA ?? 0), Parameters.ParameterA?.Name, IsDecremental(Parameters.ParameterA)));
+                result.Add(new ParameterInfoDisplay(DataSource.Sum(p => p.ParameterB ?? 0), Parameters.ParameterB?.Name, IsDecremental(Parameters.ParameterB)));
+                result.Add(new ParameterInfoDisplay(DataSource.Sum(p => p.ParameterC ?? 0), Parameters.ParameterC?.Name, IsDecremental(Parameters.ParameterC)));
+                result.Add(new ParameterInfoDisplay(DataSource.Sum(p => p.ParameterD ?? 0), Parameters.ParameterD?.Name, IsDecremental(Parameters.ParameterD)));
+                result.Add(new ParameterInfoDisplay(DataSource.Sum(p => p.ParameterE ?? 0), Parameters.ParameterE?.Name, IsDecremental(Parameters.ParameterE)));
+            }
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterA ?? 0, Parameters.FactorParameterA?.Name, IsDecremental(Parameters.FactorParameterA)));
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterB ?? 0, Parameters.FactorParameterB?.Name, IsDecremental(Parameters.FactorParameterB)));
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterC ?? 0, Parameters.FactorParameterC?.Name, IsDecremental(Parameters.FactorParameterC)));
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterD ?? 0, Parameters.FactorParameterD?.Name, IsDecremental(Parameters.FactorParameterD)));
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterE ?? 0, Parameters.FactorParameterE?.Name, IsDecremental(Parameters.FactorParameterE)));
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterF ?? 0, Parameters.FactorParameterF?.Name, IsDecremental(Parameters.FactorParameterF)));
+            result.Add(new ParameterInfoDisplay(_currentFactor.ParameterG ?? 0, Parameters.FactorParameterG?.Name, IsDecremental(Parameters.FactorParameterG)));
+
+            long totalPrice = _currentFactor.CostAmountWithUsingParameters;
+            if (_staticParameterToUse != null)
+            {
+                var amount = _staticParameterToUse.IsPercent
+                    ? (long)Math.Round(totalPrice * (decimal)_staticParameterToUse.DefaultPrice / 100)
+                    : _staticParameterToUse.DefaultPrice;
+                var finalAmount = _staticParameterToUse.IsIncremental ? amount : amount > 0 ? -amount : amount;
+                if (_staticParameterToUse.DefaultPrice != 0)
+                {
+                    totalPrice += finalAmount;
+                    _currentFactor.CostAmountWithUsingParameters += finalAmount;
+                    result.Add(new ParameterInfoDisplay(amount, _staticParameterToUse.Name, !_staticParameterToUse.IsIncremental));
+                }
+                var name = _staticParameterToUse.Name;
+                bool isA = _staticParameterA != null && name == _staticParameterA.Name;
+                bool isB = !isA && _staticParameterB != null && name == _staticParameterB.Name;
+                bool isC = !isA && !isB && _staticParameterC != null && name == _staticParameterC.Name;
+                bool isD = !isA && !isB && !isC && _staticParameterD != null && name == _staticParameterD.Name;
+                if (isA || isB || isC || isD)
+                {
+                    _currentFactor.StaticParameterA = isA ? finalAmount : 0;
+                    _currentFactor.StaticParameterB = isB ? finalAmount : 0;
+                    _currentFactor.StaticParameterC = isC ? finalAmount : 0;
+                    _currentFactor.StaticParameterD = isD ? finalAmount : 0;
+                    if (isA) _currentFactor.StaticParameterAName = name;
+                    if (isB) _currentFactor.StaticParameterBName = name;
+                    if (isC) _currentFactor.StaticParameterCName = name;
+                    if (isD) _currentFactor.StaticParameterDName = name;
+                }
+            }
+
+            if (_currentFactor.TotalComplimentaryAmount != 0)
+                result.Add(new ParameterInfoDisplay(_currentFactor.TotalComplimentaryAmount, ResourceLanguages.SaleWords.FrmFastFactorRestaurant_MablagheEshantion));
+            result.Add(new ParameterInfoDisplay(totalPrice, ResourceLanguages.SaleWords.FrmFastFactorRestaurant_FinalPrice, false));
+            result.Add(new ParameterInfoDisplay(_currentFactor.BuildTime, ResourceLanguages.SaleWords.FrmFastFactorRestaurant_BakingTime, false));
+
+            Action bind = () =>
+            {
+                grid_ParameterInfo.DataSource = result.Where(p => p.Value != 0).ToList();
+                gridView_ParameterInfo.RefreshData();
+                gridView_ParameterInfo.MoveLast();
+                frmSecondMonitor?.UpdateData(grid_Factor.DataSource, totalPrice);
+            };
+            if (InvokeRequired)
+                Invoke(bind);
+            else
+                bind();
+        }
+    }
+}
