@@ -10,6 +10,10 @@ namespace AccountingSystemUI.SaleFactor
 
     using Resource.CommonClass;
 
+    using AccountingSystemUI.ResourceLanguages;
+
+    using DevExpress.XtraEditors;
+
     // h-e2: the row, navigation and surcharge members this screen's pieces call and none of them holds; they do
     // what the store sale form (FrmSaleFactorStore) does with the same grid, rows and surcharge buttons.
     public partial class FrmFastFactorRestaurant
@@ -332,6 +336,278 @@ namespace AccountingSystemUI.SaleFactor
                 Invoke(bind);
             else
                 bind();
+        }
+
+        private void FillProductBuyerList()
+        {
+            _cmbProductBuyerDataSource = BLL.ProductBuyer.SelectComboModel();
+            cmbProductBuyer.Properties.DataSource = _cmbProductBuyerDataSource;
+        }
+
+        /// <summary>The surcharge buttons A-D show the four restaurant surcharges set in the settings; one not set is hidden.</summary>
+        private void FillStaticParameters()
+        {
+            _staticParameterA = UserSettings.ResturanStaticParameters_Peyk;
+            btnStaticParameterA.Text = OpenFactorDisplay.D_PeikName = _staticParameterA?.Name;
+            btnStaticParameterA.Visible = _staticParameterA != null;
+
+            _staticParameterB = UserSettings.ResturanStaticParameters_Khareji;
+            btnStaticParameterB.Text = OpenFactorDisplay.D_HozooriName = _staticParameterB?.Name;
+            btnStaticParameterB.Visible = _staticParameterB != null;
+
+            _staticParameterC = UserSettings.ResturanStaticParameters_Dakheli;
+            btnStaticParameterC.Text = OpenFactorDisplay.D_SaloonName = _staticParameterC?.Name;
+            btnStaticParameterC.Visible = _staticParameterC != null;
+
+            _staticParameterD = UserSettings.ResturanStaticParameters_Taxi;
+            btnStaticParameterD.Text = OpenFactorDisplay.D_OtherName = _staticParameterD?.Name;
+            btnStaticParameterD.Visible = _staticParameterD != null;
+        }
+
+        /// <summary>
+        /// The tables' tiles, after a first tile with no table ("no table") that takes the table off the factor; the
+        /// factor's own table is focused.
+        /// </summary>
+        private void FillTableList()
+        {
+            var list = new System.Collections.Generic.List<TableDispaly> { new TableDispaly { Id = null, InUse = false, Title = "حذف میز" } };
+            list.AddRange(BLL.RestaurantTable.GetAll().Select(p => new TableDispaly
+            {
+                Id = p.ID,
+                InUse = p.InUse,
+                Title = p.Title,
+                Saloon = p.SaloonInfo,
+                Capacity = p.Capacity,
+                ReserveAllTime = p.ReserveAllTime
+            }));
+            grid_Table.DataSource = list;
+            gridView_Table.FocusedRowHandle = Math.Max(0, list.FindIndex(p => p.Id == _currentFactor?.RestaurantTableID));
+        }
+
+        /// <summary>Puts the chosen table on the factor (null takes it off) and shows it in the table box.</summary>
+        private void SetFactorTable(TableDispaly table)
+        {
+            if (_currentFactor == null)
+                return;
+            _currentFactor.RestaurantTableID = table?.Id;
+            popupContainerEditTable.Text = table?.Id == null ? string.Empty : table.GetFullTitle();
+        }
+
+        /// <summary>The couriers for the courier box: each by its account's name and its courier code.</summary>
+        private void FillCourier()
+        {
+            var couriers = BLL.Courier.GetAll().Select(p => new CourierDisplay(p.ID, p.tblCodingBed?.Name, p.CourierCode)).ToList();
+            cmbCourier.Properties.DataSource = couriers;
+        }
+
+        /// <summary>
+        /// Reads this form's tile settings (image, name, price, inventory shown; the product view); a value not stored
+        /// or not readable leaves the field as it is.
+        /// </summary>
+        private void GetDefaultSettingForControler()
+        {
+            bool ReadBool(string key, bool current) =>
+                bool.TryParse(UserSettings.GetDefaultSettingForControler(ID, key), out var value) ? value : current;
+            _showProductImage = ReadBool("showProductImage", _showProductImage);
+            _showProductName = ReadBool("showProductName", _showProductName);
+            _showProductPrice = ReadBool("showProductPrice", _showProductPrice);
+            _showProductInventory = ReadBool("showProductInventory", _showProductInventory);
+            if (int.TryParse(UserSettings.GetDefaultSettingForControler(ID, "productDefaultView"), out var view))
+                _productDefaultView = view;
+        }
+
+        /// <summary>Stores the tile settings GetDefaultSettingForControler reads.</summary>
+        private void SetDefaultSettingForControler()
+        {
+            UserSettings.SetDefaultSettingForControler(ID, "showProductImage", _showProductImage.ToString());
+            UserSettings.SetDefaultSettingForControler(ID, "showProductName", _showProductName.ToString());
+            UserSettings.SetDefaultSettingForControler(ID, "showProductPrice", _showProductPrice.ToString());
+            UserSettings.SetDefaultSettingForControler(ID, "showProductInventory", _showProductInventory.ToString());
+            UserSettings.SetDefaultSettingForControler(ID, "productDefaultView", _productDefaultView.ToString());
+        }
+
+        /// <summary>
+        /// Lists this cashier's open factors (a new one, not yet stored, first), marks and focuses the given one.
+        /// </summary>
+        private void FillOpenFactorGrid(Guid factorId, bool hasNewItem = false)
+        {
+            var list = new System.Collections.Generic.List<OpenFactorDisplay>();
+            if (hasNewItem)
+                list.Add(new OpenFactorDisplay(factorId, _currentFactor.FactorNumber, cmbProductBuyer.Text));
+            list.AddRange(BLL.SaleFactor.GetTempFactorIndexs(CommonMethods.LogedInUser.ID, CommonMethods.LogedInUser.PersonID));
+            int selectedIndex = Math.Max(0, list.FindIndex(p => p.ID == factorId));
+            if (list.Count > 0 && list[selectedIndex].ID == factorId)
+                list[selectedIndex].IsCurrent = true;
+            grid_OpenFactors.DataSource = list;
+            gridView_OpenFactors.FocusedRowHandle = selectedIndex;
+            gridView_OpenFactors.MakeRowVisible(selectedIndex);
+        }
+
+        /// <summary>
+        /// Takes the surcharge stored on a loaded factor back as the one in use: the first non-zero slot of A-D, with
+        /// its setting's name and coding; a percent is worked back from the factor's total.
+        /// </summary>
+        private void InitFactorStaticParameters()
+        {
+            var slots = new[]
+            {
+                (Amount: _currentFactor.StaticParameterA, Setting: _staticParameterA),
+                (Amount: _currentFactor.StaticParameterB, Setting: _staticParameterB),
+                (Amount: _currentFactor.StaticParameterC, Setting: _staticParameterC),
+                (Amount: _currentFactor.StaticParameterD, Setting: _staticParameterD),
+            };
+            var slot = slots.FirstOrDefault(p => p.Amount != 0 && p.Setting != null);
+            if (slot.Setting == null)
+            {
+                _staticParameterToUse = null;
+                return;
+            }
+            _staticParameterToUse = new UserSettings.ResturanStaticParameters
+            {
+                Name = slot.Setting.Name,
+                CodingID = slot.Setting.CodingID,
+                IsIncremental = slot.Amount >= 0,
+                IsPercent = slot.Setting.IsPercent,
+                DefaultPrice = slot.Setting.IsPercent && _currentFactor.CostAmountWithUsingParameters != 0
+                    ? slot.Amount * 100 / _currentFactor.CostAmountWithUsingParameters
+                    : slot.Amount
+            };
+        }
+
+        /// <summary>
+        /// Shows the given factor: its buyer (the branch's default when it has none), its rows (none for a new one), the
+        /// open factors, its table and courier, its surcharge, and its totals.
+        /// </summary>
+        private void LoadFactor(FactorModel factor, AccountingUserControl.Enums.EditMode editMode)
+        {
+            _currentFactor = factor;
+            _buyerParameterUsageModel = null;
+            _userParameterValues = null;
+            cmbProductBuyer.EditValue = factor.ProductBuyerID ?? CommonMethods.CurrentBranch.ProductBuyerID;
+            if (editMode != AccountingUserControl.Enums.EditMode.New)
+            {
+                grid_Factor.DataSource = BLL.SaleFactor.GetSaleFactorArticlesByFactorId(factor.ID);
+                FillOpenFactorGrid(factor.ID);
+            }
+            else
+            {
+                grid_Factor.DataSource = new System.Collections.Generic.List<ArticleModel>();
+                FillOpenFactorGrid(factor.ID, true);
+            }
+            _isPrinted = editMode != AccountingUserControl.Enums.EditMode.New && BLL.SaleFactor.IsPrinted(factor.ID);
+            cmbCourier.EditValue = factor.CourierID;
+            SetFactorTable(factor.RestaurantTableID == null ? null
+                : BLL.RestaurantTable.GetAll().Where(p => p.ID == factor.RestaurantTableID)
+                    .Select(p => new TableDispaly { Id = p.ID, Title = p.Title, Saloon = p.SaloonInfo }).FirstOrDefault());
+            InitFactorStaticParameters();
+            UpdateParameterInfoGrid();
+        }
+
+        /// <summary>
+        /// Shows the factor asked for when the form opened, else this user's last open factor, else a new one. With
+        /// savePrv the factor on screen is saved first (kept on screen when that fails).
+        /// </summary>
+        private void LoadLastFactor(bool savePrv = true)
+        {
+            var factor = _factorForShowingId == null
+                ? BLL.SaleFactor.GetLastTempSaleFactorByUserId(CommonMethods.LogedInUser.ID)
+                : BLL.SaleFactor.Cashier_GetSaleFactorById(_factorForShowingId.Value);
+            if (factor != null)
+            {
+                if (!savePrv || CheckAndSaveAsTemp())
+                    LoadFactor(factor, _factorForShowingId == null
+                        ? AccountingUserControl.Enums.EditMode.Edit
+                        : AccountingUserControl.Enums.EditMode.EditWithTemporary);
+            }
+            else
+            {
+                PrepareNewFactor(savePrv);
+                CheckAndSaveAsTemp();
+            }
+            _factorForShowingId = null;
+        }
+
+        /// <summary>
+        /// Saves the factor on screen as an open (temporary) factor when it is not saved yet; it needs a buyer.
+        /// Returns false when it could not be saved.
+        /// </summary>
+        private bool CheckAndSaveAsTemp()
+        {
+            if (_currentFactor == null || IsSaved)
+                return true;
+            if ((cmbProductBuyer.EditValue as Guid?) == null)
+            {
+                Messages.Show.Error(SaleWords.ErrorSelectCoding, SaleWords.FrmFastFactor_Title);
+                return false;
+            }
+            if (!SaveAsTemp())
+            {
+                XtraMessageBox.Show(string.Format(SaleWords.FrmFastFactorRestaurant_ErrorSavingTemporaryFactor, _currentFactor.FactorNumber),
+                    SaleWords.FrmFastFactorRestaurant_Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>Writes the factor on screen and its rows as a temporary factor of the user's warehouse.</summary>
+        private bool SaveAsTemp()
+        {
+            _currentFactor.ProductBuyerID = cmbProductBuyer.EditValue as Guid?;
+            _currentFactor.CourierID = cmbCourier.EditValue as Guid?;
+            if (UserSettings.WarehouseID != null && _currentFactor.WarehouseID == Guid.Empty)
+                _currentFactor.WarehouseID = UserSettings.WarehouseID.Value;
+            // the factor type the fast sale form (FrmFastFactor) writes when it saves a factor as temporary
+            _currentFactor.FactorType = 2;
+            return BLL.NewSaleFactor.InsertOrUpdateSaleFactor(_currentFactor, DataSource,
+                CommonMethods.CurrentFinancialYear.ID, CommonMethods.LogedInUser.ID,
+                UserSettings.SaleFactorAcceptDuplicateNumber, UserSettings.SaleFactorStartNumber.To<int>(),
+                UserSettings.SaleFactorResetTime);
+        }
+
+        /// <summary>
+        /// Frees the tables left unused too long and starts a new temporary factor with the next index and number
+        /// (the factor on screen is saved first when needSave; if that fails it stays on screen).
+        /// </summary>
+        private void PrepareNewFactor(bool needSave = true)
+        {
+            BLL.RestaurantTable.FreeTables(UserSettings.DefaultTimeToRestaurantTableNotUsed);
+            if (needSave && !CheckAndSaveAsTemp())
+                return;
+            int.TryParse(UserSettings.SaleFactorStartNumber, out var startNumber);
+            var newFactor = new FactorModel
+            {
+                ID = Guid.NewGuid(),
+                FactorIndex = BLL.SaleFactor.GetNewIndex(),
+                FactorNumber = BLL.SaleFactor.GetNewNumber(PersianDateTime.Now.ToShortDateInt(), _resetFactorNumberByDate, startNumber, UserSettings.SaleFactorResetTime).ToString(),
+                UserID = CommonMethods.LogedInUser?.ID ?? default(Guid),
+                ProductBuyerID = CommonMethods.CurrentBranch.ProductBuyerID != Guid.Empty ? (Guid?)CommonMethods.CurrentBranch.ProductBuyerID : null,
+                CostAmount = 0,
+                CostAmountWithUsingParameters = 0,
+                FactorDate = PersianDateTime.Now.ToShortDateInt(),
+                ModifiedDateTime = PersianDateTime.Now.ToLongDate(),
+                IsTemporary = true
+            };
+            LoadFactor(newFactor, AccountingUserControl.Enums.EditMode.New);
+        }
+
+        /// <summary>F9: changes the focused row's price (and, when asked, the product's stored price).</summary>
+        public void ShowPriceDialog()
+        {
+            if (CurrentRowItem == null)
+                return;
+            using (var form = new FastSaleFactor.FrmChangePrice(CurrentRowItem.ProductID, CurrentRowItem.ProductName,
+                (long)CurrentRowItem.UnitPrice, (long)CurrentRowItem.UnitPrice, false))
+            {
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+                CurrentRowItem.UnitPrice = form.Price;
+                if (form.CheckBoxValue)
+                {
+                    BLL.ProductService.UpdatePrice(CurrentRowItem.ProductID, form.Price, null, null, CommonMethods.LogedInUser);
+                    CommonMethods.AddOrUpdateProductInProductCache(CurrentRowItem.ProductID);
+                }
+                gridView_Factor.SetFocusedRowCellValue(clmFee, form.Price);
+            }
         }
     }
 }
