@@ -609,5 +609,138 @@ namespace AccountingSystemUI.SaleFactor
                 gridView_Factor.SetFocusedRowCellValue(clmFee, form.Price);
             }
         }
+
+        /// <summary>
+        /// The product group tiles: each product that other products name as their parent, with those products under
+        /// it, in code order.
+        /// </summary>
+        private void FillProductGroupList()
+        {
+            var products = CommonMethods.tblProduct;
+            var children = products.Where(p => p.ParentID != null).ToLookup(p => p.ParentID.Value);
+            var groups = products.Where(p => children.Contains(p.ID)).OrderBy(p => p.FullProductCode)
+                .Select(p => new ProductGroupTileDisplay(p)
+                {
+                    ProductsDisplays = children[p.ID].OrderBy(c => c.FullProductCode).Select(c => new ProductTileDisplay(c)).ToList()
+                }).ToList();
+            Action bind = () => grid_ProductGroup.DataSource = groups;
+            if (InvokeRequired)
+                Invoke(bind);
+            else
+                bind();
+        }
+
+        /// <summary>
+        /// The product tiles of the given group (of the focused group tile when none is given) after the tile settings
+        /// are read again; the group tiles are filled first when there are none yet.
+        /// </summary>
+        private void FillProductList(Guid? groupId = null)
+        {
+            GetDefaultSettingForControler();
+            if (grid_ProductGroup.DataSource == null)
+                FillProductGroupList();
+            var id = groupId ?? CurrentProductGroup?.ID;
+            var products = CommonMethods.tblProduct.Where(p => id == null ? p.ParentID != null : p.ParentID == id)
+                .OrderBy(p => p.FullProductCode).Select(p => new ProductTileDisplay(p)).ToList();
+            Action bind = () => grid_Product.DataSource = products;
+            if (InvokeRequired)
+                Invoke(bind);
+            else
+                bind();
+        }
+
+        /// <summary>
+        /// A chosen product goes into its own new row, or, with "aggregate" checked, adds one to the row that already
+        /// holds it.
+        /// </summary>
+        private void ChoseProduct(tblProduct product)
+        {
+            if (product == null)
+                return;
+            var row = chbAggrigate.Checked ? DataSource?.FirstOrDefault(p => p.ProductID == product.ID && !p.IsComplimentary) : null;
+            if (row != null)
+            {
+                LocateRow(row.ID);
+                gridView_Factor.SetFocusedRowCellValue(clmAmount, row.OrderQuantity + 1);
+            }
+            else
+            {
+                LocateRow(AddNewRow());
+                SetFocusedRowProduct(product);
+            }
+            gridView_Factor.RefreshRow(gridView_Factor.FocusedRowHandle);
+            FocuseOnInputControl();
+        }
+
+        /// <summary>
+        /// Fills the focused row from the product: its names, unit, build times and the branch's warehouse; a paid row
+        /// also gets the buyer's price and the amount (one when none is given).
+        /// </summary>
+        private void SetFocusedRowProduct(tblProduct product, bool isComplimentary = false, decimal? amount = null, Guid? measurementId = null)
+        {
+            var row = CurrentRowItem;
+            if (row == null || !gridView_Factor.Editable)
+                return;
+            row.ProductID = product.ID;
+            row.ProductName = product.Name;
+            row.BarCode = product.BarCode;
+            row.ValueDescription = product.ValueDescription;
+            row.MeasurementUnitOfProductID = product.MeasurementUnitOfProductID;
+            row.MeasurementName = product.tblMeasurementUnitOfProduct?.Name;
+            row.ProductBuildTime = product.BuildTime;
+            row.ProductMaxAsyncBuild = product.MaxAsyncBuild;
+            row.ProductOverAsyncTime = product.OverAsyncTime;
+            row.WareHouseID = CommonMethods.CurrentBranch.WareHouseID;
+            if (!isComplimentary)
+            {
+                row.MeasurementUnitOfProductID = measurementId ?? product.MeasurementUnitOfProductID;
+                row.UnitPrice = CommonMethods.FindPrice(PersianDateTime.Now.ToShortDateInt(), cmbProductBuyer.EditValue as Guid?, false,
+                    product, row.MeasurementUnitOfProductID, row.MeasurementUnitOfProductID, false, null, null, null);
+                row.CustomerPrice = product.ConsumerPrice;
+                gridView_Factor.SetFocusedRowCellValue(clmAmount, amount ?? 1);
+            }
+            gridView_Factor.RefreshRow(gridView_Factor.FocusedRowHandle);
+        }
+
+        /// <summary>
+        /// Adds a free row of the given product, unit, amount and group, priced by the product's own unit.
+        /// </summary>
+        private void InsertComplimentary(tblProduct product, Guid measurementId, long amount, int groupIndex, BLL.BLLCommon.RowParameterCalculationType calculationType)
+        {
+            LocateRow(AddNewRow());
+            var row = CurrentRowItem;
+            row.IsComplimentary = true;
+            row.ParameterCalculationType = calculationType;
+            SetFocusedRowProduct(product, true);
+            row.MeasurementUnitOfProductID = measurementId;
+            var price = CommonMethods.FindPrice(PersianDateTime.Now.ToShortDateInt(), cmbProductBuyer.EditValue as Guid?, false,
+                product, product.MeasurementUnitOfProductID, product.MeasurementUnitOfProductID, false, null, null, null);
+            row.UnitPrice = price;
+            row.CustomerPrice = product.ConsumerPrice;
+            row.Fee2 = price;
+            row.ComplimentaryGroupIndex = groupIndex;
+            gridView_Factor.SetFocusedRowCellValue(clmAmount, amount);
+        }
+
+        /// <summary>Saves the factor as an open one (it needs a buyer) and starts a new factor.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!(cmbProductBuyer.EditValue as Guid?).HasValue)
+            {
+                Messages.Show.Error(SaleWords.ErrorSelectCoding, SaleWords.FrmFastFactor_Title);
+                return;
+            }
+            if (SaveAsTemp())
+            {
+                XtraMessageBox.Show(MessageWords.TemporaryStorageHasBeenSuccessfullyCompleted);
+                btnNew.PerformClick();
+            }
+            else
+            {
+                XtraMessageBox.Show(SaleWords.FrmFastFactorRestaurant_ErrorInTemporaryFactorRegistration, SaleWords.FrmFastFactorRestaurant_Error,
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            FocuseOnInputControl();
+        }
     }
 }
