@@ -81,7 +81,7 @@ namespace AccountingSystemUI.SaleFactor
         public Dictionary<Guid, tblPointOfSale> POSCapacities = new Dictionary<Guid, tblPointOfSale>();
         private List<ProductBuyerComboModel> _cmbProductBuyerDataSource = new List<ProductBuyerComboModel>();
 
-        public static readonly Icon _icon = Properties.Resources.ic_store_factor;
+        public static readonly Icon _icon = Resource.Properties.Resources.ic_store_factor;
 
         private System.Timers.Timer _timer;
         private List<PrintSettingModel> _printSetting;

@@ -742,5 +742,79 @@ namespace AccountingSystemUI.SaleFactor
             }
             FocuseOnInputControl();
         }
+
+        /// <summary>
+        /// Opens the scale on the given port (9600 baud) and follows its weight, results and disconnection.
+        /// </summary>
+        private void Connect(string portName)
+        {
+            PosScale = new SadrPosScale.PosScaleDevice(portName, 9600);
+            PosScale.ConnectToScale();
+            PosScale.DeviceDisconnected += Form_DeviceDisconnect;
+            PosScale.WeightEvent += Form_WeightEvent;
+            PosScale.ResultEvent += Form_ResultEvent;
+            PosScale.SendCommandConfirm += Form_SendCommandConfirm;
+            PosScale.SendResolationConfirm += Form_SendResolationConfirm;
+        }
+
+        /// <summary>
+        /// After a factor is settled: it is no longer temporary, its accounting document is sent when sale documents
+        /// are made automatically (and not by the cashier), and a new factor is started.
+        /// </summary>
+        private void AfterSave(bool needPrint)
+        {
+            BLL.SaleFactor.ChangeTemoraryState(_currentFactor.ID, false);
+            if (needPrint && _printSetting != null && _printSetting.Any(p => p.IsActive))
+            {
+                Print(null);
+                BLL.SaleFactor.SaleFactorPrinted(_currentFactor.ID, CommonMethods.LogedInUser.ID, PersianDateTime.Now.ToLongDate());
+            }
+            if (!UserSettings.UseCashierInQuasazo && UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
+            {
+                var saleFactor = BLL.SaleFactor.SingleOrDefault(p => p.ID == _currentFactor.ID);
+                if (saleFactor != null)
+                    CommonMethods.AutomaticDocumentSendForSale(BLL.BLLCommon.EnumList.SubSystemType.SALE, new System.Collections.Generic.List<object> { saleFactor },
+                        saleFactor.FactorDate, UserSettings.FixedCodingForComplimentary);
+            }
+            btnNew.PerformClick();
+        }
+
+        /// <summary>
+        /// Paying by a terminal starts a new factor; with more than one row the user is asked first.
+        /// </summary>
+        private void ClearWithPos(Guid posId)
+        {
+            if (gridView_Factor.RowCount > 1 &&
+                XtraMessageBox.Show(SaleWords.FrmSaleFactorStore_NewFactorConfirmationMessage, SaleWords.NewFactor,
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+            PrepareNewFactor(false);
+        }
+
+        /// <summary>
+        /// The terminal menu of the POS button: the active terminals the logged-in user may use (as the fast sale form
+        /// lists them), each by its branch name. Without such terminals the button is disabled.
+        /// </summary>
+        private void FillPosPopup()
+        {
+            var terminals = BLL.PointOfSale.GetAllWithAccess(CommonMethods.LogedInUser.PersonID).Where(a => a.IsActive).ToList();
+            if (terminals.Count == 0)
+            {
+                btnPos.Enabled = false;
+                return;
+            }
+            var menu = new DevExpress.Utils.Menu.DXPopupMenu { MenuViewType = DevExpress.Utils.Menu.MenuViewType.Menu };
+            foreach (var pos in terminals)
+            {
+                var menuItem = new DevExpress.Utils.Menu.DXMenuItem { Tag = pos.Id, Caption = pos.BranchName };
+                menuItem.Click += PosMenuItem_Click;
+                menu.Items.Add(menuItem);
+            }
+            Action bind = () => btnPos.DropDownControl = menu;
+            if (InvokeRequired)
+                Invoke(bind);
+            else
+                bind();
+        }
     }
 }
