@@ -12,6 +12,7 @@ namespace AccountingSystemUI.SaleFactor
 
     using AccountingSystemUI.ResourceLanguages;
 
+    using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
 
     // h-e2: the row, navigation and surcharge members this screen's pieces call and none of them holds; they do
@@ -815,6 +816,39 @@ namespace AccountingSystemUI.SaleFactor
                 Invoke(bind);
             else
                 bind();
+        }
+        /// <summary>Switches the product list between the tile view and the grid view, and keeps the choice.</summary>
+        private void DisplayTypeItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            bool toGrid = grid_Product.MainView == gridView_Product;
+            grid_Product.MainView = toGrid ? (DevExpress.XtraGrid.Views.Base.BaseView)gridView_Product_2 : gridView_Product;
+            _productDefaultView = toGrid ? 1 : 0;
+            SetDefaultSettingForControler();
+        }
+
+        /// <summary>The report of issued factors, from which a factor can be opened again.</summary>
+        private void FactorReportItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            new FastSaleFactor.FrmFactorReport().ShowDialog(this);
+        }
+
+        /// <summary>
+        /// On closing, this user's open (temporary) factors are deleted once the user agrees; answering no keeps the
+        /// form open. Factors that could not be deleted are told.
+        /// </summary>
+        private void DeleteTempFactors(FormClosingEventArgs e)
+        {
+            var tempFactors = BLL.NewSaleFactor.GetAllTempFactors(CommonMethods.LogedInUser.ID);
+            if (Messages.Show.Question(MessageWords.TempClose, yesIsDefault: false) == Messages.MessagesType.No)
+            {
+                e.Cancel = true;
+                return;
+            }
+            var errors = new System.Collections.Generic.List<BLL.ErrorCode>();
+            foreach (var factor in tempFactors)
+                errors.AddRange(BLL.NewSaleFactor.Delete(factor, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, false, false, false, false, false, null, null));
+            if (errors.Any())
+                Messages.Show.Error(errors, Messages.OperationType.Delete);
         }
     }
 }
