@@ -44,7 +44,13 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView FocusedView => MainView;
+        private BaseView focusedView;
+        // The view that has the focus: the main view until another of the grid's views is focused.
+        public BaseView FocusedView
+        {
+            get => focusedView ?? MainView;
+            set => focusedView = value;
+        }
         public ViewCollection ViewCollection { get; }
 
         public new object DataSource

@@ -850,5 +850,59 @@ namespace AccountingSystemUI.SaleFactor
             if (errors.Any())
                 Messages.Show.Error(errors, Messages.OperationType.Delete);
         }
+        private void btnClearing_Click(object sender, EventArgs e)
+        {
+            ShowClearingForm();
+        }
+
+        /// <summary>
+        /// Settles the factor in the settlement form (a factor with a price and a buyer; one not saved yet is saved as
+        /// temporary first). What the form takes (credit, ignored price, cash, bank, cheque, gift card, terminals) is
+        /// stored on the factor; OK also prints it.
+        /// </summary>
+        private void ShowClearingForm()
+        {
+            UpdateParameterInfoGrid();
+            if (_currentFactor == null || _currentFactor.CostAmount == 0)
+            {
+                Messages.Show.Error(MessageWords.FactorPriceIs0, SaleWords.FrmFastFactor_Title);
+                return;
+            }
+            if (!(cmbProductBuyer.EditValue as Guid?).HasValue)
+            {
+                Messages.Show.Error(SaleWords.ErrorSelectCoding, SaleWords.FrmFastFactor_Title);
+                return;
+            }
+            if (!IsSaved && !SaveAsTemp())
+                return;
+
+            var factor = BLL.SaleFactor.SingleOrDefault(p => p.ID == _currentFactor.ID);
+            var settlement = new Clearing.FrmClearingFactorSimple(_factorForShowingId.HasValue ? BLL.EnumList.EditModel.Update : BLL.EnumList.EditModel.Insert,
+                _currentFactor.CostAmountWithUsingParameters - _currentFactor.MonetaryComplimentaryAmount, 0, 0, factor, POSCapacities);
+            var result = settlement.ShowDialog(this);
+            if (result == DialogResult.OK || result == DialogResult.Yes)
+            {
+                factor.Creadit = settlement.SaleFactor.Creadit;
+                factor.IgnorePrice = settlement.SaleFactor.IgnorePrice;
+                factor.tblCoding = settlement.SaleFactor.tblCoding;
+                factor.CodingForIgnorePriceID = settlement.SaleFactor.CodingForIgnorePriceID;
+                factor.CashReceivedID = settlement.SaleFactor.CashReceivedID;
+                factor.tblCashReceived = settlement.SaleFactor.tblCashReceived;
+                factor.BankReceivedID = settlement.SaleFactor.BankReceivedID;
+                factor.tblBankReceived = settlement.SaleFactor.tblBankReceived;
+                factor.ChequeReceivedID = settlement.SaleFactor.ChequeReceivedID;
+                factor.tblChequeReceived = settlement.SaleFactor.tblChequeReceived;
+                factor.GiftCardOperationID = settlement.SaleFactor.GiftCardOperationID;
+                factor.tblGiftCardOperation = settlement.SaleFactor.tblGiftCardOperation;
+                factor.tblSaleFactor_Rel_PointOfSales = settlement.SaleFactor.tblSaleFactor_Rel_PointOfSales;
+                POSCapacities = settlement.POSCapacities;
+                var message = BLL.NewSaleFactor.AddOrUpdateSettlementInfo(factor, CommonMethods.CurrentFinancialYear, BLL.UserBll.LoggedInUser.ID);
+                if (string.IsNullOrEmpty(message))
+                    AfterSave(result == DialogResult.OK);
+                else
+                    Messages.Show.Error(message, SaleWords.FrmFastFactor_Title);
+            }
+            FocuseOnInputControl();
+        }
     }
 }
