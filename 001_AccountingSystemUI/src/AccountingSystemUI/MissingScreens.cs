@@ -749,6 +749,10 @@ namespace AccountingSystemUI
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
+        public FrmProductIndexes() { }
+        /// <summary>The picker form of a product's indexes (the factor grids): the screen is missing, so nothing is picked.</summary>
+        public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool Selectable) { }
+        public BLL.LINQ.tblProductIndex SelectedItem { get; private set; }
     }
 
     public class FrmProductListWithOutFlow : MissingScreen

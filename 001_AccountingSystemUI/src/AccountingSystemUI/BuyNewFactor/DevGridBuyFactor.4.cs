@@ -6,9 +6,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using AccountingSystemUI.SaleFactor;
 using BLL.AuxClasses;
-using BLL.AuxClasses.BuyFactor;
-using BLL.AuxClasses.CustomerDebtor;
-using BLL.Utility;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -66,7 +63,7 @@ namespace AccountingSystemUI.BuyNewFactor
                             gridView1.FocusedRowHandle += 1;
 
                             // پیدا کردن ستون
-                            if ((clmProductBarcode.Visible && !clmProductBarcode.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.ProductBarCode)?.IsTabStop ?? true)))
+                            if ((clmProductBarcode.Visible && !clmProductBarcode.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmProductBarcode.Name)?.IsTabStop ?? true)))
                             {
                                 gridView1.FocusedColumn = clmProductBarcode;
                             }
@@ -81,7 +78,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.ProductCode:
 
                         // پیدا کردن ستون
-                        if ((clmProductCode.Visible && !clmProductCode.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.ProductCode)?.IsTabStop ?? true)))
+                        if ((clmProductCode.Visible && !clmProductCode.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmProductCode.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmProductCode; }
                         else
                         {
@@ -94,7 +91,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.ProductName:
 
                         // پیدا کردن ستون
-                        if ((clmProductName.Visible && !clmProductName.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.ProductName)?.IsTabStop ?? true)))
+                        if ((clmProductName.Visible && !clmProductName.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmProductName.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmProductName; }
                         else
                         {
@@ -107,7 +104,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.ProductIndexName:
 
                         // پیدا کردن ستون
-                        if ((clmProductIndexName.Visible && !clmProductIndexName.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.ProductIndexName)?.IsTabStop ?? true)))
+                        if ((clmProductIndexName.Visible && !clmProductIndexName.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmProductIndexName.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmProductIndexName; }
                         else
                         {
@@ -120,7 +117,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.WareHouces:
 
                         // پیدا کردن ستون
-                        if ((clmWarehouse.Visible && !clmWarehouse.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.WareHouces)?.IsTabStop ?? true)))
+                        if ((clmWarehouse.Visible && !clmWarehouse.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmWarehouse.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmWarehouse; }
                         else
                         {
@@ -133,7 +130,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Measurement1:
 
                         // پیدا کردن ستون
-                        if ((clmMeasurement.Visible && !clmMeasurement.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Measurement1)?.IsTabStop ?? true)))
+                        if ((clmMeasurement.Visible && !clmMeasurement.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmMeasurement.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmMeasurement; }
                         else
                         {
@@ -146,7 +143,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Amount:
 
                         // پیدا کردن ستون
-                        if ((clmAmount.Visible && !clmAmount.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Amount)?.IsTabStop ?? true)))
+                        if ((clmAmount.Visible && !clmAmount.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmAmount.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmAmount; }
                         else
                         {
@@ -159,7 +156,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Fee:
 
                         // پیدا کردن ستون
-                        if ((clmFee.Visible && !clmFee.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Fee)?.IsTabStop ?? true)))
+                        if ((clmFee.Visible && !clmFee.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmFee.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmFee; }
                         else
                         {
@@ -172,7 +169,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Measurement2:
 
                         // پیدا کردن ستون
-                        if ((clmMeasurement2.Visible && !clmMeasurement2.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Measurement2)?.IsTabStop ?? true)))
+                        if ((clmMeasurement2.Visible && !clmMeasurement2.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmMeasurement2.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmMeasurement2; }
                         else
                         {
@@ -185,7 +182,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Amount2:
 
                         // پیدا کردن ستون
-                        if ((clmAmount2.Visible && !clmAmount2.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Amount2)?.IsTabStop ?? true)))
+                        if ((clmAmount2.Visible && !clmAmount2.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmAmount2.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmAmount2; }
                         else
                         {
@@ -198,7 +195,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Fee2:
 
                         // پیدا کردن ستون
-                        if ((clmFee2.Visible && !clmFee2.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Fee2)?.IsTabStop ?? true)))
+                        if ((clmFee2.Visible && !clmFee2.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmFee2.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmFee2; }
                         else
                         {
@@ -211,7 +208,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.TotalImpurePrice:
 
                         // پیدا کردن ستون
-                        if ((clmTotalImpurePrice.Visible && !clmTotalImpurePrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.TotalImpurePrice)?.IsTabStop ?? true)))
+                        if ((clmTotalImpurePrice.Visible && !clmTotalImpurePrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmTotalImpurePrice.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmTotalImpurePrice; }
                         else
                         {
@@ -227,12 +224,12 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Parameters:
 
                         // Takes the first column whose Name contains "Param". A parameter rule
-                        // matches this column only when the rule's Parameter equals the column's
-                        // FieldName. A rule with an empty or null Parameter never matches, so the
+                        // matches this column only when the rule's Name (the column's field) equals the column's
+                        // FieldName. A rule with an empty or null Name never matches, so the
                         // column stays a tab stop by default.
                         var column = gridView1.Columns.FirstOrDefault(x => x.Name.Contains("Param"));
                         // پیدا کردن ستون
-                        if (column != null && (column.Visible && !column.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Parameters && !String.IsNullOrEmpty(x.Parameter) && x.Parameter.Equals(column.FieldName))?.IsTabStop ?? true)))
+                        if (column != null && (column.Visible && !column.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == column.Name && !String.IsNullOrEmpty(x.Name) && x.Name.Equals(column.FieldName))?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = column; }
                         else
                         {
@@ -259,7 +256,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.TotalPrice:
 
                         // پیدا کردن ستون
-                        if ((clmTotalPrice.Visible && !clmTotalPrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.TotalPrice)?.IsTabStop ?? true)))
+                        if ((clmTotalPrice.Visible && !clmTotalPrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmTotalPrice.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmTotalPrice; }
                         else
                         {
@@ -272,7 +269,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.ConsumerPrice:
 
                         // پیدا کردن ستون
-                        if ((clmConsumerPrice.Visible && !clmConsumerPrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.ConsumerPrice)?.IsTabStop ?? true)))
+                        if ((clmConsumerPrice.Visible && !clmConsumerPrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmConsumerPrice.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmConsumerPrice; }
                         else
                         {
@@ -285,7 +282,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.CostPrice:
 
                         // پیدا کردن ستون
-                        if ((clmCostPrice.Visible && !clmCostPrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.CostPrice)?.IsTabStop ?? true)))
+                        if ((clmCostPrice.Visible && !clmCostPrice.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmCostPrice.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmCostPrice; }
                         else
                         {
@@ -298,7 +295,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.ExpirationDate:
 
                         // پیدا کردن ستون
-                        if ((clmExpirationDate.Visible && !clmExpirationDate.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.ExpirationDate)?.IsTabStop ?? true)))
+                        if ((clmExpirationDate.Visible && !clmExpirationDate.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmExpirationDate.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmExpirationDate; }
                         else
                         {
@@ -311,7 +308,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.CostCenter:
 
                         // پیدا کردن ستون
-                        if ((clmCostCenter.Visible && !clmCostCenter.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.CostCenter)?.IsTabStop ?? true)))
+                        if ((clmCostCenter.Visible && !clmCostCenter.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmCostCenter.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmCostCenter; }
                         else
                         {
@@ -326,7 +323,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     case FactorColumnEnum.Discription:
 
                         // پیدا کردن ستون
-                        if ((clmDiscription.Visible && !clmDiscription.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnType == FactorColumnEnum.Discription)?.IsTabStop ?? true)))
+                        if ((clmDiscription.Visible && !clmDiscription.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmDiscription.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmDiscription; }
                         else
                         {

@@ -6,14 +6,10 @@ using System.Windows.Forms;
 using log4net;
 using BLL.AuxClasses;
 using BLL.Models;
-using BLL.Services;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using static BLL.AuxClasses.Selections;
-using BLL.AuxClasses.Filters;
-using BLL.AuxClasses.Values;
 using DevExpress.XtraEditors.Repository;
 using System.ServiceModel.Channels;
 
