@@ -929,6 +929,8 @@ namespace BLL
         {
             UserEntered,
             ProductAndComplimentary,
+            // h-e3: the buy grid's name for "no sort chosen" (rows in the order they were entered)
+            None = UserEntered,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.

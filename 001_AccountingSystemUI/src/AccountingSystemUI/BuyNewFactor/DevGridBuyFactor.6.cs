@@ -71,17 +71,17 @@ namespace AccountingSystemUI.BuyNewFactor
                 // The parameters are copied into a list first, because removing items from the
                 // collection while the Where query is still reading it would throw.
                 var toRemoveFactorVariables = this.CurrentFactor.ProductValueReceiptParameters
-                    .Where(vfp => vfp.ProductValueReceiptArticleValueItemId == row.GuidId)
+                    .Where(vfp => vfp.ProductValueReceiptArticleID == row.ID)
                     .ToList();
                 toRemoveFactorVariables.ForEach(vfp =>
                 {
                     this.CurrentFactor.ProductValueReceiptParameters.Remove(vfp);
                 });
-                // The article is matched by GuidId, the same key the linked parameters use, so the
+                // The article is matched by ID, the same key the linked parameters use, so the
                 // row and its parameters leave together.
                 var index =
                     this.CurrentFactor.ProductValueReceiptArticles.FindIndex(
-                        rr => rr.GuidId == row.GuidId);
+                        rr => rr.ID == row.ID);
 
                 this.CurrentFactor.ProductValueReceiptArticles.RemoveAt(index);
 
@@ -92,7 +92,7 @@ namespace AccountingSystemUI.BuyNewFactor
             else
             {
                 var toRemoveFactorVariables = this.CurrentReturnFactor.ProductValueReturnParameters
-                    .Where(vfp => vfp.ProductValueReceiptArticleValueItemId == row.GuidId)
+                    .Where(vfp => vfp.ProductValueReturnArticleID == row.ID)
                     .ToList();
                 toRemoveFactorVariables.ForEach(vfp =>
                 {
@@ -100,7 +100,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 });
                 var index =
                     this.CurrentReturnFactor.ProductValueReturnArticles.FindIndex(
-                        rr => rr.GuidId == row.GuidId);
+                        rr => rr.ID == row.ID);
 
                 this.CurrentReturnFactor.ProductValueReturnArticles.RemoveAt(index);
 

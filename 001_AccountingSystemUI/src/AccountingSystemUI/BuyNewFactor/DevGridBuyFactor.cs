@@ -276,7 +276,7 @@ namespace AccountingSystemUI.BuyNewFactor
                  || i.Key == clmProductName) || i.Key.ReadOnly == true)// بازه عبور
                     continue;
 
-                var extended = CommonClass.GetExtendedSettings(i.Key);
+                var extended = RALRIBEX.DevComponent.CommonClass.CommonClass.GetExtendedSettings(i.Key);
                 //در صورتی که تعریف ستون بدرستی خوانده نشود ازان عبور می کنیم
                 if (extended.TypeCode == null)
                     continue;
