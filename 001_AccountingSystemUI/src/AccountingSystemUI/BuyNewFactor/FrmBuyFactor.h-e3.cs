@@ -2,6 +2,7 @@ using AccountingSystemUI.ResourceLanguages;
 using BLL;
 using BLL.AuxClasses;
 using static BLL.BLLCommon.EnumList;
+using static BLL.DB;
 using BLL.LINQ;
 using System;
 using System.Collections.Generic;
