@@ -171,14 +171,14 @@ namespace AccountingSystemUI.BuyNewFactor
             if (article._isReturnMode)
             {
                 article.LoadReturntParams(CurrentReturnFactor.ProductValueReturnParameters
-                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.RelatedParameterID))
+                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.ReceiptParametersID))
                     .ToList(), BuyParameters, true);
                 CurrentReturnFactor?.ProductValueReturnArticles?.Add(article);
             }
             else
             {
                 article.LoadReceiptParams(CurrentFactor.ProductValueReceiptParameters
-                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.RelatedParameterID))
+                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.ReceiptParametersID))
                     .ToList(), BuyParameters, true);
                 CurrentFactor?.ProductValueReceiptArticles?.Add(article);
             }
