@@ -6,14 +6,10 @@ using System.Windows.Forms;
 using log4net;
 using BLL.AuxClasses;
 using BLL.Models;
-using BLL.Services;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using static BLL.AuxClasses.Selections;
-using BLL.AuxClasses.Filters;
-using BLL.AuxClasses.Values;
 using DevExpress.XtraEditors.Repository;
 using System.ServiceModel.Channels;
 
@@ -75,17 +71,17 @@ namespace AccountingSystemUI.BuyNewFactor
                 // The parameters are copied into a list first, because removing items from the
                 // collection while the Where query is still reading it would throw.
                 var toRemoveFactorVariables = this.CurrentFactor.ProductValueReceiptParameters
-                    .Where(vfp => vfp.ProductValueReceiptArticleValueItemId == row.GuidId)
+                    .Where(vfp => vfp.ProductValueReceiptArticleID == row.ID)
                     .ToList();
                 toRemoveFactorVariables.ForEach(vfp =>
                 {
                     this.CurrentFactor.ProductValueReceiptParameters.Remove(vfp);
                 });
-                // The article is matched by GuidId, the same key the linked parameters use, so the
+                // The article is matched by ID, the same key the linked parameters use, so the
                 // row and its parameters leave together.
                 var index =
                     this.CurrentFactor.ProductValueReceiptArticles.FindIndex(
-                        rr => rr.GuidId == row.GuidId);
+                        rr => rr.ID == row.ID);
 
                 this.CurrentFactor.ProductValueReceiptArticles.RemoveAt(index);
 
@@ -96,7 +92,7 @@ namespace AccountingSystemUI.BuyNewFactor
             else
             {
                 var toRemoveFactorVariables = this.CurrentReturnFactor.ProductValueReturnParameters
-                    .Where(vfp => vfp.ProductValueReceiptArticleValueItemId == row.GuidId)
+                    .Where(vfp => vfp.ProductValueReturnArticleID == row.ID)
                     .ToList();
                 toRemoveFactorVariables.ForEach(vfp =>
                 {
@@ -104,7 +100,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 });
                 var index =
                     this.CurrentReturnFactor.ProductValueReturnArticles.FindIndex(
-                        rr => rr.GuidId == row.GuidId);
+                        rr => rr.ID == row.ID);
 
                 this.CurrentReturnFactor.ProductValueReturnArticles.RemoveAt(index);
 
