@@ -752,10 +752,11 @@ namespace AccountingSystemUI
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
-        public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true) { }
         public FrmProductIndexes() { }
-        /// <summary>The picker form of a product's indexes (the factor grids): the screen is missing, so nothing is picked.</summary>
-        public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool Selectable) { }
+        /// <summary>
+        /// A product's indexes, to look at or (Selectable, the factor grids) to pick one: the screen is missing, so nothing is picked.
+        /// </summary>
+        public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true, bool Selectable = false) { }
         public BLL.LINQ.tblProductIndex SelectedItem { get; private set; }
     }
 
