@@ -323,7 +323,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 }
 
                 // Every line must have a warehouse before the return is inserted.
-                if (CurrentReturnFactor.ProductValueReturnArticles.Any(p => p.WarehouseID == null) == true)
+                if (CurrentReturnFactor.ProductValueReturnArticles.Any(p => p.WarehouseId == null) == true)
                 {
                     Messages.MessagesType me = Messages.Show.Error(MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(7086));
                     return false;
@@ -368,7 +368,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     return false;
                 }
 
-                if (CurrentFactor.ProductValueReceiptArticles.Any(p => p.WarehouseID == null) == true)
+                if (CurrentFactor.ProductValueReceiptArticles.Any(p => p.WarehouseId == null) == true)
                 {
                     Messages.MessagesType me = Messages.Show.Error(MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(7086));
                     return false;
