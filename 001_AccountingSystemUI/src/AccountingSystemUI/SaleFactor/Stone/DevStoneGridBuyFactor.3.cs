@@ -10,7 +10,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using Janus.Utility.Utility;
     using Janus.Windows.GridEX;
     using log4net;
     using AccountingSystem.Model.Models.Warehouse;

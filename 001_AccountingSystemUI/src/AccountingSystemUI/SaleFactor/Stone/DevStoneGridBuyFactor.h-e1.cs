@@ -5,7 +5,11 @@ using AccountingSystem.Model.Models.Warehouse;
 using BLL;
 using BLL.AuxClasses;
 using BLL.LINQ;
+using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -78,13 +82,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (article._isReturnMode)
             {
                 article.LoadReturntParams(CurrentReturnFactor.ProductValueReturnParameters
-                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.RelatedParameterID)).ToList(), BuyParameters, true);
+                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.ReceiptParametersID)).ToList(), BuyParameters, true);
                 CurrentReturnFactor?.ProductValueReturnArticles?.Add(article);
             }
             else
             {
                 article.LoadReceiptParams(CurrentFactor.ProductValueReceiptParameters
-                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.RelatedParameterID)).ToList(), BuyParameters, true);
+                    .Where(p => BuyParameters.Any(p1 => p1.ID == p.ReceiptParametersID)).ToList(), BuyParameters, true);
                 CurrentFactor?.ProductValueReceiptArticles?.Add(article);
             }
             if (DataSource == null)
@@ -112,13 +116,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             if (!IsReturnMode)
             {
-                CurrentFactor.ProductValueReceiptParameters.RemoveAll(vfp => vfp.ProductValueReceiptArticleValueItemId == row.GuidId);
-                CurrentFactor.ProductValueReceiptArticles.RemoveAll(rr => rr.GuidId == row.GuidId);
+                CurrentFactor.ProductValueReceiptParameters.RemoveAll(vfp => vfp.ProductValueReceiptArticleID == row.ID);
+                CurrentFactor.ProductValueReceiptArticles.RemoveAll(rr => rr.ID == row.ID);
             }
             else
             {
-                CurrentReturnFactor.ProductValueReturnParameters.RemoveAll(vfp => vfp.ProductValueReceiptArticleValueItemId == row.GuidId);
-                CurrentReturnFactor.ProductValueReturnArticles.RemoveAll(rr => rr.GuidId == row.GuidId);
+                CurrentReturnFactor.ProductValueReturnParameters.RemoveAll(vfp => vfp.ProductValueReturnArticleID == row.ID);
+                CurrentReturnFactor.ProductValueReturnArticles.RemoveAll(rr => rr.ID == row.ID);
             }
             _dataSource.Remove(row);
         }
@@ -233,6 +237,47 @@ namespace AccountingSystemUI.SaleFactor.Stone
             foreach (DXMenuItem item in _menuItems)
                 if (!ReadOnly || (bool?)item.Tag == true)
                     e.Menu.Items.Add(item);
+        }
+    
+        /// <summary>Value mode locks every column but the fee and the "x" fields (as the buy grid's UpdateColumnEditability).</summary>
+        private void InitValueModeColumn(GridColumn p)
+        {
+            if (p.Name != clmFee.Name && !p.FieldName.StartsWith(@"x"))
+                p.OptionsColumn.AllowEdit = !_isValueMode;
+        }
+
+        /// <summary>Hooks the space-key handler on every text editor of the grid (as the stone return grid does).</summary>
+        public void SetGridTextEditorSettings()
+        {
+            foreach (var fieldInfo in GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.FieldType == typeof(RepositoryItemTextEdit)))
+            {
+                if (fieldInfo.GetValue(this) is RepositoryItemTextEdit textEdit)
+                    textEdit.KeyDown += repositoryTextEdit_KeyDown;
+            }
+        }
+
+        /// <summary>Space clears three characters: Delete after the caret end in a numeric mask, Backspace in a RegEx mask.</summary>
+        private void repositoryTextEdit_KeyDown(object sender, KeyEventArgs e)
+        {
+            var txtSender = sender as TextEdit;
+            if (e.KeyCode != Keys.Space) return;
+            if (txtSender?.MaskBox?.Mask?.MaskType == DevExpress.XtraEditors.Mask.MaskType.Numeric)
+            {
+                e.Handled = true;
+                txtSender.SelectionStart = txtSender.Text.Length;
+                SendKeys.Send("{DEL}{DEL}{DEL}");
+            }
+            else if (txtSender?.MaskBox?.Mask?.MaskType == DevExpress.XtraEditors.Mask.MaskType.RegEx)
+            {
+                e.Handled = true;
+                SendKeys.Send("{BS}{BS}{BS}");
+            }
+        }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName.StartsWith("UP_"))
+                BuyFactorDisplayArticle_PropertyValueChanged(e.Value, e.Value, e.Column.FieldName);
         }
     }
 }
