@@ -7,7 +7,7 @@ using System.Text;
 
 namespace Resource
 {
-    public static class ReportPath
+    public static partial class ReportPath
     {
         private static string Of(string name)
         {

@@ -1,29 +1,7 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d7: the grid column captions the screens read (GridHeaders.Description, ...): a resource class of its own like its siblings
+    // h-d7: the grid column captions the screens read (GridHeaders.Description, ...), beside GridHeaders.cs (which holds the resource manager and Nature)
     // (GridHeaders.resx ships empty, so they read as null until the texts are added there).
     public partial class GridHeaders {
-        
-        private static global::System.Resources.ResourceManager resourceMan;
-        
-        private static global::System.Globalization.CultureInfo resourceCulture;
-        
-        internal static global::System.Resources.ResourceManager ResourceManager {
-            get {
-                if (object.ReferenceEquals(resourceMan, null)) {
-                    resourceMan = new global::System.Resources.ResourceManager("AccountingSystemUI.ResourceLanguages.GridHeaders", typeof(GridHeaders).Assembly);
-                }
-                return resourceMan;
-            }
-        }
-        
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
         
         public static string Description {
             get {
@@ -37,11 +15,6 @@ namespace AccountingSystemUI.ResourceLanguages {
             }
         }
 
-        public static string Nature {
-            get {
-                return ResourceManager.GetString("Nature", resourceCulture);
-            }
-        }
 
         public static string CostCenter {
             get {

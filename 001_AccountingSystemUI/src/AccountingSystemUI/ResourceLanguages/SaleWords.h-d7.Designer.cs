@@ -14,11 +14,5 @@ namespace AccountingSystemUI.ResourceLanguages {
                 return ResourceManager.GetString("Header", resourceCulture);
             }
         }
-
-        public static string FrmSalePriceReport_AllMarketers {
-            get {
-                return ResourceManager.GetString("FrmSalePriceReport_AllMarketers", resourceCulture);
-            }
-        }
     }
 }
