@@ -7,7 +7,7 @@ namespace BLL
     // h-d4: the lists the sale-return and pre-factor list reports show (FrmReportListOfFactorReturnFromSale,
     // FrmReportListOfSalePreFactor): the factors of the year, inside the number range and the date range
     // where each is checked, by number.
-    public static class SaleReport
+    public static partial class SaleReport
     {
         public static List<tblSaleFactorReturnFromSale> ListOfSaleFactorReturnFromSale(tblFinancialYear financialYear, bool docChecked,
             int docStart, int docEnd, bool dateChecked, int dateStart, int dateEnd)
