@@ -62,6 +62,8 @@ namespace BLL.EnumList
         ModalWithPrint = 4307,
         HeaderAdded = 4308,
         None = 4309,
-        Blank = NoHeader
+        Blank = NoHeader,
+        // h-d10: the header the cashier settlement's invoice print goes under
+        SaleInvoice = 4600
     }
 }

@@ -53,6 +53,8 @@ namespace BLL.EnumList
         SelectedCheckBoxMultiSelect = 4003,
         // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
         AmaliyateGorohi = 4400,
-        BothOfTwo = 4401
+        BothOfTwo = 4401,
+        // h-d10: the customer picker without its panel (FrmBillReport)
+        NoPanel = WithoutPanel
     }
 }

@@ -20,6 +20,7 @@ using static BLL.BLLCommon.EnumList;
 namespace AccountingSystemUI.CashierSettlement
 {
     using CashierSettlement = BLL.CashierSettlement.CashierSettlement;
+    using Log = Resource.CommonClass.Log;
     using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
     public partial class FrmCashierSettlementReport : BaseDialog, IExportToExcel, IExtendedOperationBase, ILockDB
