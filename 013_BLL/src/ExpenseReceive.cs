@@ -182,6 +182,7 @@ namespace BLL
             bank.SubmitChanges();
 
             List<ExpenseReceiveArticleModel> articles = expenseReceive.Articles.Where(p => !p.IsDeleted).ToList();
+            var expenseArts = new Dictionary<Guid, tblExpenseArticle>();
             foreach (var article in articles)
             {
                 tblExpenseArticle expenseArt = bank.tblExpenseArticles.FirstOrDefault(p => p.ID == article.ID);
@@ -194,9 +195,7 @@ namespace BLL
                 expenseArt.CodingID = article.Bed_CodingID;
                 expenseArt.CostAmount = article.Price;
                 expenseArt.Description = article.Description;
-                expenseArt.CashReceivedArticleID = article.CashReceived?.CashReceivedArticleID;
-                expenseArt.BankReceivedArticleID = article.BankReceived?.BankReceivedArticleID;
-                expenseArt.ChequeReceivedArticleID = article.ChequeReceived?.ChequeReceivedArticleID;
+                expenseArts[article.ID] = expenseArt;
             }
 
             // Cash lines: one cash receipt per receiving account, kept when it already exists.
@@ -308,6 +307,14 @@ namespace BLL
                 errors.AddRange(ChequeReceived.AddOrUpdate(financialYear, chequeReceived, EnumList.EditModel.EditingMode, true, controlDate, bank));
             }
 
+            // The lines point at their receipt lines only once those are stored.
+            foreach (var article in articles)
+            {
+                tblExpenseArticle expenseArt = expenseArts[article.ID];
+                expenseArt.CashReceivedArticleID = article.CashReceived?.CashReceivedArticleID;
+                expenseArt.BankReceivedArticleID = article.BankReceived?.BankReceivedArticleID;
+                expenseArt.ChequeReceivedArticleID = article.ChequeReceived?.ChequeReceivedArticleID;
+            }
             bank.SubmitChanges();
             return (errors, expense);
         }
