@@ -344,7 +344,7 @@ namespace AccountingSystemUI.CashierSettlement
                     frm.LoadDataAndShow(this, "ClearingArticle", "داده های فاکتور",
                         print,
                         ReportHeaderType.SaleInvoice, "گزارش فاکتور فروش", false, true, true,
-                        false, true, paramse: SetParamPrint());
+                        false, true, filterParameters: SetParamPrint());
                 }
             }
 
