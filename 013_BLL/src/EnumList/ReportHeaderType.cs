@@ -64,6 +64,8 @@ namespace BLL.EnumList
         None = 4309,
         Blank = NoHeader,
         // h-d11: the header the sale factor's print (FactorForPrint) prints under
-        Sale = 4700
+        Sale = 4700,
+        // h-d10: the header the cashier settlement's invoice print goes under
+        SaleInvoice = 4600
     }
 }

@@ -60,6 +60,8 @@ namespace BLL.EnumList
         AmaliyateGorohi = 4400,
         BothOfTwo = 4401,
         // h-d2: the mode the currency sale form's customer picker opens in (FrmSaleFactorCurrency)
-        Both = 3808
+        Both = 3808,
+        // h-d10: the customer picker without its panel (FrmBillReport)
+        NoPanel = WithoutPanel
     }
 }
