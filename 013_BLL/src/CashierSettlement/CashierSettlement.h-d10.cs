@@ -29,14 +29,6 @@ public static partial class CashierSettlement
     }
 
     /// <summary>
-    /// The users that work as cashiers: those with a cash-desk history or whose person has a cashier record.
-    /// </summary>
-    public static List<tblUser> SelectAllCashier()
-    {
-        return DB.DataBase.tblUsers.Where(p => !p.IsDeleted && (p.tblCashierHistories.Any() || (p.tblPerson != null && p.tblPerson.tblCashiers.Any()))).ToList();
-    }
-
-    /// <summary>
     /// Deletes the shown settlement. A settlement made into a voucher is deleted only when the question is
     /// answered yes; its voucher rows go with it.
     /// </summary>
