@@ -14,8 +14,6 @@ using BLL.LINQ;
 using static BLL.BLLCommon;
 using Resource.CommonClass;
 using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.Ribbon.Commands;
-using Janus.Windows.GridEX.GridEXExporter;
 using BLL.DataBase;
 using RALRIBEX.Windows.Forms;
 using RALRIBEX.Windows.Forms.Properties;
@@ -265,7 +263,7 @@ namespace AccountingSystemUI.Receiption
             // The gift card operation is debited to the buyer's coding. That coding is set only
             // when the operation is first created, so a later change of buyer does not update it
             // here.
-            if (GiftCardOperation != null && GiftCardOperation.tblGiftCardOperationArticles.Any(cfo => cfo.Bes_Price > 0))
+            if (GiftCardOperation != null && GiftCardOperation.tblGiftCardOperationArticles.Any(cfo => cfo.Price > 0))
             {
                 if (GiftCardOperation.ID == Guid.Empty)
                 {
@@ -415,7 +413,7 @@ namespace AccountingSystemUI.Receiption
                 {
                     BLL.FactorAttachment.InsertSaleFactor(_listAttachments, CurrentFactor.ID);
                 }
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentSaleStatus.Diactive)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
                 {
                     // The saved factor is reloaded from the store so the automatic document is
                     // built from what was stored. If nothing is found, no document is sent.
