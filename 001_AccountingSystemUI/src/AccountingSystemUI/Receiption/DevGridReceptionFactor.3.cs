@@ -15,6 +15,7 @@ using System.Windows.Forms.VisualStyles;
 
 namespace AccountingSystemUI.Receiption
 {
+    using SalePrice = BLL.SalePrice;
     public partial class DevGridReceptionFactor : BaseUserControl
     {
         /// <summary>
