@@ -10,6 +10,8 @@ namespace BLL.EnumList
         // h-d2: the export and currency factor screens open the bill as a sale factor's
         SaleFactorExport = SaleFactor,
         CheckoutBill = SaleFactor,
+        // h-d9: a bill opened from the list of subsystems to be made documents (FrmGridListOfMustBeDocument)
+        Financial = 4500,
         // integrator: a bill of the cashier's factor, opened from its voucher (FrmDocumentNew)
         CashierFactor = 4900
     }

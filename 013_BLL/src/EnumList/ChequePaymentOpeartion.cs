@@ -23,6 +23,8 @@ namespace BLL.EnumList
         // opens (FrmChargeFund: its first operation, the payment)
         Pay = Payment,
         Operation = Other,
-        EqualityOperation = Payment
+        EqualityOperation = Payment,
+        // h-d9: the name the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment's cancellation with
+        Cancelation = Other,
     }
 }

@@ -45,6 +45,8 @@ namespace RALRIBEX.DevComponent.Enums
         INT64 = Number,
         MonetaryInt = Currency,
         PercentRate = Decimal,
+        // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
+        FloatNumber = Decimal,
         // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
         IntegralNumber = Number
     }
