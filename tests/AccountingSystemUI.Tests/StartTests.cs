@@ -29,17 +29,17 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
-        public void TheWordResourcesAnswerWithoutTheirTexts()
+        public void EveryWordResourceIsFound()
         {
-            // No texts are shipped: every word class finds its (empty) resource set, even those named by a hidden string,
-            // and a word is null instead of a MissingManifestResourceException.
+            // Every word class finds its resource set (most are shipped empty), even those named by a hidden string: a word
+            // is read (null where no text is shipped) instead of a MissingManifestResourceException.
             const BindingFlags statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
             var wordClasses = typeof(FrmSplashScreen).Assembly.GetTypes()
                 .Where(t => t.Namespace == "AccountingSystemUI.ResourceLanguages" && t.GetProperty("ResourceManager", statics) != null)
                 .ToList();
             Assert.NotEmpty(wordClasses);
             foreach (var word in wordClasses.SelectMany(c => c.GetProperties(statics)).Where(p => p.PropertyType == typeof(string)))
-                Assert.Null(word.GetValue(null));
+                Assert.Null(Record.Exception(() => word.GetValue(null)));
         }
 
         [Fact]
