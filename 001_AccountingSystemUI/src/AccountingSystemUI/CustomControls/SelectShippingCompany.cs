@@ -25,7 +25,7 @@ namespace AccountingSystemUI.CustomControls
             // null.
             if (IsDesignMode)
                 return;
-            ShippingCompanyNames = Bank.Select().Select(p => p.Name).ToList();
+            ShippingCompanyNames = ShippingCompany.GetAll().Select(p => p.Name).ToList();
             arrayForAutocomplete = new AutoCompleteStringCollection();
             foreach (var ShippingCompanyName in ShippingCompanyNames)
                 arrayForAutocomplete.Add(ShippingCompanyName);
