@@ -744,7 +744,10 @@ namespace BLL
                 CodingForSale,
                 // h-c1: the names FrmBuyFactor checks its buy / return lines' codings under
                 BuyArticle = CodingForBuy,
-                ReturBuyArticle = CodingForReturnFromBuy
+                ReturBuyArticle = CodingForReturnFromBuy,
+                // h-f1: the names the stone buy factor checks its buy / return lines' codings under
+                Rial = CodingForBuy,
+                Coinage = CodingForReturnFromBuy
             }
 
             /// <summary>

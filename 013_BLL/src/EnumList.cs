@@ -303,6 +303,11 @@ namespace BLL
 				// h-c6: the names the fast-sale screens give their own factor type
 				Factor = FastFactor,
 				Restaurant = FastFactorRestuarant,
+				// h-f1: the names the stone buy factor (FrmStoneSimpleBuyFactor) gives its buy / return factors, plain and koop
+				Purchase = StoneBuyFactor,
+				PurchaseKoop = StoneBuyFactorKoop,
+				ReturnPurchase = StoneReturnBuyFactor,
+				ReturnPurchaseKoop = StoneReturnBuyFactorkoop,
 			}
 			/// <summary>
 			/// Numbering starts at 1, so default(FlightType), which is 0, names no member. Code

@@ -100,6 +100,8 @@ namespace BLL.EnumList
         General = All,
         Parchin = SpareParts,
         // h-d2: the menu the export sale form opens its factor list under (F6)
-        Capital = 3810
+        Capital = 3810,
+        // h-f1: the menu the stone buy factor opens its order list under (F6)
+        MainForm = Main
     }
 }

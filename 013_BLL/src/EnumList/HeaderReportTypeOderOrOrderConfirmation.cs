@@ -12,6 +12,9 @@ namespace BLL.EnumList
         PurchaseDocument = ProductValueBuy,
         ReturnDocument = ProductValueReturn,
         // h-d8: the list of every order header (FrmProductOrderHeaderListReport's default)
-        None = 4400
+        None = 4400,
+        // h-f1: the names the stone buy factor (FrmStoneSimpleBuyFactor) opens the buy / return list under
+        BuyOrderConfirmation = ProductValueBuy,
+        BuyReturnOrderConfirmation = ProductValueReturn
     }
 }

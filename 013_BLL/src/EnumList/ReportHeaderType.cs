@@ -66,6 +66,8 @@ namespace BLL.EnumList
         // h-d11: the header the sale factor's print (FactorForPrint) prints under
         Sale = 4700,
         // h-d10: the header the cashier settlement's invoice print goes under
-        SaleInvoice = 4600
+        SaleInvoice = 4600,
+        // h-f1: the stone buy factor's print (FrmStoneSimpleBuyFactor)
+        Buy = BuyFactor
     }
 }

@@ -62,6 +62,8 @@ namespace BLL.EnumList
         // h-d2: the mode the currency sale form's customer picker opens in (FrmSaleFactorCurrency)
         Both = 3808,
         // h-d10: the customer picker without its panel (FrmBillReport)
-        NoPanel = WithoutPanel
+        NoPanel = WithoutPanel,
+        // h-f1: the supplier selector of the stone buy factor (FrmStoneSimpleBuyFactor), as FrmBuyFactor's
+        Buy = NewFormPanel
     }
 }

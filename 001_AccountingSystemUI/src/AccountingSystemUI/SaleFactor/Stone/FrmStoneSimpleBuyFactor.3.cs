@@ -198,9 +198,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 pdtDate.Enabled = true;
                 txtDescription.Enabled = true;
 
-                btnNew.ButtonStyle2 = Janus.Windows.UI.ButtonStyle.CancelActionButton;
+                btnNew.ButtonStyle2 = ButtonStyle.CancelActionButton;
                 btnNew.Text = BuyWords.FrmBuyFactor_CancelNew;
-                btnEdit.ButtonStyle2 = Janus.Windows.UI.ButtonStyle.InsertButton;
+                btnEdit.ButtonStyle2 = ButtonStyle.InsertButton;
 
                 btnNew.Enabled = true;
                 btnDelete.Enabled = false;
@@ -219,7 +219,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 selectSupplier1.SelectedValue = null;
 
                 // A new invoice defaults to the current Persian date.
-                pdtDate.Value = CommonClass.PersianDateTime.Now;
+                pdtDate.Value = PersianDateTime.Now;
 
                 btnCalcCostPrice.Enabled = true;
                 gridFactor1.ReadOnly = false;
@@ -245,9 +245,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                 btnDelete.Enabled = false;
 
-                btnNew.ButtonStyle2 = Janus.Windows.UI.ButtonStyle.CancelActionButton;
+                btnNew.ButtonStyle2 = ButtonStyle.CancelActionButton;
                 btnNew.Text = BuyWords.FrmBuyFactor_CancelEdit;
-                btnEdit.ButtonStyle2 = Janus.Windows.UI.ButtonStyle.InsertButton;
+                btnEdit.ButtonStyle2 = ButtonStyle.InsertButton;
 
 
                 btnEdit.Enabled = true;
@@ -289,8 +289,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                 btnDocumentPreview.Enabled = true;
 
-                btnNew.ButtonStyle2 = Janus.Windows.UI.ButtonStyle.NewButton;
-                btnEdit.ButtonStyle2 = Janus.Windows.UI.ButtonStyle.UpdateButton;
+                btnNew.ButtonStyle2 = ButtonStyle.NewButton;
+                btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
 
                 btnNew.Enabled = true;
                 btnEdit.Enabled = true;

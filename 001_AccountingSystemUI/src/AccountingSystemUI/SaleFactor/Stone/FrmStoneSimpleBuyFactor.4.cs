@@ -31,15 +31,15 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 // selected item converts to an empty ID.
                 if (selectSupplier1.SelectedValue == null || selectSupplier1.Convert(selectSupplier1.SelectedValue)?.ID == Guid.Empty)
                 {
-                    var r1 = Messages.Show.Error(MessageWords.ChooseASupplier, Reports.BLL.BLLCommon.Resources.Warning);
+                    var r1 = Messages.Show.Error(MessageWords.ChooseASupplier, Messages.HeaderWord.Warning);
                     return;
                 }
                 // Blank rows are dropped first so an unfilled trailing row does not trigger the
                 // warehouse warning below or get saved.
                 gridFactor1.RemoveEmptyRows();
-                if (gridFactor1.DataSource.Any(p => p.StockID == null))
+                if (gridFactor1.DataSource.Any(p => p.WarehouseId == null))
                 {
-                    var r1 = Messages.Show.Error(MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, Reports.BLL.BLLCommon.Resources.Warning);
+                    var r1 = Messages.Show.Error(MessageWords.WareHouseOfSomeLinesHaveNotBeenSelected, Messages.HeaderWord.Warning);
                     return;
                 }
                 // Grid layout and navigation settings are saved before the grid is made editable
@@ -320,7 +320,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 {
                     // The return factor keeps only the supplier ID, while the purchase factor also
                     // copies the name, code and coding.
-                    CurrentReturnFactor.ProductValueReturnArticles.ForEach(p => p.SupplierID = supplier.ID);
+                    CurrentReturnFactor.ProductValueReturnArticles.ForEach(p => p.ProductSupplierID = supplier.ID);
                     CurrentReturnFactor.ProductSupplierID = supplier.ID;
                 }
                 else
@@ -331,7 +331,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     CurrentFactor.ProductSupplierLastName = supplier.LastName;
                     CurrentFactor.ProductSupplierCode = supplier.Code;
                     CurrentFactor.ProductSupplierFullCoding = supplier.CodingFullCode;
-                    CurrentFactor.ProductValueReceiptArticles.ForEach(p => p.SupplierID = supplier.ID);
+                    CurrentFactor.ProductValueReceiptArticles.ForEach(p => p.ProductSupplierID = supplier.ID);
                 }
             }
         }
@@ -420,10 +420,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     {
                         string errorMessage;
                         if (!CommonMethods.CheckForErrorInPRoducts(checks,
-                            products.Select(q => CommonMethods.tblProduct.SingleOrDefault(p => p.ID == q.ProductID)).ToList(),
+                            products.Select(q => CommonMethods.tblProduct.SingleOrDefault(p => p.ID == q.ProductId)).ToList(),
                             out errorMessage))
                         {
-                            var result1 = Messages.Show.Error(errorMessage, Reports.BLL.BLLCommon.Resources.Warning);
+                            var result1 = Messages.Show.Error(errorMessage, Messages.HeaderWord.Warning);
                             return;
                         }
                     }
@@ -498,10 +498,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         {
                             string errorMessage;
                             if (!CommonMethods.CheckForErrorInPRoducts(checks,
-                                products.Select(q => CommonMethods.tblProduct.SingleOrDefault(p => p.ID == q.ProductID)).ToList(),
+                                products.Select(q => CommonMethods.tblProduct.SingleOrDefault(p => p.ID == q.ProductId)).ToList(),
                                 out errorMessage))
                             {
-                                var result1 = Messages.Show.Error(errorMessage, Reports.BLL.BLLCommon.Resources.Warning);
+                                var result1 = Messages.Show.Error(errorMessage, Messages.HeaderWord.Warning);
                                 return;
                             }
                         }

@@ -263,7 +263,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.selectSupplier1.Tag = "Code";
             this.selectSupplier1.TextBoxForDescription = this.txtSupplierDes;
             this.selectSupplier1.UseAutoSearch = false;
-            this.selectSupplier1.SelectedObject += new WarehouseUI.SelectedObjectHandler(this.selectSupplier1_SelectedObject);
+            this.selectSupplier1.SelectedObject += new AccountingSystemUI.SelectedObjectHandler(this.selectSupplier1_SelectedObject);
             // 
             // txtSupplierDes
             // 
