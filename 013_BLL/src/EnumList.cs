@@ -933,7 +933,10 @@ namespace BLL
 				All,
 				Stone,
 				Koop,
-				Product
+				Product,
+				// h-f1: the names the stone grids open the stone list under
+				AllItems = All,
+				ProductRelated = Product
 			}
 		}
 	}

@@ -1287,7 +1287,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmStoneFloatingLevel.Id");
     }
 
-    public class FrmStoneList : MissingScreen
+    public partial class FrmStoneList : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmStoneList.Id");
     }

@@ -81,6 +81,7 @@ namespace RALRIBEX.DevComponent
                 case ColumnType.Currency: return "n0";
                 case ColumnType.Decimal: return "n2";
                 case ColumnType.Number: return "0";
+                case ColumnType.Four_Decimal: return "n4";
                 default: return "";
             }
         }

@@ -48,6 +48,11 @@ namespace RALRIBEX.DevComponent.Enums
         // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
         FloatNumber = Decimal,
         // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
-        IntegralNumber = Number
+        IntegralNumber = Number,
+        // h-f1: the stone grids' kinds: the stones' sizes with four decimals (each grid names it its own way), a whole number
+        Four_Decimal = 5600,
+        GenericDecimal = Four_Decimal,
+        Value = Four_Decimal,
+        No_Decimal = Number
     }
 }

@@ -435,7 +435,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (UserSettings.SetSalePriceByLastProductBuyerSale && CurrentFactor.ProductBuyerID != null)
             {
                 var price =
-                    SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID.Value, product.ID);
+                    BLL.SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID.Value, product.ID);
 
                 if (price != 0)
                 {
@@ -447,7 +447,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (UserSettings.SetLastSaleForUnitPrice)
             {
                 return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult,
-                    SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID);
+                    BLL.SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID);
             }
 
             if (UserSettings.SalePriceMethod)
@@ -502,7 +502,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                 // The invoice has no price list, so the lists for this product and buyer are
                 // searched. Only the first list is inspected.
-                var salePrices = SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
+                var salePrices = BLL.SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
                 if (salePrices != null && salePrices.Any())
                 {
                     var fistSalePrice = salePrices.FirstOrDefault()?
@@ -526,7 +526,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 {
                     // With no applicable price list, the last sale price of the product in this
                     // financial year is used. Zero means none was found, and 0 is returned.
-                    var result = SalePrice.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear.ID, product.ID);
+                    var result = BLL.SalePrice.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear.ID, product.ID);
                     if (result != 0)
                     {
                         return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult,

@@ -468,7 +468,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // the article itself. The list is copied first because the same collection is changed
             // while it is walked.
             var parameters = CurrentFactor.tblSaleFactorOrArticle_Parameters
-                                          .Where(p => p.FactorOrArticleID == row.TblSaleFactorArticle.ID)
+                                          .Where(p => p.SaleFactorArticleID == row.TblSaleFactorArticle.ID)
                                           .ToList();
             parameters.ForEach(parameter => CurrentFactor.tblSaleFactorOrArticle_Parameters.Remove(parameter));
 
@@ -604,7 +604,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                 // Columns with no type in their extended settings are not filled from the
                 // clipboard.
-                var settings = CommonClass.GetExtendedSettings(value.Key);
+                var settings = value.Key.GetExtendedSettings();
                 if (settings.TypeCode == null)
                     continue;
 

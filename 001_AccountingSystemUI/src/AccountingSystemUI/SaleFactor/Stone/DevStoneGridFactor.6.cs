@@ -1,5 +1,4 @@
 using BLL;
-using BLL.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

@@ -24,6 +24,16 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.clmProductIndexName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtProductIndexName = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.clmSerialNumber = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam1Num = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam2Num = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam3Num = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam4Num = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.clmParam5Num = new DevExpress.XtraGrid.Columns.GridColumn();
             this.clmFloatingLevel = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemLookUpEditFloatingLevel = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.clmProductDiameter = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -137,7 +147,17 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 this.clmTotalPrice,
                 this.clmProductTypeID,
                 this.clmCostCenter,
-                this.clmDescription});
+                this.clmDescription,
+                this.clmParam1,
+                this.clmParam1Num,
+                this.clmParam2,
+                this.clmParam2Num,
+                this.clmParam3,
+                this.clmParam3Num,
+                this.clmParam4,
+                this.clmParam4Num,
+                this.clmParam5,
+                this.clmParam5Num});
             gridFormatRule1.ApplyToRow = true;
             gridFormatRule1.Column = this.clmProductTypeID;
             gridFormatRule1.Name = "فرمت کردن ردیف کالا تعریفی";
@@ -306,6 +326,86 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.txtProductIndexName.AutoHeight = false;
             this.txtProductIndexName.Name = "txtProductIndexName";
             this.txtProductIndexName.DoubleClick += new System.EventHandler(this.txtProductIndexName_DoubleClick);
+            // 
+            // clmParam1
+            // 
+            this.clmParam1.Caption = "پارامتر A";
+            this.clmParam1.ColumnEdit = this.repositoryItemTextEditParameterValue;
+            this.clmParam1.FieldName = "ParameterA";
+            this.clmParam1.Name = "clmParam1";
+            this.clmParam1.Visible = false;
+            // 
+            // clmParam1Num
+            // 
+            this.clmParam1Num.Caption = "درصد پارامتر A";
+            this.clmParam1Num.ColumnEdit = this.repositoryItemTextEditParameterPercent;
+            this.clmParam1Num.FieldName = "ParameterAPercent";
+            this.clmParam1Num.Name = "clmParam1Num";
+            this.clmParam1Num.Visible = false;
+            // 
+            // clmParam2
+            // 
+            this.clmParam2.Caption = "پارامتر B";
+            this.clmParam2.ColumnEdit = this.repositoryItemTextEditParameterValue;
+            this.clmParam2.FieldName = "ParameterB";
+            this.clmParam2.Name = "clmParam2";
+            this.clmParam2.Visible = false;
+            // 
+            // clmParam2Num
+            // 
+            this.clmParam2Num.Caption = "درصد پارامتر B";
+            this.clmParam2Num.ColumnEdit = this.repositoryItemTextEditParameterPercent;
+            this.clmParam2Num.FieldName = "ParameterBPercent";
+            this.clmParam2Num.Name = "clmParam2Num";
+            this.clmParam2Num.Visible = false;
+            // 
+            // clmParam3
+            // 
+            this.clmParam3.Caption = "پارامتر C";
+            this.clmParam3.ColumnEdit = this.repositoryItemTextEditParameterValue;
+            this.clmParam3.FieldName = "ParameterC";
+            this.clmParam3.Name = "clmParam3";
+            this.clmParam3.Visible = false;
+            // 
+            // clmParam3Num
+            // 
+            this.clmParam3Num.Caption = "درصد پارامتر C";
+            this.clmParam3Num.ColumnEdit = this.repositoryItemTextEditParameterPercent;
+            this.clmParam3Num.FieldName = "ParameterCPercent";
+            this.clmParam3Num.Name = "clmParam3Num";
+            this.clmParam3Num.Visible = false;
+            // 
+            // clmParam4
+            // 
+            this.clmParam4.Caption = "پارامتر D";
+            this.clmParam4.ColumnEdit = this.repositoryItemTextEditParameterValue;
+            this.clmParam4.FieldName = "ParameterD";
+            this.clmParam4.Name = "clmParam4";
+            this.clmParam4.Visible = false;
+            // 
+            // clmParam4Num
+            // 
+            this.clmParam4Num.Caption = "درصد پارامتر D";
+            this.clmParam4Num.ColumnEdit = this.repositoryItemTextEditParameterPercent;
+            this.clmParam4Num.FieldName = "ParameterDPercent";
+            this.clmParam4Num.Name = "clmParam4Num";
+            this.clmParam4Num.Visible = false;
+            // 
+            // clmParam5
+            // 
+            this.clmParam5.Caption = "پارامتر E";
+            this.clmParam5.ColumnEdit = this.repositoryItemTextEditParameterValue;
+            this.clmParam5.FieldName = "ParameterE";
+            this.clmParam5.Name = "clmParam5";
+            this.clmParam5.Visible = false;
+            // 
+            // clmParam5Num
+            // 
+            this.clmParam5Num.Caption = "درصد پارامتر E";
+            this.clmParam5Num.ColumnEdit = this.repositoryItemTextEditParameterPercent;
+            this.clmParam5Num.FieldName = "ParameterEPercent";
+            this.clmParam5Num.Name = "clmParam5Num";
+            this.clmParam5Num.Visible = false;
             // 
             // clmSerialNumber
             // 
@@ -744,5 +844,15 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private DevExpress.XtraGrid.Columns.GridColumn clmProductTypeID;
             private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraGrid.Columns.GridColumn clmCostCenter;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam1;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam1Num;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam2;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam2Num;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam3;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam3Num;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam4;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam4Num;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam5;
+        private DevExpress.XtraGrid.Columns.GridColumn clmParam5Num;
     }
 }

@@ -185,7 +185,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 if (!AmountChange)
                 {
                     AmountChange = true;
-                    var fee = FindPrice(CurrentRowItem.Product,
+                    fee = FindPrice(CurrentRowItem.Product,
                         CurrentRowItem.Measurement2Id ?? CurrentRowItem.MeasurementId, CurrentRowItem.MeasurementId ,
                         false, CurrentRowItem.Fee2);
                     if (fee >= 0) CurrentRowItem.SetFee(fee);

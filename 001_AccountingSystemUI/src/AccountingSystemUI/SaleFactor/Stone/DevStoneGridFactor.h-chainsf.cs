@@ -64,6 +64,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             columnNavigationRules?.ForEach(x =>
             {
                 var navigationColumn = Columns.ColumnByFieldName(x.ColumnFieldName);
+                x.GridColumn = navigationColumn;
                 if (navigationColumn != null)
                 {
                     if (x.ColumnVisible)

@@ -219,7 +219,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 selectSupplier1.SelectedValue = null;
 
                 // A new invoice defaults to the current Persian date.
-                pdtDate.Value = PersianDateTime.Now;
+                pdtDate.Value = Resource.CommonClass.PersianDateTime.Now;
 
                 btnCalcCostPrice.Enabled = true;
                 gridFactor1.ReadOnly = false;
