@@ -1023,6 +1023,8 @@ namespace BLL
             AmountInclude = ComplimentaryParameterValueAddToFinalPrice,
             PreTax = TaxAfterDiscount,
             PostTax = DiscountAfterTax,
+            // h-f1: the stone sale grid's name for a free row whose parameters count in the complimentary total
+            BasedOneParameter = ComplimentaryParameterValueAddToFinalPrice,
         }
 
         /// <summary>

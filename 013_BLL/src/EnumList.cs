@@ -241,7 +241,9 @@ namespace BLL
 				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
 				ReturnBuy = ReturnReceipt,
 				// h-d7: the factor kind the expense receive screen's factor picker is set to
-				Pooshaksystem = 4300
+				Pooshaksystem = 4300,
+				// h-f1: the kind the stone sale factor opens its tax information under (a sale factor)
+				SaleFactorStone = Sale
 			}
 			/// <summary>
 			/// The values run 0 to 24 by position, and the Description captions are the Persian
@@ -901,7 +903,9 @@ namespace BLL
 				Factor = InternalSale,
 				ProductValueBuy = InternalSale,
 				// h-d6: the exhibitions' factor report reads the focused factor by id with this name (all types searched)
-				Visitor = All
+				Visitor = All,
+				// h-f1: the stone sale factor reads its saved factor by this name (saved as an internal sale, as it walks them)
+				SaleStone = InternalSale
 			}
 			public enum SaleMarketingReportType
 			{

@@ -41,5 +41,8 @@ namespace BLL.EnumList
         // the value its layout writes for the list grid: the first one
         Buy = RelatedToSaleFactor,
         ExportCaloumnWithBuyPrice = RelatedToItSelf,
+        // h-f1: the names the stone sale factor (FrmStoneSalesFactor) gives its exit voucher
+        FromSaleFactor = RelatedToSaleFactor,
+        SaleFactorWithProductValueBuy = RelatedToSaleFactor,
     }
 }

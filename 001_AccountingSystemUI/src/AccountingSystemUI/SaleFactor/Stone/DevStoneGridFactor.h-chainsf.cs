@@ -14,7 +14,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
     /// </summary>
     public partial class DevStoneGridFactor
     {
-        public bool IsKoop { get; set; }
+        public bool? IsKoop { get; set; }
 
         public GridColumnCollection Columns => gridView1.Columns;
 

@@ -12,6 +12,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             CommonMethods.CalculateRowParametersAndTotalPrice(row.TblSaleFactorArticle, Parameters, changedParameterFieldName);
         }
+
+        /// <summary>Shows the focused row's product prices (buy, sale, cost, consumer) in the factor form's info labels; no group is named.</summary>
+        private void UpdateInfoLabels(BLL.LINQ.tblProduct product)
+        {
+            ParentFactorForm.SetInfoLabelValues(product.BuyPrice, product.SalePrice, product.CostPrice, product.ConsumerPrice, string.Empty);
+        }
     }
 }
 

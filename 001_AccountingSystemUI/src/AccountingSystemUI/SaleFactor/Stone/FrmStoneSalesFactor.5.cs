@@ -21,6 +21,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using Resource;
+using Resource.CommonClass;
+using Resource.Events.Args;
 using ResourceDateTimeUtil;
 using Stimulsoft.Report;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
@@ -163,7 +165,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 					this.CurrentNumber = string.Empty;
 					this.CurrentIndex = 0;
 					this.CurrentFactor = null;
-					base.ClearForm();
+					ClearForm();
 					this.gridFactor1.ClearGrid();
 				}
 				else
@@ -215,7 +217,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 					// Id instead of being taken from the navigation collection.
 					if (this.CurrentFactor.tblBills.Any<tblBill>())
 					{
-						this.CurrentBill = Bill.FirstOrDefault((tblBill p) => p.Id == this.CurrentFactor.tblBills.FirstOrDefault<tblBill>().Id);
+						this.CurrentBill = BLL.Bill.FirstOrDefault((tblBill p) => p.Id == this.CurrentFactor.tblBills.FirstOrDefault<tblBill>().Id);
 					}
 					else
 					{
@@ -283,7 +285,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 			// Must run after LoadDataInToControl, because it reads _currentFactor to decide the
 			// cash-invoice button states.
 			this.DocumentInformation = Document.DocumentInformationUsedInSubSystem(inp.ID, SubSystemType.SaleBill);
-			base.SetReception(inp.tblReceiption);
+			SetReception(inp.tblReceiption);
 			if (this.DocumentInformation.DocumentID != null)
 			{
 				this.btnDocumentPreview.ButtonStyle2 = ButtonStyle.OKButton;

@@ -15,6 +15,11 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using OperationType = AccountingSystemUI.Messages.OperationType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using FactorTypeEnum = BLL.BLLCommon.EnumList.FactorTypeEnum;
+using ControlOfPersonCreditLimitType = BLL.BLLCommon.EnumList.ControlOfPersonCreditLimitType;
+using AutomaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
+using ProductCardexType = BLL.BLLCommon.EnumList.ProductCardexType;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {
@@ -189,7 +194,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             // The factor type must be set before the stock, sale and expiry checks and the insert
             // so the saved record carries the right type.
-            this.CurrentFactor.FactorType = this._isKoop == true ? (int)FactorType.KoopForSale : (int)FactorType.SaleFactor;
+            this.CurrentFactor.FactorType = this._isKoop == true ? (int)FactorTypeEnum.StoneFactorKoop : (int)FactorTypeEnum.SaleFactor;
 
             // The checks run in order and the first failure stops the save; stock is checked
             // before not-for-sale and expiry items.
@@ -213,7 +218,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     var resAttach = BLL.FactorAttachment.InsertSaleFactor(this._listAttachments, this.CurrentFactor.ID);
                 }
 
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutoMaticDocumentStatusType.NoAutoMatic)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.Disable)
                 {
                     // The factor is reloaded from the store so the accounting entry is built from
                     // the saved record; if it cannot be found no entry is sent, yet the save still
@@ -400,7 +405,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             var factorConst = BLL.SaleParameters.GetStaticSaleParameters();
             // The same parameter sum gives surcharges here and deductions with the true flag
             // below.
-            CurrentFactor.CostAmountForSurplusage = NewSaleFactor.CalcParametersSum(_currentFactor, factorConst);
+            CurrentFactor.CostAmountForSurplusage = NewSaleFactor.CalcParametersSum(_currentFactor, factorConst, false);
             CurrentFactor.CostamountForDeductions = NewSaleFactor.CalcParametersSum(_currentFactor, factorConst, true);
         }
 
@@ -482,7 +487,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             // The factor counts as locked when the delete check for this user returns any error;
             // the errors are shown before returning true.
-            var result = CurrentFactor.ID.CanDelete(CommonMethods.LogedInUser, SubSystemType.SaleFactor).ToList();
+            var result = SubSystemInUse.CanDelete(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor).ToList();
             {
                 if (result.Count != 0)
                 {
@@ -495,7 +500,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         public void LockIt()
         {
-            var result = CurrentFactor.ID.Lock(CommonMethods.LogedInUser, SubSystemType.SaleFactor, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
+            var result = SubSystemInUse.Lock(CurrentFactor.ID, CommonMethods.LogedInUser, SubSystemType.SaleFactor, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentFactor.FactorIndex.ToString(), CurrentFactor.FactorNumber, SubSystemType.SaleFactor));
             {
                 if (result.Count() != 0)
                     Messages.Show.Error(result, OperationType.Update);
@@ -508,7 +513,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // fail.
             if (CurrentFactor == null) return;
 
-            var result = CurrentFactor.ID.UnLock(CommonMethods.LogedInUser);
+            var result = SubSystemInUse.UnLock(CurrentFactor.ID, CommonMethods.LogedInUser);
             {
                 if (result.Count() != 0)
                     Messages.Show.Error(result, OperationType.Update);

@@ -167,7 +167,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             POSCapacities = PointOfSale.GetPosCapacity();
                             if (DefaultWareHouse == null)
                             {
-                                Messages.Show.Error(MessageWords.NoWareHouseInTheSystemPleaseCreateANewWareHouseToCreateANewFactor, FrmMassages.MassagesTitle.Error);
+                                Messages.Show.Error(MessageWords.NoWareHouseInTheSystemPleaseCreateANewWareHouseToCreateANewFactor, Messages.MessagesTitle.Error);
                                 // Setting EditMode here re-enters this setter, which switches the
                                 // form to Read. The return then stops the rest of the insert
                                 // setup.
@@ -236,7 +236,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         btnSendBill.Enabled = true;
                         // The date is reset to now after ClearForm. This way the new factor shows
                         // today's date whatever the previous record showed.
-                        pdtDate.Value = CommonClass.PersianDateTime.Now;
+                        pdtDate.Value = Resource.CommonClass.PersianDateTime.Now;
                         break;
                     case BLL.EnumList.EditModel.Edit:
                         POSCapacities = PointOfSale.GetPosCapacity();
@@ -449,7 +449,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 // quantity inserted is 5.
                 var count = ratio * pc.Count;
                 gridFactor1.InsertComplimentary(pc.tblProduct, pc.tblMeasurementUnitOfProduct,
-                    count > pc.MaxCount ? pc.MaxCount : count, groupIndex, Complimentary
+                    count > pc.MaxCount ? pc.MaxCount : count, groupIndex, BLL.Complimentary.Complimentary
                         .GetComplimentaryCalculationType(item));
             }
             else
@@ -458,7 +458,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 {
                     var count = ratio * pc.Count;
                     gridFactor1.InsertComplimentary(pc.tblProduct, pc.tblMeasurementUnitOfProduct,
-                        count > pc.MaxCount ? pc.MaxCount : count, groupIndex, Complimentary
+                        count > pc.MaxCount ? pc.MaxCount : count, groupIndex, BLL.Complimentary.Complimentary
                             .GetComplimentaryCalculationType(item));
                 }
             }
@@ -483,7 +483,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // to it, and repeated clicks must not pile up.
             _currentFactor.MonetaryComplimentaryAmount = 0;
             var listComplimentary =
-                Complimentary.GetAvailableItems(CurrentFactor.FactorDate);
+                BLL.Complimentary.Complimentary.GetAvailableItems(CurrentFactor.FactorDate);
             foreach (var item in listComplimentary)
             {
                 CheckComplimentary(item);
@@ -533,7 +533,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (factorInvoiceSentState == InvoiceSentState.SendedToTaxCollect)
             {
                 var message = AccountingSystemUI.ResourceLanguages.Tax.FrmInputCorrectionWarehouseDataCollection_IniInvoice_ProcessingInTaxCollectMessage;
-                Messages.Show.Error(message, FrmMassages.MassagesTitle.Error);
+                Messages.Show.Error(message, Messages.MessagesTitle.Error);
             }
             else if (IsLocked())
             {
@@ -545,7 +545,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 Messages.Show.Error(MessageWords.ThisFactorHasBeenUsedToSettleTheExhibitorsContract +
                                           Environment.NewLine +
-                                          MessageWords.YouAreNotAllowedToRemoveThisFactor, FrmMassages.MassagesTitle.Error);
+                                          MessageWords.YouAreNotAllowedToRemoveThisFactor, Messages.MessagesTitle.Error);
             }
             else
             {
