@@ -479,7 +479,11 @@ namespace BLL
 				SentWithSerial = SuccessfulSent,
 				SentAndReceivedSuccessful = Ok,
 				// h-d11: the name the sale factor's print tests the accepted state by (the tax id is printed then)
-				Register_And_Calculate = Ok
+				Register_And_Calculate = Ok,
+				// h-f1: the names the stone sale factor tests a sent invoice (and a sent cancellation) by
+				InquiresWasSentSuccessfully = Submitted,
+				SendedToTaxCollect = SuccessfulSent,
+				InvoiceCancelledSuccessfully = SuccessfulSent
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid
@@ -499,7 +503,9 @@ namespace BLL
 				CancelInvoice = Cancellation,
 				// h-d2: the names the export and currency factor screens give a cancelling invoice
 				CancelFactor = Cancellation,
-				Cancell = Cancellation
+				Cancell = Cancellation,
+				// h-f1: the stone sale factor's name for a cancelling invoice
+				ReturnedFromExist = Cancellation
 			}
 			public enum InvoiceType
 			{

@@ -1,6 +1,7 @@
-// h-f1: the members of the missing screen FrmStoneList (the stone product list, whose file exists in no part) that the
-// stone grids use to pick a stone product; a shell in the manner of MissingScreens.cs: opened, it shows that it is
-// missing, and nothing is picked (SelectedItem stays null).
+// h-f1: the members of the missing screens FrmStoneList and FrmBill that the stone screens use. FrmStoneList
+// (the stone product list, whose file exists in no part): the members the stone grids use to pick a stone product.
+// FrmBill (the factor's bill): the bill the stone factors read back. Shells in the manner of MissingScreens.cs: opened,
+// they show that they are missing, and nothing is picked (SelectedItem and CurrentBill stay null).
 using BLL;
 using BLL.LINQ;
 
@@ -19,5 +20,11 @@ namespace AccountingSystemUI
 
         /// <summary>The picked stone product, null when none was picked.</summary>
         public SpGetStoneProductsResult SelectedItem { get; set; }
+    }
+
+    public partial class FrmBill
+    {
+        /// <summary>The bill chosen in the form, null when none was chosen.</summary>
+        public tblBill CurrentBill { get; set; }
     }
 }

@@ -216,7 +216,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 {
                     return;
                 }
-                var invoiceState = TaxCollect.TaxCollectService.GetSaleFactorInvoiceSentState(CurrentFactor.ID);
+                var invoiceState = BLL.TaxCollect.TaxCollectService.GetSaleFactorInvoiceSentState(CurrentFactor.ID);
                 if (invoiceState == BLL.BLLCommon.EnumList.InvoiceSentState.InquiresWasSentSuccessfully)
                 {
                     var err = "امکان ویرایش فاکتوری که مورد تایید قرار گرفته است وجود ندارد";
@@ -314,7 +314,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 // away. In Insert or Edit mode it is saved together with the invoice.
                 if (EditMode == BLL.EnumList.EditModel.Show)
                 {
-                    var invoiceState = TaxCollect.TaxCollectService.GetSaleFactorInvoiceSentState(CurrentFactor.ID);
+                    var invoiceState = BLL.TaxCollect.TaxCollectService.GetSaleFactorInvoiceSentState(CurrentFactor.ID);
                     if (invoiceState == BLL.BLLCommon.EnumList.InvoiceSentState.InquiresWasSentSuccessfully)
                     {
                         var err = "امکان ویرایش فاکتوری که مورد تایید قرار گرفته است وجود ندارد";

@@ -51,7 +51,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 long ratio = (long)((temp + temp2) / relProduct.FromValue);
                                 if (ratio > 0)
                                 {
-                                    long gIndex;
+                                    int gIndex;
                                     // Without CalculateRatio, passing the threshold grants the
                                     // gift once, however many multiples were bought.
                                     if (!item.CalculateRatio)
@@ -108,7 +108,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                     if (ratio > 0)
                                     {
-                                        long gIndex = GetNextGroupIndex();
+                                        int gIndex = GetNextGroupIndex();
                                         group.ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; });
                                         AddComplimentariesToGrid(item, ratio, gIndex);
                                         foundComplimentary = true;
@@ -158,7 +158,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 if (totals.Any() && totals.All(p => p != 0))
                                 {
                                     long min = totals.Min();
-                                    long gIndex = GetNextGroupIndex();
+                                    int gIndex = GetNextGroupIndex();
                                     // All groups of the current related product are marked with
                                     // one shared index, because together they earn one gift.
                                     grouped.ForEach(grp => grp.ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; }));
@@ -316,7 +316,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                     if (ratio > 0)
                                     {
-                                        long gIndex = GetNextGroupIndex();
+                                        int gIndex = GetNextGroupIndex();
                                         group.ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; });
                                         AddComplimentariesToGrid(item, ratio, gIndex);
                                         foundComplimentary = true;
@@ -351,7 +351,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 if (totals.All(p => p != 0))
                                 {
                                     var min = totals.Min();
-                                    long gIndex = GetNextGroupIndex();
+                                    int gIndex = GetNextGroupIndex();
                                     grouped.ForEach(grp => grp.ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; }));
 
                                     AddComplimentariesToGrid(item, min, gIndex);
@@ -504,7 +504,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         // ratio is 2.
                         if (individualRatio > 0 && totalAmount % fromValue == 0)
                         {
-                            long individualGroupIndex = GetNextGroupIndex();
+                            int individualGroupIndex = GetNextGroupIndex();
                             // articles is a deferred query. ForEach runs it again over the current
                             // data source and colors every row whose code matches, whatever its
                             // unit.

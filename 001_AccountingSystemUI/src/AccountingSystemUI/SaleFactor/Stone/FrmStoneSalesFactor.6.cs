@@ -15,6 +15,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using OperationType = AccountingSystemUI.Messages.OperationType;
+using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 using FactorTypeEnum = BLL.BLLCommon.EnumList.FactorTypeEnum;
 using ControlOfPersonCreditLimitType = BLL.BLLCommon.EnumList.ControlOfPersonCreditLimitType;

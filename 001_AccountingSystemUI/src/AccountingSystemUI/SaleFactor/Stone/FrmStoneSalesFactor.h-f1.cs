@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
+using BLL;
+using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
 using BLL.LINQ;
 using Resource.CommonClass;
@@ -51,6 +53,52 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             foreach (var control in Controls.Find(rule.Name, true))
                 control.TabStop = rule.IsTabStop;
+        }
+
+        /// <summary>The factor's articles with their parameters (as the sibling sale forms sum them); 0 on an empty grid.</summary>
+        private long GetArticlesTotalPrice() =>
+            gridFactor1.DataSource?.Sum(p => p.TblSaleFactorArticle.CostAmountWithUsingParameters) ?? 0;
+
+        /// <summary>The paid articles' total before the factor's parameters (complimentary rows aside).</summary>
+        private long GetFactorTotalPurePrice() =>
+            gridFactor1.DataSource?.Where(p => !p.IsComplimentary).Sum(p => p.TotalImpurePrice) ?? 0;
+
+        /// <summary>
+        /// Whether a product of the grid lacks the coding its voucher needs (for sale, or for return from sale), as
+        /// the sibling sale forms check it; exhibition products are passed over. productName names the first one.
+        /// </summary>
+        private bool GetThatProductCodingHasError(bool isFactor, out string productName)
+        {
+            productName = "";
+            foreach (var productId in gridFactor1.DataSource.Select(item => item.TblSaleFactorArticle.ProductID))
+            {
+                var product = CommonMethods.tblProduct.SingleOrDefault(p => p.ID == productId);
+                if (product == null)
+                    return false;
+                if (product.ExhibitionID != null)
+                    continue;
+                if ((isFactor ? product.CodingForSaleID : product.CodingForReturnFromSaleID) == null)
+                {
+                    productName = product.Name;
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>The factor's voucher rows under the document id (the sale factors' conversion, GetInfo); none without an id.</summary>
+        private List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor factor, Guid? documentId) =>
+            documentId == null ? new List<DocumentArticleForConvert>() : GetInfo.GetDocumentArticleForDocumentSaleFactor(documentId.Value, factor);
+
+        /// <summary>Replaces the factor's exit voucher: the old one is deleted, then a new one is made (as the sibling sale forms).</summary>
+        private List<ErrorCode> DeleteInsertProductValueBuy(tblProductValueBuy productValueBuy)
+        {
+            var errors = new List<ErrorCode>();
+            errors.AddRange(BLL.ProductValueBuy.DeleteInRialRelatedToSaleFactor(productValueBuy,
+                !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite, UserSettings.WarehouseID));
+            if (errors.Count == 0)
+                errors.AddRange(InsertProductValueBuy(out _));
+            return errors;
         }
 
         /// <summary>The exit voucher's lines for the factor's articles (CommonMethods' rows, priced as the setting says).</summary>
