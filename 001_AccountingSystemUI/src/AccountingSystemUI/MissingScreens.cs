@@ -1276,7 +1276,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmShowInfoOfTemplateDocumentForEditingOrDeleting.id");
     }
 
-    public class FrmShowProductAndPriceAndInventory : MissingScreen
+    public partial class FrmShowProductAndPriceAndInventory : MissingScreen
     {
         public static Guid IdSpareParts = PlaceholderId("FrmShowProductAndPriceAndInventory.IdSpareParts");
         public static Guid Id = PlaceholderId("FrmShowProductAndPriceAndInventory.Id");

@@ -1,7 +1,8 @@
-// h-f1: the members of the missing screens FrmStoneList and FrmBill that the stone screens use. FrmStoneList
+// h-f1: the members of the missing screens FrmStoneList, FrmBill and FrmShowProductAndPriceAndInventory that the stone screens use. FrmStoneList
 // (the stone product list, whose file exists in no part): the members the stone grids use to pick a stone product.
 // FrmBill (the factor's bill): the bill the stone factors read back. Shells in the manner of MissingScreens.cs: opened,
 // they show that they are missing, and nothing is picked (SelectedItem and CurrentBill stay null).
+// FrmShowProductAndPriceAndInventory (a product's prices and stock): the product the factor screens load into it (F11).
 using BLL;
 using BLL.LINQ;
 
@@ -26,5 +27,17 @@ namespace AccountingSystemUI
     {
         /// <summary>The bill chosen in the form, null when none was chosen.</summary>
         public tblBill CurrentBill { get; set; }
+    }
+
+    public partial class FrmShowProductAndPriceAndInventory
+    {
+        /// <summary>The product to show (by its row or its id); the shell shows only that the screen is missing.</summary>
+        public void LoadProduct(tblProduct product)
+        {
+        }
+
+        public void LoadProduct(System.Guid productId)
+        {
+        }
     }
 }
