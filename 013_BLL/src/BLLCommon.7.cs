@@ -1025,6 +1025,12 @@ namespace BLL
             PostTax = DiscountAfterTax,
             // h-f1: the stone sale grid's name for a free row whose parameters count in the complimentary total
             BasedOneParameter = ComplimentaryParameterValueAddToFinalPrice,
+            // h-f1: the stone buy complimentary picker's names, as Complimentary.GetComplimentaryCalculationType maps the
+            // tax and discount flags: no tax; tax with the discount before it (the value added to the final price); tax with
+            // the discount taken with tax (not added)
+            Without = ComplimentaryWithOutParameter,
+            DiscountWithoutTax = ComplimentaryParameterValueAddToFinalPrice,
+            DiscountWithTax = ComplimentaryParameterValueNotAddToFinalPrice,
         }
 
         /// <summary>

@@ -92,7 +92,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 var productBuyer = this.selectCustomer1.SelectedValue as CustomerModel;
                 // The coding is looked up before the null check; with a buyer whose coding is not
                 // found, FullCodingCode throws.
-                var costCoding = BLL.Coding.FirstOrDefault(codeing => codeing.ID == productBuyer?.CodingID);
+                var costCoding = BLL.Coding.FirstOrDefault(codeing => codeing.ID == (productBuyer != null ? productBuyer.CodingID : (Guid?)null));
                 if (productBuyer != null)
                 {
                     var m = new FrmNewBookOfAccount(CommonMethods.CurrentFinancialYear.StartDate,

@@ -1,4 +1,5 @@
 using Resource;
+using Resource.CommonClass;
 
 namespace AccountingSystemUI.SaleFactor.Stone
 {
