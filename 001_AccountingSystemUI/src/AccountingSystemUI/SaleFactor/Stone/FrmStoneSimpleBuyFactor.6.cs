@@ -199,7 +199,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 CurrentFactor.Bills.Add(CurrentBill);
             }
             
-            using (var f = new Bill.FrmBill(CurrentFactor, BillLoadFrom.BuyFactor, this.FormType, EditMode == EditModel.ReadOnly))
+            using (var f = new FrmBill(CurrentFactor, BillLoadFrom.BuyFactor, this.FormType, EditMode == EditModel.ReadOnly))
             {
                 if (f.ShowDialog(this) == DialogResult.OK)
                 {
