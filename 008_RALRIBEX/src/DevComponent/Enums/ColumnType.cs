@@ -53,6 +53,9 @@ namespace RALRIBEX.DevComponent.Enums
         Four_Decimal = 5600,
         GenericDecimal = Four_Decimal,
         Value = Four_Decimal,
-        No_Decimal = Number
+        No_Decimal = Number,
+        // h-f1: the stone return grid's names for the money kind and a whole number shown read-only
+        GenericMoney = Currency,
+        ReadOnlyNumeric = Number
     }
 }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BLL;
+using CustomClass = BLL.CustomClass;
 using BLL.CustomClass;
 using BLL.LINQ;
 using DevExpress.Data;

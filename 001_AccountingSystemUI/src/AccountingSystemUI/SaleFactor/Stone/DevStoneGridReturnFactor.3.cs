@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using CustomClass = BLL.CustomClass;
+using LINQ = BLL.LINQ;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
