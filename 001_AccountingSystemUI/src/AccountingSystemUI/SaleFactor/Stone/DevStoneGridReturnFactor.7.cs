@@ -286,7 +286,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             if (UserSettings.SetSalePriceByLastProductBuyerSale && CurrentFactor.ProductBuyerID != null)
             {
-                var lastPrice = SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
+                var lastPrice = BLL.SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
                 // A last price of exactly 0 is treated as "no previous sale" and falls through to
                 // the next rule.
                 if (lastPrice != 0)
@@ -299,7 +299,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain,
                     mesurmentIdToResult,
-                    SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID,
+                    BLL.SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID,
                         product.ID), product.ID);
             }
 
@@ -348,7 +348,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             #region قیمت گذاری کالا و تفضیل حساب
 
             var selectByProductAndProductBuyers =
-                SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
+                BLL.SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
             if (selectByProductAndProductBuyers != null && selectByProductAndProductBuyers.Any())
             {
                 var selectByProductId = selectByProductAndProductBuyers.FirstOrDefault()
