@@ -176,7 +176,9 @@ namespace BLL
         
         public enum DatabaseType
         {
-            AccountingSystemDataBase, AttachmentDataBase
+            AccountingSystemDataBase, AttachmentDataBase,
+            // h-f2: FrmRestoreDataBase's names of the two databases (QuasazoDataBaseSwitching's HataConnectionString is the main one)
+            Hata = AccountingSystemDataBase, Niazmand = AttachmentDataBase
         }
 
         public delegate void PercentCompleteEventHandlerDB(object sender, PercentCompleteEventArgsDB e);

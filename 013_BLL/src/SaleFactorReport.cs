@@ -7,7 +7,7 @@ using BLL.CustomClass;
 namespace BLL
 {
     //نمایش فاکتورهای تسویه در کارتابل حسابداری
-    public static class SaleFactorReport
+    public static partial class SaleFactorReport
     {
         public static List<SaleFactorReportDisplay> GetAllFactors(VariablesForGetFactors variables)
         {

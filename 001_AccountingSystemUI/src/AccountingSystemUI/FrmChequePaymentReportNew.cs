@@ -337,16 +337,16 @@ namespace AccountingSystemUI
             if (row == null)
                 return;
             Guid? ID = row.TbRsult.ChequePaymentsOperationID;
-            // The operation is only looked up after the local store reports it is loaded; if it is
-            // not, or no match is found, no form opens.
-            if (LocalDbHelper.IsFilledChequePaymentsOperation(ID))
+            // The operation is only looked up when the row has one; if it has not, or no match is
+            // found, no form opens.
+            if (ID.HasValue)
             {
                 tblChequePaymentsOperation tbChOperation = ChequePaymentssOperation.SingleOrDefault(q => q.ID == ID);
                 if (tbChOperation != null)
                 {
                     // The payment type stored on the operation is converted to
                     // ChequePaymentOpeartion so the form opens in that operation's mode.
-                    FrmChequePaymentPaymentOperation frmChP = new FrmChequePaymentPaymentOperation(tbChOperation, tbChOperation.ChequePaymentType.To<ChequePaymentOpeartion>());
+                    FrmChequePaymentPaymentOperation frmChP = new FrmChequePaymentPaymentOperation(tbChOperation, (ChequePaymentOpeartion)tbChOperation.ChequePaymentType);
                     DialogResult d1 = frmChP.ShowDialog(this);
                 }
             }
@@ -359,11 +359,11 @@ namespace AccountingSystemUI
             if (row == null)
                 return;
             Guid? ID = row.TbRsult.DocumentID;
-            // Same guard as the evidence button: the document is looked up only when loaded, and
-            // only among the current financial year's documents.
-            if (LocalDbHelper.IsFilledDocument(ID))
+            // Same guard as the evidence button: the document is looked up only when the row has
+            // one, and only among the current financial year's documents.
+            if (ID.HasValue)
             {
-                tblDocument tbDocument = Document.SingleOrDefault(DocumentStatic.Document(CommonMethods.CurrentFinancialYear), q => q.ID == ID);
+                tblDocument tbDocument = Document.SingleOrDefault(q => q.ID == ID, CommonMethods.CurrentFinancialYear);
                 if (tbDocument != null)
                 {
                     // The accounting document opens read-only.

@@ -74,7 +74,7 @@ namespace AccountingSystemUI
             var saleMarketingIds = ucSaleMarketer1.CheckedValues;
             // Each search replaces the whole list; the dates go in as integers, the same form as
             // the financial year bounds.
-            DataSource = BLL.Reports.SaleReport.SelectSaleMarketingSale(saleMarketingIds, pdtFromDate.Value.ToShortDateInt(), pdtToDate.Value.ToShortDateInt());
+            DataSource = BLL.SaleReport.SelectSaleMarketingSale(saleMarketingIds, pdtFromDate.Value.ToShortDateInt(), pdtToDate.Value.ToShortDateInt());
             hGrid1.DataSource = DataSource;
         }
 

@@ -57,6 +57,9 @@ namespace AccountingSystemUI
     public class FrmBackupDataBase : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmBackupDataBase.id");
+        public FrmBackupDataBase() { }
+        /// <summary>FrmRestoreDataBase offers a backup into the settings' backup folder first.</summary>
+        public FrmBackupDataBase(string backupPath) { }
     }
 
     public class FrmBalance : MissingScreen
