@@ -1086,5 +1086,7 @@ namespace BLL
         DocumentingBeforeWillNotAllowsToPrint = HaveDocument,
         // h-d5: a document row whose coding is locked (FrmDocumentNew refuses editing and deleting its document then)
         CodingLockage = 4100,
+        // h-f2: a sale invoice whose articles give no warehouse receipt rows (FrmGridListOfMustBeDocument)
+        TheRuleNotSet = 5700,
     }
 }

@@ -41,7 +41,11 @@ namespace BLL
 				// save their documents under
 				TimeOfOperation = 4300,
 				BasedOnSaleFactor = 4301,
-				ByChangeAmountInvoice = 4302
+				ByChangeAmountInvoice = 4302,
+				// h-f2: FrmGridListOfMustBeDocument's names: the invoice's own date, the operation's date, and a date the user picks
+				SaleFactorDate = BasedOnSaleFactor,
+				ToActualDate = TimeOfOperation,
+				ManualDateSelection = 5700
 			}
 			public enum ControlOfExpiredProductAction
 			{

@@ -10,9 +10,7 @@ using Janus.Windows.GridEX;
 using ResourceDateTimeUtil;
 using log4net;
 using Microsoft.Win32;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,7 +19,6 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Linq;
 using AccountingSystemUI.ResourceLanguages;
-using Stimulsoft.Report.Viewer;
 
 namespace AccountingSystemUI
 {
@@ -80,7 +77,7 @@ namespace AccountingSystemUI
                             Type = 1,
                             TypeForOthers = null,
                             ForeignKeyForOthersID = currentFactor.ID,
-                            ProductBuyerID = currentFactor.ID,
+                            ProductBuyerID = currentFactor.ProductBuyerID,
                             tblProductBuyer = currentFactor.tblProductBuyer
 
                         };
@@ -123,7 +120,7 @@ namespace AccountingSystemUI
             List<ControlOrderQuantityOfWareHouse> lstControlOrderQuantity = factor.tblSaleFactorArticles
                     .Where(item => !item.tblProduct.IsService)
                     .GroupBy(item => new { item.tblProduct, item.tblProductIndex, item.tblWareHouse })
-                .Select(g => ControlOrderQuantityOfWareHouse.TransfromToControlOrderQuantityOfWareHouse(g.First(), g.Sum(e => e.OrderQuantity))).ToList();
+                .Select(g => new ControlOrderQuantityOfWareHouse(CommonMethods.CurrentFinancialYear, g.Key.tblProduct, g.Key.tblProductIndex, g.Key.tblWareHouse, g.Sum(e => e.OrderQuantity), factor.FactorDate, ControlOfWareHouseAction, UserSettings.ControlOfWareHouseType)).ToList();
             // askResult goes in as the earlier answer and is overwritten only in Warning mode. The
             // answer given for one invoice therefore carries over to the later invoices in the
             // same run.

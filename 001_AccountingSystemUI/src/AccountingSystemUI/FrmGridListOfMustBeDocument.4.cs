@@ -61,10 +61,10 @@ namespace AccountingSystemUI
                         while (dateEnumerator.MoveNext())
                         {
                             int date = dateEnumerator.Current;
-                            // Sources are filtered by the participation form's document date, but
+                            // Sources are filtered by the clearing's end date, but
                             // grid rows are grouped by item Date. A source only reaches a voucher
                             // when those two dates agree.
-                            List<object> sourceData = ((sources != null) ? sources.Where((object obj) => ((tblExhibitorContractClearing)obj).ParticipationFormsControl.DocumentDate == date).ToList() : new List<object>());
+                            List<object> sourceData = ((sources != null) ? sources.Where((object obj) => (int)(((tblExhibitorContractClearing)obj).ToDateTime / 10000) == date).ToList() : new List<object>());
                             newDocumentID = SequenceGuid.NewSequenceID();
                             // FixRowIndex is reset for each new voucher, but RowIndex is passed by
                             // ref and carried on from the previous Insert.
@@ -133,7 +133,7 @@ namespace AccountingSystemUI
                         // As in the new-voucher branch, RowIndex is not reset here, only
                         // FixRowIndex.
                         FixRowIndex = 0;
-                        List<object> dailySources = ((sources != null) ? sources.Where((object obj) => ((tblExhibitorContractClearing)obj).ParticipationFormsControl.DocumentDate == dailyDate).ToList() : new List<object>());
+                        List<object> dailySources = ((sources != null) ? sources.Where((object obj) => (int)(((tblExhibitorContractClearing)obj).ToDateTime / 10000) == dailyDate).ToList() : new List<object>());
                         List<ErrorCode> dailyResult = BLL.Document.Insert(dailyDocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, dailyDate, 0L, 0L, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, dailySources, SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
                         foreach (GridListOfMustBeDocumentItem<tblExhibitorContractClearing> dailyItem in (from q in list
                                                                                                            where q.Date == dailyDate
@@ -214,12 +214,13 @@ namespace AccountingSystemUI
                 // current one. For example, with 4 items, j is 4, 3, 2, 1.
                 for (int i = 0, j = list.Count; i < list.Count; i++, j--)
                 {
-                    DocumentArticles.AddRange(frmExhibitorContractClearing.GetDocumentArticleForDocument(new AccountingSystemUI.ExhibitorContracts.ExhibitorContractClearingDisplay(list[i].Soruce)));
+                    Guid previewDocumentId = SequenceGuid.NewSequenceID();
+                    DocumentArticles.AddRange(frmExhibitorContractClearing.GetDocumentArticleForDocument(new AccountingSystemUI.ExhibitorContracts.ExhibitorContractClearingDisplay(list[i].Soruce), previewDocumentId));
                     displayController.Clear();
                     displayController.Add(list[i].Soruce);
-                    // Each preview gets a fresh ID and the item's own date. The dialog's result
+                    // Each preview gets a fresh ID (its articles carry it) and the item's own date. The dialog's result
                     // does not affect the loop.
-                    DialogResult dialogResult = new FrmDocumentPreview(frmExhibitorContractClearing.GetDocumentArticleForDocument(new AccountingSystemUI.ExhibitorContracts.ExhibitorContractClearingDisplay(list[i].Soruce)), displayController, SequenceGuid.NewSequenceID(), list[i].Date, isSaveEdit: false, "", isUnknownSource: false, checkArticlesDescrption: false, checkDate: true, fullSummary: false).ShowDialog(this);
+                    DialogResult dialogResult = new FrmDocumentPreview(frmExhibitorContractClearing.GetDocumentArticleForDocument(new AccountingSystemUI.ExhibitorContracts.ExhibitorContractClearingDisplay(list[i].Soruce), previewDocumentId), displayController, previewDocumentId, list[i].Date, isSaveEdit: false, "", isUnknownSource: false, checkArticlesDescrption: false, checkDate: true, fullSummary: false).ShowDialog(this);
                     // No prompt after the last item. Declining at any prompt ends the loop,
                     // leaving the rest unpreviewed.
                     if (IsContinue && i < list.Count - 1)
