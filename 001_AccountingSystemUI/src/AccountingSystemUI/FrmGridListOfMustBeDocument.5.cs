@@ -63,7 +63,7 @@ namespace AccountingSystemUI
                     break;
                 case GridListOfMustBeDocumentType.BankPayment:
                     var tableBankPayment = gridListOfMustBeDocument1.CurrentRow.DataRow as GridListOfMustBeDocumentItem<tblBankPayment>;
-                    FrmBankPaymentOrReceive_Fast frmBankPayment = new(tableBankPayment.Soruce);
+                    FrmBankPaymentOrReceive_Fast frmBankPayment = new(tableBankPayment.Soruce, null);
                     var paymetmentResult = frmBankPayment.ShowDialog(this);
                     break;
                 case GridListOfMustBeDocumentType.CashReceive:

@@ -1538,3 +1538,27 @@ namespace AccountingSystemUI
         }
     }
 }
+
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// h-f2: the cheque picker of the bank form's row editor, the police cheque form and the cheque selector
+    /// (FrmBankPaymentOrReceive_FastInsertOrUpdate, FrmChequeForPolice, SelectChequePaymentV2): a shell with their
+    /// constructor and the two members they read. Nothing is picked (ChequePaymentArticleSelected stays null); the
+    /// list handed in is handed back.
+    /// </summary>
+    public class FrmSelectAndListOfChequePaymentArticle : MissingScreen
+    {
+        public FrmSelectAndListOfChequePaymentArticle(long? maxPrice, System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> exceptList,
+            System.Collections.Generic.List<Guid> showFormMode, bool showCheckBoxWithoutOperation,
+            System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> listForShowing,
+            System.Collections.Generic.List<BLL.Models.ChequePaymentArticleModel> dataSource)
+        {
+            DataSource = dataSource;
+        }
+
+        public CommonClass.ChequePaymentArticle ChequePaymentArticleSelected { get; set; }
+
+        public System.Collections.Generic.List<BLL.Models.ChequePaymentArticleModel> DataSource { get; set; }
+    }
+}
