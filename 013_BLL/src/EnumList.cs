@@ -654,7 +654,9 @@ namespace BLL
 				NewMode,
 				// h-d4: the customer pickers' modes (the plain list; the customer-group list)
 				Normal = Tarditional,
-				BuyerGroup = 4000
+				BuyerGroup = 4000,
+				// h-f2: the cheque book picker's mode (SelectChequePayBook), the plain list
+				ManageForm = Tarditional
 			}
 			public enum ProductCardexType
 			{

@@ -1267,6 +1267,28 @@ namespace AccountingSystemUI
     public class FrmShowInfoOfChequePayment : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShowInfoOfChequePayment.id");
+
+        // h-f2: what the cheque book picker (SelectChequePayBook) and the coding picker of cheque payments
+        // (FrmSelectCoding_PaymentFixAccountType) use: the picking modes, the constructor, and the picked rows
+        // (nothing is picked: lstSelected stays null and ChequePaymentArticleSelected as handed in).
+        public enum ChequePaymentActionType { SelectArticle, SelectMultiArt }
+
+        /// <summary>One cheque book row of the list.</summary>
+        public class ChequePayMentInfo
+        {
+            public BLL.LINQ.tblChequePayment TbOrginal { get; set; }
+        }
+
+        public FrmShowInfoOfChequePayment() { }
+
+        public FrmShowInfoOfChequePayment(ChequePaymentActionType actionType, System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> exceptArticles,
+            System.Collections.Generic.List<Guid> chequeOperationsForShow, BLL.LINQ.tblCoding coding) { }
+
+        public bool isOnlySelect;
+
+        public System.Collections.Generic.List<ChequePayMentInfo> lstSelected;
+
+        public CommonClass.ChequePaymentArticle ChequePaymentArticleSelected { get; set; }
     }
 
     public class FrmShowInfoOfListTemplateDocumentForEditingOrDeleting : MissingScreen

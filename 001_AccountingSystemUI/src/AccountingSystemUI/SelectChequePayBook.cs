@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using AccountingSystemUI;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
-using Janus.Windows.CalendarCombo;
 using System.ComponentModel;
 using BLL.LINQ;
 using static BLL.BLLCommon;
