@@ -121,13 +121,13 @@ namespace AccountingSystemUI
                     break;
                 case GridListOfMustBeDocumentType.BuyFactor:
                     var buyFactor = gridListOfMustBeDocument1.CurrentRow.DataRow as GridListOfMustBeDocumentItem<tblProductValueReceipt>;
-                    BuyNewFactor.FrmBuyFactor FrmBuyFactor1 = new(buyFactor.Soruce.ProductValueReceiptIndex);
+                    BuyNewFactor.FrmBuyFactor FrmBuyFactor1 = new(buyFactor.Soruce.ProductValueReceiptIndex, false);
                     var frmBuyFactorResult = FrmBuyFactor1.ShowDialog(this);
                     break;
                 case GridListOfMustBeDocumentType.ReturnBuyFactor:
                     var returnBuyFactor = gridListOfMustBeDocument1.CurrentRow.DataRow as GridListOfMustBeDocumentItem<tblProductValueReturn>;
-                    // The buy factor form opens returns when given the return index and true. A
-                    // plain receipt uses the one-argument form.
+                    // The buy factor form opens returns when given the return index and true, a
+                    // plain receipt with false.
                     BuyNewFactor.FrmBuyFactor FrmBuyFactor2 = new(returnBuyFactor.Soruce.ProductValueReturnIndex, true);
                     var frmBuyFactorResult2 = FrmBuyFactor2.ShowDialog(this);
                     break;
