@@ -697,7 +697,14 @@ namespace BLL
                 ClientNotIncludedInTaxSystem = 6,
                 // h-c2: FrmTTMS's buyer types; SanhatiCooperative has PersonType.SanhatiCooperative's value (FrmTTMS casts one to the other)
                 BoothCustomer = 3200,
-                SanhatiCooperative = 3210
+                SanhatiCooperative = 3210,
+                // h-f2: the buyer kinds GridCustomerInfo shows (wholesale, retail, market, supply, exhibition, equipment)
+                عمده = 5720,
+                خرده = 5721,
+                مارکتی = 5722,
+                تامین = 5723,
+                نمایشگاهی = 5724,
+                تجهیزات = 5725
             }
             /// <summary>
             /// Values are implicit, and All is 0, which makes it the default when nothing is set.

@@ -596,7 +596,13 @@ namespace BLL
 				SanhatiJoint = 3211,
 				SanhatiNonJoint = 3212,
 				NonProfitOperator = 3213,
-				Supplier = 3214
+				Supplier = 3214,
+				// h-f2: the names GridCustomerInfo shows a customer's person type by (real, legal, government, foreign; organizational is its own)
+				حقیقی = Real,
+				حقوقی = NonStateLegal,
+				دولتی = LegalGovernmentDepartmentOfStructural,
+				خارجی = NonIranianNationals,
+				سازمانی = 5710
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional

@@ -17,7 +17,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Resource.CommonClass;
-using Stimulsoft.Report.Viewer;
 
 namespace AccountingSystemUI
 {
@@ -214,7 +213,7 @@ namespace AccountingSystemUI
                     Description = _Customer.Description;
                     IsSaleCustomerNormalType = _Customer.IsProductBuyerNormalType;
                     string t = "";
-                    // Regions joins sale region names with " - " in enumeration order, e.g. two
+                    // Regions joins the sale regions' descriptions with " - " in enumeration order, e.g. two
                     // regions give "North - South"; with no regions it stays empty.
                     foreach (tblSaleRegionRelProductBuyer tblSaleRegionRelProductBuyer in _Customer.tblSaleRegionRelProductBuyers)
                     {
@@ -222,11 +221,11 @@ namespace AccountingSystemUI
                         // whose name is empty is followed by a leading separator.
                         if (t == "")
                         {
-                            t = tblSaleRegionRelProductBuyer.tblSaleRegion.Name;
+                            t = tblSaleRegionRelProductBuyer.tblSaleRegion.AutoDescription;
                         }
                         else
                         {
-                            t += " - " + tblSaleRegionRelProductBuyer.tblSaleRegion.Name;
+                            t += " - " + tblSaleRegionRelProductBuyer.tblSaleRegion.AutoDescription;
                         } 
                     }
                     // CustomerType depends only on the normal-type flag, while PersonTypeStr below
