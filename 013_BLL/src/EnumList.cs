@@ -41,7 +41,11 @@ namespace BLL
 				// save their documents under
 				TimeOfOperation = 4300,
 				BasedOnSaleFactor = 4301,
-				ByChangeAmountInvoice = 4302
+				ByChangeAmountInvoice = 4302,
+				// h-f2: FrmGridListOfMustBeDocument's names: the invoice's own date, the operation's date, and a date the user picks
+				SaleFactorDate = BasedOnSaleFactor,
+				ToActualDate = TimeOfOperation,
+				ManualDateSelection = 5700
 			}
 			public enum ControlOfExpiredProductAction
 			{
@@ -605,7 +609,13 @@ namespace BLL
 				SanhatiJoint = 3211,
 				SanhatiNonJoint = 3212,
 				NonProfitOperator = 3213,
-				Supplier = 3214
+				Supplier = 3214,
+				// h-f2: the names GridCustomerInfo shows a customer's person type by (real, legal, government, foreign; organizational is its own)
+				حقیقی = Real,
+				حقوقی = NonStateLegal,
+				دولتی = LegalGovernmentDepartmentOfStructural,
+				خارجی = NonIranianNationals,
+				سازمانی = 5710
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional
@@ -663,7 +673,9 @@ namespace BLL
 				NewMode,
 				// h-d4: the customer pickers' modes (the plain list; the customer-group list)
 				Normal = Tarditional,
-				BuyerGroup = 4000
+				BuyerGroup = 4000,
+				// h-f2: the cheque book picker's mode (SelectChequePayBook), the plain list
+				ManageForm = Tarditional
 			}
 			public enum ProductCardexType
 			{

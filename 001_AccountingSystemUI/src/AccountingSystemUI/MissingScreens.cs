@@ -57,6 +57,9 @@ namespace AccountingSystemUI
     public class FrmBackupDataBase : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmBackupDataBase.id");
+        public FrmBackupDataBase() { }
+        /// <summary>FrmRestoreDataBase offers a backup into the settings' backup folder first.</summary>
+        public FrmBackupDataBase(string backupPath) { }
     }
 
     public class FrmBalance : MissingScreen
@@ -1264,6 +1267,28 @@ namespace AccountingSystemUI
     public class FrmShowInfoOfChequePayment : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShowInfoOfChequePayment.id");
+
+        // h-f2: what the cheque book picker (SelectChequePayBook) and the coding picker of cheque payments
+        // (FrmSelectCoding_PaymentFixAccountType) use: the picking modes, the constructor, and the picked rows
+        // (nothing is picked: lstSelected stays null and ChequePaymentArticleSelected as handed in).
+        public enum ChequePaymentActionType { SelectArticle, SelectMultiArt }
+
+        /// <summary>One cheque book row of the list.</summary>
+        public class ChequePayMentInfo
+        {
+            public BLL.LINQ.tblChequePayment TbOrginal { get; set; }
+        }
+
+        public FrmShowInfoOfChequePayment() { }
+
+        public FrmShowInfoOfChequePayment(ChequePaymentActionType actionType, System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> exceptArticles,
+            System.Collections.Generic.List<Guid> chequeOperationsForShow, BLL.LINQ.tblCoding coding) { }
+
+        public bool isOnlySelect;
+
+        public System.Collections.Generic.List<ChequePayMentInfo> lstSelected;
+
+        public CommonClass.ChequePaymentArticle ChequePaymentArticleSelected { get; set; }
     }
 
     public class FrmShowInfoOfListTemplateDocumentForEditingOrDeleting : MissingScreen
@@ -1533,5 +1558,29 @@ namespace AccountingSystemUI
             ShowDialog(owner);
             return System.Linq.Enumerable.ToList(BLL.UserBll.Select(u => userIds.Contains(u.ID)));
         }
+    }
+}
+
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// h-f2: the cheque picker of the bank form's row editor, the police cheque form and the cheque selector
+    /// (FrmBankPaymentOrReceive_FastInsertOrUpdate, FrmChequeForPolice, SelectChequePaymentV2): a shell with their
+    /// constructor and the two members they read. Nothing is picked (ChequePaymentArticleSelected stays null); the
+    /// list handed in is handed back.
+    /// </summary>
+    public class FrmSelectAndListOfChequePaymentArticle : MissingScreen
+    {
+        public FrmSelectAndListOfChequePaymentArticle(long? maxPrice, System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> exceptList,
+            System.Collections.Generic.List<Guid> showFormMode, bool showCheckBoxWithoutOperation,
+            System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> listForShowing,
+            System.Collections.Generic.List<BLL.Models.ChequePaymentArticleModel> dataSource)
+        {
+            DataSource = dataSource;
+        }
+
+        public CommonClass.ChequePaymentArticle ChequePaymentArticleSelected { get; set; }
+
+        public System.Collections.Generic.List<BLL.Models.ChequePaymentArticleModel> DataSource { get; set; }
     }
 }
