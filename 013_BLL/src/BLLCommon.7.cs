@@ -829,7 +829,9 @@ namespace BLL
                 Cashier = 2,
                 // h-d4: the groups whose users may preview a return factor's voucher (byte: 40-41, from the range 4000-4099)
                 Sales_Management = 40,
-                Accounting_Management = 41
+                Accounting_Management = 41,
+                // h-f7: the name FrmImportFromSaipa gives the admin group (its tiles show for it as FrmImportFromValrotia's do for group 1)
+                SystemAdmin = Admin
             }
 
             /// <summary>

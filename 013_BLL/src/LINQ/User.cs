@@ -13,7 +13,9 @@ namespace BLL.LINQ
 
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 
-		private string _UserRoles;
+		private EntitySet<UserRole> _UserRoles;
+
+		private bool _IsSystemAccount;
 
 		private System.Guid _Id;
 
@@ -41,11 +43,11 @@ namespace BLL.LINQ
 
 		public User()
 		{
-
+			this._UserRoles = new EntitySet<UserRole>(new Action<UserRole>(this.attach_UserRoles), new Action<UserRole>(this.detach_UserRoles));
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserRoles", DbType="NVarChar(MAX)")]
-		public string UserRoles
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Storage="_UserRoles", ThisKey="Id", OtherKey="UserId", Name="User_UserRole")]
+		public EntitySet<UserRole> UserRoles
 		{
 			get
 			{
@@ -53,11 +55,24 @@ namespace BLL.LINQ
 			}
 			set
 			{
-				if ((this._UserRoles != value))
+				this._UserRoles.Assign(value);
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsSystemAccount", DbType="Bit NOT NULL")]
+		public bool IsSystemAccount
+		{
+			get
+			{
+				return this._IsSystemAccount;
+			}
+			set
+			{
+				if ((this._IsSystemAccount != value))
 				{
 					this.SendPropertyChanging();
-					this._UserRoles = value;
-					this.SendPropertyChanged("UserRoles");
+					this._IsSystemAccount = value;
+					this.SendPropertyChanged("IsSystemAccount");
 				}
 			}
 		}
@@ -298,5 +313,17 @@ namespace BLL.LINQ
 			}
 		}
 
+
+		private void attach_UserRoles(UserRole entity)
+		{
+			this.SendPropertyChanging();
+			entity.User = this;
+		}
+
+		private void detach_UserRoles(UserRole entity)
+		{
+			this.SendPropertyChanging();
+			entity.User = null;
+		}
 	}
 }

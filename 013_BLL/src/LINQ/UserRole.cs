@@ -17,12 +17,17 @@ namespace BLL.LINQ
 
 		private System.Guid _RoleId;
 
+		private EntityRef<User> _User;
+
+		private EntityRef<Role> _Role;
+
 		public UserRole()
 		{
-
+			this._User = default(EntityRef<User>);
+			this._Role = default(EntityRef<Role>);
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserId", DbType="UniqueIdentifier NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserId", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
 		public System.Guid UserId
 		{
 			get
@@ -40,7 +45,7 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoleId", DbType="UniqueIdentifier NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RoleId", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
 		public System.Guid RoleId
 		{
 			get
@@ -54,6 +59,58 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._RoleId = value;
 					this.SendPropertyChanged("RoleId");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Storage="_User", ThisKey="UserId", OtherKey="Id", IsForeignKey=true, Name="User_UserRole")]
+		public User User
+		{
+			get
+			{
+				return this._User.Entity;
+			}
+			set
+			{
+				User previousValue = this._User.Entity;
+				if (((previousValue != value) 
+							|| (this._User.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._User.Entity = null;
+						previousValue.UserRoles.Remove(this);
+					}
+					this._User.Entity = value;
+					if ((value != null))
+					{
+						value.UserRoles.Add(this);
+						this._UserId = value.Id;
+					}
+					this.SendPropertyChanged("User");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Storage="_Role", ThisKey="RoleId", OtherKey="Id", IsForeignKey=true, Name="Role_UserRole")]
+		public Role Role
+		{
+			get
+			{
+				return this._Role.Entity;
+			}
+			set
+			{
+				if ((this._Role.Entity != value))
+				{
+					this.SendPropertyChanging();
+					this._Role.Entity = value;
+					if ((value != null))
+					{
+						this._RoleId = value.Id;
+					}
+					this.SendPropertyChanged("Role");
 				}
 			}
 		}

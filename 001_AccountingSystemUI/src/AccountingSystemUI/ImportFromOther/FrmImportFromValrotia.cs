@@ -1,6 +1,7 @@
 using BLL;
 using BLL.DataBase;
 using BLL.Models.Valrotia;
+using AccountingSystemUI.ResourceLanguages;
 using DevExpress.XtraEditors;
 
 using RALRIBEX.Windows.Forms;
@@ -54,8 +55,8 @@ namespace AccountingSystemUI.ImportFromOther
 
                                     UserSettings.ProductBuyerDefaultUseFParameterA, UserSettings.ProductBuyerDefaultUseFParameterB, UserSettings.ProductBuyerDefaultUseFParameterC,
                                     UserSettings.ProductBuyerDefaultUseFParameterD, UserSettings.ProductBuyerDefaultUseFParameterE, UserSettings.ProductBuyerDefaultUseFParameterF, UserSettings.ProductBuyerDefaultUseFParameterG,
-                                    UserSettings.ProductBuyerCodeCanBeDuplicate, db: null,
-                                    askToAddNameInCode: (name, code) =>
+                                    UserSettings.ProductBuyerCodeCanBeDuplicate, bank: null,
+                                    askQuestion: (name, code) =>
                                     {
                                         // The first answer is stored in askQuestion, so the user
                                         // is asked only once per import run. Every later
@@ -65,7 +66,7 @@ namespace AccountingSystemUI.ImportFromOther
                                             askQuestion = Messages.Show.Question(string.Format(ResourceLanguages.MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeHesabeMoshtariEntekhabShavad, name, code)) == Messages.MessagesType.Yes;
                                         return askQuestion.Value;
                                     },
-                                    askToAddNameInCodeBilling: (name, code) =>
+                                    askQuestionBilling: (name, code) =>
                                     {
                                         // This is the same one-time prompt as above, kept
                                         // separately for the billing coding. The two answers do
@@ -73,7 +74,7 @@ namespace AccountingSystemUI.ImportFromOther
                                         if (askQuestionBilling == null)
                                             askQuestionBilling = Messages.Show.Question(string.Format(ResourceLanguages.MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeHazineyeHamleMoshtariEntekhabShavad, name, code)) == Messages.MessagesType.Yes;
                                         return askQuestionBilling.Value;
-                                    }, progressBar1: progressBar1, parts: 100);
+                                    }, progressBar: progressBar1, limit: 100);
                 // The product button is enabled only when the customer import returned no errors
                 // to show. This keeps customers imported before products.
                 if (Messages.Show.Error(errors, Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
@@ -121,13 +122,13 @@ namespace AccountingSystemUI.ImportFromOther
                     , UserSettings.SaleFactorAcceptDuplicateNumber, UserSettings.SaleFactorStartNumber, UserSettings.SaleFactorResetTime
                     , UserSettings.SaveExportProductAfterSaveSaleFactor && !chbUpdateExisting.Checked,
                     false, false, null, null,
-                    askIsOkContinue: (errorList) =>
+                    askForSave: (errorList) =>
                     {
                         // Repeated errors are listed once. Answering anything but Yes stops the
                         // import.
                         string error= Messages.GenerateErrorList(errorList.Distinct().ToList());
                         return Messages.Show.Question($"{ResourceLanguages.MessageWords.MoshkeliDarBardashteFactor}\n{ error}") == Messages.MessagesType.Yes;
-                    }, progressBar: progressBar1, parts: 100);
+                    }, progressBar: progressBar1, limit: 100);
                 Messages.Show.Error(errors, Messages.OperationType.Insert);
             }
         }

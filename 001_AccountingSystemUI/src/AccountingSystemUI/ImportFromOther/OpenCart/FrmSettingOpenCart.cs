@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WarehouseUI;
 using EnumList = BLL.EnumList;
+using DocumentCashType = BLL.BLLCommon.DocumentCashType;
 
 namespace AccountingSystemUI.ImportFromOther.OpenCart
 {

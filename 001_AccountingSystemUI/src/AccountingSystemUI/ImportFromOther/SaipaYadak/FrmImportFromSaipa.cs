@@ -4,6 +4,7 @@ using BLL;
 using BLL.Bases.Services;
 using BLL.LINQ;
 using BLL.Models;
+using UserGroupType = BLL.BLLCommon.EnumList.UserGroupType;
 using DevExpress.XtraEditors;
 using Resource;
 using Resource.CommonClass;
@@ -605,29 +606,29 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadak
         /// </summary>
         private void FrmImportFromSaipa_Load(object sender, EventArgs e)
         {
-            btnImportPieces.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == UserGroupType.SystemAdmin)
+            btnImportPieces.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (byte)UserGroupType.SystemAdmin)
                                       || (CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) &&
                                           CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p =>
                                               p.OperationID == CustomButton.guidSaipaImportProduct.ToInt()));
-            BtnImportReceptions.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == UserGroupType.SystemAdmin)
+            BtnImportReceptions.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (byte)UserGroupType.SystemAdmin)
                                           || (CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) &&
                                               CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p =>
                                                   p.OperationID == CustomButton.guidSaipaImportReception.ToInt()));
-            btnImportBuyFactors.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == UserGroupType.SystemAdmin)
+            btnImportBuyFactors.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (byte)UserGroupType.SystemAdmin)
                                           || (CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) &&
                                               CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p =>
                                                   p.OperationID == CustomButton.guidSaipaImportBuyFactor.ToInt()));
             // Both purchase tiles use the same buy-factor permission, so they are always shown or
             // hidden together.
-            btnImportBuyFactors2.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == UserGroupType.SystemAdmin)
+            btnImportBuyFactors2.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (byte)UserGroupType.SystemAdmin)
                                           || (CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) &&
                                               CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p =>
                                                   p.OperationID == CustomButton.guidSaipaImportBuyFactor.ToInt()));
-            btnImportPieceFactor.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == UserGroupType.SystemAdmin)
+            btnImportPieceFactor.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (byte)UserGroupType.SystemAdmin)
                                                    || (CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) &&
                                                        CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p =>
                                                            p.OperationID == CustomButton.guidSaipaImportCommodityFactor.ToInt()));
-            btnImportReturnPieceFactor.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == UserGroupType.SystemAdmin)
+            btnImportReturnPieceFactor.Visible = CommonMethods.LogedInUserGroups.Any(p => p.UserGroupTypeID == (byte)UserGroupType.SystemAdmin)
                                            || (CommonMethods.UserAccessCatByForm.ContainsKey(Id.ToInt()) &&
                                                CommonMethods.UserAccessCatByForm[Id.ToInt()].Any(p =>
                                                    p.OperationID == CustomButton.guidSaipaImportCommodityReturnFactor.ToInt()));

@@ -141,7 +141,7 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
 				cmbFixBankName.SelectedValue = UserSettings.FixedNameForBank.GetValueOrDefault();
 			}
 
-			var madrakTypes = BLL.DocumentCashType.Select().ToList();
+			var madrakTypes = BLL.BLLCommon.DocumentCashType.Select().ToList();
 			cmbMadrakType.DataSource = madrakTypes;
 			cmbMadrakType.DisplayMember = "DocumentCashTypeName";
 			cmbMadrakType.ValueMember = "ID";

@@ -366,13 +366,13 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
 			{
 				bool result = await BLL.ImportFromWooCommerce.UpdateProductsAsync(
 					CommonMethods.CurrentFinancialYear,
-					exchangeRate: UserSettings.WooCommercePriceExchangeRate,
+					priceExchangeRate: UserSettings.WooCommercePriceExchangeRate,
 					useSalePrice: UserSettings.WooCommerceUseSalePrice,
 					incPercent: UserSettings.WooCommerceIncPercent,
 					products: selectedWooProducts,
-					changePriceToSite: chbChangePriceToSite.Checked,
-					warehouseId: UserSettings.WarehouseID,
-					priceUpdateType: priceUpdateTypes,
+					isChangePrice: chbChangePriceToSite.Checked,
+					wooCommerceDefaultWarehouseId: UserSettings.WarehouseID,
+					selectedPrices: priceUpdateTypes,
 					progress: this.Progress,
 					metaDataKey: chbSendPriceToMetaData.Checked ? txtMetadataName.Text : string.Empty);
 				hProgressBar1.Visible = false;

@@ -15,6 +15,7 @@ using System.Windows.Forms;
 using Update;
 using WarehouseUI;
 using DB = BLL.DataBase.DataBaseDataContext;
+using DocumentCashType = BLL.BLLCommon.DocumentCashType;
 
 namespace AccountingSystemUI.ImportFromOther.WooCommerce
 {
@@ -202,7 +203,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             var status = ImportFromWooCommerce.GetOrderStatusItems();
 
             chlOrderStates.DataSource = status.ToList();
-            chlOrderStates.DisplayMember = nameof(OrderStatusModel.Name);
+            chlOrderStates.DisplayMember = nameof(OrderStatusModel.Display);
             chlOrderStates.ValueMember = nameof(OrderStatusModel.Value);
 
             // Each stored status is matched to a list item by Value, and that item is checked.
@@ -219,7 +220,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
 
             cmbOrderStatusAfterPayment.DataSource = status.ToList();
 
-            cmbOrderStatusAfterPayment.DisplayMember = nameof(OrderStatusModel.Name);
+            cmbOrderStatusAfterPayment.DisplayMember = nameof(OrderStatusModel.Display);
             cmbOrderStatusAfterPayment.ValueMember = nameof(OrderStatusModel.Value);
 
             // When no after-payment status is stored, the combo keeps its default selection.

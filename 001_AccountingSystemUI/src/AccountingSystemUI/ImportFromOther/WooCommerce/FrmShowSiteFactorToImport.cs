@@ -324,7 +324,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
                     Messages.Show.Error("کدینگ بانک تعیین نشده است", Messages.Caption.Error);
                     return;
                 }
-                if (!UserSettings.FixedMadrakTypeForBank.HasValue || BLL.DocumentCashType.SingleOrDefault((tblDocumentCashType u) => u.ID == UserSettings.FixedMadrakTypeForBank) == null)
+                if (!UserSettings.FixedMadrakTypeForBank.HasValue || BLL.BLLCommon.DocumentCashType.SingleOrDefault((tblDocumentCashType u) => u.ID == UserSettings.FixedMadrakTypeForBank) == null)
                 {
                     ChangeButtonsEnableState(enabled: true);
                     Messages.Show.Error("کدینگ بانک تعیین نشده است", Messages.Caption.Error);
