@@ -69,7 +69,7 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
 			cmbAuthorAttribute.ValueMember = cmbTranslatorAttribute.ValueMember = cmbCoverTypeAttribute.ValueMember = cmbPageCountAttribute.ValueMember =
 					cmbPublicationYearAttribute.ValueMember = cmbPrintTypeAttribute.ValueMember = cmbPublisherAttribute.ValueMember = cmbShabakAttribute.ValueMember = "ID";
 			cmbAuthorAttribute.DisplayMember = cmbTranslatorAttribute.DisplayMember = cmbCoverTypeAttribute.DisplayMember = cmbPageCountAttribute.DisplayMember =
-					cmbPublicationYearAttribute.DisplayMember = cmbPrintTypeAttribute.DisplayMember = cmbPublisherAttribute.DisplayMember = cmbShabakAttribute.DisplayMember = "AttributeName";
+					cmbPublicationYearAttribute.DisplayMember = cmbPrintTypeAttribute.DisplayMember = cmbPublisherAttribute.DisplayMember = cmbShabakAttribute.DisplayMember = "Title";
 			// A null or empty stored ID is skipped, so the combo keeps whatever item binding
 			// selected first.
 			if (UserSettings.VelmeLorCoverTypeAttributeID != null && UserSettings.VelmeLorCoverTypeAttributeID != Guid.Empty)
