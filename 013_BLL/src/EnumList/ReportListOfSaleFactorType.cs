@@ -14,6 +14,8 @@ namespace BLL.EnumList
         Seller = Factor,
         SaleFactorList = Factor,
         // h-d2: the export sale form's list of a product's factors (F6)
-        Product = 3809
+        Product = 3809,
+        // h-f4: the sale factor form's list of the customer's factors (F6)
+        DateByDateAndCustomerFromFactorvGrid = 5900
     }
 }

@@ -55,7 +55,7 @@ namespace AccountingSystemUI.SaleFactor
             // Service lines are skipped, since they hold no stock. Lines are grouped by product,
             // product index and warehouse, so several lines of one product in one warehouse are
             // checked against the stock as a single total.
-            var list = CurrentFactor.tblSaleFactorArticles.Where(item => (!item.tblProduct.IsService)).GroupBy(item => new { item.tblProduct, item.tblProductIndex, item.tblWareHouse }).Select(item => new BLL.CustomClass.FreeAndCustomClass.ControlOrderQuantityOfWareHouse(CommonMethods.CurrentFinancialYear, item.Key.tblProduct, item.Key.tblProductIndex, item.Key.tblWareHouse, item.ToList(), existArticles)).ToList();
+            var list = CurrentFactor.tblSaleFactorArticles.Where(item => (!item.tblProduct.IsService)).GroupBy(item => new { item.tblProduct, item.tblProductIndex, item.tblWareHouse }).Select(item => GetControlOrderQuantityOfWareHouse(item.Key.tblProduct, item.Key.tblProductIndex, item.Key.tblWareHouse, item.ToList(), existArticles)).ToList();
             if (!CommonMethods.ControlWareHouseAllow(list))
                 return false;
             return true;

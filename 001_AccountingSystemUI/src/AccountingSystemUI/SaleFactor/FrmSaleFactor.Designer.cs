@@ -23,6 +23,7 @@ namespace AccountingSystemUI.SaleFactor
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbSalePrice;
         private AccountingUserControl.ComboBox.ucAccountHeading cmbAccountHeading;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbDisplayArticle;
+        private AccountingSystemUI.CustomControls.SelectProductExport selectProductExport1;
         private RALRIBEX.Windows.Forms.DefaultTextBox txtDescription;
         private RALRIBEX.Windows.Forms.DefaultTextBox txtStaticParameterA;
         private RALRIBEX.Windows.Forms.DefaultTextBox txtStaticParameterB;
@@ -110,6 +111,7 @@ namespace AccountingSystemUI.SaleFactor
             cmbSalePrice = new RALRIBEX.Windows.Forms.DefaultComboBox();
             cmbAccountHeading = new AccountingUserControl.ComboBox.ucAccountHeading();
             cmbDisplayArticle = new RALRIBEX.Windows.Forms.DefaultComboBox();
+            selectProductExport1 = new AccountingSystemUI.CustomControls.SelectProductExport();
             txtDescription = new RALRIBEX.Windows.Forms.DefaultTextBox();
             txtStaticParameterA = new RALRIBEX.Windows.Forms.DefaultTextBox();
             txtStaticParameterB = new RALRIBEX.Windows.Forms.DefaultTextBox();
@@ -227,6 +229,12 @@ namespace AccountingSystemUI.SaleFactor
             cmbDisplayArticle.Size = new System.Drawing.Size(150, 24);
             cmbDisplayArticle.TabIndex = 10;
             dPanel.Controls.Add(cmbDisplayArticle);
+            selectProductExport1.Name = "selectProductExport1";
+            selectProductExport1.Location = new System.Drawing.Point(970, 60);
+            selectProductExport1.Size = new System.Drawing.Size(150, 24);
+            selectProductExport1.TabIndex = 11;
+            selectProductExport1.SelectedProductValueBuyChanged += selectProductExport1_SelectedProductValueBuyChanged;
+            dPanel.Controls.Add(selectProductExport1);
             txtDescription.Name = "txtDescription";
             txtDescription.Location = new System.Drawing.Point(810, 60);
             txtDescription.Size = new System.Drawing.Size(150, 24);

@@ -273,13 +273,13 @@ namespace AccountingSystemUI.SaleFactor
         public void ShowSubForm(int i)
         {
             if (i == 0)
-                new FrmSignDesginer(this, SignClass.Financial).ShowDialog(this);
+                new FrmSignDesginer(this, Resource.SignClass.Financial).ShowDialog(this);
             else if (i == 1)
-                new FrmExLogoDesginer(this, SignClass.Financial).ShowDialog(this);
+                new FrmExLogoDesginer(this, Resource.SignClass.Financial).ShowDialog(this);
             else if (i == 2)
-                new FrmDescriptionDesginer(this, SignClass.Financial, true).ShowDialog(this);
+                new FrmDescriptionDesginer(this, Resource.SignClass.Financial, true).ShowDialog(this);
             else if (i == 3)
-                new FrmDescriptionDesginer(this, SignClass.Financial, false).ShowDialog(this);
+                new FrmDescriptionDesginer(this, Resource.SignClass.Financial, false).ShowDialog(this);
             else if (i == 4)
                 new FrmPrintCopyCount(this).ShowDialog(this);
             else
