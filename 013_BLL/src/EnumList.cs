@@ -896,7 +896,9 @@ namespace BLL
 				Factor = InternalSale,
 				ProductValueBuy = InternalSale,
 				// h-d6: the exhibitions' factor report reads the focused factor by id with this name (all types searched)
-				Visitor = All
+				Visitor = All,
+				// h-f4: the store sale screen reads the factor it just saved by id with this name (as Factor)
+				Normal = Factor
 			}
 			public enum SaleMarketingReportType
 			{

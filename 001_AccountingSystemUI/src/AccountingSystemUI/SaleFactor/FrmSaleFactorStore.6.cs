@@ -171,7 +171,7 @@ namespace AccountingSystemUI.SaleFactor
             {
                 inputParameters = input;
             }
-            var productData = ProductService.GetByBarcode(CommonMethods.tblProduct, inputParameters);
+            var productData = ProductService.GetByBarcode(CommonMethods.tblProduct, inputParameters)?.Select(d => (p: d.tblProduct, CodingID: d.fromProductID)).ToList();
             // When nothing matches, the raw text box content is handed to the selector, not the
             // parsed code, and the box is cleared first.
             if (productData == null || !productData.Any())
