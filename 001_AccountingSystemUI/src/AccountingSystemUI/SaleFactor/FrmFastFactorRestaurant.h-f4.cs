@@ -1,5 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using AccountingSystemUI.ResourceLanguages;
+using BLL.AuxClasses;
+using BLL.TaxCollect;
+using DevExpress.Utils.Menu;
+using Newtonsoft.Json;
+using static BLL.BLLCommon.EnumList;
 using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
@@ -159,6 +166,133 @@ namespace AccountingSystemUI.SaleFactor
                 }
                 tempFactor = null;
             }
+        }
+
+        /// <summary>
+        /// The close-factor button: deletes the factor on screen once the user agrees (not one already sent to the tax
+        /// office), renumbers the factors and shows the last open one, as the store sale form does.
+        /// </summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (XtraMessageBox.Show(this, MessageWords.FactorToBeDeleted, ResourceLanguages.SaleWords.FrmFastFactorRestaurant_CloseFactor, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                var factor = NewSaleFactor.GetById(_currentFactor.ID);
+                if (factor == null)
+                    return;
+                var taxCollect = TaxCollectService.GetSaleFactorInvoiceSentState(_currentFactor.ID);
+                // Invoices already reported as sent to the tax office cannot be deleted.
+                if (taxCollect == InvoiceSentState.Sent)
+                {
+
+                    var err = "به دلیل توسط سازمان امور مالیاتی امکان حذف این فاکتور وجود ندارد.";
+                    var msgRes = Messages.Show.Error(err, "", null);
+                }
+                else
+                {
+                    var errors = NewSaleFactor.Delete(factor, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, false, false, false, false, false, OnFactorDeleteQuestionAction, null);
+                    if (Messages.Show.Error(errors, Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
+                    {
+                        // After a deletion, the indexes and numbering are recomputed. When
+                        // numbering resets by date, the configured start number is used if it
+                        // parses; otherwise numbering starts from 1.
+                        BLL.SaleFactor.UpdateIndex();
+                        int deleteNumberFrom = 1;
+                        if (Int32.TryParse(AccountingSystemUI.UserSettings.SaleFactorStartNumber, out deleteNumberFrom))
+                        {
+                            BLL.SaleFactor.UpdateNumber(factor.FactorDate, _resetFactorNumberByDate, _resetFactorNumberByDate ? deleteNumberFrom : 1);
+                        }
+                        else
+                        {
+                            BLL.SaleFactor.UpdateNumber(factor.FactorDate, _resetFactorNumberByDate, deleteNumberFrom);
+                        }
+                        var currentOpenFactor = gridView_OpenFactors.GetFocusedRow() as OpenFactorDisplay;
+                        if (currentOpenFactor != null)
+                        {
+                            // The deleted invoice is also removed from the open-invoice list, and
+                            // then the previous invoice is loaded.
+                            if (grid_OpenFactors.DataSource is List<OpenFactorDisplay> lstDatasource)
+                            {
+                                var removeRes = lstDatasource.Remove(currentOpenFactor);
+                            }
+                            gridView_OpenFactors.RefreshData();
+                        }
+                        LoadLastFactor(false);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returning false when the setting is off means the delete question is declined without
+        /// any prompt being shown.
+        /// </summary>
+        bool OnFactorDeleteQuestionAction(List<string> relationName, bool isRelation)
+        {
+            if (!AccountingSystemUI.UserSettings.ShowMessageOnSubsystemDelete)
+            {
+                return false;
+            }
+            var message = isRelation
+                ? "رکورد مورد نظر در بخش های " + string.Join("، ", relationName.ToArray()) + " مورد استفاده قرار گرفته که منجر به حذف تمام اطلاعات مربوط به این بخش ها خواهد شد." + Environment.NewLine
+                : string.Join(Environment.NewLine, relationName.ToArray());
+            var res = Messages.Show.Question(message + "حتی دارای فاکتورهای ثبت شده هستند و این عمل غیر قابل بازگشت است." + Environment.NewLine + "آیا جهت حذف این فاکتور اطمینان دارید؟"
+                , "فاکتور"
+                , null);
+
+            return (res == Messages.MessagesType.Yes);
+        }
+
+        /// <summary>
+        /// The edit button: the factor on screen is loaded again for editing, unless a tax office inquiry about it is
+        /// still waiting for its answer or it was cancelled there (as the fast sale form checks).
+        /// </summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (TaxCollectService.GetSaleFactorInvoiceSentState(_currentFactor.ID) == InvoiceSentState.InquirySentButNoReponseReceviedYet)
+            {
+                Messages.Show.Error(MessageWords.CanNotEditInvoiceBeforeInquerySentResult);
+                return;
+            }
+            if (TaxCollectService.GetSaleFactorInvoiceSubject(_currentFactor.ID) == InvoiceSubject.CancelInvoice)
+            {
+                Messages.Show.Error(MessageWords.ThisInvoiceCancelledDoYouWantToEditAndSendItAgain);
+                return;
+            }
+            LoadFactor(BLL.SaleFactor.GetSaleFactorById(_currentFactor.ID), AccountingUserControl.Enums.EditMode.Edited);
+        }
+
+        /// <summary>The factor's dynamic parameters, chosen in the fast sale form's parameter dialog.</summary>
+        private void btnParameter_Click(object sender, EventArgs e)
+        {
+            if (Parameters is null)
+                return;
+            _userParameterValues ??= new FactorParameterValue();
+            var frm = new FastSaleFactor.FrmFastParameter(Parameters, _currentFactor, _buyerParameterUsageModel, _userParameterValues);
+            if (frm.ShowDialog(this) == DialogResult.OK)
+                UpdateParameterInfoGrid();
+        }
+
+        /// <summary>
+        /// The print button's menu: the active print layouts of the restaurant print setting (a JSON list), each by its
+        /// title; choosing one prints the factor with it (PrintMenuItem_Click).
+        /// </summary>
+        private void FillPrintPopup()
+        {
+            _printSetting = new List<PrintSettingModel>();
+            if (!string.IsNullOrEmpty(UserSettings.ResturanPrintSetting) && UserSettings.ResturanPrintSetting.ToLower() != MessageWords.NotAssigned)
+                _printSetting.AddRange(JsonConvert.DeserializeObject<List<PrintSettingModel>>(UserSettings.ResturanPrintSetting));
+            var menu = new DXPopupMenu { MenuViewType = MenuViewType.Menu };
+            foreach (var item in _printSetting.Where(p => p.IsActive))
+            {
+                var menuItem = new DXMenuItem { Tag = item.Id, Caption = item.Title };
+                menuItem.Click += PrintMenuItem_Click;
+                menu.Items.Add(menuItem);
+            }
+            Action bind = () => btnPrint.DropDownControl = menu;
+            if (InvokeRequired)
+                Invoke(bind);
+            else
+                bind();
         }
     }
 }

@@ -48,6 +48,10 @@ namespace RALRIBEX.DevComponent.Enums
         // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
         FloatNumber = Decimal,
         // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
-        IntegralNumber = Number
+        IntegralNumber = Number,
+        // h-f4: the names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
+        Cost = Currency,
+        CurrencyBox = Currency,
+        IntBox = Number
     }
 }
