@@ -12,7 +12,6 @@ using System.Timers;
 using System.Drawing.Imaging;
 using DevExpress.Utils;
 using System.Linq;
-using static BLL.AuxClasses.InventoryViewModelService;
 
 namespace AccountingSystemUI.SaleFactor
 {

@@ -294,5 +294,35 @@ namespace AccountingSystemUI.SaleFactor
             else
                 bind();
         }
+
+        /// <summary>Starts the timer that refreshes the shown products' inventory (once a minute).</summary>
+        private void InitialTimer()
+        {
+            _timer = new System.Timers.Timer(60000) { AutoReset = true };
+            _timer.Elapsed += _timer_Elapsed;
+            _timer.Start();
+        }
+
+        /// <summary>
+        /// Reads the food inventory (BLL's GetFoodInventory) into the given group's products, or into the products on
+        /// screen when it is null; only while the inventory is shown. From the timer the grid is refreshed on the form's
+        /// thread.
+        /// </summary>
+        private void UpdateCurrentGroupProductsInventory(ProductGroupTileDisplay group, bool fromTimer)
+        {
+            if (!_showProductInventory)
+                return;
+            var products = group?.ProductsDisplays ?? grid_Product.DataSource as List<ProductTileDisplay>;
+            if (products == null)
+                return;
+            var inventory = ProductService.GetFoodInventory().ToDictionary(p => p.ID, p => p.CurrentAvailable);
+            foreach (var product in products)
+                product.Available = inventory.TryGetValue(product.Id, out var available) ? available : null;
+            Action refresh = () => ProductView.RefreshData();
+            if (fromTimer && InvokeRequired)
+                BeginInvoke(refresh);
+            else
+                refresh();
+        }
     }
 }

@@ -1,0 +1,14 @@
+using System;
+using BLL;
+
+namespace AccountingSystemUI.SaleFactor
+{
+    public partial class FrmSaleFactorStore
+    {
+        /// <summary>
+        /// h-f4: takes the sold amount off the product's food inventory (BLL's SetFoodInventory; a negative amount gives it
+        /// back), which the product tiles show.
+        /// </summary>
+        private void UpdateProductAvailable(Guid productId, int sold) => ProductService.SetFoodInventory(productId, sold);
+    }
+}
