@@ -813,7 +813,7 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmProductSaleCard : MissingScreen
+    public partial class FrmProductSaleCard : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductSaleCard.id");
         public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
@@ -1049,7 +1049,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReportListOfSaleContract.id");
     }
 
-    public class FrmReportListOfSaleFactor : MissingScreen
+    public partial class FrmReportListOfSaleFactor : MissingScreen
     {
         public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
         public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");

@@ -56,6 +56,10 @@ namespace RALRIBEX.DevComponent.Enums
         No_Decimal = Number,
         // h-f1: the stone return grid's names for the money kind and a whole number shown read-only
         GenericMoney = Currency,
-        ReadOnlyNumeric = Number
+        ReadOnlyNumeric = Number,
+        // h-f4: the names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
+        Cost = Currency,
+        CurrencyBox = Currency,
+        IntBox = Number
     }
 }
