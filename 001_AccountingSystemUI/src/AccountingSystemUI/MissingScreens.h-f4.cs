@@ -17,14 +17,6 @@ namespace AccountingSystemUI
         {
         }
     }
-
-    public partial class FrmShowProductAndPriceAndInventory
-    {
-        /// <summary>The shell shows no product: it takes the product and does nothing with it.</summary>
-        public void LoadProduct(BLL.LINQ.tblProduct product)
-        {
-        }
-    }
 }
 
 namespace AccountingSystemUI
