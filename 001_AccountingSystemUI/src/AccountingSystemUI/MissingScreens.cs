@@ -140,10 +140,13 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
+    namespace Bill // its callers name it AccountingSystemUI.Bill.FrmBill (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");
+    }
     }
 
     public class FrmBillCustomerReport : MissingScreen
@@ -810,11 +813,6 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmProductSaleCard : MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmProductSaleCard.id");
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
-    }
 
     public class FrmProductSaleDailyBookWithOutWareHouse : MissingScreen
     {
@@ -828,13 +826,6 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmProductSalePrice.Id");
     }
 
-    public class FrmProductSalePriceReport : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSalePriceReport.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmProductSalePriceReport.Id");
-        public FrmProductSalePriceReport(BLL.LINQ.tblProduct product) { }
-        public FrmProductSalePriceReport(Guid productId) { }
-    }
 
     public class FrmProductSupplier : MissingScreen
     {
@@ -1046,13 +1037,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReportListOfSaleContract.id");
     }
 
-    public class FrmReportListOfSaleFactor : MissingScreen
-    {
-        public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
-        public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");
-        public static Guid idBatchPrint = PlaceholderId("FrmReportListOfSaleFactor.idBatchPrint");
-        public static Guid IdSparePartsFactor = PlaceholderId("FrmReportListOfSaleFactor.IdSparePartsFactor");
-    }
 
     public class FrmReportListOfSaleFactorForReception : MissingScreen
     {
@@ -1276,11 +1260,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmShowInfoOfTemplateDocumentForEditingOrDeleting.id");
     }
 
-    public class FrmShowProductAndPriceAndInventory : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmShowProductAndPriceAndInventory.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmShowProductAndPriceAndInventory.Id");
-    }
 
     public class FrmStoneFloatingLevel : MissingScreen
     {

@@ -27,6 +27,8 @@ namespace AccountingSystemUI
         public tblBankPayment tblBankPayment { get; set; }
     }
 
+    namespace Bill
+    {
     public partial class FrmBill
     {
         public FrmBill()
@@ -37,6 +39,7 @@ namespace AccountingSystemUI
         public FrmBill(object factor, BillLoadFrom loadFrom, FormMenuItemType formType, bool isEditable)
         {
         }
+    }
     }
 
     /// <summary>

@@ -633,7 +633,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // Keeps a price when the financial year has no start date, the price has no expiry,
             // the invoice is dated before the year starts, or the invoice date is before the
             // expiry. The filtered list is not stored or shown here.
-            var value = SalePrice.SelectByProductBuyer(productBuyer)
+            var value = BLL.SalePrice.SelectByProductBuyer(productBuyer)
                 .Where(p => !CommonMethods.CurrentFinancialYear.StartDate.HasValue ||
                             !p.ExpirationDate.HasValue ||
                             CurrentFactor.FactorDate < CommonMethods.CurrentFinancialYear.StartDate ||

@@ -136,7 +136,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         private void RealoadSalePriceCombo()
         {
             var productBuyer = (selectCustomer1.SelectedValue as BLL.Models.CustomerModel) ?? ConvertEntityToModel(_currentFactor?.tblProductBuyer);
-            var lstSalePrice = SalePrice.SelectByProductBuyer(productBuyer).Where(p => p.IsDefault).ToList();
+            var lstSalePrice = BLL.SalePrice.SelectByProductBuyer(productBuyer).Where(p => p.IsDefault).ToList();
         }
 		public void RecalculateFactorParameters(bool reload)
 		{

@@ -40,7 +40,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         private void RealoadSalePriceCombo()
         {
             var person = selectCustomer1.SelectedValue as CustomerModel ?? ConvertEntityToModel(_currentFactor?.tblProductBuyer);
-            var salePriceList = SalePrice.SelectByProductBuyer(person).Where(p => p.IsActive).ToList();
+            var salePriceList = BLL.SalePrice.SelectByProductBuyer(person).Where(p => p.IsActive).ToList();
         }
 
 

@@ -1,0 +1,137 @@
+// h-f5: four of the missing screens of MissingScreens.cs (their files exist in no part) in the namespaces most of their
+// callers name (SaleUI.FrmProductSaleCard, ProductReports.FrmShowProductAndPriceAndInventory, ...), with the
+// constructors and members the sale factor screens use; the menu and the other callers name them without a namespace:
+// the aliases below point them at the same classes. Shells in the manner of MissingScreens.cs: opened, each shows that
+// it is missing.
+global using FrmProductSaleCard = SaleUI.FrmProductSaleCard;
+global using FrmReportListOfSaleFactor = SaleUI.FrmReportListOfSaleFactor;
+global using FrmProductSalePriceReport = AccountingSystemUI.ProductReports.FrmProductSalePriceReport;
+global using FrmShowProductAndPriceAndInventory = AccountingSystemUI.ProductReports.FrmShowProductAndPriceAndInventory;
+global using FrmBill = AccountingSystemUI.Bill.FrmBill;
+
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BLL;
+using BLL.EnumList;
+using BLL.LINQ;
+
+namespace SaleUI
+{
+    public partial class FrmProductSaleCard : AccountingSystemUI.MissingScreen
+    {
+        public static Guid id = PlaceholderId("FrmProductSaleCard.id");
+        public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
+
+        public FrmProductSaleCard()
+        {
+        }
+
+        /// <summary>A product's sale card between two dates (0: the financial year's).</summary>
+        public FrmProductSaleCard(tblProduct product, int fromDate = 0, int toDate = 0, bool forceShowInTaskbar = true)
+        {
+        }
+    }
+
+    public partial class FrmReportListOfSaleFactor : AccountingSystemUI.MissingScreen
+    {
+        public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
+        public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");
+        public static Guid idBatchPrint = PlaceholderId("FrmReportListOfSaleFactor.idBatchPrint");
+        public static Guid IdSparePartsFactor = PlaceholderId("FrmReportListOfSaleFactor.IdSparePartsFactor");
+
+        public FrmReportListOfSaleFactor()
+        {
+        }
+
+        /// <summary>The list of sale factors of one kind, for the customer named (the factor screens' F6).</summary>
+        public FrmReportListOfSaleFactor(ReportListOfSaleFactorType reportType, FormMenuItemType? menuType, bool isFactorNumberVisible, string customerName)
+        {
+        }
+    }
+}
+
+namespace SaleUI
+{
+    /// <summary>
+    /// A sale factor's advanced information (its pricing, marketer, delivery and courier), as the factor screens open it
+    /// for the marketer alone (OnlyShowSaleMarketer). The screen is missing: it shows so and hands back the marketer it
+    /// was given.
+    /// </summary>
+    public class FrmAdvancedInfoOfSaleFactor : AccountingSystemUI.MissingScreen
+    {
+        public GroupBox grbParameters = new GroupBox();
+
+        public FrmAdvancedInfoOfSaleFactor(bool editable, tblSaleFactor factor, tblSalePrice salePrice, tblSaleMarketing marketer,
+            int deliveryDate, string deliveryLocation, bool isPreFactor, Guid courierId)
+            : this(editable, (tblSalePricing)null, marketer, deliveryDate, deliveryLocation, isPreFactor)
+        {
+        }
+
+        public FrmAdvancedInfoOfSaleFactor(bool editable, tblSalePricing pricing, tblSaleMarketing marketer, int deliveryDate,
+            string deliveryLocation, bool isPreFactor, tblSalePreFactor preFactor = null, Guid courierId = default)
+        {
+            SelectedMarketer = marketer;
+        }
+
+        public tblSaleMarketing SelectedMarketer { get; private set; }
+
+        public void OnlyShowSaleMarketer()
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.Bill
+{
+    public partial class FrmBill
+    {
+        /// <summary>The bill the factor takes on OK; the screen is missing, so none (it closes with Cancel).</summary>
+        public tblBill CurrentBill { get; private set; }
+    }
+}
+
+namespace AccountingSystemUI.FactorAttachments
+{
+    /// <summary>
+    /// A factor's attachments, to add and delete (the factor screens' scan button). The screen is missing: it shows so,
+    /// and the lists it hands back are the attachments it was given and no deleted ones.
+    /// </summary>
+    public class FrmFactorAttachment : MissingScreen
+    {
+        public FrmFactorAttachment(List<FactorAttachmentRepository> attachments, EditModel editMode)
+        {
+            listAttachments = attachments ?? new List<FactorAttachmentRepository>();
+        }
+
+        public List<FactorAttachmentRepository> listAttachments { get; }
+
+        public List<FactorAttachmentRepository> listDeletedAttachments { get; } = new List<FactorAttachmentRepository>();
+    }
+}
+
+namespace AccountingSystemUI.ProductReports
+{
+    public partial class FrmProductSalePriceReport : MissingScreen
+    {
+        public static Guid IdSpareParts = PlaceholderId("FrmProductSalePriceReport.IdSpareParts");
+        public static Guid Id = PlaceholderId("FrmProductSalePriceReport.Id");
+        public FrmProductSalePriceReport(BLL.LINQ.tblProduct product) { }
+        public FrmProductSalePriceReport(Guid productId) { }
+    }
+
+    public partial class FrmShowProductAndPriceAndInventory : MissingScreen
+    {
+        public static Guid IdSpareParts = PlaceholderId("FrmShowProductAndPriceAndInventory.IdSpareParts");
+        public static Guid Id = PlaceholderId("FrmShowProductAndPriceAndInventory.Id");
+
+        /// <summary>Shows a product's prices and stock: the screen is missing, so nothing is loaded.</summary>
+        public void LoadProduct(tblProduct product)
+        {
+        }
+
+        public void LoadProduct(Guid productId)
+        {
+        }
+    }
+}
