@@ -752,6 +752,8 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmProductGroupNew.id");
     }
 
+    namespace ProductIndexAndAttribute // its callers name it so (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
@@ -761,6 +763,7 @@ namespace AccountingSystemUI
         /// </summary>
         public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true, bool Selectable = false) { }
         public BLL.LINQ.tblProductIndex SelectedItem { get; private set; }
+    }
     }
 
     public class FrmProductListWithOutFlow : MissingScreen

@@ -8,6 +8,7 @@ global using FrmReportListOfSaleFactor = SaleUI.FrmReportListOfSaleFactor;
 global using FrmProductSalePriceReport = AccountingSystemUI.ProductReports.FrmProductSalePriceReport;
 global using FrmShowProductAndPriceAndInventory = AccountingSystemUI.ProductReports.FrmShowProductAndPriceAndInventory;
 global using FrmBill = AccountingSystemUI.Bill.FrmBill;
+global using FrmProductIndexes = AccountingSystemUI.ProductIndexAndAttribute.FrmProductIndexes;
 
 using System;
 using System.Collections.Generic;

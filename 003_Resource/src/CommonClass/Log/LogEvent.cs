@@ -38,8 +38,9 @@ namespace Resource.CommonClass.Log
         public static IUnknowError UnknowError { get; set; }
 
         /// <summary>Logs the exception with its extra text; the show flags also tell the user, when a window is open
-        /// (the error dialog through UnknowError once the main window is set).</summary>
-        public static void AppendError(this Exception ex, string extraInfo = "", bool showMsg = false, bool showErrorDialog = false, bool showSnackBar = false)
+        /// (the error dialog through UnknowError once the main window is set). sendErrorLogToDeveloper: no developer's
+        /// error service is reachable here, so the entry is logged like any other.</summary>
+        public static void AppendError(this Exception ex, string extraInfo = "", bool showMsg = false, bool showErrorDialog = false, bool showSnackBar = false, bool sendErrorLogToDeveloper = false)
         {
             log.Error(string.IsNullOrEmpty(extraInfo) ? ex?.Message : extraInfo, ex);
             if (showErrorDialog && UnknowError != null)

@@ -30,7 +30,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
         /// <summary>
         /// Members appear in the same order as the invoice grid's columns.
         /// </summary>
-        private enum CurrencyFactorColumnEnum
+        public enum CurrencyFactorColumnEnum
         {
             ProductBarCode,
             ProductCode,

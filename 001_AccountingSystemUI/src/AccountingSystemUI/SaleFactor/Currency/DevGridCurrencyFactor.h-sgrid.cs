@@ -216,6 +216,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             columnNavigationRules?.ForEach(x =>
             {
                 var navigationColumn = gridView1.Columns.ColumnByFieldName(x.ColumnFieldName);
+                SetColumnEnum(x, navigationColumn);
                 if (navigationColumn != null)
                 {
                     if (x.ColumnVisible)
@@ -224,6 +225,40 @@ namespace AccountingSystemUI.SaleFactor.Currency
                         navigationColumn.Visible = false;
                 }
             });
+        }
+
+        /// <summary>
+        /// Matches a rule to the grid column it was kept for, as ChangeColumnFocus looks its rules up: by the column's
+        /// place in the order (ColumnEnum) and, for a parameter column (Clm_ParameterN), its index N.
+        /// </summary>
+        private void SetColumnEnum(ColumnNavigationRule rule, GridColumn column)
+        {
+            if (column == null)
+                return;
+            var columns = new Dictionary<GridColumn, CurrencyFactorColumnEnum>
+            {
+                { clmProductBarcode, CurrencyFactorColumnEnum.ProductBarCode },
+                { clmProductCode, CurrencyFactorColumnEnum.ProductCode },
+                { clmProductName, CurrencyFactorColumnEnum.ProductName },
+                { clmProductIndexName, CurrencyFactorColumnEnum.ProductIndexName },
+                { clmAmount, CurrencyFactorColumnEnum.Amount },
+                { clmFee, CurrencyFactorColumnEnum.Fee },
+                { clmTotalImpurePrice, CurrencyFactorColumnEnum.TotalImpurePrice },
+                { clmBuyAndSalePriceDifference, CurrencyFactorColumnEnum.BuyAndSalePriceDifference },
+                { clmTotalPrice, CurrencyFactorColumnEnum.TotalPrice },
+                { clmBuyPrice, CurrencyFactorColumnEnum.LastPurchasePrice },
+                { clmCostCenter, CurrencyFactorColumnEnum.CostCenter },
+                { clmUserName, CurrencyFactorColumnEnum.UserName },
+                { clmSalePrice, CurrencyFactorColumnEnum.SalePrice },
+                { clmDiscription, CurrencyFactorColumnEnum.Discription },
+            };
+            if (columns.TryGetValue(column, out var columnEnum))
+                rule.ColumnEnum = columnEnum;
+            else if (column.Name.StartsWith("Clm_Parameter") && int.TryParse(column.Name.Substring("Clm_Parameter".Length), out var parameterIndex))
+            {
+                rule.ColumnEnum = CurrencyFactorColumnEnum.Parameters;
+                rule.ParameterIndex = parameterIndex;
+            }
         }
     }
 }

@@ -66,7 +66,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         {
             // Fee and any column whose field name starts with ParameterIndex are left out here, so
             // value mode never changes their edit state.
-            if (column != clmFee && !column.FieldName.StartsWith(nameof(tblSaleParametersConditionArticle.ParameterIndex)))
+            if (column != clmFee && !column.FieldName.StartsWith("ParameterIndex"))
             {
                 column.OptionsColumn.AllowEdit = !_isValueMode;
             }

@@ -116,6 +116,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             columnNavigationRules?.ForEach(x =>
             {
                 var navigationColumn = Columns.ColumnByFieldName(x.ColumnFieldName);
+                SetSelectedColumn(x, navigationColumn);
                 if (navigationColumn != null)
                 {
                     if (x.ColumnVisible)
@@ -208,6 +209,39 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             gridView1.RefreshRow(gridView1.FocusedRowHandle);
             Focus();
             ChangeColumnFocus(FactorJewelryColumnEnum.Amount);
+        }
+
+        /// <summary>Matches a rule to the grid column it was kept for, as ChangeColumnFocus looks its rules up (Column).</summary>
+        private void SetSelectedColumn(ColumnNavigationRule rule, GridColumn column)
+        {
+            if (column == null)
+                return;
+            var columns = new Dictionary<GridColumn, FactorJewelrySelectedColumn>
+            {
+                { clmProductBarcode, FactorJewelrySelectedColumn.ProductBarcode },
+                { clmProductCode, FactorJewelrySelectedColumn.ProductCode },
+                { clmProductName, FactorJewelrySelectedColumn.ProductName },
+                { clmProductIndexName, FactorJewelrySelectedColumn.ProductIndexName },
+                { clmWarehouse, FactorJewelrySelectedColumn.Warehouse },
+                { clmMeasurement, FactorJewelrySelectedColumn.Measurement },
+                { clmAmount, FactorJewelrySelectedColumn.Amount },
+                { clmFee, FactorJewelrySelectedColumn.Fee },
+                { clmTotalImpurePrice, FactorJewelrySelectedColumn.TotalImpurePrice },
+                { clmGoldCarat, FactorJewelrySelectedColumn.GoldCarat },
+                { clmWagePercent, FactorJewelrySelectedColumn.WagePercent },
+                { clmWageAmount, FactorJewelrySelectedColumn.WageAmount },
+                { clmTotalImpureWithWagePrice, FactorJewelrySelectedColumn.TotalImpureWithWagePrice },
+                { clmSellerProfitPercent, FactorJewelrySelectedColumn.SellerProfitPercent },
+                { clmSellerProfitAmount, FactorJewelrySelectedColumn.SellerProfitAmount },
+                { clmFactoragePercent, FactorJewelrySelectedColumn.FactoragePercent },
+                { clmFactorageAmount, FactorJewelrySelectedColumn.FactorageAmount },
+                { clmTotalWageProfitAndFactorage, FactorJewelrySelectedColumn.TotalWageProfitAndFactorage },
+                { clmTotalPrice, FactorJewelrySelectedColumn.TotalPrice },
+                { clmCostCenter, FactorJewelrySelectedColumn.CostCenter },
+                { clmDescription, FactorJewelrySelectedColumn.Description },
+            };
+            if (columns.TryGetValue(column, out var selectedColumn))
+                rule.Column = selectedColumn;
         }
     }
 }
