@@ -83,6 +83,20 @@ namespace SaleUI
     }
 }
 
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// Works the sale parameters into the fee of the currency factor grid's rows (DevGridCurrencyFactor.CalcParameterInFee).
+    /// The screen is missing: it shows so and changes no row.
+    /// </summary>
+    public class FrmCalcParameterInFeeInSaleFactor : MissingScreen
+    {
+        public FrmCalcParameterInFeeInSaleFactor(DevExpress.XtraGrid.Views.Grid.GridView gridView, RALRIBEX.DevComponent.HGrid grid)
+        {
+        }
+    }
+}
+
 namespace AccountingSystemUI.Bill
 {
     public partial class FrmBill

@@ -179,7 +179,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                     return;
                 }
 
-                InitializeInfoLabel(BLL.UserBll.GetUserName(inp.ModifierID ?? inp.UserID) + Resource.CulturedString.Language.GetSentenceByKey("Change"));
+                InitializeInfoLabel(BLL.UserBll.GetUserName(inp.ModifierID ?? inp.UserID) + ResourceLanguages.SaleWords.FrmSaleFactorSimple_Modifier);
                 // The current invoice is set before the grid reload and before the CurrentFactor
                 // reads below, which depend on it.
                 _currentFactor = inp;
