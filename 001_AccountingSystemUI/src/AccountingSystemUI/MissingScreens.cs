@@ -143,10 +143,13 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
+    namespace Bill // its callers name it AccountingSystemUI.Bill.FrmBill (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");
+    }
     }
 
     public class FrmBillCustomerReport : MissingScreen
@@ -752,6 +755,8 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmProductGroupNew.id");
     }
 
+    namespace ProductIndexAndAttribute // its callers name it so (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
@@ -761,6 +766,7 @@ namespace AccountingSystemUI
         /// </summary>
         public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true, bool Selectable = false) { }
         public BLL.LINQ.tblProductIndex SelectedItem { get; private set; }
+    }
     }
 
     public class FrmProductListWithOutFlow : MissingScreen
@@ -831,13 +837,6 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmProductSalePrice.Id");
     }
 
-    public class FrmProductSalePriceReport : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSalePriceReport.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmProductSalePriceReport.Id");
-        public FrmProductSalePriceReport(BLL.LINQ.tblProduct product) { }
-        public FrmProductSalePriceReport(Guid productId) { }
-    }
 
     public class FrmProductSupplier : MissingScreen
     {
