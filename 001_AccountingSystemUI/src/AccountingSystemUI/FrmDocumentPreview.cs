@@ -35,10 +35,12 @@ namespace AccountingSystemUI
         /// Builds the preview for one posting. InitializeComponent must run before the assignments
         /// below, because the DocumentDate and DocDes setters write straight into pdtDate and
         /// txtDescription. The grid is bound last, to the DataSource list that LoadIntoGrid refills
-        /// in place.
+        /// in place. The last four flags, which the gift card and cashier settlement screens pass, have no menu or branch
+        /// in this form (h-f8): they are taken and not used.
         /// </summary>
         public FrmDocumentPreview(List<DocumentArticleForConvert> lstArt, List<object> lstObj, Guid docID, int documentDate, bool isSaveEdit, string DocDes = "", bool isUnknownSource = false, bool checkArticlesDescrption = false
-            , bool checkDate = true, bool fullSummary = false)
+            , bool checkDate = true, bool fullSummary = false
+            , bool showPaperPrintSettingToolstripMenu = true, bool isGiftCard = false, bool type = true, bool sumOfZaribArticlesWithCodingSalaryPiecesAndWageshow = false)
         {
             ID = id;
             InitializeComponent();

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Data;
+using AccountingSystemUI.CommonClass;
+using BLL.EnumList;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+
+namespace AccountingSystemUI
+{
+    // h-f8: the two print forms of FrmGiftCard's list and FrmNewBalanceSheet's statement.
+    public partial class FrmReportCenter
+    {
+        /// <summary>
+        /// A list printed from the report folder of its subsystem (FrmGiftCard: SubSystemType.Treasury): the subsystem's name
+        /// is the report path, so its folder names the header and footer the other overloads put on the pages.
+        /// </summary>
+        public void LoadDataAndShow<T>(BaseDialog parent, SubSystemType subSystem, string title, IEnumerable<T> objectsReport,
+            ReportHeaderType reportHeader, string regDataName)
+        {
+            LoadDataAndShow(parent, subSystem.ToString(), title, objectsReport, reportHeader, regDataName);
+        }
+
+        /// <summary>
+        /// A data set printed under one data name (FrmNewBalanceSheet). The company's parameters hold no bank branch address,
+        /// so showBankBranchAddress adds none.
+        /// </summary>
+        public void LoadDataAndShow(BaseDialog parent, string pathReport, string title, DataSet ds, ReportHeaderType reportHeader,
+            string regDataName, bool setHeader, bool setFooter, bool setFont, bool QuasazoLableShortText, bool showBankBranchAddress,
+            params ReportParameters[] param)
+        {
+            LoadDataAndShowFromDatatable(ds, parent, pathReport, title, reportHeader, regDataName, setHeader, setFooter, setFont,
+                QuasazoLableShortText, param);
+        }
+    }
+}
