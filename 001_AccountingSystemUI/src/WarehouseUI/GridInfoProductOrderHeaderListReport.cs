@@ -43,7 +43,7 @@ namespace WarehouseUI
             // caller passed. The same ordering applies to the two return constructors below.
             this.isRial = isRial;
         }
-        public GridInfoProductOrderHeaderListReport(tblProductValueReturn inp, decimal sumBefore, bool isRial = false)
+        public GridInfoProductOrderHeaderListReport(tblProductValueReturn inp, decimal sumBefore = 0, bool isRial = false)
         {
             TbProductValueReturn = inp;
             SumResult = sumBefore;

@@ -13,7 +13,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ExhibitorContracts
 {
-    using A = Resource.Resources;
+    using A = PlainText;
     public partial class FrmExhibitorContracts : BaseDialog, ILockDB
     {
         public static Guid Id = new Guid(A.c("08A3C590-F656-4A0E-BB4B-5CFA1277BA6F"));
@@ -344,7 +344,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             if (listSource.Count == 0) return;
             var reportTitle = ResourceLanguages.SaleWords.FrmExhibitorContracts_ExhibitorContract;
             var frm = new FrmReportCenter();
-            frm.LoadDataAndShow(this, Resource.Resources.c("ExhibitorContract"),
+            frm.LoadDataAndShow(this, A.c("ExhibitorContract"),
                 reportTitle, listSource, ReportHeaderType.Simple, A.c("FrmExhibitorContracts"));
         }
 
