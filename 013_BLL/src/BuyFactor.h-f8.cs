@@ -68,5 +68,28 @@ namespace BLL
             articles.ForEach(i => i.LoadReceiptParams(parameters.Where(j => j.ProductValueReceiptArticleID == i.ID).ToList(), receiptParameters));
             return articles;
         }
+
+        /// <summary>
+        /// h-f8: the delete of a buy factor by its screen (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the factor select panel's
+        /// batch delete: ProductValueReceipt.Delete. With deleteDocument (the batch delete) the factor's voucher rows go first, as
+        /// ProductValueReturn.Delete does for a return; without it a factor with voucher rows is refused. The site's stock is not
+        /// sent (changeInventoryToSite): the site services are not in the build.
+        /// </summary>
+        public static List<ErrorCode> Delete(Guid id, bool deleteDocument, tblUser user, tblFinancialYear financialYear,
+            bool changeInventoryToSite, Guid? warehouseId, Func<string, bool> relationDeleteQuestionAction = null)
+        {
+            if (deleteDocument)
+            {
+                var bank = DB.DataBase;
+                var documentArticles = bank.tblProductValueReceiptArticles.Where(p => p.ProductValueReceiptID == id)
+                    .SelectMany(p => p.tblDocument_Rel_ProductValueReceipts).Select(p => p.DocumentArticleID).ToList();
+                if (documentArticles.Any())
+                {
+                    var errors = DocumentArticle.DeleteRange(documentArticles, bank);
+                    if (errors.Any()) return errors;
+                }
+            }
+            return ProductValueReceipt.Delete(id, financialYear, user, relationDeleteQuestionAction);
+        }
     }
 }

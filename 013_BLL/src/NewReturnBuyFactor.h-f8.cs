@@ -60,5 +60,15 @@ namespace BLL
             articles.ForEach(i => i.LoadReturntParams(parameters.Where(j => j.ProductValueReturnArticleID == i.ID).ToList(), buyParameters));
             return articles;
         }
+
+        /// <summary>
+        /// h-f8: the delete of a return to the supplier by its screen (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the factor
+        /// select panel's batch delete: ProductValueReturn.Delete (with deleteDocument the return's voucher rows go first).
+        /// </summary>
+        public static List<ErrorCode> Delete(Guid id, bool deleteDocument, tblUser user, tblFinancialYear financialYear,
+            Func<string, bool> relationDeleteQuestionAction = null)
+        {
+            return ProductValueReturn.Delete(id, financialYear, user.ID, false, deleteDocument);
+        }
     }
 }
