@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BLL.CustomClass;
+using BLL.LINQ;
+
+namespace BLL
+{
+    public static partial class Reports
+    {
+        public static partial class WareHouseReport
+        {
+            /// <summary>
+            /// h-f8: the priced stock list (FrmReportExistProductList): one row for each product in each warehouse that holds
+            /// some of it at the end date, its quantity (what entered less what left between the dates, through the same database
+            /// functions as ExistProductInWareHousesSeprated) at its average fee (SelectProductPricing_AVG_Single, on the cost
+            /// price when isUsingCostPrice). No product or warehouse chosen means all of them. Goods lent to us (received loans and
+            /// their returns) count only with withOthersGoodsWithUs; goods we lent (payment loans and their returns) still count
+            /// as ours with withOurGoodsWithOthers. The caller's three fixed arguments (true, 1, false) are named by no file and
+            /// are not used.
+            /// </summary>
+            public static IEnumerable<ExistProductList> ExistProductList(List<tblProduct> products, List<tblWareHouse> wareHouses,
+                tblFinancialYear financialYear, int startDate, int endDate, bool withOthersGoodsWithUs, bool withOurGoodsWithOthers,
+                bool option1, decimal option2, bool option3, bool isUsingCostPrice)
+            {
+                var bank = DB.DataBase;
+                if (products.Count == 0) products = bank.tblProducts.ToList();
+                if (wareHouses.Count == 0) wareHouses = bank.tblWareHouses.ToList();
+                var exclude = new List<BLLCommon.EnumList.SubSystemType>();
+                if (!withOthersGoodsWithUs)
+                    exclude.AddRange(new[] { BLLCommon.EnumList.SubSystemType.ProductReceivedLoan, BLLCommon.EnumList.SubSystemType.ProductReturnFromReceivedLoan });
+                if (withOurGoodsWithOthers)
+                    exclude.AddRange(new[] { BLLCommon.EnumList.SubSystemType.ProductPaymentLoan, BLLCommon.EnumList.SubSystemType.ProductReturnFromPaymentLoan });
+                var xmlExclude = SubSystemType.CreateXML(exclude);
+                var result = new List<ExistProductList>();
+                foreach (var wareHouse in wareHouses)
+                {
+                    var xmlWareHouse = WareHouse.CreateXML(new List<tblWareHouse> { wareHouse });
+                    foreach (var product in products)
+                    {
+                        var count = (bank.FnGetProductEnterOrderQuantity(financialYear.CompanyID, product.ID, true, xmlWareHouse, startDate, endDate, xmlExclude) ?? 0)
+                            - (bank.FnGetProductLeaveOrderQuantity(financialYear.CompanyID, product.ID, null, true, xmlWareHouse, startDate, endDate, xmlExclude) ?? 0);
+                        if (count == 0) continue;
+                        var fee = SelectProductPricing_AVG_Single(financialYear, product, wareHouse, startDate, endDate,
+                            lstSubSystemExclude: exclude, isUsingCostPrice: isUsingCostPrice);
+                        result.Add(new ExistProductList
+                        {
+                            TbWareHouse = wareHouse,
+                            TbProduct = product,
+                            TbMeasureMent = product.tblMeasurementUnitOfProduct,
+                            GroupName = product.tblProductGroupOutOfLevel?.Name,
+                            Count = count,
+                            Price = fee.Round(),
+                            TotalPrice = count * fee
+                        });
+                    }
+                }
+                return result;
+            }
+        }
+    }
+}
