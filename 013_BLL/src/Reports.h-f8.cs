@@ -57,6 +57,36 @@ namespace BLL
                 }
                 return result;
             }
+        
+
+            /// <summary>
+            /// h-f8: the loan stock report (FrmReportReciveLoan): the rows of the loans of goods given out (PaymentLoan) or taken
+            /// in (ReceiveLoan) dated between the two dates, of the chosen products (with isUsingProducts), persons' codings (with
+            /// isUsingPersons) and warehouses (none chosen means all), each with what has come back of it when withRemind. The
+            /// summary flag and the caller's fixed true have no rows of their own in the row model and are not used.
+            /// </summary>
+            public static IEnumerable<PyamentReceiveLoan> PyamentReceiveLoanReport(BLLCommon.EnumList.PaymentLoanOrReceive showMode,
+                tblFinancialYear financialYear, int startDate, int endDate, bool isSummary, bool isUsingProducts, List<tblProduct> products,
+                bool isUsingPersons, List<tblCoding> codings, bool option1, List<tblWareHouse> wareHouses, bool withRemind)
+            {
+                var bank = DB.DataBase;
+                var productIds = products.Select(p => p.ID).ToList();
+                var codingIds = codings.Select(p => p.ID).ToList();
+                var wareHouseIds = wareHouses.Select(p => p.ID).ToList();
+                bool allProducts = !isUsingProducts || productIds.Count == 0, allPersons = !isUsingPersons || codingIds.Count == 0,
+                    allWareHouses = wareHouseIds.Count == 0;
+                if (showMode == BLLCommon.EnumList.PaymentLoanOrReceive.PaymentLoan)
+                    return bank.tblProductPaymentLoanArticles
+                        .Where(p => p.tblProductPaymentLoan.ProductPaymentLoanDate >= startDate && p.tblProductPaymentLoan.ProductPaymentLoanDate <= endDate
+                            && (allProducts || productIds.Contains(p.ProductID)) && (allPersons || codingIds.Contains(p.CodingID))
+                            && (allWareHouses || wareHouseIds.Contains(p.WareHouseID)))
+                        .ToList().Select(p => new PyamentReceiveLoan(p, withRemind));
+                return bank.tblProductReceivedLoanArticles
+                    .Where(p => p.tblProductReceivedLoan.ProductReceivedLoanDate >= startDate && p.tblProductReceivedLoan.ProductReceivedLoanDate <= endDate
+                        && (allProducts || productIds.Contains(p.ProductID)) && (allPersons || codingIds.Contains(p.CodingID))
+                        && (allWareHouses || wareHouseIds.Contains(p.WareHouseID)))
+                    .ToList().Select(p => new PyamentReceiveLoan(p, withRemind));
+            }
         }
     }
 }
