@@ -87,6 +87,64 @@ namespace BLL
                         && (allWareHouses || wareHouseIds.Contains(p.WareHouseID)))
                     .ToList().Select(p => new PyamentReceiveLoan(p, withRemind));
             }
+        
+
+            /// <summary>
+            /// h-f8: the warehouse accounts' rial report (FrmWareHouseCodingsRial): one row for each inventory coding (the
+            /// products' CodingForCostAmountPricingID; the chosen codings, or every one the products use), with what its products'
+            /// receipts and sale returns put in (debit) and their sale drafts and returns to the supplier took out (credit), in
+            /// rials and quantities, before the start date within the year (AvalDore) and between the dates (TeyDore). Chosen
+            /// products (selectedProducts) narrow the products; none chosen means all of them.
+            /// </summary>
+            public static IEnumerable<OperationOfWareHouseAccount> GetOperationOfWareHouseAccount(List<tblProduct> products,
+                List<tblProduct> selectedProducts, tblFinancialYear financialYear, List<tblCoding> codings, int startDate, int endDate)
+            {
+                var bank = DB.DataBase;
+                var used = (selectedProducts.Count == 0 ? products : selectedProducts).Where(p => p.CodingForCostAmountPricingID != null).ToList();
+                var codingIds = codings.Count != 0 ? codings.Select(p => p.ID).ToList()
+                    : used.Select(p => p.CodingForCostAmountPricingID.Value).Distinct().ToList();
+                int yearStart = financialYear.StartDate, yearEnd = financialYear.EndDate, start = Math.Max(startDate, yearStart), end = Math.Min(endDate, yearEnd);
+                var result = new List<OperationOfWareHouseAccount>();
+                foreach (var codingId in codingIds)
+                {
+                    var productIds = used.Where(p => p.CodingForCostAmountPricingID == codingId).Select(p => p.ID).ToList();
+                    var coding = bank.tblCodings.FirstOrDefault(p => p.ID == codingId);
+                    if (coding == null || productIds.Count == 0) continue;
+                    var receipts = bank.tblProductValueReceiptArticles.Where(p => productIds.Contains(p.ProductID)
+                        && p.tblProductValueReceipt.ValueReceiptDate >= yearStart && p.tblProductValueReceipt.ValueReceiptDate <= end)
+                        .Select(p => new { Date = p.tblProductValueReceipt.ValueReceiptDate, p.CostAmount, p.OrderQuantity }).ToList();
+                    var returnsFromSale = bank.tblProductValueReturnFromSaleArticles.Where(p => productIds.Contains(p.ProductID)
+                        && p.tblProductValueReturnFromSale.ProductValueReturnFromSaleDate >= yearStart && p.tblProductValueReturnFromSale.ProductValueReturnFromSaleDate <= end)
+                        .Select(p => new { Date = p.tblProductValueReturnFromSale.ProductValueReturnFromSaleDate, p.CostAmount, p.OrderQuantity }).ToList();
+                    var drafts = bank.tblProductValueBuyArticles.Where(p => productIds.Contains(p.ProductID)
+                        && p.tblProductValueBuy.ProductValueBuyDate >= yearStart && p.tblProductValueBuy.ProductValueBuyDate <= end)
+                        .Select(p => new { Date = p.tblProductValueBuy.ProductValueBuyDate, p.CostAmount, p.OrderQuantity }).ToList();
+                    var returnsToSupplier = bank.tblProductValueReturnArticles.Where(p => productIds.Contains(p.ProductID)
+                        && p.tblProductValueReturn.ProductValueReturnDate >= yearStart && p.tblProductValueReturn.ProductValueReturnDate <= end)
+                        .Select(p => new { Date = p.tblProductValueReturn.ProductValueReturnDate, p.CostAmount, p.OrderQuantity }).ToList();
+                    result.Add(new OperationOfWareHouseAccount
+                    {
+                        TbCoding = coding,
+                        BedAvalDoreValueReceiptOriginal = receipts.Where(p => p.Date < start).Sum(p => p.CostAmount),
+                        AvalDoreOrderQuantityReceiptOriginal = receipts.Where(p => p.Date < start).Sum(p => p.OrderQuantity),
+                        BedTeyDoreValueReceiptOriginal = receipts.Where(p => p.Date >= start).Sum(p => p.CostAmount),
+                        TeyDoreValueReceiptOriginalOriginal = receipts.Where(p => p.Date >= start).Sum(p => p.OrderQuantity),
+                        BedAvalDoreReturnFormSaleOriginal = returnsFromSale.Where(p => p.Date < start).Sum(p => p.CostAmount),
+                        AvalDoreReturnFormSaleOrderQuantityOriginal = returnsFromSale.Where(p => p.Date < start).Sum(p => p.OrderQuantity),
+                        BedTeyDoreReturnFormSaleOriginal = returnsFromSale.Where(p => p.Date >= start).Sum(p => p.CostAmount),
+                        TeyDoreReturnFormSaleOrderQuantityOriginal = returnsFromSale.Where(p => p.Date >= start).Sum(p => p.OrderQuantity),
+                        BesAvalDoreValueBuyOriginal = drafts.Where(p => p.Date < start).Sum(p => p.CostAmount),
+                        AvalDoreValueBuyOrderQuantityOriginal = drafts.Where(p => p.Date < start).Sum(p => p.OrderQuantity),
+                        BesTeyDoreValueBuyOriginal = drafts.Where(p => p.Date >= start).Sum(p => p.CostAmount),
+                        TeyDoreValueBuyOrderQuantityOriginal = drafts.Where(p => p.Date >= start).Sum(p => p.OrderQuantity),
+                        BesAvalDoreValueReturnOriginal = returnsToSupplier.Where(p => p.Date < start).Sum(p => p.CostAmount),
+                        AvalDoreValueReturnOrderQuantityOriginal = returnsToSupplier.Where(p => p.Date < start).Sum(p => p.OrderQuantity),
+                        BesTeyDoreValueReturnOriginal = returnsToSupplier.Where(p => p.Date >= start).Sum(p => p.CostAmount),
+                        TeyDoreValueReturnOrderQuantityOriginal = returnsToSupplier.Where(p => p.Date >= start).Sum(p => p.OrderQuantity),
+                    });
+                }
+                return result;
+            }
         }
     }
 }
