@@ -22,7 +22,7 @@ namespace BLL
         }
     }
 
-    public static partial class ChequeReceivedOperation
+    public partial class ChequeReceivedOperation
     {
         /// <summary>The operations one received cheque went through, in the order of their dates.</summary>
         public static IEnumerable<tblChequeReceivedOperationArticle> GetAllChequeOperationArticles(Guid chequeReceivedArticleID)
