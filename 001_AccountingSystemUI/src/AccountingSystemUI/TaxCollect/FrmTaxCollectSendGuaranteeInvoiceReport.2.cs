@@ -105,7 +105,7 @@ namespace AccountingSystemUI.TaxCollect
                     // and the grid is not rebound.
                     if (cmbTaxParam.SelectedValue == null)
                     {
-                        Messages.Show.Error("لطفا پارامتر مالیات را انتخاب فرمائید", Constants.Constants.Caption);
+                        Messages.Show.Error("لطفا پارامتر مالیات را انتخاب فرمائید", Messages.Caption.Error);
                         cmbTaxParam.Focus();
                         return;
                     }
@@ -143,7 +143,7 @@ namespace AccountingSystemUI.TaxCollect
         private bool OnSendQuestionAction(string warning)
         {
             // Returns true only when the user answers Yes. Any other answer counts as a refusal.
-            return Messages.Show.Question(warning, Constants.Constants.Caption) == Messages.MessagesType.Yes;
+            return Messages.Show.Question(warning, Messages.Caption.Question) == Messages.MessagesType.Yes;
         }
 
         /// <summary>
@@ -262,7 +262,7 @@ namespace AccountingSystemUI.TaxCollect
             // and false is returned.
             if (string.IsNullOrEmpty(UserSettings.TaxCollectMemoryId))
             {
-                Messages.Show.Error("در تنظیمات نرم افزار حافظه مالیاتی فعال نشده است\nتنظیمات را در مسیر زیر انجام دهید: اصلی / سایر ابزار ها / تنظیمات مالیات و ارزش افزوده / ارسال صورت حساب ها ", Constants.Constants.Caption);
+                Messages.Show.Error("در تنظیمات نرم افزار حافظه مالیاتی فعال نشده است\nتنظیمات را در مسیر زیر انجام دهید: اصلی / سایر ابزار ها / تنظیمات مالیات و ارزش افزوده / ارسال صورت حساب ها ", Messages.Caption.Error);
                 return false;
             }
 

@@ -174,7 +174,7 @@ namespace AccountingSystemUI.TaxCollect
         public FrmTaxCollectSendGuaranteeInvoiceReport()
         {
             ID = Id;
-            Text = Messages.Messages.KHodrooyeMaliyat;
+            Text = ResourceLanguages.MessageWords.KHodrooyeMaliyat;
 
             InitializeComponent();
             // The grid is excluded from the dialog's Enter-as-Tab handling so that Enter keeps its
@@ -231,15 +231,15 @@ namespace AccountingSystemUI.TaxCollect
                 SuperToolTip tip = new SuperToolTip();
                 ToolTipTitleItem title = new ToolTipTitleItem();
                 if (hitInfo.Column == clmInvoiceTaxId)
-                    title.Text = Messages.Messages.ShomarehDaramadTaahodi;
+                    title.Text = ResourceLanguages.MessageWords.ShomarehDaramadTaahodi;
                 else if (hitInfo.Column == clmInvoiceRefTaxId)
-                    title.Text = Messages.Messages.ShomarehEslahiyeDaramadTaahodi;
+                    title.Text = ResourceLanguages.MessageWords.ShomarehEslahiyeDaramadTaahodi;
                 else if (hitInfo.Column == clmInvoiceUid)
-                    title.Text = Messages.Messages.ShomarehSeriali;
+                    title.Text = ResourceLanguages.MessageWords.ShomarehSeriali;
                 else if (hitInfo.Column == clmInvoiceReferenceNumber)
-                    title.Text = Messages.Messages.ShomarehMarjae;
+                    title.Text = ResourceLanguages.MessageWords.ShomarehMarjae;
                 else
-                    title.Text = Messages.Messages.VaziateErsall;
+                    title.Text = ResourceLanguages.MessageWords.VaziateErsall;
                 tip.Items.Add(title);
                 info.SuperTip = tip;
             }
@@ -260,7 +260,7 @@ namespace AccountingSystemUI.TaxCollect
 
             var success = new DefaultToolStripMenuItem
             {
-                Text = Messages.Messages.ErsallShode
+                Text = ResourceLanguages.MessageWords.ErsallShode
             };
             // Both menu items feed the same handler with a different target state; the guards
             // inside it decide whether the change is allowed.
@@ -268,7 +268,7 @@ namespace AccountingSystemUI.TaxCollect
 
             var failed = new DefaultToolStripMenuItem
             {
-                Text = Messages.Messages.ErsalNashode
+                Text = ResourceLanguages.MessageWords.ErsalNashode
             };
             failed.Click += (sender, args) => { ChangeInvoicesState(InvoiceSentState.Nok); };
 
@@ -288,17 +288,17 @@ namespace AccountingSystemUI.TaxCollect
             }
             var list = res;
             if (!list.Any())
-                Messages.Show.Error(Messages.Messages.NotRowSelected, Messages.Messages.Tavajjoh);
+                Messages.Show.Error(ResourceLanguages.MessageWords.NotRowSelected, ResourceLanguages.MessageWords.Tavajjoh);
             else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Nok) && state == InvoiceSentState.Ok)
-                Messages.Show.Error(Messages.Messages.ImpossibleChangeStateToFailed, Messages.Messages.Tavajjoh);
+                Messages.Show.Error(ResourceLanguages.MessageWords.ImpossibleChangeStateToFailed, ResourceLanguages.MessageWords.Tavajjoh);
             else if (list.Any(p => p.InvoiceSentState != InvoiceSentState.Ok) && state == InvoiceSentState.Nok)
-                Messages.Show.Error(Messages.Messages.ImpossibleChangeStateToSuccess, Messages.Messages.Tavajjoh);
+                Messages.Show.Error(ResourceLanguages.MessageWords.ImpossibleChangeStateToSuccess, ResourceLanguages.MessageWords.Tavajjoh);
             else
             {
                 
                 // The state change runs only after the user confirms; answering No leaves every
                 // selected invoice untouched.
-                var dialogResult = Messages.Show.Question(Messages.Messages.ShowConfirmChangeInvoicesSentState);
+                var dialogResult = Messages.Show.Question(ResourceLanguages.MessageWords.ShowConfirmChangeInvoicesSentState);
                 if (dialogResult == MessagesType.No)
                     return;
                 // A fresh lifetime scope per change means the service and anything it resolves are
@@ -338,10 +338,10 @@ namespace AccountingSystemUI.TaxCollect
                 FillExternalGroupTypeCombo();
                 FillSelectedGuaranteeCompaniesCheckedCombo();
                 // The same band is titled Customer in reception mode and Buyer otherwise.
-                bandCustomer.Caption = Messages.Messages.Customer;
+                bandCustomer.Caption = ResourceLanguages.MessageWords.Customer;
             }
             else
-                bandCustomer.Caption = Messages.Messages.Buyer;
+                bandCustomer.Caption = ResourceLanguages.MessageWords.Buyer;
 
             FillInvoiceTypeCombo();
             FillInvoicePatternCombo();
@@ -356,7 +356,7 @@ namespace AccountingSystemUI.TaxCollect
             // The "all" entry is inserted at index 0 with ID -1 so it appears first and cannot
             // clash with an enum ID from EnumToListCorrectId, which is expected to return real
             // enum values only.
-            invoiceTypes.Insert(0, new EnumModel { ID = -1, Name = Messages.Messages.Hame });
+            invoiceTypes.Insert(0, new EnumModel { ID = -1, Name = ResourceLanguages.MessageWords.Hame });
             rcmbInvoiceType.DataSource = invoiceTypes;
             rcmbInvoiceType.ValueMember = "ID";
             rcmbInvoiceType.DisplayMember = "Name";
@@ -365,7 +365,7 @@ namespace AccountingSystemUI.TaxCollect
         private void FillInvoicePatternCombo()
         {
             var invoicePatterns = CommonMethods.EnumToListCorrectId<InvoicePattern>();
-            invoicePatterns.Insert(0, new EnumModel { ID = -1, Name = Messages.Messages.Hame });
+            invoicePatterns.Insert(0, new EnumModel { ID = -1, Name = ResourceLanguages.MessageWords.Hame });
             rcmbInvoicePattern.DataSource = invoicePatterns;
             rcmbInvoicePattern.ValueMember = "ID";
             rcmbInvoicePattern.DisplayMember = "Name";
@@ -374,7 +374,7 @@ namespace AccountingSystemUI.TaxCollect
         private void FillFlightTypeCombo()
         {
             var invoicePatterns = CommonMethods.EnumToListCorrectId<FlightType>();
-            invoicePatterns.Insert(0, new EnumModel { ID = -1, Name = Messages.Messages.Hame });
+            invoicePatterns.Insert(0, new EnumModel { ID = -1, Name = ResourceLanguages.MessageWords.Hame });
             rcmbFlightType.DataSource = invoicePatterns;
             rcmbFlightType.ValueMember = "ID";
             rcmbFlightType.DisplayMember = "Name";
@@ -383,7 +383,7 @@ namespace AccountingSystemUI.TaxCollect
         private void FillSentStateCombo()
         {
             var invoicePatterns = CommonMethods.EnumToListCorrectId<InvoiceSentState>();
-            invoicePatterns.Insert(0, new EnumModel { ID = -1, Name = Messages.Messages.Hame });
+            invoicePatterns.Insert(0, new EnumModel { ID = -1, Name = ResourceLanguages.MessageWords.Hame });
             cmbInvoiceState.Properties.DataSource = invoicePatterns;
             cmbInvoiceState.Properties.ValueMember = "ID";
             cmbInvoiceState.Properties.DisplayMember = "Name";
