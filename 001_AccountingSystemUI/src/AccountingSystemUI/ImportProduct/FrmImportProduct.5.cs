@@ -129,7 +129,7 @@ namespace AccountingSystemUI.ImportProduct
             if (Messages.Show.DeleteQuestion(message) != Messages.MessagesType.Yes) return;
             // After a successful delete, the last receipt is loaded so that the form does not keep
             // showing the deleted record.
-            if (Messages.Show.Error(ValueReceipt.DeleteInRialRelatedToItSelfReturn(CurrentValueReceipt), Messages.OperationType.Delete) ==
+            if (Messages.Show.Error(ValueReceipt.DeleteInValueRelatedToItSelfReturn(CurrentValueReceipt), Messages.OperationType.Delete) ==
                 Messages.MessagesType.NoMessages)
             {
                 LoadLast();
