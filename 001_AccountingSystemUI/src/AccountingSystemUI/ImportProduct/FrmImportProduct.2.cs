@@ -14,6 +14,7 @@ using System.Globalization;
 using BLL.EnumList;
 using RALRIBEX.Windows.Forms;
 using Resource.Events.Args;
+using Resource.CommonClass;
 using DevExpress.XtraEditors;
 using OperationType = AccountingSystemUI.Messages.OperationType;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
