@@ -1,0 +1,80 @@
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using BLL.EnumList;
+using AccountingSystemUI.ResourceLanguages;
+using AccountingSystemUI.WareHouseHandling;
+
+namespace AccountingSystemUI.ExportProduct
+{
+    /// <summary>
+    /// Steps of the export voucher screen its pieces call and none declares, in the form of the receipt screen's
+    /// (FrmImportProduct): entering edit mode, repricing at the voucher date, the voucher's accounting document, the
+    /// buyer check of a sale voucher, and the sale factor or stock count a voucher was made from.
+    /// </summary>
+    public partial class FrmExportProduct
+    {
+        private void PrepareForEdit()
+        {
+            EditMode = EditModel.Update;
+            // Switching to update adds an empty row for further entry.
+            devGridExportProduct1.AddNewRowAndReturnRow();
+        }
+
+        /// <summary>Each row prices itself again (CalculatePrice) before the grid shows the new prices.</summary>
+        private void UpdatePrice()
+        {
+            devGridExportProduct1.DataSource?.ForEach(p => p.CalculatePrice());
+            devGridExportProduct1.RefreshData();
+        }
+
+        /// <summary>The rows are priced up to the voucher date (setting a row's EndDate reprices it).</summary>
+        private void SetEndDateToDataSource()
+        {
+            var endDate = pdtDate.Value.ToShortDateInt();
+            devGridExportProduct1.DataSource?.ForEach(p => p.EndDate = endDate);
+            devGridExportProduct1.RefreshData();
+        }
+
+        /// <summary>Opens the voucher's accounting document read only, then reloads the voucher.</summary>
+        private void ShowDocument()
+        {
+            var document = Document.SingleOrDefault(a => a.ID == DocumentInformation.DocumentID, CommonMethods.CurrentFinancialYear);
+            var frmDocument = new FrmDocumentNew(document, EditModel.OnlyForView);
+            frmDocument.ShowDialog(this);
+            navigator1.ReLoad();
+        }
+
+        /// <summary>A sale voucher needs its buyer (the customer picker) chosen.</summary>
+        private bool IsSelectedProductBuyer()
+        {
+            if (selectCustomer1.SelectedValue == null)
+            {
+                Messages.Show.Error(MessageWords.PleaseSelectTheBuyer);
+                selectCustomer1.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>Opens the sale factor this voucher was made from.</summary>
+        private void SaleFactor()
+        {
+            if (_currentProductValueBuy == null)
+                return;
+            var factor = BLL.SaleFactor.Select(fac => fac.ProductValueBuyID == CurrentProductValueBuy.ID, CommonMethods.CurrentFinancialYear).FirstOrDefault();
+            if (factor == null)
+                return;
+            new AccountingSystemUI.SaleFactor.FrmSaleFactor(factor).ShowDialog(this);
+        }
+
+        /// <summary>Opens the stock count this voucher was made from.</summary>
+        private void ShowWareHouseHandlingNew()
+        {
+            var wareHouseHandling = _currentProductValueBuy?.tblWareHouseHandlingNews.FirstOrDefault();
+            if (wareHouseHandling == null)
+                return;
+            new FrmWareHouseHandlingNewTurn(wareHouseHandling).ShowDialog(this);
+        }
+    }
+}
