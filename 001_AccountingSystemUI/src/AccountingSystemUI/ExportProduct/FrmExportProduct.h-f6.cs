@@ -76,5 +76,42 @@ namespace AccountingSystemUI.ExportProduct
                 return;
             new FrmWareHouseHandlingNewTurn(wareHouseHandling).ShowDialog(this);
         }
+        /// <summary>
+        /// Deletes the voucher shown, after the user confirms, with the delete of its kind (rial or value, by its export
+        /// type; the shop's stock follows when the WooCommerce settings say so, as the sale screens delete theirs), then
+        /// shows the last voucher.
+        /// </summary>
+        private void DeleteProductValueBuy()
+        {
+            if (_currentProductValueBuy == null || navigator1.Index == 0)
+                return;
+            if (Messages.Show.DeleteQuestion(Text) != Messages.MessagesType.Yes)
+                return;
+            var toSite = !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite;
+            var warehouseId = UserSettings.WarehouseID;
+            var rial = _productExportType == ProductExportType.Rial;
+            System.Collections.Generic.List<ErrorCode> errors;
+            switch (ExportProductType)
+            {
+                case ExportProductType.RelatedToItSelf:
+                    errors = rial ? ProductValueBuy.DeleteInRialRelatedToItSelf(CurrentProductValueBuy, toSite, warehouseId)
+                        : ProductValueBuy.DeleteInValueRelatedToItSelf(CurrentProductValueBuy, toSite, warehouseId);
+                    break;
+                case ExportProductType.RelatedToSaleFactor:
+                    errors = rial ? ProductValueBuy.DeleteInRialRelatedToSaleFactor(CurrentProductValueBuy, toSite, warehouseId)
+                        : ProductValueBuy.DeleteInValueRelatedToSaleFactor(CurrentProductValueBuy, toSite, warehouseId);
+                    break;
+                case ExportProductType.RelatedToWareHouseHandling:
+                    errors = ProductValueBuy.DeleteInRialRelatedToWareHouseHandling(CurrentProductValueBuy, toSite, warehouseId);
+                    break;
+                case ExportProductType.RelatedToOthers:
+                    errors = ProductValueBuy.DeleteInValueRelatedToOthers(CurrentProductValueBuy, toSite, warehouseId);
+                    break;
+                default:
+                    throw new System.ArgumentOutOfRangeException(nameof(ExportProductType), ExportProductType, null);
+            }
+            if (Messages.Show.Error(errors, Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
+                LoadLast();
+        }
     }
 }
