@@ -62,7 +62,8 @@ namespace AccountingSystemUI.ExportProduct
         {
             if (_currentProductValueBuy == null)
                 return;
-            var factor = BLL.SaleFactor.Select(fac => fac.ProductValueBuyID == CurrentProductValueBuy.ID, CommonMethods.CurrentFinancialYear).FirstOrDefault();
+            var id = _currentProductValueBuy.ID;
+            var factor = BLL.SaleFactor.Select(fac => fac.ProductValueBuyID == id, CommonMethods.CurrentFinancialYear).FirstOrDefault();
             if (factor == null)
                 return;
             new AccountingSystemUI.SaleFactor.FrmSaleFactor(factor).ShowDialog(this);
@@ -112,6 +113,64 @@ namespace AccountingSystemUI.ExportProduct
             }
             if (Messages.Show.Error(errors, Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
                 LoadLast();
+        }
+        /// <summary>
+        /// Shows a voucher (none for null: the form and the grid are cleared): its number, index, date, description and
+        /// caption, and its lines in the grid.
+        /// </summary>
+        private void LoadDataInToControl(BLL.LINQ.tblProductValueBuy productValueBuy)
+        {
+            try
+            {
+                if (productValueBuy == null)
+                {
+                    CurrentNumber = string.Empty;
+                    CurrentIndex = 0;
+                    _currentProductValueBuy = null;
+                    CommonMethods.ClearForm(this, selectCustomer1, fixNumberHandler1, txtDes, navigator1);
+                    devGridExportProduct1.ClearGrid();
+                    return;
+                }
+                _currentProductValueBuy = productValueBuy;
+                CurrentNumber = productValueBuy.ProductValueBuyNumber;
+                CurrentIndex = productValueBuy.ProductValueBuyIndex;
+                pdtDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(productValueBuy.ProductValueBuyDate);
+                // Set without raising their events, which would load the same voucher again.
+                navigator1.IndexWithoutCallEvent(CurrentIndex);
+                fixNumberHandler1.SetFixNumberWithoutCAllEvent(CurrentNumber);
+                txtDes.Text = productValueBuy.Description;
+                // In view mode reading the caption puts the stored one into its check box and picker.
+                var caption = TblWareHouseDocumentCaption;
+                devGridExportProduct1.ClearGrid();
+                devGridExportProduct1.DataSource = productValueBuy.tblProductValueBuyArticles.Select(p => new ExportProducArticleForDisplay(p)).ToList();
+            }
+            catch (System.Exception exception)
+            {
+                Resource.CommonClass.Log.LogEvent.AppendError(exception);
+            }
+        }
+
+        /// <summary>
+        /// What the voucher is tied to: its sales order (kept in the order list) and the accounting document of a free or
+        /// stock count voucher (the preview button then opens it and shows its number).
+        /// </summary>
+        private void LoadRelationData(BLL.LINQ.tblProductValueBuy productValueBuy)
+        {
+            chbOrderBuy.Checked = productValueBuy.ProductOrderBuyID != null;
+            if (productValueBuy.ProductOrderBuyID != null)
+                cmbOrderBuy.SelectedValue = productValueBuy.ProductOrderBuyID.Value;
+            DocumentInformation = new BLL.LINQ.spSelectDocumentOfSubSystemResult();
+            if (ExportProductType == ExportProductType.RelatedToItSelf)
+                DocumentInformation = Document.DocumentInformationUsedInSubSystem(productValueBuy.ID, BLL.BLLCommon.EnumList.SubSystemType.ProductValueBuyInFree);
+            else if (ExportProductType == ExportProductType.RelatedToWareHouseHandling)
+                DocumentInformation = Document.DocumentInformationUsedInSubSystem(productValueBuy.ID, BLL.BLLCommon.EnumList.SubSystemType.ProductValueBuyInWareHouseHandling);
+            if (DocumentInformation.DocumentID.HasValue)
+            {
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.OKButton;
+                btnDocumentPreview.Text = BuyWords.FrmExportProduct_Document + DocumentInformation.DocumentFixRowIndex;
+            }
+            else
+                btnDocumentPreview.ButtonStyle2 = ButtonStyle.DocumentPreviewButton;
         }
     }
 }
