@@ -60,6 +60,8 @@ namespace RALRIBEX.DevComponent.Enums
         // h-f4: the names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
         Cost = Currency,
         CurrencyBox = Currency,
-        IntBox = Number
+        IntBox = Number,
+        // h-f6: the tax invoice viewer's (FrmTaxCollectShowInvoice) name for its summed amount columns
+        OnSummary = Currency
     }
 }
