@@ -106,25 +106,6 @@ namespace AccountingSystemUI.Bill
     }
 }
 
-namespace AccountingSystemUI.FactorAttachments
-{
-    /// <summary>
-    /// A factor's attachments, to add and delete (the factor screens' scan button). The screen is missing: it shows so,
-    /// and the lists it hands back are the attachments it was given and no deleted ones.
-    /// </summary>
-    public class FrmFactorAttachment : MissingScreen
-    {
-        public FrmFactorAttachment(List<FactorAttachmentRepository> attachments, EditModel editMode)
-        {
-            listAttachments = attachments ?? new List<FactorAttachmentRepository>();
-        }
-
-        public List<FactorAttachmentRepository> listAttachments { get; }
-
-        public List<FactorAttachmentRepository> listDeletedAttachments { get; } = new List<FactorAttachmentRepository>();
-    }
-}
-
 namespace AccountingSystemUI.ProductReports
 {
     public partial class FrmProductSalePriceReport : MissingScreen
