@@ -697,7 +697,14 @@ namespace BLL
                 ClientNotIncludedInTaxSystem = 6,
                 // h-c2: FrmTTMS's buyer types; SanhatiCooperative has PersonType.SanhatiCooperative's value (FrmTTMS casts one to the other)
                 BoothCustomer = 3200,
-                SanhatiCooperative = 3210
+                SanhatiCooperative = 3210,
+                // h-f3: the buyer kinds GridCustomerInfo's buyer type column names
+                عمده = 5801,
+                خرده = 5802,
+                مارکتی = 5803,
+                تامین = 5804,
+                نمایشگاهی = 5805,
+                تجهیزات = 5806
             }
             /// <summary>
             /// Values are implicit, and All is 0, which makes it the default when nothing is set.

@@ -592,7 +592,13 @@ namespace BLL
 				SanhatiJoint = 3211,
 				SanhatiNonJoint = 3212,
 				NonProfitOperator = 3213,
-				Supplier = 3214
+				Supplier = 3214,
+				// h-f3: the names GridCustomerInfo's person type column uses
+				حقیقی = Real,
+				حقوقی = NonStateLegal,
+				دولتی = LegalGovernmentDepartmentOfStructural,
+				خارجی = NonIranianNationals,
+				سازمانی = 5800
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional

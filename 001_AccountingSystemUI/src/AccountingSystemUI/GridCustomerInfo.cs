@@ -17,7 +17,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Resource.CommonClass;
-using Stimulsoft.Report.Viewer;
 
 namespace AccountingSystemUI
 {

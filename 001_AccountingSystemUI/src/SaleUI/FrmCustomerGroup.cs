@@ -426,7 +426,7 @@ namespace SaleUI
             var data = gridTree1.GetDataSource<tblProductBuyerGroup>().Select(T => new ProductBuyerGroupItemsForPrint(T)).ToList();
 
             if (i == 0)
-                reportCenter.LoadDataAndShow(this, "ProductBuyerGroupItemsForPrint", Text, data, ReportHeaderType.A);
+                reportCenter.LoadDataAndShow(this, "ProductBuyerGroupItemsForPrint", Text, data, ReportHeaderType.A, "");
         }
 
         /// <summary>

@@ -20,6 +20,11 @@ namespace BLL.EnumList
         // h-d7: the states the expense receive screen lists and checks
         TemporaryAccepted = 4300,
         FinallyRejected = 4301,
-        FullyPaid = 4302
+        FullyPaid = 4302,
+        // h-f3: the open / closed state of a reception factor (FrmFactorReport keeps one open or closes it)
+        [Description("باز")]
+        Opened = 5800,
+        [Description("بسته")]
+        Closed = 5801
     }
 }

@@ -1,0 +1,48 @@
+namespace BLL.LINQ
+{
+	/// <summary>
+	/// h-f3: the buyer type's key and Name, which the customer grid (GridCustomerInfo) shows through tblProductBuyer.tblProductBuyerType.
+	/// </summary>
+	public partial class tblProductBuyerType
+	{
+		private System.Guid _ID;
+
+		private string _Name;
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", DbType="UniqueIdentifier NOT NULL", IsPrimaryKey=true)]
+		public System.Guid ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(MAX)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+	}
+}
