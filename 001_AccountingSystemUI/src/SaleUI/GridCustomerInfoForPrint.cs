@@ -1,4 +1,5 @@
 using System;
+using AccountingSystemUI;
 
 namespace SaleUI
 {
