@@ -9,7 +9,6 @@ using AccountingSystemUI;
 using BLL.LINQ;
 using BLL.Models;
 using Janus.Windows.GridEX;
-using static AccountingSystemUI.Messages;
 
 namespace SaleUI
 {
@@ -23,6 +22,8 @@ namespace SaleUI
         public List<GridQuotaItem> DataSource { get; } = new List<GridQuotaItem>();
 
         private readonly GridEX gridEX1 = new GridEX();
+        /// <summary>The same grid seen as the plain grid it is drawn with (its cell editing).</summary>
+        private DataGridView grid => gridEX1;
         private readonly DataGridViewComboBoxColumn clmBuyer = new DataGridViewComboBoxColumn();
         private readonly DataGridViewComboBoxColumn clmProduct = new DataGridViewComboBoxColumn();
         private readonly DataGridViewComboBoxColumn clmUnit = new DataGridViewComboBoxColumn();
@@ -31,10 +32,10 @@ namespace SaleUI
 
         public GridQuota()
         {
-            gridEX1.Dock = DockStyle.Fill;
-            gridEX1.AutoGenerateColumns = false;
-            gridEX1.SelectionMode = DataGridViewSelectionMode.CellSelect;
-            gridEX1.EditMode = DataGridViewEditMode.EditOnEnter;
+            grid.Dock = DockStyle.Fill;
+            grid.AutoGenerateColumns = false;
+            grid.SelectionMode = DataGridViewSelectionMode.CellSelect;
+            grid.EditMode = DataGridViewEditMode.EditOnEnter;
             AddTextColumn(nameof(GridQuotaItem.BuyerCode), true);
             AddComboColumn(clmBuyer, "Buyer", nameof(CustomerModel.Name));
             AddTextColumn(nameof(GridQuotaItem.ProductCode), true);
@@ -42,15 +43,15 @@ namespace SaleUI
             AddComboColumn(clmUnit, "Unit", nameof(tblMeasurementUnitOfProduct.Name));
             AddTextColumn(nameof(GridQuotaItem.QuotaOriginal), false);
             AddTextColumn(nameof(GridQuotaItem.Description), false);
-            gridEX1.DataBindingComplete += (s, e) => FillChoices();
-            gridEX1.CellValueChanged += gridEX1_CellValueChanged;
-            gridEX1.CurrentCellDirtyStateChanged += (s, e) =>
+            grid.DataBindingComplete += (s, e) => FillChoices();
+            grid.CellValueChanged += gridEX1_CellValueChanged;
+            grid.CurrentCellDirtyStateChanged += (s, e) =>
             {
-                if (gridEX1.IsCurrentCellDirty && gridEX1.CurrentCell is DataGridViewComboBoxCell)
-                    gridEX1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewComboBoxCell)
+                    grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            gridEX1.DataError += (s, e) => e.ThrowException = false;
-            gridEX1.DataSource = new BindingList<GridQuotaItem>(DataSource);
+            grid.DataError += (s, e) => e.ThrowException = false;
+            grid.DataSource = new BindingList<GridQuotaItem>(DataSource);
             Controls.Add(gridEX1);
             RightToLeft = RightToLeft.Yes;
         }
@@ -65,14 +66,14 @@ namespace SaleUI
             set
             {
                 readOnly = value;
-                foreach (DataGridViewColumn column in gridEX1.Columns)
+                foreach (DataGridViewColumn column in grid.Columns)
                     column.ReadOnly = value || column.Tag as string == "ReadOnly";
             }
         }
 
         private void AddTextColumn(string property, bool alwaysReadOnly)
         {
-            gridEX1.Columns.Add(new DataGridViewTextBoxColumn
+            grid.Columns.Add(new DataGridViewTextBoxColumn
             {
                 Name = property,
                 DataPropertyName = property,
@@ -88,7 +89,7 @@ namespace SaleUI
             column.DisplayMember = displayMember;
             column.ValueMember = "ID";
             column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            gridEX1.Columns.Add(column);
+            grid.Columns.Add(column);
         }
 
         /// <summary>Puts each row's buyer, product and unit into its choice cells (they are not bound to the row).</summary>
@@ -97,7 +98,7 @@ namespace SaleUI
             filling = true;
             clmBuyer.DataSource = LstBuyer.ToList();
             clmProduct.DataSource = LstProducts.ToList();
-            foreach (DataGridViewRow row in gridEX1.Rows)
+            foreach (DataGridViewRow row in grid.Rows)
             {
                 if (!(row.DataBoundItem is GridQuotaItem item))
                     continue;
@@ -106,27 +107,34 @@ namespace SaleUI
                 var unitCell = (DataGridViewComboBoxCell)row.Cells[clmUnit.Index];
                 unitCell.DisplayMember = nameof(tblMeasurementUnitOfProduct.Name);
                 unitCell.ValueMember = "ID";
-                unitCell.DataSource = item.TbProduct?.tblMeasurementUnitOfProducts.ToList() ?? new List<tblMeasurementUnitOfProduct>();
+                unitCell.DataSource = UnitsOf(item.TbProduct);
                 unitCell.Value = item.TbMeasureMent?.ID;
             }
             filling = false;
         }
 
+        /// <summary>The units a product is counted in (none without a product).</summary>
+        private static List<tblMeasurementUnitOfProduct> UnitsOf(tblProduct product)
+        {
+            return product == null ? new List<tblMeasurementUnitOfProduct>()
+                : BLL.ProductService.SelectAllMeasurementUnitOfProduct(product, CommonMethods.CurrentFinancialYear);
+        }
+
         /// <summary>A chosen buyer, product or unit goes into the row; a new product takes its first unit.</summary>
         private void gridEX1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (filling || e.RowIndex < 0 || !(gridEX1.Rows[e.RowIndex].DataBoundItem is GridQuotaItem item))
+            if (filling || e.RowIndex < 0 || !(grid.Rows[e.RowIndex].DataBoundItem is GridQuotaItem item))
                 return;
-            var value = gridEX1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as Guid?;
+            var value = grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as Guid?;
             if (e.ColumnIndex == clmBuyer.Index)
                 item.TbBuyer = LstBuyer.FirstOrDefault(p => p.ID == value);
             else if (e.ColumnIndex == clmProduct.Index)
             {
                 item.TbProduct = LstProducts.FirstOrDefault(p => p.ID == value);
-                item.TbMeasureMent = item.TbProduct?.tblMeasurementUnitOfProducts.FirstOrDefault();
+                item.TbMeasureMent = UnitsOf(item.TbProduct).FirstOrDefault();
             }
             else if (e.ColumnIndex == clmUnit.Index)
-                item.TbMeasureMent = item.TbProduct?.tblMeasurementUnitOfProducts.FirstOrDefault(p => p.ID == value);
+                item.TbMeasureMent = UnitsOf(item.TbProduct).FirstOrDefault(p => p.ID == value);
             else
                 return;
             BeginInvoke((Action)RefetchData);
@@ -134,8 +142,8 @@ namespace SaleUI
 
         public void RefetchData()
         {
-            gridEX1.DataSource = null;
-            gridEX1.DataSource = new BindingList<GridQuotaItem>(DataSource);
+            grid.DataSource = null;
+            grid.DataSource = new BindingList<GridQuotaItem>(DataSource);
             ReadOnly = readOnly;
         }
 
@@ -159,15 +167,15 @@ namespace SaleUI
 
         public void FocusOnFirst()
         {
-            gridEX1.Focus();
-            if (gridEX1.Rows.Count > 0)
-                gridEX1.CurrentCell = gridEX1.Rows[0].Cells[clmBuyer.Index];
+            grid.Focus();
+            if (grid.Rows.Count > 0)
+                grid.CurrentCell = grid.Rows[0].Cells[clmBuyer.Index];
         }
 
         /// <summary>Removes the focused row; an emptied grid gets one blank row to fill.</summary>
         public void DeleteCurrentArticle()
         {
-            if (!(gridEX1.CurrentRow?.DataBoundItem is GridQuotaItem item))
+            if (!(grid.CurrentRow?.DataBoundItem is GridQuotaItem item))
                 return;
             DataSource.Remove(item);
             if (DataSource.Count == 0)
@@ -181,7 +189,7 @@ namespace SaleUI
         /// </summary>
         public bool HasError()
         {
-            foreach (DataGridViewRow row in gridEX1.Rows)
+            foreach (DataGridViewRow row in grid.Rows)
             {
                 if (!(row.DataBoundItem is GridQuotaItem item) || item.TbProduct == null)
                     continue;
@@ -194,8 +202,8 @@ namespace SaleUI
                     message += "سهمیه" + "\n";
                 if (message == "")
                     continue;
-                gridEX1.CurrentCell = row.Cells[clmBuyer.Index];
-                Show.Error(message.Trim('\n'));
+                grid.CurrentCell = row.Cells[clmBuyer.Index];
+                Messages.Show.Error(message.Trim('\n'));
                 return true;
             }
             return false;
