@@ -15,6 +15,9 @@ namespace AccountingSystemUI
         /// <summary>Whether only digits may be typed.</summary>
         public bool IsNumber { get; set; }
 
+        /// <summary>h-f3: whether the accept style may set the box's MaxLength (this box's styles set none; designers turn it off).</summary>
+        public bool ChangeMaxLenghtByAcceptStyle { get; set; } = true;
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)

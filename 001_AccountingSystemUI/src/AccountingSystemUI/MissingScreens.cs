@@ -810,7 +810,7 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmProductSaleCard : MissingScreen
+    public partial class FrmProductSaleCard : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductSaleCard.id");
         public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
@@ -1046,7 +1046,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReportListOfSaleContract.id");
     }
 
-    public class FrmReportListOfSaleFactor : MissingScreen
+    public partial class FrmReportListOfSaleFactor : MissingScreen
     {
         public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
         public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");
@@ -1276,7 +1276,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmShowInfoOfTemplateDocumentForEditingOrDeleting.id");
     }
 
-    public class FrmShowProductAndPriceAndInventory : MissingScreen
+    public partial class FrmShowProductAndPriceAndInventory : MissingScreen
     {
         public static Guid IdSpareParts = PlaceholderId("FrmShowProductAndPriceAndInventory.IdSpareParts");
         public static Guid Id = PlaceholderId("FrmShowProductAndPriceAndInventory.Id");

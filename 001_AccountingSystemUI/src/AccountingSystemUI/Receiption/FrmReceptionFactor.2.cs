@@ -68,7 +68,7 @@ namespace AccountingSystemUI.Receiption
             if (keyData == Keys.F6)
             {
                 var productbuyer = selectCustomer1.SelectedValue as CustomerModel;
-                var frm = new SaleUI.FrmReportListOfSaleFactor(ReportListOfSaleFactorType.Default, null, false,
+                var frm = new FrmReportListOfSaleFactor(ReportListOfSaleFactorType.Default, null, false,
                     productbuyer?.Name +
                     " " + productbuyer?.LastName);
                 frm.Show();
@@ -88,7 +88,7 @@ namespace AccountingSystemUI.Receiption
             {
                 if (product != null)
                 {
-                    new SaleUI.FrmProductSaleCard(product).Show();
+                    new FrmProductSaleCard(product).Show();
                     return true;
                 }
             }
@@ -121,7 +121,7 @@ namespace AccountingSystemUI.Receiption
             {
                 if (product != null)
                 {
-                    new ProductReports.FrmProductSalePriceReport(product).Show();
+                    new FrmProductSalePriceReport(product).Show();
                 }
             }
 
@@ -129,7 +129,7 @@ namespace AccountingSystemUI.Receiption
             {
                 if (product != null)
                 {
-                    var frm = new ProductReports.FrmShowProductAndPriceAndInventory();
+                    var frm = new FrmShowProductAndPriceAndInventory();
                     frm.Show();
                     frm.LoadProduct(product);
                     return true;

@@ -87,7 +87,7 @@ namespace AccountingSystemUI.Receiption
                             var message = Messages.Show.Question(
                                 String.Format(MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeHesabeMoshtariEntekhabShavad,
                                     coding.Name, coding.FullCodingCode), null, null, false,
-                                RALRIBEX.Windows.Forms.MessageBoxButton.YesNo);
+                                MessageBoxButtons.YesNo);
                             if (message == MessagesType.Yes)
                             {
                                 codingForProductBuyer = coding;
@@ -123,7 +123,7 @@ namespace AccountingSystemUI.Receiption
                             var message = Messages.Show.Question(
                                 String.Format(MessageWords.CodingiBeName0VaCode1VojoodDaradInCodeBeOnvaneCodeHazineyeHamleMoshtariEntekhabShavad,
                                     coding.Name, coding.FullCodingCode), null, null, false,
-                                RALRIBEX.Windows.Forms.MessageBoxButton.YesNo);
+                                MessageBoxButtons.YesNo);
                             if (message == MessagesType.Yes)
                             {
                                 codingForProductBuyerBilling = coding;
@@ -154,7 +154,7 @@ namespace AccountingSystemUI.Receiption
                 productBuyerGroup =
                     UserSettings.ProductBuyerDefaultGroup != null
                         ? ProductBuyerGroup.FirstOrDefault(p =>
-                            p.ID == UserSettings.ProductBuyerDefaultGroup)
+                            p.ID == UserSettings.ProductBuyerDefaultGroup, null)
                         : null;
                 PBIsActive = UserSettings.ProductBuyerDefaultActiveState;
                 PBIsRefused = UserSettings.ProductBuyerDefaultRefusalState;

@@ -56,7 +56,7 @@ namespace AccountingSystemUI.Receiption
             if (keyData == Keys.F6)
             {
                 var selectedCustomer = selectCustomer1.SelectedValue as CustomerModel;
-                var frm = new SaleUI.FrmReportListOfSaleFactor(ReportListOfSaleFactorType.AmountSale, null, false,
+                var frm = new FrmReportListOfSaleFactor(ReportListOfSaleFactorType.AmountSale, null, false,
                     $"{selectedCustomer?.Name}-{selectedCustomer?.LastName}");
 
                 frm.Show();
@@ -74,7 +74,7 @@ namespace AccountingSystemUI.Receiption
             {
                 if (product != null)
                 {
-                    new SaleUI.FrmProductSaleCard(product).Show();
+                    new FrmProductSaleCard(product).Show();
                     return true;
                 }
             }
@@ -107,14 +107,14 @@ namespace AccountingSystemUI.Receiption
             {
                 if (product != null)
                 {
-                    new ProductReports.FrmProductSalePriceReport(product).Show();
+                    new FrmProductSalePriceReport(product).Show();
                 }
             }
             else if (keyData == Keys.F11)
             {
                 if (product != null)
                 {
-                    var frm = new AccountingSystemUI.ProductReports.FrmShowProductAndPriceAndInventory();
+                    var frm = new FrmShowProductAndPriceAndInventory();
                     frm.Show();
                     frm.LoadProduct(product);
                     return true;

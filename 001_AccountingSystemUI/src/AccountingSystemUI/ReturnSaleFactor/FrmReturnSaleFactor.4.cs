@@ -308,7 +308,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 var product = gridFactor1.CurrentRowItem?.Product;
                 if (product != null)
                 {
-                    new SaleUI.FrmProductSaleCard(product).Show();
+                    new FrmProductSaleCard(product).Show();
                     return true;
                 }
             }
@@ -342,7 +342,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 var product = gridFactor1.CurrentRowItem?.Product;
                 if (product != null)
                 {
-                    new ProductReports.FrmProductSalePriceReport(product).Show();
+                    new FrmProductSalePriceReport(product).Show();
                 }
             }
             if (keyData == Keys.F11)
@@ -350,7 +350,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 var product = gridFactor1.CurrentRowItem?.Product;
                 if (product != null)
                 {
-                    var r = new ProductReports.FrmShowProductAndPriceAndInventory();
+                    var r = new FrmShowProductAndPriceAndInventory();
                     r.Show();
                     r.LoadProduct(product);
                     return true;
