@@ -856,7 +856,10 @@ namespace BLL
                 Wage = 2,
                 External = 3,
                 // h-d4: the contractor contract's product picker
-                Product = 4000
+                Product = 4000,
+                // h-f3: the reception factor grids' product pickers
+                ReceptionFactor = 5800,
+                FrmReceptionList = 5801
             }
 
             /// <summary>

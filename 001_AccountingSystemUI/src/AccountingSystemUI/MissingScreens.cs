@@ -685,7 +685,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmPhoneBook.id");
     }
 
-    public class FrmPieceAndWageList : MissingScreen
+    public partial class FrmPieceAndWageList : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmPieceAndWageList.Id");
     }

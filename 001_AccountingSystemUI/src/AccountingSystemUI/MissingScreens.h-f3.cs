@@ -44,4 +44,20 @@ namespace AccountingSystemUI
         {
         }
     }
+
+    /// <summary>The pieces and wages list, opened by the reception grids as their product picker: what it was set to pick
+    /// and, after it closes, the picked product (none: the screen is missing). The options are the callers' flags, unread.</summary>
+    public partial class FrmPieceAndWageList
+    {
+        public static FrmPieceAndWageList GetFrmProductSelector(BLL.BLLCommon.EnumList.WageAndPieceFormType formType = BLL.BLLCommon.EnumList.WageAndPieceFormType.All,
+            params bool[] options)
+        {
+            return new FrmPieceAndWageList();
+        }
+
+        public bool Selectable { get; set; }
+        public bool IsMultiSelect { get; set; }
+        public bool OnlyActiveSelectable { get; set; }
+        public BLL.LINQ.tblProduct SelectedItem { get; private set; }
+    }
 }

@@ -8,7 +8,7 @@ namespace BLL
     /// calculation (CommonMethods.CalculateRowParametersAndTotalPrice) works on a tblSaleFactorArticle made from the
     /// row and maps its results back.
     /// </summary>
-    public class ReceptionFactorDisplayArticle
+    public partial class ReceptionFactorDisplayArticle
     {
         public ReceptionFactorDisplayArticle(View_ReceptionFactorArticle article, tblUser user, bool isNewRow = false, Action<object, object, string> propertyChangedEvent = null)
         {
@@ -20,7 +20,7 @@ namespace BLL
 
         public bool IsNewRow { get; set; }
 
-        public Guid ProductID => TblSaleFactorArticle.ProductID;
+        public Guid ProductID { get => TblSaleFactorArticle.ProductID; set => TblSaleFactorArticle.ProductID = value; }
 
         // The row's figures, read from (and, where the grid edits them, written to) its view row.
         public Guid Id => TblSaleFactorArticle.SaleFactorArticleID;

@@ -107,9 +107,9 @@ namespace AccountingSystemUI.Receiption
                 CurrentRowItem.MeasurementId = measurementId ?? product.MeasurementUnitOfProductID;
                 // When measurementId is null, no converted unit matches it, so Measurement2Id
                 // falls back to the main unit id.
-                if (productMeasurments.Any(p => p.tblMeasurementUnit.ID == measurementId))
+                if (productMeasurments.Any(p => p.ID == measurementId))
                 {
-                    CurrentRowItem.Measurement2Id = productMeasurments.FirstOrDefault(p => p.tblMeasurementUnit.ID == measurementId)
+                    CurrentRowItem.Measurement2Id = productMeasurments.FirstOrDefault(p => p.ID == measurementId)
                         .ID;
                 }
                 else
@@ -368,7 +368,7 @@ namespace AccountingSystemUI.Receiption
             if (!UserSettings.SalePriceMethod)
             {
                 var price = MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult,
-                    (decimal)ProductService.GetMainSaleFeeByProductId(product), product.ID);
+                    (decimal)ProductService.GetMainSaleFeeByProductId(product, false), product.ID);
                 return price;
             }
 

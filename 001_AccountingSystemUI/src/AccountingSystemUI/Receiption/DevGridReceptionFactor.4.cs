@@ -29,7 +29,7 @@ namespace AccountingSystemUI.Receiption
         {
             // The pasted row is only used when its full product code matches a known product.
             // Otherwise the whole row is dropped.
-            string productFullCode = e.Values?.FirstOrDefault(_ => _.Key == clmFullProductCode).Value?.ToString();
+            string productFullCode = e.Values?.FirstOrDefault(_ => _.Key == clmProductCode).Value?.ToString();
             if (string.IsNullOrEmpty(productFullCode))
                 return;
             var product = ProductService.FirstOrDefault(_ => _.FullProductCode == productFullCode);
@@ -318,8 +318,8 @@ namespace AccountingSystemUI.Receiption
                 && CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterA
                 && CurrentFactor.FactorDate >= Parameters.ParameterA.FromDate) || CurrentFactor.FactorDate > Parameters.ParameterA.ToDate))
             {
-                if (focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterAName) ||
-                    focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterAValue))
+                if (focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterAName) ||
+                    focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterAValue))
                 {
                     e.Cancel = true;
                     return;
@@ -330,8 +330,8 @@ namespace AccountingSystemUI.Receiption
                   && CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterB
                   && CurrentFactor.FactorDate >= Parameters.ParameterB.FromDate) || CurrentFactor.FactorDate > Parameters.ParameterB.ToDate))
             {
-                if (focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterBName) ||
-                    focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterBValue))
+                if (focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterBName) ||
+                    focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterBValue))
                 {
                     e.Cancel = true;
                     return;
@@ -342,8 +342,8 @@ namespace AccountingSystemUI.Receiption
                   && CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterC
                   && CurrentFactor.FactorDate >= Parameters.ParameterC.FromDate) || CurrentFactor.FactorDate > Parameters.ParameterC.ToDate))
             {
-                if (focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterCName) ||
-                  focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterCValue))
+                if (focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterCName) ||
+                  focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterCValue))
                 {
                     e.Cancel = true;
                     return;
@@ -354,8 +354,8 @@ namespace AccountingSystemUI.Receiption
                   && CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterD
                   && CurrentFactor.FactorDate >= Parameters.ParameterD.FromDate) || CurrentFactor.FactorDate > Parameters.ParameterD.ToDate))
             {
-                if (focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterDName) ||
-                  focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterDValue))
+                if (focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterDName) ||
+                  focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterDValue))
                 {
                     e.Cancel = true;
                     return;
@@ -366,8 +366,8 @@ namespace AccountingSystemUI.Receiption
                   && CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterE
                   && CurrentFactor.FactorDate >= Parameters.ParameterE.FromDate) || CurrentFactor.FactorDate > Parameters.ParameterE.ToDate))
             {
-                if (focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterEName) ||
-                   focusedColumn.Name == CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterEValue))
+                if (focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterEName) ||
+                   focusedColumn.Name == GetMemberName<ReceptionFactorDisplayArticle>(_ => _.ParameterEValue))
                 {
                     e.Cancel = true;
                     return;
@@ -434,8 +434,8 @@ namespace AccountingSystemUI.Receiption
                 {
                     // When the hit row is not a display article, the notes are read straight from
                     // the Note and RentNote cells.
-                    var note = gridView1.GetRowCellValue(info.RowHandle, gridView1.Columns[CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.Note)])?.ToString();
-                    var rentNote = gridView1.GetRowCellValue(info.RowHandle, gridView1.Columns[CommonClass.GetMemberName<ReceptionFactorDisplayArticle>(_ => _.RentNote)])?.ToString();
+                    var note = gridView1.GetRowCellValue(info.RowHandle, gridView1.Columns[GetMemberName<ReceptionFactorDisplayArticle>(_ => _.Note)])?.ToString();
+                    var rentNote = gridView1.GetRowCellValue(info.RowHandle, gridView1.Columns[GetMemberName<ReceptionFactorDisplayArticle>(_ => _.RentNote)])?.ToString();
                     if (note.FillTrim().Length > 0 || rentNote.FillTrim().Length > 0)
                     {
                         superToolTip.MaxWidth = 500;
@@ -471,7 +471,7 @@ namespace AccountingSystemUI.Receiption
         {
             // Only units flagged as time open the timer dialog. A double-click on any other unit
             // does nothing.
-            LINQ.tblMeasurementUnitOfProduct measureUnit = MeasurementUnitOfProduct.SingleOrDefault(_ => _.ID == CurrentRowItem.MeasurementId);
+            tblMeasurementUnitOfProduct measureUnit = MeasurementUnitOfProduct.SingleOrDefault(_ => _.ID == CurrentRowItem.MeasurementId);
             if (measureUnit != null && measureUnit.IsTime)
             {
                 HandleTimeFields();

@@ -24,8 +24,8 @@ namespace AccountingSystemUI.Receiption
                 // current financial year before the price lookup.
                 var product = ProductService.SingleOrDefault(a => a.ID == CurrentRowItem.Product.ID);
                 var tblSaleFactorArticle = BLL.SaleFactor
-                    .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID)
-                    .SingleOrDefault(CommonMethods.CurrentFinancialYear);
+                    .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID, CommonMethods.CurrentFinancialYear)
+                    .SingleOrDefault();
 
 
                 var price = CommonMethods.FindPrice(CurrentFactor.FactorDate,
@@ -121,8 +121,8 @@ namespace AccountingSystemUI.Receiption
                 {
                     var product = ProductService.SingleOrDefault(a => a.ID == CurrentRowItem.Product.ID);
                     var tblSaleFactorArticle = BLL.SaleFactor
-                        .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID)
-                        .SingleOrDefault(CommonMethods.CurrentFinancialYear);
+                        .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID, CommonMethods.CurrentFinancialYear)
+                        .SingleOrDefault();
                     CurrentRowItem.Amount2 = convert;
                     // The flag tells FindPrice whether the row has a second unit yet. The current
                     // Fee is passed in so the second-unit price can be derived from it.
@@ -183,8 +183,8 @@ namespace AccountingSystemUI.Receiption
                     AmountChange = true;
                     var product = ProductService.SingleOrDefault(a => a.ID == CurrentRowItem.Product.ID);
                     var tblSaleFactorArticle = BLL.SaleFactor
-                        .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID)
-                        .SingleOrDefault(CommonMethods.CurrentFinancialYear);
+                        .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID, CommonMethods.CurrentFinancialYear)
+                        .SingleOrDefault();
                     // The price is looked up from the main unit to the second unit, or to the main
                     // unit itself when there is no second unit. The current Fee is the starting
                     // value.
@@ -214,8 +214,8 @@ namespace AccountingSystemUI.Receiption
                     AmountChange = true;
                     var product = ProductService.SingleOrDefault(a => a.ID == CurrentRowItem.Product.ID);
                     var tblSaleFactorArticle = BLL.SaleFactor
-                        .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID)
-                        .SingleOrDefault(CommonMethods.CurrentFinancialYear);
+                        .SelectArticle(a => a.ID == CurrentRowItem.TblSaleFactorArticle.SaleFactorArticleID, CommonMethods.CurrentFinancialYear)
+                        .SingleOrDefault();
                     // This mirrors the Fee lookup: it goes from the second unit back to the main
                     // unit, starting from Fee2.
                     var price = CommonMethods.FindPrice(CurrentFactor.FactorDate,

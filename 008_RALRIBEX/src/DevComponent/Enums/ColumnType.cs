@@ -48,6 +48,9 @@ namespace RALRIBEX.DevComponent.Enums
         // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
         FloatNumber = Decimal,
         // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
-        IntegralNumber = Number
+        IntegralNumber = Number,
+        // h-f3: the reception grid's designer's names for its fee and parameter amount columns
+        Fee = Currency,
+        Parameter = Currency
     }
 }
