@@ -65,7 +65,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 if (IsFactorAttachmentEnabled)
                     FactorAttachment.InsertReturnFromSaleFactor(_listAttachments, CurrentFactor.ID);
 
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutoMaticDocument.None)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != AutomaticDocumentStatus.None)
                 {
                     // Reloads the saved factor so the related payment records created by the
                     // insert are available for the document step.
