@@ -17,5 +17,7 @@ namespace AccountingUserControl.Enums
         AddNew = New,
         // h-d3: the name the store sale screen opens an invoice it was asked to show with (it stays temporary while edited)
         EditWithTemporary = Edited,
+        // h-f3: the name the guarantee company form opens a new one with
+        Inserted = New,
     }
 }
