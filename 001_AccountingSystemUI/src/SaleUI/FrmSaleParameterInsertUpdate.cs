@@ -13,7 +13,6 @@ using BLL.AuxClasses.Sale;
 using static BLL.BLLCommon;
 using static BLL.BLLCommon.EnumList;
 using BLL.CustomClass;
-using BLL.CustomClass.ArtActionsModels.ArtActionsInputModels;
 using BLL.EnumList;
 using DevExpress.XtraEditors;
 using BLL.LINQ;
@@ -447,7 +446,7 @@ namespace SaleUI
                                      CommonMethods.CurrentFinancialYear,
                                      GetID(grpParametersAction),
                                      GetID(grpParametersType),
-                                     SaleConditionType.SimpleCondition,
+                                     BLLCommon.SaleConditionType.SimpleCondition,
                                      selectCoding.SelectedCode,
                                      selectCostCenter.SelectedCostCenterCode,
                                      TbBedCoding,
@@ -484,7 +483,7 @@ namespace SaleUI
                                      CommonMethods.CurrentFinancialYear,
                                      GetID(grpParametersAction),
                                      GetID(grpParametersType),
-                                     SaleConditionType.SimpleCondition,
+                                     BLLCommon.SaleConditionType.SimpleCondition,
                                      selectCoding.SelectedCode,
                                      selectCostCenter.SelectedCostCenterCode,
                                      TbBedCoding,

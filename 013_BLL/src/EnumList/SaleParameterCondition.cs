@@ -9,6 +9,9 @@ namespace BLL.EnumList
         Percent,
         Rial,
         BasedOnFactory,
-        BasedOnDoctor
+        BasedOnDoctor,
+        // h-f3: the sale parameter form's names for an amount condition and for neither kind
+        Price = Rial,
+        None = 5800
     }
 }
