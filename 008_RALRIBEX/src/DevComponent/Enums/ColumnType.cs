@@ -62,6 +62,9 @@ namespace RALRIBEX.DevComponent.Enums
         CurrencyBox = Currency,
         IntBox = Number,
         // h-f6: the tax invoice viewer's (FrmTaxCollectShowInvoice) name for its summed amount columns
-        OnSummary = Currency
+        OnSummary = Currency,
+        // h-f3: the reception grid's designer's names for its fee and parameter amount columns
+        Fee = Currency,
+        Parameter = Currency
     }
 }
