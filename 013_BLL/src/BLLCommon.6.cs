@@ -705,13 +705,6 @@ namespace BLL
                 تامین = 5723,
                 نمایشگاهی = 5724,
                 تجهیزات = 5725
-                // h-f3: the buyer kinds GridCustomerInfo's buyer type column names
-                عمده = 5801,
-                خرده = 5802,
-                مارکتی = 5803,
-                تامین = 5804,
-                نمایشگاهی = 5805,
-                تجهیزات = 5806
             }
             /// <summary>
             /// Values are implicit, and All is 0, which makes it the default when nothing is set.

@@ -611,13 +611,11 @@ namespace BLL
 				NonProfitOperator = 3213,
 				Supplier = 3214,
 				// h-f2: the names GridCustomerInfo shows a customer's person type by (real, legal, government, foreign; organizational is its own)
-				// h-f3: the names GridCustomerInfo's person type column uses
 				حقیقی = Real,
 				حقوقی = NonStateLegal,
 				دولتی = LegalGovernmentDepartmentOfStructural,
 				خارجی = NonIranianNationals,
 				سازمانی = 5710
-				سازمانی = 5800
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional

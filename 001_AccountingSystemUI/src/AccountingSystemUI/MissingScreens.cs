@@ -819,11 +819,6 @@ namespace AccountingSystemUI
         }
     }
 
-    public partial class FrmProductSaleCard : MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmProductSaleCard.id");
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
-    }
 
     public class FrmProductSaleDailyBookWithOutWareHouse : MissingScreen
     {
@@ -1048,13 +1043,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReportListOfSaleContract.id");
     }
 
-    public partial class FrmReportListOfSaleFactor : MissingScreen
-    {
-        public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
-        public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");
-        public static Guid idBatchPrint = PlaceholderId("FrmReportListOfSaleFactor.idBatchPrint");
-        public static Guid IdSparePartsFactor = PlaceholderId("FrmReportListOfSaleFactor.IdSparePartsFactor");
-    }
 
     public class FrmReportListOfSaleFactorForReception : MissingScreen
     {
@@ -1300,11 +1288,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmShowInfoOfTemplateDocumentForEditingOrDeleting.id");
     }
 
-    public partial class FrmShowProductAndPriceAndInventory : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmShowProductAndPriceAndInventory.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmShowProductAndPriceAndInventory.Id");
-    }
 
     public class FrmStoneFloatingLevel : MissingScreen
     {

@@ -23,21 +23,4 @@ namespace AccountingSystemUI
         public SpGetStoneProductsResult SelectedItem { get; set; }
     }
 
-    public partial class FrmBill
-    {
-        /// <summary>The bill chosen in the form, null when none was chosen.</summary>
-        public tblBill CurrentBill { get; set; }
-    }
-
-    public partial class FrmShowProductAndPriceAndInventory
-    {
-        /// <summary>The product to show (by its row or its id); the shell shows only that the screen is missing.</summary>
-        public void LoadProduct(tblProduct product)
-        {
-        }
-
-        public void LoadProduct(System.Guid productId)
-        {
-        }
-    }
 }

@@ -16,35 +16,6 @@ namespace AccountingSystemUI
         }
     }
 
-    /// <summary>The list of sale factors the factor screens open (F6) for a customer.</summary>
-    public partial class FrmReportListOfSaleFactor
-    {
-        public FrmReportListOfSaleFactor(BLL.EnumList.ReportListOfSaleFactorType type, BLL.EnumList.FormMenuItemType? formType,
-            bool isFactorNumberVisible, string customerName)
-        {
-        }
-    }
-
-    /// <summary>A product's sale card (F8 on a factor row).</summary>
-    public partial class FrmProductSaleCard
-    {
-        public FrmProductSaleCard(BLL.LINQ.tblProduct product)
-        {
-        }
-    }
-
-    /// <summary>A product's prices and stock (F11 on a factor row): the factor hands it the row's product.</summary>
-    public partial class FrmShowProductAndPriceAndInventory
-    {
-        public FrmShowProductAndPriceAndInventory()
-        {
-        }
-
-        public void LoadProduct(BLL.LINQ.tblProduct product)
-        {
-        }
-    }
-
     /// <summary>The pieces and wages list, opened by the reception grids as their product picker: what it was set to pick
     /// and, after it closes, the picked product (none: the screen is missing). The options are the callers' flags, unread.</summary>
     public partial class FrmPieceAndWageList

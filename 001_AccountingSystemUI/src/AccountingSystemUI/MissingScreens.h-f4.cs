@@ -1,24 +1,6 @@
-// h-f4: the constructors and members the sale factor form (FrmSaleFactor) uses on missing screens' shells
-// (MissingScreens.cs), and the shells of the screens the store and restaurant sale forms (FrmSaleFactorStore,
+// h-f4: the shells of the screens the store and restaurant sale forms (FrmSaleFactorStore,
 // FrmFastFactorRestaurant) open whose files are in no part: only their signatures, the screens are not written (a shell
 // closes with Cancel, so the callers take their not-chosen path).
-namespace AccountingSystemUI
-{
-    public partial class FrmReportListOfSaleFactor
-    {
-        public FrmReportListOfSaleFactor(BLL.EnumList.ReportListOfSaleFactorType reportType, BLL.EnumList.FormMenuItemType? formType, bool isFactorNumberVisible, string customerName)
-        {
-        }
-    }
-
-    public partial class FrmProductSaleCard
-    {
-        public FrmProductSaleCard(BLL.LINQ.tblProduct product)
-        {
-        }
-    }
-}
-
 namespace AccountingSystemUI
 {
     /// <summary>The courier (peyk) fee's setting, a sibling of FrmSelectDakheliSetting.</summary>

@@ -4,14 +4,11 @@ using System.Xml.Serialization;
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// A column rule as the jewelry and export factor grids read it: the jewelry grid's column it was matched to (Column,
-    /// set by that grid when it loads the rules), its place (ColumnIndex) and the key the rule answers (KeyCode).
+    /// A column rule as the jewelry and export factor grids read it: its place (ColumnIndex) and the key the rule answers
+    /// (KeyCode); the column it was matched to is Column (FrmFactorNavigationRules.h-f3.cs).
     /// </summary>
     public partial class ColumnNavigationRule
     {
-        [XmlIgnore]
-        public Jewelry.FactorJewelrySelectedColumn? Column { get; set; }
-
         [XmlIgnore]
         public int ColumnIndex
         {
