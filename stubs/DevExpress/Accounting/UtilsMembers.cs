@@ -55,6 +55,8 @@ namespace DevExpress.Utils
     public class DXCollectionBase<T> : System.Collections.ObjectModel.Collection<T>
     {
         public void ForEach(Action<T> action) { foreach (var item in this) action(item); }
+        /// <summary>Adds the item and gives its index (the designers keep it).</summary>
+        public new int Add(T item) { base.Add(item); return Count - 1; }
     }
     public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
 

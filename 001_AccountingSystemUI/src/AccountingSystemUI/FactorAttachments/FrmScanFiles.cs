@@ -250,14 +250,14 @@ namespace AccountingSystemUI.FactorAttachments
         private void InitializeComponent()
         {
             this.fullStatusBar1 = new RALRIBEX.Windows.Forms.FullStatusBar();
-            this.btnSave = new Syratec.Control.CustomButton();
-            this.btnCancel = new Syratec.Control.CustomButton();
-            this.btnSaveInSystem = new Syratec.Control.CustomButton();
-            this.btnScan = new Syratec.Control.CustomButton();
+            this.btnSave = new CustomButton();
+            this.btnCancel = new CustomButton();
+            this.btnSaveInSystem = new CustomButton();
+            this.btnScan = new CustomButton();
             this.picScan = new RALRIBEX.Windows.Forms.DefaultPictureBox();
             this.defaultPanel1 = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.txtFileName = new Syratec.Control.CustomTextBox();
+            this.txtFileName = new CustomTextBox();
             this.picturePanel = new RALRIBEX.Windows.Forms.DefaultPanel();
             this.fullStatusBar1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picScan)).BeginInit();
@@ -284,7 +284,7 @@ namespace AccountingSystemUI.FactorAttachments
             this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(200)))), ((int)(((byte)(30)))));
             this.btnSave.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSave.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnSave.ButtonStyle2 = Syratec.Base.Enum.ButtonStyle.InsertButton;
+            this.btnSave.ButtonStyle2 = ButtonStyle.InsertButton;
             this.btnSave.IsTextLoaded = true;
             this.btnSave.Location = new System.Drawing.Point(464, 9);
             this.btnSave.Name = "btnSave";
@@ -303,7 +303,7 @@ namespace AccountingSystemUI.FactorAttachments
             this.btnCancel.BackColor = System.Drawing.Color.DarkOrange;
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = Syratec.Base.Enum.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
             this.btnCancel.IsTextLoaded = true;
             this.btnCancel.Location = new System.Drawing.Point(10, 9);
             this.btnCancel.Name = "btnCancel";
@@ -322,7 +322,7 @@ namespace AccountingSystemUI.FactorAttachments
             this.btnSaveInSystem.BackColor = System.Drawing.Color.Transparent;
             this.btnSaveInSystem.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSaveInSystem.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnSaveInSystem.ButtonStyle2 = Syratec.Base.Enum.ButtonStyle.OKButton;
+            this.btnSaveInSystem.ButtonStyle2 = ButtonStyle.OKButton;
             this.btnSaveInSystem.ForeColor = System.Drawing.Color.Black;
             this.btnSaveInSystem.IsTextLoaded = false;
             this.btnSaveInSystem.Location = new System.Drawing.Point(341, 9);
@@ -342,7 +342,7 @@ namespace AccountingSystemUI.FactorAttachments
             this.btnScan.BackColor = System.Drawing.Color.Transparent;
             this.btnScan.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnScan.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnScan.ButtonStyle2 = Syratec.Base.Enum.ButtonStyle.OKButton;
+            this.btnScan.ButtonStyle2 = ButtonStyle.OKButton;
             this.btnScan.ForeColor = System.Drawing.Color.Black;
             this.btnScan.IsTextLoaded = false;
             this.btnScan.Location = new System.Drawing.Point(570, 9);

@@ -56,6 +56,10 @@ namespace RALRIBEX.DevComponent.Enums
         No_Decimal = Number,
         // h-f1: the stone return grid's names for the money kind and a whole number shown read-only
         GenericMoney = Currency,
-        ReadOnlyNumeric = Number
+        ReadOnlyNumeric = Number,
+        // h-f9: the product detail screen's names for the money and whole-number kinds
+        Cost = Currency,
+        CurrencyBox = Currency,
+        IntBox = Number
     }
 }
