@@ -161,6 +161,9 @@ namespace AccountingSystemUI
     public class FrmBookOfAccountCostCenter : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmBookOfAccountCostCenter.id");
+        public FrmBookOfAccountCostCenter() { }
+        /// <summary>The book of one cost center (CustomMakedTextBox opens it for the code typed in).</summary>
+        public FrmBookOfAccountCostCenter(BLL.LINQ.tblCostCenter costCenter) { }
     }
 
     public class FrmBookOfAccountMulti : MissingScreen

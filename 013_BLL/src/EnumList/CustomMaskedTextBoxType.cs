@@ -8,6 +8,8 @@ namespace BLL.EnumList
         None,
         ProductCode = Product,
         TafsiliCode = 1900,
-        FreeCostCenter = 1901
+        FreeCostCenter = 1901,
+        // h-f9: the kind CustomMakedTextBox gives its own fixed mask
+        SOW = 6400
     }
 }
