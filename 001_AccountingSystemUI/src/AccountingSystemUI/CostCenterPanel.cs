@@ -23,14 +23,8 @@ namespace AccountingSystemUI
             Controls.Add(GridTree);
             GridTree.GridTreeItemSelectionChanged += (s, e) =>
                 onCostCenterSelectionChanged?.Invoke(this, new ChildCostCenterClickedEventArgs((e.Item as CostCenterItems)?.TblCostCenter));
-            GridTree.GridTreeItemSelected += (s, e) =>
-            {
-                // A double click or Enter on a cost center with no children picks it, as the coding tree's children are picked.
-                var costCenter = (e.Item as CostCenterItems)?.TblCostCenter;
-                if (costCenter != null && e.IsChild)
-                    onChildCostCenterDoubleClicked?.Invoke(this, new ChildCostCenterClickedEventArgs(costCenter));
-                onGridDoubleClicked?.Invoke(this, EventArgs.Empty);
-            };
+            // A double click or Enter on a row: the form picks the cost center through GridTreeItemSelected itself.
+            GridTree.GridTreeItemSelected += (s, e) => onGridDoubleClicked?.Invoke(this, EventArgs.Empty);
             GridTree.RowCheckStateChanged += (s, e) =>
                 onCostCentersSelectionChanged?.Invoke(this, new SelectedCostCentersEventArgs(GetSelectedCostCenters()));
         }
@@ -124,6 +118,8 @@ namespace AccountingSystemUI
             remove => GridTree.GridTreeItemSelected -= value;
         }
 
+        // The child events are declared as the coding tree declares its own (ChildCodingDoubleClicked, ChildCodingEnterKeyDown);
+        // as there, nothing raises them: the tree's double click and Enter come through GridTreeItemSelected.
         private event ChildCostCenterClickedEventHandler onChildCostCenterDoubleClicked;
         public event ChildCostCenterClickedEventHandler ChildCostCenterDoubleClicked
         {
@@ -131,11 +127,11 @@ namespace AccountingSystemUI
             remove => onChildCostCenterDoubleClicked -= value;
         }
 
-        /// <summary>Enter on a child: the tree raises it with its double click (GridTreeItemSelected), so it is the same event.</summary>
+        private event ChildCostCenterClickedEventHandler onChildCostCenterEnterKeyDown;
         public event ChildCostCenterClickedEventHandler ChildCostCenterEnterKeyDown
         {
-            add => onChildCostCenterDoubleClicked += value;
-            remove => onChildCostCenterDoubleClicked -= value;
+            add => onChildCostCenterEnterKeyDown += value;
+            remove => onChildCostCenterEnterKeyDown -= value;
         }
 
         private event ChildCostCenterClickedEventHandler onCostCenterSelectionChanged;
