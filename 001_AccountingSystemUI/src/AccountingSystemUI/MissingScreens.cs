@@ -57,6 +57,9 @@ namespace AccountingSystemUI
     public class FrmBackupDataBase : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmBackupDataBase.id");
+        public FrmBackupDataBase() { }
+        /// <summary>FrmRestoreDataBase offers a backup into the settings' backup folder first.</summary>
+        public FrmBackupDataBase(string backupPath) { }
     }
 
     public class FrmBalance : MissingScreen
@@ -140,10 +143,13 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
+    namespace Bill // its callers name it AccountingSystemUI.Bill.FrmBill (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");
+    }
     }
 
     public class FrmBillCustomerReport : MissingScreen
@@ -752,6 +758,8 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmProductGroupNew.id");
     }
 
+    namespace ProductIndexAndAttribute // its callers name it so (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
@@ -761,6 +769,7 @@ namespace AccountingSystemUI
         /// </summary>
         public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true, bool Selectable = false) { }
         public BLL.LINQ.tblProductIndex SelectedItem { get; private set; }
+    }
     }
 
     public class FrmProductListWithOutFlow : MissingScreen
@@ -813,7 +822,7 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmProductSaleCard : MissingScreen
+    public partial class FrmProductSaleCard : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmProductSaleCard.id");
         public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
@@ -831,13 +840,6 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmProductSalePrice.Id");
     }
 
-    public class FrmProductSalePriceReport : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSalePriceReport.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmProductSalePriceReport.Id");
-        public FrmProductSalePriceReport(BLL.LINQ.tblProduct product) { }
-        public FrmProductSalePriceReport(Guid productId) { }
-    }
 
     public class FrmProductSupplier : MissingScreen
     {
@@ -1049,7 +1051,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReportListOfSaleContract.id");
     }
 
-    public class FrmReportListOfSaleFactor : MissingScreen
+    public partial class FrmReportListOfSaleFactor : MissingScreen
     {
         public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
         public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");
@@ -1267,6 +1269,28 @@ namespace AccountingSystemUI
     public class FrmShowInfoOfChequePayment : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmShowInfoOfChequePayment.id");
+
+        // h-f2: what the cheque book picker (SelectChequePayBook) and the coding picker of cheque payments
+        // (FrmSelectCoding_PaymentFixAccountType) use: the picking modes, the constructor, and the picked rows
+        // (nothing is picked: lstSelected stays null and ChequePaymentArticleSelected as handed in).
+        public enum ChequePaymentActionType { SelectArticle, SelectMultiArt }
+
+        /// <summary>One cheque book row of the list.</summary>
+        public class ChequePayMentInfo
+        {
+            public BLL.LINQ.tblChequePayment TbOrginal { get; set; }
+        }
+
+        public FrmShowInfoOfChequePayment() { }
+
+        public FrmShowInfoOfChequePayment(ChequePaymentActionType actionType, System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> exceptArticles,
+            System.Collections.Generic.List<Guid> chequeOperationsForShow, BLL.LINQ.tblCoding coding) { }
+
+        public bool isOnlySelect;
+
+        public System.Collections.Generic.List<ChequePayMentInfo> lstSelected;
+
+        public CommonClass.ChequePaymentArticle ChequePaymentArticleSelected { get; set; }
     }
 
     public class FrmShowInfoOfListTemplateDocumentForEditingOrDeleting : MissingScreen
@@ -1536,5 +1560,29 @@ namespace AccountingSystemUI
             ShowDialog(owner);
             return System.Linq.Enumerable.ToList(BLL.UserBll.Select(u => userIds.Contains(u.ID)));
         }
+    }
+}
+
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// h-f2: the cheque picker of the bank form's row editor, the police cheque form and the cheque selector
+    /// (FrmBankPaymentOrReceive_FastInsertOrUpdate, FrmChequeForPolice, SelectChequePaymentV2): a shell with their
+    /// constructor and the two members they read. Nothing is picked (ChequePaymentArticleSelected stays null); the
+    /// list handed in is handed back.
+    /// </summary>
+    public class FrmSelectAndListOfChequePaymentArticle : MissingScreen
+    {
+        public FrmSelectAndListOfChequePaymentArticle(long? maxPrice, System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> exceptList,
+            System.Collections.Generic.List<Guid> showFormMode, bool showCheckBoxWithoutOperation,
+            System.Collections.Generic.List<BLL.LINQ.tblChequePaymentsArticle> listForShowing,
+            System.Collections.Generic.List<BLL.Models.ChequePaymentArticleModel> dataSource)
+        {
+            DataSource = dataSource;
+        }
+
+        public CommonClass.ChequePaymentArticle ChequePaymentArticleSelected { get; set; }
+
+        public System.Collections.Generic.List<BLL.Models.ChequePaymentArticleModel> DataSource { get; set; }
     }
 }

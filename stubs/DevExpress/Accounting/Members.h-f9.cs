@@ -1,5 +1,5 @@
-// Stand-in for members of DevExpress.XtraEditors.LabelControl and DevExpress.XtraBars.Navigation.TabNavigationPage that the
-// product report screens' layouts set (h-f9); plain Windows Forms controls keep the values.
+// Stand-in for a member of DevExpress.XtraEditors.LabelControl that the product barcode screen's layout sets (h-f9); the plain
+// label keeps the value.
 namespace DevExpress.XtraEditors
 {
     public partial class LabelControl
@@ -9,11 +9,3 @@ namespace DevExpress.XtraEditors
     }
 }
 
-namespace DevExpress.XtraBars.Navigation
-{
-    public partial class NavigationPageBase
-    {
-        /// <summary>Whether the page scrolls by touch (kept; the page scrolls as its panel does).</summary>
-        public bool AllowTouchScroll { get; set; }
-    }
-}

@@ -57,9 +57,11 @@ namespace RALRIBEX.DevComponent.Enums
         // h-f1: the stone return grid's names for the money kind and a whole number shown read-only
         GenericMoney = Currency,
         ReadOnlyNumeric = Number,
-        // h-f9: the product detail screen's names for the money and whole-number kinds
+        // h-f4: the names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
         Cost = Currency,
         CurrencyBox = Currency,
-        IntBox = Number
+        IntBox = Number,
+        // h-f6: the tax invoice viewer's (FrmTaxCollectShowInvoice) name for its summed amount columns
+        OnSummary = Currency
     }
 }
