@@ -10,7 +10,8 @@ CREATE TABLE dbo."ProductInventory" (
 CREATE TABLE dbo."Role" (
   "Id" uuid NOT NULL,
   "Name" citext,
-  "Permissions" citext
+  "Permissions" citext,
+  PRIMARY KEY ("Id")
 );
 CREATE TABLE dbo."SaleFactorMaxIndex" (
   "MaxIndex" int NOT NULL,
@@ -23,7 +24,7 @@ CREATE TABLE dbo."TableVersions" (
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."User" (
-  "UserRoles" citext,
+  "IsSystemAccount" boolean NOT NULL,
   "Id" uuid NOT NULL,
   "UserName" citext,
   "Email" citext,
@@ -40,7 +41,8 @@ CREATE TABLE dbo."User" (
 );
 CREATE TABLE dbo."UserRole" (
   "UserId" uuid NOT NULL,
-  "RoleId" uuid NOT NULL
+  "RoleId" uuid NOT NULL,
+  PRIMARY KEY ("UserId", "RoleId")
 );
 CREATE TABLE dbo."View_BankPayment" (
   "ID" uuid NOT NULL,
@@ -4826,6 +4828,11 @@ CREATE TABLE dbo."tblProductBuyerGroup" (
   "AutoDescription" citext,
   PRIMARY KEY ("ID")
 );
+CREATE TABLE dbo."tblProductBuyerType" (
+  "ID" uuid NOT NULL,
+  "Name" citext,
+  PRIMARY KEY ("ID")
+);
 CREATE TABLE dbo."tblProductCashingPrice" (
   "ID" uuid NOT NULL,
   "MeasurementUnitOfProductID" uuid NOT NULL,
@@ -6982,6 +6989,7 @@ CREATE TABLE dbo."tblSaleQuotasType" (
 CREATE TABLE dbo."tblSaleRegion" (
   "ID" uuid NOT NULL,
   "CompanyID" uuid NOT NULL,
+  "Name" citext,
   "AutoDescription" citext,
   PRIMARY KEY ("ID")
 );

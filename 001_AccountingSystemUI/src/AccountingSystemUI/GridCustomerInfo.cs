@@ -213,7 +213,7 @@ namespace AccountingSystemUI
                     Description = _Customer.Description;
                     IsSaleCustomerNormalType = _Customer.IsProductBuyerNormalType;
                     string t = "";
-                    // Regions joins the sale regions' descriptions with " - " in enumeration order, e.g. two
+                    // Regions joins sale region names with " - " in enumeration order, e.g. two
                     // regions give "North - South"; with no regions it stays empty.
                     foreach (tblSaleRegionRelProductBuyer tblSaleRegionRelProductBuyer in _Customer.tblSaleRegionRelProductBuyers)
                     {
@@ -221,11 +221,11 @@ namespace AccountingSystemUI
                         // whose name is empty is followed by a leading separator.
                         if (t == "")
                         {
-                            t = tblSaleRegionRelProductBuyer.tblSaleRegion.AutoDescription;
+                            t = tblSaleRegionRelProductBuyer.tblSaleRegion.Name;
                         }
                         else
                         {
-                            t += " - " + tblSaleRegionRelProductBuyer.tblSaleRegion.AutoDescription;
+                            t += " - " + tblSaleRegionRelProductBuyer.tblSaleRegion.Name;
                         } 
                     }
                     // CustomerType depends only on the normal-type flag, while PersonTypeStr below
