@@ -68,6 +68,8 @@ namespace BLL.EnumList
         // h-d10: the header the cashier settlement's invoice print goes under
         SaleInvoice = 4600,
         // h-f1: the stone buy factor's print (FrmStoneSimpleBuyFactor)
-        Buy = BuyFactor
+        Buy = BuyFactor,
+        // h-f12: the header the sale price list's print goes under (FrmSalePrice)
+        Chart = 6700
     }
 }

@@ -19,6 +19,7 @@ using Resource;
 using OperationType = AccountingSystemUI.Messages.OperationType;
 using ResourceDateTimeUtil;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using Langs = AccountingSystemUI.Messages.MessagesTitle;
 
 namespace AccountingSystemUI.SalePrice
 {

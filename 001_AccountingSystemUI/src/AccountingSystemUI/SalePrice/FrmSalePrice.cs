@@ -12,7 +12,6 @@ namespace AccountingSystemUI.SalePrice
     using BarcodeScanner;
     using BLL;
     using BLL.CustomClass;
-    using BLL.CustomClass.DiffModel;
     using BLL.EnumList;
     using BLL.LINQ;
     using DevExpress.XtraEditors;
@@ -28,7 +27,6 @@ namespace AccountingSystemUI.SalePrice
     using Resource.Events.Args;
     using static BLL.EnumList.EditModel;
     using static SaleUI.SelectCustomer;
-    using Validator = BLL.CustomClass.Validator;
     using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
     using ButtonStyle = AccountingSystemUI.ButtonStyle;
     using Log = Resource.CommonClass.Log;
