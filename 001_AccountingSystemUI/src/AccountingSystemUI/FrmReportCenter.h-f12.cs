@@ -5,7 +5,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI
 {
-    // h-f12: the sale price list's print (FrmSalePrice) with its filter lines.
+    // h-f12: the lists printed from their subsystem's report folder (FrmSalePrice with its filter lines, FrmGiftCard with none).
     public partial class FrmReportCenter
     {
         /// <summary>

@@ -10,16 +10,6 @@ namespace AccountingSystemUI
     public partial class FrmReportCenter
     {
         /// <summary>
-        /// A list printed from the report folder of its subsystem (FrmGiftCard: SubSystemType.Treasury): the subsystem's name
-        /// is the report path, so its folder names the header and footer the other overloads put on the pages.
-        /// </summary>
-        public void LoadDataAndShow<T>(BaseDialog parent, SubSystemType subSystem, string title, IEnumerable<T> objectsReport,
-            ReportHeaderType reportHeader, string regDataName)
-        {
-            LoadDataAndShow(parent, subSystem.ToString(), title, objectsReport, reportHeader, regDataName);
-        }
-
-        /// <summary>
         /// A data set printed under one data name (FrmNewBalanceSheet). The company's parameters hold no bank branch address,
         /// so showBankBranchAddress adds none.
         /// </summary>
