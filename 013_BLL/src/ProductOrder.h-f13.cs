@@ -22,6 +22,14 @@ namespace BLL
             return (bank ?? DB.DataBase).tblProductOrders.Where(expr).Where(q => q.FinancialYearID == financialYear.ID).SingleOrDefault();
         }
 
+        /// <summary>
+        /// The orders of the financial year.
+        /// </summary>
+        public static IEnumerable<tblProductOrder> Select(tblFinancialYear financialYear)
+        {
+            return DB.DataBase.tblProductOrders.Where(q => q.FinancialYearID == financialYear.ID);
+        }
+
         public static List<ErrorCode> Insert(Guid id, tblFinancialYear financialYear, Guid userId, Guid? wareHouseId, Guid? wareHouseDocumentCaptionId,
             ref int productOrderIndex, ref string productOrderNumber, int orderDate, string description, List<tblProductOrderArticle> articles)
         {
