@@ -453,6 +453,7 @@ namespace BLL
                 // h-docnew2: the names the screens use for the subsystems above (an alias joins a name to the member it means),
                 // and the subsystems that have no member yet. Those a document line stores in its byte UsedInSubSystem column
                 // take free values below 255 (198-225); the others take 400 and up.
+                None = EmptyDocument, // h-f10: the year transfer marks the document lines it copies as of no subsystem (FrmTransferInfo)
                 ElectronicPayment = BankPayment,
                 ElectronicReceived = BankReceived,
                 CashPay = CashPayment,

@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using DocumentSubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI
 {

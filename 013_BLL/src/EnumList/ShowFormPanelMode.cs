@@ -64,6 +64,8 @@ namespace BLL.EnumList
         // h-d10: the customer picker without its panel (FrmBillReport)
         NoPanel = WithoutPanel,
         // h-f1: the supplier selector of the stone buy factor (FrmStoneSimpleBuyFactor), as FrmBuyFactor's
-        Buy = NewFormPanel
+        Buy = NewFormPanel,
+        // h-f10: the year transfer's sale-return invoice picker (FrmTransferInfo)
+        OnlyCustomerPriceFactorReturnFromSale = 6500
     }
 }
