@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Linq;
+using BLL.LINQ;
+
+namespace BLL
+{
+    public static partial class Reports
+    {
+        public static partial class WareHouseReport
+        {
+            /// <summary>
+            /// h-f10: the goods lent out in the financial year that are not all back yet, as the year transfer carries them
+            /// into the new year (TransferData.TransferLoan): one new line a loan line, for what is still out.
+            /// </summary>
+            public static List<tblProductPaymentLoanArticle> SelectListOfPaymentLoanRemind(tblFinancialYear financialYear)
+            {
+                return DB.DataBase.tblProductPaymentLoanArticles
+                    .Where(q => q.ReminedReturnFromPaymentLoan > 0
+                        && q.tblProductPaymentLoan.ProductPaymentLoanDate >= financialYear.StartDate
+                        && q.tblProductPaymentLoan.ProductPaymentLoanDate <= financialYear.EndDate)
+                    .OrderBy(q => q.tblProductPaymentLoan.ProductPaymentLoanDate).ThenBy(q => q.RowIndex)
+                    .ToList()
+                    .Select((q, i) => new tblProductPaymentLoanArticle
+                    {
+                        WareHouseID = q.WareHouseID,
+                        MeasurementUnitOfProductID = q.MeasurementUnitOfProductID,
+                        ProductID = q.ProductID,
+                        CodingID = q.CodingID,
+                        CostCenterForProductID = q.CostCenterForProductID,
+                        CostCenterForCodingID = q.CostCenterForCodingID,
+                        CodingForAccountID = q.CodingForAccountID,
+                        CostCenterForAccountID = q.CostCenterForAccountID,
+                        OrderQuantity = q.ReminedReturnFromPaymentLoan,
+                        ReminedReturnFromPaymentLoan = q.ReminedReturnFromPaymentLoan,
+                        UnitPrice = q.UnitPrice,
+                        CostAmount = (long)(q.UnitPrice * q.ReminedReturnFromPaymentLoan),
+                        RowIndex = i,
+                        Description = q.Description,
+                    }).ToList();
+            }
+
+            /// <summary>
+            /// h-f10: the goods borrowed in the financial year that are not all given back yet, as the year transfer carries
+            /// them into the new year: one new line a loan line, for what is still owed.
+            /// </summary>
+            public static List<tblProductReceivedLoanArticle> SelectListOfReceivedLoanRemind(tblFinancialYear financialYear)
+            {
+                return DB.DataBase.tblProductReceivedLoanArticles
+                    .Where(q => q.ReminedReturnFromReceivedLoan > 0
+                        && q.tblProductReceivedLoan.ProductReceivedLoanDate >= financialYear.StartDate
+                        && q.tblProductReceivedLoan.ProductReceivedLoanDate <= financialYear.EndDate)
+                    .OrderBy(q => q.tblProductReceivedLoan.ProductReceivedLoanDate).ThenBy(q => q.RowIndex)
+                    .ToList()
+                    .Select((q, i) => new tblProductReceivedLoanArticle
+                    {
+                        WareHouseID = q.WareHouseID,
+                        MeasurementUnitOfProductID = q.MeasurementUnitOfProductID,
+                        ProductID = q.ProductID,
+                        CodingID = q.CodingID,
+                        CostCenterForProductID = q.CostCenterForProductID,
+                        CodingForAccountID = q.CodingForAccountID,
+                        CostCenterForAccountID = q.CostCenterForAccountID,
+                        ProductIndexID = q.ProductIndexID,
+                        OrderQuantity = q.ReminedReturnFromReceivedLoan,
+                        ReminedReturnFromReceivedLoan = q.ReminedReturnFromReceivedLoan,
+                        UnitPrice = q.UnitPrice,
+                        CostAmount = (long)(q.UnitPrice * q.ReminedReturnFromReceivedLoan),
+                        RowIndex = i,
+                        Description = q.Description,
+                    }).ToList();
+            }
+        }
+    }
+}
