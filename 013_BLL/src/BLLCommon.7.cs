@@ -832,7 +832,9 @@ namespace BLL
                 Cashier = 2,
                 // h-d4: the groups whose users may preview a return factor's voucher (byte: 40-41, from the range 4000-4099)
                 Sales_Management = 40,
-                Accounting_Management = 41
+                Accounting_Management = 41,
+                // h-f7: the name FrmImportFromSaipa gives the admin group (its tiles show for it as FrmImportFromValrotia's do for group 1)
+                SystemAdmin = Admin
             }
 
             /// <summary>
@@ -859,7 +861,10 @@ namespace BLL
                 Wage = 2,
                 External = 3,
                 // h-d4: the contractor contract's product picker
-                Product = 4000
+                Product = 4000,
+                // h-f3: the reception factor grids' product pickers
+                ReceptionFactor = 5800,
+                FrmReceptionList = 5801
             }
 
             /// <summary>

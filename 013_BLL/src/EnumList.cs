@@ -924,6 +924,7 @@ namespace BLL
 				Visitor = All,
 				// h-f1: the stone sale factor reads its saved factor by this name (saved as an internal sale, as it walks them)
 				SaleStone = InternalSale
+				// h-f4: the store sale screen reads the factor it just saved by id with this name (as Factor)
 			}
 			public enum SaleMarketingReportType
 			{

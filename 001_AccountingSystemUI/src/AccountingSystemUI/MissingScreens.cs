@@ -143,10 +143,13 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
+    namespace Bill // its callers name it AccountingSystemUI.Bill.FrmBill (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public partial class FrmBill : MissingScreen
     {
         public static Guid IdStone = PlaceholderId("FrmBill.IdStone");
         public static Guid Id = PlaceholderId("FrmBill.Id");
+    }
     }
 
     public class FrmBillCustomerReport : MissingScreen
@@ -164,6 +167,9 @@ namespace AccountingSystemUI
     public class FrmBookOfAccountCostCenter : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmBookOfAccountCostCenter.id");
+        public FrmBookOfAccountCostCenter() { }
+        /// <summary>The book of one cost center (CustomMakedTextBox opens it for the code typed in).</summary>
+        public FrmBookOfAccountCostCenter(BLL.LINQ.tblCostCenter costCenter) { }
     }
 
     public class FrmBookOfAccountMulti : MissingScreen
@@ -688,7 +694,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmPhoneBook.id");
     }
 
-    public class FrmPieceAndWageList : MissingScreen
+    public partial class FrmPieceAndWageList : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmPieceAndWageList.Id");
     }
@@ -752,6 +758,8 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmProductGroupNew.id");
     }
 
+    namespace ProductIndexAndAttribute // its callers name it so (MissingScreens.h-f5.cs: an alias for the others)
+    {
     public class FrmProductIndexes : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmProductIndexes.Id");
@@ -761,6 +769,7 @@ namespace AccountingSystemUI
         /// </summary>
         public FrmProductIndexes(Guid productGroupOutOfLevelId, Guid productId, string productName, bool isViewMode = true, bool Selectable = false) { }
         public BLL.LINQ.tblProductIndex SelectedItem { get; private set; }
+    }
     }
 
     public class FrmProductListWithOutFlow : MissingScreen
@@ -813,11 +822,6 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmProductSaleCard : MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmProductSaleCard.id");
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSaleCard.IdSpareParts");
-    }
 
     public class FrmProductSaleDailyBookWithOutWareHouse : MissingScreen
     {
@@ -831,13 +835,6 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmProductSalePrice.Id");
     }
 
-    public class FrmProductSalePriceReport : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmProductSalePriceReport.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmProductSalePriceReport.Id");
-        public FrmProductSalePriceReport(BLL.LINQ.tblProduct product) { }
-        public FrmProductSalePriceReport(Guid productId) { }
-    }
 
     public class FrmProductSupplier : MissingScreen
     {
@@ -1049,13 +1046,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmReportListOfSaleContract.id");
     }
 
-    public class FrmReportListOfSaleFactor : MissingScreen
-    {
-        public static Guid idWithOutFactor = PlaceholderId("FrmReportListOfSaleFactor.idWithOutFactor");
-        public static Guid idFactor = PlaceholderId("FrmReportListOfSaleFactor.idFactor");
-        public static Guid idBatchPrint = PlaceholderId("FrmReportListOfSaleFactor.idBatchPrint");
-        public static Guid IdSparePartsFactor = PlaceholderId("FrmReportListOfSaleFactor.IdSparePartsFactor");
-    }
 
     public class FrmReportListOfSaleFactorForReception : MissingScreen
     {
@@ -1301,11 +1291,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmShowInfoOfTemplateDocumentForEditingOrDeleting.id");
     }
 
-    public partial class FrmShowProductAndPriceAndInventory : MissingScreen
-    {
-        public static Guid IdSpareParts = PlaceholderId("FrmShowProductAndPriceAndInventory.IdSpareParts");
-        public static Guid Id = PlaceholderId("FrmShowProductAndPriceAndInventory.Id");
-    }
 
     public class FrmStoneFloatingLevel : MissingScreen
     {

@@ -56,6 +56,15 @@ namespace RALRIBEX.DevComponent.Enums
         No_Decimal = Number,
         // h-f1: the stone return grid's names for the money kind and a whole number shown read-only
         GenericMoney = Currency,
-        ReadOnlyNumeric = Number
+        ReadOnlyNumeric = Number,
+        // h-f4: the names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
+        Cost = Currency,
+        CurrencyBox = Currency,
+        IntBox = Number,
+        // h-f6: the tax invoice viewer's (FrmTaxCollectShowInvoice) name for its summed amount columns
+        OnSummary = Currency,
+        // h-f3: the reception grid's designer's names for its fee and parameter amount columns
+        Fee = Currency,
+        Parameter = Currency
     }
 }
