@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using BLL.AuxClasses.Reports;
 using BLL.LINQ;
 
 namespace BLL
@@ -67,6 +68,52 @@ namespace BLL
                         CostAmount = (long)(q.UnitPrice * q.ReminedReturnFromReceivedLoan),
                         RowIndex = i,
                         Description = q.Description,
+                    }).ToList();
+            }
+            /// <summary>
+            /// h-f10: the stock the year transfer carries into the new year as its opening stock (TransferData.TransferFirstValueEnter):
+            /// ExistProductList's rows (same arguments) that hold some of a product, one opening-stock line each, at their
+            /// average fee.
+            /// </summary>
+            public static List<tblProductValueFirstEnterArticle> ExistProductList_ForTransfer(List<tblProduct> products, List<tblWareHouse> wareHouses,
+                tblFinancialYear financialYear, int startDate, int endDate, bool withOthersGoodsWithUs, bool withOurGoodsWithOthers,
+                bool option1, decimal option2, bool option3, bool isUsingCostPrice)
+            {
+                return ExistProductList(products, wareHouses, financialYear, startDate, endDate, withOthersGoodsWithUs, withOurGoodsWithOthers,
+                        option1, option2, option3, isUsingCostPrice)
+                    .Where(q => q.Count > 0)
+                    .Select((q, i) => new tblProductValueFirstEnterArticle
+                    {
+                        WareHouseID = q.TbWareHouse.ID,
+                        ProductID = q.TbProduct.ID,
+                        MeasurementUnitOfProductID = q.TbProduct.MeasurementUnitOfProductID,
+                        OrderQuantity = q.Count,
+                        UnitPrice = q.Price,
+                        CostAmount = (long)q.TotalPrice,
+                        RowIndex = i,
+                        Description = "",
+                    }).ToList();
+            }
+
+            /// <summary>
+            /// h-f10: the products whose stock in a warehouse is below zero (same arguments as ExistProductList), which the year
+            /// transfer lists before it carries the stock over (FrmTransferInfoProductForValueFirstEnterNegativeOrderQuantity).
+            /// </summary>
+            public static List<ExistNegativeOrderQuantityProductListForTransferModel> ExistNegativeOrderQuantityProductList_ForTransfer(List<tblProduct> products,
+                List<tblWareHouse> wareHouses, tblFinancialYear financialYear, int startDate, int endDate, bool withOthersGoodsWithUs,
+                bool withOurGoodsWithOthers, bool option1, decimal option2, bool option3, bool isUsingCostPrice)
+            {
+                return ExistProductList(products, wareHouses, financialYear, startDate, endDate, withOthersGoodsWithUs, withOurGoodsWithOthers,
+                        option1, option2, option3, isUsingCostPrice)
+                    .Where(q => q.Count < 0)
+                    .Select(q => new ExistNegativeOrderQuantityProductListForTransferModel
+                    {
+                        ProductID = q.TbProduct.ID,
+                        ProductName = q.ProductName,
+                        ProductFullProductCode = q.ProductCode,
+                        WareHouseID = q.TbWareHouse.ID,
+                        WareHouseName = q.WareHouseName,
+                        OrderQuantity = q.Count,
                     }).ToList();
             }
         }
