@@ -1,3 +1,4 @@
+using AAAUI = AccountingSystemUI;
 using AccountingSystemUI.ResourceLanguages;
 using BLL.LINQ;
 using System;
