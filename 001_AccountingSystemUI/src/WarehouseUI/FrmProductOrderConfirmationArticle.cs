@@ -14,7 +14,7 @@ using DNTPersianUtils.Core;
 
 namespace WarehouseUI
 {
-    public class FrmProductOrderConfirmationArticle : FrmGridTree<tblProductOrderConfirmationArticle>
+    public partial class FrmProductOrderConfirmationArticle : FrmGridTree<tblProductOrderConfirmationArticle>
     {
         /// <summary>
         /// Starts as an empty list, so a caller reading it after Cancel or a close gets no items

@@ -29,7 +29,8 @@ namespace AccountingSystemUI.ImportProduct
             nameof(ImportProducArticleForDisplay.Fee2), nameof(ImportProducArticleForDisplay.CostAmount2),
             nameof(ImportProducArticleForDisplay.ProductSupplier), nameof(ImportProducArticleForDisplay.BesCoding),
             nameof(ImportProducArticleForDisplay.BedCoding), nameof(ImportProducArticleForDisplay.ProductCostCenterCode),
-            nameof(ImportProducArticleForDisplay.ProductSupplierCostCenterCode), nameof(ImportProducArticleForDisplay.Description)
+            nameof(ImportProducArticleForDisplay.ProductSupplierCostCenterCode), nameof(ImportProducArticleForDisplay.Description),
+            "DisAdds"
         };
 
         private static readonly string[] PriceFields =

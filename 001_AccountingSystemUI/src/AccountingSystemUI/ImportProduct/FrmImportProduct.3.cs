@@ -60,7 +60,7 @@ namespace AccountingSystemUI.ImportProduct
         private void UpdatePrice()
         {
             // Each row recomputes its values before the grid is refreshed to show them.
-            devGridImportProduct1.DataSource.ForEach(p => p.SetValue());
+            devGridImportProduct1.DataSource.ForEach(p => p.CalculatePrice());
             devGridImportProduct1.RefreshData();
         }
 
@@ -145,7 +145,7 @@ namespace AccountingSystemUI.ImportProduct
                     // rows with a missing product coding.
                     List<string> wareHouses =
                         devGridImportProduct1.DataSource.Where(p =>
-                            p.TblProduct == null || (p.TblProduct.ProductCodingID == null) ||
+                            p.TblProduct == null || (p.TblProduct.CodingForBuyID == null) ||
                             (isAdvari && bedCodingInWareHouseHandling == null)).Select(p => p.TblProduct.Name)
                             .Distinct().ToList();
                     if (wareHouses.Any())

@@ -230,10 +230,9 @@ namespace AccountingSystemUI.ImportProduct
                 result.Add(new DocumentArticleForConvert(SequenceGuid.NewSequenceID(), documentId, item.TblProductSupplier?.CodingID ?? item.BesCodingId.GetValueOrDefault(), item.TblValueReceiptArticle.ProductSupplierCostCenterID, item.TblValueReceiptArticle, item.TblValueReceiptArticle.RowIndex, 0, Convert.ToInt64((item.TblValueReceiptArticle.Fee * item.TblValueReceiptArticle.Amount)),
                     $"{string.Format(BuyWords.FrmImportProduct_EntryInDegreeNumberOnDate, item.MainValue, item.TblValueReceiptArticle.tblMeasurementUnitOfProduct.Name, item.ProductName, item.TblValueReceiptArticle.tblValueReceipt.ValueReceiptNumber, item.TblValueReceiptArticle.tblValueReceipt.ValueReceiptDate.ToShortDateString())}" + (string.IsNullOrEmpty(item.Description) ? "" : DefaultString + item.Description), "", GetSubSystemType(), item.TblValueReceiptArticle.tblValueReceipt.ValueReceiptIndex));
             }
-            // Each grid row produces two lines and only the side with a positive Fee is kept. A
-            // row with Fee 2,500 and Amount 4 gives a debit line of 10,000 and a credit line of 0,
-            // and only the debit line survives.
-            return result.Where(a => a.Fee > 0).ToList();
+            // Each grid row produces a debit and a credit line of the same amount (RowPrice is a line's amount);
+            // the lines of a zero-amount row are dropped.
+            return result.Where(a => a.RowPrice > 0).ToList();
         }
 
         private SubSystemType GetSubSystemType()

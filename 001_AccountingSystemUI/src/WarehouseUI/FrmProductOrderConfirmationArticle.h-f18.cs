@@ -1,0 +1,12 @@
+namespace WarehouseUI
+{
+    // h-f18: the receipt screens (FrmImportProduct, FrmValueReceipt) let the user tick the order lines to bring in.
+    public partial class FrmProductOrderConfirmationArticle
+    {
+        public bool Chekable
+        {
+            get => GridTree.Checkable;
+            set => GridTree.Checkable = value;
+        }
+    }
+}
