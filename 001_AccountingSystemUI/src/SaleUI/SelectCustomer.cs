@@ -306,6 +306,8 @@ namespace SaleUI
         /// code, depending on how the value was set.
         /// </summary>
         public string Code { get { return txtSelect.Text; } }
+        /// <summary>The chosen customers (SelectValues as customer rows).</summary>
+        public List<CustomerModel> SelectedCustomers => Convert(SelectValues, true);
         #endregion
 
         protected override void Dispose(bool disposing)

@@ -52,6 +52,10 @@ namespace AccountingSystemUI.SalePrice
             }
         }
 
+        /// <summary>The grid's view, under the names the form's save reads it by.</summary>
+        public GridView GridEx => gridView1;
+        public GridView GridEx2 => gridView1;
+
         /// <summary>The articles of the rows, in the grid's order.</summary>
         public List<tblSalePriceArticle> TblSalePriceArticles => _dataSource.Select(p => p.TblSalePriceArticle).ToList();
 

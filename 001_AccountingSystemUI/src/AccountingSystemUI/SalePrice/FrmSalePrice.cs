@@ -417,10 +417,9 @@ namespace AccountingSystemUI.SalePrice
                         UnSetUserNotificicationNoButton();
                         break;
                     case EditModel.Edit:
-                        // In Edit mode the grid's data source is expected to be an
-                        // EditPricingModel. Only its added, changed and removed rows are sent to
-                        // the update.
-                        EditPricingModel model = devGridSalePrice1.DataSource as EditPricingModel ;
+                        // In Edit mode only the grid's added and changed rows and the removed rows
+                        // are sent to the update.
+                        EditPricingModel model = new EditPricingModel(devGridSalePrice1.DataSource, RemovedArticles);
 
                         btnEdit.Enabled = btnNew.Enabled = btnDeleteArticle.Enabled = false;
                         if (!splashScreenManager1.IsSplashFormVisible)
