@@ -408,8 +408,8 @@ namespace AccountingSystemUI.SalePrice
                         SetUserNotificicationNoButton();
                         // The customer rows are built from the chosen customers, the "all
                         // customers" flag, and the selected exhibition's ID. The cast assumes the
-                        // combo holds Exhibition items.
-                        var result = await pricing.InsertAsync(CurrentSalePrice, devGridSalePrice1.TblSalePriceArticles, SaleAndSalePrice.GetTblSalePriceCustomers(selectCustomer1.SelectedCustomers, chbAllProductBuyer.Checked, ((Exhibition)cmbExhibition.SelectedItem).ID), CommonMethods.CurrentFinancialYear,
+                        // combo holds SpSelectExhibitionResult items.
+                        var result = await pricing.InsertAsync(CurrentSalePrice, devGridSalePrice1.TblSalePriceArticles, SaleAndSalePrice.GetTblSalePriceCustomers(selectCustomer1.SelectedCustomers, chbAllProductBuyer.Checked, ((SpSelectExhibitionResult)cmbExhibition.SelectedItem).ID), CommonMethods.CurrentFinancialYear,
                             false);
                         devGridSalePrice1.GridEx.UpdateData();
                         devGridSalePrice1.GridEx2.UpdateData();

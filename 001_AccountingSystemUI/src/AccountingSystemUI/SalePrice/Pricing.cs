@@ -11,7 +11,7 @@ namespace AccountingSystemUI.SalePrice
     /// <summary>The price list's save as FrmSalePrice calls it: a join to BLL.SalePrice.InsertAsync / UpdateAsync.</summary>
     public interface IPricing
     {
-        Task<PricingResult> InsertAsync(tblSalePrice salePrice, List<tblSalePriceArticle> articles, IEnumerable<CustomerModel> productBuyers, tblFinancialYear financialYear, bool transferProductCashingPrices);
+        Task<PricingResult> InsertAsync(tblSalePrice salePrice, List<tblSalePriceArticle> articles, SalePriceCustomers customers, tblFinancialYear financialYear, bool transferProductCashingPrices);
         Task<PricingResult> UpdateAsync(tblSalePrice salePrice, List<tblSalePriceArticle> articlesToInsert, List<tblSalePriceArticle> articlesToEdit, List<tblSalePriceArticle> articlesToDelete, List<CustomerModel> productBuyers, tblFinancialYear financialYear, bool transferProductCashingPrices);
     }
 
@@ -25,11 +25,30 @@ namespace AccountingSystemUI.SalePrice
 
     public class Pricing : IPricing
     {
-        public async Task<PricingResult> InsertAsync(tblSalePrice salePrice, List<tblSalePriceArticle> articles, IEnumerable<CustomerModel> productBuyers, tblFinancialYear financialYear, bool transferProductCashingPrices)
-            => new PricingResult(await BLL.SalePrice.InsertAsync(salePrice, articles, null, productBuyers, Program.CurrentUser, transferProductCashingPrices));
+        public async Task<PricingResult> InsertAsync(tblSalePrice salePrice, List<tblSalePriceArticle> articles, SalePriceCustomers customers, tblFinancialYear financialYear, bool transferProductCashingPrices)
+            => new PricingResult(await BLL.SalePrice.InsertAsync(salePrice, articles, customers.Exhibitions, customers.ProductBuyers, Program.CurrentUser, transferProductCashingPrices));
 
         public async Task<PricingResult> UpdateAsync(tblSalePrice salePrice, List<tblSalePriceArticle> articlesToInsert, List<tblSalePriceArticle> articlesToEdit, List<tblSalePriceArticle> articlesToDelete, List<CustomerModel> productBuyers, tblFinancialYear financialYear, bool transferProductCashingPrices)
-            => new PricingResult(await BLL.SalePrice.UpdateAsync(salePrice, articlesToInsert, articlesToEdit, articlesToDelete, null, productBuyers, Program.CurrentUser));
+            => new PricingResult(await BLL.SalePrice.UpdateAsync(salePrice, articlesToInsert, articlesToEdit, articlesToDelete,
+                salePrice.tblSalePrice_Rel_Exhibitions.Where(p => p.ExhibitionID != null).Select(p => new SpSelectExhibitionResult { ID = p.ExhibitionID.Value }).ToList(), productBuyers, Program.CurrentUser));
+    }
+
+    /// <summary>Whom a new price list is for: the chosen customers (none when it is for every customer) and the chosen exhibition.</summary>
+    public class SalePriceCustomers
+    {
+        public List<CustomerModel> ProductBuyers { get; set; }
+        public List<SpSelectExhibitionResult> Exhibitions { get; set; }
+    }
+
+    public static class SaleAndSalePrice
+    {
+        /// <summary>An empty exhibition id (the shop) links no exhibition.</summary>
+        public static SalePriceCustomers GetTblSalePriceCustomers(List<CustomerModel> customers, bool allProductBuyers, Guid exhibitionId)
+            => new SalePriceCustomers
+            {
+                ProductBuyers = allProductBuyers || customers == null ? new List<CustomerModel>() : customers,
+                Exhibitions = exhibitionId == Guid.Empty ? new List<SpSelectExhibitionResult>() : new List<SpSelectExhibitionResult> { new SpSelectExhibitionResult { ID = exhibitionId } }
+            };
     }
 
     /// <summary>The edited price list's rows to save: the grid's added and changed rows and the rows the form removed.</summary>
