@@ -408,8 +408,8 @@ namespace AccountingSystemUI.SalePrice
                         SetUserNotificicationNoButton();
                         // The customer rows are built from the chosen customers, the "all
                         // customers" flag, and the selected exhibition's ID. The cast assumes the
-                        // combo holds Exhibition items.
-                        var result = await pricing.InsertAsync(CurrentSalePrice, devGridSalePrice1.TblSalePriceArticles, SaleAndSalePrice.GetTblSalePriceCustomers(selectCustomer1.SelectedCustomers, chbAllProductBuyer.Checked, ((Exhibition)cmbExhibition.SelectedItem).ID), CommonMethods.CurrentFinancialYear,
+                        // combo holds SpSelectExhibitionResult items.
+                        var result = await pricing.InsertAsync(CurrentSalePrice, devGridSalePrice1.TblSalePriceArticles, SaleAndSalePrice.GetTblSalePriceCustomers(selectCustomer1.SelectedCustomers, chbAllProductBuyer.Checked, ((SpSelectExhibitionResult)cmbExhibition.SelectedItem).ID), CommonMethods.CurrentFinancialYear,
                             false);
                         devGridSalePrice1.GridEx.UpdateData();
                         devGridSalePrice1.GridEx2.UpdateData();
@@ -417,10 +417,9 @@ namespace AccountingSystemUI.SalePrice
                         UnSetUserNotificicationNoButton();
                         break;
                     case EditModel.Edit:
-                        // In Edit mode the grid's data source is expected to be an
-                        // EditPricingModel. Only its added, changed and removed rows are sent to
-                        // the update.
-                        EditPricingModel model = devGridSalePrice1.DataSource as EditPricingModel ;
+                        // In Edit mode only the grid's added and changed rows and the removed rows
+                        // are sent to the update.
+                        EditPricingModel model = new EditPricingModel(devGridSalePrice1.DataSource, RemovedArticles);
 
                         btnEdit.Enabled = btnNew.Enabled = btnDeleteArticle.Enabled = false;
                         if (!splashScreenManager1.IsSplashFormVisible)
