@@ -1034,7 +1034,8 @@ namespace WarehouseUI
             }
             if (btnShowDocument.ButtonStyle2 == ButtonStyle.OKButton)
             {
-                var doc = Document.SingleOrDefault(p => p.ID == DocumentInformation?.DocumentID.GetValueOrDefault(), CommonMethods.CurrentFinancialYear);
+                var documentId = DocumentInformation?.DocumentID.GetValueOrDefault();
+                var doc = Document.SingleOrDefault(p => p.ID == documentId, CommonMethods.CurrentFinancialYear);
                 var frm = new FrmDocumentNew(doc, EditModel.View, null, true, false,false).
                         ShowDialog(this);
                 navigator1.ReLoad();
