@@ -22,6 +22,8 @@ namespace BLL
         {
             // FrmOrderBuy
             public static readonly string Order_OrderBuy = ReportNameOf(nameof(Order_OrderBuy));
+            // FrmReceptionFactor (h-f16)
+            public static readonly string SaleFactor = ReportNameOf(nameof(SaleFactor));
         }
     }
 }

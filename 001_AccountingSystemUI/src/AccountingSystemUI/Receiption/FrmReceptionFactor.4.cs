@@ -235,7 +235,7 @@ namespace AccountingSystemUI.Receiption
                 // Each grid row is wrapped in a print model, and the list is materialised before
                 // it is passed to the report.
                 var data = ((IEnumerable<ReceptionFactorDisplayArticle>) gridFactor1.DataSource).Select(T => new ReceptionFactorDisplayArticleforPrint(T)).ToList();
-                frmReportCenter.LoadDataAndShow(this,reportPath, ReportNames.SaleFactor, data, ReportHeaderType.Normal,  "رسید گارانتی",
+                frmReportCenter.LoadDataAndShow(this,reportPath, BLLCommon.ReportNames.SaleFactor, data, ReportHeaderType.Normal,  "رسید گارانتی",
                     GetPrintParameters().ToArray());
 
             }

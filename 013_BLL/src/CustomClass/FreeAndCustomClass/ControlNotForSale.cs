@@ -17,6 +17,17 @@ namespace BLL.CustomClass.FreeAndCustomClass
             _tblProductIndex = productIndex;
             ControlOfNotForSaleAction = controlOfNotForSaleAction;
         }
+        /// <summary>
+        /// h-f16: for callers holding only IDs, names and code (FrmReceptionFactor): the product is built from them, the
+        /// product index is read from the database (its NotForSale flag), or built from its ID and name if not found.
+        /// </summary>
+        public ControlNotForSale(System.Guid product, string productName, string fullProductCode, System.Guid? productIndex, string productIndexName)
+        {
+            _tblProduct = new tblProduct() { ID = product, Name = productName, FullProductCode = fullProductCode };
+            if (productIndex != null)
+                _tblProductIndex = ProductIndexAttribute.FindProductIndexById((System.Guid)productIndex)
+                    ?? new tblProductIndex() { ID = (System.Guid)productIndex, Name = productIndexName };
+        }
         public BLLCommon.EnumList.ControlOfNotForSaleAction ControlOfNotForSaleAction { get; private set; }
         public tblProduct _tblProduct { get; private set; }
         public tblProductIndex _tblProductIndex { get; private set; }

@@ -69,7 +69,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             this.btnFlaotingParameter = new AccountingSystemUI.CustomButton();
             this.dPanel = new DefaultPanel();
             this.btnAdvancedInfo = new AccountingSystemUI.CustomButton();
-            this.selectCustomer1 = new SelectCustomer2();
+            this.selectCustomer1 = new SaleUI.SelectCustomer2();
             this.btnTaxCollectInvoiceInformation = new AccountingSystemUI.CustomButton();
             this.collapsiblePanel1 = new CollapsiblePanel();
             this.txtContractRegistrationUniqueIdentifier = new CustomTextBox();

@@ -84,7 +84,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         private List<BLL.FactorAttachmentRepository> _listAttachments = new List<FactorAttachmentRepository>();
         private readonly List<BLL.FactorAttachmentRepository> listDeletedAttachments = new List<FactorAttachmentRepository>();
         private CustomButton btnAdvancedInfo;
-        private SelectCustomer2 selectCustomer1;
+        private SaleUI.SelectCustomer2 selectCustomer1;
         private CustomButton btnTaxCollectInvoiceInformation;
         private CollapsiblePanel collapsiblePanel1;
         private CustomTextBox txtContractRegistrationUniqueIdentifier;
