@@ -647,7 +647,10 @@ namespace BLL
                 // automatic document
                 SendAndFullyManualController = Disable,
                 WithoutAutomaticDocument = Disable,
-                ShouldNotBeCreatedAtAll = Disable
+                ShouldNotBeCreatedAtAll = Disable,
+                // h-f15: the names the two loan-return screens give the status that makes no automatic document
+                Off = Disable,
+                WriteDocumentManually = Disable
             }
             /// <summary>
             /// Values are implicit: Simple is 0 and Advanced is 1. Inserting a member before the

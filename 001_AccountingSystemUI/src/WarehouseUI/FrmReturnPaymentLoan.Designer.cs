@@ -1,3 +1,4 @@
+using BLL;
 using AccountingSystemUI;
 using AccountingSystemUI.CustomControls;
 using static BLL.BLLCommon;

@@ -24,6 +24,9 @@ using System.Linq.Expressions;
 using Messages = AccountingSystemUI.Messages;
 using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 using OperationType = AccountingSystemUI.Messages.OperationType;
+using AutoMaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
+using ProductCardexType = BLL.BLLCommon.EnumList.ProductCardexType;
+using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace WarehouseUI
 {
@@ -50,9 +53,9 @@ namespace WarehouseUI
             SetControlsText();
             ExceptEqualEnterAndTab.Add(gridProductPaymentLoan);
             ExceptEqualEnterAndTab.Add(selectCoding);
-            navigator1.Next = (ID, FinancialYear, rw) => DataBaseFunction.GetNextProductReturnFromPaymentLoanRowIndex(ID, FinancialYear, rw);
-            navigator1.Prev = (ID, FinancialYear, rw) => DataBaseFunction.GetPreviousProductReturnFromPaymentLoanRowIndex(ID, FinancialYear, rw);
-            navigator1.Last = FinancialYear => DataBaseFunction.GetGetProductReturnFromPaymentLoanLastRowIndex(FinancialYear);
+            navigator1.Next = rw => DataBaseFunction.GetNextProductReturnFromPaymentLoanRowIndex(rw);
+            navigator1.Prev = rw => DataBaseFunction.GetPreviousProductReturnFromPaymentLoanRowIndex(rw);
+            navigator1.Last = DataBaseFunction.GetGetProductReturnFromPaymentLoanLastRowIndex;
             selectCoding.GetDataForShowing = CommonMethods.tblCoding.Where(T => T.FixedAccountTypeID == CodingFixAccountType.GuidAccountSecurity || T.FixedAccountTypeID == CodingFixAccountType.GuidCurrentPeople).ToList();
             // The flag is raised around this assignment so that change handlers reacting to it are
             // ignored while the form is still being built.

@@ -13,6 +13,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BLL;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using AutoMaticDocumentEnum = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace WarehouseUI
 {
