@@ -307,7 +307,7 @@ namespace WarehouseUI
         /// Coding, Product, MeasurementUnitOfProduct and WareHouse must be set or this throws
         /// NullReferenceException; Coding for account and cost centre may be null.
         /// </summary>
-        public static explicit operator tblProductPaymentLoanArticle(GridProductPaymentLoanItem item)
+        public static implicit operator tblProductPaymentLoanArticle(GridProductPaymentLoanItem item)
         {
             var rtn = new tblProductPaymentLoanArticle
             {
@@ -359,7 +359,7 @@ namespace WarehouseUI
             rtn.LstExtendedInfoToFactorClass = GetExtendedInfoToFactorClassFromTblProductArticleRelSubMeasurementUnitOfProducts(article.tblProductArticleRelSubMeasurementUnitOfProducts, article.tblProduct);
             return rtn;
         }
-        public static explicit operator tblProductReceivedLoanArticle(GridProductPaymentLoanItem item)
+        public static implicit operator tblProductReceivedLoanArticle(GridProductPaymentLoanItem item)
         {
 
             var rtn = new tblProductReceivedLoanArticle
@@ -420,7 +420,7 @@ namespace WarehouseUI
         /// Passing true links the sub-unit lines through ProductReturnFromPaymentLoanArticleID. No
         /// cost centre is written; it stays on the loan article.
         /// </summary>
-        public static explicit operator tblProductReturnFromPaymentLoanArticle(GridProductPaymentLoanItem item)
+        public static implicit operator tblProductReturnFromPaymentLoanArticle(GridProductPaymentLoanItem item)
         {
             var rtn = new tblProductReturnFromPaymentLoanArticle
             {
@@ -472,7 +472,7 @@ namespace WarehouseUI
         /// Needs the original received-loan article, MeasurementUnitOfProduct and WareHouse.
         /// Passing true links the sub-unit lines through ProductReturnFromReceivedLoanArticleID.
         /// </summary>
-        public static explicit operator tblProductReturnFromReceivedLoanArticle(GridProductPaymentLoanItem item)
+        public static implicit operator tblProductReturnFromReceivedLoanArticle(GridProductPaymentLoanItem item)
         {
             var rtn = new tblProductReturnFromReceivedLoanArticle
             {
