@@ -72,6 +72,9 @@ namespace AccountingSystemUI
         public BLL.LINQ.tblCoding CurrentCode { get; private set; }
 
         public IEnumerable<BLL.LINQ.tblCoding> GetDataForShowing { get; set; }
+
+        /// <summary>The code typed in the row, which the picker starts from (GridProductPaymentLoan's account cells).</summary>
+        public string FullCoding { get; set; }
     }
 
     // The exhibitions' sales summary (MissingScreens.cs holds its form id), opened for one exhibition and day range by
