@@ -14,7 +14,7 @@ namespace WarehouseUI
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class GridProductPaymentLoan : UserControl
+    public partial class GridProductPaymentLoan : UserControl
     {
         private bool readOnly;
         private BaseDialog frmParent;
