@@ -27,6 +27,7 @@ using OperationType = AccountingSystemUI.Messages.OperationType;
 using AutoMaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 using ProductCardexType = BLL.BLLCommon.EnumList.ProductCardexType;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using ReportPath = Resource.ReportPath;
 
 namespace WarehouseUI
 {
