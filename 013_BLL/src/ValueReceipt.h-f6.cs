@@ -15,7 +15,7 @@ namespace BLL
     {
         public static tblValueReceipt GetById(Guid id)
         {
-            return DB.DataBase.tblValueReceipts.FirstOrDefault(q => q.ID == id);
+            return SingleOrDefault(q => q.ID == id);
         }
 
         /// <summary>The receipts of a type between the dates and indexes given (a null bound is open).</summary>
