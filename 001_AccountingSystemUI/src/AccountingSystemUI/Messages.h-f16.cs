@@ -1,3 +1,7 @@
+// Messages.Convert below would make a bare Convert ambiguous (CS0104) in the files that import Messages with
+// `using static` and System with `using`: the name stays System.Convert for them.
+global using Convert = System.Convert;
+
 namespace AccountingSystemUI
 {
     public static partial class Messages
