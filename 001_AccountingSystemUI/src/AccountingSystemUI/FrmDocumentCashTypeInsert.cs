@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using BLL;
+using static BLL.BLLCommon;
 using Janus.Windows.GridEX;
 using RALRIBEX.Windows.Forms;
 using System.Linq;
@@ -297,7 +298,7 @@ namespace AccountingSystemUI
                 // The ID is made here, not by the store, so the same value can go into both the
                 // insert and the new grid row.
                 System.Guid newId = SequenceGuid.NewSequenceID();
-                if (Messages.Show.Error(BLL.DocumentCashType.Insert(newId, txtReciveNumber.Text), OperationType.Insert) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLLCommon.DocumentCashType.Insert(newId, txtReciveNumber.Text), OperationType.Insert) == MessagesType.NoMessages)
                 {
                     // The row is built and added only after the insert reports no messages, so the
                     // grid never shows a type the store rejected.
@@ -324,7 +325,7 @@ namespace AccountingSystemUI
             {
                 // The grid row is removed only after the store delete reports no error, keeping
                 // grid and store in step.
-                if (Messages.Show.Error(BLL.DocumentCashType.Delete((grd.CurrentRow.DataRow as BLL.LINQ.tblDocumentCashType).ID), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLLCommon.DocumentCashType.Delete((grd.CurrentRow.DataRow as BLL.LINQ.tblDocumentCashType).ID), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     grd.CurrentRow.Delete();
                 }
