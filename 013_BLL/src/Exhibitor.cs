@@ -17,6 +17,12 @@ namespace BLL
         {
         }
 
+        /// <summary>The member names of the exhibitor list (SelectAll's rows) a lookup binds to.</summary>
+        public static class Fields
+        {
+            public const string Name = nameof(LINQ.SpGetExhibitiorsResult.ExhibitorName);
+        }
+
         public static bool Any() => DB.DataBase.tblExhibitors.Any();
         public static int Count() => DB.DataBase.tblExhibitors.Count();
         /// <summary>

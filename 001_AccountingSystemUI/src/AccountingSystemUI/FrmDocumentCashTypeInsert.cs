@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using BLL;
-using static BLL.BLLCommon;
 using Janus.Windows.GridEX;
 using RALRIBEX.Windows.Forms;
 using System.Linq;
@@ -43,7 +42,7 @@ namespace AccountingSystemUI
 
             // Bound as a List so btnNew_Click can append new rows in place instead of reloading
             // from the store.
-            grd.DataSource = DocumentCashType.Select().ToList();
+            grd.DataSource = BLLCommon.DocumentCashType.Select().ToList();
 
         }
 

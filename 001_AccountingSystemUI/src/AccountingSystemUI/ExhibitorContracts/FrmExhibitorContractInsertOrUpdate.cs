@@ -422,7 +422,7 @@ namespace AccountingSystemUI.ExhibitorContracts
 
                     // New contracts default to running from now until the end of the current
                     // financial year.
-                    dpFromDate.Value = CommonClass.PersianDateTime.Now;
+                    dpFromDate.Value = Resource.CommonClass.PersianDateTime.Now;
                     dpToDate.Value = CommonMethods.CurrentFinancialYear.EndDate.GetPersianDateFromInt32();
                     // Setting these radio buttons fires their CheckedChanged handlers, which set
                     // labels and input styles before the boxes are cleared.
@@ -676,7 +676,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             btnAssign.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnAssign.BaseColor = Color.FromArgb(3, 66, 108);
             btnAssign.ButtonColor = Color.FromArgb(3, 66, 108);
-            btnAssign.ButtonStyle2 = CustomButton.ButtonStyle.OKButton;
+            btnAssign.ButtonStyle2 = ButtonStyle.OKButton;
             btnAssign.CornerRadius = 0;
             btnAssign.GlowColor = Color.Empty;
             btnAssign.HighlightColor = Color.Empty;
@@ -698,7 +698,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             // 
             btnAttachment.BaseColor = Color.FromArgb(3, 66, 108);
             btnAttachment.ButtonColor = Color.FromArgb(3, 66, 108);
-            btnAttachment.ButtonStyle2 = CustomButton.ButtonStyle.OKButton;
+            btnAttachment.ButtonStyle2 = ButtonStyle.OKButton;
             btnAttachment.CornerRadius = 0;
             btnAttachment.GlowColor = Color.Empty;
             btnAttachment.HighlightColor = Color.Empty;
@@ -721,7 +721,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             btnInsert.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnInsert.BaseColor = Color.FromArgb(3, 66, 108);
             btnInsert.ButtonColor = Color.FromArgb(3, 66, 108);
-            btnInsert.ButtonStyle2 = CustomButton.ButtonStyle.InsertButton;
+            btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
             btnInsert.CornerRadius = 0;
             btnInsert.DialogResult = DialogResult.OK;
             btnInsert.GlowColor = Color.Empty;
@@ -745,7 +745,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             btnCancel.BaseColor = Color.FromArgb(3, 66, 108);
             btnCancel.ButtonColor = Color.FromArgb(3, 66, 108);
-            btnCancel.ButtonStyle2 = CustomButton.ButtonStyle.CancelButton;
+            btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
             btnCancel.CornerRadius = 0;
             btnCancel.DialogResult = DialogResult.Cancel;
             btnCancel.GlowColor = Color.Empty;
@@ -1033,7 +1033,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             // 
             customButton1.BaseColor = Color.FromArgb(3, 66, 108);
             customButton1.ButtonColor = Color.FromArgb(3, 66, 108);
-            customButton1.ButtonStyle2 = CustomButton.ButtonStyle.OKButton;
+            customButton1.ButtonStyle2 = ButtonStyle.OKButton;
             customButton1.CornerRadius = 0;
             customButton1.GlowColor = Color.Empty;
             customButton1.HighlightColor = Color.Empty;

@@ -81,7 +81,7 @@ namespace AccountingSystemUI.SaleFactor
             switch (_ClearingMode)
             {
                 case ClearingMode.Courier:
-                    hGrid1.DataSource = Courier.GetAllRelatedSaleFactors(TblCourierContractClearing).ToList();
+                    hGrid1.DataSource = BLL.Courier.GetAllRelatedSaleFactors(TblCourierContractClearing).ToList();
                     break;
                 case ClearingMode.Exhibitor:
                     hGrid1.DataSource = ExhibitorContractClearing
