@@ -17,16 +17,6 @@ namespace AccountingSystemUI
         {
             this.components = new System.ComponentModel.Container();
             this.defaultPanel2 = new RALRIBEX.Windows.Forms.DefaultPanel();
-            this.gridEX1 = new Janus.Windows.GridEX.GridEX();
-            this.headerRed = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.headerBlue = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.headerBlack = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.TxtProductCode = new RALRIBEX.Windows.Forms.DefaultTextBox();
-            this.TxtProductName = new RALRIBEX.Windows.Forms.DefaultTextBox();
-            this.lblMojodyEHazine = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.lblMessage = new RALRIBEX.Windows.Forms.DefaultLabel();
-            this.groupBam2 = new System.Windows.Forms.GroupBox();
-            this.groupBam3 = new System.Windows.Forms.GroupBox();
             this.defaultLabel6 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.selectProductIndex1 = new WarehouseUI.SelectProductIndex();
             this.selectProduct1 = new WarehouseUI.SelectProduct();
@@ -1388,16 +1378,6 @@ namespace AccountingSystemUI
             this.AutoScaleDimensions = new System.Drawing.SizeF(11F, 26F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1060, 571);
-            this.Controls.Add(this.gridEX1);
-            this.Controls.Add(this.headerRed);
-            this.Controls.Add(this.headerBlue);
-            this.Controls.Add(this.headerBlack);
-            this.Controls.Add(this.TxtProductCode);
-            this.Controls.Add(this.TxtProductName);
-            this.Controls.Add(this.lblMojodyEHazine);
-            this.Controls.Add(this.lblMessage);
-            this.Controls.Add(this.groupBam2);
-            this.Controls.Add(this.groupBam3);
             this.Controls.Add(this.hGrid1);
             this.Controls.Add(this.defaultPanel3);
             this.Controls.Add(this.fullStatusBar1);

@@ -1,6 +1,7 @@
 using BLL;
 using BLL.EnumList;
 using BLL.LINQ;
+using static BLL.Reports;
 using Janus.Windows.GridEX;
 using static AccountingSystemUI.Messages;
 using Resource.CommonClass;

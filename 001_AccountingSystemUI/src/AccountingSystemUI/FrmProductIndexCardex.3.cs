@@ -25,6 +25,33 @@ namespace AccountingSystemUI
     public partial class FrmProductIndexCardex : BaseDialog, IQuickPrint, IExtendedOperationBase, IExportToExcel,
         IFullScreenable, IShortcutKeyInfo, IPrintable, IShowSubForm, IHasProduct
     {
+        #region Properties
+
+        public SpSelectProductIndexPricing_AVGResult CurrentRowItem
+        {
+            get
+            {
+                if (gridEX1.CurrentRow == null)
+                    return null;
+                return (SpSelectProductIndexPricing_AVGResult)gridEX1.CurrentRow.DataRow;
+            }
+        }
+
+        #endregion
+
+        #region Constructors
+
+        public FrmProductIndexCardex()
+        {
+            InitializeComponent();
+            // The show-invoice button starts hidden and is shown only for sales rows when the
+            // focused row changes.
+            btnShowFactor.Visible = false;
+            lblInfoFactor.Text = "";
+        }
+
+        #endregion
+
         #region Event Methods
 
         private void FrmProductCardex_Load(object sender, EventArgs e)
@@ -69,6 +96,17 @@ namespace AccountingSystemUI
                     .frmPrintProductIndexCardex, CurrentRowItem.ProductID));
 
             ErrorHandler.SafeExecute(() => frmPrintViewer.ShowDialog());
+        }
+
+        public void ExportToExcel()
+        {
+            if (CurrentRowItem == null)
+                return;
+
+            FrmExportToExcelServerSideCreator frmExportToExcelServerSideCreator =
+                new(ExportExcelType.frmProductIndexCardex, CurrentRowItem.ProductID);
+
+            frmExportToExcelServerSideCreator.ShowDialog();
         }
 
         public void FullScreen()
@@ -285,6 +323,36 @@ namespace AccountingSystemUI
             // ShowData is async void, so SafeExecute only sees exceptions thrown before its first
             // await.
             ErrorHandler.SafeExecute(() => ShowData());
+        }
+
+        /// <summary>
+        /// Shows the sales invoice number for the focused row when it comes from a sales invoice,
+        /// looking up the invoice by the row's ProductValueBuyID on a worker thread.
+        /// </summary>
+        private async Task ShowFactorNumber()
+        {
+            // Cleared first so a row with no matching invoice never shows the previous row's
+            // number.
+            lblInfoFactor.Text = "";
+            if (CurrentRowItem != null && CurrentRowItem.DocumentType == (int)ExportProductType.SalesFactor)
+            {
+                tblSaleFactor hl = null;
+
+                await Task.Factory.StartNew(() =>
+                {
+                    // The lambda reads CurrentRowItem when it runs on the worker thread, so the
+                    // row used is whichever is focused at that moment.
+                    hl = SaleFactor.SingleOrDefault(p =>
+                        p.tblProductValueBuy.ID == CurrentRowItem.ProductValueBuyID, SaleFactorType.SalesFactor);
+                });
+
+                if (hl != null)
+                {
+                    lblInfoFactor.Text =
+                        string.Format(AccountingSystemUI.ResourceLanguages.BuyWords.FrmProductCardex_SalesFactorNumber,
+                            hl.FactorNumber);
+                }
+            }
         }
 
         private async void gridEX1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

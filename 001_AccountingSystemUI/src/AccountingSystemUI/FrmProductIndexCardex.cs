@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using RALRIBEX.Windows.Forms;
+using WarehouseUI;
 using ResourceDateTimeUtil;
 using Resource.Properties;
 using Stimulsoft.Report;
@@ -129,16 +130,6 @@ namespace AccountingSystemUI
         private GridBand BandInventory;
         private DefaultLabel defaultLabel6;
         private SelectProductIndex selectProductIndex1;
-        private Janus.Windows.GridEX.GridEX gridEX1;
-        private DefaultLabel headerRed;
-        private DefaultLabel headerBlue;
-        private DefaultLabel headerBlack;
-        private DefaultTextBox TxtProductCode;
-        private DefaultTextBox TxtProductName;
-        private DefaultLabel lblMojodyEHazine;
-        private DefaultLabel lblMessage;
-        private System.Windows.Forms.GroupBox groupBam2;
-        private System.Windows.Forms.GroupBox groupBam3;
         #endregion
 
         #region Constructor
@@ -268,6 +259,8 @@ namespace AccountingSystemUI
                 return null;
             return (cmbWareHouse.SelectedItem as tblWareHouse).ID == Guid.Empty ? null : cmbWareHouse.SelectedItem as tblWareHouse;
         }
+#if OTHER_DATA_MODEL // h-g1: the other version's count of a card's invoices (SqlDatabase, Tbl_FIFO, LedgerHelper, UserConfigInfo exist in no part);
+                     // only the other version's grid (FrmProductIndexCardex.3.cs, left out) calls it
         /// <summary>
         /// Counts the distinct invoice numbers behind the selected stock movements and shows the
         /// count in lblInfoFactor. The work runs on a pool thread, so UI writes go through
@@ -365,6 +358,7 @@ namespace AccountingSystemUI
                 }
             });
         }
+#endif
         /// <summary>
         /// Entry 0 is the "all warehouses" placeholder; the real warehouses of the current
         /// financial year follow in Priority order.

@@ -777,7 +777,7 @@ namespace AccountingSystemUI
             this.btnTransferSalePrice.Id = 13;
             this.btnTransferSalePrice.ItemSize = DevExpress.XtraEditors.TileItemSize.Wide;
             this.btnTransferSalePrice.Name = "btnTransferSalePrice";
-            this.btnTransferSalePrice.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.btnTransferSalePrice_ItemClick);
+            this.btnTransferSalePrice.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.tileItemTransferSalePrice_ItemClick_1);
             // 
             // tgReception
             // 

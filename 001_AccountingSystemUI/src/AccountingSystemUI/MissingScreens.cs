@@ -325,11 +325,6 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmComplimentaryList.Id");
     }
 
-    public class FrmConsuptionDirect : MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmConsuptionDirect.id");
-    }
-
     public class FrmContractor : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmContractor.Id");
@@ -811,17 +806,6 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmProductReturn : MissingScreen
-    {
-        public static Guid idValue = PlaceholderId("FrmProductReturn.idValue");
-        public static Guid idRial = PlaceholderId("FrmProductReturn.idRial");
-        public static Guid IdSparePartsValue = PlaceholderId("FrmProductReturn.IdSparePartsValue");
-        public static Guid IdSparePartsRial = PlaceholderId("FrmProductReturn.IdSparePartsRial");
-        public FrmProductReturn(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturn tblProductValueReturn)
-        {
-        }
-    }
-
 
     public class FrmProductSaleDailyBookWithOutWareHouse : MissingScreen
     {
@@ -857,15 +841,6 @@ namespace AccountingSystemUI
     {
         public static Guid idSpareParts = PlaceholderId("FrmProductUnitRequst.idSpareParts");
         public static Guid id = PlaceholderId("FrmProductUnitRequst.id");
-    }
-
-    public class FrmProductValueFirstEnter : MissingScreen
-    {
-        public static Guid idSpareParts = PlaceholderId("FrmProductValueFirstEnter.idSpareParts");
-        public static Guid id = PlaceholderId("FrmProductValueFirstEnter.id");
-        public FrmProductValueFirstEnter(BLL.LINQ.tblProductValueFirstEnter tblProductValueFirstEnter)
-        {
-        }
     }
 
     public class FrmProductpriceList : MissingScreen
@@ -1133,20 +1108,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmRestoreArchivedFinancialYear.id");
     }
 
-    public class FrmReturnFromSale : MissingScreen
-    {
-        public static Guid idValue = PlaceholderId("FrmReturnFromSale.idValue");
-        public static Guid idSparePartsValue = PlaceholderId("FrmReturnFromSale.idSparePartsValue");
-        public static Guid idSparePartsRial = PlaceholderId("FrmReturnFromSale.idSparePartsRial");
-        public static Guid idRial = PlaceholderId("FrmReturnFromSale.idRial");
-        public FrmReturnFromSale(BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
-        {
-        }
-        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
-        {
-        }
-    }
-
     public class FrmReturnSaleFactorBulkOperation : MissingScreen
     {
         public static Guid IdSpareParts = PlaceholderId("FrmReturnSaleFactorBulkOperation.IdSpareParts");
@@ -1321,12 +1282,6 @@ namespace AccountingSystemUI
     {
         public static Guid idSale = PlaceholderId("FrmTaxCollectInvoiceHistoryReport.idSale");
         public static Guid idReturnSale = PlaceholderId("FrmTaxCollectInvoiceHistoryReport.idReturnSale");
-    }
-
-    public class FrmTransferBetweenWareHouse : MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmTransferBetweenWareHouse.id");
-        public static Guid IdSpareParts = PlaceholderId("FrmTransferBetweenWareHouse.IdSpareParts");
     }
 
     public class FrmUnique : MissingScreen

@@ -54,6 +54,8 @@ namespace WarehouseUI
                 txtCode.Text = value?.Code ?? string.Empty;
                 if (HasDescription)
                     txtName.Text = value?.Name ?? string.Empty;
+                if (GetProductIndexControl is SelectProductIndex productIndexControl)
+                    productIndexControl.Product = value;
                 if (GetProductIndexControl != null)
                     GetProductIndexControl.Enabled = value != null;
                 SelectedProduct?.Invoke(this, new SelectedProductEventArgs(value));

@@ -44,5 +44,7 @@ namespace BLL.EnumList
         // h-f1: the names the stone sale factor (FrmStoneSalesFactor) gives its exit voucher
         FromSaleFactor = RelatedToSaleFactor,
         SaleFactorWithProductValueBuy = RelatedToSaleFactor,
+        // h-g1: the name the stock card (FrmProductIndexCardex) gives the sale factor's exit voucher
+        Spot = RelatedToSaleFactor,
     }
 }

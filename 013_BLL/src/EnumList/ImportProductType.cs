@@ -50,6 +50,8 @@ namespace BLL.EnumList
         تایید_شده = 4403,
         // h-d7: the exhibitor contract clearing's receipt and its return
         Insert = RelatedToItSelf,
-        Return = RelatedToItSelfReturn
+        Return = RelatedToItSelfReturn,
+        // h-g1: the point-of-sale receipt the stock card (FrmProductIndexCardex) tells apart (no member above means it)
+        POS = 7200,
     }
 }

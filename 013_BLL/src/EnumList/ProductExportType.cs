@@ -25,5 +25,8 @@ namespace BLL.EnumList
         BASE = Rial,
         // h-d9: the name the subsystem list opens the export it makes a document of with
         FromBulding = Rial,
+        // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) export under
+        Normal = Rial,
+        Cancel = Rial,
     }
 }

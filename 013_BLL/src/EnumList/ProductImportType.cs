@@ -26,6 +26,9 @@ namespace BLL.EnumList
         دارای_انبار = 4400,
         فاقد_انبار = 4401,
         // h-d7: the exhibitor contract clearing's value receipt
-        ValueReceipt = Value
+        ValueReceipt = Value,
+        // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) receipt under
+        Normal = Rial,
+        Shop = Rial,
     }
 }

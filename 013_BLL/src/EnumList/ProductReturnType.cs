@@ -10,6 +10,8 @@ namespace BLL.EnumList
         // h-d8: the returns the warehouse reports open
         Sale = 4400,
         ProductReturnSale = 4401,
-        FactorBuy = 4402
+        FactorBuy = 4402,
+        // h-g1: the return the stock card (FrmProductIndexCardex) opens to edit
+        Edit = 7200,
     }
 }

@@ -271,7 +271,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblMeasurementUnitOfProductConversion")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblMeasurementUnitOfProductConversion : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblMeasurementUnitOfProductConversion : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		private System.Guid _ID;
