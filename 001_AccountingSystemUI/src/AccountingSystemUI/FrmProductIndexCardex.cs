@@ -485,11 +485,11 @@ namespace AccountingSystemUI
                                 clmProductWidth.Visible = false;
                             }
 
-                            // Runs after the "&T" block, so for length this test decides the final
-                            // state: length stays visible only for "&C".
+                            // Length also belongs to "&C"; it is hidden for any code but "&T" and
+                            // "&C".
                             if (detail.Code == "&C")
                                 clmProductLength.Visible = true;
-                            else
+                            else if (detail.Code != "&T")
                                 clmProductLength.Visible = false;
                         }
                     }
