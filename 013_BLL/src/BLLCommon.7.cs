@@ -940,6 +940,8 @@ namespace BLL
             ProductAndComplimentary,
             // h-e3: the buy grid's name for "no sort chosen" (rows in the order they were entered)
             None = UserEntered,
+            // h-g3: the stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
+            SortByVisitArrangementPlan = UserEntered,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.

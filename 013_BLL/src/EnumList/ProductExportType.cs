@@ -25,5 +25,7 @@ namespace BLL.EnumList
         BASE = Rial,
         // h-d9: the name the subsystem list opens the export it makes a document of with
         FromBulding = Rial,
+        // h-g3: the name the stone sale factor opens its exit voucher with
+        Normal = Rial,
     }
 }

@@ -16,6 +16,8 @@ namespace BLL.EnumList
         // h-d2: the export sale form's list of a product's factors (F6)
         Product = 3809,
         // h-f4: the sale factor form's list of the customer's factors (F6)
-        DateByDateAndCustomerFromFactorvGrid = 5900
+        DateByDateAndCustomerFromFactorvGrid = 5900,
+        // h-g3: the stone sale factor's name for the same list (F6)
+        Cards = DateByDateAndCustomerFromFactorvGrid,
     }
 }

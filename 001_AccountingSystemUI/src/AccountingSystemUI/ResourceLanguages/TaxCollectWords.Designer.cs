@@ -7,7 +7,7 @@ namespace AccountingSystemUI.ResourceLanguages {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class TaxCollectWords {
+    public partial class TaxCollectWords {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

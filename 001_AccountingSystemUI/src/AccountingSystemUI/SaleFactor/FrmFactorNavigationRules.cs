@@ -29,7 +29,7 @@ namespace AccountingSystemUI.SaleFactor
     /// the header controls, lets the user choose where the cursor stops, and keeps the rules of each
     /// form (by its form id) in a file of the application folder, from which the forms read them.
     /// </summary>
-    public class FrmFactorNavigationRules : BaseDialog
+    public partial class FrmFactorNavigationRules : BaseDialog
     {
         /// <summary>What is kept for one form: the grid's column rules and the header's rules.</summary>
         [Serializable]

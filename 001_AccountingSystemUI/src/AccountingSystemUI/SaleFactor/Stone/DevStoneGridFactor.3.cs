@@ -67,8 +67,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                 // The second unit is the product's secondary unit only when the converted unit
                 // list contains it. Otherwise it falls back to the main unit chosen above.
-                if (measurements.Any(p => p.ID == product.MeasurementUnitOfProduct1.ID))
-                    CurrentRowItem.Measurement2Id = measurements.FirstOrDefault(p => p.ID == product.MeasurementUnitOfProduct1.ID).ID;
+                if (measurements.Any(p => p.ID == _product.tblMeasurementUnitOfProductForWeight?.ID))
+                    CurrentRowItem.Measurement2Id = measurements.FirstOrDefault(p => p.ID == _product.tblMeasurementUnitOfProductForWeight?.ID).ID;
                 else
                     CurrentRowItem.Measurement2Id = CurrentRowItem.MeasurementId;
 
@@ -213,8 +213,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 CurrentRowItem.MeasurementId = measurementId ?? product.MeasurementUnitOfProductID;
 
-                if (measurements.Any(p => p.ID == product.MeasurementUnitOfProduct1.ID))
-                    CurrentRowItem.Measurement2Id = measurements.FirstOrDefault(p => p.ID == product.MeasurementUnitOfProduct1.ID).ID;
+                if (measurements.Any(p => p.ID == product.tblMeasurementUnitOfProductForWeight?.ID))
+                    CurrentRowItem.Measurement2Id = measurements.FirstOrDefault(p => p.ID == product.tblMeasurementUnitOfProductForWeight?.ID).ID;
                 else
                     CurrentRowItem.Measurement2Id = CurrentRowItem.MeasurementId;
 
@@ -468,7 +468,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                         tblSalePriceArticles.FirstOrDefault(p => (CurrentRowItem.TblSaleFactorArticle.ExhibitionID == null && p.ProductID == product.ID) ||
 
                                         (
-                                        (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.ExhibitionID != null && p.ExhibitionID == CurrentRowItem.TblSaleFactorArticle.ExhibitionID) ||
+                                        (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.ExhibitionId != null && p.ExhibitionId == CurrentRowItem.TblSaleFactorArticle.ExhibitionID) ||
                                         (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.tblExhibition?.SecondHandStatus != null && p.tblExhibition?.SecondHandStatus == CommonMethods.CurrentFinancialYear.SecondHandStatus)
                                         ));
 
@@ -485,7 +485,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     var result2 = (CurrentRowItem.TblSaleFactorArticle.tblSalePrice ?? CurrentFactor.tblSalePrice).tblSalePriceArticles.FirstOrDefault(p => (CurrentRowItem.TblSaleFactorArticle.ExhibitionID == null && p.ProductID == product.ID) ||
 
                                                      (
-                                                     (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.ExhibitionID != null && p.ExhibitionID == CurrentRowItem.TblSaleFactorArticle.ExhibitionID) ||
+                                                     (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.ExhibitionId != null && p.ExhibitionId == CurrentRowItem.TblSaleFactorArticle.ExhibitionID) ||
                                                      (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.tblExhibition?.SecondHandStatus != null && p.tblExhibition?.SecondHandStatus == CommonMethods.CurrentFinancialYear.SecondHandStatus)
                                                      ));
 
@@ -509,7 +509,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         .tblSalePriceArticles.FirstOrDefault(p => (CurrentRowItem.TblSaleFactorArticle.ExhibitionID == null && p.ProductID == product.ID) ||
 
                                         (
-                                        (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.ExhibitionID != null && p.ExhibitionID == CurrentRowItem.TblSaleFactorArticle.ExhibitionID) ||
+                                        (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.ExhibitionId != null && p.ExhibitionId == CurrentRowItem.TblSaleFactorArticle.ExhibitionID) ||
                                         (CurrentRowItem.TblSaleFactorArticle.ExhibitionID != null && p.tblExhibition?.SecondHandStatus != null && p.tblExhibition.SecondHandStatus == CommonMethods.CurrentFinancialYear.SecondHandStatus)
                                         ));
 

@@ -182,11 +182,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
             ClearAllSortings();
             if (CurrentRowItemGridSortMode == FactorGridSortMode.SortByVisitArrangementPlan)
             {
-                gridView1.Columns[nameof(StoneSaleFactorDisplayArticle.ProductVisitArrangement)].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                gridView1.Columns[nameof(StoneSaleFactorDisplayArticle.VisibleIndex)].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
             }
             else
             {
-                gridView1.Columns[nameof(StoneSaleFactorDisplayArticle.ArticleCodeFormatted)].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                gridView1.Columns[nameof(StoneSaleFactorDisplayArticle.ProductCode)].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
             }
         }
 

@@ -153,7 +153,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 }
 
                 //تحقیق این که آیا انبار تعیین شده است؟
-                if (CurrentFactor.WareHouseID == null || !CurrentFactor.tblSaleFactorArticles.Any(p => p.BuyInvoiceArticleID != null))
+                if (CurrentFactor.WareHouseID == null || !CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID != null))
                 {
                     var result = Messages.Show.Error(MessageWords.ChooseAWarehouse);
                     return;

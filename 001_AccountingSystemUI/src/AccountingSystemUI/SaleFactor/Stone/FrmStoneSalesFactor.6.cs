@@ -140,7 +140,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             var saleChannelBuyer = this.selectCustomer1.SelectedValue as CustomerModel ??
                                    ConvertEntityToModel(_currentFactor?.tblProductBuyer);
             var listSalePrice =
-                BLL.SalePrice.SelectByProductBuyer(saleChannelBuyer).Where(x => x.Index > 0 && x.Index < 8)
+                BLL.SalePrice.SelectByProductBuyer(saleChannelBuyer).Where(x => x.RowIndex > 0 && x.RowIndex < 8)
                     .ToList();
         }
 
@@ -178,10 +178,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 return false;
             }
 
-            // A warehouse is needed only when at least one article is a product whose kind is not
-            // a bill item; service-only invoices can be saved without one.
+            // A warehouse is needed only when at least one article is a product that is not
+            // a service; service-only invoices can be saved without one.
             if (!this.CurrentFactor.WareHouseID.HasValue && (CurrentFactor.tblSaleFactorArticles.Any(p =>
-                    p.ProductID.HasValue == true && p.tblProduct.tblProductKind.IsBill == false)))
+                    p.tblProduct != null && p.tblProduct.IsService == false)))
             {
                 // First() throws when no warehouse exists, so the empty-warehouse message below is
                 // reached only when one exists.

@@ -532,7 +532,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 TaxCollectService.GetSaleFactorInvoiceSentState(CurrentFactor.ID);
             if (factorInvoiceSentState == InvoiceSentState.SendedToTaxCollect)
             {
-                var message = AccountingSystemUI.ResourceLanguages.Tax.FrmInputCorrectionWarehouseDataCollection_IniInvoice_ProcessingInTaxCollectMessage;
+                var message = AccountingSystemUI.ResourceLanguages.TaxCollectWords.FrmInputCorrectionWarehouseDataCollection_IniInvoice_ProcessingInTaxCollectMessage;
                 Messages.Show.Error(message, Messages.MessagesTitle.Error);
             }
             else if (IsLocked())
