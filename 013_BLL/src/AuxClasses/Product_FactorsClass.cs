@@ -585,7 +585,7 @@ namespace BLL.AuxClasses
         public byte SummaryType { get; internal set; }
     }
 
-    public class ProductValueReturnRelParameterModel
+    public partial class ProductValueReturnRelParameterModel
     {
         public ProductValueReturnRelParameterModel() { }
         /// <summary>

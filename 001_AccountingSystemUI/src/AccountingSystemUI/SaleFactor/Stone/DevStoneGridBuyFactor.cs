@@ -35,7 +35,7 @@ namespace  AccountingSystemUI.SaleFactor.Stone
 		private int  _maxParameterCalcPriority;
 
 
-		private readonly Dictionary<Guid, ColumnNavigationRule> _columnNavRules = new Dictionary<Guid, ColumnNavigationRule>();
+		private readonly Dictionary<string, ColumnNavigationRule> _columnNavRules = new Dictionary<string, ColumnNavigationRule>();
 
 		private readonly Dictionary<Guid, RepositoryItemLookUpEdit> _measurementRepository;
 		private readonly Dictionary<Guid, RepositoryItemLookUpEdit> _warehouseRepository;
@@ -214,10 +214,10 @@ namespace  AccountingSystemUI.SaleFactor.Stone
 		/// </summary>
 		public decimal GetComplimentaryParameterValue()
 		{
-			// Return invoices contribute no complementary value. Only rows flagged Calculate are
+			// Return invoices contribute no complementary value. Only complimentary rows are
 			// summed, and a null DataSource gives 0.
 			if (IsReturnMode == false)
-				return DataSource?.Where(p => p.Calculate == true).Sum(p => p.TotalImpurePrice) ?? 0;
+				return DataSource?.Where(p => p.IsComplimentary == true).Sum(p => p.TotalImpurePrice) ?? 0;
 			return 0.00M;
 		}
 
@@ -471,9 +471,9 @@ namespace  AccountingSystemUI.SaleFactor.Stone
 			clmOperation.Visible = !IsSimple;
 			clmCostCenter.VisibleIndex = currentIndex++;
 			clmDiscription.VisibleIndex = currentIndex++;
-			// Every rule is added under its column ID. Dictionary.Add throws on a duplicate key,
-			// so each ID can be registered only once in _columnNavRules.
-			ColumnNavigationRules?.ForEach(column => _columnNavRules.Add(column.Column.ID, column));
+			// Every rule is added under its column name. Dictionary.Add throws on a duplicate key,
+			// so each name can be registered only once in _columnNavRules.
+			ColumnNavigationRules?.ForEach(column => _columnNavRules.Add(column.Name, column));
 			clmCostPrice.VisibleIndex = currentIndex++;
 			// Return mode hides these columns and also blocks the user from showing them through
 			// the customization form.

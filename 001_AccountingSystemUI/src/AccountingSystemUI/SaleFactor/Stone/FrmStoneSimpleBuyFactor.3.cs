@@ -390,7 +390,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 // Cost with parameters is computed with the parameter list built as for a new
                 // invoice.
                 CurrentFactor.CostAmountWithUsingParameters = BuyNewFactor.FrmBuyParameters.CalculateFactorParameters(CurrentFactor,
-                    BuyNewFactor.FrmBuyParameters.GetParameters(CurrentFactor, EditModel.New, false), null, null, true);
+                    BuyNewFactor.FrmBuyParameters.GetParameters(CurrentFactor, EditModel.New, false));
                 // Increase and decrease adjustments are summed separately, so a parameter with any
                 // other action is left out of both.
                 CurrentFactor.SumIncParam =
@@ -406,7 +406,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 CurrentReturnFactor.CostAmount = (long)CurrentReturnFactor.ProductValueReturnArticles.Where(p => !p.IsComplimentary).Sum(p => p.TotalImpurePrice);
                 CurrentReturnFactor.CostAmountWithUsingParameters = BuyNewFactor.FrmBuyParameters.CalculateFactorParameters(CurrentReturnFactor,
-                    BuyNewFactor.FrmBuyParameters.GetParameters(CurrentReturnFactor, EditModel.New, false), null, null, true);
+                    BuyNewFactor.FrmBuyParameters.GetParameters(CurrentReturnFactor, EditModel.New, false));
                 CurrentReturnFactor.SumIncParam =
                     (long)
                         CurrentReturnFactor.ProductValueReturnParameters.Where(

@@ -419,11 +419,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 p => new ProductValueReturnRelParameterModel
                 {
                     ID = Guid.NewGuid(),
-                    ParametersConstraintID = p.ParametersConstraintID,
+                    ReceiptParametersID = p.ReceiptParametersID,
                     ParametersActionID = p.ParametersActionID,
-                    ParameterTitle = p.ParameterTitle,
+                    ParameterName = p.ParameterName,
                     ParamValue = p.ParamValue,
-                    ParametersPercent = p.ParametersPercent,
+                    ParamPercent = p.ParamPercent,
                     ProductValueReceiptRelParameterId = p.ID,
                 }
             ).ToList();

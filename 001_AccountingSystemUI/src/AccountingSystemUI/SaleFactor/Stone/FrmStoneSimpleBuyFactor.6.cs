@@ -63,8 +63,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 var data = (this.gridFactor1.DataSource).Select(T => new BuyStoneFactorDisplayArticleForPrint(T))
                     .ToList();
 
-                report.LoadDataAndShow(this, _reportPath, BuyWord.FrmBuyFactor_BuyFactor, data, ReportHeaderType.Buy, rowConatiner: SaleWord.FactorRowConatiner,
-                    setHeader: _setHeader, setFooter: _setFooter, setFont:_setFont, false, showZarib: true,
+                report.LoadDataAndShow(this, _reportPath, BuyWord.FrmBuyFactor_BuyFactor, data, ReportHeaderType.Buy, regDataName: SaleWord.FactorRowConatiner,
+                    setHeader: _setHeader, setFooter: _setFooter, setFont:_setFont, false, ShowPrintPreview: true,
                     new CommonClass.ReportParameters(FilterName.Id, navigator.Index.ToString()),
                     new CommonClass.ReportParameters(FilterName.Date, pdtDate.Value.ToShortDateString('/')),
                     new CommonClass.ReportParameters(FilterName.CompanyName, CommonMethod.Company.Name),
@@ -225,13 +225,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 // Cost prices are recalculated first, so the shares below are added to fresh
                 // values and sumWholeCostPrice is read after the recalculation.
                 gridFactor1.CalculateCostPrice();
-                if (ParameterRuls.Any(p => p.ApplyOnCostPrice.HasValue && p.ApplyOnCostPrice.Value))
+                if (ParameterRuls.Any(p => p.UseInCostPrice))
                 {
                     decimal sumWholePrice = CurrentReturnFactor.ProductValueReturnArticles.Sum(p => p.TotalPrice);
                     var factorParameterAmount = FrmBuyParameters.CalculateFactorParameters(CurrentReturnFactor,
                         CurrentReturnFactor.ProductValueReturnParameters.Where(p =>
                             p.ProductValueReturnArticleID == null &&
-                            ParameterRuls.Any(a => a.ID == p.ReceiptParameterId)).ToList(), null, null, false);
+                            ParameterRuls.Any(a => a.Id == p.ReceiptParametersID)).ToList());
                     // The extra cost to spread is the parameter total minus the plain item total.
                     decimal paramterAmount = factorParameterAmount - sumWholePrice;
                     var sumWholeCostPrice = (decimal)this.gridFactor1.DataSource.Sum(p => p.CostPrice * p.Amount);
@@ -276,14 +276,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 // The item total is read before the parameter check because the return branch
                 // computes its own total separately.
                 decimal sumWholePrice = CurrentFactor.ProductValueReceiptArticles.Sum(p => p.TotalPrice);
-                if (ParameterRuls.Any(p => p.ApplyOnCostPrice.HasValue && p.ApplyOnCostPrice.Value))
+                if (ParameterRuls.Any(p => p.UseInCostPrice))
                 {
                     // Only invoice-level parameters count here (no article ID), and only those
                     // whose ID appears in ParameterRuls.
                     var factorParameterAmount = FrmBuyParameters.CalculateFactorParameters(CurrentFactor,
                         CurrentFactor.ProductValueReceiptParameters.Where(p =>
                             p.ProductValueReceiptArticleID == null &&
-                            ParameterRuls.Any(a => a.ID == p.ReceiptParameterId)).ToList(), null, null, false);
+                            ParameterRuls.Any(a => a.Id == p.ReceiptParametersID)).ToList());
                     // The difference is spread the same way as in the return branch.
                     decimal paramterAmount = factorParameterAmount - sumWholePrice;
                     var sumWholeCostPrice = (decimal)this.gridFactor1.DataSource.Sum(p => p.CostPrice * p.Amount);
@@ -347,7 +347,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 {
                     // Checked values are cast to Guid. A checked ID with no matching rule is
                     // ignored.
-                    var ruleInChecked = ParameterRuls.FirstOrDefault(x => x.ID == (Guid)checkedValue);
+                    var ruleInChecked = ParameterRuls.FirstOrDefault(x => x.Id == (Guid)checkedValue);
                     if (ruleInChecked != null)
                         ruleInChecked.UseInCostPrice = true;
                 }

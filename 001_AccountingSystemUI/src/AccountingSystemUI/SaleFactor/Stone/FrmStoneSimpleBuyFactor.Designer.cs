@@ -27,6 +27,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.defaultLabel3 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel6 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.txtDescription = new AccountingSystemUI.CustomTextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
             this.navigator = new AccountingSystemUI.CustomControls.Navigator();
             this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.pdtDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
@@ -894,6 +895,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1138, 566);
             this.Controls.Add(this.defaultGroupBox1);
+            // 
+            // textBox1
+            // 
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Visible = false;
+            this.Controls.Add(this.textBox1);
             this.MinimumSize = new System.Drawing.Size(1154, 605);
             this.Name = "FrmStoneSimpleBuyFactor";
             this.Text = "فاکتور خرید ساده";

@@ -62,6 +62,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel3;
 		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel6;
 		private CustomTextBox txtDescription;
+		private System.Windows.Forms.TextBox textBox1;
 		private AccountingSystemUI.CustomControls.Navigator navigator;
 		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel2;
 		public RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtDate;
@@ -413,11 +414,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		{
 			if (this._isReturnMode)
 			{
-				long sumFactor = AccountingSystemUI.BuyNewFactor.FrmBuyParameters.CalculateFactorParameters(CurrentReturnFactor, AccountingSystemUI.BuyNewFactor.FrmBuyParameters.GetParameters(CurrentReturnFactor, this._editMode, true), null, null, true);
+				long sumFactor = AccountingSystemUI.BuyNewFactor.FrmBuyParameters.CalculateFactorParameters(CurrentReturnFactor, AccountingSystemUI.BuyNewFactor.FrmBuyParameters.GetParameters(CurrentReturnFactor, this._editMode, true));
 			}
 			else
 			{
-				long sumFactor = AccountingSystemUI.BuyNewFactor.FrmBuyParameters.CalculateFactorParameters(CurrentFactor, AccountingSystemUI.BuyNewFactor.FrmBuyParameters.GetParameters(CurrentFactor, this._editMode, true), null, null, true);
+				long sumFactor = AccountingSystemUI.BuyNewFactor.FrmBuyParameters.CalculateFactorParameters(CurrentFactor, AccountingSystemUI.BuyNewFactor.FrmBuyParameters.GetParameters(CurrentFactor, this._editMode, true));
 			}
 		}
 		#endregion
