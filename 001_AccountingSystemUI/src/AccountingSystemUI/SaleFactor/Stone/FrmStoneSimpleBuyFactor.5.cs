@@ -389,12 +389,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
             frmSelectArticle.Closing += (s, args) =>
             {
                 selectedArticles =
-                    frmSelectArticle.SelectedProductValueReceiptArticles(
-                        out var selectedBcodeConsignmentAutomationIds,
-                        true, out var warehouseData);
+                    frmSelectArticle.SelectedItems;
                 if (selectedArticles != null)
                 {
-                    selectedParams = frmSelectArticle.GetSelectedParams(warehouseData);
+                    selectedParams = frmSelectArticle.SelectedItemsParams;
                 }
             };
 
