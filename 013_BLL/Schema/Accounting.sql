@@ -3584,6 +3584,7 @@ CREATE TABLE dbo."tblExhibition" (
   "BarcodeIdentifier" citext,
   "LastBarcode" int,
   "IsActive" boolean NOT NULL,
+  "SecondHandStatus" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblExhibitionGroup" (
@@ -3742,6 +3743,7 @@ CREATE TABLE dbo."tblFinancialYear" (
   "EndDate" int NOT NULL,
   "InsertDateTime" bigint NOT NULL,
   "IsCurrent" boolean NOT NULL,
+  "SecondHandStatus" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblFinancialYearRelProductRelProductPricing" (
