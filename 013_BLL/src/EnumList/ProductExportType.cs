@@ -28,5 +28,6 @@ namespace BLL.EnumList
         // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) export under
         Normal = Rial,
         Cancel = Rial,
+        // h-g3: the name the stone sale factor opens its exit voucher with
     }
 }

@@ -389,12 +389,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
             frmSelectArticle.Closing += (s, args) =>
             {
                 selectedArticles =
-                    frmSelectArticle.SelectedProductValueReceiptArticles(
-                        out var selectedBcodeConsignmentAutomationIds,
-                        true, out var warehouseData);
+                    frmSelectArticle.SelectedItems;
                 if (selectedArticles != null)
                 {
-                    selectedParams = frmSelectArticle.GetSelectedParams(warehouseData);
+                    selectedParams = frmSelectArticle.SelectedItemsParams;
                 }
             };
 
@@ -419,11 +417,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 p => new ProductValueReturnRelParameterModel
                 {
                     ID = Guid.NewGuid(),
-                    ParametersConstraintID = p.ParametersConstraintID,
+                    ReceiptParametersID = p.ReceiptParametersID,
                     ParametersActionID = p.ParametersActionID,
-                    ParameterTitle = p.ParameterTitle,
+                    ParameterName = p.ParameterName,
                     ParamValue = p.ParamValue,
-                    ParametersPercent = p.ParametersPercent,
+                    ParamPercent = p.ParamPercent,
                     ProductValueReceiptRelParameterId = p.ID,
                 }
             ).ToList();
