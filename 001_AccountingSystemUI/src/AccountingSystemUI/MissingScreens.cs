@@ -325,10 +325,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmComplimentaryList.Id");
     }
 
-    public class FrmConsuptionDirect : MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmConsuptionDirect.id");
-    }
+    // FrmConsuptionDirect: in namespace WarehouseUI, where its callers name it (MissingScreens.h-g7.cs)
 
     public class FrmContractor : MissingScreen
     {
