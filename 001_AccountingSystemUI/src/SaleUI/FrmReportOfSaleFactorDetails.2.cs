@@ -345,7 +345,7 @@ namespace SaleUI
             {
                 // The product buyer list is loaded once and passed to every print row, so there is
                 // a single fetch rather than one per row.
-                var lstProductBuyer = BLL.ProductBuyer.Select(true);
+                var lstProductBuyer = BLL.ProductBuyer.Select(true).ToList();
                 var ListDataForPrint = ListData.Select(p => new GridReportOfSaleFactorDetailsForPrint(p, lstProductBuyer)).ToList();
                 if (ListDataForPrint.Count > 0)
                 {
