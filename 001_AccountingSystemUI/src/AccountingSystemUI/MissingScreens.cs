@@ -325,6 +325,8 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmComplimentaryList.Id");
     }
 
+    // FrmConsuptionDirect: in namespace WarehouseUI, where its callers name it (MissingScreens.h-g7.cs)
+
     public class FrmContractor : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmContractor.Id");
