@@ -22,6 +22,11 @@ namespace WarehouseUI
         public FrmConsuptionDirect(BLL.LINQ.tblProductConsumption consumption, Guid? groupIdFromKardex)
         {
         }
+
+        /// <summary>A direct consumption by its id (the list of subsystems to be made documents).</summary>
+        public FrmConsuptionDirect(bool isNew, Guid consumptionId)
+        {
+        }
     }
 
     public class FrmProductReturn : MissingScreen

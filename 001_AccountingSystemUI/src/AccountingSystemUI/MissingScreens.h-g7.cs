@@ -1,24 +1,8 @@
 // h-g7: the missing screens FrmGridListOfMustBeDocument.5.cs opens (their files exist in no part), with the constructors
 // it calls: shells in the manner of MissingScreens.cs (opened, each shows that it is missing).
-// FrmConsuptionDirect (direct consumption) moves here from MissingScreens.cs into namespace WarehouseUI, where the list
-// and the cardex name it; the menu names it without a namespace: the alias below points it at the same class.
-global using FrmConsuptionDirect = WarehouseUI.FrmConsuptionDirect;
+// FrmConsuptionDirect's (bool, id) constructor is in MissingScreens.h-g1.cs, beside the class.
 
-using System;
 using BLL.EnumList;
-
-namespace WarehouseUI
-{
-    public class FrmConsuptionDirect : AccountingSystemUI.MissingScreen
-    {
-        public static Guid id = PlaceholderId("FrmConsuptionDirect.id");
-
-        /// <summary>A direct consumption by its id (the list of subsystems to be made documents).</summary>
-        public FrmConsuptionDirect(bool isNew, Guid consumptionId)
-        {
-        }
-    }
-}
 
 namespace AccountingSystemUI.Bill
 {

@@ -299,7 +299,7 @@ namespace AccountingSystemUI.Receiption.Reports
         /// </summary>
         private void FillGrid ()
         {
-            hGrid1.DataSource = BLL.SaleReport.GetProductBuyerFactors ((selectCustomer1.SelectedValue as BLL.Models.CustomerModel).ID,
+            hGrid1.DataSource = BLL.Reports.SaleReport.GetProductBuyerFactors ((selectCustomer1.SelectedValue as BLL.Models.CustomerModel).ID,
                 pdtFromDate.Value.ToShortDateInt (), pdtToDate.Value.ToShortDateInt (), chbShowSaleFactors.Checked, chbShowReturnFactors.Checked,
                 chbShowOnlyFactorsWithRemain.Checked, txtReceptionNumber.Text);
         }
