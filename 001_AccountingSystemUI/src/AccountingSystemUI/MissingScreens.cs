@@ -1158,7 +1158,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmSaleContract.id");
     }
 
-    public class FrmSaleFactorBulkOperation : MissingScreen
+    public partial class FrmSaleFactorBulkOperation : MissingScreen
     {
         public static Guid IdSpareParts = PlaceholderId("FrmSaleFactorBulkOperation.IdSpareParts");
         public static Guid Id = PlaceholderId("FrmSaleFactorBulkOperation.Id");

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace BLL.CustomClass
 {
-    public class ReturnSaleFactorDisplayArticle
+    public partial class ReturnSaleFactorDisplayArticle
     {
         #region Fields
 

@@ -55,5 +55,7 @@ namespace BLL.EnumList
         HavaleLorrizo = Factor13,
         BascilCartonHaval = Factor15,
         BascilSotroonHaval = Factor16,
+        // h-g2: the return sale factor's print (ReturnSaleFactorForPrint) names the layouts menu so
+        LoadPrintReportMemu = All,
     }
 }

@@ -102,6 +102,8 @@ namespace BLL.EnumList
         // h-d2: the menu the export sale form opens its factor list under (F6)
         Capital = 3810,
         // h-f1: the menu the stone buy factor opens its order list under (F6)
-        MainForm = Main
+        MainForm = Main,
+        // h-g2: the type the return factor's grid opens the product selector as when it has no parent form
+        NotSet = All
     }
 }

@@ -70,6 +70,8 @@ namespace BLL.EnumList
         // h-f1: the stone buy factor's print (FrmStoneSimpleBuyFactor)
         Buy = BuyFactor,
         // h-f12: the header the sale price list's print goes under (FrmSalePrice)
-        Chart = 6700
+        Chart = 6700,
+        // h-g2: the return sale factor's print (ReturnSaleFactorForPrint) prints under the sale factor's header
+        SaleFactor = Sale
     }
 }

@@ -127,10 +127,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 CurrentRowItem.MeasurementId = measurementId ?? product.MeasurementUnitOfProductID;
                 // A unit whose tblMeasurementUnitOf holds exactly one item is used as the second
                 // unit. Otherwise the row uses the same unit twice.
-                if (measurments.Any(p => p.tblMeasurementUnitOf?.Count == 1))
+                if (measurments.Any(p => p.tblMeasurementUnitOfProductConversions?.Count == 1))
                 {
                     CurrentRowItem.Measurement2Id = measurments
-                        .FirstOrDefault(p => p.tblMeasurementUnitOf.Count == 1).ID;
+                        .FirstOrDefault(p => p.tblMeasurementUnitOfProductConversions.Count == 1).ID;
                 }
                 else
                 {
@@ -195,7 +195,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             // entry is taken.
             var rowSalePriceArticle = product == null ? null : saleFactorReturnFromSale.tblSalePriceArticles.FirstOrDefault(p =>
                 p.ProductID == product.ID &&
-                (mesurmentId == Guid.Empty || p.MeasurementUnitID == mesurmentId));
+                (mesurmentId == Guid.Empty || p.MeasurmentUnitOfProductID == mesurmentId));
             if (rowSalePriceArticle != null) 
                 return (decimal)(UseWholeSalePrice ? rowSalePriceArticle.FinalPriceWholesale : rowSalePriceArticle.FinalPrice);
             var fee2x = CurrentRowItem.Fee * CurrentRowItem.Amount /
@@ -220,7 +220,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             }
             var rowSalePriceArticle = product == null ? null : saleFactorReturnFromSale.tblSalePriceArticles.FirstOrDefault(p =>
                 p.ProductID == product.ID &&
-                (mesurmentId == Guid.Empty || p.MeasurementUnitID == mesurmentId));
+                (mesurmentId == Guid.Empty || p.MeasurmentUnitOfProductID == mesurmentId));
             if (rowSalePriceArticle != null)
                 return (decimal)(UseWholeSalePrice ? rowSalePriceArticle.FinalPriceWholesale : rowSalePriceArticle.FinalPrice);
             var fee2x = CurrentRowItem.Fee2 * CurrentRowItem.Amount2 /
@@ -345,7 +345,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         {
             gridView1.ClearSorting();
             gridView1.ClearGrouping();
-            if (factorGridSortMode == BLLCommon.FactorGridSortMode.ByVisibleIndex)
+            if (factorGridSortMode == BLLCommon.FactorGridSortMode.UserEntered)
                 gridView1.Columns["VisibleIndex"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
             else gridView1.Columns["ProductCode"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
         }
@@ -388,7 +388,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                             // picker.
                             if (product == null || !product.IsChild)
                                 ShowProductSelector();
-                            else SetFocusedRowProduct(product, mesurmentId: mesurmentId);
+                            else SetFocusedRowProduct(product, measurementId: mesurmentId);
                         }
 
                         break;

@@ -200,11 +200,11 @@ namespace AccountingSystemUI.ReturnSaleFactor
         /// </summary>
         private  void ShowProductSelector()
         {
-            // The picker is created once and reused on later calls. Outside a parent form, NotSet
-            // is passed as the form type. When there is a parent form, it must be a BaseDialog for
+            // The picker is created once and reused on later calls (only active products are
+            // selectable, set below). Outside a parent form, NotSet is passed as the form type. When there is a parent form, it must be a BaseDialog for
             // the cast to succeed.
             if (_productSelector == null)
-                _productSelector = FrmProductSelector.GetFrmProductSelector(onlyActive:true,parentForm:ParentForm != null ? ((BaseDialog)ParentForm).FormType : BLL.EnumList.FormMenuItemType.NotSet);
+                _productSelector = FrmProductSelector.GetFrmProductSelector(formType:ParentForm != null ? ((BaseDialog)ParentForm).FormType : BLL.EnumList.FormMenuItemType.NotSet);
             // This is set on every call, not only on creation, so only active products stay
             // selectable each time the picker opens.
             _productSelector.OnlyActiveSelectable = true;

@@ -38,7 +38,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             _isValueMode = false;
         }
 
-        public void LoadCustomizationAndColumnNavigationRule(List<ColumnNavigationRule> columnNavigationRules)
+        public void LoadCustomizationAndColumnNavigationRule(List<SaleFactor.ColumnNavigationRule> columnNavigationRules)
         {
             ColumnNavigationRules = columnNavigationRules;
             ParentFactorForm.LoadCustomization();

@@ -46,7 +46,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         private bool IsLastRowFocused => gridView1.FocusedRowHandle == gridView1.RowCount - 1;
 
-        private List<ColumnNavigationRule> ColumnNavigationRules { get; set; }
+        private List<SaleFactor.ColumnNavigationRule> ColumnNavigationRules { get; set; }
 
         public bool ReadOnly
         {

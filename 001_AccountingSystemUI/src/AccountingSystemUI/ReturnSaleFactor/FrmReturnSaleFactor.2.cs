@@ -44,9 +44,9 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 return false;
             }
 
-            // Blocks the save when no warehouse is chosen, and also whenever any article's product
-            // is of the Goods kind.
-            if (!CurrentFactor.WareHouseID.HasValue || CurrentFactor.tblSaleFactorReturnFromSaleArticles.Any(i => i.tblProduct.ProductKind == (int)ProductType.Goods))
+            // Blocks the save when no warehouse is chosen, and when an article of goods (not a
+            // service) has no warehouse.
+            if (!CurrentFactor.WareHouseID.HasValue || CurrentFactor.tblSaleFactorReturnFromSaleArticles.Any(i => !i.tblProduct.IsService && i.WareHouseID == null))
             {
                 Messages.MessagesType message = Messages.Show.Error(MessageWords.SelectAWarehouse, Caption);
                 return false;

@@ -445,14 +445,14 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 {
                     p = BLL.ProductService.GetProductIndexPricing(CommonMethods.CurrentFinancialYear, null,
                 item.Product, item.ProductIndex, item.Product.tblMeasurementUnitOfProduct, CommonMethods.CurrentFinancialYear.StartDate,
-                        CurrentFactor.FactorReturnFromSaleDate, formulaId: item.Product.ID, checkExludeData: false);
+                        CurrentFactor.FactorReturnFromSaleDate);
                 }
                 else
                 {
                     p =
                 BLL.ProductService.GetProductPricing(CommonMethods.CurrentFinancialYear, null, item.Product, item.Product.tblMeasurementUnitOfProduct,
      CommonMethods.CurrentFinancialYear.StartDate,
-     CurrentFactor.FactorReturnFromSaleDate, formulaId: item.Product.ID, checkExludeData: false);
+     CurrentFactor.FactorReturnFromSaleDate);
                 }
 
                 // Convert.ToInt64 rounds the decimal price to the nearest whole number, with
@@ -480,7 +480,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             // An existing receipt supplies its current index and number. A new one starts at 0 and
             // an empty number. Both values are passed by ref, so Insert can hand back the values
             // it actually assigned.
-            long productValueBuyIndex = ProductValueReturnFromSale?.ProductValueReturnFromSaleIndex ?? 0;
+            int productValueBuyIndex = ProductValueReturnFromSale?.ProductValueReturnFromSaleIndex ?? 0;
             string productValueBuyNumber = ProductValueReturnFromSale?.ProductValueReturnFromSaleNumber ?? string.Empty;
 
             List<ErrorCode> res = BLL.ProductValueReturnFromSale.Insert(SequenceGuid.NewSequenceID(GuidGeneratorMode.SequentialAsBinary), CommonMethods.CurrentFinancialYear,

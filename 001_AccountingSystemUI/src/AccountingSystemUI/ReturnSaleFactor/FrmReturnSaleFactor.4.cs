@@ -74,7 +74,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     // Each article is linked to the full coding entity from the cached list.
                     // Single throws when the coding id is missing or appears twice, and a missing
                     // cost center leaves the link null.
-                    var databaseOriginalCoding = codingList.Single(c => c.ID == item.CodingId);
+                    var databaseOriginalCoding = codingList.Single(c => c.ID == item.CodingID);
                     item.DocumentArticle.tblCoding = databaseOriginalCoding;
 
                     if (item.CostCenterID != null)
@@ -432,7 +432,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     var result = Messages.Show.Error(ResourceLanguages.MessageWords.SelectACustomer, MessageBoxTitle.Error);
                 }
                 else if (!this.CurrentFactor.WareHouseID.HasValue ||
-                         this.CurrentFactor.tblSaleFactorReturnFromSaleArticles.Any(a => !a.IsOpen && !a.IsValueBuy))
+                         this.CurrentFactor.tblSaleFactorReturnFromSaleArticles.Any(a => !a.tblProduct.IsService && a.WareHouseID == null))
                 {
                     Messages.Show.Error(ResourceLanguages.MessageWords.SelectAWarehouse, MessageBoxTitle.Error);
                 }

@@ -14,12 +14,13 @@ using Janus.Windows.UI.Dock;
 using Resource;
 using Resource.CommonClass.Log;
 using ResourceDateTimeUtil;
-using Messages = AccountingSystemUI.CustomControls.Messages;
+using Messages = AccountingSystemUI.Messages;
 using DevExpress.XtraBars;
 using WarehouseUI;
 using System.Data.Linq;
 using DevExpress.XtraGrid.Columns;
 using ParametersAction = BLL.BLLCommon.ParametersAction;
+using BarcodeScanner;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {
@@ -70,7 +71,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             }
             else
             {
-                var frmRfS = new WarehouseUI.FrmReturnFromSale(BLL.EnumList.ProductReturnType.Sale, ProductValueReturnFromSale);
+                var frmRfS = new FrmReturnFromSale(BLL.EnumList.ProductReturnType.Sale, ProductValueReturnFromSale);
                 var result = frmRfS.ShowDialog(this);
                 // Reload after the dialog, because the return record may have been changed or
                 // removed there.
@@ -256,7 +257,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         {
             // The subscriber is cleared when none is chosen or when it belongs to a different
             // buyer than the selected customer.
-            if (selectCustomer1.SelectedSubscriber == null || !((e.ObjectSelected as Models.CustomerModel)?.ID == selectCustomer1.SelectedSubscriber?.ProductBuyerID))
+            if (selectCustomer1.SelectedSubscriber == null || !((e.ObjectSelected as BLL.Models.CustomerModel)?.ID == selectCustomer1.SelectedSubscriber?.ProductBuyerID))
             {
                 selectCustomer1.SelectedSubscriber = null;
             }
@@ -291,7 +292,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
                 // A record that already has a return factor in the current financial year is
                 // rejected, so one goods return is never invoiced twice.
-                tblSaleFactorReturnFromSale factor = BLL.NewReturnSaleFactor.SingleOrDefault(o => o.tblProductValueReturnFromSales.Any(m => m.ID == selectedItem.ID), BLL.BLLCommon.CommonMethods.CurrentFinancialYear);
+                tblSaleFactorReturnFromSale factor = BLL.NewReturnSaleFactor.SingleOrDefault(o => o.tblProductValueReturnFromSales.Any(m => m.ID == selectedItem.ID), CommonMethods.CurrentFinancialYear);
                 if (factor != null)
                 {
                     this.ProductValueReturnFromSale = null;

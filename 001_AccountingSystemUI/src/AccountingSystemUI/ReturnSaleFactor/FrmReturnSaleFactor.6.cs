@@ -80,28 +80,30 @@ namespace AccountingSystemUI.ReturnSaleFactor
             
             List<Guid> selectedIds = selectedArticles.Select(p => p.Id).ToList();
 
-            // Each chosen source article becomes a new return line with a fresh ID, stamped with
-            // this return document's number, serial, dates and ID. VisibleIndex is the article's
+            // Each chosen source article becomes a new return line with a fresh ID, the product,
+            // units, quantities and prices of the sold line and this return document's ID. VisibleIndex is the article's
             // position on the original invoice, so the lines keep the invoice order whatever order
             // the picker returned.
             List<tblSaleFactorReturnFromSaleArticle> query = currentSelectedFactor.tblSaleFactorArticles
                 .Where(p => selectedIds.Contains(p.ID))
                 .Select(p => new tblSaleFactorReturnFromSaleArticle
                 {
-                    FK_tblSaleFactorArticle = p.ID,
+                    SaleFactorArticleID = p.ID,
                     tblSaleFactorArticle = p,
                     ID = Guid.NewGuid(),
                     VisibleIndex = currentSelectedFactor.tblSaleFactorArticles.ToList().IndexOf(p),
-                    CreatorUserID = Program.CurrentUser.ID,
-                    CalcVatPrice = p.CalcVatPrice,
-                    DocumentNumber = CurrentFactor.DocumentNumber,
-                    EndProcessDate = DateTime.Now,
-                    IsArchive = false,
-                    ProcessDisplayDate = CurrentFactor.ProcessDisplayDate,
-                    ProcessPersianDisplayDate = CurrentFactor.ProcessPersianDisplayDate,
-                    Serial = CurrentFactor.Serial,
-                    ReturnFromSale = CurrentFactor.ID,
-                    StockID = p.StockID
+                    tblProduct = p.tblProduct,
+                    ProductIndexID = p.ProductIndexID,
+                    MeasurementUnitOfProduct = p.tblMeasurementUnitOfProduct,
+                    Measurement2Id = p.Measurement2Id,
+                    OrderQuantity = p.OrderQuantity,
+                    Amount2 = p.Amount2,
+                    UnitPrice = p.UnitPrice,
+                    Fee2 = p.Fee2,
+                    CostAmount = p.CostAmount,
+                    Description = p.Description,
+                    SaleFactorReturnFromSaleID = CurrentFactor.ID,
+                    WareHouseID = p.WareHouseID
                 }).OrderBy(q => q.VisibleIndex).ToList();
             gridFactor1.AddRows(query);
 
@@ -167,7 +169,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 long tempCount = ratio * selectedItem.Count;
                 gridFactor1.InsertComplimentary(selectedItem.tblProduct, selectedItem.tblMeasurementUnitOfProduct,
                     tempCount > selectedItem.MaxCount ? selectedItem.MaxCount : tempCount, groupIndex,
-                    Complimentary.GetComplimentaryCalculationType(item));
+                    BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
             }
             else
             {
@@ -175,7 +177,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 {
                     long tempCount = ratio * complimentary.Count;
                     gridFactor1.InsertComplimentary(complimentary.tblProduct, complimentary.tblMeasurementUnitOfProduct,
-                        tempCount > complimentary.MaxCount ? complimentary.MaxCount : tempCount, groupIndex, Complimentary.GetComplimentaryCalculationType(item));
+                        tempCount > complimentary.MaxCount ? complimentary.MaxCount : tempCount, groupIndex, BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
                 }
             }
         }

@@ -17,7 +17,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
     {
         /// <summary>
         /// Applies one promotion rule to the returned lines in gridFactor1. Matched lines get a
-        /// fresh SaleGroupIndex and either gift rows or a money amount. If the rule matches
+        /// fresh ComplimentaryGroupIndex and either gift rows or a money amount. If the rule matches
         /// nothing, the rule from item.tblComplimentaries is loaded and tried in its place. This
         /// repeats until one applies or no linked rule is found.
         /// </summary>
@@ -59,7 +59,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                     // A new index is taken per product group, so every matched
                                     // product becomes its own group with its own gift row.
                                     groupIndex = GetNextGroupIndex();
-                                    group.ForEach(p => p.SaleGroupIndex = groupIndex);
+                                    group.ForEach(p => p.ComplimentaryGroupIndex = groupIndex);
 
                                     // The gift quantity is steps times ToValue. Example: 2 steps
                                     // with ToValue 3 inserts 3 units twice over, that is 6. The
@@ -107,7 +107,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                         {
                                             var groupIndex = 0;
                                             groupIndex = GetNextGroupIndex();
-                                            group.ForEach(p => p.SaleGroupIndex = groupIndex);
+                                            group.ForEach(p => p.ComplimentaryGroupIndex = groupIndex);
 
                                             AddComplimentariesToGrid(item, totalCount, groupIndex);
                                             itemApplied = true;
@@ -157,7 +157,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                         // Only the groups of the current product are marked. Lines
                                         // of products checked earlier keep whatever index they
                                         // had.
-                                        groups.ForEach(p => p.ForEach(q => q.SaleGroupIndex = groupIndex));
+                                        groups.ForEach(p => p.ForEach(q => q.ComplimentaryGroupIndex = groupIndex));
 
                                         AddComplimentariesToGrid(item, totalCount, groupIndex);
                                         itemApplied = true;
@@ -298,7 +298,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                         if (totalCount > 0)
                                         {
                                             groupIndex = GetNextGroupIndex();
-                                            group.ForEach(p => p.SaleGroupIndex = groupIndex);
+                                            group.ForEach(p => p.ComplimentaryGroupIndex = groupIndex);
 
                                             AddComplimentariesToGrid(item, totalCount, groupIndex);
                                             itemApplied = true;
@@ -332,7 +332,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                         long totalCount = checkList.Min();
                                         groupIndex = GetNextGroupIndex();
 
-                                        groups.ForEach(p => p.ForEach(q => q.SaleGroupIndex = groupIndex));
+                                        groups.ForEach(p => p.ForEach(q => q.ComplimentaryGroupIndex = groupIndex));
 
                                         AddComplimentariesToGrid(item, totalCount, groupIndex);
                                         itemApplied = true;
@@ -493,7 +493,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                             if (totalCount > 0 && newTotal % current.fromValue == 0)
                             {
                                 var groupIndex = GetNextGroupIndex();
-                                groceryItems.ForEach(p => p.SaleGroupIndex = groupIndex);
+                                groceryItems.ForEach(p => p.ComplimentaryGroupIndex = groupIndex);
 
                                 AddComplimentariesToGrid(item, totalCount, groupIndex);
                                 itemApplied = true;

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using Resource;
 using Resource.CommonClass;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Provider;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -58,7 +57,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             // Only gift rules that are valid on the sale invoice's own date are applied, not those
             // valid today, so a return is judged by the rules of the original sale.
             List<tblComplimentary> complimientaries =
-                Complimentary.GetAvailableItems(CurrentFactor.tblSaleFactor.FactorDate);
+                BLL.Complimentary.Complimentary.GetAvailableItems(CurrentFactor.tblSaleFactor.FactorDate);
             foreach (tblComplimentary complimientary in complimientaries)
             {
                 CheckComplimentary(complimientary);

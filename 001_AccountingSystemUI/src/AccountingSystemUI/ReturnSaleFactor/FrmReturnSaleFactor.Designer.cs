@@ -242,6 +242,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             layout.Name = "layout";
             this.Load += this.FrmSaleFactor_Load;
             this.selectCustomer1.SelectedObject += this.selectCustomer1_SelectedObject;
+            this.selectProductReturnFromSale1.SelectedProductValueBuyChanged += this.selectProductReturnFromSale1_SelectedProductValueBuyChanged;
             this.btnRelatedCosts.Click += this.btnRelatedCosts_Click;
             this.FormClosed += this.FrmSaleFactor_FormClosed;
             this.fixNumberHandler1.NumberChanged += this.fixNumberHandler1_NumberChanged;

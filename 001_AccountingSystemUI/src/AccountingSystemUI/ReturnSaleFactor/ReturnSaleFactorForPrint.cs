@@ -316,7 +316,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     // Each padding row wraps an empty article and passes true, which marks it as a
                     // blank filler row. Padding runs after the total-parameter rows are appended,
                     // so those rows count toward the page fill.
-                    reportResourceMode.Add(new ReturnSaleFactorDisplayArticleForPrint(new BLL.CustomClass.ReturnSaleFactorDisplayArticle(new tblSaleFactorReturnFromSaleArticle()), true));
+                    reportResourceMode.Add(new ReturnSaleFactorDisplayArticleForPrint(new BLL.CustomClass.ReturnSaleFactorDisplayArticle(new tblSaleFactorReturnFromSaleArticle(), null), true));
                 }
             }
 

@@ -65,6 +65,8 @@ namespace RALRIBEX.DevComponent.Enums
         OnSummary = Currency,
         // h-f3: the reception grid's designer's names for its fee and parameter amount columns
         Fee = Currency,
-        Parameter = Currency
+        Parameter = Currency,
+        // h-g2: the return factor grid's designer's name for its whole-number amount columns
+        Int64 = Number
     }
 }

@@ -1,0 +1,15 @@
+// h-g2: the members of the missing sale-factor group screen (a shell in MissingScreens.cs) that the return factor
+// (FrmReturnSaleFactor) uses when it picks the sale factor it returns: its constructor and the factor chosen.
+namespace AccountingSystemUI
+{
+    public partial class FrmSaleFactorBulkOperation
+    {
+        /// <summary>isSelectedSaleFactor: opened to pick one sale factor (the return factor's "from sale factor" form).</summary>
+        public FrmSaleFactorBulkOperation(bool isSelectedSaleFactor)
+        {
+        }
+
+        /// <summary>The sale factor chosen (null: none, as the shell lists nothing).</summary>
+        public BLL.LINQ.tblSaleFactor SelectedSaleFactor { get; private set; }
+    }
+}
