@@ -834,7 +834,12 @@ namespace BLL
                 Sales_Management = 40,
                 Accounting_Management = 41,
                 // h-f7: the name FrmImportFromSaipa gives the admin group (its tiles show for it as FrmImportFromValrotia's do for group 1)
-                SystemAdmin = Admin
+                SystemAdmin = Admin,
+                // h-g2: the names the simple return factor (FrmSimpleReturnSaleFactor) gives the groups above
+                ExclusiveSale = Sales_Management,
+                PaySupervision = Accounting_Management,
+                Administrator = Admin,
+                Accountant = Accounting_Management
             }
 
             /// <summary>

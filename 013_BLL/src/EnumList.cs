@@ -478,6 +478,8 @@ namespace BLL
 				// h-d2: the names the export, currency and jewelry factor screens test the sent state by
 				WaitForInquery = SentAndWaitingForResult,
 				Submitted = SuccessfulSent,
+				// h-g2: the simple return factor's state of an invoice moved on by the tax service (no state of this model gives it)
+				MovedToTop20 = 7300,
 				SendCompleted = SuccessfulSent,
 				SentSuccessful = SuccessfulSent,
 				SentWithSerial = SuccessfulSent,

@@ -1133,7 +1133,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmRestoreArchivedFinancialYear.id");
     }
 
-    public class FrmReturnFromSale : MissingScreen
+    public partial class FrmReturnFromSale : MissingScreen
     {
         public static Guid idValue = PlaceholderId("FrmReturnFromSale.idValue");
         public static Guid idSparePartsValue = PlaceholderId("FrmReturnFromSale.idSparePartsValue");

@@ -13,3 +13,15 @@ namespace AccountingSystemUI
         public BLL.LINQ.tblSaleFactor SelectedSaleFactor { get; private set; }
     }
 }
+
+namespace AccountingSystemUI
+{
+    public partial class FrmReturnFromSale
+    {
+        /// <summary>h-g2: as the simple return factor opens it (its goods-return record, and whether it may be edited).</summary>
+        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale, bool editable)
+            : this(type, tblProductValueReturnFromSale)
+        {
+        }
+    }
+}

@@ -104,6 +104,9 @@ namespace BLL.EnumList
         // h-f1: the menu the stone buy factor opens its order list under (F6)
         MainForm = Main,
         // h-g2: the type the return factor's grid opens the product selector as when it has no parent form
-        NotSet = All
+        NotSet = All,
+        // h-g2: the types the simple return factor (FrmSimpleReturnSaleFactor) is opened as, named after its simple and hyper ids
+        HyperSimpleReturnSaleFactor = SellIncludeFactorTax,
+        ReturnSaleReturnFromSaleList = SellHyper
     }
 }

@@ -10,6 +10,8 @@ namespace BLL.EnumList
         // h-d8: the returns the warehouse reports open
         Sale = 4400,
         ProductReturnSale = 4401,
-        FactorBuy = 4402
+        FactorBuy = 4402,
+        // h-g2: the simple return factor's name for the return of a value (its goods-return record)
+        ProductValueReturn = Value
     }
 }

@@ -29,6 +29,9 @@ namespace BLL.EnumList
         NonGroup = 4400,
         FixByFixCoding = 4401,
         تفصیلی = 4402,
-        علفی = 4403
+        علفی = 4403,
+        // h-g2: the return factor's bank payment dialogs' names: accounts of the last level (the detail accounts), and bank accounts
+        EndCoding = Detailed,
+        BankCash = Bank
     }
 }

@@ -52,6 +52,9 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         private DXMenuItem[] _menuItems;
 
+        /// <summary>Set by the simple return factor (FrmSimpleReturnSaleFactor), which opens the grid in its simple form.</summary>
+        public bool IsSimple { get; set; }
+
         /// <summary>A row's unit price, converted from one unit to another, by the sale price rules (CommonMethods.FindPrice).</summary>
         private decimal FindPrice(tblProduct product, Guid mesurmentIdMain, Guid mesurmentIdToResult, bool convertMainPrice = false)
         {

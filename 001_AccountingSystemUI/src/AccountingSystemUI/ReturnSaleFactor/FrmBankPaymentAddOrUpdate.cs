@@ -129,7 +129,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         {
             cmbDocumentType.DisplayMember = "Name";
             cmbDocumentType.ValueMember = "ID";
-            var sellers = BLL.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
+            var sellers = BLL.BLLCommon.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
             // A pseudo-item with Guid.Empty is appended last. Choosing it opens the new-type
             // dialog instead of being a real selection.
             sellers.Add(new BLL.LINQ.tblDocumentCashType
@@ -303,7 +303,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                     selectCoding.SelectedCode = null;
                     selectCostCenter.SelectedCostCenterCode = null;
                     selectBank1.SelectedBank = null;
-                    this.ClearForm(selectCoding, selectCoding, selectCostCenter);
+                    CommonMethods.ClearForm(this, selectCoding, selectCoding, selectCostCenter);
                 }
                 return true;
             }

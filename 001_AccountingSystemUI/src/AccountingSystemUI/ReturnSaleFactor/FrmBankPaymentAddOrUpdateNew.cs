@@ -140,7 +140,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             cmbDocumentType.DisplayMember = "Name";
             cmbDocumentType.ValueMember = "ID";
 
-            var list = BLL.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
+            var list = BLL.BLLCommon.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
             // A sentinel item with Guid.Empty is appended last. Selecting it opens the dialog for
             // defining a new cash document type.
             list.Add(new tblDocumentCashType()

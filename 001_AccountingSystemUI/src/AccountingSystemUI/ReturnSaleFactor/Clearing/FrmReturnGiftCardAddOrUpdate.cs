@@ -175,7 +175,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Clearing
             if (Messages.Show.Empty(this, true) != Messages.MessagesType.NoMessages)
                 return false;
 
-            if (!this.ShowErrorOfIInerError())
+            if (!CommonMethods.ShowErrorOfIInerError(this))
                 return false;
 
             return true;

@@ -18,7 +18,7 @@ using ResourceDateTimeUtil;
 using static AccountingSystemUI.Person.PersonSelector;
 using static AccountingSystemUI.ResourceLanguages.SaleWords;
 using static AccountingSystemUI.ResourceLanguages.MessageWords;
-using Messages = AccountingSystemUI.CustomControls.Messages;
+using Messages = AccountingSystemUI.Messages;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
@@ -311,7 +311,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 listNewRows,
                 !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) &&
                 UserSettings.WooCommerceChangeInventoryToSite,
-                warehouseId:UserSettings.WarehouseID);
+                wooCommerceDefaultWarehouseId:UserSettings.WarehouseID);
             index = productValueBuyIndex;
             // The null-conditional makes a null result count as failure, so the reload is skipped
             // and the null is returned to the caller unchanged.
@@ -359,7 +359,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 out tblProductValueReturnFromSale newProductValueReturnFromSale,
                 UserSettings.ControlDateToExportSubSystemToDocument,
                 !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
-                warehouseId:UserSettings.WarehouseID);
+                wooCommerceDefaultWarehouseId:UserSettings.WarehouseID);
 
             if (result?.Count == 0)
             {
@@ -414,7 +414,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             // errors have been shown.
             if (listError.Any())
             {
-                Messages.Show.Error(listError, CustomControls.Messages.OperationType.Insert);
+                Messages.Show.Error(listError, Messages.OperationType.Insert);
                 return null;
             }
 
@@ -426,7 +426,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 {
                     // Single throws if the cached coding list lacks the article's account code or
                     // holds it twice. A missing cost centre only leaves tblCostCenter unset.
-                    item.DocumentArticle.tblCoding = tblCodingTemp.Single(x => x.ID == item.RowCodingID);
+                    item.DocumentArticle.tblCoding = tblCodingTemp.Single(x => x.ID == item.CodingID);
                     if (item.CostCenterID != null)
                         item.DocumentArticle.tblCostCenter =
                             tblCostCenterTemp.SingleOrDefault(x => x.ID == item.CostCenterID);

@@ -37,8 +37,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 .CalculateFactorParameters(_currentFactor);
             // A null sum of parameters is stored as zero. The false and true arguments pick
             // surcharges and deductions respectively.
-            CurrentFactor.CostAmountForSurplusage = NewReturnSaleFactor.CalcParametersSum(_currentFactor, false).GetValueOrDefault();
-            CurrentFactor.CostamountForDeductions = NewReturnSaleFactor.CalcParametersSum(_currentFactor, true).GetValueOrDefault();
+            CurrentFactor.CostAmountForSurplusage = NewReturnSaleFactor.CalcParametersSum(_currentFactor, false, false).GetValueOrDefault();
+            CurrentFactor.CostamountForDeductions = NewReturnSaleFactor.CalcParametersSum(_currentFactor, true, false).GetValueOrDefault();
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 }
 
                 if (CurrentFactor.WareHouseID == null ||
-                    CurrentFactor.tblSaleFactorReturnFromSaleArticles.Any(p => p.WarehouseID == null))
+                    CurrentFactor.tblSaleFactorReturnFromSaleArticles.Any(p => p.WareHouseID == null))
                 {
                     Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.SelectAWarehouse, Messages.Caption.Error);
                     return;
@@ -350,7 +350,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 // guards deletion.
                 if (CommonMethods.IsCanEditSubSystem(DocumentInformation))
                 {
-                    var invoiceSentState = TaxCollect.TaxCollectService.GetReturnFromSaleFactorInvoiceSentState(CurrentFactor.ID);
+                    var invoiceSentState = BLL.TaxCollect.TaxCollectService.GetReturnFromSaleFactorInvoiceSentState(CurrentFactor.ID);
                     if (invoiceSentState == InvoiceSentState.MovedToTop20)
                     {
                         var  msg =Messages.Items.SendTaxCollectFactorHasBeenMovedToTop20;
@@ -409,7 +409,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 Messages.Show.Error(AccountingSystemUI.ResourceLanguages.MessageWords.ThisFactorHasBeenUsedToSettleTheExhibitorsContract + Environment.NewLine + AccountingSystemUI.ResourceLanguages.MessageWords.YouAreNotAllowedToRemoveThisFactor, Messages.Caption.Error);
                 return;
             }
-            var invoiceSentState = TaxCollect.TaxCollectService.GetReturnFromSaleFactorInvoiceSentState(CurrentFactor.ID);
+            var invoiceSentState = BLL.TaxCollect.TaxCollectService.GetReturnFromSaleFactorInvoiceSentState(CurrentFactor.ID);
             if (invoiceSentState == InvoiceSentState.MovedToTop20)
             {
                 var  msg =Messages.Items.SendTaxCollectFactorHasBeenMovedToTop20;

@@ -88,7 +88,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             }
             else
             {
-                var frmProductValueReturn = new WarehouseUI.FrmReturnFromSale(BLL.EnumList.ProductReturnType.ProductValueReturn, ProductValueReturnFromSale, false);
+                var frmProductValueReturn = new FrmReturnFromSale(BLL.EnumList.ProductReturnType.ProductValueReturn, ProductValueReturnFromSale, false);
 
                 frmProductValueReturn.ShowDialog(this);
 

@@ -22,6 +22,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ResourceDateTimeUtil;
+using SaleUI;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {

@@ -23,6 +23,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ResourceDateTimeUtil;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using SaleUI;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {
@@ -535,7 +536,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 // on. The record is read back from the database so that its saved payments are
                 // included.
                 if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus !=
-                    AutoMaticDocumentStatus.NotSend)
+                    AutomaticDocumentStatus.Disable)
                 {
                     var dtFactor = NewReturnSaleFactor.SingleOrDefault(q => q.ID == CurrentFactor.ID,
                         CommonMethods.CurrentFinancialYear);

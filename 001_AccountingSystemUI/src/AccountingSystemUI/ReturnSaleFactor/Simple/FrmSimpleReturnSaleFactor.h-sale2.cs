@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
+using Resource;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {
