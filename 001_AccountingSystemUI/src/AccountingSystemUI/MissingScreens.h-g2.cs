@@ -25,3 +25,17 @@ namespace AccountingSystemUI
         }
     }
 }
+
+namespace AccountingSystemUI
+{
+    /// <summary>
+    /// h-g2: the dialog in which FrmDocumentCashTypeInsert renames the cash document type of its grid's row; its file exists
+    /// in no part. A shell as in MissingScreens.cs: the constructor its caller uses; it shows that the screen is missing.
+    /// </summary>
+    public class FrmDocumentCashTypeUpdate : MissingScreen
+    {
+        public FrmDocumentCashTypeUpdate(Janus.Windows.GridEX.GridEX grid)
+        {
+        }
+    }
+}
