@@ -298,6 +298,7 @@ namespace AccountingSystemUI
                 // insert and the new grid row.
                 System.Guid newId = SequenceGuid.NewSequenceID();
                 if (Messages.Show.Error(BLLCommon.DocumentCashType.Insert(newId, txtReciveNumber.Text), OperationType.Insert) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.BLLCommon.DocumentCashType.Insert(newId, txtReciveNumber.Text), OperationType.Insert) == MessagesType.NoMessages)
                 {
                     // The row is built and added only after the insert reports no messages, so the
                     // grid never shows a type the store rejected.
@@ -325,6 +326,7 @@ namespace AccountingSystemUI
                 // The grid row is removed only after the store delete reports no error, keeping
                 // grid and store in step.
                 if (Messages.Show.Error(BLLCommon.DocumentCashType.Delete((grd.CurrentRow.DataRow as BLL.LINQ.tblDocumentCashType).ID), OperationType.Delete) == MessagesType.NoMessages)
+                if (Messages.Show.Error(BLL.BLLCommon.DocumentCashType.Delete((grd.CurrentRow.DataRow as BLL.LINQ.tblDocumentCashType).ID), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     grd.CurrentRow.Delete();
                 }

@@ -13,5 +13,7 @@ namespace BLL.EnumList
         FactorBuy = 4402,
         // h-g1: the return the stock card (FrmProductIndexCardex) opens to edit
         Edit = 7200,
+        // h-g2: the simple return factor's name for the return of a value (its goods-return record)
+        ProductValueReturn = Value
     }
 }
