@@ -297,7 +297,6 @@ namespace AccountingSystemUI
                 // The ID is made here, not by the store, so the same value can go into both the
                 // insert and the new grid row.
                 System.Guid newId = SequenceGuid.NewSequenceID();
-                if (Messages.Show.Error(BLLCommon.DocumentCashType.Insert(newId, txtReciveNumber.Text), OperationType.Insert) == MessagesType.NoMessages)
                 if (Messages.Show.Error(BLL.BLLCommon.DocumentCashType.Insert(newId, txtReciveNumber.Text), OperationType.Insert) == MessagesType.NoMessages)
                 {
                     // The row is built and added only after the insert reports no messages, so the
@@ -325,7 +324,6 @@ namespace AccountingSystemUI
             {
                 // The grid row is removed only after the store delete reports no error, keeping
                 // grid and store in step.
-                if (Messages.Show.Error(BLLCommon.DocumentCashType.Delete((grd.CurrentRow.DataRow as BLL.LINQ.tblDocumentCashType).ID), OperationType.Delete) == MessagesType.NoMessages)
                 if (Messages.Show.Error(BLL.BLLCommon.DocumentCashType.Delete((grd.CurrentRow.DataRow as BLL.LINQ.tblDocumentCashType).ID), OperationType.Delete) == MessagesType.NoMessages)
                 {
                     grd.CurrentRow.Delete();

@@ -1110,20 +1110,6 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmRestoreArchivedFinancialYear.id");
     }
 
-    public partial class FrmReturnFromSale : MissingScreen
-    {
-        public static Guid idValue = PlaceholderId("FrmReturnFromSale.idValue");
-        public static Guid idSparePartsValue = PlaceholderId("FrmReturnFromSale.idSparePartsValue");
-        public static Guid idSparePartsRial = PlaceholderId("FrmReturnFromSale.idSparePartsRial");
-        public static Guid idRial = PlaceholderId("FrmReturnFromSale.idRial");
-        public FrmReturnFromSale(BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
-        {
-        }
-        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
-        {
-        }
-    }
-
     public class FrmReturnSaleFactorBulkOperation : MissingScreen
     {
         public static Guid IdSpareParts = PlaceholderId("FrmReturnSaleFactorBulkOperation.IdSpareParts");

@@ -61,6 +61,12 @@ namespace WarehouseUI
         public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale)
         {
         }
+
+        /// <summary>h-g2: as the simple return factor opens it (its goods-return record, and whether it may be edited).</summary>
+        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale, bool editable)
+            : this(type, tblProductValueReturnFromSale)
+        {
+        }
     }
 
     public class FrmTransferBetweenWareHouse : MissingScreen

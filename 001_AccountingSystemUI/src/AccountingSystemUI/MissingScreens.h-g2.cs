@@ -16,18 +16,6 @@ namespace AccountingSystemUI
 
 namespace AccountingSystemUI
 {
-    public partial class FrmReturnFromSale
-    {
-        /// <summary>h-g2: as the simple return factor opens it (its goods-return record, and whether it may be edited).</summary>
-        public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale, bool editable)
-            : this(type, tblProductValueReturnFromSale)
-        {
-        }
-    }
-}
-
-namespace AccountingSystemUI
-{
     /// <summary>
     /// h-g2: the dialog in which FrmDocumentCashTypeInsert renames the cash document type of its grid's row; its file exists
     /// in no part. A shell as in MissingScreens.cs: the constructor its caller uses; it shows that the screen is missing.

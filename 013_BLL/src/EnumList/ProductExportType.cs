@@ -25,9 +25,9 @@ namespace BLL.EnumList
         BASE = Rial,
         // h-d9: the name the subsystem list opens the export it makes a document of with
         FromBulding = Rial,
-        // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) export under
+        // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) export under; h-g3: Normal is also the
+        // name the stone sale factor opens its exit voucher with
         Normal = Rial,
         Cancel = Rial,
-        // h-g3: the name the stone sale factor opens its exit voucher with
     }
 }
