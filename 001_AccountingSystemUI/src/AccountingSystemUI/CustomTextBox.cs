@@ -18,6 +18,16 @@ namespace AccountingSystemUI
         /// <summary>h-f3: whether the accept style may set the box's MaxLength (this box's styles set none; designers turn it off).</summary>
         public bool ChangeMaxLenghtByAcceptStyle { get; set; } = true;
 
+        /// <summary>h-g13: the keys on which the box moves the focus, and where (its factor form's header navigation rule).</summary>
+        public NavigationActions NavigationActions { get; set; }
+
+        public NavigationMode NavigationMode { get; set; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return HeaderNavigation.TakesKey(this, keyData, NavigationActions, NavigationMode, out var result) ? result : base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)

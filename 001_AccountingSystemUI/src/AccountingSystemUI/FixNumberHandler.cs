@@ -31,6 +31,16 @@ namespace AccountingSystemUI
             };
         }
 
+        /// <summary>h-g13: the keys on which the number box moves the focus, and where (its factor form's header navigation rule).</summary>
+        public RALRIBEX.Windows.Forms.NavigationActions NavigationActions { get; set; }
+
+        public RALRIBEX.Windows.Forms.NavigationMode NavigationMode { get; set; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return RALRIBEX.Windows.Forms.HeaderNavigation.TakesKey(this, keyData, NavigationActions, NavigationMode, out var result) ? result : base.ProcessDialogKey(keyData);
+        }
+
         /// <summary>The number in the box; setting it reports it as the user's confirmation would.</summary>
         public string FixNumber
         {

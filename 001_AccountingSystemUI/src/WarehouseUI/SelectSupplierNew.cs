@@ -32,6 +32,16 @@ namespace WarehouseUI
             set => txtSelect.ReadOnly = value;
         }
 
+        /// <summary>h-g13: the keys on which the picker moves the focus, and where (its factor form's header navigation rule).</summary>
+        public RALRIBEX.Windows.Forms.NavigationActions NavigationActions { get; set; }
+
+        public RALRIBEX.Windows.Forms.NavigationMode NavigationMode { get; set; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return RALRIBEX.Windows.Forms.HeaderNavigation.TakesKey(this, keyData, NavigationActions, NavigationMode, out var result) ? result : base.ProcessDialogKey(keyData);
+        }
+
         public SelectSupplierNew()
         {
             Tag = "ProductSupplier";

@@ -10,7 +10,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
     /// One navigation rule of a factor form: for a grid column (Name its field, ColumnName the
-    /// column's own name) or a header control (Name the control's name), whether Enter/Tab stops on
+    /// column's own name) or a header control (Name and ColumnName the control's name), whether Enter/Tab stops on
     /// it and, for a column, whether it is shown and editable.
     /// </summary>
     [Serializable]
@@ -65,7 +65,9 @@ namespace AccountingSystemUI.SaleFactor
                 Header = (headerControls ?? new Dictionary<string, string>()).Select(h => saved.Header.FirstOrDefault(r => r.Name == h.Key) ?? new ColumnNavigationRule
                 {
                     Name = h.Key,
-                    Caption = h.Value
+                    ColumnName = h.Key,
+                    Caption = h.Value,
+                    Actions = { RALRIBEX.Windows.Forms.NavigationActions.Enter }
                 }).ToList()
             };
 
@@ -81,6 +83,13 @@ namespace AccountingSystemUI.SaleFactor
             }
             grdColumns.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(ColumnNavigationRule.IsVisible) });
             grdColumns.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = nameof(ColumnNavigationRule.IsEditable) });
+            // A header control's rule also says where its Enter key moves the focus.
+            grdHeader.Columns.Add(new DataGridViewComboBoxColumn
+            {
+                DataPropertyName = nameof(ColumnNavigationRule.Mode),
+                DataSource = Enum.GetValues(typeof(RALRIBEX.Windows.Forms.NavigationMode)),
+                ValueType = typeof(RALRIBEX.Windows.Forms.NavigationMode)
+            });
             grdColumns.Dock = DockStyle.Fill;
             grdHeader.Dock = DockStyle.Bottom;
             grdHeader.Height = 150;

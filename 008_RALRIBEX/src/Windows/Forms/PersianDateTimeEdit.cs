@@ -65,6 +65,16 @@ namespace RALRIBEX.Windows.Forms
             return true;
         }
 
+        /// <summary>h-g13: the keys on which the box moves the focus, and where (its factor form's header navigation rule).</summary>
+        public NavigationActions NavigationActions { get; set; }
+
+        public NavigationMode NavigationMode { get; set; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return HeaderNavigation.TakesKey(this, keyData, NavigationActions, NavigationMode, out var result) ? result : base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
