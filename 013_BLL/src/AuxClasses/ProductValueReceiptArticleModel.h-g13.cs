@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace BLL.AuxClasses
 {
@@ -10,5 +12,12 @@ namespace BLL.AuxClasses
         /// factor: in an edit the row's kept value, else the own goods' id.
         /// </summary>
         public Guid? LocalityConsignmentID { get; set; }
+
+        /// <summary>
+        /// h-g13: the sum of the percents of the row's own parameters (its Parameters as LoadReceiptParams made them); the stone buy
+        /// factor takes the chosen factor's supplier when a row it takes has a percent parameter.
+        /// </summary>
+        public decimal ParametersPercent => Parameters == null ? 0
+            : ((IDictionary<string, object>)Parameters).Values.OfType<ProductValueReceiptRelParameterModel>().Sum(p => p.ParamPercent);
     }
 }
