@@ -145,7 +145,7 @@ namespace BLL
         /// Same as the entity overload, but the product is loaded by id. An id with no product
         /// falls back to all units in general rows.
         /// </summary>
-        public static List<LINQ.tblMeasurementUnitOfProduct> GetConvertedMesurmentByProduct2(Guid? productId)
+        public static List<LINQ.tblMeasurementUnitOfProduct> GetConvertedMesurmentByProduct2(Guid? productId = null)
         {
             DataBase.DataBaseDataContext bank = DB.DataBase;
             List<LINQ.tblMeasurementUnitOfProduct> list = new List<LINQ.tblMeasurementUnitOfProduct>();

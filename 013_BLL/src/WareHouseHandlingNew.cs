@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace BLL
 {
-    public class WareHouseHandlingNew
+    public partial class WareHouseHandlingNew
     {
         public WareHouseHandlingNew() { }
 

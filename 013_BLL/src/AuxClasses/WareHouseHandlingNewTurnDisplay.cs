@@ -11,7 +11,7 @@ namespace BLL.AuxClasses
     /// One product row of a warehouse count with up to three counting turns; surplus and shortage
     /// are recomputed against the system stock.
     /// </summary>
-    public class WareHouseHandlingNewTurnDisplay
+    public partial class WareHouseHandlingNewTurnDisplay
     {
         private decimal _productTurnCount;
         private decimal? _productTurn2Count;

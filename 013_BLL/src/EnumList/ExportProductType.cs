@@ -46,5 +46,7 @@ namespace BLL.EnumList
         SaleFactorWithProductValueBuy = RelatedToSaleFactor,
         // h-g1: the name the stock card (FrmProductIndexCardex) gives the sale factor's exit voucher
         Spot = RelatedToSaleFactor,
+        // h-g11: the stock count's voucher (FrmWareHouseHandlingNewTurn)
+        Stapleization = RelatedToWareHouseHandling,
     }
 }

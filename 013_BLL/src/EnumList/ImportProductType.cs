@@ -53,5 +53,7 @@ namespace BLL.EnumList
         Return = RelatedToItSelfReturn,
         // h-g1: the point-of-sale receipt the stock card (FrmProductIndexCardex) tells apart (no member above means it)
         POS = 7200,
+        // h-g11: the stock count's receipt (FrmWareHouseHandlingNewTurn)
+        Stapleization = RelatedToWareHouseHandling,
     }
 }

@@ -29,5 +29,7 @@ namespace BLL.EnumList
         // name the stone sale factor opens its exit voucher with
         Normal = Rial,
         Cancel = Rial,
+        // h-g11: the stock count's shortage voucher (FrmWareHouseHandlingNewTurn; made "in rial" by ProductValueBuy.InsertInRialRelatedToWareHouseHandling)
+        Sum = Rial,
     }
 }

@@ -30,5 +30,7 @@ namespace BLL.EnumList
         // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) receipt under
         Normal = Rial,
         Shop = Rial,
+        // h-g11: the stock count's surplus receipt (FrmWareHouseHandlingNewTurn; made "in rial" by ValueReceipt.InsertInRialRelatedToWareHouseHandling)
+        Sum = Rial,
     }
 }

@@ -72,6 +72,8 @@ namespace BLL.EnumList
         // h-f12: the header the sale price list's print goes under (FrmSalePrice)
         Chart = 6700,
         // h-g2: the return sale factor's print (ReturnSaleFactorForPrint) prints under the sale factor's header
-        SaleFactor = Sale
+        SaleFactor = Sale,
+        // h-g11: the stock count's tag prints (FrmWareHouseHandlingNewTurn): the header with the logo
+        Logo = LogoSystemNameWithCompany
     }
 }

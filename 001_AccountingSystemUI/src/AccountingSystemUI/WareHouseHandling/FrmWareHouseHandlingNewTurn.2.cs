@@ -7,7 +7,6 @@ using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl;
 using AccountingUserControl.DevControls;
 using AccountingUserControl.DevControls.DevGrid;
-using AccountingUserControl.DevControls.DevGrid.DevExpress;
 using BLL;
 using BLL.AuxClasses;
 using BLL.EnumList;
@@ -47,11 +46,11 @@ namespace AccountingSystemUI.WareHouseHandling
                 // receipt. Stock is pushed to the WooCommerce site only when a site address is set
                 // and inventory sync is switched on.
                 if (Messages.Show.Error(ValueReceipt.InsertInRialRelatedToWareHouseHandling(
-                    productValueBuySurplusageMode: GetProductValueBuySurplusageMode(),
-                    articlesSurplusageMode: GetProductValueBuyArticlesSurplusageMode(),
-                    wareHouseHandling: _wareHouseHandling,
-                    syncWareHouse: !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
-                    WareHouseID: UserSettings.WarehouseID
+                    GetProductValueBuySurplusageMode(),
+                    GetProductValueBuyArticlesSurplusageMode(),
+                    _wareHouseHandling,
+                    !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
+                    UserSettings.WarehouseID
                     ),
                     Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                 {
@@ -86,11 +85,11 @@ namespace AccountingSystemUI.WareHouseHandling
                     return;
                 }
                 if( Messages.Show.Error(ProductValueBuy.InsertInRialRelatedToWareHouseHandling(
-                    productValueBuySurplusageMode: GetProductValueBuyDeductionMode(),
-                    articlesSurplusageMode: GetProductValueBuyArticlesDeductionMode(),
-                    wareHouseHandling: _wareHouseHandling,
-                    syncWareHouse: !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
-                    WareHouseID: UserSettings.WarehouseID
+                    GetProductValueBuyDeductionMode(),
+                    GetProductValueBuyArticlesDeductionMode(),
+                    _wareHouseHandling,
+                    !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite,
+                    UserSettings.WarehouseID
                 ),
                 Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                 {
@@ -163,8 +162,8 @@ namespace AccountingSystemUI.WareHouseHandling
         }
         public async Task FillGrid()
         {
-            var result = await BLL.WareHouseHandlingNew.RetrieveProductInventoryTurn(txtTurnCount.Value,
-                chkConfict.Checked,
+            var result = await BLL.WareHouseHandlingNew.RetrieveProductInventoryTurn(_wareHouseHandling.ID, txtTurnCount.Value,
+                (cmbConflictProduct.SelectedItem as ConflictProduct)?.Id == 0,
                 UserSettings.WarehouseID
             );
 

@@ -11,7 +11,7 @@ using Resource;
 
 namespace AccountingSystemUI.WareHouseHandling
 {
-    public partial class FrmWareHouseHandlingNewTurn : BaseDialog, Configurations.IExportToExcel, IExtendedOperationBase, IExcludeOperation
+    public partial class FrmWareHouseHandlingNewTurn : BaseDialog, IExportToExcel, IExtendedOperationBase, IExcludeOperation
     {
         /// <summary>
         /// Async void because it is an event handler; exceptions from FillGrid are not returned to

@@ -61,6 +61,7 @@ namespace AccountingSystemUI.WareHouseHandling
             this.lblMessage = new DefaultLabel();
             this.hProgressBar1 = new HProgressBar();
             this.txtProductTurnCount = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.wareHouseHandlingNewTurnDisplayBindingSource = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.hGrid1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fullStatusBar1)).BeginInit();
@@ -72,6 +73,7 @@ namespace AccountingSystemUI.WareHouseHandling
             this.defaultPanel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hProgressBar1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProductTurnCount)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wareHouseHandlingNewTurnDisplayBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
             // clmDeductionCount
@@ -114,6 +116,7 @@ namespace AccountingSystemUI.WareHouseHandling
             // 
             // hGrid1
             // 
+            this.hGrid1.DataSource = this.wareHouseHandlingNewTurnDisplayBindingSource;
             this.hGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hGrid1.EditableGrid = true;
             this.hGrid1.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold);
@@ -466,7 +469,7 @@ namespace AccountingSystemUI.WareHouseHandling
             this.btnDeleteProducts.Text = "حذف کالاهای انتخاب شده ";
             this.btnDeleteProducts.ToolTipCustomText = null;
             this.btnDeleteProducts.UseVisualStyleBackColor = false;
-            this.btnDeleteProducts.Click += new System.EventHandler(this.btnDeleteProducts_Click);
+            this.btnDeleteProducts.Click += new System.EventHandler(this.btnRemoveProductFromHandeling_Click);
             // 
             // btnConflictExport
             // 
@@ -810,6 +813,10 @@ namespace AccountingSystemUI.WareHouseHandling
             this.txtProductTurnCount.AutoHeight = false;
             this.txtProductTurnCount.Name = "txtProductTurnCount";
             // 
+            // wareHouseHandlingNewTurnDisplayBindingSource
+            // 
+            this.wareHouseHandlingNewTurnDisplayBindingSource.DataSource = typeof(BLL.AuxClasses.WareHouseHandlingNewTurnDisplay);
+            // 
             // FrmWareHouseHandlingNewTurn
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(11F, 26F);
@@ -836,6 +843,7 @@ namespace AccountingSystemUI.WareHouseHandling
             this.defaultPanel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.hProgressBar1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProductTurnCount)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.wareHouseHandlingNewTurnDisplayBindingSource)).EndInit();
             this.ResumeLayout(false);
 
         }

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using AccountingUserControl.DevControls.DevGrid;
-using AccountingUserControl.DevControls.DevGrid.Reports;
 using BLL;
 using BLL.AuxClasses;
 using BLL.DataBase;
@@ -75,6 +74,7 @@ namespace AccountingSystemUI.WareHouseHandling
         private DefaultLabel lblMessage;
         private RALRIBEX.DevComponent.HProgressBar hProgressBar1;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtProductTurnCount;
+        private System.Windows.Forms.BindingSource wareHouseHandlingNewTurnDisplayBindingSource;
         private System.ComponentModel.IContainer components = null;
 
         public FrmWareHouseHandlingNewTurn(BLL.LINQ.tblWareHouseHandlingNew wareHouseHandling)
