@@ -14,6 +14,13 @@ namespace Janus.Windows.EditControls
         public VisualStyle VisualStyle { get; set; }
         public Office2007ColorScheme Office2007ColorScheme { get; set; }
         public Color Office2007CustomColor { get; set; }
+        private ToolTip toolTip;
+        /// <summary>The tip shown while the pointer rests on the button.</summary>
+        public string ToolTipText
+        {
+            get => toolTip?.GetToolTip(this) ?? "";
+            set => (toolTip ?? (toolTip = new ToolTip())).SetToolTip(this, value);
+        }
     }
 
     public class JanusButton : UIButton
