@@ -168,9 +168,9 @@ namespace AccountingSystemUI.WareHouseHandling
         {
             // Enter moves down only in the three count columns. Other columns keep the grid's
             // normal key behaviour.
-            if (gridView1.FocusedColumn.FieldName == "TurnCount" ||
-                gridView1.FocusedColumn.FieldName == "SecondCount" ||
-                gridView1.FocusedColumn.FieldName == "ThirdCount")
+            if (gridView1.FocusedColumn.FieldName == "ProductCount" ||
+                gridView1.FocusedColumn.FieldName == "ProductCount2" ||
+                gridView1.FocusedColumn.FieldName == "ProductCount3")
             {
                 //اگر فشرده شده کلید اینتر بود
                 if (e.KeyCode == Keys.Return)
