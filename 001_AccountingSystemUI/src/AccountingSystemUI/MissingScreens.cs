@@ -365,7 +365,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmCsrGeneratorPesonal.Id");
     }
 
-    public class FrmCurrencyList : MissingScreen
+    public partial class FrmCurrencyList : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmCurrencyList.Id");
     }

@@ -35,16 +35,16 @@ namespace AccountingSystemUI.SaleFactor.Currency
                     // Lines whose product ID is `Guid.Empty` also pass the filter alongside the
                     // rule's product. Grouping is by the product entity, so each distinct product
                     // yields its own group and its own free item.
-                    var dataSource = ((List<CurrencySaleFactorDisplayArticle>)gridFactor1.DataSource).Where(p => p.TblSaleFactorArticle.tblProduct.ID.In(new Guid[] { complimentary.tblProduct.ID, Guid.Empty })).GroupBy(p => p.TblSaleFactorArticle.tblProduct).ToList();
+                    var dataSource = ((List<CurrencySaleFactorDisplayArticle>)gridFactor1.DataSource).Where(p => p.TblSaleFactorArticle.tblProduct.ID.In(new Guid[] { complimentary.ProductID, Guid.Empty })).GroupBy(p => p.TblSaleFactorArticle.tblProduct).ToList();
 
                     foreach (var group in dataSource)
                     {
-                        // Only quantities entered in the rule's unit relation count. For example,
+                        // Only quantities entered in the rule's unit count. For example,
                         // a line sold in boxes is ignored when the rule is defined on single
                         // pieces.
-                        var total = group.Where(p => p.MeasurementUnitOfProduct.FromRelation == complimentary.FromRelation && p.MeasurementUnitOfProduct.ToRelation == complimentary.ToRelation)
+                        var total = group.Where(p => p.MeasurementUnituID1 == complimentary.MeasurementID)
                         .Sum(p => p.Amount);
-                        var total2 = group.Where(p => p.MeasurementUnitOfProduct2.FromRelation == complimentary.FromRelation && p.MeasurementUnitOfProduct2.ToRelation == complimentary.ToRelation)
+                        var total2 = group.Where(p => p.MeasurementUnituID2 == complimentary.MeasurementID)
                         .Sum(p => p.Amount2);
                         // A zero `ProductValue` is treated as 1, so the division cannot fail. The
                         // cast to `long` truncates: 7 bought with a `ProductValue` of 3 gives 2.
@@ -84,10 +84,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                     relProduct.tblProduct.ID, Guid.Empty })).GroupBy(p => p.TblSaleFactorArticle.tblProduct).ToList();
                                 foreach (var group in dataSource)
                                 {
-                                    var total = group.Where(p => p.MeasurementUnitOfProduct.FromRelation == relProduct.tblMeasurementUnitOfProduct.FromRelation
-                                     && p.MeasurementUnitOfProduct.ToRelation == relProduct.tblMeasurementUnitOfProduct.ToRelation).Sum(p => p.Amount);
-                                    var total2 = group.Where(p => p.MeasurementUnitOfProduct2.FromRelation == relProduct.tblMeasurementUnitOfProduct.FromRelation
-                                     && p.MeasurementUnitOfProduct2.ToRelation == relProduct.tblMeasurementUnitOfProduct.ToRelation).Sum(p => p.Amount2);
+                                    var total = group.Where(p => p.MeasurementUnituID1 == relProduct.tblMeasurementUnitOfProduct.ID).Sum(p => p.Amount);
+                                    var total2 = group.Where(p => p.MeasurementUnituID2 == relProduct.tblMeasurementUnitOfProduct.ID).Sum(p => p.Amount2);
                                     // Quantities in the first and second unit are added together
                                     // before dividing. For example, 4 in unit 1 plus 5 in unit 2
                                     // with a `FromValue` of 3 gives 9 / 3 = 3.
@@ -130,9 +128,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                                         foreach (var group in packDataSource)
                                         {
-                                            // Lines are matched by the exact measurement-unit ID
-                                            // here, not by the from/to relation used in the simple
-                                            // branch.
+                                            // Lines are matched by the exact measurement-unit ID,
+                                            // as in the simple branch.
                                             var totalAmount =
                                                 group.Where(p => p.MeasurementUnituID1 == relProduct.tblMeasurementUnitOfProduct.ID)
                                                     .Sum(p => p.Amount);

@@ -7,6 +7,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 			this.components = new global::System.ComponentModel.Container();
 			global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::AccountingSystemUI.SaleFactor.Currency.FrmSaleFactorCurrency));
 			this.gridFactor1 = new global::AccountingSystemUI.SaleFactor.Currency.DevGridCurrencyFactor();
+			this.dgrArticles = new global::System.Windows.Forms.DataGridView();
 			this.panelFooter = new global::RALRIBEX.Windows.Forms.DefaultPanel();
 			this.btnAdvancedInfo = new global::AccountingSystemUI.CustomButton();
 			this.btnCalculateComplimentary = new global::AccountingSystemUI.CustomButton();
@@ -799,7 +800,13 @@ namespace AccountingSystemUI.SaleFactor.Currency
 			base.AutoScaleDimensions = new global::System.Drawing.SizeF(11f, 26f);
 			base.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
 			base.ClientSize = new global::System.Drawing.Size(1103, 602);
+			this.dgrArticles.DataSource = new global::System.Collections.Generic.List<global::AccountingSystemUI.SaleFactor.Currency.CurrencySaleFactorDisplayArticle>();
+			this.dgrArticles.Dock = global::System.Windows.Forms.DockStyle.Bottom;
+			this.dgrArticles.Name = "dgrArticles";
+			this.dgrArticles.ReadOnly = true;
+			this.dgrArticles.Visible = false;
 			base.Controls.Add(this.gridFactor1);
+			base.Controls.Add(this.dgrArticles);
 			base.Controls.Add(this.dPanel);
 			base.Controls.Add(this.defaultPanel1);
 			base.Controls.Add(this.panelFooter);

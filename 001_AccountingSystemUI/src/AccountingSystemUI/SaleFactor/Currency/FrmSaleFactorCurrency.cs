@@ -60,6 +60,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 		private CustomButton btnNew;
 		private RALRIBEX.Windows.Forms.DefaultPanel panelFooter;
 		private DevGridCurrencyFactor gridFactor1;
+		private System.Windows.Forms.DataGridView dgrArticles;
 		private RALRIBEX.Windows.Forms.DefaultContextMenuStrip cmenuPrint;
 		private CustomButton btnCalculateComplimentary;
 		private CustomButton btnDeleteArticle;
@@ -68,7 +69,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
 		private CustomButton btnFlaotingParameter;
 		private RALRIBEX.Windows.Forms.DefaultPanel dPanel;
 		private CustomButton btnAdvancedInfo;
-		private SelectCustomer2 selectCustomer1;
+		private global::SaleUI.SelectCustomer2 selectCustomer1;
 		private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel10;
 		private RALRIBEX.Windows.Forms.DefaultLabel lblPurePrice;
 		private RALRIBEX.Windows.Forms.DefaultLabel lblImpurePrice;

@@ -634,7 +634,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // the invoice is dated before the year starts, or the invoice date is before the
             // expiry. The filtered list is not stored or shown here.
             var value = BLL.SalePrice.SelectByProductBuyer(productBuyer)
-                .Where(p => !CommonMethods.CurrentFinancialYear.StartDate.HasValue ||
+                .Where(p => CommonMethods.CurrentFinancialYear.StartDate == 0 ||
                             !p.ExpirationDate.HasValue ||
                             CurrentFactor.FactorDate < CommonMethods.CurrentFinancialYear.StartDate ||
                             CurrentFactor.FactorDate < p.ExpirationDate).ToList();

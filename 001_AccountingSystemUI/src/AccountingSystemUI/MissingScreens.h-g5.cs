@@ -1,0 +1,19 @@
+// h-g5: the members of the missing screen FrmCurrencyList (the currency list, whose file exists in no part) that the
+// currency sale grid uses to pick a currency. A shell in the manner of MissingScreens.cs: opened, it shows that it is
+// missing, and nothing is picked (SelectedItem stays null).
+using BLL.LINQ;
+
+namespace AccountingSystemUI
+{
+    public partial class FrmCurrencyList
+    {
+        /// <summary>The list as a picker.</summary>
+        public static FrmCurrencyList GetFrmProductSelector(bool showBarcode = false, bool showFormallySwitch = false) =>
+            new FrmCurrencyList();
+
+        public bool OnlyActiveSelectable { get; set; }
+
+        /// <summary>The picked currency (a product), null when none was picked.</summary>
+        public tblProduct SelectedItem { get; set; }
+    }
+}
