@@ -17,3 +17,12 @@ namespace AccountingSystemUI
         public tblProduct SelectedItem { get; set; }
     }
 }
+
+namespace AccountingSystemUI
+{
+    /// <summary>h-g5: the report of the temporary sale factors (whose file exists in no part) that the fast sale form
+    /// shows when some of them could not be deleted. A shell in the manner of MissingScreens.cs.</summary>
+    public partial class FrmSaleFactorTemporariesReport : MissingScreen
+    {
+    }
+}
