@@ -818,7 +818,8 @@ namespace BLL
                 MabnaCart = 11,
 
                 [Description("سامان کیش")]
-                SamanKish = 12
+                SamanKish = 12,
+                Asan = AsanPardakht, // h-g5: the name the fast settlement form gives the AsanPardakht terminal
             }
 
             /// <summary>

@@ -36,11 +36,11 @@ namespace AccountingSystemUI.SaleFactor
 
             cmbGiftCardHeader.Properties.Columns.Clear();
             cmbGiftCardHeader.Properties.Columns.Add(
-                new DevExpress.XtraEditors.Controls.LookUpColumnInfo(AuxClasses.PropertyName<BLL.GiftCardOperation.AuxGiftCardHeader>(p => p.Name)));
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo(BLLCommon.GetPropertyName<BLL.GiftCardOperation.AuxGiftCardHeader>(p => p.Name)));
 
             cmbGiftCard.Properties.Columns.Clear();
             cmbGiftCard.Properties.Columns.Add(
-                new DevExpress.XtraEditors.Controls.LookUpColumnInfo(AuxClasses.PropertyName<BLL.LINQ.tblGiftCard>(p => p.Price)));
+                new DevExpress.XtraEditors.Controls.LookUpColumnInfo(BLLCommon.GetPropertyName<BLL.LINQ.tblGiftCard>(p => p.Price)));
             
             // When a list is passed in, this property holds that same list object. Add and Delete
             // therefore change the caller's list directly.
@@ -58,7 +58,7 @@ namespace AccountingSystemUI.SaleFactor
 
         private void FrmGiftCard_Load(object sender, EventArgs e)
         {
-            cmbGiftCardHeader.Properties.DataSource = GiftCardOperation.GetAllAvailableGiftCardHeader().Select(p => new AuxClasses.ComboItem(p.ID, p.Name, p)).ToList();
+            cmbGiftCardHeader.Properties.DataSource = GiftCardOperation.GetAllAvailableGiftCardHeader().Select(p => new BLL.AuxClasses.ComboItem(p.ID, p.Name, p)).ToList();
             try
             {
                 // A header passed in is selected and locked. Otherwise the first header is
@@ -87,7 +87,7 @@ namespace AccountingSystemUI.SaleFactor
             // first card and locks the combo, so the amount is typed in rather than taken from a
             // card.
             cmbGiftCard.Properties.DataSource = GiftCardOperation.GetAllAvailableGiftCardByHeaderId(id);
-            if ((cmbGiftCardHeader.GetSelectedDataRow() as AuxClasses.ComboItem)?.Data is not BLL.LINQ.tblGiftCardHeader selectedGiftCa )
+            if ((cmbGiftCardHeader.GetSelectedDataRow() as BLL.AuxClasses.ComboItem)?.Data is not BLL.LINQ.tblGiftCardHeader selectedGiftCa )
                 return;
             if (selectedGiftCa.IsMannualGiftCard)
             {
@@ -106,7 +106,7 @@ namespace AccountingSystemUI.SaleFactor
                 return;
             }
             tblGiftCard selectedGiftCard = cmbGiftCard.GetSelectedDataRow() as tblGiftCard;
-            Guid giftCardHeaderId = (cmbGiftCardHeader.GetSelectedDataRow() as AuxClasses.ComboItem).ID;
+            Guid giftCardHeaderId = (cmbGiftCardHeader.GetSelectedDataRow() as BLL.AuxClasses.ComboItem).ID;
 
             this.GiftCardHeader =
                 BLL.GiftCardHeader.FirstOrDefault(p => p.ID == giftCardHeaderId);
@@ -240,7 +240,7 @@ namespace AccountingSystemUI.SaleFactor
                 return;
             // Enter in the number box moves to the amount box for manual headers and to Add for
             // all others.
-            if ((cmbGiftCardHeader.GetSelectedDataRow() as AuxClasses.ComboItem)?.Data is not BLL.LINQ.tblGiftCardHeader selectedGiftCa)
+            if ((cmbGiftCardHeader.GetSelectedDataRow() as BLL.AuxClasses.ComboItem)?.Data is not BLL.LINQ.tblGiftCardHeader selectedGiftCa)
                 return;
             if (selectedGiftCa.IsMannualGiftCard)
             {

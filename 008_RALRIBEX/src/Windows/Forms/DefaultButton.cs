@@ -16,6 +16,9 @@ namespace RALRIBEX.Windows.Forms
         /// <summary>The button's colour (its background).</summary>
         public Color ButtonColor { get => BackColor; set => BackColor = value; }
 
+        /// <summary>The colour the button is drawn on (kept; the plain button draws its BackColor).</summary>
+        public Color BaseColor { get; set; }
+
         private void Center()
         {
             if (isCenter && Parent != null) Left = (Parent.ClientSize.Width - Width) / 2;
