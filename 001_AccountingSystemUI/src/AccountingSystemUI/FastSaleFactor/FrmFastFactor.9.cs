@@ -222,13 +222,13 @@ namespace AccountingSystemUI.FastSaleFactor
         }
 
         /// <summary>
-        /// Each plan passed back by the barcode form is forwarded to the main form as a
-        /// SaleLoyalityPlan.
+        /// The barcodes the barcode form passes back are kept as the factor's discount barcodes
+        /// (gcg), which the settlements price with the percent-off service.
         /// </summary>
         private void btnBarcode_LoyalityPlans_Click(object sender, EventArgs e)
         {
             var Form = new FrmBarCode_Add();
-            Form.Passed += (ss, ee) => { RALRIBEX.MainForm.SaleLoyalityPlans_Change((SaleLoyalityPlan)ss); };
+            Form.Passed += gcg;
             var result = Form.ShowDialog(this);
         }
 
