@@ -460,7 +460,7 @@ namespace AccountingSystemUI.SalePrice
             {
                 if (!CommonMethods.ConfigurationSetting.CheckSMSServiceIsActiveAndMainUserIsValid())
                     return;
-                if (MessageBox.Show(ResourceLanguages.BuyWords.FrmSalePrice_MessageBox2 +
+                if (System.Windows.Forms.MessageBox.Show(ResourceLanguages.BuyWords.FrmSalePrice_MessageBox2 +
                     (messageWithoutNewLine ? " " : Environment.NewLine) +
                                     ResourceLanguages.BuyWords.FrmSalePrice_MessageBox3,
                                     ResourceLanguages.BuyWords.FrmSalePrice_MessageBox4, MessageBoxButtons.YesNo,

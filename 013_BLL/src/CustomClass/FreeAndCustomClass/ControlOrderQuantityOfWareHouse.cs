@@ -10,7 +10,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
     /// Stock check for an issue: OrderQuantityInWareHouse is what would remain after taking the
     /// requested amount.
     /// </summary>
-    public class ControlOrderQuantityOfWareHouse
+    public partial class ControlOrderQuantityOfWareHouse
     {
         public ControlOrderQuantityOfWareHouse(tblFinancialYear _tblFinancialYear, tblProduct product, tblProductIndex productIndex, tblWareHouse wareHouse, decimal orderQuantity, int currentDate, BLLCommon.EnumList.ControlOfWareHouseAction controlOfWareHouseAction, BLLCommon.EnumList.ControlOfWareHouseType controlOfWareHouseType)
         {
