@@ -195,15 +195,15 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 					if (chbSetDefaultProductBuyer.Checked)
 						customer = ProductBuyer.FirstOrDefaultModel(x => x.ID == UserSettings.ProductByerID);
 
-					if (!ValidateControls(fromDate: startDate
-										 , toDate: endDate
-										 , defaultItemProduct: itemDefault
-										 , itemProductGroup: null
-										 , customer:customer
-										 , isForIransKhodro: false
-										 , isForBuyCommodity: false
-										 , isForPos: false
-										 , isForInventoryEffective: true))
+					if (!ValidateControls(startDate: startDate
+										 , endDate: endDate
+										 , IranKhodroPieceParent: itemDefault
+										 , IranKhodroWageParent: null
+										 , productBuyer:customer
+										 , receptionValidation: false
+										 , buyFactorValidation: false
+										 , returnBuyFactorValidation: false
+										 , saleFactorValidation: true))
 					{
 						ChangeButtonsEnableState(true);
 						return;
