@@ -10,8 +10,8 @@ namespace AccountingSystemUI.ExportProduct
     /// <summary>
     /// h-g8: the export voucher's save, menu and preview steps its pieces call and none declares, in the form of the
     /// receipt screen's (FrmImportProduct): saves routed by price kind and voucher kind to ProductValueBuy's inserts and
-    /// updates (as DeleteProductValueBuy routes its deletes), the print menu from the form's own menu items and
-    /// words, the accounting document's preview, and the buyer chosen for a sale voucher.
+    /// updates (as DeleteProductValueBuy routes its deletes), the convert and print menus from the form's own menu
+    /// items and words (conversions as the receipt screen's, through ProductValueBuy.ConvertTo...), the accounting document's preview, and the buyer chosen for a sale voucher.
     /// </summary>
     public partial class FrmExportProduct
     {
@@ -92,6 +92,33 @@ namespace AccountingSystemUI.ExportProduct
                 default:
                     return false;
             }
+        }
+
+        /// <summary>A free voucher can become a sale voucher and the other way round (the Convert button's menu).</summary>
+        private void LoadConvertMenu()
+        {
+            cMenuConvert.Font = CommonMethods.StringFont;
+            if (ExportProductType != ExportProductType.RelatedToItSelf)
+            {
+                _convertToRelatedToItself.Name = nameof(_convertToRelatedToItself);
+                _convertToRelatedToItself.Text = BuyWords.FrmExportProduct_TabdilBeHavaleAzad;
+                _convertToRelatedToItself.Click += (sender, e) => ConvertVoucher(ProductValueBuy.ConvertToRelatedToItself);
+                cMenuConvert.Items.Add(_convertToRelatedToItself);
+            }
+            if (ExportProductType != ExportProductType.RelatedToSaleFactor)
+            {
+                _convertToRelatedToSaleFactor.Name = nameof(_convertToRelatedToSaleFactor);
+                _convertToRelatedToSaleFactor.Text = BuyWords.FrmExportProduct_TabdilBeHavaleFactorForoush;
+                _convertToRelatedToSaleFactor.Click += (sender, e) => ConvertVoucher(ProductValueBuy.ConvertToRelatedToSaleFactor);
+                cMenuConvert.Items.Add(_convertToRelatedToSaleFactor);
+            }
+        }
+
+        /// <summary>On success the navigator goes to the last voucher (as the receipt screen's conversions).</summary>
+        private void ConvertVoucher(System.Func<BLL.LINQ.tblProductValueBuy, List<ErrorCode>> convert)
+        {
+            if (Messages.Show.Error(convert(_currentProductValueBuy), Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
+                navigator1.LoadLast();
         }
 
         /// <summary>The print menu: the voucher's covers (A4, A4 with the subsidiary unit, A5) and the exit licence.</summary>
