@@ -687,6 +687,7 @@ namespace BLL
                 Simple = None, FullSummary = SummaryAll, // h-d9: the names the document preview gives no summary and the full one
                 Voucher = None, // h-d2: the name the currency sale form gives its exit voucher's summary (none, as the export form writes 0)
                 InKaroon = None, // h-f2: the summary FrmGridListOfMustBeDocument gives the warehouse receipt it makes from a sale invoice (none)
+                Morakab = SummaryAll, // h-g4: the store sale screen's cash receipt for an invoice ("compound": debit and credit summarised)
                 NumberRow = 57, // h-f2: FrmGridListOfMustBeDocument's per-invoice summary rows (byte: 57, from the range 5700-5799)
 
             }

@@ -262,6 +262,8 @@ namespace BLL
 				SimpleSaleFactor,
 				[Description("فاکتور فروش بارکد")]
 				FastFactor,
+				// h-g4: the name the store sale screen gives the kind of its invoice (a barcode sale, 2, as the fast sale screen saves it)
+				آماده = FastFactor,
 				[Description(" فاکتور فروش رستوران")]
 				FastFactorRestuarant,
 				[Description("فاکتور پذیرش")]
@@ -902,6 +904,8 @@ namespace BLL
 				Jewelry = InternalSale,
 				Formal = InternalSale,
 				NotRegistered = InternalSale,
+				// h-g4: the name the store sale screen reads its invoice back by; it saves it as an internal sale
+				Normal = InternalSale,
 				Exit = 3800,
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,

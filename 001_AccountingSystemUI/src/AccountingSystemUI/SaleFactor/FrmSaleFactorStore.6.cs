@@ -481,10 +481,10 @@ namespace AccountingSystemUI.SaleFactor
                     var btnItem = new DXMenuItem
                     {
                         Id = item.Id,
-                        Caption = item.Caption,
+                        Caption = item.Title,
                         Enabled = true,
                         Tag = item,
-                        Hint = item.Caption,
+                        Hint = item.Title,
                         Image = Properties.Resources.report,
 
                     };
@@ -507,7 +507,7 @@ namespace AccountingSystemUI.SaleFactor
                             IgnoreDuplicate = true,
                             IgnoreDefaultReport = true,
                             XFDPath = Path.Combine(dir, printSetting1.FileName),
-                            PrintCopyCount = printSetting1.CopyCount
+                            PrintCopyCount = printSetting1.Count
                         };
 
                         frmReportViewer.Show();

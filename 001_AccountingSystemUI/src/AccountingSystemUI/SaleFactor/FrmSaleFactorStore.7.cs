@@ -69,7 +69,7 @@ namespace AccountingSystemUI.SaleFactor
                 }
 
 
-                var dataSource = DataSource.Where(p => settingModel.PrintType == PrintType.Single || p.PrintPlaceID == settingModel.ID ).ToList();
+                var dataSource = DataSource.Where(p => settingModel.PrintType == PrintType.Single || p.PrintPlaceID == settingModel.Id ).ToList();
 
                 if (!dataSource.Any())
                     continue;

@@ -337,7 +337,7 @@ namespace AccountingSystemUI.SaleFactor
         {
             if (!(((DevExpress.Utils.Menu.DXMenuItem)sender)?.Tag is Guid printId))
                 return;
-            var _printSetting = this._printSetting.FirstOrDefault(p => printId == p.ID);
+            var _printSetting = this._printSetting.FirstOrDefault(p => printId == p.Id);
             if (_printSetting == null)
                 return;
             Print(new List<PrintSettingModel>() { _printSetting });

@@ -19,6 +19,9 @@ using RALRIBEX.DevComponent;
 using static AccountingSystemUI.Messages;
 using Resource;
 using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
+using AccountingSystemUI.ResourceDictionary;
+using AccountingSystemUI.AccountingUserControl.Enums;
+using CashSummaryTypes = BLL.BLLCommon.EnumList.SummaryType;
 
 namespace AccountingSystemUI.SaleFactor
 {
