@@ -790,7 +790,9 @@ namespace BLL
 				[Description("سالن")]
 				Salon,
 				[Description("دیگر")]
-				Other
+				Other,
+				// h-g4: the name the restaurant print settings' test print gives a dine-in (hall) order
+				DineInServeAddress = Salon,
 			}
 			public enum RoundingMethod
 			{

@@ -103,7 +103,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public partial class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
-        public void Add(object value) => base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public int Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); return Count - 1; }
         public void Add(object value, string description) => base.Add(new CheckedListBoxItem(value, description));
         public void Add(object value, bool isChecked) => base.Add(new CheckedListBoxItem(value, isChecked));
     }

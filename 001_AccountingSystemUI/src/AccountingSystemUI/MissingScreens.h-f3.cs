@@ -14,6 +14,10 @@ namespace AccountingSystemUI
         public FrmInsertProductBuyer(Guid productBuyerId, Action<Guid> onSaved)
         {
         }
+        // h-g4: the restaurant sale screen opens it for a new customer with the caller's number (its caller-id lookup)
+        public FrmInsertProductBuyer(string callerId, Action<Guid> onSaved)
+        {
+        }
     }
 
     /// <summary>The pieces and wages list, opened by the reception grids as their product picker: what it was set to pick

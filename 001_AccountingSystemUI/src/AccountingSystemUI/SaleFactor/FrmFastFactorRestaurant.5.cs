@@ -3,7 +3,6 @@ using ExcelDataReader;
 using Intek.PcPosLibrary;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using Janus.Windows.GridEX.HighlightColumnConditionsPredicates;
 using Resource;
 using Resource.CommonClass;
 using System;
