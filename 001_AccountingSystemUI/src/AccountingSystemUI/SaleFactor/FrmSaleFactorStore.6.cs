@@ -206,7 +206,7 @@ namespace AccountingSystemUI.SaleFactor
                 FrmProductSelectorMini selector = new FrmProductSelectorMini(productData.Select(p => p.p).ToList());
                 if (selector.ShowDialog() == DialogResult.OK && selector.SelectProduct != null)
                 {
-                    var productWithCoding = productData.First(p => p.p.ID == selector.SelectProduct.Value);
+                    var productWithCoding = productData.First(p => p.p.ID == selector.SelectProduct.ID);
                     if (!weight.HasValue)
                     {
                         AddProductToExistingRow(productWithCoding.p, productWithCoding.CodingID);
@@ -233,7 +233,7 @@ namespace AccountingSystemUI.SaleFactor
 
         public void ShowProductSelector(string searchText = null, string barcocde = null)
         {
-            var result = FrmProductSelector.GetFrmProductSelector_New(null, isAllProducts: true, includeStatus: true);
+            var result = FrmProductSelector.GetFrmProductSelector_New(null);
             result.ShowDialog();
             if (result.SelectedItem != null)
                 ChoseProduct(result.SelectedItem);

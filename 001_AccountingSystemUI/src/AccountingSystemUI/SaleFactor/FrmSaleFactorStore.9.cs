@@ -20,7 +20,7 @@ using static AccountingSystemUI.Messages;
 using Resource;
 using GuidGeneratorMode = BLL.BLLCommon.EnumList.GuidGeneratorMode;
 using AccountingSystemUI.ResourceDictionary;
-using AccountingSystemUI.AccountingUserControl.Enums;
+using AccountingUserControl.Enums;
 using CashSummaryTypes = BLL.BLLCommon.EnumList.SummaryType;
 
 namespace AccountingSystemUI.SaleFactor
@@ -229,7 +229,7 @@ namespace AccountingSystemUI.SaleFactor
             if (e.Button.Index == 0)
                 RemoveCurrentRow();
             else if (e.Button.Index == 1)
-                SwitchPrice();
+                ShowPriceDialog();
             else if (e.Button.Index == 2)
                 btnRemoveTag_Click(null, EventArgs.Empty);
         }
