@@ -110,21 +110,18 @@ namespace AccountingSystemUI.SaleFactor
                     else
                     {
                         var res = Messages.Show.Error("پوز مورد نظر به صورت کامپیوتری فعال نمی باشد",
-                            Resource.ResourceLanguages.CommonWords.Information);
+                            ResourceLanguages.CommonWords.Information);
                     }
                 }
 
                 if (_mellatPos != null)
                 {
-                    WelroZo.PosMellat.cSaleResult posResualt = null;
+                    WelroZo.PosMellatClass posResualt = null;
                     Enabled = false;
 
                     if (!splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.ShowWaitForm();
-                    // float.Parse throws a FormatException if cmbParity.Text is not a number in
-                    // the current culture.
-                    await Task.Factory.StartNew(() => posResualt = _mellatPos.Sale(price, factorNumber,
-                        _currentFactor.FactorDate, float.Parse(cmbParity.Text), Resource.UserInfo.UserName, ""));
+                    await Task.Factory.StartNew(() => posResualt = _mellatPos.Transaction(price, ""));
                     if (splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.CloseWaitForm();
                     Enabled = true;
