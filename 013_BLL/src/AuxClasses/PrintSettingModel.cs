@@ -6,7 +6,7 @@ namespace BLL.AuxClasses
     /// Marked Serializable so setting lists can be serialized.
     /// </summary>
     [Serializable]
-    public class PrintSettingModel
+    public partial class PrintSettingModel
     {
         public PrintSettingModel()
         {

@@ -28,6 +28,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using FarsiNumber;
 using DNTPersianUtils.Core;
 using Language = DNTPersianUtils.Core.Language;
+using PrintType = BLL.AuxClasses.PrintType;
 
 
 namespace AccountingSystemUI.SaleFactor
