@@ -262,8 +262,6 @@ namespace BLL
 				SimpleSaleFactor,
 				[Description("فاکتور فروش بارکد")]
 				FastFactor,
-				// h-g4: the name the store sale screen gives the kind of its invoice (a barcode sale, 2, as the fast sale screen saves it)
-				آماده = FastFactor,
 				[Description(" فاکتور فروش رستوران")]
 				FastFactorRestuarant,
 				[Description("فاکتور پذیرش")]
@@ -790,9 +788,7 @@ namespace BLL
 				[Description("سالن")]
 				Salon,
 				[Description("دیگر")]
-				Other,
-				// h-g4: the name the restaurant print settings' test print gives a dine-in (hall) order
-				DineInServeAddress = Salon,
+				Other
 			}
 			public enum RoundingMethod
 			{

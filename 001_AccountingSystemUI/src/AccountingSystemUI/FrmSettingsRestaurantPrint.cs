@@ -298,7 +298,7 @@ namespace AccountingSystemUI
 
                         new ReportParameters(FilterName.DeliveryTransportationName, ""),
                         new ReportParameters(FilterName.DeliveryTransportationMobile, ""),
-                        new ReportParameters(FilterName.RestaurantDeliveryName, BLLCommon.EnumList.RestaurantDeliveryType.DineInServeAddress.GetDescription()),
+                        new ReportParameters(FilterName.RestaurantDeliveryName, BLLCommon.EnumList.RestaurantDeliveryType.Salon.GetDescription()),
                         new ReportParameters(FilterName.RestaurantDeliveryTypeName, ""),
                         new ReportParameters(FilterName.CompanyLogo, CommonMethods.Company.Logo),
                         new ReportParameters(FilterName.DeliveryTime, DateTime.Now.Add(new TimeSpan(0,15,0)).TimeOfDay.ToString().Substring(0,5)),

@@ -58,6 +58,8 @@ namespace BLL.EnumList
         RestaurantSaleFactor = Restaurant,
         // h-c6: the menus the restaurant fast-sale screen is opened from (it registers under another id from the restaurant menu)
         APPLIED_ON_RESTAURANT = Restaurant,
+        // h-g4: the name the restaurant's general report opens a restaurant factor under
+        Restaraunt = Restaurant,
         APPLIED_ON_FACTOR = 3605,
         // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
         None = All,

@@ -171,11 +171,11 @@ namespace AccountingSystemUI.Restaurant
             // The delivery totals sum CostAmountOriginal, while the overall total above sums
             // CostAmountWithParamOriginal, so the three delivery totals are not checked against
             // it.
-            lblSaloonTotal.Text = (_dataSource.Where(p => p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Saloon).Sum(p => p.CostAmountOriginal)?.ToString().ToCurency()) ?? DefaultLabel._format_Amount;
-            lblHozooriTotal.Text = (_dataSource.Where(p => p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Hozori).Sum(p => p.CostAmountOriginal)?.ToString().ToCurency()) ?? DefaultLabel._format_Amount;
+            lblSaloonTotal.Text = (_dataSource.Where(p => p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Salon).Sum(p => p.CostAmountOriginal)?.ToString().ToCurency()) ?? DefaultLabel._format_Amount;
+            lblHozooriTotal.Text = (_dataSource.Where(p => p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Hozoori).Sum(p => p.CostAmountOriginal)?.ToString().ToCurency()) ?? DefaultLabel._format_Amount;
             // Invoices with no delivery type are added to the outside total together with Biroon
             // and Courier, so these three delivery totals still cover every row.
-            lblBiroonBarTotal.Text = (_dataSource.Where(p => p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Biroon || p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Courier || p.SaleFactorDeliveryType == null).Sum(p => p.CostAmountOriginal)?.ToString().ToCurency()) ?? DefaultLabel._format_Amount;
+            lblBiroonBarTotal.Text = (_dataSource.Where(p => p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.BiroonBar || p.SaleFactorDeliveryTypeEnum == RestaurantDeliveryType.Courier || p.SaleFactorDeliveryType == null).Sum(p => p.CostAmountOriginal)?.ToString().ToCurency()) ?? DefaultLabel._format_Amount;
         }
 
 
@@ -200,7 +200,7 @@ namespace AccountingSystemUI.Restaurant
 
             // The factor type passed to the constructor decides which invoice form opens for the
             // selected ID.
-            if (_factorType == BLL.BLLCommon.EnumList.FactorTypeEnum.IExceptFaktorForoosh)
+            if (_factorType == BLL.BLLCommon.EnumList.FactorTypeEnum.Restaurant)
             {
                 var frm = new AccountingSystemUI.SaleFactor.FrmFastFactorRestaurant((Guid)CurrentRowReport.ID, BLL.EnumList.FormMenuItemType.Restaraunt);
                 frm.Show();

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors;
 using Resource.CommonClass;
 using SadrPosScale;
 using UserSettings = AccountingSystemUI.UserSettings;
-using AccountingDocumentType = BLL.BLLCommon.EnumList.FactorTypeEnum;
 
 namespace AccountingSystemUI.SaleFactor
 {
