@@ -1364,7 +1364,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmUnitSecondary.id");
     }
 
-    public class FrmUserList : MissingScreen
+    public partial class FrmUserList : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmUserList.id");
     }

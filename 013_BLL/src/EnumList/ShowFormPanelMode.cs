@@ -66,6 +66,8 @@ namespace BLL.EnumList
         // h-f1: the supplier selector of the stone buy factor (FrmStoneSimpleBuyFactor), as FrmBuyFactor's
         Buy = NewFormPanel,
         // h-f10: the year transfer's sale-return invoice picker (FrmTransferInfo)
-        OnlyCustomerPriceFactorReturnFromSale = 6500
+        OnlyCustomerPriceFactorReturnFromSale = 6500,
+        // h-g4: the restaurant settings' kiosk customer picker, opened with the touch keyboard
+        Keyboard = 7500
     }
 }

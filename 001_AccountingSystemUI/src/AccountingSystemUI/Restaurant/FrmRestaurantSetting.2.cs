@@ -44,13 +44,13 @@ namespace AccountingSystemUI.Restaurant
             var list = WareHouse.OrderBy(p => p.Priority).ToList();
 
             cmbWareHouse.ValueMember = nameof(tblWareHouse.ID);
-            cmbWareHouse.DisplayMember = nameof(tblWareHouse.WareHouseGroupName);
+            cmbWareHouse.DisplayMember = nameof(tblWareHouse.Name);
             cmbWareHouse.DataSource = list;
 
 
             // One column object is added to two lookups, the kiosk warehouse and the kiosk buyer.
-            var warehouseColumn = new LookUpColumnInfo(nameof(tblWareHouse.WareHouseGroupName));
-            cmbKioskWarehouse.Properties.DisplayMember = nameof(tblWareHouse.WareHouseGroupName);
+            var warehouseColumn = new LookUpColumnInfo(nameof(tblWareHouse.Name));
+            cmbKioskWarehouse.Properties.DisplayMember = nameof(tblWareHouse.Name);
             int warehouseColumnidk = cmbKioskWarehouse.Properties.Columns.Add(warehouseColumn);
             cmbKioskWarehouse.Properties.DataSource = list;
 
@@ -59,7 +59,7 @@ namespace AccountingSystemUI.Restaurant
             // the full name and the ID.
             var buyer = BLL.ProductBuyer.Select(true).ToList()
                        .Select(p => new { Buyer = p.Name + " " + p.LastName, ID = p.ID }).ToList();
-            cmbKioskProductBuyer.Properties.DisplayMember = nameof(tblWareHouse.WareHouseGroupName);
+            cmbKioskProductBuyer.Properties.DisplayMember = nameof(tblWareHouse.Name);
             cmbKioskProductBuyer.Properties.DataSource = buyer;
             cmbKioskProductBuyer.Properties.Columns.Add(warehouseColumn);
 
@@ -101,7 +101,7 @@ namespace AccountingSystemUI.Restaurant
 
         private void CustomButton2_Click(object sender, EventArgs e)
         {
-            FrmCreateParameterOfSale frmCreateParameter = new FrmCreateParameterOfSale();
+            FrmCreateParameterOfSale frmCreateParameter = new FrmCreateParameterOfSale(BLL.EnumList.ShowFormPanelMode.FormState);
             var result = frmCreateParameter.ShowDialog(this);
         }
 
