@@ -43,7 +43,7 @@ namespace DevExpress.XtraBars.Navigation
 
         public NavigationPageCollection Pages { get; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public bool AllowTransitionAnimation { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowTransitionAnimation { get; set; }
         public DevExpress.Utils.Animation.Transitions TransitionType { get; set; }
         public TransitionAnimationProperties TransitionAnimationProperties { get; } = new TransitionAnimationProperties();
 
