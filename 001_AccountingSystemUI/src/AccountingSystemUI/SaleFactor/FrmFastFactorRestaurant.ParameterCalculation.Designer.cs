@@ -33,24 +33,14 @@ namespace AccountingSystemUI.SaleFactor
                         {
                             try
                             {
-                                var gm = Stock.GoodMovement(CurrentRowItem.ID, null, BLL.BLLCommon.StoreLocation.SaleStore, sold,
-                                    null, null);
-                                BLL.Goods.Update(p => p.ID == row.ID, t => new BLL.LINQ.tblGood { Sold = t.Sold + (int)sold });
-                                BLL.Stock.GoodMovementAdd(gm);
-                                if (gm.Count != 1)
-                                {
-                                    foreach (var m in gm.Where(p => p.tblStock.StockTypeID == "G"))
-                                    {
-                                        BLL.Goods.Update(p => p.ID == m.tblStock.Goods_Stock_ID, t => new BLL.LINQ.tblGood { Sold = t.Sold + (int)m.tblStockMovementDetail.Qty });
-                                        BLL.LINQ.tblGood good = BLL.Goods.SingleOrDefault(p => p.ID == m.tblStock.Goods_Stock_ID);
-                                        BLL.Stock.CheckGoodMinQty(good);
-                                    }
-                                }
-                                BLL.Stock.CheckGoodMinQty(row.ID);
+                                // h-g4: the sold amount is taken off the product's food inventory (BLL's SetFoodInventory), as
+                                // the store sale form's SetAmount records it; the stock movement model this was written for is
+                                // in no part.
+                                BLL.ProductService.SetFoodInventory(row.ProductID, sold);
                             }
                             catch (Exception ex)
                             {
-                                BLL.Log.SaveError("2-" + DateTime.Now, ex);
+                                Resource.CommonClass.Log.LogEvent.AppendError(ex, "2-" + DateTime.Now);
                             }
                         });
                         gridView_Factor.SetFocusedRowCellValue(clmAmount, menuItem);

@@ -173,9 +173,11 @@ namespace AccountingSystemUI.SaleFactor
                     CurrentProduct.Available = CurrentProduct.Available - amount;
                     ProductView.RefreshRow(ProductView.FocusedRowHandle);
                 }
-                // Settlement bookkeeping runs on a background task and is not awaited, so the grid
-                // updates before it finishes.
-                var articlesSettl = Task.Factory.StartNew(() => BLL.SaleFactorArticle.ManageArticleSettlement(row.ID, CommonMethods.LogedInUser.ID, amount));
+                // The row's bookkeeping runs on a background task and is not awaited, so the grid
+                // updates before it finishes. h-g4: it takes the amount off the product's food
+                // inventory (UpdateProductAvailable, as SetAmount does); the article settlement
+                // model this was written for is in no part.
+                var articlesSettl = Task.Factory.StartNew(() => UpdateProductAvailable(row.ProductID, amount));
 
                 gridView_Factor.SetFocusedRowCellValue(clmAmount, amount);
                 gridView_Factor.RefreshRow(gridView_Factor.FocusedRowHandle);
