@@ -425,7 +425,7 @@ namespace AccountingSystemUI.SaleFactor
                 if (detailItem.IsDefaultPost)
                 {
                     btnPos.Tag = pos;
-                    btnPos.Text = pos.Name;
+                    btnPos.Text = pos.BranchName;
                     // Selecting the default terminal calls ClearWithPos. That may ask for
                     // confirmation and starts a new invoice without saving the current draft.
                     ClearWithPos(pos.Id);
@@ -433,13 +433,13 @@ namespace AccountingSystemUI.SaleFactor
                 var menuItem = new DXMenuItem
                 {
                     Tag = pos,
-                    Caption = pos.Name
+                    Caption = pos.BranchName
                 };
 
                 menuItem.Click += (sender, args) =>
                 {
                     btnPos.Tag = pos;
-                    btnPos.Text = pos.Name;
+                    btnPos.Text = pos.BranchName;
                     ClearWithPos(pos.Id);
                 };
                 dxPopMenu.Items.Add(menuItem);
