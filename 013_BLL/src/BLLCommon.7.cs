@@ -835,7 +835,12 @@ namespace BLL
                 Sales_Management = 40,
                 Accounting_Management = 41,
                 // h-f7: the name FrmImportFromSaipa gives the admin group (its tiles show for it as FrmImportFromValrotia's do for group 1)
-                SystemAdmin = Admin
+                SystemAdmin = Admin,
+                // h-g2: the names the simple return factor (FrmSimpleReturnSaleFactor) gives the groups above
+                ExclusiveSale = Sales_Management,
+                PaySupervision = Accounting_Management,
+                Administrator = Admin,
+                Accountant = Accounting_Management
             }
 
             /// <summary>
@@ -941,6 +946,8 @@ namespace BLL
             ProductAndComplimentary,
             // h-e3: the buy grid's name for "no sort chosen" (rows in the order they were entered)
             None = UserEntered,
+            // h-g3: the stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
+            SortByVisitArrangementPlan = UserEntered,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.
