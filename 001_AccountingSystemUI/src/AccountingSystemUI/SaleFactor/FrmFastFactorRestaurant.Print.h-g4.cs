@@ -134,7 +134,7 @@ namespace AccountingSystemUI.SaleFactor
 
         private ReportParameters[] PrintParameters()
         {
-            var x = UpdateParameterInfoGrid();
+            UpdateParameterInfoGrid();
             var persianFactorDate = new PersianDateTime(_currentFactor.FactorDate);
 
             var settlement = GetSettlementPrice();
