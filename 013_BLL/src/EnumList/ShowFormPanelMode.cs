@@ -68,6 +68,8 @@ namespace BLL.EnumList
         // h-f10: the year transfer's sale-return invoice picker (FrmTransferInfo)
         OnlyCustomerPriceFactorReturnFromSale = 6500,
         // h-g11: the value receipt's supplier selector (FrmValueReceipt)
-        Extended = 8200
+        Extended = 8200,
+        // h-g4: the restaurant settings' kiosk customer picker, opened with the touch keyboard
+        Keyboard = 7500
     }
 }
