@@ -48,11 +48,11 @@ namespace DevExpress.XtraEditors
         Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight, Manual
     }
 
-    public enum TileItemImageScaleMode { Default, NoScale, Squeeze, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical }
+    public enum TileItemImageScaleMode { Default, NoScale, Squeeze, Stretch, ZoomInside, ZoomOutside, StretchHorizontal, StretchVertical, AutoSize, ZoomOutsideFit }
 
     public enum TileControlImageToTextAlignment { None, Left, Top, Right, Bottom }
 
-    public enum TileControlScrollMode { Default, None, ScrollBar, Buttons, Touch, ScrollButtons, TouchScrollBar }
+    public enum TileControlScrollMode { Default, None, ScrollBar, Buttons, Touch, ScrollButtons, TouchScrollBar, ByTouch }
 
     public partial class TileItemImageOptions
     {

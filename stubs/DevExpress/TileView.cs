@@ -121,7 +121,10 @@ namespace DevExpress.XtraGrid.Views.Tile
         public Padding Padding { get; set; }
         public int RowCount { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
+        public TileViewLayoutMode LayoutMode { get; set; }
     }
+
+    public enum TileViewLayoutMode { Default, List, Kanban }
 
     public partial class TileViewAppearances
     {

@@ -110,10 +110,27 @@ namespace ControlLibrary.Controls
         public Guid FormId { get; set; }
         public Guid OperationId { get; set; }
 
+        /// <summary>True: the button is open to every user, without the operation check.</summary>
+        public bool FullAccess { get; set; }
+
+        /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
+        public Keys ShortcutKey { get; set; }
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (!OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
+            if (!FullAccess && !OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
+            var form = FindForm();
+            if (form != null && ShortcutKey != Keys.None)
+            {
+                form.KeyPreview = true;
+                form.KeyDown += (s, e) =>
+                {
+                    if (e.KeyData != ShortcutKey || !Enabled || !Visible) return;
+                    PerformClick();
+                    e.Handled = true;
+                };
+            }
         }
     }
 
@@ -173,6 +190,16 @@ namespace ControlLibrary.Controls
 
     /// <summary>008_RALRIBEX's look-up combo box.</summary>
     public class HComboBox : RALRIBEX.DevComponent.HComboBox { }
+
+    /// <summary>The screens' message box: a message, a question with its buttons, an error.</summary>
+    public static class HMessageBox
+    {
+        public static DialogResult Show(string text, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.OK) =>
+            XtraMessageBox.Show(text, caption, buttons);
+
+        public static DialogResult ShowError(string text) =>
+            XtraMessageBox.Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+    }
 }
 
 namespace ControlLibrary.Utilities.Enums
