@@ -256,7 +256,7 @@ namespace CashierSystemUI.Forms
         }
         private async Task<int> GetNewNumber()
         {
-            return await _saleFactorService.GetNewNumberAsync();
+            return await GetNewFactorNumber();
         }
         private async Task PrepareNewFactor()
         {
@@ -298,7 +298,7 @@ namespace CashierSystemUI.Forms
         {
             var result = new List<ParameterInfoDisplay>();
             var prices = new FactorPricesInfo();
-            prices.TotalPrice = CalculateFactorParamters();
+            prices.TotalPrice = FactorFormRules.CalculateFactorParameters(this, _saleParametersAssignService, _saleFactorService);
             prices.ImpurePrice = GetFactorTotalPurePrice();
             result.Add(new ParameterInfoDisplay(prices.ImpurePrice, "مبلغ فاکتور", false));
             var parameters = new List<ParameterInfoDisplay>();
