@@ -37,10 +37,10 @@ namespace CashierSystemUI.Forms
                 PrintParametersName.FactorIndex.ToString(), FocusedPanel.SaleFactor.FactorIndex.ToString()));
 
             reportParameter.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.FactorTime.ToString(), lblFactorTime.Text));
+                PrintParametersName.Time.ToString(), lblFactorTime.Text));
 
             reportParameter.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.FactorDate.ToString(), lblFactorDate.Text));
+                PrintParametersName.Date.ToString(), lblFactorDate.Text));
 
             // Integer division drops the last six digits of InsertedDateTime, and the rest is cast
             // to int before it is turned into a full Persian date.
@@ -57,7 +57,7 @@ namespace CashierSystemUI.Forms
                 PrintParametersName.CompanyAddress.ToString(), CashierSystemUI.Properties.Settings.Default.CompanyAddress));
 
             reportParameter.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.CompanyPhone.ToString(), CashierSystemUI.Properties.Settings.Default.CompanyTel));
+                PrintParametersName.CompanyTel.ToString(), CashierSystemUI.Properties.Settings.Default.CompanyTel));
 
             reportParameter.Add(new CommonUtilities.ReportMethods.ReportParameters(
                 PrintParametersName.PrintValueAdded.ToString(), CashierSystemUI.Properties.Settings.Default.PrintValueAdded));
@@ -96,28 +96,28 @@ namespace CashierSystemUI.Forms
             // The header tells a first print apart from a reprint, based on _isPrinted.
             reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
                 PrintParametersName.HeaderOfRegestrationFactor.ToString(),
-                _isPrinted == false ? StringResources.FactorRegestration : StringResources.FactorReprint));
+                _isPrinted == false ? CashierSystemUI.Properties.Resources.FactorRegestration : CashierSystemUI.Properties.Resources.FactorReprint));
 
             // A selected subscriber's name wins over the product buyer name. In either case the
             // cash placeholder name is swapped for the generic buyer label.
             reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
                 PrintParametersName.ProductBuyerName.ToString(),
                 (subscriberTouchUC.Subscriber == null)
-                    ? (subscriberTouchUC.ProductBuyerName == StringResources.CashSubscriberName)
-                        ? StringResources.BuyerName
+                    ? (subscriberTouchUC.ProductBuyerName == CashierSystemUI.Properties.Resources.CashSubscriberName)
+                        ? CashierSystemUI.Properties.Resources.BuyerName
                         : subscriberTouchUC.ProductBuyerName
-                    : (subscriberTouchUC.SubscriberName == StringResources.CashSubscriberName)
-                        ? StringResources.BuyerName
+                    : (subscriberTouchUC.SubscriberName == CashierSystemUI.Properties.Resources.CashSubscriberName)
+                        ? CashierSystemUI.Properties.Resources.BuyerName
                         : subscriberTouchUC.SubscriberName));
 
             // Empty strings keep the address and code parameters present even when no subscriber
             // is selected.
             reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.AddressSubscriber.ToString(),
+                PrintParametersName.SubscriberAddress.ToString(),
                 subscriberTouchUC.Subscriber == null ? "" : subscriberTouchUC.Subscriber.Address));
 
             reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.CodeSubscriber.ToString(),
+                PrintParametersName.SubscriberCode.ToString(),
                 subscriberTouchUC.Subscriber == null ? "" : subscriberTouchUC.Subscriber.SubscriberCode));
 
             // This if has no braces, so the whole chain below is its body. When
@@ -131,19 +131,19 @@ namespace CashierSystemUI.Forms
                     // Each branch sets all four flags, with exactly one true, so the report always
                     // gets a defined value for every flag.
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterA.ToString(), true));
+                        PrintParametersName.UseStaticParameterA.ToString(), true));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterB.ToString(), false));
+                        PrintParametersName.UseStaticParameterB.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterC.ToString(), false));
+                        PrintParametersName.UseStaticParameterC.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterD.ToString(), false));
+                        PrintParametersName.UseStaticParameterD.ToString(), false));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterName.ToString(), _staticParameterToUse.Name));
+                        PrintParametersName.StaticParameterName.ToString(), _staticParameterToUse.Name));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterValue.ToString(),
+                        PrintParametersName.StaticParameterValue.ToString(),
                         FocusedPanel.SaleFactor.StaticParameterA));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
@@ -152,19 +152,19 @@ namespace CashierSystemUI.Forms
                 else if (_staticParameterB != null && _staticParameterToUse.Name == _staticParameterB.Name)
                 {
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterA.ToString(), false));
+                        PrintParametersName.UseStaticParameterA.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterB.ToString(), true));
+                        PrintParametersName.UseStaticParameterB.ToString(), true));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterC.ToString(), false));
+                        PrintParametersName.UseStaticParameterC.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                       PrintParametersName.IsParameterD.ToString(), false));
+                       PrintParametersName.UseStaticParameterD.ToString(), false));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterName.ToString(), _staticParameterToUse.Name));
+                        PrintParametersName.StaticParameterName.ToString(), _staticParameterToUse.Name));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterValue.ToString(),
+                        PrintParametersName.StaticParameterValue.ToString(),
                         FocusedPanel.SaleFactor.StaticParameterB));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
@@ -173,19 +173,19 @@ namespace CashierSystemUI.Forms
                 else if (_staticParameterC != null && _staticParameterToUse.Name == _staticParameterC.Name)
                 {
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterA.ToString(), false));
+                        PrintParametersName.UseStaticParameterA.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterB.ToString(), false));
+                        PrintParametersName.UseStaticParameterB.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterC.ToString(), true));
+                        PrintParametersName.UseStaticParameterC.ToString(), true));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                       PrintParametersName.IsParameterD.ToString(), false));
+                       PrintParametersName.UseStaticParameterD.ToString(), false));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterName.ToString(), _staticParameterToUse.Name));
+                        PrintParametersName.StaticParameterName.ToString(), _staticParameterToUse.Name));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterValue.ToString(),
+                        PrintParametersName.StaticParameterValue.ToString(),
                         FocusedPanel.SaleFactor.StaticParameterC));
 
                     // This branch and the fallback below use a different label text from the A, B
@@ -196,19 +196,19 @@ namespace CashierSystemUI.Forms
                 else if (_staticParameterD != null && _staticParameterToUse.Name == _staticParameterD.Name)
                 {
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterA.ToString(), false));
+                        PrintParametersName.UseStaticParameterA.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterB.ToString(), false));
+                        PrintParametersName.UseStaticParameterB.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterC.ToString(), false));
+                        PrintParametersName.UseStaticParameterC.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterD.ToString(), true));
+                        PrintParametersName.UseStaticParameterD.ToString(), true));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterName.ToString(), _staticParameterToUse.Name));
+                        PrintParametersName.StaticParameterName.ToString(), _staticParameterToUse.Name));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterValue.ToString(),
+                        PrintParametersName.StaticParameterValue.ToString(),
                         FocusedPanel.SaleFactor.StaticParameterD));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
@@ -219,19 +219,19 @@ namespace CashierSystemUI.Forms
                     // Reached when the chosen parameter matches none of the four. All flags are
                     // false and a placeholder value is printed.
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterA.ToString(), false));
+                        PrintParametersName.UseStaticParameterA.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterB.ToString(), false));
+                        PrintParametersName.UseStaticParameterB.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterC.ToString(), false));
+                        PrintParametersName.UseStaticParameterC.ToString(), false));
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.IsParameterD.ToString(), false));
+                        PrintParametersName.UseStaticParameterD.ToString(), false));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterName.ToString(), string.Empty));
+                        PrintParametersName.StaticParameterName.ToString(), string.Empty));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                        PrintParametersName.ParameterValue.ToString(), "بدون مقدار"));
+                        PrintParametersName.StaticParameterValue.ToString(), "بدون مقدار"));
 
                     reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
                         PrintParametersName.ParameterAValue.ToString(), "شماره ماشین"));
@@ -245,14 +245,14 @@ namespace CashierSystemUI.Forms
 
             // The table title is printed only when a RestaurantTableID is set.
             reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.RestaurantTableTitle.ToString(),
+                PrintParametersName.TableName.ToString(),
                 (FocusedPanel.SaleFactor.RestaurantTableID.HasValue)
                     ? FocusedPanel.SaleFactor.RestaurantTableTitle
                     : string.Empty));
 
             // A new random poem is fetched on every call, so a reprint can show a different one.
             reportParameters.Add(new CommonUtilities.ReportMethods.ReportParameters(
-                PrintParametersName.Fal.ToString(),
+                PrintParametersName.فال.ToString(),
                 _hafezService.GetRandomFal()));
 
             return reportParameters.ToArray();

@@ -12,5 +12,9 @@ namespace CashierSystemUI.Properties
         internal static string RegisterationFailed => ResourceManager.GetString(nameof(RegisterationFailed), resourceCulture);
         internal static string StrClearingErrorMessage => ResourceManager.GetString(nameof(StrClearingErrorMessage), resourceCulture);
         internal static string StrFactorBaseData => ResourceManager.GetString(nameof(StrFactorBaseData), resourceCulture);
+        internal static string FactorRegestration => ResourceManager.GetString(nameof(FactorRegestration), resourceCulture);
+        internal static string FactorReprint => ResourceManager.GetString(nameof(FactorReprint), resourceCulture);
+        internal static string CashSubscriberName => ResourceManager.GetString(nameof(CashSubscriberName), resourceCulture);
+        internal static string BuyerName => ResourceManager.GetString(nameof(BuyerName), resourceCulture);
     }
 }

@@ -54,6 +54,18 @@ namespace CommonUtilities.Enums
         Surplage,
         Deducate,
         SumOfFactor,
-        PrintTitle
+        PrintTitle,
+        // The restaurant screen's (FrmFactorRestaurant) further printed values.
+        ParameterAValue,
+        FactorPersianDate,
+        CashierName,
+        SumOfPurePrice,
+        SumOfDiscountManual,
+        SumOfAdditionManual,
+        SumOfDiscount,
+        SumOfAdditions,
+        SumOfTax,
+        HeaderOfRegestrationFactor,
+        ProductBuyerName
     }
 }
