@@ -221,8 +221,11 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
 
+    /// <summary>The box a text editor types into; here a text editor is its own box.</summary>
+    public class TextBoxMaskBox : TextBox { }
+
     /// <summary>A text editor: a TextBox whose Properties carry its appearance, mask and format.</summary>
-    public partial class TextEdit : TextBox
+    public partial class TextEdit : TextBoxMaskBox
     {
         private bool loaded;
         private readonly RepositoryItemTextEdit properties;

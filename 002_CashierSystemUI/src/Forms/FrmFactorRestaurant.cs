@@ -557,9 +557,7 @@ namespace CashierSystemUI.Forms
         {
             try
             {
-                // ID.Value throws for a factor without an ID, and the catch below shows the
-                // message.
-                Guid newid = FocusedPanel.SaleFactor.ID.Value;
+                Guid newid = FocusedPanel.SaleFactor.ID;
                 object editValue = null;
                 // Loads the factor for the customer or address currently chosen in the subscriber
                 // popup. Nothing happens when neither is chosen.

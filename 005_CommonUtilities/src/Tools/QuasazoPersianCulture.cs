@@ -47,6 +47,9 @@ namespace CommonUtilities.Tools
             NumberFormat.NumberGroupSeparator = ",";
         }
 
+        /// <summary>The decimal separator the culture writes (".").</summary>
+        public static string DecimalSeperator => new QuasazoPersianCulture().NumberFormat.NumberDecimalSeparator;
+
         public static string DecimalRegex
         {
             get
