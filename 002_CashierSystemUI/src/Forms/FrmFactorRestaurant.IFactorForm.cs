@@ -2,6 +2,9 @@
 // GridFactor, their caller), and helpers its pieces call that no piece holds (as the sibling screens have them).
 // The shared rules are FactorFormRules'.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using CommonUtilities.Enums;
 using ElroTra.Entities;
 
@@ -26,5 +29,51 @@ namespace CashierSystemUI.Forms
 
         /// <summary>Clears the courier box; its EditValueChanged handler clears the invoice's courier.</summary>
         private void DismissCourier() => cmbCourier.EditValue = Guid.Empty;
+
+        /// <summary>
+        /// The tables' tiles (as FrmTableManagement lists them), after a first tile with no table that takes the table
+        /// off the invoice; the invoice's own table is focused.
+        /// </summary>
+        private void FillTableList()
+        {
+            var list = new List<TableDispaly> { new TableDispaly { Id = null, InUse = false, Title = "حذف میز" } };
+            list.AddRange(_saleFactorService.GetAllTables().Select(p => new TableDispaly
+            {
+                Id = p.ID,
+                InUse = p.InUse,
+                Title = p.Title,
+                Saloon = "سالن " + p.SaloonInfo,
+                Capacity = "ظرفیت " + p.Capacity,
+            }));
+            grid_Table.DataSource = list;
+            gridView_Table.FocusedRowHandle = Math.Max(0, list.FindIndex(p => p.Id == FocusedPanel?.SaleFactor?.RestaurantTableID));
+        }
+
+        /// <summary>
+        /// Puts the chosen table on the invoice (a tile with no table takes it off), shows it in the table box and saves
+        /// the invoice off the UI thread, as the courier box does.
+        /// </summary>
+        private void SetFactorTable(TableDispaly table)
+        {
+            if (FocusedPanel?.SaleFactor == null || table == null)
+                return;
+            FocusedPanel.SaleFactor.RestaurantTableID = table.Id;
+            FocusedPanel.SaleFactor.RestaurantTableTitle = table.Id == null ? string.Empty : table.GetSimpleTitle();
+            popupContainerEditTable.Text = FocusedPanel.SaleFactor.RestaurantTableTitle;
+            var task = Task.Factory.StartNew(() => _saleFactorService.AddOrUpdateSaleFactor(FocusedPanel.SaleFactor));
+        }
+
+        /// <summary>Takes the table off the invoice.</summary>
+        private void DissmissTable() => SetFactorTable(new TableDispaly { Id = null });
+
+        /// <summary>The row tags' tiles: the tags setting, split at '-'.</summary>
+        private void FillTagsList()
+        {
+            var tags = Properties.Settings.Default.FactorArticleTags.Split('-').Select(p => new TagDisplay { Title = p }).ToList();
+            if (InvokeRequired)
+                Invoke(new Action(() => grid_Tag.DataSource = tags));
+            else
+                grid_Tag.DataSource = tags;
+        }
     }
 }

@@ -342,8 +342,8 @@ namespace CashierSystemUI.Forms
             UpdateSchedule();
             AddToExcludeSendTabByEnter(txtBarcode);
 
-            cmbCourier.Properties.ValueMember = nameof(TblCourierDTO.ID);
-            cmbCourier.Properties.DisplayMember = nameof(TblCourierDTO.CourierNationalCode);
+            cmbCourier.Properties.ValueMember = nameof(CourierDisplay.Id);
+            cmbCourier.Properties.DisplayMember = nameof(CourierDisplay.Code);
 
 
             // If the setting is missing or cannot be parsed, the flag stays false.
