@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using CashierSystemUI.Controls;
 using CommonUtilities.Enums;
 using ElroTra.Entities;
 
@@ -65,6 +66,25 @@ namespace CashierSystemUI.Forms
 
         /// <summary>Takes the table off the invoice.</summary>
         private void DissmissTable() => SetFactorTable(new TableDispaly { Id = null });
+
+        /// <summary>Deletes the focused row from storage and from the invoice, as FrmFactorTouch's, and recomputes the totals.</summary>
+        private void RemoveCurrentRow()
+        {
+            var isDeleted = _saleFactorService.DeleteRow(CurrentRow.Id);
+            var result = FocusedPanel.Grid.DataSource.Remove(CurrentRow);
+            gridView_Factor.RefreshData();
+            UpdateParameterInfoGrid();
+        }
+
+        /// <summary>Focuses the row with the given id (by default the focused row again), as the sibling screens do.</summary>
+        private void LocateRow(Guid? id = null)
+        {
+            var rowToLocate = id ?? CurrentRow?.Id;
+            if (rowToLocate == null)
+                return;
+            var row = gridView_Factor.LocateByValue(nameof(SaleFactorDisplayArticle.Id), rowToLocate.Value);
+            gridView_Factor.MoveBy(row - gridView_Factor.FocusedRowHandle);
+        }
 
         /// <summary>The row tags' tiles: the tags setting, split at '-'.</summary>
         private void FillTagsList()

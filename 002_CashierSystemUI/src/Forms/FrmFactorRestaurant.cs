@@ -584,9 +584,9 @@ namespace CashierSystemUI.Forms
 
                 // In restaurant mode with CanPrintAfterPrepare on, a factor that was already
                 // printed is refused by throwing. The catch below shows this as a message.
-                if (CurrentState.GetSetting(SettingsEnum.General_IsRestaurant).SettingValue == ConstMessages.True && CurrentState.GetSetting(SettingsEnum.settings_CanPrintAfterPrepare).SettingValue == ConstMessages.True && _isPrinted)
+                if (CurrentState.GetSettingValueOrDefault(SettingsEnum.General_IsRestaurant) == "True" && CurrentState.GetSettingValueOrDefault(SettingsEnum.settings_CanPrintAfterPrepare) == "True" && _isPrinted)
                 {
-                    throw new Exception(ConstMessages.AuthorizeToUpdateFactorAfterPrinted);
+                    throw new Exception(CashierSystemUI.Properties.Resources.AuthorizeToUpdateFactorAfterPrinted);
                 }
                 // Print data is prepared first, while this factor is still focused, before saving
                 // and going back.
@@ -941,7 +941,7 @@ namespace CashierSystemUI.Forms
                 // Only outside restaurant mode (the setting is exactly "False") is a product
                 // without a legal code checked by CheckTime. Any message it returns blocks the
                 // add.
-                if (CurrentState.GetSetting(SettingsEnum.General_IsRestaurant).SettingValue == "False")
+                if (CurrentState.GetSettingValueOrDefault(SettingsEnum.General_IsRestaurant) == "False")
                 {
 
                     if (((ProductStructureForTouch)row).LegalCode.IsNullOrEmpty())

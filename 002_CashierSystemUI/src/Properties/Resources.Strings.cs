@@ -15,6 +15,7 @@ namespace CashierSystemUI.Properties
         internal static string FactorRegestration => ResourceManager.GetString(nameof(FactorRegestration), resourceCulture);
         internal static string FactorReprint => ResourceManager.GetString(nameof(FactorReprint), resourceCulture);
         internal static string CashSubscriberName => ResourceManager.GetString(nameof(CashSubscriberName), resourceCulture);
+        internal static string AuthorizeToUpdateFactorAfterPrinted => ResourceManager.GetString(nameof(AuthorizeToUpdateFactorAfterPrinted), resourceCulture);
         internal static string BuyerName => ResourceManager.GetString(nameof(BuyerName), resourceCulture);
     }
 }
