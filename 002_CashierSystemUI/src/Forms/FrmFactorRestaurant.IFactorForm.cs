@@ -86,6 +86,35 @@ namespace CashierSystemUI.Forms
             gridView_Factor.MoveBy(row - gridView_Factor.FocusedRowHandle);
         }
 
+        /// <summary>
+        /// Takes a copy of the chosen surcharge for this invoice (with askForValue, and where the settings let the
+        /// cashier change it, its amount is asked for) and recomputes the totals off the UI thread; null clears it.
+        /// </summary>
+        private void ChangeStaticParametrToUse(ServiceLayer.Services.ResturanStaticParameters parameter, bool askForValue = false)
+        {
+            if (parameter == null)
+            {
+                _staticParameterToUse = null;
+                return;
+            }
+            _staticParameterToUse = new ServiceLayer.Services.ResturanStaticParameters
+            {
+                Name = parameter.Name,
+                Order = parameter.Order,
+                IsIncremental = parameter.IsIncremental,
+                DefaultPrice = parameter.DefaultPrice,
+                IsPercent = parameter.IsPercent,
+                CodingID = parameter.CodingID
+            };
+            if (askForValue && Properties.Settings.Default.CanChangeParameterValue)
+            {
+                var input = new ParameterInputBox(_staticParameterToUse.Name, _staticParameterToUse.DefaultPrice, _staticParameterToUse.IsPercent);
+                if (input.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+                    _staticParameterToUse.DefaultPrice = input.Value;
+            }
+            var task = Task.Factory.StartNew(() => UpdateParameterInfoGrid());
+        }
+
         /// <summary>The row tags' tiles: the tags setting, split at '-'.</summary>
         private void FillTagsList()
         {
