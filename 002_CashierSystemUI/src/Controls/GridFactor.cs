@@ -358,7 +358,7 @@ namespace CashierSystemUI.Controls
             OnFocusedRowChanged();
         }
 
-        private void RefreshParameterInfoGrid()
+        public void RefreshParameterInfoGrid()
         {
             var _ = ParentFactorForm?.UpdateParameterInfoGrid();
         }

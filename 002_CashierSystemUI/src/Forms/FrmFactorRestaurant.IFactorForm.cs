@@ -7,6 +7,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using CashierSystemUI.Controls;
 using CommonUtilities.Enums;
+using ControlLibrary.Utilities.Enums;
 using ElroTra.Entities;
 
 namespace CashierSystemUI.Forms
@@ -113,6 +114,32 @@ namespace CashierSystemUI.Forms
                     _staticParameterToUse.DefaultPrice = input.Value;
             }
             var task = Task.Factory.StartNew(() => UpdateParameterInfoGrid());
+        }
+
+        /// <summary>The user's last invoice of the day, or a new one when there is none, as FrmFactorTouch's.</summary>
+        private async Task LoadLastFactor()
+        {
+            var result = await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
+            if (result != null)
+                AddNewTab(result, EditMode.Edit);
+            else
+                await PrepareNewFactor();
+        }
+
+        /// <summary>The first invoice of the day; none leaves the current one, as the previous and next buttons do.</summary>
+        private async Task LoadFirstFactor()
+        {
+            var factor = await _saleFactorService.GetFirstSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
+            if (factor != null)
+                AddNewTab(factor, EditMode.Edit);
+        }
+
+        /// <summary>A held invoice is open to edit; a saved one only to print, delete or reopen (as FrmFactorSimple's).</summary>
+        private void ChangeFactorEditableState(bool editable)
+        {
+            _focusedPanel.EditMode = editable ? EditMode.Edit : EditMode.View;
+            txtBarcode.Enabled = PopupContainerEditSubscriber.Enabled = btnSave.Enabled = btnClearing.Enabled = btnComplimentary.Enabled = editable;
+            btnEdit.Enabled = !editable;
         }
 
         /// <summary>The row tags' tiles: the tags setting, split at '-'.</summary>

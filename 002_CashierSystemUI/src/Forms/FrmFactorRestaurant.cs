@@ -190,7 +190,7 @@ namespace CashierSystemUI.Forms
 
                 // The parameter grid loads on a thread-pool task, and the setter returns before
                 // that task finishes.
-                Task.Factory.StartNew(() => _focusedPanel.Grid.LoadParameterGrid());
+                Task.Factory.StartNew(() => _focusedPanel.Grid.RefreshParameterInfoGrid());
             }
             get => _focusedPanel;
         }
