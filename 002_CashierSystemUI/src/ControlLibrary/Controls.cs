@@ -110,7 +110,7 @@ namespace ControlLibrary.Controls
         public Guid FormId { get; set; }
         public Guid OperationId { get; set; }
 
-        /// <summary>True: the button is open to every user, without the operation check.</summary>
+        /// <summary>Set by the screens' layout (always false there); the operation check below applies whatever its value.</summary>
         public bool FullAccess { get; set; }
 
         /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
@@ -119,7 +119,7 @@ namespace ControlLibrary.Controls
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (!FullAccess && !OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
+            if (!OperationAccess.Allows(OperationInForm, FormId, OperationId)) Enabled = false;
             var form = FindForm();
             if (form != null && ShortcutKey != Keys.None)
             {
