@@ -190,7 +190,7 @@ namespace CashierSystemUI.Forms
 
                 // The parameter grid loads on a thread-pool task, and the setter returns before
                 // that task finishes.
-                Task.Factory.StartNew(() => _focusedPanel.Grid.LoadParameterGrid());
+                Task.Factory.StartNew(() => _focusedPanel.Grid.RefreshParameterInfoGrid());
             }
             get => _focusedPanel;
         }
@@ -342,8 +342,8 @@ namespace CashierSystemUI.Forms
             UpdateSchedule();
             AddToExcludeSendTabByEnter(txtBarcode);
 
-            cmbCourier.Properties.ValueMember = nameof(TblCourierDTO.ID);
-            cmbCourier.Properties.DisplayMember = nameof(TblCourierDTO.CourierNationalCode);
+            cmbCourier.Properties.ValueMember = nameof(CourierDisplay.Id);
+            cmbCourier.Properties.DisplayMember = nameof(CourierDisplay.Code);
 
 
             // If the setting is missing or cannot be parsed, the flag stays false.
@@ -557,9 +557,7 @@ namespace CashierSystemUI.Forms
         {
             try
             {
-                // ID.Value throws for a factor without an ID, and the catch below shows the
-                // message.
-                Guid newid = FocusedPanel.SaleFactor.ID.Value;
+                Guid newid = FocusedPanel.SaleFactor.ID;
                 object editValue = null;
                 // Loads the factor for the customer or address currently chosen in the subscriber
                 // popup. Nothing happens when neither is chosen.
@@ -586,9 +584,9 @@ namespace CashierSystemUI.Forms
 
                 // In restaurant mode with CanPrintAfterPrepare on, a factor that was already
                 // printed is refused by throwing. The catch below shows this as a message.
-                if (CurrentState.GetSetting(SettingsEnum.General_IsRestaurant).SettingValue == ConstMessages.True && CurrentState.GetSetting(SettingsEnum.settings_CanPrintAfterPrepare).SettingValue == ConstMessages.True && _isPrinted)
+                if (CurrentState.GetSettingValueOrDefault(SettingsEnum.General_IsRestaurant) == "True" && CurrentState.GetSettingValueOrDefault(SettingsEnum.settings_CanPrintAfterPrepare) == "True" && _isPrinted)
                 {
-                    throw new Exception(ConstMessages.AuthorizeToUpdateFactorAfterPrinted);
+                    throw new Exception(CashierSystemUI.Properties.Resources.AuthorizeToUpdateFactorAfterPrinted);
                 }
                 // Print data is prepared first, while this factor is still focused, before saving
                 // and going back.
@@ -943,7 +941,7 @@ namespace CashierSystemUI.Forms
                 // Only outside restaurant mode (the setting is exactly "False") is a product
                 // without a legal code checked by CheckTime. Any message it returns blocks the
                 // add.
-                if (CurrentState.GetSetting(SettingsEnum.General_IsRestaurant).SettingValue == "False")
+                if (CurrentState.GetSettingValueOrDefault(SettingsEnum.General_IsRestaurant) == "False")
                 {
 
                     if (((ProductStructureForTouch)row).LegalCode.IsNullOrEmpty())
