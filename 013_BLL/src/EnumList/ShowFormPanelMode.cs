@@ -66,6 +66,10 @@ namespace BLL.EnumList
         // h-f1: the supplier selector of the stone buy factor (FrmStoneSimpleBuyFactor), as FrmBuyFactor's
         Buy = NewFormPanel,
         // h-f10: the year transfer's sale-return invoice picker (FrmTransferInfo)
-        OnlyCustomerPriceFactorReturnFromSale = 6500
+        OnlyCustomerPriceFactorReturnFromSale = 6500,
+        // h-g10: the pre-sale factor's customer picker (FrmPreSaleFactor) and the factor picker's two totalled multi-select modes (FrmFactorSelectPanelNew)
+        CustomerSupply = 8100,
+        ChooseInMultiMode = 8101,
+        UsedInEmporerGeneralList = 8102
     }
 }

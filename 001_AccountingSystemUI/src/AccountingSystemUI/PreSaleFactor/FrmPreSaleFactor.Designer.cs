@@ -112,7 +112,7 @@ namespace AccountingSystemUI.PreSaleFactor
             this.defaultGroupBoxMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.defaultGroupBoxMain.Location = new System.Drawing.Point(0, 0);
             this.defaultGroupBoxMain.Name = "defaultGroupBoxMain";
-            this.defaultGroupBoxMain.RealHeight = 561F;
+            this.defaultGroupBoxMain.RealHeight = 561;
             this.defaultGroupBoxMain.ShowBorder = false;
             this.defaultGroupBoxMain.Size = new System.Drawing.Size(1109, 561);
             this.defaultGroupBoxMain.TabIndex = 0;
@@ -134,7 +134,7 @@ namespace AccountingSystemUI.PreSaleFactor
             this.defaultGroupBoxDevGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.defaultGroupBoxDevGrid.Location = new System.Drawing.Point(2, 86);
             this.defaultGroupBoxDevGrid.Name = "defaultGroupBoxDevGrid";
-            this.defaultGroupBoxDevGrid.RealHeight = 305F;
+            this.defaultGroupBoxDevGrid.RealHeight = 305;
             this.defaultGroupBoxDevGrid.ShowBorder = false;
             this.defaultGroupBoxDevGrid.Size = new System.Drawing.Size(1105, 305);
             this.defaultGroupBoxDevGrid.TabIndex = 1;
@@ -1282,7 +1282,7 @@ namespace AccountingSystemUI.PreSaleFactor
         private SaleUI.SelectCustomer2 selectCustomer1;
         private AccountingUserControl.ComboBox.ucAccountHeading cmbAccountHeading;
         private RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtDate;
-        private RALRIBEX.Windows.Forms.DefaultComboBox cmbWareHouse;
+        internal RALRIBEX.Windows.Forms.DefaultComboBox cmbWareHouse;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbDisplayArticle;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbSalePrice;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbEvidenceCaption;

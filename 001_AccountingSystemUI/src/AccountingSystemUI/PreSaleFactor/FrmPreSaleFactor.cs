@@ -8,6 +8,7 @@ using log4net;
 using BLL.LINQ;
 using DevExpress.XtraEditors;
 using static BLL.SalePrice;
+using static BLL.Complimentary.Complimentary;
 using DevExpress.Utils.Extensions;
 
 namespace AccountingSystemUI.PreSaleFactor
@@ -526,7 +527,7 @@ namespace AccountingSystemUI.PreSaleFactor
                 // null.
                 var complimentaryId = item.tblComplimentaries.FirstOrDefault()?.ID as Guid?;
                 // A null result ends the chain.
-                var c = Complimentary.GetComplimentaryById(complimentaryId);
+                var c = BLL.Complimentary.Complimentary.GetComplimentaryById(complimentaryId);
                 if(c != null)
                 {
                     // Goes on with the linked rule. Any grid lines and group indexes added by
