@@ -25,7 +25,6 @@ using AccountingSystemUI.SaleFactor;
 using AccountingSystemUI.BuyNewFactor;
 using AccountingSystemUI.SalePrice;
 using DevExpress.XtraSplashScreen;
-using Janus.Windows.GridEX.EditControls.MultiColumnComboBox;
 using Resource.CommonClass.Log;
 
 namespace SaleUI
@@ -339,8 +338,8 @@ namespace SaleUI
                 _showFormPanelMode = value;
 
                 defaultLabel1.Visible = txtFactorSum.Visible = value == ShowFormPanelMode.ChooseInMultiMode || value == ShowFormPanelMode.UsedInEmporerGeneralList;
-                gridSale.SetStateOfGridTree(value, btnSelect);
-                gridBuy.SetStateOfGridTree(value, btnSelect);
+                CommonMethods.SetStateOfGridTree(gridSale, value, btnSelect);
+                CommonMethods.SetStateOfGridTree(gridBuy, value, btnSelect);
             }
         }
 
@@ -428,7 +427,7 @@ namespace SaleUI
             switch (_factorType)
             {
                 case FactorType.Sale:
-                    DocPanel.LastIndexValue = DataBaseFunction.GetSaleFactorLastRowIndex();
+                    DocPanel.LastIndexValue = DataBaseFunction.GetSaleFactorLastRowIndex(BLL.BLLCommon.EnumList.SaleFactorType.ForoushFactor);
                     _grid = gridSale;
                     break;
 
@@ -1616,8 +1615,8 @@ namespace SaleUI
             if (IsRecalculateParameterMode)
             {
                 cmbParameters.Visible = defaultLabel3.Visible = true;
-                cmbParameters.DropDownDisplayMember = nameof(tblSaleParametersAssign.tblParameter) + "." +
-                                                      nameof(tblParameter.ParameterName);
+                cmbParameters.DropDownDisplayMember = nameof(tblSaleParametersAssign.tblSaleParameter) + "." +
+                                                      nameof(tblSaleParameter.Name);
                 cmbParameters.DropDownValueMember = nameof(tblSaleParametersAssign.ID);
                 if (_factorType == FactorType.Buy || _factorType == FactorType.BuyReturn)
                 {
