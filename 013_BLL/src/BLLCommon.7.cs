@@ -947,6 +947,8 @@ namespace BLL
             None = UserEntered,
             // h-g3: the stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
             SortByVisitArrangementPlan = UserEntered,
+            // h-g10: the pre-sale factor grid's sort by product name (DevGridPreSaleFactor.5)
+            ByNameIdsc = 8100,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.

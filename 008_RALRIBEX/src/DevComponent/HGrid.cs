@@ -82,6 +82,7 @@ namespace RALRIBEX.DevComponent
                 case ColumnType.Decimal: return "n2";
                 case ColumnType.Number: return "0";
                 case ColumnType.Four_Decimal: return "n4";
+                case ColumnType.Number3: return "n3";
                 default: return "";
             }
         }

@@ -104,7 +104,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
             var measurments = MeasurementUnitOfProductConversion.GetConvertedMesurmentByProduct(product);
             UpdateMeasurmentRepositoryItemDataSource(CurrentRowItem.Id, measurments);
-            var salePrices = SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
+            var salePrices = BLL.SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
             UpdateSalePriceRepositoryItemDataSource(CurrentRowItem.Id, salePrices, CurrentFactor.SalePriceID);
             // For free rows, units, amount and fee are left for the caller to set;
             // InsertComplimentary does this right after.
@@ -463,7 +463,7 @@ namespace AccountingSystemUI.PreSaleFactor
             if (rowData?.TblSalePreFactorArticle?.tblProduct != null)
             {
                 var salePriceList =
-                    SalePrice.SelectByProductAndProductBuyers(rowData.TblSalePreFactorArticle.tblProduct,
+                    BLL.SalePrice.SelectByProductAndProductBuyers(rowData.TblSalePreFactorArticle.tblProduct,
                         CurrentFactor.ProductBuyerID);
                 result.DataSource = salePriceList;
             }
@@ -634,7 +634,7 @@ namespace AccountingSystemUI.PreSaleFactor
         void ExportToExcelMenuItem_Click(object sender, EventArgs eventArgs)
         {
             // The suggested file name includes the current server date in the Persian calendar.
-            string fileDefaultName = string.Format(AccountingSystemUI.ResourceLanguages.Properties.Resources.PreSaleFactorExcelFileName, BLLCommon.GetCurrentServerPersianDateTime());
+            string fileDefaultName = string.Format(AccountingSystemUI.Properties.Resources.PreSaleFactorExcelFileName, BLLCommon.GetCurrentServerPersianDateTime());
             hGrid1.ExportToExcel(fileDefaultName, false);
         }
 

@@ -113,7 +113,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     // the life of the control.
                     _maxParameterCalcPriority = SaleParameters.MaxParameterCalcPriority();
                     measurementRepository.DataSource = MeasurementUnitOfProduct.Select().ToList();
-                    salePriceRepository.DataSource = SalePrice.Select().ToList();
+                    salePriceRepository.DataSource = BLL.SalePrice.Select().ToList();
                 }
 
                 InitializeMenuItems();

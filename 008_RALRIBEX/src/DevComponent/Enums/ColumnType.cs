@@ -67,6 +67,12 @@ namespace RALRIBEX.DevComponent.Enums
         Fee = Currency,
         Parameter = Currency,
         // h-g2: the return factor grid's designer's name for its whole-number amount columns
-        Int64 = Number
+        Int64 = Number,
+        // h-g10: the pre-sale factor grid's names: its parameter amount columns, its whole-number columns, its two- and
+        // three-decimal quantity columns
+        Parameters = Parameter,
+        Numbers = Number,
+        Number2 = Decimal,
+        Number3 = 8100
     }
 }
