@@ -220,7 +220,7 @@ namespace AccountingSystemUI.PreSaleFactor
                         var currentPrice = CurrentRowItem.TblSalePreFactorArticle.tblSalePrice ?? CurrentFactor.tblSalePrice;
                         // An article with no unit applies to any unit; the first article matching
                         // the product and either no unit or the requested unit is used.
-                        var sale = currentPrice.tblSalePriceArticles.FirstOrDefault(i => i.ProductID == product.ID && (i.MeasurementUnitOfProductID == null || i.MeasurementUnitOfProductID == mesurmentIdToResult));
+                        var sale = currentPrice.tblSalePriceArticles.FirstOrDefault(i => i.ProductID == product.ID && (i.MeasurmentUnitOfProductID == null || i.MeasurmentUnitOfProductID == mesurmentIdToResult));
                         if (sale != null)
                         {
                             return (decimal)(UseWholeSalePrice ? sale.FinalPriceWholesale : sale.FinalPrice);
@@ -325,7 +325,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
         public void FillGrid(List<BLL.LINQ.tblSalePreFactorArticle> dataSource, BLL.LINQ.tblUser userCreator)
         {
-            DataSource = dataSource.Select(p => new PreSaleFactorDisplayArticle(p, userCreator, saleFactorDisplayArticleValueChangedHandler: SaleFactorDisplayArticle_PropertyValueChanged)).OrderBy(p => p.TblSalePreFactorArticle.RowIndex)
+            DataSource = dataSource.Select(p => new PreSaleFactorDisplayArticle(p, userCreator, propertyChangedEvent: SaleFactorDisplayArticle_PropertyValueChanged)).OrderBy(p => p.TblSalePreFactorArticle.RowIndex)
                 .ToList();
         }
 

@@ -423,7 +423,7 @@ namespace AccountingSystemUI.PreSaleFactor
                 // arguments.
                 CurrentRowItem.Fee = FindPrice(CurrentRowItem.tblProduct,
                         CurrentRowItem.MeasurementId,
-                          CurrentRowItem.MeasurementId);
+                          CurrentRowItem.MeasurementId, false);
                 return;
             }
         }
