@@ -70,6 +70,10 @@ namespace BLL.EnumList
         // h-g11: the value receipt's supplier selector (FrmValueReceipt)
         Extended = 8200,
         // h-g4: the restaurant settings' kiosk customer picker, opened with the touch keyboard
-        Keyboard = 7500
+        Keyboard = 7500,
+        // h-g10: the pre-sale factor's customer picker (FrmPreSaleFactor) and the factor picker's two totalled multi-select modes (FrmFactorSelectPanelNew)
+        CustomerSupply = 8100,
+        ChooseInMultiMode = 8101,
+        UsedInEmporerGeneralList = 8102
     }
 }
