@@ -1039,6 +1039,8 @@ namespace BLL
             Without = ComplimentaryWithOutParameter,
             DiscountWithoutTax = ComplimentaryParameterValueAddToFinalPrice,
             DiscountWithTax = ComplimentaryParameterValueNotAddToFinalPrice,
+            // h-g6: the buy complimentary picker's (FrmSelectBuyComplimentary) name for a row that is not free
+            Ordinary = Normal,
         }
 
         /// <summary>

@@ -149,7 +149,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>Refreshes this window's loaded list with the product of the code and its children from the service.</summary>
-        private void AddOrUpdateProductWithChildrenInProductCache(string fullProductCode)
+        public static void AddOrUpdateProductWithChildrenInProductCache(string fullProductCode)
         {
             if (ProductList == null) return;
             var fresh = ProductService.Select(p => p.FullProductCode.StartsWith(fullProductCode), false);

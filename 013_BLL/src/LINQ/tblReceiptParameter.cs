@@ -22,7 +22,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblReceiptParameters")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblReceiptParameter : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblReceiptParameter : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

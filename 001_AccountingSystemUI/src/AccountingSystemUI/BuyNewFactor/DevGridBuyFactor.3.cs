@@ -353,7 +353,7 @@ namespace AccountingSystemUI.BuyNewFactor
 
         public void FillGrid(List<tblProductValueReceiptArticle> dataSource, bool calcParams = false)
         {
-            List<ProductValueReceiptArticleModel> data = dataSource.Select(p => new ProductValueReceiptArticleModel(p)).ToList();
+            List<ProductValueReceiptArticleModel> data = dataSource.Select(p => CreateArticleModel(p)).ToList();
             // Loads each row's saved parameters from the current invoice; without calcParams the
             // rows come in without them.
             if (calcParams) data.ForEach(p => p.LoadReceiptParams(CurrentFactor.ProductValueReceiptParameters.Where(rp => rp.ProductValueReceiptArticleID == p.ID).ToList(), BuyParameters, true));

@@ -84,7 +84,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 _isValueMode = value;
                 if (_isValueMode)//اگر در حالت مختلط بودیم
                 {
-                    Columns.ForEach(ged);
+                    Columns.ForEach(UpdateColumnEditability);
                 }
             }
         }

@@ -60,14 +60,11 @@ namespace AccountingSystemUI.BuyNewFactor
                 var parameterInfo = BLL.BuyFactor.GetAllParametersByFactorId(CurrentFactor.ID).GroupBy(p => p.ReceiptParametersID).ToList();
                 foreach (var grouping in parameterInfo)
                 {
-                    // The last argument is true only when the parameter's action equals the Guid
-                    // held at index 20 of EnableParameterValues. That entry must parse as a Guid,
-                    // or the constructor throws.
+                    // The last argument is true only when the parameter's action is decremental.
                     otherParameter.Add(new SaleFactor.ParameterInfoDisplay((long)grouping.Sum(p => p.ParamValue),
                         grouping.FirstOrDefault()?.tblReceiptParameter?.Name ?? "",
                         grouping.FirstOrDefault()?.tblReceiptParameter?.ParametersActionID ==
-                        new Guid(BLL.BLLCommon.CommonUtility
-                            .GlobalVariableSaver.EnableParameterValues[20])));
+                        BLL.BLLCommon.ParametersAction.Decremental));
                 }
                 CurrentFactor.TotalComplimentaryPrice =
                     CalculateComplimentaryTotalPrice();
@@ -95,8 +92,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     otherParameter.Add(new SaleFactor.ParameterInfoDisplay((long)grouping.Sum(p => p.ParamValue),
                         grouping.FirstOrDefault()?.tblReceiptParameter?.Name ?? "",
                         grouping.FirstOrDefault()?.tblReceiptParameter?.ParametersActionID ==
-                        new Guid(BLL.BLLCommon.CommonUtility
-                            .GlobalVariableSaver.EnableParameterValues[20])));
+                        BLL.BLLCommon.ParametersAction.Decremental));
                 }
                 CurrentReturnFactor.CostAmount =
                     (long)CurrentReturnFactor.ProductValueReturnArticles.Where(p => !p.IsComplimentary).Sum(p => p.TotalImpurePrice);

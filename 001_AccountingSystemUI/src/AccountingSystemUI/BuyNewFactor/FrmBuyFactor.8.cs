@@ -126,8 +126,8 @@ namespace AccountingSystemUI.BuyNewFactor
                     DialogResult result = sellFactorArticle1.DialogResult;
                     if (result == DialogResult.OK || result == DialogResult.Yes)
                     {
-                        selectedArticles = sellFactorArticle1.SelectArticleAbleModelsWithFactorParameter;
-                        selectedParams = sellFactorArticle1.SelectedParams;
+                        selectedArticles = sellFactorArticle1.SelectedItems;
+                        selectedParams = sellFactorArticle1.SelectedItemsParams;
                     }
                 };
                 DialogResult dialogResult1 = sellFactorArticle1.ShowDialog(this);

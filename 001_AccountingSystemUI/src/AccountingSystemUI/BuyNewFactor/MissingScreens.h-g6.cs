@@ -1,0 +1,57 @@
+// h-g6: the buy factor's dialogs whose files exist in no part (FrmBuyFactor, FrmStoneSimpleBuyFactor open them): the
+// related costs (FrmBuyFactorCost), the settlement of a buy factor (FrmClearingBuyFactorNew, the buy side of
+// FrmClearingReturnBuyFactorNew) and the order of the factor's parameters (FrmChangParameterPriority). Shells in the manner
+// of MissingScreens.cs with only the members their callers use: opened, each shows that it is missing and answers Cancel,
+// so the callers keep the factor as it was.
+using System;
+using System.Collections.Generic;
+using BLL.AuxClasses;
+using BLL.EnumList;
+using AccountingSystem.Model.Models.Warehouse;
+
+namespace AccountingSystemUI.BuyNewFactor
+{
+    public class FrmBuyFactorCost : MissingScreen
+    {
+        /// <summary>The costs of the factor (or of the return, with isReturnMode); editable with canEdit.</summary>
+        public FrmBuyFactorCost(Guid factorId, List<ProductValueReceiptCostModel> costs, bool canEdit, bool isReturnMode)
+        {
+            CurrentBuyFactorCost = costs;
+        }
+
+        /// <summary>The factor's costs as the dialog leaves them: the ones it was given.</summary>
+        public List<ProductValueReceiptCostModel> CurrentBuyFactorCost { get; }
+    }
+
+    public class FrmClearingBuyFactorNew : MissingScreen
+    {
+        /// <summary>The settlement of a buy factor of the given price, with its decrements and increments.</summary>
+        public FrmClearingBuyFactorNew(EditModel editMode, long factorPrice, long discounts, long otherParameters, ProductValueReceiptModel factor)
+        {
+            CurrentFactor = factor;
+        }
+
+        /// <summary>The factor with its settlement as the dialog leaves it: the one it was given.</summary>
+        public ProductValueReceiptModel CurrentFactor { get; }
+    }
+
+    public class FrmChangParameterPriority : MissingScreen
+    {
+        /// <summary>The order of the factor's parameter rules, editable with canEdit.</summary>
+        public FrmChangParameterPriority(List<ProductValueReceiptParameterModel> parameterRules, bool canEdit)
+        {
+        }
+    }
+}
+
+namespace AccountingSystemUI.ProductReports
+{
+    public partial class FrmShowProductAndPriceAndInventory
+    {
+        /// <summary>Shows the prices and stock of the factor's products with their amounts (F11 on the buy factor): the
+        /// screen is missing, so nothing is loaded.</summary>
+        public void LoadProducts(List<FillProductAndAmount> products)
+        {
+        }
+    }
+}
