@@ -53,16 +53,15 @@ namespace BLL
                 if (string.IsNullOrEmpty(factor.ProductValueReturnNumber))
                 {
                     // When duplicate numbers are accepted, numbering is taken only from invoices
-                    // on the same date. Otherwise it is taken across the whole financial year.
+                    // on the same date. Otherwise it is taken across the whole financial year. Every
+                    // stored return counts, as in _insert.
                     if (acceptDuplicateNumber)
                         factor.ProductValueReturnNumber = (Select(financialYear, factor.ProductValueReturnDate, bank)
-                                .Where(p => p.DocumentTypeID == Installer.PVReturnBuyDocumentTypeId)
                                 .Select(p => BLLCommon.StringToLong(p.ProductValueReturnNumber))
                                 .DefaultIfEmpty()
                                 .Max() + 1).ToString();
                     else
                         factor.ProductValueReturnNumber = (Select(financialYear, bank)
-                                .Where(p => p.DocumentTypeID == Installer.PVReturnBuyDocumentTypeId)
                                 .Select(p => BLLCommon.StringToLong(p.ProductValueReturnNumber))
                                 .DefaultIfEmpty()
                                 .Max() + 1).ToString();
@@ -201,10 +200,10 @@ namespace BLL
             // set below.
             var lstCurrentFactorArticles = factor.ProductValueReturnArticles.Where(q => q.IsDeleted == false).ToList();
             var lstCurrentSavingFactorArticles = item.tblProductValueReturnArticles.ToList();
-            // A null ID marks a new line and a non-null ID marks an existing one. Saved lines
+            // A line whose ID is not among the saved lines is new, the others exist. Saved lines
             // whose ID is missing from the incoming list are deleted.
-            var lstInsertArticles = lstCurrentFactorArticles.Where(p => p.ID == null).ToList();
-            var lstUpdateArticles = lstCurrentFactorArticles.Where(p => p.ID != null).ToList();
+            var lstInsertArticles = lstCurrentFactorArticles.Where(p => lstCurrentSavingFactorArticles.All(q => q.ID != p.ID)).ToList();
+            var lstUpdateArticles = lstCurrentFactorArticles.Where(p => lstCurrentSavingFactorArticles.Any(q => q.ID == p.ID)).ToList();
             var lstDeleteArticles = lstCurrentSavingFactorArticles.Where(p =>
                 lstCurrentFactorArticles.All(q => q.ID != p.ID)).ToList();
             // The parameters of lines about to be deleted are captured now, while the lines are
@@ -225,12 +224,12 @@ namespace BLL
 
             var lstCurrentFactorParameters = factor.ProductValueReturnParameters.ToList();
             var lstCurrentSavingFactorParameters = item.tblProductValueReturnOrArticle_Parameters.ToList();
-            var lstInsertParameters = lstCurrentFactorParameters.Where(p => p.ID == null).ToList();
-            var lstUpdateParameters = lstCurrentFactorParameters.Where(p => p.ID != null).ToList();
+            var lstInsertParameters = lstCurrentFactorParameters.Where(p => lstCurrentSavingFactorParameters.All(q => q.ID != p.ID)).ToList();
+            var lstUpdateParameters = lstCurrentFactorParameters.Where(p => lstCurrentSavingFactorParameters.Any(q => q.ID == p.ID)).ToList();
             // A saved invoice-level parameter is deleted only when it is absent from the incoming
-            // list and not tied to a receipt article.
+            // list and not tied to an article of the return.
             var lstDeleteParameters = lstCurrentSavingFactorParameters.Where(p =>
-                lstCurrentFactorParameters.All(q => q.ID != p.ID) && p.tblProductValueReceiptArticle == null).ToList();
+                lstCurrentFactorParameters.All(q => q.ID != p.ID) && p.tblProductValueReturnArticle == null).ToList();
             // Parameters of deleted lines are removed together with the invoice-level ones.
             lstDeleteParameters.AddRange(lstCurrentSavingParametersInArticles);
 
