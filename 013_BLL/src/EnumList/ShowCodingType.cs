@@ -29,6 +29,8 @@ namespace BLL.EnumList
         NonGroup = 4400,
         FixByFixCoding = 4401,
         تفصیلی = 4402,
-        علفی = 4403
+        علفی = 4403,
+        // h-g6: the fixed codings of a factor's settlement (the return-from-buy settlement's cash coding picker)
+        FixCodingFactor = 7700
     }
 }

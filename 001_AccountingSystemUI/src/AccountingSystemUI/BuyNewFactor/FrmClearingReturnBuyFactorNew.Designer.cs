@@ -139,7 +139,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnChequePaymentOperation.BackColor = System.Drawing.Color.Transparent;
             this.btnChequePaymentOperation.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnChequePaymentOperation.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnChequePaymentOperation.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnChequePaymentOperation.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnChequePaymentOperation.ForeColor = System.Drawing.Color.Black;
             this.btnChequePaymentOperation.IsTextLoaded = false;
             this.btnChequePaymentOperation.Location = new System.Drawing.Point(601, 75);
@@ -159,7 +159,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnShowChequePaymentOperation.BackColor = System.Drawing.Color.Transparent;
             this.btnShowChequePaymentOperation.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnShowChequePaymentOperation.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnShowChequePaymentOperation.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnShowChequePaymentOperation.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnShowChequePaymentOperation.ForeColor = System.Drawing.Color.Black;
             this.btnShowChequePaymentOperation.IsTextLoaded = false;
             this.btnShowChequePaymentOperation.Location = new System.Drawing.Point(33, 76);
@@ -193,7 +193,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnIgnorePrice.BackColor = System.Drawing.Color.Transparent;
             this.btnIgnorePrice.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnIgnorePrice.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnIgnorePrice.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnIgnorePrice.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnIgnorePrice.ForeColor = System.Drawing.Color.Black;
             this.btnIgnorePrice.IsTextLoaded = false;
             this.btnIgnorePrice.Location = new System.Drawing.Point(601, 187);
@@ -391,7 +391,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnDeleteCreadit.BackColor = System.Drawing.Color.Transparent;
             this.btnDeleteCreadit.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnDeleteCreadit.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnDeleteCreadit.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnDeleteCreadit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnDeleteCreadit.ForeColor = System.Drawing.Color.Black;
             this.btnDeleteCreadit.IsTextLoaded = false;
             this.btnDeleteCreadit.Location = new System.Drawing.Point(33, 151);
@@ -425,7 +425,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnCreadit.BackColor = System.Drawing.Color.Transparent;
             this.btnCreadit.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnCreadit.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnCreadit.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnCreadit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnCreadit.ForeColor = System.Drawing.Color.Black;
             this.btnCreadit.IsTextLoaded = false;
             this.btnCreadit.Location = new System.Drawing.Point(601, 151);
@@ -445,7 +445,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnBankReceivedList.BackColor = System.Drawing.Color.Transparent;
             this.btnBankReceivedList.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnBankReceivedList.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnBankReceivedList.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnBankReceivedList.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnBankReceivedList.ForeColor = System.Drawing.Color.Black;
             this.btnBankReceivedList.IsTextLoaded = false;
             this.btnBankReceivedList.Location = new System.Drawing.Point(33, 112);
@@ -490,7 +490,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnBanks.BackColor = System.Drawing.Color.Transparent;
             this.btnBanks.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnBanks.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnBanks.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnBanks.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnBanks.ForeColor = System.Drawing.Color.Black;
             this.btnBanks.IsTextLoaded = false;
             this.btnBanks.Location = new System.Drawing.Point(601, 112);
@@ -521,7 +521,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnChequeReceived.BackColor = System.Drawing.Color.Transparent;
             this.btnChequeReceived.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnChequeReceived.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnChequeReceived.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnChequeReceived.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnChequeReceived.ForeColor = System.Drawing.Color.Black;
             this.btnChequeReceived.IsTextLoaded = false;
             this.btnChequeReceived.Location = new System.Drawing.Point(601, 40);
@@ -541,7 +541,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnShowCheque.BackColor = System.Drawing.Color.Transparent;
             this.btnShowCheque.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnShowCheque.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnShowCheque.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnShowCheque.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnShowCheque.ForeColor = System.Drawing.Color.Black;
             this.btnShowCheque.IsTextLoaded = false;
             this.btnShowCheque.Location = new System.Drawing.Point(33, 40);
@@ -575,7 +575,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnCashReceive.BackColor = System.Drawing.Color.Transparent;
             this.btnCashReceive.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnCashReceive.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnCashReceive.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnCashReceive.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnCashReceive.ForeColor = System.Drawing.Color.Black;
             this.btnCashReceive.IsTextLoaded = false;
             this.btnCashReceive.Location = new System.Drawing.Point(601, 4);
@@ -595,7 +595,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnDeleteCash.BackColor = System.Drawing.Color.Transparent;
             this.btnDeleteCash.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnDeleteCash.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnDeleteCash.ButtonStyle2 = Resource.CommonClass.ButtonStyle.OKButton;
+            this.btnDeleteCash.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnDeleteCash.ForeColor = System.Drawing.Color.Black;
             this.btnDeleteCash.IsTextLoaded = false;
             this.btnDeleteCash.Location = new System.Drawing.Point(33, 4);
@@ -668,7 +668,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnSave.BackColor = System.Drawing.Color.FromArgb(((int) (((byte) (50)))), ((int) (((byte) (200)))), ((int) (((byte) (30)))));
             this.btnSave.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnSave.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnSave.ButtonStyle2 = Resource.CommonClass.ButtonStyle.InsertButton;
+            this.btnSave.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnSave.IsTextLoaded = false;
             this.btnSave.Location = new System.Drawing.Point(637, 19);
             this.btnSave.Name = "btnSave";
@@ -687,7 +687,7 @@ partial class FrmClearingReturnBuyFactorNew
             this.btnCancel.BackColor = System.Drawing.Color.DarkOrange;
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (3)))), ((int) (((byte) (66)))), ((int) (((byte) (108)))));
-            this.btnCancel.ButtonStyle2 = Resource.CommonClass.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.IsTextLoaded = false;
             this.btnCancel.Location = new System.Drawing.Point(7, 19);
             this.btnCancel.Name = "btnCancel";

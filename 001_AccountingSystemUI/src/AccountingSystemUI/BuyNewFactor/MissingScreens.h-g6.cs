@@ -1,6 +1,8 @@
 // h-g6: the buy factor's dialogs whose files exist in no part (FrmBuyFactor, FrmStoneSimpleBuyFactor open them): the
 // related costs (FrmBuyFactorCost), the settlement of a buy factor (FrmClearingBuyFactorNew, the buy side of
-// FrmClearingReturnBuyFactorNew) and the order of the factor's parameters (FrmChangParameterPriority). Shells in the manner
+// FrmClearingReturnBuyFactorNew), the order of the factor's parameters (FrmChangParameterPriority), and the paid cheques of
+// the return's settlement (FrmChequePaymentOperationAddOrUpdateNew, FrmShowChequePaymentOperationListNew, the payment side of
+// FrmChequeReceiveAddOrUpdateNew and FrmShowChequeReceiveListNew). Shells in the manner
 // of MissingScreens.cs with only the members their callers use: opened, each shows that it is missing and answers Cancel,
 // so the callers keep the factor as it was.
 using System;
@@ -33,6 +35,35 @@ namespace AccountingSystemUI.BuyNewFactor
 
         /// <summary>The factor with its settlement as the dialog leaves it: the one it was given.</summary>
         public ProductValueReceiptModel CurrentFactor { get; }
+    }
+
+    public class FrmChequePaymentOperationAddOrUpdateNew : MissingScreen
+    {
+        /// <summary>A new paid cheque of at most the given price, to the given coding; the cheques already on the
+        /// operation are given by number.</summary>
+        public FrmChequePaymentOperationAddOrUpdateNew(long price, BLL.LINQ.tblCoding coding, BLL.LINQ.tblCostCenter costCenter,
+            BLL.LINQ.tblCoding codeDefault, bool isEdit, bool autoClose, List<BLL.Models.ChequePaymentArticleModel> usedArticles)
+        {
+        }
+
+        /// <summary>The cheque entered: none.</summary>
+        public ChequePaymentOperationArticleModel TbChequePaymentsOperationArticle { get; }
+    }
+
+    public class FrmShowChequePaymentOperationListNew : MissingScreen
+    {
+        /// <summary>The paid cheques of the operation, to the given coding, with the price still open.</summary>
+        public FrmShowChequePaymentOperationListNew(ChequePaymentOperationModel chequePaymentOperation, List<ChequePaymentOperationArticleModel> articles,
+            BLL.LINQ.tblCoding coding, BLL.LINQ.tblCostCenter costCenter, long remainedPrice = 0)
+        {
+            ChequePaymentOperation = chequePaymentOperation;
+            ListArticles = articles;
+        }
+
+        /// <summary>The operation and its cheques as the dialog leaves them: the ones it was given.</summary>
+        public ChequePaymentOperationModel ChequePaymentOperation { get; }
+
+        public List<ChequePaymentOperationArticleModel> ListArticles { get; }
     }
 
     public class FrmChangParameterPriority : MissingScreen
