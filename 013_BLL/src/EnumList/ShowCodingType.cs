@@ -31,6 +31,10 @@ namespace BLL.EnumList
         تفصیلی = 4402,
         علفی = 4403,
         // h-g6: the fixed codings of a factor's settlement (the return-from-buy settlement's cash coding picker)
-        FixCodingFactor = 7700
+        FixCodingFactor = 7700,
+        // the settlement dialogs' pickers (FrmBankReceiveAddOrUpdateNew: detail accounts; FrmChequeReceiveAddOrUpdateNew:
+        // accounts other than the factor and purchase ones)
+        Detail = Detailed,
+        WithoutFactorAndPurchaseType = 7701
     }
 }

@@ -153,7 +153,7 @@ namespace AccountingSystemUI.SaleFactor
         {
             cmbDocumentType.DisplayMember = "Name";
             cmbDocumentType.ValueMember = "ID";
-            var tmp = DocumentCashType.Select().OrderBy(q => q.Name).ToList();
+            var tmp = BLLCommon.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
             // An empty entry with Guid.Empty is appended as a sentinel. Picking it opens the
             // document-type insert dialog, and the list is reloaded afterwards.
             tmp.Add(new tblDocumentCashType() { ID = Guid.Empty, Name = "" });
@@ -221,7 +221,7 @@ namespace AccountingSystemUI.SaleFactor
             selectBank1.SelectedBank = Bank.FirstOrDefault(p => p.ID == tmp.BankID);
             // The invoice date takes precedence over the stored document date when one is
             // available.
-            pdtDate.Value = _factorDate??tmp.DocumentDateOriginal.ToPersianDateFromInt32();
+            pdtDate.Value = _factorDate??ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(tmp.DocumentDateOriginal);
             txtDescription.Text = tmp.Description;
             txtPrice.Text = tmp.Bes_Price.ToString();
         }
@@ -275,7 +275,7 @@ namespace AccountingSystemUI.SaleFactor
                 return false;
             }
 
-            if(!  this.ShowErrorOfIInerError())
+            if(!  CommonMethods.ShowErrorOfIInerError(this))
             {
                 return false;
             }

@@ -17,7 +17,7 @@ namespace AccountingSystemUI.SaleFactor
     /// <summary>
     /// فرم لیست دریافت بانکی
     /// </summary>
-    public partial class FrmShowBankReceiveListNew : RALRIBEX.Windows.Forms.BaseDialog, IExcludeOperation
+    public partial class FrmShowBankReceiveListNew : BaseDialog, IExcludeOperation
     {
         #region Fields
 
