@@ -697,6 +697,8 @@ namespace BLL
 				ValuelyP = Product,
 				ProductOrder = Product,
 				Warehouse = Product,
+				// h-g6: the inventory cycle report's name (FrmReportInventoryCycle) for the same warehouse cardex
+				WareHouse = Warehouse,
 				WithoutCoding = Product,
 				Calculative = Product,
 				CardexSale = Product,
