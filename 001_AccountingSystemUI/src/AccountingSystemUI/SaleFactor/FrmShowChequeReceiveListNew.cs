@@ -410,7 +410,6 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEdit.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.btnEdit.BaseColor = System.Drawing.Color.Empty;
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
             this.btnEdit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.UpdateButton;
             this.btnEdit.CornerRadius = 0;
             this.btnEdit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -435,7 +434,6 @@ namespace AccountingSystemUI.SaleFactor
             this.btnAccept.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.btnAccept.BaseColor = System.Drawing.Color.Empty;
             this.btnAccept.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnAccept.ButtonStyle2 = ButtonStyle.InsertButton;
             this.btnAccept.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnAccept.CornerRadius = 0;
             this.btnAccept.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -460,7 +458,6 @@ namespace AccountingSystemUI.SaleFactor
             this.btnDelete.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.btnDelete.BaseColor = System.Drawing.Color.Empty;
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
             this.btnDelete.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DeleteButton;
             this.btnDelete.CornerRadius = 0;
             this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.Cancel;
@@ -485,7 +482,6 @@ namespace AccountingSystemUI.SaleFactor
             this.btnCancel.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.btnCancel.BaseColor = System.Drawing.Color.Empty;
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
             this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
