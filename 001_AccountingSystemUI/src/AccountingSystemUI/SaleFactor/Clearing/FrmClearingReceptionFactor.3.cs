@@ -206,7 +206,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 SaleFactor.ChequeReceivedID = null;
             }
 
-            if (GiftCardOperation.tblGiftCardOperationArticles.Any(p => p.Bes_Price > 0))
+            if (GiftCardOperation.tblGiftCardOperationArticles.Any(p => p.BES_Price > 0))
             {
                 if (GiftCardOperation.ID == Guid.Empty)
                 {

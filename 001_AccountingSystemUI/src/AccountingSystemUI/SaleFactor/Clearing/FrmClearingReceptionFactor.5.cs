@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RALRIBEX.Windows.Forms;
 using Resource;
 using Resource.CommonClass;
-using Messages = Resource.Messages;
+using Messages = AccountingSystemUI.Messages;
 using System.Management;
 using AccountingSystemUI.AsanPardakhtPosInterface;
 using Intek.PcPosLibrary;

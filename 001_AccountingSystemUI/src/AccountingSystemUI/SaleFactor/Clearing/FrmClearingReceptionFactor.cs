@@ -26,7 +26,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 {
                     _ignorePrice = value;
                     lblIgnorePrice.Text = "تراز مبلغ : " + value;
-                    txtRemainedPrice.Text = RemainedPrice.ToCurency();
+                    txtRemainedPrice.Text = RemainedPrice.ToString().ToCurency();
                 }
             }
         }
@@ -41,7 +41,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 if (value != _creadit)
                 {
                     _creadit = value;
-                    txtRemainedPrice.Text = RemainedPrice.ToCurency();
+                    txtRemainedPrice.Text = RemainedPrice.ToString().ToCurency();
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 // assignment redraws both the total and the remaining amount.
                 _totalPrice = value;
                 txtTotalPrice.Text = Resource.CommonClass.StringEx.ToCurency(value.ToString());
-                txtRemainedPrice.Text = RemainedPrice.ToCurency();
+                txtRemainedPrice.Text = RemainedPrice.ToString().ToCurency();
             }
         }
 
