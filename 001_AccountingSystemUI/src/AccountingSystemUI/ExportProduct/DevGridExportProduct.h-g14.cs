@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SaleUI;
 using BLL;
 using BLL.LINQ;
+using BLL.Models.Stone;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -14,7 +15,8 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace AccountingSystemUI.ExportProduct
 {
     /// <summary>
-    /// h-g14: the handlers the export voucher grid's designer wires, in the manner of the buy factor grid's (DevGridBuyFactor):
+    /// h-g14: the grid's constructor (no piece holds one: InitializeComponent and the lookups' lists, as DevGridBuyFactor's) and
+    /// the handlers the export voucher grid's designer wires, in the manner of the buy factor grid's (DevGridBuyFactor):
     /// Ctrl+Up/Down moves a row, Insert adds one, Enter/Tab walk the columns in the grid's order (ExportProductGridColumnEnum)
     /// and open the pickers of the account, cost center, buyer and requesting unit cells when they are empty or the typed
     /// code matches nothing; a double click on those cells opens the same pickers. Units and warehouses are offered per row.
@@ -25,6 +27,17 @@ namespace AccountingSystemUI.ExportProduct
         private readonly Dictionary<Guid, RepositoryItemLookUpEdit> _warehouseRepository = new Dictionary<Guid, RepositoryItemLookUpEdit>();
         private FrmCostCenterPanel _costCenterSelector;
         private FrmCodingPanel _codingSelector;
+
+        public DevGridExportProduct()
+        {
+            InitializeComponent();
+            // Lookup sources are loaded only at run time, so the designer does not query data.
+            if (!IsDesignMode)
+            {
+                repositoryItemLookUpEditWareHouse.DataSource = WareHouse.GetAll();
+                repositoryItemLookUpEditFloatingLevel.DataSource = new StoneFloatingLevelSerive().GetAll(new StoneFloatingLevelModel()).Items;
+            }
+        }
 
         private GridColumn GetColumn(ExportProductGridColumnEnum column)
         {
@@ -125,12 +138,12 @@ namespace AccountingSystemUI.ExportProduct
                 repositoryItem = new RepositoryItemLookUpEdit
                 {
                     AutoHeight = false,
-                    DisplayMember = "Title",
+                    DisplayMember = "Name",
                     ValueMember = "ID",
                     ShowHeader = false,
                     NullText = string.Empty
                 };
-                repositoryItem.Columns.Add(new LookUpColumnInfo("Title"));
+                repositoryItem.Columns.Add(new LookUpColumnInfo("Name"));
                 repository.Add(id, repositoryItem);
             }
             return repositoryItem;
@@ -145,8 +158,8 @@ namespace AccountingSystemUI.ExportProduct
 
         private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            // The unit lists of the row left behind are rebuilt from its product when it is edited again.
-            gridView1.CloseEditor();
+            // This screen shows no information of the focused row's product (the buy factor's grid fills its form's info
+            // labels here): nothing to refresh.
         }
 
         private void gridView1_FocusedColumnChanged(object sender, FocusedColumnChangedEventArgs e)
@@ -180,12 +193,15 @@ namespace AccountingSystemUI.ExportProduct
             var row = CurrentRowItem;
             if (column == clmCostCenterCode || column == clmProductBuyerCostCenterCode)
             {
+                // A typed code must match one cost center's full code; a cell left empty, or a code that matches none, opens
+                // the picker. The cell's own text (the cost center already set) passes on.
                 var typed = gridView1.ActiveEditor == null ? "" : gridView1.ActiveEditor.Text;
-                var costCenter = typed == "" ? null : CommonMethods.tblCostCenter.SingleOrDefault(HelperFilterCostCenter);
+                var currentName = column == clmCostCenterCode ? row.CostCenterCode : row.ProductBuyerCostCenterCode;
+                var costCenter = typed == "" || typed == currentName ? null : CommonMethods.tblCostCenter.SingleOrDefault(HelperFilterCostCenter);
                 gridView1.CloseEditor();
                 if (costCenter != null)
                     SetCostCenter(column, costCenter);
-                else if (typed != "" || (column == clmCostCenterCode ? row.TblCostCenterCodeForProduct : row.TblCostCenterCodeForProductBuyer) == null)
+                else if (typed != currentName || currentName == "")
                     ShowCostCenterSelector(column);
             }
             else if (column == clmProductBuyer && row.TblProductBuyer == null)
