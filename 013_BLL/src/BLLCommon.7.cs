@@ -687,6 +687,7 @@ namespace BLL
                 Simple = None, FullSummary = SummaryAll, // h-d9: the names the document preview gives no summary and the full one
                 Voucher = None, // h-d2: the name the currency sale form gives its exit voucher's summary (none, as the export form writes 0)
                 InKaroon = None, // h-f2: the summary FrmGridListOfMustBeDocument gives the warehouse receipt it makes from a sale invoice (none)
+                Morakab = SummaryAll, // h-g4: the store sale screen's cash receipt for an invoice ("compound": debit and credit summarised)
                 NumberRow = 57, // h-f2: FrmGridListOfMustBeDocument's per-invoice summary rows (byte: 57, from the range 5700-5799)
 
             }
@@ -948,6 +949,8 @@ namespace BLL
             None = UserEntered,
             // h-g3: the stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
             SortByVisitArrangementPlan = UserEntered,
+            // h-g10: the pre-sale factor grid's sort by product name (DevGridPreSaleFactor.5)
+            ByNameIdsc = 8100,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.
@@ -1047,6 +1050,8 @@ namespace BLL
             Without = ComplimentaryWithOutParameter,
             DiscountWithoutTax = ComplimentaryParameterValueAddToFinalPrice,
             DiscountWithTax = ComplimentaryParameterValueNotAddToFinalPrice,
+            // h-g6: the buy complimentary picker's (FrmSelectBuyComplimentary) name for a row that is not free
+            Ordinary = Normal,
         }
 
         /// <summary>

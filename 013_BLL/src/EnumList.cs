@@ -699,6 +699,8 @@ namespace BLL
 				ValuelyP = Product,
 				ProductOrder = Product,
 				Warehouse = Product,
+				// h-g6: the inventory cycle report's name (FrmReportInventoryCycle) for the same warehouse cardex
+				WareHouse = Warehouse,
 				WithoutCoding = Product,
 				Calculative = Product,
 				CardexSale = Product,
@@ -904,6 +906,8 @@ namespace BLL
 				Jewelry = InternalSale,
 				Formal = InternalSale,
 				NotRegistered = InternalSale,
+				// h-g4: the name the store sale screen reads its invoice back by; it saves it as an internal sale
+				Normal = InternalSale,
 				Exit = 3800,
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,

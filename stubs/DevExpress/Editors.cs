@@ -103,7 +103,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public partial class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
-        public void Add(object value) => base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public int Add(object value) { base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); return Count - 1; }
         public void Add(object value, string description) => base.Add(new CheckedListBoxItem(value, description));
         public void Add(object value, bool isChecked) => base.Add(new CheckedListBoxItem(value, isChecked));
     }
@@ -221,8 +221,11 @@ namespace DevExpress.XtraEditors
 {
     public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
 
+    /// <summary>The box a text editor types into; here a text editor is its own box.</summary>
+    public class TextBoxMaskBox : TextBox { }
+
     /// <summary>A text editor: a TextBox whose Properties carry its appearance, mask and format.</summary>
-    public partial class TextEdit : TextBox
+    public partial class TextEdit : TextBoxMaskBox
     {
         private bool loaded;
         private readonly RepositoryItemTextEdit properties;
