@@ -68,6 +68,9 @@ namespace BLL.EnumList
         // h-f10: the year transfer's sale-return invoice picker (FrmTransferInfo)
         OnlyCustomerPriceFactorReturnFromSale = 6500,
         // h-g11: the value receipt's supplier selector (FrmValueReceipt)
-        Extended = 8200
+        Extended = 8200,
+        // FrmSettingsSaipaYadak's customer and supplier pickers (h-g15)
+        Faal = 8400,
+        Passive = 8401
     }
 }

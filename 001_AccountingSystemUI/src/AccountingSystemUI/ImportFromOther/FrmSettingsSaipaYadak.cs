@@ -1,10 +1,9 @@
 using AccountingSystemUI.ResourceLanguages;
+using AccountingSystemUI.ResourceDictionary;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BaseClasses;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -234,20 +233,20 @@ namespace AccountingSystemUI.ImportFromOther
         /// </summary>
         private void btnCapacity_Click(object sender, EventArgs e)
         {
-            new Receiption.FrmCapacityType().ShowDialog(this);
+            new FrmCapacityType().ShowDialog(this);
             FillCombo_CapacityType();
             FillCombo_CapacityType();
         }
 
         private void btnCapacityType_Click(object sender, EventArgs e)
         {
-            var x = new Receiption.FrmReceiptionType().ShowDialog(this);
+            var x = new FrmReceiptionType().ShowDialog(this);
             FillCombo_ReceptionType();
         }
 
         private void btnGuranteeCompany_Click(object sender, EventArgs e)
         {
-            var x = new Receiption.FrmGuaranteeCompany().ShowDialog(this);
+            var x = new FrmGuaranteeCompany().ShowDialog(this);
             FillCombo_GuaranteeCompany();
         }
 
