@@ -199,7 +199,7 @@ namespace AccountingSystemUI.ImportFromOther
 
                 // Server is set only for the duration of the test and cleared below, so the next
                 // test can pass the check above.
-                UserSettings.Server = Constants.YadakBodyShopServerName;
+                UserSettings.Server = BLL.Constants.YadakBodyShopServerName;
                 // The username and password currently typed are tested, not the saved ones, so
                 // credentials can be checked before saving.
                 var username = txtUsername.Text;
