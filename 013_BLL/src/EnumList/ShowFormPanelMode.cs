@@ -74,6 +74,9 @@ namespace BLL.EnumList
         // h-g10: the pre-sale factor's customer picker (FrmPreSaleFactor) and the factor picker's two totalled multi-select modes (FrmFactorSelectPanelNew)
         CustomerSupply = 8100,
         ChooseInMultiMode = 8101,
-        UsedInEmporerGeneralList = 8102
+        UsedInEmporerGeneralList = 8102,
+        // FrmSettingsSaipaYadak's customer and supplier pickers (h-g15)
+        Faal = 8400,
+        Passive = 8401
     }
 }

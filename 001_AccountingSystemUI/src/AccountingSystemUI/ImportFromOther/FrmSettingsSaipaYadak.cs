@@ -1,10 +1,9 @@
 using AccountingSystemUI.ResourceLanguages;
+using AccountingSystemUI.ResourceDictionary;
 using BLL;
 using BLL.AuxClasses;
-using BLL.BaseClasses;
 using BLL.LINQ;
 using BLL.Models;
-using BLL.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -200,7 +199,7 @@ namespace AccountingSystemUI.ImportFromOther
 
                 // Server is set only for the duration of the test and cleared below, so the next
                 // test can pass the check above.
-                UserSettings.Server = Constants.YadakBodyShopServerName;
+                UserSettings.Server = BLL.Constants.YadakBodyShopServerName;
                 // The username and password currently typed are tested, not the saved ones, so
                 // credentials can be checked before saving.
                 var username = txtUsername.Text;
@@ -234,20 +233,20 @@ namespace AccountingSystemUI.ImportFromOther
         /// </summary>
         private void btnCapacity_Click(object sender, EventArgs e)
         {
-            new Receiption.FrmCapacityType().ShowDialog(this);
+            new FrmCapacityType().ShowDialog(this);
             FillCombo_CapacityType();
             FillCombo_CapacityType();
         }
 
         private void btnCapacityType_Click(object sender, EventArgs e)
         {
-            var x = new Receiption.FrmReceiptionType().ShowDialog(this);
+            var x = new FrmReceiptionType().ShowDialog(this);
             FillCombo_ReceptionType();
         }
 
         private void btnGuranteeCompany_Click(object sender, EventArgs e)
         {
-            var x = new Receiption.FrmGuaranteeCompany().ShowDialog(this);
+            var x = new FrmGuaranteeCompany().ShowDialog(this);
             FillCombo_GuaranteeCompany();
         }
 
