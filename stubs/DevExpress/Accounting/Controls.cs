@@ -209,8 +209,17 @@ namespace DevExpress.XtraEditors
             set { selectionMode = value; base.SelectionMode = value == SelectionMode.None ? SelectionMode.None : SelectionMode.One; }
         }
 
-        /// <summary>The checked items' values.</summary>
-        public new IList<object> CheckedItems => Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+        /// <summary>The checked items' values; bound to a DataSource, the checked data objects.</summary>
+        public new IList<object> CheckedItems => DataSource != null
+            ? base.CheckedItems.Cast<object>().ToList()
+            : Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+
+        /// <summary>The index of the item (a data object when bound, else an item's value), or -1.</summary>
+        public int FindItem(object item)
+        {
+            if (DataSource != null) return item == null ? -1 : base.Items.IndexOf(item);
+            return FindItem(0, true, i => Equals(i.Value, item));
+        }
 
         /// <summary>The index of the first item from startIndex on that the predicate takes, or -1.</summary>
         public int FindItem(int startIndex, bool upDown, Predicate<CheckedListBoxItem> predicate)
@@ -220,9 +229,11 @@ namespace DevExpress.XtraEditors
             return -1;
         }
 
+        /// <summary>An index outside the list (such as FindItem's -1) changes nothing.</summary>
         public new void SetItemChecked(int index, bool value)
         {
-            Items[index].CheckState = value ? CheckState.Checked : CheckState.Unchecked;
+            if (index < 0 || index >= base.Items.Count) return;
+            if (index < Items.Count) Items[index].CheckState = value ? CheckState.Checked : CheckState.Unchecked;
             base.SetItemChecked(index, value);
         }
 
