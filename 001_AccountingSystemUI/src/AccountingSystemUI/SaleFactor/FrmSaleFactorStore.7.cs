@@ -28,6 +28,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using FarsiNumber;
 using DNTPersianUtils.Core;
 using Language = DNTPersianUtils.Core.Language;
+using PrintType = BLL.AuxClasses.PrintType;
 
 
 namespace AccountingSystemUI.SaleFactor
@@ -69,7 +70,7 @@ namespace AccountingSystemUI.SaleFactor
                 }
 
 
-                var dataSource = DataSource.Where(p => settingModel.PrintType == PrintType.Single || p.PrintPlaceID == settingModel.ID ).ToList();
+                var dataSource = DataSource.Where(p => settingModel.PrintType == PrintType.Single || p.PrintPlaceID == settingModel.Id ).ToList();
 
                 if (!dataSource.Any())
                     continue;
