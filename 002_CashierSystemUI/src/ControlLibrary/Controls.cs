@@ -204,7 +204,9 @@ namespace ControlLibrary.Controls
 
 namespace ControlLibrary.Utilities.Enums
 {
-    public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, RedactCurrentUser, AddNew = Insert }
+    public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, RedactCurrentUser, AddNew = Insert,
+        // the names FrmFactorRestaurant.7.cs opens a submitted invoice (read only, as FrmFactor after its submit) and an open one with
+        Registered = View, Modify = Edit }
 }
 
 namespace ControlLibrary

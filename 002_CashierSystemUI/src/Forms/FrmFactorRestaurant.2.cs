@@ -258,9 +258,12 @@ namespace CashierSystemUI.Forms
         {
             return await GetNewFactorNumber();
         }
+        // Repeated in FrmFactorRestaurant.6.cs (the copy built).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async Task PrepareNewFactor()
         {
         }
+#endif
 
         private bool SaveTempFactor(tblSaleFactor factor)
         {

@@ -116,7 +116,7 @@ namespace CashierSystemUI.Forms
                     IsFromCash = true,
                     ModifiedDateTime = time,
                     SaleFactorTypeID = SaleFactorType.InternalSale,
-                    SummaryType = (byte)SummaryFactorType.None,
+                    SummaryType = 0,
                     IsTemporary = true,
                     Sent = false,
                     SentDateTime = time,

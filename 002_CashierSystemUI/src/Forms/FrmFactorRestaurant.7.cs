@@ -40,7 +40,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
 	private async void btnEdit_Click(object sender, EventArgs e)
 	{
 		// The factor is flagged temporary on the server before the grid is unlocked for editing.
-		await _saleFactorService.ChangeTemoraryState(FocusedPanel.SaleFactor.ID, isTemp: true);
+		await _saleFactorService.ChangeTemoraryState(FocusedPanel.SaleFactor.ID, state: true);
 		ChangeFactorEditableState(true);
 	}
 
@@ -63,7 +63,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
 	private async void btnPrint_Click(object sender, EventArgs e)
 	{
 		// Only a saved factor can be printed.
-		if (!await IsSaved())
+		if (!await IsFactorSaved())
 		{
 			XtraMessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			return;
@@ -163,7 +163,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
 			return;
 		}
 
-		tblSaleFactor tblSaleFactor = await _saleFactorService.GetFactorByNumber(factorResult.FactorNumber, CurrentState.CurrentDate);
+		tblSaleFactor tblSaleFactor = await _saleFactorService.GetSaleFactorByNumberAsync(factorResult.FactorNumber, CurrentState.CurrentDate);
 		if (tblSaleFactor != null)
 		{
 			AddNewTab(tblSaleFactor, EditMode.Modify);

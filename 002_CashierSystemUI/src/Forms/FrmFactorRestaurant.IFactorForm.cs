@@ -29,6 +29,27 @@ namespace CashierSystemUI.Forms
             txtBarcode.SelectAll();
         }
 
+        /// <summary>What the invoice's settlement covers (FactorFormRules.SettlementPrice), as FrmFactorTouch's.</summary>
+        private long GetSettlementPrice() => FactorFormRules.SettlementPrice(FocusedPanel.SaleFactor);
+
+        /// <summary>
+        /// The complimentary rows' amount (their impure price, and the absolute sum of their municipality or value-added-tax
+        /// parameter values), stored with the monetary complimentary amount on the invoice, as FrmFactor's.
+        /// </summary>
+        private long GetComplimentaryTotalPrice()
+        {
+            var rows = FocusedPanel.Grid.DataSource.Where(p => p.IsComplimentary).ToList();
+            bool taxLike(tblSaleParametersAssign parameter) =>
+                parameter?.tblSaleParameter.ParametersFixTypeID == ParametersFixType.MunicipalityEffects
+                || parameter?.tblSaleParameter.ParametersFixTypeID == ParametersFixType.ValueAddedTax;
+            var parametersAmount = (taxLike(GridFactor.Parameter1) ? rows.Sum(p => p.Parameter1Value) : 0)
+                                   + (taxLike(GridFactor.Parameter2) ? rows.Sum(p => p.Parameter2Value) : 0)
+                                   + (taxLike(GridFactor.Parameter3) ? rows.Sum(p => p.Parameter3Value) : 0);
+            var amount = rows.Sum(p => p.TotalImpurePrice) + (long)Math.Abs(parametersAmount);
+            FocusedPanel.SaleFactor.TotalComplimentaryAmount = amount + FocusedPanel.SaleFactor.MonetaryComplimentaryAmount;
+            return amount;
+        }
+
         /// <summary>Clears the courier box; its EditValueChanged handler clears the invoice's courier.</summary>
         private void DismissCourier() => cmbCourier.EditValue = Guid.Empty;
 

@@ -352,6 +352,8 @@ namespace CashierSystemUI.Forms
 
         #endregion
 
+        // Another generation (over TblFactorSale) of FrmFactorRestaurant.5.cs's IsFactorSaved (the copy built, which .7's print asks).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async Task<bool> IsSaved()
         {
             var factorId = FocusedPanel.SaleFactor.ID;
@@ -370,6 +372,7 @@ namespace CashierSystemUI.Forms
                 return false;
             return true;
         }
+#endif
 
         #region Event Handlers
 
@@ -577,6 +580,8 @@ namespace CashierSystemUI.Forms
             }
         }
 
+        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnPrint_Click(object sender, EventArgs e)
         {
             try
@@ -603,6 +608,7 @@ namespace CashierSystemUI.Forms
                 HMessageBox.ShowError(exception.Message);
             }
         }
+#endif
 
         private async void btnComplimentary_Click(object sender, EventArgs e)
         {
@@ -652,6 +658,8 @@ namespace CashierSystemUI.Forms
             }
         }
 
+        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnNew_Click(object sender, EventArgs e)
         {
             try
@@ -674,12 +682,16 @@ namespace CashierSystemUI.Forms
                 _needForceUpdate = false;
             }
         }
+#endif
 
+        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnEdit_Click(object sender, EventArgs e)
         {
             splitContainerControlAddingAdded.CollapsePanel = SplitCollapsePanel.None;
             ContinueEditFactor();
         }
+#endif
 
         private void FillOpenFactorGrid(string currentFactorNumber)
         {
@@ -870,6 +882,8 @@ namespace CashierSystemUI.Forms
             txtBarcode.Text = "";
         }
 
+        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnDelete_Click(object sender, EventArgs e)
         {
             try
@@ -923,6 +937,7 @@ namespace CashierSystemUI.Forms
                 HMessageBox.ShowError(exception.Message);
             }
         }
+#endif
 
         private void btnRemoveRow_Click(object sender, EventArgs e)
         {
