@@ -171,8 +171,8 @@ namespace CashierSystemUI.Forms
         {
             // The cast to long drops the fraction of the total, so 1250.7 is passed as 1250.
             FactorPricesInfo info = this.UpdateParameterInfoGrid();
-            var frmFastClearing = new FrmFastClearing(this.FocusedPanel.SaleFactor, PopupContainerEditSubscriber.Text,
-                (long)info.TotalPrice);
+            var frmFastClearing = new FrmClearing(FocusedPanel.EditMode, (long)info.TotalPrice, GetSettlementPrice(),
+                this.FocusedPanel.SaleFactor);
 
             if (frmFastClearing.ShowDialog(this) == DialogResult.OK)
             {

@@ -50,6 +50,36 @@ namespace CashierSystemUI.Forms
             return amount;
         }
 
+        /// <summary>Applies one promotion to the focused invoice (FactorFormRules.CheckComplimentary), as the sibling screens do.</summary>
+        private Task CheckComplimentary(tblComplimentary item) =>
+            FactorFormRules.CheckComplimentary(this, item, _complimentaryService, InsertComplimentary);
+
+        /// <summary>
+        /// Adds the gifts of one promotion, scaled by ratio and capped per gift at MaxCount, under groupIndex; a single-mode
+        /// promotion with more than one gift asks for one (the selector reopens until one is chosen), as FrmFactor's.
+        /// </summary>
+        private async Task InsertComplimentary(tblComplimentary item, long ratio, int groupIndex)
+        {
+            var gifts = item.tblComplimentary_Rel_ProductComplimentaries.ToList();
+            if (item.SingleMode && gifts.Count > 1)
+            {
+                var frm = new FrmComplimentarySelector(gifts);
+                tblComplimentary_Rel_ProductComplimentary selected = null;
+                while (selected == null)
+                {
+                    frm.ShowDialog();
+                    selected = frm.SelectedItem;
+                }
+                gifts = new List<tblComplimentary_Rel_ProductComplimentary> { selected };
+            }
+            foreach (var gift in gifts)
+            {
+                long count = ratio * gift.Count;
+                await FocusedPanel.Grid.InsertComplimentary(gift.tblProductComplimentary, gift.tblMeasurementUnitOfProduct,
+                    count > gift.MaxCount ? gift.MaxCount : count, groupIndex, GetComplimentaryCalculationType(item));
+            }
+        }
+
         /// <summary>Clears the courier box; its EditValueChanged handler clears the invoice's courier.</summary>
         private void DismissCourier() => cmbCourier.EditValue = Guid.Empty;
 
