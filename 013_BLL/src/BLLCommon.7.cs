@@ -949,6 +949,8 @@ namespace BLL
             None = UserEntered,
             // h-g3: the stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
             SortByVisitArrangementPlan = UserEntered,
+            // h-g10: the pre-sale factor grid's sort by product name (DevGridPreSaleFactor.5)
+            ByNameIdsc = 8100,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.
@@ -1048,6 +1050,8 @@ namespace BLL
             Without = ComplimentaryWithOutParameter,
             DiscountWithoutTax = ComplimentaryParameterValueAddToFinalPrice,
             DiscountWithTax = ComplimentaryParameterValueNotAddToFinalPrice,
+            // h-g6: the buy complimentary picker's (FrmSelectBuyComplimentary) name for a row that is not free
+            Ordinary = Normal,
         }
 
         /// <summary>

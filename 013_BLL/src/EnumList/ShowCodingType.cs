@@ -32,6 +32,12 @@ namespace BLL.EnumList
         علفی = 4403,
         // h-g2: the return factor's bank payment dialogs' names: accounts of the last level (the detail accounts), and bank accounts
         EndCoding = Detailed,
-        BankCash = Bank
+        BankCash = Bank,
+        // h-g6: the fixed codings of a factor's settlement (the return-from-buy settlement's cash coding picker)
+        FixCodingFactor = 7700,
+        // the settlement dialogs' pickers (FrmBankReceiveAddOrUpdateNew: detail accounts; FrmChequeReceiveAddOrUpdateNew:
+        // accounts other than the factor and purchase ones)
+        Detail = Detailed,
+        WithoutFactorAndPurchaseType = 7701
     }
 }

@@ -1,6 +1,5 @@
 using BLL;
 using BLL.AuxClasses;
-using BLL.AuxClasses.Sale.Settings;
 using BLL.AuxClasses.Treasury;
 using BLL.LINQ;
 using Common;
@@ -412,6 +411,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEdit.BaseColor = System.Drawing.Color.Empty;
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
+            this.btnEdit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.UpdateButton;
             this.btnEdit.CornerRadius = 0;
             this.btnEdit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnEdit.GlowColor = System.Drawing.Color.Empty;
@@ -436,6 +436,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnAccept.BaseColor = System.Drawing.Color.Empty;
             this.btnAccept.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnAccept.ButtonStyle2 = ButtonStyle.InsertButton;
+            this.btnAccept.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnAccept.CornerRadius = 0;
             this.btnAccept.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnAccept.GlowColor = System.Drawing.Color.Empty;
@@ -460,6 +461,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnDelete.BaseColor = System.Drawing.Color.Empty;
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
+            this.btnDelete.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DeleteButton;
             this.btnDelete.CornerRadius = 0;
             this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnDelete.GlowColor = System.Drawing.Color.Empty;
@@ -484,6 +486,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnCancel.BaseColor = System.Drawing.Color.Empty;
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
