@@ -116,7 +116,7 @@ namespace CashierSystemUI.Forms
                     IsFromCash = true,
                     ModifiedDateTime = time,
                     SaleFactorTypeID = SaleFactorType.InternalSale,
-                    SummaryType = (byte)SummaryFactorType.None,
+                    SummaryType = 0,
                     IsTemporary = true,
                     Sent = false,
                     SentDateTime = time,
@@ -171,8 +171,8 @@ namespace CashierSystemUI.Forms
         {
             // The cast to long drops the fraction of the total, so 1250.7 is passed as 1250.
             FactorPricesInfo info = this.UpdateParameterInfoGrid();
-            var frmFastClearing = new FrmFastClearing(this.FocusedPanel.SaleFactor, PopupContainerEditSubscriber.Text,
-                (long)info.TotalPrice);
+            var frmFastClearing = new FrmClearing(FocusedPanel.EditMode, (long)info.TotalPrice, GetSettlementPrice(),
+                this.FocusedPanel.SaleFactor);
 
             if (frmFastClearing.ShowDialog(this) == DialogResult.OK)
             {

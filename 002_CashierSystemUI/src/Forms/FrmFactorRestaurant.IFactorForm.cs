@@ -29,6 +29,57 @@ namespace CashierSystemUI.Forms
             txtBarcode.SelectAll();
         }
 
+        /// <summary>What the invoice's settlement covers (FactorFormRules.SettlementPrice), as FrmFactorTouch's.</summary>
+        private long GetSettlementPrice() => FactorFormRules.SettlementPrice(FocusedPanel.SaleFactor);
+
+        /// <summary>
+        /// The complimentary rows' amount (their impure price, and the absolute sum of their municipality or value-added-tax
+        /// parameter values), stored with the monetary complimentary amount on the invoice, as FrmFactor's.
+        /// </summary>
+        private long GetComplimentaryTotalPrice()
+        {
+            var rows = FocusedPanel.Grid.DataSource.Where(p => p.IsComplimentary).ToList();
+            bool taxLike(tblSaleParametersAssign parameter) =>
+                parameter?.tblSaleParameter.ParametersFixTypeID == ParametersFixType.MunicipalityEffects
+                || parameter?.tblSaleParameter.ParametersFixTypeID == ParametersFixType.ValueAddedTax;
+            var parametersAmount = (taxLike(GridFactor.Parameter1) ? rows.Sum(p => p.Parameter1Value) : 0)
+                                   + (taxLike(GridFactor.Parameter2) ? rows.Sum(p => p.Parameter2Value) : 0)
+                                   + (taxLike(GridFactor.Parameter3) ? rows.Sum(p => p.Parameter3Value) : 0);
+            var amount = rows.Sum(p => p.TotalImpurePrice) + (long)Math.Abs(parametersAmount);
+            FocusedPanel.SaleFactor.TotalComplimentaryAmount = amount + FocusedPanel.SaleFactor.MonetaryComplimentaryAmount;
+            return amount;
+        }
+
+        /// <summary>Applies one promotion to the focused invoice (FactorFormRules.CheckComplimentary), as the sibling screens do.</summary>
+        private Task CheckComplimentary(tblComplimentary item) =>
+            FactorFormRules.CheckComplimentary(this, item, _complimentaryService, InsertComplimentary);
+
+        /// <summary>
+        /// Adds the gifts of one promotion, scaled by ratio and capped per gift at MaxCount, under groupIndex; a single-mode
+        /// promotion with more than one gift asks for one (the selector reopens until one is chosen), as FrmFactor's.
+        /// </summary>
+        private async Task InsertComplimentary(tblComplimentary item, long ratio, int groupIndex)
+        {
+            var gifts = item.tblComplimentary_Rel_ProductComplimentaries.ToList();
+            if (item.SingleMode && gifts.Count > 1)
+            {
+                var frm = new FrmComplimentarySelector(gifts);
+                tblComplimentary_Rel_ProductComplimentary selected = null;
+                while (selected == null)
+                {
+                    frm.ShowDialog();
+                    selected = frm.SelectedItem;
+                }
+                gifts = new List<tblComplimentary_Rel_ProductComplimentary> { selected };
+            }
+            foreach (var gift in gifts)
+            {
+                long count = ratio * gift.Count;
+                await FocusedPanel.Grid.InsertComplimentary(gift.tblProductComplimentary, gift.tblMeasurementUnitOfProduct,
+                    count > gift.MaxCount ? gift.MaxCount : count, groupIndex, GetComplimentaryCalculationType(item));
+            }
+        }
+
         /// <summary>Clears the courier box; its EditValueChanged handler clears the invoice's courier.</summary>
         private void DismissCourier() => cmbCourier.EditValue = Guid.Empty;
 
