@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using BLL;
 using AccountingSystemUI.ResourceLanguages;
-using AccountingSystemUI.Complimentary;
 using AccountingSystemUI.Courier;
 using DevExpress.XtraEditors;
 using System.Timers;

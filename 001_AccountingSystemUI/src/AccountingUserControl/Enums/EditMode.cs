@@ -19,5 +19,7 @@ namespace AccountingUserControl.Enums
         EditWithTemporary = Edited,
         // h-f3: the name the guarantee company form opens a new one with
         Inserted = New,
+        // h-g19: the state the store sale screen reports a settled (closed) factor in
+        Closed = 8700,
     }
 }
