@@ -20,6 +20,17 @@ namespace AccountingSystemUI.SaleFactor
             if (!string.IsNullOrEmpty(number))
                 FrmMain_PosCallerIdRaised(number);
         }
+
+        /// <summary>The tag tiles: the tags written on the stored sale rows (BLL.SaleFactor.GetArticleTags).</summary>
+        private void FillTagsList()
+        {
+            var tags = BLL.SaleFactor.GetArticleTags().Select(t => new TagDisplay { Title = t }).ToList();
+            Action bind = () => grid_Tag.DataSource = tags;
+            if (InvokeRequired)
+                Invoke(bind);
+            else
+                bind();
+        }
     }
 
     /// <summary>
