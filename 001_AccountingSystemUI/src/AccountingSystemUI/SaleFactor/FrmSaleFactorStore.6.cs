@@ -478,18 +478,40 @@ namespace AccountingSystemUI.SaleFactor
             _printSetting.Where(p => p.IsActive).ForEach(
                 item =>
                 {
-                    // h-g4: each layout's item prints the invoice with that layout (PrintMenuItem_Click reads its id
-                    // from Tag); RestaurantPrint shows the layout's designer or preview when the layout asks for them.
-                    // The report viewer of another model this was written for (FrmReportViewer, ReportModule) is in no part.
                     var btnItem = new DXMenuItem
                     {
+                        Id = item.Id,
                         Caption = item.Title,
                         Enabled = true,
-                        Tag = item.Id,
+                        Tag = item,
+                        Hint = item.Title,
                         Image = Properties.Resources.report,
 
                     };
-                    btnItem.Click += PrintMenuItem_Click;
+                    btnItem.Click += (obj, args) =>
+                    {
+                        // The layout is read back from Tag when clicked, so each item prints with
+                        // its own file and copy count.
+                        PrintSettingModel printSetting1 = (PrintSettingModel)btnItem.Tag;
+                        var dir = PrintSettingModel.GetSavaDir();
+                        FrmReportViewer frmReportViewer = new FrmReportViewer
+                        {
+                            Text = @"ویرایش فاکتور فروش " + TxtFinal.Text,
+                            Barcode = txtID.Text,
+                            SubSystemType = ReportSubSystemType.Sale,
+                            DataSource_Method = GetPrintDataSource,
+                            DesignModule = ReportModule.Sale,
+                            FinancialYear = CommonMethods.CurrentFinancialYear,
+                            DesignVariableName = "SaleDesign",
+                            OpenIfOneReport = true,
+                            IgnoreDuplicate = true,
+                            IgnoreDefaultReport = true,
+                            XFDPath = Path.Combine(dir, printSetting1.FileName),
+                            PrintCopyCount = printSetting1.Count
+                        };
+
+                        frmReportViewer.Show();
+                    };
                     dxMenu.Items.Add(btnItem);
                 }
             );
