@@ -314,6 +314,8 @@ namespace BLL
 				PurchaseKoop = StoneBuyFactorKoop,
 				ReturnPurchase = StoneReturnBuyFactor,
 				ReturnPurchaseKoop = StoneReturnBuyFactorkoop,
+				// h-g17: the name the restaurant report (FrmRestaurantGeneralReport) gives the restaurant's factor type
+				IExceptFaktorForoosh = FastFactorRestuarant,
 			}
 			/// <summary>
 			/// Numbering starts at 1, so default(FlightType), which is 0, names no member. Code
@@ -790,7 +792,17 @@ namespace BLL
 				[Description("سالن")]
 				Salon,
 				[Description("دیگر")]
-				Other
+				Other,
+				// h-g17: the names the restaurant report (FrmRestaurantGeneralReport) gives the delivery types;
+				// its outside total takes Biroon, Courier and none, so that the three totals cover every row
+				[Description("سالن")]
+				Saloon = Salon,
+				[Description("حضوری")]
+				Hozori = Hozoori,
+				[Description("بیرون بر")]
+				Biroon = BiroonBar,
+				[Description("دیگر")]
+				Courier = Other,
 			}
 			public enum RoundingMethod
 			{

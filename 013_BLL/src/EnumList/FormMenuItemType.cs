@@ -28,6 +28,7 @@ namespace BLL.EnumList
         [Description("انبارداری")]
         WarehouseUI,
         NONE = All,
+        Restaraunt = Restaurant, // h-g17: the name the restaurant report (FrmRestaurantGeneralReport) gives it
         HyperId = Hyper,
         FormSparePartsMenuItem = SpareParts,
         USpareParts = SpareParts,

@@ -9,7 +9,7 @@ namespace RALRIBEX.Windows.Forms
     /// LabelControl with a bold 10pt font and near horizontal alignment set on creation.
     /// </summary>
     [ToolboxBitmap(typeof(Label))]
-    public class DefaultLabel : DevExpress.XtraEditors.LabelControl, IEBAEMControl
+    public partial class DefaultLabel : DevExpress.XtraEditors.LabelControl, IEBAEMControl
     {
         private int rotateAngle = 0;
 
