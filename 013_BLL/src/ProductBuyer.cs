@@ -196,7 +196,8 @@ namespace BLL
                 IsVip = p.IsVip,
                 IsNormalPrice = p.IsNormalPrice,
                 IsExtraPrice1 = p.IsExtraPrice1,
-                IsExtraPrice2 = p.IsExtraPrice2
+                IsExtraPrice2 = p.IsExtraPrice2,
+                Alias = p.AbbreviationName
             }).ToList();
         }
 

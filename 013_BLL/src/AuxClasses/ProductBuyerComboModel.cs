@@ -5,7 +5,7 @@ namespace BLL.AuxClasses
     /// <summary>
     /// Buyer row for a combo box, with flags that choose its price level.
     /// </summary>
-    public class ProductBuyerComboModel
+    public partial class ProductBuyerComboModel
     {
         public ProductBuyerComboModel()
         {
