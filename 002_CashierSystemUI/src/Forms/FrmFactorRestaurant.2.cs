@@ -256,11 +256,14 @@ namespace CashierSystemUI.Forms
         }
         private async Task<int> GetNewNumber()
         {
-            return await _saleFactorService.GetNewNumberAsync();
+            return await GetNewFactorNumber();
         }
+        // Repeated in FrmFactorRestaurant.6.cs (the copy built).
+#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async Task PrepareNewFactor()
         {
         }
+#endif
 
         private bool SaveTempFactor(tblSaleFactor factor)
         {
@@ -298,7 +301,7 @@ namespace CashierSystemUI.Forms
         {
             var result = new List<ParameterInfoDisplay>();
             var prices = new FactorPricesInfo();
-            prices.TotalPrice = CalculateFactorParamters();
+            prices.TotalPrice = FactorFormRules.CalculateFactorParameters(this, _saleParametersAssignService, _saleFactorService);
             prices.ImpurePrice = GetFactorTotalPurePrice();
             result.Add(new ParameterInfoDisplay(prices.ImpurePrice, "مبلغ فاکتور", false));
             var parameters = new List<ParameterInfoDisplay>();
