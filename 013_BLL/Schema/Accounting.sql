@@ -4816,6 +4816,14 @@ CREATE TABLE dbo."tblProductBuyer" (
   "CodingForBillingID" uuid,
   PRIMARY KEY ("ID")
 );
+CREATE TABLE dbo."tblProductBuyerBranch" (
+  "ID" uuid NOT NULL,
+  "BranchID" uuid,
+  "ProductBuyerID" uuid,
+  "PrintedName" citext,
+  "IsDeleted" boolean,
+  PRIMARY KEY ("ID")
+);
 CREATE TABLE dbo."tblProductBuyerGroup" (
   "Status" boolean NOT NULL,
   "IsGeneral" boolean,
