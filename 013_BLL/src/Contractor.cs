@@ -13,7 +13,7 @@ using BLL.Bases;
 
 namespace BLL
 {
-    public class Contractor : BaseService, IContractorService
+    public partial class Contractor : BaseService, IContractorService
     {
         readonly IPersonService _personService;
 

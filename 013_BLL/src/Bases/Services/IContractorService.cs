@@ -11,7 +11,7 @@ namespace BLL.Bases.Services;
 /// <summary>
 /// Contractors, created together with their accounts.
 /// </summary>
-public interface IContractorService
+public partial interface IContractorService
 {
     List<AuxContractorSimple> SelectAllSimpleAsNoTracking();
     /// <summary>
