@@ -4332,6 +4332,13 @@ CREATE TABLE dbo."tblPointOfSale" (
   "InvoicePaymentSwitchNumber" citext,
   PRIMARY KEY ("Id")
 );
+CREATE TABLE dbo."tblPointOfSaleDetailItem" (
+  "Id" uuid NOT NULL,
+  "PointOfSaleId" uuid NOT NULL,
+  "PosNumber" int NOT NULL,
+  "IsDefaultPost" boolean NOT NULL,
+  PRIMARY KEY ("Id")
+);
 CREATE TABLE dbo."tblPoliceDocuments" (
   "ID" uuid NOT NULL,
   "ParentID" uuid,
