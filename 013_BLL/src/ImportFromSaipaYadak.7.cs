@@ -354,7 +354,7 @@ namespace BLL
             try
             {
                 if (progress != null) { progress(0, 0, "ارتباط با خدمات ثنا", ""); }
-                var result = await client.GetAsync("http://saipa.ir:3000/commodity/v1/commodityPricing/?fromDate=" + fromDate + "&toDate=" + toDate);
+                var result = await client.GetAsync(Properties.Settings.Default.SaipaPricingUrl + "/commodity/v1/commodityPricing/?fromDate=" + fromDate + "&toDate=" + toDate);
 
                 if (result.IsSuccessStatusCode)
                 {
@@ -483,7 +483,7 @@ namespace BLL
 
             if (saipaProducts.Count > 0)
             {
-                var stringresult = await client.GetStringAsync("http://saipa.ir:3000/commodity/v1/commodityTax/?serial=YOUR_SERIAL");
+                var stringresult = await client.GetStringAsync(Properties.Settings.Default.SaipaPricingUrl + "/commodity/v1/commodityTax/?serial=YOUR_SERIAL");
                 if (string.IsNullOrWhiteSpace(stringresult)) return response;
 
                 JObject json = JObject.Parse(stringresult);

@@ -101,13 +101,13 @@ namespace BLL
             // The catalogue endpoint is retried every 40 seconds until it answers with a success
             // status; there is no retry limit, so a permanently failing session keeps this task
             // waiting indefinitely.
-            HttpResponseMessage response = await client.GetAsync("https://api2.saipayadak.ir/v2/service/warehouse-cartable/commodity/query");
+            HttpResponseMessage response = await client.GetAsync(Properties.Settings.Default.SaipaYadakApiUrl + "/v2/service/warehouse-cartable/commodity/query");
             while (!response.IsSuccessStatusCode)
             {
                 if (progress != null)
                     progress.Invoke(1, 1, "در حال دریافت کالا ها ...", "در حال تلاش        [ " + response.StatusCode + " ]");
                 await Task.Delay(TimeSpan.FromSeconds(40));
-                response = await client.GetAsync("https://api2.saipayadak.ir/v2/service/warehouse-cartable/commodity/query");
+                response = await client.GetAsync(Properties.Settings.Default.SaipaYadakApiUrl + "/v2/service/warehouse-cartable/commodity/query");
             }
 
 
@@ -359,13 +359,13 @@ namespace BLL
         /// <returns>A <see cref="Task{bool}"/> containing the login status.</returns>
         public static async Task<bool> IsLoggedin(HttpClient _client)
         {
-            HttpResponseMessage response = await _client.GetAsync("https://api2.saipayadak.ir/v2/common/user/profile/show/");
+            HttpResponseMessage response = await _client.GetAsync(Properties.Settings.Default.SaipaYadakApiUrl + "/v2/common/user/profile/show/");
             // Any non-success response is retried every 40 seconds with no retry limit, so a
             // logged-out session keeps this call waiting rather than returning false.
             while (!response.IsSuccessStatusCode)
             {
                 await Task.Delay(TimeSpan.FromSeconds(40));
-                response = await _client.GetAsync("https://api2.saipayadak.ir/v2/common/user/profile/show/");
+                response = await _client.GetAsync(Properties.Settings.Default.SaipaYadakApiUrl + "/v2/common/user/profile/show/");
             }
 
 

@@ -9,7 +9,7 @@ namespace BLL;
 /// </summary>
 public class SaipaYadakUrls
 {
-    public static string SaipaYadakBaseUrl => "https://accounting.saipayadak.ir";
+    public static string SaipaYadakBaseUrl => Properties.Settings.Default.SaipaYadakAccountingUrl;
     public static string SaipaYadakLoginUrl => SaipaYadakBaseUrl + "/IntegrationApi/Authenticate/SetIntegrationAuthenticationToken";
     public static string SaipaYadakRefererUrl => SaipaYadakBaseUrl + "/Helper/Content/WebApiHelper/html/ClientManualSaipa/Authentication.html";
     public static string SaipaYadakLaborVehicleUrl => SaipaYadakBaseUrl + "/IntegrationApi/LaborVehicleApi/Post_LridVehicleInfo";
