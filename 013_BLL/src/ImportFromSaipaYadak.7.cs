@@ -371,15 +371,50 @@ namespace BLL
 
                             List<PriceChangeModel> dataFromSaipaYadak = JsonConvert.DeserializeObject<List<PriceChangeModel>>(json["data"].ToString());
 
-                            // The caches come from the built model: the brands and the products' simple rows
-                            // (ChangePrice reads the brand's id and name, the product's id and barcode).
-                            var lstbrand = Brands.GetAll(bank);
+                            var ser = new SqlServerWarehouseReportService();
+                            ser.ConnectionString = CSetting.DataBaseConnectionReports;
 
-                            var lstPro = ProductService.SelectAllSimple(bank);
+                            var lstbrand = (from b in DataBaseDataContext.InstanceBrands.Getquery()
+                                            where b.IsActive
+                                            select new
+                                            {
+                                                brNship = b.Name,
+                                                brID = b.ID,
+                                            }).ToList();
+
+                            var lstPro = ser.Export_PrfactOwnInfo
+                                (
+                                    coaCode: "",
+                                    proBarcode: "",
+                                    proBarcodeIgnoreCase: true,
+                                    proID: null,
+                                    otherInformation: false,
+                                    proTechnicalCode: ""
+                                    , groupCodeHiddenInProductReports: false);
 
 
                             progress?.Invoke(0, dataFromSaipaYadak.Count, "خواندن اطلاعات", "");
-                            response.AddRange(ChangePrice(dataFromSaipaYadak, lstbrand, lstPro,
+                            response.AddRange(ChangePrice(dataFromSaipaYadak, lstbrand.Select(p => new tblBrand()
+                            {
+                                ID = p.brID,
+                                Name = p.brNship
+                            }).ToList(),
+
+
+                            lstPro.Select(p => new AuxProductSimple()
+                            {
+                                ID = p.ID,
+                                Name = p.Name,
+                                CoaCatCode = p.CoaCatCode,
+                                CoaGrpCode = p.CoaGrpCode,
+                                FullProductCode = p.FullProductCode,
+                                Code = p.ProductCode,
+                                BrandID = p.Brand.To<Guid?>(),
+                                BrandName = p.Brand,
+                                JuzBrandName = p.Brand,
+                                Barcode = p.Barcode,
+                                ProductTaxId = p.ProductTaxId
+                            }).ToList(),
                             0, dataFromSaipaYadak.Count, progress, user, bank));
 
 
