@@ -151,6 +151,7 @@ namespace AccountingSystemUI.PreSaleFactor
             columnNavigationRules?.ForEach(x =>
             {
                 var navigationColumn = Columns.ColumnByFieldName(x.ColumnFieldName);
+                SetColumnEnum(x, navigationColumn);
                 if (navigationColumn != null)
                 {
                     if (x.ColumnVisible)

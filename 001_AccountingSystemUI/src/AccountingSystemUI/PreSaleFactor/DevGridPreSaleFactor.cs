@@ -343,13 +343,13 @@ namespace AccountingSystemUI.PreSaleFactor
                         // Enter on an unchanged cell keeps the product already on the row.
                         if (!gridView1.ActiveEditor.Text.Equals(CurrentRowItem.ProductBarcode))
                         {
-                            // A barcode can also identify a color; colorId is passed on so the row
-                            // takes that variant as well as the product.
+                            // A barcode can also name one of the product's units; it is passed on so the
+                            // row takes that unit as well as the product.
                             var singleProduct = ProductService.GetByBarcode(gridView1.ActiveEditor.Text,
                                 out var colorId);
                             if (singleProduct != null)
                                 SetFocusedRowProduct(singleProduct, false,
-                                    colorId: colorId);
+                                    measurementId: colorId);
                             else
                                 ShowProductSelector();
                         }
@@ -363,7 +363,7 @@ namespace AccountingSystemUI.PreSaleFactor
                         }
                         var singleProduct1 = ProductService.GetByFullCode(gridView1.ActiveEditor.Text);
                         if (singleProduct1 != null)
-                            SetFocusedRowProduct(singleProduct1, false, colorId: null);
+                            SetFocusedRowProduct(singleProduct1, false, measurementId: null);
                         else
                             ShowProductSelector();
                         break;

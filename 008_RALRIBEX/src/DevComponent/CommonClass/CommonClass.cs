@@ -12,5 +12,11 @@ namespace RALRIBEX.DevComponent.CommonClass
         {
             return column.Tag as HGridColumnSettings ?? new HGridColumnSettings();
         }
+
+        /// <summary>Applies the settings of the grid's columns (those made in code after the grid was laid out).</summary>
+        public static void InitGrid(HGrid grid)
+        {
+            grid.ApplyColumnSettings();
+        }
     }
 }
