@@ -83,7 +83,7 @@ namespace AccountingSystemUI.PreSaleFactor
             // buyer is chosen.
             if (CurrentFactor.tblProductBuyer == null)
             {
-                Messages.Show.Error(ERP_ModuleNameResourceKeys.Product_Group, ERP_ModuleNameResourceKeys.Buyer, null);
+                Messages.Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, ResourceLanguages.MessageTitles.Instance.Warning);
                 return;
             }
 
@@ -98,7 +98,7 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             if (CurrentFactor.tblProductBuyer == null)
             {
-                Messages.Show.Error(ERP_ModuleNameResourceKeys.Product_Group, ERP_ModuleNameResourceKeys.Buyer, null);
+                Messages.Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, ResourceLanguages.MessageTitles.Instance.Warning);
                 return;
             }
 
@@ -115,7 +115,7 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             if (CurrentFactor.tblProductBuyer == null)
             {
-                Messages.Show.Error(ERP_ModuleNameResourceKeys.Product_Group, ERP_ModuleNameResourceKeys.Buyer, null);
+                Messages.Show.Error(ResourceLanguages.MessageWords.ChooseACustomer, ResourceLanguages.MessageTitles.Instance.Warning);
                 return;
             }
 
@@ -127,10 +127,8 @@ namespace AccountingSystemUI.PreSaleFactor
             if (row == null) return;
 
             // ToList takes a snapshot first, because the collection is modified inside the loop.
-            // The parameters stored under the two currency-calculation prefixes are kept, and
-            // every other parameter tied to this article is removed along with it.
-            var qParameter = CurrentFactor.tblSalePreFactorOrArticle_Parameters.Where(t => t.tblSalePreFactorArticle == row.TblSalePreFactorArticle
-                  && t.ParameterReport != ERP_ModuleNavigationPrefix.BaseCurCalPrefix && t.ParameterReport != ERP_ModuleNavigationPrefix.CurBaseCalPrefix).ToList();
+            // Every parameter tied to this article is removed along with it.
+            var qParameter = CurrentFactor.tblSalePreFactorOrArticle_Parameters.Where(t => t.tblSalePreFactorArticle == row.TblSalePreFactorArticle).ToList();
             qParameter.ForEach(t =>
             {
                 CurrentFactor.tblSalePreFactorOrArticle_Parameters.Remove(t);
@@ -171,10 +169,9 @@ namespace AccountingSystemUI.PreSaleFactor
 
         public decimal GetComplimentaryParameterValue()
         {
-            // Only rows with a product and a positive net quantity count. For example, Quantity 5
-            // with BackQuantity 5 gives 0 and is skipped, while Quantity 5 with BackQuantity 2
-            // adds that row's five parameter values. A null DataSource yields 0, not null.
-            var sum = DataSource?.Where(row => row.tblProduct != null && (row.TblSalePreFactorArticle.Quantity - row.TblSalePreFactorArticle.BackQuantity) > 0)
+            // Only rows with a product and a positive ordered quantity count (a pre-sale row has no
+            // returned quantity). A null DataSource yields 0, not null.
+            var sum = DataSource?.Where(row => row.tblProduct != null && row.TblSalePreFactorArticle.OrderQuantity > 0)
                                 .Select(row => row.ParameterA + row.ParameterB + row.ParameterC + row.ParameterD + row.ParameterE)
                                 .Sum();
             return sum ?? 0;
@@ -191,9 +188,9 @@ namespace AccountingSystemUI.PreSaleFactor
                 // keep their old values.
                 var t = Task.Factory.StartNew(() =>
                 {
-                    decimal existCount = ProductStoreService.GetStoresRemain(product.ProductID);
-                    decimal otherCount = ProductStoreService.GetOtherStoresRemain(product.ProductID);
-                    decimal backQuntity = ProductService.BackPreSaleFactorQuantity(product.ProductID);
+                    decimal existCount = ProductStoreService.GetStoresRemain(product.ID);
+                    decimal otherCount = ProductStoreService.GetOtherStoresRemain(product.ID);
+                    decimal backQuntity = ProductService.BackPreSaleFactorQuantity(product.ID);
                     int neededCount = 0;
 
                     try
@@ -250,7 +247,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     || kvp.Key.ReadOnly)
                     continue;
 
-                var hcolumn = kvp.Key.Ex();
+                var hcolumn = kvp.Key.GetExtendedSettings();
 
                 if (hcolumn.TypeCode == null) { continue; }
 
@@ -431,8 +428,8 @@ namespace AccountingSystemUI.PreSaleFactor
                 return;
 
             var col = ((GridView)sender).FocusedColumn;
-            // The parameter column and its Sum column stay editable when the parameter has no
-            // settings or applies unconditionally. Otherwise, editing is allowed only when all of
+            // The parameter's value and percentage columns (made by CreateColumn) stay editable
+            // when the parameter has no settings or applies unconditionally. Otherwise, editing is allowed only when all of
             // these hold: the product and the buyer both use the parameter; it is active,
             // changeable and used in sale factors; and the factor date falls within FromDate to
             // ToDate inclusive. Without a buyer, editing is always blocked.
@@ -440,8 +437,8 @@ namespace AccountingSystemUI.PreSaleFactor
                                           !(CurrentRowItem.tblProduct.UseParameterA && Parameters.ParameterA.IsActive && Parameters.ParameterA.ChangableValue && Parameters.ParameterA.UsedInSaleFactor &&
                                           CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterA && CurrentFactor.PreFactorDate >= Parameters.ParameterA.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterA.ToDate))
             {
-                if (col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterA).Ex().HName ||
-                    col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterASum).Ex().HName)
+                if (col.Name == "colAValue" ||
+                    col.Name == "colAPercentage")
                 {
                     e.Cancel = true;
                 }
@@ -451,8 +448,8 @@ namespace AccountingSystemUI.PreSaleFactor
                 !(CurrentRowItem.tblProduct.UseParameterB && Parameters.ParameterB.IsActive && Parameters.ParameterB.ChangableValue && Parameters.ParameterB.UsedInSaleFactor &&
                 CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterB && CurrentFactor.PreFactorDate >= Parameters.ParameterB.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterB.ToDate))
             {
-                if (col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterB).Ex().HName ||
-                    col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterBSum).Ex().HName)
+                if (col.Name == "colBValue" ||
+                    col.Name == "colBPercentage")
                 {
                     e.Cancel = true;
                 }
@@ -462,8 +459,8 @@ namespace AccountingSystemUI.PreSaleFactor
                 !(CurrentRowItem.tblProduct.UseParameterC && Parameters.ParameterC.IsActive && Parameters.ParameterC.ChangableValue && Parameters.ParameterC.UsedInSaleFactor &&
                 CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterC && CurrentFactor.PreFactorDate >= Parameters.ParameterC.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterC.ToDate))
             {
-                if (col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterC).Ex().HName ||
-                    col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterCSum).Ex().HName)
+                if (col.Name == "colCValue" ||
+                    col.Name == "colCPercentage")
                 {
                     e.Cancel = true;
                 }
@@ -473,8 +470,8 @@ namespace AccountingSystemUI.PreSaleFactor
                 !(CurrentRowItem.tblProduct.UseParameterD && Parameters.ParameterD.IsActive && Parameters.ParameterD.ChangableValue && Parameters.ParameterD.UsedInSaleFactor &&
                 CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterD && CurrentFactor.PreFactorDate >= Parameters.ParameterD.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterD.ToDate))
             {
-                if (col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterD).Ex().HName ||
-                    col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterDSum).Ex().HName)
+                if (col.Name == "colDValue" ||
+                    col.Name == "colDPercentage")
                 {
                     e.Cancel = true;
                 }
@@ -484,8 +481,8 @@ namespace AccountingSystemUI.PreSaleFactor
                 !(CurrentRowItem.tblProduct.UseParameterE && Parameters.ParameterE.IsActive && Parameters.ParameterE.ChangableValue && Parameters.ParameterE.UsedInSaleFactor &&
                 CurrentFactor.tblProductBuyer != null && CurrentFactor.tblProductBuyer.UseParameterE && CurrentFactor.PreFactorDate >= Parameters.ParameterE.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterE.ToDate))
             {
-                if (col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterE).Ex().HName ||
-                    col.Name == _settings.FieldOfPreSaleFactorDisplayArticle(t => t.ParameterESum).Ex().HName)
+                if (col.Name == "colEValue" ||
+                    col.Name == "colEPercentage")
                 {
                     e.Cancel = true;
                 }
