@@ -15,7 +15,7 @@ namespace AccountingSystemUI
     /// (FrmCodingPanelCanSelectFather). The chosen account is SelectedCode (MultiCoding: lstSelectedCode), announced
     /// through SelectedCoding; the cost-center picker of an account that has cost centers is enabled with it.
     /// </summary>
-    public class SelectCoding : UserControl, RALRIBEX.Windows.Forms.ILastControl
+    public partial class SelectCoding : UserControl, RALRIBEX.Windows.Forms.ILastControl
     {
         private readonly Label lblTitle = new Label { Dock = DockStyle.Right, AutoSize = true, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly CustomTextBox txtCode = new CustomTextBox { Dock = DockStyle.Right, Width = 120, RightToLeft = RightToLeft.No };
@@ -169,6 +169,11 @@ namespace AccountingSystemUI
         /// <summary>Opens the coding tree and takes the account (or, with MultiCoding, the accounts) chosen there.</summary>
         public void ShowForm()
         {
+            if (FrmCodingTypeShow == FormCodingType4Showing.CostCenter)
+            {
+                ShowCostCenterForm();
+                return;
+            }
             using (var frm = new FrmCodingPanelCanSelectFather(this, null, null, lstSelectedCode))
             {
                 frm.ShowingType = ShowingType;
