@@ -38,6 +38,40 @@ namespace BLL
 
             private static System.Xml.Linq.XElement ProductionWareHousesXml(tblFinancialYear financialYear, List<tblWareHouse> wareHouses) =>
                 WareHouse.CreateXML(wareHouses != null && wareHouses.Any() ? wareHouses : WareHouse.Select(financialYear).ToList());
+            // h-g21: the purchases from suppliers (FrmReportOfProductVAlueReceiptByProductSupplier): the value receipt lines,
+            // each filter applied only when its flag is set; a product group (a product of the top level; Guid.Empty: all)
+            // keeps the products whose full code starts with the group's.
+
+            /// <summary>The value receipt lines of the supplier, products, warehouses, dates and product group asked for.</summary>
+            public static List<CustomClass.FreeAndCustomClass.ProductValueReceiptByProductSupplier> ReportOfProductValueReceiptByProductSupplier(
+                tblFinancialYear financialYear, bool isUsingSupplier, tblProductSupplier supplier, bool isUsingProduct, List<tblProduct> products,
+                bool isUsingWareHouse, List<tblWareHouse> wareHouses, bool isUsingStartDate, int startDate, bool isUsingEndDate, int endDate, Guid productGroupId)
+            {
+                IQueryable<tblProductValueReceiptArticle> query = DB.DataBase.tblProductValueReceiptArticles;
+                if (isUsingSupplier && supplier != null)
+                    query = query.Where(q => q.ProductSupplierID == supplier.ID);
+                if (isUsingProduct && products != null && products.Any())
+                {
+                    var productIds = products.Select(p => p.ID).ToList();
+                    query = query.Where(q => productIds.Contains(q.ProductID));
+                }
+                if (isUsingWareHouse && wareHouses != null && wareHouses.Any())
+                {
+                    var wareHouseIds = wareHouses.Select(w => (Guid?)w.ID).ToList();
+                    query = query.Where(q => wareHouseIds.Contains(q.WareHouseID));
+                }
+                if (isUsingStartDate)
+                    query = query.Where(q => q.tblProductValueReceipt.ValueReceiptDate >= startDate);
+                if (isUsingEndDate)
+                    query = query.Where(q => q.tblProductValueReceipt.ValueReceiptDate <= endDate);
+                if (productGroupId != Guid.Empty)
+                {
+                    var groupCode = DB.DataBase.tblProducts.Where(p => p.ID == productGroupId).Select(p => p.FullProductCode).FirstOrDefault();
+                    if (!string.IsNullOrEmpty(groupCode))
+                        query = query.Where(q => q.tblProduct.FullProductCode.StartsWith(groupCode));
+                }
+                return query.ToList().Select(q => new CustomClass.FreeAndCustomClass.ProductValueReceiptByProductSupplier(q)).ToList();
+            }
         }
     }
 }
