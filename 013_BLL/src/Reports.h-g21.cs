@@ -72,6 +72,57 @@ namespace BLL
                 }
                 return query.ToList().Select(q => new CustomClass.FreeAndCustomClass.ProductValueReceiptByProductSupplier(q)).ToList();
             }
+            // h-g21: the warehouse document list (FrmReportGetWareHouseDocumentList): the documents of each kind whose check
+            // box is on, between the dates, one row each with its account, amount and the sum of its lines' quantities; the
+            // row's WareHouseDocumentType is the kind the screen opens it as.
+
+            /// <summary>The warehouse documents of the kinds asked for, between the dates, in date order.</summary>
+            public static List<CustomClass.WareHouseDocumentList> GetWareHouseDocumentList(tblFinancialYear financialYear, int startDate, int endDate,
+                bool isUsingReceipt, bool isUsingReturn, bool isUsingSale, bool isUsingReturnFromSale, bool isUsingSaleFactor, bool isUsingSaleFactorReturnFromSale)
+            {
+                var db = DB.DataBase;
+                var rows = new List<CustomClass.WareHouseDocumentList>();
+                CustomClass.WareHouseDocumentList Row(BLLCommon.EnumList.SubSystemType type, int index, string number, int date, decimal price,
+                    decimal sumOrderQuantity, string description, string codingName, string codingCode) => new CustomClass.WareHouseDocumentList
+                {
+                    WareHouseDocumentType = type, DocumentType = type.SubSystemTypeToString(), Index = index, Number = number, DateOriginal = date,
+                    Date = ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(date), Price = price, SumOrderQuantity = sumOrderQuantity,
+                    Description = description, CodingName = codingName, CodingCode = codingCode
+                };
+                if (isUsingReceipt)
+                    rows.AddRange(db.tblProductValueReceipts.Where(q => q.ValueReceiptDate >= startDate && q.ValueReceiptDate <= endDate).ToList()
+                        .Select(q => { var r = Row(BLLCommon.EnumList.SubSystemType.BuyFactor, q.ProductValueReceiptIndex, q.ProductValueReceiptNumber, q.ValueReceiptDate,
+                            q.CostAmount, q.tblProductValueReceiptArticles.Sum(a => a.OrderQuantity), q.Description, q.tblCoding?.Name, q.tblCoding?.FullCodingCode);
+                            r.TbProductValueReceipt = q; return r; }));
+                if (isUsingReturn)
+                    rows.AddRange(db.tblProductValueReturns.Where(q => q.ProductValueReturnDate >= startDate && q.ProductValueReturnDate <= endDate).ToList()
+                        .Select(q => { var r = Row(BLLCommon.EnumList.SubSystemType.BuyReturnFactor, q.ProductValueReturnIndex, q.ProductValueReturnNumber, q.ProductValueReturnDate,
+                            q.CostAmount, q.tblProductValueReturnArticles.Sum(a => a.OrderQuantity), q.Description, q.tblCoding?.Name, q.tblCoding?.FullCodingCode);
+                            r.TblProductValueReturn = q; return r; }));
+                if (isUsingSale)
+                    rows.AddRange(db.tblProductValueBuys.Where(q => q.Type == (int)EnumList.ExportProductType.ProductValueSale && q.ProductValueBuyDate >= startDate && q.ProductValueBuyDate <= endDate).ToList()
+                        .Select(q => { var r = Row(BLLCommon.EnumList.SubSystemType.BuyInvoice, q.ProductValueBuyIndex, q.ProductValueBuyNumber, q.ProductValueBuyDate,
+                            q.Sum_TotalStimate, q.tblProductValueBuyArticles.Sum(a => a.OrderQuantity), q.Description, null, null);
+                            r.TbProductValueBuy = q; return r; }));
+                if (isUsingReturnFromSale)
+                    rows.AddRange(db.tblProductValueReturnFromSales.Where(q => q.ProductValueReturnFromSaleDate >= startDate && q.ProductValueReturnFromSaleDate <= endDate).ToList()
+                        .Select(q => { var r = Row(BLLCommon.EnumList.SubSystemType.ReturnFromSale, q.ProductValueReturnFromSaleIndex, q.ProductValueReturnFromSaleNumber,
+                            q.ProductValueReturnFromSaleDate, q.CostAmount, q.tblProductValueReturnFromSaleArticles.Sum(a => a.OrderQuantity), q.Description,
+                            q.tblProductBuyer?.Name, q.tblProductBuyer?.Code);
+                            r.TblProductValueReturnFromSale = q; return r; }));
+                if (isUsingSaleFactor)
+                    rows.AddRange(db.tblSaleFactors.Where(q => q.FactorDate >= startDate && q.FactorDate <= endDate).ToList()
+                        .Select(q => { var r = Row(BLLCommon.EnumList.SubSystemType.SaleFactor, q.FactorIndex, q.FactorNumber, q.FactorDate,
+                            q.CostAmount, q.tblSaleFactorArticles.Sum(a => a.OrderQuantity), q.Description, q.tblCoding?.Name, q.tblCoding?.FullCodingCode);
+                            r.TblSaleFactor = q; return r; }));
+                if (isUsingSaleFactorReturnFromSale)
+                    rows.AddRange(db.tblSaleFactorReturnFromSales.Where(q => q.FactorReturnFromSaleDate >= startDate && q.FactorReturnFromSaleDate <= endDate).ToList()
+                        .Select(q => { var r = Row(BLLCommon.EnumList.SubSystemType.SaleReturnFactor, q.FactorReturnFromSaleIndex, q.FactorReturnFromSaleNumber,
+                            q.FactorReturnFromSaleDate, q.CostAmount, q.tblSaleFactorReturnFromSaleArticles.Sum(a => a.OrderQuantity), q.Description,
+                            q.tblCoding?.Name, q.tblCoding?.FullCodingCode);
+                            r.TblSaleFactorReturnFromSale = q; return r; }));
+                return rows.OrderBy(r => r.DateOriginal).ThenBy(r => r.Index).ToList();
+            }
         }
     }
 }
