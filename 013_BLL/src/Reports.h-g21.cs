@@ -123,6 +123,34 @@ namespace BLL
                             r.TblSaleFactorReturnFromSale = q; return r; }));
                 return rows.OrderBy(r => r.DateOriginal).ThenBy(r => r.Index).ToList();
             }
+            // h-g21: the products under their minimum (FrmSelectOrderQuantityOfProduct): each product's stock in the warehouses
+            // between the dates (what entered less what left, through the database functions ExistProductList uses) against its
+            // MinEntity. No product chosen means the caller's cached products (else all), no warehouse all of them. The
+            // caller's fixed false and Guid.Empty are named by no file and are not used.
+
+            /// <summary>The products whose stock between the dates is below their minimum, one row each, numbered.</summary>
+            public static List<CustomClass.FreeAndCustomClass.SelectOrderQuantiyProduct> ReportMinOfOrderQuantiyProduct(tblFinancialYear financialYear,
+                List<tblProduct> products, List<tblWareHouse> wareHouses, int startDate, int endDate, bool option1, Guid option2, List<tblProduct> cacheProduct)
+            {
+                var bank = DB.DataBase;
+                if (products == null || products.Count == 0)
+                    products = cacheProduct != null && cacheProduct.Any() ? cacheProduct : bank.tblProducts.ToList();
+                if (wareHouses == null || wareHouses.Count == 0)
+                    wareHouses = bank.tblWareHouses.ToList();
+                var xmlWareHouse = WareHouse.CreateXML(wareHouses);
+                var xmlExclude = SubSystemType.CreateXML(new List<BLLCommon.EnumList.SubSystemType>());
+                var result = new List<CustomClass.FreeAndCustomClass.SelectOrderQuantiyProduct>();
+                foreach (var product in products)
+                {
+                    var stock = (bank.FnGetProductEnterOrderQuantity(financialYear.CompanyID, product.ID, true, xmlWareHouse, startDate, endDate, xmlExclude) ?? 0)
+                        - (bank.FnGetProductLeaveOrderQuantity(financialYear.CompanyID, product.ID, null, true, xmlWareHouse, startDate, endDate, xmlExclude) ?? 0);
+                    if (stock >= product.MinEntity)
+                        continue;
+                    result.Add(new CustomClass.FreeAndCustomClass.SelectOrderQuantiyProduct(product, Guid.Empty, endDate, stock,
+                        (int)BLLCommon.EnumList.ReportOrderQuantiyProduct.Min, (result.Count + 1).ToString(), null, BLLCommon.EnumList.ReportOrderQuantiyProduct.Min));
+                }
+                return result;
+            }
         }
     }
 }
