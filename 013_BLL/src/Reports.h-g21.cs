@@ -151,6 +151,58 @@ namespace BLL
                 }
                 return result;
             }
+            // h-g21: the inventory cycle (FrmReportInventoryCycle): for each product in each warehouse and each kind of document
+            // asked for (buy receipts, sale factors, productions), the lines between the dates (each bound when its flag is set)
+            // summed up as the rows of PartOfReport: the first and the last line by date, the smallest and the largest (by
+            // amount when byValue, else by quantity) and the average. No product or warehouse chosen means all of them.
+
+            /// <summary>The first, last, smallest, largest and average line of each product, warehouse and document kind.</summary>
+            public static List<CustomClass.FreeAndCustomClass.ReportInventoryCycle> Report_InventoryCycle(tblFinancialYear financialYear,
+                List<tblProduct> products, List<tblWareHouse> wareHouses, bool isUsingStartDate, int startDate, bool isUsingEndDate, int endDate,
+                bool isUsingBuy, bool isUsingSale, bool isUsingProduction, bool byValue)
+            {
+                var bank = DB.DataBase;
+                var productIds = (products ?? new List<tblProduct>()).Select(p => p.ID).ToList();
+                var wareHouseIds = (wareHouses ?? new List<tblWareHouse>()).Select(w => (Guid?)w.ID).ToList();
+                bool InDates(int date) => (!isUsingStartDate || date >= startDate) && (!isUsingEndDate || date <= endDate);
+                var lines = new List<(tblProduct Product, tblWareHouse WareHouse, tblMeasurementUnitOfProduct Unit, int Date, int Index, string Description,
+                    decimal Quantity, decimal Cost, decimal CostWithParam, decimal UnitPrice, BLLCommon.EnumList.SubSystemType Type, object SubSystem)>();
+                if (isUsingBuy)
+                    lines.AddRange(bank.tblProductValueReceiptArticles
+                        .Where(a => (!productIds.Any() || productIds.Contains(a.ProductID)) && (!wareHouseIds.Any() || wareHouseIds.Contains(a.WareHouseID))).ToList()
+                        .Where(a => InDates(a.tblProductValueReceipt.ValueReceiptDate))
+                        .Select(a => (a.tblProduct, a.tblWareHouse, a.tblMeasurementUnitOfProduct, a.tblProductValueReceipt.ValueReceiptDate, a.tblProductValueReceipt.ProductValueReceiptIndex,
+                            a.tblProductValueReceipt.Description, a.OrderQuantity, a.CostAmount, a.CostAmountWithUsingParameters, a.UnitPrice, BLLCommon.EnumList.SubSystemType.BuyFactor, (object)a.tblProductValueReceipt)));
+                if (isUsingSale)
+                    lines.AddRange(bank.tblSaleFactorArticles
+                        .Where(a => (!productIds.Any() || productIds.Contains(a.ProductID)) && (!wareHouseIds.Any() || wareHouseIds.Contains(a.WareHouseID))).ToList()
+                        .Where(a => InDates(a.tblSaleFactor.FactorDate))
+                        .Select(a => (a.tblProduct, a.tblWareHouse, a.tblMeasurementUnitOfProduct, a.tblSaleFactor.FactorDate, a.tblSaleFactor.FactorIndex,
+                            a.tblSaleFactor.Description, a.OrderQuantity, (decimal)a.CostAmount, (decimal)a.CostAmountWithUsingParameters, a.UnitPrice, BLLCommon.EnumList.SubSystemType.SaleFactor, (object)a.tblSaleFactor)));
+                if (isUsingProduction)
+                    lines.AddRange(bank.tblProductProductionArticles
+                        .Where(a => (!productIds.Any() || productIds.Contains(a.ProductID)) && (!wareHouseIds.Any() || wareHouseIds.Contains(a.WareHouseID))).ToList()
+                        .Where(a => InDates(a.tblProductProduction.ProductProductionDate))
+                        .Select(a => (a.tblProduct, a.tblWareHouse, a.tblMeasurementUnitOfProduct, a.tblProductProduction.ProductProductionDate, a.tblProductProduction.ProductProductionIndex,
+                            a.tblProductProduction.Description, a.OrderQuantity, (decimal)a.CostAmount, (decimal)a.CostAmount, (decimal)a.UnitPrice, BLLCommon.EnumList.SubSystemType.ProductProduction, (object)a.tblProductProduction)));
+                var result = new List<CustomClass.FreeAndCustomClass.ReportInventoryCycle>();
+                foreach (var group in lines.GroupBy(l => (l.Product.ID, WareHouseID: l.WareHouse?.ID, l.Type)))
+                {
+                    var byDate = group.OrderBy(l => l.Date).ThenBy(l => l.Index).ToList();
+                    var byMeasure = group.OrderBy(l => byValue ? l.Cost : l.Quantity).ToList();
+                    var first = byDate.First();
+                    CustomClass.FreeAndCustomClass.ReportInventoryCycle Row(BLLCommon.EnumList.PartOfReport part, int date, int index, string description,
+                        decimal quantity, decimal cost, decimal costWithParam, decimal unitPrice, object subSystem) =>
+                        new CustomClass.FreeAndCustomClass.ReportInventoryCycle(first.Product, first.WareHouse, first.Unit, date, index, description,
+                            quantity, cost, costWithParam, unitPrice, first.Type, part, subSystem);
+                    foreach (var (part, line) in new[] { (BLLCommon.EnumList.PartOfReport.First, byDate.First()), (BLLCommon.EnumList.PartOfReport.Last, byDate.Last()),
+                        (BLLCommon.EnumList.PartOfReport.Min, byMeasure.First()), (BLLCommon.EnumList.PartOfReport.Max, byMeasure.Last()) })
+                        result.Add(Row(part, line.Date, line.Index, line.Description, line.Quantity, line.Cost, line.CostWithParam, line.UnitPrice, line.SubSystem));
+                    result.Add(Row(BLLCommon.EnumList.PartOfReport.AVG, 0, 0, null, group.Average(l => l.Quantity), group.Average(l => l.Cost),
+                        group.Average(l => l.CostWithParam), group.Average(l => l.UnitPrice), null));
+                }
+                return result;
+            }
         }
     }
 }
