@@ -34,6 +34,7 @@ using System.IO;
 using DevExpress.XtraBars;
 using AccountingSystemUI.FastSaleFactor;
 using DevExpress.Utils.Menu;
+using Reports;
 
 namespace AccountingSystemUI.SaleFactor
 {
