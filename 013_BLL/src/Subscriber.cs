@@ -10,7 +10,7 @@ using Resource.CommonClass.Log;
 
 namespace BLL
 {
-    public class Subscriber : Bases.BaseService, Bases.Services.ISubscriberService
+    public partial class Subscriber : Bases.BaseService, Bases.Services.ISubscriberService
     {
         public Subscriber(Bases.IUnitOfWork<DataBase.DataBaseDataContext> unitOfWork) : base(unitOfWork)
         {

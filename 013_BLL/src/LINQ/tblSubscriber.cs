@@ -13,7 +13,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[Table(Name = "dbo.tblSubscriber")]
 	[DataContract]
-	public class tblSubscriber : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblSubscriber : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		private System.Guid _ID;
 

@@ -9,7 +9,7 @@ namespace BLL.Bases.Services
     /// <summary>
     /// Read access to buyers; the Simple lists are light projections for lists and caches.
     /// </summary>
-    public interface IProductBuyerService
+    public partial interface IProductBuyerService
     {
         bool Any2(Expression<Func<tblProductBuyer, bool>> expr);
 

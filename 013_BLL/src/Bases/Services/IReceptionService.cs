@@ -9,7 +9,7 @@ namespace BLL.Bases.Services
     /// <summary>
     /// Contract for vehicle service receptions.
     /// </summary>
-    public interface IReceptionService
+    public partial interface IReceptionService
     {
         IQueryable<tblReceiption> SelectAsNoTracking(Expression<Func<tblReceiption, bool>> expr);
 

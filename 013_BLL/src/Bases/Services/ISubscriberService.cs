@@ -7,7 +7,7 @@ namespace BLL.Bases.Services
     /// <summary>
     /// Subscriber lookup.
     /// </summary>
-    public interface ISubscriberService
+    public partial interface ISubscriberService
     {
         tblSubscriber FirstOrDefault2(Expression<Func<tblSubscriber, bool>> expr);
     }
