@@ -62,10 +62,11 @@ namespace BLL
              Action<int, int, string, string> progress = null,
              DataBaseDataContext bank = null)
         {
-            // The date-range import: every return invoice of the range, one at a time.
-            return await ImportCommodityReturnFactorsAsync(
+            // This runs the synchronous import on a thread-pool thread. Any bank passed in is then
+            // used from that thread, and a LINQ to SQL DataContext must not be used from several
+            // threads at once.
+            return await Task.Run(() => ImportCommodityReturnFactor(
                 financialYear,
-                bank,
                 user,
                 year,
                 fromDate,
@@ -74,6 +75,7 @@ namespace BLL
                 controlDateToExportSubSystemToDocument,
                 acceptDuplicateNumber,
                 defaultproductBuyerId,
+                defaultWarehouseId,
                 productBuyerDefaultActiveState,
                 productBuyerFixCodingForProductBuyer,
                 productBuyerFixCodingForProductBuyerBilling,
@@ -97,8 +99,9 @@ namespace BLL
                 codingForProductBuyerBilling,
                 codingForProductBuyer,
                 productBuyerCodeCanBeDuplicate,
-                defaultWarehouseId,
-                progress);
+                progress,
+                bank
+                ));
         }
         /// <summary>
         /// This builds one sale-return invoice from one maker invoice's articles. A buyer is
@@ -486,8 +489,8 @@ namespace BLL
                 factorReturnFromSale,
                 controlDateToExportSubSystemToDocument,
                 acceptDuplicateNumber,
-                editedSaleFactorOrReturnFromSaleFactor: false,
-                updateFromDLL: true,
+                isUseCashierInQuasazo: false,
+                setFactorReturnFromSaleNumber2: true,
                 bank: bank
                 ));
             return allErrorCode;
