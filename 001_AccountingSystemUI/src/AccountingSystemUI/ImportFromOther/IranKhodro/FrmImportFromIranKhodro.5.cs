@@ -115,9 +115,9 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 						financialYear: CommonMethods.CurrentFinancialYear,
 						user: CommonMethods.LogedInUser,
 						year: pdtStartDate.Value.Year,
-						iranKhodroAgencyCode: UserSettings.IranKhodroAgencyCode,
-						defaultItemProduct: itemDefault,
-						progressAction: Progress);
+						agencyCode: UserSettings.IranKhodroAgencyCode,
+						parentOfPieces: itemDefault,
+						progress: Progress);
 
 					Messages.Show.Error(result);
 
