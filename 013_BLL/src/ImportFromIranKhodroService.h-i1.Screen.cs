@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using BLL.LINQ;
+using Resource.CommonClass;
 
 namespace BLL
 {
