@@ -24,7 +24,7 @@ namespace BLL
 
             var firstName = string.IsNullOrWhiteSpace(ownerFirstName) ? ownerName : ownerFirstName;
             var errors = Person.InsertProductBuyer(Guid.NewGuid(), firstName, ownerLastName, nationalCode, "", "",
-                mobile, province, "", false, true, 0, out tblProductBuyer productBuyer, bank: _context).ToList();
+                mobile, province, "", false, true, 0, out tblProductBuyer productBuyer).ToList();
             if (errors.Any() || productBuyer == null)
                 return null;
 
