@@ -266,7 +266,7 @@ namespace BLL
         /// </summary>
         public static async Task<List<WoocommerceOrderModel>> GetSaleFactors(int fromDate, int toDate, string currentStatus,int priceExchangeRate)
         {
-            var wc = new WooCommerceNET.WooCommerce.v3.WCObject(BaseInfo.WoocommerceUrl, BaseInfo.WoocommerceOauthConsumerApiKey, BaseInfo.WoocommerceOauthConsumerApiSecret);
+            var wc = new WooCommerceNET.WooCommerce.v3.WCObject(ParametersHelper.WooCommerceWebSiteUrl, ParametersHelper.WooCommerceApiClientKey, ParametersHelper.WooCommerceApiClientSecret);
 
             var res = new List<WoocommerceOrderModel>();
             int pageNumber = 1;
@@ -293,15 +293,15 @@ namespace BLL
                         count++;
 
                         var saleFactor = item;
-                        // Commas are turned into dots before parsing. For example, "12,5" with a
-                        // rate of 10 gives 125.
-                        var Discount = saleFactor.discount_total.Replace(",", ".").StringToDecimal() * priceExchangeRate;
-                        var Total = saleFactor.total.Replace(",", ".").StringToDecimal() * priceExchangeRate;
-                        var tax = saleFactor.total_tax.Replace(",", ".").StringToDecimal() * priceExchangeRate;
+                        // The shop's amounts come as numbers; each is multiplied by the rate. For
+                        // example, 12.5 with a rate of 10 gives 125.
+                        var Discount = saleFactor.discount_total * priceExchangeRate;
+                        var Total = saleFactor.total * priceExchangeRate;
+                        var tax = saleFactor.total_tax * priceExchangeRate;
 
                         // item.id and customer_id are read with .Value, so each order must carry
                         // both.
-                        var recieptModel = new WoocommerceOrderModel
+                        var recieptModel = new WoocommerceOrderModel(item, priceExchangeRate)
                         {
                             WoocommerceId = item.id.Value,
                             WoocommerceCustomerId = item.customer_id.Value,
@@ -310,20 +310,20 @@ namespace BLL
                             ProductBuyerId = saleFactor.customer_id.Value,
                             NationalId = saleFactor.billing.company,
                             ProductBuyerName = saleFactor.billing.first_name,
-                            ProductBuyerLastName = saleFactor.billing.last_name,
+                            ProductBuyerLastname = saleFactor.billing.last_name,
                             ProductBuyerAddress = saleFactor.billing.address_1,
                             ProductBuyerMobile = saleFactor.billing.phone,
                             ProductBuyerEmail = saleFactor.billing.email,
                             ProductBuyerTel = "",
                             ProductBuyerFax = "",
-                            Items = saleFactor.line_items.Select(p => new WoocommerceOrderItemModel
+                            Items = saleFactor.line_items.Select(p => new WoocommerceOrderItemModel(p, priceExchangeRate)
                             {
                                 WoocommerceId = p.product_id.Value,
                                 Code = p.sku,
                                 Name = p.name,
                                 Count = p.quantity,
-                                PriceOrginal = saleFactor.prices_include_tax == true ? ( p.subtotal.Replace(",", ".").StringToDecimal() * priceExchangeRate) / p.quantity : null,
-                                PriceTotal = saleFactor.prices_include_tax ==  false ? ( p.subtotal.Replace(",", ".").StringToDecimal() * priceExchangeRate) / p.quantity : null,
+                                PriceOrginal = saleFactor.prices_include_tax == true ? ( p.subtotal * priceExchangeRate) / p.quantity : null,
+                                PriceTotal = saleFactor.prices_include_tax ==  false ? ( p.subtotal * priceExchangeRate) / p.quantity : null,
                                 HasTax = true,
                                 DetailDiscount = 0
                             }).ToList(),

@@ -68,7 +68,7 @@ namespace BLL
             bool isWooCommerceChangeInventoryToSite,
             bool saveExportProductAfterSaveSaleFactor,
             bool saveDocumentExportProductAfterSaveSaleFactor,
-            string wooCommerceWebSiteAddress, DataBaseDataContext bank)
+            string wooCommerceWebSiteAddress, DataBaseDataContext bank = null)
         {
             // When no data context is passed, the shared context is used. The products, levels,
             // codings and brands below are then read through that same context.
@@ -337,8 +337,8 @@ namespace BLL
 
                 InsertedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
                 ModifiedDateTime = DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(),
-                SummaryType = (int)BLL.EnumList.ProductValueBuyType.Rial,
-                Type = (int)BLL.EnumList.ProductValueBuyTypeId.RelatedToSaleFactor,
+                SummaryType = (int)BLL.EnumList.ProductExportType.Rial,
+                Type = (int)BLL.EnumList.ExportProductType.RelatedToSaleFactor,
                 TypeForOthers = null,
                 ForeignKeyForOthersID = saleFactor.ID,
 

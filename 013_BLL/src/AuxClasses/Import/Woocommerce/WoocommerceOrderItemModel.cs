@@ -6,7 +6,7 @@ namespace BLL.AuxClasses.Import.Woocommerce;
 /// One WooCommerce order line, with every amount converted into the local currency by
 /// PriceExchangeRate.
 /// </summary>
-public class WoocommerceOrderItemModel(
+public partial class WoocommerceOrderItemModel(
     WooCommerceNET.WooCommerce.v2.OrderLineItem orderItem,
     int priceExchangeRate)
 {

@@ -8,7 +8,7 @@ namespace BLL.AuxClasses.Import.Woocommerce
     /// <summary>
     /// ماهیت سفارشات و فروش های فروشگاه ووکامرس
     /// </summary>
-    public class WoocommerceOrderModel
+    public partial class WoocommerceOrderModel
     {
         /// <summary>
         /// ماهیت سفارشات و فروش های فروشگاه ووکامرس
@@ -40,17 +40,17 @@ namespace BLL.AuxClasses.Import.Woocommerce
         /// <summary>
         /// نام خریدار
         /// </summary>
-        public string ProductBuyerName => Order.billing?.first_name;
+        public string ProductBuyerName { get => _productBuyerName ?? Order.billing?.first_name; set => _productBuyerName = value; }
          
         /// <summary>
         /// نام خانوادگی خریدار
         /// </summary>
-        public string ProductBuyerLastname => Order.billing?.last_name;
+        public string ProductBuyerLastname { get => _productBuyerLastname ?? Order.billing?.last_name; set => _productBuyerLastname = value; }
         
         /// <summary>
         /// موبایل خریدار
         /// </summary>
-        public string ProductBuyerMobile => Order.billing?.phone;
+        public string ProductBuyerMobile { get => _productBuyerMobile ?? Order.billing?.phone; set => _productBuyerMobile = value; }
 
         /// <summary>
         /// تاریخ فاکتور فروش
