@@ -725,7 +725,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmFactorNumber.AppearanceCell.Options.UseTextOptions = true;
             clmFactorNumber.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmFactorNumber.Caption = "شماره فاکتور";
-            clmFactorNumber.FieldName = "OrderNo";
+            clmFactorNumber.FieldName = "FactorNumber";
             clmFactorNumber.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmFactorNumber.Name = "clmFactorNumber";
             clmFactorNumber.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -735,7 +735,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmFactorDate.AppearanceCell.Options.UseTextOptions = true;
             clmFactorDate.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmFactorDate.Caption = "تاریخ فاکتور";
-            clmFactorDate.FieldName = "OrderDateStr";
+            clmFactorDate.FieldName = "FactorDate";
             clmFactorDate.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmFactorDate.Name = "clmFactorDate";
             clmFactorDate.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -745,7 +745,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmFactorTime.AppearanceCell.Options.UseTextOptions = true;
             clmFactorTime.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmFactorTime.Caption = "ساعت فاکتور";
-            clmFactorTime.FieldName = "OrderTimeStr";
+            clmFactorTime.FieldName = "FactorTime";
             clmFactorTime.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmFactorTime.Name = "clmFactorTime";
             clmFactorTime.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -755,7 +755,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmProductBuyerName.AppearanceCell.Options.UseTextOptions = true;
             clmProductBuyerName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmProductBuyerName.Caption = "نام";
-            clmProductBuyerName.FieldName = "BuyerName";
+            clmProductBuyerName.FieldName = "ProductBuyerName";
             clmProductBuyerName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmProductBuyerName.Name = "clmProductBuyerName";
             clmProductBuyerName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -765,7 +765,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmProductBuyerLastname.AppearanceCell.Options.UseTextOptions = true;
             clmProductBuyerLastname.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmProductBuyerLastname.Caption = "نام خانوادگی";
-            clmProductBuyerLastname.FieldName = "BuyerFullName";
+            clmProductBuyerLastname.FieldName = "ProductBuyerLastname";
             clmProductBuyerLastname.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmProductBuyerLastname.Name = "clmProductBuyerLastname";
             clmProductBuyerLastname.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -775,7 +775,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmProductBuyerMobile.AppearanceCell.Options.UseTextOptions = true;
             clmProductBuyerMobile.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmProductBuyerMobile.Caption = "شماره تماس";
-            clmProductBuyerMobile.FieldName = "Mobile";
+            clmProductBuyerMobile.FieldName = "ProductBuyerMobile";
             clmProductBuyerMobile.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmProductBuyerMobile.Name = "clmProductBuyerMobile";
             clmProductBuyerMobile.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -794,7 +794,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             clmPaymentMethod.AppearanceCell.Options.UseTextOptions = true;
             clmPaymentMethod.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmPaymentMethod.Caption = "نوع پرداخت";
-            clmPaymentMethod.FieldName = "PaymentMethodTitle";
+            clmPaymentMethod.FieldName = "PaymentMethod";
             clmPaymentMethod.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmPaymentMethod.Name = "clmPaymentMethod";
             clmPaymentMethod.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
