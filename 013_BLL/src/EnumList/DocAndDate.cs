@@ -11,6 +11,9 @@ namespace BLL.EnumList
         // h-d4: the return-to-sale connection screen's name for both panels
         DateAndDoc = All,
         // h-d8: the name the stock report gives the date-only panel
-        DateOnly = Date
+        DateOnly = Date,
+        // h-i6: the names the product flow reports give the date panel (their procedures take dates only)
+        DateOnlyFromTo = Date,
+        DocFirstOfYear = Date
     }
 }

@@ -73,6 +73,11 @@ namespace RALRIBEX.DevComponent.Enums
         Parameters = Parameter,
         Numbers = Number,
         Number2 = Decimal,
-        Number3 = 8100
+        Number3 = 8100,
+        // h-i6: the names the warehouse flow and stock reports' designers give the whole-number, money and four-decimal kinds
+        Long = Number,
+        Int = Number,
+        MonetaryUnit = Currency,
+        Number4 = Four_Decimal
     }
 }

@@ -9,7 +9,10 @@ namespace RALRIBEX.Windows.Forms
         None,
         MarqueeProgressBar,
         WaitForm,
-        ShowProccessBarmarquee = MarqueeProgressBar
+        ShowProccessBarmarquee = MarqueeProgressBar,
+        // h-i6: the names the product flow and stock reports' designers give: no busy sign, and the wait window
+        NoneAnimate = None,
+        SaveOnDb = WaitForm
     }
 
     /// <summary>
