@@ -1088,5 +1088,9 @@ namespace BLL
         CodingLockage = 4100,
         // h-f2: a sale invoice whose articles give no warehouse receipt rows (FrmGridListOfMustBeDocument)
         TheRuleNotSet = 5700,
+        // h-i6: the automatic coding settings (FrmAutomaticSettings): the chart of accounts has no level under the chosen
+        // parent account, and the account chosen for fixed coding is not a child (posting) account
+        NotExistCodingLevel = 9350,
+        NotChildCoding = 9351,
     }
 }

@@ -194,7 +194,7 @@ namespace AccountingSystemUI
             cmbCashierGroup.DisplayMember = nameof(BLL.LINQ.tblCashierGroup.Name);
             // The placeholder is inserted into the returned list itself, so that list object is
             // changed by this call.
-            var cashierGroups = Person.SelectAllCashierGroups();
+            var cashierGroups = BLL.Person.SelectAllCashierGroups();
             cashierGroups.Insert(0, new BLL.LINQ.tblCashierGroup
             {
                 ID = Guid.Empty,
