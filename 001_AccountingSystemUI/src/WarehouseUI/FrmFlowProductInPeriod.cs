@@ -45,7 +45,7 @@ namespace WarehouseUI
             this.clmImportProductInFreeOrderQuantity.AppearanceCell.Options.UseTextOptions = true;
             this.clmImportProductInFreeOrderQuantity.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmImportProductInFreeOrderQuantity.Caption = "تعداد";
-            this.clmImportProductInFreeOrderQuantity.FieldName = "NvcImportProductInFreeOrderQuantity";
+            this.clmImportProductInFreeOrderQuantity.FieldName = "ImportProductInFreeOrderQuantity";
             this.clmImportProductInFreeOrderQuantity.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmImportProductInFreeOrderQuantity.Name = "clmImportProductInFreeOrderQuantity";
             this.clmImportProductInFreeOrderQuantity.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -64,7 +64,7 @@ namespace WarehouseUI
             this.clmImportProductInFreeCostAmount.AppearanceCell.Options.UseTextOptions = true;
             this.clmImportProductInFreeCostAmount.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmImportProductInFreeCostAmount.Caption = "مبلغ";
-            this.clmImportProductInFreeCostAmount.FieldName = "NvcImportProductInFreeCostAmount";
+            this.clmImportProductInFreeCostAmount.FieldName = "ImportProductInFreeCostAmount";
             this.clmImportProductInFreeCostAmount.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmImportProductInFreeCostAmount.Name = "clmImportProductInFreeCostAmount";
             this.clmImportProductInFreeCostAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -97,7 +97,7 @@ namespace WarehouseUI
             this.clmImportProductInWarehousehandlingOrderQuantity.AppearanceCell.Options.UseTextOptions = true;
             this.clmImportProductInWarehousehandlingOrderQuantity.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmImportProductInWarehousehandlingOrderQuantity.Caption = "تعداد";
-            this.clmImportProductInWarehousehandlingOrderQuantity.FieldName = "NvcImportProductInwarehousehandlingOrderQuantity";
+            this.clmImportProductInWarehousehandlingOrderQuantity.FieldName = "ImportProductInwarehousehandlingOrderQuantity";
             this.clmImportProductInWarehousehandlingOrderQuantity.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmImportProductInWarehousehandlingOrderQuantity.Name = "clmImportProductInwarehousehandlingOrderQuantity";
             this.clmImportProductInWarehousehandlingOrderQuantity.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -116,7 +116,7 @@ namespace WarehouseUI
             this.clmImportProductInWarehousehandlingCostAmount.AppearanceCell.Options.UseTextOptions = true;
             this.clmImportProductInWarehousehandlingCostAmount.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmImportProductInWarehousehandlingCostAmount.Caption = "مبلغ";
-            this.clmImportProductInWarehousehandlingCostAmount.FieldName = "NvcImportProductInwarehousehandlingCostAmount";
+            this.clmImportProductInWarehousehandlingCostAmount.FieldName = "ImportProductInwarehousehandlingCostAmount";
             this.clmImportProductInWarehousehandlingCostAmount.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmImportProductInWarehousehandlingCostAmount.Name = "clmImportProductInwarehousehandlingCostAmount";
             this.clmImportProductInWarehousehandlingCostAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -150,7 +150,7 @@ namespace WarehouseUI
             this.clmImportProductInItSelfReturnOrderQuantity.AppearanceCell.Options.UseTextOptions = true;
             this.clmImportProductInItSelfReturnOrderQuantity.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmImportProductInItSelfReturnOrderQuantity.Caption = "تعداد";
-            this.clmImportProductInItSelfReturnOrderQuantity.FieldName = "NvcImportProductInItSelfReturnOrderQuantity";
+            this.clmImportProductInItSelfReturnOrderQuantity.FieldName = "ImportProductInItSelfReturnOrderQuantity";
             this.clmImportProductInItSelfReturnOrderQuantity.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmImportProductInItSelfReturnOrderQuantity.Name = "clmImportProductInItSelfReturnOrderQuantity";
             this.clmImportProductInItSelfReturnOrderQuantity.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -169,7 +169,7 @@ namespace WarehouseUI
             this.clmImportProductInItSelfReturnCostAmount.AppearanceCell.Options.UseTextOptions = true;
             this.clmImportProductInItSelfReturnCostAmount.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmImportProductInItSelfReturnCostAmount.Caption = "مبلغ";
-            this.clmImportProductInItSelfReturnCostAmount.FieldName = "NvcImportProductInItSelfReturnCostAmount";
+            this.clmImportProductInItSelfReturnCostAmount.FieldName = "ImportProductInItSelfReturnCostAmount";
             this.clmImportProductInItSelfReturnCostAmount.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmImportProductInItSelfReturnCostAmount.Name = "clmImportProductInItSelfReturnCostAmount";
             this.clmImportProductInItSelfReturnCostAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -203,7 +203,7 @@ namespace WarehouseUI
             this.clmRemindOrderQuantity.AppearanceCell.Options.UseTextOptions = true;
             this.clmRemindOrderQuantity.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmRemindOrderQuantity.Caption = "تعداد";
-            this.clmRemindOrderQuantity.FieldName = "NvcRemindOrderQuantity";
+            this.clmRemindOrderQuantity.FieldName = "RemindOrderQuantity";
             this.clmRemindOrderQuantity.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmRemindOrderQuantity.Name = "clmRemindOrderQuantity";
             this.clmRemindOrderQuantity.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -222,7 +222,7 @@ namespace WarehouseUI
             this.clmRemindCostAmount.AppearanceCell.Options.UseTextOptions = true;
             this.clmRemindCostAmount.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmRemindCostAmount.Caption = "مبلغ";
-            this.clmRemindCostAmount.FieldName = "NvcRemindCostAmount";
+            this.clmRemindCostAmount.FieldName = "RemindCostAmount";
             this.clmRemindCostAmount.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmRemindCostAmount.Name = "clmRemindCostAmount";
             this.clmRemindCostAmount.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;

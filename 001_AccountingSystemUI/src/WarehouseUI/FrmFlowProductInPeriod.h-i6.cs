@@ -311,9 +311,9 @@ namespace WarehouseUI
                     ZaribTabdil = m.ZaribTabdil
                 }));
             }
-            cmbSubMeasurments.DataSource = units;
             cmbSubMeasurments.DisplayMember = nameof(MeasurementUnitOfProductConversionForDisplay.MeasurmentUnitOfProductName);
             cmbSubMeasurments.ValueMember = nameof(MeasurementUnitOfProductConversionForDisplay.MeasurmentUnitOfProductID);
+            cmbSubMeasurments.DataSource = units;
             OnlineFilter();
         }
 

@@ -253,7 +253,7 @@ namespace WarehouseUI
             this.clmProductBarcode.AppearanceCell.Options.UseTextOptions = true;
             this.clmProductBarcode.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmProductBarcode.Caption = "بارکد";
-            this.clmProductBarcode.FieldName = "ProductBardCode";
+            this.clmProductBarcode.FieldName = "ProductBarCode";
             this.clmProductBarcode.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmProductBarcode.Name = "clmProductBarcode";
             this.clmProductBarcode.Visible = true;
@@ -334,7 +334,7 @@ namespace WarehouseUI
             this.clmSadere.AppearanceCell.Options.UseTextOptions = true;
             this.clmSadere.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmSadere.Caption = "صادره";
-            this.clmSadere.FieldName = "Saddere";
+            this.clmSadere.FieldName = "Sadere";
             this.clmSadere.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmSadere.Name = "clmSadere";
             hGridColumnSettings10.ColumnIndex = -1;
