@@ -487,6 +487,7 @@ namespace AccountingSystemUI
             this.uiTab2.TabPages.AddRange(new TabPage[] { uiTabPage1, uiTabPage9, uiTabPage2, uiTabPage4, uiTabPage6 });
 
             Groups(uiTabPage1, customGroupBox2, customGroupBox1);
+            defaultPanel23.Width = 820;
             Rows(customGroupBox2,
                 new Control[] { defaultLabel18, cmbSaleTax, defaultLabel23, Pair(defaultPanel1, rdbSaleTaxPercent, rdbSaleTaxAmount) },
                 new Control[] { defaultLabel17, cmbSaleToll, defaultLabel25, Pair(defaultPanel2, rdbSaleTollPercent, rdbSaleTollAmount) },
