@@ -96,8 +96,8 @@ namespace BLL
             // The brands, products and levels loaded here are not passed to the overload below, so
             // they only cost a database round trip.
             var context = new DataBaseDataContext();
-            var lstBrands = context.tblBrands.Where(_ => !_.Removed).ToList();
-            var lstProducts = Product.SearchIntegrationForImportExportWithoutSearchCriteria(context);
+            var lstBrands = context.tblBrands.Where(_ => string.IsNullOrEmpty(_.Removed)).ToList();
+            var lstProducts = ProductService.SearchIntegrationForImportExportWithoutSearchCriteria(context);
             var lstLevels = context.tblProductLevels.Where(_ => !_.Removed).Select(_ => new AuxProductLevelSimple
             {
                 Name = _.Name,
@@ -145,7 +145,7 @@ namespace BLL
                     // The product list is fetched again for every item, and the match is on
                     // Other_System_id against the parsed ID, so an item whose ID is not mapped to
                     // a product is skipped with no progress message.
-                    var pro = ProductIndex.LstAuxProductForSelect(financialYear).FirstOrDefault(_ => _.Other_System_id == v);
+                    var pro = ProductIndexService.LstAuxProductForSelect(financialYear).FirstOrDefault(_ => _.Other_System_id == v);
                     if (pro != null)
                     {
                         var model = new VelmeLorChangeProductModel
@@ -310,8 +310,8 @@ namespace BLL
         {
             // As with products, these lookups are not used by the order overload.
             var context = new DataBaseDataContext();
-            var lstBrands = context.tblBrands.Where(_ => !_.Removed).ToList();
-            var lstProducts = Product.SearchIntegrationForImportExportWithoutSearchCriteria(context);
+            var lstBrands = context.tblBrands.Where(_ => string.IsNullOrEmpty(_.Removed)).ToList();
+            var lstProducts = ProductService.SearchIntegrationForImportExportWithoutSearchCriteria(context);
             var lstLevels = context.tblProductLevels.Where(_ => !_.Removed).Select(_ => new AuxProductLevelSimple
             {
                 Name = _.Name,

@@ -5,7 +5,7 @@ using System.Linq.Expressions;
 
 namespace BLL
 {
-    public class ProductIndexService
+    public partial class ProductIndexService
     {
         /// <summary>
         /// Reports only whether at least one product index row exists; no rows are loaded.

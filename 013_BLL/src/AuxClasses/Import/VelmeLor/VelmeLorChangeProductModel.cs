@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.VelmeLor
     /// <summary>
     /// Price and stock update sent to the bookkeeping service, serialised with Newtonsoft names.
     /// </summary>
-    public class VelmeLorChangeProductModel
+    public partial class VelmeLorChangeProductModel
     {
         public VelmeLorChangeProductModel(int id, decimal price, decimal count)
         {

@@ -3,7 +3,7 @@ namespace BLL.AuxClasses.Import.VelmeLor
     /// <summary>
     /// Operation names sent to the bookkeeping service, compared as exact strings.
     /// </summary>
-    public class VelmeLorOperations
+    public partial class VelmeLorOperations
     {
         public VelmeLorOperations()
         {

@@ -5,7 +5,7 @@ namespace BLL.AuxClasses.Import.VelmeLor
     /// <summary>
     /// Reply to a product update. The service puts its message under the JSON key "1".
     /// </summary>
-    public class VelmeLorUpdateProductResponseModel
+    public partial class VelmeLorUpdateProductResponseModel
     {
         public VelmeLorUpdateProductResponseModel()
         {

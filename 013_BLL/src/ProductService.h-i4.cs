@@ -1,0 +1,18 @@
+using BLL.AuxClasses.Warehouse;
+using BLL.DataBase;
+using System.Collections.Generic;
+
+namespace BLL
+{
+    public partial class ProductService
+    {
+        /// <summary>
+        /// h-i4: every product in the simple form the import/export integrations use, read through the given context
+        /// (ImportFromVelmeLor.4.cs).
+        /// </summary>
+        public static List<AuxProductSimple> SearchIntegrationForImportExportWithoutSearchCriteria(DataBaseDataContext context)
+        {
+            return SelectAllSimple(context, false, null);
+        }
+    }
+}
