@@ -167,14 +167,14 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 // that newly created buyers are given, taken from user settings. Errors come back
                 // as a list rather than being thrown.
                 List<ErrorCode> errorCodes = await ImportFromVelmeLor.ProductBuyersAsync(
-                    financialYear: CommonMethods.CurrentFinancialYear.tblCompany,
+                    company: CommonMethods.CurrentFinancialYear.tblCompany,
                     updateExisting: chbUpdateExisting.Checked,
                     productBuyerFixCodingForProductBuyer: UserSettings.ProductBuyerFixCodingForProductBuyer,
                     codingForProductBuyer: UserSettings.CodingForProductBuyer,
                     productBuyerFixCodingForProductBuyerBilling: UserSettings.ProductBuyerFixCodingForProductBuyerBilling,
                     codingForProductBuyerBilling: UserSettings.CodingForProductBuyerBilling,
                     productBuyerAutomaticBuyerType: UserSettings.ProductBuyerAutomaticBuyerType,
-                    productBuyerDefaultActiveState: UserSettings.ProductBuyerDefaultRefusalState,
+                    productBuyerDefaultRefusalState: UserSettings.ProductBuyerDefaultRefusalState,
                     productBuyerDefaultGroup: UserSettings.ProductBuyerDefaultGroup,
                     productBuyerDefaultUseParameterA: UserSettings.ProductBuyerDefaultUseParameterA,
                     productBuyerDefaultUseParameterB: UserSettings.ProductBuyerDefaultUseParameterB,
@@ -189,7 +189,7 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                     productBuyerDefaultUseFParameterF: UserSettings.ProductBuyerDefaultUseFParameterF,
                     productBuyerDefaultUseFParameterG: UserSettings.ProductBuyerDefaultUseFParameterG,
                     productBuyerCodeCanBeDuplicate: UserSettings.ProductBuyerCodeCanBeDuplicate,
-                    progressHandler: Progress
+                    progress: Progress
                 );
 
                 // Reports every collected error code as an insert failure. An empty list produces
@@ -376,20 +376,20 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 // the import follow the company's format.
                 List<ErrorCode> errorCodes = await ImportFromVelmeLor.ImportProductsAsync(
                     financialYear: CommonMethods.CurrentFinancialYear,
-                    loginedUser: CommonMethods.LogedInUser,
-                    mainProduct: product,
-                    saveFirstEnter: UserSettings.VelmeLorSaveFirstEnter,
+                    user: CommonMethods.LogedInUser,
+                    parent: product,
+                    importFirstEnter: UserSettings.VelmeLorSaveFirstEnter,
                     updateExisting: chbUpdateExisting.Checked,
                     isPriceToman: UserSettings.VelmeLorIsPriceToman,
-                    shabakAttributeID: UserSettings.VelmeLorShabakAttributeID,
-                    authorAttributeID: UserSettings.VelmeLorAuthorAttributeID,
-                    translatorAttributeID: UserSettings.VelmeLorTranslatorAttributeID,
-                    publisherAttributeID: UserSettings.VelmeLorPublisherAttributeID,
-                    pageCountAttributeID: UserSettings.VelmeLorPageCountAttributeID,
-                    coverTypeAttributeID: UserSettings.VelmeLorCoverTypeAttributeID,
-                    publicationYearAttributeID: UserSettings.VelmeLorPublicationYearAttributeID,
-                    printTypeAttributeID: UserSettings.VelmeLorPrintTypeAttributeID,
-                    progressHandler: Progress,
+                    shabakAttribute: UserSettings.VelmeLorShabakAttributeID,
+                    authorAttribute: UserSettings.VelmeLorAuthorAttributeID,
+                    translatorAttribute: UserSettings.VelmeLorTranslatorAttributeID,
+                    publisherAttribute: UserSettings.VelmeLorPublisherAttributeID,
+                    pageCountAttribute: UserSettings.VelmeLorPageCountAttributeID,
+                    coverTypeAttribute: UserSettings.VelmeLorCoverTypeAttributeID,
+                    publicationYearAttribute: UserSettings.VelmeLorPublicationYearAttributeID,
+                    printTypeAttribute: UserSettings.VelmeLorPrintTypeAttributeID,
+                    progress: Progress,
                     separator: CommonMethods.CurrentFinancialYear.tblCompany.CodingSeparator
 
                 );
