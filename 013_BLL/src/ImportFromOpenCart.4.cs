@@ -84,7 +84,7 @@ namespace BLL
 
                     // A product the shop does not know is reported and skipped instead of ending
                     // the run.
-                    if (result.message == MessageType.ProductNotFound)
+                    if (result.error == MessageType.ProductNotFound)
                     {
                         if (progress != null)
                         {

@@ -8,9 +8,9 @@ using static BLL.BLLCommon;
 
 namespace BLL
 {
-    // h-g16: the members ImportFromOpenCart.cs calls that no built piece holds. ImportFromOpenCart.2.cs (left out:
-    // its sale-factor import rests on another data model) holds a buyer importer of this shape; this one follows it
-    // and ImportFromVelmeLor.2.cs's ImportProductBuyers, on the built OpenCartProductBuyerItem.
+    // h-g16: the buyer importer ImportFromOpenCart.cs and .6 call. ImportFromOpenCart.2.cs (left out) holds the first
+    // copy of it; this one follows it and ImportFromVelmeLor.2.cs's ImportProductBuyers, on the built OpenCartProductBuyerItem.
+    // Drop this file when ImportFromOpenCart.2.cs comes in.
     public partial class ImportFromOpenCart
     {
         /// <summary>
@@ -142,14 +142,6 @@ namespace BLL
                 add.Add(contact);
             }
             else delete.Add(contact);
-        }
-
-        /// <summary>The route already carries the token (see GetOrderStatuseItemsAsync).</summary>
-        private static async Task<OpenCartOrderStatusResponseModel> GetOrderStatusesFromQuasazoApiAsync(string route)
-        {
-            var response = await Client.GetAsync(route);
-            var contents = await response.Content.ReadAsStringAsync();
-            return JsonConvert.DeserializeObject<OpenCartOrderStatusResponseModel>(contents);
         }
     }
 }

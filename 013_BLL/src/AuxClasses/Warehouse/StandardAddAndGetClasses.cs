@@ -138,7 +138,7 @@ namespace BLL.AuxClasses.Warehouse
         public bool IsChild { get; set; }
         public bool Changed { get; set; }
     }
-    public class AuxWarehouseSimple
+    public partial class AuxWarehouseSimple
     {
         public Guid ID { get; set; }
         public string Name { get; set; }

@@ -4,7 +4,7 @@ namespace BLL.AuxClasses.Import.OpenCart
     /// Relative routes appended to the shop's admin base address; the {0} placeholders are filled
     /// with string.Format before use.
     /// </summary>
-    public class OpenCartUrls
+    public partial class OpenCartUrls
     {
         public OpenCartUrls()
         {
