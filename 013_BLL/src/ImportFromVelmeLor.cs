@@ -37,7 +37,7 @@ namespace BLL
             return httpClient;
         }
 
-        public static string BaseAddress => "https://bookstore.example/api";
+        public static string BaseAddress => Properties.Settings.Default.VelmeLorBaseAddress;
 
         public static string Token { get; set; }
 
