@@ -98,7 +98,7 @@ namespace BLL
             var context = new DataBaseDataContext();
             var lstBrands = context.tblBrands.Where(_ => string.IsNullOrEmpty(_.Removed)).ToList();
             var lstProducts = ProductService.SearchIntegrationForImportExportWithoutSearchCriteria(context);
-            var lstLevels = context.tblProductLevels.Where(_ => !_.Removed).Select(_ => new AuxProductLevelSimple
+            var lstLevels = context.tblProductLevels.Where(_ => _.IsActive).Select(_ => new AuxProductLevelSimple
             {
                 Name = _.Name,
                 ID = _.ID
@@ -312,7 +312,7 @@ namespace BLL
             var context = new DataBaseDataContext();
             var lstBrands = context.tblBrands.Where(_ => string.IsNullOrEmpty(_.Removed)).ToList();
             var lstProducts = ProductService.SearchIntegrationForImportExportWithoutSearchCriteria(context);
-            var lstLevels = context.tblProductLevels.Where(_ => !_.Removed).Select(_ => new AuxProductLevelSimple
+            var lstLevels = context.tblProductLevels.Where(_ => _.IsActive).Select(_ => new AuxProductLevelSimple
             {
                 Name = _.Name,
                 ID = _.ID
