@@ -75,7 +75,8 @@ namespace BLL
         /// <summary>
         /// The orders fetched by GetOrdersAsync, imported by ImportSaleFactors (ImportFromVelmeLor.3.cs) with the stored
         /// products, levels and buyers. No parent product, attributes, sale parameters or settlement codings are given in
-        /// this form: orders are saved against the products and buyers already stored.
+        /// this form, so an order is saved only against products and buyers already stored (a product the shop names
+        /// that is not stored has no parent to be made under, and the run fails into CreateOrUpdateOrdersAsync's catch).
         /// </summary>
         public static Task<List<ErrorCode>> CreateOrUpdateOrdersAsync(List<VelmeLorOrderModel> orders, tblFinancialYear financialYear, tblUser user,
             Action<int, int, string, string> progress)
