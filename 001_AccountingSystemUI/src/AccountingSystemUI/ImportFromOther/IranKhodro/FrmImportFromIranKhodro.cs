@@ -50,8 +50,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 		private CustomTextBox txtYear;
 		private System.ComponentModel.IContainer components = null;
 
-		public static Guid Id { get; } = new Guid("53E78E2E-168E-4EB4-BFC5-91ED52A55F0C");
-
 		public static readonly Icon Icon = Resource.Properties.Resources.ic_Saipa;
 		public int MyProperty { get; set; }
 		#endregion
