@@ -16,7 +16,7 @@ namespace AccountingSystemUI
 
         /// <summary>
         /// The forms the menu opens, by the id LoadTagsForPanels puts in each item's Tag: every form of the program
-        /// with one static Guid (its id) and a constructor without arguments. A form with several ids (a menu item per
+        /// with one static Guid field or property (its id) and a constructor without arguments. A form with several ids (a menu item per
         /// mode, such as FrmDocumentNew's document states) opens in its mode only when listed here with that mode's
         /// constructor; the missing screens' shells are not listed. An item whose form is not listed takes the
         /// not-found path of PerformClickOnItem.
@@ -38,16 +38,18 @@ namespace AccountingSystemUI
                 if (!typeof(Form).IsAssignableFrom(type) || type.IsAbstract || type.ContainsGenericParameters
                     || typeof(MissingScreen).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null)
                     continue;
-                var ids = type.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly)
-                    .Where(f => f.FieldType == typeof(Guid)).ToList();
+                const BindingFlags statics = BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
+                var ids = type.GetFields(statics).Where(f => f.FieldType == typeof(Guid)).Select(f => (Func<object>)(() => f.GetValue(null)))
+                    .Concat(type.GetProperties(statics).Where(p => p.PropertyType == typeof(Guid) && p.GetIndexParameters().Length == 0)
+                        .Select(p => (Func<object>)(() => p.GetValue(null)))).ToList();
                 if (ids.Count != 1)
                     continue;
                 Guid id;
                 try
                 {
-                    id = (Guid)ids[0].GetValue(null);
+                    id = (Guid)ids[0]();
                 }
-                catch (TypeInitializationException)
+                catch (Exception e) when (e is TypeInitializationException || e is TargetInvocationException)
                 {
                     continue;
                 }
