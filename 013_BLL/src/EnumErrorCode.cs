@@ -1088,5 +1088,7 @@ namespace BLL
         CodingLockage = 4100,
         // h-f2: a sale invoice whose articles give no warehouse receipt rows (FrmGridListOfMustBeDocument)
         TheRuleNotSet = 5700,
+        // h-i8: FrmInOutCash_Quick's name for a cash voucher saved with no cash account chosen
+        _م_750 = SelectCodingForCash,
     }
 }

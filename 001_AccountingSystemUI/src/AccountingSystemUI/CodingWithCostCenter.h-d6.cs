@@ -21,19 +21,8 @@ namespace AccountingSystemUI
         }
     }
 
-    public partial class UserCmbCodingWithCostCenter_V2 : UserControl
+    // h-i8: the same account and cost centre picker under its second name (UserCmbCodingWithCostCenter_V2.h-i8.cs)
+    public partial class UserCmbCodingWithCostCenter_V2 : SelectCodingWithCostCenter
     {
-        private bool readOnly;
-
-        public bool ReadOnly
-        {
-            get => readOnly;
-            set
-            {
-                readOnly = value;
-                foreach (Control control in Controls)
-                    control.Enabled = !value;
-            }
-        }
     }
 }

@@ -11,7 +11,7 @@ namespace AccountingSystemUI
     // user's cost centres (CommonMethods.tblCostCenter).
     public partial class SelectCodingWithCostCenter
     {
-        private readonly SelectCoding selectCoding = new SelectCoding { Dock = DockStyle.Top };
+        protected readonly SelectCoding selectCoding = new SelectCoding { Dock = DockStyle.Top };
         private readonly Panel pnlCostCenter = new Panel { Dock = DockStyle.Top, Height = 28 };
         private readonly Label lblCostCenter = new Label { Dock = DockStyle.Right, AutoSize = true, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly ComboBox cmbCostCenter = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };

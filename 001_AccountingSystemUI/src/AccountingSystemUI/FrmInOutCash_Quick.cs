@@ -241,7 +241,7 @@ namespace AccountingSystemUI
         {
             cmbDocumentType.DisplayMember = "Name";
             cmbDocumentType.ValueMember = "ID";
-            cmbDocumentType.DataSource = BLL.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
+            cmbDocumentType.DataSource = BLL.BLLCommon.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
         }
 
         #region Events
@@ -384,9 +384,9 @@ namespace AccountingSystemUI
             // then read back by trimmed name, so the row refers to the stored record.
             if (cmbDocumentType.SelectedItem == null)
             {
-                if (BLL.DocumentCashType.Insert(tblDocumentCashType.ID, tblDocumentCashType.Name).Any())
+                if (BLL.BLLCommon.DocumentCashType.Insert(tblDocumentCashType.ID, tblDocumentCashType.Name).Any())
                 {
-                    tblDocumentCashType = BLL.DocumentCashType.SingleOrDefault(q => q.Name.Trim() == this.cmbDocumentType.Text.Trim());
+                    tblDocumentCashType = BLL.BLLCommon.DocumentCashType.SingleOrDefault(q => q.Name.Trim() == this.cmbDocumentType.Text.Trim());
                 }
             }
             else

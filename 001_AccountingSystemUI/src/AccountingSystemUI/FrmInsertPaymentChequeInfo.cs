@@ -14,7 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using System.Data.Linq;
-using Janus.Windows.GridEX.Enumerations;
 using ResourceDateTimeUtil;
 using OperationType = AccountingSystemUI.Messages.OperationType;
 namespace AccountingSystemUI

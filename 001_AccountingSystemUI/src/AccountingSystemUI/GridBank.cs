@@ -15,6 +15,7 @@ using BLL.LINQ;
 using ResourceDateTimeUtil;
 using Resource.CommonClass;
 using static AccountingSystemUI.Messages;
+using AccountingSystemUI.ResourceLanguages;
 
 namespace AccountingSystemUI
 {
@@ -59,14 +60,14 @@ namespace AccountingSystemUI
             if (!CommonMethods.Constructor_IsDesginMode)
             {
                 var list = new List<SuggestionItem>();
-                foreach (var item in DocumentCashType.Select())
+                foreach (var item in BLLCommon.DocumentCashType.Select())
                 {
                     SuggestionItem i = new SuggestionItem(item.ID, item.Name);
                     list.Add(i);
                 }
                 documentCashTypeName.SetDataSource(list);
-                bankName.ValueMember = SL.TN<tblBank>(p => p.ID);
-                bankName.DisplayMember = SL.TN<tblBank>(p => p.Name);
+                bankName.ValueMember = BLLCommon.GetPropertyName<tblBank>(p => p.ID);
+                bankName.DisplayMember = BLLCommon.GetPropertyName<tblBank>(p => p.Name);
                 bankName.DropDownStyle = ComboBoxStyle.DropDownList;
                 bankName.KeyDown += bankName_KeyDown;
                 bankName.SelectedIndexChanged += bankName_SelectedIndexChanged;
@@ -300,7 +301,7 @@ namespace AccountingSystemUI
         private void ReLoadBanks()
         {
             var list = Bank.Select().ToList();
-            list.Add(new tblBank() { ID = Guid.Empty, Name = Bank_Resource.AddBank });
+            list.Add(new tblBank() { ID = Guid.Empty, Name = TreasuryWords.AddBank });
             bankName.DataSource = list;
         }
         private void bankName_SelectedIndexChanged(object sender, EventArgs e)
@@ -638,10 +639,10 @@ namespace AccountingSystemUI
                 case "DocumentCashTypeName":
                     // An unknown cash-type name is inserted as a new DocumentCashType and then
                     // assigned to the row. Typing a new name therefore adds it to the shared list.
-                    var cashType = DocumentCashType.SingleOrDefault(p => p.Name == documentCashTypeName.Text);
+                    var cashType = BLLCommon.DocumentCashType.SingleOrDefault(p => p.Name == documentCashTypeName.Text);
                     if (cashType == null)
                     {
-                        List<ErrorCode> error = DocumentCashType.Insert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequentialAtEnd), documentCashTypeName.Text, out cashType);
+                        List<ErrorCode> error = BLLCommon.DocumentCashType.Insert(System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequentialAtEnd), documentCashTypeName.Text, out cashType);
                     }
                     row.DocumentCashType = cashType;
                     e.Value = row.DocumentCashTypeName;
@@ -768,7 +769,7 @@ namespace AccountingSystemUI
                     {
                         hasError = true;
                         Colorize(row);
-                        var result = Show.Error(errorMessage.Trim('\n'), Messages_Resource.Attention);
+                        var result = Messages.Show.Error(errorMessage.Trim('\n'), MessageWords.Attention);
                         break;
                     }
 

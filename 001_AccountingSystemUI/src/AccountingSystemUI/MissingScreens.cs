@@ -456,6 +456,11 @@ namespace AccountingSystemUI
     public class FrmEditBank : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmEditBank.id");
+
+        public FrmEditBank() { }
+
+        // h-i8: the bank pickers (GridBank, FrmInsertAndUpdateUniqueCode, Receive_Pay_Document) open it from their "add bank" item
+        public FrmEditBank(bool selectMode) { }
     }
 
     public class FrmEditUser : MissingScreen

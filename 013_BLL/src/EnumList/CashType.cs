@@ -3,6 +3,8 @@ namespace BLL.EnumList
     public enum CashType
     {
         Receive = 0,
-        Payment = 1
+        Payment = 1,
+        // h-i8: the name FrmInOutCash_Quick and its grid use for a receipt
+        Received = Receive
     }
 }

@@ -5,6 +5,10 @@ namespace BLL.EnumList
         Others,
         Payment,
         Bank,
-        Cash
+        Cash,
+        // h-i8: the kinds the cheque-book and cash screens' account pickers set (FrmInsertPaymentChequeInfo, FrmInOutCash_Quick)
+        OnlyBankAccounts = Bank,
+        OnlyExactAccounts = 9450,
+        OnlyFinalCodingInMainDetailOrSubCondition_MainType_Detail_SubSystem = 9451
     }
 }

@@ -3,6 +3,8 @@ namespace BLL.EnumList
     public enum GridType
     {
         Normal,
-        Quick
+        Quick,
+        // h-i8: the cash voucher grid of FrmInOutCash_Quick
+        treasury = 9452
     }
 }

@@ -1,0 +1,11 @@
+namespace AccountingSystemUI.ResourceLanguages {
+    public partial class TreasuryWords {
+
+        /// <summary>h-i8: the "add bank" item at the end of GridBank's bank list (its key is not in TreasuryWords.resx yet).</summary>
+        public static string AddBank {
+            get {
+                return ResourceManager.GetString("AddBank", resourceCulture);
+            }
+        }
+    }
+}
