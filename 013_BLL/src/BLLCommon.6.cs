@@ -650,7 +650,10 @@ namespace BLL
                 ShouldNotBeCreatedAtAll = Disable,
                 // h-f15: the names the two loan-return screens give the status that makes no automatic document
                 Off = Disable,
-                WriteDocumentManually = Disable
+                WriteDocumentManually = Disable,
+                // h-i8: the names the cheque payment and cash expense screens give it (FrmChequePaymentInformation, FrmNaghdi)
+                NoDocument = Disable,
+                False = Disable
             }
             /// <summary>
             /// Values are implicit: Simple is 0 and Advanced is 1. Inserting a member before the
@@ -724,7 +727,11 @@ namespace BLL
                 // h-d7: the names FrmChequePaymentPaymentOperation reads them by
                 paycheque = PaymentOperationMode,
                 paychequeoperation = AnotherOperationMode,
-                multicheque = MultiOperationMode
+                multicheque = MultiOperationMode,
+                // h-i8: FrmChequePaymentInformation's name for the payment of one cheque
+                SimpleChequePaymentOperation = PaymentOperationMode,
+                // h-i8: FrmChequePaymentInformation_ForClearing's name for the payment of cheques
+                Pardakhti = PaymentOperationMode
 
 
             }

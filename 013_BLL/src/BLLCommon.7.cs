@@ -689,6 +689,7 @@ namespace BLL
                 InKaroon = None, // h-f2: the summary FrmGridListOfMustBeDocument gives the warehouse receipt it makes from a sale invoice (none)
                 Morakab = SummaryAll, // h-g4: the store sale screen's cash receipt for an invoice ("compound": debit and credit summarised)
                 NumberRow = 57, // h-f2: FrmGridListOfMustBeDocument's per-invoice summary rows (byte: 57, from the range 5700-5799)
+                NormalWithOutVersion = None, // h-i8: the summary FrmChequePaymentInformation_ForClearing gives the cheque payment it makes (none)
 
             }
 

@@ -14,7 +14,7 @@ namespace BLL
         }
     }
 
-    public static partial class ProductBuyerTypeService
+    public partial class ProductBuyerTypeService
     {
         public static bool Any()
         {

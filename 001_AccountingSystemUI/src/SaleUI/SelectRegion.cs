@@ -7,6 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 
+using AccountingSystemUI;
 using static AccountingSystemUI.CommonMethods;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using Keys = System.Windows.Forms.Keys;

@@ -25,6 +25,10 @@ namespace BLL.EnumList
         [Description("باز")]
         Opened = 5800,
         [Description("بسته")]
-        Closed = 5801
+        Closed = 5801,
+        // h-i8: the states FrmNaghdi's sale-factor settlement names: paid in full (its default), and the two it keeps out of its list
+        FullPayment = 9477,
+        Selection = 9475,
+        Part = 9476
     }
 }

@@ -38,6 +38,12 @@ namespace BLL.EnumList
         // the settlement dialogs' pickers (FrmBankReceiveAddOrUpdateNew: detail accounts; FrmChequeReceiveAddOrUpdateNew:
         // accounts other than the factor and purchase ones)
         Detail = Detailed,
-        WithoutFactorAndPurchaseType = 7701
+        WithoutFactorAndPurchaseType = 7701,
+        // h-i8: the pickers of the cash expense (customers), the cheque receipt (receivers), the settlement (second-level
+        // accounts) and the person screen (last-level balance-sheet accounts)
+        Custemoers = 9470,
+        Receiver = 9471,
+        Level2 = 9472,
+        BalanceSheetLastCoding = 9473
     }
 }

@@ -77,6 +77,17 @@ namespace BLL.EnumList
         UsedInEmporerGeneralList = 8102,
         // FrmSettingsSaipaYadak's customer and supplier pickers (h-g15)
         Faal = 8400,
-        Passive = 8401
+        Passive = 8401,
+        // h-i8: the person screen's region, buyer-group and coding pickers, the cheque pickers of the treasury screens
+        // (FrmPersonInsertOrUpdate, FrmChequePaymentInformation, FrmNaghdi, SelectChequeReceived)
+        EditPanal = 9460,
+        InsertPanal = 9461,
+        Selecting = 9462,
+        FormWithSelectedPanel = 9463,
+        FormWithTextBoxValue = 9464,
+        Payment = 9465,
+        All = 9466,
+        SelectListMode = 9467,
+        SelectListModeFromDialog = 9468
     }
 }

@@ -13,6 +13,7 @@ using Resource;
 using Resource.CommonClass;
 using BLL.LINQ;
 using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
+using AutomaticDocumentStatusType = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI.Expense
@@ -355,7 +356,7 @@ namespace AccountingSystemUI.Expense
             this.pdtDocDate = new RALRIBEX.Windows.Forms.PersianDateTimeEdit();
             this.janusButton2 = new AccountingSystemUI.JanusButton(this.components);
             this.janusButton1 = new AccountingSystemUI.JanusButton(this.components);
-            this.selectChequePaymentV21 = new AccountingSystemUI.Expense.SelectChequePaymentV2();
+            this.selectChequePaymentV21 = new AccountingSystemUI.SelectChequePaymentV2();
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.lblAmount = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel2 = new RALRIBEX.Windows.Forms.DefaultLabel();

@@ -12,14 +12,14 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.UI.Dock;
 using Janus.Windows.UI.Tab;
-using Janus.Windows.UI.Tab.Docking;
 using Resource;
 using Resource.CommonClass;
 using Resource.Events;
 using Resource.Events.Args;
 using Resource.Events.Handlers;
 using ResourceDateTimeUtil;
-using DefaultHeader = Janus.Windows.UI.Dock.DefaultHeader;
+using ChequePaymentType = BLL.BLLCommon.EnumList.ChequePaymentOperationType;
+using SummaryTypeID = BLL.BLLCommon.EnumList.SummaryType;
 using ChequePaymentArticle = AccountingSystemUI.CommonClass.ChequePaymentArticle;
 
 namespace AccountingSystemUI.Expense

@@ -14,6 +14,7 @@ using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using AccountingSystemUI.ResourceLanguages;
 using SaleUI;
+using ItemsCanChange = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace AccountingSystemUI.Expense
 {

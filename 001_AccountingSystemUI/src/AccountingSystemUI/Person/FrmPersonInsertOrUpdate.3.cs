@@ -107,7 +107,7 @@ namespace AccountingSystemUI.Person
                 // fresh sequential ID and an empty value for the user to fill.
                 _contactGridDataSource = BLL.Person.SelectAllContactTypes().Select(p => new PersonContactDisplay(new tblPersonContact()
                 {
-                    ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.NewGuid),
+                    ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.NewGuid),
                     tblContactType = p,
                     ContactValue = ""
 
@@ -198,11 +198,11 @@ namespace AccountingSystemUI.Person
                     txtUserName.Text = curretntUser?.UserName;
                     // This is a fixed placeholder shown in place of the stored password, which is
                     // never loaded into the form.
-                    txtPassword.Text = Constants.PasswordAsteriskHider;
+                    txtPassword.Text = BLL.Constants.PasswordAsteriskHider;
                     this.txtDeficitLimit.Text = CurrentCashier.DeficitLimit.ToString();
                     chbCashierIsActive.Checked = CurrentCashier.IsActive;
                     ucExhibitionForCashier.SelectedItems =
-                        CurrentCashier.tblCashier_Rel_Exhibitions.Select(p => p.ExhibitionID).ToList();
+                        CurrentCashier.tblCashier_Rel_Exhibitions.Select(p => p.ExhibitionID.Value).ToList();
                     // A cashier with no point-of-sale links gets an empty list rather than a null
                     // selection.
                     ucPointOfSalesForCashier.SelectedItems = CurrentCashier.tblCashier_Rel_PointOfSales.Any() ?

@@ -219,7 +219,7 @@ namespace AccountingSystemUI.Person
         {
             // The current selection is passed in only when a marketer is being edited; otherwise
             // the list opens with nothing preselected.
-            FrmCustomerList2 frm = new FrmCustomerList2(ShowFormPanelMode.Selecting, CurrentMarketer != null ? _selectedSaleMarketerBuyers : null);
+            FrmCustomerList2 frm = new FrmCustomerList2(ShowFormPanelMode.Selecting, CurrentMarketer != null ? _selectedSaleMarketerBuyers : null, null);
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
                 // A null selection from the list leaves the stored IDs null, and the label then

@@ -27,7 +27,7 @@ namespace AccountingSystemUI.Person
                     {
                         var searchPattern = new
                         {
-                            fullName = txtFirstName.Text + MessageWords.Space + txtLastName.Text,
+                            fullName = txtFirstName.Text + CommonWords.Space + txtLastName.Text,
                             currentCodingID = contractorCodingSelector.SelectedCode?.ID ?? Guid.Empty
                         };
                         #region اختصاص کدینگ خودکار برای طرف حساب

@@ -390,7 +390,7 @@ namespace AccountingSystemUI.Person
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
-            this.btnCancel.CornerRadius = ((uint)(0u));
+            this.btnCancel.CornerRadius = ((int)(0u));
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
             this.btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -417,7 +417,7 @@ namespace AccountingSystemUI.Person
             this.btnNew.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnNew.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.btnNew.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
-            this.btnNew.CornerRadius = ((uint)(0u));
+            this.btnNew.CornerRadius = ((int)(0u));
             this.btnNew.GlowColor = System.Drawing.Color.Empty;
             this.btnNew.HighlightColor = System.Drawing.Color.Empty;
             this.btnNew.InheriteColorFromForm = false;

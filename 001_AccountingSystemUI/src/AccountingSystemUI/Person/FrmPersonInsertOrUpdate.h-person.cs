@@ -235,7 +235,7 @@ namespace AccountingSystemUI.Person
         /// </summary>
         private void SetAutomaticCoding(SelectCoding selector, Guid? setting, bool fixCoding)
         {
-            var fullName = txtFirstName.Text + ResourceLanguages.MessageWords.Space + txtLastName.Text;
+            var fullName = txtFirstName.Text + ResourceLanguages.CommonWords.Space + txtLastName.Text;
             var currentCodingID = selector.SelectedCode?.ID ?? Guid.Empty;
             if (Coding.FirstOrDefault(item => item.ID == currentCodingID) != null || setting == null ||
                 string.IsNullOrWhiteSpace(fullName))

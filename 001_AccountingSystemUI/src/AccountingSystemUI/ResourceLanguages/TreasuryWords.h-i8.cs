@@ -7,5 +7,12 @@ namespace AccountingSystemUI.ResourceLanguages {
                 return ResourceManager.GetString("AddBank", resourceCulture);
             }
         }
+
+        /// <summary>h-i8: the caption of FrmChequePaymentInformation's messages (its key is not in TreasuryWords.resx yet).</summary>
+        public static string FrmChequePaymentInformation_Operation {
+            get {
+                return ResourceManager.GetString("FrmChequePaymentInformation_Operation", resourceCulture);
+            }
+        }
     }
 }

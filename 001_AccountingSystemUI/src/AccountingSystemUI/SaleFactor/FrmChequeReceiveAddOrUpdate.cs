@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using CommonMessages = AccountingSystemUI.ResourceLanguages.MessageWords;
 using RALRIBEX.Windows.Forms;
 using ResourceDateTimeUtil;
 using DevExpress.XtraEditors;
@@ -273,7 +274,7 @@ namespace AccountingSystemUI.SaleFactor
                 tmp.Description = txtDescription.Text;
                 tmp.tblBank = selectBank1.SelectedBank;
                 tmp.Payer = CustomerCoding.Name;
-                tmp.BankID = selectBank1.SelectedBank?.ID;
+                tmp.BankID = selectBank1.SelectedBank?.ID ?? Guid.Empty;
                 tmp.SayadID = txtSayadID.Text;
                 tmp.SayadIsRegistered = chbSayadIsRegistered.Checked;
 
@@ -342,7 +343,7 @@ namespace AccountingSystemUI.SaleFactor
                 {
                     ((SelectCoding)selectCoding1).SelectedCode = null;
                     ((SelectCoding)selectCoding1).SelectedCostCenterCode = null;
-                    this.ClearForm(selectCoding1);
+                    CommonMethods.ClearForm(this, selectCoding1);
                 }
                 else
                 {
