@@ -76,7 +76,7 @@ namespace AccountingSystemUI.Person
                                     // When no child has the same name, a new child under the
                                     // configured parent is suggested and put straight into the
                                     // selector without asking.
-                                    var suggestedCoding = Coding.SuggestChild((Guid)UserSettings.CodingForContractor, searchPattern.fullName, null);
+                                    var suggestedCoding = Coding.SuggestChild((Guid)UserSettings.CodingForContractor, searchPattern.fullName);
                                     contractorCodingSelector.SelectedCode = suggestedCoding;
                                 }
                             }
@@ -113,7 +113,7 @@ namespace AccountingSystemUI.Person
                                 }
                                 else
                                 {
-                                    var suggestedCoding = Coding.SuggestChild((Guid)UserSettings.CodingCostForContractor, searchPattern.fullName, null);
+                                    var suggestedCoding = Coding.SuggestChild((Guid)UserSettings.CodingCostForContractor, searchPattern.fullName);
                                     contractorCodingCost.SelectedCode = suggestedCoding;
                                 }
                             }
@@ -151,7 +151,7 @@ namespace AccountingSystemUI.Person
                                 }
                                 else
                                 {
-                                    var suggestedCoding = Coding.SuggestChild((Guid)UserSettings.CodingIncomeForContractor, searchPattern.fullName, null);
+                                    var suggestedCoding = Coding.SuggestChild((Guid)UserSettings.CodingIncomeForContractor, searchPattern.fullName);
                                     contractorCodingIncome.SelectedCode = suggestedCoding;
                                 }
                             }

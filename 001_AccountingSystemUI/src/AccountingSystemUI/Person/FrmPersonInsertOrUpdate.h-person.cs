@@ -246,7 +246,7 @@ namespace AccountingSystemUI.Person
                 return;
             }
             selector.SelectedCode = Coding.FirstOrDefault(item => item.ParentID == setting && item.Name == fullName)
-                                    ?? Coding.SuggestChild((Guid)setting, fullName, null);
+                                    ?? Coding.SuggestChild((Guid)setting, fullName);
         }
 
         private void SetExhibitorAutomatic()

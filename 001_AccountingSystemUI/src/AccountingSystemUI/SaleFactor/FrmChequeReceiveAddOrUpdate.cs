@@ -305,7 +305,7 @@ namespace AccountingSystemUI.SaleFactor
                 // 500 remaining and a stored cheque of 300, up to 800 is accepted.
                 if (txtPrice.Text.To<long>() > RemainedPrice + CurrentRow.Price)
                 {
-                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.Warning);
+                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.HeaderWord.Warning);
                     return false;
                 }
             }
@@ -315,7 +315,7 @@ namespace AccountingSystemUI.SaleFactor
                 // amount equal to the balance is accepted.
                 if (txtPrice.Text.To<long>() > RemainedPrice)
                 {
-                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.Warning);
+                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.HeaderWord.Warning);
                     return false;
                 }
             }
