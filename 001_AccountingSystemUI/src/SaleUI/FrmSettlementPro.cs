@@ -245,7 +245,7 @@ namespace SaleUI
             // positive or negative, first offers to post the remainder as rounding.
             if (MandePrice != 0)
             {
-                switch (Messages.Show.Question("در صورت ذخیره سازی مبلغ به قیمت کاسر شما کسر میگردد؟"))
+                switch (AccountingSystemUI.Messages.Show.Question("در صورت ذخیره سازی مبلغ به قیمت کاسر شما کسر میگردد؟"))
                 {
                     case MessagesType.Yes:
                         // The ReloadSum below runs before RoundSide.Price is updated. The balance
@@ -265,7 +265,7 @@ namespace SaleUI
             {
                 // Any result other than NoMessages stops the save, and the form stays open without
                 // a result.
-                if (Messages.Show.Empty(this) != MessagesType.NoMessages) return;
+                if (AccountingSystemUI.Messages.Show.Empty(this) != MessagesType.NoMessages) return;
                 // Selections are copied into the public fields before OK so the caller can read
                 // them after the dialog closes.
                 RoundSide.TbCostCenter = costCenterManagmentForRounding.SelectedCostCenter;
@@ -311,7 +311,7 @@ namespace SaleUI
 
         private void btnBes_Click(object sender, EventArgs e)
         {
-            var frm = new WarehouseUI.FrmBes(MandePrice, true);
+            var frm = new AccountingSystemUI.SaleFactor.FrmBes(MandePrice, true);
 
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
