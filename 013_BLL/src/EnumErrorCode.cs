@@ -1092,5 +1092,7 @@ namespace BLL
         // parent account, and the account chosen for fixed coding is not a child (posting) account
         NotExistCodingLevel = 9350,
         NotChildCoding = 9351,
+        // h-i8: FrmInOutCash_Quick's name for a cash voucher saved with no cash account chosen
+        _م_750 = SelectCodingForCash,
     }
 }

@@ -235,7 +235,7 @@ namespace AccountingSystemUI.Person
         /// </summary>
         private void SetAutomaticCoding(SelectCoding selector, Guid? setting, bool fixCoding)
         {
-            var fullName = txtFirstName.Text + ResourceLanguages.MessageWords.Space + txtLastName.Text;
+            var fullName = txtFirstName.Text + ResourceLanguages.CommonWords.Space + txtLastName.Text;
             var currentCodingID = selector.SelectedCode?.ID ?? Guid.Empty;
             if (Coding.FirstOrDefault(item => item.ID == currentCodingID) != null || setting == null ||
                 string.IsNullOrWhiteSpace(fullName))
@@ -246,7 +246,7 @@ namespace AccountingSystemUI.Person
                 return;
             }
             selector.SelectedCode = Coding.FirstOrDefault(item => item.ParentID == setting && item.Name == fullName)
-                                    ?? Coding.SuggestChild((Guid)setting, fullName, null);
+                                    ?? Coding.SuggestChild((Guid)setting, fullName);
         }
 
         private void SetExhibitorAutomatic()
