@@ -951,6 +951,8 @@ namespace BLL
             SortByVisitArrangementPlan = UserEntered,
             // h-g10: the pre-sale factor grid's sort by product name (DevGridPreSaleFactor.5)
             ByNameIdsc = 8100,
+            // h-i7: the stone pre-sale grid's name for the rows in the order they were entered (its RowIndex)
+            ByInputOrder = UserEntered,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.

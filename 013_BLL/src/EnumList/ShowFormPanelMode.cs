@@ -77,6 +77,8 @@ namespace BLL.EnumList
         UsedInEmporerGeneralList = 8102,
         // FrmSettingsSaipaYadak's customer and supplier pickers (h-g15)
         Faal = 8400,
-        Passive = 8401
+        Passive = 8401,
+        // h-i7: the stone pre-sale factor's customer picker shows only its text box (no panel)
+        ShowOnlyText = 9400
     }
 }

@@ -73,6 +73,9 @@ namespace RALRIBEX.DevComponent.Enums
         Parameters = Parameter,
         Numbers = Number,
         Number2 = Decimal,
-        Number3 = 8100
+        Number3 = 8100,
+        // h-i7: the stone pre-sale grid's names for its fee column (a whole number without separators) and its percent columns
+        WithOutSeparator = Number,
+        Percent = Decimal
     }
 }

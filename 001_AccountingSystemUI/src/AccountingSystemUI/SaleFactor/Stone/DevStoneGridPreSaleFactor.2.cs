@@ -26,7 +26,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // focused row.
             if (AggrigateProductMode && !isComplimentary)
             {
-                StonePreSaleFactorDisplayArticle sp = DataSource.FirstOrDefault(p => p.ProductId == product.ID && p.MeasurementId == (measurementId ?? product.MeasurementUnitOfProductID));
+                StonePreSaleFactorDisplayArticle sp = DataSource.FirstOrDefault(p => p.Product?.ID == product.ID && p.MeasurementId == (measurementId ?? product.MeasurementUnitOfProductID));
                 if (sp != null)
                 {
                     gridView1.FocusedRowHandle = gridView1.FindRow(sp);
@@ -98,7 +98,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // Same aggregate-mode merge as the other overload.
             if (AggrigateProductMode && !isComplimentary)
             {
-                StonePreSaleFactorDisplayArticle sp = DataSource.FirstOrDefault(p => p.ProductId == product.ID && p.MeasurementId == (measurementId ?? product.MeasurementUnitOfProductID));
+                StonePreSaleFactorDisplayArticle sp = DataSource.FirstOrDefault(p => p.Product?.ID == product.ID && p.MeasurementId == (measurementId ?? product.MeasurementUnitOfProductID));
                 if (sp != null)
                 {
                     gridView1.FocusedRowHandle = gridView1.FindRow(sp);
@@ -364,7 +364,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
             if (UserSettings.SetSalePriceByLastProductBuyerSale)
             {
-                decimal length = SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
+                decimal length = BLL.SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
                 // Zero is taken to mean the buyer has no earlier sale, so the next rule is tried.
                 if (length != 0)
                 {
@@ -374,7 +374,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             if (UserSettings.SetLastSaleForUnitPrice)
             {
-                return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, SalePrice.GetLastPriceOfSaleFromSaleFactor(AccountingSystemUI.CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID);
+                return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, BLL.SalePrice.GetLastPriceOfSaleFromSaleFactor(AccountingSystemUI.CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID);
             }
 
             if (UserSettings.SalePriceMethod)
@@ -386,7 +386,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         // The price list already chosen for the row takes precedence over the
                         // factor's list.
                         var salePriceArticles = (CurrentRowItem.TblSalePreFactorArticle.tblSalePrice ?? CurrentFactor.tblSalePrice).tblSalePriceArticles;
-                        tblSalePriceArticle article = salePriceArticles.FirstOrDefault(a => a.MeasurementUnitOfProductID == mesurmentIdMain);
+                        tblSalePriceArticle article = salePriceArticles.FirstOrDefault(a => a.MeasurmentUnitOfProductID == mesurmentIdMain);
                         if (article != null)
                         {
                             // The price is read in the main unit and converted to the requested
@@ -397,7 +397,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     }
 
                     var salePriceArticles2 = (CurrentRowItem.TblSalePreFactorArticle.tblSalePrice ?? CurrentFactor.tblSalePrice).tblSalePriceArticles;
-                    tblSalePriceArticle article2 = salePriceArticles2.FirstOrDefault(a => a.MeasurementUnitOfProductID == mesurmentIdToResult);
+                    tblSalePriceArticle article2 = salePriceArticles2.FirstOrDefault(a => a.MeasurmentUnitOfProductID == mesurmentIdToResult);
                     if (article2 != null)
                     {
                         return (decimal)(UseWholeSalePrice ? article2.FinalPriceWholesale : article2.FinalPrice);
@@ -412,7 +412,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 List<tblSalePrice> SalePrice = BLL.SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
                 if (SalePrice != null && SalePrice.Any())
                 {
-                    tblSalePriceArticle article = SalePrice.FirstOrDefault().tblSalePriceArticles.FirstOrDefault(a => a.MeasurementUnitOfProductID == mesurmentIdToResult);
+                    tblSalePriceArticle article = SalePrice.FirstOrDefault().tblSalePriceArticles.FirstOrDefault(a => a.MeasurmentUnitOfProductID == mesurmentIdToResult);
                     if (article != null)
                     {
                         // The list that gave the price is stored on the row, so later lookups for

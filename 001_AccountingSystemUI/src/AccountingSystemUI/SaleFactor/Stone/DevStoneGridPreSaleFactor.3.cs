@@ -70,7 +70,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             // The price is looked up for the product's own unit, not for the unit passed in, even
             // though both measurement ids are set to that passed-in unit.
-            var price = FindPrice(product, product.MeasurementUnitOfProductID, product.MeasurementUnitOfProductID);
+            var price = FindPrice(product, product.MeasurementUnitOfProductID, product.MeasurementUnitOfProductID, false);
             CurrentRowItem.Fee = price;
 
 
@@ -292,7 +292,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // Parameters linked to this article are removed first. Otherwise they would stay in
             // the factor, pointing to an article that no longer exists.
             var parameters =
-                CurrentFactor.tblSalePreFactorOrArticle_Parameters.Where(parameter => parameter.LinkId == row.Id).ToList();
+                CurrentFactor.tblSalePreFactorOrArticle_Parameters.Where(parameter => parameter.SalePreFactorArticleID == row.Id).ToList();
             parameters.ForEach(parameter => CurrentFactor.tblSalePreFactorOrArticle_Parameters.Remove(parameter));
             var boolResult = CurrentFactor.tblSalePreFactorArticles.Remove(row.TblSalePreFactorArticle);
             var boolResult2 = DataSource.Remove(row);

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.SaleFactor.Stone
 {
-	public partial class FrmStonePreSaleFactor : AccountingSystemUI.BaseDialog, AccountingSystemUI.ILockDB, AccountingSystemUI.Implementations.IFullScreenable, AccountingSystemUI.IExtendedOperationBase, AccountingSystemUI.IExportToExcel, AccountingSystemUI.IShortcutKeyInfo, AccountingSystemUI.IHelp, AccountingSystemUI.IPrintable, AccountingSystemUI.IShowSubForm
+	public partial class FrmStonePreSaleFactor : AccountingSystemUI.BaseDialog, AccountingSystemUI.ILockDB, AccountingSystemUI.IFullScreenable, AccountingSystemUI.IExtendedOperationBase, AccountingSystemUI.IExportToExcel, AccountingSystemUI.IShortcutKeyInfo, AccountingSystemUI.IHelp, AccountingSystemUI.IPrintable, AccountingSystemUI.IShowSubForm
 	{
 		private void InitializeComponent()
 		{
@@ -8,7 +8,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 			global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(global::AccountingSystemUI.SaleFactor.Stone.FrmStonePreSaleFactor));
 			defaultGroupBoxMain = new global::RALRIBEX.Windows.Forms.DefaultGroupBox();
 			defaultGroupBoxDevGrid = new global::RALRIBEX.Windows.Forms.DefaultGroupBox();
-			gridFactor1 = new global::AccountingSystemUI.SaleFactor.DevStoneGridPreSaleFactor();
+			gridFactor1 = new global::AccountingSystemUI.SaleFactor.Stone.DevStoneGridPreSaleFactor();
 			footerPanel = new global::RALRIBEX.Windows.Forms.DefaultPanel();
 			lblDecreamentalParamters = new global::RALRIBEX.Windows.Forms.DefaultLabel();
 			selectClearingMode1 = new global::AccountingUserControl.SelectClearingMode();
@@ -45,7 +45,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 			btnEdit = new global::AccountingSystemUI.CustomButton();
 			btnNew = new global::AccountingSystemUI.CustomButton();
 			dPanel = new global::RALRIBEX.Windows.Forms.DefaultPanel();
-			selectCustomer1 = new global::AccountingSystemUI.SaleUI.SelectCustomer2();
+			selectCustomer1 = new global::SaleUI.SelectCustomer2();
 			cmbAccountHeading = new global::AccountingUserControl.ComboBox.ucAccountHeading();
 			pdtDate = new global::RALRIBEX.Windows.Forms.PersianDateTimeEdit();
 			cmbWareHouse = new global::RALRIBEX.Windows.Forms.DefaultComboBox();
@@ -1088,7 +1088,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		// h-f1: the fields of the controls InitializeComponent creates (the designer held none)
 		private global::RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBoxMain;
 		private global::RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBoxDevGrid;
-		private global::AccountingSystemUI.SaleFactor.DevStoneGridPreSaleFactor gridFactor1;
+		private global::AccountingSystemUI.SaleFactor.Stone.DevStoneGridPreSaleFactor gridFactor1;
 		private global::RALRIBEX.Windows.Forms.DefaultPanel footerPanel;
 		private global::RALRIBEX.Windows.Forms.DefaultLabel lblDecreamentalParamters;
 		private global::AccountingUserControl.SelectClearingMode selectClearingMode1;
@@ -1125,7 +1125,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		private global::AccountingSystemUI.CustomButton btnEdit;
 		private global::AccountingSystemUI.CustomButton btnNew;
 		private global::RALRIBEX.Windows.Forms.DefaultPanel dPanel;
-		private global::AccountingSystemUI.SaleUI.SelectCustomer2 selectCustomer1;
+		private global::SaleUI.SelectCustomer2 selectCustomer1;
 		private global::AccountingUserControl.ComboBox.ucAccountHeading cmbAccountHeading;
 		private global::RALRIBEX.Windows.Forms.PersianDateTimeEdit pdtDate;
 		private global::RALRIBEX.Windows.Forms.DefaultComboBox cmbWareHouse;
