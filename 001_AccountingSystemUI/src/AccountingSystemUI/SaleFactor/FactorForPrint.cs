@@ -24,7 +24,7 @@ namespace AccountingSystemUI.SaleFactor
     /// Prints sale invoices, pre-factors and returns. The layout chosen in GetPrintNumber is kept
     /// in fields and read later by the same Print call.
     /// </summary>
-    public class FactorForPrint
+    public partial class FactorForPrint
     {
         public DefaultToolStripMenuItem
             Factor0 = new DefaultToolStripMenuItem(),
@@ -517,7 +517,7 @@ namespace AccountingSystemUI.SaleFactor
         /// company, total and visibility section. Returns get their own list. The surplus,
         /// deduction, row-count and line-count values are appended for every type.
         /// </summary>
-        private ReportParameters[] SetParamPrint(List<SaleFactorDisplayArticleForPrint> lst, object currentFactor, bool isDoc, int? lineCount = null, tblSaleParameter parameter1 = null, tblSaleParameter parameter2 = null, tblSaleParameter parameter3 = null)
+        private ReportParameters[] SetParamPrint(IReadOnlyList<IFactorPrintRow> lst, object currentFactor, bool isDoc, int? lineCount = null, tblSaleParameter parameter1 = null, tblSaleParameter parameter2 = null, tblSaleParameter parameter3 = null)
         {
             tblSaleFactor factor = new tblSaleFactor();
             tblSalePreFactor preFactor = new tblSalePreFactor();
@@ -988,7 +988,7 @@ namespace AccountingSystemUI.SaleFactor
         /// Surplus comes from the stored amount on sale invoices and returns. A pre-factor
         /// contributes zero here even though it stores a surplus amount.
         /// </summary>
-        private long GetSumSurplusageForReport(object currentFactor, List<SaleFactorDisplayArticleForPrint> lst)
+        private long GetSumSurplusageForReport(object currentFactor, IReadOnlyList<IFactorPrintRow> lst)
         {
             try
             {
@@ -1026,7 +1026,7 @@ namespace AccountingSystemUI.SaleFactor
         /// sumDeduction and sumSurplusage stay zero, so the strings hold the document's stored
         /// amounts only. For a pre-factor, the deduction is wrapped in parentheses.
         /// </summary>
-        private void SetDeductionAllAndSurplusageAll(List<SaleFactorDisplayArticleForPrint> lst, object factor)
+        private void SetDeductionAllAndSurplusageAll(IReadOnlyList<IFactorPrintRow> lst, object factor)
         {
             decimal sumDeduction = 0;
 
@@ -1061,7 +1061,7 @@ namespace AccountingSystemUI.SaleFactor
         /// Deductions come from the document's stored amount. On the first attempt, a sale invoice
         /// also adds IgnorePrice.
         /// </summary>
-        private long GetSumDeductionsForPrint(object currentFactor, List<SaleFactorDisplayArticleForPrint> lst)
+        private long GetSumDeductionsForPrint(object currentFactor, IReadOnlyList<IFactorPrintRow> lst)
         {
             try
             {

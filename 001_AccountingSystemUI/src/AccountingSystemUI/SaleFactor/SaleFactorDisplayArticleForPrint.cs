@@ -7,7 +7,7 @@ using Resource.CommonClass;
 
 namespace AccountingSystemUI.SaleFactor
 {
-    public class SaleFactorDisplayArticleForPrint
+    public class SaleFactorDisplayArticleForPrint : IFactorPrintRow
     {
         public SaleFactorDisplayArticleForPrint(tblSaleFactorArticle tblSaleFactorArticle,
             tblSaleParameter parameter1, tblSaleParameter parameter2, tblSaleParameter parameter3,

@@ -11,7 +11,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
     /// One printable row of a stone sales quotation. Every amount is kept twice: the raw decimal
     /// (the "Original" members) and a currency-formatted string for the report.
     /// </summary>
-    public class StonePreSaleFactorDisplayArticleForPrint
+    public class StonePreSaleFactorDisplayArticleForPrint : IFactorPrintRow
     {
         public StonePreSaleFactorDisplayArticleForPrint(tblSalePreFactorArticle tblSaleFactorArticle,
              tblSaleParameter parameter1, tblSaleParameter parameter2, tblSaleParameter parameter3,
