@@ -953,6 +953,8 @@ namespace BLL
             ByNameIdsc = 8100,
             // h-i7: the stone pre-sale grid's name for the rows in the order they were entered (its RowIndex)
             ByInputOrder = UserEntered,
+            // h-i7: the reception return grid's sort by product code (its first sort column)
+            ProductCodeSort = ProductAndComplimentary,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.
@@ -1054,6 +1056,10 @@ namespace BLL
             DiscountWithTax = ComplimentaryParameterValueNotAddToFinalPrice,
             // h-g6: the buy complimentary picker's (FrmSelectBuyComplimentary) name for a row that is not free
             Ordinary = Normal,
+            // h-i7: the reception return grid's names (DevGridReceptionReturnFactor): a free row whose parameters are all
+            // cleared, and one priced at the sum of its effective parameters
+            None = ComplimentaryWithOutParameter,
+            Combination = ComplimentaryParameterValueAddToFinalPrice,
         }
 
         /// <summary>

@@ -366,7 +366,7 @@ namespace AccountingSystemUI.Receiption
             }
             if (UserSettings.SetSalePriceByLastProductBuyerSale)
             {
-                var lastPrice = SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
+                var lastPrice = BLL.SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
                 // A 0 here means there is no earlier sale to this buyer, and the search falls
                 // through to the next setting.
                 if (lastPrice != 0)
@@ -380,7 +380,7 @@ namespace AccountingSystemUI.Receiption
             if (UserSettings.SetLastSaleForUnitPrice)
             {
                 return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult,
-                    SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID);
+                    BLL.SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID);
             }
             if (UserSettings.SalePriceMethod)
             {
@@ -394,7 +394,7 @@ namespace AccountingSystemUI.Receiption
                             ? CurrentRowItem.TblSaleFactorArticle.SalePriceID
                             : CurrentFactor.SalePriceID;
                         var saleprice =
-                            SalePrice.FirstOrDefualt(
+                            BLL.SalePrice.FirstOrDefualt(
                                 q =>
                                     q.ID == salePriceId);
                         var saleArticle =
@@ -418,7 +418,7 @@ namespace AccountingSystemUI.Receiption
                             ? CurrentRowItem.TblSaleFactorArticle.SalePriceID
                             : CurrentFactor.SalePriceID;
                         var saleprice =
-                            SalePrice.FirstOrDefualt(
+                            BLL.SalePrice.FirstOrDefualt(
                                 q =>
                                     q.ID == salePriceId);
                         var saleArticle =
@@ -440,7 +440,7 @@ namespace AccountingSystemUI.Receiption
                 }
                 else
                 {
-                    var saleprices = SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
+                    var saleprices = BLL.SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
 
                     // If a matching price list exists but does not contain the product, the result
                     // is 0 with no fallback to the last sale. Only a null or empty result falls
@@ -461,7 +461,7 @@ namespace AccountingSystemUI.Receiption
                     else
                     {
 
-                        var price = SalePrice.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear.ID, product.ID);
+                        var price = BLL.SalePrice.GetLastPriceOfSale(CommonMethods.CurrentFinancialYear.ID, product.ID);
                         if (price != 0)
                         {
                             return MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, price, product.ID);

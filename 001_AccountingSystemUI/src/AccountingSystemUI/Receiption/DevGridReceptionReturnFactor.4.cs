@@ -284,12 +284,12 @@ namespace AccountingSystemUI.Receiption
             CurrentRowItem.Product = ProductService.FirstOrDefaultReceptionProduct(fov => fov.ID == CurrentRowItem.ProductID);
             // The product is set first because it also sets the minimum measurement. The unit
             // assignments that follow then override it with the requested unit.
-            SetFocusedRowProduct(CurrentRowItem.Product, setMeasurementToMinimumMeasurement: true);
+            SetFocusedRowProduct(CurrentRowItem.Product, isComplimentary: true);
             CurrentRowItem.MeasurementId = measurementUnitOfProduct.ID;
             CurrentRowItem.Measurement2Id = measurementUnitOfProduct.ID;
             // The fee is looked up with the same unit for both measurement arguments, matching the
             // two ids assigned just above.
-            var fee = this.FindPrice(productId, measurementUnitOfProduct.ID, measurementUnitOfProduct.ID);
+            var fee = this.FindPrice(productId, measurementUnitOfProduct.ID, measurementUnitOfProduct.ID, false, null);
             CurrentRowItem.Fee = fee;
             CurrentRowItem.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex;
             CurrentRowItem.Amount = amount;
@@ -452,14 +452,14 @@ namespace AccountingSystemUI.Receiption
             // buyer is chosen.
             if (CurrentFactor.tblProductBuyer == null)
             {
-                Show.Error("لطفا ابتدا گیرنده فاکتور را انتخاب نمائید");
+                Messages.Show.Error("لطفا ابتدا گیرنده فاکتور را انتخاب نمائید");
             }
             else
             {
 
                 // Parameters are initialised before being recalculated, so values left from an
                 // earlier calculation are not carried into the new totals.
-                InitRowParameters(CurrentRowItem);
+                InitRowParameters(CurrentRowItem, true);
                 ReloadRowParameters(CurrentRowItem);
                 gridView1.RefreshRow(gridView1.FocusedRowHandle);
             }
@@ -470,7 +470,7 @@ namespace AccountingSystemUI.Receiption
         {
             if (CurrentFactor.tblProductBuyer == null)
             {
-                MessagesType Result = Show.Error("لطفا ابتدا گیرنده فاکتور را انتخاب نمائید");
+                MessagesType Result = Messages.Show.Error("لطفا ابتدا گیرنده فاکتور را انتخاب نمائید");
             }
             else
             {
@@ -479,7 +479,7 @@ namespace AccountingSystemUI.Receiption
                 // one row at a time.
                 DataSource.ForEach(p =>
                 {
-                    InitRowParameters(p);
+                    InitRowParameters(p, true);
                     ReloadRowParameters(p);
                 });
 
@@ -497,7 +497,7 @@ namespace AccountingSystemUI.Receiption
             // Invoice-wide parameters are recalculated by the parent form, not by this grid.
             if (CurrentFactor.tblProductBuyer == null)
             {
-                Show.Error("لطفا ابتدا گیرنده فاکتور را انتخاب نمائید");
+                Messages.Show.Error("لطفا ابتدا گیرنده فاکتور را انتخاب نمائید");
             }
             else
                 this.ParentFactorForm.RecalculateFactorParameters();
@@ -515,7 +515,7 @@ namespace AccountingSystemUI.Receiption
             // Parameter records that point to this article are removed before the row itself. The
             // list is copied with ToList so the collection is not changed while it is being
             // enumerated.
-            var toRemove = CurrentFactor.tblSaleFactorReturnFromSaleOrArticle_Parameters.Where(r => r.ReceptionReturnFactorArticleId == row.TblSaleFactorArticle.ID)
+            var toRemove = CurrentFactor.tblSaleFactorReturnFromSaleOrArticle_Parameters.Where(r => r.SaleFactorReturnFromSaleArticleID == row.Id)
                 .ToList();
 
             toRemove.ForEach(r =>
