@@ -161,7 +161,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     var prevValue = TblSalePreFactorArticle.SalePriceID;
                     // The sale price is chosen by assigning the tblSalePrice entity rather than
                     // writing SalePriceID directly.
-                    TblSalePreFactorArticle.tblSalePrice = SalePrice.FirstOrDefualt(s => s.ID == value);
+                    TblSalePreFactorArticle.tblSalePrice = BLL.SalePrice.FirstOrDefualt(s => s.ID == value);
                     OnPropertyChanged(value, prevValue);
                 }
             }
@@ -278,7 +278,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 if (TblSalePreFactorArticle.UnitPrice != value)
                 {
                     var prevValue = TblSalePreFactorArticle.UnitPrice;
-                    TblSalePreFactorArticle.UnitPrice = value;
+                    TblSalePreFactorArticle.UnitPrice = (long)value;
                     OnPropertyChanged(value, prevValue);
                 }
             }
@@ -430,7 +430,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             // The stored value may be signed, but this getter always returns its magnitude, so the
             // grid never sees a negative amount here; zero stays zero.
-            get { return TblSalePreFactorArticle.ParameterA > 0 ? TblSalePreFactorArticle.ParameterA : -TblSalePreFactorArticle.ParameterA; }
+            get { return (TblSalePreFactorArticle.ParameterA > 0 ? TblSalePreFactorArticle.ParameterA : -TblSalePreFactorArticle.ParameterA) ?? 0; }
             // Writes go straight to the entity with no callback, unlike the base properties, so
             // editing a parameter does not notify PropertyChangedEvent.
             set { if (TblSalePreFactorArticle.ParameterA != value) TblSalePreFactorArticle.ParameterA = value; }
@@ -465,7 +465,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         public long ParameterB
         {
-            get { return TblSalePreFactorArticle.ParameterB > 0 ? TblSalePreFactorArticle.ParameterB : -TblSalePreFactorArticle.ParameterB; }
+            get { return (TblSalePreFactorArticle.ParameterB > 0 ? TblSalePreFactorArticle.ParameterB : -TblSalePreFactorArticle.ParameterB) ?? 0; }
             set { if (TblSalePreFactorArticle.ParameterB != value) TblSalePreFactorArticle.ParameterB = value; }
         }
 
@@ -492,7 +492,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         public long ParameterC
         {
-            get { return TblSalePreFactorArticle.ParameterC > 0 ? TblSalePreFactorArticle.ParameterC : -TblSalePreFactorArticle.ParameterC; }
+            get { return (TblSalePreFactorArticle.ParameterC > 0 ? TblSalePreFactorArticle.ParameterC : -TblSalePreFactorArticle.ParameterC) ?? 0; }
             set { if (TblSalePreFactorArticle.ParameterC != value) TblSalePreFactorArticle.ParameterC = value; }
         }
 
@@ -519,7 +519,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         public long ParameterD
         {
-            get { return TblSalePreFactorArticle.ParameterD > 0 ? TblSalePreFactorArticle.ParameterD : -TblSalePreFactorArticle.ParameterD; }
+            get { return (TblSalePreFactorArticle.ParameterD > 0 ? TblSalePreFactorArticle.ParameterD : -TblSalePreFactorArticle.ParameterD) ?? 0; }
             set { if (TblSalePreFactorArticle.ParameterD != value) TblSalePreFactorArticle.ParameterD = value; }
         }
 
@@ -549,7 +549,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // Same magnitude rule as the other amount parameters, written with Math.Abs; Math.Abs
             // throws OverflowException for long.MinValue, where the negation used by A to D would
             // wrap instead.
-            get { return Math.Abs(TblSalePreFactorArticle.ParameterE); }
+            get { return Math.Abs(TblSalePreFactorArticle.ParameterE ?? 0); }
             set
             {
                 if (TblSalePreFactorArticle.ParameterE != value)
@@ -728,7 +728,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             // Writes the price without raising the callback, so loading data does not look like a
             // user edit.
-            TblSalePreFactorArticle.UnitPrice = fee;
+            TblSalePreFactorArticle.UnitPrice = (long)fee;
         }
 
         /// <summary>
