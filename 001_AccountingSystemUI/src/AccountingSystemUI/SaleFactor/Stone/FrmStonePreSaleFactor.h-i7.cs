@@ -21,9 +21,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private IContainer components = null;
         private tblSalePreFactor _currentFactor;
         private EditModel _editMode;
-        private readonly int selectedRowIndex = -1;
         private readonly FactorForPrint _factorPrint = new FactorForPrint();
         private List<FactorAttachmentRepository> _listAttachments = new List<FactorAttachmentRepository>();
+        private readonly List<FactorAttachmentRepository> listDeletedAttachments = new List<FactorAttachmentRepository>();
 
         public FrmStonePreSaleFactor()
         {
@@ -35,11 +35,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 navigator.Last = SalePreFactor.GetLastIndex;
                 chkMerge.Checked = Properties.Settings.Default.SaleFactorAggrigationMode;
             }
-        }
-
-        public FrmStonePreSaleFactor(int indexToShow) : this()
-        {
-            selectedRowIndex = indexToShow;
         }
 
         /// <summary>
@@ -92,6 +87,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         PreFactorDate = DateTimeUtil.GetCurrentPersianDateToInt32()
                     };
                     _listAttachments = new List<FactorAttachmentRepository>();
+                    listDeletedAttachments.Clear();
                     gridFactor1.ClearGrid();
                     fixNumberHandler1.FixNumber = string.Empty;
                     pdtDate.Value = Resource.CommonClass.PersianDateTime.Now;
@@ -146,6 +142,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             txtDescription.Text = inp.Description;
             gridFactor1.FillGrid(inp.tblSalePreFactorArticles.ToList(), inp.tblUser);
             _listAttachments = FactorAttachment.GetAllAttachmentsRepoBySalePreFactorId(inp.ID);
+            listDeletedAttachments.Clear();
             return true;
         }
 
@@ -182,14 +179,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private void FrmStonePreSaleFactor_Load(object sender, EventArgs e)
         {
             if (IsDesignMode) return;
-            // No factor chosen (-1) opens the last saved one.
-            if (selectedRowIndex == -1)
-                LoadLast();
-            else
-            {
-                EditMode = EditModel.ExitModel;
-                navigator.Index = selectedRowIndex;
-            }
+            LoadLast();
         }
 
         private void navigator_IndexChanged(object sender, NavigatorValuChangedEventArgs e)
@@ -243,8 +233,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
             var operation = isNew ? Messages.OperationType.Insert : Messages.OperationType.Update;
             if (Messages.Show.Error(errors, operation) == Messages.MessagesType.NoMessages)
             {
+                // The attachments go with the pre-factor (btnSaleFactor_Click moves them to the sale factor it makes).
                 if (isNew)
                     FactorAttachment.InsertSalePreFactor(_listAttachments, CurrentFactor.ID);
+                else
+                    FactorAttachment.UpdateSalePreFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
                 UnLockIt();
                 SaveDefulatValueFormAppSetting();
                 LoadLast();
@@ -296,7 +289,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private void btnFactorScan_Click(object sender, EventArgs e)
         {
             if (CurrentFactor == null) return;
-            new FactorAttachments.FrmFactorAttachment(_listAttachments, EditMode).ShowDialog(this);
+            var factorAttachment = new FactorAttachments.FrmFactorAttachment(_listAttachments, EditMode);
+            // As the stone sale factor keeps them: the dialog's list replaces the kept one, deletions pile up until a save.
+            if (factorAttachment.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+            {
+                _listAttachments = new List<FactorAttachmentRepository>(factorAttachment.listAttachments);
+                listDeletedAttachments.AddRange(factorAttachment.listDeletedAttachments);
+            }
         }
 
         private void btnGeneralParameters_Click(object sender, EventArgs e)
