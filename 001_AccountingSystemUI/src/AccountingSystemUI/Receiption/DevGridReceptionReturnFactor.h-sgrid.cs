@@ -49,7 +49,7 @@ namespace AccountingSystemUI.Receiption
 
         private bool IsLastRowFocused => gridView1.FocusedRowHandle == gridView1.RowCount - 1;
 
-        private List<ColumnNavigationRule> ColumnNavigationRules { get; set; }
+        private List<SaleFactor.ColumnNavigationRule> ColumnNavigationRules { get; set; }
 
         public bool ReadOnly
         {
