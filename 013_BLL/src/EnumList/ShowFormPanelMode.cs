@@ -88,6 +88,8 @@ namespace BLL.EnumList
         Payment = 9465,
         All = 9466,
         SelectListMode = 9467,
-        SelectListModeFromDialog = 9468
+        SelectListModeFromDialog = 9468,
+        // h-i7: the stone pre-sale factor's customer picker shows only its text box (no panel)
+        ShowOnlyText = 9400
     }
 }
