@@ -21,7 +21,7 @@ namespace BLL.AuxClasses.Warehouse
     /// Product row that reports changes through PropertyChangedEvent, passing the new value, the
     /// previous value and the property name.
     /// </summary>
-    public class AuxProductSimple
+    public partial class AuxProductSimple
     {
         #region delegate
 

@@ -1,0 +1,31 @@
+#pragma warning disable 1591
+
+namespace BLL.LINQ
+{
+	/// <summary>
+	/// h-i2: further column of dbo.tblBrand: whether the brand is in use (ImportFromSaipaYadak.7's price change takes
+	/// the active brands only); a new brand is active.
+	/// </summary>
+	public partial class tblBrand
+	{
+		private bool _IsActive = true;
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsActive", DbType="Bit NOT NULL")]
+		public bool IsActive
+		{
+			get
+			{
+				return this._IsActive;
+			}
+			set
+			{
+				if ((this._IsActive != value))
+				{
+					this.SendPropertyChanging();
+					this._IsActive = value;
+					this.SendPropertyChanged("IsActive");
+				}
+			}
+		}
+	}
+}
