@@ -522,7 +522,7 @@ namespace BLL
 								Name = p.Name
 							}).ToList();
 							var productLevels = ProductLevel.XSelect(bank: bank);
-							var products = Product.Select(bank: bank).Select(p => new AuxProductSimple
+							var products = ProductService.Select(bank: bank).Select(p => new AuxProductSimple
 							{
 								ID = p.ID,
 								FullProductCode = p.FullProductCode,

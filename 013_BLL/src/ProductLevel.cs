@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace BLL
 {
-    public class ProductLevel : BaseService, IProductLevelService
+    public partial class ProductLevel : BaseService, IProductLevelService
     {
         public ProductLevel(IUnitOfWork<DataBaseDataContext> unitOfWork) : base(unitOfWork)
         {

@@ -16,7 +16,7 @@ namespace BLL
     /// Warehouse service that mixes static methods on per-call DB.DataBase contexts with instance
     /// methods on the injected unit of work.
     /// </summary>
-    public class WareHouse : BaseService, IWareHouseService
+    public partial class WareHouse : BaseService, IWareHouseService
     {
         private readonly ITableVersionService _tableVersionsService;
 

@@ -1,0 +1,34 @@
+namespace BLL.GeneralParameters
+{
+    /// <summary>
+    /// h-i2: the address of the Saipa parts API the return import searches its documents at (ImportFromSaipaYadak.6);
+    /// a setting, by default this machine.
+    /// </summary>
+    public static class GeneralParameters
+    {
+        public static string SaipaYadakApiPath => Properties.Settings.Default.SaipaYadakApiPath;
+    }
+}
+
+namespace BLL.DataBase
+{
+    /// <summary>h-i2: a new context on the company's database (ImportFromSaipaYadak.6 works its return import in one).</summary>
+    public static class DataBase
+    {
+        public static DataBaseDataContext GetNewDataBase() => DB.DataBase;
+    }
+}
+
+namespace BLL.Properties
+{
+    internal sealed partial class Settings
+    {
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://localhost")]
+        public string SaipaYadakApiPath
+        {
+            get { return ((string)(this["SaipaYadakApiPath"])); }
+            set { this["SaipaYadakApiPath"] = value; }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using BLL.LINQ;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+
+namespace BLL
+{
+    /// <summary>
+    /// h-i2: the warehouse reads the Saipa return import (ImportFromSaipaYadak.6) calls: every warehouse of a context,
+    /// and the warehouses a condition picks as entities (to reach their types).
+    /// </summary>
+    public partial class WareHouse
+    {
+        public static IEnumerable<tblWareHouse> Select(DataBase.DataBaseDataContext bank) => Select(p => true, bank ?? DB.DataBase);
+
+        public static IQueryable<tblWareHouse> SelectAsEntity(Expression<Func<tblWareHouse, bool>> expr) => Select(expr);
+    }
+
+    /// <summary>h-i2: the product levels of a context in their simple form (ImportFromSaipaYadak.6).</summary>
+    public partial class ProductLevel
+    {
+        public static List<AuxClasses.Warehouse.AuxProductLevelSimple> XSelect(DataBase.DataBaseDataContext bank) => SelectAllSimple(bank ?? DB.DataBase);
+    }
+
+    /// <summary>h-i2: every product of a context (ImportFromSaipaYadak.6 builds its product cache from them).</summary>
+    public partial class ProductService
+    {
+        public static IEnumerable<tblProduct> Select(DataBase.DataBaseDataContext bank) => Select(p => true, bank ?? DB.DataBase).ToList();
+    }
+
+    /// <summary>h-i2: the ancestors of a coding, by its id (ImportFromSaipaYadak.6's coding cache).</summary>
+    public static class CodingGuidExtensions
+    {
+        /// <summary>The ids of the coding's parents up to its root; with isFirstId the coding's own id comes first.</summary>
+        public static IEnumerable<Guid> GetParentGuidAssociation(this Guid codingId, bool isFirstId)
+        {
+            var result = new List<Guid>();
+            if (isFirstId)
+                result.Add(codingId);
+            var coding = Coding.Select(p => p.ID == codingId, DB.DataBase).FirstOrDefault();
+            if (coding != null)
+                result.AddRange(Coding.GetAllParentIDs(coding));
+            return result;
+        }
+    }
+
+    /// <summary>h-i2: an error told by the place it arose in and its message (ImportFromSaipaYadak.6's fetch errors).</summary>
+    public partial class ErrorCode
+    {
+        public ErrorCode(string source, string message) : this(EnumErrorCode.CustomMessage, source + ": " + message)
+        {
+        }
+
+        public ErrorCode(string source, Exception exception) : this(source, exception?.Message)
+        {
+        }
+    }
+}
