@@ -11,7 +11,7 @@ using Resource.CommonClass.Log;
 
 namespace BLL
 {
-    public class Brands : BaseService, IBrandService
+    public partial class Brands : BaseService, IBrandService
     {
         public Brands(IUnitOfWork<DataBaseDataContext> unitOfWork) : base(unitOfWork)
         {

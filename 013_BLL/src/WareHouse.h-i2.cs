@@ -14,7 +14,14 @@ namespace BLL
     {
         public static IEnumerable<tblWareHouse> Select(DataBase.DataBaseDataContext bank) => Select(p => true, bank ?? DB.DataBase);
 
-        public static IQueryable<tblWareHouse> SelectAsEntity(Expression<Func<tblWareHouse, bool>> expr) => Select(expr);
+        /// <summary>The condition is tested on the loaded rows, so it may reach the rows' related entities.</summary>
+        public static IQueryable<tblWareHouse> SelectAsEntity(Expression<Func<tblWareHouse, bool>> expr) => Select(p => true).ToList().Where(expr.Compile()).AsQueryable();
+    }
+
+    /// <summary>h-i2: every brand of a context (ImportFromSaipaYadak.6's brand cache).</summary>
+    public partial class Brands
+    {
+        public static List<tblBrand> Select(DataBase.DataBaseDataContext bank) => GetAll(bank);
     }
 
     /// <summary>h-i2: the product levels of a context in their simple form (ImportFromSaipaYadak.6).</summary>

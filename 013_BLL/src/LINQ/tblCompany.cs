@@ -15,7 +15,7 @@ namespace BLL.LINQ
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblCompany")]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class tblCompany : INotifyPropertyChanging, INotifyPropertyChanged
+	public partial class tblCompany : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		
 		/// <summary>

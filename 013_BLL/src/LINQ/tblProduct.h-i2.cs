@@ -4,7 +4,7 @@ namespace BLL.LINQ
 {
 	/// <summary>
 	/// h-i2: the names the Saipa return import's product cache reads (ImportFromSaipaYadak.6): the product's code and
-	/// level in the product hierarchy and its English name are its Code, ProductLevelID and LatinName; whether an
+	/// level in the product hierarchy, its English name and barcode are its Code, ProductLevelID, LatinName and BarCode; whether an
 	/// equivalent product is found by the technical code or by the full product code are further columns.
 	/// </summary>
 	public partial class tblProduct
@@ -14,6 +14,8 @@ namespace BLL.LINQ
 		public System.Guid HierarchyLevelID => ProductLevelID;
 
 		public string EnglishName => LatinName;
+
+		public string Barcode => BarCode;
 
 		private bool _EquivalentFeatureByTechnicalCode;
 
