@@ -45,7 +45,9 @@ namespace BLL
 				// h-f2: FrmGridListOfMustBeDocument's names: the invoice's own date, the operation's date, and a date the user picks
 				SaleFactorDate = BasedOnSaleFactor,
 				ToActualDate = TimeOfOperation,
-				ManualDateSelection = 5700
+				ManualDateSelection = 5700,
+				// h-i2: the Saipa reception import's name for a date (and start number) the user picks
+				ManualDate = ManualDateSelection
 			}
 			public enum ControlOfExpiredProductAction
 			{
@@ -923,6 +925,8 @@ namespace BLL
 				Exit = 3800,
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,
+				// h-i2: the pre-factor under its Persian name (the Saipa reception import's factors)
+				PishFactor = PrefFactor,
 				// h-d4: the same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
 				// h-d4: the factor picker's name for the sale-return factors

@@ -92,7 +92,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     /// Sales invoice header. factorNo is text while wareHouseDocHeaderNum is numeric, so the two
     /// cannot be compared directly.
     /// </summary>
-    public class SaipaCommodityFactor
+    public partial class SaipaCommodityFactor
     {
         public decimal wareHouseDocHeaderID { get; set; }
         public decimal wareHouseDocHeaderNum { get; set; }
@@ -190,7 +190,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     /// <summary>
     /// Service reception. The four child lists start null and must be checked before use.
     /// </summary>
-    public class SaipaReception
+    public partial class SaipaReception
     {
         public decimal receptionID { get; set; }
         public string receptionNo { get; set; }
@@ -231,7 +231,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         public List<SaipaReceptionSubLet> SubLets { get; set; }
         public List<SaipaReceptionTrouble> Troubles { get; set; }
     }
-    public class SaipaReceptionCommodity
+    public partial class SaipaReceptionCommodity
     {
         public decimal jobCardCommodityID { get; set; }
         public decimal receptionID { get; set; }
@@ -268,7 +268,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     {
         public List<SaipaReceptionCommodity> data { get; set; }
     }
-    public class SaipaReceptionLabor
+    public partial class SaipaReceptionLabor
     {
         public decimal receptionID { get; set; }
         public decimal? customerWorkOrderID { get; set; }
@@ -318,7 +318,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     {
         public List<SaipaReceptionSubLet> data { get; set; }
     }
-    public class SaipaReceptionTrouble
+    public partial class SaipaReceptionTrouble
     {
         public string workOrderDesc { get; set; }
     }
