@@ -160,7 +160,7 @@ namespace BLL
             var delayTime = 1000 * 3;
             while (true)
             {
-                var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionTroubles?requestID={item.requestID}&requestType={item.requestType}";
+                var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionTroubles?requestID={item.requestID}&requestType={item.requestType}";
                 var req = new HttpRequestMessage(HttpMethod.Get, url);
                 req.Headers.Add("CompanyName", "MS_Main");
                 var httpResponse = await client.SendAsync(req);
@@ -198,7 +198,7 @@ namespace BLL
             var delayTime = 1000 * 3;
             while (true)
             {
-                var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionRepairItems?requestID={item.requestID}&requestType={item.requestType}";
+                var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionRepairItems?requestID={item.requestID}&requestType={item.requestType}";
                 var req = new HttpRequestMessage(HttpMethod.Get, url);
                 req.Headers.Add("CompanyName", "MS_Main");
                 var httpResponse = await client.SendAsync(req);
@@ -238,7 +238,7 @@ namespace BLL
             var delayTime = 1000 * 3;
             while (true)
             {
-                var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionPart?requestID={item.requestID}&requestType={item.requestType}";
+                var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionPart?requestID={item.requestID}&requestType={item.requestType}";
                 var req = new HttpRequestMessage(HttpMethod.Get, url);
                 req.Headers.Add("CompanyName", "MS_Main");
                 var httpResponse = await client.SendAsync(req);
@@ -280,7 +280,7 @@ namespace BLL
             var delayTime = 1000 * 3;
             while (true)
             {
-                var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionSublet?requestID={item.requestID}&requestType={item.requestType}";
+                var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionSublet?requestID={item.requestID}&requestType={item.requestType}";
                 var req = new HttpRequestMessage(HttpMethod.Get, url);
                 req.Headers.Add("CompanyName", "MS_Main");
                 var httpResponse = await client.SendAsync(req);
@@ -330,7 +330,7 @@ namespace BLL
                     closeDate = 20200322;
                 for (long startOpenDate = openDate, endOpenDate = Math.Min(closeDate, 20200322 + 180); startOpenDate <= closeDate && endOpenDate <= closeDate; startOpenDate = endOpenDate + 1, endOpenDate = Math.Min(closeDate + 1000000, endOpenDate + 180))
                 {
-                    var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionBasicInfo?requestID={item.requestID}&openDate={startOpenDate}&closeDate={endOpenDate}";
+                    var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionBasicInfo?requestID={item.requestID}&openDate={startOpenDate}&closeDate={endOpenDate}";
                     var req = new HttpRequestMessage(HttpMethod.Get, url);
                     req.Headers.Add("CompanyName", "MS_Main");
                     var httpResponse = await client.SendAsync(req);
@@ -377,7 +377,7 @@ namespace BLL
                         endDate = startDate;
                     for (int startOpenDate = startDate, endOpenDate = Math.Min(endDate, 20200322 + 180); startOpenDate <= endDate && endOpenDate <= endDate; startOpenDate = endOpenDate + 1, endOpenDate = Math.Min(endDate + 1000000, endOpenDate + 180))
                     {
-                        var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionBasicInfo?requestID=0&openDate={startOpenDate}&closeDate={endOpenDate}";
+                        var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionBasicInfo?requestID=0&openDate={startOpenDate}&closeDate={endOpenDate}";
                         var req = new HttpRequestMessage(HttpMethod.Get, url);
                         req.Headers.Add("CompanyName", "MS_Main");
                         var httpResponse = await client.SendAsync(req);
@@ -513,7 +513,7 @@ namespace BLL
         {
             while (true)
             {
-                var url = $@"http://203.0.113.10:44363/api/Saipa/GetMarmenReceptionPartInfo?requestID={factor.requestID}&requestType={factor.requestType}&commodityID={factor.mfrnp}&orr={factor.orr}";
+                var url = $@"{Properties.Settings.Default.SaipaReceptionApiUrl}/api/Saipa/GetMarmenReceptionPartInfo?requestID={factor.requestID}&requestType={factor.requestType}&commodityID={factor.mfrnp}&orr={factor.orr}";
                 var req = new HttpRequestMessage(HttpMethod.Get, url);
                 req.Headers.Add("CompanyName", "MS_Main");
                 var httpResponse = await client.SendAsync(req);

@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Text.RegularExpressions;
+using ResourceDateTimeUtil;
 
 namespace BLL.CustomClass;
 
@@ -16,4 +19,19 @@ internal static class TrimExtensions
         text = Regex.Replace(text, @"\s+", " ").Trim();
         return DNTPersianUtils.Core.YeKe.ApplyCorrectYeKe(text);
     }
+}
+
+/// <summary>
+/// h-i2: a reception date the Saipa reception API gives as text (ImportFromSaipaYadak.5): its Persian date as a number
+/// (yyyyMMdd, the text's first eight digits; 0 when it has fewer), and that date in the Gregorian calendar.
+/// </summary>
+internal static class DateTextExtensions
+{
+    public static int ObjToDate(this string text)
+    {
+        var digits = new string((text ?? "").Where(char.IsDigit).ToArray());
+        return digits.Length >= 8 ? int.Parse(digits.Substring(0, 8)) : 0;
+    }
+
+    public static DateTime ObjToMiladiDateTime(this int persianDate) => persianDate.PersianDateToDateTime();
 }

@@ -30,5 +30,14 @@ namespace BLL.Properties
             get { return ((string)(this["SaipaYadakApiPath"])); }
             set { this["SaipaYadakApiPath"] = value; }
         }
+
+        // h-i2: the dealer's reception API the Saipa reception import reads (ImportFromSaipaYadak.5); this machine by default
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:44363")]
+        public string SaipaReceptionApiUrl
+        {
+            get { return ((string)(this["SaipaReceptionApiUrl"])); }
+            set { this["SaipaReceptionApiUrl"] = value; }
+        }
     }
 }

@@ -117,11 +117,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         /// <summary>The close date's day as a number (yyyyMMdd, its first eight digits).</summary>
         public int FactorFactorDate_ForEachDay_ByFirst
         {
-            get
-            {
-                var digits = new string((reception.closeDate ?? "").Where(char.IsDigit).ToArray());
-                return digits.Length >= 8 ? int.Parse(digits.Substring(0, 8)) : 0;
-            }
+            get => reception.closeDate.ObjToDate();
         }
     }
 
