@@ -55,8 +55,9 @@ namespace BLL
         /// Saves a reception's factor (ImportCommodityFactorAsync builds it: number, date, buyer, reference) with the
         /// lines of the reception's commodity factors, read just before. Each line's brand, warehouse and product are
         /// found by name and by barcode (code and brand) or created, the product under the pieces' parent with its
-        /// codings and parameters, as the commodity factor import (.6) does. The factor keeps the number it was given,
-        /// unless the user's start number governs (startNumberManual). Errors go to results.
+        /// codings and parameters, as the commodity factor import (.6) does. The factor keeps the number it was given
+        /// (the caller numbers the factors, from the user's start number when startNumberManual); its date is checked
+        /// as a date the user picked when startNumberManual. Errors go to results.
         /// </summary>
         private static Task Insert1(HttpClient client, tblFinancialYear financialYear, tblUser user, tblProduct parentOfPieces, tblSaleFactor salefactor,
             List<ErrorCode> results, SaipaReception item, bool startNumberManual, int startNumber)
@@ -123,7 +124,7 @@ namespace BLL
             salefactor.TotalAmountWithUsingParameters = salefactor.tblSaleFactorArticles.Sum(p => p.CostAmountWithUsingParameters);
             results.AddRange(NewSaleFactor.Insert(financialYear, user, salefactor, null,
                 startNumberManual ? BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.ManualDate : BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.Check,
-                false, startNumber, "", null, new Dictionary<Guid, tblPointOfSale>(), setFactorNumber: startNumberManual, false, bank));
+                false, startNumber, "", null, new Dictionary<Guid, tblPointOfSale>(), setFactorNumber: false, false, bank));
             return Task.CompletedTask;
         }
 
