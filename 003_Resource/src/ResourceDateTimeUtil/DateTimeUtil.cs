@@ -311,7 +311,7 @@ namespace ResourceDateTimeUtil
         /// </summary>
         public static void GetStringDateAndTimeFromInt64(long dateAndTime, out string date) => GetStringDateAndTimeFromInt64(dateAndTime, out date, out _);
 
-        public static string GetDateFromInt64(long dateAndTime)
+        public static string GetDateFromInt64(this long dateAndTime)
         {
             // Dividing by 10000 removes HHmm from a 12-digit value. Example: 139809251405 gives
             // 13980925, which renders as 1398/09/25.

@@ -26,5 +26,8 @@ namespace BLL.EnumList
         EqualityOperation = Payment,
         // h-d9: the name the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment's cancellation with
         Cancelation = Other,
+        // h-i9: the names the expense screens open an expense's cheque payment with (FrmExpense, FrmExpenseList)
+        Normal = Payment,
+        Cheque = Payment,
     }
 }

@@ -21,6 +21,14 @@ namespace BLL.EnumList
         TemporaryAccepted = 4300,
         FinallyRejected = 4301,
         FullyPaid = 4302,
+        // h-i9: the states of an expense's received cheque (FrmChequeInformation): identified (its default), and the
+        // two it keeps out of its list, not identified and with a document made
+        [Description("تشخیص شده")]
+        TaskhiseSod = 9500,
+        [Description("تشخیص نشده")]
+        TashkhisNAshode = 9501,
+        [Description("سند ساخته شده")]
+        SanadSakhte = 9502,
         // h-f3: the open / closed state of a reception factor (FrmFactorReport keeps one open or closes it)
         [Description("باز")]
         Opened = 5800,

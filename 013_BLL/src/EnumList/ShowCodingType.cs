@@ -22,6 +22,9 @@ namespace BLL.EnumList
         Revenue = 1902,
         Nothing = 1903,
         All = 1904,
+        // h-i9: the expense cheque screens' pickers (all codings; ledger and detail accounts)
+        AllCoding = All,
+        TafsiliMoein = CodeAndDetailed,
         // h-d4: the reception settings' coding pickers (detail accounts; code and detail)
         Detailed = 4000,
         CodeAndDetailed = 4001,

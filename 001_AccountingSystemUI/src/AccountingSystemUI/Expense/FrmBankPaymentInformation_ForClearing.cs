@@ -110,7 +110,7 @@ namespace AccountingSystemUI.Expense
         {
             cmbDocumentType.DisplayMember = "Name";
             cmbDocumentType.ValueMember = "ID";
-            var CashItems = BLL.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
+            var CashItems = BLL.BLLCommon.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
             // An entry with Guid.Empty is added after sorting, so it always sits last. Choosing it
             // opens the dialog for creating a new document type instead of selecting one.
             CashItems.Add(new tblDocumentCashType() { ID = Guid.Empty, Name = ResourceLanguages.TreasuryWords.FrmBankPaymentInformation_ForClearing_CreateNewEvidence });

@@ -271,7 +271,7 @@ namespace AccountingSystemUI.Expense
                 // The expense total is summed over all its articles after the first article's cost
                 // has been set to the new price. The out parameter replaces _tblExp, so the null
                 // check below tests the object returned by the update.
-                var result = BLL.Expense.Update(_tblExp.ID, pdtDate.Value.ToLongDate(), _tblExp.tblExpenseArticles.Sum(p => p.CostAmount), Resources.TreasuryWords.ChequeInformation, 3, _tblExp.tblExpenseArticles.ToList(),
+                var result = BLL.Expense.Update(_tblExp.ID, pdtDate.Value.ToLongDate(), _tblExp.tblExpenseArticles.Sum(p => p.CostAmount), ResourceLanguages.TreasuryWords.ChequeInformation, 3, _tblExp.tblExpenseArticles.ToList(),
                     _chequeReceived, null, null, null, CommonMethods.LogedInUser, out _tblExp);
 
                 if (Messages.Show.Error(result, Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
@@ -361,7 +361,7 @@ namespace AccountingSystemUI.Expense
                 // expense insert returns no errors and automatic treasury documents are not
                 // disabled. When they are disabled, a successful insert still goes to the else
                 // branch, which shows an empty error list and returns true.
-                if (!result1.Any() && UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != AutoMaticDocumentStatusType.Disable)
+                if (!result1.Any() && UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != AutomaticDocumentStatus.Disable)
                 {
                     if (selectSaleFactor.SelectValues != null && selectSaleFactor.SelectValues.Any())
                     {

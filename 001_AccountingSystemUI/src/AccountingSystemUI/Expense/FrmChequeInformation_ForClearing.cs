@@ -152,14 +152,14 @@ namespace AccountingSystemUI.Expense
             // relies on both codings being non-null.
             if (selectBes.SelectedCode is null)
             {
-                Messages.Show.Error(ResourceLanguages.TreasuryWords.FrmReceiveTheRecieveChequeUpdate_Fast_PleaseSelectTheHlfterCodingGroupInPayeeName, ResourceLanguages.Messages.InputWarning);
+                Messages.Show.Error(ResourceLanguages.TreasuryWords.FrmReceiveTheRecieveChequeUpdate_Fast_PleaseSelectTheHlfterCodingGroupInPayeeName, Messages.HeaderWord.Warning);
                 selectBes.Focus();
                 return false;
             }
 
             if (selectBed.SelectedCode is null)
             {
-                Messages.Show.Error(ResourceLanguages.TreasuryWords.FrmReceiveTheRecieveChequeUpdate_Fast_PleaseSelectTheExpenseCodingGroupInCodeField, ResourceLanguages.Messages.InputWarning);
+                Messages.Show.Error(ResourceLanguages.TreasuryWords.FrmReceiveTheRecieveChequeUpdate_Fast_PleaseSelectTheExpenseCodingGroupInCodeField, Messages.HeaderWord.Warning);
                 selectBed.Focus();
                 return false;
             }
@@ -167,7 +167,7 @@ namespace AccountingSystemUI.Expense
             // A zero amount is rejected, including an empty box if To<long> yields zero for it.
             if (txtPrice.Text.To<long>() == 0)
             {
-                Messages.Show.Error(ResourceLanguages.TreasuryWords.FrmReceiveTheRecieveChequeUpdate_Fast_PleaseWriteTheAmountOfReceivableCheckFirst, ResourceLanguages.Messages.InputWarning);
+                Messages.Show.Error(ResourceLanguages.TreasuryWords.FrmReceiveTheRecieveChequeUpdate_Fast_PleaseWriteTheAmountOfReceivableCheckFirst, Messages.HeaderWord.Warning);
                 txtPrice.Focus();
                 return false;
             }
@@ -247,7 +247,7 @@ namespace AccountingSystemUI.Expense
                         Description = txtDescription.Text,
                         AccountNumber = txtAccountNumber.Text,
                         tblBank = selectBank.SelectedBank,
-                        BankID = selectBank.SelectedBank?.ID,
+                        BankID = (Guid)selectBank.SelectedBank?.ID,
                         tblCoding = this.selectBes.SelectedCode,
                         Bes_CodingID = this.selectBes.SelectedCode.ID,
                         Bes_Price = txtPrice.Text.To<long>(),

@@ -133,7 +133,7 @@ namespace AccountingSystemUI.Expense
                 var transactionArticle = db.tblExpenseArticles.FirstOrDefault(p => p.BankReceivedArticleID == null && p.ChequeReceivedArticleID == null && p.ChequePaymentsOperationArticleID == null);
                 var transactionBankReceiveArticleModel = db.tblExpenseArticles.FirstOrDefault(p => p.BankReceivedArticleID != null);
                 var transactionChequeReceiveArticleModel = db.tblExpenseArticles.FirstOrDefault(p => p.ChequeReceivedArticleID != null);
-                DialogResult Res = new FrmExpenseClearing(ExpenseTypes.PaySubmitted, db, transactionArticle, transactionChequeReceiveArticleModel, transactionBankReceiveArticleModel
+                DialogResult Res = new FrmExpenseClearingPayment(ExpenseTypes.PaySubmitted, db, transactionArticle, transactionChequeReceiveArticleModel, transactionBankReceiveArticleModel
                     , DateTimeUtil.GetPersianDateFromInt64(db.ExpenceDateTime)).ShowDialog(this);
             }
             else if (_expenseType == ExpenseTypes.ConfirmPayment)
@@ -168,7 +168,7 @@ namespace AccountingSystemUI.Expense
             }
             else if (_expenseType == ExpenseTypes.PaySubmitted)
             {
-                DialogResult Res = new FrmExpenseClearing(_expenseType).ShowDialog(this);
+                DialogResult Res = new FrmExpenseClearingPayment(_expenseType).ShowDialog(this);
             }
             else if (_expenseType == ExpenseTypes.ConfirmPayment)
             {

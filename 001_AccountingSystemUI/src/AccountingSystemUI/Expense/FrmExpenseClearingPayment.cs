@@ -457,7 +457,7 @@ namespace AccountingSystemUI.Expense
         /// </summary>
         private void btnCheque_Click(object sender, EventArgs e)
         {
-            Accounting.FrmChequePaymentInformation_ForClearing frm = new Accounting.FrmChequePaymentInformation_ForClearing(selectBes.SelectedCode, selectBed.SelectedCode, chequePayment);
+            FrmChequePaymentInformation_ForClearing frm = new FrmChequePaymentInformation_ForClearing(selectBes.SelectedCode, selectBed.SelectedCode, chequePayment);
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
                 var chequeArticle = frm._chequePaymentOperation.tblChequePaymentsOperationArticles.FirstOrDefault();
@@ -484,7 +484,7 @@ namespace AccountingSystemUI.Expense
         /// </summary>
         private void btnBank_Click(object sender, EventArgs e)
         {
-            Accounting.FrmBankPaymentInformation_ForClearing frm = new Accounting.FrmBankPaymentInformation_ForClearing(selectBes.SelectedCode, selectBed.SelectedCode, bankPayment);
+            FrmBankPaymentInformation_ForClearing frm = new FrmBankPaymentInformation_ForClearing(selectBes.SelectedCode, selectBed.SelectedCode, bankPayment);
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
                 Bank.CostAmount = frm._BankPayment.SumBes;

@@ -97,7 +97,7 @@ namespace AccountingSystemUI.Expense
             }
             else if (_type == ExpenseTypes.ClearingReceive)
             {
-                if (new FrmExpenseClearing(ExpenseTypes.ClearingReceive, null, null, null, null, null).ShowDialog(this) == DialogResult.OK)
+                if (new FrmExpenseClearingPayment(ExpenseTypes.ClearingReceive, null, null, null, null, null).ShowDialog(this) == DialogResult.OK)
                 {
                     FillGrid(_type);
                 }
@@ -143,7 +143,7 @@ namespace AccountingSystemUI.Expense
                 bankReceiveArticle = tblExpense.tblExpenseArticles.FirstOrDefault(p => p.BankReceivedArticleID == null && p.ChequeReceivedArticleID == null && p.ChequePaymentsOperationArticleID == null);
                 bankOrChequeArticle = tblExpense.tblExpenseArticles.FirstOrDefault(p => p.BankReceivedArticleID != null);
                 chequeReceiveArticle = tblExpense.tblExpenseArticles.FirstOrDefault(p => p.ChequeReceivedArticleID != null);
-                if (new FrmExpenseClearing(ExpenseTypes.ClearingReceive, tblExpense, bankReceiveArticle, chequeReceiveArticle, bankOrChequeArticle, tblExpense.ExpenceDateTime.GetPersianDateFromInt64()).ShowDialog(this) == DialogResult.OK)
+                if (new FrmExpenseClearingPayment(ExpenseTypes.ClearingReceive, tblExpense, bankReceiveArticle, chequeReceiveArticle, bankOrChequeArticle, tblExpense.ExpenceDateTime.GetPersianDateFromInt64()).ShowDialog(this) == DialogResult.OK)
                 {
                     FillGrid(_type);
                 }

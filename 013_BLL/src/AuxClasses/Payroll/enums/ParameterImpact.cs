@@ -29,5 +29,8 @@ namespace BLL.AuxClasses.Payroll.enums
         [Description("خنثی")]
         [Display(Name = "خنثی")]
         Neutral = 2,
+
+        // h-i9: the name the settlement report gives the items that change net pay (value 0, as the settlement's document reads them)
+        Normal = Incremental,
     }
 }
