@@ -10,6 +10,7 @@ using Resource.CommonClass;
 using System.Windows.Forms;
 using Resource;
 using WarehouseUI;
+using Constants = Resource.Constants;
 
 namespace AccountingSystemUI
 {

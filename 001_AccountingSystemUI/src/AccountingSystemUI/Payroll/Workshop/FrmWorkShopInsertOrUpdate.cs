@@ -95,7 +95,7 @@ namespace AccountingSystemUI.Payroll.Workshop
             this.selectCoding1 = new SelectCoding();
             this.defaultLabel68 = new DefaultLabel();
             this.selectCodingProductBuyerCash = new SelectCoding();
-            this.txtWorkshop = new AccountingUserControl.CustomTextBox();
+            this.txtWorkshop = new CustomTextBox();
             this.customizableLabel1 = new AccountingUserControl.CustomizableLabel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.btnCancel = new CustomButton();
