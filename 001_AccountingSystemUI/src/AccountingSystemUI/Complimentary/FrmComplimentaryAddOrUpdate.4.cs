@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Messages = AccountingSystemUI.CommonClass.Messages;
 using Resource.CommonClass;
 using ResourceDateTimeUtil;
 using AccountingSystemUI.ResourceLanguages;

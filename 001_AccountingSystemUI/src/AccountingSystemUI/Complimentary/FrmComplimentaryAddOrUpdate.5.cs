@@ -6,7 +6,6 @@ using BLL.LINQ;
 using DNTPersianUtils.Core;
 using ExcelDataReader;
 using Janus.Windows.EditControls;
-using Janus.Windows.EditControls.Design;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Dock;
