@@ -833,6 +833,14 @@ namespace BLL
         PayrollErrorGetYearlySettlement = 850,
         SelectFixCodingForImpureSalaryCost = 851,
         SelectJobUnitCodingForImpureSalaryCost = 852,
+        // h-i9: the names the payroll settings' checks give (FrmPayrollSetting): an account without the levels its postings
+        // need below it, a non-leaf account where a leaf is needed, a fixed cost account in the per-unit mode, a cost account not set
+        eecAccountingCodesASpecificChildOnTheTree = CodingRequiredLevelsNotAvailable,
+        eecCodesThatExistAtTheEndOfTreeCanBeSelected = OnlyLastLevelCodingAllowed,
+        eecCodingInsuranceMustBeSelect = CodingOperationalCostIsFix,
+        eecCodingOperationalCostNotFound = SelectCodingForOperationalCost,
+        eecCodingImpureSalaryCostMustBeSelect = CodingNonOperationalCostIsFix,
+        eecCodingNonOperationalCostNotFound = SelectCodingForNonOperationalCost,
         SelectFixCodingForInsurance23Cost = 853,
         SelectJobUnitCodingForInsurance23Cost = 854,
         SelectFixCodingForOperationalCost = 855,

@@ -7,6 +7,10 @@ namespace BLL.EnumList
         Product,
         None,
         ProductCode = Product,
+        // h-i9: the product coding columns of the complimentary rule screen, and the food group's plain code box (no mask)
+        ProductCoding = Product,
+        FullCodingForComplimentaryProduct = Product,
+        NormalText = None,
         TafsiliCode = 1900,
         FreeCostCenter = 1901,
         // h-f9: the kind CustomMakedTextBox gives its own fixed mask

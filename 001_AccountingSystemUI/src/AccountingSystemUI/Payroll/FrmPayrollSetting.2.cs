@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using AccountingSystemUI;
 using BLL;
 using BLL.LINQ;
-using Resources;
 
 namespace AccountingSystemUI.Payroll
 {
