@@ -32,7 +32,7 @@ namespace AccountingSystemUI.Archives
         #region *Variables*
         private readonly string _projectNameSpace = Assembly.GetCallingAssembly().GetName().Name;
         public readonly Guid Id = Guid.Parse("380EA8F6-BD89-4e90-A006-233026FD137C");
-        private readonly BLL.ArchiveManager<T> _manager = new BLL.ArchiveManager<T>();
+        private readonly ArchiveManager<T> _manager = new ArchiveManager<T>();
         private readonly AttachmentDataBaseDataContext _db=new AttachmentDataBaseDataContext("<attachment-connection-string>");
         #endregion
 
@@ -294,7 +294,7 @@ namespace AccountingSystemUI.Archives
 
             DataBaseDataContext dbTabel = DB.DataBase;
             tblExhibitorContract newDataRow = dbTabel.tblExhibitorContracts.FirstOrDefault(p => p.ID.Equals(Guid.Parse("175ED9AE-6FB5-4025-96D3-7C38D9A9F92F")));
-            BLL.ArchiveManager<tblExhibitorContract> manager = new BLL.ArchiveManager<tblExhibitorContract>();
+            ArchiveManager<tblExhibitorContract> manager = new ArchiveManager<tblExhibitorContract>();
             var arc = new tblArchive()
             {
                 EntityId = Guid.Parse("175ED9AE-6FB5-4025-96D3-7C38D9A9F92F"),
