@@ -28,14 +28,14 @@ namespace AccountingSystemUI.Complimentary
                     // among these types and throws if there are more. Only goods with barcode,
                     // services and product bundles can be qualifying products; gifts are accepted
                     // only in the complimentary grid.
-                    var product = CommonMethods.tblProduct.SingleOrDefault(p => (p.Coding == fullCoding)
+                    var product = CommonMethods.tblProduct.SingleOrDefault(p => (p.FullProductCode == fullCoding)
                                                                                 && (p.ProductTypeId == (int)ProductTypes.GoodWithBarcode ||
                                                                                     p.ProductTypeId == (int)ProductTypes.Service ||
                                                                                     p.ProductTypeId == (int)ProductTypes.ProductBundle));
                     if (product != null)
                     {
                         //بررسی تکراری بودن حساب انتخاب شده
-                        var isSelectedBeforeSelected = CurrentComplimentary.Products.Except(new List<ProductForDisplay>() { CurrentRowItemForProduct }).Any(ac => ac.ProductId == product.Id);
+                        var isSelectedBeforeSelected = CurrentComplimentary.Products.Except(new List<ProductForDisplay>() { CurrentRowItemForProduct }).Any(ac => ac.ProductId == product.ID);
                         if (isSelectedBeforeSelected)
                         {
                             Messages.Show.Warning(MessageWords.ThisProductHasAlreadyBeenSelectedAtThisLevel, "15616");
@@ -84,7 +84,7 @@ namespace AccountingSystemUI.Complimentary
                     var selectedProduct = _frmProductPanel.SelectedItem;
 
                     //بررسی تکراری بودن حساب انتخاب شده
-                    if ((selectedProduct == null) || (CurrentComplimentary.Products.Except(new List<ProductForDisplay>() { CurrentRowItemForProduct }).Any(ac => ac.ProductId == selectedProduct.ProductId)))
+                    if ((selectedProduct == null) || (CurrentComplimentary.Products.Except(new List<ProductForDisplay>() { CurrentRowItemForProduct }).Any(ac => ac.ProductId == selectedProduct.ID)))
                     {
                         if (selectedProduct != null) Messages.Show.Warning(MessageWords.ThisProductHasAlreadyBeenSelectedAtThisLevel, "15616");
 
@@ -365,12 +365,12 @@ namespace AccountingSystemUI.Complimentary
                     // Complimentary products may also be gifts, besides bundles, goods with
                     // barcode and services. SingleOrDefault throws if more than one of these
                     // shares the coding.
-                    var product = CommonMethods.tblProduct.SingleOrDefault(p => (p.Coding == fullCoding) 
+                    var product = CommonMethods.tblProduct.SingleOrDefault(p => (p.FullProductCode == fullCoding) 
                     && (p.ProductTypeId == (int)ProductTypes.ProductBundle || p.ProductTypeId == (int)ProductTypes.Gift || p.ProductTypeId == (int)ProductTypes.GoodWithBarcode || p.ProductTypeId == (int)ProductTypes.Service));
                     if (product != null)
                     {
                         //بررسی تکراری بودن حساب انتخاب شده
-                        var isSelectedBeforeSelected = CurrentComplimentary.ComplimentaryProducts.Any(ac => ac.ProductComplimentaryId == product.Id);
+                        var isSelectedBeforeSelected = CurrentComplimentary.ComplimentaryProducts.Any(ac => ac.ProductComplimentaryId == product.ID);
                         if (isSelectedBeforeSelected)
                         {
                             Messages.Show.Warning(MessageWords.ThisProductHasAlreadyBeenSelectedAtThisLevel, "15616");
@@ -407,7 +407,7 @@ namespace AccountingSystemUI.Complimentary
                     var selectedComplimentaryProduct = _frmProductPanel.SelectedItem;
 
                     //بررسی تکراری بودن حساب انتخاب شده
-                    if ((selectedComplimentaryProduct == null) || CurrentComplimentary.ComplimentaryProducts.Any(ac => ac.ProductComplimentaryId == selectedComplimentaryProduct.ProductId))
+                    if ((selectedComplimentaryProduct == null) || CurrentComplimentary.ComplimentaryProducts.Any(ac => ac.ProductComplimentaryId == selectedComplimentaryProduct.ID))
                     {
                         if (selectedComplimentaryProduct != null) Messages.Show.Warning(MessageWords.ThisProductHasAlreadyBeenSelectedAtThisLevel, "15616");
 

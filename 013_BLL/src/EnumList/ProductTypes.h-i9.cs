@@ -1,0 +1,11 @@
+namespace BLL.EnumList
+{
+    /// <summary>h-i9: the product kinds the complimentary rule screen accepts (tblProduct.ProductTypeId).</summary>
+    public enum ProductTypes
+    {
+        GoodWithBarcode = 0,
+        Service = 1,
+        ProductBundle = 2,
+        Gift = 3
+    }
+}
