@@ -2,6 +2,18 @@ namespace AccountingSystemUI
 {
     public static partial class Messages
     {
+        public static partial class Show
+        {
+            /// <summary>h-i9: the list's warnings asked as a yes/no question under a caption (FrmFoodGroupModify's update).</summary>
+            public static MessagesType Question(System.Collections.Generic.List<BLL.ErrorCode> errors, OperationType operationType, bool yesIsDefault,
+                System.Windows.Forms.Control owner, string caption, RALRIBEX.Windows.Forms.MessageBoxButton buttons)
+            {
+                if (errors == null || errors.Count == 0)
+                    return MessagesType.NoMessages;
+                return Question(GenerateErrorList(errors), caption, owner, yesIsDefault);
+            }
+        }
+
         /// <summary>h-i9: the caption FrmScaleProductAddMulti shows its validation messages under (a PublicWord text).</summary>
         public static class FormTitle
         {

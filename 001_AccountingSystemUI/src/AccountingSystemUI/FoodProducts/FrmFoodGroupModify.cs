@@ -4,6 +4,7 @@ namespace AccountingSystemUI.FoodProducts
     using BLL;
     using BLL.CustomClass;
     using BLL.LINQ;
+    using AuxClasses = BLL.AuxClasses;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using RALRIBEX.Extende.NETClass;
@@ -265,7 +266,7 @@ namespace AccountingSystemUI.FoodProducts
             // raises OnProductAdded.
             if (Messages.Show.Error(resultObj, Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
             {
-                ProductService.UpdateIsChild(id, isChild: false);
+                ProductService.UpdateIsChild(id, ischild: false);
                 OnProductAdded?.Invoke(id);
 
                 if (reportProduct.tblPhysicalLocation != null)
@@ -361,7 +362,7 @@ namespace AccountingSystemUI.FoodProducts
             // show.
             if (Messages.Show.Error(foodGrouUpResult, Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
             {
-                ProductService.UpdateIsChild(this._product.ID, isChild: false);
+                ProductService.UpdateIsChild(this._product.ID, ischild: false);
 
                 if (reportProduct.tblPhysicalLocation != null)
                     reportProduct.tblPhysicalLocation.Name = CommonMethods.DesAuto(reportProduct.tblPhysicalLocation);
