@@ -18,7 +18,7 @@ namespace AccountingSystemUI.Setup_Wizard
             {
                 return;
             }
-            List<tblProductValueFirstEnterArticle> articles = WareHouseReport.ExistProductList_ForTransfer(ProductService.Select((tblProduct p) => !p.IsChild).ToList<tblProduct>(), WareHouse.Select(CommonMethods.CurrentDataBaseInfo.FinancialYear).ToList<tblWareHouse>(), CommonMethods.CurrentDataBaseInfo.FinancialYear, CommonMethods.CurrentDataBaseInfo.FinancialYear.StartDate, CommonMethods.CurrentDataBaseInfo.FinancialYear.EndDate, true, true, true, 1m, false, false);
+            List<tblProductValueFirstEnterArticle> articles = Reports.WareHouseReport.ExistProductList_ForTransfer(ProductService.Select((tblProduct p) => !p.IsChild).ToList<tblProduct>(), WareHouse.Select(CommonMethods.CurrentDataBaseInfo.FinancialYear).ToList<tblWareHouse>(), CommonMethods.CurrentDataBaseInfo.FinancialYear, CommonMethods.CurrentDataBaseInfo.FinancialYear.StartDate, CommonMethods.CurrentDataBaseInfo.FinancialYear.EndDate, true, true, true, 1m, false, false);
             List<ErrorCode> list = TransferData.TransferFirstValueEnter(this.DataBaseInfoSelected, CommonMethods.CurrentDataBaseInfo, articles, CommonMethods.LogedInUser, null);
             Messages.MessagesType messagesType = Messages.Show.Error(list, Messages.OperationType.Insert);
             ((CustomButton)sender).ForeColor = Color.OrangeRed;

@@ -47,7 +47,7 @@ namespace AccountingSystemUI.Setup_Wizard
             {
                 // The callback shows each progress text and repaints the label at once so the
                 // message appears while the refresh runs.
-                await SalePrice.RefreshAll(s =>
+                await BLL.SalePrice.RefreshAll(s =>
                 {
                     lblMessage.Text = s;
                     lblMessage.Refresh();
