@@ -7,6 +7,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 
+using AccountingSystemUI;
 using static AccountingSystemUI.CommonMethods;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
 using Keys = System.Windows.Forms.Keys;
@@ -108,6 +109,7 @@ namespace SaleUI
                 // SelectValues is assigned last, so a non-null region list overwrites the
                 // description written by SelectedValue.
                 SelectValues = ConvertToObj(frm.SelectedRegions);
+                OnSelectedObjects(SelectValues); // h-i8: the chosen regions are announced (the person screen's designer binds SelectedObjects)
             }
 
             return 0;

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using CommonMessages = AccountingSystemUI.ResourceLanguages.MessageWords;
 using RALRIBEX.Windows.Forms;
 using ResourceDateTimeUtil;
 using DevExpress.XtraEditors;
@@ -273,7 +274,7 @@ namespace AccountingSystemUI.SaleFactor
                 tmp.Description = txtDescription.Text;
                 tmp.tblBank = selectBank1.SelectedBank;
                 tmp.Payer = CustomerCoding.Name;
-                tmp.BankID = selectBank1.SelectedBank?.ID;
+                tmp.BankID = selectBank1.SelectedBank?.ID ?? Guid.Empty;
                 tmp.SayadID = txtSayadID.Text;
                 tmp.SayadIsRegistered = chbSayadIsRegistered.Checked;
 
@@ -304,7 +305,7 @@ namespace AccountingSystemUI.SaleFactor
                 // 500 remaining and a stored cheque of 300, up to 800 is accepted.
                 if (txtPrice.Text.To<long>() > RemainedPrice + CurrentRow.Price)
                 {
-                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.Warning);
+                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.HeaderWord.Warning);
                     return false;
                 }
             }
@@ -314,7 +315,7 @@ namespace AccountingSystemUI.SaleFactor
                 // amount equal to the balance is accepted.
                 if (txtPrice.Text.To<long>() > RemainedPrice)
                 {
-                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.Warning);
+                    Messages.MessagesType messageResult2 = Messages.Show.Error(CommonMessages.InvalidPriceOredStarGreaterThanRemainPrice, Messages.HeaderWord.Warning);
                     return false;
                 }
             }
@@ -342,7 +343,7 @@ namespace AccountingSystemUI.SaleFactor
                 {
                     ((SelectCoding)selectCoding1).SelectedCode = null;
                     ((SelectCoding)selectCoding1).SelectedCostCenterCode = null;
-                    this.ClearForm(selectCoding1);
+                    CommonMethods.ClearForm(this, selectCoding1);
                 }
                 else
                 {
