@@ -78,6 +78,9 @@ namespace RALRIBEX.DevComponent.Enums
         Long = Number,
         Int = Number,
         MonetaryUnit = Currency,
-        Number4 = Four_Decimal
+        Number4 = Four_Decimal,
+        // h-i7: the stone pre-sale grid's names for its fee column (a whole number without separators) and its percent columns
+        WithOutSeparator = Number,
+        Percent = Decimal
     }
 }
