@@ -148,7 +148,7 @@ namespace BLL
         }
 
         /// <summary>One financial year of one company database.</summary>
-        public class DataBaseInfo
+        public partial class DataBaseInfo
         {
             /// <summary>The id in the database's name (Quasazo_{DataBaseID}_13.8).</summary>
             public string DataBaseID { get; set; }

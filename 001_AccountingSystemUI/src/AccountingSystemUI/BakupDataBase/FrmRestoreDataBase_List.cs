@@ -193,7 +193,7 @@ namespace AccountingSystemUI.BakupDataBase
             this.btnStartRestore.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnStartRestore.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnStartRestore.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
-            this.btnStartRestore.ButtonStyle2 = Messages.ButtonStyle.OKButton;
+            this.btnStartRestore.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnStartRestore.CornerRadius = 0;
             this.btnStartRestore.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.btnStartRestore.Enabled = false;
@@ -220,7 +220,7 @@ namespace AccountingSystemUI.BakupDataBase
             this.btnOpenDirectory.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnOpenDirectory.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnOpenDirectory.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
-            this.btnOpenDirectory.ButtonStyle2 = Messages.ButtonStyle.OKButton;
+            this.btnOpenDirectory.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnOpenDirectory.CornerRadius = 0;
             this.btnOpenDirectory.Dock = System.Windows.Forms.DockStyle.Bottom;
            

@@ -1,5 +1,6 @@
 using RALRIBEX.DevComponent.Enums;
 using Janus.Windows.GridEX;
+using ColumnType = RALRIBEX.DevComponent.Enums.ColumnType;
 
 namespace AccountingSystemUI.CommonClass
 {
