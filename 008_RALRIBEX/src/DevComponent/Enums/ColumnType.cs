@@ -38,6 +38,8 @@ namespace RALRIBEX.DevComponent.Enums
         // h-d8: the names the warehouse reports' designers give the kinds above
         Quantity = Decimal,
         Amount = Currency,
+        // h-i14: InitGridEx's name for the kind shown with group separators and summed in the total row
+        Numerical = Currency,
         UnitPrice = Currency,
         NormalMoney = Currency,
         CountColumn = Number,
