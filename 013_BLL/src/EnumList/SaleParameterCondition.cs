@@ -12,6 +12,8 @@ namespace BLL.EnumList
         BasedOnDoctor,
         // h-f3: the sale parameter form's names for an amount condition and for neither kind
         Price = Rial,
-        None = 5800
+        None = 5800,
+        // h-i12: FrmSelectParameterCalculationType's name for an amount condition
+        Amount = Rial
     }
 }

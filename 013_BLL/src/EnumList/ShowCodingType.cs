@@ -44,6 +44,8 @@ namespace BLL.EnumList
         Custemoers = 9470,
         Receiver = 9471,
         Level2 = 9472,
-        BalanceSheetLastCoding = 9473
+        BalanceSheetLastCoding = 9473,
+        // h-i12: the sale factor's bank receipt dialog (FrmBankReceiveAddOrUpdate): accounts of persons only
+        ShowVoidPersonOnly = 9650
     }
 }

@@ -354,7 +354,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInsert.BackColor = System.Drawing.Color.Transparent;
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnInsert.ButtonStyle2 = ControlLibrary.ButtonStyle.InsertButton;
+            this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
             this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnInsert.IsTextLoaded = false;
             this.btnInsert.Location = new System.Drawing.Point(452, 21);
@@ -372,7 +372,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnCancel.BackColor = System.Drawing.Color.Transparent;
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
-            this.btnCancel.ButtonStyle2 = ControlLibrary.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = ButtonStyle.CancelButton;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.IsTextLoaded = false;
             this.btnCancel.Location = new System.Drawing.Point(7, 21);

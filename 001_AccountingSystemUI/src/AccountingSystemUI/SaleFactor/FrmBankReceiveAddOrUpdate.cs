@@ -189,7 +189,7 @@ namespace AccountingSystemUI.SaleFactor
         {
             cmbDocumentType.DisplayMember = "Name";
             cmbDocumentType.ValueMember = "ID";
-            var lstDocument = DocumentCashType.Select().OrderBy(q => q.Name).ToList();
+            var lstDocument = BLLCommon.DocumentCashType.Select().OrderBy(q => q.Name).ToList();
             // The Guid.Empty entry is a sentinel. Choosing it opens the document type insert
             // dialog and reloads the list, so it must stay in the list for that path to work.
             lstDocument.Add(new tblDocumentCashType() { ID = Guid.Empty, Name = "(تعریف بدون موضوع جدید)" });

@@ -161,7 +161,7 @@ namespace AccountingSystemUI.SaleFactor
         {
             // The column name comes from GridBankReceive in both modes, so the payment layout must
             // have a column with the same name.
-            gridEX1.SetTotalRow(gridEX1.RootTable.Columns[nameof(GridBankReceive.MonyPrice)]);
+            gridEX1.SetTotalRow(gridEX1.RootTable.Columns[nameof(GridBankReceive.Price)]);
         }
         List<tblBankReceivedArticle> GetReceivedArticles()
         {

@@ -57,7 +57,7 @@ namespace AccountingSystemUI.SaleFactor
 
         public decimal PercentAmount
         {
-            get => SaleFactorCost.PercentAmount;
+            get => SaleFactorCost.PercentAmount ?? 0;
             set
             {
                 if (SaleFactorCost.PercentAmount != value)
