@@ -690,6 +690,7 @@ namespace BLL
                 Morakab = SummaryAll, // h-g4: the store sale screen's cash receipt for an invoice ("compound": debit and credit summarised)
                 NumberRow = 57, // h-f2: FrmGridListOfMustBeDocument's per-invoice summary rows (byte: 57, from the range 5700-5799)
                 NormalWithOutVersion = None, // h-i8: the summary FrmChequePaymentInformation_ForClearing gives the cheque payment it makes (none)
+                ThisIsNotSummary = None, // h-i12: the summary FrmGiftCardAddOrUpdate gives the gift card operation it makes (none)
 
             }
 

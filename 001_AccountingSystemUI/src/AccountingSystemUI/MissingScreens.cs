@@ -1132,7 +1132,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmSaleFactorBulkOperation.Id");
     }
 
-    public class FrmSaleFactorCostTemplate : MissingScreen
+    public partial class FrmSaleFactorCostTemplate : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmSaleFactorCostTemplate.Id");
     }

@@ -67,7 +67,7 @@ namespace AccountingSystemUI
 
     // The coding picker (the gift card allocation screen picks a row's account in it): the account chosen, none in
     // this shell; GetDataForShowing narrows the accounts it offers.
-    public class FrmCodingPanel : MissingScreen
+    public partial class FrmCodingPanel : MissingScreen
     {
         public BLL.LINQ.tblCoding CurrentCode { get; private set; }
 

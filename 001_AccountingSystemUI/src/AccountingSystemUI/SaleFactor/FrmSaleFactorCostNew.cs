@@ -209,11 +209,11 @@ namespace AccountingSystemUI.SaleFactor
             }
             else if (this.InvokeRequired)
             {
-                var result = this.Invoke(new Action(() => { _parentFactorForm = new FrmSaleFactor(null); }));
+                var result = this.Invoke(new Action(() => { _parentFactorForm = new FrmSaleFactor((tblSaleFactor)null); }));
             }
             else
             {
-                _parentFactorForm = new FrmSaleFactor(null);
+                _parentFactorForm = new FrmSaleFactor((tblSaleFactor)null);
             }
         }
 

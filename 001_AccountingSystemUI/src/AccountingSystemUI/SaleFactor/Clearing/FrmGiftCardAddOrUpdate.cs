@@ -79,7 +79,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
         {
             // This loads only the cards the business layer reports as valid, and it is run again
             // after each save in multi-entry mode.
-            _giftCardDataSoruce = GiftCard.GetAllValidGiftCard().Select(p => new GiftCardViewModel(p)).ToList();
+            _giftCardDataSoruce = BLL.GiftCard.GetAllValidGiftCard().Select(p => new GiftCardViewModel(p)).ToList();
             cmbGiftCard.Properties.DataSource = _giftCardDataSoruce;
             cmbGiftCard.Properties.ValueMember = "ID";
             cmbGiftCard.Properties.DisplayMember = "Name";
@@ -137,7 +137,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             // When the card is rejected, the out article is the blocking operation and its type
             // picks the message. Any other type fails without a message of its own.
-            if (!giftcard.Entity.tblGiftCardHeader.IsGiftCardNumberOptional && !giftcard.Entity.tblGiftCardHeader.IsMannualGiftCard && !GiftCard.IsValidForClearing(giftcard.ID, giftCardNumber, out tblGiftCardOperationArticle operationArticle))
+            if (!giftcard.Entity.tblGiftCardHeader.IsGiftCardNumberOptional && !giftcard.Entity.tblGiftCardHeader.IsMannualGiftCard && !BLL.GiftCard.IsValidForClearing(giftcard.ID, giftCardNumber, out tblGiftCardOperationArticle operationArticle))
             {
                 if (operationArticle.GiftCardOperationTypeID == GiftCardOperationType.Return)
                 {
@@ -204,7 +204,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                     CodingBedID = giftcard.IsInternal ? giftcard.PaymentCodingID.Value : giftcard.BedCodingForClearingID.Value,
                     tblCoding = giftcard.IsInternal ? giftcard.tblCodingPayment : giftcard.tblCodingBedClearing,
                     Description = "ناشناخته",
-                    SummaryType = SummaryType.ThisIsNotSummary,
+                    SummaryType = (byte)BLLCommon.EnumList.SummaryType.ThisIsNotSummary,
                 };
                 // New IDs are sequential GUIDs, and edit mode keeps the row's own ID.
                 article.ID = IsEditMode ? CurrentRow.Entity.ID : SequenceGuid.NewSequenceID(EnumList.GuidGeneratorMode.MinuteSeconds);
