@@ -136,7 +136,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.btnSaveAndNew.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSaveAndNew.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSaveAndNew.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnSaveAndNew.ButtonStyle2 = AccountingSystemUI.UserControls.ButtonStyle.OKButton;
+            this.btnSaveAndNew.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSaveAndNew.CornerRadius = 0;
             this.btnSaveAndNew.GlowColor = System.Drawing.Color.Empty;
             this.btnSaveAndNew.HighlightColor = System.Drawing.Color.Empty;
@@ -159,7 +159,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnCancel.ButtonStyle2 = AccountingSystemUI.UserControls.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
             this.btnCancel.HighlightColor = System.Drawing.Color.Empty;
@@ -183,7 +183,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.btnInsertOrUpdate.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnInsertOrUpdate.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnInsertOrUpdate.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnInsertOrUpdate.ButtonStyle2 = AccountingSystemUI.UserControls.ButtonStyle.InsertButton;
+            this.btnInsertOrUpdate.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnInsertOrUpdate.CornerRadius = 0;
             this.btnInsertOrUpdate.GlowColor = System.Drawing.Color.Empty;
             this.btnInsertOrUpdate.HighlightColor = System.Drawing.Color.Empty;

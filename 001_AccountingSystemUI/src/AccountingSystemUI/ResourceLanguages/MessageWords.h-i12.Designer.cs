@@ -1,0 +1,12 @@
+namespace AccountingSystemUI.ResourceLanguages {
+    // h-i12: the caption FrmAddOrUpdateStone's input check reads that no other piece of MessageWords holds
+    // (its key is not in MessageWords.resx yet, so it reads as null until the text is added there).
+    internal partial class MessageWords {
+
+        internal static string InputTaker {
+            get {
+                return ResourceManager.GetString("InputTaker", resourceCulture);
+            }
+        }
+    }
+}
