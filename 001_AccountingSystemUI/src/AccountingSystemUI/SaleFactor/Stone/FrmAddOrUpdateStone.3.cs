@@ -42,7 +42,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // picked; return from sale always comes from settings. Warnings raised by the service
             // are put to the user as yes or no questions.
             var result = BLL.ProductService.InsertStone(
-                newSequenceId, CommonMethods.CurrentFinancialYear, ((Guid?)cmbProductType.EditValue)??ProductType.First().ID,
+                newSequenceId, CommonMethods.CurrentFinancialYear, ((Guid?)cmbProductType.EditValue)??ProductTypeService.First().ID,
                 LastSelectedPhysicalLocation, measurementUnitOfProductID, selectCodingCost.SelectedCode ?? (UserSettings.CodingForCostAmountPricing==null?null:Coding.SingleOrDefault(q =>
                             q.ID == UserSettings.CodingForCostAmountPricing.Value)),
                             selectCodingBuy.SelectedCode ?? (UserSettings.CodingForBuy == null ? null : Coding.SingleOrDefault(q =>

@@ -280,7 +280,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             cmbProductType.Properties.DisplayMember = "Name";
             cmbProductType.Properties.Columns.Add(new LookUpColumnInfo("Name"));
             cmbProductType.Properties.ShowHeader = false;
-            var list2 = BLL.ProductType.Select().Select(p => new ComboItem(p.ID, p.Name))
+            var list2 = BLL.ProductTypeService.Select().Select(p => new ComboItem(p.ID, p.Name))
                 .ToList();
             // Stone installations rename three item types. FirstOrDefault returns null when a type
             // is missing, so setting Name would throw if any of the three ids is not in the list.
