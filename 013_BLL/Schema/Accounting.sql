@@ -7651,3 +7651,13 @@ CREATE FUNCTION dbo."UpdateSettingForAllUser"() RETURNS void LANGUAGE sql AS $$
   CROSS JOIN (SELECT DISTINCT ON ("OperationID") * FROM dbo."tblSetting" ORDER BY "OperationID", "UserID" NULLS FIRST, "ID") s
   WHERE NOT EXISTS (SELECT 1 FROM dbo."tblSetting" t WHERE t."UserID" = u."ID" AND t."OperationID" = s."OperationID");
 $$;
+-- A user's settings (UserSettings reads them as the main window loads): for each setting, the user's own row, else its
+-- default row (no user).
+CREATE FUNCTION dbo."spSelectUserSettings"("userID" uuid)
+RETURNS TABLE ("OperationID" uuid, "Value" citext, "BinaryValue" bytea, "Caption" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT DISTINCT ON (s."OperationID") s."OperationID", s."Value", s."BinaryValue", s."Caption"
+  FROM dbo."tblSetting" s
+  WHERE s."UserID" = "userID" OR s."UserID" IS NULL
+  ORDER BY s."OperationID", s."UserID" NULLS LAST
+$$;

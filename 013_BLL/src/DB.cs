@@ -74,7 +74,7 @@ namespace BLL
                 {
                     lockForDb = Guid.NewGuid().ToString();
                     var db = new DataBaseDataContext(ConnectionString);
-                    db.Connection.ConnectionString += "Multiple Active ResultSets=True";
+                    db.Connection.ConnectionString += "MultipleActiveResultSets=True";
                     db.CommandTimeout = 999999;
                     DbName = db.Connection.Database;
                     Counter++;

@@ -112,7 +112,9 @@ namespace BLL
             {
                 string id = name.Substring(DataBasePrefix.Length, name.Length - DataBasePrefix.Length - DataBaseVersion.Length);
                 var strings = new ConnectionStrings(serverConnectionString, id);
-                using (var db = new DataBaseDataContext(strings.Quasazo))
+                // Not disposed: the users, companies and years read here load their related rows later through it
+                // (the signed-in user's excluded codings, ...).
+                var db = new DataBaseDataContext(strings.Quasazo);
                 {
                     List<tblUser> users = db.tblUsers.ToList();
                     foreach (tblFinancialYear year in db.tblFinancialYears.OrderBy(p => p.StartDate).ToList())
@@ -136,8 +138,9 @@ namespace BLL
             public ConnectionStrings(string serverConnectionString, string dataBaseId)
             {
                 QuasazoDataBaseName = DataBasePrefix + dataBaseId + DataBaseVersion;
-                Quasazo = new SqlConnectionStringBuilder(serverConnectionString) { InitialCatalog = QuasazoDataBaseName }.ConnectionString;
-                Attachment = new SqlConnectionStringBuilder(serverConnectionString) { InitialCatalog = AttachmentPrefix + dataBaseId + DataBaseVersion }.ConnectionString;
+                // Each ends with ';', as DB.DataBase appends its MARS option to the string as it stands.
+                Quasazo = new SqlConnectionStringBuilder(serverConnectionString) { InitialCatalog = QuasazoDataBaseName }.ConnectionString + ";";
+                Attachment = new SqlConnectionStringBuilder(serverConnectionString) { InitialCatalog = AttachmentPrefix + dataBaseId + DataBaseVersion }.ConnectionString + ";";
             }
 
             public string QuasazoDataBaseName { get; }

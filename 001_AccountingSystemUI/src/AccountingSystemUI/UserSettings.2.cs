@@ -903,7 +903,7 @@ namespace AccountingSystemUI
             new Guid("0d3dec67-4b54-4db7-a127-357d880b14d8");
 
         public static Guid Settings_ValrotiaWalletGiftCardID { get; } =
-            new Guid("051c5cf7-7accd-4a56-85b");
+            new Guid("051c5cf7-7acd-4a56-85b0-000000000000");
 
         /// <summary>
         /// The online-shop keys that follow mostly name parameter or product records by ID. The
@@ -1287,7 +1287,7 @@ namespace AccountingSystemUI
             new Guid("9b3fb999-d2dd-48ae-8d85-d4c819efc74d");
 
         public static Guid Settings_PayrollPassword { get; } =
-            new Guid("38520affc-fc42-49c9-9baa-e91b9a63b07c");
+            new Guid("38520aff-fc42-49c9-9baa-e91b9a63b07c");
 
         public static Guid Settings_PayrollFixCodingForSalary { get; } =
             new Guid("9b4a3631-034a-4e75-a73b-14302affb3a4");

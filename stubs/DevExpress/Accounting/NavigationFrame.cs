@@ -31,9 +31,13 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Shows its selected page, filling the frame.</summary>
-    public class NavigationFrame : Panel
+    public class NavigationFrame : Panel, System.ComponentModel.ISupportInitialize
     {
         private NavigationPageBase selectedFramePage;
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public NavigationFrame()
         {

@@ -197,9 +197,11 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
     }
 
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
         public BarAndDockingController() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         /// <summary>The controller every bar manager without one of its own uses.</summary>
         public static BarAndDockingController Default { get; } = new BarAndDockingController();
