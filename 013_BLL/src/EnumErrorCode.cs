@@ -1094,5 +1094,16 @@ namespace BLL
         NotChildCoding = 9351,
         // h-i8: FrmInOutCash_Quick's name for a cash voucher saved with no cash account chosen
         _م_750 = SelectCodingForCash,
+        // h-i10: the Excel import screens' names for existing codes (FrmProductValueFirstEnterImportFromExcel,
+        // FrmReceiptRialLevelOneImportFromExcel: product / unit / warehouse not found; FrmAllSaleFactorImportFromExcel: a cash
+        // receipt larger than the invoice; FrmAllNoteBookInfoImportFromExcel: the placeholder entry before a save)
+        E0327_ProductNameNotFound = ProductIDNotExists,
+        E0345_UnitMeasureNameIsNotExist = InvalidMeasurementUnitOfProduct,
+        E0212_WarehouseNameNotFoundForThisCompany = WareHouseNameNotExist,
+        ProductCodeError = ProductIDNotExists,
+        ProductUnitError = InvalidMeasurementUnitOfProduct,
+        WareHouseNotFound = WareHouseNameNotExist,
+        E00922 = CashReceivePriceIsInvalid,
+        NoErrorInSave = None,
     }
 }

@@ -619,7 +619,15 @@ namespace BLL
 				حقوقی = NonStateLegal,
 				دولتی = LegalGovernmentDepartmentOfStructural,
 				خارجی = NonIranianNationals,
-				سازمانی = 5710
+				سازمانی = 5710,
+				// h-i10: the names the Excel import screens give the types (FrmAllProductSupplierImportFromExcel maps
+				// حقیقی / حقوقی / دولتی / انجمن / تشکل های دولتی و عمومی غیر دولتی to them; FrmImportCustomerCoding)
+				Person = Real,
+				HaghighiIran = Real,
+				Legal = NonStateLegal,
+				Government = LegalGovernmentDepartmentOfStructural,
+				Etelaf = CivilPartnership,
+				Tashakol = LegalGovernmentDepartmentOfStructural
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional

@@ -230,7 +230,7 @@ namespace AccountingSystemUI
                                     // Both navigation properties and foreign-key ids are set, so
                                     // the grid wrapper can read names from the entities without
                                     // another lookup.
-                                    tblChequeReceivedArticle article = new() {ID = SequenceGuid.NewSequenceID(),tblCoding = coding1,Bes_CodingID = coding1?.ID ?? Guid.Empty,tblCostCenter = costCenter1,CostCenterID = costCenter1?.ID,ChequeIndex = chequeIndex,tblBank = chequeBank,BankID = chequeBank?.ID,AccountNumber = accountNumber,BranchName = branchName,ChequeDate = chequeDate,Bes_Price = chequeAmount,ChequeNumber = chequeNumber,Description = description};
+                                    tblChequeReceivedArticle article = new() {ID = SequenceGuid.NewSequenceID(),tblCoding = coding1,Bes_CodingID = coding1?.ID ?? Guid.Empty,tblCostCenter = costCenter1,CostCenterID = costCenter1?.ID,ChequeIndex = chequeIndex,tblBank = chequeBank,BankID = chequeBank?.ID ?? Guid.Empty,AccountNumber = accountNumber,BranchName = branchName,ChequeDate = chequeDate,Bes_Price = chequeAmount,ChequeNumber = chequeNumber,Description = description};
                                     lstArticle.Add(article);
                                 }
                                 catch (Exception exp)

@@ -85,7 +85,7 @@ namespace AccountingSystemUI
                 if (Messages.Show.Empty(this, true) == Messages.MessagesType.HasError) return;
                 if (Messages.Show.Error(Coding.Update(_guidCoding.Value, CommonMethods.CurrentFinancialYear,
                         txtGroupName.Text.Trim()), Messages.OperationType.Update) !=
-                    (uint) Messages.MessagesType.HasError)
+                    Messages.MessagesType.HasError)
                     Close();
             }
             else
@@ -98,7 +98,7 @@ namespace AccountingSystemUI
                         SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.Date),
                         CommonMethods.CurrentFinancialYear, txtGroupName.Text.Trim()),
                         Messages.OperationType.Insert, this, txtGroupName
-                    ) != (uint) Messages.MessagesType.HasError)
+                    ) != Messages.MessagesType.HasError)
                     txtGroupName.Text = "";
             }
         }

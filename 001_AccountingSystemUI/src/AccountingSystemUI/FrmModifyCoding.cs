@@ -229,7 +229,7 @@ namespace AccountingSystemUI
         private List<BLL.ErrorCode> InsertErrorList(out tblCoding tblCoding, bool controlType = true, Guid? ParentID = null)
         {
             return BLL.Coding.Insert(
-                SequenceGuid.NewSequenceID((GuidGeneratorMode)GeneralProperty.GuidGeneratorMode),
+                SequenceGuid.NewSequenceID((GuidGeneratorMode)UserSettings.GuidGeneratorMode),
                 (Guid)this.cmbCodingNuture.SelectedValue,
                 (Guid)this.cmbFixedAccountType.SelectedValue,
                 (Guid)this.cmbCodingType.SelectedValue,
