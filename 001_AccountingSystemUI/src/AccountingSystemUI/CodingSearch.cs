@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BLL.EnumList;
 using BLL.LINQ;
 using Janus.Windows.GridEX;
+using AccountingSystemUI.Properties;
 
 namespace AccountingSystemUI
 {

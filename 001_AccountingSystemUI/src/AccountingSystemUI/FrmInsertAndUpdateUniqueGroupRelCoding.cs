@@ -99,7 +99,7 @@ namespace AccountingSystemUI
             if (code == null)
             {
                 var iResult = MessageBox.Show(MessageWords.SelectedCodingIsNotAvailable,
-                    MessageWords.CodingIsNotAvailable, MessageBoxButtons.OK, MessageBoxButton.Ok, MessageBoxIcon.Error);
+                    MessageWords.CodingIsNotAvailable, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxButton.Ok, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
 

@@ -258,7 +258,7 @@ namespace AccountingSystemUI
                 // runs on the UI thread.
                 Application.DoEvents();
             }
-            System.Windows.Forms.DialogResult dialogResult = RALRIBEX.Windows.Forms.MessageBox.Show("عملیات ورود اطلاعات با موفقیت انجام شد .", "اتمام عملیات", RALRIBEX.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.OK, RALRIBEX.Windows.Forms.MessageBoxIcon.Asterisk);
+            System.Windows.Forms.DialogResult dialogResult = RALRIBEX.Windows.Forms.MessageBox.Show("عملیات ورود اطلاعات با موفقیت انجام شد .", "اتمام عملیات", System.Windows.Forms.MessageBoxButtons.OK, RALRIBEX.Windows.Forms.MessageBoxButton.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             // The error window opens only when at least one row failed.
             if (dataTable.Rows.Count != 0)
             {

@@ -67,7 +67,7 @@ namespace RALRIBEX.Windows.Forms
     public enum Languages { NONE, Persian, English }
 
     /// <summary>The default button of MessageBox; values equal System.Windows.Forms.MessageBoxDefaultButton's.</summary>
-    public enum MessageBoxButton { Button1 = 0, Button2 = 256, Button3 = 512, afirm_or_deny = Button1 /* h-d8: the name the loan screens give the first (confirm) button */, YesNo = Button1 /* h-f8: the name the yes/no questions give it */ }
+    public enum MessageBoxButton { Button1 = 0, Button2 = 256, Button3 = 512, afirm_or_deny = Button1 /* h-d8: the name the loan screens give the first (confirm) button */, YesNo = Button1 /* h-f8: the name the yes/no questions give it */, OK = Button1, Ok = Button1 /* h-i10: the names the Excel import and unique-group screens give it */ }
 
     public enum ButtonTextBoxDisplayStyle { Text, Image }
 
