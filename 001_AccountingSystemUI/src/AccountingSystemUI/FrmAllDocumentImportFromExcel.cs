@@ -10,7 +10,7 @@ using BLL.LINQ;
 using DevExpress.XtraEditors;
 using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
-using Messages = Resource.Messages;
+using Messages = AccountingSystemUI.Messages;
 
 namespace AccountingSystemUI
 {
@@ -172,7 +172,7 @@ namespace AccountingSystemUI
                             // century prefix, so "920514" becomes "13920514" before formatting.
                             date = "13" + date;
                         }
-                        date = CommonMethods.SetCustomFormat(date);
+                        date = CommonMethods.SetCustomFormat(date, "0000-00-00");
 
                     }
 
