@@ -44,7 +44,7 @@ namespace AccountingSystemUI
         private Button btnExportExel;
         private List<GridInfoDocumentArticlesItems> lstResult = new List<GridInfoDocumentArticlesItems>();
         private readonly List<tblDocumentArticle> documentArticleList = new List<tblDocumentArticle>();
-        private readonly Guid id = new Guid(AccountingWords.FrmFastSearchID);
+        private readonly Guid id = FrmFastSearch.id;
         private int rowIndex = 1;
         private System.ComponentModel.IContainer components = null;
 

@@ -691,7 +691,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmPersonList.id");
     }
 
-    public class FrmPhoneBook : MissingScreen
+    public partial class FrmPhoneBook : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmPhoneBook.id");
     }

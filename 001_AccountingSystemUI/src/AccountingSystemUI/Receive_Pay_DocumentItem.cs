@@ -5,7 +5,7 @@ using System;
 
 namespace AccountingSystemUI
 {
-    public class Receive_Pay_DocumentItem : ICloneable
+    public partial class Receive_Pay_DocumentItem : ICloneable
     {
         private tblCoding original_Codings;
 

@@ -1,0 +1,13 @@
+namespace AccountingSystemUI.ResourceLanguages {
+    // h-i11: the messages FrmChequeForPolice reads that no other piece of MessageWords holds (their keys are not in
+    // MessageWords.resx yet, so they read as null until the texts are added there).
+    internal partial class MessageWords {
+
+        internal static string ShowError {
+            get {
+                return ResourceManager.GetString("ShowError", resourceCulture);
+            }
+        }
+
+    }
+}
