@@ -268,7 +268,7 @@ namespace AccountingSystemUI
         /// </summary>
         void SelectUser()
         {
-            var frm = new UsersManagements.FrmUserList(true);
+            var frm = new FrmUserList(true);
             // A cancelled dialog or a null selection leaves the previous kiosk user untouched.
             if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK && frm.SelectedUser != null)
             {

@@ -5,9 +5,9 @@ namespace AccountingSystemUI
         private void InitializeComponentPart10()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSettingsManager));
-            HE.Appearance cGroupBoxCaptionAppearance = new HE.Appearance();
-            HE.Options cGroupBoxCaptionTextOptions = new HE.Options();
-            HE.TextOptions textOptions1 = new HE.TextOptions();
+            RALRIBEX.Windows.Forms.Appearance cGroupBoxCaptionAppearance = new RALRIBEX.Windows.Forms.Appearance();
+            RALRIBEX.Windows.Forms.Options cGroupBoxCaptionTextOptions = new RALRIBEX.Windows.Forms.Options();
+            RALRIBEX.Windows.Forms.TextOptions textOptions1 = new RALRIBEX.Windows.Forms.TextOptions();
             Janus.Windows.GridEX.GridEXLayout gridEX1_Layout_0 = new Janus.Windows.GridEX.GridEXLayout();
             this.defaultLabel65.Name = "defaultLabel65";
             this.defaultLabel65.Size = new System.Drawing.Size(89, 23);
@@ -183,7 +183,7 @@ namespace AccountingSystemUI
             this.btnPosScaleSetting.BaseColor = System.Drawing.Color.Empty;
             this.btnPosScaleSetting.ButtonColor = System.Drawing.Color.Empty;
             this.btnPosScaleSetting.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnPosScaleSetting.ButtonStyle2 = HE.ButtonStyle.OKButton;
+            this.btnPosScaleSetting.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnPosScaleSetting.CornerRadius = 0;
             this.btnPosScaleSetting.GlowColor = System.Drawing.Color.Empty;
             this.btnPosScaleSetting.HighlightColor = System.Drawing.Color.Empty;
@@ -288,7 +288,7 @@ namespace AccountingSystemUI
             this.btnAndroidPrint.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnAndroidPrint.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnAndroidPrint.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnAndroidPrint.ButtonStyle2 = HE.ButtonStyle.OKButton;
+            this.btnAndroidPrint.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnAndroidPrint.CornerRadius = 0;
             this.btnAndroidPrint.GlowColor = System.Drawing.Color.Empty;
             this.btnAndroidPrint.HighlightColor = System.Drawing.Color.Empty;
@@ -457,7 +457,7 @@ namespace AccountingSystemUI
             this.btnOK.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnOK.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnOK.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnOK.ButtonStyle2 = HE.ButtonStyle.InsertButton;
+            this.btnOK.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnOK.CornerRadius = 0;
             this.btnOK.Enabled = false;
             this.btnOK.GlowColor = System.Drawing.Color.Empty;
@@ -483,7 +483,7 @@ namespace AccountingSystemUI
             this.btnCancel.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnCancel.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnCancel.ButtonStyle2 = HE.ButtonStyle.CancelButton;
+            this.btnCancel.ButtonStyle2 = AccountingSystemUI.ButtonStyle.CancelButton;
             this.btnCancel.CornerRadius = 0;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.GlowColor = System.Drawing.Color.Empty;
@@ -541,7 +541,7 @@ namespace AccountingSystemUI
             this.btnSelectPathOfBackup.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSelectPathOfBackup.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnSelectPathOfBackup.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btnSelectPathOfBackup.ButtonStyle2 = HE.ButtonStyle.OKButton;
+            this.btnSelectPathOfBackup.ButtonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
             this.btnSelectPathOfBackup.CornerRadius = 0;
             this.btnSelectPathOfBackup.GlowColor = System.Drawing.Color.Empty;
             this.btnSelectPathOfBackup.HighlightColor = System.Drawing.Color.Empty;

@@ -4,7 +4,6 @@ using AccountingSystemUI.Properties;
 using RALRIBEX.Windows.Forms;
 using System.Drawing;
 using System.Windows.Forms;
-using Janus.Windows.UI.StatusBar;
 using SaleUI;
 using Janus.Windows.EditControls;
 using DevExpress.XtraEditors;
@@ -356,7 +355,7 @@ namespace AccountingSystemUI
             this.btnOK = new CustomButton();
             this.btnCancel = new CustomButton();
             this.gridEX1 = new Janus.Windows.GridEX.GridEX();
-            this.btnSelectPathOfBackup = new AccountingSystemUI.CustomControls.CustomButton();
+            this.btnSelectPathOfBackup = new AccountingSystemUI.CustomButton();
             this.label15 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.txtBackupPath = new RALRIBEX.Windows.Forms.DefaultTextBox();
             ((System.ComponentModel.ISupportInitialize)(this.uiTab)).BeginInit();
@@ -1064,7 +1063,7 @@ namespace AccountingSystemUI
         private CustomButton btnOK;
         private CustomButton btnCancel;
         private Janus.Windows.GridEX.GridEX gridEX1;
-        private AccountingSystemUI.CustomControls.CustomButton btnSelectPathOfBackup;
+        private AccountingSystemUI.CustomButton btnSelectPathOfBackup;
         private RALRIBEX.Windows.Forms.DefaultLabel label15;
         private RALRIBEX.Windows.Forms.DefaultTextBox txtBackupPath;
     }

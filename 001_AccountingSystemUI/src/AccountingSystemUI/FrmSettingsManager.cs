@@ -117,7 +117,7 @@ namespace AccountingSystemUI
             #endregion
 
             #region Fixed Madrak
-            List<tblDocumentCashType> records = BLL.DocumentCashType.Select().ToList();
+            List<tblDocumentCashType> records = BLL.BLLCommon.DocumentCashType.Select().ToList();
             cmbMadrakType.DataSource = records;
             cmbMadrakType.DisplayMember = "Name";
             cmbMadrakType.ValueMember = "ID";

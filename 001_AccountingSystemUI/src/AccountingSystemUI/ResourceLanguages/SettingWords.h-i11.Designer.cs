@@ -33,5 +33,11 @@ namespace AccountingSystemUI.ResourceLanguages {
             }
         }
 
+        public static string SMSSetting {
+            get {
+                return ResourceManager.GetString("SMSSetting", resourceCulture);
+            }
+        }
+
     }
 }

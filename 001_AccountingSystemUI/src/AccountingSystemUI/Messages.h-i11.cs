@@ -1,0 +1,11 @@
+namespace AccountingSystemUI
+{
+    // h-i11: the message captions FrmSettingsManager names (Messages.MessageCaptions.SMSSetting), read from SettingWords.
+    public static partial class Messages
+    {
+        public static class MessageCaptions
+        {
+            public static string SMSSetting => ResourceLanguages.SettingWords.SMSSetting;
+        }
+    }
+}

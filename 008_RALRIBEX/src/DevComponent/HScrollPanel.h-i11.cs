@@ -1,0 +1,10 @@
+using DevExpress.XtraEditors;
+
+namespace RALRIBEX.DevComponent
+{
+    // h-i11: the suite's scrolling panel (FrmSettingsManager, FrmInsertProductBuyerForMod), written like HGroupBox.
+    /// <summary>The suite's scrolling panel over XtraScrollableControl.</summary>
+    public class HScrollPanel : XtraScrollableControl
+    {
+    }
+}
