@@ -5,9 +5,9 @@ namespace AccountingSystemUI
         private void InitializeComponentPart10()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSettingsManager));
-            RALRIBEX.Windows.Forms.Appearance cGroupBoxCaptionAppearance = new RALRIBEX.Windows.Forms.Appearance();
-            RALRIBEX.Windows.Forms.Options cGroupBoxCaptionTextOptions = new RALRIBEX.Windows.Forms.Options();
-            RALRIBEX.Windows.Forms.TextOptions textOptions1 = new RALRIBEX.Windows.Forms.TextOptions();
+            AccountingSystemUI.Appearance cGroupBoxCaptionAppearance = new AccountingSystemUI.Appearance();
+            AccountingSystemUI.Options cGroupBoxCaptionTextOptions = new AccountingSystemUI.Options();
+            AccountingSystemUI.TextOptions textOptions1 = new AccountingSystemUI.TextOptions();
             Janus.Windows.GridEX.GridEXLayout gridEX1_Layout_0 = new Janus.Windows.GridEX.GridEXLayout();
             this.defaultLabel65.Name = "defaultLabel65";
             this.defaultLabel65.Size = new System.Drawing.Size(89, 23);
