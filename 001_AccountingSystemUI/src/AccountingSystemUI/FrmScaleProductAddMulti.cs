@@ -9,6 +9,7 @@ using RALRIBEX.Windows.Forms;
 using Resource.CommonClass;
 using System.Windows.Forms;
 using Resource;
+using Constants = Resource.Constants;
 using WarehouseUI;
 
 namespace AccountingSystemUI

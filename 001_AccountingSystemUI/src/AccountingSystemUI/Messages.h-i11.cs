@@ -7,5 +7,11 @@ namespace AccountingSystemUI
         {
             public static string SMSSetting => ResourceLanguages.SettingWords.SMSSetting;
         }
+
+        // h-i11: the message titles FrmScaleProductAddMulti names (Messages.FormTitle.Attention), from PublicWord.
+        public static class FormTitle
+        {
+            public static string Attention => PublicWord.Attention;
+        }
     }
 }
