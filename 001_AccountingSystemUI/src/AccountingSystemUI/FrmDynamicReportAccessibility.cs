@@ -70,7 +70,7 @@ namespace AccountingSystemUI
 
         private void btnSingleRemove_Click(object sender, EventArgs e)
         {
-            CommonClass.TransferFromTo<DynamicReportAccessibilityItem>(grdAdded, grdRemoved);
+            ClassesExtensions.TransferFromTo<DynamicReportAccessibilityItem>(grdAdded, grdRemoved);
 
         }
 
@@ -83,7 +83,7 @@ namespace AccountingSystemUI
             {
 
 
-                CommonClass.TransferFromTo<DynamicReportAccessibilityItem>(grdRemoved, grdAdded);
+                ClassesExtensions.TransferFromTo<DynamicReportAccessibilityItem>(grdRemoved, grdAdded);
             }
         }
 
@@ -95,14 +95,14 @@ namespace AccountingSystemUI
                     grdRemoved.GetRows().Where(q => q.DataRow != null).Select(q => q.DataRow as DynamicReportAccessibilityItem).ToList()).
                 ShowDialog(this) == DialogResult.OK)
             {
-                CommonClass.TransferFromTo<DynamicReportAccessibilityItem>(grdRemoved, grdAdded, true);
+                ClassesExtensions.TransferFromTo<DynamicReportAccessibilityItem>(grdRemoved, grdAdded, true);
             }
         }
 
 
         private void btnAllRemove_Click(object sender, EventArgs e)
         {
-            CommonClass.TransferFromTo<DynamicReportAccessibilityItem>(grdAdded, grdRemoved, true);
+            ClassesExtensions.TransferFromTo<DynamicReportAccessibilityItem>(grdAdded, grdRemoved, true);
         }
 
 

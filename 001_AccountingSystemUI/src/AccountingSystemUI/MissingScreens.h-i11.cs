@@ -61,3 +61,19 @@ namespace AccountingSystemUI
         public BLL.Models.ChequePaymentArticleModel ChequePayment { get; private set; }
     }
 }
+
+namespace AccountingSystemUI
+{
+    // h-i11: the dialog FrmDynamicReportAccessibility opens before it gives users a dynamic report (one row or all rows).
+    // The screen itself is not written: it shows only that it is missing and confirms nothing, so no row moves.
+    public class FrmDynamicReportAccessList : MissingScreen
+    {
+        public FrmDynamicReportAccessList(DynamicReportAccessibilityItem item)
+        {
+        }
+
+        public FrmDynamicReportAccessList(List<DynamicReportAccessibilityItem> items)
+        {
+        }
+    }
+}
