@@ -703,6 +703,11 @@ namespace BLL
                 RealIncluded = 6,
                 NotForcedToRegister = 7,
                 LessThan5Percent = 8,
+                // h-i13: the supplier kinds the supplier list names (ProductSupplierListItem.SupplierTypeIDstr)
+                واردکننده = 9704,
+                تولیدکننده = 9705,
+                تامین_کننده = 9706,
+                مصرف_کننده = 9707,
             }
 
             /// <summary>

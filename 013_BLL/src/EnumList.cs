@@ -619,7 +619,11 @@ namespace BLL
 				حقوقی = NonStateLegal,
 				دولتی = LegalGovernmentDepartmentOfStructural,
 				خارجی = NonIranianNationals,
-				سازمانی = 5710
+				سازمانی = 5710,
+				// h-i13: the supplier list's legal person kinds (ProductSupplierListItem.PersonTypeIDstr)
+				حقوقی_وابسته_به_حقیقی = 9701,
+				حقوقی_شعبه_حقوقی = 9702,
+				حقوقی_شعبه_حقیقی = 9703
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional
@@ -733,7 +737,11 @@ namespace BLL
 			{
 				SaleFactor,
 				SalePreFactor,
-				SaleContract
+				SaleContract,
+				// h-i13: the names GridProductSaleBookOfAccountNoDetailInfoForPrint picks its branches by (invoice, pre-invoice, book of account)
+				Factor = SaleFactor,
+				PreFactor = SalePreFactor,
+				BookOfAccountD = 9700
 			}
 			public enum ProductValueReceiptDescriptionMakerType
 			{
@@ -825,7 +833,11 @@ namespace BLL
 				Independent,
 				RelatedProducts,
 				RelatedCustomer,
-				RelatedCustomerAndProducts
+				RelatedCustomerAndProducts,
+				// h-i13: the names the commission form (FrmCommissionInsertOrUpdat) gives its three kinds (stored 1, 2, 3 as these)
+				SaleCommissionTypeRelWithProduct = RelatedProducts,
+				SaleCommissionTypeRelWithCustomer = RelatedCustomer,
+				SaleCommissionTypeRelWithCustomerAndProduct = RelatedCustomerAndProducts
 			}
 			/// <summary>
 			/// This enum and SaleFactorReturnFromSaleDescriptionMakerType have the same members in

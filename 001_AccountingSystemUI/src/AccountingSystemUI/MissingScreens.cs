@@ -1159,7 +1159,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmSaleMarketingSaleFactorDetailReport.Id");
     }
 
-    public class FrmSalePricing : MissingScreen
+    public partial class FrmSalePricing : MissingScreen
     {
         public static Guid id = PlaceholderId("FrmSalePricing.id");
     }

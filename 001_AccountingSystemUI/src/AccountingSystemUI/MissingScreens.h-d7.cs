@@ -36,7 +36,7 @@ namespace AccountingSystemUI
     }
 
     // The fund charge's payment cheque picker: the cheque chosen (not one of those excepted), none in this shell.
-    public class FrmChargeFundChequePayment : MissingScreen
+    public partial class FrmChargeFundChequePayment : MissingScreen
     {
         public FrmChargeFundChequePayment(BLL.LINQ.tblChequePaymentsArticle current, List<BLL.LINQ.tblChequePaymentsArticle> except)
         {

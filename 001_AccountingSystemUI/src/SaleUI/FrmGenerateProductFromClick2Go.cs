@@ -12,7 +12,6 @@ using Janus.Windows.GridEX.Export;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using System.Security.Permissions;
 
 namespace SaleUI

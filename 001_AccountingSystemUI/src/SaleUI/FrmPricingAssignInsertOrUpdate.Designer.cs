@@ -20,7 +20,7 @@ namespace SaleUI
             this.components = new System.ComponentModel.Container();
             this.defaultGroupBox1 = new RALRIBEX.Windows.Forms.DefaultGroupBox();
             this.rdbFormula = new RALRIBEX.Windows.Forms.DefaultRadioButton();
-            this.grpFormula = new Resource.JanusGroupBoxOO(this.components);
+            this.grpFormula = new SaleUI.JanusGroupBox(this.components);
             this.defaultLabel8 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel7 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel6 = new RALRIBEX.Windows.Forms.DefaultLabel();
@@ -29,7 +29,7 @@ namespace SaleUI
             this.cmbFormulaType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             this.txtValueOfFormula = new AccountingSystemUI.CustomTextBox();
             this.rdbConstant = new RALRIBEX.Windows.Forms.DefaultRadioButton();
-            this.grpConstant = new Resource.JanusGroupBoxOO(this.components);
+            this.grpConstant = new SaleUI.JanusGroupBox(this.components);
             this.txtPrice = new AccountingSystemUI.CustomTextBox();
             this.defaultLabel1 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.grpSetLocation = new RALRIBEX.Windows.Forms.DefaultGroupBox();
@@ -605,8 +605,8 @@ namespace SaleUI
         private RALRIBEX.Windows.Forms.DefaultRadioButton rdbConstant;
         private RALRIBEX.Windows.Forms.DefaultRadioButton rdbFormula;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel5;
-        private Resource.JanusGroupBoxOO grpConstant;
-        private Resource.JanusGroupBoxOO grpFormula;
+        private SaleUI.JanusGroupBox grpConstant;
+        private SaleUI.JanusGroupBox grpFormula;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbIsPercent;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbFormulaOperation;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbFormulaType;

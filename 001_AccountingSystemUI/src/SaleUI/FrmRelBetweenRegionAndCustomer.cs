@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using BLL;
 using BLL.LINQ;
+using AccountingSystemUI;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 

@@ -2,6 +2,7 @@ using BLL;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using System;
+using AccountingSystemUI;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Windows.Forms;

@@ -3,6 +3,7 @@ using BLL.EnumList;
 using BLL.LINQ;
 using RALRIBEX.Windows.Forms;
 using System;
+using AccountingSystemUI;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI;
 using static AccountingSystemUI.Messages;
+using BLL;
 using BLL.LINQ;
 using static BLL.PhysicalLocation;
 

@@ -12,7 +12,7 @@ using Janus.Windows.Common;
 
 namespace WarehouseUI
 {
-    public class FrmAddProduct : BaseDialog
+    public partial class FrmAddProduct : BaseDialog
     {
         #region PropertiesMine
         public BLL.LINQ.tblProduct tbProduct = new tblProduct();

@@ -16,7 +16,6 @@ using ButtonStyle = AccountingSystemUI.ButtonStyle;
 using BorderStyle = System.Windows.Forms.BorderStyle;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Dictionary;
 using BLL.LINQ;
 using Resource.CommonClass;

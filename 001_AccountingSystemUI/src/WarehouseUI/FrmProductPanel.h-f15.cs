@@ -8,7 +8,7 @@ namespace WarehouseUI
     /// h-f15: the product picker GridProductPaymentLoan's product-name cell opens over the products given (a class in no
     /// part): FrmProductSelector, which picks from such a list, under the name and with the member the grid reads.
     /// </summary>
-    public class FrmProductPanel : FrmProductSelector
+    public partial class FrmProductPanel : FrmProductSelector
     {
         public FrmProductPanel(List<tblProduct> products) : base(products)
         {

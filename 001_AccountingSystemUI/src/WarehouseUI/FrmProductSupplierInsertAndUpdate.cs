@@ -273,7 +273,7 @@ namespace WarehouseUI
 
         private void btnProductList_Click(object sender, EventArgs e)
         {
-            FrmSelectProduct frmSelectLastDestination = new FrmSelectProduct(null);
+            FrmProductSelector frmSelectLastDestination = new FrmProductSelector(null);
 
             // The first time the list is opened in edit mode, the supplier's stored products are
             // merged into lstproduct so the selector shows them as checked. After the selector is

@@ -95,14 +95,14 @@ namespace WarehouseUI
             orderQuantity.EnterKeyPress += orderQuantityStr_EnterKeyPress;
 
 
-            measurementUnitOfProductName.ValueMember = nameof(tblMeasurementUnitOfProduct.IndexID);
-            measurementUnitOfProductName.DisplayMember = nameof(tblMeasurementUnitOfProduct.MeasurementUnitName);
+            measurementUnitOfProductName.ValueMember = nameof(tblMeasurementUnitOfProduct.ID);
+            measurementUnitOfProductName.DisplayMember = nameof(tblMeasurementUnitOfProduct.Name);
             measurementUnitOfProductName.DropDownStyle = ComboBoxStyle.DropDownList;
             measurementUnitOfProductName.KeyDown += measurementUnitOfProductName_KeyDown;
 
 
-            wareHouseName.ValueMember = nameof(tblMeasurementUnitOfProduct.IndexID);
-            wareHouseName.DisplayMember = nameof(tblMeasurementUnitOfProduct.MeasurementUnitName);
+            wareHouseName.ValueMember = nameof(tblMeasurementUnitOfProduct.ID);
+            wareHouseName.DisplayMember = nameof(tblMeasurementUnitOfProduct.Name);
             wareHouseName.DropDownStyle = ComboBoxStyle.DropDownList;
             wareHouseName.KeyDown += wareHouseName_KeyDown;
 
@@ -735,7 +735,7 @@ namespace WarehouseUI
             var tblPcomponents = new List<tblProductComponent>();
             foreach (var item in DataSource.Where(q => q.Product != null && q.MeasurementUnitOfProduct != null && q.WareHouse != null))
             {
-                tblPcomponents.Add(item);
+                tblPcomponents.Add((tblProductComponent)item);
             }
             return tblPcomponents;
         }
@@ -752,7 +752,7 @@ namespace WarehouseUI
             if (item == null)
                 return false;
             if (item.Product != null && item.MeasurementUnitOfProduct != null && item.WareHouse != null &&
-                    item.tblProductConsumptionArticles.Any())
+                    item.ProductConsumptionArticle.Any())
                 return false; //حذف مفید نمی باشد
             var result = DataSource.Remove(item);
             RefetchData();

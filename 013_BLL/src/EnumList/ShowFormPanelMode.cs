@@ -90,6 +90,9 @@ namespace BLL.EnumList
         SelectListMode = 9467,
         SelectListModeFromDialog = 9468,
         // h-i7: the stone pre-sale factor's customer picker shows only its text box (no panel)
-        ShowOnlyText = 9400
+        ShowOnlyText = 9400,
+        // h-i13: the region-customer screen's customer pickers and the sale-return screen's supplier picker (FrmRelBetweenRegionAndCustomer, _frmProductReturnWithPara)
+        Show = 9708,
+        Open = 9709
     }
 }

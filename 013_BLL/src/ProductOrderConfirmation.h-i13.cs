@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using System.Linq;
+using BLL.LINQ;
+
+namespace BLL
+{
+    // h-i13: the confirmation lines of a year that FrmProductOrderConfirmationReport lists.
+    public static partial class ProductOrderConfirmation
+    {
+        /// <summary>The lines of the year's order confirmations.</summary>
+        public static IEnumerable<tblProductOrderConfirmationArticle> SelectArticle(tblFinancialYear financialYear)
+        {
+            return DB.DataBase.tblProductOrderConfirmationArticles.Where(p => p.tblProductOrderConfirmation.FinancialYearID == financialYear.ID);
+        }
+    }
+}
