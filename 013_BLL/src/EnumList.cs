@@ -406,7 +406,9 @@ namespace BLL
 				None = RandomGuid, TimeStampBased = SequenceGuid, NewID = RandomGuid, PostgreSQLSequence = SequenceGuid,
 				AddBlockOfKnownBytes = SequenceGuid, SequentialSqlAtEnd = SequenceGuid, Sequence_Base = SequenceGuid,
 				STU4 = SequenceGuid, SqlGuid = SequenceGuid, Enum = SequenceGuid, FormatDateTime_yyMMddHHmmssFFFF = SequenceGuid,
-				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid
+				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid,
+				// h-i13: the name the physical location form (FrmAddLocation) gives the date-ordered id
+				DateTime = SequenceGuid
 			}
 			public enum HowTheCommission
 			{

@@ -1,0 +1,16 @@
+using AccountingSystemUI.ResourceLanguages;
+
+namespace WarehouseUI
+{
+    /// <summary>
+    /// h-i13: a common word by its name in the current language (the sale-return rows of ReturnFromSaleF.xml.cs join a
+    /// buyer's names with CurrentLanguage("Space")): the CommonWords resources, in CommonWords' culture.
+    /// </summary>
+    internal static class LangCommon
+    {
+        public static string CurrentLanguage(string name)
+        {
+            return CommonWords.ResourceManager.GetString(name, CommonWords.Culture);
+        }
+    }
+}
