@@ -408,7 +408,9 @@ namespace BLL
 				None = RandomGuid, TimeStampBased = SequenceGuid, NewID = RandomGuid, PostgreSQLSequence = SequenceGuid,
 				AddBlockOfKnownBytes = SequenceGuid, SequentialSqlAtEnd = SequenceGuid, Sequence_Base = SequenceGuid,
 				STU4 = SequenceGuid, SqlGuid = SequenceGuid, Enum = SequenceGuid, FormatDateTime_yyMMddHHmmssFFFF = SequenceGuid,
-				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid
+				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid,
+				// h-i13: the name the physical location form (FrmAddLocation) gives the date-ordered id
+				DateTime = SequenceGuid
 			}
 			public enum HowTheCommission
 			{
@@ -630,6 +632,10 @@ namespace BLL
 				Government = LegalGovernmentDepartmentOfStructural,
 				Etelaf = CivilPartnership,
 				Tashakol = LegalGovernmentDepartmentOfStructural
+				// h-i13: the supplier list's legal person kinds (ProductSupplierListItem.PersonTypeIDstr)
+				حقوقی_وابسته_به_حقیقی = 9701,
+				حقوقی_شعبه_حقوقی = 9702,
+				حقوقی_شعبه_حقیقی = 9703
 			}
 			/// <summary>
 			/// The numbers 0 to 5 are written out explicitly, and they line up with the positional
@@ -743,7 +749,11 @@ namespace BLL
 			{
 				SaleFactor,
 				SalePreFactor,
-				SaleContract
+				SaleContract,
+				// h-i13: the names GridProductSaleBookOfAccountNoDetailInfoForPrint picks its branches by (invoice, pre-invoice, book of account)
+				Factor = SaleFactor,
+				PreFactor = SalePreFactor,
+				BookOfAccountD = 9700
 			}
 			public enum ProductValueReceiptDescriptionMakerType
 			{
@@ -835,7 +845,11 @@ namespace BLL
 				Independent,
 				RelatedProducts,
 				RelatedCustomer,
-				RelatedCustomerAndProducts
+				RelatedCustomerAndProducts,
+				// h-i13: the names the commission form (FrmCommissionInsertOrUpdat) gives its three kinds (stored 1, 2, 3 as these)
+				SaleCommissionTypeRelWithProduct = RelatedProducts,
+				SaleCommissionTypeRelWithCustomer = RelatedCustomer,
+				SaleCommissionTypeRelWithCustomerAndProduct = RelatedCustomerAndProducts
 			}
 			/// <summary>
 			/// This enum and SaleFactorReturnFromSaleDescriptionMakerType have the same members in
