@@ -631,7 +631,7 @@ namespace BLL
 				Legal = NonStateLegal,
 				Government = LegalGovernmentDepartmentOfStructural,
 				Etelaf = CivilPartnership,
-				Tashakol = LegalGovernmentDepartmentOfStructural
+				Tashakol = LegalGovernmentDepartmentOfStructural,
 				// h-i13: the supplier list's legal person kinds (ProductSupplierListItem.PersonTypeIDstr)
 				حقوقی_وابسته_به_حقیقی = 9701,
 				حقوقی_شعبه_حقوقی = 9702,

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Resource;
 using Constants = Resource.Constants;
 using WarehouseUI;
-using Constants = Resource.Constants;
 
 namespace AccountingSystemUI
 {
