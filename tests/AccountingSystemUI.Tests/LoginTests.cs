@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL;
+using DevExpress.XtraEditors;
+using Schema.Tests;
+using AccountingSystemUI.ImportFromOther.VelmeLor;
+using Xunit;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// A company database on the SQL Server stand-in with one financial year and one user (admin, password 1), and the Config
+    /// file that points the program at its server.
+    /// </summary>
+    public class CompanyDatabase : IDisposable
+    {
+        public readonly Guid CompanyID = Guid.NewGuid();
+        public readonly string ConnectionString;
+
+        public CompanyDatabase()
+        {
+            ConnectionString = Databases.Load("Quasazo_" + Guid.NewGuid() + "_13.8", "013_BLL/Schema/Accounting.sql",
+                "006_DataLayerContextQuasazo/Schema/Central.sql");
+            using (var connection = new SqlConnection(ConnectionString))
+            {
+                connection.Open();
+                Execute(connection, "INSERT INTO tblCompany (ID, EconomicCode, Name, Email, Fax, Tel, Country, City, CodingSeparator, Address, ZipCode, " +
+                    "RegistrationNumber, CompanyType) VALUES (@id, '', @name, '', '', '', '', '', '-', '', '', '', '')", CompanyID, "شرکت آزمایش");
+                Execute(connection, "INSERT INTO tblFinancialYear (ID, CompanyID, WareHouseMethodID, Name, StartDate, EndDate, InsertDateTime, IsCurrent, " +
+                    "DiscountPercent, DiscountFixPrice, MinDiscountPercent, MinDiscountFixPrice) VALUES (@id, @name, @id, '1405', 14050101, 14051229, 0, 1, 0, 0, 0, 0)",
+                    Guid.NewGuid(), CompanyID);
+                Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                    "VALUES (@id, @id, 'admin', @name, 1, 0, 1, 0, 0)", Guid.NewGuid(), Common.CommonClass.GetQuasazoHashCode("1"));
+            }
+            var server = new SqlConnectionStringBuilder(ConnectionString);
+            server.Remove("Initial Catalog");
+            File.WriteAllText(QuasazoDataBaseSwitching.SettingFileAddress, server.ConnectionString);
+        }
+
+        private static void Execute(SqlConnection connection, string sql, Guid id, object name)
+        {
+            using (var command = new SqlCommand(sql, connection))
+            {
+                command.Parameters.AddWithValue("@id", id);
+                command.Parameters.AddWithValue("@name", name);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        public void Dispose() => Databases.Drop(ConnectionString);
+    }
+
+    public class LoginTests : IClassFixture<CompanyDatabase>
+    {
+        private readonly CompanyDatabase database;
+
+        public LoginTests(CompanyDatabase database) => this.database = database;
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        private static void Pump(Func<bool> done)
+        {
+            for (var start = DateTime.Now; !done() && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                Application.DoEvents();
+        }
+
+        /// <summary>Runs the action and returns the text of the message box it shows (closed at once), or null.</summary>
+        private static string MessageOf(Action action)
+        {
+            string text = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null)
+                        return;
+                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    box.Close();
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+
+        /// <summary>Signs in on the login window as a user of the test company; the form is left open for the caller.</summary>
+        private FrmLogin SignIn(string userName, string password, out string message)
+        {
+            var login = new FrmLogin();
+            login.Show();
+            var companies = Field<GridLookUpEdit>(login, "cmbCompany");
+            Pump(() => (companies.Properties.DataSource as IList)?.Count > 0);
+            companies.EditValue = ((IList)companies.Properties.DataSource).Cast<object>()
+                .Single(c => (Guid)c.GetType().GetProperty("CompanyID").GetValue(c) == database.CompanyID);
+            Field<Control>(login, "txtUsername").Text = userName;
+            Field<Control>(login, "txtPassword").Text = password;
+            message = MessageOf(Field<Button>(login, "btnLogin").PerformClick);
+            return login;
+        }
+
+        [Fact]
+        public void SignInTakesTheUsersPasswordThenRunsInTheLimitedModeOfTheRefusedLicence()
+        {
+            const string wrong = "نام کاربری یا رمز عبور اشتباه است";
+            foreach (var (user, password) in new[] { ("admin", "2"), ("", "1") })
+                using (FrmLogin login = SignIn(user, password, out string message))
+                {
+                    Assert.Equal(wrong, message);
+                    Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                    Assert.Equal("", Field<Control>(login, "txtPassword").Text);
+                }
+
+            using (FrmLogin login = SignIn("admin", "1", out string message))
+            {
+                // The server refuses every licence answer: the program says so and runs without the licence's features.
+                Assert.Equal("نرم افزار فعال نشده است", message);
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal("admin", FrmLogin.User.UserName);
+                Assert.Equal(database.CompanyID, FrmLogin.DataBaseInfoComplex.Company.ID);
+                Assert.False(CommonMethods.IsFullLock);
+            }
+        }
+            [Fact]
+        public void TheMenuOpensTheFormOfAnItemByItsId()
+        {
+            using (SignIn("admin", "1", out _))
+            {
+            }
+            using (var main = new FrmMain())
+            {
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmSettingVelmeLor.id, "", "", "", "VelmeLor", null, null));
+                Form opened = Application.OpenForms.Cast<Form>().OfType<FrmSettingVelmeLor>().Single();
+                opened.Close();
+
+                // An item whose form is in no part says so.
+                Assert.Equal("فرم «X» در این نسخه یافت نشد",
+                    MessageOf(() => main.PerformClickOnItem(new MainMenuItemInfo(Guid.NewGuid(), "", "", "", "X", null, null))));
+            }
+        }
+    }
+}
