@@ -2390,6 +2390,7 @@ CREATE TABLE dbo."tblBrand" (
   "City" citext,
   "Removed" citext,
   "ID" uuid NOT NULL,
+  "IsActive" boolean DEFAULT true NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblBuyPriceHistory" (
@@ -4719,6 +4720,9 @@ CREATE TABLE dbo."tblProduct" (
   "MaxEntity" numeric(26,8) NOT NULL,
   "MinEntity" numeric(26,8) NOT NULL,
   "LimitPointOfOrderReview" numeric(26,8) NOT NULL,
+  "GroupCode" int DEFAULT 0 NOT NULL,
+  "EquivalentFeatureByTechnicalCode" boolean DEFAULT false NOT NULL,
+  "EquivalentFeatureByFullProductCode" boolean DEFAULT false NOT NULL,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductArticleRelSubMeasurementUnitOfProduct" (
@@ -7007,6 +7011,7 @@ CREATE TABLE dbo."tblSaleRegion" (
   "ID" uuid NOT NULL,
   "CompanyID" uuid NOT NULL,
   "Name" citext,
+  "Code" citext,
   "AutoDescription" citext,
   PRIMARY KEY ("ID")
 );
@@ -7203,6 +7208,11 @@ CREATE TABLE dbo."tblSubscriber" (
   "Description" citext,
   "GenderID" uuid,
   "NewSubscriberCode" citext NOT NULL,
+  "CarCarNumber" citext,
+  "CarCarNationalCode" citext,
+  "CarEngineNumber" citext,
+  "CarChassisNumber" citext,
+  "CarYearOfProduction" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblTaxCollectDetailForGuaranteeCompany" (
@@ -7404,6 +7414,7 @@ CREATE TABLE dbo."tblValueReceiptArticle" (
 );
 CREATE TABLE dbo."tblWageType" (
   "ID" uuid NOT NULL,
+  "Name" citext,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblWareHouse" (

@@ -10,7 +10,7 @@ namespace BLL.LINQ
 	{
 		private bool _IsActive = true;
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsActive", DbType="Bit NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsActive", DbType="Bit NOT NULL DEFAULT 1")]
 		public bool IsActive
 		{
 			get

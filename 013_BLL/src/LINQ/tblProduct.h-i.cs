@@ -8,7 +8,7 @@ namespace BLL.LINQ
 		/// The numeric code of the product's group, which FrmSaleFactorStore's product tiles read (the products whose code
 		/// is a round thousand).
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GroupCode", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GroupCode", DbType="Int NOT NULL DEFAULT 0")]
 		public int GroupCode
 		{
 			get

@@ -19,7 +19,7 @@ namespace BLL.LINQ
 
 		private bool _EquivalentFeatureByTechnicalCode;
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EquivalentFeatureByTechnicalCode", DbType="Bit NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EquivalentFeatureByTechnicalCode", DbType="Bit NOT NULL DEFAULT 0")]
 		public bool EquivalentFeatureByTechnicalCode
 		{
 			get
@@ -39,7 +39,7 @@ namespace BLL.LINQ
 
 		private bool _EquivalentFeatureByFullProductCode;
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EquivalentFeatureByFullProductCode", DbType="Bit NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EquivalentFeatureByFullProductCode", DbType="Bit NOT NULL DEFAULT 0")]
 		public bool EquivalentFeatureByFullProductCode
 		{
 			get
