@@ -115,6 +115,7 @@ namespace BLL
                 // Not disposed: the users, companies and years read here load their related rows later through it
                 // (the signed-in user's excluded codings, ...).
                 var db = new DataBaseDataContext(strings.Quasazo);
+                try
                 {
                     List<tblUser> users = db.tblUsers.ToList();
                     foreach (tblFinancialYear year in db.tblFinancialYears.OrderBy(p => p.StartDate).ToList())
@@ -127,6 +128,11 @@ namespace BLL
                             JalvovelConnectionString = strings,
                             HataConnectionString = strings
                         });
+                }
+                catch (SqlException ex)
+                {
+                    // A database of that name without the company tables is no company database: the list goes on without it.
+                    Resource.CommonClass.Log.LogEvent.AppendError(ex);
                 }
             }
             return result;
