@@ -7672,3 +7672,11 @@ LANGUAGE sql STABLE AS $$
   WHERE s."UserID" = "userID" OR s."UserID" IS NULL
   ORDER BY s."OperationID", s."UserID" NULLS LAST
 $$;
+-- The newest change time of a company's codings, cost centers and products, and of the sale parameters. Their tables
+-- keep no change time, and the callers (CommonMethods' coding, cost center and product lists, the sale parameter model)
+-- only compare it with the last one they read to decide a reload: a fixed time, unlike their "never read" mark
+-- 2000-01-01, so each list loads once.
+CREATE FUNCTION dbo."FnGetMaxDateModifiedFromCoding"("CompanyID" uuid) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;
+CREATE FUNCTION dbo."FnGetMaxDateModifiedFromCostCenter"("CompanyID" uuid) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;
+CREATE FUNCTION dbo."FnGetMaxDateModifiedFromProduct"("CompanyID" uuid) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;
+CREATE FUNCTION dbo."FnGetMaxDateModifiedFromSaleParameter"() RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;

@@ -127,7 +127,33 @@ namespace AccountingSystemUI.Tests
                 Assert.False(CommonMethods.IsFullLock);
             }
         }
-            [Fact]
+
+        [Fact(Timeout = 120000)]
+        public async System.Threading.Tasks.Task TheMainWindowStartsWithItsMenu()
+        {
+            using (SignIn("admin", "1", out _))
+            {
+            }
+            var faults = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onFault = (s, e) => faults.Add(e.Exception);
+            Application.ThreadException += onFault;
+            try
+            {
+                CommonMethods.MainForm = new FrmMain();
+                MessageOf(CommonMethods.MainForm.Show);
+                var items = Field<IDictionary>(CommonMethods.MainForm, "searchItems");
+                Assert.True(faults.Count == 0, string.Join("\n", faults));
+                Assert.NotEmpty(items.Values.Cast<IDictionary>().SelectMany(i => i.Keys.Cast<object>()));
+                CommonMethods.MainForm.Dispose();
+            }
+            finally
+            {
+                Application.ThreadException -= onFault;
+            }
+            await System.Threading.Tasks.Task.CompletedTask;
+        }
+
+        [Fact]
         public void TheMenuOpensTheFormOfAnItemByItsId()
         {
             using (SignIn("admin", "1", out _))

@@ -19,7 +19,7 @@ namespace AccountingSystemUI
         /// <summary>
         /// Assigned to the base ID in the constructor before InitializeComponent runs.
         /// </summary>
-        public static System.Guid Id = new System.Guid("{8412DAC5 -7FA5-4E04-BEA4 -57BE642F25DD}");
+        public static System.Guid Id = new System.Guid("{8412DAC5-7FA5-4E04-BEA4-57BE642F25DD}");
         public static readonly System.Drawing.Icon _Icon = Resource.Properties.Resources.ic_coding_permanate;
         public FrmClosingCodingPermanentCoding()
         {
