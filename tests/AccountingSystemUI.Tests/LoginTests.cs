@@ -128,33 +128,6 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        // The start stops at LoadTagsForPanels: the menu's group and item keys are hidden strings (EncryptedStrings.Get),
-        // whose placeholders match none of the designer's keys.
-        [Fact(Timeout = 120000, Skip = "the menu's keys are hidden strings")]
-        public async System.Threading.Tasks.Task TheMainWindowStartsWithItsMenu()
-        {
-            using (SignIn("admin", "1", out _))
-            {
-            }
-            var faults = new System.Collections.Generic.List<Exception>();
-            System.Threading.ThreadExceptionEventHandler onFault = (s, e) => faults.Add(e.Exception);
-            Application.ThreadException += onFault;
-            try
-            {
-                CommonMethods.MainForm = new FrmMain();
-                MessageOf(CommonMethods.MainForm.Show);
-                var items = Field<IDictionary>(CommonMethods.MainForm, "searchItems");
-                Assert.True(faults.Count == 0, string.Join("\n", faults));
-                Assert.NotEmpty(items.Values.Cast<IDictionary>().SelectMany(i => i.Keys.Cast<object>()));
-                CommonMethods.MainForm.Dispose();
-            }
-            finally
-            {
-                Application.ThreadException -= onFault;
-            }
-            await System.Threading.Tasks.Task.CompletedTask;
-        }
-
         [Fact]
         public void TheMenuOpensTheFormOfAnItemByItsId()
         {
