@@ -14,12 +14,6 @@ namespace AccountingSystemUI
             }
         }
 
-        /// <summary>h-i9: the caption FrmScaleProductAddMulti shows its validation messages under (a PublicWord text).</summary>
-        public static class FormTitle
-        {
-            public static string Attention => PublicWord.ResourceManager.GetString(nameof(Attention), PublicWord.Culture);
-        }
-
         /// <summary>h-i9: the caption FrmLoyaltyPlanModify shows its save results under (a PublicWord text).</summary>
         public static class Texts
         {

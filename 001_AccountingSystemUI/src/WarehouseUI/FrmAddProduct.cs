@@ -74,7 +74,7 @@ namespace WarehouseUI
 
         void LoadIntoCmbProductType()
         {
-            cmbProductType.DataSource = BLL.ProductType.Select().ToList();
+            cmbProductType.DataSource = BLL.ProductTypeService.Select().ToList();
             cmbProductType.DisplayMember = Identifier[49];
             cmbProductType.ValueMember = Identifier[51];
         }
