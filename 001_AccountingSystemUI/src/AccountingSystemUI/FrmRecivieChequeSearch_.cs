@@ -79,7 +79,7 @@ namespace AccountingSystemUI
         private List<RecivieChequeSearch> SelectRecivieChequeSearch()
         {
             return
-                Reports.SelectChequeReceived(CommonMethods.CurrentFinancialYear.ID, chbCoding.Checked,
+                BLL.Reports.SelectChequeReceived(CommonMethods.CurrentFinancialYear.ID, chbCoding.Checked,
                     (Guid) cmbCoding.SelectedValue, chbIndexFrom.Checked, txtIndexFrom.Text.To<int>(), txtIndexTo.Text.To<int>(),
                     chbDate.Checked, dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue).
                     Where(
