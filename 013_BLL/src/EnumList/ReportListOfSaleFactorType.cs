@@ -19,5 +19,7 @@ namespace BLL.EnumList
         DateByDateAndCustomerFromFactorvGrid = 5900,
         // h-g3: the stone sale factor's name for the same list (F6)
         Cards = DateByDateAndCustomerFromFactorvGrid,
+        // h-j2: the reception return factor's name for the same list (F6)
+        AmountSale = DateByDateAndCustomerFromFactorvGrid,
     }
 }

@@ -42,6 +42,7 @@ namespace AccountingSystemUI.Receiption
         {
             var column = gridView1.Columns.FirstOrDefault(q => q.Name == rule.ColumnName);
             if (column == null) return;
+            SetColumnEnum(rule, column);
             column.Visible = rule.IsVisible;
             column.OptionsColumn.AllowEdit = rule.IsEditable;
         }
@@ -160,9 +161,9 @@ namespace AccountingSystemUI.Receiption
                 ChangeColumnFocus(FactorColumnEnum.TotalImpurePrice);
             else if (column == clmTotalImpurePrice)
                 ChangeColumnFocus(FactorColumnEnum.Parameters, 0);
-            // Parameter columns are the ones named clmParameter..., in their order.
-            else if (column.Name.StartsWith("clmParameter"))
-                ChangeColumnFocus(FactorColumnEnum.Parameters, gridView1.Columns.Where(t => t.Name.StartsWith("clmParameter")).ToList().IndexOf(column) + 1);
+            // Parameter columns are the ones CreateColumn adds (named grd...tchr), in the order of Parameters.Fields.
+            else if (column.Name.EndsWith("tchr"))
+                ChangeColumnFocus(FactorColumnEnum.Parameters, Parameters.Fields.FindIndex(f => "Parameter" + f.ParameterType == column.FieldName) + 1);
             else if (column == clmTotalPrice)
                 ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
             else

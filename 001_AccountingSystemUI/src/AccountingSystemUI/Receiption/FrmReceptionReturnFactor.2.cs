@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.CustomControls;
 using AccountingSystemUI.ProductReports;
+using AccountingSystemUI.ResourceLanguages;
 using AccountingSystemUI.SaleFactor;
 using BarcodeScanner;
 using BLL;
@@ -201,16 +202,12 @@ namespace AccountingSystemUI.Receiption
             // for one warehouse are checked as 5.
             var query = tblSaleFactorArticles.GroupBy(p =>
                     new { p.ProductID, p.ProductName, p.ProductIndexID, p.ProductIndexName, p.WareHouseID }).Select(p =>
-                    new ControlOrderQuantityOfWareHouse
-                    {
-                        ProductName = p.Key.ProductName,
-                        WarehouseName = p.Key.WareHouseID == null
-                            ? ""
-                            : Warehouses.FirstOrDefault(p2 => p2.ID == p.Key.WareHouseID).WareHouseName,
-                        OrderedQuantity = p.Sum(p2 => p2.OrderQuantity),
-                        ProductIndexName = p.Key.ProductIndexName,
-                        RemainQuantity = 0
-                    })
+                    new ControlOrderQuantityOfWareHouse(Warehouses, p.Key.ProductID, p.Key.ProductIndexID, p.Key.ProductIndexName,
+                        p.Key.WareHouseID == null
+                            ? null
+                            : Warehouses.FirstOrDefault(p2 => p2.ID == p.Key.WareHouseID),
+                        p.Key.ProductName, null, 1, null,
+                        p.Sum(p2 => p2.OrderQuantity)))
                 .ToList();
 
             return CommonMethods.ControlWareHouseAllow(query);

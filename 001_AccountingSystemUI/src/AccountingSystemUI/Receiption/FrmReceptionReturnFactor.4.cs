@@ -24,7 +24,6 @@ using Resource;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Print;
 using System;
 using System.Collections.Generic;
@@ -41,7 +40,6 @@ using Color = System.Drawing.Color;
 using Label = System.Windows.Forms.Label;
 using Timer = System.Threading.Timer;
 using TreeNode = System.Windows.Forms.TreeNode;
-using RibbonComboBox = Janus.Windows.Ribbon.RibbonComboBox;
 using static BLL.BLLCommon.EnumList.FactorType;
 using Button = System.Windows.Forms.Button;
 using ListBox = System.Windows.Forms.ListBox;
@@ -89,10 +87,10 @@ namespace AccountingSystemUI.Receiption
                                 // Amount. All other lines count Amount2, so both are measured on a
                                 // common scale before they are compared with FromValue.
                                 var amount =
-                                    product.Where(p => p.TblSaleFactorArticle.tblMeasurementUnits.ID == relProduct.MeasurementUnitOfProductID)
+                                    product.Where(p => p.TblSaleFactorArticle.MeasurementUnitOfProductID == relProduct.MeasurementUnitOfProductID)
                                            .Sum(p => p.Amount);
                                 var amount2 =
-                                    product.Where(p => p.TblSaleFactorArticle.tblMeasurementUnits.ID != relProduct.MeasurementUnitOfProductID)
+                                    product.Where(p => p.TblSaleFactorArticle.MeasurementUnitOfProductID != relProduct.MeasurementUnitOfProductID)
                                            .Sum(p => p.Amount2);
 
                                 // Quantity in the rule's unit plus quantity in the other unit,

@@ -323,7 +323,7 @@ namespace AccountingSystemUI.Receiption
                             POSCapacities = BLL.PointOfSale.GetPosCapacity();
                             if (wareHouses.Count == 0)
                             {
-                                Messages.Show.Error(MessageWords.NoStorageInTheSystemPleaseCreateANewStockToCreateANewFactor, title: BuyWords.ErrorAtCreatingANewFactor);
+                                Messages.Show.Error(MessageWords.NoStorageInTheSystemPleaseCreateANewStockToCreateANewFactor, caption: BuyWords.ErrorAtCreatingANewFactor);
                                 // Setting EditMode inside its own setter switches straight to
                                 // read-only. The return stops the insert set-up below, so no new
                                 // factor is created when there is no warehouse.

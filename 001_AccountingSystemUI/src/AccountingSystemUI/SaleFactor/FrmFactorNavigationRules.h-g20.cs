@@ -7,7 +7,7 @@ namespace AccountingSystemUI.SaleFactor
     /// it: the currency grid with its CurrencyFactorColumnEnum, the stone pre-sale grid with its own enum, the pre-sale grid
     /// with the enum's number (a parameter column as Parameters + its index). Unset (no matched column) equals nothing.
     /// </summary>
-    public struct NavigationColumnEnum
+    public partial struct NavigationColumnEnum
     {
         public int? Value;
 
@@ -18,7 +18,7 @@ namespace AccountingSystemUI.SaleFactor
         public static bool operator ==(NavigationColumnEnum rule, Enum value) => value != null && rule == Convert.ToInt32(value);
         public static bool operator !=(NavigationColumnEnum rule, Enum value) => !(rule == value);
 
-        public override bool Equals(object obj) => obj is NavigationColumnEnum other && other.Value == Value;
+        public override bool Equals(object obj) => obj is NavigationColumnEnum other && other.Value == Value && other.Name == Name;
         public override int GetHashCode() => Value.GetHashCode();
     }
 }
