@@ -114,7 +114,7 @@ namespace AccountingSystemUI.Receiption
                     item.TblSaleFactorArticle.SaleFactorReturnFromSaleArticleID = SequenceGuid.NewSequenceID();
         }
 
-        /// <summary>The header and the settlement boxes are reset, and the reception let go, unless KeepHeaderAfterSaveSaleFactor keeps the header.</summary>
+        /// <summary>The header is reset and the reception let go, unless KeepHeaderAfterSaveSaleFactor keeps the header.</summary>
         private void ClearForm()
         {
             if (UserSettings.KeepHeaderAfterSaveSaleFactor == false)
@@ -125,9 +125,6 @@ namespace AccountingSystemUI.Receiption
                 txtReceptionNumber.Clear();
                 _reception = null;
             }
-            txtCashPrice.Clear();
-            txtCreadit.Clear();
-            txtDiscount.Clear();
         }
 
         /// <summary>
