@@ -962,6 +962,8 @@ namespace BLL
             ByInputOrder = UserEntered,
             // h-i7: the reception return grid's sort by product code (its first sort column)
             ProductCodeSort = ProductAndComplimentary,
+            // h-j4: the reception pre-sale grid's name for the rows in the order they were entered (its RowIndex)
+            Indexes = UserEntered,
         }
         /// <summary>
         /// Systemic is 0 and UserDefined is 1, so the default value is Systemic.

@@ -1113,5 +1113,8 @@ namespace BLL
         WareHouseNotFound = WareHouseNameNotExist,
         E00922 = CashReceivePriceIsInvalid,
         NoErrorInSave = None,
+        // h-j4: a product saved whose related (child) products were not updated with it (FrmAddOrUpdatePiece's update:
+        // a warning, its Argument the products not updated)
+        RelatedProductsDidNotUpdate = 9950,
     }
 }

@@ -930,7 +930,7 @@ namespace AccountingSystemUI
         }
     }
 
-    public class FrmReceptionPreSaleFactor : MissingScreen
+    public partial class FrmReceptionPreSaleFactor : MissingScreen
     {
         public static Guid Id = PlaceholderId("FrmReceptionPreSaleFactor.Id");
     }

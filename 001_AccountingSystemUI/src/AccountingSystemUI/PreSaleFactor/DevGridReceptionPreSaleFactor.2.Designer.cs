@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace AccountingSystemUI.PreSaleFactor
 {

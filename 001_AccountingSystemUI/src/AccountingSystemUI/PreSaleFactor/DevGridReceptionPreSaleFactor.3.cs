@@ -109,7 +109,7 @@ namespace AccountingSystemUI.PreSaleFactor
             CreateColumn(Parameters.ParameterC, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterC));
             CreateColumn(Parameters.ParameterD, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterD));
             CreateColumn(Parameters.ParameterE, ref parameterIndex, nameof(PreReceptionFactorDisplayArticle.ParameterE));
-            CommonClass.InitGrid(hGrid1);
+            RALRIBEX.DevComponent.CommonClass.CommonClass.InitGrid(hGrid1);
             InitialReception();
             txtProductCode.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             txtProductCode.Mask.EditMask = ProductService.GetFullCodingMask();
@@ -259,7 +259,7 @@ namespace AccountingSystemUI.PreSaleFactor
             clmProductType.VisibleIndex = 30;
             clmProductNumberOfTechnical.VisibleIndex = 31;
             // Navigation rules are applied only after the visible order has been fixed.
-            ColumnNavigationRules?.ForEach(fre);
+            ColumnNavigationRules?.ForEach(HideColumn);
         }
     }
 }

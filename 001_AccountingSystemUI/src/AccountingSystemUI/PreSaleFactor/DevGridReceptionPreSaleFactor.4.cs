@@ -258,7 +258,7 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             // A fresh selector form is fetched on each call. It is set to allow a single selection
             // and to offer only active items.
-            _productSelector = Receiption.FrmPieceAndWageList.GetFrmProductSelector();
+            _productSelector = FrmPieceAndWageList.GetFrmProductSelector();
             _productSelector.Selectable = true;
             _productSelector.IsMultiSelect = false;
             _productSelector.OnlyActiveSelectable = true;

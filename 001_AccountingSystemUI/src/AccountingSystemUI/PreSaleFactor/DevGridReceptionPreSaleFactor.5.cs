@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using BLL.Models;
-using Resources;
 using static RALRIBEX.Extende.NETClass.Utility;
 
 namespace AccountingSystemUI.PreSaleFactor
@@ -276,7 +275,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
         /// <param name="mesurmentIdMain">واحد اندازه گیری متنی کد محصول</param>
         /// <param name="mesurmentIdToResult">واحد اندازه گیری مورد نظر که به آن تبدیل شده است</param>
-        private long FindPrice(tblProduct product, Guid mesurmentIdMain, Guid mesurmentIdToResult, bool convertMainPrice)
+        private long FindPrice(tblProduct product, Guid mesurmentIdMain, Guid mesurmentIdToResult, bool convertMainPrice = false)
         {
             // Price sources are tried in order: product sale price, this buyer's last purchase,
             // the last sale in the current financial year, the main sale fee, and then price
@@ -293,7 +292,7 @@ namespace AccountingSystemUI.PreSaleFactor
 
             if (UserSettings.SetSalePriceByLastProductBuyerSale)
             {
-                var lastPrice = SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
+                var lastPrice = BLL.SalePrice.GetLastPriceOfSaleByProductBuyer(CurrentFactor.ProductBuyerID, product.ID);
 
                 // A last buyer price of 0 counts as "none", so the lookup falls through to the
                 // next source.
@@ -307,12 +306,12 @@ namespace AccountingSystemUI.PreSaleFactor
             // 0.
             if (UserSettings.SetLastSaleForUnitPrice)
             {
-                return (long)Math.Round(MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID));
+                return (long)Math.Round(MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, BLL.SalePrice.GetLastPriceOfSaleFromSaleFactor(CommonMethods.CurrentFinancialYear.ID, product.ID), product.ID));
             }
 
             if (UserSettings.SalePriceMethod == false)
             {
-                return (long)Math.Round(MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, ProductService.GetMainSaleFeeByProductId(product), product.ID));
+                return (long)Math.Round(MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, ProductService.GetMainSaleFeeByProductId(product, false), product.ID));
             }
             else
             {
@@ -360,7 +359,7 @@ namespace AccountingSystemUI.PreSaleFactor
                 // and the buyer is used. That list is stored on the row, so later lookups for this
                 // row use it before the factor's list. If no list has the product, the result is
                 // 0.
-                List<tblSalePrice> multiSalePrices = SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
+                List<tblSalePrice> multiSalePrices = BLL.SalePrice.SelectByProductAndProductBuyers(product, CurrentFactor.ProductBuyerID);
 
                 if (multiSalePrices != null && multiSalePrices.Any())
                 {
@@ -485,13 +484,13 @@ namespace AccountingSystemUI.PreSaleFactor
                 repository = new RepositoryItemLookUpEdit
                 {
                     AutoHeight = false,
-                    DisplayMember = MessageText.Name,
+                    DisplayMember = nameof(ContractorModel.Name),
                     ValueMember = "ID",
                     ShowHeader = false,
                     Name = "none",
                     NullText = string.Empty
                 };
-                repository.Columns.Add(new LookUpColumnInfo(MessageText.Name));
+                repository.Columns.Add(new LookUpColumnInfo(nameof(ContractorModel.Name)));
                 _contractorRepository.Add(id, repository);
             }
 

@@ -339,7 +339,7 @@ namespace AccountingSystemUI.PreSaleFactor
                 if (item.Key == clmProductCode || item.Key == clmProductBarcode || item.Key == clmProductName ||
                     item.Key.ReadOnly) continue;
                 var column = item.Key;
-                HGridColumnSettings colSetting = CommonClass.GetExtendedSettings(column);
+                HGridColumnSettings colSetting = RALRIBEX.DevComponent.CommonClass.CommonClass.GetExtendedSettings(column);
                 // A column without a type code in its extended settings gets no value from the
                 // paste.
                 if (colSetting.TypeCode == null) continue;

@@ -14,6 +14,12 @@ namespace AccountingSystemUI.PreSaleFactor
         {
         }
 
+        /// <summary>h-j4: a saved row as the grid fills it (DevGridReceptionPreSaleFactor.FillGrid), with its change handler.</summary>
+        public PreReceptionFactorDisplayArticle(tblSalePreFactorArticle tblSalePreFactorArticle, tblUser user, Action<object, object, string> propertyChangedEvent)
+            : this(tblSalePreFactorArticle, user, false, propertyChangedEvent)
+        {
+        }
+
         public tblProduct Product => TblSalePreFactorArticle?.tblProduct;
 
         public Guid? ProductTypeID => Product?.ProductTypeID;

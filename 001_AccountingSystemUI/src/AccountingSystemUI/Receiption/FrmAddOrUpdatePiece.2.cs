@@ -9,7 +9,6 @@ using AccountingSystemUI.ResourceLanguages;
 using static AccountingSystemUI.Messages;
 using Resource;
 using Resource.CommonClass;
-using Stimulsoft.System.Windows.Forms;
 using Stimulsoft.Report;
 using RALRIBEX.Windows.Forms;
 using static BLL.BLLCommon;

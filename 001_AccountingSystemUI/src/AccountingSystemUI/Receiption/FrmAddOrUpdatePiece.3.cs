@@ -15,6 +15,7 @@ using System.Text;
 using System.Collections;
 using System.Runtime.Remoting.Contexts;
 using Janus.Windows.Common.Layouts;
+using ErrorCodeEnum = BLL.EnumErrorCode;
 
 namespace AccountingSystemUI.Receiption
 {
@@ -159,33 +160,33 @@ namespace AccountingSystemUI.Receiption
                                                                         warehouses,
                                                                         chkSetWarehouseToChild.Checked,
                                                                         chbSetMeasurementUnitForChild.Checked, chbSetProductGroupForChild.Checked,
-                                                                        rawMaterialConsumerPricing: chbCodingForCost.Checked,
-                                                                        sellerPricing: false,
-                                                                        canBeBuy: chbCodingForBuy.Checked,
-                                                                        canBeConsume: chbCodingForConsumption.Checked,
-                                                                        canBeSold: chbCodingForCost.Checked,
-                                                                        canBeBuyReturnable: chbCodingForReturnFromBuy.Checked,
-                                                                        cost: txtCostPrice.Text.To<long>(),
-                                                                        buy: txtBuyPrice.Text.To<long>(),
-                                                                        consume: txtConsumerPrice.Text.To<long>(),
-                                                                        sell: txtSalePrice.Text.To<long>(),
+                                                                        chbCodingForCost.Checked,
+                                                                        false,
+                                                                        chbCodingForBuy.Checked,
+                                                                        chbCodingForConsumption.Checked,
+                                                                        chbCodingForCost.Checked,
+                                                                        chbCodingForReturnFromBuy.Checked,
+                                                                        txtCostPrice.Text.To<long>(),
+                                                                        txtBuyPrice.Text.To<long>(),
+                                                                        txtConsumerPrice.Text.To<long>(),
+                                                                        txtSalePrice.Text.To<long>(),
                                                                         CommonMethods.LogedInUser,
-                                                                        IsChangeParametersChild: chbIsChangeParametersChild.Checked,
-                                                                        p_UseParameterA: chbPaarameterA.Checked,
-                                                                        p_UseParameterB: chbPaarameterB.Checked,
-                                                                        p_UseParameterC: chbPaarameterC.Checked,
-                                                                        p_UseParameterD: chbPaarameterD.Checked,
-                                                                        p_UseParameterE: chbPaarameterE.Checked,
-                                                                        parameterA: txtParameterA.Text.To<decimal>(),
-                                                                        parameterB: txtParameterB.Text.To<decimal>(),
-                                                                        parameterC: txtParameterC.Text.To<decimal>(),
-                                                                        parameterD: txtParameterD.Text.To<decimal>(),
-                                                                        parameterE: txtParameterE.Text.To<decimal>(),
-                                                                        taxId: txtProductTaxId.SelectedStuff?.ID,
-                                                                        UseCostCodingFromMeasurement: chbUseCodingFromSetting.Checked,
-                                                                        productGroupId: productGroup,
-                                                                        chkHasGaranteeen: chbHasGaurantee.Checked,
-                                                                        fromProcess: ProductTypeId != ProductType.Product,
+                                                                        chbIsChangeParametersChild.Checked,
+                                                                        chbPaarameterA.Checked,
+                                                                        chbPaarameterB.Checked,
+                                                                        chbPaarameterC.Checked,
+                                                                        chbPaarameterD.Checked,
+                                                                        chbPaarameterE.Checked,
+                                                                        txtParameterA.Text.To<decimal>(),
+                                                                        txtParameterB.Text.To<decimal>(),
+                                                                        txtParameterC.Text.To<decimal>(),
+                                                                        txtParameterD.Text.To<decimal>(),
+                                                                        txtParameterE.Text.To<decimal>(),
+                                                                        txtProductTaxId.SelectedStuff?.ID,
+                                                                        chbUseCodingFromSetting.Checked,
+                                                                        productGroup,
+                                                                        chbHasGaurantee.Checked,
+                                                                        ProductTypeId != ProductType.Product,
                                                                       message => Messages.Show.Question(message) == Messages.MessagesType.Yes,
                                                                       false,
                                                                       false);
@@ -215,7 +216,7 @@ namespace AccountingSystemUI.Receiption
                     }
                     else
                     if (string.IsNullOrEmpty(q.DateOfWsto) && q.isWarrning && !hasCancel)
-                        hasCancel = Messages.Show.Question(string.Format("{0}{1}آیا مایل به ثبت کردن فاکتور تا تاریخ 'تاریخ ثبت' با تایید انبار دار هستید؟", q.Message, CommonProperties.NewParagraph)) != Messages.MessagesType.Yes;
+                        hasCancel = Messages.Show.Question(string.Format("{0}{1}آیا مایل به ثبت کردن فاکتور تا تاریخ 'تاریخ ثبت' با تایید انبار دار هستید؟", q.Message, ErrorCode.NewLineChar)) != Messages.MessagesType.Yes;
                     
                 });
 

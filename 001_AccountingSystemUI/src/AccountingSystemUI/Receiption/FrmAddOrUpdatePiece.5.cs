@@ -8,12 +8,11 @@ using System.Reflection;
 using System.Diagnostics;
 using BLL.EnumList;
 using BLL;
-using DevExpress.XtraEditors.SearchLookUpEdit;
+using static DevExpress.XtraEditors.SearchLookUpEdit;
 using DevExpress.XtraSplashScreen;
 using RALRIBEX.Windows.Forms;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
-using MessageBox = RALRIBEX.MessageBoxService.MessageBox;
 
 namespace AccountingSystemUI.Receiption
 {

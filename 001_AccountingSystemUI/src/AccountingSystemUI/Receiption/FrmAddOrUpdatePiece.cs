@@ -12,6 +12,7 @@ using static BLL.BLLCommon;
 using Stimulsoft.Base.Localization;
 using RALRIBEX.Windows.Forms;
 using DevExpress.XtraSplashScreen;
+using WordCommon = AccountingSystemUI.ResourceDictionary.Words;
 
 namespace AccountingSystemUI.Receiption
 {

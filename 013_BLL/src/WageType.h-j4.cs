@@ -1,0 +1,14 @@
+using System.Linq;
+using BLL.LINQ;
+
+namespace BLL
+{
+    public static partial class WageType
+    {
+        /// <summary>h-j4: every wage type, as the piece / wage edit form (FrmAddOrUpdatePiece) lists them by id and name.</summary>
+        public static IQueryable<tblWageType> Select()
+        {
+            return DB.DataBase.tblWageTypes;
+        }
+    }
+}
