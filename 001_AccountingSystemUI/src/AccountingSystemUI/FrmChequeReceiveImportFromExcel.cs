@@ -12,6 +12,7 @@ using Resource.CommonClass;
 using Resource.CommonClass.Log;
 using RALRIBEX.Windows.Forms;
 using MessageBox = RALRIBEX.Windows.Forms.MessageBox;
+using Constants = BLL.Constants;
 
 namespace AccountingSystemUI
 {
