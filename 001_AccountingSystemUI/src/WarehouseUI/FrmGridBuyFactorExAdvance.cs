@@ -89,7 +89,7 @@ namespace WarehouseUI
       var item = GetItem(e.Row);
       switch (e.Column.Key)
       {
-        case A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(61636):
+        case var key when key == A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(61636):
           paramPercentOrRialOrOrderQuantityValueStr.Text = item.ParamPercentOrRialOrOrderQuantityValueStr;
           e.EditControl = paramPercentOrRialOrOrderQuantityValueStr;
           break;

@@ -740,7 +740,7 @@ namespace WarehouseUI
 
                     if (hasError)
                     {
-                        MessagesType messagesType = Show.Error(returnVal, "خطا", null);
+                        MessagesType messagesType = Messages.Show.Error(returnVal, "خطا", null);
                         return true;
                     }
                 }

@@ -109,6 +109,8 @@ namespace BLL.EnumList
         NotSet = All,
         // h-g2: the types the simple return factor (FrmSimpleReturnSaleFactor) is opened as, named after its simple and hyper ids
         HyperSimpleReturnSaleFactor = SellIncludeFactorTax,
-        ReturnSaleReturnFromSaleList = SellHyper
+        ReturnSaleReturnFromSaleList = SellHyper,
+        // h-j6: the type the one-level return grid (GridProductValueReturnOneLevel) opens the product selector as when it has no parent form
+        AddServiceExportBill = 10050
     }
 }

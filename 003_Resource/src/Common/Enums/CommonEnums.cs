@@ -112,7 +112,9 @@ namespace Common.Enums
         /// <summary>
         /// محاسبه میانگین پز اساس شرط محاسبه
         ///</summary>
-        Avg = 2
+        Avg = 2,
+        // h-j6: no total (GridProductValueReturnOneLevel redraws its total row without a chosen action)
+        Null = 10050
     }
 
     /// <summary>

@@ -1,0 +1,19 @@
+using BLL.LINQ;
+
+namespace WarehouseUI
+{
+    /// <summary>
+    /// h-j6: the receipt-price history of a product (GridProductValueReturnOneLevel's price-history key opens it and takes the
+    /// chosen receipt row's unit price); it exists in no part. Its arguments are the ones the grid passes (supplier and
+    /// warehouse unknown: null).
+    /// </summary>
+    public class FrmProductReceiveValueArticle : AccountingSystemUI.MissingScreen
+    {
+        public FrmProductReceiveValueArticle(tblProductSupplier supplier, tblProduct product, tblWareHouse wareHouse)
+        {
+        }
+
+        /// <summary>The receipt row chosen (none: the screen is missing).</summary>
+        public tblProductValueReceiptArticle SelectedProductValueReceiptArticle { get; set; }
+    }
+}
