@@ -4,8 +4,8 @@ namespace WarehouseUI
 {
     /// <summary>
     /// h-j6: the receipt-price history of a product (GridProductValueReturnOneLevel's price-history key opens it and takes the
-    /// chosen receipt row's unit price); it exists in no part. Its arguments are the ones the grid passes (supplier and
-    /// warehouse unknown: null).
+    /// chosen receipt row's unit price); it exists in no part. Its one caller passes the product and null for the first
+    /// and last arguments, typed here as the row's supplier and warehouse.
     /// </summary>
     public class FrmProductReceiveValueArticle : AccountingSystemUI.MissingScreen
     {
