@@ -7680,3 +7680,33 @@ CREATE FUNCTION dbo."FnGetMaxDateModifiedFromCoding"("CompanyID" uuid) RETURNS t
 CREATE FUNCTION dbo."FnGetMaxDateModifiedFromCostCenter"("CompanyID" uuid) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;
 CREATE FUNCTION dbo."FnGetMaxDateModifiedFromProduct"("CompanyID" uuid) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;
 CREATE FUNCTION dbo."FnGetMaxDateModifiedFromSaleParameter"() RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$ SELECT timestamp '2001-01-01' $$;
+-- The last row index of the vouchers and of the returns from sale (a new one takes the next); 0 while there is none.
+CREATE FUNCTION dbo."FnGetDocumentLastRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("RowIndex"), 0) FROM dbo."tblDocument"
+$$;
+CREATE FUNCTION dbo."FnGetSaleFactorReturnFromSaleLastRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("FactorReturnFromSaleIndex"), 0) FROM dbo."tblSaleFactorReturnFromSale"
+$$;
+-- The branches with their customer's and warehouse's names (the branch list).
+CREATE FUNCTION dbo."spGetAllBranches"()
+RETURNS TABLE ("ID" uuid, "Name" citext, "ProductBuyerID" uuid, "WareHouseID" uuid, "PrdouctBuyerName" citext, "WarehouseName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT b."ID", b."Name", b."ProductBuyerID", b."WareHouseID",
+    (COALESCE(pb."Name", '') || ' ' || COALESCE(pb."LastName", ''))::citext, w."Name"
+  FROM dbo."tblBranch" b
+  JOIN dbo."tblProductBuyer" pb ON pb."ID" = b."ProductBuyerID"
+  JOIN dbo."tblWareHouse" w ON w."ID" = b."WareHouseID"
+$$;
+
+-- Rows the program expects in every company database.
+-- The four voucher states, by the ids BLLCommon.DocumentStatus gives them (the voucher screen opens in one of them).
+INSERT INTO dbo."tblDocumentStatus" ("ID", "Name", "CanDelete") VALUES
+  ('1FE2BAE6-1290-4A15-887D-8A99B16B66B4', 'یادداشت', false),
+  ('C1974FEF-643B-417E-9269-F7067DDA1864', 'موقت', false),
+  ('EF87CF46-2389-4DA0-9B21-C69FC1DC49C2', 'تایید شده', false),
+  ('5D70C1BB-BF4C-467A-9154-E1EB041C8C41', 'قطعی', false);
+-- The default (no user) rows of the two option sets UserSettings reads as ini text (FactorOptions,
+-- ColorizeSubsystemOptions): empty, so each option takes its default until a user saves one.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('e1191913-0000-4000-8000-000000000001', 'e1191913-dd21-47f3-b9d8-b420f2759c49', NULL, 'FactorOptions', ''),
+  ('378991b9-0000-4000-8000-000000000001', '378991b9-6fc8-41b4-9664-76a650be7d08', NULL, 'ColorizeSubsystemOptions', '');

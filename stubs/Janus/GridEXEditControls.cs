@@ -73,8 +73,12 @@ namespace Janus.Windows.GridEX.EditControls
     }
 
     /// <summary>A drop-down list bound to a data source; Value is the selected item's ValueMember.</summary>
-    public class MultiColumnCombo : ComboBox
+    public class MultiColumnCombo : ComboBox, ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public MultiColumnCombo() { SelectedValueChanged += (s, e) => ValueChanged?.Invoke(this, EventArgs.Empty); }
 
         public object Value { get => SelectedValue; set => SelectedValue = value; }

@@ -59,8 +59,12 @@ namespace DevExpress.Images
 namespace DevExpress.Utils.Behaviors
 {
     /// <summary>Attaches behaviours to controls; the program attaches none here.</summary>
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }
@@ -159,8 +163,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A horizontal line between controls.</summary>
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public SeparatorControl() { Height = 20; SetStyle(ControlStyles.ResizeRedraw, true); }
         public Color LineColor { get; set; } = SystemColors.ControlDark;
         protected override void OnPaint(PaintEventArgs e)
@@ -186,8 +194,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A checked list box whose Items are DevExpress items (value, description, check state).</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         private bool syncing;
 
         public CheckedListBoxControl()
@@ -273,7 +285,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
-    public class PopupContainerControl : Panel { }
+    public class PopupContainerControl : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
 
     /// <summary>An editor that drops its PopupControl down under itself.</summary>
     public class PopupContainerEdit : PopupBaseEdit
@@ -368,8 +385,12 @@ namespace DevExpress.XtraBars.Navigation
         internal void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
     }
 
-    public partial class AccordionControl
+    public partial class AccordionControl : ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         private AccordionControlElementCollection elements;
 
         /// <summary>The top elements; each element and its children become buttons, groups as headers.</summary>

@@ -40,8 +40,12 @@ namespace RALRIBEX.Windows.Forms
 
     /// <summary>The suite's panel: a plain Panel marked as its own control.</summary>
     [ToolboxBitmap(typeof(Panel))]
-    public class DefaultPanel : Panel, IEBAEMControl
+    public class DefaultPanel : Panel, IEBAEMControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
         public DefaultPanel()
         {
             Appearance.Changed += (sender, e) => Appearance.ApplyTo(this);
