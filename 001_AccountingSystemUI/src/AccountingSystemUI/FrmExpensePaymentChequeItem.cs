@@ -176,7 +176,7 @@ namespace AccountingSystemUI
         private readonly List<tblChequePaymentsArticle> ListExceptArticle = new List<tblChequePaymentsArticle>();
         private void btnDefineCheque_Click(object sender, EventArgs e)
         {
-            new FrmInsertPaymentChequeInfo(null).ShowDialog(this);
+            new FrmInsertPaymentChequeInfo((tblCoding)null).ShowDialog(this);
         }
 
         protected override void Dispose(bool disposing)

@@ -250,7 +250,7 @@ namespace AccountingSystemUI
                 wait.WaitUntilClick();
         }
 
-        private bool CheckIsThisButton(Resource.CommonClass.CustomButton item, string text)
+        private bool CheckIsThisButton(CustomButton item, string text)
         {
             if (item.Text == text)
             {
@@ -268,12 +268,12 @@ namespace AccountingSystemUI
         public bool FocuseOnButton(Form frm, string text)
         {
             text = text.NormalaizeTrimText().Replace("&", "");
-            foreach (var item in frm.GetAllControlsInside<Resource.CommonClass.CustomButton>())
+            foreach (var item in frm.GetAllControlsInside<CustomButton>())
             {
                 string itemText = "";
                 // Styled buttons show a caption from Get_Value with " (F9)" removed. If that
                 // throws, the text stays empty and cannot match.
-                if (item.ButtonStyle2 != Resource.CommonClass.ButtonStyle.OKButton)
+                if (item.ButtonStyle2 != ButtonStyle.OKButton)
                     try { itemText = item.Get_Value(item.ButtonStyle2).Caption.Replace(" (F9)", ""); }
                     catch { }
                 else
@@ -415,12 +415,12 @@ namespace AccountingSystemUI
 
             protected override void WndProc(ref Message m)
             {
-                switch ((Messages)m.Msg)
+                switch (m.Msg)
                 {
-                    case Messages.WM_KEYDOWN:
+                    case RALRIBEX.WindowsAPI.Messages.WM_KEYDOWN:
                         base.WndProc(ref m);
                         break;
-                    case Messages.WM_LBUTTONUP:
+                    case RALRIBEX.WindowsAPI.Messages.WM_LBUTTONUP:
                         // A left-button release over the control counts as the click; the message
                         // is still passed on so the control reacts normally.
                         isClicked = true;

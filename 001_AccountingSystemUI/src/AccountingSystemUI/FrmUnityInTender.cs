@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Messages = BLL.BLLCommon.MessagesClass.RelatedToOperationsMessages.Messages;
 
 namespace AccountingSystemUI
 {
@@ -92,7 +91,7 @@ namespace AccountingSystemUI
                 // The description is rebuilt from the localized template using the subject, an
                 // empty second argument and the police document type. If formatting fails, the
                 // current text is kept.
-                txtDescription.Text = string.Format(CommonLocalizationCore.CurrentCulture.CommonLocalizationValue.AdvocacyOfferTenderMsg, txtTenderSubject.Text, "", PoliceType.GetPoliceType());
+                txtDescription.Text = string.Format(CommonLocalizationCore.CurrentCulture.CommonLocalizationValue.AdvocacyOfferTenderMsg, txtTenderSubject.Text, "", CommonMethods.GetPoliceType(PoliceType));
             }
             catch { }
         }
@@ -257,7 +256,7 @@ namespace AccountingSystemUI
         {
             // The generic clear starts from the subject box. The picture is cleared on the next
             // line because it is not a text field.
-            this.ClearForm(txtTenderSubject);
+            CommonMethods.ClearForm(this, txtTenderSubject);
             pictureBox1.Image = null;
             // Reset to 1, the control's minimum, since the generic clear does not restore this
             // value.

@@ -16,6 +16,8 @@ namespace RALRIBEX.WindowsAPI
     public static class Messages
     {
         public const int WM_SETREDRAW = 0x000B;
+        public const int WM_KEYDOWN = 0x0100;
+        public const int WM_LBUTTONUP = 0x0202;
         public const int WM_ERASEBKGND = 0x0014;
         public const int WM_NCLBUTTONDOWN = 0x00A1;
         public const int WM_HSCROLL = 0x0114;

@@ -1,0 +1,18 @@
+namespace AccountingSystemUI.ResourceLanguages {
+    // h-j5: the texts FrmExpensePaymentChequeItem reads that no other piece of TreasuryWords holds (their keys are not in
+    // TreasuryWords.resx yet, so they read as null until added).
+    public partial class TreasuryWords {
+
+        public static string FrmExpenseLableDate {
+            get {
+                return ResourceManager.GetString("FrmExpenseLableDate", resourceCulture);
+            }
+        }
+
+        public static string FrmExpensePaymentValidateFormPleaseSelectTheCheckMessage {
+            get {
+                return ResourceManager.GetString("FrmExpensePaymentValidateFormPleaseSelectTheCheckMessage", resourceCulture);
+            }
+        }
+    }
+}
