@@ -249,6 +249,7 @@ public partial class FrmSettingsManager : BaseDialog
 		((Control)(object)tabNavigationPage1).Controls.Add((Control)(object)defaultLabel29);
 		((Control)(object)tabNavigationPage1).Controls.Add((Control)(object)defaultLabel4);
 		((Control)(object)tabNavigationPage1).Controls.Add((Control)(object)txtWeightBarcodeIdentifier);
+		((Control)(object)tabNavigationPage1).Controls.Add((Control)(object)cmbWeightBarcodeType);
 		((Control)(object)tabNavigationPage1).Controls.Add((Control)(object)cmbWareHouse);
 		((Control)(object)tabNavigationPage1).Controls.Add((Control)(object)defaultLabel28);
 		((Control)(object)tabNavigationPage1).Name = "tabNavigationPage1";

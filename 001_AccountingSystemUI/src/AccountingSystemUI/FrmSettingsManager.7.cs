@@ -118,6 +118,12 @@ namespace AccountingSystemUI
 			txtWeightBarcodeIdentifier.Properties.Mask.UseMaskAsDisplayFormat = true;
 			((Control)(object)txtWeightBarcodeIdentifier).Size = new Size(155, 30);
 			((Control)(object)txtWeightBarcodeIdentifier).TabIndex = 190;
+			((Control)cmbWeightBarcodeType).Anchor = (AnchorStyles.Top | AnchorStyles.Right);
+			((ComboBox)cmbWeightBarcodeType).DropDownStyle = ComboBoxStyle.DropDownList;
+			((Control)(object)cmbWeightBarcodeType).Location = new Point(83, 307);
+			((Control)(object)cmbWeightBarcodeType).Name = "cmbWeightBarcodeType";
+			((Control)(object)cmbWeightBarcodeType).Size = new Size(155, 28);
+			((Control)(object)cmbWeightBarcodeType).TabIndex = 191;
 			((Control)cmbWareHouse).Anchor = (AnchorStyles.Top | AnchorStyles.Right);
 			((ComboBox)cmbWareHouse).DropDownStyle = ComboBoxStyle.DropDownList;
 			((Control)cmbWareHouse).Font = new Font(StringTable.Get(7238), 10f, FontStyle.Bold, GraphicsUnit.Point, (byte)178);

@@ -72,6 +72,7 @@ namespace AccountingSystemUI
             this.defaultLabel29 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.defaultLabel4 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.txtWeightBarcodeIdentifier = new DevExpress.XtraEditors.TextEdit();
+            this.cmbWeightBarcodeType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             this.cmbWareHouse = new RALRIBEX.Windows.Forms.DefaultComboBox();
             this.defaultLabel28 = new RALRIBEX.Windows.Forms.DefaultLabel();
             this.tabNavigationPage2 = new DevExpress.XtraBars.Navigation.TabNavigationPage();
@@ -780,6 +781,7 @@ namespace AccountingSystemUI
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel29;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel4;
         private DevExpress.XtraEditors.TextEdit txtWeightBarcodeIdentifier;
+        private RALRIBEX.Windows.Forms.DefaultComboBox cmbWeightBarcodeType;
         private RALRIBEX.Windows.Forms.DefaultComboBox cmbWareHouse;
         private RALRIBEX.Windows.Forms.DefaultLabel defaultLabel28;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage2;

@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Resource.CommonClass
+{
+    public static partial class EnumExtensions
+    {
+        /// <summary>h-j5: the Name of the enum member's Display attribute, or the member's own name when it has none.</summary>
+        public static string GetDisplayName(this Enum enumValue)
+        {
+            return enumValue.GetAttributeOfType<DisplayAttribute>()?.GetName() ?? enumValue.ToString();
+        }
+    }
+}
