@@ -541,7 +541,10 @@ namespace BLL
             ZakhireEstehlak = 2,
             ZakhireMM = 3,
             ZakhireMaliat = 4,
-            HazineehayBahre = 5
+            HazineehayBahre = 5,
+            // h-j5: the creditors' and debtors' adjustment rows (GridTadilatItem in FrmPrintDesigner.cs), which no member named
+            Bestankar = 10000,
+            Bedehkar = 10001
         }
         /// <summary>
         /// Kol is 0 and Riz is 1. The values are spelled out, so they can be matched against a

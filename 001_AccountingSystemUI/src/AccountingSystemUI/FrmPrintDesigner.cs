@@ -33,7 +33,7 @@ namespace AccountingSystemUI
                         // across every document type.
                         if (GridType == BLLCommon.AdjustmentType.Bestankar)
                         {
-                            var st = Reports.FlowAccounts_ToolTip(CommonMethods.CurrentFinancialYear, value.FullCodingCode,
+                            var st = BLL.Reports.FlowAccounts_ToolTip(CommonMethods.CurrentFinancialYear, value.FullCodingCode,
                                        BLL.DocumentStatus.Select().ToList(), BLL.DocumentType.Select().ToList(), date, new List<BLL.LINQ.tblCodingType>());
                             Value1 = st.MandePayanieDoreBed + st.MandePayanieDoreBes;
                         }
@@ -41,7 +41,7 @@ namespace AccountingSystemUI
                         // MandePayanieDoreBed is used.
                         if (GridType == BLLCommon.AdjustmentType.Bedehkar)
                         {
-                            var st = Reports.FlowAccounts_ToolTip(CommonMethods.CurrentFinancialYear, value.FullCodingCode,
+                            var st = BLL.Reports.FlowAccounts_ToolTip(CommonMethods.CurrentFinancialYear, value.FullCodingCode,
                                        BLL.DocumentStatus.Select().ToList(), new List<BLL.LINQ.tblDocumentType>() { BLL.DocumentType.SingleOrDefault(d => d.ID == BLLCommon.DocumentType.GuidFirst) }, date, new List<BLL.LINQ.tblCodingType>());
                             Value1 = st.MandePayanieDoreBed;
                         }
@@ -291,8 +291,8 @@ namespace AccountingSystemUI
         {
             this.stiDesignerControl1 = new Stimulsoft.Report.Design.StiDesignerControl();
             this.fullStatusBar1 = new FullStatusBar();
-            this.btnCancel = new Resource.CustomButton();
-            this.btnSave = new Resource.CustomButton();
+            this.btnCancel = new CustomButton();
+            this.btnSave = new CustomButton();
             this.fullStatusBar1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -10,5 +10,11 @@ namespace Resource.CommonClass
         {
             return enumValue.GetAttributeOfType<DisplayAttribute>()?.GetName() ?? enumValue.ToString();
         }
+
+        /// <summary>h-j5: the enum member's number (an adjustment row's kind as tblAdjustmentArticle keeps it).</summary>
+        public static int ToInt(this Enum enumValue)
+        {
+            return Convert.ToInt32(enumValue);
+        }
     }
 }

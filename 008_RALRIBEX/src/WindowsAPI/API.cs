@@ -25,6 +25,11 @@ namespace RALRIBEX.WindowsAPI
         public const int HTCAPTION = 0x2;
     }
 
+    /// <summary>The show commands of user32's ShowWindowAsync (FrmPrintDesigner.cs's NativeMethods); no caller names one yet.</summary>
+    public enum ShowWindows
+    {
+    }
+
     /// <summary>The window data GetWindowLong reads.</summary>
     public enum GetWindowLong
     {
