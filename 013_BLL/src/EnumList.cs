@@ -495,7 +495,11 @@ namespace BLL
 				// h-f1: the names the stone sale factor tests a sent invoice (and a sent cancellation) by
 				InquiresWasSentSuccessfully = Submitted,
 				SendedToTaxCollect = SuccessfulSent,
-				InvoiceCancelledSuccessfully = SuccessfulSent
+				InvoiceCancelledSuccessfully = SuccessfulSent,
+				// h-j1: the simple sale factor's names: the state whose inquiry answer has not come back (no edit until it has),
+				// and the tax service's refusal to issue the invoice (no state of this model gives it)
+				InvoiceSubjectTaxConfirmData = SentAndWaitingForResult,
+				RefundPermit = 9800
 			}
 			/// <summary>
 			/// This list starts at 1 like InvoiceSentState and InvoiceType, so 0 is never a valid
@@ -517,7 +521,9 @@ namespace BLL
 				CancelFactor = Cancellation,
 				Cancell = Cancellation,
 				// h-f1: the stone sale factor's name for a cancelling invoice
-				ReturnedFromExist = Cancellation
+				ReturnedFromExist = Cancellation,
+				// h-j1: the simple sale factor's name for the invoice a refused issue (RefundPermit) is tested on; no subject of this model gives it
+				InvoiceTax = 9801
 			}
 			public enum InvoiceType
 			{

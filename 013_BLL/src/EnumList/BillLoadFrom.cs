@@ -13,6 +13,8 @@ namespace BLL.EnumList
         // h-d9: a bill opened from the list of subsystems to be made documents (FrmGridListOfMustBeDocument)
         Financial = 4500,
         // integrator: a bill of the cashier's factor, opened from its voucher (FrmDocumentNew)
-        CashierFactor = 4900
+        CashierFactor = 4900,
+        // h-j1: the simple sale factor opens the bill as a sale factor's
+        New = SaleFactor
     }
 }

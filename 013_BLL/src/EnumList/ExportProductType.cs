@@ -48,5 +48,7 @@ namespace BLL.EnumList
         Spot = RelatedToSaleFactor,
         // h-g11: the stock count's voucher (FrmWareHouseHandlingNewTurn)
         Stapleization = RelatedToWareHouseHandling,
+        // h-j1: the name the simple sale factor gives its exit voucher
+        Product = RelatedToSaleFactor,
     }
 }

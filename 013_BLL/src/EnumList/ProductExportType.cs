@@ -31,5 +31,7 @@ namespace BLL.EnumList
         Cancel = Rial,
         // h-g11: the stock count's shortage voucher (FrmWareHouseHandlingNewTurn; made "in rial" by ProductValueBuy.InsertInRialRelatedToWareHouseHandling)
         Sum = Rial,
+        // h-j1: the name the simple sale factor opens its (rial) exit voucher under
+        AllExport = Rial,
     }
 }

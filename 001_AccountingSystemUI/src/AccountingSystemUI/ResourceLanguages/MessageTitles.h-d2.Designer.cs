@@ -2,7 +2,7 @@ namespace AccountingSystemUI.ResourceLanguages {
     
     // h-d2: the message titles the currency sale form reads through its one instance (MessageTitles.Instance.Warning).
     // Its resource (AccountingSystemUI.ResourceLanguages.MessageTitles) is not built yet, so its texts read as null until it is.
-    internal class MessageTitles {
+    internal partial class MessageTitles {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -410,9 +410,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
                     pairsControl.Add(control.Name, control.Tag.ToString());
             }
 
-            // Grid columns with TabIndex -1 are not part of navigation. The rules dialog is
-            // editable only outside Update mode.
-            var fnr = new FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.TabIndex != -1).ToList(), Id,
+            // Only the columns the customization list offers take part in navigation. The rules
+            // dialog is editable only outside Update mode.
+            var fnr = new FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm).ToList(), Id,
                 EditMode != EditModel.Update, pairsControl);
 
             // New rules are reloaded into the grid and header only while the form is editable. In

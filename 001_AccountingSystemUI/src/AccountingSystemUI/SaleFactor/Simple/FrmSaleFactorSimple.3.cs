@@ -16,7 +16,6 @@ using RALRIBEX.Windows.Forms;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using log4net;
-using Stimulsoft.Base.Print;
 using Stimulsoft.Report;
 namespace AccountingSystemUI.SaleFactor.Simple
 {

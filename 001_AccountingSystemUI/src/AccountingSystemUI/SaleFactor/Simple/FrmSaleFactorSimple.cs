@@ -8,6 +8,7 @@ using AccountingSystemUI.ResourceLanguages;
 using BarcodeScanner;
 using BLL;
 using static BLL.BLLCommon;
+using static BLL.BLLCommon.EnumList;
 using BLL.Complimentary;
 using BLL.EnumList;
 using static BLL.Exhibition;
@@ -16,7 +17,6 @@ using BLL.Models;
 using BLL.TaxCollect;
 using DNTPersianUtils.Core;
 using RALRIBEX.Windows.Forms;
-using Janus.Windows.CalendarCombo;
 using Janus.Windows.GridEX;
 using Newtonsoft.Json;
 using Resource;
@@ -164,8 +164,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
             {
                 if (_currentFactor != null)
                 {
+                    var buyerId = ((CustomerModel)selectCustomer1.SelectedValue)?.ID ?? Guid.Empty;
                     var pBuyer =
-                        ProductBuyer.FirstOrDefault(p => p.ID == ((((CustomerModel)selectCustomer1.SelectedValue)?.ID) ?? Guid.Empty));
+                        ProductBuyer.FirstOrDefault(p => p.ID == buyerId);
 
                     _currentFactor.FactorIndex = navigator.Index;
                     _currentFactor.FactorNumber = fixNumberHandler1.FixNumber;
@@ -223,7 +224,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                             // new factor is built.
                             if (DefaultWareHouse == null)
                             {
-                                Messages.Show.Error(MessageWords.NoWareHouseInTheSystemPleaseCreateANewWareHouseToCreateANewFactor, UsefullMessages.Error,null);
+                                Messages.Show.Error(MessageWords.NoWareHouseInTheSystemPleaseCreateANewWareHouseToCreateANewFactor, MessageTitles.Error,null);
                                 EditMode = BLL.EnumList.EditModel.Last;
                                 navigator.ReLoad();
                                 break;
@@ -483,7 +484,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             {
                 var errorMessage = Messages.Show.Error(SaleWords
                         .FrmSaleFactorSimple_BecauseThisFactorHasBeenSentToTheTaxAdministrationAndDWillNotBeDeleted,
-                    UsefullMessages.Error, null);
+                    MessageTitles.Error, null);
             }
             else if (IsLocked())
             {
@@ -497,7 +498,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                 {
                     var errorMessage = Messages.Show.Error(
                         MessageWords.ThisFactorHasBeenUsedToSettleTheExhibitorsContract + Environment.NewLine +
-                        MessageWords.YouAreNotAllowedToRemoveThisFactor, UsefullMessages.Error, null);
+                        MessageWords.YouAreNotAllowedToRemoveThisFactor, MessageTitles.Error, null);
                     return;
                 }
 
