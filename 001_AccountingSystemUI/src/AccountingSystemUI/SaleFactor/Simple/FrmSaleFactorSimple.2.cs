@@ -204,7 +204,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
                 // The mode becomes Update before the optional new-invoice and print steps, which
                 // then act on a saved invoice.
-                EditMode = EditModel.Update;
+                EditMode = EditModel.Last;
 
                 if (UserSettings.GoToNewStatAfterSaveSaleFactor)
                     btnNew.PerformClick();
@@ -337,7 +337,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         FactorAttachment.UpdateSaleFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
 
                     #region Refresh List
-                    EditMode = EditModel.Update;
+                    EditMode = EditModel.Last;
                     navigator.ReLoad();
                     SaveDefulatValueFormAppSetting();
 
@@ -347,7 +347,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             #endregion
 
             #region Prepare
-            else if (EditMode == EditModel.Update)
+            else if (EditMode == EditModel.Last)
             {
                 // In Update mode the button only switches the form into editing. The tax send
                 // state is read again from the service here, rather than taken from CurrentFactor,
@@ -413,11 +413,11 @@ namespace AccountingSystemUI.SaleFactor.Simple
             // Only the columns the customization list offers take part in navigation. The rules
             // dialog is editable only outside Update mode.
             var fnr = new FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm).ToList(), Id,
-                EditMode != EditModel.Update, pairsControl);
+                EditMode != EditModel.Last, pairsControl);
 
             // New rules are reloaded into the grid and header only while the form is editable. In
             // Update mode the dialog is read-only, so there is nothing to reload.
-            if (fnr.ShowDialog(this) == DialogResult.OK && EditMode != EditModel.Update)
+            if (fnr.ShowDialog(this) == DialogResult.OK && EditMode != EditModel.Last)
             {
                 gridFactor1.LoadCustomizationAndColumnNavigationRule(
                     FrmFactorNavigationRules.GetNavigationRulesFromFile(Id));
@@ -458,7 +458,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
             // Only a saved invoice in Update mode is written back right away. In Insert and Edit
             // the recalculated values wait for the regular save.
-            if (EditMode == EditModel.Update)
+            if (EditMode == EditModel.Last)
             {
                 // The parameter has already been applied in memory, but the invoice is not saved
                 // while the tax state forbids amendments.
@@ -516,7 +516,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
                         #region Refresh List
 
-                        EditMode = EditModel.Update;
+                        EditMode = EditModel.Last;
 
                         navigator.ReLoad();
                         SaveDefulatValueFormAppSetting();
