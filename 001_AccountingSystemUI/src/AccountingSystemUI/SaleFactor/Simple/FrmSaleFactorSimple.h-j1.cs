@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
-using BarcodeScanner;
 using BLL;
 using BLL.CustomClass;
 using BLL.CustomClass.FreeAndCustomClass;
@@ -37,19 +36,6 @@ namespace AccountingSystemUI.SaleFactor.Simple
                 navigator.Index = selectedRowIndex;
             gridFactor1.LoadCustomizationAndColumnNavigationRule(FrmFactorNavigationRules.GetNavigationRulesFromFile(Id));
             LoadHeaderNavigationRules();
-
-            // A barcode scanner is made only when scanner devices are found; it takes barcodes only while the grid
-            // accepts them.
-            List<string> deviceNames = Barcode.GetDeviceNames();
-            if (deviceNames.Any())
-            {
-                _scanner = new Scanner(deviceNames, new List<Control>(), Handle, true)
-                {
-                    ValidationCondition = () => gridFactor1.CanWriteBarcode()
-                };
-                _scanner.OnBarcodeCaptured += (sender, args) => gridFactor1.SetFocusedRowProduct(
-                    BLL.ProductService.FirstOrDefault(p => p.BarCode == args.Barcode));
-            }
         }
 
         private void navigator_IndexChanged(object sender, NavigatorValuChangedEventArgs e)
@@ -473,7 +459,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                 long Count(decimal total, tblComplimentary_Rel_Product rel) => item.CalculateRatio
                     ? (rel.FromValue == 0 ? 0 : (long)(total / rel.FromValue))
                     : (total >= rel.FromValue && total <= rel.ToValue ? 1 : 0);
-                void AddMonetary(long count, long price) => _currentFactor.MonetaryComplimentaryAmount += item.DiscountType == 1
+                void AddMonetary(long count, long price) => _currentFactor.MonetaryComplimentaryAmount += item.DiscountType == (int)DiscountTypes.Price
                     ? item.DiscountAmount.GetValueOrDefault() * count
                     : item.DiscountAmount.GetValueOrDefault() * price / 100 * count;
 
@@ -484,10 +470,10 @@ namespace AccountingSystemUI.SaleFactor.Simple
                 {
                     case (int)PreSaleFactor.ComplimentaryTypeEnum.PayAmountCondition:
                         // The whole factor's total, one count per ConditionDiscountAmount once it reaches DiscountAmount.
-                        var total = rows.Sum(p => p.TotalImpurePrice);
-                        if (item.ConditionDiscountAmount > 0 && item.DiscountAmount != null && total >= item.DiscountAmount)
+                        var factorTotal = rows.Sum(p => p.TotalImpurePrice);
+                        if (item.ConditionDiscountAmount > 0 && item.DiscountAmount != null && factorTotal >= item.DiscountAmount)
                         {
-                            AddComplimentariesToGrid(item, total / item.ConditionDiscountAmount.Value, GetNextGroupIndex());
+                            AddComplimentariesToGrid(item, factorTotal / item.ConditionDiscountAmount.Value, GetNextGroupIndex());
                             applied = true;
                         }
                         break;
@@ -512,10 +498,18 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         long packPrice = 0;
                         foreach (var rel in item.tblComplimentary_Rel_Products)
                         {
-                            foreach (var group in rows.Where(p => p.TblSaleFactorArticle.ProductID == rel.tblProduct?.ID).GroupBy(p => p.ProductCode))
+                            var groups = rows.Where(p => p.TblSaleFactorArticle.ProductID == rel.tblProduct?.ID).GroupBy(p => p.ProductCode).ToList();
+                            // A pack needs every product of the rule on the factor.
+                            if (item.IsPack && !groups.Any())
+                                counts.Add(0);
+                            foreach (var group in groups)
                             {
                                 var price = group.Sum(p => p.TotalImpurePrice);
-                                var count = Count(byQuantity ? Quantity(group, rel.tblMeasurementUnitOfProduct) : price, rel);
+                                var total = byQuantity ? Quantity(group, rel.tblMeasurementUnitOfProduct) : price;
+                                // The plain kind gives ToValue free per FromValue bought (once without ratio): no upper bound.
+                                var count = item.Type == (int)PreSaleFactor.ComplimentaryTypeEnum.WordStopWord
+                                    ? (rel.FromValue == 0 ? 0 : (long)(total / rel.FromValue))
+                                    : Count(total, rel);
                                 if (item.IsPack)
                                 {
                                     counts.Add(count);
@@ -626,8 +620,8 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
         public Control GetFullScreenControl(int i)
         {
+            // As the sibling sale factor forms: only the rows (0) have a full-screen control.
             if (i == 0) return gridFactor1;
-            if (i == 1) return this;
             throw new Exception(MessageWords.InvalidIndex);
         }
 
