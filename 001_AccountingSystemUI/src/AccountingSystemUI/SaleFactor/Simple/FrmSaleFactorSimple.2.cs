@@ -120,7 +120,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            // Insert and Edit share these preparation steps; Update mode skips them and only
+            // Insert and Edit share these preparation steps; browse mode (Last) skips them and only
             // switches the form into editing.
             if (EditMode == EditModel.Insert || EditMode == EditModel.Edit)
             {
@@ -202,7 +202,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
                 #endregion
 
-                // The mode becomes Update before the optional new-invoice and print steps, which
+                // The mode becomes browse (Last) before the optional new-invoice and print steps, which
                 // then act on a saved invoice.
                 EditMode = EditModel.Last;
 
@@ -349,7 +349,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             #region Prepare
             else if (EditMode == EditModel.Last)
             {
-                // In Update mode the button only switches the form into editing. The tax send
+                // In browse mode (Last) the button only switches the form into editing. The tax send
                 // state is read again from the service here, rather than taken from CurrentFactor,
                 // so that a state changed since loading is respected.
                 if (CommonMethods.IsCanEditSubSystem(DocumentInformation))
@@ -411,12 +411,12 @@ namespace AccountingSystemUI.SaleFactor.Simple
             }
 
             // Only the columns the customization list offers take part in navigation. The rules
-            // dialog is editable only outside Update mode.
+            // dialog is editable only outside browse mode (Last).
             var fnr = new FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm).ToList(), Id,
                 EditMode != EditModel.Last, pairsControl);
 
             // New rules are reloaded into the grid and header only while the form is editable. In
-            // Update mode the dialog is read-only, so there is nothing to reload.
+            // browse mode (Last) the dialog is read-only, so there is nothing to reload.
             if (fnr.ShowDialog(this) == DialogResult.OK && EditMode != EditModel.Last)
             {
                 gridFactor1.LoadCustomizationAndColumnNavigationRule(
@@ -456,7 +456,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             _currentFactor.UseFloatingParameter = true;
             FrmFactorParameters.CalculateFactorParameters(_currentFactor);
 
-            // Only a saved invoice in Update mode is written back right away. In Insert and Edit
+            // Only a saved invoice in browse mode (Last) is written back right away. In Insert and Edit
             // the recalculated values wait for the regular save.
             if (EditMode == EditModel.Last)
             {
