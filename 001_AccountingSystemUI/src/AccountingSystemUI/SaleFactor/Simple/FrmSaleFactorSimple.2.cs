@@ -120,7 +120,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            // Insert and Edit share these preparation steps; Update mode skips them and only
+            // Insert and Edit share these preparation steps; browse mode (Last) skips them and only
             // switches the form into editing.
             if (EditMode == EditModel.Insert || EditMode == EditModel.Edit)
             {
@@ -202,9 +202,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
                 #endregion
 
-                // The mode becomes Update before the optional new-invoice and print steps, which
+                // The mode becomes browse (Last) before the optional new-invoice and print steps, which
                 // then act on a saved invoice.
-                EditMode = EditModel.Update;
+                EditMode = EditModel.Last;
 
                 if (UserSettings.GoToNewStatAfterSaveSaleFactor)
                     btnNew.PerformClick();
@@ -337,7 +337,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         FactorAttachment.UpdateSaleFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
 
                     #region Refresh List
-                    EditMode = EditModel.Update;
+                    EditMode = EditModel.Last;
                     navigator.ReLoad();
                     SaveDefulatValueFormAppSetting();
 
@@ -347,9 +347,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
             #endregion
 
             #region Prepare
-            else if (EditMode == EditModel.Update)
+            else if (EditMode == EditModel.Last)
             {
-                // In Update mode the button only switches the form into editing. The tax send
+                // In browse mode (Last) the button only switches the form into editing. The tax send
                 // state is read again from the service here, rather than taken from CurrentFactor,
                 // so that a state changed since loading is respected.
                 if (CommonMethods.IsCanEditSubSystem(DocumentInformation))
@@ -410,14 +410,14 @@ namespace AccountingSystemUI.SaleFactor.Simple
                     pairsControl.Add(control.Name, control.Tag.ToString());
             }
 
-            // Grid columns with TabIndex -1 are not part of navigation. The rules dialog is
-            // editable only outside Update mode.
-            var fnr = new FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.TabIndex != -1).ToList(), Id,
-                EditMode != EditModel.Update, pairsControl);
+            // Only the columns the customization list offers take part in navigation. The rules
+            // dialog is editable only outside browse mode (Last).
+            var fnr = new FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm).ToList(), Id,
+                EditMode != EditModel.Last, pairsControl);
 
             // New rules are reloaded into the grid and header only while the form is editable. In
-            // Update mode the dialog is read-only, so there is nothing to reload.
-            if (fnr.ShowDialog(this) == DialogResult.OK && EditMode != EditModel.Update)
+            // browse mode (Last) the dialog is read-only, so there is nothing to reload.
+            if (fnr.ShowDialog(this) == DialogResult.OK && EditMode != EditModel.Last)
             {
                 gridFactor1.LoadCustomizationAndColumnNavigationRule(
                     FrmFactorNavigationRules.GetNavigationRulesFromFile(Id));
@@ -456,9 +456,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
             _currentFactor.UseFloatingParameter = true;
             FrmFactorParameters.CalculateFactorParameters(_currentFactor);
 
-            // Only a saved invoice in Update mode is written back right away. In Insert and Edit
+            // Only a saved invoice in browse mode (Last) is written back right away. In Insert and Edit
             // the recalculated values wait for the regular save.
-            if (EditMode == EditModel.Update)
+            if (EditMode == EditModel.Last)
             {
                 // The parameter has already been applied in memory, but the invoice is not saved
                 // while the tax state forbids amendments.
@@ -516,7 +516,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
 
                         #region Refresh List
 
-                        EditMode = EditModel.Update;
+                        EditMode = EditModel.Last;
 
                         navigator.ReLoad();
                         SaveDefulatValueFormAppSetting();
