@@ -32,6 +32,8 @@ namespace AccountingSystemUI
                 { FrmDocumentNew.temp_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidTemp) },
                 { FrmDocumentNew.verified_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidVerified) },
                 { FrmDocumentNew.permanent_FormID, () => new FrmDocumentNew(BLL.BLLCommon.DocumentStatus.GuidPermanent) },
+                // The menu's simple sale factor item (its id declared on FrmSaleFactor) opens the simple sale factor form.
+                { SaleFactor.FrmSaleFactor.Id_Simple, () => new SaleFactor.Simple.FrmSaleFactorSimple() },
             };
             foreach (Type type in typeof(FrmMain).Assembly.GetTypes())
             {
