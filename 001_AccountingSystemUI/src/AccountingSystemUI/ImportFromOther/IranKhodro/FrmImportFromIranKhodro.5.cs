@@ -158,8 +158,8 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 						supplierID: (Guid)UserSettings.IranKhodroSupplierID,
 						warehouseID: (Guid)UserSettings.WarehouseID,
 						controlDateToExportSubSystemToDocument: UserSettings.ControlDateToExportSubSystemToDocument,
-						discountParameterID: UserSettings.IranKhodroBuyTaxParameterID,
-						taxParameterID: UserSettings.IranKhodroBuyDiscountParameterID,
+						discountParameterID: UserSettings.IranKhodroBuyDiscountParameterID,
+						taxParameterID: UserSettings.IranKhodroBuyTaxParameterID,
 						productsChangeInventoryToSite: (!string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite),
 						warehouseChangeInventoryToSite: UserSettings.WarehouseID,
 						progressAction: Progress);

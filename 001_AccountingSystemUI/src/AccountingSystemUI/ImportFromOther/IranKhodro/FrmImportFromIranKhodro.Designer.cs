@@ -121,6 +121,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.chbImpotBuyFactor.CheckedChanged += new System.EventHandler(this.chbImpotBuyFactor_CheckedChanged);
             this.chbImpotReceiption.CheckedChanged += new System.EventHandler(this.chbImpotReceiption_CheckedChanged);
             this.btnSingleReceptionImport.Click += new System.EventHandler(this.btnSingleReceptionImport_Click);
+            this.btnSingleBuyFactorImport.Click += new System.EventHandler(this.btnImportBuyFactors_Click);
             this.ClientSize = new System.Drawing.Size(1000, 650);
             this.Controls.Add(layout);
             this.Name = "FrmImportFromIranKhodro";
