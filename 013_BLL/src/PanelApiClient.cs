@@ -65,7 +65,6 @@ namespace BLL
             }
             
             // Add standard headers
-            _httpClient.DefaultRequestHeaders.Add("Content-Type", "application/json; charset=utf-8");
             // Content-Type is not added here at request level; each request's StringContent
             // supplies its own "application/json" header.
             _httpClient.DefaultRequestHeaders.Add("User-Agent", "CDP-Client/1.0");
