@@ -7697,6 +7697,207 @@ LANGUAGE sql STABLE AS $$
   JOIN dbo."tblProductBuyer" pb ON pb."ID" = b."ProductBuyerID"
   JOIN dbo."tblWareHouse" w ON w."ID" = b."WareHouseID"
 $$;
+-- An int date yyyymmdd as text yyyy/mm/dd (NULL stays NULL).
+CREATE FUNCTION dbo."FnIntDateToString"("Date" int) RETURNS citext LANGUAGE sql IMMUTABLE AS $$
+  SELECT (substr($1::text, 1, 4) || '/' || substr($1::text, 5, 2) || '/' || substr($1::text, 7, 2))::citext
+$$;
+-- The exhibitions (sale points), by name; with IsShowCompany also the company itself as a sale point of no group and
+-- no exhibitor (the exhibition combos and the sale price screen list it with them).
+CREATE FUNCTION dbo."SpSelectExhibition"("IsShowCompany" boolean)
+RETURNS TABLE ("ID" uuid, "BarcodeIdentifier" citext, "BoothArea" bigint, "ExhibitionGroupID" uuid, "ExhibitorID" uuid, "Name" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT * FROM (
+    SELECT e."ID", e."BarcodeIdentifier", e."BoothArea", e."ExhibitionGroupID", e."ExhibitorID", e."Name" FROM dbo."tblExhibition" e
+    UNION ALL
+    SELECT c."ID", NULL::citext, 0::bigint, NULL::uuid, NULL::uuid, c."Name" FROM dbo."tblCompany" c WHERE $1
+  ) x ORDER BY x."Name"
+$$;
+-- The product groups (the groups out of the product levels), by priority, then name.
+CREATE FUNCTION dbo."spGetProductGroupNames"()
+RETURNS TABLE ("ID" uuid, "Name" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT g."ID", g."Name" FROM dbo."tblProductGroupOutOfLevel" g ORDER BY g."Priority", g."Name"
+$$;
+-- The receptions that came in between two days (the report and the reception screen write yyyymmddhhmm; compared by
+-- the day), newest first: the car, its owner, the reasons, and the sale factor made for the
+-- reception with its parts, wage and work sums and its total.
+CREATE FUNCTION dbo."spReceptionReport"("FromDate" bigint, "ToDate" bigint)
+RETURNS TABLE ("FactorIndex" int, "ReceiptionNumber" citext, "ShassiNumber" citext, "CarPlate" citext, "CarType" citext,
+  "CarModel" citext, "OwnerName" citext, "Tel" citext, "ReceptionDateTime" bigint, "ReleaseDateTime" bigint, "SumGhete" bigint,
+  "SumOjrat" bigint, "SumKar" bigint, "CostAmountWithUsingParameters" bigint, "ReceiptionReason" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT f."FactorIndex", r."ReceiptionNumber", c."ShassiNumber", c."CarPlate", c."CarType", coalesce(m."CarModel", ''),
+    trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", '')), coalesce(b."Tel", ''), r."ReceptionDateTime",
+    r."ReleaseDateTime", f."SumGhete", f."SumOjrat", f."SumKar", f."CostAmountWithUsingParameters",
+    (SELECT string_agg(rr."ReceiptionReason", ', ') FROM dbo."tblReceiptionReason" rr WHERE rr."ReceiptionID" = r."ID")
+  FROM dbo."tblReceiption" r
+  LEFT JOIN dbo."tblCar" c ON c."ID" = r."CarID"
+  LEFT JOIN dbo."tblCarModel" m ON m."ID" = c."CarModelID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."OwnerID"
+  LEFT JOIN LATERAL (SELECT * FROM dbo."tblSaleFactor" s WHERE s."ReceiptionID" = r."ID" ORDER BY s."FactorIndex" LIMIT 1) f ON true
+  WHERE r."ReceptionDateTime" / 10000 BETWEEN $1 / 10000 AND $2 / 10000
+  ORDER BY r."ReceptionDateTime" DESC
+$$;
+-- The product indexes of the listed products (all with useProducts off) with their stock in the listed warehouses (all
+-- with useWarehouses off) up to inventoryDate: entered by receipts, first-period entries and returns from sale, left by
+-- sale factors and returns to supplier. Only those expiring by ExpireDate and with at least inventoryValue in stock,
+-- when given. No table holds the texts of NotForSale and IsActive (their words are the screen's): NULL, the grid shows
+-- the flags beside them.
+CREATE FUNCTION dbo."spProductIndexList"("useWarehouses" boolean, "warehousesXml" xml, "useProducts" boolean, "productsXml" xml,
+  "expireDate" int, "inventoryValue" int, "inventoryDate" int)
+RETURNS TABLE ("ID" uuid, "Name" citext, "Barcode" citext, "BuyPrice" bigint, "CostPrice" bigint, "SalePrice" bigint,
+  "Enter" numeric, "Leave" numeric, "ProductParentID" uuid, "ProductID" uuid, "ProductName" citext, "FullProductCode" citext,
+  "NotForSale" boolean, "NotForSaleText" citext, "ExpireDate" int, "ExpireDateStr" citext, "IsActive" boolean,
+  "IsActiveText" citext, "Mojoodi" numeric)
+LANGUAGE sql STABLE AS $$
+  WITH warehouses AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', $2)) x),
+  products AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', $4)) x),
+  moves AS (
+    SELECT a."ProductIndexID" AS idx, a."WareHouseID" AS wh, h."ValueReceiptDate" AS day, a."OrderQuantity" AS enter, 0::numeric AS leave
+      FROM dbo."tblProductValueReceiptArticle" a JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+    UNION ALL SELECT a."ProductIndexID", a."WareHouseID", h."ProductValueFirstEnterDate", a."OrderQuantity", 0
+      FROM dbo."tblProductValueFirstEnterArticle" a JOIN dbo."tblProductValueFirstEnter" h ON h."ID" = a."ProductValueFirstEnterID"
+    UNION ALL SELECT a."ProductIndexID", a."WareHouseID", h."ProductValueReturnFromSaleDate", a."OrderQuantity", 0
+      FROM dbo."tblProductValueReturnFromSaleArticle" a JOIN dbo."tblProductValueReturnFromSale" h ON h."ID" = a."ProductValueReturnFromSaleID"
+    UNION ALL SELECT a."ProductIndexID", a."WareHouseID", h."FactorDate", 0, a."OrderQuantity"
+      FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" h ON h."ID" = a."SaleFactorID"
+    UNION ALL SELECT a."ProductIndexID", a."WareHouseID", h."ProductValueReturnDate", 0, a."OrderQuantity"
+      FROM dbo."tblProductValueReturnArticle" a JOIN dbo."tblProductValueReturn" h ON h."ID" = a."ProductValueReturnID"
+  ),
+  stock AS (
+    SELECT m.idx, sum(m.enter) AS enter, sum(m.leave) AS leave FROM moves m
+    WHERE m.idx IS NOT NULL AND ($7 IS NULL OR m.day <= $7)
+      AND (NOT coalesce($1, false) OR m.wh IN (SELECT id FROM warehouses))
+    GROUP BY m.idx
+  )
+  SELECT i."ID", i."Name", i."Barcode", i."BuyPrice", p."CostPrice", i."SalePrice", coalesce(s.enter, 0), coalesce(s.leave, 0),
+    p."ParentID", i."ProductID", p."Name", p."FullProductCode", i."NotForSale", NULL::citext, i."ExpireDate",
+    dbo."FnIntDateToString"(i."ExpireDate"), i."IsActive", NULL::citext, coalesce(s.enter, 0) - coalesce(s.leave, 0)
+  FROM dbo."tblProductIndex" i
+  JOIN dbo."tblProduct" p ON p."ID" = i."ProductID"
+  LEFT JOIN stock s ON s.idx = i."ID"
+  WHERE (NOT coalesce($3, false) OR i."ProductID" IN (SELECT id FROM products))
+    AND ($5 IS NULL OR i."ExpireDate" <= $5)
+    AND ($6 IS NULL OR coalesce(s.enter, 0) - coalesce(s.leave, 0) >= $6)
+  ORDER BY p."FullProductCode", i."Name"
+$$;
+-- The goods receipts of a type between two dates and two indexes (a NULL bound is open), by index: the supplier's
+-- name, the sum of the lines (amount times fee) and whether any line has an accounting document.
+CREATE FUNCTION dbo."spGetAllValueReceiptsByDateAndDocAndType"("fromDate" int, "toDate" int, "fromDoc" int, "toDoc" int, "type" int)
+RETURNS TABLE ("ID" uuid, "ValueReceiptIndex" int, "ValueReceiptNumber" citext, "ValueReceiptDate" int, "SupplierFullName" citext,
+  "CostAmount" numeric, "Description" citext, "HasDocumented" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT v."ID", v."ValueReceiptIndex", v."ValueReceiptNumber", v."ValueReceiptDate",
+    trim(coalesce(s."Name", '') || ' ' || coalesce(s."LastName", ''))::citext,
+    coalesce((SELECT sum(a."Amount" * coalesce(a."Fee", 0)) FROM dbo."tblValueReceiptArticle" a WHERE a."ValueReceiptID" = v."ID"), 0),
+    v."Description",
+    EXISTS (SELECT 1 FROM dbo."tblValueReceiptArticle" a JOIN dbo."tblDocument_Rel_ValueReceipt" d ON d."ValueReceiptArticleID" = a."ID"
+            WHERE a."ValueReceiptID" = v."ID")
+  FROM dbo."tblValueReceipt" v
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = v."ProductSupplierID"
+  WHERE v."Type" = $5 AND ($1 IS NULL OR v."ValueReceiptDate" >= $1) AND ($2 IS NULL OR v."ValueReceiptDate" <= $2)
+    AND ($3 IS NULL OR v."ValueReceiptIndex" >= $3) AND ($4 IS NULL OR v."ValueReceiptIndex" <= $4)
+  ORDER BY v."ValueReceiptIndex"
+$$;
+-- The goods issue vouchers of a type between two dates and two indexes (a NULL bound is open), by index: the buyer's
+-- name, the sum of the lines and whether any line has an accounting document.
+CREATE FUNCTION dbo."spGetAllProductValueBuysByDateAndDocAndType"("fromDate" int, "toDate" int, "fromDoc" int, "toDoc" int, "type" int)
+RETURNS TABLE ("ID" uuid, "ProductValueBuyIndex" int, "ProductValueBuyNumber" citext, "ProductValueBuyDate" int,
+  "ProductBuyerFullName" citext, "CostAmount" numeric, "Description" citext, "HasDocumented" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT v."ID", v."ProductValueBuyIndex", coalesce(v."ProductValueBuyNumber", ''), v."ProductValueBuyDate",
+    trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", ''))::citext,
+    coalesce((SELECT sum(a."CostAmount") FROM dbo."tblProductValueBuyArticle" a WHERE a."ProductValueBuyID" = v."ID"), 0)::numeric,
+    v."Description",
+    EXISTS (SELECT 1 FROM dbo."tblProductValueBuyArticle" a JOIN dbo."tblDocument_Rel_ProductValueSale" d ON d."ProductValueSaleArticleID" = a."ID"
+            WHERE a."ProductValueBuyID" = v."ID")
+  FROM dbo."tblProductValueBuy" v
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = v."ProductBuyerID"
+  WHERE v."Type" = $5 AND ($1 IS NULL OR v."ProductValueBuyDate" >= $1) AND ($2 IS NULL OR v."ProductValueBuyDate" <= $2)
+    AND ($3 IS NULL OR v."ProductValueBuyIndex" >= $3) AND ($4 IS NULL OR v."ProductValueBuyIndex" <= $4)
+  ORDER BY v."ProductValueBuyIndex"
+$$;
+-- A cashier's sale factors between two days (yyyymmdd), cleared for the cashier or not, by index: the amounts, the
+-- courier, buyer and subscriber names, the cash, card-terminal and gift card payments, and the date and time as text.
+-- No table holds the text of IsTemporary (its words are the screen's): NULL, nothing reads it.
+CREATE FUNCTION dbo."SpFactorReportByDateAndCashier"("UserID" uuid, "fromDate" bigint, "toDate" bigint, "IsClearedForCashier" boolean)
+RETURNS TABLE ("ID" uuid, "FactorIndex" int, "FactorNumber" citext, "InsertedDateTime" bigint, "TotalPrice" bigint,
+  "StaticParameterA" bigint, "StaticParameterB" bigint, "StaticParameterC" bigint, "StaticParameterD" bigint, "IgnorePrice" bigint,
+  "Creadit" bigint, "IsFromCash" boolean, "IsClearedForCashier" boolean, "CourierName" citext, "CourierCode" citext, "CourierID" uuid,
+  "ProductBuyerName" citext, "SubscriberName" citext, "SubscriberCode" citext, "Cash" bigint, "FactorDate" citext, "FactorTime" citext,
+  "FactorAmount" bigint, "POS" bigint, "GiftCard" bigint, "IsTemporaryStr" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT f."ID", f."FactorIndex", f."FactorNumber", f."InsertedDateTime", f."CostAmountWithUsingParameters",
+    f."StaticParameterA", f."StaticParameterB", f."StaticParameterC", f."StaticParameterD", f."IgnorePrice", f."Creadit",
+    f."IsFromCash", f."IsClearedForCashier",
+    CASE WHEN c."ID" IS NOT NULL THEN trim(coalesce(cp."FirstName", '') || ' ' || coalesce(cp."LastName", ''))::citext END,
+    c."CourierCode", f."CourierID",
+    CASE WHEN b."ID" IS NOT NULL THEN trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", ''))::citext END,
+    CASE WHEN s."ID" IS NOT NULL THEN trim(s."FirstName" || ' ' || s."LastName")::citext END, s."SubscriberCode",
+    cr."SumBed", dbo."FnIntDateToString"(f."FactorDate"),
+    CASE WHEN f."FactorTime" IS NOT NULL THEN (substr(lpad(f."FactorTime"::text, 4, '0'), 1, 2) || ':' || substr(lpad(f."FactorTime"::text, 4, '0'), 3, 2))::citext END,
+    f."CostAmount", br."SumBed",
+    (SELECT sum(g."Price") FROM dbo."tblGiftCardOperationArticle" g WHERE g."GiftCardOperationID" = f."GiftCardOperationID")::bigint,
+    NULL::citext
+  FROM dbo."tblSaleFactor" f
+  LEFT JOIN dbo."tblCourier" c ON c."ID" = f."CourierID"
+  LEFT JOIN dbo."tblPerson" cp ON cp."ID" = c."PersonID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblSubscriber" s ON s."ID" = f."SubscriberID"
+  LEFT JOIN dbo."tblCashReceived" cr ON cr."ID" = f."CashReceivedID"
+  LEFT JOIN dbo."tblBankReceived" br ON br."ID" = f."BankReceivedID"
+  WHERE f."UserID" = $1 AND f."FactorDate" BETWEEN $2 AND $3 AND f."IsClearedForCashier" = $4
+  ORDER BY f."FactorIndex"
+$$;
+-- The sale factor lines of the listed contractors (ContractorsXml: Detail/@ContractorID), each with the contractor's
+-- contract covering the factor's date and the clearing that settled the line, filtered by the factor, contract and
+-- clearing periods and by settled or not, each when given; by contractor, then factor. The contractor's income of the
+-- line follows the contract's calculation type (0 a percent of the line's amount, 1 a fixed amount, 2 an amount per
+-- unit); the amount is the line's amount with its parameters when the contract names parameters as effective
+-- (EffectiveParametersXml: EffectiveParameter/@ContractID), else the line's plain amount. No table holds the texts of
+-- the clearing state and the calculation type (their words are the screen's): NULL, the grid shows them as given.
+CREATE FUNCTION dbo."spSelectContractorFactorDetails"("EffectiveParametersXml" xml, "ContractorsXml" xml, "factorFromDate" int,
+  "factorToDate" int, "contractFromDate" int, "contractToDate" int, "contractClearingFromDate" int, "contractClearingToDate" int,
+  "isCleared" boolean)
+RETURNS TABLE ("FactorIndex" int, "FactorNumber" citext, "FactorNumber2" citext, "FactorDate" citext, "ContractorFullName" citext,
+  "CostAmount" bigint, "CostAmountWithUsingParameters" bigint, "ProductName" citext, "FullProductCode" citext, "ProductBarCode" citext,
+  "ClearingState" citext, "IncomeValue" bigint, "IncomeCalculationTypeName" citext, "ContractFromDate" citext, "ContractToDate" citext,
+  "ClearingFromDate" citext, "ClearingToDate" citext, "ProductBuyer" citext, "CarPlate" citext, "EngineNumber" citext,
+  "ShassiNumber" citext, "CarModel" citext)
+LANGUAGE sql STABLE AS $$
+  WITH contractors AS (SELECT x::text::uuid AS id FROM unnest(xpath('//Detail/@ContractorID', $2)) x),
+  effective AS (SELECT DISTINCT x::text::uuid AS contract FROM unnest(xpath('//EffectiveParameter/@ContractID', $1)) x)
+  SELECT f."FactorIndex", f."FactorNumber", f."FactorNumber2", dbo."FnIntDateToString"(f."FactorDate"),
+    trim(coalesce(p."FirstName", '') || ' ' || coalesce(p."LastName", ''))::citext, a."CostAmount", a."CostAmountWithUsingParameters",
+    pr."Name", pr."FullProductCode", pr."BarCode", NULL::citext,
+    CASE k."IncomeCalculationType"
+      WHEN 0 THEN round(CASE WHEN k."ID" IN (SELECT contract FROM effective) THEN a."CostAmountWithUsingParameters" ELSE a."CostAmount" END
+                        * k."IncomeValue" / 100.0)::bigint
+      WHEN 1 THEN k."IncomeValue"
+      WHEN 2 THEN round(k."IncomeValue" * a."OrderQuantity")::bigint
+    END,
+    NULL::citext, dbo."FnIntDateToString"(k."FromDate"), dbo."FnIntDateToString"(k."ToDate"),
+    dbo."FnIntDateToString"(cl."FromDate"), dbo."FnIntDateToString"(cl."ToDate"),
+    trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", ''))::citext, car."CarPlate", car."EngineNumber", car."ShassiNumber", m."CarModel"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  JOIN dbo."tblContractor" c ON c."ID" = a."ContractorID"
+  JOIN dbo."tblPerson" p ON p."ID" = c."PersonID"
+  JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN LATERAL (SELECT * FROM dbo."tblContractorContract" t WHERE t."ContractorID" = c."ID" AND f."FactorDate" BETWEEN t."FromDate" AND t."ToDate"
+                     ORDER BY t."FromDate" DESC LIMIT 1) k ON true
+  LEFT JOIN dbo."tblContractorContractClearing" cl ON cl."ID" = a."ContractorClearingID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblReceiption" r ON r."ID" = f."ReceiptionID"
+  LEFT JOIN dbo."tblCar" car ON car."ID" = r."CarID"
+  LEFT JOIN dbo."tblCarModel" m ON m."ID" = car."CarModelID"
+  WHERE a."ContractorID" IN (SELECT id FROM contractors)
+    AND ($3 IS NULL OR f."FactorDate" >= $3) AND ($4 IS NULL OR f."FactorDate" <= $4)
+    AND ($5 IS NULL OR k."FromDate" >= $5) AND ($6 IS NULL OR k."ToDate" <= $6)
+    AND ($7 IS NULL OR cl."FromDate" >= $7) AND ($8 IS NULL OR cl."ToDate" <= $8)
+    AND ($9 IS NULL OR (a."ContractorClearingID" IS NOT NULL) = $9)
+  ORDER BY p."LastName", p."FirstName", f."FactorDate", f."FactorIndex", a."RowIndex"
+$$;
 
 -- Rows the program expects in every company database.
 -- The four voucher states, by the ids BLLCommon.DocumentStatus gives them (the voucher screen opens in one of them).
