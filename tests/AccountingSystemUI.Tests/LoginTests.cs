@@ -145,5 +145,49 @@ namespace AccountingSystemUI.Tests
                     MessageOf(() => main.PerformClickOnItem(new MainMenuItemInfo(Guid.NewGuid(), "", "", "", "X", null, null))));
             }
         }
+
+        [Fact]
+        public void TheReceptionReportListsTheReceptionsOfTheFinancialYearWithTheirReasons()
+        {
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                foreach (var (number, time) in new[] { ("R-1405", 140505101230L), ("R-1404", 140412201000L) })
+                {
+                    Guid id = Guid.NewGuid();
+                    foreach (string sql in new[] { "INSERT INTO tblReceiption (ID, ReceiptionNumber, ReceptionDateTime, UserCreatorID, IsTransfer) VALUES (@id, @number, @time, @id, 0)",
+                        "INSERT INTO tblReceiptionReason (ID, ReceiptionID, ReceiptionReason) VALUES (@other, @id, @number)" })
+                        using (var command = new SqlCommand(sql, connection))
+                        {
+                            command.Parameters.AddWithValue("@id", id);
+                            command.Parameters.AddWithValue("@other", Guid.NewGuid());
+                            command.Parameters.AddWithValue("@number", number);
+                            command.Parameters.AddWithValue("@time", time);
+                            command.ExecuteNonQuery();
+                        }
+                }
+            }
+            using (SignIn("admin", "1", out _))
+            {
+            }
+            CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            using (var main = new FrmMain())
+            {
+                // As the program does: the main window set, the screens read the signed-in company's year.
+                CommonMethods.MainForm = main;
+                main.PerformClickOnItem(new MainMenuItemInfo(Receiption.FrmReceptionReport.Id, "", "", "", "FrmReceptionReport", null, null));
+                Form report = Application.OpenForms.Cast<Form>().OfType<Receiption.FrmReceptionReport>().Single();
+                var grid = Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1");
+                Pump(() => grid.DataSource != null);
+                report.Close();
+
+                // The form opens on the financial year 1405: the reception of 1404 is left out.
+                var row = Assert.Single((System.Collections.Generic.List<BLL.LINQ.spReceptionReportResult>)grid.DataSource);
+                Assert.Equal("R-1405", row.ReceiptionNumber);
+                Assert.Equal("R-1405", row.ReceiptionReason);
+                Assert.Equal(140505101230L, row.ReceptionDateTime);
+                Assert.Null(row.FactorIndex);
+            }
+        }
     }
 }
