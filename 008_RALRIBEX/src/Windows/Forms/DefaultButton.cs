@@ -40,7 +40,7 @@ namespace RALRIBEX.Windows.Forms
 
     /// <summary>The suite's panel: a plain Panel marked as its own control.</summary>
     [ToolboxBitmap(typeof(Panel))]
-    public class DefaultPanel : Panel, IEBAEMControl
+    public class DefaultPanel : Panel, IEBAEMControl, System.ComponentModel.ISupportInitialize
     {
         public DefaultPanel()
         {
@@ -50,6 +50,11 @@ namespace RALRIBEX.Windows.Forms
         /// <summary>The panel's font and colours, as the screens' designers set them; applied when they change.</summary>
         [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
+        /// <summary>h-j3: the designers wrap the panel's setup in BeginInit/EndInit; the plain panel has nothing to defer.</summary>
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 
     /// <summary>A tree node built from a table row (DBTreeView); NodeInfo is that row.</summary>
