@@ -578,6 +578,18 @@ CREATE TABLE dbo."tblSaleFactor" (
   "ParameterF" bigint,
   "ParameterG" bigint,
   "UseFloatingParameter" boolean NOT NULL,
+  "PersonID" uuid,
+  "PersonName" citext,
+  "PersonMobile" citext,
+  "PersonFatherName" citext,
+  "PersonAddressID" uuid,
+  "PersonAddress" citext,
+  "PersonLocation" citext,
+  "PersonCustomerType" int,
+  "IsSmsSent" boolean NOT NULL,
+  "IsPrintedInPrepareSection" boolean NOT NULL,
+  "CreatedOn" timestamp(3),
+  "Status" int NOT NULL,
   "tblProductBuyer_ID" uuid,
   PRIMARY KEY ("ID")
 );

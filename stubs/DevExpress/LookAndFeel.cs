@@ -13,6 +13,8 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseWindowsXPTheme { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        /// <summary>Whether controls are laid out for touch (the stand-in keeps the setting only).</summary>
+        public DevExpress.Utils.DefaultBoolean TouchUIMode { get; set; }
     }
 }
 

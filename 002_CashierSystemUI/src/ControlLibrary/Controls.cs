@@ -116,6 +116,10 @@ namespace ControlLibrary.Controls
         /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
         public Keys ShortcutKey { get; set; }
 
+        /// <summary>The items of the button's drop-down menu (made on first use); Add gives the item's index.</summary>
+        public System.Collections.IList Items =>
+            (DropDownControl as DevExpress.Utils.Menu.DXPopupMenu ?? (DevExpress.Utils.Menu.DXPopupMenu)(DropDownControl = new DevExpress.Utils.Menu.DXPopupMenu())).Items;
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();

@@ -47,6 +47,18 @@ namespace CashierSystemUI.Controls
 
 		#region Properties
 
+		/// <summary>Cancels the articles still being added to the invoice (the restaurant screen cancels them when it leaves a held invoice).</summary>
+		public System.Threading.CancellationTokenSource TokenSource { get; set; } = new System.Threading.CancellationTokenSource();
+
+		/// <summary>How many articles are being added to the invoice.</summary>
+		public int AddArticleCounter { get; set; }
+
+		/// <summary>True while an article is being added, so taps add articles one at a time.</summary>
+		public bool AddingArticleIsRunning { get; set; }
+
+		/// <summary>True when the invoice's rows changed since it was loaded or saved.</summary>
+		public bool ChangedInList { get; set; }
+
 		public tblSaleFactor SaleFactor
 		{
 			get

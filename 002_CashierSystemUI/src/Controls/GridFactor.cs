@@ -358,6 +358,9 @@ namespace CashierSystemUI.Controls
             OnFocusedRowChanged();
         }
 
+        /// <summary>Shows the rows of the data source again.</summary>
+        public void RefreshDataSource() => hGrid.RefreshDataSource();
+
         public void RefreshParameterInfoGrid()
         {
             var _ = ParentFactorForm?.UpdateParameterInfoGrid();

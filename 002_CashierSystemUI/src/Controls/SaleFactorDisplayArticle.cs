@@ -351,6 +351,13 @@ namespace CashierSystemUI.Controls
             set => TblSaleFactorArticle.IsComplimentary = value;
         }
 
+        /// <summary>The cashier made the row complimentary by hand (the restaurant screen's gift button): it is a complimentary row.</summary>
+        public bool ForcibleComplimentary
+        {
+            get => IsComplimentary;
+            set => IsComplimentary = value;
+        }
+
         public Guid? WarehouseId
         {
             get => TblSaleFactorArticle.WareHouseID;

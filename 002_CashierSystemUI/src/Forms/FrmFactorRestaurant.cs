@@ -209,7 +209,7 @@ namespace CashierSystemUI.Forms
                 if (QuasazoPersianCulture.DataBaseName == "FastFoodTest")
                 {
                     var localFactorService = new SaleFactorService(true);
-                    var localValue = await localFactorService.GetCompleteFactorByIdAsync(value.SaleFactor.ID.Value);
+                    var localValue = await localFactorService.GetCompleteFactorByIdAsync(value.SaleFactor.ID);
                     if (localValue != null)
                     {
                         value.SaleFactor.PersonID = localValue.PersonID;
@@ -472,7 +472,7 @@ namespace CashierSystemUI.Forms
                 // A temporary factor that has items gets its pending article additions cancelled
                 // and its counter reset before it is left. Any other factor has its ID remembered,
                 // so the up button can return to it.
-                if (FocusedPanel.SaleFactor.IsTemporary && FocusedPanel?.SaleFactor?.TblFactorSaleItems?.Count > 0)
+                if (FocusedPanel.SaleFactor.IsTemporary && FocusedPanel?.SaleFactor?.tblSaleFactorArticles?.Count > 0)
                 {
                     FocusedPanel.TokenSource.Cancel();
                     FocusedPanel.AddArticleCounter = 0;
@@ -535,14 +535,14 @@ namespace CashierSystemUI.Forms
             try
             {
                 // Table switching applies only to a temporary factor that is bound to a table
-                // (nRas), and only when the restaurant setting is the exact text "True".
-                if (FocusedPanel?.SaleFactor?.nRas == null || !FocusedPanel.SaleFactor.IsTemporary)
+                // (RestaurantTableID), and only when the restaurant setting is the exact text "True".
+                if (FocusedPanel?.SaleFactor?.RestaurantTableID == null || !FocusedPanel.SaleFactor.IsTemporary)
                     return;
                 if (CurrentState.GetSettingValueOrDefault(SettingsEnum.General_IsRestaurant) == "True")
                 {
 
                     var sw = new FormSwitchTable();
-                    if (sw.SentDataToFormSale(FocusedPanel.SaleFactor.ID, FocusedPanel.SaleFactor.nRas.Value) == DialogResult.OK)
+                    if (sw.SentDataToFormSale(FocusedPanel.SaleFactor.ID, FocusedPanel.SaleFactor.RestaurantTableID.Value) == DialogResult.OK)
                     {
                         // The table list is refreshed only when the switch is confirmed with OK.
                         RefreshTableList();

@@ -11,9 +11,6 @@ namespace CashierSystemUI.Forms
     using DataLayer.ContextQuasazo;
     using DevExpress.XtraSplashScreen;
     using CashierSystemUI.Forms.Fast;
-    using Species;
-    using ServiceLayer.Services.Species;
-    using DataLayer.DataBaseClass;
     using DevExpress.XtraEditors.TableLayout;
     using DataLayer;
     using System.Threading.Tasks;
@@ -97,8 +94,8 @@ namespace CashierSystemUI.Forms
                                             " " + factor.Subscriber?.SubscriberCode;
 
                         tblSubGroups.Add(new TableInfoDisplay(title: table.Title, factorId: factor.ID,
-                            factorNumber: factor.FactorNumber, subscriber: subscriber,
-                            price: factor.CostAmountWithUsingParameters, saloon: table.SaloonInfo,
+                            factorNumber: factor.FactorNumber, subscriberName: subscriber,
+                            factorPrice: factor.CostAmountWithUsingParameters, saloon: table.SaloonInfo,
                             capacity: table.Capacity));
                     }
                 }

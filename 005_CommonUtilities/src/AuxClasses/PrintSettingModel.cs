@@ -42,5 +42,7 @@ namespace CommonUtilities.AuxClasses
         public bool ShowDesigner { get; set; }
         public bool Preview { get; set; }
         public string ProductGroups { get; set; }
+        /// <summary>The print base the setting is built on (the restaurant screen's print menu has one item per base).</summary>
+        public Guid BaseId { get; set; }
     }
 }

@@ -79,6 +79,9 @@ namespace CommonUtilities.Tools
 
         }
 
+        /// <summary>True for a null or empty text (string.IsNullOrEmpty as an extension, which the restaurant screen calls).</summary>
+        public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
         /// <summary>
         /// Expects text starting with HHmmss, e.g. "083015" gives 08:30:15. Null or shorter text
         /// throws.

@@ -47,6 +47,9 @@ namespace CommonUtilities.Tools
             NumberFormat.NumberGroupSeparator = ",";
         }
 
+        /// <summary>The name of the central database the cashier works on (Config.json's, FrmConfigWizard writes it).</summary>
+        public static string DataBaseName => AuxClasses.CashierConfigAux.Config?.QuasazoInitialCatalog;
+
         /// <summary>The decimal separator the culture writes (".").</summary>
         public static string DecimalSeperator => new QuasazoPersianCulture().NumberFormat.NumberDecimalSeparator;
 

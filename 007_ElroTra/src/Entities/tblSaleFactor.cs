@@ -173,6 +173,25 @@ namespace ElroTra.Entities
         public long? ParameterG { get; set; }
         public bool UseFloatingParameter { get; set; }
 
+        /// <summary>
+        /// The customer copied onto the invoice (FrmFactorRestaurant copies them from the invoice's local copy).
+        /// </summary>
+        public Guid? PersonID { get; set; }
+        public string PersonName { get; set; }
+        public string PersonMobile { get; set; }
+        public string PersonFatherName { get; set; }
+        public Guid? PersonAddressID { get; set; }
+        public string PersonAddress { get; set; }
+        public string PersonLocation { get; set; }
+        public int? PersonCustomerType { get; set; }
+        public bool IsSmsSent { get; set; }
+        public bool IsPrintedInPrepareSection { get; set; }
+        public DateTime? CreatedOn { get; set; }
+        /// <summary>
+        /// The invoice's state (FactorStatus: a confirmed invoice is saved as printed).
+        /// </summary>
+        public int Status { get; set; }
+
         public virtual tblProductBuyer tblProductBuyer { get; set; }
         public virtual tblWareHouse tblWareHouse { get; set; }
         /// <summary>

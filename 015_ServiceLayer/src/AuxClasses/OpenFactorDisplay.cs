@@ -29,5 +29,9 @@ namespace ServiceLayer.AuxClasses
         public bool HasArticle { get; set; }
         public bool IsCurrent { get; set; }
         public string TableName { get; set; }
+        /// <summary>The invoice's panel on the restaurant screen is the invoice's own (its ID).</summary>
+        public Guid PanelUniqueId => ID;
+        /// <summary>The invoice's number, as the restaurant screen's open-invoice list looks it up.</summary>
+        public string Index => FactorNumber;
     }
 }

@@ -21,7 +21,7 @@ using EFSecondLevelCache;
 
 namespace ServiceLayer.Services
 {
-    public class ProductService : BaseService<tblProduct>
+    public partial class ProductService : BaseService<tblProduct>
     {
         private readonly ProductLevelService _productLevelService;
         private readonly UserService _userService;

@@ -167,6 +167,27 @@ namespace ServiceLayer.Services
         }
 
 
+
+        /// <summary>
+        /// The print bases the print settings are built on (PrintSettings.json in the program's folder, the file the cashier's
+        /// CurrentState reads): one per BaseId, named by the title of its first setting. No file: none.
+        /// </summary>
+        public List<PrintBase> GetPrintBases()
+        {
+            var path = System.IO.Directory.GetCurrentDirectory() + @"\PrintSettings.json";
+            if (!System.IO.File.Exists(path))
+                return new List<PrintBase>();
+            var settings = JsonConvert.DeserializeObject<List<CommonUtilities.AuxClasses.PrintSettingModel>>(System.IO.File.ReadAllText(path))
+                           ?? new List<CommonUtilities.AuxClasses.PrintSettingModel>();
+            return settings.GroupBy(p => p.BaseId).Select(g => new PrintBase { Value = g.Key, Text = g.First().Title }).ToList();
+        }
+    }
+
+    /// <summary>A print base: its name and id.</summary>
+    public class PrintBase
+    {
+        public string Text { get; set; }
+        public Guid Value { get; set; }
     }
     /// <summary>
     /// One configured charge. DefaultPrice and the flags come from the stored JSON, and Order is

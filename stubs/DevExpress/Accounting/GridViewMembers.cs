@@ -91,6 +91,7 @@ namespace DevExpress.XtraGrid
     public class ControlNavigator
     {
         public Padding Margin { get; set; }
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
     }
 
     public partial class GridControl

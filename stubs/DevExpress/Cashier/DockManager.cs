@@ -60,7 +60,7 @@ namespace DevExpress.XtraBars.Docking
         }
     }
 
-    public class DockManager : Component, ISupportInitialize
+    public partial class DockManager : Component, ISupportInitialize
     {
         private ContainerControl form;
 

@@ -98,5 +98,8 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors
 {
     /// <summary>The record navigator a grid can show under its rows; here an empty strip.</summary>
-    public class ControlNavigator : Control { }
+    public class ControlNavigator : Control
+    {
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+    }
 }
