@@ -586,10 +586,10 @@ CREATE TABLE dbo."tblSaleFactor" (
   "PersonAddress" citext,
   "PersonLocation" citext,
   "PersonCustomerType" int,
-  "IsSmsSent" boolean NOT NULL,
-  "IsPrintedInPrepareSection" boolean NOT NULL,
+  "IsSmsSent" boolean NOT NULL DEFAULT false,
+  "IsPrintedInPrepareSection" boolean NOT NULL DEFAULT false,
   "CreatedOn" timestamp(3),
-  "Status" int NOT NULL,
+  "Status" int NOT NULL DEFAULT 0,
   "tblProductBuyer_ID" uuid,
   PRIMARY KEY ("ID")
 );
