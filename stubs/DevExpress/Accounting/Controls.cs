@@ -273,7 +273,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
-    public class PopupContainerControl : Panel { }
+    public class PopupContainerControl : Panel, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     /// <summary>An editor that drops its PopupControl down under itself.</summary>
     public class PopupContainerEdit : PopupBaseEdit
