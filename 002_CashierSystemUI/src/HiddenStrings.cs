@@ -1,5 +1,6 @@
 // Placeholders for the hidden strings of CashierSystemUI (A.Strings.df in Program, the A._NNNN fields of FrmLogin and
-// FrmPrintSetting, A.c7e…(n) in FrmPrintSetting's designer): their data is not in the repository. Each number gives a text made from the number alone, the same
+// FrmPrintSetting, A.c7e…(n) in FrmPrintSetting's designer,
+// StringTable.Get in FrmFastFactorRestaurant's layout): their data is not in the repository. Each number gives a text made from the number alone, the same
 // for the same number, shaped like a Guid (several are parsed as Guids). Nothing is decoded here.
 using System;
 
@@ -13,6 +14,11 @@ namespace A
 
 namespace CashierSystemUI
 {
+    internal static class StringTable
+    {
+        internal static string Get(int n) => global::A.Strings.df(n);
+    }
+
     internal static class A
     {
         // Fields whose names join several numbers: the placeholder is made from the first.

@@ -6,9 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.Helpers;
 using ControlLibrary.Controls;
-using ControlLibrary.Controls.GridEditors;
 using ControlLibrary.Utilities.Enums;
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Enums;
@@ -18,23 +16,17 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Views.Tile;
 using ElroTra.Entities;
-using ElroTra.Helper.Tools;
 using DNTPersianUtils.Core;
 using Microsoft.AspNet.SignalR.Client;
 using ServiceLayer.AuxClasses;
-using ServiceLayer.ClassDesigns;
 using ServiceLayer.Services;
 using SamanPOS;
 using DevExpress.XtraBars;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using ServiceLayer.Services.Fast;
-using ServiceLayer.Services.HelperServices;
 using ArticleModel = ServiceLayer.AuxClasses.ArticleModel;
-using PaymentModel = ServiceLayer.AuxClasses.PaymentModel;
 
 namespace CashierSystemUI.Forms.Fast
 {

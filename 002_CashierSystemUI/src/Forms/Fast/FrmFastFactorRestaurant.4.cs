@@ -1,10 +1,5 @@
 using ControlLibrary;
 using ControlLibrary.Controls;
-using CashierSystemUI.UtilityClasses;
-using ServiceLayer.BaseServices;
-using ServiceLayer.Entities;
-using ServiceLayer.Models;
-using ServiceLayer.Utilities;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,17 +9,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DataLayer.Migrations;
 using CashierSystemUI.Controls;
 using log4net;
-using ElroTra.Models;
-using CommonUtilities.UtilityClasses;
-using ElroTra.BaseClasses;
-using ElroTra.HelperModels;
-using static ServiceLayer.Enums.ProjectEnums;
 using System.Net.Http;
 using Newtonsoft.Json;
-using DataLayer.DataContext;
 
 using System.Text.RegularExpressions;
 
@@ -32,6 +20,7 @@ namespace CashierSystemUI.Forms.Fast
 {
     public partial class FrmFastFactorRestaurant : HForm
     {
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the constructor of FrmFastFactorRestaurant.cs, the handlers of .cs, .2, .3, .6 and .7; this file's layout (InitializeComponent) is built
         public FrmFastFactorRestaurant()
         {
             InitializeComponent();
@@ -1902,6 +1891,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#endif
         /// <summary>
         /// All keypad buttons share numberButton_Click, so each button's text is the digits
         /// appended. btnCancel is wired to btnDelete_Click, and btnCancel and btnRefresh both carry

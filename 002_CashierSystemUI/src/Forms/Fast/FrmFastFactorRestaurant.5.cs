@@ -1,13 +1,9 @@
 using CashierSystemUI.Forms.Fast;
-using CashierSystemUI.Forms.Operations;
-using CashierSystemUI.Utils;
 using CommonUtilities;
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Enums;
 using ControlLibrary;
 using ControlLibrary.Controls;
-using ControlLibrary.Utiles;
-using DataLayer.RepositoryWrapper;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -18,8 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Layout;
 using ElroTra;
 using ElroTra.Entities;
 using log4net;
@@ -27,7 +21,6 @@ using SamanPOS;
 using ServiceLayer;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
-using ServiceLayer.UnitOfWork;
 using System.Windows.Forms;
 
 namespace CashierSystemUI.Forms.Fast

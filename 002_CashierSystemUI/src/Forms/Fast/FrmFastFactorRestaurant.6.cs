@@ -1,15 +1,7 @@
-using BarcodeScannerWebCam;
-using BarcodeScannerWebCam.Interfce;
-using BarcodeScannerWebCam.Service;
-using CashierSystemUI.AuxClasses;
-using CashierSystemUI.Forms.Extension;
 using CashierSystemUI.Properties;
 using CommonUtilities;
 using CommonUtilities.AuxClasses;
-using CommonUtilities.ExceptionHandling;
-using ControlLibrary.AuxClasses;
 using ControlLibrary.Controls;
-using CourierCommunication;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
@@ -17,14 +9,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTab;
 using DNTPersianUtils.Core;
 using ElroTra.Entities;
-using ElroTra.Entity.Views;
-using DominLogger;
-using PersianDateTime.Standard;
 using ServiceLayer;
 using ServiceLayer.AuxClasses;
 using LanriDex;
@@ -35,8 +22,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ZXing;
-using Result = BarcodeScannerWebCam.Result;
 
 namespace CashierSystemUI.Forms.Fast
 {

@@ -1,6 +1,5 @@
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Tools;
-using DataLayer.DataLayers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DNTPersianUtils.Core;
 using ElroTra;
-using ElroTra.DomainClasses;
 using ElroTra.Entities;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;

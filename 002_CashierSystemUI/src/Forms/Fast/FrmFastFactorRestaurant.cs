@@ -1,4 +1,3 @@
-using CashierSystemUI.Methods;
 using CommonUtilities;
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
@@ -19,10 +18,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
-using CashierSystemUI.Globals_Classes;
 using CashierSystemUI.Properties;
-using ControlLibrary.Classes;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
