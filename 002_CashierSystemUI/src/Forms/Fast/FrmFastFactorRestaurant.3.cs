@@ -152,9 +152,11 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Load handler of FrmFastFactorRestaurant.9.cs (this one is empty)
         private void FrmFastFactorRestaurant_Load(object sender, EventArgs e)
         {
         }
+#endif
 
         private async void FrmFastFactorRestaurant_Shown(object sender, EventArgs e)
         {
@@ -568,6 +570,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: LoadFactor of FrmFastFactorRestaurant.8.cs, over the present invoice model
         private async Task LoadFactor(FactorModel factor, EditMode editMode)
         {
             using (HShowProgress.Show())
@@ -632,7 +635,9 @@ namespace CashierSystemUI.Forms.Fast
                 txtBarcode.Focus();
             }
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: ReceiptNewFactor of FrmFastFactorRestaurant.8.cs (the user's last open invoice, else a new one), over the present invoice model
         private async Task LoadLastFactor(bool savePrv = true)
         {
             if (_currentFactor == null) return;
@@ -662,6 +667,7 @@ namespace CashierSystemUI.Forms.Fast
             // The load is not awaited, so this method returns before the bill is shown.
             _ = LoadFactor(factor, EditMode.Edit);
         }
+#endif
 
         private void LocateRow(Guid? id = null)
         {
@@ -703,6 +709,7 @@ namespace CashierSystemUI.Forms.Fast
             FillTableList();
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: PrepareNewFactor of FrmFastFactorRestaurant.8.cs, over the present invoice model
         private async Task PrepareNewFactor()
         {
             using (HShowProgress.Show())
@@ -718,6 +725,7 @@ namespace CashierSystemUI.Forms.Fast
                 _currentFactor = _saleFactorService.PrepareNextOpenFactor(ThisComputerName);
             }
         }
+#endif
 
         private void Print(List<PrintSettingModel> modelsToPrint = null)
         {
@@ -842,6 +850,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region GetSettlementPrice
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetSettlementInfoAsync of FrmFastFactorRestaurant.8.cs, the current invoice's settlement that .6 and .9 read (this one opens FrmFactorTouchSettlementRestaurant, defined nowhere)
         private async Task<SettlementInfo> GetSettlementPrice()
         {
             //نمایشگر پشت
@@ -867,6 +876,7 @@ namespace CashierSystemUI.Forms.Fast
                 return null;
             }
         }
+#endif
 
         #endregion
 
@@ -888,6 +898,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region Generate new index
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorIndex of FrmFastFactorRestaurant.7.cs, over the present services
         private async Task<int> GetNewIndex()
         {
             var x = new SaleFactorService(_context);
@@ -895,11 +906,13 @@ namespace CashierSystemUI.Forms.Fast
             // -1 means the service returned no index.
             return await x.GetNewIndexAsync() ?? -1;
         }
+#endif
 
         #endregion
 
         #region RowGroupIndex
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorNumber of FrmFastFactorRestaurant.7.cs, over the present services
         private async Task<int> GetNewNumber()
         {
             var x = new SaleFactorService(_context);
@@ -907,11 +920,13 @@ namespace CashierSystemUI.Forms.Fast
                 // 0 means the service returned no number.
                 return await x.GetNewNumberAsync() ?? 0;
         }
+#endif
 
         #endregion
 
         #region Insert new complimentary row
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: AddComplimentaryProduct of FrmFastFactorRestaurant.8.cs, over the present invoice model (this one fills a gold-trade article model: Wage, FormulaSeed, Asset, BuyMin, ...)
         private async Task InsertComplimentary(tblProduct product, Guid measurementId, long amount, int groupIndex,
             RowParameterCalculationType calculationType)
         {
@@ -1059,6 +1074,7 @@ namespace CashierSystemUI.Forms.Fast
                     }
             }
         }
+#endif
 
         #endregion
     }

@@ -72,7 +72,7 @@ namespace CashierSystemUI.Forms.Fast
         private async Task SaveFactorAsync(Guid pointOfSaleId, string traceNumber, string xmlResult)
         {
             UpdateParameterInfoGrid();
-            var settlement = await GetSettlementPrice();
+            var settlement = await GetSettlementInfoAsync();
             _currentFactor.ProductBuyerID = subscriberTouchUC.ProductBuyerId;
 
             // The amount recorded for the terminal is the invoice total minus what the settlement

@@ -265,7 +265,7 @@ namespace CashierSystemUI.Forms.Fast
             }.ToArray());
 
             // Runs after the lists are filled, since loading the last factor may depend on them.
-            await LoadLastFactor(true);
+            await ReceiptNewFactor(true);
 
             gridView_Factor.Columns.ForEach(p =>
             {

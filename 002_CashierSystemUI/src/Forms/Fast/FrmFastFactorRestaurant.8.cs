@@ -1,5 +1,4 @@
 using ControlLibrary.Utilities;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
-using ServiceLayer.Services.SaleFactors;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,26 +17,11 @@ using CommonUtilities.Enums;
 using ServiceLayer.Services;
 using ControlLibrary.Controls;
 using ServiceLayer.AuxClasses;
-using ControlLibrary.Events;
 using CommonUtilities.Tools;
 using CommonUtilities;
-using ControlLibrary.Events.EventsDelegate;
 using Microsoft.AspNet.SignalR.Client.Hubs;
-using ServiceLayer.Services.Parameters;
-using DataLayer.Repositories.BranchSCMonthlyParameters;
-using DataLayer.Repositories.SubscriberLimitationValues;
 using DNTPersianUtils.Core;
-using ServiceLayer.Services.SaleOrders;
-using DataLayer.Repositories.BranchParameterValues;
-using CashierSystemUI.Classes;
-using ServiceLayer.Services.BranchSCMonthlyParameters;
-using StringResources;
-using DataLayer.Repositories.CycleSettingDetails;
-using DataLayer.Repositories.SaleFactorCoupons;
-using ServiceLayer.Services.SaleFactorCoupons;
-using CashierSystemUI.Forms.Coupons;
 using CashierSystemUI.Forms.Fast;
-using ServiceLayer.Services.Modules;
 using EditMode = ControlLibrary.Utilities.Enums.EditMode;
 
 namespace CashierSystemUI.Forms.Fast
@@ -89,8 +72,8 @@ namespace CashierSystemUI.Forms.Fast
                 await RefreshFactors();
 
                 long newModifiedDate = await DateTimeService.GetServerDateTime();
-                int newIndex = await GetNewIndex();
-                string newNumber = (await GetNewNumber()).ToString();
+                int newIndex = await GetNewFactorIndex();
+                string newNumber = (await GetNewFactorNumber()).ToString();
 
                 ServiceLayer.AuxClasses.FactorModel factor = new ServiceLayer.AuxClasses.FactorModel()
                 {

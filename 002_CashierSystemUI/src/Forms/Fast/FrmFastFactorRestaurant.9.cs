@@ -14,18 +14,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
-using SharedUIs.Utils;
-using CashierSystemUI.Operations;
-using CashierSystemUI.Statics;
-using CashierSystemUI.Forms.SalesReturn;
 using ControlLibrary.Controls;
-using ControlLibrary.Messages;
 using CommonUtilities.AuxClasses;
-using CommonUtilities.Printing;
-using CommonUtilities.Printing.Devices;
 using CommonUtilities.Tools;
-using CashierSystemUI.AuxClasses;
-using ElroTra.Constant;
 
 namespace CashierSystemUI.Forms.Fast
 {
@@ -148,7 +139,7 @@ namespace CashierSystemUI.Forms.Fast
             // If the bill cannot be cleared, no settlement form opens.
             if (!CanClearFactor()) return;
             UpdateParameterInfoGrid();
-            var settlementResult = await GetSettlementPrice();
+            var settlementResult = await GetSettlementInfoAsync();
             // The buyer is copied onto the bill before the bill is handed to the settlement form.
             _currentFactor.ProductBuyerID = subscriberTouchUC.ProductBuyerId;
 
