@@ -158,6 +158,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Shown handler of FrmFastFactorRestaurant.Start.cs, which starts .7's LoadFormData (the present model's lists, static parameters and last invoice); this one reads AppSetting, HShowProgress and FastSaleFactorService.GetParameterByCodingId, defined nowhere
         private async void FrmFastFactorRestaurant_Shown(object sender, EventArgs e)
         {
             using (HShowProgress.Show())
@@ -188,7 +189,9 @@ namespace CashierSystemUI.Forms.Fast
 
             await PrepareNewFactor();
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (a gold-trade article: ServicesClient, BuyMin/BuyMax, Asset, FormulaSeed, tblGoodsSubstitutes): built: the handler of FrmFastFactorRestaurant.Start.cs
         private async void gridView_Factor_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             // Focus returns to the first visible column so the next entry starts there.
@@ -318,6 +321,7 @@ namespace CashierSystemUI.Forms.Fast
                 Logger.CreateLog(exception);
             }
         }
+#endif
 
         private async void gridView_OpenFactors_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
@@ -345,6 +349,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (a gold-trade article over an EF context: tblArticleRecord, cv_StockBalance, Wage, FormulaSeed): built: the handler of FrmFastFactorRestaurant.Start.cs, which hands the tile's product to .6's AddProductToFactor
         private async void gridView_Product_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             if (gridView_Product.GetRow(e.Item.RowHandle) is ProductTileDisplay product)
@@ -439,6 +444,7 @@ namespace CashierSystemUI.Forms.Fast
                 }
             }
         }
+#endif
 
         private void gridView_Product_ItemCustomize(object sender, TileViewItemCustomizeEventArgs e)
         {
@@ -769,6 +775,7 @@ namespace CashierSystemUI.Forms.Fast
             _isPrinted = true;
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (cv_reportPrint, BuyFactor, an EF context), which nothing wires: built: the print menu handler btnClear_Click of FrmFastFactorRestaurant.9.cs
         private async void PrintMenuItem_Click(object sender, EventArgs eventArgs)
         {
             // The back display is told about the entry before anything else.
@@ -807,6 +814,7 @@ namespace CashierSystemUI.Forms.Fast
             // After printing, the form moves on to the next open bill or a new one.
             await LoadLastFactor();
         }
+#endif
         #region Properties
 
         private int GetNextGroupIndex()
@@ -882,6 +890,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region Vat tall checked
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // goes with InsertComplimentary (fenced below, another generation; BuyingCost, SellingPrice, ... are no RowParameterCalculationType members), and nothing here calls it
         private CommonUtilities.Enums.RowParameterCalculationType GetComplimentaryCalculationType(bool taxCalculation,
             bool discountWithTax)
         {
@@ -893,6 +902,7 @@ namespace CashierSystemUI.Forms.Fast
                 return CommonUtilities.Enums.RowParameterCalculationType.BuyingCostTax;
             return CommonUtilities.Enums.RowParameterCalculationType.SellingPrice;
         }
+#endif
 
         #endregion
 
