@@ -81,6 +81,9 @@ namespace ControlLibrary.Controls
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public new SimpleButtonImageOptions ImageOptions { get; }
 
+        /// <summary>Set by the fast restaurant screen's layout; the operation check below applies whatever its value.</summary>
+        public bool FullAccess { get; set; }
+
         /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
         public Keys ShortcutKey { get; set; }
 
@@ -210,7 +213,9 @@ namespace ControlLibrary.Utilities.Enums
 {
     public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, RedactCurrentUser, AddNew = Insert,
         // the names FrmFactorRestaurant.7.cs opens a submitted invoice (read only, as FrmFactor after its submit) and an open one with
-        Registered = View, Modify = Edit }
+        Registered = View, Modify = Edit,
+        // the names FrmFastFactorRestaurant.8.cs loads a new, an open and a shown invoice with
+        AddMode = Insert, EditMode = Edit, ViewMode = View }
 }
 
 namespace ControlLibrary

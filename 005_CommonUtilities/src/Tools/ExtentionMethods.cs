@@ -82,6 +82,9 @@ namespace CommonUtilities.Tools
         /// <summary>True for a null or empty text (string.IsNullOrEmpty as an extension, which the restaurant screen calls).</summary>
         public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
 
+        /// <summary>Compares two yyyyMMdd dates: below 0 when this one is earlier, 0 on the same day, above 0 when later.</summary>
+        public static int CompareDates(this int date, long other) => ((long)date).CompareTo(other);
+
         /// <summary>
         /// Expects text starting with HHmmss, e.g. "083015" gives 08:30:15. Null or shorter text
         /// throws.

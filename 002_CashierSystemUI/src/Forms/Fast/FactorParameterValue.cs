@@ -5,12 +5,12 @@ namespace CashierSystemUI.Forms.Fast
     /// </summary>
     public class FactorParameterValue
     {
-        public decimal? A { get; set; }
-        public decimal? B { get; set; }
-        public decimal? C { get; set; }
-        public decimal? D { get; set; }
-        public decimal? E { get; set; }
-        public decimal? F { get; set; }
-        public decimal? G { get; set; }
+        public double? A { get; set; }
+        public double? B { get; set; }
+        public double? C { get; set; }
+        public double? D { get; set; }
+        public double? E { get; set; }
+        public double? F { get; set; }
+        public double? G { get; set; }
     }
 }

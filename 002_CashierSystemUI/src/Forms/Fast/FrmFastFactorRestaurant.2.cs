@@ -92,7 +92,7 @@ public partial class FrmFastFactorRestaurant : HForm
     /// </summary>
     private long CalculateFactorParamters()
     {
-        var articlesTotalPrice = GetArticlesTotalPrice();
+        double articlesTotalPrice = GetArticlesTotalPrice();
         // CostAmount is the total before any invoice parameter is applied.
         _currentFactor.CostAmount = (long)Math.Round(articlesTotalPrice);
         // Each pass handles one priority level, 1 to 7. An invoice parameter whose
@@ -210,9 +210,9 @@ public partial class FrmFastFactorRestaurant : HForm
     private long CalculateRowTotalPrice(ArticleModel row)
     {
 
-        // A complimentary row with NoCalculation costs nothing and clears its A–E amounts. The
+        // A complimentary row with ComplimentaryWithOutParameter costs nothing and clears its A–E amounts. The
         // loop below is skipped.
-        if (row.IsComplimentary && row.ParameterCalculationType == RowParameterCalculationType.NoCalculation)
+        if (row.IsComplimentary && row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryWithOutParameter)
         {
             row.ParameterA = 0;
             row.ParameterB = 0;
@@ -250,9 +250,9 @@ public partial class FrmFastFactorRestaurant : HForm
                         // The row keeps the rounded signed amount, so a deduction is stored as a
                         // negative number.
                         row.ParameterA = (long)Math.Round(finalVal);
-                        // Only DeductOnlyAfterCalculation rows collect their parameter amounts
+                        // Only ComplimentaryParameterValueAddToFinalPrice rows collect their parameter amounts
                         // here. These amounts are what a complimentary row returns.
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -272,7 +272,7 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterB.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterB = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -292,7 +292,7 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterC.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterC = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -312,7 +312,7 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterD.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterD = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -332,13 +332,13 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterE.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterE = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
         }
 
         // A complimentary row returns only its collected parameter amounts, which is 0 unless it
-        // is DeductOnlyAfterCalculation. Any other row returns its price after parameters.
+        // is ComplimentaryParameterValueAddToFinalPrice. Any other row returns its price after parameters.
         return (long)Math.Round(row.IsComplimentary ? toCalculate : result);
     }
 
@@ -349,7 +349,7 @@ public partial class FrmFastFactorRestaurant : HForm
     {
         // The loaded product list is checked first. The service is asked only for products not in
         // that list.
-        var product = products.FirstOrDefault(c => c.ProductID == row.ProductID);
+        var product = products.FirstOrDefault(c => c.ID == row.ProductID);
         if (product != null)
             switch (parameter.ColumnForShowing)
             {

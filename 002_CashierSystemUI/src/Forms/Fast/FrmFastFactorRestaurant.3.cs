@@ -83,6 +83,7 @@ namespace CashierSystemUI.Forms.Fast
                 grid_Tag.DataSource = tags;
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetProductPrice of FrmFastFactorRestaurant.7.cs, the present model's price lookup, which .8 and .9 call (this one asks FastSaleFactorService for a FindPrice it has not)
         private async Task<ProductPriceResult> FindPrice(tblProduct product, long date, Guid? buyerId,
             Guid? measurementId)
         {
@@ -92,6 +93,7 @@ namespace CashierSystemUI.Forms.Fast
 
             return productPrice;
         }
+#endif
 
         private void FocuseOnInputControl()
         {

@@ -193,8 +193,8 @@ namespace CashierSystemUI.Forms.Fast
             // inclusive, and it has no buyer. A null unit on either side matches any unit.
             var prices = product.tblProductCashingPrices.Where(p => p.FromDate.CompareDates(date) <= 0 &&
                                                                     p.ToDate.CompareDates(date) >= 0
-                                                                    && (measurementId == null || p.MeasurementUnitID == null ||
-                                                                        p.MeasurementUnitID == measurementId)
+                                                                    && (measurementId == null || p.MeasurementUnitOfProductId == null ||
+                                                                        p.MeasurementUnitOfProductId == measurementId)
                                                                     && p.ProductBuyerId == null).ToList();
 
             if (!prices.Any())

@@ -95,7 +95,7 @@ namespace CashierSystemUI.Forms.Fast
                 {
                     CurrentRowItem.MeasurementUnitOfProductID = measurementId ?? product.MeasurementUnitOfProductID;
                     var buyerId = subscriberTouchUC.ProductBuyerId;
-                    var price = await FindPrice(product, CurrentState.CurrentDate, buyerId, CurrentRowItem.MeasurementUnitOfProductID);
+                    var price = await GetProductPrice(CurrentState.CurrentDate, CurrentRowItem.MeasurementUnitOfProductID, product, buyerId);
                     // When no price is found, both prices become 0.
                     CurrentRowItem.UnitPrice = price?.Price ?? 0L;
                     CurrentRowItem.CustomerPrice = price?.ConsumerPrice ?? 0L;
