@@ -16,6 +16,10 @@ namespace CashierSystemUI.Properties
         internal static string FactorReprint => ResourceManager.GetString(nameof(FactorReprint), resourceCulture);
         internal static string CashSubscriberName => ResourceManager.GetString(nameof(CashSubscriberName), resourceCulture);
         internal static string AuthorizeToUpdateFactorAfterPrinted => ResourceManager.GetString(nameof(AuthorizeToUpdateFactorAfterPrinted), resourceCulture);
+        internal static string NotSaved => ResourceManager.GetString(nameof(NotSaved), resourceCulture);
+        internal static string Error => ResourceManager.GetString(nameof(Error), resourceCulture);
+        internal static string ERR_5003 => ResourceManager.GetString(nameof(ERR_5003), resourceCulture);
+        internal static string DontSet => ResourceManager.GetString(nameof(DontSet), resourceCulture);
         internal static string BuyerName => ResourceManager.GetString(nameof(BuyerName), resourceCulture);
     }
 }

@@ -7,5 +7,7 @@ namespace CommonUtilities.Enums
     {
         Dibal,
         Pand,
+        // the scale the fast restaurant screen (002's FrmFastFactorRestaurant) looks up for its cashier's machine
+        BuyerCashier,
     }
 }

@@ -539,7 +539,7 @@ public partial class FrmFastFactorRestaurant : HForm
         {
             var barButton = new DXMenuItem();
 
-            barButton.Caption = p.PrintName;
+            barButton.Caption = p.Title;
             barButton.ImageOptions.Image = ImageHelper.PrintBarcodeWhiteImageToLbl.Value;
             barButton.ImageOptions.LargeImage = ImageHelper.PrintBarcodeWhiteImage.Value;
 

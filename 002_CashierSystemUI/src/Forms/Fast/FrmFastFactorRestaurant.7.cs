@@ -258,10 +258,10 @@ namespace CashierSystemUI.Forms.Fast
             {
                 Task.Factory.StartNew(FillProductList),
                 Task.Factory.StartNew(FillStaticParameters),
-                Task.Factory.StartNew(FillCourier),
+                Task.Factory.StartNew(GetCouriers),
                 Task.Factory.StartNew(FillTagsList),
                 Task.Factory.StartNew(FillPrintPopup),
-                Task.Factory.StartNew(FillClearingPopup),
+                Task.Factory.StartNew(LoadClearingMenu),
             }.ToArray());
 
             // Runs after the lists are filled, since loading the last factor may depend on them.

@@ -44,7 +44,7 @@ namespace CashierSystemUI.Forms.Fast
                 if (savePrv)
                 {
                     // If saving the current invoice fails, the found invoice is not loaded.
-                    if (await CheckAndSaveAsTemp())
+                    if (await SaveAsTempIfNotSaved())
                         await LoadFactor(factorTemp, _factorForShowingId is not null ? EditMode.ViewMode : EditMode.EditMode);
                 }
                 else
@@ -67,7 +67,7 @@ namespace CashierSystemUI.Forms.Fast
             subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
 
             // A new invoice is only built once the current one has been saved as temporary.
-            if (await CheckAndSaveAsTemp())
+            if (await SaveAsTempIfNotSaved())
             {
                 await RefreshFactors();
 
@@ -91,7 +91,7 @@ namespace CashierSystemUI.Forms.Fast
 
                 await LoadFactor(factor, EditMode.AddMode);
                 // Called again after loading so the check also runs on the new invoice.
-                await CheckAndSaveAsTemp();
+                await SaveAsTempIfNotSaved();
             }
         }
 
@@ -169,14 +169,14 @@ namespace CashierSystemUI.Forms.Fast
             {
                 var factorArticles = await _saleFactorService.GetSaleFactorArticlesByFactorId(factor.ID);
                 grid_Factor.DataSource = factorArticles;
-                await FillOpenFactorGrid(factor.ID, false);
+                await FillOpenFactorsList(false, factor.ID);
                 // Read again after the grids are filled.
                 _isPrinted = await _oldSaleFactorService.IsPrinted(factor.ID);
             }
             else
             {
                 grid_Factor.DataSource = new List<ServiceLayer.AuxClasses.ArticleModel>();
-                await FillOpenFactorGrid(factor.ID, true);
+                await FillOpenFactorsList(true, factor.ID);
                 // A new invoice is never treated as printed.
                 _isPrinted = false;
             }

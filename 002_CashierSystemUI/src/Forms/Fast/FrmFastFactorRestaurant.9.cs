@@ -36,7 +36,7 @@ namespace CashierSystemUI.Forms.Fast
                 var printId = menuItem?.Tag as Guid?;
                 if(printId != null)
                 {
-                    var printSetting = CurrentState.PrintSettings.FirstOrDefault(x => x.ID == printId);
+                    var printSetting = CurrentState.PrintSettings.FirstOrDefault(x => x.Id == printId);
                     if(printSetting != null)
                         Print(new List<PrintSettingModel> {printSetting});
                 }
@@ -45,7 +45,7 @@ namespace CashierSystemUI.Forms.Fast
         private async void FrmFastFactorRestaurant_Load(object sender, EventArgs e)
         {
             // With no current bill, Guid.Empty is passed as the ID to select.
-            await FillOpenFactorGrid(_currentFactor?.ID ?? Guid.Empty, false);
+            await FillOpenFactorsList(false, _currentFactor?.ID ?? Guid.Empty);
             if(_currentFactor != null)
             {
                 var articles = await _saleFactorService.GetSaleFactorArticlesByFactorId(_currentFactor.ID);

@@ -192,7 +192,7 @@ namespace CashierSystemUI.Forms.Fast
             CurrentRowItem.ProductID = product.ID;
             CurrentRowItem.CategoryID = product.ProductCategoryID;
             // Only identity fields are copied here. Price and quantity are left as they are.
-            CurrentRowItem.MeasurementID = measurementId ?? product.MeasurementID;
+            CurrentRowItem.MeasurementUnitOfProductID = measurementId ?? product.MeasurementUnitOfProductID;
         }
 
         private void Args_Showing(object sender, XtraMessageShowingArgs e)
