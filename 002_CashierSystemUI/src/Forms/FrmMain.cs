@@ -165,6 +165,8 @@ namespace CashierSystemUI.Forms
                 AddScreen("فاکتور فروش ساده", () => new FrmFactorSimple());
             if (CashierConfigAux.Config.HyperTocuh)
                 AddScreen("فاکتور فروش لمسی", () => new FrmFactorTouch());
+            if (CashierConfigAux.Config.RestaurantTouch)
+                AddScreen("فاکتور رستوران لمسی", () => new FrmFactorRestaurant());
             AddScreen("مدیریت تم", () => new FrmThemeManager());
             AddScreen("تنظیمات اتصال", () => new FrmConfigWizard(false));
         }

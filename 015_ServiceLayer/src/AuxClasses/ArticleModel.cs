@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
 
@@ -94,5 +95,11 @@ namespace ServiceLayer.AuxClasses
         public int ProductMaxAsyncBuild { get; set; }
         public int ProductOverAsyncTime { get; set; }
         public int Inventory { get; set; }
+
+        // what the fast restaurant screen (002's FrmFastFactorRestaurant) reads: the product's group, and the row's
+        // deductions (its negative parameters A-E, as a sum) and surcharges (its positive ones)
+        public Guid? CategoryID { get; set; }
+        public long? SellsDeducat => new[] { ParameterA, ParameterB, ParameterC, ParameterD, ParameterE }.Where(p => p < 0).Sum();
+        public long? SellsSurplus => new[] { ParameterA, ParameterB, ParameterC, ParameterD, ParameterE }.Where(p => p > 0).Sum();
     }
 }

@@ -325,6 +325,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (CurrentState.CurrentFactor, ShowAndSave, SaleFactorService.GetFactorModel, OpenFactorDisplay.FactorId): built: the handler of FrmFastFactorRestaurant.Start.cs, over .8's LoadFactor
         private async void gridView_OpenFactors_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             if (gridView_OpenFactors.GetFocusedRow() is OpenFactorDisplay focusedObj)
@@ -341,6 +342,7 @@ namespace CashierSystemUI.Forms.Fast
                 }
             }
         }
+#endif
 
         private void gridView_OpenFactors_ItemCustomize(object sender, TileViewItemCustomizeEventArgs e)
         {
@@ -735,6 +737,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (print settings' Model and print groups, FactorPrint.CustomPrint): built: Print of FrmFastFactorRestaurant.Start.cs, over FactorPrint.Print as FrmFactorRestaurant's
         private void Print(List<PrintSettingModel> modelsToPrint = null)
         {
             var reportParameters = PrintParameters();
@@ -776,6 +779,7 @@ namespace CashierSystemUI.Forms.Fast
             // Set after the loop even when a printer was skipped or reported an error.
             _isPrinted = true;
         }
+#endif
 
 #if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (cv_reportPrint, BuyFactor, an EF context), which nothing wires: built: the print menu handler btnClear_Click of FrmFastFactorRestaurant.9.cs
         private async void PrintMenuItem_Click(object sender, EventArgs eventArgs)

@@ -39,7 +39,7 @@ namespace CashierSystemUI.Forms.Fast
         {
             // With no current invoice, this returns true without saving. SaveAsTemp runs only for
             // an invoice that is not yet saved.
-            if (_currentFactor != null && (await IsSaved() == false) && !(await SaveAsTemp()))
+            if (_currentFactor != null && (await IsSaved() == false) && !(await SaveFactor()))
             {
                 var result = XtraMessageBox.Show(Resources.NotSaved + _currentFactor.FactorNumber, Resources.Error,
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -62,7 +62,7 @@ namespace CashierSystemUI.Forms.Fast
             {
                 var lastRowHandle = AddNewRow();
                 gridView_Factor.MoveLast();
-                await SetFocusedRowProduct(product);
+                await AddProductToGrid(product, false, null, null);
             }
 
             // Redraws the focused row so the merged or newly set values show.
@@ -82,7 +82,7 @@ namespace CashierSystemUI.Forms.Fast
             remainAmount -= settlement.TotalPay;
             // The invoice must exist in the database before it is reloaded by ID below. If the
             // temporary save fails, the method returns with nothing recorded for the terminal.
-            if (await IsSaved() == false && !(await SaveAsTemp()))
+            if (await IsSaved() == false && !(await SaveFactor()))
             {
                 return;
             }

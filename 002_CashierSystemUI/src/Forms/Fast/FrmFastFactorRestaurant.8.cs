@@ -69,7 +69,7 @@ namespace CashierSystemUI.Forms.Fast
             // A new invoice is only built once the current one has been saved as temporary.
             if (await SaveAsTempIfNotSaved())
             {
-                await RefreshFactors();
+                await FillOpenFactorsList(false, _currentFactor?.ID ?? Guid.Empty);
 
                 long newModifiedDate = await DateTimeService.GetServerDateTime();
                 int newIndex = await GetNewFactorIndex();
@@ -113,7 +113,7 @@ namespace CashierSystemUI.Forms.Fast
 
             CurrentRowItem.IsComplimentary = true;
             CurrentRowItem.ParameterCalculationType = calculationType;
-            await SetFocusedRowProduct(product, true);
+            await AddProductToGrid(product, true, null, null);
 
             CurrentRowItem.MeasurementUnitOfProductID = measurementId;
 

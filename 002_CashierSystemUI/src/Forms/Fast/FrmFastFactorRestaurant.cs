@@ -190,7 +190,7 @@ namespace CashierSystemUI.Forms.Fast
 
             CurrentRowItem.ProductName = product.Name;
             CurrentRowItem.ProductID = product.ID;
-            CurrentRowItem.CategoryID = product.ProductCategoryID;
+            CurrentRowItem.CategoryID = product.tblProductGroupOutOfLevelID;
             // Only identity fields are copied here. Price and quantity are left as they are.
             CurrentRowItem.MeasurementUnitOfProductID = measurementId ?? product.MeasurementUnitOfProductID;
         }
