@@ -431,6 +431,8 @@ CREATE TABLE dbo."tblProduct" (
   "OverAsyncTime" int NOT NULL,
   "DailyInventory" int NOT NULL,
   "DailySale" int NOT NULL,
+  -- the date (yyyyMMdd) a sale invoice's rows of the product last changed, which the fast restaurant sale's save writes
+  "lastSaleFactorArticleEditDate" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductBarcode" (

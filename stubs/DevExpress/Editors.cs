@@ -461,7 +461,14 @@ namespace DevExpress.XtraEditors
         public RepositoryItemLookUpEdit Properties { get; }
         public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
 
-        public object EditValue { get => SelectedValue; set { if (value == null) SelectedIndex = -1; else SelectedValue = value; } }
+        // A value given before the list is bound is kept, and selected once the list arrives.
+        private object pendingValue;
+
+        public object EditValue
+        {
+            get => DataSource == null ? pendingValue : SelectedValue;
+            set { if (DataSource == null) pendingValue = value; else if (value == null) SelectedIndex = -1; else SelectedValue = value; }
+        }
         public event EventHandler EditValueChanged;
 
         private void Bind()
@@ -469,6 +476,9 @@ namespace DevExpress.XtraEditors
             DisplayMember = Properties.DisplayMember;
             ValueMember = Properties.ValueMember;
             DataSource = Properties.DataSource;
+            if (DataSource != null && pendingValue != null)
+                SelectedValue = pendingValue;
+            pendingValue = null;
         }
 
         public object GetSelectedDataRow() => SelectedItem;

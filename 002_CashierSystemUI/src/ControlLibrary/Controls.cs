@@ -261,5 +261,17 @@ namespace ControlLibrary.Controls.Grid
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
+
+        /// <summary>
+        /// The cashier's grids keep the editable state their layouts give their views (the fast restaurant screen's invoice
+        /// grid is edited in place); 008's EditableGrid rule, applied on each new data source, would make every one read-only.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            var editable = ViewCollection.OfType<DevExpress.XtraGrid.Views.Grid.GridView>().Select(v => (View: v, v.OptionsBehavior.Editable)).ToList();
+            base.OnDataSourceChanged(e);
+            foreach (var view in editable)
+                view.View.OptionsBehavior.Editable = view.Editable;
+        }
     }
 }

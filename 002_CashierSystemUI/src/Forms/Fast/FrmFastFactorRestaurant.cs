@@ -95,7 +95,7 @@ namespace CashierSystemUI.Forms.Fast
                 btnNew.Visible = false;
             }
 
-            cmbCourier.Properties.ValueMember = "Value";
+            cmbCourier.Properties.ValueMember = "Id";
             cmbCourier.Properties.DisplayMember = "Name";
 
             // TryParse leaves the flag false when the setting is missing or is not "true"/"false".

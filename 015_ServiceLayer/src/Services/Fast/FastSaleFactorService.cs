@@ -571,7 +571,8 @@ namespace ServiceLayer.Services.Fast
                             IsComplimentary = a.IsComplimentary,
                             ComplimentaryGroupIndex = a.ComplimentaryGroupIndex,
                             VisibleIndex = a.VisibleIndex,
-                            Measurement2Id = a.Measurement2Id,
+                            // The article's second unit is required (MeasurementUnitOfProductConfig); a row given none takes its own unit.
+                            Measurement2Id = a.Measurement2Id ?? a.MeasurementUnitOfProductID,
                             Amount2 = a.Amount2,
                             Fee2 = a.Fee2,
                             BuildTime = a.BuildTime,
@@ -666,7 +667,7 @@ namespace ServiceLayer.Services.Fast
                                 IsComplimentary = a.IsComplimentary,
                                 ComplimentaryGroupIndex = a.ComplimentaryGroupIndex,
                                 VisibleIndex = a.VisibleIndex,
-                                Measurement2Id = a.Measurement2Id,
+                                Measurement2Id = a.Measurement2Id ?? a.MeasurementUnitOfProductID,
                                 Amount2 = a.Amount2,
                                 Fee2 = a.Fee2,
                                 BuildTime = a.BuildTime,
@@ -699,7 +700,7 @@ namespace ServiceLayer.Services.Fast
                                 p.IsComplimentary = article.IsComplimentary; 
                                 p.ComplimentaryGroupIndex = article.ComplimentaryGroupIndex;
                                 p.VisibleIndex = article.VisibleIndex;
-                                p.Measurement2Id = article.Measurement2Id;
+                                p.Measurement2Id = article.Measurement2Id ?? article.MeasurementUnitOfProductID;
                                 p.Amount2 = article.Amount2;
                                 p.Fee2 = article.Fee2;
                                 p.ParameterCalculationType = article.ParameterCalculationType;
