@@ -2,21 +2,10 @@ using CommonUtilities;
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Enums;
 using ControlLibrary.Controls;
-using ControlLibrary.Enums;
 using Microsoft.AspNet.SignalR.Client;
 using CashierSystemUI.Controls;
-using CashierSystemUI.Forms.Enums;
 using log4net;
-using PosMellat.MellatPayment.Enums;
-using PosMellat.MellatPayment.Modules.ClearSale.Enums;
-using PosMellat.MellatPayment.Modules.ClearSale.WindowForms.Ayan;
-using PosMellat.MellatPayment.Modules.RefundSale.Enums;
-using PosMellat.MellatPayment.Modules.RefundSale.WindowForms;
-using BackDisplay.Sdk.Content;
-using BackDisplay.Sdk.Transmitter;
 using LanriDex;
-using LanriDex.Enums;
-using CashierSystemUI.Meg.Enums;
 using System;
 using System.Data;
 using System.Drawing;
@@ -26,10 +15,7 @@ using System.Runtime.CompilerServices;
 using System.Security.Principal;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.Forms.BarcodeScanner;
 using DataLayer;
-using DataLayer.Contracts;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.Utils.Menu;
@@ -43,19 +29,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using ElroTra.Entities;
-using ElroTra.Enums;
-using ElroTra.ReportModels;
-using ElroTra.Validators;
 using Newtonsoft.Json;
-using PersianDateTime;
 using ServiceLayer;
 using ServiceLayer.AuxClasses;
-using ServiceLayer.RepositoryServices;
-using ServiceLayer.RepositoryServices.GenericRepositoryService;
 using ServiceLayer.Services;
 using ServiceLayer.Services.Fast;
-using ServiceLayer.Services.HttpAuxClasses;
-using DataLayer.AuxilliaryClasses.Results;
 using DNTPersianUtils.Core;
 
 namespace CashierSystemUI.Forms.Fast {
@@ -114,7 +92,7 @@ public partial class FrmFastFactorRestaurant : HForm
     /// </summary>
     private long CalculateFactorParamters()
     {
-        var articlesTotalPrice = GetArticlesTotalPrice();
+        double articlesTotalPrice = GetArticlesTotalPrice();
         // CostAmount is the total before any invoice parameter is applied.
         _currentFactor.CostAmount = (long)Math.Round(articlesTotalPrice);
         // Each pass handles one priority level, 1 to 7. An invoice parameter whose
@@ -232,9 +210,9 @@ public partial class FrmFastFactorRestaurant : HForm
     private long CalculateRowTotalPrice(ArticleModel row)
     {
 
-        // A complimentary row with NoCalculation costs nothing and clears its A–E amounts. The
+        // A complimentary row with ComplimentaryWithOutParameter costs nothing and clears its A–E amounts. The
         // loop below is skipped.
-        if (row.IsComplimentary && row.ParameterCalculationType == RowParameterCalculationType.NoCalculation)
+        if (row.IsComplimentary && row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryWithOutParameter)
         {
             row.ParameterA = 0;
             row.ParameterB = 0;
@@ -272,9 +250,9 @@ public partial class FrmFastFactorRestaurant : HForm
                         // The row keeps the rounded signed amount, so a deduction is stored as a
                         // negative number.
                         row.ParameterA = (long)Math.Round(finalVal);
-                        // Only DeductOnlyAfterCalculation rows collect their parameter amounts
+                        // Only ComplimentaryParameterValueAddToFinalPrice rows collect their parameter amounts
                         // here. These amounts are what a complimentary row returns.
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -294,7 +272,7 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterB.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterB = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -314,7 +292,7 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterC.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterC = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -334,7 +312,7 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterD.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterD = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
 
@@ -354,13 +332,13 @@ public partial class FrmFastFactorRestaurant : HForm
                             CurrentState.ParameterE.ParametersActionID == ParametersAction.Decremental ? -val : val;
                         result = result + finalVal;
                         row.ParameterE = (long)Math.Round(finalVal);
-                        if (row.ParameterCalculationType == RowParameterCalculationType.DeductOnlyAfterCalculation)
+                        if (row.ParameterCalculationType == RowParameterCalculationType.ComplimentaryParameterValueAddToFinalPrice)
                             toCalculate += finalVal;
                     }
         }
 
         // A complimentary row returns only its collected parameter amounts, which is 0 unless it
-        // is DeductOnlyAfterCalculation. Any other row returns its price after parameters.
+        // is ComplimentaryParameterValueAddToFinalPrice. Any other row returns its price after parameters.
         return (long)Math.Round(row.IsComplimentary ? toCalculate : result);
     }
 
@@ -371,7 +349,7 @@ public partial class FrmFastFactorRestaurant : HForm
     {
         // The loaded product list is checked first. The service is asked only for products not in
         // that list.
-        var product = products.FirstOrDefault(c => c.ProductID == row.ProductID);
+        var product = products.FirstOrDefault(c => c.ID == row.ProductID);
         if (product != null)
             switch (parameter.ColumnForShowing)
             {
@@ -561,7 +539,7 @@ public partial class FrmFastFactorRestaurant : HForm
         {
             var barButton = new DXMenuItem();
 
-            barButton.Caption = p.PrintName;
+            barButton.Caption = p.Title;
             barButton.ImageOptions.Image = ImageHelper.PrintBarcodeWhiteImageToLbl.Value;
             barButton.ImageOptions.LargeImage = ImageHelper.PrintBarcodeWhiteImage.Value;
 

@@ -6,9 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.Helpers;
 using ControlLibrary.Controls;
-using ControlLibrary.Controls.GridEditors;
 using ControlLibrary.Utilities.Enums;
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Enums;
@@ -18,23 +16,17 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Views.Tile;
 using ElroTra.Entities;
-using ElroTra.Helper.Tools;
 using DNTPersianUtils.Core;
 using Microsoft.AspNet.SignalR.Client;
 using ServiceLayer.AuxClasses;
-using ServiceLayer.ClassDesigns;
 using ServiceLayer.Services;
 using SamanPOS;
 using DevExpress.XtraBars;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSplashScreen;
 using ServiceLayer.Services.Fast;
-using ServiceLayer.Services.HelperServices;
 using ArticleModel = ServiceLayer.AuxClasses.ArticleModel;
-using PaymentModel = ServiceLayer.AuxClasses.PaymentModel;
 
 namespace CashierSystemUI.Forms.Fast
 {
@@ -91,6 +83,7 @@ namespace CashierSystemUI.Forms.Fast
                 grid_Tag.DataSource = tags;
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetProductPrice of FrmFastFactorRestaurant.7.cs, the present model's price lookup, which .8 and .9 call (this one asks FastSaleFactorService for a FindPrice it has not)
         private async Task<ProductPriceResult> FindPrice(tblProduct product, long date, Guid? buyerId,
             Guid? measurementId)
         {
@@ -100,6 +93,7 @@ namespace CashierSystemUI.Forms.Fast
 
             return productPrice;
         }
+#endif
 
         private void FocuseOnInputControl()
         {
@@ -160,10 +154,13 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Load handler of FrmFastFactorRestaurant.9.cs (this one is empty)
         private void FrmFastFactorRestaurant_Load(object sender, EventArgs e)
         {
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Shown handler of FrmFastFactorRestaurant.Start.cs, which starts .7's LoadFormData (the present model's lists, static parameters and last invoice); this one reads AppSetting, HShowProgress and FastSaleFactorService.GetParameterByCodingId, defined nowhere
         private async void FrmFastFactorRestaurant_Shown(object sender, EventArgs e)
         {
             using (HShowProgress.Show())
@@ -194,7 +191,9 @@ namespace CashierSystemUI.Forms.Fast
 
             await PrepareNewFactor();
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (a gold-trade article: ServicesClient, BuyMin/BuyMax, Asset, FormulaSeed, tblGoodsSubstitutes): built: the handler of FrmFastFactorRestaurant.Start.cs
         private async void gridView_Factor_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             // Focus returns to the first visible column so the next entry starts there.
@@ -324,7 +323,9 @@ namespace CashierSystemUI.Forms.Fast
                 Logger.CreateLog(exception);
             }
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (CurrentState.CurrentFactor, ShowAndSave, SaleFactorService.GetFactorModel, OpenFactorDisplay.FactorId): built: the handler of FrmFastFactorRestaurant.Start.cs, over .8's LoadFactor
         private async void gridView_OpenFactors_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             if (gridView_OpenFactors.GetFocusedRow() is OpenFactorDisplay focusedObj)
@@ -341,6 +342,7 @@ namespace CashierSystemUI.Forms.Fast
                 }
             }
         }
+#endif
 
         private void gridView_OpenFactors_ItemCustomize(object sender, TileViewItemCustomizeEventArgs e)
         {
@@ -351,6 +353,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (a gold-trade article over an EF context: tblArticleRecord, cv_StockBalance, Wage, FormulaSeed): built: the handler of FrmFastFactorRestaurant.Start.cs, which hands the tile's product to .6's AddProductToFactor
         private async void gridView_Product_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             if (gridView_Product.GetRow(e.Item.RowHandle) is ProductTileDisplay product)
@@ -445,6 +448,7 @@ namespace CashierSystemUI.Forms.Fast
                 }
             }
         }
+#endif
 
         private void gridView_Product_ItemCustomize(object sender, TileViewItemCustomizeEventArgs e)
         {
@@ -576,6 +580,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: LoadFactor of FrmFastFactorRestaurant.8.cs, over the present invoice model
         private async Task LoadFactor(FactorModel factor, EditMode editMode)
         {
             using (HShowProgress.Show())
@@ -640,7 +645,9 @@ namespace CashierSystemUI.Forms.Fast
                 txtBarcode.Focus();
             }
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: ReceiptNewFactor of FrmFastFactorRestaurant.8.cs (the user's last open invoice, else a new one), over the present invoice model
         private async Task LoadLastFactor(bool savePrv = true)
         {
             if (_currentFactor == null) return;
@@ -670,6 +677,7 @@ namespace CashierSystemUI.Forms.Fast
             // The load is not awaited, so this method returns before the bill is shown.
             _ = LoadFactor(factor, EditMode.Edit);
         }
+#endif
 
         private void LocateRow(Guid? id = null)
         {
@@ -711,6 +719,7 @@ namespace CashierSystemUI.Forms.Fast
             FillTableList();
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: PrepareNewFactor of FrmFastFactorRestaurant.8.cs, over the present invoice model
         private async Task PrepareNewFactor()
         {
             using (HShowProgress.Show())
@@ -726,7 +735,9 @@ namespace CashierSystemUI.Forms.Fast
                 _currentFactor = _saleFactorService.PrepareNextOpenFactor(ThisComputerName);
             }
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (print settings' Model and print groups, FactorPrint.CustomPrint): built: Print of FrmFastFactorRestaurant.Start.cs, over FactorPrint.Print as FrmFactorRestaurant's
         private void Print(List<PrintSettingModel> modelsToPrint = null)
         {
             var reportParameters = PrintParameters();
@@ -768,7 +779,9 @@ namespace CashierSystemUI.Forms.Fast
             // Set after the loop even when a printer was skipped or reported an error.
             _isPrinted = true;
         }
+#endif
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (cv_reportPrint, BuyFactor, an EF context), which nothing wires: built: the print menu handler btnClear_Click of FrmFastFactorRestaurant.9.cs
         private async void PrintMenuItem_Click(object sender, EventArgs eventArgs)
         {
             // The back display is told about the entry before anything else.
@@ -807,6 +820,7 @@ namespace CashierSystemUI.Forms.Fast
             // After printing, the form moves on to the next open bill or a new one.
             await LoadLastFactor();
         }
+#endif
         #region Properties
 
         private int GetNextGroupIndex()
@@ -850,6 +864,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region GetSettlementPrice
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetSettlementInfoAsync of FrmFastFactorRestaurant.8.cs, the current invoice's settlement that .6 and .9 read (this one opens FrmFactorTouchSettlementRestaurant, defined nowhere)
         private async Task<SettlementInfo> GetSettlementPrice()
         {
             //نمایشگر پشت
@@ -875,11 +890,13 @@ namespace CashierSystemUI.Forms.Fast
                 return null;
             }
         }
+#endif
 
         #endregion
 
         #region Vat tall checked
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // goes with InsertComplimentary (fenced below, another generation; BuyingCost, SellingPrice, ... are no RowParameterCalculationType members), and nothing here calls it
         private CommonUtilities.Enums.RowParameterCalculationType GetComplimentaryCalculationType(bool taxCalculation,
             bool discountWithTax)
         {
@@ -891,11 +908,13 @@ namespace CashierSystemUI.Forms.Fast
                 return CommonUtilities.Enums.RowParameterCalculationType.BuyingCostTax;
             return CommonUtilities.Enums.RowParameterCalculationType.SellingPrice;
         }
+#endif
 
         #endregion
 
         #region Generate new index
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorIndex of FrmFastFactorRestaurant.7.cs, over the present services
         private async Task<int> GetNewIndex()
         {
             var x = new SaleFactorService(_context);
@@ -903,11 +922,13 @@ namespace CashierSystemUI.Forms.Fast
             // -1 means the service returned no index.
             return await x.GetNewIndexAsync() ?? -1;
         }
+#endif
 
         #endregion
 
         #region RowGroupIndex
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorNumber of FrmFastFactorRestaurant.7.cs, over the present services
         private async Task<int> GetNewNumber()
         {
             var x = new SaleFactorService(_context);
@@ -915,11 +936,13 @@ namespace CashierSystemUI.Forms.Fast
                 // 0 means the service returned no number.
                 return await x.GetNewNumberAsync() ?? 0;
         }
+#endif
 
         #endregion
 
         #region Insert new complimentary row
 
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: AddComplimentaryProduct of FrmFastFactorRestaurant.8.cs, over the present invoice model (this one fills a gold-trade article model: Wage, FormulaSeed, Asset, BuyMin, ...)
         private async Task InsertComplimentary(tblProduct product, Guid measurementId, long amount, int groupIndex,
             RowParameterCalculationType calculationType)
         {
@@ -1067,6 +1090,7 @@ namespace CashierSystemUI.Forms.Fast
                     }
             }
         }
+#endif
 
         #endregion
     }

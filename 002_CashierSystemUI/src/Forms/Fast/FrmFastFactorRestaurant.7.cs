@@ -1,6 +1,5 @@
 using CommonUtilities.AuxClasses;
 using CommonUtilities.Tools;
-using DataLayer.DataLayers;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DNTPersianUtils.Core;
 using ElroTra;
-using ElroTra.DomainClasses;
 using ElroTra.Entities;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
@@ -195,8 +193,8 @@ namespace CashierSystemUI.Forms.Fast
             // inclusive, and it has no buyer. A null unit on either side matches any unit.
             var prices = product.tblProductCashingPrices.Where(p => p.FromDate.CompareDates(date) <= 0 &&
                                                                     p.ToDate.CompareDates(date) >= 0
-                                                                    && (measurementId == null || p.MeasurementUnitID == null ||
-                                                                        p.MeasurementUnitID == measurementId)
+                                                                    && (measurementId == null || p.MeasurementUnitOfProductId == null ||
+                                                                        p.MeasurementUnitOfProductId == measurementId)
                                                                     && p.ProductBuyerId == null).ToList();
 
             if (!prices.Any())
@@ -260,14 +258,14 @@ namespace CashierSystemUI.Forms.Fast
             {
                 Task.Factory.StartNew(FillProductList),
                 Task.Factory.StartNew(FillStaticParameters),
-                Task.Factory.StartNew(FillCourier),
+                Task.Factory.StartNew(GetCouriers),
                 Task.Factory.StartNew(FillTagsList),
                 Task.Factory.StartNew(FillPrintPopup),
-                Task.Factory.StartNew(FillClearingPopup),
+                Task.Factory.StartNew(LoadClearingMenu),
             }.ToArray());
 
             // Runs after the lists are filled, since loading the last factor may depend on them.
-            await LoadLastFactor(true);
+            await ReceiptNewFactor(true);
 
             gridView_Factor.Columns.ForEach(p =>
             {

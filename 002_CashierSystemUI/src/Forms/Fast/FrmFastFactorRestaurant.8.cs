@@ -1,5 +1,4 @@
 using ControlLibrary.Utilities;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
-using ServiceLayer.Services.SaleFactors;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,26 +17,11 @@ using CommonUtilities.Enums;
 using ServiceLayer.Services;
 using ControlLibrary.Controls;
 using ServiceLayer.AuxClasses;
-using ControlLibrary.Events;
 using CommonUtilities.Tools;
 using CommonUtilities;
-using ControlLibrary.Events.EventsDelegate;
 using Microsoft.AspNet.SignalR.Client.Hubs;
-using ServiceLayer.Services.Parameters;
-using DataLayer.Repositories.BranchSCMonthlyParameters;
-using DataLayer.Repositories.SubscriberLimitationValues;
 using DNTPersianUtils.Core;
-using ServiceLayer.Services.SaleOrders;
-using DataLayer.Repositories.BranchParameterValues;
-using CashierSystemUI.Classes;
-using ServiceLayer.Services.BranchSCMonthlyParameters;
-using StringResources;
-using DataLayer.Repositories.CycleSettingDetails;
-using DataLayer.Repositories.SaleFactorCoupons;
-using ServiceLayer.Services.SaleFactorCoupons;
-using CashierSystemUI.Forms.Coupons;
 using CashierSystemUI.Forms.Fast;
-using ServiceLayer.Services.Modules;
 using EditMode = ControlLibrary.Utilities.Enums.EditMode;
 
 namespace CashierSystemUI.Forms.Fast
@@ -61,7 +44,7 @@ namespace CashierSystemUI.Forms.Fast
                 if (savePrv)
                 {
                     // If saving the current invoice fails, the found invoice is not loaded.
-                    if (await CheckAndSaveAsTemp())
+                    if (await SaveAsTempIfNotSaved())
                         await LoadFactor(factorTemp, _factorForShowingId is not null ? EditMode.ViewMode : EditMode.EditMode);
                 }
                 else
@@ -84,13 +67,13 @@ namespace CashierSystemUI.Forms.Fast
             subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
 
             // A new invoice is only built once the current one has been saved as temporary.
-            if (await CheckAndSaveAsTemp())
+            if (await SaveAsTempIfNotSaved())
             {
-                await RefreshFactors();
+                await FillOpenFactorsList(false, _currentFactor?.ID ?? Guid.Empty);
 
                 long newModifiedDate = await DateTimeService.GetServerDateTime();
-                int newIndex = await GetNewIndex();
-                string newNumber = (await GetNewNumber()).ToString();
+                int newIndex = await GetNewFactorIndex();
+                string newNumber = (await GetNewFactorNumber()).ToString();
 
                 ServiceLayer.AuxClasses.FactorModel factor = new ServiceLayer.AuxClasses.FactorModel()
                 {
@@ -108,7 +91,7 @@ namespace CashierSystemUI.Forms.Fast
 
                 await LoadFactor(factor, EditMode.AddMode);
                 // Called again after loading so the check also runs on the new invoice.
-                await CheckAndSaveAsTemp();
+                await SaveAsTempIfNotSaved();
             }
         }
 
@@ -130,13 +113,13 @@ namespace CashierSystemUI.Forms.Fast
 
             CurrentRowItem.IsComplimentary = true;
             CurrentRowItem.ParameterCalculationType = calculationType;
-            await SetFocusedRowProduct(product, true);
+            await AddProductToGrid(product, true, null, null);
 
             CurrentRowItem.MeasurementUnitOfProductID = measurementId;
 
             // The price is looked up with the product's own measurement unit, not the
             // measurementId assigned just above.
-            var productPrices = await FindPrice(product, CurrentState.CurrentDate, subscriberTouchUC.ProductBuyerId, product.MeasurementUnitOfProductID);
+            var productPrices = await GetProductPrice(CurrentState.CurrentDate, product.MeasurementUnitOfProductID, product, subscriberTouchUC.ProductBuyerId);
             // A missing price leaves all three price fields at zero.
             CurrentRowItem.UnitPrice = productPrices?.Price ?? 0;
             CurrentRowItem.CustomerPrice = productPrices?.ConsumerPrice ?? 0;
@@ -186,14 +169,14 @@ namespace CashierSystemUI.Forms.Fast
             {
                 var factorArticles = await _saleFactorService.GetSaleFactorArticlesByFactorId(factor.ID);
                 grid_Factor.DataSource = factorArticles;
-                await FillOpenFactorGrid(factor.ID, false);
+                await FillOpenFactorsList(false, factor.ID);
                 // Read again after the grids are filled.
                 _isPrinted = await _oldSaleFactorService.IsPrinted(factor.ID);
             }
             else
             {
                 grid_Factor.DataSource = new List<ServiceLayer.AuxClasses.ArticleModel>();
-                await FillOpenFactorGrid(factor.ID, true);
+                await FillOpenFactorsList(true, factor.ID);
                 // A new invoice is never treated as printed.
                 _isPrinted = false;
             }

@@ -14,18 +14,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ElroTra.Entities;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
-using SharedUIs.Utils;
-using CashierSystemUI.Operations;
-using CashierSystemUI.Statics;
-using CashierSystemUI.Forms.SalesReturn;
 using ControlLibrary.Controls;
-using ControlLibrary.Messages;
 using CommonUtilities.AuxClasses;
-using CommonUtilities.Printing;
-using CommonUtilities.Printing.Devices;
 using CommonUtilities.Tools;
-using CashierSystemUI.AuxClasses;
-using ElroTra.Constant;
 
 namespace CashierSystemUI.Forms.Fast
 {
@@ -45,7 +36,7 @@ namespace CashierSystemUI.Forms.Fast
                 var printId = menuItem?.Tag as Guid?;
                 if(printId != null)
                 {
-                    var printSetting = CurrentState.PrintSettings.FirstOrDefault(x => x.ID == printId);
+                    var printSetting = CurrentState.PrintSettings.FirstOrDefault(x => x.Id == printId);
                     if(printSetting != null)
                         Print(new List<PrintSettingModel> {printSetting});
                 }
@@ -54,7 +45,7 @@ namespace CashierSystemUI.Forms.Fast
         private async void FrmFastFactorRestaurant_Load(object sender, EventArgs e)
         {
             // With no current bill, Guid.Empty is passed as the ID to select.
-            await FillOpenFactorGrid(_currentFactor?.ID ?? Guid.Empty, false);
+            await FillOpenFactorsList(false, _currentFactor?.ID ?? Guid.Empty);
             if(_currentFactor != null)
             {
                 var articles = await _saleFactorService.GetSaleFactorArticlesByFactorId(_currentFactor.ID);
@@ -104,7 +95,7 @@ namespace CashierSystemUI.Forms.Fast
                 {
                     CurrentRowItem.MeasurementUnitOfProductID = measurementId ?? product.MeasurementUnitOfProductID;
                     var buyerId = subscriberTouchUC.ProductBuyerId;
-                    var price = await FindPrice(product, CurrentState.CurrentDate, buyerId, CurrentRowItem.MeasurementUnitOfProductID);
+                    var price = await GetProductPrice(CurrentState.CurrentDate, CurrentRowItem.MeasurementUnitOfProductID, product, buyerId);
                     // When no price is found, both prices become 0.
                     CurrentRowItem.UnitPrice = price?.Price ?? 0L;
                     CurrentRowItem.CustomerPrice = price?.ConsumerPrice ?? 0L;
@@ -148,7 +139,7 @@ namespace CashierSystemUI.Forms.Fast
             // If the bill cannot be cleared, no settlement form opens.
             if (!CanClearFactor()) return;
             UpdateParameterInfoGrid();
-            var settlementResult = await GetSettlementPrice();
+            var settlementResult = await GetSettlementInfoAsync();
             // The buyer is copied onto the bill before the bill is handed to the settlement form.
             _currentFactor.ProductBuyerID = subscriberTouchUC.ProductBuyerId;
 

@@ -1,4 +1,3 @@
-using CashierSystemUI.Methods;
 using CommonUtilities;
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
@@ -19,10 +18,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
-using CashierSystemUI.Globals_Classes;
 using CashierSystemUI.Properties;
-using ControlLibrary.Classes;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
@@ -99,7 +95,7 @@ namespace CashierSystemUI.Forms.Fast
                 btnNew.Visible = false;
             }
 
-            cmbCourier.Properties.ValueMember = "Value";
+            cmbCourier.Properties.ValueMember = "Id";
             cmbCourier.Properties.DisplayMember = "Name";
 
             // TryParse leaves the flag false when the setting is missing or is not "true"/"false".
@@ -194,9 +190,9 @@ namespace CashierSystemUI.Forms.Fast
 
             CurrentRowItem.ProductName = product.Name;
             CurrentRowItem.ProductID = product.ID;
-            CurrentRowItem.CategoryID = product.ProductCategoryID;
+            CurrentRowItem.CategoryID = product.tblProductGroupOutOfLevelID;
             // Only identity fields are copied here. Price and quantity are left as they are.
-            CurrentRowItem.MeasurementID = measurementId ?? product.MeasurementID;
+            CurrentRowItem.MeasurementUnitOfProductID = measurementId ?? product.MeasurementUnitOfProductID;
         }
 
         private void Args_Showing(object sender, XtraMessageShowingArgs e)
