@@ -650,13 +650,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A panel with a DevExpress border style.</summary>
-    public partial class PanelControl : Panel, ISupportInitialize
+    public partial class PanelControl : XtraScrollableControl, ISupportInitialize
     {
         private BorderStyles borderStyle;
         public void BeginInit() { }
         public void EndInit() { }
-        public PanelControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public PanelControl() { AutoScroll = false; }
         public new BorderStyles BorderStyle
         {
             get => borderStyle;
