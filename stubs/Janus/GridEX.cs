@@ -56,7 +56,8 @@ namespace Janus.Windows.GridEX.EditControls
     public partial class CheckedComboBox : UserControl
     {
         private readonly TextBox box = new TextBox { ReadOnly = true, Dock = DockStyle.Fill };
-        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None };
+        // The list lives in the drop-down, outside the form, so it has its own binding context to list its data source's items.
+        private readonly CheckedListBox list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None, BindingContext = new BindingContext() };
         private readonly ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty };
 
         public CheckedComboBox()
@@ -65,7 +66,7 @@ namespace Janus.Windows.GridEX.EditControls
             Controls.Add(box);
             dropDown.Items.Add(new ToolStripControlHost(list) { Padding = Padding.Empty, AutoSize = false });
             box.Click += (s, e) => ShowDropDown();
-            list.ItemCheck += (s, e) => BeginInvoke((Action)UpdateText);
+            list.ItemCheck += (s, e) => { if (IsHandleCreated) BeginInvoke((Action)UpdateText); }; // before that, only code checks items, and updates the text itself
         }
 
         public CheckedListBox.ObjectCollection Items => list.Items;
