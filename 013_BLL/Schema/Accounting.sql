@@ -7911,6 +7911,10 @@ INSERT INTO dbo."tblDocumentStatus" ("ID", "Name", "CanDelete") VALUES
 INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
   ('e1191913-0000-4000-8000-000000000001', 'e1191913-dd21-47f3-b9d8-b420f2759c49', NULL, 'FactorOptions', ''),
   ('378991b9-0000-4000-8000-000000000001', '378991b9-6fc8-41b4-9664-76a650be7d08', NULL, 'ColorizeSubsystemOptions', '');
+-- The default row of the screens' start-up mode (UserSettings.FormStartUpModeIsInNewMode reads its value as a number and
+-- the settings screen as the position in its list): the first position.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('ce26cbcd-0000-4000-8000-000000000001', 'ce26cbcd-7726-475e-a4cf-138c20331a00', NULL, 'FormStartUpModeIsInNewMode', '0');
 
 -- The row indexes of the records (last, next, previous) that the screens' record navigators and new records use:
 -- Last is the highest index of the kind (0 while there is none; a new record takes Last + 1). Next(current) is the
