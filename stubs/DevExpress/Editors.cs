@@ -420,7 +420,8 @@ namespace DevExpress.XtraEditors
     {
         private Color color = Color.Empty;
         public ColorPickEdit() { ((TextBox)this).ReadOnly = true; }
-        public Color Color { get => color; set { color = value; BackColor = value.IsEmpty ? SystemColors.Window : value; Text = value.IsEmpty ? "" : value.Name; } }
+        // The box shows the colour opaque (a text box can't be transparent); a fully transparent one as no colour.
+        public Color Color { get => color; set { color = value; BackColor = value.IsEmpty || value.A == 0 ? SystemColors.Window : Color.FromArgb(255, value); Text = value.IsEmpty ? "" : value.Name; } }
         public override object EditValue { get => Color; set => Color = value is Color c ? c : Color.Empty; }
         protected override void OnDoubleClick(EventArgs e)
         {

@@ -61,7 +61,8 @@ namespace DevExpress.Utils
         {
             if (font != null) control.Font = font;
             if (!foreColor.IsEmpty) control.ForeColor = foreColor;
-            if (!backColor.IsEmpty) control.BackColor = backColor;
+            // A transparent background keeps the control's ambient colour (its parent's): not every control can be transparent.
+            if (!backColor.IsEmpty && backColor.A != 0) control.BackColor = backColor;
         }
     }
 }
