@@ -146,6 +146,87 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>
+        /// The screens whose opening fails for a cause this repository cannot mend (README, "Known faults of the menu's screens").
+        /// </summary>
+        private static readonly Type[] KnownFaults = { };
+
+        /// <summary>A form's menu id: its one static Guid field or property, as the menu's form table reads it.</summary>
+        private static Guid IdOf(Type form)
+        {
+            const BindingFlags statics = BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            return (Guid)(form.GetFields(statics).FirstOrDefault(f => f.FieldType == typeof(Guid))?.GetValue(null)
+                ?? form.GetProperties(statics).First(p => p.PropertyType == typeof(Guid)).GetValue(null));
+        }
+
+        [Fact]
+        public void EveryScreenOfTheMenuOpensFromItsId()
+        {
+            using (SignIn("admin", "1", out _))
+            {
+            }
+            var failures = new System.Collections.Generic.List<string>();
+            string current = null;
+            DateTime progress = DateTime.Now;
+            // A screen that never returns is a failure too: the run is stopped with its name.
+            var watchdog = new System.Threading.Thread(() =>
+            {
+                while (current != "")
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    if (DateTime.Now - progress > TimeSpan.FromSeconds(60))
+                    {
+                        Console.Error.WriteLine("The screen " + current + " did not open within a minute");
+                        Environment.Exit(1);
+                    }
+                }
+            }) { IsBackground = true };
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => failures.Add(current + ": " + e.Exception.GetType().Name + ": " + e.Exception.Message);
+            Application.ThreadException += onError;
+            using (var closeDialogs = new Timer { Interval = 50 })
+            using (var main = new FrmMain())
+            {
+                closeDialogs.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name == "MessageBoxForm").ToList())
+                        dialog.Close();
+                };
+                closeDialogs.Start();
+                // What FrmMain.OnLoad sets before it builds the menu.
+                CommonMethods.MainForm = main;
+                main.Init();
+                CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+                CommonMethods.LogedInUser = FrmLogin.User;
+                watchdog.Start();
+                var forms = (System.Collections.Generic.Dictionary<Guid, Func<Form>>)typeof(FrmMain)
+                    .GetField("menuForms", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                foreach (Guid id in forms.Keys.Except(KnownFaults.Select(IdOf)))
+                {
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    current = id.ToString();
+                    progress = DateTime.Now;
+                    try
+                    {
+                        main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", id.ToString(), null, null));
+                        Application.DoEvents();
+                    }
+                    catch (Exception e)
+                    {
+                        e = e.InnerException ?? e;
+                        failures.Add(current + ": " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault());
+                    }
+                    foreach (Form opened in Application.OpenForms.Cast<Form>().Except(before).ToList())
+                    {
+                        current = opened.GetType().FullName;
+                        opened.Close();
+                    }
+                }
+                current = "";
+            }
+            Application.ThreadException -= onError;
+            Assert.Empty(failures);
+        }
+
         [Fact]
         public void TheReceptionReportListsTheReceptionsOfTheFinancialYearWithTheirReasons()
         {
