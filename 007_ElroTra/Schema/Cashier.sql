@@ -431,6 +431,8 @@ CREATE TABLE dbo."tblProduct" (
   "OverAsyncTime" int NOT NULL,
   "DailyInventory" int NOT NULL,
   "DailySale" int NOT NULL,
+  -- the date (yyyyMMdd) a sale invoice's rows of the product last changed, which the fast restaurant sale's save writes
+  "lastSaleFactorArticleEditDate" int,
   PRIMARY KEY ("ID")
 );
 CREATE TABLE dbo."tblProductBarcode" (
@@ -578,6 +580,18 @@ CREATE TABLE dbo."tblSaleFactor" (
   "ParameterF" bigint,
   "ParameterG" bigint,
   "UseFloatingParameter" boolean NOT NULL,
+  "PersonID" uuid,
+  "PersonName" citext,
+  "PersonMobile" citext,
+  "PersonFatherName" citext,
+  "PersonAddressID" uuid,
+  "PersonAddress" citext,
+  "PersonLocation" citext,
+  "PersonCustomerType" int,
+  "IsSmsSent" boolean NOT NULL DEFAULT false,
+  "IsPrintedInPrepareSection" boolean NOT NULL DEFAULT false,
+  "CreatedOn" timestamp(3),
+  "Status" int NOT NULL DEFAULT 0,
   "tblProductBuyer_ID" uuid,
   PRIMARY KEY ("ID")
 );

@@ -81,6 +81,9 @@ namespace ControlLibrary.Controls
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
         public new SimpleButtonImageOptions ImageOptions { get; }
 
+        /// <summary>Set by the fast restaurant screen's layout; the operation check below applies whatever its value.</summary>
+        public bool FullAccess { get; set; }
+
         /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
         public Keys ShortcutKey { get; set; }
 
@@ -115,6 +118,10 @@ namespace ControlLibrary.Controls
 
         /// <summary>The keys that click the button anywhere on its form (None: no shortcut).</summary>
         public Keys ShortcutKey { get; set; }
+
+        /// <summary>The items of the button's drop-down menu (made on first use); Add gives the item's index.</summary>
+        public System.Collections.IList Items =>
+            (DropDownControl as DevExpress.Utils.Menu.DXPopupMenu ?? (DevExpress.Utils.Menu.DXPopupMenu)(DropDownControl = new DevExpress.Utils.Menu.DXPopupMenu())).Items;
 
         protected override void OnCreateControl()
         {
@@ -206,7 +213,9 @@ namespace ControlLibrary.Utilities.Enums
 {
     public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, RedactCurrentUser, AddNew = Insert,
         // the names FrmFactorRestaurant.7.cs opens a submitted invoice (read only, as FrmFactor after its submit) and an open one with
-        Registered = View, Modify = Edit }
+        Registered = View, Modify = Edit,
+        // the names FrmFastFactorRestaurant.8.cs loads a new, an open and a shown invoice with
+        AddMode = Insert, EditMode = Edit, ViewMode = View }
 }
 
 namespace ControlLibrary
@@ -252,5 +261,17 @@ namespace ControlLibrary.Controls.Grid
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
+
+        /// <summary>
+        /// The cashier's grids keep the editable state their layouts give their views (the fast restaurant screen's invoice
+        /// grid is edited in place); 008's EditableGrid rule, applied on each new data source, would make every one read-only.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            var editable = ViewCollection.OfType<DevExpress.XtraGrid.Views.Grid.GridView>().Select(v => (View: v, v.OptionsBehavior.Editable)).ToList();
+            base.OnDataSourceChanged(e);
+            foreach (var view in editable)
+                view.View.OptionsBehavior.Editable = view.Editable;
+        }
     }
 }

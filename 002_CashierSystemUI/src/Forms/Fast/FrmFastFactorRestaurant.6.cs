@@ -1,15 +1,7 @@
-using BarcodeScannerWebCam;
-using BarcodeScannerWebCam.Interfce;
-using BarcodeScannerWebCam.Service;
-using CashierSystemUI.AuxClasses;
-using CashierSystemUI.Forms.Extension;
 using CashierSystemUI.Properties;
 using CommonUtilities;
 using CommonUtilities.AuxClasses;
-using CommonUtilities.ExceptionHandling;
-using ControlLibrary.AuxClasses;
 using ControlLibrary.Controls;
-using CourierCommunication;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Win;
 using DevExpress.XtraEditors;
@@ -17,14 +9,9 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTab;
 using DNTPersianUtils.Core;
 using ElroTra.Entities;
-using ElroTra.Entity.Views;
-using DominLogger;
-using PersianDateTime.Standard;
 using ServiceLayer;
 using ServiceLayer.AuxClasses;
 using LanriDex;
@@ -35,8 +22,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ZXing;
-using Result = BarcodeScannerWebCam.Result;
 
 namespace CashierSystemUI.Forms.Fast
 {
@@ -54,7 +39,7 @@ namespace CashierSystemUI.Forms.Fast
         {
             // With no current invoice, this returns true without saving. SaveAsTemp runs only for
             // an invoice that is not yet saved.
-            if (_currentFactor != null && (await IsSaved() == false) && !(await SaveAsTemp()))
+            if (_currentFactor != null && (await IsSaved() == false) && !(await SaveFactor()))
             {
                 var result = XtraMessageBox.Show(Resources.NotSaved + _currentFactor.FactorNumber, Resources.Error,
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -77,7 +62,7 @@ namespace CashierSystemUI.Forms.Fast
             {
                 var lastRowHandle = AddNewRow();
                 gridView_Factor.MoveLast();
-                await SetFocusedRowProduct(product);
+                await AddProductToGrid(product, false, null, null);
             }
 
             // Redraws the focused row so the merged or newly set values show.
@@ -87,7 +72,7 @@ namespace CashierSystemUI.Forms.Fast
         private async Task SaveFactorAsync(Guid pointOfSaleId, string traceNumber, string xmlResult)
         {
             UpdateParameterInfoGrid();
-            var settlement = await GetSettlementPrice();
+            var settlement = await GetSettlementInfoAsync();
             _currentFactor.ProductBuyerID = subscriberTouchUC.ProductBuyerId;
 
             // The amount recorded for the terminal is the invoice total minus what the settlement
@@ -97,7 +82,7 @@ namespace CashierSystemUI.Forms.Fast
             remainAmount -= settlement.TotalPay;
             // The invoice must exist in the database before it is reloaded by ID below. If the
             // temporary save fails, the method returns with nothing recorded for the terminal.
-            if (await IsSaved() == false && !(await SaveAsTemp()))
+            if (await IsSaved() == false && !(await SaveFactor()))
             {
                 return;
             }
