@@ -36,6 +36,9 @@ namespace AccountingSystemUI.Tests
                     Guid.NewGuid(), CompanyID);
                 Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
                     "VALUES (@id, @id, 'admin', @name, 1, 0, 1, 0, 0)", Guid.NewGuid(), Common.CommonClass.GetQuasazoHashCode("1"));
+                // The company's root product level (the product screens read the levels' largest number).
+                Execute(connection, "INSERT INTO tblProductLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
+                    "VALUES (@id, @name, '', 0, 0, 1, 0)", Guid.NewGuid(), CompanyID);
             }
             var server = new SqlConnectionStringBuilder(ConnectionString);
             server.Remove("Initial Catalog");
@@ -144,6 +147,103 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal("فرم «X» در این نسخه یافت نشد",
                     MessageOf(() => main.PerformClickOnItem(new MainMenuItemInfo(Guid.NewGuid(), "", "", "", "X", null, null))));
             }
+        }
+
+        /// <summary>
+        /// Forms the menu's form table holds that are not opened here: two dialogs that other screens open with their sale factor
+        /// or contract (no menu item names them), and the screens whose opening fails for a cause the README lists under
+        /// "Screens that don't open yet".
+        /// </summary>
+        private static readonly Type[] KnownFaults =
+        {
+            typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
+            typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
+            typeof(FrmGeneralBook), typeof(FrmProductIndexCardex), typeof(SaleFactor.Jewelry.FrmSalesFactorJewelry),
+            typeof(ReturnSaleFactor.FrmReturnSaleFactorConnectToSaleFactor),
+        };
+
+        /// <summary>A form's menu id: its one static Guid field or property, as the menu's form table reads it.</summary>
+        private static Guid IdOf(Type form)
+        {
+            const BindingFlags statics = BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
+            return (Guid)(form.GetFields(statics).FirstOrDefault(f => f.FieldType == typeof(Guid))?.GetValue(null)
+                ?? form.GetProperties(statics).First(p => p.PropertyType == typeof(Guid)).GetValue(null));
+        }
+
+        [Fact]
+        public void EveryScreenOfTheMenuOpensFromItsId()
+        {
+            using (SignIn("admin", "1", out _))
+            {
+            }
+            var failures = new System.Collections.Generic.List<string>();
+            string current = null;
+            DateTime progress = DateTime.Now;
+            // A screen that never returns is a failure too: the run is stopped with its name.
+            var watchdog = new System.Threading.Thread(() =>
+            {
+                while (current != "")
+                {
+                    System.Threading.Thread.Sleep(1000);
+                    if (DateTime.Now - progress > TimeSpan.FromSeconds(60))
+                    {
+                        Console.Error.WriteLine("The screen " + current + " did not open within a minute");
+                        Environment.Exit(1);
+                    }
+                }
+            }) { IsBackground = true };
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
+            {
+                // The text boxes switch the keyboard to a culture whose name is a hidden string (008's DefaultTextBox):
+                // not decoded, so that switch fails on every focus.
+                if (!(e.Exception is System.Globalization.CultureNotFoundException))
+                    failures.Add(current + ": " + e.Exception.GetType().Name + ": " + e.Exception.Message);
+            };
+            Application.ThreadException += onError;
+            using (var closeDialogs = new Timer { Interval = 50 })
+            using (var main = new FrmMain())
+            {
+                closeDialogs.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name == "MessageBoxForm").ToList())
+                        dialog.Close();
+                };
+                closeDialogs.Start();
+                // What Program.Main and FrmMain.OnLoad set before the menu is built.
+                typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
+                    .GetMethod("SetAutoFacContainer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                CommonMethods.MainForm = main;
+                main.Init();
+                CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+                CommonMethods.LogedInUser = FrmLogin.User;
+                watchdog.Start();
+                var forms = (System.Collections.Generic.Dictionary<Guid, Func<Form>>)typeof(FrmMain)
+                    .GetField("menuForms", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                foreach (Guid id in forms.Keys.Except(KnownFaults.Select(IdOf)))
+                {
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    current = id.ToString();
+                    progress = DateTime.Now;
+                    try
+                    {
+                        main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", id.ToString(), null, null));
+                        Application.DoEvents();
+                    }
+                    catch (Exception e)
+                    {
+                        e = e.InnerException ?? e;
+                        failures.Add(current + ": " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault());
+                    }
+                    foreach (Form opened in Application.OpenForms.Cast<Form>().Except(before).ToList())
+                    {
+                        current = opened.GetType().FullName;
+                        opened.Close();
+                    }
+                }
+                current = "";
+            }
+            Application.ThreadException -= onError;
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
         }
 
         [Fact]
