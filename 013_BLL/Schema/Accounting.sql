@@ -7898,6 +7898,28 @@ LANGUAGE sql STABLE AS $$
     AND ($9 IS NULL OR (a."ContractorClearingID" IS NOT NULL) = $9)
   ORDER BY p."LastName", p."FirstName", f."FactorDate", f."FactorIndex", a."RowIndex"
 $$;
+-- The returns from sale between two dates and two indexes (a NULL bound is open), of one header when given, and linked
+-- to a sale factor (showFactorsWithoutConnectionToSaleFactor false), not linked (true) or either (NULL), by index: the
+-- header's, buyer's and account heading's names and the linked sale factor's index.
+CREATE FUNCTION dbo."spGetReturnSaleFactor"("fromDate" int, "toDate" int, "fromIndex" int, "toIndex" int, "evidenceCaptionId" uuid,
+  "showFactorsWithoutConnectionToSaleFactor" boolean)
+RETURNS TABLE ("ID" uuid, "FactorIndex" int, "FactorNumber" citext, "FactorNumber2" citext, "FactorDate" int,
+  "EvidenceCaptionName" citext, "ProductBuyerName" citext, "AccountHeadingName" citext, "CostAmount" bigint,
+  "CostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "SaleFactorIndex" int)
+LANGUAGE sql STABLE AS $$
+  SELECT r."ID", r."FactorReturnFromSaleIndex", r."FactorReturnFromSaleNumber", r."FactorReturnFromSaleNumber2",
+    r."FactorReturnFromSaleDate", e."Name", trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", ''))::citext, h."Name",
+    r."CostAmount", r."CostAmountWithUsingParameters", r."ProductBuyerID", f."FactorIndex"
+  FROM dbo."tblSaleFactorReturnFromSale" r
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = r."EvidenceCaptionID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID"
+  LEFT JOIN dbo."tblAccountHeading" h ON h."ID" = r."AccountHeadingID"
+  LEFT JOIN dbo."tblSaleFactor" f ON f."ID" = r."SaleFactorID"
+  WHERE ($1 IS NULL OR r."FactorReturnFromSaleDate" >= $1) AND ($2 IS NULL OR r."FactorReturnFromSaleDate" <= $2)
+    AND ($3 IS NULL OR r."FactorReturnFromSaleIndex" >= $3) AND ($4 IS NULL OR r."FactorReturnFromSaleIndex" <= $4)
+    AND ($5 IS NULL OR r."EvidenceCaptionID" = $5) AND ($6 IS NULL OR (r."SaleFactorID" IS NULL) = $6)
+  ORDER BY r."FactorReturnFromSaleIndex"
+$$;
 
 -- Rows the program expects in every company database.
 -- The four voucher states, by the ids BLLCommon.DocumentStatus gives them (the voucher screen opens in one of them).

@@ -30,7 +30,24 @@ namespace Janus.Windows.GridEX
         public Color TreeLineColor { get; set; }
         public ThemedArea ThemedAreas { get; set; }
         public string BuiltInTextsData { get; set; }
-        public GridEXLayout DesignTimeLayout { get; set; }
+        private GridEXLayout designTimeLayout;
+
+        /// <summary>The designer's layout: its columns (key, data member, caption, data type) are the grid's, and only they.</summary>
+        public GridEXLayout DesignTimeLayout
+        {
+            get => designTimeLayout;
+            set
+            {
+                designTimeLayout = value;
+                var columns = value?.LayoutString == null ? null : System.Xml.Linq.XElement.Parse(value.LayoutString).Element("RootTable")?.Element("Columns");
+                if (columns == null) return;
+                AutoGenerateColumns = false;
+                foreach (var c in columns.Elements())
+                    Columns.Add(new DataGridViewTextBoxColumn { Name = (string)c.Element("Key"), DataPropertyName = (string)c.Element("DataMember"),
+                        HeaderText = (string)c.Element("Caption"),
+                        ValueType = c.Element("DataTypeCode") == null ? null : Type.GetType("System." + (string)c.Element("DataTypeCode")) });
+            }
+        }
         public string SettingsKey { get; set; }
         public bool KeepRowSettings { get; set; }
         public bool AllowCardSizing { get; set; }

@@ -36,9 +36,12 @@ namespace AccountingSystemUI.Tests
                     Guid.NewGuid(), CompanyID);
                 Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
                     "VALUES (@id, @id, 'admin', @name, 1, 0, 1, 0, 0)", Guid.NewGuid(), Common.CommonClass.GetQuasazoHashCode("1"));
-                // The company's root product level (the product screens read the levels' largest number).
+                // The company's root product level (the product screens read the levels' largest number) and the first level
+                // under it, which the user defines (the stock card lists its groups).
                 Execute(connection, "INSERT INTO tblProductLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
                     "VALUES (@id, @name, '', 0, 0, 1, 0)", Guid.NewGuid(), CompanyID);
+                Execute(connection, "INSERT INTO tblProductLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
+                    "VALUES (@id, @name, 'L', 1, 2, 1, 0)", Guid.NewGuid(), CompanyID);
             }
             var server = new SqlConnectionStringBuilder(ConnectionString);
             server.Remove("Initial Catalog");
@@ -158,8 +161,6 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
-            typeof(FrmGeneralBook), typeof(FrmProductIndexCardex), typeof(SaleFactor.Jewelry.FrmSalesFactorJewelry),
-            typeof(ReturnSaleFactor.FrmReturnSaleFactorConnectToSaleFactor),
         };
 
         /// <summary>A form's menu id: its one static Guid field or property, as the menu's form table reads it.</summary>
@@ -244,6 +245,49 @@ namespace AccountingSystemUI.Tests
             }
             Application.ThreadException -= onError;
             Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        [Fact]
+        public void TheReturnConnectionScreenListsTheYearsReturnsWithoutASaleFactorOrWithOne()
+        {
+            using (SignIn("admin", "1", out _))
+            {
+            }
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            using (var main = new FrmMain())
+            {
+                var factor = new BLL.LINQ.tblSaleFactor { ID = Guid.NewGuid(), FactorIndex = 7, FactorNumber = "", CustomerDescription = "", DeliveryLocation = "", Description = "" };
+                db.tblSaleFactors.InsertOnSubmit(factor);
+                foreach (var (index, date, saleFactor) in new[] { (1, 14050505, (Guid?)null), (2, 14050505, factor.ID), (3, 14040505, null) })
+                    db.tblSaleFactorReturnFromSales.InsertOnSubmit(new BLL.LINQ.tblSaleFactorReturnFromSale { ID = Guid.NewGuid(), FactorReturnFromSaleIndex = index,
+                        FactorReturnFromSaleNumber = "", FactorReturnFromSaleDate = date, CustomerDescription = "", DeliveryLocation = "", Description = "", SaleFactorID = saleFactor });
+                db.SubmitChanges();
+                try
+                {
+                    // As the program does (see EveryScreenOfTheMenuOpensFromItsId).
+                    typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
+                        .GetMethod("SetAutoFacContainer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                    CommonMethods.MainForm = main;
+                    main.Init();
+                    CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+                    main.PerformClickOnItem(new MainMenuItemInfo(ReturnSaleFactor.FrmReturnSaleFactorConnectToSaleFactor.Id, "", "", "", "", null, null));
+                    using (Form screen = Application.OpenForms.Cast<Form>().OfType<ReturnSaleFactor.FrmReturnSaleFactorConnectToSaleFactor>().Single())
+                    {
+                        var grid = Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1");
+                        // It opens on the year's returns that no sale factor is linked to; the return of 1404 is left out.
+                        Assert.Equal(1, Assert.Single((System.Collections.Generic.List<BLL.LINQ.spGetReturnSaleFactorResult>)grid.DataSource).FactorIndex);
+                        Field<RadioButton>(screen, "rdbShowWithConnection").Checked = true;
+                        Field<Button>(screen, "btnProccess").PerformClick();
+                        var linked = Assert.Single((System.Collections.Generic.List<BLL.LINQ.spGetReturnSaleFactorResult>)grid.DataSource);
+                        Assert.Equal((2, 7), (linked.FactorIndex, linked.SaleFactorIndex));
+                    }
+                }
+                finally
+                {
+                    // Rows made for this test only (no buyer, no lines): the other screens don't see them.
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorReturnFromSale; DELETE FROM tblSaleFactor");
+                }
+            }
         }
 
         [Fact]

@@ -10,8 +10,8 @@ namespace AccountingSystemUI
         static partial void SetAutoFacContainer()
         {
             var builder = new ContainerBuilder();
-            // Each unit of work gets contexts on the current company database (DataBaseDataContext's own constructor).
-            builder.RegisterType<DataBaseDataContext>().AsSelf().InstancePerDependency();
+            // Each unit of work gets contexts on the current company database (DB.ConnectionString, as DB.DataBase).
+            builder.Register(c => new DataBaseDataContext(DB.ConnectionString)).AsSelf().InstancePerDependency();
             builder.RegisterGeneric(typeof(UnitOfWork<>)).As(typeof(IUnitOfWork<>)).InstancePerLifetimeScope();
             // The services the screens resolve (ISaleFactorService, ITaxCollectService, ...), each by its interfaces.
             builder.RegisterAssemblyTypes(typeof(BaseService).Assembly)

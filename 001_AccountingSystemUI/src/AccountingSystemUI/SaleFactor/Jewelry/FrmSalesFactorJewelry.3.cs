@@ -194,7 +194,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
         private void FrmSalesFactorJewelry_Load(object sender, EventArgs e)
         {
-            EditMode = BLL.EnumList.EditModel.Edit;
+            EditMode = BLL.EnumList.EditModel.Last;
             _isPrintAfterSave = UserSettings.PrintAfterSaveSaleFactor;
             // With no row chosen by the caller, the last invoice is opened. Otherwise the
             // navigator jumps to the given row.
