@@ -8,41 +8,20 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ServiceLayer.Services;
 using CommonUtilities.Tools;
-using ControlLibrary.Utilities.Tools;
 using DevExpress.XtraEditors;
 using CommonUtilities.Enums;
 using ControlLibrary.Utilities.Enums;
 using ServiceLayer.AuxClasses;
 using CommonUtilities.ReportMethods;
-using CashierSystemUI.Utils;
-using CashierSystemUI.GlobalClasses;
 using DNTPersianUtils.Core;
-using ProductMarketingPOST.Models.Response;
-using ProductMarketing.Common.Models;
-using ServiceLayer.Enums;
 using BarcodeScanner;
-using DevExpress.LookAndFeel.Design;
-using DevExpress.Utils.DocumentFormat;
 using ElroTra.Entities;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
-using pOsBan.Model;
-using pOsBan;
-using ElroTra.Class;
 using System.IO.Ports;
-using Misc;
-using BackDisplay.Model;
-using BackDisplay;
-using CashierSystemUI.Models;
-using LanriDex.Model;
-using ServiceLayer.Enums.EnumClasses;
-using ControlLibrary.Controls.Buttons;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using CashierSystemUI.ClientService.SaleFactorService;
 using DevExpress.XtraGrid;
-using CashierSystemUI.ClientService.UserManagementService;
 
 namespace CashierSystemUI.Forms.Fast
 {
@@ -67,7 +46,7 @@ namespace CashierSystemUI.Forms.Fast
                 {
                     // A draft from GetLastTempSaleFactorByUserId opens in Insert mode and an
                     // explicitly chosen invoice opens in Edit mode.
-                    await LoadFactor(factorModel, _factorForShowingId == null ? EditMode.Insert : EditMode.Edit);
+                    await ChangeFactorData(factorModel, _factorForShowingId == null ? EditMode.Insert : EditMode.Edit);
                 }
             }
             else
@@ -108,13 +87,15 @@ namespace CashierSystemUI.Forms.Fast
 
                     };
                 
-                    await LoadFactor(model, EditMode.New);
+                    await ChangeFactorData(model, EditMode.New);
                 
             }
 
         }
         private async Task<bool> CheckAndSaveAsTemp()
         {
+            // With no invoice open yet (the screen's first one), there is nothing to save.
+            if (_currentFactor == null) return true;
             _currentFactor.ProductBuyerID = subscriberTouchUC.ProductBuyerId;
             var financialYear = await _financialYearService.CurrentFinancialYear();
             // The draft is saved under the current financial year. A false result is passed back
@@ -125,6 +106,7 @@ namespace CashierSystemUI.Forms.Fast
             }
             else { return false; }
         }
+#if OTHER_VERSION_OF_FRMFASTFACTOR // another fast sale's receipt: its PrintModel (defined nowhere) takes rows with CodeArticle, BarCode, ProductMarketingName, A2 to A10 and more, which ArticleModel has not, and its parameters are PrintParametersName members (NumberFactor, DateFactor, SettlementMethod, ...) and a Constants.MONEY_FORMAT that exist nowhere; nothing built calls print
         private async Task print()
         {
             // Rows with an empty ProductID are left off the receipt.
@@ -263,6 +245,7 @@ namespace CashierSystemUI.Forms.Fast
 
             return paraList.ToArray();
         }
+#endif
 
 
     }

@@ -1,10 +1,4 @@
-using CashierSystemUI.ClassHelper;
-using CashierSystemUI.Forms.CommonForms;
 using CommonUtilities;
-using CommonUtilities.FCommon;
-using CommonUtilities.FCommon.Localization.SysMessages;
-using CommonUtilities.SharedApp;
-using ControlLibrary.CodeHelper;
 using ControlLibrary.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -20,17 +14,12 @@ using ElroTra.Entities;
 using ServiceLayer;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
-using LanriDexkUtility.Helpers;
-using LanriDexkUtility.Models;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.Forms.Front;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraSplashScreen;
 using log4net;
-using CashierSystemUI.ClassHelper.Printing;
 using Microsoft.Data.ConnectionUI;
 
 namespace CashierSystemUI.Forms.Fast
@@ -80,6 +69,7 @@ namespace CashierSystemUI.Forms.Fast
             gridView1.RefreshRow(gridView1.FocusedRowHandle);
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTOR // another fast sale's settlement: it reads rows' Price (ArticleModel has none), texts through CommonLocalizationProvider and ResourceKeyForm, and a chbPrintAfterSave and btnPrint_Click, defined nowhere
         private async Task ShowClearingFormAsync(bool directCashClear)
         {
             // Settlement needs at least one row and a total order quantity other than zero.
@@ -124,6 +114,7 @@ namespace CashierSystemUI.Forms.Fast
             // Focus returns to the input control whether or not settlement was confirmed.
             FocuseOnInputControl();
         }
+#endif
 
         private async void ShowProductSelector(string searchText, string barcocde)
         {
@@ -151,13 +142,16 @@ namespace CashierSystemUI.Forms.Fast
         {
             if (gridView1.RowCount == 0)
             {
+#if OTHER_VERSION_OF_FRMFASTFACTOR // another fast sale's text: CommonLocalizationProvider and ResourceKeyForm are defined nowhere
                 DialogResult wi = (XtraMessageBox.Show(CommonLocalizationProvider.GetLocaleForm(ResourceKeyForm, "acbSelectCurrentFactor")));
+#endif
                 return;
             }
             await PrepareNewFactor();
             FocuseOnInputControl();
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTOR // another fast sale's delete and settle buttons: their texts come through DominMessages and Zalvotec_Methods, and they call LoadLastFactor and the settlement above, defined nowhere
         private async void btnDeleteFactor_Click(object sender, EventArgs e)
         {
             if (XtraMessageBox.Show(this, DominMessages.SysOperationConfirm, DominMessages.ConfirmQestion, MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -183,6 +177,7 @@ namespace CashierSystemUI.Forms.Fast
         {
             await ShowClearingFormAsync(false);
         }
+#endif
 
         private async void btnDiscardTemporaryFactor_Click(object sender, EventArgs e)
         {
@@ -191,6 +186,7 @@ namespace CashierSystemUI.Forms.Fast
             ChangeFactorEditableState(true);
         }
 
+#if OTHER_VERSION_OF_FRMFASTFACTOR // another fast sale's floating parameter: tblSaleParameter has no FloatingParameter, FactorModel no UseFloatingParameter, and it calls CommonLocalizationProvider and SaveAsTemp, defined nowhere
         private async void chbUseFloatingParameter_CheckedChanged(object sender, EventArgs e)
         {
             // The first floating parameter is used; without one, the flag is left unchanged.
@@ -221,12 +217,13 @@ namespace CashierSystemUI.Forms.Fast
             UpdateParameterInfoGrid();
             await SaveAsTemp();
         }
+#endif
 
         private async void btnSearchBarcode_Click(object sender, EventArgs e)
         {
             // An empty barcode is skipped, but focus and selection still reset.
             if (!string.IsNullOrEmpty(txtBarcode.Text))
-                await HandelBarcode(txtBarcode.Text);
+                await GetProductByBarcode(txtBarcode.Text);
             FocuseOnInputControl();
             txtBarcode.SelectAll();
         }

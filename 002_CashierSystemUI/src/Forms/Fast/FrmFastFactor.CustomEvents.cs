@@ -1,4 +1,3 @@
-using CashierSystemUI.Common.Forgot;
 using CashierSystemUI.Properties;
 using ControlLibrary;
 using ControlLibrary.Controls;
@@ -15,7 +14,6 @@ using Microsoft.AspNet.SignalR.Client;
 using SamanPOS;
 using ServiceLayer;
 using ServiceLayer.AuxClasses;
-using ServiceLayer.Helper;
 using ServiceLayer.Services;
 using System;
 using System.CodeDom.Compiler;
@@ -26,13 +24,12 @@ using System.Media;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using static CashierSystemUI.Common.CargoPrint.FmrCargoMessage;
-using static ControlLibrary.Utilities.Enums;
 
 namespace CashierSystemUI.Forms.Fast
 {
     public partial class FrmFastFactor : HForm
     {
+#if OTHER_VERSION_OF_FRMFASTFACTOR // another fast sale's save and hold buttons: MessageBoxShowService, FactorPrintEnumEtt, SaveAsTemp and Print are defined nowhere, and the rows' cargo prices (IsCargoPriceEnabled, CargoPriceSend, ...), the cashier's CargoSetting and FactorModel's ManualNumber exist in no part
         /// <summary>
         /// Checks run in order: save, optional print confirmation, empty invoice, unpriced lines,
         /// cargo prices. Any refusal returns before Print, so nothing is printed or marked as
@@ -140,6 +137,7 @@ namespace CashierSystemUI.Forms.Fast
 
             }
         }
+#endif
 
         private async void btngrdOpenUstFactors_Click()
         {
@@ -152,7 +150,7 @@ namespace CashierSystemUI.Forms.Fast
                 if (await CheckAndSaveAsTemp())
                 {
                     var factor = await _saleFactorService.GetSaleFactorById(model.ID);
-                    await LoadFactor(factor, ControlLibrary.Utilities.Enums.EditMode.Edit);
+                    await ChangeFactorData(factor, ControlLibrary.Utilities.Enums.EditMode.Edit);
                 }
             }
         }
@@ -202,10 +200,11 @@ namespace CashierSystemUI.Forms.Fast
                                 var groupIndex = GetNextGroupIndex();
                                 item.ComplimentaryGroupIndex = groupIndex;
                                 var compValue = minimalRate * simpleComplimentaryCurrent.ProductCompValue;
-                                await InsertComplimentary(productComp, simpleComplimentaryCurrent.MeasurementID,
-                                    compValue,
+                                await AddAwardProduct(productComp,
+                                    GetComplimentaryCalculationType(simpleComplimentaryCurrent.TaxCalculation, simpleComplimentaryCurrent.DiscountWithTax),
+                                    simpleComplimentaryCurrent.MeasurementID,
                                     groupIndex,
-                                    GetComplimentaryCalculationType(simpleComplimentaryCurrent.TaxCalculation, simpleComplimentaryCurrent.DiscountWithTax));
+                                    compValue);
                                 // Focus returns to the edited line after the insert.
                                 LocateRow(item.ID);
                             }

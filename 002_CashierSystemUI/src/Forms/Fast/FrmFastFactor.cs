@@ -5,15 +5,11 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using CashierSystemUI.ChangeControls;
 using CashierSystemUI.Controls;
 using CommonUtilities.AuxClasses;
-using CommonUtilities.Components.Messages;
 using CommonUtilities.Enums;
 using CommonUtilities.Tools;
 using ControlLibrary.Controls;
-using ControlLibrary.Controls.GridControlM;
-using ControlLibrary.FormTools;
 using ControlLibrary.Utilities.Enums;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -21,9 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ElroTra.Entities;
 using ServiceLayer.AuxClasses;
 using ServiceLayer.Services;
-using CashierSystemUI.Forms.Fast.FastFactorSearchTools;
-using ControlLibrary.Container;
-using CashierSystemUI.Forms.Fast.TMP;
 
 namespace CashierSystemUI.Forms.Fast
 {
@@ -92,10 +85,10 @@ namespace CashierSystemUI.Forms.Fast
                 else
                 {
                     var newRowId = AddNewRow(default);
-                    // SetFocusedRowProduct fills the focused row, so the new last row must be
+                    // SetProductToCurrentRow fills the focused row, so the new last row must be
                     // focused first.
                     gridView1.MoveLast();
-                    await SetFocusedRowProduct( p[0].TblProduct, false, weightQuantity, p[0].MeasurementId);
+                    await SetProductToCurrentRow(p[0].TblProduct, false, p[0].MeasurementId, weightQuantity);
                 }
 
             gridView1.RefreshData();
@@ -125,7 +118,7 @@ namespace CashierSystemUI.Forms.Fast
                         {
                             var newRowId = AddNewRow(default);
                             gridView1.MoveLast();
-                            await SetFocusedRowProduct( product.TblProduct, false, weightQuantity, product.MeasurementId);
+                            await SetProductToCurrentRow(product.TblProduct, false, product.MeasurementId, weightQuantity);
 
                         }
 
@@ -176,7 +169,7 @@ namespace CashierSystemUI.Forms.Fast
             CurrentRowItem.IsComplimentary = true;
             CurrentRowItem.ParameterCalculationType = calculationType;
 
-            await SetFocusedRowProduct(product, applyAwardProductPrice: true);
+            await SetProductToCurrentRow(product, true, null, null);
 
             CurrentRowItem.MeasurementUnitOfProductID = measurementId;
             var priceResult =
@@ -199,7 +192,7 @@ namespace CashierSystemUI.Forms.Fast
             // With no buyer on the factor, the branch's default buyer is used.
             subscriberTouchUC.ProductBuyerId = factor.ProductBuyerID ?? CurrentState.Branch.ProductBuyerID;
 
-            if (editMode != EditMode.AddNew) // برای جلوگیری از اضافه شدن ردیف اولی
+            if (editMode != EditMode.New) // برای جلوگیری از اضافه شدن ردیف اولی
             {
                 var factorArticles = await _saleFactorService.GetSaleFactorArticlesByFactorId(factor.ID);
 
