@@ -190,6 +190,17 @@ namespace AccountingSystemUI
             euf?.Invoke(this, e);
         }
 
+        /// <summary>
+        /// As CustomDropDownButton: once the handle exists the hosting dialog is known, so its key presses reach the
+        /// button's shortcut and the button's access on it (UpdateAccessible) is read, which the Enabled setter asks.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            FrmParent = FindForm() as BaseDialog;
+            UpdateAccessible();
+        }
+
         /// <summary>The button's shortcut, pressed anywhere on its dialog, clicks it.</summary>
         private void parentForm_KeyDown(object sender, KeyEventArgs e)
         {

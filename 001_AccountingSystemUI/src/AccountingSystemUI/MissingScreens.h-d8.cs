@@ -8,6 +8,11 @@ namespace WarehouseUI
 {
     public class FrmDefineProduct : AccountingSystemUI.MissingScreen
     {
+        /// <summary>A row of the product tree (FrmInsertAndUpdateProductEx edits the product of the selected one).</summary>
+        public class tblProductEx
+        {
+            public tblProduct Product { get; set; }
+        }
     }
 
     public class FrmProductLevelInsertUpdate : AccountingSystemUI.MissingScreen

@@ -8,6 +8,7 @@ using AccountingSystemUI;
 using AccountingSystemUI.ResourceLanguages;
 using XtraDefaults = AccountingSystemUI.BaseDialog;
 using MessageWords = AccountingSystemUI.ResourceLanguages.MessageWords;
+using Resources = Resource.ResourceWords;
 
 namespace WarehouseUI
 {

@@ -18,6 +18,8 @@ namespace BLL.EnumList
         // h-f9: the kind CustomMakedTextBox gives its own fixed mask
         SOW = 6400,
         // h-i12: the stone screen's product code box (FrmAddOrUpdateStone): whole numbers
-        Integer = 9651
+        Integer = 9651,
+        // h-k3: the product editor's code box (FrmInsertAndUpdateProductEx): digits only, as the stone screen's
+        FaNumeric = Integer
     }
 }
