@@ -70,7 +70,7 @@ namespace BLL
                     {
                         // Every batch writes one log entry under the current user with its success
                         // flag and message, stamped with only the time of day.
-                        BaseService.SaveLogAtribute(user.UserName, user.tblPerson.Enable, user.IsAdmin,
+                        BaseService.SaveLogAtribute(user.UserName, user.tblPerson.IsActive, user.IsAdmin,
                             year,
                             (int)LogHolder.LogCategory.CreateSalesCommodityFactor,
                             (int)LogHolder.LogCommandType.Create, "factor", "create all factor automatic with excel file",

@@ -107,7 +107,7 @@ namespace BLL
         /// Unlike the other methods, this one logs and rethrows, so callers must handle exceptions.
         /// It returns true only when articles were stored on the factor.
         /// </summary>
-        public async Task<bool> SetArticlesInFactor(
+        public static async Task<bool> SetArticlesInFactor(
             IranKhodroCommodityFactorResult factor)
         {
             try

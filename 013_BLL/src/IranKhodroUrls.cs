@@ -22,6 +22,8 @@ namespace BLL
 
         public static string IranKhodroReceptionFranchiseUrl => "/Services/General/Franchise";
 
+        public static string IranKhodroCommodityFactorsUrl => "/Services/Posh/CommodityFactors";
+
         public static string IranKhodroCommodityFactorArticlesUrl => "/Services/Posh/CommodityFactors_Commodities";
 
         public static string IranKhodroProductUrl => "/Services/Food/Product";

@@ -109,7 +109,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.btnCheckAndImportReturnFactor.ItemClick += this.btnCheckAndImportReturnFactor_ItemClick;
             this.btnCheckAndImportReturnFactorForCustomer.ItemClick += this.btnCheckAndImportReturnFactorForCustomer_ItemClick;
             this.btnImportPieceReceptions.ItemClick += this.btnImportPieceReceptions_Click;
-            this.btnUpdateCustomer.ItemClick += this.btnUpdateCustomer_Click;
+            this.btnUpdateCustomer.ItemClick += this.btnImportBuyFactors_ItemClick;
             this.btnBuyFactorImport.Click += this.btnBuyFactorImport_Click;
             this.Load += new System.EventHandler(this.FrmImportFromIranKhodro_Load);
             this.btnImportPieces.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.btnImportPieces_ItemClick);
@@ -121,7 +121,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.chbImpotBuyFactor.CheckedChanged += new System.EventHandler(this.chbImpotBuyFactor_CheckedChanged);
             this.chbImpotReceiption.CheckedChanged += new System.EventHandler(this.chbImpotReceiption_CheckedChanged);
             this.btnSingleReceptionImport.Click += new System.EventHandler(this.btnSingleReceptionImport_Click);
-            this.btnSingleBuyFactorImport.Click += new System.EventHandler(this.btnImportBuyFactors_Click);
+            this.btnSingleBuyFactorImport.Click += new System.EventHandler(this.btnBuyFactorImport_Click);
             this.ClientSize = new System.Drawing.Size(1000, 650);
             this.Controls.Add(layout);
             this.Name = "FrmImportFromIranKhodro";

@@ -1,6 +1,5 @@
-// The menu id of FrmImportFromIranKhodro (FrmMain tags its menu item and gates it by the licence with it), moved here from
-// FrmImportFromIranKhodro.cs so that the menu builds while the screen's other pieces wait on 013's left-out
-// ImportFromIranKhodroService.5 (the sale import) and .7.BuyFactors (the buy-factor import) (README, files left out).
+// The menu id of FrmImportFromIranKhodro (FrmMain tags its menu item and gates it by the licence with it; its menu
+// dispatcher opens the screen by it), moved here from FrmImportFromIranKhodro.cs.
 using System;
 
 namespace AccountingSystemUI.ImportFromOther.IranKhodro

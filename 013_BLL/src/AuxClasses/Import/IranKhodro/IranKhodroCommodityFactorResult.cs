@@ -43,6 +43,8 @@ namespace BLL.AuxClasses.Import.IranKhodro
         [JsonPropertyName("DssdDesc")]
         public string Warehouse { get; set; }
 
+        public string TransactionID { get; set; }
+
         public List<IranKhodroCommodityFactorArticleResult> Articles { get; set; }
     }
 }
