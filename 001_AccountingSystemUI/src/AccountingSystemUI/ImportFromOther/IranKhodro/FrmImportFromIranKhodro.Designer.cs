@@ -9,7 +9,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         private DevExpress.XtraEditors.TileItem btnCheckAndImportReturnFactor;
         private DevExpress.XtraEditors.TileItem btnCheckAndImportReturnFactorForCustomer;
         private DevExpress.XtraEditors.TileItem btnImportPieceReceptions;
-        private DevExpress.XtraEditors.TileItem btnUpdateCustomer;
         private AccountingSystemUI.CustomButton btnBuyFactorImport;
 
         /// <summary>
@@ -46,7 +45,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.btnCheckAndImportReturnFactor = new DevExpress.XtraEditors.TileItem();
             this.btnCheckAndImportReturnFactorForCustomer = new DevExpress.XtraEditors.TileItem();
             this.btnImportPieceReceptions = new DevExpress.XtraEditors.TileItem();
-            this.btnUpdateCustomer = new DevExpress.XtraEditors.TileItem();
             this.btnBuyFactorImport = new AccountingSystemUI.CustomButton();
             var layout = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
@@ -64,7 +62,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.tileGroup2.Items.Add(this.btnCheckAndImportReturnFactor);
             this.tileGroup2.Items.Add(this.btnCheckAndImportReturnFactorForCustomer);
             this.tileGroup2.Items.Add(this.btnImportPieceReceptions);
-            this.tileGroup2.Items.Add(this.btnUpdateCustomer);
             this.btnBuyFactorImport.Name = "btnBuyFactorImport";
             layout.Controls.Add(this.btnBuyFactorImport);
             this.chbSetDefaultProductBuyer.Name = "chbSetDefaultProductBuyer";
@@ -109,7 +106,6 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.btnCheckAndImportReturnFactor.ItemClick += this.btnCheckAndImportReturnFactor_ItemClick;
             this.btnCheckAndImportReturnFactorForCustomer.ItemClick += this.btnCheckAndImportReturnFactorForCustomer_ItemClick;
             this.btnImportPieceReceptions.ItemClick += this.btnImportPieceReceptions_Click;
-            this.btnUpdateCustomer.ItemClick += this.btnUpdateCustomer_Click;
             this.btnBuyFactorImport.Click += this.btnBuyFactorImport_Click;
             this.Load += new System.EventHandler(this.FrmImportFromIranKhodro_Load);
             this.btnImportPieces.ItemClick += new DevExpress.XtraEditors.TileItemClickEventHandler(this.btnImportPieces_ItemClick);
@@ -121,7 +117,7 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
             this.chbImpotBuyFactor.CheckedChanged += new System.EventHandler(this.chbImpotBuyFactor_CheckedChanged);
             this.chbImpotReceiption.CheckedChanged += new System.EventHandler(this.chbImpotReceiption_CheckedChanged);
             this.btnSingleReceptionImport.Click += new System.EventHandler(this.btnSingleReceptionImport_Click);
-            this.btnSingleBuyFactorImport.Click += new System.EventHandler(this.btnImportBuyFactors_Click);
+            this.btnSingleBuyFactorImport.Click += new System.EventHandler(this.btnBuyFactorImport_Click);
             this.ClientSize = new System.Drawing.Size(1000, 650);
             this.Controls.Add(layout);
             this.Name = "FrmImportFromIranKhodro";
