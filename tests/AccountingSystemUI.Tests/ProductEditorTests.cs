@@ -15,7 +15,13 @@ namespace AccountingSystemUI.Tests
     {
         private readonly CompanyDatabase database;
 
-        public ProductEditorTests(CompanyDatabase database) => this.database = database;
+        /// <summary>The editor's layout reads the signed-in company's coding levels: each test signs in on its own company.</summary>
+        public ProductEditorTests(CompanyDatabase database)
+        {
+            this.database = database;
+            QuasazoDataBaseSwitching.Instance.ReInit();
+            CommonMethods.CurrentDataBaseInfo = QuasazoDataBaseSwitching.AllDataBaseInfos().Single(d => d.Company.ID == database.CompanyID);
+        }
 
         private static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -41,8 +47,6 @@ namespace AccountingSystemUI.Tests
                 command.Parameters.AddWithValue("@company", database.CompanyID);
                 command.ExecuteNonQuery();
             }
-            QuasazoDataBaseSwitching.Instance.ReInit();
-            CommonMethods.CurrentDataBaseInfo = QuasazoDataBaseSwitching.AllDataBaseInfos().Single(d => d.Company.ID == database.CompanyID);
             var db = DB.DataBase;
             var group = Product("Foods", "", db.tblProductLevels.Single(l => l.LevelNumber == 0).ID, null, type, unit);
             var rice = Product("Rice", "1", level, group.ID, type, unit);

@@ -36,7 +36,15 @@ namespace CashierSystemUI.Tests
             {
                 new tblSetting { OperationID = new Guid(CommonOperationId.CachierOperationIDCountIdentifier), Value = "21,23," }
             };
-            Assert.Equal(new[] { "21", "23" }, CurrentState.WeightBarcodeIdentifireArray);
+            try
+            {
+                Assert.Equal(new[] { "21", "23" }, CurrentState.WeightBarcodeIdentifireArray);
+            }
+            finally
+            {
+                // The listed prefixes stay cached for the process: the screens' tests scan with the default 22.
+                typeof(CurrentState).GetField("_weightBarcodeIdentifireArray", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            }
         }
 
         [Fact]
