@@ -950,6 +950,8 @@ namespace BLL
 				NotRegistered = InternalSale,
 				// h-g4: the name the store sale screen reads its invoice back by; it saves it as an internal sale
 				Normal = InternalSale,
+				// h-k4: the Excel import's kind of its sale invoices (FrmAllSaleFactorImportFromExcel), a plain sale invoice
+				چاپ_فاکتور = InternalSale,
 				Exit = 3800,
 				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Autofac;
 using BLL;
-using BLL.AuxClasses.MasterFiles;
 using BLL.AuxClasses.Warehouse;
 using BLL.Bases.Services;
 using BLL.DataBase;
@@ -494,7 +493,7 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
                 decimal.Zero,
                 decimal.Zero,
                 articles,
-                insertEvidence: false, defaultProductBuyerAccountID: false, productBuyerValidation: false, butchery: false, costAmountValidation: false, controlDateToExportSubSystemToDocument: UserSettings.ControlDateToExportSubSystemToDocument, evidenceNumberWithDynamicRowNumbering: false, dataBaseContext: dataBaseContext);
+                false, false, false, false, false, UserSettings.ControlDateToExportSubSystemToDocument, false, dataBaseContext);
 
             if (messages.Count != 0) {
                 DocUnSuccCount++;
@@ -528,7 +527,7 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
             var messages = ProductValueReturn.Insert(
                dr.Value,
                 CommonMethods.CurrentFinancialYear,
-                CommonMethods.LogedInUser.ID, null, null, ref line, ref CCurrentIndex, listDate[dr.Value], "", decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero, false, false, false, false, defaultProductBuyerAccountID: false,
+                CommonMethods.LogedInUser.ID, null, null, ref line, ref CCurrentIndex, listDate[dr.Value], "", decimal.Zero, decimal.Zero, decimal.Zero, decimal.Zero, false, false, false, false, false,
                 articles, new(), false);
             if (messages.Count != 0) {
                 DocUnSuccCount++;
