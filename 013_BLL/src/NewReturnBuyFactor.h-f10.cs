@@ -15,7 +15,7 @@ namespace BLL
         public static List<ErrorCode> Insert(tblProductValueReturn factor, tblUser user, tblFinancialYear financialYear, ControlDateToExportSubSystemToDocument controlDate,
             bool showMessage, bool changeInventoryToSite, Guid? warehouseId)
         {
-            return Insert(factor, user, financialYear, controlDate, false, changeInventoryToSite, warehouseId);
+            return Insert(factor, user, financialYear, controlDate, false, changeInventoryToSite, warehouseId, null);
         }
     }
 }

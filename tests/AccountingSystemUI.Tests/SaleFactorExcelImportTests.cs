@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using BLL.LINQ;
 using MiniExcelLibs;
 using Xunit;
@@ -70,5 +71,50 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(4, report.Rows.Cast<DataRow>().Select(r => r[report.Columns.Count - 1].ToString()).Distinct().Count());
             }
         }
+    }
+    public class SaleFactorExcelImportStartTests : IClassFixture<CompanyDatabase>
+    {
+        private readonly CompanyDatabase database;
+
+        public SaleFactorExcelImportStartTests(CompanyDatabase database) => this.database = database;
+
+        /// <summary>The start, as the program runs it for a signed-in user, checks the import's settings first: with none set it names them and imports nothing.</summary>
+        [Fact]
+        public void TheStartNamesTheMissingSettingsAndImportsNothing()
+        {
+            var signIn = new object[] { "admin", "1", null };
+            using ((Form)typeof(LoginTests).GetMethod("SignIn", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginTests(database), signIn)) { }
+            typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program").GetMethod("SetAutoFacContainer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            var table = new DataTable();
+            foreach (var column in new[] { "No", "Date", "Customer", "Product", "Qty", "Price", "Des" })
+                table.Columns.Add(column);
+            table.Rows.Add("7", "1405/09/10", "20", "1001", "2", "1500", "");
+            string message = null;
+            using (var main = new FrmMain())
+            using (var form = new FrmAllSaleFactorImportFromExcel(table, new List<int> { 0, 1, 2, 3, 4, 5, 6 }, "", FormImportType.SaleFactor))
+            using (var timer = new Timer { Interval = 50 })
+            {
+                // As the program does before a screen opens: the main window set, the signed-in company and user.
+                CommonMethods.MainForm = main;
+                main.Init();
+                CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+                CommonMethods.LogedInUser = FrmLogin.User;
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    message = (string)box?.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    box?.Close();
+                };
+                timer.Start();
+                form.Show();
+                ((Button)typeof(FrmAllSaleFactorImportFromExcel).GetField("btnStart", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
+                Assert.Contains("انبار پیش فرض", message);
+                Assert.Contains("پارامتر تخفیف", message);
+                Assert.Empty(Field<Dictionary<string, tblSaleFactor>>(form, "saleFactorDic"));
+            }
+        }
+
+        private static T Field<T>(object form, string name) =>
+            (T)typeof(FrmAllSaleFactorImportFromExcel).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
     }
 }

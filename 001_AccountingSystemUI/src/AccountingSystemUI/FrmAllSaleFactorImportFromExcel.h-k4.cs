@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Autofac;
 using BLL;
-using BLL.Bases.Services;
-using BLL.DataBase;
 using BLL.LINQ;
 using Resource.CommonClass;
 
@@ -18,14 +15,11 @@ public partial class FrmAllSaleFactorImportFromExcel {
     /// </summary>
     private void btnStart_Click(object sender, EventArgs e) {
         var date = persianDateTimeEdit1.Value.ToShortDateInt();
-        using (var scope = DB.AutoFacContainer.BeginLifetimeScope())
-        using (var productService = scope.Resolve<IProductService>()) {
-            var piece = productService.FirstOrDefaultAsNoTracking(p => p.ID == UserSettings.IranKhodroPieceID);
-            if (!ValidateControls(date, date, piece, null, null, false, ImportType == FormImportType.ProductValueReceipt,
-                    ImportType == FormImportType.ProductReturnWithPara, IsSale))
-                return;
-        }
-        ReadRows(CommonMethods.tblProduct, IsSale ? ProductBuyer.Select().ToList() : new(),
+        var products = CommonMethods.tblProduct;
+        if (!ValidateControls(date, date, products.FirstOrDefault(p => p.ID == UserSettings.IranKhodroPieceID), null, null, false,
+                ImportType == FormImportType.ProductValueReceipt, ImportType == FormImportType.ProductReturnWithPara, IsSale))
+            return;
+        ReadRows(products, IsSale ? ProductBuyer.Select().ToList() : new(),
             IsBuy ? ProductSupplier.Select(CommonMethods.CurrentFinancialYear) : new(), UserSettings.WarehouseID, date);
         switch (ImportType) {
             case FormImportType.SaleFactor: RunImportSaleFactor(); break;
@@ -105,7 +99,7 @@ public partial class FrmAllSaleFactorImportFromExcel {
     private void AddDocument(string key, Guid id, int date, tblProductBuyer buyer, tblProductSupplier supplier) {
         switch (ImportType) {
             case FormImportType.SaleFactor:
-                saleFactorDic[key] = new tblSaleFactor { ID = id, FactorNumber = key, FactorDate = date, ProductBuyerID = buyer.ID, Description = "" };
+                saleFactorDic[key] = new tblSaleFactor { ID = id, FactorNumber = key, FactorDate = date, ProductBuyerID = buyer.ID, Description = "", CustomerDescription = "" };
                 productBuyersDic[key] = buyer;
                 listSaleFactorArticle[id] = new();
                 break;
