@@ -94,11 +94,11 @@ namespace AccountingSystemUI.Tests
             using (var form = new FrmAllSaleFactorImportFromExcel(table, new List<int> { 0, 1, 2, 3, 4, 5, 6 }, "", FormImportType.SaleFactor))
             using (var timer = new Timer { Interval = 50 })
             {
-                // As the program does before a screen opens: the main window set, the signed-in company and user.
+                // As the program does before a screen opens: the main window set, the signed-in company's database (not the
+                // user: a process's second user reloads the main window's menu, which the menu's test signs in first).
                 CommonMethods.MainForm = main;
                 main.Init();
                 CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
-                CommonMethods.LogedInUser = FrmLogin.User;
                 timer.Tick += (s, e) =>
                 {
                     var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
