@@ -627,8 +627,7 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
                 $"{DocCount} فاکتور یافت شد{DocUnSuccCount} فاکتور وارد نشد به دلیل {(finalErrorResult.Count == 1 ? "خطای" : "خطاهای")} ذیل:\n{Messages.GenerateErrorList(finalErrorResult)}",
                     "پیغام سیستم");
         }
-        // errorReports is never filled in this class, so the report form opens only if rows are
-        // added to it elsewhere.
+        // errorReports holds the sheet's rows that the read left out (ReadRows), each with its reason.
         if (errorReports.Rows.Count > 0) {
             new FrmImportErrorResult(errorReports).ShowDialog((BaseDialog)this);
         }
