@@ -221,6 +221,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row is DataRowView drv) drv[fieldName] = value ?? DBNull.Value;
             else TypeDescriptor.GetProperties(row).Find(fieldName, true)?.SetValue(row, value);
             GridControl?.InvalidateRow(rowHandle);
+            var column = Columns[fieldName];
+            if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);

@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public abstract partial class ColumnView
     {
-        /// <summary>Raised after a cell's value was edited in the grid.</summary>
+        /// <summary>Raised after a cell's value was edited in the grid or set through SetRowCellValue.</summary>
         public event CellValueChangedEventHandler CellValueChanged;
 
         /// <summary>The column of the focused cell; setting it moves the focus to that column in the focused row.</summary>
@@ -47,7 +47,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (property != null && value != null && !property.PropertyType.IsInstanceOfType(value))
                 value = property.Converter.ConvertFrom(null, System.Globalization.CultureInfo.InvariantCulture, value);
             SetRowCellValue(FocusedRowHandle, column, value);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRowHandle, column, value));
         }
 
         public bool IsLastRow => FocusedRowHandle == DataRowCount - 1;

@@ -167,10 +167,10 @@ namespace CashierSystemUI.Forms.Fast
 
                 if (!item.IsComplimentary)
                 {
-                    // Every row with this line's group index is removed, so complimentary rows are
+                    // The complimentary rows of this line's group are removed, so they are
                     // rebuilt, not stacked. The query is materialised first so it is not
                     // enumerated while rows are removed.
-                    var rowsToRemove = DataSource.Where(p => p.ComplimentaryGroupIndex == item.ComplimentaryGroupIndex);
+                    var rowsToRemove = DataSource.Where(p => p.ComplimentaryGroupIndex == item.ComplimentaryGroupIndex && p.IsComplimentary);
                     foreach (var row in rowsToRemove.ToList())
                     {
                         RemoveRow(row);
