@@ -244,18 +244,7 @@ namespace BLL
                     if (errorCodes.Any())
                         continue;
                     setFields(factor, factorsToChange.First(p => p.FactorID == factor.ID));
-                    if (factor.InvoiceSubject == 3)
-                    {
-                        factor.InvoiceSubject = 1;
-                        factor.InvoiceSentState = 1;
-                    }
-                    else if (factor.InvoiceSentState == 3)
-                    {
-                        factor.InvoiceSubject = 2;
-                        factor.InvoiceSentState = 5;
-                    }
-                    else
-                        factor.InvoiceSentState = 1;
+                    (factor.InvoiceSubject, factor.InvoiceSentState) = EditedInvoiceState(factor.InvoiceSubject, factor.InvoiceSentState);
                 }
                 _context.SubmitChanges();
             }
@@ -266,6 +255,12 @@ namespace BLL
             }
             return errorCodes;
         }
+
+        /// <summary>
+        /// An edited invoice is to be sent again: a cancelled one as a new original, an accepted one as a correction.
+        /// </summary>
+        internal static (int?, int?) EditedInvoiceState(int? invoiceSubject, int? invoiceSentState)
+            => invoiceSubject == 3 ? (1, 1) : invoiceSentState == 3 ? (2, 5) : (invoiceSubject, 1);
 
         /// <summary>
         /// Stores what was sent for the invoice (tax id, reference and serial numbers, subject,
