@@ -217,6 +217,9 @@ namespace AccountingSystemUI.Tests
                 main.Init();
                 CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
                 CommonMethods.LogedInUser = FrmLogin.User;
+                // Every service the screens ask the container for can be built (its contexts and units of work registered).
+                foreach (var service in typeof(BLL.Bases.BaseService).Assembly.GetTypes().Where(t => t.IsInterface && Autofac.ResolutionExtensions.IsRegistered(DB.AutoFacContainer, t)))
+                    Autofac.ResolutionExtensions.Resolve(DB.AutoFacContainer, service);
                 watchdog.Start();
                 var forms = (System.Collections.Generic.Dictionary<Guid, Func<Form>>)typeof(FrmMain)
                     .GetField("menuForms", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
