@@ -384,8 +384,8 @@ namespace BLL
 				[Description("فاکتور (شرکت گارانتی های منتخب)")]
 				Factor,
 				// h-d8: the groupings the guarantee tax report (FrmTaxCollectSendGuaranteeInvoiceReport) offers besides these
-				DesignatedGuarantee = 4400,
-				UniqueGuarantee = 4401
+				DesignatedGuarantee,
+				UniqueGuarantee
 			}
 			public enum GuidGeneratorMode
 			{
