@@ -25,37 +25,10 @@ namespace AccountingSystemUI.Tests
         /// <summary>Signs in as the test company's admin, as LoginTests does.</summary>
         private void SignIn()
         {
-            using (var login = new FrmLogin())
-            {
-                login.Show();
-                var companies = Field<GridLookUpEdit>(login, "cmbCompany");
-                for (var start = DateTime.Now; !((companies.Properties.DataSource as IList)?.Count > 0) && DateTime.Now - start < TimeSpan.FromSeconds(30);)
-                    Application.DoEvents();
-                companies.EditValue = ((IList)companies.Properties.DataSource).Cast<object>()
-                    .Single(c => (Guid)c.GetType().GetProperty("CompanyID").GetValue(c) == database.CompanyID);
-                Field<Control>(login, "txtUsername").Text = "admin";
-                Field<Control>(login, "txtPassword").Text = "1";
-                MessageOf(Field<Button>(login, "btnLogin").PerformClick);
-            }
+            using (new LoginTests(database).SignIn("admin", "1", out _)) { }
         }
 
-        /// <summary>Runs the action and returns the text of the message box it shows (closed at once), or null.</summary>
-        private static string MessageOf(Action action)
-        {
-            string text = null;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    text = (string)box?.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) ?? text;
-                    box?.Close();
-                };
-                timer.Start();
-                action();
-            }
-            return text;
-        }
+        private static string MessageOf(Action action) => LoginTests.MessageOf(action);
 
         [Fact]
         public void TheScreenOpensFromItsIdOnTheYearsFirst30DaysAndRefusesALongerRange()

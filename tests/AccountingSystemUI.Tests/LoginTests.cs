@@ -77,7 +77,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Runs the action and returns the text of the message box it shows (closed at once), or null.</summary>
-        private static string MessageOf(Action action)
+        internal static string MessageOf(Action action)
         {
             string text = null;
             using (var timer = new Timer { Interval = 50 })
@@ -97,7 +97,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Signs in on the login window as a user of the test company; the form is left open for the caller.</summary>
-        private FrmLogin SignIn(string userName, string password, out string message)
+        internal FrmLogin SignIn(string userName, string password, out string message)
         {
             var login = new FrmLogin();
             login.Show();

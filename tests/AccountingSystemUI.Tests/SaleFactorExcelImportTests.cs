@@ -82,8 +82,7 @@ namespace AccountingSystemUI.Tests
         [Fact]
         public void TheStartNamesTheMissingSettingsAndImportsNothing()
         {
-            var signIn = new object[] { "admin", "1", null };
-            using ((Form)typeof(LoginTests).GetMethod("SignIn", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new LoginTests(database), signIn)) { }
+            using (new LoginTests(database).SignIn("admin", "1", out _)) { }
             typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program").GetMethod("SetAutoFacContainer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             var table = new DataTable();
             foreach (var column in new[] { "No", "Date", "Customer", "Product", "Qty", "Price", "Des" })
