@@ -123,7 +123,7 @@ namespace WarehouseUI
 
         public int SubFullScreenPrintCount => 1;
 
-        public int SubFormCount => 5;
+        public int SubFormCount => PrintSubForms.Count;
 
         public FrmReportExistProductInWareHouseSeprated() : this(EnumList.FrmReportExistProductInWareHouseSeprated_FormType.Normal)
         {
@@ -346,42 +346,9 @@ namespace WarehouseUI
             };
         }
 
-        public string GetSubFormName(int i)
-        {
-            return i switch
-            {
-                0 => PublicWord.SignTitle,
-                1 => PublicWord.ExLogoTitle,
-                2 => PublicWord.DescBeforSignTitle,
-                3 => PublicWord.DescAfterSignTitle,
-                4 => PublicWord.PrintCountCopy,
-                _ => throw new Exception(ResourceLanguages.MessageWords.InvalidIndex),
-            };
-        }
+        public string GetSubFormName(int i) => PrintSubForms.Name(i);
 
-        public void ShowSubForm(int i)
-        {
-            switch (i)
-            {
-                case 0:
-                    new FrmSignDesginer(this, SignClass.Warehouse).ShowDialog(this);
-                    break;
-                case 1:
-                    new FrmExLogoDesginer(this, SignClass.Warehouse).ShowDialog(this);
-                    break;
-                case 2:
-                    new FrmDescriptionDesginer(this, SignClass.Warehouse, true).ShowDialog(this);
-                    break;
-                case 3:
-                    new FrmDescriptionDesginer(this, SignClass.Warehouse, false).ShowDialog(this);
-                    break;
-                case 4:
-                    new FrmPrintCopyCount(this).ShowDialog(this);
-                    break;
-                default:
-                    throw new Exception(ResourceLanguages.MessageWords.InvalidIndex);
-            }
-        }
+        public void ShowSubForm(int i) => PrintSubForms.Show(this, SignClass.Warehouse, i);
 
         public tblProduct GetProduct()
         {

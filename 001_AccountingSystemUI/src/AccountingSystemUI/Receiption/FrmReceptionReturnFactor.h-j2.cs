@@ -247,37 +247,11 @@ namespace AccountingSystemUI.Receiption
 
         #region IShowSubForm
 
-        /// <summary>0 sign, 1 logo, 2 description before the sign, 3 after it, 4 copy count.</summary>
-        public int SubFormCount => 5;
+        public int SubFormCount => PrintSubForms.Count;
 
-        public string GetSubFormName(int i)
-        {
-            switch (i)
-            {
-                case 0: return PublicWord.SignTitle;
-                case 1: return PublicWord.ExLogoTitle;
-                case 2: return PublicWord.DescBeforSignTitle;
-                case 3: return PublicWord.DescAfterSignTitle;
-                case 4: return PublicWord.PrintCountCopy;
-            }
-            throw new Exception(MessageWords.InvalidIndex);
-        }
+        public string GetSubFormName(int i) => PrintSubForms.Name(i);
 
-        public void ShowSubForm(int i)
-        {
-            if (i == 0)
-                new FrmSignDesginer(this, SignClass.Financial).ShowDialog(this);
-            else if (i == 1)
-                new FrmExLogoDesginer(this, SignClass.Financial).ShowDialog(this);
-            else if (i == 2)
-                new FrmDescriptionDesginer(this, SignClass.Financial, true).ShowDialog(this);
-            else if (i == 3)
-                new FrmDescriptionDesginer(this, SignClass.Financial, false).ShowDialog(this);
-            else if (i == 4)
-                new FrmPrintCopyCount(this).ShowDialog(this);
-            else
-                throw new Exception(MessageWords.InvalidIndex);
-        }
+        public void ShowSubForm(int i) => PrintSubForms.Show(this, SignClass.Financial, i);
 
         #endregion
 

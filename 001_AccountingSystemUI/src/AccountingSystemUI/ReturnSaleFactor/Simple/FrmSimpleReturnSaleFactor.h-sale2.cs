@@ -158,37 +158,10 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             return "";
         }
 
-        public int SubFormCount => 5;
+        public int SubFormCount => PrintSubForms.Count;
 
-        public string GetSubFormName(int i)
-        {
-            if (i == 0)
-                return PublicWord.SignTitle;
-            if (i == 1)
-                return PublicWord.ExLogoTitle;
-            if (i == 2)
-                return PublicWord.DescBeforSignTitle;
-            if (i == 3)
-                return PublicWord.DescAfterSignTitle;
-            if (i == 4)
-                return PublicWord.PrintCountCopy;
-            throw new Exception(MessageWords.InvalidIndex);
-        }
+        public string GetSubFormName(int i) => PrintSubForms.Name(i);
 
-        public void ShowSubForm(int i)
-        {
-            if (i == 0)
-                new FrmSignDesginer(this, SignClass.Financial).ShowDialog(this);
-            else if (i == 1)
-                new FrmExLogoDesginer(this, SignClass.Financial).ShowDialog(this);
-            else if (i == 2)
-                new FrmDescriptionDesginer(this, SignClass.Financial, true).ShowDialog(this);
-            else if (i == 3)
-                new FrmDescriptionDesginer(this, SignClass.Financial, false).ShowDialog(this);
-            else if (i == 4)
-                new FrmPrintCopyCount(this).ShowDialog(this);
-            else
-                throw new Exception(MessageWords.InvalidIndex);
-        }
+        public void ShowSubForm(int i) => PrintSubForms.Show(this, SignClass.Financial, i);
     }
 }

@@ -682,37 +682,11 @@ namespace AccountingSystemUI.SaleFactor.Simple
         private void printFactor15_Click(object sender, EventArgs e) => Print(15);
         private void printFactor16_Click(object sender, EventArgs e) => Print(16);
 
-        /// <summary>0 sign, 1 logo, 2 description before the sign, 3 after it, 4 copy count.</summary>
-        public int SubFormCount => 5;
+        public int SubFormCount => PrintSubForms.Count;
 
-        public string GetSubFormName(int i)
-        {
-            switch (i)
-            {
-                case 0: return PublicWord.SignTitle;
-                case 1: return PublicWord.ExLogoTitle;
-                case 2: return PublicWord.DescBeforSignTitle;
-                case 3: return PublicWord.DescAfterSignTitle;
-                case 4: return PublicWord.PrintCountCopy;
-            }
-            throw new Exception(MessageWords.InvalidIndex);
-        }
+        public string GetSubFormName(int i) => PrintSubForms.Name(i);
 
-        public void ShowSubForm(int i)
-        {
-            if (i == 0)
-                new FrmSignDesginer(this, Resource.SignClass.Financial).ShowDialog(this);
-            else if (i == 1)
-                new FrmExLogoDesginer(this, Resource.SignClass.Financial).ShowDialog(this);
-            else if (i == 2)
-                new FrmDescriptionDesginer(this, Resource.SignClass.Financial, true).ShowDialog(this);
-            else if (i == 3)
-                new FrmDescriptionDesginer(this, Resource.SignClass.Financial, false).ShowDialog(this);
-            else if (i == 4)
-                new FrmPrintCopyCount(this).ShowDialog(this);
-            else
-                throw new Exception(MessageWords.InvalidIndex);
-        }
+        public void ShowSubForm(int i) => PrintSubForms.Show(this, Resource.SignClass.Financial, i);
 
         #endregion
     }
