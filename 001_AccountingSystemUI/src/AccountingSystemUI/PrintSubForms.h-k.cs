@@ -43,4 +43,31 @@ namespace AccountingSystemUI
                 throw new Exception(MessageWords.InvalidIndex);
         }
     }
+
+    /// <summary>The sale invoice's named print layouts 0 to 12, as the sale factor screens written here list them.</summary>
+    internal static class SaleFactorPrints
+    {
+        public const int Count = 13;
+
+        public static string Name(int i)
+        {
+            switch (i)
+            {
+                case 0: return SaleWords.FrmSaleFactorSimple_ShopPrint;
+                case 1: return SaleWords.FrmSaleFactorSimple_PrintCoverA5;
+                case 2: return SaleWords.FrmSaleFactorSimple_TafziliPrint;
+                case 3: return SaleWords.FrmSaleFactorSimple_ChapRasmiTajmei;
+                case 4: return SaleWords.FrmSaleFactorSimple_ChapRasmiJoze;
+                case 5: return SaleWords.FrmSaleFactorSimple_PrintCoverA4;
+                case 6: return SaleWords.FrmSaleFactorSimple_CoverA4BarCode;
+                case 7: return SaleWords.FrmSaleFactorSimple_ExitLicenseOfProduct;
+                case 8: return SaleWords.FrmSaleFactorSimple_ChapRasmiJozeA5;
+                case 9: return SaleWords.FrmSaleFactorSimple_ExitLicenseOfProductA5;
+                case 10: return SaleWords.FrmSaleFactorSimple_ComputationalPrintingA4;
+                case 11: return SaleWords.FrmSaleFactorSimple_ComputationalPrintingA5;
+                case 12: return SaleWords.FrmSaleFactorSimple_ShopPrint2;
+            }
+            return MessageWords.InvalidPrintNumber;
+        }
+    }
 }

@@ -224,28 +224,9 @@ namespace AccountingSystemUI.SaleFactor
         #region IPrintable, IShowSubForm Members
 
         /// <summary>The print layouts 0 to 12, as the sibling sale factor forms name them.</summary>
-        public int SubPrintCount => 13;
+        public int SubPrintCount => SaleFactorPrints.Count;
 
-        public string GetSubPrintName(int i)
-        {
-            switch (i)
-            {
-                case 0: return SaleWords.FrmSaleFactorSimple_ShopPrint;
-                case 1: return SaleWords.FrmSaleFactorSimple_PrintCoverA5;
-                case 2: return SaleWords.FrmSaleFactorSimple_TafziliPrint;
-                case 3: return SaleWords.FrmSaleFactorSimple_ChapRasmiTajmei;
-                case 4: return SaleWords.FrmSaleFactorSimple_ChapRasmiJoze;
-                case 5: return SaleWords.FrmSaleFactorSimple_PrintCoverA4;
-                case 6: return SaleWords.FrmSaleFactorSimple_CoverA4BarCode;
-                case 7: return SaleWords.FrmSaleFactorSimple_ExitLicenseOfProduct;
-                case 8: return SaleWords.FrmSaleFactorSimple_ChapRasmiJozeA5;
-                case 9: return SaleWords.FrmSaleFactorSimple_ExitLicenseOfProductA5;
-                case 10: return SaleWords.FrmSaleFactorSimple_ComputationalPrintingA4;
-                case 11: return SaleWords.FrmSaleFactorSimple_ComputationalPrintingA5;
-                case 12: return SaleWords.FrmSaleFactorSimple_ShopPrint2;
-            }
-            return MessageWords.InvalidPrintNumber;
-        }
+        public string GetSubPrintName(int i) => SaleFactorPrints.Name(i);
 
         public void Print(int i)
         {
