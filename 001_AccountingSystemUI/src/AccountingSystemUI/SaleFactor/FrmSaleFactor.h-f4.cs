@@ -35,41 +35,8 @@ namespace AccountingSystemUI.SaleFactor
         /// The document rows of the factor for the given document, with their codings and cost centers; null (after
         /// showing the errors) when they can't be made.
         /// </summary>
-        public List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor saleFacorForConvert, Guid? documentId)
-        {
-            if (saleFacorForConvert == null)
-            {
-                Messages.Show.Error(MessageWords.NoFactorForSendingADocument);
-                return new List<DocumentArticleForConvert>();
-            }
-
-            var errors = new List<ErrorCode>();
-            List<DocumentArticleForConvert> articles = null;
-            if (documentId != null)
-                articles = NewSaleFactor.ConvertToDocumentArticles(saleFacorForConvert, documentId.Value, out errors, UserSettings.FixedCodingForComplimentary,
-                    UserSettings.ResturanStaticParameters_Peyk.CodingID, UserSettings.ResturanStaticParameters_Khareji.CodingID,
-                    UserSettings.ResturanStaticParameters_Dakheli.CodingID, UserSettings.ResturanStaticParameters_Taxi.CodingID,
-                    UserSettings.GuaranteeCodingForPiecesID, UserSettings.GuaranteeCodingForWagesID, UserSettings.GuaranteeCodingForExternalWorksID,
-                    UserSettings.FreeCodingForPiecesID, UserSettings.FreeCodingForWagesID, UserSettings.FreeCodingForExternalWorksID);
-
-            if (errors.Any())
-            {
-                Messages.Show.Error(errors);
-                return null;
-            }
-
-            var codings = CommonMethods.GetCoding(false);
-            var costCenters = CommonMethods.tblCostCenter;
-            var result = new List<DocumentArticleForConvert>();
-            foreach (var item in articles ?? new List<DocumentArticleForConvert>())
-            {
-                item.DocumentArticle.tblCoding = codings.Single(c => c.ID == item.CodingID);
-                if (item.CostCenterID.HasValue)
-                    item.DocumentArticle.tblCostCenter = costCenters.SingleOrDefault(c => c.ID == item.CostCenterID);
-                result.Add(item);
-            }
-            return result;
-        }
+        public List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor saleFacorForConvert, Guid? documentId) =>
+            SaleFactorVoucher.Articles(saleFacorForConvert, documentId);
 
         /// <summary>
         /// Fills the new factor (the caller has checked that one is being made) with the stock issue's lines and buyer;

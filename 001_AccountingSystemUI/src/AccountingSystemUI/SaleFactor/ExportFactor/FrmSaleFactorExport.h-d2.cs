@@ -108,41 +108,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         }
 
         /// <summary>The factor's voucher lines: an empty list with no factor, null when the conversion reports errors.</summary>
-        public List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor saleFacorForConvert, Guid? documentId)
-        {
-            if (saleFacorForConvert == null)
-            {
-                Messages.Show.Error(MessageWords.NoFactorForSendingADocument);
-                return new List<DocumentArticleForConvert>();
-            }
-
-            var errors = new List<ErrorCode>();
-            List<DocumentArticleForConvert> articles = null;
-            if (documentId != null)
-                articles = NewSaleFactor.ConvertToDocumentArticles(saleFacorForConvert, documentId.Value, out errors, UserSettings.FixedCodingForComplimentary,
-                    UserSettings.ResturanStaticParameters_Peyk.CodingID, UserSettings.ResturanStaticParameters_Khareji.CodingID,
-                    UserSettings.ResturanStaticParameters_Dakheli.CodingID, UserSettings.ResturanStaticParameters_Taxi.CodingID,
-                    UserSettings.GuaranteeCodingForPiecesID, UserSettings.GuaranteeCodingForWagesID, UserSettings.GuaranteeCodingForExternalWorksID,
-                    UserSettings.FreeCodingForPiecesID, UserSettings.FreeCodingForWagesID, UserSettings.FreeCodingForExternalWorksID);
-
-            if (errors.Any())
-            {
-                Messages.Show.Error(errors);
-                return null;
-            }
-
-            var codings = CommonMethods.GetCoding(false);
-            var costCenters = CommonMethods.tblCostCenter;
-            var result = new List<DocumentArticleForConvert>();
-            foreach (var item in articles ?? new List<DocumentArticleForConvert>())
-            {
-                item.DocumentArticle.tblCoding = codings.Single(c => c.ID == item.CodingID);
-                if (item.CostCenterID.HasValue)
-                    item.DocumentArticle.tblCostCenter = costCenters.SingleOrDefault(c => c.ID == item.CostCenterID);
-                result.Add(item);
-            }
-            return result;
-        }
+        public List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor saleFacorForConvert, Guid? documentId) =>
+            SaleFactorVoucher.Articles(saleFacorForConvert, documentId);
 
         /// <summary>The stock issue's lines: one per row with a product and an amount, at the product's cost price when the
         /// setting saves buy prices (else at zero).</summary>

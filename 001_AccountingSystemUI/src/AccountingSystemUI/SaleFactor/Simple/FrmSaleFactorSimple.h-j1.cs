@@ -314,36 +314,8 @@ namespace AccountingSystemUI.SaleFactor.Simple
         }
 
         /// <summary>The document rows of the factor with their codings and cost centers; null (after showing the errors) when they can't be made.</summary>
-        private List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor factor, Guid? documentId)
-        {
-            if (factor == null)
-            {
-                Messages.Show.Error(MessageWords.NoFactorForSendingADocument);
-                return new List<DocumentArticleForConvert>();
-            }
-            var errors = new List<ErrorCode>();
-            List<DocumentArticleForConvert> articles = null;
-            if (documentId != null)
-                articles = NewSaleFactor.ConvertToDocumentArticles(factor, documentId.Value, out errors, UserSettings.FixedCodingForComplimentary,
-                    UserSettings.ResturanStaticParameters_Peyk.CodingID, UserSettings.ResturanStaticParameters_Khareji.CodingID,
-                    UserSettings.ResturanStaticParameters_Dakheli.CodingID, UserSettings.ResturanStaticParameters_Taxi.CodingID,
-                    UserSettings.GuaranteeCodingForPiecesID, UserSettings.GuaranteeCodingForWagesID, UserSettings.GuaranteeCodingForExternalWorksID,
-                    UserSettings.FreeCodingForPiecesID, UserSettings.FreeCodingForWagesID, UserSettings.FreeCodingForExternalWorksID);
-            if (errors.Any())
-            {
-                Messages.Show.Error(errors);
-                return null;
-            }
-            var codings = CommonMethods.GetCoding(false);
-            var costCenters = CommonMethods.tblCostCenter;
-            foreach (var item in articles ?? new List<DocumentArticleForConvert>())
-            {
-                item.DocumentArticle.tblCoding = codings.Single(c => c.ID == item.CodingID);
-                if (item.CostCenterID.HasValue)
-                    item.DocumentArticle.tblCostCenter = costCenters.SingleOrDefault(c => c.ID == item.CostCenterID);
-            }
-            return articles ?? new List<DocumentArticleForConvert>();
-        }
+        private List<DocumentArticleForConvert> GetDocumentArticleForDocument(tblSaleFactor factor, Guid? documentId) =>
+            SaleFactorVoucher.Articles(factor, documentId);
 
         #endregion
 
