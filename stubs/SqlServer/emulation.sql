@@ -77,6 +77,13 @@ DO $$ BEGIN
   -- + joins strings.
   CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
+-- 1 = [Flag], as EF6 writes it: the same with the operands the other way round.
+CREATE OR REPLACE FUNCTION public.tds_int_bool_eq(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT ($1 <> 0) = $2 $$;
+CREATE OR REPLACE FUNCTION public.tds_int_bool_ne(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS $$ SELECT ($1 <> 0) <> $2 $$;
+DO $$ BEGIN
+  CREATE OPERATOR public.= (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = public.tds_int_bool_eq);
+  CREATE OPERATOR public.<> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = public.tds_int_bool_ne);
+EXCEPTION WHEN duplicate_function OR duplicate_object THEN NULL; END $$;
 UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
 
 -- tinyint: a domain, so that its columns can be told from smallint ones and read back as bytes.

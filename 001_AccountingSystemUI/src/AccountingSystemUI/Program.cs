@@ -26,6 +26,9 @@ namespace AccountingSystemUI
         [STAThread]
         static void Main()
         {
+            // As the cashier's Program does: an exception on the UI thread is logged and the program goes on.
+            Application.ThreadException += (sender, e) => Resource.CommonClass.Log.LogEvent.AppendError(e.Exception);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
