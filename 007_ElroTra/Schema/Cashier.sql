@@ -1078,3 +1078,35 @@ CREATE FUNCTION dbo."RemindDailyInventory"("productId" uuid, "date" int) RETURNS
     JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID" WHERE a."ProductID" = p."ID" AND f."FactorDate" = "date"), 0)
   FROM dbo."tblProduct" p WHERE p."ID" = "productId";
 $$;
+
+-- Issue 24 (the cashier's sale screens): the product picker's list (ProductService.SpGetProductByCashier / SpGetFoodByCashier).
+-- The active products the cashier sells, with a non-zero cashing price whose dates meet the range given (yyyy/mm/dd): a
+-- product of no exhibition is sold by every cashier, one of an exhibition by that exhibition's cashiers
+-- (tblCashier_Rel_Exhibition, as the product list's user permissions). The price is the general one (no buyer) where there
+-- is one, of the latest start; a search text keeps the products whose name, code or barcode holds it.
+CREATE FUNCTION dbo."spGetItemByCashier"("cashierID" uuid, "fromDate" text, "toDate" text, "onlyActive" int, "search" text DEFAULT '')
+RETURNS TABLE ("ID" uuid, "Name" citext, "Code" citext, "FullProductCode" citext, "BarCode" citext, "SalePrice" bigint,
+  "ConsumerPrice" bigint, "Image" bytea, "ParentID" uuid, "ParentName" citext, "Shortcutkey" citext, "UseParameterA" boolean,
+  "UseParameterB" boolean, "UseParameterC" boolean, "UseParameterD" boolean, "UseParameterE" boolean, "BuildTime" int,
+  "MaxAsyncBuild" int, "OverAsyncTime" int, "DailyInventory" int, "IsActive" boolean, "MeasurementUnitOfProductID" uuid,
+  "MeasurementName" citext, "Taxable" boolean, "ValueDescription" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT p."ID", p."Name", p."FullProductCode", p."FullProductCode", p."BarCode", price."Price", price."ConsumerPrice", p."Image",
+    p."ParentID", parent."Name", p."ShortcutKey", p."UseParameterA", p."UseParameterB", p."UseParameterC", p."UseParameterD",
+    p."UseParameterE", p."BuildTime", p."MaxAsyncBuild", p."OverAsyncTime", p."DailyInventory", p."IsActive",
+    p."MeasurementUnitOfProductID", m."Name",
+    false, -- the local database keeps no tax flag of a product
+    p."ValueDescription"
+  FROM dbo."tblProduct" p
+  JOIN LATERAL (SELECT c."Price", c."ConsumerPrice" FROM dbo."tblProductCashingPrices" c
+    WHERE c."ProductId" = p."ID" AND c."Price" <> 0
+      AND c."FromDate" <= replace("toDate", '/', '')::int AND c."ToDate" >= replace("fromDate", '/', '')::int
+    ORDER BY c."ProductBuyerId" IS NOT NULL, c."FromDate" DESC LIMIT 1) price ON true
+  JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = p."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblProduct" parent ON parent."ID" = p."ParentID"
+  WHERE (p."IsActive" OR "onlyActive" = 0)
+    AND (p."ExhibitionID" IS NULL OR p."ExhibitionID" IN (SELECT r."ExhibitionID" FROM dbo."tblCashier_Rel_Exhibition" r WHERE r."CashierID" = "cashierID"))
+    AND (coalesce("search", '') = '' OR p."Name" ILIKE '%' || "search" || '%' OR p."FullProductCode" ILIKE '%' || "search" || '%'
+      OR p."BarCode" ILIKE '%' || "search" || '%')
+  ORDER BY p."FullProductCode"
+$$;
