@@ -32,7 +32,7 @@ public partial class FrmFactorTouch : HForm, IFactorForm
 		tblSaleFactor result = await _saleFactorService.GetPreviusFactor(FocusedPanel.SaleFactor.FactorIndex, CurrentState.User.ID, CurrentState.CurrentDate);
 		if (result != null)
 		{
-			AddNewTab(result, EditMode.Edit);
+			await AddNewTab(result, EditMode.Edit);
 		}
 	}
 
@@ -41,7 +41,7 @@ public partial class FrmFactorTouch : HForm, IFactorForm
 		tblSaleFactor result = await _saleFactorService.GetNextFactor(FocusedPanel.SaleFactor.FactorIndex, CurrentState.User.ID, CurrentState.CurrentDate);
 		if (result != null)
 		{
-			AddNewTab(result, EditMode.Edit);
+			await AddNewTab(result, EditMode.Edit);
 		}
 	}
 
@@ -57,7 +57,7 @@ public partial class FrmFactorTouch : HForm, IFactorForm
 		tblSaleFactor result = await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
 		if (result != null)
 		{
-			AddNewTab(result, EditMode.Edit);
+			await AddNewTab(result, EditMode.Edit);
 		}
 		else
 		{
@@ -109,7 +109,7 @@ public partial class FrmFactorTouch : HForm, IFactorForm
 		// on its current factor.
 		if (SaveTempFactor(add))
 		{
-			AddNewTab(add, EditMode.New);
+			await AddNewTab(add, EditMode.New);
 			FocusedPanel.EditMode = EditMode.New;
 			GridFactorLogic_DataSourceChanged(null, EventArgs.Empty);
 		}

@@ -100,8 +100,8 @@ namespace CashierSystemUI.Forms
 
         private long GetSettlementPrice() => FactorFormRules.SettlementPrice(FocusedPanel.SaleFactor);
 
-        /// <summary>Opens the invoice, with its rows, in the screen's panel.</summary>
-        private async void AddNewTab(tblSaleFactor factor, EditMode editMode) => OpenFactorPanel(await FrmFactor.CompleteFactor(factor), editMode);
+        /// <summary>Opens the invoice, with its rows, in the screen's panel (its callers go on with the panel it opens).</summary>
+        private async Task AddNewTab(tblSaleFactor factor, EditMode editMode) => OpenFactorPanel(await FrmFactor.CompleteFactor(factor), editMode);
 
         private Task HandelBarcode(string barcode) => AddBarcodeProduct(barcode);
 
