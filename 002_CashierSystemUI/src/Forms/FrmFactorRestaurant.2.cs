@@ -211,8 +211,20 @@ namespace CashierSystemUI.Forms
 
         }
 
+        /// <summary>Adds the product of a tile to the focused invoice, one at a time (as AddToFactorFromTag).</summary>
         private async Task ChoseProduct(tblProduct product)
         {
+            if (product == null || FocusedPanel == null)
+                return;
+            FocusedPanel.AddingArticleIsRunning = true;
+            try
+            {
+                await AddProductToFactor(product);
+            }
+            finally
+            {
+                FocusedPanel.AddingArticleIsRunning = false;
+            }
         }
 
         #region Implement of interface
@@ -287,8 +299,31 @@ namespace CashierSystemUI.Forms
             return true;
         }
 
-        private async void AddNewTab(tblSaleFactor factor, EditMode editMode = EditMode.New)
+        /// <summary>
+        /// Opens the invoice in a panel of its own, with its rows (FrmFactor.CompleteFactor), or focuses the panel that holds
+        /// it; the invoice grid shows the focused panel's rows (GridFactorLogic_DataSourceChanged). The loaders run off the
+        /// UI thread: the panel is made on it.
+        /// </summary>
+        private async Task AddNewTab(tblSaleFactor factor, EditMode editMode = EditMode.New)
         {
+            var panel = dockManager1.Panels.OfType<FactorDockPanel>().FirstOrDefault(p => p.SaleFactor.ID == factor.ID);
+            var complete = panel == null ? await FrmFactor.CompleteFactor(factor) : null;
+            void open()
+            {
+                if (panel == null)
+                {
+                    panel = new FactorDockPanel(null, this) { SaleFactor = complete };
+                    panel.Grid.DataSourceChanged += GridFactorLogic_DataSourceChanged;
+                    dockManager1.Panels.Add(panel);
+                }
+                panel.EditMode = editMode;
+                FocusedPanel = panel;
+                GridFactorLogic_DataSourceChanged(null, EventArgs.Empty);
+            }
+            if (InvokeRequired)
+                Invoke(new Action(open));
+            else
+                open();
         }
 
         private long GetFactorTotalPurePrice()

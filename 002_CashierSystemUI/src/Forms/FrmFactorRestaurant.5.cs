@@ -196,7 +196,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
         var factor = await _saleFactorService.GetPreviusFactor(FocusedPanel.SaleFactor.FactorIndex, CurrentState.User.ID, CurrentState.CurrentDate);
         if (factor != null)
         {
-            AddNewTab(factor, EditMode.Edit);
+            await AddNewTab(factor, EditMode.Edit);
         }
     }
 
@@ -210,7 +210,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
         var factor = await _saleFactorService.GetNextFactor(FocusedPanel.SaleFactor.FactorIndex, CurrentState.User.ID, CurrentState.CurrentDate);
         if (factor != null)
         {
-            AddNewTab(factor, EditMode.Edit);
+            await AddNewTab(factor, EditMode.Edit);
         }
     }
 

@@ -41,7 +41,7 @@ namespace CashierSystemUI.Forms
             var factor = await this._saleFactorService.GetFirstSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
 
             if (factor != null)
-                this.AddNewTab(factor, EditMode.Edit);
+                await this.AddNewTab(factor, EditMode.Edit);
             else
                 await this.PrepareNewFactor();
         }
@@ -56,7 +56,7 @@ namespace CashierSystemUI.Forms
                                                                                    CurrentState.CurrentDate);
 
             if (factor != null)
-                this.AddNewTab(factor, EditMode.Edit);
+                await this.AddNewTab(factor, EditMode.Edit);
             else
                 await this.PrepareNewFactor();
 
@@ -71,7 +71,7 @@ namespace CashierSystemUI.Forms
             var factor = await this._saleFactorService.GetFactorById(factorId, CurrentState.CurrentDate);
             // When no invoice matches, no tab opens and the stored id stays set.
             if (factor != null)
-                this.AddNewTab(factor, EditMode.Edit);
+                await this.AddNewTab(factor, EditMode.Edit);
         }
 
         private async Task PrepareNewFactor()
@@ -128,7 +128,7 @@ namespace CashierSystemUI.Forms
                 // nothing.
                 if (this.SaveTempFactor(saleFactor))
                 {
-                    this.AddNewTab(saleFactor, EditMode.New);
+                    await this.AddNewTab(saleFactor, EditMode.New);
                     // Both branches do the same work; Invoke is used when this runs off the UI
                     // thread.
                     if (InvokeRequired)
@@ -148,7 +148,7 @@ namespace CashierSystemUI.Forms
                 }
             }
             else
-                this.AddNewTab(factor, EditMode.Edit);
+                await this.AddNewTab(factor, EditMode.Edit);
         }
 
         #endregion InitiationMethods

@@ -112,7 +112,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
 				if (lastFactor != null)
 				{
 					_lastInUseFactorId = null;
-					AddNewTab(lastFactor, EditMode.Registered);
+					await AddNewTab(lastFactor, EditMode.Registered);
 				}
 				else
 				{
@@ -166,7 +166,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
 		tblSaleFactor tblSaleFactor = await _saleFactorService.GetSaleFactorByNumberAsync(factorResult.FactorNumber, CurrentState.CurrentDate);
 		if (tblSaleFactor != null)
 		{
-			AddNewTab(tblSaleFactor, EditMode.Modify);
+			await AddNewTab(tblSaleFactor, EditMode.Modify);
 		}
 	}
 

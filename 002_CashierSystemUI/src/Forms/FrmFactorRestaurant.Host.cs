@@ -37,7 +37,7 @@ namespace CashierSystemUI.Forms
         {
             var factor = await _saleFactorService.GetLastTempFactorByPersonAsync((customer as FullCustomerDTO)?.ID, (customer as TblAddressDTO)?.ID);
             if (factor != null)
-                AddNewTab(factor, EditMode.Edit);
+                await AddNewTab(factor, EditMode.Edit);
         }
 
         /// <summary>Marks the focused invoice's rows as changed (or not).</summary>

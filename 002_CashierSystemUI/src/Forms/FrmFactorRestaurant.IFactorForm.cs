@@ -172,7 +172,7 @@ namespace CashierSystemUI.Forms
         {
             var result = await _saleFactorService.GetLastSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
             if (result != null)
-                AddNewTab(result, EditMode.Edit);
+                await AddNewTab(result, EditMode.Edit);
             else
                 await PrepareNewFactor();
         }
@@ -182,7 +182,7 @@ namespace CashierSystemUI.Forms
         {
             var factor = await _saleFactorService.GetFirstSaleFactor(CurrentState.User.ID, CurrentState.CurrentDate);
             if (factor != null)
-                AddNewTab(factor, EditMode.Edit);
+                await AddNewTab(factor, EditMode.Edit);
         }
 
         /// <summary>A held invoice is open to edit; a saved one only to print, delete or reopen (as FrmFactorSimple's).</summary>

@@ -377,8 +377,10 @@ namespace CashierSystemUI.Forms
         #region Event Handlers
 
 
+        /// <summary>The layout's load handler: the screen's lists and its invoice load (FrmFactorRestaurant_Load).</summary>
         private void FrmFactorTouch_Load(object sender, EventArgs e)
         {
+            FrmFactorRestaurant_Load(sender, e);
         }
 
         private async void FrmFactorRestaurant_Shown(object sender, EventArgs e)
@@ -975,7 +977,11 @@ namespace CashierSystemUI.Forms
                 while (FocusedPanel?.AddingArticleIsRunning == true)
                     await Task.Delay(10);
 
-                await AddToFactorFromTag(row as ProductStructureForTouch);
+                // The product grid shows the tiles of a product group (ProductTileDisplay) or of all products.
+                if (row is ProductTileDisplay tile)
+                    await ChoseProduct(tile.TblProduct);
+                else
+                    await AddToFactorFromTag(row as ProductStructureForTouch);
             }
             catch (Exception exception)
             {
