@@ -3,7 +3,13 @@
 CREATE EXTENSION IF NOT EXISTS citext;
 CREATE SCHEMA IF NOT EXISTS dbo;
 CREATE SCHEMA IF NOT EXISTS sys;
-CREATE OR REPLACE VIEW sys.databases AS SELECT datname::text AS name, oid::int AS database_id FROM pg_database;
+-- sys.databases as SQL Server lists them: its system databases master, tempdb, model and msdb (ids 1-4), then the user
+-- databases; PostgreSQL's own (postgres, template0, template1) are none of SQL Server's.
+CREATE OR REPLACE VIEW sys.databases AS
+  SELECT name, database_id FROM (VALUES ('master', 1), ('tempdb', 2), ('model', 3), ('msdb', 4)) AS s (name, database_id)
+  UNION ALL
+  SELECT datname::text, oid::int FROM pg_database
+  WHERE datname NOT IN ('master', 'tempdb', 'model', 'msdb', 'postgres', 'template0', 'template1');
 CREATE SCHEMA IF NOT EXISTS "INFORMATION_SCHEMA";
 CREATE OR REPLACE VIEW "INFORMATION_SCHEMA"."TABLES" AS
   SELECT table_catalog::text AS "TABLE_CATALOG", table_schema::text AS "TABLE_SCHEMA", table_name::text AS "TABLE_NAME",

@@ -311,9 +311,9 @@ namespace CashierSystemUI.Forms
         bool forceClose = false;
         private void hButton4_Click(object sender, EventArgs e)
         {
-            // Must be set before ExitThread, which raises FormClosing on this form.
+            // Leaves the wizard (not the program) without saving: set before Close, which raises FormClosing on this form.
             forceClose = true;
-            Application.ExitThread();
+            Close();
 
           
         }
