@@ -112,6 +112,55 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
+        public void ThePasswordBoxOfTheProgramsLoginTakesTheFocusAndTheProgramGoesOn()
+        {
+            // The program from its start: its login window shows, the user clicks into the password box and types, then leaves.
+            // The box's keyboard switch throws on its hidden culture name; the program's own handler logs it and the login stays,
+            // with no other window (Mono's error dialog) in its way.
+            bool focused = false, typed = false;
+            var others = new System.Collections.Generic.List<string>();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            using (var watch = new Timer { Interval = 100 })
+            using (var user = new Timer { Interval = 100 })
+            {
+                watch.Tick += (s, e) =>
+                {
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => !(f is FrmLogin)).ToList())
+                    {
+                        others.Add(other.GetType().Name);
+                        other.Close();
+                    }
+                };
+                user.Tick += (s, e) =>
+                {
+                    FrmLogin login = Application.OpenForms.OfType<FrmLogin>().SingleOrDefault();
+                    if (login == null || !login.Visible)
+                        return;
+                    user.Stop();
+                    var password = Field<Control>(login, "txtPassword");
+                    focused = password.Focus() && password.Focused;
+                    password.Text = "1";
+                    Application.DoEvents();
+                    typed = Application.OpenForms.Cast<Form>().Contains(login) && password.Text == "1";
+                    login.Close();
+                };
+                watch.Start();
+                user.Start();
+                try
+                {
+                    typeof(FrmLogin).Assembly.GetType("AccountingSystemUI.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
+                        .Invoke(null, null);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+                }
+            }
+            Assert.Empty(others);
+            Assert.True(focused && typed);
+        }
+
+        [Fact]
         public void SignInTakesTheUsersPasswordThenRunsInTheLimitedModeOfTheRefusedLicence()
         {
             const string wrong = "نام کاربری یا رمز عبور اشتباه است";
