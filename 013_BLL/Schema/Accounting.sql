@@ -8020,3 +8020,27 @@ CREATE FUNCTION dbo."FnGetPreviousSaleQuotasRowIndex"("CurrentRowIndex" int) RET
 CREATE FUNCTION dbo."FnGetLastSalePricingRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" $$;
 CREATE FUNCTION dbo."FnGetNextSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" < "CurrentRowIndex" $$;
+
+-- The access lists the login loads (CommonMethods.LogedInUser: a user of a group other than the administrators').
+-- GuidEx.ToInt (003) of a uuid, the int by which the program names a form and an operation in an access list: the
+-- 16-bit weighted sum of the upper-case text of the uuid with its hex digits reversed (low half) and of the uuid itself
+-- (high half).
+CREATE FUNCTION dbo."GuidHash16"(s text) RETURNS bigint LANGUAGE sql IMMUTABLE AS $$
+  SELECT ((SUM(ascii(substr(s, i, 1)) * (length(s) + 1 - i)) - 32768) % 65536 + 65536) % 65536
+  FROM generate_series(1, length(s)) i
+$$;
+CREATE FUNCTION dbo."GuidToInt"(g uuid) RETURNS int LANGUAGE sql IMMUTABLE AS $$
+  SELECT (h - CASE WHEN h >= 2147483648 THEN 4294967296 ELSE 0 END)::int
+  FROM (SELECT dbo."GuidHash16"(upper(g::text)) * 65536 + dbo."GuidHash16"(upper(regexp_replace(reverse(replace(g::text, '-', '')),
+    '^(.{8})(.{4})(.{4})(.{4})(.{12})$', '\1-\2-\3-\4-\5'))) AS h) x
+$$;
+-- A user's rights: the operations in forms that the groups the user is in are granted, by form and operation.
+CREATE FUNCTION dbo."spSelectUserAccess"("ID" uuid)
+RETURNS TABLE ("FormID" int, "OperationID" int)
+LANGUAGE sql STABLE AS $$
+  SELECT DISTINCT dbo."GuidToInt"(o."FormID"), dbo."GuidToInt"(o."OperationID")
+  FROM dbo."tblUsersInGroups" ug
+  JOIN dbo."tblUsersGroupAccessOperationInForm" a ON a."UsersGroupID" = ug."UsersGroupID"
+  JOIN dbo."tblOperationsInForm" o ON o."ID" = a."OperationInFormsID"
+  WHERE ug."UserID" = $1
+$$;

@@ -22,8 +22,12 @@ namespace AccountingSystemUI
 
         public IButtonControl FirstButton { get; set; }
 
-        /// <summary>The operations of this form the signed-in user may do (read when the form's buttons are set up).</summary>
-        public List<spSelectUserAccessResult> UserAccessListForThisForm { get; set; } = new List<spSelectUserAccessResult>();
+        /// <summary>
+        /// The operations of this form the signed-in user may do (read when the form's buttons are set up): the user's
+        /// access list of the form's id, as the login loaded it (CommonMethods.UserAccessCatByForm).
+        /// </summary>
+        public List<spSelectUserAccessResult> UserAccessListForThisForm =>
+            CommonMethods.UserAccessCatByForm.TryGetValue(Resource.CommonClass.GuidEx.ToInt(ID), out var list) ? list : new List<spSelectUserAccessResult>();
 
         /// <summary>The grid that the main window's export, print and column-customizing commands act on.</summary>
         public Control ActiveGridForm { get; set; }

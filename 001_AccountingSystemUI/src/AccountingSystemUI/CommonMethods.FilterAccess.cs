@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BLL.LINQ;
@@ -19,11 +20,20 @@ namespace AccountingSystemUI
         /// Which edition list (VE1 ... VE6, GetMaskanHa, Re1 ... Re3) a licence text (FrmLogin.Data) grants is written
         /// nowhere in the code, so the strictest reading is kept: with no licence data (the unlicensed program, the
         /// "free version" of FrmMain's title) and with any licence alike, only the base edition VE1, the list every
-        /// other edition starts from, is let through; never the whole access list.
+        /// other edition starts from, is let through; never the whole access list. VE1 takes keys that are no Guid
+        /// (Yadaki's "5b26deb9", ..., ReciptionForms' "...CEB0C869LL15"), so its list can't be built: then no right passes.
         /// </summary>
         public static List<spSelectUserAccessResult> FilterAccess(List<spSelectUserAccessResult> accessList)
         {
-            var editionForms = VE1();
+            List<int?> editionForms;
+            try
+            {
+                editionForms = VE1();
+            }
+            catch (FormatException)
+            {
+                return new List<spSelectUserAccessResult>();
+            }
             return accessList.Where(p => editionForms.Contains(p.FormID)).ToList();
         }
     }

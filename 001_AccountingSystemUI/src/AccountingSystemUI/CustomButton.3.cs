@@ -124,7 +124,7 @@ namespace AccountingSystemUI
         /// applies to calls made through a CustomButton reference. A call through a SimpleButton or
         /// Control reference reaches base.Enabled directly.
         /// </summary>
-        public bool Enabled { get => base.Enabled; set => ResetEnable(value); }
+        public bool Enabled { get => base.Enabled; set => ResetEnable(enabledAsked = value); }
 
         public bool ShirinkText { get; set; }
 

@@ -187,18 +187,33 @@ namespace AccountingSystemUI
 
         private void OnButtonStyleChanged(EventArgs e)
         {
+            ReadAccess();
             euf?.Invoke(this, e);
         }
 
+        /// <summary>The state the form last asked of Enabled (the designer's or its own), given again once the access is read.</summary>
+        private bool enabledAsked = true;
+
         /// <summary>
         /// As CustomDropDownButton: once the handle exists the hosting dialog is known, so its key presses reach the
-        /// button's shortcut and the button's access on it (UpdateAccessible) is read, which the Enabled setter asks.
+        /// button's shortcut, and the button's access on it is read.
         /// </summary>
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
             FrmParent = FindForm() as BaseDialog;
+            ReadAccess();
+        }
+
+        /// <summary>
+        /// The setting of the button's role (its operation) and the user's access on it (UpdateAccessible), read when the
+        /// dialog is known and again when the role changes; the Enabled the form asked for before then passes the gate anew.
+        /// </summary>
+        private void ReadAccess()
+        {
+            Setting = Get_Value();
             UpdateAccessible();
+            ResetEnable(enabledAsked);
         }
 
         /// <summary>The button's shortcut, pressed anywhere on its dialog, clicks it.</summary>
