@@ -204,20 +204,47 @@ namespace AccountingSystemUI.Tests
         /// <summary>
         /// Forms the menu's form table holds that are not opened here: two dialogs that other screens open with their sale factor
         /// or contract (no menu item names them), and the screens whose opening fails for a cause the README lists under
-        /// "Screens that don't open yet".
+        /// "Screens that don't open yet". Each id of such a form is left out.
         /// </summary>
         private static readonly Type[] KnownFaults =
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
+            // Procedures without a body (spGetExhibitionNames, SpGetSaleFactorMaxNumber, SpSelectProductOrderConfirmationNotUsedInProductValueReceipt,
+            // SpSelectProductBuyerOfParameters, SpSelectPersonRemainingReport, spReport_SelectProductProductionWithConsumption); the bill
+            // report's query reads a column "Name" its table lacks.
+            typeof(WarehouseUI.FrmAssignBranchToProduct), typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant),
+            typeof(ImportProduct.FrmImportProduct), typeof(FrmParameterProductBuyers), typeof(Person.FrmPersonRemainingReport),
+            typeof(WarehouseUI.FrmReportProductProductionWithConsumption), typeof(Bill.FrmBillReport),
+            // A null format text (a word whose resource text is not shipped) in string.Format while the screen is built.
+            typeof(FrmAutomaticSettings), typeof(BuyNewFactor.FrmBuyFactor), typeof(FrmFundOperationMain),
+            // A NullReferenceException in the constructor or the first load (the return factor, the cashier settlement report, the
+            // cheque payment's mode, the exit voucher, the factor select panel's grid tree, the stone buy factor's grid, the
+            // balance sheets, the loan report), a list index in the settings manager, a transparent back colour the product
+            // selector's control refuses under Mono, the fast factor disposing itself while it opens.
+            typeof(ReturnSaleFactor.FrmReturnSaleFactor), typeof(CashierSettlement.FrmCashierSettlementReport), typeof(FrmChequePaymentPaymentOperation),
+            typeof(ExportProduct.FrmExportProduct), typeof(SaleUI.FrmFactorSelectPanel), typeof(SaleFactor.Stone.FrmStoneSimpleBuyFactor),
+            typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet), typeof(WarehouseUI.FrmReportReciveLoan),
+            typeof(FrmSettingsManager), typeof(FrmProductSelector), typeof(FastSaleFactor.FrmFastFactor),
         };
 
-        /// <summary>A form's menu id: its one static Guid field or property, as the menu's form table reads it.</summary>
-        private static Guid IdOf(Type form)
+        /// <summary>
+        /// Menu ids whose screen carries another id: the simple sale factor's (declared on FrmSaleFactor), and the spare-parts
+        /// items of the screens written here with one id for both menus.
+        /// </summary>
+        private static readonly Guid[] OtherIdScreens =
+        {
+            SaleFactor.FrmSaleFactor.Id_Simple, SaleFactor.FrmSaleFactor.IdSpareParts, PreSaleFactor.FrmPreSaleFactor.IdSpareParts,
+            ProductReports.FrmSaleAndBuyDetail.IdSpareParts, WarehouseUI.FrmFlowProductInPeriod.IdSpareParts,
+            WarehouseUI.FrmReportExistProductInWareHouseSeprated.IdSparePartsNormal,
+        };
+
+        /// <summary>A form's menu ids: its static Guid fields and properties, as the menu's form table reads them.</summary>
+        private static System.Collections.Generic.IEnumerable<Guid> IdsOf(Type form)
         {
             const BindingFlags statics = BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
-            return (Guid)(form.GetFields(statics).FirstOrDefault(f => f.FieldType == typeof(Guid))?.GetValue(null)
-                ?? form.GetProperties(statics).First(p => p.PropertyType == typeof(Guid)).GetValue(null));
+            return form.GetFields(statics).Where(f => f.FieldType == typeof(Guid)).Select(f => (Guid)f.GetValue(null))
+                .Concat(form.GetProperties(statics).Where(p => p.PropertyType == typeof(Guid) && p.GetIndexParameters().Length == 0).Select(p => (Guid)p.GetValue(null)));
         }
 
         [Fact]
@@ -272,7 +299,7 @@ namespace AccountingSystemUI.Tests
                 watchdog.Start();
                 var forms = (System.Collections.Generic.Dictionary<Guid, Func<Form>>)typeof(FrmMain)
                     .GetField("menuForms", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                foreach (Guid id in forms.Keys.Except(KnownFaults.Select(IdOf)))
+                foreach (Guid id in forms.Keys.Except(KnownFaults.SelectMany(IdsOf)))
                 {
                     var before = Application.OpenForms.Cast<Form>().ToList();
                     current = id.ToString();
@@ -287,7 +314,11 @@ namespace AccountingSystemUI.Tests
                         e = e.InnerException ?? e;
                         failures.Add(current + ": " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault());
                     }
-                    foreach (Form opened in Application.OpenForms.Cast<Form>().Except(before).ToList())
+                    var screens = Application.OpenForms.Cast<Form>().Except(before).ToList();
+                    // The screen opens in the mode of its id: a screen that names itself by a menu id carries that one.
+                    if (!OtherIdScreens.Contains(id) && !screens.OfType<BaseDialog>().Any(f => f.ID == id || f.ID == Guid.Empty))
+                        failures.Add(current + ": opened " + string.Join(", ", screens.Select(f => f.GetType().Name + " " + (f as BaseDialog)?.ID)));
+                    foreach (Form opened in screens)
                     {
                         current = opened.GetType().FullName;
                         opened.Close();

@@ -248,7 +248,7 @@ namespace AccountingSystemUI
                         if (FormType == FormMenuItemType.FormSparePartsMenuItem)
                             ID = SparePartsProductOrderBuyID;
                         else
-                            ID = FormReceiptFactorID;
+                            ID = ProductOrderBuyID;
 
                         Icon = iconProductOrderBuy;
                         Text = TreasuryWords.FrmGridListOfMustBeDocument_SodoureSanadHayeJaOftadeFactoreKhoroujeKala;
@@ -262,7 +262,7 @@ namespace AccountingSystemUI
                     case BLL.EnumList.GridListOfMustBeDocumentType.ProductValueReturn:
 
                         if (FormType == FormMenuItemType.FormSparePartsMenuItem)
-                            ID = SparePartsFormReceiptFactorID;
+                            ID = SparePartsProductValueReturnID;
                         else
                             ID = ProductValueReturnID;
 
