@@ -8020,3 +8020,103 @@ CREATE FUNCTION dbo."FnGetPreviousSaleQuotasRowIndex"("CurrentRowIndex" int) RET
 CREATE FUNCTION dbo."FnGetLastSalePricingRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" $$;
 CREATE FUNCTION dbo."FnGetNextSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" < "CurrentRowIndex" $$;
+-- Treasury, customer accounts and reception (cash, bank, cheques, customers' remainders, car receptions).
+-- The voucher a subsystem's record was turned into (the screens show its number, and refuse an edit once it is
+-- permanent): found through the voucher rows linked to the record's own rows (a clearing, gift card or payroll
+-- settlement is linked as a whole), by the subsystem's type (BLLCommon.EnumList.SubSystemType as int); no row while
+-- there is none.
+CREATE FUNCTION dbo."spSelectDocumentOfSubSystem"("subSystemID" uuid, "subSystemType" int)
+RETURNS TABLE ("DocumentID" uuid, "DocumentStatusID" uuid, "DocumentRowIndex" int, "DocumentFixRowIndex" int, "DocumentDate" int)
+LANGUAGE sql STABLE AS $$
+  WITH links (kind, subsystem, article) AS (
+    SELECT 1, a."BankPaymentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_BankPayment" r JOIN dbo."tblBankPaymentsArticle" a ON a."ID" = r."BankPaymentArticleID"
+    UNION ALL SELECT 2, a."BankReceivedID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_BankReceived" r JOIN dbo."tblBankReceivedArticle" a ON a."ID" = r."BankReceivedArticleID"
+    UNION ALL SELECT 3, a."CashPaymentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_CashPayment" r JOIN dbo."tblCashPaymentsArticle" a ON a."ID" = r."CashPaymentArticleID"
+    UNION ALL SELECT 4, a."CashReceivedID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_CashReceived" r JOIN dbo."tblCashReceivedArticle" a ON a."ID" = r."CashReceivedArticleID"
+    UNION ALL SELECT 5, a."ChequePaymentOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequePaymentsOperation" r JOIN dbo."tblChequePaymentsOperationArticle" a ON a."ID" = r."ChequePaymentOperationArticleID"
+    UNION ALL SELECT 6, a."ChequeReceivedID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequeReceived" r JOIN dbo."tblChequeReceivedArticle" a ON a."ID" = r."ChequeReceivedArticleID"
+    UNION ALL SELECT 7, a."ChequeReceivedOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequeReceivedOperation" r JOIN dbo."tblChequeReceivedOperationArticle" a ON a."ID" = r."ChequeReceivedOperationArticleID"
+    UNION ALL SELECT 8, a."ProductValueFirstEnterID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueFirstEnter" r JOIN dbo."tblProductValueFirstEnterArticle" a ON a."ID" = r."ProductValueFirstEnterArticleID"
+    UNION ALL SELECT 9, a."ProductValueReceiptID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReceipt" r JOIN dbo."tblProductValueReceiptArticle" a ON a."ID" = r."ProductValueReceiptArticleID"
+    UNION ALL SELECT 10, a."ProductValueReturnFromSaleID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReturnFromSale" r JOIN dbo."tblProductValueReturnFromSaleArticle" a ON a."ID" = r."ProductValueReturnFromSaleArticleID"
+    UNION ALL SELECT 11, a."ProductProductionID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductProduction" r JOIN dbo."tblProductProductionArticle" a ON a."ID" = r."ProductProductionArticleID"
+    UNION ALL SELECT 19, a."ProductValueReturnID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReturn" r JOIN dbo."tblProductValueReturnArticle" a ON a."ID" = r."ProductValueReturnArticleID"
+    UNION ALL SELECT 20, a."ProductConsumptionID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductConsumption" r JOIN dbo."tblProductConsumptionArticle" a ON a."ID" = r."ProductConsumptionArticleID"
+    UNION ALL SELECT 30, a."FundOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_FundOperation" r JOIN dbo."tblFundOperationArticle" a ON a."ID" = r."FundOperationArticleID"
+    UNION ALL SELECT 41, a."SaleCommissionOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleCommissionOperation" r JOIN dbo."tblSaleCommissionOperationArticle" a ON a."ID" = r."SaleCommissionOperationArticleID"
+    UNION ALL SELECT 42, a."SaleFactorID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleFactor" r JOIN dbo."tblSaleFactorArticle" a ON a."ID" = r."SaleFactorArticleID"
+    UNION ALL SELECT 43, a."SaleFactorReturnFromSaleID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleFactorReturnFromSale" r JOIN dbo."tblSaleFactorReturnFromSaleArticle" a ON a."ID" = r."SaleFactorReturnFromSaleArticleID"
+    UNION ALL SELECT 54, a."ProductReceivedLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductReceivedLoan" r JOIN dbo."tblProductReceivedLoanArticle" a ON a."ID" = r."ProductReceivedLoanArticleID"
+    UNION ALL SELECT 55, a."ProductReturnFromReceivedLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductReturnFromReceivedLoan" r JOIN dbo."tblProductReturnFromReceivedLoanArticle" a ON a."ID" = r."ProductReturnFromReceivedLoanArticleID"
+    UNION ALL SELECT 56, a."ProductPaymentLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductPaymentLoan" r JOIN dbo."tblProductPaymentLoanArticle" a ON a."ID" = r."ProductPaymentLoanArticleID"
+    UNION ALL SELECT 57, a."ProductReturnFromPaymentLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductReturnFromPaymentLoan" r JOIN dbo."tblProductReturnFromPaymentLoanArticle" a ON a."ID" = r."ProductReturnFromPaymentLoanArticleID"
+    UNION ALL SELECT 179, a."SettlementHeaderID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Settlement" r JOIN dbo."tblSettlementArticle" a ON a."ID" = r."SettlementArticleID"
+    UNION ALL SELECT 180, r."ExhibitorContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ExhibitorContractClearing" r
+    UNION ALL SELECT 181, r."GiftCardAllocationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_GiftCardAllocation" r
+    UNION ALL SELECT 182, r."GiftCardHeaderID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_GiftCardHeader" r
+    UNION ALL SELECT 183, a."GiftCardOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_GiftCardOperation" r JOIN dbo."tblGiftCardOperationArticle" a ON a."ID" = r."GiftCardOperationArticleID"
+    UNION ALL SELECT 186, r."CourierContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_CourierContractClearing" r
+    UNION ALL SELECT 191, a."BillId", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Bill" r JOIN dbo."tblBillArticle" a ON a."Id" = r."BillArticleID"
+    UNION ALL SELECT 193, a."ExpenseID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Expense" r JOIN dbo."tblExpenseArticle" a ON a."ID" = r."ExpenseArticleID"
+    UNION ALL SELECT 196, r."ContractorContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ContractorContractClearing" r
+    UNION ALL SELECT 197, r."PayrollSettlementID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PayrollSettlement" r
+  )
+  SELECT DISTINCT d."ID", d."DocumentStatusID", d."RowIndex", d."FixRowIndex", d."DocumentDate"
+  FROM links l
+  JOIN dbo."tblDocumentArticle" da ON da."ID" = l.article
+  JOIN dbo."tblDocument" d ON d."ID" = da."DocumentID"
+  WHERE l.kind = $2 AND l.subsystem = $1
+$$;
+-- Whether an account has accounts under it (a treasury row, like a voucher row, takes only an account without any).
+CREATE FUNCTION dbo."FnCodingHasChild"("CodingID" uuid) RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM dbo."tblCoding" c WHERE c."ParentID" = $1)
+$$;
+-- A cash receipt (CashReceived.Insert / Update, as CashReceived.CreateCashReceivedXML writes it: the header under
+-- Root/tblCashReceived, the rows as Root/tblCashReceivedArticle/Article attributes after one empty Article). A new one
+-- takes the next receipt index, given back in ReceivedIndex; an update keeps it and replaces the rows (with their links
+-- to the voucher, which the caller then rebuilds). The tables keep no server time of their own: the saved time is the
+-- receipt's day with the time of day. No row while all went well, else the error's text.
+CREATE FUNCTION dbo."spInsertCashReceived"("CompanyID" uuid, "CashReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblCashReceived" ("ID", "Bed_CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "CostCenterID",
+    "ReceivedIndex", "ReceivedNumber", "CashReceivedDate", "SumBed", "Description", "InsertedDateTime", "ModifiedDateTime", "SummaryType")
+  SELECT h.id, h.coding, gen_random_uuid(), h.usr, h.usr, NULLIF(h.center, '')::uuid,
+    (SELECT COALESCE(MAX("ReceivedIndex"), 0) + 1 FROM dbo."tblCashReceived"), h.number, h.day, h.sum, COALESCE(h.description, ''),
+    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, 0
+  FROM XMLTABLE('/Root/tblCashReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'CashReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h;
+  INSERT INTO dbo."tblCashReceivedArticle" ("ID", "CashReceivedID", "Bes_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Payer",
+    "DocumentCashNumber", "DocumentCashDate", "Bes_Price", "Description")
+  SELECT a.id::uuid, a.receipt::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.payer, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashReceivedArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', receipt text PATH '@CashReceivedID',
+    coding text PATH '@Bes_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    payer text PATH '@Payer', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bes_Price',
+    description text PATH '@Description') a;
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblCashReceived" r
+  WHERE r."ID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spUpdateCashReceived"("CompanyID" uuid, "CashReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblCashReceived" r SET "Bed_CodingID" = h.coding, "ModifiedByUserID" = h.usr, "CostCenterID" = NULLIF(h.center, '')::uuid,
+    "ReceivedNumber" = h.number, "CashReceivedDate" = h.day, "SumBed" = h.sum, "Description" = COALESCE(h.description, ''),
+    "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/Root/tblCashReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'CashReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h
+  WHERE r."ID" = h.id;
+  DELETE FROM dbo."tblDocument_Rel_CashReceived" d USING dbo."tblCashReceivedArticle" a
+  WHERE d."CashReceivedArticleID" = a."ID" AND a."CashReceivedID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid;
+  DELETE FROM dbo."tblCashReceivedArticle" WHERE "CashReceivedID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid;
+  INSERT INTO dbo."tblCashReceivedArticle" ("ID", "CashReceivedID", "Bes_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Payer",
+    "DocumentCashNumber", "DocumentCashDate", "Bes_Price", "Description")
+  SELECT a.id::uuid, a.receipt::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.payer, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashReceivedArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', receipt text PATH '@CashReceivedID',
+    coding text PATH '@Bes_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    payer text PATH '@Payer', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bes_Price',
+    description text PATH '@Description') a;
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblCashReceived" r
+  WHERE r."ID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid
+$$;

@@ -357,7 +357,8 @@ namespace SqlServer
         /// <summary>
         /// EXEC [@ret =] proc @a = value, @b = @v OUTPUT ...: a procedure of the database, written as a PostgreSQL function
         /// of the same name and parameter names. Its result columns named as an OUTPUT parameter give that parameter's
-        /// value (from the last row) and are not sent; the other columns are the procedure's result set.
+        /// value (from the last row) and are not sent; the other columns are the procedure's result set (without the rows
+        /// where they are all NULL).
         /// </summary>
         void Execute(ExecuteStatement exec, TokenWriter w, int doneToken)
         {
@@ -447,7 +448,9 @@ namespace SqlServer
                             else if (data.Count > 0) Var(variable).Value = data[data.Count - 1][i];
                         if (keep.Count == 0) continue;
                         columns = keep.Select(i => columns[i]).ToList();
-                        data = data.Select(row => keep.Select(i => row[i]).ToArray()).ToList();
+                        // A row whose other columns are all NULL only carries the outputs (a procedure that sets them and
+                        // selects nothing else): it is not sent.
+                        data = data.Select(row => keep.Select(i => row[i]).ToArray()).Where(row => row.Any(v => !(v is DBNull))).ToList();
                     }
                     w.ColMetadata(columns);
                     foreach (var row in data) w.Row(columns, row);

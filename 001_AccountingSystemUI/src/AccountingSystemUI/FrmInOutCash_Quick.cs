@@ -299,7 +299,7 @@ namespace AccountingSystemUI
                     if (cashPayment == null)//insert
                     {
                         if (Messages.Show.Error(CashPayments.Insert(ID, CommonMethods.CurrentFinancialYear, userCmbCodingWithCostCenter_V21_Cash.CurrentCoding.ID, CommonMethods.LogedInUser.ID, userCmbCodingWithCostCenter_V21_Cash.CurrentCostCenter,
-                            ref invoiceIndex, ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), txtPrice.Text.To<long>(), txtDescription.Text, items, true), Messages.OperationType.Insert, false, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.NoMessages)
+                            ref invoiceIndex, ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), items.Sum(q => q.Bed_Price), txtDescription.Text, items, true), Messages.OperationType.Insert, false, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.NoMessages)
                         {
                             Messages.Show.Successful(Messages.OperationType.Insert, "پرداخت به شماره ی ثبت" + ":" + invoiceIndex.Value.ToString() + "\n" + "شماره ى سند" + " : " + docNo, false);
                             // Clicking "new" while in InsertMode returns the form to ReadOnly and
@@ -319,7 +319,7 @@ namespace AccountingSystemUI
                         // An update keeps the existing index. Only docNo comes back through ref.
                         invoiceIndex = cashPayment.PaymentIndex;
                         if (Messages.Show.Error(CashPayments.Update(cashPayment.ID, CommonMethods.CurrentFinancialYear, userCmbCodingWithCostCenter_V21_Cash.CurrentCoding.ID, CommonMethods.LogedInUser.ID, userCmbCodingWithCostCenter_V21_Cash.CurrentCostCenter,
-                            ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), txtPrice.Text.To<long>(), txtDescription.Text, items, UserSettings.ControlDateToExportSubSystemToDocument), Messages.OperationType.Update, true, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.Yes)
+                            ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), items.Sum(q => q.Bed_Price), txtDescription.Text, items, UserSettings.ControlDateToExportSubSystemToDocument), Messages.OperationType.Update, true, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.Yes)
                         {
                         }
                     }
@@ -331,7 +331,7 @@ namespace AccountingSystemUI
                     if (cashReceived == null)//insert
                     {
                         if (Messages.Show.Error(BLL.CashReceived.Insert(ID, CommonMethods.CurrentFinancialYear, userCmbCodingWithCostCenter_V21_Cash.CurrentCoding.ID, CommonMethods.LogedInUser.ID, userCmbCodingWithCostCenter_V21_Cash.CurrentCostCenter,
-                            ref invoiceIndex, ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), txtPrice.Text.To<long>(), txtDescription.Text, items, true), Messages.OperationType.Insert, false, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.NoMessages)
+                            ref invoiceIndex, ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), items.Sum(q => q.Bes_Price), txtDescription.Text, items, true), Messages.OperationType.Insert, false, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.NoMessages)
                         {
                             Messages.Show.Successful(Messages.OperationType.Insert, "پرداخت به شماره ی ثبت" + ":" + invoiceIndex.Value.ToString() + "\n" + "شماره ى سند" + " : " + docNo, false);
                             btnAddNew.PerformClick();
@@ -341,7 +341,7 @@ namespace AccountingSystemUI
                     {
                         invoiceIndex = cashReceived.ReceivedIndex;
                         if (Messages.Show.Error(BLL.CashReceived.Update(cashReceived.ID, CommonMethods.CurrentFinancialYear, userCmbCodingWithCostCenter_V21_Cash.CurrentCoding.ID, CommonMethods.LogedInUser.ID, userCmbCodingWithCostCenter_V21_Cash.CurrentCostCenter,
-                            ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), txtPrice.Text.To<long>(), txtDescription.Text, items, UserSettings.ControlDateToExportSubSystemToDocument), Messages.OperationType.Insert, true, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.Yes)
+                            ref docNo, persianDateTimeEdit_HeaderDate.Value.ToShortDateInt(), items.Sum(q => q.Bes_Price), txtDescription.Text, items, UserSettings.ControlDateToExportSubSystemToDocument), Messages.OperationType.Insert, true, this, persianDateTimeEdit_HeaderDate, null) == Messages.MessagesType.Yes)
                         {
                         }
                     }
