@@ -200,5 +200,25 @@ namespace AccountingSystemUI.Tests
                 Assert.Null(CashReceived.SingleOrDefault(p => p.ID == saved.ID));
             }
         }
+
+        /// <summary>A receipt dated outside the financial year is refused with the year's bounds, and the screen stays on it.</summary>
+        [Fact]
+        public void ACashReceiptDatedOutsideTheFinancialYearIsRefused()
+        {
+            using (FrmMain main = SignedIn())
+            using (var screen = new FrmInOutCash_Quick(BLL.EnumList.CashType.Received))
+            {
+                screen.Show();
+                Click(screen, "btnAddNew");
+                Field<UserCmbCodingWithCostCenter_V2>(screen, "userCmbCodingWithCostCenter_V21_Cash").CurrentCoding = Coding.Select(p => p.ID == bankCoding).Single();
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(screen, "persianDateTimeEdit_HeaderDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14060110);
+                Field<SelectCodingWithCostCenter>(screen, "selectCodingWithCostCenter1Other").CurrentCoding = Coding.Select(p => p.ID == customerCoding).Single();
+                Field<Control>(screen, "txtPrice").Text = "90000";
+                Field<Control>(screen, "txtDocumentNumber").Text = "13";
+                Click(screen, "btnAddArticle");
+                Assert.Equal("DateInvalidInThisCurrentFinancialYear_HasTwoParameters", LoginTests.MessageOf(() => Click(screen, "btnSave")));
+                Assert.Null(CashReceived.SingleOrDefault(p => p.CashReceivedDate == 14060110));
+            }
+        }
     }
 }
