@@ -8020,3 +8020,65 @@ CREATE FUNCTION dbo."FnGetPreviousSaleQuotasRowIndex"("CurrentRowIndex" int) RET
 CREATE FUNCTION dbo."FnGetLastSalePricingRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" $$;
 CREATE FUNCTION dbo."FnGetNextSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" < "CurrentRowIndex" $$;
+
+-- Issue 22 (imports, tax sending, settings): what their save paths call.
+-- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
+-- product in use or a change of a used one): its unique group, its components either way, and the article rows of each
+-- subsystem that names it. ProductUsedInValueSale has no article table of its own in the schema: it stays false.
+CREATE FUNCTION dbo."spCheckErrorForProductUsedInSubSystem"("ProductId" uuid)
+RETURNS TABLE ("ProductHasUniqe" boolean, "ProductUsedComponent" boolean, "ProductHasComponent" boolean,
+  "ProductUsedInProductValueFirstEnter" boolean, "ProductUsedOrder" boolean, "ProductUsedInOrderForSale" boolean,
+  "ProductUsedInPaymentLoan" boolean, "ProductUsedInProduction" boolean, "ProductUsedInReceivedLoan" boolean,
+  "ProductUsedInTransferBetweenWareHouse" boolean, "ProductUsedInValueSale" boolean, "ProductUsedInProductValueReceipt" boolean,
+  "ProductUsedInSaleFactor" boolean, "ProductUsedInSalePreFactor" boolean, "ProductUsedInConsumption" boolean,
+  "ProductUsedInExhibitorContract" boolean, "ProductUsedInComplimentary" boolean, "ProductUsedInBill" boolean,
+  "ProductUsedInWarehouseHandling" boolean, "ProductUsedInWarehouseHandlingTurn" boolean, "ProductUsedInValueReceipt" boolean,
+  "ProductUsedInSaleQuotas" boolean, "ProductUsedInReturnSaleFactor" boolean, "ProductUsedInSaleContract" boolean,
+  "ProductUsedInSaleCommission" boolean, "ProductUsedInProductValueReturnFromSale" boolean, "ProductUsedInProductValueReturn" boolean,
+  "ProductUsedInProductReturnFromReceivedLoan" boolean, "ProductUsedInProductReturnFromPaymentLoan" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT
+    EXISTS (SELECT 1 FROM dbo."tblProduct" WHERE "ID" = $1 AND "ProductUniqueRelProductUniqueGroupID" IS NOT NULL),
+    EXISTS (SELECT 1 FROM dbo."tblProductComponents" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductComponents" WHERE "ProductParentID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductValueFirstEnterArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductOrderBuyArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductOrderArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductPaymentLoanArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductProductionArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductReceivedLoanArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductTransferBetweenWareHouseArticle" WHERE "ProductID" = $1),
+    false,
+    EXISTS (SELECT 1 FROM dbo."tblProductValueReceiptArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleFactorArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSalePreFactorArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductConsumptionArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblExhibitorContract_Rel_Product" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblComplimentary_Rel_Product" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblBillArticle" WHERE "ProductId" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblWareHouseHandlingNew_Rel_Product" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblWareHouseHandlingNewTurnArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblValueReceiptArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleQuotasArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleFactorReturnFromSaleArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleContractArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleCommissionConditionArticleRelProduct" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductValueReturnFromSaleArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductValueReturnArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductReturnFromReceivedLoanArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductReturnFromPaymentLoanArticle" WHERE "ProductID" = $1)
+$$;
+-- A product's pricing method (the product saves and ProductService.AssignProductPricicng): the product's one row of
+-- tblFinancialYearRelProductRelProductPricing names the given pricing (the company's products share the table).
+CREATE FUNCTION dbo."spUpdateProductPricing"("CompanyID" uuid, "ProductID" uuid, "ProductPricicngID" uuid) RETURNS int
+LANGUAGE sql AS $$
+  DELETE FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $2;
+  INSERT INTO dbo."tblFinancialYearRelProductRelProductPricing" ("ID", "ProductID", "ProductPricingID") VALUES (gen_random_uuid(), $2, $3);
+  SELECT 0;
+$$;
+-- After a product is saved or moved under a parent (the product saves): the parent is a leaf (IsChild) only while no
+-- product is under it.
+CREATE FUNCTION dbo."SpUpdateProductIsChild"("ID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblProduct" p SET "IsChild" = NOT EXISTS (SELECT 1 FROM dbo."tblProduct" c WHERE c."ParentID" = $1) WHERE p."ID" = $1;
+  SELECT 0;
+$$;

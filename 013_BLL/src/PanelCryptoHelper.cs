@@ -13,8 +13,8 @@ namespace BLL
         private readonly RSACrypto _clientRsa;
         private readonly RSACrypto _serverRsa;
         
-        private string CLIENT_PRIVATE_KEY = "CLIENT_PRIVATE_KEY_PLACEHOLDER";
-        private string SERVER_PUBLIC_KEY = "SERVER_PUBLIC_KEY_PLACEHOLDER";
+        private string CLIENT_PRIVATE_KEY = Properties.Settings.Default.IranKhodroClientPrivateKey;
+        private string SERVER_PUBLIC_KEY = Properties.Settings.Default.IranKhodroServerPublicKey;
 
         public PanelCryptoHelper()
         {

@@ -184,7 +184,7 @@ namespace BLL
             // through ProductService. SingleOrDefault throws on more than one match.
             var levelInfo = (cacheOfProductLevels != null)
                 ? cacheOfProductLevels
-                .Where(x => x.DigitCount == parent.LevelNumber + 1)
+                .Where(x => x.LevelNumber == parent.LevelNumber + 1)
                 .Select(p => new { p.DigitCount, p.ID })
                 .SingleOrDefault()
                 : ProductLevel

@@ -3,18 +3,30 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Security.Cryptography;
+using AccountingSystemUI.ImportFromOther.IranKhodro;
 using AccountingSystemUI.TaxCollect;
 using BLL;
+using BLL.LINQ;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AccountingSystemUI.Tests
 {
     /// <summary>The settings screens, the dealer and web-shop imports and the tax sending (issue 22), opened from their menu ids.</summary>
-    public class ImportsAndSettingsTests : IClassFixture<CompanyDatabase>
+    public class ImportsAndSettingsTests : IClassFixture<CompanyDatabase>, IDisposable
     {
         private readonly CompanyDatabase database;
 
         public ImportsAndSettingsTests(CompanyDatabase database) => this.database = database;
+
+        /// <summary>The signed-in user is forgotten: its database goes with the class, and the next sign-in reads the user's rows.</summary>
+        public void Dispose()
+        {
+            typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            UserBll.LoggedInUser = null;
+            CommonMethods.MainForm = null;
+        }
 
         private static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -32,7 +44,10 @@ namespace AccountingSystemUI.Tests
             CommonMethods.MainForm = main;
             main.Init();
             CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
-            CommonMethods.LogedInUser = FrmLogin.User;
+            // The signed-in user, as the first sign-in of the program sets it (CommonMethods.LogedInUser's setter reloads the main
+            // window's menu on a second user of the process, which the menu's hidden keys stop: README).
+            typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, FrmLogin.User);
+            UserBll.LoggedInUser = FrmLogin.User;
             CommonMethods.LogedInUserGroups = new List<BLL.LINQ.tblUsersGroup> { new BLL.LINQ.tblUsersGroup { UserGroupTypeID = 1 } };
             return main;
         }
@@ -73,6 +88,144 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal("A1B2C3", Field<Control>(form, "txtMemoryId").Text);
                 Assert.Equal("41", Field<Control>(form, "txtLastSerialNumber").Text);
                 form.Close();
+            }
+        }
+    
+        /// <summary>Sets one of 013's own settings (BLL.Properties.Settings, the addresses and keys of the outside services).</summary>
+        private static void SetBllSetting(string name, string value)
+        {
+            var settings = typeof(BLL.BLLCommon).Assembly.GetType("BLL.Properties.Settings");
+            object current = settings.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            settings.GetProperty(name).SetValue(current, value);
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Runs the action and pumps the window messages until done() holds; the text of each message box shown is kept.</summary>
+        private static List<string> RunUntil(Action action, Func<bool> done)
+        {
+            var messages = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null)
+                        return;
+                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    box.Close();
+                };
+                timer.Start();
+                action();
+                for (var start = DateTime.Now; !done() && DateTime.Now - start < TimeSpan.FromSeconds(60);)
+                    Application.DoEvents();
+            }
+            return messages;
+        }
+
+        /// <summary>A sale invoice as the dealer panel gives it, in the panel's field names, with one row.</summary>
+        private static JObject DealerInvoice(long code, long number, string date, string customer, string partCode, string partName, decimal quantity, decimal price) =>
+            new JObject
+            {
+                ["DprfPrf"] = code, ["DprfNo"] = number, ["DprfDte"] = date, ["DprfGrsAmt"] = quantity * price, ["DprfDisAmt"] = 0,
+                ["DprfTaxAmt"] = 0, ["DprfNetAmt"] = quantity * price, ["DtafNam"] = customer, ["DssdDesc"] = "انبار قطعات", ["TransactionID"] = "1",
+                ["Commodities"] = new JArray(new JObject
+                {
+                    ["WgdmDdpa"] = partCode, ["WgdmDdpaFarDes"] = partName, ["GumeDes"] = "عدد", ["DpriQtyy"] = quantity, ["DpriUntPrc"] = price,
+                    ["DpriTotPrc"] = quantity * price, ["DpriDisAmty"] = 0, ["DpriTaxAmt"] = 0,
+                }),
+            };
+
+        /// <summary>
+        /// What the dealer import's settings screen holds: the dealer account, the parts' group, the warehouse, the buyers' account.
+        /// The company has a warehouse of the panel's name, a parts group, a buyers' account and group for the import to use.
+        /// </summary>
+        private void SetUpDealerImport()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                Guid type = Guid.NewGuid(), warehouse = Guid.NewGuid(), group = Guid.NewGuid(), coding = Guid.NewGuid();
+                db.tblWareHouseTypes.InsertOnSubmit(new tblWareHouseType { ID = type, Name = "" });
+                db.tblWareHouses.InsertOnSubmit(new tblWareHouse { ID = warehouse, CompanyID = database.CompanyID, WareHouseTypeID = type, Name = "انبار قطعات",
+                    Code = 1, Address = "", Description = "", Logo = new System.Data.Linq.Binary(new byte[0]), IsActive = true });
+                db.SubmitChanges();
+                db.tblProducts.InsertOnSubmit(new tblProduct { ID = group, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                    ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = "قطعات", FullProductCode = "10", ProductCode = "10",
+                    Code = "10", NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
+                db.SubmitChanges();
+                // (A new tblCoding can't be added through LINQ to SQL here: its pieces join it to rows of the program's own context.)
+                db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
+                    "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, '1', 1, '', 1, 1, 0, 0, 0, '1')",
+                    coding, Guid.Empty, "مشتریان");
+                db.ExecuteCommand("INSERT INTO tblProductLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) VALUES ({0}, {1}, 'K', 2, 3, 1, 0)",
+                    Guid.NewGuid(), database.CompanyID);
+                db.ExecuteCommand("INSERT INTO tblProductBuyerGroup (ID, CompanyID, Status, IsChild) VALUES ({0}, {1}, 1, 1)", Guid.NewGuid(), database.CompanyID);
+                UserSettings.WarehouseID = warehouse;
+                UserSettings.IranKhodroPieceID = group;
+                UserSettings.CodingForProductBuyer = coding;
+                UserSettings.ProductBuyerFixCodingForProductBuyer = true;
+            }
+            UserSettings.IranKhodroAgencyCode = "4021";
+            UserSettings.IranKhodroUsername = "dealer";
+            UserSettings.IranKhodroPassword = "secret";
+            // The program's key and the panel's public key (PanelCryptoHelper), as the panel's keeper hands them out.
+            using (var client = new RSACryptoServiceProvider(1024))
+                SetBllSetting("IranKhodroClientPrivateKey", client.ToXmlString(true));
+        }
+
+        [Fact]
+        public void TheDealerImportSignsInAtThePanelAndBringsTheBuyersAndPartsOfTheRangesInvoices()
+        {
+            // The import makes the parts' codes with the separator '/' (ImportCommodityFactor): the company's codes use it.
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                db.ExecuteCommand("UPDATE tblCompany SET CodingSeparator = '/' WHERE ID = {0}", database.CompanyID);
+            using (FrmMain main = SignInToMain())
+            using (var panelKey = new RSACryptoServiceProvider(1024))
+            {
+                SetUpDealerImport();
+                SetBllSetting("IranKhodroServerPublicKey", panelKey.ToXmlString(false));
+                string address = "http://127.0.0.1:" + FreePort() + "/";
+                SetBllSetting("IranKhodroPanelUrl", address);
+
+                var form = Open<FrmImportFromIranKhodro>(main, FrmImportFromIranKhodro.Id);
+                var tiles = Field<Control>(form, "tileControl1");
+                var import = Field<DevExpress.XtraEditors.TileItem>(form, "btnCheckAndImportCommodityFactor");
+                Action click = () => typeof(DevExpress.XtraEditors.TileItem).GetMethod("OnItemClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(import, new object[] { new DevExpress.XtraEditors.TileItemEventArgs(import) });
+                const string notSignedIn = "شما وارد سایت نشده‌اید";
+
+                // No panel at the address: the sign-in gets no token, the screen says so and nothing is imported.
+                Assert.Contains(notSignedIn, Assert.Single(RunUntil(click, () => tiles.Enabled)));
+
+                using (var panel = new IranKhodroPanel.IranKhodroPanel(address, panelKey.ToXmlString(true)))
+                {
+                    panel.AddInvoice(DealerInvoice(9001, 501, "1405/01/05", "علی رضایی", "P-100", "لنت ترمز", 2, 150000));
+                    panel.AddInvoice(DealerInvoice(9002, 502, "1405/01/20", "مریم احمدی", "P-200", "فیلتر روغن", 1, 90000));
+                    panel.AddInvoice(DealerInvoice(9003, 503, "1405/02/10", "رضا کریمی", "P-300", "شمع", 4, 50000));
+                    // The panel knows no such dealer account: refused the same way.
+                    panel.AddAccount("4021", "dealer", "other");
+                    Assert.Contains(notSignedIn, Assert.Single(RunUntil(click, () => tiles.Enabled)));
+
+                    panel.AddAccount("4021", "dealer", "secret");
+                    RunUntil(click, () => tiles.Enabled);
+                }
+                form.Close();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    // The invoices of the form's range (the year's first 30 days) were read with their rows: their buyers and parts
+                    // were saved on the way (codes in lower case), under the buyers' account and the parts' group; the invoice of 1405/02/10 was left out.
+                    Assert.Equal(new[] { "p-100", "p-200" }, db.tblProducts.Where(p => p.BarCode != "").OrderBy(p => p.BarCode).Select(p => p.BarCode).ToArray());
+                    Assert.All(db.tblProducts.Where(p => p.BarCode != ""), p => Assert.Equal(UserSettings.IranKhodroPieceID, p.ParentID));
+                    Assert.Equal(new[] { "احمدی", "رضایی" }, db.tblProductBuyers.Select(b => b.LastName.Trim()).OrderBy(n => n).ToArray());
+                    Assert.All(db.tblProductBuyers, b => Assert.Equal(UserSettings.CodingForProductBuyer, b.CodingID));
+                }
             }
         }
     }

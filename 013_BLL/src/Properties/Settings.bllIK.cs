@@ -1,4 +1,6 @@
-// The address of the dealer panel the IranKhodro import talks to; by default this machine.
+// The address of the dealer panel the IranKhodro import talks to, by default this machine, and the two RSA keys
+// (XML) its requests and answers are sealed with (PanelCryptoHelper): this program's private key and the panel's
+// public key, which the panel's keeper hands out; unset, no request can be sealed.
 namespace BLL.Properties
 {
     internal sealed partial class Settings
@@ -15,6 +17,22 @@ namespace BLL.Properties
             {
                 this["IranKhodroPanelUrl"] = value;
             }
+        }
+    
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string IranKhodroClientPrivateKey
+        {
+            get { return ((string)(this["IranKhodroClientPrivateKey"])); }
+            set { this["IranKhodroClientPrivateKey"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string IranKhodroServerPublicKey
+        {
+            get { return ((string)(this["IranKhodroServerPublicKey"])); }
+            set { this["IranKhodroServerPublicKey"] = value; }
         }
     }
 }
