@@ -1,6 +1,7 @@
 // Stand-in for TaxCollectData.Library's API client (the tax authority's e-invoice web service client), written from the callers in
 // 013_BLL/src/TaxCollect. Invoices are serialised with Newtonsoft.Json, signed with the taxpayer's private key (RSA, SHA-256) and
-// posted through HttpClient to the server named by the TaxCollectData.BaseUrl setting, which defaults to this machine.
+// posted through HttpClient to the tax office's address the program gives (its tax base address setting; when empty, the
+// TaxCollectData.BaseUrl setting, which defaults to this machine). stubs/TaxOffice stands in for that server.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -150,14 +151,15 @@ namespace TaxCollectData.Library.Business
         public TaxIdGenerator TaxIdGenerator { get; } = new TaxIdGenerator();
 
         /// <summary>
-        /// apiUrl is the authority's address the program keeps; the stand-in sends to the
-        /// TaxCollectData.BaseUrl setting instead (this machine unless set), so no run reaches the authority.
+        /// apiUrl is the tax office's address the program keeps (its tax base address setting); when it is empty the
+        /// stand-in sends to the TaxCollectData.BaseUrl setting (this machine unless set).
         /// </summary>
         public void Init(string clientId, Pkcs8SignatoryConfig signatoryConfig, NormalProperties properties, string apiUrl,
             IWebProxy proxy = null, Dictionary<string, string> headers = null)
         {
             var key = KeyHelper.ReadPrivateKey(signatoryConfig.PrivateKeyPath);
-            TaxApis = new TaxApis(clientId, key, TaxCollectDataSettings.BaseUrl, properties, proxy, headers);
+            var baseUrl = string.IsNullOrWhiteSpace(apiUrl) ? TaxCollectDataSettings.BaseUrl : apiUrl.TrimEnd('/') + "/";
+            TaxApis = new TaxApis(clientId, key, baseUrl, properties, proxy, headers);
         }
     }
 }

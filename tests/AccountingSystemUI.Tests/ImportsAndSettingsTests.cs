@@ -228,5 +228,30 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        [Fact]
+        public void TheTaxSettingsConnectionTestReachesTheTaxOfficeAtTheBaseAddressAndReportsOneThatDoesNotAnswer()
+        {
+            using (FrmMain main = SignInToMain())
+            using (var taxpayer = new RSACryptoServiceProvider(1024))
+            {
+                var form = Open<FrmTaxCollectSetting>(main, FrmTaxCollectSetting.id);
+                string address = "http://127.0.0.1:" + FreePort() + "/";
+                Field<Control>(form, "txtTaxCollectBaseUrl").Text = address;
+                Field<Control>(form, "txtMemoryId").Text = "A1B2C3";
+                // The taxpayer's private key as the settings hold it: its PKCS#8 form in base64.
+                Field<Control>(form, "txtPrivateKey").Text = Convert.ToBase64String(Org.BouncyCastle.Pkcs.PrivateKeyInfoFactory
+                    .CreatePrivateKeyInfo(Org.BouncyCastle.Security.DotNetUtilities.GetRsaKeyPair(taxpayer).Private).GetDerEncoded());
+                var test = Field<Button>(form, "btnTestConnection");
+
+                Assert.Contains("ErrorOccuredInConnectingToTaxCollect", LoginTests.MessageOf(test.PerformClick));
+                using (var office = new TaxOffice.TaxOffice(address))
+                {
+                    office.AddTaxpayer("A1B2C3", taxpayer.ToXmlString(false));
+                    Assert.Null(LoginTests.MessageOf(test.PerformClick));
+                }
+                form.Close();
+            }
+        }
     }
 }
