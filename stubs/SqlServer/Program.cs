@@ -89,8 +89,8 @@ namespace SqlServer
         }
 
         /// <summary>
-        /// A PostgreSQL connection to the database the client logs in to. A database is created when missing and,
-        /// once per run, gets emulation.sql (what T-SQL needs that PostgreSQL lacks).
+        /// A PostgreSQL connection to the database the client logs in to. A database is created when missing (from template0,
+        /// as clients may hold sessions on template1) and, once per run, gets emulation.sql (what T-SQL needs that PostgreSQL lacks).
         /// </summary>
         public static NpgsqlConnection Open(ref string database)
         {
@@ -107,7 +107,7 @@ namespace SqlServer
                         var exists = new NpgsqlCommand("SELECT datname::text FROM pg_database WHERE lower(datname) = lower(@name)", c);
                         exists.Parameters.AddWithValue("name", database);
                         if (exists.ExecuteScalar() is string spelled) database = spelled;
-                        else new NpgsqlCommand("CREATE DATABASE \"" + database.Replace("\"", "\"\"") + "\"", c).ExecuteNonQuery();
+                        else new NpgsqlCommand("CREATE DATABASE \"" + database.Replace("\"", "\"\"") + "\" TEMPLATE template0", c).ExecuteNonQuery();
                     }
                     using (var c = new NpgsqlConnection(ConnectionString(database, "SqlServer setup")))
                     using (var script = new StreamReader(typeof(Program).Assembly.GetManifestResourceStream("emulation.sql")))

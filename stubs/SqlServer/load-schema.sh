@@ -18,7 +18,8 @@ if [ -n "$exists" ] && [ -n "$(psql -d "$database" -tA <<<"SELECT 1 FROM pg_tabl
   echo "$database already holds tables: left as it is" >&2
   exit 0
 fi
-[ -n "$exists" ] || psql -d postgres -v name="$database" <<<'CREATE DATABASE :"name"'
+# From template0, which takes no connections: the stand-in's clients may hold sessions on template1.
+[ -n "$exists" ] || psql -d postgres -v name="$database" <<<'CREATE DATABASE :"name" TEMPLATE template0'
 psql -d "$database" -f "$here/emulation.sql" >/dev/null
 files=(); for f in "$@"; do files+=(-f "$f"); done
 psql -d "$database" -1 "${files[@]}"

@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using CashierSystemUI.Forms;
 using CommonUtilities.AuxClasses;
+using ControlLibrary.Controls;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
+using Schema.Tests;
 using Xunit;
 
 namespace CashierSystemUI.Tests
@@ -39,6 +42,35 @@ namespace CashierSystemUI.Tests
             finally
             {
                 File.Delete(CashierConfigAux.ConfigFileAddress);
+            }
+        }
+
+        /// <summary>
+        /// The server's databases, each opened to read its company, as the wizard's button lists them; the wizard's
+        /// connections stay open (the template database among them), and a database still loads beside them.
+        /// </summary>
+        [Fact]
+        public void The_button_lists_the_servers_databases_and_a_database_loads_while_they_are_open()
+        {
+            string listed = Databases.Load("wizard_tests_" + Guid.NewGuid().ToString("N"), "007_ElroTra/Schema/Cashier.sql"), loaded = null;
+            try
+            {
+                using (var wizard = new FrmConfigWizard(true))
+                {
+                    wizard.Controls.Find("txtQuasazoServer", true)[0].Text = "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSERVER_PORT") ?? "14330");
+                    wizard.Controls.Find("txtQuasazoUserID", true)[0].Text = "sa";
+                    wizard.Controls.Find("txtQuasazoPassword", true)[0].Text = "stand-in";
+                    wizard.Show();
+                    ((HButton)wizard.Controls.Find("hButton3", true)[0]).PerformClick();
+                    var databases = (List<DataBaseDispaly>)((SearchLookUpEdit)wizard.Controls.Find("cmbDb", true)[0]).Properties.DataSource;
+                    var name = new System.Data.SqlClient.SqlConnectionStringBuilder(listed).InitialCatalog;
+                    Assert.Contains(databases, d => d.DbName == name && d.Company == "------");
+                    loaded = Databases.Load("wizard_tests_" + Guid.NewGuid().ToString("N"), "007_ElroTra/Schema/Cashier.sql");
+                }
+            }
+            finally
+            {
+                Databases.Drop(loaded == null ? new[] { listed } : new[] { listed, loaded });
             }
         }
     }
