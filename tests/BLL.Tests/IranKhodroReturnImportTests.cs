@@ -6,6 +6,7 @@ using Xunit;
 
 namespace BLL.Tests
 {
+    [Collection("Company database")]
     public class IranKhodroReturnImportTests
     {
         // The dealer's sale-return import, in the form FrmImportFromIranKhodro calls it, reads the company's warehouses,
