@@ -28,7 +28,7 @@ namespace BLL.Tests
         public void Dispose() => Schema.Tests.Databases.Drop(Connection);
     }
 
-    /// <summary>Rules of 013's jobs that rest on what the company database does: a save rolled back, a capped list, a stored time.</summary>
+    /// <summary>Rules of 013's jobs that rest on what the company database does: a save rolled back, a key the database makes, a capped list, a stored time.</summary>
     [Collection("Company database")]
     public class CompanyDatabaseTests : IClassFixture<CompanyDatabase>
     {
@@ -72,6 +72,18 @@ namespace BLL.Tests
                 Assert.Empty(db.tblSaleFactors);
                 Assert.Single(db.tblCashReceiveds);
             }
+        }
+
+        // A shipping company is added under its trimmed name and numbered by the database; the name again, in other
+        // letters' case, is refused.
+        [Fact]
+        public void AShippingCompanyIsNumberedByTheDatabaseAndItsNameTakenOnce()
+        {
+            Assert.Empty(ShippingCompany.Insert(" Post "));
+            Assert.Equal(EnumErrorCode.AlreadNameExist, Assert.Single(ShippingCompany.Insert("POST")).Error);
+            Assert.Empty(ShippingCompany.Insert("Tipax"));
+
+            Assert.Equal(new[] { (1, "Post"), (2, "Tipax") }, ShippingCompany.GetAll().OrderBy(c => c.ID).Select(c => (c.ID, c.Name)));
         }
 
         // The licence's document cap keeps the earliest entered documents of the status, counted in the database.
