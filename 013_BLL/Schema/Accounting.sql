@@ -8119,6 +8119,54 @@ RETURNS SETOF record LANGUAGE sql AS $$
     description text PATH '@Description') a;
   SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblCashReceived" r
   WHERE r."ID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid
+$$;
+-- A cash payment, as a cash receipt above (CashPayments.CreateCashPaymentXML: Root/tblCashPayment and the rows as
+-- Root/tblCashPaymentsArticle/Article after one empty Article); a payment with no cost center keeps the empty id.
+CREATE FUNCTION dbo."spInsertCashPayment"("CompanyID" uuid, "CashPayment" xml, INOUT "Error" xml, INOUT "PaymentIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblCashPayment" ("ID", "Bes_CodingID", "CreatedByUserID", "ModifiedByUserID", "CostCenterID", "PaymentIndex", "PaymentNumber",
+    "CashPaymentDate", "SumBes", "Description", "InsertedDateTime", "ModifiedDateTime")
+  SELECT h.id, h.coding, h.usr, h.usr, COALESCE(NULLIF(h.center, '')::uuid, '00000000-0000-0000-0000-000000000000'),
+    (SELECT COALESCE(MAX("PaymentIndex"), 0) + 1 FROM dbo."tblCashPayment"), h.number, h.day, h.sum, COALESCE(h.description, ''),
+    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/Root/tblCashPayment' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BesCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'PaymentNumber', day int PATH 'CashPaymentDate', sum bigint PATH 'SumBes',
+    description text PATH 'Description') h;
+  INSERT INTO dbo."tblCashPaymentsArticle" ("ID", "CashPaymentID", "Bed_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Recivier",
+    "DocumentCashNumber", "DocumentCashDate", "Bed_Price", "Description")
+  SELECT a.id::uuid, a.payment::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.receiver, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashPaymentsArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', payment text PATH '@CashPaymentID',
+    coding text PATH '@Bed_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    receiver text PATH '@Recivier', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bed_Price',
+    description text PATH '@Description') a;
+  SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblCashPayment" p
+  WHERE p."ID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spUpdateCashPayment"("CompanyID" uuid, "CashPayment" xml, INOUT "Error" xml, INOUT "PaymentIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblCashPayment" p SET "Bes_CodingID" = h.coding, "ModifiedByUserID" = h.usr,
+    "CostCenterID" = COALESCE(NULLIF(h.center, '')::uuid, '00000000-0000-0000-0000-000000000000'), "PaymentNumber" = h.number,
+    "CashPaymentDate" = h.day, "SumBes" = h.sum, "Description" = COALESCE(h.description, ''),
+    "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/Root/tblCashPayment' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BesCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'PaymentNumber', day int PATH 'CashPaymentDate', sum bigint PATH 'SumBes',
+    description text PATH 'Description') h
+  WHERE p."ID" = h.id;
+  DELETE FROM dbo."tblDocument_Rel_CashPayment" d USING dbo."tblCashPaymentsArticle" a
+  WHERE d."CashPaymentArticleID" = a."ID" AND a."CashPaymentID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid;
+  DELETE FROM dbo."tblCashPaymentsArticle" WHERE "CashPaymentID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid;
+  INSERT INTO dbo."tblCashPaymentsArticle" ("ID", "CashPaymentID", "Bed_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Recivier",
+    "DocumentCashNumber", "DocumentCashDate", "Bed_Price", "Description")
+  SELECT a.id::uuid, a.payment::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.receiver, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashPaymentsArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', payment text PATH '@CashPaymentID',
+    coding text PATH '@Bed_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    receiver text PATH '@Recivier', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bed_Price',
+    description text PATH '@Description') a;
+  SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblCashPayment" p
+  WHERE p."ID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid
+$$;
 
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a

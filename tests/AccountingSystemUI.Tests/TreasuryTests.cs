@@ -201,6 +201,38 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        [Fact]
+        public void ACashPaymentIsSavedEditedAndDeleted()
+        {
+            using (FrmMain main = SignedIn())
+            using (var screen = new FrmInOutCash_Quick(BLL.EnumList.CashType.Payment))
+            {
+                screen.Show();
+                Click(screen, "btnAddNew");
+                Field<UserCmbCodingWithCostCenter_V2>(screen, "userCmbCodingWithCostCenter_V21_Cash").CurrentCoding = Coding.Select(p => p.ID == bankCoding).Single();
+                Field<Control>(screen, "txtDescription").Text = "خرید نقدی";
+                foreach (string price in new[] { "30000", "45000" })
+                {
+                    Field<SelectCodingWithCostCenter>(screen, "selectCodingWithCostCenter1Other").CurrentCoding = Coding.Select(p => p.ID == customerCoding).Single();
+                    Field<Control>(screen, "txtPrice").Text = price;
+                    Field<Control>(screen, "txtDocumentNumber").Text = "21";
+                    Click(screen, "btnAddArticle");
+                }
+                Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnSave")));
+
+                tblCashPayment saved = CashPayments.SingleOrDefault(p => true);
+                Assert.Equal((75000L, bankCoding, "خرید نقدی"), (saved.SumBes, saved.Bes_CodingID, saved.Description));
+                Assert.Equal(new[] { 30000L, 45000L }, saved.tblCashPaymentsArticles.OrderBy(a => a.RowIndex).Select(a => a.Bed_Price));
+
+                Field<Control>(screen, "txtDescription").Text = "خرید نقدی روز";
+                Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnSave")));
+                Assert.Equal("خرید نقدی روز", CashPayments.SingleOrDefault(p => p.ID == saved.ID).Description);
+
+                Assert.Equal("حذف با موفقیت انجام شد", LoginTests.MessageOf(() => Click(screen, "btnDelete")));
+                Assert.Null(CashPayments.SingleOrDefault(p => p.ID == saved.ID));
+            }
+        }
+
         /// <summary>A receipt dated outside the financial year is refused with the year's bounds, and the screen stays on it.</summary>
         [Fact]
         public void ACashReceiptDatedOutsideTheFinancialYearIsRefused()
