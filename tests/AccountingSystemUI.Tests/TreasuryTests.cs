@@ -40,6 +40,7 @@ namespace AccountingSystemUI.Tests
                     "SELECT @customer, (SELECT ID FROM tblCodingLevel), @a, @a, @a, N'مشتری', '11', 11, '', N'مشتری', 1, 1, 0, 0, 1, '11' " +
                     "WHERE NOT EXISTS (SELECT 1 FROM tblCoding WHERE ID = @customer)");
                 Execute(connection, "INSERT INTO tblDocumentCashType (ID, Name) SELECT @cash, N'فیش' WHERE NOT EXISTS (SELECT 1 FROM tblDocumentCashType)");
+                Execute(connection, "INSERT INTO tblBank (ID, Name) SELECT @a, N'ملت' WHERE NOT EXISTS (SELECT 1 FROM tblBank)");
             }
         }
 
@@ -250,6 +251,33 @@ namespace AccountingSystemUI.Tests
                 Click(screen, "btnAddArticle");
                 Assert.Equal("DateInvalidInThisCurrentFinancialYear_HasTwoParameters", LoginTests.MessageOf(() => Click(screen, "btnSave")));
                 Assert.Null(CashReceived.SingleOrDefault(p => p.CashReceivedDate == 14060110));
+            }
+        }
+
+        /// <summary>
+        /// The expense list's received cheque (FrmChequeInformation, as its New opens it): the cheque is saved under a new
+        /// receipt of the chosen account, with its number, amount and due date.
+        /// </summary>
+        [Fact]
+        public void AReceivedChequeIsSaved()
+        {
+            using (FrmMain main = SignedIn())
+            using (var dialog = new Expense.FrmChequeInformation(null))
+            {
+                dialog.Show();
+                Field<SelectCoding>(dialog, "selectBed").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
+                Field<SelectCoding>(dialog, "selectBes").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
+                Field<CustomControls.SelectBank>(dialog, "selectBank").SelectedBank = DB.DataBase.tblBanks.Single();
+                Field<Control>(dialog, "txtRowIndex").Text = "1";
+                Field<Control>(dialog, "txtChequeNo").Text = "556677";
+                Field<Control>(dialog, "txtPrice").Text = "4000000";
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDocDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050801);
+                LoginTests.MessageOf(() => Click(dialog, "btnSave"));
+
+                var cheque = DB.DataBase.tblChequeReceivedArticles.Single();
+                Assert.Equal(("556677", 4000000L, 14050801, customerCoding), (cheque.ChequeNumber, cheque.Bes_Price, cheque.ChequeDate, cheque.Bes_CodingID));
+                Assert.Equal((bankCoding, 14050601), (cheque.tblChequeReceived.Bed_CodingID, cheque.tblChequeReceived.ChequeReceivedDate));
             }
         }
     }
