@@ -8020,3 +8020,124 @@ CREATE FUNCTION dbo."FnGetPreviousSaleQuotasRowIndex"("CurrentRowIndex" int) RET
 CREATE FUNCTION dbo."FnGetLastSalePricingRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" $$;
 CREATE FUNCTION dbo."FnGetNextSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" < "CurrentRowIndex" $$;
+
+-- Issue 19: the accounting vouchers (tblDocument and its articles), as Document's save, edit and delete call them.
+-- The voucher's package as Document.CreateDocumentXML writes it: DocumentSet/Document (the header's fields as elements;
+-- DocumentPatternID empty when none, IsActive true/false, RowIndex and fixRowIndex 0 to take the next) and
+-- DocumentSet/DocumentArticleSet/DocumentArticle (one article's fields as attributes; the first is a blank one of no ID
+-- and no account, which is not stored).
+CREATE FUNCTION dbo."FnDocumentPackageHeader"("Documents" xml)
+RETURNS TABLE ("ID" uuid, "FinancialYearID" uuid, "DocumentStatusID" uuid, "DocumentTypeID" uuid, "UserID" uuid,
+  "DocumentPatternID" uuid, "Description" citext, "DocumentDate" int, "SumBed" bigint, "SumBes" bigint, "IsActive" boolean,
+  "RowIndex" int, "FixRowIndex" int)
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT x."ID"::uuid, x."FinancialYearID"::uuid, x."DocumentStatusID"::uuid, x."DocumentTypeID"::uuid, x."UserID"::uuid,
+    NULLIF(x."DocumentPatternID", '')::uuid, COALESCE(x."Description", '')::citext, x."DocumentDate", x."SumBed", x."SumBes",
+    x."IsActive", COALESCE(x."RowIndex", 0), COALESCE(x."FixRowIndex", 0)
+  FROM XMLTABLE('/DocumentSet/Document' PASSING $1 COLUMNS "ID" text PATH 'ID', "FinancialYearID" text PATH 'DocumentFinancialYearID',
+    "DocumentStatusID" text PATH 'DocumentStatusID', "DocumentTypeID" text PATH 'DocumentTypeID', "UserID" text PATH 'UserID',
+    "DocumentPatternID" text PATH 'DocumentPatternID', "Description" text PATH 'Description', "DocumentDate" int PATH 'DocumentDate',
+    "SumBed" bigint PATH 'SumBed', "SumBes" bigint PATH 'SumBes', "IsActive" boolean PATH 'IsActive', "RowIndex" int PATH 'RowIndex',
+    "FixRowIndex" int PATH 'fixRowIndex') x
+$$;
+CREATE FUNCTION dbo."FnDocumentPackageArticles"("Documents" xml)
+RETURNS TABLE ("ID" uuid, "DocumentID" uuid, "CodingID" uuid, "CostCenterID" uuid, "RowIndex" int, "Bed" bigint, "Bes" bigint,
+  "Description" citext, "DescriptionAuto" citext, "UsedInSubSystem" smallint, "SubSystemName" citext, "SubSystemIndex" bigint)
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT x."ID"::uuid, x."DocumentID"::uuid, x."CodingID"::uuid, NULLIF(x."CostCenterID", '')::uuid, x."RowIndex", x."Bed", x."Bes",
+    COALESCE(x."Description", '')::citext, COALESCE(x."DescriptionAuto", '')::citext, x."UsedInSubSystem", COALESCE(x."SubSystemName", '')::citext,
+    x."SubSystemIndex"
+  FROM XMLTABLE('/DocumentSet/DocumentArticleSet/DocumentArticle' PASSING $1 COLUMNS "ID" text PATH '@ID', "DocumentID" text PATH '@DocumentID',
+    "CodingID" text PATH '@CodingID', "CostCenterID" text PATH '@CostCenterID', "RowIndex" int PATH '@RowIndex', "Bed" bigint PATH '@Bed',
+    "Bes" bigint PATH '@Bes', "Description" text PATH '@Description', "DescriptionAuto" text PATH '@DescriptionAuto',
+    "UsedInSubSystem" smallint PATH '@UsedInSubSystem', "SubSystemName" text PATH '@SubSystemName', "SubSystemIndex" bigint PATH '@SubSystemIndex') x
+  WHERE COALESCE(x."ID", '') <> '' AND x."CodingID" <> '00000000-0000-0000-0000-000000000000'
+$$;
+-- A voucher's time of saving as the program keeps times: yyyymmddhhmmss, its day the voucher's (Persian) date.
+CREATE FUNCTION dbo."FnDocumentSaveTime"("DocumentDate" int) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT $1::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+$$;
+-- Stores the package's articles under the voucher (the ones of a subsystem with the subsystem's name and index).
+CREATE FUNCTION dbo."spInsertDocumentArticles"("Documents" xml, "DocumentID" uuid) RETURNS void LANGUAGE sql AS $$
+  INSERT INTO dbo."tblDocumentArticle" ("ID", "DocumentID", "CodingID", "CostCenterID", "RowIndex", "Bed", "Bes", "Description",
+    "DescriptionAuto", "UsedInConflict", "UsedInSubSystem", "SubSystemName", "SubSystemIndex")
+  SELECT a."ID", $2, a."CodingID", a."CostCenterID", a."RowIndex", a."Bed", a."Bes", a."Description", a."DescriptionAuto", false,
+    a."UsedInSubSystem", a."SubSystemName", NULLIF(a."SubSystemIndex", 0)
+  FROM dbo."FnDocumentPackageArticles"($1) a
+$$;
+-- A new voucher: its row index follows the last voucher's (RowIndex 0) and its fixed number the year's last one (0), and the
+-- year's last fixed number is kept; RowIndex and FixRowIndex give back the numbers it took. Error stays as given (the
+-- articles' accounts were checked by the screen).
+CREATE FUNCTION dbo."spInsertDocument"("Documents" xml, "CompanyID" uuid, INOUT "RowIndex" int, INOUT "FixRowIndex" int, INOUT "Error" xml)
+LANGUAGE plpgsql AS $$
+DECLARE h record;
+BEGIN
+  SELECT * INTO h FROM dbo."FnDocumentPackageHeader"("Documents");
+  "RowIndex" := CASE WHEN h."RowIndex" > 0 THEN h."RowIndex" ELSE (SELECT COALESCE(MAX(d."RowIndex"), 0) + 1 FROM dbo."tblDocument" d) END;
+  "FixRowIndex" := CASE WHEN h."FixRowIndex" > 0 THEN h."FixRowIndex" ELSE GREATEST(
+      (SELECT COALESCE(MAX(l."DocumentLastFixRowIndex"), 0) FROM dbo."tblDocumentLastFixRowIndexInFinancialYear" l WHERE l."FinancialYearID" = h."FinancialYearID"),
+      (SELECT COALESCE(MAX(d."FixRowIndex"), 0) FROM dbo."tblDocument" d)) + 1 END;
+  INSERT INTO dbo."tblDocument" ("ID", "DocumentStatusID", "DocumentTypeID", "CreatedByUserID", "ModifiedByUserID", "DocumentPatternID",
+    "RowIndex", "FixRowIndex", "Description", "DocumentDate", "SumBed", "SumBes", "IsActive", "InsertDateTime", "DateTimeModified")
+  VALUES (h."ID", h."DocumentStatusID", h."DocumentTypeID", h."UserID", h."UserID", h."DocumentPatternID", "RowIndex", "FixRowIndex",
+    h."Description", h."DocumentDate", h."SumBed", h."SumBes", h."IsActive", dbo."FnDocumentSaveTime"(h."DocumentDate"),
+    dbo."FnDocumentSaveTime"(h."DocumentDate"));
+  PERFORM dbo."spInsertDocumentArticles"("Documents", h."ID");
+  INSERT INTO dbo."tblDocumentLastFixRowIndexInFinancialYear" ("FinancialYearID", "DocumentLastFixRowIndex")
+  VALUES (h."FinancialYearID", "FixRowIndex")
+  ON CONFLICT ("FinancialYearID") DO UPDATE SET "DocumentLastFixRowIndex" = GREATEST(EXCLUDED."DocumentLastFixRowIndex",
+    dbo."tblDocumentLastFixRowIndexInFinancialYear"."DocumentLastFixRowIndex");
+END $$;
+-- An edited voucher: the header takes the package's state, type, editor, description, date and sums (and its fixed number
+-- when one is given); the articles of no subsystem are replaced by the package's, and a subsystem's articles by the
+-- package's of that subsystem when it holds any.
+CREATE FUNCTION dbo."spUpdateDocument"("Documents" xml, "CompanyID" uuid, INOUT "RowIndex" int, INOUT "FixRowIndex" int, INOUT "Error" xml)
+LANGUAGE plpgsql AS $$
+DECLARE h record;
+BEGIN
+  SELECT * INTO h FROM dbo."FnDocumentPackageHeader"("Documents");
+  UPDATE dbo."tblDocument" d SET "DocumentStatusID" = h."DocumentStatusID", "DocumentTypeID" = h."DocumentTypeID",
+    "ModifiedByUserID" = h."UserID", "DocumentPatternID" = h."DocumentPatternID", "Description" = h."Description",
+    "DocumentDate" = h."DocumentDate", "SumBed" = h."SumBed", "SumBes" = h."SumBes", "IsActive" = h."IsActive",
+    "FixRowIndex" = CASE WHEN h."FixRowIndex" > 0 THEN h."FixRowIndex" ELSE d."FixRowIndex" END,
+    "DateTimeModified" = dbo."FnDocumentSaveTime"(h."DocumentDate")
+  WHERE d."ID" = h."ID"
+  RETURNING d."RowIndex", d."FixRowIndex" INTO "RowIndex", "FixRowIndex";
+  PERFORM dbo."spDeleteDocumentArticles"(ARRAY(SELECT a."ID" FROM dbo."tblDocumentArticle" a WHERE a."DocumentID" = h."ID"
+    AND a."UsedInSubSystem" IN (SELECT 0 UNION SELECT p."UsedInSubSystem" FROM dbo."FnDocumentPackageArticles"("Documents") p)));
+  PERFORM dbo."spInsertDocumentArticles"("Documents", h."ID");
+END $$;
+-- Deletes articles with their links to the subsystems' rows (every tblDocument_Rel_ table that has a DocumentArticleID).
+CREATE FUNCTION dbo."spDeleteDocumentArticles"("IDs" uuid[]) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t text;
+BEGIN
+  FOR t IN SELECT c.table_name FROM information_schema.columns c WHERE c.table_schema = 'dbo'
+    AND c.table_name LIKE 'tblDocument\_Rel\_%' AND c.column_name = 'DocumentArticleID'
+  LOOP
+    EXECUTE format('DELETE FROM dbo.%I WHERE "DocumentArticleID" = ANY($1)', t) USING "IDs";
+  END LOOP;
+  DELETE FROM dbo."tblDocumentArticle" WHERE "ID" = ANY("IDs");
+END $$;
+-- Deletes a voucher with its articles, their links and its user exclusions; a row (ErrorMessage) only on failure.
+CREATE FUNCTION dbo."spDeleteDocument"("ID" uuid) RETURNS TABLE ("ErrorMessage" citext) LANGUAGE plpgsql AS $$
+BEGIN
+  PERFORM dbo."spDeleteDocumentArticles"(ARRAY(SELECT a."ID" FROM dbo."tblDocumentArticle" a WHERE a."DocumentID" = $1));
+  DELETE FROM dbo."tblDocument_Rel_UserExclude" WHERE "DocumentID" = $1;
+  DELETE FROM dbo."tblDocument" WHERE dbo."tblDocument"."ID" = $1;
+END $$;
+-- The latest voucher date (0 while there is none), of every state but one (the notes: a voucher may not be dated before
+-- the last one that is not a note).
+CREATE FUNCTION dbo."FnGetMaxDocumentDate"() RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("DocumentDate"), 0) FROM dbo."tblDocument"
+$$;
+CREATE FUNCTION dbo."FnGetMaxDocumentDateExceptDocumentStatus"("DocumetStatusID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("DocumentDate"), 0) FROM dbo."tblDocument" WHERE "DocumentStatusID" <> $1
+$$;
+-- The dates a voucher must lie between: the latest date of the vouchers before it (by row index; 0 when none) and the
+-- earliest of those after it (99999999 when none).
+CREATE FUNCTION dbo."FnGetMaxDocumentDatePrevious"("DocumentID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX(o."DocumentDate"), 0) FROM dbo."tblDocument" d JOIN dbo."tblDocument" o ON o."RowIndex" < d."RowIndex" WHERE d."ID" = $1
+$$;
+CREATE FUNCTION dbo."FnGetMaxDocumentDateNext"("DocumentID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MIN(o."DocumentDate"), 99999999) FROM dbo."tblDocument" d JOIN dbo."tblDocument" o ON o."RowIndex" > d."RowIndex" WHERE d."ID" = $1
+$$;

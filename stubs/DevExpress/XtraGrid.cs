@@ -291,7 +291,8 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try
             {
-                if (IsValidRowHandle(focusedRowHandle) && focusedRowHandle < grid.Rows.Count)
+                // A cell chosen in the focused row keeps its column; another row is entered at its first cell.
+                if (IsValidRowHandle(focusedRowHandle) && focusedRowHandle < grid.Rows.Count && grid.CurrentCell?.RowIndex != focusedRowHandle)
                 {
                     var cell = grid.Rows[focusedRowHandle].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
                     if (cell != null && grid.CurrentCell != cell) grid.CurrentCell = cell;

@@ -65,10 +65,9 @@ namespace AccountingSystemUI
                 Messages.MessagesType r = Messages.Show.Question(MessageWords.EnsureRemovalOfTheDocument);
                 if (r == Messages.MessagesType.Yes)
                 {
-                    // The form only moves on when the delete result is reported as Yes; otherwise
-                    // it stays on the deleted voucher.
+                    // The form moves on only when the delete reports no error.
                     if (Messages.Show.Error(Document.Delete(CurrentDocument.ID, CommonMethods.LogedInUser.ID, CommonMethods.CurrentFinancialYear, BLL.DB.DataBase),
-                         Messages.OperationType.Delete) == Messages.MessagesType.Yes)
+                         Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
                     {
                         if (IsOnlyThisSection)
                         {

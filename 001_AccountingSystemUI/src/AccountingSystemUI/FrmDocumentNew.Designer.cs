@@ -126,6 +126,7 @@ namespace AccountingSystemUI
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
+            this.btnDelete.Click += (sender, e) => Delete();
             this.navigator.IndexChanged += new AccountingSystemUI.NavigatorValueChangedHandler(this.navigator_IndexChanged);
             this.btnAttach.Click += new System.EventHandler(this.btnAttach_Click);
             this.pdtDate.ValueChanged += new Resource.Events.Handlers.ChangedDateTimeEventHandler(this.pdtDate_ValueChanged);

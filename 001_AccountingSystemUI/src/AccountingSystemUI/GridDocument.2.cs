@@ -23,6 +23,9 @@ namespace AccountingSystemUI
         {
             InitializeComponent();
             hGrid1.DataSource = DataSource;
+            hGrid1.CellValidating += hGrid1_CellValidating;
+            hGrid1.CellEndEdit += (sender, e) => AddRowAfterLastAccount();
+            hGrid1.KeyDown += hGrid1_KeyDown;
         }
 
         /// <summary>Raised when a row a subsystem made is double-clicked in an editable grid.</summary>
@@ -228,6 +231,88 @@ namespace AccountingSystemUI
         public void SetColor()
         {
             hGrid1.ApplyColumnSettings();
+        }
+
+        #endregion
+
+        #region Account and cost centre cells
+
+        private bool addRowAfterEdit;
+
+        /// <summary>
+        /// A code typed in the account column (checked as the cell is left) finds the account (a last-level one) by its full code, and one typed in the cost
+        /// centre column the cost centre; an unknown code is told and leaves the row as it was.
+        /// </summary>
+        private void hGrid1_CellValidating(object sender, System.Windows.Forms.DataGridViewCellValidatingEventArgs e)
+        {
+            var column = hGrid1.Columns[e.ColumnIndex].Tag as GridColumn;
+            var item = e.RowIndex >= 0 && e.RowIndex < DataSource.Count ? DataSource[e.RowIndex] : null;
+            string code = (e.FormattedValue as string)?.Trim();
+            if (item == null || string.IsNullOrEmpty(code) || (column != clmCodingFullCode && column != clmCostCenterFullCode))
+                return;
+            if (column == clmCodingFullCode)
+            {
+                if (item.Coding?.FullCodingCode == code)
+                    return;
+                tblCoding coding = CommonMethods.tblCoding.FirstOrDefault(q => q.FullCodingCode == code && q.IsChild);
+                if (coding == null)
+                {
+                    Messages.Show.Error("حساب با کد «" + code + "» یافت نشد", owner: this);
+                    return;
+                }
+                SelectCoding(item, coding);
+                addRowAfterEdit = item == DataSource.LastOrDefault();
+            }
+            else
+            {
+                tblCostCenter costCenter = CommonMethods.tblCostCenter.FirstOrDefault(q => q.FullCostCenterCode == code);
+                if (costCenter == null)
+                {
+                    Messages.Show.Error("مرکز هزینه با کد «" + code + "» یافت نشد", owner: this);
+                    return;
+                }
+                item.CostCenter = costCenter;
+            }
+        }
+
+        /// <summary>The row takes the account; a cost centre stays only on an account that has cost centres.</summary>
+        private void SelectCoding(GridDocumentItem item, tblCoding coding)
+        {
+            item.Coding = coding;
+            if (!coding.HasCostCenter)
+                item.CostCenter = null;
+            Item_PropertyChanged(coding.FullCodingCode, null, nameof(GridDocumentItem.CodingFullCode));
+        }
+
+        /// <summary>Once the last row has its account, a blank row follows it for the next article.</summary>
+        private void AddRowAfterLastAccount()
+        {
+            if (!addRowAfterEdit || ReadOnly)
+                return;
+            addRowAfterEdit = false;
+            BeginInvoke(new Action(() =>
+            {
+                AddRecord(new GridDocumentItem(Item_PropertyChanged));
+                RefetchData();
+            }));
+        }
+
+        /// <summary>F2 in the account column offers the account picker; the row takes the account picked.</summary>
+        private void hGrid1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            var item = CurrentRowItem;
+            if (e.KeyCode != System.Windows.Forms.Keys.F2 || ReadOnly || item == null || gridView1.FocusedColumn != clmCodingFullCode)
+                return;
+            e.Handled = true;
+            using (var picker = new FrmCodingPanelCanSelectFather { FullCoding = item.CodingFullCode })
+            {
+                if (picker.ShowDialog(FindForm()) != System.Windows.Forms.DialogResult.OK || picker.CurrenetCode == null)
+                    return;
+                SelectCoding(item, picker.CurrenetCode);
+                addRowAfterEdit = item == DataSource.LastOrDefault();
+                RefetchData();
+                AddRowAfterLastAccount();
+            }
         }
 
         #endregion

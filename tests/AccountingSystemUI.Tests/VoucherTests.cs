@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL;
+using RALRIBEX.DevComponent;
+using Xunit;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The accounting voucher (FrmDocumentNew) and the financial screens, opened from their menu ids by the signed-in admin,
+    /// on a company with three coding levels and the accounts 1-01-01, 1-01-02 and 4-01-01 (the account-definition screens
+    /// are among the missing ones).
+    /// </summary>
+    public class VoucherTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        /// <summary>The faults the screens raise on the UI thread (the program logs them and goes on).</summary>
+        private static readonly List<string> uiErrors = new List<string>();
+
+        static VoucherTests()
+        {
+            // The text boxes switch the keyboard to a culture whose name is a hidden string (008's DefaultTextBox): not
+            // decoded, so that switch fails on every focus.
+            Application.ThreadException += (s, e) =>
+            {
+                if (!(e.Exception is System.Globalization.CultureNotFoundException))
+                    uiErrors.Add(e.Exception.ToString());
+            };
+        }
+
+        public VoucherTests(CompanyDatabase database)
+        {
+            uiErrors.Clear();
+            this.database = database;
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                if (Scalar(connection, "SELECT COUNT(*) FROM tblCoding") > 0)
+                    return;
+                Guid company = database.CompanyID;
+                var levels = Enumerable.Range(1, 3).Select(n => Guid.NewGuid()).ToArray();
+                for (int n = 0; n < 3; n++)
+                    Execute(connection, "INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
+                        "VALUES (@a, @b, @c, @d, @e, 1, 0)", levels[n], company, "L" + (n + 1), n + 1, n == 0 ? 1 : 2);
+                var ids = new Dictionary<string, Guid>();
+                foreach (var (code, name) in new[] { ("1", "دارایی"), ("1-01", "موجودی"), ("1-01-01", "صندوق"), ("1-01-02", "بانک"),
+                    ("4", "درآمد"), ("4-01", "فروش"), ("4-01-01", "فروش کالا") })
+                {
+                    int level = code.Split('-').Length;
+                    ids[code] = Guid.NewGuid();
+                    Execute(connection, "INSERT INTO tblCoding (ID, ParentID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, " +
+                        "CodingCode, CodingCode_int, Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
+                        "VALUES (@a, @b, @c, @a, @a, @a, @d, @e, @f, '', @d, 1, @g, 0, 0, 1, @h)", ids[code],
+                        level == 1 ? (object)DBNull.Value : ids[code.Substring(0, code.LastIndexOf('-'))], levels[level - 1], name,
+                        code.Split('-').Last(), int.Parse(code.Split('-').Last()), level == 3, code);
+                }
+            }
+        }
+
+        /// <summary>Each test starts the program afresh: the next sign-in is a first one (a later one reloads the menu).</summary>
+        public void Dispose() => CommonMethods.firstTimeLogedIn = true;
+
+        private static void Execute(SqlConnection connection, string sql, params object[] values)
+        {
+            using (var command = new SqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@" + (char)('a' + i), values[i]);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private static int Scalar(SqlConnection connection, string sql)
+        {
+            using (var command = new SqlCommand(sql, connection))
+                return Convert.ToInt32(command.ExecuteScalar());
+        }
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>Runs the action and answers Yes to the question it asks (null: no question); returns the question's text.</summary>
+        private static string AnswerYes(Action action)
+        {
+            string text = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null)
+                        return;
+                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                    box.DialogResult = DialogResult.Yes;
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+
+        /// <summary>Signs in as the admin and opens the menu id's screen from the main window, as the menu does.</summary>
+        private T Open<T>(FrmMain main, Guid id) where T : Form
+        {
+            using (new LoginTests(database).SignIn("admin", "1", out _))
+            {
+            }
+            typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
+                .GetMethod("SetAutoFacContainer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            CommonMethods.MainForm = main;
+            main.Init();
+            CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            CommonMethods.LogedInUser = FrmLogin.User;
+            main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null));
+            return Application.OpenForms.Cast<Form>().OfType<T>().Single();
+        }
+
+        /// <summary>Types the text into a cell of the voucher's grid and leaves the cell, as a user does.</summary>
+        private static void Type(HGrid grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>Enters the rows (account, debit, credit) into a new voucher and saves it; the message shown, or null.</summary>
+        private static string Enter(FrmDocumentNew form, string description, params (string Code, long Bed, long Bes)[] rows)
+        {
+            var grid = Field<HGrid>(Field<GridDocument>(form, "gridDocument1"), "hGrid1");
+            Field<Control>(form, "txtDocumentDescription").Text = description;
+            for (int i = 0; i < rows.Length; i++)
+            {
+                Type(grid, i, "clmCodingFullCode", rows[i].Code);
+                Type(grid, i, rows[i].Bed != 0 ? "clmBedStr" : "clmBesStr", (rows[i].Bed + rows[i].Bes).ToString());
+            }
+            return LoginTests.MessageOf(Field<Button>(form, "btnEdit").PerformClick);
+        }
+
+        private List<(string Code, long Bed, long Bes, Guid Status)> Articles(string description)
+        {
+            var result = new List<(string, long, long, Guid)>();
+            using (var connection = new SqlConnection(database.ConnectionString))
+            using (var command = new SqlCommand("SELECT c.FullCodingCode, a.Bed, a.Bes, d.DocumentStatusID FROM tblDocument d " +
+                "JOIN tblDocumentArticle a ON a.DocumentID = d.ID JOIN tblCoding c ON c.ID = a.CodingID WHERE d.Description = @a ORDER BY a.RowIndex", connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("@a", description);
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        result.Add((reader.GetString(0), reader.GetInt64(1), reader.GetInt64(2), reader.GetGuid(3)));
+            }
+            return result;
+        }
+
+        [Fact]
+        public void AVoucherOfTwoBalancedRowsIsSavedEditedMovedToTheNextStateAndDeleted()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                var grid = Field<HGrid>(Field<GridDocument>(form, "gridDocument1"), "hGrid1");
+                Guid temp = BLLCommon.DocumentStatus.GuidTemp;
+                Field<Button>(form, "btnNew").PerformClick();
+                Assert.Null(Enter(form, "سند یک", ("1-01-01", 1500, 0), ("4-01-01", 0, 1500)));
+                Assert.Equal(new[] { ("1-01-01", 1500L, 0L, temp), ("4-01-01", 0L, 1500L, temp) }, Articles("سند یک"));
+                // Edit: the saved voucher is shown; both amounts change.
+                Field<Button>(form, "btnEdit").PerformClick();
+                Type(grid, 0, "clmBedStr", "2500");
+                Type(grid, 1, "clmBesStr", "2500");
+                Assert.Null(LoginTests.MessageOf(Field<Button>(form, "btnEdit").PerformClick));
+                Assert.Equal(new[] { ("1-01-01", 2500L, 0L, temp), ("4-01-01", 0L, 2500L, temp) }, Articles("سند یک"));
+                // Delete, answering yes to both questions.
+                AnswerYes(Field<Button>(form, "btnDelete").PerformClick);
+                Assert.Empty(Articles("سند یک"));
+                // The screen is left on a new voucher; a second one moves on to the verified state.
+                Assert.Null(Enter(form, "سند دو", ("1-01-02", 700, 0), ("4-01-01", 0, 700)));
+                LoginTests.MessageOf(Field<Button>(form, "btnConvert").PerformClick);
+                Assert.All(Articles("سند دو"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidVerified, a.Status));
+                form.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+    }
+}
