@@ -8065,6 +8065,20 @@ CREATE FUNCTION dbo."spInsertDocumentArticles"("Documents" xml, "DocumentID" uui
     a."UsedInSubSystem", a."SubSystemName", NULLIF(a."SubSystemIndex", 0)
   FROM dbo."FnDocumentPackageArticles"($1) a
 $$;
+-- Links the package's subsystem rows to the articles made of them (DocumentSet/DocumentRelationSet/DocumentRelation: the
+-- link table and column, the subsystem row and the article; a row summed up into another article has none).
+CREATE FUNCTION dbo."spInsertDocumentRelations"("Documents" xml) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE r record;
+BEGIN
+  FOR r IN SELECT x.* FROM XMLTABLE('/DocumentSet/DocumentRelationSet/DocumentRelation' PASSING $1 COLUMNS "Table" text PATH '@Table',
+      "Column" text PATH '@Column', "SubSystemArticleID" text PATH '@SubSystemArticleID', "DocumentArticleID" text PATH '@DocumentArticleID') x
+    JOIN information_schema.columns c ON c.table_schema = 'dbo' AND c.table_name = x."Table" AND c.column_name = x."Column"
+    WHERE x."Table" LIKE 'tblDocument\_Rel\_%' AND COALESCE(x."DocumentArticleID", '') <> '' AND COALESCE(x."SubSystemArticleID", '') <> ''
+  LOOP
+    EXECUTE format('INSERT INTO dbo.%I ("DocumentArticleID", %I) VALUES ($1, $2) ON CONFLICT DO NOTHING', r."Table", r."Column")
+      USING r."DocumentArticleID"::uuid, r."SubSystemArticleID"::uuid;
+  END LOOP;
+END $$;
 -- A new voucher: its row index follows the last voucher's (RowIndex 0) and its fixed number the year's last one (0), and the
 -- year's last fixed number is kept; RowIndex and FixRowIndex give back the numbers it took. Error stays as given (the
 -- articles' accounts were checked by the screen).
@@ -8083,6 +8097,7 @@ BEGIN
     h."Description", h."DocumentDate", h."SumBed", h."SumBes", h."IsActive", dbo."FnDocumentSaveTime"(h."DocumentDate"),
     dbo."FnDocumentSaveTime"(h."DocumentDate"));
   PERFORM dbo."spInsertDocumentArticles"("Documents", h."ID");
+  PERFORM dbo."spInsertDocumentRelations"("Documents");
   INSERT INTO dbo."tblDocumentLastFixRowIndexInFinancialYear" ("FinancialYearID", "DocumentLastFixRowIndex")
   VALUES (h."FinancialYearID", "FixRowIndex")
   ON CONFLICT ("FinancialYearID") DO UPDATE SET "DocumentLastFixRowIndex" = GREATEST(EXCLUDED."DocumentLastFixRowIndex",
@@ -8106,6 +8121,7 @@ BEGIN
   PERFORM dbo."spDeleteDocumentArticles"(ARRAY(SELECT a."ID" FROM dbo."tblDocumentArticle" a WHERE a."DocumentID" = h."ID"
     AND a."UsedInSubSystem" IN (SELECT 0 UNION SELECT p."UsedInSubSystem" FROM dbo."FnDocumentPackageArticles"("Documents") p)));
   PERFORM dbo."spInsertDocumentArticles"("Documents", h."ID");
+  PERFORM dbo."spInsertDocumentRelations"("Documents");
 END $$;
 -- Deletes articles with their links to the subsystems' rows (every tblDocument_Rel_ table that has a DocumentArticleID).
 CREATE FUNCTION dbo."spDeleteDocumentArticles"("IDs" uuid[]) RETURNS void LANGUAGE plpgsql AS $$

@@ -110,17 +110,39 @@ namespace BLL
                 return errors;
 
             var articleSet = xml.Element("DocumentArticleSet");
+            var written = new HashSet<Guid>();
             foreach (var article in BLLCommon.Summarization(source, SummarizationMethod, string.Empty, string.Empty))
+            {
+                written.Add(article.DocumentArticle.ID);
                 articleSet.Add(CreateDocumentArticleXml(ID, article.DocumentArticle, lastDefineItemIndex++, 0, article.SubSystemIndex));
+            }
 
+            // Each subsystem row is linked to the document row made of it (a summed-up row to none): the link table and
+            // its column are those of the link entity (tblDocument_Rel_...) that refers to the row's type.
             var relationSet = new XElement("DocumentRelationSet");
             foreach (var article in source.Where(q => q.tblSource != null))
+            {
+                var (table, column) = RelationOf(article.tblSource.GetType());
                 relationSet.Add(new XElement("DocumentRelation",
                     new XAttribute("SubSystemName", article.SubSystemName ?? string.Empty),
                     new XAttribute("SubSystemArticleID", article.tblSource.GetType().GetProperty("ID")?.GetValue(article.tblSource) ?? string.Empty),
-                    new XAttribute("SubSystemIndex", article.SubSystemIndex)));
+                    new XAttribute("SubSystemIndex", article.SubSystemIndex),
+                    new XAttribute("DocumentArticleID", written.Contains(article.DocumentArticle.ID) ? article.DocumentArticle.ID.ToString() : string.Empty),
+                    new XAttribute("Table", table ?? string.Empty),
+                    new XAttribute("Column", column ?? string.Empty)));
+            }
             xml.Add(relationSet);
             return errors;
+        }
+
+        /// <summary>The link table (tblDocument_Rel_...) whose entity refers to a subsystem row's type, and its column.</summary>
+        private static (string Table, string Column) RelationOf(Type source)
+        {
+            foreach (var table in DB.DataBase.Mapping.GetTables().Where(t => t.RowType.Type.Name.StartsWith("tblDocument_Rel_")))
+                foreach (var association in table.RowType.Associations)
+                    if (association.IsForeignKey && association.OtherType.Type == source)
+                        return (table.TableName.Substring(table.TableName.LastIndexOf('.') + 1), association.ThisKey[0].MappedName);
+            return (null, null);
         }
 
         /// <summary>

@@ -84,24 +84,27 @@ namespace AccountingSystemUI.Tests
         private static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-        /// <summary>Runs the action and answers Yes to the question it asks (null: no question); returns the question's text.</summary>
-        private static string AnswerYes(Action action)
+        /// <summary>
+        /// Runs the action, answering each message box it shows with the answer; returns the boxes' captions and texts, one a
+        /// line (empty: none).
+        /// </summary>
+        private static string Answer(DialogResult answer, Action action)
         {
-            string text = null;
+            var shown = new List<string>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
                     if (box == null)
                         return;
-                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                    box.DialogResult = DialogResult.Yes;
+                    shown.Add(box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    box.DialogResult = answer;
                 };
                 timer.Start();
                 action();
             }
-            return text;
+            return string.Join("\n", shown);
         }
 
         /// <summary>Signs in as the admin and opens the menu id's screen from the main window, as the menu does.</summary>
@@ -177,12 +180,32 @@ namespace AccountingSystemUI.Tests
                 Assert.Null(LoginTests.MessageOf(Field<Button>(form, "btnEdit").PerformClick));
                 Assert.Equal(new[] { ("1-01-01", 2500L, 0L, temp), ("4-01-01", 0L, 2500L, temp) }, Articles("سند یک"));
                 // Delete, answering yes to both questions.
-                AnswerYes(Field<Button>(form, "btnDelete").PerformClick);
+                Answer(DialogResult.Yes, Field<Button>(form, "btnDelete").PerformClick);
                 Assert.Empty(Articles("سند یک"));
                 // The screen is left on a new voucher; a second one moves on to the verified state.
                 Assert.Null(Enter(form, "سند دو", ("1-01-02", 700, 0), ("4-01-01", 0, 700)));
                 LoginTests.MessageOf(Field<Button>(form, "btnConvert").PerformClick);
                 Assert.All(Articles("سند دو"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidVerified, a.Status));
+                form.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+    
+        [Fact]
+        public void AnUnbalancedVoucherIsAskedAboutAndSavedOnlyAsANote()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(form, "btnNew").PerformClick();
+                // The question (the screen's own, DocumentImbalanceQuestion, has no text in this build's resources) answered
+                // no: nothing is saved and the voucher stays on the screen.
+                Assert.Equal("سوال: ", Answer(DialogResult.No, () => Enter(form, "نامتوازن", ("1-01-01", 1000, 0), ("4-01-01", 0, 900))));
+                Assert.Empty(Articles("نامتوازن"));
+                // Answered yes: it is saved as a note.
+                Assert.Equal("سوال: ", Answer(DialogResult.Yes, Field<Button>(form, "btnEdit").PerformClick));
+                Assert.Equal(new[] { ("1-01-01", 1000L, 0L, BLLCommon.DocumentStatus.GuidNote), ("4-01-01", 0L, 900L, BLLCommon.DocumentStatus.GuidNote) },
+                    Articles("نامتوازن"));
                 form.Close();
                 Assert.Empty(uiErrors);
             }
