@@ -8157,3 +8157,80 @@ $$;
 CREATE FUNCTION dbo."FnGetMaxDocumentDateNext"("DocumentID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
   SELECT COALESCE(MIN(o."DocumentDate"), 99999999) FROM dbo."tblDocument" d JOIN dbo."tblDocument" o ON o."RowIndex" > d."RowIndex" WHERE d."ID" = $1
 $$;
+-- The three voucher types, by the ids BLLCommon.DocumentType gives them (a voucher is general, opening or closing; the
+-- books list the vouchers of the types they are given).
+INSERT INTO dbo."tblDocumentType" ("ID", "Name") VALUES
+  ('7F71CF27-0064-4003-B6BE-EC57BC66A731', 'عمومی'),
+  ('4BD37C02-2604-4DD5-BA2E-6C4247F2E027', 'افتتاحیه'),
+  ('BFCDE8B4-3BD7-4D51-AE25-8034D928753F', 'اختتامیه');
+-- The books' rows: the articles of the vouchers of the given types (DocumentTypes/DocumentType/ID) and states
+-- (DocumentStatuses/DocumentStatus/ID), each date and row-index range applied when its flag is set, summed per voucher
+-- and account at every level (an article counts under its account and each account above it); with WithDetailDocument
+-- one row per voucher and account, without it the debits and the credits apart. With a StartFullCoding only the accounts
+-- under that account (and, with WithParentalCoding, those above it).
+CREATE FUNCTION dbo."FnDocumentBookRows"("xmlDocumentType" xml, "xmlDocumentStatus" xml, "IsUsingDate" boolean, "DocumentDate1" int,
+  "DocumentDate2" int, "IsUsingRowIndex" boolean, "DocumentIndex1" int, "DocumentIndex2" int, "WithDetailDocument" boolean,
+  "StartFullCoding" text, "WithParentalCoding" boolean)
+RETURNS TABLE ("CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext, "DocumentID" uuid,
+  "RowIndex" int, "FixRowIndex" int, "DocumentStatusID" uuid, "DocumentStatusName" citext, "DocumentDescription" citext,
+  "DocumentDate" int, "SumBed" bigint, "SumBes" bigint, "ArticleDescription" citext, "LevelNumber" int, "Sign" smallint, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE up ("ArticleCodingID", "CodingID") AS (
+    SELECT c."ID", c."ID" FROM dbo."tblCoding" c
+    UNION ALL SELECT up."ArticleCodingID", c."ParentID" FROM up JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" WHERE c."ParentID" IS NOT NULL),
+  start AS (SELECT c."ID" FROM dbo."tblCoding" c WHERE c."FullCodingCode" = $10),
+  shown AS (
+    SELECT c."ID" FROM dbo."tblCoding" c WHERE $10 IS NULL OR $10 = ''
+      OR EXISTS (SELECT 1 FROM up JOIN start s ON s."ID" = up."CodingID" WHERE up."ArticleCodingID" = c."ID")
+      OR $11 AND EXISTS (SELECT 1 FROM up JOIN start s ON s."ID" = up."ArticleCodingID" WHERE up."CodingID" = c."ID")),
+  articles AS (
+    SELECT a.*, CASE WHEN $9 THEN 0 WHEN a."Bed" <> 0 THEN 1 ELSE 2 END AS side
+    FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+    WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $1)) x)
+      AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $2)) x)
+      AND (NOT COALESCE($3, false) OR d."DocumentDate" BETWEEN $4 AND $5)
+      AND (NOT COALESCE($6, false) OR d."RowIndex" BETWEEN $7 AND $8))
+  SELECT c."ID", c."FullCodingCode", c."Name", COALESCE(c."AutoDescription", c."Name"), d."ID", d."RowIndex", d."FixRowIndex",
+    d."DocumentStatusID", s."Name", d."Description", d."DocumentDate", SUM(a."Bed")::bigint, SUM(a."Bes")::bigint,
+    CASE WHEN COUNT(*) = 1 THEN MIN(a."Description") ELSE '' END::citext, l."LevelNumber", sign(SUM(a."Bed") - SUM(a."Bes"))::smallint, c."IsChild"
+  FROM articles a
+  JOIN up ON up."ArticleCodingID" = a."CodingID"
+  JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" AND c."ID" IN (SELECT "ID" FROM shown)
+  JOIN dbo."tblCodingLevel" l ON l."ID" = c."CodingLevelID"
+  JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+  LEFT JOIN dbo."tblDocumentStatus" s ON s."ID" = d."DocumentStatusID"
+  GROUP BY c."ID", l."LevelNumber", d."ID", s."Name", a.side
+  ORDER BY d."RowIndex", c."FullCodingCode", a.side
+$$;
+-- The general book of one account (spSelectFullBook): the rows under it, with each account's balance after each voucher.
+CREATE FUNCTION dbo."spSelectFullBook"("CompanyID" uuid, "CodingID" uuid, "xmlDocumentType" xml, "xmlDocumentStatus" xml,
+  "IsUsingDate" boolean, "DocumentDate1" int, "DocumentDate2" int, "IsUsingRowIndex" boolean, "DocumentIndex1" int, "DocumentIndex2" int,
+  "WithDetailDocument" boolean)
+RETURNS TABLE ("CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext, "CostCenterID" uuid,
+  "DocumentID" uuid, "RowIndex" int, "FixRowIndex" int, "DocumentDescription" citext, "DocumentDate" int, "DocumentStatusID" uuid,
+  "DocumentStatusName" citext, "SumBed" bigint, "SumBes" bigint, "ArticleDescription" citext, "LevelNumber" int, "Sign" smallint,
+  "MandeBed" bigint, "MandeBes" bigint, "TashkhisMande" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT r."CodingID", r."FullCodingCode", r."CodingName", r."CodingAutoDescription", NULL::uuid, r."DocumentID", r."RowIndex",
+    r."FixRowIndex", r."DocumentDescription", r."DocumentDate", r."DocumentStatusID", r."DocumentStatusName", r."SumBed", r."SumBes",
+    r."ArticleDescription", r."LevelNumber", r."Sign", GREATEST(r.balance, 0), GREATEST(-r.balance, 0), r.balance >= 0, r."IsChild"
+  FROM (SELECT b.*, SUM(b."SumBed" - b."SumBes") OVER (PARTITION BY b."CodingID" ORDER BY b.ordinality)::bigint AS balance
+    FROM dbo."FnDocumentBookRows"($3, $4, $5, $6, $7, $8, $9, $10, $11,
+      (SELECT c."FullCodingCode" FROM dbo."tblCoding" c WHERE c."ID" = $2), false) WITH ORDINALITY b) r
+  ORDER BY r.ordinality
+$$;
+-- The daily book (spSelectDailyBook): the rows of every account (with IsUsedCoding, of those under StartFullCoding).
+CREATE FUNCTION dbo."spSelectDailyBook"("xmlDocumentType" xml, "xmlDocumentStatus" xml, "IsUsingDate" boolean, "DocumentDate1" int,
+  "DocumentDate2" int, "IsUsingRowIndex" boolean, "DocumentIndex1" int, "DocumentIndex2" int, "WithDetailDocument" boolean,
+  "IsUsingDateSeprat" boolean, "IsMonthMode" boolean, "AddDayMonth" int, "IsUsedCoding" boolean, "StartFullCoding" text,
+  "DescriptionForTajmi" text, "withParentalCoding" boolean)
+RETURNS TABLE ("DocumentArticleID" uuid, "CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext,
+  "DocumentID" uuid, "RowIndex" int, "FixRowIndex" int, "DocumentStatusID" uuid, "DocumentStatusName" citext, "DocumentDescription" citext,
+  "DocumentDate" int, "DocumentDateEnd" int, "SumBed" bigint, "SumBes" bigint, "ArticleDescription" citext, "LevelNumber" int,
+  "Sign" smallint, "TashkhisMande" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT NULL::uuid, r."CodingID", r."FullCodingCode", r."CodingName", r."CodingAutoDescription", r."DocumentID", r."RowIndex", r."FixRowIndex",
+    r."DocumentStatusID", r."DocumentStatusName", r."DocumentDescription", r."DocumentDate", r."DocumentDate", r."SumBed", r."SumBes",
+    r."ArticleDescription", r."LevelNumber", r."Sign", r."SumBed" >= r."SumBes", r."IsChild"
+  FROM dbo."FnDocumentBookRows"($1, $2, $3, $4, $5, $6, $7, $8, $9, CASE WHEN $13 THEN $14 END, COALESCE($16, false)) r
+$$;

@@ -210,5 +210,33 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+    
+        private static object Value(object row, string property) => row.GetType().GetProperty(property).GetValue(row);
+
+        [Fact]
+        public void TheGeneralBookListsTheSavedRowsOfTheAccountWithItsBalance()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "کتاب کل", ("1-01-02", 3000, 0), ("4-01-01", 0, 3000)));
+                voucher.Close();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmGeneralBook.id, "", "", "", "", null, null));
+                using (var book = Application.OpenForms.Cast<Form>().OfType<FrmGeneralBook>().Single())
+                {
+                    var levels = Field<ComboBox>(book, "cmbCodingLevel");
+                    levels.SelectedIndex = levels.Items.Count - 1;   // the last level: the accounts' own rows
+                    Field<SelectCoding>(book, "selectCoding1").SelectedCode = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-02");
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(book, "gridEX1");
+                    for (var start = DateTime.Now; (grid.DataSource as System.Collections.IList)?.Count == 0 && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                        Application.DoEvents();
+                    var row = Assert.Single(((System.Collections.IList)grid.DataSource).Cast<object>());
+                    Assert.Equal(("1-01-02", 3000L, 0L, 3000L), ((string)Value(row, "FullCodingCode"), (long)Value(row, "Bed"), (long)Value(row, "Bes"), (long)Value(row, "MandeBed")));
+                }
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }
