@@ -8233,6 +8233,7 @@ LANGUAGE sql STABLE AS $$
     r."DocumentStatusID", r."DocumentStatusName", r."DocumentDescription", r."DocumentDate", r."DocumentDate", r."SumBed", r."SumBes",
     r."ArticleDescription", r."LevelNumber", r."Sign", r."SumBed" >= r."SumBes", r."IsChild"
   FROM dbo."FnDocumentBookRows"($1, $2, $3, $4, $5, $6, $7, $8, $9, CASE WHEN $13 THEN $14 END, COALESCE($16, false)) r
+$$;
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
 -- product in use or a change of a used one): its unique group, its components either way, and the article rows of each

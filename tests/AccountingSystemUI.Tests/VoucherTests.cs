@@ -120,7 +120,7 @@ namespace AccountingSystemUI.Tests
             CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
             CommonMethods.LogedInUser = FrmLogin.User;
             main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null));
-            return Application.OpenForms.Cast<Form>().OfType<T>().Single();
+            return Application.OpenForms.Cast<Form>().OfType<T>().Last();
         }
 
         /// <summary>Types the text into a cell of the voucher's grid and leaves the cell, as a user does.</summary>
@@ -235,6 +235,30 @@ namespace AccountingSystemUI.Tests
                     var row = Assert.Single(((System.Collections.IList)grid.DataSource).Cast<object>());
                     Assert.Equal(("1-01-02", 3000L, 0L, 3000L), ((string)Value(row, "FullCodingCode"), (long)Value(row, "Bed"), (long)Value(row, "Bes"), (long)Value(row, "MandeBed")));
                 }
+                Assert.Empty(uiErrors);
+            }
+        }
+    
+        [Fact]
+        public void VouchersAreNumberedInTurn()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.note_FormID);
+                foreach (string description in new[] { "شماره یک", "شماره دو" })
+                {
+                    Field<Button>(form, "btnNew").PerformClick();
+                    Assert.Null(Enter(form, description, ("1-01-01", 10, 0), ("4-01-01", 0, 10)));
+                }
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    // The second takes the row index and the fixed number after the first's.
+                    Assert.Equal(1, Scalar(connection, "SELECT b.RowIndex - a.RowIndex FROM tblDocument a, tblDocument b WHERE a.Description = N'شماره یک' AND b.Description = N'شماره دو'"));
+                    Assert.Equal(1, Scalar(connection, "SELECT b.FixRowIndex - a.FixRowIndex FROM tblDocument a, tblDocument b WHERE a.Description = N'شماره یک' AND b.Description = N'شماره دو'"));
+                }
+
+                form.Close();
                 Assert.Empty(uiErrors);
             }
         }
