@@ -8020,6 +8020,427 @@ CREATE FUNCTION dbo."FnGetPreviousSaleQuotasRowIndex"("CurrentRowIndex" int) RET
 CREATE FUNCTION dbo."FnGetLastSalePricingRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" $$;
 CREATE FUNCTION dbo."FnGetNextSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" < "CurrentRowIndex" $$;
+-- Treasury, customer accounts and reception (cash, bank, cheques, customers' remainders, car receptions).
+-- The voucher a subsystem's record was turned into (the screens show its number, and refuse an edit once it is
+-- permanent): found through the voucher rows linked to the record's own rows (a clearing, gift card or payroll
+-- settlement is linked as a whole), by the subsystem's type (BLLCommon.EnumList.SubSystemType as int); no row while
+-- there is none.
+CREATE FUNCTION dbo."spSelectDocumentOfSubSystem"("subSystemID" uuid, "subSystemType" int)
+RETURNS TABLE ("DocumentID" uuid, "DocumentStatusID" uuid, "DocumentRowIndex" int, "DocumentFixRowIndex" int, "DocumentDate" int)
+LANGUAGE sql STABLE AS $$
+  WITH links (kind, subsystem, article) AS (
+    SELECT 1, a."BankPaymentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_BankPayment" r JOIN dbo."tblBankPaymentsArticle" a ON a."ID" = r."BankPaymentArticleID"
+    UNION ALL SELECT 2, a."BankReceivedID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_BankReceived" r JOIN dbo."tblBankReceivedArticle" a ON a."ID" = r."BankReceivedArticleID"
+    UNION ALL SELECT 3, a."CashPaymentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_CashPayment" r JOIN dbo."tblCashPaymentsArticle" a ON a."ID" = r."CashPaymentArticleID"
+    UNION ALL SELECT 4, a."CashReceivedID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_CashReceived" r JOIN dbo."tblCashReceivedArticle" a ON a."ID" = r."CashReceivedArticleID"
+    UNION ALL SELECT 5, a."ChequePaymentOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequePaymentsOperation" r JOIN dbo."tblChequePaymentsOperationArticle" a ON a."ID" = r."ChequePaymentOperationArticleID"
+    UNION ALL SELECT 6, a."ChequeReceivedID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequeReceived" r JOIN dbo."tblChequeReceivedArticle" a ON a."ID" = r."ChequeReceivedArticleID"
+    UNION ALL SELECT 7, a."ChequeReceivedOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequeReceivedOperation" r JOIN dbo."tblChequeReceivedOperationArticle" a ON a."ID" = r."ChequeReceivedOperationArticleID"
+    UNION ALL SELECT 8, a."ProductValueFirstEnterID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueFirstEnter" r JOIN dbo."tblProductValueFirstEnterArticle" a ON a."ID" = r."ProductValueFirstEnterArticleID"
+    UNION ALL SELECT 9, a."ProductValueReceiptID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReceipt" r JOIN dbo."tblProductValueReceiptArticle" a ON a."ID" = r."ProductValueReceiptArticleID"
+    UNION ALL SELECT 10, a."ProductValueReturnFromSaleID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReturnFromSale" r JOIN dbo."tblProductValueReturnFromSaleArticle" a ON a."ID" = r."ProductValueReturnFromSaleArticleID"
+    UNION ALL SELECT 11, a."ProductProductionID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductProduction" r JOIN dbo."tblProductProductionArticle" a ON a."ID" = r."ProductProductionArticleID"
+    UNION ALL SELECT 19, a."ProductValueReturnID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReturn" r JOIN dbo."tblProductValueReturnArticle" a ON a."ID" = r."ProductValueReturnArticleID"
+    UNION ALL SELECT 20, a."ProductConsumptionID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductConsumption" r JOIN dbo."tblProductConsumptionArticle" a ON a."ID" = r."ProductConsumptionArticleID"
+    UNION ALL SELECT 30, a."FundOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_FundOperation" r JOIN dbo."tblFundOperationArticle" a ON a."ID" = r."FundOperationArticleID"
+    UNION ALL SELECT 41, a."SaleCommissionOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleCommissionOperation" r JOIN dbo."tblSaleCommissionOperationArticle" a ON a."ID" = r."SaleCommissionOperationArticleID"
+    UNION ALL SELECT 42, a."SaleFactorID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleFactor" r JOIN dbo."tblSaleFactorArticle" a ON a."ID" = r."SaleFactorArticleID"
+    UNION ALL SELECT 43, a."SaleFactorReturnFromSaleID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleFactorReturnFromSale" r JOIN dbo."tblSaleFactorReturnFromSaleArticle" a ON a."ID" = r."SaleFactorReturnFromSaleArticleID"
+    UNION ALL SELECT 54, a."ProductReceivedLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductReceivedLoan" r JOIN dbo."tblProductReceivedLoanArticle" a ON a."ID" = r."ProductReceivedLoanArticleID"
+    UNION ALL SELECT 55, a."ProductReturnFromReceivedLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductReturnFromReceivedLoan" r JOIN dbo."tblProductReturnFromReceivedLoanArticle" a ON a."ID" = r."ProductReturnFromReceivedLoanArticleID"
+    UNION ALL SELECT 56, a."ProductPaymentLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductPaymentLoan" r JOIN dbo."tblProductPaymentLoanArticle" a ON a."ID" = r."ProductPaymentLoanArticleID"
+    UNION ALL SELECT 57, a."ProductReturnFromPaymentLoanID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductReturnFromPaymentLoan" r JOIN dbo."tblProductReturnFromPaymentLoanArticle" a ON a."ID" = r."ProductReturnFromPaymentLoanArticleID"
+    UNION ALL SELECT 179, a."SettlementHeaderID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Settlement" r JOIN dbo."tblSettlementArticle" a ON a."ID" = r."SettlementArticleID"
+    UNION ALL SELECT 180, r."ExhibitorContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ExhibitorContractClearing" r
+    UNION ALL SELECT 181, r."GiftCardAllocationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_GiftCardAllocation" r
+    UNION ALL SELECT 182, r."GiftCardHeaderID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_GiftCardHeader" r
+    UNION ALL SELECT 183, a."GiftCardOperationID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_GiftCardOperation" r JOIN dbo."tblGiftCardOperationArticle" a ON a."ID" = r."GiftCardOperationArticleID"
+    UNION ALL SELECT 186, r."CourierContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_CourierContractClearing" r
+    UNION ALL SELECT 191, a."BillId", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Bill" r JOIN dbo."tblBillArticle" a ON a."Id" = r."BillArticleID"
+    UNION ALL SELECT 193, a."ExpenseID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Expense" r JOIN dbo."tblExpenseArticle" a ON a."ID" = r."ExpenseArticleID"
+    UNION ALL SELECT 196, r."ContractorContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ContractorContractClearing" r
+    UNION ALL SELECT 197, r."PayrollSettlementID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PayrollSettlement" r
+  )
+  SELECT DISTINCT d."ID", d."DocumentStatusID", d."RowIndex", d."FixRowIndex", d."DocumentDate"
+  FROM links l
+  JOIN dbo."tblDocumentArticle" da ON da."ID" = l.article
+  JOIN dbo."tblDocument" d ON d."ID" = da."DocumentID"
+  WHERE l.kind = $2 AND l.subsystem = $1
+$$;
+-- Whether an account has accounts under it (a treasury row, like a voucher row, takes only an account without any).
+CREATE FUNCTION dbo."FnCodingHasChild"("CodingID" uuid) RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM dbo."tblCoding" c WHERE c."ParentID" = $1)
+$$;
+-- A cash receipt (CashReceived.Insert / Update, as CashReceived.CreateCashReceivedXML writes it: the header under
+-- Root/tblCashReceived, the rows as Root/tblCashReceivedArticle/Article attributes after one empty Article). A new one
+-- takes the next receipt index, given back in ReceivedIndex; an update keeps it and replaces the rows (with their links
+-- to the voucher, which the caller then rebuilds). The tables keep no server time of their own: the saved time is the
+-- receipt's day with the time of day. No row while all went well, else the error's text.
+CREATE FUNCTION dbo."spInsertCashReceived"("CompanyID" uuid, "CashReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblCashReceived" ("ID", "Bed_CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "CostCenterID",
+    "ReceivedIndex", "ReceivedNumber", "CashReceivedDate", "SumBed", "Description", "InsertedDateTime", "ModifiedDateTime", "SummaryType")
+  SELECT h.id, h.coding, gen_random_uuid(), h.usr, h.usr, NULLIF(h.center, '')::uuid,
+    (SELECT COALESCE(MAX("ReceivedIndex"), 0) + 1 FROM dbo."tblCashReceived"), h.number, h.day, h.sum, COALESCE(h.description, ''),
+    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, 0
+  FROM XMLTABLE('/Root/tblCashReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'CashReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h;
+  INSERT INTO dbo."tblCashReceivedArticle" ("ID", "CashReceivedID", "Bes_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Payer",
+    "DocumentCashNumber", "DocumentCashDate", "Bes_Price", "Description")
+  SELECT a.id::uuid, a.receipt::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.payer, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashReceivedArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', receipt text PATH '@CashReceivedID',
+    coding text PATH '@Bes_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    payer text PATH '@Payer', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bes_Price',
+    description text PATH '@Description') a;
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblCashReceived" r
+  WHERE r."ID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spUpdateCashReceived"("CompanyID" uuid, "CashReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblCashReceived" r SET "Bed_CodingID" = h.coding, "ModifiedByUserID" = h.usr, "CostCenterID" = NULLIF(h.center, '')::uuid,
+    "ReceivedNumber" = h.number, "CashReceivedDate" = h.day, "SumBed" = h.sum, "Description" = COALESCE(h.description, ''),
+    "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/Root/tblCashReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'CashReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h
+  WHERE r."ID" = h.id;
+  DELETE FROM dbo."tblDocument_Rel_CashReceived" d USING dbo."tblCashReceivedArticle" a
+  WHERE d."CashReceivedArticleID" = a."ID" AND a."CashReceivedID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid;
+  DELETE FROM dbo."tblCashReceivedArticle" WHERE "CashReceivedID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid;
+  INSERT INTO dbo."tblCashReceivedArticle" ("ID", "CashReceivedID", "Bes_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Payer",
+    "DocumentCashNumber", "DocumentCashDate", "Bes_Price", "Description")
+  SELECT a.id::uuid, a.receipt::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.payer, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashReceivedArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', receipt text PATH '@CashReceivedID',
+    coding text PATH '@Bes_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    payer text PATH '@Payer', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bes_Price',
+    description text PATH '@Description') a;
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblCashReceived" r
+  WHERE r."ID" = (xpath('/Root/tblCashReceived/ID/text()', $2))[1]::text::uuid
+$$;
+-- A cash payment, as a cash receipt above (CashPayments.CreateCashPaymentXML: Root/tblCashPayment and the rows as
+-- Root/tblCashPaymentsArticle/Article after one empty Article); a payment with no cost center keeps the empty id.
+CREATE FUNCTION dbo."spInsertCashPayment"("CompanyID" uuid, "CashPayment" xml, INOUT "Error" xml, INOUT "PaymentIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblCashPayment" ("ID", "Bes_CodingID", "CreatedByUserID", "ModifiedByUserID", "CostCenterID", "PaymentIndex", "PaymentNumber",
+    "CashPaymentDate", "SumBes", "Description", "InsertedDateTime", "ModifiedDateTime")
+  SELECT h.id, h.coding, h.usr, h.usr, COALESCE(NULLIF(h.center, '')::uuid, '00000000-0000-0000-0000-000000000000'),
+    (SELECT COALESCE(MAX("PaymentIndex"), 0) + 1 FROM dbo."tblCashPayment"), h.number, h.day, h.sum, COALESCE(h.description, ''),
+    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/Root/tblCashPayment' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BesCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'PaymentNumber', day int PATH 'CashPaymentDate', sum bigint PATH 'SumBes',
+    description text PATH 'Description') h;
+  INSERT INTO dbo."tblCashPaymentsArticle" ("ID", "CashPaymentID", "Bed_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Recivier",
+    "DocumentCashNumber", "DocumentCashDate", "Bed_Price", "Description")
+  SELECT a.id::uuid, a.payment::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.receiver, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashPaymentsArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', payment text PATH '@CashPaymentID',
+    coding text PATH '@Bed_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    receiver text PATH '@Recivier', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bed_Price',
+    description text PATH '@Description') a;
+  SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblCashPayment" p
+  WHERE p."ID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spUpdateCashPayment"("CompanyID" uuid, "CashPayment" xml, INOUT "Error" xml, INOUT "PaymentIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblCashPayment" p SET "Bes_CodingID" = h.coding, "ModifiedByUserID" = h.usr,
+    "CostCenterID" = COALESCE(NULLIF(h.center, '')::uuid, '00000000-0000-0000-0000-000000000000'), "PaymentNumber" = h.number,
+    "CashPaymentDate" = h.day, "SumBes" = h.sum, "Description" = COALESCE(h.description, ''),
+    "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/Root/tblCashPayment' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BesCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'PaymentNumber', day int PATH 'CashPaymentDate', sum bigint PATH 'SumBes',
+    description text PATH 'Description') h
+  WHERE p."ID" = h.id;
+  DELETE FROM dbo."tblDocument_Rel_CashPayment" d USING dbo."tblCashPaymentsArticle" a
+  WHERE d."CashPaymentArticleID" = a."ID" AND a."CashPaymentID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid;
+  DELETE FROM dbo."tblCashPaymentsArticle" WHERE "CashPaymentID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid;
+  INSERT INTO dbo."tblCashPaymentsArticle" ("ID", "CashPaymentID", "Bed_CodingID", "DocumentCashTypeID", "CostCenterID", "RowIndex", "Recivier",
+    "DocumentCashNumber", "DocumentCashDate", "Bed_Price", "Description")
+  SELECT a.id::uuid, a.payment::uuid, a.coding::uuid, a.kind::uuid, NULLIF(a.center, '')::uuid, a.row::int, COALESCE(a.receiver, ''),
+    COALESCE(a.number, ''), a.day::int, a.price::bigint, COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblCashPaymentsArticle/Article[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID', payment text PATH '@CashPaymentID',
+    coding text PATH '@Bed_CodingID', kind text PATH '@DocumentCashTypeID', center text PATH '@CostCenterID', row text PATH '@RowIndex',
+    receiver text PATH '@Recivier', number text PATH '@DocumentCashNumber', day text PATH '@DocumentCashDate', price text PATH '@Bed_Price',
+    description text PATH '@Description') a;
+  SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblCashPayment" p
+  WHERE p."ID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid
+$$;
+
+-- Issue 19: the accounting vouchers (tblDocument and its articles), as Document's save, edit and delete call them.
+-- The voucher's package as Document.CreateDocumentXML writes it: DocumentSet/Document (the header's fields as elements;
+-- DocumentPatternID empty when none, IsActive true/false, RowIndex and fixRowIndex 0 to take the next) and
+-- DocumentSet/DocumentArticleSet/DocumentArticle (one article's fields as attributes; the first is a blank one of no ID
+-- and no account, which is not stored).
+CREATE FUNCTION dbo."FnDocumentPackageHeader"("Documents" xml)
+RETURNS TABLE ("ID" uuid, "FinancialYearID" uuid, "DocumentStatusID" uuid, "DocumentTypeID" uuid, "UserID" uuid,
+  "DocumentPatternID" uuid, "Description" citext, "DocumentDate" int, "SumBed" bigint, "SumBes" bigint, "IsActive" boolean,
+  "RowIndex" int, "FixRowIndex" int)
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT x."ID"::uuid, x."FinancialYearID"::uuid, x."DocumentStatusID"::uuid, x."DocumentTypeID"::uuid, x."UserID"::uuid,
+    NULLIF(x."DocumentPatternID", '')::uuid, COALESCE(x."Description", '')::citext, x."DocumentDate", x."SumBed", x."SumBes",
+    x."IsActive", COALESCE(x."RowIndex", 0), COALESCE(x."FixRowIndex", 0)
+  FROM XMLTABLE('/DocumentSet/Document' PASSING $1 COLUMNS "ID" text PATH 'ID', "FinancialYearID" text PATH 'DocumentFinancialYearID',
+    "DocumentStatusID" text PATH 'DocumentStatusID', "DocumentTypeID" text PATH 'DocumentTypeID', "UserID" text PATH 'UserID',
+    "DocumentPatternID" text PATH 'DocumentPatternID', "Description" text PATH 'Description', "DocumentDate" int PATH 'DocumentDate',
+    "SumBed" bigint PATH 'SumBed', "SumBes" bigint PATH 'SumBes', "IsActive" boolean PATH 'IsActive', "RowIndex" int PATH 'RowIndex',
+    "FixRowIndex" int PATH 'fixRowIndex') x
+$$;
+CREATE FUNCTION dbo."FnDocumentPackageArticles"("Documents" xml)
+RETURNS TABLE ("ID" uuid, "DocumentID" uuid, "CodingID" uuid, "CostCenterID" uuid, "RowIndex" int, "Bed" bigint, "Bes" bigint,
+  "Description" citext, "DescriptionAuto" citext, "UsedInSubSystem" smallint, "SubSystemName" citext, "SubSystemIndex" bigint)
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT x."ID"::uuid, x."DocumentID"::uuid, x."CodingID"::uuid, NULLIF(x."CostCenterID", '')::uuid, x."RowIndex", x."Bed", x."Bes",
+    COALESCE(x."Description", '')::citext, COALESCE(x."DescriptionAuto", '')::citext, x."UsedInSubSystem", COALESCE(x."SubSystemName", '')::citext,
+    x."SubSystemIndex"
+  FROM XMLTABLE('/DocumentSet/DocumentArticleSet/DocumentArticle' PASSING $1 COLUMNS "ID" text PATH '@ID', "DocumentID" text PATH '@DocumentID',
+    "CodingID" text PATH '@CodingID', "CostCenterID" text PATH '@CostCenterID', "RowIndex" int PATH '@RowIndex', "Bed" bigint PATH '@Bed',
+    "Bes" bigint PATH '@Bes', "Description" text PATH '@Description', "DescriptionAuto" text PATH '@DescriptionAuto',
+    "UsedInSubSystem" smallint PATH '@UsedInSubSystem', "SubSystemName" text PATH '@SubSystemName', "SubSystemIndex" bigint PATH '@SubSystemIndex') x
+  WHERE COALESCE(x."ID", '') <> '' AND x."CodingID" <> '00000000-0000-0000-0000-000000000000'
+$$;
+-- A voucher's time of saving as the program keeps times: yyyymmddhhmmss, its day the voucher's (Persian) date.
+CREATE FUNCTION dbo."FnDocumentSaveTime"("DocumentDate" int) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT $1::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+$$;
+-- Stores the package's articles under the voucher (the ones of a subsystem with the subsystem's name and index).
+CREATE FUNCTION dbo."spInsertDocumentArticles"("Documents" xml, "DocumentID" uuid) RETURNS void LANGUAGE sql AS $$
+  INSERT INTO dbo."tblDocumentArticle" ("ID", "DocumentID", "CodingID", "CostCenterID", "RowIndex", "Bed", "Bes", "Description",
+    "DescriptionAuto", "UsedInConflict", "UsedInSubSystem", "SubSystemName", "SubSystemIndex")
+  SELECT a."ID", $2, a."CodingID", a."CostCenterID", a."RowIndex", a."Bed", a."Bes", a."Description", a."DescriptionAuto", false,
+    a."UsedInSubSystem", a."SubSystemName", NULLIF(a."SubSystemIndex", 0)
+  FROM dbo."FnDocumentPackageArticles"($1) a
+$$;
+-- Links the package's subsystem rows to the articles made of them (DocumentSet/DocumentRelationSet/DocumentRelation: the
+-- link table and column, the subsystem row and the article; a row summed up into another article has none).
+CREATE FUNCTION dbo."spInsertDocumentRelations"("Documents" xml) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE r record;
+BEGIN
+  FOR r IN SELECT x.* FROM XMLTABLE('/DocumentSet/DocumentRelationSet/DocumentRelation' PASSING $1 COLUMNS "Table" text PATH '@Table',
+      "Column" text PATH '@Column', "SubSystemArticleID" text PATH '@SubSystemArticleID', "DocumentArticleID" text PATH '@DocumentArticleID') x
+    JOIN information_schema.columns c ON c.table_schema = 'dbo' AND c.table_name = x."Table" AND c.column_name = x."Column"
+    WHERE x."Table" LIKE 'tblDocument\_Rel\_%' AND COALESCE(x."DocumentArticleID", '') <> '' AND COALESCE(x."SubSystemArticleID", '') <> ''
+  LOOP
+    EXECUTE format('INSERT INTO dbo.%I ("DocumentArticleID", %I) VALUES ($1, $2) ON CONFLICT DO NOTHING', r."Table", r."Column")
+      USING r."DocumentArticleID"::uuid, r."SubSystemArticleID"::uuid;
+  END LOOP;
+END $$;
+-- A new voucher: its row index follows the last voucher's (RowIndex 0) and its fixed number the year's last one (0), and the
+-- year's last fixed number is kept; RowIndex and FixRowIndex give back the numbers it took. Error stays as given (the
+-- articles' accounts were checked by the screen).
+CREATE FUNCTION dbo."spInsertDocument"("Documents" xml, "CompanyID" uuid, INOUT "RowIndex" int, INOUT "FixRowIndex" int, INOUT "Error" xml)
+LANGUAGE plpgsql AS $$
+DECLARE h record;
+BEGIN
+  SELECT * INTO h FROM dbo."FnDocumentPackageHeader"("Documents");
+  "RowIndex" := CASE WHEN h."RowIndex" > 0 THEN h."RowIndex" ELSE (SELECT COALESCE(MAX(d."RowIndex"), 0) + 1 FROM dbo."tblDocument" d) END;
+  "FixRowIndex" := CASE WHEN h."FixRowIndex" > 0 THEN h."FixRowIndex" ELSE GREATEST(
+      (SELECT COALESCE(MAX(l."DocumentLastFixRowIndex"), 0) FROM dbo."tblDocumentLastFixRowIndexInFinancialYear" l WHERE l."FinancialYearID" = h."FinancialYearID"),
+      (SELECT COALESCE(MAX(d."FixRowIndex"), 0) FROM dbo."tblDocument" d)) + 1 END;
+  INSERT INTO dbo."tblDocument" ("ID", "DocumentStatusID", "DocumentTypeID", "CreatedByUserID", "ModifiedByUserID", "DocumentPatternID",
+    "RowIndex", "FixRowIndex", "Description", "DocumentDate", "SumBed", "SumBes", "IsActive", "InsertDateTime", "DateTimeModified")
+  VALUES (h."ID", h."DocumentStatusID", h."DocumentTypeID", h."UserID", h."UserID", h."DocumentPatternID", "RowIndex", "FixRowIndex",
+    h."Description", h."DocumentDate", h."SumBed", h."SumBes", h."IsActive", dbo."FnDocumentSaveTime"(h."DocumentDate"),
+    dbo."FnDocumentSaveTime"(h."DocumentDate"));
+  PERFORM dbo."spInsertDocumentArticles"("Documents", h."ID");
+  PERFORM dbo."spInsertDocumentRelations"("Documents");
+  INSERT INTO dbo."tblDocumentLastFixRowIndexInFinancialYear" ("FinancialYearID", "DocumentLastFixRowIndex")
+  VALUES (h."FinancialYearID", "FixRowIndex")
+  ON CONFLICT ("FinancialYearID") DO UPDATE SET "DocumentLastFixRowIndex" = GREATEST(EXCLUDED."DocumentLastFixRowIndex",
+    dbo."tblDocumentLastFixRowIndexInFinancialYear"."DocumentLastFixRowIndex");
+END $$;
+-- An edited voucher: the header takes the package's state, type, editor, description, date and sums (and its fixed number
+-- when one is given); the articles of no subsystem are replaced by the package's, and a subsystem's articles by the
+-- package's of that subsystem when it holds any.
+CREATE FUNCTION dbo."spUpdateDocument"("Documents" xml, "CompanyID" uuid, INOUT "RowIndex" int, INOUT "FixRowIndex" int, INOUT "Error" xml)
+LANGUAGE plpgsql AS $$
+DECLARE h record;
+BEGIN
+  SELECT * INTO h FROM dbo."FnDocumentPackageHeader"("Documents");
+  UPDATE dbo."tblDocument" d SET "DocumentStatusID" = h."DocumentStatusID", "DocumentTypeID" = h."DocumentTypeID",
+    "ModifiedByUserID" = h."UserID", "DocumentPatternID" = h."DocumentPatternID", "Description" = h."Description",
+    "DocumentDate" = h."DocumentDate", "SumBed" = h."SumBed", "SumBes" = h."SumBes", "IsActive" = h."IsActive",
+    "FixRowIndex" = CASE WHEN h."FixRowIndex" > 0 THEN h."FixRowIndex" ELSE d."FixRowIndex" END,
+    "DateTimeModified" = dbo."FnDocumentSaveTime"(h."DocumentDate")
+  WHERE d."ID" = h."ID"
+  RETURNING d."RowIndex", d."FixRowIndex" INTO "RowIndex", "FixRowIndex";
+  PERFORM dbo."spDeleteDocumentArticles"(ARRAY(SELECT a."ID" FROM dbo."tblDocumentArticle" a WHERE a."DocumentID" = h."ID"
+    AND a."UsedInSubSystem" IN (SELECT 0 UNION SELECT p."UsedInSubSystem" FROM dbo."FnDocumentPackageArticles"("Documents") p)));
+  PERFORM dbo."spInsertDocumentArticles"("Documents", h."ID");
+  PERFORM dbo."spInsertDocumentRelations"("Documents");
+END $$;
+-- Deletes articles with their links to the subsystems' rows (every tblDocument_Rel_ table that has a DocumentArticleID).
+CREATE FUNCTION dbo."spDeleteDocumentArticles"("IDs" uuid[]) RETURNS void LANGUAGE plpgsql AS $$
+DECLARE t text;
+BEGIN
+  FOR t IN SELECT c.table_name FROM information_schema.columns c WHERE c.table_schema = 'dbo'
+    AND c.table_name LIKE 'tblDocument\_Rel\_%' AND c.column_name = 'DocumentArticleID'
+  LOOP
+    EXECUTE format('DELETE FROM dbo.%I WHERE "DocumentArticleID" = ANY($1)', t) USING "IDs";
+  END LOOP;
+  DELETE FROM dbo."tblDocumentArticle" WHERE "ID" = ANY("IDs");
+END $$;
+-- Deletes a voucher with its articles, their links and its user exclusions; a row (ErrorMessage) only on failure.
+CREATE FUNCTION dbo."spDeleteDocument"("ID" uuid) RETURNS TABLE ("ErrorMessage" citext) LANGUAGE plpgsql AS $$
+BEGIN
+  PERFORM dbo."spDeleteDocumentArticles"(ARRAY(SELECT a."ID" FROM dbo."tblDocumentArticle" a WHERE a."DocumentID" = $1));
+  DELETE FROM dbo."tblDocument_Rel_UserExclude" WHERE "DocumentID" = $1;
+  DELETE FROM dbo."tblDocument" WHERE dbo."tblDocument"."ID" = $1;
+END $$;
+-- The latest voucher date (0 while there is none), of every state but one (the notes: a voucher may not be dated before
+-- the last one that is not a note).
+CREATE FUNCTION dbo."FnGetMaxDocumentDate"() RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("DocumentDate"), 0) FROM dbo."tblDocument"
+$$;
+CREATE FUNCTION dbo."FnGetMaxDocumentDateExceptDocumentStatus"("DocumetStatusID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("DocumentDate"), 0) FROM dbo."tblDocument" WHERE "DocumentStatusID" <> $1
+$$;
+-- The dates a voucher must lie between: the latest date of the vouchers before it (by row index; 0 when none) and the
+-- earliest of those after it (99999999 when none).
+CREATE FUNCTION dbo."FnGetMaxDocumentDatePrevious"("DocumentID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX(o."DocumentDate"), 0) FROM dbo."tblDocument" d JOIN dbo."tblDocument" o ON o."RowIndex" < d."RowIndex" WHERE d."ID" = $1
+$$;
+CREATE FUNCTION dbo."FnGetMaxDocumentDateNext"("DocumentID" uuid) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MIN(o."DocumentDate"), 99999999) FROM dbo."tblDocument" d JOIN dbo."tblDocument" o ON o."RowIndex" > d."RowIndex" WHERE d."ID" = $1
+$$;
+-- The three voucher types, by the ids BLLCommon.DocumentType gives them (a voucher is general, opening or closing; the
+-- books list the vouchers of the types they are given).
+INSERT INTO dbo."tblDocumentType" ("ID", "Name") VALUES
+  ('7F71CF27-0064-4003-B6BE-EC57BC66A731', 'عمومی'),
+  ('4BD37C02-2604-4DD5-BA2E-6C4247F2E027', 'افتتاحیه'),
+  ('BFCDE8B4-3BD7-4D51-AE25-8034D928753F', 'اختتامیه');
+-- The books' rows: the articles of the vouchers of the given types (DocumentTypes/DocumentType/ID) and states
+-- (DocumentStatuses/DocumentStatus/ID), each date and row-index range applied when its flag is set, summed per voucher
+-- and account at every level (an article counts under its account and each account above it); with WithDetailDocument
+-- one row per voucher and account, without it the debits and the credits apart. With a StartFullCoding only the accounts
+-- under that account (and, with WithParentalCoding, those above it).
+CREATE FUNCTION dbo."FnDocumentBookRows"("xmlDocumentType" xml, "xmlDocumentStatus" xml, "IsUsingDate" boolean, "DocumentDate1" int,
+  "DocumentDate2" int, "IsUsingRowIndex" boolean, "DocumentIndex1" int, "DocumentIndex2" int, "WithDetailDocument" boolean,
+  "StartFullCoding" text, "WithParentalCoding" boolean)
+RETURNS TABLE ("CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext, "DocumentID" uuid,
+  "RowIndex" int, "FixRowIndex" int, "DocumentStatusID" uuid, "DocumentStatusName" citext, "DocumentDescription" citext,
+  "DocumentDate" int, "SumBed" bigint, "SumBes" bigint, "ArticleDescription" citext, "LevelNumber" int, "Sign" smallint, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE up ("ArticleCodingID", "CodingID") AS (
+    SELECT c."ID", c."ID" FROM dbo."tblCoding" c
+    UNION ALL SELECT up."ArticleCodingID", c."ParentID" FROM up JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" WHERE c."ParentID" IS NOT NULL),
+  start AS (SELECT c."ID" FROM dbo."tblCoding" c WHERE c."FullCodingCode" = $10),
+  shown AS (
+    SELECT c."ID" FROM dbo."tblCoding" c WHERE $10 IS NULL OR $10 = ''
+      OR EXISTS (SELECT 1 FROM up JOIN start s ON s."ID" = up."CodingID" WHERE up."ArticleCodingID" = c."ID")
+      OR $11 AND EXISTS (SELECT 1 FROM up JOIN start s ON s."ID" = up."ArticleCodingID" WHERE up."CodingID" = c."ID")),
+  articles AS (
+    SELECT a.*, CASE WHEN $9 THEN 0 WHEN a."Bed" <> 0 THEN 1 ELSE 2 END AS side
+    FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+    WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $1)) x)
+      AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $2)) x)
+      AND (NOT COALESCE($3, false) OR d."DocumentDate" BETWEEN $4 AND $5)
+      AND (NOT COALESCE($6, false) OR d."RowIndex" BETWEEN $7 AND $8))
+  SELECT c."ID", c."FullCodingCode", c."Name", COALESCE(c."AutoDescription", c."Name"), d."ID", d."RowIndex", d."FixRowIndex",
+    d."DocumentStatusID", s."Name", d."Description", d."DocumentDate", SUM(a."Bed")::bigint, SUM(a."Bes")::bigint,
+    CASE WHEN COUNT(*) = 1 THEN MIN(a."Description") ELSE '' END::citext, l."LevelNumber", sign(SUM(a."Bed") - SUM(a."Bes"))::smallint, c."IsChild"
+  FROM articles a
+  JOIN up ON up."ArticleCodingID" = a."CodingID"
+  JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" AND c."ID" IN (SELECT "ID" FROM shown)
+  JOIN dbo."tblCodingLevel" l ON l."ID" = c."CodingLevelID"
+  JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+  LEFT JOIN dbo."tblDocumentStatus" s ON s."ID" = d."DocumentStatusID"
+  GROUP BY c."ID", l."LevelNumber", d."ID", s."Name", a.side
+  ORDER BY d."RowIndex", c."FullCodingCode", a.side
+$$;
+-- The general book of one account (spSelectFullBook): the rows under it, with each account's balance after each voucher.
+CREATE FUNCTION dbo."spSelectFullBook"("CompanyID" uuid, "CodingID" uuid, "xmlDocumentType" xml, "xmlDocumentStatus" xml,
+  "IsUsingDate" boolean, "DocumentDate1" int, "DocumentDate2" int, "IsUsingRowIndex" boolean, "DocumentIndex1" int, "DocumentIndex2" int,
+  "WithDetailDocument" boolean)
+RETURNS TABLE ("CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext, "CostCenterID" uuid,
+  "DocumentID" uuid, "RowIndex" int, "FixRowIndex" int, "DocumentDescription" citext, "DocumentDate" int, "DocumentStatusID" uuid,
+  "DocumentStatusName" citext, "SumBed" bigint, "SumBes" bigint, "ArticleDescription" citext, "LevelNumber" int, "Sign" smallint,
+  "MandeBed" bigint, "MandeBes" bigint, "TashkhisMande" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT r."CodingID", r."FullCodingCode", r."CodingName", r."CodingAutoDescription", NULL::uuid, r."DocumentID", r."RowIndex",
+    r."FixRowIndex", r."DocumentDescription", r."DocumentDate", r."DocumentStatusID", r."DocumentStatusName", r."SumBed", r."SumBes",
+    r."ArticleDescription", r."LevelNumber", r."Sign", GREATEST(r.balance, 0), GREATEST(-r.balance, 0), r.balance >= 0, r."IsChild"
+  FROM (SELECT b.*, SUM(b."SumBed" - b."SumBes") OVER (PARTITION BY b."CodingID" ORDER BY b.ordinality)::bigint AS balance
+    FROM dbo."FnDocumentBookRows"($3, $4, $5, $6, $7, $8, $9, $10, $11,
+      (SELECT c."FullCodingCode" FROM dbo."tblCoding" c WHERE c."ID" = $2), false) WITH ORDINALITY b) r
+  ORDER BY r.ordinality
+$$;
+-- The daily book (spSelectDailyBook): the rows of every account (with IsUsedCoding, of those under StartFullCoding).
+CREATE FUNCTION dbo."spSelectDailyBook"("xmlDocumentType" xml, "xmlDocumentStatus" xml, "IsUsingDate" boolean, "DocumentDate1" int,
+  "DocumentDate2" int, "IsUsingRowIndex" boolean, "DocumentIndex1" int, "DocumentIndex2" int, "WithDetailDocument" boolean,
+  "IsUsingDateSeprat" boolean, "IsMonthMode" boolean, "AddDayMonth" int, "IsUsedCoding" boolean, "StartFullCoding" text,
+  "DescriptionForTajmi" text, "withParentalCoding" boolean)
+RETURNS TABLE ("DocumentArticleID" uuid, "CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext,
+  "DocumentID" uuid, "RowIndex" int, "FixRowIndex" int, "DocumentStatusID" uuid, "DocumentStatusName" citext, "DocumentDescription" citext,
+  "DocumentDate" int, "DocumentDateEnd" int, "SumBed" bigint, "SumBes" bigint, "ArticleDescription" citext, "LevelNumber" int,
+  "Sign" smallint, "TashkhisMande" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT NULL::uuid, r."CodingID", r."FullCodingCode", r."CodingName", r."CodingAutoDescription", r."DocumentID", r."RowIndex", r."FixRowIndex",
+    r."DocumentStatusID", r."DocumentStatusName", r."DocumentDescription", r."DocumentDate", r."DocumentDate", r."SumBed", r."SumBes",
+    r."ArticleDescription", r."LevelNumber", r."Sign", r."SumBed" >= r."SumBes", r."IsChild"
+  FROM dbo."FnDocumentBookRows"($1, $2, $3, $4, $5, $6, $7, $8, $9, CASE WHEN $13 THEN $14 END, COALESCE($16, false)) r
+$$;
+-- Issue 22 (imports, tax sending, settings): what their save paths call.
+-- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
+-- product in use or a change of a used one): its unique group, its components either way, and the article rows of each
+-- subsystem that names it. ProductUsedInValueSale has no article table of its own in the schema: it stays false.
+CREATE FUNCTION dbo."spCheckErrorForProductUsedInSubSystem"("ProductId" uuid)
+RETURNS TABLE ("ProductHasUniqe" boolean, "ProductUsedComponent" boolean, "ProductHasComponent" boolean,
+  "ProductUsedInProductValueFirstEnter" boolean, "ProductUsedOrder" boolean, "ProductUsedInOrderForSale" boolean,
+  "ProductUsedInPaymentLoan" boolean, "ProductUsedInProduction" boolean, "ProductUsedInReceivedLoan" boolean,
+  "ProductUsedInTransferBetweenWareHouse" boolean, "ProductUsedInValueSale" boolean, "ProductUsedInProductValueReceipt" boolean,
+  "ProductUsedInSaleFactor" boolean, "ProductUsedInSalePreFactor" boolean, "ProductUsedInConsumption" boolean,
+  "ProductUsedInExhibitorContract" boolean, "ProductUsedInComplimentary" boolean, "ProductUsedInBill" boolean,
+  "ProductUsedInWarehouseHandling" boolean, "ProductUsedInWarehouseHandlingTurn" boolean, "ProductUsedInValueReceipt" boolean,
+  "ProductUsedInSaleQuotas" boolean, "ProductUsedInReturnSaleFactor" boolean, "ProductUsedInSaleContract" boolean,
+  "ProductUsedInSaleCommission" boolean, "ProductUsedInProductValueReturnFromSale" boolean, "ProductUsedInProductValueReturn" boolean,
+  "ProductUsedInProductReturnFromReceivedLoan" boolean, "ProductUsedInProductReturnFromPaymentLoan" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT
+    EXISTS (SELECT 1 FROM dbo."tblProduct" WHERE "ID" = $1 AND "ProductUniqueRelProductUniqueGroupID" IS NOT NULL),
+    EXISTS (SELECT 1 FROM dbo."tblProductComponents" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductComponents" WHERE "ProductParentID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductValueFirstEnterArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductOrderBuyArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductOrderArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductPaymentLoanArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductProductionArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductReceivedLoanArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductTransferBetweenWareHouseArticle" WHERE "ProductID" = $1),
+    false,
+    EXISTS (SELECT 1 FROM dbo."tblProductValueReceiptArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleFactorArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSalePreFactorArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductConsumptionArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblExhibitorContract_Rel_Product" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblComplimentary_Rel_Product" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblBillArticle" WHERE "ProductId" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblWareHouseHandlingNew_Rel_Product" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblWareHouseHandlingNewTurnArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblValueReceiptArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleQuotasArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleFactorReturnFromSaleArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleContractArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblSaleCommissionConditionArticleRelProduct" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductValueReturnFromSaleArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductValueReturnArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductReturnFromReceivedLoanArticle" WHERE "ProductID" = $1),
+    EXISTS (SELECT 1 FROM dbo."tblProductReturnFromPaymentLoanArticle" WHERE "ProductID" = $1)
+$$;
+-- A product's pricing method (the product saves and ProductService.AssignProductPricicng): the product's one row of
+-- tblFinancialYearRelProductRelProductPricing names the given pricing (the company's products share the table).
+CREATE FUNCTION dbo."spUpdateProductPricing"("CompanyID" uuid, "ProductID" uuid, "ProductPricicngID" uuid) RETURNS int
+LANGUAGE sql AS $$
+  DELETE FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $2;
+  INSERT INTO dbo."tblFinancialYearRelProductRelProductPricing" ("ID", "ProductID", "ProductPricingID") VALUES (gen_random_uuid(), $2, $3);
+  SELECT 0;
+$$;
+-- After a product is saved or moved under a parent (the product saves): the parent is a leaf (IsChild) only while no
+-- product is under it.
+CREATE FUNCTION dbo."SpUpdateProductIsChild"("ID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblProduct" p SET "IsChild" = NOT EXISTS (SELECT 1 FROM dbo."tblProduct" c WHERE c."ParentID" = $1) WHERE p."ID" = $1;
+  SELECT 0;
 
 -- The access lists the login loads (CommonMethods.LogedInUser: a user of a group other than the administrators').
 -- GuidEx.ToInt (003) of a uuid, the int by which the program names a form and an operation in an access list: the
