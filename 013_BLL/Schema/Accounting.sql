@@ -8441,6 +8441,7 @@ $$;
 CREATE FUNCTION dbo."SpUpdateProductIsChild"("ID" uuid) RETURNS int LANGUAGE sql AS $$
   UPDATE dbo."tblProduct" p SET "IsChild" = NOT EXISTS (SELECT 1 FROM dbo."tblProduct" c WHERE c."ParentID" = $1) WHERE p."ID" = $1;
   SELECT 0;
+$$;
 
 -- The access lists the login loads (CommonMethods.LogedInUser: a user of a group other than the administrators').
 -- GuidEx.ToInt (003) of a uuid, the int by which the program names a form and an operation in an access list: the
