@@ -216,6 +216,8 @@ namespace AccountingSystemUI.Tests
                 CommonMethods.MainForm = main;
                 main.Init();
                 CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+                // This main window's first user, as at the program's start (a later one reloads the menu).
+                CommonMethods.firstTimeLogedIn = true;
                 CommonMethods.LogedInUser = FrmLogin.User;
                 // Every service the screens ask the container for can be built (its contexts and units of work registered).
                 foreach (var service in typeof(BLL.Bases.BaseService).Assembly.GetTypes().Where(t => t.IsInterface && Autofac.ResolutionExtensions.IsRegistered(DB.AutoFacContainer, t)))

@@ -125,10 +125,10 @@ namespace AccountingSystemUI.Tests
             CommonMethods.MainForm = main;
             main.Init();
             CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
-            // The first user signed in in the run: a second one reloads the main window's menu, which stops at the items whose
-            // keys are hidden strings (LoginTests' menu test may have signed one in already).
-            if (CommonMethods.LogedInUser == null)
-                CommonMethods.LogedInUser = FrmLogin.User;
+            // As at the program's start, this main window's first user: a later one reloads the menu, which stops at the items
+            // whose keys are hidden strings.
+            CommonMethods.firstTimeLogedIn = true;
+            CommonMethods.LogedInUser = FrmLogin.User;
             return main;
         }
 

@@ -15,7 +15,7 @@ namespace AccountingSystemUI.Tests
     /// on a company with three coding levels and the accounts 1-01-01, 1-01-02 and 4-01-01 (the account-definition screens
     /// are among the missing ones).
     /// </summary>
-    public class VoucherTests : IClassFixture<CompanyDatabase>, IDisposable
+    public class VoucherTests : IClassFixture<CompanyDatabase>
     {
         private readonly CompanyDatabase database;
 
@@ -61,9 +61,6 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
-
-        /// <summary>Each test starts the program afresh: the next sign-in is a first one (a later one reloads the menu).</summary>
-        public void Dispose() => CommonMethods.firstTimeLogedIn = true;
 
         private static void Execute(SqlConnection connection, string sql, params object[] values)
         {
@@ -118,6 +115,8 @@ namespace AccountingSystemUI.Tests
             CommonMethods.MainForm = main;
             main.Init();
             CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            // Each test starts the program afresh: this main window's first user (a later one reloads the menu).
+            CommonMethods.firstTimeLogedIn = true;
             CommonMethods.LogedInUser = FrmLogin.User;
             main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null));
             return Application.OpenForms.Cast<Form>().OfType<T>().Last();
