@@ -3,7 +3,9 @@ using DevExpress.XtraEditors.Controls;
 using ElroTra.Entities;
 using ServiceLayer.Services;
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Settings = CashierSystemUI.Properties.Settings;
 
 namespace CashierSystemUI.Forms
@@ -14,6 +16,9 @@ namespace CashierSystemUI.Forms
 
         private async void FrmFactor_Load(object sender, EventArgs e)
         {
+            // The scanners attached hand their barcodes to the invoice; ProcessCmdKey asks it whether a key is a scan's.
+            bs = new BarcodeScanner.Scanner(BarcodeScanner.Barcode.GetDeviceNames(), new List<Control>(), Handle);
+            bs.OnBarcodeCaptured += BarcodeScanner_BarcodeCaptured;
             splashScreenManager1.ShowWaitForm();
             await FillForm();
             splashScreenManager1.CloseWaitForm();

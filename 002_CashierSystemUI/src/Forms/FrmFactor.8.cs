@@ -15,13 +15,15 @@ namespace CashierSystemUI.Forms;
 public partial class FrmFactor : HForm, IFactorForm
 {
 	/// <summary>
-	/// Opens the settlement dialog with the current total, the settlement price and a fresh copy of
-	/// the invoice from the service. Nothing changes unless the dialog returns OK.
+	/// Opens the settlement dialog with the current total, the settlement price and the invoice the
+	/// screen holds (a held invoice, which the service's reads of saved invoices leave out); a new
+	/// invoice (Insert) is settled as the dialog's New one. Nothing changes unless the dialog returns OK.
 	/// </summary>
 	private async void ShowClearingForm()
 	{
 		FactorPricesInfo factorPricesInfo = UpdateParameterInfoGrid();
-		FrmClearing frmClearing = new FrmClearing(FocusedPanel.EditMode, (long)factorPricesInfo.TotalPrice, GetSettlementPrice(), await _saleFactorService.GetFactorById(FocusedPanel.SaleFactor.ID, CurrentState.CurrentDate));
+		var mode = FocusedPanel.EditMode == ControlLibrary.Utilities.Enums.EditMode.Insert ? ControlLibrary.Utilities.Enums.EditMode.New : FocusedPanel.EditMode;
+		FrmClearing frmClearing = new FrmClearing(mode, (long)factorPricesInfo.TotalPrice, GetSettlementPrice(), FocusedPanel.SaleFactor);
 		if (frmClearing.ShowDialog(this) != DialogResult.OK)
 		{
 			return;

@@ -196,10 +196,13 @@ namespace CashierSystemUI.Forms
             Controls.Remove(panel);
         }
 
-        /// <summary>Shows the invoice of the focused tab in the header and sets its mode.</summary>
+        /// <summary>
+        /// Shows the invoice of the focused tab in the header; its rows can be edited unless editMode is View (a settled
+        /// invoice keeps its rows until it is saved). The buttons follow the tab's own mode (SetMode).
+        /// </summary>
         private async void UpdateFormControls(tblSaleFactor factor, EditMode editMode)
         {
-            FocusedPanel.EditMode = editMode;
+            FocusedPanel.Grid.gridView1.OptionsBehavior.Editable = editMode != EditMode.View;
             txtFactorNumber.Text = factor.FactorNumber;
             indexNavigator1.Text = factor.FactorIndex.ToString();
             txtDateAndTime.Text = factor.InsertedDateTime.ToString();

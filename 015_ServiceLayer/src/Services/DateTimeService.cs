@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Threading.Tasks;
 using CommonUtilities.Tools;
 using DataLayer.Context;
@@ -31,9 +32,7 @@ namespace ServiceLayer.Services
                 var query = "SELECT [ServerDateTime] = CONVERT(BIGINT, FORMAT(GETDATE(),'yyyyMMddHHmmss'));";
                 using (var context = new CashierDataContext())
                 {
-                    // If the query returns no row, FirstOrDefaultAsync yields 0 and replaces the
-                    // fallback.
-                    serverDateTime = await context.Database.SqlQuery<long>(query).FirstOrDefaultAsync();
+                    serverDateTime = ToJalali(await context.Database.SqlQuery<long>(query).FirstOrDefaultAsync());
                 }
             }
             catch (Exception exception)
@@ -45,6 +44,14 @@ namespace ServiceLayer.Services
             return serverDateTime / 100;
         }
 
+        /// <summary>
+        /// The server's clock (yyyyMMddHHmmss on its Gregorian calendar) as the suite's dates are written: the same
+        /// digits on the Persian calendar (DateTimeUtil.GetDatetimeFromInt64 reads them back). A value that is no date
+        /// (the query gave no row) throws, and the caller keeps its fallback.
+        /// </summary>
+        private static long ToJalali(long serverDateTime) =>
+            new PersianDateTime(DateTime.ParseExact(serverDateTime.ToString(), "yyyyMMddHHmmss", CultureInfo.InvariantCulture)).PersianDateTimeToLong();
+
         public static async Task<long> GetServerDateTimeForLogin()
         {
             long serverDateTime = 13950505050505;
@@ -53,7 +60,7 @@ namespace ServiceLayer.Services
                 var query = "SELECT [ServerDateTime] = CONVERT(BIGINT, FORMAT(GETDATE(),'yyyyMMddHHmmss'));";
                 using (var context = new CashierDataContext())
                 {
-                    serverDateTime = await context.Database.SqlQuery<long>(query).FirstOrDefaultAsync();
+                    serverDateTime = ToJalali(await context.Database.SqlQuery<long>(query).FirstOrDefaultAsync());
                 }
             }
             catch (Exception exception)

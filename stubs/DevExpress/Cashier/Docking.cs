@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraBars.Docking: a dock panel (DockPanel) and the container of its controls
 // (ControlContainer), as plain panels; a panel docked as a tabbed document keeps that flag, its saved size and its ID.
+// A dock panel's container fills it, as in the library (its controls anchored to its right follow the panel's width).
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,5 +16,13 @@ namespace DevExpress.XtraBars.Docking
         public bool SavedMdiDocument { get; set; }
     }
 
-    public class ControlContainer : Panel { }
+    public class ControlContainer : Panel
+    {
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent is DockPanel)
+                Dock = DockStyle.Fill;
+        }
+    }
 }
