@@ -256,8 +256,10 @@ namespace CashierSystemUI.Forms
             newTimer.Enabled = true;
         }
 
+        /// <summary>The schedule's look at the force-update state: the screen imports the central database when it is set (FrmFactorRestaurant_Activated).</summary>
         private async void checkForTime_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            FrmFactorRestaurant_Activated(sender, e);
         }
 
 

@@ -27,6 +27,13 @@ namespace CashierSystemUI.Forms
         /// <summary>The split between the invoice being added to and the invoices added; the save button unfolds both.</summary>
         private readonly SplitContainerControl splitContainerControlAddingAdded = new SplitContainerControl();
 
+        /// <summary>Set when the central database changed (the hub's refresh messages): the UpdateDatabaseIntervalSecond timer imports it.</summary>
+        public bool NeedForceUpdate
+        {
+            get => _needForceUpdate;
+            set => _needForceUpdate = value;
+        }
+
         /// <summary>Lists the user's held invoices again.</summary>
         private void RefreshDataSourceOpenFactorIndex() => FillOpenFactorGrid(string.Empty);
 

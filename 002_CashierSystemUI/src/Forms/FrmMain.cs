@@ -63,11 +63,43 @@ namespace CashierSystemUI.Forms
                 HubProxy = _connection.CreateHubProxy("QuasazoHub");
                 // The hub's operator can dismiss a cashier: the program ends.
                 HubProxy.On<string>("dismiss", sender => Application.OpenForms.Cast<Form>().FirstOrDefault()?.BeginInvoke((Action)Application.Exit));
+                // The central database changed (the hub's UpdateCashiers, now or on its schedule): the open sale screens
+                // import it (RequestForceUpdate).
+                HubProxy.On("refreshCashiers", () => Application.OpenForms.Cast<Form>().FirstOrDefault()?.BeginInvoke((Action)RequestForceUpdate));
+                HubProxy.On("refreshCashiersOnSchedule", () => Application.OpenForms.Cast<Form>().FirstOrDefault()?.BeginInvoke((Action)RequestForceUpdate));
                 await _connection.Start();
             }
             catch (Exception ex)
             {
                 Logger.CreateLog("Connecting to the hub", ex);
+            }
+        }
+
+        /// <summary>
+        /// Sets the force-update state of the open sale screens: the main and restaurant screens import on their
+        /// UpdateDatabaseIntervalSecond timer, the touch and simple screens (which have none) check it at once.
+        /// </summary>
+        private static async void RequestForceUpdate()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                switch (form)
+                {
+                    case FrmFactor factor:
+                        factor.NeedForceUpdate = true;
+                        break;
+                    case FrmFactorRestaurant restaurant:
+                        restaurant.NeedForceUpdate = true;
+                        break;
+                    case FrmFactorTouch touch:
+                        touch.NeedForceUpdate = true;
+                        await touch.CheckUpdate();
+                        break;
+                    case FrmFactorSimple simple:
+                        simple.NeedForceUpdate = true;
+                        await simple.updatedatabase();
+                        break;
+                }
             }
         }
 
