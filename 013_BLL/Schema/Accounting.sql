@@ -8167,6 +8167,164 @@ RETURNS SETOF record LANGUAGE sql AS $$
   SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblCashPayment" p
   WHERE p."ID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid
 $$;
+-- The default row of whether an account's automatic description starts with its group (UserSettings.ShowGroupInDesAuto reads
+-- its value as a number and the settings screen as the position in its list; the treasury rows' descriptions read it): the
+-- first position.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('8dd7cc5a-0000-4000-8000-000000000001', '8dd7cc5a-20fc-4ae5-8cf6-133f60e67b97', NULL, 'ShowGroupInDesAuto', '0');
+-- The fixed cheque operations (BLLCommon.ChequeOperation's ids): ValidType names the kinds of cheque an operation may be
+-- chosen for (ChequeOperation.Select): a received cheque goes to collection, is collected, bounced, spent or given back;
+-- a paid cheque is passed, bounced or cancelled. Available (a cheque still in the cash box or an unused leaf), payment,
+-- guarantee and cash withdrawal are states the saves set themselves.
+INSERT INTO dbo."tblChequeOperation" ("ID", "Name", "Activation", "ActivationName", "Visible", "ValidType") VALUES
+  ('303BF91E-693E-4856-88A7-C948145BCE60', 'نزد صندوق', true, 'نزد صندوق', true, ''),
+  ('2C6B1453-BB21-4E30-B0D6-4A756B4A56AC', 'در جریان وصول', true, 'در جریان وصول', true, 'ReceiveCheque'),
+  ('3C22619D-A1CD-4D85-A8F5-C319FE76A737', 'وصول', true, 'وصول', true, 'ReceiveCheque'),
+  ('591B203D-5D35-44AB-8536-901514536D4A', 'برگشت', true, 'برگشت', true, 'ReceiveCheque,Payment'),
+  ('13A98639-4020-441B-AF48-705BF94DA3B6', 'خرج', true, 'خرج', true, 'ReceiveCheque'),
+  ('ED3B88A4-72D7-4153-BEB1-9B7C0200C269', 'عودت', true, 'عودت', true, 'ReceiveCheque'),
+  ('9B2A7CD0-75F6-4282-A091-8BDB49D0F353', 'پرداخت', true, 'پرداخت', true, ''),
+  ('6C0371A2-C7C7-40BC-ACE6-9128F99A99F4', 'پاس', true, 'پاس', true, 'Payment'),
+  ('0CEE0E0B-A947-433A-9192-9B9F57C15EDB', 'ابطال', true, 'ابطال', true, 'Payment'),
+  ('A2216923-7753-401C-AFE5-3E695DA99177', 'برگشت و ابطال', true, 'برگشت و ابطال', true, 'Payment'),
+  ('3CA1680B-2A99-45E9-8C9B-0F5DCC399F89', 'ضمانت', true, 'ضمانت', true, ''),
+  ('EA8AD41D-3108-4ED1-A56C-D88A2BFDAC83', 'برداشت نقدی', true, 'برداشت نقدی', true, '');
+-- The received cheques an operation can be chosen for (the cheque picker of the operation screens): each with its bank, its
+-- receipt's index and its state, the operation it last went through (Available while it has none).
+DROP TABLE dbo."View_ValidChequeReceived";
+CREATE VIEW dbo."View_ValidChequeReceived" AS
+  SELECT a."ID", COALESCE(a."AccountNumber", '') AS "AccountNumber", COALESCE(b."Name", '') AS "BankName", a."BranchName", a."AccountOwner",
+    a."Bes_Price", a."ChequeDate", COALESCE(a."Description", '') AS "Description", a."SayadID", a."SayadIsRegistered", a."SayadRegisterTrackingCode",
+    a."RowIndex", (a."ChequeDate" / 10000)::text || '/' || lpad((a."ChequeDate" / 100 % 100)::text, 2, '0') || '/' || lpad((a."ChequeDate" % 100)::text, 2, '0') AS "ChequeDateStr",
+    COALESCE(a."Payer", '') AS "Payer", COALESCE(a."ChequeNumber", '') AS "ChequeNumber", s."ID" AS "StateID", s."Name" AS "State", r."ReceivedIndex" AS "ChequeReceivedIndex"
+  FROM dbo."tblChequeReceivedArticle" a
+  JOIN dbo."tblChequeReceived" r ON r."ID" = a."ChequeReceivedID"
+  LEFT JOIN dbo."tblBank" b ON b."ID" = a."BankID"
+  LEFT JOIN dbo."tblChequeOperation" s ON s."ID" = COALESCE((SELECT o."ChequeOperationID" FROM dbo."tblChequeReceivedOperationArticle" o
+    WHERE o."ChequeReceivedArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1), '303BF91E-693E-4856-88A7-C948145BCE60');
+-- After a cheque operation is saved, changed or deleted: each cheque it names has its newest operation (by operation number)
+-- as the last one, and keeps that operation's id as its state (Available once none is left).
+CREATE FUNCTION dbo."FnSetChequeReceivedLastOperation"(cheques uuid[]) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblChequeReceivedOperationArticle" o SET "IsLastOperation" = o."OperationNumber" = (SELECT MAX(p."OperationNumber")
+    FROM dbo."tblChequeReceivedOperationArticle" p WHERE p."ChequeReceivedArticleID" = o."ChequeReceivedArticleID")
+  WHERE o."ChequeReceivedArticleID" = ANY(cheques);
+  UPDATE dbo."tblChequeReceivedArticle" a SET "ChequeOperationID" = COALESCE((SELECT o."ChequeOperationID" FROM dbo."tblChequeReceivedOperationArticle" o
+    WHERE o."ChequeReceivedArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1), '303BF91E-693E-4856-88A7-C948145BCE60')
+  WHERE a."ID" = ANY(cheques);
+$$;
+-- The rows of a cheque operation (ChequeReceivedOperation.CreateChequeReceivedOperationXML: XML/XMLRelatedChequeOperations/
+-- XMLRelatedChequeOperation attributes after one empty row) that are not saved yet are added in their order, each as the
+-- next operation of its cheque; the saved ones take the given values.
+CREATE FUNCTION dbo."FnSaveChequeReceivedOperationArticles"(operation xml) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblChequeReceivedOperationArticle" o SET "ChequeOperationID" = x.kind::uuid, "Bed_CodingID" = x.bed::uuid, "Bes_CodingID" = x.bes::uuid,
+    "Bed_CostCenterID" = NULLIF(x.bedcenter, '')::uuid, "Bes_CostCenterID" = NULLIF(x.bescenter, '')::uuid, "PassDate" = x.day::int, "RowIndex" = x.priority::int,
+    "BedCodingName" = x.bedname, "BesCodingName" = x.besname, "DocumentNumber" = x.number, "Description" = x.description
+  FROM XMLTABLE('/XML/XMLRelatedChequeOperations/XMLRelatedChequeOperation[@ID != ""]' PASSING operation COLUMNS id text PATH '@ID',
+    kind text PATH '@ChequeOperationID', bed text PATH '@Bed_CodingID', bes text PATH '@Bes_CodingID', bedcenter text PATH '@Bed_CostCenterID',
+    bescenter text PATH '@Bes_CostCenterID', day text PATH '@PassDate', priority text PATH '@Priority', bedname text PATH '@BedCodingName',
+    besname text PATH '@BesCodingName', number text PATH '@DocumentNumber', description text PATH '@Description') x
+  WHERE o."ID" = x.id::uuid;
+  INSERT INTO dbo."tblChequeReceivedOperationArticle" ("ID", "ParentID", "ChequeReceivedOperationID", "ChequeReceivedArticleID", "ChequeOperationID",
+    "Bed_CodingID", "Bes_CodingID", "Bed_CostCenterID", "Bes_CostCenterID", "PassDate", "RowIndex", "BedCodingName", "BesCodingName", "OperationNumber",
+    "DocumentNumber", "IsLastOperation", "Description", "Price", "IsChild", "ChequeReceivedRowIndex")
+  SELECT x.id::uuid, NULLIF(x.parent, '')::uuid, x.operation::uuid, x.cheque::uuid, x.kind::uuid, x.bed::uuid, x.bes::uuid, NULLIF(x.bedcenter, '')::uuid,
+    NULLIF(x.bescenter, '')::uuid, x.day::int, x.priority::int, COALESCE(x.bedname, ''), COALESCE(x.besname, ''),
+    (SELECT COALESCE(MAX(p."OperationNumber"), 0) + 1 FROM dbo."tblChequeReceivedOperationArticle" p WHERE p."ChequeReceivedArticleID" = x.cheque::uuid),
+    COALESCE(x.number, ''), true, COALESCE(x.description, ''), c."Bes_Price", false, COALESCE(NULLIF(x.chequerow, ''), '0')::int
+  FROM XMLTABLE('/XML/XMLRelatedChequeOperations/XMLRelatedChequeOperation[@ID != ""]' PASSING operation COLUMNS id text PATH '@ID',
+    operation text PATH '@ReceivedOperationID', cheque text PATH '@ReceivedArticleID', kind text PATH '@ChequeOperationID', bed text PATH '@Bed_CodingID',
+    bes text PATH '@Bes_CodingID', bedcenter text PATH '@Bed_CostCenterID', bescenter text PATH '@Bes_CostCenterID', day text PATH '@PassDate',
+    priority text PATH '@Priority', bedname text PATH '@BedCodingName', besname text PATH '@BesCodingName', number text PATH '@DocumentNumber',
+    description text PATH '@Description', parent text PATH '@ParentID', chequerow text PATH '@ChequeReceivedRowIndex') x
+  JOIN dbo."tblChequeReceivedArticle" c ON c."ID" = x.cheque::uuid
+  WHERE NOT EXISTS (SELECT 1 FROM dbo."tblChequeReceivedOperationArticle" o WHERE o."ID" = x.id::uuid)
+  ORDER BY x.priority::int;
+  SELECT dbo."FnSetChequeReceivedLastOperation"(ARRAY(SELECT x.cheque::uuid FROM XMLTABLE('/XML/XMLRelatedChequeOperations/XMLRelatedChequeOperation[@ID != ""]'
+    PASSING operation COLUMNS cheque text PATH '@ReceivedArticleID') x));
+$$;
+-- A received cheques' operation (ChequeReceivedOperation.Insert, the operation screens' save): the header under
+-- XML/XMLChequeReceivedOperation takes the next index of its kind (transferred or not), given back in ReceivedOperationIndex,
+-- and its rows change their cheques' states. The tables keep no server time of their own: the saved time is the operation's
+-- day with the time of day. No row while all went well.
+CREATE FUNCTION dbo."spInsertChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblChequeReceivedOperation" ("ID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "ReceivedOperationIndex",
+    "ReceivedOperationNumber", "ChequeReceivedOperationDate", "Description", "InsertedDateTime", "ModifiedDateTime", "IsTransfer", "SummaryType")
+  SELECT h.id, h.random, h.usr, h.usr, (SELECT COALESCE(MAX(o."ReceivedOperationIndex"), 0) + 1 FROM dbo."tblChequeReceivedOperation" o WHERE o."IsTransfer" = (h.transfer = 1)),
+    h.number, h.day, COALESCE(h.description, ''), h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint,
+    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.transfer = 1, 0
+  FROM XMLTABLE('/XML/XMLChequeReceivedOperation' PASSING $2 COLUMNS id uuid PATH 'ID', random uuid PATH 'Guid', usr uuid PATH 'UserID',
+    number text PATH 'ReceivedOperationNumber', day int PATH 'ChequeReceivedOperationDate', description text PATH 'Description', transfer int PATH 'IsTransfer') h;
+  SELECT dbo."FnSaveChequeReceivedOperationArticles"($2);
+  SELECT $3, o."ReceivedOperationIndex", NULL::citext FROM dbo."tblChequeReceivedOperation" o
+  WHERE o."ID" = (xpath('/XML/XMLChequeReceivedOperation/ID/text()', $2))[1]::text::uuid
+$$;
+-- The rows of a cheque operation that XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow names (after one
+-- empty row) are deleted with their voucher links, and their cheques go back to the operation before.
+CREATE FUNCTION dbo."FnDeleteChequeReceivedOperationArticles"(operation xml) RETURNS void LANGUAGE sql AS $$
+  DELETE FROM dbo."tblDocument_Rel_ChequeReceivedOperation" d USING XMLTABLE('/XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow[@ID != ""]'
+    PASSING operation COLUMNS id text PATH '@ID') x
+  WHERE d."ChequeReceivedOperationArticleID" = x.id::uuid;
+  DELETE FROM dbo."tblChequeReceivedOperationArticle" o USING XMLTABLE('/XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow[@ID != ""]'
+    PASSING operation COLUMNS id text PATH '@ID') x
+  WHERE o."ID" = x.id::uuid;
+  SELECT dbo."FnSetChequeReceivedLastOperation"(ARRAY(SELECT x.cheque::uuid FROM XMLTABLE('/XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow[@ID != ""]'
+    PASSING operation COLUMNS cheque text PATH '@ReceivedArticleID') x));
+$$;
+-- Its edit (ChequeReceivedOperation.Update): the header's date, number and description, the rows as above, and the rows
+-- deleted on the screen (XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow, with their voucher links),
+-- whose cheques go back to the operation before.
+CREATE FUNCTION dbo."spUpdateChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblChequeReceivedOperation" o SET "ModifiedByUserID" = h.usr, "ReceivedOperationNumber" = h.number, "ChequeReceivedOperationDate" = h.day,
+    "Description" = COALESCE(h.description, ''), "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/XML/XMLChequeReceivedOperation' PASSING $2 COLUMNS id uuid PATH 'ID', usr uuid PATH 'UserID', number text PATH 'ReceivedOperationNumber',
+    day int PATH 'ChequeReceivedOperationDate', description text PATH 'Description') h
+  WHERE o."ID" = h.id;
+  SELECT dbo."FnDeleteChequeReceivedOperationArticles"($2);
+  SELECT dbo."FnSaveChequeReceivedOperationArticles"($2);
+  SELECT $3, o."ReceivedOperationIndex", NULL::citext FROM dbo."tblChequeReceivedOperation" o
+  WHERE o."ID" = (xpath('/XML/XMLChequeReceivedOperation/ID/text()', $2))[1]::text::uuid
+$$;
+-- Its delete (ChequeReceivedOperation.Delete, once the voucher rows are gone): the rows the XML lists as deleted, then the
+-- header.
+CREATE FUNCTION dbo."spDeleteChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  SELECT dbo."FnDeleteChequeReceivedOperationArticles"($2);
+  DELETE FROM dbo."tblChequeReceivedOperation" WHERE "ID" = (xpath('/XML/XMLChequeReceivedOperation/ID/text()', $2))[1]::text::uuid;
+  SELECT $3, $4, NULL::citext WHERE false
+$$;
+
+-- The received cheques for the cheque search (Reports.SelectChequeReceived): each under the account that holds it, its
+-- last operation's debit side (the receipt's debit account while it has none), against its payer's account; narrowed to
+-- one such account, a range of receipt indexes and a range of receipt days, each only when its flag is set.
+CREATE FUNCTION dbo."spReport_SelectChequeReceived"("IsUsedBed_CodingID" boolean, "Bed_CodingID" uuid, "IsUsedReceivedIndex" boolean, "ReceivedIndexStart" int,
+  "ReceivedIndexEnd" int, "IsUsedChequeReceivedDate" boolean, "ChequeReceivedDateStart" int, "ChequeReceivedDateEnd" int)
+RETURNS TABLE ("CehqueReceivedID" uuid, "ChequeReceivedArticleID" uuid, "BedCodingName" citext, "BedFullCodingCode" citext, "BesCodingName" citext,
+  "BesFullCodingCode" citext, "ReceivedIndex" int, "ReceivedNumber" citext, "ChequeReceivedDate" int, "RowIndex" int, "Payer" citext, "BranchName" citext,
+  "AccountNumber" citext, "ChequeNumber" citext, "ChequeIndex" int, "ChequeDate" int, "Bes_Price" bigint, "ChequeReceivedArticleDescription" citext,
+  "BankName" citext, "ChequeReceivedDescription" citext, "BedCostCenterName" citext, "BedFullCostCenterCode " citext, "BesCostCenterName" citext,
+  "BesFullCostCenterCode " citext)
+LANGUAGE sql STABLE AS $$
+  SELECT r."ID", a."ID", bed."Name", bed."FullCodingCode", bes."Name", bes."FullCodingCode", r."ReceivedIndex", r."ReceivedNumber", r."ChequeReceivedDate",
+    a."RowIndex", COALESCE(a."Payer", ''), COALESCE(a."BranchName", ''), COALESCE(a."AccountNumber", ''), COALESCE(a."ChequeNumber", ''), a."ChequeIndex",
+    a."ChequeDate", a."Bes_Price", COALESCE(a."Description", ''), COALESCE(b."Name", ''), r."Description", bedc."Name", bedc."FullCostCenterCode",
+    besc."Name", besc."FullCostCenterCode"
+  FROM dbo."tblChequeReceivedArticle" a
+  JOIN dbo."tblChequeReceived" r ON r."ID" = a."ChequeReceivedID"
+  LEFT JOIN LATERAL (SELECT o."Bed_CodingID", o."Bed_CostCenterID" FROM dbo."tblChequeReceivedOperationArticle" o
+    WHERE o."ChequeReceivedArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1) l ON true
+  JOIN dbo."tblCoding" bed ON bed."ID" = COALESCE(l."Bed_CodingID", r."Bed_CodingID")
+  JOIN dbo."tblCoding" bes ON bes."ID" = a."Bes_CodingID"
+  LEFT JOIN dbo."tblBank" b ON b."ID" = a."BankID"
+  LEFT JOIN dbo."tblCostCenter" bedc ON bedc."ID" = CASE WHEN l."Bed_CodingID" IS NULL THEN r."CostCenterID" ELSE l."Bed_CostCenterID" END
+  LEFT JOIN dbo."tblCostCenter" besc ON besc."ID" = a."CostCenterID"
+  WHERE (NOT $1 OR bed."ID" = $2) AND (NOT $3 OR r."ReceivedIndex" BETWEEN $4 AND $5) AND (NOT $6 OR r."ChequeReceivedDate" BETWEEN $7 AND $8)
+  ORDER BY r."ReceivedIndex", a."RowIndex"
+$$;
 
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a

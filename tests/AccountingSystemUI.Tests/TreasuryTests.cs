@@ -19,7 +19,7 @@ namespace AccountingSystemUI.Tests
         private readonly List<Exception> errors = new List<Exception>();
         private readonly CompanyDatabase database;
         private readonly LoginTests login;
-        private static readonly Guid bankCoding = Guid.NewGuid(), customerCoding = Guid.NewGuid(), cashType = Guid.NewGuid();
+        private static readonly Guid bankCoding = Guid.NewGuid(), customerCoding = Guid.NewGuid(), cashType = Guid.NewGuid(), collectingCoding = Guid.NewGuid();
 
         public TreasuryTests(CompanyDatabase database)
         {
@@ -39,6 +39,11 @@ namespace AccountingSystemUI.Tests
                     "Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
                     "SELECT @customer, (SELECT ID FROM tblCodingLevel), @a, @a, @a, N'مشتری', '11', 11, '', N'مشتری', 1, 1, 0, 0, 1, '11' " +
                     "WHERE NOT EXISTS (SELECT 1 FROM tblCoding WHERE ID = @customer)");
+                // The account of the cheques sent to collection.
+                Execute(connection, "INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
+                    "Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
+                    "SELECT @collecting, (SELECT ID FROM tblCodingLevel), @a, '7391CA28-4836-4E4F-9E39-7A25447B2616', @a, N'اسناد در جریان وصول', '12', 12, '', " +
+                    "N'اسناد در جریان وصول', 1, 1, 0, 0, 1, '12' WHERE NOT EXISTS (SELECT 1 FROM tblCoding WHERE ID = @collecting)");
                 Execute(connection, "INSERT INTO tblDocumentCashType (ID, Name) SELECT @cash, N'فیش' WHERE NOT EXISTS (SELECT 1 FROM tblDocumentCashType)");
                 Execute(connection, "INSERT INTO tblBank (ID, Name) SELECT @a, N'ملت' WHERE NOT EXISTS (SELECT 1 FROM tblBank)");
             }
@@ -50,9 +55,12 @@ namespace AccountingSystemUI.Tests
                 errors.Add(e.Exception);
         }
 
+        /// <summary>The signed-in user is forgotten, as ImportsAndSettingsTests does: its database goes with the class.</summary>
         public void Dispose()
         {
             Application.ThreadException -= OnError;
+            typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            CommonMethods.MainForm = null;
             Assert.Empty(errors);
         }
 
@@ -65,6 +73,7 @@ namespace AccountingSystemUI.Tests
                 command.Parameters.AddWithValue("@bank", bankCoding);
                 command.Parameters.AddWithValue("@customer", customerCoding);
                 command.Parameters.AddWithValue("@cash", cashType);
+                command.Parameters.AddWithValue("@collecting", collectingCoding);
                 command.ExecuteNonQuery();
             }
         }
@@ -94,7 +103,10 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        /// <summary>Runs the action, answering its first message box with the given button; returns the box's text.</summary>
+        /// <summary>
+        /// Runs the action, answering its first message box with the given button (the ones after it are closed); returns the
+        /// first box's text.
+        /// </summary>
         private static string Answer(DialogResult answer, Action action)
         {
             string text = null;
@@ -103,6 +115,8 @@ namespace AccountingSystemUI.Tests
                 timer.Tick += (s, e) =>
                 {
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null && text != null)
+                        box.Close();
                     if (box == null || text != null)
                         return;
                     text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
@@ -125,10 +139,11 @@ namespace AccountingSystemUI.Tests
             CommonMethods.MainForm = main;
             main.Init();
             CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
-            // The first user signed in in the run: a second one reloads the main window's menu, which stops at the items whose
-            // keys are hidden strings (LoginTests' menu test may have signed one in already).
-            if (CommonMethods.LogedInUser == null)
-                CommonMethods.LogedInUser = FrmLogin.User;
+            // The signed-in user, as the first sign-in of the program sets it (the setter reloads the main window's menu on a
+            // second user of the process, which stops at the items whose keys are hidden strings: README), and the settings and
+            // accounts read for that user, as the setter reads them.
+            typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, FrmLogin.User);
+            CommonMethods.ReLoadSetting();
             return main;
         }
 
@@ -255,29 +270,89 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
-        /// The expense list's received cheque (FrmChequeInformation, as its New opens it): the cheque is saved under a new
-        /// receipt of the chosen account, with its number, amount and due date.
+        /// The job of a received cheque: it is saved from the expense list's cheque dialog (FrmChequeInformation, as its New
+        /// opens it) under a new receipt of the chosen account; the cheque operation screen (FrmChequeReturnFirstPriod) picks it
+        /// from the list of cheques with their states and sends it to collection; the state shows in that list and the cheque in
+        /// the cheque search; the operation is edited, then deleted, and the cheque is back in the cash box.
         /// </summary>
         [Fact]
-        public void AReceivedChequeIsSaved()
+        public void AReceivedChequeIsSavedItsStateChangedAndListed()
         {
             using (FrmMain main = SignedIn())
-            using (var dialog = new Expense.FrmChequeInformation(null))
             {
-                dialog.Show();
-                Field<SelectCoding>(dialog, "selectBed").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
-                Field<SelectCoding>(dialog, "selectBes").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
-                Field<CustomControls.SelectBank>(dialog, "selectBank").SelectedBank = DB.DataBase.tblBanks.Single();
-                Field<Control>(dialog, "txtRowIndex").Text = "1";
-                Field<Control>(dialog, "txtChequeNo").Text = "556677";
-                Field<Control>(dialog, "txtPrice").Text = "4000000";
-                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDocDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
-                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050801);
-                LoginTests.MessageOf(() => Click(dialog, "btnSave"));
-
-                var cheque = DB.DataBase.tblChequeReceivedArticles.Single();
-                Assert.Equal(("556677", 4000000L, 14050801, customerCoding), (cheque.ChequeNumber, cheque.Bes_Price, cheque.ChequeDate, cheque.Bes_CodingID));
+                using (var dialog = new Expense.FrmChequeInformation(null))
+                {
+                    dialog.Show();
+                    Field<SelectCoding>(dialog, "selectBed").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
+                    Field<SelectCoding>(dialog, "selectBes").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
+                    Field<CustomControls.SelectBank>(dialog, "selectBank").SelectedBank = DB.DataBase.tblBanks.Single();
+                    Field<Control>(dialog, "txtRowIndex").Text = "1";
+                    Field<Control>(dialog, "txtChequeNo").Text = "556677";
+                    Field<Control>(dialog, "txtPrice").Text = "4000000";
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDocDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050801);
+                    LoginTests.MessageOf(() => Click(dialog, "btnSave"));
+                }
+                var cheque = DB.DataBase.tblChequeReceivedArticles.Single(c => c.ChequeNumber == "556677");
+                Assert.Equal((4000000L, 14050801, customerCoding), (cheque.Bes_Price, cheque.ChequeDate, cheque.Bes_CodingID));
                 Assert.Equal((bankCoding, 14050601), (cheque.tblChequeReceived.Bed_CodingID, cheque.tblChequeReceived.ChequeReceivedDate));
+                // The picker takes only a cheque registered in the Sayad system (done outside the program).
+                DB.DataBase.ExecuteCommand("UPDATE tblChequeReceivedArticle SET SayadIsRegistered = 1 WHERE ID = {0}", cheque.ID);
+
+                using (var screen = new FrmChequeReturnFirstPriod())
+                {
+                    screen.Show();
+                    Click(screen, "btnNew");
+                    WithDialog<FrmQuickReceiveChequeOperationExAddOrEditArticle>(article =>
+                    {
+                        WithDialog<FrmShowChequeInfo>(list =>
+                        {
+                            var grid = Field<Janus.Windows.GridEX.GridEX>(list, "gridEX1");
+                            var rows = ((IEnumerable<View_ValidChequeReceived>)grid.DataSource).ToList();
+                            var row = rows.Single(r => r.ID == cheque.ID);
+                            Assert.Equal((BLL.BLLCommon.ChequeOperation.GuidAvailable, "1405/08/01"), (row.StateID, row.ChequeDateStr));
+                            grid.MoveToRowIndex(rows.IndexOf(row));
+                            Click(list, "btnSelect");
+                        }, () => Field<SelectChequeReceiveV2>(article, "selectChequeReceiveV21").ShowForm());
+                        Field<ComboBox>(article, "cmbCheckOperation").SelectedValue = BLL.BLLCommon.ChequeOperation.GuidCollectedDuring;
+                        Field<SelectCodingWithCostCenter>(article, "selectCodingWithCostCenterBed").CurrentCoding = Coding.Select(p => p.ID == collectingCoding).Single();
+                        LoginTests.MessageOf(() => Click(article, "btnAddOrEdit"));
+                    }, () => Click(screen, "btnInsertArticle"));
+                    Field<Control>(screen, "txtDes").Text = "به بانک";
+                    Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnEdit")));
+
+                    tblChequeReceivedOperation saved = ChequeReceivedOperation.Select(o => o.Description == "به بانک").Single();
+                    var operation = Assert.Single(saved.tblChequeReceivedOperationArticles);
+                    Assert.Equal((cheque.ID, BLL.BLLCommon.ChequeOperation.GuidCollectedDuring, collectingCoding, bankCoding, 1, true),
+                        (operation.ChequeReceivedArticleID, operation.ChequeOperationID, operation.Bed_CodingID, operation.Bes_CodingID, operation.OperationNumber, operation.IsLastOperation));
+                    // Shown again as the last operation, and the cheque's state in the picker's list.
+                    Assert.Equal(saved.ReceivedOperationNumber, Field<Control>(screen, "txtFixIndex").Text);
+                    Assert.Equal(BLL.BLLCommon.ChequeOperation.GuidCollectedDuring, ChequeReceived.GetValidCheque2().Single(v => v.ID == cheque.ID).StateID);
+
+                    // Edited: a new description.
+                    Click(screen, "btnEdit");
+                    Field<Control>(screen, "txtDes").Text = "به بانک ملت";
+                    Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnEdit")));
+                    Assert.Equal("به بانک ملت", ChequeReceivedOperation.SingleOrDefault(o => o.ID == saved.ID).Description);
+                    Assert.Equal(operation.ID, ChequeReceivedOperation.SingleOrDefault(o => o.ID == saved.ID).tblChequeReceivedOperationArticles.Single().ID);
+
+                    // Listed by the cheque search, under the account of the cheques sent to collection.
+                    using (var search = new FrmRecivieChequeSearch())
+                    {
+                        search.Show();
+                        Field<CheckBox>(search, "chbCoding").Checked = true;
+                        Field<ComboBox>(search, "cmbCoding").SelectedValue = collectingCoding;
+                        Click(search, "btnSearch");
+                        var found = ((System.Collections.IEnumerable)Field<Janus.Windows.GridEX.GridEX>(search, "gridEX1").DataSource).Cast<object>()
+                            .Select(r => r.GetType().GetProperty("ChequeNumber").GetValue(r)).ToList();
+                        Assert.Equal(new object[] { "556677" }, found);
+                    }
+
+                    // Deleted, once the user says yes: the cheque is back in the cash box.
+                    Assert.NotNull(Answer(DialogResult.Yes, () => Click(screen, "btnDelete")));
+                    Assert.Null(ChequeReceivedOperation.SingleOrDefault(o => o.ID == saved.ID));
+                    Assert.Equal(BLL.BLLCommon.ChequeOperation.GuidAvailable, ChequeReceived.GetValidCheque2().Single(v => v.ID == cheque.ID).StateID);
+                }
             }
         }
     }

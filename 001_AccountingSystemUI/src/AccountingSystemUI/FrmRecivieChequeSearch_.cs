@@ -22,11 +22,11 @@ namespace AccountingSystemUI
             InitializeComponent();
             // The account list is loaded once when the form is built and is not refreshed while it
             // stays open.
-            cmbCoding.DataSource = CommonMethods.tblCoding.Where(q => q.IsChild =
+            cmbCoding.DataSource = CommonMethods.tblCoding.Where(q => q.IsChild && (
                 q.FixedAccountTypeID.Equals(BLLCommon.CodingFixAccountType.GuidChequeReceived) ||
-                q.FixedAccountTypeID.Equals(BLLCommon.CodingFixAccountType.GuidDocumentsCollectedDuring)).ToList();
+                q.FixedAccountTypeID.Equals(BLLCommon.CodingFixAccountType.GuidDocumentsCollectedDuring))).ToList();
             cmbCoding.DisplayMember = "CodingPartName";
-            cmbCoding.ValueMember = "guid";
+            cmbCoding.ValueMember = "ID";
         }
         /// <summary>
         /// Ticking the lower price bound also ticks the upper bound, so a range is entered as a
