@@ -8325,6 +8325,40 @@ LANGUAGE sql STABLE AS $$
   WHERE (NOT $1 OR bed."ID" = $2) AND (NOT $3 OR r."ReceivedIndex" BETWEEN $4 AND $5) AND (NOT $6 OR r."ChequeReceivedDate" BETWEEN $7 AND $8)
   ORDER BY r."ReceivedIndex", a."RowIndex"
 $$;
+-- The car receptions as the reception screen lists them (Reception.SelectAll, FrmReception): each with its type, capacity,
+-- car (model and colour), owner (the customer) and the sale invoice made of it; its day and time (ReceptionDateTime is
+-- yyyyMMddHHmm) as text.
+DROP TABLE dbo."View_Reception";
+CREATE VIEW dbo."View_Reception" AS
+  SELECT r."ID", r."ReceptionDateTime",
+    (r."ReceptionDateTime" / 100000000)::text || '/' || lpad((r."ReceptionDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((r."ReceptionDateTime" / 10000 % 100)::text, 2, '0') AS "DateStr",
+    lpad((r."ReceptionDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((r."ReceptionDateTime" % 100)::text, 2, '0') AS "TimeStr",
+    r."CapacityTypeID", ct."CapacityType" AS "CapacityTypeName", r."FuelLiter", r."FuelPercent", r."ReceiptionKilometer", r."ReleaseKilometer", r."HeramNumber",
+    r."ReceiptionNumber", r."ReceiptionTypeID", rt."ReceptionType" AS "ReceptionTypeName", r."ReleaseDateTime",
+    (r."ReleaseDateTime" / 100000000)::text || '/' || lpad((r."ReleaseDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((r."ReleaseDateTime" / 10000 % 100)::text, 2, '0') AS "ReleaseDateStr",
+    lpad((r."ReleaseDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((r."ReleaseDateTime" % 100)::text, 2, '0') AS "ReleaseTimeStr",
+    r."CarID", c."CarModelID", m."CarModel" AS "CarModelName", c."CarPlate", c."ColorID", co."Name" AS "ColorName", c."EngineNumber", c."GuaranteeStartDate",
+    c."GuaranteeEndDate", c."GuaranteeSerial", c."ShassiNumber", c."CarType", r."DelivererAddress", r."DelivererMobile", r."DelivererTel",
+    r."DelivererNameAndLastName", r."DelivererNationalCode", r."OwnerID", r."SubscriberID", b."Address" AS "OwnerAddress", b."Name" AS "OwnerName",
+    b."LastName" AS "OwnerLastName", b."Mobile" AS "OwnerMobile", b."MeliCode" AS "OwnerNationalCode", b."Tel" AS "OwnerTel",
+    b."EconomicCode" AS "OwnerEconomicCode", b."ZipCode" AS "OwnerPostalCode", f."ID" AS "SaleFactorID", f."FactorIndex", b."Code" AS "OwnerCode",
+    CASE WHEN r."IsTransfer" THEN 'انتقالی' ELSE '' END::citext AS "IsTransferText"
+  FROM dbo."tblReceiption" r
+  LEFT JOIN dbo."tblCapacityType" ct ON ct."ID" = r."CapacityTypeID"
+  LEFT JOIN dbo."tblReceptionType" rt ON rt."ID" = r."ReceiptionTypeID"
+  LEFT JOIN dbo."tblCar" c ON c."ID" = r."CarID"
+  LEFT JOIN dbo."tblCarModel" m ON m."ID" = c."CarModelID"
+  LEFT JOIN dbo."tblColor" co ON co."ID" = c."ColorID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."OwnerID"
+  LEFT JOIN LATERAL (SELECT s."ID", s."FactorIndex" FROM dbo."tblSaleFactor" s WHERE s."ReceiptionID" = r."ID" ORDER BY s."FactorIndex" LIMIT 1) f ON true;
+-- The receptions with the sale invoice made of each, for the reception list (Reception.ReportReceptionWithoutFactor,
+-- FrmReceptionList): invoice index 0 while there is none.
+DROP TABLE dbo."View_ReceptionFactorReport";
+CREATE VIEW dbo."View_ReceptionFactorReport" AS
+  SELECT v."DateStr", v."TimeStr", v."ReceptionDateTime", v."ID", v."ReceiptionNumber", v."ReleaseDateTime", v."ReleaseDateStr", v."ReleaseTimeStr",
+    v."CarPlate", v."EngineNumber", v."ShassiNumber", v."OwnerName", v."OwnerLastName", v."OwnerMobile", v."OwnerNationalCode",
+    COALESCE(v."FactorIndex", 0) AS "FactorIndex", v."SaleFactorID" AS "FactorID"
+  FROM dbo."View_Reception" v;
 
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a

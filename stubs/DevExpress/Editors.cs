@@ -467,8 +467,16 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get => DataSource == null ? pendingValue : SelectedValue;
-            set { if (DataSource == null) pendingValue = value; else if (value == null) SelectedIndex = -1; else SelectedValue = value; }
+            get => DataSource == null ? pendingValue : SelectedIndex < 0 && Text != "" && Properties.AcceptEditorTextAsNewValue == DefaultBoolean.True ? Text : SelectedValue;
+            set
+            {
+                if (DataSource == null) pendingValue = value;
+                else if (value == null) SelectedIndex = -1;
+                else SelectedValue = value;
+                // A value no row holds stays as the editor's text where typed text is taken as a new value.
+                if (DataSource != null && value != null && SelectedIndex < 0 && Properties.AcceptEditorTextAsNewValue == DefaultBoolean.True)
+                    Text = value.ToString();
+            }
         }
         public event EventHandler EditValueChanged;
 

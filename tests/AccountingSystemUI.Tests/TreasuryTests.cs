@@ -45,6 +45,9 @@ namespace AccountingSystemUI.Tests
                     "SELECT @collecting, (SELECT ID FROM tblCodingLevel), @a, '7391CA28-4836-4E4F-9E39-7A25447B2616', @a, N'اسناد در جریان وصول', '12', 12, '', " +
                     "N'اسناد در جریان وصول', 1, 1, 0, 0, 1, '12' WHERE NOT EXISTS (SELECT 1 FROM tblCoding WHERE ID = @collecting)");
                 Execute(connection, "INSERT INTO tblDocumentCashType (ID, Name) SELECT @cash, N'فیش' WHERE NOT EXISTS (SELECT 1 FROM tblDocumentCashType)");
+                // The company's customer group (a new customer joins the first one).
+                Execute(connection, "INSERT INTO tblProductBuyerGroup (ID, CompanyID, Status, Name, Code, FullCode, IsChild) " +
+                    "SELECT @a, @company, 1, N'عمومی', '1', '1', 1 WHERE NOT EXISTS (SELECT 1 FROM tblProductBuyerGroup)");
                 Execute(connection, "INSERT INTO tblBank (ID, Name) SELECT @a, N'ملت' WHERE NOT EXISTS (SELECT 1 FROM tblBank)");
             }
         }
@@ -79,7 +82,7 @@ namespace AccountingSystemUI.Tests
         }
 
         private static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         private static void Click(Form form, string button) => Field<Button>(form, button).PerformClick();
 
@@ -352,6 +355,69 @@ namespace AccountingSystemUI.Tests
                     Assert.NotNull(Answer(DialogResult.Yes, () => Click(screen, "btnDelete")));
                     Assert.Null(ChequeReceivedOperation.SingleOrDefault(o => o.ID == saved.ID));
                     Assert.Equal(BLL.BLLCommon.ChequeOperation.GuidAvailable, ChequeReceived.GetValidCheque2().Single(v => v.ID == cheque.ID).StateID);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A car reception: the reception screen, opened from its menu id, saves a new reception of a new customer's car (the
+        /// customer made with it, as the automatic coding of customers sets up), lists it, and the reception list lists it
+        /// without an invoice; it is edited and deleted.
+        /// </summary>
+        [Fact]
+        public void ACarReceptionIsSavedListedEditedAndDeleted()
+        {
+            using (FrmMain main = SignedIn())
+            {
+                // The customers' settings: a new customer is made with the reception, under the customers' account.
+                UserSettings.UseProductBuyerAutomaticCoding = true;
+                UserSettings.ProductBuyerFixCodingForProductBuyer = true;
+                UserSettings.CodingForProductBuyer = customerCoding;
+                main.PerformClickOnItem(new MainMenuItemInfo(Receiption.FrmReception.Id, "", "", "", "FrmReception", null, null));
+                using (Form screen = Application.OpenForms.OfType<Receiption.FrmReception>().Single())
+                {
+                    string message = "";
+                    WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
+                    {
+                        Field<Control>(dialog, "txtReceptionNumber").Text = "R-7";
+                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "txtReceptionDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                        Field<Control>(dialog, "txtOwnerName").Text = "علی";
+                        Field<Control>(dialog, "txtOwnerLastName").Text = "رضایی";
+                        Field<Control>(dialog, "txtOwnerMobile").Text = "09120000001";
+                        Field<Control>(dialog, "cmbProductBuyer").Text = "0012345679";
+                        Field<Control>(dialog, "txtCarType").Text = "پراید";
+                        message = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                    }, () => Click(screen, "btnNew"));
+                    Assert.Null(message);
+
+                    var reception = DB.DataBase.tblReceiptions.Single(r => r.ReceiptionNumber == "R-7");
+                    var owner = DB.DataBase.tblProductBuyers.Single(b => b.ID == reception.OwnerID);
+                    Assert.Equal(("علی", "رضایی", "0012345679", customerCoding), (owner.Name, owner.LastName, owner.MeliCode, owner.CodingID));
+                    Assert.Equal("پراید", DB.DataBase.tblCars.Single(c => c.ID == reception.CarID).CarType);
+                    var grid = Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1");
+                    var row = Assert.Single((List<BLL.CustomClass.ReceiptionViewModel>)grid.DataSource);
+                    Assert.Equal(("R-7", "علی", null), (row.ReceiptionNumber, row.OwnerName, row.FactorIndex));
+
+                    // Edited: a description.
+                    WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
+                    {
+                        Field<Control>(dialog, "txtDescription").Text = "تعویض روغن";
+                        message = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                    }, () => Click(screen, "btnEdit"));
+                    Assert.Null(message);
+                    Assert.Equal("تعویض روغن", DB.DataBase.tblReceiptions.Single(r => r.ID == reception.ID).Description);
+
+                    // Listed by the reception list, without an invoice.
+                    using (var list = new Receiption.Reports.FrmReceptionList())
+                    {
+                        list.Show();
+                        var listed = Assert.Single((List<BLL.Models.Reports.ReceptionFactorReport>)Field<RALRIBEX.DevComponent.HGrid>(list, "hGrid1").DataSource);
+                        Assert.Equal(("R-7", "علی  رضایی", null), (listed.ReceiptionNumber, listed.OwnerFullName, listed.FactorID));
+                    }
+
+                    LoginTests.MessageOf(() => Click(screen, "btnDelete"));
+                    Assert.Empty(DB.DataBase.tblReceiptions.Where(r => r.ID == reception.ID));
+                    Assert.Empty((List<BLL.CustomClass.ReceiptionViewModel>)grid.DataSource);
                 }
             }
         }

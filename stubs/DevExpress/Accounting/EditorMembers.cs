@@ -129,8 +129,16 @@ namespace DevExpress.XtraEditors.Repository
         public KeyShortcut CloseUpKey { get; set; }
         public SearchMode SearchMode { get; set; }
         public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
-        /// <summary>Whether typed text that matches no row is taken as a new value (ProcessNewValue).</summary>
-        public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
+        private DefaultBoolean acceptEditorTextAsNewValue;
+        /// <summary>
+        /// Whether typed text that matches no row is taken as a new value (ProcessNewValue): the editor then takes typing, and
+        /// such a text is its EditValue.
+        /// </summary>
+        public DefaultBoolean AcceptEditorTextAsNewValue
+        {
+            get => acceptEditorTextAsNewValue;
+            set { acceptEditorTextAsNewValue = value; if (Owner is ComboBox box && value == DefaultBoolean.True) box.DropDownStyle = ComboBoxStyle.DropDown; }
+        }
         public Size PopupFormMinSize { get; set; }
         public bool ShowPopupShadow { get; set; } = true;
         public bool ShowLines { get; set; } = true;
