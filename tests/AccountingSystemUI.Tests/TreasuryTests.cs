@@ -84,6 +84,13 @@ namespace AccountingSystemUI.Tests
         private static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
+        /// <summary>Opens the screen of a menu id as the menu does, and returns it.</summary>
+        private static T Open<T>(FrmMain main, Guid id) where T : Form
+        {
+            main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null));
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
         private static void Click(Form form, string button) => Field<Button>(form, button).PerformClick();
 
         /// <summary>Runs the action; each time a dialog of type T opens meanwhile, fill runs on it (and closes it).</summary>
@@ -142,11 +149,10 @@ namespace AccountingSystemUI.Tests
             CommonMethods.MainForm = main;
             main.Init();
             CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
-            // The signed-in user, as the first sign-in of the program sets it (the setter reloads the main window's menu on a
-            // second user of the process, which stops at the items whose keys are hidden strings: README), and the settings and
-            // accounts read for that user, as the setter reads them.
-            typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, FrmLogin.User);
-            CommonMethods.ReLoadSetting();
+            // As at the program's start, this main window's first user: a later one reloads the menu, which stops at the items
+            // whose keys are hidden strings.
+            CommonMethods.firstTimeLogedIn = true;
+            CommonMethods.LogedInUser = FrmLogin.User;
             return main;
         }
 
@@ -154,9 +160,8 @@ namespace AccountingSystemUI.Tests
         public void ABankPaymentIsSavedReadBackEditedAndDeleted()
         {
             using (FrmMain main = SignedIn())
-            using (var screen = new FrmBankPaymentOrReceive_Fast(BLL.EnumList.BankInputOrOutput.BankPayment))
+            using (var screen = Open<FrmBankPaymentOrReceive_Fast>(main, FrmBankPaymentOrReceive_Fast.BankPaymentId))
             {
-                screen.Show();
                 Click(screen, "btnInsert");
                 Field<SelectCoding>(screen, "selectCoding").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
                 Field<Control>(screen, "txtDescription").Text = "اجاره";
@@ -274,9 +279,10 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The job of a received cheque: it is saved from the expense list's cheque dialog (FrmChequeInformation, as its New
-        /// opens it) under a new receipt of the chosen account; the cheque operation screen (FrmChequeReturnFirstPriod) picks it
-        /// from the list of cheques with their states and sends it to collection; the state shows in that list and the cheque in
-        /// the cheque search; the operation is edited, then deleted, and the cheque is back in the cash box.
+        /// opens it) under a new receipt of the chosen account; the cheque operation screen (FrmChequeReturnFirstPriod, in the
+        /// transfer mode its menu id opens) picks it from the list of cheques with their states and sends it to collection; the
+        /// state shows in that list and the cheque in the cheque search; the operation is edited, then deleted, and the cheque
+        /// is back in the cash box.
         /// </summary>
         [Fact]
         public void AReceivedChequeIsSavedItsStateChangedAndListed()
@@ -302,9 +308,8 @@ namespace AccountingSystemUI.Tests
                 // The picker takes only a cheque registered in the Sayad system (done outside the program).
                 DB.DataBase.ExecuteCommand("UPDATE tblChequeReceivedArticle SET SayadIsRegistered = 1 WHERE ID = {0}", cheque.ID);
 
-                using (var screen = new FrmChequeReturnFirstPriod())
+                using (var screen = Open<FrmChequeReturnFirstPriod>(main, FrmChequeReturnFirstPriod.idTransfer))
                 {
-                    screen.Show();
                     Click(screen, "btnNew");
                     WithDialog<FrmQuickReceiveChequeOperationExAddOrEditArticle>(article =>
                     {
@@ -325,6 +330,7 @@ namespace AccountingSystemUI.Tests
                     Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnEdit")));
 
                     tblChequeReceivedOperation saved = ChequeReceivedOperation.Select(o => o.Description == "به بانک").Single();
+                    Assert.True(saved.IsTransfer);
                     var operation = Assert.Single(saved.tblChequeReceivedOperationArticles);
                     Assert.Equal((cheque.ID, BLL.BLLCommon.ChequeOperation.GuidCollectedDuring, collectingCoding, bankCoding, 1, true),
                         (operation.ChequeReceivedArticleID, operation.ChequeOperationID, operation.Bed_CodingID, operation.Bes_CodingID, operation.OperationNumber, operation.IsLastOperation));
@@ -340,9 +346,8 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(operation.ID, ChequeReceivedOperation.SingleOrDefault(o => o.ID == saved.ID).tblChequeReceivedOperationArticles.Single().ID);
 
                     // Listed by the cheque search, under the account of the cheques sent to collection.
-                    using (var search = new FrmRecivieChequeSearch())
+                    using (var search = Open<FrmRecivieChequeSearch>(main, FrmRecivieChequeSearch.id))
                     {
-                        search.Show();
                         Field<CheckBox>(search, "chbCoding").Checked = true;
                         Field<ComboBox>(search, "cmbCoding").SelectedValue = collectingCoding;
                         Click(search, "btnSearch");
@@ -373,8 +378,7 @@ namespace AccountingSystemUI.Tests
                 UserSettings.UseProductBuyerAutomaticCoding = true;
                 UserSettings.ProductBuyerFixCodingForProductBuyer = true;
                 UserSettings.CodingForProductBuyer = customerCoding;
-                main.PerformClickOnItem(new MainMenuItemInfo(Receiption.FrmReception.Id, "", "", "", "FrmReception", null, null));
-                using (Form screen = Application.OpenForms.OfType<Receiption.FrmReception>().Single())
+                using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
                 {
                     string message = "";
                     WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
@@ -408,9 +412,8 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal("تعویض روغن", DB.DataBase.tblReceiptions.Single(r => r.ID == reception.ID).Description);
 
                     // Listed by the reception list, without an invoice.
-                    using (var list = new Receiption.Reports.FrmReceptionList())
+                    using (var list = Open<Receiption.Reports.FrmReceptionList>(main, Receiption.Reports.FrmReceptionList.Id))
                     {
-                        list.Show();
                         var listed = Assert.Single((List<BLL.Models.Reports.ReceptionFactorReport>)Field<RALRIBEX.DevComponent.HGrid>(list, "hGrid1").DataSource);
                         Assert.Equal(("R-7", "علی  رضایی", null), (listed.ReceiptionNumber, listed.OwnerFullName, listed.FactorID));
                     }
