@@ -8020,3 +8020,59 @@ CREATE FUNCTION dbo."FnGetPreviousSaleQuotasRowIndex"("CurrentRowIndex" int) RET
 CREATE FUNCTION dbo."FnGetLastSalePricingRowIndex"() RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" $$;
 CREATE FUNCTION dbo."FnGetNextSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePricingRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("RowIndex"), 0)::int FROM dbo."tblSalePrice" WHERE "RowIndex" < "CurrentRowIndex" $$;
+
+-- Sale, buy and warehouse screens (issue 20).
+-- The voucher a record of a sub-system (SubSystemType) was booked in, found through its voucher rows' links to the
+-- record's lines; no row when it has none (DocumentInformationUsedInSubSystem reads that as "no voucher"). Written for
+-- the sale factor (42), return from sale (43), buy (9), return to supplier (19), sale exit voucher (18) and its return
+-- (10); the other sub-systems give no row yet.
+CREATE FUNCTION dbo."spSelectDocumentOfSubSystem"("subSystemID" uuid, "subSystemType" int)
+RETURNS TABLE ("DocumentID" uuid, "DocumentStatusID" uuid, "DocumentRowIndex" int, "DocumentFixRowIndex" int, "DocumentDate" int)
+LANGUAGE sql STABLE AS $$
+  SELECT d."ID", d."DocumentStatusID", d."RowIndex", d."FixRowIndex", d."DocumentDate"
+  FROM dbo."tblDocument" d JOIN dbo."tblDocumentArticle" da ON da."DocumentID" = d."ID"
+  WHERE da."ID" IN (
+    SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleFactor" r JOIN dbo."tblSaleFactorArticle" a ON a."ID" = r."SaleFactorArticleID" WHERE $2 = 42 AND a."SaleFactorID" = $1
+    UNION ALL SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_SaleFactorReturnFromSale" r JOIN dbo."tblSaleFactorReturnFromSaleArticle" a ON a."ID" = r."SaleFactorReturnFromSaleArticleID" WHERE $2 = 43 AND a."SaleFactorReturnFromSaleID" = $1
+    UNION ALL SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReceipt" r JOIN dbo."tblProductValueReceiptArticle" a ON a."ID" = r."ProductValueReceiptArticleID" WHERE $2 = 9 AND a."ProductValueReceiptID" = $1
+    UNION ALL SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReturn" r JOIN dbo."tblProductValueReturnArticle" a ON a."ID" = r."ProductValueReturnArticleID" WHERE $2 = 19 AND a."ProductValueReturnID" = $1
+    UNION ALL SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueSale" r JOIN dbo."tblProductValueBuyArticle" a ON a."ID" = r."ProductValueSaleArticleID" WHERE $2 = 18 AND a."ProductValueBuyID" = $1
+    UNION ALL SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_ProductValueReturnFromSale" r JOIN dbo."tblProductValueReturnFromSaleArticle" a ON a."ID" = r."ProductValueReturnFromSaleArticleID" WHERE $2 = 10 AND a."ProductValueReturnFromSaleID" = $1)
+  ORDER BY d."RowIndex" LIMIT 1
+$$;
+-- The sale parameters as their screens and the check of the default columns (SaleParameters) read them: each row of
+-- tblSaleParameters with the name of its display column (SaleParameters.GetColName's names), its coding's name and its
+-- value as text. No table holds the texts of the calculation method, the action type and the state (their words are the
+-- screens'): NULL. The schema had it as an empty table, so every read of the sale parameters added the default rows again.
+DROP TABLE dbo."View_SaleParameters";
+CREATE VIEW dbo."View_SaleParameters" AS
+  SELECT p."ID", p."Name", p."Description", p."IsFactor", NULL::citext AS "NahveMohasebe", p."PriorityCalculation",
+    p."PriorityPrint"::citext AS "Priority", NULL::citext AS "ParaActionType", NULL::citext AS "Active",
+    (CASE p."ColumnForShowing" WHEN 0 THEN 'فیلد دستی' WHEN 1 THEN 'جمع مبالغ کالا‌ها' WHEN 2 THEN 'مالیات و عوارض' WHEN 3 THEN 'پورسانت' WHEN 4 THEN 'تخفیف  افزایشی' WHEN 5 THEN 'هزینه های جانبی اضافه شونده' WHEN 6 THEN 'هزینه های جانبی کسر شونده' WHEN 7 THEN 'جمع کل فاکتور' ELSE '' END)::citext AS "ColumnForShowing",
+    p."ColumnForShowing" AS "ColumnForShowingID", c."Name" AS "CodingName", p."Value"::citext AS "Value", p."Value" AS "ValueOriginal",
+    p."IsActive", p."CodingForBedID", p."CodingForBesID", p."ParametersActionID", p."ParametersFixTypeID", p."ChangableValue"
+  FROM dbo."tblSaleParameters" p LEFT JOIN dbo."tblCoding" c ON c."ID" = p."CodingID";
+-- The server's date and time in the Persian (solar hijri) calendar as yyyyMMddHHmmss (the callers divide it by 100 for
+-- their yyyyMMddHHmm), from its local time (or the given one): the days since a fixed start are counted into solar years
+-- by 33-year cycles (12053 days), 4-year groups (1461 days) and years, then into months of 31 days (the first six) and
+-- of 30 days.
+CREATE FUNCTION dbo."FnGetPersianDateTime"("at" timestamp DEFAULT localtimestamp) RETURNS bigint LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  gy int := extract(year FROM "at"); gm int := extract(month FROM "at"); gy2 int; days int; jy int; jm int; jd int;
+BEGIN
+  gy2 := CASE WHEN gm > 2 THEN gy + 1 ELSE gy END;
+  days := 355666 + 365 * gy + (gy2 + 3) / 4 - (gy2 + 99) / 100 + (gy2 + 399) / 400 + extract(day FROM "at")::int
+    + (ARRAY[0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334])[gm];
+  jy := -1595 + 33 * (days / 12053);
+  days := days % 12053;
+  jy := jy + 4 * (days / 1461);
+  days := days % 1461;
+  IF days > 365 THEN
+    jy := jy + (days - 1) / 365;
+    days := (days - 1) % 365;
+  END IF;
+  IF days < 186 THEN jm := 1 + days / 31; jd := 1 + days % 31;
+  ELSE jm := 7 + (days - 186) / 30; jd := 1 + (days - 186) % 30;
+  END IF;
+  RETURN ((jy * 100 + jm) * 100 + jd)::bigint * 1000000 + to_char("at", 'HH24MISS')::bigint;
+END $$;

@@ -146,13 +146,19 @@ namespace BLL
             factor.tblChequeReceived = null;
 
             factor.UserID = user.ID;
-            factor.FactorTime = GetCurrentServerPersianDateTime() % 10000;
-            factor.InsertedDateTime = factor.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            factor.FactorTime = ServerDateTime(bank) % 10000;
+            factor.InsertedDateTime = factor.ModifiedDateTime = ServerDateTime(bank);
             factor.Description = factor.Description ?? "";
             factor.DeliveryLocation = factor.DeliveryLocation ?? "";
+            factor.CustomerDescription = factor.CustomerDescription ?? "";
+            foreach (var article in factor.tblSaleFactorArticles)
+                article.Description = article.Description ?? "";
             factor.InvoiceSentState = (int)InvoiceSentState.NotSend;
             // The rows and parameters hang on the invoice through its entity sets, so they are
-            // written with it and take its ID on submit.
+            // written with it and take its ID on submit. The screens build the invoice on entities
+            // other contexts loaded (the user, buyer, warehouse, products), which this context
+            // refuses: a copy of its columns and sets is what is written.
+            factor = Detached(factor, bank);
 
             try
             {
@@ -174,6 +180,36 @@ namespace BLL
             UpdatePosCapacities(factor, posCapacities, bank);
             bank.SubmitChanges();
             return results;
+        }
+
+        /// <summary>
+        /// The server's date and time (yyyyMMddHHmm) read on the save's own connection: another
+        /// connection inside the save's transaction would make it a distributed one, which the
+        /// server refuses (8525).
+        /// </summary>
+        static long ServerDateTime(DataBaseDataContext bank) => DataBaseFunction.GetPersianDateTime(bank) / 100;
+
+        /// <summary>
+        /// A new entity with the column values of the given one, and copies of the rows of its
+        /// entity sets (an invoice's lines, parameters, ...) in the same way, a row reached twice
+        /// copied once; its references to other rows are left to their key columns.
+        /// </summary>
+        internal static T Detached<T>(T entity, DataBaseDataContext bank) where T : class =>
+            (T)Detached(entity, bank.Mapping, new Dictionary<object, object>());
+
+        static object Detached(object entity, System.Data.Linq.Mapping.MetaModel mapping, Dictionary<object, object> copies)
+        {
+            if (copies.TryGetValue(entity, out var copy))
+                return copy;
+            copy = Activator.CreateInstance(entity.GetType());
+            copies.Add(entity, copy);
+            foreach (var member in mapping.GetMetaType(entity.GetType()).PersistentDataMembers)
+                if (!member.IsAssociation)
+                    member.StorageAccessor.SetBoxedValue(ref copy, member.StorageAccessor.GetBoxedValue(entity));
+                else if (member.Association.IsMany)
+                    foreach (var row in ((System.Collections.IEnumerable)member.MemberAccessor.GetBoxedValue(entity)).Cast<object>().ToList())
+                        ((System.Collections.IList)member.MemberAccessor.GetBoxedValue(copy)).Add(Detached(row, mapping, copies));
+            return copy;
         }
 
         /// <summary>
@@ -246,7 +282,7 @@ namespace BLL
         {
             if (posCapacities == null)
                 return;
-            foreach (var posId in factor.tblSaleFactor_Rel_PointOfSales.Select(p => p.PointOfSaleID).Distinct().ToList())
+            foreach (var posId in bank.tblSaleFactor_Rel_PointOfSales.Where(p => p.SaleFactorID == factor.ID).Select(p => p.PointOfSaleID).Distinct().ToList())
                 if (posCapacities.TryGetValue(posId, out var pos))
                     PointOfSale.UpdatePosCapacity(posId, pos.CapacityUsed, bank);
         }
@@ -403,7 +439,7 @@ namespace BLL
             item.ParameterF = factor.ParameterF; item.ParameterFPercent = factor.ParameterFPercent;
             item.ParameterG = factor.ParameterG; item.ParameterGPercent = factor.ParameterGPercent;
             item.ModifierID = user.ID;
-            item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            item.ModifiedDateTime = ServerDateTime(bank);
             // An invoice edited after it was sent to the tax system is sent again as a correction,
             // as the return invoice's edit does.
             if (item.InvoiceSubject == 3)
@@ -570,7 +606,7 @@ namespace BLL
             item.IsClearingByCheque = factor.IsClearingByCheque;
             item.Creadit = factor.Creadit;
             item.ModifierID = user.ID;
-            item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+            item.ModifiedDateTime = ServerDateTime(bank);
             bank.SubmitChanges();
             UpdateDocument(item, oldDoc, financialYear, controlDate, new SaleDocumentCodings(null, null, null, null, null,
                 guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID,
@@ -602,7 +638,7 @@ namespace BLL
             row.EffectParameterToPrice = source.EffectParameterToPrice;
             row.RowIndex = source.RowIndex;
             row.VisibleIndex = source.VisibleIndex;
-            row.Description = source.Description;
+            row.Description = source.Description ?? "";
             row.IsComplimentary = source.IsComplimentary;
             row.ComplimentaryGroupIndex = source.ComplimentaryGroupIndex;
             row.Measurement2Id = source.Measurement2Id;
@@ -886,7 +922,7 @@ namespace BLL
                 else
                 {
                     item.ModifierID = userId;
-                    item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+                    item.ModifiedDateTime = ServerDateTime(bank);
                     var stored = item.tblSaleFactorArticles.ToList();
                     var deleted = stored.Where(q => rows.All(p => p.ID != q.ID)).ToList();
                     bank.tblSaleFactorOrArticle_Parameters.DeleteAllOnSubmit(deleted.SelectMany(p => p.tblSaleFactorOrArticle_Parameters).ToList());
@@ -1053,7 +1089,7 @@ namespace BLL
                 item.UserSettlerID = factor.UserSettlerID ?? userId;
                 item.UserSettlerName = factor.UserSettlerName;
                 item.ModifierID = userId;
-                item.ModifiedDateTime = GetCurrentServerPersianDateTime();
+                item.ModifiedDateTime = ServerDateTime(bank);
                 bank.SubmitChanges();
             }
             catch (Exception ex)

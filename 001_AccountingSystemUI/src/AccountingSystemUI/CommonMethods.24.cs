@@ -56,10 +56,14 @@ namespace AccountingSystemUI
 
         /// <summary>
         /// Uses a strict comparison, so the given parameter and any with equal priority are never
-        /// yielded. All five parameters are read, so none of them may be null.
+        /// yielded. All five parameters are read, so none of them may be null. A parameter of the
+        /// sale price formula that the company has not set (null, as the sale rows' recalculation
+        /// asks for the brokers' one) has none above it.
         /// </summary>
         public static IEnumerable<tblSaleParameter> GetRowParametersWithHigherPriority(SaleParameterStaticModel Parameters, tblSaleParameter parameter)
         {
+            if (parameter == null)
+                yield break;
             if (Parameters.ParameterA.PriorityCalculation > parameter.PriorityCalculation)
                 yield return Parameters.ParameterA;
             if (Parameters.ParameterB.PriorityCalculation > parameter.PriorityCalculation)

@@ -16,5 +16,17 @@ namespace SaleUI
 
         /// <summary>Set by the designers: whether picking a customer also offers its subscribers.</summary>
         public bool ShowSubscriberForm { get; set; }
+
+        /// <summary>
+        /// A typed code gives the customer as the factor screens read their picker's value and as its list form gives it: a
+        /// CustomerModel (the screens' own ConvertEntityToModel fields, with the code).
+        /// </summary>
+        public override object SelectByCode(string inp) => base.SelectByCode(inp) is tblProductBuyer buyer
+            ? new BLL.Models.CustomerModel
+            {
+                ID = buyer.ID, Code = buyer.Code, Name = buyer.Name, LastName = buyer.LastName, AbbreviationName = buyer.AbbreviationName,
+                Address = buyer.Address, ProductBuyerGroupID = buyer.ProductBuyerGroupID, CodingID = buyer.CodingID, HasCostCenter = buyer.HasCostCenter,
+            }
+            : null;
     }
 }

@@ -91,7 +91,25 @@ namespace AccountingSystemUI.SaleFactor
 
         public void FillGrid(List<tblSaleFactorArticle> dataSource, tblUser userCreator)
         {
-            DataSource = dataSource.Select(p => new SaleFactorDisplayArticle(p)).OrderBy(p => p.TblSaleFactorArticle.RowIndex).ToList();
+            DataSource = dataSource.Select(NewRow).OrderBy(p => p.TblSaleFactorArticle.RowIndex).ToList();
+        }
+
+        /// <summary>A grid row over the article, whose quantity, fee and parameter edits work out its totals again.</summary>
+        private SaleFactorDisplayArticle NewRow(tblSaleFactorArticle article)
+        {
+            SaleFactorDisplayArticle row = null;
+            row = new SaleFactorDisplayArticle(article, (value, prevValue, name) => RowValueChanged(row, name));
+            return row;
+        }
+
+        /// <summary>
+        /// A changed quantity, fee or parameter of a row gives its amount and its amount with the parameters, as the other
+        /// sale grids work them out (CommonMethods.CalculateRowParametersAndTotalPrice).
+        /// </summary>
+        private void RowValueChanged(SaleFactorDisplayArticle row, string name)
+        {
+            if (name == nameof(SaleFactorDisplayArticle.Amount) || name == nameof(SaleFactorDisplayArticle.Fee) || name.StartsWith("Parameter"))
+                CommonMethods.CalculateRowParametersAndTotalPrice(row.TblSaleFactorArticle, Parameters, name);
         }
 
         public void RefreshData()
@@ -127,7 +145,7 @@ namespace AccountingSystemUI.SaleFactor
             {
                 ID = Guid.NewGuid(), SaleFactorID = CurrentFactor.ID, tblWareHouse = CurrentFactor.tblWareHouse, tblSalePrice = CurrentFactor.tblSalePrice
             };
-            var viewEntity = new SaleFactorDisplayArticle(entity);
+            var viewEntity = NewRow(entity);
             CurrentFactor.tblSaleFactorArticles.Add(entity);
             if (index == null)
             {

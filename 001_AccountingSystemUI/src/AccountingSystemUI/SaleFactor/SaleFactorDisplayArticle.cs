@@ -10,7 +10,8 @@ namespace AccountingSystemUI.SaleFactor
     /// </summary>
     public partial class SaleFactorDisplayArticle : StoneSaleFactorDisplayArticle
     {
-        public SaleFactorDisplayArticle(tblSaleFactorArticle tblSaleFactorArticle) : base(tblSaleFactorArticle, null)
+        public SaleFactorDisplayArticle(tblSaleFactorArticle tblSaleFactorArticle, Action<dynamic, dynamic, string> propertyChangedEvent = null)
+            : base(tblSaleFactorArticle, null, false, propertyChangedEvent)
         {
         }
 

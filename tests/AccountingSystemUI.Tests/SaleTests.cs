@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL;
+using BLL.DataBase;
+using BLL.LINQ;
+using Xunit;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The test company with what its sale, buy and warehouse screens work on: its attachment database (the screens
+    /// keep their invoices' attachments there), a unit, two products, a buyer and a warehouse put in by SQL (the
+    /// product-definition screens are not in this version), and the admin in the administrators' group.
+    /// </summary>
+    public class SaleCompany : CompanyDatabase, IDisposable
+    {
+        public readonly string AttachmentConnectionString;
+        public readonly tblProduct Pen, Book;
+        public readonly tblProductBuyer Ali;
+        public readonly tblWareHouse Store;
+
+        public SaleCompany()
+        {
+            AttachmentConnectionString = Schema.Tests.Databases.Load(
+                new System.Data.SqlClient.SqlConnectionStringBuilder(ConnectionString).InitialCatalog.Replace("Quasazo_", "QuasazoAttachment_"),
+                "013_BLL/Schema/Attachment.sql");
+            using (var db = new DataBaseDataContext(ConnectionString))
+            {
+                Guid unit = Guid.NewGuid(), type = Guid.NewGuid();
+                Guid level = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID;
+                db.tblMeasurementUnitOfProducts.InsertOnSubmit(new tblMeasurementUnitOfProduct { ID = unit, Name = "عدد" });
+                db.tblProductTypes.InsertOnSubmit(new tblProductType { ID = type, Name = "کالا" });
+                Store = new tblWareHouse { ID = Guid.NewGuid(), CompanyID = CompanyID, WareHouseTypeID = Guid.NewGuid(), Name = "انبار", Code = 1,
+                    Address = "", Description = "", Logo = new byte[0], IsActive = true };
+                db.tblWareHouses.InsertOnSubmit(Store);
+                Pen = Product("Pen", "11", level, type, unit);
+                Book = Product("Book", "12", level, type, unit);
+                db.tblProducts.InsertAllOnSubmit(new[] { Pen, Book });
+                Ali = new tblProductBuyer { ID = Guid.NewGuid(), CodingID = Guid.NewGuid(), ProductBuyerGroupID = Guid.NewGuid(), PersonID = Guid.NewGuid(),
+                    Name = "Ali", LastName = "Rezaei", Code = "20", IsActive = true, IsProductBuyerNormalType = true, IsNormalPrice = true };
+                db.tblProductBuyers.InsertOnSubmit(Ali);
+                // The admin in the administrators' group (type 1), whose members the screens' buttons let through.
+                var admins = new tblUsersGroup { ID = Guid.NewGuid(), Name = "مدیران", UserGroupTypeID = 1 };
+                db.tblUsersGroups.InsertOnSubmit(admins);
+                db.tblUsersInGroups.InsertOnSubmit(new tblUsersInGroup { ID = Guid.NewGuid(), UsersGroupID = admins.ID,
+                    UserID = db.ExecuteQuery<Guid>("SELECT ID FROM tblUser WHERE UserName = 'admin'").Single() });
+                db.SubmitChanges();
+            }
+        }
+
+        private static tblProduct Product(string name, string code, Guid level, Guid type, Guid unit) => new tblProduct
+        {
+            ID = Guid.NewGuid(), Name = name, FullProductCode = code, ProductCode = code, Code = code, ProductLevelID = level, ProductTypeID = type,
+            MeasurementUnitOfProductID = unit, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "",
+            FoodIngredients = "", Shortcutkey = "", IsActive = true,
+        };
+
+        void IDisposable.Dispose()
+        {
+            Schema.Tests.Databases.Drop(AttachmentConnectionString);
+            Dispose();
+        }
+    }
+
+    /// <summary>The sale, buy and warehouse screens as the menu opens them for the signed-in admin.</summary>
+    public class SaleTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+        private const string LeaveUnsaved = "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟";
+
+        public SaleTests(SaleCompany database) => this.database = database;
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+
+        /// <summary>Signs in as the admin and opens the menu's item of that id on the main window, as the program does.</summary>
+        private T Open<T>(FrmMain main, Guid id) where T : Form
+        {
+            using (new LoginTests(database).SignIn("admin", "1", out _))
+            {
+            }
+            typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
+                .GetMethod("SetAutoFacContainer", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            CommonMethods.MainForm = main;
+            main.Init();
+            CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            // The user of this run of the program, as its first (a later one has the loaded main window's menu built again),
+            // and the next test's the same.
+            CommonMethods.firstTimeLogedIn = true;
+            CommonMethods.LogedInUser = FrmLogin.User;
+            CommonMethods.firstTimeLogedIn = true;
+            string message = Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null)));
+            Assert.True(message == null, message);
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        /// <summary>
+        /// Runs a user's action on a screen: returns the text of the message box it shows (closed at once) or null; an error
+        /// of the screen's thread fails the test. The text boxes switch the keyboard to a culture whose name is a hidden
+        /// string (008's DefaultTextBox) as they take the focus: not decoded, so that switch fails and is let pass.
+        /// </summary>
+        private static string Run(Action action, DialogResult answer = DialogResult.Cancel)
+        {
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
+            {
+                if (!(e.Exception is System.Globalization.CultureNotFoundException))
+                    errors.Add(e.Exception);
+            };
+            Application.ThreadException += onError;
+            try
+            {
+                string message = null;
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                        if (box == null)
+                            return;
+                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                        box.DialogResult = answer;
+                        box.Close();
+                    };
+                    timer.Start();
+                    action();
+                    Application.DoEvents();
+                }
+                Assert.True(errors.Count == 0, string.Join("\n", errors));
+                return message;
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+            }
+        }
+
+        /// <summary>
+        /// Clicks a button of the screen (its Click handlers run as a user's click runs them) and returns the message it shows.
+        /// The buttons' access is read before the screen's handle exists and stays refused until issue 18 lands, so the
+        /// click is raised on the button whatever its Enabled says.
+        /// </summary>
+        private static string Click(Form screen, string button, DialogResult answer = DialogResult.Cancel) =>
+            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Field<Button>(screen, button), new object[] { EventArgs.Empty }), answer);
+
+        /// <summary>Types the buyer's code into the screen's buyer box and leaves it, as the user does.</summary>
+        private static void PickBuyer(Form screen, string code)
+        {
+            var picker = Field<SelectControl>(screen, "selectCustomer1");
+            Field<Control>(picker, "txtSelect").Text = code;
+            Assert.Null(Run(() => picker.GetType().GetMethod("txtSelect_Leave", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(picker, new object[] { picker, EventArgs.Empty })));
+        }
+
+        /// <summary>
+        /// The focused (empty) row of the invoice's grid takes the product picked for its code, the quantity and the unit
+        /// price typed; leaving its last column starts the next row, as the user goes on.
+        /// </summary>
+        private static void AddRow(SaleFactor.DevGridFactor grid, tblProduct product, decimal amount, decimal fee)
+        {
+            Assert.Null(Run(() =>
+            {
+                grid.SetFocusedRowProduct(ProductService.GetByFullCode(product.FullProductCode));
+                grid.CurrentRowItem.Amount = amount;
+                grid.CurrentRowItem.Fee = fee;
+                MethodInfo focus = typeof(SaleFactor.DevGridFactor).GetMethod("ChangeColumnFocus", BindingFlags.Instance | BindingFlags.NonPublic);
+                focus.Invoke(grid, new[] { Enum.Parse(focus.GetParameters()[0].ParameterType, "ProductBarCode"), null });
+            }));
+        }
+
+        [Fact]
+        public void ASaleInvoiceOfTwoRowsIsSavedWithItsTotals()
+        {
+            using (var main = new FrmMain())
+            {
+                var screen = Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple);
+                // From the browsing state the new button asks first whether to leave the shown invoice.
+                Assert.Equal(LeaveUnsaved, Click(screen, "btnNew", DialogResult.Yes));
+                Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                PickBuyer(screen, "20");
+                var grid = Field<SaleFactor.DevGridFactor>(screen, "gridFactor1");
+                AddRow(grid, database.Pen, 2, 1500);
+                AddRow(grid, database.Book, 3, 1000);
+                Assert.Null(Click(screen, "btnEdit"));
+                using (var db = new DataBaseDataContext(database.ConnectionString))
+                {
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal((6000L, 6000L, database.Ali.ID, database.Store.ID), (factor.CostAmount, factor.CostAmountWithUsingParameters, factor.ProductBuyerID, factor.WareHouseID));
+                    Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 3m, 3000L) },
+                        factor.tblSaleFactorArticles.OrderBy(a => a.RowIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
+                }
+
+                // The screen goes on to list the saved invoice, the last one, with its rows.
+                Assert.Equal((BLL.EnumList.EditModel.Last, 1), (screen.EditMode, screen.CurrentFactor.FactorIndex));
+                Assert.Equal(new[] { "11", "12" }, grid.DataSource.Select(r => r.ProductCode));
+
+                // Edited, its pens become four.
+                Assert.Null(Click(screen, "btnEdit"));
+                Assert.Equal(BLL.EnumList.EditModel.Edit, screen.EditMode);
+                grid.DataSource.Single(r => r.ProductID == database.Pen.ID).Amount = 4;
+                Assert.Null(Click(screen, "btnEdit"));
+                using (var db = new DataBaseDataContext(database.ConnectionString))
+                {
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal((9000L, 9000L), (factor.CostAmount, factor.CostAmountWithUsingParameters));
+                    Assert.Equal(6000L, factor.tblSaleFactorArticles.Single(a => a.ProductID == database.Pen.ID).CostAmount);
+                }
+
+                // Deleted, it is gone with its rows.
+                Assert.Equal("آیا از حذف " + ResourceLanguages.SaleWords.FrmSaleFactorSimple_Factor + " اطمینان دارید؟", Click(screen, "btnDelete", DialogResult.Yes));
+                using (var db = new DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal((0, 0), (db.tblSaleFactors.Count(), db.tblSaleFactorArticles.Count()));
+            }
+        }
+    }
+}
