@@ -251,19 +251,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (GridControl == null) return;
             var cm = GridControl.BindingContext != null && GridControl.DataSource != null
                 ? GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember] as CurrencyManager : null;
-            // Mono's grid leaves its current cell after rebuilding the rows, by then gone when a row was added: it is left
-            // first, and OnDataChanged sets it again.
             // Mono's grid rebuilds its rows on a refresh and then leaves its current cell on a row that has no cells yet, or
             // moves to the list position from before a row was taken away: when rows were added or taken away, the source
-            // is bound again with no current cell, on a binding context of its own (no stale position), the focus kept.
+            // is bound again on a binding context of its own (no stale position), the focus kept.
             if (cm != null && GridControl.CurrentCell != null && cm.Count != GridControl.Rows.Count)
             {
                 int focused = focusedRowHandle;
-                object source = GridControl.DataSource;
-                GridControl.CurrentCell = null;
-                GridControl.DataSource = null;
                 GridControl.BindingContext = new BindingContext();
-                GridControl.DataSource = source;
                 FocusedRowHandle = focused;
             }
             else

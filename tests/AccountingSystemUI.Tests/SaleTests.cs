@@ -129,7 +129,8 @@ namespace AccountingSystemUI.Tests
                         Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                         if (box == null)
                             return;
-                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                        // A text of the empty resources (MessageWords) reads as "".
+                        message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) ?? "";
                         box.DialogResult = answer;
                         box.Close();
                     };
@@ -181,11 +182,12 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
-        public void ASaleInvoiceOfTwoRowsIsSavedWithItsTotals()
+        public void ASaleInvoiceOfTwoRowsIsSavedWithItsTotalsShownEditedAndDeleted()
         {
             using (var main = new FrmMain())
+            using (var screen = Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
             {
-                var screen = Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple);
                 // From the browsing state the new button asks first whether to leave the shown invoice.
                 Assert.Equal(LeaveUnsaved, Click(screen, "btnNew", DialogResult.Yes));
                 Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
@@ -194,16 +196,13 @@ namespace AccountingSystemUI.Tests
                 AddRow(grid, database.Pen, 2, 1500);
                 AddRow(grid, database.Book, 3, 1000);
                 Assert.Null(Click(screen, "btnEdit"));
-                using (var db = new DataBaseDataContext(database.ConnectionString))
-                {
-                    var factor = db.tblSaleFactors.Single();
-                    Assert.Equal((6000L, 6000L, database.Ali.ID, database.Store.ID), (factor.CostAmount, factor.CostAmountWithUsingParameters, factor.ProductBuyerID, factor.WareHouseID));
-                    Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 3m, 3000L) },
-                        factor.tblSaleFactorArticles.OrderBy(a => a.RowIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
-                }
+                var factor = db.tblSaleFactors.Single();
+                Assert.Equal((6000L, 6000L, database.Ali.ID, database.Store.ID), (factor.CostAmount, factor.CostAmountWithUsingParameters, factor.ProductBuyerID, factor.WareHouseID));
+                Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 3m, 3000L) },
+                    factor.tblSaleFactorArticles.OrderBy(a => a.RowIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
 
-                // The screen goes on to list the saved invoice, the last one, with its rows.
-                Assert.Equal((BLL.EnumList.EditModel.Last, 1), (screen.EditMode, screen.CurrentFactor.FactorIndex));
+                // The screen goes on to show the saved invoice, the last one, with its rows.
+                Assert.Equal((BLL.EnumList.EditModel.Last, factor.FactorIndex), (screen.EditMode, screen.CurrentFactor.FactorIndex));
                 Assert.Equal(new[] { "11", "12" }, grid.DataSource.Select(r => r.ProductCode));
 
                 // Edited, its pens become four.
@@ -211,18 +210,52 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(BLL.EnumList.EditModel.Edit, screen.EditMode);
                 grid.DataSource.Single(r => r.ProductID == database.Pen.ID).Amount = 4;
                 Assert.Null(Click(screen, "btnEdit"));
-                using (var db = new DataBaseDataContext(database.ConnectionString))
+                using (var read = new DataBaseDataContext(database.ConnectionString))
                 {
-                    var factor = db.tblSaleFactors.Single();
+                    factor = read.tblSaleFactors.Single();
                     Assert.Equal((9000L, 9000L), (factor.CostAmount, factor.CostAmountWithUsingParameters));
                     Assert.Equal(6000L, factor.tblSaleFactorArticles.Single(a => a.ProductID == database.Pen.ID).CostAmount);
                 }
 
                 // Deleted, it is gone with its rows.
                 Assert.Equal("آیا از حذف " + ResourceLanguages.SaleWords.FrmSaleFactorSimple_Factor + " اطمینان دارید؟", Click(screen, "btnDelete", DialogResult.Yes));
-                using (var db = new DataBaseDataContext(database.ConnectionString))
-                    Assert.Equal((0, 0), (db.tblSaleFactors.Count(), db.tblSaleFactorArticles.Count()));
+                Assert.Equal((0, 0), (db.tblSaleFactors.Count(), db.tblSaleFactorArticles.Count()));
             }
+        }
+
+        /// <summary>
+        /// The checks of the sale invoice's save: an invoice with no buyer is refused (the screen stays on it), and so is a
+        /// number another invoice of the year has (duplicate numbers not allowed, the default).
+        /// </summary>
+        [Fact]
+        public void ASaleInvoiceWithNoBuyerOrATakenNumberIsNotSaved()
+        {
+            using (var main = new FrmMain())
+            using (var screen = Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var grid = Field<SaleFactor.DevGridFactor>(screen, "gridFactor1");
+                    Click(screen, "btnNew", DialogResult.Yes);
+                    AddRow(grid, database.Pen, 1, 100);
+                    Assert.Equal("", Click(screen, "btnEdit"));
+                    Assert.Equal((BLL.EnumList.EditModel.New, 0), (screen.EditMode, db.tblSaleFactors.Count()));
+
+                    PickBuyer(screen, "20");
+                    Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber = "7";
+                    Assert.Null(Click(screen, "btnEdit"));
+                    Click(screen, "btnNew", DialogResult.Yes);
+                    PickBuyer(screen, "20");
+                    AddRow(grid, database.Book, 1, 100);
+                    Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber = "7";
+                    Assert.Equal("ThisSaleFactorNumberAlreadyExists", Click(screen, "btnEdit"));
+                    Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                    Assert.Equal(database.Pen.ID, db.tblSaleFactorArticles.Single().ProductID);
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
         }
     }
 }

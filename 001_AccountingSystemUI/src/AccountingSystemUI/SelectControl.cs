@@ -133,10 +133,19 @@ namespace AccountingSystemUI
         {
         }
 
+        /// <summary>
+        /// The text a picker last wrote into the box (the chosen item's code or name): leaving the box with it, its spaces
+        /// as the text box tidies them or not, looks nothing up.
+        /// </summary>
+        private string choiceText;
+
+        private static string Spaced(string text) => System.Text.RegularExpressions.Regex.Replace(text ?? "", @"\s+", " ").Trim();
+
         protected virtual void txtSelect_TextChanged(object sender, EventArgs e)
         {
             if (!flagUseTextChangeEvent)
             {
+                choiceText = txtSelect.Text;
                 flagUseTextChangeEvent = true;
                 return;
             }
@@ -167,6 +176,8 @@ namespace AccountingSystemUI
                 flagUseLeaveEvent = true;
                 return;
             }
+            if (choiceText != null && Spaced(txtSelect.Text) == Spaced(choiceText))
+                return;
             string code = txtSelect.Text.Trim();
             if (code.Length == 0)
             {

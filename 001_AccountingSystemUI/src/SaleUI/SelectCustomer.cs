@@ -87,6 +87,10 @@ namespace SaleUI
                     }
                     // With a separate description box, this box shows the code and the other box
                     // shows the name. Without one, this box shows the name.
+                    // The same text again raises no TextChanged, which would leave the flag set and take the
+                    // user's next typing for the picker's own.
+                    flagUseTextChangeEvent = txtSelect.Text == (TextBoxForDescription != null ? selectedCustomer.Code
+                        : selectedCustomer.Name + "  " + selectedCustomer.LastName);
                     if(TextBoxForDescription!=null)
                     {
                         txtSelect.Text = selectedCustomer.Code;
