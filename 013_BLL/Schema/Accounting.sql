@@ -8137,3 +8137,141 @@ CREATE FUNCTION dbo."SpUpdateProductIsChild"("ID" uuid) RETURNS int LANGUAGE sql
   UPDATE dbo."tblProduct" p SET "IsChild" = NOT EXISTS (SELECT 1 FROM dbo."tblProduct" c WHERE c."ParentID" = $1) WHERE p."ID" = $1;
   SELECT 0;
 $$;
+-- The suppliers with their coding (whether it keeps cost centers, its full code and name), as the supplier lists and
+-- pickers read them (ProductSupplier.SelectAll); the schema had it as an empty table, so no supplier could be chosen.
+DROP TABLE dbo."View_ProductSupplier";
+CREATE VIEW dbo."View_ProductSupplier" AS
+  SELECT s."Priority", s."ID", s."Name", s."LastName", s."Code", s."Address", s."Email", s."Mobile", s."Tel", s."Fax", s."ZipCode",
+    s."Description", s."EconomicCode", s."MeliCode", s."OstanCode", s."ShahrCode", s."PersonTypeID", s."SupplierTypeID", s."PersonID",
+    s."SubscribtionCode", s."CodingID", COALESCE(c."HasCostCenter", false) AS "HasCostCenter", c."FullCodingCode" AS "FullCoding",
+    c."Name" AS "CodingName"
+  FROM dbo."tblProductSupplier" s LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID";
+-- The stock moves of the product lines, as the stock card and the stock checks count them: buy receipts (9), first-period
+-- entries (8) and returns from sale (10) enter stock; sale factors (42) and returns to the supplier (19) leave it; a
+-- transfer between warehouses leaves its source (21) and enters its destination (12). Each with its line, product, index,
+-- warehouse, date, kind (the SubSystemType of its record), the record's index, the line's row, quantity in and out,
+-- unit price, amount, unit, description and serial number.
+CREATE FUNCTION dbo."FnProductMoves"()
+RETURNS TABLE ("ID" uuid, "RecordID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "WareHouseID" uuid, "Day" int, "Kind" int,
+  "DocIndex" int, "RowIndex" int, "Enter" numeric, "Leave" numeric, "UnitPrice" numeric, "Amount" numeric, "MeasurementUnitOfProductID" uuid,
+  "Description" citext, "SerialNumber" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ValueReceiptDate", 9, h."ProductValueReceiptIndex", a."RowIndex",
+    a."OrderQuantity", 0::numeric, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueReceiptArticle" a JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueFirstEnterDate", 8, h."ProductValueFirstEnterIndex",
+    a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueFirstEnterArticle" a JOIN dbo."tblProductValueFirstEnter" h ON h."ID" = a."ProductValueFirstEnterID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnFromSaleDate", 10,
+    h."ProductValueReturnFromSaleIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", NULL
+    FROM dbo."tblProductValueReturnFromSaleArticle" a JOIN dbo."tblProductValueReturnFromSale" h ON h."ID" = a."ProductValueReturnFromSaleID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."FactorDate", 42, h."FactorIndex", a."RowIndex", 0,
+    a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" h ON h."ID" = a."SaleFactorID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnDate", 19, h."ProductValueReturnIndex",
+    a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueReturnArticle" a JOIN dbo."tblProductValueReturn" h ON h."ID" = a."ProductValueReturnID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."FromWareHouseID", h."ProductTransferBetweenWareHouseDate", 21,
+    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    a."Description", a."SerialNumber"
+    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."ToWareHouseID", h."ProductTransferBetweenWareHouseDate", 12,
+    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    a."Description", a."SerialNumber"
+    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+$$;
+-- The quantity of a product (or of one of its indexes) that entered, or left, stock between two days, in the listed
+-- warehouses (all with IsUsingWareHouse off: the warehouses XML <XML><WareHouseID><ID>..</ID></WareHouseID></XML>), the
+-- records of the sub-system types listed (<XML><SubSystemType><Value>n</Value></SubSystemType></XML>) left out, and on
+-- leaving also the record ExcludeID (the one being edited): what the stock checks of the sale screens compare with.
+CREATE FUNCTION dbo."FnProductStockMove"("product" uuid, "productIndex" uuid, "excludeID" uuid, "useWareHouses" boolean, "wareHouses" xml,
+  "startDate" int, "endDate" int, "excluded" xml, "entering" boolean)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(sum(CASE WHEN $9 THEN m."Enter" ELSE m."Leave" END), 0)
+  FROM dbo."FnProductMoves"() m
+  WHERE ($1 IS NULL OR m."ProductID" = $1) AND ($2 IS NULL OR m."ProductIndexID" = $2)
+    AND ($3 IS NULL OR m."RecordID" <> $3)
+    AND (NOT COALESCE($4, false) OR m."WareHouseID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND ($6 IS NULL OR m."Day" >= $6) AND ($7 IS NULL OR m."Day" <= $7)
+    AND m."Kind" NOT IN (SELECT x::text::int FROM unnest(xpath('//SubSystemType/Value/text()', COALESCE($8, '<XML/>'::xml))) x)
+$$;
+CREATE FUNCTION dbo."FnGetProductEnterOrderQuantity"("CompanyID" uuid, "ProductID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"($2, NULL, NULL, $3, $4, $5, $6, $7, true) $$;
+CREATE FUNCTION dbo."FnGetProductLeaveOrderQuantity"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean,
+  "xmlWareHouse" xml, "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"($2, NULL, $3, $4, $5, $6, $7, $8, false) $$;
+CREATE FUNCTION dbo."FnGetProductIndexEnterOrderQuantity"("CompanyID" uuid, "ProductIndexID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"(NULL, $2, NULL, $3, $4, $5, $6, $7, true) $$;
+CREATE FUNCTION dbo."FnGetProductIndexLeaveOrderQuantity"("CompanyID" uuid, "ProductIndexID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"(NULL, $2, NULL, $3, $4, $5, $6, $7, false) $$;
+-- The stock card of a product, or of one of its indexes (the weighted-average card, FrmProductIndexCardex), between two
+-- days: its moves (FnProductMoves) in the listed warehouses (all with IsUsingWareHouse off), the sub-system types listed
+-- and the record ExcludeID left out, in order of day, entries before exits, then record and row. Each row carries what
+-- entered or left, at what price, and the quantity, average price and value in stock after it: an entry adds its amount
+-- to the value, an exit takes its quantity out at the average price; the moves before StartDate only bring the stock
+-- that the first row starts from. Quantities are in the unit BaseMeasurementZarib converts the product's unit to (1: its
+-- own). The serial number, floating levels and measures filter the rows when given. No table holds the names of the
+-- kinds of records, nor the user or time of a line, nor a stone kind (Code) where there are no stone measures: NULL.
+CREATE TYPE dbo."StockCardRow" AS ("ID" uuid, "WareHouseID" uuid, "WareHouseName" citext, "DocumentDateOrginal" int, "DocumentDate" citext, "DocumentIndex" int,
+  "DocumentType" int, "DocumentTypeName" citext, "EnterOrder" numeric, "EnterPrice" numeric, "EnterTotalPrice" numeric, "LeaveOrder" numeric,
+  "LeavePrice" numeric, "LeaveSaleUnitPrice" numeric, "LeaveTotalPrice" numeric, "UnitPrice" numeric, "OrderQuantity" numeric, "CostAmount" numeric,
+  "RowIndex" int, "ArticleRowIndex" int, "ProductID" uuid, "ProductFullCode" citext, "ProductName" citext, "ProductIndexID" uuid,
+  "ProductIndexBarcode" citext, "ProductIndexName" citext, "OriginalCostAmount" numeric, "UltraOrderIndex" int, "SubMeasurementDescriptionEnter" citext,
+  "SubMeasurementDescriptionLeave" citext, "SubMeasurementDescription" citext, "MeasurementUnitOfProductID" uuid, "MeasurementUnitOfProductName" citext,
+  "Description" citext, "BaseMeasurementUnitOfProductID" uuid, "IsSubmeasurement" boolean, "ProductValueBuyID" uuid, "UserName" citext,
+  "DocTime" citext, "SerialNumber" citext, "ProductDiameter" numeric, "ProductWidth" numeric, "ProductLength" numeric, "ProductAmount" numeric,
+  "FloatingLevelName" citext, "RowIndexNumber" int, "Code" citext);
+CREATE FUNCTION dbo."SpSelectProductIndexPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "ExcludeID" uuid,
+  "IsUsingWareHouse" boolean, "xmlWareHouse" xml, "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml, "BaseMeasurementZarib" numeric,
+  "IsUsingProductGroup" boolean, "ProductGroupID" uuid, "ReturnResult" boolean, "IsUsingCostPrice" boolean, "SerialNumber" citext,
+  "xmlfloatingLevel" xml, "fromProductDiameter" numeric, "toProductDiameter" numeric, "fromProductLength" numeric, "toProductLength" numeric,
+  "fromProductWidth" numeric, "toProductWidth" numeric, "fromProductAmount" numeric, "toProductAmount" numeric)
+RETURNS SETOF dbo."StockCardRow"
+LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  r dbo."StockCardRow"; m record; qty numeric := 0; val numeric := 0; avg numeric := 0; n int := 0; z numeric := COALESCE(NULLIF($10, 0), 1);
+  p dbo."tblProduct";
+BEGIN
+  SELECT * INTO p FROM dbo."tblProduct" WHERE "ID" = $2;
+  FOR m IN
+    SELECT mv.*, w."Name" AS wname, i."Barcode" AS ibarcode, i."Name" AS iname, u."Name" AS uname
+    FROM dbo."FnProductMoves"() mv
+    LEFT JOIN dbo."tblWareHouse" w ON w."ID" = mv."WareHouseID"
+    LEFT JOIN dbo."tblProductIndex" i ON i."ID" = mv."ProductIndexID"
+    LEFT JOIN dbo."tblMeasurementUnitOfProduct" u ON u."ID" = mv."MeasurementUnitOfProductID"
+    WHERE mv."ProductID" = $2 AND ($3 IS NULL OR mv."ProductIndexID" = $3) AND ($4 IS NULL OR mv."RecordID" <> $4)
+      AND (NOT COALESCE($5, false) OR mv."WareHouseID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $6)) x))
+      AND ($8 IS NULL OR mv."Day" <= $8)
+      AND mv."Kind" NOT IN (SELECT x::text::int FROM unnest(xpath('//SubSystemType/Value/text()', COALESCE($9, '<XML/>'::xml))) x)
+      AND ($15 IS NULL OR mv."SerialNumber" = $15)
+    ORDER BY mv."Day", mv."Leave" > 0, mv."DocIndex", mv."RowIndex"
+  LOOP
+    IF m."Enter" > 0 THEN
+      qty := qty + m."Enter"; val := val + m."Amount";
+      avg := CASE WHEN qty <> 0 THEN val / qty ELSE 0 END;
+    ELSE
+      val := val - m."Leave" * avg; qty := qty - m."Leave";
+    END IF;
+    CONTINUE WHEN $7 IS NOT NULL AND m."Day" < $7;
+    n := n + 1;
+    r."ID" := m."ID"; r."WareHouseID" := m."WareHouseID"; r."WareHouseName" := m.wname; r."DocumentDateOrginal" := m."Day";
+    r."DocumentDate" := dbo."FnIntDateToString"(m."Day"); r."DocumentIndex" := m."DocIndex"; r."DocumentType" := m."Kind"; r."DocumentTypeName" := NULL;
+    r."EnterOrder" := m."Enter" / z; r."EnterPrice" := CASE WHEN m."Enter" > 0 THEN m."UnitPrice" * z ELSE 0 END;
+    r."EnterTotalPrice" := CASE WHEN m."Enter" > 0 THEN m."Amount" ELSE 0 END;
+    r."LeaveOrder" := m."Leave" / z; r."LeavePrice" := CASE WHEN m."Leave" > 0 THEN avg * z ELSE 0 END;
+    r."LeaveSaleUnitPrice" := CASE WHEN m."Leave" > 0 THEN m."UnitPrice" * z ELSE 0 END;
+    r."LeaveTotalPrice" := CASE WHEN m."Leave" > 0 THEN m."Leave" * avg ELSE 0 END;
+    r."UnitPrice" := avg * z; r."OrderQuantity" := qty / z; r."CostAmount" := val; r."RowIndex" := n; r."ArticleRowIndex" := m."RowIndex";
+    r."ProductID" := $2; r."ProductFullCode" := p."FullProductCode"; r."ProductName" := p."Name"; r."ProductIndexID" := m."ProductIndexID";
+    r."ProductIndexBarcode" := m.ibarcode; r."ProductIndexName" := m.iname; r."OriginalCostAmount" := m."Amount"; r."UltraOrderIndex" := n;
+    r."SubMeasurementDescriptionEnter" := NULL; r."SubMeasurementDescriptionLeave" := NULL; r."SubMeasurementDescription" := NULL;
+    r."MeasurementUnitOfProductID" := COALESCE(m."MeasurementUnitOfProductID", p."MeasurementUnitOfProductID"); r."MeasurementUnitOfProductName" := m.uname;
+    r."Description" := m."Description"; r."BaseMeasurementUnitOfProductID" := p."MeasurementUnitOfProductID"; r."IsSubmeasurement" := false;
+    r."ProductValueBuyID" := NULL; r."UserName" := NULL; r."DocTime" := NULL; r."SerialNumber" := m."SerialNumber"; r."ProductDiameter" := NULL;
+    r."ProductWidth" := NULL; r."ProductLength" := NULL; r."ProductAmount" := NULL; r."FloatingLevelName" := NULL; r."RowIndexNumber" := n; r."Code" := NULL;
+    RETURN NEXT r;
+  END LOOP;
+END $$;

@@ -318,9 +318,18 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid == null || initializing) return;
             grid.AutoGenerateColumns = Columns.Count == 0;
             if (Columns.Count == 0) return;
-            grid.Columns.Clear();
-            foreach (var c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
-                grid.Columns.Add(CreateGridColumn(c));
+            // Only the columns shown or hidden change (a cleared grid loses its rows, which Mono's grid may be moving to);
+            // the others stay, put in VisibleIndex order.
+            var shown = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            foreach (var stale in grid.Columns.Cast<DataGridViewColumn>().Where(g => !(g.Tag is GridColumn c) || !shown.Contains(c)).ToList())
+                grid.Columns.Remove(stale);
+            for (int i = 0; i < shown.Count; i++)
+            {
+                var column = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(g => g.Tag == shown[i]);
+                if (column == null)
+                    grid.Columns.Add(column = CreateGridColumn(shown[i]));
+                column.DisplayIndex = i;
+            }
         }
 
         /// <summary>Lays the grid's columns out again after their settings changed.</summary>

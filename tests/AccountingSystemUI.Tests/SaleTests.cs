@@ -20,6 +20,7 @@ namespace AccountingSystemUI.Tests
         public readonly string AttachmentConnectionString;
         public readonly tblProduct Pen, Book;
         public readonly tblProductBuyer Ali;
+        public readonly tblProductSupplier Reza;
         public readonly tblWareHouse Store;
 
         public SaleCompany()
@@ -42,6 +43,9 @@ namespace AccountingSystemUI.Tests
                 Ali = new tblProductBuyer { ID = Guid.NewGuid(), CodingID = Guid.NewGuid(), ProductBuyerGroupID = Guid.NewGuid(), PersonID = Guid.NewGuid(),
                     Name = "Ali", LastName = "Rezaei", Code = "20", IsActive = true, IsProductBuyerNormalType = true, IsNormalPrice = true };
                 db.tblProductBuyers.InsertOnSubmit(Ali);
+                Reza = new tblProductSupplier { ID = Guid.NewGuid(), CompanyID = CompanyID, CodingID = Guid.NewGuid(), PersonID = Guid.NewGuid(), Code = 30,
+                    Name = "Reza", LastName = "Karimi" };
+                db.tblProductSuppliers.InsertOnSubmit(Reza);
                 // The admin in the administrators' group (type 1), whose members the screens' buttons let through.
                 var admins = new tblUsersGroup { ID = Guid.NewGuid(), Name = "مدیران", UserGroupTypeID = 1 };
                 db.tblUsersGroups.InsertOnSubmit(admins);
@@ -85,7 +89,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Signs in as the admin and opens the menu's item of that id on the main window, as the program does.</summary>
-        private T Open<T>(FrmMain main, Guid id) where T : Form
+        private T Open<T>(FrmMain main, Guid id, Func<T> asTheDispatcherWill = null) where T : Form
         {
             using (new LoginTests(database).SignIn("admin", "1", out _))
             {
@@ -100,7 +104,21 @@ namespace AccountingSystemUI.Tests
             CommonMethods.firstTimeLogedIn = true;
             CommonMethods.LogedInUser = FrmLogin.User;
             CommonMethods.firstTimeLogedIn = true;
-            string message = Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null)));
+            string message = Run(() =>
+            {
+                // A screen of several menu ids opens from them once issue 18's dispatcher holds them; until then, as it will.
+                var menu = (System.Collections.Generic.Dictionary<Guid, Func<Form>>)typeof(FrmMain)
+                    .GetField("menuForms", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                if (menu.ContainsKey(id) || asTheDispatcherWill == null)
+                    main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null));
+                else
+                {
+                    Form form = asTheDispatcherWill();
+                    if (!(form is IExcludeMdi) && main.IsMdiContainer && UserSettings.FormsType != UserSettings.FormsTypes.MultiForm)
+                        form.MdiParent = main;
+                    form.Show();
+                }
+            });
             Assert.True(message == null, message);
             return Application.OpenForms.OfType<T>().Single();
         }
@@ -255,6 +273,56 @@ namespace AccountingSystemUI.Tests
                 finally
                 {
                     db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
+    
+        /// <summary>A buy invoice of ten pens from the supplier, saved from the buy screen, raises the stock the stock card shows.</summary>
+        [Fact]
+        public void ABuyInvoiceRaisesTheStockTheStockCardShows()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = Open(main, BuyNewFactor.FrmBuyFactor.Id, () => new BuyNewFactor.FrmBuyFactor(false, BLL.EnumList.EditModel.Show)))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        var picker = Field<SelectControl>(screen, "selectSupplier1");
+                        Field<Control>(picker, "txtSelect").Text = "30";
+                        Assert.Null(Run(() => picker.GetType().GetMethod("txtSelect_Leave", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(picker, new object[] { picker, EventArgs.Empty })));
+                        Assert.NotNull(picker.SelectedValue);
+                        var grid = Field<BuyNewFactor.DevGridBuyFactor>(screen, "gridFactor1");
+                        Assert.Null(Run(() =>
+                        {
+                            // As a scanned product comes in: a row added at the end takes it.
+                            grid.AddNewRow();
+                            grid.MoveToLastRow();
+                            grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                            grid.CurrentRowItem.Amount = 10;
+                            grid.CurrentRowItem.Fee = 700;
+                        }));
+                        // Asked whether the buy prices become the products' prices (the question's text is not in the
+                        // repository): no.
+                        Assert.Equal("", Click(screen, "btnEdit", DialogResult.No));
+                    }
+                    var receipt = db.tblProductValueReceipts.Single();
+                    var line = receipt.tblProductValueReceiptArticles.Single();
+                    Assert.Equal((database.Reza.ID, database.Pen.ID, 10m, 7000m), (receipt.ProductSupplierID.Value, line.ProductID, line.OrderQuantity, line.CostAmount));
+
+                    // The stock card of the pen, from the menu: the receipt brought ten at 700 each.
+                    using (var card = Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                    {
+                        Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
+                        Assert.Null(Click(card, "btnProcess"));
+                        var row = Assert.Single((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource);
+                        Assert.Equal((9, receipt.ProductValueReceiptIndex, 10m, 10m, 700m, 7000m), (row.DocumentType, row.DocumentIndex, row.EnterOrder, row.OrderQuantity, row.UnitPrice, row.CostAmount));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
                 }
         }
     }

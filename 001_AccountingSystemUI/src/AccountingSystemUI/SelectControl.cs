@@ -134,8 +134,8 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// The text a picker last wrote into the box (the chosen item's code or name): leaving the box with it, its spaces
-        /// as the text box tidies them or not, looks nothing up.
+        /// The text a picker last wrote into the box (the chosen item's code or name): leaving the box with it while the
+        /// item is chosen, its spaces as the text box tidies them or not, looks nothing up.
         /// </summary>
         private string choiceText;
 
@@ -176,7 +176,7 @@ namespace AccountingSystemUI
                 flagUseLeaveEvent = true;
                 return;
             }
-            if (choiceText != null && Spaced(txtSelect.Text) == Spaced(choiceText))
+            if (SelectedValue != null && choiceText != null && Spaced(txtSelect.Text) == Spaced(choiceText))
                 return;
             string code = txtSelect.Text.Trim();
             if (code.Length == 0)

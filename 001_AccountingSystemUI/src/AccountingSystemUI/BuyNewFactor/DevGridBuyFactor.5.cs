@@ -267,13 +267,14 @@ namespace AccountingSystemUI.BuyNewFactor
             this.ClearAllSortings();
             if (factorGridSortMode == BLLCommon.FactorGridSortMode.None)
             {
-                // With no sort mode chosen, rows appear in the order they were created. Any other
-                // mode sorts by product code.
-                gridView1.Columns[@"rowCreationDate"].SortOrder = ColumnSortOrder.Ascending;
+                // With no sort mode chosen, rows appear in the order they were entered (their
+                // VisibleIndex: this grid has no creation-date column). Any other mode sorts by
+                // product code.
+                clmVisibleIndex.SortOrder = ColumnSortOrder.Ascending;
             }
             else
             {
-                gridView1.Columns[@"product.ProductCode"].SortOrder = ColumnSortOrder.Ascending;
+                clmProductCode.SortOrder = ColumnSortOrder.Ascending;
             }
         }
 

@@ -48,18 +48,18 @@ namespace AccountingSystemUI.BuyNewFactor
         private bool _setFooter;
         private bool _setHeader;
         private bool _setFont;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint1;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint2;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint3;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint4;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint5;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint6;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint7;
-        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint8;
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint1 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint2 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint3 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint4 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint5 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint6 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint7 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
+        private readonly RALRIBEX.Windows.Forms.DefaultToolStripMenuItem _factorPrint8 = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem();
         private Guid? _documentId;
         private BarcodeScanner.Scanner _scanner;
         private List<FactorAttachmentRepository> _listAttachments;
-        private readonly List<FactorAttachmentRepository> listDeletedAttachments;
+        private readonly List<FactorAttachmentRepository> listDeletedAttachments = new List<FactorAttachmentRepository>();
         private readonly bool BuyFactorAttachmentIsExist;
         private bool reloadParameterOption;
         private bool changeClearing;
@@ -429,6 +429,9 @@ namespace AccountingSystemUI.BuyNewFactor
 
                         break;
                     case EditModel.None:
+                    // Show, the browsing state the screen's buttons go to and test for, is set as
+                    // None is (ChangeControlsState shows a saved factor for it).
+                    case EditModel.Show:
                         // In None the grid's ReadOnly flag is left unchanged here. Only New and
                         // Edit set it, to false.
                         ChangeControlsState(value);
