@@ -276,6 +276,28 @@ namespace AccountingSystemUI.Tests
                 }
         }
     
+        /// <summary>With the settings refusing a sale above the stock, an invoice of a pen none of which is in stock is not saved.</summary>
+        [Fact]
+        public void ASaleAboveTheStockIsRefusedWhenTheSettingsForbidIt()
+        {
+            using (var main = new FrmMain())
+            using (var screen = Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    UserSettings.ControlOfWareHouseAction = BLL.BLLCommon.EnumList.ControlOfWareHouseAction.NoConfirme;
+                    Click(screen, "btnNew", DialogResult.Yes);
+                    PickBuyer(screen, "20");
+                    AddRow(Field<SaleFactor.DevGridFactor>(screen, "gridFactor1"), database.Pen, 1, 100);
+                    Assert.StartsWith("WareHouseOrderQuantityLessThanZero", Click(screen, "btnEdit"));
+                    Assert.Equal((BLL.EnumList.EditModel.New, 0), (screen.EditMode, db.tblSaleFactors.Count()));
+                }
+                finally
+                {
+                    UserSettings.ControlOfWareHouseAction = BLL.BLLCommon.EnumList.ControlOfWareHouseAction.Allow;
+                }
+        }
+
         /// <summary>A buy invoice of ten pens from the supplier, saved from the buy screen, raises the stock the stock card shows.</summary>
         [Fact]
         public void ABuyInvoiceRaisesTheStockTheStockCardShows()

@@ -19,9 +19,11 @@ namespace BLL.CustomClass.FreeAndCustomClass
             _tblWareHouse = wareHouse;
             OrderQuantity = orderQuantity;
             ControlOfWareHouseAction = controlOfWareHouseAction;
-            // For any action other than Issue the remainder stays zero, so the check always allows
-            // it.
-            if (controlOfWareHouseAction == BLLCommon.EnumList.ControlOfWareHouseAction.Issue)
+            // The remainder is worked out whenever the settings check the stock (any action but
+            // Allow, whose remainder stays zero and always passes): the callers ask on Confirme and
+            // refuse on NoConfirme from the same setting, which a remainder made for Issue alone
+            // never reached.
+            if (controlOfWareHouseAction != BLLCommon.EnumList.ControlOfWareHouseAction.Allow)
             {
                 OrderQuantityInWareHouse = Reports.ProductOrderQuantityExists(_tblFinancialYear, product, productIndex, wareHouse, _tblFinancialYear.StartDate, currentDate, null, null, null, controlOfWareHouseType) - orderQuantity;
             }
@@ -40,7 +42,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
                 _tblProductIndex = new tblProductIndex() { ID = (Guid)productIndex, Name = productIndexName };
             OrderQuantity = orderQuantity;
             ControlOfWareHouseAction = controlOfWareHouseAction;
-            if (controlOfWareHouseAction == BLLCommon.EnumList.ControlOfWareHouseAction.Issue)
+            if (controlOfWareHouseAction != BLLCommon.EnumList.ControlOfWareHouseAction.Allow)
             {
                 OrderQuantityInWareHouse = Reports.ProductOrderQuantityExists(_tblFinancialYear, wareHouse, product, productIndex, _tblFinancialYear.StartDate, currentDate, null, null, null) - orderQuantity;
             }
