@@ -8275,3 +8275,6 @@ BEGIN
     RETURN NEXT r;
   END LOOP;
 END $$;
+-- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
+CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
+CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;

@@ -192,12 +192,13 @@ namespace BLL
         /// <summary>
         /// A new entity with the column values of the given one, and copies of the rows of its
         /// entity sets (an invoice's lines, parameters, ...) in the same way, a row reached twice
-        /// copied once; its references to other rows are left to their key columns.
+        /// copied once (withSets false: the columns alone); its references to other rows are left
+        /// to their key columns.
         /// </summary>
-        internal static T Detached<T>(T entity, DataBaseDataContext bank) where T : class =>
-            (T)Detached(entity, bank.Mapping, new Dictionary<object, object>());
+        internal static T Detached<T>(T entity, DataBaseDataContext bank, bool withSets = true) where T : class =>
+            (T)Detached(entity, bank.Mapping, new Dictionary<object, object>(), withSets);
 
-        static object Detached(object entity, System.Data.Linq.Mapping.MetaModel mapping, Dictionary<object, object> copies)
+        static object Detached(object entity, System.Data.Linq.Mapping.MetaModel mapping, Dictionary<object, object> copies, bool withSets = true)
         {
             if (copies.TryGetValue(entity, out var copy))
                 return copy;
@@ -206,7 +207,7 @@ namespace BLL
             foreach (var member in mapping.GetMetaType(entity.GetType()).PersistentDataMembers)
                 if (!member.IsAssociation)
                     member.StorageAccessor.SetBoxedValue(ref copy, member.StorageAccessor.GetBoxedValue(entity));
-                else if (member.Association.IsMany)
+                else if (member.Association.IsMany && withSets)
                     foreach (var row in ((System.Collections.IEnumerable)member.MemberAccessor.GetBoxedValue(entity)).Cast<object>().ToList())
                         ((System.Collections.IList)member.MemberAccessor.GetBoxedValue(copy)).Add(Detached(row, mapping, copies));
             return copy;

@@ -101,9 +101,10 @@ namespace BLL
                 bank = DB.DataBase;
             var result = new List<ErrorCode>();
             var sp = new LINQ.tblSalePreFactor();
-            // Lines where both Count and OtherCount are zero are dropped; a line with either
+            // Lines where both the ordered quantity (OrderQuantity, which the screens write; no
+            // screen writes Count) and OtherCount are zero are dropped; a line with either
             // quantity non-zero is kept.
-            var lstArticles = factor.tblSalePreFactorArticles.Where(m => !(m.Count == 0 && m.OtherCount == 0))?.ToList();
+            var lstArticles = factor.tblSalePreFactorArticles.Where(m => !(m.OrderQuantity == 0 && m.OtherCount == 0))?.ToList();
             // A parameter is kept only when both of its values are non-zero. This list is built
             // here but never passed to InsertParameters.
             var lstParameters = factor.tblSalePreFactorOrArticle_Parameters.Where(p => p.ParamPercentOrRialOrOrderQuantityValue != 0 && p.ParamValue != 0)?.ToList();
@@ -230,36 +231,9 @@ namespace BLL
                 bank = DB.DataBase;
             var result = new List<ErrorCode>();
 
-            var aricls = lstArticles.Select(q => new LINQ.tblSalePreFactorArticle
-            {
-                ID = q.ID,
-                SalePreFactorID = q.SalePreFactorID,
-                SaleTypeDefineID = q.SaleTypeDefineID,
-                CommodityCodingID = q.CommodityCodingID,
-                AccountingCommodityCodeFormula = q.AccountingCommodityCodeFormula,
-                AdditionsPercent = q.AdditionsPercent,
-                Count = q.Count,
-                OtherCount = q.OtherCount,
-                Price = q.Price,
-                DiscountPercent = q.DiscountPercent,
-                ArticleAmount = q.ArticleAmount,
-                DiscountAmount = q.DiscountAmount,
-                SurplusageAmount = q.SurplusageAmount,
-                AdditionsAmount = q.AdditionsAmount,
-                FinalAmount = q.FinalAmount,
-                TaxAndToll = q.TaxAndToll,
-                CommodityCodingID_COGS = q.CommodityCodingID_COGS,
-                CostOfGoodSold = q.CostOfGoodSold,
-                ArticleDescription = q.ArticleDescription,
-                ArticleDescriptionPercent = q.ArticleDescriptionPercent,
-                IsMultiPricing = q.IsMultiPricing,
-                PricingFormula = q.PricingFormula,
-                TreasuryHeadingCoding = q.TreasuryHeadingCoding,
-                TreasuryCoding = q.TreasuryCoding,
-                IsActive = q.IsActive,
-                Description = q.Description,
-                OtherCountTitle = q.OtherCountTitle
-            })?.ToList();
+            // Every column of the line is copied (the product, warehouse, unit, quantities, prices
+            // and parameters the screens fill, beside the older accounting columns), not its graph.
+            var aricls = lstArticles.Select(q => NewSaleFactor.Detached(q, bank, false))?.ToList();
             try
             {
                 bank.tblSalePreFactorArticles.InsertAllOnSubmit(aricls);

@@ -298,6 +298,48 @@ namespace AccountingSystemUI.Tests
                 }
         }
 
+        /// <summary>A pre-invoice of two pens for the buyer, saved from its screen, becomes a sale invoice of the same rows.</summary>
+        [Fact]
+        public void APreInvoiceBecomesASaleInvoice()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = Open(main, PreSaleFactor.FrmPreSaleFactor.Id, () => new PreSaleFactor.FrmPreSaleFactor()))
+                    {
+                        Click(screen, "btnNew", DialogResult.Yes);
+                        PickBuyer(screen, "20");
+                        var grid = Field<PreSaleFactor.DevGridPreSaleFactor>(screen, "gridFactor1");
+                        Assert.Null(Run(() =>
+                        {
+                            if (grid.CurrentRowItem == null)
+                            {
+                                grid.AddNewRow();
+                                grid.MoveToLastRow();
+                            }
+                            grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                            grid.CurrentRowItem.Amount = 2;
+                            grid.CurrentRowItem.Fee = 1500;
+                        }));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var preInvoice = db.tblSalePreFactors.Single();
+                        Assert.Equal((database.Ali.ID, 3000L), (preInvoice.ProductBuyerID, preInvoice.CostAmount));
+
+                        Assert.Equal(preInvoice.ID, screen.CurrentFactor?.ID);
+                        Assert.Null(Click(screen, "btnSaleFactor"));
+                        var factor = db.tblSaleFactors.Single();
+                        var line = factor.tblSaleFactorArticles.Single();
+                        Assert.Equal((preInvoice.ID, database.Ali.ID, 3000L), (factor.SalePreFactorID.Value, factor.ProductBuyerID.Value, factor.CostAmount));
+                        Assert.Equal((database.Pen.ID, 2m, 3000L), (line.ProductID, line.OrderQuantity, line.CostAmount));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblSalePreFactorArticle; DELETE FROM tblSalePreFactor");
+                }
+        }
+
         /// <summary>A buy invoice of ten pens from the supplier, saved from the buy screen, raises the stock the stock card shows.</summary>
         [Fact]
         public void ABuyInvoiceRaisesTheStockTheStockCardShows()

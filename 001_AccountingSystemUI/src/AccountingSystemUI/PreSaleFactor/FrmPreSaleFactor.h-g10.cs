@@ -34,6 +34,8 @@ namespace AccountingSystemUI.PreSaleFactor
             {
                 LoadInTocombo();
                 navigator.Last = SalePreFactor.GetLastIndex;
+                navigator.Next = DataBaseFunction.GetNextSalePreFactorRowIndex;
+                navigator.Prev = DataBaseFunction.GetPreviousSalePreFactorRowIndex;
             }
         }
 
@@ -90,7 +92,8 @@ namespace AccountingSystemUI.PreSaleFactor
                     {
                         ID = SequenceGuid.NewSequenceID(),
                         tblUser = CommonMethods.LogedInUser,
-                        PreFactorDate = DateTimeUtil.GetCurrentPersianDateToInt32()
+                        PreFactorDate = DateTimeUtil.GetCurrentPersianDateToInt32(),
+                        DeliveryLocation = string.Empty
                     };
                     gridFactor1.ClearGrid();
                     fixNumberHandler1.FixNumber = string.Empty;
@@ -140,7 +143,8 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             if (inp == null) return false;
             _currentFactor = inp;
-            fixNumberHandler1.FixNumber = inp.PreFactorNumber;
+            // Shown without reporting it: a reported number loads the pre-factor of that number again.
+            fixNumberHandler1.SetFixNumberWithoutCAllEvent(inp.PreFactorNumber);
             pdtDate.Value = DateTimeUtil.GetPersianDateFromInt32(inp.PreFactorDate);
             gridFactor1.FactorDateTime = pdtDate.Value;
             selectCustomer1.Text = inp.tblProductBuyer?.Name;
