@@ -191,10 +191,9 @@ namespace BLL
             bank = bank ?? DB.DataBase;
 
             List<ErrorCode> result = new List<ErrorCode>();
-            // Select(x => x) gives a new list holding the same article objects, so the caller's
-            // list is not changed by the insert, but the entities themselves are attached to the
-            // context.
-            var lstnewArticles = lstArticles.Select(x => x).ToList();
+            // Each article is written as a copy of its columns: the screens build them on entities
+            // other contexts loaded (the products, units, warehouses), which this context refuses.
+            var lstnewArticles = lstArticles.Select(x => NewSaleFactor.Detached(x, bank, false)).ToList();
             try
             {
                 // Every article is queued, and one SubmitChanges writes them all. A failure is

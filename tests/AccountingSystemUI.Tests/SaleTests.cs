@@ -128,7 +128,7 @@ namespace AccountingSystemUI.Tests
         /// of the screen's thread fails the test. The text boxes switch the keyboard to a culture whose name is a hidden
         /// string (008's DefaultTextBox) as they take the focus: not decoded, so that switch fails and is let pass.
         /// </summary>
-        private static string Run(Action action, DialogResult answer = DialogResult.Cancel)
+        private static string Run(Action action, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null)
         {
             var errors = new List<Exception>();
             System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
@@ -144,6 +144,9 @@ namespace AccountingSystemUI.Tests
                 {
                     timer.Tick += (s, e) =>
                     {
+                        // A dialog the screen opens (a picker) is answered as the test says.
+                        foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
+                            onDialog?.Invoke(dialog);
                         Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                         if (box == null)
                             return;
@@ -170,9 +173,9 @@ namespace AccountingSystemUI.Tests
         /// The buttons' access is read before the screen's handle exists and stays refused until issue 18 lands, so the
         /// click is raised on the button whatever its Enabled says.
         /// </summary>
-        private static string Click(Form screen, string button, DialogResult answer = DialogResult.Cancel) =>
+        private static string Click(Form screen, string button, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null) =>
             Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Field<Button>(screen, button), new object[] { EventArgs.Empty }), answer);
+                .Invoke(Field<Button>(screen, button), new object[] { EventArgs.Empty }), answer, onDialog);
 
         /// <summary>Types the buyer's code into the screen's buyer box and leaves it, as the user does.</summary>
         private static void PickBuyer(Form screen, string code)
@@ -295,6 +298,51 @@ namespace AccountingSystemUI.Tests
                 finally
                 {
                     UserSettings.ControlOfWareHouseAction = BLL.BLLCommon.EnumList.ControlOfWareHouseAction.Allow;
+                }
+        }
+
+        /// <summary>
+        /// A return against a sale invoice: on the return screen its sale factor and rows are picked, one of its two pens is
+        /// given back, and the return is saved tied to the invoice.
+        /// </summary>
+        [Fact]
+        public void AReturnIsMadeAgainstASaleInvoice()
+        {
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var invoice = new tblSaleFactor { ID = Guid.NewGuid(), UserID = Guid.NewGuid(), SaleFactorTypeID = BLL.BLLCommon.GetSaleFactorType(BLL.BLLCommon.EnumList.SaleFactorType.InternalSale),
+                        ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID, FactorDate = 14050301, FactorIndex = 1, FactorNumber = "1",
+                        CostAmount = 3000, CostAmountWithUsingParameters = 3000, CustomerDescription = "", DeliveryLocation = "", Description = "", IsActive = true };
+                    invoice.tblSaleFactorArticles.Add(new tblSaleFactorArticle { ID = Guid.NewGuid(), ProductID = database.Pen.ID, WareHouseID = database.Store.ID,
+                        MeasurementUnitOfProductID = database.Pen.MeasurementUnitOfProductID, OrderQuantity = 2, UnitPrice = 1500, CostAmount = 3000,
+                        OrderQuantityWithUsingParameters = 2, CostAmountWithUsingParameters = 3000, Description = "" });
+                    db.tblSaleFactors.InsertOnSubmit(invoice);
+                    db.SubmitChanges();
+                    using (var main = new FrmMain())
+                    using (var screen = Open(main, ReturnSaleFactor.FrmReturnSaleFactor.Id, () => new ReturnSaleFactor.FrmReturnSaleFactor()))
+                    {
+                        Click(screen, "btnNew", DialogResult.Yes);
+                        Assert.Null(Click(screen, "btnSelectFactor", onDialog: dialog =>
+                        {
+                            if (dialog is FrmFactorSelector selector)
+                                selector.Choose();
+                            else if (dialog is ReturnSaleFactor.FrmSelectFactorArticle rows)
+                                rows.Select();
+                        }));
+                        var grid = Field<ReturnSaleFactor.DevGridReturnFactor>(screen, "gridFactor1");
+                        Assert.Null(Run(() => grid.CurrentRowItem.Amount = 1));
+                        Assert.Null(Click(screen, "btnEdit"));
+                    }
+                    var giveBack = db.tblSaleFactorReturnFromSales.Single();
+                    var line = giveBack.tblSaleFactorReturnFromSaleArticles.Single();
+                    Assert.Equal((invoice.ID, database.Ali.ID), (giveBack.SaleFactorID.Value, giveBack.ProductBuyerID));
+                    Assert.Equal((database.Pen.ID, 1m, 1500L), (line.ProductID, line.OrderQuantity, line.CostAmount));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorReturnFromSaleArticle; DELETE FROM tblSaleFactorReturnFromSale; " +
+                        "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
                 }
         }
 

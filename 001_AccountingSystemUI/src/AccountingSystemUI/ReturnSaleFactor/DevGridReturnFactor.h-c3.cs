@@ -63,7 +63,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         public void FillGrid(List<tblSaleFactorReturnFromSaleArticle> dataSource, tblUser userCreator, bool isNewRow = false, bool calculateParams = false)
         {
             DataSource = dataSource
-                .Select(p => new ReturnSaleFactorDisplayArticle(p, userCreator, isNewRow) { WarehouseId = p.WareHouseID ?? ParentFactorForm?.GetWarehouseId() })
+                .Select(p => NewRow(p, userCreator, isNewRow, p.WareHouseID ?? ParentFactorForm?.GetWarehouseId()))
                 .OrderBy(p => p.TblSaleFactorReturnFromSaleArticle.VisibleIndex).ToList();
         }
 
@@ -97,7 +97,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 SaleFactorReturnFromSaleID = CurrentFactor.ID,
                 tblWareHouse = CurrentFactor.tblWareHouse
             };
-            var row = new ReturnSaleFactorDisplayArticle(article, CurrentFactor.tblUser, true) { WarehouseId = ParentFactorForm.GetWarehouseId() };
+            var row = NewRow(article, CurrentFactor.tblUser, true, ParentFactorForm.GetWarehouseId());
             CurrentFactor.tblSaleFactorReturnFromSaleArticles.Add(article);
             if (index == null)
             {
@@ -114,19 +114,33 @@ namespace AccountingSystemUI.ReturnSaleFactor
             gridView1.RefreshData();
         }
 
+        /// <summary>The rows picked from a sale factor, in place of the blank row left for typing.</summary>
         public void AddRows(List<tblSaleFactorReturnFromSaleArticle> articles)
         {
             if (articles == null) return;
             if (DataSource == null)
                 DataSource = new List<ReturnSaleFactorDisplayArticle>();
+            RemoveEmptyRows();
             foreach (var article in articles)
             {
-                DataSource.Add(new ReturnSaleFactorDisplayArticle(article, CurrentFactor.tblUser, true) { WarehouseId = article.WareHouseID });
+                DataSource.Add(NewRow(article, CurrentFactor.tblUser, true, article.WareHouseID));
                 CurrentFactor.tblSaleFactorReturnFromSaleArticles.Add(article);
             }
             var vIndex = 0;
             DataSource.ForEach(p => p.TblSaleFactorReturnFromSaleArticle.VisibleIndex = vIndex++);
             gridView1.RefreshData();
+        }
+
+        /// <summary>A grid row over the article, whose quantity, fee and parameter edits work out its totals again (ReloadRowParameters).</summary>
+        private ReturnSaleFactorDisplayArticle NewRow(tblSaleFactorReturnFromSaleArticle article, tblUser user, bool isNewRow, Guid? wareHouseId)
+        {
+            ReturnSaleFactorDisplayArticle row = null;
+            row = new ReturnSaleFactorDisplayArticle(article, user, isNewRow, (value, prevValue, name) =>
+            {
+                if (name == nameof(row.Amount) || name == nameof(row.Fee) || name.StartsWith("Parameter"))
+                    ReloadRowParameters(row);
+            }) { WarehouseId = wareHouseId };
+            return row;
         }
     }
 }

@@ -81,7 +81,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         private void FrmSaleFactor_Load(object sender, EventArgs e)
         {
-            EditMode = BLL.EnumList.EditModel.Update;
+            // The form stays read-only until the last factor loads (EditModel.Update, set here before, is now the
+            // editing state: it locked a factor not yet loaded).
             cmbWareHouse.SelectedIndex = -1;
             cmbEvidenceCaption.SelectedIndex = -1;
             cmbAccountHeading.SelectedIndex = -1;

@@ -24,15 +24,15 @@ namespace AccountingSystemUI.ReturnSaleFactor
     {
 
         private readonly int selectedRowIndex;
-        private List<FactorAttachmentRepository> _listAttachments;
-        private readonly List<FactorAttachmentRepository> _listDeletedAttachments;
-        readonly ReturnSaleFactorForPrint _factorPrint;
+        private List<FactorAttachmentRepository> _listAttachments = new List<FactorAttachmentRepository>();
+        private readonly List<FactorAttachmentRepository> _listDeletedAttachments = new List<FactorAttachmentRepository>();
+        readonly ReturnSaleFactorForPrint _factorPrint = new ReturnSaleFactorForPrint();
 
         #region همگام سازی و بارکد خوان و ارتباط با ترازوی کت کت
 
         private Scanner _scanner;
-        readonly string ProductValueBuyString;
-        readonly string ProductExportString;
+        readonly string ProductValueBuyString = SaleWords.FrmReturnSaleFactor_MarjoeiHavaleh;
+        readonly string ProductExportString = SaleWords.FrmReturnSaleFactor_MarjoeiKala;
 
         #endregion
         public FrmReturnSaleFactor(FormMenuItemType? formType = null, bool isSelectedSaleFactor = false)
