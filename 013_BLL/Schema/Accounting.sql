@@ -8658,3 +8658,182 @@ LANGUAGE sql STABLE AS $$
   JOIN dbo."tblOperationsInForm" o ON o."ID" = a."OperationInFormsID"
   WHERE ug."UserID" = $1
 $$;
+
+-- Sale, buy and warehouse screens (issue 20).
+-- The sale parameters as their screens and the check of the default columns (SaleParameters) read them: each row of
+-- tblSaleParameters with the name of its display column (SaleParameters.GetColName's names), its coding's name and its
+-- value as text. No table holds the texts of the calculation method, the action type and the state (their words are the
+-- screens'): NULL. The schema had it as an empty table, so every read of the sale parameters added the default rows again.
+DROP TABLE dbo."View_SaleParameters";
+CREATE VIEW dbo."View_SaleParameters" AS
+  SELECT p."ID", p."Name", p."Description", p."IsFactor", NULL::citext AS "NahveMohasebe", p."PriorityCalculation",
+    p."PriorityPrint"::citext AS "Priority", NULL::citext AS "ParaActionType", NULL::citext AS "Active",
+    (CASE p."ColumnForShowing" WHEN 0 THEN 'فیلد دستی' WHEN 1 THEN 'جمع مبالغ کالا‌ها' WHEN 2 THEN 'مالیات و عوارض' WHEN 3 THEN 'پورسانت' WHEN 4 THEN 'تخفیف  افزایشی' WHEN 5 THEN 'هزینه های جانبی اضافه شونده' WHEN 6 THEN 'هزینه های جانبی کسر شونده' WHEN 7 THEN 'جمع کل فاکتور' ELSE '' END)::citext AS "ColumnForShowing",
+    p."ColumnForShowing" AS "ColumnForShowingID", c."Name" AS "CodingName", p."Value"::citext AS "Value", p."Value" AS "ValueOriginal",
+    p."IsActive", p."CodingForBedID", p."CodingForBesID", p."ParametersActionID", p."ParametersFixTypeID", p."ChangableValue"
+  FROM dbo."tblSaleParameters" p LEFT JOIN dbo."tblCoding" c ON c."ID" = p."CodingID";
+-- The server's date and time in the Persian (solar hijri) calendar as yyyyMMddHHmmss (the callers divide it by 100 for
+-- their yyyyMMddHHmm), from its local time (or the given one): the days since a fixed start are counted into solar years
+-- by 33-year cycles (12053 days), 4-year groups (1461 days) and years, then into months of 31 days (the first six) and
+-- of 30 days.
+CREATE FUNCTION dbo."FnGetPersianDateTime"("at" timestamp DEFAULT localtimestamp) RETURNS bigint LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  gy int := extract(year FROM "at"); gm int := extract(month FROM "at"); gy2 int; days int; jy int; jm int; jd int;
+BEGIN
+  gy2 := CASE WHEN gm > 2 THEN gy + 1 ELSE gy END;
+  days := 355666 + 365 * gy + (gy2 + 3) / 4 - (gy2 + 99) / 100 + (gy2 + 399) / 400 + extract(day FROM "at")::int
+    + (ARRAY[0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334])[gm];
+  jy := -1595 + 33 * (days / 12053);
+  days := days % 12053;
+  jy := jy + 4 * (days / 1461);
+  days := days % 1461;
+  IF days > 365 THEN
+    jy := jy + (days - 1) / 365;
+    days := (days - 1) % 365;
+  END IF;
+  IF days < 186 THEN jm := 1 + days / 31; jd := 1 + days % 31;
+  ELSE jm := 7 + (days - 186) / 30; jd := 1 + (days - 186) % 30;
+  END IF;
+  RETURN ((jy * 100 + jm) * 100 + jd)::bigint * 1000000 + to_char("at", 'HH24MISS')::bigint;
+END $$;
+-- The suppliers with their coding (whether it keeps cost centers, its full code and name), as the supplier lists and
+-- pickers read them (ProductSupplier.SelectAll); the schema had it as an empty table, so no supplier could be chosen.
+DROP TABLE dbo."View_ProductSupplier";
+CREATE VIEW dbo."View_ProductSupplier" AS
+  SELECT s."Priority", s."ID", s."Name", s."LastName", s."Code", s."Address", s."Email", s."Mobile", s."Tel", s."Fax", s."ZipCode",
+    s."Description", s."EconomicCode", s."MeliCode", s."OstanCode", s."ShahrCode", s."PersonTypeID", s."SupplierTypeID", s."PersonID",
+    s."SubscribtionCode", s."CodingID", COALESCE(c."HasCostCenter", false) AS "HasCostCenter", c."FullCodingCode" AS "FullCoding",
+    c."Name" AS "CodingName"
+  FROM dbo."tblProductSupplier" s LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID";
+-- The stock moves of the product lines, as the stock card and the stock checks count them: buy receipts (9), first-period
+-- entries (8) and returns from sale (10) enter stock; sale factors (42) and returns to the supplier (19) leave it; a
+-- transfer between warehouses leaves its source (21) and enters its destination (12). Each with its line, product, index,
+-- warehouse, date, kind (the SubSystemType of its record), the record's index, the line's row, quantity in and out,
+-- unit price, amount, unit, description and serial number.
+CREATE FUNCTION dbo."FnProductMoves"()
+RETURNS TABLE ("ID" uuid, "RecordID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "WareHouseID" uuid, "Day" int, "Kind" int,
+  "DocIndex" int, "RowIndex" int, "Enter" numeric, "Leave" numeric, "UnitPrice" numeric, "Amount" numeric, "MeasurementUnitOfProductID" uuid,
+  "Description" citext, "SerialNumber" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ValueReceiptDate", 9, h."ProductValueReceiptIndex", a."RowIndex",
+    a."OrderQuantity", 0::numeric, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueReceiptArticle" a JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueFirstEnterDate", 8, h."ProductValueFirstEnterIndex",
+    a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueFirstEnterArticle" a JOIN dbo."tblProductValueFirstEnter" h ON h."ID" = a."ProductValueFirstEnterID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnFromSaleDate", 10,
+    h."ProductValueReturnFromSaleIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", NULL
+    FROM dbo."tblProductValueReturnFromSaleArticle" a JOIN dbo."tblProductValueReturnFromSale" h ON h."ID" = a."ProductValueReturnFromSaleID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."FactorDate", 42, h."FactorIndex", a."RowIndex", 0,
+    a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" h ON h."ID" = a."SaleFactorID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnDate", 19, h."ProductValueReturnIndex",
+    a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueReturnArticle" a JOIN dbo."tblProductValueReturn" h ON h."ID" = a."ProductValueReturnID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."FromWareHouseID", h."ProductTransferBetweenWareHouseDate", 21,
+    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    a."Description", a."SerialNumber"
+    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."ToWareHouseID", h."ProductTransferBetweenWareHouseDate", 12,
+    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    a."Description", a."SerialNumber"
+    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+$$;
+-- The quantity of a product (or of one of its indexes) that entered, or left, stock between two days, in the listed
+-- warehouses (all with IsUsingWareHouse off: the warehouses XML <XML><WareHouseID><ID>..</ID></WareHouseID></XML>), the
+-- records of the sub-system types listed (<XML><SubSystemType><Value>n</Value></SubSystemType></XML>) left out, and on
+-- leaving also the record ExcludeID (the one being edited): what the stock checks of the sale screens compare with.
+CREATE FUNCTION dbo."FnProductStockMove"("product" uuid, "productIndex" uuid, "excludeID" uuid, "useWareHouses" boolean, "wareHouses" xml,
+  "startDate" int, "endDate" int, "excluded" xml, "entering" boolean)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(sum(CASE WHEN $9 THEN m."Enter" ELSE m."Leave" END), 0)
+  FROM dbo."FnProductMoves"() m
+  WHERE ($1 IS NULL OR m."ProductID" = $1) AND ($2 IS NULL OR m."ProductIndexID" = $2)
+    AND ($3 IS NULL OR m."RecordID" <> $3)
+    AND (NOT COALESCE($4, false) OR m."WareHouseID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND ($6 IS NULL OR m."Day" >= $6) AND ($7 IS NULL OR m."Day" <= $7)
+    AND m."Kind" NOT IN (SELECT x::text::int FROM unnest(xpath('//SubSystemType/Value/text()', COALESCE($8, '<XML/>'::xml))) x)
+$$;
+CREATE FUNCTION dbo."FnGetProductEnterOrderQuantity"("CompanyID" uuid, "ProductID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"($2, NULL, NULL, $3, $4, $5, $6, $7, true) $$;
+CREATE FUNCTION dbo."FnGetProductLeaveOrderQuantity"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean,
+  "xmlWareHouse" xml, "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"($2, NULL, $3, $4, $5, $6, $7, $8, false) $$;
+CREATE FUNCTION dbo."FnGetProductIndexEnterOrderQuantity"("CompanyID" uuid, "ProductIndexID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"(NULL, $2, NULL, $3, $4, $5, $6, $7, true) $$;
+CREATE FUNCTION dbo."FnGetProductIndexLeaveOrderQuantity"("CompanyID" uuid, "ProductIndexID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"(NULL, $2, NULL, $3, $4, $5, $6, $7, false) $$;
+-- The stock card of a product, or of one of its indexes (the weighted-average card, FrmProductIndexCardex), between two
+-- days: its moves (FnProductMoves) in the listed warehouses (all with IsUsingWareHouse off), the sub-system types listed
+-- and the record ExcludeID left out, in order of day, entries before exits, then record and row. Each row carries what
+-- entered or left, at what price, and the quantity, average price and value in stock after it: an entry adds its amount
+-- to the value, an exit takes its quantity out at the average price; the moves before StartDate only bring the stock
+-- that the first row starts from. Quantities are in the unit BaseMeasurementZarib converts the product's unit to (1: its
+-- own). The serial number, floating levels and measures filter the rows when given. No table holds the names of the
+-- kinds of records, nor the user or time of a line, nor a stone kind (Code) where there are no stone measures: NULL.
+CREATE TYPE dbo."StockCardRow" AS ("ID" uuid, "WareHouseID" uuid, "WareHouseName" citext, "DocumentDateOrginal" int, "DocumentDate" citext, "DocumentIndex" int,
+  "DocumentType" int, "DocumentTypeName" citext, "EnterOrder" numeric, "EnterPrice" numeric, "EnterTotalPrice" numeric, "LeaveOrder" numeric,
+  "LeavePrice" numeric, "LeaveSaleUnitPrice" numeric, "LeaveTotalPrice" numeric, "UnitPrice" numeric, "OrderQuantity" numeric, "CostAmount" numeric,
+  "RowIndex" int, "ArticleRowIndex" int, "ProductID" uuid, "ProductFullCode" citext, "ProductName" citext, "ProductIndexID" uuid,
+  "ProductIndexBarcode" citext, "ProductIndexName" citext, "OriginalCostAmount" numeric, "UltraOrderIndex" int, "SubMeasurementDescriptionEnter" citext,
+  "SubMeasurementDescriptionLeave" citext, "SubMeasurementDescription" citext, "MeasurementUnitOfProductID" uuid, "MeasurementUnitOfProductName" citext,
+  "Description" citext, "BaseMeasurementUnitOfProductID" uuid, "IsSubmeasurement" boolean, "ProductValueBuyID" uuid, "UserName" citext,
+  "DocTime" citext, "SerialNumber" citext, "ProductDiameter" numeric, "ProductWidth" numeric, "ProductLength" numeric, "ProductAmount" numeric,
+  "FloatingLevelName" citext, "RowIndexNumber" int, "Code" citext);
+CREATE FUNCTION dbo."SpSelectProductIndexPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "ExcludeID" uuid,
+  "IsUsingWareHouse" boolean, "xmlWareHouse" xml, "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml, "BaseMeasurementZarib" numeric,
+  "IsUsingProductGroup" boolean, "ProductGroupID" uuid, "ReturnResult" boolean, "IsUsingCostPrice" boolean, "SerialNumber" citext,
+  "xmlfloatingLevel" xml, "fromProductDiameter" numeric, "toProductDiameter" numeric, "fromProductLength" numeric, "toProductLength" numeric,
+  "fromProductWidth" numeric, "toProductWidth" numeric, "fromProductAmount" numeric, "toProductAmount" numeric)
+RETURNS SETOF dbo."StockCardRow"
+LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  r dbo."StockCardRow"; m record; qty numeric := 0; val numeric := 0; avg numeric := 0; n int := 0; z numeric := COALESCE(NULLIF($10, 0), 1);
+  p dbo."tblProduct";
+BEGIN
+  SELECT * INTO p FROM dbo."tblProduct" WHERE "ID" = $2;
+  FOR m IN
+    SELECT mv.*, w."Name" AS wname, i."Barcode" AS ibarcode, i."Name" AS iname, u."Name" AS uname
+    FROM dbo."FnProductMoves"() mv
+    LEFT JOIN dbo."tblWareHouse" w ON w."ID" = mv."WareHouseID"
+    LEFT JOIN dbo."tblProductIndex" i ON i."ID" = mv."ProductIndexID"
+    LEFT JOIN dbo."tblMeasurementUnitOfProduct" u ON u."ID" = mv."MeasurementUnitOfProductID"
+    WHERE mv."ProductID" = $2 AND ($3 IS NULL OR mv."ProductIndexID" = $3) AND ($4 IS NULL OR mv."RecordID" <> $4)
+      AND (NOT COALESCE($5, false) OR mv."WareHouseID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $6)) x))
+      AND ($8 IS NULL OR mv."Day" <= $8)
+      AND mv."Kind" NOT IN (SELECT x::text::int FROM unnest(xpath('//SubSystemType/Value/text()', COALESCE($9, '<XML/>'::xml))) x)
+      AND ($15 IS NULL OR mv."SerialNumber" = $15)
+    ORDER BY mv."Day", mv."Leave" > 0, mv."DocIndex", mv."RowIndex"
+  LOOP
+    IF m."Enter" > 0 THEN
+      qty := qty + m."Enter"; val := val + m."Amount";
+      avg := CASE WHEN qty <> 0 THEN val / qty ELSE 0 END;
+    ELSE
+      val := val - m."Leave" * avg; qty := qty - m."Leave";
+    END IF;
+    CONTINUE WHEN $7 IS NOT NULL AND m."Day" < $7;
+    n := n + 1;
+    r."ID" := m."ID"; r."WareHouseID" := m."WareHouseID"; r."WareHouseName" := m.wname; r."DocumentDateOrginal" := m."Day";
+    r."DocumentDate" := dbo."FnIntDateToString"(m."Day"); r."DocumentIndex" := m."DocIndex"; r."DocumentType" := m."Kind"; r."DocumentTypeName" := NULL;
+    r."EnterOrder" := m."Enter" / z; r."EnterPrice" := CASE WHEN m."Enter" > 0 THEN m."UnitPrice" * z ELSE 0 END;
+    r."EnterTotalPrice" := CASE WHEN m."Enter" > 0 THEN m."Amount" ELSE 0 END;
+    r."LeaveOrder" := m."Leave" / z; r."LeavePrice" := CASE WHEN m."Leave" > 0 THEN avg * z ELSE 0 END;
+    r."LeaveSaleUnitPrice" := CASE WHEN m."Leave" > 0 THEN m."UnitPrice" * z ELSE 0 END;
+    r."LeaveTotalPrice" := CASE WHEN m."Leave" > 0 THEN m."Leave" * avg ELSE 0 END;
+    r."UnitPrice" := avg * z; r."OrderQuantity" := qty / z; r."CostAmount" := val; r."RowIndex" := n; r."ArticleRowIndex" := m."RowIndex";
+    r."ProductID" := $2; r."ProductFullCode" := p."FullProductCode"; r."ProductName" := p."Name"; r."ProductIndexID" := m."ProductIndexID";
+    r."ProductIndexBarcode" := m.ibarcode; r."ProductIndexName" := m.iname; r."OriginalCostAmount" := m."Amount"; r."UltraOrderIndex" := n;
+    r."SubMeasurementDescriptionEnter" := NULL; r."SubMeasurementDescriptionLeave" := NULL; r."SubMeasurementDescription" := NULL;
+    r."MeasurementUnitOfProductID" := COALESCE(m."MeasurementUnitOfProductID", p."MeasurementUnitOfProductID"); r."MeasurementUnitOfProductName" := m.uname;
+    r."Description" := m."Description"; r."BaseMeasurementUnitOfProductID" := p."MeasurementUnitOfProductID"; r."IsSubmeasurement" := false;
+    r."ProductValueBuyID" := NULL; r."UserName" := NULL; r."DocTime" := NULL; r."SerialNumber" := m."SerialNumber"; r."ProductDiameter" := NULL;
+    r."ProductWidth" := NULL; r."ProductLength" := NULL; r."ProductAmount" := NULL; r."FloatingLevelName" := NULL; r."RowIndexNumber" := n; r."Code" := NULL;
+    RETURN NEXT r;
+  END LOOP;
+END $$;
+-- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
+CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
+CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
