@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Threading.Tasks;
+using Microsoft.AspNet.SignalR.Client;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -108,7 +112,10 @@ namespace AccountingSystemUI.Tests
             return port;
         }
 
-        /// <summary>Runs the action and pumps the window messages until done() holds; the text of each message box shown is kept.</summary>
+        /// <summary>
+        /// Runs the action and pumps the window messages until done() holds; each message box shown is kept as its kind and text
+        /// ("Error: ...": the kind tells the boxes apart where the text is a missing resource).
+        /// </summary>
         private static List<string> RunUntil(Action action, Func<bool> done)
         {
             var messages = new List<string>();
@@ -119,7 +126,8 @@ namespace AccountingSystemUI.Tests
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                     if (box == null)
                         return;
-                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    messages.Add(box.GetType().GetField("alert_type", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) + ": " +
+                        box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                     box.Close();
                 };
                 timer.Start();
@@ -250,6 +258,189 @@ namespace AccountingSystemUI.Tests
                     office.AddTaxpayer("A1B2C3", taxpayer.ToXmlString(false));
                     Assert.Null(LoginTests.MessageOf(test.PerformClick));
                 }
+                form.Close();
+            }
+        }
+            /// <summary>
+        /// The cashiers' hub (016) served in this process as its program serves it, at the port the screen calls (8090) on a loopback
+        /// address of its own, which the screen's setting (dll.cfg) names; the hub's tray form runs hidden on a thread of its own.
+        /// </summary>
+        private static IDisposable StartHub(out string address)
+        {
+            var ready = new System.Threading.ManualResetEventSlim();
+            var tray = new System.Threading.Thread(() =>
+            {
+                var form = (Form)Activator.CreateInstance(typeof(SignalRServer.FrmSignalRServer), true);
+                foreach (Control control in form.Controls.Cast<Control>().Prepend(form))
+                    _ = control.Handle;
+                typeof(SignalRServer.Program).GetProperty("MainForm", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, form);
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            tray.SetApartmentState(System.Threading.ApartmentState.STA);
+            tray.Start();
+            ready.Wait();
+            for (int tries = 0; ; tries++)
+            {
+                address = LoopbackAddress();
+                try
+                {
+                    return Microsoft.Owin.Hosting.WebApp.Start($"http://{address}:8090");
+                }
+                catch (TargetInvocationException) when (tries < 20)
+                {
+                }
+            }
+        }
+
+        private static string LoopbackAddress()
+        {
+            var random = new Random();
+            return $"127.{random.Next(1, 255)}.{random.Next(1, 255)}.{random.Next(1, 255)}";
+        }
+
+        /// <summary>A cashier at its till, connected to the hub under its user as the cashier program connects; the hub's calls to it are recorded.</summary>
+        private static IHubProxy ConnectCashier(string address, Guid userId, string name, BlockingCollection<string> received, out HubConnection connection)
+        {
+            connection = new HubConnection($"http://{address}:8090/signalr");
+            IHubProxy hub = connection.CreateHubProxy("QuasazoHub");
+            hub.On<string, string>("broadcastMessage", (sender, text) => received.Add("message " + text));
+            hub.On<string>("dismiss", sender => received.Add("dismiss"));
+            hub.On("requestExportFactor", () => received.Add("export"));
+            hub.On("refreshCashiers", () => received.Add("refresh"));
+            HubConnection started = connection;
+            Task.Run(async () =>
+            {
+                await started.Start();
+                await hub.Invoke("Connect", userId, name);
+            }).Wait();
+            return hub;
+        }
+
+        private static string Next(BlockingCollection<string> received)
+        {
+            string call = null;
+            RunUntil(() => { }, () => received.TryTake(out call));
+            return call ?? "nothing";
+        }
+
+        [Fact]
+        public void TheCashierCommandsReachACashierConnectedToTheHub()
+        {
+            string setting = Path.Combine(Directory.GetCurrentDirectory(), "dll.cfg");
+            Guid cashierId = Guid.NewGuid();
+            var received = new BlockingCollection<string>();
+            // The message's text box takes the focus back after a send; the text boxes switch the keyboard to a culture whose name is a
+            // hidden string (008's DefaultTextBox) as they take it: not decoded, so that fails, and the program logs it and goes on.
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
+            {
+                if (!(e.Exception is System.Globalization.CultureNotFoundException))
+                    errors.Add(e.Exception);
+            };
+            Application.ThreadException += onError;
+            try
+            {
+                using (FrmMain main = SignInToMain())
+                {
+                    // No hub at the address the setting names: no cashier is listed and an order to update is reported as not sent.
+                    File.WriteAllText(setting, LoopbackAddress());
+                    var form = Open<FrmCashierSystemCommand>(main, FrmCashierSystemCommand.id);
+                    var update = Field<Button>(form, "btnForceUpdate");
+                    Assert.Equal("Error: ", Assert.Single(RunUntil(update.PerformClick, () => true)));
+                    form.Close();
+
+                    using (StartHub(out string address))
+                    {
+                        File.WriteAllText(setting, address);
+                        IHubProxy cashier = ConnectCashier(address, cashierId, "سارا صندوقدار", received, out HubConnection connection);
+                        form = Open<FrmCashierSystemCommand>(main, FrmCashierSystemCommand.id);
+                        var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                        RunUntil(() => { }, () => grid.RowCount == 1);
+                        var listed = (NetUser)grid.GetRow(0);
+                        Assert.Equal(cashierId, listed.Id);
+                        Assert.Equal("سارا صندوقدار", listed.Name);
+
+                        // A message to everyone, then an order to update the cashiers' databases.
+                        Field<Control>(form, "txtMessage").Text = "جلسه ساعت ۵";
+                        Field<Button>(form, "btnSendMessage").PerformClick();
+                        update = Field<Button>(form, "btnForceUpdate");
+                        Assert.Equal("message جلسه ساعت ۵", Next(received));
+                        Assert.Equal("Information: ", Assert.Single(RunUntil(update.PerformClick, () => received.Count > 0)));
+                        Assert.Equal("refresh", Next(received));
+
+                        // The cashier's row menu: a private message, a request for its invoices, its dismissal from the till.
+                        var args = new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs(default, new DevExpress.XtraGrid.Views.Grid.GridViewMenu(),
+                            new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { InRow = true, RowHandle = 0 }, default);
+                        form.GetType().GetMethod("gridView1_PopupMenuShowing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, args });
+                        Assert.Equal(3, args.Menu.Items.Count);
+                        Field<Control>(form, "txtMessage").Text = "صندوق ۲ را ببندید";
+                        args.Menu.Items[0].PerformClick();
+                        Assert.Equal("message صندوق ۲ را ببندید", Next(received));
+                        args.Menu.Items[1].PerformClick();
+                        Assert.Equal("export", Next(received));
+                        args.Menu.Items[2].PerformClick();
+                        Assert.Equal("dismiss", Next(received));
+
+                        // The cashier leaves the hub, as the cashier program does on its exit: its row goes.
+                        Task.Run(() => cashier.Invoke("DisConnect", cashierId)).Wait();
+                        RunUntil(() => { }, () => grid.RowCount == 0);
+                        Assert.Equal(0, grid.RowCount);
+                        connection.Stop();
+                        form.Close();
+                        Assert.Empty(errors);
+                    }
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+                File.Delete(setting);
+            }
+        }
+            /// <summary>A cashier of the company (a user whose person is a cashier) with the log-in the cashier program records at its till.</summary>
+        private Guid AddCashier(string name, string lastName, long loggedInAt)
+        {
+            Guid user = Guid.NewGuid(), person = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.ExecuteCommand("INSERT INTO tblPerson (ID, PersonGroupID, GenderID, PersonTypeID, FirstName, LastName, IsActive) VALUES ({0}, {1}, {1}, 0, {2}, {3}, 1)",
+                    person, Guid.Empty, name, lastName);
+                db.ExecuteCommand("INSERT INTO tblCashier (ID, CashierGroupID, PersonID, DeficitLimit, IsActive, Code, IsScaleUser, CanClearFactor) " +
+                    "VALUES ({0}, {1}, {2}, 0, 1, '1', 0, 1)", Guid.NewGuid(), Guid.Empty, person);
+                db.ExecuteCommand("INSERT INTO tblUser (ID, GenderID, UserName, Password, Name, LastName, IsActive, IsNetWorkUser, PersonID, IsSystemic, IsAndroidUser, IsDeleted) " +
+                    "VALUES ({0}, {1}, {2}, 0, {3}, {4}, 1, 0, {5}, 0, 0, 0)", user, Guid.Empty, name, name, lastName, person);
+                db.ExecuteCommand("INSERT INTO tblCashierHistory (ID, UserID, CashierActivityType, DateTime, SystemName) VALUES ({0}, {1}, {2}, {3}, 'TILL-1')",
+                    Guid.NewGuid(), user, (int)BLLCommon.CashierActivityType.Login, loggedInAt);
+            }
+            return user;
+        }
+
+        [Fact]
+        public void TheCashierHistoryListsACashiersLogInsAndRecordsItsLogOff()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                AddCashier("سارا", "صندوقدار", 140501100830);
+                Guid reza = AddCashier("رضا", "کریمی", 140501101415);
+                var form = Open<UsersManagements.FrmCashierHistory>(main, UsersManagements.FrmCashierHistory.id);
+                var cashiers = Field<ComboBox>(form, "cmbUser");
+                Assert.Equal(2, cashiers.Items.Count);
+                cashiers.SelectedValue = reza;
+                var search = Field<Button>(form, "btnSearch");
+                search.PerformClick();
+                Func<string[]> rows = () => ((System.Collections.IEnumerable)Field<Janus.Windows.GridEX.GridEX>(form, "gridEX1").DataSource).Cast<object>()
+                    .Select(r => string.Join(" ", new[] { "CashierActivityType", "Date", "Time", "Name" }.Select(n => r.GetType().GetProperty(n).GetValue(r))))
+                    .ToArray();
+                Assert.Equal(new[] { "ورود 1405/01/10 14:15 رضا کریمی" }, rows());
+
+                // The manager records the cashier's log-off (on the till it last used): it is listed after the log-in.
+                Assert.Equal("Information: ثبت با موفقیت انجام شد", Assert.Single(RunUntil(Field<Button>(form, "btnLogoff").PerformClick, () => true)));
+                search.PerformClick();
+                Assert.Equal(2, rows().Length);
+                Assert.StartsWith("خروج ", rows()[1]);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal("TILL-1", db.tblCashierHistories.Single(h => h.UserID == reza && h.CashierActivityType == (int)BLLCommon.CashierActivityType.LogOff).SystemName);
                 form.Close();
             }
         }
