@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using AccountingSystemUI.ImportFromOther.IranKhodro;
 using AccountingSystemUI.TaxCollect;
+using AccountingSystemUI.ImportFromOther.WooCommerce;
 using BLL;
 using BLL.LINQ;
 using Newtonsoft.Json.Linq;
@@ -25,21 +26,25 @@ namespace AccountingSystemUI.Tests
         public ImportsAndSettingsTests(CompanyDatabase database) => this.database = database;
 
         /// <summary>The signed-in user is forgotten: its database goes with the class, and the next sign-in reads the user's rows.</summary>
-        public void Dispose()
+        public void Dispose() => SignOut();
+
+        internal static void SignOut()
         {
             typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             UserBll.LoggedInUser = null;
             CommonMethods.MainForm = null;
         }
 
-        private static T Field<T>(object form, string name) =>
+        internal static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>
         /// Signs in as the test company's admin (LoginTests' sign-in) and sets up what the program sets before the menu opens
         /// a screen: the signed-in company, the user and an administrator's groups, the main window.
         /// </summary>
-        private FrmMain SignInToMain()
+        private FrmMain SignInToMain() => SignInToMain(database);
+
+        internal static FrmMain SignInToMain(CompanyDatabase database)
         {
             using (new LoginTests(database).SignIn("admin", "1", out _)) { }
             var main = new FrmMain();
@@ -56,7 +61,7 @@ namespace AccountingSystemUI.Tests
             return main;
         }
 
-        private static T Open<T>(FrmMain main, Guid id) where T : Form
+        internal static T Open<T>(FrmMain main, Guid id) where T : Form
         {
             main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null));
             return Application.OpenForms.Cast<Form>().OfType<T>().Single();
@@ -103,7 +108,7 @@ namespace AccountingSystemUI.Tests
             settings.GetProperty(name).SetValue(current, value);
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();
@@ -116,7 +121,9 @@ namespace AccountingSystemUI.Tests
         /// Runs the action and pumps the window messages until done() holds; each message box shown is kept as its kind and text
         /// ("Error: ...": the kind tells the boxes apart where the text is a missing resource).
         /// </summary>
-        private static List<string> RunUntil(Action action, Func<bool> done)
+        internal static List<string> RunUntil(Action action, Func<bool> done) => RunUntil(action, messages => done());
+
+        internal static List<string> RunUntil(Action action, Func<List<string>, bool> done)
         {
             var messages = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -132,7 +139,7 @@ namespace AccountingSystemUI.Tests
                 };
                 timer.Start();
                 action();
-                for (var start = DateTime.Now; !done() && DateTime.Now - start < TimeSpan.FromSeconds(60);)
+                for (var start = DateTime.Now; !done(messages) && DateTime.Now - start < TimeSpan.FromSeconds(60);)
                     Application.DoEvents();
             }
             return messages;
@@ -152,10 +159,10 @@ namespace AccountingSystemUI.Tests
             };
 
         /// <summary>
-        /// What the dealer import's settings screen holds: the dealer account, the parts' group, the warehouse, the buyers' account.
-        /// The company has a warehouse of the panel's name, a parts group, a buyers' account and group for the import to use.
+        /// What a sale import's settings hold: the warehouse, the buyers' account (one for all). The company has a warehouse of the
+        /// dealer panel's name, a parts group (returned) with a level under it, a buyers' account and group for the import to use.
         /// </summary>
-        private void SetUpDealerImport()
+        internal static Guid SetUpSaleImport(CompanyDatabase database)
         {
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
             {
@@ -176,10 +183,16 @@ namespace AccountingSystemUI.Tests
                     Guid.NewGuid(), database.CompanyID);
                 db.ExecuteCommand("INSERT INTO tblProductBuyerGroup (ID, CompanyID, Status, IsChild) VALUES ({0}, {1}, 1, 1)", Guid.NewGuid(), database.CompanyID);
                 UserSettings.WarehouseID = warehouse;
-                UserSettings.IranKhodroPieceID = group;
                 UserSettings.CodingForProductBuyer = coding;
                 UserSettings.ProductBuyerFixCodingForProductBuyer = true;
+                return group;
             }
+        }
+
+        /// <summary>What the dealer import's settings screen holds: the dealer account, the parts' group and the sale import's settings.</summary>
+        private void SetUpDealerImport()
+        {
+            UserSettings.IranKhodroPieceID = SetUpSaleImport(database);
             UserSettings.IranKhodroAgencyCode = "4021";
             UserSettings.IranKhodroUsername = "dealer";
             UserSettings.IranKhodroPassword = "secret";
@@ -441,6 +454,142 @@ namespace AccountingSystemUI.Tests
                 Assert.StartsWith("خروج ", rows()[1]);
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                     Assert.Equal("TILL-1", db.tblCashierHistories.Single(h => h.UserID == reza && h.CashierActivityType == (int)BLLCommon.CashierActivityType.LogOff).SystemName);
+                form.Close();
+            }
+        }
+}
+
+    /// <summary>The web-shop screens (issue 22), opened from their menu ids, on a company database of their own.</summary>
+    public class WebShopImportTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public WebShopImportTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        private static T Field<T>(object form, string name) => ImportsAndSettingsTests.Field<T>(form, name);
+
+        private static List<string> RunUntil(Action action, Func<bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
+
+        private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
+
+        /// <summary>An order as the web shop gives it (its JSON field names), paid by card, each line one product of the shop.</summary>
+        private static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
+            params (long product, string name, decimal quantity, decimal price)[] lines) =>
+            new JObject
+            {
+                ["id"] = id, ["number"] = id.ToString(), ["status"] = status, ["currency"] = "IRT",
+                ["date_created"] = created.ToString("s"), ["date_modified"] = created.ToString("s"),
+                ["discount_total"] = "0", ["shipping_total"] = "0", ["total_tax"] = "0", ["prices_include_tax"] = false,
+                ["total"] = lines.Sum(l => l.quantity * l.price).ToString(System.Globalization.CultureInfo.InvariantCulture),
+                ["customer_id"] = customer, ["customer_note"] = "",
+                ["billing"] = new JObject { ["first_name"] = firstName, ["last_name"] = lastName, ["company"] = "", ["address_1"] = "تهران",
+                    ["city"] = "تهران", ["postcode"] = "", ["email"] = "", ["phone"] = "0912" + id },
+                ["shipping"] = new JObject { ["first_name"] = firstName, ["last_name"] = lastName, ["address_1"] = "تهران" },
+                ["payment_method"] = "card", ["payment_method_title"] = "کارت",
+                ["line_items"] = new JArray(lines.Select((l, i) => new JObject
+                {
+                    ["id"] = id * 10 + i, ["name"] = l.name, ["product_id"] = l.product, ["variation_id"] = 0, ["sku"] = "",
+                    ["quantity"] = l.quantity, ["price"] = l.price, ["subtotal"] = (l.quantity * l.price).ToString(System.Globalization.CultureInfo.InvariantCulture),
+                    ["total"] = (l.quantity * l.price).ToString(System.Globalization.CultureInfo.InvariantCulture), ["total_tax"] = "0",
+                })),
+                ["shipping_lines"] = new JArray(new JObject { ["id"] = 1, ["method_title"] = "پیک", ["method_id"] = "flat_rate", ["total"] = "0" }),
+            };
+
+        [Fact]
+        public void TheShopsOrdersOfTheRangeAreListed()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/";
+                UserSettings.WooCommerceWebSiteAddress = address;
+                UserSettings.WooCommerceConsumerKey = "ck_shop";
+                UserSettings.WooCommerceConsumerSecret = "cs_shop";
+                UserSettings.WooCommerceOrderStatuses = new[] { "processing" };
+                UserSettings.WooCommercePriceExchangeRate = 10;
+
+                // No shop at the address: the search says so.
+                var form = ImportsAndSettingsTests.Open<FrmShowSiteFactorToImport>(main, FrmShowSiteFactorToImport.Id);
+                var search = Field<Button>(form, "btnSearch");
+                Assert.Equal(new[] { "Error: ارتباط با وب سایت برقرار نشد." }, RunUntil(search.PerformClick, messages => messages.Count > 0));
+
+                using (var shop = new WooCommerceShop.WooCommerceShop(address, "ck_shop", "cs_shop"))
+                {
+                    shop.AddOrder(ShopOrder(501, "processing", new DateTime(2026, 3, 30, 10, 15, 0), 7, "علی", "رضایی", (31, "لنت ترمز", 2, 15000)));
+                    shop.AddOrder(ShopOrder(502, "processing", new DateTime(2026, 4, 1, 18, 40, 0), 8, "مریم", "احمدی", (32, "فیلتر روغن", 1, 9000), (31, "لنت ترمز", 1, 15000)));
+                    // Outside the range, and of a status the settings do not fetch.
+                    shop.AddOrder(ShopOrder(503, "processing", new DateTime(2026, 4, 30, 9, 0, 0), 7, "علی", "رضایی", (31, "لنت ترمز", 1, 15000)));
+                    shop.AddOrder(ShopOrder(504, "pending", new DateTime(2026, 3, 31, 9, 0, 0), 9, "رضا", "کریمی", (32, "فیلتر روغن", 1, 9000)));
+
+                    var orders = Field<RALRIBEX.DevComponent.HGrid>(form, "hGridOrders");
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimePicker>(form, "pdtStartDate").Value = new Resource.CommonClass.PersianDateTime(1405, 1, 1);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimePicker>(form, "pdtEndDate").Value = new Resource.CommonClass.PersianDateTime(1405, 1, 31);
+                    Assert.Empty(RunUntil(search.PerformClick, () => orders.DataSource != null));
+                    var listed = ((System.Collections.IEnumerable)orders.DataSource).Cast<BLL.AuxClasses.Import.Woocommerce.WoocommerceOrderModel>().ToList();
+                    Assert.Equal(new long[] { 502, 501 }, listed.Select(o => o.WoocommerceId));
+                    Assert.Equal(new[] { 14050112, 14050110 }, listed.Select(o => o.Date));
+                    Assert.Equal(new decimal?[] { 240000, 300000 }, listed.Select(o => o.Total));
+                }
+                form.Close();
+            }
+        }
+
+        /// <summary>A product of the company under the group, at the level below it, with its sale price.</summary>
+        private static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
+        {
+            var id = Guid.NewGuid();
+            db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = group, IsChild = true, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 2).ID,
+                ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = name, FullProductCode = "10/" + code, ProductCode = code,
+                Code = code, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true, SalePrice = salePrice });
+            db.SubmitChanges();
+            return id;
+        }
+
+        [Fact]
+        public void TheProductsAreLinkedToTheShopsProducts()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                Guid pads, filter;
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    Guid group = ImportsAndSettingsTests.SetUpSaleImport(database);
+                    pads = AddProduct(db, group, "001", "لنت ترمز", 150000);
+                    filter = AddProduct(db, group, "002", "فیلتر روغن", 90000);
+                }
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/";
+                ImportFromWooCommerce.Initialize(address, "ck_shop", "cs_shop");
+                UserSettings.WooCommerceWebSiteAddress = address;
+                UserSettings.WooCommercePriceExchangeRate = 10;
+                UserSettings.WooCommerceIncPercent = 0;
+
+                // Each product is given its id in the shop in the grid, then saved.
+                var form = ImportsAndSettingsTests.Open<FrmLinkProductsToSite>(main, FrmLinkProductsToSite.Id);
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                var column = Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "clmOtherSystemId");
+                Func<Guid, int> rowOf = id => Enumerable.Range(0, view.RowCount).Single(r => ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(r)).ID == id);
+                foreach (var (product, shopId) in new[] { (pads, 31L), (filter, 32L) })
+                {
+                    view.FocusedRowHandle = rowOf(product);
+                    view.SetRowCellValue(view.FocusedRowHandle, column, shopId);
+                }
+                Field<Button>(form, "btnInsert").PerformClick();
+                Assert.True(form.IsDisposed);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal(new long?[] { 31, 32 }, new[] { pads, filter }.Select(id => db.tblProducts.Single(p => p.ID == id).Other_System_id));
+
+                // Sending the linked products' prices to a shop that doesn't answer is reported.
+                form = ImportsAndSettingsTests.Open<FrmLinkProductsToSite>(main, FrmLinkProductsToSite.Id);
+                view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(32, ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(rowOf(filter))).Other_System_id);
+                var select = Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(form, "_multiSelectManager");
+                select.SelectRow(rowOf(pads), true);
+                select.SelectRow(rowOf(filter), true);
+                Field<CheckBox>(form, "chbChangePriceToSite").Checked = true;
+                Field<Control>(form, "chcmbWoocomercePriceUpdateType").GetType().GetProperty("EditValue").SetValue(Field<Control>(form, "chcmbWoocomercePriceUpdateType"), "0");
+                var send = Field<Button>(form, "btnUpdateProduct");
+                Assert.Equal(new[] { "Error: " + BLL.Ressource.Import.CanConnectToWooCommercePlugin }, RunUntil(send.PerformClick, messages => messages.Count > 0));
                 form.Close();
             }
         }

@@ -133,7 +133,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             this.clmParentCode.AppearanceCell.Options.UseTextOptions = true;
             this.clmParentCode.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmParentCode.Caption = "کد محصول والد";
-            this.clmParentCode.FieldName = "p_parent_code";
+            this.clmParentCode.FieldName = "ParentCode";
             this.clmParentCode.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmParentCode.Name = "clmParentCode";
             this.clmParentCode.OptionsColumn.AllowEdit = false;
@@ -160,7 +160,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             this.clmBarcode.AppearanceCell.Options.UseTextOptions = true;
             this.clmBarcode.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmBarcode.Caption = "بارکد";
-            this.clmBarcode.FieldName = "p_lastbarcode";
+            this.clmBarcode.FieldName = "Barcode";
             this.clmBarcode.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmBarcode.Name = "clmBarcode";
             this.clmBarcode.OptionsColumn.AllowEdit = false;
@@ -174,7 +174,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             this.clmCode.AppearanceCell.Options.UseTextOptions = true;
             this.clmCode.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmCode.Caption = "کد کامل";
-            this.clmCode.FieldName = "p_code";
+            this.clmCode.FieldName = "FullProductCode";
             this.clmCode.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmCode.Name = "clmCode";
             this.clmCode.OptionsColumn.AllowEdit = false;
@@ -188,7 +188,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             this.clmName.AppearanceCell.Options.UseTextOptions = true;
             this.clmName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmName.Caption = "نام  کامل";
-            this.clmName.FieldName = "p_name";
+            this.clmName.FieldName = "Name";
             this.clmName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmName.Name = "clmName";
             this.clmName.OptionsColumn.AllowEdit = false;
@@ -202,7 +202,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             this.clmOtherSystemId.AppearanceCell.Options.UseTextOptions = true;
             this.clmOtherSystemId.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmOtherSystemId.Caption = "شناسه سایت دیگر";
-            this.clmOtherSystemId.FieldName = "other_system_id";
+            this.clmOtherSystemId.FieldName = "Other_System_id";
             this.clmOtherSystemId.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmOtherSystemId.Name = "clmOtherSystemId";
             this.clmOtherSystemId.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
