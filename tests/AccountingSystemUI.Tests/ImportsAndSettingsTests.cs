@@ -71,7 +71,7 @@ namespace AccountingSystemUI.Tests
         /// What the program holds of the settings on its next start: the settings list read again from the database and no
         /// value kept in memory (UserSettings' cache emptied).
         /// </summary>
-        private static void ReadSettingsAgain()
+        internal static void ReadSettingsAgain()
         {
             ((System.Collections.IDictionary)typeof(UserSettings).GetProperty("cache_Value", BindingFlags.Static | BindingFlags.NonPublic)
                 .GetValue(null)).Clear();
@@ -459,12 +459,15 @@ namespace AccountingSystemUI.Tests
         }
 }
 
-    /// <summary>The web-shop screens (issue 22), opened from their menu ids, on a company database of their own.</summary>
-    public class WebShopImportTests : IClassFixture<CompanyDatabase>, IDisposable
+    /// <summary>
+    /// The web-shop screens and the settings screens of the other imports (issue 22), opened from their menu ids, on a company
+    /// database of their own.
+    /// </summary>
+    public class WebShopAndImportSettingsTests : IClassFixture<CompanyDatabase>, IDisposable
     {
         private readonly CompanyDatabase database;
 
-        public WebShopImportTests(CompanyDatabase database) => this.database = database;
+        public WebShopAndImportSettingsTests(CompanyDatabase database) => this.database = database;
 
         public void Dispose() => ImportsAndSettingsTests.SignOut();
 
@@ -590,6 +593,114 @@ namespace AccountingSystemUI.Tests
                 Field<Control>(form, "chcmbWoocomercePriceUpdateType").GetType().GetProperty("EditValue").SetValue(Field<Control>(form, "chcmbWoocomercePriceUpdateType"), "0");
                 var send = Field<Button>(form, "btnUpdateProduct");
                 Assert.Equal(new[] { "Error: " + BLL.Ressource.Import.CanConnectToWooCommercePlugin }, RunUntil(send.PerformClick, messages => messages.Count > 0));
+                form.Close();
+            }
+        }
+            /// <summary>A product group of the company (at the first level), as the settings screens pick one for their imports' new products.</summary>
+        private tblProduct AddGroup(string code, string name)
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                var group = new tblProduct { ID = Guid.NewGuid(), ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                    ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = name, FullProductCode = code, ProductCode = code,
+                    Code = code, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true };
+                db.tblProducts.InsertOnSubmit(group);
+                db.SubmitChanges();
+                return ProductService.FirstOrDefault(p => p.ID == group.ID);
+            }
+        }
+
+        /// <summary>A sale parameter of the company on invoice rows (not the whole invoice) whose value may be changed, as the imports' discount or tax.</summary>
+        private Guid AddSaleParameter(string name, Guid action)
+        {
+            var id = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                db.ExecuteCommand("INSERT INTO tblSaleParameters (ID, CompanyID, ParametersActionID, ParametersTypeID, SaleConditionTypeID, ParametersFixTypeID, " +
+                    "Name, PriorityCalculation, PriorityPrint, IsFactor, IsActive, UsedInDocument, ChangableValue, ShowInDocument, ShowInSaleFactor, PercentCount, " +
+                    "Description, RoundingMethod, UsedInSaleContract, UsedInSaleFactor, UsedInSalePreFactor, UsedInFactorForSaleReturns, UsedInSaleCommission, " +
+                    "ColumnForShowing, ToDate, FromDate, IsFloating, UnconditionalApply, Value) VALUES ({0}, {1}, {2}, {3}, {3}, {3}, {4}, 0, 0, 0, 1, 1, 1, 1, 1, 0, " +
+                    "'', 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0)", id, database.CompanyID, action, Guid.Empty, name);
+            return id;
+        }
+
+        /// <summary>Saves the screen (its insert button closes it on success), then reads the settings anew and opens it again.</summary>
+        private static T SaveAndOpenAgain<T>(FrmMain main, T form, Guid id) where T : Form
+        {
+            Assert.Equal(new[] { "Information: " }, RunUntil(Field<Button>(form, "btnInsert").PerformClick, () => form.IsDisposed).Select(m => m.Substring(0, 13)));
+            ImportsAndSettingsTests.ReadSettingsAgain();
+            return ImportsAndSettingsTests.Open<T>(main, id);
+        }
+
+        [Fact]
+        public void TheBookStoreImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var books = AddGroup("30", "کتاب");
+                Guid discount = AddSaleParameter("تخفیف کتاب", BLLCommon.ParametersAction.Decremental);
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.VelmeLor.FrmSettingVelmeLor>(main, ImportFromOther.VelmeLor.FrmSettingVelmeLor.id);
+                Field<Control>(form, "txtConnectionKey").Text = "KEY-7788";
+                Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct = books;
+                Field<CheckBox>(form, "chbSaveFirstEnter").Checked = true;
+                Field<ComboBox>(form, "cmbDiscountParam").SelectedValue = discount;
+
+                form = SaveAndOpenAgain(main, form, ImportFromOther.VelmeLor.FrmSettingVelmeLor.id);
+                Assert.Equal("KEY-7788", Field<Control>(form, "txtConnectionKey").Text);
+                Assert.Equal(books.ID, Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct?.ID);
+                Assert.True(Field<CheckBox>(form, "chbSaveFirstEnter").Checked);
+                Assert.Equal(discount, Field<ComboBox>(form, "cmbDiscountParam").SelectedValue);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDealerShopImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var parts = AddGroup("40", "قطعات یدکی");
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.SaipaYadakEshop.FrmSettingsSaipaYadakEshop>(main, ImportFromOther.SaipaYadakEshop.FrmSettingsSaipaYadakEshop.Id);
+                Field<Control>(form, "txtUsername").Text = "shop-user";
+                Field<Control>(form, "txtPassword").Text = "shop-pass";
+                Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct = parts;
+
+                form = SaveAndOpenAgain(main, form, ImportFromOther.SaipaYadakEshop.FrmSettingsSaipaYadakEshop.Id);
+                Assert.Equal("shop-user", Field<Control>(form, "txtUsername").Text);
+                Assert.Equal("shop-pass", Field<Control>(form, "txtPassword").Text);
+                Assert.Equal(parts.ID, Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct?.ID);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheWebShopsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var goods = AddGroup("50", "کالای سایت");
+                Guid discount = AddSaleParameter("تخفیف سایت", BLLCommon.ParametersAction.Decremental);
+                var form = ImportsAndSettingsTests.Open<FrmSettingWooCommerce>(main, FrmSettingWooCommerce.id);
+                RunUntil(() => { }, () => Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").DataSource != null);
+                Field<Control>(form, "txtSiteAddress").Text = "http://127.0.0.1:8081";
+                Field<Control>(form, "txtConsumerKey").Text = "ck_site";
+                Field<Control>(form, "txtConsumerSecret").Text = "cs_site";
+                Field<Control>(form, "txtPriceExchangeRate").Text = "10";
+                Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct = goods;
+                Field<ComboBox>(form, "cmbDiscountParam").SelectedValue = discount;
+                var states = Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates");
+                states.SetItemChecked(1, true);
+                states.SetItemChecked(3, true);
+
+                form = SaveAndOpenAgain(main, form, FrmSettingWooCommerce.id);
+                RunUntil(() => { }, () => Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").DataSource != null);
+                Assert.Equal("http://127.0.0.1:8081/", Field<Control>(form, "txtSiteAddress").Text);
+                Assert.Equal("ck_site", Field<Control>(form, "txtConsumerKey").Text);
+                Assert.Equal("cs_site", Field<Control>(form, "txtConsumerSecret").Text);
+                Assert.Equal("10", Field<Control>(form, "txtPriceExchangeRate").Text);
+                Assert.Equal(goods.ID, Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct?.ID);
+                Assert.Equal(discount, Field<ComboBox>(form, "cmbDiscountParam").SelectedValue);
+                Assert.Equal(new[] { "processing", "completed" },
+                    Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").CheckedItems.Cast<OrderStatusModel>().Select(o => o.Value));
                 form.Close();
             }
         }

@@ -30,7 +30,7 @@ namespace AccountingSystemUI
 					{
 						// IDs are compared as strings, so the match depends only on the text form
 						// of the two values.
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartDiscountParameterID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartDiscountParameterID);
 						// If To<Guid> throws, it does so before Add, so nothing is cached and the
 						// next read tries the database again.
 						if (parameter != null)
@@ -73,7 +73,7 @@ namespace AccountingSystemUI
 
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartTaxParameterID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartTaxParameterID);
 						if (parameter != null)
 							cache_Value.Add(Settings_OpenCartTaxParameterID, parameter.Value.To<Guid>());
 						else
@@ -112,7 +112,7 @@ namespace AccountingSystemUI
 					{
 						// On a cache miss the converted int is stored, so later reads take the
 						// path above.
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartOrderStatusAfterPayment.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartOrderStatusAfterPayment);
 						if (parameter != null)
 							cache_Value.Add(Settings_OpenCartOrderStatusAfterPayment, parameter.Value.To<int>());
 						else
@@ -149,7 +149,7 @@ namespace AccountingSystemUI
 
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartTotalDiscountParameterID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartTotalDiscountParameterID);
 						if (parameter != null)
 							cache_Value.Add(Settings_OpenCartTotalDiscountParameterID, parameter.Value.To<Guid>());
 						else
@@ -188,7 +188,7 @@ namespace AccountingSystemUI
 
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartIsPriceToman.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartIsPriceToman);
 						if (parameter != null)
 							cache_Value.Add(Settings_OpenCartIsPriceToman, parameter.Value.To<bool>());
 						else
@@ -224,7 +224,7 @@ namespace AccountingSystemUI
 
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartTotalTaxParameterID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartTotalTaxParameterID);
 						if (parameter != null)
 							cache_Value.Add(Settings_OpenCartTotalTaxParameterID, parameter.Value.To<Guid>());
 						else
@@ -259,7 +259,7 @@ namespace AccountingSystemUI
 						return (Guid?)cache_Value[Settings_OpenCartOptionParameterID];
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartOptionParameterID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartOptionParameterID);
 						if (parameter != null)
 							cache_Value.Add(Settings_OpenCartOptionParameterID, parameter.Value.To<Guid>());
 						else
@@ -293,7 +293,7 @@ namespace AccountingSystemUI
 						return (Guid?)cache_Value[Settings_OpenCartShippingParameterID];
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_OpenCartShippingParameterID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartShippingParameterID);
 						if (parameter != null)
 						{
 							cache_Value.Add(Settings_OpenCartShippingParameterID, parameter.Value.To<Guid>());
@@ -329,7 +329,7 @@ namespace AccountingSystemUI
 						return cache_Value[Settings_WooCommerceWebSiteAddress].ToString();
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_WooCommerceWebSiteAddress.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_WooCommerceWebSiteAddress);
 						// The value is cached as stored text, with no trimming or conversion.
 						if (parameter != null)
 							cache_Value.Add(Settings_WooCommerceWebSiteAddress, parameter.Value);
@@ -365,7 +365,7 @@ namespace AccountingSystemUI
 						return cache_Value[Settings_WooCommerceConsumerKey].ToString();
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_WooCommerceConsumerKey.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_WooCommerceConsumerKey);
 						if (parameter != null)
 							cache_Value.Add(Settings_WooCommerceConsumerKey, parameter.Value);
 						else
@@ -401,7 +401,7 @@ namespace AccountingSystemUI
 						return cache_Value[Settings_WooCommerceConsumerSecret].ToString();
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_WooCommerceConsumerSecret.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_WooCommerceConsumerSecret);
 						if (parameter != null)
 							cache_Value.Add(Settings_WooCommerceConsumerSecret, parameter.Value);
 						else
@@ -435,7 +435,7 @@ namespace AccountingSystemUI
 						return (Guid?)cache_Value[Settings_WooCommerceProductID];
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_WooCommerceProductID.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_WooCommerceProductID);
 						// The stored text "include" or "title" (in any letter case), or an empty
 						// value, means no product is linked; null is returned and nothing is
 						// cached, so the row is read again next time.
@@ -480,7 +480,7 @@ namespace AccountingSystemUI
 
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_WooCommerceSaveFirstEnter.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_WooCommerceSaveFirstEnter);
 						if (parameter != null)
 							cache_Value.Add(Settings_WooCommerceSaveFirstEnter, parameter.Value.To<bool>());
 						else
@@ -517,7 +517,7 @@ namespace AccountingSystemUI
 						return cache_Value[Settings_WooCommerceOrderStatuses].ToString().Split(',').Where(p => p != "").ToArray();
 					try
 					{
-						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.ID.ToString() == Settings_WooCommerceOrderStatuses.ToString());
+						var parameter = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_WooCommerceOrderStatuses);
 						// The raw joined string is cached, not the array, so every read splits it
 						// again and callers cannot change the cached list.
 						if (parameter != null)

@@ -25,7 +25,7 @@ namespace AccountingSystemUI
                     {
                         // If no row exists, nothing is cached. Every later read repeats this
                         // lookup until a row is written.
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorConnectionKey);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorConnectionKey);
                         if (settingGuid != null)
                             cache_Value.Add(Settings_VelmeLorConnectionKey, settingGuid.Value);
                         else
@@ -69,7 +69,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorProductID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorProductID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorProductID);
                         // ToLower runs before the empty check. A null Value therefore throws here
                         // and ends in the catch, which also reads as unset.
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
@@ -115,7 +115,7 @@ namespace AccountingSystemUI
                         return (bool)cache_Value[Settings_VelmeLorSaveFirstEnter];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorSaveFirstEnter);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorSaveFirstEnter);
                         // The value is converted to bool before caching. If the conversion throws,
                         // the catch returns false and the key stays uncached.
                         if (settingGuid != null)
@@ -155,7 +155,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorShabakAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorShabakAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorShabakAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorShabakAttributeID, settingGuid.Value.To<Guid>());
@@ -192,7 +192,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorPublisherAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorPublisherAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorPublisherAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorPublisherAttributeID, settingGuid.Value.To<Guid>());
@@ -229,7 +229,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorPrintTypeAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorPrintTypeAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorPrintTypeAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorPrintTypeAttributeID, settingGuid.Value.To<Guid>());
@@ -267,7 +267,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorPublicationYearAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorPublicationYearAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorPublicationYearAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorPublicationYearAttributeID, settingGuid.Value.To<Guid>());
@@ -304,7 +304,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorCoverTypeAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorCoverTypeAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorCoverTypeAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorCoverTypeAttributeID, settingGuid.Value.To<Guid>());
@@ -341,7 +341,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorPageCountAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorPageCountAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorPageCountAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorPageCountAttributeID, settingGuid.Value.To<Guid>());
@@ -378,7 +378,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorTranslatorAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorTranslatorAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorTranslatorAttributeID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorTranslatorAttributeID, settingGuid.Value.To<Guid>());
@@ -414,7 +414,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorAuthorAttributeID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorAuthorAttributeID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorAuthorAttributeID);
                         // The extra parentheses do not change the test. It is the same
                         // "null"/"all"/empty check used by the other attribute settings.
                         if (settingGuid != null && (settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
@@ -453,7 +453,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value[Settings_VelmeLorDiscountParameterID];
                     try
                     {
-                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.ID == Settings_VelmeLorDiscountParameterID);
+                        var settingGuid = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_VelmeLorDiscountParameterID);
                         if (settingGuid != null && settingGuid.Value.ToLower() != "null" && settingGuid.Value.ToLower() != "all" &&
                             !string.IsNullOrEmpty(settingGuid.Value))
                             cache_Value.Add(Settings_VelmeLorDiscountParameterID, settingGuid.Value.To<Guid>());

@@ -27,8 +27,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["SaipaNaranjeCardCompanyForWagesID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaNaranjeCardCompanyForWagesID);
                         // A Guid? setting saved as null is written through value.ToString(), which
                         // gives an empty string. Empty, "null" and "undefined" in any case
                         // therefore all read back as null. This result is not cached, so the next
@@ -74,8 +73,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["SaipaNaranjeCardCompanyForExternalWorksID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaNaranjeCardCompanyForExternalWorksID);
                         // A null written by the setter is stored as an empty string, and this
                         // check turns it back into null.
                         if (q != null && q.Value.ToLower() != "null" && q.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(q.Value))
@@ -113,8 +111,7 @@ namespace AccountingSystemUI
                         return cache_Value["SaipaYadakEshopUsername"].ToString();
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaYadakEshopUsername);
                         // Unlike the Guid settings, the text is not checked before caching, so an
                         // empty stored value is returned and cached as it stands.
                         if (q != null)
@@ -154,8 +151,7 @@ namespace AccountingSystemUI
                         return cache_Value["SaipaYadakEshopPassword"].ToString();
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaYadakEshopPassword);
                         if (q != null)
                             cache_Value.Add("SaipaYadakEshopPassword", q.Value);
                         else
@@ -190,8 +186,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["SaipaYadakEshopPieceID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaYadakEshopPieceID);
                         if (q != null && q.Value.ToLower() != "null" && q.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(q.Value))
                             cache_Value.Add("SaipaYadakEshopPieceID", q.Value.To<Guid>());
                         else
@@ -226,8 +221,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["SaipaYadakEshopSupplierID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaYadakEshopSupplierID);
                         if (q != null && q.Value.ToLower() != "null" && q.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(q.Value))
                             cache_Value.Add("SaipaYadakEshopSupplierID", q.Value.To<Guid>());
                         else
@@ -263,8 +257,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["SaipaYadakEshopDiscountParameterID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaYadakEshopDiscountParameterID);
                         // Only a successful conversion is cached. If conversion throws, the Add is
                         // skipped and the read is retried next time.
                         if (q != null)
@@ -300,8 +293,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["SaipaYadakEshopTaxParameterID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_SaipaYadakEshopTaxParameterID);
                         if (q != null)
                             cache_Value.Add("SaipaYadakEshopTaxParameterID", q.Value.To<Guid>());
                         else
@@ -334,8 +326,7 @@ namespace AccountingSystemUI
                         return cache_Value["OpenCartWebSiteAddress"].ToString();
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartWebSiteAddress);
                         // An empty stored address is cached and returned as an empty string, not
                         // null.
                         if (q != null)
@@ -372,8 +363,7 @@ namespace AccountingSystemUI
                         return cache_Value["OpenCartUsername"].ToString();
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartUsername);
                         if (q != null)
                             cache_Value.Add("OpenCartUsername", q.Value);
                         else
@@ -406,8 +396,7 @@ namespace AccountingSystemUI
                         return cache_Value["OpenCartConnectionKey"].ToString();
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartConnectionKey);
                         if (q != null)
                             cache_Value.Add("OpenCartConnectionKey", q.Value);
                         else
@@ -440,8 +429,7 @@ namespace AccountingSystemUI
                         return (Guid?)cache_Value["OpenCartProductID"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartProductID);
                         if (q != null && q.Value.ToLower() != "null" && q.Value.ToLower() != "undefined" && !string.IsNullOrEmpty(q.Value))
                             cache_Value.Add("OpenCartProductID", q.Value.To<Guid>());
                         else
@@ -476,8 +464,7 @@ namespace AccountingSystemUI
                         return (bool)cache_Value["OpenCartSaveFirstEnter"];
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartSaveFirstEnter);
                         // The row is cached only after its text converts to bool.
                         if (q != null)
                             cache_Value.Add("OpenCartSaveFirstEnter", q.Value.To<bool>());
@@ -513,8 +500,7 @@ namespace AccountingSystemUI
                         return cache_Value["OpenCartOrderStatuses"].ToString().Split(',').Where(p => p != "").ToArray();
                     try
                     {
-                        Guid? id = null;
-                        var q = CommonMethods.Settings.FirstOrDefault(p => p.ID == id);
+                        var q = CommonMethods.Settings.FirstOrDefault(p => p.OperationID == Settings_OpenCartOrderStatuses);
                         // A missing row gives an empty array rather than null, so callers can loop
                         // over the result without a null check.
                         if (q != null)
