@@ -100,6 +100,76 @@ namespace AccountingSystemUI.Tests
             }
         }
     
+        [Fact]
+        public void TheProductIndexesOfTheListAreDisabledOrTakenOffSale()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                Guid milk = Guid.NewGuid(), low = Guid.NewGuid(), high = Guid.NewGuid();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.tblProducts.InsertOnSubmit(new tblProduct { ID = milk, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                        ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = "شیر", FullProductCode = "60", ProductCode = "60",
+                        Code = "60", NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
+                    // Two packs of the product with their own barcodes and expiry days.
+                    db.tblProductIndexes.InsertOnSubmit(new tblProductIndex { ID = low, ProductID = milk, Name = "شیر کم چرب", Barcode = "6260001", SalePrice = 50000,
+                        BuyPrice = 40000, IsActive = true, ExpireDate = 14050110 });
+                    db.tblProductIndexes.InsertOnSubmit(new tblProductIndex { ID = high, ProductID = milk, Name = "شیر پرچرب", Barcode = "6260002", SalePrice = 55000,
+                        BuyPrice = 44000, IsActive = true, ExpireDate = 14050301 });
+                    db.SubmitChanges();
+                }
+                var form = Open<ProductIndexAndAttribute.FrmProductIndexListOperation>(main, ProductIndexAndAttribute.FrmProductIndexListOperation.Id);
+                var grid = Field<RALRIBEX.DevComponent.HGrid>(form, "hGrid1");
+                Func<string[]> listed = () => ((IEnumerable<BLL.AuxClasses.Warehouse.Reports.SelectProductIndexListModel>)grid.DataSource).Select(i => i.Barcode).ToArray();
+                Assert.Equal(new[] { "6260002", "6260001" }, listed());
+
+                // The packs that expire by the chosen day.
+                Field<CheckBox>(form, "chbExpireDate").Checked = true;
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(form, "pdtExpireDate").Value = new Resource.CommonClass.PersianDateTime(1405, 2, 1);
+                var search = Field<Button>(form, "btnSearch");
+                search.PerformClick();
+                Assert.Equal(new[] { "6260001" }, listed());
+
+                // No row ticked: the screen says so; the ticked pack is disabled, then the other is taken off sale.
+                var disable = Field<Button>(form, "btnDisable");
+                Assert.StartsWith("Error: ", Assert.Single(RunUntil(disable.PerformClick, () => true)));
+                var select = Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(form, "_multiSelectManager");
+                select.SelectRow(0, true);
+                disable.PerformClick();
+                Field<CheckBox>(form, "chbExpireDate").Checked = false;
+                search.PerformClick();
+                select.ClearSelection();
+                select.SelectRow(0, true);
+                Field<Button>(form, "btnNotForSale").PerformClick();
+                form.Close();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    Assert.Equal((false, false), db.tblProductIndexes.Where(i => i.ID == low).Select(i => new { i.IsActive, i.NotForSale }).AsEnumerable().Select(i => (i.IsActive, i.NotForSale)).Single());
+                    Assert.Equal((true, true), db.tblProductIndexes.Where(i => i.ID == high).Select(i => new { i.IsActive, i.NotForSale }).AsEnumerable().Select(i => (i.IsActive, i.NotForSale)).Single());
+                }
+            }
+        }
+
+        [Fact]
+        public void TickingASubsystemToDeleteTicksTheSubsystemsThatUseIt()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                var form = Open<Misc.frmDeleteSubSystem>(main, Misc.frmDeleteSubSystem.id);
+                var tree = Field<TreeView>(form, "triStateTreeView1");
+                Func<TreeNodeCollection, IEnumerable<BLL.CustomClass.FreeAndCustomClass.DeleteSubSystemNode>> all = null;
+                all = nodes => nodes.Cast<BLL.CustomClass.FreeAndCustomClass.DeleteSubSystemNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                Func<BLLCommon.EnumList.SubSystemType, BLL.CustomClass.FreeAndCustomClass.DeleteSubSystemNode> node = type => all(tree.Nodes).Single(n => n.ThisType == type);
+                Assert.False(node(BLLCommon.EnumList.SubSystemType.BankPayment).Checked);
+
+                // The chart of accounts is used by the bank and cash operations, among others: they are ticked with it.
+                node(BLLCommon.EnumList.SubSystemType.Coding).Checked = true;
+                Assert.True(node(BLLCommon.EnumList.SubSystemType.BankPayment).Checked);
+                Assert.True(node(BLLCommon.EnumList.SubSystemType.CashReceived).Checked);
+                form.Close();
+            }
+        }
+
         /// <summary>Sets one of 013's own settings (BLL.Properties.Settings, the addresses and keys of the outside services).</summary>
         private static void SetBllSetting(string name, string value)
         {
