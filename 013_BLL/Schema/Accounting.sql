@@ -8381,6 +8381,42 @@ LANGUAGE sql STABLE AS $$
     r."ArticleDescription", r."LevelNumber", r."Sign", r."SumBed" >= r."SumBes", r."IsChild"
   FROM dbo."FnDocumentBookRows"($1, $2, $3, $4, $5, $6, $7, $8, $9, CASE WHEN $13 THEN $14 END, COALESCE($16, false)) r
 $$;
+-- Issue 19, continued: the voucher's rules and tools, the chart of accounts' screens and the financial reports.
+-- The natures, kinds and fixed types an account is given, by the ids BLLCommon.CodingNature, CodingType and
+-- CodingFixAccountType give them (the account panels show their names).
+INSERT INTO dbo."tblCodingNature" ("ID", "Name", "Sign") VALUES
+  ('2C23B271-7B4D-45E1-A452-AA9008582DE4', 'بدهکار', 1),
+  ('BA5F4F7D-2CA4-49DC-A848-473BCCA46956', 'بستانکار', -1),
+  ('AF1F46E6-4960-4B4D-8960-E3D2C64731F2', 'آزاد', 0);
+INSERT INTO dbo."tblCodingType" ("ID", "Name") VALUES
+  ('155E5069-103E-41CE-ADF7-912FAA00AFB7', 'دائم'),
+  ('A49D94BD-8888-4A94-8DC4-BD8B34D0C1F8', 'موقت'),
+  ('9A101520-9863-4054-B316-DCF0CB708116', 'آزاد');
+INSERT INTO dbo."tblFixedAccountType" ("ID", "Name", "HaveCostCenter") VALUES
+  ('39F55EC1-6D55-4130-9455-55C0D57AF7A0', 'آزاد', false),
+  ('E5E4D40A-7E30-4DD2-A018-FFA2F6048160', 'صندوق', false),
+  ('388C1959-5FD7-4AB7-9E74-87410FC6028F', 'تنخواه', false),
+  ('808FFAC8-84D9-42EF-8A8D-DD84245C6A1F', 'بانک', false),
+  ('D87F5F58-7156-419E-B3C4-8BF2AD08ADB2', 'چک های دریافتنی', false),
+  ('F7D3D312-3A2A-44FD-BB3F-C27DE4B538A9', 'چک های پرداختنی', false),
+  ('7391CA28-4836-4E4F-9E39-7A25447B2616', 'اسناد در جریان وصول', false),
+  ('A0E89C5D-28F8-4191-9C54-BD2DD8E017FC', 'اشخاص', false),
+  ('926C8B89-3C7C-48DF-B82E-EE4783123706', 'اسناد تضمینی ما نزد دیگران', false),
+  ('45CA16A1-D3D0-4F0B-B30E-B8FE5CB313DA', 'اسناد تضمینی دیگران نزد ما', false),
+  ('4DEF9DB1-D7FA-4E91-9376-2A03D16FAE1F', 'فروش', false),
+  ('EF1B02AF-C13B-44AC-8212-7C228216216F', 'برگشت از فروش', false),
+  ('02EF81EF-FC44-4E15-BA4D-3ED873CD1C00', 'کالا', false),
+  ('77D5F9BA-D95F-4384-A97B-63D2353C88F5', 'خرید', false),
+  ('ACA56BD0-1397-4203-B860-4A4AB91F1286', 'برگشت از خرید', false),
+  ('6EE4CFC2-591A-4243-8502-FB0C2E430402', 'سایر هزینه های عملیاتی', false),
+  ('7CB647D6-EDF6-4897-AF94-F3E82AEE922F', 'سایر درآمدهای غیر عملیاتی', false),
+  ('45445738-FE80-49C2-9BF6-F677F9F08576', 'سایر هزینه های غیر عملیاتی', false),
+  ('92F8D74E-8611-42C4-BB2B-D052CEB3ADC8', 'مالیات', false),
+  ('9E61134E-9D6C-4C75-B9D1-7CCFF8016931', 'موجودی کالا', false);
+-- The default row of the accounts' described path (UserSettings.ShowGroupInDesAuto reads its value as a number and the
+-- settings screen as the position in its list; the account panels show the path): the first position.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('8dd7cc5a-0000-4000-8000-000000000001', '8dd7cc5a-20fc-4ae5-8cf6-133f60e67b97', NULL, 'ShowGroupInDesAuto', '0');
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
 -- product in use or a change of a used one): its unique group, its components either way, and the article rows of each

@@ -48,16 +48,19 @@ namespace AccountingSystemUI.Tests
                     Execute(connection, "INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
                         "VALUES (@a, @b, @c, @d, @e, 1, 0)", levels[n], company, "L" + (n + 1), n + 1, n == 0 ? 1 : 2);
                 var ids = new Dictionary<string, Guid>();
-                foreach (var (code, name) in new[] { ("1", "دارایی"), ("1-01", "موجودی"), ("1-01-01", "صندوق"), ("1-01-02", "بانک"),
-                    ("4", "درآمد"), ("4-01", "فروش"), ("4-01-01", "فروش کالا") })
+                var free = BLLCommon.CodingFixAccountType.GuidFree;
+                foreach (var (code, name, type) in new[] { ("1", "دارایی", free), ("1-01", "موجودی", free),
+                    ("1-01-01", "صندوق", BLLCommon.CodingFixAccountType.GuidCash), ("1-01-02", "بانک", BLLCommon.CodingFixAccountType.GuidBank),
+                    ("4", "درآمد", free), ("4-01", "فروش", free), ("4-01-01", "فروش کالا", free) })
                 {
                     int level = code.Split('-').Length;
                     ids[code] = Guid.NewGuid();
                     Execute(connection, "INSERT INTO tblCoding (ID, ParentID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, " +
                         "CodingCode, CodingCode_int, Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
-                        "VALUES (@a, @b, @c, @a, @a, @a, @d, @e, @f, '', @d, 1, @g, 0, 0, 1, @h)", ids[code],
+                        "VALUES (@a, @b, @c, @i, @j, @k, @d, @e, @f, '', @d, 1, @g, 0, 0, 1, @h)", ids[code],
                         level == 1 ? (object)DBNull.Value : ids[code.Substring(0, code.LastIndexOf('-'))], levels[level - 1], name,
-                        code.Split('-').Last(), int.Parse(code.Split('-').Last()), level == 3, code);
+                        code.Split('-').Last(), int.Parse(code.Split('-').Last()), level == 3, code, BLLCommon.CodingNature.GuidFree, type,
+                        code.StartsWith("4") ? BLLCommon.CodingType.GuidTemporary : BLLCommon.CodingType.GuidPermanent);
                 }
             }
         }
@@ -107,10 +110,12 @@ namespace AccountingSystemUI.Tests
             return string.Join("\n", shown);
         }
 
-        /// <summary>Signs in as the admin and opens the menu id's screen from the main window, as the menu does.</summary>
-        private T Open<T>(FrmMain main, Guid id) where T : Form
+        /// <summary>Signs in as the user (the admin unless named) and opens the menu id's screen from the main window, as the menu does.</summary>
+        private T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
         {
-            using (new LoginTests(database).SignIn("admin", "1", out _))
+            // The program starts afresh: the sign-in is a first one (a later one reloads the menu).
+            CommonMethods.firstTimeLogedIn = true;
+            using (new LoginTests(database).SignIn(user, "1", out _))
             {
             }
             typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
@@ -258,6 +263,80 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(1, Scalar(connection, "SELECT b.FixRowIndex - a.FixRowIndex FROM tblDocument a, tblDocument b WHERE a.Description = N'شماره یک' AND b.Description = N'شماره دو'"));
                 }
 
+                form.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        /// <summary>Ticks the row of the account in a tree of accounts, as a click on its check box does.</summary>
+        private static void Tick(GridTree tree, string code)
+        {
+            var view = (DataGridView)tree.GetGrid();
+            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => ((CodingPanelEx.CodingItems)((GridTree.TreeItem)r.Tag).Item).FullCodingCode == code);
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+        }
+
+        /// <summary>A second user, "accountant" (password 1), in the administrators' group; the admin can't lock its own accounts.</summary>
+        private void AddAccountant()
+        {
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                Guid user = Guid.NewGuid(), group = Guid.NewGuid();
+                Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Name, LastName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                    "VALUES (@a, @a, 'accountant', 'حسابدار', 'یک', @b, 1, 0, 0, 0, 0)", user, Common.CommonClass.GetQuasazoHashCode("1"));
+                Execute(connection, "INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES (@a, 'مدیران', 1)", group);
+                Execute(connection, "INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES (@a, @b, @c)", Guid.NewGuid(), group, user);
+            }
+        }
+
+        [Fact]
+        public void AnAccountLockedForAUserIsRefusedInTheUsersVoucher()
+        {
+            AddAccountant();
+            using (var main = new FrmMain())
+            {
+                // The admin locks 1-01-02 for the accountant (the screen opens on the first user the admin may lock for).
+                var screen = Open<FrmLockCoding>(main, FrmLockCoding.id);
+                var save = Field<Button>(screen, "btnSaveAndUpdate");
+                save.PerformClick();
+                Tick(Field<CodingPanelEx>(screen, "codingPanelEx1").GridTree, "1-01-02");
+                Assert.Null(LoginTests.MessageOf(save.PerformClick));
+                screen.Close();
+            }
+            using (var main = new FrmMain())
+            {
+                // The accountant's voucher refuses the account and takes another.
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID, "accountant");
+                Field<Button>(form, "btnNew").PerformClick();
+                var grid = Field<HGrid>(Field<GridDocument>(form, "gridDocument1"), "hGrid1");
+                Assert.Equal("حساب با کد «1-01-02» یافت نشد", LoginTests.MessageOf(() => Type(grid, 0, "clmCodingFullCode", "1-01-02")));
+                Assert.Null(LoginTests.MessageOf(() => Type(grid, 0, "clmCodingFullCode", "1-01-01")));
+                Answer(DialogResult.Yes, form.Close);
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        /// <summary>
+        /// A voucher without rows: neither the screen nor Document.Insert has a check for it (CheckForDocumentError finds
+        /// both totals 0, so balanced), and the program knows empty vouchers (the voucher search lists them): it is saved
+        /// as it stands, with no question.
+        /// </summary>
+        [Fact]
+        public void AnEmptyVoucherIsSavedWithoutRows()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(form, "btnNew").PerformClick();
+                Field<Control>(form, "txtDocumentDescription").Text = "خالی";
+                Assert.Null(LoginTests.MessageOf(Field<Button>(form, "btnEdit").PerformClick));
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(1, Scalar(connection, "SELECT COUNT(*) FROM tblDocument WHERE Description = N'خالی' AND SumBed = 0 AND SumBes = 0 " +
+                        "AND DocumentStatusID = 'C1974FEF-643B-417E-9269-F7067DDA1864'"));
+                }
                 form.Close();
                 Assert.Empty(uiErrors);
             }

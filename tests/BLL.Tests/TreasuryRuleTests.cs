@@ -7,6 +7,7 @@ using Xunit;
 
 namespace BLL.Tests
 {
+    [Collection("Company database")]
     public class TreasuryRuleTests
     {
         // A cheque of the company's cheque book goes out in a payment operation only with an amount, only once (a cheque whose

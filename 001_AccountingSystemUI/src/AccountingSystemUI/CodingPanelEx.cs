@@ -26,7 +26,7 @@ namespace AccountingSystemUI
         private bool _IsNeedFormattingRow;
         private bool customCash;
         private BaseDialog frmParent;
-        private bool isFirstTime;
+        private bool isFirstTime = true;
         private bool showLevelSelector;
 
         private IEnumerable<tblCoding> tblCachedCoding;
