@@ -110,8 +110,6 @@ namespace AccountingSystemUI.Tests
         /// <summary>Signs in as the user (the admin unless named) and opens the menu id's screen from the main window, as the menu does.</summary>
         private T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
         {
-            // The program starts afresh: the sign-in is a first one (a later one reloads the menu).
-            CommonMethods.firstTimeLogedIn = true;
             using (new LoginTests(database).SignIn(user, "1", out _))
             {
             }
