@@ -8417,6 +8417,28 @@ INSERT INTO dbo."tblFixedAccountType" ("ID", "Name", "HaveCostCenter") VALUES
 -- settings screen as the position in its list; the account panels show the path): the first position.
 INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
   ('8dd7cc5a-0000-4000-8000-000000000001', '8dd7cc5a-20fc-4ae5-8cf6-133f60e67b97', NULL, 'ShowGroupInDesAuto', '0');
+-- A voucher put between others (FrmDocumentInsertBetween): it is saved as a new one (spInsertDocument) and takes the row
+-- index right after the given voucher (_After) or the given voucher's own (_Before); the vouchers from that index on move
+-- one place down. RowIndex gives back the place it took.
+CREATE FUNCTION dbo."spInsertDocumentAt"("Documents" xml, "CompanyID" uuid, "At" int, INOUT "RowIndex" int, INOUT "FixRowIndex" int,
+  INOUT "Error" xml) LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE dbo."tblDocument" d SET "RowIndex" = d."RowIndex" + 1 WHERE d."RowIndex" >= "At";
+  SELECT i."RowIndex", i."FixRowIndex", i."Error" INTO "RowIndex", "FixRowIndex", "Error"
+  FROM dbo."spInsertDocument"("Documents", "CompanyID", 0, 0, "Error") i;
+  UPDATE dbo."tblDocument" d SET "RowIndex" = "At" WHERE d."ID" = (SELECT h."ID" FROM dbo."FnDocumentPackageHeader"("Documents") h);
+  "RowIndex" := "At";
+END $$;
+CREATE FUNCTION dbo."spInsertDocument_Between_After"("Documents" xml, "CompanyID" uuid, "AfterDocumentID" uuid, INOUT "RowIndex" int,
+  INOUT "FixRowIndex" int, INOUT "Error" xml) LANGUAGE sql AS $$
+  SELECT i."RowIndex", i."FixRowIndex", i."Error" FROM dbo."spInsertDocumentAt"($1, $2,
+    (SELECT d."RowIndex" + 1 FROM dbo."tblDocument" d WHERE d."ID" = $3), 0, 0, $6) i
+$$;
+CREATE FUNCTION dbo."spInsertDocument_Between_Before"("Documents" xml, "CompanyID" uuid, "BeforeDocumentID" uuid, INOUT "RowIndex" int,
+  INOUT "FixRowIndex" int, INOUT "Error" xml) LANGUAGE sql AS $$
+  SELECT i."RowIndex", i."FixRowIndex", i."Error" FROM dbo."spInsertDocumentAt"($1, $2,
+    (SELECT d."RowIndex" FROM dbo."tblDocument" d WHERE d."ID" = $3), 0, 0, $6) i
+$$;
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
 -- product in use or a change of a used one): its unique group, its components either way, and the article rows of each

@@ -338,5 +338,88 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        /// <summary>Waits (pumping the screen's events) until the grid lists rows.</summary>
+        private static System.Collections.IList Rows(Janus.Windows.GridEX.GridEX grid)
+        {
+            for (var start = DateTime.Now; !((grid.DataSource as System.Collections.IList)?.Count > 0) && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                Application.DoEvents();
+            return (System.Collections.IList)grid.DataSource;
+        }
+
+        /// <summary>Runs the action, doing the work on the voucher dialog it opens once that dialog shows.</summary>
+        private static void OnVoucherDialog(Action action, Action<FrmDocumentNew> work)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<FrmDocumentNew>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    work(dialog);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        private List<(string Description, int RowIndex)> Vouchers()
+        {
+            var result = new List<(string, int)>();
+            using (var connection = new SqlConnection(database.ConnectionString))
+            using (var command = new SqlCommand("SELECT Description, RowIndex FROM tblDocument ORDER BY RowIndex", connection))
+            {
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        result.Add((reader.GetString(0), reader.GetInt32(1)));
+            }
+            return result;
+        }
+
+        [Fact]
+        public void AVoucherIsInsertedAfterAndBeforeAChosenOne()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                foreach (string description in new[] { "بین یک", "بین دو" })
+                {
+                    Field<Button>(voucher, "btnNew").PerformClick();
+                    Assert.Null(Enter(voucher, description, ("1-01-01", 40, 0), ("4-01-01", 0, 40)));
+                }
+                voucher.Close();
+                var before = Vouchers().Select(v => v.Description).ToList();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmDocumentInsertBetween.id, "", "", "", "", null, null));
+                using (var screen = Application.OpenForms.Cast<Form>().OfType<FrmDocumentInsertBetween>().Single())
+                {
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "gridEX2");
+                    var place = Field<ComboBox>(screen, "cmbInsertBeforeOrAfter");
+                    foreach (var (description, after, beside) in new[] { ("بعد از یک", true, "بین یک"), ("قبل از یک", false, "بین یک") })
+                    {
+                        var rows = Rows(grid);
+                        grid.Row = rows.Cast<object>().ToList().FindIndex(r => (string)Value(r, "Description") == beside);
+                        place.SelectedIndex = after ? 1 : 0;
+                        string message = "";
+                        OnVoucherDialog(Field<Button>(screen, "btnInsertBetween").PerformClick, dialog =>
+                        {
+                            message = Enter(dialog, description, ("1-01-02", 60, 0), ("4-01-01", 0, 60));
+                            Answer(DialogResult.Yes, dialog.Close);
+                        });
+                        Assert.Null(message);
+                    }
+                }
+                // Each took its place beside the chosen voucher; those after it moved one place down.
+                before.Insert(before.IndexOf("بین یک") + 1, "بعد از یک");
+                before.Insert(before.IndexOf("بین یک"), "قبل از یک");
+                Assert.Equal(before, Vouchers().Select(v => v.Description));
+                Assert.Equal(before.Count, Vouchers().Select(v => v.RowIndex).Distinct().Count());
+                Assert.Equal(new[] { ("1-01-02", 60L, 0L, BLLCommon.DocumentStatus.GuidTemp), ("4-01-01", 0L, 60L, BLLCommon.DocumentStatus.GuidTemp) }, Articles("قبل از یک"));
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }

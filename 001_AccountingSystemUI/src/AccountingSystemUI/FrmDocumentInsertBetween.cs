@@ -93,8 +93,10 @@ namespace AccountingSystemUI
 
             // SelectedIndex 1 is the second combo item added in SetControsText, the "after the
             // selected item" text, so true means insert after and 0 means insert before. The item
-            // order there and this index must stay in step.
-            var frmDocumentNew = new FrmDocumentNew((gridEX2.CurrentRow.DataRow as DocumentsItems).tbDoc, cmbInsertBeforeOrAfter.SelectedIndex == 1, BLL.BLLCommon.DocumentStatus.GuidTemp);
+            // order there and this index must stay in step. The voucher opens new, with a blank row to enter (unset, it
+            // offered no row and neither its new nor its save button acted).
+            var frmDocumentNew = new FrmDocumentNew((gridEX2.CurrentRow.DataRow as DocumentsItems).tbDoc, cmbInsertBeforeOrAfter.SelectedIndex == 1, BLL.BLLCommon.DocumentStatus.GuidTemp,
+                BLL.EnumList.EditModel.NewMode);
 
             frmDocumentNew.ShowDialog(this);
 
