@@ -273,12 +273,18 @@ namespace AccountingSystemUI.Tests
             typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
         }
 
-        /// <summary>A second user, "accountant" (password 1), in the administrators' group; the admin can't lock its own accounts.</summary>
+        /// <summary>
+        /// A second user, "accountant" (password 1), in the administrators' group, with no locked accounts; the admin can't
+        /// lock its own accounts.
+        /// </summary>
         private void AddAccountant()
         {
             using (var connection = new SqlConnection(database.ConnectionString))
             {
                 connection.Open();
+                Execute(connection, "DELETE FROM tblCoding_Rel_UserExclude");
+                if (Scalar(connection, "SELECT COUNT(*) FROM tblUser WHERE UserName = 'accountant'") > 0)
+                    return;
                 Guid user = Guid.NewGuid(), group = Guid.NewGuid();
                 Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Name, LastName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
                     "VALUES (@a, @a, 'accountant', 'حسابدار', 'یک', @b, 1, 0, 0, 0, 0)", user, Common.CommonClass.GetQuasazoHashCode("1"));
@@ -418,6 +424,38 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(before, Vouchers().Select(v => v.Description));
                 Assert.Equal(before.Count, Vouchers().Select(v => v.RowIndex).Distinct().Count());
                 Assert.Equal(new[] { ("1-01-02", 60L, 0L, BLLCommon.DocumentStatus.GuidTemp), ("4-01-01", 0L, 60L, BLLCommon.DocumentStatus.GuidTemp) }, Articles("قبل از یک"));
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void TheLockScreenShowsAUsersLockedAccountsAgainAndUnlocksThem()
+        {
+            AddAccountant();
+            using (var main = new FrmMain())
+            {
+                var screen = Open<FrmLockCoding>(main, FrmLockCoding.id);
+                var save = Field<Button>(screen, "btnSaveAndUpdate");
+                var tree = Field<CodingPanelEx>(screen, "codingPanelEx1").GridTree;
+                save.PerformClick();
+                Tick(tree, "4-01");   // the group and the account under it
+                Assert.Null(LoginTests.MessageOf(save.PerformClick));
+                screen.Close();
+
+                // Opened again on the accountant, it shows the locks; the group unticked and saved, none is left.
+                screen = Open<FrmLockCoding>(main, FrmLockCoding.id);
+                tree = Field<CodingPanelEx>(screen, "codingPanelEx1").GridTree;
+                Assert.Equal(new[] { "4-01", "4-01-01" }, tree.GetChecked<CodingPanelEx.CodingItems>().Select(c => c.FullCodingCode).OrderBy(c => c));
+                save = Field<Button>(screen, "btnSaveAndUpdate");
+                save.PerformClick();
+                Tick(tree, "4-01");
+                Assert.Null(LoginTests.MessageOf(save.PerformClick));
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(0, Scalar(connection, "SELECT COUNT(*) FROM tblCoding_Rel_UserExclude"));
+                }
+                screen.Close();
                 Assert.Empty(uiErrors);
             }
         }

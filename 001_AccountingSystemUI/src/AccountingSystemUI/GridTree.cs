@@ -200,7 +200,8 @@ namespace AccountingSystemUI
         {
             if (!IsLoaded && ignorIfNotLoaded)
                 return;
-            var checkedIds = new HashSet<Guid?>(items.Where(p => p.Checked).Select(p => p.ID));
+            var checkedIds = new HashSet<Guid?>(items.Where(p => p.Checked).Select(p => p.ID).Concat(checkedBeforeLoad ?? new List<Guid?>()));
+            checkedBeforeLoad = null;
             items.Clear();
             foreach (T item in dataSource ?? new List<T>())
             {
@@ -263,9 +264,14 @@ namespace AccountingSystemUI
 
         public List<T> GetChecked<T>() => items.Where(p => p.Checked).Select(p => p.Item).OfType<T>().ToList();
 
-        /// <summary>Ticks exactly the rows with these ids.</summary>
+        /// <summary>The rows ticked before the first load (a form ticks its record's rows before its tree is shown).</summary>
+        private List<Guid?> checkedBeforeLoad;
+
+        /// <summary>Ticks exactly the rows with these ids (before the first load: once the rows are loaded).</summary>
         public void SetCheckedCoding(List<Guid> ids)
         {
+            if (!IsLoaded)
+                checkedBeforeLoad = ids?.Select(id => (Guid?)id).ToList();
             foreach (var item in items)
                 item.Checked = item.ID != null && ids != null && ids.Contains(item.ID.Value);
             RefreshChecks();
