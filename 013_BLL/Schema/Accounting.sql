@@ -8439,6 +8439,56 @@ CREATE FUNCTION dbo."spInsertDocument_Between_Before"("Documents" xml, "CompanyI
   SELECT i."RowIndex", i."FixRowIndex", i."Error" FROM dbo."spInsertDocumentAt"($1, $2,
     (SELECT d."RowIndex" FROM dbo."tblDocument" d WHERE d."ID" = $3), 0, 0, $6) i
 $$;
+-- The flow of the accounts (SpReport_SelectFlowAccounts, FrmFolowAccountNexLevel): the accounts from FullCodingCodeStart to
+-- FullCodingCodeEnd and those under them (all without a range), of the levels down to ShowUntilCodingLevelNumber2 (with
+-- ShowUntilCodingLevelNumber1 = 1 the last-level ones), each with the articles of the vouchers of the given states and
+-- types under it: those before the date and number range (a bound of -1 is none) open the period, those in it are its
+-- turnover, the later ones are left out; the balances at both ends as debit or credit, flagged (Tashkhis) when contrary
+-- to the account's nature. With IsUsingSelectedCode only the accounts of XmlSelectedCoding (Unit/Group/ID); with types in
+-- XmlCodingType (Root/Block/ID) only the accounts of those types.
+CREATE FUNCTION dbo."SpReport_SelectFlowAccounts"("CompanyID" uuid, "FullCodingCodeStart" text, "FullCodingCodeEnd" text,
+  "ShowUntilCodingLevelNumber1" int, "ShowUntilCodingLevelNumber2" int, "xmlDocumentStatus" xml, "xmlDocumentType" xml,
+  "DocumentDate1" int, "DocumentDate2" int, "DocumentIndex1" int, "DocumentIndex2" int, "IsUsingSelectedCode" boolean,
+  "XmlSelectedCoding" xml, "XmlCodingType" xml)
+RETURNS TABLE ("CodingID" uuid, "ParentID" uuid, "CodingLevelID" uuid, "LevelNumber" int, "CodingName" citext, "FullCodingCode" citext,
+  "Sign" smallint, "SumBedAvaleDore" bigint, "SumBesAvaleDore" bigint, "MandeAvalDoreBed" bigint, "MandeAvalDoreBes" bigint,
+  "TashkhisMandeAvalDore" boolean, "GardeshTeyDoreSumBed" bigint, "GardeshTeyDoreSumBes" bigint, "MandePayanDoreBed" bigint,
+  "MandePayanDoreBes" bigint, "TashkhisMandePayaneDore" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE up ("ArticleCodingID", "CodingID") AS (
+    SELECT c."ID", c."ID" FROM dbo."tblCoding" c
+    UNION ALL SELECT up."ArticleCodingID", c."ParentID" FROM up JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" WHERE c."ParentID" IS NOT NULL),
+  types AS (SELECT x::text::uuid AS "ID" FROM unnest(xpath('/Root/Block/ID/text()', $14)) x),
+  shown AS (
+    SELECT c.*, l."LevelNumber", COALESCE(n."Sign", 0)::smallint AS sign FROM dbo."tblCoding" c
+    JOIN dbo."tblCodingLevel" l ON l."ID" = c."CodingLevelID"
+    LEFT JOIN dbo."tblCodingNature" n ON n."ID" = c."CodingNatureID"
+    WHERE (CASE WHEN $4 = 1 THEN c."IsChild" ELSE l."LevelNumber" BETWEEN 1 AND $5 END)
+      AND (COALESCE($2, '') = '' OR EXISTS (SELECT 1 FROM up JOIN dbo."tblCoding" r ON r."ID" = up."CodingID"
+        WHERE up."ArticleCodingID" = c."ID" AND r."FullCodingCode" >= $2::citext AND r."FullCodingCode" <= COALESCE($3, $2)::citext))
+      AND (NOT COALESCE($12, false) OR c."ID" IN (SELECT x::text::uuid FROM unnest(xpath('/Unit/Group/ID/text()', $13)) x))
+      AND (NOT EXISTS (SELECT 1 FROM types) OR c."CodingTypeID" IN (SELECT "ID" FROM types))),
+  articles AS (
+    SELECT up."CodingID", a."Bed", a."Bes",
+      ($8 <> -1 AND d."DocumentDate" < $8) OR ($10 <> -1 AND d."RowIndex" < $10) AS opening
+    FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+    JOIN up ON up."ArticleCodingID" = a."CodingID"
+    WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $7)) x)
+      AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $6)) x)
+      AND ($9 = -1 OR d."DocumentDate" <= $9) AND ($11 = -1 OR d."RowIndex" <= $11)),
+  sums AS (
+    SELECT s.*,
+      COALESCE((SELECT SUM(a."Bed") FROM articles a WHERE a."CodingID" = s."ID" AND a.opening), 0)::bigint AS ob,
+      COALESCE((SELECT SUM(a."Bes") FROM articles a WHERE a."CodingID" = s."ID" AND a.opening), 0)::bigint AS os,
+      COALESCE((SELECT SUM(a."Bed") FROM articles a WHERE a."CodingID" = s."ID" AND NOT a.opening), 0)::bigint AS tb,
+      COALESCE((SELECT SUM(a."Bes") FROM articles a WHERE a."CodingID" = s."ID" AND NOT a.opening), 0)::bigint AS ts
+    FROM shown s)
+  SELECT s."ID", s."ParentID", s."CodingLevelID", s."LevelNumber", s."Name", s."FullCodingCode", s.sign, s.ob, s.os,
+    GREATEST(s.ob - s.os, 0), GREATEST(s.os - s.ob, 0), s.sign * (s.ob - s.os) < 0, s.tb, s.ts,
+    GREATEST(s.ob + s.tb - s.os - s.ts, 0), GREATEST(s.os + s.ts - s.ob - s.tb, 0), s.sign * (s.ob + s.tb - s.os - s.ts) < 0, s."IsChild"
+  FROM sums s
+  ORDER BY s."FullCodingCode"
+$$;
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
 -- product in use or a change of a used one): its unique group, its components either way, and the article rows of each

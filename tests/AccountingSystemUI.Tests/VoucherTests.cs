@@ -459,5 +459,36 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        [Fact]
+        public void TheAccountFlowListsTheTurnoverAndBalanceOfTheAccountsUnderAnAccount()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                // The report of the accounts under 1, down to the level after it, before and after a voucher.
+                List<(string Code, long Bed, long Bes, long MandeBed)> Flow()
+                {
+                    main.PerformClickOnItem(new MainMenuItemInfo(FrmFolowAccountNexLevel.id, "", "", "", "", null, null));
+                    using (var report = Application.OpenForms.Cast<Form>().OfType<FrmFolowAccountNexLevel>().Single())
+                    {
+                        Field<SelectCoding>(report, "selectCoding1").SelectedCode = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1");
+                        return Rows(Field<Janus.Windows.GridEX.GridEX>(report, "grdFlowAccount")).Cast<object>().Select(r => ((string)Value(r, "FullCodingCode"),
+                            (long)Value(r, "GardeshTeyDoreSumBed"), (long)Value(r, "GardeshTeyDoreSumBes"), (long)Value(r, "MandePayanDoreBed"))).ToList();
+                    }
+                }
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "گردش یک", ("1-01-01", 10, 0), ("4-01-01", 0, 10)));
+                var before = Flow();
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "گردش دو", ("1-01-01", 500, 0), ("1-01-02", 0, 200), ("4-01-01", 0, 300)));
+                var after = Flow();
+                Assert.Equal(new[] { "1", "1-01" }, after.Select(r => r.Code));
+                // Both take the voucher's 500 debit and 200 credit; the debit balance grows by 300.
+                Assert.All(after.Zip(before, (a, b) => (a.Bed - b.Bed, a.Bes - b.Bes, a.MandeBed - b.MandeBed)), d => Assert.Equal((500L, 200L, 300L), d));
+                voucher.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }

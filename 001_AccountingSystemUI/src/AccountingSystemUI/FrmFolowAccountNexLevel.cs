@@ -514,9 +514,10 @@ namespace AccountingSystemUI
             // When the list is empty, both bounds are null.
             var firstCode = kodhaShoroo.FirstOrDefault();
             var lastCode = kodhaShoroo.LastOrDefault();
-            // The fourth argument is 1 for the "last level" entry and -1 for any real level.
+            // The fourth argument is 1 for the "last level" entry and -1 for any real level, the fifth the level number
+            // (the combo's value is the level's id, which no number is cast from).
             ls = BLL.Reports.FlowAccounts(CommonMethods.CurrentFinancialYear, firstCode, lastCode, selectLevel == -1 ? 1 : -1,
-                (int)cmbCodingLevel.SelectedValue,
+                selectLevel,
                 docStatusDropDownList1.statusItem.ToList(), BLL.DocumentType.Select().ToList(),
                 dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue, dateAndDocPanel1.DocStartValue,
                 dateAndDocPanel1.DocEndValue, new List<tblCodingType>()).Where(q => cmbFilterBy.SelectedIndex == 0
