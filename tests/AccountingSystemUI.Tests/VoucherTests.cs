@@ -490,5 +490,34 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        [Fact]
+        public void NotesAreConvertedToTemporaryVouchersUnlessUnbalanced()
+        {
+            using (var main = new FrmMain())
+            {
+                var notes = Open<FrmDocumentNew>(main, FrmDocumentNew.note_FormID);
+                Field<Button>(notes, "btnNew").PerformClick();
+                Assert.Null(Enter(notes, "تبدیل تراز", ("1-01-01", 80, 0), ("4-01-01", 0, 80)));
+                Field<Button>(notes, "btnNew").PerformClick();
+                Answer(DialogResult.Yes, () => Enter(notes, "تبدیل ناتراز", ("1-01-01", 80, 0), ("4-01-01", 0, 30)));
+                notes.Close();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmDocumentConvertType.note2TempID, "", "", "", "", null, null));
+                using (var screen = Application.OpenForms.Cast<Form>().OfType<FrmDocumentConvertType>().Single())
+                {
+                    // The notes are listed; both are ticked and converted: the unbalanced one is refused with the code's message.
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "grdDocument");
+                    foreach (var row in grid.GetRows().Where(r => ((string)Value(r.DataRow, "Description")).StartsWith("تبدیل")))
+                        row.IsChecked = true;
+                    Assert.Equal(2, grid.GetCheckedRows().Length);
+                    Assert.Equal(new ErrorCode(EnumErrorCode.DocumentNotBalance).ToString(), LoginTests.MessageOf(Field<Button>(screen, "btnConvert").PerformClick));
+                    Assert.DoesNotContain(grid.GetRows(), r => (string)Value(r.DataRow, "Description") == "تبدیل تراز");
+                }
+                Assert.All(Articles("تبدیل تراز"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidTemp, a.Status));
+                Assert.All(Articles("تبدیل ناتراز"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidNote, a.Status));
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }
