@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BLL;
+using BLL.LINQ;
 using RALRIBEX.DevComponent;
 using Xunit;
 
@@ -516,6 +517,39 @@ namespace AccountingSystemUI.Tests
                 }
                 Assert.All(Articles("تبدیل تراز"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidTemp, a.Status));
                 Assert.All(Articles("تبدیل ناتراز"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidNote, a.Status));
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void TheCodingLevelsAreListedAndOnlyTheDeepestUnusedOneIsDeleted()
+        {
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                // A fourth level, no account under it yet (the level's add and edit dialog is among the missing screens).
+                Execute(connection, "INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) VALUES (@a, @b, 'L4', 4, 3, 1, 0)",
+                    Guid.NewGuid(), database.CompanyID);
+            }
+            using (var main = new FrmMain())
+            {
+                var screen = Open<FrmCodingLevel>(main, FrmCodingLevel.id);
+                var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "grd");
+                Assert.Equal(new[] { "L1", "L2", "L3", "L4" }, Rows(grid).Cast<tblCodingLevel>().Select(l => l.Name));
+                foreach (string level in new[] { "L3", "L4" })
+                {
+                    grid.Row = Rows(grid).Cast<tblCodingLevel>().ToList().FindIndex(l => l.Name == level);
+                    Answer(DialogResult.Yes, Field<Button>(screen, "btnDelete").PerformClick);
+                }
+                // The third is refused (accounts use it, a level follows it); the fourth is gone.
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(3, Scalar(connection, "SELECT COUNT(*) FROM tblCodingLevel WHERE Name IN ('L1', 'L2', 'L3')"));
+                    Assert.Equal(0, Scalar(connection, "SELECT COUNT(*) FROM tblCodingLevel WHERE Name = 'L4'"));
+                }
+                Assert.Equal(new[] { "L1", "L2", "L3" }, grid.GetRows().Select(r => ((tblCodingLevel)r.DataRow).Name));
+                screen.Close();
                 Assert.Empty(uiErrors);
             }
         }
