@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BLL;
+using BLL.LINQ;
 using RALRIBEX.DevComponent;
 using Xunit;
 
@@ -48,16 +49,19 @@ namespace AccountingSystemUI.Tests
                     Execute(connection, "INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
                         "VALUES (@a, @b, @c, @d, @e, 1, 0)", levels[n], company, "L" + (n + 1), n + 1, n == 0 ? 1 : 2);
                 var ids = new Dictionary<string, Guid>();
-                foreach (var (code, name) in new[] { ("1", "دارایی"), ("1-01", "موجودی"), ("1-01-01", "صندوق"), ("1-01-02", "بانک"),
-                    ("4", "درآمد"), ("4-01", "فروش"), ("4-01-01", "فروش کالا") })
+                var free = BLLCommon.CodingFixAccountType.GuidFree;
+                foreach (var (code, name, type) in new[] { ("1", "دارایی", free), ("1-01", "موجودی", free),
+                    ("1-01-01", "صندوق", BLLCommon.CodingFixAccountType.GuidCash), ("1-01-02", "بانک", BLLCommon.CodingFixAccountType.GuidBank),
+                    ("4", "درآمد", free), ("4-01", "فروش", free), ("4-01-01", "فروش کالا", free) })
                 {
                     int level = code.Split('-').Length;
                     ids[code] = Guid.NewGuid();
                     Execute(connection, "INSERT INTO tblCoding (ID, ParentID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, " +
                         "CodingCode, CodingCode_int, Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
-                        "VALUES (@a, @b, @c, @a, @a, @a, @d, @e, @f, '', @d, 1, @g, 0, 0, 1, @h)", ids[code],
+                        "VALUES (@a, @b, @c, @i, @j, @k, @d, @e, @f, '', @d, 1, @g, 0, 0, 1, @h)", ids[code],
                         level == 1 ? (object)DBNull.Value : ids[code.Substring(0, code.LastIndexOf('-'))], levels[level - 1], name,
-                        code.Split('-').Last(), int.Parse(code.Split('-').Last()), level == 3, code);
+                        code.Split('-').Last(), int.Parse(code.Split('-').Last()), level == 3, code, BLLCommon.CodingNature.GuidFree, type,
+                        code.StartsWith("4") ? BLLCommon.CodingType.GuidTemporary : BLLCommon.CodingType.GuidPermanent);
                 }
             }
         }
@@ -104,10 +108,10 @@ namespace AccountingSystemUI.Tests
             return string.Join("\n", shown);
         }
 
-        /// <summary>Signs in as the admin and opens the menu id's screen from the main window, as the menu does.</summary>
-        private T Open<T>(FrmMain main, Guid id) where T : Form
+        /// <summary>Signs in as the user (the admin unless named) and opens the menu id's screen from the main window, as the menu does.</summary>
+        private T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
         {
-            using (new LoginTests(database).SignIn("admin", "1", out _))
+            using (new LoginTests(database).SignIn(user, "1", out _))
             {
             }
             typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
@@ -258,6 +262,294 @@ namespace AccountingSystemUI.Tests
                 }
 
                 form.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        /// <summary>Ticks the row of the account in a tree of accounts, as a click on its check box does.</summary>
+        private static void Tick(GridTree tree, string code)
+        {
+            var view = (DataGridView)tree.GetGrid();
+            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => ((CodingPanelEx.CodingItems)((GridTree.TreeItem)r.Tag).Item).FullCodingCode == code);
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+        }
+
+        /// <summary>
+        /// A second user, "accountant" (password 1), in the administrators' group, with no locked accounts; the admin can't
+        /// lock its own accounts.
+        /// </summary>
+        private void AddAccountant()
+        {
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                Execute(connection, "DELETE FROM tblCoding_Rel_UserExclude");
+                if (Scalar(connection, "SELECT COUNT(*) FROM tblUser WHERE UserName = 'accountant'") > 0)
+                    return;
+                Guid user = Guid.NewGuid(), group = Guid.NewGuid();
+                Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Name, LastName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                    "VALUES (@a, @a, 'accountant', 'حسابدار', 'یک', @b, 1, 0, 0, 0, 0)", user, Common.CommonClass.GetQuasazoHashCode("1"));
+                Execute(connection, "INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES (@a, 'مدیران', 1)", group);
+                Execute(connection, "INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES (@a, @b, @c)", Guid.NewGuid(), group, user);
+            }
+        }
+
+        [Fact]
+        public void AnAccountLockedForAUserIsRefusedInTheUsersVoucher()
+        {
+            AddAccountant();
+            using (var main = new FrmMain())
+            {
+                // The admin locks 1-01-02 for the accountant (the screen opens on the first user the admin may lock for).
+                var screen = Open<FrmLockCoding>(main, FrmLockCoding.id);
+                var save = Field<Button>(screen, "btnSaveAndUpdate");
+                save.PerformClick();
+                Tick(Field<CodingPanelEx>(screen, "codingPanelEx1").GridTree, "1-01-02");
+                Assert.Null(LoginTests.MessageOf(save.PerformClick));
+                screen.Close();
+            }
+            using (var main = new FrmMain())
+            {
+                // The accountant's voucher refuses the account and takes another.
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID, "accountant");
+                Field<Button>(form, "btnNew").PerformClick();
+                var grid = Field<HGrid>(Field<GridDocument>(form, "gridDocument1"), "hGrid1");
+                Assert.Equal("حساب با کد «1-01-02» یافت نشد", LoginTests.MessageOf(() => Type(grid, 0, "clmCodingFullCode", "1-01-02")));
+                Assert.Null(LoginTests.MessageOf(() => Type(grid, 0, "clmCodingFullCode", "1-01-01")));
+                Answer(DialogResult.Yes, form.Close);
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        /// <summary>
+        /// A voucher without rows: neither the screen nor Document.Insert has a check for it (CheckForDocumentError finds
+        /// both totals 0, so balanced), and the program knows empty vouchers (the voucher search lists them): it is saved
+        /// as it stands, with no question.
+        /// </summary>
+        [Fact]
+        public void AnEmptyVoucherIsSavedWithoutRows()
+        {
+            using (var main = new FrmMain())
+            {
+                var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(form, "btnNew").PerformClick();
+                Field<Control>(form, "txtDocumentDescription").Text = "خالی";
+                Assert.Null(LoginTests.MessageOf(Field<Button>(form, "btnEdit").PerformClick));
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(1, Scalar(connection, "SELECT COUNT(*) FROM tblDocument WHERE Description = N'خالی' AND SumBed = 0 AND SumBes = 0 " +
+                        "AND DocumentStatusID = 'C1974FEF-643B-417E-9269-F7067DDA1864'"));
+                }
+                form.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        /// <summary>Waits (pumping the screen's events) until the grid lists rows.</summary>
+        private static System.Collections.IList Rows(Janus.Windows.GridEX.GridEX grid)
+        {
+            for (var start = DateTime.Now; !((grid.DataSource as System.Collections.IList)?.Count > 0) && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                Application.DoEvents();
+            return (System.Collections.IList)grid.DataSource;
+        }
+
+        /// <summary>Runs the action, doing the work on the voucher dialog it opens once that dialog shows.</summary>
+        private static void OnVoucherDialog(Action action, Action<FrmDocumentNew> work)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<FrmDocumentNew>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    work(dialog);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        private List<(string Description, int RowIndex)> Vouchers()
+        {
+            var result = new List<(string, int)>();
+            using (var connection = new SqlConnection(database.ConnectionString))
+            using (var command = new SqlCommand("SELECT Description, RowIndex FROM tblDocument ORDER BY RowIndex", connection))
+            {
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        result.Add((reader.GetString(0), reader.GetInt32(1)));
+            }
+            return result;
+        }
+
+        [Fact]
+        public void AVoucherIsInsertedAfterAndBeforeAChosenOne()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                foreach (string description in new[] { "بین یک", "بین دو" })
+                {
+                    Field<Button>(voucher, "btnNew").PerformClick();
+                    Assert.Null(Enter(voucher, description, ("1-01-01", 40, 0), ("4-01-01", 0, 40)));
+                }
+                voucher.Close();
+                var before = Vouchers().Select(v => v.Description).ToList();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmDocumentInsertBetween.id, "", "", "", "", null, null));
+                using (var screen = Application.OpenForms.Cast<Form>().OfType<FrmDocumentInsertBetween>().Single())
+                {
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "gridEX2");
+                    var place = Field<ComboBox>(screen, "cmbInsertBeforeOrAfter");
+                    foreach (var (description, after, beside) in new[] { ("بعد از یک", true, "بین یک"), ("قبل از یک", false, "بین یک") })
+                    {
+                        var rows = Rows(grid);
+                        grid.Row = rows.Cast<object>().ToList().FindIndex(r => (string)Value(r, "Description") == beside);
+                        place.SelectedIndex = after ? 1 : 0;
+                        string message = "";
+                        OnVoucherDialog(Field<Button>(screen, "btnInsertBetween").PerformClick, dialog =>
+                        {
+                            message = Enter(dialog, description, ("1-01-02", 60, 0), ("4-01-01", 0, 60));
+                            Answer(DialogResult.Yes, dialog.Close);
+                        });
+                        Assert.Null(message);
+                    }
+                }
+                // Each took its place beside the chosen voucher; those after it moved one place down.
+                before.Insert(before.IndexOf("بین یک") + 1, "بعد از یک");
+                before.Insert(before.IndexOf("بین یک"), "قبل از یک");
+                Assert.Equal(before, Vouchers().Select(v => v.Description));
+                Assert.Equal(before.Count, Vouchers().Select(v => v.RowIndex).Distinct().Count());
+                Assert.Equal(new[] { ("1-01-02", 60L, 0L, BLLCommon.DocumentStatus.GuidTemp), ("4-01-01", 0L, 60L, BLLCommon.DocumentStatus.GuidTemp) }, Articles("قبل از یک"));
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void TheLockScreenShowsAUsersLockedAccountsAgainAndUnlocksThem()
+        {
+            AddAccountant();
+            using (var main = new FrmMain())
+            {
+                var screen = Open<FrmLockCoding>(main, FrmLockCoding.id);
+                var save = Field<Button>(screen, "btnSaveAndUpdate");
+                var tree = Field<CodingPanelEx>(screen, "codingPanelEx1").GridTree;
+                save.PerformClick();
+                Tick(tree, "4-01");   // the group and the account under it
+                Assert.Null(LoginTests.MessageOf(save.PerformClick));
+                screen.Close();
+
+                // Opened again on the accountant, it shows the locks; the group unticked and saved, none is left.
+                screen = Open<FrmLockCoding>(main, FrmLockCoding.id);
+                tree = Field<CodingPanelEx>(screen, "codingPanelEx1").GridTree;
+                Assert.Equal(new[] { "4-01", "4-01-01" }, tree.GetChecked<CodingPanelEx.CodingItems>().Select(c => c.FullCodingCode).OrderBy(c => c));
+                save = Field<Button>(screen, "btnSaveAndUpdate");
+                save.PerformClick();
+                Tick(tree, "4-01");
+                Assert.Null(LoginTests.MessageOf(save.PerformClick));
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(0, Scalar(connection, "SELECT COUNT(*) FROM tblCoding_Rel_UserExclude"));
+                }
+                screen.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void TheAccountFlowListsTheTurnoverAndBalanceOfTheAccountsUnderAnAccount()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                // The report of the accounts under 1, down to the level after it, before and after a voucher.
+                List<(string Code, long Bed, long Bes, long MandeBed)> Flow()
+                {
+                    main.PerformClickOnItem(new MainMenuItemInfo(FrmFolowAccountNexLevel.id, "", "", "", "", null, null));
+                    using (var report = Application.OpenForms.Cast<Form>().OfType<FrmFolowAccountNexLevel>().Single())
+                    {
+                        Field<SelectCoding>(report, "selectCoding1").SelectedCode = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1");
+                        return Rows(Field<Janus.Windows.GridEX.GridEX>(report, "grdFlowAccount")).Cast<object>().Select(r => ((string)Value(r, "FullCodingCode"),
+                            (long)Value(r, "GardeshTeyDoreSumBed"), (long)Value(r, "GardeshTeyDoreSumBes"), (long)Value(r, "MandePayanDoreBed"))).ToList();
+                    }
+                }
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "گردش یک", ("1-01-01", 10, 0), ("4-01-01", 0, 10)));
+                var before = Flow();
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "گردش دو", ("1-01-01", 500, 0), ("1-01-02", 0, 200), ("4-01-01", 0, 300)));
+                var after = Flow();
+                Assert.Equal(new[] { "1", "1-01" }, after.Select(r => r.Code));
+                // Both take the voucher's 500 debit and 200 credit; the debit balance grows by 300.
+                Assert.All(after.Zip(before, (a, b) => (a.Bed - b.Bed, a.Bes - b.Bes, a.MandeBed - b.MandeBed)), d => Assert.Equal((500L, 200L, 300L), d));
+                voucher.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void NotesAreConvertedToTemporaryVouchersUnlessUnbalanced()
+        {
+            using (var main = new FrmMain())
+            {
+                var notes = Open<FrmDocumentNew>(main, FrmDocumentNew.note_FormID);
+                Field<Button>(notes, "btnNew").PerformClick();
+                Assert.Null(Enter(notes, "تبدیل تراز", ("1-01-01", 80, 0), ("4-01-01", 0, 80)));
+                Field<Button>(notes, "btnNew").PerformClick();
+                Answer(DialogResult.Yes, () => Enter(notes, "تبدیل ناتراز", ("1-01-01", 80, 0), ("4-01-01", 0, 30)));
+                notes.Close();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmDocumentConvertType.note2TempID, "", "", "", "", null, null));
+                using (var screen = Application.OpenForms.Cast<Form>().OfType<FrmDocumentConvertType>().Single())
+                {
+                    // The notes are listed; both are ticked and converted: the unbalanced one is refused with the code's message.
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "grdDocument");
+                    foreach (var row in grid.GetRows().Where(r => ((string)Value(r.DataRow, "Description")).StartsWith("تبدیل")))
+                        row.IsChecked = true;
+                    Assert.Equal(2, grid.GetCheckedRows().Length);
+                    Assert.Equal(new ErrorCode(EnumErrorCode.DocumentNotBalance).ToString(), LoginTests.MessageOf(Field<Button>(screen, "btnConvert").PerformClick));
+                    Assert.DoesNotContain(grid.GetRows(), r => (string)Value(r.DataRow, "Description") == "تبدیل تراز");
+                }
+                Assert.All(Articles("تبدیل تراز"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidTemp, a.Status));
+                Assert.All(Articles("تبدیل ناتراز"), a => Assert.Equal(BLLCommon.DocumentStatus.GuidNote, a.Status));
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void TheCodingLevelsAreListedAndOnlyTheDeepestUnusedOneIsDeleted()
+        {
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                // A fourth level, no account under it yet (the level's add and edit dialog is among the missing screens).
+                Execute(connection, "INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) VALUES (@a, @b, 'L4', 4, 3, 1, 0)",
+                    Guid.NewGuid(), database.CompanyID);
+            }
+            using (var main = new FrmMain())
+            {
+                var screen = Open<FrmCodingLevel>(main, FrmCodingLevel.id);
+                var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "grd");
+                Assert.Equal(new[] { "L1", "L2", "L3", "L4" }, Rows(grid).Cast<tblCodingLevel>().Select(l => l.Name));
+                foreach (string level in new[] { "L3", "L4" })
+                {
+                    grid.Row = Rows(grid).Cast<tblCodingLevel>().ToList().FindIndex(l => l.Name == level);
+                    Answer(DialogResult.Yes, Field<Button>(screen, "btnDelete").PerformClick);
+                }
+                // The third is refused (accounts use it, a level follows it); the fourth is gone.
+                using (var connection = new SqlConnection(database.ConnectionString))
+                {
+                    connection.Open();
+                    Assert.Equal(3, Scalar(connection, "SELECT COUNT(*) FROM tblCodingLevel WHERE Name IN ('L1', 'L2', 'L3')"));
+                    Assert.Equal(0, Scalar(connection, "SELECT COUNT(*) FROM tblCodingLevel WHERE Name = 'L4'"));
+                }
+                Assert.Equal(new[] { "L1", "L2", "L3" }, grid.GetRows().Select(r => ((tblCodingLevel)r.DataRow).Name));
+                screen.Close();
                 Assert.Empty(uiErrors);
             }
         }
