@@ -8605,10 +8605,6 @@ INSERT INTO dbo."tblFixedAccountType" ("ID", "Name", "HaveCostCenter") VALUES
   ('45445738-FE80-49C2-9BF6-F677F9F08576', 'سایر هزینه های غیر عملیاتی', false),
   ('92F8D74E-8611-42C4-BB2B-D052CEB3ADC8', 'مالیات', false),
   ('9E61134E-9D6C-4C75-B9D1-7CCFF8016931', 'موجودی کالا', false);
--- The default row of the accounts' described path (UserSettings.ShowGroupInDesAuto reads its value as a number and the
--- settings screen as the position in its list; the account panels show the path): the first position.
-INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
-  ('8dd7cc5a-0000-4000-8000-000000000001', '8dd7cc5a-20fc-4ae5-8cf6-133f60e67b97', NULL, 'ShowGroupInDesAuto', '0');
 -- A voucher put between others (FrmDocumentInsertBetween): it is saved as a new one (spInsertDocument) and takes the row
 -- index right after the given voucher (_After) or the given voucher's own (_Before); the vouchers from that index on move
 -- one place down. RowIndex gives back the place it took.
