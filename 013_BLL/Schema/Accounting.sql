@@ -8167,6 +8167,198 @@ RETURNS SETOF record LANGUAGE sql AS $$
   SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblCashPayment" p
   WHERE p."ID" = (xpath('/Root/tblCashPayment/ID/text()', $2))[1]::text::uuid
 $$;
+-- The default row of whether an account's automatic description starts with its group (UserSettings.ShowGroupInDesAuto reads
+-- its value as a number and the settings screen as the position in its list; the treasury rows' descriptions read it): the
+-- first position.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('8dd7cc5a-0000-4000-8000-000000000001', '8dd7cc5a-20fc-4ae5-8cf6-133f60e67b97', NULL, 'ShowGroupInDesAuto', '0');
+-- The fixed cheque operations (BLLCommon.ChequeOperation's ids): ValidType names the kinds of cheque an operation may be
+-- chosen for (ChequeOperation.Select): a received cheque goes to collection, is collected, bounced, spent or given back;
+-- a paid cheque is passed, bounced or cancelled. Available (a cheque still in the cash box or an unused leaf), payment,
+-- guarantee and cash withdrawal are states the saves set themselves.
+INSERT INTO dbo."tblChequeOperation" ("ID", "Name", "Activation", "ActivationName", "Visible", "ValidType") VALUES
+  ('303BF91E-693E-4856-88A7-C948145BCE60', 'نزد صندوق', true, 'نزد صندوق', true, ''),
+  ('2C6B1453-BB21-4E30-B0D6-4A756B4A56AC', 'در جریان وصول', true, 'در جریان وصول', true, 'ReceiveCheque'),
+  ('3C22619D-A1CD-4D85-A8F5-C319FE76A737', 'وصول', true, 'وصول', true, 'ReceiveCheque'),
+  ('591B203D-5D35-44AB-8536-901514536D4A', 'برگشت', true, 'برگشت', true, 'ReceiveCheque,Payment'),
+  ('13A98639-4020-441B-AF48-705BF94DA3B6', 'خرج', true, 'خرج', true, 'ReceiveCheque'),
+  ('ED3B88A4-72D7-4153-BEB1-9B7C0200C269', 'عودت', true, 'عودت', true, 'ReceiveCheque'),
+  ('9B2A7CD0-75F6-4282-A091-8BDB49D0F353', 'پرداخت', true, 'پرداخت', true, ''),
+  ('6C0371A2-C7C7-40BC-ACE6-9128F99A99F4', 'پاس', true, 'پاس', true, 'Payment'),
+  ('0CEE0E0B-A947-433A-9192-9B9F57C15EDB', 'ابطال', true, 'ابطال', true, 'Payment'),
+  ('A2216923-7753-401C-AFE5-3E695DA99177', 'برگشت و ابطال', true, 'برگشت و ابطال', true, 'Payment'),
+  ('3CA1680B-2A99-45E9-8C9B-0F5DCC399F89', 'ضمانت', true, 'ضمانت', true, ''),
+  ('EA8AD41D-3108-4ED1-A56C-D88A2BFDAC83', 'برداشت نقدی', true, 'برداشت نقدی', true, '');
+-- The received cheques an operation can be chosen for (the cheque picker of the operation screens): each with its bank, its
+-- receipt's index and its state, the operation it last went through (Available while it has none).
+DROP TABLE dbo."View_ValidChequeReceived";
+CREATE VIEW dbo."View_ValidChequeReceived" AS
+  SELECT a."ID", COALESCE(a."AccountNumber", '') AS "AccountNumber", COALESCE(b."Name", '') AS "BankName", a."BranchName", a."AccountOwner",
+    a."Bes_Price", a."ChequeDate", COALESCE(a."Description", '') AS "Description", a."SayadID", a."SayadIsRegistered", a."SayadRegisterTrackingCode",
+    a."RowIndex", (a."ChequeDate" / 10000)::text || '/' || lpad((a."ChequeDate" / 100 % 100)::text, 2, '0') || '/' || lpad((a."ChequeDate" % 100)::text, 2, '0') AS "ChequeDateStr",
+    COALESCE(a."Payer", '') AS "Payer", COALESCE(a."ChequeNumber", '') AS "ChequeNumber", s."ID" AS "StateID", s."Name" AS "State", r."ReceivedIndex" AS "ChequeReceivedIndex"
+  FROM dbo."tblChequeReceivedArticle" a
+  JOIN dbo."tblChequeReceived" r ON r."ID" = a."ChequeReceivedID"
+  LEFT JOIN dbo."tblBank" b ON b."ID" = a."BankID"
+  LEFT JOIN dbo."tblChequeOperation" s ON s."ID" = COALESCE((SELECT o."ChequeOperationID" FROM dbo."tblChequeReceivedOperationArticle" o
+    WHERE o."ChequeReceivedArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1), '303BF91E-693E-4856-88A7-C948145BCE60');
+-- After a cheque operation is saved, changed or deleted: each cheque it names has its newest operation (by operation number)
+-- as the last one, and keeps that operation's id as its state (Available once none is left).
+CREATE FUNCTION dbo."FnSetChequeReceivedLastOperation"(cheques uuid[]) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblChequeReceivedOperationArticle" o SET "IsLastOperation" = o."OperationNumber" = (SELECT MAX(p."OperationNumber")
+    FROM dbo."tblChequeReceivedOperationArticle" p WHERE p."ChequeReceivedArticleID" = o."ChequeReceivedArticleID")
+  WHERE o."ChequeReceivedArticleID" = ANY(cheques);
+  UPDATE dbo."tblChequeReceivedArticle" a SET "ChequeOperationID" = COALESCE((SELECT o."ChequeOperationID" FROM dbo."tblChequeReceivedOperationArticle" o
+    WHERE o."ChequeReceivedArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1), '303BF91E-693E-4856-88A7-C948145BCE60')
+  WHERE a."ID" = ANY(cheques);
+$$;
+-- The rows of a cheque operation (ChequeReceivedOperation.CreateChequeReceivedOperationXML: XML/XMLRelatedChequeOperations/
+-- XMLRelatedChequeOperation attributes after one empty row) that are not saved yet are added in their order, each as the
+-- next operation of its cheque; the saved ones take the given values.
+CREATE FUNCTION dbo."FnSaveChequeReceivedOperationArticles"(operation xml) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblChequeReceivedOperationArticle" o SET "ChequeOperationID" = x.kind::uuid, "Bed_CodingID" = x.bed::uuid, "Bes_CodingID" = x.bes::uuid,
+    "Bed_CostCenterID" = NULLIF(x.bedcenter, '')::uuid, "Bes_CostCenterID" = NULLIF(x.bescenter, '')::uuid, "PassDate" = x.day::int, "RowIndex" = x.priority::int,
+    "BedCodingName" = x.bedname, "BesCodingName" = x.besname, "DocumentNumber" = x.number, "Description" = x.description
+  FROM XMLTABLE('/XML/XMLRelatedChequeOperations/XMLRelatedChequeOperation[@ID != ""]' PASSING operation COLUMNS id text PATH '@ID',
+    kind text PATH '@ChequeOperationID', bed text PATH '@Bed_CodingID', bes text PATH '@Bes_CodingID', bedcenter text PATH '@Bed_CostCenterID',
+    bescenter text PATH '@Bes_CostCenterID', day text PATH '@PassDate', priority text PATH '@Priority', bedname text PATH '@BedCodingName',
+    besname text PATH '@BesCodingName', number text PATH '@DocumentNumber', description text PATH '@Description') x
+  WHERE o."ID" = x.id::uuid;
+  INSERT INTO dbo."tblChequeReceivedOperationArticle" ("ID", "ParentID", "ChequeReceivedOperationID", "ChequeReceivedArticleID", "ChequeOperationID",
+    "Bed_CodingID", "Bes_CodingID", "Bed_CostCenterID", "Bes_CostCenterID", "PassDate", "RowIndex", "BedCodingName", "BesCodingName", "OperationNumber",
+    "DocumentNumber", "IsLastOperation", "Description", "Price", "IsChild", "ChequeReceivedRowIndex")
+  SELECT x.id::uuid, NULLIF(x.parent, '')::uuid, x.operation::uuid, x.cheque::uuid, x.kind::uuid, x.bed::uuid, x.bes::uuid, NULLIF(x.bedcenter, '')::uuid,
+    NULLIF(x.bescenter, '')::uuid, x.day::int, x.priority::int, COALESCE(x.bedname, ''), COALESCE(x.besname, ''),
+    (SELECT COALESCE(MAX(p."OperationNumber"), 0) + 1 FROM dbo."tblChequeReceivedOperationArticle" p WHERE p."ChequeReceivedArticleID" = x.cheque::uuid),
+    COALESCE(x.number, ''), true, COALESCE(x.description, ''), c."Bes_Price", false, COALESCE(NULLIF(x.chequerow, ''), '0')::int
+  FROM XMLTABLE('/XML/XMLRelatedChequeOperations/XMLRelatedChequeOperation[@ID != ""]' PASSING operation COLUMNS id text PATH '@ID',
+    operation text PATH '@ReceivedOperationID', cheque text PATH '@ReceivedArticleID', kind text PATH '@ChequeOperationID', bed text PATH '@Bed_CodingID',
+    bes text PATH '@Bes_CodingID', bedcenter text PATH '@Bed_CostCenterID', bescenter text PATH '@Bes_CostCenterID', day text PATH '@PassDate',
+    priority text PATH '@Priority', bedname text PATH '@BedCodingName', besname text PATH '@BesCodingName', number text PATH '@DocumentNumber',
+    description text PATH '@Description', parent text PATH '@ParentID', chequerow text PATH '@ChequeReceivedRowIndex') x
+  JOIN dbo."tblChequeReceivedArticle" c ON c."ID" = x.cheque::uuid
+  WHERE NOT EXISTS (SELECT 1 FROM dbo."tblChequeReceivedOperationArticle" o WHERE o."ID" = x.id::uuid)
+  ORDER BY x.priority::int;
+  SELECT dbo."FnSetChequeReceivedLastOperation"(ARRAY(SELECT x.cheque::uuid FROM XMLTABLE('/XML/XMLRelatedChequeOperations/XMLRelatedChequeOperation[@ID != ""]'
+    PASSING operation COLUMNS cheque text PATH '@ReceivedArticleID') x));
+$$;
+-- A received cheques' operation (ChequeReceivedOperation.Insert, the operation screens' save): the header under
+-- XML/XMLChequeReceivedOperation takes the next index of its kind (transferred or not), given back in ReceivedOperationIndex,
+-- and its rows change their cheques' states. The tables keep no server time of their own: the saved time is the operation's
+-- day with the time of day. No row while all went well.
+CREATE FUNCTION dbo."spInsertChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblChequeReceivedOperation" ("ID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "ReceivedOperationIndex",
+    "ReceivedOperationNumber", "ChequeReceivedOperationDate", "Description", "InsertedDateTime", "ModifiedDateTime", "IsTransfer", "SummaryType")
+  SELECT h.id, h.random, h.usr, h.usr, (SELECT COALESCE(MAX(o."ReceivedOperationIndex"), 0) + 1 FROM dbo."tblChequeReceivedOperation" o WHERE o."IsTransfer" = (h.transfer = 1)),
+    h.number, h.day, COALESCE(h.description, ''), h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint,
+    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.transfer = 1, 0
+  FROM XMLTABLE('/XML/XMLChequeReceivedOperation' PASSING $2 COLUMNS id uuid PATH 'ID', random uuid PATH 'Guid', usr uuid PATH 'UserID',
+    number text PATH 'ReceivedOperationNumber', day int PATH 'ChequeReceivedOperationDate', description text PATH 'Description', transfer int PATH 'IsTransfer') h;
+  SELECT dbo."FnSaveChequeReceivedOperationArticles"($2);
+  SELECT $3, o."ReceivedOperationIndex", NULL::citext FROM dbo."tblChequeReceivedOperation" o
+  WHERE o."ID" = (xpath('/XML/XMLChequeReceivedOperation/ID/text()', $2))[1]::text::uuid
+$$;
+-- The rows of a cheque operation that XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow names (after one
+-- empty row) are deleted with their voucher links, and their cheques go back to the operation before.
+CREATE FUNCTION dbo."FnDeleteChequeReceivedOperationArticles"(operation xml) RETURNS void LANGUAGE sql AS $$
+  DELETE FROM dbo."tblDocument_Rel_ChequeReceivedOperation" d USING XMLTABLE('/XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow[@ID != ""]'
+    PASSING operation COLUMNS id text PATH '@ID') x
+  WHERE d."ChequeReceivedOperationArticleID" = x.id::uuid;
+  DELETE FROM dbo."tblChequeReceivedOperationArticle" o USING XMLTABLE('/XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow[@ID != ""]'
+    PASSING operation COLUMNS id text PATH '@ID') x
+  WHERE o."ID" = x.id::uuid;
+  SELECT dbo."FnSetChequeReceivedLastOperation"(ARRAY(SELECT x.cheque::uuid FROM XMLTABLE('/XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow[@ID != ""]'
+    PASSING operation COLUMNS cheque text PATH '@ReceivedArticleID') x));
+$$;
+-- Its edit (ChequeReceivedOperation.Update): the header's date, number and description, the rows as above, and the rows
+-- deleted on the screen (XML/tblChequeReceivedOperationArticles/tblChequeReceivedOperationRow, with their voucher links),
+-- whose cheques go back to the operation before.
+CREATE FUNCTION dbo."spUpdateChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblChequeReceivedOperation" o SET "ModifiedByUserID" = h.usr, "ReceivedOperationNumber" = h.number, "ChequeReceivedOperationDate" = h.day,
+    "Description" = COALESCE(h.description, ''), "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+  FROM XMLTABLE('/XML/XMLChequeReceivedOperation' PASSING $2 COLUMNS id uuid PATH 'ID', usr uuid PATH 'UserID', number text PATH 'ReceivedOperationNumber',
+    day int PATH 'ChequeReceivedOperationDate', description text PATH 'Description') h
+  WHERE o."ID" = h.id;
+  SELECT dbo."FnDeleteChequeReceivedOperationArticles"($2);
+  SELECT dbo."FnSaveChequeReceivedOperationArticles"($2);
+  SELECT $3, o."ReceivedOperationIndex", NULL::citext FROM dbo."tblChequeReceivedOperation" o
+  WHERE o."ID" = (xpath('/XML/XMLChequeReceivedOperation/ID/text()', $2))[1]::text::uuid
+$$;
+-- Its delete (ChequeReceivedOperation.Delete, once the voucher rows are gone): the rows the XML lists as deleted, then the
+-- header.
+CREATE FUNCTION dbo."spDeleteChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  SELECT dbo."FnDeleteChequeReceivedOperationArticles"($2);
+  DELETE FROM dbo."tblChequeReceivedOperation" WHERE "ID" = (xpath('/XML/XMLChequeReceivedOperation/ID/text()', $2))[1]::text::uuid;
+  SELECT $3, $4, NULL::citext WHERE false
+$$;
+
+-- The received cheques for the cheque search (Reports.SelectChequeReceived): each under the account that holds it, its
+-- last operation's debit side (the receipt's debit account while it has none), against its payer's account; narrowed to
+-- one such account, a range of receipt indexes and a range of receipt days, each only when its flag is set.
+CREATE FUNCTION dbo."spReport_SelectChequeReceived"("IsUsedBed_CodingID" boolean, "Bed_CodingID" uuid, "IsUsedReceivedIndex" boolean, "ReceivedIndexStart" int,
+  "ReceivedIndexEnd" int, "IsUsedChequeReceivedDate" boolean, "ChequeReceivedDateStart" int, "ChequeReceivedDateEnd" int)
+RETURNS TABLE ("CehqueReceivedID" uuid, "ChequeReceivedArticleID" uuid, "BedCodingName" citext, "BedFullCodingCode" citext, "BesCodingName" citext,
+  "BesFullCodingCode" citext, "ReceivedIndex" int, "ReceivedNumber" citext, "ChequeReceivedDate" int, "RowIndex" int, "Payer" citext, "BranchName" citext,
+  "AccountNumber" citext, "ChequeNumber" citext, "ChequeIndex" int, "ChequeDate" int, "Bes_Price" bigint, "ChequeReceivedArticleDescription" citext,
+  "BankName" citext, "ChequeReceivedDescription" citext, "BedCostCenterName" citext, "BedFullCostCenterCode " citext, "BesCostCenterName" citext,
+  "BesFullCostCenterCode " citext)
+LANGUAGE sql STABLE AS $$
+  SELECT r."ID", a."ID", bed."Name", bed."FullCodingCode", bes."Name", bes."FullCodingCode", r."ReceivedIndex", r."ReceivedNumber", r."ChequeReceivedDate",
+    a."RowIndex", COALESCE(a."Payer", ''), COALESCE(a."BranchName", ''), COALESCE(a."AccountNumber", ''), COALESCE(a."ChequeNumber", ''), a."ChequeIndex",
+    a."ChequeDate", a."Bes_Price", COALESCE(a."Description", ''), COALESCE(b."Name", ''), r."Description", bedc."Name", bedc."FullCostCenterCode",
+    besc."Name", besc."FullCostCenterCode"
+  FROM dbo."tblChequeReceivedArticle" a
+  JOIN dbo."tblChequeReceived" r ON r."ID" = a."ChequeReceivedID"
+  LEFT JOIN LATERAL (SELECT o."Bed_CodingID", o."Bed_CostCenterID" FROM dbo."tblChequeReceivedOperationArticle" o
+    WHERE o."ChequeReceivedArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1) l ON true
+  JOIN dbo."tblCoding" bed ON bed."ID" = COALESCE(l."Bed_CodingID", r."Bed_CodingID")
+  JOIN dbo."tblCoding" bes ON bes."ID" = a."Bes_CodingID"
+  LEFT JOIN dbo."tblBank" b ON b."ID" = a."BankID"
+  LEFT JOIN dbo."tblCostCenter" bedc ON bedc."ID" = CASE WHEN l."Bed_CodingID" IS NULL THEN r."CostCenterID" ELSE l."Bed_CostCenterID" END
+  LEFT JOIN dbo."tblCostCenter" besc ON besc."ID" = a."CostCenterID"
+  WHERE (NOT $1 OR bed."ID" = $2) AND (NOT $3 OR r."ReceivedIndex" BETWEEN $4 AND $5) AND (NOT $6 OR r."ChequeReceivedDate" BETWEEN $7 AND $8)
+  ORDER BY r."ReceivedIndex", a."RowIndex"
+$$;
+-- The car receptions as the reception screen lists them (Reception.SelectAll, FrmReception): each with its type, capacity,
+-- car (model and colour), owner (the customer) and the sale invoice made of it; its day and time (ReceptionDateTime is
+-- yyyyMMddHHmm) as text.
+DROP TABLE dbo."View_Reception";
+CREATE VIEW dbo."View_Reception" AS
+  SELECT r."ID", r."ReceptionDateTime",
+    (r."ReceptionDateTime" / 100000000)::text || '/' || lpad((r."ReceptionDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((r."ReceptionDateTime" / 10000 % 100)::text, 2, '0') AS "DateStr",
+    lpad((r."ReceptionDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((r."ReceptionDateTime" % 100)::text, 2, '0') AS "TimeStr",
+    r."CapacityTypeID", ct."CapacityType" AS "CapacityTypeName", r."FuelLiter", r."FuelPercent", r."ReceiptionKilometer", r."ReleaseKilometer", r."HeramNumber",
+    r."ReceiptionNumber", r."ReceiptionTypeID", rt."ReceptionType" AS "ReceptionTypeName", r."ReleaseDateTime",
+    (r."ReleaseDateTime" / 100000000)::text || '/' || lpad((r."ReleaseDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((r."ReleaseDateTime" / 10000 % 100)::text, 2, '0') AS "ReleaseDateStr",
+    lpad((r."ReleaseDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((r."ReleaseDateTime" % 100)::text, 2, '0') AS "ReleaseTimeStr",
+    r."CarID", c."CarModelID", m."CarModel" AS "CarModelName", c."CarPlate", c."ColorID", co."Name" AS "ColorName", c."EngineNumber", c."GuaranteeStartDate",
+    c."GuaranteeEndDate", c."GuaranteeSerial", c."ShassiNumber", c."CarType", r."DelivererAddress", r."DelivererMobile", r."DelivererTel",
+    r."DelivererNameAndLastName", r."DelivererNationalCode", r."OwnerID", r."SubscriberID", b."Address" AS "OwnerAddress", b."Name" AS "OwnerName",
+    b."LastName" AS "OwnerLastName", b."Mobile" AS "OwnerMobile", b."MeliCode" AS "OwnerNationalCode", b."Tel" AS "OwnerTel",
+    b."EconomicCode" AS "OwnerEconomicCode", b."ZipCode" AS "OwnerPostalCode", f."ID" AS "SaleFactorID", f."FactorIndex", b."Code" AS "OwnerCode",
+    CASE WHEN r."IsTransfer" THEN 'انتقالی' ELSE '' END::citext AS "IsTransferText"
+  FROM dbo."tblReceiption" r
+  LEFT JOIN dbo."tblCapacityType" ct ON ct."ID" = r."CapacityTypeID"
+  LEFT JOIN dbo."tblReceptionType" rt ON rt."ID" = r."ReceiptionTypeID"
+  LEFT JOIN dbo."tblCar" c ON c."ID" = r."CarID"
+  LEFT JOIN dbo."tblCarModel" m ON m."ID" = c."CarModelID"
+  LEFT JOIN dbo."tblColor" co ON co."ID" = c."ColorID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."OwnerID"
+  LEFT JOIN LATERAL (SELECT s."ID", s."FactorIndex" FROM dbo."tblSaleFactor" s WHERE s."ReceiptionID" = r."ID" ORDER BY s."FactorIndex" LIMIT 1) f ON true;
+-- The receptions with the sale invoice made of each, for the reception list (Reception.ReportReceptionWithoutFactor,
+-- FrmReceptionList): invoice index 0 while there is none.
+DROP TABLE dbo."View_ReceptionFactorReport";
+CREATE VIEW dbo."View_ReceptionFactorReport" AS
+  SELECT v."DateStr", v."TimeStr", v."ReceptionDateTime", v."ID", v."ReceiptionNumber", v."ReleaseDateTime", v."ReleaseDateStr", v."ReleaseTimeStr",
+    v."CarPlate", v."EngineNumber", v."ShassiNumber", v."OwnerName", v."OwnerLastName", v."OwnerMobile", v."OwnerNationalCode",
+    COALESCE(v."FactorIndex", 0) AS "FactorIndex", v."SaleFactorID" AS "FactorID"
+  FROM dbo."View_Reception" v;
 
 -- Issue 19: the accounting vouchers (tblDocument and its articles), as Document's save, edit and delete call them.
 -- The voucher's package as Document.CreateDocumentXML writes it: DocumentSet/Document (the header's fields as elements;
@@ -8381,6 +8573,110 @@ LANGUAGE sql STABLE AS $$
     r."ArticleDescription", r."LevelNumber", r."Sign", r."SumBed" >= r."SumBes", r."IsChild"
   FROM dbo."FnDocumentBookRows"($1, $2, $3, $4, $5, $6, $7, $8, $9, CASE WHEN $13 THEN $14 END, COALESCE($16, false)) r
 $$;
+-- Issue 19, continued: the voucher's rules and tools, the chart of accounts' screens and the financial reports.
+-- The natures, kinds and fixed types an account is given, by the ids BLLCommon.CodingNature, CodingType and
+-- CodingFixAccountType give them (the account panels show their names).
+INSERT INTO dbo."tblCodingNature" ("ID", "Name", "Sign") VALUES
+  ('2C23B271-7B4D-45E1-A452-AA9008582DE4', 'بدهکار', 1),
+  ('BA5F4F7D-2CA4-49DC-A848-473BCCA46956', 'بستانکار', -1),
+  ('AF1F46E6-4960-4B4D-8960-E3D2C64731F2', 'آزاد', 0);
+INSERT INTO dbo."tblCodingType" ("ID", "Name") VALUES
+  ('155E5069-103E-41CE-ADF7-912FAA00AFB7', 'دائم'),
+  ('A49D94BD-8888-4A94-8DC4-BD8B34D0C1F8', 'موقت'),
+  ('9A101520-9863-4054-B316-DCF0CB708116', 'آزاد');
+INSERT INTO dbo."tblFixedAccountType" ("ID", "Name", "HaveCostCenter") VALUES
+  ('39F55EC1-6D55-4130-9455-55C0D57AF7A0', 'آزاد', false),
+  ('E5E4D40A-7E30-4DD2-A018-FFA2F6048160', 'صندوق', false),
+  ('388C1959-5FD7-4AB7-9E74-87410FC6028F', 'تنخواه', false),
+  ('808FFAC8-84D9-42EF-8A8D-DD84245C6A1F', 'بانک', false),
+  ('D87F5F58-7156-419E-B3C4-8BF2AD08ADB2', 'چک های دریافتنی', false),
+  ('F7D3D312-3A2A-44FD-BB3F-C27DE4B538A9', 'چک های پرداختنی', false),
+  ('7391CA28-4836-4E4F-9E39-7A25447B2616', 'اسناد در جریان وصول', false),
+  ('A0E89C5D-28F8-4191-9C54-BD2DD8E017FC', 'اشخاص', false),
+  ('926C8B89-3C7C-48DF-B82E-EE4783123706', 'اسناد تضمینی ما نزد دیگران', false),
+  ('45CA16A1-D3D0-4F0B-B30E-B8FE5CB313DA', 'اسناد تضمینی دیگران نزد ما', false),
+  ('4DEF9DB1-D7FA-4E91-9376-2A03D16FAE1F', 'فروش', false),
+  ('EF1B02AF-C13B-44AC-8212-7C228216216F', 'برگشت از فروش', false),
+  ('02EF81EF-FC44-4E15-BA4D-3ED873CD1C00', 'کالا', false),
+  ('77D5F9BA-D95F-4384-A97B-63D2353C88F5', 'خرید', false),
+  ('ACA56BD0-1397-4203-B860-4A4AB91F1286', 'برگشت از خرید', false),
+  ('6EE4CFC2-591A-4243-8502-FB0C2E430402', 'سایر هزینه های عملیاتی', false),
+  ('7CB647D6-EDF6-4897-AF94-F3E82AEE922F', 'سایر درآمدهای غیر عملیاتی', false),
+  ('45445738-FE80-49C2-9BF6-F677F9F08576', 'سایر هزینه های غیر عملیاتی', false),
+  ('92F8D74E-8611-42C4-BB2B-D052CEB3ADC8', 'مالیات', false),
+  ('9E61134E-9D6C-4C75-B9D1-7CCFF8016931', 'موجودی کالا', false);
+-- A voucher put between others (FrmDocumentInsertBetween): it is saved as a new one (spInsertDocument) and takes the row
+-- index right after the given voucher (_After) or the given voucher's own (_Before); the vouchers from that index on move
+-- one place down. RowIndex gives back the place it took.
+CREATE FUNCTION dbo."spInsertDocumentAt"("Documents" xml, "CompanyID" uuid, "At" int, INOUT "RowIndex" int, INOUT "FixRowIndex" int,
+  INOUT "Error" xml) LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE dbo."tblDocument" d SET "RowIndex" = d."RowIndex" + 1 WHERE d."RowIndex" >= "At";
+  SELECT i."RowIndex", i."FixRowIndex", i."Error" INTO "RowIndex", "FixRowIndex", "Error"
+  FROM dbo."spInsertDocument"("Documents", "CompanyID", 0, 0, "Error") i;
+  UPDATE dbo."tblDocument" d SET "RowIndex" = "At" WHERE d."ID" = (SELECT h."ID" FROM dbo."FnDocumentPackageHeader"("Documents") h);
+  "RowIndex" := "At";
+END $$;
+CREATE FUNCTION dbo."spInsertDocument_Between_After"("Documents" xml, "CompanyID" uuid, "AfterDocumentID" uuid, INOUT "RowIndex" int,
+  INOUT "FixRowIndex" int, INOUT "Error" xml) LANGUAGE sql AS $$
+  SELECT i."RowIndex", i."FixRowIndex", i."Error" FROM dbo."spInsertDocumentAt"($1, $2,
+    (SELECT d."RowIndex" + 1 FROM dbo."tblDocument" d WHERE d."ID" = $3), 0, 0, $6) i
+$$;
+CREATE FUNCTION dbo."spInsertDocument_Between_Before"("Documents" xml, "CompanyID" uuid, "BeforeDocumentID" uuid, INOUT "RowIndex" int,
+  INOUT "FixRowIndex" int, INOUT "Error" xml) LANGUAGE sql AS $$
+  SELECT i."RowIndex", i."FixRowIndex", i."Error" FROM dbo."spInsertDocumentAt"($1, $2,
+    (SELECT d."RowIndex" FROM dbo."tblDocument" d WHERE d."ID" = $3), 0, 0, $6) i
+$$;
+-- The flow of the accounts (SpReport_SelectFlowAccounts, FrmFolowAccountNexLevel): the accounts from FullCodingCodeStart to
+-- FullCodingCodeEnd and those under them (all without a range), of the levels down to ShowUntilCodingLevelNumber2 (with
+-- ShowUntilCodingLevelNumber1 = 1 the last-level ones), each with the articles of the vouchers of the given states and
+-- types under it: those before the date and number range (a bound of -1 is none) open the period, those in it are its
+-- turnover, the later ones are left out; the balances at both ends as debit or credit, flagged (Tashkhis) when contrary
+-- to the account's nature. With IsUsingSelectedCode only the accounts of XmlSelectedCoding (Unit/Group/ID); with types in
+-- XmlCodingType (Root/Block/ID) only the accounts of those types.
+CREATE FUNCTION dbo."SpReport_SelectFlowAccounts"("CompanyID" uuid, "FullCodingCodeStart" text, "FullCodingCodeEnd" text,
+  "ShowUntilCodingLevelNumber1" int, "ShowUntilCodingLevelNumber2" int, "xmlDocumentStatus" xml, "xmlDocumentType" xml,
+  "DocumentDate1" int, "DocumentDate2" int, "DocumentIndex1" int, "DocumentIndex2" int, "IsUsingSelectedCode" boolean,
+  "XmlSelectedCoding" xml, "XmlCodingType" xml)
+RETURNS TABLE ("CodingID" uuid, "ParentID" uuid, "CodingLevelID" uuid, "LevelNumber" int, "CodingName" citext, "FullCodingCode" citext,
+  "Sign" smallint, "SumBedAvaleDore" bigint, "SumBesAvaleDore" bigint, "MandeAvalDoreBed" bigint, "MandeAvalDoreBes" bigint,
+  "TashkhisMandeAvalDore" boolean, "GardeshTeyDoreSumBed" bigint, "GardeshTeyDoreSumBes" bigint, "MandePayanDoreBed" bigint,
+  "MandePayanDoreBes" bigint, "TashkhisMandePayaneDore" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE up ("ArticleCodingID", "CodingID") AS (
+    SELECT c."ID", c."ID" FROM dbo."tblCoding" c
+    UNION ALL SELECT up."ArticleCodingID", c."ParentID" FROM up JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" WHERE c."ParentID" IS NOT NULL),
+  types AS (SELECT x::text::uuid AS "ID" FROM unnest(xpath('/Root/Block/ID/text()', $14)) x),
+  shown AS (
+    SELECT c.*, l."LevelNumber", COALESCE(n."Sign", 0)::smallint AS sign FROM dbo."tblCoding" c
+    JOIN dbo."tblCodingLevel" l ON l."ID" = c."CodingLevelID"
+    LEFT JOIN dbo."tblCodingNature" n ON n."ID" = c."CodingNatureID"
+    WHERE (CASE WHEN $4 = 1 THEN c."IsChild" ELSE l."LevelNumber" BETWEEN 1 AND $5 END)
+      AND (COALESCE($2, '') = '' OR EXISTS (SELECT 1 FROM up JOIN dbo."tblCoding" r ON r."ID" = up."CodingID"
+        WHERE up."ArticleCodingID" = c."ID" AND r."FullCodingCode" >= $2::citext AND r."FullCodingCode" <= COALESCE($3, $2)::citext))
+      AND (NOT COALESCE($12, false) OR c."ID" IN (SELECT x::text::uuid FROM unnest(xpath('/Unit/Group/ID/text()', $13)) x))
+      AND (NOT EXISTS (SELECT 1 FROM types) OR c."CodingTypeID" IN (SELECT "ID" FROM types))),
+  articles AS (
+    SELECT up."CodingID", a."Bed", a."Bes",
+      ($8 <> -1 AND d."DocumentDate" < $8) OR ($10 <> -1 AND d."RowIndex" < $10) AS opening
+    FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+    JOIN up ON up."ArticleCodingID" = a."CodingID"
+    WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $7)) x)
+      AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $6)) x)
+      AND ($9 = -1 OR d."DocumentDate" <= $9) AND ($11 = -1 OR d."RowIndex" <= $11)),
+  sums AS (
+    SELECT s.*,
+      COALESCE((SELECT SUM(a."Bed") FROM articles a WHERE a."CodingID" = s."ID" AND a.opening), 0)::bigint AS ob,
+      COALESCE((SELECT SUM(a."Bes") FROM articles a WHERE a."CodingID" = s."ID" AND a.opening), 0)::bigint AS os,
+      COALESCE((SELECT SUM(a."Bed") FROM articles a WHERE a."CodingID" = s."ID" AND NOT a.opening), 0)::bigint AS tb,
+      COALESCE((SELECT SUM(a."Bes") FROM articles a WHERE a."CodingID" = s."ID" AND NOT a.opening), 0)::bigint AS ts
+    FROM shown s)
+  SELECT s."ID", s."ParentID", s."CodingLevelID", s."LevelNumber", s."Name", s."FullCodingCode", s.sign, s.ob, s.os,
+    GREATEST(s.ob - s.os, 0), GREATEST(s.os - s.ob, 0), s.sign * (s.ob - s.os) < 0, s.tb, s.ts,
+    GREATEST(s.ob + s.tb - s.os - s.ts, 0), GREATEST(s.os + s.ts - s.ob - s.tb, 0), s.sign * (s.ob + s.tb - s.os - s.ts) < 0, s."IsChild"
+  FROM sums s
+  ORDER BY s."FullCodingCode"
+$$;
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
 -- product in use or a change of a used one): its unique group, its components either way, and the article rows of each
@@ -8466,3 +8762,182 @@ LANGUAGE sql STABLE AS $$
   JOIN dbo."tblOperationsInForm" o ON o."ID" = a."OperationInFormsID"
   WHERE ug."UserID" = $1
 $$;
+
+-- Sale, buy and warehouse screens (issue 20).
+-- The sale parameters as their screens and the check of the default columns (SaleParameters) read them: each row of
+-- tblSaleParameters with the name of its display column (SaleParameters.GetColName's names), its coding's name and its
+-- value as text. No table holds the texts of the calculation method, the action type and the state (their words are the
+-- screens'): NULL. The schema had it as an empty table, so every read of the sale parameters added the default rows again.
+DROP TABLE dbo."View_SaleParameters";
+CREATE VIEW dbo."View_SaleParameters" AS
+  SELECT p."ID", p."Name", p."Description", p."IsFactor", NULL::citext AS "NahveMohasebe", p."PriorityCalculation",
+    p."PriorityPrint"::citext AS "Priority", NULL::citext AS "ParaActionType", NULL::citext AS "Active",
+    (CASE p."ColumnForShowing" WHEN 0 THEN 'فیلد دستی' WHEN 1 THEN 'جمع مبالغ کالا‌ها' WHEN 2 THEN 'مالیات و عوارض' WHEN 3 THEN 'پورسانت' WHEN 4 THEN 'تخفیف  افزایشی' WHEN 5 THEN 'هزینه های جانبی اضافه شونده' WHEN 6 THEN 'هزینه های جانبی کسر شونده' WHEN 7 THEN 'جمع کل فاکتور' ELSE '' END)::citext AS "ColumnForShowing",
+    p."ColumnForShowing" AS "ColumnForShowingID", c."Name" AS "CodingName", p."Value"::citext AS "Value", p."Value" AS "ValueOriginal",
+    p."IsActive", p."CodingForBedID", p."CodingForBesID", p."ParametersActionID", p."ParametersFixTypeID", p."ChangableValue"
+  FROM dbo."tblSaleParameters" p LEFT JOIN dbo."tblCoding" c ON c."ID" = p."CodingID";
+-- The server's date and time in the Persian (solar hijri) calendar as yyyyMMddHHmmss (the callers divide it by 100 for
+-- their yyyyMMddHHmm), from its local time (or the given one): the days since a fixed start are counted into solar years
+-- by 33-year cycles (12053 days), 4-year groups (1461 days) and years, then into months of 31 days (the first six) and
+-- of 30 days.
+CREATE FUNCTION dbo."FnGetPersianDateTime"("at" timestamp DEFAULT localtimestamp) RETURNS bigint LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  gy int := extract(year FROM "at"); gm int := extract(month FROM "at"); gy2 int; days int; jy int; jm int; jd int;
+BEGIN
+  gy2 := CASE WHEN gm > 2 THEN gy + 1 ELSE gy END;
+  days := 355666 + 365 * gy + (gy2 + 3) / 4 - (gy2 + 99) / 100 + (gy2 + 399) / 400 + extract(day FROM "at")::int
+    + (ARRAY[0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334])[gm];
+  jy := -1595 + 33 * (days / 12053);
+  days := days % 12053;
+  jy := jy + 4 * (days / 1461);
+  days := days % 1461;
+  IF days > 365 THEN
+    jy := jy + (days - 1) / 365;
+    days := (days - 1) % 365;
+  END IF;
+  IF days < 186 THEN jm := 1 + days / 31; jd := 1 + days % 31;
+  ELSE jm := 7 + (days - 186) / 30; jd := 1 + (days - 186) % 30;
+  END IF;
+  RETURN ((jy * 100 + jm) * 100 + jd)::bigint * 1000000 + to_char("at", 'HH24MISS')::bigint;
+END $$;
+-- The suppliers with their coding (whether it keeps cost centers, its full code and name), as the supplier lists and
+-- pickers read them (ProductSupplier.SelectAll); the schema had it as an empty table, so no supplier could be chosen.
+DROP TABLE dbo."View_ProductSupplier";
+CREATE VIEW dbo."View_ProductSupplier" AS
+  SELECT s."Priority", s."ID", s."Name", s."LastName", s."Code", s."Address", s."Email", s."Mobile", s."Tel", s."Fax", s."ZipCode",
+    s."Description", s."EconomicCode", s."MeliCode", s."OstanCode", s."ShahrCode", s."PersonTypeID", s."SupplierTypeID", s."PersonID",
+    s."SubscribtionCode", s."CodingID", COALESCE(c."HasCostCenter", false) AS "HasCostCenter", c."FullCodingCode" AS "FullCoding",
+    c."Name" AS "CodingName"
+  FROM dbo."tblProductSupplier" s LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID";
+-- The stock moves of the product lines, as the stock card and the stock checks count them: buy receipts (9), first-period
+-- entries (8) and returns from sale (10) enter stock; sale factors (42) and returns to the supplier (19) leave it; a
+-- transfer between warehouses leaves its source (21) and enters its destination (12). Each with its line, product, index,
+-- warehouse, date, kind (the SubSystemType of its record), the record's index, the line's row, quantity in and out,
+-- unit price, amount, unit, description and serial number.
+CREATE FUNCTION dbo."FnProductMoves"()
+RETURNS TABLE ("ID" uuid, "RecordID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "WareHouseID" uuid, "Day" int, "Kind" int,
+  "DocIndex" int, "RowIndex" int, "Enter" numeric, "Leave" numeric, "UnitPrice" numeric, "Amount" numeric, "MeasurementUnitOfProductID" uuid,
+  "Description" citext, "SerialNumber" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ValueReceiptDate", 9, h."ProductValueReceiptIndex", a."RowIndex",
+    a."OrderQuantity", 0::numeric, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueReceiptArticle" a JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueFirstEnterDate", 8, h."ProductValueFirstEnterIndex",
+    a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueFirstEnterArticle" a JOIN dbo."tblProductValueFirstEnter" h ON h."ID" = a."ProductValueFirstEnterID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnFromSaleDate", 10,
+    h."ProductValueReturnFromSaleIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", NULL
+    FROM dbo."tblProductValueReturnFromSaleArticle" a JOIN dbo."tblProductValueReturnFromSale" h ON h."ID" = a."ProductValueReturnFromSaleID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."FactorDate", 42, h."FactorIndex", a."RowIndex", 0,
+    a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" h ON h."ID" = a."SaleFactorID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnDate", 19, h."ProductValueReturnIndex",
+    a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
+    FROM dbo."tblProductValueReturnArticle" a JOIN dbo."tblProductValueReturn" h ON h."ID" = a."ProductValueReturnID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."FromWareHouseID", h."ProductTransferBetweenWareHouseDate", 21,
+    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    a."Description", a."SerialNumber"
+    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."ToWareHouseID", h."ProductTransferBetweenWareHouseDate", 12,
+    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    a."Description", a."SerialNumber"
+    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+$$;
+-- The quantity of a product (or of one of its indexes) that entered, or left, stock between two days, in the listed
+-- warehouses (all with IsUsingWareHouse off: the warehouses XML <XML><WareHouseID><ID>..</ID></WareHouseID></XML>), the
+-- records of the sub-system types listed (<XML><SubSystemType><Value>n</Value></SubSystemType></XML>) left out, and on
+-- leaving also the record ExcludeID (the one being edited): what the stock checks of the sale screens compare with.
+CREATE FUNCTION dbo."FnProductStockMove"("product" uuid, "productIndex" uuid, "excludeID" uuid, "useWareHouses" boolean, "wareHouses" xml,
+  "startDate" int, "endDate" int, "excluded" xml, "entering" boolean)
+RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(sum(CASE WHEN $9 THEN m."Enter" ELSE m."Leave" END), 0)
+  FROM dbo."FnProductMoves"() m
+  WHERE ($1 IS NULL OR m."ProductID" = $1) AND ($2 IS NULL OR m."ProductIndexID" = $2)
+    AND ($3 IS NULL OR m."RecordID" <> $3)
+    AND (NOT COALESCE($4, false) OR m."WareHouseID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND ($6 IS NULL OR m."Day" >= $6) AND ($7 IS NULL OR m."Day" <= $7)
+    AND m."Kind" NOT IN (SELECT x::text::int FROM unnest(xpath('//SubSystemType/Value/text()', COALESCE($8, '<XML/>'::xml))) x)
+$$;
+CREATE FUNCTION dbo."FnGetProductEnterOrderQuantity"("CompanyID" uuid, "ProductID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"($2, NULL, NULL, $3, $4, $5, $6, $7, true) $$;
+CREATE FUNCTION dbo."FnGetProductLeaveOrderQuantity"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean,
+  "xmlWareHouse" xml, "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"($2, NULL, $3, $4, $5, $6, $7, $8, false) $$;
+CREATE FUNCTION dbo."FnGetProductIndexEnterOrderQuantity"("CompanyID" uuid, "ProductIndexID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"(NULL, $2, NULL, $3, $4, $5, $6, $7, true) $$;
+CREATE FUNCTION dbo."FnGetProductIndexLeaveOrderQuantity"("CompanyID" uuid, "ProductIndexID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnProductStockMove"(NULL, $2, NULL, $3, $4, $5, $6, $7, false) $$;
+-- The stock card of a product, or of one of its indexes (the weighted-average card, FrmProductIndexCardex), between two
+-- days: its moves (FnProductMoves) in the listed warehouses (all with IsUsingWareHouse off), the sub-system types listed
+-- and the record ExcludeID left out, in order of day, entries before exits, then record and row. Each row carries what
+-- entered or left, at what price, and the quantity, average price and value in stock after it: an entry adds its amount
+-- to the value, an exit takes its quantity out at the average price; the moves before StartDate only bring the stock
+-- that the first row starts from. Quantities are in the unit BaseMeasurementZarib converts the product's unit to (1: its
+-- own). The serial number, floating levels and measures filter the rows when given. No table holds the names of the
+-- kinds of records, nor the user or time of a line, nor a stone kind (Code) where there are no stone measures: NULL.
+CREATE TYPE dbo."StockCardRow" AS ("ID" uuid, "WareHouseID" uuid, "WareHouseName" citext, "DocumentDateOrginal" int, "DocumentDate" citext, "DocumentIndex" int,
+  "DocumentType" int, "DocumentTypeName" citext, "EnterOrder" numeric, "EnterPrice" numeric, "EnterTotalPrice" numeric, "LeaveOrder" numeric,
+  "LeavePrice" numeric, "LeaveSaleUnitPrice" numeric, "LeaveTotalPrice" numeric, "UnitPrice" numeric, "OrderQuantity" numeric, "CostAmount" numeric,
+  "RowIndex" int, "ArticleRowIndex" int, "ProductID" uuid, "ProductFullCode" citext, "ProductName" citext, "ProductIndexID" uuid,
+  "ProductIndexBarcode" citext, "ProductIndexName" citext, "OriginalCostAmount" numeric, "UltraOrderIndex" int, "SubMeasurementDescriptionEnter" citext,
+  "SubMeasurementDescriptionLeave" citext, "SubMeasurementDescription" citext, "MeasurementUnitOfProductID" uuid, "MeasurementUnitOfProductName" citext,
+  "Description" citext, "BaseMeasurementUnitOfProductID" uuid, "IsSubmeasurement" boolean, "ProductValueBuyID" uuid, "UserName" citext,
+  "DocTime" citext, "SerialNumber" citext, "ProductDiameter" numeric, "ProductWidth" numeric, "ProductLength" numeric, "ProductAmount" numeric,
+  "FloatingLevelName" citext, "RowIndexNumber" int, "Code" citext);
+CREATE FUNCTION dbo."SpSelectProductIndexPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "ExcludeID" uuid,
+  "IsUsingWareHouse" boolean, "xmlWareHouse" xml, "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml, "BaseMeasurementZarib" numeric,
+  "IsUsingProductGroup" boolean, "ProductGroupID" uuid, "ReturnResult" boolean, "IsUsingCostPrice" boolean, "SerialNumber" citext,
+  "xmlfloatingLevel" xml, "fromProductDiameter" numeric, "toProductDiameter" numeric, "fromProductLength" numeric, "toProductLength" numeric,
+  "fromProductWidth" numeric, "toProductWidth" numeric, "fromProductAmount" numeric, "toProductAmount" numeric)
+RETURNS SETOF dbo."StockCardRow"
+LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  r dbo."StockCardRow"; m record; qty numeric := 0; val numeric := 0; avg numeric := 0; n int := 0; z numeric := COALESCE(NULLIF($10, 0), 1);
+  p dbo."tblProduct";
+BEGIN
+  SELECT * INTO p FROM dbo."tblProduct" WHERE "ID" = $2;
+  FOR m IN
+    SELECT mv.*, w."Name" AS wname, i."Barcode" AS ibarcode, i."Name" AS iname, u."Name" AS uname
+    FROM dbo."FnProductMoves"() mv
+    LEFT JOIN dbo."tblWareHouse" w ON w."ID" = mv."WareHouseID"
+    LEFT JOIN dbo."tblProductIndex" i ON i."ID" = mv."ProductIndexID"
+    LEFT JOIN dbo."tblMeasurementUnitOfProduct" u ON u."ID" = mv."MeasurementUnitOfProductID"
+    WHERE mv."ProductID" = $2 AND ($3 IS NULL OR mv."ProductIndexID" = $3) AND ($4 IS NULL OR mv."RecordID" <> $4)
+      AND (NOT COALESCE($5, false) OR mv."WareHouseID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $6)) x))
+      AND ($8 IS NULL OR mv."Day" <= $8)
+      AND mv."Kind" NOT IN (SELECT x::text::int FROM unnest(xpath('//SubSystemType/Value/text()', COALESCE($9, '<XML/>'::xml))) x)
+      AND ($15 IS NULL OR mv."SerialNumber" = $15)
+    ORDER BY mv."Day", mv."Leave" > 0, mv."DocIndex", mv."RowIndex"
+  LOOP
+    IF m."Enter" > 0 THEN
+      qty := qty + m."Enter"; val := val + m."Amount";
+      avg := CASE WHEN qty <> 0 THEN val / qty ELSE 0 END;
+    ELSE
+      val := val - m."Leave" * avg; qty := qty - m."Leave";
+    END IF;
+    CONTINUE WHEN $7 IS NOT NULL AND m."Day" < $7;
+    n := n + 1;
+    r."ID" := m."ID"; r."WareHouseID" := m."WareHouseID"; r."WareHouseName" := m.wname; r."DocumentDateOrginal" := m."Day";
+    r."DocumentDate" := dbo."FnIntDateToString"(m."Day"); r."DocumentIndex" := m."DocIndex"; r."DocumentType" := m."Kind"; r."DocumentTypeName" := NULL;
+    r."EnterOrder" := m."Enter" / z; r."EnterPrice" := CASE WHEN m."Enter" > 0 THEN m."UnitPrice" * z ELSE 0 END;
+    r."EnterTotalPrice" := CASE WHEN m."Enter" > 0 THEN m."Amount" ELSE 0 END;
+    r."LeaveOrder" := m."Leave" / z; r."LeavePrice" := CASE WHEN m."Leave" > 0 THEN avg * z ELSE 0 END;
+    r."LeaveSaleUnitPrice" := CASE WHEN m."Leave" > 0 THEN m."UnitPrice" * z ELSE 0 END;
+    r."LeaveTotalPrice" := CASE WHEN m."Leave" > 0 THEN m."Leave" * avg ELSE 0 END;
+    r."UnitPrice" := avg * z; r."OrderQuantity" := qty / z; r."CostAmount" := val; r."RowIndex" := n; r."ArticleRowIndex" := m."RowIndex";
+    r."ProductID" := $2; r."ProductFullCode" := p."FullProductCode"; r."ProductName" := p."Name"; r."ProductIndexID" := m."ProductIndexID";
+    r."ProductIndexBarcode" := m.ibarcode; r."ProductIndexName" := m.iname; r."OriginalCostAmount" := m."Amount"; r."UltraOrderIndex" := n;
+    r."SubMeasurementDescriptionEnter" := NULL; r."SubMeasurementDescriptionLeave" := NULL; r."SubMeasurementDescription" := NULL;
+    r."MeasurementUnitOfProductID" := COALESCE(m."MeasurementUnitOfProductID", p."MeasurementUnitOfProductID"); r."MeasurementUnitOfProductName" := m.uname;
+    r."Description" := m."Description"; r."BaseMeasurementUnitOfProductID" := p."MeasurementUnitOfProductID"; r."IsSubmeasurement" := false;
+    r."ProductValueBuyID" := NULL; r."UserName" := NULL; r."DocTime" := NULL; r."SerialNumber" := m."SerialNumber"; r."ProductDiameter" := NULL;
+    r."ProductWidth" := NULL; r."ProductLength" := NULL; r."ProductAmount" := NULL; r."FloatingLevelName" := NULL; r."RowIndexNumber" := n; r."Code" := NULL;
+    RETURN NEXT r;
+  END LOOP;
+END $$;
+-- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
+CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
+CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
