@@ -45,6 +45,7 @@ namespace CashierSystemUI.Forms
         /// </summary>
         private async Task SetMode()
         {
+            var panel = FocusedPanel;
             if (FocusedPanel.EditMode == EditMode.AddNew || FocusedPanel.EditMode == EditMode.Edit)
             {
                 #region act
@@ -91,6 +92,9 @@ namespace CashierSystemUI.Forms
                 {
                     var isPrinted =
                         await _saleFactorService.IsPrinted(FocusedPanel.SaleFactor.ID);
+                    // Another invoice took the screen meanwhile (a new one opened at once): its own SetMode has set the controls.
+                    if (panel != FocusedPanel)
+                        return;
                     // A printed factor can only be reprinted through the second-print button. An
                     // unprinted one can only take the first print.
                     if (isPrinted)
