@@ -4,7 +4,7 @@ namespace AccountingSystemUI
     {
         /// <summary>
         /// h-j5: the settings screen's constructor, in none of its pieces: it builds the layout (InitializeComponent with its
-        /// parts) and, when the screen loads, fills the controls from the settings (Init, FrmSettingsManager.cs) before
+        /// parts) and, when the screen loads, sets its texts and lists (SetControlsText) and fills the controls from the settings (Init, FrmSettingsManager.cs) before
         /// OnLoad's LoadData reads the archive and pricing settings.
         /// </summary>
         public FrmSettingsManager()
@@ -12,8 +12,10 @@ namespace AccountingSystemUI
             InitializeComponent();
             Load += (sender, e) =>
             {
-                if (!IsDesignMode)
-                    Init();
+                if (IsDesignMode)
+                    return;
+                SetControlsText();
+                Init();
             };
         }
     }
