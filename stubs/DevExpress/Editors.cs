@@ -245,6 +245,9 @@ namespace DevExpress.XtraEditors
 
         public new bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
 
+        /// <summary>A transparent colour (which a text box can't take) gives the box its default colour.</summary>
+        public override Color BackColor { get => base.BackColor; set => base.BackColor = value.A == 0 ? Color.Empty : value; }
+
         [Bindable(true)]
         public virtual object EditValue
         {

@@ -113,7 +113,7 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public GridColumnSummaryItem SummaryItem { get; }
         public string Caption { get; set; }
-        public string FieldName { get; set; }
+        public string FieldName { get; set; } = "";
         public string Name { get; set; }
         public int Width { get; set; } = 75;
         public ColumnView View { get; internal set; }

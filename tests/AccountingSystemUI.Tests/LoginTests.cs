@@ -216,16 +216,12 @@ namespace AccountingSystemUI.Tests
             typeof(WarehouseUI.FrmAssignBranchToProduct), typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant),
             typeof(ImportProduct.FrmImportProduct), typeof(FrmParameterProductBuyers), typeof(Person.FrmPersonRemainingReport),
             typeof(WarehouseUI.FrmReportProductProductionWithConsumption), typeof(Bill.FrmBillReport),
-            // A null format text (a word whose resource text is not shipped) in string.Format while the screen is built.
-            typeof(BuyNewFactor.FrmBuyFactor),
-            // A NullReferenceException in the constructor or the first load (the return factor, the cashier settlement report, the
-            // cheque payment's mode, the exit voucher, the factor select panel's grid tree, the stone buy factor's grid, the
-            // balance sheets, the loan report), a transparent back colour the product
-            // selector's control refuses under Mono, the fast factor disposing itself while it opens.
-            typeof(ReturnSaleFactor.FrmReturnSaleFactor), typeof(CashierSettlement.FrmCashierSettlementReport), typeof(FrmChequePaymentPaymentOperation),
-            typeof(ExportProduct.FrmExportProduct), typeof(SaleUI.FrmFactorSelectPanel), typeof(SaleFactor.Stone.FrmStoneSimpleBuyFactor),
-            typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet), typeof(WarehouseUI.FrmReportReciveLoan),
-            typeof(FrmProductSelector), typeof(FastSaleFactor.FrmFastFactor),
+            // A NullReferenceException in the constructor or the first load (the cashier settlement report, the cheque payment's
+            // mode, the factor select panel's grid tree, the balance sheets, the loan report), the fast factor disposing itself
+            // while it opens.
+            typeof(CashierSettlement.FrmCashierSettlementReport), typeof(FrmChequePaymentPaymentOperation),
+            typeof(SaleUI.FrmFactorSelectPanel), typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet), typeof(WarehouseUI.FrmReportReciveLoan),
+            typeof(FastSaleFactor.FrmFastFactor),
         };
 
         /// <summary>

@@ -245,7 +245,7 @@ namespace AccountingSystemUI.ExportProduct
         /// </summary>
         private void FillCmbOrderBuy()
         {
-            cmbOrderBuy.DataSource = ProductOrderBuy.SelectNotHaveValueBuyEceptCurrentOrderBuy(CurrentProductValueBuy?.ProductOrderBuyID).ToList();
+            cmbOrderBuy.DataSource = ProductOrderBuy.SelectNotHaveValueBuyEceptCurrentOrderBuy(_currentProductValueBuy?.ProductOrderBuyID).ToList();
             cmbOrderBuy.DisplayMember = "Date";
             cmbOrderBuy.ValueMember = "ID";
             if (cmbOrderBuy.DataSource != null && ((List<tblProductOrderBuy>)cmbOrderBuy.DataSource).Count > 0)
