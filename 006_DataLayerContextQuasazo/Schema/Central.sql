@@ -49,14 +49,18 @@ CREATE FUNCTION dbo."SpGetSaleFactorMaxIndex"() RETURNS SETOF int LANGUAGE sql A
   RETURNING "MaxIndex";
 $$;
 -- The next sale invoice number: one more than the highest numeric one, not below startNumber; with useCurrentDate only the
--- invoices of currentDate count, and with a reset time (HH:mm) only those of that day made from that time on.
-CREATE FUNCTION dbo."SpGetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "resetTime" citext, "isTemporary" boolean)
-RETURNS SETOF int LANGUAGE sql AS $$
+-- invoices of currentDate count, and with a reset time (HH:mm) only those of that day made from that time on. The
+-- accounting program's sale screens call it too (on the company database, which holds these tables), by the names
+-- currentTime (the reset time) and forceUpdate (as isTemporary here, nothing to renew: the number is read from the
+-- invoices each time), and read its one column unnamed, as T-SQL gives a computed one ("?column?", which the stand-in
+-- sends unnamed).
+CREATE FUNCTION dbo."SpGetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "currentTime" citext, "forceUpdate" boolean)
+RETURNS TABLE ("?column?" int) LANGUAGE sql AS $$
   SELECT greatest(max(CASE WHEN "FactorNumber" ~ '^[0-9]{1,9}$' THEN "FactorNumber"::int END) + 1, "startNumber")
   FROM dbo."tblSaleFactor"
   WHERE NOT "useCurrentDate"
      OR "FactorDate" = "currentDate"
-        AND (coalesce("resetTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("resetTime", '[^0-9]', '', 'g'), 6, '0')::int);
+        AND (coalesce("currentTime", '') = '' OR "InsertedDateTime" % 1000000 >= rpad(regexp_replace("currentTime", '[^0-9]', '', 'g'), 6, '0')::int);
 $$;
 -- A user's hold on a record of a subsystem (tblSubSystemInUse). A record another user holds gives one row: the error code
 -- Lock_lockedBefore (20) and that user's name; otherwise, for a real action, the hold is taken (or renewed) and no row comes.

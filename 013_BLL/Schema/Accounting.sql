@@ -8941,3 +8941,60 @@ END $$;
 -- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
 CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
+-- Issue 18 (the screens the menu opens): what they read while they open.
+-- The exhibitions' ids and names, by name (the branch assignment's exhibition list).
+CREATE FUNCTION dbo."spGetExhibitionNames"()
+RETURNS TABLE ("ID" uuid, "Name" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT e."ID", e."Name" FROM dbo."tblExhibition" e ORDER BY e."Name"
+$$;
+-- The order confirmations some line of which no receipt line names yet (the receipt screen offers them; the BLL keeps
+-- those of the year), by index.
+CREATE FUNCTION dbo."SpSelectProductOrderConfirmationNotUsedInProductValueReceipt"()
+RETURNS TABLE ("ID" uuid, "OrderConfirmationDate" int, "ProductOrderConfirmationIndex" int)
+LANGUAGE sql STABLE AS $$
+  SELECT c."ID", c."OrderConfirmationDate", c."ProductOrderConfirmationIndex"
+  FROM dbo."tblProductOrderConfirmation" c
+  WHERE EXISTS (SELECT 1 FROM dbo."tblProductOrderConfirmationArticle" a
+                WHERE a."ProductOrderConfirmationID" = c."ID"
+                  AND NOT EXISTS (SELECT 1 FROM dbo."tblValueReceiptArticle" r WHERE r."ProductOrderConfirmationArticleID" = a."ID"))
+  ORDER BY c."ProductOrderConfirmationIndex"
+$$;
+-- The buyers that use every ticked sale parameter (line parameters A-E, invoice parameters A-G; none ticked: every
+-- buyer; the flags by position, as the buyers' columns bear their names), with their account and, for each parameter the buyer uses, the value of the parameter shown in that column
+-- (ColumnForShowing 1-5 of the line parameters, 1-7 of the invoice ones, as SaleParameterStaticModel reads them), else 0.
+CREATE FUNCTION dbo."SpSelectProductBuyerOfParameters"("UseParameterA" boolean, "UseParameterB" boolean, "UseParameterC" boolean,
+  "UseParameterD" boolean, "UseParameterE" boolean, "UseFParameterA" boolean, "UseFParameterB" boolean, "UseFParameterC" boolean,
+  "UseFParameterD" boolean, "UseFParameterE" boolean, "UseFParameterF" boolean, "UseFParameterG" boolean)
+RETURNS TABLE ("Name" citext, "LastName" citext, "Code" citext, "CodingName" citext, "FullCodingCode" citext,
+  "ParameterA" numeric(26,8), "ParameterB" numeric(26,8), "ParameterC" numeric(26,8), "ParameterD" numeric(26,8), "ParameterE" numeric(26,8),
+  "FactorParameterA" numeric(26,8), "FactorParameterB" numeric(26,8), "FactorParameterC" numeric(26,8), "FactorParameterD" numeric(26,8),
+  "FactorParameterE" numeric(26,8), "FactorParameterF" numeric(26,8), "FactorParameterG" numeric(26,8))
+LANGUAGE sql STABLE AS $$
+  WITH v AS (SELECT p."IsFactor", p."ColumnForShowing", (array_agg(p."Value"))[1] AS "Value" FROM dbo."tblSaleParameters" p
+             GROUP BY p."IsFactor", p."ColumnForShowing")
+  SELECT coalesce(b."Name", ''), coalesce(b."LastName", ''), coalesce(b."Code", ''), c."Name", c."FullCodingCode",
+    CASE WHEN b."UseParameterA" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 1), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterB" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 2), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterC" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 3), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterD" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 4), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterE" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 5), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterA" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 1), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterB" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 2), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterC" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 3), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterD" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 4), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterE" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 5), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterF" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 6), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterG" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 7), 0) ELSE 0 END
+  FROM dbo."tblProductBuyer" b
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  WHERE (b."UseParameterA" OR NOT $1) AND (b."UseParameterB" OR NOT $2) AND (b."UseParameterC" OR NOT $3)
+    AND (b."UseParameterD" OR NOT $4) AND (b."UseParameterE" OR NOT $5)
+    AND (b."UseFParameterA" OR NOT $6) AND (b."UseFParameterB" OR NOT $7) AND (b."UseFParameterC" OR NOT $8)
+    AND (b."UseFParameterD" OR NOT $9) AND (b."UseFParameterE" OR NOT $10) AND (b."UseFParameterF" OR NOT $11)
+    AND (b."UseFParameterG" OR NOT $12)
+  ORDER BY b."Name", b."LastName"
+$$;
+-- A person's name as the person pickers' query reads it (Person.GetForSelector: tblPerson's Name beside Family, the
+-- last name), kept from the first name this table holds.
+ALTER TABLE dbo."tblPerson" ADD COLUMN "Name" citext GENERATED ALWAYS AS ("FirstName") STORED;

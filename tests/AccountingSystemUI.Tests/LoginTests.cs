@@ -210,18 +210,16 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
-            // Procedures without a body (spGetExhibitionNames, SpGetSaleFactorMaxNumber, SpSelectProductOrderConfirmationNotUsedInProductValueReceipt,
-            // SpSelectProductBuyerOfParameters, SpSelectPersonRemainingReport, spReport_SelectProductProductionWithConsumption); the bill
-            // report's query reads a column "Name" its table lacks.
-            typeof(WarehouseUI.FrmAssignBranchToProduct), typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant),
-            typeof(ImportProduct.FrmImportProduct), typeof(FrmParameterProductBuyers), typeof(Person.FrmPersonRemainingReport),
-            typeof(WarehouseUI.FrmReportProductProductionWithConsumption), typeof(Bill.FrmBillReport),
+            // Procedures without a body (SpSelectPersonRemainingReport, spReport_SelectProductProductionWithConsumption); the
+            // receipt's print menu knows only another version's receipt kinds (Whole, Remainder, Input), so a rial receipt of a
+            // menu's kind throws; the store sale, restaurant and fast factors need a branch, which the test company has not: each
+            // says so and closes (the fast factor offers to make one first).
+            typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
+            typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport), typeof(WarehouseUI.FrmReportProductProductionWithConsumption),
             // A NullReferenceException in the constructor or the first load (the cashier settlement report, the cheque payment's
-            // mode, the factor select panel's grid tree, the balance sheets, the loan report), the fast factor disposing itself
-            // while it opens.
+            // mode, the factor select panel's grid tree, the balance sheets, the loan report).
             typeof(CashierSettlement.FrmCashierSettlementReport), typeof(FrmChequePaymentPaymentOperation),
             typeof(SaleUI.FrmFactorSelectPanel), typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet), typeof(WarehouseUI.FrmReportReciveLoan),
-            typeof(FastSaleFactor.FrmFastFactor),
         };
 
         /// <summary>
