@@ -216,10 +216,9 @@ namespace AccountingSystemUI.Tests
             // says so and closes (the fast factor offers to make one first).
             typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
             typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport), typeof(WarehouseUI.FrmReportProductProductionWithConsumption),
-            // A NullReferenceException in the constructor or the first load (the cashier settlement report, the cheque payment's
-            // mode, the factor select panel's grid tree, the balance sheets, the loan report).
-            typeof(CashierSettlement.FrmCashierSettlementReport), typeof(FrmChequePaymentPaymentOperation),
-            typeof(SaleUI.FrmFactorSelectPanel), typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet), typeof(WarehouseUI.FrmReportReciveLoan),
+            // A grid whose columns the screen names before it binds rows, with no layout shipped (the factor select panel, the
+            // new balance sheet); the balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
+            typeof(SaleUI.FrmFactorSelectPanel), typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet),
         };
 
         /// <summary>
