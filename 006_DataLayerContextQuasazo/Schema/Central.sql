@@ -52,10 +52,9 @@ $$;
 -- invoices of currentDate count, and with a reset time (HH:mm) only those of that day made from that time on. The
 -- accounting program's sale screens call it too (on the company database, which holds these tables), by the names
 -- currentTime (the reset time) and forceUpdate (as isTemporary here, nothing to renew: the number is read from the
--- invoices each time), and read its one column unnamed, as T-SQL gives a computed one ("?column?", which the stand-in
--- sends unnamed).
+-- invoices each time).
 CREATE FUNCTION dbo."SpGetSaleFactorMaxNumber"("currentDate" int, "useCurrentDate" boolean, "startNumber" int, "currentTime" citext, "forceUpdate" boolean)
-RETURNS TABLE ("?column?" int) LANGUAGE sql AS $$
+RETURNS SETOF int LANGUAGE sql AS $$
   SELECT greatest(max(CASE WHEN "FactorNumber" ~ '^[0-9]{1,9}$' THEN "FactorNumber"::int END) + 1, "startNumber")
   FROM dbo."tblSaleFactor"
   WHERE NOT "useCurrentDate"

@@ -517,8 +517,7 @@ namespace SqlServer
             var columns = new List<TdsColumn>();
             for (int i = 0; i < r.FieldCount; i++)
             {
-                // PostgreSQL names a computed column "?column?"; T-SQL leaves it unnamed.
-                var c = new TdsColumn { Name = r.GetName(i) == "?column?" ? "" : r.GetName(i) };
+                var c = new TdsColumn { Name = r.GetName(i) };
                 var type = r.GetFieldType(i);
                 if (type == typeof(bool)) c.Kind = TdsKind.Bit;
                 else if (type == typeof(byte)) c.Kind = TdsKind.TinyInt;
