@@ -8417,6 +8417,10 @@ INSERT INTO dbo."tblFixedAccountType" ("ID", "Name", "HaveCostCenter") VALUES
 -- settings screen as the position in its list; the account panels show the path): the first position.
 INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
   ('8dd7cc5a-0000-4000-8000-000000000001', '8dd7cc5a-20fc-4ae5-8cf6-133f60e67b97', NULL, 'ShowGroupInDesAuto', '0');
+-- The default row of the voucher preview's saving choice (UserSettings.DefaultDocumentPreviewType reads its value as a
+-- number, the preview saves it as the user's last choice): the first, a new voucher.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('34da49ac-0000-4000-8000-000000000001', '34da49ac-aa99-4ccb-8e5b-19fd8e2a3f5b', NULL, 'DefaultDocumentPreviewType', '0');
 -- A voucher put between others (FrmDocumentInsertBetween): it is saved as a new one (spInsertDocument) and takes the row
 -- index right after the given voucher (_After) or the given voucher's own (_Before); the vouchers from that index on move
 -- one place down. RowIndex gives back the place it took.
@@ -8488,6 +8492,39 @@ LANGUAGE sql STABLE AS $$
     GREATEST(s.ob + s.tb - s.os - s.ts, 0), GREATEST(s.os + s.ts - s.ob - s.tb, 0), s.sign * (s.ob + s.tb - s.os - s.ts) < 0, s."IsChild"
   FROM sums s
   ORDER BY s."FullCodingCode"
+$$;
+-- The four-column trial balance (SpReport_SelectBalance4Column: the closing of the permanent accounts, the balance
+-- reports, a voucher's print): the accounts of the levels ShowUntilCodingLevelNumber1 to ShowUntilCodingLevelNumber2 (from
+-- CodingLevelID's level on) that the articles of the vouchers of the given states and types, dates and numbers (both
+-- bounds included) reach, each with their turnover under it and the balance it leaves, as debit or credit, flagged
+-- (Tashkhis) when contrary to the account's nature.
+CREATE FUNCTION dbo."SpReport_SelectBalance4Column"("CompanyID" uuid, "CodingLevelID" uuid, "ShowUntilCodingLevelNumber1" int,
+  "ShowUntilCodingLevelNumber2" int, "xmlDocumentStatus" xml, "xmlDocumentType" xml, "DocumentDate1" int, "DocumentDate2" int,
+  "DocumentIndex1" int, "DocumentIndex2" int)
+RETURNS TABLE ("CodingID" uuid, "ParentID" uuid, "CodingLevelID" uuid, "LevelNumber" int, "CodingName" citext, "FullCodingCode" citext,
+  "AutoDescription" citext, "Sign" smallint, "GardeshTeyDoreSumBed" bigint, "GardeshTeyDoreSumBes" bigint, "MandePayanDoreBed" bigint,
+  "MandePayanDoreBes" bigint, "TashkhisMandePayaneDore" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE up ("ArticleCodingID", "CodingID") AS (
+    SELECT c."ID", c."ID" FROM dbo."tblCoding" c
+    UNION ALL SELECT up."ArticleCodingID", c."ParentID" FROM up JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" WHERE c."ParentID" IS NOT NULL),
+  sums AS (
+    SELECT up."CodingID", SUM(a."Bed")::bigint AS b, SUM(a."Bes")::bigint AS s
+    FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+    JOIN up ON up."ArticleCodingID" = a."CodingID"
+    WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $6)) x)
+      AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $5)) x)
+      AND d."DocumentDate" BETWEEN $7 AND $8 AND d."RowIndex" BETWEEN $9 AND $10
+    GROUP BY up."CodingID")
+  SELECT c."ID", c."ParentID", c."CodingLevelID", l."LevelNumber", c."Name", c."FullCodingCode", COALESCE(c."AutoDescription", c."Name"),
+    COALESCE(n."Sign", 0)::smallint, s.b, s.s, GREATEST(s.b - s.s, 0), GREATEST(s.s - s.b, 0), COALESCE(n."Sign", 0) * (s.b - s.s) < 0,
+    c."IsChild"
+  FROM sums s JOIN dbo."tblCoding" c ON c."ID" = s."CodingID"
+  JOIN dbo."tblCodingLevel" l ON l."ID" = c."CodingLevelID"
+  LEFT JOIN dbo."tblCodingNature" n ON n."ID" = c."CodingNatureID"
+  WHERE l."LevelNumber" BETWEEN $3 AND $4
+    AND l."LevelNumber" >= COALESCE((SELECT f."LevelNumber" FROM dbo."tblCodingLevel" f WHERE f."ID" = $2), 0)
+  ORDER BY c."FullCodingCode"
 $$;
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a

@@ -354,14 +354,14 @@ namespace AccountingSystemUI.Tests
             return (System.Collections.IList)grid.DataSource;
         }
 
-        /// <summary>Runs the action, doing the work on the voucher dialog it opens once that dialog shows.</summary>
-        private static void OnVoucherDialog(Action action, Action<FrmDocumentNew> work)
+        /// <summary>Runs the action, doing the work on the dialog it opens once that dialog shows.</summary>
+        private static void OnDialog<T>(Action action, Action<T> work) where T : Form
         {
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    var dialog = Application.OpenForms.OfType<FrmDocumentNew>().FirstOrDefault(f => f.Modal && f.Visible);
+                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
                     if (dialog == null)
                         return;
                     timer.Stop();
@@ -411,7 +411,7 @@ namespace AccountingSystemUI.Tests
                         grid.Row = rows.Cast<object>().ToList().FindIndex(r => (string)Value(r, "Description") == beside);
                         place.SelectedIndex = after ? 1 : 0;
                         string message = "";
-                        OnVoucherDialog(Field<Button>(screen, "btnInsertBetween").PerformClick, dialog =>
+                        OnDialog<FrmDocumentNew>(Field<Button>(screen, "btnInsertBetween").PerformClick, dialog =>
                         {
                             message = Enter(dialog, description, ("1-01-02", 60, 0), ("4-01-01", 0, 60));
                             Answer(DialogResult.Yes, dialog.Close);
@@ -550,6 +550,50 @@ namespace AccountingSystemUI.Tests
                 }
                 Assert.Equal(new[] { "L1", "L2", "L3" }, grid.GetRows().Select(r => ((tblCodingLevel)r.DataRow).Name));
                 screen.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void ThePermanentAccountsAreClosedByAVoucherOfTheirBalances()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "پیش از بستن", ("1-01-01", 900, 0), ("1-01-02", 0, 250), ("4-01-01", 0, 650)));
+                voucher.Close();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmClosingCodingPermanentCoding.Id, "", "", "", "", null, null));
+                using (var screen = Application.OpenForms.Cast<Form>().OfType<FrmClosingCodingPermanentCoding>().Single())
+                {
+                    // The balances of the permanent last-level accounts (1-01-01 and 1-01-02; 4-01-01 is temporary) in the states the
+                    // screen lists.
+                    var states = Field<CustomControls.DocStatusDropDownList>(screen, "docStatusDropDownList1").statusItem.Select(q => "'" + q.ID + "'");
+                    var expected = new List<(string, long, long)>();
+                    using (var connection = new SqlConnection(database.ConnectionString))
+                    using (var command = new SqlCommand("SELECT c.FullCodingCode, SUM(a.Bed) - SUM(a.Bes) FROM tblDocumentArticle a JOIN tblDocument d ON d.ID = a.DocumentID " +
+                        "JOIN tblCoding c ON c.ID = a.CodingID WHERE c.FullCodingCode LIKE N'1-%' AND d.DocumentStatusID IN (" + string.Join(", ", states) + ") " +
+                        "GROUP BY c.FullCodingCode ORDER BY c.FullCodingCode", connection))
+                    {
+                        connection.Open();
+                        using (var reader = command.ExecuteReader())
+                            while (reader.Read())
+                                expected.Add((reader.GetString(0), Math.Max(reader.GetInt64(1), 0), Math.Max(-reader.GetInt64(1), 0)));
+                    }
+                    // The closing voucher is dated the year's last day.
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(screen, "persianDateTimeEdit1").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14051229);
+                    OnDialog<FrmDocumentPreview>(Field<Button>(screen, "btnClosingCoding").PerformClick, preview =>
+                    {
+                        Field<Control>(preview, "txtDescription").Text = "بستن دائم";
+                        // The preview lists its rows once a view is chosen: the full summary, one row an account.
+                        Field<RadioButton>(preview, "rdbFullSummary").Checked = true;
+                        Answer(DialogResult.Yes, Field<Button>(preview, "btnInsert").PerformClick);
+                        if (preview.Visible)
+                            preview.Close();
+                    });
+                    Assert.Equal(expected, Articles("بستن دائم").Select(a => (a.Code, a.Bed, a.Bes)).OrderBy(a => a.Item1));
+                }
                 Assert.Empty(uiErrors);
             }
         }

@@ -47,6 +47,9 @@ namespace AccountingSystemUI
             SetControlsText();
             ExceptEqualEnterAndTab.Add(txtDocumentNo);
             grdPreview.InitGrid(false);
+            // The total row that the grid's layout (a resource not in the repository) shows: the form writes its caption
+            // and sums there.
+            grdPreview.TotalRow = Janus.Windows.GridEX.InheritableBoolean.True;
             LstOriginalArt = lstArt;
             ListHeader = lstObj;
             DocumentID = docID;
