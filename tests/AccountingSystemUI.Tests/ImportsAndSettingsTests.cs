@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Threading.Tasks;
+using Microsoft.AspNet.SignalR.Client;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -6,6 +10,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using AccountingSystemUI.ImportFromOther.IranKhodro;
 using AccountingSystemUI.TaxCollect;
+using AccountingSystemUI.ImportFromOther.WooCommerce;
 using BLL;
 using BLL.LINQ;
 using Newtonsoft.Json.Linq;
@@ -21,21 +26,25 @@ namespace AccountingSystemUI.Tests
         public ImportsAndSettingsTests(CompanyDatabase database) => this.database = database;
 
         /// <summary>The signed-in user is forgotten: its database goes with the class, and the next sign-in reads the user's rows.</summary>
-        public void Dispose()
+        public void Dispose() => SignOut();
+
+        internal static void SignOut()
         {
             typeof(CommonMethods).GetField("logedInUser", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             UserBll.LoggedInUser = null;
             CommonMethods.MainForm = null;
         }
 
-        private static T Field<T>(object form, string name) =>
+        internal static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>
         /// Signs in as the test company's admin (LoginTests' sign-in) and sets up what the program sets before the menu opens
         /// a screen: the signed-in company, the user and an administrator's groups, the main window.
         /// </summary>
-        private FrmMain SignInToMain()
+        private FrmMain SignInToMain() => SignInToMain(database);
+
+        internal static FrmMain SignInToMain(CompanyDatabase database)
         {
             using (new LoginTests(database).SignIn("admin", "1", out _)) { }
             var main = new FrmMain();
@@ -52,7 +61,7 @@ namespace AccountingSystemUI.Tests
             return main;
         }
 
-        private static T Open<T>(FrmMain main, Guid id) where T : Form
+        internal static T Open<T>(FrmMain main, Guid id) where T : Form
         {
             main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null));
             return Application.OpenForms.Cast<Form>().OfType<T>().Single();
@@ -62,7 +71,7 @@ namespace AccountingSystemUI.Tests
         /// What the program holds of the settings on its next start: the settings list read again from the database and no
         /// value kept in memory (UserSettings' cache emptied).
         /// </summary>
-        private static void ReadSettingsAgain()
+        internal static void ReadSettingsAgain()
         {
             ((System.Collections.IDictionary)typeof(UserSettings).GetProperty("cache_Value", BindingFlags.Static | BindingFlags.NonPublic)
                 .GetValue(null)).Clear();
@@ -91,6 +100,76 @@ namespace AccountingSystemUI.Tests
             }
         }
     
+        [Fact]
+        public void TheProductIndexesOfTheListAreDisabledOrTakenOffSale()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                Guid milk = Guid.NewGuid(), low = Guid.NewGuid(), high = Guid.NewGuid();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.tblProducts.InsertOnSubmit(new tblProduct { ID = milk, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                        ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = "شیر", FullProductCode = "60", ProductCode = "60",
+                        Code = "60", NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
+                    // Two packs of the product with their own barcodes and expiry days.
+                    db.tblProductIndexes.InsertOnSubmit(new tblProductIndex { ID = low, ProductID = milk, Name = "شیر کم چرب", Barcode = "6260001", SalePrice = 50000,
+                        BuyPrice = 40000, IsActive = true, ExpireDate = 14050110 });
+                    db.tblProductIndexes.InsertOnSubmit(new tblProductIndex { ID = high, ProductID = milk, Name = "شیر پرچرب", Barcode = "6260002", SalePrice = 55000,
+                        BuyPrice = 44000, IsActive = true, ExpireDate = 14050301 });
+                    db.SubmitChanges();
+                }
+                var form = Open<ProductIndexAndAttribute.FrmProductIndexListOperation>(main, ProductIndexAndAttribute.FrmProductIndexListOperation.Id);
+                var grid = Field<RALRIBEX.DevComponent.HGrid>(form, "hGrid1");
+                Func<string[]> listed = () => ((IEnumerable<BLL.AuxClasses.Warehouse.Reports.SelectProductIndexListModel>)grid.DataSource).Select(i => i.Barcode).ToArray();
+                Assert.Equal(new[] { "6260002", "6260001" }, listed());
+
+                // The packs that expire by the chosen day.
+                Field<CheckBox>(form, "chbExpireDate").Checked = true;
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(form, "pdtExpireDate").Value = new Resource.CommonClass.PersianDateTime(1405, 2, 1);
+                var search = Field<Button>(form, "btnSearch");
+                search.PerformClick();
+                Assert.Equal(new[] { "6260001" }, listed());
+
+                // No row ticked: the screen says so; the ticked pack is disabled, then the other is taken off sale.
+                var disable = Field<Button>(form, "btnDisable");
+                Assert.StartsWith("Error: ", Assert.Single(RunUntil(disable.PerformClick, () => true)));
+                var select = Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(form, "_multiSelectManager");
+                select.SelectRow(0, true);
+                disable.PerformClick();
+                Field<CheckBox>(form, "chbExpireDate").Checked = false;
+                search.PerformClick();
+                select.ClearSelection();
+                select.SelectRow(0, true);
+                Field<Button>(form, "btnNotForSale").PerformClick();
+                form.Close();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    Assert.Equal((false, false), db.tblProductIndexes.Where(i => i.ID == low).Select(i => new { i.IsActive, i.NotForSale }).AsEnumerable().Select(i => (i.IsActive, i.NotForSale)).Single());
+                    Assert.Equal((true, true), db.tblProductIndexes.Where(i => i.ID == high).Select(i => new { i.IsActive, i.NotForSale }).AsEnumerable().Select(i => (i.IsActive, i.NotForSale)).Single());
+                }
+            }
+        }
+
+        [Fact]
+        public void TickingASubsystemToDeleteTicksTheSubsystemsThatUseIt()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                var form = Open<Misc.frmDeleteSubSystem>(main, Misc.frmDeleteSubSystem.id);
+                var tree = Field<TreeView>(form, "triStateTreeView1");
+                Func<TreeNodeCollection, IEnumerable<BLL.CustomClass.FreeAndCustomClass.DeleteSubSystemNode>> all = null;
+                all = nodes => nodes.Cast<BLL.CustomClass.FreeAndCustomClass.DeleteSubSystemNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                Func<BLLCommon.EnumList.SubSystemType, BLL.CustomClass.FreeAndCustomClass.DeleteSubSystemNode> node = type => all(tree.Nodes).Single(n => n.ThisType == type);
+                Assert.False(node(BLLCommon.EnumList.SubSystemType.BankPayment).Checked);
+
+                // The chart of accounts is used by the bank and cash operations, among others: they are ticked with it.
+                node(BLLCommon.EnumList.SubSystemType.Coding).Checked = true;
+                Assert.True(node(BLLCommon.EnumList.SubSystemType.BankPayment).Checked);
+                Assert.True(node(BLLCommon.EnumList.SubSystemType.CashReceived).Checked);
+                form.Close();
+            }
+        }
+
         /// <summary>Sets one of 013's own settings (BLL.Properties.Settings, the addresses and keys of the outside services).</summary>
         private static void SetBllSetting(string name, string value)
         {
@@ -99,7 +178,7 @@ namespace AccountingSystemUI.Tests
             settings.GetProperty(name).SetValue(current, value);
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             listener.Start();
@@ -108,8 +187,13 @@ namespace AccountingSystemUI.Tests
             return port;
         }
 
-        /// <summary>Runs the action and pumps the window messages until done() holds; the text of each message box shown is kept.</summary>
-        private static List<string> RunUntil(Action action, Func<bool> done)
+        /// <summary>
+        /// Runs the action and pumps the window messages until done() holds; each message box shown is kept as its kind and text
+        /// ("Error: ...": the kind tells the boxes apart where the text is a missing resource).
+        /// </summary>
+        internal static List<string> RunUntil(Action action, Func<bool> done) => RunUntil(action, messages => done());
+
+        internal static List<string> RunUntil(Action action, Func<List<string>, bool> done)
         {
             var messages = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -119,12 +203,13 @@ namespace AccountingSystemUI.Tests
                     Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                     if (box == null)
                         return;
-                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    messages.Add(box.GetType().GetField("alert_type", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) + ": " +
+                        box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                     box.Close();
                 };
                 timer.Start();
                 action();
-                for (var start = DateTime.Now; !done() && DateTime.Now - start < TimeSpan.FromSeconds(60);)
+                for (var start = DateTime.Now; !done(messages) && DateTime.Now - start < TimeSpan.FromSeconds(60);)
                     Application.DoEvents();
             }
             return messages;
@@ -144,10 +229,10 @@ namespace AccountingSystemUI.Tests
             };
 
         /// <summary>
-        /// What the dealer import's settings screen holds: the dealer account, the parts' group, the warehouse, the buyers' account.
-        /// The company has a warehouse of the panel's name, a parts group, a buyers' account and group for the import to use.
+        /// What a sale import's settings hold: the warehouse, the buyers' account (one for all). The company has a warehouse of the
+        /// dealer panel's name, a parts group (returned) with a level under it, a buyers' account and group for the import to use.
         /// </summary>
-        private void SetUpDealerImport()
+        internal static Guid SetUpSaleImport(CompanyDatabase database)
         {
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
             {
@@ -168,10 +253,16 @@ namespace AccountingSystemUI.Tests
                     Guid.NewGuid(), database.CompanyID);
                 db.ExecuteCommand("INSERT INTO tblProductBuyerGroup (ID, CompanyID, Status, IsChild) VALUES ({0}, {1}, 1, 1)", Guid.NewGuid(), database.CompanyID);
                 UserSettings.WarehouseID = warehouse;
-                UserSettings.IranKhodroPieceID = group;
                 UserSettings.CodingForProductBuyer = coding;
                 UserSettings.ProductBuyerFixCodingForProductBuyer = true;
+                return group;
             }
+        }
+
+        /// <summary>What the dealer import's settings screen holds: the dealer account, the parts' group and the sale import's settings.</summary>
+        private void SetUpDealerImport()
+        {
+            UserSettings.IranKhodroPieceID = SetUpSaleImport(database);
             UserSettings.IranKhodroAgencyCode = "4021";
             UserSettings.IranKhodroUsername = "dealer";
             UserSettings.IranKhodroPassword = "secret";
@@ -250,6 +341,436 @@ namespace AccountingSystemUI.Tests
                     office.AddTaxpayer("A1B2C3", taxpayer.ToXmlString(false));
                     Assert.Null(LoginTests.MessageOf(test.PerformClick));
                 }
+                form.Close();
+            }
+        }
+            /// <summary>
+        /// The cashiers' hub (016) served in this process as its program serves it, at the port the screen calls (8090) on a loopback
+        /// address of its own, which the screen's setting (dll.cfg) names; the hub's tray form runs hidden on a thread of its own.
+        /// </summary>
+        private static IDisposable StartHub(out string address)
+        {
+            var ready = new System.Threading.ManualResetEventSlim();
+            var tray = new System.Threading.Thread(() =>
+            {
+                var form = (Form)Activator.CreateInstance(typeof(SignalRServer.FrmSignalRServer), true);
+                foreach (Control control in form.Controls.Cast<Control>().Prepend(form))
+                    _ = control.Handle;
+                typeof(SignalRServer.Program).GetProperty("MainForm", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, form);
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            tray.SetApartmentState(System.Threading.ApartmentState.STA);
+            tray.Start();
+            ready.Wait();
+            for (int tries = 0; ; tries++)
+            {
+                address = LoopbackAddress();
+                try
+                {
+                    return Microsoft.Owin.Hosting.WebApp.Start($"http://{address}:8090");
+                }
+                catch (TargetInvocationException) when (tries < 20)
+                {
+                }
+            }
+        }
+
+        private static string LoopbackAddress()
+        {
+            var random = new Random();
+            return $"127.{random.Next(1, 255)}.{random.Next(1, 255)}.{random.Next(1, 255)}";
+        }
+
+        /// <summary>A cashier at its till, connected to the hub under its user as the cashier program connects; the hub's calls to it are recorded.</summary>
+        private static IHubProxy ConnectCashier(string address, Guid userId, string name, BlockingCollection<string> received, out HubConnection connection)
+        {
+            connection = new HubConnection($"http://{address}:8090/signalr");
+            IHubProxy hub = connection.CreateHubProxy("QuasazoHub");
+            hub.On<string, string>("broadcastMessage", (sender, text) => received.Add("message " + text));
+            hub.On<string>("dismiss", sender => received.Add("dismiss"));
+            hub.On("requestExportFactor", () => received.Add("export"));
+            hub.On("refreshCashiers", () => received.Add("refresh"));
+            HubConnection started = connection;
+            Task.Run(async () =>
+            {
+                await started.Start();
+                await hub.Invoke("Connect", userId, name);
+            }).Wait();
+            return hub;
+        }
+
+        private static string Next(BlockingCollection<string> received)
+        {
+            string call = null;
+            RunUntil(() => { }, () => received.TryTake(out call));
+            return call ?? "nothing";
+        }
+
+        [Fact]
+        public void TheCashierCommandsReachACashierConnectedToTheHub()
+        {
+            string setting = Path.Combine(Directory.GetCurrentDirectory(), "dll.cfg");
+            Guid cashierId = Guid.NewGuid();
+            var received = new BlockingCollection<string>();
+            // The message's text box takes the focus back after a send; the text boxes switch the keyboard to a culture whose name is a
+            // hidden string (008's DefaultTextBox) as they take it: not decoded, so that fails, and the program logs it and goes on.
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
+            {
+                if (!(e.Exception is System.Globalization.CultureNotFoundException))
+                    errors.Add(e.Exception);
+            };
+            Application.ThreadException += onError;
+            try
+            {
+                using (FrmMain main = SignInToMain())
+                {
+                    // No hub at the address the setting names: no cashier is listed and an order to update is reported as not sent.
+                    File.WriteAllText(setting, LoopbackAddress());
+                    var form = Open<FrmCashierSystemCommand>(main, FrmCashierSystemCommand.id);
+                    var update = Field<Button>(form, "btnForceUpdate");
+                    Assert.Equal("Error: ", Assert.Single(RunUntil(update.PerformClick, () => true)));
+                    form.Close();
+
+                    using (StartHub(out string address))
+                    {
+                        File.WriteAllText(setting, address);
+                        IHubProxy cashier = ConnectCashier(address, cashierId, "سارا صندوقدار", received, out HubConnection connection);
+                        form = Open<FrmCashierSystemCommand>(main, FrmCashierSystemCommand.id);
+                        var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                        RunUntil(() => { }, () => grid.RowCount == 1);
+                        var listed = (NetUser)grid.GetRow(0);
+                        Assert.Equal(cashierId, listed.Id);
+                        Assert.Equal("سارا صندوقدار", listed.Name);
+
+                        // A message to everyone, then an order to update the cashiers' databases.
+                        Field<Control>(form, "txtMessage").Text = "جلسه ساعت ۵";
+                        Field<Button>(form, "btnSendMessage").PerformClick();
+                        update = Field<Button>(form, "btnForceUpdate");
+                        Assert.Equal("message جلسه ساعت ۵", Next(received));
+                        Assert.Equal("Information: ", Assert.Single(RunUntil(update.PerformClick, () => received.Count > 0)));
+                        Assert.Equal("refresh", Next(received));
+
+                        // The cashier's row menu: a private message, a request for its invoices, its dismissal from the till.
+                        var args = new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs(default, new DevExpress.XtraGrid.Views.Grid.GridViewMenu(),
+                            new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { InRow = true, RowHandle = 0 }, default);
+                        form.GetType().GetMethod("gridView1_PopupMenuShowing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, args });
+                        Assert.Equal(3, args.Menu.Items.Count);
+                        Field<Control>(form, "txtMessage").Text = "صندوق ۲ را ببندید";
+                        args.Menu.Items[0].PerformClick();
+                        Assert.Equal("message صندوق ۲ را ببندید", Next(received));
+                        args.Menu.Items[1].PerformClick();
+                        Assert.Equal("export", Next(received));
+                        args.Menu.Items[2].PerformClick();
+                        Assert.Equal("dismiss", Next(received));
+
+                        // The cashier leaves the hub, as the cashier program does on its exit: its row goes.
+                        Task.Run(() => cashier.Invoke("DisConnect", cashierId)).Wait();
+                        RunUntil(() => { }, () => grid.RowCount == 0);
+                        Assert.Equal(0, grid.RowCount);
+                        connection.Stop();
+                        form.Close();
+                        Assert.Empty(errors);
+                    }
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+                File.Delete(setting);
+            }
+        }
+            /// <summary>A cashier of the company (a user whose person is a cashier) with the log-in the cashier program records at its till.</summary>
+        private Guid AddCashier(string name, string lastName, long loggedInAt)
+        {
+            Guid user = Guid.NewGuid(), person = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.ExecuteCommand("INSERT INTO tblPerson (ID, PersonGroupID, GenderID, PersonTypeID, FirstName, LastName, IsActive) VALUES ({0}, {1}, {1}, 0, {2}, {3}, 1)",
+                    person, Guid.Empty, name, lastName);
+                db.ExecuteCommand("INSERT INTO tblCashier (ID, CashierGroupID, PersonID, DeficitLimit, IsActive, Code, IsScaleUser, CanClearFactor) " +
+                    "VALUES ({0}, {1}, {2}, 0, 1, '1', 0, 1)", Guid.NewGuid(), Guid.Empty, person);
+                db.ExecuteCommand("INSERT INTO tblUser (ID, GenderID, UserName, Password, Name, LastName, IsActive, IsNetWorkUser, PersonID, IsSystemic, IsAndroidUser, IsDeleted) " +
+                    "VALUES ({0}, {1}, {2}, 0, {3}, {4}, 1, 0, {5}, 0, 0, 0)", user, Guid.Empty, name, name, lastName, person);
+                db.ExecuteCommand("INSERT INTO tblCashierHistory (ID, UserID, CashierActivityType, DateTime, SystemName) VALUES ({0}, {1}, {2}, {3}, 'TILL-1')",
+                    Guid.NewGuid(), user, (int)BLLCommon.CashierActivityType.Login, loggedInAt);
+            }
+            return user;
+        }
+
+        [Fact]
+        public void TheCashierHistoryListsACashiersLogInsAndRecordsItsLogOff()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                AddCashier("سارا", "صندوقدار", 140501100830);
+                Guid reza = AddCashier("رضا", "کریمی", 140501101415);
+                var form = Open<UsersManagements.FrmCashierHistory>(main, UsersManagements.FrmCashierHistory.id);
+                var cashiers = Field<ComboBox>(form, "cmbUser");
+                Assert.Equal(2, cashiers.Items.Count);
+                cashiers.SelectedValue = reza;
+                var search = Field<Button>(form, "btnSearch");
+                search.PerformClick();
+                Func<string[]> rows = () => ((System.Collections.IEnumerable)Field<Janus.Windows.GridEX.GridEX>(form, "gridEX1").DataSource).Cast<object>()
+                    .Select(r => string.Join(" ", new[] { "CashierActivityType", "Date", "Time", "Name" }.Select(n => r.GetType().GetProperty(n).GetValue(r))))
+                    .ToArray();
+                Assert.Equal(new[] { "ورود 1405/01/10 14:15 رضا کریمی" }, rows());
+
+                // The manager records the cashier's log-off (on the till it last used): it is listed after the log-in.
+                Assert.Equal("Information: ثبت با موفقیت انجام شد", Assert.Single(RunUntil(Field<Button>(form, "btnLogoff").PerformClick, () => true)));
+                search.PerformClick();
+                Assert.Equal(2, rows().Length);
+                Assert.StartsWith("خروج ", rows()[1]);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal("TILL-1", db.tblCashierHistories.Single(h => h.UserID == reza && h.CashierActivityType == (int)BLLCommon.CashierActivityType.LogOff).SystemName);
+                form.Close();
+            }
+        }
+}
+
+    /// <summary>
+    /// The web-shop screens and the settings screens of the other imports (issue 22), opened from their menu ids, on a company
+    /// database of their own.
+    /// </summary>
+    public class WebShopAndImportSettingsTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public WebShopAndImportSettingsTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        private static T Field<T>(object form, string name) => ImportsAndSettingsTests.Field<T>(form, name);
+
+        private static List<string> RunUntil(Action action, Func<bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
+
+        private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
+
+        /// <summary>An order as the web shop gives it (its JSON field names), paid by card, each line one product of the shop.</summary>
+        private static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
+            params (long product, string name, decimal quantity, decimal price)[] lines) =>
+            new JObject
+            {
+                ["id"] = id, ["number"] = id.ToString(), ["status"] = status, ["currency"] = "IRT",
+                ["date_created"] = created.ToString("s"), ["date_modified"] = created.ToString("s"),
+                ["discount_total"] = "0", ["shipping_total"] = "0", ["total_tax"] = "0", ["prices_include_tax"] = false,
+                ["total"] = lines.Sum(l => l.quantity * l.price).ToString(System.Globalization.CultureInfo.InvariantCulture),
+                ["customer_id"] = customer, ["customer_note"] = "",
+                ["billing"] = new JObject { ["first_name"] = firstName, ["last_name"] = lastName, ["company"] = "", ["address_1"] = "تهران",
+                    ["city"] = "تهران", ["postcode"] = "", ["email"] = "", ["phone"] = "0912" + id },
+                ["shipping"] = new JObject { ["first_name"] = firstName, ["last_name"] = lastName, ["address_1"] = "تهران" },
+                ["payment_method"] = "card", ["payment_method_title"] = "کارت",
+                ["line_items"] = new JArray(lines.Select((l, i) => new JObject
+                {
+                    ["id"] = id * 10 + i, ["name"] = l.name, ["product_id"] = l.product, ["variation_id"] = 0, ["sku"] = "",
+                    ["quantity"] = l.quantity, ["price"] = l.price, ["subtotal"] = (l.quantity * l.price).ToString(System.Globalization.CultureInfo.InvariantCulture),
+                    ["total"] = (l.quantity * l.price).ToString(System.Globalization.CultureInfo.InvariantCulture), ["total_tax"] = "0",
+                })),
+                ["shipping_lines"] = new JArray(new JObject { ["id"] = 1, ["method_title"] = "پیک", ["method_id"] = "flat_rate", ["total"] = "0" }),
+            };
+
+        [Fact]
+        public void TheShopsOrdersOfTheRangeAreListed()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/";
+                UserSettings.WooCommerceWebSiteAddress = address;
+                UserSettings.WooCommerceConsumerKey = "ck_shop";
+                UserSettings.WooCommerceConsumerSecret = "cs_shop";
+                UserSettings.WooCommerceOrderStatuses = new[] { "processing" };
+                UserSettings.WooCommercePriceExchangeRate = 10;
+
+                // No shop at the address: the search says so.
+                var form = ImportsAndSettingsTests.Open<FrmShowSiteFactorToImport>(main, FrmShowSiteFactorToImport.Id);
+                var search = Field<Button>(form, "btnSearch");
+                Assert.Equal(new[] { "Error: ارتباط با وب سایت برقرار نشد." }, RunUntil(search.PerformClick, messages => messages.Count > 0));
+
+                using (var shop = new WooCommerceShop.WooCommerceShop(address, "ck_shop", "cs_shop"))
+                {
+                    shop.AddOrder(ShopOrder(501, "processing", new DateTime(2026, 3, 30, 10, 15, 0), 7, "علی", "رضایی", (31, "لنت ترمز", 2, 15000)));
+                    shop.AddOrder(ShopOrder(502, "processing", new DateTime(2026, 4, 1, 18, 40, 0), 8, "مریم", "احمدی", (32, "فیلتر روغن", 1, 9000), (31, "لنت ترمز", 1, 15000)));
+                    // Outside the range, and of a status the settings do not fetch.
+                    shop.AddOrder(ShopOrder(503, "processing", new DateTime(2026, 4, 30, 9, 0, 0), 7, "علی", "رضایی", (31, "لنت ترمز", 1, 15000)));
+                    shop.AddOrder(ShopOrder(504, "pending", new DateTime(2026, 3, 31, 9, 0, 0), 9, "رضا", "کریمی", (32, "فیلتر روغن", 1, 9000)));
+
+                    var orders = Field<RALRIBEX.DevComponent.HGrid>(form, "hGridOrders");
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimePicker>(form, "pdtStartDate").Value = new Resource.CommonClass.PersianDateTime(1405, 1, 1);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimePicker>(form, "pdtEndDate").Value = new Resource.CommonClass.PersianDateTime(1405, 1, 31);
+                    Assert.Empty(RunUntil(search.PerformClick, () => orders.DataSource != null));
+                    var listed = ((System.Collections.IEnumerable)orders.DataSource).Cast<BLL.AuxClasses.Import.Woocommerce.WoocommerceOrderModel>().ToList();
+                    Assert.Equal(new long[] { 502, 501 }, listed.Select(o => o.WoocommerceId));
+                    Assert.Equal(new[] { 14050112, 14050110 }, listed.Select(o => o.Date));
+                    Assert.Equal(new decimal?[] { 240000, 300000 }, listed.Select(o => o.Total));
+                }
+                form.Close();
+            }
+        }
+
+        /// <summary>A product of the company under the group, at the level below it, with its sale price.</summary>
+        private static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
+        {
+            var id = Guid.NewGuid();
+            db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = group, IsChild = true, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 2).ID,
+                ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = name, FullProductCode = "10/" + code, ProductCode = code,
+                Code = code, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true, SalePrice = salePrice });
+            db.SubmitChanges();
+            return id;
+        }
+
+        [Fact]
+        public void TheProductsAreLinkedToTheShopsProducts()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                Guid pads, filter;
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    Guid group = ImportsAndSettingsTests.SetUpSaleImport(database);
+                    pads = AddProduct(db, group, "001", "لنت ترمز", 150000);
+                    filter = AddProduct(db, group, "002", "فیلتر روغن", 90000);
+                }
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/";
+                ImportFromWooCommerce.Initialize(address, "ck_shop", "cs_shop");
+                UserSettings.WooCommerceWebSiteAddress = address;
+                UserSettings.WooCommercePriceExchangeRate = 10;
+                UserSettings.WooCommerceIncPercent = 0;
+
+                // Each product is given its id in the shop in the grid, then saved.
+                var form = ImportsAndSettingsTests.Open<FrmLinkProductsToSite>(main, FrmLinkProductsToSite.Id);
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                var column = Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "clmOtherSystemId");
+                Func<Guid, int> rowOf = id => Enumerable.Range(0, view.RowCount).Single(r => ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(r)).ID == id);
+                foreach (var (product, shopId) in new[] { (pads, 31L), (filter, 32L) })
+                {
+                    view.FocusedRowHandle = rowOf(product);
+                    view.SetRowCellValue(view.FocusedRowHandle, column, shopId);
+                }
+                Field<Button>(form, "btnInsert").PerformClick();
+                Assert.True(form.IsDisposed);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal(new long?[] { 31, 32 }, new[] { pads, filter }.Select(id => db.tblProducts.Single(p => p.ID == id).Other_System_id));
+
+                // Sending the linked products' prices to a shop that doesn't answer is reported.
+                form = ImportsAndSettingsTests.Open<FrmLinkProductsToSite>(main, FrmLinkProductsToSite.Id);
+                view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(32, ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(rowOf(filter))).Other_System_id);
+                var select = Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(form, "_multiSelectManager");
+                select.SelectRow(rowOf(pads), true);
+                select.SelectRow(rowOf(filter), true);
+                Field<CheckBox>(form, "chbChangePriceToSite").Checked = true;
+                Field<Control>(form, "chcmbWoocomercePriceUpdateType").GetType().GetProperty("EditValue").SetValue(Field<Control>(form, "chcmbWoocomercePriceUpdateType"), "0");
+                var send = Field<Button>(form, "btnUpdateProduct");
+                Assert.Equal(new[] { "Error: " + BLL.Ressource.Import.CanConnectToWooCommercePlugin }, RunUntil(send.PerformClick, messages => messages.Count > 0));
+                form.Close();
+            }
+        }
+            /// <summary>A product group of the company (at the first level), as the settings screens pick one for their imports' new products.</summary>
+        private tblProduct AddGroup(string code, string name)
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                var group = new tblProduct { ID = Guid.NewGuid(), ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                    ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = name, FullProductCode = code, ProductCode = code,
+                    Code = code, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true };
+                db.tblProducts.InsertOnSubmit(group);
+                db.SubmitChanges();
+                return ProductService.FirstOrDefault(p => p.ID == group.ID);
+            }
+        }
+
+        /// <summary>A sale parameter of the company on invoice rows (not the whole invoice) whose value may be changed, as the imports' discount or tax.</summary>
+        private Guid AddSaleParameter(string name, Guid action)
+        {
+            var id = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                db.ExecuteCommand("INSERT INTO tblSaleParameters (ID, CompanyID, ParametersActionID, ParametersTypeID, SaleConditionTypeID, ParametersFixTypeID, " +
+                    "Name, PriorityCalculation, PriorityPrint, IsFactor, IsActive, UsedInDocument, ChangableValue, ShowInDocument, ShowInSaleFactor, PercentCount, " +
+                    "Description, RoundingMethod, UsedInSaleContract, UsedInSaleFactor, UsedInSalePreFactor, UsedInFactorForSaleReturns, UsedInSaleCommission, " +
+                    "ColumnForShowing, ToDate, FromDate, IsFloating, UnconditionalApply, Value) VALUES ({0}, {1}, {2}, {3}, {3}, {3}, {4}, 0, 0, 0, 1, 1, 1, 1, 1, 0, " +
+                    "'', 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0)", id, database.CompanyID, action, Guid.Empty, name);
+            return id;
+        }
+
+        /// <summary>Saves the screen (its insert button closes it on success), then reads the settings anew and opens it again.</summary>
+        private static T SaveAndOpenAgain<T>(FrmMain main, T form, Guid id) where T : Form
+        {
+            Assert.Equal(new[] { "Information: " }, RunUntil(Field<Button>(form, "btnInsert").PerformClick, () => form.IsDisposed).Select(m => m.Substring(0, 13)));
+            ImportsAndSettingsTests.ReadSettingsAgain();
+            return ImportsAndSettingsTests.Open<T>(main, id);
+        }
+
+        [Fact]
+        public void TheBookStoreImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var books = AddGroup("30", "کتاب");
+                Guid discount = AddSaleParameter("تخفیف کتاب", BLLCommon.ParametersAction.Decremental);
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.VelmeLor.FrmSettingVelmeLor>(main, ImportFromOther.VelmeLor.FrmSettingVelmeLor.id);
+                Field<Control>(form, "txtConnectionKey").Text = "KEY-7788";
+                Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct = books;
+                Field<CheckBox>(form, "chbSaveFirstEnter").Checked = true;
+                Field<ComboBox>(form, "cmbDiscountParam").SelectedValue = discount;
+
+                form = SaveAndOpenAgain(main, form, ImportFromOther.VelmeLor.FrmSettingVelmeLor.id);
+                Assert.Equal("KEY-7788", Field<Control>(form, "txtConnectionKey").Text);
+                Assert.Equal(books.ID, Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct?.ID);
+                Assert.True(Field<CheckBox>(form, "chbSaveFirstEnter").Checked);
+                Assert.Equal(discount, Field<ComboBox>(form, "cmbDiscountParam").SelectedValue);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDealerShopImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var parts = AddGroup("40", "قطعات یدکی");
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.SaipaYadakEshop.FrmSettingsSaipaYadakEshop>(main, ImportFromOther.SaipaYadakEshop.FrmSettingsSaipaYadakEshop.Id);
+                Field<Control>(form, "txtUsername").Text = "shop-user";
+                Field<Control>(form, "txtPassword").Text = "shop-pass";
+                Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct = parts;
+
+                form = SaveAndOpenAgain(main, form, ImportFromOther.SaipaYadakEshop.FrmSettingsSaipaYadakEshop.Id);
+                Assert.Equal("shop-user", Field<Control>(form, "txtUsername").Text);
+                Assert.Equal("shop-pass", Field<Control>(form, "txtPassword").Text);
+                Assert.Equal(parts.ID, Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct?.ID);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheWebShopsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var goods = AddGroup("50", "کالای سایت");
+                Guid discount = AddSaleParameter("تخفیف سایت", BLLCommon.ParametersAction.Decremental);
+                var form = ImportsAndSettingsTests.Open<FrmSettingWooCommerce>(main, FrmSettingWooCommerce.id);
+                RunUntil(() => { }, () => Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").DataSource != null);
+                Field<Control>(form, "txtSiteAddress").Text = "http://127.0.0.1:8081";
+                Field<Control>(form, "txtConsumerKey").Text = "ck_site";
+                Field<Control>(form, "txtConsumerSecret").Text = "cs_site";
+                Field<Control>(form, "txtPriceExchangeRate").Text = "10";
+                Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct = goods;
+                Field<ComboBox>(form, "cmbDiscountParam").SelectedValue = discount;
+                var states = Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates");
+                states.SetItemChecked(1, true);
+                states.SetItemChecked(3, true);
+
+                form = SaveAndOpenAgain(main, form, FrmSettingWooCommerce.id);
+                RunUntil(() => { }, () => Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").DataSource != null);
+                Assert.Equal("http://127.0.0.1:8081/", Field<Control>(form, "txtSiteAddress").Text);
+                Assert.Equal("ck_site", Field<Control>(form, "txtConsumerKey").Text);
+                Assert.Equal("cs_site", Field<Control>(form, "txtConsumerSecret").Text);
+                Assert.Equal("10", Field<Control>(form, "txtPriceExchangeRate").Text);
+                Assert.Equal(goods.ID, Field<WarehouseUI.SelectProduct>(form, "selectProduct1").SelectedCurrentProduct?.ID);
+                Assert.Equal(discount, Field<ComboBox>(form, "cmbDiscountParam").SelectedValue);
+                Assert.Equal(new[] { "processing", "completed" },
+                    Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").CheckedItems.Cast<OrderStatusModel>().Select(o => o.Value));
                 form.Close();
             }
         }
