@@ -19,7 +19,7 @@ namespace AccountingSystemUI.Tests
         private readonly List<Exception> errors = new List<Exception>();
         private readonly CompanyDatabase database;
         private readonly LoginTests login;
-        private static readonly Guid bankCoding = Guid.NewGuid(), customerCoding = Guid.NewGuid(), cashType = Guid.NewGuid(), collectingCoding = Guid.NewGuid();
+        internal static readonly Guid bankCoding = Guid.NewGuid(), customerCoding = Guid.NewGuid(), cashType = Guid.NewGuid(), collectingCoding = Guid.NewGuid();
 
         public TreasuryTests(CompanyDatabase database)
         {
@@ -81,20 +81,20 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        private static T Field<T>(object form, string name) =>
+        internal static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         /// <summary>Opens the screen of a menu id as the menu does, and returns it.</summary>
-        private static T Open<T>(FrmMain main, Guid id) where T : Form
+        internal static T Open<T>(FrmMain main, Guid id) where T : Form
         {
             main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null));
             return Application.OpenForms.OfType<T>().Single();
         }
 
-        private static void Click(Form form, string button) => Field<Button>(form, button).PerformClick();
+        internal static void Click(Form form, string button) => Field<Button>(form, button).PerformClick();
 
         /// <summary>Runs the action; each time a dialog of type T opens meanwhile, fill runs on it (and closes it).</summary>
-        private static void WithDialog<T>(Action<T> fill, Action action) where T : Form
+        internal static void WithDialog<T>(Action<T> fill, Action action) where T : Form
         {
             var seen = new HashSet<Form>();
             using (var timer = new Timer { Interval = 50 })
@@ -117,7 +117,7 @@ namespace AccountingSystemUI.Tests
         /// Runs the action, answering its first message box with the given button (the ones after it are closed); returns the
         /// first box's text.
         /// </summary>
-        private static string Answer(DialogResult answer, Action action)
+        internal static string Answer(DialogResult answer, Action action)
         {
             string text = null;
             using (var timer = new Timer { Interval = 50 })
@@ -138,7 +138,7 @@ namespace AccountingSystemUI.Tests
             return text;
         }
 
-        private FrmMain SignedIn()
+        internal FrmMain SignedIn()
         {
             using (login.SignIn("admin", "1", out _))
             {

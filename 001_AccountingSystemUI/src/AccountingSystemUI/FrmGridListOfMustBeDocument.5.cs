@@ -362,11 +362,12 @@ namespace AccountingSystemUI
         }
         #region FrmGridListOfMustBeDocument_Shown
         /// <summary>
-        /// The export product combo is filled only for the ExportProduct list. It uses the buy
-        /// type, or the enum default when that is null.
+        /// The grid is filled with the rows of its kind. The export product combo is filled only for the ExportProduct
+        /// list. It uses the buy type, or the enum default when that is null.
         /// </summary>
         private void FrmGridListOfMustBeDocument_Shown(object sender, EventArgs e)
         {
+            FillGrid();
             if (_gridListOfMustBeDocumentType == GridListOfMustBeDocumentType.ExportProduct)
             {
                 FillCmbExportProductType(ProductValueBuyType.GetValueOrDefault());

@@ -1,17 +1,26 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BLL;
 using BLL.LINQ;
 
 namespace AccountingSystemUI
 {
     public partial class FrmGridListOfMustBeDocument
     {
-        // Shown runs this on a pool thread, so the grid is refreshed on the UI thread.
+        // Shown runs this on a pool thread, so the grid is refreshed on the UI thread: with the rows of its kind read anew
+        // where this screen lists them.
         private void FillGrid()
         {
-            if (InvokeRequired) { Invoke(new Action(() => { this.gridListOfMustBeDocument1.RefetchData(); })); }
-            else { this.gridListOfMustBeDocument1.RefetchData(); }
+            object rows = RowsOfKind();
+            Action fill = () =>
+            {
+                if (rows != null)
+                    gridListOfMustBeDocument1.GetGrid.DataSource = rows;
+                gridListOfMustBeDocument1.RefetchData();
+            };
+            if (InvokeRequired) { Invoke(fill); }
+            else { fill(); }
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)
@@ -44,6 +53,18 @@ namespace AccountingSystemUI
                     break;
                 case BLL.EnumList.GridListOfMustBeDocumentType.ExhibitorContractClearing:
                     CreateExhibitionContractClearingDocument();
+                    break;
+                case BLL.EnumList.GridListOfMustBeDocumentType.CashIn:
+                    CreateSubSystemDocument<tblCashReceived>((p, id) => CashReceived.ConvertToDocumentArticles(p, id));
+                    break;
+                case BLL.EnumList.GridListOfMustBeDocumentType.CashOut:
+                    CreateSubSystemDocument<tblCashPayment>(CashPayments.ConvertToDocumentArticles);
+                    break;
+                case BLL.EnumList.GridListOfMustBeDocumentType.BankIn:
+                    CreateSubSystemDocument<tblBankReceived>(BankReceived.ConvertToDocumentArticles);
+                    break;
+                case BLL.EnumList.GridListOfMustBeDocumentType.BankOut:
+                    CreateSubSystemDocument<tblBankPayment>(BankPayments.ConvertToDocumentArticles);
                     break;
             }
         }

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using BLL.CustomClass;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.TreasuryTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The treasury's jobs that follow a saved record (its voucher, ...), in a company database of their own with the accounts
+    /// TreasuryTests sets up, through TreasuryTests' sign-in and screen helpers.
+    /// </summary>
+    public class TreasuryVoucherTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly TreasuryTests treasury;
+
+        public TreasuryVoucherTests(CompanyDatabase database) => treasury = new TreasuryTests(database);
+
+        public void Dispose() => treasury.Dispose();
+
+        private static tblCoding CodingOf(Guid id) => Coding.Select(p => p.ID == id).Single();
+
+        /// <summary>
+        /// A cash receipt and a bank payment, saved from their screens, are listed by the voucher makers of their menu ids
+        /// (FrmGridListOfMustBeDocument) and turned, ticked, into a voucher in the automatic mode: the voucher holds the
+        /// record's debit and credit rows, each row linked to the record's article, and the record leaves the list.
+        /// </summary>
+        [Fact]
+        public void ACashReceiptAndABankPaymentAreTurnedIntoVouchers()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                using (var cash = new FrmInOutCash_Quick(BLL.EnumList.CashType.Received))
+                {
+                    cash.Show();
+                    Click(cash, "btnAddNew");
+                    Field<UserCmbCodingWithCostCenter_V2>(cash, "userCmbCodingWithCostCenter_V21_Cash").CurrentCoding = CodingOf(bankCoding);
+                    Field<Control>(cash, "txtDescription").Text = "فروش نقدی";
+                    Field<SelectCodingWithCostCenter>(cash, "selectCodingWithCostCenter1Other").CurrentCoding = CodingOf(customerCoding);
+                    Field<Control>(cash, "txtPrice").Text = "90000";
+                    Field<Control>(cash, "txtDocumentNumber").Text = "12";
+                    Click(cash, "btnAddArticle");
+                    LoginTests.MessageOf(() => Click(cash, "btnSave"));
+                }
+                using (var bank = Open<FrmBankPaymentOrReceive_Fast>(main, FrmBankPaymentOrReceive_Fast.BankPaymentId))
+                {
+                    Click(bank, "btnInsert");
+                    Field<SelectCoding>(bank, "selectCoding").SelectedCode = CodingOf(bankCoding);
+                    Field<Control>(bank, "txtDescription").Text = "اجاره";
+                    WithDialog<FrmBankPaymentOrReceive_FastInsertOrUpdate>(dialog =>
+                    {
+                        Field<SelectCoding>(dialog, "selectCoding").SelectedCode = CodingOf(customerCoding);
+                        Field<Control>(dialog, "txtPrice").Text = "250000";
+                        Field<Control>(dialog, "txtDocumentNumber").Text = "77";
+                        Click(dialog, "btnInsert");
+                    }, () => Click(bank, "btnNewArticle"));
+                    Assert.Null(LoginTests.MessageOf(() => Click(bank, "btnUpdate")));
+                }
+                tblCashReceivedArticle received = DB.DataBase.tblCashReceivedArticles.Single();
+                tblBankPaymentsArticle paid = DB.DataBase.tblBankPaymentsArticles.Single();
+
+                void Convert<T>(Guid menuId, Guid record)
+                {
+                    using (var screen = Open<FrmGridListOfMustBeDocument>(main, menuId))
+                    {
+                        Application.DoEvents();
+                        var grid = Field<GridListOfMustBeDocument>(screen, "gridListOfMustBeDocument1").GetGrid;
+                        var row = Assert.Single(grid.GetRows());
+                        Assert.Equal(record, ((GridListOfMustBeDocumentItem<T>)row.DataRow).ID);
+                        row.IsChecked = true;
+                        Field<CheckBox>(screen, "chkAuto").Checked = true;
+                        Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnConvertToDocument")));
+                        Assert.Empty(((GridListOfMustBeDocumentItem<T>)row.DataRow).Errors);
+
+                        // The list read again holds it no more.
+                        Click(screen, "btnRefresh");
+                        Assert.Empty(grid.GetRows());
+                    }
+                }
+                Convert<tblCashReceived>(FrmGridListOfMustBeDocument.FormCreateCashInDocumentID, received.CashReceivedID);
+                Convert<tblBankPayment>(FrmGridListOfMustBeDocument.FormCreateBankOutDocumentID, paid.BankPaymentID);
+
+                // Each article of the records is linked to the rows of one voucher.
+                Guid cashVoucher = DB.DataBase.GetTable<tblDocument_Rel_CashReceived>().Where(r => r.CashReceivedArticleID == received.ID)
+                    .Select(r => r.tblDocumentArticle.DocumentID).Distinct().Single();
+                Guid bankVoucher = DB.DataBase.GetTable<tblDocument_Rel_BankPayment>().Where(r => r.BankPaymentArticleID == paid.ID)
+                    .Select(r => r.tblDocumentArticle.DocumentID).Distinct().Single();
+
+                // Read back: each voucher, temporary and dated as its record, debits and credits the record's accounts.
+                var rows = new Func<Guid, object>(id => DB.DataBase.tblDocumentArticles.Where(a => a.DocumentID == id).OrderBy(a => a.Bes)
+                    .Select(a => new { a.CodingID, a.Bed, a.Bes }).ToList().Select(a => (a.CodingID, a.Bed, a.Bes)).ToList());
+                Assert.Equal(new List<(Guid, long, long)> { (bankCoding, 90000, 0), (customerCoding, 0, 90000) }, rows(cashVoucher));
+                Assert.Equal(new List<(Guid, long, long)> { (customerCoding, 250000, 0), (bankCoding, 0, 250000) }, rows(bankVoucher));
+                tblDocument voucher = DB.DataBase.tblDocuments.Single(d => d.ID == cashVoucher);
+                Assert.Equal((BLLCommon.DocumentStatus.GuidTemp, received.tblCashReceived.CashReceivedDate),
+                    (voucher.DocumentStatusID, voucher.DocumentDate));
+            }
+        }
+    }
+}
