@@ -8071,18 +8071,42 @@ $$;
 CREATE FUNCTION dbo."FnCodingHasChild"("CodingID" uuid) RETURNS boolean LANGUAGE sql STABLE AS $$
   SELECT EXISTS (SELECT 1 FROM dbo."tblCoding" c WHERE c."ParentID" = $1)
 $$;
+-- The server's date and time in the Persian (solar hijri) calendar as yyyyMMddHHmmss (the callers divide it by 100 for
+-- their yyyyMMddHHmm), from its local time (or the given one): the days since a fixed start are counted into solar years
+-- by 33-year cycles (12053 days), 4-year groups (1461 days) and years, then into months of 31 days (the first six) and
+-- of 30 days.
+CREATE FUNCTION dbo."FnGetPersianDateTime"("at" timestamp DEFAULT localtimestamp) RETURNS bigint LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  gy int := extract(year FROM "at"); gm int := extract(month FROM "at"); gy2 int; days int; jy int; jm int; jd int;
+BEGIN
+  gy2 := CASE WHEN gm > 2 THEN gy + 1 ELSE gy END;
+  days := 355666 + 365 * gy + (gy2 + 3) / 4 - (gy2 + 99) / 100 + (gy2 + 399) / 400 + extract(day FROM "at")::int
+    + (ARRAY[0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334])[gm];
+  jy := -1595 + 33 * (days / 12053);
+  days := days % 12053;
+  jy := jy + 4 * (days / 1461);
+  days := days % 1461;
+  IF days > 365 THEN
+    jy := jy + (days - 1) / 365;
+    days := (days - 1) % 365;
+  END IF;
+  IF days < 186 THEN jm := 1 + days / 31; jd := 1 + days % 31;
+  ELSE jm := 7 + (days - 186) / 30; jd := 1 + (days - 186) % 30;
+  END IF;
+  RETURN ((jy * 100 + jm) * 100 + jd)::bigint * 1000000 + to_char("at", 'HH24MISS')::bigint;
+END $$;
 -- A cash receipt (CashReceived.Insert / Update, as CashReceived.CreateCashReceivedXML writes it: the header under
 -- Root/tblCashReceived, the rows as Root/tblCashReceivedArticle/Article attributes after one empty Article). A new one
 -- takes the next receipt index, given back in ReceivedIndex; an update keeps it and replaces the rows (with their links
--- to the voucher, which the caller then rebuilds). The tables keep no server time of their own: the saved time is the
--- receipt's day with the time of day. No row while all went well, else the error's text.
+-- to the voucher, which the caller then rebuilds). The saved times are the server's (FnGetPersianDateTime). No row while
+-- all went well, else the error's text.
 CREATE FUNCTION dbo."spInsertCashReceived"("CompanyID" uuid, "CashReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
 RETURNS SETOF record LANGUAGE sql AS $$
   INSERT INTO dbo."tblCashReceived" ("ID", "Bed_CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "CostCenterID",
     "ReceivedIndex", "ReceivedNumber", "CashReceivedDate", "SumBed", "Description", "InsertedDateTime", "ModifiedDateTime", "SummaryType")
   SELECT h.id, h.coding, gen_random_uuid(), h.usr, h.usr, NULLIF(h.center, '')::uuid,
     (SELECT COALESCE(MAX("ReceivedIndex"), 0) + 1 FROM dbo."tblCashReceived"), h.number, h.day, h.sum, COALESCE(h.description, ''),
-    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, 0
+    dbo."FnGetPersianDateTime"(), dbo."FnGetPersianDateTime"(), 0
   FROM XMLTABLE('/Root/tblCashReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
     center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'CashReceivedDate', sum bigint PATH 'SumBed',
     description text PATH 'Description') h;
@@ -8101,7 +8125,7 @@ CREATE FUNCTION dbo."spUpdateCashReceived"("CompanyID" uuid, "CashReceived" xml,
 RETURNS SETOF record LANGUAGE sql AS $$
   UPDATE dbo."tblCashReceived" r SET "Bed_CodingID" = h.coding, "ModifiedByUserID" = h.usr, "CostCenterID" = NULLIF(h.center, '')::uuid,
     "ReceivedNumber" = h.number, "CashReceivedDate" = h.day, "SumBed" = h.sum, "Description" = COALESCE(h.description, ''),
-    "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+    "ModifiedDateTime" = dbo."FnGetPersianDateTime"()
   FROM XMLTABLE('/Root/tblCashReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
     center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'CashReceivedDate', sum bigint PATH 'SumBed',
     description text PATH 'Description') h
@@ -8128,7 +8152,7 @@ RETURNS SETOF record LANGUAGE sql AS $$
     "CashPaymentDate", "SumBes", "Description", "InsertedDateTime", "ModifiedDateTime")
   SELECT h.id, h.coding, h.usr, h.usr, COALESCE(NULLIF(h.center, '')::uuid, '00000000-0000-0000-0000-000000000000'),
     (SELECT COALESCE(MAX("PaymentIndex"), 0) + 1 FROM dbo."tblCashPayment"), h.number, h.day, h.sum, COALESCE(h.description, ''),
-    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+    dbo."FnGetPersianDateTime"(), dbo."FnGetPersianDateTime"()
   FROM XMLTABLE('/Root/tblCashPayment' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BesCodingID', usr uuid PATH 'UserID',
     center text PATH 'CostCenterID', number text PATH 'PaymentNumber', day int PATH 'CashPaymentDate', sum bigint PATH 'SumBes',
     description text PATH 'Description') h;
@@ -8148,7 +8172,7 @@ RETURNS SETOF record LANGUAGE sql AS $$
   UPDATE dbo."tblCashPayment" p SET "Bes_CodingID" = h.coding, "ModifiedByUserID" = h.usr,
     "CostCenterID" = COALESCE(NULLIF(h.center, '')::uuid, '00000000-0000-0000-0000-000000000000'), "PaymentNumber" = h.number,
     "CashPaymentDate" = h.day, "SumBes" = h.sum, "Description" = COALESCE(h.description, ''),
-    "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+    "ModifiedDateTime" = dbo."FnGetPersianDateTime"()
   FROM XMLTABLE('/Root/tblCashPayment' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BesCodingID', usr uuid PATH 'UserID',
     center text PATH 'CostCenterID', number text PATH 'PaymentNumber', day int PATH 'CashPaymentDate', sum bigint PATH 'SumBes',
     description text PATH 'Description') h
@@ -8244,16 +8268,16 @@ CREATE FUNCTION dbo."FnSaveChequeReceivedOperationArticles"(operation xml) RETUR
 $$;
 -- A received cheques' operation (ChequeReceivedOperation.Insert, the operation screens' save): the header under
 -- XML/XMLChequeReceivedOperation takes the next index of its kind (transferred or not), given back in ReceivedOperationIndex,
--- and its rows change their cheques' states. The tables keep no server time of their own: the saved time is the operation's
--- day with the time of day. No row while all went well.
+-- and its rows change their cheques' states. The saved times are the server's (FnGetPersianDateTime). No row while all
+-- went well.
 CREATE FUNCTION dbo."spInsertChequeReceivedOperation"("CompanyID" uuid, "ChequeReceivedOperation" xml, INOUT "Error" xml, INOUT "ReceivedOperationIndex" int,
   "DeleteDocument" boolean, OUT "ErrorMessage" citext)
 RETURNS SETOF record LANGUAGE sql AS $$
   INSERT INTO dbo."tblChequeReceivedOperation" ("ID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "ReceivedOperationIndex",
     "ReceivedOperationNumber", "ChequeReceivedOperationDate", "Description", "InsertedDateTime", "ModifiedDateTime", "IsTransfer", "SummaryType")
   SELECT h.id, h.random, h.usr, h.usr, (SELECT COALESCE(MAX(o."ReceivedOperationIndex"), 0) + 1 FROM dbo."tblChequeReceivedOperation" o WHERE o."IsTransfer" = (h.transfer = 1)),
-    h.number, h.day, COALESCE(h.description, ''), h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint,
-    h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint, h.transfer = 1, 0
+    h.number, h.day, COALESCE(h.description, ''), dbo."FnGetPersianDateTime"(),
+    dbo."FnGetPersianDateTime"(), h.transfer = 1, 0
   FROM XMLTABLE('/XML/XMLChequeReceivedOperation' PASSING $2 COLUMNS id uuid PATH 'ID', random uuid PATH 'Guid', usr uuid PATH 'UserID',
     number text PATH 'ReceivedOperationNumber', day int PATH 'ChequeReceivedOperationDate', description text PATH 'Description', transfer int PATH 'IsTransfer') h;
   SELECT dbo."FnSaveChequeReceivedOperationArticles"($2);
@@ -8279,7 +8303,7 @@ CREATE FUNCTION dbo."spUpdateChequeReceivedOperation"("CompanyID" uuid, "ChequeR
   "DeleteDocument" boolean, OUT "ErrorMessage" citext)
 RETURNS SETOF record LANGUAGE sql AS $$
   UPDATE dbo."tblChequeReceivedOperation" o SET "ModifiedByUserID" = h.usr, "ReceivedOperationNumber" = h.number, "ChequeReceivedOperationDate" = h.day,
-    "Description" = COALESCE(h.description, ''), "ModifiedDateTime" = h.day::bigint * 1000000 + to_char(localtimestamp, 'HH24MISS')::bigint
+    "Description" = COALESCE(h.description, ''), "ModifiedDateTime" = dbo."FnGetPersianDateTime"()
   FROM XMLTABLE('/XML/XMLChequeReceivedOperation' PASSING $2 COLUMNS id uuid PATH 'ID', usr uuid PATH 'UserID', number text PATH 'ReceivedOperationNumber',
     day int PATH 'ChequeReceivedOperationDate', description text PATH 'Description') h
   WHERE o."ID" = h.id;
@@ -8776,30 +8800,6 @@ CREATE VIEW dbo."View_SaleParameters" AS
     p."ColumnForShowing" AS "ColumnForShowingID", c."Name" AS "CodingName", p."Value"::citext AS "Value", p."Value" AS "ValueOriginal",
     p."IsActive", p."CodingForBedID", p."CodingForBesID", p."ParametersActionID", p."ParametersFixTypeID", p."ChangableValue"
   FROM dbo."tblSaleParameters" p LEFT JOIN dbo."tblCoding" c ON c."ID" = p."CodingID";
--- The server's date and time in the Persian (solar hijri) calendar as yyyyMMddHHmmss (the callers divide it by 100 for
--- their yyyyMMddHHmm), from its local time (or the given one): the days since a fixed start are counted into solar years
--- by 33-year cycles (12053 days), 4-year groups (1461 days) and years, then into months of 31 days (the first six) and
--- of 30 days.
-CREATE FUNCTION dbo."FnGetPersianDateTime"("at" timestamp DEFAULT localtimestamp) RETURNS bigint LANGUAGE plpgsql STABLE AS $$
-DECLARE
-  gy int := extract(year FROM "at"); gm int := extract(month FROM "at"); gy2 int; days int; jy int; jm int; jd int;
-BEGIN
-  gy2 := CASE WHEN gm > 2 THEN gy + 1 ELSE gy END;
-  days := 355666 + 365 * gy + (gy2 + 3) / 4 - (gy2 + 99) / 100 + (gy2 + 399) / 400 + extract(day FROM "at")::int
-    + (ARRAY[0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334])[gm];
-  jy := -1595 + 33 * (days / 12053);
-  days := days % 12053;
-  jy := jy + 4 * (days / 1461);
-  days := days % 1461;
-  IF days > 365 THEN
-    jy := jy + (days - 1) / 365;
-    days := (days - 1) % 365;
-  END IF;
-  IF days < 186 THEN jm := 1 + days / 31; jd := 1 + days % 31;
-  ELSE jm := 7 + (days - 186) / 30; jd := 1 + (days - 186) % 30;
-  END IF;
-  RETURN ((jy * 100 + jm) * 100 + jd)::bigint * 1000000 + to_char("at", 'HH24MISS')::bigint;
-END $$;
 -- The suppliers with their coding (whether it keeps cost centers, its full code and name), as the supplier lists and
 -- pickers read them (ProductSupplier.SelectAll); the schema had it as an empty table, so no supplier could be chosen.
 DROP TABLE dbo."View_ProductSupplier";
