@@ -524,3 +524,10 @@ CREATE TABLE dbo."tblSalePreFactorAttachments" (
   "IsScan" boolean NOT NULL,
   PRIMARY KEY ("Id")
 );
+
+-- Sale, buy and warehouse screens (issue 20).
+-- Whether this database keeps the buy factors' attachments (FactorAttachment.BuyFactorAttachmentIsExist, as the buy
+-- screen opens): one row, 1 when the table is there.
+CREATE FUNCTION dbo."spCheckBuyFactorAttachmentsTable"() RETURNS TABLE ("Column1" int) LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN to_regclass('dbo."tblBuyFactorAttachment"') IS NULL THEN 0 ELSE 1 END
+$$;

@@ -45,6 +45,9 @@ namespace BLL
         /// <returns></returns>
         public static long GetCurrentServerPersianDateTime()
         {
+            // The server's clock is read outside the caller's transaction: a second connection inside
+            // it would make it a distributed one, which the server refuses (8525).
+            using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
             using (var db = DB.DataBase)
             {
                 try
@@ -69,6 +72,8 @@ namespace BLL
         /// <returns></returns>
         public static int GetCurrentServerPersianDate()
         {
+            // Outside the caller's transaction, as GetCurrentServerPersianDateTime.
+            using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
             using (var db = DB.DataBase)
             {
                 try

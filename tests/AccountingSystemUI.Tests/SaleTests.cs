@@ -13,7 +13,7 @@ namespace AccountingSystemUI.Tests
     /// <summary>
     /// The test company with what its sale, buy and warehouse screens work on: its attachment database (the screens
     /// keep their invoices' attachments there), a unit, two products, a buyer and a warehouse put in by SQL (the
-    /// product-definition screens are not in this version), and the admin in the administrators' group.
+    /// product-definition screens are not in this version).
     /// </summary>
     public class SaleCompany : CompanyDatabase, IDisposable
     {
@@ -46,11 +46,6 @@ namespace AccountingSystemUI.Tests
                 Reza = new tblProductSupplier { ID = Guid.NewGuid(), CompanyID = CompanyID, CodingID = Guid.NewGuid(), PersonID = Guid.NewGuid(), Code = 30,
                     Name = "Reza", LastName = "Karimi" };
                 db.tblProductSuppliers.InsertOnSubmit(Reza);
-                // The admin in the administrators' group (type 1), whose members the screens' buttons let through.
-                var admins = new tblUsersGroup { ID = Guid.NewGuid(), Name = "مدیران", UserGroupTypeID = 1 };
-                db.tblUsersGroups.InsertOnSubmit(admins);
-                db.tblUsersInGroups.InsertOnSubmit(new tblUsersInGroup { ID = Guid.NewGuid(), UsersGroupID = admins.ID,
-                    UserID = db.ExecuteQuery<Guid>("SELECT ID FROM tblUser WHERE UserName = 'admin'").Single() });
                 db.SubmitChanges();
             }
         }
@@ -89,7 +84,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Signs in as the admin and opens the menu's item of that id on the main window, as the program does.</summary>
-        private T Open<T>(FrmMain main, Guid id, Func<T> asTheDispatcherWill = null) where T : Form
+        private T Open<T>(FrmMain main, Guid id) where T : Form
         {
             using (new LoginTests(database).SignIn("admin", "1", out _))
             {
@@ -104,21 +99,7 @@ namespace AccountingSystemUI.Tests
             CommonMethods.firstTimeLogedIn = true;
             CommonMethods.LogedInUser = FrmLogin.User;
             CommonMethods.firstTimeLogedIn = true;
-            string message = Run(() =>
-            {
-                // A screen of several menu ids opens from them once issue 18's dispatcher holds them; until then, as it will.
-                var menu = (System.Collections.Generic.Dictionary<Guid, Func<Form>>)typeof(FrmMain)
-                    .GetField("menuForms", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                if (menu.ContainsKey(id) || asTheDispatcherWill == null)
-                    main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null));
-                else
-                {
-                    Form form = asTheDispatcherWill();
-                    if (!(form is IExcludeMdi) && main.IsMdiContainer && UserSettings.FormsType != UserSettings.FormsTypes.MultiForm)
-                        form.MdiParent = main;
-                    form.Show();
-                }
-            });
+            string message = Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null)));
             Assert.True(message == null, message);
             return Application.OpenForms.OfType<T>().Single();
         }
@@ -168,14 +149,9 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        /// <summary>
-        /// Clicks a button of the screen (its Click handlers run as a user's click runs them) and returns the message it shows.
-        /// The buttons' access is read before the screen's handle exists and stays refused until issue 18 lands, so the
-        /// click is raised on the button whatever its Enabled says.
-        /// </summary>
+        /// <summary>Clicks a button of the screen and returns the message it shows (answered as given).</summary>
         private static string Click(Form screen, string button, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null) =>
-            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Field<Button>(screen, button), new object[] { EventArgs.Empty }), answer, onDialog);
+            Run(Field<Button>(screen, button).PerformClick, answer, onDialog);
 
         /// <summary>Types the buyer's code into the screen's buyer box and leaves it, as the user does.</summary>
         private static void PickBuyer(Form screen, string code)
@@ -320,7 +296,7 @@ namespace AccountingSystemUI.Tests
                     db.tblSaleFactors.InsertOnSubmit(invoice);
                     db.SubmitChanges();
                     using (var main = new FrmMain())
-                    using (var screen = Open(main, ReturnSaleFactor.FrmReturnSaleFactor.Id, () => new ReturnSaleFactor.FrmReturnSaleFactor()))
+                    using (var screen = Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactor.Id))
                     {
                         Click(screen, "btnNew", DialogResult.Yes);
                         Assert.Null(Click(screen, "btnSelectFactor", onDialog: dialog =>
@@ -354,7 +330,7 @@ namespace AccountingSystemUI.Tests
             using (var db = new DataBaseDataContext(database.ConnectionString))
                 try
                 {
-                    using (var screen = Open(main, PreSaleFactor.FrmPreSaleFactor.Id, () => new PreSaleFactor.FrmPreSaleFactor()))
+                    using (var screen = Open<PreSaleFactor.FrmPreSaleFactor>(main, PreSaleFactor.FrmPreSaleFactor.Id))
                     {
                         Click(screen, "btnNew", DialogResult.Yes);
                         PickBuyer(screen, "20");
@@ -396,7 +372,7 @@ namespace AccountingSystemUI.Tests
             using (var db = new DataBaseDataContext(database.ConnectionString))
                 try
                 {
-                    using (var screen = Open(main, BuyNewFactor.FrmBuyFactor.Id, () => new BuyNewFactor.FrmBuyFactor(false, BLL.EnumList.EditModel.Show)))
+                    using (var screen = Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.Id))
                     {
                         Assert.Null(Click(screen, "btnNew"));
                         Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);

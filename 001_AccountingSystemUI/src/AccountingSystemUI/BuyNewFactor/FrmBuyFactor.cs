@@ -429,13 +429,14 @@ namespace AccountingSystemUI.BuyNewFactor
 
                         break;
                     case EditModel.None:
-                    // Show, the browsing state the screen's buttons go to and test for, is set as
-                    // None is (ChangeControlsState shows a saved factor for it).
+                    // None (the state the screen opens in) and Show are the browsing state the
+                    // screen's buttons go to and test for (Show): ChangeControlsState shows a saved
+                    // factor for it.
                     case EditModel.Show:
-                        // In None the grid's ReadOnly flag is left unchanged here. Only New and
-                        // Edit set it, to false.
-                        ChangeControlsState(value);
-                        _editMode = value;
+                        // The grid's ReadOnly flag is left unchanged here. Only New and Edit set
+                        // it, to false.
+                        ChangeControlsState(EditModel.Show);
+                        _editMode = EditModel.Show;
                         break;
                 }
             }
