@@ -597,5 +597,37 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        [Fact]
+        public void TheSubsystemsWithoutVoucherCountACashReceiptUntilItIsTurnedIntoAVoucher()
+        {
+            Guid receipt = Guid.NewGuid();
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                Execute(connection, "INSERT INTO tblCashReceived (ID, Bed_CodingID, RandomID_WithDocument_WF, CreatedByUserID, ModifiedByUserID, ReceivedIndex, " +
+                    "ReceivedNumber, CashReceivedDate, SumBed, Description, InsertedDateTime, ModifiedDateTime, SummaryType) " +
+                    "SELECT @a, ID, @a, @a, @a, 1, '1', 14050601, 400, N'دریافت', 0, 0, 0 FROM tblCoding WHERE FullCodingCode = '1-01-01'", receipt);
+                Execute(connection, "INSERT INTO tblCashReceivedArticle (ID, CashReceivedID, Bes_CodingID, DocumentCashTypeID, RowIndex, Payer, DocumentCashNumber, " +
+                    "DocumentCashDate, Bes_Price, Description) SELECT @a, @b, ID, @a, 1, '', '', 0, 400, '' FROM tblCoding WHERE FullCodingCode = '4-01-01'",
+                    Guid.NewGuid(), receipt);
+            }
+            using (var main = new FrmMain())
+            {
+                var screen = Open<FrmSubsystemsWithoutDocument>(main, FrmSubsystemsWithoutDocument.Id);
+                var tile = Field<DevExpress.XtraEditors.TileItem>(screen, "btnCashReceiveDocuments");
+                Assert.True(tile.Visible);
+                Assert.Equal("1", tile.Elements[1].Text);
+                // Turned into a voucher (as the list of records to turn into vouchers does), it is no longer counted.
+                int? index = 0, number = 0;
+                Assert.Empty(Document.Insert(Guid.NewGuid(), CommonMethods.CurrentFinancialYear, BLLCommon.DocumentStatus.GuidTemp, BLLCommon.DocumentType.GuidGeneral,
+                    CommonMethods.LogedInUser.ID, ref index, "از دریافت", 14050601, 0, 0, true, new List<tblDocumentArticle>(), false, ref number, null,
+                    BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, new List<object> { DB.DataBase.tblCashReceiveds.Single(r => r.ID == receipt) }));
+                Field<Button>(screen, "btnSearch").PerformClick();
+                Assert.False(tile.Visible);
+                screen.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }
