@@ -210,22 +210,15 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
-            // Procedures without a body (spGetExhibitionNames, SpGetSaleFactorMaxNumber, SpSelectProductOrderConfirmationNotUsedInProductValueReceipt,
-            // SpSelectProductBuyerOfParameters, SpSelectPersonRemainingReport, spReport_SelectProductProductionWithConsumption); the bill
-            // report's query reads a column "Name" its table lacks.
-            typeof(WarehouseUI.FrmAssignBranchToProduct), typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant),
-            typeof(ImportProduct.FrmImportProduct), typeof(FrmParameterProductBuyers), typeof(Person.FrmPersonRemainingReport),
-            typeof(WarehouseUI.FrmReportProductProductionWithConsumption), typeof(Bill.FrmBillReport),
-            // A null format text (a word whose resource text is not shipped) in string.Format while the screen is built.
-            typeof(FrmAutomaticSettings), typeof(BuyNewFactor.FrmBuyFactor), typeof(FrmFundOperationMain),
-            // A NullReferenceException in the constructor or the first load (the return factor, the cashier settlement report, the
-            // cheque payment's mode, the exit voucher, the factor select panel's grid tree, the stone buy factor's grid, the
-            // balance sheets, the loan report), a list index in the settings manager, a transparent back colour the product
-            // selector's control refuses under Mono, the fast factor disposing itself while it opens.
-            typeof(ReturnSaleFactor.FrmReturnSaleFactor), typeof(CashierSettlement.FrmCashierSettlementReport), typeof(FrmChequePaymentPaymentOperation),
-            typeof(ExportProduct.FrmExportProduct), typeof(SaleUI.FrmFactorSelectPanel), typeof(SaleFactor.Stone.FrmStoneSimpleBuyFactor),
-            typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet), typeof(WarehouseUI.FrmReportReciveLoan),
-            typeof(FrmSettingsManager), typeof(FrmProductSelector), typeof(FastSaleFactor.FrmFastFactor),
+            // Procedures without a body (SpSelectPersonRemainingReport, spReport_SelectProductProductionWithConsumption); the
+            // receipt's print menu knows only another version's receipt kinds (Whole, Remainder, Input), so a rial receipt of a
+            // menu's kind throws; the store sale, restaurant and fast factors need a branch, which the test company has not: each
+            // says so and closes (the fast factor offers to make one first).
+            typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
+            typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport), typeof(WarehouseUI.FrmReportProductProductionWithConsumption),
+            // A grid whose columns the screen names before it binds rows, with no layout shipped (the factor select panel, the
+            // new balance sheet); the balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
+            typeof(SaleUI.FrmFactorSelectPanel), typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet),
         };
 
         /// <summary>
