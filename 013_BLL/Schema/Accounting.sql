@@ -8941,3 +8941,13 @@ END $$;
 -- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
 CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
+-- Issue 22, continued: the dealer imports' invoice save and the tax sending of saved invoices.
+-- A product's unit conversions that have its base unit on either side (the cashed prices of its other units are worked
+-- out from them: SalePrice.InsertCashingPrice, UpdateCashingPrice).
+CREATE FUNCTION dbo."spGetMeasurmentConversions"("ProductID" uuid, "BaseMeasurmentID" uuid)
+RETURNS TABLE ("ID" uuid, "MeasurementUnitOfProductID1" uuid, "MeasurementUnitOfProductID2" uuid, "Amount1" numeric, "Amount2" numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT c."ID", c."MeasurementUnitOfProductID1", c."MeasurementUnitOfProductID2", c."Amount1", c."Amount2"
+  FROM dbo."tblMeasurementUnitOfProductConversion" c
+  WHERE c."ProductID" = $1 AND $2 IN (c."MeasurementUnitOfProductID1", c."MeasurementUnitOfProductID2")
+$$;

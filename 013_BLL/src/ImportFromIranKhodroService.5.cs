@@ -69,8 +69,9 @@ namespace BLL
                     financialYear.tblFinancialYearSetting.CountOfDocumentGeneratePerTransaction, (success, msg) =>
                     {
                         // Every batch writes one log entry under the current user with its success
-                        // flag and message, stamped with only the time of day.
-                        BaseService.SaveLogAtribute(user.UserName, user.tblPerson.IsActive, user.IsAdmin,
+                        // flag and message, stamped with only the time of day (a user made on the users screen has no person:
+                        // its own active flag).
+                        BaseService.SaveLogAtribute(user.UserName, user.tblPerson?.IsActive ?? user.IsActive, user.IsAdmin,
                             year,
                             (int)LogHolder.LogCategory.CreateSalesCommodityFactor,
                             (int)LogHolder.LogCommandType.Create, "factor", "create all factor automatic with excel file",

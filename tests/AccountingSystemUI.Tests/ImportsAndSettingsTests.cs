@@ -230,13 +230,14 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// What a sale import's settings hold: the warehouse, the buyers' account (one for all). The company has a warehouse of the
-        /// dealer panel's name, a parts group (returned) with a level under it, a buyers' account and group for the import to use.
+        /// dealer panel's name, a parts group (returned) with a sale account and a level under it, a buyers' account and group for the
+        /// import to use.
         /// </summary>
         internal static Guid SetUpSaleImport(CompanyDatabase database)
         {
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
             {
-                Guid type = Guid.NewGuid(), warehouse = Guid.NewGuid(), group = Guid.NewGuid(), coding = Guid.NewGuid();
+                Guid type = Guid.NewGuid(), warehouse = Guid.NewGuid(), group = Guid.NewGuid(), coding = Guid.NewGuid(), sales = Guid.NewGuid();
                 db.tblWareHouseTypes.InsertOnSubmit(new tblWareHouseType { ID = type, Name = "" });
                 db.tblWareHouses.InsertOnSubmit(new tblWareHouse { ID = warehouse, CompanyID = database.CompanyID, WareHouseTypeID = type, Name = "انبار قطعات",
                     Code = 1, Address = "", Description = "", Logo = new System.Data.Linq.Binary(new byte[0]), IsActive = true });
@@ -246,9 +247,12 @@ namespace AccountingSystemUI.Tests
                     Code = "10", NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
                 db.SubmitChanges();
                 // (A new tblCoding can't be added through LINQ to SQL here: its pieces join it to rows of the program's own context.)
-                db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
-                    "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, '1', 1, '', 1, 1, 0, 0, 0, '1')",
-                    coding, Guid.Empty, "مشتریان");
+                foreach (var (id, name, code) in new[] { (coding, "مشتریان", 1), (sales, "فروش", 2) })
+                    db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
+                        "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, {3}, {4}, '', 1, 1, 0, 0, 0, {3})",
+                        id, Guid.Empty, name, code.ToString(), code);
+                // The parts' sale account, which the parts made under the group take and the invoices' documents credit.
+                db.ExecuteCommand("UPDATE tblProduct SET CodingForSaleID = {0} WHERE ID = {1}", sales, group);
                 db.ExecuteCommand("INSERT INTO tblProductLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) VALUES ({0}, {1}, 'K', 2, 3, 1, 0)",
                     Guid.NewGuid(), database.CompanyID);
                 db.ExecuteCommand("INSERT INTO tblProductBuyerGroup (ID, CompanyID, Status, IsChild) VALUES ({0}, {1}, 1, 1)", Guid.NewGuid(), database.CompanyID);
@@ -272,7 +276,7 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
-        public void TheDealerImportSignsInAtThePanelAndBringsTheBuyersAndPartsOfTheRangesInvoices()
+        public void TheDealerImportSignsInAtThePanelAndBringsTheRangesInvoicesOnce()
         {
             // The import makes the parts' codes with the separator '/' (ImportCommodityFactor): the company's codes use it.
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
@@ -305,7 +309,9 @@ namespace AccountingSystemUI.Tests
                     Assert.Contains(notSignedIn, Assert.Single(RunUntil(click, () => tiles.Enabled)));
 
                     panel.AddAccount("4021", "dealer", "secret");
-                    RunUntil(click, () => tiles.Enabled);
+                    Assert.Empty(RunUntil(click, () => tiles.Enabled));
+                    // Imported once: the same range again brings no second copy.
+                    Assert.Empty(RunUntil(click, () => tiles.Enabled));
                 }
                 form.Close();
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
@@ -316,6 +322,21 @@ namespace AccountingSystemUI.Tests
                     Assert.All(db.tblProducts.Where(p => p.BarCode != ""), p => Assert.Equal(UserSettings.IranKhodroPieceID, p.ParentID));
                     Assert.Equal(new[] { "احمدی", "رضایی" }, db.tblProductBuyers.Select(b => b.LastName.Trim()).OrderBy(n => n).ToArray());
                     Assert.All(db.tblProductBuyers, b => Assert.Equal(UserSettings.CodingForProductBuyer, b.CodingID));
+                    // The two invoices were saved, each once, under the panel's numbers and dates, with their buyer, row and total,
+                    // and booked in a temporary document: the buyers debited and the parts' sale account credited.
+                    var factors = db.tblSaleFactors.OrderBy(f => f.FactorNumber).ToList();
+                    Assert.Equal(new[] { "501", "502" }, factors.Select(f => f.FactorNumber).ToArray());
+                    Assert.Equal(new[] { 14050105, 14050120 }, factors.Select(f => f.FactorDate).ToArray());
+                    Assert.Equal(new[] { "رضایی", "احمدی" }, factors.Select(f => f.tblProductBuyer.LastName.Trim()).ToArray());
+                    Assert.Equal(new[] { 300000L, 90000L }, factors.Select(f => f.CostAmount).ToArray());
+                    var rows = factors.Select(f => f.tblSaleFactorArticles.Single()).ToList();
+                    Assert.Equal(new[] { "p-100", "p-200" }, rows.Select(r => r.tblProduct.BarCode).ToArray());
+                    Assert.Equal(new[] { 2m, 1m }, rows.Select(r => r.OrderQuantity).ToArray());
+                    Assert.Equal(new[] { 150000m, 90000m }, rows.Select(r => r.UnitPrice).ToArray());
+                    var document = db.tblDocuments.Single();
+                    Assert.Equal(BLLCommon.DocumentStatus.GuidTemp, document.DocumentStatusID);
+                    Assert.Equal(390000L, db.tblDocumentArticles.Where(r => r.CodingID == UserSettings.CodingForProductBuyer).Sum(r => r.Bed));
+                    Assert.Equal(390000L, db.tblDocumentArticles.Where(r => r.CodingID != UserSettings.CodingForProductBuyer).Sum(r => r.Bes));
                 }
             }
         }
