@@ -8951,3 +8951,75 @@ LANGUAGE sql STABLE AS $$
   FROM dbo."tblMeasurementUnitOfProductConversion" c
   WHERE c."ProductID" = $1 AND $2 IN (c."MeasurementUnitOfProductID1", c."MeasurementUnitOfProductID2")
 $$;
+-- The sale invoices' tax rows (the tax sending screen FrmTaxCollectSendGuaranteeInvoiceReport, GetFactorsTaxDetails): each sale
+-- invoice of the range (FromDate..ToDate, open when NULL) in the state asked (NULL or -1: all; an invoice never sent is in state 1,
+-- NotSend), with its buyer, amounts and tax fields, and the sums of its rows' and its own parameters of the tax, discount, other tax
+-- and toll and other legal funds lists (<Root><TableSaleParameters><SaleParameterID>..</SaleParameterID></TableSaleParameters></Root>;
+-- the discounts as a positive sum). The guarantee companies' rows (a grouping other than 0, None) are not written: none is given.
+CREATE FUNCTION dbo."spSelectSaleFactorTaxDetails"("ShowWarrantyRecords" boolean, "ShowGuaranteeRecords" boolean,
+  "xmlSaleParametersForTax" xml, "xmlSaleParametersForDiscount" xml, "xmlSaleParametersForOtherTaxAndToll" xml,
+  "xmlSaleParametersForOtherLegallFunds" xml, "GuaranteeInvoiceGroupType" smallint, "xmlSelectedGuaranteeCompanies" xml,
+  "AlternativeGuaranteeCompanyID" uuid, "PieceGroupType" int, "WageGroupType" int, "ExternalGroupType" int, "AlternativeDateTime" bigint,
+  "AlternativePieceName" citext, "AlternativePieceTaxId" citext, "AlternativePieceMeasurementTaxId" citext, "AlternativeWageName" citext,
+  "AlternativeWageTaxId" citext, "AlternativeWageMeasurementTaxId" citext, "AlternativeExternalName" citext, "AlternativeExternalTaxId" citext,
+  "AlternativeExternalMeasurementTaxId" citext, "FromDate" int, "ToDate" int, "InvoiceSentState" int)
+RETURNS TABLE ("SaleFactorID" uuid, "FactorIndex" int, "FactorNumber" citext, "FactorDateOriginal" int, "FactorDate" citext, "FactorTime" citext,
+  "FactorTimeOriginal" bigint, "ProductBuyerID" uuid, "ProductBuyerName" citext, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "InvoiceSentDate" citext, "InvoiceSentTime" citext, "InvoiceSentDateTimeOriginal" bigint, "InvoiceSentState" int, "InvoiceSentStateStr" citext,
+  "InvoiceUid" citext, "InvoiceReferenceNumber" citext, "InvoiceRefTaxId" citext, "InvoiceSerialNumber" citext, "InvoiceSubject" int,
+  "InvoiceSubjectStr" citext, "InvoiceTaxId" citext, "InvoiceType" int, "InvoiceTypeStr" citext, "InvoicePattern" int, "InvoicePatternStr" citext,
+  "LastModifyDateTime" citext, "Errors" citext, "ContractRegistrationUniqueIdentifier" citext, "Creadit" bigint, "TotalDiscount" bigint,
+  "TotalTax" bigint, "TotalOtherTaxAndToll" bigint, "TotalOtherLegallFunds" bigint, "GuaranteeCompany" citext, "GuaranteeCompanyID" uuid,
+  "TaxCollectDetailForGuaranteeCompanyID" uuid, "GuaranteeInvoiceGroupType" int, "PieceGroupType" int, "WageGroupType" int, "ExternalGroupType" int,
+  "SelectedGuaranteeCompanies" citext, "AlternativeGuaranteeCompanyID" uuid, "AlternativeDateTime" bigint, "AlternativePieceName" citext,
+  "AlternativePieceTaxId" citext, "AlternativePieceMeasurementTaxId" citext, "AlternativeWageName" citext, "AlternativeWageTaxId" citext,
+  "AlternativeWageMeasurementTaxId" citext, "AlternativeExternalName" citext, "AlternativeExternalTaxId" citext,
+  "AlternativeExternalMeasurementTaxId" citext, "InvoiceCreateDateTime" bigint, "InvoiceCreateDateTimeStr" citext, "FlightType" tinyint, "BillId" citext)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($4, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($5, '<Root/>'::xml))) x
+    UNION ALL SELECT 4, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($6, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorID", l.kind, SUM(p."ParamValue") AS amount
+    FROM dbo."tblSaleFactorOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" a ON a."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = a."SaleParametersID"
+    GROUP BY p."SaleFactorID", l.kind)
+  SELECT f."ID", f."FactorIndex", f."FactorNumber", f."FactorDate", dbo."FnIntDateToString"(f."FactorDate"),
+    CASE WHEN f."FactorTime" IS NULL THEN NULL ELSE (substr(lpad(f."FactorTime"::text, 4, '0'), 1, 2) || ':' || substr(lpad(f."FactorTime"::text, 4, '0'), 3, 2))::citext END,
+    f."FactorTime", f."ProductBuyerID", (COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext,
+    f."CostAmount", f."CostAmountWithUsingParameters",
+    dbo."FnIntDateToString"((f."InvoiceSentDateTime" / 1000000)::int),
+    CASE WHEN f."InvoiceSentDateTime" IS NULL THEN NULL ELSE (substr(f."InvoiceSentDateTime"::text, 9, 2) || ':' || substr(f."InvoiceSentDateTime"::text, 11, 2) || ':' || substr(f."InvoiceSentDateTime"::text, 13, 2))::citext END,
+    f."InvoiceSentDateTime", COALESCE(f."InvoiceSentState", 1), NULL::citext,
+    f."InvoiceUid", f."InvoiceReferenceNumber", f."InvoiceRefTaxId", f."InvoiceSerialNumber", COALESCE(f."InvoiceSubject", 1), NULL::citext,
+    f."InvoiceTaxId", f."InvoiceType", NULL::citext, NULLIF(f."InvoicePattern", 0), NULL::citext,
+    f."ModifiedDateTime"::citext, f."InvoiceErrors", f."ContractRegistrationUniqueIdentifier", 0::bigint,
+    COALESCE(ABS((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 2)), 0)::bigint,
+    COALESCE((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 1), 0)::bigint,
+    COALESCE((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 3), 0)::bigint,
+    COALESCE((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 4), 0)::bigint,
+    NULL::citext, NULL::uuid, NULL::uuid, COALESCE($7, 0)::int, COALESCE($10, 0), COALESCE($11, 0), COALESCE($12, 0),
+    NULL::citext, $9, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22,
+    f."InvoiceCreateDateTime",
+    CASE WHEN f."InvoiceCreateDateTime" IS NULL THEN NULL ELSE (dbo."FnIntDateToString"((f."InvoiceCreateDateTime" / 1000000)::int) || ' ' ||
+      substr(f."InvoiceCreateDateTime"::text, 9, 2) || ':' || substr(f."InvoiceCreateDateTime"::text, 11, 2))::citext END,
+    f."FlightType", f."BillId"
+  FROM dbo."tblSaleFactor" f
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  WHERE COALESCE($7, 0) = 0
+    AND ($23 IS NULL OR f."FactorDate" >= $23) AND ($24 IS NULL OR f."FactorDate" <= $24)
+    AND ($25 IS NULL OR $25 = -1 OR COALESCE(f."InvoiceSentState", 1) = $25)
+  ORDER BY f."FactorDate", f."FactorIndex"
+$$;
+-- The serial number of the next tax send (TaxCollectService.GetLastSerialNumber, whose send takes it as it is): one past the highest
+-- serial sent so far in the send history and the invoices (sale, return, guarantee), 1 for the first.
+CREATE FUNCTION dbo."SpGetTaxCollectMaxSerialNumber"() RETURNS TABLE ("Column1" bigint) LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX(s), 0) + 1 FROM (
+    SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblTaxCollectInvoiceSentHistory" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
+    UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblSaleFactor" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
+    UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblSaleFactorReturnFromSale" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
+    UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblTaxCollectDetailForGuaranteeCompany" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$') t(s)
+$$;

@@ -272,7 +272,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceSentState.AppearanceCell.Options.UseTextOptions = true;
             clmInvoiceSentState.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceSentState.Caption = "وضعیت";
-            clmInvoiceSentState.FieldName = "StateName";
+            clmInvoiceSentState.FieldName = "InvoiceSentState";
             clmInvoiceSentState.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceSentState.Name = "clmInvoiceSentState";
             clmInvoiceSentState.OptionsColumn.AllowEdit = false;
@@ -365,7 +365,7 @@ namespace AccountingSystemUI.TaxCollect
             clmProductBuyerName.AppearanceCell.Options.UseTextOptions = true;
             clmProductBuyerName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmProductBuyerName.Caption = "نام خریدار";
-            clmProductBuyerName.FieldName = "CustomerName";
+            clmProductBuyerName.FieldName = "ProductBuyerName";
             clmProductBuyerName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmProductBuyerName.Name = "clmProductBuyerName";
             clmProductBuyerName.OptionsColumn.AllowEdit = false;
@@ -415,7 +415,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceSerialNumber.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceSerialNumber.Caption = "شماره سریال";
             clmInvoiceSerialNumber.ColumnEdit = rtxtSerialNumber;
-            clmInvoiceSerialNumber.FieldName = "InvoiceSerial";
+            clmInvoiceSerialNumber.FieldName = "InvoiceSerialNumber";
             clmInvoiceSerialNumber.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceSerialNumber.Name = "clmInvoiceSerialNumber";
             clmInvoiceSerialNumber.Visible = true;
@@ -432,7 +432,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceCreateDateTime.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceCreateDateTime.Caption = "زمان ایجاد";
             clmInvoiceCreateDateTime.ColumnEdit = rtxtInvoiceCreateDateTime;
-            clmInvoiceCreateDateTime.FieldName = "ClientRequestTime";
+            clmInvoiceCreateDateTime.FieldName = "InvoiceCreateDateTimeStr";
             clmInvoiceCreateDateTime.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceCreateDateTime.Name = "clmInvoiceCreateDateTime";
             clmInvoiceCreateDateTime.Visible = true;
@@ -464,7 +464,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceRefTaxId.AppearanceCell.Options.UseTextOptions = true;
             clmInvoiceRefTaxId.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceRefTaxId.Caption = "شماره شناسایی یکتای مرجع";
-            clmInvoiceRefTaxId.FieldName = "InvoiceTaxRefuid";
+            clmInvoiceRefTaxId.FieldName = "InvoiceRefTaxId";
             clmInvoiceRefTaxId.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceRefTaxId.Name = "clmInvoiceRefTaxId";
             clmInvoiceRefTaxId.OptionsColumn.AllowEdit = false;
@@ -479,7 +479,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceType.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceType.Caption = "نوع برگه";
             clmInvoiceType.ColumnEdit = rcmbInvoiceType;
-            clmInvoiceType.FieldName = "InvoicetTypeKey";
+            clmInvoiceType.FieldName = "InvoiceTypeOriginal";
             clmInvoiceType.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceType.Name = "clmInvoiceType";
             clmInvoiceType.Visible = true;
@@ -491,7 +491,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoicePattern.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoicePattern.Caption = "الگوی برگه";
             clmInvoicePattern.ColumnEdit = rcmbInvoicePattern;
-            clmInvoicePattern.FieldName = "InvoicePatternKey";
+            clmInvoicePattern.FieldName = "InvoicePatternOriginal";
             clmInvoicePattern.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoicePattern.Name = "clmInvoicePattern";
             clmInvoicePattern.Visible = true;
@@ -515,7 +515,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceSentDateInGrid.AppearanceCell.Options.UseTextOptions = true;
             clmInvoiceSentDateInGrid.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceSentDateInGrid.Caption = "تاریخ ارسال";
-            clmInvoiceSentDateInGrid.FieldName = "PersianDateTime";
+            clmInvoiceSentDateInGrid.FieldName = "InvoiceSentDate";
             clmInvoiceSentDateInGrid.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceSentDateInGrid.Name = "clmInvoiceSentDateInGrid";
             clmInvoiceSentDateInGrid.OptionsColumn.AllowEdit = false;
@@ -528,7 +528,7 @@ namespace AccountingSystemUI.TaxCollect
             clmInvoiceSentTime.AppearanceCell.Options.UseTextOptions = true;
             clmInvoiceSentTime.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmInvoiceSentTime.Caption = "زمان ارسال";
-            clmInvoiceSentTime.FieldName = "PersianTime";
+            clmInvoiceSentTime.FieldName = "InvoiceSentTime";
             clmInvoiceSentTime.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmInvoiceSentTime.Name = "clmInvoiceSentTime";
             clmInvoiceSentTime.OptionsColumn.AllowEdit = false;
@@ -559,7 +559,7 @@ namespace AccountingSystemUI.TaxCollect
             // 
             clmFlightType.Caption = "نوع پرواز";
             clmFlightType.ColumnEdit = rcmbFlightType;
-            clmFlightType.FieldName = "FlightType";
+            clmFlightType.FieldName = "FlightTypeOriginal";
             clmFlightType.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmFlightType.Name = "clmFlightType";
             clmFlightType.Visible = true;
@@ -614,7 +614,7 @@ namespace AccountingSystemUI.TaxCollect
             clmCostAmount.Caption = "جمع پایه مالیات";
             clmCostAmount.DisplayFormat.FormatString = "c0";
             clmCostAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            clmCostAmount.FieldName = "TaxPercentBase";
+            clmCostAmount.FieldName = "CostAmount";
             clmCostAmount.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmCostAmount.Name = "clmCostAmount";
             clmCostAmount.OptionsColumn.AllowEdit = false;
@@ -628,7 +628,7 @@ namespace AccountingSystemUI.TaxCollect
             clmTotalDiscount.AppearanceCell.Options.UseTextOptions = true;
             clmTotalDiscount.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmTotalDiscount.Caption = "مجموع تخفیف";
-            clmTotalDiscount.FieldName = "TotalDisCount";
+            clmTotalDiscount.FieldName = "TotalDiscount";
             clmTotalDiscount.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmTotalDiscount.Name = "clmTotalDiscount";
             clmTotalDiscount.OptionsColumn.AllowEdit = false;
@@ -641,7 +641,7 @@ namespace AccountingSystemUI.TaxCollect
             clmTotalTax.AppearanceCell.Options.UseTextOptions = true;
             clmTotalTax.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmTotalTax.Caption = "مجموع مالیات و عوارض";
-            clmTotalTax.FieldName = "TaxPercentAmount";
+            clmTotalTax.FieldName = "TotalTax";
             clmTotalTax.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmTotalTax.Name = "clmTotalTax";
             clmTotalTax.OptionsColumn.AllowEdit = false;
@@ -654,7 +654,7 @@ namespace AccountingSystemUI.TaxCollect
             clmTotalOtherTaxAndToll.AppearanceCell.Options.UseTextOptions = true;
             clmTotalOtherTaxAndToll.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmTotalOtherTaxAndToll.Caption = "مالیات و عوارض سایر اشخاص قانونی";
-            clmTotalOtherTaxAndToll.FieldName = "OtherTaxAmount";
+            clmTotalOtherTaxAndToll.FieldName = "TotalOtherTaxAndToll";
             clmTotalOtherTaxAndToll.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmTotalOtherTaxAndToll.Name = "clmTotalOtherTaxAndToll";
             clmTotalOtherTaxAndToll.OptionsColumn.AllowEdit = false;
@@ -667,7 +667,7 @@ namespace AccountingSystemUI.TaxCollect
             clmTotalOtherLegallFunds.AppearanceCell.Options.UseTextOptions = true;
             clmTotalOtherLegallFunds.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             clmTotalOtherLegallFunds.Caption = "سایر عوارض قانونی";
-            clmTotalOtherLegallFunds.FieldName = "OtherLegalFundsAmount";
+            clmTotalOtherLegallFunds.FieldName = "TotalOtherLegallFunds";
             clmTotalOtherLegallFunds.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmTotalOtherLegallFunds.Name = "clmTotalOtherLegallFunds";
             clmTotalOtherLegallFunds.OptionsColumn.AllowEdit = false;
@@ -682,7 +682,7 @@ namespace AccountingSystemUI.TaxCollect
             clmCostAmountWithUsingParameters.Caption = "جمع مبلغ مبنا";
             clmCostAmountWithUsingParameters.DisplayFormat.FormatString = "c0";
             clmCostAmountWithUsingParameters.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            clmCostAmountWithUsingParameters.FieldName = "TaxPercentBasing";
+            clmCostAmountWithUsingParameters.FieldName = "CostAmountWithUsingParameters";
             clmCostAmountWithUsingParameters.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             clmCostAmountWithUsingParameters.Name = "clmCostAmountWithUsingParameters";
             clmCostAmountWithUsingParameters.OptionsColumn.AllowEdit = false;
