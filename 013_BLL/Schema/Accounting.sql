@@ -9023,3 +9023,19 @@ CREATE FUNCTION dbo."SpGetTaxCollectMaxSerialNumber"() RETURNS TABLE ("Column1" 
     UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblSaleFactorReturnFromSale" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
     UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblTaxCollectDetailForGuaranteeCompany" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$') t(s)
 $$;
+-- The returns from sale with their tax fields, as the return invoices' send screen lists them (FrmTaxCollectSendInvoiceReport in its
+-- return mode, NewReturnSaleFactor.GetReturnFactorsWithTaxCollectDetails): each return with its buyer, amounts, send state (NULL:
+-- never sent) and the day and time it was sent (InvoiceSentDateTime is yyyyMMddHHmmss) as text. The schema shipped it as an empty table.
+DROP TABLE dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail";
+CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
+  SELECT r."ID", r."FactorReturnFromSaleDate" AS "FactorDateOrginal", dbo."FnIntDateToString"(r."FactorReturnFromSaleDate") AS "FactorDate",
+    r."FactorReturnFromSaleIndex", r."FactorReturnFromSaleNumber", r."CostAmount", r."CostAmountWithUsingParameters",
+    (COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyer", b."Code" AS "ProductBuyerCode",
+    r."ModifiedDateTime"::citext AS "LastModifyDateTime", r."ProductBuyerID", r."InvoiceTaxId", r."InvoiceRefTaxId", r."InvoiceSerialNumber",
+    r."InvoiceSubject", r."InvoiceType", r."InvoiceSentState", r."InvoiceSentDateTime" AS "InvoiceSentDateTimeOriginal",
+    dbo."FnIntDateToString"((r."InvoiceSentDateTime" / 1000000)::int) AS "InvoiceSentDate",
+    (substr(r."InvoiceSentDateTime"::text, 9, 2) || ':' || substr(r."InvoiceSentDateTime"::text, 11, 2) || ':' || substr(r."InvoiceSentDateTime"::text, 13, 2))::citext AS "InvoiceSentTime",
+    r."InvoiceUid", r."InvoiceReferenceNumber", r."InvoicePattern", r."InvoiceErrors", r."ContractRegistrationUniqueIdentifier",
+    NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
+  FROM dbo."tblSaleFactorReturnFromSale" r
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";

@@ -62,7 +62,7 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
-        public void ASavedSaleInvoiceIsSentToTheTaxOfficeItsAnswerKeptAndItIsNotSentTwice()
+        public void ASavedSaleInvoiceIsSentToTheTaxOfficeItsAnswerKeptNotSentTwiceAndItsReturnListed()
         {
             using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
             using (var taxpayer = new RSACryptoServiceProvider(1024))
@@ -121,8 +121,38 @@ namespace AccountingSystemUI.Tests
                     Assert.Empty(Messages(() => Click(form, "btnInquiryInvoice")));
                     using (var db = new DataBaseDataContext(database.ConnectionString))
                         Assert.Equal((int?)InvoiceSentState.Ok, db.tblSaleFactors.Single().InvoiceSentState);
+                    form.Close();
+
+                    // A pen comes back: its return, saved with its invoice type and pattern (the return screen's tax information),
+                    // is listed on the return invoices' send screen.
+                    var back = new tblSaleFactorReturnFromSale
+                    {
+                        ID = Guid.NewGuid(), ProductBuyerID = database.Ali.ID, UserID = CommonMethods.LogedInUser.ID, SaleFactorID = invoice.ID,
+                        FactorReturnFromSaleDate = 14050115, FactorReturnFromSaleNumber = "1", CostAmount = 1500, CostAmountWithUsingParameters = 1500,
+                        CustomerDescription = "", DeliveryLocation = "", Description = "", IsActive = true, InvoiceType = (int)InvoiceType.Type1,
+                        InvoicePattern = (int)InvoicePattern.Sale,
+                    };
+                    back.tblSaleFactorReturnFromSaleArticles.Add(new tblSaleFactorReturnFromSaleArticle
+                    {
+                        ID = Guid.NewGuid(), ProductID = database.Pen.ID, MeasurementUnitOfProductID = database.Pen.MeasurementUnitOfProductID, WareHouseID = database.Store.ID,
+                        SaleFactorArticleID = invoice.tblSaleFactorArticles.Single().ID, OrderQuantity = 1, OrderQuantityWithUsingParameters = 1, UnitPrice = 1500,
+                        CostAmount = 1500, CostAmountWithUsingParameters = 1500, Description = "",
+                    });
+                    Assert.Empty(NewReturnSaleFactor.Insert(CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, back,
+                        ControlDateToExportSubSystemToDocument.NotCheck, false, false));
+                    var returns = ImportsAndSettingsTests.Open<FrmTaxCollectSendInvoiceReport>(main, FrmTaxCollectSendInvoiceReport.IdReturnSale);
+                    Assert.Empty(Messages(() => Click(returns, "btnSearch")));
+                    var returnGrid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(returns, "gridView1");
+                    Assert.Equal((back.ID, 1500L), (((FactorTaxCollectDetailModel)returnGrid.GetRow(0)).FactorID.Value, ((FactorTaxCollectDetailModel)returnGrid.GetRow(0)).CostAmount));
+                    Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(returns, "_multiSelectManager").SelectRow(0, true);
+                    // Sending a return asks for the licence's lock (HasLock), which the program without its licence has not: refused,
+                    // nothing sent.
+                    Assert.Equal("Error: AddYourLockForSendingInvoice", Assert.Single(Messages(() => Click(returns, "btnSendInvoice"))));
+                    Assert.Single(office.Invoices);
+                    using (var db = new DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal((int?)InvoiceSentState.NotSend, db.tblSaleFactorReturnFromSales.Single().InvoiceSentState);
+                    returns.Close();
                 }
-                form.Close();
             }
         }
     }
