@@ -37,7 +37,9 @@ fi
 if [ -f "$state/server.pid" ] && kill -0 "$(cat "$state/server.pid")" 2>/dev/null && accepts "$port"; then
   exit 0
 fi
-SQLSERVER_PG="Host=127.0.0.1;Port=$pgport;Username=postgres" nohup mono --debug "$exe" "$port" >"$state/server.log" 2>&1 &
+# A session a client has left goes back to the pool, and is closed after 10 idle seconds: a run of many short-lived client
+# processes (the test hosts, one a test class) would otherwise hold PostgreSQL's connections up to its limit.
+SQLSERVER_PG="Host=127.0.0.1;Port=$pgport;Username=postgres;Connection Idle Lifetime=10;Connection Pruning Interval=2" nohup mono --debug "$exe" "$port" >"$state/server.log" 2>&1 &
 echo $! >"$state/server.pid"
 for _ in $(seq 1 100); do
   accepts "$port" && exit 0
