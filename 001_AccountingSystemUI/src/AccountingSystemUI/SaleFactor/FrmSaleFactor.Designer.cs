@@ -505,6 +505,9 @@ namespace AccountingSystemUI.SaleFactor
             gridFactor1.Name = "gridFactor1";
             cmenuPrint.Name = "cmenuPrint";
             btnPrint.ContextMenuStrip = cmenuPrint;
+            btnNew.Click += btnNew_Click;
+            btnEdit.Click += btnEdit_Click;
+            btnDelete.Click += btnDelete_Click;
             btnFactorSetting.Click += btnFactorSetting_Click;
             btnDocumentPreview.Click += btnDocumentPreview_Click;
             btnSettle.Click += btnSettle_Click;

@@ -49,6 +49,9 @@ namespace AccountingSystemUI.SaleFactor
             {
                 LoadInTocombo();
                 navigator.Last = () => DataBaseFunction.GetSaleFactorLastRowIndex(null);
+                navigator.Prev = index => DataBaseFunction.GetPreviousSaleFactorRowIndex(index, SaleFactorType.InternalSale);
+                navigator.Next = index => DataBaseFunction.GetNextSaleFactorRowIndex(index, SaleFactorType.InternalSale);
+                EditMode = EditModel.ViewModel;
             }
         }
 
