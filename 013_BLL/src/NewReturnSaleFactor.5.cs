@@ -374,9 +374,10 @@ namespace BLL
                     bank.SubmitChanges();
                     bank.SubmitChanges();
 
-                    // The invoice is read through DB.DataBase and compared with the old document
-                    // snapshot. Errors are appended to err.
-                    UpdateDocument(DB.DataBase.tblSaleFactorReturnFromSales.FirstOrDefault
+                    // The invoice is read back on the save's own context (another connection inside the
+                    // transaction would make it distributed) and compared with the old document snapshot.
+                    // Errors are appended to err.
+                    UpdateDocument(bank.tblSaleFactorReturnFromSales.FirstOrDefault
                         (p => p.ID == factor.ID),
                         oldDoc, controlDate, err, complimentaryCodingId, bank);
 

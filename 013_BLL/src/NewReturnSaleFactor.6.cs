@@ -26,7 +26,7 @@ public partial class NewReturnSaleFactor : BLL.Bases.BaseService, BLL.Bases.Serv
         bank = bank ?? DB.DataBase;
         errorList = errorList ?? new List<ErrorCode>();
 
-        var financialYear = DB.DataBase.tblFinancialYears.FirstOrDefault();
+        var financialYear = bank.tblFinancialYears.FirstOrDefault();
 
         if (factor != null)
             if (factor.tblProductValueReturnFromSales.Any())
@@ -57,14 +57,14 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
     {
         bank = bank ?? DB.DataBase;
         bank.SubmitChanges();
-        var financialYear = DB.DataBase.tblFinancialYears.FirstOrDefault();
+        var financialYear = bank.tblFinancialYears.FirstOrDefault();
         // An empty voucher ID means no voucher is linked, and nothing is updated.
         if (documentForUpdateRel.ID != Guid.Empty)
         {
             // The invoice and each linked payment, cheque or gift-card operation are handed to
             // Document.Update as related records; absent ones are left out.
             var ctrl = new List<object>();
-            var factorForUpdate = SingleOrDefault (p => p.ID == factor.ID, financialYear);
+            var factorForUpdate = SingleOrDefault (p => p.ID == factor.ID, financialYear, bank);
             ctrl.Add(factorForUpdate);
             if (factorForUpdate.tblCashPayment != null)
             {

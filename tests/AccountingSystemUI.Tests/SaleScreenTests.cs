@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.DataBase;
+using BLL.LINQ;
 using Xunit;
 using static AccountingSystemUI.Tests.SaleTests;
 
@@ -48,7 +49,7 @@ namespace AccountingSystemUI.Tests
 
                     Assert.Null(Click(screen, "btnEdit"));
                     Assert.Equal(BLL.EnumList.EditModel.Edit, screen.EditMode);
-                    grid.DataSource.Single(r => r.ProductID == database.Book.ID).Amount = 5;
+                    grid.DataSource.Single(r => r.Product?.ID == database.Book.ID).Amount = 5;
                     Assert.Null(Click(screen, "btnEdit"));
                     using (var read = new DataBaseDataContext(database.ConnectionString))
                     {
@@ -64,6 +65,77 @@ namespace AccountingSystemUI.Tests
                 {
                     UserSettings.WarehouseID = null;
                     db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
+        /// <summary>A sale invoice of two pens and a book to the buyer, put in by SQL.</summary>
+        private tblSaleFactor Invoice(DataBaseDataContext db)
+        {
+            var invoice = new tblSaleFactor { ID = Guid.NewGuid(), UserID = Guid.NewGuid(), SaleFactorTypeID = BLL.BLLCommon.GetSaleFactorType(BLL.BLLCommon.EnumList.SaleFactorType.InternalSale),
+                ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID, FactorDate = 14050301, FactorIndex = 1, FactorNumber = "1",
+                CostAmount = 4000, CostAmountWithUsingParameters = 4000, CustomerDescription = "", DeliveryLocation = "", Description = "", IsActive = true };
+            foreach (var (product, quantity, price, index) in new[] { (database.Pen, 2m, 1500L, 0), (database.Book, 1m, 1000L, 1) })
+                invoice.tblSaleFactorArticles.Add(new tblSaleFactorArticle { ID = Guid.NewGuid(), ProductID = product.ID, WareHouseID = database.Store.ID, RowIndex = index,
+                    MeasurementUnitOfProductID = product.MeasurementUnitOfProductID, OrderQuantity = quantity, UnitPrice = price, CostAmount = (long)quantity * price,
+                    OrderQuantityWithUsingParameters = quantity, CostAmountWithUsingParameters = (long)quantity * price, Description = "" });
+            db.tblSaleFactors.InsertOnSubmit(invoice);
+            db.SubmitChanges();
+            return invoice;
+        }
+
+        /// <summary>
+        /// The return screen of the simple and spare-parts menus: a return of the invoice's two rows is made with their totals,
+        /// edited (its editing state lets a row go, its browsing state does not) and saved with the pens alone, and deleted.
+        /// </summary>
+        [Theory]
+        [InlineData("Id_Simple")]
+        [InlineData("IdSpareParts")]
+        public void AReturnIsMadeAndEditedOnTheReturnScreensOfTheMenu(string menu)
+        {
+            var id = (Guid)typeof(ReturnSaleFactor.FrmReturnSaleFactor).GetField(menu).GetValue(null);
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var invoice = Invoice(db);
+                    using (var main = new FrmMain())
+                    using (var screen = sale.Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, id))
+                    {
+                        Click(screen, "btnNew", DialogResult.Yes);
+                        Assert.Null(Click(screen, "btnSelectFactor", onDialog: dialog =>
+                        {
+                            if (dialog is FrmFactorSelector selector)
+                                selector.Choose();
+                            else if (dialog is ReturnSaleFactor.FrmSelectFactorArticle rows)
+                                rows.Select();
+                        }));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal((4000L, 2), (db.tblSaleFactorReturnFromSales.Single().CostAmount, db.tblSaleFactorReturnFromSaleArticles.Count()));
+
+                        var grid = Field<ReturnSaleFactor.DevGridReturnFactor>(screen, "gridFactor1");
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "gridView1");
+                        Assert.Null(Click(screen, "btnDeleteRow"));
+                        Assert.Equal(2, grid.DataSource.Count(r => r.Product != null));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal(BLL.EnumList.EditModel.Edit, screen.EditMode);
+                        Assert.Null(Run(() => view.FocusedRowHandle = view.FindRow(grid.DataSource.Single(r => r.Product?.ID == database.Book.ID))));
+                        Assert.Null(Click(screen, "btnDeleteRow"));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal(BLL.EnumList.EditModel.View, screen.EditMode);
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                        {
+                            var giveBack = read.tblSaleFactorReturnFromSales.Single();
+                            var line = giveBack.tblSaleFactorReturnFromSaleArticles.Single();
+                            Assert.Equal((invoice.ID, 3000L), (giveBack.SaleFactorID.Value, giveBack.CostAmount));
+                            Assert.Equal((database.Pen.ID, 2m, 3000L), (line.ProductID, line.OrderQuantity, line.CostAmount));
+                        }
+
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.Equal((0, 0), (db.tblSaleFactorReturnFromSales.Count(), db.tblSaleFactorReturnFromSaleArticles.Count()));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorReturnFromSaleArticle; DELETE FROM tblSaleFactorReturnFromSale; " +
+                        "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
                 }
         }
     }

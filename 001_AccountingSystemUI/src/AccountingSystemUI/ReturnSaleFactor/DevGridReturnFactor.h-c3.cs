@@ -114,7 +114,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
             gridView1.RefreshData();
         }
 
-        /// <summary>The rows picked from a sale factor, in place of the blank row left for typing.</summary>
+        /// <summary>
+        /// The rows picked from a sale factor, in place of the blank row left for typing, each with its totals worked out
+        /// (its amounts with the parameters, which the picked copy does not carry).
+        /// </summary>
         public void AddRows(List<tblSaleFactorReturnFromSaleArticle> articles)
         {
             if (articles == null) return;
@@ -123,8 +126,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
             RemoveEmptyRows();
             foreach (var article in articles)
             {
-                DataSource.Add(NewRow(article, CurrentFactor.tblUser, true, article.WareHouseID));
+                var row = NewRow(article, CurrentFactor.tblUser, true, article.WareHouseID);
+                DataSource.Add(row);
                 CurrentFactor.tblSaleFactorReturnFromSaleArticles.Add(article);
+                ReloadRowParameters(row);
             }
             var vIndex = 0;
             DataSource.ForEach(p => p.TblSaleFactorReturnFromSaleArticle.VisibleIndex = vIndex++);

@@ -392,6 +392,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 if (CurrentFactor.tblBankPayment != null)
                     CurrentFactor.tblBankPayment.BankPaymentDate = CurrentFactor.FactorReturnFromSaleDate;
 
+                // The blank row left for typing is no article to save (as the sale screens drop it).
+                gridFactor1.RemoveEmptyRows();
                 SaveCustomization();
                 gridFactor1.ReadOnly = false;
             }

@@ -109,12 +109,12 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         private void btnFactorSetting_Click(object sender, EventArgs e)
         {
-            // The last argument is true only outside Update mode, that is, only while inserting or
+            // The last argument is true only outside the browsing (View) mode, that is, only while inserting or
             // editing.
-            var frmFactorNavigation = new AccountingSystemUI.SaleFactor.FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm == true).ToList(), Id, !(EditMode == BLL.EnumList.EditModel.Update));
-            // The new layout is applied immediately only outside Update mode. While browsing, it
+            var frmFactorNavigation = new AccountingSystemUI.SaleFactor.FrmFactorNavigationRules(gridFactor1.Columns.Where(p => p.OptionsColumn.ShowInCustomizationForm == true).ToList(), Id, !(EditMode == BLL.EnumList.EditModel.View));
+            // The new layout is applied immediately only outside the browsing (View) mode. While browsing, it
             // takes effect on the next load.
-            if ((frmFactorNavigation.ShowDialog(this) == DialogResult.OK) && !(EditMode == BLL.EnumList.EditModel.Update))
+            if ((frmFactorNavigation.ShowDialog(this) == DialogResult.OK) && !(EditMode == BLL.EnumList.EditModel.View))
             {
                 this.gridFactor1.LoadCustomizationAndColumnNavigationRule(AccountingSystemUI.SaleFactor.FrmFactorNavigationRules.GetNavigationRulesFromFile(Id));
                 this.gridFactor1.Refresh();
@@ -274,7 +274,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
             // When browsing, picking a record jumps to the factor already linked to it. If no
             // factor is linked, the position stays.
-            if (EditMode == BLL.EnumList.EditModel.Update)
+            if (EditMode == BLL.EnumList.EditModel.View)
             {
                 int? rowIndex = selectedItem.tblSaleFactorReturnFromSale?.FactorReturnFromSaleIndex;
                 if (rowIndex != null)
@@ -342,15 +342,15 @@ namespace AccountingSystemUI.ReturnSaleFactor
         private void btnCancel_Click(object sender, EventArgs e)
         {
 
-            // Outside Update mode, cancelling asks for confirmation, releases the lock, returns to
-            // browsing and restores the navigator delegates. In Update mode the form closes.
-            if (EditMode != EditModel.Update)
+            // Outside the browsing (View) mode, cancelling asks for confirmation, releases the lock, returns to
+            // browsing and restores the navigator delegates. In it the form closes.
+            if (EditMode != EditModel.View)
             {
                 if (Messages.Show.ExitWithoutSave())
                 {
                     UnLockIt();
 
-                    EditMode = EditModel.Update;
+                    EditMode = EditModel.View;
                     navigator.ReLoad();
                     LoadInTocombo();
                     navigator.Last = GetLastIndex;
@@ -391,7 +391,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         {
             // Lookup by fixed number is allowed only while browsing. The result tells the handler
             // whether the number exists.
-            if (EditMode == BLL.EnumList.EditModel.Update)
+            if (EditMode == BLL.EnumList.EditModel.View)
                 e.IsValid = LoadByFixNumber(e.Number);
         }
 
@@ -405,7 +405,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         private void btnSelectFactor_Click(object sender, EventArgs e)
         {
             // Source factors can only be chosen while inserting or editing.
-            if (EditMode == BLL.EnumList.EditModel.Update)
+            if (EditMode == BLL.EnumList.EditModel.View)
                 return;
 
             if (IsSelectedSaleFactor)
@@ -417,7 +417,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         private void btnDeleteRow_Click(object sender, EventArgs e)
         {
             // Rows cannot be removed while browsing.
-            if (EditMode == BLL.EnumList.EditModel.Update)
+            if (EditMode == BLL.EnumList.EditModel.View)
             {
                 return;
             }
