@@ -9135,9 +9135,9 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
 
 -- Issue 20, continued (h-l20b: the sale factor, the return screen's modes, the pre-invoices' bulk operations, sale prices).
--- The deletes the program's LINQ to SQL mappings declare as cascading (DeleteRule CASCADE on the child's key: the database
--- takes a record's rows with it, the delete code removes the record alone), as a trigger on the record's table that deletes its
--- rows (TG_ARGV: the rows' table and key column); the schema carries no foreign keys.
+-- The deletes that leave a record's rows to the database (the record alone is deleted by the code; the LINQ to SQL mapping of
+-- the return's rows declares the cascade, DeleteRule CASCADE): a trigger on the record's table deletes its rows (TG_ARGV: the
+-- rows' table and key column), as the schema carries no foreign keys.
 CREATE FUNCTION dbo."FnCascadeDelete"() RETURNS trigger LANGUAGE plpgsql AS $$
 BEGIN
   EXECUTE format('DELETE FROM dbo.%I WHERE %I = $1', TG_ARGV[0], TG_ARGV[1]) USING OLD."ID";
@@ -9146,3 +9146,6 @@ END
 $$;
 CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSaleFactorReturnFromSale" FOR EACH ROW
   EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSaleFactorReturnFromSaleArticle', 'SaleFactorReturnFromSaleID');
+-- A pre-invoice's rows too: its delete (SalePreFactor.Delete) removes its parameters and costs and leaves its rows to the database.
+CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSalePreFactor" FOR EACH ROW
+  EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSalePreFactorArticle', 'SalePreFactorID');

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL.DataBase;
@@ -136,6 +137,63 @@ namespace AccountingSystemUI.Tests
                 {
                     db.ExecuteCommand("DELETE FROM tblSaleFactorReturnFromSaleArticle; DELETE FROM tblSaleFactorReturnFromSale; " +
                         "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
+        /// <summary>A pre-invoice of the buyer, of one product, put in by SQL.</summary>
+        private tblSalePreFactor PreInvoice(DataBaseDataContext db, int index, tblProduct product, decimal quantity, long price)
+        {
+            var preInvoice = new tblSalePreFactor { ID = Guid.NewGuid(), UserID = Guid.NewGuid(), ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID,
+                PreFactorDate = 14050301, PreFactorIndex = index, PreFactorNumber = index.ToString(), CostAmount = (long)quantity * price,
+                CostAmountWithUsingParameters = (long)quantity * price, CustomerDescription = "", DeliveryLocation = "", Description = "", IsActive = true };
+            preInvoice.tblSalePreFactorArticles.Add(new tblSalePreFactorArticle { ID = Guid.NewGuid(), ProductID = product.ID, WareHouseID = database.Store.ID,
+                MeasurementUnitOfProductID = product.MeasurementUnitOfProductID, OrderQuantity = quantity, UnitPrice = price, CostAmount = (long)quantity * price,
+                OrderQuantityWithUsingParameters = quantity, CostAmountWithUsingParameters = (long)quantity * price, IsActive = true });
+            db.tblSalePreFactors.InsertOnSubmit(preInvoice);
+            db.SubmitChanges();
+            return preInvoice;
+        }
+
+        /// <summary>
+        /// The pre-invoices' bulk operations from their menu ids: the listed pre-invoices ticked, the first screen turns the
+        /// ticked one into a sale invoice of its rows, the second deletes the ticked one with its rows.
+        /// </summary>
+        [Fact]
+        public void ThePreInvoicesBulkOperationsTurnOneIntoAnInvoiceAndDeleteAnother()
+        {
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var pens = PreInvoice(db, 1, database.Pen, 2, 1500);
+                    var books = PreInvoice(db, 2, database.Book, 3, 1000);
+                    using (var main = new FrmMain())
+                    {
+                        foreach (var (id, preInvoice) in new[] { (PreSaleFactor.FrmPreSaleFactorBulkOperation.IdFactorFromPreFactor, pens),
+                                     (PreSaleFactor.FrmPreSaleFactorBulkOperation.IdPreFactorBatchDelete, books) })
+                            using (var screen = sale.Open<PreSaleFactor.FrmPreSaleFactorBulkOperation>(main, id))
+                            {
+                                // Nothing ticked: refused with a message (its text is not in the repository).
+                                Assert.NotNull(Click(screen, "btnSelect"));
+                                Assert.Null(Click(screen, "btnProccess"));
+                                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                                Func<List<Guid>> listed = () => Enumerable.Range(0, view.RowCount).Select(r => (Guid)view.GetRowCellValue(r, "PreFactorId")).ToList();
+                                Assert.Equal(new[] { pens.ID, books.ID }, listed());
+                                var ticks = Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(screen, "_multiSelectManager");
+                                ticks.SelectRow(listed().IndexOf(preInvoice.ID), true);
+                                Assert.Null(Click(screen, "btnSelect"));
+                                // Done, the ticked row leaves the list.
+                                Assert.Equal(new[] { pens.ID, books.ID }.Where(p => p != preInvoice.ID), listed());
+                            }
+                    }
+                    var factor = db.tblSaleFactors.Single();
+                    var line = factor.tblSaleFactorArticles.Single();
+                    Assert.Equal((pens.ID, database.Ali.ID, 3000L), (factor.SalePreFactorID.Value, factor.ProductBuyerID.Value, factor.CostAmount));
+                    Assert.Equal((database.Pen.ID, 2m, 3000L), (line.ProductID, line.OrderQuantity, line.CostAmount));
+                    Assert.Equal(new[] { pens.ID }, db.tblSalePreFactors.Select(p => p.ID));
+                    Assert.Equal(new[] { pens.ID }, db.tblSalePreFactorArticles.Select(p => p.SalePreFactorID));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblSalePreFactorArticle; DELETE FROM tblSalePreFactor");
                 }
         }
     }
