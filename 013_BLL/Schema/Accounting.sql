@@ -9149,3 +9149,40 @@ CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSaleFactorReturnFromSal
 -- A pre-invoice's rows too: its delete (SalePreFactor.Delete) removes its parameters and costs and leaves its rows to the database.
 CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSalePreFactor" FOR EACH ROW
   EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSalePreFactorArticle', 'SalePreFactorID');
+-- A product's prices as the price list screen (FrmSalePrice, BLL.SalePrice) and the sale grids read them: the unit price of its latest
+-- buy (the receipts, kind 9 of FnProductMoves), of its latest first-period entry (8), of its latest sale (42, also of one buyer's sales)
+-- and the average buy price (amount over quantity of its receipts); the cost and consumer prices of its latest receipt line and the
+-- average cost price (weighted by quantity). Latest: the highest day, then record index, then row. NULL where there is none.
+CREATE FUNCTION dbo."FnLastMovePrice"("productID" uuid, "kind" int) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT m."UnitPrice" FROM dbo."FnProductMoves"() m WHERE m."ProductID" = $1 AND m."Kind" = $2
+  ORDER BY m."Day" DESC, m."DocIndex" DESC, m."RowIndex" DESC LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfBuy"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnLastMovePrice"($1, 9) $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfFirstEnter"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnLastMovePrice"($1, 8) $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfSale"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnLastMovePrice"($1, 42) $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfSaleByProductBuyer"("productID" uuid, "productBuyerID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT a."UnitPrice" FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  WHERE a."ProductID" = $1 AND f."ProductBuyerID" = $2 ORDER BY f."FactorDate" DESC, f."FactorIndex" DESC, a."RowIndex" DESC LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetAveragePriceOfBuy"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT sum(m."Amount") / NULLIF(sum(m."Enter"), 0) FROM dbo."FnProductMoves"() m WHERE m."ProductID" = $1 AND m."Kind" = 9 $$;
+CREATE FUNCTION dbo."FnReceiptLines"("productID" uuid)
+RETURNS TABLE ("CostPrice" bigint, "ConsumerPrice" bigint, "OrderQuantity" numeric) LANGUAGE sql STABLE AS $$
+  SELECT a."CostPrice", a."ConsumerPrice", a."OrderQuantity" FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  WHERE a."ProductID" = $1 ORDER BY h."ValueReceiptDate" DESC, h."ProductValueReceiptIndex" DESC, a."RowIndex" DESC $$;
+CREATE FUNCTION dbo."FnGetLastCostPrice"("productID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT "CostPrice" FROM dbo."FnReceiptLines"($1) LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetLastConsumerPrice"("productID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT "ConsumerPrice" FROM dbo."FnReceiptLines"($1) LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetAverageCostOfBuy"("productID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT round(sum("CostPrice" * "OrderQuantity") / NULLIF(sum("OrderQuantity"), 0))::bigint FROM dbo."FnReceiptLines"($1) $$;
+-- The prices the product itself holds (its sale, wholesale, buy, cost and consumer prices, which BLL.SalePrice reads first); no caller
+-- reads factorDate: NULL.
+CREATE FUNCTION dbo."spGetProductPrices"("productId" uuid)
+RETURNS TABLE ("SalePrice" bigint, "WholeSalePrice" bigint, "BuyPrice" bigint, "CostPrice" bigint, "ConsumerPrice" bigint, "factorDate" int)
+LANGUAGE sql STABLE AS $$
+  SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
+-- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
+CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;

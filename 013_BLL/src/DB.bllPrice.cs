@@ -16,6 +16,9 @@ namespace BLL
 
         private static DateTime GetServerDateTime()
         {
+            // Outside the caller's transaction, as BLLCommon.GetCurrentServerPersianDateTime: a second connection inside it
+            // would make it a distributed one, which the server refuses (8525).
+            using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
             using (var db = DataBase)
                 return db.FnGetServerDateTime() ?? DateTime.Now;
         }

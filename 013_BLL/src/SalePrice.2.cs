@@ -370,7 +370,9 @@ namespace BLL
 
                 try
                 {
-                    bank.tblSalePrices.InsertOnSubmit(salePrice);
+                    // The header's columns alone: the screen's price list holds entities of other contexts (its user, its
+                    // rows), which this context can't add; the rows and relations were written above.
+                    bank.tblSalePrices.InsertOnSubmit(NewSaleFactor.Detached(salePrice, bank, false));
                     bank.SubmitChanges();
                     #region SetCashingPrices
                     // Only public price lists push final prices into the product price cache;

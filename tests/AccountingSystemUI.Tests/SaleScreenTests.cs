@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using BLL;
 using BLL.DataBase;
 using BLL.LINQ;
 using Xunit;
@@ -194,6 +195,64 @@ namespace AccountingSystemUI.Tests
                 finally
                 {
                     db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblSalePreFactorArticle; DELETE FROM tblSalePreFactor");
+                }
+        }
+        /// <summary>
+        /// A price list made on the price list screen from its menu id (the pen at 2,000 for every buyer) is saved with its row,
+        /// and a pre-invoice of the buyer, whose settings take a product's price from the price lists, prices the pen by it.
+        /// </summary>
+        [Fact]
+        public void APriceListIsSavedAndPricesTheProductOnAPreInvoice()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = sale.Open<SalePrice.FrmSalePrice>(main, SalePrice.FrmSalePrice.Id))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber = "1";
+                        Field<Control>(screen, "txtName").Text = "بهار";
+                        Field<WarehouseUI.SelectProduct>(screen, "selectProduct1").SelectedProducts = new List<tblProduct> { ProductService.GetByFullCode(database.Pen.FullProductCode) };
+                        Assert.Null(Click(screen, "btnRefresh"));
+                        var grid = Field<SalePrice.DevGridSalePrice>(screen, "devGridSalePrice1");
+                        grid.DataSource.Single(r => r.ProductId == database.Pen.ID).FinalPrice = 2000;
+                        // The save runs in the background; the screen goes back to browsing when it is done.
+                        Assert.Null(Run(() =>
+                        {
+                            Field<Button>(screen, "btnEdit").PerformClick();
+                            for (var start = DateTime.Now; screen.EditMode != BLL.EnumList.EditModel.View && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                                Application.DoEvents();
+                        }));
+                        Assert.Equal(BLL.EnumList.EditModel.View, screen.EditMode);
+                    }
+                    var list = db.tblSalePrices.Single();
+                    Assert.Equal(("1", "بهار"), (list.RowNumber, list.Name));
+                    Assert.Equal((database.Pen.ID, 2000L), list.tblSalePriceArticles.Select(a => (a.ProductID, a.FinalPrice)).Single());
+
+                    UserSettings.SalePriceMethod = true;
+                    using (var screen = sale.Open<PreSaleFactor.FrmPreSaleFactor>(main, PreSaleFactor.FrmPreSaleFactor.Id))
+                    {
+                        Click(screen, "btnNew", DialogResult.Yes);
+                        PickBuyer(screen, "20");
+                        var grid = Field<PreSaleFactor.DevGridPreSaleFactor>(screen, "gridFactor1");
+                        Assert.Null(Run(() =>
+                        {
+                            if (grid.CurrentRowItem == null)
+                            {
+                                grid.AddNewRow();
+                                grid.MoveToLastRow();
+                            }
+                            grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                        }));
+                        Assert.Equal(2000m, grid.CurrentRowItem.Fee);
+                    }
+                }
+                finally
+                {
+                    UserSettings.SalePriceMethod = false;
+                    db.ExecuteCommand("DELETE FROM tblSalePriceArticle; DELETE FROM tblSalePrice_Rel_ProductBuyer; DELETE FROM tblSalePrice_Rel_Exhibition; DELETE FROM tblSalePrice");
                 }
         }
     }

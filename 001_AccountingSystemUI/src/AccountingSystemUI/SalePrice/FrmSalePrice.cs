@@ -454,13 +454,12 @@ namespace AccountingSystemUI.SalePrice
 
 
             // Success is recognised by comparing the message text with the localized success
-            // string. The SMS prompt is offered only when the SMS service check passes. If it does
-            // not pass, the method returns before switching to View mode.
+            // string. The SMS prompt is offered only when the SMS service check passes; either way
+            // the saved list is left for View mode (staying in New, a second save would insert it again).
             if (message == ResourceLanguages.BuyWords.FrmSalePrice_Successfully)
             {
-                if (!CommonMethods.ConfigurationSetting.CheckSMSServiceIsActiveAndMainUserIsValid())
-                    return;
-                if (System.Windows.Forms.MessageBox.Show(ResourceLanguages.BuyWords.FrmSalePrice_MessageBox2 +
+                if (CommonMethods.ConfigurationSetting.CheckSMSServiceIsActiveAndMainUserIsValid() &&
+                    System.Windows.Forms.MessageBox.Show(ResourceLanguages.BuyWords.FrmSalePrice_MessageBox2 +
                     (messageWithoutNewLine ? " " : Environment.NewLine) +
                                     ResourceLanguages.BuyWords.FrmSalePrice_MessageBox3,
                                     ResourceLanguages.BuyWords.FrmSalePrice_MessageBox4, MessageBoxButtons.YesNo,
