@@ -100,6 +100,9 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
         private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
+            // A typed quantity, fee or parameter works out the row's totals again, as a picked product and FillGrid do.
+            if (gridView1.GetRow(e.RowHandle) is CurrencySaleFactorDisplayArticle row)
+                CalculateRowParametersAndTotalPrice(row, e.Column.FieldName);
             gridView1.RefreshRow(e.RowHandle);
         }
 
