@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using BLL.LINQ;
 
 namespace AccountingSystemUI.SaleFactor.ExportFactor
@@ -13,6 +14,23 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             : base(tblSaleFactorArticle, user, isNewRow, propertyChangedEvent)
         {
         }
+
+        /// <summary>
+        /// The grid's columns name the row's fields as its designer does (the quantities EquQty and EquQty2, their units
+        /// EquUnitID and EquUnitID2, the rial fee FeeRiali and the second unit's Fee): a change is reported under the name
+        /// of its column, which the grid's change handler tells apart (ExportSaleFactorDisplayArticle_PropertyValueChanged).
+        /// </summary>
+        private static readonly Dictionary<string, string> ColumnFieldNames = new Dictionary<string, string>
+        {
+            [nameof(Amount)] = "EquQty", [nameof(Amount2)] = "EquQty2", [nameof(MeasurementId)] = "EquUnitID",
+            [nameof(Measurement2Id)] = "EquUnitID2", [nameof(Fee)] = "FeeRiali", [nameof(Fee2)] = "Fee",
+        };
+
+        protected override void OnPropertyChanged(dynamic value, dynamic prevValue, string propertyName = null) =>
+            base.OnPropertyChanged((object)value, (object)prevValue, propertyName != null && ColumnFieldNames.TryGetValue(propertyName, out string field) ? field : propertyName);
+
+        /// <summary>The quantity in the first unit, under its column's name.</summary>
+        public decimal EquQty { get => Amount1; set => Amount1 = value; }
 
         // The grid's names for the row's first and second unit and quantity.
         public Guid MeasurementId1 { get => MeasurementId; set => MeasurementId = value; }

@@ -59,7 +59,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 FrmFactorParameters.CalculateFactorParameters(_currentFactor);
                 // Only an invoice that already exists is saved here. In new or edit mode the
                 // recalculated values stay on the form until the normal save.
-                if (EditMode == EditModel.Update)
+                if (EditMode == EditModel.View)
                 {
                     // An invoice already sent to the tax service must not be re-saved with changed
                     // amounts, so the update stops here.
@@ -105,9 +105,9 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                             var err = FactorAttachment.UpdateSaleFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
                         }
 
-                        // The form stays in Update mode and reloads from the navigator so the grid
+                        // The form goes back to browsing and reloads from the navigator so the grid
                         // shows the stored, recalculated figures.
-                        EditMode = EditModel.Update;
+                        EditMode = EditModel.View;
                         navigator.ReLoad();
                         // Form defaults are saved only after a successful update.
                         SaveDefulatValueFormAppSetting();
@@ -255,7 +255,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 if (!Messages.Show.ExitWithoutSave()) return;
 
                 UnLockIt();
-                EditMode = EditModel.Update;
+                EditMode = EditModel.View;
                 navigator.ReLoad();
 
             }
@@ -265,13 +265,13 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 // An unsaved new record holds no lock, so it only returns to the last stored
                 // invoice.
                 if (!Messages.Show.ExitWithoutSave()) return;
-                EditMode = EditModel.Update;
+                EditMode = EditModel.View;
                 navigator.ReLoad();
 
             }
-            else if (EditMode == EditModel.Update)
+            else if (EditMode == EditModel.View)
             {
-                // A new invoice can be started only from Update mode. The date is carried over
+                // A new invoice can be started only from browsing. The date is carried over
                 // from the picker, while the number, customer and description are cleared.
                 ClearGrid();
                 EditMode = EditModel.NewRecord;
@@ -341,7 +341,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 {
                     // The last argument is true only when the invoice is already stored, which
                     // lets the bill form know whether it refers to a saved invoice.
-                    using (Bill.FrmBill frmBill = new Bill.FrmBill(CurrentFactor, BillLoadFrom.SaleFactorExport, FormMenuItemType.SaleFactor, EditMode == EditModel.Update))
+                    using (Bill.FrmBill frmBill = new Bill.FrmBill(CurrentFactor, BillLoadFrom.SaleFactorExport, FormMenuItemType.SaleFactor, EditMode == EditModel.View))
                     {
 
 
