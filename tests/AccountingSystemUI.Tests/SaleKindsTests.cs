@@ -133,5 +133,52 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
                 }
         }
+
+        [Fact]
+        public void TheJewelrySaleFactorMakesSavesEditsAndDeletesAnInvoice()
+        {
+            using (var main = new FrmMain())
+            using (var screen = sale.Open<SaleFactor.Jewelry.FrmSalesFactorJewelry>(main, SaleFactor.Jewelry.FrmSalesFactorJewelry.Id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    Click(screen, "btnNew", DialogResult.Yes);
+                    Assert.Equal(BLL.EnumList.EditModel.Insert, screen.EditMode);
+                    PickBuyer(screen, "20");
+                    var grid = Field<SaleFactor.Jewelry.DevGridJewelryFactor>(screen, "gridFactor1");
+                    AddRow(grid, database.Pen, 2, 1500);
+                    AddRow(grid, database.Book, 3, 1000);
+                    Assert.Null(Click(screen, "btnEdit"));
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal((6000L, 6000L, database.Ali.ID), (factor.CostAmount, factor.CostAmountWithUsingParameters, factor.ProductBuyerID));
+                    Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 3m, 3000L) },
+                        factor.tblSaleFactorArticles.OrderBy(a => a.VisibleIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
+                    Assert.Equal((BLL.EnumList.EditModel.View, factor.ID), (screen.EditMode, screen.CurrentFactor.ID));
+
+                    // Edited, its books become five.
+                    Assert.Null(Click(screen, "btnEdit"));
+                    Assert.Equal(BLL.EnumList.EditModel.Edit, screen.EditMode);
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "gridView1");
+                    Assert.Null(Run(() =>
+                    {
+                        view.FocusedRowHandle = view.FindRow(grid.DataSource.Single(r => r.Product?.ID == database.Book.ID));
+                        view.SetFocusedRowCellValue("Amount", 5m);
+                    }));
+                    Assert.Null(Click(screen, "btnEdit"));
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                    {
+                        factor = read.tblSaleFactors.Single();
+                        Assert.Equal((8000L, 8000L), (factor.CostAmount, factor.CostAmountWithUsingParameters));
+                        Assert.Equal(5000L, factor.tblSaleFactorArticles.Single(a => a.ProductID == database.Book.ID).CostAmount);
+                    }
+
+                    Click(screen, "btnDelete", DialogResult.Yes);
+                    Assert.Equal((0, 0), (db.tblSaleFactors.Count(), db.tblSaleFactorArticles.Count()));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
     }
 }

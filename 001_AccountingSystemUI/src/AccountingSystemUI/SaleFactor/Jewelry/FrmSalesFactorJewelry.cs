@@ -175,7 +175,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     return;
                 }
 
-                if (CurrentFactor.WareHouseID == null || CurrentFactor.tblSaleFactorArticles.Any(p => p.ProductID != null))
+                if (CurrentFactor.WareHouseID == null || CurrentFactor.tblSaleFactorArticles.Any(p => p.WareHouseID == null))
                 {
                    Messages.Show.Error(MessageWords.ChooseAWarehouse);
                     return;

@@ -14,6 +14,13 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         {
         }
 
+        /// <summary>
+        /// The grid's change handler (JewelrySaleFactorDisplayArticle_PropertyValueChanged) names the unit price of the first
+        /// and second unit OnlyWage and OnlyWage2 (the jewelry's wage): a change of the fees is reported under those names.
+        /// </summary>
+        protected override void OnPropertyChanged(dynamic value, dynamic prevValue, string propertyName = null) =>
+            base.OnPropertyChanged((object)value, (object)prevValue, propertyName == nameof(Fee) ? "OnlyWage" : propertyName == nameof(Fee2) ? "OnlyWage2" : propertyName);
+
         // The row's first and second unit, as the complimentary check compares them.
         public tblMeasurementUnitOfProduct TblMeasurementUnit => TblSaleFactorArticle.tblMeasurementUnitOfProduct;
         public tblMeasurementUnitOfProduct TblSecondUnitOfMeasurement => TblSaleFactorArticle.tblMeasurementUnitOfProduct1;
