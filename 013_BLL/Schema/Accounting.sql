@@ -9133,3 +9133,22 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
     NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
   FROM dbo."tblSaleFactorReturnFromSale" r
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
+-- Issue 19, the voucher's print, the books' modes and the financial screens beside the voucher.
+-- The four-column trial balance in its print form (FrmDocumentNew's balance print of one voucher): SpReport_SelectBalance4Column's
+-- rows, each with its account's description.
+CREATE FUNCTION dbo."SpReport_SelectBalance4Column_ForPrint"("CompanyID" uuid, "CodingLevelID" uuid, "ShowUntilCodingLevelNumber1" int,
+  "ShowUntilCodingLevelNumber2" int, "xmlDocumentStatus" xml, "xmlDocumentType" xml, "DocumentDate1" int, "DocumentDate2" int,
+  "DocumentIndex1" int, "DocumentIndex2" int)
+RETURNS TABLE ("CodingID" uuid, "LevelNumber" int, "CodingName" citext, "FullCodingCode" citext, "Description" citext,
+  "GardeshTeyDoreSumBed" bigint, "GardeshTeyDoreSumBes" bigint, "MandePayanDoreBed" bigint, "MandePayanDoreBes" bigint)
+LANGUAGE sql STABLE AS $$
+  SELECT b."CodingID", b."LevelNumber", b."CodingName", b."FullCodingCode", c."Description", b."GardeshTeyDoreSumBed",
+    b."GardeshTeyDoreSumBes", b."MandePayanDoreBed", b."MandePayanDoreBes"
+  FROM dbo."SpReport_SelectBalance4Column"($1, $2, $3, $4, $5, $6, $7, $8, $9, $10) b
+  JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+$$;
+-- The default rows of the report settings the report centre reads as it builds a print (UserSettings, each read as
+-- true or false): the company's header on the first page only, the pages numbered.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('4f9fbecf-0000-4000-8000-000000000001', '4f9fbecf-1406-477f-bff0-e6019dabc2f6', NULL, 'PrintOnAllPages', 'False'),
+  ('7deefe90-0000-4000-8000-000000000001', '7deefe90-10b1-4f2c-8738-9853d11ec0d3', NULL, 'ShowPageNumber', 'True');

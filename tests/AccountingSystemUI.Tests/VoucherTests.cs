@@ -66,7 +66,7 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        private static void Execute(SqlConnection connection, string sql, params object[] values)
+        internal static void Execute(SqlConnection connection, string sql, params object[] values)
         {
             using (var command = new SqlCommand(sql, connection))
             {
@@ -76,20 +76,20 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        private static int Scalar(SqlConnection connection, string sql)
+        internal static int Scalar(SqlConnection connection, string sql)
         {
             using (var command = new SqlCommand(sql, connection))
                 return Convert.ToInt32(command.ExecuteScalar());
         }
 
-        private static T Field<T>(object form, string name) =>
+        internal static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>
         /// Runs the action, answering each message box it shows with the answer; returns the boxes' captions and texts, one a
         /// line (empty: none).
         /// </summary>
-        private static string Answer(DialogResult answer, Action action)
+        internal static string Answer(DialogResult answer, Action action)
         {
             var shown = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -109,7 +109,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Signs in as the user (the admin unless named) and opens the menu id's screen from the main window, as the menu does.</summary>
-        private T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
+        internal T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
         {
             using (new LoginTests(database).SignIn(user, "1", out _))
             {
@@ -127,7 +127,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Types the text into a cell of the voucher's grid and leaves the cell, as a user does.</summary>
-        private static void Type(HGrid grid, int row, string column, string text)
+        internal static void Type(HGrid grid, int row, string column, string text)
         {
             grid.CurrentCell = grid.Rows[row].Cells[column];
             grid.BeginEdit(true);
@@ -137,7 +137,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Enters the rows (account, debit, credit) into a new voucher and saves it; the message shown, or null.</summary>
-        private static string Enter(FrmDocumentNew form, string description, params (string Code, long Bed, long Bes)[] rows)
+        internal static string Enter(FrmDocumentNew form, string description, params (string Code, long Bed, long Bes)[] rows)
         {
             var grid = Field<HGrid>(Field<GridDocument>(form, "gridDocument1"), "hGrid1");
             Field<Control>(form, "txtDocumentDescription").Text = description;
@@ -149,7 +149,7 @@ namespace AccountingSystemUI.Tests
             return LoginTests.MessageOf(Field<Button>(form, "btnEdit").PerformClick);
         }
 
-        private List<(string Code, long Bed, long Bes, Guid Status)> Articles(string description)
+        internal List<(string Code, long Bed, long Bes, Guid Status)> Articles(string description)
         {
             var result = new List<(string, long, long, Guid)>();
             using (var connection = new SqlConnection(database.ConnectionString))
@@ -214,7 +214,7 @@ namespace AccountingSystemUI.Tests
             }
         }
     
-        private static object Value(object row, string property) => row.GetType().GetProperty(property).GetValue(row);
+        internal static object Value(object row, string property) => row.GetType().GetProperty(property).GetValue(row);
 
         [Fact]
         public void TheGeneralBookListsTheSavedRowsOfTheAccountWithItsBalance()
@@ -347,7 +347,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Waits (pumping the screen's events) until the grid lists rows.</summary>
-        private static System.Collections.IList Rows(Janus.Windows.GridEX.GridEX grid)
+        internal static System.Collections.IList Rows(Janus.Windows.GridEX.GridEX grid)
         {
             for (var start = DateTime.Now; !((grid.DataSource as System.Collections.IList)?.Count > 0) && DateTime.Now - start < TimeSpan.FromSeconds(30);)
                 Application.DoEvents();
@@ -355,7 +355,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Runs the action, doing the work on the dialog it opens once that dialog shows.</summary>
-        private static void OnDialog<T>(Action action, Action<T> work) where T : Form
+        internal static void OnDialog<T>(Action action, Action<T> work) where T : Form
         {
             using (var timer = new Timer { Interval = 100 })
             {

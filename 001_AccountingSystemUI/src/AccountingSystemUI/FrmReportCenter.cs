@@ -1212,9 +1212,13 @@ namespace AccountingSystemUI
 
             // The folder name is matched case-insensitively against four modules, and any other
             // name falls back to the Treasury resources rather than failing.
-            string moduleName = reportPath.Substring(0, reportPath.IndexOf('\\'));
-            int index = reportPath.IndexOf('\\') + 1;
-            var resourceName = isChart ? "chart_" + reportPath.Substring(index, (reportPath.Length) - index - 4) : reportPath.Substring(index, (reportPath.Length) - index - 4);
+            // A name with no folder (the voucher's "Normal", ...) is its own module name, as LoadDataAndShow takes
+            // its folder, and the resource's name as it stands.
+            int slash = reportPath.IndexOf('\\');
+            string moduleName = reportPath.Substring(0, slash == -1 ? reportPath.Length : slash);
+            int index = slash + 1;
+            var fileName = slash == -1 ? reportPath : reportPath.Substring(index, (reportPath.Length) - index - 4);
+            var resourceName = isChart ? "chart_" + fileName : fileName;
 
             switch (moduleName.ToLower())
             {
@@ -1237,9 +1241,8 @@ namespace AccountingSystemUI
 
             // The resource name is the template path with its first folder and its last four
             // characters dropped, so "Sale\Invoice.mrt" becomes "Invoice", or "chart_Invoice" when
-            // isChart is true. The path must contain a backslash; without one the first Substring
-            // gets length -1 and throws. If the resource is missing, stiReport keeps whatever
-            // template it already held.
+            // isChart is true. If the resource is missing, stiReport keeps whatever template it
+            // already held.
             var fromResource = (byte[])stir.GetObject(resourceName);
             if (fromResource != null)
                 stiReport.Load(fromResource);
