@@ -9152,3 +9152,67 @@ $$;
 INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
   ('4f9fbecf-0000-4000-8000-000000000001', '4f9fbecf-1406-477f-bff0-e6019dabc2f6', NULL, 'PrintOnAllPages', 'False'),
   ('7deefe90-0000-4000-8000-000000000001', '7deefe90-10b1-4f2c-8738-9853d11ec0d3', NULL, 'ShowPageNumber', 'True');
+-- The day a Persian date (yyyymmdd) falls on, found from an estimate through FnGetPersianDateTime (a date that does not
+-- exist gives the day before the next one that does).
+CREATE FUNCTION dbo."FnPersianDateToDate"("Date" int) RETURNS date LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  m int := $1 / 100 % 100;
+  g date := date '2021-03-21' + round(($1 / 10000 - 1400) * 365.2422)::int
+    + CASE WHEN m <= 6 THEN (m - 1) * 31 ELSE 186 + (m - 7) * 30 END + $1 % 100 - 1;
+BEGIN
+  WHILE dbo."FnGetPersianDateTime"(g) / 1000000 < $1 LOOP g := g + 1; END LOOP;
+  WHILE dbo."FnGetPersianDateTime"(g) / 1000000 > $1 LOOP g := g - 1; END LOOP;
+  RETURN g;
+END $$;
+-- A Persian date (yyyymmdd) moved by AddDay days (back for a negative count).
+CREATE FUNCTION dbo."FnNextDateByDay"("Date" int, "AddDay" int) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT (dbo."FnGetPersianDateTime"(dbo."FnPersianDateToDate"($1) + $2) / 1000000)::int
+$$;
+-- The periods from Start to End (Persian dates), each AddDayMonth days long, or AddDayMonth months with ISMonthMode
+-- (from the same day of the month), the last one ending at End; L2S calls it by position.
+CREATE FUNCTION dbo."FnNextDayMonth"("Start" int, "End" int, "AddDayMonth" int, "ISMonthMode" boolean)
+RETURNS TABLE ("ID" int, "DateStart" int, "DateEnd" int) LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  s int := $1; n int := 0; nxt int; months int;
+BEGIN
+  WHILE s <= $2 AND GREATEST($3, 1) > 0 LOOP
+    IF $4 THEN
+      months := (s / 10000) * 12 + s / 100 % 100 - 1 + GREATEST($3, 1);
+      nxt := dbo."FnNextDateByDay"(dbo."FnNextDateByDay"((months / 12 * 100 + months % 12 + 1) * 100 + 1, s % 100 - 1), 0);
+    ELSE
+      nxt := dbo."FnNextDateByDay"(s, GREATEST($3, 1));
+    END IF;
+    n := n + 1;
+    "ID" := n; "DateStart" := s; "DateEnd" := LEAST(dbo."FnNextDateByDay"(nxt, -1), $2);
+    RETURN NEXT;
+    s := nxt;
+  END LOOP;
+END $$;
+-- The general book of one account by periods (FrmGeneralBook's split by date): for each period of FnNextDayMonth from
+-- DocumentDate1 to DocumentDate2 and each account under the account at every level, the turnover of the vouchers of the
+-- given types and states dated in it, and the balance each account is left with at the period's end; periods without
+-- turnover only with ZeroMode.
+CREATE FUNCTION dbo."spReport_SelectFullBook_DateSeparator"("CompanyID" uuid, "CodingID" uuid, "xmlDocumentType" xml, "xmlDocumentStatus" xml,
+  "DocumentDate1" int, "DocumentDate2" int, "AddDayMonth" int, "ISMonthMode" boolean, "ZeroMode" boolean)
+RETURNS TABLE ("CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext, "DocumentDateStart" int,
+  "DocumentDateEnd" int, "SumBed" bigint, "SumBes" bigint, "LevelNumber" int, "Sign" smallint, "MandeBed" bigint, "MandeBes" bigint,
+  "TashkhisMande" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH rows AS (
+    SELECT * FROM dbo."FnDocumentBookRows"($3, $4, true, $5, $6, false, 0, 0, true,
+      (SELECT c."FullCodingCode" FROM dbo."tblCoding" c WHERE c."ID" = $2), false)),
+  periods AS (SELECT * FROM dbo."FnNextDayMonth"($5, $6, $7, $8)),
+  accounts AS (SELECT DISTINCT r."CodingID", r."FullCodingCode", r."CodingName", r."CodingAutoDescription", r."LevelNumber", r."IsChild" FROM rows r),
+  sums AS (
+    SELECT a.*, p."ID" AS period, p."DateStart", p."DateEnd", COUNT(r."CodingID") AS articles,
+      COALESCE(SUM(r."SumBed"), 0)::bigint AS bed, COALESCE(SUM(r."SumBes"), 0)::bigint AS bes
+    FROM accounts a CROSS JOIN periods p
+    LEFT JOIN rows r ON r."CodingID" = a."CodingID" AND r."DocumentDate" BETWEEN p."DateStart" AND p."DateEnd"
+    GROUP BY a."CodingID", a."FullCodingCode", a."CodingName", a."CodingAutoDescription", a."LevelNumber", a."IsChild", p."ID", p."DateStart", p."DateEnd"),
+  balances AS (SELECT s.*, SUM(s.bed - s.bes) OVER (PARTITION BY s."CodingID" ORDER BY s.period)::bigint AS balance FROM sums s)
+  SELECT b."CodingID", b."FullCodingCode", b."CodingName", b."CodingAutoDescription", b."DateStart", b."DateEnd", b.bed, b.bes, b."LevelNumber",
+    sign(b.bed - b.bes)::smallint, GREATEST(b.balance, 0), GREATEST(-b.balance, 0), b.balance >= 0, b."IsChild"
+  FROM balances b
+  WHERE b.articles > 0 OR COALESCE($9, false)
+  ORDER BY b.period, b."FullCodingCode"
+$$;

@@ -79,5 +79,72 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        /// <summary>Runs the general book's search once the screen is idle, and gives the rows it lists.</summary>
+        private static List<object> Search(FrmGeneralBook book)
+        {
+            var worker = Field<System.ComponentModel.BackgroundWorker>(book, "defaultBackgroundWorker1");
+            void Idle()
+            {
+                for (var start = DateTime.Now; DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                {
+                    Application.DoEvents();
+                    if (!worker.IsBusy)
+                        return;
+                }
+            }
+            Idle();
+            Field<Button>(book, "btnSearch").PerformClick();
+            Idle();
+            return ((System.Collections.IEnumerable)Field<Janus.Windows.GridEX.GridEX>(book, "gridEX1").DataSource).Cast<object>().ToList();
+        }
+
+        [Fact]
+        public void TheGeneralBooksModesListTheSavedVoucher()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = vouchers.Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "دفتر", ("1-01-01", 700, 0), ("1-01-02", 0, 200), ("4-01-01", 0, 500)));
+                int date = Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(voucher, "pdtDate").Value.ToShortDateInt();
+                voucher.Close();
+
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmGeneralBook.id, "", "", "", "", null, null));
+                using (var book = Application.OpenForms.Cast<Form>().OfType<FrmGeneralBook>().Single())
+                {
+                    var type = Field<ComboBox>(book, "cmbReoprtType");
+                    var levels = Field<ComboBox>(book, "cmbCodingLevel");
+                    var account = Field<SelectCoding>(book, "selectCoding1");
+                    (string, long, long)[] Rows(Func<object, bool> which) => Search(book).Where(which)
+                        .Select(r => ((string)Value(r, "FullCodingCode"), (long)Value(r, "Bed"), (long)Value(r, "Bes"))).ToArray();
+
+                    // The daily book of 1 down to the second level: the voucher's rows of 1 and 1-01, debits and credits apart.
+                    type.SelectedIndex = 1;
+                    levels.SelectedIndex = 1;
+                    account.SelectedCode = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1");
+                    Assert.Equal(new[] { ("1", 700L, 0L), ("1", 0L, 200L), ("1-01", 700L, 0L), ("1-01", 0L, 200L) }, Rows(r => (string)Value(r, "Des") == "دفتر"));
+
+                    // By voucher with the accounts above shown (cascade): the rows of 1-01 bring those of 1 with them.
+                    type.SelectedIndex = 0;
+                    Field<CheckBox>(book, "chbParentalCoding").Checked = true;
+                    levels.SelectedIndex = 2;
+                    account.SelectedCode = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01");
+                    Assert.Equal(new[] { ("1", 700L, 200L), ("1-01", 700L, 200L), ("1-01-01", 700L, 0L), ("1-01-02", 0L, 200L) },
+                        Rows(r => (string)Value(r, "Des") == "دفتر"));
+
+                    // By date, a month a period: the voucher's month holds the turnover of the last-level accounts under 1.
+                    type.SelectedIndex = 2;
+                    Field<ComboBox>(book, "cmbDateSeprator").SelectedIndex = 1;
+                    Field<NumericUpDown>(book, "nudDateCount").Value = 1;
+                    levels.SelectedIndex = levels.Items.Count - 1;
+                    account.SelectedCode = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1");
+                    var month = Rows(r => (int)Value(r, "FromDateOrginal") <= date && date <= (int)Value(r, "BeforeDateOrginal"));
+                    Assert.Equal(new[] { "1-01-01", "1-01-02" }, month.Select(r => r.Item1));
+                    Assert.True(month[0].Item2 >= 700 && month[1].Item3 >= 200);
+                }
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }
