@@ -9216,3 +9216,34 @@ LANGUAGE sql STABLE AS $$
   WHERE b.articles > 0 OR COALESCE($9, false)
   ORDER BY b.period, b."FullCodingCode"
 $$;
+-- The vouchers of the given types and states (the opening vouchers' picker, FrmSelectFirstDocs, and the voucher searches),
+-- each range applied when its flag is set: dates, row indexes, fixed numbers, times of change and the debit and credit
+-- totals (both bounds included); with IsUsingUser those made or last changed by a user whose name, family or user name
+-- holds UserNameFamil. Each with its type's and state's names, by row index.
+CREATE FUNCTION dbo."spSelectDocument"("xmlDocumentType" xml, "xmlDocumentStatus" xml, "IsUsingDate" boolean, "DateStart" int, "DateEnd" int,
+  "IsUsingRowIndex" boolean, "RowIndexStart" int, "RowIndexEnd" int, "IsUsingFixRowIndex" boolean, "FixRowIndexStart" int, "FixRowIndexEnd" int,
+  "IsUsingEditDate" boolean, "EditDateStart" bigint, "EditDateEnd" bigint, "IsUsingBed" boolean, "BedStart" bigint, "BedEnd" bigint,
+  "IsUsingBes" boolean, "BesStart" bigint, "BesEnd" bigint, "IsUsingUser" boolean, "UserNameFamil" text)
+RETURNS TABLE ("ID" uuid, "DocumentStatusID" uuid, "DocumentTypeID" uuid, "CreatedByUserID" uuid, "ModifiedByUserID" uuid,
+  "DocumentPatternID" uuid, "RandomID_SetByOtherSys_WF" uuid, "RowIndex" int, "FixRowIndex" int, "Description" citext, "DocumentDate" int,
+  "SumBed" bigint, "SumBes" bigint, "IsActive" boolean, "InsertDateTime" bigint, "DateTimeModified" bigint, "DocumentTypeName" citext,
+  "DocumentStatusName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT d."ID", d."DocumentStatusID", d."DocumentTypeID", d."CreatedByUserID", d."ModifiedByUserID", d."DocumentPatternID",
+    d."RandomID_SetByOtherSys_WF", d."RowIndex", d."FixRowIndex", d."Description", d."DocumentDate", d."SumBed", d."SumBes", d."IsActive",
+    d."InsertDateTime", d."DateTimeModified", t."Name", s."Name"
+  FROM dbo."tblDocument" d
+  JOIN dbo."tblDocumentType" t ON t."ID" = d."DocumentTypeID"
+  JOIN dbo."tblDocumentStatus" s ON s."ID" = d."DocumentStatusID"
+  WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $1)) x)
+    AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $2)) x)
+    AND (NOT COALESCE($3, false) OR d."DocumentDate" BETWEEN $4 AND $5)
+    AND (NOT COALESCE($6, false) OR d."RowIndex" BETWEEN $7 AND $8)
+    AND (NOT COALESCE($9, false) OR d."FixRowIndex" BETWEEN $10 AND $11)
+    AND (NOT COALESCE($12, false) OR d."DateTimeModified" BETWEEN $13 AND $14)
+    AND (NOT COALESCE($15, false) OR d."SumBed" BETWEEN $16 AND $17)
+    AND (NOT COALESCE($18, false) OR d."SumBes" BETWEEN $19 AND $20)
+    AND (NOT COALESCE($21, false) OR EXISTS (SELECT 1 FROM dbo."tblUser" u WHERE u."ID" IN (d."CreatedByUserID", d."ModifiedByUserID")
+      AND (COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", '') || ' ' || COALESCE(u."UserName", '')) ILIKE '%' || COALESCE($22, '') || '%'))
+  ORDER BY d."RowIndex"
+$$;

@@ -146,5 +146,43 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        [Fact]
+        public void AVoucherIsMadeAnOpeningVoucherAndBackAGeneralOne()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = vouchers.Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "افتتاحیه", ("1-01-01", 5000, 0), ("1-01-02", 0, 5000)));
+                voucher.Close();
+
+                // The cash box's menu entry (the bank's carries the same id) lists the opening vouchers.
+                main.PerformClickOnItem(new MainMenuItemInfo(FrmSelectFirstDocShow.id, "", "", "", "", null, null));
+                using (var screen = Application.OpenForms.Cast<Form>().OfType<FrmSelectFirstDocShow>().Single())
+                {
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "grdDocument");
+                    List<string> Listed() => ((System.Collections.IEnumerable)grid.DataSource).Cast<object>().Select(r => (string)Value(r, "Description")).ToList();
+                    Assert.DoesNotContain("افتتاحیه", Listed());
+                    // Added from the list of vouchers: ticked and made an opening voucher.
+                    OnDialog<FrmSelectFirstDocs>(Field<Button>(screen, "customButton2").PerformClick, picker =>
+                    {
+                        var rows = Field<Janus.Windows.GridEX.GridEX>(picker, "grdDocument");
+                        var row = Rows(rows).Cast<object>().ToList().FindIndex(r => (string)Value(r, "Description") == "افتتاحیه");
+                        rows.GetRow(row).Cells["checked"].Value = true;
+                        Field<Button>(picker, "btnConvertToFirst").PerformClick();
+                    });
+                    Assert.Contains("افتتاحیه", Listed());
+                    Assert.Equal(BLLCommon.DocumentType.GuidFirst, DB.DataBase.tblDocuments.Single(d => d.Description == "افتتاحیه").DocumentTypeID);
+                    // Taken off the list: a general voucher again.
+                    grid.ClearSelection();
+                    grid.Rows[Listed().IndexOf("افتتاحیه")].Selected = true;
+                    Field<Button>(screen, "btnDelete").PerformClick();
+                    Assert.DoesNotContain("افتتاحیه", Listed());
+                    Assert.Equal(BLLCommon.DocumentType.GuidGeneral, DB.DataBase.tblDocuments.Single(d => d.Description == "افتتاحیه").DocumentTypeID);
+                }
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }
