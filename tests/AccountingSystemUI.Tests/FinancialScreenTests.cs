@@ -15,6 +15,7 @@ namespace AccountingSystemUI.Tests
     public class FinancialScreenTests : IClassFixture<CompanyDatabase>
     {
         private readonly VoucherTests vouchers;
+        private readonly CompanyDatabase database;
 
         /// <summary>The faults the screens raise on the UI thread (the program logs them and goes on).</summary>
         private static readonly List<string> uiErrors = new List<string>();
@@ -32,6 +33,7 @@ namespace AccountingSystemUI.Tests
         {
             uiErrors.Clear();
             vouchers = new VoucherTests(database);
+            this.database = database;
         }
 
         /// <summary>
@@ -181,6 +183,40 @@ namespace AccountingSystemUI.Tests
                     Assert.DoesNotContain("افتتاحیه", Listed());
                     Assert.Equal(BLLCommon.DocumentType.GuidGeneral, DB.DataBase.tblDocuments.Single(d => d.Description == "افتتاحیه").DocumentTypeID);
                 }
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void TheBranchesAreListedWithTheirBuyerAndWarehouseAndOneIsDeleted()
+        {
+            // The branches' add and edit dialog (FrmBranchInsertAndUpdate) is among the missing screens: two are put in by LINQ.
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                var store = new BLL.LINQ.tblWareHouse { ID = Guid.NewGuid(), CompanyID = database.CompanyID, WareHouseTypeID = Guid.NewGuid(), Name = "انبار شعبه",
+                    Code = 7, Address = "", Description = "", Logo = new byte[0], IsActive = true };
+                var buyer = new BLL.LINQ.tblProductBuyer { ID = Guid.NewGuid(), CodingID = Guid.NewGuid(), ProductBuyerGroupID = Guid.NewGuid(), PersonID = Guid.NewGuid(),
+                    Name = "Sara", LastName = "Ahmadi", Code = "41", IsActive = true, IsProductBuyerNormalType = true, IsNormalPrice = true };
+                db.tblWareHouses.InsertOnSubmit(store);
+                db.tblProductBuyers.InsertOnSubmit(buyer);
+                foreach (string name in new[] { "شعبه شمال", "شعبه جنوب" })
+                    db.tblBranches.InsertOnSubmit(new BLL.LINQ.tblBranch { ID = Guid.NewGuid(), Name = name, ProductBuyerID = buyer.ID, WareHouseID = store.ID });
+                db.SubmitChanges();
+            }
+            using (var main = new FrmMain())
+            {
+                var screen = vouchers.Open<FrmBranchList>(main, FrmBranchList.Id);
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                var columns = new[] { "clmName", "clmProductBuyer", "clmWareHouse" }.Select(c => Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, c)).ToArray();
+                List<string[]> Shown() => Enumerable.Range(0, view.DataRowCount).Select(h => columns.Select(c => (string)view.GetRowCellValue(h, c)).ToArray()).ToList();
+                Assert.Equal(new[] { new[] { "شعبه شمال", "Sara Ahmadi", "انبار شعبه" }, new[] { "شعبه جنوب", "Sara Ahmadi", "انبار شعبه" } },
+                    Shown().OrderByDescending(r => r[0]));
+                // The southern one is chosen and deleted, answering yes.
+                view.FocusedRowHandle = Shown().FindIndex(r => r[0] == "شعبه جنوب");
+                Answer(DialogResult.Yes, Field<Button>(screen, "btnDelete").PerformClick);
+                Assert.Equal(new[] { "شعبه شمال" }, Shown().Select(r => r[0]));
+                Assert.Equal(new[] { "شعبه شمال" }, BLL.Branches.GetAll().Select(b => b.Name));
+                screen.Close();
                 Assert.Empty(uiErrors);
             }
         }

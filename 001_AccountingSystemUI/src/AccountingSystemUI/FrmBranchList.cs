@@ -316,6 +316,7 @@ namespace AccountingSystemUI
             // 
             // clmName
             // 
+            this.clmName.FieldName = "Name";
             this.clmName.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             this.clmName.Visible = true;
             this.clmName.VisibleIndex = 0;
@@ -323,6 +324,7 @@ namespace AccountingSystemUI
             // 
             // clmProductBuyer
             // 
+            this.clmProductBuyer.FieldName = "PrdouctBuyerName";
             this.clmProductBuyer.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             this.clmProductBuyer.Visible = true;
             this.clmProductBuyer.VisibleIndex = 1;
@@ -330,6 +332,7 @@ namespace AccountingSystemUI
             // 
             // clmWareHouse
             // 
+            this.clmWareHouse.FieldName = "WarehouseName";
             this.clmWareHouse.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains;
             this.clmWareHouse.Visible = true;
             this.clmWareHouse.VisibleIndex = 2;
