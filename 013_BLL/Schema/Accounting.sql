@@ -9247,3 +9247,20 @@ LANGUAGE sql STABLE AS $$
       AND (COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", '') || ' ' || COALESCE(u."UserName", '')) ILIKE '%' || COALESCE($22, '') || '%'))
   ORDER BY d."RowIndex"
 $$;
+-- The police documents' row indexes (FrmPoliceDocumentNew's navigator) among those of one side (IsOtherPoliceDocumentsWithUs)
+-- and regress mode, as the other records' row-index functions give them: last is 0 while there is none, next and previous 0
+-- at either end.
+CREATE FUNCTION dbo."FnGetPoliceDocumentsLastRowIndex"("CompanyID" uuid, "IsOtherPoliceDocumentsWithUs" boolean, "IsRegressMode" boolean)
+RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments" WHERE "IsOtherPoliceDocumentsWithUs" = $2 AND "IsRegressMode" = $3
+$$;
+CREATE FUNCTION dbo."FnGetNextPoliceDocumentsRowIndex"("CompanyID" uuid, "CurrentRowIndex" int, "IsOtherPoliceDocumentsWithUs" boolean, "IsRegressMode" boolean)
+RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MIN("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments"
+  WHERE "IsOtherPoliceDocumentsWithUs" = $3 AND "IsRegressMode" = $4 AND "PoliceDocumentsIndex" > $2
+$$;
+CREATE FUNCTION dbo."FnGetPreviousPoliceDocumentsRowIndex"("CompanyID" uuid, "CurrentRowIndex" int, "IsOtherPoliceDocumentsWithUs" boolean, "IsRegressMode" boolean)
+RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments"
+  WHERE "IsOtherPoliceDocumentsWithUs" = $3 AND "IsRegressMode" = $4 AND "PoliceDocumentsIndex" < $2
+$$;

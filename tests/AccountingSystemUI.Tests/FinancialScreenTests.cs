@@ -220,5 +220,36 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        [Fact]
+        public void APoliceDocumentIsBrowsedToAndDeleted()
+        {
+            using (var main = new FrmMain())
+            {
+                var screen = vouchers.Open<FrmPoliceDocumentNew>(main, FrmPoliceDocumentNew.idOtherPoliceDocumentsWithUs);
+                // The screen has no save of its own (no piece of it holds one): the document is saved through the BLL's insert.
+                var police = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-01");
+                var security = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-02");
+                int date = CommonMethods.CurrentFinancialYear.StartDate + 10;
+                Guid id = Guid.NewGuid();
+                Assert.Empty(BLL.PoliceDocuments.Insert(id, null, CommonMethods.CurrentFinancialYear, police.ID, security.ID, CommonMethods.LogedInUser.ID,
+                    date, 0, "", "ق-۷", "ضمانت نامه", new List<BLL.LINQ.tblPoliceDocuments_BuildingArticle>(), new List<BLL.LINQ.tblPoliceDocuments_CarsAndMachineryArticle>(),
+                    new List<BLL.LINQ.tblPoliceDocuments_ChequeArticle>(), new List<BLL.LINQ.tblPoliceDocuments_GroundArticle>(),
+                    new List<BLL.LINQ.tblPoliceDocuments_PromissoryNoteArticle>(), new List<BLL.LINQ.tblPoliceDocuments_OtherArticle>(),
+                    new List<BLL.LINQ.tblPoliceDocuments_WarrantyCompanyTenderArticle>(), new List<BLL.LINQ.tblPoliceDocuments_WarrantyWorkArticle>(),
+                    new List<BLL.LINQ.tblPoliceDocuments_GuaranteePaymentArticle>(), new List<BLL.LINQ.tblPoliceDocuments_CustomsGuaranteeArticle>(),
+                    BLLCommon.EnumList.PoliceDocumentsType.OtherPoliceDocumentsWithUs, false));
+                // The navigator's next goes to the first saved document of this side, shown with its fields.
+                Field<Button>(Field<CustomControls.Navigator>(screen, "navigator1"), "btnNext").PerformClick();
+                Assert.Equal(("ضمانت نامه", "ق-۷", "1-01-01", "1-01-02"), (Field<Control>(screen, "txtDes").Text, Field<Control>(screen, "txtContractNumber").Text,
+                    Field<SelectCoding>(screen, "selectCoding").SelectedCode?.FullCodingCode, Field<SelectCoding>(screen, "selectCodingPoliceInsid").SelectedCode?.FullCodingCode));
+                // Deleted, answering yes: gone, and the screen left empty.
+                Answer(DialogResult.Yes, Field<Button>(screen, "btnDelete").PerformClick);
+                Assert.False(DB.DataBase.tblPoliceDocuments.Any(d => d.ID == id));
+                Assert.Equal("", Field<Control>(screen, "txtDes").Text);
+                screen.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }

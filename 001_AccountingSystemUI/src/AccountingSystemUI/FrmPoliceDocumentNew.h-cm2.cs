@@ -15,6 +15,11 @@ namespace AccountingSystemUI
             ID = policeType == PoliceDocumentsType.OtherPoliceDocumentsWithUs ? idOtherPoliceDocumentsWithUs : idOurSecurityDocumentsWithOthers;
             PoliceType = policeType;
             InitializeComponent();
+            // The navigator moves among the saved documents of this side (not the regressed ones, which LoadByIndex
+            // leaves out too).
+            navigator1.Next = index => BLL.DataBaseFunction.GetNextPoliceDocumentsRowIndex(CommonMethods.CurrentFinancialYear, index, PoliceType, false);
+            navigator1.Prev = index => BLL.DataBaseFunction.GetPreviousPoliceDocumentsRowIndex(CommonMethods.CurrentFinancialYear, index, PoliceType, false);
+            navigator1.Last = () => BLL.DataBaseFunction.GetGetPoliceDocumentsLastRowIndex(CommonMethods.CurrentFinancialYear, PoliceType, false);
         }
 
         /// <summary>
