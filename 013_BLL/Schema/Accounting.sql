@@ -8060,6 +8060,16 @@ LANGUAGE sql STABLE AS $$
     UNION ALL SELECT 193, a."ExpenseID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Expense" r JOIN dbo."tblExpenseArticle" a ON a."ID" = r."ExpenseArticleID"
     UNION ALL SELECT 196, r."ContractorContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ContractorContractClearing" r
     UNION ALL SELECT 197, r."PayrollSettlementID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PayrollSettlement" r
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Building" r JOIN dbo."tblPoliceDocuments_BuildingArticle" a ON a."ID" = r."PoliceDocuments_BuildingArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_CarsAndMachinery" r JOIN dbo."tblPoliceDocuments_CarsAndMachineryArticle" a ON a."ID" = r."PoliceDocuments_CarsAndMachineryArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Cheque" r JOIN dbo."tblPoliceDocuments_ChequeArticle" a ON a."ID" = r."PoliceDocuments_ChequeArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_CustomsGuarantee" r JOIN dbo."tblPoliceDocuments_CustomsGuaranteeArticle" a ON a."ID" = r."PoliceDocuments_CustomsGuaranteeArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Ground" r JOIN dbo."tblPoliceDocuments_GroundArticle" a ON a."ID" = r."PoliceDocuments_GroundArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_GuaranteePayment" r JOIN dbo."tblPoliceDocuments_GuaranteePaymentArticle" a ON a."ID" = r."PoliceDocuments_GuaranteePaymentArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Other" r JOIN dbo."tblPoliceDocuments_OtherArticle" a ON a."ID" = r."PoliceDocuments_OtherArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_PromissoryNote" r JOIN dbo."tblPoliceDocuments_PromissoryNoteArticle" a ON a."ID" = r."PoliceDocuments_PromissoryNoteArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender" r JOIN dbo."tblPoliceDocuments_WarrantyCompanyTenderArticle" a ON a."ID" = r."PoliceDocuments_WarrantyCompanyTenderArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_WarrantyWork" r JOIN dbo."tblPoliceDocuments_WarrantyWorkArticle" a ON a."ID" = r."PoliceDocuments_WarrantyWorkArticleID"
   )
   SELECT DISTINCT d."ID", d."DocumentStatusID", d."RowIndex", d."FixRowIndex", d."DocumentDate"
   FROM links l

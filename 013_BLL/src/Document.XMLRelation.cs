@@ -102,6 +102,9 @@ namespace BLL
                     case tblPayrollSettlement payrollSettlement:
                         source.AddRange(Payroll.Settlement.ConvertToDocumentArticles(payrollSettlement, ID, out error));
                         break;
+                    case tblPoliceDocument policeDocument:
+                        source.AddRange(PoliceDocuments.ConvertToDocumentArticles(policeDocument, ID));
+                        break;
                 }
                 if (error != null)
                     errors.AddRange(error);

@@ -221,32 +221,76 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>
+        /// Saves a police document of the other side's guarantees with us (1-01-01 by the police, 1-01-02 the security) through
+        /// the BLL's insert (the screen has no save of its own: no piece of it holds one), with the cheque articles given.
+        /// </summary>
+        private static Guid SavePoliceDocument(string description, params BLL.LINQ.tblPoliceDocuments_ChequeArticle[] cheques)
+        {
+            Guid id = Guid.NewGuid();
+            foreach (var cheque in cheques)
+                cheque.PoliceDocumentID = id;
+            Assert.Empty(BLL.PoliceDocuments.Insert(id, null, CommonMethods.CurrentFinancialYear, CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-01").ID,
+                CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-02").ID, CommonMethods.LogedInUser.ID, CommonMethods.CurrentFinancialYear.StartDate + 10,
+                0, "", "ق-۷", description, new List<BLL.LINQ.tblPoliceDocuments_BuildingArticle>(), new List<BLL.LINQ.tblPoliceDocuments_CarsAndMachineryArticle>(),
+                cheques.ToList(), new List<BLL.LINQ.tblPoliceDocuments_GroundArticle>(), new List<BLL.LINQ.tblPoliceDocuments_PromissoryNoteArticle>(),
+                new List<BLL.LINQ.tblPoliceDocuments_OtherArticle>(), new List<BLL.LINQ.tblPoliceDocuments_WarrantyCompanyTenderArticle>(),
+                new List<BLL.LINQ.tblPoliceDocuments_WarrantyWorkArticle>(), new List<BLL.LINQ.tblPoliceDocuments_GuaranteePaymentArticle>(),
+                new List<BLL.LINQ.tblPoliceDocuments_CustomsGuaranteeArticle>(), BLLCommon.EnumList.PoliceDocumentsType.OtherPoliceDocumentsWithUs, false));
+            return id;
+        }
+
+        /// <summary>Moves the police documents' screen through its navigator to the document of that description.</summary>
+        private static void BrowseTo(FrmPoliceDocumentNew screen, string description)
+        {
+            var next = Field<Button>(Field<CustomControls.Navigator>(screen, "navigator1"), "btnNext");
+            for (int i = 0; i < 20 && Field<Control>(screen, "txtDes").Text != description; i++)
+                next.PerformClick();
+        }
+
         [Fact]
         public void APoliceDocumentIsBrowsedToAndDeleted()
         {
             using (var main = new FrmMain())
             {
                 var screen = vouchers.Open<FrmPoliceDocumentNew>(main, FrmPoliceDocumentNew.idOtherPoliceDocumentsWithUs);
-                // The screen has no save of its own (no piece of it holds one): the document is saved through the BLL's insert.
-                var police = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-01");
-                var security = CommonMethods.tblCoding.Single(c => c.FullCodingCode == "1-01-02");
-                int date = CommonMethods.CurrentFinancialYear.StartDate + 10;
-                Guid id = Guid.NewGuid();
-                Assert.Empty(BLL.PoliceDocuments.Insert(id, null, CommonMethods.CurrentFinancialYear, police.ID, security.ID, CommonMethods.LogedInUser.ID,
-                    date, 0, "", "ق-۷", "ضمانت نامه", new List<BLL.LINQ.tblPoliceDocuments_BuildingArticle>(), new List<BLL.LINQ.tblPoliceDocuments_CarsAndMachineryArticle>(),
-                    new List<BLL.LINQ.tblPoliceDocuments_ChequeArticle>(), new List<BLL.LINQ.tblPoliceDocuments_GroundArticle>(),
-                    new List<BLL.LINQ.tblPoliceDocuments_PromissoryNoteArticle>(), new List<BLL.LINQ.tblPoliceDocuments_OtherArticle>(),
-                    new List<BLL.LINQ.tblPoliceDocuments_WarrantyCompanyTenderArticle>(), new List<BLL.LINQ.tblPoliceDocuments_WarrantyWorkArticle>(),
-                    new List<BLL.LINQ.tblPoliceDocuments_GuaranteePaymentArticle>(), new List<BLL.LINQ.tblPoliceDocuments_CustomsGuaranteeArticle>(),
-                    BLLCommon.EnumList.PoliceDocumentsType.OtherPoliceDocumentsWithUs, false));
-                // The navigator's next goes to the first saved document of this side, shown with its fields.
-                Field<Button>(Field<CustomControls.Navigator>(screen, "navigator1"), "btnNext").PerformClick();
+                Guid id = SavePoliceDocument("ضمانت نامه");
+                BrowseTo(screen, "ضمانت نامه");
+                // The navigator's next goes on to the saved document, shown with its fields.
                 Assert.Equal(("ضمانت نامه", "ق-۷", "1-01-01", "1-01-02"), (Field<Control>(screen, "txtDes").Text, Field<Control>(screen, "txtContractNumber").Text,
                     Field<SelectCoding>(screen, "selectCoding").SelectedCode?.FullCodingCode, Field<SelectCoding>(screen, "selectCodingPoliceInsid").SelectedCode?.FullCodingCode));
-                // Deleted, answering yes: gone, and the screen left empty.
+                // Deleted, answering yes: gone, and the screen moved on to the last one left.
                 Answer(DialogResult.Yes, Field<Button>(screen, "btnDelete").PerformClick);
                 Assert.False(DB.DataBase.tblPoliceDocuments.Any(d => d.ID == id));
-                Assert.Equal("", Field<Control>(screen, "txtDes").Text);
+                Assert.NotEqual("ضمانت نامه", Field<Control>(screen, "txtDes").Text);
+                screen.Close();
+                Assert.Empty(uiErrors);
+            }
+        }
+
+        [Fact]
+        public void APoliceDocumentsChequeIsBookedInAVoucherFromItsPreview()
+        {
+            using (var main = new FrmMain())
+            {
+                var screen = vouchers.Open<FrmPoliceDocumentNew>(main, FrmPoliceDocumentNew.idOtherPoliceDocumentsWithUs);
+                SavePoliceDocument("چک ضمانت", new BLL.LINQ.tblPoliceDocuments_ChequeArticle { ID = Guid.NewGuid(), UserID = CommonMethods.LogedInUser.ID,
+                    Received_PaymentName = "", BranchName = "", ChequeNumber = "۱۲۳", ChequeDate = CommonMethods.CurrentFinancialYear.StartDate + 10,
+                    ChequePrice = 900, AccountNumber = "", RowIndex = 1, RegressDescription = "", Description = "چک", IsChild = true });
+                BrowseTo(screen, "چک ضمانت");
+                // The preview of its voucher: the cheque's amount owed by the police account to the security account, saved.
+                OnDialog<FrmDocumentPreview>(Field<Button>(screen, "btnDocumentPreview").PerformClick, preview =>
+                {
+                    Field<Control>(preview, "txtDescription").Text = "سند انتظامی";
+                    Field<RadioButton>(preview, "rdbFullSummary").Checked = true;
+                    Answer(DialogResult.Yes, Field<Button>(preview, "btnInsert").PerformClick);
+                    if (preview.Visible)
+                        preview.Close();
+                });
+                Assert.Equal(new[] { ("1-01-01", 900L, 0L), ("1-01-02", 0L, 900L) }, vouchers.Articles("سند انتظامی").Select(a => (a.Code, a.Bed, a.Bes)));
+                // Shown again, the document names its voucher.
+                BrowseTo(screen, "چک ضمانت");
+                Assert.Equal(AccountingSystemUI.ButtonStyle.OKButton, Field<CustomButton>(screen, "btnDocumentPreview").ButtonStyle2);
                 screen.Close();
                 Assert.Empty(uiErrors);
             }
