@@ -40,13 +40,16 @@ namespace AccountingSystemUI.Tests
         /// Clicks the print menu's entry with the preview on, and gives the data the report centre hands to the preview
         /// (the preview, FrmPrint, is among the missing screens: its shell is closed).
         /// </summary>
-        private static object Printed(Form form, string entry)
+        private static object Printed(Form form, string entry) => Printed(Field<ToolStripMenuItem>(form, entry).PerformClick);
+
+        /// <summary>Runs the print with the preview on, and gives the data the report centre hands to the preview.</summary>
+        private static object Printed(Action print)
         {
             object data = null;
             UserSettings.ShowPrintPreview = true;
             try
             {
-                OnDialog<FrmPrint>(() => Answer(DialogResult.No, Field<ToolStripMenuItem>(form, entry).PerformClick), preview =>
+                OnDialog<FrmPrint>(() => Answer(DialogResult.No, print), preview =>
                 {
                     data = Field<object>(preview.Owner, "_objectsReport");
                     preview.Close();
@@ -144,6 +147,9 @@ namespace AccountingSystemUI.Tests
                     var month = Rows(r => (int)Value(r, "FromDateOrginal") <= date && date <= (int)Value(r, "BeforeDateOrginal"));
                     Assert.Equal(new[] { "1-01-01", "1-01-02" }, month.Select(r => r.Item1));
                     Assert.True(month[0].Item2 >= 700 && month[1].Item3 >= 200);
+                    // Printed as shown: the book's rows in the print's data set.
+                    var printed = ((System.Data.DataSet)Printed(Field<Button>(book, "btnPrint").PerformClick)).Tables["GeneralBook"].Rows.Cast<System.Data.DataRow>();
+                    Assert.Equal(Search(book).Select(r => (long)Value(r, "Bed")), printed.Select(r => (long)r["BedOrginal"]));
                 }
                 Assert.Empty(uiErrors);
             }
@@ -176,6 +182,8 @@ namespace AccountingSystemUI.Tests
                     });
                     Assert.Contains("افتتاحیه", Listed());
                     Assert.Equal(BLLCommon.DocumentType.GuidFirst, DB.DataBase.tblDocuments.Single(d => d.Description == "افتتاحیه").DocumentTypeID);
+                    // The list's print hands on the listed vouchers.
+                    Assert.Equal(Listed(), ((System.Collections.IEnumerable)Printed(Field<Button>(screen, "btnPrint").PerformClick)).Cast<object>().Select(r => (string)Value(r, "Description")));
                     // Taken off the list: a general voucher again.
                     grid.ClearSelection();
                     grid.Rows[Listed().IndexOf("افتتاحیه")].Selected = true;
