@@ -9274,3 +9274,13 @@ RETURNS int LANGUAGE sql STABLE AS $$
   SELECT COALESCE(MAX("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments"
   WHERE "IsOtherPoliceDocumentsWithUs" = $3 AND "IsRegressMode" = $4 AND "PoliceDocumentsIndex" < $2
 $$;
+-- The day an account of a full code was last used (Coding.GetLastUseDate: the account panel shows it beside the account's
+-- remainder as an account is chosen): the latest date of the vouchers with an article on it or on an account under it, 0
+-- while there is none; in one unnamed column.
+CREATE FUNCTION dbo."GetCodingLastUseDate"("FullCodingCode" citext) RETURNS TABLE ("?column?" int) LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE t AS (
+    SELECT c."ID" FROM dbo."tblCoding" c WHERE c."FullCodingCode" = $1
+    UNION ALL SELECT c."ID" FROM dbo."tblCoding" c JOIN t ON c."ParentID" = t."ID")
+  SELECT COALESCE(MAX(d."DocumentDate"), 0) FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+  WHERE a."CodingID" IN (SELECT "ID" FROM t)
+$$;

@@ -303,5 +303,21 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(uiErrors);
             }
         }
+
+        [Fact]
+        public void AnAccountsLastUseIsTheDateOfItsLatestVoucher()
+        {
+            using (var main = new FrmMain())
+            {
+                var voucher = vouchers.Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
+                Field<Button>(voucher, "btnNew").PerformClick();
+                Assert.Null(Enter(voucher, "آخرین استفاده", ("1-01-02", 50, 0), ("4-01-01", 0, 50)));
+                int date = Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(voucher, "pdtDate").Value.ToShortDateInt();
+                voucher.Close();
+                // As the account panel reads it when an account is chosen: the account's own and, for a group, its accounts'.
+                Assert.Equal((date, date, 0), (BLL.Coding.GetLastUseDate("1-01-02"), BLL.Coding.GetLastUseDate("1"), BLL.Coding.GetLastUseDate("9")));
+                Assert.Empty(uiErrors);
+            }
+        }
     }
 }
