@@ -9179,13 +9179,14 @@ CREATE FUNCTION dbo."FnNextDateByDay"("Date" int, "AddDay" int) RETURNS int LANG
   SELECT (dbo."FnGetPersianDateTime"(dbo."FnPersianDateToDate"($1) + $2) / 1000000)::int
 $$;
 -- The periods from Start to End (Persian dates), each AddDayMonth days long, or AddDayMonth months with ISMonthMode
--- (from the same day of the month), the last one ending at End; L2S calls it by position.
+-- (from the same day of the month), the last one ending at End; none without a start (0 or -1, a range left open); L2S
+-- calls it by position.
 CREATE FUNCTION dbo."FnNextDayMonth"("Start" int, "End" int, "AddDayMonth" int, "ISMonthMode" boolean)
 RETURNS TABLE ("ID" int, "DateStart" int, "DateEnd" int) LANGUAGE plpgsql STABLE AS $$
 DECLARE
   s int := $1; n int := 0; nxt int; months int;
 BEGIN
-  WHILE s <= $2 AND GREATEST($3, 1) > 0 LOOP
+  WHILE s > 0 AND s <= $2 LOOP
     IF $4 THEN
       months := (s / 10000) * 12 + s / 100 % 100 - 1 + GREATEST($3, 1);
       nxt := dbo."FnNextDateByDay"(dbo."FnNextDateByDay"((months / 12 * 100 + months % 12 + 1) * 100 + 1, s % 100 - 1), 0);
