@@ -8941,3 +8941,65 @@ END $$;
 -- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
 CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
+-- ============================================================================================================================
+-- Treasury and reception (issue 21, h-l21c)
+-- ============================================================================================================================
+-- The server's date and time (ServerUtils.GetServerDateTime: a screen's time of a new invoice), as yyyyMMddHHmmss in one
+-- unnamed column.
+CREATE FUNCTION dbo."spGetServerDate"() RETURNS TABLE ("?column?" bigint) LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnGetPersianDateTime"()
+$$;
+-- The products as the reception invoice's rows take them (ProductService.FirstOrDefaultReceptionProduct): each with its
+-- group (the parent product), level, unit, wage and product type; a product has no rates of its own for the parameters
+-- (0: the parameters' rates apply) and no stock is read here (NULL). The schema had it as an empty table.
+DROP TABLE dbo."View_ReceptionProducts";
+CREATE VIEW dbo."View_ReceptionProducts" AS
+  SELECT p."ID", p."Name", p."ParentID", p."IsChild", p."FullProductCode", p."BarCode", g."Name" AS "GroupName", p."NumberOfTechnical",
+    p."MeasurementUnitOfProductID", COALESCE(u."Name", '')::citext AS "MeasurementName", p."IsActive", p."Description",
+    w."Name" AS "WageTypeName", p."WageTypeID", p."BasePrice", p."SalePrice", p."ProductTypeID", COALESCE(t."Name", '')::citext AS "ProductTypeName",
+    p."HasGuarantee", COALESCE(l."LevelNumber", 0) AS "LevelNumber", p."UseParameterA", p."UseParameterB", p."UseParameterC", p."UseParameterD",
+    p."UseParameterE", 0::numeric(26,8) AS "ParameterAValue", 0::numeric(26,8) AS "ParameterBValue", 0::numeric(26,8) AS "ParameterCValue",
+    0::numeric(26,8) AS "ParameterDValue", 0::numeric(26,8) AS "ParameterEValue", p."CostCenterAlwaysBeQuestions", p."CodingForSaleID",
+    NULL::numeric(26,8) AS "Inventory", p."IsService", p."BuyPrice", p."ProductTaxId"
+  FROM dbo."tblProduct" p
+  LEFT JOIN dbo."tblProduct" g ON g."ID" = p."ParentID"
+  LEFT JOIN dbo."tblProductLevel" l ON l."ID" = p."ProductLevelID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" u ON u."ID" = p."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblWageType" w ON w."ID" = p."WageTypeID"
+  LEFT JOIN dbo."tblProductType" t ON t."ID" = p."ProductTypeID";
+-- The customers with their group, account and the text of their credit ceiling and its date, as the customer boxes and
+-- lists read them (ProductBuyer.FirstOrDefaultModel: the reception invoice takes its reception's owner); the kinds are
+-- shown by their numbers, HasSubscriber counts the customer's subscribers. The schema had it as an empty table.
+DROP TABLE dbo."View_ProductBuyer";
+CREATE VIEW dbo."View_ProductBuyer" AS
+  SELECT b."ID", COALESCE(b."Code", '')::citext AS "Code", COALESCE(b."Name", '')::citext AS "Name", COALESCE(b."LastName", '')::citext AS "LastName",
+    btrim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "FullName", COALESCE(b."EconomicCode", '')::citext AS "EconomicCode",
+    b."HasCostCenter", NULL::citext AS "BranchCode", b."CreditCeilings" AS "CreditCeilingsOrginal", to_char(b."CreditCeilings", 'FM999,999,999,999,990')::citext AS "CreditCeilings",
+    b."CreditCeilingsDate" AS "CreditCeilingsDateOrginal", CASE WHEN b."CreditCeilingsDate" > 0 THEN dbo."FnIntDateToString"(b."CreditCeilingsDate") END AS "CreditCeilingsDate",
+    COALESCE(b."MeliCode", '')::citext AS "MeliCode", b."Mobile", b."Tel", b."ZipCode", b."Address", b."Email", b."Fax", COALESCE(b."Description", '')::citext AS "Des",
+    b."ProductBuyerGroupID", COALESCE(g."Name", '')::citext AS "GroupName", COALESCE(c."FullCodingCode", '')::citext AS "FullCoding",
+    COALESCE(c."Name", '')::citext AS "CodingName", b."BuyerTyperID", b."IsProductBuyerNormalType", b."ShahrCode", b."OstanCode",
+    COALESCE(b."TradeCode", '')::citext AS "TradeCode", b."Priority", COALESCE(b."RegistrationNumber", '')::citext AS "RegistrationNumber",
+    COALESCE(b."NationalId", '')::citext AS "NationalId", COALESCE(b."LatinName", '')::citext AS "LatinName", b."IsActive",
+    COALESCE(b."AbbreviationName", '')::citext AS "AbbreviationName", b."CodingID", b."PersonTypeID", COALESCE(b."Description", '')::citext AS "Description",
+    (SELECT count(*)::int FROM dbo."tblSubscriber" s WHERE s."ProductBuyerID" = b."ID") AS "HasSubscriber", b."BuyerTyperID"::citext AS "BuyerTypeStr",
+    b."PersonTypeID"::citext AS "PersonTypeStr", ''::citext AS "CustomerType", b."IsRefusal"
+  FROM dbo."tblProductBuyer" b
+  LEFT JOIN dbo."tblProductBuyerGroup" g ON g."ID" = b."ProductBuyerGroupID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID";
+-- An account's remainder: the debits less the credits of the active vouchers' articles (notes left out) on it and on the
+-- accounts under it.
+CREATE FUNCTION dbo."FnCodingRemind"("CodingID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE t AS (SELECT $1 AS "ID" UNION ALL SELECT c."ID" FROM dbo."tblCoding" c JOIN t ON c."ParentID" = t."ID")
+  SELECT COALESCE(SUM(a."Bed" - a."Bes"), 0)::bigint FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+  WHERE a."CodingID" IN (SELECT "ID" FROM t) AND d."IsActive" AND d."DocumentStatusID" <> '1fe2bae6-1290-4a15-887d-8a99b16b66b4'
+$$;
+-- The remainder of the account of a full code (Coding.GetRemind: the customers' remainders), in one unnamed column.
+CREATE FUNCTION dbo."GetCodingRemind"("FullCodingCode" citext) RETURNS TABLE ("?column?" bigint) LANGUAGE sql STABLE AS $$
+  SELECT COALESCE((SELECT dbo."FnCodingRemind"(c."ID") FROM dbo."tblCoding" c WHERE c."FullCodingCode" = $1 LIMIT 1), 0)
+$$;
+-- A customer's credit ceiling (ProductBuyer.GetProductBuyerCreditLimit: an invoice's credit part may not pass it); 0 is no
+-- ceiling.
+CREATE FUNCTION dbo."GetProductBuyerCreditCeiling"("ProductBuyerId" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT b."CreditCeilings" FROM dbo."tblProductBuyer" b WHERE b."ID" = $1
+$$;

@@ -93,7 +93,8 @@ namespace BLL
         {
             if (factor.ProductBuyerID == null || factor.Creadit <= 0)
                 return false;
-            var ceiling = ProductBuyer.GetProductBuyerCreditLimit(factor.ProductBuyerID.Value);
+            // Read on the save's own connection: the save runs in a transaction, which a second connection would promote.
+            var ceiling = bank.GetProductBuyerCreditCeiling(factor.ProductBuyerID) ?? 0;
             if (ceiling <= 0)
                 return false;
             var used = bank.tblSaleFactors.Where(p => p.ProductBuyerID == factor.ProductBuyerID && p.ID != factor.ID)

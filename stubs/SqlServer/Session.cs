@@ -517,7 +517,8 @@ namespace SqlServer
             var columns = new List<TdsColumn>();
             for (int i = 0; i < r.FieldCount; i++)
             {
-                var c = new TdsColumn { Name = r.GetName(i) };
+                // An expression PostgreSQL leaves unnamed ("?column?") has no name, as in SQL Server.
+                var c = new TdsColumn { Name = r.GetName(i) == "?column?" ? "" : r.GetName(i) };
                 var type = r.GetFieldType(i);
                 if (type == typeof(bool)) c.Kind = TdsKind.Bit;
                 else if (type == typeof(byte)) c.Kind = TdsKind.TinyInt;

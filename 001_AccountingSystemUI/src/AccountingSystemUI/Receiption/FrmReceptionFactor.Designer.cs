@@ -158,6 +158,12 @@ namespace AccountingSystemUI.Receiption
             this.txtDiscount.TextChanged += new System.EventHandler(this.txtDiscount_TextChanged);
             this.btnTaxCollectInvoiceInformation.Click += new System.EventHandler(this.btnTaxCollectInvoiceInformation_Click);
             this.btnPrint2.Click += new System.EventHandler(this.btnPrint2_Click);
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.navigator.IndexChanged += new AccountingSystemUI.NavigatorValueChangedHandler(this.navigator_IndexChanged);
+            this.txtReceptionNumber.TextChanged += new System.EventHandler(this.txtReceptionNumber_TextChanged);
+            this.Shown += new System.EventHandler(this.FrmReceptionFactor_Shown);
             this.ClientSize = new System.Drawing.Size(1000, 650);
             this.Controls.Add(layout);
             this.Name = "FrmReceptionFactor";

@@ -11,14 +11,20 @@ using static AccountingSystemUI.Tests.TreasuryTests;
 namespace AccountingSystemUI.Tests
 {
     /// <summary>
-    /// The treasury's jobs that follow a saved record (its voucher, ...), in a company database of their own with the accounts
-    /// TreasuryTests sets up, through TreasuryTests' sign-in and screen helpers.
+    /// The treasury's and the reception's jobs that follow a saved record (its voucher, its invoice, ...), in a company database
+    /// of their own with the products of the sale tests and the accounts TreasuryTests sets up, through TreasuryTests' sign-in
+    /// and screen helpers.
     /// </summary>
-    public class TreasuryVoucherTests : IClassFixture<CompanyDatabase>, IDisposable
+    public class TreasuryJobTests : IClassFixture<SaleCompany>, IDisposable
     {
+        private readonly SaleCompany database;
         private readonly TreasuryTests treasury;
 
-        public TreasuryVoucherTests(CompanyDatabase database) => treasury = new TreasuryTests(database);
+        public TreasuryJobTests(SaleCompany database)
+        {
+            this.database = database;
+            treasury = new TreasuryTests(database);
+        }
 
         public void Dispose() => treasury.Dispose();
 
@@ -98,6 +104,59 @@ namespace AccountingSystemUI.Tests
                 tblDocument voucher = DB.DataBase.tblDocuments.Single(d => d.ID == cashVoucher);
                 Assert.Equal((BLLCommon.DocumentStatus.GuidTemp, received.tblCashReceived.CashReceivedDate),
                     (voucher.DocumentStatusID, voucher.DocumentDate));
+            }
+        }
+    
+        /// <summary>
+        /// A car reception is invoiced: the reception screen, opened from its menu id, opens the invoice of the chosen reception
+        /// (FrmReceptionFactor), which takes its owner as the customer; a row of a product is saved as a sale invoice of the
+        /// reception, and the reception is listed with it.
+        /// </summary>
+        [Fact]
+        public void ACarReceptionIsInvoiced()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                UserSettings.UseProductBuyerAutomaticCoding = true;
+                UserSettings.ProductBuyerFixCodingForProductBuyer = true;
+                UserSettings.CodingForProductBuyer = customerCoding;
+                using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
+                {
+                    WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
+                    {
+                        Field<Control>(dialog, "txtReceptionNumber").Text = "R-9";
+                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "txtReceptionDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                        Field<Control>(dialog, "txtOwnerName").Text = "علی";
+                        Field<Control>(dialog, "txtOwnerLastName").Text = "رضایی";
+                        Field<Control>(dialog, "txtOwnerMobile").Text = "09120000001";
+                        Field<Control>(dialog, "cmbProductBuyer").Text = "0012345679";
+                        Field<Control>(dialog, "txtCarType").Text = "پراید";
+                        Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnNew")));
+                    }, () => Click(screen, "btnNew"));
+                    var reception = DB.DataBase.tblReceiptions.Single(r => r.ReceiptionNumber == "R-9");
+
+                    string message = "";
+                    WithDialog<Receiption.FrmReceptionFactor>(invoice =>
+                    {
+                        Assert.Equal("R-9", Field<Control>(invoice, "txtReceptionNumber").Text);
+                        var grid = Field<Receiption.DevGridReceptionFactor>(invoice, "gridFactor1");
+                        grid.SetFocusedRowProduct(ProductService.FirstOrDefaultReceptionProduct(p => p.ID == database.Pen.ID));
+                        // Its quantity, price and warehouse, as the user types and picks them in the row's cells.
+                        grid.CurrentRowItem.Amount = 2;
+                        grid.CurrentRowItem.Fee = 1500;
+                        grid.CurrentRowItem.WarehouseId = database.Store.ID;
+                        grid.CalculateRowParametersAndTotalPrice(grid.CurrentRowItem);
+                        // Not settled, the remainder goes on the customer's credit once the user agrees.
+                        message = Answer(DialogResult.Yes, () => Click(invoice, "btnEdit"));
+                    }, () => Click(screen, "btnShowFactor"));
+                    Assert.Equal("", message);
+
+                    tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.ReceiptionID == reception.ID);
+                    Assert.Equal((reception.OwnerID, 3000L, 3000L), (factor.ProductBuyerID, factor.CostAmount, factor.Creadit));
+                    Assert.Equal(new[] { (database.Pen.ID, 2m) }, factor.tblSaleFactorArticles.Select(a => (a.ProductID, a.OrderQuantity)));
+                    var row = Assert.Single((List<BLL.CustomClass.ReceiptionViewModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource);
+                    Assert.Equal(factor.FactorIndex, row.FactorIndex);
+                }
             }
         }
     }
