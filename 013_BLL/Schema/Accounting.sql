@@ -8629,6 +8629,10 @@ INSERT INTO dbo."tblFixedAccountType" ("ID", "Name", "HaveCostCenter") VALUES
   ('45445738-FE80-49C2-9BF6-F677F9F08576', 'سایر هزینه های غیر عملیاتی', false),
   ('92F8D74E-8611-42C4-BB2B-D052CEB3ADC8', 'مالیات', false),
   ('9E61134E-9D6C-4C75-B9D1-7CCFF8016931', 'موجودی کالا', false);
+-- The default row of the voucher preview's saving choice (UserSettings.DefaultDocumentPreviewType reads its value as a
+-- number, the preview saves it as the user's last choice): the first, a new voucher.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('34da49ac-0000-4000-8000-000000000001', '34da49ac-aa99-4ccb-8e5b-19fd8e2a3f5b', NULL, 'DefaultDocumentPreviewType', '0');
 -- A voucher put between others (FrmDocumentInsertBetween): it is saved as a new one (spInsertDocument) and takes the row
 -- index right after the given voucher (_After) or the given voucher's own (_Before); the vouchers from that index on move
 -- one place down. RowIndex gives back the place it took.
@@ -8700,6 +8704,39 @@ LANGUAGE sql STABLE AS $$
     GREATEST(s.ob + s.tb - s.os - s.ts, 0), GREATEST(s.os + s.ts - s.ob - s.tb, 0), s.sign * (s.ob + s.tb - s.os - s.ts) < 0, s."IsChild"
   FROM sums s
   ORDER BY s."FullCodingCode"
+$$;
+-- The four-column trial balance (SpReport_SelectBalance4Column: the closing of the permanent accounts, the balance
+-- reports, a voucher's print): the accounts of the levels ShowUntilCodingLevelNumber1 to ShowUntilCodingLevelNumber2 (from
+-- CodingLevelID's level on) that the articles of the vouchers of the given states and types, dates and numbers (both
+-- bounds included) reach, each with their turnover under it and the balance it leaves, as debit or credit, flagged
+-- (Tashkhis) when contrary to the account's nature.
+CREATE FUNCTION dbo."SpReport_SelectBalance4Column"("CompanyID" uuid, "CodingLevelID" uuid, "ShowUntilCodingLevelNumber1" int,
+  "ShowUntilCodingLevelNumber2" int, "xmlDocumentStatus" xml, "xmlDocumentType" xml, "DocumentDate1" int, "DocumentDate2" int,
+  "DocumentIndex1" int, "DocumentIndex2" int)
+RETURNS TABLE ("CodingID" uuid, "ParentID" uuid, "CodingLevelID" uuid, "LevelNumber" int, "CodingName" citext, "FullCodingCode" citext,
+  "AutoDescription" citext, "Sign" smallint, "GardeshTeyDoreSumBed" bigint, "GardeshTeyDoreSumBes" bigint, "MandePayanDoreBed" bigint,
+  "MandePayanDoreBes" bigint, "TashkhisMandePayaneDore" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE up ("ArticleCodingID", "CodingID") AS (
+    SELECT c."ID", c."ID" FROM dbo."tblCoding" c
+    UNION ALL SELECT up."ArticleCodingID", c."ParentID" FROM up JOIN dbo."tblCoding" c ON c."ID" = up."CodingID" WHERE c."ParentID" IS NOT NULL),
+  sums AS (
+    SELECT up."CodingID", SUM(a."Bed")::bigint AS b, SUM(a."Bes")::bigint AS s
+    FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+    JOIN up ON up."ArticleCodingID" = a."CodingID"
+    WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $6)) x)
+      AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $5)) x)
+      AND d."DocumentDate" BETWEEN $7 AND $8 AND d."RowIndex" BETWEEN $9 AND $10
+    GROUP BY up."CodingID")
+  SELECT c."ID", c."ParentID", c."CodingLevelID", l."LevelNumber", c."Name", c."FullCodingCode", COALESCE(c."AutoDescription", c."Name"),
+    COALESCE(n."Sign", 0)::smallint, s.b, s.s, GREATEST(s.b - s.s, 0), GREATEST(s.s - s.b, 0), COALESCE(n."Sign", 0) * (s.b - s.s) < 0,
+    c."IsChild"
+  FROM sums s JOIN dbo."tblCoding" c ON c."ID" = s."CodingID"
+  JOIN dbo."tblCodingLevel" l ON l."ID" = c."CodingLevelID"
+  LEFT JOIN dbo."tblCodingNature" n ON n."ID" = c."CodingNatureID"
+  WHERE l."LevelNumber" BETWEEN $3 AND $4
+    AND l."LevelNumber" >= COALESCE((SELECT f."LevelNumber" FROM dbo."tblCodingLevel" f WHERE f."ID" = $2), 0)
+  ORDER BY c."FullCodingCode"
 $$;
 -- Issue 22 (imports, tax sending, settings): what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
@@ -8941,7 +8978,6 @@ END $$;
 -- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
 CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
--- ============================================================================================================================
 -- Treasury and reception (issue 21, h-l21c)
 -- ============================================================================================================================
 -- The server's date and time (ServerUtils.GetServerDateTime: a screen's time of a new invoice), as yyyyMMddHHmmss in one
@@ -9003,3 +9039,159 @@ $$;
 CREATE FUNCTION dbo."GetProductBuyerCreditCeiling"("ProductBuyerId" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
   SELECT b."CreditCeilings" FROM dbo."tblProductBuyer" b WHERE b."ID" = $1
 $$;
+-- Issue 18 (the screens the menu opens): what they read while they open.
+-- The exhibitions' ids and names, by name (the branch assignment's exhibition list).
+CREATE FUNCTION dbo."spGetExhibitionNames"()
+RETURNS TABLE ("ID" uuid, "Name" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT e."ID", e."Name" FROM dbo."tblExhibition" e ORDER BY e."Name"
+$$;
+-- The order confirmations some line of which no receipt line names yet (the receipt screen offers them; the BLL keeps
+-- those of the year), by index.
+CREATE FUNCTION dbo."SpSelectProductOrderConfirmationNotUsedInProductValueReceipt"()
+RETURNS TABLE ("ID" uuid, "OrderConfirmationDate" int, "ProductOrderConfirmationIndex" int)
+LANGUAGE sql STABLE AS $$
+  SELECT c."ID", c."OrderConfirmationDate", c."ProductOrderConfirmationIndex"
+  FROM dbo."tblProductOrderConfirmation" c
+  WHERE EXISTS (SELECT 1 FROM dbo."tblProductOrderConfirmationArticle" a
+                WHERE a."ProductOrderConfirmationID" = c."ID"
+                  AND NOT EXISTS (SELECT 1 FROM dbo."tblValueReceiptArticle" r WHERE r."ProductOrderConfirmationArticleID" = a."ID"))
+  ORDER BY c."ProductOrderConfirmationIndex"
+$$;
+-- The buyers that use every ticked sale parameter (line parameters A-E, invoice parameters A-G; none ticked: every
+-- buyer; the flags by position, as the buyers' columns bear their names), with their account and, for each parameter the buyer uses, the value of the parameter shown in that column
+-- (ColumnForShowing 1-5 of the line parameters, 1-7 of the invoice ones, as SaleParameterStaticModel reads them), else 0.
+CREATE FUNCTION dbo."SpSelectProductBuyerOfParameters"("UseParameterA" boolean, "UseParameterB" boolean, "UseParameterC" boolean,
+  "UseParameterD" boolean, "UseParameterE" boolean, "UseFParameterA" boolean, "UseFParameterB" boolean, "UseFParameterC" boolean,
+  "UseFParameterD" boolean, "UseFParameterE" boolean, "UseFParameterF" boolean, "UseFParameterG" boolean)
+RETURNS TABLE ("Name" citext, "LastName" citext, "Code" citext, "CodingName" citext, "FullCodingCode" citext,
+  "ParameterA" numeric(26,8), "ParameterB" numeric(26,8), "ParameterC" numeric(26,8), "ParameterD" numeric(26,8), "ParameterE" numeric(26,8),
+  "FactorParameterA" numeric(26,8), "FactorParameterB" numeric(26,8), "FactorParameterC" numeric(26,8), "FactorParameterD" numeric(26,8),
+  "FactorParameterE" numeric(26,8), "FactorParameterF" numeric(26,8), "FactorParameterG" numeric(26,8))
+LANGUAGE sql STABLE AS $$
+  WITH v AS (SELECT p."IsFactor", p."ColumnForShowing", (array_agg(p."Value"))[1] AS "Value" FROM dbo."tblSaleParameters" p
+             GROUP BY p."IsFactor", p."ColumnForShowing")
+  SELECT coalesce(b."Name", ''), coalesce(b."LastName", ''), coalesce(b."Code", ''), c."Name", c."FullCodingCode",
+    CASE WHEN b."UseParameterA" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 1), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterB" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 2), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterC" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 3), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterD" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 4), 0) ELSE 0 END,
+    CASE WHEN b."UseParameterE" THEN coalesce((SELECT "Value" FROM v WHERE NOT "IsFactor" AND "ColumnForShowing" = 5), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterA" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 1), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterB" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 2), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterC" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 3), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterD" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 4), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterE" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 5), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterF" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 6), 0) ELSE 0 END,
+    CASE WHEN b."UseFParameterG" THEN coalesce((SELECT "Value" FROM v WHERE "IsFactor" AND "ColumnForShowing" = 7), 0) ELSE 0 END
+  FROM dbo."tblProductBuyer" b
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  WHERE (b."UseParameterA" OR NOT $1) AND (b."UseParameterB" OR NOT $2) AND (b."UseParameterC" OR NOT $3)
+    AND (b."UseParameterD" OR NOT $4) AND (b."UseParameterE" OR NOT $5)
+    AND (b."UseFParameterA" OR NOT $6) AND (b."UseFParameterB" OR NOT $7) AND (b."UseFParameterC" OR NOT $8)
+    AND (b."UseFParameterD" OR NOT $9) AND (b."UseFParameterE" OR NOT $10) AND (b."UseFParameterF" OR NOT $11)
+    AND (b."UseFParameterG" OR NOT $12)
+  ORDER BY b."Name", b."LastName"
+$$;
+-- A person's name as the person pickers' query reads it (Person.GetForSelector: tblPerson's Name beside Family, the
+-- last name), kept from the first name this table holds.
+ALTER TABLE dbo."tblPerson" ADD COLUMN "Name" citext GENERATED ALWAYS AS ("FirstName") STORED;
+-- Issue 22, continued: the dealer imports' invoice save and the tax sending of saved invoices.
+-- A product's unit conversions that have its base unit on either side (the cashed prices of its other units are worked
+-- out from them: SalePrice.InsertCashingPrice, UpdateCashingPrice).
+CREATE FUNCTION dbo."spGetMeasurmentConversions"("ProductID" uuid, "BaseMeasurmentID" uuid)
+RETURNS TABLE ("ID" uuid, "MeasurementUnitOfProductID1" uuid, "MeasurementUnitOfProductID2" uuid, "Amount1" numeric, "Amount2" numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT c."ID", c."MeasurementUnitOfProductID1", c."MeasurementUnitOfProductID2", c."Amount1", c."Amount2"
+  FROM dbo."tblMeasurementUnitOfProductConversion" c
+  WHERE c."ProductID" = $1 AND $2 IN (c."MeasurementUnitOfProductID1", c."MeasurementUnitOfProductID2")
+$$;
+-- The sale invoices' tax rows (the tax sending screen FrmTaxCollectSendGuaranteeInvoiceReport, GetFactorsTaxDetails): each sale
+-- invoice of the range (FromDate..ToDate, open when NULL) in the state asked (NULL or -1: all; an invoice never sent is in state 1,
+-- NotSend), with its buyer, amounts and tax fields, and the sums of its rows' and its own parameters of the tax, discount, other tax
+-- and toll and other legal funds lists (<Root><TableSaleParameters><SaleParameterID>..</SaleParameterID></TableSaleParameters></Root>;
+-- the discounts as a positive sum). The guarantee companies' rows (a grouping other than 0, None) are not written: none is given.
+CREATE FUNCTION dbo."spSelectSaleFactorTaxDetails"("ShowWarrantyRecords" boolean, "ShowGuaranteeRecords" boolean,
+  "xmlSaleParametersForTax" xml, "xmlSaleParametersForDiscount" xml, "xmlSaleParametersForOtherTaxAndToll" xml,
+  "xmlSaleParametersForOtherLegallFunds" xml, "GuaranteeInvoiceGroupType" smallint, "xmlSelectedGuaranteeCompanies" xml,
+  "AlternativeGuaranteeCompanyID" uuid, "PieceGroupType" int, "WageGroupType" int, "ExternalGroupType" int, "AlternativeDateTime" bigint,
+  "AlternativePieceName" citext, "AlternativePieceTaxId" citext, "AlternativePieceMeasurementTaxId" citext, "AlternativeWageName" citext,
+  "AlternativeWageTaxId" citext, "AlternativeWageMeasurementTaxId" citext, "AlternativeExternalName" citext, "AlternativeExternalTaxId" citext,
+  "AlternativeExternalMeasurementTaxId" citext, "FromDate" int, "ToDate" int, "InvoiceSentState" int)
+RETURNS TABLE ("SaleFactorID" uuid, "FactorIndex" int, "FactorNumber" citext, "FactorDateOriginal" int, "FactorDate" citext, "FactorTime" citext,
+  "FactorTimeOriginal" bigint, "ProductBuyerID" uuid, "ProductBuyerName" citext, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "InvoiceSentDate" citext, "InvoiceSentTime" citext, "InvoiceSentDateTimeOriginal" bigint, "InvoiceSentState" int, "InvoiceSentStateStr" citext,
+  "InvoiceUid" citext, "InvoiceReferenceNumber" citext, "InvoiceRefTaxId" citext, "InvoiceSerialNumber" citext, "InvoiceSubject" int,
+  "InvoiceSubjectStr" citext, "InvoiceTaxId" citext, "InvoiceType" int, "InvoiceTypeStr" citext, "InvoicePattern" int, "InvoicePatternStr" citext,
+  "LastModifyDateTime" citext, "Errors" citext, "ContractRegistrationUniqueIdentifier" citext, "Creadit" bigint, "TotalDiscount" bigint,
+  "TotalTax" bigint, "TotalOtherTaxAndToll" bigint, "TotalOtherLegallFunds" bigint, "GuaranteeCompany" citext, "GuaranteeCompanyID" uuid,
+  "TaxCollectDetailForGuaranteeCompanyID" uuid, "GuaranteeInvoiceGroupType" int, "PieceGroupType" int, "WageGroupType" int, "ExternalGroupType" int,
+  "SelectedGuaranteeCompanies" citext, "AlternativeGuaranteeCompanyID" uuid, "AlternativeDateTime" bigint, "AlternativePieceName" citext,
+  "AlternativePieceTaxId" citext, "AlternativePieceMeasurementTaxId" citext, "AlternativeWageName" citext, "AlternativeWageTaxId" citext,
+  "AlternativeWageMeasurementTaxId" citext, "AlternativeExternalName" citext, "AlternativeExternalTaxId" citext,
+  "AlternativeExternalMeasurementTaxId" citext, "InvoiceCreateDateTime" bigint, "InvoiceCreateDateTimeStr" citext, "FlightType" tinyint, "BillId" citext)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($4, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($5, '<Root/>'::xml))) x
+    UNION ALL SELECT 4, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($6, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorID", l.kind, SUM(p."ParamValue") AS amount
+    FROM dbo."tblSaleFactorOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" a ON a."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = a."SaleParametersID"
+    GROUP BY p."SaleFactorID", l.kind)
+  SELECT f."ID", f."FactorIndex", f."FactorNumber", f."FactorDate", dbo."FnIntDateToString"(f."FactorDate"),
+    CASE WHEN f."FactorTime" IS NULL THEN NULL ELSE (substr(lpad(f."FactorTime"::text, 4, '0'), 1, 2) || ':' || substr(lpad(f."FactorTime"::text, 4, '0'), 3, 2))::citext END,
+    f."FactorTime", f."ProductBuyerID", (COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext,
+    f."CostAmount", f."CostAmountWithUsingParameters",
+    dbo."FnIntDateToString"((f."InvoiceSentDateTime" / 1000000)::int),
+    CASE WHEN f."InvoiceSentDateTime" IS NULL THEN NULL ELSE (substr(f."InvoiceSentDateTime"::text, 9, 2) || ':' || substr(f."InvoiceSentDateTime"::text, 11, 2) || ':' || substr(f."InvoiceSentDateTime"::text, 13, 2))::citext END,
+    f."InvoiceSentDateTime", COALESCE(f."InvoiceSentState", 1), NULL::citext,
+    f."InvoiceUid", f."InvoiceReferenceNumber", f."InvoiceRefTaxId", f."InvoiceSerialNumber", COALESCE(f."InvoiceSubject", 1), NULL::citext,
+    f."InvoiceTaxId", f."InvoiceType", NULL::citext, NULLIF(f."InvoicePattern", 0), NULL::citext,
+    f."ModifiedDateTime"::citext, f."InvoiceErrors", f."ContractRegistrationUniqueIdentifier", 0::bigint,
+    COALESCE(ABS((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 2)), 0)::bigint,
+    COALESCE((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 1), 0)::bigint,
+    COALESCE((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 3), 0)::bigint,
+    COALESCE((SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s.kind = 4), 0)::bigint,
+    NULL::citext, NULL::uuid, NULL::uuid, COALESCE($7, 0)::int, COALESCE($10, 0), COALESCE($11, 0), COALESCE($12, 0),
+    NULL::citext, $9, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22,
+    f."InvoiceCreateDateTime",
+    CASE WHEN f."InvoiceCreateDateTime" IS NULL THEN NULL ELSE (dbo."FnIntDateToString"((f."InvoiceCreateDateTime" / 1000000)::int) || ' ' ||
+      substr(f."InvoiceCreateDateTime"::text, 9, 2) || ':' || substr(f."InvoiceCreateDateTime"::text, 11, 2))::citext END,
+    f."FlightType", f."BillId"
+  FROM dbo."tblSaleFactor" f
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  WHERE COALESCE($7, 0) = 0
+    AND ($23 IS NULL OR f."FactorDate" >= $23) AND ($24 IS NULL OR f."FactorDate" <= $24)
+    AND ($25 IS NULL OR $25 = -1 OR COALESCE(f."InvoiceSentState", 1) = $25)
+  ORDER BY f."FactorDate", f."FactorIndex"
+$$;
+-- The serial number of the next tax send (TaxCollectService.GetLastSerialNumber, whose send takes it as it is): one past the highest
+-- serial sent so far in the send history and the invoices (sale, return, guarantee), 1 for the first.
+CREATE FUNCTION dbo."SpGetTaxCollectMaxSerialNumber"() RETURNS TABLE ("Column1" bigint) LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX(s), 0) + 1 FROM (
+    SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblTaxCollectInvoiceSentHistory" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
+    UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblSaleFactor" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
+    UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblSaleFactorReturnFromSale" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$'
+    UNION ALL SELECT "InvoiceSerialNumber"::bigint FROM dbo."tblTaxCollectDetailForGuaranteeCompany" WHERE "InvoiceSerialNumber" ~ '^[0-9]+$') t(s)
+$$;
+-- The returns from sale with their tax fields, as the return invoices' send screen lists them (FrmTaxCollectSendInvoiceReport in its
+-- return mode, NewReturnSaleFactor.GetReturnFactorsWithTaxCollectDetails): each return with its buyer, amounts, send state (NULL:
+-- never sent) and the day and time it was sent (InvoiceSentDateTime is yyyyMMddHHmmss) as text. The schema shipped it as an empty table.
+DROP TABLE dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail";
+CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
+  SELECT r."ID", r."FactorReturnFromSaleDate" AS "FactorDateOrginal", dbo."FnIntDateToString"(r."FactorReturnFromSaleDate") AS "FactorDate",
+    r."FactorReturnFromSaleIndex", r."FactorReturnFromSaleNumber", r."CostAmount", r."CostAmountWithUsingParameters",
+    (COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyer", b."Code" AS "ProductBuyerCode",
+    r."ModifiedDateTime"::citext AS "LastModifyDateTime", r."ProductBuyerID", r."InvoiceTaxId", r."InvoiceRefTaxId", r."InvoiceSerialNumber",
+    r."InvoiceSubject", r."InvoiceType", r."InvoiceSentState", r."InvoiceSentDateTime" AS "InvoiceSentDateTimeOriginal",
+    dbo."FnIntDateToString"((r."InvoiceSentDateTime" / 1000000)::int) AS "InvoiceSentDate",
+    (substr(r."InvoiceSentDateTime"::text, 9, 2) || ':' || substr(r."InvoiceSentDateTime"::text, 11, 2) || ':' || substr(r."InvoiceSentDateTime"::text, 13, 2))::citext AS "InvoiceSentTime",
+    r."InvoiceUid", r."InvoiceReferenceNumber", r."InvoicePattern", r."InvoiceErrors", r."ContractRegistrationUniqueIdentifier",
+    NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
+  FROM dbo."tblSaleFactorReturnFromSale" r
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
+-- =====================================================================================================================
