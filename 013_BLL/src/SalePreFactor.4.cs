@@ -292,6 +292,13 @@ namespace BLL
             try
             {
                 var exITemRELATIONShip = factor.tblSalePreFactorCosts.ToList();
+                // What the save reads of the pre-factor's rows and parameters is loaded before its transaction: a screen's
+                // pre-factor comes from the screen's own context, whose lazy loads inside the transaction would open a
+                // second connection (a distributed transaction, refused: 8525).
+                foreach (var article in factor.tblSalePreFactorArticles)
+                    _ = article.tblWareHouse;
+                foreach (var parameter in factor.tblSalePreFactorOrArticle_Parameters)
+                    _ = (parameter.tblProductIndex?.tblProduct?.tblWareHouse, parameter.tblSaleParametersAssign?.tblSaleParameter);
                 using (var scope = QuasazoTransactionManager.BeginTransaction())
                 {
                     result.AddRange(_update(factor, exITemRELATIONShip, acceptDuplicateNumber, financialYear, user, controlDate, codingForCompilimentary, bank));

@@ -457,7 +457,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
             this.clmFee.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmFee.Caption = "کارمزد هر واحد";
             this.clmFee.ColumnEdit = this.repositoryItemTextEditFee;
-            this.clmFee.FieldName = "WageCost";
+            // The row (StonePreSaleFactorDisplayArticle) holds the wage of a unit as its Fee.
+            this.clmFee.FieldName = "Fee";
             this.clmFee.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmFee.Name = "clmFee";
             this.clmFee.OptionsColumn.AllowShowHide = false;

@@ -153,11 +153,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 e.RepositoryItem = GetMeasurementRepositoryItem(row.Id, row);
         }
 
-        /// <summary>A changed parameter column (named by its index) recomputes the row's totals.</summary>
+        /// <summary>A changed cell (the quantity, the fee or a parameter column, named by its index) recomputes its row's totals.</summary>
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            if (CurrentRowItem != null && int.TryParse(e.Column.Name, out _))
-                ReloadRowParameters(CurrentRowItem);
+            if (gridView1.GetRow(e.RowHandle) is StonePreSaleFactorDisplayArticle row)
+                ReloadRowParameters(row);
         }
 
         private void gridView1_GotFocus(object sender, EventArgs e)

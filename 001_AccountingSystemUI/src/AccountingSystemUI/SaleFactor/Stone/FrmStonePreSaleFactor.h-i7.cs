@@ -33,6 +33,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 LoadInTocombo();
                 navigator.Last = SalePreFactor.GetLastIndex;
+                navigator.Next = DataBaseFunction.GetNextSalePreFactorRowIndex;
+                navigator.Prev = DataBaseFunction.GetPreviousSalePreFactorRowIndex;
                 chkMerge.Checked = Properties.Settings.Default.SaleFactorAggrigationMode;
             }
         }
@@ -84,7 +86,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     {
                         ID = SequenceGuid.NewSequenceID(),
                         tblUser = CommonMethods.LogedInUser,
-                        PreFactorDate = DateTimeUtil.GetCurrentPersianDateToInt32()
+                        PreFactorDate = DateTimeUtil.GetCurrentPersianDateToInt32(),
+                        DeliveryLocation = string.Empty
                     };
                     _listAttachments = new List<FactorAttachmentRepository>();
                     listDeletedAttachments.Clear();
@@ -134,7 +137,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             if (inp == null) return false;
             _currentFactor = inp;
-            fixNumberHandler1.FixNumber = inp.PreFactorNumber;
+            fixNumberHandler1.SetFixNumberWithoutCAllEvent(inp.PreFactorNumber);
             pdtDate.Value = DateTimeUtil.GetPersianDateFromInt32(inp.PreFactorDate);
             selectCustomer1.Text = inp.tblProductBuyer?.Name;
             cmbWareHouse.SelectedValue = inp.WareHouseID ?? Guid.Empty;
