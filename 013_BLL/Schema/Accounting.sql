@@ -9399,3 +9399,97 @@ LANGUAGE sql STABLE AS $$
   SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
+-- Issue 20, continued (h-l20e: the sale invoices' clearing screens).
+-- A user's sale invoices of a day (FrmModifySaleFactorClearing), those cleared for the cashier or the others as asked: the
+-- invoice's amount and what was received for it (cash, bank, cheque, gift cards and the POS terminals). No table holds the
+-- texts of the two flags (the screen's words): NULL, the flags stand beside them.
+CREATE FUNCTION dbo."SpGetSaleFactorByUserAndDate"("UserID" uuid, "FactorDate" int, "IsClearedForCashier" boolean)
+RETURNS TABLE ("ID" uuid, "FactorIndex" int, "FactorNumber" citext, "IsFromCash" boolean, "IsClearedForCashier" boolean,
+  "UserName" citext, "ProductBuyerName" citext, "FactorDate" citext, "FactorTime" citext, "FactorAmount" bigint,
+  "ClearingAmount" bigint, "IsClearedForCashierStr" citext, "IsFromCashStr" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT s."ID", s."FactorIndex", s."FactorNumber", s."IsFromCash", s."IsClearedForCashier",
+    trim(coalesce(u."Name", '') || ' ' || coalesce(u."LastName", ''))::citext,
+    trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", ''))::citext,
+    dbo."FnIntDateToString"(s."FactorDate"),
+    CASE WHEN s."FactorTime" IS NULL THEN NULL ELSE (lpad((s."FactorTime" / 100)::text, 2, '0') || ':' || lpad((s."FactorTime" % 100)::text, 2, '0'))::citext END,
+    s."CostAmountWithUsingParameters",
+    coalesce((SELECT c."SumBed" FROM dbo."tblCashReceived" c WHERE c."ID" = s."CashReceivedID"), 0)
+      + coalesce((SELECT c."SumBed" FROM dbo."tblBankReceived" c WHERE c."ID" = s."BankReceivedID"), 0)
+      + coalesce((SELECT c."SumBed" FROM dbo."tblChequeReceived" c WHERE c."ID" = s."ChequeReceivedID"), 0)
+      + coalesce((SELECT sum(g."Price") FROM dbo."tblGiftCardOperationArticle" g WHERE g."GiftCardOperationID" = s."GiftCardOperationID"), 0)
+      + coalesce((SELECT sum(p."Price") FROM dbo."tblSaleFactor_Rel_PointOfSale" p WHERE p."SaleFactorID" = s."ID" AND p."BankReceivedID" IS NULL), 0),
+    NULL::citext, NULL::citext
+  FROM dbo."tblSaleFactor" s
+  JOIN dbo."tblUser" u ON u."ID" = s."UserID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = s."ProductBuyerID"
+  WHERE s."UserID" = $1 AND s."FactorDate" = $2 AND s."IsClearedForCashier" = coalesce($3, false)
+  ORDER BY s."FactorIndex"
+$$;
+-- The sale invoices and the returns from sale that the listed users (xmlUsers: /table/record/UserID) entered between two
+-- moments (yyyyMMddHHmm, as their InsertedDateTime), of the listed marketers (xmlSaleMarketers: /Table/Row/ID; all without a
+-- list): how each was settled (cash received and paid back, bank, cheque, gift cards, the shop's and the exhibitors' POS
+-- terminals, credit, rounding). A POS amount kept in the invoice's bank receipt is the terminal's, not the bank's. In the
+-- aggregation mode one row a user, the sums of that user's rows.
+CREATE FUNCTION dbo."spGetUserSaleFactors"("fromDateTime" bigint, "toDateTime" bigint, "xmlUsers" xml, "xmlSaleMarketers" xml,
+  "IsAggregationMode" boolean)
+RETURNS TABLE ("FactorID" uuid, "UserID" uuid, "UserFullName" citext, "SaleMarketingID" uuid, "SaleMarketingFullName" citext,
+  "FactorIndex" citext, "FactorNumber" citext, "InsertedDateTime" bigint, "FactorDate" citext, "FactorTime" citext,
+  "CostAmount" bigint, "CostAmountWithUsingParameters" bigint, "CostAmountForSale" bigint, "CostAmountForSaleWithUsingParameters" bigint,
+  "CostAmountForReturnSale" bigint, "CostAmountForReturnSaleWithUsingParameters" bigint, "POSExhibitionPrice" bigint,
+  "POSPrice" bigint, "GiftPrice" bigint, "BankPrice" bigint, "CashPricePayment" bigint, "CashPriceReceive" bigint,
+  "CashPrice" bigint, "Creadit" bigint, "IgnorePrice" bigint, "ChequePrice" bigint, "FactorType" int, "FactorTypeName" citext,
+  "PureCostAmount" bigint, "PureCostAmountWithUsingParameters" bigint)
+LANGUAGE sql STABLE AS $$
+  WITH users AS (SELECT x::text::uuid AS id FROM unnest(xpath('//UserID/text()', $3)) x),
+  marketers AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', $4)) x),
+  rows AS (
+    SELECT s."ID" AS fid, s."UserID" AS uid, s."SaleMarketingID" AS mid, s."FactorIndex"::text AS idx, s."FactorNumber" AS num,
+      s."InsertedDateTime" AS ins, s."FactorDate" AS day, s."FactorTime" AS tm, s."CostAmount" AS sale, s."CostAmountWithUsingParameters" AS salep,
+      0::bigint AS ret, 0::bigint AS retp, pos.exh, pos.shop, pos.kept,
+      coalesce((SELECT sum(g."Price") FROM dbo."tblGiftCardOperationArticle" g WHERE g."GiftCardOperationID" = s."GiftCardOperationID"), 0) AS gift,
+      coalesce((SELECT c."SumBed" FROM dbo."tblBankReceived" c WHERE c."ID" = s."BankReceivedID"), 0) AS bank,
+      0::bigint AS cashout, coalesce((SELECT c."SumBed" FROM dbo."tblCashReceived" c WHERE c."ID" = s."CashReceivedID"), 0) AS cashin,
+      s."Creadit" AS credit, s."IgnorePrice" AS round,
+      coalesce((SELECT c."SumBed" FROM dbo."tblChequeReceived" c WHERE c."ID" = s."ChequeReceivedID"), 0) AS cheque,
+      0 AS type, t."Name" AS typename
+    FROM dbo."tblSaleFactor" s
+    LEFT JOIN dbo."tblSaleFactorType" t ON t."ID" = s."SaleFactorTypeID"
+    CROSS JOIN LATERAL (SELECT coalesce(sum(p."Price") FILTER (WHERE ps."IsExhibition"), 0) AS exh,
+        coalesce(sum(p."Price") FILTER (WHERE NOT ps."IsExhibition"), 0) AS shop,
+        coalesce(sum(p."Price") FILTER (WHERE p."BankReceivedID" IS NOT NULL), 0) AS kept
+      FROM dbo."tblSaleFactor_Rel_PointOfSale" p JOIN dbo."tblPointOfSale" ps ON ps."Id" = p."PointOfSaleID" WHERE p."SaleFactorID" = s."ID") pos
+    UNION ALL
+    SELECT r."ID", r."UserID", r."SaleMarketingID", r."FactorReturnFromSaleIndex"::text, r."FactorReturnFromSaleNumber",
+      r."InsertedDateTime", r."FactorReturnFromSaleDate", NULL, 0, 0, r."CostAmount", r."CostAmountWithUsingParameters", 0, 0, 0, 0,
+      0, coalesce((SELECT c."SumBes" FROM dbo."tblCashPayment" c WHERE c."ID" = r."CashPaymentID"), 0), 0,
+      -r."Creadit", -r."IgnorePrice", 0, 1, 'برگشت از فروش'
+    FROM dbo."tblSaleFactorReturnFromSale" r
+  ),
+  picked AS (
+    SELECT r.* FROM rows r
+    WHERE r.uid IN (SELECT id FROM users) AND ($1 IS NULL OR r.ins >= $1) AND ($2 IS NULL OR r.ins <= $2)
+      AND (NOT EXISTS (SELECT 1 FROM marketers) OR r.mid IN (SELECT id FROM marketers))
+  )
+  SELECT CASE WHEN a THEN NULL ELSE p.fid END, p.uid, trim(coalesce(u."Name", '') || ' ' || coalesce(u."LastName", ''))::citext,
+    CASE WHEN a THEN NULL ELSE p.mid END,
+    CASE WHEN a THEN NULL ELSE trim(coalesce(m."Name", '') || ' ' || coalesce(m."LastName", ''))::citext END,
+    (CASE WHEN a THEN '' ELSE p.idx END)::citext, CASE WHEN a THEN '' ELSE p.num END, CASE WHEN a THEN 0 ELSE p.ins END,
+    CASE WHEN a THEN ''::citext ELSE dbo."FnIntDateToString"(p.day) END,
+    (CASE WHEN a OR p.tm IS NULL THEN '' ELSE lpad((p.tm / 100)::text, 2, '0') || ':' || lpad((p.tm % 100)::text, 2, '0') END)::citext,
+    p.sale + p.ret, p.salep + p.retp, p.sale, p.salep, p.ret, p.retp, p.exh, p.shop, p.gift, greatest(p.bank - p.kept, 0),
+    p.cashout, p.cashin, p.cashin - p.cashout, p.credit, p.round, p.cheque, p.type,
+    (CASE WHEN a THEN '' ELSE p.typename END)::citext, p.sale - p.ret, p.salep - p.retp
+  FROM (SELECT coalesce($5, false) AS a) mode
+  CROSS JOIN LATERAL (
+    SELECT fid, uid, mid, idx, num, ins, day, tm, sale, salep, ret, retp, exh, shop, kept, gift, bank, cashout, cashin, credit, round, cheque, type, typename
+      FROM picked WHERE NOT mode.a
+    UNION ALL
+    SELECT NULL, uid, NULL, '', '', 0, 0, NULL, sum(sale)::bigint, sum(salep)::bigint, sum(ret)::bigint, sum(retp)::bigint, sum(exh)::bigint,
+      sum(shop)::bigint, sum(kept)::bigint, sum(gift)::bigint, sum(bank)::bigint, sum(cashout)::bigint, sum(cashin)::bigint, sum(credit)::bigint,
+      sum(round)::bigint, sum(cheque)::bigint, 0, ''
+      FROM picked WHERE mode.a GROUP BY uid) p
+  JOIN dbo."tblUser" u ON u."ID" = p.uid
+  LEFT JOIN dbo."tblSaleMarketing" m ON m."ID" = p.mid
+  ORDER BY u."LastName", u."Name", p.ins, p.type
+$$;

@@ -311,6 +311,9 @@ namespace BLL
                 staticParameterCCodingId, staticParameterDCodingId, guaranteeCodingForPiecesID, guaranteeCodingForWagesID,
                 guaranteeCodingForExternalWorksID, freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID);
             var errors = new List<ErrorCode>();
+            // The invoice's rows and parameters are loaded before the transaction: an invoice read by another context (the
+            // clearing screen's) would load them inside it on a second connection (a distributed transaction, refused: 8525).
+            _ = (factor.tblSaleFactorArticles.Count, factor.tblSaleFactorOrArticle_Parameters.Count);
             try
             {
                 using (var scope = QuasazoTransactionManager.BeginTransaction())

@@ -285,5 +285,87 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblSalePreFactorArticle; DELETE FROM tblSalePreFactor");
                 }
         }
+
+        /// <summary>Lets the screen's awaited work end: pumps its messages until the grid shows a list.</summary>
+        private static void WaitForList(Control grid)
+        {
+            for (var until = DateTime.Now.AddSeconds(20); ((dynamic)grid).DataSource == null && DateTime.Now < until;)
+                Assert.Null(Run(() => System.Threading.Thread.Sleep(20)));
+        }
+
+        /// <summary>
+        /// A saved sale invoice is settled from the clearing screen (FrmModifySaleFactorClearing: the user's invoices of the
+        /// day, its settle button and the clearing dialog, here on the buyer's credit), then listed with how it was settled
+        /// by the cashiers' settlement report (FrmSalefactorSettlementReport) and by the invoices' clearing report
+        /// (FrmFactorClearingReport), each opened from its menu id.
+        /// </summary>
+        [Fact]
+        public void ASavedInvoiceIsSettledAndListedByTheClearingScreens()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // The invoice's seller, a user of the administrators' group (the user lists leave out the systemic admin).
+                    Guid seller = Guid.NewGuid(), group = Guid.NewGuid();
+                    db.ExecuteCommand("INSERT INTO tblUser (ID, GenderID, UserName, Name, LastName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                        "VALUES ({0}, {0}, 'seller', 'Sara', 'Ahmadi', {1}, 1, 0, 0, 0, 0)", seller, Common.CommonClass.GetQuasazoHashCode("1"));
+                    db.ExecuteCommand("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES ({0}, 'sellers', 1)", group);
+                    db.ExecuteCommand("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES ({0}, {1}, {2})", Guid.NewGuid(), group, seller);
+                    using (var invoice = sale.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple, "seller"))
+                    {
+                        Click(invoice, "btnNew", DialogResult.Yes);
+                        PickBuyer(invoice, "20");
+                        var grid = Field<SaleFactor.DevGridFactor>(invoice, "gridFactor1");
+                        SaleTests.AddRow(grid, database.Pen, 2, 1500);
+                        SaleTests.AddRow(grid, database.Book, 3, 1000);
+                        Assert.Null(Click(invoice, "btnEdit"));
+                    }
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal((6000L, 0L), (factor.CostAmountWithUsingParameters, factor.Creadit));
+
+                    using (var screen = sale.Open<SaleFactor.FrmModifySaleFactorClearing>(main, SaleFactor.FrmModifySaleFactorClearing.Id))
+                    {
+                        Field<DevExpress.XtraEditors.LookUpEdit>(screen, "cmbUser").EditValue = seller;
+                        var list = Field<Control>(screen, "hGrid1");
+                        Assert.Null(Click(screen, "btnProcess"));
+                        WaitForList(list);
+                        var row = Assert.Single((System.Collections.Generic.List<SpGetSaleFactorByUserAndDateResult>)((dynamic)list).DataSource);
+                        Assert.Equal((factor.ID, 6000L, 0L, "Ali Rezaei"), (row.ID, row.FactorAmount.Value, row.ClearingAmount.Value, row.ProductBuyerName));
+
+                        bool settled = false;
+                        Assert.Null(Click(screen, "btnSettle", onDialog: dialog =>
+                        {
+                            if (settled || !(dialog is SaleFactor.Clearing.FrmClearingFactorSimple)) return;
+                            settled = true;
+                            Field<Control>(dialog, "txtCreadit").Text = "6000";
+                            Field<Button>(dialog, "btnSave").PerformClick();
+                        }));
+                        Assert.True(settled);
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(6000L, read.tblSaleFactors.Single().Creadit);
+                    }
+
+                    using (var screen = sale.Open<SaleFactor.FrmSalefactorSettlementReport>(main, SaleFactor.FrmSalefactorSettlementReport.Id))
+                    {
+                        Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(screen, "cmbUsers").EditValue = new System.Collections.Generic.List<object> { seller };
+                        Assert.Null(Click(screen, "btnProcess"));
+                        var row = Assert.Single(Field<System.Collections.Generic.List<spGetUserSaleFactorsResult>>(screen, "_dataSource"));
+                        Assert.Equal((factor.ID, factor.FactorIndex.ToString(), 6000L, 6000L, 0L, 0), (row.FactorID, row.FactorIndex, row.CostAmountWithUsingParameters, row.Creadit, row.CashPrice, row.FactorType));
+                    }
+
+                    using (var screen = sale.Open<SaleFactor.FrmFactorClearingReport>(main, SaleFactor.FrmFactorClearingReport.Id))
+                    {
+                        Assert.Null(Run(() => Field<CheckBox>(screen, "chbShowOnlyNotClearedFactors").Checked = true));
+                        var row = Assert.Single(Field<System.Collections.Generic.List<BLL.Models.Sale.SaleFactorClearingModel>>(screen, "DataSource"));
+                        Assert.Equal((factor.ID, 6000L, (int)BLL.EnumList.FactorClearingStateType.NotCleared), (row.FactorID, row.CostAmountWithUsingParameters, row.FactorClearingState));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblUsersInGroups WHERE UserID IN (SELECT ID FROM tblUser WHERE UserName = 'seller'); " +
+                        "DELETE FROM tblUsersGroup WHERE Name = 'sellers'; DELETE FROM tblUser WHERE UserName = 'seller'");
+                }
+        }
     }
 }

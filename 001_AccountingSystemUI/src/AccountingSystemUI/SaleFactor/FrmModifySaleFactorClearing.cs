@@ -528,7 +528,7 @@ namespace AccountingSystemUI.SaleFactor
             this.gridView1.GridControl = this.hGrid1;
             this.gridView1.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "FactorAmount", this.clmFactorAmount, ""),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ClearingPrice", this.clmClearingPrice, "")});
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ClearingAmount", this.clmClearingPrice, "")});
             this.gridView1.IndicatorWidth = 60;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.AutoExpandAllGroups = true;
@@ -617,7 +617,7 @@ namespace AccountingSystemUI.SaleFactor
             this.clmClearingPrice.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmClearingPrice.Caption = "مبلغ دریافتی";
             this.clmClearingPrice.ColumnEdit = this.repositoryCurrencyEditor;
-            this.clmClearingPrice.FieldName = "ClearingPrice";
+            this.clmClearingPrice.FieldName = "ClearingAmount";
             this.clmClearingPrice.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmClearingPrice.Name = "clmClearingPrice";
             this.clmClearingPrice.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -631,7 +631,7 @@ namespace AccountingSystemUI.SaleFactor
             this.clmProductBuyer.AppearanceCell.Options.UseTextOptions = true;
             this.clmProductBuyer.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmProductBuyer.Caption = "خریدار";
-            this.clmProductBuyer.FieldName = "ProductBuyerFullName";
+            this.clmProductBuyer.FieldName = "ProductBuyerName";
             this.clmProductBuyer.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmProductBuyer.Name = "clmProductBuyer";
             this.clmProductBuyer.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
@@ -644,7 +644,7 @@ namespace AccountingSystemUI.SaleFactor
             this.clmUserFullName.AppearanceCell.Options.UseTextOptions = true;
             this.clmUserFullName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmUserFullName.Caption = "کاربر صادر کننده";
-            this.clmUserFullName.FieldName = "UserFullName";
+            this.clmUserFullName.FieldName = "UserName";
             this.clmUserFullName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmUserFullName.Name = "clmUserFullName";
             this.clmUserFullName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;

@@ -38,8 +38,9 @@ namespace AccountingSystemUI.SaleFactor
             // List value type makes EditValue a List<object> of the checked IDs, which
             // GetSelectedUsers relies on.
             cmbUsers.Properties.EditValueType = DevExpress.XtraEditors.Repository.EditValueTypeCollection.List;
-            cmbUsers.Properties.ValueMember = "UserID";
-            cmbUsers.Properties.DisplayMember = "UserFullName";
+            // The users' list (AuxUser) holds a user's id and name as ID and FullName.
+            cmbUsers.Properties.ValueMember = "ID";
+            cmbUsers.Properties.DisplayMember = "FullName";
             cmbUsers.Properties.NullText = ResourceLanguages.MessageWords.NotSelected;
             cmbUsers.Properties.ForceUpdateEditValue = DevExpress.Utils.DefaultBoolean.True;
             cmbUsers.Properties.SelectAllItemCaption = ResourceLanguages.SaleWords.FrmSalefactorSettlementReport_AllUsers;
