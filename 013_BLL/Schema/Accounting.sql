@@ -9493,3 +9493,7 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN dbo."tblSaleMarketing" m ON m."ID" = p.mid
   ORDER BY u."LastName", u."Name", p.ins, p.type
 $$;
+-- A sale quota's rows go with it: its delete (SaleQuotas.Delete, FrmSaleQuotast) checks that no row is used by an invoice and
+-- deletes the quota alone, leaving its rows to the database.
+CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSaleQuotas" FOR EACH ROW
+  EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSaleQuotasArticle', 'SaleQuotasID');

@@ -367,5 +367,54 @@ namespace AccountingSystemUI.Tests
                         "DELETE FROM tblUsersGroup WHERE Name = 'sellers'; DELETE FROM tblUser WHERE UserName = 'seller'");
                 }
         }
+
+        /// <summary>
+        /// The sale quotas (FrmSaleQuotast, from its menu id): a quota of pens for a buyer is made in its grid (buyer, product
+        /// and quantity picked in the row's cells), saved, edited and deleted. Its type is put in by SQL (the quota types'
+        /// screen is not in this version).
+        /// </summary>
+        [Fact]
+        public void ASaleQuotaIsSavedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.ExecuteCommand("INSERT INTO tblSaleQuotasType (ID, CompanyID, Name) VALUES ({0}, {1}, 'Monthly')", Guid.NewGuid(), database.CompanyID);
+                    using (var screen = sale.Open<SaleUI.FrmSaleQuotast>(main, SaleUI.FrmSaleQuotast.id))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        var grid = Field<SaleUI.GridQuota>(screen, "gridQuota1").GetGrid;
+                        Assert.Null(Run(() =>
+                        {
+                            grid.Rows[0].Cells["Buyer"].Value = database.Ali.ID;
+                            grid.Rows[0].Cells["Product"].Value = database.Pen.ID;
+                        }));
+                        Assert.Null(Run(() => grid.Rows[0].Cells["QuotaOriginal"].Value = 50m));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var quota = db.tblSaleQuotas.Single();
+                        var article = quota.tblSaleQuotasArticles.Single();
+                        Assert.Equal((database.Ali.ID, database.Pen.ID, database.Pen.MeasurementUnitOfProductID, 50m),
+                            (article.ProductBuyerID, article.ProductID, article.MeasurementUnitOfProductID, article.OrderQuantity));
+                        Assert.Equal((BLL.EnumList.EditModel.Select, "201"), (screen.EditMode, quota.SaleQuotasNumber));
+
+                        // Edited, the pens' quota becomes 80.
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal(BLL.EnumList.EditModel.Update, screen.EditMode);
+                        Assert.Null(Run(() => grid.Rows[0].Cells["QuotaOriginal"].Value = 80m));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(80m, read.tblSaleQuotasArticles.Single().OrderQuantity);
+
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.Equal((0, 0), (db.tblSaleQuotas.Count(), db.tblSaleQuotasArticles.Count()));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleQuotasArticle; DELETE FROM tblSaleQuotas; DELETE FROM tblSaleQuotasType");
+                }
+        }
     }
 }
