@@ -416,5 +416,57 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblSaleQuotasArticle; DELETE FROM tblSaleQuotas; DELETE FROM tblSaleQuotasType");
                 }
         }
+
+        /// <summary>
+        /// The store's sale screen (FrmSaleFactorStore, from its menu id) works for the company's branch: once the company has
+        /// one (its buyer and warehouse), the screen starts an invoice for the branch's buyer, takes its rows by the products'
+        /// barcodes (a product scanned twice is a row of two) and their fees as typed, and saves it (as a temporary invoice)
+        /// with its totals. The products' barcodes are put in by SQL (the product-definition screens are not in this version).
+        /// </summary>
+        [Fact]
+        public void TheStoreSaleScreenSavesAnInvoiceOnceTheCompanyHasABranch()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // The company's branch list (FrmBranchList) is empty; a branch is saved as its editor saves it (the editor is
+                    // not in this version), and the list then shows it.
+                    using (var branches = sale.Open<FrmBranchList>(main, FrmBranchList.Id))
+                        Assert.Empty((System.Collections.Generic.List<spGetAllBranchesResult>)((dynamic)Field<Control>(branches, "hGrid1")).DataSource);
+                    Assert.Empty(Branches.Insert(new tblBranch { ID = Guid.NewGuid(), Name = "Main", ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID }));
+                    using (var branches = sale.Open<FrmBranchList>(main, FrmBranchList.Id))
+                        Assert.Equal("Main", Assert.Single((System.Collections.Generic.List<spGetAllBranchesResult>)((dynamic)Field<Control>(branches, "hGrid1")).DataSource).Name);
+                    db.ExecuteCommand("UPDATE tblProduct SET IsChild = 1, BarCode = {1} WHERE ID = {0}", database.Pen.ID, "9001");
+                    db.ExecuteCommand("UPDATE tblProduct SET IsChild = 1, BarCode = {1} WHERE ID = {0}", database.Book.ID, "9002");
+                    using (var screen = sale.Open<SaleFactor.FrmSaleFactorStore>(main, SaleFactor.FrmSaleFactorStore.Id))
+                    {
+                        foreach (var barcode in new[] { "9001", "9001", "9002" })
+                        {
+                            Field<Control>(screen, "txtBarcode").Text = barcode;
+                            Assert.Null(Click(screen, "btnOK"));
+                        }
+                        // The rows' fees typed in their cells.
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView_Factor");
+                        foreach (var (product, fee) in new[] { (database.Pen, 1500m), (database.Book, 1000m) })
+                            Assert.Null(Run(() =>
+                            {
+                                view.FocusedRowHandle = view.FindRow(((System.Collections.Generic.List<BLL.AuxClasses.ArticleModel>)Field<Control>(screen, "grid_Factor").GetType()
+                                    .GetProperty("DataSource").GetValue(Field<Control>(screen, "grid_Factor"))).Single(r => r.ProductID == product.ID));
+                                view.SetFocusedRowCellValue("Fee", fee);
+                            }));
+                        Assert.NotNull(Click(screen, "btnSave", DialogResult.OK));
+                    }
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 1m, 1000L) },
+                        factor.tblSaleFactorArticles.OrderBy(a => a.RowIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
+                    Assert.Equal((4000L, database.Ali.ID, true), (factor.CostAmount, factor.ProductBuyerID, factor.IsTemporary));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblBranch; " +
+                        "UPDATE tblProduct SET IsChild = 0, BarCode = ''");
+                }
+        }
     }
 }

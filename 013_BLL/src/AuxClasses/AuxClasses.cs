@@ -20,15 +20,16 @@ namespace BLL.AuxClasses
         public Guid? ProductIndexID { get; set; }
         public Guid MeasurementUnitOfProductID { get; set; }
         public decimal OrderQuantity { get; set; }
+        // The fast sale screens' grids set a row's quantity, fee and total under these names (their columns Amount, Fee, TotalPrice).
         [PrintableAttribute]
-        public decimal Amount { get => OrderQuantity; }
+        public decimal Amount { get => OrderQuantity; set => OrderQuantity = value; }
         public decimal UnitPrice { get; set; }
         [PrintableAttribute]
-        public decimal Fee { get => UnitPrice; }
+        public decimal Fee { get => UnitPrice; set => UnitPrice = value; }
         public Int64 CostAmount { get; set; }
         public Int64 CostAmountWithUsingParameters { get; set; }
         [PrintableAttribute]
-        public Int64 TotalPrice { get => CostAmountWithUsingParameters; }
+        public Int64 TotalPrice { get => CostAmountWithUsingParameters; set => CostAmountWithUsingParameters = value; }
         [PrintableAttribute]
         public decimal CustomerTotalPrice { get => (decimal)CustomerPrice.GetValueOrDefault() * OrderQuantity; }
         public int RowIndex { get; set; }
