@@ -455,6 +455,8 @@ namespace AccountingSystemUI.Tests
                                     .GetProperty("DataSource").GetValue(Field<Control>(screen, "grid_Factor"))).Single(r => r.ProductID == product.ID));
                                 view.SetFocusedRowCellValue("Fee", fee);
                             }));
+                        var name = Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "clmProductName");
+                        Assert.Equal(new object[] { "Pen", "Book" }, new[] { 0, 1 }.Select(row => view.GetRowCellValue(row, name)));
                         Assert.NotNull(Click(screen, "btnSave", DialogResult.OK));
                     }
                     var factor = db.tblSaleFactors.Single();

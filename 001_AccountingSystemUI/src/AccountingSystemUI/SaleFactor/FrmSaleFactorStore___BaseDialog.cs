@@ -513,7 +513,7 @@ namespace AccountingSystemUI.SaleFactor
             this.clmProductName.AppearanceCell.Options.UseFont = true;
             this.clmProductName.AppearanceCell.Options.UseForeColor = true;
             this.clmProductName.Caption = "کالا";
-            this.clmProductName.FieldName = "Name";
+            this.clmProductName.FieldName = "ProductName";
             this.clmProductName.Name = "clmProductName";
             this.clmProductName.OptionsColumn.AllowShowHide = false;
             this.clmProductName.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
