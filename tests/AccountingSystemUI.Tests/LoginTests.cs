@@ -219,9 +219,8 @@ namespace AccountingSystemUI.Tests
             // The automatic settings open, but closing them hung now and then when the whole project ran (after the sale
             // tests; not found yet).
             typeof(FrmAutomaticSettings),
-            // A grid whose columns the screen names before it binds rows, with no layout shipped (the factor select panel, the
-            // new balance sheet); the balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
-            typeof(SaleUI.FrmFactorSelectPanel), typeof(BalanceSheets.FrmListBalanceSheet), typeof(BalanceSheets.FrmNewBalanceSheet),
+            // The balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
+            typeof(BalanceSheets.FrmListBalanceSheet),
         };
 
         /// <summary>

@@ -2,7 +2,8 @@ namespace SaleUI
 {
     // h-d4: the layout of this version of the form. FrmFactorSelectPanel.Designer.cs belongs to another version
     // (it sets PersianNumber values into the int date/number properties this code reads); this is the plainest
-    // working layout of the same controls, placed and wired as in FrmFactorSelectPanelNew.Designer.cs.
+    // working layout of the same controls, placed and wired as in FrmFactorSelectPanelNew.Designer.cs (the grids' layouts
+    // read from this form's resources, as there).
     partial class FrmFactorSelectPanel
     {
         private System.ComponentModel.IContainer components = null;
@@ -10,6 +11,7 @@ namespace SaleUI
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmFactorSelectPanel));
             this.defaultGroupBox1 = new RALRIBEX.Windows.Forms.DefaultGroupBox();
             this.cmbFactorType = new RALRIBEX.Windows.Forms.DefaultComboBox();
             this.cmbParameters = new Janus.Windows.GridEX.EditControls.CheckedComboBox();
@@ -74,10 +76,12 @@ namespace SaleUI
             this.defaultLabel2.SetBounds(346, 56, 153, 13);
             this.DatePanel.SetBounds(706, 0, 218, 77);
             this.DocPanel.SetBounds(445, 0, 256, 80);
+            this.gridBuy.DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout { LayoutString = resources.GetString("gridBuy_DesignTimeLayout.LayoutString") };
             this.gridBuy.SetBounds(4, 133, 929, 349);
             this.gridBuy.RowCheckStateChanged += new Janus.Windows.GridEX.RowCheckStateChangeEventHandler(this.gridBuy_RowCheckStateChanged);
             this.gridBuy.DoubleClick += new System.EventHandler(this.btnShowFactor_Click);
             this.gridBuy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridEX1_KeyDown);
+            this.gridSale.DesignTimeLayout = new Janus.Windows.GridEX.GridEXLayout { LayoutString = resources.GetString("gridSale_DesignTimeLayout.LayoutString") };
             this.gridSale.SetBounds(5, 133, 929, 348);
             this.gridSale.RowCheckStateChanged += new Janus.Windows.GridEX.RowCheckStateChangeEventHandler(this.gridSale_RowCheckStateChanged);
             this.gridSale.DoubleClick += new System.EventHandler(this.btnShowFactor_Click);
