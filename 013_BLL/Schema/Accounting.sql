@@ -9133,3 +9133,104 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
     NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
   FROM dbo."tblSaleFactorReturnFromSale" r
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
+-- Issue 18, continued: the production and consumption report (FrmReportProductProductionWithConsumption, through
+-- Reports.WareHouseReport) and the two warehouse caption types its document-type list offers (BLLCommon.WareHouseDocumentCaption).
+INSERT INTO dbo."tblWareHouseDocumentCaptionType" ("ID", "Name", "EnName", "Sequence") VALUES
+  ('4BD24915-DF60-4A3E-9487-C0345D886D88', 'مصرف', 'Consumption', 7),
+  ('3E8DA4D8-B50D-400E-AEE8-CAC697F06424', 'تولید', 'ProductProduction', 8);
+-- The lines of the productions the report asks for: each produced line with each line of the consumptions made for its
+-- production (a consumption line that names no produced line goes with the production's first line; a production with no
+-- consumption keeps its lines alone). The lists are <...><ID>..</ID></...>: the produced product and its warehouse among
+-- those listed, the line's cost center (else the production's) and the production's or the consumption's caption among
+-- those listed when a list is given, the production's day within the dates whose flag is set.
+CREATE FUNCTION dbo."FnProductProductionWithConsumptionLines"("xmlProduct" xml, "xmlWareHouse" xml, "xmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "isUsedStartDate" boolean, "startDate" int, "isUsedEndDate" boolean, "endDate" int)
+RETURNS TABLE ("ProductionID" uuid, "ProductionIndex" int, "ProductionNumber" citext, "ProductionDate" int, "ProductionCaptionID" uuid,
+  "ProductionArticleID" uuid, "ProductionProductID" uuid, "ProductionQuantity" numeric, "ProductionUnitPrice" bigint, "ProductionCost" bigint,
+  "ProductionWareHouseID" uuid, "ProductionUnitID" uuid, "ProductionRowIndex" int, "CostCenterID" uuid, "ConsumptionID" uuid,
+  "ConsumptionIndex" int, "ConsumptionNumber" citext, "ConsumptionDate" int, "ConsumptionProductID" uuid, "ConsumptionWareHouseID" uuid,
+  "OrderQuantityStandard" numeric, "OrderQuantityReal" numeric, "ConsumptionUnitPrice" bigint, "ConsumptionCost" bigint,
+  "ConsumptionUnitID" uuid, "ConsumptionRowIndex" int)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($1, '<X/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($2, '<X/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($3, '<X/>'::xml))) x
+    UNION ALL SELECT 4, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($4, '<X/>'::xml))) x)
+  SELECT p."ID", p."ProductProductionIndex", p."ProductProductionNumber", p."ProductProductionDate", p."WareHouseDocumentCaptionID",
+    pa."ID", pa."ProductID", pa."OrderQuantity", pa."UnitPrice", pa."CostAmount", pa."WareHouseID", pa."MeasurementUnitOfProductID", pa."RowIndex",
+    COALESCE(pa."CostCenterID", p."CostCenterID"), c."ID", c."ProductConsumptionIndex", c."ProductConsumptionNumber", c."ProductConsumptionDate",
+    ca."ProductID", ca."WareHouseID", ca."OrderQuantityStandard", ca."OrderQuantityReal", ca."UnitPrice", ca."CostAmount",
+    ca."MeasurementUnitOfProductID", ca."RowIndex"
+  FROM dbo."tblProductProduction" p
+  JOIN dbo."tblProductProductionArticle" pa ON pa."ProductProductionID" = p."ID"
+  LEFT JOIN (dbo."tblProductConsumption" c JOIN dbo."tblProductConsumptionArticle" ca ON ca."ProductConsumptionID" = c."ID")
+    ON c."ProductProductionID" = p."ID" AND (ca."ProductProductionArticleID" = pa."ID" OR ca."ProductProductionArticleID" IS NULL
+      AND pa."RowIndex" = (SELECT min(f."RowIndex") FROM dbo."tblProductProductionArticle" f WHERE f."ProductProductionID" = p."ID"))
+  WHERE (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 1) OR pa."ProductID" IN (SELECT id FROM lists WHERE kind = 1))
+    AND (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 2) OR pa."WareHouseID" IN (SELECT id FROM lists WHERE kind = 2))
+    AND (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 3) OR COALESCE(pa."CostCenterID", p."CostCenterID") IN (SELECT id FROM lists WHERE kind = 3))
+    AND (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 4) OR p."WareHouseDocumentCaptionID" IN (SELECT id FROM lists WHERE kind = 4)
+      OR c."WareHouseDocumentCaptionID" IN (SELECT id FROM lists WHERE kind = 4))
+    AND (NOT COALESCE($5, false) OR p."ProductProductionDate" >= $6) AND (NOT COALESCE($7, false) OR p."ProductProductionDate" <= $8)
+$$;
+-- The report row by row: each production (GroupID numbers them in order of day and index) with its produced and consumed
+-- products, their warehouses, units, quantities and amounts, the line's cost center and the production's caption.
+CREATE FUNCTION dbo."spReport_SelectProductProductionWithConsumption"("xmlProduct" xml, "xmlWareHouse" xml, "xmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "isUsedStartDate" boolean, "startDate" int, "isUsedEndDate" boolean, "endDate" int)
+RETURNS TABLE ("GroupID" bigint, "ProductProductionID" uuid, "ProductProductionIndex" int, "ProductProductionNumber" citext,
+  "ProductProductionDate" int, "ProductionProductID" uuid, "ProductionOrderQuantity" numeric, "ProductionUnitPrice" bigint,
+  "ProductionCostAmount" bigint, "ProductionWareHouseID" uuid, "ProductProductionWarehouseName" citext, "ProductProductionName" citext,
+  "ProductProductionFullcodingCode" citext, "MeasurementUnitOfProductionName" citext, "ProductConsumptionID" uuid, "ProductConsumptionIndex" int,
+  "ProductConsumptionNumber" citext, "ProductConsumptionDate" int, "ProductConsumptionProductID" uuid, "ConsumptionWareHouseID" uuid,
+  "OrderQuantityStandard" numeric, "OrderQuantityReal" numeric, "ConsumptionUnitPrice" bigint, "ConsumptionCostAmount" bigint,
+  "ProductConsumptionName" citext, "ProductConsumptionFullCodingCode" citext, "MeasurementUnitOfConsumption" citext, "WarehouseName" citext,
+  "ProductProdutionRowIndex" int, "ProductConsumptionRowIndex" int, "FullCostCenterCode" citext, "CostCenterName" citext,
+  "WareHouseDocumentCaptionName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT dense_rank() OVER (ORDER BY l."ProductionDate", l."ProductionIndex", l."ProductionID"), l."ProductionID", l."ProductionIndex",
+    l."ProductionNumber", l."ProductionDate", l."ProductionProductID", l."ProductionQuantity", l."ProductionUnitPrice", l."ProductionCost",
+    l."ProductionWareHouseID", pw."Name", pp."Name", pp."FullProductCode", pu."Name", l."ConsumptionID", l."ConsumptionIndex",
+    l."ConsumptionNumber", l."ConsumptionDate", l."ConsumptionProductID", l."ConsumptionWareHouseID", l."OrderQuantityStandard",
+    l."OrderQuantityReal", l."ConsumptionUnitPrice", l."ConsumptionCost", cp."Name", cp."FullProductCode", cu."Name", cw."Name",
+    l."ProductionRowIndex", l."ConsumptionRowIndex", cc."FullCostCenterCode", cc."Name", cap."Name"
+  FROM dbo."FnProductProductionWithConsumptionLines"($1, $2, $3, $4, $5, $6, $7, $8) l
+  JOIN dbo."tblProduct" pp ON pp."ID" = l."ProductionProductID"
+  LEFT JOIN dbo."tblWareHouse" pw ON pw."ID" = l."ProductionWareHouseID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" pu ON pu."ID" = l."ProductionUnitID"
+  LEFT JOIN dbo."tblProduct" cp ON cp."ID" = l."ConsumptionProductID"
+  LEFT JOIN dbo."tblWareHouse" cw ON cw."ID" = l."ConsumptionWareHouseID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = l."ConsumptionUnitID"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = l."CostCenterID"
+  LEFT JOIN dbo."tblWareHouseDocumentCaption" cap ON cap."ID" = l."ProductionCaptionID"
+  ORDER BY l."ProductionDate", l."ProductionIndex", l."ProductionID", l."ProductionRowIndex", l."ConsumptionIndex", l."ConsumptionRowIndex"
+$$;
+-- The report in summary: each produced product (GroupID numbers them in order of code) with what was produced of it over the
+-- productions asked for and, a row each, the products consumed for it, their quantities and amounts summed; no row names
+-- one production or consumption (their IDs are NULL). Quantities are in each line's own unit, named by the product's unit.
+CREATE FUNCTION dbo."spReport_SelectProductProductionWithConsumptionCompress"("xmlProduct" xml, "xmlWareHouse" xml, "xmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "isUsedStartDate" boolean, "startDate" int, "isUsedEndDate" boolean, "endDate" int)
+RETURNS TABLE ("GroupID" bigint, "ProductProductionID" uuid, "ProductConsumptionID" uuid, "ConsumptionOrderQuantityReal" numeric,
+  "ConsumptionOrderQuantityStandard" numeric, "ConsumptionCostAmount" bigint, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric,
+  "ProductionName" citext, "ProductionFullCodingCode" citext, "ProductConsumptionName" citext, "ProductConsumptionFullCodingCode" citext,
+  "MeasurementUnitOfProductionName" citext, "MeasurementUnitOfConsumptionName" citext)
+LANGUAGE sql STABLE AS $$
+  WITH l AS (SELECT * FROM dbo."FnProductProductionWithConsumptionLines"($1, $2, $3, $4, $5, $6, $7, $8)),
+  produced AS (
+    SELECT d."ProductionProductID" AS product, SUM(d."ProductionQuantity") AS quantity, SUM(d."ProductionCost") AS cost
+    FROM (SELECT DISTINCT "ProductionArticleID", "ProductionProductID", "ProductionQuantity", "ProductionCost" FROM l) d
+    GROUP BY d."ProductionProductID"),
+  consumed AS (
+    SELECT "ProductionProductID" AS product, "ConsumptionProductID" AS consumed, SUM("OrderQuantityReal") AS real,
+      SUM("OrderQuantityStandard") AS standard, SUM("ConsumptionCost")::bigint AS cost
+    FROM l WHERE "ConsumptionProductID" IS NOT NULL GROUP BY "ProductionProductID", "ConsumptionProductID")
+  SELECT dense_rank() OVER (ORDER BY pp."FullProductCode", pp."ID"), NULL::uuid, NULL::uuid, c.real, c.standard, c.cost,
+    p.quantity, p.cost, pp."Name", pp."FullProductCode", cp."Name", cp."FullProductCode", pu."Name", cu."Name"
+  FROM produced p
+  JOIN dbo."tblProduct" pp ON pp."ID" = p.product
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" pu ON pu."ID" = pp."MeasurementUnitOfProductID"
+  LEFT JOIN consumed c ON c.product = p.product
+  LEFT JOIN dbo."tblProduct" cp ON cp."ID" = c.consumed
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = cp."MeasurementUnitOfProductID"
+  ORDER BY pp."FullProductCode", pp."ID", cp."FullProductCode"
+$$;

@@ -23,7 +23,7 @@ namespace BLL
                     isUsedStartDate, startDate, isUsedEndDate, endDate).ToList();
             }
 
-            /// <summary>The same report with each document's rows put together (spReport_SelectProductProductionWithConsumptionCompress).</summary>
+            /// <summary>The same report in summary: each produced product with what was consumed for it, summed over the productions (spReport_SelectProductProductionWithConsumptionCompress).</summary>
             public static List<spReport_SelectProductProductionWithConsumptionCompressResult> SelectProductProductionWithConsumptionCompress(tblFinancialYear financialYear,
                 List<tblProduct> products, List<tblWareHouse> wareHouses, List<tblCostCenter> costCenters, List<tblWareHouseDocumentCaption> captions,
                 bool isUsedStartDate, int startDate, bool isUsedEndDate, int endDate)

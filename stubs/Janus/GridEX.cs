@@ -38,14 +38,14 @@ namespace Janus.Windows.GridEX
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    /// <summary>A column: its key (name), whether it shows, its width and its place among the shown columns.</summary>
+    /// <summary>A column: its key (name), whether it shows, its width (at least the grid's smallest) and its place among the shown columns.</summary>
     public partial class GridEXColumn
     {
         private readonly DataGridViewColumn column;
         internal GridEXColumn(DataGridViewColumn column) { this.column = column; }
         public string Key { get => column.Name; set => column.Name = value; }
         public bool Visible { get => column.Visible; set => column.Visible = value; }
-        public int Width { get => column.Width; set => column.Width = value; }
+        public int Width { get => column.Width; set => column.Width = Math.Max(value, column.MinimumWidth); }
         public int Position { get => column.DisplayIndex; set => column.DisplayIndex = value; }
     }
 }

@@ -32,14 +32,20 @@ namespace Janus.Windows.GridEX
         public string BuiltInTextsData { get; set; }
         private GridEXLayout designTimeLayout;
 
-        /// <summary>The designer's layout: its columns (key, data member, caption, data type) are the grid's, and only they.</summary>
+        /// <summary>
+        /// The designer's layout: its columns (key, data member, caption, data type) are the grid's, and only they; its column sets
+        /// (key, caption) are the root table's.
+        /// </summary>
         public GridEXLayout DesignTimeLayout
         {
             get => designTimeLayout;
             set
             {
                 designTimeLayout = value;
-                var columns = value?.LayoutString == null ? null : System.Xml.Linq.XElement.Parse(value.LayoutString).Element("RootTable")?.Element("Columns");
+                var table = value?.LayoutString == null ? null : System.Xml.Linq.XElement.Parse(value.LayoutString).Element("RootTable");
+                foreach (var s in table?.Element("ColumnSets")?.Elements() ?? Enumerable.Empty<System.Xml.Linq.XElement>())
+                    RootTable.ColumnSets.Add(new GridEXColumnSet { Key = (string)s.Element("Key"), Caption = (string)s.Element("Caption"), Table = RootTable });
+                var columns = table?.Element("Columns");
                 if (columns == null) return;
                 AutoGenerateColumns = false;
                 foreach (var c in columns.Elements())

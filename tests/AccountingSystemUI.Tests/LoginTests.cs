@@ -210,12 +210,12 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
-            // Procedures without a body (SpSelectPersonRemainingReport, spReport_SelectProductProductionWithConsumption); the
-            // receipt's print menu knows only another version's receipt kinds (Whole, Remainder, Input), so a rial receipt of a
-            // menu's kind throws; the store sale, restaurant and fast factors need a branch, which the test company has not: each
-            // says so and closes (the fast factor offers to make one first).
+            // A procedure without a body (SpSelectPersonRemainingReport); the receipt's print menu knows only another version's
+            // receipt kinds (Whole, Remainder, Input), so a rial receipt of a menu's kind throws; the store sale, restaurant and
+            // fast factors need a branch, which the test company has not: each says so and closes (the fast factor offers to make
+            // one first).
             typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
-            typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport), typeof(WarehouseUI.FrmReportProductProductionWithConsumption),
+            typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport),
             // The automatic settings open, but closing them hung now and then when the whole project ran (after the sale
             // tests; not found yet).
             typeof(FrmAutomaticSettings),
