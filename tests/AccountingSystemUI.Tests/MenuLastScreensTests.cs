@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL.DataBase;
+using BLL.LINQ;
+using WarehouseUI;
+using Xunit;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The last screens of the menu test that open from their ids, each doing one job as the user does.</summary>
+    public class MenuLastScreensTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+
+        public MenuLastScreensTests(SaleCompany database) => this.database = database;
+
+        [Fact]
+        public void TheProductionReportListsAProductionWithWhatWasConsumedForIt()
+        {
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                // A production of 10 books (the store's), and the consumption made for it: 22 pens where 20 were planned; a later
+                // production that the report's dates leave out.
+                Guid year = db.tblFinancialYears.Single().ID, user = db.tblUsers.Single().ID, unit = database.Book.MeasurementUnitOfProductID;
+                tblProductProduction Production(int index, int date, tblProduct product, decimal quantity, long cost) => new tblProductProduction
+                {
+                    ID = Guid.NewGuid(), FinancialYearID = year, UserID = user, WareHouseID = database.Store.ID, ProductProductionIndex = index,
+                    ProductProductionNumber = index.ToString(), ProductProductionDate = date, Sum_TotalStimate = cost, Description = "",
+                    tblProductProductionArticles = { new tblProductProductionArticle { ID = Guid.NewGuid(), WareHouseID = database.Store.ID, ProductID = product.ID,
+                        MeasurementUnitOfProductID = unit, OrderQuantity = quantity, UnitPrice = (long)(cost / quantity), CostAmount = cost, Description = "", RowIndex = 1 } },
+                };
+                tblProductProduction books = Production(1, 14050510, database.Book, 10, 50000), later = Production(2, 14051110, database.Pen, 5, 5000);
+                db.tblProductProductions.InsertAllOnSubmit(new[] { books, later });
+                db.tblProductConsumptions.InsertOnSubmit(new tblProductConsumption
+                {
+                    ID = Guid.NewGuid(), FinancialYearID = year, ProductProductionID = books.ID, UserID = user, WareHouseID = database.Store.ID,
+                    ProductConsumptionIndex = 1, ProductConsumptionNumber = "1", ProductConsumptionDate = 14050510, Description = "",
+                    tblProductConsumptionArticles = { new tblProductConsumptionArticle { ID = Guid.NewGuid(), ProductID = database.Pen.ID,
+                        WareHouseID = database.Store.ID, MeasurementUnitOfProductID = unit, OrderQuantityStandard = 20, OrderQuantityReal = 22,
+                        UnitPrice = 1000, CostAmount = 22000, RowIndex = 1 } },
+                });
+                db.SubmitChanges();
+            }
+
+            using (var main = new FrmMain())
+            {
+                foreach (var (id, summary) in new[] { (FrmReportProductProductionWithConsumption.id, false), (FrmReportProductProductionWithConsumption.idIsCompress, true) })
+                    using (var screen = new SaleTests(database).Open<FrmReportProductProductionWithConsumption>(main, id))
+                    {
+                        var dates = SaleTests.Field<CustomControls.DateAndDocPanel>(screen, "dateAndDocPanel1");
+                        dates.DateEndChecked = true;
+                        dates.DateEndValue = 14051030;
+                        Assert.Null(SaleTests.Click(screen, "btnSearch"));
+                        var row = Assert.Single((List<ProductProductionWithConsumptionGridInfo>)SaleTests.Field<Janus.Windows.GridEX.GridEX>(screen, "grid").DataSource);
+                        Assert.Equal(("Book", 10m, 50000L, "Pen", 20m, 22m, 22000L), (row.ProductProductionName, row.ProductionOrderQuantity, row.ProductionCostAmount,
+                            row.ProductConsumptionName, row.OrderQuantityStandard, row.OrderQuantityReal, row.ConsumptionCostAmount));
+                        // Row by row, the production and its consumption are named; in summary, the product's sums name no production.
+                        Assert.Equal(summary ? (0, 0, "") : (1, 1, "انبار"), (row.ProductProductionIndex, row.ProductConsumptionIndex, row.WarehouseName ?? ""));
+                    }
+            }
+        }
+    }
+}
