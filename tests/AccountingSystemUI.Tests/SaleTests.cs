@@ -68,7 +68,7 @@ namespace AccountingSystemUI.Tests
     public class SaleTests : IClassFixture<SaleCompany>
     {
         private readonly SaleCompany database;
-        private const string LeaveUnsaved = "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟";
+        internal const string LeaveUnsaved = "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟";
 
         public SaleTests(SaleCompany database) => this.database = database;
 
@@ -154,7 +154,7 @@ namespace AccountingSystemUI.Tests
             Run(Field<Button>(screen, button).PerformClick, answer, onDialog);
 
         /// <summary>Types the buyer's code into the screen's buyer box and leaves it, as the user does.</summary>
-        private static void PickBuyer(Form screen, string code)
+        internal static void PickBuyer(Form screen, string code)
         {
             var picker = Field<SelectControl>(screen, "selectCustomer1");
             Field<Control>(picker, "txtSelect").Text = code;
@@ -166,7 +166,7 @@ namespace AccountingSystemUI.Tests
         /// The focused (empty) row of the invoice's grid takes the product picked for its code, the quantity and the unit
         /// price typed; leaving its last column starts the next row, as the user goes on.
         /// </summary>
-        private static void AddRow(SaleFactor.DevGridFactor grid, tblProduct product, decimal amount, decimal fee)
+        internal static void AddRow(SaleFactor.DevGridFactor grid, tblProduct product, decimal amount, decimal fee)
         {
             Assert.Null(Run(() =>
             {
