@@ -9133,3 +9133,30 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
     NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
   FROM dbo."tblSaleFactorReturnFromSale" r
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
+-- Issue 20, continued (h-l20c: buyers, sale parameters, product definitions and warehouse screens).
+-- The company's coding separator, the one character that joins a parent's full code to a child's code (a buyer group's FullCode).
+CREATE FUNCTION dbo."FnGetCodingSeparator"("CompanyID" uuid) RETURNS citext LANGUAGE sql STABLE AS $$
+  SELECT left("CodingSeparator", 1)::citext FROM dbo."tblCompany" WHERE "ID" = $1
+$$;
+-- Whether a buyer group has groups under it (its IsChild is its opposite).
+CREATE FUNCTION dbo."FnProductBuyerGroupHasChild"("ProductBuyerGroupID" uuid) RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM dbo."tblProductBuyerGroup" g WHERE g."ParentID" = $1)
+$$;
+-- A buyer group's AutoDescription, which the pickers show and split into levels at the company's separator (CommonMethods.DesAuto):
+-- the names of its groups from the root down, joined by the separator; the BLL's Insert and Update leave it to the database.
+-- Kept as a group or its parent is saved.
+CREATE FUNCTION dbo."TrProductBuyerGroupAutoDescription"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  NEW."AutoDescription" := COALESCE((SELECT p."AutoDescription" || dbo."FnGetCodingSeparator"(NEW."CompanyID")
+    FROM dbo."tblProductBuyerGroup" p WHERE p."ID" = NEW."ParentID"), '') || COALESCE(NEW."Name", '');
+  RETURN NEW;
+END $$;
+CREATE TRIGGER "TrProductBuyerGroupAutoDescription" BEFORE INSERT OR UPDATE ON dbo."tblProductBuyerGroup"
+  FOR EACH ROW EXECUTE FUNCTION dbo."TrProductBuyerGroupAutoDescription"();
+CREATE FUNCTION dbo."TrProductBuyerGroupChildren"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE dbo."tblProductBuyerGroup" SET "Name" = "Name" WHERE "ParentID" = NEW."ID";
+  RETURN NULL;
+END $$;
+CREATE TRIGGER "TrProductBuyerGroupChildren" AFTER UPDATE OF "Name", "ParentID" ON dbo."tblProductBuyerGroup"
+  FOR EACH ROW WHEN (OLD."AutoDescription" IS DISTINCT FROM NEW."AutoDescription") EXECUTE FUNCTION dbo."TrProductBuyerGroupChildren"();

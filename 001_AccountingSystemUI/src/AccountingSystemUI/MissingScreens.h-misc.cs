@@ -1,4 +1,4 @@
-// The screens the files of the scale, buy price history, subscriber, payroll, balance sheet, Excel import and fast
+// The screens the files of the scale, buy price history, payroll, balance sheet, Excel import and fast
 // factor folders open and whose files exist in no part: shells like those of MissingScreens.cs (a dialog that says the
 // screen is not in this version), with only the constructors their callers use.
 namespace AccountingSystemUI.Scale
@@ -20,16 +20,6 @@ namespace AccountingSystemUI.BuyPriceHistory
     public class FrmBuyPriceHistoryModify : MissingScreen
     {
         public FrmBuyPriceHistoryModify(BLL.AuxClasses.BuyPriceHistoryModel buyPriceHistory)
-        {
-        }
-    }
-}
-
-namespace AccountingSystemUI.Subscribers
-{
-    public class FrmSubscribersInsertUpdate : MissingScreen
-    {
-        public FrmSubscribersInsertUpdate(RALRIBEX.DevComponent.HGrid grid, bool isEdit, BLL.SubscriberRepository subscriber)
         {
         }
     }

@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL;
+using BLL.DataBase;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.SaleTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The buyers', sale parameters', product definition and warehouse screens as the menu opens them for the admin.</summary>
+    public class BuyersAndWarehouseTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+        private readonly SaleTests screens;
+
+        public BuyersAndWarehouseTests(SaleCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>Types a code into a picker's box and leaves it, as the user does (inside a dialog the test answers).</summary>
+        private static void Pick(SelectControl picker, string code)
+        {
+            Field<Control>(picker, "txtSelect").Text = code;
+            picker.GetType().GetMethod("txtSelect_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { picker, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Clicks an editor's save button once the test's timer is out of its tick (a message the save shows is answered by
+        /// a later tick), and closes the editor after it when asked.
+        /// </summary>
+        private static void Save(Form editor, bool close) => editor.BeginInvoke((Action)(() =>
+        {
+            Field<Button>(editor, "btnSave").PerformClick();
+            if (close)
+                editor.Close();
+        }));
+
+        /// <summary>
+        /// A subscriber of the buyer is made on the subscribers' screen (its editor), listed, edited and deleted; a second one
+        /// with the first one's code is refused.
+        /// </summary>
+        [Fact]
+        public void ASubscriberIsMadeListedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var screen = screens.Open<Subscribers.FrmSubscribers>(main, Subscribers.FrmSubscribers.Id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // Each editor is filled once (its save's message opens over it while the test's timer goes on).
+                    var filled = new HashSet<Form>();
+                    Func<string, string, Action<Form>> fill = (name, code) => dialog =>
+                    {
+                        if (!(dialog is Subscribers.FrmSubscribersInsertUpdate) || !filled.Add(dialog))
+                            return;
+                        Field<Control>(dialog, "txtFirstName").Text = name;
+                        Field<Control>(dialog, "txtLastName").Text = "Ahmadi";
+                        Field<Control>(dialog, "txtNewSubscriberCode").Text = code;
+                        Field<Control>(dialog, "txtMobile").Text = "0912";
+                        Field<Control>(dialog, "txtBirthDate").Text = "1370/02/03";
+                        Pick(Field<SelectControl>(dialog, "selectCustomer"), "20");
+                        Save(dialog, true);
+                    };
+                    Assert.Null(Click(screen, "btnNew", onDialog: fill("Sara", "5")));
+                    var made = db.tblSubscribers.Single();
+                    Assert.Equal(("Sara", "Ahmadi", "5", "5", "0912", 13700203, database.Ali.ID),
+                        (made.FirstName, made.LastName, made.SubscriberCode, made.NewSubscriberCode, made.Mobile, made.Birthdate, made.ProductBuyerID));
+                    var list = (List<SubscriberRepository>)Field<RALRIBEX.DevComponent.HGrid>(screen, "grdSubscribers").DataSource;
+                    Assert.Equal("Sara Ahmadi", list.Single().FullName);
+
+                    Assert.Equal("CodeAlreadyExists", Click(screen, "btnNew", onDialog: fill("Nima", "5")));
+                    Assert.Equal(1, db.tblSubscribers.Count());
+
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                    Assert.Null(Click(screen, "btnUpdate", onDialog: dialog =>
+                    {
+                        if (!(dialog is Subscribers.FrmSubscribersInsertUpdate) || !filled.Add(dialog))
+                            return;
+                        Assert.Equal("Sara", Field<Control>(dialog, "txtFirstName").Text);
+                        Field<Control>(dialog, "txtMobile").Text = "0935";
+                        Save(dialog, false);
+                    }));
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal(("0935", database.Ali.ID), (read.tblSubscribers.Single().Mobile, read.tblSubscribers.Single().ProductBuyerID));
+
+                    Assert.NotNull(Click(screen, "btnDelete", DialogResult.Yes));
+                    Assert.Empty(list);
+                    Assert.Equal(0, db.tblSubscribers.Count());
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSubscriber");
+                }
+        }
+
+        /// <summary>
+        /// On the buyer groups' screen a group is made at the root and another inside it, which is renamed; the buyer is
+        /// moved into it on the screen that ties buyers to groups; then neither group can be deleted (one has a group under
+        /// it, the other a buyer).
+        /// </summary>
+        [Fact]
+        public void BuyerGroupsAreMadeAndABuyerIsMovedIntoOne()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var groups = screens.Open<SaleUI.FrmCustomerGroup>(main, SaleUI.FrmCustomerGroup.id);
+                    Func<string, string, Action<Form>> fill = (name, code) => dialog =>
+                    {
+                        if (!(dialog is SaleUI.FrmCustomerGroupInsertOrUpdate) || dialog.Tag != null)
+                            return;
+                        dialog.Tag = name;
+                        Field<Control>(dialog, "txtName").Text = name;
+                        Field<Control>(dialog, "txtCode").Text = code;
+                        Save(dialog, false);
+                    };
+                    Assert.Null(Click(groups, "btnNew", onDialog: fill("Wholesale", "1")));
+                    Assert.Null(Click(groups, "btnNew", onDialog: fill("Shops", "2")));
+                    var wholesale = db.tblProductBuyerGroups.Single(g => g.Name == "Wholesale");
+                    var shops = db.tblProductBuyerGroups.Single(g => g.Name == "Shops");
+                    Assert.Equal((null, "1", false), (wholesale.ParentID, wholesale.FullCode, wholesale.IsChild));
+                    Assert.Equal((wholesale.ID, "1-2", true), (shops.ParentID, shops.FullCode, shops.IsChild));
+
+                    Assert.Null(Click(groups, "btnUpdate", onDialog: fill("Small shops", "2")));
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal("Small shops", read.tblProductBuyerGroups.Single(g => g.ID == shops.ID).Name);
+
+                    // The buyer, of the root group, is moved into the group inside it.
+                    db.ExecuteCommand("UPDATE tblProductBuyer SET ProductBuyerGroupID = {0} WHERE ID = {1}", wholesale.ID, database.Ali.ID);
+                    using (var screen = screens.Open<SaleUI.FrmRelCustomerAndCustumerGroup>(main, SaleUI.FrmRelCustomerAndCustumerGroup.id))
+                    {
+                        Assert.Null(Run(() => Pick(Field<SelectControl>(screen, "selectCustomGroup1"), "2")));
+                        var buyers = Field<Janus.Windows.GridEX.GridEX>(screen, "gridCustomers");
+                        buyers.GetRows().Single(r => ((GridCustomerInfo)r.DataRow).Customer.ID == database.Ali.ID).IsChecked = true;
+                        Assert.Null(Click(screen, "btnTransfer"));
+                        Assert.Null(Click(screen, "btnInsert"));
+                    }
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal(shops.ID, read.tblProductBuyers.Single(b => b.ID == database.Ali.ID).ProductBuyerGroupID);
+
+                    Field<GridTree>(groups, "gridTree1").SelectBy(shops.ID);
+                    Assert.Equal("ThisProductBuyerGroupHaveProductBuyer", Click(groups, "btnDelete", DialogResult.Yes));
+                    Field<GridTree>(groups, "gridTree1").SelectBy(wholesale.ID);
+                    Assert.Equal("ThisProductBuyerGroupHaveChild", Click(groups, "btnDelete", DialogResult.Yes));
+                    Assert.Equal(2, db.tblProductBuyerGroups.Count(g => g.CompanyID == wholesale.CompanyID && (g.Code == "1" || g.Code == "2")));
+                    groups.Dispose();
+                }
+                finally
+                {
+                    db.ExecuteCommand("UPDATE tblProductBuyer SET ProductBuyerGroupID = {0} WHERE ID = {1}", database.Ali.ProductBuyerGroupID, database.Ali.ID);
+                    db.ExecuteCommand("DELETE FROM tblProductBuyerGroup WHERE Code IN ('1', '2')");
+                }
+        }
+    }
+}
