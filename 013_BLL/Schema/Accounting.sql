@@ -9160,3 +9160,9 @@ BEGIN
 END $$;
 CREATE TRIGGER "TrProductBuyerGroupChildren" AFTER UPDATE OF "Name", "ParentID" ON dbo."tblProductBuyerGroup"
   FOR EACH ROW WHEN (OLD."AutoDescription" IS DISTINCT FROM NEW."AutoDescription") EXECUTE FUNCTION dbo."TrProductBuyerGroupChildren"();
+-- A unique code's edit (ProductUnique.Update): its code, name and description; the rows it gives are failures (none).
+CREATE FUNCTION dbo."spUpdateUniqueProduct_FullProduct_UniqueCode"("UniqueID" uuid, "Code" int, "Name" citext, "Description" citext)
+RETURNS TABLE ("Error" citext) LANGUAGE sql AS $$
+  UPDATE dbo."tblProductUnique" SET "Code" = $2::text, "Name" = $3, "Description" = $4 WHERE "ID" = $1;
+  SELECT NULL::citext WHERE false;
+$$;

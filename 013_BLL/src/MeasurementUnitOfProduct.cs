@@ -222,13 +222,14 @@ public class MeasurementUnitOfProduct : BLL.Bases.BaseService, BLL.Bases.Service
     {
         // Delete runs at ReadCommitted inside one transaction, so the usage check, the conversion
         // cleanup and the removal all commit together or not at all.
+        // The data context outlives the scope: its connection, enlisted in the scope's transaction, is closed after the commit
+        // (Mono's SqlClient disposes the enlisted transaction with a connection closed inside the scope).
+        using BLL.DataBase.DataBaseDataContext bank =
+            DB.DataBase;
         using var scope = BLL.QuasazoTransactionManager.BeginTransaction(System.Transactions.TransactionScopeOption.Required, new System.Transactions.TransactionOptions() { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted });
         try
         {
             System.Collections.Generic.List<ErrorCode> errors = new System.Collections.Generic.List<ErrorCode>();
-
-            using BLL.DataBase.DataBaseDataContext bank =
-                DB.DataBase;
 
             var tblMeasurementUnitOfProduct = SingleOrDefault(x => x.ID == ID, bank);
             if (tblMeasurementUnitOfProduct == null)

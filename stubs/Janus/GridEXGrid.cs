@@ -245,6 +245,16 @@ namespace Janus.Windows.GridEX
             base.OnDataSourceChanged(e);
         }
 
+        /// <summary>
+        /// Janus raises SelectionChanged as the current row moves; the DataGridView also raises it midway through rebinding its
+        /// rows (as its handle is made), with rows but no current one, which Janus never does: that one is not passed on.
+        /// </summary>
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (base.CurrentRow == null && RowCount > 0) return;
+            base.OnSelectionChanged(e);
+        }
+
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);

@@ -158,5 +158,145 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblProductBuyerGroup WHERE Code IN ('1', '2')");
                 }
         }
+
+        /// <summary>The rows of a Janus grid of the screen, as the grid holds them.</summary>
+        private static List<T> Rows<T>(Form screen, string grid) => (List<T>)Field<Janus.Windows.GridEX.GridEX>(screen, grid).DataSource;
+
+        /// <summary>Makes the grid's row that holds the item the current one, as the user's click does.</summary>
+        private static void Focus(Form screen, string grid, object item)
+        {
+            var rows = Field<Janus.Windows.GridEX.GridEX>(screen, grid);
+            Assert.True(rows.MoveTo(rows.GetRows().Single(r => r.DataRow == item)));
+        }
+
+        /// <summary>Answers an editor of the type the test waits for once: fills it and saves it (and closes it, when asked).</summary>
+        private static Action<Form> Editor<T>(Action<Form> fill, bool close = false) where T : Form => dialog =>
+        {
+            if (!(dialog is T) || dialog.Tag != null)
+                return;
+            dialog.Tag = "filled";
+            fill(dialog);
+            Save(dialog, close);
+        };
+
+        /// <summary>
+        /// A product level after the company's deepest is defined on the levels' screen with its name, digits and colour,
+        /// edited, and deleted; a level with products is not deleted.
+        /// </summary>
+        [Fact]
+        public void AProductLevelIsDefinedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var screen = screens.Open<WarehouseUI.FrmProductLevel>(main, WarehouseUI.FrmProductLevel.id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                int deepest = db.tblProductLevels.Max(l => l.LevelNumber);
+                Assert.Null(Click(screen, "btnNew", onDialog: Editor<WarehouseUI.FrmProductLevelInsertUpdate>(dialog =>
+                {
+                    Field<Control>(dialog, "txtName").Text = "Colour";
+                    Field<NumericUpDown>(dialog, "numDigitCount").Value = 3;
+                    Field<Button>(dialog, "btnLevelColor").BackColor = System.Drawing.Color.Red;
+                })));
+                var level = db.tblProductLevels.Single(l => l.Name == "Colour");
+                Assert.Equal((deepest + 1, 3, System.Drawing.Color.Red.ToArgb()), (level.LevelNumber, level.DigitCount, level.LevelColor));
+                var row = Rows<WarehouseUI.ProductLevelInfo>(screen, "gridEX1").Single(r => r.TbProductLevel.ID == level.ID);
+
+                Focus(screen, "gridEX1", row);
+                Assert.Null(Click(screen, "btnEdit", onDialog: Editor<WarehouseUI.FrmProductLevelInsertUpdate>(dialog =>
+                    Field<Control>(dialog, "txtName").Text = "Size")));
+                using (var read = new DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal(("Size", 3), (read.tblProductLevels.Single(l => l.ID == level.ID).Name, read.tblProductLevels.Single(l => l.ID == level.ID).DigitCount));
+
+                Focus(screen, "gridEX1", Rows<WarehouseUI.ProductLevelInfo>(screen, "gridEX1").Single(r => r.TbProductLevel.LevelNumber == 1));
+                Assert.StartsWith("ThisProductLevelHaveProduct", Click(screen, "btnDelete", DialogResult.Yes));
+                Focus(screen, "gridEX1", Rows<WarehouseUI.ProductLevelInfo>(screen, "gridEX1").Single(r => r.TbProductLevel.ID == level.ID));
+                Click(screen, "btnDelete", DialogResult.Yes);
+                Assert.False(db.tblProductLevels.Any(l => l.ID == level.ID));
+                Assert.DoesNotContain(Rows<WarehouseUI.ProductLevelInfo>(screen, "gridEX1"), r => r.TbProductLevel.ID == level.ID);
+            }
+        }
+
+        /// <summary>
+        /// A unit of measure is defined on the units' screen with its tax office measurement (from the office's list the
+        /// program keeps beside itself, its version above any served), renamed and deleted.
+        /// </summary>
+        [Fact]
+        public void AUnitIsDefinedRenamedAndDeleted()
+        {
+            string taxFiles = System.IO.Path.GetDirectoryName(BLL.TaxCollect.TaxMeasurements.MeasurementLocalPath.Replace('\\', '/'));
+            System.IO.Directory.CreateDirectory(taxFiles);
+            System.IO.File.WriteAllText(taxFiles + "/MeasurementsVersion.txt", int.MaxValue.ToString());
+            MiniExcelLibs.MiniExcel.SaveAs(taxFiles + "/poishUnitOfMeasurement.xlsx",
+                new[] { new BLL.AuxClasses.Tax.TaxMeasurementModel { RowIndex = "1", Name = "Box", Code = 1627 } }, overwriteFile: true);
+            using (var main = new FrmMain())
+            using (var screen = screens.Open<WarehouseUI.FrmUnitMain>(main, WarehouseUI.FrmUnitMain.id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                Assert.Null(Click(screen, "btnNew", onDialog: dialog =>
+                {
+                    if (!(dialog is WarehouseUI.FrmUpdateAndInsertUnitMain) || dialog.Tag != null)
+                        return;
+                    dialog.Tag = "filled";
+                    Field<Control>(dialog, "txtName").Text = "Box";
+                    Field<DevExpress.XtraEditors.LookUpEdit>(dialog, "cmbMeasurementTaxId").EditValue = 1627;
+                    dialog.BeginInvoke((Action)(() =>
+                    {
+                        Field<Button>(dialog, "btnInsert").PerformClick();
+                        dialog.Close();
+                    }));
+                }));
+                var unit = db.tblMeasurementUnitOfProducts.Single(u => u.Name == "Box");
+                Assert.Equal(1627, unit.MeasurementTaxId);
+                var row = Rows<WarehouseUI.MeasurementUnitOfProductListItem>(screen, "GridEx").Single(r => r.MeasurementUnitOfProduct.ID == unit.ID);
+
+                Focus(screen, "GridEx", row);
+                Assert.Null(Click(screen, "btnUpdate", onDialog: dialog =>
+                {
+                    if (!(dialog is WarehouseUI.FrmUpdateAndInsertUnitMain) || dialog.Tag != null)
+                        return;
+                    dialog.Tag = "filled";
+                    Field<Control>(dialog, "txtName").Text = "Carton";
+                    dialog.BeginInvoke((Action)(() => Field<Button>(dialog, "btnInsert").PerformClick()));
+                }));
+                using (var read = new DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal("Carton", read.tblMeasurementUnitOfProducts.Single(u => u.ID == unit.ID).Name);
+
+                Focus(screen, "GridEx", Rows<WarehouseUI.MeasurementUnitOfProductListItem>(screen, "GridEx").Single(r => r.MeasurementUnitOfProduct.ID == unit.ID));
+                Click(screen, "btnDelete", DialogResult.Yes);
+                Assert.False(db.tblMeasurementUnitOfProducts.Any(u => u.ID == unit.ID));
+            }
+            System.IO.Directory.Delete(taxFiles, true);
+        }
+
+        /// <summary>A unique code is defined on the unique codes' screen, edited, refused a second time under its code, and deleted.</summary>
+        [Fact]
+        public void AUniqueCodeIsDefinedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var screen = screens.Open<WarehouseUI.FrmProductUnique>(main, WarehouseUI.FrmProductUnique.id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                Func<string, string, Action<Form>> fill = (code, name) => Editor<WarehouseUI.FrmProductUniqueInsertAndUpdate>(dialog =>
+                {
+                    Field<Control>(dialog, "txtCode").Text = code;
+                    Field<Control>(dialog, "txtName").Text = name;
+                }, close: true);
+                Assert.Null(Click(screen, "btnInsert", onDialog: fill("41", "Red")));
+                var unique = db.tblProductUniques.Single();
+                Assert.Equal(("41", "Red"), (unique.Code, unique.Name));
+                Assert.StartsWith("AlreadyCodeExist", Click(screen, "btnInsert", onDialog: fill("41", "Blue")));
+                Assert.Single(Rows<WarehouseUI.ProductUniqueItems>(screen, "grid"));
+
+                Focus(screen, "grid", Rows<WarehouseUI.ProductUniqueItems>(screen, "grid").Single());
+                Assert.Null(Click(screen, "btnUpdate", onDialog: fill("42", "Dark red")));
+                using (var read = new DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal(("42", "Dark red"), (read.tblProductUniques.Single().Code, read.tblProductUniques.Single().Name));
+                Assert.Equal("Dark red", Rows<WarehouseUI.ProductUniqueItems>(screen, "grid").Single().Name);
+
+                Focus(screen, "grid", Rows<WarehouseUI.ProductUniqueItems>(screen, "grid").Single());
+                Click(screen, "btnDelete", DialogResult.Yes);
+                Assert.Equal(0, db.tblProductUniques.Count());
+            }
+        }
     }
 }

@@ -15,20 +15,6 @@ namespace WarehouseUI
         }
     }
 
-    public class FrmProductLevelInsertUpdate : AccountingSystemUI.MissingScreen
-    {
-        public FrmProductLevelInsertUpdate(Janus.Windows.GridEX.GridEX grid, bool isNew)
-        {
-        }
-    }
-
-    public class FrmProductUniqueInsertAndUpdate : AccountingSystemUI.MissingScreen
-    {
-        public FrmProductUniqueInsertAndUpdate(Janus.Windows.GridEX.GridEX grid, bool isUpdate)
-        {
-        }
-    }
-
     public class FrmParametersOfProductReceipt : AccountingSystemUI.MissingScreen
     {
         public FrmParametersOfProductReceipt()

@@ -45,11 +45,11 @@ namespace WarehouseUI
 
         private void FillComboMeasurement()
         {
-            // The combo binds by MeasurementCode, and EditValue is set to the row's
+            // The combo binds by the measurement's Code, and EditValue is set to the row's
             // MeasurementTaxId in edit mode.
             this.cmbMeasurementTaxId.Properties.DataSource = TaxMeasurements.GetMeasurementList();
             this.cmbMeasurementTaxId.Properties.DisplayMember = "Name";
-            this.cmbMeasurementTaxId.Properties.ValueMember = "MeasurementCode";
+            this.cmbMeasurementTaxId.Properties.ValueMember = "Code";
         }
 
         private void SetControlsText()
@@ -81,7 +81,7 @@ namespace WarehouseUI
                 var _Description = txtDes.Text;
                 var _IsTime = chbIsTime.Checked;
                 // Null input is allowed, so an empty selection is saved as no code; otherwise the
-                // MeasurementCode value member is parsed to an int.
+                // Code value member is parsed to an int.
                 var _MeasurementTaxId = cmbMeasurementTaxId.EditValue == null ? null : (int?)cmbMeasurementTaxId.EditValue.ToString().To<int>();
 
                 if (Messages.Show.Error(MeasurementUnitOfProduct.Update(_ID, _Name, _Description, _IsTime, _MeasurementTaxId, out obj), Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
