@@ -8060,6 +8060,16 @@ LANGUAGE sql STABLE AS $$
     UNION ALL SELECT 193, a."ExpenseID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_Expense" r JOIN dbo."tblExpenseArticle" a ON a."ID" = r."ExpenseArticleID"
     UNION ALL SELECT 196, r."ContractorContractClearingID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_ContractorContractClearing" r
     UNION ALL SELECT 197, r."PayrollSettlementID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PayrollSettlement" r
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Building" r JOIN dbo."tblPoliceDocuments_BuildingArticle" a ON a."ID" = r."PoliceDocuments_BuildingArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_CarsAndMachinery" r JOIN dbo."tblPoliceDocuments_CarsAndMachineryArticle" a ON a."ID" = r."PoliceDocuments_CarsAndMachineryArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Cheque" r JOIN dbo."tblPoliceDocuments_ChequeArticle" a ON a."ID" = r."PoliceDocuments_ChequeArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_CustomsGuarantee" r JOIN dbo."tblPoliceDocuments_CustomsGuaranteeArticle" a ON a."ID" = r."PoliceDocuments_CustomsGuaranteeArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Ground" r JOIN dbo."tblPoliceDocuments_GroundArticle" a ON a."ID" = r."PoliceDocuments_GroundArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_GuaranteePayment" r JOIN dbo."tblPoliceDocuments_GuaranteePaymentArticle" a ON a."ID" = r."PoliceDocuments_GuaranteePaymentArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_Other" r JOIN dbo."tblPoliceDocuments_OtherArticle" a ON a."ID" = r."PoliceDocuments_OtherArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_PromissoryNote" r JOIN dbo."tblPoliceDocuments_PromissoryNoteArticle" a ON a."ID" = r."PoliceDocuments_PromissoryNoteArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_WarrantyCompanyTender" r JOIN dbo."tblPoliceDocuments_WarrantyCompanyTenderArticle" a ON a."ID" = r."PoliceDocuments_WarrantyCompanyTenderArticleID"
+    UNION ALL SELECT 106, a."PoliceDocumentsID", r."DocumentArticleID" FROM dbo."tblDocument_Rel_PoliceDocuments_WarrantyWork" r JOIN dbo."tblPoliceDocuments_WarrantyWorkArticle" a ON a."ID" = r."PoliceDocuments_WarrantyWorkArticleID"
   )
   SELECT DISTINCT d."ID", d."DocumentStatusID", d."RowIndex", d."FixRowIndex", d."DocumentDate"
   FROM links l
@@ -9133,6 +9143,201 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
     NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
   FROM dbo."tblSaleFactorReturnFromSale" r
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
+-- Issue 19, the voucher's print, the books' modes and the financial screens beside the voucher.
+-- The four-column trial balance in its print form (FrmDocumentNew's balance print of one voucher): SpReport_SelectBalance4Column's
+-- rows, each with its account's description.
+CREATE FUNCTION dbo."SpReport_SelectBalance4Column_ForPrint"("CompanyID" uuid, "CodingLevelID" uuid, "ShowUntilCodingLevelNumber1" int,
+  "ShowUntilCodingLevelNumber2" int, "xmlDocumentStatus" xml, "xmlDocumentType" xml, "DocumentDate1" int, "DocumentDate2" int,
+  "DocumentIndex1" int, "DocumentIndex2" int)
+RETURNS TABLE ("CodingID" uuid, "LevelNumber" int, "CodingName" citext, "FullCodingCode" citext, "Description" citext,
+  "GardeshTeyDoreSumBed" bigint, "GardeshTeyDoreSumBes" bigint, "MandePayanDoreBed" bigint, "MandePayanDoreBes" bigint)
+LANGUAGE sql STABLE AS $$
+  SELECT b."CodingID", b."LevelNumber", b."CodingName", b."FullCodingCode", c."Description", b."GardeshTeyDoreSumBed",
+    b."GardeshTeyDoreSumBes", b."MandePayanDoreBed", b."MandePayanDoreBes"
+  FROM dbo."SpReport_SelectBalance4Column"($1, $2, $3, $4, $5, $6, $7, $8, $9, $10) b
+  JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+$$;
+-- The default rows of the report settings the report centre reads as it builds a print (UserSettings, each read as
+-- true or false): the company's header on the first page only, the pages numbered.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('4f9fbecf-0000-4000-8000-000000000001', '4f9fbecf-1406-477f-bff0-e6019dabc2f6', NULL, 'PrintOnAllPages', 'False'),
+  ('7deefe90-0000-4000-8000-000000000001', '7deefe90-10b1-4f2c-8738-9853d11ec0d3', NULL, 'ShowPageNumber', 'True');
+-- The day a Persian date (yyyymmdd) falls on, found from an estimate through FnGetPersianDateTime (a date that does not
+-- exist gives the day before the next one that does).
+CREATE FUNCTION dbo."FnPersianDateToDate"("Date" int) RETURNS date LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  m int := $1 / 100 % 100;
+  g date := date '2021-03-21' + round(($1 / 10000 - 1400) * 365.2422)::int
+    + CASE WHEN m <= 6 THEN (m - 1) * 31 ELSE 186 + (m - 7) * 30 END + $1 % 100 - 1;
+BEGIN
+  WHILE dbo."FnGetPersianDateTime"(g) / 1000000 < $1 LOOP g := g + 1; END LOOP;
+  WHILE dbo."FnGetPersianDateTime"(g) / 1000000 > $1 LOOP g := g - 1; END LOOP;
+  RETURN g;
+END $$;
+-- A Persian date (yyyymmdd) moved by AddDay days (back for a negative count).
+CREATE FUNCTION dbo."FnNextDateByDay"("Date" int, "AddDay" int) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT (dbo."FnGetPersianDateTime"(dbo."FnPersianDateToDate"($1) + $2) / 1000000)::int
+$$;
+-- The periods from Start to End (Persian dates), each AddDayMonth days long, or AddDayMonth months with ISMonthMode
+-- (from the same day of the month), the last one ending at End; none without a start (0 or -1, a range left open); L2S
+-- calls it by position.
+CREATE FUNCTION dbo."FnNextDayMonth"("Start" int, "End" int, "AddDayMonth" int, "ISMonthMode" boolean)
+RETURNS TABLE ("ID" int, "DateStart" int, "DateEnd" int) LANGUAGE plpgsql STABLE AS $$
+DECLARE
+  s int := $1; n int := 0; nxt int; months int;
+BEGIN
+  WHILE s > 0 AND s <= $2 LOOP
+    IF $4 THEN
+      months := (s / 10000) * 12 + s / 100 % 100 - 1 + GREATEST($3, 1);
+      nxt := dbo."FnNextDateByDay"(dbo."FnNextDateByDay"((months / 12 * 100 + months % 12 + 1) * 100 + 1, s % 100 - 1), 0);
+    ELSE
+      nxt := dbo."FnNextDateByDay"(s, GREATEST($3, 1));
+    END IF;
+    n := n + 1;
+    "ID" := n; "DateStart" := s; "DateEnd" := LEAST(dbo."FnNextDateByDay"(nxt, -1), $2);
+    RETURN NEXT;
+    s := nxt;
+  END LOOP;
+END $$;
+-- The general book of one account by periods (FrmGeneralBook's split by date): for each period of FnNextDayMonth from
+-- DocumentDate1 to DocumentDate2 and each account under the account at every level, the turnover of the vouchers of the
+-- given types and states dated in it, and the balance each account is left with at the period's end; periods without
+-- turnover only with ZeroMode.
+CREATE FUNCTION dbo."spReport_SelectFullBook_DateSeparator"("CompanyID" uuid, "CodingID" uuid, "xmlDocumentType" xml, "xmlDocumentStatus" xml,
+  "DocumentDate1" int, "DocumentDate2" int, "AddDayMonth" int, "ISMonthMode" boolean, "ZeroMode" boolean)
+RETURNS TABLE ("CodingID" uuid, "FullCodingCode" citext, "CodingName" citext, "CodingAutoDescription" citext, "DocumentDateStart" int,
+  "DocumentDateEnd" int, "SumBed" bigint, "SumBes" bigint, "LevelNumber" int, "Sign" smallint, "MandeBed" bigint, "MandeBes" bigint,
+  "TashkhisMande" boolean, "IsChild" boolean)
+LANGUAGE sql STABLE AS $$
+  WITH rows AS (
+    SELECT * FROM dbo."FnDocumentBookRows"($3, $4, true, $5, $6, false, 0, 0, true,
+      (SELECT c."FullCodingCode" FROM dbo."tblCoding" c WHERE c."ID" = $2), false)),
+  periods AS (SELECT * FROM dbo."FnNextDayMonth"($5, $6, $7, $8)),
+  accounts AS (SELECT DISTINCT r."CodingID", r."FullCodingCode", r."CodingName", r."CodingAutoDescription", r."LevelNumber", r."IsChild" FROM rows r),
+  sums AS (
+    SELECT a.*, p."ID" AS period, p."DateStart", p."DateEnd", COUNT(r."CodingID") AS articles,
+      COALESCE(SUM(r."SumBed"), 0)::bigint AS bed, COALESCE(SUM(r."SumBes"), 0)::bigint AS bes
+    FROM accounts a CROSS JOIN periods p
+    LEFT JOIN rows r ON r."CodingID" = a."CodingID" AND r."DocumentDate" BETWEEN p."DateStart" AND p."DateEnd"
+    GROUP BY a."CodingID", a."FullCodingCode", a."CodingName", a."CodingAutoDescription", a."LevelNumber", a."IsChild", p."ID", p."DateStart", p."DateEnd"),
+  balances AS (SELECT s.*, SUM(s.bed - s.bes) OVER (PARTITION BY s."CodingID" ORDER BY s.period)::bigint AS balance FROM sums s)
+  SELECT b."CodingID", b."FullCodingCode", b."CodingName", b."CodingAutoDescription", b."DateStart", b."DateEnd", b.bed, b.bes, b."LevelNumber",
+    sign(b.bed - b.bes)::smallint, GREATEST(b.balance, 0), GREATEST(-b.balance, 0), b.balance >= 0, b."IsChild"
+  FROM balances b
+  WHERE b.articles > 0 OR COALESCE($9, false)
+  ORDER BY b.period, b."FullCodingCode"
+$$;
+-- The vouchers of the given types and states (the opening vouchers' picker, FrmSelectFirstDocs, and the voucher searches),
+-- each range applied when its flag is set: dates, row indexes, fixed numbers, times of change and the debit and credit
+-- totals (both bounds included); with IsUsingUser those made or last changed by a user whose name, family or user name
+-- holds UserNameFamil. Each with its type's and state's names, by row index.
+CREATE FUNCTION dbo."spSelectDocument"("xmlDocumentType" xml, "xmlDocumentStatus" xml, "IsUsingDate" boolean, "DateStart" int, "DateEnd" int,
+  "IsUsingRowIndex" boolean, "RowIndexStart" int, "RowIndexEnd" int, "IsUsingFixRowIndex" boolean, "FixRowIndexStart" int, "FixRowIndexEnd" int,
+  "IsUsingEditDate" boolean, "EditDateStart" bigint, "EditDateEnd" bigint, "IsUsingBed" boolean, "BedStart" bigint, "BedEnd" bigint,
+  "IsUsingBes" boolean, "BesStart" bigint, "BesEnd" bigint, "IsUsingUser" boolean, "UserNameFamil" text)
+RETURNS TABLE ("ID" uuid, "DocumentStatusID" uuid, "DocumentTypeID" uuid, "CreatedByUserID" uuid, "ModifiedByUserID" uuid,
+  "DocumentPatternID" uuid, "RandomID_SetByOtherSys_WF" uuid, "RowIndex" int, "FixRowIndex" int, "Description" citext, "DocumentDate" int,
+  "SumBed" bigint, "SumBes" bigint, "IsActive" boolean, "InsertDateTime" bigint, "DateTimeModified" bigint, "DocumentTypeName" citext,
+  "DocumentStatusName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT d."ID", d."DocumentStatusID", d."DocumentTypeID", d."CreatedByUserID", d."ModifiedByUserID", d."DocumentPatternID",
+    d."RandomID_SetByOtherSys_WF", d."RowIndex", d."FixRowIndex", d."Description", d."DocumentDate", d."SumBed", d."SumBes", d."IsActive",
+    d."InsertDateTime", d."DateTimeModified", t."Name", s."Name"
+  FROM dbo."tblDocument" d
+  JOIN dbo."tblDocumentType" t ON t."ID" = d."DocumentTypeID"
+  JOIN dbo."tblDocumentStatus" s ON s."ID" = d."DocumentStatusID"
+  WHERE d."DocumentTypeID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentTypes/DocumentType/ID/text()', $1)) x)
+    AND d."DocumentStatusID" IN (SELECT x::text::uuid FROM unnest(xpath('/DocumentStatuses/DocumentStatus/ID/text()', $2)) x)
+    AND (NOT COALESCE($3, false) OR d."DocumentDate" BETWEEN $4 AND $5)
+    AND (NOT COALESCE($6, false) OR d."RowIndex" BETWEEN $7 AND $8)
+    AND (NOT COALESCE($9, false) OR d."FixRowIndex" BETWEEN $10 AND $11)
+    AND (NOT COALESCE($12, false) OR d."DateTimeModified" BETWEEN $13 AND $14)
+    AND (NOT COALESCE($15, false) OR d."SumBed" BETWEEN $16 AND $17)
+    AND (NOT COALESCE($18, false) OR d."SumBes" BETWEEN $19 AND $20)
+    AND (NOT COALESCE($21, false) OR EXISTS (SELECT 1 FROM dbo."tblUser" u WHERE u."ID" IN (d."CreatedByUserID", d."ModifiedByUserID")
+      AND (COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", '') || ' ' || COALESCE(u."UserName", '')) ILIKE '%' || COALESCE($22, '') || '%'))
+  ORDER BY d."RowIndex"
+$$;
+-- The police documents' row indexes (FrmPoliceDocumentNew's navigator) among those of one side (IsOtherPoliceDocumentsWithUs)
+-- and regress mode, as the other records' row-index functions give them: last is 0 while there is none, next and previous 0
+-- at either end.
+CREATE FUNCTION dbo."FnGetPoliceDocumentsLastRowIndex"("CompanyID" uuid, "IsOtherPoliceDocumentsWithUs" boolean, "IsRegressMode" boolean)
+RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments" WHERE "IsOtherPoliceDocumentsWithUs" = $2 AND "IsRegressMode" = $3
+$$;
+CREATE FUNCTION dbo."FnGetNextPoliceDocumentsRowIndex"("CompanyID" uuid, "CurrentRowIndex" int, "IsOtherPoliceDocumentsWithUs" boolean, "IsRegressMode" boolean)
+RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MIN("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments"
+  WHERE "IsOtherPoliceDocumentsWithUs" = $3 AND "IsRegressMode" = $4 AND "PoliceDocumentsIndex" > $2
+$$;
+CREATE FUNCTION dbo."FnGetPreviousPoliceDocumentsRowIndex"("CompanyID" uuid, "CurrentRowIndex" int, "IsOtherPoliceDocumentsWithUs" boolean, "IsRegressMode" boolean)
+RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("PoliceDocumentsIndex"), 0) FROM dbo."tblPoliceDocuments"
+  WHERE "IsOtherPoliceDocumentsWithUs" = $3 AND "IsRegressMode" = $4 AND "PoliceDocumentsIndex" < $2
+$$;
+-- The day an account of a full code was last used (Coding.GetLastUseDate: the account panel shows it beside the account's
+-- remainder as an account is chosen): the latest date of the vouchers with an article on it or on an account under it, 0
+-- while there is none; in one unnamed column.
+CREATE FUNCTION dbo."GetCodingLastUseDate"("FullCodingCode" citext) RETURNS TABLE ("?column?" int) LANGUAGE sql STABLE AS $$
+  WITH RECURSIVE t AS (
+    SELECT c."ID" FROM dbo."tblCoding" c WHERE c."FullCodingCode" = $1
+    UNION ALL SELECT c."ID" FROM dbo."tblCoding" c JOIN t ON c."ParentID" = t."ID")
+  SELECT COALESCE(MAX(d."DocumentDate"), 0) FROM dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID"
+  WHERE a."CodingID" IN (SELECT "ID" FROM t)
+$$;
+
+-- Issue 20, continued (h-l20b: the sale factor, the return screen's modes, the pre-invoices' bulk operations, sale prices).
+-- The deletes that leave a record's rows to the database (the record alone is deleted by the code; the LINQ to SQL mapping of
+-- the return's rows declares the cascade, DeleteRule CASCADE): a trigger on the record's table deletes its rows (TG_ARGV: the
+-- rows' table and key column), as the schema carries no foreign keys.
+CREATE FUNCTION dbo."FnCascadeDelete"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  EXECUTE format('DELETE FROM dbo.%I WHERE %I = $1', TG_ARGV[0], TG_ARGV[1]) USING OLD."ID";
+  RETURN OLD;
+END
+$$;
+CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSaleFactorReturnFromSale" FOR EACH ROW
+  EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSaleFactorReturnFromSaleArticle', 'SaleFactorReturnFromSaleID');
+-- A pre-invoice's rows too: its delete (SalePreFactor.Delete) removes its parameters and costs and leaves its rows to the database.
+CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSalePreFactor" FOR EACH ROW
+  EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSalePreFactorArticle', 'SalePreFactorID');
+-- A product's prices as the price list screen (FrmSalePrice, BLL.SalePrice) and the sale grids read them: the unit price of its latest
+-- buy (the receipts, kind 9 of FnProductMoves), of its latest first-period entry (8), of its latest sale (42, also of one buyer's sales)
+-- and the average buy price (amount over quantity of its receipts); the cost and consumer prices of its latest receipt line and the
+-- average cost price (weighted by quantity). Latest: the highest day, then record index, then row. NULL where there is none.
+CREATE FUNCTION dbo."FnLastMovePrice"("productID" uuid, "kind" int) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT m."UnitPrice" FROM dbo."FnProductMoves"() m WHERE m."ProductID" = $1 AND m."Kind" = $2
+  ORDER BY m."Day" DESC, m."DocIndex" DESC, m."RowIndex" DESC LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfBuy"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnLastMovePrice"($1, 9) $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfFirstEnter"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnLastMovePrice"($1, 8) $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfSale"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT dbo."FnLastMovePrice"($1, 42) $$;
+CREATE FUNCTION dbo."FnGetLastPriceOfSaleByProductBuyer"("productID" uuid, "productBuyerID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT a."UnitPrice" FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  WHERE a."ProductID" = $1 AND f."ProductBuyerID" = $2 ORDER BY f."FactorDate" DESC, f."FactorIndex" DESC, a."RowIndex" DESC LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetAveragePriceOfBuy"("productID" uuid) RETURNS numeric LANGUAGE sql STABLE AS $$
+  SELECT sum(m."Amount") / NULLIF(sum(m."Enter"), 0) FROM dbo."FnProductMoves"() m WHERE m."ProductID" = $1 AND m."Kind" = 9 $$;
+CREATE FUNCTION dbo."FnReceiptLines"("productID" uuid)
+RETURNS TABLE ("CostPrice" bigint, "ConsumerPrice" bigint, "OrderQuantity" numeric) LANGUAGE sql STABLE AS $$
+  SELECT a."CostPrice", a."ConsumerPrice", a."OrderQuantity" FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  WHERE a."ProductID" = $1 ORDER BY h."ValueReceiptDate" DESC, h."ProductValueReceiptIndex" DESC, a."RowIndex" DESC $$;
+CREATE FUNCTION dbo."FnGetLastCostPrice"("productID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT "CostPrice" FROM dbo."FnReceiptLines"($1) LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetLastConsumerPrice"("productID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT "ConsumerPrice" FROM dbo."FnReceiptLines"($1) LIMIT 1 $$;
+CREATE FUNCTION dbo."FnGetAverageCostOfBuy"("productID" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
+  SELECT round(sum("CostPrice" * "OrderQuantity") / NULLIF(sum("OrderQuantity"), 0))::bigint FROM dbo."FnReceiptLines"($1) $$;
+-- The prices the product itself holds (its sale, wholesale, buy, cost and consumer prices, which BLL.SalePrice reads first); no caller
+-- reads factorDate: NULL.
+CREATE FUNCTION dbo."spGetProductPrices"("productId" uuid)
+RETURNS TABLE ("SalePrice" bigint, "WholeSalePrice" bigint, "BuyPrice" bigint, "CostPrice" bigint, "ConsumerPrice" bigint, "factorDate" int)
+LANGUAGE sql STABLE AS $$
+  SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
+-- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
+CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
 -- Issue 20, continued (h-l20c: buyers, sale parameters, product definitions and warehouse screens).
 -- The company's coding separator, the one character that joins a parent's full code to a child's code (a buyer group's FullCode).
 CREATE FUNCTION dbo."FnGetCodingSeparator"("CompanyID" uuid) RETURNS citext LANGUAGE sql STABLE AS $$
