@@ -298,5 +298,57 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(0, db.tblProductUniques.Count());
             }
         }
+
+        /// <summary>
+        /// On the buy screen of the menu's id: a new factor with the product's row at the price, of the supplier, saved (the
+        /// question whether the buy prices become the products' prices answered no).
+        /// </summary>
+        private void Buy(FrmMain main, Guid id, tblProduct product, decimal amount, decimal fee)
+        {
+            using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, id))
+            {
+                Assert.Null(Click(screen, "btnNew"));
+                var grid = Field<BuyNewFactor.DevGridBuyFactor>(screen, "gridFactor1");
+                Assert.Null(Run(() =>
+                {
+                    // The new factor's blank row takes the product.
+                    if (grid.CurrentRowItem == null)
+                    {
+                        grid.AddNewRow();
+                        grid.MoveToLastRow();
+                    }
+                    grid.SetFocusedRowProduct(ProductService.GetByFullCode(product.FullProductCode));
+                    grid.CurrentRowItem.Amount = amount;
+                    grid.CurrentRowItem.Fee = fee;
+                }));
+                // The supplier goes onto the factor and the rows there are.
+                Assert.Null(Run(() => Pick(Field<SelectControl>(screen, "selectSupplier1"), "30")));
+                Click(screen, "btnEdit", DialogResult.No);
+            }
+        }
+
+        /// <summary>
+        /// The buy screen's other modes: a simple buy factor of ten pens and a spare parts one of four books are saved as buy
+        /// factors of the supplier.
+        /// </summary>
+        [Fact]
+        public void TheBuyScreensSimpleAndSparePartsModesSave()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    Buy(main, BuyNewFactor.FrmBuyFactor.Id_Simple, database.Pen, 10, 700);
+                    Buy(main, BuyNewFactor.FrmBuyFactor.IdSpareParts, database.Book, 4, 900);
+                    Assert.Equal(new[] { (database.Reza.ID, database.Pen.ID, 10m, 7000m), (database.Reza.ID, database.Book.ID, 4m, 3600m) },
+                        db.tblProductValueReceipts.OrderBy(r => r.ProductValueReceiptIndex).ToList()
+                            .Select(r => (r.ProductSupplierID.Value, r.tblProductValueReceiptArticles.Single().ProductID, r.tblProductValueReceiptArticles.Single().OrderQuantity,
+                                r.tblProductValueReceiptArticles.Single().CostAmount)));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
+        }
     }
 }
