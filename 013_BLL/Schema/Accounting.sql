@@ -9432,3 +9432,17 @@ RETURNS TABLE ("Error" citext) LANGUAGE sql AS $$
   UPDATE dbo."tblProductUnique" SET "Code" = $2::text, "Name" = $3, "Description" = $4 WHERE "ID" = $1;
   SELECT NULL::citext WHERE false;
 $$;
+-- The sale parameters given to buyers (FrmAssignSaleParameterToProductBuyer): the twelve flags, line parameters A-E then
+-- invoice parameters A-G, set on every buyer of the list (<IDs><ID><Value>id</Value></ID>...).
+CREATE FUNCTION dbo."SpUpdateProductBuyerParameters"("UseParameterA" boolean, "UseParameterB" boolean, "UseParameterC" boolean,
+  "UseParameterD" boolean, "UseParameterE" boolean, "UseFParameterA" boolean, "UseFParameterB" boolean, "UseFParameterC" boolean,
+  "UseFParameterD" boolean, "UseFParameterE" boolean, "UseFParameterF" boolean, "UseFParameterG" boolean, "ProductBuyerIds" xml)
+RETURNS int LANGUAGE sql AS $$
+  WITH changed AS (
+    UPDATE dbo."tblProductBuyer" SET "UseParameterA" = $1, "UseParameterB" = $2, "UseParameterC" = $3, "UseParameterD" = $4,
+      "UseParameterE" = $5, "UseFParameterA" = $6, "UseFParameterB" = $7, "UseFParameterC" = $8, "UseFParameterD" = $9,
+      "UseFParameterE" = $10, "UseFParameterF" = $11, "UseFParameterG" = $12
+    WHERE "ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/Value/text()', $13)) x)
+    RETURNING 1)
+  SELECT count(*)::int FROM changed
+$$;

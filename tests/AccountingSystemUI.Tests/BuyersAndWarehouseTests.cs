@@ -34,9 +34,9 @@ namespace AccountingSystemUI.Tests
         /// Clicks an editor's save button once the test's timer is out of its tick (a message the save shows is answered by
         /// a later tick), and closes the editor after it when asked.
         /// </summary>
-        private static void Save(Form editor, bool close) => editor.BeginInvoke((Action)(() =>
+        private static void Save(Form editor, bool close, string save = "btnSave") => editor.BeginInvoke((Action)(() =>
         {
-            Field<Button>(editor, "btnSave").PerformClick();
+            Field<Button>(editor, save).PerformClick();
             if (close)
                 editor.Close();
         }));
@@ -159,6 +159,84 @@ namespace AccountingSystemUI.Tests
                 }
         }
 
+        /// <summary>
+        /// A sale parameter (a 5 percent rise of the factor's rows) is made on the sale parameters' screen through its editor,
+        /// its value edited and deleted; a line parameter is given to the buyer on the screen that assigns them, and the
+        /// buyers' parameters screen lists the buyer under it.
+        /// </summary>
+        [Fact]
+        public void ASaleParameterIsMadeEditedDeletedAndGivenToABuyer()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = screens.Open<SaleUI.FrmCreateParameterOfSale>(main, SaleUI.FrmCreateParameterOfSale.id))
+                    {
+                        Assert.Null(Click(screen, "btnNew", onDialog: Editor<SaleUI.FrmSaleParameterInsertUpdate>(dialog =>
+                        {
+                            Field<Control>(dialog, "txtName").Text = "Transport";
+                            Field<Control>(dialog, "txtValue").Text = "5";
+                            Field<RadioButton>(dialog, "rdbDarsadi").Checked = true;
+                            Field<RadioButton>(dialog, "rdbIncreasing").Checked = true;
+                            Field<RadioButton>(dialog, "rdbB").Checked = true;
+                        }, "btnInsert")));
+                        var made = db.tblSaleParameters.Single(p => p.Name == "Transport");
+                        Assert.Equal((5m, BLLCommon.ParametersType.Percent, BLLCommon.ParametersAction.Incremental, false, 2),
+                            (made.Value, made.ParametersTypeID, made.ParametersActionID, made.IsFactor, made.ColumnForShowing));
+                        var row = ((List<BLL.AuxClasses.Sale.SaleParameterModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource).FindIndex(p => p.ID == made.ID);
+                        Assert.True(row >= 0);
+
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = row;
+                        Assert.Null(Click(screen, "btnEdit", onDialog: Editor<SaleUI.FrmSaleParameterInsertUpdate>(dialog =>
+                        {
+                            Assert.Equal("Transport", Field<Control>(dialog, "txtName").Text);
+                            Field<Control>(dialog, "txtValue").Text = "7";
+                        }, "btnInsert")));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(7m, read.tblSaleParameters.Single(p => p.ID == made.ID).Value);
+
+                        row = ((List<BLL.AuxClasses.Sale.SaleParameterModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource).FindIndex(p => p.ID == made.ID);
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = row;
+                        // Its save gave it an assignment to every buyer and product, which keeps it; once that is gone (the
+                        // assignments' screen is a shell in this version) it is deleted.
+                        Assert.Equal("ThisSaleParametersHaveAssignedTo", Click(screen, "btnDelete", DialogResult.Yes));
+                        Assert.Equal("Transport", db.tblSaleParametersAssigns.Single(a => a.SaleParametersID == made.ID).Name);
+                        db.ExecuteCommand("DELETE FROM tblSaleParametersAssign WHERE SaleParametersID = {0}", made.ID);
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.False(db.tblSaleParameters.Any(p => p.ID == made.ID));
+                    }
+
+                    using (var screen = screens.Open<FrmAssignSaleParameterToProductBuyer>(main, FrmAssignSaleParameterToProductBuyer.Id))
+                    {
+                        Field<CheckBox>(screen, "chbUseParameterB").Checked = true;
+                        Assert.Null(Click(screen, "customButton1", onDialog: dialog =>
+                        {
+                            if (!(dialog is SaleUI.FrmCustomerList2) || dialog.Tag != null)
+                                return;
+                            dialog.Tag = "picked";
+                            var buyers = Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gridView1");
+                            buyers.FocusedRowHandle = ((List<BLL.Models.CustomerModel>)Field<RALRIBEX.DevComponent.HGrid>(dialog, "hGrid1").DataSource)
+                                .FindIndex(b => b.ID == database.Ali.ID);
+                            dialog.BeginInvoke((Action)(() => Field<Button>(dialog, "btnSelect").PerformClick()));
+                        }));
+                    }
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal((false, true), (read.tblProductBuyers.Single(b => b.ID == database.Ali.ID).UseParameterA, read.tblProductBuyers.Single(b => b.ID == database.Ali.ID).UseParameterB));
+
+                    using (var screen = screens.Open<FrmParameterProductBuyers>(main, FrmParameterProductBuyers.Id))
+                    {
+                        Field<CheckBox>(screen, "chbUseParameterB").Checked = true;
+                        Assert.Null(Click(screen, "btnSearch"));
+                        Assert.Equal("20", ((List<SpSelectProductBuyerOfParametersResult>)Field<RALRIBEX.DevComponent.HGrid>(screen, "gridControl1").DataSource).Single().Code);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("UPDATE tblProductBuyer SET UseParameterB = 0");
+                }
+        }
+
         /// <summary>The rows of a Janus grid of the screen, as the grid holds them.</summary>
         private static List<T> Rows<T>(Form screen, string grid) => (List<T>)Field<Janus.Windows.GridEX.GridEX>(screen, grid).DataSource;
 
@@ -170,13 +248,13 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Answers an editor of the type the test waits for once: fills it and saves it (and closes it, when asked).</summary>
-        private static Action<Form> Editor<T>(Action<Form> fill, bool close = false) where T : Form => dialog =>
+        private static Action<Form> Editor<T>(Action<Form> fill, string save = "btnSave", bool close = false) where T : Form => dialog =>
         {
             if (!(dialog is T) || dialog.Tag != null)
                 return;
             dialog.Tag = "filled";
             fill(dialog);
-            Save(dialog, close);
+            Save(dialog, close, save);
         };
 
         /// <summary>

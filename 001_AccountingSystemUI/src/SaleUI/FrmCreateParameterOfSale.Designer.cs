@@ -50,6 +50,8 @@ namespace SaleUI
             this.btnEdit = new AccountingSystemUI.CustomButton();
             this.btnSelect = new AccountingSystemUI.CustomButton();
             this.btnCancel = new AccountingSystemUI.CustomButton();
+            this.btnNew = new AccountingSystemUI.CustomButton();
+            this.btnDelete = new AccountingSystemUI.CustomButton();
             ((System.ComponentModel.ISupportInitialize)(this.defaultGroupBox1)).BeginInit();
             this.defaultGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hGrid1)).BeginInit();
@@ -291,10 +293,28 @@ namespace SaleUI
             this.fullStatusBar1.Controls.Add(this.btnEdit);
             this.fullStatusBar1.Controls.Add(this.btnSelect);
             this.fullStatusBar1.Controls.Add(this.btnCancel);
+            this.fullStatusBar1.Controls.Add(this.btnNew);
+            this.fullStatusBar1.Controls.Add(this.btnDelete);
             this.fullStatusBar1.Location = new System.Drawing.Point(3, 477);
             this.fullStatusBar1.Name = "";
             this.fullStatusBar1.Size = new System.Drawing.Size(935, 42);
             this.fullStatusBar1.TabIndex = 1;
+            // 
+            // btnNew (the handlers btnNew_Click and btnDelete_Click had no buttons)
+            // 
+            this.btnNew.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
+            this.btnNew.Location = new System.Drawing.Point(113, 5);
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Size = new System.Drawing.Size(62, 32);
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DeleteButton;
+            this.btnDelete.Location = new System.Drawing.Point(177, 5);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(62, 32);
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // btnParameterProducts
             // 
@@ -481,6 +501,8 @@ namespace SaleUI
         private RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBox1;
         private RALRIBEX.Windows.Forms.FullStatusBar fullStatusBar1;
         private AccountingSystemUI.CustomButton btnCancel;
+        private AccountingSystemUI.CustomButton btnNew;
+        private AccountingSystemUI.CustomButton btnDelete;
         private AccountingSystemUI.CustomButton btnEdit;
         private AccountingSystemUI.CustomButton btnSelect;
         private AccountingSystemUI.SearchTextBox searchTextBox1;

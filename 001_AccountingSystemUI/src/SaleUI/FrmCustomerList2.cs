@@ -186,6 +186,11 @@ namespace SaleUI
 					if (CurrentRowItem != null)
 						SelectedTblCustomer = CurrentRowItem;
 					break;
+				// The single pick, read as the buyer or as a list of one (FrmAssignSaleParameterToProductBuyer's).
+				case ShowFormPanelMode.SingleSelect:
+					if (CurrentRowItem != null)
+						SelectedTblProductBuyers = new List<CustomerModel> { (SelectedTblCustomer = CurrentRowItem) };
+					break;
 				case ShowFormPanelMode.MultipleSelect:
 					var current2 = GetCheckedItems();
 					if (current2 != null && current2 != null)

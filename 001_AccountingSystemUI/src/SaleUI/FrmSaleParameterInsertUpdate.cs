@@ -1207,7 +1207,7 @@ namespace SaleUI
             this.rdbDarsadi.Name = "rdbDarsadi";
             this.rdbDarsadi.Size = new System.Drawing.Size(65, 27);
             this.rdbDarsadi.TabIndex = 1;
-            this.rdbDarsadi.Tag = "PARAMETER_TYPE_PERCENT_ID";
+            this.rdbDarsadi.Tag = BLLCommon.ParametersType.Percent.ToString();
             this.rdbDarsadi.UseVisualStyleBackColor = true;
             this.rdbDarsadi.Value = null;
             this.rdbDarsadi.CheckedChanged += new System.EventHandler(this.rdbMablaghVahed_CheckedChanged);
@@ -1222,7 +1222,7 @@ namespace SaleUI
             this.rdbMablaghi.Size = new System.Drawing.Size(57, 27);
             this.rdbMablaghi.TabIndex = 0;
             this.rdbMablaghi.TabStop = true;
-            this.rdbMablaghi.Tag = "PARAMETER_TYPE_PRICE_ID";
+            this.rdbMablaghi.Tag = BLLCommon.ParametersType.Rialy.ToString();
             this.rdbMablaghi.UseVisualStyleBackColor = true;
             this.rdbMablaghi.Value = null;
             this.rdbMablaghi.CheckedChanged += new System.EventHandler(this.rdbMablaghVahed_CheckedChanged);
@@ -1322,7 +1322,7 @@ namespace SaleUI
             this.rdbIncreasing.Size = new System.Drawing.Size(66, 27);
             this.rdbIncreasing.TabIndex = 0;
             this.rdbIncreasing.TabStop = true;
-            this.rdbIncreasing.Tag = "PARAMETER_ACTION_INCREASING_ID";
+            this.rdbIncreasing.Tag = BLLCommon.ParametersAction.Incremental.ToString();
             this.rdbIncreasing.UseVisualStyleBackColor = true;
             this.rdbIncreasing.Value = null;
             // 
@@ -1335,7 +1335,7 @@ namespace SaleUI
             this.rdbDecreasing.Name = "rdbDecreasing";
             this.rdbDecreasing.Size = new System.Drawing.Size(61, 27);
             this.rdbDecreasing.TabIndex = 1;
-            this.rdbDecreasing.Tag = "PARAMETER_ACTION_DECREASING_ID";
+            this.rdbDecreasing.Tag = BLLCommon.ParametersAction.Decremental.ToString();
             this.rdbDecreasing.UseVisualStyleBackColor = true;
             this.rdbDecreasing.Value = null;
             // 
