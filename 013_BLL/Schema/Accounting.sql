@@ -9500,3 +9500,50 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = cp."MeasurementUnitOfProductID"
   ORDER BY pp."FullProductCode", pp."ID", cp."FullProductCode"
 $$;
+-- Issue 20, continued (h-l20c: buyers, sale parameters, product definitions and warehouse screens).
+-- The company's coding separator, the one character that joins a parent's full code to a child's code (a buyer group's FullCode).
+CREATE FUNCTION dbo."FnGetCodingSeparator"("CompanyID" uuid) RETURNS citext LANGUAGE sql STABLE AS $$
+  SELECT left("CodingSeparator", 1)::citext FROM dbo."tblCompany" WHERE "ID" = $1
+$$;
+-- Whether a buyer group has groups under it (its IsChild is its opposite).
+CREATE FUNCTION dbo."FnProductBuyerGroupHasChild"("ProductBuyerGroupID" uuid) RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM dbo."tblProductBuyerGroup" g WHERE g."ParentID" = $1)
+$$;
+-- A buyer group's AutoDescription, which the pickers show and split into levels at the company's separator (CommonMethods.DesAuto):
+-- the names of its groups from the root down, joined by the separator; the BLL's Insert and Update leave it to the database.
+-- Kept as a group or its parent is saved.
+CREATE FUNCTION dbo."TrProductBuyerGroupAutoDescription"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  NEW."AutoDescription" := COALESCE((SELECT p."AutoDescription" || dbo."FnGetCodingSeparator"(NEW."CompanyID")
+    FROM dbo."tblProductBuyerGroup" p WHERE p."ID" = NEW."ParentID"), '') || COALESCE(NEW."Name", '');
+  RETURN NEW;
+END $$;
+CREATE TRIGGER "TrProductBuyerGroupAutoDescription" BEFORE INSERT OR UPDATE ON dbo."tblProductBuyerGroup"
+  FOR EACH ROW EXECUTE FUNCTION dbo."TrProductBuyerGroupAutoDescription"();
+CREATE FUNCTION dbo."TrProductBuyerGroupChildren"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE dbo."tblProductBuyerGroup" SET "Name" = "Name" WHERE "ParentID" = NEW."ID";
+  RETURN NULL;
+END $$;
+CREATE TRIGGER "TrProductBuyerGroupChildren" AFTER UPDATE OF "Name", "ParentID" ON dbo."tblProductBuyerGroup"
+  FOR EACH ROW WHEN (OLD."AutoDescription" IS DISTINCT FROM NEW."AutoDescription") EXECUTE FUNCTION dbo."TrProductBuyerGroupChildren"();
+-- A unique code's edit (ProductUnique.Update): its code, name and description; the rows it gives are failures (none).
+CREATE FUNCTION dbo."spUpdateUniqueProduct_FullProduct_UniqueCode"("UniqueID" uuid, "Code" int, "Name" citext, "Description" citext)
+RETURNS TABLE ("Error" citext) LANGUAGE sql AS $$
+  UPDATE dbo."tblProductUnique" SET "Code" = $2::text, "Name" = $3, "Description" = $4 WHERE "ID" = $1;
+  SELECT NULL::citext WHERE false;
+$$;
+-- The sale parameters given to buyers (FrmAssignSaleParameterToProductBuyer): the twelve flags, line parameters A-E then
+-- invoice parameters A-G, set on every buyer of the list (<IDs><ID><Value>id</Value></ID>...).
+CREATE FUNCTION dbo."SpUpdateProductBuyerParameters"("UseParameterA" boolean, "UseParameterB" boolean, "UseParameterC" boolean,
+  "UseParameterD" boolean, "UseParameterE" boolean, "UseFParameterA" boolean, "UseFParameterB" boolean, "UseFParameterC" boolean,
+  "UseFParameterD" boolean, "UseFParameterE" boolean, "UseFParameterF" boolean, "UseFParameterG" boolean, "ProductBuyerIds" xml)
+RETURNS int LANGUAGE sql AS $$
+  WITH changed AS (
+    UPDATE dbo."tblProductBuyer" SET "UseParameterA" = $1, "UseParameterB" = $2, "UseParameterC" = $3, "UseParameterD" = $4,
+      "UseParameterE" = $5, "UseFParameterA" = $6, "UseFParameterB" = $7, "UseFParameterC" = $8, "UseFParameterD" = $9,
+      "UseFParameterE" = $10, "UseFParameterF" = $11, "UseFParameterG" = $12
+    WHERE "ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/Value/text()', $13)) x)
+    RETURNING 1)
+  SELECT count(*)::int FROM changed
+$$;
