@@ -9133,3 +9133,97 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
     NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
   FROM dbo."tblSaleFactorReturnFromSale" r
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
+-- Sale, buy and warehouse reports (issue 20).
+-- The weighted-average stock card of a product over all its indexes (the priced stock list's fee, Reports.SelectProductPricing_AVG_Single):
+-- SpSelectProductIndexPricing_AVG with no index.
+CREATE FUNCTION dbo."SpSelectProductPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml, "BaseMeasurementZarib" numeric, "IsUsingProductGroup" boolean, "ProductGroupID" uuid,
+  "ReturnResult" boolean, "IsUsingCostPrice" boolean, "SerialNumber" citext, "xmlfloatingLevel" xml, "fromProductDiameter" numeric, "toProductDiameter" numeric,
+  "fromProductLength" numeric, "toProductLength" numeric, "fromProductWidth" numeric, "toProductWidth" numeric, "fromProductAmount" numeric, "toProductAmount" numeric)
+RETURNS SETOF dbo."StockCardRow" LANGUAGE sql STABLE AS $$
+  SELECT * FROM dbo."SpSelectProductIndexPricing_AVG"($1, $2, NULL, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23)
+$$;
+-- The stock card's kinds of moves (FnProductMoves) that the flow report's movement flags leave out when unticked, as the
+-- card's exclusion list (<XML><SubSystemType><Value>n</Value></SubSystemType></XML>): first-period entries (8), buys (9), returns to
+-- the supplier (19), transfers (12, 21), sale factors (42) and returns from sale (10). The other movements have no stock moves.
+CREATE FUNCTION dbo."FnFlowExcludedMoves"("FirstEnter" boolean, "Buy" boolean, "ReturnFromBuy" boolean, "Transfer" boolean, "Sale" boolean,
+  "ReturnFromSale" boolean) RETURNS xml LANGUAGE sql IMMUTABLE AS $$
+  SELECT ('<XML>' || COALESCE(string_agg('<SubSystemType><Value>' || k || '</Value></SubSystemType>', ''), '') || '</XML>')::xml
+  FROM (VALUES (8, $1), (9, $2), (19, $3), (12, $4), (21, $4), (42, $5), (10, $6)) v(k, used) WHERE NOT COALESCE(used, false)
+$$;
+-- The flow of the products in a period (FrmFlowProductInPeriod, Reports.WareHouseReport.FlowProductInPeriod): for each product listed
+-- (in the product group list when IsUsingProductGroup, the empty id standing for no group), in the listed warehouses (all with IsUsingWareHouse off), between the start
+-- (the financial year's, unless IsUsingStartDate) and the end (open, unless IsUsingEndDate), the quantity and value of each ticked
+-- movement, from its weighted-average stock card (SpSelectProductIndexPricing_AVG, exits at the average price): entries at their
+-- amount, exits at the average. The stock before the start is carried over (QuotingAgo, shown with IsShowNaghlAzGhabl) and is in the
+-- remainder. Quantities in the unit ChangeMeasurmentId when it is one of the product's units (a conversion's second unit). A product
+-- with no move and no carried stock has no row, nor one whose remainder is negative unless IsShowNegative. No move names an
+-- exhibition: the exhibition list does not filter.
+CREATE FUNCTION dbo."spFlowProductInPeriod"("FinancialStartDate" int, "XmlProduct" xml, "IsUsingStartDate" boolean, "StartDate" int,
+  "IsUsingEndDate" boolean, "EndDate" int, "IsUsingWareHouse" boolean, "XmlWareHouse" xml, "IsUsingFirstEnter" boolean, "IsUsingBuy" boolean,
+  "IsUsingReturnFromBuy" boolean, "IsUsingTransfer" boolean, "IsUsingProductValueBuy" boolean, "IsUsingProductValueBuyFree" boolean,
+  "IsUsingProductValueBuyWarehouseHandling" boolean, "IsUsingSale" boolean, "IsUsingProductValueReturnFromSale" boolean, "IsUsingReturnFromSale" boolean,
+  "IsUsingProduction" boolean, "IsUsingConsumption" boolean, "IsUsingReceivedLoan" boolean, "IsUsingReturnFromReceivedLoan" boolean,
+  "IsUsingPaymentLoan" boolean, "IsUsingReturnFromPaymentLoan" boolean, "IsUsingImportProductInFree" boolean,
+  "IsUsingImportProductInWarehousehandling" boolean, "IsUsingImportProductInItSelfReturn" boolean, "IsShowNegative" boolean,
+  "ChangeMeasurmentId" uuid, "IsUsingExhibition" boolean, "XmlExhibition" xml, "IsShowNaghlAzGhabl" boolean, "IsUsingProductGroup" boolean,
+  "XmlProductGroup" xml)
+RETURNS TABLE ("ProductID" uuid, "ProductCode" citext, "ProductName" citext, "GroupName" citext,
+  "FirstEnterOrderQuantity" numeric, "FirstEnterCostAmount" numeric, "BuyOrderQuantity" numeric, "BuyCostAmount" numeric,
+  "ReturnFromBuyOrderQuantity" numeric, "ReturnFromBuyCostAmount" numeric, "TransferEnterOrderQuantity" numeric, "TransferEnterCostAmount" numeric,
+  "TransferLeaveOrderQuantity" numeric, "TransferLeaveCostAmount" numeric, "ProductValueBuyOrderQuantity" numeric, "ProductValueBuyCostAmount" numeric,
+  "ProductValueBuyFreeOrderQuantity" numeric, "ProductValueBuyFreeCostAmount" numeric, "ProductValueBuyWarehousehandlingOrderQuantity" numeric,
+  "ProductValueBuyWarehousehandlingCostAmount" numeric, "SaleOrderQuantity" numeric, "SaleCostAmount" numeric,
+  "ProductValueReturnFromSaleOrderQuantity" numeric, "ProductValueReturnFromSaleCostAmount" numeric, "ReturnFromSaleOrderQuantity" numeric,
+  "ReturnFromSaleCostAmount" numeric, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric, "ConsumptionOrderQuantity" numeric,
+  "ConsumptionCostAmount" numeric, "ReceivedLoanOrderQuantity" numeric, "ReceivedLoanCostAmount" numeric, "ReturnFromReceivedLoanOrderQuantity" numeric,
+  "ReturnFromReceivedLoanCostAmount" numeric, "PaymentLoanOrderQuantity" numeric, "PaymentLoanCostAmount" numeric,
+  "ReturnFromPaymentLoanOrderQuantity" numeric, "ReturnFromPaymentLoanCostAmount" numeric, "QuotingAgoOrderQuantity" numeric,
+  "QuotingAgoCostAmount" numeric, "ImportProductInFreeOrderQuantity" numeric, "ImportProductInFreeCostAmount" numeric,
+  "ImportProductInWarehousehandlingOrderQuantity" numeric, "ImportProductInWarehousehandlingCostAmount" numeric,
+  "ImportProductInItSelfReturnOrderQuantity" numeric, "ImportProductInItSelfReturnCostAmount" numeric, "RemindOrderQuantity" numeric,
+  "RemindCostAmount" numeric)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+DECLARE
+  p record; q record; b record; z numeric;
+  s int := CASE WHEN $3 THEN $4 ELSE $1 END; e int := CASE WHEN $5 THEN $6 END;
+  ex xml := dbo."FnFlowExcludedMoves"($9, $10, $11, $12, $16, $17);
+BEGIN
+  FOR p IN
+    SELECT pr."ID", pr."FullProductCode", pr."Name", g."Name" AS gname, pr."MeasurementUnitOfProductID" AS unit
+    FROM dbo."tblProduct" pr LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = pr."tblProductGroupOutOfLevelID"
+    WHERE pr."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $2)) x)
+      AND (NOT COALESCE($33, false) OR COALESCE(pr."tblProductGroupOutOfLevelID", '00000000-0000-0000-0000-000000000000')
+        IN (SELECT x::text::uuid FROM unnest(xpath('//Id/text()', $34)) x))
+    ORDER BY pr."FullProductCode"
+  LOOP
+    SELECT c."Amount1" / NULLIF(c."Amount2", 0) INTO z FROM dbo."tblMeasurementUnitOfProductConversion" c
+      WHERE $29 IS NOT NULL AND c."MeasurementUnitOfProductID2" = $29 AND (c."ProductID" = p."ID" OR c."MeasurementUnitOfProductID1" = p.unit) LIMIT 1;
+    z := COALESCE(z, 1);
+    SELECT c."OrderQuantity" AS qty, c."CostAmount" AS amount INTO b
+      FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $7, $8, NULL, s - 1, ex, z, false, NULL, false, false, NULL, NULL,
+        NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c ORDER BY c."RowIndex" DESC LIMIT 1;
+    SELECT count(*) AS n,
+      sum(CASE WHEN c."DocumentType" = 8 THEN c."EnterOrder" END) AS fq, sum(CASE WHEN c."DocumentType" = 8 THEN c."EnterTotalPrice" END) AS fa,
+      sum(CASE WHEN c."DocumentType" = 9 THEN c."EnterOrder" END) AS bq, sum(CASE WHEN c."DocumentType" = 9 THEN c."EnterTotalPrice" END) AS ba,
+      sum(CASE WHEN c."DocumentType" = 19 THEN c."LeaveOrder" END) AS rbq, sum(CASE WHEN c."DocumentType" = 19 THEN c."LeaveTotalPrice" END) AS rba,
+      sum(CASE WHEN c."DocumentType" = 12 THEN c."EnterOrder" END) AS teq, sum(CASE WHEN c."DocumentType" = 12 THEN c."EnterTotalPrice" END) AS tea,
+      sum(CASE WHEN c."DocumentType" = 21 THEN c."LeaveOrder" END) AS tlq, sum(CASE WHEN c."DocumentType" = 21 THEN c."LeaveTotalPrice" END) AS tla,
+      sum(CASE WHEN c."DocumentType" = 42 THEN c."LeaveOrder" END) AS sq, sum(CASE WHEN c."DocumentType" = 42 THEN c."LeaveTotalPrice" END) AS sa,
+      sum(CASE WHEN c."DocumentType" = 10 THEN c."EnterOrder" END) AS rsq, sum(CASE WHEN c."DocumentType" = 10 THEN c."EnterTotalPrice" END) AS rsa,
+      (array_agg(c."OrderQuantity" ORDER BY c."RowIndex" DESC))[1] AS rq, (array_agg(c."CostAmount" ORDER BY c."RowIndex" DESC))[1] AS ra
+    INTO q
+    FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $7, $8, s, e, ex, z, false, NULL, false, false, NULL, NULL,
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c;
+    CONTINUE WHEN q.n = 0 AND COALESCE(b.qty, 0) = 0;
+    CONTINUE WHEN NOT COALESCE($28, false) AND COALESCE(q.rq, b.qty, 0) < 0;
+    RETURN QUERY SELECT p."ID", p."FullProductCode", p."Name", COALESCE(p.gname, ''),
+      COALESCE(q.fq, 0), COALESCE(q.fa, 0), COALESCE(q.bq, 0), COALESCE(q.ba, 0), COALESCE(q.rbq, 0), COALESCE(q.rba, 0),
+      COALESCE(q.teq, 0), COALESCE(q.tea, 0), COALESCE(q.tlq, 0), COALESCE(q.tla, 0), 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      COALESCE(q.sq, 0), COALESCE(q.sa, 0), COALESCE(q.rsq, 0), COALESCE(q.rsa, 0), 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      CASE WHEN $32 THEN COALESCE(b.qty, 0) ELSE 0 END, CASE WHEN $32 THEN COALESCE(b.amount, 0) ELSE 0 END,
+      0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, COALESCE(q.rq, b.qty, 0), COALESCE(q.ra, b.amount, 0);
+  END LOOP;
+END $$;

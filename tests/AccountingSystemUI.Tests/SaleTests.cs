@@ -72,7 +72,7 @@ namespace AccountingSystemUI.Tests
 
         public SaleTests(SaleCompany database) => this.database = database;
 
-        private static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             for (Type type = form.GetType(); type != null; type = type.BaseType)
             {
@@ -84,7 +84,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Signs in as the admin and opens the menu's item of that id on the main window, as the program does.</summary>
-        private T Open<T>(FrmMain main, Guid id) where T : Form
+        internal T Open<T>(FrmMain main, Guid id) where T : Form
         {
             using (new LoginTests(database).SignIn("admin", "1", out _))
             {
@@ -109,7 +109,7 @@ namespace AccountingSystemUI.Tests
         /// of the screen's thread fails the test. The text boxes switch the keyboard to a culture whose name is a hidden
         /// string (008's DefaultTextBox) as they take the focus: not decoded, so that switch fails and is let pass.
         /// </summary>
-        private static string Run(Action action, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null)
+        internal static string Run(Action action, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null)
         {
             var errors = new List<Exception>();
             System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
@@ -150,11 +150,11 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Clicks a button of the screen and returns the message it shows (answered as given).</summary>
-        private static string Click(Form screen, string button, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null) =>
+        internal static string Click(Form screen, string button, DialogResult answer = DialogResult.Cancel, Action<Form> onDialog = null) =>
             Run(Field<Button>(screen, button).PerformClick, answer, onDialog);
 
         /// <summary>Types the buyer's code into the screen's buyer box and leaves it, as the user does.</summary>
-        private static void PickBuyer(Form screen, string code)
+        internal static void PickBuyer(Form screen, string code)
         {
             var picker = Field<SelectControl>(screen, "selectCustomer1");
             Field<Control>(picker, "txtSelect").Text = code;
@@ -166,7 +166,7 @@ namespace AccountingSystemUI.Tests
         /// The focused (empty) row of the invoice's grid takes the product picked for its code, the quantity and the unit
         /// price typed; leaving its last column starts the next row, as the user goes on.
         /// </summary>
-        private static void AddRow(SaleFactor.DevGridFactor grid, tblProduct product, decimal amount, decimal fee)
+        internal static void AddRow(SaleFactor.DevGridFactor grid, tblProduct product, decimal amount, decimal fee)
         {
             Assert.Null(Run(() =>
             {

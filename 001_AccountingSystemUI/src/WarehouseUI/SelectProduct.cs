@@ -15,9 +15,10 @@ namespace WarehouseUI
     /// UsingGetDataForShowing, else the user's products CommonMethods.tblProduct, narrowed by OnlyActiveProduct,
     /// OnlyLastLevelSelectable, ProductGroupID, WarehouseIds and ExhibitionIds); F2 or the "..." button open the product
     /// list (FrmProductSelector). The chosen product is SelectedCurrentProduct, announced through SelectedProduct; with
-    /// MultiCoding the chosen products are SelectedProducts, announced through EventSelectedProducts.
+    /// MultiCoding the chosen products are SelectedProducts, announced through EventSelectedProducts. Required (IsRequire), it
+    /// is empty while no product is chosen (with MultiCoding, none of the products).
     /// </summary>
-    public class SelectProduct : UserControl, RALRIBEX.Windows.Forms.ILastControl
+    public class SelectProduct : UserControl, RALRIBEX.Windows.Forms.ILastControl, IIsRequired
     {
         private readonly Label lblTitle = new Label { Dock = DockStyle.Right, AutoSize = true, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
         private readonly CustomTextBox txtCode = new CustomTextBox { Dock = DockStyle.Right, Width = 120, RightToLeft = RightToLeft.No };
@@ -116,6 +117,14 @@ namespace WarehouseUI
             get => txtCode.IsRequire;
             set => txtCode.IsRequire = value;
         }
+
+        bool IIsRequired.IsRequired
+        {
+            get => IsRequire;
+            set => IsRequire = value;
+        }
+
+        bool IIsRequired.IsEmpty() => MultiCoding ? selectedProducts == null || selectedProducts.Count == 0 : string.IsNullOrWhiteSpace(txtCode.Text);
 
         /// <summary>The full code the product list opens at.</summary>
         public string Fullcoding { get; set; }

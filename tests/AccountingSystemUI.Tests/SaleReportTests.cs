@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using BLL.LINQ;
+using Xunit;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The sale test company, with the records its reports list made once through the sale and buy screens; its products have
+    /// the description the product screens give them (their name under their levels'), which the reports show.
+    /// </summary>
+    public class ReportCompany : SaleCompany
+    {
+        internal bool Recorded;
+
+        public ReportCompany()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(ConnectionString))
+                db.ExecuteCommand("UPDATE tblProduct SET AutoDescription = Name");
+        }
+    }
+
+    /// <summary>The sale, buy and warehouse reports, opened from their menu ids, list the saved records with their totals.</summary>
+    public class SaleReportTests : IClassFixture<ReportCompany>
+    {
+        private readonly ReportCompany database;
+        private readonly SaleTests screens;
+
+        public SaleReportTests(ReportCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        private static T Field<T>(object form, string name) => SaleTests.Field<T>(form, name);
+
+        /// <summary>
+        /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 from the
+        /// supplier, then a sale invoice to the buyer of two pens at 1500 and three books at 1000.
+        /// </summary>
+        private void Record(FrmMain main)
+        {
+            if (database.Recorded)
+                return;
+            database.Recorded = true;
+            using (var buy = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.Id))
+            {
+                Assert.Null(SaleTests.Click(buy, "btnNew"));
+                var picker = Field<SelectControl>(buy, "selectSupplier1");
+                Field<Control>(picker, "txtSelect").Text = "30";
+                Assert.Null(SaleTests.Run(() => picker.GetType().GetMethod("txtSelect_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(picker, new object[] { picker, EventArgs.Empty })));
+                var grid = Field<BuyNewFactor.DevGridBuyFactor>(buy, "gridFactor1");
+                Assert.Null(SaleTests.Run(() =>
+                {
+                    grid.AddNewRow();
+                    grid.MoveToLastRow();
+                    grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                    grid.CurrentRowItem.Amount = 10;
+                    grid.CurrentRowItem.Fee = 700;
+                }));
+                Assert.Equal("", SaleTests.Click(buy, "btnEdit", DialogResult.No));
+            }
+            using (var sale = screens.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+            {
+                SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                SaleTests.PickBuyer(sale, "20");
+                var grid = Field<SaleFactor.DevGridFactor>(sale, "gridFactor1");
+                SaleTests.AddRow(grid, database.Pen, 2, 1500);
+                SaleTests.AddRow(grid, database.Book, 3, 1000);
+                Assert.Null(SaleTests.Click(sale, "btnEdit"));
+            }
+        }
+
+        /// <summary>Ticks the store and the pen and the book in the report's warehouse and product pickers (required there).</summary>
+        private void Choose(Form report)
+        {
+            Field<WarehouseUI.SelectWareHouse>(report, "selectWareHouse1").statusItem = new[] { WareHouse.SingleOrDefault(w => w.ID == database.Store.ID) };
+            Field<WarehouseUI.SelectProduct>(report, "selectProduct1").SelectedProducts =
+                new[] { database.Pen, database.Book }.Select(p => ProductService.GetByFullCode(p.FullProductCode)).ToList();
+        }
+
+        /// <summary>
+        /// Clicks the report's search button and waits until its grid (bound by a worker or a task) shows the rows; a message the
+        /// report shows on the way fails the test.
+        /// </summary>
+        private static List<T> Search<T>(Form report, string button = "btnSearch", string grid = "hGrid1")
+        {
+            var view = Field<RALRIBEX.DevComponent.HGrid>(report, grid);
+            view.DataSource = null;
+            Assert.Null(SaleTests.Run(() =>
+            {
+                Field<Button>(report, button).PerformClick();
+                for (var start = DateTime.Now; view.DataSource == null && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                    Application.DoEvents();
+            }));
+            return ((IEnumerable<T>)view.DataSource).ToList();
+        }
+
+        /// <summary>
+        /// The stock reports: the flow of the products in the period (the pens bought and sold, valued at the average price, and
+        /// the books sold with none in stock; with the sales unticked, as the screen opens, the pens stay as bought), the priced
+        /// stock list and the stock by warehouse.
+        /// </summary>
+        [Fact]
+        public void TheStockReportsShowTheBuyAndTheSaleOfEachProduct()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var report = screens.Open<WarehouseUI.FrmFlowProductInPeriod>(main, WarehouseUI.FrmFlowProductInPeriod.id))
+                {
+                    var rows = Search<spFlowProductInPeriodResult>(report);
+                    Assert.Equal(new[] { ("11", 10m, 7000m, 0m, 10m, 7000m) },
+                        rows.Select(r => (r.ProductCode, r.BuyOrderQuantity, r.BuyCostAmount, r.SaleOrderQuantity, r.RemindOrderQuantity, r.RemindCostAmount)));
+
+                    Field<RALRIBEX.Windows.Forms.DefaultCheckBox>(report, "chbSale").Checked = true;
+                    rows = Search<spFlowProductInPeriodResult>(report);
+                    Assert.Equal(new[] { ("11", 10m, 2m, 1400m, 8m, 5600m), ("12", 0m, 3m, 0m, -3m, 0m) },
+                        rows.Select(r => (r.ProductCode, r.BuyOrderQuantity, r.SaleOrderQuantity, r.SaleCostAmount, r.RemindOrderQuantity, r.RemindCostAmount)));
+                }
+
+                // The priced stock list: each product in stock at its average fee.
+                using (var report = screens.Open<WarehouseUI.FrmReportExistProductList>(main, WarehouseUI.FrmReportExistProductList.id))
+                {
+                    Choose(report);
+                    Assert.Equal(new[] { ("11", "انبار", 8m, 700L, 5600m), ("12", "انبار", -3m, 0L, 0m) }, Search<BLL.CustomClass.ExistProductList>(report)
+                        .OrderBy(r => r.ProductCode).Select(r => (r.ProductCode, r.WareHouseName, r.Count, r.Price, r.TotalPrice)));
+                }
+
+                // The stock of the chosen products in the chosen warehouses, what entered and what left.
+                using (var report = screens.Open<WarehouseUI.FrmReportExistProductInWareHouseSeprated>(main, WarehouseUI.FrmReportExistProductInWareHouseSeprated.id_Normal))
+                {
+                    Choose(report);
+                    Assert.Equal(new[] { ("11", 10m, 2m, 8m), ("12", 0m, 3m, -3m) }, Search<BLL.CustomClass.FreeAndCustomClass.ProductOrderQuantitySeperatedByWareHouse>(report)
+                        .Select(r => (r.ProductCode, r.Varede, r.Sadere, r.MojodiOriginal)));
+                }
+            }
+        }
+    }
+}
