@@ -75,12 +75,30 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>
+        /// Runs a user's action with the screens' awaits going on in their own thread, as under the program's message loop (the
+        /// test's own context would run them on the test runner's threads, which this thread holds).
+        /// </summary>
+        private static void OnScreenThread(Action action)
+        {
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
         /// <summary>Ticks the store and the pen and the book in the report's warehouse and product pickers (required there).</summary>
         private void Choose(Form report)
         {
             Field<WarehouseUI.SelectWareHouse>(report, "selectWareHouse1").statusItem = new[] { WareHouse.SingleOrDefault(w => w.ID == database.Store.ID) };
-            Field<WarehouseUI.SelectProduct>(report, "selectProduct1").SelectedProducts =
-                new[] { database.Pen, database.Book }.Select(p => ProductService.GetByFullCode(p.FullProductCode)).ToList();
+            OnScreenThread(() => Field<WarehouseUI.SelectProduct>(report, "selectProduct1").SelectedProducts =
+                new[] { database.Pen, database.Book }.Select(p => ProductService.GetByFullCode(p.FullProductCode)).ToList());
         }
 
         /// <summary>
@@ -90,13 +108,18 @@ namespace AccountingSystemUI.Tests
         private static List<T> Search<T>(Form report, string button = "btnSearch", string grid = "hGrid1")
         {
             var view = Field<RALRIBEX.DevComponent.HGrid>(report, grid);
+            // A search a filter's change started is let finish first, as the user waits for it.
+            var worker = report.GetType().GetField("defaultBackgroundWorker1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(report)
+                as System.ComponentModel.BackgroundWorker;
+            while (worker != null && worker.IsBusy)
+                Application.DoEvents();
             view.DataSource = null;
-            Assert.Null(SaleTests.Run(() =>
+            Assert.Null(SaleTests.Run(() => OnScreenThread(() =>
             {
                 Field<Button>(report, button).PerformClick();
                 for (var start = DateTime.Now; view.DataSource == null && DateTime.Now - start < TimeSpan.FromSeconds(30);)
                     Application.DoEvents();
-            }));
+            })));
             return ((IEnumerable<T>)view.DataSource).ToList();
         }
 
@@ -138,6 +161,38 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(new[] { ("11", 10m, 2m, 8m), ("12", 0m, 3m, -3m) }, Search<BLL.CustomClass.FreeAndCustomClass.ProductOrderQuantitySeperatedByWareHouse>(report)
                         .Select(r => (r.ProductCode, r.Varede, r.Sadere, r.MojodiOriginal)));
                 }
+            }
+        }
+
+        /// <summary>
+        /// The warehouse document reports: the buy receipts' lines (the warehouse operations, their first kind), the documents of
+        /// the period (the receipt and the sale invoice with their amounts and quantities, as the screen opens), the inventory
+        /// cycle of the bought lines and the purchases from the supplier.
+        /// </summary>
+        [Fact]
+        public void TheWarehouseDocumentReportsListTheBuyAndTheSaleInvoices()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var report = screens.Open<WarehouseUI.FrmReportGetWareHouseOpration>(main, WarehouseUI.FrmReportGetWareHouseOpration.id))
+                {
+                    Choose(report);
+                    Field<ComboBox>(report, "cmbOprationType").SelectedIndex = 0;
+                    Assert.Equal(new[] { ("11", 10m, 700m, 7000m) }, Search<BLL.CustomClass.ListDetailWareHouseOperation>(report)
+                        .Select(r => (r.ProductCode, r.OrderQuantity, r.UnitPrice, r.TotalPrice)));
+                }
+                using (var report = screens.Open<WarehouseUI.FrmReportGetWareHouseDocumentList>(main, WarehouseUI.FrmReportGetWareHouseDocumentList.id))
+                    Assert.Equal(new[] { (BLL.BLLCommon.EnumList.SubSystemType.BuyFactor, 7000m, 10m), (BLL.BLLCommon.EnumList.SubSystemType.SaleFactor, 6000m, 5m) },
+                        Search<BLL.CustomClass.WareHouseDocumentList>(report).Select(r => (r.WareHouseDocumentType, r.Price, r.SumOrderQuantity)));
+                using (var report = screens.Open<WarehouseUI.FrmReportInventoryCycle>(main, WarehouseUI.FrmReportInventoryCycle.id))
+                {
+                    Choose(report);
+                    Assert.Equal(new[] { 10m, 10m, 10m, 10m, 10m }, Search<BLL.CustomClass.FreeAndCustomClass.ReportInventoryCycle>(report).Select(r => r.OrderQuantity));
+                }
+                using (var report = screens.Open<WarehouseUI.FrmReportOfProductVAlueReceiptByProductSupplier>(main, WarehouseUI.FrmReportOfProductVAlueReceiptByProductSupplier.id))
+                    Assert.Equal(new[] { ("11", 10m, 7000m, "Reza") }, Search<BLL.CustomClass.FreeAndCustomClass.ProductValueReceiptByProductSupplier>(report)
+                        .Select(r => (r.FullProductCode, r.OrderQuantity, r.CostAmount, r.ProductSupplierName)));
             }
         }
     }
