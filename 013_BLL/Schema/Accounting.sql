@@ -9227,3 +9227,123 @@ BEGIN
       0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, COALESCE(q.rq, b.qty, 0), COALESCE(q.ra, b.amount, 0);
   END LOOP;
 END $$;
+-- The lines of the sale invoices (FrmReportOfSaleFactorDetails, Reports.SaleReport.ReportOfSaleFactorDetails) between two days, of the
+-- buyers (isUsedProductBuyer), products (isUsedProduct) and invoices (isUsedSaleFactor: <SaleFactors><SaleFactor ID=".."/>) asked for,
+-- of the evidence captions listed (none listed: all), of the user (userID, when given) and, by gauranteeFilter, all lines (0), those of
+-- a guarantee company (1) or the others (2): each with its invoice, product, buyer and the voucher line it was booked in, and the sums
+-- of its own (Tax, Tol, Discount) and its invoice's (..ForHeader) parameters of the tax, toll and discount lists
+-- (<Root><TableSaleParameters><SaleParameterID>..</SaleParameterID></TableSaleParameters></Root>). No table holds the names of the
+-- provinces and cities, nor a line's item type: NULL and 0.
+CREATE FUNCTION dbo."spSelectSaleFactorDetails"("xmlSaleParametersForTax" xml, "xmlSaleParametersForToll" xml, "xmlSaleParametersForDiscount" xml,
+  "isUsedProductBuyer" boolean, "xmlProductBuyer" xml, "isUsedProduct" boolean, "xmlProduct" xml, "saleFactorDateStart" int, "saleFactorDateEnd" int,
+  "isUsedSaleFactor" boolean, "xmlSaleFactor" xml, "xmlEvidenceCaptions" xml, "userID" uuid, "gauranteeFilter" int)
+RETURNS TABLE ("SaleFactorArticleID" uuid, "SaleFactorID" uuid, "DocumentID" uuid, "DocumentArticleID" uuid, "DocumentRowIndex" int,
+  "DocumentFixRowIndex" int, "FullCodingCode" citext, "FactorDate" int, "FactorIndex" int, "FactorNumber" citext, "FactorNumber2" citext,
+  "FullProductCode" citext, "ProductName" citext, "OrderQuantity" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "Tax" bigint, "TaxForHeader" bigint, "Tol" bigint, "TolForHeader" bigint, "Discount" bigint, "DiscountForHeader" bigint,
+  "ProductBuyerName" citext, "ProductBuyerLastName" citext, "NationalId" citext, "MeliCode" citext, "BuyerTyperID" int, "PersonTypeID" int,
+  "IsRefusal" boolean, "RegistrationNumber" citext, "Fax" citext, "ZipCode" citext, "EconomicCode" citext, "Tel" citext, "Address" citext,
+  "ProductBuyerCode" citext, "ShahrCode" int, "Shahr" citext, "Ostan" citext, "OstanCode" int, "HeaderCostAmount" bigint,
+  "HeaderCostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "ProductID" uuid, "EvidenceCaptionID" uuid, "EvidenceCaptionName" citext,
+  "ItemType" int, "GuaranteeCompanyName" citext, "GuaranteeCompanyID" uuid, "WarehouseName" citext, "WarehouseID" uuid)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($1, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($2, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorID", p."SaleFactorArticleID", l.kind, round(SUM(p."ParamValue"))::bigint AS amount
+    FROM dbo."tblSaleFactorOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" s ON s."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = s."SaleParametersID"
+    GROUP BY p."SaleFactorID", p."SaleFactorArticleID", l.kind),
+  captions AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', COALESCE($12, '<root/>'::xml))) x)
+  SELECT a."ID", f."ID", d."DocumentID", d."ID", d.rowindex, d.fixrowindex, c."FullCodingCode", f."FactorDate", f."FactorIndex", f."FactorNumber",
+    f."FactorNumber2", pr."FullProductCode", pr."Name", a."OrderQuantity", a."CostAmount", a."CostAmountWithUsingParameters",
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 3),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 3),
+    b."Name", b."LastName", b."NationalId", b."MeliCode", b."BuyerTyperID", b."PersonTypeID", b."IsRefusal", b."RegistrationNumber", b."Fax",
+    b."ZipCode", b."EconomicCode", b."Tel", b."Address", b."Code", b."ShahrCode", NULL::citext, NULL::citext, b."OstanCode",
+    f."CostAmount", f."CostAmountWithUsingParameters", f."ProductBuyerID", a."ProductID", f."EvidenceCaptionID", e."Name", 0,
+    g."Name", a."GuaranteeCompanyID", w."Name", a."WareHouseID"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  LEFT JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = f."EvidenceCaptionID"
+  LEFT JOIN dbo."tblGuaranteeCompany" g ON g."ID" = a."GuaranteeCompanyID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN LATERAL (SELECT da."ID", da."DocumentID", doc."RowIndex" AS rowindex, doc."FixRowIndex" AS fixrowindex
+    FROM dbo."tblDocument_Rel_SaleFactor" r JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+    JOIN dbo."tblDocument" doc ON doc."ID" = da."DocumentID" WHERE r."SaleFactorArticleID" = a."ID" LIMIT 1) d ON true
+  WHERE ($8 IS NULL OR f."FactorDate" >= $8) AND ($9 IS NULL OR f."FactorDate" <= $9)
+    AND (NOT COALESCE($4, false) OR f."ProductBuyerID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND (NOT COALESCE($6, false) OR a."ProductID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $7)) x))
+    AND (NOT COALESCE($10, false) OR f."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//SaleFactor/@ID', $11)) x))
+    AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
+    AND ($13 IS NULL OR f."UserID" = $13)
+    AND (COALESCE($14, 0) = 0 OR ($14 = 1) = (a."GuaranteeCompanyID" IS NOT NULL))
+  ORDER BY f."FactorDate", f."FactorIndex", a."RowIndex"
+$$;
+-- The lines of the returns from sale, as spSelectSaleFactorDetails gives the invoices' (the report's return ids; the returns asked for
+-- by id, <NewDataSet><Table><ID>..</ID></Table></NewDataSet>), their texts empty where the return or its buyer has none.
+CREATE FUNCTION dbo."spSelectSaleFactorReturnFromSaleDetails"("xmlSaleParametersForTax" xml, "xmlSaleParametersForToll" xml,
+  "xmlSaleParametersForDiscount" xml, "isUsedProductBuyer" boolean, "xmlProductBuyer" xml, "isUsedProduct" boolean, "xmlProduct" xml,
+  "saleFactorRetutnFromSaleDateStart" int, "saleFactorRetutnFromSaleDateEnd" int, "isUsedSaleFactorReturnFromSale" boolean,
+  "xmlSaleFactorReturnFromSale" xml, "xmlEvidenceCaptions" xml)
+RETURNS TABLE ("SaleFactorReturnFromSaleArticleID" uuid, "SaleFactorReturnFromSaleID" uuid, "DocumentID" uuid, "DocumentArticleID" uuid,
+  "DocumentRowIndex" int, "DocumentFixRowIndex" int, "FullCodingCode" citext, "ProductBuyerName" citext, "ProductBuyerLastName" citext,
+  "FactorReturnFromSaleDate" int, "FactorReturnFromSaleIndex" int, "FactorReturnFromSaleNumber" citext, "FactorReturnFromSaleNumber2" citext,
+  "FullProductCode" citext, "ProductName" citext, "OrderQuantity" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "Tax" bigint, "TaxForHeader" bigint, "Tol" bigint, "TolForHeader" bigint, "Discount" bigint, "DiscountForHeader" bigint, "Address" citext,
+  "Tel" citext, "EconomicCode" citext, "ZipCode" citext, "Fax" citext, "RegistrationNumber" citext, "IsRefusal" boolean, "NationalId" citext,
+  "MeliCode" citext, "BuyerTyperID" int, "PersonTypeID" int, "ProductBuyerCode" citext, "ShahrCode" int, "Shahr" citext, "Ostan" citext,
+  "OstanCode" int, "HeaderCostAmount" bigint, "HeaderCostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "ProductID" uuid,
+  "EvidenceCaptionID" uuid, "EvidenceCaptionName" citext, "ItemType" int)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($1, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($2, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorReturnFromSaleID", p."SaleFactorReturnFromSaleArticleID", l.kind, round(SUM(p."ParamValue"))::bigint AS amount
+    FROM dbo."tblSaleFactorReturnFromSaleOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" s ON s."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = s."SaleParametersID"
+    GROUP BY p."SaleFactorReturnFromSaleID", p."SaleFactorReturnFromSaleArticleID", l.kind),
+  captions AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', COALESCE($12, '<root/>'::xml))) x)
+  SELECT a."ID", f."ID", d."DocumentID", d."ID", d.rowindex, d.fixrowindex, COALESCE(c."FullCodingCode", ''), COALESCE(b."Name", ''),
+    COALESCE(b."LastName", ''), f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", f."FactorReturnFromSaleNumber",
+    f."FactorReturnFromSaleNumber2", COALESCE(pr."FullProductCode", ''), COALESCE(pr."Name", ''), a."OrderQuantity", a."CostAmount",
+    a."CostAmountWithUsingParameters",
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 3),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 3),
+    COALESCE(b."Address", ''), COALESCE(b."Tel", ''), COALESCE(b."EconomicCode", ''), COALESCE(b."ZipCode", ''), COALESCE(b."Fax", ''),
+    COALESCE(b."RegistrationNumber", ''), COALESCE(b."IsRefusal", false), COALESCE(b."NationalId", ''), COALESCE(b."MeliCode", ''),
+    COALESCE(b."BuyerTyperID", 0), COALESCE(b."PersonTypeID", 0), COALESCE(b."Code", ''), b."ShahrCode", NULL::citext, NULL::citext, b."OstanCode",
+    f."CostAmount", f."CostAmountWithUsingParameters", f."ProductBuyerID", a."ProductID", f."EvidenceCaptionID", COALESCE(e."Name", ''), 0
+  FROM dbo."tblSaleFactorReturnFromSaleArticle" a
+  JOIN dbo."tblSaleFactorReturnFromSale" f ON f."ID" = a."SaleFactorReturnFromSaleID"
+  LEFT JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = f."EvidenceCaptionID"
+  LEFT JOIN LATERAL (SELECT da."ID", da."DocumentID", doc."RowIndex" AS rowindex, doc."FixRowIndex" AS fixrowindex
+    FROM dbo."tblDocument_Rel_SaleFactorReturnFromSale" r JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+    JOIN dbo."tblDocument" doc ON doc."ID" = da."DocumentID" WHERE r."SaleFactorReturnFromSaleArticleID" = a."ID" LIMIT 1) d ON true
+  WHERE ($8 IS NULL OR f."FactorReturnFromSaleDate" >= $8) AND ($9 IS NULL OR f."FactorReturnFromSaleDate" <= $9)
+    AND (NOT COALESCE($4, false) OR f."ProductBuyerID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND (NOT COALESCE($6, false) OR a."ProductID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $7)) x))
+    AND (NOT COALESCE($10, false) OR f."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $11)) x))
+    AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
+  ORDER BY f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", a."RowIndex"
+$$;

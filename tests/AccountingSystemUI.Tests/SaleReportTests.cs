@@ -39,7 +39,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 from the
-        /// supplier, then a sale invoice to the buyer of two pens at 1500 and three books at 1000.
+        /// supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000, a return of one of its pens, and a
+        /// pre-invoice of four books at 1200.
         /// </summary>
         private void Record(FrmMain main)
         {
@@ -73,6 +74,40 @@ namespace AccountingSystemUI.Tests
                 SaleTests.AddRow(grid, database.Book, 3, 1000);
                 Assert.Null(SaleTests.Click(sale, "btnEdit"));
             }
+            using (var giveBack = screens.Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactor.Id))
+            {
+                SaleTests.Click(giveBack, "btnNew", DialogResult.Yes);
+                Assert.Null(SaleTests.Click(giveBack, "btnSelectFactor", onDialog: dialog =>
+                {
+                    if (dialog is FrmFactorSelector selector)
+                        selector.Choose();
+                    else if (dialog is ReturnSaleFactor.FrmSelectFactorArticle rows)
+                    {
+                        Field<CheckedListBox>(rows, "rows").SetItemChecked(1, false);
+                        rows.Select();
+                    }
+                }));
+                Assert.Null(SaleTests.Run(() => Field<ReturnSaleFactor.DevGridReturnFactor>(giveBack, "gridFactor1").CurrentRowItem.Amount = 1));
+                Assert.Null(SaleTests.Click(giveBack, "btnEdit"));
+            }
+            using (var preInvoice = screens.Open<PreSaleFactor.FrmPreSaleFactor>(main, PreSaleFactor.FrmPreSaleFactor.Id))
+            {
+                SaleTests.Click(preInvoice, "btnNew", DialogResult.Yes);
+                SaleTests.PickBuyer(preInvoice, "20");
+                var grid = Field<PreSaleFactor.DevGridPreSaleFactor>(preInvoice, "gridFactor1");
+                Assert.Null(SaleTests.Run(() =>
+                {
+                    if (grid.CurrentRowItem == null)
+                    {
+                        grid.AddNewRow();
+                        grid.MoveToLastRow();
+                    }
+                    grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Book.FullProductCode));
+                    grid.CurrentRowItem.Amount = 4;
+                    grid.CurrentRowItem.Fee = 1200;
+                }));
+                Assert.Null(SaleTests.Click(preInvoice, "btnEdit"));
+            }
         }
 
         /// <summary>
@@ -93,12 +128,23 @@ namespace AccountingSystemUI.Tests
             }
         }
 
-        /// <summary>Ticks the store and the pen and the book in the report's warehouse and product pickers (required there).</summary>
-        private void Choose(Form report)
+        /// <summary>
+        /// Ticks the store and the pen and the book in the report's warehouse and product pickers (required there). A report that
+        /// searches as soon as they are chosen is let finish that search (a second one at once would share its database
+        /// context from another thread).
+        /// </summary>
+        private void Choose(Form report, bool searchesOnChoice = false)
         {
-            Field<WarehouseUI.SelectWareHouse>(report, "selectWareHouse1").statusItem = new[] { WareHouse.SingleOrDefault(w => w.ID == database.Store.ID) };
-            OnScreenThread(() => Field<WarehouseUI.SelectProduct>(report, "selectProduct1").SelectedProducts =
-                new[] { database.Pen, database.Book }.Select(p => ProductService.GetByFullCode(p.FullProductCode)).ToList());
+            var view = Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1");
+            view.DataSource = null;
+            Assert.Null(SaleTests.Run(() => OnScreenThread(() =>
+            {
+                Field<WarehouseUI.SelectWareHouse>(report, "selectWareHouse1").statusItem = new[] { WareHouse.SingleOrDefault(w => w.ID == database.Store.ID) };
+                Field<WarehouseUI.SelectProduct>(report, "selectProduct1").SelectedProducts =
+                    new[] { database.Pen, database.Book }.Select(p => ProductService.GetByFullCode(p.FullProductCode)).ToList();
+                for (var start = DateTime.Now; searchesOnChoice && view.DataSource == null && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                    Application.DoEvents();
+            })));
         }
 
         /// <summary>
@@ -149,7 +195,7 @@ namespace AccountingSystemUI.Tests
                 // The priced stock list: each product in stock at its average fee.
                 using (var report = screens.Open<WarehouseUI.FrmReportExistProductList>(main, WarehouseUI.FrmReportExistProductList.id))
                 {
-                    Choose(report);
+                    Choose(report, searchesOnChoice: true);
                     Assert.Equal(new[] { ("11", "انبار", 8m, 700L, 5600m), ("12", "انبار", -3m, 0L, 0m) }, Search<BLL.CustomClass.ExistProductList>(report)
                         .OrderBy(r => r.ProductCode).Select(r => (r.ProductCode, r.WareHouseName, r.Count, r.Price, r.TotalPrice)));
                 }
@@ -193,6 +239,29 @@ namespace AccountingSystemUI.Tests
                 using (var report = screens.Open<WarehouseUI.FrmReportOfProductVAlueReceiptByProductSupplier>(main, WarehouseUI.FrmReportOfProductVAlueReceiptByProductSupplier.id))
                     Assert.Equal(new[] { ("11", 10m, 7000m, "Reza") }, Search<BLL.CustomClass.FreeAndCustomClass.ProductValueReceiptByProductSupplier>(report)
                         .Select(r => (r.FullProductCode, r.OrderQuantity, r.CostAmount, r.ProductSupplierName)));
+            }
+        }
+
+        /// <summary>
+        /// The sale reports: the lines of the sale invoices and, from the return id, of the returns, each with its buyer; the
+        /// pre-invoices and the returns of the period.
+        /// </summary>
+        [Fact]
+        public void TheSaleReportsListTheInvoicesReturnsAndPreInvoices()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var report = screens.Open<SaleUI.FrmReportOfSaleFactorDetails>(main, SaleUI.FrmReportOfSaleFactorDetails.id))
+                    Assert.Equal(new[] { ("11", 2m, 3000L, "Ali"), ("12", 3m, 3000L, "Ali") }, Search<SaleUI.GridReportOfSaleFactorDetails>(report)
+                        .Select(r => (r.FullProductCode, r.OrderQuantity, r.CostAmount, r.ProductBuyerName)));
+                using (var report = screens.Open<SaleUI.FrmReportOfSaleFactorDetails>(main, SaleUI.FrmReportOfSaleFactorDetails.idReturnFromSale))
+                    Assert.Equal(new[] { ("11", 1m, 1500L, "Ali") }, Search<SaleUI.GridReportOfSaleFactorDetails>(report)
+                        .Select(r => (r.FullProductCode, r.OrderQuantity, r.CostAmount, r.ProductBuyerName)));
+                using (var report = screens.Open<SaleUI.FrmReportListOfSalePreFactor>(main, SaleUI.FrmReportListOfSalePreFactor.id))
+                    Assert.Equal(new[] { 4800L }, Search<SaleUI.GridListOfSalePreFactorInfo>(report).Select(r => r.CostAmount));
+                using (var report = screens.Open<SaleUI.FrmReportListOfFactorReturnFromSale>(main, SaleUI.FrmReportListOfFactorReturnFromSale.id))
+                    Assert.Equal(new[] { 1500L }, Search<SaleUI.GridListOfFactorReturnFromSaleInfo>(report).Select(r => r.tblSaleFactorReturnFromSale.CostAmount));
             }
         }
     }

@@ -144,11 +144,8 @@ namespace SaleUI
             cmbUser.DisplayMember = "FullName";
             cmbUser.ValueMember = "ID";
 
+            // With no cashier the combo still holds the "all users" entry, which the search reads.
             var list = BLL.CashierSettlement.CashierSettlement.SelectAllCashier();
-            // A null list passes this check and fails at the Select below; only an empty list
-            // returns early, leaving the combo unbound with no "all users" entry.
-            if (list != null && list.Count == 0)
-                return;
 
 
             var lst =
