@@ -68,7 +68,7 @@ namespace AccountingSystemUI.Tests
     public class SaleTests : IClassFixture<SaleCompany>
     {
         private readonly SaleCompany database;
-        private const string LeaveUnsaved = "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟";
+        internal const string LeaveUnsaved = "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟";
 
         public SaleTests(SaleCompany database) => this.database = database;
 
