@@ -9613,3 +9613,50 @@ LANGUAGE sql STABLE AS $$
     AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
   ORDER BY f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", a."RowIndex"
 $$;
+-- A product's sale lines (the product's sale and buy detail screen, FrmSaleAndBuyDetail, ProductService.GetSaleDetail): those of the
+-- invoices the cashier made (IsFromCash) or of the others, each with its user, buyer, invoice, unit, prices and amounts, newest first.
+-- No column holds a line's discount apart from its parameters: Takfif NULL.
+CREATE FUNCTION dbo."spGetProductSaleDetail"("ProductId" uuid, "IsFromCash" boolean)
+RETURNS TABLE ("UserName" citext, "ProductBuyerName" citext, "FactorIndex" int, "FactorNumber" citext, "FactorDate" int, "OrderQuantity" numeric,
+  "Name" citext, "UnitPrice" numeric, "CustomerPrice" bigint, "Takfif" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(NULLIF(trim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", '')), ''), u."UserName", '')::citext,
+    trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext, f."FactorIndex", f."FactorNumber", f."FactorDate",
+    a."OrderQuantity", COALESCE(m."Name", ''), a."UnitPrice", a."CustomerPrice", NULL::numeric, a."CostAmount", a."CostAmountWithUsingParameters"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  WHERE a."ProductID" = $1 AND COALESCE(f."IsFromCash", false) = COALESCE($2, false)
+  ORDER BY f."FactorDate" DESC, f."FactorIndex" DESC, a."RowIndex"
+$$;
+-- A product's buy receipt lines (FrmSaleAndBuyDetail's buy tab, ProductService.GetBuyDetail): each with its receipt, supplier, unit,
+-- prices and amounts, newest first.
+CREATE FUNCTION dbo."spGetProductBuyDetail"("ProductId" uuid)
+RETURNS TABLE ("BuyFactorID" uuid, "SupplierName" citext, "ProductValueReceiptIndex" int, "ValueReceiptNumber" citext, "ValueReceiptDate" int,
+  "OrderQuantity" numeric, "UnitName" citext, "IsComplimentary" boolean, "UnitPrice" numeric, "CostAmountWithUsingParameters" numeric,
+  "CostPrice" bigint, "HasComplimentary" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ID", trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext, h."ProductValueReceiptIndex",
+    COALESCE(h."ValueReceiptNumber", h."ProductValueReceiptNumber", ''), h."ValueReceiptDate", a."OrderQuantity", COALESCE(m."Name", ''),
+    COALESCE(a."IsComplimentary", false), a."UnitPrice", COALESCE(a."CostAmountWithUsingParameters", a."CostAmount"), COALESCE(a."CostPrice", 0),
+    COALESCE(a."HasComplimentary", false)
+  FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = COALESCE(a."ProductSupplierID", h."ProductSupplierID")
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  WHERE a."ProductID" = $1
+  ORDER BY h."ValueReceiptDate" DESC, h."ProductValueReceiptIndex" DESC, a."RowIndex"
+$$;
+-- A product's unit conversions (FrmSaleAndBuyDetail's units tab): the two units' names, their amounts and how many of the second
+-- one the first makes (Amount2 / Amount1).
+CREATE FUNCTION dbo."spGetProductMeasurementConversionDetail"("ProductId" uuid)
+RETURNS TABLE ("Name1" citext, "Name2" citext, "Amount1" numeric, "Amount2" numeric, "Zarib" numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(m1."Name", ''), COALESCE(m2."Name", ''), c."Amount1", c."Amount2", c."Amount2" / NULLIF(c."Amount1", 0)
+  FROM dbo."tblMeasurementUnitOfProductConversion" c
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m1 ON m1."ID" = c."MeasurementUnitOfProductID1"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = c."MeasurementUnitOfProductID2"
+  WHERE c."ProductID" = $1
+$$;

@@ -10,7 +10,8 @@ namespace AccountingSystemUI.Tests
 {
     /// <summary>
     /// The sale test company, with the records its reports list made once through the sale and buy screens; its products have
-    /// the description the product screens give them (their name under their levels'), which the reports show.
+    /// the description the product screens give them (their name under their levels'), which the reports show; the pens come in
+    /// packs of twelve too.
     /// </summary>
     public class ReportCompany : SaleCompany
     {
@@ -19,7 +20,15 @@ namespace AccountingSystemUI.Tests
         public ReportCompany()
         {
             using (var db = new BLL.DataBase.DataBaseDataContext(ConnectionString))
+            {
                 db.ExecuteCommand("UPDATE tblProduct SET AutoDescription = Name");
+                // The pens come in packs of twelve too.
+                var pack = new tblMeasurementUnitOfProduct { ID = Guid.NewGuid(), Name = "بسته" };
+                db.tblMeasurementUnitOfProducts.InsertOnSubmit(pack);
+                db.tblMeasurementUnitOfProductConversions.InsertOnSubmit(new tblMeasurementUnitOfProductConversion { ID = Guid.NewGuid(), ProductID = Pen.ID,
+                    MeasurementUnitOfProductID1 = pack.ID, MeasurementUnitOfProductID2 = Pen.MeasurementUnitOfProductID, Amount1 = 1, Amount2 = 12 });
+                db.SubmitChanges();
+            }
         }
     }
 
@@ -262,6 +271,39 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(new[] { 4800L }, Search<SaleUI.GridListOfSalePreFactorInfo>(report).Select(r => r.CostAmount));
                 using (var report = screens.Open<SaleUI.FrmReportListOfFactorReturnFromSale>(main, SaleUI.FrmReportListOfFactorReturnFromSale.id))
                     Assert.Equal(new[] { 1500L }, Search<SaleUI.GridListOfFactorReturnFromSaleInfo>(report).Select(r => r.tblSaleFactorReturnFromSale.CostAmount));
+            }
+        }
+
+        /// <summary>
+        /// The product's sale and buy detail, as the sale screen opens it on a row's product (F7, on its tab of the program's own
+        /// sales): the pen's sale line, then, tab by tab, its buy line, its stock in the store and its pack.
+        /// </summary>
+        [Fact]
+        public void TheProductDetailShowsItsSalesBuysStockAndUnits()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var detail = new ProductReports.FrmSaleAndBuyDetail(database.Pen.ID, 1))
+                {
+                    object Rows(string grid, string page = null) => SaleTests.Run(() => OnScreenThread(() =>
+                    {
+                        if (page == null)
+                            detail.Show();
+                        else
+                            Field<DevExpress.XtraBars.Navigation.TabPane>(detail, "tabPanel").SelectedPage = Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(detail, page);
+                        for (var start = DateTime.Now; Field<RALRIBEX.DevComponent.HGrid>(detail, grid).DataSource == null && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                            Application.DoEvents();
+                    })) ?? Field<RALRIBEX.DevComponent.HGrid>(detail, grid).DataSource;
+                    Assert.Equal(new[] { ("Ali Rezaei", 2m, 1500m, 3000L) }, ((List<spGetProductSaleDetailResult>)Rows("grdSaleQuasazo"))
+                        .Select(r => ((string)r.ProductBuyerName, r.OrderQuantity, r.UnitPrice, r.CostAmount)));
+                    Assert.Equal(new[] { ("Reza Karimi", 10m, 700m, 7000m) }, ((List<spGetProductBuyDetailResult>)Rows("grdBuy", "BuyDetailPage"))
+                        .Select(r => ((string)r.SupplierName, r.OrderQuantity, r.UnitPrice, r.CostAmountWithUsingParameters)));
+                    Assert.Equal(new[] { ("انبار", 8m) }, ((System.Collections.IEnumerable)Rows("grdWarehouse", "WareHousePage")).Cast<object>()
+                        .Select(r => ((string)r.GetType().GetProperty("WareHouseName").GetValue(r), decimal.Parse((string)r.GetType().GetProperty("MojodiOriginal").GetValue(r)))));
+                    Assert.Equal(new[] { ("بسته", "عدد", 12m) }, ((List<spGetProductMeasurementConversionDetailResult>)Rows("grdMeasurement", "MesurmentDetailPage"))
+                        .Select(r => ((string)r.Name1, (string)r.Name2, r.Zarib.Value)));
+                }
             }
         }
     }
