@@ -306,5 +306,26 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The stock card of the pen (FrmProductIndexCardex, from its menu id): the buy of ten at 700 and the sale of two at the
+        /// average price, each line with the stock and its value after it (the return enters stock only with its warehouse receipt).
+        /// </summary>
+        [Fact]
+        public void TheStockCardShowsTheBoughtAndSoldProduct()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                {
+                    Assert.Null(SaleTests.Run(() => Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct =
+                        ProductService.GetByFullCode(database.Pen.FullProductCode)));
+                    var rows = Search<SpSelectProductIndexPricing_AVGResult>(card, "btnProcess");
+                    Assert.Equal(new[] { (10m, 700m, 0m, 0m, 10m, 7000m), (0m, 0m, 2m, 700m, 8m, 5600m) },
+                        rows.Select(r => (r.EnterOrder, r.EnterPrice, r.LeaveOrder, r.LeavePrice, r.OrderQuantity, r.CostAmount)));
+                }
+            }
+        }
     }
 }
