@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using BLL.AuxClasses;
 using BLL.LINQ;
 using Xunit;
 
@@ -325,6 +326,49 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(new[] { (10m, 700m, 0m, 0m, 10m, 7000m), (0m, 0m, 2m, 700m, 8m, 5600m) },
                         rows.Select(r => (r.EnterOrder, r.EnterPrice, r.LeaveOrder, r.LeavePrice, r.OrderQuantity, r.CostAmount)));
                 }
+            }
+        }
+
+        /// <summary>
+        /// The buy price history (FrmBuyPriceHistory, from its menu id): a buy price of the pen is added through its New dialog
+        /// and listed in the period, its price is edited, and it is deleted.
+        /// </summary>
+        [Fact]
+        public void TheBuyPriceHistoryAddsListsEditsAndDeletesAPrice()
+        {
+            using (var main = new FrmMain())
+            using (var list = screens.Open<BuyPriceHistory.FrmBuyPriceHistory>(main, BuyPriceHistory.FrmBuyPriceHistory.Id))
+            {
+                // The dialog of the New or Edit button takes the price typed and saves it.
+                void Modify(string button, Action<Form> fill)
+                {
+                    Assert.Null(SaleTests.Click(list, button));
+                    var dialog = Application.OpenForms.OfType<BuyPriceHistory.FrmBuyPriceHistoryModify>().Single();
+                    Assert.Null(SaleTests.Run(() =>
+                    {
+                        fill(dialog);
+                        Field<Button>(dialog, "btnSave").PerformClick();
+                    }));
+                    Assert.True(dialog.IsDisposed);
+                }
+                List<BuyPriceHistoryModel> Rows() => ((List<BuyPriceHistoryModel>)Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1").DataSource).ToList();
+
+                Modify("btnNew", dialog =>
+                {
+                    Field<WarehouseUI.SelectProduct>(dialog, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
+                    Field<TextBox>(dialog, "txtUnitPrice").Text = "700";
+                    Field<TextBox>(dialog, "txtDescription").Text = "Reza";
+                });
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(list, "pdtFromDate").SetNowDate();
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(list, "pdtToDate").SetNowDate();
+                Assert.Null(SaleTests.Click(list, "btnSearch"));
+                Assert.Equal(new[] { (database.Pen.ID, 700L, "Reza", false) }, Rows().Select(r => (r.ProductID, r.UnitPrice, r.Description, r.HasSalePriceArticle)));
+
+                Modify("btnEdit", dialog => Field<TextBox>(dialog, "txtUnitPrice").Text = "750");
+                Assert.Equal(new[] { 750L }, Rows().Select(r => r.UnitPrice));
+
+                Assert.Null(SaleTests.Click(list, "btnDelete"));
+                Assert.Empty(Rows());
             }
         }
     }

@@ -1,4 +1,4 @@
-// The screens the files of the scale, buy price history, subscriber, payroll, balance sheet, Excel import and fast
+// The screens the files of the scale, subscriber, payroll, balance sheet, Excel import and fast
 // factor folders open and whose files exist in no part: shells like those of MissingScreens.cs (a dialog that says the
 // screen is not in this version), with only the constructors their callers use.
 namespace AccountingSystemUI.Scale
@@ -10,16 +10,6 @@ namespace AccountingSystemUI.Scale
         }
 
         public FrmScaleProductAddOrUpdate(BLL.ScaleProductViewModel scaleProduct)
-        {
-        }
-    }
-}
-
-namespace AccountingSystemUI.BuyPriceHistory
-{
-    public class FrmBuyPriceHistoryModify : MissingScreen
-    {
-        public FrmBuyPriceHistoryModify(BLL.AuxClasses.BuyPriceHistoryModel buyPriceHistory)
         {
         }
     }
