@@ -29,6 +29,12 @@ namespace AccountingSystemUI.Tests
                 db.tblMeasurementUnitOfProductConversions.InsertOnSubmit(new tblMeasurementUnitOfProductConversion { ID = Guid.NewGuid(), ProductID = Pen.ID,
                     MeasurementUnitOfProductID1 = pack.ID, MeasurementUnitOfProductID2 = Pen.MeasurementUnitOfProductID, Amount1 = 1, Amount2 = 12 });
                 db.SubmitChanges();
+                // The seller, an administrator as a user the user screens define (not a systemic one, as the company's admin).
+                var seller = Guid.NewGuid();
+                db.ExecuteCommand("INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                    "VALUES ({0}, {0}, 'seller', {1}, 1, 0, 0, 0, 0)", seller, Common.CommonClass.GetQuasazoHashCode("1"));
+                db.ExecuteCommand("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES ({0}, 'seller', 1)", seller);
+                db.ExecuteCommand("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES ({0}, {0}, {0})", seller);
             }
         }
     }
@@ -49,8 +55,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 from the
-        /// supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000, a return of one of its pens, and a
-        /// pre-invoice of four books at 1200.
+        /// supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000 and a return of one of its pens by
+        /// the seller, and a pre-invoice of four books at 1200.
         /// </summary>
         private void Record(FrmMain main)
         {
@@ -75,7 +81,7 @@ namespace AccountingSystemUI.Tests
                 }));
                 Assert.Equal("", SaleTests.Click(buy, "btnEdit", DialogResult.No));
             }
-            using (var sale = screens.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+            using (var sale = screens.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple, "seller"))
             {
                 SaleTests.Click(sale, "btnNew", DialogResult.Yes);
                 SaleTests.PickBuyer(sale, "20");
@@ -84,7 +90,7 @@ namespace AccountingSystemUI.Tests
                 SaleTests.AddRow(grid, database.Book, 3, 1000);
                 Assert.Null(SaleTests.Click(sale, "btnEdit"));
             }
-            using (var giveBack = screens.Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactor.Id))
+            using (var giveBack = screens.Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactor.Id, "seller"))
             {
                 SaleTests.Click(giveBack, "btnNew", DialogResult.Yes);
                 Assert.Null(SaleTests.Click(giveBack, "btnSelectFactor", onDialog: dialog =>
@@ -369,6 +375,26 @@ namespace AccountingSystemUI.Tests
 
                 Assert.Null(SaleTests.Click(list, "btnDelete"));
                 Assert.Empty(Rows());
+            }
+        }
+
+        /// <summary>
+        /// The users' daily performance (FrmUserSaleReport, from its menu id), over today for all the users it lists (the company's
+        /// systemic admin is not one of them): the seller's sale invoice and return.
+        /// </summary>
+        [Fact]
+        public void TheUsersSaleReportSumsEachUsersSalesAndReturns()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var report = screens.Open<FrmUserSaleReport>(main, FrmUserSaleReport.Id))
+                {
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "txtFromDate").SetNowDate();
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "txtToDate").SetNowDate();
+                    Assert.Equal(new[] { ("seller", 6000L, 1500L, 0L, 0L) }, Search<BLL.CustomClass.SaleReportResult>(report, "btnProcess")
+                        .Select(r => (r.Username, r.TotalSale, r.TotalReturnSale, r.TotalCash, r.TotalCredit)));
+                }
             }
         }
     }

@@ -84,9 +84,9 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Signs in as the admin and opens the menu's item of that id on the main window, as the program does.</summary>
-        internal T Open<T>(FrmMain main, Guid id) where T : Form
+        internal T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
         {
-            using (new LoginTests(database).SignIn("admin", "1", out _))
+            using (new LoginTests(database).SignIn(user, "1", out _))
             {
             }
             typeof(FrmMain).Assembly.GetType("AccountingSystemUI.Program")
