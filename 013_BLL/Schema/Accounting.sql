@@ -9547,3 +9547,264 @@ RETURNS int LANGUAGE sql AS $$
     RETURNING 1)
   SELECT count(*)::int FROM changed
 $$;
+-- Sale, buy and warehouse reports (issue 20).
+-- The weighted-average stock card of a product over all its indexes (the priced stock list's fee, Reports.SelectProductPricing_AVG_Single):
+-- SpSelectProductIndexPricing_AVG with no index.
+CREATE FUNCTION dbo."SpSelectProductPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml, "BaseMeasurementZarib" numeric, "IsUsingProductGroup" boolean, "ProductGroupID" uuid,
+  "ReturnResult" boolean, "IsUsingCostPrice" boolean, "SerialNumber" citext, "xmlfloatingLevel" xml, "fromProductDiameter" numeric, "toProductDiameter" numeric,
+  "fromProductLength" numeric, "toProductLength" numeric, "fromProductWidth" numeric, "toProductWidth" numeric, "fromProductAmount" numeric, "toProductAmount" numeric)
+RETURNS SETOF dbo."StockCardRow" LANGUAGE sql STABLE AS $$
+  SELECT * FROM dbo."SpSelectProductIndexPricing_AVG"($1, $2, NULL, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23)
+$$;
+-- The stock card's kinds of moves (FnProductMoves) that the flow report's movement flags leave out when unticked, as the
+-- card's exclusion list (<XML><SubSystemType><Value>n</Value></SubSystemType></XML>): first-period entries (8), buys (9), returns to
+-- the supplier (19), transfers (12, 21), sale factors (42) and returns from sale (10). The other movements have no stock moves.
+CREATE FUNCTION dbo."FnFlowExcludedMoves"("FirstEnter" boolean, "Buy" boolean, "ReturnFromBuy" boolean, "Transfer" boolean, "Sale" boolean,
+  "ReturnFromSale" boolean) RETURNS xml LANGUAGE sql IMMUTABLE AS $$
+  SELECT ('<XML>' || COALESCE(string_agg('<SubSystemType><Value>' || k || '</Value></SubSystemType>', ''), '') || '</XML>')::xml
+  FROM (VALUES (8, $1), (9, $2), (19, $3), (12, $4), (21, $4), (42, $5), (10, $6)) v(k, used) WHERE NOT COALESCE(used, false)
+$$;
+-- The flow of the products in a period (FrmFlowProductInPeriod, Reports.WareHouseReport.FlowProductInPeriod): for each product listed
+-- (in the product group list when IsUsingProductGroup, the empty id standing for no group), in the listed warehouses (all with IsUsingWareHouse off), between the start
+-- (the financial year's, unless IsUsingStartDate) and the end (open, unless IsUsingEndDate), the quantity and value of each ticked
+-- movement, from its weighted-average stock card (SpSelectProductIndexPricing_AVG, exits at the average price): entries at their
+-- amount, exits at the average. The stock before the start is carried over (QuotingAgo, shown with IsShowNaghlAzGhabl) and is in the
+-- remainder. Quantities in the unit ChangeMeasurmentId when it is one of the product's units (a conversion's second unit). A product
+-- with no move and no carried stock has no row, nor one whose remainder is negative unless IsShowNegative. No move names an
+-- exhibition: the exhibition list does not filter.
+CREATE FUNCTION dbo."spFlowProductInPeriod"("FinancialStartDate" int, "XmlProduct" xml, "IsUsingStartDate" boolean, "StartDate" int,
+  "IsUsingEndDate" boolean, "EndDate" int, "IsUsingWareHouse" boolean, "XmlWareHouse" xml, "IsUsingFirstEnter" boolean, "IsUsingBuy" boolean,
+  "IsUsingReturnFromBuy" boolean, "IsUsingTransfer" boolean, "IsUsingProductValueBuy" boolean, "IsUsingProductValueBuyFree" boolean,
+  "IsUsingProductValueBuyWarehouseHandling" boolean, "IsUsingSale" boolean, "IsUsingProductValueReturnFromSale" boolean, "IsUsingReturnFromSale" boolean,
+  "IsUsingProduction" boolean, "IsUsingConsumption" boolean, "IsUsingReceivedLoan" boolean, "IsUsingReturnFromReceivedLoan" boolean,
+  "IsUsingPaymentLoan" boolean, "IsUsingReturnFromPaymentLoan" boolean, "IsUsingImportProductInFree" boolean,
+  "IsUsingImportProductInWarehousehandling" boolean, "IsUsingImportProductInItSelfReturn" boolean, "IsShowNegative" boolean,
+  "ChangeMeasurmentId" uuid, "IsUsingExhibition" boolean, "XmlExhibition" xml, "IsShowNaghlAzGhabl" boolean, "IsUsingProductGroup" boolean,
+  "XmlProductGroup" xml)
+RETURNS TABLE ("ProductID" uuid, "ProductCode" citext, "ProductName" citext, "GroupName" citext,
+  "FirstEnterOrderQuantity" numeric, "FirstEnterCostAmount" numeric, "BuyOrderQuantity" numeric, "BuyCostAmount" numeric,
+  "ReturnFromBuyOrderQuantity" numeric, "ReturnFromBuyCostAmount" numeric, "TransferEnterOrderQuantity" numeric, "TransferEnterCostAmount" numeric,
+  "TransferLeaveOrderQuantity" numeric, "TransferLeaveCostAmount" numeric, "ProductValueBuyOrderQuantity" numeric, "ProductValueBuyCostAmount" numeric,
+  "ProductValueBuyFreeOrderQuantity" numeric, "ProductValueBuyFreeCostAmount" numeric, "ProductValueBuyWarehousehandlingOrderQuantity" numeric,
+  "ProductValueBuyWarehousehandlingCostAmount" numeric, "SaleOrderQuantity" numeric, "SaleCostAmount" numeric,
+  "ProductValueReturnFromSaleOrderQuantity" numeric, "ProductValueReturnFromSaleCostAmount" numeric, "ReturnFromSaleOrderQuantity" numeric,
+  "ReturnFromSaleCostAmount" numeric, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric, "ConsumptionOrderQuantity" numeric,
+  "ConsumptionCostAmount" numeric, "ReceivedLoanOrderQuantity" numeric, "ReceivedLoanCostAmount" numeric, "ReturnFromReceivedLoanOrderQuantity" numeric,
+  "ReturnFromReceivedLoanCostAmount" numeric, "PaymentLoanOrderQuantity" numeric, "PaymentLoanCostAmount" numeric,
+  "ReturnFromPaymentLoanOrderQuantity" numeric, "ReturnFromPaymentLoanCostAmount" numeric, "QuotingAgoOrderQuantity" numeric,
+  "QuotingAgoCostAmount" numeric, "ImportProductInFreeOrderQuantity" numeric, "ImportProductInFreeCostAmount" numeric,
+  "ImportProductInWarehousehandlingOrderQuantity" numeric, "ImportProductInWarehousehandlingCostAmount" numeric,
+  "ImportProductInItSelfReturnOrderQuantity" numeric, "ImportProductInItSelfReturnCostAmount" numeric, "RemindOrderQuantity" numeric,
+  "RemindCostAmount" numeric)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+DECLARE
+  p record; q record; b record; z numeric;
+  s int := CASE WHEN $3 THEN $4 ELSE $1 END; e int := CASE WHEN $5 THEN $6 END;
+  ex xml := dbo."FnFlowExcludedMoves"($9, $10, $11, $12, $16, $17);
+BEGIN
+  FOR p IN
+    SELECT pr."ID", pr."FullProductCode", pr."Name", g."Name" AS gname, pr."MeasurementUnitOfProductID" AS unit
+    FROM dbo."tblProduct" pr LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = pr."tblProductGroupOutOfLevelID"
+    WHERE pr."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $2)) x)
+      AND (NOT COALESCE($33, false) OR COALESCE(pr."tblProductGroupOutOfLevelID", '00000000-0000-0000-0000-000000000000')
+        IN (SELECT x::text::uuid FROM unnest(xpath('//Id/text()', $34)) x))
+    ORDER BY pr."FullProductCode"
+  LOOP
+    SELECT c."Amount1" / NULLIF(c."Amount2", 0) INTO z FROM dbo."tblMeasurementUnitOfProductConversion" c
+      WHERE $29 IS NOT NULL AND c."MeasurementUnitOfProductID2" = $29 AND (c."ProductID" = p."ID" OR c."MeasurementUnitOfProductID1" = p.unit) LIMIT 1;
+    z := COALESCE(z, 1);
+    SELECT c."OrderQuantity" AS qty, c."CostAmount" AS amount INTO b
+      FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $7, $8, NULL, s - 1, ex, z, false, NULL, false, false, NULL, NULL,
+        NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c ORDER BY c."RowIndex" DESC LIMIT 1;
+    SELECT count(*) AS n,
+      sum(CASE WHEN c."DocumentType" = 8 THEN c."EnterOrder" END) AS fq, sum(CASE WHEN c."DocumentType" = 8 THEN c."EnterTotalPrice" END) AS fa,
+      sum(CASE WHEN c."DocumentType" = 9 THEN c."EnterOrder" END) AS bq, sum(CASE WHEN c."DocumentType" = 9 THEN c."EnterTotalPrice" END) AS ba,
+      sum(CASE WHEN c."DocumentType" = 19 THEN c."LeaveOrder" END) AS rbq, sum(CASE WHEN c."DocumentType" = 19 THEN c."LeaveTotalPrice" END) AS rba,
+      sum(CASE WHEN c."DocumentType" = 12 THEN c."EnterOrder" END) AS teq, sum(CASE WHEN c."DocumentType" = 12 THEN c."EnterTotalPrice" END) AS tea,
+      sum(CASE WHEN c."DocumentType" = 21 THEN c."LeaveOrder" END) AS tlq, sum(CASE WHEN c."DocumentType" = 21 THEN c."LeaveTotalPrice" END) AS tla,
+      sum(CASE WHEN c."DocumentType" = 42 THEN c."LeaveOrder" END) AS sq, sum(CASE WHEN c."DocumentType" = 42 THEN c."LeaveTotalPrice" END) AS sa,
+      sum(CASE WHEN c."DocumentType" = 10 THEN c."EnterOrder" END) AS rsq, sum(CASE WHEN c."DocumentType" = 10 THEN c."EnterTotalPrice" END) AS rsa,
+      (array_agg(c."OrderQuantity" ORDER BY c."RowIndex" DESC))[1] AS rq, (array_agg(c."CostAmount" ORDER BY c."RowIndex" DESC))[1] AS ra
+    INTO q
+    FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $7, $8, s, e, ex, z, false, NULL, false, false, NULL, NULL,
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c;
+    CONTINUE WHEN q.n = 0 AND COALESCE(b.qty, 0) = 0;
+    CONTINUE WHEN NOT COALESCE($28, false) AND COALESCE(q.rq, b.qty, 0) < 0;
+    RETURN QUERY SELECT p."ID", p."FullProductCode", p."Name", COALESCE(p.gname, ''),
+      COALESCE(q.fq, 0), COALESCE(q.fa, 0), COALESCE(q.bq, 0), COALESCE(q.ba, 0), COALESCE(q.rbq, 0), COALESCE(q.rba, 0),
+      COALESCE(q.teq, 0), COALESCE(q.tea, 0), COALESCE(q.tlq, 0), COALESCE(q.tla, 0), 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      COALESCE(q.sq, 0), COALESCE(q.sa, 0), COALESCE(q.rsq, 0), COALESCE(q.rsa, 0), 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      CASE WHEN $32 THEN COALESCE(b.qty, 0) ELSE 0 END, CASE WHEN $32 THEN COALESCE(b.amount, 0) ELSE 0 END,
+      0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, COALESCE(q.rq, b.qty, 0), COALESCE(q.ra, b.amount, 0);
+  END LOOP;
+END $$;
+-- The lines of the sale invoices (FrmReportOfSaleFactorDetails, Reports.SaleReport.ReportOfSaleFactorDetails) between two days, of the
+-- buyers (isUsedProductBuyer), products (isUsedProduct) and invoices (isUsedSaleFactor: <SaleFactors><SaleFactor ID=".."/>) asked for,
+-- of the evidence captions listed (none listed: all), of the user (userID, when given) and, by gauranteeFilter, all lines (0), those of
+-- a guarantee company (1) or the others (2): each with its invoice, product, buyer and the voucher line it was booked in, and the sums
+-- of its own (Tax, Tol, Discount) and its invoice's (..ForHeader) parameters of the tax, toll and discount lists
+-- (<Root><TableSaleParameters><SaleParameterID>..</SaleParameterID></TableSaleParameters></Root>). No table holds the names of the
+-- provinces and cities, nor a line's item type: NULL and 0.
+CREATE FUNCTION dbo."spSelectSaleFactorDetails"("xmlSaleParametersForTax" xml, "xmlSaleParametersForToll" xml, "xmlSaleParametersForDiscount" xml,
+  "isUsedProductBuyer" boolean, "xmlProductBuyer" xml, "isUsedProduct" boolean, "xmlProduct" xml, "saleFactorDateStart" int, "saleFactorDateEnd" int,
+  "isUsedSaleFactor" boolean, "xmlSaleFactor" xml, "xmlEvidenceCaptions" xml, "userID" uuid, "gauranteeFilter" int)
+RETURNS TABLE ("SaleFactorArticleID" uuid, "SaleFactorID" uuid, "DocumentID" uuid, "DocumentArticleID" uuid, "DocumentRowIndex" int,
+  "DocumentFixRowIndex" int, "FullCodingCode" citext, "FactorDate" int, "FactorIndex" int, "FactorNumber" citext, "FactorNumber2" citext,
+  "FullProductCode" citext, "ProductName" citext, "OrderQuantity" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "Tax" bigint, "TaxForHeader" bigint, "Tol" bigint, "TolForHeader" bigint, "Discount" bigint, "DiscountForHeader" bigint,
+  "ProductBuyerName" citext, "ProductBuyerLastName" citext, "NationalId" citext, "MeliCode" citext, "BuyerTyperID" int, "PersonTypeID" int,
+  "IsRefusal" boolean, "RegistrationNumber" citext, "Fax" citext, "ZipCode" citext, "EconomicCode" citext, "Tel" citext, "Address" citext,
+  "ProductBuyerCode" citext, "ShahrCode" int, "Shahr" citext, "Ostan" citext, "OstanCode" int, "HeaderCostAmount" bigint,
+  "HeaderCostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "ProductID" uuid, "EvidenceCaptionID" uuid, "EvidenceCaptionName" citext,
+  "ItemType" int, "GuaranteeCompanyName" citext, "GuaranteeCompanyID" uuid, "WarehouseName" citext, "WarehouseID" uuid)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($1, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($2, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorID", p."SaleFactorArticleID", l.kind, round(SUM(p."ParamValue"))::bigint AS amount
+    FROM dbo."tblSaleFactorOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" s ON s."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = s."SaleParametersID"
+    GROUP BY p."SaleFactorID", p."SaleFactorArticleID", l.kind),
+  captions AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', COALESCE($12, '<root/>'::xml))) x)
+  SELECT a."ID", f."ID", d."DocumentID", d."ID", d.rowindex, d.fixrowindex, c."FullCodingCode", f."FactorDate", f."FactorIndex", f."FactorNumber",
+    f."FactorNumber2", pr."FullProductCode", pr."Name", a."OrderQuantity", a."CostAmount", a."CostAmountWithUsingParameters",
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 3),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 3),
+    b."Name", b."LastName", b."NationalId", b."MeliCode", b."BuyerTyperID", b."PersonTypeID", b."IsRefusal", b."RegistrationNumber", b."Fax",
+    b."ZipCode", b."EconomicCode", b."Tel", b."Address", b."Code", b."ShahrCode", NULL::citext, NULL::citext, b."OstanCode",
+    f."CostAmount", f."CostAmountWithUsingParameters", f."ProductBuyerID", a."ProductID", f."EvidenceCaptionID", e."Name", 0,
+    g."Name", a."GuaranteeCompanyID", w."Name", a."WareHouseID"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  LEFT JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = f."EvidenceCaptionID"
+  LEFT JOIN dbo."tblGuaranteeCompany" g ON g."ID" = a."GuaranteeCompanyID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN LATERAL (SELECT da."ID", da."DocumentID", doc."RowIndex" AS rowindex, doc."FixRowIndex" AS fixrowindex
+    FROM dbo."tblDocument_Rel_SaleFactor" r JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+    JOIN dbo."tblDocument" doc ON doc."ID" = da."DocumentID" WHERE r."SaleFactorArticleID" = a."ID" LIMIT 1) d ON true
+  WHERE ($8 IS NULL OR f."FactorDate" >= $8) AND ($9 IS NULL OR f."FactorDate" <= $9)
+    AND (NOT COALESCE($4, false) OR f."ProductBuyerID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND (NOT COALESCE($6, false) OR a."ProductID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $7)) x))
+    AND (NOT COALESCE($10, false) OR f."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//SaleFactor/@ID', $11)) x))
+    AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
+    AND ($13 IS NULL OR f."UserID" = $13)
+    AND (COALESCE($14, 0) = 0 OR ($14 = 1) = (a."GuaranteeCompanyID" IS NOT NULL))
+  ORDER BY f."FactorDate", f."FactorIndex", a."RowIndex"
+$$;
+-- The lines of the returns from sale, as spSelectSaleFactorDetails gives the invoices' (the report's return ids; the returns asked for
+-- by id, <NewDataSet><Table><ID>..</ID></Table></NewDataSet>), their texts empty where the return or its buyer has none.
+CREATE FUNCTION dbo."spSelectSaleFactorReturnFromSaleDetails"("xmlSaleParametersForTax" xml, "xmlSaleParametersForToll" xml,
+  "xmlSaleParametersForDiscount" xml, "isUsedProductBuyer" boolean, "xmlProductBuyer" xml, "isUsedProduct" boolean, "xmlProduct" xml,
+  "saleFactorRetutnFromSaleDateStart" int, "saleFactorRetutnFromSaleDateEnd" int, "isUsedSaleFactorReturnFromSale" boolean,
+  "xmlSaleFactorReturnFromSale" xml, "xmlEvidenceCaptions" xml)
+RETURNS TABLE ("SaleFactorReturnFromSaleArticleID" uuid, "SaleFactorReturnFromSaleID" uuid, "DocumentID" uuid, "DocumentArticleID" uuid,
+  "DocumentRowIndex" int, "DocumentFixRowIndex" int, "FullCodingCode" citext, "ProductBuyerName" citext, "ProductBuyerLastName" citext,
+  "FactorReturnFromSaleDate" int, "FactorReturnFromSaleIndex" int, "FactorReturnFromSaleNumber" citext, "FactorReturnFromSaleNumber2" citext,
+  "FullProductCode" citext, "ProductName" citext, "OrderQuantity" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "Tax" bigint, "TaxForHeader" bigint, "Tol" bigint, "TolForHeader" bigint, "Discount" bigint, "DiscountForHeader" bigint, "Address" citext,
+  "Tel" citext, "EconomicCode" citext, "ZipCode" citext, "Fax" citext, "RegistrationNumber" citext, "IsRefusal" boolean, "NationalId" citext,
+  "MeliCode" citext, "BuyerTyperID" int, "PersonTypeID" int, "ProductBuyerCode" citext, "ShahrCode" int, "Shahr" citext, "Ostan" citext,
+  "OstanCode" int, "HeaderCostAmount" bigint, "HeaderCostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "ProductID" uuid,
+  "EvidenceCaptionID" uuid, "EvidenceCaptionName" citext, "ItemType" int)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($1, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($2, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorReturnFromSaleID", p."SaleFactorReturnFromSaleArticleID", l.kind, round(SUM(p."ParamValue"))::bigint AS amount
+    FROM dbo."tblSaleFactorReturnFromSaleOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" s ON s."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = s."SaleParametersID"
+    GROUP BY p."SaleFactorReturnFromSaleID", p."SaleFactorReturnFromSaleArticleID", l.kind),
+  captions AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', COALESCE($12, '<root/>'::xml))) x)
+  SELECT a."ID", f."ID", d."DocumentID", d."ID", d.rowindex, d.fixrowindex, COALESCE(c."FullCodingCode", ''), COALESCE(b."Name", ''),
+    COALESCE(b."LastName", ''), f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", f."FactorReturnFromSaleNumber",
+    f."FactorReturnFromSaleNumber2", COALESCE(pr."FullProductCode", ''), COALESCE(pr."Name", ''), a."OrderQuantity", a."CostAmount",
+    a."CostAmountWithUsingParameters",
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 3),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 3),
+    COALESCE(b."Address", ''), COALESCE(b."Tel", ''), COALESCE(b."EconomicCode", ''), COALESCE(b."ZipCode", ''), COALESCE(b."Fax", ''),
+    COALESCE(b."RegistrationNumber", ''), COALESCE(b."IsRefusal", false), COALESCE(b."NationalId", ''), COALESCE(b."MeliCode", ''),
+    COALESCE(b."BuyerTyperID", 0), COALESCE(b."PersonTypeID", 0), COALESCE(b."Code", ''), b."ShahrCode", NULL::citext, NULL::citext, b."OstanCode",
+    f."CostAmount", f."CostAmountWithUsingParameters", f."ProductBuyerID", a."ProductID", f."EvidenceCaptionID", COALESCE(e."Name", ''), 0
+  FROM dbo."tblSaleFactorReturnFromSaleArticle" a
+  JOIN dbo."tblSaleFactorReturnFromSale" f ON f."ID" = a."SaleFactorReturnFromSaleID"
+  LEFT JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = f."EvidenceCaptionID"
+  LEFT JOIN LATERAL (SELECT da."ID", da."DocumentID", doc."RowIndex" AS rowindex, doc."FixRowIndex" AS fixrowindex
+    FROM dbo."tblDocument_Rel_SaleFactorReturnFromSale" r JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+    JOIN dbo."tblDocument" doc ON doc."ID" = da."DocumentID" WHERE r."SaleFactorReturnFromSaleArticleID" = a."ID" LIMIT 1) d ON true
+  WHERE ($8 IS NULL OR f."FactorReturnFromSaleDate" >= $8) AND ($9 IS NULL OR f."FactorReturnFromSaleDate" <= $9)
+    AND (NOT COALESCE($4, false) OR f."ProductBuyerID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND (NOT COALESCE($6, false) OR a."ProductID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $7)) x))
+    AND (NOT COALESCE($10, false) OR f."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $11)) x))
+    AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
+  ORDER BY f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", a."RowIndex"
+$$;
+-- A product's sale lines (the product's sale and buy detail screen, FrmSaleAndBuyDetail, ProductService.GetSaleDetail): those of the
+-- invoices the cashier made (IsFromCash) or of the others, each with its user, buyer, invoice, unit, prices and amounts, newest first.
+-- No column holds a line's discount apart from its parameters: Takfif NULL.
+CREATE FUNCTION dbo."spGetProductSaleDetail"("ProductId" uuid, "IsFromCash" boolean)
+RETURNS TABLE ("UserName" citext, "ProductBuyerName" citext, "FactorIndex" int, "FactorNumber" citext, "FactorDate" int, "OrderQuantity" numeric,
+  "Name" citext, "UnitPrice" numeric, "CustomerPrice" bigint, "Takfif" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(NULLIF(trim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", '')), ''), u."UserName", '')::citext,
+    trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext, f."FactorIndex", f."FactorNumber", f."FactorDate",
+    a."OrderQuantity", COALESCE(m."Name", ''), a."UnitPrice", a."CustomerPrice", NULL::numeric, a."CostAmount", a."CostAmountWithUsingParameters"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  WHERE a."ProductID" = $1 AND COALESCE(f."IsFromCash", false) = COALESCE($2, false)
+  ORDER BY f."FactorDate" DESC, f."FactorIndex" DESC, a."RowIndex"
+$$;
+-- A product's buy receipt lines (FrmSaleAndBuyDetail's buy tab, ProductService.GetBuyDetail): each with its receipt, supplier, unit,
+-- prices and amounts, newest first.
+CREATE FUNCTION dbo."spGetProductBuyDetail"("ProductId" uuid)
+RETURNS TABLE ("BuyFactorID" uuid, "SupplierName" citext, "ProductValueReceiptIndex" int, "ValueReceiptNumber" citext, "ValueReceiptDate" int,
+  "OrderQuantity" numeric, "UnitName" citext, "IsComplimentary" boolean, "UnitPrice" numeric, "CostAmountWithUsingParameters" numeric,
+  "CostPrice" bigint, "HasComplimentary" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ID", trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext, h."ProductValueReceiptIndex",
+    COALESCE(h."ValueReceiptNumber", h."ProductValueReceiptNumber", ''), h."ValueReceiptDate", a."OrderQuantity", COALESCE(m."Name", ''),
+    COALESCE(a."IsComplimentary", false), a."UnitPrice", COALESCE(a."CostAmountWithUsingParameters", a."CostAmount"), COALESCE(a."CostPrice", 0),
+    COALESCE(a."HasComplimentary", false)
+  FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = COALESCE(a."ProductSupplierID", h."ProductSupplierID")
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  WHERE a."ProductID" = $1
+  ORDER BY h."ValueReceiptDate" DESC, h."ProductValueReceiptIndex" DESC, a."RowIndex"
+$$;
+-- A product's unit conversions (FrmSaleAndBuyDetail's units tab): the two units' names, their amounts and how many of the second
+-- one the first makes (Amount2 / Amount1).
+CREATE FUNCTION dbo."spGetProductMeasurementConversionDetail"("ProductId" uuid)
+RETURNS TABLE ("Name1" citext, "Name2" citext, "Amount1" numeric, "Amount2" numeric, "Zarib" numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(m1."Name", ''), COALESCE(m2."Name", ''), c."Amount1", c."Amount2", c."Amount2" / NULLIF(c."Amount1", 0)
+  FROM dbo."tblMeasurementUnitOfProductConversion" c
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m1 ON m1."ID" = c."MeasurementUnitOfProductID1"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = c."MeasurementUnitOfProductID2"
+  WHERE c."ProductID" = $1
+$$;
