@@ -569,7 +569,7 @@ namespace AccountingSystemUI.Tests
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
         /// <summary>An order as the web shop gives it (its JSON field names), paid by card, each line one product of the shop.</summary>
-        private static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
+        internal static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
             params (long product, string name, decimal quantity, decimal price)[] lines) =>
             new JObject
             {
@@ -701,8 +701,10 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        private Guid AddSaleParameter(string name, Guid action) => AddSaleParameter(database, name, action);
+
         /// <summary>A sale parameter of the company on invoice rows (not the whole invoice) whose value may be changed, as the imports' discount or tax.</summary>
-        private Guid AddSaleParameter(string name, Guid action)
+        internal static Guid AddSaleParameter(CompanyDatabase database, string name, Guid action)
         {
             var id = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
