@@ -727,7 +727,8 @@ namespace BLL
                         PoliceDocumentID = productBuyer.tblPoliceDocument?.ID,
                         CodingID = productBuyer.tblCoding == null ? checkExistProductBuyerParentCoding.ID : productBuyer.tblCoding.ID,
                         CodingForBillingID = productBuyer.tblCodingForBilling?.ID,
-                        ProductBuyerGroupID = productBuyer.tblProductBuyerGroup == null ? ProductBuyerGroup.FirstOrDefault().ID : productBuyer.tblProductBuyerGroup.ID,
+                        // A buyer given with its group's key alone (the shop imports') keeps that group.
+                        ProductBuyerGroupID = productBuyer.tblProductBuyerGroup?.ID ?? (productBuyer.ProductBuyerGroupID != Guid.Empty ? productBuyer.ProductBuyerGroupID : ProductBuyerGroup.FirstOrDefault().ID),
                         Name = productBuyer.Name ?? "",
                         LastName = productBuyer.LastName,
                         Code = string.IsNullOrEmpty(productBuyer.Code) ? (productBuyer.tblCoding == null ? checkExistProductBuyerParentCoding.FullCodingCode : productBuyer.tblCoding.FullCodingCode) : productBuyer.Code,

@@ -630,7 +630,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>A product of the company under the group, at the level below it, with its sale price.</summary>
-        private static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
+        internal static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
         {
             var id = Guid.NewGuid();
             db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = group, IsChild = true, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 2).ID,

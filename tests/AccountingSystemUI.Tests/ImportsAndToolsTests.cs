@@ -5,11 +5,12 @@ using System.Windows.Forms;
 using AccountingSystemUI.ImportFromOther.WooCommerce;
 using BLL;
 using BLL.LINQ;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AccountingSystemUI.Tests
 {
-    /// <summary>The web-shop order import's save, the book-store and Valrotia imports, the settings and tools screens (issue 22), opened from their menu ids.</summary>
+    /// <summary>The web-shop order import's save and the settings and tools screens (issue 22), opened from their menu ids.</summary>
     public class ImportsAndToolsTests : IClassFixture<CompanyDatabase>, IDisposable
     {
         private readonly CompanyDatabase database;
@@ -23,7 +24,7 @@ namespace AccountingSystemUI.Tests
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
         /// <summary>An account of the company's chart (a leaf), as the settings screens pick one.</summary>
-        private Guid AddCoding(string name, string code)
+        internal static Guid AddCoding(CompanyDatabase database, string name, string code)
         {
             var id = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
@@ -45,7 +46,7 @@ namespace AccountingSystemUI.Tests
                 // the warehouse, the cash account the orders paid by card are received in, the default buyer (of guests' orders, unused
                 // here), the discount, tax and shipping parameters, the shop, its orders' status to fetch and the status once paid.
                 UserSettings.WooCommerceProductID = ImportsAndSettingsTests.SetUpSaleImport(database);
-                UserSettings.FixedCodingForCash = AddCoding("صندوق", "3");
+                UserSettings.FixedCodingForCash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3");
                 UserSettings.ProductByerID = Guid.NewGuid();
                 UserSettings.WooCommerceDiscountParameterID = WebShopAndImportSettingsTests.AddSaleParameter(database, "تخفیف سایت", BLLCommon.ParametersAction.Decremental);
                 UserSettings.WooCommerceTaxParameterID = WebShopAndImportSettingsTests.AddSaleParameter(database, "مالیات سایت", BLLCommon.ParametersAction.Incremental);
@@ -99,6 +100,96 @@ namespace AccountingSystemUI.Tests
                     Assert.All(factors, f => Assert.Equal(UserSettings.FixedCodingForCash, f.tblCashReceived.Bed_CodingID));
                 }
             }
+        }
+    }
+
+    /// <summary>The Valrotia shop import (FrmImportFromValrotia) against its service's replacement, on a company database of its own.</summary>
+    public class ValrotiaImportTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public ValrotiaImportTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        private static T Field<T>(object form, string name) => ImportsAndSettingsTests.Field<T>(form, name);
+
+        private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
+
+        /// <summary>An order of the Valrotia shop (its field names), paid in cash (payment code 1), each line one of its products.</summary>
+        private static JObject ValrotiaOrder(long id, DateTime date, long customer, params (long line, long product, decimal quantity, decimal price)[] lines) => new JObject
+        {
+            ["Id"] = id, ["Date"] = date, ["customer_id"] = customer, ["Order_status_id"] = "5", ["payment_code"] = 1, ["description"] = "سفارش " + id,
+            ["Price"] = lines.Sum(l => l.quantity * l.price), ["sub_total"] = lines.Sum(l => l.quantity * l.price),
+            ["ArrayProduct"] = new JArray(lines.Select(l => new JObject { ["order_product_id"] = l.line, ["product_id"] = l.product, ["product_option_value_id"] = 0,
+                ["name"] = "", ["quantity"] = l.quantity, ["price"] = l.price, ["total"] = l.quantity * l.price })),
+        };
+
+        [Fact]
+        public void TheValrotiaShopsCustomersAndOrdersAreImportedAsBuyersAndSaleInvoices()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // The sale import's settings (warehouse, one account for all buyers), the shop's address, the cash account, the default
+                // buyer (of the orders of unknown customers) and two products of the company linked to the shop's.
+                Guid group = ImportsAndSettingsTests.SetUpSaleImport(database), other = Guid.NewGuid();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    foreach (var (code, name, shopId) in new[] { ("001", "کیف", 71L), ("002", "کفش", 72L) })
+                        db.ExecuteCommand("UPDATE tblProduct SET Other_System_id = {0} WHERE ID = {1}", shopId,
+                            WebShopAndImportSettingsTests.AddProduct(db, group, code, name, 0));
+                    db.tblProductBuyers.InsertOnSubmit(new tblProductBuyer { ID = other, CodingID = UserSettings.CodingForProductBuyer.Value, ProductBuyerGroupID = Guid.Empty,
+                        PersonID = Guid.Empty, Name = "مشتری", LastName = "متفرقه", Code = "1", IsActive = true, IsProductBuyerNormalType = true, IsNormalPrice = true });
+                    db.SubmitChanges();
+                }
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/";
+                UserSettings.ValrotiaWebServiceAddress = address;
+                UserSettings.UseProductBuyerAutomaticCoding = true;
+                UserSettings.ProductBuyerDefaultActiveState = true;
+                UserSettings.FixedCodingForCash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3");
+                UserSettings.ProductByerID = other;
+
+                using (var shop = new ValrotiaShop.ValrotiaShop(address))
+                {
+                    shop.AddCustomer(new JObject { ["customer_id"] = 41, ["firstname"] = "سارا", ["lastname"] = "کریمی", ["email"] = "", ["telephone"] = "09121111111", ["customer_group_id"] = 1 });
+                    shop.AddCustomer(new JObject { ["customer_id"] = 42, ["firstname"] = "نیما", ["lastname"] = "رضایی", ["email"] = "", ["telephone"] = "09122222222", ["customer_group_id"] = 1 });
+                    shop.AddOrder(ValrotiaOrder(9001, new DateTime(2026, 3, 30, 11, 20, 0), 41, (1, 71, 2, 500000)));
+                    shop.AddOrder(ValrotiaOrder(9002, new DateTime(2026, 4, 2, 16, 5, 0), 42, (2, 72, 1, 1200000), (3, 71, 1, 500000)));
+                    var form = ImportsAndSettingsTests.Open<ImportFromOther.FrmImportFromValrotia>(main, ImportFromOther.FrmImportFromValrotia.id);
+                    Assert.Equal(new string[0], RunUntil(Field<Button>(form, "btnImportCustomer").PerformClick, m => m.Count > 0 || db(d => d.tblProductBuyers.Count()) == 3));
+                    // The orders of the financial year, each saved with its cash receipt (the last step of an order's save).
+                    Func<int> received = () => db(d => d.tblSaleFactors.Count(f => f.CashReceivedID != null));
+                    Assert.Equal(new string[0], RunUntil(Field<Button>(form, "btnImportSaleFactors").PerformClick, m => m.Count > 0 || received() == 2));
+                    // Imported again: the orders already imported are left as they are.
+                    var start = DateTime.Now;
+                    Assert.Equal(new string[0], RunUntil(Field<Button>(form, "btnImportSaleFactors").PerformClick, m => m.Count > 0 || DateTime.Now - start > TimeSpan.FromSeconds(3)));
+                    form.Close();
+                }
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    // The customers became buyers under the buyers' account, in a group made for their customer group.
+                    var buyers = db.tblProductBuyers.Where(b => b.Other_System_id != null).OrderBy(b => b.Other_System_id).ToList();
+                    Assert.Equal(new[] { "41 سارا کریمی", "42 نیما رضایی" }, buyers.Select(b => $"{b.Code} {b.Name} {b.LastName}").ToArray());
+                    Assert.All(buyers, b => Assert.Equal(UserSettings.CodingForProductBuyer, b.CodingID));
+                    Assert.All(buyers, b => Assert.Equal("1", db.tblProductBuyerGroups.Single(g => g.ID == b.ProductBuyerGroupID).Code));
+                    // The orders became sale invoices under their numbers and days, of their customers, with their rows and totals, each
+                    // received in cash; the second import brought no second copy.
+                    var factors = db.tblSaleFactors.OrderBy(f => f.FactorNumber).ToList();
+                    Assert.Equal(new[] { "9001", "9002" }, factors.Select(f => f.FactorNumber).ToArray());
+                    Assert.Equal(new[] { 14050110, 14050113 }, factors.Select(f => f.FactorDate).ToArray());
+                    Assert.Equal(new long?[] { 41, 42 }, factors.Select(f => f.tblProductBuyer.Other_System_id).ToArray());
+                    Assert.Equal(new[] { 1000000L, 1700000L }, factors.Select(f => f.CostAmountWithUsingParameters).ToArray());
+                    Assert.Equal(new[] { "71:2:500000", "71:1:500000 72:1:1200000" }, factors.Select(f => string.Join(" ", f.tblSaleFactorArticles
+                        .Select(r => $"{r.tblProduct.Other_System_id}:{r.OrderQuantity:0}:{r.UnitPrice:0}").OrderBy(r => r))).ToArray());
+                    Assert.Equal(new[] { 1000000L, 1700000L }, factors.Select(f => f.tblCashReceived.SumBed).ToArray());
+                }
+            }
+        }
+
+        private T db<T>(Func<BLL.DataBase.DataBaseDataContext, T> read)
+        {
+            using (var context = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                return read(context);
         }
     }
 }
