@@ -101,6 +101,58 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+    }
+
+    /// <summary>The products' links to the tax office's goods ids (FrmLinkProductsToTaxCollect), on a company database of its own.</summary>
+    public class TaxLinkTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public TaxLinkTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        private static T Field<T>(object form, string name) => ImportsAndSettingsTests.Field<T>(form, name);
+
+        [Fact]
+        public void TheProductsTaxIdsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // Two goods of a group (the screen lists the goods, not the groups).
+                Guid group = Guid.NewGuid(), pen = Guid.NewGuid(), book = Guid.NewGuid();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    foreach (var (id, code, name) in new[] { (group, "70", "لوازم"), (pen, "71", "خودکار"), (book, "72", "کتاب") })
+                        db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = id == group ? (Guid?)null : group, IsChild = id != group, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                            ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = name, FullProductCode = code, ProductCode = code,
+                            Code = code, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
+                    db.SubmitChanges();
+                }
+                // The pen is given the tax office's id of its goods, and marked taxable, in the grid; then saved.
+                var form = ImportsAndSettingsTests.Open<TaxCollect.FrmLinkProductsToTaxCollect>(main, TaxCollect.FrmLinkProductsToTaxCollect.Id);
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Func<Guid, int> rowOf = id => Enumerable.Range(0, view.RowCount).Single(r => ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(r)).ID == id);
+                view.FocusedRowHandle = rowOf(pen);
+                view.SetRowCellValue(view.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "clmTaxable"), true);
+                view.SetRowCellValue(view.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "clmProductTaxId"), 2720000114542L);
+                Field<Button>(form, "btnInsert").PerformClick();
+                Assert.True(form.IsDisposed);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    Assert.Equal((2720000114542L, true), db.tblProducts.Where(p => p.ID == pen).Select(p => new { p.ProductTaxId, p.Taxable }).AsEnumerable()
+                        .Select(p => (p.ProductTaxId.Value, p.Taxable)).Single());
+                    Assert.Null(db.tblProducts.Single(p => p.ID == book).ProductTaxId);
+                }
+
+                // Opened again, the grid shows the pen's id.
+                form = ImportsAndSettingsTests.Open<TaxCollect.FrmLinkProductsToTaxCollect>(main, TaxCollect.FrmLinkProductsToTaxCollect.Id);
+                view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(2720000114542L, ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(rowOf(pen))).ProductTaxId);
+                form.Close();
+            }
+        }
     }
 
     /// <summary>The Valrotia shop import (FrmImportFromValrotia) against its service's replacement, on a company database of its own.</summary>
