@@ -9399,3 +9399,20 @@ LANGUAGE sql STABLE AS $$
   SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
+-- Issue 22, continued (h-l22d): the book-shop import's product indexes and the settings, users and tools screens.
+-- A product index's searchable attribute columns (AttrA to AttrH: the values of the attributes that its product's group out of
+-- levels shows in its columns 1 to 8, tblProductGruopAttribute.ColumnIndex; 0 is no column), refreshed for the group's indexes
+-- from their attribute values by spUpdateProductIndexAttributeColumns after an index or the group's attributes change
+-- (ProductIndexAttribute.InsertOrUpdateProductIndex, ProductGroup.SubmitProductGroupAttributes).
+ALTER TABLE dbo."tblProductIndex" ADD COLUMN "AttrA" citext, ADD COLUMN "AttrB" citext, ADD COLUMN "AttrC" citext, ADD COLUMN "AttrD" citext,
+  ADD COLUMN "AttrE" citext, ADD COLUMN "AttrF" citext, ADD COLUMN "AttrG" citext, ADD COLUMN "AttrH" citext;
+CREATE FUNCTION dbo."spUpdateProductIndexAttributeColumns"("ProductGroupID" uuid) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblProductIndex" i SET ("AttrA", "AttrB", "AttrC", "AttrD", "AttrE", "AttrF", "AttrG", "AttrH") = (
+      SELECT max(v."Value") FILTER (WHERE g."ColumnIndex" = 1), max(v."Value") FILTER (WHERE g."ColumnIndex" = 2),
+        max(v."Value") FILTER (WHERE g."ColumnIndex" = 3), max(v."Value") FILTER (WHERE g."ColumnIndex" = 4),
+        max(v."Value") FILTER (WHERE g."ColumnIndex" = 5), max(v."Value") FILTER (WHERE g."ColumnIndex" = 6),
+        max(v."Value") FILTER (WHERE g."ColumnIndex" = 7), max(v."Value") FILTER (WHERE g."ColumnIndex" = 8)
+      FROM dbo."tblAttributeValue" v JOIN dbo."tblProductGruopAttribute" g ON g."AttributeId" = v."AttributeId" AND g."ProductGroupId" = $1
+      WHERE v."ProductIndexId" = i."ID")
+  FROM dbo."tblProduct" p WHERE p."ID" = i."ProductID" AND p."tblProductGroupOutOfLevelID" = $1
+$$;

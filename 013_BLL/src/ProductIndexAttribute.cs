@@ -42,6 +42,9 @@ namespace BLL
                 var stored = bank.tblProductIndexes.FirstOrDefault(p => p.ID == productIndex.ID);
                 if (stored == null)
                 {
+                    // A new index (the book-shop import's) comes without an ID.
+                    if (productIndex.ID == Guid.Empty)
+                        productIndex.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                     stored = productIndex;
                     bank.tblProductIndexes.InsertOnSubmit(stored);
                 }

@@ -171,7 +171,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Sets one of 013's own settings (BLL.Properties.Settings, the addresses and keys of the outside services).</summary>
-        private static void SetBllSetting(string name, string value)
+        internal static void SetBllSetting(string name, string value)
         {
             var settings = typeof(BLL.BLLCommon).Assembly.GetType("BLL.Properties.Settings");
             object current = settings.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);

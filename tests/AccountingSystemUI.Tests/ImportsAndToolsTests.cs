@@ -155,6 +155,101 @@ namespace AccountingSystemUI.Tests
         }
     }
 
+    /// <summary>The book-shop import (FrmImportFromVelmeLor) against its service's replacement, on a company database of its own.</summary>
+    public class BookShopImportTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public BookShopImportTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        private static T Field<T>(object form, string name) => ImportsAndSettingsTests.Field<T>(form, name);
+
+        private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
+
+        /// <summary>Clicks a tile of the import screens (DevExpress' TileItem), as the user does.</summary>
+        private static void ClickTile(Form form, string tile)
+        {
+            var item = Field<DevExpress.XtraEditors.TileItem>(form, tile);
+            typeof(DevExpress.XtraEditors.TileItem).GetMethod("OnItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(item, new object[] { new DevExpress.XtraEditors.TileItemEventArgs(item) });
+        }
+
+        /// <summary>A book as the book shop lists it (its field names), with its ISBN and publisher.</summary>
+        private static JObject Book(int id, string title, long price, int count, string barcode, string shabak, string publisher) => new JObject
+        {
+            ["id"] = id, ["active"] = true, ["kod"] = "B" + id, ["title_main"] = title, ["price"] = price, ["discount"] = 0, ["count"] = count, ["tax"] = 0,
+            ["min_count"] = 1, ["weight"] = 300, ["barcode"] = barcode, ["shabak"] = shabak, ["publisher"] = publisher,
+        };
+
+        [Fact]
+        public void TheBookShopsBooksAreImportedAsProductsWithTheirAttributes()
+        {
+            // The import makes the books' codes with the company's separator.
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                db.ExecuteCommand("UPDATE tblCompany SET CodingSeparator = '/' WHERE ID = {0}", database.CompanyID);
+            Guid books, attributes = Guid.NewGuid(), shabak = Guid.NewGuid(), publisher = Guid.NewGuid();
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // The books' group (FrmSettingVelmeLor's product), in a group of searchable attributes, and the attributes the
+                // shop's ISBN and publisher are kept under.
+                books = ImportsAndSettingsTests.SetUpSaleImport(database);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.ExecuteCommand("INSERT INTO tblProductGroupOutOfLevel (ID, Name, Priority) VALUES ({0}, 'کتاب', 1)", attributes);
+                    db.ExecuteCommand("UPDATE tblProduct SET tblProductGroupOutOfLevelID = {0} WHERE ID = {1}", attributes, books);
+                    foreach (var (id, title, column) in new[] { (shabak, "شابک", 1), (publisher, "ناشر", 2) })
+                    {
+                        db.ExecuteCommand("INSERT INTO tblAttribute (ID, Title, ValueType, IsRequired, HasColumn) VALUES ({0}, {1}, 'string', 0, 1)", id, title);
+                        db.ExecuteCommand("INSERT INTO tblProductGruopAttribute (ProductGroupId, AttributeId, ColumnIndex) VALUES ({0}, {1}, {2})", attributes, id, column);
+                    }
+                }
+                UserSettings.VelmeLorProductID = books;
+                UserSettings.VelmeLorShabakAttributeID = shabak;
+                UserSettings.VelmeLorPublisherAttributeID = publisher;
+                UserSettings.VelmeLorIsPriceToman = true;
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/api";
+                ImportsAndSettingsTests.SetBllSetting("VelmeLorBaseAddress", address);
+
+                // No shop at the address: the import's first request fails and the import stops there, its tiles left disabled
+                // (the exception leaves the screen's handler: .NET hands it to the program's handler, which logs it; Mono drops it).
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.VelmeLor.FrmImportFromVelmeLor>(main, ImportFromOther.VelmeLor.FrmImportFromVelmeLor.id);
+                var start = DateTime.Now;
+                Assert.Empty(RunUntil(() => ClickTile(form, "tiProducts"), m => DateTime.Now - start > TimeSpan.FromSeconds(3)));
+                Assert.False(Field<Control>(form, "tileControl2").Enabled);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.False(db.tblProducts.Any(p => p.ParentID == books));
+                form.Close();
+
+                using (var shop = new VelmeLorBookShop.VelmeLorBookShop(address))
+                {
+                    shop.AddBook(Book(101, " Shahnameh ", 250000, 3, "9789640001", "978-964-00-0001", "Tous"));
+                    shop.AddBook(Book(102, "Masnavi", 180000, 0, "9789640002", "978-964-00-0002", "Sokhan"));
+                    form = ImportsAndSettingsTests.Open<ImportFromOther.VelmeLor.FrmImportFromVelmeLor>(main, ImportFromOther.VelmeLor.FrmImportFromVelmeLor.id);
+                    var tiles = Field<Control>(form, "tileControl2");
+                    Assert.Empty(RunUntil(() => ClickTile(form, "tiProducts"), m => tiles.Enabled));
+                    Assert.Equal(1, shop.TokensIssued);
+                    form.Close();
+                }
+            }
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                // The books became products under the group (their names trimmed and in lower case, their prices in rials), each
+                // with an index that keeps its ISBN and publisher, shown in the group's attribute columns.
+                var products = db.tblProducts.Where(p => p.ParentID == books).OrderBy(p => p.Other_System_id).ToList();
+                Assert.Equal(new long?[] { 101, 102 }, products.Select(p => p.Other_System_id).ToArray());
+                Assert.Equal(new[] { "shahnameh", "masnavi" }, products.Select(p => p.Name).ToArray());
+                Assert.Equal(new[] { 2500000L, 1800000L }, products.Select(p => p.SalePrice).ToArray());
+                Assert.Equal(new[] { "9789640001", "9789640002" }, products.Select(p => p.BarCode).ToArray());
+                var indexes = products.Select(p => db.tblProductIndexes.Single(i => i.ProductID == p.ID)).ToList();
+                Assert.Equal(new[] { "978-964-00-0001 tous", "978-964-00-0002 sokhan" }, indexes.Select(i => string.Join(" ",
+                    db.tblAttributeValues.Where(v => v.ProductIndexId == i.ID).OrderBy(v => v.AttributeId == publisher).Select(v => v.Value))).ToArray());
+                Assert.Equal("978-964-00-0001 tous", db.ExecuteQuery<string>("SELECT AttrA + ' ' + AttrB FROM tblProductIndex WHERE ID = {0}", indexes[0].ID).Single());
+            }
+        }
+    }
+
     /// <summary>The Valrotia shop import (FrmImportFromValrotia) against its service's replacement, on a company database of its own.</summary>
     public class ValrotiaImportTests : IClassFixture<CompanyDatabase>, IDisposable
     {
