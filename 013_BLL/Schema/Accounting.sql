@@ -9399,6 +9399,432 @@ LANGUAGE sql STABLE AS $$
   SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
+-- Issue 18, continued: the production and consumption report (FrmReportProductProductionWithConsumption, through
+-- Reports.WareHouseReport) and the two warehouse caption types its document-type list offers (BLLCommon.WareHouseDocumentCaption).
+INSERT INTO dbo."tblWareHouseDocumentCaptionType" ("ID", "Name", "EnName", "Sequence") VALUES
+  ('4BD24915-DF60-4A3E-9487-C0345D886D88', 'مصرف', 'Consumption', 7),
+  ('3E8DA4D8-B50D-400E-AEE8-CAC697F06424', 'تولید', 'ProductProduction', 8);
+-- The lines of the productions the report asks for: each produced line with each line of the consumptions made for its
+-- production (a consumption line that names no produced line goes with the production's first line; a production with no
+-- consumption keeps its lines alone). The lists are <...><ID>..</ID></...>: the produced product and its warehouse among
+-- those listed, the line's cost center (else the production's) and the production's or the consumption's caption among
+-- those listed when a list is given, the production's day within the dates whose flag is set.
+CREATE FUNCTION dbo."FnProductProductionWithConsumptionLines"("xmlProduct" xml, "xmlWareHouse" xml, "xmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "isUsedStartDate" boolean, "startDate" int, "isUsedEndDate" boolean, "endDate" int)
+RETURNS TABLE ("ProductionID" uuid, "ProductionIndex" int, "ProductionNumber" citext, "ProductionDate" int, "ProductionCaptionID" uuid,
+  "ProductionArticleID" uuid, "ProductionProductID" uuid, "ProductionQuantity" numeric, "ProductionUnitPrice" bigint, "ProductionCost" bigint,
+  "ProductionWareHouseID" uuid, "ProductionUnitID" uuid, "ProductionRowIndex" int, "CostCenterID" uuid, "ConsumptionID" uuid,
+  "ConsumptionIndex" int, "ConsumptionNumber" citext, "ConsumptionDate" int, "ConsumptionProductID" uuid, "ConsumptionWareHouseID" uuid,
+  "OrderQuantityStandard" numeric, "OrderQuantityReal" numeric, "ConsumptionUnitPrice" bigint, "ConsumptionCost" bigint,
+  "ConsumptionUnitID" uuid, "ConsumptionRowIndex" int)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($1, '<X/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($2, '<X/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($3, '<X/>'::xml))) x
+    UNION ALL SELECT 4, x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($4, '<X/>'::xml))) x)
+  SELECT p."ID", p."ProductProductionIndex", p."ProductProductionNumber", p."ProductProductionDate", p."WareHouseDocumentCaptionID",
+    pa."ID", pa."ProductID", pa."OrderQuantity", pa."UnitPrice", pa."CostAmount", pa."WareHouseID", pa."MeasurementUnitOfProductID", pa."RowIndex",
+    COALESCE(pa."CostCenterID", p."CostCenterID"), c."ID", c."ProductConsumptionIndex", c."ProductConsumptionNumber", c."ProductConsumptionDate",
+    ca."ProductID", ca."WareHouseID", ca."OrderQuantityStandard", ca."OrderQuantityReal", ca."UnitPrice", ca."CostAmount",
+    ca."MeasurementUnitOfProductID", ca."RowIndex"
+  FROM dbo."tblProductProduction" p
+  JOIN dbo."tblProductProductionArticle" pa ON pa."ProductProductionID" = p."ID"
+  LEFT JOIN (dbo."tblProductConsumption" c JOIN dbo."tblProductConsumptionArticle" ca ON ca."ProductConsumptionID" = c."ID")
+    ON c."ProductProductionID" = p."ID" AND (ca."ProductProductionArticleID" = pa."ID" OR ca."ProductProductionArticleID" IS NULL
+      AND pa."RowIndex" = (SELECT min(f."RowIndex") FROM dbo."tblProductProductionArticle" f WHERE f."ProductProductionID" = p."ID"))
+  WHERE (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 1) OR pa."ProductID" IN (SELECT id FROM lists WHERE kind = 1))
+    AND (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 2) OR pa."WareHouseID" IN (SELECT id FROM lists WHERE kind = 2))
+    AND (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 3) OR COALESCE(pa."CostCenterID", p."CostCenterID") IN (SELECT id FROM lists WHERE kind = 3))
+    AND (NOT EXISTS (SELECT 1 FROM lists WHERE kind = 4) OR p."WareHouseDocumentCaptionID" IN (SELECT id FROM lists WHERE kind = 4)
+      OR c."WareHouseDocumentCaptionID" IN (SELECT id FROM lists WHERE kind = 4))
+    AND (NOT COALESCE($5, false) OR p."ProductProductionDate" >= $6) AND (NOT COALESCE($7, false) OR p."ProductProductionDate" <= $8)
+$$;
+-- The report row by row: each production (GroupID numbers them in order of day and index) with its produced and consumed
+-- products, their warehouses, units, quantities and amounts, the line's cost center and the production's caption.
+CREATE FUNCTION dbo."spReport_SelectProductProductionWithConsumption"("xmlProduct" xml, "xmlWareHouse" xml, "xmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "isUsedStartDate" boolean, "startDate" int, "isUsedEndDate" boolean, "endDate" int)
+RETURNS TABLE ("GroupID" bigint, "ProductProductionID" uuid, "ProductProductionIndex" int, "ProductProductionNumber" citext,
+  "ProductProductionDate" int, "ProductionProductID" uuid, "ProductionOrderQuantity" numeric, "ProductionUnitPrice" bigint,
+  "ProductionCostAmount" bigint, "ProductionWareHouseID" uuid, "ProductProductionWarehouseName" citext, "ProductProductionName" citext,
+  "ProductProductionFullcodingCode" citext, "MeasurementUnitOfProductionName" citext, "ProductConsumptionID" uuid, "ProductConsumptionIndex" int,
+  "ProductConsumptionNumber" citext, "ProductConsumptionDate" int, "ProductConsumptionProductID" uuid, "ConsumptionWareHouseID" uuid,
+  "OrderQuantityStandard" numeric, "OrderQuantityReal" numeric, "ConsumptionUnitPrice" bigint, "ConsumptionCostAmount" bigint,
+  "ProductConsumptionName" citext, "ProductConsumptionFullCodingCode" citext, "MeasurementUnitOfConsumption" citext, "WarehouseName" citext,
+  "ProductProdutionRowIndex" int, "ProductConsumptionRowIndex" int, "FullCostCenterCode" citext, "CostCenterName" citext,
+  "WareHouseDocumentCaptionName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT dense_rank() OVER (ORDER BY l."ProductionDate", l."ProductionIndex", l."ProductionID"), l."ProductionID", l."ProductionIndex",
+    l."ProductionNumber", l."ProductionDate", l."ProductionProductID", l."ProductionQuantity", l."ProductionUnitPrice", l."ProductionCost",
+    l."ProductionWareHouseID", pw."Name", pp."Name", pp."FullProductCode", pu."Name", l."ConsumptionID", l."ConsumptionIndex",
+    l."ConsumptionNumber", l."ConsumptionDate", l."ConsumptionProductID", l."ConsumptionWareHouseID", l."OrderQuantityStandard",
+    l."OrderQuantityReal", l."ConsumptionUnitPrice", l."ConsumptionCost", cp."Name", cp."FullProductCode", cu."Name", cw."Name",
+    l."ProductionRowIndex", l."ConsumptionRowIndex", cc."FullCostCenterCode", cc."Name", cap."Name"
+  FROM dbo."FnProductProductionWithConsumptionLines"($1, $2, $3, $4, $5, $6, $7, $8) l
+  JOIN dbo."tblProduct" pp ON pp."ID" = l."ProductionProductID"
+  LEFT JOIN dbo."tblWareHouse" pw ON pw."ID" = l."ProductionWareHouseID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" pu ON pu."ID" = l."ProductionUnitID"
+  LEFT JOIN dbo."tblProduct" cp ON cp."ID" = l."ConsumptionProductID"
+  LEFT JOIN dbo."tblWareHouse" cw ON cw."ID" = l."ConsumptionWareHouseID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = l."ConsumptionUnitID"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = l."CostCenterID"
+  LEFT JOIN dbo."tblWareHouseDocumentCaption" cap ON cap."ID" = l."ProductionCaptionID"
+  ORDER BY l."ProductionDate", l."ProductionIndex", l."ProductionID", l."ProductionRowIndex", l."ConsumptionIndex", l."ConsumptionRowIndex"
+$$;
+-- The report in summary: each produced product (GroupID numbers them in order of code) with what was produced of it over the
+-- productions asked for and, a row each, the products consumed for it, their quantities and amounts summed; no row names
+-- one production or consumption (their IDs are NULL). Quantities are in each line's own unit, named by the product's unit.
+CREATE FUNCTION dbo."spReport_SelectProductProductionWithConsumptionCompress"("xmlProduct" xml, "xmlWareHouse" xml, "xmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "isUsedStartDate" boolean, "startDate" int, "isUsedEndDate" boolean, "endDate" int)
+RETURNS TABLE ("GroupID" bigint, "ProductProductionID" uuid, "ProductConsumptionID" uuid, "ConsumptionOrderQuantityReal" numeric,
+  "ConsumptionOrderQuantityStandard" numeric, "ConsumptionCostAmount" bigint, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric,
+  "ProductionName" citext, "ProductionFullCodingCode" citext, "ProductConsumptionName" citext, "ProductConsumptionFullCodingCode" citext,
+  "MeasurementUnitOfProductionName" citext, "MeasurementUnitOfConsumptionName" citext)
+LANGUAGE sql STABLE AS $$
+  WITH l AS (SELECT * FROM dbo."FnProductProductionWithConsumptionLines"($1, $2, $3, $4, $5, $6, $7, $8)),
+  produced AS (
+    SELECT d."ProductionProductID" AS product, SUM(d."ProductionQuantity") AS quantity, SUM(d."ProductionCost") AS cost
+    FROM (SELECT DISTINCT "ProductionArticleID", "ProductionProductID", "ProductionQuantity", "ProductionCost" FROM l) d
+    GROUP BY d."ProductionProductID"),
+  consumed AS (
+    SELECT "ProductionProductID" AS product, "ConsumptionProductID" AS consumed, SUM("OrderQuantityReal") AS real,
+      SUM("OrderQuantityStandard") AS standard, SUM("ConsumptionCost")::bigint AS cost
+    FROM l WHERE "ConsumptionProductID" IS NOT NULL GROUP BY "ProductionProductID", "ConsumptionProductID")
+  SELECT dense_rank() OVER (ORDER BY pp."FullProductCode", pp."ID"), NULL::uuid, NULL::uuid, c.real, c.standard, c.cost,
+    p.quantity, p.cost, pp."Name", pp."FullProductCode", cp."Name", cp."FullProductCode", pu."Name", cu."Name"
+  FROM produced p
+  JOIN dbo."tblProduct" pp ON pp."ID" = p.product
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" pu ON pu."ID" = pp."MeasurementUnitOfProductID"
+  LEFT JOIN consumed c ON c.product = p.product
+  LEFT JOIN dbo."tblProduct" cp ON cp."ID" = c.consumed
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = cp."MeasurementUnitOfProductID"
+  ORDER BY pp."FullProductCode", pp."ID", cp."FullProductCode"
+$$;
+-- Issue 20, continued (h-l20c: buyers, sale parameters, product definitions and warehouse screens).
+-- The company's coding separator, the one character that joins a parent's full code to a child's code (a buyer group's FullCode).
+CREATE FUNCTION dbo."FnGetCodingSeparator"("CompanyID" uuid) RETURNS citext LANGUAGE sql STABLE AS $$
+  SELECT left("CodingSeparator", 1)::citext FROM dbo."tblCompany" WHERE "ID" = $1
+$$;
+-- Whether a buyer group has groups under it (its IsChild is its opposite).
+CREATE FUNCTION dbo."FnProductBuyerGroupHasChild"("ProductBuyerGroupID" uuid) RETURNS boolean LANGUAGE sql STABLE AS $$
+  SELECT EXISTS (SELECT 1 FROM dbo."tblProductBuyerGroup" g WHERE g."ParentID" = $1)
+$$;
+-- A buyer group's AutoDescription, which the pickers show and split into levels at the company's separator (CommonMethods.DesAuto):
+-- the names of its groups from the root down, joined by the separator; the BLL's Insert and Update leave it to the database.
+-- Kept as a group or its parent is saved.
+CREATE FUNCTION dbo."TrProductBuyerGroupAutoDescription"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  NEW."AutoDescription" := COALESCE((SELECT p."AutoDescription" || dbo."FnGetCodingSeparator"(NEW."CompanyID")
+    FROM dbo."tblProductBuyerGroup" p WHERE p."ID" = NEW."ParentID"), '') || COALESCE(NEW."Name", '');
+  RETURN NEW;
+END $$;
+CREATE TRIGGER "TrProductBuyerGroupAutoDescription" BEFORE INSERT OR UPDATE ON dbo."tblProductBuyerGroup"
+  FOR EACH ROW EXECUTE FUNCTION dbo."TrProductBuyerGroupAutoDescription"();
+CREATE FUNCTION dbo."TrProductBuyerGroupChildren"() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+  UPDATE dbo."tblProductBuyerGroup" SET "Name" = "Name" WHERE "ParentID" = NEW."ID";
+  RETURN NULL;
+END $$;
+CREATE TRIGGER "TrProductBuyerGroupChildren" AFTER UPDATE OF "Name", "ParentID" ON dbo."tblProductBuyerGroup"
+  FOR EACH ROW WHEN (OLD."AutoDescription" IS DISTINCT FROM NEW."AutoDescription") EXECUTE FUNCTION dbo."TrProductBuyerGroupChildren"();
+-- A unique code's edit (ProductUnique.Update): its code, name and description; the rows it gives are failures (none).
+CREATE FUNCTION dbo."spUpdateUniqueProduct_FullProduct_UniqueCode"("UniqueID" uuid, "Code" int, "Name" citext, "Description" citext)
+RETURNS TABLE ("Error" citext) LANGUAGE sql AS $$
+  UPDATE dbo."tblProductUnique" SET "Code" = $2::text, "Name" = $3, "Description" = $4 WHERE "ID" = $1;
+  SELECT NULL::citext WHERE false;
+$$;
+-- The sale parameters given to buyers (FrmAssignSaleParameterToProductBuyer): the twelve flags, line parameters A-E then
+-- invoice parameters A-G, set on every buyer of the list (<IDs><ID><Value>id</Value></ID>...).
+CREATE FUNCTION dbo."SpUpdateProductBuyerParameters"("UseParameterA" boolean, "UseParameterB" boolean, "UseParameterC" boolean,
+  "UseParameterD" boolean, "UseParameterE" boolean, "UseFParameterA" boolean, "UseFParameterB" boolean, "UseFParameterC" boolean,
+  "UseFParameterD" boolean, "UseFParameterE" boolean, "UseFParameterF" boolean, "UseFParameterG" boolean, "ProductBuyerIds" xml)
+RETURNS int LANGUAGE sql AS $$
+  WITH changed AS (
+    UPDATE dbo."tblProductBuyer" SET "UseParameterA" = $1, "UseParameterB" = $2, "UseParameterC" = $3, "UseParameterD" = $4,
+      "UseParameterE" = $5, "UseFParameterA" = $6, "UseFParameterB" = $7, "UseFParameterC" = $8, "UseFParameterD" = $9,
+      "UseFParameterE" = $10, "UseFParameterF" = $11, "UseFParameterG" = $12
+    WHERE "ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/Value/text()', $13)) x)
+    RETURNING 1)
+  SELECT count(*)::int FROM changed
+$$;
+-- Sale, buy and warehouse reports (issue 20).
+-- The weighted-average stock card of a product over all its indexes (the priced stock list's fee, Reports.SelectProductPricing_AVG_Single):
+-- SpSelectProductIndexPricing_AVG with no index.
+CREATE FUNCTION dbo."SpSelectProductPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
+  "StartDate" int, "EndDate" int, "xmlExcludeSubSystem" xml, "BaseMeasurementZarib" numeric, "IsUsingProductGroup" boolean, "ProductGroupID" uuid,
+  "ReturnResult" boolean, "IsUsingCostPrice" boolean, "SerialNumber" citext, "xmlfloatingLevel" xml, "fromProductDiameter" numeric, "toProductDiameter" numeric,
+  "fromProductLength" numeric, "toProductLength" numeric, "fromProductWidth" numeric, "toProductWidth" numeric, "fromProductAmount" numeric, "toProductAmount" numeric)
+RETURNS SETOF dbo."StockCardRow" LANGUAGE sql STABLE AS $$
+  SELECT * FROM dbo."SpSelectProductIndexPricing_AVG"($1, $2, NULL, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23)
+$$;
+-- The stock card's kinds of moves (FnProductMoves) that the flow report's movement flags leave out when unticked, as the
+-- card's exclusion list (<XML><SubSystemType><Value>n</Value></SubSystemType></XML>): first-period entries (8), buys (9), returns to
+-- the supplier (19), transfers (12, 21), sale factors (42) and returns from sale (10). The other movements have no stock moves.
+CREATE FUNCTION dbo."FnFlowExcludedMoves"("FirstEnter" boolean, "Buy" boolean, "ReturnFromBuy" boolean, "Transfer" boolean, "Sale" boolean,
+  "ReturnFromSale" boolean) RETURNS xml LANGUAGE sql IMMUTABLE AS $$
+  SELECT ('<XML>' || COALESCE(string_agg('<SubSystemType><Value>' || k || '</Value></SubSystemType>', ''), '') || '</XML>')::xml
+  FROM (VALUES (8, $1), (9, $2), (19, $3), (12, $4), (21, $4), (42, $5), (10, $6)) v(k, used) WHERE NOT COALESCE(used, false)
+$$;
+-- The flow of the products in a period (FrmFlowProductInPeriod, Reports.WareHouseReport.FlowProductInPeriod): for each product listed
+-- (in the product group list when IsUsingProductGroup, the empty id standing for no group), in the listed warehouses (all with IsUsingWareHouse off), between the start
+-- (the financial year's, unless IsUsingStartDate) and the end (open, unless IsUsingEndDate), the quantity and value of each ticked
+-- movement, from its weighted-average stock card (SpSelectProductIndexPricing_AVG, exits at the average price): entries at their
+-- amount, exits at the average. The stock before the start is carried over (QuotingAgo, shown with IsShowNaghlAzGhabl) and is in the
+-- remainder. Quantities in the unit ChangeMeasurmentId when it is one of the product's units (a conversion's second unit). A product
+-- with no move and no carried stock has no row, nor one whose remainder is negative unless IsShowNegative. No move names an
+-- exhibition: the exhibition list does not filter.
+CREATE FUNCTION dbo."spFlowProductInPeriod"("FinancialStartDate" int, "XmlProduct" xml, "IsUsingStartDate" boolean, "StartDate" int,
+  "IsUsingEndDate" boolean, "EndDate" int, "IsUsingWareHouse" boolean, "XmlWareHouse" xml, "IsUsingFirstEnter" boolean, "IsUsingBuy" boolean,
+  "IsUsingReturnFromBuy" boolean, "IsUsingTransfer" boolean, "IsUsingProductValueBuy" boolean, "IsUsingProductValueBuyFree" boolean,
+  "IsUsingProductValueBuyWarehouseHandling" boolean, "IsUsingSale" boolean, "IsUsingProductValueReturnFromSale" boolean, "IsUsingReturnFromSale" boolean,
+  "IsUsingProduction" boolean, "IsUsingConsumption" boolean, "IsUsingReceivedLoan" boolean, "IsUsingReturnFromReceivedLoan" boolean,
+  "IsUsingPaymentLoan" boolean, "IsUsingReturnFromPaymentLoan" boolean, "IsUsingImportProductInFree" boolean,
+  "IsUsingImportProductInWarehousehandling" boolean, "IsUsingImportProductInItSelfReturn" boolean, "IsShowNegative" boolean,
+  "ChangeMeasurmentId" uuid, "IsUsingExhibition" boolean, "XmlExhibition" xml, "IsShowNaghlAzGhabl" boolean, "IsUsingProductGroup" boolean,
+  "XmlProductGroup" xml)
+RETURNS TABLE ("ProductID" uuid, "ProductCode" citext, "ProductName" citext, "GroupName" citext,
+  "FirstEnterOrderQuantity" numeric, "FirstEnterCostAmount" numeric, "BuyOrderQuantity" numeric, "BuyCostAmount" numeric,
+  "ReturnFromBuyOrderQuantity" numeric, "ReturnFromBuyCostAmount" numeric, "TransferEnterOrderQuantity" numeric, "TransferEnterCostAmount" numeric,
+  "TransferLeaveOrderQuantity" numeric, "TransferLeaveCostAmount" numeric, "ProductValueBuyOrderQuantity" numeric, "ProductValueBuyCostAmount" numeric,
+  "ProductValueBuyFreeOrderQuantity" numeric, "ProductValueBuyFreeCostAmount" numeric, "ProductValueBuyWarehousehandlingOrderQuantity" numeric,
+  "ProductValueBuyWarehousehandlingCostAmount" numeric, "SaleOrderQuantity" numeric, "SaleCostAmount" numeric,
+  "ProductValueReturnFromSaleOrderQuantity" numeric, "ProductValueReturnFromSaleCostAmount" numeric, "ReturnFromSaleOrderQuantity" numeric,
+  "ReturnFromSaleCostAmount" numeric, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric, "ConsumptionOrderQuantity" numeric,
+  "ConsumptionCostAmount" numeric, "ReceivedLoanOrderQuantity" numeric, "ReceivedLoanCostAmount" numeric, "ReturnFromReceivedLoanOrderQuantity" numeric,
+  "ReturnFromReceivedLoanCostAmount" numeric, "PaymentLoanOrderQuantity" numeric, "PaymentLoanCostAmount" numeric,
+  "ReturnFromPaymentLoanOrderQuantity" numeric, "ReturnFromPaymentLoanCostAmount" numeric, "QuotingAgoOrderQuantity" numeric,
+  "QuotingAgoCostAmount" numeric, "ImportProductInFreeOrderQuantity" numeric, "ImportProductInFreeCostAmount" numeric,
+  "ImportProductInWarehousehandlingOrderQuantity" numeric, "ImportProductInWarehousehandlingCostAmount" numeric,
+  "ImportProductInItSelfReturnOrderQuantity" numeric, "ImportProductInItSelfReturnCostAmount" numeric, "RemindOrderQuantity" numeric,
+  "RemindCostAmount" numeric)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+DECLARE
+  p record; q record; b record; z numeric;
+  s int := CASE WHEN $3 THEN $4 ELSE $1 END; e int := CASE WHEN $5 THEN $6 END;
+  ex xml := dbo."FnFlowExcludedMoves"($9, $10, $11, $12, $16, $17);
+BEGIN
+  FOR p IN
+    SELECT pr."ID", pr."FullProductCode", pr."Name", g."Name" AS gname, pr."MeasurementUnitOfProductID" AS unit
+    FROM dbo."tblProduct" pr LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = pr."tblProductGroupOutOfLevelID"
+    WHERE pr."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $2)) x)
+      AND (NOT COALESCE($33, false) OR COALESCE(pr."tblProductGroupOutOfLevelID", '00000000-0000-0000-0000-000000000000')
+        IN (SELECT x::text::uuid FROM unnest(xpath('//Id/text()', $34)) x))
+    ORDER BY pr."FullProductCode"
+  LOOP
+    SELECT c."Amount1" / NULLIF(c."Amount2", 0) INTO z FROM dbo."tblMeasurementUnitOfProductConversion" c
+      WHERE $29 IS NOT NULL AND c."MeasurementUnitOfProductID2" = $29 AND (c."ProductID" = p."ID" OR c."MeasurementUnitOfProductID1" = p.unit) LIMIT 1;
+    z := COALESCE(z, 1);
+    SELECT c."OrderQuantity" AS qty, c."CostAmount" AS amount INTO b
+      FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $7, $8, NULL, s - 1, ex, z, false, NULL, false, false, NULL, NULL,
+        NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c ORDER BY c."RowIndex" DESC LIMIT 1;
+    SELECT count(*) AS n,
+      sum(CASE WHEN c."DocumentType" = 8 THEN c."EnterOrder" END) AS fq, sum(CASE WHEN c."DocumentType" = 8 THEN c."EnterTotalPrice" END) AS fa,
+      sum(CASE WHEN c."DocumentType" = 9 THEN c."EnterOrder" END) AS bq, sum(CASE WHEN c."DocumentType" = 9 THEN c."EnterTotalPrice" END) AS ba,
+      sum(CASE WHEN c."DocumentType" = 19 THEN c."LeaveOrder" END) AS rbq, sum(CASE WHEN c."DocumentType" = 19 THEN c."LeaveTotalPrice" END) AS rba,
+      sum(CASE WHEN c."DocumentType" = 12 THEN c."EnterOrder" END) AS teq, sum(CASE WHEN c."DocumentType" = 12 THEN c."EnterTotalPrice" END) AS tea,
+      sum(CASE WHEN c."DocumentType" = 21 THEN c."LeaveOrder" END) AS tlq, sum(CASE WHEN c."DocumentType" = 21 THEN c."LeaveTotalPrice" END) AS tla,
+      sum(CASE WHEN c."DocumentType" = 42 THEN c."LeaveOrder" END) AS sq, sum(CASE WHEN c."DocumentType" = 42 THEN c."LeaveTotalPrice" END) AS sa,
+      sum(CASE WHEN c."DocumentType" = 10 THEN c."EnterOrder" END) AS rsq, sum(CASE WHEN c."DocumentType" = 10 THEN c."EnterTotalPrice" END) AS rsa,
+      (array_agg(c."OrderQuantity" ORDER BY c."RowIndex" DESC))[1] AS rq, (array_agg(c."CostAmount" ORDER BY c."RowIndex" DESC))[1] AS ra
+    INTO q
+    FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $7, $8, s, e, ex, z, false, NULL, false, false, NULL, NULL,
+      NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c;
+    CONTINUE WHEN q.n = 0 AND COALESCE(b.qty, 0) = 0;
+    CONTINUE WHEN NOT COALESCE($28, false) AND COALESCE(q.rq, b.qty, 0) < 0;
+    RETURN QUERY SELECT p."ID", p."FullProductCode", p."Name", COALESCE(p.gname, ''),
+      COALESCE(q.fq, 0), COALESCE(q.fa, 0), COALESCE(q.bq, 0), COALESCE(q.ba, 0), COALESCE(q.rbq, 0), COALESCE(q.rba, 0),
+      COALESCE(q.teq, 0), COALESCE(q.tea, 0), COALESCE(q.tlq, 0), COALESCE(q.tla, 0), 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      COALESCE(q.sq, 0), COALESCE(q.sa, 0), COALESCE(q.rsq, 0), COALESCE(q.rsa, 0), 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric,
+      CASE WHEN $32 THEN COALESCE(b.qty, 0) ELSE 0 END, CASE WHEN $32 THEN COALESCE(b.amount, 0) ELSE 0 END,
+      0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, 0::numeric, COALESCE(q.rq, b.qty, 0), COALESCE(q.ra, b.amount, 0);
+  END LOOP;
+END $$;
+-- The lines of the sale invoices (FrmReportOfSaleFactorDetails, Reports.SaleReport.ReportOfSaleFactorDetails) between two days, of the
+-- buyers (isUsedProductBuyer), products (isUsedProduct) and invoices (isUsedSaleFactor: <SaleFactors><SaleFactor ID=".."/>) asked for,
+-- of the evidence captions listed (none listed: all), of the user (userID, when given) and, by gauranteeFilter, all lines (0), those of
+-- a guarantee company (1) or the others (2): each with its invoice, product, buyer and the voucher line it was booked in, and the sums
+-- of its own (Tax, Tol, Discount) and its invoice's (..ForHeader) parameters of the tax, toll and discount lists
+-- (<Root><TableSaleParameters><SaleParameterID>..</SaleParameterID></TableSaleParameters></Root>). No table holds the names of the
+-- provinces and cities, nor a line's item type: NULL and 0.
+CREATE FUNCTION dbo."spSelectSaleFactorDetails"("xmlSaleParametersForTax" xml, "xmlSaleParametersForToll" xml, "xmlSaleParametersForDiscount" xml,
+  "isUsedProductBuyer" boolean, "xmlProductBuyer" xml, "isUsedProduct" boolean, "xmlProduct" xml, "saleFactorDateStart" int, "saleFactorDateEnd" int,
+  "isUsedSaleFactor" boolean, "xmlSaleFactor" xml, "xmlEvidenceCaptions" xml, "userID" uuid, "gauranteeFilter" int)
+RETURNS TABLE ("SaleFactorArticleID" uuid, "SaleFactorID" uuid, "DocumentID" uuid, "DocumentArticleID" uuid, "DocumentRowIndex" int,
+  "DocumentFixRowIndex" int, "FullCodingCode" citext, "FactorDate" int, "FactorIndex" int, "FactorNumber" citext, "FactorNumber2" citext,
+  "FullProductCode" citext, "ProductName" citext, "OrderQuantity" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "Tax" bigint, "TaxForHeader" bigint, "Tol" bigint, "TolForHeader" bigint, "Discount" bigint, "DiscountForHeader" bigint,
+  "ProductBuyerName" citext, "ProductBuyerLastName" citext, "NationalId" citext, "MeliCode" citext, "BuyerTyperID" int, "PersonTypeID" int,
+  "IsRefusal" boolean, "RegistrationNumber" citext, "Fax" citext, "ZipCode" citext, "EconomicCode" citext, "Tel" citext, "Address" citext,
+  "ProductBuyerCode" citext, "ShahrCode" int, "Shahr" citext, "Ostan" citext, "OstanCode" int, "HeaderCostAmount" bigint,
+  "HeaderCostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "ProductID" uuid, "EvidenceCaptionID" uuid, "EvidenceCaptionName" citext,
+  "ItemType" int, "GuaranteeCompanyName" citext, "GuaranteeCompanyID" uuid, "WarehouseName" citext, "WarehouseID" uuid)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($1, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($2, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorID", p."SaleFactorArticleID", l.kind, round(SUM(p."ParamValue"))::bigint AS amount
+    FROM dbo."tblSaleFactorOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" s ON s."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = s."SaleParametersID"
+    GROUP BY p."SaleFactorID", p."SaleFactorArticleID", l.kind),
+  captions AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', COALESCE($12, '<root/>'::xml))) x)
+  SELECT a."ID", f."ID", d."DocumentID", d."ID", d.rowindex, d.fixrowindex, c."FullCodingCode", f."FactorDate", f."FactorIndex", f."FactorNumber",
+    f."FactorNumber2", pr."FullProductCode", pr."Name", a."OrderQuantity", a."CostAmount", a."CostAmountWithUsingParameters",
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorArticleID" = a."ID" AND s.kind = 3),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorID" = f."ID" AND s."SaleFactorArticleID" IS NULL AND s.kind = 3),
+    b."Name", b."LastName", b."NationalId", b."MeliCode", b."BuyerTyperID", b."PersonTypeID", b."IsRefusal", b."RegistrationNumber", b."Fax",
+    b."ZipCode", b."EconomicCode", b."Tel", b."Address", b."Code", b."ShahrCode", NULL::citext, NULL::citext, b."OstanCode",
+    f."CostAmount", f."CostAmountWithUsingParameters", f."ProductBuyerID", a."ProductID", f."EvidenceCaptionID", e."Name", 0,
+    g."Name", a."GuaranteeCompanyID", w."Name", a."WareHouseID"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  LEFT JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = f."EvidenceCaptionID"
+  LEFT JOIN dbo."tblGuaranteeCompany" g ON g."ID" = a."GuaranteeCompanyID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN LATERAL (SELECT da."ID", da."DocumentID", doc."RowIndex" AS rowindex, doc."FixRowIndex" AS fixrowindex
+    FROM dbo."tblDocument_Rel_SaleFactor" r JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+    JOIN dbo."tblDocument" doc ON doc."ID" = da."DocumentID" WHERE r."SaleFactorArticleID" = a."ID" LIMIT 1) d ON true
+  WHERE ($8 IS NULL OR f."FactorDate" >= $8) AND ($9 IS NULL OR f."FactorDate" <= $9)
+    AND (NOT COALESCE($4, false) OR f."ProductBuyerID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND (NOT COALESCE($6, false) OR a."ProductID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $7)) x))
+    AND (NOT COALESCE($10, false) OR f."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//SaleFactor/@ID', $11)) x))
+    AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
+    AND ($13 IS NULL OR f."UserID" = $13)
+    AND (COALESCE($14, 0) = 0 OR ($14 = 1) = (a."GuaranteeCompanyID" IS NOT NULL))
+  ORDER BY f."FactorDate", f."FactorIndex", a."RowIndex"
+$$;
+-- The lines of the returns from sale, as spSelectSaleFactorDetails gives the invoices' (the report's return ids; the returns asked for
+-- by id, <NewDataSet><Table><ID>..</ID></Table></NewDataSet>), their texts empty where the return or its buyer has none.
+CREATE FUNCTION dbo."spSelectSaleFactorReturnFromSaleDetails"("xmlSaleParametersForTax" xml, "xmlSaleParametersForToll" xml,
+  "xmlSaleParametersForDiscount" xml, "isUsedProductBuyer" boolean, "xmlProductBuyer" xml, "isUsedProduct" boolean, "xmlProduct" xml,
+  "saleFactorRetutnFromSaleDateStart" int, "saleFactorRetutnFromSaleDateEnd" int, "isUsedSaleFactorReturnFromSale" boolean,
+  "xmlSaleFactorReturnFromSale" xml, "xmlEvidenceCaptions" xml)
+RETURNS TABLE ("SaleFactorReturnFromSaleArticleID" uuid, "SaleFactorReturnFromSaleID" uuid, "DocumentID" uuid, "DocumentArticleID" uuid,
+  "DocumentRowIndex" int, "DocumentFixRowIndex" int, "FullCodingCode" citext, "ProductBuyerName" citext, "ProductBuyerLastName" citext,
+  "FactorReturnFromSaleDate" int, "FactorReturnFromSaleIndex" int, "FactorReturnFromSaleNumber" citext, "FactorReturnFromSaleNumber2" citext,
+  "FullProductCode" citext, "ProductName" citext, "OrderQuantity" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint,
+  "Tax" bigint, "TaxForHeader" bigint, "Tol" bigint, "TolForHeader" bigint, "Discount" bigint, "DiscountForHeader" bigint, "Address" citext,
+  "Tel" citext, "EconomicCode" citext, "ZipCode" citext, "Fax" citext, "RegistrationNumber" citext, "IsRefusal" boolean, "NationalId" citext,
+  "MeliCode" citext, "BuyerTyperID" int, "PersonTypeID" int, "ProductBuyerCode" citext, "ShahrCode" int, "Shahr" citext, "Ostan" citext,
+  "OstanCode" int, "HeaderCostAmount" bigint, "HeaderCostAmountWithUsingParameters" bigint, "ProductBuyerID" uuid, "ProductID" uuid,
+  "EvidenceCaptionID" uuid, "EvidenceCaptionName" citext, "ItemType" int)
+LANGUAGE sql STABLE AS $$
+  WITH lists (kind, id) AS (
+    SELECT 1, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($1, '<Root/>'::xml))) x
+    UNION ALL SELECT 2, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($2, '<Root/>'::xml))) x
+    UNION ALL SELECT 3, x::text::uuid FROM unnest(xpath('//SaleParameterID/text()', COALESCE($3, '<Root/>'::xml))) x),
+  sums AS (
+    SELECT p."SaleFactorReturnFromSaleID", p."SaleFactorReturnFromSaleArticleID", l.kind, round(SUM(p."ParamValue"))::bigint AS amount
+    FROM dbo."tblSaleFactorReturnFromSaleOrArticle_Parameters" p
+    JOIN dbo."tblSaleParametersAssign" s ON s."ID" = p."SaleParametersAssignID"
+    JOIN lists l ON l.id = s."SaleParametersID"
+    GROUP BY p."SaleFactorReturnFromSaleID", p."SaleFactorReturnFromSaleArticleID", l.kind),
+  captions AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', COALESCE($12, '<root/>'::xml))) x)
+  SELECT a."ID", f."ID", d."DocumentID", d."ID", d.rowindex, d.fixrowindex, COALESCE(c."FullCodingCode", ''), COALESCE(b."Name", ''),
+    COALESCE(b."LastName", ''), f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", f."FactorReturnFromSaleNumber",
+    f."FactorReturnFromSaleNumber2", COALESCE(pr."FullProductCode", ''), COALESCE(pr."Name", ''), a."OrderQuantity", a."CostAmount",
+    a."CostAmountWithUsingParameters",
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 1),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 2),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleArticleID" = a."ID" AND s.kind = 3),
+    (SELECT s.amount FROM sums s WHERE s."SaleFactorReturnFromSaleID" = f."ID" AND s."SaleFactorReturnFromSaleArticleID" IS NULL AND s.kind = 3),
+    COALESCE(b."Address", ''), COALESCE(b."Tel", ''), COALESCE(b."EconomicCode", ''), COALESCE(b."ZipCode", ''), COALESCE(b."Fax", ''),
+    COALESCE(b."RegistrationNumber", ''), COALESCE(b."IsRefusal", false), COALESCE(b."NationalId", ''), COALESCE(b."MeliCode", ''),
+    COALESCE(b."BuyerTyperID", 0), COALESCE(b."PersonTypeID", 0), COALESCE(b."Code", ''), b."ShahrCode", NULL::citext, NULL::citext, b."OstanCode",
+    f."CostAmount", f."CostAmountWithUsingParameters", f."ProductBuyerID", a."ProductID", f."EvidenceCaptionID", COALESCE(e."Name", ''), 0
+  FROM dbo."tblSaleFactorReturnFromSaleArticle" a
+  JOIN dbo."tblSaleFactorReturnFromSale" f ON f."ID" = a."SaleFactorReturnFromSaleID"
+  LEFT JOIN dbo."tblProduct" pr ON pr."ID" = a."ProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = b."CodingID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = f."EvidenceCaptionID"
+  LEFT JOIN LATERAL (SELECT da."ID", da."DocumentID", doc."RowIndex" AS rowindex, doc."FixRowIndex" AS fixrowindex
+    FROM dbo."tblDocument_Rel_SaleFactorReturnFromSale" r JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+    JOIN dbo."tblDocument" doc ON doc."ID" = da."DocumentID" WHERE r."SaleFactorReturnFromSaleArticleID" = a."ID" LIMIT 1) d ON true
+  WHERE ($8 IS NULL OR f."FactorReturnFromSaleDate" >= $8) AND ($9 IS NULL OR f."FactorReturnFromSaleDate" <= $9)
+    AND (NOT COALESCE($4, false) OR f."ProductBuyerID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $5)) x))
+    AND (NOT COALESCE($6, false) OR a."ProductID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $7)) x))
+    AND (NOT COALESCE($10, false) OR f."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $11)) x))
+    AND (NOT EXISTS (SELECT 1 FROM captions) OR f."EvidenceCaptionID" IN (SELECT id FROM captions))
+  ORDER BY f."FactorReturnFromSaleDate", f."FactorReturnFromSaleIndex", a."RowIndex"
+$$;
+-- A product's sale lines (the product's sale and buy detail screen, FrmSaleAndBuyDetail, ProductService.GetSaleDetail): those of the
+-- invoices the cashier made (IsFromCash) or of the others, each with its user, buyer, invoice, unit, prices and amounts, newest first.
+-- No column holds a line's discount apart from its parameters: Takfif NULL.
+CREATE FUNCTION dbo."spGetProductSaleDetail"("ProductId" uuid, "IsFromCash" boolean)
+RETURNS TABLE ("UserName" citext, "ProductBuyerName" citext, "FactorIndex" int, "FactorNumber" citext, "FactorDate" int, "OrderQuantity" numeric,
+  "Name" citext, "UnitPrice" numeric, "CustomerPrice" bigint, "Takfif" numeric, "CostAmount" bigint, "CostAmountWithUsingParameters" bigint)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(NULLIF(trim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", '')), ''), u."UserName", '')::citext,
+    trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext, f."FactorIndex", f."FactorNumber", f."FactorDate",
+    a."OrderQuantity", COALESCE(m."Name", ''), a."UnitPrice", a."CustomerPrice", NULL::numeric, a."CostAmount", a."CostAmountWithUsingParameters"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  WHERE a."ProductID" = $1 AND COALESCE(f."IsFromCash", false) = COALESCE($2, false)
+  ORDER BY f."FactorDate" DESC, f."FactorIndex" DESC, a."RowIndex"
+$$;
+-- A product's buy receipt lines (FrmSaleAndBuyDetail's buy tab, ProductService.GetBuyDetail): each with its receipt, supplier, unit,
+-- prices and amounts, newest first.
+CREATE FUNCTION dbo."spGetProductBuyDetail"("ProductId" uuid)
+RETURNS TABLE ("BuyFactorID" uuid, "SupplierName" citext, "ProductValueReceiptIndex" int, "ValueReceiptNumber" citext, "ValueReceiptDate" int,
+  "OrderQuantity" numeric, "UnitName" citext, "IsComplimentary" boolean, "UnitPrice" numeric, "CostAmountWithUsingParameters" numeric,
+  "CostPrice" bigint, "HasComplimentary" boolean)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ID", trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext, h."ProductValueReceiptIndex",
+    COALESCE(h."ValueReceiptNumber", h."ProductValueReceiptNumber", ''), h."ValueReceiptDate", a."OrderQuantity", COALESCE(m."Name", ''),
+    COALESCE(a."IsComplimentary", false), a."UnitPrice", COALESCE(a."CostAmountWithUsingParameters", a."CostAmount"), COALESCE(a."CostPrice", 0),
+    COALESCE(a."HasComplimentary", false)
+  FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = COALESCE(a."ProductSupplierID", h."ProductSupplierID")
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  WHERE a."ProductID" = $1
+  ORDER BY h."ValueReceiptDate" DESC, h."ProductValueReceiptIndex" DESC, a."RowIndex"
+$$;
+-- A product's unit conversions (FrmSaleAndBuyDetail's units tab): the two units' names, their amounts and how many of the second
+-- one the first makes (Amount2 / Amount1).
+CREATE FUNCTION dbo."spGetProductMeasurementConversionDetail"("ProductId" uuid)
+RETURNS TABLE ("Name1" citext, "Name2" citext, "Amount1" numeric, "Amount2" numeric, "Zarib" numeric)
+LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(m1."Name", ''), COALESCE(m2."Name", ''), c."Amount1", c."Amount2", c."Amount2" / NULLIF(c."Amount1", 0)
+  FROM dbo."tblMeasurementUnitOfProductConversion" c
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m1 ON m1."ID" = c."MeasurementUnitOfProductID1"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = c."MeasurementUnitOfProductID2"
+  WHERE c."ProductID" = $1
+$$;
+-- Issue 22, continued (h-l22d): the book-shop import's product indexes and the settings, users and tools screens.
+-- A product index's searchable attribute columns (AttrA to AttrH: the values of the attributes that its product's group out of
+-- levels shows in its columns 1 to 8, tblProductGruopAttribute.ColumnIndex; 0 is no column), refreshed for the group's indexes
+-- from their attribute values by spUpdateProductIndexAttributeColumns after an index or the group's attributes change
+-- (ProductIndexAttribute.InsertOrUpdateProductIndex, ProductGroup.SubmitProductGroupAttributes).
+ALTER TABLE dbo."tblProductIndex" ADD COLUMN "AttrA" citext, ADD COLUMN "AttrB" citext, ADD COLUMN "AttrC" citext, ADD COLUMN "AttrD" citext,
+  ADD COLUMN "AttrE" citext, ADD COLUMN "AttrF" citext, ADD COLUMN "AttrG" citext, ADD COLUMN "AttrH" citext;
+CREATE FUNCTION dbo."spUpdateProductIndexAttributeColumns"("ProductGroupID" uuid) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblProductIndex" i SET ("AttrA", "AttrB", "AttrC", "AttrD", "AttrE", "AttrF", "AttrG", "AttrH") = (
+      SELECT max(v."Value") FILTER (WHERE g."ColumnIndex" = 1), max(v."Value") FILTER (WHERE g."ColumnIndex" = 2),
+        max(v."Value") FILTER (WHERE g."ColumnIndex" = 3), max(v."Value") FILTER (WHERE g."ColumnIndex" = 4),
+        max(v."Value") FILTER (WHERE g."ColumnIndex" = 5), max(v."Value") FILTER (WHERE g."ColumnIndex" = 6),
+        max(v."Value") FILTER (WHERE g."ColumnIndex" = 7), max(v."Value") FILTER (WHERE g."ColumnIndex" = 8)
+      FROM dbo."tblAttributeValue" v JOIN dbo."tblProductGruopAttribute" g ON g."AttributeId" = v."AttributeId" AND g."ProductGroupId" = $1
+      WHERE v."ProductIndexId" = i."ID")
+  FROM dbo."tblProduct" p WHERE p."ID" = i."ProductID" AND p."tblProductGroupOutOfLevelID" = $1
+$$;
 -- Issue 20, continued (h-l20e: the sale invoices' clearing screens).
 -- A user's sale invoices of a day (FrmModifySaleFactorClearing), those cleared for the cashier or the others as asked: the
 -- invoice's amount and what was received for it (cash, bank, cheque, gift cards and the POS terminals). No table holds the

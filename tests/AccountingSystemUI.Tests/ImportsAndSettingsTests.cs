@@ -171,7 +171,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Sets one of 013's own settings (BLL.Properties.Settings, the addresses and keys of the outside services).</summary>
-        private static void SetBllSetting(string name, string value)
+        internal static void SetBllSetting(string name, string value)
         {
             var settings = typeof(BLL.BLLCommon).Assembly.GetType("BLL.Properties.Settings");
             object current = settings.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
@@ -569,7 +569,7 @@ namespace AccountingSystemUI.Tests
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
         /// <summary>An order as the web shop gives it (its JSON field names), paid by card, each line one product of the shop.</summary>
-        private static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
+        internal static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
             params (long product, string name, decimal quantity, decimal price)[] lines) =>
             new JObject
             {
@@ -630,7 +630,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>A product of the company under the group, at the level below it, with its sale price.</summary>
-        private static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
+        internal static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
         {
             var id = Guid.NewGuid();
             db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = group, IsChild = true, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 2).ID,
@@ -701,8 +701,10 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        private Guid AddSaleParameter(string name, Guid action) => AddSaleParameter(database, name, action);
+
         /// <summary>A sale parameter of the company on invoice rows (not the whole invoice) whose value may be changed, as the imports' discount or tax.</summary>
-        private Guid AddSaleParameter(string name, Guid action)
+        internal static Guid AddSaleParameter(CompanyDatabase database, string name, Guid action)
         {
             var id = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
