@@ -9416,3 +9416,7 @@ CREATE FUNCTION dbo."spUpdateProductIndexAttributeColumns"("ProductGroupID" uuid
       WHERE v."ProductIndexId" = i."ID")
   FROM dbo."tblProduct" p WHERE p."ID" = i."ProductID" AND p."tblProductGroupOutOfLevelID" = $1
 $$;
+-- The default row of the sale pricing's priorities (UserSettings.SettingSettingSalePricing reads its value as a list of priorities
+-- in XML, the store settings screen FrmSettingsManager lists and saves them): empty, no priority chosen.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('dc06c805-0000-4000-8000-000000000001', 'dc06c805-c2b0-4b54-b7fc-35d382a21961', NULL, 'SettingSettingSalePricing', '');

@@ -102,6 +102,34 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        [Fact]
+        public void TheStoreSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // The user's settings as the sign-in reads them; the main window is on the screen, as the program shows it (the
+                // screen reads its settings on a thread of its own and hands them to the screen's controls, then lets them be saved).
+                ImportsAndSettingsTests.ReadSettingsAgain();
+                _ = main.Handle;
+                var form = ImportsAndSettingsTests.Open<FrmSettingsManager>(main, FrmSettingsManager.id);
+                var ok = Field<Button>(form, "btnOK");
+                Assert.Empty(RunUntil(() => { }, m => ok.Enabled));
+                // The default buyer's name becomes optional, and the names the buyers without one take are typed in.
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chbIsProductBuyerNameAndLastnameOptional").Checked = true;
+                Field<Control>(form, "txtProductBuyerDefaultName").Text = "مشتری";
+                Field<Control>(form, "txtProductBuyerDefaultLastName").Text = "نقدی";
+                Assert.Equal(new[] { "Information: " }, RunUntil(ok.PerformClick, m => form.IsDisposed).Select(m => m.Substring(0, 13)));
+
+                ImportsAndSettingsTests.ReadSettingsAgain();
+                form = ImportsAndSettingsTests.Open<FrmSettingsManager>(main, FrmSettingsManager.id);
+                ok = Field<Button>(form, "btnOK");
+                Assert.Empty(RunUntil(() => { }, m => ok.Enabled));
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "chbIsProductBuyerNameAndLastnameOptional").Checked);
+                Assert.Equal("مشتری", Field<Control>(form, "txtProductBuyerDefaultName").Text);
+                Assert.Equal("نقدی", Field<Control>(form, "txtProductBuyerDefaultLastName").Text);
+                form.Close();
+            }
+        }
     }
 
     /// <summary>The products' links to the tax office's goods ids (FrmLinkProductsToTaxCollect), on a company database of its own.</summary>
