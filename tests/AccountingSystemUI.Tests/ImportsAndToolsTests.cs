@@ -130,6 +130,52 @@ namespace AccountingSystemUI.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheMobileUsersAccessGroupsAreAssignedAndReadBack()
+        {
+            // A user of the mobile program (as the users screen makes one) and two access groups.
+            Guid user = Guid.NewGuid(), stock = Guid.NewGuid(), sales = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.ExecuteCommand("INSERT INTO [User] (Id, IsSystemAccount, UserName, NameForShow, LastActivityDate, RegisterDate, EmailConfirmed, PhoneNumberConfirmed) " +
+                    "VALUES ({0}, 0, 'sara', 'سارا کریمی', {1}, {1}, 1, 1)", user, DateTime.Now);
+                foreach (var (id, name) in new[] { (stock, "انبار"), (sales, "فروش") })
+                    db.ExecuteCommand("INSERT INTO Role (Id, Name, Permissions) VALUES ({0}, {1}, '')", id, name);
+            }
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var form = ImportsAndSettingsTests.Open<WebServiceForms.FrmWebServiceAssignRolesToUsers>(main, WebServiceForms.FrmWebServiceAssignRolesToUsers.Id);
+                var users = Field<ComboBox>(form, "cmbUsers");
+                Assert.Empty(RunUntil(() => { }, m => users.DataSource != null));
+                users.SelectedValue = user;
+                var grid = Field<DataGridView>(form, "hGrid1");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(0, view.DataRowCount);
+                // Into edit mode: every group is listed; the sales group is ticked with a click on its row, and saved.
+                Field<Button>(form, "btnEdit").PerformClick();
+                Assert.Equal(2, view.DataRowCount);
+                int row = Enumerable.Range(0, view.DataRowCount).Single(i => Equals(view.GetRowCellValue(i, "RoleId"), sales));
+                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+                // A save without error says nothing.
+                Assert.Empty(RunUntil(Field<Button>(form, "btnSave").PerformClick, m => true));
+                // Out of edit mode, and the screen closed.
+                Field<Button>(form, "btnEdit").PerformClick();
+                form.Close();
+
+                // The screen opened again lists the user's group.
+                form = ImportsAndSettingsTests.Open<WebServiceForms.FrmWebServiceAssignRolesToUsers>(main, WebServiceForms.FrmWebServiceAssignRolesToUsers.Id);
+                users = Field<ComboBox>(form, "cmbUsers");
+                Assert.Empty(RunUntil(() => { }, m => users.DataSource != null));
+                users.SelectedValue = user;
+                view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(new object[] { "فروش" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Name")).ToArray());
+                form.Close();
+            }
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                Assert.Equal(new[] { sales }, db.UserRoles.Where(r => r.UserId == user).Select(r => r.RoleId).ToArray());
+        }
     }
 
     /// <summary>The products' links to the tax office's goods ids (FrmLinkProductsToTaxCollect), on a company database of its own.</summary>
