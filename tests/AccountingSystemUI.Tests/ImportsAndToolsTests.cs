@@ -243,7 +243,7 @@ namespace AccountingSystemUI.Tests
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
         /// <summary>Clicks a tile of the import screens (DevExpress' TileItem), as the user does.</summary>
-        private static void ClickTile(Form form, string tile)
+        internal static void ClickTile(Form form, string tile)
         {
             var item = Field<DevExpress.XtraEditors.TileItem>(form, tile);
             typeof(DevExpress.XtraEditors.TileItem).GetMethod("OnItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -320,6 +320,47 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(new[] { "978-964-00-0001 tous", "978-964-00-0002 sokhan" }, indexes.Select(i => string.Join(" ",
                     db.tblAttributeValues.Where(v => v.ProductIndexId == i.ID).OrderBy(v => v.AttributeId == publisher).Select(v => v.Value))).ToArray());
                 Assert.Equal("978-964-00-0001 tous", db.ExecuteQuery<string>("SELECT AttrA + ' ' + AttrB FROM tblProductIndex WHERE ID = {0}", indexes[0].ID).Single());
+            }
+        }
+    }
+
+    /// <summary>The book-shop import's buyers (FrmImportFromVelmeLor), on a company database of its own (one buyers' account).</summary>
+    public class BookShopBuyersImportTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public BookShopBuyersImportTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        [Fact]
+        public void TheBookShopsBuyersAreImportedAsBuyers()
+        {
+            Guid account;
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // The buyers' account (one for all) the settings hold, and the shop's address.
+                ImportsAndSettingsTests.SetUpSaleImport(database);
+                account = UserSettings.CodingForProductBuyer.Value;
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/api";
+                ImportsAndSettingsTests.SetBllSetting("VelmeLorBaseAddress", address);
+                using (var shop = new VelmeLorBookShop.VelmeLorBookShop(address))
+                {
+                    shop.AddBuyer(new JObject { ["id"] = 7, ["first_name"] = "سارا", ["last_name"] = "کریمی", ["mobile"] = "09121111111", ["national_code"] = "0012345678" });
+                    shop.AddBuyer(new JObject { ["id"] = 8, ["first_name"] = "نیما", ["last_name"] = "رضایی", ["mobile"] = "09122222222", ["national_code"] = "0023456789" });
+                    var form = ImportsAndSettingsTests.Open<ImportFromOther.VelmeLor.FrmImportFromVelmeLor>(main, ImportFromOther.VelmeLor.FrmImportFromVelmeLor.id);
+                    var tiles = ImportsAndSettingsTests.Field<Control>(form, "tileControl2");
+                    Assert.Empty(ImportsAndSettingsTests.RunUntil(() => BookShopImportTests.ClickTile(form, "tiCustomer"), m => m.Count > 0 || tiles.Enabled));
+                    form.Close();
+                }
+            }
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                // The shop's buyers became the company's, under the buyers' account, with their mobiles and national codes.
+                var buyers = db.tblProductBuyers.Where(b => b.Mobile != "").OrderBy(b => b.Mobile).ToList();
+                Assert.Equal(new[] { "سارا کریمی 09121111111 0012345678", "نیما رضایی 09122222222 0023456789" },
+                    buyers.Select(b => $"{b.Name} {b.Mobile} {b.EconomicCode}").ToArray());
+                Assert.All(buyers, b => Assert.Equal(account, b.CodingID));
             }
         }
     }
