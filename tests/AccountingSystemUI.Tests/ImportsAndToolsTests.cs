@@ -304,6 +304,8 @@ namespace AccountingSystemUI.Tests
                     var tiles = Field<Control>(form, "tileControl2");
                     Assert.Empty(RunUntil(() => ClickTile(form, "tiProducts"), m => tiles.Enabled));
                     Assert.Equal(1, shop.TokensIssued);
+                    // Imported again (existing products not updated): the books already imported are left as they are.
+                    Assert.Empty(RunUntil(() => ClickTile(form, "tiProducts"), m => tiles.Enabled && shop.TokensIssued == 2));
                     form.Close();
                 }
             }
