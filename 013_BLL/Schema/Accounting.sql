@@ -9399,3 +9399,45 @@ LANGUAGE sql STABLE AS $$
   SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
+-- Issue 21, continued (h-l21d: the customers' accounts).
+-- The persons' remainders (Person.GetPersonRemainingReport, FrmPersonRemainingReport's debit and credit reports): each
+-- person of a ticked kind (all with ShowAll) whose own table names an account, with the debits and credits of the active
+-- vouchers' articles (notes left out) on that account between the dates (NULL leaves that end open), the days of its last
+-- debit and last credit; the debit report (ShowBedOrBes) keeps those whose debits are more and shows that excess, the
+-- credit report those whose credits are more and shows theirs. Exhibitors and cashiers hold no account: none is listed.
+CREATE FUNCTION dbo."SpSelectPersonRemainingReport"("FromDate" int, "ToDate" int, "ShowBedOrBes" boolean, "ShowAll" boolean, "ShowProductBuyers" boolean,
+  "ShowProductSuppliers" boolean, "ShowSaleMarketings" boolean, "ShowCouriers" boolean, "ShowExhibitors" boolean, "ShowContractors" boolean,
+  "ShowCashiers" boolean, "ShowDriver" boolean, "ShowPersonnel" boolean)
+RETURNS TABLE ("PersonSubSystemID" uuid, "FullName" citext, "CodingID" uuid, "CodingName" citext, "CodingCode" citext, "SumBed" bigint, "SumBes" bigint,
+  "Remain" bigint, "PersonType" int, "PersonTypeName" citext, "LastBedDate" citext, "LastBesDate" citext, "Mobile" citext, "Tel" citext)
+LANGUAGE sql STABLE AS $$
+  WITH p AS (
+    SELECT b."ID", COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", '') AS "FullName", b."CodingID", 1 AS "Kind", 'مشتری' AS "KindName", b."Mobile", b."Tel"
+      FROM dbo."tblProductBuyer" b WHERE $4 OR $5
+    UNION ALL SELECT s."ID", COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''), s."CodingID", 2, 'تامین کننده', s."Mobile", s."Tel"
+      FROM dbo."tblProductSupplier" s WHERE $4 OR $6
+    UNION ALL SELECT m."ID", COALESCE(m."Name", '') || ' ' || COALESCE(m."LastName", ''), m."CodingID", 8, 'بازاریاب', m."Mobile", m."Tel"
+      FROM dbo."tblSaleMarketing" m WHERE $4 OR $7
+    UNION ALL SELECT c."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), c."BedCodingID", 5, 'پیک', NULL, NULL
+      FROM dbo."tblCourier" c JOIN dbo."tblPerson" n ON n."ID" = c."PersonID" WHERE $4 OR $8
+    UNION ALL SELECT c."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), c."CodingID", 7, 'پیمانکار', NULL, NULL
+      FROM dbo."tblContractor" c JOIN dbo."tblPerson" n ON n."ID" = c."PersonID" WHERE $4 OR $10
+    UNION ALL SELECT d."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), d."BedCodingID", 6, 'راننده', NULL, NULL
+      FROM dbo."tblDriver" d JOIN dbo."tblPerson" n ON n."ID" = d."PersonID" WHERE $4 OR $12
+    UNION ALL SELECT e."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), e."CodingSalaryID", 9, 'پرسنل', NULL, NULL
+      FROM dbo."tblPersonnel" e JOIN dbo."tblPerson" n ON n."ID" = e."PersonID" WHERE $4 OR $13),
+  r AS (
+    SELECT p.*, c."Name" AS "CodingName", c."FullCodingCode",
+      COALESCE(sum(a."Bed"), 0)::bigint AS "SumBed", COALESCE(sum(a."Bes"), 0)::bigint AS "SumBes",
+      max(d."DocumentDate") FILTER (WHERE a."Bed" > 0) AS "LastBed", max(d."DocumentDate") FILTER (WHERE a."Bes" > 0) AS "LastBes"
+    FROM p JOIN dbo."tblCoding" c ON c."ID" = p."CodingID"
+    LEFT JOIN (dbo."tblDocumentArticle" a JOIN dbo."tblDocument" d ON d."ID" = a."DocumentID" AND d."IsActive"
+        AND d."DocumentStatusID" <> '1fe2bae6-1290-4a15-887d-8a99b16b66b4')
+      ON a."CodingID" = p."CodingID" AND ($1 IS NULL OR d."DocumentDate" >= $1) AND ($2 IS NULL OR d."DocumentDate" <= $2)
+    GROUP BY p."ID", p."FullName", p."CodingID", p."Kind", p."KindName", p."Mobile", p."Tel", c."Name", c."FullCodingCode")
+  SELECT r."ID", btrim(r."FullName")::citext, r."CodingID", r."CodingName", r."FullCodingCode", r."SumBed", r."SumBes",
+    CASE WHEN $3 THEN r."SumBed" - r."SumBes" ELSE r."SumBes" - r."SumBed" END, r."Kind", r."KindName"::citext,
+    dbo."FnIntDateToString"(r."LastBed"), dbo."FnIntDateToString"(r."LastBes"), r."Mobile", r."Tel"
+  FROM r WHERE CASE WHEN $3 THEN r."SumBed" > r."SumBes" ELSE r."SumBes" > r."SumBed" END
+  ORDER BY r."FullCodingCode"
+$$;

@@ -323,11 +323,11 @@ namespace SaleUI
 			MessagesType execute = AccountingSystemUI.Messages.Show.DeleteQuestion(MessageWords.DoYouWantToExecute);
 			if (execute == MessagesType.Yes)
 			{
-                // The row is removed only when Show.Error returns non-zero for the delete result.
+                // The row is removed only when the delete gave no error (Show.Error: NoMessages).
                 // Only the grid row is dropped; the list is not reloaded.
                 if (AccountingSystemUI.Messages.Show.Error(
                         BLL.Person.DeleteProductBuyer(CurrentRowItem.ID, CommonMethods.CurrentFinancialYear),
-                        OperationType.Delete) != 0)
+                        OperationType.Delete) == MessagesType.NoMessages)
 				{
 					this.gridView1.DeleteRow(this.gridView1.FocusedRowHandle);
 					this.gridView1.RefreshData();

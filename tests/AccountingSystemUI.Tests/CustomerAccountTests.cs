@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using BLL.CustomClass;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.TreasuryTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The customers' accounts: the screens that show a customer's remainder, list the customers and their balances, in a
+    /// company database of their own with the sale tests' products and buyer (Ali, whose account is put in here) and the
+    /// accounts TreasuryTests sets up.
+    /// </summary>
+    public class CustomerAccountTests : IClassFixture<SaleCompany>, IDisposable
+    {
+        private readonly SaleCompany database;
+        private readonly TreasuryTests treasury;
+        private static readonly Guid saleCoding = Guid.NewGuid();
+
+        public CustomerAccountTests(SaleCompany database)
+        {
+            this.database = database;
+            treasury = new TreasuryTests(database);
+            using (var connection = new SqlConnection(database.ConnectionString))
+            {
+                connection.Open();
+                foreach (var (id, name, code) in new[] { (database.Ali.CodingID, "علی رضایی", 13), (saleCoding, "فروش", 14) })
+                    using (var command = new SqlCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, " +
+                        "CodingCode, CodingCode_int, Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
+                        "SELECT @id, (SELECT ID FROM tblCodingLevel), @a, @a, @a, @name, @code, @number, '', @name, 1, 1, 0, 0, 1, @code " +
+                        "WHERE NOT EXISTS (SELECT 1 FROM tblCoding WHERE ID = @id)", connection))
+                    {
+                        command.Parameters.AddWithValue("@id", id);
+                        command.Parameters.AddWithValue("@a", Guid.NewGuid());
+                        command.Parameters.AddWithValue("@name", name);
+                        command.Parameters.AddWithValue("@code", code.ToString());
+                        command.Parameters.AddWithValue("@number", code);
+                        command.ExecuteNonQuery();
+                    }
+            }
+        }
+
+        public void Dispose() => treasury.Dispose();
+
+        /// <summary>Ticks the one record the voucher maker of the menu id lists and turns it into a voucher in the automatic mode.</summary>
+        private static void ToVoucher<T>(FrmMain main, Guid menuId)
+        {
+            using (var screen = Open<FrmGridListOfMustBeDocument>(main, menuId))
+            {
+                Application.DoEvents();
+                var row = Assert.Single(Field<GridListOfMustBeDocument>(screen, "gridListOfMustBeDocument1").GetGrid.GetRows());
+                row.IsChecked = true;
+                Field<CheckBox>(screen, "chkAuto").Checked = true;
+                Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnConvertToDocument")));
+                Assert.Empty(((GridListOfMustBeDocumentItem<T>)row.DataRow).Errors);
+            }
+        }
+
+        /// <summary>
+        /// A customer's remainder follows a sale invoice of his, saved from the simple sale screen, and a cash receipt from him,
+        /// each turned into a voucher: the debtors' report (FrmPersonRemainingReport, its debit id) lists him with the invoice
+        /// as his debit, the receipt as his credit and their difference, the creditors' report (its credit id) does not, and
+        /// the customers' remainder report (FrmCustomerRemainReport) shows the same remainder as his row is chosen.
+        /// </summary>
+        [Fact]
+        public void ACustomersRemainderFollowsASavedSaleInvoiceAndAReceipt()
+        {
+            using (var main = new FrmMain())
+            {
+                using (var sale = new SaleTests(database).Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+                {
+                    // The sale invoice's voucher is made as it is saved, one temporary voucher an invoice (a note is no
+                    // remainder), against the sale account of the settings.
+                    UserSettings.AutomaticDocumentForSale = new BLL.CustomClass.FreeAndCustomClass.AutomaticDocumentSettings(
+                        BLLCommon.EnumList.AutomaticDocumentStatus.DocumentPerSubSystem, BLLCommon.EnumList.SummaryType.None);
+                    UserSettings.CodingForSale = saleCoding;
+                    UserSettings.DocumentInsertInSubSystemStatus = BLL.EnumList.DocumentStatus.Temp;
+                    SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                    SaleTests.PickBuyer(sale, "20");
+                    SaleTests.AddRow(SaleTests.Field<SaleFactor.DevGridFactor>(sale, "gridFactor1"), database.Pen, 2, 1500);
+                    Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                }
+                using (var cash = new FrmInOutCash_Quick(BLL.EnumList.CashType.Received))
+                {
+                    cash.Show();
+                    Click(cash, "btnAddNew");
+                    Field<UserCmbCodingWithCostCenter_V2>(cash, "userCmbCodingWithCostCenter_V21_Cash").CurrentCoding = Coding.Select(p => p.ID == bankCoding).Single();
+                    Field<Control>(cash, "txtDescription").Text = "دریافت از علی";
+                    Field<SelectCodingWithCostCenter>(cash, "selectCodingWithCostCenter1Other").CurrentCoding = Coding.Select(p => p.ID == database.Ali.CodingID).Single();
+                    Field<Control>(cash, "txtPrice").Text = "1000";
+                    Field<Control>(cash, "txtDocumentNumber").Text = "5";
+                    Click(cash, "btnAddArticle");
+                    LoginTests.MessageOf(() => Click(cash, "btnSave"));
+                }
+                ToVoucher<tblCashReceived>(main, FrmGridListOfMustBeDocument.FormCreateCashInDocumentID);
+
+                using (var report = Open<Person.FrmPersonRemainingReport>(main, Person.FrmPersonRemainingReport.Id_bed))
+                {
+                    Field<CheckBox>(report, "rdbAll").Checked = true;
+                    Click(report, "btnSearch");
+                    var row = Assert.Single((List<SpSelectPersonRemainingReportResult>)Field<DevExpress.XtraGrid.GridControl>(report, "gridControl1").DataSource);
+                    Assert.Equal((database.Ali.ID, "Ali Rezaei", 3000L, 1000L, 2000L), (row.PersonSubSystemID, row.FullName, row.SumBed, row.SumBes, row.Remain));
+                }
+                using (var report = Open<Person.FrmPersonRemainingReport>(main, Person.FrmPersonRemainingReport.Id_bes))
+                {
+                    Field<CheckBox>(report, "rdbAll").Checked = true;
+                    Click(report, "btnSearch");
+                    Assert.Empty((List<SpSelectPersonRemainingReportResult>)Field<DevExpress.XtraGrid.GridControl>(report, "gridControl1").DataSource);
+                }
+                using (var report = Open<Receiption.Reports.FrmCustomerRemainReport>(main, Receiption.Reports.FrmCustomerRemainReport.Id))
+                {
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "gridView1");
+                    view.FocusedRowHandle = view.LocateByValue("ID", database.Ali.ID);
+                    Assert.Equal("2,000", Field<Control>(report, "lblCustomerRemain").Text);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The customers' list (FrmCustomerList2, from its menu id) shows the active customers; the inactive ones are listed
+        /// under their filter, and one of them is deleted once the user agrees: gone from the list and the database.
+        /// </summary>
+        [Fact]
+        public void TheCustomersAreListedAndOneIsDeleted()
+        {
+            var sara = new tblProductBuyer { ID = Guid.NewGuid(), CodingID = Guid.NewGuid(), ProductBuyerGroupID = Guid.NewGuid(), PersonID = Guid.NewGuid(),
+                Name = "Sara", LastName = "Ahmadi", Code = "21", IsActive = false, IsProductBuyerNormalType = true, IsNormalPrice = true };
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblProductBuyers.InsertOnSubmit(sara);
+                db.SubmitChanges();
+            }
+            using (FrmMain main = treasury.SignedIn())
+            using (var list = Open<SaleUI.FrmCustomerList2>(main, SaleUI.FrmCustomerList2.id))
+            {
+                var grid = Field<RALRIBEX.DevComponent.HGrid>(list, "hGrid1");
+                Assert.Equal(new[] { "Ali" }, ((List<BLL.Models.CustomerModel>)grid.DataSource).Select(c => c.Name));
+                Field<RadioButton>(list, "rdbNotActive").Checked = true;
+                Assert.Equal(new[] { "Sara" }, ((List<BLL.Models.CustomerModel>)grid.DataSource).Select(c => c.Name));
+
+                Assert.NotNull(Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
+                Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").DataRowCount);
+                Assert.False(DB.DataBase.tblProductBuyers.Any(b => b.ID == sara.ID));
+            }
+        }
+    }
+}
