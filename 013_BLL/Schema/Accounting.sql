@@ -9441,3 +9441,7 @@ LANGUAGE sql STABLE AS $$
   FROM r WHERE CASE WHEN $3 THEN r."SumBed" > r."SumBes" ELSE r."SumBes" > r."SumBed" END
   ORDER BY r."FullCodingCode"
 $$;
+-- A profit and loss report's rows go with it (CostAndBenefit.Delete deletes the report alone; the LINQ to SQL mapping of its
+-- rows declares the cascade).
+CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblBalanceSheet" FOR EACH ROW
+  EXECUTE FUNCTION dbo."FnCascadeDelete"('tblBalanceSheetArticel', 'BalanceSheetID');

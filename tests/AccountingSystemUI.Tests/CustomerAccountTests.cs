@@ -148,5 +148,33 @@ namespace AccountingSystemUI.Tests
                 Assert.False(DB.DataBase.tblProductBuyers.Any(b => b.ID == sara.ID));
             }
         }
+
+        /// <summary>
+        /// The profit and loss reports' list (FrmCostAndBenefitList, from its menu id) lists a saved report with its range, and
+        /// deletes it, with its rows, once the user agrees (its add, edit and view screens are among the missing ones: the
+        /// report is saved through CostAndBenefit.Insert, as its add screen would).
+        /// </summary>
+        [Fact]
+        public void AProfitAndLossReportIsListedAndDeleted()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                Guid id = Guid.NewGuid();
+                Assert.Empty(CostAndBenefit.Insert(id, CommonMethods.CurrentFinancialYear, "سود و زیان ۱۴۰۵", "", 14050101, 14051229, 1, 100,
+                    new List<tblDocumentStatus>(), CostAndBenefit.CreateStaticCostAndBenefitArticles(id), out _));
+                using (var list = Open<BalanceSheets.FrmCostAndBenefitList>(main, BalanceSheets.FrmCostAndBenefitList.id))
+                {
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(list, "grdCostAndBenefitList");
+                    var row = (BalanceSheetDisplay)Assert.Single(grid.GetRows()).DataRow;
+                    Assert.Equal((id, "سود و زیان ۱۴۰۵", 14050101L, 14051229L, 1, 100), (row.Id, row.Name, row.FromDate, row.ToDate, row.FromNumber, row.ToNumber));
+
+                    grid.MoveToRowIndex(0);
+                    Assert.NotNull(Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
+                    Assert.Empty(grid.GetRows());
+                    Assert.False(DB.DataBase.tblBalanceSheets.Any(s => s.ID == id));
+                    Assert.False(DB.DataBase.tblBalanceSheetArticels.Any(a => a.BalanceSheetID == id));
+                }
+            }
+        }
     }
 }
