@@ -9401,10 +9401,11 @@ LANGUAGE sql STABLE AS $$
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
 -- Issue 21, continued (h-l21d: the customers' accounts).
 -- The persons' remainders (Person.GetPersonRemainingReport, FrmPersonRemainingReport's debit and credit reports): each
--- person of a ticked kind (all with ShowAll) whose own table names an account, with the debits and credits of the active
--- vouchers' articles (notes left out) on that account between the dates (NULL leaves that end open), the days of its last
--- debit and last credit; the debit report (ShowBedOrBes) keeps those whose debits are more and shows that excess, the
--- credit report those whose credits are more and shows theirs. Exhibitors and cashiers hold no account: none is listed.
+-- person of a ticked kind (all with ShowAll) whose own table names an account (an exhibitor: his person's booth account, code
+-- type 1), with the debits and credits of the active vouchers' articles (notes left out) on that account between the dates
+-- (NULL leaves that end open), the days of its last debit and last credit; the debit report (ShowBedOrBes) keeps those whose
+-- debits are more and shows that excess, the credit report those whose credits are more and shows theirs. Cashiers hold no
+-- account: none is listed.
 CREATE FUNCTION dbo."SpSelectPersonRemainingReport"("FromDate" int, "ToDate" int, "ShowBedOrBes" boolean, "ShowAll" boolean, "ShowProductBuyers" boolean,
   "ShowProductSuppliers" boolean, "ShowSaleMarketings" boolean, "ShowCouriers" boolean, "ShowExhibitors" boolean, "ShowContractors" boolean,
   "ShowCashiers" boolean, "ShowDriver" boolean, "ShowPersonnel" boolean)
@@ -9420,6 +9421,9 @@ LANGUAGE sql STABLE AS $$
       FROM dbo."tblSaleMarketing" m WHERE $4 OR $7
     UNION ALL SELECT c."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), c."BedCodingID", 5, 'پیک', NULL, NULL
       FROM dbo."tblCourier" c JOIN dbo."tblPerson" n ON n."ID" = c."PersonID" WHERE $4 OR $8
+    UNION ALL SELECT e."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), r."CodingID", 4, 'غرفه دار', NULL, NULL
+      FROM dbo."tblExhibitor" e JOIN dbo."tblPerson" n ON n."ID" = e."PersonID"
+      JOIN dbo."tblCoding_Rel_Person" r ON r."PersonID" = e."PersonID" AND r."CodeTypeID" = 1 WHERE $4 OR $9
     UNION ALL SELECT c."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), c."CodingID", 7, 'پیمانکار', NULL, NULL
       FROM dbo."tblContractor" c JOIN dbo."tblPerson" n ON n."ID" = c."PersonID" WHERE $4 OR $10
     UNION ALL SELECT d."ID", COALESCE(n."FirstName" || ' ', '') || COALESCE(n."LastName", ''), d."BedCodingID", 6, 'راننده', NULL, NULL
@@ -9445,3 +9449,49 @@ $$;
 -- rows declares the cascade).
 CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblBalanceSheet" FOR EACH ROW
   EXECUTE FUNCTION dbo."FnCascadeDelete"('tblBalanceSheetArticel', 'BalanceSheetID');
+-- The exhibitors with their person's name (Exhibitor.SelectAll: the contract screen's exhibitor box), by name; IsActive NULL
+-- gives all, else those of that state.
+CREATE FUNCTION dbo."SpGetExhibitiors"("IsActive" boolean)
+RETURNS TABLE ("ID" uuid, "ExhibitorName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT e."ID", btrim(COALESCE(p."FirstName", '') || ' ' || COALESCE(p."LastName", ''))::citext AS n
+  FROM dbo."tblExhibitor" e JOIN dbo."tblPerson" p ON p."ID" = e."PersonID"
+  WHERE $1 IS NULL OR e."IsActive" = $1
+  ORDER BY n
+$$;
+-- A clearing's sale and return rows (ExhibitorContractClearing.CalculateSumPrice): the rows of the ids in ArticleID (the
+-- Items_XML/ID elements) are stamped with the clearing, which keeps them out of the other clearings; the rows stamped.
+CREATE FUNCTION dbo."SpUpdateSaleFactorArticleClearingID"("ArticleID" xml, "ExhibitorContractClearingID" uuid) RETURNS int LANGUAGE sql AS $$
+  WITH u AS (UPDATE dbo."tblSaleFactorArticle" SET "ExhibitorClearingId" = $2
+    WHERE "ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $1)) x) RETURNING 1)
+  SELECT count(*)::int FROM u
+$$;
+CREATE FUNCTION dbo."SpUpdateReturnFromSaleArticleClearingID"("ArticleID" xml, "ExhibitorContractClearingID" uuid) RETURNS int LANGUAGE sql AS $$
+  WITH u AS (UPDATE dbo."tblSaleFactorReturnFromSaleArticle" SET "ExhibitorClearingId" = $2
+    WHERE "ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $1)) x) RETURNING 1)
+  SELECT count(*)::int FROM u
+$$;
+-- The exhibitors' clearings (FrmExhibitorContractClearingReport) whose period ends between the two moments (yyyyMMddHHmm),
+-- with or without a voucher (hasDocument; NULL: all): each with its exhibitor, the exhibitor's booth account (its person's
+-- account of code type 1), its booth, its totals, the net of its sales and returns and its maker, by the end of its period.
+CREATE FUNCTION dbo."spExhibitorSettlementReport"("hasDocument" boolean, "fromDate" bigint, "toDate" bigint)
+RETURNS TABLE ("ID" uuid, "ExhibitorFullName" citext, "ExhibitorCodingName" citext, "ExhibitorFullCodingCode" citext, "ExhibitionName" citext,
+  "ExhibitorContractClearingToDate" bigint, "CreateDateTime" bigint, "ExibitorTotalSale" bigint, "ExhibitorTotalReturnFromSale" bigint,
+  "PurePrice" bigint, "ShopTotalIncome" bigint, "ShopTotalRentIncome" bigint, "HasDocument" int, "CreatorFullName" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT c."ID", btrim(COALESCE(p."FirstName", '') || ' ' || COALESCE(p."LastName", ''))::citext, a."Name", a."FullCodingCode", b."Name",
+    c."ToDateTime", c."CreateDateTime", c."ExibitorTotalSale", c."ExhibitorTotalReturnFromSale", c."ExibitorTotalSale" - c."ExhibitorTotalReturnFromSale",
+    c."ShopTotalIncome", c."ShopTotalRentIncome", d.has, btrim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", ''))::citext
+  FROM dbo."tblExhibitorContractClearing" c
+  JOIN dbo."tblExhibitorContract" k ON k."ID" = c."ExibitorContractID"
+  JOIN dbo."tblExhibition" b ON b."ID" = k."ExhibitonID"
+  JOIN dbo."tblExhibitor" e ON e."ID" = k."ExhibitorID"
+  LEFT JOIN dbo."tblPerson" p ON p."ID" = e."PersonID"
+  LEFT JOIN dbo."tblCoding_Rel_Person" r ON r."PersonID" = e."PersonID" AND r."CodeTypeID" = 1
+  LEFT JOIN dbo."tblCoding" a ON a."ID" = r."CodingID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = c."CreatorUserID"
+  CROSS JOIN LATERAL (SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo."tblDocument_Rel_ExhibitorContractClearing" x
+    WHERE x."ExhibitorContractClearingID" = c."ID") THEN 1 ELSE 0 END AS has) d
+  WHERE c."ToDateTime" BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
+  ORDER BY c."ToDateTime"
+$$;

@@ -176,5 +176,70 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// An exhibitor's contract (FrmExhibitorContracts, from its menu id) is made in its dialog for the exhibitor's booth,
+        /// saved and listed with its exhibitor and booth, then cleared for its rent: the clearing is listed under the contract
+        /// and by the clearings' report.
+        /// </summary>
+        [Fact]
+        public void AnExhibitorsContractIsSavedListedAndCleared()
+        {
+            Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), FirstName = "Mina",
+                    LastName = "Karimi", IsActive = true });
+                db.tblExhibitors.InsertOnSubmit(new tblExhibitor { ID = exhibitor, PersonID = person, IsActive = true });
+                db.tblExhibitions.InsertOnSubmit(new tblExhibition { ID = booth, Name = "غرفه ۱", ExhibitionGroupID = Guid.NewGuid(), ExhibitorID = exhibitor,
+                    IsActive = true });
+                db.SubmitChanges();
+            }
+            using (FrmMain main = treasury.SignedIn())
+            using (var contracts = Open<ExhibitorContracts.FrmExhibitorContracts>(main, ExhibitorContracts.FrmExhibitorContracts.Id))
+            {
+                WithDialog<ExhibitorContracts.FrmExhibitorContractInsertOrUpdate>(dialog =>
+                {
+                    Field<Control>(dialog, "txtFromValue").Text = "0";
+                    Field<Control>(dialog, "txtToValue").Text = "1000000";
+                    Field<Control>(dialog, "txtBenefit").Text = "10";
+                    Field<Control>(dialog, "txtRentValue").Text = "500000";
+                    Field<Control>(dialog, "txtPledge").Text = "0";
+                    Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnInsert")));
+                }, () => Click(contracts, "btnNew"));
+                var contract = DB.DataBase.tblExhibitorContracts.Single();
+                Assert.Equal((exhibitor, booth, 10m, 500000L, CommonMethods.CurrentFinancialYear.EndDate), (contract.ExhibitorID, contract.ExhibitonID, contract.Benefit, contract.RentValue, contract.ToDate));
+                var row = Assert.Single((List<ExhibitorContracts.ExhibitorContractDisplay>)Field<RALRIBEX.DevComponent.HGrid>(contracts, "hGrid1").DataSource);
+                Assert.Equal(("Mina Karimi", "غرفه ۱"), (row.ExhibitorName, row.ExhibitionName));
+
+                // Cleared: the contract's clearings (FrmExhibitorContractClearing) take a new one of the rent agreed, of today.
+                WithDialog<ExhibitorContracts.FrmExhibitorContractClearing>(clearings =>
+                {
+                    WithDialog<ExhibitorContracts.FrmExhibitorContractClearingAddOrUpdate>(clearing =>
+                    {
+                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(clearing, "txtFromDate").Value =
+                            Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(clearing, "txtToDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(contract.FromDate);
+                        Field<Control>(clearing, "txtTotalRent").Text = "500000";
+                        Assert.Null(LoginTests.MessageOf(() => Click(clearing, "btnNew")));
+                    }, () => Click(clearings, "btnNew"));
+                    var listed = Assert.Single((List<ExhibitorContracts.ExhibitorContractClearingDisplay>)Field<RALRIBEX.DevComponent.HGrid>(clearings, "hGrid1").DataSource);
+                    Assert.Equal(500000L, listed.ShopTotalRentIncome);
+                }, () => Click(contracts, "btnClearing"));
+                var saved = DB.DataBase.tblExhibitorContractClearings.Single();
+                Assert.Equal((contract.ID, 500000L, CommonMethods.LogedInUser.ID), (saved.ExibitorContractID, saved.ShopTotalRentIncome, saved.CreatorUserID.Value));
+                Assert.Equal(saved.ToDateTime, ((List<ExhibitorContracts.ExhibitorContractDisplay>)Field<RALRIBEX.DevComponent.HGrid>(contracts, "hGrid1").DataSource)
+                    .Single().LastClearing.ToDateTime);
+
+                // The clearings' report (FrmExhibitorContractClearingReport, from its menu id) lists it, of this month and with no voucher.
+                using (var report = Open<ExhibitorContracts.FrmExhibitorContractClearingReport>(main, ExhibitorContracts.FrmExhibitorContractClearingReport.Id))
+                {
+                    var grid = Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1");
+                    for (DateTime until = DateTime.Now.AddSeconds(20); grid.DataSource == null && DateTime.Now < until;)
+                        Application.DoEvents();
+                    var cleared = Assert.Single((List<spExhibitorSettlementReportResult>)grid.DataSource);
+                    Assert.Equal((saved.ID, "Mina Karimi", "غرفه ۱", 500000L, 0), (cleared.ID, cleared.ExhibitorFullName, cleared.ExhibitionName, cleared.ShopTotalRentIncome, cleared.HasDocument));
+                }
+            }
+        }
     }
 }

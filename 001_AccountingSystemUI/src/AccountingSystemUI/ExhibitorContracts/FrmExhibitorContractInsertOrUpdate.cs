@@ -1019,7 +1019,8 @@ namespace AccountingSystemUI.ExhibitorContracts
             // cmbExhibition
             // 
             cmbExhibition.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            cmbExhibition.DisplayMember = "Text";
+            // The members of the booths it lists (tblExhibition): the save and the edit read its value as the booth's id.
+            cmbExhibition.DisplayMember = "Name";
             cmbExhibition.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbExhibition.FormattingEnabled = true;
             cmbExhibition.IsRequire = false;
@@ -1027,7 +1028,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             cmbExhibition.Name = "cmbExhibition";
             cmbExhibition.Size = new Size(232, 34);
             cmbExhibition.TabIndex = 1;
-            cmbExhibition.ValueMember = "Value";
+            cmbExhibition.ValueMember = "ID";
             // 
             // customButton1
             // 
