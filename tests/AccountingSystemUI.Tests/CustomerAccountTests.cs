@@ -118,6 +118,8 @@ namespace AccountingSystemUI.Tests
                     view.FocusedRowHandle = view.LocateByValue("ID", database.Ali.ID);
                     Assert.Equal("2,000", Field<Control>(report, "lblCustomerRemain").Text);
                 }
+                UserSettings.AutomaticDocumentForSale = new BLL.CustomClass.FreeAndCustomClass.AutomaticDocumentSettings(
+                    BLLCommon.EnumList.AutomaticDocumentStatus.Disable, BLLCommon.EnumList.SummaryType.None);
             }
         }
 
@@ -238,6 +240,43 @@ namespace AccountingSystemUI.Tests
                         Application.DoEvents();
                     var cleared = Assert.Single((List<spExhibitorSettlementReportResult>)grid.DataSource);
                     Assert.Equal((saved.ID, "Mina Karimi", "غرفه ۱", 500000L, 0), (cleared.ID, cleared.ExhibitorFullName, cleared.ExhibitionName, cleared.ShopTotalRentIncome, cleared.HasDocument));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The bills of lading's report (FrmBillReport, from its menu id) lists the bill of a sale invoice, saved from the simple
+        /// sale screen, with the invoice's customer, product and amount beside the bill's driver and fare (the bill's own screen
+        /// is among the missing ones: its bill is put in as that screen saves one).
+        /// </summary>
+        [Fact]
+        public void ASaleInvoicesBillIsListedByTheBillsReport()
+        {
+            using (var main = new FrmMain())
+            {
+                using (var sale = new SaleTests(database).Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+                {
+                    SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                    SaleTests.PickBuyer(sale, "20");
+                    SaleTests.AddRow(SaleTests.Field<SaleFactor.DevGridFactor>(sale, "gridFactor1"), database.Book, 4, 2500);
+                    Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                }
+                tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.tblSaleFactorArticles.Any(a => a.ProductID == database.Book.ID));
+                Guid bill = Guid.NewGuid(), user = CommonMethods.LogedInUser.ID;
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.tblBills.InsertOnSubmit(new tblBill { Id = bill, FactorID = factor.ID, ProductSupplierId = database.Reza.ID, BillDate = factor.FactorDate, BillIndex = 1 });
+                    db.tblBillArticles.InsertOnSubmit(new tblBillArticle { Id = Guid.NewGuid(), BillId = bill, RowIndex = 1, BillNumber = "B-7", DriverId = Guid.NewGuid(),
+                        DriverName = "Hasan", ProductId = database.Book.ID, ProductName = "Book", CostAmount = 200000, PureFare = 180000, DateTime = factor.FactorDate * 10000L,
+                        InsertDateTime = factor.FactorDate * 10000L, UpdateDateTime = factor.FactorDate * 10000L, CreatedByUserID = user, ModifiedByUserID = user });
+                    db.SubmitChanges();
+                }
+                using (var report = Open<Bill.FrmBillReport>(main, Bill.FrmBillReport.Id))
+                {
+                    Click(report, "btnInsert");
+                    var row = Assert.Single((List<BLL.CustomClass.SelectBillReport>)Field<RALRIBEX.DevComponent.HGrid>(report, "gridReport").DataSource);
+                    Assert.Equal((factor.FactorIndex, "Ali Rezaei", "12", 4m, 10000L, "Hasan", "B-7", 200000L),
+                        (row.FactorIndex, row.ProductBuyerName, row.ProductCode, row.ProductCount.Value, row.ProductTotalPrice, row.DriverName, row.BillArticleNumber, row.BillCostAmount));
                 }
             }
         }

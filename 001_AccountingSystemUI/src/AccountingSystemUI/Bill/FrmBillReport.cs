@@ -236,7 +236,7 @@ namespace AccountingSystemUI.Bill
             // list for drivers, customers and products.
             var personSelectorIdList = personSelector1.GetSelectedItemsId() ?? new List<Guid>();
             var productBuyerList = selectCustomer1.Convert(selectCustomer1.SelectValues) ?? new List<tblProductBuyer>();
-            var selectedProductsIdList = selectProduct.SelectedProducts.Select(q => q.ID).ToList();
+            var selectedProductsIdList = (selectProduct.SelectedProducts ?? new List<tblProduct>()).Select(q => q.ID).ToList();
             // The range bounds are packed as one number, date * 10000 + hour * 100 + minute, so a
             // single comparison covers both date and time. Example: DateStartValue 14020115 with
             // 08:30 gives (1402011500 + 8) * 100 + 30 = 140201150830. The date is widened to long
