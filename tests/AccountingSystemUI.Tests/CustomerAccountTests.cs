@@ -105,6 +105,9 @@ namespace AccountingSystemUI.Tests
                     Click(report, "btnSearch");
                     var row = Assert.Single((List<SpSelectPersonRemainingReportResult>)Field<DevExpress.XtraGrid.GridControl>(report, "gridControl1").DataSource);
                     Assert.Equal((database.Ali.ID, "Ali Rezaei", 3000L, 1000L, 2000L), (row.PersonSubSystemID, row.FullName, row.SumBed, row.SumBes, row.Remain));
+                    // The account code column shows his account's code.
+                    Assert.Equal("13", Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "gridView1")
+                        .GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(report, "clmCodingCode")));
                 }
                 using (var report = Open<Person.FrmPersonRemainingReport>(main, Person.FrmPersonRemainingReport.Id_bes))
                 {

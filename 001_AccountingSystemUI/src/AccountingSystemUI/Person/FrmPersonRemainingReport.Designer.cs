@@ -670,7 +670,7 @@ namespace AccountingSystemUI.Person
             this.clmCodingCode.AppearanceCell.Options.UseTextOptions = true;
             this.clmCodingCode.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmCodingCode.Caption = "کد حساب";
-            this.clmCodingCode.FieldName = "AccountNumberWithPersonCode";
+            this.clmCodingCode.FieldName = "CodingCode";
             this.clmCodingCode.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmCodingCode.Name = "clmCodingCode";
             this.clmCodingCode.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
