@@ -185,10 +185,10 @@ namespace AccountingSystemUI.Tests
         /// <summary>
         /// An exhibitor's contract (FrmExhibitorContracts, from its menu id) is made in its dialog for the exhibitor's booth,
         /// saved and listed with its exhibitor and booth, then cleared for its rent: the clearing is listed under the contract
-        /// and by the clearings' report.
+        /// and by the clearings' report; the contract is then edited and deleted with its clearing.
         /// </summary>
         [Fact]
-        public void AnExhibitorsContractIsSavedListedAndCleared()
+        public void AnExhibitorsContractIsSavedListedClearedEditedAndDeleted()
         {
             Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
@@ -205,7 +205,7 @@ namespace AccountingSystemUI.Tests
             {
                 WithDialog<ExhibitorContracts.FrmExhibitorContractInsertOrUpdate>(dialog =>
                 {
-                    Field<Control>(dialog, "txtFromValue").Text = "0";
+                    Field<Control>(dialog, "txtFromValue").Text = "100000";
                     Field<Control>(dialog, "txtToValue").Text = "1000000";
                     Field<Control>(dialog, "txtBenefit").Text = "10";
                     Field<Control>(dialog, "txtRentValue").Text = "500000";
@@ -244,6 +244,20 @@ namespace AccountingSystemUI.Tests
                     var cleared = Assert.Single((List<spExhibitorSettlementReportResult>)grid.DataSource);
                     Assert.Equal((saved.ID, "Mina Karimi", "غرفه ۱", 500000L, 0), (cleared.ID, cleared.ExhibitorFullName, cleared.ExhibitionName, cleared.ShopTotalRentIncome, cleared.HasDocument));
                 }
+
+                // Edited, its rent is raised; deleted once the user agrees twice, it goes with its clearing.
+                WithDialog<ExhibitorContracts.FrmExhibitorContractInsertOrUpdate>(dialog =>
+                {
+                    Assert.Equal("500000", Field<Control>(dialog, "txtRentValue").Text);
+                    Field<Control>(dialog, "txtRentValue").Text = "600000";
+                    Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnInsert")));
+                }, () => Click(contracts, "btnEdit"));
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal((600000L, booth), db.tblExhibitorContracts.Select(c => new { c.RentValue, c.ExhibitonID }).ToList().Select(c => (c.RentValue, c.ExhibitonID)).Single());
+                Answer(DialogResult.Yes, () => Answer(DialogResult.Yes, () => Click(contracts, "btnDelete")));
+                Assert.Empty((List<ExhibitorContracts.ExhibitorContractDisplay>)Field<RALRIBEX.DevComponent.HGrid>(contracts, "hGrid1").DataSource);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.Equal((0, 0), (db.tblExhibitorContracts.Count(), db.tblExhibitorContractClearings.Count()));
             }
         }
 
