@@ -108,6 +108,12 @@ namespace AccountingSystemUI.Tests
                     // The account code column shows his account's code.
                     Assert.Equal("13", Field<DevExpress.XtraGrid.Views.Grid.GridView>(report, "gridView1")
                         .GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(report, "clmCodingCode")));
+
+                    // From a day after his vouchers, he has no remainder to list.
+                    Field<CheckBox>(report, "chbFromDate").Checked = true;
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "pdtFromDate").Value = Resource.CommonClass.PersianDateTime.Now.AddDays(1);
+                    Click(report, "btnSearch");
+                    Assert.Empty((List<SpSelectPersonRemainingReportResult>)Field<DevExpress.XtraGrid.GridControl>(report, "gridControl1").DataSource);
                 }
                 using (var report = Open<Person.FrmPersonRemainingReport>(main, Person.FrmPersonRemainingReport.Id_bes))
                 {
