@@ -32,14 +32,20 @@ namespace Janus.Windows.GridEX
         public string BuiltInTextsData { get; set; }
         private GridEXLayout designTimeLayout;
 
-        /// <summary>The designer's layout: its columns (key, data member, caption, data type) are the grid's, and only they.</summary>
+        /// <summary>
+        /// The designer's layout: its columns (key, data member, caption, data type) are the grid's, and only they; its column sets
+        /// (key, caption) are the root table's.
+        /// </summary>
         public GridEXLayout DesignTimeLayout
         {
             get => designTimeLayout;
             set
             {
                 designTimeLayout = value;
-                var columns = value?.LayoutString == null ? null : System.Xml.Linq.XElement.Parse(value.LayoutString).Element("RootTable")?.Element("Columns");
+                var table = value?.LayoutString == null ? null : System.Xml.Linq.XElement.Parse(value.LayoutString).Element("RootTable");
+                foreach (var s in table?.Element("ColumnSets")?.Elements() ?? Enumerable.Empty<System.Xml.Linq.XElement>())
+                    RootTable.ColumnSets.Add(new GridEXColumnSet { Key = (string)s.Element("Key"), Caption = (string)s.Element("Caption"), Table = RootTable });
+                var columns = table?.Element("Columns");
                 if (columns == null) return;
                 AutoGenerateColumns = false;
                 foreach (var c in columns.Elements())
@@ -243,6 +249,16 @@ namespace Janus.Windows.GridEX
         {
             checkedRows.Clear();
             base.OnDataSourceChanged(e);
+        }
+
+        /// <summary>
+        /// Janus raises SelectionChanged as the current row moves; the DataGridView also raises it midway through rebinding its
+        /// rows (as its handle is made), with rows but no current one, which Janus never does: that one is not passed on.
+        /// </summary>
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (base.CurrentRow == null && RowCount > 0) return;
+            base.OnSelectionChanged(e);
         }
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
