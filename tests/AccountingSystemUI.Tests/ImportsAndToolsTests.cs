@@ -102,6 +102,80 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        [Fact]
+        public void TheStoreSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // The user's settings as the sign-in reads them; the main window is on the screen, as the program shows it (the
+                // screen reads its settings on a thread of its own and hands them to the screen's controls, then lets them be saved).
+                ImportsAndSettingsTests.ReadSettingsAgain();
+                _ = main.Handle;
+                var form = ImportsAndSettingsTests.Open<FrmSettingsManager>(main, FrmSettingsManager.id);
+                var ok = Field<Button>(form, "btnOK");
+                Assert.Empty(RunUntil(() => { }, m => ok.Enabled));
+                // The default buyer's name becomes optional, and the names the buyers without one take are typed in.
+                Field<DevExpress.XtraEditors.CheckEdit>(form, "chbIsProductBuyerNameAndLastnameOptional").Checked = true;
+                Field<Control>(form, "txtProductBuyerDefaultName").Text = "مشتری";
+                Field<Control>(form, "txtProductBuyerDefaultLastName").Text = "نقدی";
+                Assert.Equal(new[] { "Information: " }, RunUntil(ok.PerformClick, m => form.IsDisposed).Select(m => m.Substring(0, 13)));
+
+                ImportsAndSettingsTests.ReadSettingsAgain();
+                form = ImportsAndSettingsTests.Open<FrmSettingsManager>(main, FrmSettingsManager.id);
+                ok = Field<Button>(form, "btnOK");
+                Assert.Empty(RunUntil(() => { }, m => ok.Enabled));
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "chbIsProductBuyerNameAndLastnameOptional").Checked);
+                Assert.Equal("مشتری", Field<Control>(form, "txtProductBuyerDefaultName").Text);
+                Assert.Equal("نقدی", Field<Control>(form, "txtProductBuyerDefaultLastName").Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheMobileUsersAccessGroupsAreAssignedAndReadBack()
+        {
+            // A user of the mobile program (as the users screen makes one) and two access groups.
+            Guid user = Guid.NewGuid(), stock = Guid.NewGuid(), sales = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.ExecuteCommand("INSERT INTO [User] (Id, IsSystemAccount, UserName, NameForShow, LastActivityDate, RegisterDate, EmailConfirmed, PhoneNumberConfirmed) " +
+                    "VALUES ({0}, 0, 'sara', 'سارا کریمی', {1}, {1}, 1, 1)", user, DateTime.Now);
+                foreach (var (id, name) in new[] { (stock, "انبار"), (sales, "فروش") })
+                    db.ExecuteCommand("INSERT INTO Role (Id, Name, Permissions) VALUES ({0}, {1}, '')", id, name);
+            }
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var form = ImportsAndSettingsTests.Open<WebServiceForms.FrmWebServiceAssignRolesToUsers>(main, WebServiceForms.FrmWebServiceAssignRolesToUsers.Id);
+                var users = Field<ComboBox>(form, "cmbUsers");
+                Assert.Empty(RunUntil(() => { }, m => users.DataSource != null));
+                users.SelectedValue = user;
+                var grid = Field<DataGridView>(form, "hGrid1");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(0, view.DataRowCount);
+                // Into edit mode: every group is listed; the sales group is ticked with a click on its row, and saved.
+                Field<Button>(form, "btnEdit").PerformClick();
+                Assert.Equal(2, view.DataRowCount);
+                int row = Enumerable.Range(0, view.DataRowCount).Single(i => Equals(view.GetRowCellValue(i, "RoleId"), sales));
+                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+                // A save without error says nothing.
+                Assert.Empty(RunUntil(Field<Button>(form, "btnSave").PerformClick, m => true));
+                // Out of edit mode, and the screen closed.
+                Field<Button>(form, "btnEdit").PerformClick();
+                form.Close();
+
+                // The screen opened again lists the user's group.
+                form = ImportsAndSettingsTests.Open<WebServiceForms.FrmWebServiceAssignRolesToUsers>(main, WebServiceForms.FrmWebServiceAssignRolesToUsers.Id);
+                users = Field<ComboBox>(form, "cmbUsers");
+                Assert.Empty(RunUntil(() => { }, m => users.DataSource != null));
+                users.SelectedValue = user;
+                view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal(new object[] { "فروش" }, Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, "Name")).ToArray());
+                form.Close();
+            }
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                Assert.Equal(new[] { sales }, db.UserRoles.Where(r => r.UserId == user).Select(r => r.RoleId).ToArray());
+        }
     }
 
     /// <summary>The products' links to the tax office's goods ids (FrmLinkProductsToTaxCollect), on a company database of its own.</summary>
@@ -169,7 +243,7 @@ namespace AccountingSystemUI.Tests
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
         /// <summary>Clicks a tile of the import screens (DevExpress' TileItem), as the user does.</summary>
-        private static void ClickTile(Form form, string tile)
+        internal static void ClickTile(Form form, string tile)
         {
             var item = Field<DevExpress.XtraEditors.TileItem>(form, tile);
             typeof(DevExpress.XtraEditors.TileItem).GetMethod("OnItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
@@ -230,6 +304,8 @@ namespace AccountingSystemUI.Tests
                     var tiles = Field<Control>(form, "tileControl2");
                     Assert.Empty(RunUntil(() => ClickTile(form, "tiProducts"), m => tiles.Enabled));
                     Assert.Equal(1, shop.TokensIssued);
+                    // Imported again (existing products not updated): the books already imported are left as they are.
+                    Assert.Empty(RunUntil(() => ClickTile(form, "tiProducts"), m => tiles.Enabled && shop.TokensIssued == 2));
                     form.Close();
                 }
             }
@@ -246,6 +322,47 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(new[] { "978-964-00-0001 tous", "978-964-00-0002 sokhan" }, indexes.Select(i => string.Join(" ",
                     db.tblAttributeValues.Where(v => v.ProductIndexId == i.ID).OrderBy(v => v.AttributeId == publisher).Select(v => v.Value))).ToArray());
                 Assert.Equal("978-964-00-0001 tous", db.ExecuteQuery<string>("SELECT AttrA + ' ' + AttrB FROM tblProductIndex WHERE ID = {0}", indexes[0].ID).Single());
+            }
+        }
+    }
+
+    /// <summary>The book-shop import's buyers (FrmImportFromVelmeLor), on a company database of its own (one buyers' account).</summary>
+    public class BookShopBuyersImportTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public BookShopBuyersImportTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        [Fact]
+        public void TheBookShopsBuyersAreImportedAsBuyers()
+        {
+            Guid account;
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                // The buyers' account (one for all) the settings hold, and the shop's address.
+                ImportsAndSettingsTests.SetUpSaleImport(database);
+                account = UserSettings.CodingForProductBuyer.Value;
+                string address = "http://127.0.0.1:" + ImportsAndSettingsTests.FreePort() + "/api";
+                ImportsAndSettingsTests.SetBllSetting("VelmeLorBaseAddress", address);
+                using (var shop = new VelmeLorBookShop.VelmeLorBookShop(address))
+                {
+                    shop.AddBuyer(new JObject { ["id"] = 7, ["first_name"] = "سارا", ["last_name"] = "کریمی", ["mobile"] = "09121111111", ["national_code"] = "0012345678" });
+                    shop.AddBuyer(new JObject { ["id"] = 8, ["first_name"] = "نیما", ["last_name"] = "رضایی", ["mobile"] = "09122222222", ["national_code"] = "0023456789" });
+                    var form = ImportsAndSettingsTests.Open<ImportFromOther.VelmeLor.FrmImportFromVelmeLor>(main, ImportFromOther.VelmeLor.FrmImportFromVelmeLor.id);
+                    var tiles = ImportsAndSettingsTests.Field<Control>(form, "tileControl2");
+                    Assert.Empty(ImportsAndSettingsTests.RunUntil(() => BookShopImportTests.ClickTile(form, "tiCustomer"), m => m.Count > 0 || tiles.Enabled));
+                    form.Close();
+                }
+            }
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                // The shop's buyers became the company's, under the buyers' account, with their mobiles and national codes.
+                var buyers = db.tblProductBuyers.Where(b => b.Mobile != "").OrderBy(b => b.Mobile).ToList();
+                Assert.Equal(new[] { "سارا کریمی 09121111111 0012345678", "نیما رضایی 09122222222 0023456789" },
+                    buyers.Select(b => $"{b.Name} {b.Mobile} {b.EconomicCode}").ToArray());
+                Assert.All(buyers, b => Assert.Equal(account, b.CodingID));
             }
         }
     }
