@@ -367,11 +367,15 @@ namespace AccountingSystemUI.Tests
         }
             /// <summary>
         /// The cashiers' hub (016) served in this process as its program serves it, at the port the screen calls (8090) on a loopback
-        /// address of its own, which the screen's setting (dll.cfg) names; the hub's tray form runs hidden on a thread of its own.
+        /// address of its own, which the screen's setting (dll.cfg) names; the hub's tray form runs hidden on a thread of its own,
+        /// whose messages are pumped until the hub stops: Mono's X11 driver shares one connection among the threads, and a loop left
+        /// running takes the events another thread waits for (a text box scrolled as a closing screen disposes it waits for ever).
+        /// (Application.ExitThread, invoked on the tray thread, left Mono's Application.Run waiting: the loop is the tray's own.)
         /// </summary>
         private static IDisposable StartHub(out string address)
         {
             var ready = new System.Threading.ManualResetEventSlim();
+            var stopped = new System.Threading.ManualResetEventSlim();
             var tray = new System.Threading.Thread(() =>
             {
                 var form = (Form)Activator.CreateInstance(typeof(SignalRServer.FrmSignalRServer), true);
@@ -379,7 +383,8 @@ namespace AccountingSystemUI.Tests
                     _ = control.Handle;
                 typeof(SignalRServer.Program).GetProperty("MainForm", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, form);
                 ready.Set();
-                Application.Run();
+                while (!stopped.Wait(10))
+                    Application.DoEvents();
             }) { IsBackground = true };
             tray.SetApartmentState(System.Threading.ApartmentState.STA);
             tray.Start();
@@ -389,7 +394,15 @@ namespace AccountingSystemUI.Tests
                 address = LoopbackAddress();
                 try
                 {
-                    return Microsoft.Owin.Hosting.WebApp.Start($"http://{address}:8090");
+                    var hub = Microsoft.Owin.Hosting.WebApp.Start($"http://{address}:8090");
+                    var stop = new System.ComponentModel.Component();
+                    stop.Disposed += (s, e) =>
+                    {
+                        hub.Dispose();
+                        stopped.Set();
+                        tray.Join();
+                    };
+                    return stop;
                 }
                 catch (TargetInvocationException) when (tries < 20)
                 {

@@ -216,9 +216,6 @@ namespace AccountingSystemUI.Tests
             // one first).
             typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
             typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport),
-            // The automatic settings open, but closing them hung now and then when the whole project ran (after the sale
-            // tests; not found yet).
-            typeof(FrmAutomaticSettings),
             // The balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
             typeof(BalanceSheets.FrmListBalanceSheet),
         };
