@@ -9500,3 +9500,12 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = cp."MeasurementUnitOfProductID"
   ORDER BY pp."FullProductCode", pp."ID", cp."FullProductCode"
 $$;
+-- The kinds of sale invoice (BLLCommon.SaleFactorType's fixed ids, which the sale screens save as an invoice's SaleFactorTypeID),
+-- whose names the invoice lists show (GridListOfSaleFactorInfo, the factor select panel, the customer's card, the stock card);
+-- the plain sales are the real ones.
+INSERT INTO dbo."tblSaleFactorType" ("ID", "Name", "IsReal") VALUES
+  ('C4CE2213-7F7C-4F24-AD5C-6D8D2EE57034', 'تخفیف', false),
+  ('22828F0F-7A05-4A7D-B994-B4F2CE3A182C', 'مصرف', false),
+  ('13CC4A5F-867E-400D-9874-F602F9BB05D1', 'هدیه', false),
+  ('ECC3EA06-A4D1-4B30-8A68-A120B7FA9870', 'فروش داخلی', true),
+  ('FA98AEB3-F16F-4117-9F09-DA40BA2B45B3', 'سهمیه', true);

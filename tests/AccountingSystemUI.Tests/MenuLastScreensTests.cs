@@ -16,6 +16,54 @@ namespace AccountingSystemUI.Tests
 
         public MenuLastScreensTests(SaleCompany database) => this.database = database;
 
+        /// <summary>
+        /// Pumps the screen's messages until the condition holds (its lists load and its deletions run in the background); an error
+        /// of the screen's thread fails the test (but the keyboard switch of SaleTests.Run).
+        /// </summary>
+        private static void Pump(Func<bool> done) => SaleTests.Run(() =>
+        {
+            for (var start = DateTime.Now; !done() && DateTime.Now - start < TimeSpan.FromSeconds(30);)
+                Application.DoEvents();
+            Assert.True(done());
+        });
+
+        [Fact]
+        public void TheSaleInvoicesDeletionListsTheSavedInvoicesAndDeletesTheTickedOne()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                using (var sale = new SaleTests(database).Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+                    foreach (var (product, fee) in new[] { (database.Pen, 1500m), (database.Book, 1000m) })
+                    {
+                        SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                        SaleTests.PickBuyer(sale, "20");
+                        SaleTests.AddRow(SaleTests.Field<SaleFactor.DevGridFactor>(sale, "gridFactor1"), product, 2, fee);
+                        Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                    }
+                Assert.Equal(2, db.tblSaleFactors.Count());
+
+                using (var screen = new SaleTests(database).Open<SaleUI.FrmFactorSelectPanel>(main, SaleUI.FrmFactorSelectPanel.IdSaleFactorsDelete))
+                {
+                    // The search button lists the year's invoices (read in the background).
+                    var grid = SaleTests.Field<Janus.Windows.GridEX.GridEX>(screen, "gridSale");
+                    Assert.Null(SaleTests.Click(screen, "btnProccess"));
+                    Pump(() => grid.DataSource != null);
+                    var rows = (List<SaleUI.GridListOfSaleFactorInfo>)grid.DataSource;
+                    Assert.Equal(new[] { 3000L, 2000L }, rows.Select(r => r.CostAmount));
+
+                    // The pens' invoice ticked and current, the delete button asks and, answered yes, deletes it in the background.
+                    grid.MoveToRowIndex(0);
+                    grid.GetRow(0).IsChecked = true;
+                    Assert.NotNull(SaleTests.Click(screen, "btnSelect", DialogResult.Yes));
+                    Pump(() => !SaleTests.Field<System.ComponentModel.BackgroundWorker>(screen, "backgroundWorker1").IsBusy && rows.Count == 1);
+                    Assert.Equal(2000L, rows.Single().CostAmount);
+                }
+                Assert.Equal(2000L, db.tblSaleFactors.Single().CostAmount);
+                Assert.Equal(new[] { database.Book.ID }, db.tblSaleFactorArticles.Select(a => a.ProductID));
+            }
+        }
+
         [Fact]
         public void TheProductionReportListsAProductionWithWhatWasConsumedForIt()
         {
