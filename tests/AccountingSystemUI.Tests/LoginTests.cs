@@ -210,12 +210,11 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
-            // A procedure without a body (SpSelectPersonRemainingReport); the receipt's print menu knows only another version's
-            // receipt kinds (Whole, Remainder, Input), so a rial receipt of a menu's kind throws; the store sale, restaurant and
-            // fast factors need a branch, which the test company has not: each says so and closes (the fast factor offers to make
-            // one first).
+            // The receipt's print menu knows only another version's receipt kinds (Whole, Remainder, Input), so a rial receipt of
+            // a menu's kind throws; the store sale, restaurant and fast factors need a branch, which the test company has not:
+            // each says so and closes (the fast factor offers to make one first).
             typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
-            typeof(ImportProduct.FrmImportProduct), typeof(Person.FrmPersonRemainingReport),
+            typeof(ImportProduct.FrmImportProduct),
             // The balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
             typeof(BalanceSheets.FrmListBalanceSheet),
         };
