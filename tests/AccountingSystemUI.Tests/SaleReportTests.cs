@@ -397,5 +397,26 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The lists of the warehouse receipts (FrmProductOrderHeaderListReport, from its menu ids): the buy receipt by its
+        /// quantity and by its value, each with its supplier and warehouse.
+        /// </summary>
+        [Fact]
+        public void TheReceiptListsShowTheBuyReceiptByQuantityAndValue()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueBuy))
+                    Assert.Equal(new[] { (10m, "Reza Karimi", "انبار") }, Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report)
+                        .Select(r => (r.SumOrderQuantity, r.Supplier, r.WareHouseName.Trim(' ', '_'))));
+                using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueBuyRial))
+                {
+                    var row = Assert.Single(Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report));
+                    Assert.Equal((10m, 7000m, 7000m, "Reza Karimi"), (row.SumOrderQuantity, row.Sum_TotalStimate, row.SumResult, row.Supplier));
+                }
+            }
+        }
     }
 }
