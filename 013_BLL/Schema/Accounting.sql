@@ -9660,3 +9660,49 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = c."MeasurementUnitOfProductID2"
   WHERE c."ProductID" = $1
 $$;
+-- The buy invoices as the buy screen reads one back (BuyFactor.GetModelByIndex: its navigation, and the invoice a list or the stock
+-- card opens): each receipt with its supplier and the supplier's account, user, warehouse and evidence caption; the sums of its
+-- increasing and decreasing parameters are the receipt's surplus and deductions, as the screen's save writes them. No table holds a
+-- bill of the receipt (NULL).
+DROP TABLE dbo."View_ProductValueReceipt";
+CREATE VIEW dbo."View_ProductValueReceipt" AS
+  SELECT h."ID" AS "ProductValueReceiptID", h."ValueReceiptDate", dbo."FnIntDateToString"(h."ValueReceiptDate") AS "ProductValueReceiptDateStr",
+    h."ProductValueReceiptIndex", h."ProductValueReceiptNumber", h."ProductValueReceiptNumber2", h."ProductSupplierID",
+    COALESCE(s."Code", 0) AS "ProductSupplierCode", COALESCE(s."Name", '')::citext AS "ProductSupplierName",
+    COALESCE(s."LastName", '')::citext AS "ProductSupplierLastName", trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext AS "ProductSupplierFullName",
+    s."Address" AS "ProductSupplierAddress", s."Tel" AS "ProductSupplierTel", s."Mobile" AS "ProductSupplierMobile",
+    COALESCE(c."FullCodingCode", '')::citext AS "ProductSupplierFullCoding", s."CodingID" AS "ProductSupplierCodingID", COALESCE(u."UserName", '')::citext AS "UserName",
+    h."UserID", h."Description", h."WareHouseID", w."Name" AS "WareHouseName", h."EvidenceCaptionID", e."Name" AS "EvidenceCaptionName",
+    h."CostAmountForSurplusage" AS "SumIncParam", h."CostamountForDeductions" AS "SumDecParam", h."TotalComplimentaryPrice", h."ValueReceiptID",
+    h."CostAmount", h."CostAmountWithUsingParameters", h."InsertedDateTime", h."ModifiedDateTime", h."WareHouseDocumentCaptionID", h."ParameterOption",
+    h."IsWorkFees", h."CodingForIgnorePriceID", h."CostCenterForIgnorePriceID", h."CostCenterID", h."IgnorePrice", s."CodingID" AS "SupplierCodingID",
+    h."CashPaymentsID", h."ChequePaymentOperationID", h."ChequeReceivedOperationID", h."BankPaymentsID", h."Credit", h."SummaryType",
+    NULL::uuid AS "BillId", COALESCE(s."UseDefaultSupplierCoding", false) AS "UseDefaultSupplierCoding"
+  FROM dbo."tblProductValueReceipt" h
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = h."ProductSupplierID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = h."UserID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = h."WareHouseID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = h."EvidenceCaptionID";
+-- A buy invoice's rows as its screen reads them back (BuyFactor.GetValueReceiptArticlesByProductValueReceiptId), the reverse of its
+-- save (BuyFactor.CopyArticle): quantity, fee, the row's amount before (TotalImpurePrice) and after (TotalPrice) its parameters, each
+-- with its product, index, units, warehouse, cost center and the supplier's account, in the order of the rows.
+DROP TABLE dbo."View_ProductValueReceiptArticle";
+CREATE VIEW dbo."View_ProductValueReceiptArticle" AS
+  SELECT a."ID", a."ProductValueReceiptID", a."OrderQuantity" AS "Amount", a."Amount2", a."ParameterCalculationType", a."ComplimentaryGroupIndex",
+    a."ComplimentaryInfo", a."ConsumerPrice", cc."Name" AS "CostCenterName", a."CostCenterID", a."CostPrice", a."Description",
+    a."ExpirationDate" AS "ExpirationDateOriginal", dbo."FnIntDateToString"(a."ExpirationDate") AS "ExpirationDate", a."UnitPrice" AS "Fee", a."Fee2",
+    a."IsComplimentary", a."Measurement2Id", m2."Name" AS "Measurement2Name", a."MeasurementUnitOfProductID" AS "MeasurementId",
+    COALESCE(m."Name", '')::citext AS "MeasurementName", a."ProductID" AS "ProductId", p."BarCode" AS "ProductBarcode", p."FullProductCode" AS "ProductCode",
+    p."Name" AS "ProductName", p."CostCenterAlwaysBeQuestions", p."CostPrice" AS "ProductCostPrice", a."GrossPrice" AS "TotalImpurePrice",
+    a."CostAmountWithUsingParameters" AS "TotalPrice", a."RowIndex" AS "VisibleIndex", a."WareHouseID" AS "WarehouseId", p."CodingForBuyID" AS "ProductCodingForBuyID",
+    COALESCE(s."CodingID", '00000000-0000-0000-0000-000000000000') AS "ProductSupplierCodingID", w."Name" AS "WarehouseName", a."ProductSupplierID",
+    p."tblProductGroupOutOfLevelID", a."ProductIndexID", i."Name" AS "ProductIndexName", p."HasProductIndex"
+  FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProduct" p ON p."ID" = a."ProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = a."Measurement2Id"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID"
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = a."ProductSupplierID";

@@ -400,7 +400,7 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The lists of the warehouse receipts (FrmProductOrderHeaderListReport, from its menu ids): the buy receipt by its
-        /// quantity and by its value, each with its supplier and warehouse.
+        /// quantity and by its value, each with its supplier and warehouse; the value list opens the receipt's buy invoice.
         /// </summary>
         [Fact]
         public void TheReceiptListsShowTheBuyReceiptByQuantityAndValue()
@@ -415,6 +415,18 @@ namespace AccountingSystemUI.Tests
                 {
                     var row = Assert.Single(Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report));
                     Assert.Equal((10m, 7000m, 7000m, "Reza Karimi"), (row.SumOrderQuantity, row.Sum_TotalStimate, row.SumResult, row.Supplier));
+
+                    // Its evidence: the buy invoice, read back with its supplier and row once its screen has loaded it.
+                    BLL.AuxClasses.ProductValueReceiptModel shown = null;
+                    var ticks = 0;
+                    Assert.Null(SaleTests.Click(report, "btnShowDoc", onDialog: dialog =>
+                    {
+                        shown = (dialog as BuyNewFactor.FrmBuyFactor)?.CurrentFactor;
+                        if (shown != null || ++ticks > 100)
+                            dialog.Close();
+                    }));
+                    Assert.Equal((row.TbProductValueReceipt.ProductValueReceiptIndex, "Reza", 7000L), (shown?.ProductValueReceiptIndex, shown?.ProductSupplierName, shown?.CostAmount));
+                    Assert.Equal(new[] { ("11", 10m, 700m, 7000m) }, shown.ProductValueReceiptArticles.Select(a => (a.ProductCode, a.Amount, a.Fee, a.TotalPrice)));
                 }
             }
         }
