@@ -9872,3 +9872,84 @@ CREATE VIEW dbo."View_ProductValueReceiptArticle" AS
   LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
   LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID"
   LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = a."ProductSupplierID";
+-- The lines' cost centers, by line (the "ID" of FnProductMoves): the buy receipts', sale invoices' and first-period entries' own cost
+-- center, the product's cost center on the returns and transfers.
+CREATE FUNCTION dbo."FnProductMoveCostCenters"() RETURNS TABLE ("ID" uuid, "CostCenterID" uuid) LANGUAGE sql STABLE AS $$
+  SELECT "ID", "CostCenterID" FROM dbo."tblProductValueReceiptArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterID" FROM dbo."tblProductValueFirstEnterArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterID" FROM dbo."tblSaleFactorArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductValueReturnFromSaleArticle" WHERE "CostCenterForProductID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductValueReturnArticle" WHERE "CostCenterForProductID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductTransferBetweenWareHouseArticle" WHERE "CostCenterForProductID" IS NOT NULL
+$$;
+-- The flow of the products in a period by cost center (FrmFlowProductInPeriodWithCostCenter, Reports.WareHouseReport.FlowProductInPeriodWithCostCenter):
+-- spFlowProductInPeriod's movements, carried-over stock and remainder, each product split by the cost centers of its lines (those listed in
+-- XmlCostCenter, <CostCenter><CostCenter><ID>..</ID></CostCenter></CostCenter>; none listed: all), from the product's weighted-average stock
+-- card (exits at the average price); lines with no cost center have no row. Neither the warehouse document captions nor the exhibitions
+-- filter (no move names them here).
+CREATE FUNCTION dbo."spFlowProductInPeriodWithCostCenter"("FinancialStartDate" int, "XmlProduct" xml, "XmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "IsUsingStartDate" boolean, "StartDate" int, "IsUsingEndDate" boolean, "EndDate" int, "IsUsingWareHouse" boolean,
+  "XmlWareHouse" xml, "IsUsingFirstEnter" boolean, "IsUsingBuy" boolean, "IsUsingReturnFromBuy" boolean, "IsUsingTransfer" boolean,
+  "IsUsingProductValueBuy" boolean, "IsUsingProductValueBuyFree" boolean, "IsUsingProductValueBuyWarehouseHandling" boolean, "IsUsingSale" boolean,
+  "IsUsingProductValueReturnFromSale" boolean, "IsUsingReturnFromSale" boolean, "IsUsingProduction" boolean, "IsUsingConsumption" boolean,
+  "IsUsingReceivedLoan" boolean, "IsUsingReturnFromReceivedLoan" boolean, "IsUsingPaymentLoan" boolean, "IsUsingReturnFromPaymentLoan" boolean,
+  "IsUsingImportProductInFree" boolean, "IsUsingImportProductInWarehousehandling" boolean, "IsUsingImportProductInItSelfReturn" boolean,
+  "IsShowNegative" boolean, "ChangeMeasurmentId" uuid, "IsUsingExhibition" boolean, "XmlExhibition" xml, "IsShowNaghlAzGhabl" boolean,
+  "IsUsingProductGroup" boolean, "XmlProductGroup" xml)
+RETURNS TABLE ("ProductID" uuid, "ProductCode" citext, "ProductName" citext, "GroupName" citext, "CostCenterID" uuid, "CostCenterName" citext,
+  "CostCenterCode" citext, "FirstEnterOrderQuantity" numeric, "FirstEnterCostAmount" numeric, "BuyOrderQuantity" numeric, "BuyCostAmount" numeric, "ReturnFromBuyOrderQuantity" numeric, "ReturnFromBuyCostAmount" numeric, "TransferEnterOrderQuantity" numeric, "TransferEnterCostAmount" numeric, "TransferLeaveOrderQuantity" numeric, "TransferLeaveCostAmount" numeric, "ProductValueBuyOrderQuantity" numeric, "ProductValueBuyCostAmount" numeric, "ProductValueBuyFreeOrderQuantity" numeric, "ProductValueBuyFreeCostAmount" numeric, "ProductValueBuyWarehousehandlingOrderQuantity" numeric, "ProductValueBuyWarehousehandlingCostAmount" numeric, "SaleOrderQuantity" numeric, "SaleCostAmount" numeric, "ProductValueReturnFromSaleOrderQuantity" numeric, "ProductValueReturnFromSaleCostAmount" numeric, "ReturnFromSaleOrderQuantity" numeric, "ReturnFromSaleCostAmount" numeric, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric, "ConsumptionOrderQuantity" numeric, "ConsumptionCostAmount" numeric, "ReceivedLoanOrderQuantity" numeric, "ReceivedLoanCostAmount" numeric, "ReturnFromReceivedLoanOrderQuantity" numeric, "ReturnFromReceivedLoanCostAmount" numeric, "PaymentLoanOrderQuantity" numeric, "PaymentLoanCostAmount" numeric, "ReturnFromPaymentLoanOrderQuantity" numeric, "ReturnFromPaymentLoanCostAmount" numeric, "QuotingAgoOrderQuantity" numeric, "QuotingAgoCostAmount" numeric, "ImportProductInFreeOrderQuantity" numeric, "ImportProductInFreeCostAmount" numeric, "ImportProductInWarehousehandlingOrderQuantity" numeric, "ImportProductInWarehousehandlingCostAmount" numeric, "ImportProductInItSelfReturnOrderQuantity" numeric, "ImportProductInItSelfReturnCostAmount" numeric, "RemindOrderQuantity" numeric, "RemindCostAmount" numeric)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+DECLARE
+  p record; z numeric;
+  s int := CASE WHEN $5 THEN $6 ELSE $1 END; e int := CASE WHEN $7 THEN $8 END;
+  ex xml := dbo."FnFlowExcludedMoves"($11, $12, $13, $14, $18, $20);
+  centers uuid[] := ARRAY(SELECT x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($3, '<CostCenter/>'::xml))) x);
+BEGIN
+  FOR p IN
+    SELECT pr."ID", pr."FullProductCode", pr."Name", g."Name" AS gname, pr."MeasurementUnitOfProductID" AS unit
+    FROM dbo."tblProduct" pr LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = pr."tblProductGroupOutOfLevelID"
+    WHERE pr."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $2)) x)
+      AND (NOT COALESCE($35, false) OR COALESCE(pr."tblProductGroupOutOfLevelID", '00000000-0000-0000-0000-000000000000')
+        IN (SELECT x::text::uuid FROM unnest(xpath('//Id/text()', $36)) x))
+    ORDER BY pr."FullProductCode"
+  LOOP
+    SELECT c."Amount1" / NULLIF(c."Amount2", 0) INTO z FROM dbo."tblMeasurementUnitOfProductConversion" c
+      WHERE $31 IS NOT NULL AND c."MeasurementUnitOfProductID2" = $31 AND (c."ProductID" = p."ID" OR c."MeasurementUnitOfProductID1" = p.unit) LIMIT 1;
+    z := COALESCE(z, 1);
+    RETURN QUERY
+      SELECT p."ID", p."FullProductCode", p."Name", COALESCE(p.gname, '')::citext, k."ID", k."Name", k."FullCostCenterCode",
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 8 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 8 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 9 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 9 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 19 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 19 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 12 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 12 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 21 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 21 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 42 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 42 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 10 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 10 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        CASE WHEN $34 THEN COALESCE(sum(c."EnterOrder" - c."LeaveOrder") FILTER (WHERE c."DocumentDateOrginal" < s), 0) ELSE 0 END,
+        CASE WHEN $34 THEN COALESCE(sum(c."EnterTotalPrice" - c."LeaveTotalPrice") FILTER (WHERE c."DocumentDateOrginal" < s), 0) ELSE 0 END,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        sum(c."EnterOrder" - c."LeaveOrder"), sum(c."EnterTotalPrice" - c."LeaveTotalPrice")
+      FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $9, $10, NULL, e, ex, z, false, NULL, false, false, NULL, NULL,
+        NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c
+      JOIN dbo."FnProductMoveCostCenters"() m ON m."ID" = c."ID"
+      JOIN dbo."tblCostCenter" k ON k."ID" = m."CostCenterID"
+      WHERE cardinality(centers) = 0 OR k."ID" = ANY (centers)
+      GROUP BY k."ID", k."Name", k."FullCostCenterCode"
+      HAVING (count(*) FILTER (WHERE c."DocumentDateOrginal" >= s) > 0 OR sum(c."EnterOrder" - c."LeaveOrder") <> 0)
+        AND (COALESCE($30, false) OR sum(c."EnterOrder" - c."LeaveOrder") >= 0)
+      ORDER BY k."FullCostCenterCode";
+  END LOOP;
+END $$;

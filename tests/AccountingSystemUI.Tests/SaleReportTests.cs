@@ -17,6 +17,8 @@ namespace AccountingSystemUI.Tests
     public class ReportCompany : SaleCompany
     {
         internal bool Recorded;
+        /// <summary>The shop, the cost center of the bought pens.</summary>
+        internal readonly Guid Shop = Guid.NewGuid();
 
         public ReportCompany()
         {
@@ -35,6 +37,9 @@ namespace AccountingSystemUI.Tests
                     "VALUES ({0}, {0}, 'seller', {1}, 1, 0, 0, 0, 0)", seller, Common.CommonClass.GetQuasazoHashCode("1"));
                 db.ExecuteCommand("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES ({0}, 'seller', 1)", seller);
                 db.ExecuteCommand("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES ({0}, {0}, {0})", seller);
+                db.ExecuteCommand("INSERT INTO tblCostCenter (ID, CostCenterLevelID, CostCenterNatureID, Name, FullCostCenterCode, CostCenterCode, " +
+                    "CostCenterCode_int, Description, IsActive, IsChild, CreditCeilings, CostUnknown, CostDetails, IsUsedInProject) " +
+                    "VALUES ({0}, {1}, {1}, 'Shop', '01', '01', 1, '', 1, 1, 0, 0, 0, 0)", Shop, Guid.NewGuid());
             }
         }
     }
@@ -54,8 +59,8 @@ namespace AccountingSystemUI.Tests
         private static T Field<T>(object form, string name) => SaleTests.Field<T>(form, name);
 
         /// <summary>
-        /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 from the
-        /// supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000 and a return of one of its pens by
+        /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 for the shop
+        /// from the supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000 and a return of one of its pens by
         /// the seller, and a pre-invoice of four books at 1200.
         /// </summary>
         private void Record(FrmMain main)
@@ -78,6 +83,7 @@ namespace AccountingSystemUI.Tests
                     grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
                     grid.CurrentRowItem.Amount = 10;
                     grid.CurrentRowItem.Fee = 700;
+                    grid.CurrentRowItem.CostCenterID = database.Shop;
                 }));
                 Assert.Equal("", SaleTests.Click(buy, "btnEdit", DialogResult.No));
             }
@@ -427,6 +433,26 @@ namespace AccountingSystemUI.Tests
                     }));
                     Assert.Equal((row.TbProductValueReceipt.ProductValueReceiptIndex, "Reza", 7000L), (shown?.ProductValueReceiptIndex, shown?.ProductSupplierName, shown?.CostAmount));
                     Assert.Equal(new[] { ("11", 10m, 700m, 7000m) }, shown.ProductValueReceiptArticles.Select(a => (a.ProductCode, a.Amount, a.Fee, a.TotalPrice)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The flow of the products by cost center (FrmFlowProductInPeriodWithCostCenter, from its menu id), for the shop: the pens
+        /// bought for it and its remainder (the sale, of no cost center, is in no row).
+        /// </summary>
+        [Fact]
+        public void TheFlowByCostCenterShowsThePensBoughtForTheShop()
+        {
+            using (var main = new FrmMain())
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                Record(main);
+                using (var report = screens.Open<WarehouseUI.FrmFlowProductInPeriodWithCostCenter>(main, WarehouseUI.FrmFlowProductInPeriodWithCostCenter.id))
+                {
+                    Field<SelectCoding>(report, "selectCostCenter").SelectedCostCenters = db.tblCostCenters.Where(c => c.ID == database.Shop).ToList();
+                    Assert.Equal(new[] { ("11", "01", "Shop", 10m, 7000m, 10m, 7000m) }, Search<spFlowProductInPeriodWithCostCenterResult>(report)
+                        .Select(r => (r.ProductCode, r.CostCenterCode, r.CostCenterName, r.BuyOrderQuantity, r.BuyCostAmount, r.RemindOrderQuantity, r.RemindCostAmount)));
                 }
             }
         }

@@ -243,7 +243,8 @@ namespace WarehouseUI
         private void defaultBackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             var m = movements;
-            var rows = Reports.WareHouseReport.FlowProductInPeriod(CommonMethods.CurrentFinancialYear, lstSelectProduct, isUsingWareHouse, lstSelectWareHouse,
+            var rows = Reports.WareHouseReport.FlowProductInPeriodWithCostCenter(CommonMethods.CurrentFinancialYear, lstSelectProduct, lstSelectCostCenter,
+                lstCaptions, isUsingWareHouse, lstSelectWareHouse,
                 m[0], m[1], m[2], m[3], m[4], m[5], m[6], m[7], m[8], m[9], m[10], m[11], m[12], m[13], m[14], m[15], m[16], m[17], m[18],
                 dateStartChecked, dateStartValue, dateEndChecked, dateEndValue, isShowNegative, isUsingExhibition, isUsingProductGroup,
                 changeMeasurmentId, exhibitions, productGroups, isShowNaghlAzGhabl: isShowNaghlAzGhabl);
