@@ -83,7 +83,7 @@ namespace AccountingSystemUI.Tests
             throw new MissingFieldException(form.GetType().Name, name);
         }
 
-        /// <summary>Signs in as the admin and opens the menu's item of that id on the main window, as the program does.</summary>
+        /// <summary>Signs in as the admin (or the user named, password 1) and opens the menu's item of that id on the main window, as the program does.</summary>
         internal T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
         {
             using (new LoginTests(database).SignIn(user, "1", out _))
