@@ -458,3 +458,80 @@ namespace AccountingSystemUI.Tests
         }
     }
 }
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The sale test company with a marketer, as the marketer screen defines one.</summary>
+    public class MarketerCompany : SaleCompany
+    {
+        internal readonly Guid Sara = Guid.NewGuid();
+
+        public MarketerCompany()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(ConnectionString))
+                db.ExecuteCommand("INSERT INTO tblSaleMarketing (ID, CodingID, SaleMarketingGroupID, Name, LastName, LatinName, Code, Mobile, Tel, IsActive, " +
+                    "CreaditCeilingsDate, CreaditCeilings, ZipCode, Email, Fax, Address, Description, CommissionCodingID) " +
+                    "VALUES ({0}, {1}, {1}, 'Sara', 'Ahmadi', '', '40', '', '', 1, 0, 0, '', '', '', '', '', {1})", Sara, Guid.NewGuid());
+        }
+    }
+
+    /// <summary>The marketers' sale report, over a company of its own (its invoice, by a marketer, is in no other report's sums).</summary>
+    public class MarketerSaleReportTests : IClassFixture<MarketerCompany>
+    {
+        private readonly MarketerCompany database;
+        private readonly SaleTests screens;
+
+        public MarketerSaleReportTests(MarketerCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// A currency sale invoice of two pens at 1500 by the marketer (chosen in its advanced information), then the marketers' sale
+        /// report (FrmSaleMarketingSale, from its menu id) over the financial year, for her: her invoice, its quantity and total.
+        /// </summary>
+        [Fact]
+        public void TheMarketersReportSumsTheInvoicesOfEachMarketer()
+        {
+            using (var main = new FrmMain())
+            {
+                using (var sale = screens.Open<SaleFactor.Currency.FrmSaleFactorCurrency>(main, SaleFactor.Currency.FrmSaleFactorCurrency.Id))
+                {
+                    SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                    SaleTests.PickBuyer(sale, "20");
+                    var grid = SaleTests.Field<SaleFactor.Currency.DevGridCurrencyFactor>(sale, "gridFactor1");
+                    Assert.Null(SaleTests.Run(() =>
+                    {
+                        if (grid.CurrentRowItem == null)
+                        {
+                            grid.AddNewRow();
+                            grid.MoveToLastRow();
+                        }
+                        grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                        // The quantity and the price typed into the row's cells.
+                        var view = SaleTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "gridView1");
+                        view.SetFocusedRowCellValue("Amount", 2m);
+                        view.SetFocusedRowCellValue("Fee", 1500m);
+                    }));
+                    Assert.Null(SaleTests.Click(sale, "btnAdvancedInfo", onDialog: dialog =>
+                    {
+                        if (!(dialog is SaleUI.FrmAdvancedInfoOfSaleFactor info) || info.DialogResult == DialogResult.OK)
+                            return;
+                        var marketers = SaleTests.Field<ComboBox>(info, "cmbMarketer");
+                        marketers.SelectedItem = marketers.Items.Cast<BLL.AuxClasses.AuxCombo>().Single(m => m.Id == database.Sara);
+                        SaleTests.Field<Button>(info, "btnOk").PerformClick();
+                    }));
+                    Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                }
+                using (var report = screens.Open<FrmSaleMarketingSale>(main, FrmSaleMarketingSale.Id))
+                {
+                    SaleTests.Field<AccountingUserControl.ComboBox.ucSaleMarketer>(report, "ucSaleMarketer1").CheckedValues = new List<Guid> { database.Sara };
+                    Assert.Null(SaleTests.Click(report, "btnSearch"));
+                    Assert.Equal(new[] { ("40", 3000L, 1, 2m, 0L, 3000L) }, report.DataSource.Select(r => (r.SaleMarketingCode, r.TotalSale, r.FactorCount,
+                        r.FactorQuantity, r.TotalReturn, r.Total)));
+                }
+            }
+        }
+    }
+}

@@ -52,37 +52,6 @@ namespace SaleUI
     }
 }
 
-namespace SaleUI
-{
-    /// <summary>
-    /// A sale factor's advanced information (its pricing, marketer, delivery and courier), as the factor screens open it
-    /// for the marketer alone (OnlyShowSaleMarketer). The screen is missing: it shows so and hands back the marketer it
-    /// was given.
-    /// </summary>
-    public class FrmAdvancedInfoOfSaleFactor : AccountingSystemUI.MissingScreen
-    {
-        public GroupBox grbParameters = new GroupBox();
-
-        public FrmAdvancedInfoOfSaleFactor(bool editable, tblSaleFactor factor, tblSalePrice salePrice, tblSaleMarketing marketer,
-            int deliveryDate, string deliveryLocation, bool isPreFactor, Guid courierId)
-            : this(editable, (tblSalePricing)null, marketer, deliveryDate, deliveryLocation, isPreFactor)
-        {
-        }
-
-        public FrmAdvancedInfoOfSaleFactor(bool editable, tblSalePricing pricing, tblSaleMarketing marketer, int deliveryDate,
-            string deliveryLocation, bool isPreFactor, tblSalePreFactor preFactor = null, Guid courierId = default)
-        {
-            SelectedMarketer = marketer;
-        }
-
-        public tblSaleMarketing SelectedMarketer { get; private set; }
-
-        public void OnlyShowSaleMarketer()
-        {
-        }
-    }
-}
-
 namespace AccountingSystemUI
 {
     /// <summary>
