@@ -322,7 +322,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The stock card of the pen (FrmProductIndexCardex, from its menu id): the buy of ten at 700 and the sale of two at the
-        /// average price, each line with the stock and its value after it (the return enters stock only with its warehouse receipt).
+        /// average price, each line with the stock and its value after it (the return enters stock only with its warehouse receipt); the
+        /// buy line opens its invoice.
         /// </summary>
         [Fact]
         public void TheStockCardShowsTheBoughtAndSoldProduct()
@@ -337,6 +338,18 @@ namespace AccountingSystemUI.Tests
                     var rows = Search<SpSelectProductIndexPricing_AVGResult>(card, "btnProcess");
                     Assert.Equal(new[] { (10m, 700m, 0m, 0m, 10m, 7000m), (0m, 0m, 2m, 700m, 8m, 5600m) },
                         rows.Select(r => (r.EnterOrder, r.EnterPrice, r.LeaveOrder, r.LeavePrice, r.OrderQuantity, r.CostAmount)));
+
+                    // The buy line's evidence, its buy invoice, read back by its screen.
+                    Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(card, "bandedGridView1").FocusedRowHandle = 0;
+                    BLL.AuxClasses.ProductValueReceiptModel shown = null;
+                    var ticks = 0;
+                    Assert.Null(SaleTests.Click(card, "btnShowEvidence", onDialog: dialog =>
+                    {
+                        shown = (dialog as BuyNewFactor.FrmBuyFactor)?.CurrentFactor;
+                        if (shown != null || ++ticks > 100)
+                            dialog.Close();
+                    }));
+                    Assert.Equal((rows[0].DocumentIndex, 7000L), (shown?.ProductValueReceiptIndex, shown?.CostAmount));
                 }
             }
         }
