@@ -9953,3 +9953,30 @@ BEGIN
       ORDER BY k."FullCostCenterCode";
   END LOOP;
 END $$;
+-- The exhibitions' sales (FrmRepotExhibitionsFactorAgr, Exhibition.ReportExhibitionsFactorAgr): for each sale invoice of the days
+-- (isDateChecked: FromDate to ToDate, and its time, hhmm, FromTime to ToTime) and of the indexes (isDocChecked: FromDoc to ToDoc) asked
+-- for, and each exhibition of its lines that is listed (<Table><Table><ID>..</ID><Name>Exhibition</Name></Table></Table>; none listed:
+-- all), the count and the amounts of that exhibition's lines, with the invoice's own amounts, date, time, user and last modifier. The
+-- one caller asks for the rows by invoice (isAggregationExhibition off); no other grouping is asked for.
+CREATE FUNCTION dbo."SpSelectReportExhibitionsFactorAgr"("isAggregationExhibition" boolean, "isDateChecked" boolean, "FromDate" int,
+  "ToDate" int, "FromTime" int, "ToTime" int, "isDocChecked" boolean, "FromDoc" int, "ToDoc" int, "ExhibitionID" xml)
+RETURNS TABLE ("FactorIndex" int, "FactorNumber" citext, "FactorDate" citext, "FactorTime" citext, "CostAmountWithUsingParameters" bigint,
+  "CostAmount" bigint, "UserName" citext, "ModifierName" citext, "ModifierID" uuid, "ExhibitionName" citext, "CountsExhibition" int,
+  "CostAmountsExhibition" bigint, "CostAmountWithUsingParametersExhibition" bigint, "FactorID" uuid, "ExhibitionID" uuid)
+LANGUAGE sql STABLE AS $$
+  SELECT f."FactorIndex", f."FactorNumber", dbo."FnIntDateToString"(f."FactorDate"),
+    (lpad((COALESCE(f."FactorTime", 0) / 100)::text, 2, '0') || ':' || lpad((COALESCE(f."FactorTime", 0) % 100)::text, 2, '0'))::citext,
+    f."CostAmountWithUsingParameters"::bigint, f."CostAmount"::bigint, u."UserName", m."UserName", f."ModifierID", e."Name",
+    count(*)::int, sum(a."CostAmount")::bigint, sum(a."CostAmountWithUsingParameters")::bigint, f."ID", e."ID"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  JOIN dbo."tblExhibition" e ON e."ID" = a."ExhibitionID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblUser" m ON m."ID" = f."ModifierID"
+  WHERE (NOT COALESCE($2, false) OR (f."FactorDate" BETWEEN $3 AND $4 AND COALESCE(f."FactorTime", 0) BETWEEN $5 AND $6))
+    AND (NOT COALESCE($7, false) OR f."FactorIndex" BETWEEN $8 AND $9)
+    AND (NOT EXISTS (SELECT 1 FROM unnest(xpath('//ID/text()', COALESCE($10, '<Table/>'::xml))))
+      OR e."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $10)) x))
+  GROUP BY f."ID", u."UserName", m."UserName", e."ID", e."Name"
+  ORDER BY f."FactorIndex", e."Name"
+$$;

@@ -173,7 +173,7 @@ namespace AccountingSystemUI.Tests
         /// Clicks the report's search button and waits until its grid (bound by a worker or a task) shows the rows; a message the
         /// report shows on the way fails the test.
         /// </summary>
-        private static List<T> Search<T>(Form report, string button = "btnSearch", string grid = "hGrid1")
+        internal static List<T> Search<T>(Form report, string button = "btnSearch", string grid = "hGrid1")
         {
             var view = Field<RALRIBEX.DevComponent.HGrid>(report, grid);
             // A search a filter's change started is let finish first, as the user waits for it.
@@ -544,6 +544,62 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(new[] { ("40", 3000L, 1, 2m, 0L, 3000L) }, report.DataSource.Select(r => (r.SaleMarketingCode, r.TotalSale, r.FactorCount,
                         r.FactorQuantity, r.TotalReturn, r.Total)));
                 }
+            }
+        }
+    }
+}
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The sale test company whose pens are sold at an exhibition's booth (the product defined under it).</summary>
+    public class ExhibitionCompany : SaleCompany
+    {
+        internal readonly Guid Booth = Guid.NewGuid();
+
+        public ExhibitionCompany()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(ConnectionString))
+            {
+                db.ExecuteCommand("INSERT INTO tblExhibition (ID, Name, BoothArea, ExhibitionGroupID, ExhibitorID, IsActive, BrokerPercent, CashingPercent, " +
+                    "OwnerPercent) VALUES ({0}, 'Booth', 12, {1}, {1}, 1, 0, 0, 0)", Booth, Guid.NewGuid());
+                db.ExecuteCommand("UPDATE tblProduct SET ExhibitionID = {0} WHERE ID = {1}", Booth, Pen.ID);
+            }
+        }
+    }
+
+    /// <summary>The exhibitions' sales, over a company of its own (its pens belong to an exhibition).</summary>
+    public class ExhibitionSaleReportTests : IClassFixture<ExhibitionCompany>
+    {
+        private readonly ExhibitionCompany database;
+        private readonly SaleTests screens;
+
+        public ExhibitionSaleReportTests(ExhibitionCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// A sale invoice of two pens at 1500 (the booth's) and three books at 1000, then the exhibitions' sales report
+        /// (FrmRepotExhibitionsFactorAgr, from its menu id): the invoice's booth lines, their count and amount, with the invoice's total.
+        /// </summary>
+        [Fact]
+        public void TheExhibitionsReportListsEachInvoicesExhibitionLines()
+        {
+            using (var main = new FrmMain())
+            {
+                using (var sale = screens.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+                {
+                    SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                    SaleTests.PickBuyer(sale, "20");
+                    var grid = SaleTests.Field<SaleFactor.DevGridFactor>(sale, "gridFactor1");
+                    SaleTests.AddRow(grid, database.Pen, 2, 1500);
+                    SaleTests.AddRow(grid, database.Book, 3, 1000);
+                    Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                }
+                using (var report = screens.Open<FrmRepotExhibitionsFactorAgr>(main, FrmRepotExhibitionsFactorAgr.id))
+                    Assert.Equal(new[] { ("Booth", 1, 3000L, 6000L) }, SaleReportTests.Search<SpSelectReportExhibitionsFactorAgrResult>(report, "btnNew", "gridReport")
+                        .Select(r => (r.ExhibitionName, r.CountsExhibition.Value, r.CostAmountsExhibition.Value, r.CostAmount)));
             }
         }
     }
