@@ -9980,3 +9980,14 @@ LANGUAGE sql STABLE AS $$
   GROUP BY f."ID", u."UserName", m."UserName", e."ID", e."Name"
   ORDER BY f."FactorIndex", e."Name"
 $$;
+-- The stock lines a record leaves in the warehouses (tblInventory: each line's product, index, warehouse and unit price, under
+-- the record's id, kind and day), written again each time the record is saved (Inventory.InsertOrUpdate): the record's moves
+-- (FnProductMoves) that name a warehouse.
+CREATE FUNCTION dbo."spInsertOrUpdateInventory"("SubsystemId" uuid, "SubsystemType" int) RETURNS int LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM dbo."tblInventory" WHERE "SubsystemID" = $1;
+  INSERT INTO dbo."tblInventory" ("ID", "Fee", "SubsystemID", "SubsystemType", "SubsystemDate", "ProductIndexID", "WarehouseID", "ProductID")
+    SELECT gen_random_uuid(), round(m."UnitPrice")::bigint, $1, $2, m."Day", m."ProductIndexID", m."WareHouseID", m."ProductID"
+    FROM dbo."FnProductMoves"() m WHERE m."RecordID" = $1 AND m."WareHouseID" IS NOT NULL;
+  RETURN 0;
+END $$;

@@ -63,7 +63,7 @@ namespace AccountingSystemUI.Tests
         /// from the supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000 and a return of one of its pens by
         /// the seller, and a pre-invoice of four books at 1200.
         /// </summary>
-        private void Record(FrmMain main)
+        internal void Record(FrmMain main)
         {
             if (database.Recorded)
                 return;
@@ -600,6 +600,61 @@ namespace AccountingSystemUI.Tests
                 using (var report = screens.Open<FrmRepotExhibitionsFactorAgr>(main, FrmRepotExhibitionsFactorAgr.id))
                     Assert.Equal(new[] { ("Booth", 1, 3000L, 6000L) }, SaleReportTests.Search<SpSelectReportExhibitionsFactorAgrResult>(report, "btnNew", "gridReport")
                         .Select(r => (r.ExhibitionName, r.CountsExhibition.Value, r.CostAmountsExhibition.Value, r.CostAmount)));
+            }
+        }
+    }
+}
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The return from sale's warehouse receipt, over a report company of its own (the receipt brings the pen back to stock).</summary>
+    public class ReturnReceiptTests : IClassFixture<ReportCompany>
+    {
+        private readonly ReportCompany database;
+        private readonly SaleTests screens;
+
+        public ReturnReceiptTests(ReportCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// The return of the pen, ticked in the list of the returns that have no warehouse receipt (FrmGridListOfMustBeDocument, from
+        /// its menu id) and turned into one in the automatic mode, leaves that list; the value list of the returns to the warehouse
+        /// (FrmProductOrderHeaderListReport) lists the receipt, and the pen's stock card takes it in at its amount (nine left).
+        /// </summary>
+        [Fact]
+        public void TheReturnsReceiptIsListedAndTakesThePenBackToStock()
+        {
+            using (var main = new FrmMain())
+            {
+                new SaleReportTests(database).Record(main);
+                using (var screen = screens.Open<FrmGridListOfMustBeDocument>(main, FrmGridListOfMustBeDocument.SendProductValueFromReturnFactorID))
+                {
+                    Application.DoEvents();
+                    var grid = SaleTests.Field<GridListOfMustBeDocument>(screen, "gridListOfMustBeDocument1").GetGrid;
+                    var row = Assert.Single(grid.GetRows());
+                    row.IsChecked = true;
+                    SaleTests.Field<CheckBox>(screen, "chkAuto").Checked = true;
+                    Assert.Null(SaleTests.Click(screen, "btnConvertToDocument"));
+                    Assert.Empty(((BLL.CustomClass.GridListOfMustBeDocumentItem<tblSaleFactorReturnFromSale>)row.DataRow).Errors);
+                    SaleTests.Click(screen, "btnRefresh");
+                    Assert.Empty(grid.GetRows());
+                }
+                using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueReturnRial))
+                    Assert.Equal(new[] { (1500m, 1500m) }, SaleReportTests.Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report)
+                        .Select(r => (r.Sum_TotalStimate, r.SumResult)));
+                using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                {
+                    Assert.Null(SaleTests.Run(() => SaleTests.Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct =
+                        ProductService.GetByFullCode(database.Pen.FullProductCode)));
+                    // The day's entries come before its exits.
+                    var rows = SaleReportTests.Search<SpSelectProductIndexPricing_AVGResult>(card, "btnProcess");
+                    Assert.Equal(new[] { (9, 10m, 7000m, 0m), (10, 1m, 1500m, 0m), (42, 0m, 0m, 2m) }, rows.OrderBy(r => r.DocumentType)
+                        .Select(r => (r.DocumentType.Value, r.EnterOrder, r.EnterTotalPrice, r.LeaveOrder)));
+                    Assert.Equal((42, 9m), (rows.Last().DocumentType.Value, rows.Last().OrderQuantity));
+                }
             }
         }
     }

@@ -12,7 +12,8 @@ namespace AccountingSystemUI
     {
         /// <summary>
         /// h-l21c: the cash and bank records of the list kind that still have an article with no voucher (the ones the
-        /// documents' counts name), as the grid's rows; null for the kinds this screen does not list.
+        /// documents' counts name), and the returns from sale with no warehouse receipt, as the grid's rows; null for the kinds
+        /// this screen does not list.
         /// </summary>
         private object RowsOfKind()
         {
@@ -34,6 +35,12 @@ namespace AccountingSystemUI
                     return db.tblBankPayments.Where(p => p.tblBankPaymentsArticles.Any(a => !a.tblDocument_Rel_BankPayments.Any()))
                         .OrderBy(p => p.BankPaymentDate).ThenBy(p => p.PaymentIndex).ToList()
                         .Select(p => new GridListOfMustBeDocumentItem<tblBankPayment>(p, p.ID, p.PaymentIndex, p.PaymentNumber, p.tblCoding, p.tblCostCenter, p.BankPaymentDate, p.Description)).ToList();
+                // h-l20d: the returns from sale that have no warehouse receipt yet (NewReturnSaleFactor's count of them), with their buyer's account.
+                case ListKind.SendProductValueFromReturnFactor:
+                    return db.tblSaleFactorReturnFromSales.Where(p => !p.tblProductValueReturnFromSales.Any())
+                        .OrderBy(p => p.FactorReturnFromSaleDate).ThenBy(p => p.FactorReturnFromSaleIndex).ToList()
+                        .Select(p => new GridListOfMustBeDocumentItem<tblSaleFactorReturnFromSale>(p, p.ID, p.FactorReturnFromSaleIndex, p.FactorReturnFromSaleNumber,
+                            p.tblProductBuyer?.tblCoding, null, p.FactorReturnFromSaleDate, p.Description)).ToList();
             }
             return null;
         }
