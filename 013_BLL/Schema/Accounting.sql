@@ -10033,3 +10033,169 @@ INSERT INTO dbo."tblSaleFactorType" ("ID", "Name", "IsReal") VALUES
   ('13CC4A5F-867E-400D-9874-F602F9BB05D1', 'هدیه', false),
   ('ECC3EA06-A4D1-4B30-8A68-A120B7FA9870', 'فروش داخلی', true),
   ('FA98AEB3-F16F-4117-9F09-DA40BA2B45B3', 'سهمیه', true);
+-- Sale, buy and warehouse reports (issue 20, h-l20d), continued.
+-- The buy invoices as the buy screen reads one back (BuyFactor.GetModelByIndex: its navigation, and the invoice a list or the stock
+-- card opens): each receipt with its supplier and the supplier's account, user, warehouse and evidence caption; the sums of its
+-- increasing and decreasing parameters are the receipt's surplus and deductions, as the screen's save writes them. No table holds a
+-- bill of the receipt (NULL).
+DROP TABLE dbo."View_ProductValueReceipt";
+CREATE VIEW dbo."View_ProductValueReceipt" AS
+  SELECT h."ID" AS "ProductValueReceiptID", h."ValueReceiptDate", dbo."FnIntDateToString"(h."ValueReceiptDate") AS "ProductValueReceiptDateStr",
+    h."ProductValueReceiptIndex", h."ProductValueReceiptNumber", h."ProductValueReceiptNumber2", h."ProductSupplierID",
+    COALESCE(s."Code", 0) AS "ProductSupplierCode", COALESCE(s."Name", '')::citext AS "ProductSupplierName",
+    COALESCE(s."LastName", '')::citext AS "ProductSupplierLastName", trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext AS "ProductSupplierFullName",
+    s."Address" AS "ProductSupplierAddress", s."Tel" AS "ProductSupplierTel", s."Mobile" AS "ProductSupplierMobile",
+    COALESCE(c."FullCodingCode", '')::citext AS "ProductSupplierFullCoding", s."CodingID" AS "ProductSupplierCodingID", COALESCE(u."UserName", '')::citext AS "UserName",
+    h."UserID", h."Description", h."WareHouseID", w."Name" AS "WareHouseName", h."EvidenceCaptionID", e."Name" AS "EvidenceCaptionName",
+    h."CostAmountForSurplusage" AS "SumIncParam", h."CostamountForDeductions" AS "SumDecParam", h."TotalComplimentaryPrice", h."ValueReceiptID",
+    h."CostAmount", h."CostAmountWithUsingParameters", h."InsertedDateTime", h."ModifiedDateTime", h."WareHouseDocumentCaptionID", h."ParameterOption",
+    h."IsWorkFees", h."CodingForIgnorePriceID", h."CostCenterForIgnorePriceID", h."CostCenterID", h."IgnorePrice", s."CodingID" AS "SupplierCodingID",
+    h."CashPaymentsID", h."ChequePaymentOperationID", h."ChequeReceivedOperationID", h."BankPaymentsID", h."Credit", h."SummaryType",
+    NULL::uuid AS "BillId", COALESCE(s."UseDefaultSupplierCoding", false) AS "UseDefaultSupplierCoding"
+  FROM dbo."tblProductValueReceipt" h
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = h."ProductSupplierID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = h."UserID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = h."WareHouseID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = h."EvidenceCaptionID";
+-- A buy invoice's rows as its screen reads them back (BuyFactor.GetValueReceiptArticlesByProductValueReceiptId), the reverse of its
+-- save (BuyFactor.CopyArticle): quantity, fee, the row's amount before (TotalImpurePrice) and after (TotalPrice) its parameters, each
+-- with its product, index, units, warehouse, cost center and the supplier's account, in the order of the rows.
+DROP TABLE dbo."View_ProductValueReceiptArticle";
+CREATE VIEW dbo."View_ProductValueReceiptArticle" AS
+  SELECT a."ID", a."ProductValueReceiptID", a."OrderQuantity" AS "Amount", a."Amount2", a."ParameterCalculationType", a."ComplimentaryGroupIndex",
+    a."ComplimentaryInfo", a."ConsumerPrice", cc."Name" AS "CostCenterName", a."CostCenterID", a."CostPrice", a."Description",
+    a."ExpirationDate" AS "ExpirationDateOriginal", dbo."FnIntDateToString"(a."ExpirationDate") AS "ExpirationDate", a."UnitPrice" AS "Fee", a."Fee2",
+    a."IsComplimentary", a."Measurement2Id", m2."Name" AS "Measurement2Name", a."MeasurementUnitOfProductID" AS "MeasurementId",
+    COALESCE(m."Name", '')::citext AS "MeasurementName", a."ProductID" AS "ProductId", p."BarCode" AS "ProductBarcode", p."FullProductCode" AS "ProductCode",
+    p."Name" AS "ProductName", p."CostCenterAlwaysBeQuestions", p."CostPrice" AS "ProductCostPrice", a."GrossPrice" AS "TotalImpurePrice",
+    a."CostAmountWithUsingParameters" AS "TotalPrice", a."RowIndex" AS "VisibleIndex", a."WareHouseID" AS "WarehouseId", p."CodingForBuyID" AS "ProductCodingForBuyID",
+    COALESCE(s."CodingID", '00000000-0000-0000-0000-000000000000') AS "ProductSupplierCodingID", w."Name" AS "WarehouseName", a."ProductSupplierID",
+    p."tblProductGroupOutOfLevelID", a."ProductIndexID", i."Name" AS "ProductIndexName", p."HasProductIndex"
+  FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProduct" p ON p."ID" = a."ProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = a."Measurement2Id"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID"
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = a."ProductSupplierID";
+-- The lines' cost centers, by line (the "ID" of FnProductMoves): the buy receipts', sale invoices' and first-period entries' own cost
+-- center, the product's cost center on the returns and transfers.
+CREATE FUNCTION dbo."FnProductMoveCostCenters"() RETURNS TABLE ("ID" uuid, "CostCenterID" uuid) LANGUAGE sql STABLE AS $$
+  SELECT "ID", "CostCenterID" FROM dbo."tblProductValueReceiptArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterID" FROM dbo."tblProductValueFirstEnterArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterID" FROM dbo."tblSaleFactorArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductValueReturnFromSaleArticle" WHERE "CostCenterForProductID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductValueReturnArticle" WHERE "CostCenterForProductID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductTransferBetweenWareHouseArticle" WHERE "CostCenterForProductID" IS NOT NULL
+$$;
+-- The flow of the products in a period by cost center (FrmFlowProductInPeriodWithCostCenter, Reports.WareHouseReport.FlowProductInPeriodWithCostCenter):
+-- spFlowProductInPeriod's movements, carried-over stock and remainder, each product split by the cost centers of its lines (those listed in
+-- XmlCostCenter, <CostCenter><CostCenter><ID>..</ID></CostCenter></CostCenter>; none listed: all), from the product's weighted-average stock
+-- card (exits at the average price); lines with no cost center have no row. Neither the warehouse document captions nor the exhibitions
+-- filter (no move names them here).
+CREATE FUNCTION dbo."spFlowProductInPeriodWithCostCenter"("FinancialStartDate" int, "XmlProduct" xml, "XmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "IsUsingStartDate" boolean, "StartDate" int, "IsUsingEndDate" boolean, "EndDate" int, "IsUsingWareHouse" boolean,
+  "XmlWareHouse" xml, "IsUsingFirstEnter" boolean, "IsUsingBuy" boolean, "IsUsingReturnFromBuy" boolean, "IsUsingTransfer" boolean,
+  "IsUsingProductValueBuy" boolean, "IsUsingProductValueBuyFree" boolean, "IsUsingProductValueBuyWarehouseHandling" boolean, "IsUsingSale" boolean,
+  "IsUsingProductValueReturnFromSale" boolean, "IsUsingReturnFromSale" boolean, "IsUsingProduction" boolean, "IsUsingConsumption" boolean,
+  "IsUsingReceivedLoan" boolean, "IsUsingReturnFromReceivedLoan" boolean, "IsUsingPaymentLoan" boolean, "IsUsingReturnFromPaymentLoan" boolean,
+  "IsUsingImportProductInFree" boolean, "IsUsingImportProductInWarehousehandling" boolean, "IsUsingImportProductInItSelfReturn" boolean,
+  "IsShowNegative" boolean, "ChangeMeasurmentId" uuid, "IsUsingExhibition" boolean, "XmlExhibition" xml, "IsShowNaghlAzGhabl" boolean,
+  "IsUsingProductGroup" boolean, "XmlProductGroup" xml)
+RETURNS TABLE ("ProductID" uuid, "ProductCode" citext, "ProductName" citext, "GroupName" citext, "CostCenterID" uuid, "CostCenterName" citext,
+  "CostCenterCode" citext, "FirstEnterOrderQuantity" numeric, "FirstEnterCostAmount" numeric, "BuyOrderQuantity" numeric, "BuyCostAmount" numeric, "ReturnFromBuyOrderQuantity" numeric, "ReturnFromBuyCostAmount" numeric, "TransferEnterOrderQuantity" numeric, "TransferEnterCostAmount" numeric, "TransferLeaveOrderQuantity" numeric, "TransferLeaveCostAmount" numeric, "ProductValueBuyOrderQuantity" numeric, "ProductValueBuyCostAmount" numeric, "ProductValueBuyFreeOrderQuantity" numeric, "ProductValueBuyFreeCostAmount" numeric, "ProductValueBuyWarehousehandlingOrderQuantity" numeric, "ProductValueBuyWarehousehandlingCostAmount" numeric, "SaleOrderQuantity" numeric, "SaleCostAmount" numeric, "ProductValueReturnFromSaleOrderQuantity" numeric, "ProductValueReturnFromSaleCostAmount" numeric, "ReturnFromSaleOrderQuantity" numeric, "ReturnFromSaleCostAmount" numeric, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric, "ConsumptionOrderQuantity" numeric, "ConsumptionCostAmount" numeric, "ReceivedLoanOrderQuantity" numeric, "ReceivedLoanCostAmount" numeric, "ReturnFromReceivedLoanOrderQuantity" numeric, "ReturnFromReceivedLoanCostAmount" numeric, "PaymentLoanOrderQuantity" numeric, "PaymentLoanCostAmount" numeric, "ReturnFromPaymentLoanOrderQuantity" numeric, "ReturnFromPaymentLoanCostAmount" numeric, "QuotingAgoOrderQuantity" numeric, "QuotingAgoCostAmount" numeric, "ImportProductInFreeOrderQuantity" numeric, "ImportProductInFreeCostAmount" numeric, "ImportProductInWarehousehandlingOrderQuantity" numeric, "ImportProductInWarehousehandlingCostAmount" numeric, "ImportProductInItSelfReturnOrderQuantity" numeric, "ImportProductInItSelfReturnCostAmount" numeric, "RemindOrderQuantity" numeric, "RemindCostAmount" numeric)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+DECLARE
+  p record; z numeric;
+  s int := CASE WHEN $5 THEN $6 ELSE $1 END; e int := CASE WHEN $7 THEN $8 END;
+  ex xml := dbo."FnFlowExcludedMoves"($11, $12, $13, $14, $18, $20);
+  centers uuid[] := ARRAY(SELECT x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($3, '<CostCenter/>'::xml))) x);
+BEGIN
+  FOR p IN
+    SELECT pr."ID", pr."FullProductCode", pr."Name", g."Name" AS gname, pr."MeasurementUnitOfProductID" AS unit
+    FROM dbo."tblProduct" pr LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = pr."tblProductGroupOutOfLevelID"
+    WHERE pr."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $2)) x)
+      AND (NOT COALESCE($35, false) OR COALESCE(pr."tblProductGroupOutOfLevelID", '00000000-0000-0000-0000-000000000000')
+        IN (SELECT x::text::uuid FROM unnest(xpath('//Id/text()', $36)) x))
+    ORDER BY pr."FullProductCode"
+  LOOP
+    SELECT c."Amount1" / NULLIF(c."Amount2", 0) INTO z FROM dbo."tblMeasurementUnitOfProductConversion" c
+      WHERE $31 IS NOT NULL AND c."MeasurementUnitOfProductID2" = $31 AND (c."ProductID" = p."ID" OR c."MeasurementUnitOfProductID1" = p.unit) LIMIT 1;
+    z := COALESCE(z, 1);
+    RETURN QUERY
+      SELECT p."ID", p."FullProductCode", p."Name", COALESCE(p.gname, '')::citext, k."ID", k."Name", k."FullCostCenterCode",
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 8 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 8 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 9 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 9 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 19 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 19 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 12 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 12 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 21 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 21 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 42 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 42 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 10 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 10 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        CASE WHEN $34 THEN COALESCE(sum(c."EnterOrder" - c."LeaveOrder") FILTER (WHERE c."DocumentDateOrginal" < s), 0) ELSE 0 END,
+        CASE WHEN $34 THEN COALESCE(sum(c."EnterTotalPrice" - c."LeaveTotalPrice") FILTER (WHERE c."DocumentDateOrginal" < s), 0) ELSE 0 END,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        sum(c."EnterOrder" - c."LeaveOrder"), sum(c."EnterTotalPrice" - c."LeaveTotalPrice")
+      FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $9, $10, NULL, e, ex, z, false, NULL, false, false, NULL, NULL,
+        NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c
+      JOIN dbo."FnProductMoveCostCenters"() m ON m."ID" = c."ID"
+      JOIN dbo."tblCostCenter" k ON k."ID" = m."CostCenterID"
+      WHERE cardinality(centers) = 0 OR k."ID" = ANY (centers)
+      GROUP BY k."ID", k."Name", k."FullCostCenterCode"
+      HAVING (count(*) FILTER (WHERE c."DocumentDateOrginal" >= s) > 0 OR sum(c."EnterOrder" - c."LeaveOrder") <> 0)
+        AND (COALESCE($30, false) OR sum(c."EnterOrder" - c."LeaveOrder") >= 0)
+      ORDER BY k."FullCostCenterCode";
+  END LOOP;
+END $$;
+-- The exhibitions' sales (FrmRepotExhibitionsFactorAgr, Exhibition.ReportExhibitionsFactorAgr): for each sale invoice of the days
+-- (isDateChecked: FromDate to ToDate, and its time, hhmm, FromTime to ToTime) and of the indexes (isDocChecked: FromDoc to ToDoc) asked
+-- for, and each exhibition of its lines that is listed (<Table><Table><ID>..</ID><Name>Exhibition</Name></Table></Table>; none listed:
+-- all), the count and the amounts of that exhibition's lines, with the invoice's own amounts, date, time, user and last modifier. The
+-- one caller asks for the rows by invoice (isAggregationExhibition off); no other grouping is asked for.
+CREATE FUNCTION dbo."SpSelectReportExhibitionsFactorAgr"("isAggregationExhibition" boolean, "isDateChecked" boolean, "FromDate" int,
+  "ToDate" int, "FromTime" int, "ToTime" int, "isDocChecked" boolean, "FromDoc" int, "ToDoc" int, "ExhibitionID" xml)
+RETURNS TABLE ("FactorIndex" int, "FactorNumber" citext, "FactorDate" citext, "FactorTime" citext, "CostAmountWithUsingParameters" bigint,
+  "CostAmount" bigint, "UserName" citext, "ModifierName" citext, "ModifierID" uuid, "ExhibitionName" citext, "CountsExhibition" int,
+  "CostAmountsExhibition" bigint, "CostAmountWithUsingParametersExhibition" bigint, "FactorID" uuid, "ExhibitionID" uuid)
+LANGUAGE sql STABLE AS $$
+  SELECT f."FactorIndex", f."FactorNumber", dbo."FnIntDateToString"(f."FactorDate"),
+    (lpad((COALESCE(f."FactorTime", 0) / 100)::text, 2, '0') || ':' || lpad((COALESCE(f."FactorTime", 0) % 100)::text, 2, '0'))::citext,
+    f."CostAmountWithUsingParameters"::bigint, f."CostAmount"::bigint, u."UserName", m."UserName", f."ModifierID", e."Name",
+    count(*)::int, sum(a."CostAmount")::bigint, sum(a."CostAmountWithUsingParameters")::bigint, f."ID", e."ID"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  JOIN dbo."tblExhibition" e ON e."ID" = a."ExhibitionID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblUser" m ON m."ID" = f."ModifierID"
+  WHERE (NOT COALESCE($2, false) OR (f."FactorDate" BETWEEN $3 AND $4 AND COALESCE(f."FactorTime", 0) BETWEEN $5 AND $6))
+    AND (NOT COALESCE($7, false) OR f."FactorIndex" BETWEEN $8 AND $9)
+    AND (NOT EXISTS (SELECT 1 FROM unnest(xpath('//ID/text()', COALESCE($10, '<Table/>'::xml))))
+      OR e."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $10)) x))
+  GROUP BY f."ID", u."UserName", m."UserName", e."ID", e."Name"
+  ORDER BY f."FactorIndex", e."Name"
+$$;
+-- The stock lines a record leaves in the warehouses (tblInventory: each line's product, index, warehouse and unit price, under
+-- the record's id, kind and day), written again each time the record is saved (Inventory.InsertOrUpdate): the record's moves
+-- (FnProductMoves) that name a warehouse.
+CREATE FUNCTION dbo."spInsertOrUpdateInventory"("SubsystemId" uuid, "SubsystemType" int) RETURNS int LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM dbo."tblInventory" WHERE "SubsystemID" = $1;
+  INSERT INTO dbo."tblInventory" ("ID", "Fee", "SubsystemID", "SubsystemType", "SubsystemDate", "ProductIndexID", "WarehouseID", "ProductID")
+    SELECT gen_random_uuid(), round(m."UnitPrice")::bigint, $1, $2, m."Day", m."ProductIndexID", m."WareHouseID", m."ProductID"
+    FROM dbo."FnProductMoves"() m WHERE m."RecordID" = $1 AND m."WareHouseID" IS NOT NULL;
+  RETURN 0;
+END $$;

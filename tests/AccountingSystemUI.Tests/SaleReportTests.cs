@@ -17,6 +17,8 @@ namespace AccountingSystemUI.Tests
     public class ReportCompany : SaleCompany
     {
         internal bool Recorded;
+        /// <summary>The shop, the cost center of the bought pens.</summary>
+        internal readonly Guid Shop = Guid.NewGuid();
 
         public ReportCompany()
         {
@@ -35,6 +37,9 @@ namespace AccountingSystemUI.Tests
                     "VALUES ({0}, {0}, 'seller', {1}, 1, 0, 0, 0, 0)", seller, Common.CommonClass.GetQuasazoHashCode("1"));
                 db.ExecuteCommand("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES ({0}, 'seller', 1)", seller);
                 db.ExecuteCommand("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES ({0}, {0}, {0})", seller);
+                db.ExecuteCommand("INSERT INTO tblCostCenter (ID, CostCenterLevelID, CostCenterNatureID, Name, FullCostCenterCode, CostCenterCode, " +
+                    "CostCenterCode_int, Description, IsActive, IsChild, CreditCeilings, CostUnknown, CostDetails, IsUsedInProject) " +
+                    "VALUES ({0}, {1}, {1}, 'Shop', '01', '01', 1, '', 1, 1, 0, 0, 0, 0)", Shop, Guid.NewGuid());
             }
         }
     }
@@ -54,11 +59,11 @@ namespace AccountingSystemUI.Tests
         private static T Field<T>(object form, string name) => SaleTests.Field<T>(form, name);
 
         /// <summary>
-        /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 from the
-        /// supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000 and a return of one of its pens by
+        /// The records every report here reads, made once as a user makes them: a buy invoice of ten pens at 700 for the shop
+        /// from the supplier, a sale invoice to the buyer of two pens at 1500 and three books at 1000 and a return of one of its pens by
         /// the seller, and a pre-invoice of four books at 1200.
         /// </summary>
-        private void Record(FrmMain main)
+        internal void Record(FrmMain main)
         {
             if (database.Recorded)
                 return;
@@ -78,6 +83,7 @@ namespace AccountingSystemUI.Tests
                     grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
                     grid.CurrentRowItem.Amount = 10;
                     grid.CurrentRowItem.Fee = 700;
+                    grid.CurrentRowItem.CostCenterID = database.Shop;
                 }));
                 Assert.Equal("", SaleTests.Click(buy, "btnEdit", DialogResult.No));
             }
@@ -167,7 +173,7 @@ namespace AccountingSystemUI.Tests
         /// Clicks the report's search button and waits until its grid (bound by a worker or a task) shows the rows; a message the
         /// report shows on the way fails the test.
         /// </summary>
-        private static List<T> Search<T>(Form report, string button = "btnSearch", string grid = "hGrid1")
+        internal static List<T> Search<T>(Form report, string button = "btnSearch", string grid = "hGrid1")
         {
             var view = Field<RALRIBEX.DevComponent.HGrid>(report, grid);
             // A search a filter's change started is let finish first, as the user waits for it.
@@ -316,7 +322,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// The stock card of the pen (FrmProductIndexCardex, from its menu id): the buy of ten at 700 and the sale of two at the
-        /// average price, each line with the stock and its value after it (the return enters stock only with its warehouse receipt).
+        /// average price, each line with the stock and its value after it (the return enters stock only with its warehouse receipt); the
+        /// buy line opens its invoice.
         /// </summary>
         [Fact]
         public void TheStockCardShowsTheBoughtAndSoldProduct()
@@ -331,6 +338,18 @@ namespace AccountingSystemUI.Tests
                     var rows = Search<SpSelectProductIndexPricing_AVGResult>(card, "btnProcess");
                     Assert.Equal(new[] { (10m, 700m, 0m, 0m, 10m, 7000m), (0m, 0m, 2m, 700m, 8m, 5600m) },
                         rows.Select(r => (r.EnterOrder, r.EnterPrice, r.LeaveOrder, r.LeavePrice, r.OrderQuantity, r.CostAmount)));
+
+                    // The buy line's evidence, its buy invoice, read back by its screen.
+                    Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(card, "bandedGridView1").FocusedRowHandle = 0;
+                    BLL.AuxClasses.ProductValueReceiptModel shown = null;
+                    var ticks = 0;
+                    Assert.Null(SaleTests.Click(card, "btnShowEvidence", onDialog: dialog =>
+                    {
+                        shown = (dialog as BuyNewFactor.FrmBuyFactor)?.CurrentFactor;
+                        if (shown != null || ++ticks > 100)
+                            dialog.Close();
+                    }));
+                    Assert.Equal((rows[0].DocumentIndex, 7000L), (shown?.ProductValueReceiptIndex, shown?.CostAmount));
                 }
             }
         }
@@ -394,6 +413,247 @@ namespace AccountingSystemUI.Tests
                     Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "txtToDate").SetNowDate();
                     Assert.Equal(new[] { ("seller", 6000L, 1500L, 0L, 0L) }, Search<BLL.CustomClass.SaleReportResult>(report, "btnProcess")
                         .Select(r => (r.Username, r.TotalSale, r.TotalReturnSale, r.TotalCash, r.TotalCredit)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The lists of the warehouse receipts (FrmProductOrderHeaderListReport, from its menu ids): the buy receipt by its
+        /// quantity and by its value, each with its supplier and warehouse; the value list opens the receipt's buy invoice.
+        /// </summary>
+        [Fact]
+        public void TheReceiptListsShowTheBuyReceiptByQuantityAndValue()
+        {
+            using (var main = new FrmMain())
+            {
+                Record(main);
+                using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueBuy))
+                    Assert.Equal(new[] { (10m, "Reza Karimi", "انبار") }, Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report)
+                        .Select(r => (r.SumOrderQuantity, r.Supplier, r.WareHouseName.Trim(' ', '_'))));
+                using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueBuyRial))
+                {
+                    var row = Assert.Single(Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report));
+                    Assert.Equal((10m, 7000m, 7000m, "Reza Karimi"), (row.SumOrderQuantity, row.Sum_TotalStimate, row.SumResult, row.Supplier));
+
+                    // Its evidence: the buy invoice, read back with its supplier and row once its screen has loaded it.
+                    BLL.AuxClasses.ProductValueReceiptModel shown = null;
+                    var ticks = 0;
+                    Assert.Null(SaleTests.Click(report, "btnShowDoc", onDialog: dialog =>
+                    {
+                        shown = (dialog as BuyNewFactor.FrmBuyFactor)?.CurrentFactor;
+                        if (shown != null || ++ticks > 100)
+                            dialog.Close();
+                    }));
+                    Assert.Equal((row.TbProductValueReceipt.ProductValueReceiptIndex, "Reza", 7000L), (shown?.ProductValueReceiptIndex, shown?.ProductSupplierName, shown?.CostAmount));
+                    Assert.Equal(new[] { ("11", 10m, 700m, 7000m) }, shown.ProductValueReceiptArticles.Select(a => (a.ProductCode, a.Amount, a.Fee, a.TotalPrice)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The flow of the products by cost center (FrmFlowProductInPeriodWithCostCenter, from its menu id), for the shop: the pens
+        /// bought for it and its remainder (the sale, of no cost center, is in no row).
+        /// </summary>
+        [Fact]
+        public void TheFlowByCostCenterShowsThePensBoughtForTheShop()
+        {
+            using (var main = new FrmMain())
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                Record(main);
+                using (var report = screens.Open<WarehouseUI.FrmFlowProductInPeriodWithCostCenter>(main, WarehouseUI.FrmFlowProductInPeriodWithCostCenter.id))
+                {
+                    Field<SelectCoding>(report, "selectCostCenter").SelectedCostCenters = db.tblCostCenters.Where(c => c.ID == database.Shop).ToList();
+                    Assert.Equal(new[] { ("11", "01", "Shop", 10m, 7000m, 10m, 7000m) }, Search<spFlowProductInPeriodWithCostCenterResult>(report)
+                        .Select(r => (r.ProductCode, r.CostCenterCode, r.CostCenterName, r.BuyOrderQuantity, r.BuyCostAmount, r.RemindOrderQuantity, r.RemindCostAmount)));
+                }
+            }
+        }
+    }
+}
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The sale test company with a marketer, as the marketer screen defines one.</summary>
+    public class MarketerCompany : SaleCompany
+    {
+        internal readonly Guid Sara = Guid.NewGuid();
+
+        public MarketerCompany()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(ConnectionString))
+                db.ExecuteCommand("INSERT INTO tblSaleMarketing (ID, CodingID, SaleMarketingGroupID, Name, LastName, LatinName, Code, Mobile, Tel, IsActive, " +
+                    "CreaditCeilingsDate, CreaditCeilings, ZipCode, Email, Fax, Address, Description, CommissionCodingID) " +
+                    "VALUES ({0}, {1}, {1}, 'Sara', 'Ahmadi', '', '40', '', '', 1, 0, 0, '', '', '', '', '', {1})", Sara, Guid.NewGuid());
+        }
+    }
+
+    /// <summary>The marketers' sale report, over a company of its own (its invoice, by a marketer, is in no other report's sums).</summary>
+    public class MarketerSaleReportTests : IClassFixture<MarketerCompany>
+    {
+        private readonly MarketerCompany database;
+        private readonly SaleTests screens;
+
+        public MarketerSaleReportTests(MarketerCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// A currency sale invoice of two pens at 1500 by the marketer (chosen in its advanced information), then the marketers' sale
+        /// report (FrmSaleMarketingSale, from its menu id) over the financial year, for her: her invoice, its quantity and total.
+        /// </summary>
+        [Fact]
+        public void TheMarketersReportSumsTheInvoicesOfEachMarketer()
+        {
+            using (var main = new FrmMain())
+            {
+                using (var sale = screens.Open<SaleFactor.Currency.FrmSaleFactorCurrency>(main, SaleFactor.Currency.FrmSaleFactorCurrency.Id))
+                {
+                    SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                    SaleTests.PickBuyer(sale, "20");
+                    var grid = SaleTests.Field<SaleFactor.Currency.DevGridCurrencyFactor>(sale, "gridFactor1");
+                    Assert.Null(SaleTests.Run(() =>
+                    {
+                        if (grid.CurrentRowItem == null)
+                        {
+                            grid.AddNewRow();
+                            grid.MoveToLastRow();
+                        }
+                        grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                        // The quantity and the price typed into the row's cells.
+                        var view = SaleTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "gridView1");
+                        view.SetFocusedRowCellValue("Amount", 2m);
+                        view.SetFocusedRowCellValue("Fee", 1500m);
+                    }));
+                    Assert.Null(SaleTests.Click(sale, "btnAdvancedInfo", onDialog: dialog =>
+                    {
+                        if (!(dialog is SaleUI.FrmAdvancedInfoOfSaleFactor info) || info.DialogResult == DialogResult.OK)
+                            return;
+                        var marketers = SaleTests.Field<ComboBox>(info, "cmbMarketer");
+                        marketers.SelectedItem = marketers.Items.Cast<BLL.AuxClasses.AuxCombo>().Single(m => m.Id == database.Sara);
+                        SaleTests.Field<Button>(info, "btnOk").PerformClick();
+                    }));
+                    Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                }
+                using (var report = screens.Open<FrmSaleMarketingSale>(main, FrmSaleMarketingSale.Id))
+                {
+                    SaleTests.Field<AccountingUserControl.ComboBox.ucSaleMarketer>(report, "ucSaleMarketer1").CheckedValues = new List<Guid> { database.Sara };
+                    Assert.Null(SaleTests.Click(report, "btnSearch"));
+                    Assert.Equal(new[] { ("40", 3000L, 1, 2m, 0L, 3000L) }, report.DataSource.Select(r => (r.SaleMarketingCode, r.TotalSale, r.FactorCount,
+                        r.FactorQuantity, r.TotalReturn, r.Total)));
+                }
+            }
+        }
+    }
+}
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The sale test company whose pens are sold at an exhibition's booth (the product defined under it).</summary>
+    public class ExhibitionCompany : SaleCompany
+    {
+        internal readonly Guid Booth = Guid.NewGuid();
+
+        public ExhibitionCompany()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(ConnectionString))
+            {
+                db.ExecuteCommand("INSERT INTO tblExhibition (ID, Name, BoothArea, ExhibitionGroupID, ExhibitorID, IsActive, BrokerPercent, CashingPercent, " +
+                    "OwnerPercent) VALUES ({0}, 'Booth', 12, {1}, {1}, 1, 0, 0, 0)", Booth, Guid.NewGuid());
+                db.ExecuteCommand("UPDATE tblProduct SET ExhibitionID = {0} WHERE ID = {1}", Booth, Pen.ID);
+            }
+        }
+    }
+
+    /// <summary>The exhibitions' sales, over a company of its own (its pens belong to an exhibition).</summary>
+    public class ExhibitionSaleReportTests : IClassFixture<ExhibitionCompany>
+    {
+        private readonly ExhibitionCompany database;
+        private readonly SaleTests screens;
+
+        public ExhibitionSaleReportTests(ExhibitionCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// A sale invoice of two pens at 1500 (the booth's) and three books at 1000, then the exhibitions' sales report
+        /// (FrmRepotExhibitionsFactorAgr, from its menu id): the invoice's booth lines, their count and amount, with the invoice's total.
+        /// </summary>
+        [Fact]
+        public void TheExhibitionsReportListsEachInvoicesExhibitionLines()
+        {
+            using (var main = new FrmMain())
+            {
+                using (var sale = screens.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple))
+                {
+                    SaleTests.Click(sale, "btnNew", DialogResult.Yes);
+                    SaleTests.PickBuyer(sale, "20");
+                    var grid = SaleTests.Field<SaleFactor.DevGridFactor>(sale, "gridFactor1");
+                    SaleTests.AddRow(grid, database.Pen, 2, 1500);
+                    SaleTests.AddRow(grid, database.Book, 3, 1000);
+                    Assert.Null(SaleTests.Click(sale, "btnEdit"));
+                }
+                using (var report = screens.Open<FrmRepotExhibitionsFactorAgr>(main, FrmRepotExhibitionsFactorAgr.id))
+                    Assert.Equal(new[] { ("Booth", 1, 3000L, 6000L) }, SaleReportTests.Search<SpSelectReportExhibitionsFactorAgrResult>(report, "btnNew", "gridReport")
+                        .Select(r => (r.ExhibitionName, r.CountsExhibition.Value, r.CostAmountsExhibition.Value, r.CostAmount)));
+            }
+        }
+    }
+}
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The return from sale's warehouse receipt, over a report company of its own (the receipt brings the pen back to stock).</summary>
+    public class ReturnReceiptTests : IClassFixture<ReportCompany>
+    {
+        private readonly ReportCompany database;
+        private readonly SaleTests screens;
+
+        public ReturnReceiptTests(ReportCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// The return of the pen, ticked in the list of the returns that have no warehouse receipt (FrmGridListOfMustBeDocument, from
+        /// its menu id) and turned into one in the automatic mode, leaves that list; the value list of the returns to the warehouse
+        /// (FrmProductOrderHeaderListReport) lists the receipt, and the pen's stock card takes it in at its amount (nine left).
+        /// </summary>
+        [Fact]
+        public void TheReturnsReceiptIsListedAndTakesThePenBackToStock()
+        {
+            using (var main = new FrmMain())
+            {
+                new SaleReportTests(database).Record(main);
+                using (var screen = screens.Open<FrmGridListOfMustBeDocument>(main, FrmGridListOfMustBeDocument.SendProductValueFromReturnFactorID))
+                {
+                    Application.DoEvents();
+                    var grid = SaleTests.Field<GridListOfMustBeDocument>(screen, "gridListOfMustBeDocument1").GetGrid;
+                    var row = Assert.Single(grid.GetRows());
+                    row.IsChecked = true;
+                    SaleTests.Field<CheckBox>(screen, "chkAuto").Checked = true;
+                    Assert.Null(SaleTests.Click(screen, "btnConvertToDocument"));
+                    Assert.Empty(((BLL.CustomClass.GridListOfMustBeDocumentItem<tblSaleFactorReturnFromSale>)row.DataRow).Errors);
+                    SaleTests.Click(screen, "btnRefresh");
+                    Assert.Empty(grid.GetRows());
+                }
+                using (var report = screens.Open<WarehouseUI.FrmProductOrderHeaderListReport>(main, WarehouseUI.FrmProductOrderHeaderListReport.idProductValueReturnRial))
+                    Assert.Equal(new[] { (1500m, 1500m) }, SaleReportTests.Search<WarehouseUI.GridInfoProductOrderHeaderListReport>(report)
+                        .Select(r => (r.Sum_TotalStimate, r.SumResult)));
+                using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                {
+                    Assert.Null(SaleTests.Run(() => SaleTests.Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct =
+                        ProductService.GetByFullCode(database.Pen.FullProductCode)));
+                    // The day's entries come before its exits.
+                    var rows = SaleReportTests.Search<SpSelectProductIndexPricing_AVGResult>(card, "btnProcess");
+                    Assert.Equal(new[] { (9, 10m, 7000m, 0m), (10, 1m, 1500m, 0m), (42, 0m, 0m, 2m) }, rows.OrderBy(r => r.DocumentType)
+                        .Select(r => (r.DocumentType.Value, r.EnterOrder, r.EnterTotalPrice, r.LeaveOrder)));
+                    Assert.Equal((42, 9m), (rows.Last().DocumentType.Value, rows.Last().OrderQuantity));
                 }
             }
         }
