@@ -10199,3 +10199,15 @@ BEGIN
     FROM dbo."FnProductMoves"() m WHERE m."RecordID" = $1 AND m."WareHouseID" IS NOT NULL;
   RETURN 0;
 END $$;
+-- A record's stock lines of the given products (Inventory.Delete, as a buy receipt or invoice is edited or deleted: the
+-- products' XML of ProductService.CreateXml, each Table's product ID and, when given, its index IndexId).
+CREATE FUNCTION dbo."spDeleteInventory"("SubsystemId" uuid, "Products" xml) RETURNS int LANGUAGE sql AS $$
+  WITH gone AS (
+    DELETE FROM dbo."tblInventory" i
+    WHERE i."SubsystemID" = $1 AND EXISTS (
+      SELECT 1 FROM unnest(xpath('/NewDataSet/Table', $2)) t
+      WHERE (xpath('/Table/ID/text()', t))[1]::text::uuid = i."ProductID"
+        AND ((xpath('/Table/IndexId/text()', t))[1] IS NULL OR (xpath('/Table/IndexId/text()', t))[1]::text::uuid = i."ProductIndexID"))
+    RETURNING 1)
+  SELECT count(*)::int FROM gone
+$$;
