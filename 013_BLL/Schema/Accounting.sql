@@ -9547,6 +9547,15 @@ RETURNS int LANGUAGE sql AS $$
     RETURNING 1)
   SELECT count(*)::int FROM changed
 $$;
+-- The kinds of the sale and buy parameters (BLLCommon.ParametersType, ParametersAction), which their rows name and the
+-- buy factor's rows read (the parameter's tblParametersType/tblParametersAction): rial, percent and by quantity; deducting,
+-- adding and leaving unchanged; the first five of both sides (IsReceiptParameters).
+INSERT INTO dbo."tblParametersType" ("ID", "Name", "IsReceiptParameters") VALUES
+  ('03C4DCD5-C818-4A0E-8871-308E545EEB25', 'ریالی', true), ('85E8F258-6987-4839-B2B8-6F90415F87F4', 'درصدی', true),
+  ('C3215DB1-054C-4699-B236-CB6D37EE3612', 'مقداری', true);
+INSERT INTO dbo."tblParametersAction" ("ID", "Name", "Value", "IsReceiptParameters") VALUES
+  ('C83F4555-DCC2-43E2-9926-12D0C372EBFF', 'کاهشی', 1, true), ('94265145-24F0-4F64-A327-5C17A1725953', 'افزایشی', 1, true),
+  ('C7DB839D-849D-41BE-9218-9D96D0AE2C3E', 'بی تغییر', 1, false);
 -- Sale, buy and warehouse reports (issue 20).
 -- The weighted-average stock card of a product over all its indexes (the priced stock list's fee, Reports.SelectProductPricing_AVG_Single):
 -- SpSelectProductIndexPricing_AVG with no index.

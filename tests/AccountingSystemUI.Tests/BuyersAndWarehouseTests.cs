@@ -237,6 +237,60 @@ namespace AccountingSystemUI.Tests
                 }
         }
 
+        /// <summary>The rows of a DevExpress grid of the screen (as the grid holds them) and the view that focuses them.</summary>
+        private static System.Collections.IList DevRows(Form screen, string grid) => (System.Collections.IList)Field<RALRIBEX.DevComponent.HGrid>(screen, grid).DataSource;
+
+        /// <summary>
+        /// A buy parameter (10 percent on each row, into the cost) is made on the buy parameters' screen through its editor,
+        /// edited to 4 percent, taken by a new buy factor's row, and deleted.
+        /// </summary>
+        [Fact]
+        public void ABuyParameterIsMadeEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    tblReceiptParameter made;
+                    using (var screen = screens.Open<WarehouseUI.FrmViewParametersOfReceipt>(main, WarehouseUI.FrmViewParametersOfReceipt.id))
+                    {
+                        Assert.Null(Click(screen, "btnNew", onDialog: Editor<WarehouseUI.FrmParametersOfProductReceipt>(dialog =>
+                        {
+                            Field<Control>(dialog, "txtName").Text = "Freight";
+                            Field<Control>(dialog, "txtValue").Text = "10";
+                        })));
+                        made = db.tblReceiptParameters.Single(p => p.Name == "Freight");
+                        Assert.Equal((10m, BLLCommon.ParametersType.Percent, BLLCommon.ParametersAction.Incremental, false, true, BLLCommon.ParametersFixType.UserAdded),
+                            (made.Value, made.ParametersTypeID, made.ParametersActionID, made.IsFactor, made.CostEffective, made.ParametersFixTypeID));
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                        view.FocusedRowHandle = DevRows(screen, "hGrid1").Count - 1;
+                        Assert.Null(Click(screen, "btnEdit", onDialog: Editor<WarehouseUI.FrmParametersOfProductReceipt>(dialog =>
+                        {
+                            Assert.Equal("10", Field<Control>(dialog, "txtValue").Text);
+                            Field<Control>(dialog, "txtValue").Text = "4";
+                        })));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(4m, read.tblReceiptParameters.Single(p => p.ID == made.ID).Value);
+                    }
+
+                    // The buy screen's new rows take the active parameter (its kind's names are read).
+                    Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
+                    Assert.Equal(7000m, db.tblProductValueReceiptArticles.Single().CostAmount);
+
+                    using (var screen = screens.Open<WarehouseUI.FrmViewParametersOfReceipt>(main, WarehouseUI.FrmViewParametersOfReceipt.id))
+                    {
+                        Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = DevRows(screen, "hGrid1").Count - 1;
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.False(db.tblReceiptParameters.Any(p => p.ID == made.ID));
+                        Assert.Empty(DevRows(screen, "hGrid1"));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptOrArticle_Parameters; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblReceiptParameters WHERE Name = 'Freight'");
+                }
+        }
+
         /// <summary>The rows of a Janus grid of the screen, as the grid holds them.</summary>
         private static List<T> Rows<T>(Form screen, string grid) => (List<T>)Field<Janus.Windows.GridEX.GridEX>(screen, grid).DataSource;
 

@@ -15,21 +15,6 @@ namespace WarehouseUI
         }
     }
 
-    public class FrmParametersOfProductReceipt : AccountingSystemUI.MissingScreen
-    {
-        public FrmParametersOfProductReceipt()
-        {
-        }
-
-        public FrmParametersOfProductReceipt(tblReceiptParameter receiptParameter)
-        {
-            CurrentTb = receiptParameter;
-        }
-
-        /// <summary>The parameter the screen saved (none: the screen is missing).</summary>
-        public tblReceiptParameter CurrentTb { get; }
-    }
-
     public class FrmConsumption : AccountingSystemUI.MissingScreen
     {
         public FrmConsumption(tblProductProduction production, object consumption, bool isShow)
