@@ -291,6 +291,47 @@ namespace AccountingSystemUI.Tests
                 }
         }
 
+        /// <summary>
+        /// A production of five pens into the store is saved on the production screen (its row given as the consumption
+        /// screen hands its rows on), read back with its row, edited and deleted.
+        /// </summary>
+        [Fact]
+        public void AProductionIsSavedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = screens.Open<WarehouseUI.FrmProduction>(main, WarehouseUI.FrmProduction.id))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        var pen = db.tblProducts.Single(p => p.ID == database.Pen.ID);
+                        Assert.Null(Run(() => Field<WarehouseUI.GridProduction>(screen, "gridProduction1").AddRecordAndRefetch(new WarehouseUI.GridProductionItem
+                        {
+                            Product = pen, OrderQuantity = 5, MeasurementUnitOfProduct = pen.tblMeasurementUnitOfProduct,
+                            WareHouse = db.tblWareHouses.Single(w => w.ID == database.Store.ID),
+                        })));
+                        Assert.Equal(Messages.SuccessfulText(Messages.OperationType.Insert), Click(screen, "btnEdit"));
+                        var production = db.tblProductProductions.Single();
+                        var line = production.tblProductProductionArticles.Single();
+                        Assert.Equal((database.Pen.ID, 5m, database.Store.ID), (line.ProductID, line.OrderQuantity, line.WareHouseID));
+
+                        // The saved production is shown; it is edited to eight pens, then deleted.
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Field<WarehouseUI.GridProduction>(screen, "gridProduction1").DataSource.Single(r => r.Product != null).OrderQuantity = 8;
+                        Assert.Equal(Messages.SuccessfulText(Messages.OperationType.Update), Click(screen, "btnEdit"));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(8m, read.tblProductProductionArticles.Single().OrderQuantity);
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.Equal(0, db.tblProductProductions.Count());
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductProductionArticle; DELETE FROM tblProductProduction");
+                }
+        }
+
         /// <summary>The rows of a Janus grid of the screen, as the grid holds them.</summary>
         private static List<T> Rows<T>(Form screen, string grid) => (List<T>)Field<Janus.Windows.GridEX.GridEX>(screen, grid).DataSource;
 
