@@ -332,6 +332,40 @@ namespace AccountingSystemUI.Tests
                 }
         }
 
+        /// <summary>
+        /// A warehouse entry of five pens into the store (a value receipt of its own) is saved on the entry screen, its row
+        /// given the product as the order confirmations give theirs (the grid has no product entry of its own).
+        /// </summary>
+        [Fact]
+        public void AWarehouseEntryIsSaved()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = screens.Open<ImportProduct.FrmImportProduct>(main, ImportProduct.FrmImportProduct.IdValueRelatedToItself))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        var grid = Field<ImportProduct.DevGridImportProduct>(screen, "devGridImportProduct1");
+                        Assert.Null(Run(() =>
+                        {
+                            var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
+                            row.TblValueReceiptArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
+                            row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
+                            row.Warehouse = database.Store.ID;
+                            row.MainValue = 5;
+                        }));
+                        Assert.Null(Click(screen, "btnUpdate"));
+                    }
+                    var line = db.tblValueReceiptArticles.Single();
+                    Assert.Equal((database.Pen.ID, 5m, database.Store.ID), (line.ProductID, line.Amount, line.WarehouseID.Value));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblValueReceiptArticle; DELETE FROM tblValueReceipt");
+                }
+        }
+
         /// <summary>The rows of a Janus grid of the screen, as the grid holds them.</summary>
         private static List<T> Rows<T>(Form screen, string grid) => (List<T>)Field<Janus.Windows.GridEX.GridEX>(screen, grid).DataSource;
 

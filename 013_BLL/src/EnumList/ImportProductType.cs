@@ -33,8 +33,10 @@ namespace BLL.EnumList
         Pure = RelatedToBuyFactor,
         WareHouseHandling = RelatedToWareHouseHandling,
         RelatedToSaleFactor = 3500,
-        AmountContractEditing = 3501,
-        AmountContractEditingForReturn = 3502,
+        // The free receipt and its return, as the receipt screen's switches name them beside Pure and WareHouseHandling
+        // (an exhibitor contract's clearing makes them and locks them)
+        AmountContractEditing = RelatedToItSelf,
+        AmountContractEditingForReturn = RelatedToItSelfReturn,
         Supply = 3503,
         TemporaryBuy = 3504,
         AdjustValueZeroInWarehouse = 3505,

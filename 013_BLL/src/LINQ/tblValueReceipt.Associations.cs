@@ -22,7 +22,7 @@ namespace BLL.LINQ
 			entity.tblValueReceiptForReturn = null;
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblValueReceipt_tblExhibitorContractClearing1", Storage="_tblExhibitorContractClearings1", ThisKey="ID", OtherKey="ReturnValueReceiptID")]
+		// The association is mapped on its other name in the class (one storage mapped twice made every insert fail: "not new").
 		public EntitySet<tblExhibitorContractClearing> tblExhibitorContractClearings1
 		{
 			get

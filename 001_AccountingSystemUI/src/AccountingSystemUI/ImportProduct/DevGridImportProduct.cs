@@ -125,12 +125,18 @@ namespace AccountingSystemUI.ImportProduct
             gridView1.FocusedRowHandle = gridView1.RowCount - 1;
         }
 
-        /// <summary>Rows without a product are dropped.</summary>
+        /// <summary>
+        /// Rows without a product are dropped; the others are the lines of the receipt the form saves (its save calls this
+        /// first and saves the receipt's lines), a new one joined to it.
+        /// </summary>
         public void RemoveEmptyRows()
         {
             if (DataSource == null)
                 return;
             DataSource.RemoveAll(p => p.TblProduct == null);
+            var receipt = (FindForm() as FrmImportProduct)?.CurrentValueReceipt;
+            foreach (var row in DataSource.Where(p => p.TblValueReceiptArticle.tblValueReceipt == null && receipt != null))
+                row.TblValueReceiptArticle.tblValueReceipt = receipt;
             RefreshData();
         }
 

@@ -444,7 +444,7 @@ namespace AccountingSystemUI.ImportProduct
         /// </summary>
         public EditModel EditMode
         {
-            // The setter enables or disables the controls for each mode. Only None, Edit and
+            // The setter enables or disables the controls for each mode. Only Insert, Edit and
             // ShowRecord are handled; any other value only stores the mode.
             get { return _editMode; }
             set
@@ -454,10 +454,10 @@ namespace AccountingSystemUI.ImportProduct
                 {
                     #region None
 
-                    // None is the new-record mode. It clears the whole form and the supplier link,
-                    // creates a new receipt, and leaves the grid with one empty row ready for
+                    // The new-record mode (Insert, which the buttons set and test). It clears the whole form and the
+                    // supplier link, creates a new receipt, and leaves the grid with one empty row ready for
                     // input.
-                    case EditModel.None:
+                    case EditModel.Insert:
                         chbTitle.Enabled = true;
                         txtDes.ReadOnly = false;
                         pdtDate.Enabled = true;
