@@ -11,11 +11,11 @@ namespace BLL
         public Inventory()
         {
         }
-        public static void InsertOrUpdate(AuxClasses.Warehouse.InventoryModel model)
+        public static void InsertOrUpdate(AuxClasses.Warehouse.InventoryModel model, BLL.DataBase.DataBaseDataContext db = null)
         {
             try
             {
-                DB.DataBase.spInsertOrUpdateInventory(model.SubsystemId, model.SubsystemType);
+                (db ?? DB.DataBase).spInsertOrUpdateInventory(model.SubsystemId, model.SubsystemType);
             }
             catch (Exception ex)
             {
@@ -23,11 +23,11 @@ namespace BLL
 
             }
         }
-        public static void Delete(Guid subsystemID, List<AuxClasses.AuxSubsystemProductSimpleModel> productIds)
+        public static void Delete(Guid subsystemID, List<AuxClasses.AuxSubsystemProductSimpleModel> productIds, BLL.DataBase.DataBaseDataContext db = null)
         {
             try
             {
-                DB.DataBase.spDeleteInventory(subsystemID, ProductService.CreateXml(productIds));
+                (db ?? DB.DataBase).spDeleteInventory(subsystemID, ProductService.CreateXml(productIds));
             }
             catch (Exception ex)
             {

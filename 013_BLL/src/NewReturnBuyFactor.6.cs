@@ -328,7 +328,31 @@ ToString();
                              OrderQuantity = p.OrderQuantity,
                              UnitPrice = p.UnitPrice,
                              CostAmount = p.CostAmount,
-                             RowIndex = p.RowIndex
+                             RowIndex = p.RowIndex,
+                             ProductValueReceiptArticleID = p.ProductValueReceiptArticleID,
+                             MeasurementUnitOfProductID = p.MeasurementUnitOfProductID,
+                             WareHouseID = p.WareHouseID,
+                             ProductSupplierID = p.ProductSupplierID,
+                             CostCenterForProductID = p.CostCenterForProductID,
+                             CostCenterForProductSupplierID = p.CostCenterForProductSupplierID,
+                             CostPrice = p.CostPrice,
+                             Description = p.Description ?? string.Empty,
+                             CostAmountForSurplusage = p.CostAmountForSurplusage,
+                             CostamountForDeductions = p.CostamountForDeductions,
+                             OtherSystemArticleID = p.OtherSystemArticleID,
+                             CostAmountWithUsingParameters = p.CostAmountWithUsingParameters,
+                             IsComplimentary = p.IsComplimentary,
+                             Measurement2Id = p.Measurement2Id,
+                             Amount2 = p.Amount2,
+                             Fee2 = p.Fee2,
+                             ParameterCalculationType = p.ParameterCalculationType,
+                             ProductAmount = p.ProductAmount,
+                             ProductDiameter = p.ProductDiameter,
+                             ProductLength = p.ProductLength,
+                             ProductWidth = p.ProductWidth,
+                             SerialNumber = p.SerialNumber,
+                             StoneFloatingLevelID = p.StoneFloatingLevelID,
+                             ProductIndexID = p.ProductIndexID
                          }).ToList();
 
             try

@@ -197,7 +197,7 @@ namespace BLL
             {
                 // Stock is recalculated for this return, with removed products passed so that
                 // their balances are rebuilt too.
-                Inventory.Delete(item.ID, lstUpdatedArticles2.Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID)).ToList());
+                Inventory.Delete(item.ID, lstUpdatedArticles2.Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID)).ToList(), bank);
 
                 if (isWooCommerceChangeInventoryToSite)
                 {

@@ -260,13 +260,13 @@ namespace BLL
                 // invoice's inventory is then recalculated.
                 Inventory.Delete(item.ID, lstDeleteArticles
                     .Select(p => new AuxSubsystemProductSimpleModel(p.ProductID, p.ProductIndexID))
-                    .ToList());
+                    .ToList(), bank);
 
                 Inventory.InsertOrUpdate(new InventoryModel()
                 {
                     SubsystemId = item.ID,
                     SubsystemType = (int) BLLCommon.EnumList.SubSystemType.ProductValueReturn_FromBuy
-                });
+                }, bank);
 
                 if (isWooCommerceChangeInventoryToSite)
                 {

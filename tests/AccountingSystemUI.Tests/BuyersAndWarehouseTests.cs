@@ -381,7 +381,7 @@ namespace AccountingSystemUI.Tests
         /// On the buy screen of the menu's id: a new factor with the product's row at the price, of the supplier, saved (the
         /// question whether the buy prices become the products' prices answered no).
         /// </summary>
-        private void Buy(FrmMain main, Guid id, tblProduct product, decimal amount, decimal fee)
+        internal void Buy(FrmMain main, Guid id, tblProduct product, decimal amount, decimal fee)
         {
             using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, id))
             {

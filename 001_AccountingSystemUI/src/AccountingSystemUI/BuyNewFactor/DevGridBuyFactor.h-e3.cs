@@ -133,10 +133,11 @@ namespace AccountingSystemUI.BuyNewFactor
             if (!isComplimentary)
                 row.Amount = amount ?? 1;
 
-            // The factor's warehouse is used when the product is linked to no warehouse or to that one;
-            // otherwise the product's first linked warehouse.
-            if (CurrentFactor?.WareHouseID != null && (product.tblProductRelWhareHouses.Count == 0 || product.tblProductRelWhareHouses.Any(p => p.WareHouseID == CurrentFactor.WareHouseID)))
-                row.WarehouseId = CurrentFactor.WareHouseID;
+            // The factor's warehouse (a return's, which has none of its own, the screen's chosen one) is used when the
+            // product is linked to no warehouse or to that one; otherwise the product's first linked warehouse.
+            Guid? factorWarehouse = IsReturnMode ? (ParentFactorForm.CurrentWarehouseId == Guid.Empty ? (Guid?)null : ParentFactorForm.CurrentWarehouseId) : CurrentFactor?.WareHouseID;
+            if (factorWarehouse != null && (product.tblProductRelWhareHouses.Count == 0 || product.tblProductRelWhareHouses.Any(p => p.WareHouseID == factorWarehouse)))
+                row.WarehouseId = factorWarehouse;
             else
                 row.WarehouseId = product.tblProductRelWhareHouses.FirstOrDefault()?.WareHouseID;
 

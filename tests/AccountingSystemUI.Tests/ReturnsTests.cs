@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL;
+using BLL.DataBase;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.SaleTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The returns to the supplier and from the buyer, opened from their menu ids.</summary>
+    public class ReturnsTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+        private readonly SaleTests screens;
+
+        public ReturnsTests(SaleCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>
+        /// The buy screen's return mode: ten pens bought, three are given back to the supplier with their totals, edited to
+        /// two and deleted; the stock card shows them leaving.
+        /// </summary>
+        [Fact]
+        public void AReturnToTheSupplierIsSavedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new BuyersAndWarehouseTests(database).Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
+                    using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.IdForReturnFactor))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        var grid = Field<BuyNewFactor.DevGridBuyFactor>(screen, "gridFactor1");
+                        Assert.Null(Run(() =>
+                        {
+                            if (grid.CurrentRowItem == null)
+                            {
+                                grid.AddNewRow();
+                                grid.MoveToLastRow();
+                            }
+                            grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                            grid.CurrentRowItem.Amount = 3;
+                            grid.CurrentRowItem.Fee = 700;
+                        }));
+                        var picker = Field<SelectControl>(screen, "selectSupplier1");
+                        Field<Control>(picker, "txtSelect").Text = "30";
+                        Assert.Null(Run(() => picker.GetType().GetMethod("txtSelect_Leave", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(picker, new object[] { picker, EventArgs.Empty })));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var giveBack = db.tblProductValueReturns.Single();
+                        var line = giveBack.tblProductValueReturnArticles.Single();
+                        Assert.Equal((2100L, 2100L), (giveBack.CostAmount, giveBack.CostAmountWithUsingParameters));
+                        Assert.Equal((database.Reza.ID, database.Pen.ID, database.Store.ID, 3m, 2100L),
+                            (line.ProductSupplierID.Value, line.ProductID, line.WareHouseID.Value, line.OrderQuantity, line.CostAmount));
+
+                        // Edited, two pens go back.
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal(BLL.EnumList.EditModel.Edit, screen.EditMode);
+                        Assert.Null(Run(() => grid.DataSource.Single(r => r.ProductId == database.Pen.ID).Amount = 2));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                        {
+                            giveBack = read.tblProductValueReturns.Single();
+                            Assert.Equal((1400L, 2m, 1400L), (giveBack.CostAmount, giveBack.tblProductValueReturnArticles.Single().OrderQuantity,
+                                giveBack.tblProductValueReturnArticles.Single().CostAmount));
+                        }
+
+                        // The pen's stock card: ten came in, two went back.
+                        using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                        {
+                            Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
+                            Assert.Null(Click(card, "btnProcess"));
+                            var rows = ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
+                            Assert.Equal(new[] { (9, 1, 10m, 0m, 10m), (19, giveBack.ProductValueReturnIndex, 0m, 2m, 8m) },
+                                rows.Select(r => (r.DocumentType.Value, r.DocumentIndex.Value, r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
+                        }
+
+                        // Deleted, it is gone with its row and its stock line.
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.Equal((0, 0), (db.tblProductValueReturns.Count(), db.tblProductValueReturnArticles.Count()));
+                        Assert.Equal(0, db.tblInventories.Count(i => i.SubsystemID == giveBack.ID));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblInventory; DELETE FROM tblProductValueReturnArticle; DELETE FROM tblProductValueReturn; " +
+                        "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
+        }
+    }
+}
