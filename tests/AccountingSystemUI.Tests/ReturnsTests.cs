@@ -96,5 +96,43 @@ namespace AccountingSystemUI.Tests
                         "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
                 }
         }
+
+        /// <summary>
+        /// The return screen of the "from a sale invoice" menu id: as it opens, the sale invoice is picked from the list of
+        /// sale invoices and its rows from the invoice's; the return is saved tied to the invoice with their totals, and deleted.
+        /// </summary>
+        [Fact]
+        public void AReturnIsMadeFromTheSaleInvoicePickedAsTheScreenOpens()
+        {
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var invoice = new SaleScreenTests(database).Invoice(db);
+                    using (var main = new FrmMain())
+                    using (var screen = screens.Open<ReturnSaleFactor.FrmReturnSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactor.Id_FromSaleFactor, onDialog: dialog =>
+                    {
+                        if (dialog is FrmSaleFactorBulkOperation picker)
+                            picker.Controls.OfType<FrmFactorSelector>().Single().Choose();
+                        else if (dialog is ReturnSaleFactor.FrmSelectFactorArticle rows)
+                            rows.Select();
+                    }))
+                    {
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var giveBack = db.tblSaleFactorReturnFromSales.Single();
+                        Assert.Equal((invoice.ID, database.Ali.ID, 4000L), (giveBack.SaleFactorID.Value, giveBack.ProductBuyerID, giveBack.CostAmount));
+                        Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 1m, 1000L) },
+                            giveBack.tblSaleFactorReturnFromSaleArticles.OrderBy(a => a.RowIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
+
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.Equal((0, 0), (db.tblSaleFactorReturnFromSales.Count(), db.tblSaleFactorReturnFromSaleArticles.Count()));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorReturnFromSaleArticle; DELETE FROM tblSaleFactorReturnFromSale; " +
+                        "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
     }
 }

@@ -70,7 +70,7 @@ namespace AccountingSystemUI.Tests
                 }
         }
         /// <summary>A sale invoice of two pens and a book to the buyer, put in by SQL.</summary>
-        private tblSaleFactor Invoice(DataBaseDataContext db)
+        internal tblSaleFactor Invoice(DataBaseDataContext db)
         {
             var invoice = new tblSaleFactor { ID = Guid.NewGuid(), UserID = Guid.NewGuid(), SaleFactorTypeID = BLL.BLLCommon.GetSaleFactorType(BLL.BLLCommon.EnumList.SaleFactorType.InternalSale),
                 ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID, FactorDate = 14050301, FactorIndex = 1, FactorNumber = "1",

@@ -83,8 +83,11 @@ namespace AccountingSystemUI.Tests
             throw new MissingFieldException(form.GetType().Name, name);
         }
 
-        /// <summary>Signs in as the admin (or the user named, password 1) and opens the menu's item of that id on the main window, as the program does.</summary>
-        internal T Open<T>(FrmMain main, Guid id, string user = "admin") where T : Form
+        /// <summary>
+        /// Signs in as the admin (or the user named, password 1) and opens the menu's item of that id on the main window, as the
+        /// program does (a dialog the screen opens as it starts answered by onDialog).
+        /// </summary>
+        internal T Open<T>(FrmMain main, Guid id, string user = "admin", Action<Form> onDialog = null) where T : Form
         {
             using (new LoginTests(database).SignIn(user, "1", out _))
             {
@@ -99,7 +102,7 @@ namespace AccountingSystemUI.Tests
             CommonMethods.firstTimeLogedIn = true;
             CommonMethods.LogedInUser = FrmLogin.User;
             CommonMethods.firstTimeLogedIn = true;
-            string message = Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null)));
+            string message = Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", typeof(T).Name, null, null)), onDialog: onDialog);
             Assert.True(message == null, message);
             return Application.OpenForms.OfType<T>().Single();
         }

@@ -63,14 +63,18 @@ namespace AccountingSystemUI
                 .Where(p => string.IsNullOrEmpty(CustomerFilter) || p.Buyer.Contains(CustomerFilter)).ToList();
         }
 
-        /// <summary>Takes the focused row's sale factor and closes with OK; nothing without a row.</summary>
+        /// <summary>Takes the focused row's sale factor and closes with OK (telling Chosen); nothing without a row.</summary>
         public void Choose()
         {
             if (!(grid.CurrentRow?.DataBoundItem is Row row))
                 return;
             SelectedItem = row.Factor;
             DialogResult = DialogResult.OK;
+            Chosen?.Invoke(this, System.EventArgs.Empty);
         }
+
+        /// <summary>A sale factor was chosen (for a dialog that shows this list inside it).</summary>
+        public event System.EventHandler Chosen;
     }
 
     /// <summary>The screen that pairs a return factor's rows with the rows of the sale factor it returns; its file exists

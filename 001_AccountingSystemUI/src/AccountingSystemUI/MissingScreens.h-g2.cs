@@ -4,12 +4,29 @@ namespace AccountingSystemUI
 {
     public partial class FrmSaleFactorBulkOperation
     {
-        /// <summary>isSelectedSaleFactor: opened to pick one sale factor (the return factor's "from sale factor" form).</summary>
+        /// <summary>
+        /// isSelectedSaleFactor: opened to pick one sale factor (the return factor's "from sale factor" form): the sale
+        /// factors listed as the return screens' picker lists them (FrmFactorSelector, shown inside); its choice closes
+        /// this dialog with OK.
+        /// </summary>
         public FrmSaleFactorBulkOperation(bool isSelectedSaleFactor)
         {
+            if (!isSelectedSaleFactor)
+                return;
+            Controls.Clear();
+            var selector = new FrmFactorSelector { TopLevel = false, FormBorderStyle = System.Windows.Forms.FormBorderStyle.None, Dock = System.Windows.Forms.DockStyle.Fill };
+            Text = selector.Text;
+            Size = selector.Size;
+            selector.Chosen += (sender, e) =>
+            {
+                SelectedSaleFactor = selector.SelectedItem;
+                DialogResult = System.Windows.Forms.DialogResult.OK;
+            };
+            Controls.Add(selector);
+            Load += (sender, e) => selector.Show();
         }
 
-        /// <summary>The sale factor chosen (null: none, as the shell lists nothing).</summary>
+        /// <summary>The sale factor chosen (null: none).</summary>
         public BLL.LINQ.tblSaleFactor SelectedSaleFactor { get; private set; }
     }
 }
