@@ -10211,3 +10211,44 @@ CREATE FUNCTION dbo."spDeleteInventory"("SubsystemId" uuid, "Products" xml) RETU
     RETURNING 1)
   SELECT count(*)::int FROM gone
 $$;
+
+-- h-l20f: returns. The sale invoices' and the returns from sale's rows with their invoice, buyer, product, warehouse, unit
+-- and users, as the return's link to its sale invoice (NewReturnSaleFactor.GetReturnFactorArticlesAndConnectToFactor) and
+-- the exhibitions' sales (Exhibition) read them; the schema had both as empty tables. A name missing (no buyer, warehouse
+-- or user) reads as empty, a missing code or buy price as 0.
+DROP TABLE dbo."View_SaleFactorArticles";
+CREATE VIEW dbo."View_SaleFactorArticles" AS
+  SELECT f."ProductBuyerID", trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyerName",
+    COALESCE(b."Name", '')::citext AS "ProductBuyerFirstName", COALESCE(b."LastName", '')::citext AS "ProductBuyerLastName",
+    COALESCE(b."Code", '')::citext AS "ProductBuyerCode", f."FactorDate", f."FactorIndex", f."FactorNumber", f."FactorNumber2",
+    a."SaleFactorID", a."ProductID", p."FullProductCode", p."BarCode" AS "ProductBarCode", p."Name" AS "ProductName", f."SaleMarketingID",
+    COALESCE(b."ProductBuyerGroupID", '00000000-0000-0000-0000-000000000000') AS "ProductBuyerGroupID", a."WareHouseID",
+    COALESCE(w."Name", '')::citext AS "WareHouseName", COALESCE(w."Code", 0)::bigint AS "WareHouseCode", f."SaleFactorTypeID",
+    COALESCE(t."Name", '')::citext AS "SaleFactorType", a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    m."Name" AS "MeasurementAsliName", a."CostAmountWithUsingParameters", a."Description", a."RowIndex" AS "ArticleRowIndex",
+    f."ModifiedDateTime", a."ID" AS "SaleFactorArticleID", a."IsComplimentary", a."Amount2", a."Fee2", a."CustomerPrice", a."BuyPrice",
+    a."ExhibitionID", COALESCE(a."ExhibitionName", '')::citext AS "ExhibitionName", COALESCE(u."UserName", '')::citext AS "CreatorUser",
+    mu."UserName" AS "ModifierUser", a."OrderQuantityWithUsingParameters", f."IsTemporary"
+  FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID" JOIN dbo."tblProduct" p ON p."ID" = a."ProductID"
+  JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID" LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblSaleFactorType" t ON t."ID" = f."SaleFactorTypeID" LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblUser" mu ON mu."ID" = f."ModifierID";
+DROP TABLE dbo."View_ReturnSaleFactorArticles";
+CREATE VIEW dbo."View_ReturnSaleFactorArticles" AS
+  SELECT r."ProductBuyerID", trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyerName",
+    COALESCE(b."Name", '')::citext AS "ProductBuyerFirstName", COALESCE(b."LastName", '')::citext AS "ProductBuyerLastName",
+    COALESCE(b."Code", '')::citext AS "ProductBuyerCode", COALESCE(b."ProductBuyerGroupID", '00000000-0000-0000-0000-000000000000') AS "ProductBuyerGroupID",
+    r."FactorReturnFromSaleDate", r."FactorReturnFromSaleIndex", r."FactorReturnFromSaleNumber", r."FactorReturnFromSaleNumber2",
+    a."SaleFactorReturnFromSaleID", a."ProductID", p."FullProductCode", p."BarCode" AS "ProductBarCode", p."Name" AS "ProductName",
+    r."SaleMarketingID", a."WareHouseID", COALESCE(w."Name", '')::citext AS "WareHouseName", COALESCE(w."Code", 0)::bigint AS "WareHouseCode",
+    a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", m."Name" AS "MeasurementAsliName",
+    a."CostAmountWithUsingParameters", a."Description", a."RowIndex" AS "ArticleRowIndex", r."ModifiedDateTime", a."ExhibitionID",
+    COALESCE(a."ExhibitionName", '')::citext AS "ExhibitionName", a."Amount2", a."Fee2", a."IsComplimentary",
+    COALESCE(s."BuyPrice", 0)::bigint AS "BuyPrice", a."ID" AS "ReturnSaleFactorArticleID", a."CustomerPrice",
+    COALESCE(u."UserName", '')::citext AS "CreatorUser", mu."UserName" AS "ModifierUser", a."OrderQuantityWithUsingParameters"
+  FROM dbo."tblSaleFactorReturnFromSaleArticle" a JOIN dbo."tblSaleFactorReturnFromSale" r ON r."ID" = a."SaleFactorReturnFromSaleID"
+  JOIN dbo."tblProduct" p ON p."ID" = a."ProductID" JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID" LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblSaleFactorArticle" s ON s."ID" = a."SaleFactorArticleID" LEFT JOIN dbo."tblUser" u ON u."ID" = r."UserID"
+  LEFT JOIN dbo."tblUser" mu ON mu."ID" = r."ModifierID";

@@ -134,5 +134,59 @@ namespace AccountingSystemUI.Tests
                         "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
                 }
         }
+
+        /// <summary>
+        /// The screen that links returns to their sale invoice (FrmReturnSaleFactorConnectToSaleFactor, from its menu id): a
+        /// return of a pen with no sale invoice is listed, the buyer's invoice is chosen for it and the return's row is paired
+        /// with the invoice's pen row; the return and its row are saved linked to them and the screen closes.
+        /// </summary>
+        [Fact]
+        public void AReturnIsLinkedToItsSaleInvoicesRows()
+        {
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var invoice = new SaleScreenTests(database).Invoice(db);
+                    var giveBack = new tblSaleFactorReturnFromSale { ID = Guid.NewGuid(), UserID = Guid.NewGuid(), ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID,
+                        FactorReturnFromSaleIndex = 1, FactorReturnFromSaleNumber = "1", FactorReturnFromSaleDate = 14050302, CostAmount = 1500, CostAmountWithUsingParameters = 1500,
+                        CustomerDescription = "", DeliveryLocation = "", Description = "", IsActive = true };
+                    giveBack.tblSaleFactorReturnFromSaleArticles.Add(new tblSaleFactorReturnFromSaleArticle { ID = Guid.NewGuid(), ProductID = database.Pen.ID, WareHouseID = database.Store.ID,
+                        MeasurementUnitOfProductID = database.Pen.MeasurementUnitOfProductID, OrderQuantity = 1, UnitPrice = 1500, CostAmount = 1500,
+                        OrderQuantityWithUsingParameters = 1, CostAmountWithUsingParameters = 1500, Description = "" });
+                    db.tblSaleFactorReturnFromSales.InsertOnSubmit(giveBack);
+                    db.SubmitChanges();
+                    var penRow = invoice.tblSaleFactorArticles.Single(a => a.ProductID == database.Pen.ID).ID;
+                    using (var main = new FrmMain())
+                    using (var screen = screens.Open<ReturnSaleFactor.FrmReturnSaleFactorConnectToSaleFactor>(main, ReturnSaleFactor.FrmReturnSaleFactorConnectToSaleFactor.Id))
+                    {
+                        Assert.Equal(giveBack.ID, Assert.Single((List<spGetReturnSaleFactorResult>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource).ID);
+                        List<FrmReturnSaleFactorArticleConnectToSaleFactorArticle.Row> rows = null;
+                        Assert.Null(Click(screen, "btnSelect", onDialog: dialog =>
+                        {
+                            if (dialog is FrmFactorSelector selector)
+                                selector.Choose();
+                            else if (dialog is FrmReturnSaleFactorArticleConnectToSaleFactorArticle pairs)
+                            {
+                                rows = pairs.Rows;
+                                Assert.Equal(("Pen", 1m), (rows.Single().Product, rows.Single().Quantity));
+                                rows.Single().SaleFactorArticleId = penRow;
+                                pairs.Save();
+                            }
+                        }));
+                        Assert.NotNull(rows);
+                        Assert.True(screen.IsDisposed || !screen.Visible);
+                    }
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                    {
+                        var linked = read.tblSaleFactorReturnFromSales.Single();
+                        Assert.Equal((invoice.ID, penRow), (linked.SaleFactorID.Value, linked.tblSaleFactorReturnFromSaleArticles.Single().SaleFactorArticleID.Value));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorReturnFromSaleArticle; DELETE FROM tblSaleFactorReturnFromSale; " +
+                        "DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
     }
 }

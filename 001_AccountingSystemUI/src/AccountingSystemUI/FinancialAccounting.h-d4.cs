@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Autofac;
 using System.Windows.Forms;
 
 namespace AccountingSystemUI
@@ -77,10 +78,84 @@ namespace AccountingSystemUI
         public event System.EventHandler Chosen;
     }
 
-    /// <summary>The screen that pairs a return factor's rows with the rows of the sale factor it returns; its file exists
-    /// in no part (a shell as in MissingScreens.cs).</summary>
-    public class FrmReturnSaleFactorArticleConnectToSaleFactorArticle : MissingScreen
+    /// <summary>
+    /// The screen that pairs a return factor's rows with the rows of the sale factor it returns (its file exists in no part;
+    /// written from its caller, FrmReturnSaleFactorConnectToSaleFactor, and the return service's two steps for it): the
+    /// return's rows with their product and quantity, each with the sale factor's row it comes from to choose; OK links the
+    /// return and its rows to the sale factor and closes with OK.
+    /// </summary>
+    public class FrmReturnSaleFactorArticleConnectToSaleFactorArticle : BaseDialog
     {
-        public FrmReturnSaleFactorArticleConnectToSaleFactorArticle(System.Guid returnSaleFactorId, System.Guid saleFactorId) { }
+        private readonly System.Guid returnSaleFactorId, saleFactorId;
+        private readonly DataGridView grid = new DataGridView
+        {
+            Dock = DockStyle.Fill, AllowUserToAddRows = false, AutoGenerateColumns = false, RowHeadersVisible = false,
+        };
+        private readonly DataGridViewComboBoxColumn saleRow = new DataGridViewComboBoxColumn
+        {
+            DataPropertyName = nameof(Row.SaleFactorArticleId), HeaderText = "ردیف فاکتور فروش", ValueMember = "ID", DisplayMember = "Name", Width = 300,
+        };
+
+        public FrmReturnSaleFactorArticleConnectToSaleFactorArticle(System.Guid returnSaleFactorId, System.Guid saleFactorId)
+        {
+            this.returnSaleFactorId = returnSaleFactorId;
+            this.saleFactorId = saleFactorId;
+            Text = ResourceLanguages.SaleWords.FrmSelectFactorArticle_SelectFactorLines;
+            Size = new System.Drawing.Size(640, 420);
+            grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(Row.Index), HeaderText = "ردیف", ReadOnly = true });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(Row.Product), HeaderText = "کالا", ReadOnly = true });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(Row.Quantity), HeaderText = "مقدار", ReadOnly = true });
+            grid.Columns.Add(saleRow);
+            var ok = new Button { Text = ResourceLanguages.SaleWords.FrmSelectFactorArticle_Select ?? "OK", Dock = DockStyle.Bottom };
+            ok.Click += (sender, e) => Save();
+            Controls.Add(grid);
+            Controls.Add(ok);
+        }
+
+        /// <summary>A return row and the sale factor's row chosen for it.</summary>
+        public class Row
+        {
+            public BLL.AuxClasses.Sale.ReturnSaleFactorArticleModel Article { get; set; }
+            public int Index { get; set; }
+            public string Product { get; set; }
+            public decimal Quantity { get; set; }
+            public System.Guid? SaleFactorArticleId { get => Article.SaleFactorArticleId; set => Article.SaleFactorArticleId = value; }
+        }
+
+        /// <summary>A sale factor's row to choose.</summary>
+        public class SaleRow
+        {
+            public System.Guid? ID { get; set; }
+            public string Name { get; set; }
+        }
+
+        /// <summary>The listed return rows.</summary>
+        public List<Row> Rows => grid.DataSource as List<Row>;
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            List<BLL.AuxClasses.Sale.ReturnSaleFactorArticleModel> articles;
+            using (var scope = BLL.DB.AutoFacContainer.BeginLifetimeScope())
+            using (var service = scope.Resolve<BLL.Bases.Services.IReturnSaleFactorService>())
+                articles = service.GetReturnFactorArticlesAndConnectToFactor(returnSaleFactorId, saleFactorId);
+            var db = BLL.DB.DataBase;
+            var returnRows = db.View_ReturnSaleFactorArticles.Where(p => p.SaleFactorReturnFromSaleID == returnSaleFactorId).ToDictionary(p => p.ReturnSaleFactorArticleID);
+            saleRow.DataSource = db.View_SaleFactorArticles.Where(p => p.SaleFactorID == saleFactorId).OrderBy(p => p.ArticleRowIndex).ToList()
+                .Select(p => new SaleRow { ID = p.SaleFactorArticleID, Name = $"{p.ArticleRowIndex} - {p.ProductName} ({p.OrderQuantity:0.##})" }).ToList();
+            grid.DataSource = articles.Select(a => new Row { Article = a, Index = returnRows[a.Id].ArticleRowIndex, Product = returnRows[a.Id].ProductName,
+                Quantity = returnRows[a.Id].OrderQuantity }).OrderBy(r => r.Index).ToList();
+        }
+
+        /// <summary>Links the return and its rows to the sale factor's chosen rows; closes with OK when saved.</summary>
+        public void Save()
+        {
+            grid.EndEdit();
+            using (var scope = BLL.DB.AutoFacContainer.BeginLifetimeScope())
+            using (var service = scope.Resolve<BLL.Bases.Services.IReturnSaleFactorService>())
+                if (Messages.Show.Error(service.ConnectReturnSaleFactorToFactor(returnSaleFactorId, saleFactorId, Rows.Select(r => r.Article).ToList()),
+                        Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
+                    DialogResult = DialogResult.OK;
+        }
     }
 }
