@@ -24,18 +24,22 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
-        /// The buy screen's return mode: ten pens bought, three are given back to the supplier with their totals, edited to
-        /// two and deleted; the stock card shows them leaving.
+        /// The buy screen's return mode (of the buy, simple and spare-parts menus): ten pens bought, three are given back to
+        /// the supplier with their totals, edited to two and deleted; the stock card shows them leaving.
         /// </summary>
-        [Fact]
-        public void AReturnToTheSupplierIsSavedEditedAndDeleted()
+        [Theory]
+        [InlineData("IdForReturnFactor")]
+        [InlineData("IdForReturnFactor_Simple")]
+        [InlineData("IdSparePartsReturnFactor")]
+        public void AReturnToTheSupplierIsSavedEditedAndDeleted(string menu)
         {
+            var id = (Guid)typeof(BuyNewFactor.FrmBuyFactor).GetField(menu).GetValue(null);
             using (var main = new FrmMain())
             using (var db = new DataBaseDataContext(database.ConnectionString))
                 try
                 {
                     new BuyersAndWarehouseTests(database).Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
-                    using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.IdForReturnFactor))
+                    using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, id))
                     {
                         Assert.Null(Click(screen, "btnNew"));
                         Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
