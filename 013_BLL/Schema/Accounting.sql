@@ -9399,3 +9399,128 @@ LANGUAGE sql STABLE AS $$
   SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
+
+-- Issue 21, payments and funds (h-l21e: payment cheques, points of sale, funds, gift cards, loans).
+-- A cheque book (ChequePayments.Insert, FrmInsertPaymentChequeInfo's save): the header (Table/Row of the Table.xsd namespace; the
+-- owner's account as OnwerCodingID, the bank's default account as AccountantCodingID) takes the next index, given back in
+-- PaymentsIndex, and its leaves (Table/Table/Table after one empty row) are saved as they come. No row while all went well.
+CREATE FUNCTION dbo."spInsertChequePayments"("CompanyID" uuid, "ChequePayments" xml, INOUT "Error" xml, INOUT "PaymentsIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblChequePayments" ("ID", "CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "BankID", "DefaultBankCodingID",
+    "CostCenterID", "OwnerName", "AccountNumber", "PaymentIndex", "PaymentNumber", "ChequePaymentDate", "BranchName", "ChequePaymentSerial",
+    "ChequePaymentSerialNumber", "CreditCeilings", "DateReceivedCategoryOfCheque", "ArticleStartIndex", "ArticleEndIndex", "Description",
+    "InsertedDateTime", "ModifiedDateTime")
+  SELECT h.id, h.coding, h.random, h.usr, h.usr, h.bank, NULLIF(h.accountant, '')::uuid, NULLIF(h.center, '')::uuid, COALESCE(h.owner, ''),
+    COALESCE(h.account, ''), (SELECT COALESCE(MAX(p."PaymentIndex"), 0) + 1 FROM dbo."tblChequePayments" p), h.number, h.day, COALESCE(h.branch, ''),
+    COALESCE(h.serial, ''), h.serialnumber, h.ceiling, h.category, h.first, h.last, COALESCE(h.description, ''), dbo."FnGetPersianDateTime"(),
+    dbo."FnGetPersianDateTime"()
+  FROM XMLTABLE(XMLNAMESPACES('http://tempuri.org/Table.xsd' AS t), '/t:Table/t:Row' PASSING $2 COLUMNS id uuid PATH 't:id', coding uuid PATH 't:OnwerCodingID',
+    random uuid PATH 't:RandomID_WithDocument_WF', usr uuid PATH 't:UserID', bank uuid PATH 't:BankID', accountant text PATH 't:AccountantCodingID',
+    center text PATH 't:CostCenterID', account text PATH 't:AccountNumber', number text PATH 't:ChequePaymentNumber', day int PATH 't:ChequePaymentDate',
+    branch text PATH 't:ChequePaymentsBranch', serial text PATH 't:ChequePaymentSerial', serialnumber bigint PATH 't:ChequePaymentSerialNumber',
+    ceiling bigint PATH 't:CreditCeilings', category int PATH 't:DateReceivedCategoryOfCheque', first int PATH 't:ArticleStartIndex',
+    last int PATH 't:ArticleEndIndex', description text PATH 't:Description', owner text PATH 't:OwnerName') h;
+  INSERT INTO dbo."tblChequePaymentsArticle" ("ID", "ChequePaymentsID", "ChequeOperationID", "ChequeNumber", "Price", "MaturityDate", "Description")
+  SELECT x.id::uuid, x.book::uuid, x.kind::uuid, x.number::int, COALESCE(NULLIF(x.price, ''), '0')::bigint, COALESCE(NULLIF(x.maturity, ''), '0')::int,
+    COALESCE(x.description, '')
+  FROM XMLTABLE(XMLNAMESPACES('http://tempuri.org/Table.xsd' AS t), '/t:Table/t:Table/t:Table[@id != ""]' PASSING $2 COLUMNS id text PATH '@id',
+    book text PATH '@ChequePaymentsID', kind text PATH '@ChequeOperationID', number text PATH '@ChequeNumber', price text PATH '@Price',
+    maturity text PATH '@MaturityDate', description text PATH '@Description') x;
+  SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblChequePayments" p
+  WHERE p."ID" = (xpath('/t:Table/t:Row/t:id/text()', $2, ARRAY[ARRAY['t', 'http://tempuri.org/Table.xsd']]))[1]::text::uuid
+$$;
+-- After a payment cheques' operation is saved or deleted: each leaf it names has its newest operation (by operation number) as
+-- the last one and that operation's kind as its state (Available once none is left).
+CREATE FUNCTION dbo."FnSetChequePaymentLastOperation"(cheques uuid[]) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblChequePaymentsOperationArticle" o SET "IsLastOperation" = o."OperationNumber" = (SELECT MAX(p."OperationNumber")
+    FROM dbo."tblChequePaymentsOperationArticle" p WHERE p."ChequePaymentArticleID" = o."ChequePaymentArticleID")
+  WHERE o."ChequePaymentArticleID" = ANY(cheques);
+  UPDATE dbo."tblChequePaymentsArticle" a SET "ChequeOperationID" = COALESCE((SELECT o."ChequeOperationID" FROM dbo."tblChequePaymentsOperationArticle" o
+    WHERE o."ChequePaymentArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1), '303BF91E-693E-4856-88A7-C948145BCE60')
+  WHERE a."ID" = ANY(cheques);
+$$;
+-- A payment cheques' operation (ChequePaymentssOperation.Insert: a cheque paid, or its state changed): the header under
+-- Table/tblChequePayment takes the next index of its kind (ChequePaymentOperationType, transferred or not), given back in
+-- PaymentOperationIndex; its rows (Table/tblChequePaymentsOperationArticles/tblChequePaymentsOperationRow after one empty row,
+-- RowIndex their place in the list, ChequePaymentRowIndex the row's own Index) are each the next operation of their leaf; a
+-- payment writes its amount and due date (ExpireDate) on the leaf too. No row while all went well.
+CREATE FUNCTION dbo."spInsertChequePaymentOperation"("CompanyID" uuid, "ChequePaymentOperation" xml, INOUT "Error" xml, INOUT "PaymentOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblChequePaymentsOperation" ("ID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "PaymentOperationIndex",
+    "PaymentOperationNumber", "ChequePaymentOperationDate", "Description", "ChequePaymentType", "InsertedDateTime", "ModifiedDateTime", "IsTransfer", "SummaryType")
+  SELECT h.id, h.random, h.usr, h.usr, (SELECT COALESCE(MAX(o."PaymentOperationIndex"), 0) + 1 FROM dbo."tblChequePaymentsOperation" o
+    WHERE o."IsTransfer" = h.transfer AND o."ChequePaymentType" = h.kind), h.number, h.day, COALESCE(h.description, ''), h.kind, dbo."FnGetPersianDateTime"(),
+    dbo."FnGetPersianDateTime"(), h.transfer, 0
+  FROM XMLTABLE('/Table/tblChequePayment' PASSING $2 COLUMNS id uuid PATH 'ID', random uuid PATH 'Sequence', usr uuid PATH 'UserID',
+    number text PATH 'PaymentsOperationNumber', day int PATH 'ChequePaymentsOperationDate', description text PATH 'Description',
+    kind int PATH 'ChequePaymentOperationType', transfer boolean PATH 'IsTransfer') h;
+  INSERT INTO dbo."tblChequePaymentsOperationArticle" ("ID", "ParentID", "ChequePaymentOperationID", "ChequePaymentArticleID", "ChequeOperationID",
+    "Bed_CodingID", "Bes_CodingID", "Bed_CostCenterID", "Bes_CostCenterID", "PassDate", "RowIndex", "BedCodingName", "BesCodingName", "OperationNumber",
+    "DocumentNumber", "IsLastOperation", "Description", "Price", "IsChild", "ChequePaymentRowIndex", "MaturityDate", "SayadID")
+  SELECT x.id::uuid, NULLIF(x.parent, '')::uuid, x.operation::uuid, x.cheque::uuid, x.kind::uuid, x.bed::uuid, x.bes::uuid, NULLIF(x.bedcenter, '')::uuid,
+    NULLIF(x.bescenter, '')::uuid, x.day::int, x.place::int, COALESCE(x.bedname, ''), COALESCE(x.besname, ''),
+    (SELECT COALESCE(MAX(p."OperationNumber"), 0) + 1 FROM dbo."tblChequePaymentsOperationArticle" p WHERE p."ChequePaymentArticleID" = x.cheque::uuid),
+    COALESCE(x.number, ''), true, COALESCE(x.description, ''), COALESCE(NULLIF(x.price, ''), '0')::bigint, false, COALESCE(NULLIF(x.row, ''), '0')::int,
+    COALESCE(NULLIF(x.maturity, ''), '0')::int, NULLIF(x.sayad, '')
+  FROM XMLTABLE('/Table/tblChequePaymentsOperationArticles/tblChequePaymentsOperationRow[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID',
+    operation text PATH '@ChequePaymentsOperation', cheque text PATH '@ChequePaymentsArticle', kind text PATH '@ChequeOperation', bed text PATH '@Bed_Coding',
+    bes text PATH '@Bes_Coding', bedcenter text PATH '@Bed_CostCenter', bescenter text PATH '@Bes_CostCenter', day text PATH '@PassDate',
+    place text PATH '@ChequePaymentRowIndex', bedname text PATH '@Bed_CodingName', besname text PATH '@Bes_CodingName', number text PATH '@DocumentNumber',
+    description text PATH '@Description', price text PATH '@Price', parent text PATH '@ParentID', row text PATH '@Index', maturity text PATH '@ExpireDate',
+    sayad text PATH '@SayadID') x
+  ORDER BY x.place::int;
+  UPDATE dbo."tblChequePaymentsArticle" a SET "Price" = o."Price", "MaturityDate" = o."MaturityDate"
+  FROM dbo."tblChequePaymentsOperationArticle" o
+  WHERE o."ChequePaymentArticleID" = a."ID" AND o."ChequeOperationID" = '9B2A7CD0-75F6-4282-A091-8BDB49D0F353'
+    AND o."ChequePaymentOperationID" = (xpath('/Table/tblChequePayment/ID/text()', $2))[1]::text::uuid;
+  SELECT dbo."FnSetChequePaymentLastOperation"(ARRAY(SELECT x.cheque::uuid FROM XMLTABLE('/Table/tblChequePaymentsOperationArticles/tblChequePaymentsOperationRow[@ID != ""]'
+    PASSING $2 COLUMNS cheque text PATH '@ChequePaymentsArticle') x));
+  SELECT $3, o."PaymentOperationIndex", NULL::citext FROM dbo."tblChequePaymentsOperation" o
+  WHERE o."ID" = (xpath('/Table/tblChequePayment/ID/text()', $2))[1]::text::uuid
+$$;
+-- The payment cheques' report (FrmChequePaymentReportNew, Reports.SpReport_SelectChequePaymentOperationArticle): each leaf of the
+-- cheque books with its last operation (every operation with IsShowAllOperation; an unused leaf with none), its operation's
+-- voucher where there is one; narrowed, each only when its flag is set, to an operation's debit or credit account, the books of
+-- the XML (Table/tblChequePayment/@id), ranges of cheque numbers, operation days, due days and amounts (bounds included), and
+-- to the leaves whose state is among those asked for (passed, bounced, cancelled, guarantee, paid, available, cash withdrawal).
+CREATE FUNCTION dbo."SpReport_SelectChequePaymentOperationArticle"("IsUsedBedCodingID" boolean, "BedCodingID" uuid, "IsUsedBesCodingID" boolean,
+  "BesCodingID" uuid, "IsUsedChequePaymentID" boolean, "xmlChequePayment" xml, "IsUsedStartChequeNumber" boolean, "StartChequeNumber" int,
+  "IsUsedEndChequeNumber" boolean, "EndChequeNumber" int, "IsUsedStartDate" boolean, "StartDate" int, "IsUsedEndDate" boolean, "EndDate" int,
+  "IsUsedStartMuturityDate" boolean, "StartMuturityDate" int, "IsUsedEndMuturityDate" boolean, "EndMuturityDate" int, "IsUsedStartPrice" boolean,
+  "StartPrice" int, "IsUsedEndPrice" boolean, "EndPrice" int, "IsUsedPass" boolean, "IsUsedReturn" boolean, "IsUsedCanceled" boolean,
+  "IsGuaranti" boolean, "IsPayment" boolean, "IsExists" boolean, "IsCashPayment" boolean, "IsShowAllOperation" boolean)
+RETURNS TABLE ("ChequeNumber" int, "Price" bigint, "MaturityDate" int, "ChequeOperationName" citext, "PaymentOperationIndex" int,
+  "PaymentOperationNumber" citext, "ChequePaymentOperationDate" int, "BedCodingName" citext, "BesCodingName" citext, "AccountNumber" citext,
+  "DocumentID" uuid, "DocumentArticleID" int, "RowIndex" int, "FixRowIndex" int, "DocumentDate" int, "BedCostCenterName" citext,
+  "BedCostCenterFullCostCenterCode" citext, "BesCostCenterName" citext, "BesCostCenterFullCostCenterCode" citext, "OperationNumber" int,
+  "Description" citext, "ChequePaymentsArticleID" uuid, "ChequePaymentsOperationArticleID" uuid, "ChequePaymentsOperationID" uuid)
+LANGUAGE sql STABLE AS $$
+  SELECT a."ChequeNumber", COALESCE(o."Price", a."Price"), COALESCE(NULLIF(o."MaturityDate", 0), a."MaturityDate"), s."Name", h."PaymentOperationIndex",
+    h."PaymentOperationNumber", h."ChequePaymentOperationDate", o."BedCodingName", o."BesCodingName", b."AccountNumber", d."ID", da."RowIndex",
+    d."RowIndex", d."FixRowIndex", d."DocumentDate", bc."Name", bc."FullCostCenterCode", sc."Name", sc."FullCostCenterCode", o."OperationNumber",
+    COALESCE(o."Description", a."Description"), a."ID", o."ID", h."ID"
+  FROM dbo."tblChequePaymentsArticle" a
+  JOIN dbo."tblChequePayments" b ON b."ID" = a."ChequePaymentsID"
+  LEFT JOIN dbo."tblChequePaymentsOperationArticle" o ON o."ChequePaymentArticleID" = a."ID" AND ("IsShowAllOperation" OR o."IsLastOperation")
+  LEFT JOIN dbo."tblChequePaymentsOperation" h ON h."ID" = o."ChequePaymentOperationID"
+  LEFT JOIN dbo."tblChequeOperation" s ON s."ID" = COALESCE(o."ChequeOperationID", a."ChequeOperationID")
+  LEFT JOIN dbo."tblCostCenter" bc ON bc."ID" = o."Bed_CostCenterID"
+  LEFT JOIN dbo."tblCostCenter" sc ON sc."ID" = o."Bes_CostCenterID"
+  LEFT JOIN LATERAL (SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequePaymentsOperation" r WHERE r."ChequePaymentOperationArticleID" = o."ID"
+    LIMIT 1) r ON true
+  LEFT JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+  LEFT JOIN dbo."tblDocument" d ON d."ID" = da."DocumentID"
+  WHERE (NOT "IsUsedBedCodingID" OR o."Bed_CodingID" = "BedCodingID") AND (NOT "IsUsedBesCodingID" OR o."Bes_CodingID" = "BesCodingID")
+    AND (NOT "IsUsedChequePaymentID" OR b."ID" IN (SELECT x::text::uuid FROM unnest(xpath('/Table/tblChequePayment/@id', "xmlChequePayment")) x))
+    AND (NOT "IsUsedStartChequeNumber" OR a."ChequeNumber" >= "StartChequeNumber") AND (NOT "IsUsedEndChequeNumber" OR a."ChequeNumber" <= "EndChequeNumber")
+    AND (NOT "IsUsedStartDate" OR h."ChequePaymentOperationDate" >= "StartDate") AND (NOT "IsUsedEndDate" OR h."ChequePaymentOperationDate" <= "EndDate")
+    AND (NOT "IsUsedStartMuturityDate" OR a."MaturityDate" >= "StartMuturityDate") AND (NOT "IsUsedEndMuturityDate" OR a."MaturityDate" <= "EndMuturityDate")
+    AND (NOT "IsUsedStartPrice" OR a."Price" >= "StartPrice") AND (NOT "IsUsedEndPrice" OR a."Price" <= "EndPrice")
+    AND a."ChequeOperationID" IN (SELECT k FROM (VALUES ("IsUsedPass", '6C0371A2-C7C7-40BC-ACE6-9128F99A99F4'::uuid),
+      ("IsUsedReturn", '591B203D-5D35-44AB-8536-901514536D4A'), ("IsUsedCanceled", '0CEE0E0B-A947-433A-9192-9B9F57C15EDB'),
+      ("IsUsedCanceled", 'A2216923-7753-401C-AFE5-3E695DA99177'), ("IsGuaranti", '3CA1680B-2A99-45E9-8C9B-0F5DCC399F89'),
+      ("IsPayment", '9B2A7CD0-75F6-4282-A091-8BDB49D0F353'), ("IsExists", '303BF91E-693E-4856-88A7-C948145BCE60'),
+      ("IsCashPayment", 'EA8AD41D-3108-4ED1-A56C-D88A2BFDAC83')) v(asked, k) WHERE asked)
+  ORDER BY a."ChequeNumber", o."OperationNumber"
+$$;

@@ -192,7 +192,8 @@ public static partial class ChequePaymentssOperation
             // value.
             paymentsOperationIndex = 0;
 
-            var xmlResult = new XElement(EncryptedStrings.Get(44955));
+            // The element's hidden name stands as its placeholder (a Guid, which begins with a digit), made a valid XML name.
+            var xmlResult = new XElement(System.Xml.XmlConvert.EncodeLocalName(EncryptedStrings.Get(44955)));
             var ErrorList = db.spInsertChequePaymentOperation(_tblFinancialYear.CompanyID, TempXMLChequePaymentsOperation, ref xmlResult, ref paymentsOperationIndex, false).ToList();
             // Procedure errors are logged in full but reach the caller only as a generic failure
             // code.

@@ -1086,6 +1086,7 @@ namespace AccountingSystemUI
                 // The operation's price is written back onto the shared cheque article object, so
                 // the cheque and its operation row carry the same amount when saved.
                 newarticle.tblChequePaymentsArticle.Price = item.TbChequePaymentsOperationArticle.Price;
+                newarticle.Price = item.TbChequePaymentsOperationArticle.Price;
 
                 newarticle.tblChequePaymentsArticle.MaturityDate = item.TbChequePaymentsOperationArticle.tblChequePaymentsArticle.MaturityDate;
 

@@ -204,6 +204,7 @@ namespace AccountingSystemUI.Expense
             // Amount and due date are also written onto the cheque article itself, not only onto
             // the new operation article.
             art.tblChequePaymentsArticle.Price = txtPrice.Text.To<long>();
+            art.Price = art.tblChequePaymentsArticle.Price;
             art.MaturityDate = pdtDate.Value.ToShortDateInt();
             art.tblChequePaymentsArticle.MaturityDate = pdtDate.Value.ToShortDateInt();
             art.ID = Guid.NewGuid();
@@ -469,7 +470,7 @@ namespace AccountingSystemUI.Expense
             this.selectChequePaymentV21.SelectedValueWithOutCallEvent = null;
             this.selectChequePaymentV21.SelectValues = null;
             this.selectChequePaymentV21.ShowCheckBoxWithoutOperation = false;
-            this.selectChequePaymentV21.ShowFormMode = ((System.Collections.Generic.List<System.Guid>)(resources.GetObject("selectChequePaymentV21.ShowFormMode")));
+            this.selectChequePaymentV21.ShowFormMode = new System.Collections.Generic.List<System.Guid>(); // its resource (an empty list) is not shipped
             this.selectChequePaymentV21.ShowFormPanelMode = BLL.EnumList.ShowFormPanelMode.Payment;
             this.selectChequePaymentV21.Size = new System.Drawing.Size(230, 31);
             this.selectChequePaymentV21.TabIndex = 127;

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.TreasuryTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The treasury's payment cheques, points of sale, funds, gift cards and loans, in a company database of their own with the
+    /// accounts TreasuryTests sets up, through its sign-in and screen helpers.
+    /// </summary>
+    public class PaymentAndFundTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly TreasuryTests treasury;
+
+        public PaymentAndFundTests(CompanyDatabase database)
+        {
+            treasury = new TreasuryTests(database);
+        }
+
+        public void Dispose() => treasury.Dispose();
+
+        private static tblCoding CodingOf(Guid id) => Coding.Select(p => p.ID == id).Single();
+
+        /// <summary>
+        /// The job of a paid cheque: a cheque book of the bank's account is defined from the paid cheque dialog
+        /// (FrmChequePaymentInformation's cheque book button, FrmInsertPaymentChequeInfo); one of its leaves is paid to the
+        /// customer; the payment cheques' operation screen (FrmChequePaymentPaymentOperation, its operation menu id) takes it from
+        /// the batch state change (FrmBatchChangeChequePaymentStatus) and passes it; the payment cheques' report lists it passed,
+        /// and with its payment among all its operations.
+        /// </summary>
+        [Fact]
+        public void APaidChequeIsSavedPassedAndListed()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                using (var cheque = new Expense.FrmChequePaymentInformation())
+                {
+                    cheque.Show();
+                    WithDialog<FrmInsertPaymentChequeInfo>(book =>
+                    {
+                        // The book's account, and the bank's account that its cheques are passed from.
+                        Field<UserCmbCodingWithCostCenter_V2>(book, "userCmbCodingWithCostCenter_V21").CurrentCoding = CodingOf(collectingCoding);
+                        Field<UserCmbCodingWithCostCenter_V2>(book, "userCmbCodingWithCostCenter_V22").CurrentCoding = CodingOf(bankCoding);
+                        Field<ComboBox>(book, "cmbBank").SelectedValue = DB.DataBase.tblBanks.Single().ID;
+                        Field<Control>(book, "txtAccountNumber").Text = "4455";
+                        Field<Control>(book, "txtName").Text = "الف";
+                        Field<Control>(book, "txtNumericalPart").Text = "12";
+                        Field<Control>(book, "txtMaxCredit").Text = "100000000";
+                        Field<Control>(book, "txtFromNo").Text = "101";
+                        Field<Control>(book, "txtToNo").Text = "103";
+                        Field<Control>(book, "txtOwner").Text = "شرکت";
+                        Field<Control>(book, "txtDes").Text = "دسته چک";
+                        LoginTests.MessageOf(() => Click(book, "btnInsert"));
+                    }, () => Click(cheque, "janusButton2"));
+                    tblChequePayment saved = DB.DataBase.tblChequePayments.Single();
+                    Assert.Equal((collectingCoding, bankCoding, "4455", 101, 103), (saved.CodingID, saved.DefaultBankCodingID, saved.AccountNumber, saved.ArticleStartIndex, saved.ArticleEndIndex));
+                    Assert.Equal(new[] { 101, 102, 103 }, saved.tblChequePaymentsArticles.OrderBy(a => a.ChequeNumber).Select(a => a.ChequeNumber));
+
+                    // Its leaf 102 paid to the customer (the leaves' picker, FrmSelectAndListOfChequePaymentArticle, is in no part: the
+                    // leaf is handed to the dialog's picker as it would hand it).
+                    tblChequePaymentsArticle leaf = saved.tblChequePaymentsArticles.Single(a => a.ChequeNumber == 102);
+                    Field<SelectChequePaymentV2>(cheque, "selectChequePaymentV21").SelectedValue = leaf;
+                    Field<SelectCoding>(cheque, "selectBed").SelectedCode = CodingOf(customerCoding);
+                    Field<Control>(cheque, "txtPrice").Text = "7000000";
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(cheque, "pdtDocDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(cheque, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050901);
+                    Assert.Null(LoginTests.MessageOf(() => Click(cheque, "btnSave")));
+                }
+                tblChequePaymentsArticle paid = DB.DataBase.tblChequePaymentsArticles.Single(a => a.ChequeNumber == 102);
+                Assert.Equal((BLLCommon.ChequeOperation.GuidPayment, 7000000L, 14050901), (paid.ChequeOperationID, paid.Price, paid.MaturityDate));
+                tblChequePaymentsOperationArticle payment = Assert.Single(paid.tblChequePaymentsOperationArticles);
+                Assert.Equal((customerCoding, collectingCoding, 1, true), (payment.Bed_CodingID, payment.Bes_CodingID, payment.OperationNumber, payment.IsLastOperation));
+
+                // Passed from the operation screen: the batch state change lists the paid leaves.
+                using (var screen = Open<FrmChequePaymentPaymentOperation>(main, FrmChequePaymentPaymentOperation.idOperation))
+                {
+                    Click(screen, "btnNew");
+                    WithDialog<FrmBatchChangeChequePaymentStatus>(batch =>
+                    {
+                        var grid = Field<Janus.Windows.GridEX.GridEX>(batch, "gridEX1");
+                        var row = Assert.Single(grid.GetRows());
+                        Assert.Equal(paid.ID, ((CommonClass.ChequePaymentArticle)row.DataRow).TblChequePayments.ChequePaymentArticleID);
+                        row.IsChecked = true;
+                        Field<ComboBox>(batch, "cmbStateTo").SelectedValue = BLLCommon.ChequeOperation.GuidPass;
+                        Assert.Null(LoginTests.MessageOf(() => Click(batch, "btnInsert")));
+                    }, () => Click(screen, "btnMultiCheque"));
+                    Field<Control>(screen, "txtDes").Text = "پاس شد";
+                    Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnEdit")));
+                }
+                Assert.Equal(BLLCommon.ChequeOperation.GuidPass, DB.DataBase.tblChequePaymentsArticles.Single(a => a.ID == paid.ID).ChequeOperationID);
+                var operations = DB.DataBase.tblChequePaymentsOperationArticles.Where(o => o.ChequePaymentArticleID == paid.ID).OrderBy(o => o.OperationNumber)
+                    .Select(o => new { o.ChequeOperationID, o.Bed_CodingID, o.Bes_CodingID, o.IsLastOperation }).ToList()
+                    .Select(o => (o.ChequeOperationID, o.Bed_CodingID, o.Bes_CodingID, o.IsLastOperation));
+                Assert.Equal(new[] { (BLLCommon.ChequeOperation.GuidPayment, customerCoding, collectingCoding, false),
+                    (BLLCommon.ChequeOperation.GuidPass, collectingCoding, bankCoding, true) }, operations);
+
+                // Listed by the payment cheques' report: the passed leaf with its pass, then with all its operations.
+                using (var report = Open<FrmChequePaymentReportNew>(main, FrmChequePaymentReportNew.Id))
+                {
+                    List<BLL.CustomClass.SpReport_SelectChequePaymentOperationArticleResultForGrid> Search()
+                    {
+                        Click(report, "btnSearch");
+                        var grid = Field<Janus.Windows.GridEX.GridEX>(report, "grdTo");
+                        for (int i = 0; i < 200 && Field<System.ComponentModel.BackgroundWorker>(report, "defaultBackgroundWorker1").IsBusy; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(20);
+                        }
+                        Application.DoEvents();
+                        return ((IEnumerable<BLL.CustomClass.SpReport_SelectChequePaymentOperationArticleResultForGrid>)grid.DataSource).ToList();
+                    }
+                    var listed = Search();
+                    Assert.Equal(new[] { "101", "102", "103" }, listed.Select(r => r.ChequeNumber));
+                    var row = listed.Single(r => r.ChequeNumber == "102");
+                    Assert.Equal((7000000L, "پاس", "1405/09/01"), (row.Price, row.ChequeOperationName, row.MaturityDate));
+
+                    Field<CheckBox>(report, "chkbShowAllOperation").Checked = true;
+                    Assert.Equal(new[] { "پرداخت", "پاس" }, Search().Where(r => r.ChequeNumber == "102").Select(r => r.ChequeOperationName));
+                }
+            }
+        }
+    }
+}
