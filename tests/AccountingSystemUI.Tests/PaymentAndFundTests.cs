@@ -124,5 +124,49 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The store's terminals (FrmPointOfSale, from its menu id): two terminals defined and one edited as their dialog saves
+        /// them (FrmPointOfSaleInsertOrUpdate is in no part: PointOfSale.SaveChanges, its save), listed by their start dates
+        /// with their bank and account; one that a sale invoice was settled through is kept with the screen's error, the
+        /// other deleted.
+        /// </summary>
+        [Fact]
+        public void TheStoresTerminalsAreListedAndOneIsDeleted()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                tblPointOfSale Terminal(string serial, DateTime start) => new tblPointOfSale
+                {
+                    DeviceSerial = serial, StartDate = start, AccountNumber = "8080", AccountOwner = "فروشگاه", CodingId = bankCoding,
+                    BankId = DB.DataBase.tblBanks.Single().ID, BranchCode = "12", BranchName = "مرکزی", IsActive = true, MaxCapacity = 500000000,
+                    LastResetDateTime = start
+                };
+                Assert.True(PointOfSale.SaveChanges(new List<tblPointOfSale> { Terminal("T-2", new DateTime(2026, 3, 2)), Terminal("T-1", new DateTime(2026, 3, 1)) },
+                    new List<tblPointOfSale>(), out _));
+                tblPointOfSale edited = PointOfSale.SelectAll().Single(p => p.DeviceSerial == "T-2");
+                edited.BranchName = "بازار";
+                Assert.True(PointOfSale.SaveChanges(new List<tblPointOfSale> { edited }, new List<tblPointOfSale>(), out _));
+                // T-1 settled a sale invoice.
+                Guid settled = PointOfSale.SelectAll().Single(p => p.DeviceSerial == "T-1").Id;
+                DB.DataBase.ExecuteCommand("INSERT INTO tblSaleFactor_Rel_PointOfSale (ID, SaleFactorID, PointOfSaleID, Price) VALUES ({0}, {1}, {2}, 1000)",
+                    Guid.NewGuid(), Guid.NewGuid(), settled);
+
+                using (var screen = Open<FrmPointOfSale>(main, FrmPointOfSale.id))
+                {
+                    List<PointOfSaleDispaly> Listed() => (List<PointOfSaleDispaly>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource;
+                    Assert.Equal(new[] { ("T-1", "ملت-مرکزی", "8080"), ("T-2", "ملت-بازار", "8080") },
+                        Listed().Select(p => (p.DeviceSerial, p.Name, p.TblPointOfSale.AccountNumber)));
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+
+                    view.FocusedRowHandle = 0;
+                    Assert.Equal("PosCantNotDeleteFactorClearing", LoginTests.MessageOf(() => Click(screen, "btnDelete")));
+                    view.FocusedRowHandle = 1;
+                    LoginTests.MessageOf(() => Click(screen, "btnDelete"));
+                    Assert.Equal(new[] { "T-1" }, Listed().Select(p => p.DeviceSerial));
+                    Assert.Equal(new[] { settled }, PointOfSale.SelectAll().Select(p => p.Id));
+                }
+            }
+        }
     }
 }
