@@ -168,5 +168,56 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// A gift card series (FrmGiftCard, from its menu id): made in its dialog (FrmGiftCardInsertOrUpdate) with its accounts and
+        /// a row of ten cards, saved and listed; edited there (its total) and listed with it; then deleted.
+        /// </summary>
+        [Fact]
+        public void AGiftCardSeriesIsMadeListedEditedAndDeleted()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            using (var screen = Open<GiftCard.FrmGiftCard>(main, GiftCard.FrmGiftCard.Id))
+            {
+                List<GiftCard.GiftCardHeaderDisplay> Listed() => (List<GiftCard.GiftCardHeaderDisplay>)Field<DevExpress.XtraGrid.GridControl>(screen, "gridControl1").DataSource;
+                string message = "";
+                WithDialog<GiftCard.FrmGiftCardInsertOrUpdate>(dialog =>
+                {
+                    Field<SelectCoding>(dialog, "codingOfBedSelector").SelectedCode = CodingOf(bankCoding);
+                    Field<SelectCoding>(dialog, "codingOfBesSelector").SelectedCode = CodingOf(customerCoding);
+                    Field<SelectCoding>(dialog, "codingOfClearingBedSelector").SelectedCode = CodingOf(collectingCoding);
+                    Field<Control>(dialog, "txtName").Text = "نوروز";
+                    Field<Control>(dialog, "txtTotalPrice").Text = "500000";
+                    var row = (GiftCard.GiftCardDisplay)Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gridView1").GetFocusedRow();
+                    row.Count = 10;
+                    row.Price = 50000;
+                    row.FromNumber = 1;
+                    row.ToNumber = 10;
+                    message = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                }, () => Click(screen, "btnNew"));
+                Assert.Null(message);
+                tblGiftCardHeader saved = DB.DataBase.tblGiftCardHeaders.Single();
+                Assert.Equal(("نوروز", 500000L, (Guid?)bankCoding, (Guid?)customerCoding), (saved.Name, saved.TotalPrice, saved.GiftCardBedCodingID, saved.GiftCardBesCodingID));
+                Assert.Equal(new[] { (10, 50000L, 1, 10) }, saved.tblGiftCards.Select(c => (c.Count, c.Price, c.FromNumber, c.ToNumber)));
+                Assert.Equal(new[] { ("نوروز", "500,000") }, Listed().Select(h => (h.Name, h.TotalPrice)));
+
+                // Edited: its total.
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                WithDialog<GiftCard.FrmGiftCardInsertOrUpdate>(dialog =>
+                {
+                    Assert.Equal("نوروز", Field<Control>(dialog, "txtName").Text);
+                    Field<Control>(dialog, "txtTotalPrice").Text = "600000";
+                    message = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                }, () => Click(screen, "btnEdit"));
+                Assert.Null(message);
+                Assert.Equal(600000L, DB.DataBase.tblGiftCardHeaders.Single().TotalPrice);
+                Assert.Equal(new[] { "600,000" }, Listed().Select(h => h.TotalPrice));
+
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                LoginTests.MessageOf(() => Click(screen, "btnDelete"));
+                Assert.Empty(DB.DataBase.tblGiftCardHeaders);
+                Assert.Empty(Listed());
+            }
+        }
     }
 }
