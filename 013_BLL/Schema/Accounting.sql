@@ -9524,3 +9524,27 @@ LANGUAGE sql STABLE AS $$
       ("IsCashPayment", 'EA8AD41D-3108-4ED1-A56C-D88A2BFDAC83')) v(asked, k) WHERE asked)
   ORDER BY a."ChequeNumber", o."OperationNumber"
 $$;
+-- The loans as the loans' screen and a loan's edit read them (View_Loan: Loan.GetAll, GetLoanById) and their installments as the
+-- installments' due-date report and the loan read them (View_LoanInstallment: Loan.GetLoanAlerts, GetAllInstallmentByLoanId),
+-- which the schema shipped as empty tables: each date also as text; a loan's total (principal, profit and penalty) and what its
+-- paid installments came to; an installment's total and its loan's title, remainder, total and counts of installments (all,
+-- and those still unpaid).
+DROP TABLE dbo."View_Loan";
+CREATE VIEW dbo."View_Loan" AS
+  SELECT l."ID", l."Title", l."LoanNumber", l."Description", l."StartDate", dbo."FnIntDateToString"(l."StartDate") AS "StartDateStr",
+    l."FirstInstallmentDueDate", dbo."FnIntDateToString"(l."FirstInstallmentDueDate") AS "FirstInstallmentDueDateStr", l."OriginalTotalPrice",
+    l."InstallmentCounts", l."ProfitPercent", l."ProfitTotalPrice", l."LoanCalculationType", l."BankName", l."RemainPrice", l."PenaltyTotalPrice",
+    (SELECT SUM(i."OriginalPrice" + i."ProfitPrice" + i."PenaltyPrice") FROM dbo."tblLoanInstallment" i WHERE i."LoanID" = l."ID" AND i."Payed")
+      AS "PayedTotalPrice", l."OriginalTotalPrice" + l."ProfitTotalPrice" + l."PenaltyTotalPrice" AS "TotalPrice", l."InstallmentIntervall",
+    l."InstallmentIntervallMonthly"
+  FROM dbo."tblLoan" l;
+DROP TABLE dbo."View_LoanInstallment";
+CREATE VIEW dbo."View_LoanInstallment" AS
+  SELECT i."ID", i."LoanID", i."DueDate", dbo."FnIntDateToString"(i."DueDate") AS "DueDateStr", i."PaymentDate",
+    dbo."FnIntDateToString"(NULLIF(i."PaymentDate", 0)) AS "PaymentDateStr", i."OriginalPrice", i."ProfitPrice", i."PenaltyPrice",
+    i."OriginalPrice" + i."ProfitPrice" + i."PenaltyPrice" AS "TotalPrice", i."Payed", l."Title" AS "LoanTitle", l."RemainPrice" AS "LoanRemainPrice",
+    l."OriginalTotalPrice" + l."ProfitTotalPrice" + l."PenaltyTotalPrice" AS "LoanTotalPrice",
+    (SELECT count(*)::int FROM dbo."tblLoanInstallment" n WHERE n."LoanID" = l."ID") AS "LoanTotalInstallmentCount",
+    (SELECT count(*)::int FROM dbo."tblLoanInstallment" n WHERE n."LoanID" = l."ID" AND NOT n."Payed") AS "LoanRemainInstallmentCount"
+  FROM dbo."tblLoanInstallment" i
+  JOIN dbo."tblLoan" l ON l."ID" = i."LoanID";

@@ -219,5 +219,47 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty(Listed());
             }
         }
+
+        /// <summary>
+        /// A loan of three installments, saved as its dialog saves it (FrmLoanInsertOrUpdate is in no part: Loan.Insert, its save),
+        /// is listed by the loans' screen (FrmLoan, from its menu id) with its total and remainder; the installments' due-date
+        /// report (FrmInstallmentsDueDateReport, from its menu id) lists those due within the days asked for from its base day,
+        /// a paid one left out; the loan is deleted from its screen with its installments.
+        /// </summary>
+        [Fact]
+        public void ALoansInstallmentsAreListedByTheirDueDates()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                BLL.AuxClasses.Treasury.LoanInstallmentModel Installment(int due, bool paid) =>
+                    new BLL.AuxClasses.Treasury.LoanInstallmentModel { DueDate = due, OriginalPrice = 1000000, ProfitPrice = 100000, Payed = paid, PaymentDate = paid ? due : 0 };
+                Assert.Empty(BLL.Loan.Insert(new BLL.AuxClasses.Treasury.LoanModel
+                {
+                    Title = "وام مسکن", BankName = "ملت", StartDate = 14050601, FirstInstallmentDueDate = 14050901, OriginalTotalPrice = 3000000,
+                    ProfitTotalPrice = 300000, InstallmentCounts = 3, InstallmentIntervall = 1, InstallmentIntervallMonthly = true,
+                    LoanInstallments = new List<BLL.AuxClasses.Treasury.LoanInstallmentModel> { Installment(14050901, true), Installment(14051001, false), Installment(14051101, false) }
+                }));
+
+                using (var screen = Open<FrmLoan>(main, FrmLoan.id))
+                {
+                    var loan = Assert.Single((List<BLL.AuxClasses.Treasury.LoanModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource);
+                    Assert.Equal(("وام مسکن", "1405/09/01", 3300000m, 2200000m, 1100000m), (loan.Title, loan.FirstInstallmentDueDateStr, loan.TotalPrice, loan.RemainPrice, loan.PayedTotalPrice));
+
+                    using (var report = Open<FrmInstallmentsDueDateReport>(main, FrmInstallmentsDueDateReport.id))
+                    {
+                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "pdtBaseDueDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050825);
+                        Field<NumericUpDown>(report, "txtAddDays").Value = 40;
+                        Click(report, "btnSearch");
+                        var due = (List<BLL.AuxClasses.Treasury.LoanInstallmentModel>)Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1").DataSource;
+                        Assert.Equal(new[] { ("1405/10/01", "وام مسکن", 1100000m, 2) }, due.Select(i => (i.DueDateStr, i.LoanTitle, i.TotalPrice, i.LoanRemainInstallmentCount)));
+                    }
+
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                    Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnDelete")));
+                    Assert.Empty((List<BLL.AuxClasses.Treasury.LoanModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource);
+                    Assert.Empty(DB.DataBase.tblLoanInstallments);
+                }
+            }
+        }
     }
 }
