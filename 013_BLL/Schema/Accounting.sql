@@ -9548,3 +9548,47 @@ CREATE VIEW dbo."View_LoanInstallment" AS
     (SELECT count(*)::int FROM dbo."tblLoanInstallment" n WHERE n."LoanID" = l."ID" AND NOT n."Payed") AS "LoanRemainInstallmentCount"
   FROM dbo."tblLoanInstallment" i
   JOIN dbo."tblLoan" l ON l."ID" = i."LoanID";
+-- The cash received into and paid out of the cash boxes of the XML (Coding.CreateXML: Unit/Group/ID), as the daily cash report
+-- lists them (FrmDailyCashReport, Reports.SelectFlowOfCashReceived / SelectFlowOfCashPayments): each row of a receipt (payment)
+-- with its header's index, number, day and total, its cash type, the account on its other side and the cash box's; narrowed to
+-- a range of days and of indexes (both bounds included), each only when its flag is set.
+CREATE FUNCTION dbo."spReport_SelectFlowOfCashReceived"("XmlCash" xml, "IsUsedReceivedDate" boolean, "ReceivedDateStart" int, "ReceivedDateEnd" int,
+  "IsUsedReceivedIndex" boolean, "ReceivedIndexStart" int, "ReceivedIndexEnd" int)
+RETURNS TABLE ("ReceivedIndex" int, "ReceivedNumber" citext, "CashReceivedDate" int, "CashReceivedSumBes" bigint, "DocumentTypeName" citext, "RowIndex" int,
+  "Payer" citext, "DocumentCashNumber" citext, "DocumentCashDate" int, "Bes_Price_Received" bigint, "Description" citext, "CodingName" citext,
+  "FullCodingCode" citext, "CodingName_Bed" citext, "FullCodingCode_Bed" citext, "CostCenterName" citext, "FullCostCenterCode" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ReceivedIndex", h."ReceivedNumber", h."CashReceivedDate", h."SumBed", COALESCE(t."Name", ''), a."RowIndex", COALESCE(a."Payer", ''),
+    COALESCE(a."DocumentCashNumber", ''), a."DocumentCashDate", a."Bes_Price", COALESCE(a."Description", ''), c."Name", c."FullCodingCode", b."Name",
+    b."FullCodingCode", cc."Name", cc."FullCostCenterCode"
+  FROM dbo."tblCashReceivedArticle" a
+  JOIN dbo."tblCashReceived" h ON h."ID" = a."CashReceivedID"
+  JOIN dbo."tblCoding" c ON c."ID" = a."Bes_CodingID"
+  JOIN dbo."tblCoding" b ON b."ID" = h."Bed_CodingID"
+  LEFT JOIN dbo."tblDocumentCashType" t ON t."ID" = a."DocumentCashTypeID"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  WHERE h."Bed_CodingID" IN (SELECT x::text::uuid FROM unnest(xpath('/Unit/Group/ID/text()', "XmlCash")) x)
+    AND (NOT "IsUsedReceivedDate" OR h."CashReceivedDate" BETWEEN "ReceivedDateStart" AND "ReceivedDateEnd")
+    AND (NOT "IsUsedReceivedIndex" OR h."ReceivedIndex" BETWEEN "ReceivedIndexStart" AND "ReceivedIndexEnd")
+  ORDER BY h."CashReceivedDate", h."ReceivedIndex", a."RowIndex"
+$$;
+CREATE FUNCTION dbo."spReport_SelectFlowOfCashPayments"("XmlCash" xml, "IsUsedPaymentsDate" boolean, "PaymentsDateStart" int, "PaymentsDateEnd" int,
+  "IsUsedPaymentsIndex" boolean, "PaymentsIndexStart" int, "PaymentsIndexEnd" int)
+RETURNS TABLE ("PaymentIndex" int, "PaymentNumber" citext, "CashPaymentDate" int, "CashPaymentsSumBes" bigint, "DocumentTypeName" citext, "RowIndex" int,
+  "Recivier" citext, "DocumentCashNumber" citext, "DocumentCashDate" int, "Bed_Price_Payment" bigint, "Description" citext, "CodingName" citext,
+  "FullCodingCode" citext, "CodingName_Bes" citext, "FullCodingCode_Bes" citext, "CostCenterName" citext, "FullCostCenterCode" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT h."PaymentIndex", h."PaymentNumber", h."CashPaymentDate", h."SumBes", COALESCE(t."Name", ''), a."RowIndex", COALESCE(a."Recivier", ''),
+    COALESCE(a."DocumentCashNumber", ''), a."DocumentCashDate", a."Bed_Price", COALESCE(a."Description", ''), c."Name", c."FullCodingCode", b."Name",
+    b."FullCodingCode", cc."Name", cc."FullCostCenterCode"
+  FROM dbo."tblCashPaymentsArticle" a
+  JOIN dbo."tblCashPayment" h ON h."ID" = a."CashPaymentID"
+  JOIN dbo."tblCoding" c ON c."ID" = a."Bed_CodingID"
+  JOIN dbo."tblCoding" b ON b."ID" = h."Bes_CodingID"
+  LEFT JOIN dbo."tblDocumentCashType" t ON t."ID" = a."DocumentCashTypeID"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  WHERE h."Bes_CodingID" IN (SELECT x::text::uuid FROM unnest(xpath('/Unit/Group/ID/text()', "XmlCash")) x)
+    AND (NOT "IsUsedPaymentsDate" OR h."CashPaymentDate" BETWEEN "PaymentsDateStart" AND "PaymentsDateEnd")
+    AND (NOT "IsUsedPaymentsIndex" OR h."PaymentIndex" BETWEEN "PaymentsIndexStart" AND "PaymentsIndexEnd")
+  ORDER BY h."CashPaymentDate", h."PaymentIndex", a."RowIndex"
+$$;

@@ -261,5 +261,42 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The daily cash report (FrmDailyCashReport, from its menu id) lists a cash box's payments and receipts of the day, saved
+        /// from the cash screens (FrmInOutCash_Quick), each with its other side's account, amount and the running balance.
+        /// </summary>
+        [Fact]
+        public void TheDailyCashReportListsTheDaysPaymentsAndReceipts()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                foreach (var (kind, price) in new[] { (BLL.EnumList.CashType.Received, "90000"), (BLL.EnumList.CashType.Payment, "30000") })
+                    using (var cash = new FrmInOutCash_Quick(kind))
+                    {
+                        cash.Show();
+                        Click(cash, "btnAddNew");
+                        Field<UserCmbCodingWithCostCenter_V2>(cash, "userCmbCodingWithCostCenter_V21_Cash").CurrentCoding = CodingOf(bankCoding);
+                        Field<Control>(cash, "txtDescription").Text = "صندوق روز";
+                        Field<SelectCodingWithCostCenter>(cash, "selectCodingWithCostCenter1Other").CurrentCoding = CodingOf(customerCoding);
+                        Field<Control>(cash, "txtPrice").Text = price;
+                        Field<Control>(cash, "txtDocumentNumber").Text = "5";
+                        Click(cash, "btnAddArticle");
+                        LoginTests.MessageOf(() => Click(cash, "btnSave"));
+                    }
+                int day = DB.DataBase.tblCashReceiveds.Single().CashReceivedDate;
+
+                using (var report = Open<FrmDailyCashReport>(main, FrmDailyCashReport.id))
+                {
+                    Field<SelectCoding>(report, "selectCoding").SelectedCode = CodingOf(bankCoding);
+                    Field<PersianDateEditIncDec>(report, "persianDateEditIncDec1").DateValue = day;
+                    Field<CheckBox>(report, "chbPeyment").Checked = Field<CheckBox>(report, "chbReceive").Checked = true;
+                    Click(report, "btnSearch");
+                    var rows = (List<DailyCashReport>)Field<Janus.Windows.GridEX.GridEX>(report, "gridEX1").DataSource;
+                    Assert.Equal(new[] { ("مشتری", 0L, 30000L, 30000L, "بانک ملی"), ("مشتری", 90000L, 0L, -60000L, "بانک ملی") },
+                        rows.Select(r => (r.DesOfCoding, r.Receive, r.Peyment, r.MandeOriginal, r.HeaderCodeName)));
+                }
+            }
+        }
     }
 }
