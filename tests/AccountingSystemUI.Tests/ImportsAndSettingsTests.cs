@@ -171,7 +171,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Sets one of 013's own settings (BLL.Properties.Settings, the addresses and keys of the outside services).</summary>
-        private static void SetBllSetting(string name, string value)
+        internal static void SetBllSetting(string name, string value)
         {
             var settings = typeof(BLL.BLLCommon).Assembly.GetType("BLL.Properties.Settings");
             object current = settings.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
@@ -367,11 +367,15 @@ namespace AccountingSystemUI.Tests
         }
             /// <summary>
         /// The cashiers' hub (016) served in this process as its program serves it, at the port the screen calls (8090) on a loopback
-        /// address of its own, which the screen's setting (dll.cfg) names; the hub's tray form runs hidden on a thread of its own.
+        /// address of its own, which the screen's setting (dll.cfg) names; the hub's tray form runs hidden on a thread of its own,
+        /// whose messages are pumped until the hub stops: Mono's X11 driver shares one connection among the threads, and a loop left
+        /// running takes the events another thread waits for (a text box scrolled as a closing screen disposes it waits for ever).
+        /// (Application.ExitThread, invoked on the tray thread, left Mono's Application.Run waiting: the loop is the tray's own.)
         /// </summary>
         private static IDisposable StartHub(out string address)
         {
             var ready = new System.Threading.ManualResetEventSlim();
+            var stopped = new System.Threading.ManualResetEventSlim();
             var tray = new System.Threading.Thread(() =>
             {
                 var form = (Form)Activator.CreateInstance(typeof(SignalRServer.FrmSignalRServer), true);
@@ -379,7 +383,8 @@ namespace AccountingSystemUI.Tests
                     _ = control.Handle;
                 typeof(SignalRServer.Program).GetProperty("MainForm", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, form);
                 ready.Set();
-                Application.Run();
+                while (!stopped.Wait(10))
+                    Application.DoEvents();
             }) { IsBackground = true };
             tray.SetApartmentState(System.Threading.ApartmentState.STA);
             tray.Start();
@@ -389,7 +394,15 @@ namespace AccountingSystemUI.Tests
                 address = LoopbackAddress();
                 try
                 {
-                    return Microsoft.Owin.Hosting.WebApp.Start($"http://{address}:8090");
+                    var hub = Microsoft.Owin.Hosting.WebApp.Start($"http://{address}:8090");
+                    var stop = new System.ComponentModel.Component();
+                    stop.Disposed += (s, e) =>
+                    {
+                        hub.Dispose();
+                        stopped.Set();
+                        tray.Join();
+                    };
+                    return stop;
                 }
                 catch (TargetInvocationException) when (tries < 20)
                 {
@@ -569,7 +582,7 @@ namespace AccountingSystemUI.Tests
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
         /// <summary>An order as the web shop gives it (its JSON field names), paid by card, each line one product of the shop.</summary>
-        private static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
+        internal static JObject ShopOrder(long id, string status, DateTime created, long customer, string firstName, string lastName,
             params (long product, string name, decimal quantity, decimal price)[] lines) =>
             new JObject
             {
@@ -630,7 +643,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>A product of the company under the group, at the level below it, with its sale price.</summary>
-        private static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
+        internal static Guid AddProduct(BLL.DataBase.DataBaseDataContext db, Guid group, string code, string name, long salePrice)
         {
             var id = Guid.NewGuid();
             db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = group, IsChild = true, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 2).ID,
@@ -701,8 +714,10 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        private Guid AddSaleParameter(string name, Guid action) => AddSaleParameter(database, name, action);
+
         /// <summary>A sale parameter of the company on invoice rows (not the whole invoice) whose value may be changed, as the imports' discount or tax.</summary>
-        private Guid AddSaleParameter(string name, Guid action)
+        internal static Guid AddSaleParameter(CompanyDatabase database, string name, Guid action)
         {
             var id = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
