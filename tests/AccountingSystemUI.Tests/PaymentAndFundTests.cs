@@ -298,5 +298,43 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The reception's settings (FrmReceptionSetting, from its menu id): the cash box's and the bank's accounts, the bank, the
+        /// rounding and a guarantee account are saved with OK, and the screen opened again shows them.
+        /// </summary>
+        [Fact]
+        public void TheReceptionsSettingsAreSavedAndShownAgain()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                Guid bank = DB.DataBase.tblBanks.Single().ID;
+                using (var screen = Open<Receiption.FrmReceptionSetting>(main, Receiption.FrmReceptionSetting.id))
+                {
+                    Field<SelectCoding>(screen, "ucFixCodingCash").SelectedCode = CodingOf(bankCoding);
+                    Field<SelectCoding>(screen, "ucFixCodingBank").SelectedCode = CodingOf(collectingCoding);
+                    Field<ComboBox>(screen, "cmbFixBankName").SelectedValue = bank;
+                    Field<ComboBox>(screen, "cmbRoundAmount").SelectedIndex = 1;
+                    Field<RadioButton>(screen, "rdbRoundToUp").Checked = true;
+                    Field<SelectCoding>(screen, "selectCodingPiece").SelectedCode = CodingOf(customerCoding);
+                    // Saved with no main window to refresh: the main window's menu, rebuilt after a save, stops at its items whose
+                    // keys are hidden strings (they get no tag), after the settings are saved.
+                    CommonMethods.MainForm = null;
+                    Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnOK")));
+                    CommonMethods.MainForm = main;
+                }
+                Assert.Equal(((Guid?)bankCoding, (Guid?)collectingCoding, (Guid?)bank, 100, (bool?)true, (Guid?)customerCoding),
+                    (UserSettings.FixedCodingForCash, UserSettings.FixedCodingForBank, UserSettings.FixedNameForBank, UserSettings.RoundAmount,
+                    UserSettings.RoundToUp, UserSettings.GuaranteeCodingForPiecesID));
+
+                using (var screen = Open<Receiption.FrmReceptionSetting>(main, Receiption.FrmReceptionSetting.id))
+                {
+                    Assert.Equal((bankCoding, collectingCoding, (object)bank, 1, true, customerCoding),
+                        (Field<SelectCoding>(screen, "ucFixCodingCash").SelectedCode.ID, Field<SelectCoding>(screen, "ucFixCodingBank").SelectedCode.ID,
+                        Field<ComboBox>(screen, "cmbFixBankName").SelectedValue, Field<ComboBox>(screen, "cmbRoundAmount").SelectedIndex,
+                        Field<RadioButton>(screen, "rdbRoundToUp").Checked, Field<SelectCoding>(screen, "selectCodingPiece").SelectedCode.ID));
+                }
+            }
+        }
     }
 }
