@@ -171,7 +171,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// A gift card series (FrmGiftCard, from its menu id): made in its dialog (FrmGiftCardInsertOrUpdate) with its accounts and
-        /// a row of ten cards, saved and listed; edited there (its total) and listed with it; then deleted.
+        /// a row of ten cards, saved and listed; edited there (its total) and listed with it; turned into a voucher from its preview
+        /// (FrmDocumentPreview); then deleted with its voucher once the user agrees.
         /// </summary>
         [Fact]
         public void AGiftCardSeriesIsMadeListedEditedAndDeleted()
@@ -213,9 +214,24 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(600000L, DB.DataBase.tblGiftCardHeaders.Single().TotalPrice);
                 Assert.Equal(new[] { "600,000" }, Listed().Select(h => h.TotalPrice));
 
+                // Turned into a voucher from its preview: the series' total owed by its debit account to its credit account.
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
-                LoginTests.MessageOf(() => Click(screen, "btnDelete"));
+                WithDialog<FrmDocumentPreview>(preview =>
+                {
+                    Field<Control>(preview, "txtDescription").Text = "بن نوروز";
+                    Answer(DialogResult.Yes, Field<Button>(preview, "btnInsert").PerformClick);
+                }, () => Click(screen, "btnDocument"));
+                Guid voucher = DB.DataBase.GetTable<tblDocument_Rel_GiftCardHeader>().Where(r => r.GiftCardHeaderID == saved.ID)
+                    .Select(r => r.tblDocumentArticle.DocumentID).Distinct().Single();
+                Assert.Equal(new[] { (bankCoding, 600000L, 0L), (customerCoding, 0L, 600000L) }, DB.DataBase.tblDocumentArticles.Where(a => a.DocumentID == voucher)
+                    .OrderBy(a => a.Bes).Select(a => new { a.CodingID, a.Bed, a.Bes }).ToList().Select(a => (a.CodingID, a.Bed, a.Bes)));
+
+                // Deleted with its voucher, once the user agrees.
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                UserSettings.ShowMessageOnSubsystemDelete = true;
+                Answer(DialogResult.Yes, () => Click(screen, "btnDelete"));
                 Assert.Empty(DB.DataBase.tblGiftCardHeaders);
+                Assert.Empty(DB.DataBase.tblDocuments.Where(d => d.ID == voucher));
                 Assert.Empty(Listed());
             }
         }
