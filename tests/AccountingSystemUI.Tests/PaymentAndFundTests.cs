@@ -352,5 +352,39 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The car models (FrmCarModel, from its menu id), saved as their dialog saves them (FrmCarModelInsertOrUpdate is in no
+        /// part: CarModel.Insert, its save), are listed by model; one is made the default from the list; the one a reception's car
+        /// is of is kept with the screen's error, the other deleted.
+        /// </summary>
+        [Fact]
+        public void TheCarModelsAreListedOneMadeTheDefaultAndOneDeleted()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                Assert.Empty(CarModel.Insert(Guid.NewGuid(), "2", "پژو", "ایران خودرو", "ایران", out tblCarModel peugeot, null));
+                Assert.Empty(CarModel.Insert(Guid.NewGuid(), "1", "پراید", "سایپا", "ایران", out tblCarModel pride, null));
+                DB.DataBase.ExecuteCommand("INSERT INTO tblCar (ID, CarModelID, CarType) VALUES ({0}, {1}, N'پراید')", Guid.NewGuid(), pride.ID);
+
+                using (var screen = Open<Receiption.FrmCarModel>(main, Receiption.FrmCarModel.Id))
+                {
+                    List<tblCarModel> Listed() => (List<tblCarModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource;
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                    Assert.Equal(new[] { ("پراید", false), ("پژو", false) }, Listed().Select(m => (m.CarModel, m.IsDefault)));
+
+                    view.FocusedRowHandle = 1;
+                    LoginTests.MessageOf(() => Click(screen, "btnSelectDefault"));
+                    Assert.Equal(new[] { ("پراید", false), ("پژو", true) }, Listed().Select(m => (m.CarModel, m.IsDefault)));
+
+                    view.FocusedRowHandle = 0;
+                    Assert.Equal("ThisCarModelHasSomeCars", LoginTests.MessageOf(() => Click(screen, "btnDelete")));
+                    view.FocusedRowHandle = 1;
+                    LoginTests.MessageOf(() => Click(screen, "btnDelete"));
+                    Assert.Equal(new[] { "پراید" }, Listed().Select(m => m.CarModel));
+                    Assert.Equal(new[] { pride.ID }, CarModel.Select().Select(m => m.ID));
+                }
+            }
+        }
     }
 }
