@@ -13,7 +13,7 @@ using NpgsqlTypes;
 
 namespace SqlServer
 {
-    sealed class Session : INames
+    sealed partial class Session : INames
     {
         /// <summary>An error that ends the current batch, sent to the client as an ERROR token.</summary>
         sealed class SqlError : Exception
@@ -282,6 +282,15 @@ namespace SqlServer
                     return true;
                 case ExecuteStatement exec:
                     Execute(exec, w, doneToken);
+                    return true;
+                case BackupDatabaseStatement backup:
+                    BackupDatabase(backup, w, doneToken);
+                    return true;
+                case RestoreStatement restore:
+                    Restore(restore, w, doneToken);
+                    return true;
+                case AlterDatabaseSetStatement alter:
+                    AlterDatabase(alter);
                     return true;
                 default:
                     int command = statement is InsertStatement ? Insert : statement is UpdateStatement ? Update : statement is DeleteStatement ? Delete : Select;

@@ -36,6 +36,12 @@ CREATE OR REPLACE FUNCTION public.round(double precision, int) RETURNS double pr
 CREATE OR REPLACE FUNCTION public.charindex(text, text) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT strpos(lower($2), lower($1)) $$;
 CREATE OR REPLACE FUNCTION public.db_name() RETURNS text LANGUAGE sql AS $$ SELECT current_database()::text $$;
 CREATE OR REPLACE FUNCTION public.db_id(text) RETURNS int LANGUAGE sql AS $$ SELECT oid::int FROM pg_database WHERE datname = $1 $$;
+CREATE OR REPLACE FUNCTION public.db_id() RETURNS int LANGUAGE sql AS $$ SELECT oid::int FROM pg_database WHERE datname = current_database() $$;
+-- A database's data file (1) and log (2), where PostgreSQL keeps them: its folder under base/ and the write-ahead log.
+CREATE OR REPLACE VIEW sys.sysaltfiles AS
+  SELECT d.oid::int AS dbid, f.fileid::smallint AS fileid, d.datname::text || CASE f.fileid WHEN 2 THEN '_log' ELSE '' END AS name,
+         current_setting('data_directory') || CASE f.fileid WHEN 1 THEN '/base/' || d.oid ELSE '/pg_wal' END AS filename
+  FROM pg_database d CROSS JOIN (VALUES (1), (2)) AS f (fileid);
 CREATE OR REPLACE FUNCTION public.serverproperty(text) RETURNS text LANGUAGE sql AS $$
   SELECT CASE lower($1) WHEN 'engineedition' THEN '3' WHEN 'productversion' THEN '11.0.2100.60' WHEN 'edition' THEN 'Developer Edition' END $$;
 CREATE OR REPLACE FUNCTION public.year(timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$ SELECT extract(year FROM $1)::int $$;

@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BLL;
+using Resource.Compress;
+using Xunit;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>
+    /// The restore of the company's database (issue 22), opened from its menu id, in a class of its own: a restore ends in
+    /// the program's restart (Application.Restart closes every window first).
+    /// </summary>
+    public class DatabaseRestoreTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public DatabaseRestoreTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        private static T Field<T>(object form, string name) => ImportsAndSettingsTests.Field<T>(form, name);
+
+        private string CodingName(Guid id)
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                return db.ExecuteQuery<string>("SELECT Name FROM tblCoding WHERE ID = {0}", id).SingleOrDefault();
+        }
+
+        [Fact]
+        public void ABackupOfTheCompanyIsRestoredFromTheRestoreScreen()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "restore-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+                {
+                    CommonMethods.reminderTimer = new Timer();
+                    Guid cash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3");
+                    // The company's database backed up by the program's SMO backup, in the two-file archive the restore unpacks
+                    // (the main database's backup, then the attachments' one: none here).
+                    Assert.True(DB.DoBackup(Path.Combine(folder, "data.bak"), DB.DatabaseType.AccountingSystemDataBase, out string error), error);
+                    new CompressTwoFile().CompressToFile(File.ReadAllBytes(Path.Combine(folder, "data.bak")), new byte[0], Path.Combine(folder, "company.zip"));
+                    // Then the account renamed and another one made.
+                    using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                        db.ExecuteCommand("UPDATE tblCoding SET Name = {0} WHERE ID = {1}", "بانک", cash);
+                    Guid later = ImportsAndToolsTests.AddCoding(database, "بانک ملت", "4");
+
+                    var form = ImportsAndSettingsTests.Open<FrmRestoreDataBase>(main, FrmRestoreDataBase.id);
+                    Field<Control>(form, "txtPath").Text = folder;
+                    Field<Control>(form, "txtFileName").Text = "company.zip";
+                    // Yes to the restore; the offered fresh backup's screen is closed. A restore that ends well starts the program
+                    // again, which a test host can't (Mono's Application.Restart refuses a process with no entry assembly).
+                    var restart = Assert.Throws<NotSupportedException>(() =>
+                        SaleTests.Run(Field<Button>(form, "btnStartRestore").PerformClick, DialogResult.Yes, dialog => dialog.Close()));
+                    Assert.Contains("Restart", restart.Message);
+                    Assert.True(form.IsDisposed, "the restore failed");
+                    Assert.Equal("صندوق", CodingName(cash));
+                    Assert.Null(CodingName(later));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
