@@ -10211,3 +10211,13 @@ CREATE FUNCTION dbo."spDeleteInventory"("SubsystemId" uuid, "Products" xml) RETU
     RETURNING 1)
   SELECT count(*)::int FROM gone
 $$;
+
+-- h-l22f: tools (FrmReIndexingDB).
+-- The company's indexes rebuilt, table by table (BLLCommon.DefragmentDataBase); no rows.
+CREATE OR REPLACE FUNCTION dbo."spDefragmentTable"() RETURNS TABLE ("schemaName" citext) LANGUAGE plpgsql AS $$
+DECLARE t record;
+BEGIN
+  FOR t IN SELECT tablename FROM pg_tables WHERE schemaname = 'dbo' ORDER BY tablename LOOP
+    EXECUTE format('REINDEX TABLE dbo.%I', t.tablename);
+  END LOOP;
+END $$;

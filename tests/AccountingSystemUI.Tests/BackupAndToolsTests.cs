@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,6 +65,48 @@ namespace AccountingSystemUI.Tests
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+    }
+
+    /// <summary>The database tools (issue 22), opened from their menu ids.</summary>
+    public class BackupAndToolsTests : IClassFixture<CompanyDatabase>, IDisposable
+    {
+        private readonly CompanyDatabase database;
+
+        public BackupAndToolsTests(CompanyDatabase database) => this.database = database;
+
+        public void Dispose() => ImportsAndSettingsTests.SignOut();
+
+        /// <summary>Each index of the company's tables with the file it is kept in (a rebuilt index gets a new one).</summary>
+        private List<string> IndexFiles()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                return db.ExecuteQuery<string>("SELECT c.relname + ':' + CAST(c.relfilenode AS varchar(20)) FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace " +
+                    "WHERE n.nspname = 'dbo' AND c.relkind = 'i' ORDER BY c.relname").ToList();
+        }
+
+        [Fact]
+        public void TheReIndexingScreenRebuildsTheIndexesAndTellsWhenItCouldNot()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var before = IndexFiles();
+                var form = ImportsAndSettingsTests.Open<FrmReIndexingDB>(main, FrmReIndexingDB.id);
+                var done = ImportsAndSettingsTests.RunUntil(ImportsAndSettingsTests.Field<Button>(form, "btnReIndexing").PerformClick, m => m.Count > 0);
+                Assert.Equal(new[] { "Information: " }, done);
+                var after = IndexFiles();
+                Assert.Equal(before.Count, after.Count);
+                Assert.Empty(before.Intersect(after));
+
+                // Without the rebuild's procedure the screen says what failed.
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    db.ExecuteCommand("DROP FUNCTION dbo.spDefragmentTable");
+                var failed = ImportsAndSettingsTests.RunUntil(ImportsAndSettingsTests.Field<Button>(form, "btnReIndexing").PerformClick, m => m.Count > 0);
+                Assert.Single(failed);
+                Assert.StartsWith("Error: ", failed[0]);
+                Assert.Contains("spDefragmentTable", failed[0]);
+                form.Close();
             }
         }
     }

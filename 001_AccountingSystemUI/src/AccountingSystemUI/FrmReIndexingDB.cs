@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using RALRIBEX.Windows.Forms;
 using AccountingSystemUI.ResourceLanguages;
 using BLL;
+using Resource.CommonClass.Log;
 
 namespace AccountingSystemUI
 {
@@ -54,8 +55,13 @@ namespace AccountingSystemUI
         /// </summary>
         private void defaultBackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // The success message is shown without checking e.Error or e.Cancelled.
-            Messages.Show.Information(MessageWords.OperationsSuccessfullyCompleted, SettingWords.FrmReIndexingDB_FinishedTheOperation);
+            if (e.Error != null)
+            {
+                LogEvent.AppendError(e.Error);
+                Messages.Show.Error(e.Error.Message, SettingWords.FrmReIndexingDB_FinishedTheOperation);
+            }
+            else
+                Messages.Show.Information(MessageWords.OperationsSuccessfullyCompleted, SettingWords.FrmReIndexingDB_FinishedTheOperation);
             progressBar1.Style = ProgressBarStyle.Blocks;
         }
 
