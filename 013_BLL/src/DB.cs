@@ -403,7 +403,7 @@ namespace BLL
 
             }
 
-            return true;
+            return false;
         }
 
         static bool RestoreSMO(string backupFile, DatabaseType databaseType)

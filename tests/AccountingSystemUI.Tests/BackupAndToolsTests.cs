@@ -30,6 +30,35 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
+        public void AFileThatIsNoBackupIsNotRestoredAndTheScreenStaysOpen()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "restore-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+                {
+                    CommonMethods.reminderTimer = new Timer();
+                    Guid bank = ImportsAndToolsTests.AddCoding(database, "بانک سپه", "5");
+                    new CompressTwoFile().CompressToFile(System.Text.Encoding.UTF8.GetBytes("no backup"), new byte[0], Path.Combine(folder, "notes.zip"));
+
+                    var form = ImportsAndSettingsTests.Open<FrmRestoreDataBase>(main, FrmRestoreDataBase.id);
+                    Field<Control>(form, "txtPath").Text = folder;
+                    Field<Control>(form, "txtFileName").Text = "notes.zip";
+                    SaleTests.Run(Field<Button>(form, "btnStartRestore").PerformClick, DialogResult.Yes, dialog => dialog.Close());
+                    Assert.False(form.IsDisposed);
+                    Assert.True(Field<Button>(form, "btnStartRestore").Enabled);
+                    Assert.Equal("بانک سپه", CodingName(bank));
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void ABackupOfTheCompanyIsRestoredFromTheRestoreScreen()
         {
             string folder = Path.Combine(Path.GetTempPath(), "restore-" + Guid.NewGuid().ToString("N"));
