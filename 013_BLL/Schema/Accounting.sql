@@ -10221,3 +10221,8 @@ BEGIN
     EXECUTE format('REINDEX TABLE dbo.%I', t.tablename);
   END LOOP;
 END $$;
+-- A product's pricing method (one of BLLCommon.ProductPricicng's ids: weighted average, FIFO, ...), as its product record
+-- gives it (tblFinancialYearRelProductRelProductPricing); NULL when it has none (ProductService.ProductPricingForProduct).
+CREATE OR REPLACE FUNCTION dbo."FnGetProductPricing"("productID" uuid) RETURNS uuid LANGUAGE sql STABLE AS $$
+  SELECT "ProductPricingID" FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $1 LIMIT 1
+$$;

@@ -139,4 +139,55 @@ namespace AccountingSystemUI.Tests
             }
         }
     }
+
+    /// <summary>The consumption fees' group calculation (issue 22), opened from its menu id, on the report company's bought pens.</summary>
+    public class ConsumptionFeeTests : IClassFixture<ReportCompany>
+    {
+        private readonly ReportCompany database;
+
+        public ConsumptionFeeTests(ReportCompany database) => this.database = database;
+
+        [Fact]
+        public void TheTickedConsumptionRowsArePricedAtTheProductsAverageCost()
+        {
+            using (var main = new FrmMain())
+            {
+                // Ten pens bought at 700 (and two sold): priced by weighted average, as the product's record says.
+                new SaleReportTests(database).Record(main);
+                Guid row = Guid.NewGuid();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.ExecuteCommand("INSERT INTO tblFinancialYearRelProductRelProductPricing (ID, ProductID, ProductPricingID) VALUES ({0}, {1}, {2})",
+                        Guid.NewGuid(), database.Pen.ID, BLLCommon.ProductPricicng.AverageWeighted);
+                    // Three pens consumed at the year's end, not yet priced.
+                    Guid year = db.tblFinancialYears.Single().ID, user = db.tblUsers.First().ID, store = db.tblWareHouses.First().ID;
+                    db.tblProductConsumptions.InsertOnSubmit(new BLL.LINQ.tblProductConsumption
+                    {
+                        ID = Guid.NewGuid(), FinancialYearID = year, UserID = user, WareHouseID = store, ProductConsumptionIndex = 1,
+                        ProductConsumptionNumber = "1", ProductConsumptionDate = 14051229, Description = "",
+                        tblProductConsumptionArticles = { new BLL.LINQ.tblProductConsumptionArticle { ID = row, ProductID = database.Pen.ID, WareHouseID = store,
+                            MeasurementUnitOfProductID = database.Pen.MeasurementUnitOfProductID, OrderQuantityStandard = 3, OrderQuantityReal = 3, RowIndex = 1 } },
+                    });
+                    db.SubmitChanges();
+                }
+
+                // The screen is hidden, not closed: its dispose runs again from its own Disposed handler, which Mono repeats until
+                // the stack overflows (README); nor is it finalized.
+                var form = new SaleTests(database).Open<FrmGroupCalculationConsumptionFee>(main, FrmGroupCalculationConsumptionFee.id);
+                GC.SuppressFinalize(form);
+                var grid = SaleTests.Field<RALRIBEX.DevComponent.HGrid>(form, "hGrid1");
+                Assert.Null(SaleTests.Click(form, "btnSearch"));
+                Assert.Single((System.Collections.IList)grid.DataSource);
+                SaleTests.Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(form, "_multiSelectManager").SelectRow(0, true);
+                Assert.Null(SaleTests.Click(form, "btnCalculate"));
+                Assert.Equal(700L, ((List<BLL.AuxClasses.ConsumptionArticleModel>)grid.DataSource).Single().UnitPrice);
+                form.Hide();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    var article = db.tblProductConsumptionArticles.Single(a => a.ID == row);
+                    Assert.Equal((700L, 2100L, (byte)2), (article.UnitPrice, article.CostAmount, article.tblProductConsumption.SummaryType));
+                }
+            }
+        }
+    }
 }
