@@ -49,8 +49,8 @@ namespace SqlServer
                     // MOVE is taken and left: PostgreSQL places a database's files itself.
                     bool replace = restore.Options.Any(o => o.OptionKind == RestoreOptionKind.Replace);
                     Program.Open(ref database).Dispose();
-                    if (!replace && !string.Equals(database, source, StringComparison.OrdinalIgnoreCase)
-                        && Convert.ToInt64(Scalar("SELECT count(*) FROM pg_database d WHERE datname = " + Literal(database))) > 0)
+                    // Without REPLACE a database of other tables is not overwritten by another database's backup.
+                    if (!replace && !string.Equals(database, source, StringComparison.OrdinalIgnoreCase))
                     {
                         using (var target = new NpgsqlConnection(Program.ConnectionString(database, "SqlServer restore")))
                         {
