@@ -10445,3 +10445,17 @@ CREATE VIEW dbo."View_ReturnSaleFactorArticles" AS
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID" LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
   LEFT JOIN dbo."tblSaleFactorArticle" s ON s."ID" = a."SaleFactorArticleID" LEFT JOIN dbo."tblUser" u ON u."ID" = r."UserID"
   LEFT JOIN dbo."tblUser" mu ON mu."ID" = r."ModifierID";
+-- h-l22f: tools (FrmReIndexingDB).
+-- The company's indexes rebuilt, table by table (BLLCommon.DefragmentDataBase); no rows.
+CREATE OR REPLACE FUNCTION dbo."spDefragmentTable"() RETURNS TABLE ("schemaName" citext) LANGUAGE plpgsql AS $$
+DECLARE t record;
+BEGIN
+  FOR t IN SELECT tablename FROM pg_tables WHERE schemaname = 'dbo' ORDER BY tablename LOOP
+    EXECUTE format('REINDEX TABLE dbo.%I', t.tablename);
+  END LOOP;
+END $$;
+-- A product's pricing method (one of BLLCommon.ProductPricicng's ids: weighted average, FIFO, ...), as its product record
+-- gives it (tblFinancialYearRelProductRelProductPricing); NULL when it has none (ProductService.ProductPricingForProduct).
+CREATE OR REPLACE FUNCTION dbo."FnGetProductPricing"("productID" uuid) RETURNS uuid LANGUAGE sql STABLE AS $$
+  SELECT "ProductPricingID" FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $1 LIMIT 1
+$$;
