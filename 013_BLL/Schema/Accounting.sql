@@ -9921,3 +9921,39 @@ LANGUAGE sql STABLE AS $$
   WHERE c."ToDateTime" BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
   ORDER BY c."ToDateTime"
 $$;
+-- Issue 21, the expense lists, the cashiers' settlements and the reception's reports (h-l21f).
+-- The last index given to a received cheque (the cheque dialogs number a new one past it; 0 with none).
+CREATE FUNCTION dbo."FnGetChequeReceivedArticleChequeReceivedChequIndex"() RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("ChequeIndex"), 0) FROM dbo."tblChequeReceivedArticle"
+$$;
+-- The expense receipts (ExpenseReceive.GetAll, FrmExpenseReceiveList): each with its paying account (its lines' credit
+-- account), its date and time (from yyyyMMddHHmm) and the totals of its lines by kind (straight to an account, cash,
+-- bank, cheque).
+DROP TABLE dbo."View_ExpenseReceive";
+CREATE VIEW dbo."View_ExpenseReceive" AS
+  SELECT e."ID", a."BesCodingID", c."Name" AS "BesCodingName", c."FullCodingCode" AS "BesFullCodingCode", e."Description", e."ExpenseIndex",
+    e."CostAmount" AS "TotalCostAmount",
+    ((e."ExpenceDateTime" / 100000000)::text || '/' || lpad((e."ExpenceDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((e."ExpenceDateTime" / 10000 % 100)::text, 2, '0'))::citext AS "ExpenseDate",
+    (lpad((e."ExpenceDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((e."ExpenceDateTime" % 100)::text, 2, '0'))::citext AS "ExpenseTime",
+    e."ExpenceDateTime" AS "ExpenseDateTime", a."AccountToAccount" AS "TotalAccountToAccount", a."Cash" AS "TotalCashReceive",
+    a."Bank" AS "TotalBankReceive", a."Cheque" AS "TotalChequeReceive"
+  FROM dbo."tblExpense" e
+  CROSS JOIN LATERAL (SELECT (array_agg(x."BesCodingID") FILTER (WHERE x."BesCodingID" IS NOT NULL))[1] AS "BesCodingID",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashReceivedArticleID" IS NULL AND x."BankReceivedArticleID" IS NULL AND x."ChequeReceivedArticleID" IS NULL), 0)::bigint AS "AccountToAccount",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashReceivedArticleID" IS NOT NULL), 0)::bigint AS "Cash",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."BankReceivedArticleID" IS NOT NULL), 0)::bigint AS "Bank",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."ChequeReceivedArticleID" IS NOT NULL), 0)::bigint AS "Cheque"
+    FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BesCodingID"
+  WHERE NOT e."IsPayment";
+-- An expense receipt's cheque lines (ExpenseReceive.GetArticlesByExpensId), each with its received cheque.
+DROP TABLE dbo."View_ExpenseChequeReceiveArticle";
+CREATE VIEW dbo."View_ExpenseChequeReceiveArticle" AS
+  SELECT x."ID", x."ExpenseID", r."Bed_CodingID", q."Bes_CodingID", d."Name" AS "BedCodingName", s."Name" AS "BesCodingName", x."Description",
+    q."ID" AS "ChequeReceivedArticleID", q."ChequeReceivedID", q."Bes_Price" AS "Price", q."ChequeDate", q."ChequeIndex", q."ChequeNumber",
+    q."BankID", q."BranchName", q."AccountNumber"
+  FROM dbo."tblExpenseArticle" x
+  JOIN dbo."tblChequeReceivedArticle" q ON q."ID" = x."ChequeReceivedArticleID"
+  JOIN dbo."tblChequeReceived" r ON r."ID" = q."ChequeReceivedID"
+  LEFT JOIN dbo."tblCoding" d ON d."ID" = r."Bed_CodingID"
+  LEFT JOIN dbo."tblCoding" s ON s."ID" = q."Bes_CodingID";

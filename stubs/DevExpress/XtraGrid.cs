@@ -53,13 +53,18 @@ namespace DevExpress.XtraGrid
         }
         public ViewCollection ViewCollection { get; }
 
+        /// <summary>While a new source is set: Mono's grid clears its selection still holding the old rows.</summary>
+        internal bool SourceChanging { get; private set; }
+
         public new object DataSource
         {
             get => base.DataSource;
             set
             {
                 (MainView as ColumnView)?.PrepareColumns(value);
-                base.DataSource = value;
+                SourceChanging = true;
+                try { base.DataSource = value; }
+                finally { SourceChanging = false; }
                 (MainView as ColumnView)?.OnDataChanged();
             }
         }

@@ -619,8 +619,8 @@ namespace AccountingSystemUI
         private void selectBes_SelectedCoding(object sender, SelectedCodingEventArgs e)
         {
             // The balance is looked up only when the balance panel is shown, which is only for new
-            // records.
-            if (defaultPanel2.Visible)
+            // records, and an account is chosen (a new record's load clears the box).
+            if (defaultPanel2.Visible && e.TblCoding != null)
             {
                 CalculateRemain(e.TblCoding.FullCodingCode);
             }
