@@ -9957,3 +9957,29 @@ CREATE VIEW dbo."View_ExpenseChequeReceiveArticle" AS
   JOIN dbo."tblChequeReceived" r ON r."ID" = q."ChequeReceivedID"
   LEFT JOIN dbo."tblCoding" d ON d."ID" = r."Bed_CodingID"
   LEFT JOIN dbo."tblCoding" s ON s."ID" = q."Bes_CodingID";
+-- The cashiers' settlements whose period ends between the two days (FrmSettlementsWithoutDocumentReport,
+-- FrmDeleteCashierClearings), with or without a voucher (hasDocument; NULL: all): each with its cashier's name and code,
+-- the system's and the cashier's totals and their difference (surplus and deficit), and the net of the invoices it
+-- cleared, by index.
+CREATE FUNCTION dbo."spGetSettlementsWithoutDocument"("hasDocument" boolean, "fromDate" int, "toDate" int)
+RETURNS TABLE ("ID" uuid, "FromDateTime" bigint, "ToDateTime" bigint, "CreateDateTime" bigint, "EditDateTime" bigint, "SettlementIndex" int,
+  "SettlementNumber" citext, "UserName" citext, "OriginalPrice" bigint, "UserPrice" bigint, "Conflict" bigint, "HasDocument" int,
+  "ConflictNeg" bigint, "ConflictPos" bigint, "SalePrice" bigint, "ReturnSalePrice" bigint, "PurePrice" bigint, "UserCode" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ID", h."FromDateTime", h."ToDateTime", h."CreateDateTime", h."EditDateTime", h."SettlementIndex", h."SettlementNumber",
+    btrim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", ''))::citext, a.orig, a.usr, a.usr - a.orig, d.has,
+    GREATEST(a.orig - a.usr, 0), GREATEST(a.usr - a.orig, 0), s.sale, r.ret, s.sale - r.ret,
+    (SELECT c."Code" FROM dbo."tblCashier" c WHERE c."PersonID" = u."PersonID" ORDER BY c."IsActive" DESC LIMIT 1)
+  FROM dbo."tblSettlementHeader" h
+  LEFT JOIN dbo."tblUser" u ON u."ID" = h."UserID"
+  CROSS JOIN LATERAL (SELECT COALESCE(SUM(x."OriginalPrice"), 0)::bigint AS orig, COALESCE(SUM(x."UserPrice"), 0)::bigint AS usr
+    FROM dbo."tblSettlementArticle" x WHERE x."SettlementHeaderID" = h."ID") a
+  CROSS JOIN LATERAL (SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo."tblSettlementArticle" x JOIN dbo."tblDocument_Rel_Settlement" y
+    ON y."SettlementArticleID" = x."ID" WHERE x."SettlementHeaderID" = h."ID") THEN 1 ELSE 0 END AS has) d
+  CROSS JOIN LATERAL (SELECT COALESCE(SUM(f."CostAmountWithUsingParameters"), 0)::bigint AS sale FROM dbo."tblSaleFactor" f
+    WHERE f."ID" IN (SELECT z."SaleFactorID" FROM dbo."tblSettlementHeader_Rel_SaleFactor" z WHERE z."SettlementHeaderID" = h."ID")) s
+  CROSS JOIN LATERAL (SELECT COALESCE(SUM(f."CostAmountWithUsingParameters"), 0)::bigint AS ret FROM dbo."tblSaleFactorReturnFromSale" f
+    WHERE f."ID" IN (SELECT z."SaleFactorReturnFromSaleID" FROM dbo."tblSettlementHeader_Rel_SaleFactorReturnFromSale" z WHERE z."SettlementHeaderID" = h."ID")) r
+  WHERE h."ToDateTime" / 10000 BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
+  ORDER BY h."SettlementIndex"
+$$;

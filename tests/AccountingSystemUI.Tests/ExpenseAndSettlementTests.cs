@@ -81,5 +81,97 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty((List<ExpenseReceiveModel>)Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1").DataSource);
             }
         }
+            /// <summary>Pumps the screens' messages until the condition holds (the lists load on a worker task), for ten seconds at most.</summary>
+        private static void Until(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(10); !condition() && DateTime.Now < end;)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(condition());
+        }
+
+        /// <summary>
+        /// A cashier's settlement: a cashier (a user whose person is a cashier with his fund, surplus and deficit accounts) sold
+        /// on credit at the cash desk; the settlements' screen (FrmCashierSettlementReport, from its menu id) lists his sale of
+        /// the day on New, settles it in its dialog (FrmCashierSettlement) and saves the settlement, shown again as the last one.
+        /// The settlements' report (FrmSettlementsWithoutDocumentReport) lists it without a voucher, with its totals; the
+        /// settlements' delete screen (FrmDeleteCashierClearings) lists it and deletes it, and the sale is unsettled again.
+        /// </summary>
+        [Fact]
+        public void ACashiersSettlementIsMadeListedAndDeleted()
+        {
+            const int day = 14050610;
+            Guid cashier = Guid.NewGuid(), person = Guid.NewGuid();
+            var sale = new tblSaleFactor { ID = Guid.NewGuid(), UserID = cashier, SaleFactorTypeID = BLLCommon.GetSaleFactorType(BLLCommon.EnumList.SaleFactorType.CashierSaleFactor),
+                ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID, FactorDate = day, FactorTime = 1030, FactorIndex = 1, FactorNumber = "1",
+                CostAmount = 5000, CostAmountWithUsingParameters = 5000, Creadit = 5000, CustomerDescription = "", DeliveryLocation = "", Description = "",
+                IsActive = true, IsFromCash = true };
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), IsActive = true });
+                db.tblCashiers.InsertOnSubmit(new tblCashier { ID = Guid.NewGuid(), CashierGroupID = Guid.NewGuid(), PersonID = person, IsActive = true, Code = "C1" });
+                db.tblUsers.InsertOnSubmit(new tblUser { ID = cashier, GenderID = Guid.NewGuid(), PersonID = person, IsActive = true, Name = "مریم", LastName = "صندوقدار", UserName = "cashier1" });
+                foreach (var (type, coding) in new[] { (2, bankCoding), (3, customerCoding), (4, collectingCoding) })
+                    db.tblCoding_Rel_Persons.InsertOnSubmit(new tblCoding_Rel_Person { ID = Guid.NewGuid(), PersonID = person, CodingID = coding, CodeTypeID = type });
+                db.tblSaleFactors.InsertOnSubmit(sale);
+                db.SubmitChanges();
+            }
+            using (FrmMain main = treasury.SignedIn())
+            {
+                UserSettings.FixedCodingForRound = collectingCoding;
+                using (var screen = Open<CashierSettlement.FrmCashierSettlementReport>(main, CashierSettlement.FrmCashierSettlementReport.Id))
+                {
+                    Click(screen, "btnNew");
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(screen, "txtFromDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(day);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(screen, "txtToDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(day);
+                    // The cashier chosen, his unsettled sales of the range are listed, ticked.
+                    Field<ComboBox>(screen, "cmbPersons").SelectedValue = cashier;
+                    var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "grdReport");
+                    Assert.Equal(new[] { sale.ID }, grid.GetDataRows().Select(r => ((BLL.CashierSettlement.CashierSettlementReportForDisplay)r.DataRow).Id));
+
+                    WithDialog<CashierSettlement.FrmCashierSettlement>(dialog => Click(dialog, "btnInsert"), () => Click(screen, "btnPersonSettlement"));
+                    Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnUpdate")));
+
+                    var header = DB.DataBase.tblSettlementHeaders.Single();
+                    Assert.Equal((cashier, 1, "1", 5000L, bankCoding), (header.UserID, header.SettlementIndex, header.SettlementNumber, header.OriginalSumOfCredit, header.CashierCodingID));
+                    Assert.True(DB.DataBase.tblSaleFactors.Single(f => f.ID == sale.ID).IsClearedForCashier);
+                    // Shown again, as the last settlement.
+                    Assert.Equal(1, Field<CustomControls.Navigator>(screen, "navigator").Index);
+                    Assert.Single(grid.GetDataRows());
+                }
+
+                using (var report = Open<CashierSettlement.FrmSettlementsWithoutDocumentReport>(main, CashierSettlement.FrmSettlementsWithoutDocumentReport.Id))
+                {
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "dpFromDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(day);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "dpToDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(day);
+                    Field<ComboBox>(report, "cmbDocState").SelectedIndex = 2;
+                    // Once its first load (today's) is done, the settlements of the day without a voucher.
+                    var grid = Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1");
+                    Until(() => grid.DataSource != null && Field<Button>(report, "btnProcess").Enabled);
+                    Click(report, "btnProcess");
+                    Until(() => (grid.DataSource as List<spGetSettlementsWithoutDocumentResult>)?.Count == 1);
+                    var row = ((List<spGetSettlementsWithoutDocumentResult>)grid.DataSource).Single();
+                    Assert.Equal((1, "مریم صندوقدار", "C1", 5000L, 0L, 5000L, 0), (row.SettlementIndex, row.UserName, row.UserCode, row.SalePrice, row.UserPrice, row.ConflictNeg, row.HasDocument));
+                }
+
+                using (var delete = Open<CashierSettlement.FrmDeleteCashierClearings>(main, CashierSettlement.FrmDeleteCashierClearings.Id))
+                {
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(delete, "dpFromDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(day);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(delete, "dpToDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(day);
+                    var grid = Field<RALRIBEX.DevComponent.HGrid>(delete, "hGrid1");
+                    Until(() => grid.DataSource != null);
+                    Click(delete, "btnProcess");
+                    Until(() => (grid.DataSource as List<spGetSettlementsWithoutDocumentResult>)?.Count == 1);
+
+                    Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(delete, "_multiSelectManager").SelectRow(0, true);
+                    Assert.NotNull(Answer(DialogResult.Yes, () => Click(delete, "btnDelete")));
+                    Until(() => (grid.DataSource as List<spGetSettlementsWithoutDocumentResult>)?.Count == 0);
+                    Assert.Empty(DB.DataBase.tblSettlementHeaders);
+                    Assert.False(DB.DataBase.tblSaleFactors.Single(f => f.ID == sale.ID).IsClearedForCashier);
+                }
+            }
+        }
     }
 }
