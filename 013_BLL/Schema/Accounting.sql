@@ -9983,3 +9983,34 @@ LANGUAGE sql STABLE AS $$
   WHERE h."ToDateTime" / 10000 BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
   ORDER BY h."SettlementIndex"
 $$;
+-- The reception's sale invoices (ReceptionReport.GetReceptionSaleFactors, FrmFactorReport): each invoice of a reception
+-- with its clearing state (its name as FactorClearingStateType describes it), its customer, and the reception's number
+-- and car.
+DROP TABLE dbo."View_ReceptionSaleFactors";
+CREATE VIEW dbo."View_ReceptionSaleFactors" AS
+  SELECT f."ID" AS "FactorID", dbo."FnIntDateToString"(f."FactorDate") AS "FactorDate", f."FactorDate" AS "FactorDateOriginal", f."FactorIndex",
+    f."FactorNumber", f."FactorClearingState",
+    (CASE f."FactorClearingState" WHEN 0 THEN 'تسویه نشده' WHEN 1 THEN 'تسویه شده از طریق فاکتور فروش' WHEN 2 THEN 'تسویه آزاد'
+      WHEN 3 THEN 'تسویه بدون مدرک' WHEN 4 THEN 'تسویه علی الحساب' WHEN 5800 THEN 'باز' WHEN 5801 THEN 'بسته' ELSE '' END)::citext AS "FactorClearingStateName",
+    f."CostAmountWithUsingParameters", btrim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyer",
+    r."ID" AS "ReceptionID", c."CarPlate", c."EngineNumber", c."ShassiNumber", m."CarModel", r."ReceiptionNumber" AS "ReceptionNumber"
+  FROM dbo."tblSaleFactor" f
+  JOIN dbo."tblReceiption" r ON r."ID" = f."ReceiptionID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCar" c ON c."ID" = r."CarID"
+  LEFT JOIN dbo."tblCarModel" m ON m."ID" = c."CarModelID";
+-- The contractors (Contractor.Select: the reception's contractor pickers): each with his person's names, code and state,
+-- his account and his income and cost accounts. The person's contacts stand in rows of their own and the person type's
+-- text is the screen's: NULL.
+DROP TABLE dbo."View_Contractor";
+CREATE VIEW dbo."View_Contractor" AS
+  SELECT c."ID", c."PersonID", c."CodingID", p."PersonTypeID", a."Name" AS "CodingName", a."FullCodingCode" AS "FullCoding", p."FirstName", p."LastName",
+    btrim(COALESCE(p."FirstName", '') || ' ' || COALESCE(p."LastName", ''))::citext AS "FullName", p."NationalCode", NULL::citext AS "Mobile",
+    NULL::citext AS "Tel", NULL::citext AS "ZipCode", NULL::citext AS "Address", NULL::citext AS "Email", NULL::citext AS "Fax", p."IsActive",
+    NULL::citext AS "PersonTypeStr", c."IncomeCodingID", i."Name" AS "IncomeCodingName", c."CostCodingID", k."Name" AS "CostCodingName",
+    dbo."FnIntDateToString"(p."CreditCeilingDate") AS "CreditCeilingDate"
+  FROM dbo."tblContractor" c
+  JOIN dbo."tblPerson" p ON p."ID" = c."PersonID"
+  LEFT JOIN dbo."tblCoding" a ON a."ID" = c."CodingID"
+  LEFT JOIN dbo."tblCoding" i ON i."ID" = c."IncomeCodingID"
+  LEFT JOIN dbo."tblCoding" k ON k."ID" = c."CostCodingID";

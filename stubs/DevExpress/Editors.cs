@@ -408,7 +408,9 @@ namespace DevExpress.XtraEditors
                 : (object)string.Join(Properties.SeparatorChar + " ", Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value));
             set
             {
-                var values = value is IEnumerable<object> list ? list.Select(v => v?.ToString()).ToList() : (value?.ToString() ?? "").Split(Properties.SeparatorChar).Select(v => v.Trim()).ToList();
+                // A list of values (of Guids too, which no list of objects is) checks each of them.
+                var values = value is System.Collections.IEnumerable list && !(value is string) ? list.Cast<object>().Select(v => v?.ToString()).ToList()
+                    : (value?.ToString() ?? "").Split(Properties.SeparatorChar).Select(v => v.Trim()).ToList();
                 foreach (var item in Properties.Items)
                     item.CheckState = values.Contains(item.Value?.ToString()) ? CheckState.Checked : CheckState.Unchecked;
                 RefreshText();

@@ -173,5 +173,67 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+            /// <summary>
+        /// The reception's reports list a reception and its invoice made on the reception screen (FrmReception, from its menu id)
+        /// and its invoice screen, the invoice's row done by a contractor: the receptions' report (FrmReceptionReport) with the
+        /// invoice's index and amount, the reception invoices' report (FrmFactorReport), which also opens and closes the
+        /// invoice, and the contractors' report (FrmContractorContractReport) for the contractor chosen.
+        /// </summary>
+        [Fact]
+        public void TheReceptionReportsListAnInvoicedReception()
+        {
+            Guid contractor = Guid.NewGuid(), person = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), IsActive = true, FirstName = "حسن", LastName = "صافکار" });
+                db.tblContractors.InsertOnSubmit(new tblContractor { ID = contractor, PersonID = person, CodingID = customerCoding });
+                db.SubmitChanges();
+            }
+            using (FrmMain main = treasury.SignedIn())
+            {
+                UserSettings.UseProductBuyerAutomaticCoding = true;
+                UserSettings.ProductBuyerFixCodingForProductBuyer = true;
+                UserSettings.CodingForProductBuyer = customerCoding;
+                tblReceiption reception;
+                using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
+                {
+                    reception = TreasuryJobTests.NewReception(screen, "R-11");
+                    Assert.Equal("", TreasuryJobTests.Invoice(screen, "R-11", database, row => row.TblSaleFactorArticle.ContractorID = contractor));
+                }
+                tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.ReceiptionID == reception.ID);
+                Assert.Equal(contractor, factor.tblSaleFactorArticles.Single().ContractorID);
+
+                using (var report = Open<Receiption.FrmReceptionReport>(main, Receiption.FrmReceptionReport.Id))
+                {
+                    Click(report, "btnSearch");
+                    var row = Assert.Single((List<spReceptionReportResult>)Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1").DataSource);
+                    Assert.Equal(("R-11", factor.FactorIndex, 3000L, "علی رضایی"), (row.ReceiptionNumber, row.FactorIndex, row.CostAmountWithUsingParameters, row.OwnerName));
+                }
+
+                using (var report = Open<Receiption.Reports.FrmFactorReport>(main, Receiption.Reports.FrmFactorReport.Id))
+                {
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "pdtFromDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050101);
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(report, "pdtToDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14051229);
+                    Click(report, "btnSearch");
+                    var grid = Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1");
+                    var row = Assert.Single((List<View_ReceptionSaleFactor>)grid.DataSource);
+                    Assert.Equal((factor.ID, "R-11", "علی رضایی", 3000L), (row.FactorID, row.ReceptionNumber, row.ProductBuyer, row.CostAmountWithUsingParameters));
+
+                    // Kept open, then closed.
+                    Click(report, "btnChangeClearingState");
+                    Assert.Equal((int)BLL.EnumList.FactorClearingStateType.Opened, DB.DataBase.tblSaleFactors.Single(f => f.ID == factor.ID).FactorClearingState);
+                    Click(report, "btnChangeClearingState");
+                    Assert.Equal((int)BLL.EnumList.FactorClearingStateType.Closed, ((List<View_ReceptionSaleFactor>)grid.DataSource).Single().FactorClearingState);
+                }
+
+                using (var report = Open<Receiption.FrmContractorContractReport>(main, Receiption.FrmContractorContractReport.Id))
+                {
+                    Field<AccountingUserControl.ComboBox.ucCheckedContractor>(report, "ucCheckedContractor1").SelectedItems = new List<Guid> { contractor };
+                    Click(report, "btnSearch");
+                    var row = Assert.Single((List<spSelectContractorFactorDetailsResult>)Field<RALRIBEX.DevComponent.HGrid>(report, "hGrid1").DataSource);
+                    Assert.Equal((factor.FactorIndex, "حسن صافکار", 3000L, "Pen", "علی رضایی"), (row.FactorIndex, row.ContractorFullName, row.CostAmount, row.ProductName, row.ProductBuyer));
+                }
+            }
+        }
     }
 }

@@ -107,6 +107,48 @@ namespace AccountingSystemUI.Tests
             }
         }
     
+        /// <summary>Saves a new reception, of the given number, of a new customer's car in the reception screen's New dialog.</summary>
+        internal static tblReceiption NewReception(Form screen, string number)
+        {
+            WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
+            {
+                Field<Control>(dialog, "txtReceptionNumber").Text = number;
+                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "txtReceptionDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                Field<Control>(dialog, "txtOwnerName").Text = "علی";
+                Field<Control>(dialog, "txtOwnerLastName").Text = "رضایی";
+                Field<Control>(dialog, "txtOwnerMobile").Text = "09120000001";
+                Field<Control>(dialog, "cmbProductBuyer").Text = "0012345679";
+                Field<Control>(dialog, "txtCarType").Text = "پراید";
+                Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnNew")));
+            }, () => Click(screen, "btnNew"));
+            return DB.DataBase.tblReceiptions.Single(r => r.ReceiptionNumber == number);
+        }
+
+        /// <summary>
+        /// Invoices the reception chosen on the reception screen (of the given number) in its invoice screen: a row of two pens
+        /// at 1500 from the store (the row given to change first, as the user picks its other cells), saved not settled, the
+        /// remainder on the customer's credit once the user agrees; returns the save's message.
+        /// </summary>
+        internal static string Invoice(Form screen, string number, SaleCompany database, Action<ReceptionFactorDisplayArticle> change = null)
+        {
+            string message = null;
+            WithDialog<Receiption.FrmReceptionFactor>(invoice =>
+            {
+                Assert.Equal(number, Field<Control>(invoice, "txtReceptionNumber").Text);
+                var grid = Field<Receiption.DevGridReceptionFactor>(invoice, "gridFactor1");
+                grid.SetFocusedRowProduct(ProductService.FirstOrDefaultReceptionProduct(p => p.ID == database.Pen.ID));
+                // Its quantity, price and warehouse, as the user types and picks them in the row's cells.
+                grid.CurrentRowItem.Amount = 2;
+                grid.CurrentRowItem.Fee = 1500;
+                grid.CurrentRowItem.WarehouseId = database.Store.ID;
+                change?.Invoke(grid.CurrentRowItem);
+                grid.CalculateRowParametersAndTotalPrice(grid.CurrentRowItem);
+                // Not settled, the remainder goes on the customer's credit once the user agrees.
+                message = Answer(DialogResult.Yes, () => Click(invoice, "btnEdit"));
+            }, () => Click(screen, "btnShowFactor"));
+            return message;
+        }
+
         /// <summary>
         /// A car reception is invoiced: the reception screen, opened from its menu id, opens the invoice of the chosen reception
         /// (FrmReceptionFactor), which takes its owner as the customer; a row of a product is saved as a sale invoice of the
@@ -122,33 +164,8 @@ namespace AccountingSystemUI.Tests
                 UserSettings.CodingForProductBuyer = customerCoding;
                 using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
                 {
-                    WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
-                    {
-                        Field<Control>(dialog, "txtReceptionNumber").Text = "R-9";
-                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "txtReceptionDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
-                        Field<Control>(dialog, "txtOwnerName").Text = "علی";
-                        Field<Control>(dialog, "txtOwnerLastName").Text = "رضایی";
-                        Field<Control>(dialog, "txtOwnerMobile").Text = "09120000001";
-                        Field<Control>(dialog, "cmbProductBuyer").Text = "0012345679";
-                        Field<Control>(dialog, "txtCarType").Text = "پراید";
-                        Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnNew")));
-                    }, () => Click(screen, "btnNew"));
-                    var reception = DB.DataBase.tblReceiptions.Single(r => r.ReceiptionNumber == "R-9");
-
-                    string message = "";
-                    WithDialog<Receiption.FrmReceptionFactor>(invoice =>
-                    {
-                        Assert.Equal("R-9", Field<Control>(invoice, "txtReceptionNumber").Text);
-                        var grid = Field<Receiption.DevGridReceptionFactor>(invoice, "gridFactor1");
-                        grid.SetFocusedRowProduct(ProductService.FirstOrDefaultReceptionProduct(p => p.ID == database.Pen.ID));
-                        // Its quantity, price and warehouse, as the user types and picks them in the row's cells.
-                        grid.CurrentRowItem.Amount = 2;
-                        grid.CurrentRowItem.Fee = 1500;
-                        grid.CurrentRowItem.WarehouseId = database.Store.ID;
-                        grid.CalculateRowParametersAndTotalPrice(grid.CurrentRowItem);
-                        // Not settled, the remainder goes on the customer's credit once the user agrees.
-                        message = Answer(DialogResult.Yes, () => Click(invoice, "btnEdit"));
-                    }, () => Click(screen, "btnShowFactor"));
+                    var reception = NewReception(screen, "R-9");
+                    string message = Invoice(screen, "R-9", database);
                     Assert.Equal("", message);
 
                     tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.ReceiptionID == reception.ID);
