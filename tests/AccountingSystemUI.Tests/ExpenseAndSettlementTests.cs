@@ -61,7 +61,7 @@ namespace AccountingSystemUI.Tests
 
                 tblExpense saved = DB.DataBase.tblExpenses.Single();
                 Assert.Equal((customerCoding, "اجاره غرفه", 700000L), (ExpenseReceive.GetById(saved.ID).Bes_CodingID, saved.Description, saved.CostAmount));
-                var cheque = DB.DataBase.tblChequeReceivedArticles.Single();
+                var cheque = DB.DataBase.tblChequeReceivedArticles.Single(c => c.ChequeNumber == "880011");
                 Assert.Equal(("880011", 700000L, 14050401), (cheque.ChequeNumber, cheque.Bes_Price, cheque.ChequeDate));
                 var row = Assert.Single((List<ExpenseReceiveModel>)Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1").DataSource);
                 Assert.Equal((saved.ID, "اجاره غرفه"), (row.ID, row.Description));
@@ -78,6 +78,7 @@ namespace AccountingSystemUI.Tests
                 // Deleted, once the user says yes.
                 Assert.NotNull(Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
                 Assert.Empty(DB.DataBase.tblExpenses);
+                Assert.Empty(DB.DataBase.tblChequeReceivedArticles.Where(c => c.ChequeNumber == "880011"));
                 Assert.Empty((List<ExpenseReceiveModel>)Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1").DataSource);
             }
         }
@@ -234,6 +235,39 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal((factor.FactorIndex, "حسن صافکار", 3000L, "Pen", "علی رضایی"), (row.FactorIndex, row.ContractorFullName, row.CostAmount, row.ProductName, row.ProductBuyer));
                 }
             }
+        }
+            /// <summary>
+        /// A received cheque's number used twice: the received cheque dialog, as a buy return's clearing opens it (for the
+        /// remainder, the supplier's account), asks whether to keep a number already saved; No leaves it unsaved and closes
+        /// the dialog, Yes keeps it; a new number is taken without a question.
+        /// </summary>
+        [Fact]
+        public void AReceivedChequesNumberUsedTwiceIsAsked()
+        {
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                var saved = new tblChequeReceived { ID = Guid.NewGuid(), Bed_CodingID = bankCoding, ReceivedIndex = 1, ReceivedNumber = "1", ChequeReceivedDate = 14050301, Description = "" };
+                saved.tblChequeReceivedArticles.Add(new tblChequeReceivedArticle { ID = Guid.NewGuid(), ChequeOperationID = BLLCommon.ChequeOperation.GuidAvailable,
+                    Bes_CodingID = customerCoding, BankID = Guid.NewGuid(), ChequeNumber = "445566", ChequeDate = 14050401, Bes_Price = 1000, Payer = "", BranchName = "",
+                    AccountNumber = "", Description = "" });
+                db.tblChequeReceiveds.InsertOnSubmit(saved);
+                db.SubmitChanges();
+            }
+            using (FrmMain main = treasury.SignedIn())
+                foreach (var (number, answer, kept) in new[] { ("445566", DialogResult.No, false), ("445566", DialogResult.Yes, true), ("445567", DialogResult.None, true) })
+                    using (var dialog = new SaleFactor.FrmChequeReceiveAddOrUpdateNew(false, true, 5000, CodingOf(customerCoding), CodingOf(bankCoding)))
+                    {
+                        dialog.Show();
+                        Field<CustomControls.SelectBank>(dialog, "selectBank1").SelectedBank = DB.DataBase.tblBanks.Single();
+                        Field<Control>(dialog, "txtChequeNo").Text = number;
+                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050501);
+                        Field<Control>(dialog, "txtPrice").Text = "1000";
+                        string question = Answer(answer, () => Click(dialog, "btnSave"));
+                        Assert.Equal(answer == DialogResult.None, question == null);
+                        Assert.True(question == null || question.Contains(number));
+                        Assert.Equal(kept ? number : null, dialog.TbChequeReceivedArticle?.ChequeNumber);
+                        Assert.False(dialog.Visible);
+                    }
         }
     }
 }
