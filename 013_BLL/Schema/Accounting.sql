@@ -10014,3 +10014,23 @@ CREATE VIEW dbo."View_Contractor" AS
   LEFT JOIN dbo."tblCoding" a ON a."ID" = c."CodingID"
   LEFT JOIN dbo."tblCoding" i ON i."ID" = c."IncomeCodingID"
   LEFT JOIN dbo."tblCoding" k ON k."ID" = c."CostCodingID";
+-- The expense payments (ExpensePayment.GetAll, FrmExpensePaymentList): each with its expense account (its lines' debit
+-- account), its date and time (from yyyyMMddHHmm) and the totals of its lines by kind (straight from an account, cash,
+-- bank, cheque).
+DROP TABLE dbo."View_ExpensePayment";
+CREATE VIEW dbo."View_ExpensePayment" AS
+  SELECT e."ID", a."BedCodingID", c."Name" AS "BedCodingName", c."FullCodingCode" AS "BedFullCodingCode", e."Description", e."ExpenseIndex",
+    e."CostAmount" AS "TotalCostAmount",
+    ((e."ExpenceDateTime" / 100000000)::text || '/' || lpad((e."ExpenceDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((e."ExpenceDateTime" / 10000 % 100)::text, 2, '0'))::citext AS "ExpenseDate",
+    (lpad((e."ExpenceDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((e."ExpenceDateTime" % 100)::text, 2, '0'))::citext AS "ExpenseTime",
+    e."ExpenceDateTime" AS "ExpenseDateTime", a."AccountToAccount" AS "TotalAccountToAccount", a."Cash" AS "TotalCashPayment",
+    a."Bank" AS "TotalBankPayment", a."Cheque" AS "TotalChequePayment"
+  FROM dbo."tblExpense" e
+  CROSS JOIN LATERAL (SELECT (array_agg(x."CodingID") FILTER (WHERE x."CodingID" IS NOT NULL))[1] AS "BedCodingID",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashPaymentsArticleID" IS NULL AND x."BankPaymentArticleID" IS NULL AND x."ChequePaymentsOperationArticleID" IS NULL), 0)::bigint AS "AccountToAccount",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashPaymentsArticleID" IS NOT NULL), 0)::bigint AS "Cash",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."BankPaymentArticleID" IS NOT NULL), 0)::bigint AS "Bank",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."ChequePaymentsOperationArticleID" IS NOT NULL), 0)::bigint AS "Cheque"
+    FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BedCodingID"
+  WHERE e."IsPayment";

@@ -153,7 +153,7 @@ namespace BLL
                         if (srcCashPayments.Any())
                         {
                             foreach (var item in srcCashPayments)
-                                errorCodes.AddRange(CashPayments.Delete(item.ID, financialYear, user.ID, true, db, false, true, false));
+                                errorCodes.AddRange(CashPayments.Delete(item.ID, financialYear, user.ID, true, db, true, true, false));
                         }
 
 

@@ -269,5 +269,35 @@ namespace AccountingSystemUI.Tests
                         Assert.False(dialog.Visible);
                     }
         }
+            /// <summary>
+        /// An expense payment paid from the cash box: its screen (FrmExpensePaymentAddOrUpdate) is among the missing screens, so
+        /// it is saved through its save (ExpensePayment.AddOrUpdate) with a cash line; the payments' list (FrmExpensePaymentList,
+        /// from its menu id) lists it with its account and cash total and deletes it, with its cash payment, once the user agrees.
+        /// </summary>
+        [Fact]
+        public void AnExpensePaymentIsListedAndDeleted()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                var payment = new ExpensePaymentModel { ID = Guid.NewGuid(), Bed_CodingID = customerCoding, BedCodingName = "مشتری", Description = "آبدارخانه",
+                    ExpenseDateTime = 140503011030 };
+                payment.Articles.Add(new ExpensePaymentArticleModel { ID = Guid.NewGuid(), ExpenseID = payment.ID, Bes_CodingID = bankCoding, Price = 60000,
+                    Description = "خرید چای", CashPayment = new ExpenseCashPaymentArticleModel { CashPaymentArticleID = Guid.NewGuid(), DocumentNumber = "5" } });
+                Assert.Empty(ExpensePayment.AddOrUpdate(CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, payment).Item1);
+
+                using (var list = Open<FrmExpensePaymentList>(main, FrmExpensePaymentList.Id))
+                {
+                    var grid = Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1");
+                    var row = Assert.Single((List<ExpensePaymentModel>)grid.DataSource);
+                    Assert.Equal((payment.ID, customerCoding, "آبدارخانه", 60000L, 0L, "1405/03/01"),
+                        (row.ID, row.Bed_CodingID, row.Description, row.TotalCashPayment, row.TotalAccountToAccount, row.ExpenseDate));
+
+                    Assert.NotNull(Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
+                    Assert.Empty((List<ExpensePaymentModel>)grid.DataSource);
+                    Assert.Empty(DB.DataBase.tblExpenses);
+                    Assert.Empty(DB.DataBase.tblCashPaymentsArticles);
+                }
+            }
+        }
     }
 }
