@@ -9921,6 +9921,296 @@ LANGUAGE sql STABLE AS $$
   WHERE c."ToDateTime" BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
   ORDER BY c."ToDateTime"
 $$;
+-- Issue 22, continued (h-l22d): the store settings screen.
+-- The default row of the sale pricing's priorities (UserSettings.SettingSettingSalePricing reads its value as a list of priorities
+-- in XML, the store settings screen FrmSettingsManager lists and saves them): empty, no priority chosen.
+INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
+  ('dc06c805-0000-4000-8000-000000000001', 'dc06c805-c2b0-4b54-b7fc-35d382a21961', NULL, 'SettingSettingSalePricing', '');
+-- Issue 20, continued (h-l20e: the sale invoices' clearing screens).
+-- A user's sale invoices of a day (FrmModifySaleFactorClearing), those cleared for the cashier or the others as asked: the
+-- invoice's amount and what was received for it (cash, bank, cheque, gift cards and the POS terminals). No table holds the
+-- texts of the two flags (the screen's words): NULL, the flags stand beside them.
+CREATE FUNCTION dbo."SpGetSaleFactorByUserAndDate"("UserID" uuid, "FactorDate" int, "IsClearedForCashier" boolean)
+RETURNS TABLE ("ID" uuid, "FactorIndex" int, "FactorNumber" citext, "IsFromCash" boolean, "IsClearedForCashier" boolean,
+  "UserName" citext, "ProductBuyerName" citext, "FactorDate" citext, "FactorTime" citext, "FactorAmount" bigint,
+  "ClearingAmount" bigint, "IsClearedForCashierStr" citext, "IsFromCashStr" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT s."ID", s."FactorIndex", s."FactorNumber", s."IsFromCash", s."IsClearedForCashier",
+    trim(coalesce(u."Name", '') || ' ' || coalesce(u."LastName", ''))::citext,
+    trim(coalesce(b."Name", '') || ' ' || coalesce(b."LastName", ''))::citext,
+    dbo."FnIntDateToString"(s."FactorDate"),
+    CASE WHEN s."FactorTime" IS NULL THEN NULL ELSE (lpad((s."FactorTime" / 100)::text, 2, '0') || ':' || lpad((s."FactorTime" % 100)::text, 2, '0'))::citext END,
+    s."CostAmountWithUsingParameters",
+    coalesce((SELECT c."SumBed" FROM dbo."tblCashReceived" c WHERE c."ID" = s."CashReceivedID"), 0)
+      + coalesce((SELECT c."SumBed" FROM dbo."tblBankReceived" c WHERE c."ID" = s."BankReceivedID"), 0)
+      + coalesce((SELECT c."SumBed" FROM dbo."tblChequeReceived" c WHERE c."ID" = s."ChequeReceivedID"), 0)
+      + coalesce((SELECT sum(g."Price") FROM dbo."tblGiftCardOperationArticle" g WHERE g."GiftCardOperationID" = s."GiftCardOperationID"), 0)
+      + coalesce((SELECT sum(p."Price") FROM dbo."tblSaleFactor_Rel_PointOfSale" p WHERE p."SaleFactorID" = s."ID" AND p."BankReceivedID" IS NULL), 0),
+    NULL::citext, NULL::citext
+  FROM dbo."tblSaleFactor" s
+  JOIN dbo."tblUser" u ON u."ID" = s."UserID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = s."ProductBuyerID"
+  WHERE s."UserID" = $1 AND s."FactorDate" = $2 AND s."IsClearedForCashier" = coalesce($3, false)
+  ORDER BY s."FactorIndex"
+$$;
+-- The sale invoices and the returns from sale that the listed users (xmlUsers: /table/record/UserID) entered between two
+-- moments (yyyyMMddHHmm, as their InsertedDateTime), of the listed marketers (xmlSaleMarketers: /Table/Row/ID; all without a
+-- list): how each was settled (cash received and paid back, bank, cheque, gift cards, the shop's and the exhibitors' POS
+-- terminals, credit, rounding). A POS amount kept in the invoice's bank receipt is the terminal's, not the bank's. In the
+-- aggregation mode one row a user, the sums of that user's rows.
+CREATE FUNCTION dbo."spGetUserSaleFactors"("fromDateTime" bigint, "toDateTime" bigint, "xmlUsers" xml, "xmlSaleMarketers" xml,
+  "IsAggregationMode" boolean)
+RETURNS TABLE ("FactorID" uuid, "UserID" uuid, "UserFullName" citext, "SaleMarketingID" uuid, "SaleMarketingFullName" citext,
+  "FactorIndex" citext, "FactorNumber" citext, "InsertedDateTime" bigint, "FactorDate" citext, "FactorTime" citext,
+  "CostAmount" bigint, "CostAmountWithUsingParameters" bigint, "CostAmountForSale" bigint, "CostAmountForSaleWithUsingParameters" bigint,
+  "CostAmountForReturnSale" bigint, "CostAmountForReturnSaleWithUsingParameters" bigint, "POSExhibitionPrice" bigint,
+  "POSPrice" bigint, "GiftPrice" bigint, "BankPrice" bigint, "CashPricePayment" bigint, "CashPriceReceive" bigint,
+  "CashPrice" bigint, "Creadit" bigint, "IgnorePrice" bigint, "ChequePrice" bigint, "FactorType" int, "FactorTypeName" citext,
+  "PureCostAmount" bigint, "PureCostAmountWithUsingParameters" bigint)
+LANGUAGE sql STABLE AS $$
+  WITH users AS (SELECT x::text::uuid AS id FROM unnest(xpath('//UserID/text()', $3)) x),
+  marketers AS (SELECT x::text::uuid AS id FROM unnest(xpath('//ID/text()', $4)) x),
+  rows AS (
+    SELECT s."ID" AS fid, s."UserID" AS uid, s."SaleMarketingID" AS mid, s."FactorIndex"::text AS idx, s."FactorNumber" AS num,
+      s."InsertedDateTime" AS ins, s."FactorDate" AS day, s."FactorTime" AS tm, s."CostAmount" AS sale, s."CostAmountWithUsingParameters" AS salep,
+      0::bigint AS ret, 0::bigint AS retp, pos.exh, pos.shop, pos.kept,
+      coalesce((SELECT sum(g."Price") FROM dbo."tblGiftCardOperationArticle" g WHERE g."GiftCardOperationID" = s."GiftCardOperationID"), 0) AS gift,
+      coalesce((SELECT c."SumBed" FROM dbo."tblBankReceived" c WHERE c."ID" = s."BankReceivedID"), 0) AS bank,
+      0::bigint AS cashout, coalesce((SELECT c."SumBed" FROM dbo."tblCashReceived" c WHERE c."ID" = s."CashReceivedID"), 0) AS cashin,
+      s."Creadit" AS credit, s."IgnorePrice" AS round,
+      coalesce((SELECT c."SumBed" FROM dbo."tblChequeReceived" c WHERE c."ID" = s."ChequeReceivedID"), 0) AS cheque,
+      0 AS type, t."Name" AS typename
+    FROM dbo."tblSaleFactor" s
+    LEFT JOIN dbo."tblSaleFactorType" t ON t."ID" = s."SaleFactorTypeID"
+    CROSS JOIN LATERAL (SELECT coalesce(sum(p."Price") FILTER (WHERE ps."IsExhibition"), 0) AS exh,
+        coalesce(sum(p."Price") FILTER (WHERE NOT ps."IsExhibition"), 0) AS shop,
+        coalesce(sum(p."Price") FILTER (WHERE p."BankReceivedID" IS NOT NULL), 0) AS kept
+      FROM dbo."tblSaleFactor_Rel_PointOfSale" p JOIN dbo."tblPointOfSale" ps ON ps."Id" = p."PointOfSaleID" WHERE p."SaleFactorID" = s."ID") pos
+    UNION ALL
+    SELECT r."ID", r."UserID", r."SaleMarketingID", r."FactorReturnFromSaleIndex"::text, r."FactorReturnFromSaleNumber",
+      r."InsertedDateTime", r."FactorReturnFromSaleDate", NULL, 0, 0, r."CostAmount", r."CostAmountWithUsingParameters", 0, 0, 0, 0,
+      0, coalesce((SELECT c."SumBes" FROM dbo."tblCashPayment" c WHERE c."ID" = r."CashPaymentID"), 0), 0,
+      -r."Creadit", -r."IgnorePrice", 0, 1, 'برگشت از فروش'
+    FROM dbo."tblSaleFactorReturnFromSale" r
+  ),
+  picked AS (
+    SELECT r.* FROM rows r
+    WHERE r.uid IN (SELECT id FROM users) AND ($1 IS NULL OR r.ins >= $1) AND ($2 IS NULL OR r.ins <= $2)
+      AND (NOT EXISTS (SELECT 1 FROM marketers) OR r.mid IN (SELECT id FROM marketers))
+  )
+  SELECT CASE WHEN a THEN NULL ELSE p.fid END, p.uid, trim(coalesce(u."Name", '') || ' ' || coalesce(u."LastName", ''))::citext,
+    CASE WHEN a THEN NULL ELSE p.mid END,
+    CASE WHEN a THEN NULL ELSE trim(coalesce(m."Name", '') || ' ' || coalesce(m."LastName", ''))::citext END,
+    (CASE WHEN a THEN '' ELSE p.idx END)::citext, CASE WHEN a THEN '' ELSE p.num END, CASE WHEN a THEN 0 ELSE p.ins END,
+    CASE WHEN a THEN ''::citext ELSE dbo."FnIntDateToString"(p.day) END,
+    (CASE WHEN a OR p.tm IS NULL THEN '' ELSE lpad((p.tm / 100)::text, 2, '0') || ':' || lpad((p.tm % 100)::text, 2, '0') END)::citext,
+    p.sale + p.ret, p.salep + p.retp, p.sale, p.salep, p.ret, p.retp, p.exh, p.shop, p.gift, greatest(p.bank - p.kept, 0),
+    p.cashout, p.cashin, p.cashin - p.cashout, p.credit, p.round, p.cheque, p.type,
+    (CASE WHEN a THEN '' ELSE p.typename END)::citext, p.sale - p.ret, p.salep - p.retp
+  FROM (SELECT coalesce($5, false) AS a) mode
+  CROSS JOIN LATERAL (
+    SELECT fid, uid, mid, idx, num, ins, day, tm, sale, salep, ret, retp, exh, shop, kept, gift, bank, cashout, cashin, credit, round, cheque, type, typename
+      FROM picked WHERE NOT mode.a
+    UNION ALL
+    SELECT NULL, uid, NULL, '', '', 0, 0, NULL, sum(sale)::bigint, sum(salep)::bigint, sum(ret)::bigint, sum(retp)::bigint, sum(exh)::bigint,
+      sum(shop)::bigint, sum(kept)::bigint, sum(gift)::bigint, sum(bank)::bigint, sum(cashout)::bigint, sum(cashin)::bigint, sum(credit)::bigint,
+      sum(round)::bigint, sum(cheque)::bigint, 0, ''
+      FROM picked WHERE mode.a GROUP BY uid) p
+  JOIN dbo."tblUser" u ON u."ID" = p.uid
+  LEFT JOIN dbo."tblSaleMarketing" m ON m."ID" = p.mid
+  ORDER BY u."LastName", u."Name", p.ins, p.type
+$$;
+-- A sale quota's rows go with it: its delete (SaleQuotas.Delete, FrmSaleQuotast) checks that no row is used by an invoice and
+-- deletes the quota alone, leaving its rows to the database.
+CREATE TRIGGER "CascadeArticles" AFTER DELETE ON dbo."tblSaleQuotas" FOR EACH ROW
+  EXECUTE FUNCTION dbo."FnCascadeDelete"('tblSaleQuotasArticle', 'SaleQuotasID');
+-- The kinds of sale invoice (BLLCommon.SaleFactorType's fixed ids, which the sale screens save as an invoice's SaleFactorTypeID),
+-- whose names the invoice lists show (GridListOfSaleFactorInfo, the factor select panel, the customer's card, the stock card);
+-- the plain sales are the real ones.
+INSERT INTO dbo."tblSaleFactorType" ("ID", "Name", "IsReal") VALUES
+  ('C4CE2213-7F7C-4F24-AD5C-6D8D2EE57034', 'تخفیف', false),
+  ('22828F0F-7A05-4A7D-B994-B4F2CE3A182C', 'مصرف', false),
+  ('13CC4A5F-867E-400D-9874-F602F9BB05D1', 'هدیه', false),
+  ('ECC3EA06-A4D1-4B30-8A68-A120B7FA9870', 'فروش داخلی', true),
+  ('FA98AEB3-F16F-4117-9F09-DA40BA2B45B3', 'سهمیه', true);
+-- Sale, buy and warehouse reports (issue 20, h-l20d), continued.
+-- The buy invoices as the buy screen reads one back (BuyFactor.GetModelByIndex: its navigation, and the invoice a list or the stock
+-- card opens): each receipt with its supplier and the supplier's account, user, warehouse and evidence caption; the sums of its
+-- increasing and decreasing parameters are the receipt's surplus and deductions, as the screen's save writes them. No table holds a
+-- bill of the receipt (NULL).
+DROP TABLE dbo."View_ProductValueReceipt";
+CREATE VIEW dbo."View_ProductValueReceipt" AS
+  SELECT h."ID" AS "ProductValueReceiptID", h."ValueReceiptDate", dbo."FnIntDateToString"(h."ValueReceiptDate") AS "ProductValueReceiptDateStr",
+    h."ProductValueReceiptIndex", h."ProductValueReceiptNumber", h."ProductValueReceiptNumber2", h."ProductSupplierID",
+    COALESCE(s."Code", 0) AS "ProductSupplierCode", COALESCE(s."Name", '')::citext AS "ProductSupplierName",
+    COALESCE(s."LastName", '')::citext AS "ProductSupplierLastName", trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext AS "ProductSupplierFullName",
+    s."Address" AS "ProductSupplierAddress", s."Tel" AS "ProductSupplierTel", s."Mobile" AS "ProductSupplierMobile",
+    COALESCE(c."FullCodingCode", '')::citext AS "ProductSupplierFullCoding", s."CodingID" AS "ProductSupplierCodingID", COALESCE(u."UserName", '')::citext AS "UserName",
+    h."UserID", h."Description", h."WareHouseID", w."Name" AS "WareHouseName", h."EvidenceCaptionID", e."Name" AS "EvidenceCaptionName",
+    h."CostAmountForSurplusage" AS "SumIncParam", h."CostamountForDeductions" AS "SumDecParam", h."TotalComplimentaryPrice", h."ValueReceiptID",
+    h."CostAmount", h."CostAmountWithUsingParameters", h."InsertedDateTime", h."ModifiedDateTime", h."WareHouseDocumentCaptionID", h."ParameterOption",
+    h."IsWorkFees", h."CodingForIgnorePriceID", h."CostCenterForIgnorePriceID", h."CostCenterID", h."IgnorePrice", s."CodingID" AS "SupplierCodingID",
+    h."CashPaymentsID", h."ChequePaymentOperationID", h."ChequeReceivedOperationID", h."BankPaymentsID", h."Credit", h."SummaryType",
+    NULL::uuid AS "BillId", COALESCE(s."UseDefaultSupplierCoding", false) AS "UseDefaultSupplierCoding"
+  FROM dbo."tblProductValueReceipt" h
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = h."ProductSupplierID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = h."UserID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = h."WareHouseID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = h."EvidenceCaptionID";
+-- A buy invoice's rows as its screen reads them back (BuyFactor.GetValueReceiptArticlesByProductValueReceiptId), the reverse of its
+-- save (BuyFactor.CopyArticle): quantity, fee, the row's amount before (TotalImpurePrice) and after (TotalPrice) its parameters, each
+-- with its product, index, units, warehouse, cost center and the supplier's account, in the order of the rows.
+DROP TABLE dbo."View_ProductValueReceiptArticle";
+CREATE VIEW dbo."View_ProductValueReceiptArticle" AS
+  SELECT a."ID", a."ProductValueReceiptID", a."OrderQuantity" AS "Amount", a."Amount2", a."ParameterCalculationType", a."ComplimentaryGroupIndex",
+    a."ComplimentaryInfo", a."ConsumerPrice", cc."Name" AS "CostCenterName", a."CostCenterID", a."CostPrice", a."Description",
+    a."ExpirationDate" AS "ExpirationDateOriginal", dbo."FnIntDateToString"(a."ExpirationDate") AS "ExpirationDate", a."UnitPrice" AS "Fee", a."Fee2",
+    a."IsComplimentary", a."Measurement2Id", m2."Name" AS "Measurement2Name", a."MeasurementUnitOfProductID" AS "MeasurementId",
+    COALESCE(m."Name", '')::citext AS "MeasurementName", a."ProductID" AS "ProductId", p."BarCode" AS "ProductBarcode", p."FullProductCode" AS "ProductCode",
+    p."Name" AS "ProductName", p."CostCenterAlwaysBeQuestions", p."CostPrice" AS "ProductCostPrice", a."GrossPrice" AS "TotalImpurePrice",
+    a."CostAmountWithUsingParameters" AS "TotalPrice", a."RowIndex" AS "VisibleIndex", a."WareHouseID" AS "WarehouseId", p."CodingForBuyID" AS "ProductCodingForBuyID",
+    COALESCE(s."CodingID", '00000000-0000-0000-0000-000000000000') AS "ProductSupplierCodingID", w."Name" AS "WarehouseName", a."ProductSupplierID",
+    p."tblProductGroupOutOfLevelID", a."ProductIndexID", i."Name" AS "ProductIndexName", p."HasProductIndex"
+  FROM dbo."tblProductValueReceiptArticle" a
+  JOIN dbo."tblProduct" p ON p."ID" = a."ProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = a."Measurement2Id"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID"
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = a."ProductSupplierID";
+-- The lines' cost centers, by line (the "ID" of FnProductMoves): the buy receipts', sale invoices' and first-period entries' own cost
+-- center, the product's cost center on the returns and transfers.
+CREATE FUNCTION dbo."FnProductMoveCostCenters"() RETURNS TABLE ("ID" uuid, "CostCenterID" uuid) LANGUAGE sql STABLE AS $$
+  SELECT "ID", "CostCenterID" FROM dbo."tblProductValueReceiptArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterID" FROM dbo."tblProductValueFirstEnterArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterID" FROM dbo."tblSaleFactorArticle" WHERE "CostCenterID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductValueReturnFromSaleArticle" WHERE "CostCenterForProductID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductValueReturnArticle" WHERE "CostCenterForProductID" IS NOT NULL
+  UNION ALL SELECT "ID", "CostCenterForProductID" FROM dbo."tblProductTransferBetweenWareHouseArticle" WHERE "CostCenterForProductID" IS NOT NULL
+$$;
+-- The flow of the products in a period by cost center (FrmFlowProductInPeriodWithCostCenter, Reports.WareHouseReport.FlowProductInPeriodWithCostCenter):
+-- spFlowProductInPeriod's movements, carried-over stock and remainder, each product split by the cost centers of its lines (those listed in
+-- XmlCostCenter, <CostCenter><CostCenter><ID>..</ID></CostCenter></CostCenter>; none listed: all), from the product's weighted-average stock
+-- card (exits at the average price); lines with no cost center have no row. Neither the warehouse document captions nor the exhibitions
+-- filter (no move names them here).
+CREATE FUNCTION dbo."spFlowProductInPeriodWithCostCenter"("FinancialStartDate" int, "XmlProduct" xml, "XmlCostCenter" xml,
+  "xmlWareHouseDocumentCaption" xml, "IsUsingStartDate" boolean, "StartDate" int, "IsUsingEndDate" boolean, "EndDate" int, "IsUsingWareHouse" boolean,
+  "XmlWareHouse" xml, "IsUsingFirstEnter" boolean, "IsUsingBuy" boolean, "IsUsingReturnFromBuy" boolean, "IsUsingTransfer" boolean,
+  "IsUsingProductValueBuy" boolean, "IsUsingProductValueBuyFree" boolean, "IsUsingProductValueBuyWarehouseHandling" boolean, "IsUsingSale" boolean,
+  "IsUsingProductValueReturnFromSale" boolean, "IsUsingReturnFromSale" boolean, "IsUsingProduction" boolean, "IsUsingConsumption" boolean,
+  "IsUsingReceivedLoan" boolean, "IsUsingReturnFromReceivedLoan" boolean, "IsUsingPaymentLoan" boolean, "IsUsingReturnFromPaymentLoan" boolean,
+  "IsUsingImportProductInFree" boolean, "IsUsingImportProductInWarehousehandling" boolean, "IsUsingImportProductInItSelfReturn" boolean,
+  "IsShowNegative" boolean, "ChangeMeasurmentId" uuid, "IsUsingExhibition" boolean, "XmlExhibition" xml, "IsShowNaghlAzGhabl" boolean,
+  "IsUsingProductGroup" boolean, "XmlProductGroup" xml)
+RETURNS TABLE ("ProductID" uuid, "ProductCode" citext, "ProductName" citext, "GroupName" citext, "CostCenterID" uuid, "CostCenterName" citext,
+  "CostCenterCode" citext, "FirstEnterOrderQuantity" numeric, "FirstEnterCostAmount" numeric, "BuyOrderQuantity" numeric, "BuyCostAmount" numeric, "ReturnFromBuyOrderQuantity" numeric, "ReturnFromBuyCostAmount" numeric, "TransferEnterOrderQuantity" numeric, "TransferEnterCostAmount" numeric, "TransferLeaveOrderQuantity" numeric, "TransferLeaveCostAmount" numeric, "ProductValueBuyOrderQuantity" numeric, "ProductValueBuyCostAmount" numeric, "ProductValueBuyFreeOrderQuantity" numeric, "ProductValueBuyFreeCostAmount" numeric, "ProductValueBuyWarehousehandlingOrderQuantity" numeric, "ProductValueBuyWarehousehandlingCostAmount" numeric, "SaleOrderQuantity" numeric, "SaleCostAmount" numeric, "ProductValueReturnFromSaleOrderQuantity" numeric, "ProductValueReturnFromSaleCostAmount" numeric, "ReturnFromSaleOrderQuantity" numeric, "ReturnFromSaleCostAmount" numeric, "ProductionOrderQuantity" numeric, "ProductionCostAmount" numeric, "ConsumptionOrderQuantity" numeric, "ConsumptionCostAmount" numeric, "ReceivedLoanOrderQuantity" numeric, "ReceivedLoanCostAmount" numeric, "ReturnFromReceivedLoanOrderQuantity" numeric, "ReturnFromReceivedLoanCostAmount" numeric, "PaymentLoanOrderQuantity" numeric, "PaymentLoanCostAmount" numeric, "ReturnFromPaymentLoanOrderQuantity" numeric, "ReturnFromPaymentLoanCostAmount" numeric, "QuotingAgoOrderQuantity" numeric, "QuotingAgoCostAmount" numeric, "ImportProductInFreeOrderQuantity" numeric, "ImportProductInFreeCostAmount" numeric, "ImportProductInWarehousehandlingOrderQuantity" numeric, "ImportProductInWarehousehandlingCostAmount" numeric, "ImportProductInItSelfReturnOrderQuantity" numeric, "ImportProductInItSelfReturnCostAmount" numeric, "RemindOrderQuantity" numeric, "RemindCostAmount" numeric)
+LANGUAGE plpgsql STABLE AS $$
+#variable_conflict use_column
+DECLARE
+  p record; z numeric;
+  s int := CASE WHEN $5 THEN $6 ELSE $1 END; e int := CASE WHEN $7 THEN $8 END;
+  ex xml := dbo."FnFlowExcludedMoves"($11, $12, $13, $14, $18, $20);
+  centers uuid[] := ARRAY(SELECT x::text::uuid FROM unnest(xpath('//ID/text()', COALESCE($3, '<CostCenter/>'::xml))) x);
+BEGIN
+  FOR p IN
+    SELECT pr."ID", pr."FullProductCode", pr."Name", g."Name" AS gname, pr."MeasurementUnitOfProductID" AS unit
+    FROM dbo."tblProduct" pr LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = pr."tblProductGroupOutOfLevelID"
+    WHERE pr."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $2)) x)
+      AND (NOT COALESCE($35, false) OR COALESCE(pr."tblProductGroupOutOfLevelID", '00000000-0000-0000-0000-000000000000')
+        IN (SELECT x::text::uuid FROM unnest(xpath('//Id/text()', $36)) x))
+    ORDER BY pr."FullProductCode"
+  LOOP
+    SELECT c."Amount1" / NULLIF(c."Amount2", 0) INTO z FROM dbo."tblMeasurementUnitOfProductConversion" c
+      WHERE $31 IS NOT NULL AND c."MeasurementUnitOfProductID2" = $31 AND (c."ProductID" = p."ID" OR c."MeasurementUnitOfProductID1" = p.unit) LIMIT 1;
+    z := COALESCE(z, 1);
+    RETURN QUERY
+      SELECT p."ID", p."FullProductCode", p."Name", COALESCE(p.gname, '')::citext, k."ID", k."Name", k."FullCostCenterCode",
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 8 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 8 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 9 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 9 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 19 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 19 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 12 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 12 AND c."DocumentDateOrginal" >= s), 0),
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 21 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 21 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        COALESCE(sum(c."LeaveOrder") FILTER (WHERE c."DocumentType" = 42 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."LeaveTotalPrice") FILTER (WHERE c."DocumentType" = 42 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        COALESCE(sum(c."EnterOrder") FILTER (WHERE c."DocumentType" = 10 AND c."DocumentDateOrginal" >= s), 0), COALESCE(sum(c."EnterTotalPrice") FILTER (WHERE c."DocumentType" = 10 AND c."DocumentDateOrginal" >= s), 0),
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        CASE WHEN $34 THEN COALESCE(sum(c."EnterOrder" - c."LeaveOrder") FILTER (WHERE c."DocumentDateOrginal" < s), 0) ELSE 0 END,
+        CASE WHEN $34 THEN COALESCE(sum(c."EnterTotalPrice" - c."LeaveTotalPrice") FILTER (WHERE c."DocumentDateOrginal" < s), 0) ELSE 0 END,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        0::numeric, 0::numeric,
+        sum(c."EnterOrder" - c."LeaveOrder"), sum(c."EnterTotalPrice" - c."LeaveTotalPrice")
+      FROM dbo."SpSelectProductIndexPricing_AVG"(NULL, p."ID", NULL, NULL, $9, $10, NULL, e, ex, z, false, NULL, false, false, NULL, NULL,
+        NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL) c
+      JOIN dbo."FnProductMoveCostCenters"() m ON m."ID" = c."ID"
+      JOIN dbo."tblCostCenter" k ON k."ID" = m."CostCenterID"
+      WHERE cardinality(centers) = 0 OR k."ID" = ANY (centers)
+      GROUP BY k."ID", k."Name", k."FullCostCenterCode"
+      HAVING (count(*) FILTER (WHERE c."DocumentDateOrginal" >= s) > 0 OR sum(c."EnterOrder" - c."LeaveOrder") <> 0)
+        AND (COALESCE($30, false) OR sum(c."EnterOrder" - c."LeaveOrder") >= 0)
+      ORDER BY k."FullCostCenterCode";
+  END LOOP;
+END $$;
+-- The exhibitions' sales (FrmRepotExhibitionsFactorAgr, Exhibition.ReportExhibitionsFactorAgr): for each sale invoice of the days
+-- (isDateChecked: FromDate to ToDate, and its time, hhmm, FromTime to ToTime) and of the indexes (isDocChecked: FromDoc to ToDoc) asked
+-- for, and each exhibition of its lines that is listed (<Table><Table><ID>..</ID><Name>Exhibition</Name></Table></Table>; none listed:
+-- all), the count and the amounts of that exhibition's lines, with the invoice's own amounts, date, time, user and last modifier. The
+-- one caller asks for the rows by invoice (isAggregationExhibition off); no other grouping is asked for.
+CREATE FUNCTION dbo."SpSelectReportExhibitionsFactorAgr"("isAggregationExhibition" boolean, "isDateChecked" boolean, "FromDate" int,
+  "ToDate" int, "FromTime" int, "ToTime" int, "isDocChecked" boolean, "FromDoc" int, "ToDoc" int, "ExhibitionID" xml)
+RETURNS TABLE ("FactorIndex" int, "FactorNumber" citext, "FactorDate" citext, "FactorTime" citext, "CostAmountWithUsingParameters" bigint,
+  "CostAmount" bigint, "UserName" citext, "ModifierName" citext, "ModifierID" uuid, "ExhibitionName" citext, "CountsExhibition" int,
+  "CostAmountsExhibition" bigint, "CostAmountWithUsingParametersExhibition" bigint, "FactorID" uuid, "ExhibitionID" uuid)
+LANGUAGE sql STABLE AS $$
+  SELECT f."FactorIndex", f."FactorNumber", dbo."FnIntDateToString"(f."FactorDate"),
+    (lpad((COALESCE(f."FactorTime", 0) / 100)::text, 2, '0') || ':' || lpad((COALESCE(f."FactorTime", 0) % 100)::text, 2, '0'))::citext,
+    f."CostAmountWithUsingParameters"::bigint, f."CostAmount"::bigint, u."UserName", m."UserName", f."ModifierID", e."Name",
+    count(*)::int, sum(a."CostAmount")::bigint, sum(a."CostAmountWithUsingParameters")::bigint, f."ID", e."ID"
+  FROM dbo."tblSaleFactorArticle" a
+  JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID"
+  JOIN dbo."tblExhibition" e ON e."ID" = a."ExhibitionID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblUser" m ON m."ID" = f."ModifierID"
+  WHERE (NOT COALESCE($2, false) OR (f."FactorDate" BETWEEN $3 AND $4 AND COALESCE(f."FactorTime", 0) BETWEEN $5 AND $6))
+    AND (NOT COALESCE($7, false) OR f."FactorIndex" BETWEEN $8 AND $9)
+    AND (NOT EXISTS (SELECT 1 FROM unnest(xpath('//ID/text()', COALESCE($10, '<Table/>'::xml))))
+      OR e."ID" IN (SELECT x::text::uuid FROM unnest(xpath('//ID/text()', $10)) x))
+  GROUP BY f."ID", u."UserName", m."UserName", e."ID", e."Name"
+  ORDER BY f."FactorIndex", e."Name"
+$$;
+-- The stock lines a record leaves in the warehouses (tblInventory: each line's product, index, warehouse and unit price, under
+-- the record's id, kind and day), written again each time the record is saved (Inventory.InsertOrUpdate): the record's moves
+-- (FnProductMoves) that name a warehouse.
+CREATE FUNCTION dbo."spInsertOrUpdateInventory"("SubsystemId" uuid, "SubsystemType" int) RETURNS int LANGUAGE plpgsql AS $$
+BEGIN
+  DELETE FROM dbo."tblInventory" WHERE "SubsystemID" = $1;
+  INSERT INTO dbo."tblInventory" ("ID", "Fee", "SubsystemID", "SubsystemType", "SubsystemDate", "ProductIndexID", "WarehouseID", "ProductID")
+    SELECT gen_random_uuid(), round(m."UnitPrice")::bigint, $1, $2, m."Day", m."ProductIndexID", m."WareHouseID", m."ProductID"
+    FROM dbo."FnProductMoves"() m WHERE m."RecordID" = $1 AND m."WareHouseID" IS NOT NULL;
+  RETURN 0;
+END $$;
+-- A record's stock lines of the given products (Inventory.Delete, as a buy receipt or invoice is edited or deleted: the
+-- products' XML of ProductService.CreateXml, each Table's product ID and, when given, its index IndexId).
+CREATE FUNCTION dbo."spDeleteInventory"("SubsystemId" uuid, "Products" xml) RETURNS int LANGUAGE sql AS $$
+  WITH gone AS (
+    DELETE FROM dbo."tblInventory" i
+    WHERE i."SubsystemID" = $1 AND EXISTS (
+      SELECT 1 FROM unnest(xpath('/NewDataSet/Table', $2)) t
+      WHERE (xpath('/Table/ID/text()', t))[1]::text::uuid = i."ProductID"
+        AND ((xpath('/Table/IndexId/text()', t))[1] IS NULL OR (xpath('/Table/IndexId/text()', t))[1]::text::uuid = i."ProductIndexID"))
+    RETURNING 1)
+  SELECT count(*)::int FROM gone
+$$;
 -- Issue 21, the expense lists, the cashiers' settlements and the reception's reports (h-l21f).
 -- The last index given to a received cheque (the cheque dialogs number a new one past it; 0 with none).
 CREATE FUNCTION dbo."FnGetChequeReceivedArticleChequeReceivedChequIndex"() RETURNS int LANGUAGE sql STABLE AS $$

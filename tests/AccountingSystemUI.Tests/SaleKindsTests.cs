@@ -285,5 +285,190 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblSalePreFactorArticle; DELETE FROM tblSalePreFactor");
                 }
         }
+
+        /// <summary>Lets the screen's awaited work end: pumps its messages until the grid shows a list.</summary>
+        private static void WaitForList(Control grid)
+        {
+            for (var until = DateTime.Now.AddSeconds(20); ((dynamic)grid).DataSource == null && DateTime.Now < until;)
+                Assert.Null(Run(() => System.Threading.Thread.Sleep(20)));
+        }
+
+        /// <summary>
+        /// A saved sale invoice is settled from the clearing screen (FrmModifySaleFactorClearing: the user's invoices of the
+        /// day, its settle button and the clearing dialog, here on the buyer's credit), then listed with how it was settled
+        /// by the cashiers' settlement report (FrmSalefactorSettlementReport) and by the invoices' clearing report
+        /// (FrmFactorClearingReport), each opened from its menu id.
+        /// </summary>
+        [Fact]
+        public void ASavedInvoiceIsSettledAndListedByTheClearingScreens()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // The invoice's seller, a user of the administrators' group (the user lists leave out the systemic admin).
+                    Guid seller = Guid.NewGuid(), group = Guid.NewGuid();
+                    db.ExecuteCommand("INSERT INTO tblUser (ID, GenderID, UserName, Name, LastName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                        "VALUES ({0}, {0}, 'seller', 'Sara', 'Ahmadi', {1}, 1, 0, 0, 0, 0)", seller, Common.CommonClass.GetQuasazoHashCode("1"));
+                    db.ExecuteCommand("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) VALUES ({0}, 'sellers', 1)", group);
+                    db.ExecuteCommand("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) VALUES ({0}, {1}, {2})", Guid.NewGuid(), group, seller);
+                    using (var invoice = sale.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple, "seller"))
+                    {
+                        Click(invoice, "btnNew", DialogResult.Yes);
+                        PickBuyer(invoice, "20");
+                        var grid = Field<SaleFactor.DevGridFactor>(invoice, "gridFactor1");
+                        SaleTests.AddRow(grid, database.Pen, 2, 1500);
+                        SaleTests.AddRow(grid, database.Book, 3, 1000);
+                        Assert.Null(Click(invoice, "btnEdit"));
+                    }
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal((6000L, 0L), (factor.CostAmountWithUsingParameters, factor.Creadit));
+
+                    using (var screen = sale.Open<SaleFactor.FrmModifySaleFactorClearing>(main, SaleFactor.FrmModifySaleFactorClearing.Id))
+                    {
+                        Field<DevExpress.XtraEditors.LookUpEdit>(screen, "cmbUser").EditValue = seller;
+                        var list = Field<Control>(screen, "hGrid1");
+                        Assert.Null(Click(screen, "btnProcess"));
+                        WaitForList(list);
+                        var row = Assert.Single((System.Collections.Generic.List<SpGetSaleFactorByUserAndDateResult>)((dynamic)list).DataSource);
+                        Assert.Equal((factor.ID, 6000L, 0L, "Ali Rezaei"), (row.ID, row.FactorAmount.Value, row.ClearingAmount.Value, row.ProductBuyerName));
+
+                        bool settled = false;
+                        Assert.Null(Click(screen, "btnSettle", onDialog: dialog =>
+                        {
+                            if (settled || !(dialog is SaleFactor.Clearing.FrmClearingFactorSimple)) return;
+                            settled = true;
+                            Field<Control>(dialog, "txtCreadit").Text = "6000";
+                            Field<Button>(dialog, "btnSave").PerformClick();
+                        }));
+                        Assert.True(settled);
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(6000L, read.tblSaleFactors.Single().Creadit);
+                    }
+
+                    using (var screen = sale.Open<SaleFactor.FrmSalefactorSettlementReport>(main, SaleFactor.FrmSalefactorSettlementReport.Id))
+                    {
+                        Field<DevExpress.XtraEditors.CheckedComboBoxEdit>(screen, "cmbUsers").EditValue = new System.Collections.Generic.List<object> { seller };
+                        Assert.Null(Click(screen, "btnProcess"));
+                        var row = Assert.Single(Field<System.Collections.Generic.List<spGetUserSaleFactorsResult>>(screen, "_dataSource"));
+                        Assert.Equal((factor.ID, factor.FactorIndex.ToString(), 6000L, 6000L, 0L, 0), (row.FactorID, row.FactorIndex, row.CostAmountWithUsingParameters, row.Creadit, row.CashPrice, row.FactorType));
+                    }
+
+                    using (var screen = sale.Open<SaleFactor.FrmFactorClearingReport>(main, SaleFactor.FrmFactorClearingReport.Id))
+                    {
+                        Assert.Null(Run(() => Field<CheckBox>(screen, "chbShowOnlyNotClearedFactors").Checked = true));
+                        var row = Assert.Single(Field<System.Collections.Generic.List<BLL.Models.Sale.SaleFactorClearingModel>>(screen, "DataSource"));
+                        Assert.Equal((factor.ID, 6000L, (int)BLL.EnumList.FactorClearingStateType.NotCleared), (row.FactorID, row.CostAmountWithUsingParameters, row.FactorClearingState));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblUsersInGroups WHERE UserID IN (SELECT ID FROM tblUser WHERE UserName = 'seller'); " +
+                        "DELETE FROM tblUsersGroup WHERE Name = 'sellers'; DELETE FROM tblUser WHERE UserName = 'seller'");
+                }
+        }
+
+        /// <summary>
+        /// The sale quotas (FrmSaleQuotast, from its menu id): a quota of pens for a buyer is made in its grid (buyer, product
+        /// and quantity picked in the row's cells), saved, edited and deleted. Its type is put in by SQL (the quota types'
+        /// screen is not in this version).
+        /// </summary>
+        [Fact]
+        public void ASaleQuotaIsSavedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.ExecuteCommand("INSERT INTO tblSaleQuotasType (ID, CompanyID, Name) VALUES ({0}, {1}, 'Monthly')", Guid.NewGuid(), database.CompanyID);
+                    using (var screen = sale.Open<SaleUI.FrmSaleQuotast>(main, SaleUI.FrmSaleQuotast.id))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Equal(BLL.EnumList.EditModel.New, screen.EditMode);
+                        var grid = Field<SaleUI.GridQuota>(screen, "gridQuota1").GetGrid;
+                        Assert.Null(Run(() =>
+                        {
+                            grid.Rows[0].Cells["Buyer"].Value = database.Ali.ID;
+                            grid.Rows[0].Cells["Product"].Value = database.Pen.ID;
+                        }));
+                        Assert.Null(Run(() => grid.Rows[0].Cells["QuotaOriginal"].Value = 50m));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var quota = db.tblSaleQuotas.Single();
+                        var article = quota.tblSaleQuotasArticles.Single();
+                        Assert.Equal((database.Ali.ID, database.Pen.ID, database.Pen.MeasurementUnitOfProductID, 50m),
+                            (article.ProductBuyerID, article.ProductID, article.MeasurementUnitOfProductID, article.OrderQuantity));
+                        Assert.Equal((BLL.EnumList.EditModel.Select, "201"), (screen.EditMode, quota.SaleQuotasNumber));
+
+                        // Edited, the pens' quota becomes 80.
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal(BLL.EnumList.EditModel.Update, screen.EditMode);
+                        Assert.Null(Run(() => grid.Rows[0].Cells["QuotaOriginal"].Value = 80m));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(80m, read.tblSaleQuotasArticles.Single().OrderQuantity);
+
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        Assert.Equal((0, 0), (db.tblSaleQuotas.Count(), db.tblSaleQuotasArticles.Count()));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleQuotasArticle; DELETE FROM tblSaleQuotas; DELETE FROM tblSaleQuotasType");
+                }
+        }
+
+        /// <summary>
+        /// The store's sale screen (FrmSaleFactorStore, from its menu id) works for the company's branch: once the company has
+        /// one (its buyer and warehouse), the screen starts an invoice for the branch's buyer, takes its rows by the products'
+        /// barcodes (a product scanned twice is a row of two) and their fees as typed, and saves it (as a temporary invoice)
+        /// with its totals. The products' barcodes are put in by SQL (the product-definition screens are not in this version).
+        /// </summary>
+        [Fact]
+        public void TheStoreSaleScreenSavesAnInvoiceOnceTheCompanyHasABranch()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // The company's branch list (FrmBranchList) is empty; a branch is saved as its editor saves it (the editor is
+                    // not in this version), and the list then shows it.
+                    using (var branches = sale.Open<FrmBranchList>(main, FrmBranchList.Id))
+                        Assert.Empty((System.Collections.Generic.List<spGetAllBranchesResult>)((dynamic)Field<Control>(branches, "hGrid1")).DataSource);
+                    Assert.Empty(Branches.Insert(new tblBranch { ID = Guid.NewGuid(), Name = "Main", ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID }));
+                    using (var branches = sale.Open<FrmBranchList>(main, FrmBranchList.Id))
+                        Assert.Equal("Main", Assert.Single((System.Collections.Generic.List<spGetAllBranchesResult>)((dynamic)Field<Control>(branches, "hGrid1")).DataSource).Name);
+                    db.ExecuteCommand("UPDATE tblProduct SET IsChild = 1, BarCode = {1} WHERE ID = {0}", database.Pen.ID, "9001");
+                    db.ExecuteCommand("UPDATE tblProduct SET IsChild = 1, BarCode = {1} WHERE ID = {0}", database.Book.ID, "9002");
+                    using (var screen = sale.Open<SaleFactor.FrmSaleFactorStore>(main, SaleFactor.FrmSaleFactorStore.Id))
+                    {
+                        foreach (var barcode in new[] { "9001", "9001", "9002" })
+                        {
+                            Field<Control>(screen, "txtBarcode").Text = barcode;
+                            Assert.Null(Click(screen, "btnOK"));
+                        }
+                        // The rows' fees typed in their cells.
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView_Factor");
+                        foreach (var (product, fee) in new[] { (database.Pen, 1500m), (database.Book, 1000m) })
+                            Assert.Null(Run(() =>
+                            {
+                                view.FocusedRowHandle = view.FindRow(((System.Collections.Generic.List<BLL.AuxClasses.ArticleModel>)Field<Control>(screen, "grid_Factor").GetType()
+                                    .GetProperty("DataSource").GetValue(Field<Control>(screen, "grid_Factor"))).Single(r => r.ProductID == product.ID));
+                                view.SetFocusedRowCellValue("Fee", fee);
+                            }));
+                        var name = Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "clmProductName");
+                        Assert.Equal(new object[] { "Pen", "Book" }, new[] { 0, 1 }.Select(row => view.GetRowCellValue(row, name)));
+                        Assert.NotNull(Click(screen, "btnSave", DialogResult.OK));
+                    }
+                    var factor = db.tblSaleFactors.Single();
+                    Assert.Equal(new[] { (database.Pen.ID, 2m, 3000L), (database.Book.ID, 1m, 1000L) },
+                        factor.tblSaleFactorArticles.OrderBy(a => a.RowIndex).Select(a => (a.ProductID, a.OrderQuantity, a.CostAmount)));
+                    Assert.Equal((4000L, database.Ali.ID, true), (factor.CostAmount, factor.ProductBuyerID, factor.IsTemporary));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblBranch; " +
+                        "UPDATE tblProduct SET IsChild = 0, BarCode = ''");
+                }
+        }
     }
 }
