@@ -53,8 +53,11 @@ namespace DevExpress.XtraGrid
         }
         public ViewCollection ViewCollection { get; }
 
-        /// <summary>While a new source is set: Mono's grid clears its selection still holding the old rows.</summary>
-        internal bool SourceChanging { get; private set; }
+        /// <summary>
+        /// The source being set, while it is: Mono's grid clears its selection still holding the old one, and the views read
+        /// their rows from the new one then, as DevExpress's do.
+        /// </summary>
+        internal object NewSource { get; private set; }
 
         public new object DataSource
         {
@@ -62,9 +65,9 @@ namespace DevExpress.XtraGrid
             set
             {
                 (MainView as ColumnView)?.PrepareColumns(value);
-                SourceChanging = true;
+                NewSource = value;
                 try { base.DataSource = value; }
-                finally { SourceChanging = false; }
+                finally { NewSource = null; }
                 (MainView as ColumnView)?.OnDataChanged();
             }
         }
@@ -194,7 +197,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             get
             {
-                var source = GridControl?.DataSource;
+                var source = GridControl?.NewSource ?? GridControl?.DataSource;
                 if (source == null) return null;
                 return ListBindingHelper.GetList(source, GridControl.DataMember) as IList;
             }

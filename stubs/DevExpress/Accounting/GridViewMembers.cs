@@ -580,8 +580,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.DataSourceChanged += (s, e) => DataSourceChanged?.Invoke(this, EventArgs.Empty);
             grid.GotFocus += (s, e) => GotFocus?.Invoke(this, e);
             grid.MouseClick += (s, e) => RaiseClick(e);
-            // Not as the source changes: the focused row would still be one of the old rows (DevExpress selects in the new).
-            grid.SelectionChanged += (s, e) => { if (!grid.SourceChanging) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
+            grid.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
             grid.CellBeginEdit += (s, e) =>
             {
                 var args = new CancelEventArgs();
