@@ -82,7 +82,8 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty((List<ExpenseReceiveModel>)Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1").DataSource);
             }
         }
-            /// <summary>Pumps the screens' messages until the condition holds (the lists load on a worker task), for ten seconds at most.</summary>
+
+        /// <summary>Pumps the screens' messages until the condition holds (the lists load on a worker task), for ten seconds at most.</summary>
         private static void Until(Func<bool> condition)
         {
             for (DateTime end = DateTime.Now.AddSeconds(10); !condition() && DateTime.Now < end;)
@@ -109,6 +110,7 @@ namespace AccountingSystemUI.Tests
                 ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID, FactorDate = day, FactorTime = 1030, FactorIndex = 1, FactorNumber = "1",
                 CostAmount = 5000, CostAmountWithUsingParameters = 5000, Creadit = 5000, CustomerDescription = "", DeliveryLocation = "", Description = "",
                 IsActive = true, IsFromCash = true };
+            // The cashier and his sale, as the person screens and the cashier program (002) save them.
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
             {
                 db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), IsActive = true });
