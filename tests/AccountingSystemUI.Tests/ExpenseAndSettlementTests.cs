@@ -31,8 +31,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// An expense receipt: the list of its menu id opens the receipt's screen on New; a cheque row is added in its cheque
-        /// dialog and the receipt saved under the chosen account; the list shows it; it is edited (its description) and
-        /// deleted with its cheque.
+        /// dialog and the receipt saved under the chosen account; the list shows it; it is edited (its description), its
+        /// voucher made, and it is deleted with its cheque and voucher.
         /// </summary>
         [Fact]
         public void AnExpenseReceiptIsSavedListedEditedAndDeleted()
@@ -75,9 +75,21 @@ namespace AccountingSystemUI.Tests
                 Assert.Null(message);
                 Assert.Equal("اجاره غرفه خرداد", DB.DataBase.tblExpenses.Single().Description);
 
-                // Deleted, once the user says yes.
-                Assert.NotNull(Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
+                // Its voucher, made in the preview of the list's voucher button: the bank holds the cheque the customer gave.
+                VoucherTests.OnDialog<FrmDocumentPreview>(() => Click(list, "btnDocumentPreview"), preview =>
+                {
+                    VoucherTests.Answer(DialogResult.Yes, () => Click(preview, "btnInsert"));
+                    if (preview.Visible)
+                        preview.Close();
+                });
+                var voucher = DB.DataBase.GetTable<tblDocument_Rel_Expense>().Select(r => r.tblDocumentArticle).ToList();
+                Assert.Equal(new[] { (bankCoding, 700000L, 0L), (customerCoding, 0L, 700000L) }, voucher.OrderBy(a => a.Bes).Select(a => (a.CodingID, a.Bed, a.Bes)));
+
+                // Deleted with its voucher, once the user agrees to both.
+                UserSettings.ShowMessageOnSubsystemDelete = true;
+                Assert.NotEmpty(VoucherTests.Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
                 Assert.Empty(DB.DataBase.tblExpenses);
+                Assert.Empty(DB.DataBase.tblDocuments.Where(d => d.ID == voucher[0].DocumentID));
                 Assert.Empty(DB.DataBase.tblChequeReceivedArticles.Where(c => c.ChequeNumber == "880011"));
                 Assert.Empty((List<ExpenseReceiveModel>)Field<RALRIBEX.DevComponent.HGrid>(list, "gridControl1").DataSource);
             }
@@ -274,7 +286,8 @@ namespace AccountingSystemUI.Tests
             /// <summary>
         /// An expense payment paid from the cash box: its screen (FrmExpensePaymentAddOrUpdate) is among the missing screens, so
         /// it is saved through its save (ExpensePayment.AddOrUpdate) with a cash line; the payments' list (FrmExpensePaymentList,
-        /// from its menu id) lists it with its account and cash total and deletes it, with its cash payment, once the user agrees.
+        /// from its menu id) lists it with its account and cash total, makes its voucher and deletes it, with its cash payment
+        /// and its voucher, once the user agrees.
         /// </summary>
         [Fact]
         public void AnExpensePaymentIsListedAndDeleted()
@@ -294,10 +307,24 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal((payment.ID, customerCoding, "آبدارخانه", 60000L, 0L, "1405/03/01"),
                         (row.ID, row.Bed_CodingID, row.Description, row.TotalCashPayment, row.TotalAccountToAccount, row.ExpenseDate));
 
-                    Assert.NotNull(Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
+                    // Its voucher, made in the preview of the list's voucher button: the expense account owes the cash box.
+                    VoucherTests.OnDialog<FrmDocumentPreview>(() => Click(list, "btnDocumentPreview"), preview =>
+                    {
+                        VoucherTests.Answer(DialogResult.Yes, () => Click(preview, "btnInsert"));
+                        if (preview.Visible)
+                            preview.Close();
+                    });
+                    var voucher = DB.DataBase.GetTable<tblDocument_Rel_Expense>().Select(r => r.tblDocumentArticle).ToList();
+                    Assert.Equal(new[] { (customerCoding, 60000L, 0L), (bankCoding, 0L, 60000L) }, voucher.OrderBy(a => a.Bes).Select(a => (a.CodingID, a.Bed, a.Bes)));
+                    Assert.Equal(ButtonStyle.OKButton, Field<CustomButton>(list, "btnDocumentPreview").ButtonStyle2);
+
+                    // Deleted with its voucher, once the user agrees to both.
+                    UserSettings.ShowMessageOnSubsystemDelete = true;
+                    Assert.NotEmpty(VoucherTests.Answer(DialogResult.Yes, () => Click(list, "btnDelete")));
                     Assert.Empty((List<ExpensePaymentModel>)grid.DataSource);
                     Assert.Empty(DB.DataBase.tblExpenses);
                     Assert.Empty(DB.DataBase.tblCashPaymentsArticles);
+                    Assert.Empty(DB.DataBase.tblDocuments.Where(d => d.ID == voucher[0].DocumentID));
                 }
             }
         }
