@@ -10468,3 +10468,116 @@ END $$;
 CREATE OR REPLACE FUNCTION dbo."FnGetProductPricing"("productID" uuid) RETURNS uuid LANGUAGE sql STABLE AS $$
   SELECT "ProductPricingID" FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $1 LIMIT 1
 $$;
+-- Issue 21, the expense lists, the cashiers' settlements and the reception's reports (h-l21f).
+-- The last index given to a received cheque (the cheque dialogs number a new one past it; 0 with none).
+CREATE FUNCTION dbo."FnGetChequeReceivedArticleChequeReceivedChequIndex"() RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT COALESCE(MAX("ChequeIndex"), 0) FROM dbo."tblChequeReceivedArticle"
+$$;
+-- The expense receipts (ExpenseReceive.GetAll, FrmExpenseReceiveList): each with its paying account (its lines' credit
+-- account), its date and time (from yyyyMMddHHmm) and the totals of its lines by kind (straight to an account, cash,
+-- bank, cheque).
+DROP TABLE dbo."View_ExpenseReceive";
+CREATE VIEW dbo."View_ExpenseReceive" AS
+  SELECT e."ID", a."BesCodingID", c."Name" AS "BesCodingName", c."FullCodingCode" AS "BesFullCodingCode", e."Description", e."ExpenseIndex",
+    e."CostAmount" AS "TotalCostAmount",
+    ((e."ExpenceDateTime" / 100000000)::text || '/' || lpad((e."ExpenceDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((e."ExpenceDateTime" / 10000 % 100)::text, 2, '0'))::citext AS "ExpenseDate",
+    (lpad((e."ExpenceDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((e."ExpenceDateTime" % 100)::text, 2, '0'))::citext AS "ExpenseTime",
+    e."ExpenceDateTime" AS "ExpenseDateTime", a."AccountToAccount" AS "TotalAccountToAccount", a."Cash" AS "TotalCashReceive",
+    a."Bank" AS "TotalBankReceive", a."Cheque" AS "TotalChequeReceive"
+  FROM dbo."tblExpense" e
+  CROSS JOIN LATERAL (SELECT (array_agg(x."BesCodingID") FILTER (WHERE x."BesCodingID" IS NOT NULL))[1] AS "BesCodingID",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashReceivedArticleID" IS NULL AND x."BankReceivedArticleID" IS NULL AND x."ChequeReceivedArticleID" IS NULL), 0)::bigint AS "AccountToAccount",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashReceivedArticleID" IS NOT NULL), 0)::bigint AS "Cash",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."BankReceivedArticleID" IS NOT NULL), 0)::bigint AS "Bank",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."ChequeReceivedArticleID" IS NOT NULL), 0)::bigint AS "Cheque"
+    FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BesCodingID"
+  WHERE NOT e."IsPayment";
+-- An expense receipt's cheque lines (ExpenseReceive.GetArticlesByExpensId), each with its received cheque.
+DROP TABLE dbo."View_ExpenseChequeReceiveArticle";
+CREATE VIEW dbo."View_ExpenseChequeReceiveArticle" AS
+  SELECT x."ID", x."ExpenseID", r."Bed_CodingID", q."Bes_CodingID", d."Name" AS "BedCodingName", s."Name" AS "BesCodingName", x."Description",
+    q."ID" AS "ChequeReceivedArticleID", q."ChequeReceivedID", q."Bes_Price" AS "Price", q."ChequeDate", q."ChequeIndex", q."ChequeNumber",
+    q."BankID", q."BranchName", q."AccountNumber"
+  FROM dbo."tblExpenseArticle" x
+  JOIN dbo."tblChequeReceivedArticle" q ON q."ID" = x."ChequeReceivedArticleID"
+  JOIN dbo."tblChequeReceived" r ON r."ID" = q."ChequeReceivedID"
+  LEFT JOIN dbo."tblCoding" d ON d."ID" = r."Bed_CodingID"
+  LEFT JOIN dbo."tblCoding" s ON s."ID" = q."Bes_CodingID";
+-- The cashiers' settlements whose period ends between the two days (FrmSettlementsWithoutDocumentReport,
+-- FrmDeleteCashierClearings), with or without a voucher (hasDocument; NULL: all): each with its cashier's name and code,
+-- the system's and the cashier's totals and their difference (surplus and deficit), and the net of the invoices it
+-- cleared, by index.
+CREATE FUNCTION dbo."spGetSettlementsWithoutDocument"("hasDocument" boolean, "fromDate" int, "toDate" int)
+RETURNS TABLE ("ID" uuid, "FromDateTime" bigint, "ToDateTime" bigint, "CreateDateTime" bigint, "EditDateTime" bigint, "SettlementIndex" int,
+  "SettlementNumber" citext, "UserName" citext, "OriginalPrice" bigint, "UserPrice" bigint, "Conflict" bigint, "HasDocument" int,
+  "ConflictNeg" bigint, "ConflictPos" bigint, "SalePrice" bigint, "ReturnSalePrice" bigint, "PurePrice" bigint, "UserCode" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ID", h."FromDateTime", h."ToDateTime", h."CreateDateTime", h."EditDateTime", h."SettlementIndex", h."SettlementNumber",
+    btrim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", ''))::citext, a.orig, a.usr, a.usr - a.orig, d.has,
+    GREATEST(a.orig - a.usr, 0), GREATEST(a.usr - a.orig, 0), s.sale, r.ret, s.sale - r.ret,
+    (SELECT c."Code" FROM dbo."tblCashier" c WHERE c."PersonID" = u."PersonID" ORDER BY c."IsActive" DESC LIMIT 1)
+  FROM dbo."tblSettlementHeader" h
+  LEFT JOIN dbo."tblUser" u ON u."ID" = h."UserID"
+  CROSS JOIN LATERAL (SELECT COALESCE(SUM(x."OriginalPrice"), 0)::bigint AS orig, COALESCE(SUM(x."UserPrice"), 0)::bigint AS usr
+    FROM dbo."tblSettlementArticle" x WHERE x."SettlementHeaderID" = h."ID") a
+  CROSS JOIN LATERAL (SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo."tblSettlementArticle" x JOIN dbo."tblDocument_Rel_Settlement" y
+    ON y."SettlementArticleID" = x."ID" WHERE x."SettlementHeaderID" = h."ID") THEN 1 ELSE 0 END AS has) d
+  CROSS JOIN LATERAL (SELECT COALESCE(SUM(f."CostAmountWithUsingParameters"), 0)::bigint AS sale FROM dbo."tblSaleFactor" f
+    WHERE f."ID" IN (SELECT z."SaleFactorID" FROM dbo."tblSettlementHeader_Rel_SaleFactor" z WHERE z."SettlementHeaderID" = h."ID")) s
+  CROSS JOIN LATERAL (SELECT COALESCE(SUM(f."CostAmountWithUsingParameters"), 0)::bigint AS ret FROM dbo."tblSaleFactorReturnFromSale" f
+    WHERE f."ID" IN (SELECT z."SaleFactorReturnFromSaleID" FROM dbo."tblSettlementHeader_Rel_SaleFactorReturnFromSale" z WHERE z."SettlementHeaderID" = h."ID")) r
+  WHERE h."ToDateTime" / 10000 BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
+  ORDER BY h."SettlementIndex"
+$$;
+-- The reception's sale invoices (ReceptionReport.GetReceptionSaleFactors, FrmFactorReport): each invoice of a reception
+-- with its clearing state (its name as FactorClearingStateType describes it), its customer, and the reception's number
+-- and car.
+DROP TABLE dbo."View_ReceptionSaleFactors";
+CREATE VIEW dbo."View_ReceptionSaleFactors" AS
+  SELECT f."ID" AS "FactorID", dbo."FnIntDateToString"(f."FactorDate") AS "FactorDate", f."FactorDate" AS "FactorDateOriginal", f."FactorIndex",
+    f."FactorNumber", f."FactorClearingState",
+    (CASE f."FactorClearingState" WHEN 0 THEN 'تسویه نشده' WHEN 1 THEN 'تسویه شده از طریق فاکتور فروش' WHEN 2 THEN 'تسویه آزاد'
+      WHEN 3 THEN 'تسویه بدون مدرک' WHEN 4 THEN 'تسویه علی الحساب' WHEN 5800 THEN 'باز' WHEN 5801 THEN 'بسته' ELSE '' END)::citext AS "FactorClearingStateName",
+    f."CostAmountWithUsingParameters", btrim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyer",
+    r."ID" AS "ReceptionID", c."CarPlate", c."EngineNumber", c."ShassiNumber", m."CarModel", r."ReceiptionNumber" AS "ReceptionNumber"
+  FROM dbo."tblSaleFactor" f
+  JOIN dbo."tblReceiption" r ON r."ID" = f."ReceiptionID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID"
+  LEFT JOIN dbo."tblCar" c ON c."ID" = r."CarID"
+  LEFT JOIN dbo."tblCarModel" m ON m."ID" = c."CarModelID";
+-- The contractors (Contractor.Select: the reception's contractor pickers): each with his person's names, code and state,
+-- his account and his income and cost accounts. The person's contacts stand in rows of their own and the person type's
+-- text is the screen's: NULL.
+DROP TABLE dbo."View_Contractor";
+CREATE VIEW dbo."View_Contractor" AS
+  SELECT c."ID", c."PersonID", c."CodingID", p."PersonTypeID", a."Name" AS "CodingName", a."FullCodingCode" AS "FullCoding", p."FirstName", p."LastName",
+    btrim(COALESCE(p."FirstName", '') || ' ' || COALESCE(p."LastName", ''))::citext AS "FullName", p."NationalCode", NULL::citext AS "Mobile",
+    NULL::citext AS "Tel", NULL::citext AS "ZipCode", NULL::citext AS "Address", NULL::citext AS "Email", NULL::citext AS "Fax", p."IsActive",
+    NULL::citext AS "PersonTypeStr", c."IncomeCodingID", i."Name" AS "IncomeCodingName", c."CostCodingID", k."Name" AS "CostCodingName",
+    dbo."FnIntDateToString"(p."CreditCeilingDate") AS "CreditCeilingDate"
+  FROM dbo."tblContractor" c
+  JOIN dbo."tblPerson" p ON p."ID" = c."PersonID"
+  LEFT JOIN dbo."tblCoding" a ON a."ID" = c."CodingID"
+  LEFT JOIN dbo."tblCoding" i ON i."ID" = c."IncomeCodingID"
+  LEFT JOIN dbo."tblCoding" k ON k."ID" = c."CostCodingID";
+-- The expense payments (ExpensePayment.GetAll, FrmExpensePaymentList): each with its expense account (its lines' debit
+-- account), its date and time (from yyyyMMddHHmm) and the totals of its lines by kind (straight from an account, cash,
+-- bank, cheque).
+DROP TABLE dbo."View_ExpensePayment";
+CREATE VIEW dbo."View_ExpensePayment" AS
+  SELECT e."ID", a."BedCodingID", c."Name" AS "BedCodingName", c."FullCodingCode" AS "BedFullCodingCode", e."Description", e."ExpenseIndex",
+    e."CostAmount" AS "TotalCostAmount",
+    ((e."ExpenceDateTime" / 100000000)::text || '/' || lpad((e."ExpenceDateTime" / 1000000 % 100)::text, 2, '0') || '/' || lpad((e."ExpenceDateTime" / 10000 % 100)::text, 2, '0'))::citext AS "ExpenseDate",
+    (lpad((e."ExpenceDateTime" / 100 % 100)::text, 2, '0') || ':' || lpad((e."ExpenceDateTime" % 100)::text, 2, '0'))::citext AS "ExpenseTime",
+    e."ExpenceDateTime" AS "ExpenseDateTime", a."AccountToAccount" AS "TotalAccountToAccount", a."Cash" AS "TotalCashPayment",
+    a."Bank" AS "TotalBankPayment", a."Cheque" AS "TotalChequePayment"
+  FROM dbo."tblExpense" e
+  CROSS JOIN LATERAL (SELECT (array_agg(x."CodingID") FILTER (WHERE x."CodingID" IS NOT NULL))[1] AS "BedCodingID",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashPaymentsArticleID" IS NULL AND x."BankPaymentArticleID" IS NULL AND x."ChequePaymentsOperationArticleID" IS NULL), 0)::bigint AS "AccountToAccount",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."CashPaymentsArticleID" IS NOT NULL), 0)::bigint AS "Cash",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."BankPaymentArticleID" IS NOT NULL), 0)::bigint AS "Bank",
+      COALESCE(SUM(x."CostAmount") FILTER (WHERE x."ChequePaymentsOperationArticleID" IS NOT NULL), 0)::bigint AS "Cheque"
+    FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BedCodingID"
+  WHERE e."IsPayment";

@@ -53,13 +53,21 @@ namespace DevExpress.XtraGrid
         }
         public ViewCollection ViewCollection { get; }
 
+        /// <summary>
+        /// The source being set, while it is: Mono's grid clears its selection still holding the old one, and the views read
+        /// their rows from the new one then, as DevExpress's do.
+        /// </summary>
+        internal object NewSource { get; private set; }
+
         public new object DataSource
         {
             get => base.DataSource;
             set
             {
                 (MainView as ColumnView)?.PrepareColumns(value);
-                base.DataSource = value;
+                NewSource = value;
+                try { base.DataSource = value; }
+                finally { NewSource = null; }
                 (MainView as ColumnView)?.OnDataChanged();
             }
         }
@@ -189,7 +197,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             get
             {
-                var source = GridControl?.DataSource;
+                var source = GridControl?.NewSource ?? GridControl?.DataSource;
                 if (source == null) return null;
                 return ListBindingHelper.GetList(source, GridControl.DataMember) as IList;
             }
