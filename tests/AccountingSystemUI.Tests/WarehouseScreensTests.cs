@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BLL;
+using BLL.DataBase;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.SaleTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The warehouse exit, the stone buy invoice, the marketers and the warehouse codings as the menu opens them for the admin.</summary>
+    public class WarehouseScreensTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+        private readonly SaleTests screens;
+
+        public WarehouseScreensTests(SaleCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>Ten pens are bought from the supplier on the buy screen (from its menu id).</summary>
+        private void BuyTenPens(FrmMain main)
+        {
+            using (var buy = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.Id))
+            {
+                Assert.Null(Click(buy, "btnNew"));
+                var picker = Field<SelectControl>(buy, "selectSupplier1");
+                Field<Control>(picker, "txtSelect").Text = "30";
+                Assert.Null(Run(() => picker.GetType().GetMethod("txtSelect_Leave", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(picker, new object[] { picker, EventArgs.Empty })));
+                var grid = Field<BuyNewFactor.DevGridBuyFactor>(buy, "gridFactor1");
+                Assert.Null(Run(() =>
+                {
+                    grid.AddNewRow();
+                    grid.MoveToLastRow();
+                    grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                    grid.CurrentRowItem.Amount = 10;
+                    grid.CurrentRowItem.Fee = 700;
+                }));
+                Assert.Equal("", Click(buy, "btnEdit", DialogResult.No));
+            }
+        }
+
+        /// <summary>
+        /// A warehouse exit (FrmExportProduct, the free exit of its menu) of three of the ten pens bought is saved, read back,
+        /// edited to four and deleted; the stock card shows the pens leaving while it stands.
+        /// </summary>
+        [Fact]
+        public void AWarehouseExitIsSavedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    BuyTenPens(main);
+                    using (var screen = screens.Open<ExportProduct.FrmExportProduct>(main, ExportProduct.FrmExportProduct.IdValueRelatedToItself))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        var grid = Field<ExportProduct.DevGridExportProduct>(screen, "devGridExportProduct1");
+                        Assert.Null(Run(() =>
+                        {
+                            var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
+                            row.TblProductValueBuyArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
+                            row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
+                            row.Warehouse = database.Store.ID;
+                            row.MainValue = 3;
+                        }));
+                        Assert.Null(Click(screen, "btnUpdate"));
+                        var exit = db.tblProductValueBuys.Single();
+                        var line = exit.tblProductValueBuyArticles.Single();
+                        Assert.Equal((database.Pen.ID, 3m, database.Store.ID), (line.ProductID, line.OrderQuantity, line.WareHouseID.Value));
+                        Assert.Equal(exit.ID, screen.CurrentProductValueBuy?.ID);
+
+                        // Edited: four pens leave.
+                        Assert.Null(Click(screen, "btnUpdate"));
+                        Assert.Equal(BLL.EnumList.EditModel.Update, screen.EditMode);
+                        Assert.Null(Run(() => grid.DataSource.First().MainValue = 4));
+                        Assert.Null(Click(screen, "btnUpdate"));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal(4m, read.tblProductValueBuyArticles.Single().OrderQuantity);
+
+                        // The stock card of the pen: ten came in, four left.
+                        using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                        {
+                            Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
+                            Assert.Null(Click(card, "btnProcess"));
+                            var rows = ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
+                            Assert.Equal(new[] { (10m, 0m, 10m), (0m, 4m, 6m) }, rows.Select(r => (r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
+                        }
+
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Empty(read.tblProductValueBuys);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueBuyArticle; DELETE FROM tblProductValueBuy; " +
+                        "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
+        }
+    }
+}
