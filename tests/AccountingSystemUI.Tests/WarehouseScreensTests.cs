@@ -104,5 +104,56 @@ namespace AccountingSystemUI.Tests
                         "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
                 }
         }
+
+        /// <summary>
+        /// A stone buy invoice (FrmStoneSimpleBuyFactor, from its menu id) of ten pens at 700 from the supplier is saved with
+        /// its total, edited to twelve, and deleted.
+        /// </summary>
+        [Fact]
+        public void AStoneBuyInvoiceIsSavedEditedAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = screens.Open<SaleFactor.Stone.FrmStoneSimpleBuyFactor>(main, SaleFactor.Stone.FrmStoneSimpleBuyFactor.Id))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        var picker = Field<SelectControl>(screen, "selectSupplier1");
+                        Field<Control>(picker, "txtSelect").Text = "30";
+                        Assert.Null(Run(() => picker.GetType().GetMethod("txtSelect_Leave", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(picker, new object[] { picker, EventArgs.Empty })));
+                        var grid = Field<SaleFactor.Stone.DevStoneGridBuyFactor>(screen, "gridFactor1");
+                        Assert.Null(Run(() =>
+                        {
+                            grid.AddNewRow();
+                            grid.MoveToLastRow();
+                            grid.SetFocusedRowProduct(ProductService.GetByFullCode(database.Pen.FullProductCode));
+                            grid.CurrentRowItem.Amount = 10;
+                            grid.CurrentRowItem.Fee = 700;
+                        }));
+                        Assert.Equal("", Click(screen, "btnEdit", DialogResult.No));
+                        var receipt = db.tblProductValueReceipts.Single();
+                        var line = receipt.tblProductValueReceiptArticles.Single();
+                        Assert.Equal((database.Reza.ID, database.Pen.ID, 10m, 7000m, 7000m), (receipt.ProductSupplierID.Value, line.ProductID, line.OrderQuantity,
+                            receipt.CostAmount, line.CostAmount));
+
+                        // Edited: twelve pens.
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Null(Run(() => grid.DataSource.First(r => r.ProductId == database.Pen.ID).Amount = 12));
+                        Assert.Equal("", Click(screen, "btnEdit", DialogResult.No));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal((12m, 8400m), (read.tblProductValueReceiptArticles.Single().OrderQuantity, read.tblProductValueReceipts.Single().CostAmount));
+
+                        Click(screen, "btnDelete", DialogResult.Yes);
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Empty(read.tblProductValueReceipts);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
+        }
     }
 }

@@ -177,9 +177,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
         }
 
-        /// <summary>The cost-price parameter choices are this form's only list to fill.</summary>
+        /// <summary>
+        /// The warehouse of a new invoice, the one with the lowest Priority in the current financial year (none: null), as the
+        /// other stone screens pick it, and the cost-price parameter choices.
+        /// </summary>
         private void LoadInTocombo()
         {
+            _selectedWarehouse = BLL.WareHouse.Select(CommonMethods.CurrentFinancialYear).OrderBy(p => p.Priority).FirstOrDefault();
             ReloadCmbCostPriceData();
         }
 
