@@ -155,5 +155,38 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
                 }
         }
+
+        /// <summary>
+        /// The pen, a product of no branch, is ticked on the branch assignment (FrmAssignBranchToProduct, from its menu id) and
+        /// given to a branch: saved on the product, and it leaves the list of the products without a branch.
+        /// </summary>
+        [Fact]
+        public void AProductIsAssignedToABranch()
+        {
+            var branch = new tblBranch { ID = Guid.NewGuid(), Name = "North", ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID };
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.tblBranches.InsertOnSubmit(branch);
+                    db.SubmitChanges();
+                    db.ExecuteCommand("UPDATE tblProduct SET IsChild = 1 WHERE ID = {0}", database.Pen.ID);
+                    using (var screen = screens.Open<WarehouseUI.FrmAssignBranchToProduct>(main, WarehouseUI.FrmAssignBranchToProduct.id))
+                    {
+                        Field<DevExpress.XtraEditors.LookUpEdit>(screen, "cmbBranch").EditValue = branch.ID;
+                        var rows = (List<BLL.CustomClass.ProductGridInfo>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource;
+                        Assert.Contains(rows, r => r.ID == database.Pen.ID);
+                        Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(screen, "_multiSelectManager").SelectRowByValue("ID", database.Pen.ID);
+                        Click(screen, "btnInsert");
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal((Guid?)branch.ID, read.tblProducts.Single(p => p.ID == database.Pen.ID).BranchID);
+                        Assert.DoesNotContain((List<BLL.CustomClass.ProductGridInfo>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource, r => r.ID == database.Pen.ID);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET IsChild = 0, BranchID = NULL WHERE ID = {0}; DELETE FROM tblBranch", database.Pen.ID);
+                }
+        }
     }
 }
