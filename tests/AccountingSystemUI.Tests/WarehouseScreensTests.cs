@@ -188,5 +188,46 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("UPDATE tblProduct SET IsChild = 0, BranchID = NULL WHERE ID = {0}; DELETE FROM tblBranch", database.Pen.ID);
                 }
         }
+
+        /// <summary>
+        /// The warehouse accounts' operations in rials (FrmWareHouseCodingsRial, from its menu id): the pen's warehouse account
+        /// shows the ten pens bought at 700 as its debit of the period.
+        /// </summary>
+        [Fact]
+        public void TheWarehouseAccountShowsTheBoughtPens()
+        {
+            var accountId = Guid.NewGuid();
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.ExecuteCommand("INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
+                        "SELECT {0}, {1}, 'L1', 1, 2, 1, 0 WHERE NOT EXISTS (SELECT 1 FROM tblCodingLevel)", Guid.NewGuid(), database.CompanyID);
+                    db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, " +
+                        "CodingCode_int, Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
+                        "SELECT {0}, (SELECT ID FROM tblCodingLevel), {1}, {1}, {1}, {2}, '62', 62, '', {2}, 1, 1, 0, 0, 1, '62'", accountId, Guid.NewGuid(), "انبار");
+                    db.ExecuteCommand("UPDATE tblProduct SET CodingForCostAmountPricingID = {0} WHERE ID = {1}", accountId, database.Pen.ID);
+                    BuyTenPens(main);
+                    using (var screen = screens.Open<WarehouseUI.FrmWareHouseCodingsRial>(main, WarehouseUI.FrmWareHouseCodingsRial.id))
+                    {
+                        Field<WarehouseUI.SelectProduct>(screen, "selectProduct1").SelectedProducts =
+                            new List<tblProduct> { ProductService.GetByFullCode(database.Pen.FullProductCode) };
+                        Assert.Null(Click(screen, "btnSearch"));
+                        var grid = Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1");
+                        for (var wait = 0; wait < 200 && grid.DataSource == null; wait++)
+                        {
+                            System.Threading.Thread.Sleep(50);
+                            Application.DoEvents();
+                        }
+                        var row = Assert.Single((List<BLL.CustomClass.OperationOfWareHouseAccount>)grid.DataSource);
+                        Assert.Equal((accountId, 7000m, 10m), (row.TbCoding.ID, row.BedTeyDoreValueReceiptOriginal, row.TeyDoreValueReceiptOriginalOriginal));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET CodingForCostAmountPricingID = NULL WHERE ID = {0}; DELETE FROM tblCoding WHERE ID = {1}; " +
+                        "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt", database.Pen.ID, accountId);
+                }
+        }
     }
 }

@@ -45,7 +45,7 @@ namespace WarehouseUI
             // current financial year, plus those linked to product buyers. Distinct drops an
             // account that is both, as far as tblCoding equality allows.
             var x = new List<tblCoding>();
-            x.AddRange(ProductSupplier.CodingByProductSupplier(ProductSupplier.Select(CommonMethods.CurrentFinancialYear).ToList()));
+            x.AddRange(ProductSupplier.CodingByProductSupplier(ProductSupplier.Select(CommonMethods.CurrentFinancialYear, false).ToList()));
             x.AddRange(ProductBuyer.CodingByProductBuyer(ProductBuyer.Select().ToList()));
 
             selectCoding1.GetDataForShowing = x.Distinct().ToList();
