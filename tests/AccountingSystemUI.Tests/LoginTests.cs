@@ -210,10 +210,10 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
+            // The restaurant screen's first buyer fails in the SearchLookUpEdit stand-in; the fast factor hangs.
+            typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
             // The receipt's print menu knows only another version's receipt kinds (Whole, Remainder, Input), so a rial receipt of
-            // a menu's kind throws; the store sale, restaurant and fast factors need a branch, which the test company has not:
-            // each says so and closes (the fast factor offers to make one first).
-            typeof(SaleFactor.FrmSaleFactorStore), typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
+            // a menu's kind throws.
             typeof(ImportProduct.FrmImportProduct),
             // The balance sheet list's service takes its id from a hidden string (BLL.BalanceSheet).
             typeof(BalanceSheets.FrmListBalanceSheet),
@@ -286,6 +286,12 @@ namespace AccountingSystemUI.Tests
                 // This main window's first user, as at the program's start (a later one reloads the menu).
                 CommonMethods.firstTimeLogedIn = true;
                 CommonMethods.LogedInUser = FrmLogin.User;
+                // The company's warehouse and branch, and the default warehouse setting, which the store sale and restaurant
+                // screens need: saved as their editors save them (the warehouse and branch editors are not in this version).
+                Guid warehouse = Guid.NewGuid();
+                Assert.Empty(BLL.WareHouse.Insert(warehouse, database.CompanyID, Guid.NewGuid(), "انبار", true, 1, 0, "", "", new byte[0], new System.Collections.Generic.List<BLL.LINQ.tblProduct>(), null));
+                Assert.Empty(Branches.Insert(new BLL.LINQ.tblBranch { ID = Guid.NewGuid(), Name = "Main", WareHouseID = warehouse }));
+                UserSettings.WarehouseID = warehouse;
                 // Every service the screens ask the container for can be built (its contexts and units of work registered).
                 foreach (var service in typeof(BLL.Bases.BaseService).Assembly.GetTypes().Where(t => t.IsInterface && Autofac.ResolutionExtensions.IsRegistered(DB.AutoFacContainer, t)))
                     Autofac.ResolutionExtensions.Resolve(DB.AutoFacContainer, service);
@@ -318,6 +324,10 @@ namespace AccountingSystemUI.Tests
                     }
                 }
                 current = "";
+                UserSettings.WarehouseID = null;
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    db.ExecuteCommand("DELETE FROM tblBranch; DELETE FROM tblWareHouse");
+                CommonMethods.CurrentBranch = null;
             }
             Application.ThreadException -= onError;
             Assert.True(failures.Count == 0, string.Join("\n", failures));
