@@ -109,5 +109,29 @@ namespace AccountingSystemUI.Tests
                     }
             }
         }
-    }
+    
+
+        /// <summary>
+        /// A screen that refuses to open leaves no window and no error: without a branch, the store sale and restaurant screens say
+        /// so and close in their constructors, and the menu shows neither.
+        /// </summary>
+        [Fact]
+        public void AScreenThatRefusesToOpenLeavesNoWindow()
+        {
+            using (var main = new FrmMain())
+            {
+                using (new SaleTests(database).Open<FrmBranchList>(main, FrmBranchList.Id))
+                {
+                }
+                foreach (Guid id in new[] { SaleFactor.FrmSaleFactorStore.Id, SaleFactor.FrmFastFactorRestaurant.Id })
+                {
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    // The refusal's message box (its text is a message word of the missing resources) is shown, and nothing else.
+                    Assert.NotNull(SaleTests.Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null))));
+                    Application.DoEvents();
+                    Assert.Empty(Application.OpenForms.Cast<Form>().Except(before));
+                }
+            }
+        }
+}
 }

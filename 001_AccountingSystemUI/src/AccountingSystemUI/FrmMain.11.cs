@@ -272,6 +272,13 @@ namespace AccountingSystemUI
 
             RecentManager.Instance.AddToRecent(menuItemInfo);
             Form form = createForm();
+            // A screen that refuses to open says why and closes in its constructor: .NET disposes it there; Mono marks it closed
+            // but keeps it while the refusal's message box is still its active form.
+            if (form.IsDisposed || Equals(typeof(Form).GetField("closed", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form), true))
+            {
+                form.Dispose();
+                return;
+            }
             if (!(form is IExcludeMdi) && IsMdiContainer && UserSettings.FormsType != UserSettings.FormsTypes.MultiForm)
                 form.MdiParent = this;
             form.Show();
