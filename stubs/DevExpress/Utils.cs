@@ -51,7 +51,8 @@ namespace DevExpress.Utils
         public FontStyle FontStyleDelta { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public event EventHandler Changed;
-        public Font Font { get => font; set { font = value; OnChanged(); } }
+        /// <summary>An unset font reads as the default one.</summary>
+        public Font Font { get => font ?? Control.DefaultFont; set { font = value; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; OnChanged(); } }
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);

@@ -210,8 +210,6 @@ namespace AccountingSystemUI.Tests
         {
             typeof(SaleFactor.FrmFastSettlement), typeof(ExhibitorContracts.FrmExhibitorContractClearing),
             typeof(FrmGroupCalculationConsumptionFee), typeof(WarehouseUI.FrmReturnPaymentLoan), typeof(WarehouseUI.FrmReturnReceiveLoan),
-            // The restaurant screen's first buyer fails in the SearchLookUpEdit stand-in; the fast factor hangs.
-            typeof(SaleFactor.FrmFastFactorRestaurant), typeof(FastSaleFactor.FrmFastFactor),
             // The receipt's print menu knows only another version's receipt kinds (Whole, Remainder, Input), so a rial receipt of
             // a menu's kind throws.
             typeof(ImportProduct.FrmImportProduct),
@@ -286,12 +284,22 @@ namespace AccountingSystemUI.Tests
                 // This main window's first user, as at the program's start (a later one reloads the menu).
                 CommonMethods.firstTimeLogedIn = true;
                 CommonMethods.LogedInUser = FrmLogin.User;
-                // The company's warehouse and branch, and the default warehouse setting, which the store sale and restaurant
-                // screens need: saved as their editors save them (the warehouse and branch editors are not in this version).
-                Guid warehouse = Guid.NewGuid();
+                // The company's warehouse, buyer and branch, and the default warehouse and buyer settings, which the store sale,
+                // restaurant and fast sale screens need: the warehouse and branch saved as their editors save them, the buyer as
+                // SaleCompany puts it in (their editors are not in this version).
+                Guid warehouse = Guid.NewGuid(), buyer = Guid.NewGuid();
                 Assert.Empty(BLL.WareHouse.Insert(warehouse, database.CompanyID, Guid.NewGuid(), "انبار", true, 1, 0, "", "", new byte[0], new System.Collections.Generic.List<BLL.LINQ.tblProduct>(), null));
-                Assert.Empty(Branches.Insert(new BLL.LINQ.tblBranch { ID = Guid.NewGuid(), Name = "Main", WareHouseID = warehouse }));
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    var group = new BLL.LINQ.tblProductBuyerGroup { ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "عمومی", Code = "1", FullCode = "1", Status = true, IsChild = true };
+                    db.tblProductBuyerGroups.InsertOnSubmit(group);
+                    db.tblProductBuyers.InsertOnSubmit(new BLL.LINQ.tblProductBuyer { ID = buyer, CodingID = Guid.NewGuid(), ProductBuyerGroupID = group.ID,
+                        PersonID = Guid.NewGuid(), Name = "Ali", LastName = "Rezaei", Code = "20", IsActive = true, IsProductBuyerNormalType = true, IsNormalPrice = true });
+                    db.SubmitChanges();
+                }
+                Assert.Empty(Branches.Insert(new BLL.LINQ.tblBranch { ID = Guid.NewGuid(), Name = "Main", ProductBuyerID = buyer, WareHouseID = warehouse }));
                 UserSettings.WarehouseID = warehouse;
+                UserSettings.ProductByerID = buyer;
                 // Every service the screens ask the container for can be built (its contexts and units of work registered).
                 foreach (var service in typeof(BLL.Bases.BaseService).Assembly.GetTypes().Where(t => t.IsInterface && Autofac.ResolutionExtensions.IsRegistered(DB.AutoFacContainer, t)))
                     Autofac.ResolutionExtensions.Resolve(DB.AutoFacContainer, service);
@@ -324,9 +332,9 @@ namespace AccountingSystemUI.Tests
                     }
                 }
                 current = "";
-                UserSettings.WarehouseID = null;
+                UserSettings.WarehouseID = UserSettings.ProductByerID = null;
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
-                    db.ExecuteCommand("DELETE FROM tblBranch; DELETE FROM tblWareHouse");
+                    db.ExecuteCommand("DELETE FROM tblBranch; DELETE FROM tblWareHouse; DELETE FROM tblProductBuyer; DELETE FROM tblProductBuyerGroup");
                 CommonMethods.CurrentBranch = null;
             }
             Application.ThreadException -= onError;

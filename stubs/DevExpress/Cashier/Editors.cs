@@ -57,13 +57,27 @@ namespace DevExpress.XtraEditors
                 DisplayMember = Properties.DisplayMember;
                 ValueMember = Properties.ValueMember;
                 DataSource = Properties.DataSource is IEnumerable rows && !(rows is IList) ? rows.Cast<object>().ToList() : Properties.DataSource;
+                if (pending != null)
+                    EditValue = pending;
             };
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItemSearchLookUpEdit Properties { get; }
 
-        public object EditValue { get => SelectedValue; set { if (value == null) SelectedIndex = -1; else SelectedValue = value; } }
+        /// <summary>A value set before the list has its data: kept, and shown once the data comes.</summary>
+        private object pending;
+
+        public object EditValue
+        {
+            get => DataSource == null ? pending : SelectedValue;
+            set
+            {
+                pending = DataSource == null ? value : null;
+                if (DataSource == null) return;
+                if (value == null) SelectedIndex = -1; else SelectedValue = value;
+            }
+        }
         public event EventHandler EditValueChanged;
 
         public object GetSelectedDataRow() => SelectedItem;

@@ -669,7 +669,7 @@ namespace AccountingSystemUI.FastSaleFactor
             cmbProductBuyer.Properties.ShowClearButton = false;
             cmbProductBuyer.Properties.ShowFooter = false;
             cmbProductBuyer.Properties.ShowPopupShadow = false;
-            cmbProductBuyer.Properties.ValueMember = "ProductBuyerId";
+            cmbProductBuyer.Properties.ValueMember = "ID";
             cmbProductBuyer.Size = new System.Drawing.Size(151, 32);
             cmbProductBuyer.TabIndex = 8;
             cmbProductBuyer.EditValueChanged += cmbProductBuyer_EditValueChanged_1;

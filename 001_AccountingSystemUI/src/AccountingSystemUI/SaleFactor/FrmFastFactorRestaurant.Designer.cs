@@ -112,14 +112,14 @@ namespace AccountingSystemUI.SaleFactor
             this.cmbProductBuyer.Properties.Appearance.Options.UseFont = true;
             this.cmbProductBuyer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.cmbProductBuyer.Properties.DisplayMember = "PName";
+            this.cmbProductBuyer.Properties.DisplayMember = "Name";
             this.cmbProductBuyer.Properties.NullText = "رديف نشده";
             this.cmbProductBuyer.Properties.PopupFormMinSize = new System.Drawing.Size(700, 500);
             this.cmbProductBuyer.Properties.PopupView = this.gridView_ProductBuyer;
             this.cmbProductBuyer.Properties.ShowClearButton = false;
             this.cmbProductBuyer.Properties.ShowFooter = false;
             this.cmbProductBuyer.Properties.ShowPopupShadow = false;
-            this.cmbProductBuyer.Properties.ValueMember = "PCode";
+            this.cmbProductBuyer.Properties.ValueMember = "ID";
             this.cmbProductBuyer.Size = new System.Drawing.Size(194, 32);
             this.cmbProductBuyer.TabIndex = 1;
             this.cmbProductBuyer.EditValueChanged += new System.EventHandler(this.cmbProductBuyer_EdiValueChanged);
