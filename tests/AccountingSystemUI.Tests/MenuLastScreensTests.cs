@@ -113,7 +113,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// A screen that refuses to open leaves no window and no error: without a branch, the store sale and restaurant screens say
-        /// so and close in their constructors, and the menu shows neither.
+        /// so and close in their constructors, and the fast sale screen too once its offer of the branch editor (a dialog, here
+        /// closed) is refused; the menu shows none of them.
         /// </summary>
         [Fact]
         public void AScreenThatRefusesToOpenLeavesNoWindow()
@@ -123,11 +124,11 @@ namespace AccountingSystemUI.Tests
                 using (new SaleTests(database).Open<FrmBranchList>(main, FrmBranchList.Id))
                 {
                 }
-                foreach (Guid id in new[] { SaleFactor.FrmSaleFactorStore.Id, SaleFactor.FrmFastFactorRestaurant.Id })
+                foreach (Guid id in new[] { SaleFactor.FrmSaleFactorStore.Id, SaleFactor.FrmFastFactorRestaurant.Id, FastSaleFactor.FrmFastFactor.Id })
                 {
                     var before = Application.OpenForms.Cast<Form>().ToList();
                     // The refusal's message box (its text is a message word of the missing resources) is shown, and nothing else.
-                    Assert.NotNull(SaleTests.Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null))));
+                    Assert.NotNull(SaleTests.Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null)), onDialog: dialog => dialog.Close()));
                     Application.DoEvents();
                     Assert.Empty(Application.OpenForms.Cast<Form>().Except(before));
                 }
