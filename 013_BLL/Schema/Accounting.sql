@@ -10211,3 +10211,251 @@ CREATE FUNCTION dbo."spDeleteInventory"("SubsystemId" uuid, "Products" xml) RETU
     RETURNING 1)
   SELECT count(*)::int FROM gone
 $$;
+
+-- Issue 21, payments and funds (h-l21e: payment cheques, points of sale, funds, gift cards, loans).
+-- A cheque book (ChequePayments.Insert, FrmInsertPaymentChequeInfo's save): the header (Table/Row of the Table.xsd namespace; the
+-- owner's account as OnwerCodingID, the bank's default account as AccountantCodingID) takes the next index, given back in
+-- PaymentsIndex, and its leaves (Table/Table/Table after one empty row) are saved as they come. No row while all went well.
+CREATE FUNCTION dbo."spInsertChequePayments"("CompanyID" uuid, "ChequePayments" xml, INOUT "Error" xml, INOUT "PaymentsIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblChequePayments" ("ID", "CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "BankID", "DefaultBankCodingID",
+    "CostCenterID", "OwnerName", "AccountNumber", "PaymentIndex", "PaymentNumber", "ChequePaymentDate", "BranchName", "ChequePaymentSerial",
+    "ChequePaymentSerialNumber", "CreditCeilings", "DateReceivedCategoryOfCheque", "ArticleStartIndex", "ArticleEndIndex", "Description",
+    "InsertedDateTime", "ModifiedDateTime")
+  SELECT h.id, h.coding, h.random, h.usr, h.usr, h.bank, NULLIF(h.accountant, '')::uuid, NULLIF(h.center, '')::uuid, COALESCE(h.owner, ''),
+    COALESCE(h.account, ''), (SELECT COALESCE(MAX(p."PaymentIndex"), 0) + 1 FROM dbo."tblChequePayments" p), h.number, h.day, COALESCE(h.branch, ''),
+    COALESCE(h.serial, ''), h.serialnumber, h.ceiling, h.category, h.first, h.last, COALESCE(h.description, ''), dbo."FnGetPersianDateTime"(),
+    dbo."FnGetPersianDateTime"()
+  FROM XMLTABLE(XMLNAMESPACES('http://tempuri.org/Table.xsd' AS t), '/t:Table/t:Row' PASSING $2 COLUMNS id uuid PATH 't:id', coding uuid PATH 't:OnwerCodingID',
+    random uuid PATH 't:RandomID_WithDocument_WF', usr uuid PATH 't:UserID', bank uuid PATH 't:BankID', accountant text PATH 't:AccountantCodingID',
+    center text PATH 't:CostCenterID', account text PATH 't:AccountNumber', number text PATH 't:ChequePaymentNumber', day int PATH 't:ChequePaymentDate',
+    branch text PATH 't:ChequePaymentsBranch', serial text PATH 't:ChequePaymentSerial', serialnumber bigint PATH 't:ChequePaymentSerialNumber',
+    ceiling bigint PATH 't:CreditCeilings', category int PATH 't:DateReceivedCategoryOfCheque', first int PATH 't:ArticleStartIndex',
+    last int PATH 't:ArticleEndIndex', description text PATH 't:Description', owner text PATH 't:OwnerName') h;
+  INSERT INTO dbo."tblChequePaymentsArticle" ("ID", "ChequePaymentsID", "ChequeOperationID", "ChequeNumber", "Price", "MaturityDate", "Description")
+  SELECT x.id::uuid, x.book::uuid, x.kind::uuid, x.number::int, COALESCE(NULLIF(x.price, ''), '0')::bigint, COALESCE(NULLIF(x.maturity, ''), '0')::int,
+    COALESCE(x.description, '')
+  FROM XMLTABLE(XMLNAMESPACES('http://tempuri.org/Table.xsd' AS t), '/t:Table/t:Table/t:Table[@id != ""]' PASSING $2 COLUMNS id text PATH '@id',
+    book text PATH '@ChequePaymentsID', kind text PATH '@ChequeOperationID', number text PATH '@ChequeNumber', price text PATH '@Price',
+    maturity text PATH '@MaturityDate', description text PATH '@Description') x;
+  SELECT $3, p."PaymentIndex", NULL::citext FROM dbo."tblChequePayments" p
+  WHERE p."ID" = (xpath('/t:Table/t:Row/t:id/text()', $2, ARRAY[ARRAY['t', 'http://tempuri.org/Table.xsd']]))[1]::text::uuid
+$$;
+-- After a payment cheques' operation is saved or deleted: each leaf it names has its newest operation (by operation number) as
+-- the last one and that operation's kind as its state (Available once none is left).
+CREATE FUNCTION dbo."FnSetChequePaymentLastOperation"(cheques uuid[]) RETURNS void LANGUAGE sql AS $$
+  UPDATE dbo."tblChequePaymentsOperationArticle" o SET "IsLastOperation" = o."OperationNumber" = (SELECT MAX(p."OperationNumber")
+    FROM dbo."tblChequePaymentsOperationArticle" p WHERE p."ChequePaymentArticleID" = o."ChequePaymentArticleID")
+  WHERE o."ChequePaymentArticleID" = ANY(cheques);
+  UPDATE dbo."tblChequePaymentsArticle" a SET "ChequeOperationID" = COALESCE((SELECT o."ChequeOperationID" FROM dbo."tblChequePaymentsOperationArticle" o
+    WHERE o."ChequePaymentArticleID" = a."ID" ORDER BY o."OperationNumber" DESC LIMIT 1), '303BF91E-693E-4856-88A7-C948145BCE60')
+  WHERE a."ID" = ANY(cheques);
+$$;
+-- A payment cheques' operation (ChequePaymentssOperation.Insert: a cheque paid, or its state changed): the header under
+-- Table/tblChequePayment takes the next index of its kind (ChequePaymentOperationType, transferred or not), given back in
+-- PaymentOperationIndex; its rows (Table/tblChequePaymentsOperationArticles/tblChequePaymentsOperationRow after one empty row,
+-- RowIndex their place in the list, ChequePaymentRowIndex the row's own Index) are each the next operation of their leaf; a
+-- payment writes its amount and due date (ExpireDate) on the leaf too. No row while all went well.
+CREATE FUNCTION dbo."spInsertChequePaymentOperation"("CompanyID" uuid, "ChequePaymentOperation" xml, INOUT "Error" xml, INOUT "PaymentOperationIndex" int,
+  "DeleteDocument" boolean, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblChequePaymentsOperation" ("ID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "PaymentOperationIndex",
+    "PaymentOperationNumber", "ChequePaymentOperationDate", "Description", "ChequePaymentType", "InsertedDateTime", "ModifiedDateTime", "IsTransfer", "SummaryType")
+  SELECT h.id, h.random, h.usr, h.usr, (SELECT COALESCE(MAX(o."PaymentOperationIndex"), 0) + 1 FROM dbo."tblChequePaymentsOperation" o
+    WHERE o."IsTransfer" = h.transfer AND o."ChequePaymentType" = h.kind), h.number, h.day, COALESCE(h.description, ''), h.kind, dbo."FnGetPersianDateTime"(),
+    dbo."FnGetPersianDateTime"(), h.transfer, 0
+  FROM XMLTABLE('/Table/tblChequePayment' PASSING $2 COLUMNS id uuid PATH 'ID', random uuid PATH 'Sequence', usr uuid PATH 'UserID',
+    number text PATH 'PaymentsOperationNumber', day int PATH 'ChequePaymentsOperationDate', description text PATH 'Description',
+    kind int PATH 'ChequePaymentOperationType', transfer boolean PATH 'IsTransfer') h;
+  INSERT INTO dbo."tblChequePaymentsOperationArticle" ("ID", "ParentID", "ChequePaymentOperationID", "ChequePaymentArticleID", "ChequeOperationID",
+    "Bed_CodingID", "Bes_CodingID", "Bed_CostCenterID", "Bes_CostCenterID", "PassDate", "RowIndex", "BedCodingName", "BesCodingName", "OperationNumber",
+    "DocumentNumber", "IsLastOperation", "Description", "Price", "IsChild", "ChequePaymentRowIndex", "MaturityDate", "SayadID")
+  SELECT x.id::uuid, NULLIF(x.parent, '')::uuid, x.operation::uuid, x.cheque::uuid, x.kind::uuid, x.bed::uuid, x.bes::uuid, NULLIF(x.bedcenter, '')::uuid,
+    NULLIF(x.bescenter, '')::uuid, x.day::int, x.place::int, COALESCE(x.bedname, ''), COALESCE(x.besname, ''),
+    (SELECT COALESCE(MAX(p."OperationNumber"), 0) + 1 FROM dbo."tblChequePaymentsOperationArticle" p WHERE p."ChequePaymentArticleID" = x.cheque::uuid),
+    COALESCE(x.number, ''), true, COALESCE(x.description, ''), COALESCE(NULLIF(x.price, ''), '0')::bigint, false, COALESCE(NULLIF(x.row, ''), '0')::int,
+    COALESCE(NULLIF(x.maturity, ''), '0')::int, NULLIF(x.sayad, '')
+  FROM XMLTABLE('/Table/tblChequePaymentsOperationArticles/tblChequePaymentsOperationRow[@ID != ""]' PASSING $2 COLUMNS id text PATH '@ID',
+    operation text PATH '@ChequePaymentsOperation', cheque text PATH '@ChequePaymentsArticle', kind text PATH '@ChequeOperation', bed text PATH '@Bed_Coding',
+    bes text PATH '@Bes_Coding', bedcenter text PATH '@Bed_CostCenter', bescenter text PATH '@Bes_CostCenter', day text PATH '@PassDate',
+    place text PATH '@ChequePaymentRowIndex', bedname text PATH '@Bed_CodingName', besname text PATH '@Bes_CodingName', number text PATH '@DocumentNumber',
+    description text PATH '@Description', price text PATH '@Price', parent text PATH '@ParentID', row text PATH '@Index', maturity text PATH '@ExpireDate',
+    sayad text PATH '@SayadID') x
+  ORDER BY x.place::int;
+  UPDATE dbo."tblChequePaymentsArticle" a SET "Price" = o."Price", "MaturityDate" = o."MaturityDate"
+  FROM dbo."tblChequePaymentsOperationArticle" o
+  WHERE o."ChequePaymentArticleID" = a."ID" AND o."ChequeOperationID" = '9B2A7CD0-75F6-4282-A091-8BDB49D0F353'
+    AND o."ChequePaymentOperationID" = (xpath('/Table/tblChequePayment/ID/text()', $2))[1]::text::uuid;
+  SELECT dbo."FnSetChequePaymentLastOperation"(ARRAY(SELECT x.cheque::uuid FROM XMLTABLE('/Table/tblChequePaymentsOperationArticles/tblChequePaymentsOperationRow[@ID != ""]'
+    PASSING $2 COLUMNS cheque text PATH '@ChequePaymentsArticle') x));
+  SELECT $3, o."PaymentOperationIndex", NULL::citext FROM dbo."tblChequePaymentsOperation" o
+  WHERE o."ID" = (xpath('/Table/tblChequePayment/ID/text()', $2))[1]::text::uuid
+$$;
+-- The payment cheques' report (FrmChequePaymentReportNew, Reports.SpReport_SelectChequePaymentOperationArticle): each leaf of the
+-- cheque books with its last operation (every operation with IsShowAllOperation; an unused leaf with none), its operation's
+-- voucher where there is one; narrowed, each only when its flag is set, to an operation's debit or credit account, the books of
+-- the XML (Table/tblChequePayment/@id), ranges of cheque numbers, operation days, due days and amounts (bounds included), and
+-- to the leaves whose state is among those asked for (passed, bounced, cancelled, guarantee, paid, available, cash withdrawal).
+CREATE FUNCTION dbo."SpReport_SelectChequePaymentOperationArticle"("IsUsedBedCodingID" boolean, "BedCodingID" uuid, "IsUsedBesCodingID" boolean,
+  "BesCodingID" uuid, "IsUsedChequePaymentID" boolean, "xmlChequePayment" xml, "IsUsedStartChequeNumber" boolean, "StartChequeNumber" int,
+  "IsUsedEndChequeNumber" boolean, "EndChequeNumber" int, "IsUsedStartDate" boolean, "StartDate" int, "IsUsedEndDate" boolean, "EndDate" int,
+  "IsUsedStartMuturityDate" boolean, "StartMuturityDate" int, "IsUsedEndMuturityDate" boolean, "EndMuturityDate" int, "IsUsedStartPrice" boolean,
+  "StartPrice" int, "IsUsedEndPrice" boolean, "EndPrice" int, "IsUsedPass" boolean, "IsUsedReturn" boolean, "IsUsedCanceled" boolean,
+  "IsGuaranti" boolean, "IsPayment" boolean, "IsExists" boolean, "IsCashPayment" boolean, "IsShowAllOperation" boolean)
+RETURNS TABLE ("ChequeNumber" int, "Price" bigint, "MaturityDate" int, "ChequeOperationName" citext, "PaymentOperationIndex" int,
+  "PaymentOperationNumber" citext, "ChequePaymentOperationDate" int, "BedCodingName" citext, "BesCodingName" citext, "AccountNumber" citext,
+  "DocumentID" uuid, "DocumentArticleID" int, "RowIndex" int, "FixRowIndex" int, "DocumentDate" int, "BedCostCenterName" citext,
+  "BedCostCenterFullCostCenterCode" citext, "BesCostCenterName" citext, "BesCostCenterFullCostCenterCode" citext, "OperationNumber" int,
+  "Description" citext, "ChequePaymentsArticleID" uuid, "ChequePaymentsOperationArticleID" uuid, "ChequePaymentsOperationID" uuid)
+LANGUAGE sql STABLE AS $$
+  SELECT a."ChequeNumber", COALESCE(o."Price", a."Price"), COALESCE(NULLIF(o."MaturityDate", 0), a."MaturityDate"), s."Name", h."PaymentOperationIndex",
+    h."PaymentOperationNumber", h."ChequePaymentOperationDate", o."BedCodingName", o."BesCodingName", b."AccountNumber", d."ID", da."RowIndex",
+    d."RowIndex", d."FixRowIndex", d."DocumentDate", bc."Name", bc."FullCostCenterCode", sc."Name", sc."FullCostCenterCode", o."OperationNumber",
+    COALESCE(o."Description", a."Description"), a."ID", o."ID", h."ID"
+  FROM dbo."tblChequePaymentsArticle" a
+  JOIN dbo."tblChequePayments" b ON b."ID" = a."ChequePaymentsID"
+  LEFT JOIN dbo."tblChequePaymentsOperationArticle" o ON o."ChequePaymentArticleID" = a."ID" AND ("IsShowAllOperation" OR o."IsLastOperation")
+  LEFT JOIN dbo."tblChequePaymentsOperation" h ON h."ID" = o."ChequePaymentOperationID"
+  LEFT JOIN dbo."tblChequeOperation" s ON s."ID" = COALESCE(o."ChequeOperationID", a."ChequeOperationID")
+  LEFT JOIN dbo."tblCostCenter" bc ON bc."ID" = o."Bed_CostCenterID"
+  LEFT JOIN dbo."tblCostCenter" sc ON sc."ID" = o."Bes_CostCenterID"
+  LEFT JOIN LATERAL (SELECT r."DocumentArticleID" FROM dbo."tblDocument_Rel_ChequePaymentsOperation" r WHERE r."ChequePaymentOperationArticleID" = o."ID"
+    LIMIT 1) r ON true
+  LEFT JOIN dbo."tblDocumentArticle" da ON da."ID" = r."DocumentArticleID"
+  LEFT JOIN dbo."tblDocument" d ON d."ID" = da."DocumentID"
+  WHERE (NOT "IsUsedBedCodingID" OR o."Bed_CodingID" = "BedCodingID") AND (NOT "IsUsedBesCodingID" OR o."Bes_CodingID" = "BesCodingID")
+    AND (NOT "IsUsedChequePaymentID" OR b."ID" IN (SELECT x::text::uuid FROM unnest(xpath('/Table/tblChequePayment/@id', "xmlChequePayment")) x))
+    AND (NOT "IsUsedStartChequeNumber" OR a."ChequeNumber" >= "StartChequeNumber") AND (NOT "IsUsedEndChequeNumber" OR a."ChequeNumber" <= "EndChequeNumber")
+    AND (NOT "IsUsedStartDate" OR h."ChequePaymentOperationDate" >= "StartDate") AND (NOT "IsUsedEndDate" OR h."ChequePaymentOperationDate" <= "EndDate")
+    AND (NOT "IsUsedStartMuturityDate" OR a."MaturityDate" >= "StartMuturityDate") AND (NOT "IsUsedEndMuturityDate" OR a."MaturityDate" <= "EndMuturityDate")
+    AND (NOT "IsUsedStartPrice" OR a."Price" >= "StartPrice") AND (NOT "IsUsedEndPrice" OR a."Price" <= "EndPrice")
+    AND a."ChequeOperationID" IN (SELECT k FROM (VALUES ("IsUsedPass", '6C0371A2-C7C7-40BC-ACE6-9128F99A99F4'::uuid),
+      ("IsUsedReturn", '591B203D-5D35-44AB-8536-901514536D4A'), ("IsUsedCanceled", '0CEE0E0B-A947-433A-9192-9B9F57C15EDB'),
+      ("IsUsedCanceled", 'A2216923-7753-401C-AFE5-3E695DA99177'), ("IsGuaranti", '3CA1680B-2A99-45E9-8C9B-0F5DCC399F89'),
+      ("IsPayment", '9B2A7CD0-75F6-4282-A091-8BDB49D0F353'), ("IsExists", '303BF91E-693E-4856-88A7-C948145BCE60'),
+      ("IsCashPayment", 'EA8AD41D-3108-4ED1-A56C-D88A2BFDAC83')) v(asked, k) WHERE asked)
+  ORDER BY a."ChequeNumber", o."OperationNumber"
+$$;
+-- The loans as the loans' screen and a loan's edit read them (View_Loan: Loan.GetAll, GetLoanById) and their installments as the
+-- installments' due-date report and the loan read them (View_LoanInstallment: Loan.GetLoanAlerts, GetAllInstallmentByLoanId),
+-- which the schema shipped as empty tables: each date also as text; a loan's total (principal, profit and penalty) and what its
+-- paid installments came to; an installment's total and its loan's title, remainder, total and counts of installments (all,
+-- and those still unpaid).
+DROP TABLE dbo."View_Loan";
+CREATE VIEW dbo."View_Loan" AS
+  SELECT l."ID", l."Title", l."LoanNumber", l."Description", l."StartDate", dbo."FnIntDateToString"(l."StartDate") AS "StartDateStr",
+    l."FirstInstallmentDueDate", dbo."FnIntDateToString"(l."FirstInstallmentDueDate") AS "FirstInstallmentDueDateStr", l."OriginalTotalPrice",
+    l."InstallmentCounts", l."ProfitPercent", l."ProfitTotalPrice", l."LoanCalculationType", l."BankName", l."RemainPrice", l."PenaltyTotalPrice",
+    (SELECT SUM(i."OriginalPrice" + i."ProfitPrice" + i."PenaltyPrice") FROM dbo."tblLoanInstallment" i WHERE i."LoanID" = l."ID" AND i."Payed")
+      AS "PayedTotalPrice", l."OriginalTotalPrice" + l."ProfitTotalPrice" + l."PenaltyTotalPrice" AS "TotalPrice", l."InstallmentIntervall",
+    l."InstallmentIntervallMonthly"
+  FROM dbo."tblLoan" l;
+DROP TABLE dbo."View_LoanInstallment";
+CREATE VIEW dbo."View_LoanInstallment" AS
+  SELECT i."ID", i."LoanID", i."DueDate", dbo."FnIntDateToString"(i."DueDate") AS "DueDateStr", i."PaymentDate",
+    dbo."FnIntDateToString"(NULLIF(i."PaymentDate", 0)) AS "PaymentDateStr", i."OriginalPrice", i."ProfitPrice", i."PenaltyPrice",
+    i."OriginalPrice" + i."ProfitPrice" + i."PenaltyPrice" AS "TotalPrice", i."Payed", l."Title" AS "LoanTitle", l."RemainPrice" AS "LoanRemainPrice",
+    l."OriginalTotalPrice" + l."ProfitTotalPrice" + l."PenaltyTotalPrice" AS "LoanTotalPrice",
+    (SELECT count(*)::int FROM dbo."tblLoanInstallment" n WHERE n."LoanID" = l."ID") AS "LoanTotalInstallmentCount",
+    (SELECT count(*)::int FROM dbo."tblLoanInstallment" n WHERE n."LoanID" = l."ID" AND NOT n."Payed") AS "LoanRemainInstallmentCount"
+  FROM dbo."tblLoanInstallment" i
+  JOIN dbo."tblLoan" l ON l."ID" = i."LoanID";
+-- The cash received into and paid out of the cash boxes of the XML (Coding.CreateXML: Unit/Group/ID), as the daily cash report
+-- lists them (FrmDailyCashReport, Reports.SelectFlowOfCashReceived / SelectFlowOfCashPayments): each row of a receipt (payment)
+-- with its header's index, number, day and total, its cash type, the account on its other side and the cash box's; narrowed to
+-- a range of days and of indexes (both bounds included), each only when its flag is set.
+CREATE FUNCTION dbo."spReport_SelectFlowOfCashReceived"("XmlCash" xml, "IsUsedReceivedDate" boolean, "ReceivedDateStart" int, "ReceivedDateEnd" int,
+  "IsUsedReceivedIndex" boolean, "ReceivedIndexStart" int, "ReceivedIndexEnd" int)
+RETURNS TABLE ("ReceivedIndex" int, "ReceivedNumber" citext, "CashReceivedDate" int, "CashReceivedSumBes" bigint, "DocumentTypeName" citext, "RowIndex" int,
+  "Payer" citext, "DocumentCashNumber" citext, "DocumentCashDate" int, "Bes_Price_Received" bigint, "Description" citext, "CodingName" citext,
+  "FullCodingCode" citext, "CodingName_Bed" citext, "FullCodingCode_Bed" citext, "CostCenterName" citext, "FullCostCenterCode" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT h."ReceivedIndex", h."ReceivedNumber", h."CashReceivedDate", h."SumBed", COALESCE(t."Name", ''), a."RowIndex", COALESCE(a."Payer", ''),
+    COALESCE(a."DocumentCashNumber", ''), a."DocumentCashDate", a."Bes_Price", COALESCE(a."Description", ''), c."Name", c."FullCodingCode", b."Name",
+    b."FullCodingCode", cc."Name", cc."FullCostCenterCode"
+  FROM dbo."tblCashReceivedArticle" a
+  JOIN dbo."tblCashReceived" h ON h."ID" = a."CashReceivedID"
+  JOIN dbo."tblCoding" c ON c."ID" = a."Bes_CodingID"
+  JOIN dbo."tblCoding" b ON b."ID" = h."Bed_CodingID"
+  LEFT JOIN dbo."tblDocumentCashType" t ON t."ID" = a."DocumentCashTypeID"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  WHERE h."Bed_CodingID" IN (SELECT x::text::uuid FROM unnest(xpath('/Unit/Group/ID/text()', "XmlCash")) x)
+    AND (NOT "IsUsedReceivedDate" OR h."CashReceivedDate" BETWEEN "ReceivedDateStart" AND "ReceivedDateEnd")
+    AND (NOT "IsUsedReceivedIndex" OR h."ReceivedIndex" BETWEEN "ReceivedIndexStart" AND "ReceivedIndexEnd")
+  ORDER BY h."CashReceivedDate", h."ReceivedIndex", a."RowIndex"
+$$;
+CREATE FUNCTION dbo."spReport_SelectFlowOfCashPayments"("XmlCash" xml, "IsUsedPaymentsDate" boolean, "PaymentsDateStart" int, "PaymentsDateEnd" int,
+  "IsUsedPaymentsIndex" boolean, "PaymentsIndexStart" int, "PaymentsIndexEnd" int)
+RETURNS TABLE ("PaymentIndex" int, "PaymentNumber" citext, "CashPaymentDate" int, "CashPaymentsSumBes" bigint, "DocumentTypeName" citext, "RowIndex" int,
+  "Recivier" citext, "DocumentCashNumber" citext, "DocumentCashDate" int, "Bed_Price_Payment" bigint, "Description" citext, "CodingName" citext,
+  "FullCodingCode" citext, "CodingName_Bes" citext, "FullCodingCode_Bes" citext, "CostCenterName" citext, "FullCostCenterCode" citext)
+LANGUAGE sql STABLE AS $$
+  SELECT h."PaymentIndex", h."PaymentNumber", h."CashPaymentDate", h."SumBes", COALESCE(t."Name", ''), a."RowIndex", COALESCE(a."Recivier", ''),
+    COALESCE(a."DocumentCashNumber", ''), a."DocumentCashDate", a."Bed_Price", COALESCE(a."Description", ''), c."Name", c."FullCodingCode", b."Name",
+    b."FullCodingCode", cc."Name", cc."FullCostCenterCode"
+  FROM dbo."tblCashPaymentsArticle" a
+  JOIN dbo."tblCashPayment" h ON h."ID" = a."CashPaymentID"
+  JOIN dbo."tblCoding" c ON c."ID" = a."Bed_CodingID"
+  JOIN dbo."tblCoding" b ON b."ID" = h."Bes_CodingID"
+  LEFT JOIN dbo."tblDocumentCashType" t ON t."ID" = a."DocumentCashTypeID"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterID"
+  WHERE h."Bes_CodingID" IN (SELECT x::text::uuid FROM unnest(xpath('/Unit/Group/ID/text()', "XmlCash")) x)
+    AND (NOT "IsUsedPaymentsDate" OR h."CashPaymentDate" BETWEEN "PaymentsDateStart" AND "PaymentsDateEnd")
+    AND (NOT "IsUsedPaymentsIndex" OR h."PaymentIndex" BETWEEN "PaymentsIndexStart" AND "PaymentsIndexEnd")
+  ORDER BY h."CashPaymentDate", h."PaymentIndex", a."RowIndex"
+$$;
+
+-- h-l20f: returns. The sale invoices' and the returns from sale's rows with their invoice, buyer, product, warehouse, unit
+-- and users, as the return's link to its sale invoice (NewReturnSaleFactor.GetReturnFactorArticlesAndConnectToFactor) and
+-- the exhibitions' sales (Exhibition) read them; the schema had both as empty tables. A name missing (no buyer, warehouse
+-- or user) reads as empty, a missing code or buy price as 0.
+DROP TABLE dbo."View_SaleFactorArticles";
+CREATE VIEW dbo."View_SaleFactorArticles" AS
+  SELECT f."ProductBuyerID", trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyerName",
+    COALESCE(b."Name", '')::citext AS "ProductBuyerFirstName", COALESCE(b."LastName", '')::citext AS "ProductBuyerLastName",
+    COALESCE(b."Code", '')::citext AS "ProductBuyerCode", f."FactorDate", f."FactorIndex", f."FactorNumber", f."FactorNumber2",
+    a."SaleFactorID", a."ProductID", p."FullProductCode", p."BarCode" AS "ProductBarCode", p."Name" AS "ProductName", f."SaleMarketingID",
+    COALESCE(b."ProductBuyerGroupID", '00000000-0000-0000-0000-000000000000') AS "ProductBuyerGroupID", a."WareHouseID",
+    COALESCE(w."Name", '')::citext AS "WareHouseName", COALESCE(w."Code", 0)::bigint AS "WareHouseCode", f."SaleFactorTypeID",
+    COALESCE(t."Name", '')::citext AS "SaleFactorType", a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
+    m."Name" AS "MeasurementAsliName", a."CostAmountWithUsingParameters", a."Description", a."RowIndex" AS "ArticleRowIndex",
+    f."ModifiedDateTime", a."ID" AS "SaleFactorArticleID", a."IsComplimentary", a."Amount2", a."Fee2", a."CustomerPrice", a."BuyPrice",
+    a."ExhibitionID", COALESCE(a."ExhibitionName", '')::citext AS "ExhibitionName", COALESCE(u."UserName", '')::citext AS "CreatorUser",
+    mu."UserName" AS "ModifierUser", a."OrderQuantityWithUsingParameters", f."IsTemporary"
+  FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" f ON f."ID" = a."SaleFactorID" JOIN dbo."tblProduct" p ON p."ID" = a."ProductID"
+  JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = f."ProductBuyerID" LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblSaleFactorType" t ON t."ID" = f."SaleFactorTypeID" LEFT JOIN dbo."tblUser" u ON u."ID" = f."UserID"
+  LEFT JOIN dbo."tblUser" mu ON mu."ID" = f."ModifierID";
+DROP TABLE dbo."View_ReturnSaleFactorArticles";
+CREATE VIEW dbo."View_ReturnSaleFactorArticles" AS
+  SELECT r."ProductBuyerID", trim(COALESCE(b."Name", '') || ' ' || COALESCE(b."LastName", ''))::citext AS "ProductBuyerName",
+    COALESCE(b."Name", '')::citext AS "ProductBuyerFirstName", COALESCE(b."LastName", '')::citext AS "ProductBuyerLastName",
+    COALESCE(b."Code", '')::citext AS "ProductBuyerCode", COALESCE(b."ProductBuyerGroupID", '00000000-0000-0000-0000-000000000000') AS "ProductBuyerGroupID",
+    r."FactorReturnFromSaleDate", r."FactorReturnFromSaleIndex", r."FactorReturnFromSaleNumber", r."FactorReturnFromSaleNumber2",
+    a."SaleFactorReturnFromSaleID", a."ProductID", p."FullProductCode", p."BarCode" AS "ProductBarCode", p."Name" AS "ProductName",
+    r."SaleMarketingID", a."WareHouseID", COALESCE(w."Name", '')::citext AS "WareHouseName", COALESCE(w."Code", 0)::bigint AS "WareHouseCode",
+    a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", m."Name" AS "MeasurementAsliName",
+    a."CostAmountWithUsingParameters", a."Description", a."RowIndex" AS "ArticleRowIndex", r."ModifiedDateTime", a."ExhibitionID",
+    COALESCE(a."ExhibitionName", '')::citext AS "ExhibitionName", a."Amount2", a."Fee2", a."IsComplimentary",
+    COALESCE(s."BuyPrice", 0)::bigint AS "BuyPrice", a."ID" AS "ReturnSaleFactorArticleID", a."CustomerPrice",
+    COALESCE(u."UserName", '')::citext AS "CreatorUser", mu."UserName" AS "ModifierUser", a."OrderQuantityWithUsingParameters"
+  FROM dbo."tblSaleFactorReturnFromSaleArticle" a JOIN dbo."tblSaleFactorReturnFromSale" r ON r."ID" = a."SaleFactorReturnFromSaleID"
+  JOIN dbo."tblProduct" p ON p."ID" = a."ProductID" JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID" LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
+  LEFT JOIN dbo."tblSaleFactorArticle" s ON s."ID" = a."SaleFactorArticleID" LEFT JOIN dbo."tblUser" u ON u."ID" = r."UserID"
+  LEFT JOIN dbo."tblUser" mu ON mu."ID" = r."ModifierID";
+-- h-l22f: tools (FrmReIndexingDB).
+-- The company's indexes rebuilt, table by table (BLLCommon.DefragmentDataBase); no rows.
+CREATE OR REPLACE FUNCTION dbo."spDefragmentTable"() RETURNS TABLE ("schemaName" citext) LANGUAGE plpgsql AS $$
+DECLARE t record;
+BEGIN
+  FOR t IN SELECT tablename FROM pg_tables WHERE schemaname = 'dbo' ORDER BY tablename LOOP
+    EXECUTE format('REINDEX TABLE dbo.%I', t.tablename);
+  END LOOP;
+END $$;
+-- A product's pricing method (one of BLLCommon.ProductPricicng's ids: weighted average, FIFO, ...), as its product record
+-- gives it (tblFinancialYearRelProductRelProductPricing); NULL when it has none (ProductService.ProductPricingForProduct).
+CREATE OR REPLACE FUNCTION dbo."FnGetProductPricing"("productID" uuid) RETURNS uuid LANGUAGE sql STABLE AS $$
+  SELECT "ProductPricingID" FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $1 LIMIT 1
+$$;
