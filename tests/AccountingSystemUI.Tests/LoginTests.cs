@@ -228,6 +228,10 @@ namespace AccountingSystemUI.Tests
             WarehouseUI.FrmReportExistProductInWareHouseSeprated.IdSparePartsNormal,
         };
 
+        /// <summary>The program's current branch, once its branch is deleted: CommonMethods.CurrentBranch's setter ignores a null.</summary>
+        internal static void ForgetTheBranch() =>
+            typeof(CommonMethods).GetField("_CurrentBranch", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+
         /// <summary>A form's menu ids: its static Guid fields and properties, as the menu's form table reads them.</summary>
         private static System.Collections.Generic.IEnumerable<Guid> IdsOf(Type form)
         {
@@ -335,7 +339,7 @@ namespace AccountingSystemUI.Tests
                 UserSettings.WarehouseID = UserSettings.ProductByerID = null;
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                     db.ExecuteCommand("DELETE FROM tblBranch; DELETE FROM tblWareHouse; DELETE FROM tblProductBuyer; DELETE FROM tblProductBuyerGroup");
-                CommonMethods.CurrentBranch = null;
+                ForgetTheBranch();
             }
             Application.ThreadException -= onError;
             Assert.True(failures.Count == 0, string.Join("\n", failures));

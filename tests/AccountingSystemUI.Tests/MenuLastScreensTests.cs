@@ -134,5 +134,48 @@ namespace AccountingSystemUI.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// The restaurant screen, once the company has a branch and a default warehouse: a product's tile (the pen, in the book's
+        /// group) put on the order, and the order saved (temporary) for the branch's buyer.
+        /// </summary>
+        [Fact]
+        public void TheRestaurantScreenSavesAnOrder()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                var others = db.tblSaleFactors.Select(f => f.ID).ToList();
+                try
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET ParentID = {0}, IsChild = 1 WHERE ID = {1}", database.Book.ID, database.Pen.ID);
+                    using (new SaleTests(database).Open<FrmBranchList>(main, FrmBranchList.Id))
+                    {
+                    }
+                    Assert.Empty(BLL.Branches.Insert(new tblBranch { ID = Guid.NewGuid(), Name = "Main", ProductBuyerID = database.Ali.ID, WareHouseID = database.Store.ID }));
+                    UserSettings.WarehouseID = database.Store.ID;
+                    using (var screen = new SaleTests(database).Open<SaleFactor.FrmFastFactorRestaurant>(main, SaleFactor.FrmFastFactorRestaurant.Id))
+                    {
+                        var tiles = SaleTests.Field<DataGridView>(screen, "grid_Product");
+                        Assert.Null(SaleTests.Run(() => typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(tiles, new object[] { new DataGridViewCellEventArgs(0, 0) })));
+                        Assert.NotNull(SaleTests.Click(screen, "btnSave"));
+                    }
+                    var factor = db.tblSaleFactors.ToList().Single(f => !others.Contains(f.ID));
+                    Assert.Equal((database.Ali.ID, true), (factor.ProductBuyerID, factor.IsTemporary));
+                    Assert.Equal((database.Pen.ID, 1m), factor.tblSaleFactorArticles.Select(a => (a.ProductID, a.OrderQuantity)).Single());
+                }
+                finally
+                {
+                    UserSettings.WarehouseID = null;
+                    LoginTests.ForgetTheBranch();
+                    var factors = db.tblSaleFactors.ToList().Where(f => !others.Contains(f.ID)).ToList();
+                    db.tblSaleFactorArticles.DeleteAllOnSubmit(factors.SelectMany(f => f.tblSaleFactorArticles));
+                    db.tblSaleFactors.DeleteAllOnSubmit(factors);
+                    db.SubmitChanges();
+                    db.ExecuteCommand("DELETE FROM tblBranch; UPDATE tblProduct SET ParentID = NULL, IsChild = 0");
+                }
+            }
+        }
 }
 }
