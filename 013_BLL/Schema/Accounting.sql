@@ -10619,3 +10619,7 @@ LANGUAGE sql STABLE AS $$
     a."SerialNumber"
     FROM dbo."tblProductValueBuyArticle" a JOIN dbo."tblProductValueBuy" h ON h."ID" = a."ProductValueBuyID" WHERE h."Type" <> 1
 $$;
+-- The genders the person editor offers (FrmPersonInsertOrUpdate, and the marketers' editor on it), under the ids BLL names
+-- (BLLCommon.GenderType): male, female and a legal entity. The schema had none, and a new person could not be started.
+INSERT INTO dbo."tblGender" ("ID", "Name") VALUES ('6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 'مرد'),
+  ('9582c530-d408-4ad9-b47e-199ae7897069', 'زن'), ('4709405f-432e-4a7b-b46e-1d7efc133cd0', 'حقوقی');

@@ -229,5 +229,72 @@ namespace AccountingSystemUI.Tests
                         "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt", database.Pen.ID, accountId);
                 }
         }
+
+        /// <summary>
+        /// A marketer (FrmMarketing, from its menu id) is defined through its editor, the person editor on the marketer role,
+        /// with her code, group and accounts, listed, and edited (another code). The list from the menu offers no delete (its
+        /// button is hidden).
+        /// </summary>
+        [Fact]
+        public void AMarketerIsDefinedListedAndEdited()
+        {
+            var accountId = Guid.NewGuid();
+            var group = new tblSaleMarketingGroup { ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "Shops", Code = 1 };
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblSaleMarketingGroups.InsertOnSubmit(group);
+                db.SubmitChanges();
+                db.ExecuteCommand("INSERT INTO tblCodingLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
+                    "SELECT {0}, {1}, 'L1', 1, 2, 1, 0 WHERE NOT EXISTS (SELECT 1 FROM tblCodingLevel)", Guid.NewGuid(), database.CompanyID);
+                db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, " +
+                    "CodingCode_int, Description, AutoDescription, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) " +
+                    "SELECT {0}, (SELECT ID FROM tblCodingLevel), {1}, {1}, {1}, {2}, '61', 61, '', {2}, 1, 1, 0, 0, 1, '61'", accountId, Guid.NewGuid(), "بازاریابی");
+            }
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    using (var screen = screens.Open<SaleUI.FrmMarketing>(main, SaleUI.FrmMarketing.id))
+                    {
+                        var account = Coding.Select(p => p.ID == accountId).Single();
+                        var filled = new HashSet<Form>();
+                        Func<Action<Form>, Action<Form>> editor = fill => dialog =>
+                        {
+                            if (!(dialog is SaleUI.FrmMarketerModify) || !filled.Add(dialog))
+                                return;
+                            fill(dialog);
+                            dialog.BeginInvoke((Action)(() =>
+                            {
+                                Field<Button>(dialog, "btnNew").PerformClick();
+                                if (!dialog.IsDisposed)
+                                    dialog.Close();
+                            }));
+                        };
+                        Assert.Null(Click(screen, "btnNew", onDialog: editor(dialog =>
+                        {
+                            Field<Control>(dialog, "txtFirstName").Text = "Mina";
+                            Field<Control>(dialog, "txtLastName").Text = "Amini";
+                            Field<Control>(dialog, "txtSaleMarketingCode").Text = "41";
+                            Field<ComboBox>(dialog, "cmbSaleMarketingGroup").SelectedValue = group.ID;
+                            Field<SelectCoding>(dialog, "selectCodingSaleMarketing").SelectedCode = account;
+                            Field<SelectCoding>(dialog, "selectCodingForCommission").SelectedCode = account;
+                        })));
+                        var marketer = db.tblSaleMarketings.Single();
+                        Assert.Equal(("Mina", "Amini", "41", group.ID, account.ID), (marketer.Name, marketer.LastName, marketer.Code, marketer.SaleMarketingGroupID, marketer.CodingID));
+                        var rows = (List<SaleUI.GridMarketingInfo>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource;
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                        view.FocusedRowHandle = rows.FindIndex(r => r.tblSaleMarketing.ID == marketer.ID);
+
+                        Assert.Null(Click(screen, "btnEdit", onDialog: editor(dialog => Field<Control>(dialog, "txtSaleMarketingCode").Text = "42")));
+                        using (var read = new DataBaseDataContext(database.ConnectionString))
+                            Assert.Equal("42", read.tblSaleMarketings.Single().Code);
+                        Assert.Equal("42", rows.Single(r => r.tblSaleMarketing.ID == marketer.ID).tblSaleMarketing.Code);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleMarketing; DELETE FROM tblSaleMarketingGroup; DELETE FROM tblPerson; DELETE FROM tblCoding WHERE ID = {0}", accountId);
+                }
+        }
     }
 }

@@ -13,13 +13,3 @@ namespace AccountingSystemUI.FinancialAccounting
         public FrmNewBookOfAccount(string fullCodingCode) { }
     }
 }
-
-namespace SaleUI
-{
-    public class FrmMarketerModify : MissingScreen
-    {
-        public FrmMarketerModify(Action<BLL.LINQ.tblSaleMarketing> onSaved) { }
-
-        public FrmMarketerModify(BLL.LINQ.tblSaleMarketing marketing, Action<BLL.LINQ.tblSaleMarketing> onSaved) { }
-    }
-}

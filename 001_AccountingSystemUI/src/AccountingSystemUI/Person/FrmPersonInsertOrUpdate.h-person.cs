@@ -61,9 +61,19 @@ namespace AccountingSystemUI.Person
             CurrentPersonnel = person.tblPersonnels.FirstOrDefault();
         }
 
+        /// <summary>Ticks the person's marketer role (the marketers' editor, SaleUI.FrmMarketerModify, opens on it).</summary>
+        protected void TickMarketerRole() => chbSaleMarketing.Checked = true;
+
         private void FrmPersonInsertOrUpdate_Load(object sender, EventArgs e)
         {
             FillForm();
+            // The fields of a role left off are off with its page (FillForm takes the pages out; their fields stayed on,
+            // and the save asked for the buyer's group and type of a person who is no buyer).
+            foreach (var (box, page, label) in new (RALRIBEX.Windows.Forms.DefaultCheckBox, TabPage, Control)[] { (chbExhibitor, tpExhibitor, lblExhibitor),
+                (chbCashier, tpCashier, lblCashier), (chbSupplier, tpSupplier, lblSupplier), (chbProductBuyer, tpProductBuyer, lblProductBuyer),
+                (chbCourier, tpCourier, lblCourier), (chbDriver, tpDriver, lblDirver), (chbSaleMarketing, tpSaleMarketer, lblMarketer) })
+                if (!box.Checked)
+                    EnableRole(box, page, label);
             gridContact.DataSource = _contactGridDataSource;
         }
 
