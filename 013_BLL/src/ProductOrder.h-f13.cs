@@ -60,7 +60,7 @@ namespace BLL
                 Description = description
             };
             order.ModifiedDateTime = order.InsertedDateTime = DataBaseFunction.GetPersianDateTime();
-            SetArticles(order, articles);
+            SetArticles(bank, order, articles);
             bank.tblProductOrders.InsertOnSubmit(order);
             try
             {
@@ -103,7 +103,7 @@ namespace BLL
             order.ModifiedDateTime = DataBaseFunction.GetPersianDateTime();
             var confirmed = order.tblProductOrderArticles.Where(q => q.tblProductOrderConfirmationArticles.Any()).ToList();
             bank.tblProductOrderArticles.DeleteAllOnSubmit(order.tblProductOrderArticles.Except(confirmed).ToList());
-            SetArticles(order, articles.Where(q => confirmed.All(c => c.ID != q.ID)).ToList(), confirmed.Count);
+            SetArticles(bank, order, articles.Where(q => confirmed.All(c => c.ID != q.ID)).ToList(), confirmed.Count);
             try
             {
                 bank.SubmitChanges();
@@ -151,14 +151,21 @@ namespace BLL
         /// <summary>
         /// Adds the lines to the order in their given order; an unconfirmed line's remainder is its whole quantity.
         /// </summary>
-        private static void SetArticles(tblProductOrder order, List<tblProductOrderArticle> articles, int firstRow = 0)
+        private static void SetArticles(DataBaseDataContext bank, tblProductOrder order, List<tblProductOrderArticle> articles, int firstRow = 0)
         {
             var row = firstRow;
             foreach (var article in articles)
             {
+                // The grid's row hands on the unit it was shown with, read through another context: this one's takes its place.
+                var unitId = article.MeasurementUnitOfProductID;
+                article.tblMeasurementUnitOfProduct = bank.tblMeasurementUnitOfProducts.Single(q => q.ID == unitId);
+                // The order's list of rows (h-d4) has no reference back to the order: the row takes its id itself, and is put
+                // in the table itself (a tracked order's list hands on no new rows).
+                article.ProductOrderID = order.ID;
                 article.RowIndex = ++row;
                 article.RemainedConfirmationCount = article.OrderQuantity;
                 order.tblProductOrderArticles.Add(article);
+                bank.tblProductOrderArticles.InsertOnSubmit(article);
             }
         }
     }
