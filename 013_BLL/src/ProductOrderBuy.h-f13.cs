@@ -51,7 +51,7 @@ namespace BLL
                 Description = description ?? ""
             };
             order.ModifiedDateTime = order.InsertedDateTime = DataBaseFunction.GetPersianDateTime();
-            SetArticles(order, articles);
+            SetArticles(bank, order, articles);
             bank.tblProductOrderBuys.InsertOnSubmit(order);
             try
             {
@@ -95,7 +95,7 @@ namespace BLL
             var confirmed = order.tblProductOrderBuyArticles.Where(q => q.tblProductValueBuyArticles.Any()).ToList();
             var stored = order;
             bank.tblProductOrderBuyArticles.DeleteAllOnSubmit(order.tblProductOrderBuyArticles.Except(confirmed).ToList());
-            SetArticles(stored, articles.Where(q => confirmed.All(c => c.ID != q.ID)).ToList(), confirmed.Count);
+            SetArticles(bank, stored, articles.Where(q => confirmed.All(c => c.ID != q.ID)).ToList(), confirmed.Count);
             try
             {
                 bank.SubmitChanges();
@@ -143,11 +143,19 @@ namespace BLL
         /// <summary>
         /// Adds the lines to the order in their given order; an unconfirmed line's remainder is its whole quantity.
         /// </summary>
-        private static void SetArticles(tblProductOrderBuy order, List<tblProductOrderBuyArticle> articles, int firstRow = 0)
+        private static void SetArticles(DataBaseDataContext bank, tblProductOrderBuy order, List<tblProductOrderBuyArticle> articles, int firstRow = 0)
         {
             var row = firstRow;
             foreach (var article in articles)
             {
+                // The grid's row hands on the records it was shown with, read through other contexts: this one's take their place.
+                Guid product = article.ProductID, unit = article.MeasurementUnitOfProductID, wareHouse = article.WareHouseID,
+                    buyer = article.ProductBuyerID, requesting = article.ProductUnitRequestingID;
+                article.tblProduct = bank.tblProducts.Single(q => q.ID == product);
+                article.tblMeasurementUnitOfProduct = bank.tblMeasurementUnitOfProducts.Single(q => q.ID == unit);
+                article.tblWareHouse = bank.tblWareHouses.Single(q => q.ID == wareHouse);
+                article.tblProductBuyer = bank.tblProductBuyers.Single(q => q.ID == buyer);
+                article.tblProductUnitRequesting = bank.tblProductUnitRequestings.Single(q => q.ID == requesting);
                 article.RowIndex = ++row;
                 article.Remained = article.OrderQuantity;
                 order.tblProductOrderBuyArticles.Add(article);

@@ -70,5 +70,108 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblProductOrderArticle; DELETE FROM tblProductOrder");
                 }
         }
+
+        /// <summary>
+        /// A buy order of five pens for the buyer, asked for by a unit, is made and saved; the list of the orders not yet
+        /// bought shows it and opens it, where it is edited to eight pens; then it is deleted.
+        /// </summary>
+        [Fact]
+        public void ABuyOrderIsSavedListedEditedFromTheListAndDeleted()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var unit = new BLL.LINQ.tblProductUnitRequesting { ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "Office", IsChild = true, Description = "" };
+                    db.tblProductUnitRequestings.InsertOnSubmit(unit);
+                    db.SubmitChanges();
+                    using (var screen = screens.Open<WarehouseUI.FrmOrderBuy>(main, WarehouseUI.FrmOrderBuy.id))
+                    {
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Null(Run(() =>
+                        {
+                            Field<DevExpress.XtraEditors.CheckEdit>(screen, "chbWareHouse").Checked = true;
+                            Field<ComboBox>(screen, "cmbWareHouse").SelectedValue = database.Store.ID;
+                        }));
+                        var grid = Field<WarehouseUI.GridOrderBuy>(screen, "gridOrderBuy");
+                        // The row's product, buyer and unit as the program's pickers read them (each through a context of its own).
+                        var pen = BLL.ProductService.GetByFullCode(database.Pen.FullProductCode);
+                        Assert.Null(Run(() =>
+                        {
+                            var row = grid.DataSource.Single();
+                            row.Product = pen;
+                            row.MeasurementUnitOfProduct = pen.tblMeasurementUnitOfProduct;
+                            row.ProductBuyer = BLL.DB.DataBase.tblProductBuyers.Single(b => b.ID == database.Ali.ID);
+                            row.ProductUnitRequesting = BLL.DB.DataBase.tblProductUnitRequestings.Single(u => u.ID == unit.ID);
+                            row.OrderQuantity = 5;
+                        }));
+                        Field<Control>(screen, "txtDes").Text = "Pens";
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var order = db.tblProductOrderBuys.Single();
+                        var line = order.tblProductOrderBuyArticles.Single();
+                        Assert.Equal(("10001", 1, "Pens", database.Store.ID), (order.ProductOrderBuyNumber, order.ProductOrderBuyIndex, order.Description, order.WareHouseID));
+                        Assert.Equal((database.Pen.ID, 5m, 5m, database.Ali.ID, unit.ID), (line.ProductID, line.OrderQuantity, line.Remained, line.ProductBuyerID, line.ProductUnitRequestingID));
+                        Assert.Equal("10001", Field<Control>(screen, "txtFixIndex").Text);
+
+                        // The list of the orders not yet bought (the buy screen's source of orders) shows it and opens it.
+                        using (var panel = new WarehouseUI.FrmProductOrderBuyPanel(BLL.ProductOrderBuy.SelectNotHaveValueBuyEceptCurrentOrderBuy(null)))
+                        {
+                            Guid listed = Guid.Empty;
+                            decimal edited = 0;
+                            var answered = new System.Collections.Generic.HashSet<Form>();
+                            // The order is edited to eight pens on the screen the list opens, and deleted there.
+                            Assert.NotNull(Run(() => panel.ShowDialog(main), onDialog: dialog =>
+                            {
+                                if (!answered.Add(dialog))
+                                    return;
+                                if (dialog == panel)
+                                    panel.BeginInvoke((Action)(() =>
+                                    {
+                                        try
+                                        {
+                                            // The list fills its grid as its window is activated (Xvfb has no window manager to do it).
+                                            typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                                .Invoke(panel, new object[] { EventArgs.Empty });
+                                            var rows = Field<Janus.Windows.GridEX.GridEX>(panel, "gridEX1");
+                                            var item = rows.GetDataRows().Single().DataRow;
+                                            listed = ((BLL.LINQ.tblProductOrderBuy)item.GetType().GetProperty("tb").GetValue(item)).ID;
+                                            rows.Row = 0;
+                                            Field<Button>(panel, "btnShowEvidence").PerformClick();
+                                        }
+                                        finally
+                                        {
+                                            panel.Close();
+                                        }
+                                    }));
+                                else if (dialog is WarehouseUI.FrmOrderBuy opened)
+                                    opened.BeginInvoke((Action)(() =>
+                                    {
+                                        try
+                                        {
+                                            Field<Button>(opened, "btnEdit").PerformClick();
+                                            Field<WarehouseUI.GridOrderBuy>(opened, "gridOrderBuy").DataSource.Single(r => r.Product != null).OrderQuantity = 8;
+                                            Field<Button>(opened, "btnEdit").PerformClick();
+                                            using (var read = new DataBaseDataContext(database.ConnectionString))
+                                                edited = read.tblProductOrderBuyArticles.Single().OrderQuantity;
+                                            Field<Button>(opened, "btnDelete").PerformClick();
+                                        }
+                                        finally
+                                        {
+                                            opened.Close();
+                                        }
+                                    }));
+                            }, answer: DialogResult.Yes));
+                            Assert.Equal(order.ID, listed);
+                            Assert.Equal(8m, edited);
+                        }
+                        Assert.Equal(0, db.tblProductOrderBuys.Count());
+                        Assert.Equal(0, db.tblProductOrderBuyArticles.Count());
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductOrderBuyArticle; DELETE FROM tblProductOrderBuy; DELETE FROM tblProductUnitRequesting");
+                }
+        }
     }
 }
