@@ -173,5 +173,41 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblProductOrderBuyArticle; DELETE FROM tblProductOrderBuy; DELETE FROM tblProductUnitRequesting");
                 }
         }
+
+        /// <summary>
+        /// The report of the products to order (their stock under their minimum), as the menu opens it: with the pen's minimum
+        /// at ten and no stock it lists the pen, ten short; the book, with no minimum, is not listed.
+        /// </summary>
+        [Fact]
+        public void TheProductsUnderTheirMinimumAreListedToOrder()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET MinEntity = 10 WHERE ID = {0}", database.Pen.ID);
+                    using (var screen = screens.Open<WarehouseUI.FrmSelectOrderQuantityOfProduct>(main, WarehouseUI.FrmSelectOrderQuantityOfProduct.id))
+                    {
+                        // The store and both products chosen, as the user ticks them in the pickers.
+                        Field<WarehouseUI.SelectWareHouse>(screen, "selectWareHouse1").statusItem = new[] { BLL.WareHouse.SingleOrDefault(w => w.ID == database.Store.ID) };
+                        Field<WarehouseUI.SelectProduct>(screen, "selectProduct1").SelectedProducts =
+                            new[] { database.Pen, database.Book }.Select(p => BLL.ProductService.GetByFullCode(p.FullProductCode)).ToList();
+                        Assert.Null(Click(screen, "btnSearch"));
+                        for (int i = 0; i < 250 && Field<System.ComponentModel.BackgroundWorker>(screen, "defaultBackgroundWorker1").IsBusy; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(20);
+                        }
+                        Application.DoEvents();
+                        var rows = (System.Collections.Generic.List<BLL.CustomClass.FreeAndCustomClass.SelectOrderQuantiyProduct>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource;
+                        var pen = rows.Single();
+                        Assert.Equal((database.Pen.ID, 0m, 10m, -10m), (pen.ProductID, pen.OrderQuantity, pen.MinOrMaxOrLimitOrderQuantity, pen.Remin));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET MinEntity = 0");
+                }
+        }
     }
 }
