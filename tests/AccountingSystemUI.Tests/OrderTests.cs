@@ -53,7 +53,24 @@ namespace AccountingSystemUI.Tests
                         Assert.Equal(("10001", 1, "Pens", database.Store.ID), (order.ProductOrderNumber, order.ProductOrderIndex, order.Description, order.WareHouseID));
                         Assert.Equal((database.Pen.ID, 5m, 5m, 1200L), (line.ProductID, line.OrderQuantity, line.RemainedConfirmationCount, line.CostEstimate));
 
-                        // The saved order is shown; it is edited to eight pens, then deleted.
+                        // The saved order is shown; a second one under its number is refused.
+                        Assert.Equal("10001", Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber);
+                        Assert.Null(Click(screen, "btnNew"));
+                        Assert.Null(Run(() =>
+                        {
+                            Field<DevExpress.XtraEditors.CheckEdit>(screen, "chbWareHouse").Checked = true;
+                            Field<ComboBox>(screen, "cmbWareHouse").SelectedValue = database.Store.ID;
+                            Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber = "10001";
+                            var row = grid.DataSource.Single();
+                            row.Product = pen;
+                            row.ProductUnit = pen.tblMeasurementUnitOfProduct;
+                            row.OrderQuantity = 1;
+                        }));
+                        Assert.Equal("ThisProductOrderNumberAlreadyExists", Click(screen, "btnEdit"));
+                        Assert.Equal(1, db.tblProductOrders.Count());
+                        Assert.Equal(LeaveUnsaved, Click(screen, "btnNew", DialogResult.Yes));
+
+                        // The order is shown again; it is edited to eight pens, then deleted.
                         Assert.Equal("10001", Field<FixNumberHandler>(screen, "fixNumberHandler1").FixNumber);
                         Assert.Null(Click(screen, "btnEdit"));
                         grid.DataSource.Single(r => r.Product != null).OrderQuantity = 8;
