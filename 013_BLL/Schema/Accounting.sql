@@ -10581,3 +10581,19 @@ CREATE VIEW dbo."View_ExpensePayment" AS
     FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
   LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BedCodingID"
   WHERE e."IsPayment";
+-- Issue 21, the contractors' contracts, the fast bank screen's receipts and the first-period cheques (h-l21g).
+-- The contractors' contracts (ContractorContract.GetAll, FrmContractorContract): each with its contractor's name, its
+-- dates as numbers and as text, the text of its way of working out the income (the contract dialog's three kinds, in
+-- their order) and the end of the latest period cleared.
+DROP TABLE dbo."View_ContractorContract";
+CREATE VIEW dbo."View_ContractorContract" AS
+  SELECT k."ID", k."ContractorID", btrim(COALESCE(p."FirstName", '') || ' ' || COALESCE(p."LastName", ''))::citext AS "ContractorFullName",
+    k."FromDate" AS "StartDateOriginal", dbo."FnIntDateToString"(k."FromDate") AS "StartDate", k."ToDate" AS "EndDateOriginal",
+    dbo."FnIntDateToString"(k."ToDate") AS "EndDate", k."IncomeCalculationType" AS "CalculationTypeOriginal",
+    (CASE k."IncomeCalculationType" WHEN 0 THEN 'درصد از کل' WHEN 1 THEN 'مبلغ ثابت' ELSE 'مبلغ به ازای تعداد' END)::citext AS "CalculationType",
+    k."IncomeValue", k."RentValue",
+    dbo."FnIntDateToString"((SELECT max(l."ToDate") FROM dbo."tblContractorContractClearing" l WHERE l."ContractorContractID" = k."ID")) AS "LastClearTime",
+    k."Description", k."EffectiveParameters", k."IsSelectedAllProducts"
+  FROM dbo."tblContractorContract" k
+  JOIN dbo."tblContractor" c ON c."ID" = k."ContractorID"
+  LEFT JOIN dbo."tblPerson" p ON p."ID" = c."PersonID";
