@@ -10597,3 +10597,51 @@ CREATE VIEW dbo."View_ContractorContract" AS
   FROM dbo."tblContractorContract" k
   JOIN dbo."tblContractor" c ON c."ID" = k."ContractorID"
   LEFT JOIN dbo."tblPerson" p ON p."ID" = c."PersonID";
+-- A bank receipt (BankReceived.Insert / Update, as BankReceived.CreateBankReceivedXML writes it: the header under
+-- Root/tblBankReceived, the rows as Root/tblBankReceivedArticle/Article attributes after one empty Article), as a cash
+-- receipt (spInsertCashReceived): a new one takes the next receipt index, given back in ReceivedIndex; an update keeps it
+-- and replaces the rows with their links to the voucher. The screen passes no total (0): the receipt's total is its rows'.
+-- No row while all went well, else the error's text.
+CREATE FUNCTION dbo."FnInsertBankReceivedArticles"("BankReceived" xml) RETURNS void LANGUAGE sql AS $$
+  INSERT INTO dbo."tblBankReceivedArticle" ("ID", "BankReceivedID", "Bes_CodingID", "DocumentTypeID", "BankID", "CostCenterID", "RowIndex", "Payer",
+    "BranchName", "AccountNumber", "DocumentNumber", "DocumentDate", "Bes_Price", "Description")
+  SELECT a.id::uuid, a.receipt::uuid, a.coding::uuid, NULLIF(a.kind, '')::uuid, NULLIF(a.bank, '')::uuid, NULLIF(a.center, '')::uuid, a.row::int,
+    COALESCE(a.payer, ''), COALESCE(a.branch, ''), COALESCE(a.account, ''), COALESCE(a.number, ''), a.day::int, a.price::bigint,
+    COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblBankReceivedArticle/Article[@ID != ""]' PASSING $1 COLUMNS id text PATH '@ID', receipt text PATH '@BankReceivedID',
+    coding text PATH '@Bes_CodingID', kind text PATH '@DocumentTypeID', bank text PATH '@BankID', center text PATH '@CostCenterID',
+    row text PATH '@RowIndex', payer text PATH '@Payer', branch text PATH '@BranchName', account text PATH '@AccountNumber',
+    number text PATH '@DocumentNumber', day text PATH '@DocumentDate', price text PATH '@Bes_Price', description text PATH '@Description') a;
+  UPDATE dbo."tblBankReceived" r SET "SumBed" = (SELECT COALESCE(SUM(a."Bes_Price"), 0) FROM dbo."tblBankReceivedArticle" a WHERE a."BankReceivedID" = r."ID")
+  WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $1))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spInsertBankReceived"("CompanyID" uuid, "BankReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblBankReceived" ("ID", "Bed_CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "CostCenterID",
+    "ReceivedIndex", "ReceivedNumber", "BankReceivedDate", "SumBed", "Description", "InsertedDateTime", "ModifiedDateTime", "SummaryType")
+  SELECT h.id, h.coding, gen_random_uuid(), h.usr, h.usr, NULLIF(h.center, '')::uuid,
+    (SELECT COALESCE(MAX("ReceivedIndex"), 0) + 1 FROM dbo."tblBankReceived"), h.number, h.day, h.sum, COALESCE(h.description, ''),
+    dbo."FnGetPersianDateTime"(), dbo."FnGetPersianDateTime"(), 0
+  FROM XMLTABLE('/Root/tblBankReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'BankReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h;
+  SELECT dbo."FnInsertBankReceivedArticles"($2);
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblBankReceived" r
+  WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spUpdateBankReceived"("CompanyID" uuid, "BankReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblBankReceived" r SET "Bed_CodingID" = h.coding, "ModifiedByUserID" = h.usr, "CostCenterID" = NULLIF(h.center, '')::uuid,
+    "ReceivedNumber" = h.number, "BankReceivedDate" = h.day, "SumBed" = h.sum, "Description" = COALESCE(h.description, ''),
+    "ModifiedDateTime" = dbo."FnGetPersianDateTime"()
+  FROM XMLTABLE('/Root/tblBankReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'BankReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h
+  WHERE r."ID" = h.id;
+  DELETE FROM dbo."tblDocument_Rel_BankReceived" d USING dbo."tblBankReceivedArticle" a
+  WHERE d."BankReceivedArticleID" = a."ID" AND a."BankReceivedID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid;
+  DELETE FROM dbo."tblBankReceivedArticle" WHERE "BankReceivedID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid;
+  SELECT dbo."FnInsertBankReceivedArticles"($2);
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblBankReceived" r
+  WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid
+$$;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BLL;
+using BLL.CustomClass;
 using BLL.LINQ;
 using BLL.Models.Reception;
 using Xunit;
@@ -77,6 +78,80 @@ namespace AccountingSystemUI.Tests
                 Assert.Empty((List<ContractorContractModel>)grid.DataSource);
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                     Assert.Equal(0, db.tblContractorContracts.Count());
+            }
+        }
+            /// <summary>
+        /// A bank receipt (FrmBankPaymentOrReceive_Fast from its receive menu id): the bank's account and a customer's row of
+        /// the amount paid in are saved and shown as the last receipt, edited (its description), listed among the bank
+        /// receipts with no voucher (FrmGridListOfMustBeDocument) and turned, ticked, into a voucher that debits the bank and
+        /// credits the customer; a second receipt is deleted once the user says yes.
+        /// </summary>
+        [Fact]
+        public void ABankReceiptIsSavedEditedTurnedIntoAVoucherAndDeleted()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                Guid Receive(string description, string price)
+                {
+                    using (var screen = Open<FrmBankPaymentOrReceive_Fast>(main, FrmBankPaymentOrReceive_Fast.BankReceiveId))
+                    {
+                        Click(screen, "btnInsert");
+                        Field<SelectCoding>(screen, "selectCoding").SelectedCode = Coding.Select(p => p.ID == bankCoding).Single();
+                        Field<Control>(screen, "txtDescription").Text = description;
+                        WithDialog<FrmBankPaymentOrReceive_FastInsertOrUpdate>(dialog =>
+                        {
+                            Field<SelectCoding>(dialog, "selectCoding").SelectedCode = Coding.Select(p => p.ID == customerCoding).Single();
+                            Field<Control>(dialog, "txtPrice").Text = price;
+                            Field<Control>(dialog, "txtDocumentNumber").Text = "91";
+                            Click(dialog, "btnInsert");
+                        }, () => Click(screen, "btnNewArticle"));
+                        Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnUpdate")));
+                        return screen.CurrentBankReceive.ID;
+                    }
+                }
+                Guid id = Receive("واریز مشتری", "320000");
+                tblBankReceived saved = BankReceived.SingleOrDefault(p => p.ID == id);
+                Assert.Equal((320000L, bankCoding, "واریز مشتری"), (saved.SumBed, saved.Bed_CodingID, saved.Description));
+                var article = Assert.Single(saved.tblBankReceivedArticles);
+                Assert.Equal((320000L, customerCoding, "91"), (article.Bes_Price, article.Bes_CodingID, article.DocumentNumber));
+
+                // Edited: a new description, on the screen opened again and showing the last receipt.
+                using (var screen = Open<FrmBankPaymentOrReceive_Fast>(main, FrmBankPaymentOrReceive_Fast.BankReceiveId))
+                {
+                    Assert.Equal(id, screen.CurrentBankReceive.ID);
+                    Click(screen, "btnUpdate");
+                    Field<Control>(screen, "txtDescription").Text = "واریز مشتری بابت فاکتور";
+                    Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnUpdate")));
+                }
+                Assert.Equal("واریز مشتری بابت فاکتور", BankReceived.SingleOrDefault(p => p.ID == id).Description);
+
+                // Its voucher, made from the list of the bank receipts with no voucher.
+                using (var screen = Open<FrmGridListOfMustBeDocument>(main, FrmGridListOfMustBeDocument.FormCreateBankInDocumentID))
+                {
+                    Application.DoEvents();
+                    var grid = Field<GridListOfMustBeDocument>(screen, "gridListOfMustBeDocument1").GetGrid;
+                    var row = Assert.Single(grid.GetRows());
+                    Assert.Equal(id, ((GridListOfMustBeDocumentItem<tblBankReceived>)row.DataRow).ID);
+                    row.IsChecked = true;
+                    Field<CheckBox>(screen, "chkAuto").Checked = true;
+                    Assert.Null(LoginTests.MessageOf(() => Click(screen, "btnConvertToDocument")));
+                    Click(screen, "btnRefresh");
+                    Assert.Empty(grid.GetRows());
+                }
+                Guid voucher = DB.DataBase.GetTable<tblDocument_Rel_BankReceived>().Where(r => r.BankReceivedArticleID == article.ID)
+                    .Select(r => r.tblDocumentArticle.DocumentID).Distinct().Single();
+                Assert.Equal(new List<(Guid, long, long)> { (bankCoding, 320000, 0), (customerCoding, 0, 320000) }, DB.DataBase.tblDocumentArticles
+                    .Where(a => a.DocumentID == voucher).OrderBy(a => a.Bes).Select(a => new { a.CodingID, a.Bed, a.Bes }).ToList().Select(a => (a.CodingID, a.Bed, a.Bes)).ToList());
+
+                // A second receipt, deleted once the user says yes.
+                Guid second = Receive("واریز اشتباه", "1000");
+                using (var screen = Open<FrmBankPaymentOrReceive_Fast>(main, FrmBankPaymentOrReceive_Fast.BankReceiveId))
+                {
+                    Assert.Equal(second, screen.CurrentBankReceive.ID);
+                    Assert.NotNull(Answer(DialogResult.Yes, () => Click(screen, "btnDelete")));
+                }
+                Assert.Null(BankReceived.SingleOrDefault(p => p.ID == second));
+                Assert.NotNull(BankReceived.SingleOrDefault(p => p.ID == id));
             }
         }
     }
