@@ -80,7 +80,8 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(0, db.tblContractorContracts.Count());
             }
         }
-            /// <summary>
+
+        /// <summary>
         /// A bank receipt (FrmBankPaymentOrReceive_Fast from its receive menu id): the bank's account and a customer's row of
         /// the amount paid in are saved and shown as the last receipt, edited (its description), listed among the bank
         /// receipts with no voucher (FrmGridListOfMustBeDocument) and turned, ticked, into a voucher that debits the bank and
@@ -152,6 +153,63 @@ namespace AccountingSystemUI.Tests
                 }
                 Assert.Null(BankReceived.SingleOrDefault(p => p.ID == second));
                 Assert.NotNull(BankReceived.SingleOrDefault(p => p.ID == id));
+            }
+        }
+
+        /// <summary>
+        /// The first period's spent cheques (FrmChequeSpentFirstPeriod, from its menu id): a cheque received and spent in a
+        /// financial year (here the company's one year, chosen in the year dialog, FrmSelectYearID) is picked from that
+        /// year's spent cheques (FrmShowChequeInfo) and carried into the year in use as a transfer receipt at the year's
+        /// start, with its spend; the screen lists the copy.
+        /// </summary>
+        [Fact]
+        public void ASpentChequeOfAnotherYearIsCarriedIntoTheFirstPeriod()
+        {
+            Guid spent = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                var received = new tblChequeReceived { ID = Guid.NewGuid(), Bed_CodingID = bankCoding, CreatedByUserID = Guid.NewGuid(),
+                    ReceivedIndex = 1, ReceivedNumber = "1", ChequeReceivedDate = 14050301, Description = "" };
+                received.ModifiedByUserID = received.CreatedByUserID;
+                received.tblChequeReceivedArticles.Add(new tblChequeReceivedArticle { ID = spent, ChequeOperationID = BLLCommon.ChequeOperation.GuidSpend,
+                    Bes_CodingID = customerCoding, BankID = db.tblBanks.Select(b => b.ID).First(), ChequeNumber = "730001", ChequeDate = 14050901, Bes_Price = 2500000,
+                    Payer = "علی", BranchName = "", AccountNumber = "", Description = "", SayadIsRegistered = true, RowIndex = 1 });
+                db.tblChequeReceiveds.InsertOnSubmit(received);
+                var operation = new tblChequeReceivedOperation { ID = Guid.NewGuid(), CreatedByUserID = received.CreatedByUserID, ModifiedByUserID = received.CreatedByUserID,
+                    ReceivedOperationIndex = 1, ReceivedOperationNumber = "1", ChequeReceivedOperationDate = 14050401, Description = "" };
+                operation.tblChequeReceivedOperationArticles.Add(new tblChequeReceivedOperationArticle { ID = Guid.NewGuid(), ChequeReceivedArticleID = spent,
+                    ChequeOperationID = BLLCommon.ChequeOperation.GuidSpend, Bed_CodingID = collectingCoding, Bes_CodingID = bankCoding, PassDate = 14050401, RowIndex = 1,
+                    BedCodingName = "", BesCodingName = "", OperationNumber = 1, DocumentNumber = "", IsLastOperation = true, Description = "خرید", Price = 2500000,
+                    ChequeReceivedRowIndex = 1 });
+                db.tblChequeReceivedOperations.InsertOnSubmit(operation);
+                db.SubmitChanges();
+            }
+            using (FrmMain main = treasury.SignedIn())
+            using (var screen = Open<Treasury.Cheque.FrmChequeSpentFirstPeriod>(main, Treasury.Cheque.FrmChequeSpentFirstPeriod.id))
+            {
+                var grid = Field<Janus.Windows.GridEX.GridEX>(screen, "gridEX1");
+                Assert.Empty((List<GridReceiveTheRecieveCheque_Fast>)grid.DataSource);
+                // The year, then the cheque (its message box, which tells that the cheque is carried over, closed).
+                LoginTests.MessageOf(() => WithDialog<FrmShowChequeInfo>(list =>
+                {
+                    var chequeGrid = Field<Janus.Windows.GridEX.GridEX>(list, "gridEX1");
+                    var rows = ((IEnumerable<ChequeInfoItem>)chequeGrid.DataSource).ToList();
+                    chequeGrid.MoveToRowIndex(rows.FindIndex(r => r.Article.ID == spent));
+                    Click(list, "btnSelect");
+                }, () => WithDialog<FrmSelectYearID>(years =>
+                {
+                    var yearGrid = Field<Janus.Windows.GridEX.GridEX>(years, "grdFinancialYear");
+                    var infos = ((IEnumerable<BLL.QuasazoDataBaseSwitching.DataBaseInfo>)yearGrid.DataSource).ToList();
+                    yearGrid.MoveToRowIndex(infos.FindIndex(d => d.Company.ID == CommonMethods.CurrentDataBaseInfo.Company.ID));
+                    Click(years, "btnSelectYear");
+                }, () => Click(screen, "btnSelectOther"))));
+
+                var copy = DB.DataBase.tblChequeReceivedArticles.Single(c => c.ChequeNumber == "730001" && c.ID != spent);
+                Assert.Equal((true, CommonMethods.CurrentFinancialYear.StartDate, 2500000L, BLLCommon.ChequeOperation.GuidSpend),
+                    (copy.tblChequeReceived.IsTransfer, copy.tblChequeReceived.ChequeReceivedDate, copy.Bes_Price, copy.ChequeOperationID));
+                var carried = Assert.Single(DB.DataBase.tblChequeReceivedOperationArticles.Where(o => o.ChequeReceivedArticleID == copy.ID));
+                Assert.Equal((BLLCommon.ChequeOperation.GuidSpend, collectingCoding, true), (carried.ChequeOperationID, carried.Bed_CodingID, carried.tblChequeReceivedOperation.IsTransfer));
+                Assert.Equal(copy.ID, Assert.Single((List<GridReceiveTheRecieveCheque_Fast>)grid.DataSource).TbChequeReceivedArticle.ID);
             }
         }
     }
