@@ -10645,3 +10645,35 @@ RETURNS SETOF record LANGUAGE sql AS $$
   SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblBankReceived" r
   WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid
 $$;
+-- A contract's clearings (ContractorContractClearing.GetAllByContractId, FrmContractorContractClearing): each with its
+-- period and clearing day as text, its last change's day and time, the name of who made the change (else who made it) and
+-- the voucher it is in, if any.
+DROP TABLE dbo."View_ContractorContractClearing";
+CREATE VIEW dbo."View_ContractorContractClearing" AS
+  SELECT l."ID", l."ContractorContractID", l."ContractorTotalSale", l."ContractorTotalReturnSale", l."FromDate" AS "FromDateOriginal",
+    l."ToDate" AS "ToDateOriginal", dbo."FnIntDateToString"(l."FromDate") AS "FromDate", dbo."FnIntDateToString"(l."ToDate") AS "ToDate",
+    l."TotalRent", l."TotalIncome", l."ModifyDateTime" AS "ModifyDateTimeOriginal",
+    (dbo."FnIntDateToString"(left(l."ModifyDateTime"::text, 8)::int) || ' ' || substr(l."ModifyDateTime"::text, 9, 2) || ':'
+      || substr(l."ModifyDateTime"::text, 11, 2))::citext AS "ModifyDateTime",
+    l."CreatorUserID", l."ModifierUserID", btrim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", ''))::citext AS "UserFullName",
+    d."RowIndex" AS "DocumentIndex", d."ID" AS "DocumentID", d."FixRowIndex" AS "DocumentFixRowIndex", l."SummaryType",
+    l."ClearingDate" AS "ClearingDateOriginal", dbo."FnIntDateToString"(l."ClearingDate") AS "ClearingDate"
+  FROM dbo."tblContractorContractClearing" l
+  LEFT JOIN dbo."tblUser" u ON u."ID" = COALESCE(l."ModifierUserID", l."CreatorUserID")
+  LEFT JOIN LATERAL (SELECT t."ID", t."RowIndex", t."FixRowIndex" FROM dbo."tblDocument_Rel_ContractorContractClearing" r
+      JOIN dbo."tblDocumentArticle" a ON a."ID" = r."DocumentArticleID" JOIN dbo."tblDocument" t ON t."ID" = a."DocumentID"
+      WHERE r."ContractorContractClearingID" = l."ID" LIMIT 1) d ON true;
+-- A clearing's sale rows and rows of returns from sale (ContractorContractClearing.AddOrUpdate, the rows' ids as
+-- SaleFactorArticles/SaleFactorArticles/ID): the given rows take the clearing's id, the clearing's other rows lose it.
+CREATE FUNCTION dbo."SpUpdateSaleFactorArticleContractorClearingID"("ArticleID" xml, "ContractorContractClearingID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblSaleFactorArticle" a SET "ContractorClearingID" = CASE WHEN a."ID" IN
+      (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x) THEN $2 END
+  WHERE a."ContractorClearingID" = $2 OR a."ID" IN (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x);
+  SELECT 0
+$$;
+CREATE FUNCTION dbo."SpUpdateReturnFromSaleArticleContractorClearingID"("ArticleID" xml, "ContractorContractClearingID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblSaleFactorReturnFromSaleArticle" a SET "ContractorClearingID" = CASE WHEN a."ID" IN
+      (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x) THEN $2 END
+  WHERE a."ContractorClearingID" = $2 OR a."ID" IN (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x);
+  SELECT 0
+$$;

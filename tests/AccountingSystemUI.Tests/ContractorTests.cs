@@ -31,7 +31,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// A contractor's contract (FrmContractorContract, from its menu id) is made in its dialog for the first contractor,
-        /// listed with his name and its dates, edited (its rent raised) and deleted once the user agrees twice.
+        /// listed with his name and its dates, edited (its rent raised), cleared for a month and deleted with its clearing once the
+        /// user agrees twice.
         /// </summary>
         [Fact]
         public void AContractorsContractIsSavedListedEditedAndDeleted()
@@ -73,11 +74,24 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal((450000L, "صافکاری"), db.tblContractorContracts.Select(c => new { c.RentValue, c.Description }).ToList().Select(c => (c.RentValue, c.Description)).Single());
                 Assert.Equal(450000L, ((List<ContractorContractModel>)grid.DataSource).Single().RentValue);
 
-                // Deleted once the user agrees twice.
+                // Cleared: the clearing's dialog (FrmContractorContractClearingInsertOrUpdate) is among the missing screens, so the
+                // clearing of the contract's first month is saved through its save; the contract's clearings (FrmContractorContractClearing,
+                // from the contracts' screen) list it, and the contracts' list (read again) shows the end of the period cleared.
+                Assert.Empty(ContractorContractClearing.AddOrUpdate(new ContractorContractClearingModel { ContractorContractID = contract.ID, FromDateOriginal = start,
+                    ToDateOriginal = start + 30, ClearingDate = start + 30, TotalRent = 450000, CreatorUserID = CommonMethods.LogedInUser.ID,
+                    ModifierUserID = CommonMethods.LogedInUser.ID }, new List<tblSaleFactorArticle>(), new List<tblSaleFactorReturnFromSaleArticle>()));
+                WithDialog<Receiption.FrmContractorContractClearing>(clearings =>
+                {
+                    var listed = Assert.Single((List<ContractorContractClearingModel>)Field<RALRIBEX.DevComponent.HGrid>(clearings, "hGrid1").DataSource);
+                    Assert.Equal((450000L, start, start + 30, (Guid?)null), (listed.TotalRent, listed.FromDateOriginal, listed.ToDateOriginal, listed.DocumentID));
+                }, () => Click(contracts, "btnContractClearing"));
+                Assert.Equal(ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(start + 30), ContractorContract.GetAll().Single().LastClearTime);
+
+                // Deleted, with its clearing, once the user agrees twice.
                 VoucherTests.Answer(DialogResult.Yes, () => Click(contracts, "btnDelete"));
                 Assert.Empty((List<ContractorContractModel>)grid.DataSource);
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
-                    Assert.Equal(0, db.tblContractorContracts.Count());
+                    Assert.Equal((0, 0), (db.tblContractorContracts.Count(), db.tblContractorContractClearings.Count()));
             }
         }
 
