@@ -30,8 +30,8 @@ namespace AccountingSystemUI.Tests
         public void Dispose() => treasury.Dispose();
 
         /// <summary>
-        /// A contractor's contract (FrmContractorContract, from its menu id) is made in its dialog for the first contractor,
-        /// listed with his name and its dates, edited (its rent raised), cleared for a month and deleted with its clearing once the
+        /// A contractor's contract (FrmContractorContract, from its menu id) is made in its dialog for the first contractor (one
+        /// that ends before it starts is refused first), listed with his name and its dates, edited (its rent raised), cleared for a month and deleted with its clearing once the
         /// user agrees twice.
         /// </summary>
         [Fact]
@@ -51,10 +51,19 @@ namespace AccountingSystemUI.Tests
                 int start = CommonMethods.CurrentFinancialYear.StartDate, end = CommonMethods.CurrentFinancialYear.EndDate;
                 WithDialog<Receiption.FrmContractorContractInsertOrUpdate>(dialog =>
                 {
-                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtStartDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(start);
                     Field<Control>(dialog, "txtRentValue").Text = "400000";
                     Field<NumericUpDown>(dialog, "txtValue").Value = 15;
                     Field<Control>(dialog, "txtDescription").Text = "صافکاری";
+                    // A contract that ends before it starts is refused (its error box closed): nothing is saved and the dialog stays.
+                    var from = Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtStartDate");
+                    var to = Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtEndDate");
+                    from.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(end);
+                    to.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(start);
+                    LoginTests.MessageOf(() => Click(dialog, "btnInsert"));
+                    Assert.Empty(DB.DataBase.tblContractorContracts);
+                    Assert.True(dialog.Visible);
+                    from.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(start);
+                    to.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(end);
                     Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnInsert")));
                 }, () => Click(contracts, "btnAdd"));
                 var contract = DB.DataBase.tblContractorContracts.Single();
