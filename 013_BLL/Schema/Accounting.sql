@@ -10581,3 +10581,99 @@ CREATE VIEW dbo."View_ExpensePayment" AS
     FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
   LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BedCodingID"
   WHERE e."IsPayment";
+-- Issue 21, the contractors' contracts, the fast bank screen's receipts and the first-period cheques (h-l21g).
+-- The contractors' contracts (ContractorContract.GetAll, FrmContractorContract): each with its contractor's name, its
+-- dates as numbers and as text, the text of its way of working out the income (the contract dialog's three kinds, in
+-- their order) and the end of the latest period cleared.
+DROP TABLE dbo."View_ContractorContract";
+CREATE VIEW dbo."View_ContractorContract" AS
+  SELECT k."ID", k."ContractorID", btrim(COALESCE(p."FirstName", '') || ' ' || COALESCE(p."LastName", ''))::citext AS "ContractorFullName",
+    k."FromDate" AS "StartDateOriginal", dbo."FnIntDateToString"(k."FromDate") AS "StartDate", k."ToDate" AS "EndDateOriginal",
+    dbo."FnIntDateToString"(k."ToDate") AS "EndDate", k."IncomeCalculationType" AS "CalculationTypeOriginal",
+    (CASE k."IncomeCalculationType" WHEN 0 THEN 'درصد از کل' WHEN 1 THEN 'مبلغ ثابت' ELSE 'مبلغ به ازای تعداد' END)::citext AS "CalculationType",
+    k."IncomeValue", k."RentValue",
+    dbo."FnIntDateToString"((SELECT max(l."ToDate") FROM dbo."tblContractorContractClearing" l WHERE l."ContractorContractID" = k."ID")) AS "LastClearTime",
+    k."Description", k."EffectiveParameters", k."IsSelectedAllProducts"
+  FROM dbo."tblContractorContract" k
+  JOIN dbo."tblContractor" c ON c."ID" = k."ContractorID"
+  LEFT JOIN dbo."tblPerson" p ON p."ID" = c."PersonID";
+-- A bank receipt (BankReceived.Insert / Update, as BankReceived.CreateBankReceivedXML writes it: the header under
+-- Root/tblBankReceived, the rows as Root/tblBankReceivedArticle/Article attributes after one empty Article), as a cash
+-- receipt (spInsertCashReceived): a new one takes the next receipt index, given back in ReceivedIndex; an update keeps it
+-- and replaces the rows with their links to the voucher. The screen passes no total (0): the receipt's total is its rows'.
+-- No row while all went well, else the error's text.
+CREATE FUNCTION dbo."FnInsertBankReceivedArticles"("BankReceived" xml) RETURNS void LANGUAGE sql AS $$
+  INSERT INTO dbo."tblBankReceivedArticle" ("ID", "BankReceivedID", "Bes_CodingID", "DocumentTypeID", "BankID", "CostCenterID", "RowIndex", "Payer",
+    "BranchName", "AccountNumber", "DocumentNumber", "DocumentDate", "Bes_Price", "Description")
+  SELECT a.id::uuid, a.receipt::uuid, a.coding::uuid, NULLIF(a.kind, '')::uuid, NULLIF(a.bank, '')::uuid, NULLIF(a.center, '')::uuid, a.row::int,
+    COALESCE(a.payer, ''), COALESCE(a.branch, ''), COALESCE(a.account, ''), COALESCE(a.number, ''), a.day::int, a.price::bigint,
+    COALESCE(a.description, '')
+  FROM XMLTABLE('/Root/tblBankReceivedArticle/Article[@ID != ""]' PASSING $1 COLUMNS id text PATH '@ID', receipt text PATH '@BankReceivedID',
+    coding text PATH '@Bes_CodingID', kind text PATH '@DocumentTypeID', bank text PATH '@BankID', center text PATH '@CostCenterID',
+    row text PATH '@RowIndex', payer text PATH '@Payer', branch text PATH '@BranchName', account text PATH '@AccountNumber',
+    number text PATH '@DocumentNumber', day text PATH '@DocumentDate', price text PATH '@Bes_Price', description text PATH '@Description') a;
+  UPDATE dbo."tblBankReceived" r SET "SumBed" = (SELECT COALESCE(SUM(a."Bes_Price"), 0) FROM dbo."tblBankReceivedArticle" a WHERE a."BankReceivedID" = r."ID")
+  WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $1))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spInsertBankReceived"("CompanyID" uuid, "BankReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  INSERT INTO dbo."tblBankReceived" ("ID", "Bed_CodingID", "RandomID_WithDocument_WF", "CreatedByUserID", "ModifiedByUserID", "CostCenterID",
+    "ReceivedIndex", "ReceivedNumber", "BankReceivedDate", "SumBed", "Description", "InsertedDateTime", "ModifiedDateTime", "SummaryType")
+  SELECT h.id, h.coding, gen_random_uuid(), h.usr, h.usr, NULLIF(h.center, '')::uuid,
+    (SELECT COALESCE(MAX("ReceivedIndex"), 0) + 1 FROM dbo."tblBankReceived"), h.number, h.day, h.sum, COALESCE(h.description, ''),
+    dbo."FnGetPersianDateTime"(), dbo."FnGetPersianDateTime"(), 0
+  FROM XMLTABLE('/Root/tblBankReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'BankReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h;
+  SELECT dbo."FnInsertBankReceivedArticles"($2);
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblBankReceived" r
+  WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid
+$$;
+CREATE FUNCTION dbo."spUpdateBankReceived"("CompanyID" uuid, "BankReceived" xml, INOUT "Error" xml, INOUT "ReceivedIndex" int, OUT "ErrorMessage" citext)
+RETURNS SETOF record LANGUAGE sql AS $$
+  UPDATE dbo."tblBankReceived" r SET "Bed_CodingID" = h.coding, "ModifiedByUserID" = h.usr, "CostCenterID" = NULLIF(h.center, '')::uuid,
+    "ReceivedNumber" = h.number, "BankReceivedDate" = h.day, "SumBed" = h.sum, "Description" = COALESCE(h.description, ''),
+    "ModifiedDateTime" = dbo."FnGetPersianDateTime"()
+  FROM XMLTABLE('/Root/tblBankReceived' PASSING $2 COLUMNS id uuid PATH 'ID', coding uuid PATH 'BedCodingID', usr uuid PATH 'UserID',
+    center text PATH 'CostCenterID', number text PATH 'ReceivedNumber', day int PATH 'BankReceivedDate', sum bigint PATH 'SumBed',
+    description text PATH 'Description') h
+  WHERE r."ID" = h.id;
+  DELETE FROM dbo."tblDocument_Rel_BankReceived" d USING dbo."tblBankReceivedArticle" a
+  WHERE d."BankReceivedArticleID" = a."ID" AND a."BankReceivedID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid;
+  DELETE FROM dbo."tblBankReceivedArticle" WHERE "BankReceivedID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid;
+  SELECT dbo."FnInsertBankReceivedArticles"($2);
+  SELECT $3, r."ReceivedIndex", NULL::citext FROM dbo."tblBankReceived" r
+  WHERE r."ID" = (xpath('/Root/tblBankReceived/ID/text()', $2))[1]::text::uuid
+$$;
+-- A contract's clearings (ContractorContractClearing.GetAllByContractId, FrmContractorContractClearing): each with its
+-- period and clearing day as text, its last change's day and time, the name of who made the change (else who made it) and
+-- the voucher it is in, if any.
+DROP TABLE dbo."View_ContractorContractClearing";
+CREATE VIEW dbo."View_ContractorContractClearing" AS
+  SELECT l."ID", l."ContractorContractID", l."ContractorTotalSale", l."ContractorTotalReturnSale", l."FromDate" AS "FromDateOriginal",
+    l."ToDate" AS "ToDateOriginal", dbo."FnIntDateToString"(l."FromDate") AS "FromDate", dbo."FnIntDateToString"(l."ToDate") AS "ToDate",
+    l."TotalRent", l."TotalIncome", l."ModifyDateTime" AS "ModifyDateTimeOriginal",
+    (dbo."FnIntDateToString"(left(l."ModifyDateTime"::text, 8)::int) || ' ' || substr(l."ModifyDateTime"::text, 9, 2) || ':'
+      || substr(l."ModifyDateTime"::text, 11, 2))::citext AS "ModifyDateTime",
+    l."CreatorUserID", l."ModifierUserID", btrim(COALESCE(u."Name", '') || ' ' || COALESCE(u."LastName", ''))::citext AS "UserFullName",
+    d."RowIndex" AS "DocumentIndex", d."ID" AS "DocumentID", d."FixRowIndex" AS "DocumentFixRowIndex", l."SummaryType",
+    l."ClearingDate" AS "ClearingDateOriginal", dbo."FnIntDateToString"(l."ClearingDate") AS "ClearingDate"
+  FROM dbo."tblContractorContractClearing" l
+  LEFT JOIN dbo."tblUser" u ON u."ID" = COALESCE(l."ModifierUserID", l."CreatorUserID")
+  LEFT JOIN LATERAL (SELECT t."ID", t."RowIndex", t."FixRowIndex" FROM dbo."tblDocument_Rel_ContractorContractClearing" r
+      JOIN dbo."tblDocumentArticle" a ON a."ID" = r."DocumentArticleID" JOIN dbo."tblDocument" t ON t."ID" = a."DocumentID"
+      WHERE r."ContractorContractClearingID" = l."ID" LIMIT 1) d ON true;
+-- A clearing's sale rows and rows of returns from sale (ContractorContractClearing.AddOrUpdate, the rows' ids as
+-- SaleFactorArticles/SaleFactorArticles/ID): the given rows take the clearing's id, the clearing's other rows lose it.
+CREATE FUNCTION dbo."SpUpdateSaleFactorArticleContractorClearingID"("ArticleID" xml, "ContractorContractClearingID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblSaleFactorArticle" a SET "ContractorClearingID" = CASE WHEN a."ID" IN
+      (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x) THEN $2 END
+  WHERE a."ContractorClearingID" = $2 OR a."ID" IN (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x);
+  SELECT 0
+$$;
+CREATE FUNCTION dbo."SpUpdateReturnFromSaleArticleContractorClearingID"("ArticleID" xml, "ContractorContractClearingID" uuid) RETURNS int LANGUAGE sql AS $$
+  UPDATE dbo."tblSaleFactorReturnFromSaleArticle" a SET "ContractorClearingID" = CASE WHEN a."ID" IN
+      (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x) THEN $2 END
+  WHERE a."ContractorClearingID" = $2 OR a."ID" IN (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x);
+  SELECT 0
+$$;
