@@ -8861,6 +8861,9 @@ CREATE VIEW dbo."View_ProductSupplier" AS
 -- transfer between warehouses leaves its source (21) and enters its destination (12). Each with its line, product, index,
 -- warehouse, date, kind (the SubSystemType of its record), the record's index, the line's row, quantity in and out,
 -- unit price, amount, unit, description and serial number.
+-- Warehouse exits (FrmExportProduct's vouchers, tblProductValueBuy) leave stock: the free ones and those of the other
+-- kinds (185) and the stock counts' (184); a sale voucher (Type 1) is the exit of a sale invoice, whose rows already leave
+-- stock (42), so it is not counted twice.
 CREATE FUNCTION dbo."FnProductMoves"()
 RETURNS TABLE ("ID" uuid, "RecordID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "WareHouseID" uuid, "Day" int, "Kind" int,
   "DocIndex" int, "RowIndex" int, "Enter" numeric, "Leave" numeric, "UnitPrice" numeric, "Amount" numeric, "MeasurementUnitOfProductID" uuid,
@@ -8889,6 +8892,10 @@ LANGUAGE sql STABLE AS $$
     h."ProductTransferBetweenWareHouseIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
     a."Description", a."SerialNumber"
     FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
+  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueBuyDate", CASE h."Type" WHEN 2 THEN 184 ELSE 185 END,
+    h."ProductValueBuyIndex", a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description",
+    a."SerialNumber"
+    FROM dbo."tblProductValueBuyArticle" a JOIN dbo."tblProductValueBuy" h ON h."ID" = a."ProductValueBuyID" WHERE h."Type" <> 1
 $$;
 -- The quantity of a product (or of one of its indexes) that entered, or left, stock between two days, in the listed
 -- warehouses (all with IsUsingWareHouse off: the warehouses XML <XML><WareHouseID><ID>..</ID></WareHouseID></XML>), the
@@ -10679,42 +10686,6 @@ CREATE FUNCTION dbo."SpUpdateReturnFromSaleArticleContractorClearingID"("Article
 $$;
 -- Warehouse exits (issue 20, h-l20g)
 -- ============================================================================================================================
--- The moves of the products (FnProductMoves, as above) with the warehouse exits (FrmExportProduct's vouchers,
--- tblProductValueBuy) leaving stock: the free ones (185) and the stock counts' (184), and those of the other kinds (185);
--- a sale voucher (Type 1) is the exit of a sale invoice, whose rows already leave stock (42), so it is not counted twice.
-CREATE OR REPLACE FUNCTION dbo."FnProductMoves"()
-RETURNS TABLE ("ID" uuid, "RecordID" uuid, "ProductID" uuid, "ProductIndexID" uuid, "WareHouseID" uuid, "Day" int, "Kind" int,
-  "DocIndex" int, "RowIndex" int, "Enter" numeric, "Leave" numeric, "UnitPrice" numeric, "Amount" numeric, "MeasurementUnitOfProductID" uuid,
-  "Description" citext, "SerialNumber" citext)
-LANGUAGE sql STABLE AS $$
-  SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ValueReceiptDate", 9, h."ProductValueReceiptIndex", a."RowIndex",
-    a."OrderQuantity", 0::numeric, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
-    FROM dbo."tblProductValueReceiptArticle" a JOIN dbo."tblProductValueReceipt" h ON h."ID" = a."ProductValueReceiptID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueFirstEnterDate", 8, h."ProductValueFirstEnterIndex",
-    a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
-    FROM dbo."tblProductValueFirstEnterArticle" a JOIN dbo."tblProductValueFirstEnter" h ON h."ID" = a."ProductValueFirstEnterID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnFromSaleDate", 10,
-    h."ProductValueReturnFromSaleIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", NULL
-    FROM dbo."tblProductValueReturnFromSaleArticle" a JOIN dbo."tblProductValueReturnFromSale" h ON h."ID" = a."ProductValueReturnFromSaleID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."FactorDate", 42, h."FactorIndex", a."RowIndex", 0,
-    a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
-    FROM dbo."tblSaleFactorArticle" a JOIN dbo."tblSaleFactor" h ON h."ID" = a."SaleFactorID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueReturnDate", 19, h."ProductValueReturnIndex",
-    a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description", a."SerialNumber"
-    FROM dbo."tblProductValueReturnArticle" a JOIN dbo."tblProductValueReturn" h ON h."ID" = a."ProductValueReturnID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."FromWareHouseID", h."ProductTransferBetweenWareHouseDate", 21,
-    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
-    a."Description", a."SerialNumber"
-    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."ToWareHouseID", h."ProductTransferBetweenWareHouseDate", 12,
-    h."ProductTransferBetweenWareHouseIndex", a."RowIndex", a."OrderQuantity", 0, a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID",
-    a."Description", a."SerialNumber"
-    FROM dbo."tblProductTransferBetweenWareHouseArticle" a JOIN dbo."tblProductTransferBetweenWareHouse" h ON h."ID" = a."ProductTransferBetweenWareHouseID"
-  UNION ALL SELECT a."ID", h."ID", a."ProductID", a."ProductIndexID", a."WareHouseID", h."ProductValueBuyDate", CASE h."Type" WHEN 2 THEN 184 ELSE 185 END,
-    h."ProductValueBuyIndex", a."RowIndex", 0, a."OrderQuantity", a."UnitPrice", a."CostAmount", a."MeasurementUnitOfProductID", a."Description",
-    a."SerialNumber"
-    FROM dbo."tblProductValueBuyArticle" a JOIN dbo."tblProductValueBuy" h ON h."ID" = a."ProductValueBuyID" WHERE h."Type" <> 1
-$$;
 -- The genders the person editor offers (FrmPersonInsertOrUpdate, and the marketers' editor on it), under the ids BLL names
 -- (BLLCommon.GenderType): male, female and a legal entity. The schema had none, and a new person could not be started.
 INSERT INTO dbo."tblGender" ("ID", "Name") VALUES ('6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 'مرد'),
