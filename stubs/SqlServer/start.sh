@@ -20,13 +20,15 @@ bin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 [ "$(id -u)" = 0 ] && chown postgres "$state"
 
-# PostgreSQL: its own cluster, trust on 127.0.0.1 only; the stand-in creates the databases the clients log in to.
+# PostgreSQL: its own cluster, trust on 127.0.0.1 only; the stand-in creates the databases the clients log in to. Each
+# client session holds a PostgreSQL connection, and SQL Server takes far more sessions than PostgreSQL's default 100
+# (the cashier's setup wizard opens one to each database on the server and keeps it).
 if [ ! -f "$state/pgdata/PG_VERSION" ]; then
   as_pg "$bin/initdb" -D "$state/pgdata" -A trust -U postgres -E UTF8 >"$state/initdb.log"
 fi
 if ! as_pg "$bin/pg_ctl" -D "$state/pgdata" status >/dev/null 2>&1; then
   as_pg "$bin/pg_ctl" -D "$state/pgdata" -l "$state/postgresql.log" -w \
-    -o "-p $pgport -c listen_addresses=127.0.0.1 -k $state -c fsync=off" start >/dev/null
+    -o "-p $pgport -c listen_addresses=127.0.0.1 -k $state -c fsync=off -c max_connections=500" start >/dev/null
 fi
 
 # The stand-in: built when missing or older than its sources.
