@@ -130,7 +130,8 @@ namespace CashierSystemUI.Tests
                     {
                         var title = main.Text;
                         main.Show();
-                        WaitFor(() => Application.OpenForms.OfType<FrmLogin>().Any(f => f.Visible));
+                        // The main window opens its login as it starts, while this thread may be reading the open forms.
+                        WaitFor(() => { try { return Application.OpenForms.OfType<FrmLogin>().Any(f => f.Visible); } catch (InvalidOperationException) { return false; } });
                         var login = Application.OpenForms.OfType<FrmLogin>().Single();
                         Assert.Null(SignIn(login, name, "1234"));
                         WaitFor(() => main.Text != title);
