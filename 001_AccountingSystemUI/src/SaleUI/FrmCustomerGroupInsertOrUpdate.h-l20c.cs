@@ -11,17 +11,15 @@ using BLL.LINQ;
 
 namespace SaleUI
 {
-    public class FrmCustomerGroupInsertOrUpdate : BaseDialog, IExcludeOperation
+    public class FrmCustomerGroupInsertOrUpdate : CaptionedEditor
     {
         private readonly GridTree gridTree;
         private readonly bool isUpdate;
         private readonly tblProductBuyerGroup group;
-        private readonly TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
         private readonly CustomTextBox txtName = new CustomTextBox { IsRequire = true }, txtCode = new CustomTextBox { IsRequire = true },
             txtDescription = new CustomTextBox();
         private readonly Label lblParent = new Label();
         private readonly CheckBox chkRoot = new CheckBox();
-        private readonly Button btnSave = new Button { Dock = DockStyle.Bottom }, btnCancel = new Button { Dock = DockStyle.Bottom };
 
         public FrmCustomerGroupInsertOrUpdate(GridTree gridTree, bool isUpdate)
         {
@@ -35,13 +33,7 @@ namespace SaleUI
             Add(SaleWords.FrmCustomerGroupInsertOrUpdate_Description, txtDescription);
             Add(SaleWords.FrmCustomerGroupInsertOrUpdate_InGroup, lblParent);
             Add(SaleWords.FrmCustomerGroupInsertOrUpdate_Root, chkRoot);
-            btnSave.Text = AccountingSystemUI.ResourceDictionary.Buttons.Save;
-            btnCancel.Text = AccountingSystemUI.ResourceDictionary.Buttons.Cancel;
             btnSave.Click += btnSave_Click;
-            btnCancel.Click += (sender, e) => Close();
-            Controls.Add(table);
-            Controls.Add(btnSave);
-            Controls.Add(btnCancel);
 
             if (isUpdate && group != null)
             {
@@ -59,13 +51,6 @@ namespace SaleUI
                 chkRoot.Checked = group == null;
                 chkRoot.Enabled = group != null;
             }
-        }
-
-        private void Add(string caption, Control control)
-        {
-            control.Dock = DockStyle.Fill;
-            table.Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
-            table.Controls.Add(control);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -13,33 +13,17 @@ using BLL.LINQ;
 
 namespace WarehouseUI
 {
-    /// <summary>The base of the two editors: captioned boxes in rows over a save and a cancel button.</summary>
-    public abstract class ProductDefinitionEditor : BaseDialog, IExcludeOperation
+    /// <summary>The base of the editors that save through Save and close once it saved.</summary>
+    public abstract class ProductDefinitionEditor : CaptionedEditor
     {
-        private readonly TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-        protected readonly Button btnSave = new Button { Dock = DockStyle.Bottom }, btnCancel = new Button { Dock = DockStyle.Bottom };
-
         protected ProductDefinitionEditor()
         {
             Size = new System.Drawing.Size(400, 240);
-            btnSave.Text = AccountingSystemUI.ResourceDictionary.Buttons.Save;
-            btnCancel.Text = AccountingSystemUI.ResourceDictionary.Buttons.Cancel;
             btnSave.Click += (sender, e) =>
             {
                 if (Messages.Show.Empty(this, true) == Messages.MessagesType.NoMessages && Messages.Show.Error(Save(), Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                     Close();
             };
-            btnCancel.Click += (sender, e) => Close();
-            Controls.Add(table);
-            Controls.Add(btnSave);
-            Controls.Add(btnCancel);
-        }
-
-        protected void Add(string caption, Control control)
-        {
-            control.Dock = DockStyle.Fill;
-            table.Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
-            table.Controls.Add(control);
         }
 
         /// <summary>Saves the record; the errors of the save (none: saved).</summary>

@@ -12,12 +12,11 @@ using AccountingSystemUI.ResourceLanguages;
 
 namespace AccountingSystemUI.Subscribers
 {
-    public class FrmSubscribersInsertUpdate : BaseDialog, IExcludeOperation
+    public class FrmSubscribersInsertUpdate : CaptionedEditor
     {
         private readonly RALRIBEX.DevComponent.HGrid grid;
         private readonly bool isEdit;
         private readonly SubscriberRepository subscriber;
-        private readonly TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
         private readonly CustomTextBox txtFirstName = new CustomTextBox { IsRequire = true }, txtLastName = new CustomTextBox { IsRequire = true },
             txtFatherName = new CustomTextBox(), txtMelliCode = new CustomTextBox(), txtSubscriberCode = new CustomTextBox(),
             txtNewSubscriberCode = new CustomTextBox { IsRequire = true }, txtMobile = new CustomTextBox(), txtTell = new CustomTextBox(),
@@ -26,7 +25,6 @@ namespace AccountingSystemUI.Subscribers
         private readonly ComboBox cmbGender = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly RALRIBEX.Windows.Forms.DefaultMaskedTextBox txtBirthDate = new RALRIBEX.Windows.Forms.DefaultMaskedTextBox { Mask = "0000/00/00" },
             txtMariageDate = new RALRIBEX.Windows.Forms.DefaultMaskedTextBox { Mask = "0000/00/00" };
-        private readonly Button btnSave = new Button { Dock = DockStyle.Bottom }, btnCancel = new Button { Dock = DockStyle.Bottom };
 
         public FrmSubscribersInsertUpdate(RALRIBEX.DevComponent.HGrid grid, bool isEdit, SubscriberRepository subscriber)
         {
@@ -34,6 +32,7 @@ namespace AccountingSystemUI.Subscribers
             this.isEdit = isEdit;
             this.subscriber = subscriber;
             Size = new System.Drawing.Size(460, 520);
+            table.AutoScroll = true;
             Text = isEdit ? BuyWords.FrmSubscribersInsertUpdate_EditSubscribers : BuyWords.FrmSubscribersInsertUpdate_CreateSubscribers;
             Add(BuyWords.FrmSubscribersInsertUpdate_FirstName, txtFirstName);
             Add(BuyWords.FrmSubscribersInsertUpdate_LastName, txtLastName);
@@ -49,13 +48,7 @@ namespace AccountingSystemUI.Subscribers
             Add(BuyWords.FrmSubscribersInsertUpdate_BirthDate, txtBirthDate);
             Add(BuyWords.FrmSubscribersInsertUpdate_MariageDate, txtMariageDate);
             Add(BuyWords.FrmSubscribersInsertUpdate_Description, txtDescription);
-            btnSave.Text = ResourceDictionary.Buttons.Save;
-            btnCancel.Text = ResourceDictionary.Buttons.Cancel;
             btnSave.Click += btnSave_Click;
-            btnCancel.Click += (sender, e) => Close();
-            Controls.Add(table);
-            Controls.Add(btnSave);
-            Controls.Add(btnCancel);
 
             cmbGender.DisplayMember = "Name";
             cmbGender.DataSource = Gender.Select(false).ToList();
@@ -79,13 +72,6 @@ namespace AccountingSystemUI.Subscribers
             }
             else
                 txtNewSubscriberCode.Text = Subscriber.GetNextCode();
-        }
-
-        private void Add(string caption, Control control)
-        {
-            control.Dock = DockStyle.Fill;
-            table.Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleRight });
-            table.Controls.Add(control);
         }
 
         /// <summary>A date box's yyyy/MM/dd as yyyyMMdd; 0 when it holds no whole date.</summary>
