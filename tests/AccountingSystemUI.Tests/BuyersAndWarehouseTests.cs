@@ -275,8 +275,11 @@ namespace AccountingSystemUI.Tests
 
                     // The buy screen's new rows take the active parameter (its kind's names are read).
                     Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
-                    Assert.Equal(7000m, db.tblProductValueReceiptArticles.Single().CostAmount);
+                    var line = db.tblProductValueReceiptArticles.Single();
+                    Assert.Equal((7000m, 7280m, 280m), (line.CostAmount, line.CostAmountWithUsingParameters, line.tblProductValueReceiptOrArticle_Parameters.Single().ParamValue));
 
+                    // A parameter an invoice uses is kept: the invoice goes first.
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptOrArticle_Parameters; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
                     using (var screen = screens.Open<WarehouseUI.FrmViewParametersOfReceipt>(main, WarehouseUI.FrmViewParametersOfReceipt.id))
                     {
                         Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = DevRows(screen, "hGrid1").Count - 1;

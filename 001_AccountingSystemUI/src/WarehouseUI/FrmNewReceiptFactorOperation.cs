@@ -55,8 +55,8 @@ namespace WarehouseUI
             // The selection lists are not on BaseDialog, so they are read late-bound. Renaming a
             // property on the selection form fails only at run time.
             dynamic frmSelect = frmFactorSelect;
-            if (frmSelect.SelectBuyFactors == null) return;
-            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectBuyFactors as List<GridListOfBuyFactorInfo>;
+            if (frmSelect.SelectedBuyFactorList == null) return;
+            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectedBuyFactorList as List<GridListOfBuyFactorInfo>;
             // A null selection or a list of another type ends the handler without changes. The
             // selection dialog's result is not checked; only the returned list matters.
             if (selectItem == null) return;
@@ -99,12 +99,12 @@ namespace WarehouseUI
             BaseDialog frmFactorSelect = new FrmFactorSelectPanelNew(ShowFormPanelMode.AmaliyateGorohi, EnumList.FactorType.Buy, null, false, false, CommonMethods.CurrentFinancialYear.StartDate, CommonMethods.CurrentFinancialYear.EndDate, 0, 0, false, null);
             dynamic frmSelect = frmFactorSelect;
             // Must be set before the modal ShowDialog call to affect that selection run.
-            frmSelect.IsMasterForm = true;
+            frmSelect.IsRecalculateParameterMode = true;
             DialogResult result = frmFactorSelect.ShowDialog(this);
             lblPercent.Text = 1 + "%";
-            if (frmSelect.SelectBuyFactors == null || frmSelect.SelectReceiptParameterDetails == null) return;
-            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectBuyFactors as List<GridListOfBuyFactorInfo>;
-            List<tblReceiptParameter> list = frmSelect.SelectReceiptParameterDetails as List<tblReceiptParameter>;
+            if (frmSelect.SelectedBuyFactorList == null || frmSelect.SelectedReceiptParameterList == null) return;
+            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectedBuyFactorList as List<GridListOfBuyFactorInfo>;
+            List<tblReceiptParameter> list = frmSelect.SelectedReceiptParameterList as List<tblReceiptParameter>;
             List<tblReceiptParameter> receiptParameters = list?.ToList();
             // This is null only when the parameter cast failed. An empty selection still goes on
             // to the question.
@@ -149,8 +149,8 @@ namespace WarehouseUI
             DialogResult result = frmFactorSelect.ShowDialog(this);
             lblPercent.Text = 1 + "%";
             dynamic frmSelect = frmFactorSelect;
-            if (frmSelect.SelectReturnBuyFactors == null) return;
-            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectReturnBuyFactors as List<GridListOfBuyFactorInfo>;
+            if (frmSelect.SelectedFactorReturnFromBuyList == null) return;
+            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectedFactorReturnFromBuyList as List<GridListOfBuyFactorInfo>;
             if (selectItem == null) return;
 
             // This local shadows the Factor property. The leading true builds the form for
@@ -182,12 +182,12 @@ namespace WarehouseUI
         {
             BaseDialog frmFactorSelect = new FrmFactorSelectPanelNew(ShowFormPanelMode.AmaliyateGorohi, EnumList.FactorType.ReturnBuy, null, false, false, CommonMethods.CurrentFinancialYear.StartDate, CommonMethods.CurrentFinancialYear.EndDate, 0, 0, false, null);
             dynamic frmSelect = frmFactorSelect;
-            frmSelect.IsMasterForm = true;
+            frmSelect.IsRecalculateParameterMode = true;
             DialogResult result = frmFactorSelect.ShowDialog(this);
             lblPercent.Text = 1 + "%";
-            if (frmSelect.SelectReturnBuyFactors == null || frmSelect.SelectReceiptParameterDetails == null) return;
-            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectReturnBuyFactors as List<GridListOfBuyFactorInfo>;
-            List<tblReceiptParameter> list = frmSelect.SelectReceiptParameterDetails as List<tblReceiptParameter>;
+            if (frmSelect.SelectedFactorReturnFromBuyList == null || frmSelect.SelectedReceiptParameterList == null) return;
+            List<GridListOfBuyFactorInfo> selectItem = frmSelect.SelectedFactorReturnFromBuyList as List<GridListOfBuyFactorInfo>;
+            List<tblReceiptParameter> list = frmSelect.SelectedReceiptParameterList as List<tblReceiptParameter>;
             List<tblReceiptParameter> receiptParameters = list?.ToList();
             List<Guid> receiptParameterIds = receiptParameters?.Where(p => !p.IsFactor).Select(p => p.ID).ToList();
             List<Guid> receiptFactorParameterIds = receiptParameters?.Where(p => p.IsFactor).Select(p => p.ID).ToList();

@@ -15,7 +15,7 @@ namespace BLL.EnumList
         NewRecord = NewMode, NewModel = NewMode, CreateNewModel = NewMode, Create = NewMode, Adding = NewMode,
         Append = NewMode, OnNew = NewMode, TotalInsert = NewMode, FreeForInsert = NewMode, Book = NewMode, WithClear = NewMode,
         Edit = EditingMode, Update = EditingMode, UPDATE = EditingMode, EditMode = EditingMode, InEdit = EditingMode,
-        OnEdit = EditingMode, FastEdit = EditingMode, FreeForEdit = EditingMode, Enable = EditingMode,
+        OnEdit = EditingMode, FreeForEdit = EditingMode, Enable = EditingMode,
         View = ReadOnly, view = ReadOnly, Show = ReadOnly, ViewMode = ReadOnly, ViewModel = ReadOnly, ViewData = ReadOnly,
         ViewDocument = ReadOnly, Browse = ReadOnly, ShowOnly = ReadOnly, OnlyForView = ReadOnly, Observe = ReadOnly,
         Watch = ReadOnly, Readonly = ReadOnly, Read = ReadOnly, Preview = ReadOnly, PreivewMode = ReadOnly, Overview = ReadOnly,
@@ -25,6 +25,9 @@ namespace BLL.EnumList
         Return = ReadOnly, Delete = ReadOnly, Fix = ReadOnly, SaveMode = NewMode,
         NewRegister = NewMode, OverWrite = EditingMode, Modify = EditingMode, EditInDifferentModules = ReadOnly,
         None = NotSet, Empty = NotSet, OnNothing = NotSet,
+        // The buy invoices' group operations (FrmNewReceiptFactorOperation) load each invoice into their hidden buy screen in
+        // it: a saved factor shown, whose edit button starts the edit and, pressed again, saves it.
+        FastEdit = ReadOnly,
         // A new record made from the one shown (FrmReceptionFactor's copy), a case of its own beside New.
         Copy = 1300
     }

@@ -56,8 +56,8 @@ namespace BLL.EnumList
         SingleColumnMultiSelect = 4005,
         // h-d4: the customer factor report's picker opens as a pop-up
         Popup = FormPopUp,
-        // h-d8: the group-operations mode of the factor list and the supplier picker mode of the eshop settings
-        AmaliyateGorohi = 4400,
+        // h-d8: the group-operations mode of the factor list (the factor picker's totalled multi-select, h-l20i) and the supplier picker mode of the eshop settings
+        AmaliyateGorohi = ChooseInMultiMode,
         BothOfTwo = 4401,
         // h-d2: the mode the currency sale form's customer picker opens in (FrmSaleFactorCurrency)
         Both = 3808,

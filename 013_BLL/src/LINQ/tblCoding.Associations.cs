@@ -539,7 +539,8 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblProductValueReceiptOrArticle_Parameter", Storage="_tblProductValueReceiptOrArticle_Parameters", ThisKey="ID", OtherKey="BedCodingID")]
+		// The second names of tblProductValueReceiptOrArticle_ParametersBed and ..._ParametersBes, on their storage and left
+		// unmapped (one association mapped twice on one storage is refused by LINQ to SQL as entities are added).
 		public EntitySet<tblProductValueReceiptOrArticle_Parameter> tblProductValueReceiptOrArticle_Parameters
 		{
 			get
@@ -564,7 +565,6 @@ namespace BLL.LINQ
 			entity.tblCoding = null;
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblProductValueReceiptOrArticle_Parameter1", Storage="_tblProductValueReceiptOrArticle_Parameters1", ThisKey="ID", OtherKey="BesCodingID")]
 		public EntitySet<tblProductValueReceiptOrArticle_Parameter> tblProductValueReceiptOrArticle_Parameters1
 		{
 			get

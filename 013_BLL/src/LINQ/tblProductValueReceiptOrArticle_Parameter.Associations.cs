@@ -10,7 +10,8 @@ namespace BLL.LINQ
 	public partial class tblProductValueReceiptOrArticle_Parameter
 	{
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblProductValueReceiptOrArticle_Parameter", Storage="_tblCoding", ThisKey="BedCodingID", OtherKey="ID", IsForeignKey=true)]
+		// The second names of tblCodingBed and tblCodingBes, on their storage and left unmapped: LINQ to SQL, given one
+		// association twice on one storage, took every new parameter for one loaded from another context and refused its insert.
 		public tblCoding tblCoding
 		{
 			get
@@ -44,7 +45,6 @@ namespace BLL.LINQ
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="tblCoding_tblProductValueReceiptOrArticle_Parameter1", Storage="_tblCoding1", ThisKey="BesCodingID", OtherKey="ID", IsForeignKey=true)]
 		public tblCoding tblCoding1
 		{
 			get

@@ -72,7 +72,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         for (var itemcount = 0; itemcount < currentPriorityBuyParameters.Count; itemcount++)
                         {
                             if (currentPriorityBuyParameters[itemcount] == null || !CheckParameterProductAssign(!IsReturnMode ? row.ProductId : row.ProductId, currentPriorityBuyParameters[itemcount])) continue;
-                            var receiptParameterKey = currentPriorityBuyParameters[itemcount].ID.ToString("N");
+                            var receiptParameterKey = currentPriorityBuyParameters[itemcount].ID.ToString("P");
                             decimal percent = default, value = default, parameterValue = default;
                             var parameterType = currentPriorityBuyParameters[itemcount].ParametersTypeID;
                             // When the user edited this parameter's cell, the edited column
@@ -218,7 +218,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     for (var itemcount = 0; itemcount < currentPriorityReturnBuyParameters.Count; itemcount++)
                     {
                         if (currentPriorityReturnBuyParameters[itemcount] == null || !CheckParameterProductAssign(row.ProductId, currentPriorityReturnBuyParameters[itemcount])) continue;
-                        var receiptParameterKey = currentPriorityReturnBuyParameters[itemcount].ID.ToString("N");
+                        var receiptParameterKey = currentPriorityReturnBuyParameters[itemcount].ID.ToString("P");
                         decimal percent = default, value = default, parameterValue = default;
                         var parameterType = currentPriorityReturnBuyParameters[itemcount].ParametersTypeID;
                         ProductValueReturnRelParameterModel parameter = null;

@@ -76,7 +76,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         IDictionary<string, object> currentParameters = row.Parameters;
 
                         var currentParameters2 = currentParameters.Where(p =>
-                                (parametersExcluded?.Contains((string)p.Value) == false  && parametersExcluded!= null) 
+                                (parametersExcluded?.Contains((p.Value as ProductValueReceiptRelParameterModel)?.ReceiptParametersID.ToString()) == false  && parametersExcluded!= null) 
                                 || parametersExcluded == null);
                         // Parameters is replaced with a new object that holds only the entries
                         // kept by the filter above. The selected parameters are then added on top
@@ -162,10 +162,10 @@ namespace AccountingSystemUI.BuyNewFactor
                             productValueReceiptBuyParameter.ParamValue = buyParameter.Value;
                             productValueReceiptBuyParameter.ParamPercent = 0;
                         }
-                        var name =buyParameter.ID.ToString();
+                        var name =buyParameter.ID.ToString("P");
                         IDictionary<string, dynamic> dict = row.Parameters;
-                        // The key is the parameter id as text, so each selected parameter appears
-                        // in the row's dynamic parameter set once, under its own id.
+                        // The key is the parameter id in the form the row keeps its parameters under ("P", as
+                        // LoadReceiptParams and the price calculation), so each selected parameter appears once.
                         dict.Add(name,productValueReceiptBuyParameter);
                     }
 
@@ -240,7 +240,7 @@ namespace AccountingSystemUI.BuyNewFactor
                             productValueReturnBuyParameter.ParamValue = buyParameter.Value;
                             productValueReturnBuyParameter.ParamPercent = 0;
                         }
-                        var name =buyParameter.ID.ToString();
+                        var name =buyParameter.ID.ToString("P");
                         IDictionary<string, dynamic> dict = row.Parameters;
                         dict.Add(name,productValueReturnBuyParameter);
                     }

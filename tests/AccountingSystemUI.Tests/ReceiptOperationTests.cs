@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BLL.DataBase;
+using BLL.LINQ;
+using Xunit;
+using static AccountingSystemUI.Tests.SaleTests;
+
+namespace AccountingSystemUI.Tests
+{
+    /// <summary>The buy invoices' group operations (FrmNewReceiptFactorOperation) as the menu opens them for the admin.</summary>
+    public class ReceiptOperationTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+
+        private const string Updated = "ویرایش با موفقیت انجام شد";
+
+        public ReceiptOperationTests(SaleCompany database) => this.database = database;
+
+        /// <summary>
+        /// Answers the invoice picker the operation opens: its search lists the year's buy invoices (read in the background),
+        /// the one of that index is ticked and chosen, with every parameter its combo offers.
+        /// </summary>
+        private static Action<Form> Choose(int index)
+        {
+            bool searched = false;
+            return dialog =>
+            {
+                var grid = Field<Janus.Windows.GridEX.GridEX>(dialog, "gridBuy");
+                if (!searched)
+                {
+                    searched = true;
+                    Field<Button>(dialog, "btnProccess").PerformClick();
+                }
+                else if (grid.DataSource is List<SaleUI.GridListOfBuyFactorInfo> rows && rows.Any())
+                {
+                    grid.GetRows().Single(r => ((SaleUI.GridListOfBuyFactorInfo)r.DataRow).tblBuyFactorNew.ProductValueReceiptIndex == index).IsChecked = true;
+                    Field<Button>(dialog, "btnSelect").PerformClick();
+                }
+            };
+        }
+
+        /// <summary>
+        /// A buy invoice of ten pens at 700, saved before the freight parameter (10 percent into the cost) was defined, has its
+        /// parameters recalculated by the group operation: its row takes the freight, 700, and costs 7,700 with it.
+        /// </summary>
+        [Fact]
+        public void ABuyInvoicesParametersAreRecalculatedForTheChosenInvoice()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new BuyersAndWarehouseTests(database).Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
+                    var receipt = db.tblProductValueReceipts.Single();
+                    var freight = new tblReceiptParameter
+                    {
+                        ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "Freight", Description = "", Value = 10, Priority = 1, IsActive = true,
+                        CostEffective = true, IsEditable = true, ParametersTypeID = BLL.BLLCommon.ParametersType.Percent,
+                        ParametersActionID = BLL.BLLCommon.ParametersAction.Incremental, ParametersFixTypeID = BLL.BLLCommon.ParametersFixType.UserAdded,
+                    };
+                    db.tblReceiptParameters.InsertOnSubmit(freight);
+                    db.SubmitChanges();
+
+                    using (var screen = new SaleTests(database).Open<WarehouseUI.FrmNewReceiptFactorOperation>(main, WarehouseUI.FrmNewReceiptFactorOperation.id))
+                    {
+                        // Asked whether the freight is recalculated for the chosen invoice: yes; the operation then says it is done.
+                        Assert.Equal(Updated, Click(screen, "btnRecalculateParameters", DialogResult.Yes, Choose(receipt.ProductValueReceiptIndex)));
+                    }
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                    {
+                        var line = read.tblProductValueReceiptArticles.Single();
+                        Assert.Equal((database.Pen.ID, 10m, 7000m, 7700m), (line.ProductID, line.OrderQuantity, line.CostAmount, line.CostAmountWithUsingParameters));
+                        var parameter = line.tblProductValueReceiptOrArticle_Parameters.Single();
+                        Assert.Equal((freight.ID, 700m), (parameter.ReceiptParametersID, parameter.ParamValue));
+                        Assert.Equal(7700m, read.tblProductValueReceipts.Single().CostAmountWithUsingParameters);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptOrArticle_Parameters; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblReceiptParameters WHERE Name = 'Freight'");
+                }
+        }
+    }
+}
