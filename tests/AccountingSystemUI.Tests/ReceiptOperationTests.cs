@@ -20,9 +20,9 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// Answers the invoice picker the operation opens: its search lists the year's buy invoices (read in the background),
-        /// the one of that index is ticked and chosen, with every parameter its combo offers.
+        /// the one asked for is ticked and chosen, with every parameter its combo offers.
         /// </summary>
-        private static Action<Form> Choose(int index)
+        private static Action<Form> Choose(Func<SaleUI.GridListOfBuyFactorInfo, bool> invoice)
         {
             bool searched = false;
             return dialog =>
@@ -35,10 +35,24 @@ namespace AccountingSystemUI.Tests
                 }
                 else if (grid.DataSource is List<SaleUI.GridListOfBuyFactorInfo> rows && rows.Any())
                 {
-                    grid.GetRows().Single(r => ((SaleUI.GridListOfBuyFactorInfo)r.DataRow).tblBuyFactorNew.ProductValueReceiptIndex == index).IsChecked = true;
+                    grid.GetRows().Single(r => invoice((SaleUI.GridListOfBuyFactorInfo)r.DataRow)).IsChecked = true;
                     Field<Button>(dialog, "btnSelect").PerformClick();
                 }
             };
+        }
+
+        /// <summary>The freight, an active buy parameter of 10 percent into the cost, defined after the invoices.</summary>
+        private tblReceiptParameter Freight(DataBaseDataContext db)
+        {
+            var freight = new tblReceiptParameter
+            {
+                ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "Freight", Description = "", Value = 10, Priority = 1, IsActive = true,
+                CostEffective = true, IsEditable = true, ParametersTypeID = BLL.BLLCommon.ParametersType.Percent,
+                ParametersActionID = BLL.BLLCommon.ParametersAction.Incremental, ParametersFixTypeID = BLL.BLLCommon.ParametersFixType.UserAdded,
+            };
+            db.tblReceiptParameters.InsertOnSubmit(freight);
+            db.SubmitChanges();
+            return freight;
         }
 
         /// <summary>
@@ -54,19 +68,12 @@ namespace AccountingSystemUI.Tests
                 {
                     new BuyersAndWarehouseTests(database).Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
                     var receipt = db.tblProductValueReceipts.Single();
-                    var freight = new tblReceiptParameter
-                    {
-                        ID = Guid.NewGuid(), CompanyID = database.CompanyID, Name = "Freight", Description = "", Value = 10, Priority = 1, IsActive = true,
-                        CostEffective = true, IsEditable = true, ParametersTypeID = BLL.BLLCommon.ParametersType.Percent,
-                        ParametersActionID = BLL.BLLCommon.ParametersAction.Incremental, ParametersFixTypeID = BLL.BLLCommon.ParametersFixType.UserAdded,
-                    };
-                    db.tblReceiptParameters.InsertOnSubmit(freight);
-                    db.SubmitChanges();
+                    var freight = Freight(db);
 
                     using (var screen = new SaleTests(database).Open<WarehouseUI.FrmNewReceiptFactorOperation>(main, WarehouseUI.FrmNewReceiptFactorOperation.id))
                     {
                         // Asked whether the freight is recalculated for the chosen invoice: yes; the operation then says it is done.
-                        Assert.Equal(Updated, Click(screen, "btnRecalculateParameters", DialogResult.Yes, Choose(receipt.ProductValueReceiptIndex)));
+                        Assert.Equal(Updated, Click(screen, "btnRecalculateParameters", DialogResult.Yes, Choose(i => i.tblBuyFactorNew.ProductValueReceiptIndex == receipt.ProductValueReceiptIndex)));
                     }
                     using (var read = new DataBaseDataContext(database.ConnectionString))
                     {
@@ -75,6 +82,39 @@ namespace AccountingSystemUI.Tests
                         var parameter = line.tblProductValueReceiptOrArticle_Parameters.Single();
                         Assert.Equal((freight.ID, 700m), (parameter.ReceiptParametersID, parameter.ParamValue));
                         Assert.Equal(7700m, read.tblProductValueReceipts.Single().CostAmountWithUsingParameters);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueReceiptOrArticle_Parameters; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblReceiptParameters WHERE Name = 'Freight'");
+                }
+        }
+
+        /// <summary>
+        /// The recalculation changes nothing when no invoice is chosen (the picker closed) or when its question is answered
+        /// no: the invoice keeps its cost and gets no freight.
+        /// </summary>
+        [Fact]
+        public void NoInvoiceIsRecalculatedWhenThePickerIsClosedOrTheQuestionAnsweredNo()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new BuyersAndWarehouseTests(database).Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
+                    var receipt = db.tblProductValueReceipts.Single();
+                    Freight(db);
+
+                    using (var screen = new SaleTests(database).Open<WarehouseUI.FrmNewReceiptFactorOperation>(main, WarehouseUI.FrmNewReceiptFactorOperation.id))
+                    {
+                        Assert.Null(Click(screen, "btnRecalculateParameters", onDialog: dialog => Field<Button>(dialog, "btnCancel").PerformClick()));
+                        Assert.Contains("Freight", Click(screen, "btnRecalculateParameters", DialogResult.No,
+                            Choose(i => i.tblBuyFactorNew.ProductValueReceiptIndex == receipt.ProductValueReceiptIndex)));
+                    }
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                    {
+                        Assert.Equal(7000m, read.tblProductValueReceiptArticles.Single().CostAmountWithUsingParameters);
+                        Assert.Empty(read.tblProductValueReceiptOrArticle_Parameters);
                     }
                 }
                 finally
