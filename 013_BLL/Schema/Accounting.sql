@@ -10690,3 +10690,47 @@ $$;
 -- (BLLCommon.GenderType): male, female and a legal entity. The schema had none, and a new person could not be started.
 INSERT INTO dbo."tblGender" ("ID", "Name") VALUES ('6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 'مرد'),
   ('9582c530-d408-4ad9-b47e-199ae7897069', 'زن'), ('4709405f-432e-4a7b-b46e-1d7efc133cd0', 'حقوقی');
+-- ============================================================================================================================
+-- The buy invoices' group operations (issue 20, h-l20i).
+-- The returns to the supplier as the buy screen reads one back (NewReturnBuyFactor.GetModelByIndex and GetModelByNumber: its navigation,
+-- and the return the group operations load from the invoice picker's list): each return with the supplier and warehouse of its first row
+-- (its header names neither; its rows are saved with the return's), the supplier's account, user and evidence caption; its surplus and
+-- deductions as the save writes them. The schema shipped this view and the rows' one as empty tables.
+DROP TABLE dbo."View_ProductValueReturn";
+CREATE VIEW dbo."View_ProductValueReturn" AS
+  SELECT h."ID" AS "ProductValueReceiptID", h."ProductValueReturnDate", dbo."FnIntDateToString"(h."ProductValueReturnDate") AS "ProductValueReturnDateStr",
+    h."ProductValueReturnIndex", h."ProductValueReturnNumber", r."ProductSupplierID", COALESCE(s."Code", 0) AS "ProductSupplierCode",
+    COALESCE(s."Name", '')::citext AS "ProductSupplierName", COALESCE(s."LastName", '')::citext AS "ProductSupplierLastName",
+    trim(COALESCE(s."Name", '') || ' ' || COALESCE(s."LastName", ''))::citext AS "ProductSupplierFullName",
+    s."Address" AS "ProductSupplierAddress", s."Tel" AS "ProductSupplierTel", s."Mobile" AS "ProductSupplierMobile",
+    COALESCE(c."FullCodingCode", '')::citext AS "ProductSupplierFullCoding", s."CodingID" AS "ProductSupplierCodingID", COALESCE(u."UserName", '')::citext AS "UserName",
+    h."UserID", h."Description", r."WareHouseID", w."Name" AS "WareHouseName", h."EvidenceCaptionID", e."Name" AS "EvidenceCaptionName",
+    h."CostAmountForSurplusage" AS "SumIncParam", h."CostamountForDeductions" AS "SumDecParam", h."CostAmount", h."CostAmountWithUsingParameters",
+    h."InsertedDateTime", h."ModifiedDateTime", h."WareHouseDocumentCaptionID", h."ParameterOption", h."IsWorkFees", h."IgnorePrice",
+    h."CodingForIgnorePriceID", h."CashReceivedID", h."BankReceivedID", h."ChequeReceivedID", h."ChequePaymentOperationID", h."SummaryType"
+  FROM dbo."tblProductValueReturn" h
+  LEFT JOIN LATERAL (SELECT a."ProductSupplierID", a."WareHouseID" FROM dbo."tblProductValueReturnArticle" a
+    WHERE a."ProductValueReturnID" = h."ID" ORDER BY a."RowIndex" LIMIT 1) r ON true
+  LEFT JOIN dbo."tblProductSupplier" s ON s."ID" = r."ProductSupplierID"
+  LEFT JOIN dbo."tblCoding" c ON c."ID" = s."CodingID"
+  LEFT JOIN dbo."tblUser" u ON u."ID" = h."UserID"
+  LEFT JOIN dbo."tblWareHouse" w ON w."ID" = r."WareHouseID"
+  LEFT JOIN dbo."tblEvidenceCaption" e ON e."ID" = h."EvidenceCaptionID";
+-- A return's rows as its screen reads them back (NewReturnBuyFactor.GetValueReturnArticlesByProductValueReturnId), the reverse of its
+-- save: quantity, fee, the row's amount before (TotalImpurePrice) and after (TotalPrice) its parameters, each with its product, index,
+-- units, warehouse, cost center, supplier and the product's account of returns to the supplier.
+DROP TABLE dbo."View_ProductValueReturnArticle";
+CREATE VIEW dbo."View_ProductValueReturnArticle" AS
+  SELECT a."ID", a."ProductValueReturnID", a."OrderQuantity" AS "Amount", a."Amount2", a."ParameterCalculationType", cc."Name" AS "CostCenterName",
+    a."CostCenterForProductID" AS "CostCenterID", a."CostPrice", a."Description", a."UnitPrice" AS "Fee", a."Fee2", a."IsComplimentary", a."Measurement2Id",
+    m2."Name" AS "Measurement2Name", a."MeasurementUnitOfProductID" AS "MeasurementId", COALESCE(m."Name", '')::citext AS "MeasurementName",
+    a."ProductID" AS "ProductId", p."BarCode" AS "ProductBarcode", p."FullProductCode" AS "ProductCode", p."Name" AS "ProductName",
+    p."CostCenterAlwaysBeQuestions", p."CostPrice" AS "ProductCostPrice", a."CostAmount" AS "TotalImpurePrice", a."CostAmountWithUsingParameters" AS "TotalPrice",
+    a."RowIndex" AS "VisibleIndex", a."WareHouseID" AS "WarehouseId", p."CodingForReturnFromBuyID" AS "ProductCodingForReturnFromBuyID",
+    a."ProductSupplierID", a."ProductIndexID", i."Name" AS "ProductIndexName"
+  FROM dbo."tblProductValueReturnArticle" a
+  JOIN dbo."tblProduct" p ON p."ID" = a."ProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m ON m."ID" = a."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = a."Measurement2Id"
+  LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterForProductID"
+  LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID";

@@ -122,5 +122,40 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblProductValueReceiptOrArticle_Parameters; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblReceiptParameters WHERE Name = 'Freight'");
                 }
         }
+
+        /// <summary>
+        /// A return of three of the pens to the supplier, saved before the freight was defined, has its parameters
+        /// recalculated by the group operation for returns: its row takes the freight, 210, and costs 2,310 with it.
+        /// </summary>
+        [Fact]
+        public void AReturnsParametersAreRecalculatedForTheChosenReturn()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var buy = new BuyersAndWarehouseTests(database);
+                    buy.Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
+                    buy.Buy(main, BuyNewFactor.FrmBuyFactor.IdForReturnFactor, database.Pen, 3, 700);
+                    var giveBack = db.tblProductValueReturns.Single();
+                    var freight = Freight(db);
+
+                    using (var screen = new SaleTests(database).Open<WarehouseUI.FrmNewReceiptFactorOperation>(main, WarehouseUI.FrmNewReceiptFactorOperation.id))
+                        Assert.Equal(Updated, Click(screen, "btnClacReturnParameter", DialogResult.Yes,
+                            Choose(i => i.tblBuyReturnFactorNew.ProductValueReturnIndex == giveBack.ProductValueReturnIndex)));
+                    using (var read = new DataBaseDataContext(database.ConnectionString))
+                    {
+                        var line = read.tblProductValueReturnArticles.Single();
+                        Assert.Equal((3m, 2100m, 2310m), (line.OrderQuantity, line.CostAmount, line.CostAmountWithUsingParameters));
+                        var parameter = line.tblProductValueReturnOrArticle_Parameters.Single();
+                        Assert.Equal((freight.ID, 210m), (parameter.ReceiptParametersID, parameter.ParamValue));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblInventory; DELETE FROM tblProductValueReturnOrArticle_Parameters; DELETE FROM tblProductValueReturnArticle; DELETE FROM tblProductValueReturn; " +
+                        "DELETE FROM tblProductValueReceiptOrArticle_Parameters; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblReceiptParameters WHERE Name = 'Freight'");
+                }
+        }
     }
 }

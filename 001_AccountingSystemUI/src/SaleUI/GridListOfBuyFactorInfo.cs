@@ -237,12 +237,18 @@ namespace SaleUI
         public string FactorNumber { get; private set; }
         /// <summary>
         /// Only the one of these four source references that matches the constructor used is set;
-        /// the other three stay null.
+        /// the other three stay null, but a row of a stored return reads its return's model when
+        /// first asked (the picker lists stored returns; the group operations load their models).
         /// </summary>
         public BLL.LINQ.tblProductValueReceipt tblBuyFactor { get; private set; }
         public BLL.AuxClasses.ProductValueReceiptModel tblBuyFactorNew { get; private set; }
         public BLL.LINQ.tblProductValueReturn tblBuyReturnFactor { get; private set; }
-        public BLL.AuxClasses.ProductValueReturnModel tblBuyReturnFactorNew { get; private set; }
+        private BLL.AuxClasses.ProductValueReturnModel _tblBuyReturnFactorNew;
+        public BLL.AuxClasses.ProductValueReturnModel tblBuyReturnFactorNew
+        {
+            get => _tblBuyReturnFactorNew ?? (tblBuyReturnFactor == null ? null : _tblBuyReturnFactorNew = BLL.NewReturnBuyFactor.GetModelByIndex(tblBuyReturnFactor.ProductValueReturnIndex));
+            private set => _tblBuyReturnFactorNew = value;
+        }
         /// <summary>
         /// نمونه طرف حساب
         /// </summary>
