@@ -57,7 +57,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// A buy invoice of ten pens at 700, saved before the freight parameter (10 percent into the cost) was defined, has its
-        /// parameters recalculated by the group operation: its row takes the freight, 700, and costs 7,700 with it.
+        /// parameters recalculated by the group operation: its row takes the freight, 700, and costs 7,700 with it; the
+        /// operation that corrects the invoices' vouchers saves it again as it stands.
         /// </summary>
         [Fact]
         public void ABuyInvoicesParametersAreRecalculatedForTheChosenInvoice()
@@ -74,6 +75,7 @@ namespace AccountingSystemUI.Tests
                     {
                         // Asked whether the freight is recalculated for the chosen invoice: yes; the operation then says it is done.
                         Assert.Equal(Updated, Click(screen, "btnRecalculateParameters", DialogResult.Yes, Choose(i => i.tblBuyFactorNew.ProductValueReceiptIndex == receipt.ProductValueReceiptIndex)));
+                        Assert.Equal(Updated, Click(screen, "btnSelectFactor", DialogResult.Yes, Choose(i => i.tblBuyFactorNew.ProductValueReceiptIndex == receipt.ProductValueReceiptIndex)));
                     }
                     using (var read = new DataBaseDataContext(database.ConnectionString))
                     {
@@ -125,7 +127,8 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// A return of three of the pens to the supplier, saved before the freight was defined, has its parameters
-        /// recalculated by the group operation for returns: its row takes the freight, 210, and costs 2,310 with it.
+        /// recalculated by the group operation for returns: its row takes the freight, 210, and costs 2,310 with it; the
+        /// operation that corrects the returns' vouchers saves it again as it stands.
         /// </summary>
         [Fact]
         public void AReturnsParametersAreRecalculatedForTheChosenReturn()
@@ -141,8 +144,11 @@ namespace AccountingSystemUI.Tests
                     var freight = Freight(db);
 
                     using (var screen = new SaleTests(database).Open<WarehouseUI.FrmNewReceiptFactorOperation>(main, WarehouseUI.FrmNewReceiptFactorOperation.id))
-                        Assert.Equal(Updated, Click(screen, "btnClacReturnParameter", DialogResult.Yes,
-                            Choose(i => i.tblBuyReturnFactorNew.ProductValueReturnIndex == giveBack.ProductValueReturnIndex)));
+                    {
+                        Func<SaleUI.GridListOfBuyFactorInfo, bool> chosen = i => i.tblBuyReturnFactorNew.ProductValueReturnIndex == giveBack.ProductValueReturnIndex;
+                        Assert.Equal(Updated, Click(screen, "btnClacReturnParameter", DialogResult.Yes, Choose(chosen)));
+                        Assert.Equal(Updated, Click(screen, "btnRecalculateReturnReceiptFactor", DialogResult.Yes, Choose(chosen)));
+                    }
                     using (var read = new DataBaseDataContext(database.ConnectionString))
                     {
                         var line = read.tblProductValueReturnArticles.Single();
