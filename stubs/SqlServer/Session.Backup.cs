@@ -1,4 +1,4 @@
-// Part of the stand-in for Microsoft SQL Server: BACKUP DATABASE, RESTORE (DATABASE, FILELISTONLY) and ALTER DATABASE's
+// Part of the stand-in for Microsoft SQL Server: BACKUP DATABASE (and the procedure that issues it), RESTORE (DATABASE, FILELISTONLY) and ALTER DATABASE's
 // user-access options, done with PostgreSQL's own tools. A backup file is pg_dump's custom archive of the database's
 // schema dbo (its tables, rows and procedures; what emulation.sql adds is the server's and is not in it); a restore
 // replaces the schema dbo with the archive's in one transaction.
@@ -14,11 +14,27 @@ namespace SqlServer
 {
     sealed partial class Session
     {
-        void BackupDatabase(BackupDatabaseStatement backup, TokenWriter w, int doneToken)
+        void BackupDatabase(BackupDatabaseStatement backup, TokenWriter w, int doneToken) =>
+            Backup(DatabaseName(backup.DatabaseName), Disks(backup.Devices), w, doneToken);
+
+        /// <summary>
+        /// The company database's procedure SpCreateBackUp @Path, @DbName, @Description, @BackUpName (013's DB.BackUpSP): the
+        /// BACKUP DATABASE @DbName TO DISK = @Path + @BackUpName it stands for, which a PostgreSQL function can't run (pg_dump is
+        /// a program of this machine, and the server's own user can't write where the client asks). The description names the
+        /// backup set, which an archive of pg_dump has no place for.
+        /// </summary>
+        void CreateBackUp(IList<ExecuteParameter> parameters, TokenWriter w, int doneToken)
         {
-            string database = DatabaseName(backup.DatabaseName);
+            var names = new[] { "@Path", "@DbName", "@Description", "@BackUpName" };
+            var value = parameters.Select((p, i) => (Name: p.Variable?.Name ?? names[i], Value: Convert.ToString(Scalar("SELECT " + Translate(p.ParameterValue)))))
+                .ToDictionary(p => p.Name, p => p.Value, StringComparer.OrdinalIgnoreCase);
+            Backup(value["@DbName"], new List<string> { (value["@Path"] + value["@BackUpName"]).Replace('\\', Path.DirectorySeparatorChar) }, w, doneToken);
+        }
+
+        void Backup(string database, List<string> files, TokenWriter w, int doneToken)
+        {
             Program.Open(ref database).Dispose();
-            foreach (var file in Disks(backup.Devices))
+            foreach (var file in files)
             {
                 var (ok, _, error) = Tool("pg_dump", "--format=custom", "--schema=dbo", "--no-owner", "--file=" + file, "--dbname=" + database);
                 if (!ok) throw new SqlError(3201, "Cannot open backup device '" + file + "'. " + error.Trim());

@@ -381,6 +381,12 @@ namespace SqlServer
             if (!(spec.ExecutableEntity is ExecutableProcedureReference proc) || proc.ProcedureReference.ProcedureReference == null)
                 throw new SqlError(2812, "Only EXEC of a named procedure is supported.");
             var name = proc.ProcedureReference.ProcedureReference.Name;
+            if (name.BaseIdentifier.Value.Equals("SpCreateBackUp", StringComparison.OrdinalIgnoreCase))
+            {
+                CreateBackUp(proc.Parameters, w, doneToken);
+                if (spec.Variable != null) Var(spec.Variable.Name).Value = 0;
+                return;
+            }
             string call = Translator.Translate(exec, this, t => t.Replace(exec, () =>
                 t.Text(name) + "(" + string.Join(", ", proc.Parameters.Select(p =>
                     (p.Variable != null ? t.Name(p.Variable.Name.Substring(1)) + " => " : "") + t.Text(p.ParameterValue))) + ")"));

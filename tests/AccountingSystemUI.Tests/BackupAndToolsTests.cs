@@ -116,6 +116,52 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
+        public void TheBackupScreenZipsABackupOfTheTickedCompany()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+                {
+                    var form = ImportsAndSettingsTests.Open<AccountingSystemUI.BakupDataBase.FrmBackupDataBaseN_List>(main, AccountingSystemUI.BakupDataBase.FrmBackupDataBaseN_List.id);
+                    string name = new System.Data.SqlClient.SqlConnectionStringBuilder(database.ConnectionString).InitialCatalog;
+                    var list = ImportsAndSettingsTests.Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "ChkDataBaseList");
+                    list.SetItemChecked(list.FindItem(name), true);
+                    // The folder is chosen in the folder dialog (Mono's own form: its dialog's path is set and the form answered); the
+                    // screen ends with its message.
+                    Assert.NotNull(SaleTests.Run(ImportsAndSettingsTests.Field<Button>(form, "btnStartBackup").PerformClick, DialogResult.OK, dialog =>
+                    {
+                        var browser = (FolderBrowserDialog)dialog.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                        browser.SelectedPath = folder;
+                        dialog.DialogResult = DialogResult.OK;
+                    }));
+                    form.Close();
+
+                    // One archive, holding the company's backup (and the attachments' one): its data.bak is a backup of this database.
+                    string archive = Directory.GetFiles(folder, "*.zip").Single();
+                    using (var zip = Ionic.Zip.ZipFile.Read(archive))
+                    {
+                        var entry = zip.Entries.Single(e => e.FileName.EndsWith("/data.bak"));
+                        entry.FileName = "data.bak";
+                        entry.Extract(folder);
+                    }
+                    using (var connection = new System.Data.SqlClient.SqlConnection(database.ConnectionString))
+                    using (var command = new System.Data.SqlClient.SqlCommand("RESTORE FILELISTONLY FROM DISK = @file", connection))
+                    {
+                        command.Parameters.AddWithValue("@file", Path.Combine(folder, "data.bak"));
+                        connection.Open();
+                        Assert.Equal(name, (string)command.ExecuteScalar(), ignoreCase: true);
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void TheReIndexingScreenRebuildsTheIndexesAndTellsWhenItCouldNot()
         {
             using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
