@@ -10690,3 +10690,18 @@ $$;
 -- (BLLCommon.GenderType): male, female and a legal entity. The schema had none, and a new person could not be started.
 INSERT INTO dbo."tblGender" ("ID", "Name") VALUES ('6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 'مرد'),
   ('9582c530-d408-4ad9-b47e-199ae7897069', 'زن'), ('4709405f-432e-4a7b-b46e-1d7efc133cd0', 'حقوقی');
+-- The backup and restore tools (issue 22, h-l22g)
+-- ============================================================================================================================
+-- What a restore runs after it (FrmRestoreDataBase, FrmRestoreDataBase_List: FinancialYear.ChangeFinancialYearID, with the
+-- database's first year): the rows of each table that keeps a financial year (its FinancialYearID) are put in the year "ID"; a
+-- company's database holds one year (FinancialYear.Insert refuses a second). With no year (NULL) no row changes.
+CREATE OR REPLACE FUNCTION dbo."spChangeFinancialYearID"("ID" uuid) RETURNS int LANGUAGE plpgsql AS $$
+DECLARE t record;
+BEGIN
+  FOR t IN SELECT c.table_name FROM information_schema.columns c JOIN information_schema.tables x
+             ON x.table_schema = c.table_schema AND x.table_name = c.table_name AND x.table_type = 'BASE TABLE'
+           WHERE c.table_schema = 'dbo' AND c.column_name = 'FinancialYearID' ORDER BY c.table_name LOOP
+    EXECUTE format('UPDATE dbo.%I SET "FinancialYearID" = $1 WHERE "FinancialYearID" <> $1', t.table_name) USING "ID";
+  END LOOP;
+  RETURN 0;
+END $$;

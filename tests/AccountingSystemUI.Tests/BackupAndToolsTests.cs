@@ -68,7 +68,13 @@ namespace AccountingSystemUI.Tests
                 using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
                 {
                     CommonMethods.reminderTimer = new Timer();
-                    Guid cash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3");
+                    Guid cash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3"), excluded = Guid.NewGuid(), year;
+                    // A row kept under another year than the company's one (a user left out of it).
+                    using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    {
+                        year = db.tblFinancialYears.Single().ID;
+                        db.ExecuteCommand("INSERT INTO tblFinancialYear_Rel_UserExclude (ID, UserID, FinancialYearID) VALUES ({0}, {1}, {2})", excluded, Guid.NewGuid(), Guid.NewGuid());
+                    }
                     // The company's database backed up by the program's SMO backup, in the two-file archive the restore unpacks
                     // (the main database's backup, then the attachments' one: none here).
                     Assert.True(DB.DoBackup(Path.Combine(folder, "data.bak"), DB.DatabaseType.AccountingSystemDataBase, out string error), error);
@@ -89,6 +95,9 @@ namespace AccountingSystemUI.Tests
                     Assert.True(form.IsDisposed, "the restore failed");
                     Assert.Equal("صندوق", CodingName(cash));
                     Assert.Null(CodingName(later));
+                    // What the restore runs after it: the restored rows are put in the database's year.
+                    using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal(year, db.ExecuteQuery<Guid>("SELECT FinancialYearID FROM tblFinancialYear_Rel_UserExclude WHERE ID = {0}", excluded).Single());
                 }
             }
             finally
