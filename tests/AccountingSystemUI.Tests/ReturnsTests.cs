@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BLL;
 using BLL.DataBase;
 using BLL.LINQ;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static AccountingSystemUI.Tests.SaleTests;
 
@@ -92,6 +93,64 @@ namespace AccountingSystemUI.Tests
                         Click(screen, "btnDelete", DialogResult.Yes);
                         Assert.Equal((0, 0), (db.tblProductValueReturns.Count(), db.tblProductValueReturnArticles.Count()));
                         Assert.Equal(0, db.tblInventories.Count(i => i.SubsystemID == giveBack.ID));
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblInventory; DELETE FROM tblProductValueReturnArticle; DELETE FROM tblProductValueReturn; " +
+                        "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
+        }
+
+        /// <summary>
+        /// The buy screen's "return from a buy invoice" menu id: as it opens, the buy invoice of ten pens is picked from the
+        /// list of buy invoices and its row from the invoice's; three of them are given back with their totals, and the pen's
+        /// stock card shows them leaving.
+        /// </summary>
+        [Fact]
+        public void AReturnIsMadeFromTheBuyInvoicePickedAsTheScreenOpens()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new BuyersAndWarehouseTests(database).Buy(main, BuyNewFactor.FrmBuyFactor.Id, database.Pen, 10, 700);
+                    using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.IdForReturnFactor_FromBuyFactor, onDialog: dialog =>
+                    {
+                        if (dialog is FrmBuyFactorSelector invoices && Field<GridView>(invoices, "gridView1").GetFocusedRow() != null)
+                            Field<Button>(invoices, "btnSelect").PerformClick();
+                        else if (dialog is FrmSelectBuyFactorArticle rows && Field<GridView>(rows, "gridView1").RowCount == 1)
+                        {
+                            Field<GridView>(rows, "gridView1").SelectRow(0);
+                            Field<Button>(rows, "btnSelectFactor").PerformClick();
+                        }
+                    }))
+                    {
+                        // Mono's ShowDialog gives back the forms it disabled only as the dialog closes, and the invoices' list
+                        // hides to be shown again (on .NET the modal loop's end enables the owner however the dialog ends).
+                        screen.Enabled = true;
+                        var grid = Field<BuyNewFactor.DevGridBuyFactor>(screen, "gridFactor1");
+                        // The picked row, after the blank one the new return starts with, is chosen and three pens go back.
+                        Assert.Null(Run(() =>
+                        {
+                            grid.MoveToLastRow();
+                            grid.CurrentRowItem.Amount = 3;
+                        }));
+                        Assert.Null(Click(screen, "btnEdit"));
+                        var giveBack = db.tblProductValueReturns.Single();
+                        var line = giveBack.tblProductValueReturnArticles.Single();
+                        Assert.Equal((2100L, 2100L), (giveBack.CostAmount, giveBack.CostAmountWithUsingParameters));
+                        Assert.Equal((database.Reza.ID, database.Pen.ID, database.Store.ID, 3m, 2100L),
+                            (line.ProductSupplierID.Value, line.ProductID, line.WareHouseID.Value, line.OrderQuantity, line.CostAmount));
+
+                        using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+                        {
+                            Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
+                            Assert.Null(Click(card, "btnProcess"));
+                            var rows = ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
+                            Assert.Equal(new[] { (9, 1, 10m, 0m, 10m), (19, giveBack.ProductValueReturnIndex, 0m, 3m, 7m) },
+                                rows.Select(r => (r.DocumentType.Value, r.DocumentIndex.Value, r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
+                        }
                     }
                 }
                 finally

@@ -49,7 +49,7 @@ namespace AccountingSystemUI
                 // handler relies on Load having run first.
                 SelectedItemsParams.AddRange(parameters.Where(p => p.ProductValueReceiptArticleID == article.ID));
             }
-            Close();
+            DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private void FrmSelectBuyFactorArticle_Load(object sender, EventArgs e)

@@ -141,8 +141,14 @@ namespace AccountingSystemUI.BuyNewFactor
                 // stay available after the copies lose their identity.
                 var selectArticlesIDs = selectedArticles.Select(p => p.ID).ToList();
                 // Copied articles get an empty ID so they are saved as new return lines instead of
-                // pointing at rows of the source invoice.
-                selectedArticles.ForEach(arti => arti.ID = Guid.Empty);
+                // pointing at rows of the source invoice; they are the return's rows, their changes
+                // recalculated by the grid as its own rows' are.
+                selectedArticles.ForEach(arti =>
+                {
+                    arti.ID = Guid.Empty;
+                    arti._isReturnMode = true;
+                    arti.PropertyChangedEvent = gridFactor1.BuyFactorDisplayArticle_PropertyValueChanged;
+                });
                 // Only invoice-level parameters (no receipt article link) are carried over here;
                 // article-level parameters travel with their articles.
                 List<ProductValueReturnRelParameterModel> retRelList = selectedParams.Where(q => !q.ProductValueReceiptArticleID.HasValue)
