@@ -68,7 +68,13 @@ namespace AccountingSystemUI.Tests
                 using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
                 {
                     CommonMethods.reminderTimer = new Timer();
-                    Guid cash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3");
+                    Guid cash = ImportsAndToolsTests.AddCoding(database, "صندوق", "3"), excluded = Guid.NewGuid(), year;
+                    // A row kept under another year than the company's one (a user left out of it).
+                    using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    {
+                        year = db.tblFinancialYears.Single().ID;
+                        db.ExecuteCommand("INSERT INTO tblFinancialYear_Rel_UserExclude (ID, UserID, FinancialYearID) VALUES ({0}, {1}, {2})", excluded, Guid.NewGuid(), Guid.NewGuid());
+                    }
                     // The company's database backed up by the program's SMO backup, in the two-file archive the restore unpacks
                     // (the main database's backup, then the attachments' one: none here).
                     Assert.True(DB.DoBackup(Path.Combine(folder, "data.bak"), DB.DatabaseType.AccountingSystemDataBase, out string error), error);
@@ -89,6 +95,9 @@ namespace AccountingSystemUI.Tests
                     Assert.True(form.IsDisposed, "the restore failed");
                     Assert.Equal("صندوق", CodingName(cash));
                     Assert.Null(CodingName(later));
+                    // What the restore runs after it: the restored rows are put in the database's year.
+                    using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                        Assert.Equal(year, db.ExecuteQuery<Guid>("SELECT FinancialYearID FROM tblFinancialYear_Rel_UserExclude WHERE ID = {0}", excluded).Single());
                 }
             }
             finally
@@ -113,6 +122,52 @@ namespace AccountingSystemUI.Tests
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                 return db.ExecuteQuery<string>("SELECT c.relname + ':' + CAST(c.relfilenode AS varchar(20)) FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace " +
                     "WHERE n.nspname = 'dbo' AND c.relkind = 'i' ORDER BY c.relname").ToList();
+        }
+
+        [Fact]
+        public void TheBackupScreenZipsABackupOfTheTickedCompany()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+                {
+                    var form = ImportsAndSettingsTests.Open<AccountingSystemUI.BakupDataBase.FrmBackupDataBaseN_List>(main, AccountingSystemUI.BakupDataBase.FrmBackupDataBaseN_List.id);
+                    string name = new System.Data.SqlClient.SqlConnectionStringBuilder(database.ConnectionString).InitialCatalog;
+                    var list = ImportsAndSettingsTests.Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "ChkDataBaseList");
+                    list.SetItemChecked(list.FindItem(name), true);
+                    // The folder is chosen in the folder dialog (Mono's own form: its dialog's path is set and the form answered); the
+                    // screen ends with its message.
+                    Assert.NotNull(SaleTests.Run(ImportsAndSettingsTests.Field<Button>(form, "btnStartBackup").PerformClick, DialogResult.OK, dialog =>
+                    {
+                        var browser = (FolderBrowserDialog)dialog.GetType().GetField("owner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                        browser.SelectedPath = folder;
+                        dialog.DialogResult = DialogResult.OK;
+                    }));
+                    form.Close();
+
+                    // One archive, holding the company's backup (and the attachments' one): its data.bak is a backup of this database.
+                    string archive = Directory.GetFiles(folder, "*.zip").Single();
+                    using (var zip = Ionic.Zip.ZipFile.Read(archive))
+                    {
+                        var entry = zip.Entries.Single(e => e.FileName.EndsWith("/data.bak"));
+                        entry.FileName = "data.bak";
+                        entry.Extract(folder);
+                    }
+                    using (var connection = new System.Data.SqlClient.SqlConnection(database.ConnectionString))
+                    using (var command = new System.Data.SqlClient.SqlCommand("RESTORE FILELISTONLY FROM DISK = @file", connection))
+                    {
+                        command.Parameters.AddWithValue("@file", Path.Combine(folder, "data.bak"));
+                        connection.Open();
+                        Assert.Equal(name, (string)command.ExecuteScalar(), ignoreCase: true);
+                    }
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]
