@@ -811,4 +811,76 @@ namespace AccountingSystemUI.Tests
             }
         }
     }
+    /// <summary>The batch deletes of the warehouse exits and receipts (issue 22), as the menu opens them for the admin.</summary>
+    public class WarehouseBatchDeleteTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+        private readonly SaleTests screens;
+
+        public WarehouseBatchDeleteTests(SaleCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>An exit of pens from the store to the buyer on the sale's exit screen (FrmExportProduct, its menu item of exits for sale).</summary>
+        private void ExitPens(FrmMain main, decimal count)
+        {
+            using (var screen = screens.Open<ExportProduct.FrmExportProduct>(main, ExportProduct.FrmExportProduct.IdRialRelatedToSaleFactor))
+            {
+                Assert.Null(SaleTests.Click(screen, "btnNew"));
+                SaleTests.PickBuyer(screen, database.Ali.Code);
+                var grid = SaleTests.Field<ExportProduct.DevGridExportProduct>(screen, "devGridExportProduct1");
+                Assert.Null(SaleTests.Run(() =>
+                {
+                    var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
+                    row.TblProductValueBuyArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
+                    row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
+                    row.Warehouse = database.Store.ID;
+                    row.MainValue = count;
+                }));
+                Assert.Null(SaleTests.Click(screen, "btnUpdate"));
+            }
+        }
+
+        /// <summary>
+        /// Two exits of the pens bought (three and two of ten) to the buyer are listed on the exits' batch delete screen
+        /// (FrmExportProductBatchDelete, its first kind, the exits for sale), both ticked and deleted: they are gone from the database
+        /// with their lines. (An exit for sale moves no stock of its own: the sale invoice does, FnProductMoves.)
+        /// </summary>
+        [Fact]
+        public void TheTickedExitsAreDeletedTogether()
+        {
+            using (var main = new FrmMain())
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new WarehouseScreensTests(database).BuyTenPens(main);
+                    ExitPens(main, 3);
+                    ExitPens(main, 2);
+                    Assert.Equal(2, db.tblProductValueBuys.Count());
+
+                    using (var screen = screens.Open<ExportProduct.FrmExportProductBatchDelete>(main, ExportProduct.FrmExportProductBatchDelete.Id))
+                    {
+                        Assert.Null(SaleTests.Click(screen, "btnProccess"));
+                        var view = SaleTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                        Assert.Equal(2, view.RowCount);
+                        var select = SaleTests.Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(screen, "_multiSelectManager");
+                        select.SelectRow(0, true);
+                        select.SelectRow(1, true);
+                        Assert.Empty(ImportsAndSettingsTests.RunUntil(SaleTests.Field<Button>(screen, "btnDelete").PerformClick, () => screen.Enabled && view.RowCount == 0));
+                    }
+                    using (var read = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    {
+                        Assert.Empty(read.tblProductValueBuys);
+                        Assert.Empty(read.tblProductValueBuyArticles);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueBuyArticle; DELETE FROM tblProductValueBuy; " +
+                        "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
+        }
+    }
 }

@@ -24,7 +24,7 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>Ten pens are bought from the supplier on the buy screen (from its menu id).</summary>
-        private void BuyTenPens(FrmMain main)
+        internal void BuyTenPens(FrmMain main)
         {
             using (var buy = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.Id))
             {
