@@ -10690,3 +10690,15 @@ $$;
 -- (BLLCommon.GenderType): male, female and a legal entity. The schema had none, and a new person could not be started.
 INSERT INTO dbo."tblGender" ("ID", "Name") VALUES ('6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 'مرد'),
   ('9582c530-d408-4ad9-b47e-199ae7897069', 'زن'), ('4709405f-432e-4a7b-b46e-1d7efc133cd0', 'حقوقی');
+-- Issue 22, the batch deletes of the warehouse receipts and exits (h-l22h).
+-- The stock ledger rebuilt after records are deleted together (Inventory.BatchDelete, the subsystems' delete): each record the
+-- ledger (tblInventory) names gets its stock lines again from the moves it still has, under its kind, as spInsertOrUpdateInventory
+-- writes them; a record that has no move left (deleted) keeps none.
+CREATE FUNCTION dbo."spUpdateInventory"() RETURNS int LANGUAGE plpgsql AS $$
+DECLARE r record;
+BEGIN
+  FOR r IN SELECT DISTINCT ON (i."SubsystemID") i."SubsystemID", i."SubsystemType" FROM dbo."tblInventory" i LOOP
+    PERFORM dbo."spInsertOrUpdateInventory"(r."SubsystemID", r."SubsystemType");
+  END LOOP;
+  RETURN 0;
+END $$;
