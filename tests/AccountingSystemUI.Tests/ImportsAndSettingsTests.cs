@@ -100,6 +100,45 @@ namespace AccountingSystemUI.Tests
             }
         }
     
+        /// <summary>
+        /// The automatic settings (FrmAutomaticSettings, from its menu id): the cashiers' defaults are saved by its OK button and read
+        /// back from the database by the screen opened again; automatic cashier coding turned off then clears them.
+        /// </summary>
+        [Fact]
+        public void TheCashiersAutomaticSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                Func<FrmAutomaticSettings, List<string>> save = screen =>
+                {
+                    var messages = RunUntil(Field<Button>(screen, "btnOK").PerformClick, () => screen.IsDisposed);
+                    ReadSettingsAgain();
+                    return messages;
+                };
+                var form = Open<FrmAutomaticSettings>(main, FrmAutomaticSettings.id);
+                Field<CheckBox>(form, "chbCashier").Checked = true;
+                Field<Control>(form, "txtDeficitLimit").Text = "5000";
+                Field<RadioButton>(form, "rdbAllPos").Checked = true;
+                Field<CheckBox>(form, "chbEnabledCashier").Checked = true;
+                Assert.Equal(new[] { "Information: " }, save(form).Select(m => m.Substring(0, 13)));
+
+                form = Open<FrmAutomaticSettings>(main, FrmAutomaticSettings.id);
+                Assert.True(Field<CheckBox>(form, "chbCashier").Checked);
+                Assert.Equal("5000", Field<Control>(form, "txtDeficitLimit").Text);
+                Assert.True(Field<RadioButton>(form, "rdbAllPos").Checked);
+                Assert.False(Field<RadioButton>(form, "rdbMannualPos").Checked);
+                Assert.True(Field<CheckBox>(form, "chbEnabledCashier").Checked);
+
+                Field<CheckBox>(form, "chbCashier").Checked = false;
+                save(form);
+                form = Open<FrmAutomaticSettings>(main, FrmAutomaticSettings.id);
+                Assert.Equal("0", Field<Control>(form, "txtDeficitLimit").Text);
+                Assert.False(Field<RadioButton>(form, "rdbAllPos").Checked);
+                Assert.False(Field<CheckBox>(form, "chbEnabledCashier").Checked);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void TheProductIndexesOfTheListAreDisabledOrTakenOffSale()
         {
