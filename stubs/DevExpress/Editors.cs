@@ -458,6 +458,8 @@ namespace DevExpress.XtraEditors
         public LookUpEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            // Its own binding context: editors given the same list each keep their own row (a shared context moves them together).
+            BindingContext = new BindingContext();
             Properties = new RepositoryItemLookUpEdit { Owner = this };
             Properties.BindingChanged += (s, e) => Bind();
         }

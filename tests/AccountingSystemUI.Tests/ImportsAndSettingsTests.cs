@@ -817,6 +817,79 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>
+        /// The dealer import's settings (FrmSettingsIranKhodro, from its menu id): the dealer account, the parts' and wages' products,
+        /// the supplier of its buy invoices, the warehouse and the reception's capacity and reception types and guarantee companies are
+        /// saved by its own button and read back by the screen opened again.
+        /// </summary>
+        [Fact]
+        public void TheDealerImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var parts = AddGroup("60", "قطعات ایران خودرو");
+                var wages = AddGroup("61", "اجرت ایران خودرو");
+                Guid warehouse = Guid.NewGuid(), supplier = Guid.NewGuid(), type = Guid.NewGuid();
+                Guid[] capacities = { Guid.NewGuid(), Guid.NewGuid() }, receptions = { Guid.NewGuid(), Guid.NewGuid() }, guarantors = { Guid.NewGuid(), Guid.NewGuid() };
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.tblWareHouseTypes.InsertOnSubmit(new tblWareHouseType { ID = type, Name = "" });
+                    db.tblWareHouses.InsertOnSubmit(new tblWareHouse { ID = warehouse, CompanyID = database.CompanyID, WareHouseTypeID = type, Name = "انبار قطعات",
+                        Code = 7, Address = "", Description = "", Logo = new System.Data.Linq.Binary(new byte[0]), IsActive = true });
+                    db.tblProductSuppliers.InsertOnSubmit(new tblProductSupplier { ID = supplier, CompanyID = database.CompanyID, CodingID = Guid.NewGuid(),
+                        PersonID = Guid.NewGuid(), Code = 31, Name = "ایران خودرو", LastName = "" });
+                    db.SubmitChanges();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        db.ExecuteCommand("INSERT INTO tblCapacityType (ID, CapacityType, IsDefault) VALUES ({0}, {1}, 0)", capacities[i], "ظرفیت " + i);
+                        db.ExecuteCommand("INSERT INTO tblReceptionType (ID, ReceptionType, IsDefault, IsGuarantee) VALUES ({0}, {1}, 0, {2})", receptions[i], "پذیرش " + i, i == 0);
+                        db.ExecuteCommand("INSERT INTO tblGuaranteeCompany (ID, Name, CodingID, BuyerTyperID, IsRefusal, PersonTypeID) VALUES ({0}, {1}, {2}, 1, 0, 1)",
+                            guarantors[i], "گارانتی " + i, Guid.NewGuid());
+                    }
+                }
+                Action<Form, string, object> edit = (screen, name, value) =>
+                {
+                    var control = Field<Control>(screen, name);
+                    control.GetType().GetProperty("EditValue").SetValue(control, value);
+                };
+                Func<Form, string, object> valueOf = (screen, name) =>
+                {
+                    var control = Field<Control>(screen, name);
+                    return control.GetType().GetProperty("EditValue").GetValue(control);
+                };
+
+                var form = ImportsAndSettingsTests.Open<FrmSettingsIranKhodro>(main, FrmSettingsIranKhodro.Id);
+                Field<Control>(form, "txtAgency").Text = "4021";
+                Field<Control>(form, "txtUsername").Text = "dealer";
+                Field<Control>(form, "txtPassword").Text = "secret";
+                Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct = parts;
+                Field<WarehouseUI.SelectProduct>(form, "selectProductForWage").SelectedCurrentProduct = wages;
+                var suppliers = Field<Control>(form, "selectSupplierNew1");
+                suppliers.GetType().GetProperty("SelectedValue").SetValue(suppliers, ProductSupplier.SelectById(supplier));
+                edit(form, "cmbWarehouse", warehouse);
+                edit(form, "cmbCapacityTypeGuarantee", capacities[0]);
+                edit(form, "cmbCapacityTypeFree", capacities[1]);
+                edit(form, "cmbReceptionTypeGuarantee", receptions[0]);
+                edit(form, "cmbReceptionTypeFree", receptions[1]);
+                edit(form, "cmbGuaranteeCompanyForPieces", guarantors[0]);
+                edit(form, "cmbGuaranteeEmdadKhodroForPieces", guarantors[1]);
+                edit(form, "cmbGuaranteeCompanyForWages", guarantors[0]);
+                edit(form, "cmbGuaranteeEmdadKhodroForWages", guarantors[1]);
+
+                form = SaveAndOpenAgain(main, form, FrmSettingsIranKhodro.Id);
+                Assert.Equal(("4021", "dealer", "secret"), (Field<Control>(form, "txtAgency").Text, Field<Control>(form, "txtUsername").Text, Field<Control>(form, "txtPassword").Text));
+                Assert.Equal(parts.ID, Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct?.ID);
+                Assert.Equal(wages.ID, Field<WarehouseUI.SelectProduct>(form, "selectProductForWage").SelectedCurrentProduct?.ID);
+                suppliers = Field<Control>(form, "selectSupplierNew1");
+                Assert.Equal(supplier, ((BLL.AuxClasses.AuxProductSupplier)suppliers.GetType().GetProperty("SelectedValue").GetValue(suppliers)).ID);
+                Assert.Equal(new object[] { warehouse, capacities[0], capacities[1], receptions[0], receptions[1], guarantors[0], guarantors[1], guarantors[0], guarantors[1] },
+                    new[] { "cmbWarehouse", "cmbCapacityTypeGuarantee", "cmbCapacityTypeFree", "cmbReceptionTypeGuarantee", "cmbReceptionTypeFree",
+                        "cmbGuaranteeCompanyForPieces", "cmbGuaranteeEmdadKhodroForPieces", "cmbGuaranteeCompanyForWages", "cmbGuaranteeEmdadKhodroForWages" }
+                        .Select(name => valueOf(form, name)));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void TheWebShopsSettingsAreSavedAndReadBack()
         {
