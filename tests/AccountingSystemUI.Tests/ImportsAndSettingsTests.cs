@@ -956,6 +956,45 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// The receipts' batch delete (ValueReceipt.BatchDelete, what FrmImportProductBatchDelete's delete runs) of a buy's value receipt:
+        /// it goes with the buy receipt made from it and that receipt's stock lines, the stock ledger rebuilt (spUpdateInventory). The
+        /// screen itself lists none: its receipt kinds are another version's, which no receipt has (README).
+        /// </summary>
+        [Fact]
+        public void ABuysValueReceiptIsDeletedWithItsBuyReceiptAndItsStockLines()
+        {
+            using (var main = new FrmMain())
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new WarehouseScreensTests(database).BuyTenPens(main);
+                    var buy = db.tblProductValueReceipts.Single();
+                    // Its stock lines, as a receipt's save writes them (ProductValueReceipt.Insert; the buy screen's save writes none).
+                    db.ExecuteCommand("EXEC spInsertOrUpdateInventory {0}, 9", buy.ID);
+                    Assert.NotEmpty(db.tblInventories.Where(i => i.SubsystemID == buy.ID));
+                    var receipt = Guid.NewGuid();
+                    db.ExecuteCommand("INSERT INTO tblValueReceipt (ID, ValueReceiptIndex, ValueReceiptNumber, ValueReceiptDate, CreateDate, CreatorUserID, " +
+                        "isRialReceipt, Type, SummaryType) VALUES ({0}, 1, '1', {1}, 0, {2}, 0, {3}, 0)", receipt, buy.ValueReceiptDate, Guid.Empty,
+                        (int)BLL.EnumList.ImportProductType.RelatedToBuyFactor);
+                    db.ExecuteCommand("UPDATE tblProductValueReceipt SET ValueReceiptID = {0} WHERE ID = {1}", receipt, buy.ID);
+
+                    Assert.Empty(ValueReceipt.BatchDelete(new List<Guid> { receipt }, BLL.EnumList.ImportProductType.RelatedToBuyFactor,
+                        CommonMethods.LogedInUser, CommonMethods.CurrentFinancialYear).Result);
+                    using (var read = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    {
+                        Assert.Empty(read.tblValueReceipts);
+                        Assert.Empty(read.tblProductValueReceipts);
+                        Assert.Empty(read.tblProductValueReceiptArticles);
+                        Assert.Empty(read.tblInventories);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblInventory; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblValueReceipt");
+                }
+        }
+
+        /// <summary>
         /// Two exits of the pens bought (three and two of ten) to the buyer are listed on the exits' batch delete screen
         /// (FrmExportProductBatchDelete, its first kind, the exits for sale), both ticked and deleted: they are gone from the database
         /// with their lines. (An exit for sale moves no stock of its own: the sale invoice does, FnProductMoves.)
