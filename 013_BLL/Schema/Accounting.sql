@@ -10749,3 +10749,15 @@ CREATE VIEW dbo."View_ProductValueReturnArticle" AS
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = a."Measurement2Id"
   LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterForProductID"
   LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID";
+-- Issue 22, the batch deletes of the warehouse receipts and exits (h-l22h).
+-- The stock ledger rebuilt after records are deleted together (Inventory.BatchDelete, the subsystems' delete): each record the
+-- ledger (tblInventory) names gets its stock lines again from the moves it still has, under its kind, as spInsertOrUpdateInventory
+-- writes them; a record that has no move left (deleted) keeps none.
+CREATE FUNCTION dbo."spUpdateInventory"() RETURNS int LANGUAGE plpgsql AS $$
+DECLARE r record;
+BEGIN
+  FOR r IN SELECT DISTINCT ON (i."SubsystemID") i."SubsystemID", i."SubsystemType" FROM dbo."tblInventory" i LOOP
+    PERFORM dbo."spInsertOrUpdateInventory"(r."SubsystemID", r."SubsystemType");
+  END LOOP;
+  RETURN 0;
+END $$;

@@ -100,6 +100,45 @@ namespace AccountingSystemUI.Tests
             }
         }
     
+        /// <summary>
+        /// The automatic settings (FrmAutomaticSettings, from its menu id): the cashiers' defaults are saved by its OK button and read
+        /// back from the database by the screen opened again; automatic cashier coding turned off then clears them.
+        /// </summary>
+        [Fact]
+        public void TheCashiersAutomaticSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = SignInToMain())
+            {
+                Func<FrmAutomaticSettings, List<string>> save = screen =>
+                {
+                    var messages = RunUntil(Field<Button>(screen, "btnOK").PerformClick, () => screen.IsDisposed);
+                    ReadSettingsAgain();
+                    return messages;
+                };
+                var form = Open<FrmAutomaticSettings>(main, FrmAutomaticSettings.id);
+                Field<CheckBox>(form, "chbCashier").Checked = true;
+                Field<Control>(form, "txtDeficitLimit").Text = "5000";
+                Field<RadioButton>(form, "rdbAllPos").Checked = true;
+                Field<CheckBox>(form, "chbEnabledCashier").Checked = true;
+                Assert.Equal(new[] { "Information: " }, save(form).Select(m => m.Substring(0, 13)));
+
+                form = Open<FrmAutomaticSettings>(main, FrmAutomaticSettings.id);
+                Assert.True(Field<CheckBox>(form, "chbCashier").Checked);
+                Assert.Equal("5000", Field<Control>(form, "txtDeficitLimit").Text);
+                Assert.True(Field<RadioButton>(form, "rdbAllPos").Checked);
+                Assert.False(Field<RadioButton>(form, "rdbMannualPos").Checked);
+                Assert.True(Field<CheckBox>(form, "chbEnabledCashier").Checked);
+
+                Field<CheckBox>(form, "chbCashier").Checked = false;
+                save(form);
+                form = Open<FrmAutomaticSettings>(main, FrmAutomaticSettings.id);
+                Assert.Equal("0", Field<Control>(form, "txtDeficitLimit").Text);
+                Assert.False(Field<RadioButton>(form, "rdbAllPos").Checked);
+                Assert.False(Field<CheckBox>(form, "chbEnabledCashier").Checked);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void TheProductIndexesOfTheListAreDisabledOrTakenOffSale()
         {
@@ -778,6 +817,79 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>
+        /// The dealer import's settings (FrmSettingsIranKhodro, from its menu id): the dealer account, the parts' and wages' products,
+        /// the supplier of its buy invoices, the warehouse and the reception's capacity and reception types and guarantee companies are
+        /// saved by its own button and read back by the screen opened again.
+        /// </summary>
+        [Fact]
+        public void TheDealerImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var parts = AddGroup("60", "قطعات ایران خودرو");
+                var wages = AddGroup("61", "اجرت ایران خودرو");
+                Guid warehouse = Guid.NewGuid(), supplier = Guid.NewGuid(), type = Guid.NewGuid();
+                Guid[] capacities = { Guid.NewGuid(), Guid.NewGuid() }, receptions = { Guid.NewGuid(), Guid.NewGuid() }, guarantors = { Guid.NewGuid(), Guid.NewGuid() };
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    db.tblWareHouseTypes.InsertOnSubmit(new tblWareHouseType { ID = type, Name = "" });
+                    db.tblWareHouses.InsertOnSubmit(new tblWareHouse { ID = warehouse, CompanyID = database.CompanyID, WareHouseTypeID = type, Name = "انبار قطعات",
+                        Code = 7, Address = "", Description = "", Logo = new System.Data.Linq.Binary(new byte[0]), IsActive = true });
+                    db.tblProductSuppliers.InsertOnSubmit(new tblProductSupplier { ID = supplier, CompanyID = database.CompanyID, CodingID = Guid.NewGuid(),
+                        PersonID = Guid.NewGuid(), Code = 31, Name = "ایران خودرو", LastName = "" });
+                    db.SubmitChanges();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        db.ExecuteCommand("INSERT INTO tblCapacityType (ID, CapacityType, IsDefault) VALUES ({0}, {1}, 0)", capacities[i], "ظرفیت " + i);
+                        db.ExecuteCommand("INSERT INTO tblReceptionType (ID, ReceptionType, IsDefault, IsGuarantee) VALUES ({0}, {1}, 0, {2})", receptions[i], "پذیرش " + i, i == 0);
+                        db.ExecuteCommand("INSERT INTO tblGuaranteeCompany (ID, Name, CodingID, BuyerTyperID, IsRefusal, PersonTypeID) VALUES ({0}, {1}, {2}, 1, 0, 1)",
+                            guarantors[i], "گارانتی " + i, Guid.NewGuid());
+                    }
+                }
+                Action<Form, string, object> edit = (screen, name, value) =>
+                {
+                    var control = Field<Control>(screen, name);
+                    control.GetType().GetProperty("EditValue").SetValue(control, value);
+                };
+                Func<Form, string, object> valueOf = (screen, name) =>
+                {
+                    var control = Field<Control>(screen, name);
+                    return control.GetType().GetProperty("EditValue").GetValue(control);
+                };
+
+                var form = ImportsAndSettingsTests.Open<FrmSettingsIranKhodro>(main, FrmSettingsIranKhodro.Id);
+                Field<Control>(form, "txtAgency").Text = "4021";
+                Field<Control>(form, "txtUsername").Text = "dealer";
+                Field<Control>(form, "txtPassword").Text = "secret";
+                Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct = parts;
+                Field<WarehouseUI.SelectProduct>(form, "selectProductForWage").SelectedCurrentProduct = wages;
+                var suppliers = Field<Control>(form, "selectSupplierNew1");
+                suppliers.GetType().GetProperty("SelectedValue").SetValue(suppliers, ProductSupplier.SelectById(supplier));
+                edit(form, "cmbWarehouse", warehouse);
+                edit(form, "cmbCapacityTypeGuarantee", capacities[0]);
+                edit(form, "cmbCapacityTypeFree", capacities[1]);
+                edit(form, "cmbReceptionTypeGuarantee", receptions[0]);
+                edit(form, "cmbReceptionTypeFree", receptions[1]);
+                edit(form, "cmbGuaranteeCompanyForPieces", guarantors[0]);
+                edit(form, "cmbGuaranteeEmdadKhodroForPieces", guarantors[1]);
+                edit(form, "cmbGuaranteeCompanyForWages", guarantors[0]);
+                edit(form, "cmbGuaranteeEmdadKhodroForWages", guarantors[1]);
+
+                form = SaveAndOpenAgain(main, form, FrmSettingsIranKhodro.Id);
+                Assert.Equal(("4021", "dealer", "secret"), (Field<Control>(form, "txtAgency").Text, Field<Control>(form, "txtUsername").Text, Field<Control>(form, "txtPassword").Text));
+                Assert.Equal(parts.ID, Field<WarehouseUI.SelectProduct>(form, "selectProductForPiece").SelectedCurrentProduct?.ID);
+                Assert.Equal(wages.ID, Field<WarehouseUI.SelectProduct>(form, "selectProductForWage").SelectedCurrentProduct?.ID);
+                suppliers = Field<Control>(form, "selectSupplierNew1");
+                Assert.Equal(supplier, ((BLL.AuxClasses.AuxProductSupplier)suppliers.GetType().GetProperty("SelectedValue").GetValue(suppliers)).ID);
+                Assert.Equal(new object[] { warehouse, capacities[0], capacities[1], receptions[0], receptions[1], guarantors[0], guarantors[1], guarantors[0], guarantors[1] },
+                    new[] { "cmbWarehouse", "cmbCapacityTypeGuarantee", "cmbCapacityTypeFree", "cmbReceptionTypeGuarantee", "cmbReceptionTypeFree",
+                        "cmbGuaranteeCompanyForPieces", "cmbGuaranteeEmdadKhodroForPieces", "cmbGuaranteeCompanyForWages", "cmbGuaranteeEmdadKhodroForWages" }
+                        .Select(name => valueOf(form, name)));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void TheWebShopsSettingsAreSavedAndReadBack()
         {
@@ -809,6 +921,117 @@ namespace AccountingSystemUI.Tests
                     Field<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chlOrderStates").CheckedItems.Cast<OrderStatusModel>().Select(o => o.Value));
                 form.Close();
             }
+        }
+    }
+    /// <summary>The batch deletes of the warehouse exits and receipts (issue 22), as the menu opens them for the admin.</summary>
+    public class WarehouseBatchDeleteTests : IClassFixture<SaleCompany>
+    {
+        private readonly SaleCompany database;
+        private readonly SaleTests screens;
+
+        public WarehouseBatchDeleteTests(SaleCompany database)
+        {
+            this.database = database;
+            screens = new SaleTests(database);
+        }
+
+        /// <summary>An exit of pens from the store to the buyer on the sale's exit screen (FrmExportProduct, its menu item of exits for sale).</summary>
+        private void ExitPens(FrmMain main, decimal count)
+        {
+            using (var screen = screens.Open<ExportProduct.FrmExportProduct>(main, ExportProduct.FrmExportProduct.IdRialRelatedToSaleFactor))
+            {
+                Assert.Null(SaleTests.Click(screen, "btnNew"));
+                SaleTests.PickBuyer(screen, database.Ali.Code);
+                var grid = SaleTests.Field<ExportProduct.DevGridExportProduct>(screen, "devGridExportProduct1");
+                Assert.Null(SaleTests.Run(() =>
+                {
+                    var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
+                    row.TblProductValueBuyArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
+                    row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
+                    row.Warehouse = database.Store.ID;
+                    row.MainValue = count;
+                }));
+                Assert.Null(SaleTests.Click(screen, "btnUpdate"));
+            }
+        }
+
+        /// <summary>
+        /// The receipts' batch delete (ValueReceipt.BatchDelete, what FrmImportProductBatchDelete's delete runs) of a buy's value receipt:
+        /// it goes with the buy receipt made from it and that receipt's stock lines, the stock ledger rebuilt (spUpdateInventory). The
+        /// screen itself lists none: its receipt kinds are another version's, which no receipt has (README).
+        /// </summary>
+        [Fact]
+        public void ABuysValueReceiptIsDeletedWithItsBuyReceiptAndItsStockLines()
+        {
+            using (var main = new FrmMain())
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new WarehouseScreensTests(database).BuyTenPens(main);
+                    var buy = db.tblProductValueReceipts.Single();
+                    // Its stock lines, as a receipt's save writes them (ProductValueReceipt.Insert; the buy screen's save writes none).
+                    db.ExecuteCommand("EXEC spInsertOrUpdateInventory {0}, 9", buy.ID);
+                    Assert.NotEmpty(db.tblInventories.Where(i => i.SubsystemID == buy.ID));
+                    var receipt = Guid.NewGuid();
+                    db.ExecuteCommand("INSERT INTO tblValueReceipt (ID, ValueReceiptIndex, ValueReceiptNumber, ValueReceiptDate, CreateDate, CreatorUserID, " +
+                        "isRialReceipt, Type, SummaryType) VALUES ({0}, 1, '1', {1}, 0, {2}, 0, {3}, 0)", receipt, buy.ValueReceiptDate, Guid.Empty,
+                        (int)BLL.EnumList.ImportProductType.RelatedToBuyFactor);
+                    db.ExecuteCommand("UPDATE tblProductValueReceipt SET ValueReceiptID = {0} WHERE ID = {1}", receipt, buy.ID);
+
+                    Assert.Empty(ValueReceipt.BatchDelete(new List<Guid> { receipt }, BLL.EnumList.ImportProductType.RelatedToBuyFactor,
+                        CommonMethods.LogedInUser, CommonMethods.CurrentFinancialYear).Result);
+                    using (var read = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    {
+                        Assert.Empty(read.tblValueReceipts);
+                        Assert.Empty(read.tblProductValueReceipts);
+                        Assert.Empty(read.tblProductValueReceiptArticles);
+                        Assert.Empty(read.tblInventories);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblInventory; DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt; DELETE FROM tblValueReceipt");
+                }
+        }
+
+        /// <summary>
+        /// Two exits of the pens bought (three and two of ten) to the buyer are listed on the exits' batch delete screen
+        /// (FrmExportProductBatchDelete, its first kind, the exits for sale), both ticked and deleted: they are gone from the database
+        /// with their lines. (An exit for sale moves no stock of its own: the sale invoice does, FnProductMoves.)
+        /// </summary>
+        [Fact]
+        public void TheTickedExitsAreDeletedTogether()
+        {
+            using (var main = new FrmMain())
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    new WarehouseScreensTests(database).BuyTenPens(main);
+                    ExitPens(main, 3);
+                    ExitPens(main, 2);
+                    Assert.Equal(2, db.tblProductValueBuys.Count());
+
+                    using (var screen = screens.Open<ExportProduct.FrmExportProductBatchDelete>(main, ExportProduct.FrmExportProductBatchDelete.Id))
+                    {
+                        Assert.Null(SaleTests.Click(screen, "btnProccess"));
+                        var view = SaleTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                        Assert.Equal(2, view.RowCount);
+                        var select = SaleTests.Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(screen, "_multiSelectManager");
+                        select.SelectRow(0, true);
+                        select.SelectRow(1, true);
+                        Assert.Empty(ImportsAndSettingsTests.RunUntil(SaleTests.Field<Button>(screen, "btnDelete").PerformClick, () => screen.Enabled && view.RowCount == 0));
+                    }
+                    using (var read = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    {
+                        Assert.Empty(read.tblProductValueBuys);
+                        Assert.Empty(read.tblProductValueBuyArticles);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductValueBuyArticle; DELETE FROM tblProductValueBuy; " +
+                        "DELETE FROM tblProductValueReceiptArticle; DELETE FROM tblProductValueReceipt");
+                }
         }
     }
 }
