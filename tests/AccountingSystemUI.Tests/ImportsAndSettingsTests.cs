@@ -817,6 +817,39 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>The dealer's supplier and two each of the reception's capacity types, reception types (the first a guarantee's) and guarantee companies.</summary>
+        private (Guid supplier, Guid[] capacities, Guid[] receptions, Guid[] guarantors) AddDealerLookups(long code, string dealer)
+        {
+            Guid supplier = Guid.NewGuid();
+            Guid[] capacities = { Guid.NewGuid(), Guid.NewGuid() }, receptions = { Guid.NewGuid(), Guid.NewGuid() }, guarantors = { Guid.NewGuid(), Guid.NewGuid() };
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+            {
+                db.tblProductSuppliers.InsertOnSubmit(new tblProductSupplier { ID = supplier, CompanyID = database.CompanyID, CodingID = Guid.NewGuid(),
+                    PersonID = Guid.NewGuid(), Code = code, Name = dealer, LastName = "" });
+                db.SubmitChanges();
+                for (int i = 0; i < 2; i++)
+                {
+                    db.ExecuteCommand("INSERT INTO tblCapacityType (ID, CapacityType, IsDefault) VALUES ({0}, {1}, 0)", capacities[i], "ظرفیت " + dealer + i);
+                    db.ExecuteCommand("INSERT INTO tblReceptionType (ID, ReceptionType, IsDefault, IsGuarantee) VALUES ({0}, {1}, 0, {2})", receptions[i], "پذیرش " + dealer + i, i == 0);
+                    db.ExecuteCommand("INSERT INTO tblGuaranteeCompany (ID, Name, CodingID, BuyerTyperID, IsRefusal, PersonTypeID) VALUES ({0}, {1}, {2}, 1, 0, 1)",
+                        guarantors[i], "گارانتی " + dealer + i, Guid.NewGuid());
+                }
+            }
+            return (supplier, capacities, receptions, guarantors);
+        }
+
+        private static void Edit(Form screen, string name, object value)
+        {
+            var control = Field<Control>(screen, name);
+            control.GetType().GetProperty("EditValue").SetValue(control, value);
+        }
+
+        private static object ValueOf(Form screen, string name)
+        {
+            var control = Field<Control>(screen, name);
+            return control.GetType().GetProperty("EditValue").GetValue(control);
+        }
+
         /// <summary>
         /// The dealer import's settings (FrmSettingsIranKhodro, from its menu id): the dealer account, the parts' and wages' products,
         /// the supplier of its buy invoices, the warehouse and the reception's capacity and reception types and guarantee companies are
@@ -829,34 +862,15 @@ namespace AccountingSystemUI.Tests
             {
                 var parts = AddGroup("60", "قطعات ایران خودرو");
                 var wages = AddGroup("61", "اجرت ایران خودرو");
-                Guid warehouse = Guid.NewGuid(), supplier = Guid.NewGuid(), type = Guid.NewGuid();
-                Guid[] capacities = { Guid.NewGuid(), Guid.NewGuid() }, receptions = { Guid.NewGuid(), Guid.NewGuid() }, guarantors = { Guid.NewGuid(), Guid.NewGuid() };
+                Guid warehouse = Guid.NewGuid(), type = Guid.NewGuid();
+                var (supplier, capacities, receptions, guarantors) = AddDealerLookups(31, "ایران خودرو");
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                 {
                     db.tblWareHouseTypes.InsertOnSubmit(new tblWareHouseType { ID = type, Name = "" });
                     db.tblWareHouses.InsertOnSubmit(new tblWareHouse { ID = warehouse, CompanyID = database.CompanyID, WareHouseTypeID = type, Name = "انبار قطعات",
                         Code = 7, Address = "", Description = "", Logo = new System.Data.Linq.Binary(new byte[0]), IsActive = true });
-                    db.tblProductSuppliers.InsertOnSubmit(new tblProductSupplier { ID = supplier, CompanyID = database.CompanyID, CodingID = Guid.NewGuid(),
-                        PersonID = Guid.NewGuid(), Code = 31, Name = "ایران خودرو", LastName = "" });
                     db.SubmitChanges();
-                    for (int i = 0; i < 2; i++)
-                    {
-                        db.ExecuteCommand("INSERT INTO tblCapacityType (ID, CapacityType, IsDefault) VALUES ({0}, {1}, 0)", capacities[i], "ظرفیت " + i);
-                        db.ExecuteCommand("INSERT INTO tblReceptionType (ID, ReceptionType, IsDefault, IsGuarantee) VALUES ({0}, {1}, 0, {2})", receptions[i], "پذیرش " + i, i == 0);
-                        db.ExecuteCommand("INSERT INTO tblGuaranteeCompany (ID, Name, CodingID, BuyerTyperID, IsRefusal, PersonTypeID) VALUES ({0}, {1}, {2}, 1, 0, 1)",
-                            guarantors[i], "گارانتی " + i, Guid.NewGuid());
-                    }
                 }
-                Action<Form, string, object> edit = (screen, name, value) =>
-                {
-                    var control = Field<Control>(screen, name);
-                    control.GetType().GetProperty("EditValue").SetValue(control, value);
-                };
-                Func<Form, string, object> valueOf = (screen, name) =>
-                {
-                    var control = Field<Control>(screen, name);
-                    return control.GetType().GetProperty("EditValue").GetValue(control);
-                };
 
                 var form = ImportsAndSettingsTests.Open<FrmSettingsIranKhodro>(main, FrmSettingsIranKhodro.Id);
                 Field<Control>(form, "txtAgency").Text = "4021";
@@ -866,15 +880,15 @@ namespace AccountingSystemUI.Tests
                 Field<WarehouseUI.SelectProduct>(form, "selectProductForWage").SelectedCurrentProduct = wages;
                 var suppliers = Field<Control>(form, "selectSupplierNew1");
                 suppliers.GetType().GetProperty("SelectedValue").SetValue(suppliers, ProductSupplier.SelectById(supplier));
-                edit(form, "cmbWarehouse", warehouse);
-                edit(form, "cmbCapacityTypeGuarantee", capacities[0]);
-                edit(form, "cmbCapacityTypeFree", capacities[1]);
-                edit(form, "cmbReceptionTypeGuarantee", receptions[0]);
-                edit(form, "cmbReceptionTypeFree", receptions[1]);
-                edit(form, "cmbGuaranteeCompanyForPieces", guarantors[0]);
-                edit(form, "cmbGuaranteeEmdadKhodroForPieces", guarantors[1]);
-                edit(form, "cmbGuaranteeCompanyForWages", guarantors[0]);
-                edit(form, "cmbGuaranteeEmdadKhodroForWages", guarantors[1]);
+                Edit(form, "cmbWarehouse", warehouse);
+                Edit(form, "cmbCapacityTypeGuarantee", capacities[0]);
+                Edit(form, "cmbCapacityTypeFree", capacities[1]);
+                Edit(form, "cmbReceptionTypeGuarantee", receptions[0]);
+                Edit(form, "cmbReceptionTypeFree", receptions[1]);
+                Edit(form, "cmbGuaranteeCompanyForPieces", guarantors[0]);
+                Edit(form, "cmbGuaranteeEmdadKhodroForPieces", guarantors[1]);
+                Edit(form, "cmbGuaranteeCompanyForWages", guarantors[0]);
+                Edit(form, "cmbGuaranteeEmdadKhodroForWages", guarantors[1]);
 
                 form = SaveAndOpenAgain(main, form, FrmSettingsIranKhodro.Id);
                 Assert.Equal(("4021", "dealer", "secret"), (Field<Control>(form, "txtAgency").Text, Field<Control>(form, "txtUsername").Text, Field<Control>(form, "txtPassword").Text));
@@ -885,7 +899,49 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(new object[] { warehouse, capacities[0], capacities[1], receptions[0], receptions[1], guarantors[0], guarantors[1], guarantors[0], guarantors[1] },
                     new[] { "cmbWarehouse", "cmbCapacityTypeGuarantee", "cmbCapacityTypeFree", "cmbReceptionTypeGuarantee", "cmbReceptionTypeFree",
                         "cmbGuaranteeCompanyForPieces", "cmbGuaranteeEmdadKhodroForPieces", "cmbGuaranteeCompanyForWages", "cmbGuaranteeEmdadKhodroForWages" }
-                        .Select(name => valueOf(form, name)));
+                        .Select(name => ValueOf(form, name)));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// The Saipa dealer import's settings (FrmSettingsSaipaYadak, from its menu id): the dealer account, the parts', wages' and
+        /// outside works' products and their franchise products, the supplier, the reception's types and the guarantee, recall and
+        /// orange-card companies are saved by its own button (not while a required box is empty) and read back by the screen opened again.
+        /// </summary>
+        [Fact]
+        public void TheSaipaDealerImportsSettingsAreSavedAndReadBack()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                var products = new[] { "قطعات", "اجرت", "کار خارج", "قطعات فرانشیز", "اجرت فرانشیز", "کار خارج فرانشیز" }.Select((name, i) => AddGroup("7" + i, name + " سایپا")).ToArray();
+                var (supplier, capacities, receptions, guarantors) = AddDealerLookups(32, "سایپا");
+                var pickers = new[] { "selectProductForPiece", "selectProductForWage", "selectProductForExternal",
+                    "selectProductForPiecesFranchise", "selectProductForWageFranchise", "selectProductForExternalFranchise" };
+                var combos = new[] { "cmbCapacityTypeGuarantee", "cmbCapacityTypeFree", "cmbReceptionTypeGuarantee", "cmbReceptionTypeFree",
+                    "cmbGuaranteeCompanyForPieces", "cmbGuaranteeCompanyForWages", "cmbGuaranteeCompanyForExternalWorks", "cmbRecallCompanyForWages", "cmbNaranjeCardCompanyForPieces" };
+                var values = new object[] { capacities[0], capacities[1], receptions[0], receptions[1], guarantors[0], guarantors[1], guarantors[0], guarantors[1], guarantors[0] };
+
+                var form = ImportsAndSettingsTests.Open<ImportFromOther.FrmSettingsSaipaYadak>(main, ImportFromOther.FrmSettingsSaipaYadak.Id);
+                // Saved with its required boxes empty, it tells so and stays open.
+                Assert.StartsWith("Error: ", Assert.Single(RunUntil(Field<Button>(form, "btnInsert").PerformClick, () => true)));
+                Assert.False(form.IsDisposed);
+                Field<Control>(form, "txtUsername").Text = "saipa-dealer";
+                Field<Control>(form, "txtPassword").Text = "saipa-pass";
+                for (int i = 0; i < pickers.Length; i++)
+                    Field<WarehouseUI.SelectProduct>(form, pickers[i]).SelectedCurrentProduct = products[i];
+                var suppliers = Field<Control>(form, "selectSupplierNew1");
+                suppliers.GetType().GetProperty("SelectedValue").SetValue(suppliers, ProductSupplier.SelectById(supplier));
+                for (int i = 0; i < combos.Length; i++)
+                    Edit(form, combos[i], values[i]);
+
+                form = SaveAndOpenAgain(main, form, ImportFromOther.FrmSettingsSaipaYadak.Id);
+                Assert.Equal(("saipa-dealer", "saipa-pass"), (Field<Control>(form, "txtUsername").Text, Field<Control>(form, "txtPassword").Text));
+                Assert.Equal(products.Select(p => (Guid?)p.ID), pickers.Select(name => Field<WarehouseUI.SelectProduct>(form, name).SelectedCurrentProduct?.ID));
+                suppliers = Field<Control>(form, "selectSupplierNew1");
+                Assert.Equal(supplier, ((BLL.AuxClasses.AuxProductSupplier)suppliers.GetType().GetProperty("SelectedValue").GetValue(suppliers)).ID);
+                Assert.Equal(values, combos.Select(name => ValueOf(form, name)));
+                Assert.Null(ValueOf(form, "cmbRecallCompanyForPieces"));
                 form.Close();
             }
         }

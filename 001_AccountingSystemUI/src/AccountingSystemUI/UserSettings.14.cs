@@ -24,10 +24,10 @@ namespace AccountingSystemUI
                 // missing at once cannot both reach the Add below for the same key.
                 lock (cache_Value) if (cache_Value.ContainsKey(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057452))) return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057452)];
                     else try {
-                            Guid? id = null;
-                            // The lookup matches each setting row by ID against the local id.
+                            Guid? id = Settings_SaipaCapacityTypeGuaranteeID;
+                            // The lookup matches each setting row by its operation id, as the setter saves it.
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Two marker strings and the empty string are rejected before caching,
                             // so an unset row reads as null. ToLower runs before IsNullOrEmpty, so
@@ -57,9 +57,9 @@ namespace AccountingSystemUI
                 // Same read pattern as SaipaCapacityTypeGuaranteeID, under its own cache key.
                 lock (cache_Value) if (cache_Value.ContainsKey(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057564))) return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057564)];
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaCapacityTypeFreeID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Only a value that parses is cached. A failed parse ends in the
                             // catch, caches nothing, and the next read tries the table again.
@@ -81,9 +81,9 @@ namespace AccountingSystemUI
                 // Same read pattern as the other settings, under its own cache key.
                 lock (cache_Value) if (cache_Value.ContainsKey(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057660))) return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057660)];
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaReceptionTypeGuaranteeID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // A null result is never cached, so while this setting is unset every
                             // read goes back to the settings list.
@@ -105,9 +105,9 @@ namespace AccountingSystemUI
                 // Same read pattern as the other settings, under its own cache key.
                 lock (cache_Value) if (cache_Value.ContainsKey(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057770))) return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057770)];
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaReceptionTypeFreeID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Parse failures and rejected markers both leave the cache untouched
                             // and return null.
@@ -135,9 +135,9 @@ namespace AccountingSystemUI
             return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057864)];
             }
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaGuaranteeCompanyForPiecesID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // The conditions are not wrapped in an extra pair of parentheses here.
                             // Since the operators are all &&, the result is the same as in the
@@ -160,9 +160,9 @@ namespace AccountingSystemUI
                 // Same read pattern as the other settings, under its own cache key.
                 lock (cache_Value) if (cache_Value.ContainsKey(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057988))) return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1057988)];
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaGuaranteeCompanyForWagesID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Empty, marker and unparseable values all read as null, and none of
                             // them is cached.
@@ -187,9 +187,9 @@ namespace AccountingSystemUI
             return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058114)];
             }
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaGuaranteeCompanyForExternalWorksID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Only a successfully parsed Guid enters the cache.
                             if ((value != null) && (value.Value.ToLower() != c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1023772)) && (value.Value.ToLower() != c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1028614)) && !string.IsNullOrEmpty(value.Value)) cache_Value.Add(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058114), value.Value.To<Guid>());
@@ -214,9 +214,9 @@ namespace AccountingSystemUI
             return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058258)];
             }
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaRecallCompanyForPiecesID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // A null Value throws in ToLower, and the catch returns null.
                             if ((value != null) && (value.Value.ToLower() != c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1023772)) && (value.Value.ToLower() != c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1028614)) && !string.IsNullOrEmpty(value.Value)) cache_Value.Add(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058258), value.Value.To<Guid>());
@@ -240,9 +240,9 @@ namespace AccountingSystemUI
             return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058376)];
             }
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaRecallCompanyForWagesID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Rejected or unparseable values are not cached, so they are re-read
                             // on every access.
@@ -267,9 +267,9 @@ namespace AccountingSystemUI
             return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058496)];
             }
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaRecallCompanyForExternalWorksID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Only a parsed Guid is cached. Any exception returns null.
                             if ((value != null) && (value.Value.ToLower() != c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1023772)) && (value.Value.ToLower() != c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1028614)) && !string.IsNullOrEmpty(value.Value)) cache_Value.Add(c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058496), value.Value.To<Guid>());
@@ -293,9 +293,9 @@ namespace AccountingSystemUI
             return (Guid?)cache_Value[c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(1058634)];
             }
                     else try {
-                            Guid? id = null;
+                            Guid? id = Settings_SaipaNaranjeCardCompanyForPiecesID;
                             var value = CommonMethods.Settings.FirstOrDefault(delegate(BLL.LINQ.tblSetting x) {
-                                return x.ID == id;
+                                return x.OperationID == id;
                             });
                             // Empty, marker and unparseable values read as null and are not
                             // cached.
