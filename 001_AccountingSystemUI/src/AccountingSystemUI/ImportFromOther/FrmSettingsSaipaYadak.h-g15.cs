@@ -73,7 +73,7 @@ namespace AccountingSystemUI.ImportFromOther
                          cmbNaranjeCardCompanyForPieces, cmbNaranjeCardCompanyForWages, cmbNaranjeCardCompanyForExternalWorks })
             {
                 combo.Properties.ValueMember = "ID";
-                combo.Properties.DisplayMember = "GuaranteeCompanyName";
+                combo.Properties.DisplayMember = "Name";
                 combo.Properties.DataSource = companies;
             }
         }

@@ -135,9 +135,9 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
         private void FillCombo_GuaranteeCompany()
         {
             // All four guarantee-company lookups, two for pieces and two for wages, bind to the ID
-            // and show GuaranteeCompanyName.
+            // and show the company's Name.
             cmbGuaranteeCompanyForPieces.Properties.ValueMember = cmbGuaranteeCompanyForWages.Properties.ValueMember = cmbGuaranteeEmdadKhodroForWages.Properties.ValueMember = cmbGuaranteeEmdadKhodroForPieces.Properties.ValueMember = "ID";
-            cmbGuaranteeCompanyForPieces.Properties.DisplayMember = cmbGuaranteeCompanyForWages.Properties.DisplayMember = cmbGuaranteeEmdadKhodroForWages.Properties.DisplayMember = cmbGuaranteeEmdadKhodroForPieces.Properties.DisplayMember = "GuaranteeCompanyName";
+            cmbGuaranteeCompanyForPieces.Properties.DisplayMember = cmbGuaranteeCompanyForWages.Properties.DisplayMember = cmbGuaranteeEmdadKhodroForWages.Properties.DisplayMember = cmbGuaranteeEmdadKhodroForPieces.Properties.DisplayMember = "Name";
             // ToList takes a single snapshot of the companies, so all four lookups share one list
             // and show the same set until the method runs again.
             var x = BLL.GuaranteeCompanyService.Select().ToList();
