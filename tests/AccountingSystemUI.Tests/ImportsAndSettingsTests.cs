@@ -998,15 +998,7 @@ namespace AccountingSystemUI.Tests
             {
                 Assert.Null(SaleTests.Click(screen, "btnNew"));
                 SaleTests.PickBuyer(screen, database.Ali.Code);
-                var grid = SaleTests.Field<ExportProduct.DevGridExportProduct>(screen, "devGridExportProduct1");
-                Assert.Null(SaleTests.Run(() =>
-                {
-                    var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
-                    row.TblProductValueBuyArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
-                    row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
-                    row.Warehouse = database.Store.ID;
-                    row.MainValue = count;
-                }));
+                new WarehouseScreensTests(database).ExitPensRow(SaleTests.Field<ExportProduct.DevGridExportProduct>(screen, "devGridExportProduct1"), count);
                 Assert.Null(SaleTests.Click(screen, "btnUpdate"));
             }
         }

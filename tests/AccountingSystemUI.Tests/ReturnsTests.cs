@@ -80,14 +80,9 @@ namespace AccountingSystemUI.Tests
                         }
 
                         // The pen's stock card: ten came in, two went back.
-                        using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
-                        {
-                            Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
-                            Assert.Null(Click(card, "btnProcess"));
-                            var rows = ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
-                            Assert.Equal(new[] { (9, 1, 10m, 0m, 10m), (19, giveBack.ProductValueReturnIndex, 0m, 2m, 8m) },
-                                rows.Select(r => (r.DocumentType.Value, r.DocumentIndex.Value, r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
-                        }
+                        var rows = screens.PenStockCard(main);
+                        Assert.Equal(new[] { (9, 1, 10m, 0m, 10m), (19, giveBack.ProductValueReturnIndex, 0m, 2m, 8m) },
+                            rows.Select(r => (r.DocumentType.Value, r.DocumentIndex.Value, r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
 
                         // Deleted, it is gone with its row and its stock line.
                         Click(screen, "btnDelete", DialogResult.Yes);
@@ -143,14 +138,9 @@ namespace AccountingSystemUI.Tests
                         Assert.Equal((database.Reza.ID, database.Pen.ID, database.Store.ID, 3m, 2100L),
                             (line.ProductSupplierID.Value, line.ProductID, line.WareHouseID.Value, line.OrderQuantity, line.CostAmount));
 
-                        using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
-                        {
-                            Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
-                            Assert.Null(Click(card, "btnProcess"));
-                            var rows = ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
-                            Assert.Equal(new[] { (9, 1, 10m, 0m, 10m), (19, giveBack.ProductValueReturnIndex, 0m, 3m, 7m) },
-                                rows.Select(r => (r.DocumentType.Value, r.DocumentIndex.Value, r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
-                        }
+                        var rows = screens.PenStockCard(main);
+                        Assert.Equal(new[] { (9, 1, 10m, 0m, 10m), (19, giveBack.ProductValueReturnIndex, 0m, 3m, 7m) },
+                            rows.Select(r => (r.DocumentType.Value, r.DocumentIndex.Value, r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
                     }
                 }
                 finally

@@ -107,6 +107,17 @@ namespace AccountingSystemUI.Tests
             return Application.OpenForms.OfType<T>().Single();
         }
 
+        /// <summary>The pen's stock card (FrmProductIndexCardex, from the menu): its rows as the card lists them.</summary>
+        internal List<SpSelectProductIndexPricing_AVGResult> PenStockCard(FrmMain main)
+        {
+            using (var card = Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
+            {
+                Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
+                Assert.Null(Click(card, "btnProcess"));
+                return ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
+            }
+        }
+
         /// <summary>
         /// Runs a user's action on a screen: returns the text of the message box it shows (closed at once) or null; an error
         /// of the screen's thread fails the test. The text boxes switch the keyboard to a culture whose name is a hidden
@@ -403,13 +414,8 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal((database.Reza.ID, database.Pen.ID, 10m, 7000m), (receipt.ProductSupplierID.Value, line.ProductID, line.OrderQuantity, line.CostAmount));
 
                     // The stock card of the pen, from the menu: the receipt brought ten at 700 each.
-                    using (var card = Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
-                    {
-                        Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
-                        Assert.Null(Click(card, "btnProcess"));
-                        var row = Assert.Single((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource);
-                        Assert.Equal((9, receipt.ProductValueReceiptIndex, 10m, 10m, 700m, 7000m), (row.DocumentType, row.DocumentIndex, row.EnterOrder, row.OrderQuantity, row.UnitPrice, row.CostAmount));
-                    }
+                    var row = Assert.Single(PenStockCard(main));
+                    Assert.Equal((9, receipt.ProductValueReceiptIndex, 10m, 10m, 700m, 7000m), (row.DocumentType, row.DocumentIndex, row.EnterOrder, row.OrderQuantity, row.UnitPrice, row.CostAmount));
                 }
                 finally
                 {

@@ -23,6 +23,16 @@ namespace AccountingSystemUI.Tests
             screens = new SaleTests(database);
         }
 
+        /// <summary>The exit screen's row of pens leaving the store, typed into its grid as a user would.</summary>
+        internal void ExitPensRow(ExportProduct.DevGridExportProduct grid, decimal count) => Assert.Null(Run(() =>
+        {
+            var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
+            row.TblProductValueBuyArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
+            row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
+            row.Warehouse = database.Store.ID;
+            row.MainValue = count;
+        }));
+
         /// <summary>Ten pens are bought from the supplier on the buy screen (from its menu id).</summary>
         internal void BuyTenPens(FrmMain main)
         {
@@ -62,14 +72,7 @@ namespace AccountingSystemUI.Tests
                     {
                         Assert.Null(Click(screen, "btnNew"));
                         var grid = Field<ExportProduct.DevGridExportProduct>(screen, "devGridExportProduct1");
-                        Assert.Null(Run(() =>
-                        {
-                            var row = grid.CurrentRowItem ?? grid.AddNewRowAndReturnRow();
-                            row.TblProductValueBuyArticle.tblProduct = ProductService.FirstOrDefault(p => p.ID == database.Pen.ID);
-                            row.MainMeasurement = database.Pen.MeasurementUnitOfProductID;
-                            row.Warehouse = database.Store.ID;
-                            row.MainValue = 3;
-                        }));
+                        ExitPensRow(grid, 3);
                         Assert.Null(Click(screen, "btnUpdate"));
                         var exit = db.tblProductValueBuys.Single();
                         var line = exit.tblProductValueBuyArticles.Single();
@@ -85,13 +88,8 @@ namespace AccountingSystemUI.Tests
                             Assert.Equal(4m, read.tblProductValueBuyArticles.Single().OrderQuantity);
 
                         // The stock card of the pen: ten came in, four left.
-                        using (var card = screens.Open<FrmProductIndexCardex>(main, FrmProductIndexCardex.idAVG))
-                        {
-                            Field<WarehouseUI.SelectProduct>(card, "selectProduct1").SelectedCurrentProduct = ProductService.GetByFullCode(database.Pen.FullProductCode);
-                            Assert.Null(Click(card, "btnProcess"));
-                            var rows = ((IEnumerable<SpSelectProductIndexPricing_AVGResult>)Field<RALRIBEX.DevComponent.HGrid>(card, "hGrid1").DataSource).ToList();
-                            Assert.Equal(new[] { (10m, 0m, 10m), (0m, 4m, 6m) }, rows.Select(r => (r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
-                        }
+                        var rows = screens.PenStockCard(main);
+                        Assert.Equal(new[] { (10m, 0m, 10m), (0m, 4m, 6m) }, rows.Select(r => (r.EnterOrder, r.LeaveOrder, r.OrderQuantity)));
 
                         Click(screen, "btnDelete", DialogResult.Yes);
                         using (var read = new DataBaseDataContext(database.ConnectionString))
