@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -86,38 +85,12 @@ namespace CashierSystemUI.Tests
             return message;
         }
 
-        void CentralExecute(string sql, params object[] values)
-        {
-            using (var connection = new SqlConnection(database.Central))
-            using (var command = new SqlCommand(sql, connection))
-            {
-                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void A_user_signed_in_is_refused_a_second_sign_in_by_the_hub()
         {
-            // The cashier as the login checks it: the local user of a person with its hashed password, and a branch; in the central
-            // database the user's person with an active cashier.
-            Guid user = Guid.NewGuid(), person = Guid.NewGuid();
-            string name = "u" + user.ToString("N");
-            database.Execute("INSERT INTO tblPerson (ID, PersonGroupID, GenderID, PersonTypeID, FirstName, IsActive) VALUES (@p0, @p0, @p0, 1, 'P', 1)", person);
-            database.Execute("INSERT INTO tblUser (ID, UserName, Password, Name, LastName, IsActive, Code, PersonID) VALUES (@p0, @p1, @p2, 'N', 'L', 1, '1', @p3)",
-                user, name, Common.CommonClass.GetQuasazoHashCode("1234"), person);
-            Guid branch = Guid.NewGuid();
-            database.Execute("INSERT INTO tblWareHouse (ID, Name) VALUES (@p0, 'Main')", branch);
-            database.Execute("INSERT INTO tblProductBuyer (ID, CodingID, Name, LastName, Code, Address, IsActive, Mobile, UseParameterA, UseParameterB, UseParameterC, " +
-                "UseParameterD, UseParameterE, UseFParameterA, UseFParameterB, UseFParameterC, UseFParameterD, UseFParameterE, UseFParameterF, UseFParameterG) " +
-                "VALUES (@p0, @p0, 'Passer-by', 'B', '1', 'A', 1, '0912', 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)", branch);
-            database.Execute("INSERT INTO tblBranch (ID, BranchTitle, ProductBuyerID, WareHouseID) VALUES (@p0, 'Main', @p0, @p0)", branch);
-            CentralExecute("INSERT INTO tblPerson (ID, PersonGroupID, GenderID, PersonTypeID, FirstName, IsActive) VALUES (@p0, @p0, @p0, 1, 'P', 1)", person);
-            CentralExecute("INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, PersonID, IsSystemic, IsAndroidUser, IsDeleted) " +
-                "VALUES (@p0, @p0, @p1, 1, 1, 0, @p2, 0, 0, 0)", user, name, person);
-            CentralExecute("INSERT INTO tblCashier (ID, CashierGroupID, PersonID, DeficitLimit, IsActive, Code, IsScaleUser, CanClearFactor) " +
-                "VALUES (@p0, @p0, @p1, 0, 1, '1', 0, 1)", Guid.NewGuid(), person);
+            // The shipped cashier (CashierData.sql, CentralData.sql) as the login checks it: the local user of a person with its hashed
+            // password, and a branch; in the central database the user's person with an active cashier.
+            const string name = "cashier";
             // The hub is at this machine.
             CashierConfigAux.Config.QuasazoIP = "127.0.0.1";
             using (StartHub())
