@@ -190,9 +190,11 @@ namespace CashierSystemUI.Forms
         /// <summary>One button per screen the configuration turns on, and the settings screens.</summary>
         private void AddScreens()
         {
-            // The sale screens Config.json turns on (FrmConfigWizard writes its flags).
+            // The sale screens Config.json turns on (FrmConfigWizard writes its flags). The main invoice fills the screen, as
+            // the other sale screens are maximized: at its layout's size (1020×729) «ثبت» lies left of the window. Its bounds
+            // are set, as Mono leaves maximizing to a window manager.
             if (CashierConfigAux.Config.MainFactor)
-                AddScreen("صدور فاکتور فروش", () => new FrmFactor());
+                AddScreen("صدور فاکتور فروش", () => new FrmFactor { StartPosition = FormStartPosition.Manual, Bounds = Screen.FromControl(this).WorkingArea });
             if (CashierConfigAux.Config.SimpleFactor)
                 AddScreen("فاکتور فروش ساده", () => new FrmFactorSimple());
             if (CashierConfigAux.Config.HyperTocuh)
