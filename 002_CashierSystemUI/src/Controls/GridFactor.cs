@@ -1417,6 +1417,8 @@ namespace CashierSystemUI.Controls
                     gridView1.FocusedColumn = clmAmount;
                     dataRow.Amount++;
                     gridView1.CloseEditor();
+                    // A row is stored as the focus leaves it, and this one keeps the focus: its new amount is stored now.
+                    SaveRow(dataRow);
                     gridView1.RefreshData();
                     Focus();
                     OnDataSourceChanged();
