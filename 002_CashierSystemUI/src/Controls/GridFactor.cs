@@ -1009,6 +1009,7 @@ namespace CashierSystemUI.Controls
                     CurrentRowItem.Measurement2Id = measurmentList
                                                         .FirstOrDefault(p => p.ID != (measurementId ?? product.MeasurementUnitOfProductID))
                                                         ?.ID ?? measurementId ?? product.MeasurementUnitOfProductID;
+                    var amountBefore = CurrentRowItem.Amount;
                     CurrentRowItem.Amount = amount ?? 1;
 
                     var buyerId = ParentFactorForm?.FocusedPanel.SaleFactor.ProductBuyerID;
@@ -1025,6 +1026,10 @@ namespace CashierSystemUI.Controls
                         buyerId, CurrentRowItem.Measurement2Id);
 
                     row.Fee2 = prod?.Price ?? 0;
+                    // A product put in place of another keeps the row's amount, whose setter then raises no change: the
+                    // row's and the invoice's totals are worked out for the new price as a change of the amount works them out.
+                    if (row.Amount == amountBefore)
+                        SaleFactorDisplayArticleOnPropertyValueChanged(row, row.Amount, amountBefore, nameof(row.Amount));
                 }
                 
                 SetMemoEdit1Text();
