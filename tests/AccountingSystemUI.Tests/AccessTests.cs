@@ -15,18 +15,15 @@ namespace AccountingSystemUI.Tests
         public AccessTests(CompanyDatabase database)
         {
             this.database = database;
-            // The New button's operation (CustomButton's guidNew) has its setting; a user in a group of its type
-            // (1: administrators, 0: users, granted nothing here).
+            // The New button's operation (CustomButton's guidNew) has its setting; admin is in the shipped administrators' group
+            // (type 1), clerk in a group of users (type 0), granted nothing here.
             Execute("INSERT INTO tblSetting (ID, OperationID, UserID, Caption, Value) SELECT @id, '59FECAC6-FBCC-4390-A00A-4287CA6DCCD4', NULL, 'New', '' " +
                 "WHERE NOT EXISTS (SELECT 1 FROM tblSetting WHERE OperationID = '59FECAC6-FBCC-4390-A00A-4287CA6DCCD4')");
-            foreach (var (user, type) in new[] { ("admin", 1), ("clerk", 0) })
-            {
-                Execute("INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
-                    "SELECT @id, @id, @user, @password, 1, 0, 0, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM tblUser WHERE UserName = @user)", user);
-                Execute("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) SELECT @id, @user, @type WHERE NOT EXISTS (SELECT 1 FROM tblUsersGroup WHERE Name = @user)", user, type);
-                Execute("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) SELECT @id, g.ID, u.ID FROM tblUsersGroup g, tblUser u " +
-                    "WHERE g.Name = @user AND u.UserName = @user AND NOT EXISTS (SELECT 1 FROM tblUsersInGroups i WHERE i.UserID = u.ID)", user);
-            }
+            Execute("INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
+                "SELECT @id, @id, @user, @password, 1, 0, 0, 0, 0 WHERE NOT EXISTS (SELECT 1 FROM tblUser WHERE UserName = @user)", "clerk");
+            Execute("INSERT INTO tblUsersGroup (ID, Name, UserGroupTypeID) SELECT @id, @user, @type WHERE NOT EXISTS (SELECT 1 FROM tblUsersGroup WHERE Name = @user)", "clerk", 0);
+            Execute("INSERT INTO tblUsersInGroups (ID, UsersGroupID, UserID) SELECT @id, g.ID, u.ID FROM tblUsersGroup g, tblUser u " +
+                "WHERE g.Name = @user AND u.UserName = @user AND NOT EXISTS (SELECT 1 FROM tblUsersInGroups i WHERE i.UserID = u.ID)", "clerk");
         }
 
         private void Execute(string sql, string user = "", int type = 0)

@@ -223,7 +223,7 @@ namespace AccountingSystemUI.Tests
                 {
                     var yearGrid = Field<Janus.Windows.GridEX.GridEX>(years, "grdFinancialYear");
                     var infos = ((IEnumerable<BLL.QuasazoDataBaseSwitching.DataBaseInfo>)yearGrid.DataSource).ToList();
-                    yearGrid.MoveToRowIndex(infos.FindIndex(d => d.Company.ID == CommonMethods.CurrentDataBaseInfo.Company.ID));
+                    yearGrid.MoveToRowIndex(infos.FindIndex(d => d.DataBaseID == CommonMethods.CurrentDataBaseInfo.DataBaseID));
                     Click(years, "btnSelectYear");
                 }, () => Click(screen, "btnSelectOther"))));
 

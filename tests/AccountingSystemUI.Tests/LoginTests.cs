@@ -14,28 +14,25 @@ using Xunit;
 namespace AccountingSystemUI.Tests
 {
     /// <summary>
-    /// A company database on the SQL Server stand-in with one financial year and one user (admin, password 1), and the Config
-    /// file that points the program at its server.
+    /// A company database on the SQL Server stand-in with the shipped company, financial year and user (admin, password 1;
+    /// 013_BLL/Schema/AccountingData.sql), and the Config file that points the program at its server. The company's id is the
+    /// shipped one in every such database: the database is told by its own id (DataBaseID).
     /// </summary>
     public class CompanyDatabase : IDisposable
     {
-        public readonly Guid CompanyID = Guid.NewGuid();
+        public readonly string DataBaseID = Guid.NewGuid().ToString();
+        public readonly Guid CompanyID;
         public readonly string ConnectionString;
 
         public CompanyDatabase()
         {
-            ConnectionString = Databases.Load("Quasazo_" + Guid.NewGuid() + "_13.8", "013_BLL/Schema/Accounting.sql",
-                "006_DataLayerContextQuasazo/Schema/Central.sql");
+            ConnectionString = Databases.Load("Quasazo_" + DataBaseID + "_13.8", "013_BLL/Schema/Accounting.sql",
+                "006_DataLayerContextQuasazo/Schema/Central.sql", "013_BLL/Schema/AccountingData.sql");
             using (var connection = new SqlConnection(ConnectionString))
             {
                 connection.Open();
-                Execute(connection, "INSERT INTO tblCompany (ID, EconomicCode, Name, Email, Fax, Tel, Country, City, CodingSeparator, Address, ZipCode, " +
-                    "RegistrationNumber, CompanyType) VALUES (@id, '', @name, '', '', '', '', '', '-', '', '', '', '')", CompanyID, "شرکت آزمایش");
-                Execute(connection, "INSERT INTO tblFinancialYear (ID, CompanyID, WareHouseMethodID, Name, StartDate, EndDate, InsertDateTime, IsCurrent, " +
-                    "DiscountPercent, DiscountFixPrice, MinDiscountPercent, MinDiscountFixPrice) VALUES (@id, @name, @id, '1405', 14050101, 14051229, 0, 1, 0, 0, 0, 0)",
-                    Guid.NewGuid(), CompanyID);
-                Execute(connection, "INSERT INTO tblUser (ID, GenderID, UserName, Password, IsActive, IsNetWorkUser, IsSystemic, IsAndroidUser, IsDeleted) " +
-                    "VALUES (@id, @id, 'admin', @name, 1, 0, 1, 0, 0)", Guid.NewGuid(), Common.CommonClass.GetQuasazoHashCode("1"));
+                using (var command = new SqlCommand("SELECT ID FROM tblCompany", connection))
+                    CompanyID = (Guid)command.ExecuteScalar();
                 // The company's root product level (the product screens read the levels' largest number) and the first level
                 // under it, which the user defines (the stock card lists its groups).
                 Execute(connection, "INSERT INTO tblProductLevel (ID, CompanyID, Name, LevelNumber, DigitCount, IsActive, LevelColor) " +
@@ -104,7 +101,7 @@ namespace AccountingSystemUI.Tests
             var companies = Field<GridLookUpEdit>(login, "cmbCompany");
             Pump(() => (companies.Properties.DataSource as IList)?.Count > 0);
             companies.EditValue = ((IList)companies.Properties.DataSource).Cast<object>()
-                .Single(c => (Guid)c.GetType().GetProperty("CompanyID").GetValue(c) == database.CompanyID);
+                .Single(c => (string)c.GetType().GetProperty("DataBaseID").GetValue(c) == database.DataBaseID);
             Field<Control>(login, "txtUsername").Text = userName;
             Field<Control>(login, "txtPassword").Text = password;
             message = MessageOf(Field<Button>(login, "btnLogin").PerformClick);

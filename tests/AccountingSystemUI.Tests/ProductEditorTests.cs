@@ -20,7 +20,7 @@ namespace AccountingSystemUI.Tests
         {
             this.database = database;
             QuasazoDataBaseSwitching.Instance.ReInit();
-            CommonMethods.CurrentDataBaseInfo = QuasazoDataBaseSwitching.AllDataBaseInfos().Single(d => d.Company.ID == database.CompanyID);
+            CommonMethods.CurrentDataBaseInfo = QuasazoDataBaseSwitching.AllDataBaseInfos().Single(d => d.DataBaseID == database.DataBaseID);
         }
 
         private static T Field<T>(object form, string name) =>
