@@ -178,7 +178,7 @@ namespace AccountingSystemUI.Tests
                 var before = IndexFiles();
                 var form = ImportsAndSettingsTests.Open<FrmReIndexingDB>(main, FrmReIndexingDB.id);
                 var done = ImportsAndSettingsTests.RunUntil(ImportsAndSettingsTests.Field<Button>(form, "btnReIndexing").PerformClick, m => m.Count > 0);
-                Assert.Equal(new[] { "Information: " }, done);
+                Assert.Equal(new[] { "Information: Operations successfully Completed" }, done);
                 var after = IndexFiles();
                 Assert.Equal(before.Count, after.Count);
                 Assert.Empty(before.Intersect(after));

@@ -74,7 +74,7 @@ namespace AccountingSystemUI.Tests
                     var list = (List<SubscriberRepository>)Field<RALRIBEX.DevComponent.HGrid>(screen, "grdSubscribers").DataSource;
                     Assert.Equal("Sara Ahmadi", list.Single().FullName);
 
-                    Assert.Equal("CodeAlreadyExists", Click(screen, "btnNew", onDialog: fill("Nima", "5")));
+                    Assert.Equal("کد تکراری است.", Click(screen, "btnNew", onDialog: fill("Nima", "5")));
                     Assert.Equal(1, db.tblSubscribers.Count());
 
                     Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
@@ -494,7 +494,7 @@ namespace AccountingSystemUI.Tests
                 Assert.Null(Click(screen, "btnInsert", onDialog: fill("41", "Red")));
                 var unique = db.tblProductUniques.Single();
                 Assert.Equal(("41", "Red"), (unique.Code, unique.Name));
-                Assert.StartsWith("AlreadyCodeExist", Click(screen, "btnInsert", onDialog: fill("41", "Blue")));
+                Assert.StartsWith("  با این کد قبلا تعریف شده است", Click(screen, "btnInsert", onDialog: fill("41", "Blue")));
                 Assert.Single(Rows<WarehouseUI.ProductUniqueItems>(screen, "grid"));
 
                 Focus(screen, "grid", Rows<WarehouseUI.ProductUniqueItems>(screen, "grid").Single());

@@ -260,7 +260,8 @@ namespace AccountingSystemUI.Tests
                 }, () => Click(contracts, "btnEdit"));
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                     Assert.Equal((600000L, booth), db.tblExhibitorContracts.Select(c => new { c.RentValue, c.ExhibitonID }).ToList().Select(c => (c.RentValue, c.ExhibitonID)).Single());
-                Answer(DialogResult.Yes, () => Answer(DialogResult.Yes, () => Click(contracts, "btnDelete")));
+                Assert.Equal("سوال: All settlements and related documents will be deleted, are you continue?\nسوال: Are you sure you want to delete the contract?",
+                    VoucherTests.Answer(DialogResult.Yes, () => Click(contracts, "btnDelete")));
                 Assert.Empty((List<ExhibitorContracts.ExhibitorContractDisplay>)Field<RALRIBEX.DevComponent.HGrid>(contracts, "hGrid1").DataSource);
                 using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                     Assert.Equal((0, 0), (db.tblExhibitorContracts.Count(), db.tblExhibitorContractClearings.Count()));

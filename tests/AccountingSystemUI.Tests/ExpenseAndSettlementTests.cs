@@ -213,7 +213,7 @@ namespace AccountingSystemUI.Tests
                 using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
                 {
                     reception = TreasuryJobTests.NewReception(screen, "R-11");
-                    Assert.Equal("", TreasuryJobTests.Invoice(screen, "R-11", database, row => row.TblSaleFactorArticle.ContractorID = contractor));
+                    Assert.Equal("The contract is not settled", TreasuryJobTests.Invoice(screen, "R-11", database, row => row.TblSaleFactorArticle.ContractorID = contractor));
                 }
                 tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.ReceiptionID == reception.ID);
                 Assert.Equal(contractor, factor.tblSaleFactorArticles.Single().ContractorID);

@@ -503,7 +503,7 @@ namespace AccountingSystemUI.Tests
                     File.WriteAllText(setting, LoopbackAddress());
                     var form = Open<FrmCashierSystemCommand>(main, FrmCashierSystemCommand.id);
                     var update = Field<Button>(form, "btnForceUpdate");
-                    Assert.Equal("Error: ", Assert.Single(RunUntil(update.PerformClick, () => true)));
+                    Assert.Equal("Error: An error occurred while sending the message", Assert.Single(RunUntil(update.PerformClick, () => true)));
                     form.Close();
 
                     using (StartHub(out string address))
@@ -522,7 +522,7 @@ namespace AccountingSystemUI.Tests
                         Field<Button>(form, "btnSendMessage").PerformClick();
                         update = Field<Button>(form, "btnForceUpdate");
                         Assert.Equal("message جلسه ساعت ۵", Next(received));
-                        Assert.Equal("Information: ", Assert.Single(RunUntil(update.PerformClick, () => received.Count > 0)));
+                        Assert.Equal("Information: The update order has been successfully sent.", Assert.Single(RunUntil(update.PerformClick, () => received.Count > 0)));
                         Assert.Equal("refresh", Next(received));
 
                         // The cashier's row menu: a private message, a request for its invoices, its dismissal from the till.

@@ -127,7 +127,7 @@ namespace AccountingSystemUI.Tests
                 foreach (Guid id in new[] { SaleFactor.FrmSaleFactorStore.Id, SaleFactor.FrmFastFactorRestaurant.Id, FastSaleFactor.FrmFastFactor.Id })
                 {
                     var before = Application.OpenForms.Cast<Form>().ToList();
-                    // The refusal's message box (its text is a message word of the missing resources) is shown, and nothing else.
+                    // The refusal's message box is shown, and nothing else.
                     Assert.NotNull(SaleTests.Run(() => main.PerformClickOnItem(new MainMenuItemInfo(id, "", "", "", "", null, null)), onDialog: dialog => dialog.Close()));
                     Application.DoEvents();
                     Assert.Empty(Application.OpenForms.Cast<Form>().Except(before));

@@ -85,7 +85,7 @@ namespace AccountingSystemUI.Tests
                     grid.CurrentRowItem.Fee = 700;
                     grid.CurrentRowItem.CostCenterID = database.Shop;
                 }));
-                Assert.Equal("", SaleTests.Click(buy, "btnEdit", DialogResult.No));
+                Assert.Equal(SaleTests.ApplyBuyPrices, SaleTests.Click(buy, "btnEdit", DialogResult.No));
             }
             using (var sale = screens.Open<SaleFactor.Simple.FrmSaleFactorSimple>(main, SaleFactor.FrmSaleFactor.Id_Simple, "seller"))
             {

@@ -172,7 +172,7 @@ namespace AccountingSystemUI.Tests
                                      (PreSaleFactor.FrmPreSaleFactorBulkOperation.IdPreFactorBatchDelete, books) })
                             using (var screen = sale.Open<PreSaleFactor.FrmPreSaleFactorBulkOperation>(main, id))
                             {
-                                // Nothing ticked: refused with a message (its text is not in the repository).
+                                // Nothing ticked: refused with a message (MessageWords.NoPreFactorsSelected).
                                 Assert.NotNull(Click(screen, "btnSelect"));
                                 Assert.Null(Click(screen, "btnProccess"));
                                 var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");

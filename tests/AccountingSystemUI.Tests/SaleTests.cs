@@ -69,6 +69,8 @@ namespace AccountingSystemUI.Tests
     {
         private readonly SaleCompany database;
         internal const string LeaveUnsaved = "تغییرات ذخیره نشده است. بدون ذخیره خارج می شوید؟";
+        /// <summary>The buy screens' question (MessageWords.WillThePurchaseOfTheBaseAndThePurchasePriceBeAppliedToThePricingAndUpdatingOfTheGoods).</summary>
+        internal const string ApplyBuyPrices = "Would you apply the important purchase price and pricing of the goods?";
 
         public SaleTests(SaleCompany database) => this.database = database;
 
@@ -145,7 +147,7 @@ namespace AccountingSystemUI.Tests
                         Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                         if (box == null)
                             return;
-                        // A text of the empty resources (MessageWords) reads as "".
+                        // A text the resources do not hold reads as "".
                         message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) ?? "";
                         box.DialogResult = answer;
                         box.Close();
@@ -249,7 +251,7 @@ namespace AccountingSystemUI.Tests
                     var grid = Field<SaleFactor.DevGridFactor>(screen, "gridFactor1");
                     Click(screen, "btnNew", DialogResult.Yes);
                     AddRow(grid, database.Pen, 1, 100);
-                    Assert.Equal("", Click(screen, "btnEdit"));
+                    Assert.Equal("Select the user", Click(screen, "btnEdit"));
                     Assert.Equal((BLL.EnumList.EditModel.New, 0), (screen.EditMode, db.tblSaleFactors.Count()));
 
                     PickBuyer(screen, "20");
@@ -405,9 +407,8 @@ namespace AccountingSystemUI.Tests
                             grid.CurrentRowItem.Amount = 10;
                             grid.CurrentRowItem.Fee = 700;
                         }));
-                        // Asked whether the buy prices become the products' prices (the question's text is not in the
-                        // repository): no.
-                        Assert.Equal("", Click(screen, "btnEdit", DialogResult.No));
+                        // Asked whether the buy prices become the products' prices: no.
+                        Assert.Equal(ApplyBuyPrices, Click(screen, "btnEdit", DialogResult.No));
                     }
                     var receipt = db.tblProductValueReceipts.Single();
                     var line = receipt.tblProductValueReceiptArticles.Single();

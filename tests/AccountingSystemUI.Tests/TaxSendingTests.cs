@@ -146,8 +146,9 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal((back.ID, 1500L), (((FactorTaxCollectDetailModel)returnGrid.GetRow(0)).FactorID.Value, ((FactorTaxCollectDetailModel)returnGrid.GetRow(0)).CostAmount));
                     Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(returns, "_multiSelectManager").SelectRow(0, true);
                     // Sending a return asks for the licence's lock (HasLock), which the program without its licence has not: refused,
-                    // nothing sent.
-                    Assert.Equal("Error: AddYourLockForSendingInvoice", Assert.Single(Messages(() => Click(returns, "btnSendInvoice"))));
+                    // nothing sent. The refusal's text (ErrorWords' ErrorCode_AddYourLockForSendingInvoice) has a {0} that no caller
+                    // of the code fills (TaxCollectService), so showing it throws on the screen's thread (the program logs it).
+                    Assert.IsType<FormatException>(Assert.Throws<TargetInvocationException>(() => Click(returns, "btnSendInvoice")).InnerException);
                     Assert.Single(office.Invoices);
                     using (var db = new DataBaseDataContext(database.ConnectionString))
                         Assert.Equal((int?)InvoiceSentState.NotSend, db.tblSaleFactorReturnFromSales.Single().InvoiceSentState);

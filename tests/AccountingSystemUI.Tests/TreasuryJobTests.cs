@@ -166,7 +166,7 @@ namespace AccountingSystemUI.Tests
                 {
                     var reception = NewReception(screen, "R-9");
                     string message = Invoice(screen, "R-9", database);
-                    Assert.Equal("", message);
+                    Assert.Equal("The contract is not settled", message);
 
                     tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.ReceiptionID == reception.ID);
                     Assert.Equal((reception.OwnerID, 3000L, 3000L), (factor.ProductBuyerID, factor.CostAmount, factor.Creadit));

@@ -197,16 +197,17 @@ namespace AccountingSystemUI.Tests
         [Fact]
         public void AnUnbalancedVoucherIsAskedAboutAndSavedOnlyAsANote()
         {
+            const string imbalance = "سوال: The selected document is not unbalanced";
             using (var main = new FrmMain())
             {
                 var form = Open<FrmDocumentNew>(main, FrmDocumentNew.temp_FormID);
                 Field<Button>(form, "btnNew").PerformClick();
-                // The question (the screen's own, DocumentImbalanceQuestion, has no text in this build's resources) answered
-                // no: nothing is saved and the voucher stays on the screen.
-                Assert.Equal("سوال: ", Answer(DialogResult.No, () => Enter(form, "نامتوازن", ("1-01-01", 1000, 0), ("4-01-01", 0, 900))));
+                // The question (the screen's own, DocumentImbalanceQuestion) answered no: nothing is saved and the voucher stays
+                // on the screen.
+                Assert.Equal(imbalance, Answer(DialogResult.No, () => Enter(form, "نامتوازن", ("1-01-01", 1000, 0), ("4-01-01", 0, 900))));
                 Assert.Empty(Articles("نامتوازن"));
                 // Answered yes: it is saved as a note.
-                Assert.Equal("سوال: ", Answer(DialogResult.Yes, Field<Button>(form, "btnEdit").PerformClick));
+                Assert.Equal(imbalance, Answer(DialogResult.Yes, Field<Button>(form, "btnEdit").PerformClick));
                 Assert.Equal(new[] { ("1-01-01", 1000L, 0L, BLLCommon.DocumentStatus.GuidNote), ("4-01-01", 0L, 900L, BLLCommon.DocumentStatus.GuidNote) },
                     Articles("نامتوازن"));
                 form.Close();

@@ -52,7 +52,7 @@ namespace AccountingSystemUI.Tests
                     grid.CurrentRowItem.Amount = 10;
                     grid.CurrentRowItem.Fee = 700;
                 }));
-                Assert.Equal("", Click(buy, "btnEdit", DialogResult.No));
+                Assert.Equal(SaleTests.ApplyBuyPrices, Click(buy, "btnEdit", DialogResult.No));
             }
         }
 
@@ -130,7 +130,7 @@ namespace AccountingSystemUI.Tests
                             grid.CurrentRowItem.Amount = 10;
                             grid.CurrentRowItem.Fee = 700;
                         }));
-                        Assert.Equal("", Click(screen, "btnEdit", DialogResult.No));
+                        Assert.Equal(SaleTests.ApplyBuyPrices, Click(screen, "btnEdit", DialogResult.No));
                         var receipt = db.tblProductValueReceipts.Single();
                         var line = receipt.tblProductValueReceiptArticles.Single();
                         Assert.Equal((database.Reza.ID, database.Pen.ID, 10m, 7000m, 7000m), (receipt.ProductSupplierID.Value, line.ProductID, line.OrderQuantity,
@@ -139,7 +139,7 @@ namespace AccountingSystemUI.Tests
                         // Edited: twelve pens.
                         Assert.Null(Click(screen, "btnEdit"));
                         Assert.Null(Run(() => grid.DataSource.First(r => r.ProductId == database.Pen.ID).Amount = 12));
-                        Assert.Equal("", Click(screen, "btnEdit", DialogResult.No));
+                        Assert.Equal(SaleTests.ApplyBuyPrices, Click(screen, "btnEdit", DialogResult.No));
                         using (var read = new DataBaseDataContext(database.ConnectionString))
                             Assert.Equal((12m, 8400m), (read.tblProductValueReceiptArticles.Single().OrderQuantity, read.tblProductValueReceipts.Single().CostAmount));
 

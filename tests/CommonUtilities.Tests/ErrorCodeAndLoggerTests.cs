@@ -48,11 +48,12 @@ namespace CommonUtilities.Tests
         }
 
         [Fact]
-        public void CaptionsWithoutTheirTextsReadAsNull()
+        public void CaptionsAreReadAndThoseWithoutTheirTextsAsNull()
         {
-            // The resource sets ship empty: a caption is looked up and not found, rather than failing.
+            // Buttons' set ships empty: a caption is looked up and not found, rather than failing. Words holds the texts the
+            // comments of its generated properties give.
             Assert.Null(CommonUtilities.Resources.Buttons.Abort);
-            Assert.Null(CommonUtilities.Resources.Words.SelectAll);
+            Assert.Equal("انتخاب همه", CommonUtilities.Resources.Words.SelectAll);
         }
     }
 }
