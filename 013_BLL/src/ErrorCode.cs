@@ -29,9 +29,10 @@ namespace BLL
         /// <summary>
         /// Looks up the message template for Error, then fills its {0}, {1}… placeholders from
         /// Parameters. For example, the template "Coding {0} has no level {1}" with Parameters
-        /// {"101", "3"} gives "Coding 101 has no level 3". string.Format throws FormatException
-        /// when a template names an index at or beyond Parameters.Length. A null Parameters array
-        /// makes it throw ArgumentNullException.
+        /// {"101", "3"} gives "Coding 101 has no level 3". A code given no Parameters shows its
+        /// template as it stands: some callers pass none to a template with a placeholder (the tax
+        /// sending's AddYourLockForSendingInvoice, the levels' CannotChangeDigitCountBecauseUsedIn...),
+        /// where string.Format threw FormatException in place of the message.
         /// </summary>
         public override string ToString()
         {
@@ -41,7 +42,7 @@ namespace BLL
             // comments of ErrorWords.Designer.cs give).
             string error = Get(this) ?? Error.ToString();
 
-            return string.Format(error, Parameters);
+            return Parameters?.Length > 0 ? string.Format(error, Parameters) : error;
         }
 
         /// <summary>

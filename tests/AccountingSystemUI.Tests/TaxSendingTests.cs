@@ -146,9 +146,9 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal((back.ID, 1500L), (((FactorTaxCollectDetailModel)returnGrid.GetRow(0)).FactorID.Value, ((FactorTaxCollectDetailModel)returnGrid.GetRow(0)).CostAmount));
                     Field<AccountingUserControl.DevControls.DevGrid.GridMultiSelectManager>(returns, "_multiSelectManager").SelectRow(0, true);
                     // Sending a return asks for the licence's lock (HasLock), which the program without its licence has not: refused,
-                    // nothing sent. The refusal's text (ErrorWords' ErrorCode_AddYourLockForSendingInvoice) has a {0} that no caller
-                    // of the code fills (TaxCollectService), so showing it throws on the screen's thread (the program logs it).
-                    Assert.IsType<FormatException>(Assert.Throws<TargetInvocationException>(() => Click(returns, "btnSendInvoice")).InnerException);
+                    // nothing sent. Its text is shown as it stands: no caller fills its {0}.
+                    Assert.Equal("Error:  {0} را به برگه ارسال خود اضافه نمائید.\\nبرگه ارسال فعال فعلی شما ثبت نخواهد شد.",
+                        Assert.Single(Messages(() => Click(returns, "btnSendInvoice"))));
                     Assert.Single(office.Invoices);
                     using (var db = new DataBaseDataContext(database.ConnectionString))
                         Assert.Equal((int?)InvoiceSentState.NotSend, db.tblSaleFactorReturnFromSales.Single().InvoiceSentState);
