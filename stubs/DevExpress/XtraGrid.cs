@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraGrid: GridControl is a DataGridView that shows its bound rows through its main view;
-// GridView answers rows, focused row and cell values from the bound list itself, and shows only the rows its column filters keep.
+// GridView answers rows, focused row and cell values from the bound list itself, and shows only the rows its column filters keep;
+// with ShowFooter on, a footer under the grid shows each column's summary.
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
@@ -379,10 +380,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsView
     {
         private readonly GridView view;
-        private bool showColumnHeaders = true;
+        private bool showColumnHeaders = true, showFooter;
         internal GridOptionsView(GridView view) { this.view = view; }
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowFooter { get; set; }
+        public bool ShowFooter { get => showFooter; set { showFooter = value; view.ApplyOptions(); } }
         public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; view.ApplyOptions(); } }
         /// <summary>The row of per-column filter editors above the rows; kept, the plain grid shows no such row.</summary>
         public bool ShowAutoFilterRow { get; set; }
@@ -491,6 +492,30 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             GridControl.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             GridControl.SelectionMode = FocusRectStyle == DrawFocusRectStyle.CellFocus ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+            PlaceFooter();
+        }
+
+        private GridFooter footer;
+
+        /// <summary>
+        /// With ShowFooter on, a grid that fills its parent (or docks to its bottom) has the footer docked under it; without it,
+        /// or on a grid placed by hand, there is none.
+        /// </summary>
+        private void PlaceFooter()
+        {
+            var grid = GridControl;
+            var parent = grid?.Parent;
+            if (!OptionsView.ShowFooter || parent == null || (grid.Dock != DockStyle.Fill && grid.Dock != DockStyle.Bottom))
+            {
+                footer?.Parent?.Controls.Remove(footer);
+                return;
+            }
+            if (footer == null) footer = new GridFooter(this);
+            footer.Font = grid.DefaultCellStyle.Font ?? grid.Font;
+            footer.Height = footer.Font.Height + 8;
+            if (footer.Parent != parent) parent.Controls.Add(footer);
+            // Docked just before the grid, it takes the bottom of the room the grid then fills.
+            parent.Controls.SetChildIndex(footer, parent.Controls.GetChildIndex(grid) + 1);
         }
 
         public event KeyEventHandler KeyDown;
@@ -514,6 +539,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             HookGridEvents(GridControl);
             HookAccountingEvents(GridControl);
             GridControl.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+            GridControl.ParentChanged += (s, e) => PlaceFooter();
+            GridControl.DockChanged += (s, e) => PlaceFooter();
+            // Whatever the grid draws again (rows, values, widths, scrolling), the footer's totals follow.
+            GridControl.Paint += (s, e) => footer?.Invalidate();
             GridControl.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             GridControl.DataSourceChanged += (s, e) =>
             {
@@ -580,6 +609,34 @@ namespace DevExpress.XtraGrid.Views.Grid
             var args = new PopupMenuShowingEventArgs(type, new GridViewMenu(), hit, e.Location);
             PopupMenuShowing?.Invoke(this, args);
             if (args.Allow) args.Menu?.ShowPopup(GridControl, e.Location);
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>The footer under a view's rows: each column's summary (its SummaryItem) under the column, in its DisplayFormat.</summary>
+    internal class GridFooter : Control
+    {
+        private readonly GridView view;
+        internal GridFooter(GridView view) { this.view = view; Dock = DockStyle.Bottom; DoubleBuffered = true; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var grid = view.GridControl;
+            if (grid == null) return;
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                var item = (column.Tag as GridColumn)?.SummaryItem;
+                var value = item?.SummaryValue;
+                var cell = grid.GetColumnDisplayRectangle(column.Index, false);
+                if (value == null || cell.Width == 0) continue;
+                var left = PointToClient(grid.PointToScreen(cell.Location)).X;
+                var text = string.Format(string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat, value);
+                TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(left, 0, cell.Width, Height), ForeColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            }
         }
     }
 }

@@ -21,6 +21,8 @@ namespace DevExpress.XtraGrid
                 if (view == null || SummaryType == DevExpress.Data.SummaryItemType.None || SummaryType == DevExpress.Data.SummaryItemType.Custom) return null;
                 var values = Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, column.FieldName)).Where(v => v != null && !(v is DBNull)).ToList();
                 if (SummaryType == DevExpress.Data.SummaryItemType.Count) return values.Count;
+                // The other totals are worked out over numbers: a field of other values (text, dates) has none.
+                if (values.Any(v => Type.GetTypeCode(v.GetType()) < TypeCode.SByte || Type.GetTypeCode(v.GetType()) > TypeCode.Decimal)) return null;
                 var numbers = values.Select(v => Convert.ToDecimal(v)).ToList();
                 switch (SummaryType)
                 {
