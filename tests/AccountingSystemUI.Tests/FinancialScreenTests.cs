@@ -175,6 +175,9 @@ namespace AccountingSystemUI.Tests
                     // Added from the list of vouchers: ticked and made an opening voucher.
                     OnDialog<FrmSelectFirstDocs>(Field<Button>(screen, "customButton2").PerformClick, picker =>
                     {
+                        // Its list loads in the background as it opens; the convert button starts that worker again.
+                        var loading = Field<System.ComponentModel.BackgroundWorker>(picker, "defaultBackgroundWorker");
+                        while (loading.IsBusy) Application.DoEvents();
                         var rows = Field<Janus.Windows.GridEX.GridEX>(picker, "grdDocument");
                         var row = Rows(rows).Cast<object>().ToList().FindIndex(r => (string)Value(r, "Description") == "افتتاحیه");
                         rows.GetRow(row).Cells["checked"].Value = true;
