@@ -177,7 +177,7 @@ namespace AccountingSystemUI.Tests
                     {
                         // Its list loads in the background as it opens; the convert button starts that worker again.
                         var loading = Field<System.ComponentModel.BackgroundWorker>(picker, "defaultBackgroundWorker");
-                        while (loading.IsBusy) Application.DoEvents();
+                        ImportsAndSettingsTests.RunUntil(() => { }, () => !loading.IsBusy);
                         var rows = Field<Janus.Windows.GridEX.GridEX>(picker, "grdDocument");
                         var row = Rows(rows).Cast<object>().ToList().FindIndex(r => (string)Value(r, "Description") == "افتتاحیه");
                         rows.GetRow(row).Cells["checked"].Value = true;
