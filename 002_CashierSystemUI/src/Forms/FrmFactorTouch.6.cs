@@ -122,8 +122,8 @@ public partial class FrmFactorTouch : HForm, IFactorForm
 		// The cast drops any fractional part of the total.
 		long totalPrice = (long)factorPricesInfo.TotalPrice;
 		long settlementPrice = GetSettlementPrice();
-		tblSaleFactor result = await _saleFactorService.GetFactorById(FocusedPanel.SaleFactor.ID, CurrentState.CurrentDate);
-		FrmClearing frmClearing = new FrmClearing(editMode, totalPrice, settlementPrice, result);
+		// The invoice the screen holds: a held invoice, which the service's reads of saved invoices leave out.
+		FrmClearing frmClearing = new FrmClearing(editMode, totalPrice, settlementPrice, FocusedPanel.SaleFactor);
 		if (frmClearing.ShowDialog(this) == DialogResult.OK)
 		{
 			// Only these settlement fields are taken from the dialog onto the panel's factor, and
