@@ -1,10 +1,11 @@
--- The rows the cashier's login and main invoice (FrmFactor) read in its local database and no built screen makes: the user
--- cashier (password 1234, stored as its GetQuasazoHashCode, 1114090499) with its person and cashier, the branch of its
--- warehouse and passer-by buyer, the current financial year, the rights to the main invoice's buttons (the operations of
--- FrmFactor's designer, granted to one group the user is in), and two products sold in a unit at a price of 14000101 to
--- 14991229: Tea (barcode 1001) at 12000 and Sugar (barcode 1002) at 8500. The person, user and cashier have the ids of
--- their rows in the central database (006_DataLayerContextQuasazo/Schema/CentralData.sql). The year keeps the permanent
--- warehouse method (BLLCommon.WareHouseMethod.Permanent). Load after the schema, in the same call:
+-- The rows the cashier's login, main invoice (FrmFactor) and restaurant screen read in its local database and no built
+-- screen makes: the user cashier (password 1234, stored as its GetQuasazoHashCode, 1114090499) with its person and cashier,
+-- the branch of its warehouse and passer-by buyer, the current financial year, the rights to the main invoice's and the
+-- restaurant screen's buttons (the operations of FrmFactor's and FrmFactorRestaurant's designers, granted to one group the
+-- user is in), and two products sold in a unit at a price of 14000101 to 14991229: Tea (barcode 1001) at 12000 and Sugar
+-- (barcode 1002) at 8500. The person, user and cashier have the ids of their rows in the central database
+-- (006_DataLayerContextQuasazo/Schema/CentralData.sql). The year keeps the permanent warehouse method
+-- (BLLCommon.WareHouseMethod.Permanent). Load after the schema, in the same call:
 --   stubs/SqlServer/load-schema.sh <database> 007_ElroTra/Schema/Cashier.sql 007_ElroTra/Schema/CashierData.sql
 INSERT INTO dbo."tblPerson" ("ID", "PersonGroupID", "GenderID", "PersonTypeID", "FirstName", "LastName", "IsActive") VALUES
   ('97e68482-2101-43a5-99cd-9e9c6fc85193', 'ceefa586-3386-4c9f-93df-3484c179325e', '6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 1, 'صندوقدار',
@@ -63,6 +64,39 @@ INSERT INTO dbo."tblUsersGroupAccessOperationInForm" ("ID", "UsersGroupID", "Ope
   ('2c80f7bf-831d-4949-9dbb-d00eb576d02c', '5506a815-8a6c-4263-8016-8826d1599a87', 'ab6c5b81-c9d9-48e1-a52d-b5918d281cb6'),
   ('683c0d88-c449-4d73-9f91-e78e9be0a80d', '5506a815-8a6c-4263-8016-8826d1599a87', '916fc640-5df0-4e9d-851e-a39c324d5d4a'),
   ('ae20863e-7620-427b-8bb4-f97bd3aeaffb', '5506a815-8a6c-4263-8016-8826d1599a87', '1bf5d6da-f685-4a9b-8d95-ee50959b0a89');
+
+-- The restaurant screen's (FrmFactorRestaurant's) form and the eight operations of its designer, granted to the same group. Its
+-- buttons share operations: btnExit's is also btnSave's and the keypad's, row and tag buttons'; btnStaticParameterA's the other
+-- three parameter buttons'.
+INSERT INTO dbo."tblForm" ("ID", "Name", "SubSystemType", "DefaultWidth", "DefaultHeight", "DefaultTop", "DefaultLeft") VALUES
+  ('0a086a96-96cd-44c1-a23b-ed678aadc2c9', 'FrmFactorRestaurant', '', 1008, 729, 0, 0);
+INSERT INTO dbo."tblOperation" ("ID", "OperationTypeID", "Name", "Caption", "Value") VALUES
+  ('ceb585d0-937d-4834-86f0-5fcbf04d8b0b', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnNew', 'جدید', ''),
+  ('540dbcb2-0e47-44eb-8124-d26b6717382d', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnEdit', 'ویرایش', ''),
+  ('9181681e-ea39-4eb3-bd64-1d64b57bc871', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnCancel', 'اصلاح', ''),
+  ('4121f639-3cbb-4ff0-85c1-361dd37cba68', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnPrint', 'صدور فاکتور', ''),
+  ('a1f1a161-122d-48c3-81a9-20a40b01e201', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnClearing', 'صفحه/بستن', ''),
+  ('597ad8ad-9bff-40a6-90d8-939eafc72680', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnComplimentary', 'پذیرایی', ''),
+  ('dd137df5-6b23-443b-b87d-cc9b33d7ec0f', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnStaticParameterA', 'Button', ''),
+  ('4e42607d-b4e3-4651-87e9-e976cbc040cc', 'fe2108b9-8928-46b7-a7ca-58752ea7bd26', 'btnExit', 'خروج', '');
+INSERT INTO dbo."tblOperationsInForms" ("ID", "OperationID", "FormID") VALUES
+  ('dcc0ab60-9588-4709-a6d4-5f45ca6b9fdb', 'ceb585d0-937d-4834-86f0-5fcbf04d8b0b', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('c781b6b5-5c61-4ccd-8248-dc80b9216a0f', '540dbcb2-0e47-44eb-8124-d26b6717382d', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('76b7e620-213e-42b7-860c-bc433c7aec7c', '9181681e-ea39-4eb3-bd64-1d64b57bc871', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('615a4495-521c-479c-9a26-fae97e1ef11a', '4121f639-3cbb-4ff0-85c1-361dd37cba68', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('f3e8e4fb-276f-4147-bfe1-80ab145b7476', 'a1f1a161-122d-48c3-81a9-20a40b01e201', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('ab17f366-f78a-41d1-a967-e4639a7a4a7c', '597ad8ad-9bff-40a6-90d8-939eafc72680', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('2a1ec7c5-bc86-49a3-bab4-c2008d28449b', 'dd137df5-6b23-443b-b87d-cc9b33d7ec0f', '0a086a96-96cd-44c1-a23b-ed678aadc2c9'),
+  ('1abad7a3-3747-48f0-9b35-55b8cf58f6b3', '4e42607d-b4e3-4651-87e9-e976cbc040cc', '0a086a96-96cd-44c1-a23b-ed678aadc2c9');
+INSERT INTO dbo."tblUsersGroupAccessOperationInForm" ("ID", "UsersGroupID", "OperationInFormsID") VALUES
+  ('b3573c5a-5d33-403f-933a-1531324eb10f', '5506a815-8a6c-4263-8016-8826d1599a87', 'dcc0ab60-9588-4709-a6d4-5f45ca6b9fdb'),
+  ('ec06f329-6046-4c27-b009-07c1f38ae639', '5506a815-8a6c-4263-8016-8826d1599a87', 'c781b6b5-5c61-4ccd-8248-dc80b9216a0f'),
+  ('1be34faf-be21-4ea2-87d7-ee918223e774', '5506a815-8a6c-4263-8016-8826d1599a87', '76b7e620-213e-42b7-860c-bc433c7aec7c'),
+  ('5ea23db7-c6fe-48ee-bcb8-4ab16f019fa7', '5506a815-8a6c-4263-8016-8826d1599a87', '615a4495-521c-479c-9a26-fae97e1ef11a'),
+  ('1c9993f4-57e7-4a9a-a2a6-bdb8ded981e7', '5506a815-8a6c-4263-8016-8826d1599a87', 'f3e8e4fb-276f-4147-bfe1-80ab145b7476'),
+  ('62d533bc-60ba-4a13-a5c6-56dcb4c515b6', '5506a815-8a6c-4263-8016-8826d1599a87', 'ab17f366-f78a-41d1-a967-e4639a7a4a7c'),
+  ('06146b06-c678-4606-b877-a68b68da38c5', '5506a815-8a6c-4263-8016-8826d1599a87', '2a1ec7c5-bc86-49a3-bab4-c2008d28449b'),
+  ('5faf1a02-0a18-4032-b712-07bc883e6e59', '5506a815-8a6c-4263-8016-8826d1599a87', '1abad7a3-3747-48f0-9b35-55b8cf58f6b3');
 
 -- The products.
 INSERT INTO dbo."tblMeasurementUnitOfProduct" ("ID", "Name", "Description", "Priority") VALUES ('6db10a18-aeac-435e-b1ad-536a284d7a41', 'عدد', '', 1);

@@ -286,7 +286,7 @@ namespace CashierSystemUI.Forms
             this.clmFee.AppearanceCell.Options.UseForeColor = true;
             this.clmFee.Caption = "مبلغ واحد";
             this.clmFee.ColumnEdit = this.numericTextEdit1;
-            this.clmFee.FieldName = "FeeAmount";
+            this.clmFee.FieldName = "Fee";
             this.clmFee.Name = "clmFee";
             this.clmFee.OptionsColumn.AllowShowHide = false;
             this.clmFee.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
@@ -556,8 +556,8 @@ namespace CashierSystemUI.Forms
             this.panelFooter.Controls.Add(this.btnComplimentary);
             this.panelFooter.Controls.Add(this.btnRemoveRow);
             this.panelFooter.Controls.Add(this.btnPrint);
-            this.panelFooter.Controls.Add(this.btnClearing);
             this.panelFooter.Controls.Add(this.btnSave);
+            this.panelFooter.Controls.Add(this.btnClearing);
             this.panelFooter.Controls.Add(this.btnSetAmout);
             this.panelFooter.Controls.Add(this.btnNum0);
             this.panelFooter.Controls.Add(this.btnNum1);
@@ -1570,7 +1570,7 @@ namespace CashierSystemUI.Forms
             this.clmAmount.AppearanceCell.Options.UseFont = true;
             this.clmAmount.Caption = "تعداد";
             this.clmAmount.ColumnEdit = this.numericCurrencyTextEditor;
-            this.clmAmount.FieldName = "Count";
+            this.clmAmount.FieldName = "Amount";
             this.clmAmount.Name = "clmAmount";
             this.clmAmount.OptionsColumn.AllowShowHide = false;
             this.clmAmount.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
@@ -1594,7 +1594,7 @@ namespace CashierSystemUI.Forms
             this.clmTotalPrice.AppearanceCell.Options.UseFont = true;
             this.clmTotalPrice.Caption = "مبلغ کل";
             this.clmTotalPrice.ColumnEdit = this.numericTextEdit1;
-            this.clmTotalPrice.FieldName = "FeeIncludeVAT";
+            this.clmTotalPrice.FieldName = "TotalPrice";
             this.clmTotalPrice.Name = "clmTotalPrice";
             this.clmTotalPrice.OptionsColumn.AllowShowHide = false;
             this.clmTotalPrice.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
