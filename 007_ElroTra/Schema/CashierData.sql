@@ -1,11 +1,11 @@
--- The rows the cashier's login, main invoice (FrmFactor) and restaurant screen read in its local database and no built
--- screen makes: the user cashier (password 1234, stored as its GetQuasazoHashCode, 1114090499) with its person and cashier,
--- the branch of its warehouse and passer-by buyer, the current financial year, the rights to the main invoice's and the
--- restaurant screen's buttons (the operations of FrmFactor's and FrmFactorRestaurant's designers, granted to one group the
--- user is in), and two products sold in a unit at a price of 14000101 to 14991229: Tea (barcode 1001) at 12000 and Sugar
--- (barcode 1002) at 8500. The person, user and cashier have the ids of their rows in the central database
--- (006_DataLayerContextQuasazo/Schema/CentralData.sql). The year keeps the permanent warehouse method
--- (BLLCommon.WareHouseMethod.Permanent). Load after the schema, in the same call:
+-- The rows the cashier's login, main invoice (FrmFactor), restaurant screen and theme manager read in its local database
+-- and no built screen makes: the user cashier (password 1234, stored as its GetQuasazoHashCode, 1114090499) with its person
+-- and cashier, the branch of its warehouse and passer-by buyer, the current financial year, the rights to the main invoice's,
+-- the restaurant screen's and the theme manager's buttons (the operations of FrmFactor's, FrmFactorRestaurant's and
+-- FrmThemeManager's designers, granted to one group the user is in), and two products sold in a unit at a price of 14000101
+-- to 14991229: Tea (barcode 1001) at 12000 and Sugar (barcode 1002) at 8500. The person, user and cashier have the ids of
+-- their rows in the central database (006_DataLayerContextQuasazo/Schema/CentralData.sql). The year keeps the permanent
+-- warehouse method (BLLCommon.WareHouseMethod.Permanent). Load after the schema, in the same call:
 --   stubs/SqlServer/load-schema.sh <database> 007_ElroTra/Schema/Cashier.sql 007_ElroTra/Schema/CashierData.sql
 INSERT INTO dbo."tblPerson" ("ID", "PersonGroupID", "GenderID", "PersonTypeID", "FirstName", "LastName", "IsActive") VALUES
   ('97e68482-2101-43a5-99cd-9e9c6fc85193', 'ceefa586-3386-4c9f-93df-3484c179325e', '6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 1, 'صندوقدار',
@@ -97,6 +97,21 @@ INSERT INTO dbo."tblUsersGroupAccessOperationInForm" ("ID", "UsersGroupID", "Ope
   ('62d533bc-60ba-4a13-a5c6-56dcb4c515b6', '5506a815-8a6c-4263-8016-8826d1599a87', 'ab17f366-f78a-41d1-a967-e4639a7a4a7c'),
   ('06146b06-c678-4606-b877-a68b68da38c5', '5506a815-8a6c-4263-8016-8826d1599a87', '2a1ec7c5-bc86-49a3-bab4-c2008d28449b'),
   ('5faf1a02-0a18-4032-b712-07bc883e6e59', '5506a815-8a6c-4263-8016-8826d1599a87', '1abad7a3-3747-48f0-9b35-55b8cf58f6b3');
+
+-- The theme manager's (FrmThemeManager's) form and the two operations of its designer («وارد کردن» makes a theme, «حذف» deletes
+-- one; its other buttons need no right), granted to the same group.
+INSERT INTO dbo."tblForm" ("ID", "Name", "SubSystemType", "DefaultWidth", "DefaultHeight", "DefaultTop", "DefaultLeft") VALUES
+  ('3a131b62-afaa-40f2-a85e-99075cf2ac7b', 'FrmThemeManager', '', 536, 492, 0, 0);
+INSERT INTO dbo."tblOperationType" ("ID", "Name") VALUES ('bd951a10-cb73-48c1-9590-e29b06f3d8d7', 'مدیریت تم ها');
+INSERT INTO dbo."tblOperation" ("ID", "OperationTypeID", "Name", "Caption", "Value") VALUES
+  ('f82bbc4b-039e-492b-8e84-4a8a3e1510b6', 'bd951a10-cb73-48c1-9590-e29b06f3d8d7', 'btnNew', 'وارد کردن', ''),
+  ('657fc7e4-5ac4-4309-ac74-ef08cc4a6a3f', 'bd951a10-cb73-48c1-9590-e29b06f3d8d7', 'btnDelete', 'حذف', '');
+INSERT INTO dbo."tblOperationsInForms" ("ID", "OperationID", "FormID") VALUES
+  ('f4331f10-3b56-43ab-bffe-789f72e61bec', 'f82bbc4b-039e-492b-8e84-4a8a3e1510b6', '3a131b62-afaa-40f2-a85e-99075cf2ac7b'),
+  ('57c37a79-7138-48c5-85e6-38402766a718', '657fc7e4-5ac4-4309-ac74-ef08cc4a6a3f', '3a131b62-afaa-40f2-a85e-99075cf2ac7b');
+INSERT INTO dbo."tblUsersGroupAccessOperationInForm" ("ID", "UsersGroupID", "OperationInFormsID") VALUES
+  ('75992c25-3ecd-4caf-aa73-d73f55841e22', '5506a815-8a6c-4263-8016-8826d1599a87', 'f4331f10-3b56-43ab-bffe-789f72e61bec'),
+  ('6a574bf4-7396-49a7-9193-93a15ef8caef', '5506a815-8a6c-4263-8016-8826d1599a87', '57c37a79-7138-48c5-85e6-38402766a718');
 
 -- The products.
 INSERT INTO dbo."tblMeasurementUnitOfProduct" ("ID", "Name", "Description", "Priority") VALUES ('6db10a18-aeac-435e-b1ad-536a284d7a41', 'عدد', '', 1);

@@ -228,7 +228,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             if (row == null) return;
             if (row is DataRowView drv) drv[fieldName] = value ?? DBNull.Value;
-            else TypeDescriptor.GetProperties(row).Find(fieldName, true)?.SetValue(row, value);
+            else
+            {
+                // A value of another type (an editor's text) is taken as the field's type, as a cell typed into is.
+                var property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
+                if (property != null && value != null && !property.PropertyType.IsInstanceOfType(value) && property.Converter.CanConvertFrom(value.GetType()))
+                    value = property.Converter.ConvertFrom(value);
+                property?.SetValue(row, value);
+            }
             GridControl?.InvalidateRow(rowHandle);
             var column = Columns[fieldName];
             if (column != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
