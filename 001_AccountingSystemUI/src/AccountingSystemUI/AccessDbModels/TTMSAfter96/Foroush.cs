@@ -5,16 +5,16 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
 {
     /// <summary>
     /// Each property marked Identity is treated by linq2db as database-generated, so inserts leave
-    /// Code, HCFaslTypeCode and HCYearCode out and the database must supply them.
+    /// Code out and the database must supply it.
     /// </summary>
     [Table("Foroush")]
     public class Foroush
     {
         [Identity()]
         public Guid Code { get; set; }
-        [Identity()]
+        [Column(), NotNull()]
         public byte HCFaslTypeCode { get; set; }
-        [Identity()]
+        [Column(), NotNull()]
         public int HCYearCode { get; set; }
         /// <summary>
         /// NotNull means a read never yields a missing flag; a row with no value would fail to map.
