@@ -11,14 +11,14 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
     public class HagholAmalKariDetail
     {
         /// <summary>
-        /// Radif, ReportType and DaryaftAz are all marked Identity, so inserts leave all three out
-        /// and the database must produce them.
+        /// Radif is marked Identity, so inserts leave it out
+        /// and the database must produce it.
         /// </summary>
         [Column(), Identity()]
         public int Radif { get; set; }
-        [Identity(),Column()]
+        [Column(), NotNull()]
         public byte ReportType { get; set; }
-        [Identity(), Column()]
+        [Column(), NotNull()]
         public byte DaryaftAz { get; set; }
         [Column(), NotNull()]
         public bool Sarjam { get; set; }
