@@ -14,10 +14,9 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         public int Radif { get; set; }
 
         /// <summary>
-        /// These byte codes are marked Identity, so inserts leave them out and the database must
-        /// supply them.
+        /// These byte codes are required columns and are written on insert and update.
         /// </summary>
-        [Column, Identity]
+        [Column, NotNull]
         public byte TarafeGharardadType { get; set; }
 
         [Column, NotNull]
@@ -26,10 +25,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Column, NotNull]
         public string GharardadDate { get; set; }
 
-        [Column, Identity]
+        [Column, NotNull]
         public byte GharardadTypeCode { get; set; }
 
-        [Column, Identity]
+        [Column, NotNull]
         public byte KarbariType { get; set; }
 
         [Column, Nullable]
@@ -85,10 +84,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         /// Columns prefixed T_ describe the contract counterparty; the explicit names keep the
         /// underscore that the property names drop.
         /// </summary>
-        [Column("T_TypeCode"), Identity]
+        [Column("T_TypeCode"), NotNull]
         public byte TTypeCode { get; set; }
 
-        [Column("T_Tabeiat"), Identity]
+        [Column("T_Tabeiat"), NotNull]
         public byte TTabeiat { get; set; }
 
         [Column("T_Name"), Nullable]
