@@ -4,19 +4,19 @@ using LinqToDB.Mapping;
 namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
 {
     /// <summary>
-    /// Same shape as Pardakht; all three properties are Identity, so none is sent on insert.
+    /// Same shape as Pardakht; all three properties are plain columns, so each is sent on insert.
     /// </summary>
     [Table(Name = @"Saderat")]
     public class Saderat
     {
         #region Properties
-        [Identity]
+        [Column]
         public Guid Code { get; set; }
 
-        [Identity]
+        [Column]
         public byte HCFaslTypeCode { get; set; }
 
-        [Identity]
+        [Column]
         public int HCYearCode { get; set; }
         #endregion 
     }
