@@ -62,9 +62,8 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
     }
     
     /// <summary>
-    /// Header row for receipts. No column carries [Column] or [PrimaryKey]; each is marked
-    /// [Identity], so inserts through this class treat all three as database-generated and send no
-    /// values for them.
+    /// Header row for receipts. No column carries [PrimaryKey]; Code is marked [Identity], so
+    /// inserts through this class treat it as database-generated and send no value for it.
     /// </summary>
     [Table("Daryaft")]
     public class Daryaft
@@ -75,10 +74,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Identity]
         public Guid Code { get; set; }         // Guid
         
-        [Identity]
+        [Column, NotNull]
         public byte HCFaslTypeCode { get; set; }                             // Byte
         
-        [Identity]
+        [Column, NotNull]
         public int HCYearCode { get; set; }                         // Integer
     }
     
@@ -102,10 +101,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         public bool BargashtType { get; set; }                           // Bit
         
         /// <summary>
-        /// Like StateCode and CityCode below, this is marked [Identity] and is skipped on insert,
-        /// so values set here are not written.
+        /// Like StateCode and CityCode below, this is a required column and is written on insert,
+        /// so values set here are stored.
         /// </summary>
-        [Identity, Column("K_TypeCode")]
+        [Column("K_TypeCode"), NotNull]
         public byte KTypeCode { get; set; }                              // Byte
         
         [Column("K_Name"), Nullable]
@@ -143,10 +142,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Column("K_Address"), NotNull   ]
         public string KAddress { get; set; }                     // Memo
         
-        [Column, Identity]
+        [Column, NotNull]
         public byte StateCode { get; set; }                              // Byte
         
-        [Column, Identity]
+        [Column, NotNull]
         public int CityCode { get; set; }                            // Integer
         
         [Column, Nullable   ]
@@ -299,8 +298,7 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
     }
 
     /// <summary>
-    /// Header row for leases, mapped the same way as Daryaft with all three columns marked
-    /// identity.
+    /// Header row for leases, mapped the same way as Daryaft with Code marked identity.
     /// </summary>
     [Table("Ejare")]
     public class Ejare
@@ -308,10 +306,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Identity]
         public Guid Code { get; set; }                               // Guid
         
-        [Identity]
+        [Column, NotNull]
         public byte HCFaslTypeCode { get; set; }                             // Byte
         
-        [Identity]
+        [Column, NotNull]
         public int HCYearCode { get; set; }                         // Integer
     }
 
@@ -326,10 +324,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         public int Radif { get; set; }                              // Integer
         
         /// <summary>
-        /// Like the other [Identity] bytes here (GharardadTypeCode, EjariType, MozuType,
-        /// T_TypeCode, T_Tabeiat), this is treated as generated and is not written on insert.
+        /// Like the other required bytes here (GharardadTypeCode, EjariType, MozuType,
+        /// T_TypeCode, T_Tabeiat), this is written on insert.
         /// </summary>
-        [Column, Identity]
+        [Column, NotNull]
         public byte TarafeGharardadType { get; set; }                    // Byte
         
         /// <summary>
@@ -344,10 +342,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Column, NotNull]
         public string GharardadDate { get; set; }                // Memo
         
-        [Column, Identity]
+        [Column, NotNull]
         public byte GharardadTypeCode { get; set; }                      // Byte
         
-        [Column, Identity]
+        [Column, NotNull]
         public byte EjariType { get; set; }                              // Byte
         
         [Column, Nullable  ]
@@ -392,7 +390,7 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Column, Nullable]
         public string ShenaseMelk { get; set; }               // VarChar(40)
         
-        [Column, Identity]
+        [Column, NotNull]
         public byte MozuType { get; set; }                               // Byte
         
         [Column, Nullable]
@@ -450,10 +448,10 @@ namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
         [Column, Nullable]
         public string SanadDate { get; set; }                 // Memo
         
-        [Column("T_TypeCode"), Identity   ]
+        [Column("T_TypeCode"), NotNull   ]
         public byte TTypeCode { get; set; }                              // Byte
         
-        [Column("T_Tabeiat"), Identity]
+        [Column("T_Tabeiat"), NotNull]
         public byte TTabeiat { get; set; }                               // Byte
         
         [Column("T_Name"), Nullable]
