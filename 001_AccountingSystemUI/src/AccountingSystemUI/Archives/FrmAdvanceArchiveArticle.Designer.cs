@@ -61,8 +61,8 @@ public class FrmAdvanceArchiveArticle<TModel> : BaseDialog where TModel : BaseAr
 	    _changeSetArticles = AdvanceArchive.GetArticlesByParentId<TModel>(_changeSet1.Id).ToList();
 	    _currnetArtciles = AdvanceArchive.GetArticlesByParentId<TModel>(_changeSet2.Id).ToList();
 
-	    hGrid1.DataSource = _changeSetArticles;
-	    gridControl1.DataSource = _currnetArtciles;
+	    hGrid1.DataSource = _currnetArtciles;
+	    gridControl1.DataSource = _changeSetArticles;
     }
 
     private void FrmAdvanceArchiveArticle_Shown(object sender, EventArgs e)
