@@ -127,13 +127,11 @@ namespace AccountingSystemUI.Archives
             {
                 if (!(sender is GridView view)) return;
                 int indexOfRow = e.ListSourceRowIndex;
-                // The lookup depends on the deserialized type exposing a property named exactly
-                // "ID"; without it the value is null and no history is found.
+                // The entity ID of the row, read from a property named exactly "ID".
                 object id = view.GetListSourceRowCellValue(indexOfRow, "ID");
-                // Rows are matched to archive entries by entity ID, so when one entity has several
-                // archived versions every row of that entity shows the first entry's action, date
-                // and user, and a row with no match keeps these cells empty.
-                var history = histories.FirstOrDefault(p => p.EntityId.Equals(id));
+                // Rows are matched to archive entries by list position, since each row was built
+                // from the archive entry at the same index; a row out of range keeps these cells empty.
+                var history = indexOfRow >= 0 && indexOfRow < histories.Count ? histories[indexOfRow] : null;
                 #region *Get*
                 if (e.IsGetData && e.Column.FieldName == nameof(tblArchive.ActionType))
                 {
@@ -208,7 +206,7 @@ namespace AccountingSystemUI.Archives
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            CollectionBinarySerialization();
+            Close();
         }
 
         public class ArchiveManager<TEntity> where TEntity : class
