@@ -223,7 +223,12 @@ namespace AccountingSystemUI.AsanPardakhtPosInterface.CommandExecutor
 						try
 						{
 							receiveSocket.ReceiveTimeout = (int)executionTimer.RemainTime();
-							receivedCount += receiveSocket.Receive(buffer, receivedCount, maxCommandLen - receivedCount, SocketFlags.None);
+							int readCount = receiveSocket.Receive(buffer, receivedCount, maxCommandLen - receivedCount, SocketFlags.None);
+							if (readCount == 0)
+							{
+								break;
+							}
+							receivedCount += readCount;
 							if (CommandMessageUtil.ExtractCommandResponse(buffer, receivedCount, out validCommand, out res))
 							{
 								// The count and a cloned result are captured so the handler thread
@@ -276,6 +281,10 @@ namespace AccountingSystemUI.AsanPardakhtPosInterface.CommandExecutor
 					{
 						ExecutionError("Invalid Response");
 						return;
+					}
+					if (PosRequsetToFinishExecution(res))
+					{
+						break;
 					}
 				}
 				Close();
