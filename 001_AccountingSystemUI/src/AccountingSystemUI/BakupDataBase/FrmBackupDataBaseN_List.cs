@@ -68,6 +68,8 @@ namespace AccountingSystemUI.BakupDataBase
                         var info = new DataBaseInfo(myItem.Value.ToString());
                         // BeginEdit and EndEdit(false) bracket each backup in turn.
                         Instance.BeginEdit(info);
+                        try
+                        {
 
                         // Each offset counts the colons already inserted, then the text is split
                         // on '-' and the pieces are joined back with ':' in reverse order.
@@ -78,7 +80,11 @@ namespace AccountingSystemUI.BakupDataBase
                         var filename = info.Company.Name + "-" + info.FinancialYear.Name + "-" + date;
                         LblnameDataBase.Text = "در حال پشتیبانی از پایگاه داده " + myItem.Description;
                         var res = DB.RunBackUp(this, progressBar1,  folderBrowser.SelectedPath + @"\", filename, CommonMethods.IsZipingFileForBackUp, true, UserSettings.CompressMethod, out errMessage, false);
-                        Instance.EndEdit(false);
+                        }
+                        finally
+                        {
+                            Instance.EndEdit(false);
+                        }
 
                     }
                     // This also shows when nothing is checked and the loop does not run.
