@@ -84,9 +84,9 @@ namespace AccountingSystemUI.BalanceSheets
                     (SheetArticel.SumBes != SheetArticel.UserSumBes ? (SheetArticel.UserSumBes/ ShowInMilionNumber).ToCurencyString() : (SheetArticel.SumBes/ShowInMilionNumber).ToCurencyString());
 
                 // Relies on ToCurencyString giving exactly "0" for zero. A debit shows plain when
-                // IsBed is set, otherwise it is wrapped with the Persian creditor label and rial
+                // IsBed is set, otherwise it is wrapped with the Persian debtor label and rial
                 // unit; a credit is the mirror case. Both zero yields an empty cell.
-                return stringBed != "0" ? (IsBed ? stringBed : "بستانکار " + stringBed + " ریال " ) : 
+                return stringBed != "0" ? (IsBed ? stringBed : "بدهکار " + stringBed + " ریال " ) : 
                     (stringBes != "0" ? (!IsBed ? stringBes : "بستانکار " + stringBes + " ریال ") : "");
             }
             set{
