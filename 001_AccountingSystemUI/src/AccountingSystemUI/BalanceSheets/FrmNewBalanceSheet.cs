@@ -30,6 +30,7 @@ namespace AccountingSystemUI.BalanceSheets
         private readonly Guid? _parentId;
         private readonly BalanceSheetArticleDisplay emptyData = new BalanceSheetArticleDisplay(new tblBalanceSheetArticel(), false, false);
         private bool _showInMilion = false;
+        private bool _runAgain;
         private readonly bool _loadOtherLevels;
         private string _entezamiValueStr;
         private string _tarafHesabEntezamiValueStr;
@@ -231,6 +232,11 @@ namespace AccountingSystemUI.BalanceSheets
         /// <param name="e"></param>
         private void btnReload_Click(object sender, EventArgs e)
         {
+            if (defaultBackgroundWorker1.IsBusy)
+            {
+                _runAgain = true;
+                return;
+            }
             defaultBackgroundWorker1.RunWorkerAsync();
         }
 
@@ -337,6 +343,11 @@ namespace AccountingSystemUI.BalanceSheets
             var currentItem = cmbLevel.SelectedItem as tblCodingLevel;
             if (currentItem == null)
                 return;
+            if (defaultBackgroundWorker1.IsBusy)
+            {
+                _runAgain = true;
+                return;
+            }
             defaultBackgroundWorker1.RunWorkerAsync();
         }
 
@@ -475,7 +486,7 @@ namespace AccountingSystemUI.BalanceSheets
                    p.ParentID != new Guid("893820f2-b35c-457f-81dd-05200306a6f6") &&
                    p.ParentID == _parentId &&
                    (p.CodingID != null ||
-                    (cmbLevel.SelectedItem as tblCodingLevel).LevelNumber == 0 ||
+                    (cmbLevel.SelectedItem as tblCodingLevel)?.LevelNumber == 0 ||
                     (p.BalanceSheetTypeID != BLLCommon.BalanceSheetType.Incremental &&
                      p.BalanceSheetTypeID != BLLCommon.BalanceSheetType.Decremental) ||
                     p.ID == new Guid("28dbc63c-86b8-42ef-905b-b0080012c5df"));
@@ -714,10 +725,12 @@ namespace AccountingSystemUI.BalanceSheets
                     {
                         sumData = Math.Abs(value);
                         balanceSheet.SheetArticel.SumBed = sumData;
+                        balanceSheet.SheetArticel.SumBes = 0;
                     }
                     else
                     {
                         balanceSheet.SheetArticel.SumBes = value;
+                        balanceSheet.SheetArticel.SumBed = 0;
                     }
                     // remindSumBes ends as the signed credit-minus-debit total over all groups
                     // that have a target row.
@@ -728,10 +741,12 @@ namespace AccountingSystemUI.BalanceSheets
                     {
                         sumUserData = Math.Abs(value);
                         balanceSheet.SheetArticel.UserSumBed = sumUserData;
+                        balanceSheet.SheetArticel.UserSumBes = 0;
                     }
                     else
                     {
                         balanceSheet.SheetArticel.UserSumBes = value;
+                        balanceSheet.SheetArticel.UserSumBed = 0;
                     }
                     remindUserSumBes += value;
                     ReLoadUpdatedRow(balanceSheet.SheetArticel);
@@ -912,7 +927,7 @@ namespace AccountingSystemUI.BalanceSheets
             var tblCostAndBenefit = new tblBalanceSheet();
             if (_sheet != null)
                 BalanceSheet.UpdateNew(_sheet.ID, CommonMethods.CurrentFinancialYear, txtCostName.Text,
-                    "",
+                    _sheet.Description,
                     dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue, dateAndDocPanel1.DocStartValue,
                     dateAndDocPanel1.DocEndValue, DocumentStatus.Select().ToList(), out tblCostAndBenefit);
         }
@@ -984,6 +999,12 @@ namespace AccountingSystemUI.BalanceSheets
         private void defaultBackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             FillForm();
+            // A reprocess or level change that came while this run was busy runs now.
+            if (_runAgain)
+            {
+                _runAgain = false;
+                defaultBackgroundWorker1.RunWorkerAsync();
+            }
         }
 
 
