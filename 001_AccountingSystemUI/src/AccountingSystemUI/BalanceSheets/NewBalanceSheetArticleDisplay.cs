@@ -75,7 +75,7 @@ namespace AccountingSystemUI.BalanceSheets
                 long val;
                 // Text rows and input that does not parse as a whole number are ignored, and no
                 // event is raised. Setting the same value again raises nothing either.
-                if(SheetArticel.BalanceSheetTypeID!=BLL.BLLCommon.BalanceSheetType.Text && long.TryParse(value, out val) && SheetArticel.UserSumBed != val)
+                if(SheetArticel.BalanceSheetTypeID!=BLL.BLLCommon.BalanceSheetType.Text && long.TryParse(value, out val) && SheetArticel.UserSumBed != (val = _showInMilion ? val * ShowInMilionNumber : val))
                 {
                     // Only the user amount is stored. SumBed is left unchanged, so the getter
                     // switches to showing the user amount once the two differ.
@@ -111,7 +111,7 @@ namespace AccountingSystemUI.BalanceSheets
             set
             {
                 long val;
-                if (SheetArticel.BalanceSheetTypeID!=BLL.BLLCommon.BalanceSheetType.Text&&long.TryParse(value, out val) && SheetArticel.UserSumBes != val)
+                if (SheetArticel.BalanceSheetTypeID!=BLL.BLLCommon.BalanceSheetType.Text&&long.TryParse(value, out val) && SheetArticel.UserSumBes != (val = _showInMilion ? val * ShowInMilionNumber : val))
                 {
                     SheetArticel.UserSumBes = val;
                     OnValueChangeByUser(nameof(BesStr), this);
