@@ -69,7 +69,7 @@ namespace AccountingSystemUI.Bill
             frm.Add(new ReportParameters(FilterName.Shahr, CommonMethods.Company.City));
             frm.Add(new ReportParameters(FilterName.lblTaxPercent,BLLCommon.ValueAddedTaxPercentValue(CommonMethods.CurrentFinancialYear)));
 
-            frm.Add(new ReportParameters(FilterName.lblKarbar, tbldriver != null ? owner.FirstName + @" " + owner.LastName : ""));
+            frm.Add(new ReportParameters(FilterName.lblKarbar, owner != null ? owner.FirstName + @" " + owner.LastName : ""));
             frm.Add(new ReportParameters(FilterName.lblEconomicCodeEReports, owner == null ? "" : owner.EconomicCode));
             frm.Add(new ReportParameters(FilterName.lblName, owner == null ? "" : owner.FirstName + @" " + owner.LastName));
             frm.Add(new ReportParameters(FilterName.lblTelephone, owner == null ? "" : BLL.Person.GetTel(owner)));
