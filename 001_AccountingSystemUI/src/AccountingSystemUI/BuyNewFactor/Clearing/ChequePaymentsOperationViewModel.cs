@@ -40,7 +40,7 @@ namespace AccountingSystemUI.BuyNewFactor.Clearing
         /// </summary>
         public string Description { get { return ChequeOperationArticle == null ? "" : ChequeOperationArticle?.Description; } }
         public string PayerCostCenter { get { return ChequeOperationArticle?.tblCostCenterBes == null ? "" : ChequeOperationArticle?.tblCostCenterBes.Name; } }
-        public string PayToCostCenter { get { return ChequeOperationArticle?.tblCostCenterBes == null ? "" : ChequeOperationArticle?.tblCostCenterBes.Name; } }
+        public string PayToCostCenter { get { return ChequeOperationArticle?.tblCostCenterBed == null ? "" : ChequeOperationArticle?.tblCostCenterBed.Name; } }
         public tblChequeOperation ChequeOperation
         {
             // Returns null, not an empty value, when there is no row.
