@@ -298,7 +298,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         var operatedValue = currentPriorityReturnBuyParameters[itemcount].ParametersActionID == ParametersAction.Decremental ? -value : value;
                         price += operatedValue;
                         //در ردیف های محاسبه ثانویه مبالغ باید به بنیاد محاسباتی تبدیل شوند
-                        if (CurrentRowItem.CalculationType == RowParameterCalculationType.SecondCalculation)
+                        if (row.CalculationType == RowParameterCalculationType.SecondCalculation)
                         {
                             secondCalcBasePrice += operatedValue;
                         }
