@@ -68,7 +68,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 ProductIndexName = p.tblProductIndex?.Name,
                 ProducGroupId = p.tblProduct.tblProductGroupOutOfLevelID,
                 HasProductIndex = p.tblProduct.HasProductIndex,
-                Fee = p.OrderQuantity,
+                Fee = p.UnitPrice,
                 Fee2 = p.Fee2,
                 ProductBarcode = p.tblProduct.BarCode,
                 ProductCode = p.tblProduct.FullProductCode,
