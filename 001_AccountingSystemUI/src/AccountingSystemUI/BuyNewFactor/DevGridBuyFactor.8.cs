@@ -419,10 +419,12 @@ namespace AccountingSystemUI.BuyNewFactor
         {
             if (IsReturnMode)
             {
+                if (e.Column.FieldName != clmLineNumber.FieldName)
+                    return;
                 // In return mode the line number is shifted back by the largest
                 // ReturnFactorRowCount on the list, so return rows do not push up the numbers of
-                // ordinary lines. Max needs a non-empty CurrentFactorArticleList here.
-                var vRCount = CurrentFactorArticleList.Max(p => p.ReturnFactorRowCount);
+                // ordinary lines. An empty CurrentFactorArticleList counts as zero here.
+                var vRCount = CurrentFactorArticleList.Select(p => p.ReturnFactorRowCount).DefaultIfEmpty().Max();
                 // A list-source index past the end of CurrentFactorArticleList is a row the grid
                 // holds but the list does not yet have, such as the new-item row. It is numbered
                 // by subtracting the return count: index 5 with vRCount 2 shows 4.
@@ -433,9 +435,9 @@ namespace AccountingSystemUI.BuyNewFactor
                 }
                 var comItem = CurrentFactorArticleList[e.ListSourceRowIndex];
                 // The last return row that has a positive Row keeps its own Row value as its
-                // number instead of a position-based one. Last needs at least one return row with
-                // Row > 0, or it throws.
-                if (CurrentFactorArticleList.Last(p => p.IsReturnRow && p.Row > 0) == comItem)
+                // number instead of a position-based one. Without such a row, no row is numbered
+                // this way.
+                if (CurrentFactorArticleList.LastOrDefault(p => p.IsReturnRow && p.Row > 0) == comItem)
                 {
                     e.DisplayText = (comItem.Row).PersianNumbersFromInt();
                     return;
@@ -444,8 +446,8 @@ namespace AccountingSystemUI.BuyNewFactor
                 {
                     // vR is one past the VisibleIndex of the last return row whose Row is 0.
                     // Return rows shown before that point keep their raw position; later ones are
-                    // shifted back by vRCount. Last needs such a row to exist.
-                    var vR = CurrentFactorArticleList.Last(p => p.IsReturnRow && p.Row == 0).VisibleIndex + 1;
+                    // shifted back by vRCount. Without such a row vR is 0.
+                    var vR = (CurrentFactorArticleList.LastOrDefault(p => p.IsReturnRow && p.Row == 0)?.VisibleIndex ?? -1) + 1;
                     if (vR > comItem.VisibleIndex)
                         e.DisplayText = (e.ListSourceRowIndex + 1).PersianNumbersFromInt();
                     else
@@ -469,17 +471,17 @@ namespace AccountingSystemUI.BuyNewFactor
                         e.DisplayText = (comItem.VisibleIndex + 1 - vRCount - previusItem.ReturnFactorRowCount).PersianNumbersFromInt();
                     }
                 }
-                // In return mode every column's text goes through the numbering above and this
-                // method stops here, so the parameter and consumer-price formatting below never
-                // runs.
+                // In return mode only the line-number text goes through the numbering above and
+                // this method stops here, so the parameter and consumer-price formatting below
+                // never runs.
                 return;
             }
             if (e.Column.FieldName == clmLineNumber.FieldName)
             {
                 // Only rows marked IsInTime get a visible line number; every other row shows an
                 // empty number cell.
-                var currentItem = (BLL.AuxClasses.ProductValueReceiptArticleModel)View.GetRow(e.ListSourceRowIndex);
-                if (currentItem.IsInTime)
+                var currentItem = (BLL.AuxClasses.ProductValueReceiptArticleModel)View.GetRow(View.GetRowHandle(e.ListSourceRowIndex));
+                if (currentItem != null && currentItem.IsInTime)
                 {
                     e.DisplayText = ((e.ListSourceRowIndex + 1).PersianNumbersFromInt());
                 }
@@ -768,10 +770,9 @@ namespace AccountingSystemUI.BuyNewFactor
                                 .FirstOrDefault(p => p != null && p.Any(p => p.ProductValueReturnArticleID == CurrentFactorArticleList[itemcount].ID));
                             if (result != null)
                             {
-                                // The priority parameter is picked by the same index as the line.
-                                // That priority's parameter list must therefore be at least as
-                                // long as the number of lines reached before a match.
-                                productValueReturnArticleParameterRelResult = result.Where(p => p.ProductValueReturnArticleID == CurrentFactorArticleList[itemcount].ID && p.ReceiptParametersID == currentPriorityReturnBuyParameters[itemcount].ID).ToList();
+                                // Any parameter of the current priority is matched against the
+                                // line's relations.
+                                productValueReturnArticleParameterRelResult = result.Where(p => p.ProductValueReturnArticleID == CurrentFactorArticleList[itemcount].ID && currentPriorityReturnBuyParameters.Any(x => x.ID == p.ReceiptParametersID)).ToList();
                                 if (productValueReturnArticleParameterRelResult.Any())
                                 {
                                     break;
@@ -936,12 +937,12 @@ namespace AccountingSystemUI.BuyNewFactor
                         for (int itemcount = 0; itemcount < CurrentFactorArticleList.Count; itemcount++)
                         {
                             // The relations of the lines already entered are searched first, line
-                            // by line, for the current priority's parameter at the same index.
+                            // by line, for any parameter of the current priority.
                             var result = ParentFactorForm.CurrentFactorLayoutModel.AllRelParametersLists
                             .FirstOrDefault(p => p != null && p.Any(p => p.ProductValueReceiptArticleID == CurrentFactorArticleList[itemcount].ID));
                             if (result != null)
                             {
-                                productValueArticleParameterRelResult = result.Where(p => p.ProductValueReceiptArticleID == CurrentFactorArticleList[itemcount].ID && p.ReceiptParametersID == currentPriorityBuyParameters[itemcount].ID).ToList();
+                                productValueArticleParameterRelResult = result.Where(p => p.ProductValueReceiptArticleID == CurrentFactorArticleList[itemcount].ID && currentPriorityBuyParameters.Any(x => x.ID == p.ReceiptParametersID)).ToList();
                             }
                             if (productValueArticleParameterRelResult.Any())
                             {
@@ -1167,12 +1168,12 @@ namespace AccountingSystemUI.BuyNewFactor
             #region Removing Prev Parameters
 
             // A line is new when the last line on the list is the current receipt article. A new
-            // line needs an earlier line to copy from, so it needs two lines, while an existing
-            // line needs one.
+            // line needs an earlier line to copy from, and an existing line copies from the
+            // second-to-last line, so both need two lines.
             var isNewItem = CurrentFactorArticleList[CurrentFactorArticleList.Count - 1] == CurrentReceiptArticle;
 
-            // Count 1 with a new line gives -1, so there is nothing to copy and nothing happens.
-            if (CurrentFactorArticleList.Count - (isNewItem ? 2 : 1) < 0)
+            // With fewer than two lines there is nothing to copy and nothing happens.
+            if (CurrentFactorArticleList.Count - 2 < 0)
             {
                 return;
             }
