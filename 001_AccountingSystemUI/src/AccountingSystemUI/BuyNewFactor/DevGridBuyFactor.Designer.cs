@@ -104,7 +104,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         var am = new ProductValueReceiptArticleModel(true, BuyFactorDisplayArticle_PropertyValueChanged)
                         {
                             ID = Guid.NewGuid(),
-                            ProductValueReturnID = ParentFactorForm.CurrentFactor.ID,
+                            ProductValueReturnID = ParentFactorForm.CurrentReturnFactor.ID,
                             VisibleIndex = vIndex,
                             WarehouseId = ParentFactorForm.CurrentWarehouseId,//در خرید باید به صورت پیشفرض انبار پیشفرض باشد
                             ProductSupplierID = CurrentReturnFactor.ProductSupplierID,
