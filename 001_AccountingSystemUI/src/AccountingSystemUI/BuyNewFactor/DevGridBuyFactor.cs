@@ -334,9 +334,7 @@ namespace AccountingSystemUI.BuyNewFactor
             Guid? product = this.CurrentRowItem?.ProductId;
             if (product != null && product != Guid.Empty)
             {
-                Task.Factory.StartNew(() =>
-                ParentFactorForm.SetInfoGridDataSource(null)
-                );
+                ParentFactorForm.SetInfoGridDataSource(null);
             }
             else
             {
