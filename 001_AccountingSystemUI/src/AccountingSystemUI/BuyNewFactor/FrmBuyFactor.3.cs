@@ -242,7 +242,7 @@ namespace AccountingSystemUI.BuyNewFactor
                                      !string.IsNullOrEmpty(UserSettings.WooCommerceWebSiteAddress) && UserSettings.WooCommerceChangeInventoryToSite, UserSettings.WarehouseID, changeClearing, UserSettings.SaipaSupplierID, UserSettings.SaipaSupplierCodingID, CurrentBill);
 
                 // When Update returns no errors and ShowSuccessMessage is false, this branch is
-                // skipped. The method then returns false and attachments are not updated.
+                // skipped and the else branch updates the attachments without showing a message.
                 if (result.Any() || ShowSuccessMessage)
                 {
                     if (Messages.Show.Error(result, Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
@@ -272,7 +272,11 @@ namespace AccountingSystemUI.BuyNewFactor
                 }
                 else
                 {
-                    isValid = false;
+                    if (IsFactorAttachmentEnabled && changeAttachments)
+                    {
+                        var atachmentResult = FactorAttachment.UpdateBuyFactor(_listAttachments, listDeletedAttachments, CurrentFactor.ID);
+                    }
+                    isValid = true;
                 }
             }
             #endregion
