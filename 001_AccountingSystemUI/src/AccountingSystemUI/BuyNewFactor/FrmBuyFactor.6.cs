@@ -78,11 +78,11 @@ namespace AccountingSystemUI.BuyNewFactor
                 if (SaveInsert())
                 {
                     // The shop stock queue runs on a background task so the save does not wait for
-                    // it; the product ids are read from the grid inside the task, after the save
-                    // has finished.
+                    // it; the product ids are copied from the grid on the UI thread before the
+                    // task starts.
+                    var productIds = gridFactor1.DataSource.Select(p => p.ProductId).ToList();
                     Task.Factory.StartNew(() =>
                     {
-                        var productIds = gridFactor1.DataSource.Select(p => p.ProductId);
                         Entities.Instance.AddTaskFillUnSendArticle((int) SendArticleProductType.Product,
                             productIds);
                     });
@@ -129,9 +129,9 @@ namespace AccountingSystemUI.BuyNewFactor
             {
                 if (SaveUpdate())
                 {
+                    var productIds = gridFactor1.DataSource.Select(p => p.ProductId).ToList();
                     Task.Factory.StartNew(() =>
                     {
-                        var productIds = gridFactor1.DataSource.Select(p => p.ProductId);
                         Entities.Instance.AddTaskFillUnSendArticle((int) SendArticleProductType.Product,
                             productIds);
                     });
