@@ -66,7 +66,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     {
                         if (ParameterRuls.Any(p => p.ParameterTypeID == ParameterTypes.AverageCostPrice))
                         {
-                            ex.CostPrice += (paramterAmount * 1) / (ex.TotalPrice * 1);
+                            ex.CostPrice += (paramterAmount * ex.TotalPrice / gridFactor1.DataSource.Sum(p => p.TotalPrice)) / (ex.Amount * 1);
                         }
                         if (ParameterRuls.Any(p => p.ParameterTypeID == ParameterTypes.WholeCostPrice))
                         {
@@ -80,10 +80,9 @@ namespace AccountingSystemUI.BuyNewFactor
                         }
                         if (ParameterRuls.Any(p => p.ParameterTypeID == ParameterTypes.ProductQuantity))
                         {
-                            // The full parameter amount is divided by this row's own quantity.
-                            // Each row receives the whole amount rather than a share of it. A zero
-                            // Amount throws.
-                            ex.CostPrice += (paramterAmount * 1) / (ex.Amount * 1);
+                            // The parameter amount is shared by quantity, so each unit of every
+                            // row gets the same part of it. A zero total Amount throws.
+                            ex.CostPrice += (paramterAmount * 1) / (gridFactor1.DataSource.Sum(p => p.Amount) * 1);
                         }
                     });
                 }
@@ -103,7 +102,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     {
                         if (ParameterRuls.Any(p => p.ParameterTypeID == ParameterTypes.AverageCostPrice))
                         {
-                            ex.CostPrice += (paramterAmount * 1) / (ex.TotalPrice * 1);
+                            ex.CostPrice += (paramterAmount * ex.TotalPrice / gridFactor1.DataSource.Sum(p => p.TotalPrice)) / (ex.Amount * 1);
                         }
                         if (ParameterRuls.Any(p => p.ParameterTypeID == ParameterTypes.WholeCostPrice))
                         {
@@ -111,7 +110,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         }
                         if (ParameterRuls.Any(p => p.ParameterTypeID == ParameterTypes.ProductQuantity))
                         {
-                            ex.CostPrice += (paramterAmount * 1) / (ex.Amount * 1);
+                            ex.CostPrice += (paramterAmount * 1) / (gridFactor1.DataSource.Sum(p => p.Amount) * 1);
                         }
                     });
                 }
