@@ -308,7 +308,9 @@ namespace AccountingSystemUI.BuyNewFactor
             _description = des;
             // EditMode is set to New again because the chained constructor ran the New branch
             // before the supplier, date and description fields were assigned.
+            var copiedParameters = CurrentFactor.ProductValueReceiptParameters;
             EditMode = EditModel.New;
+            CurrentFactor.ProductValueReceiptParameters = copiedParameters;
             this.Disposed += (sender, e) => { this._scanner?.Dispose(); };
         }
 
