@@ -654,8 +654,8 @@ public partial class FrmClearingReturnBuyFactorNew : BaseDialog, IExcludeOperati
                 CurrentReturnFactor.ChequePaymentOperationID = null;
             }
 
-            // The write-off is only kept together with its coding. Without a coding, the factor
-            // stores 0 and no coding.
+            // The coding is stored when one is chosen. The write-off amount is always stored,
+            // since the balance counted it.
             if (IgnoreCoding != null)
             {
                 CurrentReturnFactor.CodingForIgnorePriceID = IgnoreCoding.ID;
@@ -664,7 +664,7 @@ public partial class FrmClearingReturnBuyFactorNew : BaseDialog, IExcludeOperati
             else
             {
                 CurrentReturnFactor.CodingForIgnorePriceID = null;
-                CurrentReturnFactor.IgnorePrice = 0;
+                CurrentReturnFactor.IgnorePrice = IgnorePrice;
             }
             CurrentReturnFactor.Creadit = Creadit;
 
