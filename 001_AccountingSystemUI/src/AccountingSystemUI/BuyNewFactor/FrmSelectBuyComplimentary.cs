@@ -51,6 +51,7 @@ namespace AccountingSystemUI.BuyNewFactor
                 chkTaxCalculation.Checked = true;
                 rdoDiscountWithoutTax.Checked = row.CalculationType == BLL.BLLCommon.RowParameterCalculationType.DiscountWithoutTax;
                 rdoDiscountWithTax.Checked = row.CalculationType == BLL.BLLCommon.RowParameterCalculationType.DiscountWithTax;
+                rdoDiscountWithoutTax_CheckedChanged(null, EventArgs.Empty);
             }
             else
             {
