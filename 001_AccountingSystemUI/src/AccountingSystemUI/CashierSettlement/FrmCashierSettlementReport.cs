@@ -514,7 +514,7 @@ namespace AccountingSystemUI.CashierSettlement
                 UserSettings.ResturanStaticParameters_Peyk.CodingID, UserSettings.ResturanStaticParameters_Khareji.CodingID,
                 UserSettings.ResturanStaticParameters_Dakheli.CodingID, UserSettings.ResturanStaticParameters_Taxi.CodingID,
                 UserSettings.GuaranteeCodingForPiecesID, UserSettings.GuaranteeCodingForWagesID, UserSettings.GuaranteeCodingForExternalWorksID,
-                UserSettings.GuaranteeCodingForPiecesID, UserSettings.GuaranteeCodingForWagesID, UserSettings.GuaranteeCodingForExternalWorksID
+                UserSettings.FreeCodingForPiecesID, UserSettings.FreeCodingForWagesID, UserSettings.FreeCodingForExternalWorksID
                 );
 
             if (errorMessage.Any())
@@ -969,7 +969,7 @@ namespace AccountingSystemUI.CashierSettlement
                     // A null DocumentInformation throws here; the empty catch keeps the generated
                     // DocumentId in that case.
                     DocumentId = _cashier.DocumentInformation.DocumentID;
-                    if (DocumentId != null) saleFactorList = true;
+                    if (_documentId != null) saleFactorList = true;
                 }
                 catch { }
                 var s = GetDocumentArticleForDocument();
