@@ -192,17 +192,29 @@ namespace AccountingSystemUI.CashierSettlement
             // The stored query runs off the UI thread so the wait form stays responsive. The
             // results are assigned inside the task and only read after the await, back on the UI
             // thread.
-            await Task.Factory.StartNew(() =>
+            try
             {
-                results = BLL.SaleFactorReport.SpGetSettlementsWithoutDocument(docType, fromDate, toDate).ToList();
+                await Task.Factory.StartNew(() =>
+                {
+                    results = BLL.SaleFactorReport.SpGetSettlementsWithoutDocument(docType, fromDate, toDate).ToList();
 
-            });
-            btnProcess.Enabled = true;
-            // The grid is bound to the List instance itself. Print depends on this, because it
-            // casts DataSource back to this exact list type.
-            hGrid1.DataSource = results;
-            if (splashScreenManager1.IsSplashFormVisible)
-                splashScreenManager1.CloseWaitForm();
+                });
+                // The grid is bound to the List instance itself. Print depends on this, because it
+                // casts DataSource back to this exact list type.
+                hGrid1.DataSource = results;
+            }
+            catch (Exception ex)
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                btnProcess.Enabled = true;
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+            }
         }
 
 
