@@ -21,7 +21,7 @@ namespace AccountingSystemUI
         private readonly long _sumPrice;
 
         /// <summary>
-        /// The Des argument is not stored. The Des property stays null until it is set.
+        /// The Des argument is stored in the Des property, which can still be set later.
         /// </summary>
         public ClassOfBankReportGrid(int DocumentDate, tblDocumentCashType DocumentType, int DocumentNo, tblCoding FullCoding, string BankName,
                                   int PRDate, tblDocumentCashType PRType, int PRNo, long PRPriceP, long PRPriceR, long SumPrice, string Des)
@@ -37,6 +37,7 @@ namespace AccountingSystemUI
             _pRPriceR = PRPriceR;
             _pRType = PRType;
             _sumPrice = SumPrice;
+            this.Des = Des;
         }
 
         /// <summary>
