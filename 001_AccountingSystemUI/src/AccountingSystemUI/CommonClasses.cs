@@ -155,7 +155,7 @@ namespace AccountingSystemUI
             this.Disposed += (sender, ee) =>
             {
                 frmParent = null;
-                this.Dispose();
+                superTip.Dispose();
                 Resource.ReflectUtil.RemoveEventHandlersFrom(this);
             };
 
