@@ -205,21 +205,23 @@ namespace AccountingSystemUI
                 sepratorstr = "-";
             }
 
-            // A separator other than the company's always rebuilds the cache, so the next default
-            // call gets a mask with the custom separator until the cache is rebuilt.
+            // A separator other than the company's builds the mask without storing it in the
+            // cache, so the next default call still gets the company separator.
             if (lastProductMask == null || sepratorstr != Company.CodingSeparator.ToString())
             {
-                lastProductMask = "";
+                string productMask = "";
                 foreach (var p in BLL.ProductLevel.Select(CurrentDataBaseInfo.FinancialYear).OrderBy(p => p.LevelNumber))
                 {
-                    if (lastProductMask != "")
+                    if (productMask != "")
                     {
-                        lastProductMask += sepratorstr;
+                        productMask += sepratorstr;
                     }
-                    lastProductMask += new string('0', p.DigitCount);
+                    productMask += new string('0', p.DigitCount);
 
                 }
-                return lastProductMask;
+                if (sepratorstr == Company.CodingSeparator.ToString())
+                    lastProductMask = productMask;
+                return productMask;
             }
             return lastProductMask;
         }
@@ -258,7 +260,7 @@ namespace AccountingSystemUI
 
             if (lastMask == null || sepratorstr != Company.CodingSeparator.ToString())
             {
-                lastMask = "";
+                string codingMask = "";
                 if (
                     !CodingLevels.Any())
                 {
@@ -267,14 +269,16 @@ namespace AccountingSystemUI
 
                 foreach (var p in CodingLevels)
                 {
-                    if (lastMask != "")
+                    if (codingMask != "")
                     {
-                        lastMask += sepratorstr;
+                        codingMask += sepratorstr;
                     }
-                    lastMask += new string('0', p.DigitCount);
+                    codingMask += new string('0', p.DigitCount);
 
                 }
-                return lastMask;
+                if (sepratorstr == Company.CodingSeparator.ToString())
+                    lastMask = codingMask;
+                return codingMask;
             }
             return lastMask;
         }
@@ -293,17 +297,19 @@ namespace AccountingSystemUI
 
             if (lastCostCenterMask == null || sepratorstr != Company.CodingSeparator.ToString())
             {
-                lastCostCenterMask = "";
+                string costCenterMask = "";
                 foreach (var p in BLL.CostCenterLevel.Select(CurrentDataBaseInfo.FinancialYear).OrderBy(p => p.LevelNumber))
                 {
-                    if (lastCostCenterMask != "")
+                    if (costCenterMask != "")
                     {
-                        lastCostCenterMask += sepratorstr;
+                        costCenterMask += sepratorstr;
                     }
-                    lastCostCenterMask += new string('0', p.DigitCount);
+                    costCenterMask += new string('0', p.DigitCount);
 
                 }
-                return lastCostCenterMask;
+                if (sepratorstr == Company.CodingSeparator.ToString())
+                    lastCostCenterMask = costCenterMask;
+                return costCenterMask;
             }
             return lastCostCenterMask;
         }
