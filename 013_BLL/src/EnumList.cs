@@ -671,6 +671,7 @@ namespace BLL
 				GreenPolice,
 				Building = 1200,
 				BackingServices = 1201,
+				CarsAndMachinery = 1202,
 				// FrmChequeForPolice's sides: the debtor's cheque goes to a receiver (ours with others), the creditor's comes
 				// from a payer (others' with us); the year-end transfer (FrmTransferInfo) takes them all
 				Debter = OurSecurityDocumentsWithOthers,

@@ -360,11 +360,11 @@ namespace AccountingSystemUI
                                    BLL.BLLCommon.EnumList.PoliceDocumentsType.Building).ShowDialog(baseDialog);
                     break;
                 case BLL.BLLCommon.EnumList.SubSystemType.PoliceDocument_CarsAndMachinery:
-                    // Opens with PoliceDocumentsType.Building, the same type as the building case
-                    // above, even though the record is fetched as cars and machinery.
+                    // Opens with PoliceDocumentsType.CarsAndMachinery, matching the record fetched
+                    // as cars and machinery.
                     var r32 = new FrmPoliceDocumentNew(
                                    BLL.PoliceDocuments.GetPoliceDocuments_CarsAndMachineryArticleArticleID(articleID).tblPoliceDocument,
-                                   BLL.BLLCommon.EnumList.PoliceDocumentsType.Building).ShowDialog(baseDialog);
+                                   BLL.BLLCommon.EnumList.PoliceDocumentsType.CarsAndMachinery).ShowDialog(baseDialog);
                     break;
                 case BLL.BLLCommon.EnumList.SubSystemType.BackingServices:
                     // This case does not use articleID. It opens an empty BackingServices form
