@@ -36,7 +36,7 @@ namespace AccountingSystemUI
             var amount = (decimal)(long)Math.Floor(row.OrderQuantity * row.UnitPrice);
             row.CostAmount = (long)Math.Floor(amount);
             // A free item under calculation type 1 carries no cost and no surcharges, so every
-            // amount and percent is cleared. The line total is then not rewritten here.
+            // amount and percent is cleared, and the line total is cleared with them.
             if (row.IsComplimentary && row.ParameterCalculationType == 1)
             {
                 row.ParameterA = 0;
@@ -50,6 +50,7 @@ namespace AccountingSystemUI
                 row.ParameterDPercent = 0;
                 row.ParameterEPercent = 0;
                 row.CostAmount = 0;
+                row.CostAmountWithUsingParameters = 0;
             }
             else
             {
