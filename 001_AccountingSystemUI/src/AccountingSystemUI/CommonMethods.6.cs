@@ -664,15 +664,15 @@ namespace AccountingSystemUI
             {
                 return "";
             }
-            // Only the message text is escaped. The username, password and number are joined into
-            // the body as they are.
-            smsContent = Uri.EscapeUriString(smsContent);
+            // The message text, username, password and number are each escaped as form data before
+            // they are joined into the body.
+            smsContent = Uri.EscapeDataString(smsContent);
 
             string url =
                 UserSettings.SMSServerAddress;
-            var basicStringData = "username=" + UserSettings.SMSUsername +
-                                  "&password=" + UserSettings.SMSPassword + "&to=" +
-                                  mobileNumer + "&text=" + smsContent;
+            var basicStringData = "username=" + Uri.EscapeDataString(UserSettings.SMSUsername ?? "") +
+                                  "&password=" + Uri.EscapeDataString(UserSettings.SMSPassword ?? "") + "&to=" +
+                                  Uri.EscapeDataString(mobileNumer ?? "") + "&text=" + smsContent;
             try
             {
                 string httpMessage = "";
