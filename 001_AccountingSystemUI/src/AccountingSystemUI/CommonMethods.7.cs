@@ -583,9 +583,9 @@ namespace AccountingSystemUI
 			{
 				docStatusIndex += item.Name + " , ";
 			}
-			// This removes the trailing " , " separator. An empty statusItem list would give a
-			// negative length here.
-			return docStatusIndex.Substring(0, docStatusIndex.Length - 3);
+			// This removes the trailing " , " separator. An empty statusItem list gives an
+			// empty string.
+			return docStatusIndex.Length < 3 ? docStatusIndex : docStatusIndex.Substring(0, docStatusIndex.Length - 3);
 		}
 		#endregion
 
