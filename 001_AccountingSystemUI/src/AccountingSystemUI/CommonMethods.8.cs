@@ -223,12 +223,11 @@ namespace AccountingSystemUI
                     // The groups must be loaded before ReLoadUserAccListForForms, which decides
                     // from them whether to build access lists.
                     LogedInUserGroups = UsersGroup.SelectUserGroupsByUserId(logedInUser.ID).ToList();
-                    // With a live main form handle, the reload is queued to its UI thread and runs
-                    // later. The rest of this setter may then run while userAccessCatByForm still
-                    // holds the previous user's lists. Without a handle, the reload runs at once.
+                    // With a live main form handle, the reload runs on its UI thread and this
+                    // setter waits for it to finish. Without a handle, the reload runs at once.
                     if (mainForm != null && mainForm.IsHandleCreated)
                     {
-                        ResourceCommonMethods.BeginInvoke(mainForm, new System.Threading.ThreadStart(() => ReLoadUserAccListForForms(key)));
+                        mainForm.Invoke(new System.Threading.ThreadStart(() => ReLoadUserAccListForForms(key)));
                     }
                     else
                     {
@@ -240,7 +239,8 @@ namespace AccountingSystemUI
                 // Settings are reloaded before the label and the setting reads below, so those
                 // reads see this user's values.
                 ReLoadSetting(false, true);
-                mainForm.SetUserLable(logedInUser.Name + " " + logedInUser.LastName);
+                if (mainForm != null)
+                    mainForm.SetUserLable(logedInUser.Name + " " + logedInUser.LastName);
                 // The old timer is unhooked, stopped and disposed first. Otherwise each login
                 // would add another timer firing reminderTimer_Tick.
                 if (reminderTimer != null)
