@@ -229,7 +229,7 @@ namespace AccountingSystemUI
                     // argument is the main unit, not the requested one. The returned long is
                     // widened to decimal.
                     var price = FindPrice2(product.ID, factorDate, productBuyerID, mesurmentIdMain);
-                    return price;
+                    return BLL.MeasurementUnitOfProductConversion.ConvertPrice(mesurmentIdMain, mesurmentIdToResult, price, product.ID);
                 }
             }
             else
