@@ -508,10 +508,8 @@ namespace AccountingSystemUI
                 column.Key = grid.RootTable.Columns[i].Key;
                 if (grid.RootTable.Columns[i].DataMember.EndsWith("_b"))
                 {
-                    // The "_b" suffix is three characters but the code drops three, so "Amount_b"
-                    // becomes "Amoun"; this only lines up with names whose suffix is one character
-                    // longer than "_b".
-                    column.DataMember = grid.RootTable.Columns[i].DataMember.Substring(0, grid.RootTable.Columns[i].DataMember.Length - 3);
+                    // The two-character "_b" suffix is dropped, so "Amount_b" becomes "Amount".
+                    column.DataMember = grid.RootTable.Columns[i].DataMember.Substring(0, grid.RootTable.Columns[i].DataMember.Length - 2);
                 }
                 else
                 {
