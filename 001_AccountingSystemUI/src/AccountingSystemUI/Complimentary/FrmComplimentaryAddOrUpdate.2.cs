@@ -167,6 +167,7 @@ namespace AccountingSystemUI.Complimentary
                     panelB.Visible = false;
                     panelC.Visible = true;
                     panelD.Visible = true;
+                    panelE.Visible = false;
                     chkIsPack.Enabled = chkIsPack.Checked = false;
                     btnDeleteArticleForProduct.Enabled = false;
                     btnDeleteArticleForComplimentaryProduct.Enabled = true;
