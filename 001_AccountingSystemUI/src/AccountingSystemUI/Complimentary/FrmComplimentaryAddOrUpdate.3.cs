@@ -56,6 +56,11 @@ namespace AccountingSystemUI.Complimentary
                         CurrentRowItemForProduct.TblComplimentaryRelProduct.tblMeasurementUnitOfProduct = product.tblMeasurementUnitOfProduct;
                         // IsChangedOrNew flags the row as needing to be saved.
                         CurrentRowItemForProduct.IsChangedOrNew = true;
+                        if ((ComplimentaryTypes)cmbType.SelectedValue == ComplimentaryTypes.ProductSaleCountUnit)
+                        {
+                            CurrentRowItemForProduct.FromValue = txtFromCount.Text;
+                            CurrentRowItemForProduct.ToValue = txtToCount.Text;
+                        }
 
                         grdProducts.CurrentRow.EndEdit();
 
@@ -215,6 +220,7 @@ namespace AccountingSystemUI.Complimentary
                 && (CurrentRowItemForProduct.FullCoding != "") && (_clmToValueForProduct.Text != ""))
             {
                 CurrentRowItemForProduct.ToValue = _clmToValueForProduct.Text;
+                CurrentRowItemForProduct.IsChangedOrNew = true;
 
                 // On the last row, Enter marks it filled and appends a blank row. On any earlier
                 // row it just moves down and starts at the coding cell.
@@ -498,6 +504,7 @@ namespace AccountingSystemUI.Complimentary
                 && (CurrentRowItemForComplimentaryProduct.FullCoding != "") && (_clmMaxCountForComplimentaryProduct.Text != ""))
             {
                 CurrentRowItemForComplimentaryProduct.MaxCount = _clmMaxCountForComplimentaryProduct.Text;
+                CurrentRowItemForComplimentaryProduct.IsChangedOrNew = true;
                 // The last row is marked filled and a blank row is appended. Otherwise focus moves
                 // to the coding cell of the next row.
                 if (IsLastRowFocusedForComplimentaryProduct)
