@@ -418,8 +418,9 @@ namespace AccountingSystemUI.Courier
         private void gridView1_KeyDown(object sender, KeyEventArgs e)
         {
             // Only in tiered mode, since the add button is enabled only there. A key pressed in
-            // the last visible cell of the last row appends a row and moves to its first column.
-            if (btnAddArticle.Enabled && gridView1.IsLastRow)
+            // the last visible cell of the last row appends a row and moves to its first column,
+            // for Enter or Tab only.
+            if ((e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) && btnAddArticle.Enabled && gridView1.IsLastRow)
             {
                 var isLastColumnField = gridView1.FocusedColumn.VisibleIndex == gridView1.Columns.Select(p => p.VisibleIndex).Max();
                 if (isLastColumnField)
