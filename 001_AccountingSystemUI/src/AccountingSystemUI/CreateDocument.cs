@@ -49,6 +49,7 @@ namespace AccountingSystemUI
                 // matches. The null case is handled below.
                 t.tblCoding = tblCostAll.SingleOrDefault(q2 => q2.ID.Equals(t.CodingID));
 
+                t.CostCenterID = q.CostCenterID;
                 if (t.CostCenterID.HasValue)
                     t.tblCostCenter = costCenterAll.SingleOrDefault(q2 => q2.ID == t.CostCenterID);
 
@@ -126,10 +127,15 @@ namespace AccountingSystemUI
                 lstArticles.Add(t);
             }
 
-            // The entries excluded here are those of the summed accounts, so each entry ends up on
-            // one line only.
+            // The entries excluded here are those of the summed accounts that carry no credit, so
+            // each amount ends up on one line only.
             if (UseSimple)
-                lstArticles.AddRange(Simple(lstArticles2.Except(lstArticlesWithOutCostCenter).ToList(), date, ref counter, docId));
+            {
+                var lstSimple = Simple(lstArticles2.Except(lstArticlesWithOutCostCenter.Where(q => q.Bes == 0)).ToList(), date, ref counter, docId);
+                if (lstSimple == null)
+                    return null;
+                lstArticles.AddRange(lstSimple);
+            }
 
             return lstArticles;
         }
@@ -177,7 +183,12 @@ namespace AccountingSystemUI
             }
 
             if (UseSimple)
-                lstArticles.AddRange(Simple(lstArticles2.Except(lstArticlesWithOutCostCenter).ToList(), date, ref counter, docId));
+            {
+                var lstSimple = Simple(lstArticles2.Except(lstArticlesWithOutCostCenter.Where(q => q.Bed == 0)).ToList(), date, ref counter, docId);
+                if (lstSimple == null)
+                    return null;
+                lstArticles.AddRange(lstSimple);
+            }
 
             return lstArticles;
         }
@@ -190,8 +201,14 @@ namespace AccountingSystemUI
         {
             var lstArticles = new List<tblDocumentArticle>();
 
-            lstArticles.AddRange(SummaryBed(false, date, ref counter, docId, inpItems));
-            lstArticles.AddRange(SummaryBes(false, date, ref counter, docId, inpItems));
+            var lstBed = SummaryBed(false, date, ref counter, docId, inpItems);
+            if (lstBed == null)
+                return null;
+            lstArticles.AddRange(lstBed);
+            var lstBes = SummaryBes(false, date, ref counter, docId, inpItems);
+            if (lstBes == null)
+                return null;
+            lstArticles.AddRange(lstBes);
 
             return lstArticles;
         }
