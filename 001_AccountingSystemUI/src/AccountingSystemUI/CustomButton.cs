@@ -351,7 +351,7 @@ namespace AccountingSystemUI
         /// The starting style is OKButton. It is a separate field from the ButtonStyle property,
         /// which the constructor sets to a border style.
         /// </summary>
-        private ButtonStyle _buttonStyle2 = ButtonStyle.OKButton;
+        private ButtonStyle _buttonStyle2 = AccountingSystemUI.ButtonStyle.OKButton;
 
         /// <summary>
         /// Sets up the tooltip first, then hooks disposal, then applies the border style. Only the
