@@ -52,6 +52,10 @@ namespace AccountingSystemUI
             }
 
             base.OnClosing(e);
+            if (e.Cancel)
+            {
+                Opacity = 1;
+            }
         }
 
         #endregion
