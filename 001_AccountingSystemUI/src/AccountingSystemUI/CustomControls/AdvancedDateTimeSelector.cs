@@ -186,10 +186,11 @@ namespace AccountingSystemUI.CustomControls
                 {
                     foreach (var day in days)
                     {
-                        // Every chosen month is paired with every chosen day in the current
-                        // Persian year. For example, months 1 and 2 with days 5 and 6 give four
-                        // dates in that order.
-                        data.Add(new PersianDateTime(year,month,day));
+                        // Every chosen month is paired with every chosen day that the month has
+                        // in the current Persian year. For example, months 1 and 2 with days 5 and
+                        // 6 give four dates in that order.
+                        var date = new PersianDateTime(year, month, 1).AddDays(day - 1);
+                        if (date.Month == month) data.Add(date);
                     }
                 }
             }
