@@ -346,6 +346,10 @@ namespace AccountingSystemUI.CustomControls
         private void cmbPatern_SelectedIndexChanged(object sender, EventArgs e)
         {
             var item = cmbPatern.SelectedItem as BLL.LINQ.tblChartStyle;
+            if (item == null || Chart == null)
+            {
+                return;
+            }
 
             // Each assignment fires that control's change handler, so picking a preset pushes its
             // values straight into Chart. Stored indexes must fit the combo box item counts and
