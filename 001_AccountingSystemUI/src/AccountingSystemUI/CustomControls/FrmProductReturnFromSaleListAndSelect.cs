@@ -44,7 +44,7 @@ namespace AccountingSystemUI.CustomControls
                     // The name shown is the buyer of the last article, so a return with articles
                     // from several buyers shows only that one.
                     var userCustomer = item.tblProductValueReturnFromSaleArticles.Select(p => p.tblProductBuyer).LastOrDefault();
-                    var fullName = (userCustomer.Name + " " + userCustomer.LastName);
+                    var fullName = userCustomer == null ? string.Empty : (userCustomer.Name + " " + userCustomer.LastName);
                     ProductReturnFromSaleListAndSelectForDisplay del = new ProductReturnFromSaleListAndSelectForDisplay
                     {
                         Id = item.ID,
