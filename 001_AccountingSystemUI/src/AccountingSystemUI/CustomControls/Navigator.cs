@@ -159,13 +159,25 @@ namespace AccountingSystemUI.CustomControls
 
             int? Result = null;
             // Last runs on a worker thread while this loop pumps messages, so the form stays
-            // responsive; Result stays null until Last returns, and if Last throws, the loop never
-            // ends.
-            new Thread(() => { Result = Last.Invoke(); }).Start();
-            while (Result == null)
+            // responsive; the loop ends when Last returns or throws, and an exception from Last
+            // is thrown again here.
+            Exception error = null;
+            var done = new ManualResetEvent(false);
+            new Thread(() =>
             {
-                Thread.Sleep(10);
+                try { Result = Last.Invoke(); }
+                catch (Exception ex) { error = ex; }
+                finally { done.Set(); }
+            }).Start();
+            while (!done.WaitOne(10))
+            {
                 Application.DoEvents();
+            }
+            done.Close();
+            if (error != null)
+            {
+                IsReload = false;
+                throw error;
             }
 
             Index = Result.Value;
@@ -284,7 +296,7 @@ namespace AccountingSystemUI.CustomControls
             if (e.KeyCode == Keys.Return)
             {
                 // _parent is set in OnCreateControl; it is null when the form is not a BaseDialog.
-                _parent.SelectNextControl(this, true, true, true, false);
+                _parent?.SelectNextControl(this, true, true, true, false);
             }
         }
 
