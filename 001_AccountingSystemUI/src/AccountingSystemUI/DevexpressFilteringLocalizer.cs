@@ -61,7 +61,7 @@ namespace AccountingSystemUI
                 AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterIsEqual, ResourceDictionary.Words.Equal);
                 AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterIsNotEqual, ResourceDictionary.Words.DoesNotEqual);
                 AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterIsLike, ResourceDictionary.Words.BeginsWith);
-                AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterIsNotLike, ResourceDictionary.Words.EndsWith);
+                AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterIsNotLike, ResourceDictionary.Words.NotLike);
 
                 AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterOperationNull, ResourceDictionary.Words.IsEmpty);
                 AddString(DevExpress.Utils.Filtering.Internal.FilterUIElementLocalizerStringId.FilterOperationNotNull, ResourceDictionary.Words.IsNotEmpty);
