@@ -64,9 +64,9 @@ namespace AccountingSystemUI
             base.AddString(StringId.FilterClauseNotBetween, Words.NotBetween);
             base.AddString(StringId.FilterClauseLessOrEqual, Words.LessOrEqual);
             base.AddString(StringId.FilterClauseIsNullOrEmpty, Words.Blank);
-            base.AddString(StringId.FilterClauseIsNotNullOrEmpty, Words.Blank);
+            base.AddString(StringId.FilterClauseIsNotNullOrEmpty, Words.NotBlanks);
             base.AddString(StringId.FilterClauseIsNotNull, Words.NotBlanks);
-            base.AddString(StringId.FilterClauseIsNull, Words.NotBlanks);
+            base.AddString(StringId.FilterClauseIsNull, Words.Blank);
             // These words are used when a filter criteria is turned into readable text, for
             // example in the filter panel under a grid.
             base.AddString(StringId.FilterCriteriaToStringBinaryOperatorEqual, Words.Equal);
@@ -93,7 +93,7 @@ namespace AccountingSystemUI
             base.AddString(StringId.FilterCriteriaToStringBetween, Words.Between);
             base.AddString(StringId.FilterCriteriaToStringFunctionContains, Words.Contains);
             base.AddString(StringId.FilterCriteriaToStringUnaryOperatorNot, Words.Not);
-            base.AddString(StringId.FilterClauseIsNull, Words.NotBlanks);
+            base.AddString(StringId.FilterClauseIsNull, Words.Blank);
             base.AddString(StringId.FilterCriteriaToStringFunctionStartsWith, Words.BeginsWith);
             base.AddString(StringId.FilterCriteriaToStringFunctionEndsWith, Words.EndsWith);
             base.AddString(StringId.FilterCriteriaToStringNotLike, Words.NotLike);
