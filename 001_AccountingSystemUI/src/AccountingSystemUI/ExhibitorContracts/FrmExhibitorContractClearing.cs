@@ -274,7 +274,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                 if (!splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.ShowWaitForm();
 
-                errors = ExhibitorContractClearing.Delete(row.TblExhibitorContractClearing, true);
+                errors = ExhibitorContractClearing.Delete(row.TblExhibitorContractClearing, deleteConfirmed || !UserSettings.ShowMessageOnSubsystemDelete);
 
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
