@@ -123,9 +123,10 @@ namespace AccountingSystemUI.ExhibitorContracts
 
         private async void btnNew_Click(object sender, EventArgs e)
         {
-            // Only an empty box is rejected. "0", the add-mode default, passes. Convert.ToInt64
-            // below throws on text that is not numeric.
-            if (string.IsNullOrEmpty(txtTotalRent.Text))
+            // An empty box or text that is not a whole number is rejected. "0", the add-mode
+            // default, passes.
+            long totalRent;
+            if (!long.TryParse(txtTotalRent.Text, out totalRent))
             {
                 Messages.Show.Error(MessageWords.RentalAmountIsNotSpecified,ResourceLanguages.SaleWords.Error);
             }
@@ -139,7 +140,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                 // set and the save runs, so both reflect what is on screen now.
                 var tblContractClearing = SetTblContractClearingElements();
                 SetParameters();
-                tblContractClearing.ShopTotalRentIncome = Convert.ToInt64(txtTotalRent.Text);
+                tblContractClearing.ShopTotalRentIncome = totalRent;
                 // The wait form is shown only if it is not already up. It is closed at the end
                 // whichever branch ran and whether or not the save succeeded.
                 if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
