@@ -74,6 +74,8 @@ namespace AccountingSystemUI.ExhibitorContracts
             // The button is disabled while a query is running, so a second click cannot start a
             // second load that overlaps the first.
             this.btnProcess.Enabled = false;
+            try
+            {
             // The visibility check keeps the wait form from being opened twice when another call
             // has already shown it.
             if (!splashScreenManager1.IsSplashFormVisible)
@@ -89,10 +91,14 @@ namespace AccountingSystemUI.ExhibitorContracts
             // assigned inside the lambda, and the code after the await runs back on the UI thread,
             // where it is safe to bind the grid.
             await Task.Factory.StartNew(() => results = ExhibitorContractClearing.SpExhibitorSettlementReport(docType, fromDate, toDate));
-            btnProcess.Enabled = true;
             hGrid1.DataSource = results;
+            }
+            finally
+            {
+            btnProcess.Enabled = true;
             if (splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.CloseWaitForm();
+            }
         }
         private async void btnProcess_Click(object sender, EventArgs e)
         {
