@@ -207,6 +207,7 @@ namespace AccountingSystemUI.ExhibitorContracts
                 // error the user stays on the form with the input intact.
                 if (Messages.Show.Error(errors, Messages.OperationType.Insert) == Messages.MessagesType.NoMessages)
                 {
+                    DialogResult = DialogResult.OK;
                     Close();
                 }
             }
@@ -246,6 +247,7 @@ namespace AccountingSystemUI.ExhibitorContracts
 
                 if (Messages.Show.Error(errors, Messages.OperationType.Update) == Messages.MessagesType.NoMessages)
                 {
+                    DialogResult = DialogResult.OK;
                     Close();
                 }
             }
@@ -723,7 +725,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             btnInsert.ButtonColor = Color.FromArgb(3, 66, 108);
             btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
             btnInsert.CornerRadius = 0;
-            btnInsert.DialogResult = DialogResult.OK;
+            btnInsert.DialogResult = DialogResult.None;
             btnInsert.GlowColor = Color.Empty;
             btnInsert.HighlightColor = Color.Empty;
             btnInsert.InheriteColorFromForm = false;
@@ -941,7 +943,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             txtPledge.RightToLeft = RightToLeft.No;
             txtPledge.Size = new Size(232, 33);
             txtPledge.TabIndex = 10;
-            txtPledge.TextBoxAcceptStyle = RALRIBEX.Windows.Forms.DefaultTextBoxAcceptStyle.OnlyDecimal;
+            txtPledge.TextBoxAcceptStyle = RALRIBEX.Windows.Forms.DefaultTextBoxAcceptStyle.OnlyInt;
             txtPledge.UseTouchPanel = false;
             // 
             // txtRentValue
@@ -953,7 +955,7 @@ namespace AccountingSystemUI.ExhibitorContracts
             txtRentValue.RightToLeft = RightToLeft.No;
             txtRentValue.Size = new Size(232, 33);
             txtRentValue.TabIndex = 9;
-            txtRentValue.TextBoxAcceptStyle = RALRIBEX.Windows.Forms.DefaultTextBoxAcceptStyle.OnlyDecimal;
+            txtRentValue.TextBoxAcceptStyle = RALRIBEX.Windows.Forms.DefaultTextBoxAcceptStyle.OnlyInt;
             txtRentValue.UseTouchPanel = false;
             // 
             // txtBenefit
