@@ -160,15 +160,17 @@ namespace AccountingSystemUI.Expense
                 // This is set before Update so that the summed total passed next includes the new
                 // amount.
                 expArticle.CostAmount = selectedChequeArticle.Price;
+                tblExpense updatedExp;
                 var err = BLL.Expense.Update(_tblExp.ID, pdtDate.Value.ToLongDate(),
                      _tblExp.tblExpenseArticles.Sum(p => p.CostAmount),
                     "0", 2,
-                    _tblExp.tblExpenseArticles.ToList(), null, null, _chequePaymentOperation, null, CommonMethods.LogedInUser,out _tblExp);
+                    _tblExp.tblExpenseArticles.ToList(), null, null, _chequePaymentOperation, null, CommonMethods.LogedInUser,out updatedExp);
                 // Success needs both no error messages and a returned expense. Otherwise the
                 // dialog stays open for correction.
                 if (Messages.Show.Error(err, Messages.OperationType.Update) == Messages.MessagesType.NoMessages &&
-                    _tblExp != null)
+                    updatedExp != null)
                 {
+                    _tblExp = updatedExp;
                     DialogResult = DialogResult.OK;
                     Close();
                 }
@@ -279,7 +281,7 @@ namespace AccountingSystemUI.Expense
                         return true;
                     }
                     Messages.Show.Error(errAutomatic, Messages.OperationType.Insert);
-                    return false;
+                    return true;
 
                 }
                 // This is reached when the expense insert failed or automatic documents are off.
