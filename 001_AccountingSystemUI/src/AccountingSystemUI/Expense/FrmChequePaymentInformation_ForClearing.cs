@@ -26,7 +26,7 @@ namespace AccountingSystemUI.Expense
 {
     public class FrmChequePaymentInformation_ForClearing : BaseDialog, IExcludeOperation
     {
-        public static Guid Id = new Guid(nameof(FrmChequePaymentInformation_ForClearing));
+        public static Guid Id = new Guid(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(nameof(FrmChequePaymentInformation_ForClearing))));
 
         #region Fields
 
@@ -125,9 +125,10 @@ namespace AccountingSystemUI.Expense
             // article.
             selectBed.SelectedCode = chequePaymentsOperationArticle.tblCodingBed;
             txtPrice.Text = chequePaymentsOperationArticle.Price.ToString().ToCurency();
-            txtDescription.Text = chequePaymentsOperationArticle.Description;
             SelectedCheque = chequePaymentsOperationArticle.tblChequePaymentsArticle;
             pdtDate.Value = chequePaymentsOperationArticle.MaturityDate.GetPersianDateFromInt32();
+            GetAutoDes();
+            txtDescription.Text = chequePaymentsOperationArticle.Description;
         }
 
         private void FrmChequePaymentInformation_ForClearing_Load(object sender, EventArgs e)
