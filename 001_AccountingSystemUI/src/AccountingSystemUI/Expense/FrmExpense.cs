@@ -317,7 +317,7 @@ namespace AccountingSystemUI.Expense
             else if (_expenseType == ExpenseTypes.ChequeReceive)
             {
                 var selectedItem = CurrentRowItem;
-                if (selectedItem.ChequeReceivedArticleID != null)
+                if (selectedItem?.ChequeReceivedArticleID != null)
                 {
                     var cheque = ChequeReceived.GetChequeByArticleId((Guid)selectedItem.ChequeReceivedArticleID);
                     if (cheque != null)
@@ -330,7 +330,7 @@ namespace AccountingSystemUI.Expense
             else if (_expenseType == ExpenseTypes.Check)
             {
                 var selectedItem = CurrentRowItem;
-                if (selectedItem.ChequePaymentsOperationArticleID != null)
+                if (selectedItem?.ChequePaymentsOperationArticleID != null)
                 {
                     var cheque = ChequePaymentssOperation.GetChequeByOperationArticleId((Guid)selectedItem.ChequePaymentsOperationArticleID);
                     if (cheque != null)
