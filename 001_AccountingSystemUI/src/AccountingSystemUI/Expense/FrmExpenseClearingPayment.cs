@@ -511,7 +511,10 @@ namespace AccountingSystemUI.Expense
         private void btnBankDelete_Click(object sender, EventArgs e)
         {
             bankPayment = null;
+            Bank.CostAmount = 0;
             btnBankDelete.Visible = false;
+            lblTotalPrice.Text = TotalPrice.ToString().ToCurency();
+            lblRemain.Text = RemainPrice.ToString().ToCurency();
         }
 
         /// <summary>
@@ -521,7 +524,10 @@ namespace AccountingSystemUI.Expense
         private void btnChequeDelete_Click(object sender, EventArgs e)
         {
             chequePayment = null;
+            Cheque.CostAmount = 0;
             btnChequeDelete.Visible = false;
+            lblTotalPrice.Text = TotalPrice.ToString().ToCurency();
+            lblRemain.Text = RemainPrice.ToString().ToCurency();
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)
