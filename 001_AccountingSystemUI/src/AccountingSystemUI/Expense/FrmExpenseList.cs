@@ -77,9 +77,11 @@ namespace AccountingSystemUI.Expense
         {
             if (_type == ExpenseTypes.Payment || _type == ExpenseTypes.Receive)
             {
-                // Unlike the other branches, the dialog result is ignored and the grid is not
-                // reloaded after adding a cash entry.
-                var dr = new FrmNaghdi(_type, null, null).ShowDialog(this);
+                // The grid is reloaded after adding a cash entry.
+                if (new FrmNaghdi(_type, null, null).ShowDialog(this) == DialogResult.OK)
+                {
+                    FillGrid(_type);
+                }
             }
             else if (_type == ExpenseTypes.ChequeReceive)
             {
