@@ -71,7 +71,7 @@ namespace AccountingSystemUI.Expense
                     Text = TreasuryWords.FrmNaghdi_Daryaft;
                     selectBed.ShowCodingFixType = ShowCodingType.Custemoers;
 
-                    if (UserSettings.LastSelectedCodingForCash != null)
+                    if (!isEdit && UserSettings.LastSelectedCodingForCash != null)
                         selectBed.SelectedCode =BLL.Coding.SingleOrDefault(p=>p.ID == UserSettings.LastSelectedCodingForCash);
                     break;
 
@@ -79,7 +79,7 @@ namespace AccountingSystemUI.Expense
                     Text = TreasuryWords.FrmNaghdi_Pardakht;
                     selectBes.ShowCodingFixType = ShowCodingType.Custemoers;
 
-                    if (UserSettings.LastSelectedCodingForCash != null)
+                    if (!isEdit && UserSettings.LastSelectedCodingForCash != null)
                         selectBes.SelectedCode = BLL.Coding.SingleOrDefault(p=>p.ID == UserSettings.LastSelectedCodingForCash);
 
                     groupBox1.Visible = false;
@@ -128,9 +128,9 @@ namespace AccountingSystemUI.Expense
         private void SaveSaleFactorSettlements(tblExpense expense)
         {
             string factorClearingDescription = txtSettlementDescription.Text;
-            // EditValue is cast unboxed to int. FillComboClearingState seeds it with FullPayment,
-            // so it only becomes null if the user clears the combo.
-            int factorClearingState = (int)cmbFactorClearingState.EditValue;
+            // EditValue is read as a nullable int. FillComboClearingState seeds it with FullPayment,
+            // and that same value is used if the user clears the combo.
+            int factorClearingState = cmbFactorClearingState.EditValue as int? ?? (int)FactorClearingStateType.FullPayment;
             List<tblSaleFactor> saleFactors = selectSaleFactor.ConvertToSaleFactor(selectSaleFactor.SelectValues);
 
             BLL.SettlementFree
