@@ -81,10 +81,9 @@ namespace AccountingSystemUI.ExportProduct
                                 SetPanelWareHouseInformation();
                                 break;
                             case ExportProductType.RelatedToOthers:
-                                // The rial "others" case gives the quantity ID
-                                // IdValueRelatedToOthers to non-Hyper menus, and has no SpareParts
-                                // branch.
-                                ID = FormMenuItem == FormMenuItemType.Hyper ? HyperIdRialRelatedToOthers : IdValueRelatedToOthers;
+                                // The rial "others" case gives the plain rial ID to non-Hyper
+                                // menus, and has no SpareParts branch.
+                                ID = FormMenuItem == FormMenuItemType.Hyper ? HyperIdRialRelatedToOthers : IdRialRelatedToOthers;
                                 Icon = IconRialRelatedToOthers;
                                 Text = FormTextRialRelatedToOthers;
                                 btnShow.Visible = true;                                
