@@ -164,16 +164,19 @@ namespace AccountingSystemUI.ExportProduct
             _selectedRows.ForEach(p => productValueBuyIds.Add(p.Id));
 
             var errorCodes = await ProductValueBuy.BatchDelete(productValueBuyIds, ExportProductType.GetValueOrDefault(), CommonMethods.LogedInUser, CommonMethods.CurrentFinancialYear);
-            // Rows are removed locally by id, and the grid is refreshed without querying the
-            // database again. The returned error codes are not looked at here.
+            // Rows are removed locally by id, and the grid is then reloaded from the database so
+            // that vouchers which failed to delete stay listed.
             var rows = _dataSource.RemoveAll(p => productValueBuyIds.Contains(p.Id));
             gridView1.RefreshData();
+            _fillGridAfterShownForm = true;
+            FillGrid();
 
             Enabled = true;
             // The wait form is closed only if it is visible. This mirrors the check made when it
             // was opened.
             if (splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.CloseWaitForm();
+            Messages.Show.Error(errorCodes, Messages.OperationType.Delete);
         }
 
         private void btnShowExportProduct_Click(object sender, EventArgs e)
