@@ -17,9 +17,16 @@ namespace AccountingSystemUI
             OpenFileDialog fd = new OpenFileDialog();
             if (fd.ShowDialog() == DialogResult.OK)
             {
-                // A file that is not a readable image throws here, and this handler does not catch
-                // it.
-                defaultPictureBox1.Image = new Bitmap(fd.FileName);
+                // A file that is not a readable image throws here; the handler catches it and keeps
+                // the current image.
+                try
+                {
+                    defaultPictureBox1.Image = new Bitmap(fd.FileName);
+                }
+                catch (ArgumentException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
