@@ -54,9 +54,9 @@ namespace AccountingSystemUI.FastSaleFactor
             }
             if (keyData == Keys.Return)
             {
-                // A code is skipped when empty or when it is a substring of one already collected,
-                // so after "12345" a later "234" is not added.
-                if (!string.IsNullOrEmpty(Key) && !BarCode_List.Any(x => x.Contains(Key)))
+                // A code is skipped when empty or when it equals one already collected,
+                // so after "12345" a later "12345" is not added.
+                if (!string.IsNullOrEmpty(Key) && !BarCode_List.Contains(Key))
                     BarCode_List.Add(Key);
                 // The label shows the last scanned code even when it was not added; Key is cleared
                 // so the next scan starts fresh.
