@@ -299,7 +299,7 @@ namespace AccountingSystemUI.FastSaleFactor
             // and group are removed first, so the bonus is never counted twice.
             if (!item.IsComplimentary)
             {
-                    var list = DataSource.Where(p => p.ProductID == item.ProductID && p.IsComplimentary && p.ComplimentaryGroupIndex.Value == item.ComplimentaryGroupIndex.Value).ToList();
+                    var list = DataSource.Where(p => p.ProductID == item.ProductID && p.IsComplimentary && p.ComplimentaryGroupIndex == item.ComplimentaryGroupIndex).ToList();
                     foreach (var item1 in list)
                     {
                         RemoveRow(item1);
@@ -610,7 +610,7 @@ namespace AccountingSystemUI.FastSaleFactor
             printer.RegisterData(dt, "Factors");
 
             printer.SetText("lblFactorNo", _currentFactor.FactorNumber ?? string.Empty);
-            printer.SetText("lblCustomerName", cmbProductBuyer.Text);
+            printer.SetText("lblCustomerName", buyer);
             printer.SetText("lblDate", _currentFactor.FactorDate.ToShortDateString());
             printer.SetText("lblBranchName", CommonMethods.CurrentBranch.Name);
             printer.SetText("lblUserName", CommonMethods.LogedInUser.FullName);
