@@ -466,6 +466,7 @@ namespace AccountingSystemUI.FastSaleFactor
                     var form = Messages.Show.Error(res.ErrorMsg, "پرسش");
                     return (false,null,null);
                 }
+                return (false, null, null);
             }
             else if (tblPos.PosType.Value== 7 )
             {
@@ -481,6 +482,7 @@ namespace AccountingSystemUI.FastSaleFactor
                     else
                     {
                         var d = Messages.Show.Error("اين کارت خوان با اين نوع اتصال پشتيباني نمي شود", "خطا");
+                        return (false, null, null);
                     }
                 }
 
