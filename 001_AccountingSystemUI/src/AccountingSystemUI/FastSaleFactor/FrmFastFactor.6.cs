@@ -51,7 +51,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 return false;
             }
 
-            // Once a capacity warning has been shown on this form, _showMessageForPosWarning skips
+            // Once a capacity warning has been accepted on this form, _showMessageForPosWarning skips
             // this whole block. Later overruns then pass without another prompt.
             if (!PointOfSale.CheckPosCapacity(pos.Id, price, out long capacity) && !_showMessageForPosWarning)
             {
@@ -73,11 +73,11 @@ namespace AccountingSystemUI.FastSaleFactor
                             MessageWords.Inform, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         }
                         Properties.Settings.Default.Save();
-                        _showMessageForPosWarning = true;
                         if (Properties.Settings.Default.POSWarningResult == DialogResult.No)
                         {
                             return false;
                         }
+                        _showMessageForPosWarning = true;
                     }
                     else
                     {
@@ -262,9 +262,12 @@ namespace AccountingSystemUI.FastSaleFactor
                     return false;
                 }
             }
+            else
+            {
+                return false;
+            }
 
-            // True is returned here only after both the invoice and its settlement were stored, or
-            // after a failed capacity check.
+            // True is returned here only after both the invoice and its settlement were stored.
             return true;
         }
         private void ShowClearingForm(bool directCashClear)
