@@ -205,7 +205,7 @@ namespace AccountingSystemUI.FastSaleFactor
                     this.Close();
                 }
             }
-            else
+            if (CommonMethods.CurrentBranch != null)
             {
                 _factorForShowingId = factorForShowingId;
                 cmbProductBuyer.EditValue = CommonMethods.CurrentBranch.ProductBuyerID;
