@@ -27,12 +27,10 @@ namespace AccountingSystemUI.FoodProducts
             // the placeholder.
             if (img != null && img.Length > 1)
             {
-                // The stream is disposed right after loading the image, while GDI+ may still read
+                // The stream is kept open for the lifetime of the image, as GDI+ may still read
                 // from it later.
-                using (var ms = new MemoryStream(img.ToArray()))
-                {
-                    ProductImage = Image.FromStream(ms);
-                }
+                var ms = new MemoryStream(img.ToArray());
+                ProductImage = Image.FromStream(ms);
             }
             else { ProductImage = Resources.empty_Food; }
 
@@ -49,10 +47,8 @@ namespace AccountingSystemUI.FoodProducts
             var img = foodGroup.Image?.ToArray();
             if (img != null && img.Length > 1)
             {
-                using (var ms = new MemoryStream(img.ToArray()))
-                {
-                    ProductImage = Image.FromStream(ms);
-                }
+                var ms = new MemoryStream(img.ToArray());
+                ProductImage = Image.FromStream(ms);
             }
             else { ProductImage = Resources.empty_Food; }
 
