@@ -32,11 +32,12 @@ namespace AccountingSystemUI.FoodProducts
             // Images of zero or one byte are treated as missing and get the placeholder.
             if (img != null && img.Length > 1)
             {
-                // The stream is disposed as soon as the image is loaded, even though GDI+ may
-                // still read from it afterwards.
+                // The loaded image is copied into a bitmap that does not depend on the stream,
+                // so the stream can be disposed afterwards.
                 using (var ms = new MemoryStream(img))
+                using (var src = Image.FromStream(ms))
                 {
-                    ProductImage = Image.FromStream(ms);
+                    ProductImage = new Bitmap(src);
                 }
             }
             else { ProductImage = Resources.empty_Food; }
@@ -59,8 +60,9 @@ namespace AccountingSystemUI.FoodProducts
             if (img != null && img.Length > 1)
             {
                 using (var ms = new MemoryStream(img))
+                using (var src = Image.FromStream(ms))
                 {
-                    ProductImage = Image.FromStream(ms);
+                    ProductImage = new Bitmap(src);
                 }
             }
             else { ProductImage = Resources.empty_Food; }
