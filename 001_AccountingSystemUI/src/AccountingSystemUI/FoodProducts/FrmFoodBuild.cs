@@ -114,7 +114,7 @@ namespace AccountingSystemUI.FoodProducts
                     : 0;
             var totalTime = time + extraTime;
 
-            lblName.Text = $"ظرفیت پخت  1 {row.MeasurementName} {row.Name}  در زمان {totalTime} دقیقه";
+            lblName.Text = $"ظرفیت پخت  {count} {row.MeasurementName} {row.Name}  در زمان {totalTime} دقیقه";
         }
 
         private void txtCount_TextChanged(object sender, EventArgs e)
