@@ -164,7 +164,7 @@ namespace AccountingSystemUI.FoodProducts
             this.cmbMeasurementUnitOfProduct.Properties.DataSource = list;
 
             // ItemIndex is set only when units exist; with none, EditValue stays null and Insert
-            // or Update fails on its cast.
+            // or Update fails.
             if (list.Any<AuxClasses.ComboItem>())
                 this.cmbMeasurementUnitOfProduct.ItemIndex = 0;
 
@@ -231,9 +231,10 @@ namespace AccountingSystemUI.FoodProducts
 
         private bool Insert()
         {
-            // The cast throws if no unit is selected, which happens when the unit table is empty
+            // Nothing is saved if no unit is selected, which happens when the unit table is empty
             // and FillForm leaves the lookup without an item.
-            Guid measurementUnitOfProductId = (Guid)this.cmbMeasurementUnitOfProduct.EditValue;
+            if (!(this.cmbMeasurementUnitOfProduct.EditValue is Guid measurementUnitOfProductId))
+                return false;
             Guid? nullable = this.cmbProductGroup.EditValue as Guid?;
             // Guid.Empty is the "without group" placeholder added in FillForm; it must become null
             // before saving so no group with that ID is referenced.
