@@ -84,8 +84,8 @@ namespace AccountingSystemUI.FoodProducts
                 MeasurementUnitOfProduct.Select().ToList().Select(p => new ComboItem(p.ID, p.Name)).ToList();
             cmbMeasurementUnitOfProduct.Properties.DataSource = listForCmbMeasurementUnitOfProduct;
 
-            // When there are no units, no item is selected. Insert and Update then fail on their
-            // unit cast.
+            // When there are no units, no item is selected. Insert then returns false without
+            // saving, and Update fails on its unit cast.
             if (listForCmbMeasurementUnitOfProduct.Any())
                 cmbMeasurementUnitOfProduct.ItemIndex = 0;
 
@@ -308,9 +308,11 @@ namespace AccountingSystemUI.FoodProducts
         /// </summary>
         private bool Insert()
         {
-            // This cast throws when no unit is selected. That can happen when no measurement units
+            // Nothing is saved when no unit is selected. That can happen when no measurement units
             // exist, because FillForm then leaves ItemIndex unset.
-            Guid measurementUnitOfProduct = (Guid)cmbMeasurementUnitOfProduct.EditValue;
+            Guid? selectedMeasurementUnit = cmbMeasurementUnitOfProduct.EditValue as Guid?;
+            if (selectedMeasurementUnit == null) return false;
+            Guid measurementUnitOfProduct = selectedMeasurementUnit.Value;
             // Guid.Empty stands for the "without group" entry added in FillForm. It is turned into
             // null here, so no group ID is stored.
             Guid? productGroupID = cmbProductGroup.EditValue as Guid?;
