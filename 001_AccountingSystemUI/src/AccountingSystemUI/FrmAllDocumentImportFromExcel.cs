@@ -108,7 +108,7 @@ namespace AccountingSystemUI
             // Start and end are row indices with end exclusive; unchecked boxes mean the whole
             // table. A start beyond the row count makes the loop throw on Rows[i].
             int start = chkFromRecord.Checked ? StringEx.To<int>(this.txtStart.Text) : 0;
-            int end = chkToRecord.Checked ? StringEx.To<int>(txtEnd.Text) : dataTable.Rows.Count;
+            int end = chkToRecord.Checked ? Math.Min(StringEx.To<int>(txtEnd.Text), dataTable.Rows.Count) : dataTable.Rows.Count;
             progressBar1.Minimum = start;
             progressBar1.Maximum = end;
             lblTotalRecords.Text = (end - start).ToString();
