@@ -112,10 +112,10 @@ namespace AccountingSystemUI
             txtEnd.Enabled = false;
 
             // The range is half-open [FromRow, ToRow). With neither box checked, every row is
-            // read; for example 0 to 120 with 120 rows. A ToRow above Rows.Count, or a FromRow
-            // above ToRow, is not clamped, so reading Rows[index] throws past the end.
+            // read; for example 0 to 120 with 120 rows. A ToRow above Rows.Count is limited to
+            // Rows.Count; a FromRow above ToRow is not clamped.
             var FromRow = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-            var ToRow = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+            var ToRow = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
 
             progressBar1.Minimum = FromRow;
             progressBar1.Maximum = ToRow;
