@@ -239,9 +239,12 @@ namespace AccountingSystemUI
                                 }
 
 
-                                SuccIndex++;
                                 lblSucc.Text = SuccIndex.ToString();
                             }
+                        }
+                        catch (Exception exp)
+                        {
+                            UnSucc(ref errorList, exp.Message, ref unSucc);
                         }
                         finally
                         {
@@ -383,9 +386,12 @@ namespace AccountingSystemUI
                                     LogEvent.AppendError(ex);
                                 }
 
-                                succIndex++;
-                                lblSucc.Text = rowNumber.ToString();
+                                lblSucc.Text = SuccIndex.ToString();
                             }
+                        }
+                        catch (Exception exp)
+                        {
+                            UnSucc(ref errorList, exp.Message, ref unSucc);
                         }
                         finally
                         {
@@ -521,9 +527,12 @@ namespace AccountingSystemUI
                                 }
                                 
 
-                                succIndex++;
-                                lblSucc.Text = rowNumber.ToString();
+                                lblSucc.Text = SuccIndex.ToString();
                             }
+                        }
+                        catch (Exception exp)
+                        {
+                            UnSucc(ref errorList, exp.Message, ref unSucc);
                         }
                         finally
                         {
