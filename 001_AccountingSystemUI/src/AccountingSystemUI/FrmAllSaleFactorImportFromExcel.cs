@@ -267,13 +267,13 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
             tb.ParameterE = tb.ParameterE ?? 0;
             tb.ParameterF = tb.ParameterF ?? 0;
             tb.ParameterG = tb.ParameterG ?? 0;
-            // Export totals are rebuilt from the articles currently attached to the header, before
-            // the article collection is replaced further down.
+            // Export totals are rebuilt from the imported articles that will be attached to the
+            // header further down.
             if (tb.tblSaleFactorExportInfos != null && tb.tblSaleFactorExportInfos.Any()) {
 
                 var tbSaleFactorExportInfo = tb.tblSaleFactorExportInfos.FirstOrDefault();
-                tbSaleFactorExportInfo.TotalCurrencyAmount = tb.tblSaleFactorArticles.SelectMany(p => p.tblSaleFactorArticleExportInfos).Select(p => p.TotalCurrencyAmount).DefaultIfEmpty(decimal.Zero).Sum();
-                tbSaleFactorExportInfo.TotalWeight = tb.tblSaleFactorArticles.SelectMany(p => p.tblSaleFactorArticleExportInfos).Select(p => p.Weight).DefaultIfEmpty(0m).Sum() ?? 0m;
+                tbSaleFactorExportInfo.TotalCurrencyAmount = articles.Where(p => p.tblSaleFactorArticleExportInfos != null).SelectMany(p => p.tblSaleFactorArticleExportInfos).Select(p => p.TotalCurrencyAmount).DefaultIfEmpty(decimal.Zero).Sum();
+                tbSaleFactorExportInfo.TotalWeight = articles.Where(p => p.tblSaleFactorArticleExportInfos != null).SelectMany(p => p.tblSaleFactorArticleExportInfos).Select(p => p.Weight).DefaultIfEmpty(0m).Sum() ?? 0m;
             }
 
             // Example: CostAmount 350 with A = -50 and B = 20 gives 320.
@@ -333,8 +333,9 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
             // Point-of-sale capacity is loaded again for each invoice.
             result = PointOfSale.GetPosCapacity();
 
-            // The list is reassigned here, so the negative-credit error added above never reaches
-            // the summary.
+            // The import runs only when no error was found above, so the negative-credit error
+            // reaches the summary.
+            if (messages.Count == 0)
             messages = NewSaleFactor.Import(tb, new List<tblSaleFactor_Rel_PointOfSale>(), UserSettings.SaleFactorAcceptDuplicateNumber ?? false, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, UserSettings.ControlDateToExportSubSystemToDocument, result, UserSettings.FixedCodingForComplimentary ?? Guid.Empty,
                 UserSettings.ResturanStaticParameters_Peyk?.CodingID ?? Guid.Empty,
                 UserSettings.ResturanStaticParameters_Khareji?.CodingID ?? Guid.Empty,
@@ -385,9 +386,8 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
             tb.ParameterE = tb.ParameterE ?? 0;
             tb.ParameterF = tb.ParameterF ?? 0;
             tb.ParameterG = tb.ParameterG ?? 0;
-            // Unlike the invoice import, this adds the parameters to the existing
-            // CostAmountWithUsingParameters, not to CostAmount.
-            tb.CostAmountWithUsingParameters = tb.CostAmountWithUsingParameters + tb.ParameterA.Value + tb.ParameterB.Value + tb.ParameterC.Value + tb.ParameterD.Value + tb.ParameterE.Value + tb.ParameterF.Value + tb.ParameterG.Value;
+            // As in the invoice import, this adds the parameters to CostAmount.
+            tb.CostAmountWithUsingParameters = tb.CostAmount + tb.ParameterA.Value + tb.ParameterB.Value + tb.ParameterC.Value + tb.ParameterD.Value + tb.ParameterE.Value + tb.ParameterF.Value + tb.ParameterG.Value;
             // When the total is zero the percents are left untouched, and they are not rounded.
             if (tb.CostAmount != 0) {
                 tb.ParameterAPercent = ((decimal)tb.ParameterA!.Value / tb.CostAmount) * 100;
@@ -427,7 +427,8 @@ public partial class FrmAllSaleFactorImportFromExcel : BaseDialog, IExcludeOpera
             if (tb.Creadit < 0) {
                 messages.Add(new ErrorCode(EnumErrorCode.E00922, new string[] { tb.FactorReturnFromSaleNumber }));
             }
-            // The list is reassigned here as well, so the E00922 message above is replaced.
+            // The insert runs only when no error was found above, so the E00922 message is kept.
+            if (messages.Count == 0)
             messages = NewReturnSaleFactor.Insert(CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, tb, 0, false, UserSettings.UseCashierInQuasazo);
 
             if (messages.Count != 0) {
