@@ -535,10 +535,9 @@ namespace AccountingSystemUI
                 {
                     var courierBedId = selectCodingCourierBed.SelectedCode.ID;
                     var codingcourierBed = Coding.FirstOrDefault(e => e.ID == courierBedId);
-                    // Unlike the other parent accounts, the courier Bed account is not run through
-                    // CreateErrorForCodingUsedInSubSystem. Only the next-level check applies to
-                    // it.
-                    var errorList = new List<ErrorCode>();
+                    // Like the other parent accounts, the courier Bed account is run through
+                    // CreateErrorForCodingUsedInSubSystem before the next-level check.
+                    var errorList = Coding.CreateErrorForCodingUsedInSubSystem(codingcourierBed, CommonMethods.CurrentFinancialYear);
 
                     // A parent on level N is accepted only if level N+1 exists in the current
                     // financial year.
@@ -568,7 +567,7 @@ namespace AccountingSystemUI
                     var codingcourierBes = Coding.FirstOrDefault(e => e.ID == courierBesId);
 
                     // The Bes account gets both the sub-system usage check and the next-level
-                    // check, unlike Bed above.
+                    // check, like Bed above.
                     var errorList = Coding.CreateErrorForCodingUsedInSubSystem(codingcourierBes, CommonMethods.CurrentFinancialYear);
 
                     if (!CodingLevel.Select(e => e.LevelNumber == codingcourierBes.tblCodingLevel.LevelNumber + 1, CommonMethods.CurrentFinancialYear).Any())
