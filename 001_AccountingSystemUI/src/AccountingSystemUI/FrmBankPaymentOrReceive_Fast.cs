@@ -281,9 +281,8 @@ namespace AccountingSystemUI
                 DocumentID = docID;
             }
             BankType = BankInputOrOutput.BankPayment;
-            // Setting Update here runs IsLocked and LockIt against whatLoad, before the form is
-            // shown.
-            this.EditMode = EditModel.Update;
+            // The form starts in view mode. The lock is taken only when the user starts an edit.
+            this.EditMode = EditModel.NoTotalView;
         }
 
         public FrmBankPaymentOrReceive_Fast(tblBankReceived inp, Guid? docID, bool callFromFactor = false) : this(BankInputOrOutput.BankPayment, false, docID)
@@ -298,7 +297,7 @@ namespace AccountingSystemUI
             // The chained constructor starts as payment. Setting BankType again here re-points the
             // ID, icon and navigator to the receive side.
             BankType = BankInputOrOutput.BankReceive;
-            this.EditMode = EditModel.Update;
+            this.EditMode = EditModel.NoTotalView;
             // This flag is passed to RECEIVE.Delete when the record is deleted.
             this._callFromFactor = callFromFactor;
         }
@@ -1336,6 +1335,7 @@ namespace AccountingSystemUI
             List<tblCoding> codings = CommonMethods.tblCoding;
             List<tblCostCenter> costCenters = CommonMethods.tblCostCenter;
             List<DocumentArticleForConvert> list = new List<DocumentArticleForConvert>();
+            lstDocumentArticle.Clear();
             if (Type == BankInputOrOutput.BankReceive)
             {
                 //دریافت از بانک بستانکار می شویم
@@ -1349,8 +1349,8 @@ namespace AccountingSystemUI
                         item.DocumentArticle.tblCostCenter =
                             costCenters.SingleOrDefault(q => q.ID == item.CostCenterID.Value);
                     }
-                    // lstDocumentArticle is not cleared in this method, so articles from
-                    // successive calls pile up in the list that GetListOfDocumentArticle returns.
+                    // lstDocumentArticle is cleared at the start of this method, so the list that
+                    // GetListOfDocumentArticle returns holds only the articles of the latest call.
                     lstDocumentArticle.Add(item.DocumentArticle);
                     list.Add(item);
                 }
@@ -1629,9 +1629,9 @@ namespace AccountingSystemUI
 
         public bool IsLocked()
         {
-            // The Update constructors set EditMode before OnLoad has filled CurrentBankReceive or
-            // CurrentBankPayment. At that point the lock check has to use the record passed to the
-            // constructor, which is why this falls back to whatLoad2 and whatLoad.
+            // Before OnLoad has filled CurrentBankReceive or CurrentBankPayment, the lock check
+            // has to use the record passed to the constructor, which is why this falls back to
+            // whatLoad2 and whatLoad.
             tblBankReceived b1 = CurrentBankReceive ?? this.whatLoad2;
             tblBankPayment b2 = CurrentBankPayment ?? this.whatLoad;
             //بررسی می کنیم که سند قابل حذف هست یا خیر در این تابع بررسی های لازم و تمام شرط ها الحاظ می شود
