@@ -464,7 +464,7 @@ namespace AccountingSystemUI
                     {
                         if (grid.DataSource == null)
                         {
-                            (grid.DataSource as List<BankReciveGridItem>).Add(new BankReciveGridItem());
+                            grid.DataSource = new List<BankReciveGridItem>();
                         }
                         (grid.DataSource as List<BankReciveGridItem>).Add(new BankReciveGridItem(receiveArtice));
 
