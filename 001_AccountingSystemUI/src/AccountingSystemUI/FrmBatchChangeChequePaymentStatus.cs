@@ -126,6 +126,7 @@ namespace AccountingSystemUI
             // Stops before any row is processed if the form reports input errors.
             if (!CommonMethods.ShowErrorOfIInerError(this))
                 return;
+            lstOperation.Clear();
             foreach (Janus.Windows.GridEX.GridEXRow row in gridEX1.GetCheckedRows())
             {
                 tblChequePaymentsOperationArticle model =
@@ -134,12 +135,12 @@ namespace AccountingSystemUI
                 // The picked date is stored as an integer short date on every selected cheque.
                 model.PassDate = pdtDate.Value.ToShortDateInt();
                 // This check always runs because IsOther is fixed to true. Any cheque that already
-                // has an operation other than payment ends the loop. The dialog still closes with
-                // OK, and lstOperation keeps the rows added before it.
+                // has an operation other than payment ends the insert. The dialog stays open
+                // without OK.
                 if (IsOther && model.tblChequePaymentsOperationArticles.Any(q=>q.ChequeOperationID != BLL.BLLCommon.ChequeOperation.GuidPayment))
                 {
                     Messages.Show.Error(ResourceLanguages.MessageWords.SelectedChequeIsAlreadyRegistered, PublicWord.Error);
-                    break;
+                    return;
                 }
 
 
@@ -172,7 +173,7 @@ namespace AccountingSystemUI
                 // Otherwise tblCostCenterBes is left as it was.
                 if (model.Bes_CostCenterID != null)
                 {
-                    model.tblCostCenterBes = tblchequePaymentarticle.tblChequePayment.tblCostCenter;
+                    model.tblCostCenterBes = IsOther ? (PardakhtHesab == null ? selectCostCenterGirande.SelectedCostCenterCode : tblchequePaymentarticle.tblChequePaymentsOperationArticles.LastOrDefault().tblCostCenterBed) : tblchequePaymentarticle.tblChequePayment.tblCostCenter;
 
                 }
                 // The caller receives every returned record marked as the latest operation of its
