@@ -68,6 +68,7 @@ namespace AccountingSystemUI
             txtScriptoriumNumber.Text = this.GetItem(row).ScriptoriumNumber;
             txtTotalContributions.Text = this.GetItem(row).TotalContributions.ToString();
             txtTotalFloor.Text = this.GetItem(row).TotalFloor.ToString();
+            txtDocumentNumber.Text = this.GetItem(row).tblBuildingArticle.DocumentNumber;
             // A stored signature of exactly one byte means "no image", matching the new byte[1]
             // written by SetTableValues when the picture box is empty; decoding that byte as a
             // bitmap would fail.
