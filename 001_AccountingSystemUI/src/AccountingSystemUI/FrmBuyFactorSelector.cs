@@ -104,11 +104,12 @@ namespace AccountingSystemUI
         {
             // Runs each time the hidden dialog is shown again: the earlier single choice is
             // cleared so a caller never reads a stale item, and grid column filters are reset.
-            // SelectedItems is not cleared here.
+            // SelectedItems is cleared here as well.
             if (Visible)
             {
                 var fact = gridView1.GetFocusedRow();
                 SelectedItem = null;
+                SelectedItems = null;
                 gridView1.ClearColumnsFilter();
             }
         }
