@@ -85,7 +85,7 @@ namespace AccountingSystemUI
 
         private void SetTotalMinutes()
         {
-            int days = (txtEndDate.Value.ToShortDateInt() - txtStartDate.Value.ToShortDateInt());
+            int days = (int) (DateTimeUtil.GetDateTimeFromInt32(txtEndDate.Value.ToShortDateInt()) - DateTimeUtil.GetDateTimeFromInt32(txtStartDate.Value.ToShortDateInt())).TotalDays;
 
             // The cast truncates toward zero, and the result goes negative when the end is
             // earlier. With equal dates, 09:30 to 11:15 gives 105.
