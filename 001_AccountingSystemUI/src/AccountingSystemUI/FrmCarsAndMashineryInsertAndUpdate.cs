@@ -189,8 +189,9 @@ namespace AccountingSystemUI
             // A new parent document ID is assigned only when inserting. Edits keep the parent link
             // held by the grid item.
             if (!_isEdit) table.PoliceDocumentID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequentialAtEnd);
-            // Every call produces a fresh sequential Guid, including on edit.
-            table.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequentialAtEnd);
+            else table.PoliceDocumentID = GetItem().tblCarsAndMachineryArticle.PoliceDocumentID;
+            // A new record gets a fresh sequential Guid; an edit keeps the ID of the grid item.
+            table.ID = _isEdit ? GetItem().tblCarsAndMachineryArticle.ID : SequenceGuid.NewSequenceID(GuidGeneratorMode.SequentialAtEnd);
             table.PresentValue = txtPresentValue.Text.To<long>();
             table.Technical = txtTechnical.Text;
             // With no picture, a one-byte array stands in for the signature so the stored value
@@ -727,7 +728,7 @@ namespace AccountingSystemUI
             this.btnInsert.BackColor = System.Drawing.Color.Transparent;
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.Location = new System.Drawing.Point(574, 21);
             this.btnInsert.Name = "btnInsert";
             this.btnInsert.Setting = null;
