@@ -187,12 +187,20 @@ namespace AccountingSystemUI
             }
         }
 
-        private void FrmCashierSystemCommand_FormClosed(object sender, FormClosedEventArgs e)
+        private async void FrmCashierSystemCommand_FormClosed(object sender, FormClosedEventArgs e)
         {
             try
             {
                 if (Connection.State == ConnectionState.Connected)
-                    HubProxy?.Invoke(Classes.Constants.UserLogOut, CommonMethods.LogedInUser.ID);
+                    await HubProxy?.Invoke(Classes.Constants.UserLogOut, CommonMethods.LogedInUser.ID);
+            }
+            catch (Exception)
+            {
+                // ignored
+            }
+            try
+            {
+                Connection?.Dispose();
             }
             catch (Exception)
             {
