@@ -324,9 +324,8 @@ namespace AccountingSystemUI
             // number.
             flagUseLeave = false;
             var resultForm = r.ShowDialog(this);
-            // The result is treated as a selection whenever it is anything but None, so a picker
-            // that returns Cancel still reads ChequePaymentArticleSelected.
-            if (r.DialogResult != DialogResult.None)
+            // The result is treated as a selection only when the picker returns OK.
+            if (resultForm == DialogResult.OK)
             {
                 this.SelectedCheque = r.ChequePaymentArticleSelected.ChequePaymentsArticleOrginal;
             }
