@@ -34,7 +34,7 @@ namespace AccountingSystemUI
             this.tableName = tableName;
             if (chequeOperationID == null)
                 chequeOperationID = BLL.BLLCommon.ChequeOperation.GuidPayment;
-            ChequeOperationID = BLL.BLLCommon.ChequeOperation.GuidPass;
+            ChequeOperationID = chequeOperationID.Value;
         }
 
         private void btnCancel_Click(object sender, EventArgs e) => this.Close();
@@ -53,7 +53,7 @@ namespace AccountingSystemUI
             // 5 to 9, and the total label shows 5. With both boxes unchecked, every row is
             // processed.
             int num1 = this.chkFromRecord.Checked ? this.txtStart.Text.To<int>() : 0;
-            int num2 = this.chkToRecord.Checked ? this.txtEnd.Text.To<int>() : this.dataTable.Rows.Count;
+            int num2 = this.chkToRecord.Checked ? Math.Min(this.txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count;
             this.progressBar1.Minimum = num1;
             this.progressBar1.Maximum = num2;
             this.lblTotalRecords.Text = (num2 - num1).ToString();
@@ -172,8 +172,9 @@ namespace AccountingSystemUI
             foreach (int itemDate in ints)
             {
                 string str = "";
-                List<ErrorCode> all = ChequePaymentssOperation.ImportPayment(list2.Where(q => q.DateDoc == itemDate.ToString())
-                    .ToList(), CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, BLL.BLLCommon.ChequeOperation.GuidPass, out str, itemDate);
+                string itemDateDoc = Common.CommonClass.ConvertMiladiDateToShamsi(itemDate.ToString()).ToString();
+                List<ErrorCode> all = ChequePaymentssOperation.ImportPayment(list2.Where(q => q.DateDoc == itemDateDoc)
+                    .ToList(), CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, ChequeOperationID, out str, itemDate);
                 // Errors are shown per date, and the loop goes on to the remaining dates after
                 // showing them.
                 if (all.Any())
