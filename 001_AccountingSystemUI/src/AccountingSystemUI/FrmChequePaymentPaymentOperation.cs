@@ -1226,7 +1226,7 @@ namespace AccountingSystemUI
                 {
                     newarticle.Bed_CostCenterID = item.TbChequePaymentsOperationArticle.tblCostCenterBed.ID;
                 }
-                newarticle.Bes_CodingID = item.TbChequePaymentsOperationArticle.Bed_CodingID;
+                newarticle.Bes_CodingID = item.TbChequePaymentsOperationArticle.Bes_CodingID;
                 newarticle.Bes_CostCenterID = item.TbChequePaymentsOperationArticle.Bes_CostCenterID;
                 newarticle.MaturityDate = SelectedCheque.MaturityDate;
 
@@ -2114,7 +2114,7 @@ namespace AccountingSystemUI
             // This shows its own error when the record is in use and returns true. It reads
             // CurrentChequePaymentOperation.ID, so a record must be loaded.
             var messageserror = BLL.SubSystemInUse.CanDelete(CurrentChequePaymentOperation.ID, CommonMethods.LogedInUser,
-                BLL.BLLCommon.EnumList.SubSystemType.ChequePaymentOperation).ToList();
+                BLL.BLLCommon.EnumList.SubSystemType.chequepaymentsOperation).ToList();
 
             if (messageserror.Count() != 0)
             {
