@@ -165,6 +165,8 @@ namespace AccountingSystemUI
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            if (defaultBackgroundWorker1.IsBusy)
+                return;
             List<ComboStatus> type = new List<ComboStatus>();
             foreach (ComboStatus item in cmbDocumentState.CheckedItems)
             {
@@ -173,6 +175,7 @@ namespace AccountingSystemUI
             chbisUsedBedCodingIDChecked = chbisUsedBedCodingID.Checked;
             selectBedCoding_NSelectedCode = selectBedCoding_N.SelectedCode;
             chbIsUsedBesCodingIDChecked = chbIsUsedBesCodingID.Checked;
+            selectBesCoding_NSelectedCode = selectBesCoding_N.SelectedCode;
             chbIsUsedChequePaymentIDChecked = chbIsUsedChequePaymentID.Checked;
 
             chbIsUsedStartChequeNumberChecked = chbIsUsedStartChequeNumber.Checked;
@@ -261,7 +264,7 @@ namespace AccountingSystemUI
                  chbisUsedBedCodingIDChecked
                  , selectBedCoding_NSelectedCode
                 , chbIsUsedBesCodingIDChecked
-                , null
+                , selectBesCoding_NSelectedCode
                 , chbIsUsedChequePaymentIDChecked
                 , lstChPay
                 , chbIsUsedStartChequeNumberChecked
@@ -1196,6 +1199,7 @@ namespace AccountingSystemUI
         private int dapOperationDateStartValue;
         private int dapOperationDateEndValue;
         private tblCoding selectBedCoding_NSelectedCode;
+        private tblCoding selectBesCoding_NSelectedCode;
         private List<tblChequePayment> lstChPay;
         private int dapMaturityDateStartValue;
         private int dapMaturityDateEndValue;
