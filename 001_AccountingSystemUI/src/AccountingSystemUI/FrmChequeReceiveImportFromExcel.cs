@@ -64,6 +64,13 @@ namespace AccountingSystemUI
 
         private void  btnStart_Click(object sender, EventArgs e)
         {
+            if (!this.btnStart.Enabled)
+            {
+                return;
+            }
+            this.btnStart.Enabled = false;
+            try
+            {
             #region پردازش ردیف های جدولدیتا
 
 
@@ -195,8 +202,8 @@ namespace AccountingSystemUI
                     dateDoc = r[columnsIndex[16]].ToString().NormalaizeTrimText().RemoveCharachters();
                 }
 
-                // DoEvents keeps the form painting during this long loop on the UI thread. It also
-                // lets the user click Start again before the current run finishes.
+                // DoEvents keeps the form painting during this long loop on the UI thread. The Start
+                // button stays disabled until the current run finishes.
                 Application.DoEvents();
                 try
                 {
@@ -346,6 +353,11 @@ namespace AccountingSystemUI
             }
 
             #endregion
+            }
+            finally
+            {
+                this.btnStart.Enabled = true;
+            }
 
         }
 
