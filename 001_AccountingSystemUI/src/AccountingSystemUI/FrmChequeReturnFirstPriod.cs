@@ -171,8 +171,10 @@ namespace AccountingSystemUI
                             pdtDate.Enabled = true;
 
                             // A fresh document GUID is created for each new record, so a preview
-                            // or document from the previous record is not reused.
-                            DocumentID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SqlServerSequentialAsString);
+                            // or document from the previous record is not reused. In document use,
+                            // the caller's document GUID is kept.
+                            if (!isUsingInDocument)
+                                DocumentID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SqlServerSequentialAsString);
                             txtFixIndex.Text = "";
                             txtFixIndex.Focus();
                             pdtDate.SetNowDate();
@@ -428,9 +430,9 @@ namespace AccountingSystemUI
 
 		private void btnNew_Click(object sender, EventArgs e)
 		{
-			deletedChequeReceivedOperationArticle.Clear();
 			if (FormState == FormStateEnum.ReadOnly)
 			{
+				deletedChequeReceivedOperationArticle.Clear();
 				FormState = FormStateEnum.InsertMode;
 				gridChequeOperationM21.ClearItems();
 				gridChequeOperationM21.AddRecordAndRefetch(new GridChequeOperationM2Item()
@@ -450,6 +452,7 @@ namespace AccountingSystemUI
 				{
 					UnLockIt();
 				}
+				deletedChequeReceivedOperationArticle.Clear();
 				FormState = FormStateEnum.ReadOnly;
 
 
@@ -461,6 +464,7 @@ namespace AccountingSystemUI
 				{
 					return;
 				}
+				deletedChequeReceivedOperationArticle.Clear();
 				// In document mode, cancelling a new record closes the form with OK.
 				if (isUsingInDocument)
 				{
