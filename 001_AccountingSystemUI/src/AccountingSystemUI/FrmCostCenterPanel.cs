@@ -155,6 +155,13 @@ namespace AccountingSystemUI
             }
         }
 
+        protected override void OnShown(EventArgs e)
+        {
+            // The instance is reused, so an earlier pick's OK must not answer this showing.
+            DialogResult = System.Windows.Forms.DialogResult.None;
+            base.OnShown(e);
+        }
+
         protected override void OnActivated(EventArgs e)
         {
             base.OnActivated(e);
@@ -191,10 +198,15 @@ namespace AccountingSystemUI
         {
 
             // Closing is cancelled and the form hidden instead, so the same instance can be shown
-            // again with its loaded tree and state. The result is always Cancel.
-            e.Cancel = true;
-            DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.Hide();
+            // again with its loaded tree and state. A pick (OK) lets the modal dialog close, which
+            // only hides it as well, since a cancelled close would reset the result; any other
+            // result becomes Cancel.
+            if (DialogResult != System.Windows.Forms.DialogResult.OK && (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None))
+            {
+                e.Cancel = true;
+                DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                this.Hide();
+            }
             base.OnFormClosing(e);
         }
 
