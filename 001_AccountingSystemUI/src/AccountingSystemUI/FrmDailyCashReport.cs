@@ -157,7 +157,7 @@ namespace AccountingSystemUI
             (!chbPrice.Checked || T.Bes_Price_Received >= txtPrice.Text.To<long>()) &&
             (!chbPriceTo.Checked || T.Bes_Price_Received <= txtPriceTo.Text.To<long>()) &&
             (!chbDocumetTypeNo.Checked || T.DocumentCashNumber == txtDocumentTypeNo.Text) &&
-            (!chbTarafHesab.Checked || T.FullCodingCode.Contains(txtSharhTarafHesab.SelectedCode.FullCodingCode))
+            (!chbTarafHesab.Checked || txtSharhTarafHesab.SelectedCode == null || T.FullCodingCode.Contains(txtSharhTarafHesab.SelectedCode.FullCodingCode))
             );
 
             // mande is a running balance carried across both lists, so each receipt row records
@@ -192,7 +192,7 @@ namespace AccountingSystemUI
              (!chbPrice.Checked || T.Bed_Price_Payment >= txtPrice.Text.To<long>()) &&
              (!chbPriceTo.Checked || T.Bed_Price_Payment <= txtPriceTo.Text.To<long>()) &&
              (!chbDocumetTypeNo.Checked || T.DocumentCashNumber == txtDocumentTypeNo.Text) &&
-             (!chbTarafHesab.Checked || T.FullCodingCode.Contains(txtSharhTarafHesab.SelectedCode.FullCodingCode))
+             (!chbTarafHesab.Checked || txtSharhTarafHesab.SelectedCode == null || T.FullCodingCode.Contains(txtSharhTarafHesab.SelectedCode.FullCodingCode))
                                         );
 
             // Each payment row records the balance after adding its amount. Because mande is a
