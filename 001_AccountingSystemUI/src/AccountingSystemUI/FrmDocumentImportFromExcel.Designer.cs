@@ -191,7 +191,7 @@ namespace AccountingSystemUI
             this.btnCancel.Setting = null;
             this.btnCancel.Size = new System.Drawing.Size(108, 30);
             this.btnCancel.TabIndex = 1;
-            this.btnCancel.Text = "شروع";
+            this.btnCancel.Text = "انصراف";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnStart
