@@ -13,6 +13,8 @@ public partial class FrmDocumentImportFromExcel : BaseDialog, IExcludeOperation
     private readonly DataTable dataTable;
     private readonly List<int> columnsIndex;
     private string tableName;
+    private bool importRunning;
+    private bool cancelRequested;
     public static Guid id = new Guid("2F982640-558A-4912-AE06-0F348D5B35F9");
          #region    Construction  ---------------------------------------------------------------
         private readonly RALRIBEX.DevComponent.HGrid gridDev;
@@ -30,6 +32,8 @@ public partial class FrmDocumentImportFromExcel : BaseDialog, IExcludeOperation
 
         private void btnStart_Click(object sender, EventArgs e)
         {
+            if (importRunning)
+                return;
             int minIndex=chkFromRecord.Checked?txtStart.Text.To<int>():0;
             // The upper bound is clamped to the row count so a typed end past the last row stops
             // at the last row; the range is half-open, so From 10 To 20 imports rows 10 through
@@ -47,7 +51,8 @@ public partial class FrmDocumentImportFromExcel : BaseDialog, IExcludeOperation
             List<BLL.LINQ.tblCoding> tblCoding = CommonMethods.tblCoding.ToList();
             List<BLL.LINQ.tblCostCenter> tblCostCenter = CommonMethods.tblCostCenter.ToList();
 
-            for(int currRecord=minIndex;currRecord<maxIndex;currRecord++)
+            importRunning = true;
+            for(int currRecord=minIndex;currRecord<maxIndex && !cancelRequested;currRecord++)
             {
                 lblCurrentRecord.Text=currRecord.ToString();
                 dataItem=dataTable.Rows[currRecord];
@@ -124,6 +129,13 @@ public partial class FrmDocumentImportFromExcel : BaseDialog, IExcludeOperation
                     Application.DoEvents();
                 }
             }
+            importRunning = false;
+            if (cancelRequested)
+            {
+                DialogResult=DialogResult.Cancel;
+                this.Close();
+                return;
+            }
 
             DialogResult result=RALRIBEX.Windows.Forms.MessageBox.Show(
                 "عملیات انتقال به پایان رسید " ,
@@ -147,6 +159,11 @@ public partial class FrmDocumentImportFromExcel : BaseDialog, IExcludeOperation
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            if (importRunning)
+            {
+                cancelRequested = true;
+                return;
+            }
             DialogResult=DialogResult.Cancel;
             this.Close();
         }
