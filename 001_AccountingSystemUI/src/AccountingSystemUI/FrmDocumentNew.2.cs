@@ -402,11 +402,11 @@ namespace AccountingSystemUI
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            // Editing or saving a verified or permanent voucher is always refused here, whatever
-            // the edit mode, so even a voucher opened with the restriction file present cannot be
-            // saved through this button.
-            if (_CurrentDocStatus.ID == BLL.BLLCommon.DocumentStatus.GuidPermanent
+            // Editing or saving a verified or permanent voucher is refused here unless the
+            // restriction file is present, matching the check on the new button.
+            if ((_CurrentDocStatus.ID == BLL.BLLCommon.DocumentStatus.GuidPermanent
                 || _CurrentDocStatus.ID == BLL.BLLCommon.DocumentStatus.GuidVerified)
+                && !File.Exists(PathContainer.DocumentAndEditRestriction))
             {
                 var result = Messages.Show.Error(MessageWords.FailureToChangeTheVerifiedAndPermanentDocument,
                     AccountingWords.Warning);
