@@ -165,6 +165,7 @@ namespace AccountingSystemUI
                 // Attachments are saved only after the update succeeded. Their error codes go into
                 // the same list, so the message below covers both steps and can still block the
                 // merge relations.
+                lst = lst ?? new List<ErrorCode>();
                 lst.AddRange(SaveAttachment(CurrentDocument.ID));
             }
 
