@@ -52,9 +52,9 @@ namespace AccountingSystemUI
                     return;
                 }
 
-                // Distinct keeps each error code once, so repeated codes across lines are reported
+                // Grouping by code keeps each error code once, so repeated codes across lines are reported
                 // once.
-                List<ErrorCode> errors = gridDocument1.DataSource.SelectMany(q => q.Errors).Distinct().ToList();
+                List<ErrorCode> errors = gridDocument1.DataSource.SelectMany(q => q.Errors).GroupBy(q => q.Error).Select(q => q.First()).ToList();
                 Messages.Show.Error(errors, Messages.OperationType.Update, null);
                 return;
             }
