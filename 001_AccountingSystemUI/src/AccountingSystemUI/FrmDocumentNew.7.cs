@@ -529,9 +529,10 @@ namespace AccountingSystemUI
                             }
                         }
 
-                        // The operation comes from the cached article, so it needs a header. The
+                        // The operation comes from the cached header, which is either the operation
+                        // or its article, so it needs a header. The
                         // block above sets one when the relation is registered.
-                        var frm = new FrmQuickReceiveChequeOperationExAddOrEdit((header as tblChequeReceivedOperationArticle).tblChequeReceivedOperation);
+                        var frm = new FrmQuickReceiveChequeOperationExAddOrEdit((header as tblChequeReceivedOperation) ?? (header as tblChequeReceivedOperationArticle).tblChequeReceivedOperation);
 
                         frm.ShowDialog(this);
                         if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
