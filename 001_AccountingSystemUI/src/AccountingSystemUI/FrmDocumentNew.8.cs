@@ -110,6 +110,7 @@ namespace AccountingSystemUI
                 if (CurrentDocument == null)
                 {
                     Messages.Show.Error(MessageWords.StoreOfDocument, "601");
+                    return;
                 }
                 FrmShowSubSystem frmShowSubSystem = new FrmShowSubSystem(Document.SubSystemPreview(CurrentDocument, CommonMethods.CurrentFinancialYear), _editMode != EnumList.EditModel.EditingMode);
                 DialogResult dl = frmShowSubSystem.ShowDialog(this);
@@ -526,14 +527,18 @@ namespace AccountingSystemUI
                         // CurrentDocStatus does not change between these checks, so at most one
                         // status step runs per click: Note to Temp, Temp to Verified, or Verified
                         // to Permanent.
+                        List<ErrorCode> lstError = new List<ErrorCode>();
                         if (this.CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidNote)
-                            Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidTemp, CommonMethods.CurrentFinancialYear);
+                            lstError = Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidTemp, CommonMethods.CurrentFinancialYear);
 
                         if (this.CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidTemp)
-                            Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidVerified, CommonMethods.CurrentFinancialYear);
+                            lstError = Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidVerified, CommonMethods.CurrentFinancialYear);
 
                         if (this.CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidVerified)
-                            Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidPermanent, CommonMethods.CurrentFinancialYear);
+                            lstError = Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidPermanent, CommonMethods.CurrentFinancialYear);
+
+                        if (Messages.Show.Error(lstError, Messages.OperationType.Convert) != Messages.MessagesType.NoMessages)
+                            return;
 
                         Messages.Show.Information(MessageWords.ConvertSuccessfully,
                             AccountingWords.FrmDocumentNew_Convert);
@@ -552,14 +557,18 @@ namespace AccountingSystemUI
                     }
                     else
                     {
+                        List<ErrorCode> lstError = new List<ErrorCode>();
                         if (this.CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidNote)
-                            Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidTemp, CommonMethods.CurrentFinancialYear);
+                            lstError = Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidTemp, CommonMethods.CurrentFinancialYear);
 
                         if (this.CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidTemp)
-                            Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidVerified, CommonMethods.CurrentFinancialYear);
+                            lstError = Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidVerified, CommonMethods.CurrentFinancialYear);
 
                         if (this.CurrentDocStatus.ID == BLLCommon.DocumentStatus.GuidVerified)
-                            Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidPermanent, CommonMethods.CurrentFinancialYear);
+                            lstError = Document.ChangeDocumentStatus(CurrentDocument.ID, BLLCommon.DocumentStatus.GuidPermanent, CommonMethods.CurrentFinancialYear);
+
+                        if (Messages.Show.Error(lstError, Messages.OperationType.Convert) != Messages.MessagesType.NoMessages)
+                            return;
 
                         Messages.Show.Information(MessageWords.ConvertSuccessfully,
                             AccountingWords.FrmDocumentNew_Convert);
