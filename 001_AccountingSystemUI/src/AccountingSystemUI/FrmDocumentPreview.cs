@@ -51,7 +51,7 @@ namespace AccountingSystemUI
             // and sums there.
             grdPreview.TotalRow = Janus.Windows.GridEX.InheritableBoolean.True;
             LstOriginalArt = lstArt;
-            ListHeader = lstObj;
+            ListHeader = _originalListHeader = lstObj;
             DocumentID = docID;
             // oldDocumentDate is static, so this date is shared by every instance of the dialog
             // and is what rdbExist_CheckedChanged swaps back in.
@@ -64,6 +64,7 @@ namespace AccountingSystemUI
             CheckDate = checkDate;
             Text = AccountingWords.FrmDocumentPreview_PreviewTheDocumentToSendToTheFinancialSystem;
             grdPreview.DataSource = DataSource;
+            rdbSimple_CheckedChanged(rdbSimple, EventArgs.Empty);
         }
 
 
@@ -187,10 +188,8 @@ namespace AccountingSystemUI
                 return;
             }
 
-            // ListHeader is a field, so once cleared it stays null for later clicks even if the
-            // box is ticked again.
-            if (!chbHaveRelation.Checked)
-                ListHeader = null;
+            // ListHeader is taken again from the list passed in whenever the box is ticked.
+            ListHeader = chbHaveRelation.Checked ? _originalListHeader : null;
 
             if (IsSaveEdit)
             {
@@ -297,6 +296,7 @@ namespace AccountingSystemUI
         private static int oldDocumentDate;
         readonly List<DocumentArticleForConvert> LstOriginalArt = new List<DocumentArticleForConvert>();
         List<object> ListHeader = new List<object>();
+        readonly List<object> _originalListHeader;
         readonly Guid DocumentID = SequenceGuid.NewSequenceID(BLL.BLLCommon.EnumList.GuidGeneratorMode.Ticks);
         readonly string Description = "";
         private readonly tblFinancialYear Year = CommonMethods.CurrentFinancialYear;
