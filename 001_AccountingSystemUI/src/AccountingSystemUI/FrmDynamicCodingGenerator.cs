@@ -209,7 +209,7 @@ namespace AccountingSystemUI
                 if (setting.StartCodingLevelID == Guid.Empty)
                 {
                     if (cmbFromCodingLevel.Items.Count > 0)
-                        cmbFromCodingLevel.SelectedIndex = cmbToCodingLevel.Items.Count - 1;
+                        cmbFromCodingLevel.SelectedIndex = cmbFromCodingLevel.Items.Count - 1;
                 }
                 else
                 {
@@ -317,16 +317,22 @@ namespace AccountingSystemUI
         {
             cmbSumBed.Enabled = chkSumBed.Checked;
             txtSumBedCaption.Enabled = chkSumBed.Checked;
-            chkMandeBed.Checked = false;
-            chkMandeBes.Checked = false;
+            if (chkSumBed.Checked)
+            {
+                chkMandeBed.Checked = false;
+                chkMandeBes.Checked = false;
+            }
         }
 
         private void chkSumBes_CheckedChanged(object sender, EventArgs e)
         {
             cmbSumBes.Enabled = chkSumBes.Checked;
             txtSumBesCaption.Enabled = chkSumBes.Checked;
-            chkMandeBed.Checked = false;
-            chkMandeBes.Checked = false;
+            if (chkSumBes.Checked)
+            {
+                chkMandeBed.Checked = false;
+                chkMandeBes.Checked = false;
+            }
         }
 
         /// <summary>
@@ -337,16 +343,22 @@ namespace AccountingSystemUI
         {
             cmbMandeBed.Enabled = chkMandeBed.Checked;
             txtMandeBedCaption.Enabled = chkMandeBed.Checked;
-            chkSumBed.Checked = false;
-            chkSumBes.Checked = false;
+            if (chkMandeBed.Checked)
+            {
+                chkSumBed.Checked = false;
+                chkSumBes.Checked = false;
+            }
         }
 
         private void chkMandeBes_CheckedChanged(object sender, EventArgs e)
         {
             cmbMandeBes.Enabled = chkMandeBes.Checked;
             txtMandeBesCaption.Enabled = chkMandeBes.Checked;
-            chkSumBed.Checked = false;
-            chkSumBes.Checked = false;
+            if (chkMandeBes.Checked)
+            {
+                chkSumBed.Checked = false;
+                chkSumBes.Checked = false;
+            }
         }
 
         private void chkOrderBy_CheckedChanged(object sender, EventArgs e)
