@@ -120,11 +120,12 @@ namespace AccountingSystemUI
         private void FillForm()
         {
             txtPrice.Text = model.Price.ToString().ToCurency();
-            txtDescription.Text = model.Description;
             var chPayment = BLL.ChequePaymentArticle.FindById(model.ChequePayment.ChequePaymentArticleId);
             if (chPayment != null)
                 SelectedCheque = chPayment;
             pdtDate.Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(model.ChequePayment.MaturityDate);
+            if (!string.IsNullOrEmpty(model.Description))
+                txtDescription.Text = model.Description;
         }
         #endregion
         private void btnSave_Click(object sender, EventArgs e)
@@ -163,10 +164,12 @@ namespace AccountingSystemUI
         }
         private void selectChequePaymentV21_SelectedObject(object sender, SelectedObjectEventArgs e)
         {
-            // A cleared selection is ignored, so the previously chosen cheque stays in
-            // SelectedCheque.
+            // A cleared selection clears SelectedCheque, so saving requires a new pick.
             if (e.ObjectSelected == null)
+            {
+                _selectedCheque = null;
                 return;
+            }
 
             SelectedCheque = selectChequePaymentV21.Convert(selectChequePaymentV21.SelectedValue);
             txtPrice.Focus();
