@@ -192,10 +192,11 @@ namespace AccountingSystemUI
             {
                 next = start;
             }
-            // The result is the larger of the next database index and the index of the first
-            // cheque row already in the list. With no cheque rows, the list side is 0. Example:
-            // the database returns 41, giving 42; a first cheque row at 45 makes the result 45.
-            return Math.Max(next, Articles.Where(p => p.ChequeReceived != null).Select(p => p.ChequeReceived.ChequeIndex).DefaultIfEmpty().FirstOrDefault());
+            // The result is the larger of the next database index and the highest cheque index
+            // already in the list; the cheque dialog numbers its cheque one past it. With no
+            // cheque rows, the list side is 0. Example: the database returns 41, giving 42;
+            // cheque rows up to 45 make the result 45.
+            return Math.Max(next, Articles.Where(p => p.ChequeReceived != null).Select(p => p.ChequeReceived.ChequeIndex).DefaultIfEmpty().Max());
         }
 
         private void EditItem()
