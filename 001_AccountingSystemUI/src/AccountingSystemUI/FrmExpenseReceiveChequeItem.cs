@@ -56,7 +56,6 @@ namespace AccountingSystemUI
         private void FillForm()
         {
             txtPrice.Text = model.Price.ToString().ToCurency();
-            txtDescription.Text = model.Description;
             // A saved account or bank ID that is not in the list leaves the selector empty.
             selectBed.SelectedCode = Coding.FirstOrDefault(p => p.ID == model.Bed_CodingID);
             txtChequeNo.Text = model.ChequeReceived.ChequeNumber;
@@ -64,6 +63,8 @@ namespace AccountingSystemUI
             selectBank1.SelectedBank = Bank.FirstOrDefault(p => p.ID == model.ChequeReceived.BankID);
             txtBranchName.Text = model.ChequeReceived.BranchName;
             pdtDate.Value = DateTimeUtil.GetPersianDateFromInt32(model.ChequeReceived.ChequeDate);
+            if (!string.IsNullOrEmpty(model.Description))
+                txtDescription.Text = model.Description;
         }
 
         #endregion
