@@ -202,8 +202,8 @@ namespace AccountingSystemUI
             foreach (var item in SheetHeader)
             {
                 // Any exception while building one row (unknown product code, warehouse code not
-                // found or not numeric) drops only that row, so the returned list can be shorter
-                // than the input and nothing reports which rows were lost.
+                // found or not numeric) stops the list and is raised again naming the row's
+                // product and warehouse codes.
                 try
                 {
                     // This list is re-read on every row but is not used below; the parameter call
@@ -260,8 +260,9 @@ namespace AccountingSystemUI
                     };
                     articles.Add(article);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    throw new InvalidOperationException(string.Format("Row could not be imported: product code '{0}', warehouse code '{1}'.", item.ProductCode, item.WHCode), ex);
                 }
             }
             return articles;
