@@ -766,7 +766,8 @@ namespace AccountingSystemUI
 
         private void btnDeleteArticle_Click(object sender, EventArgs e)
         {
-            if (Messages.Show.DeleteQuestion(ResourceLanguages.TreasuryWords.FrmFundOperationMain_FundOperationArticle) ==
+            if (gridEX1.CurrentRow != null &&
+                Messages.Show.DeleteQuestion(ResourceLanguages.TreasuryWords.FrmFundOperationMain_FundOperationArticle) ==
                 Messages.MessagesType.Yes)
             {
                 gridEX1.CurrentRow.Delete();
@@ -911,6 +912,8 @@ namespace AccountingSystemUI
             }
             else
             {
+                if (CurenntFundOperation == null)
+                    return;
                 bool isTemporary = false;
                 List<object> lst = new List<object>();
 
