@@ -212,6 +212,7 @@ namespace AccountingSystemUI
         private bool flagFromCmbReportTyp;
         private bool isDailyBook;
         private bool isParental;
+        private bool searchPending;
         enum FilterType
         {
             NoFilter,
@@ -388,6 +389,12 @@ namespace AccountingSystemUI
             {
                 return;
             }
+            // A request made while a search is still running is queued and run once it completes.
+            if (defaultBackgroundWorker1.IsBusy)
+            {
+                searchPending = true;
+                return;
+            }
 
             isParental = chbParentalCoding.Checked;
             isDailyBook = cmbReoprtType.SelectedIndex == 0;
@@ -413,7 +420,7 @@ namespace AccountingSystemUI
             {
                 docStatus = docStatusDropDownList1.statusItem.ToList();
             }
-            // The grid is cleared before the worker starts. If the worker is busy or no account is
+            // The grid is cleared before the worker starts. If no account is
             // selected, the grid stays empty until the next search.
             this.gridEX1.DataSource = new List<FullBookItems>();
             this.StartDateValue = this.dateAndDocPanel1.DateStartValue;
@@ -421,7 +428,6 @@ namespace AccountingSystemUI
 
             this.StartDocValue = this.dateAndDocPanel1.DocStartValue;
             this.FinishDocValue = this.dateAndDocPanel1.DocEndValue;
-            // A request made while a search is still running is dropped, not queued.
             if (defaultBackgroundWorker1.IsBusy == false && selectCoding1.SelectedCode != null)
                 this.defaultBackgroundWorker1.RunWorkerAsync();
         }
@@ -483,8 +489,8 @@ namespace AccountingSystemUI
                             new FullBookItems(T.RowIndex.Value.ToString(), T.DocumentDate.Value, T.DocumentDescription, T.SumBed.Value, T.SumBes.Value, 0, 0, T.DocumentStatusID.Value, T.DocumentID.Value,
                                 T.CodingName, T.IsChild.Value, T.LevelNumber.Value, T.FullCodingCode))
                         .ToList();
-                    // DocumentIndex is a string, so this is text order: "10" sorts before "9".
-                    this.lst = lst.OrderBy(q => q.DocumentIndex).ThenBy(q => q.FullCodingCode).ToList();
+                    // DocumentIndex is a string, so it is ordered by its numeric value.
+                    this.lst = lst.OrderBy(q => long.Parse(q.DocumentIndex)).ThenBy(q => q.FullCodingCode).ToList();
 
                 }
                 else
@@ -515,6 +521,12 @@ namespace AccountingSystemUI
         /// </summary>
         void defaultBackgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (searchPending)
+            {
+                searchPending = false;
+                DoSearch();
+                return;
+            }
             this.gridEX1.DataSource = Process(this.lst);
             Coloring();
             if (usingPrintAfretBackgroundWorkerEnd)
@@ -626,11 +638,12 @@ namespace AccountingSystemUI
             {
                 this.flagFromCmbReportTyp = true;
                 this.flagFromCmbReportTyp = false;
+                this.FormMode = bne.NonByDate;
                 DoSearch();
             }
             // FormMode has to change before DoSearch, because DoWork chooses its query path from
             // it.
-            if (this.cmbReoprtType.SelectedIndex == 2)
+            else if (this.cmbReoprtType.SelectedIndex == 2)
             {
                 this.FormMode = bne.ByDate;
                 DoSearch();
@@ -682,6 +695,10 @@ namespace AccountingSystemUI
             {
                 if (i == 0)
                 {
+                    if (selectCoding1.SelectedCode == null)
+                    {
+                        return;
+                    }
                     FrmReportCenter d = new FrmReportCenter();
 
                     var f = this.gridEX1.DataSource as List<FullBookItems>;
