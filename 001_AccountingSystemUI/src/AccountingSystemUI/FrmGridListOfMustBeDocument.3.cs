@@ -41,7 +41,8 @@ namespace AccountingSystemUI
                         var DocumentDate = date;
                         DocumentID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SQLServer);
                         // FixRowIndex restarts for each new voucher. RowIndex is passed by ref and
-                        // is not reset here, so its value carries from one Insert into the next.
+                        // is reset here too, so each voucher numbers its rows from the start.
+                        RowIndex = 0;
                         FixRowIndex = 0;
                         // Each voucher is linked only to the sources whose date matches its own
                         // date.
@@ -90,6 +91,7 @@ namespace AccountingSystemUI
                                 DocumentID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SQLServer);
                                 // The date is captured in DocumentDate before the filter below
                                 // uses it.
+                                RowIndex = 0;
                                 FixRowIndex = 0;
                     var Result = BLL.Document.Insert(DocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, DocumentDate, 0, 0, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, Source != null ? Source.Where(q=>DocumentDate== ((BLL.LINQ.tblProductReceivedLoan)q).ProductReceivedLoanDate).ToList() : new List<object>(), SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
                                 foreach (var item2 in StockItems.Where(p => p.Date == item))
