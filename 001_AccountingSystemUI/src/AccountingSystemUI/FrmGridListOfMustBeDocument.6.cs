@@ -204,6 +204,7 @@ namespace AccountingSystemUI
                         // two dates give two vouchers.
                         foreach (var i in (from q in m select q.Date).Distinct().ToList())
                         {
+                            StaticDes = this.StaticDes;
                             Guid documentID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.StoredFunction);
                             // FixRowIndex is reset for each date's voucher. RowIndex is not reset
                             // here and carries over from the previous Insert through ref.
@@ -231,8 +232,8 @@ namespace AccountingSystemUI
                                         UserSettings.FreeCodingForWagesID,
                                         UserSettings.FreeCodingForExternalWorksID, false, true);
                                 toConvert = BLLCommon.Summarization(toConvert, this.SummaryType);
-                                // StaticDes is declared outside the date loop. Numbers keep being
-                                // appended across dates, not just within one date.
+                                // StaticDes is reset at the start of each date, so numbers are
+                                // appended only within one date.
                                 if (StaticDes != this.StaticDes)
                                     StaticDes += TreasuryWords.FrmGridListOfMustBeDocument_And + sf.FactorNumber;
                                 else
@@ -308,6 +309,7 @@ namespace AccountingSystemUI
                             // gets a document of its own.
                             RowIndex = 0;
                             this.FixRowIndex = 0;
+                            StaticDes = this.StaticDes;
                             var documentArticleID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.StoredFunction);
                             List<ErrorCode> errorCode = new List<ErrorCode>();
                             List<DocumentArticleForConvert> toConvert = NewSaleFactor.ConvertToDocumentArticles(sf.Soruce, documentArticleID, out errorCode, UserSettings.FixedCodingForComplimentary,
@@ -328,8 +330,8 @@ namespace AccountingSystemUI
                             toConvert = BLLCommon.Summarization(toConvert, this.SummaryType);
                             if (this.SummaryType == BLLCommon.EnumList.SummaryType.NumberRow)
                                 toConvert = ConvertSummary(toConvert, BLL.SaleFactor.DesOfFactor(sf.Soruce));
-                            // StaticDes is not reset per invoice, so each later voucher's
-                            // description also lists the numbers of the earlier invoices.
+                            // StaticDes is reset per invoice, so each voucher's description
+                            // lists only its own invoice number.
                             if (StaticDes != this.StaticDes)
                                 StaticDes += TreasuryWords.FrmGridListOfMustBeDocument_And + sf.Number;
                             else
