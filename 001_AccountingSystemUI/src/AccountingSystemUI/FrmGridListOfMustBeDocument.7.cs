@@ -36,8 +36,11 @@ namespace AccountingSystemUI
 
       
 
+        private readonly TaskCompletionSource<bool> _configurationDone = new TaskCompletionSource<bool>();
+
         private async void FrmGridListOfMustBeDocument_Shown(object sender, EventArgs e)
         {
+            await _configurationDone.Task;
             // Set before filling starts so that export-type changes made from now on reload
             // warehouse counts. Selection changes raised while the form is still loading are
             // ignored because this flag is still false.
@@ -50,8 +53,7 @@ namespace AccountingSystemUI
 
         /// <summary>
         /// Load shows the wait form, configures the grid for the chosen list kind, then closes the
-        /// wait form. Shown fills the grid, so configuration is expected to finish first, but both
-        /// handlers are async void and nothing enforces that order.
+        /// wait form. Shown fills the grid, and waits for configuration to finish first.
         /// </summary>
         private async void FrmGridListOfMustBeDocument_Load(object sender, EventArgs e)
         {
@@ -141,6 +143,7 @@ namespace AccountingSystemUI
             }
             // Reached only if the awaited configuration did not throw. An exception would escape
             // the async void handler and leave the wait form open.
+            _configurationDone.TrySetResult(true);
             if (this.splashScreenManager1.IsSplashFormVisible)
                 this.splashScreenManager1.CloseWaitForm();
         }
