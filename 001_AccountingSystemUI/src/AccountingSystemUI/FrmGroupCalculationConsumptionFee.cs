@@ -39,7 +39,6 @@ namespace AccountingSystemUI
         {
             if (_multiSelectManager != null)
                 _multiSelectManager.CheckChanged -= multiSelectManager_CheckChanged;
-            this.Dispose();
         }
         #endregion
 
