@@ -41,6 +41,8 @@ namespace AccountingSystemUI
     {
       ID = SequenceGuid.NewSequenceID();
       InitializeComponent();
+      chkFromRecord.CheckedChanged += (s, e) => txtStart.Enabled = chkFromRecord.Checked;
+      chkToRecord.CheckedChanged += (s, e) => txtEnd.Enabled = chkToRecord.Checked;
       this.dataTable = dataTable;
       this.columnsIndex = columnsIndex;
       this.tableName = tableName;
@@ -144,10 +146,13 @@ namespace AccountingSystemUI
       {
         
         tblDocumentArticle Dart=new tblDocumentArticle();
-        // SingleOrDefault throws if more than one coding shares this full code, and the ID access
-        // throws if none matches.
+        // SingleOrDefault throws if more than one coding shares this full code, and an item whose
+        // full code matches no coding is skipped.
+        var codingItem = coding.SingleOrDefault(q => q.FullCodingCode == item2.FullCode);
+        if (codingItem == null)
+          continue;
         var res = BLL.ProductSupplier.Insert(SequenceGuid.NewSequenceID(),
-          CommonMethods.CurrentFinancialYear, coding.SingleOrDefault(q => q.FullCodingCode == item2.FullCode).ID,
+          CommonMethods.CurrentFinancialYear, codingItem.ID,
           8, item2.Code.RemoveCharachters().To<long>(), item2.Name, item2.LastName
           , "", "", "", "", "", "", EnumList.PersonType.HaghighiIran, "", "", "",null,null, "", supllierMain);
 
