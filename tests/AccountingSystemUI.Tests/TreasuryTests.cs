@@ -215,7 +215,8 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal((90000L, customerCoding, "12"), (row.Bes_Price, row.Bes_CodingID, row.DocumentCashNumber));
                 Assert.Equal(saved.ReceivedNumber, Field<Control>(screen, "txtCashNumber").Text);
 
-                // The save leaves the receipt open for editing.
+                // The save leaves the receipt shown read-only; the save button opens it for editing.
+                Click(screen, "btnSave");
                 Field<Control>(screen, "txtDescription").Text = "فروش نقدی روز";
                 Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnSave")));
                 Assert.Equal("فروش نقدی روز", CashReceived.SingleOrDefault(p => p.ID == saved.ID).Description);
@@ -248,6 +249,7 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal((75000L, bankCoding, "خرید نقدی"), (saved.SumBes, saved.Bes_CodingID, saved.Description));
                 Assert.Equal(new[] { 30000L, 45000L }, saved.tblCashPaymentsArticles.OrderBy(a => a.RowIndex).Select(a => a.Bed_Price));
 
+                Click(screen, "btnSave");
                 Field<Control>(screen, "txtDescription").Text = "خرید نقدی روز";
                 Assert.NotNull(LoginTests.MessageOf(() => Click(screen, "btnSave")));
                 Assert.Equal("خرید نقدی روز", CashPayments.SingleOrDefault(p => p.ID == saved.ID).Description);

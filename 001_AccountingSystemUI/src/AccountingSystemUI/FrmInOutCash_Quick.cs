@@ -272,6 +272,7 @@ namespace AccountingSystemUI
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            FormStateEnum stateBeforeSave = FormState;
             if (FormState == FormStateEnum.InsertMode || FormState == FormStateEnum.EditMode)
             {
                 if (userCmbCodingWithCostCenter_V21_Cash.CurrentCoding == null)
@@ -303,8 +304,8 @@ namespace AccountingSystemUI
                         {
                             Messages.Show.Successful(Messages.OperationType.Insert, "پرداخت به شماره ی ثبت" + ":" + invoiceIndex.Value.ToString() + "\n" + "شماره ى سند" + " : " + docNo, false);
                             // Clicking "new" while in InsertMode returns the form to ReadOnly and
-                            // loads the last voucher. The state checks below then read FormState
-                            // as changed by this click.
+                            // loads the last voucher. The state checks below read the state saved
+                            // before this click.
                             btnAddNew.PerformClick();
                         }
                         else
@@ -336,6 +337,10 @@ namespace AccountingSystemUI
                             Messages.Show.Successful(Messages.OperationType.Insert, "پرداخت به شماره ی ثبت" + ":" + invoiceIndex.Value.ToString() + "\n" + "شماره ى سند" + " : " + docNo, false);
                             btnAddNew.PerformClick();
                         }
+                        else
+                        {
+                            return;
+                        }
                     }
                     else //update
                     {
@@ -355,11 +360,11 @@ namespace AccountingSystemUI
 
             // From ReadOnly the save button, styled as UpdateButton there, does not save but
             // switches to EditMode. From insert or edit it returns to ReadOnly.
-            if (FormState == FormStateEnum.InsertMode)
+            if (stateBeforeSave == FormStateEnum.InsertMode)
             {
                 FormState = FormStateEnum.ReadOnly;
             }
-            else if (FormState == FormStateEnum.EditMode)
+            else if (stateBeforeSave == FormStateEnum.EditMode)
             {
                 FormState = FormStateEnum.ReadOnly;
             }
@@ -492,8 +497,8 @@ namespace AccountingSystemUI
             // move as not accepted.
             if ((index == 0 || LastIndex == index) && (cashPayment != null || cashReceived != null))
             {
-                CashPayment = cashPayment;
-                CashReceived = cashReceived;
+                if (cashPayment != null) CashPayment = cashPayment;
+                if (cashReceived != null) CashReceived = cashReceived;
                 return false;
             }
 
