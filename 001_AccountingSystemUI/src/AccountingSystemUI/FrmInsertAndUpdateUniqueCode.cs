@@ -25,6 +25,7 @@ namespace AccountingSystemUI
         private readonly Janus.Windows.GridEX.GridEX grid;
         readonly tblUnique tblUnique;
         private readonly bool callFromCodingPanel;
+        private bool isBindingBank;
 
         #endregion
 
@@ -242,7 +243,9 @@ namespace AccountingSystemUI
             // This extra last entry, with ID Guid.Empty, stands for a new bank. Selecting it opens
             // the bank dialog instead of choosing a bank.
             lst.Add(new tblBank { ID = Guid.Empty, Name = ResourceLanguages.AccountingWords.FrmInsertAndUpdateUniqueCode_NewBank });
+            isBindingBank = true;
             cmbBank.DataSource = lst;
+            isBindingBank = false;
         }
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
@@ -326,9 +329,9 @@ namespace AccountingSystemUI
                         TBL.Tel1 = tbl.Tel1;
                         TBL.Tel2 = tbl.Tel2;
                         TBL.Mobile = tbl.Mobile;
-                        // The grid keeps the local form of the SMS mobile, matching what the
-                        // dialog shows.
-                        TBL.MobileForSMS = tbl.MobileForSMS.Common_GetNumberFromInternasionalNumber();
+                        // The grid keeps the stored international form of the SMS mobile, like
+                        // every other row.
+                        TBL.MobileForSMS = tbl.MobileForSMS;
                         TBL.ZipCode = tbl.ZipCode;
                         TBL.MeliCode = tbl.MeliCode;
                         TBL.Email = tbl.Email;
@@ -339,6 +342,9 @@ namespace AccountingSystemUI
                         TBL.Address = tbl.Address;
                         TBL.ShebaNumber = tbl.ShebaNumber;
                         TBL.CardNumber = tbl.CardNumber;
+                        TBL.Caption = tbl.Caption;
+                        TBL.tblGender = tbl.tblGender;
+                        TBL.tblBank = tbl.tblBank;
 
                         grid.CurrentRow.EndEdit();
                     }
@@ -419,7 +425,7 @@ namespace AccountingSystemUI
         /// </summary>
         private void cmbBank_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbBank.SelectedValue == null)
+            if (cmbBank.SelectedValue == null || isBindingBank)
                 return;
 
             // Guid.Empty is the new-bank entry added when the list is loaded.
