@@ -117,6 +117,10 @@ namespace AccountingSystemUI
 
                 var qUniques = Unique.Select(CommonMethods.CurrentFinancialYear);
 
+                // Nothing has been moved to grdTo yet, so there is nothing to save.
+                if (grdTo.DataSource == null)
+                    return;
+
                 // Every item in grdTo is sent with the chosen code and the current financial year;
                 // grdTo.DataSource must already be a List of UniqueForShowing here, or the cast
                 // yields null and ToList throws.
