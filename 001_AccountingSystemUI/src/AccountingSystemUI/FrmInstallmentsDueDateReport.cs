@@ -44,7 +44,8 @@ namespace AccountingSystemUI
             // CheckedChanged, so this assignment also writes the same value back to UserSettings.
             chbShowAtStartup.Checked = UserSettings.LoanInstallmentReminderShowAtStartup;
             // The grid is filled in the constructor, so the report opens already showing
-            // installments due from the designer's default base date and 10 extra days.
+            // installments due from the current date and 10 extra days.
+            pdtBaseDueDate.Value = Resource.CommonClass.PersianDateTime.Now;
             FillGrid();
         }
 
