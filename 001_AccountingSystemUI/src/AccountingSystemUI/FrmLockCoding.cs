@@ -180,6 +180,7 @@ namespace AccountingSystemUI
         private void btnCancelAction_Click(object sender, EventArgs e)
         {
             LockCodingState = LockCodingStateEnum.ReadOnly;
+            if (cmbUsers.SelectedItem is tblUser) this.cmbUsers_ValueChanged(null, EventArgs.Empty);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -212,16 +213,16 @@ namespace AccountingSystemUI
             var userTo = cmbUsersToCopy.SelectedItem as tblUser;
             var userFrom = cmbUsers.SelectedItem as tblUser;
 
-            // Copying runs only when a target user is picked. userFrom is passed even when
-            // cmbUsers has no selection.
+            // Copying runs only when a user to copy from is picked in cmbUsersToCopy (userTo).
+            // CopySetting takes the user written first, so the shown user (userFrom) gets the
+            // picked user's settings.
             if (userTo == null) return;
             List<ErrorCode> lstErrors = Coding_Rel_UserExclude.CopySetting(userFrom, userTo);
 
             if (lstErrors.Error(Messages.OperationType.Update) == MessagesType.NoMessages)
             {
-                // The grid is reloaded for the user selected in cmbUsers, not for userTo. That
-                // user is the copy source, so the display shows the same settings as before the
-                // copy.
+                // The grid is reloaded for the user selected in cmbUsers, the one the settings
+                // were copied into, so the display shows the copied settings.
                 this.cmbUsers_ValueChanged(null, EventArgs.Empty);
                 LockCodingState = LockCodingStateEnum.ReadOnly;
             }
