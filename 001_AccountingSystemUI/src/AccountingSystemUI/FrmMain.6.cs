@@ -448,14 +448,16 @@ namespace AccountingSystemUI
             }
             else
             {
+                if (string.IsNullOrEmpty(msg)) return;
                 String First_Char = msg.Substring(0, 1);
                 if (First_Char == "C")
                 {
                     // The message is expected as "C" followed by the number and then a space; the
                     // number is the text between the first character and the first space, e.g.
-                    // "C12345 ..." yields "12345". A message without a space makes IndexOf return
-                    // -1 and Substring throw, and an empty message throws at Substring(0, 1).
+                    // "C12345 ..." yields "12345". A message without a space, or an empty message,
+                    // is ignored.
                     int Index_Blank = msg.IndexOf(" ");
+                    if (Index_Blank < 1) return;
                     string Number_cis = msg.Substring(1, Index_Blank - 1);
                     PosCallerIdRaised?.Invoke(Number_cis);
                 }
