@@ -267,6 +267,8 @@ namespace AccountingSystemUI
             if (errorList.Count > 0)
             {
                 var errorList_ = this.InsertErrorList(out tblCoding, false, ParentID);
+                if (Messages.Show.Error(errorList_, Messages.OperationType.Insert, false, null, this.txtCode) != Messages.MessagesType.NoMessages)
+                    return;
             }
             LastCodeFrmLastOkButtonClicked = tblCoding;
             Messages.Show.Successful(Messages.OperationType.Insert);
@@ -621,7 +623,11 @@ namespace AccountingSystemUI
             var codingGroup = BLL.Coding.SpGetCodingGroup(CommonMethods.Company.ID, previusCodingId.Value);
 
             if (codingGroup != null)
-                this.cmbGroup.SelectedValue = codingGroup.ParentID;
+            {
+                var groupItem = this.cmbGroup.Items.Cast<AuxCombo<Guid?>>().FirstOrDefault(q => q.Id == codingGroup.ParentID);
+                if (groupItem != null)
+                    this.cmbGroup.SelectedItem = groupItem;
+            }
            
             this.cmbCodingType.SelectedValue = prevCoding.CodingTypeID;
             this.cmbFixedAccountType.SelectedValue = prevCoding.FixedAccountTypeID;
