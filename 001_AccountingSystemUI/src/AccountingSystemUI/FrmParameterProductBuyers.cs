@@ -148,9 +148,9 @@ namespace AccountingSystemUI
             this.chbUseFParameterF.Text = this.clmFactorParameterF.Caption = staticSaleParameters.FactorParameterF?.Name ?? ResourceLanguages.SaleWords.FrmParameterProductBuyers_ParameterFIsGeneral;
             this.chbUseFParameterG.Text = this.clmFactorParameterG.Caption = staticSaleParameters.FactorParameterG?.Name ?? ResourceLanguages.SaleWords.FrmParameterProductBuyers_ParameterGIsGeneral;
             // Fills the grid on open with the checkboxes' initial states. It runs last so the
-            // captions are already final. PerformClick raises Click only when the button can be
-            // selected.
-            this.btnSearch.PerformClick();
+            // captions are already final. The handler is called directly because the button
+            // cannot be selected before the form is visible.
+            this.btnSearch_Click(this.btnSearch, EventArgs.Empty);
         }
 
         protected override void Dispose(bool disposing)
