@@ -69,11 +69,12 @@ namespace AccountingSystemUI
 			SerialPort modemSerialPort = CommonMethods.ModemSerialPort;
 			if (modemSerialPort != null)
 			{
-				// Sends a Hayes dial command: "ATDT" selects tone dialing, and the trailing ";"
-				// makes the modem return to command mode after dialing. Each "," adds a pause. The
+				// Sends a Hayes dial command: "ATDT" selects tone dialing, and the ";" makes the
+				// modem return to command mode after dialing. Each "," adds a pause, and the
+				// carriage return ends the command so the modem runs it. The
 				// number text is sent as typed, so the input styles on the phone boxes are the
 				// only filter on what reaches the modem.
-				modemSerialPort.Write("ATDT" + number + ";,,");
+				modemSerialPort.Write("ATDT" + number + ";,,\r");
 				return;
 			}
 			Messages.Show.Error(ResourceLanguages.MessageWords.ModemNotDetected, "Not Found", null);
