@@ -167,6 +167,8 @@ namespace AccountingSystemUI
         /// </summary>
         async void ShowData()
         {
+            try
+            {
             object selectedWarehouseIdObject = cmbWareHouse.SelectedValue;
             var wareHouseIds = new List<Guid>();
             // A null selection means all warehouses: the ids captured when the form was shown, in
@@ -183,7 +185,8 @@ namespace AccountingSystemUI
             // The text box may hold either a product id or a product code, so the id lookup is
             // tried first and the code lookup second.
             var product = Product.SelectToProductId(TxtProductCode.Text)
-                          ?? Product.SelectToProductCode(TxtProductCode.Text);
+                          ?? Product.SelectToProductCode(TxtProductCode.Text)
+                          ?? Product.SelectToProductCode(TxtProductCode.Text.Split(new[] { " - " }, StringSplitOptions.None)[0]);
 
             // With no match, productId stays Guid.Empty and productCode stays null, and the query
             // still runs; an empty result shows the invalid-code warning.
@@ -237,6 +240,11 @@ namespace AccountingSystemUI
                     MessageBoxButtons.OK, MessageBoxIcon.Warning,
                     MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign |
                     MessageBoxOptions.RtlReading);
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, BuyWords.Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -320,8 +328,6 @@ namespace AccountingSystemUI
 
         private void CmbWareHouse_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // ShowData is async void, so SafeExecute only sees exceptions thrown before its first
-            // await.
             ErrorHandler.SafeExecute(() => ShowData());
         }
 
@@ -372,7 +378,7 @@ namespace AccountingSystemUI
                          currentRowItem.DocumentType == (int)ExportProductType.SalePelvoVan)
                 {
                     ExportProductType NameType = (ExportProductType)currentRowItem.DocumentType;
-                    if (NameType == ExportProductType.Sale)
+                    if (NameType is ExportProductType.SalesFactor or ExportProductType.SalesReturnFactor or ExportProductType.SalePelvoVan)
                     {
                         btnShowFactor.Visible = true;
                     }
