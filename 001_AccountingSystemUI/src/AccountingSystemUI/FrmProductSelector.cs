@@ -500,11 +500,9 @@ namespace AccountingSystemUI
             {
                 builder.Append("%" + part + "%");
             }
-            // Each part becomes "%part%", so the last three characters removed are the final
-            // part's closing "%" and the two characters before it. Example: "ab cd" builds
-            // "%ab%%cd%" and keeps "%ab%%c". A single-character barcode "x" builds "%x%" and keeps
-            // "", so no pattern is applied.
-            string FilterProductCode = builder.ToString().Substring(0, builder.Length - 3);
+            // Each part becomes "%part%", and the whole pattern is kept. Example: "ab cd" builds
+            // "%ab%%cd%". A single-character barcode "x" builds "%x%".
+            string FilterProductCode = builder.ToString();
             var activeFilterIndex = gridView1.ActiveFilter.Add(clmProductBarcode,
                 new ColumnFilterInfo(FilterProductCode, ""));
             txtSearchBarcode.Text = e.Barcode;
