@@ -46,7 +46,7 @@ namespace AccountingSystemUI
                 // The range is zero-based; typing 5 and 10 imports rows 5 to 9, five rows,
                 // matching the total label.
                 var start = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-                var end = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+                var end = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
 
                 // Minimum and Maximum match the loop bounds so that the value i + 1 set after each
                 // row ends exactly at end.
