@@ -77,7 +77,7 @@ namespace AccountingSystemUI
             // Without the checkbox the range is the whole table: start 0, end Rows.Count. The end
             // is exclusive, so "to 10" imports rows 0 through 9.
             int num = ((DevExpress.XtraEditors.CheckEdit)chkFromRecord).Checked ? txtStart.Text.To<int>() : 0;
-            int num2 = ((DevExpress.XtraEditors.CheckEdit)chkToRecord).Checked ? txtEnd.Text.To<int>() : this.dataTable.Rows.Count;
+            int num2 = ((DevExpress.XtraEditors.CheckEdit)chkToRecord).Checked ? Math.Min(txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count;
             // Minimum and Maximum follow the chosen range so that Value = i + 1 stays inside it;
             // for start 5, end 10 the bar runs from 5 to 10.
             progressBar1.Minimum = num;
