@@ -120,22 +120,27 @@ namespace AccountingSystemUI
             if (!splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.ShowWaitForm();
 
-            await Task.Factory.StartNew(() =>
+            try
             {
-                // The time pickers default to 00:00 and 23:59, so unless the user changes them the
-                // hour filter spans the whole day. The selected exhibitions from ucExhibition1 go
-                // to the query as they stand.
-                data = Exhibition.ReportExhibitionsFactorAgr(false, dateAndDocPanel1.DateChecked, dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue, txtFromTime.Value.ToTimeSpanInt(), txtToTime.Value.ToTimeSpanInt(),
-                    dateAndDocPanel1.DocChecked, dateAndDocPanel1.DocStartValue, dateAndDocPanel1.DocEndValue, ucExhibition1.SelectedItems).ToList();
-            });
+                await Task.Factory.StartNew(() =>
+                {
+                    // The time pickers default to 00:00 and 23:59, so unless the user changes them the
+                    // hour filter spans the whole day. The selected exhibitions from ucExhibition1 go
+                    // to the query as they stand.
+                    data = Exhibition.ReportExhibitionsFactorAgr(false, dateAndDocPanel1.DateChecked, dateAndDocPanel1.DateStartValue, dateAndDocPanel1.DateEndValue, txtFromTime.Value.ToTimeSpanInt(), txtToTime.Value.ToTimeSpanInt(),
+                        dateAndDocPanel1.DocChecked, dateAndDocPanel1.DocStartValue, dateAndDocPanel1.DocEndValue, ucExhibition1.SelectedItems).ToList();
+                });
 
-            // This line runs after the await, back on the form's synchronization context, so the
-            // grid is bound from the UI thread.
-            gridReport.DataSource = data;
-
-            // Closed only if visible, which matches the conditional show above.
-            if (splashScreenManager1.IsSplashFormVisible)
-                splashScreenManager1.CloseWaitForm();
+                // This line runs after the await, back on the form's synchronization context, so the
+                // grid is bound from the UI thread.
+                gridReport.DataSource = data;
+            }
+            finally
+            {
+                // Closed only if visible, which matches the conditional show above.
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+            }
         }
 
         /// <summary>
@@ -170,7 +175,14 @@ namespace AccountingSystemUI
         /// </summary>
         private async void btnNew_Click(object sender, EventArgs e)
         {
-            await FillGrid();
+            try
+            {
+                await FillGrid();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message);
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
