@@ -202,9 +202,9 @@ namespace AccountingSystemUI
             }
             else
             {
-                // Here txtPath holds a folder. A backslash is added only when the text contains
-                // none at all, and the file name is then appended.
-                unzipPath = txtPath.Text + (txtPath.Text.IndexOf('\\') == -1 ? "\\" : "");
+                // Here txtPath holds a folder. A backslash is added only when the text does not
+                // already end with one, and the file name is then appended.
+                unzipPath = txtPath.Text + (txtPath.Text.EndsWith("\\") ? "" : "\\");
                 backupPath = unzipPath + txtFileName.Text;
             }
 
