@@ -88,6 +88,11 @@ namespace AccountingSystemUI
             Close();
         }
 
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            hGrid1.ShowPrintPreview();
+        }
+
         protected override void Dispose(bool disposing)
         {
             // Disposes the grid and print menu, which were created with this container.
@@ -585,7 +590,7 @@ namespace AccountingSystemUI
             btnPrint.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
             btnPrint.ButtonStyle2 = ButtonStyle.PrintButton;
             btnPrint.CornerRadius = 0;
-            btnPrint.DialogResult = DialogResult.Cancel;
+            btnPrint.DialogResult = DialogResult.None;
             btnPrint.GlowColor = System.Drawing.Color.Empty;
             btnPrint.HighlightColor = System.Drawing.Color.Empty;
             btnPrint.InheriteColorFromForm = false;
@@ -598,6 +603,7 @@ namespace AccountingSystemUI
             btnPrint.TabIndex = 2;
             btnPrint.ToolTipCustomText = null;
             btnPrint.UseVisualStyleBackColor = false;
+            btnPrint.Click += new EventHandler(btnPrint_Click);
             // 
             // defaultGroupBox1
             // 
