@@ -142,8 +142,7 @@ namespace AccountingSystemUI
         {
             if (grdDocument.CurrentRow != null && grdDocument.CurrentRow.DataRow != null)
             {
-                FrmDocumentNew frm = new FrmDocumentNew(grdDocument.CurrentRow.DataRow as tblDocument);
-                frm.ShowDialog(this);
+                btnViewDoc_Click(sender, e);
             }
         }
         #endregion
