@@ -218,7 +218,7 @@ namespace AccountingSystemUI
                 var result = DevExpress.XtraEditors.XtraMessageBox.Show(items, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
-                Print(false, false);
+                Print(false, true);
         }
         private void Print(bool isDesign, bool isPreview)
         {
@@ -286,7 +286,7 @@ namespace AccountingSystemUI
                         new ReportParameters(FilterName.CompanyTitle, CommonMethods.Company.Name),
                         new ReportParameters(FilterName.TransactionDescription, "توضیحات"),
                         new ReportParameters(FilterName.TransactionDescription2, "توضیحات"),
-                        new ReportParameters(FilterName.TransactionTime, DateTime.Now.TimeOfDay.ToString("t").Substring(0,5)),
+                        new ReportParameters(FilterName.TransactionTime, DateTime.Now.TimeOfDay.ToString().Substring(0,5)),
                         new ReportParameters(FilterName.TransactionDateByTarikh, CommonMethods.CurrentDate.ToShortDateString('/')),
                         new ReportParameters(FilterName.TransactionDateWithLongFormat, CommonMethods.CurrentDate.ToLongDateString()),
                         new ReportParameters(FilterName.TransactionUser, (CommonMethods.LogedInUser == null)
