@@ -364,9 +364,8 @@ namespace AccountingSystemUI
                     var acrc = new List<View_ValidChequeReceived>();
                     foreach (View_ValidChequeReceived vvc in ViewArticls)
                     {
-                        // StateID is nullable on the view, and .Value throws for a row with no
-                        // state.
-                        if (cols.Contains(vvc.StateID.Value))
+                        // StateID is nullable on the view, and a row with no state is skipped.
+                        if (vvc.StateID.HasValue && cols.Contains(vvc.StateID.Value))
                         {
                             acrc.Add(vvc);
                         }
