@@ -487,7 +487,7 @@ namespace AccountingSystemUI
 
         private void btnReceiveLoanDocuments_ItemClick(object sender, TileItemEventArgs e)
         {
-            FrmGridListOfMustBeDocument frm = new FrmGridListOfMustBeDocument(BLL.EnumList.GridListOfMustBeDocumentType.PaymentLoan);
+            FrmGridListOfMustBeDocument frm = new FrmGridListOfMustBeDocument(BLL.EnumList.GridListOfMustBeDocumentType.ReceivedLoan);
             frm.Show();
         }
 
