@@ -84,6 +84,8 @@ namespace AccountingSystemUI
                     // Every early exit must call EndEdit(false) before continue, or the next
                     // invoice would start while the target database is still selected.
                     QuasazoDataBaseSwitching.Instance.BeginEdit(DataBaseInfoSelected);
+                    try
+                    {
                     // userExport is the first non-systemic user of the target database; the code
                     // assumes one exists, because userExport.ID is used without a null check.
                     var userExport = DataBaseInfoSelected.Users.FirstOrDefault(p => !p.IsSystemic);
@@ -312,6 +314,12 @@ namespace AccountingSystemUI
                     else
                     {
                         sb.Append(sb2.ToString());
+                    }
+                    }
+                    catch
+                    {
+                        QuasazoDataBaseSwitching.Instance.EndEdit(false);
+                        throw;
                     }
 
                     QuasazoDataBaseSwitching.Instance.EndEdit(false);
