@@ -71,8 +71,8 @@ namespace AccountingSystemUI
                         QuasazoDataBaseSwitching.Instance.BeginEdit(DataBaseInfoSelected);
                         // This is the first non-systemic user of the target database. Later it
                         // becomes both the creator and the modifier of the copied invoice. If the
-                        // target has no such user this is null, and the assignment before the
-                        // insert will fail.
+                        // target has no such user this is null, and the invoice is reported and
+                        // skipped.
                         var userForInsert = DataBaseInfoSelected.Users.FirstOrDefault(p => !p.IsSystemic);
 
                         // The invoice date must fall inside the target financial year, with both
@@ -216,6 +216,13 @@ namespace AccountingSystemUI
                             }
                         }
 
+                        try
+                        {
+                        if (userForInsert == null)
+                        {
+                            errorMessage.Append($"{string.Format("در فاکتور {0}  کاربری وجود ندارد .", factorReturnFromSale.FactorReturnFromSaleIndex)}" + ErrorCode.NewLineChar);
+                            continue;
+                        }
                         factorReturnFromSale.ModifierID = factorReturnFromSale.UserID = userForInsert.ID;
                         // The invoice is inserted only if no article failed. Errors returned by
                         // Insert are added to the combined report rather than stopping the loop.
@@ -234,10 +241,14 @@ namespace AccountingSystemUI
                         {
                             var txt = errorMessage.Append(strErrors.ToString());
                         }
-                        // Every path that reaches this point, whether it inserted or collected
-                        // errors, switches back here. The early continue statements do their own
+                        }
+                        finally
+                        {
+                        // Every path from the user check onward, whether it inserted, collected
+                        // errors or threw, switches back here. The early continue statements do their own
                         // EndEdit(false) first.
                         BLL.QuasazoDataBaseSwitching.Instance.EndEdit(false);
+                        }
                     }
                 }
 
