@@ -74,9 +74,15 @@ namespace AccountingSystemUI
                         continue;
                     }
 
-                    // This takes the first non-systemic user of the target database. ID is read
-                    // from it unguarded further down.
+                    // This takes the first non-systemic user of the target database. The invoice
+                    // is reported and skipped when there is none.
                     var _user = DataBaseInfoSelected.Users.FirstOrDefault(p => p.IsSystemic == false);
+                    if (_user == null)
+                    {
+                        errorString.Append("---کاربر فاکتور به شماره (" + factor.ProductValueReturnIndex + ") یافت نشد" + Environment.NewLine);
+                        BLL.QuasazoDataBaseSwitching.Instance.EndEdit(false);
+                        continue;
+                    }
 
                     if (coding != null)
                     {
