@@ -50,8 +50,14 @@ namespace AccountingSystemUI
 
 
                     // A non-systemic user of the target is needed for the insert. If none exists,
-                    // user is null and the insert call reaches user.ID.
+                    // the voucher is skipped and reported.
                     tblUser user = this.DataBaseInfoSelected.Users.FirstOrDefault(p => p.IsSystemic == false);
+                    if (user == null)
+                    {
+                        failureDocumentsMessage.Append($"سند {document.RowIndex} به دلیل نبود کاربر غیر سیستمی در مقصد انتقال نیافت\r\n");
+                        Instance.EndEdit(false);
+                        continue;
+                    }
 
                     // Both bounds are inclusive. A voucher dated exactly on the year's first or
                     // last day is accepted.
