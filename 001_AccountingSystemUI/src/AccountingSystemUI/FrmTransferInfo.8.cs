@@ -29,10 +29,22 @@ namespace AccountingSystemUI
             // Switches to the selected database for the copy; EndEdit below switches back before
             // errors are shown or prices are refreshed.
             QuasazoDataBaseSwitching.Instance.BeginEdit(DataBaseInfoSelected);
-            lst = await TransferData.TransferSalePrice(CommonMethods.CurrentDataBaseInfo, DataBaseInfoSelected,
-                products, data.ToList(), customer
-            );
-            QuasazoDataBaseSwitching.Instance.EndEdit(false);
+            try
+            {
+                lst = await TransferData.TransferSalePrice(CommonMethods.CurrentDataBaseInfo, DataBaseInfoSelected,
+                    products, data.ToList(), customer
+                );
+            }
+            catch (Exception ex)
+            {
+                lblMessage.Visible = false;
+                XtraMessageBox.Show(ex.Message);
+                return;
+            }
+            finally
+            {
+                QuasazoDataBaseSwitching.Instance.EndEdit(false);
+            }
             if (lst.Any())
             {
                 var r = Messages.Show.Error(lst, Messages.OperationType.Insert);
