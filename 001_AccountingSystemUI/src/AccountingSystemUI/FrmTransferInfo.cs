@@ -395,11 +395,13 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// Copies received cheques from the selected year on a scale of four steps. It reads
-        /// DataBaseInfoSelected directly without calling HaveError first.
+        /// Copies received cheques from the selected year on a scale of four steps. It calls
+        /// HaveError before reading DataBaseInfoSelected.
         /// </summary>
         private void btnChequeReceivedTransfer_ItemClick(object sender, TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
 
             hProgressBar1.EditValue = 0;
             hProgressBar1.Update();
