@@ -152,7 +152,10 @@ namespace AccountingSystemUI
                 return false;
             if (IsEdit)
             {
-                (Grid.CurrentRow.DataRow as GridWarrantyCompanyTenderInf).TbWarrantyCompanyTenderArticle = GetTbTender();
+                var item = Grid.CurrentRow.DataRow as GridWarrantyCompanyTenderInf;
+                var TbTender = GetTbTender();
+                TbTender.ID = item.TbWarrantyCompanyTenderArticle.ID;
+                item.TbWarrantyCompanyTenderArticle = TbTender;
                 try
                 {
                     // Refetch errors are ignored, so Save still returns true and the dialog goes
