@@ -129,11 +129,10 @@ namespace AccountingSystemUI
 			List<(Guid headerId, string name)> giftCardHeaders = BLL.GiftCard.GetAllGiftCardHeaders();
 
 			int i = 0;
-			// Columns are found by name suffix, so this sweep also removes any designer column
-			// whose Name ends in "Count" or "Price". None of the fixed columns do today
-			// ("clmTotalIgnorePrice" is its Name, and it ends in "Price", so it is removed too);
-			// renaming a fixed column to end in either suffix drops it.
-			var deleteGridColumns = gridView1.Columns.Where(p => p.Name.EndsWith("Count") || p.Name.EndsWith("Price")).ToList();
+			// Columns are found by their leading "_" and name suffix, so this sweep removes only
+			// the dynamic columns whose Name ends in "Count" or "Price"; designer columns such as
+			// "clmTotalIgnorePrice" do not start with "_" and are kept.
+			var deleteGridColumns = gridView1.Columns.Where(p => p.Name.StartsWith("_") && (p.Name.EndsWith("Count") || p.Name.EndsWith("Price"))).ToList();
 			deleteGridColumns.ForEach((p) => { gridView1.Columns.Remove(p); });
 
 			foreach (var headerItem in giftCardHeaders)
@@ -183,11 +182,12 @@ namespace AccountingSystemUI
 		#region Thread
 		private void btnProcess_Click(object sender, EventArgs e)
 		{
+			// A click while a run is still busy is ignored, since RunWorkerAsync would throw.
+			if(backgroundWorker1.IsBusy)
+				return;
 			// Checking first avoids showing a second wait form when one is already up.
 			if(!splashScreenManager1.IsSplashFormVisible)
 				splashScreenManager1.ShowWaitForm();
-			// RunWorkerAsync throws if the worker is still busy, so a second click during a run
-			// fails.
 			backgroundWorker1.RunWorkerAsync();
 		}
 
@@ -201,8 +201,12 @@ namespace AccountingSystemUI
 			if(splashScreenManager1.IsSplashFormVisible)
 				splashScreenManager1.CloseWaitForm();
 			// The grid is bound only here, on the UI thread after the work ends. Any exception
-			// from DoWork lands in e.Error, which is not read, so the previous result is shown
-			// again.
+			// from DoWork lands in e.Error, whose message is shown and the grid is not rebound.
+			if(e.Error != null)
+			{
+				Messages.Show.Error(e.Error.Message, Text);
+				return;
+			}
 			hGrid1.DataSource = result;
 		}
 
