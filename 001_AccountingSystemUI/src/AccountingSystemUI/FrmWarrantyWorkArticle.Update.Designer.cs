@@ -150,7 +150,7 @@ namespace AccountingSystemUI
 // 
             defaultLabel11.AutoSize = true;
             defaultLabel11.ForeColor = System.Drawing.Color.Black;
-            defaultLabel11.Location = new System.Drawing.Point(300, 176);
+            defaultLabel11.Location = new System.Drawing.Point(643, 179);
             defaultLabel11.Name = "defaultLabel11";
             defaultLabel11.Size = new System.Drawing.Size(77, 24);
             defaultLabel11.TabIndex = 3;
@@ -160,7 +160,7 @@ namespace AccountingSystemUI
 // 
             defaultLabel10.AutoSize = true;
             defaultLabel10.ForeColor = System.Drawing.Color.Black;
-            defaultLabel10.Location = new System.Drawing.Point(679, 179);
+            defaultLabel10.Location = new System.Drawing.Point(679, 253);
             defaultLabel10.Name = "defaultLabel10";
             defaultLabel10.Size = new System.Drawing.Size(41, 24);
             defaultLabel10.TabIndex = 3;
@@ -170,7 +170,7 @@ namespace AccountingSystemUI
 // 
             defaultLabel9.AutoSize = true;
             defaultLabel9.ForeColor = System.Drawing.Color.Black;
-            defaultLabel9.Location = new System.Drawing.Point(672, 253);
+            defaultLabel9.Location = new System.Drawing.Point(672, 31);
             defaultLabel9.Name = "defaultLabel9";
             defaultLabel9.Size = new System.Drawing.Size(48, 24);
             defaultLabel9.TabIndex = 3;
@@ -230,7 +230,7 @@ namespace AccountingSystemUI
 // 
             defaultLabel3.AutoSize = true;
             defaultLabel3.ForeColor = System.Drawing.Color.Black;
-            defaultLabel3.Location = new System.Drawing.Point(628, 105);
+            defaultLabel3.Location = new System.Drawing.Point(283, 176);
             defaultLabel3.Name = "defaultLabel3";
             defaultLabel3.Size = new System.Drawing.Size(94, 24);
             defaultLabel3.TabIndex = 3;
@@ -240,7 +240,7 @@ namespace AccountingSystemUI
 // 
             defaultLabel2.AutoSize = true;
             defaultLabel2.ForeColor = System.Drawing.Color.Black;
-            defaultLabel2.Location = new System.Drawing.Point(614, 68);
+            defaultLabel2.Location = new System.Drawing.Point(614, 105);
             defaultLabel2.Name = "defaultLabel2";
             defaultLabel2.Size = new System.Drawing.Size(108, 24);
             defaultLabel2.TabIndex = 3;
@@ -250,7 +250,7 @@ namespace AccountingSystemUI
 // 
             defaultLabel1.AutoSize = true;
             defaultLabel1.ForeColor = System.Drawing.Color.Black;
-            defaultLabel1.Location = new System.Drawing.Point(635, 31);
+            defaultLabel1.Location = new System.Drawing.Point(635, 68);
             defaultLabel1.Name = "defaultLabel1";
             defaultLabel1.Size = new System.Drawing.Size(85, 24);
             defaultLabel1.TabIndex = 3;
