@@ -53,7 +53,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 if (SaveInsert())
                 {
-                    var productIds = gridFactor1.DataSource.Select(p => p.ProductId);
+                    var productIds = gridFactor1.DataSource.Select(p => p.ProductId).ToList();
                     // Product logging runs on a background task that is not awaited, so saving
                     // does not wait for it. The flag separates purchase (true) from return
                     // (false).
@@ -82,7 +82,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 if (SaveUpdate())
                 {
-                    var productIds = gridFactor1.DataSource.Select(p => p.ProductId);
+                    var productIds = gridFactor1.DataSource.Select(p => p.ProductId).ToList();
                     // The extra true marks this log entry as an edit rather than an insert.
                     var t1 = Task.Factory.StartNew(() => Messages.Show.LogProductsAction(productIds, this, !_isReturnMode, true));
                     EditMode = EditModel.LoadFullInformation;
