@@ -98,6 +98,39 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// The return's settlement dialog with rounding up to 1,000: a return of 1,500 is written off by -500 and settled on
+        /// credit of 2,000 with no write-off account; the write-off is kept, so the settlement adds up to the return's total.
+        /// </summary>
+        [Fact]
+        public void ARoundedUpReturnKeepsItsWriteOff()
+        {
+            using (new LoginTests(database).SignIn("admin", "1", out _))
+            {
+            }
+            CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            int amount = UserSettings.RoundAmount;
+            bool? up = UserSettings.RoundToUp;
+            try
+            {
+                UserSettings.RoundAmount = 1000;
+                UserSettings.RoundToUp = true;
+                var giveBack = new BLL.AuxClasses.ProductValueReturnModel();
+                using (var dialog = new BuyNewFactor.FrmClearingReturnBuyFactorNew(BLL.EnumList.EditModel.New, 1500, 0, 0, giveBack))
+                {
+                    dialog.Show();
+                    dialog.Creadit = 2000;
+                    Assert.Null(Click(dialog, "btnSave"));
+                    Assert.Equal((-500L, 2000L), (giveBack.IgnorePrice, giveBack.Creadit));
+                }
+            }
+            finally
+            {
+                UserSettings.RoundAmount = amount;
+                UserSettings.RoundToUp = up;
+            }
+        }
+
+        /// <summary>
         /// The buy screen's "return from a buy invoice" menu id: as it opens, the buy invoice of ten pens is picked from the
         /// list of buy invoices and its row from the invoice's; three of them are given back with their totals, and the pen's
         /// stock card shows them leaving.
