@@ -134,10 +134,12 @@ namespace AccountingSystemUI
             tblVal.BuildingOwnerInfo = txtBuildingOwnerInfo.Text;
             tblVal.PresentValue = txtPresentValue.Text.To<long>();
             tblVal.Description = txtDescription.Text;
-            // Only a new record gets a fresh PoliceDocumentsID; on edit the value is left unset on
-            // the replacement object.
+            // Only a new record gets a fresh PoliceDocumentsID; an edit keeps the one of the grid
+            // item.
             if (!_isEdit)
                 tblVal.PoliceDocumentsID = SequenceGuid.NewSequenceID(GuidGeneratorMode.Timestamp);
+            else
+                tblVal.PoliceDocumentsID = GetItem().tblBuildingArticle.PoliceDocumentsID;
             tblVal.MaximumCommitmentAmount = txtMaximumCommitmentAmount.Text.To<long>();
             tblVal.OnLicensingDate = pdtOnLicensingDate.Value.ToShortDateInt();
             tblVal.PartnersInfo = txtPartnersInfo.Text;
@@ -152,9 +154,8 @@ namespace AccountingSystemUI
             // The ground owner is always copied from the building owner field; there is no
             // separate input for it.
             tblVal.GroundOwnerInfo = tblVal.BuildingOwnerInfo = txtBuildingOwnerInfo.Text;
-            // A new ID is generated on every call, including edits, so an edited record never
-            // keeps its previous ID.
-            tblVal.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.Timestamp);
+            // A new record gets a fresh ID; an edit keeps the ID of the grid item.
+            tblVal.ID = _isEdit ? GetItem().tblBuildingArticle.ID : SequenceGuid.NewSequenceID(GuidGeneratorMode.Timestamp);
             return tblVal;
         }
         private void BrowseForPicture()
