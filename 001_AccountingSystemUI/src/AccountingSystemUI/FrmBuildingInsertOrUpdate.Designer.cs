@@ -58,7 +58,7 @@ namespace AccountingSystemUI
             this.btnInsert.BackColor = System.Drawing.Color.Transparent;
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.Location = new System.Drawing.Point(574, 21);
             this.btnInsert.Name = "btnInsert";
             this.btnInsert.Setting = null;
