@@ -113,10 +113,10 @@ namespace AccountingSystemUI
                 txtStart.Enabled = txtEnd.Enabled = false;
 
             // Both bounds are zero-based row indices into dataTable, and endRow is exclusive. For
-            // example, start 2 and end 5 imports rows 2, 3 and 4 and shows a total of 3. A value
-            // outside 0..Rows.Count makes the Rows indexer throw inside the loop.
+            // example, start 2 and end 5 imports rows 2, 3 and 4 and shows a total of 3. An end
+            // past Rows.Count is limited to Rows.Count.
             var startRow = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-            var endRow = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+            var endRow = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
             // The progress bar uses the same range as the loop. Because rowNumber never reaches
             // endRow, the bar stops one step short of Maximum.
             progressBar1.Minimum = startRow;
