@@ -75,11 +75,11 @@ namespace AccountingSystemUI
 
 
             // The start row is zero-based and inclusive, and the end row is exclusive. An
-            // unchecked end box means "to the last row". No bounds are checked, so an end value
-            // past Rows.Count throws when the row is read further down.
+            // unchecked end box means "to the last row". An end value past Rows.Count is limited to
+            // Rows.Count.
             int rowIndex = this.chkFromRecord.Checked ? this.txtStart.Text.To<int>() : 0; ;
 
-            int max = (this.chkToRecord.Checked ? this.txtEnd.Text.To<int>() : this.dataTable.Rows.Count);
+            int max = (this.chkToRecord.Checked ? Math.Min(this.txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count);
 
             progressBar1.Minimum = rowIndex;
             progressBar1.Maximum = max;
