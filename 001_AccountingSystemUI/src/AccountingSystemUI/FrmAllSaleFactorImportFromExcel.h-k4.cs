@@ -44,7 +44,7 @@ public partial class FrmAllSaleFactorImportFromExcel {
     /// </summary>
     private void ReadRows(List<tblProduct> products, List<tblProductBuyer> buyers, List<tblProductSupplier> suppliers, Guid? wareHouseId, int defaultDate) {
         int start = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-        int end = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+        int end = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
         lblTotalRecords.Text = (end - start).ToString();
         errorReports.Reset();
         foreach (DataColumn column in dataTable.Columns)
