@@ -40,7 +40,7 @@ namespace AccountingSystemUI.DynamicReport.Import_From_Excel
         private void btnTransfer_Click(object sender, EventArgs e)
         {
             int start = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-            int end = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+            int end = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
             // The bar runs over the same range as the loop, so Value can move from start up to
             // end.
             progressBar1.Minimum = start;
