@@ -71,6 +71,23 @@ namespace AccountingSystemUI.Tests
                 Assert.Equal(4, report.Rows.Cast<DataRow>().Select(r => r[report.Columns.Count - 1].ToString()).Distinct().Count());
             }
         }
+
+        [Fact]
+        public void AnEndRowPastTheLastRowReadsTheSheetToItsEnd()
+        {
+            var table = new DataTable();
+            foreach (var column in new[] { "No", "Date", "Customer", "Product", "Qty", "Price", "Des" })
+                table.Columns.Add(column);
+            table.Rows.Add("7", "1405/09/10", "20", "1001", "2", "1500", "");
+            using (var form = new FrmAllSaleFactorImportFromExcel(table, AllColumns, "", FormImportType.SaleFactor))
+            {
+                Field<CheckBox>(form, "chkToRecord").Checked = true;
+                Field<Control>(form, "txtEnd").Text = "5";
+                typeof(FrmAllSaleFactorImportFromExcel).GetMethod("ReadRows", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { new List<tblProduct> { Pen }, new List<tblProductBuyer> { Ali, Reza }, new List<tblProductSupplier>(), Guid.Empty, 14050920 });
+                Assert.Equal(new[] { "7" }, Field<Dictionary<string, tblSaleFactor>>(form, "saleFactorDic").Keys);
+            }
+        }
     }
     public class SaleFactorExcelImportStartTests : IClassFixture<CompanyDatabase>
     {
