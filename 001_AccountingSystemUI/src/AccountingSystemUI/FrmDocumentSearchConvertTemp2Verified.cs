@@ -144,7 +144,7 @@ namespace AccountingSystemUI
             // A double-click on a header or an empty area leaves no data row, and nothing opens.
             if (grdDocument.CurrentRow != null && grdDocument.CurrentRow.DataRow != null)
             {
-                var FrmDocumentNew = new FrmDocumentNew(grdDocument.CurrentRow.DataRow as tblDocument, BLL.EnumList.EditModel.Modify);
+                var FrmDocumentNew = new FrmDocumentNew(Document.SingleOrDefault(q => q.ID == (grdDocument.CurrentRow.DataRow as DocumentsItems).ID, CommonMethods.CurrentFinancialYear), BLL.EnumList.EditModel.Modify);
 
                 DialogResult dr = FrmDocumentNew.ShowDialog(this);
             }
