@@ -22,6 +22,9 @@ namespace AccountingSystemUI
     {
         private void btnTransferChequePayment_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             hProgressBar1.EditValue = 0;
             hProgressBar1.Update();
             hProgressBar1.Properties.Step = 1;
