@@ -37,6 +37,9 @@ namespace AccountingSystemUI
 
         private void btnTransferSaleFactor_ItemClick(object sender, TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             var frm2 = new SaleUI.FrmFactorSelectPanel(ShowFormPanelMode.MultiSelect,EnumList.FactorType.Sale,
                 EvidenceCaption.Select().ToList(), true, true);
 
