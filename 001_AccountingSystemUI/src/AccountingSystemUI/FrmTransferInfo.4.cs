@@ -29,6 +29,9 @@ namespace AccountingSystemUI
         /// </summary>
         private void btnTransferReturnSaleFactor_ItemClick(object sender, TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             var frm =
            new SaleUI.FrmFactorSelectPanel(EnumList.ShowFormPanelMode.OnlyCustomerPriceFactorReturnFromSale, BLL.BLLCommon.EnumList.FactorType.SaleFactor, EvidenceCaption.Select().ToList());
             if (frm.ShowDialog(this) == DialogResult.OK)
