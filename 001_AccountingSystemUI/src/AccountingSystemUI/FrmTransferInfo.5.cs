@@ -11,6 +11,9 @@ namespace AccountingSystemUI
     {
         private void btnTransferReturnBuyFactor_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             var frm = new SaleUI.FrmFactorSelectPanel(BLL.EnumList.ShowFormPanelMode.ReturnBuySelect, BLL.BLLCommon.EnumList.FactorType.Buy, BLL.EvidenceCaption.Select().ToList(), true, true);
             var result = frm.ShowDialog(this);
             if (result == System.Windows.Forms.DialogResult.OK)
