@@ -22,6 +22,9 @@ namespace AccountingSystemUI
         /// </summary>
         private void btnTransferDocument_ItemClick(object sender, TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             FrmDocumentSearch frmDocumentSearch = new FrmDocumentSearch(500, true);
             if (frmDocumentSearch.ShowDialog(this) == DialogResult.OK)
             {
