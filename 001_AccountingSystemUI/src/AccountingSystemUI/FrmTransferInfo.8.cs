@@ -14,6 +14,9 @@ namespace AccountingSystemUI
     {
         private async void tileItemTransferSalePrice_ItemClick_1(object sender, TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             var lst = new List<ErrorCode>();
             var data = DataBase.SpSelectExhibition(true);
             var customer = ProductBuyer.GetAll(ActiveState.All);
