@@ -35,6 +35,9 @@ namespace AccountingSystemUI
 
         private void btnTransferBuyFactor_ItemClick(object sender, TileItemEventArgs e)
         {
+            if (HaveError())
+                return;
+
             SaleUI.FrmFactorSelectPanel frmFactorPanel = new SaleUI.FrmFactorSelectPanel
             (BLL.EnumList.ShowFormPanelMode.BuyFactors
            , BLL.BLLCommon.EnumList.FactorType.BuyFactor
