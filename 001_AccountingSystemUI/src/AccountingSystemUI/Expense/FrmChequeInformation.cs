@@ -111,9 +111,9 @@ namespace AccountingSystemUI.Expense
         private void SaveSaleFactorSettlements(tblExpense expense)
         {
             var factorClearingDescription = txtSettlementDescription.Text;
-            // Unboxes straight to int. A null EditValue throws here, so the combo must keep a
-            // selected value, as set in FillComboClearingState.
-            var factorClearingState = (int)cmbFactorClearingState.EditValue;
+            // EditValue is read as a nullable int. FillComboClearingState seeds it with TaskhiseSod,
+            // and that same value is used if the user clears the combo.
+            var factorClearingState = cmbFactorClearingState.EditValue as int? ?? (int)FactorClearingStateType.TaskhiseSod;
             var factors = selectSaleFactor.ConvertToSaleFactor(selectSaleFactor.SelectValues);
             // Every selected invoice gets the same description and clearing state. The cheque,
             // bank and cash lists are empty, so only this expense is linked as the settling item.
