@@ -383,9 +383,9 @@ namespace AccountingSystemUI
             // is overwritten field by field.
             SettlementFreeModel = SettlementFreeModel ?? new SettlementFreeRelBankReceiveModel();
             SettlementFreeModel.FactorClearingDescription = txtSettlementDescription.Text;
-            // The cast assumes the combo still holds an int value; it starts at 2 from
-            // FillComboClearingState.
-            SettlementFreeModel.FactorClearingState = (int)cmbFactorClearingState.EditValue;
+            // EditValue is read as a nullable int. It starts at 2 from FillComboClearingState, and
+            // that same value is used if the user clears the combo.
+            SettlementFreeModel.FactorClearingState = cmbFactorClearingState.EditValue as int? ?? 2;
             SettlementFreeModel.Factors = selectSaleFactor.ConvertToSaleFactor(selectSaleFactor.SelectValues);
             SettlementFreeModel.SelectedBank = bank;
         }
