@@ -529,7 +529,6 @@ namespace AccountingSystemUI.SaleFactor
                         // branches read that answer, and it survives restarts through the
                         // application settings.
                         Properties.Settings.Default.Save();
-                        _showMessageForPosWarning = true;
 
                         // A Yes (or any answer other than No) lets the payment go through even
                         // though capacity is exceeded.
@@ -537,6 +536,7 @@ namespace AccountingSystemUI.SaleFactor
                         {
                             return false;
                         }
+                        _showMessageForPosWarning = true;
                     }
                     else
                     {
