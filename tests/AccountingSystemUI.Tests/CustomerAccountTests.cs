@@ -269,6 +269,42 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// A clearing of an exhibitor's contract whose total rent is typed with a decimal part is refused with a message, and
+        /// nothing is saved.
+        /// </summary>
+        [Fact]
+        public void AClearingsRentWithADecimalPartIsRefused()
+        {
+            Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid(), contract = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), FirstName = "Sara",
+                        LastName = "Amini", IsActive = true });
+                    db.tblExhibitors.InsertOnSubmit(new tblExhibitor { ID = exhibitor, PersonID = person, IsActive = true });
+                    db.tblExhibitions.InsertOnSubmit(new tblExhibition { ID = booth, Name = "غرفه ۲", ExhibitionGroupID = Guid.NewGuid(), ExhibitorID = exhibitor,
+                        IsActive = true });
+                    db.tblExhibitorContracts.InsertOnSubmit(new tblExhibitorContract { ID = contract, ExhibitorID = exhibitor, ExhibitonID = booth,
+                        FromDate = CommonMethods.CurrentFinancialYear.StartDate, ToDate = CommonMethods.CurrentFinancialYear.EndDate, IsValueMode = true,
+                        ToValue = 1000000, Benefit = 10, RentValue = 500000, Description = "" });
+                    db.SubmitChanges();
+                    using (FrmMain main = treasury.SignedIn())
+                    using (var contracts = Open<ExhibitorContracts.FrmExhibitorContracts>(main, ExhibitorContracts.FrmExhibitorContracts.Id))
+                        WithDialog<ExhibitorContracts.FrmExhibitorContractClearing>(clearings =>
+                            WithDialog<ExhibitorContracts.FrmExhibitorContractClearingAddOrUpdate>(clearing =>
+                            {
+                                Field<Control>(clearing, "txtTotalRent").Text = "500000.5";
+                                Assert.NotNull(LoginTests.MessageOf(() => Click(clearing, "btnNew")));
+                            }, () => Click(clearings, "btnNew")), () => Click(contracts, "btnClearing"));
+                    Assert.Empty(db.tblExhibitorContractClearings);
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblExhibitorContract WHERE ID = {0}", contract);
+                }
+        }
+
+        /// <summary>
         /// The bills of lading's report (FrmBillReport, from its menu id) lists the bill of a sale invoice, saved from the simple
         /// sale screen, with the invoice's customer, product and amount beside the bill's driver and fare (the bill's own screen
         /// is among the missing ones: its bill is put in as that screen saves one).
