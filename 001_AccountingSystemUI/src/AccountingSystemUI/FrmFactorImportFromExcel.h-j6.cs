@@ -55,7 +55,17 @@ namespace AccountingSystemUI
                         errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                     else
                     {
-                        var articles = GetArticle(factor.ToList(), supplier);
+                        List<tblProductValueReceiptArticle> articles;
+                        try
+                        {
+                            articles = GetArticle(factor.ToList(), supplier);
+                        }
+                        catch (InvalidOperationException ex)
+                        {
+                            lblUnSucc.Text = (++unSucc).ToString();
+                            Messages.Show.Error(ex.Message);
+                            continue;
+                        }
                         int? index = 0;
                         string number = first.FactorNumber;
                         errors.AddRange(ProductValueReceipt.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.Sequential),
