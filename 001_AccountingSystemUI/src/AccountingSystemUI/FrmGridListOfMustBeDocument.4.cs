@@ -66,8 +66,9 @@ namespace AccountingSystemUI
                             // when those two dates agree.
                             List<object> sourceData = ((sources != null) ? sources.Where((object obj) => (int)(((tblExhibitorContractClearing)obj).ToDateTime / 10000) == date).ToList() : new List<object>());
                             newDocumentID = SequenceGuid.NewSequenceID();
-                            // FixRowIndex is reset for each new voucher, but RowIndex is passed by
-                            // ref and carried on from the previous Insert.
+                            // Both counters are reset for each new voucher, so each takes the next
+                            // free numbers.
+                            RowIndex = 0;
                             FixRowIndex = 0;
                             List<ErrorCode> insertedResult = BLL.Document.Insert(newDocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, date, 0L, 0L, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, sourceData, SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
                             List<GridListOfMustBeDocumentItem<tblExhibitorContractClearing>> checkedItems = list;
@@ -130,8 +131,8 @@ namespace AccountingSystemUI
                     foreach (int dailyDate in dailyDates)
                     {
                         Guid dailyDocumentID = SequenceGuid.NewSequenceID();
-                        // As in the new-voucher branch, RowIndex is not reset here, only
-                        // FixRowIndex.
+                        // As in the new-voucher branch, both counters are reset.
+                        RowIndex = 0;
                         FixRowIndex = 0;
                         List<object> dailySources = ((sources != null) ? sources.Where((object obj) => (int)(((tblExhibitorContractClearing)obj).ToDateTime / 10000) == dailyDate).ToList() : new List<object>());
                         List<ErrorCode> dailyResult = BLL.Document.Insert(dailyDocumentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex, Description, dailyDate, 0L, 0L, true, new List<tblDocumentArticle>(), false, ref FixRowIndex, null, UserSettings.ControlDateToExportSubSystemToDocument, dailySources, SummaryType, UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);
