@@ -206,8 +206,9 @@ namespace AccountingSystemUI
                         {
                             StaticDes = this.StaticDes;
                             Guid documentID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.StoredFunction);
-                            // FixRowIndex is reset for each date's voucher. RowIndex is not reset
-                            // here and carries over from the previous Insert through ref.
+                            // Both counters are reset for each date's voucher, so each takes the
+                            // next free numbers.
+                            RowIndex = 0;
                             FixRowIndex = 0;
                             List<tblDocumentArticle> lstAll = new List<tblDocumentArticle>();
                             List<DocumentArticleForConvert> lstallToConvert = new List<DocumentArticleForConvert>();
@@ -439,8 +440,8 @@ namespace AccountingSystemUI
                                     newObject.Add(item);
                                 }
                                 var guidDocumentId = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.StoredFunction);
-                                // FixRowIndex is reset for each voucher, while RowIndex carries
-                                // over between dates through ref.
+                                // Both counters are reset for each voucher.
+                                RowIndex = 0;
                                 FixRowIndex = 0;
                                 var errors = BLL.Document.Insert(guidDocumentId, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex,
                                                                Description, DocumentDate: newDate, SaleCount: 0, BuyCount: 0, Active: true,
@@ -545,6 +546,7 @@ namespace AccountingSystemUI
                             }
                             foreach (var i in lst)
                             {
+                                RowIndex = 0;
                                 FixRowIndex = 0;
                                 Guid documentID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.StoredFunction);
                                 var errors = BLL.Document.Insert(documentID, Year, Status, TypeID, CommonMethods.LogedInUser.ID, ref RowIndex,
