@@ -95,6 +95,38 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>Three cheques added to one expense receipt before it is saved each take an index of their own.</summary>
+        [Fact]
+        public void TheChequesOfAnExpenseReceiptTakeIndexesOfTheirOwn()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            using (var list = Open<FrmExpenseReceiveList>(main, FrmExpenseReceiveList.Id))
+            {
+                int number = 770000;
+                WithDialog<FrmExpenseReceiveAddOrUpdate>(dialog =>
+                {
+                    Field<SelectCoding>(dialog, "selectBes").SelectedCode = CodingOf(customerCoding);
+                    Field<Control>(dialog, "txtDesription").Text = "سه چک";
+                    Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050301);
+                    WithDialog<FrmExpenseReceiveChequeItem>(cheque =>
+                    {
+                        Field<SelectCoding>(cheque, "selectBed").SelectedCode = CodingOf(bankCoding);
+                        Field<CustomControls.SelectBank>(cheque, "selectBank1").SelectedBank = DB.DataBase.tblBanks.Single();
+                        Field<Control>(cheque, "txtChequeNo").Text = (++number).ToString();
+                        Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(cheque, "pdtDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050401);
+                        Field<Control>(cheque, "txtPrice").Text = "1000";
+                        Click(cheque, "btnSave");
+                    }, () => { Click(dialog, "btnCheque"); Click(dialog, "btnCheque"); Click(dialog, "btnCheque"); });
+                    Assert.Null(LoginTests.MessageOf(() => Click(dialog, "btnSave")));
+                }, () => Click(list, "btnNew"));
+
+                var indexes = DB.DataBase.tblChequeReceivedArticles.Where(c => c.ChequeNumber.StartsWith("77000")).Select(c => c.ChequeIndex).ToList();
+                Assert.Equal(3, indexes.Distinct().Count());
+                list.Close();
+                Assert.Empty(BLL.Expense.Delete(DB.DataBase.tblExpenses.Single(e => e.Description == "سه چک").ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, _ => true));
+            }
+        }
+
         /// <summary>Pumps the screens' messages until the condition holds (the lists load on a worker task), for ten seconds at most.</summary>
         private static void Until(Func<bool> condition)
         {
