@@ -87,7 +87,7 @@ namespace AccountingSystemUI
       // an unchecked end takes every row from start on. Example: start 10, end 15 reads rows 10 to
       // 14, and five is shown as the total.
       var startRef = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-      var endRef = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+      var endRef = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
       progressBar1.Minimum = startRef;
       progressBar1.Maximum = endRef;
       lblTotalRecords.Text = (endRef - startRef).ToString();
