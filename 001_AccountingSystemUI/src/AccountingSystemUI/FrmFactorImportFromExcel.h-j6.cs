@@ -22,7 +22,7 @@ namespace AccountingSystemUI
         private void btnTransfer_Click(object sender, EventArgs e)
         {
             int start = chkFromRecord.Checked ? txtStart.Text.To<int>() : 0;
-            int end = chkToRecord.Checked ? txtEnd.Text.To<int>() : dataTable.Rows.Count;
+            int end = chkToRecord.Checked ? Math.Min(txtEnd.Text.To<int>(), dataTable.Rows.Count) : dataTable.Rows.Count;
             progressBar1.Minimum = start;
             progressBar1.Maximum = Math.Max(start, end);
             lblTotalRecords.Text = (end - start).ToString();
