@@ -343,12 +343,7 @@ namespace AccountingSystemUI.BalanceSheets
             var currentItem = cmbLevel.SelectedItem as tblCodingLevel;
             if (currentItem == null)
                 return;
-            if (defaultBackgroundWorker1.IsBusy)
-            {
-                _runAgain = true;
-                return;
-            }
-            defaultBackgroundWorker1.RunWorkerAsync();
+            btnReload_Click(sender, e);
         }
 
         private void FillForm()
