@@ -76,6 +76,13 @@ namespace BLL
                 return errors;
             }
 
+            // Without deleteDocument, a clearing linked to a voucher is refused and nothing is changed.
+            if (!deleteDocument && result.tblDocument_Rel_ExhibitorContractClearings.Any())
+            {
+                errors.Add(new ErrorCode(EnumErrorCode.ContractClearingHasDocumentCanNotDelete));
+                return errors;
+            }
+
 
             var exhibitorContractClearingPlanHeaders = result.tblExhibitorContractClearingPlanHeaders.Where(p => p.ExhibitorContractClearingID == clearing.ID).ToList();
 

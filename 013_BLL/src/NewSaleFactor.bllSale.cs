@@ -870,8 +870,13 @@ namespace BLL
                     Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, codingId.Value, null, firstArticle, amount, $"{title} {name}");
             }
 
-            if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice != 0 && !errors.Any())
+            // A rounded-down write-off is debited to its account and credited to the buyer; a rounded-up one (negative) is
+            // owed by the buyer, so the two sides swap.
+            if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice > 0 && !errors.Any())
                 Pair(inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID, buyerCodingId.Value, inp.CostCenterForProductBuyerID,
+                    firstArticle, inp.IgnorePrice, $"{title} تخفیف");
+            else if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice < 0 && !errors.Any())
+                Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID,
                     firstArticle, inp.IgnorePrice, $"{title} تخفیف");
 
             if (errors.Any())

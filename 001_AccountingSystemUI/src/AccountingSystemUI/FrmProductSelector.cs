@@ -494,17 +494,17 @@ namespace AccountingSystemUI
             // barcodes only. A leftover name or code filter could otherwise hide the scanned item.
             gridView1.Columns.Where(c => c != clmProductBarcode).ForEach(c => gridView1.ActiveFilter.Remove(c));
             searchTextBox1.Text = "";
-            var parts = e.Barcode.Split(' ');
+            var parts = e.Barcode.Replace("'", "''").Split(' ');
             var builder = new StringBuilder();
             foreach (var part in parts)
             {
                 builder.Append("%" + part + "%");
             }
-            // Each part becomes "%part%", and the whole pattern is kept. Example: "ab cd" builds
-            // "%ab%%cd%". A single-character barcode "x" builds "%x%".
+            // Each part becomes "%part%", and the whole pattern is matched against the barcode column. Example: "ab cd"
+            // builds "[Barcode] like '%ab%%cd%'". A single-character barcode "x" builds "[Barcode] like '%x%'".
             string FilterProductCode = builder.ToString();
             var activeFilterIndex = gridView1.ActiveFilter.Add(clmProductBarcode,
-                new ColumnFilterInfo(FilterProductCode, ""));
+                new ColumnFilterInfo("[" + clmProductBarcode.FieldName + "] like '" + FilterProductCode + "'", ""));
             txtSearchBarcode.Text = e.Barcode;
             txtSearchBarcode.SelectAll();
             txtSearchBarcode.Focus();

@@ -57,7 +57,7 @@ namespace AccountingSystemUI.Receiption
 
             // Any ignored (rounding) amount must post to the fixed rounding coding from user
             // settings. With no such setting the save is refused.
-            if (CurrentFactor.IgnorePrice > 0)
+            if (CurrentFactor.IgnorePrice != 0)
             {
                 CurrentFactor.tblCoding = BLL.Coding.FirstOrDefault(o => o.ID == UserSettings.FixedCodingForRound);
                 CurrentFactor.CodingForIgnorePriceID = UserSettings.FixedCodingForRound;

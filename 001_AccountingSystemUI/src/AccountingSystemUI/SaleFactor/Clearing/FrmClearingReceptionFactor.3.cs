@@ -35,7 +35,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 return false;
             }
             //اضافه و کسر
-            if (IgnorePrice > 0 && (UserSettings.FixedCodingForRound == null || UserSettings.FixedCodingForRound == Guid.Empty))
+            if (IgnorePrice != 0 && (UserSettings.FixedCodingForRound == null || UserSettings.FixedCodingForRound == Guid.Empty))
             {
                 // A rounding write-off needs a configured account; a null setting and an empty
                 // Guid are both treated as missing.
@@ -253,7 +253,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             SaleFactor.tblSaleFactor_Rel_PointOfSales.AddRange(PointOfSales);
             //------------------------
-            if (IgnorePrice > 0 && UserSettings.FixedCodingForRound != null)
+            if (IgnorePrice != 0 && UserSettings.FixedCodingForRound != null)
             {
                 // The null check matches the validation above; when there is no write-off, the
                 // account and amount are reset so an earlier rounding entry does not remain.
