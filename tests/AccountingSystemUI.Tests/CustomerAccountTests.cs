@@ -305,6 +305,60 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// A clearing of an exhibitor's contract, turned into a voucher from its preview (FrmDocumentPreview), is deleted from the
+        /// contract's clearings with the question on a delete on: it stays with its voucher when the user keeps the voucher, and
+        /// goes with it when the user lets the voucher go too.
+        /// </summary>
+        [Fact]
+        public void AClearingWhoseVoucherIsKeptIsNotDeleted()
+        {
+            Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid(), contract = Guid.NewGuid();
+            using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), FirstName = "Nima",
+                        LastName = "Saberi", IsActive = true });
+                    // The exhibitor's two accounts, to which its clearing's voucher posts.
+                    db.tblCoding_Rel_Persons.InsertAllOnSubmit(new[] { 0, 1 }.Select(type => new tblCoding_Rel_Person { ID = Guid.NewGuid(), PersonID = person,
+                        CodingID = type == 0 ? bankCoding : customerCoding, CodeTypeID = type }));
+                    db.tblExhibitors.InsertOnSubmit(new tblExhibitor { ID = exhibitor, PersonID = person, IsActive = true });
+                    db.tblExhibitions.InsertOnSubmit(new tblExhibition { ID = booth, Name = "غرفه ۳", ExhibitionGroupID = Guid.NewGuid(), ExhibitorID = exhibitor,
+                        IsActive = true });
+                    db.tblExhibitorContracts.InsertOnSubmit(new tblExhibitorContract { ID = contract, ExhibitorID = exhibitor, ExhibitonID = booth,
+                        FromDate = 14050101, ToDate = 14051229, IsValueMode = true,
+                        ToValue = 1000000, Benefit = 10, RentValue = 500000, Description = "" });
+                    db.SubmitChanges();
+                    (int, int) Kept(Guid voucher) => (db.tblExhibitorContractClearings.Count(c => c.ExibitorContractID == contract), db.tblDocuments.Count(d => d.ID == voucher));
+                    using (FrmMain main = treasury.SignedIn())
+                    using (var contracts = Open<ExhibitorContracts.FrmExhibitorContracts>(main, ExhibitorContracts.FrmExhibitorContracts.Id))
+                        WithDialog<ExhibitorContracts.FrmExhibitorContractClearing>(clearings =>
+                        {
+                            WithDialog<ExhibitorContracts.FrmExhibitorContractClearingAddOrUpdate>(clearing =>
+                            {
+                                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(clearing, "txtFromDate").Value = Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(clearing,
+                                    "txtToDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                                Field<Control>(clearing, "txtTotalRent").Text = "500000";
+                                Assert.Null(LoginTests.MessageOf(() => Click(clearing, "btnNew")));
+                            }, () => Click(clearings, "btnNew"));
+                            WithDialog<FrmDocumentPreview>(preview => Answer(DialogResult.Yes, Field<Button>(preview, "btnInsert").PerformClick),
+                                () => Click(clearings, "btnDocumentPreview"));
+                            Guid voucher = db.GetTable<tblDocument_Rel_ExhibitorContractClearing>().Select(r => r.tblDocumentArticle.DocumentID).Distinct().Single();
+                            UserSettings.ShowMessageOnSubsystemDelete = true;
+                            // Kept: the user agrees to the delete, not to the voucher's.
+                            Assert.Contains(new ErrorCode(EnumErrorCode.ContractClearingHasDocumentCanNotDelete).ToString(),
+                                VoucherTests.Answer(DialogResult.Yes, () => Click(clearings, "btnDelete"), DialogResult.No));
+                            Assert.Equal((1, 1), Kept(voucher));
+                            VoucherTests.Answer(DialogResult.Yes, () => Click(clearings, "btnDelete"));
+                            Assert.Equal((0, 0), Kept(voucher));
+                        }, () => Click(contracts, "btnClearing"));
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblExhibitorContract WHERE ID = {0}", contract);
+                }
+        }
+
+        /// <summary>
         /// The bills of lading's report (FrmBillReport, from its menu id) lists the bill of a sale invoice, saved from the simple
         /// sale screen, with the invoice's customer, product and amount beside the bill's driver and fare (the bill's own screen
         /// is among the missing ones: its bill is put in as that screen saves one).

@@ -86,10 +86,10 @@ namespace AccountingSystemUI.Tests
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>
-        /// Runs the action, answering each message box it shows with the answer; returns the boxes' captions and texts, one a
-        /// line (empty: none).
+        /// Runs the action, answering each message box it shows with the answer (the boxes after the first with later, when
+        /// given); returns the boxes' captions and texts, one a line (empty: none).
         /// </summary>
-        internal static string Answer(DialogResult answer, Action action)
+        internal static string Answer(DialogResult answer, Action action, DialogResult? later = null)
         {
             var shown = new List<string>();
             using (var timer = new Timer { Interval = 50 })
@@ -100,7 +100,7 @@ namespace AccountingSystemUI.Tests
                     if (box == null)
                         return;
                     shown.Add(box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.DialogResult = answer;
+                    box.DialogResult = shown.Count > 1 ? later ?? answer : answer;
                 };
                 timer.Start();
                 action();
