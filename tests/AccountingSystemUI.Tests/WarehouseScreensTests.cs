@@ -188,6 +188,41 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// The product list (FrmProductSelector, from its menu id): a part of the pen's barcode typed into the barcode box, Enter
+        /// lists the pen alone (the product whose barcode holds it); the book's whole barcode lists the book.
+        /// </summary>
+        [Fact]
+        public void APartOfABarcodeListsTheProductsWhoseBarcodeHoldsIt()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET BarCode = CASE WHEN ID = {0} THEN '6261001' ELSE '6262002' END", database.Pen.ID);
+                    // The products the selector keeps once read (the stand-in has no spGetProductFast, which reads them).
+                    FrmProductSelector.ProductList = db.tblProducts.ToList().Select(p => new BLL.AuxClasses.Warehouse.ProductDisplay(p, false)).ToList();
+                    using (var screen = screens.Open<FrmProductSelector>(main, FrmProductSelector.Id))
+                    {
+                        var box = Field<DevExpress.XtraEditors.TextEdit>(screen, "txtSearchBarcode");
+                        var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                        foreach (var (typed, listed) in new[] { ("1001", "Pen"), ("6262002", "Book") })
+                        {
+                            // Enter also opens the product editor on the focused row (a missing screen here), closed.
+                            box.Text = typed;
+                            Assert.Null(Run(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) }), onDialog: dialog => dialog.Close()));
+                            Assert.Equal(new[] { listed }, Enumerable.Range(0, view.RowCount).Select(i => ((BLL.AuxClasses.Warehouse.ProductDisplay)view.GetRow(i)).Name));
+                        }
+                    }
+                }
+                finally
+                {
+                    FrmProductSelector.ProductList = null;
+                    db.ExecuteCommand("UPDATE tblProduct SET BarCode = ''");
+                }
+        }
+
+        /// <summary>
         /// The warehouse accounts' operations in rials (FrmWareHouseCodingsRial, from its menu id): the pen's warehouse account
         /// shows the ten pens bought at 700 as its debit of the period.
         /// </summary>
