@@ -9404,6 +9404,36 @@ CREATE FUNCTION dbo."spGetProductPrices"("productId" uuid)
 RETURNS TABLE ("SalePrice" bigint, "WholeSalePrice" bigint, "BuyPrice" bigint, "CostPrice" bigint, "ConsumerPrice" bigint, "factorDate" int)
 LANGUAGE sql STABLE AS $$
   SELECT p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", NULL::int FROM dbo."tblProduct" p WHERE p."ID" = $1 $$;
+-- The products' list of the selector and of the product searches (ProductService.GetProductFast, SearchByFullProductCode2,
+-- SearchByProductIds): each product with its unit, level, group, booth and stock (what entered less what left, in every
+-- warehouse); the active, child and group flags filter when given, and a product of a wage type is listed only with
+-- showWages. No table limits the products by user: userId is not read; no column holds the discount, margin or confirmed
+-- cost: NULL.
+CREATE FUNCTION dbo."spGetProductFast"("userId" uuid, "isActive" boolean, "isChild" boolean, "groupId" uuid, "showWages" boolean)
+RETURNS TABLE ("ID" uuid, "FullProductCode" citext, "BarCode" citext, "NumberOfTechnical" citext, "Name" citext,
+  "MeasurementUnitOfProductID" uuid, "MeasurmentName" citext, "BasePrice" bigint, "SalePrice" bigint, "WholeSalePrice" bigint,
+  "BuyPrice" bigint, "CostPrice" bigint, "ConsumerPrice" bigint, "tblProductGroupOutOfLevelID" uuid, "ProductGroupName" citext,
+  "ParentID" uuid, "ProductLevelName" citext, "ProductLevelNumber" int, "ProductLevelID" uuid, "ExhibitionName" citext,
+  "IsChild" boolean, "IsActive" boolean, "Taxable" boolean, "Description" citext, "SaleConfCost" bigint, "Takhfif" numeric,
+  "HashieSood" numeric, "ExhibitionID" uuid, "UseParameterA" boolean, "UseParameterB" boolean, "UseParameterC" boolean,
+  "UseParameterD" boolean, "UseParameterE" boolean, "CostCenterAlwaysBeQuestions" boolean, "Inventory" numeric,
+  "HasProductIndex" boolean, "ProductTaxId" bigint)
+LANGUAGE sql STABLE AS $$
+  SELECT p."ID", p."FullProductCode", p."BarCode", p."NumberOfTechnical", p."Name", p."MeasurementUnitOfProductID", u."Name",
+    p."BasePrice", p."SalePrice", p."WholeSalePrice", p."BuyPrice", p."CostPrice", p."ConsumerPrice", p."tblProductGroupOutOfLevelID",
+    g."Name", p."ParentID", l."Name", l."LevelNumber", p."ProductLevelID", e."Name", p."IsChild", p."IsActive", p."Taxable",
+    p."Description", NULL::bigint, NULL::numeric, NULL::numeric, p."ExhibitionID", p."UseParameterA", p."UseParameterB",
+    p."UseParameterC", p."UseParameterD", p."UseParameterE", p."CostCenterAlwaysBeQuestions", COALESCE(s."Stock", 0),
+    p."HasProductIndex", p."ProductTaxId"
+  FROM dbo."tblProduct" p
+  JOIN dbo."tblProductLevel" l ON l."ID" = p."ProductLevelID"
+  LEFT JOIN dbo."tblMeasurementUnitOfProduct" u ON u."ID" = p."MeasurementUnitOfProductID"
+  LEFT JOIN dbo."tblProductGroupOutOfLevel" g ON g."ID" = p."tblProductGroupOutOfLevelID"
+  LEFT JOIN dbo."tblExhibition" e ON e."ID" = p."ExhibitionID"
+  LEFT JOIN (SELECT m."ProductID", sum(m."Enter") - sum(m."Leave") AS "Stock" FROM dbo."FnProductMoves"() m GROUP BY m."ProductID") s
+    ON s."ProductID" = p."ID"
+  WHERE ($2 IS NULL OR p."IsActive" = $2) AND ($3 IS NULL OR p."IsChild" = $3) AND ($4 IS NULL OR p."tblProductGroupOutOfLevelID" = $4)
+    AND (COALESCE($5, false) OR p."WageTypeID" IS NULL) $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
 -- Issue 18, continued: the production and consumption report (FrmReportProductProductionWithConsumption, through

@@ -199,8 +199,7 @@ namespace AccountingSystemUI.Tests
                 try
                 {
                     db.ExecuteCommand("UPDATE tblProduct SET BarCode = CASE WHEN ID = {0} THEN '6261001' ELSE '6262002' END", database.Pen.ID);
-                    // The products the selector keeps once read (the stand-in has no spGetProductFast, which reads them).
-                    FrmProductSelector.ProductList = db.tblProducts.ToList().Select(p => new BLL.AuxClasses.Warehouse.ProductDisplay(p, false)).ToList();
+                    FrmProductSelector.ProductList = null; // the products the selector keeps once read: read again, with their barcodes
                     using (var screen = screens.Open<FrmProductSelector>(main, FrmProductSelector.Id))
                     {
                         var box = Field<DevExpress.XtraEditors.TextEdit>(screen, "txtSearchBarcode");
