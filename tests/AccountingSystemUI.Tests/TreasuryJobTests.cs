@@ -126,10 +126,11 @@ namespace AccountingSystemUI.Tests
 
         /// <summary>
         /// Invoices the reception chosen on the reception screen (of the given number) in its invoice screen: a row of two pens
-        /// at 1500 from the store (the row given to change first, as the user picks its other cells), saved not settled, the
-        /// remainder on the customer's credit once the user agrees; returns the save's message.
+        /// at 1500 from the store (the row given to change first, as the user picks its other cells), settled by settle if given,
+        /// saved, any remainder on the customer's credit once the user agrees; returns the save's message.
         /// </summary>
-        internal static string Invoice(Form screen, string number, SaleCompany database, Action<ReceptionFactorDisplayArticle> change = null)
+        internal static string Invoice(Form screen, string number, SaleCompany database, Action<ReceptionFactorDisplayArticle> change = null,
+            Action<Form> settle = null)
         {
             string message = null;
             WithDialog<Receiption.FrmReceptionFactor>(invoice =>
@@ -143,8 +144,11 @@ namespace AccountingSystemUI.Tests
                 grid.CurrentRowItem.WarehouseId = database.Store.ID;
                 change?.Invoke(grid.CurrentRowItem);
                 grid.CalculateRowParametersAndTotalPrice(grid.CurrentRowItem);
-                // Not settled, the remainder goes on the customer's credit once the user agrees.
+                settle?.Invoke(invoice);
+                // Any remainder goes on the customer's credit once the user agrees.
                 message = Answer(DialogResult.Yes, () => Click(invoice, "btnEdit"));
+                // A refused save leaves the invoice open: it is closed without asking.
+                invoice.AskOnExit = false;
             }, () => Click(screen, "btnShowFactor"));
             return message;
         }
@@ -173,6 +177,58 @@ namespace AccountingSystemUI.Tests
                     Assert.Equal(new[] { (database.Pen.ID, 2m) }, factor.tblSaleFactorArticles.Select(a => (a.ProductID, a.OrderQuantity)));
                     var row = Assert.Single((List<BLL.CustomClass.ReceiptionViewModel>)Field<RALRIBEX.DevComponent.HGrid>(screen, "hGrid1").DataSource);
                     Assert.Equal(factor.FactorIndex, row.FactorIndex);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A reception invoice settled with rounding up (RoundToUp, RoundAmount 1000): two pens at 1250, settled in its settlement
+        /// dialog (F4, FrmClearingReceptionFactor) with 3000 on credit, are saved with the write-off of -500 on the rounding account
+        /// (FixedCodingForRound), and the invoice's voucher rows (NewSaleFactor.ConvertToDocumentArticles, the voucher makers')
+        /// debit the buyer and credit that account with the 500.
+        /// </summary>
+        [Fact]
+        public void AReceptionInvoiceRoundedUpKeepsItsWriteOffAndPostsIt()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                var old = (UserSettings.UseProductBuyerAutomaticCoding, UserSettings.ProductBuyerFixCodingForProductBuyer, UserSettings.CodingForProductBuyer,
+                    UserSettings.RoundToUp, UserSettings.RoundAmount, UserSettings.FixedCodingForRound, UserSettings.CodingForSale);
+                try
+                {
+                    // The pens are sold to the bank's account (any account will do).
+                    (UserSettings.UseProductBuyerAutomaticCoding, UserSettings.ProductBuyerFixCodingForProductBuyer, UserSettings.CodingForProductBuyer,
+                        UserSettings.RoundToUp, UserSettings.RoundAmount, UserSettings.FixedCodingForRound, UserSettings.CodingForSale) =
+                        (true, true, customerCoding, true, 1000, collectingCoding, bankCoding);
+                    using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
+                    {
+                        // Only the receptions not invoiced: the new one.
+                        Field<DevExpress.XtraEditors.CheckEdit>(screen, "chbShowOnlyWithoutFactor").Checked = true;
+                        var reception = NewReception(screen, "R-10");
+                        Assert.Null(Invoice(screen, "R-10", database, row => row.Fee = 1250, invoice => WithDialog<SaleFactor.Clearing.FrmClearingReceptionFactor>(dialog =>
+                        {
+                            Field<Control>(dialog, "txtCreadit").Text = "3000";
+                            Click(dialog, "btnSave");
+                        }, () => typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(invoice, new object[] { new Message(), Keys.F4 }))));
+
+                        tblSaleFactor factor = DB.DataBase.tblSaleFactors.Single(f => f.ReceiptionID == reception.ID);
+                        Assert.Equal((-500L, (Guid?)collectingCoding, 3000L), (factor.IgnorePrice, factor.CodingForIgnorePriceID, factor.Creadit));
+                        // No complimentary, delivery or guarantee rows: their accounts are not needed.
+                        var rows = NewSaleFactor.ConvertToDocumentArticles(factor, Guid.NewGuid(), out var errors, null, null, null, null, null, null, null, null, null, null, null);
+                        Assert.Empty(errors);
+                        Assert.Equal(new[] { (customerCoding, 2500L, 0L), (bankCoding, 0L, 2500L), (customerCoding, 500L, 0L), (collectingCoding, 0L, 500L) },
+                            rows.Select(a => (a.CodingID, a.Bed, a.Bes)));
+                    }
+                }
+                finally
+                {
+                    (UserSettings.UseProductBuyerAutomaticCoding, UserSettings.ProductBuyerFixCodingForProductBuyer, UserSettings.CodingForProductBuyer,
+                        UserSettings.RoundToUp, UserSettings.RoundAmount, UserSettings.FixedCodingForRound, UserSettings.CodingForSale) = old;
+                    // The reception and its invoice go, as ACarReceptionIsInvoiced lists the one reception it makes.
+                    DB.DataBase.ExecuteCommand("DELETE FROM tblSaleFactorArticle WHERE SaleFactorID IN (SELECT ID FROM tblSaleFactor WHERE ReceiptionID IN " +
+                        "(SELECT ID FROM tblReceiption WHERE ReceiptionNumber = {0})); DELETE FROM tblSaleFactor WHERE ReceiptionID IN " +
+                        "(SELECT ID FROM tblReceiption WHERE ReceiptionNumber = {0}); DELETE FROM tblReceiption WHERE ReceiptionNumber = {0}", "R-10");
                 }
             }
         }
