@@ -870,14 +870,17 @@ namespace BLL
                     Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, codingId.Value, null, firstArticle, amount, $"{title} {name}");
             }
 
-            // A rounded-down write-off is debited to its account and credited to the buyer; a rounded-up one (negative) is
-            // owed by the buyer, so the two sides swap.
-            if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice > 0 && !errors.Any())
-                Pair(inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID, buyerCodingId.Value, inp.CostCenterForProductBuyerID,
-                    firstArticle, inp.IgnorePrice, $"{title} تخفیف");
-            else if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice < 0 && !errors.Any())
-                Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID,
-                    firstArticle, inp.IgnorePrice, $"{title} تخفیف");
+            if (inp.CodingForIgnorePriceID != null && inp.IgnorePrice != 0 && !errors.Any())
+            {
+                // A rounded-down write-off is debited to its account and credited to the buyer; a rounded-up one (negative) is
+                // owed by the buyer, so the two sides swap.
+                if (inp.IgnorePrice > 0)
+                    Pair(inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID, buyerCodingId.Value, inp.CostCenterForProductBuyerID,
+                        firstArticle, inp.IgnorePrice, $"{title} تخفیف");
+                else
+                    Pair(buyerCodingId.Value, inp.CostCenterForProductBuyerID, inp.CodingForIgnorePriceID.Value, inp.CostCenterForIgnorePriceID,
+                        firstArticle, inp.IgnorePrice, $"{title} تخفیف");
+            }
 
             if (errors.Any())
                 return new List<DocumentArticleForConvert>();
