@@ -269,24 +269,34 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// Puts in (to be submitted) an exhibitor, a person, with a booth and the contract of the given id and days for the booth's
+        /// rent of 500,000; returns the person's id.
+        /// </summary>
+        private static Guid InsertContract(BLL.DataBase.DataBaseDataContext db, Guid contract, int fromDate, int toDate)
+        {
+            Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid();
+            db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), FirstName = "Sara",
+                LastName = "Amini", IsActive = true });
+            db.tblExhibitors.InsertOnSubmit(new tblExhibitor { ID = exhibitor, PersonID = person, IsActive = true });
+            db.tblExhibitions.InsertOnSubmit(new tblExhibition { ID = booth, Name = "غرفه ۲", ExhibitionGroupID = Guid.NewGuid(), ExhibitorID = exhibitor,
+                IsActive = true });
+            db.tblExhibitorContracts.InsertOnSubmit(new tblExhibitorContract { ID = contract, ExhibitorID = exhibitor, ExhibitonID = booth,
+                FromDate = fromDate, ToDate = toDate, IsValueMode = true, ToValue = 1000000, Benefit = 10, RentValue = 500000, Description = "" });
+            return person;
+        }
+
+        /// <summary>
         /// A clearing of an exhibitor's contract whose total rent is typed with a decimal part is refused with a message, and
         /// nothing is saved.
         /// </summary>
         [Fact]
         public void AClearingsRentWithADecimalPartIsRefused()
         {
-            Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid(), contract = Guid.NewGuid();
+            Guid contract = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                 try
                 {
-                    db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), FirstName = "Sara",
-                        LastName = "Amini", IsActive = true });
-                    db.tblExhibitors.InsertOnSubmit(new tblExhibitor { ID = exhibitor, PersonID = person, IsActive = true });
-                    db.tblExhibitions.InsertOnSubmit(new tblExhibition { ID = booth, Name = "غرفه ۲", ExhibitionGroupID = Guid.NewGuid(), ExhibitorID = exhibitor,
-                        IsActive = true });
-                    db.tblExhibitorContracts.InsertOnSubmit(new tblExhibitorContract { ID = contract, ExhibitorID = exhibitor, ExhibitonID = booth,
-                        FromDate = CommonMethods.CurrentFinancialYear.StartDate, ToDate = CommonMethods.CurrentFinancialYear.EndDate, IsValueMode = true,
-                        ToValue = 1000000, Benefit = 10, RentValue = 500000, Description = "" });
+                    InsertContract(db, contract, CommonMethods.CurrentFinancialYear.StartDate, CommonMethods.CurrentFinancialYear.EndDate);
                     db.SubmitChanges();
                     using (FrmMain main = treasury.SignedIn())
                     using (var contracts = Open<ExhibitorContracts.FrmExhibitorContracts>(main, ExhibitorContracts.FrmExhibitorContracts.Id))
@@ -312,21 +322,14 @@ namespace AccountingSystemUI.Tests
         [Fact]
         public void AClearingWhoseVoucherIsKeptIsNotDeleted()
         {
-            Guid person = Guid.NewGuid(), exhibitor = Guid.NewGuid(), booth = Guid.NewGuid(), contract = Guid.NewGuid();
+            Guid contract = Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                 try
                 {
-                    db.tblPersons.InsertOnSubmit(new tblPerson { ID = person, PersonGroupID = Guid.NewGuid(), GenderID = Guid.NewGuid(), FirstName = "Nima",
-                        LastName = "Saberi", IsActive = true });
+                    Guid person = InsertContract(db, contract, 14050101, 14051229);
                     // The exhibitor's two accounts, to which its clearing's voucher posts.
                     db.tblCoding_Rel_Persons.InsertAllOnSubmit(new[] { 0, 1 }.Select(type => new tblCoding_Rel_Person { ID = Guid.NewGuid(), PersonID = person,
                         CodingID = type == 0 ? bankCoding : customerCoding, CodeTypeID = type }));
-                    db.tblExhibitors.InsertOnSubmit(new tblExhibitor { ID = exhibitor, PersonID = person, IsActive = true });
-                    db.tblExhibitions.InsertOnSubmit(new tblExhibition { ID = booth, Name = "غرفه ۳", ExhibitionGroupID = Guid.NewGuid(), ExhibitorID = exhibitor,
-                        IsActive = true });
-                    db.tblExhibitorContracts.InsertOnSubmit(new tblExhibitorContract { ID = contract, ExhibitorID = exhibitor, ExhibitonID = booth,
-                        FromDate = 14050101, ToDate = 14051229, IsValueMode = true,
-                        ToValue = 1000000, Benefit = 10, RentValue = 500000, Description = "" });
                     db.SubmitChanges();
                     (int, int) Kept(Guid voucher) => (db.tblExhibitorContractClearings.Count(c => c.ExibitorContractID == contract), db.tblDocuments.Count(d => d.ID == voucher));
                     using (FrmMain main = treasury.SignedIn())
