@@ -96,13 +96,13 @@ namespace AccountingSystemUI.GiftCard
             if (IsLocked())
                 return;
 
-            // The lock is held for the whole modal dialog and released only after the grid is
-            // refilled.
+            // The lock is held for the whole modal dialog and released before the grid is
+            // refilled, while the edited row is still focused.
             LockIt();
             var editform = new FrmGiftCardInsertOrUpdate(CurrentRow.TblGiftCardHeader).ShowDialog(this);
 
-            FillGrid();
             UnLockIt();
+            FillGrid();
         }
 
         private bool OnDeleteQuestionAction(string relationName)
@@ -157,8 +157,8 @@ namespace AccountingSystemUI.GiftCard
 
             LockIt();
             var remove = new FrmGiftCardAllocation(CurrentRow.TblGiftCardHeader).ShowDialog(this);
-            FillGrid();
             UnLockIt();
+            FillGrid();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
@@ -335,7 +335,7 @@ namespace AccountingSystemUI.GiftCard
         public void LockIt()
         {
             // Lock failures are only shown. The caller continues and opens the dialog anyway.
-            var errors = SubSystemInUse.Lock(CurrentRow.TblGiftCardHeader.ID, CommonMethods.LogedInUser, SubSystemType.Products, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentRow.Name, CurrentRow.Description, SubSystemType.GiftCard));
+            var errors = SubSystemInUse.Lock(CurrentRow.TblGiftCardHeader.ID, CommonMethods.LogedInUser, SubSystemType.GiftCard, BLLCommon.CreateDescriptionForLock(CommonMethods.LogedInUser, CurrentRow.Name, CurrentRow.Description, SubSystemType.GiftCard));
             if (errors.Count > 0)
             {
                 var q = Messages.Show.Error(errors, Messages.OperationType.Update);
@@ -344,8 +344,7 @@ namespace AccountingSystemUI.GiftCard
 
         public void UnLockIt()
         {
-            // Null-safe because the focused row may be gone after FillGrid. With no row, nothing
-            // is unlocked.
+            // Null-safe: with no focused row, nothing is unlocked.
             Guid? id = CurrentRow?.TblGiftCardHeader?.ID;
             if (!id.HasValue)
                 return;
