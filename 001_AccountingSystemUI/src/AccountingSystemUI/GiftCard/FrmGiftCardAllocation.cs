@@ -248,6 +248,7 @@ namespace AccountingSystemUI.GiftCard
             {
                 btnNew.Enabled = false;
                 AskOnExit = false;
+                _removedRows.Clear();
                 // After a successful save the header is read again, so the IDs and the New/Edited
                 // state match the server. Then the grid goes back to read-only.
                 _tblGiftCardHeader = BLL.GiftCard.GetGiftCardHeaderById(_tblGiftCardHeader.ID);
