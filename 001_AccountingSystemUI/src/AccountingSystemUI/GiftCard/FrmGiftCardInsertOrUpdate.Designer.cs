@@ -781,14 +781,14 @@ namespace AccountingSystemUI.GiftCard
             // 
             this.clmFromNumber.AppearanceCell.Options.UseTextOptions = true;
             this.clmFromNumber.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
-            this.clmFromNumber.Caption = "تا شماره (کاتب)";
+            this.clmFromNumber.Caption = "از شماره (کاتب)";
             this.clmFromNumber.ColumnEdit = this.repositoryItemTextEditNumber;
-            this.clmFromNumber.FieldName = "ToNumber";
+            this.clmFromNumber.FieldName = "FromNumber";
             this.clmFromNumber.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmFromNumber.Name = "clmFromNumber";
             this.clmFromNumber.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.clmFromNumber.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Min, "ToNumber", AccountingSystemUI.ResourceDictionary.Words.MinFormatString)});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Min, "FromNumber", AccountingSystemUI.ResourceDictionary.Words.MinFormatString)});
             this.clmFromNumber.Visible = true;
             this.clmFromNumber.VisibleIndex = 3;
             // 
@@ -804,14 +804,14 @@ namespace AccountingSystemUI.GiftCard
             // 
             this.clmToNumber.AppearanceCell.Options.UseTextOptions = true;
             this.clmToNumber.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
-            this.clmToNumber.Caption = "از شماره (کاتب)";
+            this.clmToNumber.Caption = "تا شماره (کاتب)";
             this.clmToNumber.ColumnEdit = this.repositoryItemTextEditNumber;
-            this.clmToNumber.FieldName = "FromNumber";
+            this.clmToNumber.FieldName = "ToNumber";
             this.clmToNumber.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmToNumber.Name = "clmToNumber";
             this.clmToNumber.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.clmToNumber.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Max, "FromNumber", AccountingSystemUI.ResourceDictionary.Words.MaxFormatString)});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Max, "ToNumber", AccountingSystemUI.ResourceDictionary.Words.MaxFormatString)});
             this.clmToNumber.Visible = true;
             this.clmToNumber.VisibleIndex = 4;
             // 
