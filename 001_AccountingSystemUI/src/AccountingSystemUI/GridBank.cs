@@ -622,7 +622,7 @@ namespace AccountingSystemUI
             {
                 case "BankName":
                     var bank = bankName.SelectedItem as tblBank;
-                    if (bank.ID != Guid.Empty)
+                    if (bank != null && bank.ID != Guid.Empty)
                     {
                         row.Bank = bank;
                         e.Value = row.BankName;
