@@ -53,11 +53,11 @@ namespace AccountingSystemUI
                 if (TbChequePaymentArticle.tblChequePaymentsOperationArticles.Count == 0) return null;
 
                 // Takes the debit coding from the operation article flagged IsLastOperation. If
-                // none is flagged, FirstOrDefault yields null and reading tblCodingBes throws, so
+                // none is flagged, FirstOrDefault yields null and reading tblCodingBed throws, so
                 // at least one flagged article is required once any exist.
                 return _tbBedCoding =
                     TbChequePaymentArticle.tblChequePaymentsOperationArticles.Where(q => q.IsLastOperation)
-                        .FirstOrDefault().tblCodingBes;
+                        .FirstOrDefault().tblCodingBed;
 
             }
         }
