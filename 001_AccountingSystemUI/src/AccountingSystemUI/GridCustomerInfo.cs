@@ -269,9 +269,9 @@ namespace AccountingSystemUI
                             BuyerTypeStr = "عمده";
                             break;
                         case EnumList.BuyerType.خرده:
-                            // This case assigns the same label as the individual person type, not
-                            // the case name.
-                            BuyerTypeStr = "حقیقی";
+                            // This case assigns the case name as the label, like the other
+                            // cases.
+                            BuyerTypeStr = "خرده";
                             break;
                         case EnumList.BuyerType.مارکتی:
                             BuyerTypeStr = "مارکتی";
