@@ -80,13 +80,14 @@ namespace AccountingSystemUI {
 			get => articleType;
 			set {
 				// A new type only when the ID changes, so setting the same type again keeps the
-				// user's settings. A null value passes this check but then throws on
-				// articleType.ID.
+				// user's settings. A null value clears the type and its settings.
 				if(value == null || articleType == null || articleType.ID != value.ID) {
 					articleType = value;
 					// A new type always gets a fresh, empty settings object; values from the old
 					// type are lost.
-					if(articleType.ID == BLL.BLLCommon.DynamicReportSettingArticleType.Coding) {
+					if(articleType == null) {
+						Settings = null;
+					} else if(articleType.ID == BLL.BLLCommon.DynamicReportSettingArticleType.Coding) {
 						Settings = new DynamicReportCodingSetting();
 					} else if(articleType.ID == BLL.BLLCommon.DynamicReportSettingArticleType.Parameters) {
 						Settings = new DynamicReportParameterSetting();
