@@ -81,6 +81,9 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 
         private async void BtnImportReceptions_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
+            CommonMethods.ShowMessage("ادامه می دهید؟",
+                MessageBoxButtons.YesNo);
+
             // The import runs only when the stored MessageBoxResult is Yes.
             if (CommonMethods.MessageBoxResult == DialogResult.Yes)
             {
