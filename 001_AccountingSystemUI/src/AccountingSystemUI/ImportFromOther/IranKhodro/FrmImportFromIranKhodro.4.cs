@@ -69,8 +69,10 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
                 var wageFranchise = productService.FirstOrDefaultAsNoTracking(p => p.ID == UserSettings.IranKhodroWageFranchiseID);
 
                 // The nullable settings are read with .Value and throw if unset. This happens only
-                // after a successful login and validation, and the buttons would then stay
-                // disabled.
+                // after a successful login and validation, and the error is then shown and the
+                // buttons are enabled again.
+                try
+                {
                 var errorCodes = await iranKhodroService.ImportReceptionAsync(
                     false, "", CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, UserSettings.IranKhodroAgencyCode, pdtStartDate.Value.Year, pdtStartDate.Value.ToShortDateString('/'), pdtEndDate.Value.ToShortDateString('/'), piece, wage, pieceFranchise, wageFranchise, UserSettings.WarehouseID.Value,
                     UserSettings.IranKhodroCapacityTypeGuaranteeID.Value, UserSettings.IranKhodroCapacityTypeFreeID.Value,
@@ -101,6 +103,12 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
                 // processed.
                 Messages.Show.Error(errorCodes, OperationType.Insert);
                 ChangeButtonsEnableState(true);
+                }
+                catch (Exception ex)
+                {
+                    Messages.Show.Error(ex.Message, Text, (Control)null);
+                    ChangeButtonsEnableState(true);
+                }
             }
         }
 
