@@ -54,7 +54,7 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadak
                 targetSavePath = null;
             }
             var firefoxService = FirefoxDriverService.CreateDefaultService(Resource.CommonDirctoryPath.ApplicationDirectory);
-            firefoxService.FirefoxBinaryPath =  Resource.CommonDirctoryPath.ApplicationDirectory + "\\geckodriver.exe";
+            firefoxService.FirefoxBinaryPath = FireFoxPath;
             var firefoxProfile = new FirefoxProfile();
             //FirefoxOptions
             FirefoxOptions firefoxOptions = new FirefoxOptions();
