@@ -124,11 +124,12 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
             ChangeButtonsEnableState(false);
 
             // The three checks run in order: supplier coding, then warehouse, then default
-            // product. Each failure shows one message and re-enables the button. These error
-            // branches never close the wait form opened above, so it stays visible after the
-            // message.
+            // product. Each failure closes the wait form opened above, shows one message and
+            // re-enables the button.
             if (UserSettings.CodingForProductSupplier == null || Coding.SingleOrDefault(x => x.ID == UserSettings.CodingForProductSupplier) == null)
             {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 Messages.Show.Error("لطفا در تنظیمات تب وارد کردن از سایت فروشگاه ، گزینه کدگذاری کالا مشخص شده باشد و معتبر باشد", "خطا!");
                 ChangeButtonsEnableState(true);
             }
@@ -136,6 +137,8 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
             {
                 if (UserSettings.WarehouseID == null || WareHouse.SingleOrDefault(x => x.ID == UserSettings.WarehouseID) == null)
                 {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     var messageType = Messages.Show.Error("لطفا در تنظیمات تب وارد کردن از سایت فروشگاه ، گزینه انبار مشخص شده باشد و معتبر باشد", "خطا!");
                     ChangeButtonsEnableState(true);
                 }
@@ -144,6 +147,8 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
                     var product = ProductService.FirstOrDefault(x => x.ID == UserSettings.SaipaYadakEshopPieceID);
                     if (product == null)
                     {
+                        if (splashScreenManager1.IsSplashFormVisible)
+                            splashScreenManager1.CloseWaitForm();
                         Messages.Show.Error("لطفا در تنظیمات تب وارد کردن از سایت فروشگاه ، گزینه کالای عدد صحیح را مشخص کنید", "خطا!");
                         ChangeButtonsEnableState(true);
                     }
