@@ -26,7 +26,7 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
                 {
                     using (WebClient webClient = new WebClient())
                     {
-                        webClient.DownloadFile("http://updates.example:8003/Update/2.30.3335.rar", "2.30.3335.rar");
+                        webClient.DownloadFile("http://updates.example:8003/Update/2.30.3335.rar", url);
                     }
                 }
 
@@ -42,7 +42,7 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
                 string destinationDirectory2 = CommonDirctoryPath.ApplicationDirectory;
                 using (WebClient webClient = new WebClient())
                 {
-                    webClient.DownloadFile("http://updates.example:8003/Update/Driver.rar", "Driver.rar");
+                    webClient.DownloadFile("http://updates.example:8003/Update/Driver.rar", url2);
                 }
 
                 bool result = ResourceCommonMethods.DeCompressFolder(url2, destinationDirectory2);
@@ -114,7 +114,7 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
             Driver.NavigateToUrl($"https://ym.saipamarket.ir/admin/factors/finalize/list");
             Driver.SetAttributeById("from_date", "value", fromDate.ToString());
             Driver.SetAttributeById("to_date", "value", toDate.ToString());
-            var btnf = Driver.FindElementByCssSelector("filter-bnt");
+            var btnf = Driver.FindElementByCssSelector(".filter-bnt");
             btnf.Click();
             var order = Driver.FindElementByCssSelector(".sort_by");
             order.Click();
@@ -234,6 +234,7 @@ namespace AccountingSystemUI.ImportFromOther.SaipaYadakEshop
                 {
                     Driver.SetValueByName("username", username);
                     Driver.SetValueByName("password", password);
+                    Driver.FindElement(By.Name("password")).SendKeys(Keys.Enter);
                     return true;
                 }
                 catch (Exception)
