@@ -147,6 +147,7 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             this.clmParentName.AppearanceCell.Options.UseTextOptions = true;
             this.clmParentName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmParentName.Caption = "نام محصول والد";
+            this.clmParentName.FieldName = "ParentName";
             this.clmParentName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmParentName.Name = "clmParentName";
             this.clmParentName.OptionsColumn.AllowEdit = false;
