@@ -331,8 +331,9 @@ namespace AccountingSystemUI.ImportProduct
             }
 
             // The confirmed-order picker is visible only when unused order confirmations were
-            // found above.
-            btnSelectConfirmedOrderArticle.Visible = HasProductOrderConfirmation;
+            // found above, and never for a return of own production, which the type setter hid.
+            btnSelectConfirmedOrderArticle.Visible = HasProductOrderConfirmation &&
+                                                     ImportProductType != ImportProductType.RelatedToItSelfReturn;
         }
 
         /// <summary>
