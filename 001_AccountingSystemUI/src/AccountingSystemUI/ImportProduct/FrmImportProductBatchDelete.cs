@@ -122,8 +122,8 @@ namespace AccountingSystemUI.ImportProduct
 
         /// <summary>
         /// Deletes every selected receipt in one call. The form stays disabled while awaiting so it
-        /// cannot be clicked again or refiltered mid-delete. Afterwards the rows are dropped
-        /// locally by the ids that were sent, without reloading from the database.
+        /// cannot be clicked again or refiltered mid-delete. Afterwards the grid is reloaded from
+        /// the database, so receipts that could not be deleted stay listed, and the errors are shown.
         /// </summary>
         private async void btnDelete_Click(object sender, EventArgs e)
         {
@@ -148,12 +148,13 @@ namespace AccountingSystemUI.ImportProduct
             var errors = await ValueReceipt.BatchDelete(valueReceiptIds, ImportProductType.GetValueOrDefault(),
                 CommonMethods.LogedInUser, CommonMethods.CurrentFinancialYear);
             var count = _dataSource.RemoveAll(p => valueReceiptIds.Contains(p.Id));
-            gridView1.RefreshData();
+            FillGrid();
             Enabled = true;
             // The wait form is closed only if it is still showing, which matches the conditional
             // show above.
             if (splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.CloseWaitForm();
+            Messages.Show.Error(errors, Messages.OperationType.Delete);
         }
 
         private void FrmImportProductBatchDelete_FormClosing(object sender, FormClosingEventArgs e)
