@@ -209,13 +209,13 @@ namespace AccountingSystemUI.ImportProduct
             get { return TblValueReceiptArticle.Amount2; }
             set
             {
-                // Changing the second quantity does not recalculate Fee2, so Fee2 keeps the value
-                // from the last main-side change.
+                // Changing the second quantity recalculates Fee2 after the change is reported.
                 if (TblValueReceiptArticle.Amount2 != value)
                 {
                     var existValue = TblValueReceiptArticle.Amount2;
                     TblValueReceiptArticle.Amount2 = value;
                     OnPropertyChanged(value, existValue);
+                    var calculatedValue = CalculateCustomPrice();
                 }
             }
         }
