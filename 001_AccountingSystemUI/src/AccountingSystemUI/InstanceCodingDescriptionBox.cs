@@ -91,7 +91,7 @@ namespace AccountingSystemUI
             // Detaches from the previous box first, so text changes there no longer start lookups.
             set
             {
-                if (defaultMaskedTextBox != null)
+                if (defaultMaskedTextBox != null && !ReferenceEquals(defaultMaskedTextBox, value))
                 {
                     defaultMaskedTextBox.TextChanged -= new System.EventHandler(this.defaultMaskedTextBox_TextChanged);
                 }
@@ -194,21 +194,21 @@ namespace AccountingSystemUI
                     // The normalised text is passed in an object array because Process reads
                     // element 0.
                     System.Threading.Thread t = new System.Threading.Thread(Process);
-                    t.Start(new object[] { CommonMethods.NormalizeEx(defaultMaskedTextBox.Text, ' ') });
                     lastThrad = t;
+                    t.Start(new object[] { CommonMethods.NormalizeEx(defaultMaskedTextBox.Text, ' ') });
                 }
                 else
                 {
                     System.Threading.Thread t = new System.Threading.Thread(Process);
-                    t.Start(new object[] { CommonMethods.NormalizeEx(defaultMaskedTextBox.Text, ' ') });
                     lastThrad = t;
+                    t.Start(new object[] { CommonMethods.NormalizeEx(defaultMaskedTextBox.Text, ' ') });
                 }
             }
             else
             {
                 System.Threading.Thread t = new System.Threading.Thread(Process);
-                t.Start(new object[] { CommonMethods.NormalizeEx(defaultMaskedTextBox.Text, ' ') });
                 lastThrad = t;
+                t.Start(new object[] { CommonMethods.NormalizeEx(defaultMaskedTextBox.Text, ' ') });
             }
         }
 
@@ -232,6 +232,11 @@ namespace AccountingSystemUI
         public void Cls()
         {
             defaultMaskedTextBox.Text = "";
+        }
+
+        private bool IsCurrentLookup()
+        {
+            return ReferenceEquals(lastThrad, System.Threading.Thread.CurrentThread);
         }
 
         /// <summary>
@@ -276,7 +281,7 @@ namespace AccountingSystemUI
                         // A code with no matching record throws on purpose. The catch then shows
                         // the not-found text and clears Coding.
                         tblCoding tblCoding = BLL.Coding.FirstOrDefault(x => x.FullCodingCode == normalizeTxtCode);
-                        Coding = tblCoding;
+                        if (IsCurrentLookup()) Coding = tblCoding;
                         if (tblCoding == null)
                         {
                             throw new Exception("کد حساب وجود ندارد");
@@ -301,7 +306,7 @@ namespace AccountingSystemUI
                     catch
                     {
                         var p = Invoke(new SetValueHandler(SetText), "فاقد شماره حساب");
-                        Coding = null;
+                        if (IsCurrentLookup()) Coding = null;
                     }
                 }
                 else if (DescriptionType == DescriptionType.CostCenter)
@@ -312,7 +317,7 @@ namespace AccountingSystemUI
                         // SingleOrDefault throws if two cost centres share the full code. That
                         // also ends in the not-found text.
                         tblCostCenter tblCostCenter = CommonMethods.tblCostCenter.SingleOrDefault(q => q.FullCostCenterCode == normalizeTxtCode);
-                        CostCenter = tblCostCenter;
+                        if (IsCurrentLookup()) CostCenter = tblCostCenter;
                         if (tblCostCenter == null)
                         {
                             throw new Exception("کد حساب وجود ندارد");
@@ -333,7 +338,7 @@ namespace AccountingSystemUI
                     catch
                     {
                         var p = Invoke(new SetValueHandler(SetText), "فاقد شماره حساب");
-                        CostCenter = null;
+                        if (IsCurrentLookup()) CostCenter = null;
                     }
                 }
                 else if (DescriptionType == DescriptionType.Product)
@@ -346,7 +351,7 @@ namespace AccountingSystemUI
                         if (string.IsNullOrEmpty(normalizeTxtCode))
                             return;
                         tblProduct tblProduct = BLL.ProductService.FirstOrDefault(x => x.FullProductCode == normalizeTxtCode);
-                        Product = tblProduct;
+                        if (IsCurrentLookup()) Product = tblProduct;
                         if (tblProduct == null)
                         {
                             throw new Exception("کد حساب وجود ندارد");
@@ -376,7 +381,7 @@ namespace AccountingSystemUI
                     catch
                     {
                         var p = Invoke(new SetValueHandler(SetText), "فاقد شماره حساب");
-                        Product = null;
+                        if (IsCurrentLookup()) Product = null;
                     }
                 }
             }
@@ -384,7 +389,7 @@ namespace AccountingSystemUI
             finally
             {
                 // Runs on every path, including the early return for an empty product code.
-                IsBussy = false;
+                if (IsCurrentLookup()) IsBussy = false;
             }
         }
 
