@@ -91,9 +91,13 @@ namespace AccountingSystemUI
                     // Redraws the matching piece of the background under the text so the previous,
                     // more opaque frame is covered before drawing.
                     Rectangle r = new Rectangle(x, y, mdiClient.Width - x, (int)font.GetHeight());
-                    g.DrawImage(_bmp.Clone(r, System.Drawing.Imaging.PixelFormat.Format24bppRgb), r);
+                    r.Intersect(new Rectangle(Point.Empty, _bmp.Size));
+                    if (r.Width > 0 && r.Height > 0)
+                        using (Bitmap part = _bmp.Clone(r, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
+                            g.DrawImage(part, r);
                 }
                 g.DrawString(command, font, new SolidBrush(Color.FromArgb(opacity, System.Drawing.Color.Lime)), x, y);
+                g.Dispose();
                 // Exact zero check works because opacity falls by exactly 1 per tick from 255.
                 if (opacity == 0)
                 {
