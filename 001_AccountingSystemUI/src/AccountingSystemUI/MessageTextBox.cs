@@ -54,9 +54,10 @@ namespace AccountingSystemUI
                 // Enable is turned off around the assignment, so the TextChanged handler still
                 // updates the counter but DelayShow returns at once. Text set by code therefore
                 // never fades the popup in; only typing does.
+                bool enable = characterCalculatorPopup.Enable;
                 characterCalculatorPopup.Enable = false;
                 base.Text = value;
-                characterCalculatorPopup.Enable = true;
+                characterCalculatorPopup.Enable = enable;
             }
         }
 
@@ -585,6 +586,15 @@ namespace AccountingSystemUI
                         timer.Stop();
                     else
                         Top -= 2;
+                }
+                else
+                {
+                    // Lowers the tray back to its parked position, then stops.
+                    int parkedTop = messageTextBox.Height - Padding.Top;
+                    if (Top >= parkedTop)
+                        timer.Stop();
+                    else
+                        Top = Math.Min(Top + 2, parkedTop);
                 }
             }
 
