@@ -437,7 +437,7 @@ namespace AccountingSystemUI.Payroll
 
 
                 // بررسی اینکه این کد جزو کدهای معین نباشد
-                if (!CodingLevel.Select(c =>
+                if (codingOperationalCost != null && !CodingLevel.Select(c =>
                     c.LevelNumber == codingOperationalCost.tblCodingLevel.LevelNumber + 3,
                     CommonMethods.CurrentFinancialYear).Any())
                 {
@@ -463,7 +463,7 @@ namespace AccountingSystemUI.Payroll
 
 
                 // بررسی اینکه این کد جزو کدهای معین نباشد
-                if (!CodingLevel.Select(c =>
+                if (codingNonOperationalCost != null && !CodingLevel.Select(c =>
                     c.LevelNumber == codingNonOperationalCost.tblCodingLevel.LevelNumber + 3,
                     CommonMethods.CurrentFinancialYear).Any())
                 {
@@ -537,7 +537,7 @@ namespace AccountingSystemUI.Payroll
 
 
                 // بررسی اینکه این کد جزو کدهای معین نباشد
-                if (!CodingLevel.Select(c =>
+                if (codingOperationalCost != null && !CodingLevel.Select(c =>
                     c.LevelNumber == codingOperationalCost.tblCodingLevel.LevelNumber + 3,
                     CommonMethods.CurrentFinancialYear).Any())
                 {
@@ -562,7 +562,7 @@ namespace AccountingSystemUI.Payroll
 
 
                 // بررسی اینکه این کد جزو کدهای معین نباشد
-                if (!CodingLevel.Select(c =>
+                if (codingNonOperationalCost != null && !CodingLevel.Select(c =>
                     c.LevelNumber == codingNonOperationalCost.tblCodingLevel.LevelNumber + 3,
                     CommonMethods.CurrentFinancialYear).Any())
                 {
