@@ -246,7 +246,9 @@ namespace AccountingSystemUI.Payroll.Settlement
                 {
                     // Every settlement of the row is converted with the same DocumentId, so all
                     // their articles go into one document.
-                    documentArticleForConvert.AddRange(BLL.Payroll.Settlement.ConvertToDocumentArticles(settlement, DocumentId.Value, out errorList));
+                    List<BLL.ErrorCode> settlementErrors;
+                    documentArticleForConvert.AddRange(BLL.Payroll.Settlement.ConvertToDocumentArticles(settlement, DocumentId.Value, out settlementErrors));
+                    errorList.AddRange(settlementErrors);
                 }
 
 
