@@ -47,6 +47,7 @@ namespace AccountingSystemUI.Payroll.Workshop
                 MessagesType.Yes) return;
 
             var info = gridView1.GetFocusedRow() as auxModel;
+            if (info == null) return;
             // Reloads only when Show.Error returns NoMessages for the delete result.
             if (AccountingSystemUI.Messages.Show.Error(logic.Delete(info.ID), OperationType.Delete) ==
                 MessagesType.NoMessages)
