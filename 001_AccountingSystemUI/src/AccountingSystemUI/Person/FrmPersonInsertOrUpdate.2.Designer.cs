@@ -89,7 +89,7 @@ namespace AccountingSystemUI.Person
             this.lblEconomicCode.Size = new System.Drawing.Size(72, 26);
             this.lblEconomicCode.TabIndex = 79;
             this.lblEconomicCode.Tag = "48934";
-            this.lblEconomicCode.Text = "Of Birth";
+            this.lblEconomicCode.Text = "کد اقتصادی";
             // 
             // lblNationalId
             // 
