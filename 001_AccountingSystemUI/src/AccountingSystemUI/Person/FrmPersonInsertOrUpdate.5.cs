@@ -256,13 +256,14 @@ namespace AccountingSystemUI.Person
         {
             if (e.KeyCode == Keys.Return)
             {
+                e.SuppressKeyPress = true;
                 OpenPoliceForm();
             }
         }
 
         /// <summary>
-        /// Return is handled in both KeyDown and KeyPress; a single Return that raises both events
-        /// can open the form twice.
+        /// Return is handled in both KeyDown and KeyPress; KeyDown suppresses the key press it
+        /// handles, so a single Return opens the form once.
         /// </summary>
         private void btnPolice_KeyPress(object sender, KeyPressEventArgs e)
         {
