@@ -132,8 +132,8 @@ namespace AccountingSystemUI.Person
         }
 
         /// <summary>
-        /// Flattened copy of a report row handed to the print template; Remain is private, so only
-        /// the public members are exposed.
+        /// Flattened copy of a report row handed to the print template; all members, including
+        /// Remain, are exposed.
         /// </summary>
         private class PersonForPrint
         {
@@ -147,7 +147,7 @@ namespace AccountingSystemUI.Person
             public long Sumbed { get; set; }
             public string LastBedDate { get; set; }
             public string LastBesDate { get; set; }
-            private long? Remain { get; set; }
+            public long? Remain { get; set; }
 
             public PersonForPrint(SpSelectPersonRemainingReportResult personDisplay)
             {
