@@ -56,6 +56,8 @@ namespace AccountingSystemUI.Person
 
         private void cmbPerson_CustomDisplayText(object sender, DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs e)
         {
+            // Single-select keeps the editor's own text, which follows EditValue.
+            if (!MultiSelect) return;
             var items = GetSelectedItems();
             // Aggregate throws on an empty sequence, so an empty selection needs its own branch.
             if (!items.Any()) { e.DisplayText = ""; return; }
