@@ -33,7 +33,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     if (convert >= 0)
                     {
                         CurrentRowItem.Amount2 = convert;
-                        CurrentRowItem.Fee2 = BLL.MeasurementUnitOfProductConversion.ConvertPrice(CurrentRowItem.MeasurementId, (Guid)value, CurrentRowItem.Fee, CurrentRowItem.tblProduct?.ID);
+                        CurrentRowItem.Fee2 = BLL.MeasurementUnitOfProductConversion.ConvertPrice(CurrentRowItem.MeasurementId, CurrentRowItem.Measurement2Id.Value, CurrentRowItem.Fee, CurrentRowItem.tblProduct?.ID);
                     }
                 }
 
