@@ -136,7 +136,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     }
                     break;
                 case FactorColumnEnum.Parameters:
-                    var column = gridView1.Columns.FirstOrDefault(gridColumn => gridColumn.FieldName.StartsWith("comboColumn"));
+                    var column = gridView1.Columns.Where(gridColumn => gridColumn.FieldName.StartsWith("comboColumn")).ElementAtOrDefault(parameterIndex ?? 0);
                     if (column != null)
                     {
                         if (column.Visible && !column.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(c => c.ColumnEnum == (int)FactorColumnEnum.Parameters + parameterIndex)?.IsTabStop ?? true))
