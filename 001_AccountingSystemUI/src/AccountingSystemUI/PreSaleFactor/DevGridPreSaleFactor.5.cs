@@ -258,10 +258,8 @@ namespace AccountingSystemUI.PreSaleFactor
             // overwritten or cleared either way.
             var tempCValue = row.TblSalePreFactorArticle.ParameterC;
 
-            // Unlike A, B, D and E, C has no "still zero" test: res was just set to false, so C is
-            // evaluated only when reload is true. On a plain product pick (reload false) C is
-            // always cleared to zero, both amount and percent.
-            if (res || reload)
+            // Like A, B, D and E, C is evaluated when it is still zero or when reload is true.
+            if (row.TblSalePreFactorArticle.ParameterC == 0 || reload)
                 if (Parameters.ParameterC != null)
                     if (Parameters.ParameterC.IsActive)
                         if (Parameters.ParameterC.UsedInSalePreFactor)
@@ -559,6 +557,10 @@ namespace AccountingSystemUI.PreSaleFactor
             CurrentRowItem.IsComplimentary = true;
             CurrentRowItem.CalculationType = calculationType;
             SetFocusedRowProduct(product, true);
+            if (CurrentRowItem?.TblSalePreFactorArticle.tblProduct == null)
+            {
+                return;
+            }
             CurrentRowItem.MeasurementId = measurementUnitOfProduct.ID;
             CurrentRowItem.Measurement2Id = measurementUnitOfProduct.ID;
             var fee = FindPrice(product, product.MeasurementUnitOfProductID,
