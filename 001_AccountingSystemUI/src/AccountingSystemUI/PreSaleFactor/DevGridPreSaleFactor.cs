@@ -333,12 +333,11 @@ namespace AccountingSystemUI.PreSaleFactor
             }
             else
             {
-                switch (gridView1.FocusedColumn.FieldName)
+                switch (gridView1.FocusedColumn)
                 {
-                    // The case labels compare FieldName against nameof of the GridColumn fields,
-                    // so each branch matches only when a column's FieldName equals that field's
-                    // name (for example "clmProductCode").
-                    case nameof(clmProductBarcode):
+                    // The case labels compare the focused column with the GridColumn fields
+                    // themselves, as the key handler does.
+                    case GridColumn c when c == clmProductBarcode:
                         // A barcode equal to the row's current one triggers no lookup, so pressing
                         // Enter on an unchanged cell keeps the product already on the row.
                         if (!gridView1.ActiveEditor.Text.Equals(CurrentRowItem.ProductBarcode))
@@ -355,7 +354,7 @@ namespace AccountingSystemUI.PreSaleFactor
                         }
 
                         break;
-                    case nameof(clmProductCode):
+                    case GridColumn c when c == clmProductCode:
                         if (gridView1.ActiveEditor.Text.Equals(CurrentRowItem.ProductCode))
                         {
                             ChangeColumnFocus(FactorColumnEnum.WareHouces);
@@ -367,7 +366,7 @@ namespace AccountingSystemUI.PreSaleFactor
                         else
                             ShowProductSelector();
                         break;
-                    case nameof(clmProductName):
+                    case GridColumn c when c == clmProductName:
                         if (gridView1.ActiveEditor.Text == CurrentRowItem.ProductName)
                         {
                             ChangeColumnFocus(FactorColumnEnum.WareHouces);
