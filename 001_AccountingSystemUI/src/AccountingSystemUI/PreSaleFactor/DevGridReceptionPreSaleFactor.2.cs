@@ -85,12 +85,12 @@ namespace AccountingSystemUI.PreSaleFactor
                         : row.ParameterA !=
                           Parameters.ParameterA.Value;
 
-                    // In the percent case the stored percent is reset to 0 here. Line 96 then
-                    // reads that reset value, so CalcParameter gets 0 rather than the old percent.
+                    // In the percent case the stored percent is kept here, so CalcParameter gets
+                    // the old percent.
                     row.ParameterAPercent =
                         changedParameterAPercent
                             ? (isPercentA
-                                ? 0
+                                ? row.ParameterAPercent
                                 : row.Product.ParameterAValue > 0 && row.Product.ParameterAValue != parameterAOldValue && !Parameters.ParameterA.UnconditionalApply
                                     ? row.Product.ParameterAValue
                                     : parameterAOldValue)
@@ -201,7 +201,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     row.ParameterBPercent =
                         changedParameterBPercent
                             ? (isPercentB
-                                ? 0
+                                ? row.ParameterBPercent
                                 : (row.Product.ParameterBValue > 0 && row.Product.ParameterBValue != parameterBOldValue && !Parameters.ParameterB.UnconditionalApply
                                     ? row.Product.ParameterBValue
                                     : parameterBOldValue))
@@ -291,7 +291,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     row.ParameterCPercent =
                         changedParameterCPercent
                             ? (isPercentC
-                                ? 0
+                                ? row.ParameterCPercent
                                 : row.Product.ParameterCValue > 0 && row.Product.ParameterCValue != parameterCOldValue && !Parameters.ParameterC.UnconditionalApply
                                     ? row.Product.ParameterCValue
                                     : parameterCOldValue)
@@ -381,7 +381,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     row.ParameterDPercent =
                         changedParameterDPercent
                             ? (isPercentD
-                                ? 0
+                                ? row.ParameterDPercent
                                 : row.Product.ParameterDValue > 0 && row.Product.ParameterDValue != parameterDOldValue && !Parameters.ParameterD.UnconditionalApply
                                     ? row.Product.ParameterDValue
                                     : parameterDOldValue)
@@ -468,7 +468,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     row.ParameterEPercent =
                         changedParameterEPercent
                             ? (isPercentE
-                                ? 0
+                                ? row.ParameterEPercent
                                 : (row.Product.ParameterEValue > 0 && row.Product.ParameterEValue != parameterEOldValue && !Parameters.ParameterE.UnconditionalApply
                                     ? row.Product.ParameterEValue
                                     : parameterEOldValue))
