@@ -23,10 +23,11 @@ namespace AccountingSystemUI.PreSaleFactor
         private void ChangeColumnFocus(FactorColumnEnum? columnToFocus, int? parameterIndex = null)
         {
             // The loop replaces recursion. "continue" retries with the next column in the chain,
-            // and the final "break" ends once a column is focused. The chain has no exit if
-            // nothing qualifies: TotalPrice falls back to ProductBarCode, which falls to
-            // ProductCode, then ProductName, Measurement1, Amount, Fee, TotalImpurePrice, the
-            // parameter columns, and TotalPrice again.
+            // and the final "break" ends once a column is focused. If nothing qualifies, the
+            // chain runs TotalPrice to ProductBarCode, which falls to ProductCode, then
+            // ProductName, Measurement1, Amount, Fee, TotalImpurePrice, the parameter columns,
+            // and TotalPrice again; a second arrival at ProductBarCode ends the loop.
+            var barCodeVisited = false;
             while (true)
             {
                 // Closes any open editor first so its pending value is posted to the current cell
@@ -35,6 +36,9 @@ namespace AccountingSystemUI.PreSaleFactor
                 switch (columnToFocus)
                 {
                     case FactorColumnEnum.ProductBarCode:
+                        if (barCodeVisited)
+                            break;
+                        barCodeVisited = true;
                         if (IsLastRowFocused)
                         {
                             // On the last row, a row is appended before advancing, so the
