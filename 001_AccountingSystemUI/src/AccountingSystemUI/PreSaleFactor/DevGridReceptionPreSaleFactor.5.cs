@@ -92,13 +92,12 @@ namespace AccountingSystemUI.PreSaleFactor
 
             if (!isComplimentary)
             {
-                // A unit passed in takes priority over the product's default unit. The same unit
-                // is used as both the source and the target for the price, so ConvertPrice is
-                // given no actual change of unit.
+                // A unit passed in takes priority over the product's default unit. The price is
+                // converted from the product's main unit to the chosen unit.
                 CurrentRowItem.MeasurementId = measurementId ?? product.MeasurementUnitOfProductID;
                 // When no amount is passed, the quantity defaults to 1.
                 CurrentRowItem.Amount = amount ?? 1;
-                CurrentRowItem.Fee = FindPrice(product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false);
+                CurrentRowItem.Fee = FindPrice(product, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false);
             }
 
             // The factor's own warehouse is used only when the product is linked to it. Otherwise
