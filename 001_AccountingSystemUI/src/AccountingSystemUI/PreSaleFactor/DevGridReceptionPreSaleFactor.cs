@@ -278,6 +278,8 @@ namespace AccountingSystemUI.PreSaleFactor
         {
             // The finalizer unhooks the KeyDown handler from every editor kept in the department
             // dictionary.
+            if (_guaranteeCompanyRepository == null)
+                return;
             foreach (var item in _guaranteeCompanyRepository)
             {
                 item.Value.KeyDown -= GuaranteeCompanyColumnReadOnlyEditor_KeyDown;
