@@ -126,7 +126,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     else
                     {
                         // This list is shared across all related products and is never cleared, so
-                        // each product's check also sees the ratios of earlier products.
+                        // the check after the last product sees the ratios of every product.
                         List<long> article = new List<long>();
 
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
@@ -155,17 +155,21 @@ namespace AccountingSystemUI.PreSaleFactor
                                 article.Add(ratio);
                             }
 
-                            // The check runs once per related product, inside the loop. An empty
+                            // A related product with no grid lines counts as zero.
+                            if (!productArticles.Any())
+                                article.Add(0);
+
+                            // The check runs once, after the last related product. An empty
                             // list, when no grid lines match, also grants nothing.
-                            if (article.Any() && article.All(p => p != 0))
+                            if (relProduct == item.tblComplimentary_Rel_Products.Last() && article.Any() && article.All(p => p != 0))
                             {
                                 // The pack is granted as many times as the weakest product allows.
                                 // For example, ratios {3, 1} give 1.
                                 var res = article.Min();
                                 int groupIndex = GetNextGroupIndex();
 
-                                // Only the current product's groups are tagged here.
-                                productArticles.ForEach(g => g.ForEach(ad => ad.TblSalePreFactorArticle.ComplimentaryGroupIndex = groupIndex));
+                                // The lines of every related product are tagged.
+                                gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct == p.TblSalePreFactorArticle.tblProduct)).ToList().ForEach(ad => ad.TblSalePreFactorArticle.ComplimentaryGroupIndex = groupIndex);
                                 AddComplimentariesToGrid(item, res, groupIndex);
 
                                 applied = true;
@@ -255,7 +259,9 @@ namespace AccountingSystemUI.PreSaleFactor
 
                                 amountList.Add(amount);
                             }
-                            if (amountList.Any() && amountList.All(p => p != 0))
+                            if (!articles.Any())
+                                amountList.Add(0);
+                            if (relProduct == item.tblComplimentary_Rel_Products.Last() && amountList.Any() && amountList.All(p => p != 0))
                             {
                                 var res = amountList.Min();
                                 // Adds to the factor-level money discount and does not change any
@@ -335,12 +341,15 @@ namespace AccountingSystemUI.PreSaleFactor
                                 articlePrice.Add(amount);
                             }
 
-                            if (articlePrice.Any() && articlePrice.All(p => p != 0))
+                            if (!productArticles.Any())
+                                articlePrice.Add(0);
+
+                            if (relProduct == item.tblComplimentary_Rel_Products.Last() && articlePrice.Any() && articlePrice.All(p => p != 0))
                             {
                                 var res = articlePrice.Min();
                                 int groupIndex = GetNextGroupIndex();
 
-                                productArticles.ForEach(g => g.ForEach(ad => ad.TblSalePreFactorArticle.ComplimentaryGroupIndex = groupIndex));
+                                gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct == p.TblSalePreFactorArticle.tblProduct)).ToList().ForEach(ad => ad.TblSalePreFactorArticle.ComplimentaryGroupIndex = groupIndex);
                                 AddComplimentariesToGrid(item, res, groupIndex);
 
                                 applied = true;
@@ -388,17 +397,15 @@ namespace AccountingSystemUI.PreSaleFactor
                     else
                     {
                         List<long> amountList = new List<long>();
+                        // Summed over all related products, so the percent below uses the whole
+                        // pack's price total.
+                        var sum = (long)0;
 
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var productArticles = gridFactor1.DataSource.Where(p => p.TblSalePreFactorArticle.tblProduct == relProduct.tblProduct)
                                 .ToList()
                                 .GroupBy(p => p.ProductCode).ToList();
-
-                            // Reset per related product, so the percent below uses only the
-                            // current product's price total, while amountList spans all products
-                            // seen so far.
-                            var sum = (long)0;
 
                             foreach (var productArticle in productArticles)
                             {
@@ -417,7 +424,9 @@ namespace AccountingSystemUI.PreSaleFactor
 
                                 amountList.Add(amount);
                             }
-                            if (amountList.Any() && amountList.All(p => p != 0))
+                            if (!productArticles.Any())
+                                amountList.Add(0);
+                            if (relProduct == item.tblComplimentary_Rel_Products.Last() && amountList.Any() && amountList.All(p => p != 0))
                             {
                                 var res = amountList.Min();
                                 if (item.DiscountType == 1)                               
@@ -499,15 +508,14 @@ namespace AccountingSystemUI.PreSaleFactor
 
                         var totalMeasuredSum = totalMeasSum1 + totalMeasSum2;
 
-                        // If FromValue is zero or null, the division and the modulo below fail.
+                        // If FromValue is zero or null, the division below fails.
                         if (item.CalculateRatio)
                             totalQty = (long)(totalMeasuredSum / (decimal)from);
                         else if (totalMeasuredSum >= from && totalMeasuredSum <= to)
                             totalQty = 1;
 
-                        // The reward is granted only when the total is an exact multiple of
-                        // FromValue. For example, 20 with FromValue 10 qualifies, but 25 does not.
-                        if (totalQty > 0 && totalMeasuredSum % from == 0)
+                        // The reward is granted whenever at least one step is earned.
+                        if (totalQty > 0)
                         {
                             int groupIndex = GetNextGroupIndex();
 
