@@ -36,6 +36,7 @@ namespace AccountingSystemUI.PreSaleFactor
 			// The flag is set before InitializeComponent and decides the form's ID, icon and
 			// title. It also decides whether Select deletes the chosen rows or converts them.
 			_isBatchDelete = isBatchDelete;
+			InitializeComponent();
 			if (_isBatchDelete)
 			{
 				ID = IdPreFactorBatchDelete;
@@ -49,7 +50,6 @@ namespace AccountingSystemUI.PreSaleFactor
 				Text = ResourceLanguages.SaleWords.FrmPreSaleFactorBulkOperation_IssueOfSalesFactorFromPreSalesFactor;
 			}
 
-			InitializeComponent();
 			SetControlsText();
 		}
 
@@ -335,13 +335,16 @@ namespace AccountingSystemUI.PreSaleFactor
 				if (errors.Count == 0)
 				{
 					// Attachments are moved only when both attachment stores exist: they are
-					// copied to the new invoice first and then removed from the pro-forma. The
-					// results of the copy and the delete are not checked.
+					// copied to the new invoice first and then removed from the pro-forma only
+					// when the copy reports no errors. The result of the delete is not checked.
 					if (FactorAttachment.SalePreFactorAttachmentIsExist() && FactorAttachment.SaleFactorAttachmentIsExist())
 					{
 						var attachmentsRepo = FactorAttachment.GetAllAttachmentsRepoBySalePreFactorId(currentRow.PreFactorId);
 						var attachmentErrors = FactorAttachment.InsertSaleFactor(attachmentsRepo, factorId);
-						var deleteAttachmentsResult = FactorAttachment.DeleteSalePreFactor(currentRow.PreFactorId);
+						if (!attachmentErrors.Any())
+						{
+							var deleteAttachmentsResult = FactorAttachment.DeleteSalePreFactor(currentRow.PreFactorId);
+						}
 					}
 					// ReSharper disable once UnusedVariable
 					var x = _dataSource.Remove(currentRow);
