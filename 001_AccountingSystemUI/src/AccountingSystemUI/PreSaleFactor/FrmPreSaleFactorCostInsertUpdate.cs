@@ -47,6 +47,7 @@ namespace AccountingSystemUI.PreSaleFactor
             ID = Id;
             InitializeComponent();
 
+            SetControlsText();
             Text = SaleWords.FrmPreSaleFactorCostInsertUpdate_CreateOrEditRelatedPreFactorCosts;
             ExceptEqualEnterAndTab.Add(selectCodingBed);
             ExceptEqualEnterAndTab.Add(selectCodingBes);
