@@ -46,6 +46,11 @@ namespace AccountingSystemUI.ProductReports
                     // the barcodes already assigned in this loop.
                     string nextBarcode = ProductService.GetNextEan13Barcode(new List<tblProduct>(0), default(Guid?), BarcodeIdentifer);
                     var err = ProductService.UpdateProductBarcode(item.ID, nextBarcode);
+                    if (err.Count > 0)
+                    {
+                        Messages.Show.Error(err, Messages.OperationType.Update);
+                        return;
+                    }
                 }
 
                 string msg = UILocalization.DialogMessage.SaveSuccessful;
@@ -61,7 +66,17 @@ namespace AccountingSystemUI.ProductReports
                 // Both removals run before any new barcode is assigned, so renumbering starts from
                 // an empty set.
                 var err = ProductService.RemoveAllExhibitionLastBarcodes();
+                if (err.Count > 0)
+                {
+                    Messages.Show.Error(err, Messages.OperationType.Update);
+                    return;
+                }
                 err = ProductService.RemoveAllProductBarcodes();
+                if (err.Count > 0)
+                {
+                    Messages.Show.Error(err, Messages.OperationType.Update);
+                    return;
+                }
                 string BarcodeIdentifer = UserSettings.BarcodeIdentifier + "00000000";
                 List<ProductDisplay> messages = ProductService.GetProductFast(CommonMethods.LogedInUser.ID, true, null, null, !CommonMethods.IsReceptionLock || CommonMethods.IsFullLock);
                 // This covers every product the service returns, not the selection in
@@ -71,6 +86,11 @@ namespace AccountingSystemUI.ProductReports
                     if (item.IsChild == false) continue;
                     string nextBarcode = ProductService.GetNextEan13Barcode(new List<tblProduct>(0), default(Guid?), BarcodeIdentifer);
                     var err2 = ProductService.UpdateProductBarcode(item.ID, nextBarcode);
+                    if (err2.Count > 0)
+                    {
+                        Messages.Show.Error(err2, Messages.OperationType.Update);
+                        return;
+                    }
                 }
 
                 string msg = UILocalization.DialogMessage.SaveSuccessful;
