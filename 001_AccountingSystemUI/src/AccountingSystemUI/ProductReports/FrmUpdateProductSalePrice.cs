@@ -25,13 +25,15 @@ namespace AccountingSystemUI.ProductReports
             if (!_product.IsChild)
             {
                 Messages.Show.Warning("", "", null);
-                Close();
+                Load += (s, e) => Close();
+                return;
             }
 
             if (!_product.IsActive)
             {
                 Messages.Show.Warning("", "", null);
-                Close();
+                Load += (s, e) => Close();
+                return;
             }
 
             // Suppresses the text-changed handlers while the fields are filled, so loading prices
