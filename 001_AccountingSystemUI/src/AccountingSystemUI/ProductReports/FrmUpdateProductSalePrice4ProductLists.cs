@@ -30,12 +30,14 @@ namespace AccountingSystemUI.ProductReports
             if (_product.IsChild == false)
             {
                 Messages.Show.Warning("کالا آرشیو نمی باشد", "خطا");
-                Close();
+                Load += (sender, e) => Close();
+                return;
             }
             if (_product.IsActive == false)
             {
                 Messages.Show.Warning("کالا غیرفعال می باشد", "خطا");
-                Close();
+                Load += (sender, e) => Close();
+                return;
             }
 
             // The flag stops the TextChanged and EditValueChanged handlers from working out the
