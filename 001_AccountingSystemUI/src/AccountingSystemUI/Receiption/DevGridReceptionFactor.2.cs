@@ -216,9 +216,13 @@ namespace AccountingSystemUI.Receiption
                     }
                     else
                     {
-                        // If TotalPrice cannot take focus, the order wraps to the barcode column
-                        // of the next row, adding a row if needed.
-                        ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
+                        // If TotalPrice cannot take focus and another entry column can, the order
+                        // wraps to the barcode column of the next row, adding a row if needed.
+                        if (new[] { clmProductBarcode, clmProductCode, clmProductName, clmContractor, clmGuarantyCompany, clmWarehouse, clmMeasurement, clmAmount, clmFee, clmTotalImpurePrice }
+                            .Concat(gridView1.Columns.Where(t => t.Name.StartsWith("clmParameter"))).Any(IsTabStopColumn))
+                        {
+                            ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
+                        }
                     }
                     break;
 
@@ -227,6 +231,11 @@ namespace AccountingSystemUI.Receiption
             // Opens the editor in the newly focused cell so typing can continue without another
             // click.
             gridView1.ShowEditor();
+        }
+
+        private bool IsTabStopColumn(GridColumn column)
+        {
+            return column.Visible && !column.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(ar => ar.Column == column)?.IsTabStop ?? true);
         }
 
 
