@@ -430,7 +430,7 @@ namespace AccountingSystemUI.Receiption
                     {
                         // Remembering the chosen list on the row makes later lookups for this row
                         // go through the price-list branch with the same list.
-                        CurrentRowItem.TblSaleFactorArticle.SalePriceID = salePrice.ID;
+                        CurrentRowItem.TblSaleFactorArticle.SalePriceID = productBuyers.FirstOrDefault().ID;
                         var price = (decimal)(UseWholeSalePrice
                             ? salePrice.FinalPriceWholesale
                             : salePrice.FinalPrice);
