@@ -336,8 +336,6 @@ namespace AccountingSystemUI.Receiption
             this.clmAmount.Visible = true;
             this.clmAmount.VisibleIndex = 8;
             this.repositoryItemTextEditWithOutSeprator.AutoHeight = false;
-            this.repositoryItemTextEditWithOutSeprator.Mask.EditMask = "n0";
-            this.repositoryItemTextEditWithOutSeprator.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.repositoryItemTextEditWithOutSeprator.Name = "repositoryItemTextEditWithOutSeprator";
             this.clmFee.AppearanceCell.Options.UseTextOptions = true;
             this.clmFee.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
