@@ -43,12 +43,14 @@ namespace AccountingSystemUI.Receiption
             // The open editor is closed first so its value is committed before focus changes, and
             // a new editor is opened on the target cell at the end.
             gridView1.CloseEditor();
+            var rowStarted = false;
             switch (columnToFocus)
             {
                 // Reaching the barcode column always starts the next row. When the focused row is
                 // the last one, a row is appended first so the increment below lands on a real
                 // row.
                 case FactorColumnEnum.ProductBarCode:
+                    rowStarted = true;
                     if (IsLastRowFocused)
                     {
                         // The new row's index is the current list count, so it is appended at the
@@ -193,7 +195,7 @@ namespace AccountingSystemUI.Receiption
                                 // passes the last field, no column matches and focus falls through
                                 // to TotalPrice.
                                 columnToFocus = FactorColumnEnum.Parameters;
-                                parameterIndex = parameterIndex + 1;
+                                parameterIndex = (parameterIndex ?? 0) + 1;
                                 goto case FactorColumnEnum.Parameters;
                             }
                         }
@@ -213,8 +215,10 @@ namespace AccountingSystemUI.Receiption
                     else
                     {
                         // Wrapping from TotalPrice goes back to ProductBarCode, which moves to the
-                        // next row and adds one if needed. If no column on the row can take focus,
-                        // the goto chain keeps advancing rows and never stops.
+                        // next row and adds one if needed. If no column on the started row can take
+                        // focus, the walk stops instead of advancing rows without end.
+                        if (rowStarted)
+                            break;
                         columnToFocus = FactorColumnEnum.ProductBarCode;
                         goto case FactorColumnEnum.ProductBarCode;
                     }
