@@ -454,7 +454,7 @@ namespace AccountingSystemUI.Receiption
                         {
                             // The row's SalePriceID is set here, so later lookups for this row
                             // take the row's value instead of the factor's.
-                            CurrentRowItem.TblSaleFactorArticle.SalePriceID = saleArticle.ID;
+                            CurrentRowItem.TblSaleFactorArticle.SalePriceID = saleprices.FirstOrDefault()?.ID;
                             return UseWholeSalePrice ? saleArticle.FinalPriceWholesale : saleArticle.FinalPrice;
                         }
                     }
