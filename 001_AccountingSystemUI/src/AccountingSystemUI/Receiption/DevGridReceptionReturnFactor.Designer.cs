@@ -119,16 +119,16 @@ namespace AccountingSystemUI.Receiption
             this.clmSumOfGroupTotalPrice.VisibleIndex = 13;
             try
             {
-                gridView1.Columns["ParameterA"].VisibleIndex = 14;
-                gridView1.Columns["ParameterA_IsPercent"].VisibleIndex = 15;
-                gridView1.Columns["ParameterB"].VisibleIndex = 16;
-                gridView1.Columns["ParameterB_IsPercent"].VisibleIndex = 17;
-                gridView1.Columns["ParameterC"].VisibleIndex = 18;
-                gridView1.Columns["ParameterC_IsPercent"].VisibleIndex = 19;
-                gridView1.Columns["ParameterD"].VisibleIndex = 20;
-                gridView1.Columns["ParameterD_IsPercent"].VisibleIndex = 21;
-                gridView1.Columns["ParameterE"].VisibleIndex = 22;
-                gridView1.Columns["ParameterE_IsPercent"].VisibleIndex = 23;
+                SetColumnVisibleIndex("ParameterA", 14);
+                SetColumnVisibleIndex("ParameterA_IsPercent", 15);
+                SetColumnVisibleIndex("ParameterB", 16);
+                SetColumnVisibleIndex("ParameterB_IsPercent", 17);
+                SetColumnVisibleIndex("ParameterC", 18);
+                SetColumnVisibleIndex("ParameterC_IsPercent", 19);
+                SetColumnVisibleIndex("ParameterD", 20);
+                SetColumnVisibleIndex("ParameterD_IsPercent", 21);
+                SetColumnVisibleIndex("ParameterE", 22);
+                SetColumnVisibleIndex("ParameterE_IsPercent", 23);
             }
             catch
             {
@@ -137,6 +137,13 @@ namespace AccountingSystemUI.Receiption
             clmProductType.VisibleIndex = 30;
             clmProductNumberOfTechnical.VisibleIndex = 31;
             ColumnNavigationRules?.ForEach(ApplyColumnNavigationRule);
+        }
+
+        private void SetColumnVisibleIndex(string fieldName, int visibleIndex)
+        {
+            var column = gridView1.Columns[fieldName];
+            if (column != null)
+                column.VisibleIndex = visibleIndex;
         }
     }
 }
