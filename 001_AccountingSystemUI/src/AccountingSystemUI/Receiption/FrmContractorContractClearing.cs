@@ -270,14 +270,16 @@ namespace AccountingSystemUI.Receiption
             FrmContractorContractClearingInsertOrUpdate frm =
               new FrmContractorContractClearingInsertOrUpdate(ContractorContractModel, CurrentRowItem);
 
-            if (frm.ShowDialog(this) == DialogResult.OK)
-            {
-                FillGrid();
-            }
+            bool saved = frm.ShowDialog(this) == DialogResult.OK;
 
             // The unlock runs whatever the dialog result was, so cancelling the edit also releases
             // the row.
             UnLockIt();
+
+            if (saved)
+            {
+                FillGrid();
+            }
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -302,6 +304,7 @@ namespace AccountingSystemUI.Receiption
                     this.splashScreenManager1.ShowWaitForm();
 
                 error = BLL.ContractorContractClearing.Delete(CurrentRowItem, deleteDocument);
+                UnLockIt();
 
                 if (this.splashScreenManager1.IsSplashFormVisible)
                     this.splashScreenManager1.CloseWaitForm();
@@ -313,6 +316,10 @@ namespace AccountingSystemUI.Receiption
                 {
                     FillGrid();
                 }
+            }
+            else
+            {
+                UnLockIt();
             }
         }
 
