@@ -81,9 +81,9 @@ namespace AccountingSystemUI.Receiption
             else
             {
                 // Without any supplier the form cannot be filled, so it reports this and closes
-                // from inside the constructor.
+                // as soon as it loads.
                 Messages.Show.Error("اطلاعات تامین کنندگان یافت نشد", "حسابداری");
-                Close();
+                Load += (s, e) => Close();
             }
         }
         private bool ValidateControls()
