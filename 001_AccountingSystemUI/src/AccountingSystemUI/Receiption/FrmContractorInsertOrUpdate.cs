@@ -582,7 +582,7 @@ namespace AccountingSystemUI.Receiption
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
             this.btnInsert.CornerRadius = 0;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.GlowColor = System.Drawing.Color.Empty;
             this.btnInsert.HighlightColor = System.Drawing.Color.Empty;
             this.btnInsert.InheriteColorFromForm = false;
