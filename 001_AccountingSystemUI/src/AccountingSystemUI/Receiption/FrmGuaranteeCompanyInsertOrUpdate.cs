@@ -230,7 +230,7 @@ namespace AccountingSystemUI.Receiption
             btnInsert.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
             btnInsert.CornerRadius = 0;
-            btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             btnInsert.GlowColor = Color.Empty;
             btnInsert.HighlightColor = Color.Empty;
             btnInsert.InheriteColorFromForm = false;
