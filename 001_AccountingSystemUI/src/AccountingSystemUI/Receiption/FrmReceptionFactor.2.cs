@@ -310,7 +310,7 @@ namespace AccountingSystemUI.Receiption
                     , existArticles //قبل از حذف و اصلاح
 
                     , tblSaleFactorArticles
-                        .Where(w => w.ProductID == grouping.Key.ProductID)
+                        .Where(w => w.ProductID == grouping.Key.ProductID && w.ProductIndexID == grouping.Key.ProductIndexID)
                         .Sum(w => w.OrderQuantity)) //به اضافه تعداد خریداری جدید
                 )
                 .ToList();
