@@ -118,6 +118,11 @@ namespace AccountingSystemUI.Receiption
             // parameter; otherwise typing in the box changes nothing on the invoice.
             if (UserSettings.SaleTotalDiscount != null && UserSettings.SaleTotalDiscount != Guid.Empty)
             {
+                tblSaleParameter discountParam = BLL.SaleParameters.FirstOrDefault(p=>p.ID == UserSettings.SaleTotalDiscount);
+                if (discountParam == null)
+                {
+                    return;
+                }
                 // Refreshes the invoice amounts before they are read below, so the base reflects
                 // the current grid and parameters.
                 UpdateFactorPriceInfo(false);
@@ -128,7 +133,6 @@ namespace AccountingSystemUI.Receiption
                 // guarantee-company rows.
                 long factorPrice = CurrentFactor.CostAmountWithUsingParameters-
                                   guaranteeTotal;
-                tblSaleParameter discountParam = BLL.SaleParameters.FirstOrDefault(p=>p.ID == UserSettings.SaleTotalDiscount);
                 long discountValue = Resource.CommonClass.StringEx.To<long>(txtDiscount.Text);
                 // A zero base gives a 0 percent value instead of dividing by zero. For example, a
                 // discount of 25,000 on a base of 400,000 gives 6.25.
