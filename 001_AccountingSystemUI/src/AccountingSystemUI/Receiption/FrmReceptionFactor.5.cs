@@ -40,32 +40,31 @@ namespace AccountingSystemUI.Receiption
             sahmeShakhsBarandeh += Math.Abs(factor.ParameterF > 0 ? factor.ParameterF.GetValueOrDefault() : 0);
             sahmeShakhsBarandeh += Math.Abs(factor.ParameterG > 0 ? factor.ParameterG.GetValueOrDefault() : 0);
 
-            // The contact list is reached through tblProductBuyer without a check, so a factor
-            // with no buyer throws here even though the Buyer* entries below test tblProductBuyer
-            // for null.
-            var contacts = factor.tblProductBuyer.tblPerson.tblPersonContacts;
+            // The contact list is reached through tblProductBuyer, so a factor with no buyer
+            // leaves it null and the Buyer* entries below print their placeholder.
+            var contacts = factor.tblProductBuyer?.tblPerson.tblPersonContacts;
             // For address, zip code, tel and fax, a value from the person's contacts wins; when
             // that contact is missing or empty, the matching field on tblProductBuyer is used.
             // Only the first contact of each type is read.
-            var address = contacts.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Address)?.ContactValue ?? "";
-            var buyerAddress = string.IsNullOrEmpty(address) ? factor.tblProductBuyer.Address : address;
+            var address = contacts?.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Address)?.ContactValue ?? "";
+            var buyerAddress = string.IsNullOrEmpty(address) ? factor.tblProductBuyer?.Address : address;
             // Repeats the fallback on the line above; removing it changes nothing, since
             // IsNullOrEmpty already covers the empty string.
-            if (buyerAddress == string.Empty) buyerAddress = factor.tblProductBuyer.Address;
+            if (buyerAddress == string.Empty) buyerAddress = factor.tblProductBuyer?.Address;
 
-            var zipcode = contacts.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.ZipCode)?.ContactValue ?? "";
-            if (zipcode == string.Empty) zipcode = factor.tblProductBuyer.ZipCode;
+            var zipcode = contacts?.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.ZipCode)?.ContactValue ?? "";
+            if (zipcode == string.Empty) zipcode = factor.tblProductBuyer?.ZipCode;
 
-            var tel = contacts.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Tel)?.ContactValue ?? "";
-            if (tel == string.Empty) tel = factor.tblProductBuyer.Tel;
+            var tel = contacts?.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Tel)?.ContactValue ?? "";
+            if (tel == string.Empty) tel = factor.tblProductBuyer?.Tel;
 
             // mobile has no fallback to tblProductBuyer, so it stays empty when there is no mobile
             // contact; the next line tests tel, not mobile.
-            var mobile = contacts.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Mobile)?.ContactValue ?? "";
-            if (tel == string.Empty) tel = factor.tblProductBuyer.Tel;
+            var mobile = contacts?.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Mobile)?.ContactValue ?? "";
+            if (tel == string.Empty) tel = factor.tblProductBuyer?.Tel;
 
-            var fax = contacts.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Fax)?.ContactValue ?? "";
-            if (fax == string.Empty) fax = factor.tblProductBuyer.Fax;
+            var fax = contacts?.FirstOrDefault(p => p.ContactTypeID == BLL.ProductBuyer.ContactType.Fax)?.ContactValue ?? "";
+            if (fax == string.Empty) fax = factor.tblProductBuyer?.Fax;
 
             var result = new List<CommonClass.ReportParameters>();
 
