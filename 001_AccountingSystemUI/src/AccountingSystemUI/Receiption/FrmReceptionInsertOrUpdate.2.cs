@@ -148,6 +148,7 @@ namespace AccountingSystemUI.Receiption
                 txtOwnerAddress.Text = personContactList.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Address)?.ContactValue;
                 txtOwnerZipcode.Text = personContactList.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.ZipCode)?.ContactValue;
                 CurrentProductBuyerID = productbuyer.ID;
+                CurrentSubscriberID = null;
                 // Owner fields are locked once the details come from a stored record. That also
                 // excludes them from the required-field check in ValidateControls, since disabled
                 // controls are skipped.
@@ -171,7 +172,7 @@ namespace AccountingSystemUI.Receiption
                     txtOwnerAddress.Text = subscriber.Address;
                     txtOwnerZipcode.Text = "";
                     // A subscriber match sets both the buyer ID and the subscriber ID. The buyer
-                    // path sets only the buyer ID and leaves CurrentSubscriberID as it was.
+                    // path sets the buyer ID and clears CurrentSubscriberID.
                     CurrentProductBuyerID = subscriber.ProductBuyerID;
                     CurrentSubscriberID = subscriber.ID;
                     EnableOwner(false);
