@@ -174,8 +174,9 @@ namespace AccountingSystemUI.Receiption
             else
             {
                 // An existing owner with automatic coding off still gets to save; the error and
-                // early return apply only when automatic coding is off.
-                if (!UserSettings.UseProductBuyerAutomaticCoding)
+                // early return apply only when automatic coding is off and no owner is selected.
+                if (!UserSettings.UseProductBuyerAutomaticCoding &&
+                    (CurrentProductBuyerID == null || CurrentProductBuyerID == Guid.Empty))
                 {
                     var message = Messages.Show.Error(MessageWords.ErrorMessages46,
                         MessageWords.NotDefinedTitle);
