@@ -56,6 +56,7 @@ namespace AccountingSystemUI.Receiption
                     this.txtOwnerAddress.Text = P.Address;
                     this.txtOwnerZipcode.Text = P.ZipCode;
                     CurrentProductBuyerID = P.ID;
+                    CurrentSubscriberID = null;
                     // Locks the owner fields so the reused details stay as stored.
                     EnableOwner(false);
                     this.txtDelivererName.Focus();
