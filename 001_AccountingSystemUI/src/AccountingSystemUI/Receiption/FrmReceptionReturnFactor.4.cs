@@ -188,20 +188,20 @@ namespace AccountingSystemUI.Receiption
                                     // All(p != 0) false and blocks the pack.
                                     values.Add(value);
                                 }
-                                // The Any() check keeps an empty list from counting as a met pack,
-                                // because All on an empty list returns true.
-                                if (values.Any() && values.All(p => p != 0))
-                                {
-                                    // With counts 3 and 2 the pack is granted 2 times.
-                                    var complimentaryCount = values.Min();
-                                    var groupIndex = GetNextGroupIndex();
-                                    // All lines of every product in the pack share one group
-                                    // index.
-                                    products.ForEach(p => p.ForEach(p1 => p1.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex));
-                                    AddComplimentariesToGrid(item, complimentaryCount, groupIndex);
-                                    isComplimentaryOk = true;
+                            }
+                            // The Any() check keeps an empty list from counting as a met pack,
+                            // because All on an empty list returns true.
+                            if (values.Any() && values.All(p => p != 0))
+                            {
+                                // With counts 3 and 2 the pack is granted 2 times.
+                                var complimentaryCount = values.Min();
+                                var groupIndex = GetNextGroupIndex();
+                                // All lines of every product in the pack share one group
+                                // index.
+                                gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.FullProductCode == p.ProductCode)).ForEach(p => p.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex);
+                                AddComplimentariesToGrid(item, complimentaryCount, groupIndex);
+                                isComplimentaryOk = true;
 
-                                }
                             }
                         }
 
@@ -307,10 +307,10 @@ namespace AccountingSystemUI.Receiption
 
                                     values.Add(value);
                                 }
-                                // This check has no Any() guard. With no matching lines the list
-                                // is empty, All returns true and Min() on an empty list throws
+                                // The Any() guard keeps an empty list, for which All returns true,
+                                // from reaching Min(), which would throw
                                 // InvalidOperationException.
-                                if (values.All(p => p != 0))
+                                if (values.Any() && values.All(p => p != 0))
                                 {
                                     var complimentaryCount = values.Min();
 
@@ -394,15 +394,16 @@ namespace AccountingSystemUI.Receiption
 
                                     values.Add(value);
                                 }
-                                if (values.All(p => p != 0))
-                                {
-                                    var complimentaryCount = values.Min();
-                                    var groupIndex = GetNextGroupIndex();
-                                    products.ForEach(p => p.ForEach(p1 => p1.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex));
-                                    AddComplimentariesToGrid(item, complimentaryCount, groupIndex);
-                                    isComplimentaryOk = true;
+                            }
+                            // The pack is granted once, after every listed product is checked.
+                            if (values.Any() && values.All(p => p != 0))
+                            {
+                                var complimentaryCount = values.Min();
+                                var groupIndex = GetNextGroupIndex();
+                                gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.FullProductCode == p.ProductCode)).ForEach(p => p.TblSaleFactorArticle.ComplimentaryGroupIndex = groupIndex);
+                                AddComplimentariesToGrid(item, complimentaryCount, groupIndex);
+                                isComplimentaryOk = true;
 
-                                }
                             }
                         }
 
@@ -478,7 +479,7 @@ namespace AccountingSystemUI.Receiption
 
                                     values.Add(value);
                                 }
-                                if (values.All(p => p != 0))
+                                if (values.Any() && values.All(p => p != 0))
                                 {
                                     var complimentaryCount = values.Min();
 
