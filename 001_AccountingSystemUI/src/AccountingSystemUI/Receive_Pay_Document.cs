@@ -31,6 +31,7 @@ namespace AccountingSystemUI
         Receive_Pay_DocumentItem lastFocusedGridItem;
         bool isFullCostCenterLastSelectedByForm;
         Receive_Pay_DocumentItem lastFocusedDocumentGridItem;
+        Receive_Pay_DocumentItem lastFocusedRowItem;
         GridEX gridEX1;
         IContainer components = null;
 
@@ -166,7 +167,7 @@ namespace AccountingSystemUI
         /// </summary>
         void Row_Leave(object sender, EventArgs e)
         {
-            var choise = GetGridItem();
+            var choise = lastFocusedRowItem;
             gridEX1.CurrentRow.BeginEdit();
             choise.Row = row.Text;
             gridEX1.CurrentRow.EndEdit();
@@ -710,6 +711,7 @@ namespace AccountingSystemUI
                     e.EditControl = price;
                     break;
                 case Receive_Pay_DocumentItem.ColumnHeaderNames.Row:
+                    lastFocusedRowItem = choise;
                     row.Text = "";
                     if (!string.IsNullOrEmpty(e.Value as string))
                     {
