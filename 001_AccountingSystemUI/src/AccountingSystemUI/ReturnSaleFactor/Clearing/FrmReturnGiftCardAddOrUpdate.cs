@@ -237,8 +237,9 @@ namespace AccountingSystemUI.ReturnSaleFactor.Clearing
 
                 return entity;
             }
-            catch
+            catch (Exception ex)
             {
+                Messages.Show.Error(ex.Message, "ورود اطلاعات", null);
                 return null;
             }
         }
@@ -248,6 +249,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Clearing
             if (IsEditMode)
             {
                 var entity = GetSelectedGiftCard();
+                if (entity == null)
+                    return false;
                 entity.ID = CurrentRow.Entity.ID;
                 entity.GiftCardOperationID = CurrentRow.Entity.GiftCardOperationID;
                 GiftCardOperationArticle = entity;
@@ -255,7 +258,10 @@ namespace AccountingSystemUI.ReturnSaleFactor.Clearing
             }
             else
             {
-                GiftCardOperationArticle = GetSelectedGiftCard();
+                var article = GetSelectedGiftCard();
+                if (article == null)
+                    return false;
+                GiftCardOperationArticle = article;
 
                 // With CloseForm false, add mode keeps the dialog open so another card can be
                 // entered. The list is reloaded and the inputs are cleared, but the combo is not,
