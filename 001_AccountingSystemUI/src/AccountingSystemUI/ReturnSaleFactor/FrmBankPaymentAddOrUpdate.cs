@@ -176,6 +176,11 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 Messages.Show.Error(Messages.RequiredMessage.ItemSelectingEqual, "خطا", selectCoding);
                 return false;
             }
+            if (selectCoding.SelectedCode == null)
+            {
+                Messages.Show.Error(Messages.RequiredMessage.ItemSelecting, "خطا", selectCoding);
+                return false;
+            }
             // A cost centre is required only when the selected account is flagged as having one.
             if (selectCoding.SelectedCode.HasCostCenter && (selectCostCenter.SelectedCostCenterCode == null))
             {
@@ -358,10 +363,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
-            // If validation fails, the form closes instead of staying open for correction.
+            // If validation fails, the form stays open for correction.
             if (!CheckFormValidation())
             {
-                Close();
+                this.DialogResult = DialogResult.None;
                 return;
             }
             if (Save())
@@ -597,6 +602,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             this.cmbDocumentType.Size = new System.Drawing.Size(183, 32);
             this.cmbDocumentType.TabIndex = 74;
             this.cmbDocumentType.Tag = "نوع مدرک";
+            this.cmbDocumentType.SelectedIndexChanged += new System.EventHandler(this.cmbDocumentType_SelectedIndexChanged);
             // 
             // defaultLabel2
             // 
@@ -730,7 +736,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             this.btnInsert.BackColor = System.Drawing.Color.Transparent;
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.IsTextLoaded = false;
             this.btnInsert.Location = new System.Drawing.Point(447, 18);
             this.btnInsert.Name = "btnInsert";
