@@ -197,6 +197,11 @@ namespace AccountingSystemUI.ReturnSaleFactor
                         this.selectCoding);
                 return false;
             }
+            if (selectCoding.SelectedCode == null)
+            {
+                var message = Messages.Show.Error(Messages.RequiredMessage.ItemSelecting, string.Empty, this.selectCoding);
+                return false;
+            }
             //coding has cost center 
             if (selectCoding.SelectedCode.HasCostCenter && selectCostCenter.SelectedCostCenterCode == null)
             {
@@ -398,7 +403,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         {
             if (CheckFormValidation() == false)
             {
-                Close();
+                this.DialogResult = DialogResult.None;
                 return;
             }
 
