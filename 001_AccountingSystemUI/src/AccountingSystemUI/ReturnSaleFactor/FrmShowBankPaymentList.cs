@@ -194,7 +194,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             btnEdit.BackColor = Color.Transparent;
             btnEdit.ButtonColor = Color.FromArgb(3, 66, 108);
             btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
-            btnEdit.DialogResult = DialogResult.Cancel;
+            btnEdit.DialogResult = DialogResult.None;
             btnEdit.IsTextLoaded = false;
             btnEdit.Location = new Point(641, 19);
             btnEdit.Name = "btnEdit";
@@ -230,7 +230,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             btnDelete.BackColor = Color.Transparent;
             btnDelete.ButtonColor = Color.FromArgb(3, 66, 108);
             btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
-            btnDelete.DialogResult = DialogResult.Cancel;
+            btnDelete.DialogResult = DialogResult.None;
             btnDelete.IsTextLoaded = false;
             btnDelete.Location = new Point(535, 19);
             btnDelete.Name = "btnDelete";
