@@ -142,11 +142,12 @@ namespace AccountingSystemUI.ReturnSaleFactor
 		        int i = cmenuPrint.Items.Add(Factor11);
 	        }
 	        // This block sets Factor12's text again, replacing the text set above. It also
-	        // attaches printFactor12Click and adds the item a second time.
+	        // re-attaches printFactor12Click so it stays attached once, and adds the item a second time.
 	        if (printFactor12Click != null)
 	        {
                 Factor12.Name = "Factor12";
                 Factor12.Text = "چاپ فاکتور اول و دوم";
+                Factor12.Click -= printFactor12Click;
                 Factor12.Click += printFactor12Click;
 		        int i = cmenuPrint.Items.Add(Factor12);
 	        }
@@ -218,6 +219,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
             else if (UserSettings.LoadFactorPrint == EnumList.FactorPrint.Factor13)
             {
                 Factor13.PerformClick();
+            }
+            else if (UserSettings.LoadFactorPrint == EnumList.FactorPrint.Factor14)
+            {
+                Factor14.PerformClick();
             }
             else if (UserSettings.LoadFactorPrint == EnumList.FactorPrint.Factor15)
             {
@@ -641,23 +646,23 @@ namespace AccountingSystemUI.ReturnSaleFactor
             else if (currentFactor is tblSaleFactorReturnFromSale)
             {
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.IsSaleFactor, (object)(false)));
-                // This reads tblPerson contacts through tblProductBuyer without a null check. The
-                // later "تعیین نشده" fallbacks in this branch are only reached when a buyer
-                // exists.
-                var factorContact = factorReturn.tblProductBuyer.tblPerson.tblPersonContacts;
+                // This reads tblPerson contacts through tblProductBuyer. A missing buyer or person
+                // leaves every contact null, and the later "تعیین نشده" fallbacks in this branch
+                // apply when no buyer is set.
+                var factorContact = factorReturn.tblProductBuyer?.tblPerson?.tblPersonContacts;
                 // The address prefers the person's address contact and falls back to the buyer's
                 // Address field when that contact is missing or empty. Zip code, tel and fax have
                 // no fallback and print as empty when missing.
-                string contact = factorContact.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Address)?.ContactValue;
-                string address = string.IsNullOrEmpty(contact) ? factorReturn.tblProductBuyer.Address : contact;
+                string contact = factorContact?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Address)?.ContactValue;
+                string address = string.IsNullOrEmpty(contact) ? factorReturn.tblProductBuyer?.Address : contact;
 
-                contact = factorContact.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.ZipCode)?.ContactValue;
+                contact = factorContact?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.ZipCode)?.ContactValue;
                 string zipcode = contact; // equal null if empty
 
-                contact = factorContact.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Tel)?.ContactValue;
+                contact = factorContact?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Tel)?.ContactValue;
                 string tel = contact; // equal null if empty
 
-                contact = factorContact.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Fax)?.ContactValue;
+                contact = factorContact?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Fax)?.ContactValue;
                 string fax = contact; // equal null if empty
 
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.WarehouseName, (object)(factorReturn.tblWareHouse != null ? factorReturn.tblWareHouse.Name : "")));
@@ -686,13 +691,13 @@ namespace AccountingSystemUI.ReturnSaleFactor
 
                 var totalTax = sumTotalFee + sumSurplusageForReport - sumDeductionsForPrint;
                 var result = Document.DocumentInformationUsedInSubSystem(factorReturn.ID, BLLCommon.EnumList.SubSystemType.ReturnFromSale);
-                // A return reads the buyer's current balance with no document row index, unlike
-                // the sale branch, which reads at a document row.
-                var valueBefore = (decimal) CommonMethods.CalcRemaind(factorReturn.tblProductBuyer?.tblCoding, 0, 0, 0, 0);
+                // Like the sale branch, a return reads the buyer's balance as of the document
+                // row. A missing row index becomes 0.
+                var valueBefore = (decimal) CommonMethods.CalcRemaind(factorReturn.tblProductBuyer?.tblCoding, 0, 0, 0, result.DocumentFixRowIndex.GetValueOrDefault());
                 decimal newValue,oldValue;
                 // For a return with a document, the balance already reflects the return, so the
-                // "before" value adds the net back. Without one, the net is added to get the
-                // "after" value, the same as for a sale. Example: balance 8000 and net 1500 give
+                // "before" value adds the net back. Without one, the net is subtracted to get the
+                // "after" value. Example: balance 8000 and net 1500 give
                 // old 9500 and new 8000 with a document.
                 if (isDoc)
                 {
@@ -702,7 +707,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 else
                 {
                     oldValue = valueBefore;
-                    newValue = valueBefore + totalTax;
+                    newValue = valueBefore - totalTax;
                 }
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.NewTotalRemainCustomer, (object)newValue.ToString(CultureInfo.InvariantCulture).ToCurency()));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.LastTotalRemainCustomer, (object)oldValue.ToString(CultureInfo.InvariantCulture).ToCurency()));
@@ -710,7 +715,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorCustomerEconomicCode, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : factorReturn.tblProductBuyer.EconomicCode)));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorOwnerCode, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : factorReturn.tblProductBuyer.Code)));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorCustomerZipCode, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : zipcode ?? "")));
-                list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorCustomerPostalCode, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : SetStarForZipCodeInPrint(factorReturn.tblProductBuyer.MeliCode))));
+                list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorCustomerPostalCode, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : SetStarForZipCodeInPrint(factorReturn.tblProductBuyer.MeliCode ?? ""))));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.NationalAndEconomyCode, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : factorReturn.tblProductBuyer.MeliCode)));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorCustomerCity, (object)(factorReturn.tblProductBuyer == null ? "تعیین نشده" : Zone.ShahrName(factorReturn.tblProductBuyer.ShahrCode.GetValueOrDefault()))));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorDescription, (object)factorReturn.Description));
@@ -740,10 +745,10 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorFromSaleTotalRemainder, (object)(Math.Abs(sumFeeTotal - sumTotalFeeWithParameterOriginal).ToString())));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorFromSaleTitle, (object)"فاکتور فروش کالا یا خدمات"));
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorFromSaleTotalAmount, (object)(sumTotalFeeWithParameterOriginal.ToString())));
-                // The sentence for the cheque part is built from cashAmount, and each part appears
+                // The sentence for the cheque part is built from chequeAmount, and each part appears
                 // only when its amount is non-zero. The gift card part has no closing parenthesis
                 // or unit.
-                list.Add(new ReportParameters(BLL.EnumList.FilterName.CheckedPaymentsIn, (object)((cashAmount == 0 ? "" : "چک پرداخت شده به مبلغ(" + cashAmount.ToString("N0") + ") ریال ،") + (giftCardAmount == 0 ? "" : ("کارت هدیه پرداخت شده به مبلغ (" + giftCardAmount.ToString("N0"))))));
+                list.Add(new ReportParameters(BLL.EnumList.FilterName.CheckedPaymentsIn, (object)((chequeAmount == 0 ? "" : "چک پرداخت شده به مبلغ(" + chequeAmount.ToString("N0") + ") ریال ،") + (giftCardAmount == 0 ? "" : ("کارت هدیه پرداخت شده به مبلغ (" + giftCardAmount.ToString("N0"))))));
                 // This parameter holds cash plus gift card as a number, not the text form used for
                 // sales.
                 list.Add(new ReportParameters(BLL.EnumList.FilterName.FactorTotalTaxTextWithDiscountAndAdditional, (object)((cashAmount + giftCardAmount).ToString(CultureInfo.InvariantCulture).ToCurency())));
