@@ -126,9 +126,9 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             }
 
 
-            // This overload reverses the person rule of the one above. Without a person, settling
+            // This overload follows the person rule of the one above. With a person, settling
             // is disabled and the voucher button is enabled only when a voucher already exists.
-            if (inp.PersonID == null)
+            if (inp.PersonID != null)
             {
                 btnSettle.Enabled = false;
                 if (DocumentInformation.DocumentID == null)
