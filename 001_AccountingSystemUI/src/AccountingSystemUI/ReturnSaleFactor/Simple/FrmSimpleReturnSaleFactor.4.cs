@@ -206,11 +206,11 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                 }
             }
 
-            if (keyData == Keys.F10)
+            if (keyData == Keys.F10 && selectCustomer1.SelectedValue is CustomerModel)
             {
                 var pBuyerModel = selectCustomer1.SelectedValue as CustomerModel;
-                // If no customer is selected, pBuyerModel is null and this line throws before the
-                // null check on pBuyer.
+                // This branch is entered only when a customer is selected, so pBuyerModel is not
+                // null here.
                 var pBuyer = BLL.ProductBuyer.FirstOrDefault(p=>p.ID==pBuyerModel.ID);
                 if (pBuyer != null)
                 {
