@@ -474,9 +474,9 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
         public void UnLockIt()
         {
             // The CurrentFactor getter reads several controls and updates the record as a side
-            // effect. If no record has been assigned yet, the getter itself can fail before the
-            // null check is reached.
-            if (CurrentFactor == null)
+            // effect, so the backing field is checked first and the getter is used only once a
+            // record has been assigned.
+            if (_currentFactor == null)
                 return;
             var errors = SubSystemInUse.UnLock(CurrentFactor.ID, CommonMethods.LogedInUser);
 
