@@ -487,10 +487,13 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 
         private void samanPos_ResponceReceived(SamanPos.ResponceEventArgs args)
         {
-            // The callback can arrive off the UI thread, and this setting turns off the
-            // cross-thread check for the control updates below, so they run without raising an
-            // invalid-operation exception.
-            CheckForIllegalCrossThreadCalls = false;
+            // The callback can arrive off the UI thread, so it is passed to the UI thread before
+            // the control updates below run.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => samanPos_ResponceReceived(args)));
+                return;
+            }
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
             this.Enabled = true;
             this.BringToFront();
