@@ -77,6 +77,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             // category replaces the first one's amount.
             var entity =
                 PointOfSales.FirstOrDefault(q => q.tblPointOfSale.Category == pointOfSale.Category);
+            var oldPrice = entity != null ? Convert.ToInt64(entity.Price) : 0L;
             if (entity != null)
             {
                 // Entering zero removes the existing payment for that category instead of storing
@@ -107,8 +108,12 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 
             ShowInfoOfPointOfSales();
 
-            // The entered price is added to the used capacity every time this runs, including when
-            // it is zero or replaces an earlier amount.
+            // The entered price is added to the used capacity, and any earlier amount it replaces
+            // or removes is taken off first.
+            if (entity != null && POSCapacities.ContainsKey(entity.tblPointOfSale.Id))
+            {
+                POSCapacities[entity.tblPointOfSale.Id].CapacityUsed -= oldPrice;
+            }
             if (POSCapacities.ContainsKey(pointOfSale.Id))
             {
                 POSCapacities[pointOfSale.Id].CapacityUsed += pointOfSaleRelation.Price;
@@ -139,7 +144,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                     MessageBoxIcon.Error);
                 expectedCapacity = 0;
             }
-            else if (!BLL.PointOfSale.CheckPosCapacity(pos.Id, expectedCapacity, out availableCapacity) && !_showMessageForPosWarning)
+            else if (!BLL.PointOfSale.CheckPosCapacity(pos.Id, expectedCapacity, out availableCapacity))
             {
 
                 // UseAfterAlarm lets the user choose to go over the limit. Without it, the amount
