@@ -17,6 +17,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 {
     public partial class FrmClearingFactorSimple : BaseDialog, IExcludeOperation
     {
+        private tblPointOfSale _asanPosTerminal;
         /// <summary>
         /// Ties a terminal row to the invoice's bank receipt. A null row is left as is.
         /// </summary>
@@ -88,11 +89,13 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 
             if (tblPos.PosType.Value == 9)
             {
-                // The client is created and connected once and reused. A later call with a
-                // different terminal still talks to the first terminal's address.
+                // The client is created once and reused. It is connected again whenever a
+                // different terminal is used.
                 if (_asanPos == null)
-                {
                     _asanPos = new AsanPardakhtPos();
+                if (_asanPosTerminal != tblPos)
+                {
+                    _asanPosTerminal = tblPos;
                     if (tblPos.UseTcpIP)
                         _asanPos.InitLAN(tblPos.IP_PortName, tblPos.BoundRate_Port.To<int>());
                     else
@@ -106,13 +109,19 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 // The blocking payment call runs off the UI thread so the wait form keeps
                 // painting. The form is disabled first so the amount cannot change while the card
                 // is being read.
-                await Task.Factory.StartNew(() =>
+                try
                 {
-                    result = _asanPos.DoSyncPayment(txtPrice.Text.To<long>().ToString(), "", SaleFactor.FactorNumber, DateTime.Now);
-                });
-                if (splashScreenManager1.IsSplashFormVisible)
-                    splashScreenManager1.CloseWaitForm();
-                Enabled = true;
+                    await Task.Factory.StartNew(() =>
+                    {
+                        result = _asanPos.DoSyncPayment(txtPrice.Text.To<long>().ToString(), "", SaleFactor.FactorNumber, DateTime.Now);
+                    });
+                }
+                finally
+                {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
+                    Enabled = true;
+                }
                 // The terminal exchange can leave another window in front, so the dialog is
                 // brought back before the result is shown.
                 BringToFront();
