@@ -122,7 +122,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             {
                 ShowInfoOfPointOfSales();
 
-                foreach (tblSaleFactor_Rel_PointOfSale item in PointOfSales)
+                foreach (tblSaleFactor_Rel_PointOfSale item in PointOfSales.ToList())
                 {
                     if (item.tblPointOfSale.Id == PointOfSale1?.Id)
                     {
@@ -469,6 +469,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             };
 
             var current = PointOfSales.FirstOrDefault(p => p.PointOfSaleID == pointOfSale.Id);
+            long oldPrice = current != null ? current.Price : 0;
             if (current != null)
             {
                 // A zero amount deletes the existing row instead of keeping an empty entry. This
@@ -499,9 +500,9 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             // step with the typed amount.
             ShowInfoOfPointOfSales();
 
-            if (POSCapacities.ContainsKey(PointOfSale1.Id))
+            if (POSCapacities.ContainsKey(pointOfSale.Id))
             {
-                POSCapacities[PointOfSale1.Id].CapacityUsed += pos.Price;
+                POSCapacities[pointOfSale.Id].CapacityUsed += posPrice - oldPrice;
             }
         }
         #endregion
@@ -546,10 +547,10 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             }
             else if (!BLL.PointOfSale.CheckPosCapacity(pos.Id, posPrice, out remainedCapacity))
             {
-                // Once any capacity warning has been handled on this form, the flag stays set.
-                // Later over-capacity amounts on any terminal are then accepted as typed, with no
-                // prompt and no clamping.
-                if (!_showMessageForPosWarning)
+                // Once any capacity warning has been handled on this form, the flag stays set and
+                // the prompt is not shown again. Terminals without UseAfterAlarm are still clamped,
+                // as are the others while the stored answer is "No".
+                if (!_showMessageForPosWarning || !pos.UseAfterAlarm || Properties.Settings.Default.POSWarningResult == DialogResult.No)
                 {
                     if (pos.UseAfterAlarm)
                     {
