@@ -16,9 +16,9 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             {
                 return;
             }
-            // Note the condition: the terminal path runs when IsParsian is false; otherwise only
+            // Note the condition: the terminal path runs when IsParsian is true; otherwise only
             // the main button's text is changed.
-            if (!tblPos.IsParsian)
+            if (tblPos.IsParsian)
             {
                 _currentTxtRefrenceForParsianPos = txtRefrence;
                 _currentTxtPriceForParsianPos = txtPrice;
