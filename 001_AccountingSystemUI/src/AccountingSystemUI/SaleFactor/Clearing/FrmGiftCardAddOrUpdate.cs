@@ -239,6 +239,8 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             if (IsEditMode)
             {
                 var article = GetSelectedGiftCard();
+                if (article == null)
+                    return false;
                 // Both IDs are set again from the edited row so that the replacement keeps its
                 // identity.
                 article.ID = CurrentRow.Entity.ID;
@@ -249,6 +251,8 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             else
             {
                 GiftCardOperationArticle = GetSelectedGiftCard();
+                if (GiftCardOperationArticle == null)
+                    return false;
                 // With CloseForm false the dialog stays open for the next card. The card list is
                 // reloaded and the inputs are cleared, and the built record is left in
                 // GiftCardOperationArticle.
@@ -293,7 +297,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
             {
                 return;
             }
-            var giftcard = _giftCardDataSoruce.First(p => p.ID == giftcardId);
+            var giftcard = _giftCardDataSoruce.FirstOrDefault(p => p.ID == giftcardId);
             if (giftcard == null)
                 return;
             // The amount box is shown only for manual cards, since other cards carry a fixed
