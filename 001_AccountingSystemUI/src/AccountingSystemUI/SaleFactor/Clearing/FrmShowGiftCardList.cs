@@ -171,7 +171,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 			this.btnEdit.BaseColor = Color.FromArgb(3, 66, 108);
 			this.btnEdit.ButtonColor = Color.FromArgb(3, 66, 108);
 			this.btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
-			this.btnEdit.DialogResult = DialogResult.Cancel;
+			this.btnEdit.DialogResult = DialogResult.None;
 			this.btnEdit.IsTextLoaded = false;
 			this.btnEdit.Location = new Point(447, 19);
 			this.btnEdit.Name = "btnEdit";
@@ -209,7 +209,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 			this.btnDelete.BaseColor = Color.FromArgb(3, 66, 108);
 			this.btnDelete.ButtonColor = Color.FromArgb(3, 66, 108);
 			this.btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
-			this.btnDelete.DialogResult = DialogResult.Cancel;
+			this.btnDelete.DialogResult = DialogResult.None;
 			this.btnDelete.IsTextLoaded = false;
 			this.btnDelete.Location = new Point(341, 19);
 			this.btnDelete.Name = "btnDelete";
