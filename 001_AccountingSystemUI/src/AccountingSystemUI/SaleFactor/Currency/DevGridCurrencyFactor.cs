@@ -543,7 +543,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                       (row.Product?.UseParameterE ?? false) &&
                       (CurrentFactor?.tblProductBuyer?.UseParameterE == true))))
                 {
-                    // For parameter E, a change counts as real only when the edited field name
+                    // For parameter E, a change counts as real when the edited field name
                     // contains "ParameterE".
                     var realChange = changedParameterFieldName?
                                          .Contains(nameof(CurrencySaleFactorDisplayArticle.ParameterE)) ?? false;
@@ -558,6 +558,10 @@ namespace AccountingSystemUI.SaleFactor.Currency
                     var parameterValue = totalPriceIsPercent
                         ? row.ParameterEPercent
                         : row.ParameterE;
+
+                    realChange = realChange || (totalPriceIsPercent
+                        ? row.ParameterEPercent != Parameters.ParameterE.Value
+                        : row.ParameterE != Parameters.ParameterE.Value);
 
                     row.ParameterEPercent = !realChange
                         ? ((!totalPriceIsPercent)
@@ -653,7 +657,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             }
             // The net fee and the listeners are updated only after the line total is final, so
             // they never see a half-applied set of parameters.
-            CalcFeePure(CurrentRowItem);
+            CalcFeePure(row);
             OnParametersChanged();
         }
 
