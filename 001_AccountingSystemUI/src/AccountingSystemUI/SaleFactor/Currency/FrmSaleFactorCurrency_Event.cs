@@ -636,8 +636,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
             var value = BLL.SalePrice.SelectByProductBuyer(productBuyer)
                 .Where(p => CommonMethods.CurrentFinancialYear.StartDate == 0 ||
                             !p.ExpirationDate.HasValue ||
-                            CurrentFactor.FactorDate < CommonMethods.CurrentFinancialYear.StartDate ||
-                            CurrentFactor.FactorDate < p.ExpirationDate).ToList();
+                            CurrentFactor?.FactorDate < CommonMethods.CurrentFinancialYear.StartDate ||
+                            CurrentFactor?.FactorDate < p.ExpirationDate).ToList();
         }
 
         /// <summary>
