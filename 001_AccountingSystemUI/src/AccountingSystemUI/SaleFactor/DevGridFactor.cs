@@ -24,9 +24,11 @@ namespace AccountingSystemUI.SaleFactor
             // The open editor is closed first so its value is committed before focus changes row
             // or column.
             gridView1.CloseEditor();
+            var barCodeVisited = false;
             switch (columnToFocus)
             {
                 case FactorColumnEnum.ProductBarCode:
+                    barCodeVisited = true;
                     // Leaving the last row appends a new line before focus moves down, so the
                     // increment below lands on a real row. The new row's index is the current item
                     // count. The cast assumes the grid's DataSource is a
@@ -282,8 +284,8 @@ namespace AccountingSystemUI.SaleFactor
                         columnToFocus = FactorColumnEnum.ProductBarCode;
                         // Wrapping past the last column goes back to ProductBarCode, which moves
                         // to the next row and adds one if needed. If no column in the whole cycle
-                        // can take focus, the row keeps advancing, adding a new row on each pass,
-                        // and the loop does not end.
+                        // can take focus, the walk stops after one full pass.
+                        if (barCodeVisited) break;
                         goto case FactorColumnEnum.ProductBarCode;
                     }
                     break;
