@@ -29,7 +29,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         {
             // Each skipped column sets the next target and continues, so one call can walk many
             // cases before it reaches ShowEditor. Only a case that assigns FocusedColumn and
-            // breaks leaves the loop.
+            // breaks, or a second skip of Description, leaves the loop.
+            var wrapped = false;
             while (true)
             {
                 // The pending edit is committed before focus moves, so the value typed in the
@@ -318,12 +319,12 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                             continue;
                         }
                         break;
-                    // Parameters covers columns added at run time. It picks the first grid column
-                    // whose Name does not contain "Static". Designer columns are therefore
+                    // Parameters covers columns added at run time. It picks the grid column at
+                    // parameterIndex among those whose Name does not contain "Static". Designer columns are therefore
                     // expected to carry "Static" in their Name, or they would be taken here.
                     case FactorExportColumnEnum.Parameters:
 
-                        var column = gridView1.Columns.FirstOrDefault(c => !c.Name.Contains("Static"));
+                        var column = gridView1.Columns.Where(c => !c.Name.Contains("Static")).ElementAtOrDefault(parameterIndex ?? 0);
                         // When no such column exists, the parameter step is skipped and navigation
                         // continues at TotalPrice.
                         if (column != null)
@@ -339,9 +340,9 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                             {
                                 // When the chosen column fails the check, parameterIndex is
                                 // incremented and the Parameters case runs again. The column
-                                // lookup above does not read parameterIndex.
+                                // lookup above reads parameterIndex, so the next column is tried.
                                 columnToFocus = FactorExportColumnEnum.Parameters;
-                                parameterIndex = parameterIndex + 1;
+                                parameterIndex = (parameterIndex ?? 0) + 1;
                                 continue;
                             }
                         }
@@ -394,6 +395,11 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         }
                         else
                         {
+                            if (wrapped)
+                            {
+                                return;
+                            }
+                            wrapped = true;
                             columnToFocus = FactorExportColumnEnum.ProductBarCode;
                             continue;
                         }
