@@ -220,7 +220,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             // courier data, then limited to the marketer choice only.
             var FrmAdvancedInfo = LoadFrmAdvancedInfo();
             FrmAdvancedInfo.OnlyShowSaleMarketer();
-            if (FrmAdvancedInfo.ShowDialog(this) == DialogResult.OK)
+            if (FrmAdvancedInfo.ShowDialog(this) == DialogResult.OK && CurrentFactor != null)
             {
                 // Both the navigation property and the foreign key are set so they agree; a null
                 // marketer clears both.
