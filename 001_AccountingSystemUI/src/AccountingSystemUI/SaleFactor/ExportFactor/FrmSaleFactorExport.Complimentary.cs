@@ -120,8 +120,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     else
                     {
                         // This list is shared across all related products of the rule. The Any/All
-                        // check below therefore sees the counts collected so far, not only those
-                        // of the current product.
+                        // check below runs once, after every related product has been counted.
                         var stackCounts = new List<long>();
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
@@ -153,20 +152,27 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                 stackCounts.Add(stackCount);
                             }
 
-                            // A single zero count blocks the grant. An empty invoice leaves the
-                            // list empty, so Any() stops Min() from throwing on an empty sequence.
-                            if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                            if (!groupedProducts.Any())
                             {
-                                // The pack is granted as many times as its scarcest member allows.
-                                // For example, counts 3 and 1 give 1.
-                                var minStackCount = stackCounts.Min();
-                                var groupIndex = GetNextGroupIndex();
-                                // Marks every line of the current product's groups with the new
-                                // group index.
-                                groupedProducts.ForEach(g => g.ForEach(p => p.TblSaleFactorArticle.ArticleComplimentaryGroupIndex = groupIndex));
-                                AddComplimentariesToGrid(item, minStackCount, groupIndex);
-                                calculated = true;
+                                stackCounts.Add(0);
                             }
+                        }
+
+                        // A single zero count blocks the grant. A rule without related products
+                        // leaves the list empty, so Any() stops Min() from throwing on an empty sequence.
+                        if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                        {
+                            // The pack is granted as many times as its scarcest member allows.
+                            // For example, counts 3 and 1 give 1.
+                            var minStackCount = stackCounts.Min();
+                            var groupIndex = GetNextGroupIndex();
+                            // Marks every line of the pack's products with the new group index.
+                            gridFactor1.DataSource
+                                       .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.FullProductCode ==
+                                                                                             p.TblSaleFactorArticle.tblProduct.FullProductCode))
+                                       .ForEach(p => p.TblSaleFactorArticle.ArticleComplimentaryGroupIndex = groupIndex);
+                            AddComplimentariesToGrid(item, minStackCount, groupIndex);
+                            calculated = true;
                         }
                     }
 
@@ -217,13 +223,12 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                     }
                                     else
                                     {
-                                        // For example, 5 percent of a 200,000 total with 2 blocks
-                                        // adds 5 * 200000 / 100 * 2 = 20,000. The multiplication
-                                        // happens before dividing by 100, which limits integer
-                                        // truncation.
+                                        // For example, 5 percent of a 200,000 total adds
+                                        // 5 * 200000 / 100 = 10,000 whatever the block count. The
+                                        // multiplication happens before dividing by 100, which
+                                        // limits integer truncation.
                                         _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
-                                                                                       0)*prdARZColumn/100*
-                                                                                      stackCount;
+                                                                                       0)*prdARZColumn/100;
                                     }
                                     calculated = true;
                                 }
@@ -233,6 +238,9 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     else
                     {
                         var stackCounts = new List<long>();
+                        // Price total of the matched lines of all related products. It is the
+                        // base for the percentage discount of the pack.
+                        var totalARZAmount = 0L;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var groupedProducts = gridFactor1.DataSource
@@ -241,10 +249,6 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                                                       relProduct.tblProduct.FullProductCode)
                                                              .GroupBy(p => p.ProductCode)
                                                              .ToList();
-                            // Price total of the current product's matched lines only. It is reset
-                            // for each related product, so the percentage is taken from this
-                            // product's total.
-                            var totalARZAmount = 0L;
                             foreach (var prds in groupedProducts)
                             {
                                 var meas1 = prds.Where(p => p.TblSaleFactorArticle.Meas1 == relProduct.FromValue).ToList();
@@ -272,24 +276,29 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                 stackCounts.Add(stackCount);
                             }
 
-                            if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                            if (!groupedProducts.Any())
                             {
-                                var minStackCount = stackCounts.Min();
-                                // The discount is added each time the loop passes the check, so a
-                                // pack rule with several products can add it more than once.
-                                if (item.DiscountType == 1)
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
-                                                                                   0)*minStackCount;
-                                }
-                                else
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
-                                                                                   0)*totalARZAmount/100*
-                                                                                  minStackCount;
-                                }
-                                calculated = true;
+                                stackCounts.Add(0);
                             }
+                        }
+
+                        if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                        {
+                            var minStackCount = stackCounts.Min();
+                            // The discount is added once for the whole pack, after every related
+                            // product has been checked.
+                            if (item.DiscountType == 1)
+                            {
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
+                                                                               0)*minStackCount;
+                            }
+                            else
+                            {
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
+                                                                               0)*totalARZAmount/100*
+                                                                              minStackCount;
+                            }
+                            calculated = true;
                         }
                     }
 
@@ -364,14 +373,22 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                 stackCounts.Add(stackCount);
                             }
 
-                            if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                            if (!groupedProducts.Any())
                             {
-                                var minStackCount = stackCounts.Min();
-                                var groupIndex = GetNextGroupIndex();
-                                groupedProducts.ForEach(g => g.ForEach(p => p.TblSaleFactorArticle.ArticleComplimentaryGroupIndex = groupIndex));
-                                AddComplimentariesToGrid(item, minStackCount, groupIndex);
-                                calculated = true;
+                                stackCounts.Add(0);
                             }
+                        }
+
+                        if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                        {
+                            var minStackCount = stackCounts.Min();
+                            var groupIndex = GetNextGroupIndex();
+                            gridFactor1.DataSource
+                                       .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.FullProductCode ==
+                                                                                             p.TblSaleFactorArticle.tblProduct.FullProductCode))
+                                       .ForEach(p => p.TblSaleFactorArticle.ArticleComplimentaryGroupIndex = groupIndex);
+                            AddComplimentariesToGrid(item, minStackCount, groupIndex);
+                            calculated = true;
                         }
                     }
 
@@ -428,6 +445,9 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                     else
                     {
                         var stackCounts = new List<long>();
+                        // Accumulates the price of every group of all related products and
+                        // serves as the base for the percentage discount.
+                        var totalPrice = 0L;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var groupedProducts = gridFactor1.DataSource
@@ -436,9 +456,6 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                                                       relProduct.tblProduct.FullProductCode)
                                                              .GroupBy(p => p.ProductCode)
                                                              .ToList();
-                            // Accumulates the price of every group of the current product and
-                            // serves as the base for the percentage discount.
-                            var totalPrice = 0L;
                             foreach (var prds in
                                 groupedProducts)
                             {
@@ -459,22 +476,27 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                 stackCounts.Add(stackCount);
                             }
 
-                            if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                            if (!groupedProducts.Any())
                             {
-                                var minStackCount = stackCounts.Min();
-                                if (item.DiscountType == 1)
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
-                                                                                   0)*minStackCount;
-                                }
-                                else
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
-                                                                                   0)*totalPrice/100*
-                                                                                  minStackCount;
-                                }
-                                calculated = true;
+                                stackCounts.Add(0);
                             }
+                        }
+
+                        if (stackCounts.Any() && stackCounts.All(p => p != 0))
+                        {
+                            var minStackCount = stackCounts.Min();
+                            if (item.DiscountType == 1)
+                            {
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
+                                                                               0)*minStackCount;
+                            }
+                            else
+                            {
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount ??
+                                                                               0)*totalPrice/100*
+                                                                              minStackCount;
+                            }
+                            calculated = true;
                         }
                     }
 
