@@ -175,14 +175,15 @@ namespace AccountingSystemUI.SaleFactor
                 Factor11.Click += printFactor11Click;
                 int jan = cmenuPrint.Items.Add(Factor11);
             }
-            // Factor12 was already added and wired above. When this handler is non-null, it is
-            // added a second time and its click handler is attached twice, with new text.
+            // Factor12 was already added and wired above. When this handler is non-null, it gets
+            // new text and keeps a single click handler and a single menu entry.
             if (printFactor12Click != null)
             {
                 Factor12.Name = "mnuFactor12";
                 Factor12.Text = "2,5X10 : پیشفاکتور جانبی";
+                Factor12.Click -= printFactor12Click;
                 Factor12.Click += printFactor12Click;
-                int pi = cmenuPrint.Items.Add(Factor12);
+                int pi = cmenuPrint.Items.IndexOf(Factor12);
             }
         }
         /// <summary>
@@ -696,17 +697,16 @@ namespace AccountingSystemUI.SaleFactor
 
 
 
-                    // Unlike the other branches, this block reads tblProductBuyer without a null
-                    // check. The "== null" guards further down are only reached once a buyer
-                    // exists.
-                    var addresses = factor.tblProductBuyer.tblPerson.tblPersonContacts;
-                    string addr = addresses.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Address)
+                    // With no buyer, the contact lookups below yield empty or null values, and the
+                    // "== null" guards further down print empty fields.
+                    var addresses = factor.tblProductBuyer?.tblPerson.tblPersonContacts;
+                    string addr = addresses?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Address)
                                         ?.ContactValue ?? "";
 
                     // An address from the person's contacts takes priority. The buyer's own
                     // Address field is used only when no contact of type Address exists or its
                     // value is empty.
-                    string address = string.IsNullOrEmpty(addr) ? factor.tblProductBuyer.Address : addr;
+                    string address = string.IsNullOrEmpty(addr) ? factor.tblProductBuyer?.Address : addr;
                     if (address == string.Empty)
                     {
                         address = factor.tblProductBuyer.Address;
@@ -715,31 +715,31 @@ namespace AccountingSystemUI.SaleFactor
                     // Zip code, phone and fax follow the same rule. The first matching contact
                     // wins, and an empty result falls back to the matching field on the buyer
                     // record.
-                    string zipCode = addresses.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.ZipCode)
+                    string zipCode = addresses?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.ZipCode)
                                         ?.ContactValue ?? "";
                     if (zipCode == string.Empty)
                     {
-                        zipCode = factor.tblProductBuyer.ZipCode;
+                        zipCode = factor.tblProductBuyer?.ZipCode;
                     }
 
-                    string tel = addresses.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Tel)
+                    string tel = addresses?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Tel)
+                                        ?.ContactValue ?? "";
+                    if (tel == string.Empty)
+                    {
+                        tel = factor.tblProductBuyer?.Tel;
+                    }
+
+                    string mobile = addresses?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Mobile)
                                         ?.ContactValue ?? "";
                     if (tel == string.Empty)
                     {
                         tel = factor.tblProductBuyer.Tel;
                     }
-
-                    string mobile = addresses.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Mobile)
-                                        ?.ContactValue ?? "";
-                    if (tel == string.Empty)
-                    {
-                        tel = factor.tblProductBuyer.Tel;
-                    }
-                    string fax = addresses.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Fax)
+                    string fax = addresses?.FirstOrDefault(p => p.ContactTypeID == ProductBuyer.ContactType.Fax)
                                         ?.ContactValue ?? "";
                     if (fax == string.Empty)
                     {
-                        fax = factor.tblProductBuyer.Fax;
+                        fax = factor.tblProductBuyer?.Fax;
                     }
 
 
@@ -985,8 +985,8 @@ namespace AccountingSystemUI.SaleFactor
         }
 
         /// <summary>
-        /// Surplus comes from the stored amount on sale invoices and returns. A pre-factor
-        /// contributes zero here even though it stores a surplus amount.
+        /// Surplus comes from the stored amount on sale invoices, returns and pre-factors. Any
+        /// other type contributes zero.
         /// </summary>
         private long GetSumSurplusageForReport(object currentFactor, IReadOnlyList<IFactorPrintRow> lst)
         {
@@ -1002,9 +1002,9 @@ namespace AccountingSystemUI.SaleFactor
                     sum = (currentFactor as tblSaleFactorReturnFromSale).CostAmountForSurplusage;
 
                 }
-                else
+                else if (currentFactor is tblSalePreFactor)
                 {
-                    sum = 0;
+                    sum = (currentFactor as tblSalePreFactor).CostAmountForSurplusage;
                 }
 
                 return sum;
