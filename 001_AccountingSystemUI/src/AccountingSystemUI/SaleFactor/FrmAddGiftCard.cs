@@ -89,6 +89,7 @@ namespace AccountingSystemUI.SaleFactor
             cmbGiftCard.Properties.DataSource = GiftCardOperation.GetAllAvailableGiftCardByHeaderId(id);
             if ((cmbGiftCardHeader.GetSelectedDataRow() as BLL.AuxClasses.ComboItem)?.Data is not BLL.LINQ.tblGiftCardHeader selectedGiftCa )
                 return;
+            cmbGiftCard.Enabled = true;
             if (selectedGiftCa.IsMannualGiftCard)
             {
                 cmbGiftCard.ItemIndex = 0;
