@@ -163,11 +163,10 @@ namespace AccountingSystemUI.SaleFactor
 
         private void btnInsert_Click(object sender, EventArgs e)
         {
-            // A failed check closes the dialog without saving. Because btnInsert has
-            // DialogResult.OK, the caller sees OK while TbBankReceivedArticle stays unset.
+            // A failed check keeps the dialog open so the user can correct the input.
             if (!CheckFormValidation())
             {
-                Close();
+                DialogResult = DialogResult.None;
                 return;
             }
             // When neither IsEditMode nor AutoClose holds, a successful save leaves the form open.
@@ -219,15 +218,15 @@ namespace AccountingSystemUI.SaleFactor
 
         private bool CheckFormValidation()
         {
-            // SelectedCode is dereferenced, so this needs a selected counterparty. The received
+            // A missing counterparty is left to the empty-field check in Save. The received
             // account may not be the same as the invoice customer.
-            if (CustomerCode != null && CustomerCode.ID == selectCoding.SelectedCode.ID)
+            if (CustomerCode != null && CustomerCode.ID == selectCoding.SelectedCode?.ID)
             {
                 var msg = Messages.Show.Error("حساب طرف حسابهای انتخابی تکراری می باشد، سند دریافت ثبت شد. در صورت تمایل سند دریافت جدیدی تعریف نمایید.", AutoCompleteWordsUse.Add, selectCoding);
 
                 return false;
             }
-            if (selectCoding.SelectedCode.HasCostCenter && selectCostCenter.SelectedCostCenterCode == null)
+            if (selectCoding.SelectedCode != null && selectCoding.SelectedCode.HasCostCenter && selectCostCenter.SelectedCostCenterCode == null)
             {
                 var msg = Messages.Show.Error("حساب انتخابی دارای تمرکز هزینه می باشد، لطفا مرکز انتخاب نمایید.", AutoCompleteWordsUse.Add, selectCostCenter);
 
