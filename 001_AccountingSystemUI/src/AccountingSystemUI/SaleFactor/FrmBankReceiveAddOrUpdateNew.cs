@@ -132,7 +132,7 @@ namespace AccountingSystemUI.SaleFactor
         {
             if (!CheckFormValidation())
             {
-                Close();
+                DialogResult = DialogResult.None;
                 return;
             }
             if (Save())
@@ -189,14 +189,14 @@ namespace AccountingSystemUI.SaleFactor
         {
             // The paying account may not be the invoice's customer, which is always used as the
             // credit side of the receipt line.
-            if (CustomerCode != null && CustomerCode.ID == selectCoding.SelectedCode.ID)
+            if (CustomerCode != null && CustomerCode.ID == selectCoding.SelectedCode?.ID)
             {
                 Messages.Show.Error("تفصیلی انتخابی نمی تواند تفصیلی گیرنده باشد", ServiceTitle, selectCoding);
                 return false;
             }
 
             // A cost center is required only when the selected account is marked as having one.
-            if (selectCoding.SelectedCode.HasCostCenter && selectCostCenter.SelectedCostCenterCode == null)
+            if (selectCoding.SelectedCode?.HasCostCenter == true && selectCostCenter.SelectedCostCenterCode == null)
             {
                 Messages.Show.Error("مرکز هزینه انتخاب نشده است", ServiceTitle, selectCostCenter);
                 return false;
@@ -214,7 +214,8 @@ namespace AccountingSystemUI.SaleFactor
         
         private void LoadinToControls(BankReceiveArticleModel tmp)
         {
-            selectCoding.SelectedCode = Coding.FirstOrDefault(p => p.ID == tmp.Bes_CodingID);
+            var bedCodingId = TbBankReceived?.Bed_CodingID;
+            selectCoding.SelectedCode = Coding.FirstOrDefault(p => p.ID == bedCodingId);
             selectCostCenter.SelectedCostCenterCode = CostCenter.FirstOrDefault(q => q.ID == tmp.BesCostCenterID);
             txtDocumentNumber.Text = tmp.DocumentNumber;
             cmbDocumentType.SelectedValue = tmp.DocumentTypeID;
@@ -338,7 +339,8 @@ namespace AccountingSystemUI.SaleFactor
                 this._isEditMode = value;
                 if (value)
                 {
-                    LoadinToControls(CurrentRow);
+                    if (CurrentRow != null)
+                        LoadinToControls(CurrentRow);
                     this.Text = "ویرایش مدرک دریافت";
                 }
             }
