@@ -104,7 +104,8 @@ namespace AccountingSystemUI.SaleFactor
                 _isEditMode = value;
                 if (value)
                 {
-                    LoadinToControls(CurrentRow);
+                    if (CurrentRow != null)
+                        LoadinToControls(CurrentRow);
                     Text = "ویرایش چک دریافتنی جدید";
                 }
             }
@@ -268,6 +269,11 @@ namespace AccountingSystemUI.SaleFactor
             }
 
             TbChequeReceivedArticle = GetGeneralValue();
+            if (TbChequeReceivedArticle == null)
+            {
+                Messages.Show.Error("اطلاعات چک کامل نیست");
+                return false;
+            }
 
             // An edited cheque that already has operation articles is refused, even though the
             // amount passed.
