@@ -136,7 +136,7 @@ namespace AccountingSystemUI.SaleFactor
 
                     else if (txt.Name.Contains("ParameterG")) { _factor.ParameterGPercent = param_value; }
                 }
-                else if(txt.Name.Contains("Integer"))
+                else if(txt.Name.Contains("Integer") || txt.Name.Contains("Value"))
                 {
                     var param_value_integer = txt.EditValue?.ToString().To<long>();
                     if (txt.Name.Contains("ParameterA")) { _factor.ParameterA = param_value_integer; }
@@ -185,7 +185,7 @@ namespace AccountingSystemUI.SaleFactor
 
                     else if (txt.Name.Contains("ParameterG")) { _returnFactor.ParameterGPercent = param_value; }
                 }
-                else if (txt.Name.Contains("Integer"))
+                else if (txt.Name.Contains("Integer") || txt.Name.Contains("Value"))
                 {
                     var param_value_integer = txt.EditValue?.ToString().To<long>();
                     if (txt.Name.Contains("ParameterA")) { _returnFactor.ParameterA = param_value_integer; }
@@ -231,7 +231,7 @@ namespace AccountingSystemUI.SaleFactor
 
                     else if (txt.Name.Contains("ParameterG")) { _preFactor.ParameterGPercent = param_value; }
                 }
-                else if (txt.Name.Contains("Integer"))
+                else if (txt.Name.Contains("Integer") || txt.Name.Contains("Value"))
                 {
                     // A cleared amount on the pro-forma invoice is likewise stored as 0.
                     var param_value_integer = txt.EditValue?.ToString().To<long>() ?? 0;
