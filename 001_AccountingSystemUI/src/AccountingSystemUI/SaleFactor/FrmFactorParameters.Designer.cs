@@ -204,7 +204,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterAValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterAValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterAValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterAValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterAValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterAValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterAValue.TabIndex = 2;
             // 
@@ -329,7 +329,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterGValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterGValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterGValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterGValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterGValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterGValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterGValue.TabIndex = 3;
             // 
@@ -422,7 +422,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterFValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterFValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterFValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterFValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterFValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterFValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterFValue.TabIndex = 3;
             // 
@@ -515,7 +515,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterEValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterEValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterEValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterEValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterEValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterEValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterEValue.TabIndex = 3;
             // 
@@ -608,7 +608,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterDValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterDValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterDValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterDValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterDValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterDValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterDValue.TabIndex = 3;
             // 
@@ -701,7 +701,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterCValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterCValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterCValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterCValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterCValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterCValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterCValue.TabIndex = 3;
             // 
@@ -794,7 +794,7 @@ namespace AccountingSystemUI.SaleFactor
             this.txtParameterBValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtParameterBValue.Properties.EditValueChangedDelay = 1000;
             this.txtParameterBValue.Properties.Mask.EditMask = "#,0";
-            this.txtParameterBValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.txtParameterBValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txtParameterBValue.Size = new System.Drawing.Size(139, 30);
             this.txtParameterBValue.TabIndex = 3;
             // 
