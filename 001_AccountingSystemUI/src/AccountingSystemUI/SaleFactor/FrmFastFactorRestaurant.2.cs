@@ -165,6 +165,7 @@ namespace AccountingSystemUI.SaleFactor
                 if (!item.IsComplimentary && DataSource != null)
                 {
                     var details = DataSource.Where(p => p.ComplimentaryGroupIndex.HasValue
+                                                        && p.ID != item.ID
                                                         && item.ComplimentaryGroupIndex.HasValue
                                                         && p.ComplimentaryGroupIndex.Value == item.ComplimentaryGroupIndex.Value).ToList();
 
@@ -172,6 +173,7 @@ namespace AccountingSystemUI.SaleFactor
                     {
                         RemoveRow(details1);
                     }
+                    item.ComplimentaryGroupIndex = null;
 
                     if (_simpleComplimentaryModels != null &&
                         _simpleComplimentaryModels.Any(p => p.ProductID == item.ProductID))
