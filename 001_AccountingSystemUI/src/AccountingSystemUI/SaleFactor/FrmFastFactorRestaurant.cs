@@ -339,9 +339,9 @@ namespace AccountingSystemUI.SaleFactor
                 if (byteAra != null && byteAra.Length > 1)
                 {
                     using (var ms = new MemoryStream(byteAra))
+                    using (var fullImage = Image.FromStream(ms))
                     {
-                        e.ThumbnailImage = Image
-                            .FromStream(ms)
+                        e.ThumbnailImage = fullImage
                             .GetThumbnailImage(
                                 e.DesiredThumbnailSize.Width,
                                 e.DesiredThumbnailSize.Height,
