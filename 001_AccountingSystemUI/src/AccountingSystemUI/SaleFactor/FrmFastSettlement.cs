@@ -152,7 +152,7 @@ namespace AccountingSystemUI.SaleFactor
                 if (UserSettings.RoundToUp == true)
                 {
                     _round = differ - UserSettings.RoundAmount;
-                    totalPrice += _round;
+                    totalPrice -= _round;
                 }
                 else if (UserSettings.RoundToUp == false)
                 {
@@ -164,7 +164,7 @@ namespace AccountingSystemUI.SaleFactor
                     if (differ > UserSettings.RoundAmount / 2)
                     {
                         _round = differ - UserSettings.RoundAmount;
-                        totalPrice += _round;
+                        totalPrice -= _round;
                     }
                     else
                     {
@@ -795,6 +795,12 @@ namespace AccountingSystemUI.SaleFactor
 
         private void samanPos_ResponceReceived(SamanPos.ResponceEventArgs args)
         {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => samanPos_ResponceReceived(args)));
+                return;
+            }
+
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
 
             BringToFront();
@@ -944,7 +950,7 @@ namespace AccountingSystemUI.SaleFactor
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "این کارتخوان مجوز فعالیت را از دست داده است و قابل استفاده نمی باشد.", "پیام سیستم", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, DevExpress.Utils.DefaultBoolean.False);
                 price = 0;
             }
-            else if (!PointOfSale.CheckPosCapacity(pos.Id, price, out remind) && !_showMessageForPosWarning)
+            else if (!PointOfSale.CheckPosCapacity(pos.Id, price, out remind))
             {
                 if (pos.UseAfterAlarm)
                 {
