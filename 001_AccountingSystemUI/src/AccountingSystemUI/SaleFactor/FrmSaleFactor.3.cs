@@ -37,11 +37,10 @@ namespace AccountingSystemUI.SaleFactor
                         var product = CommonMethods.tblProduct.SingleOrDefault(r => r.ID == item);
                         if (product == null)
                         {
-                            // A product ID not found in tblProduct makes the whole check report no
-                            // error with an empty name, even if earlier rows were fine; later rows
-                            // are not examined.
+                            // A product ID not found in tblProduct is passed over and the remaining
+                            // rows are still examined.
                             productName = "";
-                            return false;
+                            continue;
                         }
                         // Products with an ExhibitionID are passed over and never need a sale
                         // code.
@@ -65,7 +64,7 @@ namespace AccountingSystemUI.SaleFactor
                         if (product == null)
                         {
                             productName = "";
-                            return false;
+                            continue;
                         }
                         // Products with an ExhibitionID are passed over and never need a return
                         // code.
