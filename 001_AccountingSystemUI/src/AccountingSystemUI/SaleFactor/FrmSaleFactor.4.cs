@@ -278,7 +278,11 @@ namespace AccountingSystemUI.SaleFactor
             if (EditMode != EditModel.InEdit)
             {
                 CustomerModel customer = e.ObjectSelected as CustomerModel;
+                if (customer == null)
+                    return;
                 tblProductBuyer productBuyer = BLL.ProductBuyer.FirstOrDefault(p => p.ID == customer.ID);
+                if (productBuyer == null)
+                    return;
                 // Only a positive remaining balance triggers the question. Answering No clears the
                 // customer, subscriber and cost center and reopens the picker.
                 long remainedPrice = BLL.ProductBuyer.CheckProductBuyerRemain(productBuyer.ID, UserSettings.ControlPersonDelayedRemain);
@@ -289,6 +293,7 @@ namespace AccountingSystemUI.SaleFactor
                    selectCustomer1.SelectedSubscriber = null;
                    selectCustomer1.costCenter = null;
                    var tempform = selectCustomer1.ShowForm();
+                   return;
                }
 
                 // Existing receipts were made against the previous customer, so their credit side
