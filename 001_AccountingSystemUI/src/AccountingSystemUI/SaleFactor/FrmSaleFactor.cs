@@ -312,10 +312,10 @@ namespace AccountingSystemUI.SaleFactor
                 return;
             var barcode = string.Empty;
             decimal? weight = null;
-            // A barcode containing any configured weight identifier is treated as a scale label;
+            // A barcode starting with any configured weight identifier is treated as a scale label;
             // if its length is neither 12 nor 13, barcode stays empty and the lookup below runs
             // with an empty code.
-            if (UserSettings.WeightBarcodeIdentifiersArray.Any(x => e.Barcode.Contains(x)))
+            if (UserSettings.WeightBarcodeIdentifiersArray.Any(x => e.Barcode.StartsWith(x)))
             {
                 // A 13-digit scale barcode is accepted only if its GS1 check digit validates;
                 // positions 2..6 hold the product code and the five digits before the final check
