@@ -58,7 +58,10 @@ namespace AccountingSystemUI.SaleFactor
             ID = FrmSaleFactorCostInsertUpdate.Id;
 
             InitializeComponent();
+            SetControlsText();
 
+            ExceptEqualEnterAndTab.Add(selectCodingBed);
+            ExceptEqualEnterAndTab.Add(selectCodingBes);
 
             SaleFactorCost = saleFactorCost;
             FillFormControls();
