@@ -107,10 +107,9 @@ namespace AccountingSystemUI.SaleFactor
             var isWholeSale = chbUseWholeSale.Checked;
             var product = CommonMethods.GetProduct().SingleOrDefault(x => x.ID == CurrentRowItem.ProductID);
             decimal unitPrice = CommonMethods.FindPrice(currentDate, customerId, isWholeSale, product, CurrentRowItem.MeasurementUnitOfProductID, CurrentRowItem.MeasurementUnitOfProductID, false, null, null, null);
-            // The fee comes from the wholesale or retail list price, not from the computed
-            // unitPrice.
+            // The fee comes from the computed unitPrice for this customer and unit.
             gridView_Factor.SetFocusedRowCellValue(clmFee,
-                chbUseWholeSale.Checked ? product.WholeSalePrice : product.SalePrice);
+                unitPrice);
         }
     }
 }
