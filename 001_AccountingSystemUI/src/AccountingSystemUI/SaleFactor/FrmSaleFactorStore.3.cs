@@ -465,13 +465,13 @@ namespace AccountingSystemUI.SaleFactor
                     _staticParameterToUse.CodingID = _staticParameterA.CodingID;
                     _staticParameterToUse.IsIncremental = _currentFactor.StaticParameterA >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterA.IsPercent;
-                    // A percentage is recovered from the stored amount relative to the current
-                    // total, using integer division. An amount of 20000 on a total of 200000 gives
-                    // 10. A zero total would throw.
+                    // A percentage is recovered from the unsigned stored amount relative to the
+                    // total before that amount was applied, rounded. An amount of 20000 on a total
+                    // of 220000 gives 10. A zero base total would throw.
                     _staticParameterToUse.DefaultPrice =
                         _staticParameterA.IsPercent
-                            ? _currentFactor.StaticParameterA * 100 / _currentFactor.CostAmountWithUsingParameters
-                            : _currentFactor.StaticParameterA;
+                            ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterA) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterA))
+                            : Math.Abs(_currentFactor.StaticParameterA);
                 }
                 else if (_currentFactor.StaticParameterB != 0)
                 {
@@ -481,8 +481,8 @@ namespace AccountingSystemUI.SaleFactor
                     _staticParameterToUse.IsPercent = _staticParameterB.IsPercent;
                     _staticParameterToUse.DefaultPrice =
                         _staticParameterB.IsPercent
-                            ? _currentFactor.StaticParameterB * 100 / _currentFactor.CostAmountWithUsingParameters
-                            : _currentFactor.StaticParameterB;
+                            ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterB) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterB))
+                            : Math.Abs(_currentFactor.StaticParameterB);
                 }
                 else if (_currentFactor.StaticParameterC != 0)
                 {
@@ -492,8 +492,8 @@ namespace AccountingSystemUI.SaleFactor
                     _staticParameterToUse.IsPercent = _staticParameterC.IsPercent;
                     _staticParameterToUse.DefaultPrice =
                         _staticParameterC.IsPercent
-                            ? _currentFactor.StaticParameterC * 100 / _currentFactor.CostAmountWithUsingParameters
-                            : _currentFactor.StaticParameterC;
+                            ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterC) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterC))
+                            : Math.Abs(_currentFactor.StaticParameterC);
                 }
                 else if (_currentFactor.StaticParameterD != 0)
                 {
@@ -503,8 +503,8 @@ namespace AccountingSystemUI.SaleFactor
                     _staticParameterToUse.IsPercent = _staticParameterD.IsPercent;
                     _staticParameterToUse.DefaultPrice =
                         _staticParameterD.IsPercent
-                            ? _currentFactor.StaticParameterD * 100 / _currentFactor.CostAmountWithUsingParameters
-                            : _currentFactor.StaticParameterD;
+                            ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterD) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterD))
+                            : Math.Abs(_currentFactor.StaticParameterD);
                 }
             }
             else
