@@ -72,8 +72,7 @@ namespace AccountingSystemUI.SaleFactor
                     if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
                     this.Enabled = true;
                     this.BringToFront();
-                    // A null result falls through to the final return, which reports success
-                    // without trace or card data.
+                    // A null result is reported as a failure without trace or card data.
                     if (res != null)
                     {
                         if (res.ErrorCode == 0)
@@ -87,6 +86,7 @@ namespace AccountingSystemUI.SaleFactor
                             return (false, null, null);
                         }
                     }
+                    return (false, null, null);
                 }
             }
             else if (tblPos.PosType.Value == 7)
@@ -96,12 +96,13 @@ namespace AccountingSystemUI.SaleFactor
                     if (tblPos.UseTcpIP)
                     {
                         // Only a TCP/IP terminal gets a driver. With a serial port the error is
-                        // shown, _mellatPos stays null, and the method reaches the final return.
+                        // shown, _mellatPos stays null, and the method reports failure.
                         _mellatPos = new WelroZo.PosMellat(tblPos.IP_PortName, tblPos.BoundRate_Port.To<int>(), 180000, "", "12");
                     }
                     else
                     {
                         Messages.MessagesType lst = Messages.Show.Error("پوز متصل به این سیستم از نوع پورت سریال میباشد\r\n لذا دیگر قابل استفاده نمیباشد.", "خطا", null);
+                        return (false, null, null);
                     }
                 }
                 if (_mellatPos != null)
@@ -379,9 +380,10 @@ namespace AccountingSystemUI.SaleFactor
                 }
                 InsertProductValueBuy(saleFactor);
             }
-            // Starts a new invoice right away. The warehouse issue keeps running in the background
-            // on the invoice object it was passed.
-            btnNew.PerformClick();
+            // Starts a new invoice right away, unless a warehouse issue is being saved; that issue
+            // starts the new invoice once it has finished.
+            else
+                btnNew.PerformClick();
         }
 
         /// <summary>
@@ -405,12 +407,17 @@ namespace AccountingSystemUI.SaleFactor
                         });
                     }
                     long index = 0;
-                    InsertProductValueBuy(factor, out index);
+                    List<ErrorCode> errors = InsertProductValueBuy(factor, out index);
                     if (this.InvokeRequired)
                     {
                         this.Invoke((MethodInvoker)delegate ()
                         {
                             SplashScreenManager.CloseForm();
+                            if (errors.Count > 0)
+                            {
+                                Messages.Show.Error("ثبت خروج کالا از انبار با خطا مواجه شد.", "خطا", null);
+                                return;
+                            }
                             string message = string.Format("خروج کالا از انبار با شماره ی {0} با موفقیت ثبت گردید" + Environment.NewLine +
                                          "جهت مشاهده ی جزئیات به قسمت ثبت موجودی کالا مراجعه کنید.", index);
                             Messages.Show.Information(message);
@@ -429,6 +436,7 @@ namespace AccountingSystemUI.SaleFactor
                     }
                 }
             });
+            btnNew.PerformClick();
         }
 
         /// <summary>
