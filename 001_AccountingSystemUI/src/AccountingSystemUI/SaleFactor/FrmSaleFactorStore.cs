@@ -281,10 +281,8 @@ namespace AccountingSystemUI.SaleFactor
             {
                 var editValue = cmbProductBuyer.EditValue as Guid?;
                 _buyerParameterUsageModel = NewSaleFactor.GetProductBuyerParameterUsage(editValue);
-                // With no usage model for the buyer, the method returns false even for
-                // unconditional parameters, because this return comes before UnconditionalApply is
-                // tested.
-                if (_buyerParameterUsageModel == null) return false;
+                // With no usage model for the buyer, only unconditional parameters are allowed.
+                if (_buyerParameterUsageModel == null) return parameter.UnconditionalApply;
             }
 
             if (parameter.IsFactor)
