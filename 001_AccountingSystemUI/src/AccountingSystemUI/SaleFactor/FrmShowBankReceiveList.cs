@@ -265,7 +265,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEdit.BackColor = System.Drawing.Color.Transparent;
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
-            this.btnEdit.DialogResult = DialogResult.Cancel;
+            this.btnEdit.DialogResult = DialogResult.None;
             this.btnEdit.IsTextLoaded = false;
             this.btnEdit.Location = new System.Drawing.Point(459, 19);
             this.btnEdit.Name = "btnEdit";
@@ -301,7 +301,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnDelete.BackColor = System.Drawing.Color.Transparent;
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
-            this.btnDelete.DialogResult = DialogResult.Cancel;
+            this.btnDelete.DialogResult = DialogResult.None;
             this.btnDelete.IsTextLoaded = false;
             this.btnDelete.Location = new System.Drawing.Point(353, 19);
             this.btnDelete.Name = "btnDelete";
