@@ -80,7 +80,7 @@ namespace AccountingSystemUI.SaleFactor
 
         private void btnAccept_Click(object sender, EventArgs e)
         {
-            // Every button's DialogResult is Cancel in the designer, so OK must be set here before
+            // This button's DialogResult is Cancel in the designer, so OK must be set here before
             // closing.
             DialogResult = DialogResult.OK;
             Close();
@@ -130,6 +130,7 @@ namespace AccountingSystemUI.SaleFactor
         void FillGrid()
         {
             // The grid footer sums Price over whatever this list holds.
+            hGrid1.DataSource = null;
             hGrid1.DataSource = ListArticles;
 
         }
@@ -412,7 +413,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnEdit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.UpdateButton;
             this.btnEdit.CornerRadius = 0;
-            this.btnEdit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnEdit.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnEdit.GlowColor = System.Drawing.Color.Empty;
             this.btnEdit.HighlightColor = System.Drawing.Color.Empty;
             this.btnEdit.InheriteColorFromForm = false;
@@ -460,7 +461,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnDelete.ButtonStyle2 = AccountingSystemUI.ButtonStyle.DeleteButton;
             this.btnDelete.CornerRadius = 0;
-            this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnDelete.GlowColor = System.Drawing.Color.Empty;
             this.btnDelete.HighlightColor = System.Drawing.Color.Empty;
             this.btnDelete.InheriteColorFromForm = false;
