@@ -16,7 +16,7 @@ namespace AccountingSystemUI.SaleFactor
 
         public tblSaleFactor_Rel_PointOfSale TbSaleFactorRelPointOfSale { get; set; }
         private bool _NewFlag;
-        public bool NewFlag { get => false; set => _NewFlag = value; }
+        public bool NewFlag { get => _NewFlag; set => _NewFlag = value; }
         public bool firstEdit { get; set; }
         /// <summary>
         /// A missing bank concatenates as an empty string, so the text starts with the branch word.
