@@ -152,7 +152,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 // taken.
                 case FactorJewelryColumnEnum.Parameters:
                     var column = gridView1.Columns.FirstOrDefault(x => x.Visible && !x.ReadOnly
-                        && (x.FieldName == FactorRowResource.NumberZendVafi || x.FieldName == FactorRowResource.NumberZendVafiOwner || JewelryColumnNavigationRules.First(y => y.ColumnIndex == parameterIndex).ColumnIndex == x.VisibleIndex));
+                        && (x.FieldName == FactorRowResource.NumberZendVafi || x.FieldName == FactorRowResource.NumberZendVafiOwner || JewelryColumnNavigationRules?.FirstOrDefault(y => y.ColumnIndex == parameterIndex)?.ColumnIndex == x.VisibleIndex));
 
                     if (column != null)
                     {
