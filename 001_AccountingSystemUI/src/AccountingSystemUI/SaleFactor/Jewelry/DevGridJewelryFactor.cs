@@ -35,12 +35,12 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             switch (elementName)
             {
                 case "ProductID":
-                    // For a product change, value is the new product id, passed as the target unit
-                    // for the price lookup. The line's Fee is overwritten only when the lookup
+                    // For a product change, value is the new product id; the line's unit is the
+                    // target unit for the price lookup. The line's Fee is overwritten only when the lookup
                     // gives zero or more, so a negative result leaves the old Fee.
                     price = FindPrice(CurrentRowItem.Product,
                         CurrentRowItem.Product.MeasurementUnitOfProductID,
-                        (Guid)value);
+                        CurrentRowItem.MeasurementId);
                     if (price >= decimal.Zero)
                         CurrentRowItem.Fee = price;
                     if (CurrentRowItem.Measurement2Id != null)
@@ -54,7 +54,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                         {
                             CurrentRowItem.Amount2 = val;
                             CurrentRowItem.Fee2 =
-                                MeasurementUnitOfProductConversion.ConvertPrice((Guid)value,
+                                MeasurementUnitOfProductConversion.ConvertPrice(CurrentRowItem.MeasurementId,
                                     CurrentRowItem.Measurement2Id.Value, CurrentRowItem.Fee,
                                     CurrentRowItem.Product?.ID);
                         }
