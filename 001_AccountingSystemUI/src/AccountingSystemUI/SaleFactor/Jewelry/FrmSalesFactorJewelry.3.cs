@@ -299,7 +299,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                                                                              item.MeasurementId, item.Product.ID);
 
                 // A zero conversion factor is replaced by 1 so the divisions below cannot divide
-                // by zero. The second factor gets no such guard.
+                // by zero. The second factor gets the same guard.
                 if (convertZarib == 0)
                     convertZarib = 1;
 
@@ -307,6 +307,8 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 // feeds Fee2 below.
                 decimal convertZarib2 = MeasurementUnitOfProductConversion.GetConvertionZarib(item.Product.MeasurementUnitOfProductID,
                                                                                              item.Measurement2Id ?? Guid.Empty, item.Product.ID);
+                if (convertZarib2 == 0)
+                    convertZarib2 = 1;
 
                 decimal unitCostPrice = 0;
 
