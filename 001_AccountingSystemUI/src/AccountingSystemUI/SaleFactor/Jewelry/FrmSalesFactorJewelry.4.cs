@@ -268,7 +268,8 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 HasCostCenter = entity.HasCostCenter,
                 Address = entity.Address,
                 LastName = entity.LastName,
-                ProductBuyerGroupID = entity.ProductBuyerGroupID
+                ProductBuyerGroupID = entity.ProductBuyerGroupID,
+                CodingID = entity.CodingID
             };
         }
         /// <summary>
