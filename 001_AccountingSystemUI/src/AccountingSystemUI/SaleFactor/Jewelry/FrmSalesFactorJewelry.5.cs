@@ -147,12 +147,12 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
         /// <returns></returns>
         private bool CheckPersonCreditLimit()
         {
-            // In Question mode, answering No to the over-limit prompt makes this return true, and
-            // Yes makes it return false; outside Question mode, true is returned only for the Save
+            // In Question mode, answering Yes to the over-limit prompt makes this return true, and
+            // No makes it return false; outside Question mode, true is returned only for the Save
             // setting.
             if (UserSettings.ControlPersonCreditLimit == ControlOfPersonCreditLimitType.Question)
             {
-                return Messages.Show.Question(PublicWord.Frm_TheCreditOfTheCustomerHasBeenExceeded_DoYouWantToSaveTheFactorIfYouChooseYesTheFactorWillBeSaved) == Messages.MessagesType.No;
+                return Messages.Show.Question(PublicWord.Frm_TheCreditOfTheCustomerHasBeenExceeded_DoYouWantToSaveTheFactorIfYouChooseYesTheFactorWillBeSaved) == Messages.MessagesType.Yes;
             }
 
             return UserSettings.ControlPersonCreditLimit == ControlOfPersonCreditLimitType.Save;
