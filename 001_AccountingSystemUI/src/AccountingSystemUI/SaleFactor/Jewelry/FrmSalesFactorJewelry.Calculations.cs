@@ -157,9 +157,8 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                             {
                                 // Pack mode: every listed product must qualify, and the pack is
                                 // granted as many times as its weakest member allows. countList is
-                                // declared outside the per-product loop and never cleared. Each
-                                // product's check therefore includes the counts of all products
-                                // before it, and the pack can be granted once per listed product.
+                                // declared outside the per-product loop and never cleared. The
+                                // check runs once, after every listed product has added its count.
                                 var countList = new List<long>();
 
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
@@ -195,6 +194,10 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                         countList.Add(count);
                                     }
 
+                                    if (!groupArticles.Any())
+                                        countList.Add(0);
+                                }
+
                                     // A single zero in the list blocks the reward. Min gives the
                                     // number of complete packs. For example, counts [3, 2] give 2
                                     // packs. An empty list grants nothing.
@@ -204,9 +207,11 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         var groupIndex = GetNextGroupIndex();
 
-                                        // Only the rows of the product just examined are marked
-                                        // with the shared group index.
-                                        groupArticles.ForEach(g =>
+                                        // The rows of every listed product are marked with the
+                                        // shared group index.
+                                        gridFactor1.DataSource
+                                            .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct == p.TblSaleFactorArticle.tblProduct))
+                                            .GroupBy(p => p.ProductCode).ToList().ForEach(g =>
                                         {
                                             // add to grid
                                             g.ForEach(p =>
@@ -220,7 +225,6 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         flag = true;
                                     }
-                                }
                             }
 
                             break;
@@ -308,17 +312,14 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                             {
                                 var countList = new List<long>();
 
+                                // The impure total spans every listed product, like countList.
+                                long sumImpure = 0;
+
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
                                     var groupArticles = gridFactor1.DataSource
                                         .Where(p => p.TblSaleFactorArticle.tblProduct == relProduct.tblProduct)
                                         .GroupBy(p => p.ProductCode).ToList();
-
-                                    // The impure total is reset for each listed product. The
-                                    // percentage discount therefore uses only the current
-                                    // product's value, while countList still spans every product
-                                    // seen so far.
-                                    long sumImpure = 0;
 
                                     foreach (var g in groupArticles)
                                     {
@@ -353,6 +354,10 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                         countList.Add(count);
                                     }
 
+                                    if (!groupArticles.Any())
+                                        countList.Add(0);
+                                }
+
                                     if (countList.Any() && countList.All(p => p != 0))
                                     {
                                         var minCount = countList.Min();
@@ -375,7 +380,6 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         flag = true;
                                     }
-                                }
                             }
 
                             break;
@@ -464,13 +468,19 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                         countList.Add(count);
                                     }
 
+                                    if (!groupArticles.Any())
+                                        countList.Add(0);
+                                }
+
                                     if (countList.Any() && countList.All(p => p != 0))
                                     {
                                         var maxCount = countList.Min();
 
                                         var groupIndex = GetNextGroupIndex();
 
-                                        groupArticles.ForEach(g =>
+                                        gridFactor1.DataSource
+                                            .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct == p.TblSaleFactorArticle.tblProduct))
+                                            .GroupBy(p => p.ProductCode).ToList().ForEach(g =>
                                         {
                                             // add to grid
                                             g.ForEach(p =>
@@ -484,7 +494,6 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         flag = true;
                                     }
-                                }
                             }
 
                             break;
@@ -554,19 +563,19 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                             // A row qualifies when its product is listed and either of its units
                             // appears anywhere in the rule. The product and the unit are not
                             // required to come from the same entry. Each unit's amount is summed
-                            // separately below. A row without a second unit makes the ID access
-                            // throw.
+                            // separately below. A row without a second unit is matched by its
+                            // first unit alone.
                             var articles =
                                 gridFactor1.DataSource.Where(p =>
                                     complimentaryProducts.Select(x => x.ProductCode).Contains(p.ProductCode) &&
                                     (complimentaryProducts.Select(x => x.Measurement2Id).Contains(p.TblMeasurementUnit.ID) ||
-                                     complimentaryProducts.Select(x => x.Measurement2Id)
+                                     p.TblSecondUnitOfMeasurement != null && complimentaryProducts.Select(x => x.Measurement2Id)
                                          .Contains(p.TblSecondUnitOfMeasurement.ID)));
                             
                             long count = 0;
 
                             var amount1 = articles.Where(p => complimentaryProducts.Select(x => x.Measurement2Id).Contains(p.TblMeasurementUnit.ID)).Sum(p => p.Amount);
-                            var amount2 = articles.Where(p => complimentaryProducts.Select(x => x.Measurement2Id).Contains(p.TblSecondUnitOfMeasurement.ID)).Sum(p => p.Amount2);
+                            var amount2 = articles.Where(p => p.TblSecondUnitOfMeasurement != null && complimentaryProducts.Select(x => x.Measurement2Id).Contains(p.TblSecondUnitOfMeasurement.ID)).Sum(p => p.Amount2);
 
                             var finalWeight = amount1 + amount2;
 
@@ -658,15 +667,14 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                             {
                                 var countList = new List<long>();
 
+                                // Spans every listed product, like sumImpure above and countList.
+                                long sumGramImpure = 0;
+
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
                                     var groupArticles = gridFactor1.DataSource
                                         .Where(p => p.TblSaleFactorArticle.tblProduct == relProduct.tblProduct)
                                         .GroupBy(p => p.ProductCode).ToList();
-
-                                    // Reset for each listed product, like sumImpure above, while
-                                    // countList keeps the counts of earlier products.
-                                    long sumGramImpure = 0;
 
                                     foreach (var g in groupArticles)
                                     {
@@ -688,6 +696,10 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                         countList.Add(count);
                                     }
 
+                                    if (!groupArticles.Any())
+                                        countList.Add(0);
+                                }
+
                                     if (countList.Any() && countList.All(p => p != 0))
                                     {
                                         var minCount = countList.Min();
@@ -707,7 +719,6 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         flag = true;
                                     }
-                                }
                             }
 
                             break;
