@@ -15,7 +15,7 @@ namespace AccountingSystemUI.SaleFactor
 			_defaultValue = defaultValue;
 			txtInput.EditValue = _defaultValue;
 			Text = "ثبت پارامتر  :  "+parameterName;
-			txtInput.Properties.Mask.MaskType = MaskType.Numeric;
+			txtInput.Properties.Mask.MaskType = MaskType.RegEx;
 			// Percent mode allows at most one digit before the point and five after.
 			txtInput.Properties.Mask.EditMask = isPercentMode ? @"[0-9]?\.?[0-9]?[0-9]?[0-9]?[0-9]?[0-9]?" : @"[0-9]*";
 		}
@@ -43,7 +43,12 @@ namespace AccountingSystemUI.SaleFactor
 		}
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			Value = long.Parse(txtInput.EditValue.ToString());
+			long parsed;
+			if (!long.TryParse(txtInput.EditValue.ToString(), out parsed))
+			{
+				return;
+			}
+			Value = parsed;
 			DialogResult = System.Windows.Forms.DialogResult.OK;
 			Close();
 		}
