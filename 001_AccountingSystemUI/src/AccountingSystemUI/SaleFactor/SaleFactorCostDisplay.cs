@@ -101,10 +101,9 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                // An edit is kept only when a linked coding exists and the value differs from it.
-                // Typing the linked value back does not clear an earlier edit, so the old edit
-                // still shows.
-                if (SaleFactorCost.tblCodingForBed != null && SaleFactorCost.tblCodingForBed.FullCodingCode != value)
+                // An edit is kept only when a linked coding exists and the value differs from the
+                // one shown. Typing the linked value back replaces an earlier edit.
+                if (SaleFactorCost.tblCodingForBed != null && BedCode != value)
                 {
                     var preValue = _bedCode;
                     _bedCode = value;
@@ -122,7 +121,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                if (SaleFactorCost.tblCodingForBed != null && SaleFactorCost.tblCodingForBed.Name != value)
+                if (SaleFactorCost.tblCodingForBed != null && BedName != value)
                 {
                     var preValue = _bedName;
                     _bedName = value;
@@ -140,7 +139,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                if (SaleFactorCost.tblCodingForBes != null && SaleFactorCost.tblCodingForBes.FullCodingCode != value)
+                if (SaleFactorCost.tblCodingForBes != null && BesCode != value)
                 {
                     var preValue = _besCode;
                     _besCode = value;
@@ -157,7 +156,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                if (SaleFactorCost.tblCodingForBes != null && SaleFactorCost.tblCodingForBes.Name != value)
+                if (SaleFactorCost.tblCodingForBes != null && BesName != value)
                 {
                     var preValue = _besName;
                     _besName = value;
@@ -183,7 +182,7 @@ namespace AccountingSystemUI.SaleFactor
             {
                 // With no linked cost centre, any value is dropped and the getter keeps returning
                 // "".
-                if (SaleFactorCost.tblCostCenterForBed != null && SaleFactorCost.tblCostCenterForBed.FullCostCenterCode != value)
+                if (SaleFactorCost.tblCostCenterForBed != null && BedCostCenterCode != value)
                 {
                     var preValue = _bedCostCenterCode;
                     _bedCostCenterCode = value;
@@ -200,7 +199,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                if (SaleFactorCost.tblCostCenterForBed != null && SaleFactorCost.tblCostCenterForBed.Name != value)
+                if (SaleFactorCost.tblCostCenterForBed != null && BedCostCenterName != value)
                 {
                     var preValue = _bedCostCenterName;
                     _bedCostCenterName = value;
@@ -217,7 +216,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                if (SaleFactorCost.tblCostCenterForBes != null && SaleFactorCost.tblCostCenterForBes.FullCostCenterCode != value)
+                if (SaleFactorCost.tblCostCenterForBes != null && BesCostCenterCode != value)
                 {
                     var preValue = _besCostCenterCode;
                     _besCostCenterCode = value;
@@ -234,7 +233,7 @@ namespace AccountingSystemUI.SaleFactor
             }
             set
             {
-                if (SaleFactorCost.tblCostCenterForBes != null && SaleFactorCost.tblCostCenterForBes.Name != value)
+                if (SaleFactorCost.tblCostCenterForBes != null && BesCostCenterName != value)
                 {
                     var preValue = _besCostCenterName;
                     _besCostCenterName = value;
