@@ -48,6 +48,8 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 
 					// The year comes from the start date only, so a range that crosses a year
 					// boundary uses the start date's year.
+					try
+					{
 					var result = await ImportFromIranKhodroService.ImportCommodityFactorAsync(
 						financialYear: CommonMethods.CurrentFinancialYear,
 						user: CommonMethods.LogedInUser,
@@ -92,6 +94,12 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 					var messageResult = Messages.Show.Error(result);
 
 					ChangeButtonsEnableState(true);
+					}
+					catch (Exception ex)
+					{
+						Messages.Show.Error(ex.Message, Text, (System.Windows.Forms.Control)null);
+						ChangeButtonsEnableState(true);
+					}
 				}
 				else
 					ChangeButtonsEnableState(true);
@@ -209,6 +217,8 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 						return;
 					}
 
+					try
+					{
 					var result = await ImportFromIranKhodroService.ImportCommodityReturnFactorAsync(
 						financialYear: CommonMethods.CurrentFinancialYear,
 						user: CommonMethods.LogedInUser,
@@ -248,6 +258,12 @@ namespace AccountingSystemUI.ImportFromOther.IranKhodro
 					var messageResult = Messages.Show.Error(result);
 
 					ChangeButtonsEnableState(true);
+					}
+					catch (Exception ex)
+					{
+						Messages.Show.Error(ex.Message, Text, (System.Windows.Forms.Control)null);
+						ChangeButtonsEnableState(true);
+					}
 				}
 				else
 					ChangeButtonsEnableState(true);
