@@ -157,6 +157,8 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 if (UserSettings.CodingForProductBuyer == null || Coding.SingleOrDefault(c => c.ID == UserSettings.CodingForProductBuyer) == null)
                 {
                     ChangeButtonsEnableState(true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.Show.Error("کد حسابداری خریداران مربوط به شکایات نا مبشخص شده است.لذا ابتدا نسبت به تعیین این کد در بخش تنظیمات - حسابداری - اریابوک اقدام فرمایید", "هشدار");
                     return;
                 }
@@ -234,6 +236,8 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 if (UserSettings.CodingForProductBuyer == null || Coding.SingleOrDefault(c => c.ID == UserSettings.CodingForProductBuyer) == null)
                 {
                     ChangeButtonsEnableState(true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.Show.Error("کد حسابداری خریداران مربوط به شکایات نا مبشخص شده است.لذا ابتدا نسبت به تعیین این کد در بخش تنظیمات - حسابداری - اریابوک اقدام فرمایید", "هشدار");
                     return;
                 }
@@ -243,6 +247,8 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 if (UserSettings.WarehouseID == null || WareHouse.SingleOrDefault(wr => wr.ID == UserSettings.WarehouseID) == null)
                 {
                     ChangeButtonsEnableState(true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.MessagesType result = Messages.Show.Error("کد انبار مربوط به شکایات نا مبشخص شده است.لذا ابتدا نسبت به تعیین این کد در بخش تنظیمات - حسابداری - اریابوک اقدام فرمایید", "هشدار");
                     return;
                 }
@@ -251,6 +257,8 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 tblProduct product = ProductService.FirstOrDefault(p => p.ID == UserSettings.VelmeLorProductID);
                 if (product == null)
                 {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.MessagesType messagesType = Messages.Show.Error("کد حسابداری محصول بابت فاکتور فروش نا مبشخص شده است.لذا ابتدا نسبت به تعیین این کد در بخش تنظیمات - حسابداری - اریابوک اقدام فرمایید", "هشدار");
                     ChangeButtonsEnableState(true);
                     return;
@@ -366,6 +374,8 @@ namespace AccountingSystemUI.ImportFromOther.VelmeLor
                 tblProduct product = ProductService.FirstOrDefault(p => p.ID == UserSettings.VelmeLorProductID);
                 if (product == null)
                 {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.MessagesType messagesType = Messages.Show.Error("کد حسابداری محصول بابت فاکتور فروش نا مبشخص شده است.لذا ابتدا نسبت به تعیین این کد در بخش تنظیمات - حسابداری - اریابوک اقدام فرمایید", "هشدار");
                     ChangeButtonsEnableState(true);
                     return;
