@@ -279,12 +279,16 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             // returning, so the dialog stays usable.
             if (!UserSettings.CodingForProductBuyer.HasValue || BLL.Coding.SingleOrDefault((tblCoding u) => u.ID == UserSettings.CodingForProductBuyer) == null)
             {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 Messages.Show.Error("کدینگ خریدار برای فاکتور وب سایت تعیین نشده است.", Messages.Caption.Error);
                 ChangeButtonsEnableState(enabled: true);
                 return;
             }
             if (!UserSettings.WarehouseID.HasValue || BLL.WareHouse.SingleOrDefault((tblWareHouse u) => u.ID == UserSettings.WarehouseID) == null)
             {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 Messages.Show.Error("انبار پیش فرض تعیین نشده است.", Messages.Caption.Error);
                 ChangeButtonsEnableState(enabled: true);
                 return;
@@ -292,6 +296,8 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             tblProduct productForImportBuyerInWooCommerce = ProductService.FirstOrDefault((tblProduct u) => u.ID == UserSettings.WooCommerceProductID);
             if (productForImportBuyerInWooCommerce == null)
             {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 Messages.Show.Error("کالای پیش فرض برای فاکتور وب سایت تعیین نشده است.", Messages.Caption.Error);
                 ChangeButtonsEnableState(enabled: true);
                 return;
@@ -300,6 +306,8 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
             if (!UserSettings.ProductByerID.HasValue)
             {
                 ChangeButtonsEnableState(enabled: true);
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
                 Messages.Show.Error("تنظیم پیش فرض خریدار برای فاکتور وب سایت وارد نشده است", Messages.Caption.Error);
                 return;
             }
@@ -315,24 +323,32 @@ namespace AccountingSystemUI.ImportFromOther.WooCommerce
                 if (!UserSettings.FixedCodingForBank.HasValue || BLL.Coding.SingleOrDefault((tblCoding u) => u.ID == UserSettings.FixedCodingForBank) == null)
                 {
                     ChangeButtonsEnableState(enabled: true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.Show.Error("کدینگ بانک تعیین نشده است", Messages.Caption.Error);
                     return;
                 }
                 if (!UserSettings.FixedNameForBank.HasValue || BLL.Bank.SingleOrDefault((tblBank u) => u.ID == UserSettings.FixedNameForBank) == null)
                 {
                     ChangeButtonsEnableState(enabled: true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.Show.Error("کدینگ بانک تعیین نشده است", Messages.Caption.Error);
                     return;
                 }
                 if (!UserSettings.FixedMadrakTypeForBank.HasValue || BLL.BLLCommon.DocumentCashType.SingleOrDefault((tblDocumentCashType u) => u.ID == UserSettings.FixedMadrakTypeForBank) == null)
                 {
                     ChangeButtonsEnableState(enabled: true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.Show.Error("کدینگ بانک تعیین نشده است", Messages.Caption.Error);
                     return;
                 }
                 if (!UserSettings.FixedCodingForCash.HasValue || BLL.Coding.SingleOrDefault((tblCoding u) => u.ID == UserSettings.FixedCodingForCash) == null)
                 {
                     ChangeButtonsEnableState(enabled: true);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
                     Messages.Show.Error("کدینگ بانک تعیین نشده است", Messages.Caption.Error);
                     return;
                 }
