@@ -237,6 +237,57 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// Of two gift card series (FrmGiftCard, from its menu id), the second is held while its edit dialog is open and let go
+        /// when it closes, though the list is read again.
+        /// </summary>
+        [Fact]
+        public void AnEditedGiftCardSeriesIsLetGoWhenItsDialogCloses()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            using (var screen = Open<GiftCard.FrmGiftCard>(main, GiftCard.FrmGiftCard.Id))
+            {
+                foreach (var (name, from) in new[] { ("بهار", 1), ("تابستان", 11) })
+                {
+                    string message = "";
+                    WithDialog<GiftCard.FrmGiftCardInsertOrUpdate>(dialog =>
+                    {
+                        Field<SelectCoding>(dialog, "codingOfBedSelector").SelectedCode = CodingOf(bankCoding);
+                        Field<SelectCoding>(dialog, "codingOfBesSelector").SelectedCode = CodingOf(customerCoding);
+                        Field<SelectCoding>(dialog, "codingOfClearingBedSelector").SelectedCode = CodingOf(collectingCoding);
+                        Field<Control>(dialog, "txtName").Text = name;
+                        Field<Control>(dialog, "txtTotalPrice").Text = "500000";
+                        var row = (GiftCard.GiftCardDisplay)Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gridView1").GetFocusedRow();
+                        row.Count = 10;
+                        row.Price = 50000;
+                        row.FromNumber = from;
+                        row.ToNumber = from + 9;
+                        message = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                    }, () => Click(screen, "btnNew"));
+                    Assert.Null(message);
+                }
+
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                view.FocusedRowHandle = 1;
+                Guid edited = ((GiftCard.GiftCardHeaderDisplay)view.GetFocusedRow()).TblGiftCardHeader.ID;
+                bool heldMeanwhile = false;
+                string saved = "";
+                WithDialog<GiftCard.FrmGiftCardInsertOrUpdate>(dialog =>
+                {
+                    heldMeanwhile = DB.DataBase.tblSubSystemInUses.Any(s => s.ID == edited);
+                    Field<Control>(dialog, "txtTotalPrice").Text = "600000";
+                    saved = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                }, () => Click(screen, "btnEdit"));
+                bool heldAfter = DB.DataBase.tblSubSystemInUses.Any(s => s.ID == edited);
+                // The series go, as the other tests of the class list one of their own.
+                foreach (var header in DB.DataBase.tblGiftCardHeaders.ToList())
+                    Assert.Empty(BLL.GiftCard.Delete(header.ID, CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser, _ => true));
+                Assert.Null(saved);
+                Assert.True(heldMeanwhile);
+                Assert.False(heldAfter);
+            }
+        }
+
+        /// <summary>
         /// A loan of three installments, saved as its dialog saves it (FrmLoanInsertOrUpdate is in no part: Loan.Insert, its save),
         /// is listed by the loans' screen (FrmLoan, from its menu id) with its total and remainder; the installments' due-date
         /// report (FrmInstallmentsDueDateReport, from its menu id) lists those due within the days asked for from its base day,
