@@ -140,7 +140,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 CurrentRowItem.Amount = amount ?? 1;
                 // The barcode's unit, if given, drives the price, or else the product's default
                 // unit does.
-                var price = FindPrice(product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID); 
+                var price = FindPrice(product, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID); 
                 CurrentRowItem.Fee = price; 
             }
             // The invoice warehouse is used only if the product is stocked there. Otherwise the
