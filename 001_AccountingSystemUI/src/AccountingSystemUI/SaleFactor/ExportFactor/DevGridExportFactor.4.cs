@@ -118,9 +118,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor {
                 // Complimentary lines skip units, quantity and price, so those keep whatever the
                 // row already had.
                 CurrentRowItem.TblSaleFactorArticle.OrderQuantity = amount ?? 1;
-                // The price is looked up with the same unit as both source and target, which gives
-                // the price per chosen unit.
-                var feeRiali = FindPrice(tblProduct, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
+                // The price is converted from the product's main unit to the chosen unit.
+                var feeRiali = FindPrice(tblProduct, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
                 CurrentRowItem.FeeRiali = feeRiali;
             }
             // The invoice warehouse is used when it is set and the product either has no warehouse
@@ -234,7 +233,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor {
                     CurrentRowItem.MeasurementId2 = CurrentRowItem.MeasurementId1;
                 }
                 CurrentRowItem.TblSaleFactorArticle.OrderQuantity = amount ?? 1;
-                var feeRiali = FindPrice(product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
+                var feeRiali = FindPrice(product, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
                 CurrentRowItem.FeeRiali = feeRiali;
             }
 
