@@ -64,9 +64,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 CurrentRowItem.MeasurementId = measurementId ?? product.MeasurementUnitOfProductID;
                 CurrentRowItem.Measurement2Id = measurementId ?? product.MeasurementUnitOfProductID;
                 CurrentRowItem.Amount = amount ?? 1;
-                // The main and result units are the same here, so the price is read in the chosen
-                // unit.
-                decimal fee = FindPrice(p1, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false);
+                // The price is converted from the product's main unit to the chosen unit.
+                decimal fee = FindPrice(p1, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false);
                 CurrentRowItem.Fee = fee;
             }
             // Length times width times count replaces the amount set above. For example, 2 × 0.5 ×
@@ -126,7 +125,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 CurrentRowItem.MeasurementId = measurementId ?? product.MeasurementUnitOfProductID;
                 CurrentRowItem.Measurement2Id = measurementId ?? product.MeasurementUnitOfProductID;
                 CurrentRowItem.Amount = amount ?? 1;
-                decimal fee = FindPrice(product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false);
+                decimal fee = FindPrice(product, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false);
                 CurrentRowItem.Fee = fee;
             }
             // Same recomputation of amount from the dimensions.
