@@ -77,7 +77,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 CurrentRowItem.Amount = amount ?? decimal.One;
 
                 //قیمت را پیدا می کنیم و در سطر فعلی قرار می دهیم
-                var new_Fee = FindPrice(_product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
+                var new_Fee = FindPrice(_product, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
                 CurrentRowItem.Fee = new_Fee;
             }
             // Amount is always recomputed as length × width × piece count, complimentary rows
@@ -221,7 +221,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 CurrentRowItem.Amount = amount ?? decimal.One;
 
                 //قیمت را پیدا می کنیم و در سطر فعلی قرار می دهیم
-                var new_Fee = FindPrice(product, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
+                var new_Fee = FindPrice(product, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID);
                 CurrentRowItem.Fee = new_Fee;
             }
             // Always length × width × piece count. For example, 3 × 0.5 × 2 gives 3.
