@@ -69,10 +69,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 if (result == MessagesType.NoMessages)
                 {
                     // Attachments are copied to the new sale invoice under the same id first, and
-                    // only then removed from the pre-invoice, so a failure between the two steps
-                    // leaves them on the pre-invoice rather than losing them.
-                    FactorAttachment.InsertSaleFactor(_listAttachments, id);
-                    var error2 = FactorAttachment.DeleteSalePreFactor(CurrentFactor.ID);
+                    // removed from the pre-invoice only when the copy reports no errors, so a
+                    // failed copy leaves them on the pre-invoice rather than losing them.
+                    if (!FactorAttachment.InsertSaleFactor(_listAttachments, id).Any())
+                    {
+                        var error2 = FactorAttachment.DeleteSalePreFactor(CurrentFactor.ID);
+                    }
                     // Reloads the form so CurrentSaleFactor is set and a second click opens the
                     // new invoice instead of inserting again.
                     LoadLast();
