@@ -536,10 +536,8 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                 }
                             }
 
-                            // Besides a positive count, the pooled total must be an exact multiple
-                            // of `FromValue`. A total of 7 with a `FromValue` of 2 qualifies for
-                            // nothing, even in range mode.
-                            if (groupIndex1 > 0 && groupTotal2 % fromValue == 0)
+                            // The reward is granted whenever at least one step is earned.
+                            if (groupIndex1 > 0)
                             {
                                 var groupIndex2 = GetNextGroupIndex();
                                 // All matching lines are stamped, including lines whose unit did
