@@ -499,10 +499,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 individualRatio = 1;
                         }
 
-                        // The total must also be an exact multiple of FromValue. With FromValue 5,
-                        // a total of 15 grants 3, but a total of 12 grants nothing even though its
-                        // ratio is 2.
-                        if (individualRatio > 0 && totalAmount % fromValue == 0)
+                        // The reward is granted whenever at least one step is earned.
+                        if (individualRatio > 0)
                         {
                             int individualGroupIndex = GetNextGroupIndex();
                             // articles is a deferred query. ForEach runs it again over the current
