@@ -511,10 +511,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                             factorValue = 1;
                         }
                     }
-                    // Besides reaching the threshold, the pooled quantity must be an exact
-                    // multiple of FromValue. For example, 20 with FromValue 10 qualifies but 25
-                    // does not, even with ratio calculation.
-                    if (factorValue > 0L && price % fromValue == 0)
+                    // The reward is granted whenever at least one step is earned.
+                    if (factorValue > 0L)
                     {
                         var groupIndex = GetNextGroupIndex();
                         check.ForEach(p =>
