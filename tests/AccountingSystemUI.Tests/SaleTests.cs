@@ -380,6 +380,34 @@ namespace AccountingSystemUI.Tests
                 }
         }
 
+        /// <summary>The pen's code typed into the code column of a pre-invoice's row and entered puts the pen on that row.</summary>
+        [Fact]
+        public void APreInvoiceRowTakesTheProductOfTheCodeTyped()
+        {
+            using (var main = new FrmMain())
+            using (var screen = Open<PreSaleFactor.FrmPreSaleFactor>(main, PreSaleFactor.FrmPreSaleFactor.Id))
+            {
+                Click(screen, "btnNew", DialogResult.Yes);
+                PickBuyer(screen, "20");
+                var grid = Field<PreSaleFactor.DevGridPreSaleFactor>(screen, "gridFactor1");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(grid, "gridView1");
+                Assert.Null(Run(() =>
+                {
+                    if (grid.CurrentRowItem == null)
+                    {
+                        grid.AddNewRow();
+                        grid.MoveToLastRow();
+                    }
+                    view.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(grid, "clmProductCode");
+                    view.ShowEditor();
+                    view.ActiveEditor.Text = database.Pen.FullProductCode;
+                    typeof(PreSaleFactor.DevGridPreSaleFactor).GetMethod("gridView1_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { view, new KeyEventArgs(Keys.Return) });
+                }));
+                Assert.Equal(database.Pen.ID, grid.CurrentRowItem.TblSalePreFactorArticle.tblProduct?.ID);
+            }
+        }
+
         /// <summary>A buy invoice of ten pens from the supplier, saved from the buy screen, raises the stock the stock card shows.</summary>
         [Fact]
         public void ABuyInvoiceRaisesTheStockTheStockCardShows()
