@@ -131,7 +131,12 @@ namespace AccountingSystemUI.Receiption
             }
 
 
-            if (new FrmContractorContractInsertOrUpdate(CurrentRowItem).ShowDialog() == DialogResult.OK)
+            bool saved = new FrmContractorContractInsertOrUpdate(CurrentRowItem).ShowDialog() == DialogResult.OK;
+
+            // The row is unlocked before the reload, while the edited row is still focused.
+            UnLockIt();
+
+            if (saved)
             {
                 FillGrid();
             }
@@ -156,16 +161,21 @@ namespace AccountingSystemUI.Receiption
             // deleted.
             if (Messages.Show.Question(MessageWords.AllSettlementsAndRelatedDocumentsWillBeDeletedAreYouContinue) != Messages.MessagesType.Yes)
             {
+                UnLockIt();
                 return;
             }
             if (Messages.Show.Question(MessageWords.AreYouSureYouWantToDeleteTheContract) != Messages.MessagesType.Yes)
             {
+                UnLockIt();
                 return;
             }
 
+            var errors = ContractorContract.Delete(CurrentRowItem.ID);
+            UnLockIt();
+
             // The grid is reloaded only when Delete returns no error codes, so a failed delete
             // leaves the list as it was.
-            if (Messages.Show.Error(ContractorContract.Delete(CurrentRowItem.ID), Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
+            if (Messages.Show.Error(errors, Messages.OperationType.Delete) == Messages.MessagesType.NoMessages)
             {
                 FillGrid();
             }
