@@ -463,7 +463,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // 
             this.repositoryItemTextEditAmount.AutoHeight = false;
             this.repositoryItemTextEditAmount.Mask.EditMask = "n2";
-            this.repositoryItemTextEditAmount.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemTextEditAmount.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.repositoryItemTextEditAmount.Name = "repositoryItemTextEditAmount";
             // 
             // clmAmount
@@ -487,7 +487,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // 
             this.repositoryItemTextEditWithOutSeprator.AutoHeight = false;
             this.repositoryItemTextEditWithOutSeprator.Mask.EditMask = "n2";
-            this.repositoryItemTextEditWithOutSeprator.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemTextEditWithOutSeprator.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.repositoryItemTextEditWithOutSeprator.Name = "repositoryItemTextEditWithOutSeprator";
             // 
             // clmFee
