@@ -25,13 +25,14 @@ namespace AccountingSystemUI.BuyNewFactor
         /// ColumnNavigationRules is null or has no rule for a column, the ?? true makes that column
         /// a tab stop by default. Each skip sets columnToFocus to the next column in the fixed
         /// order and goes round the loop again. Past Discription, the order wraps to
-        /// ProductBarCode, which moves to the next row. The loop ends only after a column has been
-        /// focused and the editor shown.
+        /// ProductBarCode, which moves to the next row. The loop ends after a column has been
+        /// focused, or at a second wrap when no column can take focus, and the editor is shown.
         /// </summary>
         private void ChangeColumnFocus(FactorColumnEnum columnToFocus, int? parameterIndex = null)
         {
             // Each pass checks one candidate column. A skipped column re-enters the loop with the
             // next candidate instead of recursing.
+            var rowStarted = false;
             while (true)
             {
                 // Closes the open editor before focus changes, so the value being typed is posted
@@ -48,6 +49,7 @@ namespace AccountingSystemUI.BuyNewFactor
                     // moves down one row before choosing the column.
                     case FactorColumnEnum.ProductBarCode:
                         {
+                            rowStarted = true;
                             // A new row is appended only when the cursor is on the last row.
                             // Otherwise the increment below would run past the last row.
                             if (IsLastRowFocused)
@@ -325,7 +327,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         // پیدا کردن ستون
                         if ((clmDiscription.Visible && !clmDiscription.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnName == clmDiscription.Name)?.IsTabStop ?? true)))
                         { gridView1.FocusedColumn = clmDiscription; }
-                        else
+                        else if (!rowStarted)
                         {
                             // shift
                             columnToFocus = FactorColumnEnum.ProductBarCode;
@@ -345,8 +347,8 @@ namespace AccountingSystemUI.BuyNewFactor
                 // Opens the editor in the newly focused cell, so the user can type at once without
                 // another key press.
                 gridView1.ShowEditor();
-                // The only exit from the loop. It runs after exactly one column has been assigned
-                // to FocusedColumn.
+                // The only exit from the loop. It runs after one column has been assigned to
+                // FocusedColumn, or when no column could take it.
                 return;
             }
         }
