@@ -34,17 +34,19 @@ namespace AccountingSystemUI.ReturnSaleFactor
             // LastPurchasePrice, UserName, Discription, WareHouces, then Parameter0, Parameter1
             // and so on, and then wraps back to ProductBarCode. Reordering these gotos changes the
             // tab order.
+            var rowStarted = false;
             switch (columnToFocus)
             {
                 // Only this case changes the row. Every wrap from the end of the chain lands here,
                 // so focus starts the next row at its barcode.
                 case FactorColumnEnum.ProductBarCode:
+                    rowStarted = true;
                     // A new row is added before the handle is incremented, so the increment always
                     // has a row to land on.
                     if (IsLastRowFocused)
                         AddNewRow();
-                    // This step runs again on each pass through this case. If no column qualifies
-                    // at all, rows keep being added, so at least one column must stay focusable.
+                    // A walk that has started a row and finds no column that qualifies stops at
+                    // the end of the chain instead of adding rows again.
                     ++gridView1.FocusedRowHandle;
                     // When ColumnNavigationRules is null or has no entry for the column, the
                     // column counts as a tab stop.
@@ -181,7 +183,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                             goto case FactorColumnEnum.Parameters;
                         }
                     }
-                    else
+                    else if (!rowStarted)
                         goto case FactorColumnEnum.ProductBarCode;
                     break;
                 // Any value without a case of its own focuses the barcode column on the current
