@@ -44,9 +44,11 @@ namespace AccountingSystemUI.SaleFactor.Currency
             // The pending edit is committed before focus moves, so the value typed in the current
             // cell is not lost.
             gridView1.CloseEditor();
+            var rowStarted = false;
             switch (columnToFocus)
             {
                 case CurrencyFactorColumnEnum.ProductBarCode:
+                    rowStarted = true;
                     // Starting at the barcode means starting a new line, so the last row first
                     // gets a fresh row appended at index Count. That keeps the row-handle
                     // increment below from pointing past the end of the list.
@@ -164,6 +166,9 @@ namespace AccountingSystemUI.SaleFactor.Currency
                 case CurrencyFactorColumnEnum.Discription:
                     if (clmDiscription.Visible && !clmDiscription.ReadOnly && (ColumnNavigationRules?.FirstOrDefault(x => x.ColumnEnum == CurrencyFactorColumnEnum.Discription)?.IsTabStop ?? true))
                         gridView1.FocusedColumn = clmDiscription;
+                    // A row already started with no column that can take focus ends the walk.
+                    else if (rowStarted)
+                        break;
                     else
                         goto case CurrencyFactorColumnEnum.ProductBarCode;
                     break;
