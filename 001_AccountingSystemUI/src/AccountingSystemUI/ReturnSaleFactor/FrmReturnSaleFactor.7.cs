@@ -117,9 +117,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
                             }
                             else
                             {
-                                // checkList is declared outside the product loop. Counts from
-                                // earlier products stay in it, so each later check covers every
-                                // product seen so far.
+                                // checkList is declared outside the product loop and is checked
+                                // once, after every listed product.
                                 var checkList = new List<long>();
                                 foreach (var relProduct in item.tblComplimentary_Rel_Products)
                                 {
@@ -144,24 +143,22 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                         // present.
                                         checkList.Add(totalCount);
                                     }
+                                }
 
-                                    // The pack fires only when every collected count is non-zero.
-                                    // Gifts follow the smallest count, so the scarcest product
-                                    // limits the pack. Example: counts 3 and 1 give 1.
-                                    if (checkList.Any() && checkList.All(p => p != 0))
-                                    {
-                                        var groupIndex = 0;
-                                        long totalCount = checkList.Min();
-                                        groupIndex = GetNextGroupIndex();
+                                // The pack fires only when every collected count is non-zero.
+                                // Gifts follow the smallest count, so the scarcest product
+                                // limits the pack. Example: counts 3 and 1 give 1.
+                                if (checkList.Any() && checkList.All(p => p != 0))
+                                {
+                                    var groupIndex = 0;
+                                    long totalCount = checkList.Min();
+                                    groupIndex = GetNextGroupIndex();
 
-                                        // Only the groups of the current product are marked. Lines
-                                        // of products checked earlier keep whatever index they
-                                        // had.
-                                        groups.ForEach(p => p.ForEach(q => q.ComplimentaryGroupIndex = groupIndex));
+                                    // The lines of every product of the pack are marked.
+                                    gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => p.Product?.ID == r.ProductID && p.MeasurementId == r.MeasurementUnitOfProductID)).ForEach(q => q.ComplimentaryGroupIndex = groupIndex);
 
-                                        AddComplimentariesToGrid(item, totalCount, groupIndex);
-                                        itemApplied = true;
-                                    }
+                                    AddComplimentariesToGrid(item, totalCount, groupIndex);
+                                    itemApplied = true;
                                 }
                             }
                         }
@@ -325,18 +322,18 @@ namespace AccountingSystemUI.ReturnSaleFactor
                                         }
                                         checkList.Add(totalCount);
                                     }
+                                }
 
-                                    if (checkList.Any() && checkList.All(p => p != 0))
-                                    {
-                                        var groupIndex = 0;
-                                        long totalCount = checkList.Min();
-                                        groupIndex = GetNextGroupIndex();
+                                if (checkList.Any() && checkList.All(p => p != 0))
+                                {
+                                    var groupIndex = 0;
+                                    long totalCount = checkList.Min();
+                                    groupIndex = GetNextGroupIndex();
 
-                                        groups.ForEach(p => p.ForEach(q => q.ComplimentaryGroupIndex = groupIndex));
+                                    gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => p.Product?.ID == r.ProductID && p.MeasurementId == r.MeasurementUnitOfProductID)).ForEach(q => q.ComplimentaryGroupIndex = groupIndex);
 
-                                        AddComplimentariesToGrid(item, totalCount, groupIndex);
-                                        itemApplied = true;
-                                    }
+                                    AddComplimentariesToGrid(item, totalCount, groupIndex);
+                                    itemApplied = true;
                                 }
                             }
                         }
