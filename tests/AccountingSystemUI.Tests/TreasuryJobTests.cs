@@ -182,6 +182,61 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// With the automatic coding of customers off, a reception of a stored customer (found by his national code, Enter in
+        /// the New dialog) is saved for that customer; the customer is made by an earlier reception, with the coding on.
+        /// </summary>
+        [Fact]
+        public void AReceptionOfAStoredCustomerIsSavedWithAutomaticCodingOff()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                var old = (UserSettings.UseProductBuyerAutomaticCoding, UserSettings.ProductBuyerFixCodingForProductBuyer, UserSettings.CodingForProductBuyer);
+                try
+                {
+                    (UserSettings.UseProductBuyerAutomaticCoding, UserSettings.ProductBuyerFixCodingForProductBuyer, UserSettings.CodingForProductBuyer) =
+                        (true, true, customerCoding);
+                    using (Form screen = Open<Receiption.FrmReception>(main, Receiption.FrmReception.Id))
+                    {
+                        string message = "";
+                        foreach (var number in new[] { "R-11", "R-12" })
+                        {
+                            WithDialog<Receiption.FrmReceptionInsertOrUpdate>(dialog =>
+                            {
+                                Field<Control>(dialog, "txtReceptionNumber").Text = number;
+                                Field<RALRIBEX.Windows.Forms.PersianDateTimeEdit>(dialog, "txtReceptionDate").Value = ResourceDateTimeUtil.DateTimeUtil.GetPersianDateFromInt32(14050601);
+                                var code = Field<Control>(dialog, "cmbProductBuyer");
+                                code.Text = "0012345687";
+                                if (number == "R-11")
+                                {
+                                    Field<Control>(dialog, "txtOwnerName").Text = "رضا";
+                                    Field<Control>(dialog, "txtOwnerLastName").Text = "کریمی";
+                                    Field<Control>(dialog, "txtOwnerMobile").Text = "09120000002";
+                                }
+                                else
+                                    dialog.GetType().GetMethod("cmbProductBuyer_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                        .Invoke(dialog, new object[] { code, new KeyEventArgs(Keys.Enter) });
+                                Field<Control>(dialog, "txtCarType").Text = "پراید";
+                                message = LoginTests.MessageOf(() => Click(dialog, "btnNew"));
+                            }, () => Click(screen, "btnNew"));
+                            Assert.Null(message);
+                            UserSettings.UseProductBuyerAutomaticCoding = false;
+                        }
+                        // The second reception is the stored customer's.
+                        var owner = DB.DataBase.tblReceiptions.Single(r => r.ReceiptionNumber == "R-11").OwnerID;
+                        Assert.NotNull(owner);
+                        Assert.Equal(owner, DB.DataBase.tblReceiptions.Single(r => r.ReceiptionNumber == "R-12").OwnerID);
+                    }
+                }
+                finally
+                {
+                    (UserSettings.UseProductBuyerAutomaticCoding, UserSettings.ProductBuyerFixCodingForProductBuyer, UserSettings.CodingForProductBuyer) = old;
+                    // The receptions go, as ACarReceptionIsInvoiced lists the one reception it makes.
+                    DB.DataBase.ExecuteCommand("DELETE FROM tblReceiption WHERE ReceiptionNumber IN ({0}, {1})", "R-11", "R-12");
+                }
+            }
+        }
+
+        /// <summary>
         /// A reception invoice settled with rounding up (RoundToUp, RoundAmount 1000): two pens at 1250, settled in its settlement
         /// dialog (F4, FrmClearingReceptionFactor) with 3000 on credit, are saved with the write-off of -500 on the rounding account
         /// (FixedCodingForRound), and the invoice's voucher rows (NewSaleFactor.ConvertToDocumentArticles, the voucher makers')
