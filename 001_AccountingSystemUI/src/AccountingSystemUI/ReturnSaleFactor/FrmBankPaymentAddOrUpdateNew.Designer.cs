@@ -203,6 +203,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             this.cmbDocumentType.Size = new System.Drawing.Size(183, 32);
             this.cmbDocumentType.TabIndex = 74;
             this.cmbDocumentType.Tag = "نوع مدرک";
+            this.cmbDocumentType.SelectedIndexChanged += new System.EventHandler(this.cmbDocumentType_SelectedIndexChanged);
             // 
             // defaultLabel2
             // 
@@ -336,7 +337,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
             this.btnInsert.BackColor = System.Drawing.Color.Transparent;
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.IsTextLoaded = false;
             this.btnInsert.Location = new System.Drawing.Point(447, 18);
             this.btnInsert.Name = "btnInsert";
