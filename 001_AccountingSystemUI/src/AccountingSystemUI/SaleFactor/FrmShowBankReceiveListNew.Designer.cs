@@ -97,7 +97,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnEdit.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnEdit.ButtonStyle2 = ButtonStyle.UpdateButton;
             this.btnEdit.CornerRadius = 0;
-            this.btnEdit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnEdit.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnEdit.GlowColor = System.Drawing.Color.Empty;
             this.btnEdit.HighlightColor = System.Drawing.Color.Empty;
             this.btnEdit.InheriteColorFromForm = false;
@@ -143,7 +143,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnDelete.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnDelete.ButtonStyle2 = ButtonStyle.DeleteButton;
             this.btnDelete.CornerRadius = 0;
-            this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnDelete.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnDelete.GlowColor = System.Drawing.Color.Empty;
             this.btnDelete.HighlightColor = System.Drawing.Color.Empty;
             this.btnDelete.InheriteColorFromForm = false;

@@ -82,7 +82,7 @@ namespace AccountingSystemUI.SaleFactor
 
         private void btnAccept_Click(object sender, EventArgs e)
         {
-            // Only this button sets OK; every designer button defaults to Cancel.
+            // Only this button sets OK; the other buttons leave the dialog result alone.
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
