@@ -49,12 +49,13 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                 {
                     if (tblPos.PosType.Value == 9)
                     {
-                        // The terminal object is built once and then reused, so its connection
-                        // settings come from the first terminal used here. Later calls with a
-                        // different terminal still use that first connection.
+                        // The terminal object is built once and then reused. It is connected
+                        // again whenever a different terminal is used.
                         if (_asanPos == null)
-                        {
                             _asanPos = new AsanPardakhtPos();
+                        if (_asanPosTerminal != tblPos)
+                        {
+                            _asanPosTerminal = tblPos;
                             if (tblPos.UseTcpIP)
                                 _asanPos.InitLAN(tblPos.IP_PortName, tblPos.BoundRate_Port.To<int>());
                             else
@@ -76,10 +77,16 @@ namespace AccountingSystemUI.SaleFactor.Clearing
                             splashScreenManager1.ShowWaitForm();
                         // The amount is parsed to a long and turned back to text, so the terminal
                         // receives a plain integer string.
-                        await Task.Factory.StartNew(() => result = _asanPos.DoSyncPayment(txtPrice.Text.To<long>().ToString(), "", SaleFactor.FactorNumber, DateTime.Now));
-                        if (splashScreenManager1.IsSplashFormVisible)
-                            splashScreenManager1.CloseWaitForm();
-                        Enabled = true;
+                        try
+                        {
+                            await Task.Factory.StartNew(() => result = _asanPos.DoSyncPayment(txtPrice.Text.To<long>().ToString(), "", SaleFactor.FactorNumber, DateTime.Now));
+                        }
+                        finally
+                        {
+                            if (splashScreenManager1.IsSplashFormVisible)
+                                splashScreenManager1.CloseWaitForm();
+                            Enabled = true;
+                        }
                         BringToFront();
                         // A null result leaves the fields unchanged, so the user may try again.
                         if (result != null)

@@ -55,6 +55,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 
         private BLL.EnumList.EditModel _editMode;
         private AccountingSystemUI.AsanPardakhtPosInterface.AsanPardakhtPos _asanPos;
+        private BLL.LINQ.tblPointOfSale _asanPosTerminal;
         private WelroZo.PosMellat _mellatPos;
         private Intek.PcPosLibrary.PCPOS _parsianPos;
         private DefaultTextBox _currentTxtRefrenceForParsianPos;
