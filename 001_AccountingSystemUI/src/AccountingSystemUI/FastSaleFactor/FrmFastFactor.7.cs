@@ -190,9 +190,13 @@ namespace AccountingSystemUI.FastSaleFactor
 
         private void samanPos_ResponceReceived(SamanPos.ResponceEventArgs args)
         {
-            // This turns off cross-thread checks for every control in the process, not just this
-            // form, because the response can arrive off the UI thread.
-            Control.CheckForIllegalCrossThreadCalls = false;
+            // The response can arrive off the UI thread, so it is passed to the UI thread before
+            // the work below runs.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => samanPos_ResponceReceived(args)));
+                return;
+            }
             if (tempFactor != null)
             {
                 if (args.isSuccessful)
