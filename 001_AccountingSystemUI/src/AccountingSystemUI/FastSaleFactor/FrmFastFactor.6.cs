@@ -52,8 +52,9 @@ namespace AccountingSystemUI.FastSaleFactor
             }
 
             // Once a capacity warning has been accepted on this form, _showMessageForPosWarning skips
-            // this whole block. Later overruns then pass without another prompt.
-            if (!PointOfSale.CheckPosCapacity(pos.Id, price, out long capacity) && !_showMessageForPosWarning)
+            // the prompt. Later overruns then reuse the stored answer, and terminals without
+            // UseAfterAlarm still refuse them.
+            if (!PointOfSale.CheckPosCapacity(pos.Id, price, out long capacity))
             {
                 if (pos.UseAfterAlarm)
                 {
