@@ -470,5 +470,44 @@ namespace AccountingSystemUI.Tests
                         "UPDATE tblProduct SET IsChild = 0, BarCode = ''");
                 }
         }
+
+        /// <summary>
+        /// The settlement dialog of a sale invoice (FrmClearingFactorSimple): an amount typed for the store's terminal and then
+        /// changed counts once, at its last value, in the terminal's used capacity that the invoice's save stores.
+        /// </summary>
+        [Fact]
+        public void ATerminalsChangedAmountCountsOnceInItsUsedCapacity()
+        {
+            using (new LoginTests(database).SignIn("admin", "1", out _))
+            {
+            }
+            CommonMethods.CurrentDataBaseInfo = FrmLogin.DataBaseInfoComplex;
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var invoice = new SaleScreenTests(database).Invoice(db);
+                    db.ExecuteCommand("INSERT INTO tblBank (ID, Name) SELECT {0}, N'Mellat' WHERE NOT EXISTS (SELECT 1 FROM tblBank)", Guid.NewGuid());
+                    Assert.True(PointOfSale.SaveChanges(new System.Collections.Generic.List<tblPointOfSale> { new tblPointOfSale { DeviceSerial = "T-1",
+                        StartDate = DateTime.Today, AccountNumber = "8080", AccountOwner = "Store", CodingId = database.Ali.CodingID, BankId = db.tblBanks.Select(b => b.ID).First(),
+                        BranchCode = "12", BranchName = "Main", IsActive = true, MaxCapacity = 500000000, LastResetDateTime = DateTime.Today } },
+                        new System.Collections.Generic.List<tblPointOfSale>(), out _));
+                    var capacities = PointOfSale.GetPosCapacity();
+                    var terminal = db.tblPointOfSales.Single().Id;
+                    long used = capacities[terminal].CapacityUsed;
+                    using (var dialog = new SaleFactor.Clearing.FrmClearingFactorSimple(BLL.EnumList.EditModel.Insert, 4000, 0, 0,
+                        DB.DataBase.tblSaleFactors.Single(f => f.ID == invoice.ID), capacities))
+                    {
+                        dialog.Show();
+                        var amount = Field<Control>(dialog, "txtPos1");
+                        amount.Text = "1000";
+                        amount.Text = "400";
+                        Assert.Equal(used + 400, capacities[terminal].CapacityUsed);
+                    }
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblPointOfSale; DELETE FROM tblBank WHERE Name = N'Mellat'; DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
+                }
+        }
     }
 }
