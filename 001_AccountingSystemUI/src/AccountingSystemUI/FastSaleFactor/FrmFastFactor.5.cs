@@ -24,6 +24,7 @@ namespace AccountingSystemUI.FastSaleFactor
 {
     public partial class FrmFastFactor : BaseDialog
     {
+        private Guid? _asanPosTerminalId;
 
         private bool CashSettlement()
         {
@@ -429,9 +430,12 @@ namespace AccountingSystemUI.FastSaleFactor
            
             if (tblPos.PosType.Value == 9)
             {
+                // The client is connected again whenever a different terminal is used.
                 if (_asanPos == null)
-                {
                     _asanPos = new AsanPardakhtPos();
+                if (_asanPosTerminalId != tblPos.Id)
+                {
+                    _asanPosTerminalId = tblPos.Id;
                     if (tblPos.UseTcpIP)
                     {
                         _asanPos.InitLAN(tblPos.IP_PortName,tblPos.BoundRate_Port.To<int>());
@@ -450,11 +454,17 @@ namespace AccountingSystemUI.FastSaleFactor
                 this.Enabled = false;
                 if (!splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.ShowWaitForm();
-                res = _asanPos.DoSyncPayment(price.ToString(), "",
-                    factorNumber, DateTime.Now);
-                if (splashScreenManager1.IsSplashFormVisible)
-                    splashScreenManager1.CloseWaitForm();
-                this.Enabled = true;
+                try
+                {
+                    res = _asanPos.DoSyncPayment(price.ToString(), "",
+                        factorNumber, DateTime.Now);
+                }
+                finally
+                {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
+                    this.Enabled = true;
+                }
                 this.BringToFront();
                 if (res != null)
                 {
