@@ -32,6 +32,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     public partial class FrmFastFactorRestaurant : BaseDialog, IExcludeOperation
     {
+        private Guid? _asanPosTerminalId;
         private async Task<(bool, string, string)> PayByPos(BLL.LINQ.tblPointOfSale tblPos, long price, string factorNumber)
         {
             if (tblPos == null) return (false, null, null);
@@ -40,12 +41,13 @@ namespace AccountingSystemUI.SaleFactor
             // driver.
             if (tblPos.PosType.Value == 9)
             {
-                // The device is created once and reused for later payments, so connection settings
-                // are read only on first use. Editing tblPos afterwards has no effect until the
-                // form is recreated.
+                // The device is created once and reused for later payments. It is connected again
+                // whenever a different terminal is used.
                 if (_asanPos == null)
-                {
                     _asanPos = new AsanPardakhtPos();
+                if (_asanPosTerminalId != tblPos.Id)
+                {
+                    _asanPosTerminalId = tblPos.Id;
 
                     if (tblPos.UseTcpIP)
                     {
@@ -69,11 +71,17 @@ namespace AccountingSystemUI.SaleFactor
                 // The blocking device call runs on a worker thread so the UI stays responsive. The
                 // result is passed back through the captured variable and read after the await, on
                 // the UI thread.
-                await Task.Factory.StartNew(() =>
-                    resualt = _asanPos.Payment(price, factorNumber));
-                if (splashScreenManager1.IsSplashFormVisible)
-                    splashScreenManager1.CloseWaitForm();
-                Enabled = true;
+                try
+                {
+                    await Task.Factory.StartNew(() =>
+                        resualt = _asanPos.Payment(price, factorNumber));
+                }
+                finally
+                {
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
+                    Enabled = true;
+                }
                 // The form is brought back in front of the terminal prompt or wait form once the
                 // call returns.
                 BringToFront();
