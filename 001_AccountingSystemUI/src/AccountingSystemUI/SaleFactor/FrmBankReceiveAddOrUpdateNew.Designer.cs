@@ -346,7 +346,7 @@ namespace AccountingSystemUI.SaleFactor
             this.btnInsert.BackColor = System.Drawing.Color.Transparent;
             this.btnInsert.ButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(3)))), ((int)(((byte)(66)))), ((int)(((byte)(108)))));
             this.btnInsert.ButtonStyle2 = ButtonStyle.InsertButton;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.IsTextLoaded = false;
             this.btnInsert.Location = new System.Drawing.Point(452, 21);
             this.btnInsert.Name = "btnInsert";
