@@ -613,7 +613,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
         {
             var frm = LoadFrmAdvancedInfo();
             frm.OnlyShowSaleMarketer();
-            if (frm.ShowDialog(this) == DialogResult.OK)
+            if (frm.ShowDialog(this) == DialogResult.OK && CurrentFactor != null)
             {
                 // The marketer is copied only when the dialog returns OK. The ID is null when none
                 // was selected.
