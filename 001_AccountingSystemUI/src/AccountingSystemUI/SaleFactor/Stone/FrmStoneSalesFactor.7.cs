@@ -174,7 +174,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             var frmAdvancedInfo = LoadFrmAdvancedInfo();
             frmAdvancedInfo.OnlyShowSaleMarketer();
             // Changes apply only on OK; cancelling leaves the invoice as it was.
-            if (frmAdvancedInfo.ShowDialog(this) == DialogResult.OK)
+            if (frmAdvancedInfo.ShowDialog(this) == DialogResult.OK && CurrentFactor != null)
             {
                 // The navigation property and the foreign key are set together so they stay
                 // consistent. A null selection clears both.
