@@ -458,7 +458,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
         private void btnAdvancedInfo_Click(object sender, EventArgs e)
         {
             var frmAdvancedInfoOfReturnFactor = LoadFrmAdvancedInfo();
-            if (frmAdvancedInfoOfReturnFactor.ShowDialog(this) == DialogResult.OK)
+            if (frmAdvancedInfoOfReturnFactor.ShowDialog(this) == DialogResult.OK && CurrentFactor != null)
             {
                 CurrentFactor.tblSaleMarketing = frmAdvancedInfoOfReturnFactor.SelectedMarketer;
                 CurrentFactor.SaleMarketingID = frmAdvancedInfoOfReturnFactor.SelectedMarketer?.ID;
