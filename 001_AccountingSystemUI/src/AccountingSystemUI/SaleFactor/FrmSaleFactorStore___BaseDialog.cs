@@ -553,7 +553,7 @@ namespace AccountingSystemUI.SaleFactor
             this.numericCurrencyTextEditor.AllowMouseWheel = false;
             this.numericCurrencyTextEditor.AutoHeight = false;
             this.numericCurrencyTextEditor.Mask.EditMask = "n0";
-            this.numericCurrencyTextEditor.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.numericCurrencyTextEditor.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.numericCurrencyTextEditor.Mask.UseMaskAsDisplayFormat = true;
             this.numericCurrencyTextEditor.Name = "numericCurrencyTextEditor";
             // 
