@@ -1584,7 +1584,7 @@ namespace CashierSystemUI.Forms
             this.numericCurrencyTextEditor.AllowMouseWheel = false;
             this.numericCurrencyTextEditor.AutoHeight = false;
             this.numericCurrencyTextEditor.Mask.EditMask = "n3";
-            this.numericCurrencyTextEditor.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.numericCurrencyTextEditor.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.numericCurrencyTextEditor.Mask.UseMaskAsDisplayFormat = true;
             this.numericCurrencyTextEditor.Name = "numericCurrencyTextEditor";
             // 
