@@ -62,10 +62,10 @@ namespace AccountingSystemUI.FastSaleFactor
             {
                 if (UserSettings.RoundToUp == true)
                 {
-                    // Rounding up gives a negative ignorePrice (300 - 1,000 = -700), so adding it
+                    // Rounding up gives a negative ignorePrice (300 - 1,000 = -700), so subtracting it
                     // raises the payable sum by 700 to reach the next step.
                     ignorePrice = (ballance - UserSettings.RoundAmount);
-                    RoundAmountSum = RoundAmountSum + ignorePrice;
+                    RoundAmountSum = RoundAmountSum - ignorePrice;
                 }
                 else if (UserSettings.RoundToUp == false)
                 {
@@ -83,7 +83,7 @@ namespace AccountingSystemUI.FastSaleFactor
                     if (ballance > UserSettings.RoundAmount / 2)
                     {
                         ignorePrice = (ballance - UserSettings.RoundAmount);
-                        RoundAmountSum = RoundAmountSum + ignorePrice;
+                        RoundAmountSum = RoundAmountSum - ignorePrice;
                     }
                     else
                     {
@@ -297,7 +297,7 @@ namespace AccountingSystemUI.FastSaleFactor
                 if (UserSettings.RoundToUp == true)
                 {
                     ignorePrice = (ballance - UserSettings.RoundAmount);
-                    RoundAmountSum = RoundAmountSum + ignorePrice;
+                    RoundAmountSum = RoundAmountSum - ignorePrice;
                 }
                 else if (UserSettings.RoundToUp == false)
                 {
@@ -309,7 +309,7 @@ namespace AccountingSystemUI.FastSaleFactor
                     if (ballance > UserSettings.RoundAmount / 2)
                     {
                         ignorePrice = (ballance - UserSettings.RoundAmount);
-                        RoundAmountSum = RoundAmountSum + ignorePrice;
+                        RoundAmountSum = RoundAmountSum - ignorePrice;
                     }
                     else
                     {
