@@ -74,7 +74,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 var product = CommonMethods.tblProduct.SingleOrDefault(p => p.ID == productId);
                 if (product == null)
-                    return false;
+                    continue;
                 if (product.ExhibitionID != null)
                     continue;
                 if ((isFactor ? product.CodingForSaleID : product.CodingForReturnFromSaleID) == null)
