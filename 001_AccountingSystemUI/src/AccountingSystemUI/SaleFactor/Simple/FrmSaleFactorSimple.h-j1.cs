@@ -302,7 +302,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
             {
                 var product = CommonMethods.tblProduct.SingleOrDefault(r => r.ID == productId);
                 if (product == null)
-                    return false;
+                    continue;
                 if (product.ExhibitionID != null) continue;
                 if ((isFactor ? product.CodingForSaleID : product.CodingForReturnFromSaleID) == null)
                 {
