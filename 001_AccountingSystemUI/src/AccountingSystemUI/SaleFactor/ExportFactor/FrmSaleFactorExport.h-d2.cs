@@ -95,7 +95,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             {
                 var product = CommonMethods.tblProduct.SingleOrDefault(p => p.ID == id);
                 if (product == null)
-                    return false;
+                    continue;
                 if (product.ExhibitionID != null)
                     continue;
                 if ((isFactor ? product.CodingForSaleID : product.CodingForReturnFromSaleID) == null)
