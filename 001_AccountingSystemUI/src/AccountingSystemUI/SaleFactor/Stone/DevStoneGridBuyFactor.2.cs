@@ -23,8 +23,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             // Each skipped column changes columnToFocus and restarts the loop with continue; only
             // a column that takes focus reaches ShowEditor and returns. If no column in the order
-            // is focusable, the walk wraps through ProductBarCode again and again, adding and
-            // moving down a row each time, and never ends.
+            // is focusable, the walk stops at the second skip of Description.
+            var wrapped = false;
             while (true)
             {
                 // The pending edit is committed before focus moves, so the value typed into the
@@ -306,6 +306,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         {
                             // Description is the last column; skipping it wraps to ProductBarCode,
                             // which starts a new row.
+                            if (wrapped)
+                                return;
+                            wrapped = true;
                             columnToFocus = FactorColumnEnum.ProductBarCode;
                             continue;
                         }
