@@ -29,7 +29,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
         private void ChangeColumnFocus(FactorColumnEnum columnToFocus, int? parameterIndex = null)
         {
             GridColumn column;
-
+            // Set at the first skip of Description; a second skip ends the walk with no column
+            // focused.
+            var wrapped = false;
             while (true)
             {
                 // Commit any pending edit before the focused cell changes, so the value typed into
@@ -293,6 +295,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         else
                         {
                             //focus last or next column
+                            if (wrapped)
+                                return;
+                            wrapped = true;
                             columnToFocus = FactorColumnEnum.ProductBarCode;
                             continue;
                         }
