@@ -315,6 +315,33 @@ namespace AccountingSystemUI.Tests
                         Assert.False(dialog.Visible);
                     }
         }
+        /// <summary>
+        /// The fast sale's settlement dialog (FrmFastSettlement, straight to cash) with rounding up to 1,000: an invoice of 2,500
+        /// is to be settled with 3,000, the next step, and not less.
+        /// </summary>
+        [Fact]
+        public void AFastSettlementRoundedUpAsksTheNextStep()
+        {
+            using (FrmMain main = treasury.SignedIn())
+            {
+                var old = (UserSettings.RoundToUp, UserSettings.RoundAmount);
+                try
+                {
+                    (UserSettings.RoundToUp, UserSettings.RoundAmount) = (true, 1000);
+                    using (var dialog = new SaleFactor.FrmFastSettlement("", 2500, 0, 0, 0, new FactorModel { ID = Guid.NewGuid() }, new List<ArticleModel>(),
+                        true, () => 2500))
+                    {
+                        dialog.Show();
+                        Application.DoEvents();
+                        Assert.Equal(3000L.ToString(CommonMethods.ColonFormattingCultur), Field<Control>(dialog, "lblTotalPrice").Text);
+                    }
+                }
+                finally
+                {
+                    (UserSettings.RoundToUp, UserSettings.RoundAmount) = old;
+                }
+            }
+        }
             /// <summary>
         /// An expense payment paid from the cash box: its screen (FrmExpensePaymentAddOrUpdate) is among the missing screens, so
         /// it is saved through its save (ExpensePayment.AddOrUpdate) with a cash line; the payments' list (FrmExpensePaymentList,
