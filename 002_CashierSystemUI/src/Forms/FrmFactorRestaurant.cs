@@ -255,11 +255,11 @@ namespace CashierSystemUI.Forms
                     // A negative saved amount marks a deduction. Zero never reaches this line.
                     _staticParameterToUse.IsIncremental = value.SaleFactor.StaticParameterA >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterA.IsPercent;
-                    // For a percent parameter the saved amount is turned back into a rate. 15000
-                    // saved on a cost of 300000 gives 15000 * 100 / 300000 = 5. A deduction keeps
-                    // its sign, so -15000 gives -5. A fixed parameter uses the saved amount as it
-                    // is.
-                    _staticParameterToUse.DefaultPrice = _staticParameterA.IsPercent ? value.SaleFactor.StaticParameterA * 100 / value.SaleFactor.CostAmountWithUsingParameters : value.SaleFactor.StaticParameterA;
+                    // For a percent parameter the unsigned saved amount is turned back into a rate
+                    // of the cost before that amount was applied, rounded. 15000 saved on a cost of
+                    // 315000 gives 15000 * 100 / 300000 = 5, and -15000 gives 5 too. A fixed
+                    // parameter uses the unsigned saved amount.
+                    _staticParameterToUse.DefaultPrice = _staticParameterA.IsPercent ? (long)Math.Round((decimal)Math.Abs(value.SaleFactor.StaticParameterA) * 100 / (value.SaleFactor.CostAmountWithUsingParameters - value.SaleFactor.StaticParameterA)) : Math.Abs(value.SaleFactor.StaticParameterA);
                 }
                 else if (value.SaleFactor.StaticParameterB != 0)
                 {
@@ -268,7 +268,7 @@ namespace CashierSystemUI.Forms
                     _staticParameterToUse.CodingID = _staticParameterB.CodingID;
                     _staticParameterToUse.IsIncremental = value.SaleFactor.StaticParameterB >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterB.IsPercent;
-                    _staticParameterToUse.DefaultPrice = _staticParameterB.IsPercent ? value.SaleFactor.StaticParameterB * 100 / value.SaleFactor.CostAmountWithUsingParameters : value.SaleFactor.StaticParameterB;
+                    _staticParameterToUse.DefaultPrice = _staticParameterB.IsPercent ? (long)Math.Round((decimal)Math.Abs(value.SaleFactor.StaticParameterB) * 100 / (value.SaleFactor.CostAmountWithUsingParameters - value.SaleFactor.StaticParameterB)) : Math.Abs(value.SaleFactor.StaticParameterB);
                 }
                 else if (value.SaleFactor.StaticParameterC != 0)
                 {
@@ -277,7 +277,7 @@ namespace CashierSystemUI.Forms
                     _staticParameterToUse.CodingID = _staticParameterC.CodingID;
                     _staticParameterToUse.IsIncremental = value.SaleFactor.StaticParameterC >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterC.IsPercent;
-                    _staticParameterToUse.DefaultPrice = _staticParameterC.IsPercent ? value.SaleFactor.StaticParameterC * 100 / value.SaleFactor.CostAmountWithUsingParameters : value.SaleFactor.StaticParameterC;
+                    _staticParameterToUse.DefaultPrice = _staticParameterC.IsPercent ? (long)Math.Round((decimal)Math.Abs(value.SaleFactor.StaticParameterC) * 100 / (value.SaleFactor.CostAmountWithUsingParameters - value.SaleFactor.StaticParameterC)) : Math.Abs(value.SaleFactor.StaticParameterC);
                 }
                 else if (value.SaleFactor.StaticParameterD != 0)
                 {
@@ -286,7 +286,7 @@ namespace CashierSystemUI.Forms
                     _staticParameterToUse.CodingID = _staticParameterD.CodingID;
                     _staticParameterToUse.IsIncremental = value.SaleFactor.StaticParameterD >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterD.IsPercent;
-                    _staticParameterToUse.DefaultPrice = _staticParameterD.IsPercent ? value.SaleFactor.StaticParameterD * 100 / value.SaleFactor.CostAmountWithUsingParameters : value.SaleFactor.StaticParameterD;
+                    _staticParameterToUse.DefaultPrice = _staticParameterD.IsPercent ? (long)Math.Round((decimal)Math.Abs(value.SaleFactor.StaticParameterD) * 100 / (value.SaleFactor.CostAmountWithUsingParameters - value.SaleFactor.StaticParameterD)) : Math.Abs(value.SaleFactor.StaticParameterD);
                 }
             }
             else
