@@ -537,12 +537,13 @@ namespace CashierSystemUI.Forms.Fast
                     _staticParameterToUse.IsIncremental = _currentFactor.StaticParameterA >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterA.IsPercent;
                     // Only the first nonzero amount in the order A, B, C, D is used and the rest
-                    // are ignored. For a percent parameter the stored amount is turned back into a
-                    // percentage of the bill: 1500 * 100 / 30000 = 5. A negative amount such as
-                    // -1500 gives IsIncremental false and a DefaultPrice of -5.
+                    // are ignored. For a percent parameter the unsigned stored amount is turned back
+                    // into a percentage of the bill before that amount, rounded: 1500 on a bill of
+                    // 31500 gives 1500 * 100 / 30000 = 5. A negative amount such as -1500 gives
+                    // IsIncremental false and a DefaultPrice of 5.
                     _staticParameterToUse.DefaultPrice = _staticParameterA.IsPercent
-                        ? _currentFactor.StaticParameterA * 100 / _currentFactor.CostAmountWithUsingParameters
-                        : _currentFactor.StaticParameterA;
+                        ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterA) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterA))
+                        : Math.Abs(_currentFactor.StaticParameterA);
                 }
                 else if (_currentFactor.StaticParameterB != 0)
                 {
@@ -552,8 +553,8 @@ namespace CashierSystemUI.Forms.Fast
                     _staticParameterToUse.IsIncremental = _currentFactor.StaticParameterB >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterB.IsPercent;
                     _staticParameterToUse.DefaultPrice = _staticParameterB.IsPercent
-                        ? _currentFactor.StaticParameterB * 100 / _currentFactor.CostAmountWithUsingParameters
-                        : _currentFactor.StaticParameterB;
+                        ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterB) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterB))
+                        : Math.Abs(_currentFactor.StaticParameterB);
                 }
                 else if (_currentFactor.StaticParameterC != 0)
                 {
@@ -563,8 +564,8 @@ namespace CashierSystemUI.Forms.Fast
                     _staticParameterToUse.IsIncremental = _currentFactor.StaticParameterC >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterC.IsPercent;
                     _staticParameterToUse.DefaultPrice = _staticParameterC.IsPercent
-                        ? _currentFactor.StaticParameterC * 100 / _currentFactor.CostAmountWithUsingParameters
-                        : _currentFactor.StaticParameterC;
+                        ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterC) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterC))
+                        : Math.Abs(_currentFactor.StaticParameterC);
                 }
                 else if (_currentFactor.StaticParameterD != 0)
                 {
@@ -574,8 +575,8 @@ namespace CashierSystemUI.Forms.Fast
                     _staticParameterToUse.IsIncremental = _currentFactor.StaticParameterD >= 0;
                     _staticParameterToUse.IsPercent = _staticParameterD.IsPercent;
                     _staticParameterToUse.DefaultPrice = _staticParameterD.IsPercent
-                        ? _currentFactor.StaticParameterD * 100 / _currentFactor.CostAmountWithUsingParameters
-                        : _currentFactor.StaticParameterD;
+                        ? (long)Math.Round((decimal)Math.Abs(_currentFactor.StaticParameterD) * 100 / (_currentFactor.CostAmountWithUsingParameters - _currentFactor.StaticParameterD))
+                        : Math.Abs(_currentFactor.StaticParameterD);
                 }
             }
         }
