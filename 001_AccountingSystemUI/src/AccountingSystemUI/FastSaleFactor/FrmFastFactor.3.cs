@@ -63,13 +63,13 @@ namespace AccountingSystemUI.FastSaleFactor
         private bool CheckParameterProductBuyerAssign(tblSaleParameter parameter)
         {
             // The buyer's usage flags are loaded once and cached until LoadFactor clears the
-            // field. If the lookup returns null, every call tries the lookup again and answers
-            // false.
+            // field. If the lookup returns null, every call tries the lookup again and allows
+            // only unconditional parameters.
             if (_buyerParameterUsageModel == null)
             {
                 var buyerId = cmbProductBuyer.EditValue as Guid?;
                 _buyerParameterUsageModel = NewSaleFactor.GetProductBuyerParameterUsage(buyerId);
-                if (_buyerParameterUsageModel == null) return false;
+                if (_buyerParameterUsageModel == null) return parameter.UnconditionalApply;
             }
 
             // Invoice-level parameters (IsFactor) use the F-flags over columns 1..7. Row-level
