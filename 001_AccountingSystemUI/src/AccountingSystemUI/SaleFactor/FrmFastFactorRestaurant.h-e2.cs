@@ -177,7 +177,7 @@ namespace AccountingSystemUI.SaleFactor
             {
                 _buyerParameterUsageModel = BLL.NewSaleFactor.GetProductBuyerParameterUsage(cmbProductBuyer.EditValue as Guid?);
                 if (_buyerParameterUsageModel == null)
-                    return false;
+                    return parameter.UnconditionalApply;
             }
             if (parameter.UnconditionalApply)
                 return true;
