@@ -131,8 +131,9 @@ namespace AccountingSystemUI.SaleFactor
 
         private void FillGrid()
         {
-            // Assigns the same list instance again; the grid and the caller share this list, so
+            // Binds the same list instance again; the grid and the caller share this list, so
             // deletes and edits reach the caller even when the dialog is cancelled.
+            this.hGrid1.DataSource = null;
             this.hGrid1.DataSource = this.ListReceivedArticles;
         }
         #endregion
