@@ -308,7 +308,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                 HasCostCenter = entity.HasCostCenter,
                 Address = entity.Address,
                 LastName = entity.LastName,
-                ProductBuyerGroupID = entity.ProductBuyerGroupID
+                ProductBuyerGroupID = entity.ProductBuyerGroupID,
+                CodingID = entity.CodingID
             };
         }
 
