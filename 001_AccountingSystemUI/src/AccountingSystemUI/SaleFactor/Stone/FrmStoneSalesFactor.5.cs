@@ -244,7 +244,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 				HasCostCenter = entity.HasCostCenter,
 				Address = entity.Address,
 				LastName = entity.LastName,
-				ProductBuyerGroupID = entity.ProductBuyerGroupID
+				ProductBuyerGroupID = entity.ProductBuyerGroupID,
+				CodingID = entity.CodingID
 			};
 		}
 		public void LoadDefulatValueFormAppSetting()
