@@ -253,11 +253,11 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
         }
         private bool CheckPersonCreditLimit()
         {
-            // In Show mode the user is asked whether to complete the invoice, and answering No
+            // In Show mode the user is asked whether to complete the invoice, and answering Yes
             // makes this return true. Otherwise it returns true only in Warning mode.
             if (UserSettings.ControlPersonCreditLimit == ControlOfPersonCreditLimitType.Show)
             {
-                return Messages.Show.Question(MessageWords.DoYouWantToCompleteTheInvoice) == MessagesType.No;
+                return Messages.Show.Question(MessageWords.DoYouWantToCompleteTheInvoice) == MessagesType.Yes;
             }
             return (UserSettings.ControlPersonCreditLimit == ControlOfPersonCreditLimitType.Warning);
         }
