@@ -247,7 +247,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             { // نمایش پیام 
                 case ControlOfPersonCreditLimitType.ShowMessage:
                     //ادامه
-                    return Messages.Show.Question(MessageWords.AreYouSureToContinue) == MessagesType.No;
+                    return Messages.Show.Question(MessageWords.AreYouSureToContinue) == MessagesType.Yes;
                 //ادامه نده
                 case ControlOfPersonCreditLimitType.NotContinue:
                     return false;
