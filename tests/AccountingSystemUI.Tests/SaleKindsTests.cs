@@ -188,6 +188,37 @@ namespace AccountingSystemUI.Tests
         }
 
         [Fact]
+        public void TheJewelrySaleFactorOpensTheAccountBookOfALoadedInvoicesBuyer()
+        {
+            using (var main = new FrmMain())
+            using (var screen = sale.Open<SaleFactor.Jewelry.FrmSalesFactorJewelry>(main, SaleFactor.Jewelry.FrmSalesFactorJewelry.Id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // Ali's account, which his account book (F10) shows.
+                    db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
+                        "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, {3}, {4}, '', 1, 1, 0, 0, 0, {3})",
+                        database.Ali.CodingID, Guid.Empty, "علی رضایی", "13", 13);
+                    Click(screen, "btnNew", DialogResult.Yes);
+                    PickBuyer(screen, "20");
+                    AddRow(Field<SaleFactor.Jewelry.DevGridJewelryFactor>(screen, "gridFactor1"), database.Pen, 2, 1500);
+                    Assert.Null(Click(screen, "btnEdit"));
+                    var id = db.tblSaleFactors.Single().ID;
+
+                    // The saved invoice is loaded again, as the navigator loads it, and F10 opens its buyer's account book.
+                    Assert.Null(Run(() => screen.LoadDataInToControl(NewSaleFactor.Select(f => f.ID == id).Single())));
+                    Assert.Null(Run(() => Assert.True((bool)typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(screen, new object[] { new Message(), Keys.F10 }))));
+                    var book = Application.OpenForms.OfType<FinancialAccounting.FrmNewBookOfAccount>().Single();
+                    book.Close();
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor; DELETE FROM tblCoding WHERE ID = {0}", database.Ali.CodingID);
+                }
+        }
+
+        [Fact]
         public void TheStoneSaleFactorMakesSavesEditsAndDeletesAnInvoice()
         {
             using (var main = new FrmMain())
