@@ -120,7 +120,7 @@ namespace AccountingSystemUI.Receiption
                 CurrentRowItem.Amount = amount ?? 1;
                 // mainprice is null, so the price comes from the configured pricing rules rather
                 // than from a conversion of a known price.
-                CurrentRowItem.Fee = FindPrice(product.ID, measurementId ?? product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false, null);
+                CurrentRowItem.Fee = FindPrice(product.ID, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false, null);
             }
 
             var warehouses = ProductService.SelectRelatedWareHouse(product.ID);
