@@ -91,9 +91,8 @@ namespace AccountingSystemUI.Receiption
                     }
 
                     CurrentRowItem.Amount = amount ?? 1;
-                    // The same unit is passed as source and target, so the price is looked up
-                    // without conversion.
-                    CurrentRowItem.Fee = FindPrice(product.ID, measurementId??product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false, null);
+                    // The price is converted from the product's main unit to the chosen unit.
+                    CurrentRowItem.Fee = FindPrice(product.ID, product.MeasurementUnitOfProductID, measurementId ?? product.MeasurementUnitOfProductID, false, null);
                 }
                
 
