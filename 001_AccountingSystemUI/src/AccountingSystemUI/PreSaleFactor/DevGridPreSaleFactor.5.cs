@@ -122,11 +122,11 @@ namespace AccountingSystemUI.PreSaleFactor
                 {
                     CurrentRowItem.Measurement2Id = CurrentRowItem.MeasurementId;
                 }
-                // With no amount given, a new row starts at quantity 1. The fee is looked up with
-                // the same unit for both unit arguments.
+                // With no amount given, a new row starts at quantity 1. The fee is converted from
+                // the product's main unit to the chosen unit.
                 CurrentRowItem.Amount = amount ?? 1;
                 var fee = FindPrice(product,
-                    measurementId ?? product.MeasurementUnitOfProductID,
+                    product.MeasurementUnitOfProductID,
                     measurementId ?? product.MeasurementUnitOfProductID, false);
                 CurrentRowItem.Fee = fee;
             }
