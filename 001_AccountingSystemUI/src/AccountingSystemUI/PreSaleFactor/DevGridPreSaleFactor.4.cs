@@ -17,12 +17,19 @@ namespace AccountingSystemUI.PreSaleFactor
 {
     public partial class DevGridPreSaleFactor:BaseUserControl
     {
+        // True while a walk that wrapped to the barcode column still seeks a column. A second
+        // wrap, when no column can take focus, ends the walk instead of adding rows without end.
+        private bool _barCodeVisited;
+
         private void ChangeColumnFocus(FactorColumnEnum columnToFocus, int? parameterIndex = null)
         {
             gridView1.CloseEditor();
             switch (columnToFocus)
             {
                 case FactorColumnEnum.ProductBarCode:
+                    if (_barCodeVisited)
+                        break;
+                    _barCodeVisited = true;
                     if (IsLastRowFocused)
                         AddNewRow((hGrid1.DataSource as List<PreSaleFactorDisplayArticle>).Count);
                     gridView1.FocusedRowHandle++;
@@ -34,6 +41,7 @@ namespace AccountingSystemUI.PreSaleFactor
                     {
                         ChangeColumnFocus(FactorColumnEnum.ProductCode);
                     }
+                    _barCodeVisited = false;
                     break;
                 case FactorColumnEnum.ProductCode:
                     if (clmProductCode.Visible && !clmProductCode.ReadOnly && ((ColumnNavigationRules?.FirstOrDefault(c => c.ColumnEnum == (int)FactorColumnEnum.ProductCode))?.IsTabStop ?? true))
