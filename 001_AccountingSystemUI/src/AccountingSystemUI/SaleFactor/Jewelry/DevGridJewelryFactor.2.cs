@@ -11,6 +11,10 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 {
     public partial class DevGridJewelryFactor : BaseUserControl
     {
+        // True while a walk that wrapped to the barcode column still seeks a column. A second
+        // wrap, when no column can take focus, ends the walk instead of adding rows without end.
+        private bool _barCodeVisited;
+
         /// <summary>
         /// Moves focus to the given column, or to the next one in the fixed tab order if it does
         /// not qualify. A column qualifies when it is visible, not read-only, and a tab stop. A
@@ -29,6 +33,9 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                 // Reaching ProductBarCode means the tab order has wrapped, so this case alone
                 // changes the row. The other cases only change the column.
                 case FactorJewelryColumnEnum.ProductBarCode:
+                    if (_barCodeVisited)
+                        break;
+                    _barCodeVisited = true;
                     if (IsLastRowFocused)
                     {
                         // The new row's index is the current item count, so it is appended after
@@ -43,6 +50,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                         gridView1.FocusedColumn = clmProductBarcode;
                     else
                         ChangeColumnFocus(FactorJewelryColumnEnum.ProductCode);
+                    _barCodeVisited = false;
                     break;
                 case FactorJewelryColumnEnum.ProductCode:
                     if (clmProductCode.Visible && !clmProductCode.ReadOnly && (JewelryColumnNavigationRules?.FirstOrDefault(x => x.Column == FactorJewelrySelectedColumn.ProductCode)?.IsTabStop ?? true))
