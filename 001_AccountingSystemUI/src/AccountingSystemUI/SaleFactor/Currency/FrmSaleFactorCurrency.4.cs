@@ -152,30 +152,32 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                             }
                                             packGroupIndexes.Add(groupIndex);
                                         }
-                                        // The list also holds counts from earlier related
-                                        // products, so this test runs after each product on
-                                        // everything gathered so far. A single zero anywhere
-                                        // blocks the pack.
-                                        if (packGroupIndexes.Any() && packGroupIndexes.All(p => p != 0))
+                                        // A related product with no lines counts as zero.
+                                        if (!packDataSource.Any())
+                                            packGroupIndexes.Add(0);
+                                    }
+                                    // This test runs once, after every related product has added
+                                    // its counts. A single zero anywhere blocks the pack.
+                                    if (packGroupIndexes.Any() && packGroupIndexes.All(p => p != 0))
+                                    {
+                                        // For example, product A bought 6 with `FromValue` 2
+                                        // gives 3, and product B bought 4 with `FromValue` 2
+                                        // gives 2. Only 2 full packs exist, so 2 is used.
+                                        var min = packGroupIndexes.Min();
+                                        var packGroupIndex = GetNextGroupIndex();
+                                        // The lines of every related product are stamped with
+                                        // the pack index.
+                                        ((List<CurrencySaleFactorDisplayArticle>)gridFactor1.DataSource)
+                                            .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.ID == p.TblSaleFactorArticle.tblProduct.ID)).ToList().ForEach(p =>
                                         {
-                                            // For example, product A bought 6 with `FromValue` 2
-                                            // gives 3, and product B bought 4 with `FromValue` 2
-                                            // gives 2. Only 2 full packs exist, so 2 is used.
-                                            var min = packGroupIndexes.Min();
-                                            var packGroupIndex = GetNextGroupIndex();
-                                            // Only the lines of the current related product's
-                                            // groups are stamped with the pack index.
-                                            packDataSource.ForEach(group => group.ForEach(p =>
-                                            {
-                                                p.ComplimentaryGroupIndex = packGroupIndex;
-                                                ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
-                                                AddToList(p);
-                                            }));
-                                            // The count passed here acts as the multiplier for the
-                                            // rule's free items.
-                                            AddComplimentariesToGrid(item, min, packGroupIndex);
-                                            isComplimentaryAdded = true;
-                                        }
+                                            p.ComplimentaryGroupIndex = packGroupIndex;
+                                            ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
+                                            AddToList(p);
+                                        });
+                                        // The count passed here acts as the multiplier for the
+                                        // rule's free items.
+                                        AddComplimentariesToGrid(item, min, packGroupIndex);
+                                        isComplimentaryAdded = true;
                                     }
                                     break;
                                 case false:
@@ -355,19 +357,22 @@ namespace AccountingSystemUI.SaleFactor.Currency
                                             }
                                             packGroupIndexes.Add(groupIndex);
                                         }
-                                        if (packGroupIndexes.Any() && packGroupIndexes.All(p => p != 0))
+                                        if (!packDataSource.Any())
+                                            packGroupIndexes.Add(0);
+                                    }
+                                    if (packGroupIndexes.Any() && packGroupIndexes.All(p => p != 0))
+                                    {
+                                        var min = packGroupIndexes.Min();
+                                        var packGroupIndex = GetNextGroupIndex();
+                                        ((List<CurrencySaleFactorDisplayArticle>)gridFactor1.DataSource)
+                                            .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.ID == p.TblSaleFactorArticle.tblProduct.ID)).ToList().ForEach(p =>
                                         {
-                                            var min = packGroupIndexes.Min();
-                                            var packGroupIndex = GetNextGroupIndex();
-                                            packDataSource.ForEach(group => group.ForEach(p =>
-                                            {
-                                                p.ComplimentaryGroupIndex = packGroupIndex;
-                                                ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
-                                                AddToList(p);
-                                            }));
-                                            AddComplimentariesToGrid(item, min, packGroupIndex);
-                                            isComplimentaryAdded = true;
-                                        }
+                                            p.ComplimentaryGroupIndex = packGroupIndex;
+                                            ((List<CurrencySaleFactorDisplayArticle>)dgrArticles.DataSource).Add(p);
+                                            AddToList(p);
+                                        });
+                                        AddComplimentariesToGrid(item, min, packGroupIndex);
+                                        isComplimentaryAdded = true;
                                     }
                                     break;
                                 case false:
