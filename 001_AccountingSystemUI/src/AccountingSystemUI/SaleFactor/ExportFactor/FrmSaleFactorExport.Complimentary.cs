@@ -564,10 +564,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         }
                     }
 
-                    // The combined amount must be an exact multiple of FromValue. For example,
-                    // with FromValue 12, 24 units qualify but 25 do not, even though the count
-                    // would be 2.
-                    if (stackCount4 > 0 && (totalAmount % conditionFromValue) == 0)
+                    // The reward is granted whenever at least one step is earned.
+                    if (stackCount4 > 0)
                     {
                         var groupIndex = GetNextGroupIndex();
                         productArticles.ForEach(p => p.TblSaleFactorArticle.ArticleComplimentaryGroupIndex = groupIndex);
