@@ -589,10 +589,8 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                     count = 1;
                             }
 
-                            // Even with a positive count, the reward is granted only when the
-                            // combined weight is an exact multiple of FromValue. For example, with
-                            // FromValue 10, a weight of 20 grants and 25 does not.
-                            if (count > 0 && finalWeight % fromValue == 0)
+                            // The reward is granted whenever at least one step is earned.
+                            if (count > 0)
                             {
                                 var groupIndex = GetNextGroupIndex();
 
