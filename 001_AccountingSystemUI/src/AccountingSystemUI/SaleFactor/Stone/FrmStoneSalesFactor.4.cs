@@ -119,8 +119,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         else
                         {
                             // In pack mode, totals is declared outside the loop over related
-                            // products. It keeps the ratios of every product code checked so far,
-                            // so each later check also covers the earlier products.
+                            // products. It keeps the ratios of every product code, and the check
+                            // runs once, after every related product.
                             List<long> totals = new List<long>();
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
@@ -151,20 +151,26 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                     totals.Add(ratio);
                                 }
 
-                                // The pack applies only if every product code checked so far
-                                // qualified. A single zero ratio blocks it. The gift is granted
-                                // min times. For example, ratios 3 and 1 grant the gift once,
-                                // since only one complete set was bought.
-                                if (totals.Any() && totals.All(p => p != 0))
-                                {
-                                    long min = totals.Min();
-                                    int gIndex = GetNextGroupIndex();
-                                    // All groups of the current related product are marked with
-                                    // one shared index, because together they earn one gift.
-                                    grouped.ForEach(grp => grp.ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; }));
-                                    AddComplimentariesToGrid(item, min, gIndex);
-                                    foundComplimentary = true;
-                                }
+                                // A related product with no rows counts as zero.
+                                if (!grouped.Any())
+                                    totals.Add(0);
+                            }
+
+                            // The pack applies only if every product code qualified. A single
+                            // zero ratio blocks it. The gift is granted min times. For example,
+                            // ratios 3 and 1 grant the gift once, since only one complete set was
+                            // bought.
+                            if (totals.Any() && totals.All(p => p != 0))
+                            {
+                                long min = totals.Min();
+                                int gIndex = GetNextGroupIndex();
+                                // All rows of every related product are marked with one shared
+                                // index, because together they earn one gift.
+                                ((IEnumerable<StoneSaleFactorDisplayArticle>)gridFactor1.DataSource)
+                                    .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct == p.TblSaleFactorArticle.tblProduct))
+                                    .ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; });
+                                AddComplimentariesToGrid(item, min, gIndex);
+                                foundComplimentary = true;
                             }
                         }
 
@@ -230,17 +236,15 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         else
                         {
                             List<long> totals = new List<long>();
+                            // suum holds the price of the groups of every related product, like
+                            // totals.
+                            long suum = 0;
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
                                 var grouped =
                                     ((IEnumerable<StoneSaleFactorDisplayArticle>)gridFactor1.DataSource)
                                         .Where(p => p.TblSaleFactorArticle.tblProduct == relProduct.tblProduct)
                                         .GroupBy(p => p.ProductCode).ToList();
-
-                                // suum is reset for each related product. It holds the price of
-                                // that product's groups only, while totals keeps growing across
-                                // products.
-                                long suum = 0;
 
                                 foreach (var group in grouped)
                                 {
@@ -271,20 +275,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                     totals.Add(ratio);
                                 }
 
-                                // Unlike the item-gift pack branch, there is no Any() check here.
-                                // Min() on an empty sequence throws, so this branch relies on at
-                                // least one matching group.
-                                if (totals.All(p => p != 0))
-                                {
-                                    long min = totals.Min();
-                                    if (item.DiscountType == 1)
-                                        _currentFactor.MonetaryComplimentaryAmount +=
-                                            item.DiscountAmount.GetValueOrDefault() * min;
-                                    else
-                                        _currentFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * suum / 100 * min;
+                                if (!grouped.Any())
+                                    totals.Add(0);
+                            }
 
-                                    foundComplimentary = true;
-                                }
+                            if (totals.Any() && totals.All(p => p != 0))
+                            {
+                                long min = totals.Min();
+                                if (item.DiscountType == 1)
+                                    _currentFactor.MonetaryComplimentaryAmount +=
+                                        item.DiscountAmount.GetValueOrDefault() * min;
+                                else
+                                    _currentFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * suum / 100 * min;
+
+                                foundComplimentary = true;
                             }
                         }
 
@@ -348,16 +352,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                     totals.Add(ratio);
 
                                 }
-                                if (totals.All(p => p != 0))
-                                {
-                                    var min = totals.Min();
-                                    int gIndex = GetNextGroupIndex();
-                                    grouped.ForEach(grp => grp.ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; }));
+                                if (!grouped.Any())
+                                    totals.Add(0);
+                            }
+                            if (totals.Any() && totals.All(p => p != 0))
+                            {
+                                var min = totals.Min();
+                                int gIndex = GetNextGroupIndex();
+                                ((IEnumerable<StoneSaleFactorDisplayArticle>)gridFactor1.DataSource)
+                                    .Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct == p.TblSaleFactorArticle.tblProduct))
+                                    .ForEach(p => { p.BlueColor = Color.Green; p.GroupIndex = gIndex; });
 
-                                    AddComplimentariesToGrid(item, min, gIndex);
+                                AddComplimentariesToGrid(item, min, gIndex);
 
-                                    foundComplimentary = true;
-                                }
+                                foundComplimentary = true;
                             }
                         }
 
@@ -398,14 +406,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         else
                         {
                             List<long> totals = new List<long>();
+                            long suum = 0;
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
                                 var grouped =
                                     ((IEnumerable<StoneSaleFactorDisplayArticle>)gridFactor1.DataSource)
                                         .Where(p => p.TblSaleFactorArticle.tblProduct == relProduct.tblProduct)
                                         .GroupBy(p => p.ProductCode).ToList();
-
-                                long suum = 0;
 
                                 foreach (var group in grouped)
                                 {
@@ -427,17 +434,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                     totals.Add(ratio);
                                 }
 
-                                if (totals.All(p => p != 0))
-                                {
-                                    var min = totals.Min();
-                                    if (item.DiscountType == 1)
-                                        _currentFactor.MonetaryComplimentaryAmount +=
-                                            item.DiscountAmount.GetValueOrDefault() * min;
-                                    else
-                                        _currentFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * suum / 100 * min;
+                                if (!grouped.Any())
+                                    totals.Add(0);
+                            }
 
-                                    foundComplimentary = true;
-                                }
+                            if (totals.Any() && totals.All(p => p != 0))
+                            {
+                                var min = totals.Min();
+                                if (item.DiscountType == 1)
+                                    _currentFactor.MonetaryComplimentaryAmount +=
+                                        item.DiscountAmount.GetValueOrDefault() * min;
+                                else
+                                    _currentFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * suum / 100 * min;
+
+                                foundComplimentary = true;
                             }
                         }
 
