@@ -128,8 +128,8 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                     else
                     {
                         // Pack mode: every listed product must qualify, and the reward is the
-                        // smallest multiple among them. tempList is never cleared, so each check
-                        // covers all products seen so far in this loop.
+                        // smallest multiple among them. tempList is never cleared, and it is
+                        // checked once, after every listed product.
                         var tempList = new List<long>();
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
@@ -158,23 +158,23 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                                 }
                                 tempList.Add(temp);
                             }
-                            // A product absent from the grid adds no entry, so it does not block
-                            // the pack; an entry of 0 does. Because the check runs inside the
-                            // product loop, one pack can be granted more than once, each time with
-                            // a new group index.
-                            if (tempList.Any() && tempList.All(p => p != 0L))
+                            // A product absent from the grid adds an entry of 0, which blocks
+                            // the pack.
+                            if (!groups.Any())
+                                tempList.Add(0);
+                        }
+                        if (tempList.Any() && tempList.All(p => p != 0L))
+                        {
+                            // For example, multiples of 3 and 2 for two listed products grant
+                            // the pack reward 2 times.
+                            var min = tempList.Min();
+                            var groupIndex = GetNextGroupIndex();
+                            gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.FullProductCode == p.ProductCode)).ForEach(p =>
                             {
-                                // For example, multiples of 3 and 2 for two listed products grant
-                                // the pack reward 2 times.
-                                var min = tempList.Min();
-                                var groupIndex = GetNextGroupIndex();
-                                groups.ForEach(articles => articles.ForEach(p =>
-                                {
-                                    p.ComplimentaryGroupIndex = groupIndex;
-                                }));
-                                AddComplimentariesToGrid(item, min, groupIndex);
-                                result = true;
-                            }
+                                p.ComplimentaryGroupIndex = groupIndex;
+                            });
+                            AddComplimentariesToGrid(item, min, groupIndex);
+                            result = true;
                         }
                     }
                     break;
@@ -238,12 +238,13 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                         // This follows the same pack rule as type 1, so the smallest multiple
                         // across the products gates and scales the discount.
                         var tempList = new List<long>();
+                        // totalGram spans every listed product, so a percentage discount uses
+                        // the whole pack's total.
+                        long totalGram = 0;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
-                            // totalGram resets for each listed product, so a percentage discount
-                            // uses only the current product's total and not the whole pack's.
-                            long totalGram = 0;
-                            foreach (var productGroup in gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList())
+                            var groups = gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList();
+                            foreach (var productGroup in groups)
                             {
                                 var amounts = productGroup.Where(p => p.MeasurementId == relProduct.tblMeasurementUnitOfProduct.ID).ToList();
                                 var price1 = amounts.Sum(p => p.Amount);
@@ -270,19 +271,21 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                                 }
                                 tempList.Add(temp);
                             }
-                            if (tempList.Any() && tempList.All(p => p != 0L))
+                            if (!groups.Any())
+                                tempList.Add(0);
+                        }
+                        if (tempList.Any() && tempList.All(p => p != 0L))
+                        {
+                            var min = tempList.Min(p => p);
+                            if (item.DiscountType == 1)
                             {
-                                var min = tempList.Min(p => p);
-                                if (item.DiscountType == 1)
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * min);
-                                }
-                                else
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * totalGram / 100 * min);
-                                }
-                                result = true;
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * min);
                             }
+                            else
+                            {
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * totalGram / 100 * min);
+                            }
+                            result = true;
                         }
                     }
 
@@ -350,17 +353,19 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                                 }
                                 tempList.Add(temp);
                             }
-                            if (tempList.Any() && tempList.All(p => p != 0L))
+                            if (!groups.Any())
+                                tempList.Add(0);
+                        }
+                        if (tempList.Any() && tempList.All(p => p != 0L))
+                        {
+                            var min = tempList.Min();
+                            var groupIndex = GetNextGroupIndex();
+                            gridFactor1.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.tblProduct.FullProductCode == p.ProductCode)).ForEach(p =>
                             {
-                                var min = tempList.Min();
-                                var groupIndex = GetNextGroupIndex();
-                                groups.ForEach(articles => articles.ForEach(p =>
-                                {
-                                    p.ComplimentaryGroupIndex = groupIndex;
-                                }));
-                                AddComplimentariesToGrid(item, min, groupIndex);
-                                result = true;
-                            }
+                                p.ComplimentaryGroupIndex = groupIndex;
+                            });
+                            AddComplimentariesToGrid(item, min, groupIndex);
+                            result = true;
                         }
                     }
                     break;
@@ -405,12 +410,12 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                     else
                     {
                         var tempList = new List<long>();
+                        // As in type 2, the percentage base covers every listed product.
+                        long totalGram = 0;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
-                            // As in type 2, the percentage base covers only the current product,
-                            // because totalGram is reset for each product.
-                            long totalGram = 0;
-                            foreach (var productGroup in gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList())
+                            var groups = gridFactor1.DataSource.Where(p => p.ProductCode == relProduct.tblProduct.FullProductCode).GroupBy(p => p.ProductCode).ToList();
+                            foreach (var productGroup in groups)
                             {
                                 long temp = 0;
                                 var weight = productGroup.Sum(p => p.TotalImpurePrice);
@@ -429,19 +434,21 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
                                 }
                                 tempList.Add(temp);
                             }
-                            if (tempList.Any() && tempList.All(p => p != 0L))
+                            if (!groups.Any())
+                                tempList.Add(0);
+                        }
+                        if (tempList.Any() && tempList.All(p => p != 0L))
+                        {
+                            var min = tempList.Min();
+                            if (item.DiscountType == 1)
                             {
-                                var min = tempList.Min();
-                                if (item.DiscountType == 1)
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * min);
-                                }
-                                else
-                                {
-                                    _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * totalGram / 100 * min);
-                                }
-                                result = true;
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * min);
                             }
+                            else
+                            {
+                                _currentFactor.MonetaryComplimentaryAmount += (item.DiscountAmount.GetValueOrDefault() * totalGram / 100 * min);
+                            }
+                            result = true;
                         }
                     }
                     break;
