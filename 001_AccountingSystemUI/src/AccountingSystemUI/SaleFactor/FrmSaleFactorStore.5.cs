@@ -30,6 +30,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     public partial class FrmSaleFactorStore : BaseDialog
     {
+        private Guid? _asanPosTerminalId;
         #region Methods
         /// <summary>
         /// Returns (success, trace number, payer card number) and picks the terminal driver by
@@ -43,11 +44,13 @@ namespace AccountingSystemUI.SaleFactor
 
             if (tblPos.PosType.Value == 9)
             {
+                // The driver is created once and reused. It is connected again whenever a
+                // different terminal is used.
                 if (_asanPos == null)
-                {
-                    // The connection is set up only when the driver is created. Later IP or port
-                    // changes on tblPos do not reach the cached _asanPos.
                     _asanPos = new AsanPardakhtPosInterface.AsanPardakhtPos();
+                if (_asanPosTerminalId != tblPos.Id)
+                {
+                    _asanPosTerminalId = tblPos.Id;
                     if (tblPos.UseTcpIP)
                     {
                         _asanPos.InitLAN(tblPos.IP_PortName, tblPos.BoundRate_Port.To<int>());
