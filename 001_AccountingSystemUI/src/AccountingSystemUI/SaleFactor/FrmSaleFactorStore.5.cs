@@ -274,7 +274,11 @@ namespace AccountingSystemUI.SaleFactor
         /// </summary>
         private void samanPos_ResponceReceived(SamanPos.ResponceEventArgs args)
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action(() => samanPos_ResponceReceived(args)));
+                return;
+            }
             if (tempFactor != null)
             {
                 if (args.isSuccessful)
