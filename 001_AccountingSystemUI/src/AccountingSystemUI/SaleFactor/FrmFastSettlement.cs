@@ -68,6 +68,7 @@ namespace AccountingSystemUI.SaleFactor
         private FrmFactorClearingChange.ClearingAux _currentPosForSamanPos;
         private FrmFactorClearingChange.ClearingAux _currentPosForSamanKishPos;
         private AsanPardakhtPos _asanPos;
+        private Guid? _asanPosTerminalId;
         private Intek.PcPosLibrary.PCPOS _parsianPos;
         private SamanPos _samanPos;
         private Poses.SamanKishPos _samanKishPos;
@@ -586,11 +587,13 @@ namespace AccountingSystemUI.SaleFactor
             {
                 if (row.PosType == BLL.BLLCommon.EnumList.TypeOfPosBank.Asan)
                 {
-                    // The Asan device object is created once, from the first Asan row's connection
-                    // settings, and reused for every later Asan row on this form.
+                    // The Asan device object is created once and reused for every later Asan row
+                    // on this form. It is connected again whenever a different terminal is used.
                     if (_asanPos == null)
-                    {
                         _asanPos = new AsanPardakhtPos();
+                    if (_asanPosTerminalId != row.Id)
+                    {
+                        _asanPosTerminalId = row.Id;
                         if (row.UseTcpIP)
                         {
                             _asanPos.InitLAN(row.IP_PortName, row.BoundRate_Port.To<int>());
