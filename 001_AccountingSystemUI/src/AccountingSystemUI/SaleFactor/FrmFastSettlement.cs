@@ -808,7 +808,6 @@ namespace AccountingSystemUI.SaleFactor
 
             BringToFront();
 
-            CheckForIllegalCrossThreadCalls = false;
             var p = _dataSource.FirstOrDefault(q => q.Id == _currentPosForSamanPos?.Id);
             if (p == null)
             {
