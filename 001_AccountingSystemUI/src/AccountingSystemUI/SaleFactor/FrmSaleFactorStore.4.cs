@@ -498,10 +498,10 @@ namespace AccountingSystemUI.SaleFactor
             }
 
             long remained;
-            // Capacity is checked only while _showMessageForPosWarning is false. Once set, it is
-            // never cleared in this code, so every later check on this form returns true without
-            // consulting the terminal's capacity.
-            if (!PointOfSale.CheckPosCapacity(pos.Id, price, out remained) && !_showMessageForPosWarning)
+            // Capacity is checked on every call. Once a warning was accepted on this form,
+            // _showMessageForPosWarning only skips the prompt; terminals without UseAfterAlarm
+            // are still refused.
+            if (!PointOfSale.CheckPosCapacity(pos.Id, price, out remained))
             {
                 if (pos.UseAfterAlarm)
                 {
@@ -514,8 +514,8 @@ namespace AccountingSystemUI.SaleFactor
                         Properties.Settings.Default.POSWarningState = true;
                         Properties.Settings.Default.Save();
 
-                        // This guard is always true here, because the outer condition already
-                        // required _showMessageForPosWarning to be false.
+                        // After a warning was accepted on this form the prompt is not shown
+                        // again, and the saved answer decides.
                         if (!_showMessageForPosWarning)
                         {
                             Properties.Settings.Default.POSWarningResult =
