@@ -23,10 +23,10 @@ namespace AccountingSystemUI.Tests
 
         private static List<string> RunUntil(Action action, Func<List<string>, bool> done) => ImportsAndSettingsTests.RunUntil(action, done);
 
-        /// <summary>An account of the company's chart (a leaf), as the settings screens pick one.</summary>
-        internal static Guid AddCoding(CompanyDatabase database, string name, string code)
+        /// <summary>An account of the company's chart (a leaf), as the settings screens pick one; a new id unless one is given.</summary>
+        internal static Guid AddCoding(CompanyDatabase database, string name, string code, Guid? given = null)
         {
-            var id = Guid.NewGuid();
+            var id = given ?? Guid.NewGuid();
             using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
                 db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
                     "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, {3}, {4}, '', 1, 1, 0, 0, 0, {3})",

@@ -196,9 +196,7 @@ namespace AccountingSystemUI.Tests
                 try
                 {
                     // Ali's account, which his account book (F10) shows.
-                    db.ExecuteCommand("INSERT INTO tblCoding (ID, CodingLevelID, CodingNatureID, FixedAccountTypeID, CodingTypeID, Name, CodingCode, CodingCode_int, " +
-                        "Description, IsActive, IsChild, HasCostCenter, Priority, CreatedByUser, FullCodingCode) VALUES ({0}, {1}, {1}, {1}, {1}, {2}, {3}, {4}, '', 1, 1, 0, 0, 0, {3})",
-                        database.Ali.CodingID, Guid.Empty, "علی رضایی", "13", 13);
+                    ImportsAndToolsTests.AddCoding(database, "علی رضایی", "13", database.Ali.CodingID);
                     Click(screen, "btnNew", DialogResult.Yes);
                     PickBuyer(screen, "20");
                     AddRow(Field<SaleFactor.Jewelry.DevGridJewelryFactor>(screen, "gridFactor1"), database.Pen, 2, 1500);
