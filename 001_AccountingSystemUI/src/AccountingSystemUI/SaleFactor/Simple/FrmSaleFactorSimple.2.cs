@@ -61,10 +61,11 @@ namespace AccountingSystemUI.SaleFactor.Simple
             // ahead, with documentIsExists left false.
             try
             {
-                DocumentId = DocumentInformation.DocumentID;
-
-                if (DocumentId.HasValue)
+                if (DocumentInformation.DocumentID.HasValue)
+                {
+                    DocumentId = DocumentInformation.DocumentID;
                     documentIsExists = true;
+                }
             }
             catch (Exception exception)
             {
