@@ -169,9 +169,10 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         else
                         {
                             // In pack mode this list is never cleared between related products, so
-                            // the counts of earlier products still take part in the check and the
-                            // minimum for later ones.
+                            // the counts of all related products take part in the check and the
+                            // minimum.
                             var countLists = new List<long>();
+                            var packArticles = gridFactor1.DataSource.Take(0).ToList();
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
                                 var groups = gridFactor1.DataSource.Where
@@ -205,20 +206,21 @@ namespace AccountingSystemUI.SaleFactor.Simple
                                     }
                                     countLists.Add(countList);
                                 }
-                                // A pack applies only when every counted product met its
-                                // condition. The gift count is the smallest count, so 3, 2 and 5
-                                // give 2 packs.
-                                if (countLists.Any() && countLists.All(p => p != 0))
-                                {
-                                    var groupIndex = GetNextGroupIndex();
-                                    var minCount = countLists.Min();
-                                    // All lines of the pack's products share one group index, so
-                                    // the whole pack is tied to the gifts added for it.
-                                    groups.ForEach(p => p.ForEach(r => r.GroupIndex = groupIndex));
+                                packArticles.AddRange(groups.SelectMany(g => g));
+                            }
+                            // A pack applies only when every counted product met its
+                            // condition. The gift count is the smallest count, so 3, 2 and 5
+                            // give 2 packs.
+                            if (countLists.Any() && countLists.All(p => p != 0))
+                            {
+                                var groupIndex = GetNextGroupIndex();
+                                var minCount = countLists.Min();
+                                // All lines of the pack's products share one group index, so
+                                // the whole pack is tied to the gifts added for it.
+                                packArticles.ForEach(r => r.GroupIndex = groupIndex);
 
-                                    AddComplimentariesToGrid(item, minCount, groupIndex);
-                                    complimentarisIsSet = true;
-                                }
+                                AddComplimentariesToGrid(item, minCount, groupIndex);
+                                complimentarisIsSet = true;
                             }
                         }
 
@@ -286,6 +288,10 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         else
                         {
                             var countLists = new List<long>();
+                            // total collects the gross price of every product in every related
+                            // entry, and it drives the percentage discount for the pack as a
+                            // whole.
+                            var total = 0L;
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
                                 var groups = gridFactor1.DataSource.Where
@@ -294,10 +300,6 @@ namespace AccountingSystemUI.SaleFactor.Simple
                                              p.tblProduct.ProductGroupRelProducts.Any(r =>
                                                 r.tblProductGroup.FullGroupCode.StartsWith(relProduct.FullGroupCode)))
                                     .GroupBy(p => p.ProductCode).ToList();
-                                // total collects the gross price of every product in this related
-                                // entry, and it drives the percentage discount for the pack as a
-                                // whole.
-                                var total = 0L;
                                 foreach (var groupItem in groups)
                                 {
                                     var articleMeas1 = groupItem.Where(p => p.Meas1 == groupItem.First().Meas1)
@@ -326,31 +328,31 @@ namespace AccountingSystemUI.SaleFactor.Simple
                                     countLists.Add(countList);
                                     total += price + price2;
                                 }
-                                if (countLists.Any() && countLists.All(p => p != 0))
+                            }
+                            if (countLists.Any() && countLists.All(p => p != 0))
+                            {
+
+                                var min = countLists.Min();
+                                if (item.DiscountType == (int)enumDiscountType.Amount)
                                 {
 
-                                    var min = countLists.Min();
-                                    if (item.DiscountType == (int)enumDiscountType.Amount)
-                                    {
-
-                                        _currentFactor.MonetaryComplimentaryAmount +=
-                                            item.DiscountAmount.GetValueOrDefault()*
-                                            (
-                                                min
-                                            );
-                                    }
-                                    else
-                                    {
-                                        _currentFactor.MonetaryComplimentaryAmount +=
-                                            item.DiscountAmount.GetValueOrDefault() *
-                                            (
-                                                total/100
-                                            ) * min;
-
-                                    }
-
-                                    complimentarisIsSet = true;
+                                    _currentFactor.MonetaryComplimentaryAmount +=
+                                        item.DiscountAmount.GetValueOrDefault()*
+                                        (
+                                            min
+                                        );
                                 }
+                                else
+                                {
+                                    _currentFactor.MonetaryComplimentaryAmount +=
+                                        item.DiscountAmount.GetValueOrDefault() *
+                                        (
+                                            total/100
+                                        ) * min;
+
+                                }
+
+                                complimentarisIsSet = true;
                             }
                         }
 
@@ -399,6 +401,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         else
                         {
                             var countLists = new List<long>();
+                            var packArticles = gridFactor1.DataSource.Take(0).ToList();
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
                                 var groups = gridFactor1.DataSource.Where
@@ -424,15 +427,16 @@ namespace AccountingSystemUI.SaleFactor.Simple
                                     }
                                     countLists.Add(complimentaryCount);
                                 }
+                                packArticles.AddRange(groups.SelectMany(g => g));
+                            }
 
-                                if (countLists.Any() && countLists.All(p => p != 0))
-                                {
-                                    var min = countLists.Min();
-                                    var groupIndex = GetNextGroupIndex();
-                                    groups.ForEach(p => p.ForEach(r => r.GroupIndex = groupIndex));
-                                    AddComplimentariesToGrid(item, min, groupIndex);
-                                    complimentarisIsSet = true;
-                                }
+                            if (countLists.Any() && countLists.All(p => p != 0))
+                            {
+                                var min = countLists.Min();
+                                var groupIndex = GetNextGroupIndex();
+                                packArticles.ForEach(r => r.GroupIndex = groupIndex);
+                                AddComplimentariesToGrid(item, min, groupIndex);
+                                complimentarisIsSet = true;
                             }
                         }
 
@@ -484,6 +488,9 @@ namespace AccountingSystemUI.SaleFactor.Simple
                         else
                         {
                             var countLists = new List<long>();
+                            // total sums the gross prices of every product of all entries, while
+                            // each count is tested against the product's own price.
+                            var total = 0L;
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
                                 var groups = gridFactor1.DataSource.Where
@@ -492,9 +499,6 @@ namespace AccountingSystemUI.SaleFactor.Simple
                                             p.TblSaleFactorArticle.tblPersonnelOfSaleFactor != null && p.tblProduct.ProductGroupRelProducts.Any(r =>
                                             r.tblProductGroup.FullGroupCode.StartsWith(relProduct.FullGroupCode)))
                                     .GroupBy(p => p.ProductCode).ToList();
-                                // total sums the gross prices of every product of the entry, while
-                                // each count is tested against the product's own price.
-                                var total = 0L;
                                 foreach (var groupItem in groups)
                                 {
                                     complimentaryCount = 0;
@@ -512,23 +516,23 @@ namespace AccountingSystemUI.SaleFactor.Simple
                                     }
                                     countLists.Add(complimentaryCount);
                                 }
+                            }
 
-                                if (countLists.Any() && countLists.All(p => p != 0))
+                            if (countLists.Any() && countLists.All(p => p != 0))
+                            {
+                                var min = countLists.Min();
+                                if (item.DiscountType == (int) enumDiscountType.Amount)
                                 {
-                                    var min = countLists.Min();
-                                    if (item.DiscountType == (int) enumDiscountType.Amount)
-                                    {
-                                        _currentFactor.MonetaryComplimentaryAmount +=
-                                            item.DiscountAmount.GetValueOrDefault() * min;
-                                    }
-                                    else
-                                    {
-                                        _currentFactor.MonetaryComplimentaryAmount +=
-                                            item.DiscountAmount.GetValueOrDefault() * total/100 * min;
-
-                                    }
-                                    complimentarisIsSet = true;
+                                    _currentFactor.MonetaryComplimentaryAmount +=
+                                        item.DiscountAmount.GetValueOrDefault() * min;
                                 }
+                                else
+                                {
+                                    _currentFactor.MonetaryComplimentaryAmount +=
+                                        item.DiscountAmount.GetValueOrDefault() * total/100 * min;
+
+                                }
+                                complimentarisIsSet = true;
                             }
                         }
 
