@@ -44,9 +44,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             var idx = p.VisibleIndex;
             // Hidden columns carry a VisibleIndex of -1 and are filtered out, so this is true only
-            // for the column with the smallest visible index. Min needs at least one visible
+            // for the column with the largest visible index. Max needs at least one visible
             // column.
-            return idx == gridView1.Columns.Where(q => q.VisibleIndex >= 0).Select(r => r.VisibleIndex).Min();
+            return idx == gridView1.Columns.Where(q => q.VisibleIndex >= 0).Select(r => r.VisibleIndex).Max();
         }
     }
 }
