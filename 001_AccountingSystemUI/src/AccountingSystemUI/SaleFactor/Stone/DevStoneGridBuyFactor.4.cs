@@ -50,7 +50,7 @@ public partial class DevStoneGridBuyFactor : BaseUserControl
 			if (!ReadOnly || e.Column != clmOperation)
 				return;
 			var article = CurrentRowItem;
-			if (article?.ProductId == Guid.Empty)
+			if (article == null || article.ProductId == Guid.Empty)
 				return;
 			// Complimentary rows are refused before asking, so no price lookup is made for them.
 			if (article.IsComplimentary)
