@@ -334,7 +334,7 @@ namespace  AccountingSystemUI.SaleFactor.Stone
 
 		private async void gridView1_RowCellClick(object sender, RowCellClickEventArgs e)
 		{
-			await Task.Run(() => MessageBox.Show("qwrqw"));
+			await Task.FromResult(0);
 		}
 
 		private void hGrid1_Load(object sender, EventArgs e)
