@@ -266,21 +266,21 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             //روال مقداردهی پارامتر های اضافی که برای فاکتور استفاده می شود
             //اگر ستون تخفیف در تنظیمات فعال باشد
-            if ((row.TblSaleFactorArticle.ParameterA == 0 || reload) && Parameters.ParameterA is { IsActive: true, UsedInSaleFactor: true } && (Parameters.ParameterA.UnconditionalApply || (CurrentFactor.FactorDate >= Parameters.ParameterA.FromDate && CurrentFactor.FactorDate <= Parameters.ParameterA.ToDate &&
+            if (Parameters.ParameterA is { IsActive: true, UsedInSaleFactor: true } && (Parameters.ParameterA.UnconditionalApply || (CurrentFactor.FactorDate >= Parameters.ParameterA.FromDate && CurrentFactor.FactorDate <= Parameters.ParameterA.ToDate &&
                                                    (row.Product?.UseParameterA == true && CurrentFactor.tblProductBuyer?.UseParameterA == true))))
             {
                 // A percent charge fills only the percent field, and a fixed charge fills only the
                 // amount field. The other field keeps its current value.
                 if (Parameters.ParameterA.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterA == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterAPercent = Parameters.ParameterA.Value;
                     }
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterA == 0 || reload))
                     {
                         // The fixed value is truncated to a whole number by the long cast. For
                         // example, 12.7 becomes 12.
@@ -297,20 +297,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
 
             //اگر ستون علاوه بر در تنظیمات فعال باشد
-            if ((row.TblSaleFactorArticle.ParameterB == 0 || reload) && Parameters.ParameterB is { IsActive: true, UsedInSaleFactor: true } &&
+            if (Parameters.ParameterB is { IsActive: true, UsedInSaleFactor: true } &&
                 (Parameters.ParameterB.UnconditionalApply || (CurrentFactor.FactorDate >= Parameters.ParameterB.FromDate && CurrentFactor.FactorDate <= Parameters.ParameterB.ToDate &&
                                                    (row.Product?.UseParameterB == true && CurrentFactor.tblProductBuyer?.UseParameterB == true))))
             {
                 if (Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterB == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterBPercent = Parameters.ParameterB.Value;
                     }
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterB == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterB = (long)Parameters.ParameterB.Value;
                     }
@@ -323,20 +323,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
 
             //اگر ستون کرایه در تنظیمات فعال باشد
-            if ((row.TblSaleFactorArticle.ParameterC == 0 || reload) && Parameters.ParameterC is { IsActive: true, UsedInSaleFactor: true } &&
+            if (Parameters.ParameterC is { IsActive: true, UsedInSaleFactor: true } &&
                 (Parameters.ParameterC.UnconditionalApply || (CurrentFactor.FactorDate >= Parameters.ParameterC.FromDate && CurrentFactor.FactorDate <= Parameters.ParameterC.ToDate &&
                                                    (row.Product?.UseParameterC == true && CurrentFactor.tblProductBuyer?.UseParameterC == true))))
             {
                 if (Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterC == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterCPercent = Parameters.ParameterC.Value;
                     }
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterC == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterC = (long)Parameters.ParameterC.Value;
                     }
@@ -350,20 +350,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
 
             //اگر ستون هزینه توضیحات در تنظیمات فعال باشد
-            if ((row.TblSaleFactorArticle.ParameterD == 0 || reload) && Parameters.ParameterD is { IsActive: true, UsedInSaleFactor: true } &&
+            if (Parameters.ParameterD is { IsActive: true, UsedInSaleFactor: true } &&
                 (Parameters.ParameterD.UnconditionalApply || (CurrentFactor.FactorDate >= Parameters.ParameterD.FromDate && CurrentFactor.FactorDate <= Parameters.ParameterD.ToDate &&
                                                    (row.Product?.UseParameterD == true && CurrentFactor.tblProductBuyer?.UseParameterD == true))))
             {
                 if (Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterD == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterDPercent = Parameters.ParameterD.Value;
                     }
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterD == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterD = (long)Parameters.ParameterD.Value;
                     }
@@ -376,20 +376,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
 
             //اگر ستون مالیات در تنظیمات فعال باشد
-            if ((row.TblSaleFactorArticle.ParameterE == 0 || reload) && Parameters.ParameterE is { IsActive: true, UsedInSaleFactor: true } &&
+            if (Parameters.ParameterE is { IsActive: true, UsedInSaleFactor: true } &&
                 (Parameters.ParameterE.UnconditionalApply || (CurrentFactor.FactorDate >= Parameters.ParameterE.FromDate && CurrentFactor.FactorDate <= Parameters.ParameterE.ToDate &&
                                                    (row.Product?.UseParameterE == true && CurrentFactor.tblProductBuyer?.UseParameterE == true))))
             {
                 if (Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterE == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterEPercent = Parameters.ParameterE.Value;
                     }
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSaleFactorArticle.ParameterE == 0 || reload))
                     {
                         row.TblSaleFactorArticle.ParameterE = (long)Parameters.ParameterE.Value;
                     }
