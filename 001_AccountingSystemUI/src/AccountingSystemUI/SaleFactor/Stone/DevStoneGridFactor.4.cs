@@ -230,10 +230,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
             CurrentRowItem.MeasurementId = measurementUnitOfProduct.ID;
             CurrentRowItem.Measurement2Id = measurementUnitOfProduct.ID;
 
-            // The fee is looked up with the product's own unit as both source and target, not with
-            // the unit passed in for the row.
+            // The fee is converted from the product's own unit to the unit passed in for the row.
             decimal price = FindPrice(product, product.MeasurementUnitOfProductID,
-                                          product.MeasurementUnitOfProductID, false);
+                                          measurementUnitOfProduct.ID, false);
             CurrentRowItem.Fee = price;
             // The group index ties this complimentary row to the others inserted for the same
             // group.
