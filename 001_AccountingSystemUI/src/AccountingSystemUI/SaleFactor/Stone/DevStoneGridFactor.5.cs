@@ -31,13 +31,15 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
             if (ReadOnly) return;
 
+            if (CurrentRowItem == null) return;
+
 
             // PageUp steps to the next alternative price, and PageDown below steps to the previous
             // one. The value is written to the fee cell and the editor opened, so the hint can
             // attach to the active editor.
             if (e.KeyData == Keys.Prior)
             {
-                // CurrentRowItem is used without a null check, so this needs a focused data row.
+                // CurrentRowItem was checked above, so a focused data row is present here.
                 decimal sub = CurrentRowItem.GetNextSubPrice();
                 gridView1.SetFocusedRowCellValue(this.clmFee, sub);
                 gridView1.FocusedColumn = this.clmFee;
