@@ -403,7 +403,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     }
                     // The nested call passes convertMainPrice as true, and that branch returns
                     // without recursing, so this recursion is at most one level deep.
-                    return FindPrice(product, mesurmentIdToResult, mesurmentIdToResult, true);
+                    return FindPrice(product, product.MeasurementUnitOfProductID, mesurmentIdToResult, true);
                 }
 
                 // With no price list on the factor, the lists matching this product and buyer are
