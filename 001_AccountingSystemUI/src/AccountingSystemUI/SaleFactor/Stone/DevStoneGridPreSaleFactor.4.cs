@@ -41,7 +41,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
         }
         private bool IsLastVisibleColumn(GridColumn column)
         {
-            return column.VisibleIndex == gridView1.Columns.Where(q => q.VisibleIndex >= 0).Select(r => r.VisibleIndex).Min();
+            return column.VisibleIndex == gridView1.Columns.Where(q => q.VisibleIndex >= 0).Select(r => r.VisibleIndex).Max();
         }
 
         /// <summary>
