@@ -13,12 +13,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
 {
     public partial class DevStoneGridPreSaleFactor : BaseUserControl
     {
+        private bool _columnFocusWrapped;
         /// <summary>
         /// Moves focus to the first column at or after columnToFocus that is visible, editable and
         /// a tab stop, in the fixed order of the cases below; each skipped column recurses into the
         /// next case. If every column is skipped, the chain runs from Discription back to
         /// ProductBarCode, which adds a row when the last row is focused and moves down, so the
-        /// walk does not stop on the same row.
+        /// walk does not stop on the same row. The chain wraps at most once per walk.
         /// </summary>
         private void ChangeColumnFocus(FactorColumnEnum columnToFocus, int? parameterIndex = null)
         {
@@ -202,9 +203,17 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     {
                         gridView1.FocusedColumn = clmDiscription;
                     }
-                    else
+                    else if (!_columnFocusWrapped)
                     {
-                        ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
+                        _columnFocusWrapped = true;
+                        try
+                        {
+                            ChangeColumnFocus(FactorColumnEnum.ProductBarCode);
+                        }
+                        finally
+                        {
+                            _columnFocusWrapped = false;
+                        }
                     }
                     break;
             }
