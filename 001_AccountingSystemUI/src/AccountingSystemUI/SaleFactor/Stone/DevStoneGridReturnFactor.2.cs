@@ -476,9 +476,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 return;
             }
             // The measurement warning tooltip is shown only for rows used in exhibitor contract
-            // clearing. It checks CurrentRowItem, which is the focused row, while the text uses
-            // the row under the mouse.
-            if (!CurrentRowItem.IsUsedInExhibitorContractClearing)
+            // clearing. Both the check and the text use the row under the mouse.
+            var hoveredRow = this.gridView1.GetRow(info.RowHandle) as CustomClass.ReturnSaleFactorDisplayArticle;
+            if (hoveredRow == null || !hoveredRow.IsUsedInExhibitorContractClearing)
             {
                 return;
             }
