@@ -89,10 +89,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             row.ParameterA =
                                 (long)CommonMethods.CalcByRoundingMethod(resultParam, Parameters.ParameterA.RoundingMethod);
                             row.ParameterA = Parameters.ParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterA * -1 :
+                                (row.ParameterA > 0 ? row.ParameterA * -1 : row.ParameterA) :
                                 row.ParameterA;
                             row.ParameterAPercent = Parameters.ParameterA.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterAPercent * -1 :
+                                (row.ParameterAPercent > 0 ? row.ParameterAPercent * -1 : row.ParameterAPercent) :
                                 row.ParameterAPercent;
                         }
                         else
@@ -130,10 +130,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             row.ParameterB =
                                 (long)CommonMethods.CalcByRoundingMethod(resultParam, Parameters.ParameterB.RoundingMethod);
                             row.ParameterB = Parameters.ParameterB.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterB * -1 :
+                                (row.ParameterB > 0 ? row.ParameterB * -1 : row.ParameterB) :
                                 row.ParameterB;
                             row.ParameterBPercent = Parameters.ParameterB.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterBPercent * -1 :
+                                (row.ParameterBPercent > 0 ? row.ParameterBPercent * -1 : row.ParameterBPercent) :
                                 row.ParameterBPercent;
                         }
                         else
@@ -173,10 +173,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             row.ParameterC =
                                 (long)CommonMethods.CalcByRoundingMethod(resultParam, Parameters.ParameterC.RoundingMethod);
                             row.ParameterC = Parameters.ParameterC.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterC * -1 :
+                                (row.ParameterC > 0 ? row.ParameterC * -1 : row.ParameterC) :
                                 row.ParameterC;
                             row.ParameterCPercent = Parameters.ParameterC.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterCPercent * -1 :
+                                (row.ParameterCPercent > 0 ? row.ParameterCPercent * -1 : row.ParameterCPercent) :
                                 row.ParameterCPercent;
                         }
                         else
@@ -214,10 +214,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             row.ParameterD =
                                 (long)CommonMethods.CalcByRoundingMethod(resultParam, Parameters.ParameterD.RoundingMethod);
                             row.ParameterD = Parameters.ParameterD.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterD * -1 :
+                                (row.ParameterD > 0 ? row.ParameterD * -1 : row.ParameterD) :
                                 row.ParameterD;
                             row.ParameterDPercent = Parameters.ParameterD.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterDPercent * -1 :
+                                (row.ParameterDPercent > 0 ? row.ParameterDPercent * -1 : row.ParameterDPercent) :
                                 row.ParameterDPercent;
                         }
                         else
@@ -257,10 +257,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             row.ParameterE =
                                 (long)CommonMethods.CalcByRoundingMethod(resultParam, Parameters.ParameterE.RoundingMethod);
                             row.ParameterE = Parameters.ParameterE.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterE * -1 :
+                                (row.ParameterE > 0 ? row.ParameterE * -1 : row.ParameterE) :
                                 row.ParameterE;
                             row.ParameterEPercent = Parameters.ParameterE.ParametersActionID == BLLCommon.ParametersAction.Decremental ?
-                                row.ParameterEPercent * -1 :
+                                (row.ParameterEPercent > 0 ? row.ParameterEPercent * -1 : row.ParameterEPercent) :
                                 row.ParameterEPercent;
                         }
                         else
