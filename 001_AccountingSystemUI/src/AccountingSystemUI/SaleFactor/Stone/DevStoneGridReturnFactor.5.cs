@@ -174,6 +174,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 						break;
 					}
 					columnToFocus = FactorColumnEnum.Parameters;
+					parameterIndex = 0;
 					continue;
 				case FactorColumnEnum.TotalPrice:
 					if (clmTotalPrice.Visible && !clmTotalPrice.ReadOnly && ColumnNavigationRules?.FirstOrDefault((ColumnNavigationRule p) => p.Name == "TotalPrice")?.IsTabStop != false)
@@ -240,8 +241,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 					if (column != null)
 					{
 						// The tab-stop rule here is looked up by the column name taken from the
-						// extended settings of the currently focused column.
-						if (column.Visible && !column.ReadOnly && ColumnNavigationRules?.FirstOrDefault((ColumnNavigationRule p) => p.Name == currentColumnSetting?.ColumnName)?.IsTabStop != false)
+						// extended settings of the parameter column being tried.
+						if (column.Visible && !column.ReadOnly && ColumnNavigationRules?.FirstOrDefault((ColumnNavigationRule p) => p.Name == CommonClass.GetExtendedSettings(column)?.ColumnName)?.IsTabStop != false)
 						{
 							gridView1.FocusedColumn = column;
 							break;
