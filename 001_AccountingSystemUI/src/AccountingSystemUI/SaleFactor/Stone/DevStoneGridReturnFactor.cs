@@ -259,7 +259,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     {
                         // Rows used in exhibitor contract clearing keep their product; only focus
                         // moves.
-                        if (!CurrentRowItem.IsUsedInExhibitorContractClearing)
+                        if (CurrentRowItem != null && !CurrentRowItem.IsUsedInExhibitorContractClearing)
                         {
                             HandelProductColumns();
                         }
@@ -267,8 +267,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     }
                     else if (gridView1.FocusedColumn.FieldName == nameof(CurrentRowItem.ProductIndexName))
                     {
-                        // This branch checks CurrentRowItem for null, but the product and
-                        // description branches read it without that check.
+                        // This branch checks CurrentRowItem for null, but the cost center
+                        // branch reads it without that check.
                         if(CurrentRowItem!=null)
                         if (!CurrentRowItem.IsUsedInExhibitorContractClearing)
                             HandelProductIndexColumns();
@@ -300,9 +300,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
                         ChangeColumnFocus(FactorColumnEnum.TotalImpurePrice);
                     else if (gridView1.FocusedColumn.FieldName == nameof(CurrentRowItem.TotalPrice))
                         ChangeColumnFocus(FactorColumnEnum.Parameters);
-                    else if (gridView1.FocusedColumn.FieldName == nameof(CurrentRowItem.CostCenterName))
-                        ChangeColumnFocus(FactorColumnEnum.CostCenter);
                     else if (gridView1.FocusedColumn.FieldName == nameof(CurrentRowItem.FactorRowDescription))
+                        ChangeColumnFocus(FactorColumnEnum.Discription);
+                    else if (gridView1.FocusedColumn.FieldName == nameof(CurrentRowItem.CostCenterName))
                     {
                         if (!CurrentRowItem.IsUsedInExhibitorContractClearing)
                         {
@@ -314,7 +314,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 ShowCostCenterSelector();
                             }
                         }
-                        ChangeColumnFocus(FactorColumnEnum.Discription);
+                        ChangeColumnFocus(FactorColumnEnum.CostCenter);
                     }
                     else if (gridView1.FocusedColumn.FieldName == nameof(CurrentRowItem.SaleBuyer.Name))
                         ChangeColumnFocus(FactorColumnEnum.UserName);
