@@ -119,12 +119,15 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     else
                     {
                         // cs is declared outside the loop over rule products, so counts from
-                        // earlier rule products stay in it. The All/Min test below therefore looks
-                        // at every group seen so far.
+                        // earlier rule products stay in it. The All/Min test after the loop
+                        // therefore looks at every group of every rule product.
                         var cs = new List<long>();
+                        var packRows = gridFactor1.DataSource.Where(p => false).ToList();
                         foreach (var complimentaryRelProduct in item.tblComplimentary_Rel_Products)
                         {
                             var groups = (from p in gridFactor1.DataSource where p.ProductID == complimentaryRelProduct.ProductID && complimentaryRelProduct.MeasurementUnitID == p.MeasurementUnitID select p).GroupBy(p => p.ProductCode).ToList();
+                            if (!groups.Any()) cs.Add(0);
+                            packRows.AddRange(groups.SelectMany(g => g));
                             foreach (var g in groups)
                             {
                                 var s1 = g.Where(p => p.Product.CalculationMethodOfMonetaryEffectOfProduct == 0).Sum(p => p.Amount);
@@ -143,6 +146,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 cs.Add(c);
                             }
+                        }
 
                             // A pack applies only when every group seen has a nonzero count. The
                             // award is the smallest count, so the weakest member limits how many
@@ -152,15 +156,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             {
                                 var min = cs.Min();
                                 var groupIndex = GetNextGroupIndex();
-                                // Only the groups of the current rule product are tagged with the
-                                // pack's group index.
-                                groups.ForEach(g => g.ForEach(p => p.TblSalePreFactorArticle.InvoiceRowGroup = groupIndex));
+                                // The groups of every rule product are tagged with the pack's
+                                // group index.
+                                packRows.ForEach(p => p.TblSalePreFactorArticle.InvoiceRowGroup = groupIndex);
                                 AddComplimentariesToGrid(item, min, groupIndex);
                                 exist = true;
                             }
 
 
-                        }
                     }
                     break;
                 }
@@ -182,8 +185,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 var d2 = s2.Sum(p => p.TotalImpurePrice);
                                 var s = a1 + a2;
                                 var c = 0L;
-                                // The summed TotalImpurePrice is computed but never used. Type 2
-                                // discounts depend only on c and DiscountAmount.
+                                // The summed TotalImpurePrice is the base of a percentage
+                                // discount.
                                 var discount = d1 + d2;
 
                                 if (item.CalculateRatio)
@@ -198,12 +201,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 if (c > 0)
                                 {
                                     // A monetary type adds DiscountAmount per award. Any other
-                                    // type adds DiscountAmount / 100 per award, with no line price
-                                    // involved. For example, DiscountAmount 5 and c = 2 gives 0.1.
+                                    // type takes DiscountAmount percent of the group's total price
+                                    // per award.
                                     if (item.DiscountType == (int)ComplimentaryDiscountType.MonetaryAmount)
                                         _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) * c);
                                     else
-                                        _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) / 100 * c);
+                                        _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) * discount / 100 * c);
                                     exist = true;
                                 }
 
@@ -213,9 +216,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     else
                     {
                         var cs = new List<long>();
+                        var packPrice = 0L;
                         foreach (var complimentaryRelProduct in item.tblComplimentary_Rel_Products)
                         {
                             var groups = (from p in gridFactor1.DataSource where p.ProductID == complimentaryRelProduct.ProductID && complimentaryRelProduct.MeasurementUnitID == p.MeasurementUnitID select p).GroupBy(p => p.ProductCode).ToList();
+                            if (!groups.Any()) cs.Add(0);
                             foreach (var g in groups)
                             {
                                 var s1 = g.Where(p => p.Product.CalculationMethodOfMonetaryEffectOfProduct == 0).ToList();
@@ -228,6 +233,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 var s = a1 + a2;
                                 var c = 0L;
                                 var discount = d1 + d2;
+                                packPrice += discount;
 
                                 if (item.CalculateRatio)
                                 {
@@ -240,6 +246,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 cs.Add(c);
                             }
+                        }
 
                             if (cs.Any() && cs.All(p => p != 0))
                             {
@@ -247,10 +254,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 if (item.DiscountType == (int)ComplimentaryDiscountType.MonetaryAmount)
                                     _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) * min);
                                 else
-                                    _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) / 100 * min);
+                                    _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) * packPrice / 100 * min);
                                 exist = true;
                             }
-                        }
                     }
                     break;
                 }
@@ -296,9 +302,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     else
                     {
                         var cs = new List<long>();
+                        var packRows = gridFactor1.DataSource.Where(p => false).ToList();
                         foreach (var complimentaryRelProduct in item.tblComplimentary_Rel_Products)
                         {
                             var groups = (from p in gridFactor1.DataSource where p.ProductID == complimentaryRelProduct.ProductID && complimentaryRelProduct.MeasurementUnitID == p.MeasurementUnitID select p).GroupBy(p => p.ProductCode).ToList();
+                            if (!groups.Any()) cs.Add(0);
+                            packRows.AddRange(groups.SelectMany(g => g));
                             foreach (var g in groups)
                             {
                                 var amount = g.Sum(p => p.TotalImpurePrice);
@@ -315,17 +324,17 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 cs.Add(c);
                             }
+                        }
 
 
                             if (cs.Any() && cs.All(p => p != 0))
                             {
                                 var min = cs.Min();
                                 var groupIndex = GetNextGroupIndex();
-                                groups.ForEach(g => g.ForEach(p => p.TblSalePreFactorArticle.InvoiceRowGroup = groupIndex));
+                                packRows.ForEach(p => p.TblSalePreFactorArticle.InvoiceRowGroup = groupIndex);
                                 AddComplimentariesToGrid(item, min, groupIndex);
                                 exist = true;
                             }
-                        }
                     }
 
                     break;
@@ -369,13 +378,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     {
                         var cs = new List<long>();
                        
+                        // amount sums the price totals of every rule product, and the
+                        // percentage below is taken from that pack total.
+                        var amount = 0L;
                         foreach (var complimentaryRelProduct in item.tblComplimentary_Rel_Products)
                         {
                             var groups = (from p in gridFactor1.DataSource where p.ProductID == complimentaryRelProduct.ProductID && complimentaryRelProduct.MeasurementUnitID == p.MeasurementUnitID select p).GroupBy(p => p.ProductCode).ToList();
-                            // amount restarts for each rule product, so the percentage below uses
-                            // only the current rule product's price total, while min may come from
-                            // earlier rule products' counts.
-                            var amount = 0L;
+                            if (!groups.Any()) cs.Add(0);
                             foreach (var g in groups)
                             {
                                 var c = 0L;
@@ -396,6 +405,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             }
 
 
+                        }
                             if (cs.Any() && cs.All(p => p != 0))
                             {
                                 var min = cs.Min();
@@ -405,7 +415,6 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                     _currentFactor.MonetaryComplimentaryAmount += ((item.DiscountAmount ?? 0) * amount / 100 * min);
                                 exist = true;
                             }
-                        }
                     }
                     break;
                 }
