@@ -64,9 +64,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
         {
             clmCostName.Caption = SaleWords.FrmPreSaleFactorCost_Name;
             clmPrice.Caption = SaleWords.FrmPreSaleFactorCost_Price;
-            clmBedCode.Caption = SaleWords.FrmPreSaleFactorCost_BesCode;
-            clmBedName.Caption = SaleWords.FrmPreSaleFactorCost_BesAccountName;
-            clmBesCode.Caption = SaleWords.FrmPreSaleFactorCost_BedAccountCode;
+            clmBedCode.Caption = SaleWords.FrmPreSaleFactorCost_BedAccountCode;
+            clmBesCode.Caption = SaleWords.FrmPreSaleFactorCost_BesCode;
             clmBesName.Caption = SaleWords.FrmPreSaleFactorCost_BesAccountName;
             clmDescription.Caption = GridHeaders.Description;
             Text = SaleWords.FrmPreSaleFactorCost_RelatedCosts;
