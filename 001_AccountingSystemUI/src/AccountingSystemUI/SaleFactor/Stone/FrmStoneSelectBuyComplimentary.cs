@@ -122,11 +122,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
             if (row.CalculationType>RowParameterCalculationType.Without)
             {
                 // This fires CheckedChanged, which recomputes CalculationType from the radios
-                // before they are set; rdoDiscountWithoutTax's CheckedChanged then sets the final
+                // before they are set; the radio handler is called once both are set to fix the final
                 // value.
                 chkTaxCalculation.Checked = true;
                 rdoDiscountWithoutTax.Checked = row.CalculationType == RowParameterCalculationType.DiscountWithoutTax;
                 rdoDiscountWithTax.Checked = row.CalculationType == RowParameterCalculationType.DiscountWithTax;
+                rdoDiscountWithoutTax_CheckedChanged(null, EventArgs.Empty);
             }
             else
             {
