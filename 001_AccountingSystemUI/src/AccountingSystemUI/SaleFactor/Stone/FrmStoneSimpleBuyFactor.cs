@@ -281,7 +281,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 				               // Without a warehouse the form reports an error and falls back to
 				               // view-only mode, reloading the navigator and leaving _editMode
 				               // unchanged. Any exception thrown in this check is swallowed, and
-				               // the insert then goes on.
+				               // the insert is abandoned.
 				               if (this._selectedWarehouse == null)
 				               {
 				                   Messages.MessagesType item = Messages.Show.Error(string.Format(AccountingSystemUI.ResourceLanguages.MessageWords.NoStorageInTheSystemPleaseCreateANewWarehouseFirstToCreate, (this._isReturnMode ? AccountingSystemUI.ResourceLanguages.BuyWords.FrmBuyFactor_FactorOfReturneFromPurchase : AccountingSystemUI.ResourceLanguages.BuyWords.FrmBuyFactor_BuyFactor)), A.c7e58aff33ffa719281e52c053d1177f8.ca7e8d06d3e9cc91ae8d911765d8f3d11(0x1BAE), null);
@@ -292,6 +292,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 				           }
 				           catch (System.Exception)
 				           {
+				               return;
 				           }
 				           if (this._isReturnMode)
 				           {
