@@ -134,13 +134,16 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     {
                         // This list is declared outside the product loop, so results from earlier
                         // products stay in it. The check on res therefore covers every product
-                        // seen so far, not only the current one.
+                        // of the pack.
                         var res = new List<long>();
+                        var packArticles = new List<ReturnSaleFactorDisplayArticle>();
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var articleGroups = ((List<ReturnSaleFactorDisplayArticle>)gridFactor1.DataSource)
                                 .Where(p => p.ProductCode == relProduct.Product.FullProductCode)
                                 .GroupBy(p => p.ProductCode).ToList();
+                            packArticles.AddRange(articleGroups.SelectMany(g => g));
+                            if (!articleGroups.Any()) res.Add(0);
 
                             foreach (var articleGroup in articleGroups)
                             {
@@ -162,25 +165,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 res.Add(result);
                             }
+                        }
 
-                            // With results 3 and 2, the pack is granted twice. A single zero
-                            // blocks the grant. An empty list grants nothing.
-                            if (res.Any() && res.All(p => p != 0))
-                            {
-                                var min = res.Min();
-                                var nextGroupIndex = GetNextGroupIndex();
-                                // This tags only the current product's groups, even though earlier
-                                // products helped meet the pack condition.
-                                articleGroups.ForEach(
-                                    p =>
-                                    {
-                                        p.ForEach(article => article.GroupIndex = nextGroupIndex);
-                                    });
-                                // This check runs inside the product loop, so a pack can be
-                                // granted more than once as each further product qualifies.
-                                AddComplimentariesToGrid(item, min, nextGroupIndex);
-                                isComplimentaryIsNotCorrect = false;
-                            }
+                        // With results 3 and 2, the pack is granted twice. A single zero
+                        // blocks the grant. An empty list grants nothing.
+                        if (res.Any() && res.All(p => p != 0))
+                        {
+                            var min = res.Min();
+                            var nextGroupIndex = GetNextGroupIndex();
+                            // This tags the groups of every pack product.
+                            packArticles.ForEach(article => article.GroupIndex = nextGroupIndex);
+                            // This check runs once after the product loop, so a pack is
+                            // granted only once.
+                            AddComplimentariesToGrid(item, min, nextGroupIndex);
+                            isComplimentaryIsNotCorrect = false;
                         }
                     }
 
@@ -206,13 +204,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                                          p.StoneCaratWeight <= relProduct.ToValue).ToList();
                                 var amount1 = gps1.Sum(p => p.Amount);
                                 // A row that matches both carat ranges adds its TotalImpurePrice
-                                // twice.
+                                // only once.
                                 var impurePrice1 = gps1.Sum(p => p.TotalImpurePrice);
 
                                 var gps2 = gp.Where(p => p.MiscellaneousCaratWeight >= relProduct.FromValue &&
                                                          p.MiscellaneousCaratWeight <= relProduct.ToValue).ToList();
                                 var amount2 = gps2.Sum(p => p.Amount2);
-                                var impurePrice2 = gps2.Sum(p => p.TotalImpurePrice);
+                                var impurePrice2 = gps2.Where(p => !gps1.Contains(p)).Sum(p => p.TotalImpurePrice);
 
                                 var result = 0L;
                                 // The same FromValue is reused as the quantity divisor and the
@@ -249,13 +247,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     else
                     {
                         var res = new List<long>();
+                        // This accumulates across all groups of every pack product and feeds
+                        // the percentage discount of the pack.
+                        var articleImpurePrice = 0L;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var gps = ((List<ReturnSaleFactorDisplayArticle>)gridFactor1.DataSource).Where(p =>
                                 p.ProductCode == relProduct.Product.FullProductCode).GroupBy(p => p.ProductCode).ToList();
-                            // This accumulates across all groups of the current product and feeds
-                            // the percentage discount of the pack.
-                            var articleImpurePrice = 0L;
+                            if (!gps.Any()) res.Add(0);
                             foreach (var gp in gps)
                             {
                                 var gps1 = gp.Where(p => p.StoneCaratWeight >= relProduct.FromValue &&
@@ -283,20 +282,20 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 res.Add(result);
                             }
+                        }
 
-                            // The discount is granted once per qualifying pass of the product
-                            // loop, using the smallest multiple found so far.
-                            if (res.Any() && res.All(p => p != 0))
-                            {
-                                var min = res.Min();
-                                if (item.DiscountType == (int)ComplimentaryDiscountType.Monetary)
-                                    _currentFactor.MonetaryComplimentaryAmount +=
-                                        (item.DiscountAmount ?? 0) * min;
-                                else
-                                    _currentFactor.MonetaryComplimentaryAmount +=
-                                        ((item.DiscountAmount ?? 0) * articleImpurePrice / 100) * min;
-                                isComplimentaryIsNotCorrect = false;
-                            }
+                        // The discount is granted once after the product loop, using the
+                        // smallest multiple of the pack.
+                        if (res.Any() && res.All(p => p != 0))
+                        {
+                            var min = res.Min();
+                            if (item.DiscountType == (int)ComplimentaryDiscountType.Monetary)
+                                _currentFactor.MonetaryComplimentaryAmount +=
+                                    (item.DiscountAmount ?? 0) * min;
+                            else
+                                _currentFactor.MonetaryComplimentaryAmount +=
+                                    ((item.DiscountAmount ?? 0) * articleImpurePrice / 100) * min;
+                            isComplimentaryIsNotCorrect = false;
                         }
                     }
 
@@ -347,10 +346,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     else
                     {
                         var res = new List<long>();
+                        var packArticles = new List<ReturnSaleFactorDisplayArticle>();
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var gps = ((List<ReturnSaleFactorDisplayArticle>)gridFactor1.DataSource).Where(p =>
                                 p.ProductCode == relProduct.Product.FullProductCode).GroupBy(p => p.ProductCode).ToList();
+                            packArticles.AddRange(gps.SelectMany(g => g));
+                            if (!gps.Any()) res.Add(0);
 
                             foreach (var gp in gps)
                             {
@@ -371,18 +373,15 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 res.Add(result);
                             }
+                        }
 
-                            if (res.Any() && res.All(p => p != 0))
-                            {
-                                var min = res.Min();
-                                var nextGroupIndex = GetNextGroupIndex();
-                                gps.ForEach(p =>
-                                {
-                                    p.ForEach(article => article.GroupIndex = nextGroupIndex);
-                                });
-                                AddComplimentariesToGrid(item, min, nextGroupIndex);
-                                isComplimentaryIsNotCorrect = false;
-                            }
+                        if (res.Any() && res.All(p => p != 0))
+                        {
+                            var min = res.Min();
+                            var nextGroupIndex = GetNextGroupIndex();
+                            packArticles.ForEach(article => article.GroupIndex = nextGroupIndex);
+                            AddComplimentariesToGrid(item, min, nextGroupIndex);
+                            isComplimentaryIsNotCorrect = false;
                         }
                     }
 
@@ -430,13 +429,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                     else
                     {
                         var res = new List<long>();
+                        // This accumulates across every pack product, so a percentage pack discount
+                        // uses the pack's total price, scaled by the pack-wide minimum.
+                        var articleImpurePrice = 0L;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var gps = ((List<ReturnSaleFactorDisplayArticle>)gridFactor1.DataSource).Where(p =>
                                 p.ProductCode == relProduct.Product.FullProductCode).GroupBy(p => p.ProductCode).ToList();
-                            // This is reset for each product, so a percentage pack discount uses
-                            // only the current product's price, scaled by the pack-wide minimum.
-                            var articleImpurePrice = 0L;
+                            if (!gps.Any()) res.Add(0);
                             foreach (var gp in gps)
                             {
                                 long result = 0;
@@ -454,18 +454,18 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
                                 res.Add(result);
                             }
+                        }
 
-                            if (res.Any() && res.All(p => p != 0))
-                            {
-                                var min = res.Min();
-                                if (item.DiscountType == (int)ComplimentaryDiscountType.Monetary)
-                                    _currentFactor.MonetaryComplimentaryAmount +=
-                                        (item.DiscountAmount ?? 0) * min;
-                                else
-                                    _currentFactor.MonetaryComplimentaryAmount +=
-                                        ((item.DiscountAmount ?? 0) * articleImpurePrice / 100) * min;
-                                isComplimentaryIsNotCorrect = false;
-                            }
+                        if (res.Any() && res.All(p => p != 0))
+                        {
+                            var min = res.Min();
+                            if (item.DiscountType == (int)ComplimentaryDiscountType.Monetary)
+                                _currentFactor.MonetaryComplimentaryAmount +=
+                                    (item.DiscountAmount ?? 0) * min;
+                            else
+                                _currentFactor.MonetaryComplimentaryAmount +=
+                                    ((item.DiscountAmount ?? 0) * articleImpurePrice / 100) * min;
+                            isComplimentaryIsNotCorrect = false;
                         }
                     }
 
