@@ -72,7 +72,7 @@ namespace AccountingSystemUI.SaleFactor.Stone.StoneFloatingLevel
             // This must run after InitializeComponent creates txtName and after SelectedRecord is
             // chosen, because the binding keeps the object it was given. OnPropertyChanged pushes
             // every keystroke into the model, so Save picks up the name without leaving the box.
-            txtName.DataBindings.Add(nameof(StoneFloatingLevelModel.Name), SelectedRecord, nameof(StoneFloatingLevelModel.Name), true,
+            txtName.DataBindings.Add("Text", SelectedRecord, nameof(StoneFloatingLevelModel.Name), true,
                 DataSourceUpdateMode.OnPropertyChanged);
         }
 
