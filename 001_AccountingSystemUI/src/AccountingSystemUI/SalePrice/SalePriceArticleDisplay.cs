@@ -383,7 +383,7 @@ namespace AccountingSystemUI.SalePrice
                 case false:
                     // With Price 1000 and Amount 125, Percent is 12.5. The amount is stored first,
                     // so this only derives the percent before rebuilding the final price.
-                    TblSalePriceArticle.Percent = (TblSalePriceArticle.Amount * 100) / Price;
+                    TblSalePriceArticle.Percent = ((Price == 0) ? 0 : (TblSalePriceArticle.Amount * 100) / Price);
                     TblSalePriceArticle.FinalPrice = (long)Price + ((IsIncrement) ? Amount : -Amount);
                     break;
                 default:
@@ -410,14 +410,14 @@ namespace AccountingSystemUI.SalePrice
                     TblSalePriceArticle.FinalPriceWholesale = (long)Price + ((IsIncrementWholesale) ? AmountWhole : -AmountWhole);
                     break;
                 case false:
-                    TblSalePriceArticle.PercentWholeSale = (TblSalePriceArticle.AmountWholesale * 100) / Price;
+                    TblSalePriceArticle.PercentWholeSale = ((Price == 0) ? 0 : (TblSalePriceArticle.AmountWholesale * 100) / Price);
                     TblSalePriceArticle.FinalPriceWholesale = (long)Price + ((IsIncrementWholesale) ? AmountWhole : -AmountWhole);
                     break;
                 default:
                     // With Price 1000 and FinalPriceWhole 1100, AmountWholesale is 100 and
                     // PercentWholeSale is 10. IsIncrementWholesale is left as it is.
                     TblSalePriceArticle.AmountWholesale = Math.Abs((long)(Price - FinalPriceWhole));
-                    TblSalePriceArticle.PercentWholeSale = (TblSalePriceArticle.AmountWholesale * 100) / Price;
+                    TblSalePriceArticle.PercentWholeSale = ((Price == 0) ? 0 : (TblSalePriceArticle.AmountWholesale * 100) / Price);
                     break;
             }
         }
