@@ -243,10 +243,10 @@ namespace AccountingSystemUI
             {
                 return null;
             }
-            BLL.Models.ChequePaymentArticleModel chequePaymentArticleModel = new BLL.Models.ChequePaymentArticleModel();
+            BLL.Models.ChequePaymentArticleModel chequePaymentArticleModel = null;
 
-            // Only the data already loaded in an earlier dialog is searched; before any dialog the
-            // new empty model stays and counts as found.
+            // Only the data already loaded in an earlier dialog is searched; before any dialog
+            // nothing is found and the dialog is opened.
             if (frm != null && frm.DataSource != null && frm.DataSource.Any())
             {
                 chequePaymentArticleModel = frm.DataSource.FirstOrDefault(p => p.ChequeArticleNumber == chequeNumber);
