@@ -205,11 +205,11 @@ namespace AccountingSystemUI
             }
             else
             {
-                // No valid cheque opens the dialog; its choice is set directly, and null is
-                // returned.
+                // No valid cheque opens the dialog; its choice is set directly and the current
+                // value is returned.
                 var result = ShowForm();
 
-                return null;
+                return SelectedValue;
             }
 
         }
