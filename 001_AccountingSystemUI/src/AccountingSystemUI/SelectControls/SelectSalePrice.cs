@@ -38,9 +38,9 @@ namespace AccountingSystemUI.SelectControls
                 {
                     // The flag is cleared before the description text is written.
                     this.flagUseTextChangeEvent = false;
-                    // A non-null value must be a tblSalePrice and TextBoxForDescription must
-                    // exist, or this throws.
-                    this.TextBoxForDescription.Text = (value as tblSalePrice).Name;
+                    // A non-null value must be a tblSalePrice, or this throws.
+                    if (this.TextBoxForDescription != null)
+                        this.TextBoxForDescription.Text = (value as tblSalePrice).Name;
                 }
                 else
                 {
