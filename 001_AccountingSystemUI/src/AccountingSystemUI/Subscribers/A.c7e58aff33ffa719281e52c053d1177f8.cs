@@ -80,6 +80,7 @@ namespace AccountingSystemUI.Subscribers
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Return)
 			{
+				bool shown = false;
 				// Lookup runs only while nothing is selected; once an item is chosen, Enter just
 				// moves focus onward.
 				if (!base.ReadOnly && this.SelectedItem == null)
@@ -90,18 +91,23 @@ namespace AccountingSystemUI.Subscribers
 						// hit if codes repeat.
 						var exp = BLL.Subscriber.FirstOrDefault(m => m.SubscriberCode == Text);
 						if (exp == null)
+						{
 							ShowSelector();
+							shown = true;
+						}
 						else
 							this.SelectedItem = exp;
 					}
 					else
 					{
 						this.ShowSelector();
+						shown = true;
 					}
 				}
 				// Enter acts like Tab so focus advances after every lookup, including after the
 				// selection list closes.
-				System.Windows.Forms.SendKeys.Send("{tab}");
+				if (!shown)
+					System.Windows.Forms.SendKeys.Send("{tab}");
 			}
 			base.OnKeyDown(e);
 		}
@@ -171,7 +177,7 @@ namespace AccountingSystemUI.Subscribers
 			{
 				this.SelectedItem = frmSubscribers.SelectedItem;
 			}
-			// ShowSelector also queues a Tab, so when called from Enter two Tabs are sent.
+			// ShowSelector also queues a Tab, so Enter does not send a second one after it.
 			System.Windows.Forms.SendKeys.Send("{tab}");
 		}
 
