@@ -20,8 +20,9 @@ namespace AccountingSystemUI
 
         public void SetDataSource(IEnumerable<SuggestionItem> dataSource)
         {
-            // Adds without checks, so duplicates or empty names can enter here.
-            items.AddRange(dataSource);
+            // Adds through the same checks as Add, so duplicates and empty names are skipped.
+            foreach (var item in dataSource)
+                PrivateAdd(item.ID, item.Name);
         }
 
         private bool PrivateAdd(Guid id, string suggestion)
