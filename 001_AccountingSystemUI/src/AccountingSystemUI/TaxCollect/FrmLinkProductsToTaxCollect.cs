@@ -186,10 +186,10 @@ namespace AccountingSystemUI.TaxCollect
 
         void ProductModel_PropertyValueChanged(object value, object prevValue, string elementName)
         {
-            // Only an edit to the tax ID column marks a row as changed. Edits to Taxable alone do
-            // not get the row saved by btnInsert_Click.
+            // An edit to the tax ID or Taxable column marks a row as changed, so btnInsert_Click
+            // saves it.
             if (this.CurrentRowItem == null) return;
-            if (elementName == clmProductTaxId.FieldName)
+            if (elementName == clmProductTaxId.FieldName || elementName == clmTaxable.FieldName)
             {
                 if (value != prevValue)
                 {
