@@ -22,6 +22,7 @@ namespace DevExpress.Data.Mask
     public class MaskManager { }
     public class RegExpMaskManager : MaskManager { }
     public class NumericMaskManager : MaskManager { }
+    public class DateTimeMaskManager : MaskManager { }
 }
 
 namespace DevExpress.XtraEditors.Mask

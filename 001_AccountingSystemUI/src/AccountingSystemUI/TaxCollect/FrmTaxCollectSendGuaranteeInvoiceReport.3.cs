@@ -441,7 +441,7 @@ namespace AccountingSystemUI.TaxCollect
             // rtxtInvoiceCreateDateTime
             // 
             rtxtInvoiceCreateDateTime.AutoHeight = false;
-            rtxtInvoiceCreateDateTime.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
+            rtxtInvoiceCreateDateTime.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.DateTimeMaskManager));
             rtxtInvoiceCreateDateTime.MaskSettings.Set("Mask", "yyyy/MM/dd H:mm:ss");
             rtxtInvoiceCreateDateTime.Name = "rtxtInvoiceCreateDateTime";
             // 
