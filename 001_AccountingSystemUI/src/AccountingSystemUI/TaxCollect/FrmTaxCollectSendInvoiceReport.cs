@@ -577,7 +577,7 @@ namespace AccountingSystemUI.TaxCollect
             // only when that text is not empty.
             if (e.Column.FieldName == clmInvoiceSentState.FieldName)
             {
-                if (!string.IsNullOrEmpty(CurrentRowItem.Errors))
+                if (CurrentRowItem != null && !string.IsNullOrEmpty(CurrentRowItem.Errors))
                 {
                     var lvl = Messages.Show.Error(CurrentRowItem.Errors, "اخطار");
                 }
