@@ -78,9 +78,8 @@ namespace AccountingSystemUI.TaxCollect
 
         private void btnUpdate_Click(object sender, EventArgs e) // دکمه ثبت کلیک
         {
-            // Only a null EditValue is rejected here. The placeholder row with ID -1 is a real
-            // list item, so choosing it passes this check.
-            if (cmbInvoiceSubject.EditValue == null)
+            // A null EditValue and the placeholder row with ID -1 are both rejected here.
+            if (cmbInvoiceSubject.EditValue == null || Convert.ToInt32(cmbInvoiceSubject.EditValue) == -1)
             {
                 Messages.Show.Error("شما موضوع فاکتور را مشخص نکرده اید", "");
                 return;
