@@ -84,7 +84,7 @@ namespace AccountingSystemUI
             var screenRec = RectangleToScreen(ClientRectangle);
             // The tip is skipped when the cell's top-left corner lies left of or above the form's
             // top-left, such as when it is scrolled out of view.
-            if (screenRec.X < frmParent.Left || screenRec.Y < frmParent.Top)
+            if (frmParent != null && (screenRec.X < frmParent.Left || screenRec.Y < frmParent.Top))
                 return;
             superTip.Show(tipSettings, this, new Point(screenRec.X, screenRec.Y + Height));
         }
