@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using BLL;
@@ -489,9 +490,11 @@ namespace AccountingSystemUI
                     if (table != null)
                         Task.Run(() =>
                          {
+                             try
+                             {
                              // The total row is counted along with the data rows. A long total
                              // therefore widens its column as well.
-                             var rows = grid.GetDataRows().Append(grid.GetTotalRow());
+                             var rows = grid.GetDataRows().Append(grid.GetTotalRow()).Where(row => row != null);
                              // This counts characters, not pixels. Each column gets the longest
                              // ToString length of its cells, and a null value counts as 0. The
                              // list is indexed by column position, which is why the loop below
@@ -518,6 +521,12 @@ namespace AccountingSystemUI
                              // on the UI thread, while the background task waits for that to
                              // finish.
                              task.RunSynchronously(_uiTaskScheduler);
+                             task.Wait();
+                             }
+                             catch
+                             {
+                                 Task.Factory.StartNew(Done, CancellationToken.None, TaskCreationOptions.None, _uiTaskScheduler);
+                             }
                          });
                     else
                         Done();
