@@ -155,7 +155,8 @@ namespace AccountingSystemUI.UserControls
         {
             get
             {
-                return SelectedItems?.Count == cmbBranch.Properties.DropDownRows;
+                var selected = SelectedItems;
+                return DataSource != null && DataSource.All(p => selected.Contains(p.ID));
 
             }
         }
