@@ -117,7 +117,7 @@ namespace AccountingSystemUI.UserControls
         {
             SelectedItems = DataSource.Select(p => p.ID).ToList();
         }
-        public bool AllSelected => SelectedItems?.Count == cmbExhibition.Properties.DropDownRows;
+        public bool AllSelected => SelectedItems?.Count == DataSource?.Count;
 
 
 
