@@ -156,7 +156,7 @@ namespace AccountingSystemUI.UserControls
         {
             get
             {
-                return SelectedItems?.Count == cmbProductGroup.Properties.DropDownRows;
+                return SelectedItems?.Count == DataSource?.Count;
             }
         }
 
@@ -176,7 +176,8 @@ namespace AccountingSystemUI.UserControls
         private void cmbProductGroup_EditValueChanged(object sender, EventArgs e)
         {
             OnSelectionChanged();
-            ucProductGroup_Leave(null, null);
+            if (!this.ContainsFocus)
+                ucProductGroup_Leave(null, null);
         }
 
         /// <summary>
