@@ -169,7 +169,7 @@ namespace AccountingSystemUI.UserControls
         {
             get
             {
-                return this.SelectedItems?.Count == cmbSaleParameter.Properties.DropDownRows;
+                return this.SelectedItems?.Count == DataSource?.Count;
 
             }
 
@@ -193,6 +193,19 @@ namespace AccountingSystemUI.UserControls
             OnSelectionChanged();
         }
 
+        private static string EscapeLikeValue(string value)
+        {
+            var sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
         private void searchTextBox_TextChanged(object sender, EventArgs e)
         {
             // Text set by the Enter and Leave handlers runs with inDoRefresh set, so it neither
@@ -201,7 +214,7 @@ namespace AccountingSystemUI.UserControls
             {
                 if (!searchTextBox.IsEmptyText)
 
-                    dataView.RowFilter = "Name like '%" + searchTextBox.Text.Trim().Replace("'", "''") + "%'";
+                    dataView.RowFilter = "Name like '%" + EscapeLikeValue(searchTextBox.Text.Trim().Replace("'", "''")) + "%'";
 
 
                 else
