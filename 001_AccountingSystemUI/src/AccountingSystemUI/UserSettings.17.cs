@@ -22,7 +22,7 @@ namespace AccountingSystemUI
                 {
                     if (cache_Value.ContainsKey("IranKhodroAgencyCode"))
                     {
-                        return cache_Value["IranKhodroAgencyCode"].ToString();
+                        return cache_Value["IranKhodroAgencyCode"]?.ToString();
                     }
 
                     try
@@ -60,7 +60,7 @@ namespace AccountingSystemUI
                 cache_Value["IranKhodroAgencyCode"] = value;
                 // The null second argument and the name text are passed the same way by every
                 // setter here. Only the id constant and the value change.
-                BLL.Setting.InsertOrUpdate(Settings_IranKhodroAgencyCode, null, "IranKhodroAgencyCode", value.ToString());
+                BLL.Setting.InsertOrUpdate(Settings_IranKhodroAgencyCode, null, "IranKhodroAgencyCode", value);
                 // Called after every save, and always after the database write.
                 ChangeTableVersion();
             }
@@ -77,7 +77,7 @@ namespace AccountingSystemUI
                     {
                         // A hit returns whatever the cache holds for this key, including a value
                         // put there by the setter.
-                        return cache_Value["IranKhodroUsername"].ToString();
+                        return cache_Value["IranKhodroUsername"]?.ToString();
                     }
 
                     try
@@ -106,7 +106,7 @@ namespace AccountingSystemUI
             set
             {
                 cache_Value["IranKhodroUsername"] = value;
-                BLL.Setting.InsertOrUpdate(Settings_IranKhodroUsername, null, "IranKhodroUsername", value.ToString());
+                BLL.Setting.InsertOrUpdate(Settings_IranKhodroUsername, null, "IranKhodroUsername", value);
                 ChangeTableVersion();
             }
         }
@@ -122,7 +122,7 @@ namespace AccountingSystemUI
                     {
                         // The password is read and cached as plain text, just like the other
                         // strings.
-                        return cache_Value["IranKhodroPassword"].ToString();
+                        return cache_Value["IranKhodroPassword"]?.ToString();
                     }
 
                     try
@@ -151,7 +151,7 @@ namespace AccountingSystemUI
                 // Cached first, then saved, then ChangeTableVersion, the same order as the other
                 // setters.
                 cache_Value["IranKhodroPassword"] = value;
-                BLL.Setting.InsertOrUpdate(Settings_IranKhodroPassword, null, "IranKhodroPassword", value.ToString());
+                BLL.Setting.InsertOrUpdate(Settings_IranKhodroPassword, null, "IranKhodroPassword", value);
                 ChangeTableVersion();
             }
         }
