@@ -423,7 +423,7 @@ namespace AccountingSystemUI
                 lock (cache_Value)
                 {
                     if (cache_Value.ContainsKey(Settings_PayrollSiteAddress))
-                        return cache_Value[Settings_PayrollSiteAddress].ToString();
+                        return (string)cache_Value[Settings_PayrollSiteAddress];
                     try
                     {
                         tblSetting Option = CommonMethods.Settings.FirstOrDefault(id => id.OperationID == Settings_PayrollSiteAddress);
