@@ -20,7 +20,7 @@ namespace AccountingSystemUI
                 lock (cache_Value)
                 {
                     if (cache_Value.ContainsKey(Settings_VelmeLorConnectionKey))
-                        return cache_Value[Settings_VelmeLorConnectionKey].ToString();
+                        return cache_Value[Settings_VelmeLorConnectionKey]?.ToString();
                     try
                     {
                         // If no row exists, nothing is cached. Every later read repeats this
@@ -47,7 +47,7 @@ namespace AccountingSystemUI
                 // getter does not throw. This write is not inside the lock the getters take.
                 cache_Value[Settings_VelmeLorConnectionKey] = value;
                 var err = BLL.Setting.InsertOrUpdate(Settings_VelmeLorConnectionKey, null,
-                    Resource.CommonClass.Language.persian, value.ToString(),null);
+                    Resource.CommonClass.Language.persian, value,null);
                 // Called after every settings write in this class, once the row has been stored.
                 ChangeTableVersion();
             }
