@@ -96,7 +96,7 @@ namespace AccountingSystemUI
             // the local BackupDirectory unchanged.
             if (_entity.Count(q => q.OperationID == settings_GuidSettingBackupPath) == 1)
             {
-                if (!string.IsNullOrEmpty(_entity.FirstOrDefault().Value1))
+                if (!string.IsNullOrEmpty(_entity.FirstOrDefault(q => q.OperationID == settings_GuidSettingBackupPath).Value1))
                 {
                     var path = InsertUpdateSetting(settings_GuidSettingBackupPath, null, null, null,
                         File.GetAttachedText(settings_GuidSettingBackupPath));
@@ -193,7 +193,7 @@ namespace AccountingSystemUI
                         OperationName = Settings_ResturanStaticParametersName,
                         UserID = Guid.Empty,
                         Caption = ParamTaxiName,
-                        Value1AsChar = InfoSellType.BedTaxi.ToString(),
+                        Value1AsChar = ((int)InfoSellType.BedTaxi).ToString(),
                     };
                     data.Save();
                     _entity = GetEntities();
