@@ -380,9 +380,12 @@ namespace AccountingSystemUI
                     if (cache_Value.ContainsKey(nameof(FormStartUpModeIsInNewMode) + CommonMethods.GetUniqeIDForUser()))
                         return (int)cache_Value[nameof(FormStartUpModeIsInNewMode) + CommonMethods.GetUniqeIDForUser()];
 
-                    // The value is read and converted in one expression with no try/catch. Any
-                    // exception from this line propagates to the caller and nothing is cached.
-                    int resault = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == settings_GuidFormStartUpModeIsInNewMode).Value.To<int>();
+                    // The value is read and converted with no try/catch. A missing row yields 0.
+                    // Any exception from the conversion propagates to the caller and nothing is cached.
+                    int resault = 0;
+                    var s = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == settings_GuidFormStartUpModeIsInNewMode);
+                    if (s != null)
+                        resault = s.Value.To<int>();
                     cache_Value.Add(nameof(FormStartUpModeIsInNewMode) + CommonMethods.GetUniqeIDForUser(), resault);
                     return resault;
                 }
