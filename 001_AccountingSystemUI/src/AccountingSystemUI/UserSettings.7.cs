@@ -315,10 +315,10 @@ namespace AccountingSystemUI
                 {
 
 
-                    // On the cached path, only empty text or "null" falls back to false. Any other
-                    // text goes to StringEx.To.
+                    // On the cached path, empty text, "null" or "dbnull" falls back to false. Any
+                    // other text goes to StringEx.To.
                     if (cache_Value.ContainsKey(Settings_SaleDiscountPercent))
-                        return (string.IsNullOrEmpty(cache_Value[Settings_SaleDiscountPercent]?.ToString()) || cache_Value[Settings_SaleDiscountPercent].ToString().ToLower() == "null") ? default : StringEx.To<bool>(cache_Value[Settings_SaleDiscountPercent].ToString());
+                        return (string.IsNullOrEmpty(cache_Value[Settings_SaleDiscountPercent]?.ToString()) || cache_Value[Settings_SaleDiscountPercent].ToString().ToLower() == "null" || cache_Value[Settings_SaleDiscountPercent].ToString().ToLower() == "dbnull") ? default : StringEx.To<bool>(cache_Value[Settings_SaleDiscountPercent].ToString());
                     try
                     {
                         var id = new Guid?();
@@ -404,7 +404,7 @@ namespace AccountingSystemUI
 
 
                     if (cache_Value.ContainsKey(Settings_SaleTotalDiscountPercent))
-                        return (string.IsNullOrEmpty(cache_Value[Settings_SaleTotalDiscountPercent]?.ToString()) || cache_Value[Settings_SaleTotalDiscountPercent].ToString().ToLower() == "null") ? default : StringEx.To<bool>(cache_Value[Settings_SaleTotalDiscountPercent].ToString());
+                        return (string.IsNullOrEmpty(cache_Value[Settings_SaleTotalDiscountPercent]?.ToString()) || cache_Value[Settings_SaleTotalDiscountPercent].ToString().ToLower() == "null" || cache_Value[Settings_SaleTotalDiscountPercent].ToString().ToLower() == "dbnull") ? default : StringEx.To<bool>(cache_Value[Settings_SaleTotalDiscountPercent].ToString());
                     try
                     {
                         var id = new Guid?();
@@ -496,7 +496,7 @@ namespace AccountingSystemUI
 
 
                     if (cache_Value.ContainsKey(Settings_SMSServerAddress))
-                        return cache_Value[Settings_SMSServerAddress].ToString();
+                        return cache_Value[Settings_SMSServerAddress]?.ToString();
                     try
                     {
                         var id = new Guid?();
@@ -542,7 +542,7 @@ namespace AccountingSystemUI
 
 
                     if (cache_Value.ContainsKey(Settings_SMSUsername))
-                        return cache_Value[Settings_SMSUsername].ToString();
+                        return cache_Value[Settings_SMSUsername]?.ToString();
                     try
                     {
                         var id = new Guid?();
