@@ -68,10 +68,10 @@ namespace AccountingSystemUI
 
                     var sp =
                         CommonMethods.Settings.FirstOrDefault(q => q.OperationID == settings_GuidSettingSalePricing)
-                           .Value;
+                           ?.Value;
                     // A blank stored value gives an empty list that is not cached, so the next
                     // read goes back to the stored settings.
-                    if (string.IsNullOrEmpty(sp.Trim()))
+                    if (string.IsNullOrEmpty(sp?.Trim()))
                         return new List<BLLCommon.EnumList.PriorityForEffectSalePricing>();
                     // A parse or conversion failure is swallowed and gives an empty list without
                     // caching. A later successful read is then cached.
