@@ -511,7 +511,7 @@ namespace AccountingSystemUI.WareHouseHandling
             // repositoryItemTextEditPrice
             // 
             this.repositoryItemTextEditPrice.AutoHeight = false;
-            this.repositoryItemTextEditPrice.Mask.EditMask = "(\\d+)(\\d{3})*([.,](\\d+))*";
+            this.repositoryItemTextEditPrice.Mask.EditMask = "n";
             this.repositoryItemTextEditPrice.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.repositoryItemTextEditPrice.Name = "repositoryItemTextEditPrice";
             // 
@@ -523,7 +523,7 @@ namespace AccountingSystemUI.WareHouseHandling
             this.clmProductTotalPrice.Name = "clmProductTotalPrice";
             this.clmProductTotalPrice.OptionsColumn.AllowEdit = false;
             this.clmProductTotalPrice.UnboundExpression = "[ProductValue]* [ProductUnitPrice]";
-            this.clmProductTotalPrice.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
+            this.clmProductTotalPrice.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.clmProductTotalPrice.Visible = true;
             this.clmProductTotalPrice.VisibleIndex = 6;
             // 
