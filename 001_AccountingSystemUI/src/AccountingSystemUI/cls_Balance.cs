@@ -216,13 +216,13 @@ namespace AccountingSystemUI
             // the absolute value is shown.
             var prefix = remain >= 0 ? "Bed : " : "Bes : ";
             Remain = prefix + Resource.CommonClass.StringEx.ToCurency(Math.Abs(remain).ToString());
-            // This overwrites any status set in the constructor. Rows without TbOriginalNew always
-            // end up with "-".
+            // Rows with TbOriginalNew take its status. Other rows keep the status set in the
+            // constructor, or end up with "-" when none was set.
             if (TbOriginalNew != null)
             {
                 DocStatus = TbOriginalNew.DocumentStatusName;
             }
-            else
+            else if (string.IsNullOrEmpty(DocStatus))
             {
                 DocStatus = "-";
             }
