@@ -166,7 +166,7 @@ namespace AccountingUserControl.ComboBox
 
         public List<ContractorModel> DataSource { get; private set; }
 
-        public bool AllSelected => (SelectedItems?.Count ?? null) == cmbContractor.Properties.DropDownRows;
+        public bool AllSelected => (SelectedItems?.Count ?? null) == DataSource?.Count;
 
         protected virtual void OnSelectionChanged()
         {
