@@ -159,7 +159,7 @@ namespace AccountingUserControl.ComboBox
         public void SelectAll() => SelectedItems = DataSource.Select(p => p.Id).ToList();
 
         public List<AuxCombo> DataSource { get; private set; }
-        public bool AllSelected => SelectedItems?.Count == cmbMarketer.Properties.DropDownRows;
+        public bool AllSelected => SelectedItems?.Count == DataSource?.Count;
 
         protected virtual void OnSelectionChanged()
         {
