@@ -201,7 +201,7 @@ namespace AccountingUserControl.ComboBox
         {
             get
             {
-                return SelectedItems?.Count() == cmbMarketer.Properties.DropDownRows;
+                return SelectedItems?.Count() == DataSource?.Count;
             }
         }
 
