@@ -239,6 +239,7 @@ namespace SaleUI
             // The conditions dialog receives the current basis, operation type and commission
             // type, so conditions set up before those radio buttons change may not match the saved
             // settings.
+            var previousConditionArticles = new List<tblSaleCommissionConditionArticle>(ListSaleCommissionConditionArticles);
             FrmCommissionCondition frmCommissionCondition = new FrmCommissionCondition(rdbCalculatedBasedValue.Checked,GetParameterType().ID,GetCommissionType(), ListSaleCommissionConditionArticles);
             if (frmCommissionCondition.ShowDialog(this)==DialogResult.OK)
             {
@@ -246,9 +247,9 @@ namespace SaleUI
             }
             else
             {
-                // Cancelling the conditions dialog drops every condition article, including ones
-                // loaded from the stored record, so a later save stores the commission with none.
-                this.ListSaleCommissionConditionArticles = new List<tblSaleCommissionConditionArticle>(); 
+                // Cancelling the conditions dialog keeps the condition articles held before it
+                // was opened, including ones loaded from the stored record.
+                this.ListSaleCommissionConditionArticles = previousConditionArticles; 
             }
         }
     }
