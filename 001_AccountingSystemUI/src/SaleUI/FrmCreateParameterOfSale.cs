@@ -225,6 +225,10 @@ namespace SaleUI
                 case ShowFormPanelMode.BrowserPanel:
                     // Popup and browser modes return one parameter, looked up by the focused row's
                     // ID; SingleOrDefault leaves the result null if no record matches.
+                    if (CurrentRowItem is null)
+                    {
+                        return;
+                    }
                     tblSaleParameter s = SaleParameters.SingleOrDefault(p => p.ID == CurrentRowItem.ID, AccountingSystemUI.CommonMethods.CurrentFinancialYear);
                     SelectedTblSaleParameter = s;
                     break;
