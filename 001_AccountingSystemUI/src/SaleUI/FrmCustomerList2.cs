@@ -291,6 +291,8 @@ namespace SaleUI
         /// </summary>
         private void ChangePriority(bool moveUp, int focusRowHandle)
         {
+            if (ItemsSource == null)
+                return;
             // The first row cannot move up, and the last row cannot move down.
             if (moveUp && focusRowHandle != 0)
             {
