@@ -39,9 +39,11 @@ namespace SaleUI
                 panel1.Visible = false;
                 _grid.Enabled = true;
                 gridBuy.Refetch();
-                // Outside delete-factor mode the dialog closes as soon as the work finishes. In
-                // delete mode it stays open so the refetched grid and new totals can be seen.
-                if (!IsDeleteFactorMode)
+                // Outside delete-factor mode the dialog closes as soon as the work finishes without
+                // an error. In delete mode it stays open so the refetched grid and new totals can be seen.
+                if (e.Error != null)
+                    Messages.Show.Error(e.Error.Message);
+                else if (!IsDeleteFactorMode)
                     Close();
                 // The worker is disposed after each run. Any later run has to use a fresh worker
                 // or rely on the disposed one still being usable.
@@ -50,8 +52,9 @@ namespace SaleUI
                 // background operation.
                 SetTotoalSelected();
             }
-            catch
+            catch (Exception ex)
             {
+                Messages.Show.Error(ex.Message);
             }
         }
 
