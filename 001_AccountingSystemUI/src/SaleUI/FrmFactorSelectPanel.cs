@@ -425,6 +425,7 @@ namespace SaleUI
                 }
                 else
                 {
+                    if (gridSale.Visible && gridSale.CurrentRow == null || gridBuy.Visible && gridBuy.CurrentRow == null) return;
                     switch (_factorType)
                     {
                         case BLLCommon.EnumList.FactorType.Sale:
