@@ -600,11 +600,16 @@ namespace SaleUI
             }
             else
             {
+                if ((gridSale.Visible && gridSale.CurrentRow == null) || (gridBuy.Visible && gridBuy.CurrentRow == null))
+                {
+                    return;
+                }
+
                 switch (_factorType)
                 {
                     case FactorType.Sale:
-                        // Needs a current row. With an empty grid CurrentRow is null and this line
-                        // throws.
+                        // Needs a current row, which the check above guarantees for the visible
+                        // grid.
                         SelectedSaleFactor = (gridSale.CurrentRow.DataRow as GridListOfSaleFactorInfo)
                                              .tblSaleFactor;
                         break;
@@ -992,14 +997,14 @@ namespace SaleUI
                             {
                                 try
                                 {
-                                    // No Invoke here, unlike the sales branch. Any exception is
-                                    // swallowed by the empty catch.
-                                    gridSale.GetDataRows()
+                                    // Marshalled to the UI thread as in the sales branch. Any
+                                    // exception is swallowed by the empty catch.
+                                    gridSale.Invoke(new Action(() => gridSale.GetDataRows()
                                         .SingleOrDefault(
                                             q =>
                                                 (q.DataRow as GridListOfSaleFactorInfo)
                                                 .ID == item.ID)
-                                        .Delete();
+                                        .Delete()));
                                 }
                                 catch
                                 {
@@ -1161,12 +1166,12 @@ namespace SaleUI
                             {
                                 try
                                 {
-                                    gridSale.GetDataRows()
+                                    gridSale.Invoke(new Action(() => gridSale.GetDataRows()
                                         .SingleOrDefault(
                                             q =>
                                                 (q.DataRow as GridListOfSaleFactorInfo)
                                                 .ID == item.ID)
-                                        .Delete();
+                                        .Delete()));
                                 }
                                 catch
                                 {
