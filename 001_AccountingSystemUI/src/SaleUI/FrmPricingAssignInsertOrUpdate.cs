@@ -203,7 +203,7 @@ namespace SaleUI
                     CommonMethods.CurrentFinancialYear,
                     selectSalePricing1.SelectedValue as tblSalePricing,
                     selectProduct1.SelectedProducts.ToList(),
-                    null,
+                    cmbUnitOfProduct.SelectedItem as tblMeasurementUnitOfProduct,
                     isPricingSaleWithCustomer ? (selectCustomer1.SelectedValue as tblProductBuyer) : null,
                     txtPrice.Text.To<long>(),
                     txtPriority.Value.ToString().To<int>(),
