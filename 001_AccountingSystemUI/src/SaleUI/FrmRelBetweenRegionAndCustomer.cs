@@ -50,8 +50,8 @@ namespace SaleUI
 
             if (e.ObjectsSelected != null)
             {
-                // lstRegion holds only this batch, while the grid's list keeps every earlier
-                // batch, so the insert button sends just the regions picked last.
+                // lstRegion first holds only this batch; it is then pointed at the grid's list,
+                // which keeps every earlier batch, so the insert button sends all picked regions.
                 lstRegion = selectRegion1.Convert(e.ObjectsSelected).ToList();
                 // A null DataSource means this is the first batch since the form opened or since a
                 // successful insert. The new list then becomes the grid's own list.
@@ -62,6 +62,7 @@ namespace SaleUI
                 else
                 {
                     (gridRegion.DataSource as List<tblSaleRegion>).AddRange(lstRegion);
+                    lstRegion = gridRegion.DataSource as List<tblSaleRegion>;
                     gridRegion.Refetch();
                 }
 
@@ -87,6 +88,7 @@ namespace SaleUI
                 else
                 {
                     (gridCustomers.DataSource as List<GridCustomerInfo>).AddRange(lstCustomer);
+                    lstCustomer = gridCustomers.DataSource as List<GridCustomerInfo>;
                     gridCustomers.Refetch();
                 }
 
