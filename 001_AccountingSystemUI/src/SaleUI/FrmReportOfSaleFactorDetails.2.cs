@@ -312,6 +312,7 @@ namespace SaleUI
         {
             if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
             hGrid1.DataSource = lstResult;
+            if (e.Error != null) MessageBox.Show(this, e.Error.Message);
 
         }
 
