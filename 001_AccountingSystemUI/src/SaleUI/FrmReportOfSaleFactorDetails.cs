@@ -242,11 +242,13 @@ namespace SaleUI
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            // A click while an earlier search is still running is ignored.
+            if (defaultBackgroundWorker1.IsBusy)
+                return;
             // The wait form is shown only if it is not already up, so a second click does not open
-            // another one; the worker itself is started either way.
+            // another one.
             if (!splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.ShowWaitForm();
-            // RunWorkerAsync throws if the worker is still busy from an earlier search.
             defaultBackgroundWorker1.RunWorkerAsync();
         }
 
