@@ -487,6 +487,9 @@ using ResourceDateTimeUtil;
             {
                 if (AccountingSystemUI.Messages.Show.Error(BLL.SaleQuotas.Delete(CurrentTblSaleQuota.ID, CommonMethods.CurrentFinancialYear), AccountingSystemUI.Messages.OperationType.Delete) == AccountingSystemUI.Messages.MessagesType.NoMessages)
                 {
+                    CurrentTblSaleQuota = null;
+                    ClearForm();
+                    gridQuota1.ClearItems();
                     LoadLast();
 
                 }
