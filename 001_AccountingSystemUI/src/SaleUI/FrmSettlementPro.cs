@@ -252,7 +252,7 @@ namespace SaleUI
                         // reaches zero only in txtTakhfif_Leave, which stores the amount in
                         // RoundSide and recalculates. The dialog stays open, so the user must
                         // press save again to confirm.
-                        txtTakhfif.Text = MandePrice.ToString();
+                        txtTakhfif.Text = ((RoundSide?.Price ?? 0) + MandePrice).ToString();
                         ReloadSum();
                         txtTakhfif_Leave(sender, e);
                         break;
