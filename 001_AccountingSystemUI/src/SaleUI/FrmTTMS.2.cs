@@ -302,12 +302,11 @@ namespace SaleUI
                         // two rows, one of 1,000,000 and one of 50,000.
                         if (item.Discount != 0)
                         {
-                            // The discount row is always passed false for the return flag, even
-                            // when the item itself is a return. The no-invoice branch below passes
-                            // item.IsReturn instead.
+                            // The discount row carries the item's own return flag, as the
+                            // no-invoice branch below does.
                             InsertToForoushDetailBefore96(
                                     (!rdbFactorSale.Checked && !rdbCustomerSale.Checked) ? item.ProductName : txtProductNameForSale.Text
-                                    , false, item.Discount, 0, 0, item.PersonType, item.ZipCode, DateTime.Now.Date.DayOfYear.ToString(), item.Tel, Get80FirstCharacters(item.Address), item.ProductBuyerName, item.ProductBuyerLastName, itemCode, item.MeliCode, EnumList.PersonType.Supplier, false, item.OstanCode, item.ShahrCode, true, item.IsWorkFees);
+                                    , item.IsReturn, item.Discount, 0, 0, item.PersonType, item.ZipCode, DateTime.Now.Date.DayOfYear.ToString(), item.Tel, Get80FirstCharacters(item.Address), item.ProductBuyerName, item.ProductBuyerLastName, itemCode, item.MeliCode, EnumList.PersonType.Supplier, false, item.OstanCode, item.ShahrCode, true, item.IsWorkFees);
                         }
                     }
                     catch (Exception e)
@@ -378,8 +377,8 @@ namespace SaleUI
 
             #region ثبت برگشت فاکتور جمع
             // Returns are totalled apart from sales, so the sale and return totals never net
-            // against each other in one row. Here the discount row does carry true for the return
-            // flag, unlike the per-item discount row above.
+            // against each other in one row. Here the discount row carries true for the return
+            // flag.
             if (lstReturnMain.Count != 0)
             {
                 try
