@@ -88,7 +88,7 @@ namespace SaleUI
       // A caption is looked up only when the ID is both present and not Guid.Empty. Either case
       // leaves EvidenceCaption as an empty string rather than null.
       if (tblSaleFactor.EvidenceCaptionID != null && tblSaleFactor.EvidenceCaptionID != Guid.Empty) {
-        EvidenceCaption = BLL.EvidenceCaption.SingleOrDefault(w => w.ID == tblSaleFactor.EvidenceCaptionID).Name;
+        EvidenceCaption = BLL.EvidenceCaption.SingleOrDefault(w => w.ID == tblSaleFactor.EvidenceCaptionID)?.Name;
 
       }
       else
