@@ -52,8 +52,8 @@ namespace SaleUI
         }
 
         /// <summary>
-        /// These read the backing field directly, not the lazy-lookup getter, so they throw for
-        /// rows built from the procedure result.
+        /// The buyer and marketing getters read the backing field directly, not the lazy-lookup
+        /// getter, so they throw for rows built from the procedure result.
         /// </summary>
         public tblProductBuyer tblProductBuyer
         {
@@ -77,7 +77,8 @@ namespace SaleUI
         {
             get
             {
-                return _tbSalePreFactor.tblSalePricing;
+                var preFactor = tblSalePreFactor;
+                return preFactor == null ? null : preFactor.tblSalePricing;
             }
            
         }
@@ -250,14 +251,15 @@ namespace SaleUI
         }
 
         /// <summary>
-        /// No procedure-result branch: throws for rows built from the procedure result because the
-        /// backing field is null.
+        /// No procedure-result branch: rows built from the procedure result read it through the
+        /// lazy-lookup getter.
         /// </summary>
         public long CostamountForDeductions
         {
             get
             {
-                return _tbSalePreFactor.CostamountForDeductions;
+                var preFactor = tblSalePreFactor;
+                return preFactor == null ? 0 : preFactor.CostamountForDeductions;
             }
         }
 
@@ -276,8 +278,8 @@ namespace SaleUI
         {
             get
             {
-                // Goes through the backing field, so rows built from the procedure result throw
-                // here instead of showing an empty cell.
+                // Goes through the lazy-lookup getter, so rows built from the procedure result
+                // show an empty cell when no entity is found.
                 return tblSalePricing == null ? "" : tblSalePricing.Name;
             }
         }
