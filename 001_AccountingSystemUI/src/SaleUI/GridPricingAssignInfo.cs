@@ -106,8 +106,8 @@ namespace SaleUI
         public string Price
         {
 
-            // Always formats the stored Price field, whatever IsFormula is set to.
-            get{ return TblSalePricingAssign.Price.ToString().ToCurency(); }
+            // Formats the same value that PriceOrginal reports.
+            get{ return PriceOrginal.ToString().ToCurency(); }
 
         }
 
