@@ -144,9 +144,8 @@ namespace SaleUI
                 Factor_OrderQuantity = value.SaleFactorOrderQuantity.GetValueOrDefault();
                 Factor_CostAmount = value.SaleFactorCostAmount.GetValueOrDefault();
                 Factor_CostAmountWithParam = value.SaleFactorWithUsingParametersCostAmount.GetValueOrDefault();
-                // The invoice unit price column is filled with the pre-invoice unit price instead
-                // of an invoice value.
-                Factor_UnitPrice = value.PreFactorUnitPrice;
+                // The invoice unit price column is filled with the linked invoice's unit price.
+                Factor_UnitPrice = value.SaleContractUnitPrice.GetValueOrDefault();
                 Factor_Type = value.SaleFactorTypeName;
                 Factor_Unit = value.SaleFactorMeasurement;
                 ReturnFromSale_RowIndex = value.FactorReturnFromSaleIndex.GetValueOrDefault();
