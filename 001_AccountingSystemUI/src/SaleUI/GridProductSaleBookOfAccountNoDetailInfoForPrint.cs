@@ -113,10 +113,9 @@ namespace SaleUI
                 Sale_OrderQuantity = Resource.CommonClass.StringEx.ToCurencyNumber(GridInfo.Sale_OrderQuantity);
                 Sale_OrderQuantityOrginal = GridInfo.Sale_OrderQuantity;
                 Sale_CostAmountOrginal = (decimal)GridInfo.Sale_CostAmount;
-                // Unlike the other amounts, this one passes through Int64Ex.ToLetters before
-                // ToCurency, so its text follows a different path from Sale_CostAmountWithParam
-                // below it.
-                Sale_CostAmount = Resource.CommonClass.StringEx.ToCurency(Resource.CommonClass.Int64Ex.ToLetters(GridInfo.Sale_CostAmount));
+                // Like the other amounts in this branch, this one passes through ToString before
+                // ToCurency, following the same path as Sale_CostAmountWithParam below it.
+                Sale_CostAmount = Resource.CommonClass.StringEx.ToCurency(GridInfo.Sale_CostAmount.ToString());
                 Sale_CostAmountWithParamOrginal = GridInfo.Sale_CostAmountWithParam;
                 // Contract and sale amounts in this branch are turned into text with ToString and
                 // then ToCurency, rather than ToCurencyString as in the other branches.
