@@ -24,16 +24,16 @@ namespace SaleUI
             ProductCode = GridInfo.FullProductCode;
             Unit = GridInfo.MeasurementUnitOfProductName;
             SaleOrderQuantityOrginal = GridInfo.SaleOrderQuantity;
-            // The quantities use .Value, so a null quantity throws InvalidOperationException,
-            // while the amounts below use GetValueOrDefault and print as zero.
-            SaleOrderQuantity = Resource.CommonClass.StringEx.ToCurencyNumber(GridInfo.SaleOrderQuantity.Value);
+            // The quantities use GetValueOrDefault, like the amounts below,
+            // so a null value prints as zero.
+            SaleOrderQuantity = Resource.CommonClass.StringEx.ToCurencyNumber(GridInfo.SaleOrderQuantity.GetValueOrDefault());
             SaleCostAmountOrginal = GridInfo.SaleCostAmount;
             SaleCostAmount = Resource.CommonClass.StringEx.ToCurencyString(GridInfo.SaleCostAmount.GetValueOrDefault());
             SaleCostAmountWithParamOrginal = GridInfo.SaleCostAmountWithParam;
             SaleCostAmountWithParam = Resource.CommonClass.StringEx.ToCurencyString(GridInfo.SaleCostAmountWithParam.GetValueOrDefault());
 
             ReturnSaleOrderQuantityOrginal = GridInfo.ReturnSaleOrderQuantity;
-            ReturnSaleOrderQuantity = Resource.CommonClass.StringEx.ToCurencyNumber(GridInfo.ReturnSaleOrderQuantity.Value);
+            ReturnSaleOrderQuantity = Resource.CommonClass.StringEx.ToCurencyNumber(GridInfo.ReturnSaleOrderQuantity.GetValueOrDefault());
             ReturnSaleCostAmountOrginal = GridInfo.ReturnSaleCostAmount;
             ReturnSaleCostAmount = Resource.CommonClass.StringEx.ToCurencyString(GridInfo.ReturnSaleCostAmount.GetValueOrDefault());
             ReturnSaleCostAmountWithParamOrginal = GridInfo.ReturnSaleCostAmountWithParam;
