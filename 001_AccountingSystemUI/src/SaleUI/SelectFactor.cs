@@ -272,12 +272,11 @@ namespace SaleUI
         }
         public override object SelectByCode(string inp)
         {
-            // Matching always converts to tblSaleFactor and compares FactorNumber, whatever
-            // FactorType is set. An exclusion found in ListExecption returns null before
-            // LstForShowing or the database is consulted.
-            if (ListExecption != null && ConvertToSaleFactor(ListExecption).SingleOrDefault(q => q.FactorNumber == inp) != null)
+            // The lists are matched on the number of FactorType's entity. An exclusion found in
+            // ListExecption returns null before LstForShowing or the database is consulted.
+            if (ListExecption != null && ListExecption.SingleOrDefault(q => FactorNumber(q) == inp) != null)
                 return null;
-            if (LstForShowing != null) return ConvertToSaleFactor(LstForShowing).SingleOrDefault(q => q.FactorNumber == inp);
+            if (LstForShowing != null) return LstForShowing.SingleOrDefault(q => FactorNumber(q) == inp);
 
             ParameterExpression selPar = Expression.Parameter(typeof(tblSaleFactor), "q");
             // The predicate q => q.FactorNumber == inp is built as an expression tree and passed
