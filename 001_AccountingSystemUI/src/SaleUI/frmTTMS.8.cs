@@ -66,6 +66,7 @@ namespace SaleUI
                   .Value(p => p.FactorNo, factorNo)
                   .Value(p => p.FactorDate, factorDate)
                   .Value(p => p.MaliatMaksoore, "A")
+                  .Value(p => p.SanadNO, sanadNo)
                   .Value(p => p.SanadDate, sanadDate)
                   .Value(p => p.IsSent, isSent)
                   .Insert();
