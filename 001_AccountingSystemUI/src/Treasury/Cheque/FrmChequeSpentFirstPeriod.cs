@@ -74,7 +74,10 @@ namespace Treasury.Cheque
                 return;
 
             var selectedDatabase = frm.SelectedDatabaseInfos.FirstOrDefault();
+            var switchedBack = false;
             QuasazoDataBaseSwitching.Instance.BeginEdit(selectedDatabase);
+            try
+            {
 
             var operation = ChequeReceived.GetAllArticlesByOperation(BLLCommon.ChequeOperation.GuidSpend);
 
@@ -91,6 +94,7 @@ namespace Treasury.Cheque
             if (baseArticle == null)
             {
                 QuasazoDataBaseSwitching.Instance.EndEdit(false);
+                switchedBack = true;
                 return;
             }
 
@@ -99,6 +103,7 @@ namespace Treasury.Cheque
             var operationArticles = ChequeReceivedOperation.GetAllChequeOperationArticles(baseArticle.ID).ToList();
 
             QuasazoDataBaseSwitching.Instance.EndEdit(false);
+            switchedBack = true;
 
             tblChequeReceivedArticle newArticle;
             // The source year name and the export control date go with the copy. Any non-empty
@@ -118,6 +123,12 @@ namespace Treasury.Cheque
 
             // Reload so the newly copied spent cheque appears in the grid.
             FillGrid();
+            }
+            finally
+            {
+                if (!switchedBack)
+                    QuasazoDataBaseSwitching.Instance.EndEdit(false);
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -163,7 +174,7 @@ namespace Treasury.Cheque
             this.btnSelectOther.BaseColor = Color.FromArgb(3, 66, 108);
             this.btnSelectOther.ButtonColor = Color.FromArgb(3, 66, 108);
             this.btnSelectOther.ButtonStyle2 = ButtonStyle.OKButton;
-            this.btnSelectOther.DialogResult = DialogResult.OK;
+            this.btnSelectOther.DialogResult = DialogResult.None;
             this.btnSelectOther.ForeColor = Color.Black;
             this.btnSelectOther.IsTextLoaded = true;
             this.btnSelectOther.Location = new Point(847, 20);
