@@ -179,7 +179,7 @@ namespace Treasury
                 else
                 {
                     SelectedValue = frm.SelectedItem;
-                    frm.Closed += Frm_Closed;
+                    Frm_Closed(frm, EventArgs.Empty);
                 }
             }
             return 0;
