@@ -200,7 +200,7 @@ namespace Treasury
                 else
                 {
                     SelectedValue = frm.SelectedItem;
-                    frm.Closed += new EventHandler(Frm_Closed);
+                    Frm_Closed(frm, EventArgs.Empty);
                 }
             }
             // The result is always 0, whatever the dialog returned.
