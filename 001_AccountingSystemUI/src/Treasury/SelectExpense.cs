@@ -163,7 +163,7 @@ namespace Treasury
                 else
                 {
                     SelectedValue = dialogForm.SelectedItem;
-                    dialogForm.Closed += (s, args) => this.Frm_Closed(s, args);
+                    this.Frm_Closed(dialogForm, EventArgs.Empty);
                 }
             }
 
