@@ -94,9 +94,9 @@ namespace UsersManagements
         
         private void btnLogoff_Click(object sender, EventArgs e)
         {
-            // A cashier must be selected here, because SelectedValue is unboxed straight to Guid.
+            // With no cashier selected, SelectedValue is null and an operation error is reported.
             // A false result from SubmitLogOff is reported as an operation error.
-            if (BLL.CashierHistory.SubmitLogOff((Guid)cmbUser.SelectedValue))
+            if (cmbUser.SelectedValue is Guid && BLL.CashierHistory.SubmitLogOff((Guid)cmbUser.SelectedValue))
             {
                 // The sign-off is stored as a new record, so the insert success message is shown.
                 AccountingSystemUI.Messages.Show.Successful(AccountingSystemUI.Messages.OperationType.Insert, null, false);
