@@ -332,6 +332,10 @@ namespace WarehouseUI
             this.TotalPrice = GridInfo.TotalPrice;
             this.WareHouseName = GridInfo.WareHouseName;
             this.ID = GridInfo.ID;
+            this.ImpureTotalPrice = GridInfo.TotalPriceOriginal;
+            this.ImpureTotalPriceStr = GridInfo.TotalPrice;
+            this.NetTotalPrice = GridInfo.TotalPriceOriginal;
+            this.NetTotalPriceStr = GridInfo.TotalPrice;
         }
         /// <summary>
         /// Copies a buy-factor row for printing. Supplier, product and article must be non-null,
