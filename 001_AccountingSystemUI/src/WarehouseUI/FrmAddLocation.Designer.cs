@@ -67,7 +67,7 @@ namespace WarehouseUI
             this.btnAddOrEdit.BackColor = Color.Transparent;
             this.btnAddOrEdit.ButtonColor = Color.FromArgb(3, 66, 108);
             this.btnAddOrEdit.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
-            this.btnAddOrEdit.DialogResult = DialogResult.Cancel;
+            this.btnAddOrEdit.DialogResult = DialogResult.None;
             this.btnAddOrEdit.Location = new Point(433, 20);
             this.btnAddOrEdit.Name = "btnAddOrEdit";
             this.btnAddOrEdit.Setting = null;

@@ -87,6 +87,7 @@ namespace WarehouseUI
                         // Expands the parent so the new child is visible.
                         treeView.SelectedNode.ExpandAll();
                     }
+                    this.Close();
 
 
                 }
