@@ -114,9 +114,8 @@ namespace WarehouseUI
 
         }
         /// <summary>
-        /// OnLoad always ends in View mode and calls LoadLast. This happens even when an order was
-        /// passed to the constructor or the start-up setting switched to Insert, so the navigator's
-        /// last-row load runs after both.
+        /// OnLoad shows the order passed to the constructor, or switches to Insert when the
+        /// start-up setting asks for it. Otherwise it ends in View mode and calls LoadLast.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -132,8 +131,11 @@ namespace WarehouseUI
                 btnNew.PerformClick();
 
             }
-            EditMode = EditModel.View;
-            LoadLast();
+            else
+            {
+                EditMode = EditModel.View;
+                LoadLast();
+            }
         }
 
         public tblProductOrderBuy CurrentProductOrderBuy
