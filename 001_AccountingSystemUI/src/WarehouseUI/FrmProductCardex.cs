@@ -1784,7 +1784,7 @@ namespace WarehouseUI
             this.defaultLabel1.Name = "defaultLabel1";
             this.defaultLabel1.Size = new System.Drawing.Size(43, 23);
             this.defaultLabel1.TabIndex = 5;
-            this.defaultLabel1.Text = "تا تاريخ";
+            this.defaultLabel1.Text = "از تاريخ";
             // 
             // cmbProductGroup
             // 
@@ -1808,7 +1808,7 @@ namespace WarehouseUI
             this.defaultLabel2.Name = "defaultLabel2";
             this.defaultLabel2.Size = new System.Drawing.Size(43, 23);
             this.defaultLabel2.TabIndex = 5;
-            this.defaultLabel2.Text = "از تاريخ";
+            this.defaultLabel2.Text = "تا تاريخ";
             // 
             // cmbWareHouse
             // 
