@@ -711,7 +711,7 @@ namespace WarehouseUI
         private void CleanGrid(Guid? inpWareHouse = null)
         {
             gridOrderProductForWarehouse1.ClearItems();
-            this.gridOrderProductForWarehouse1.AddRecordAndRefetch(new GridOrderProductForWarehouseItem { Warehouse = gridOrderProductForWarehouse1.Warehouse });
+            this.gridOrderProductForWarehouse1.AddRecordAndRefetch(new GridOrderProductForWarehouseItem { Warehouse = inpWareHouse.HasValue ? (cmbWareHouse.DataSource as List<tblWareHouse>)?.FirstOrDefault(q => q.ID == inpWareHouse.Value) : gridOrderProductForWarehouse1.Warehouse });
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -940,7 +940,7 @@ namespace WarehouseUI
                       new ReportParameters(FilterName.LblFixDocNumber, fixNumberHandler1.FixNumber),
                       new ReportParameters(FilterName.LblDocCompleteDate, pdtDate.Value.ToShortDateString('/')),
                       new ReportParameters(FilterName.CmbWarehouseTitle, (selectWareHouseTitle1.SelectedItem == null ? "" : selectWareHouseTitle1.SelectedItem.Name)),
-                      new ReportParameters(FilterName.CmbWarehouse, cmbWareHouse.SelectedText),
+                      new ReportParameters(FilterName.CmbWarehouse, cmbWareHouse.Text),
                       new ReportParameters(FilterName.Description, txtDes.Text)
                       );
                 }
