@@ -71,9 +71,9 @@ namespace WarehouseUI
         #region Private Methods
 
         private void gridEX1_SelectionChanged(object sender, EventArgs e) {
-            // With no data row, the previously chosen entity is kept and only the button is
-            // disabled.
+            // With no data row, the chosen entity is cleared and the button is disabled.
             if (gridEX1.CurrentRow == null || gridEX1.CurrentRow.DataRow == null) {
+                SelectedProductOrderBuy = null;
                 btnShowEvidence.Enabled = false;
                 return;
             }
