@@ -178,7 +178,7 @@ namespace WarehouseUI
             long sum = 0;
             foreach (var item in lstResult)
             {
-                sum += item.tbArticle.tblProductOrderArticle.CostEstimate;
+                sum += item.tbArticle.CostEstimate;
                 item.SumOriginal = sum;
             }
         }
