@@ -318,6 +318,8 @@ namespace WarehouseUI
         /// </summary>
         private void LoadIntoGrid()
         {
+            if (defaultBackgroundWorker1.IsBusy)
+                return;
             if (wareHouseCaptionStatus1.statusItem != null)
                 lstCaptions = wareHouseCaptionStatus1.statusItem.Select(q => q.ID).ToList();
 
@@ -352,8 +354,8 @@ namespace WarehouseUI
                     wareHouseCaptionStatus1statusItem = wareHouseCaptionStatus1.statusItem.ToList();
                 }
             }
-            // RunWorkerAsync throws if the worker is still busy, so a second search before the
-            // first finishes will fail.
+            // RunWorkerAsync throws if the worker is still busy, so a search started while the
+            // worker runs is ignored by the check at the top.
             defaultBackgroundWorker1.RunWorkerAsync();
         }
 
@@ -449,9 +451,9 @@ namespace WarehouseUI
         public void Print(int i)
         {
             FrmReportCenter frm = new FrmReportCenter();
-            // Assumes a search has already bound the grid. Rows are wrapped in the report row
-            // type, in grid source order, before printing.
-            var query = (hGrid1.DataSource as List<GridInfoProductOrderHeaderListReport>).Select(T => new GridInfoProductOrderHeaderListReportForReport(T))
+            // Before any search has bound the grid an empty list is printed. Rows are wrapped in
+            // the report row type, in grid source order, before printing.
+            var query = (hGrid1.DataSource as List<GridInfoProductOrderHeaderListReport> ?? new List<GridInfoProductOrderHeaderListReport>()).Select(T => new GridInfoProductOrderHeaderListReportForReport(T))
                 .ToList();
             // The filter texts passed here are printed in the report header, so the printout shows
             // the range it covers.
