@@ -90,6 +90,7 @@ namespace WarehouseUI
             txtTell.Text = productSupplier.Tel;
             selectCoding1.SelectedCode = productSupplier.tblCoding;
             cmbPersonType.SelectedIndex = productSupplier.PersonTypeID - 1;
+            cmbSellerType.SelectedIndex = productSupplier.SupplierTypeID - 5;
             txtEconomicCode.Text = productSupplier.EconomicCode;
             txtZipCode.Text = productSupplier.ZipCode;
             txtMeliCode.Text = productSupplier.MeliCode;
@@ -266,6 +267,7 @@ namespace WarehouseUI
                     else
                     {
                         CommonMethods.ClearForm(this, cmbPersonType);
+                        lstproduct = new List<tblProduct>();
                     }
                 }
             }
