@@ -84,7 +84,7 @@ namespace WarehouseUI
             this.btnSave.BackColor = System.Drawing.Color.Transparent;
             this.btnSave.ButtonColor = System.Drawing.Color.FromArgb(3, 66, 108);
             this.btnSave.ButtonStyle2 = ButtonStyle.InsertButton;
-            this.btnSave.DialogResult = DialogResult.Cancel;
+            this.btnSave.DialogResult = DialogResult.OK;
             this.btnSave.IsTextLoaded = true;
             this.btnSave.Location = new System.Drawing.Point(608, 16);
             this.btnSave.Name = "btnSave";
