@@ -167,7 +167,14 @@ namespace WarehouseUI
 			if (AccountingSystemUI.Messages.Show.Empty(this, ShowError) != MessagesType.HasError)
 			{
 				HGrid grid = hGrid1;
-				grid.DataSource = await FillGridItem();
+				try
+				{
+					grid.DataSource = await FillGridItem();
+				}
+				catch (Exception ex)
+				{
+					AccountingSystemUI.Messages.Show.Error(ex.Message, owner: this);
+				}
 			}
 		}
 
@@ -205,16 +212,22 @@ namespace WarehouseUI
 			// The query runs on a pool thread so the wait form stays responsive;
 			// LoadExistProductList reads control values from that thread, so the controls must not
 			// be rebuilt while it runs.
-			await Task.Factory.StartNew(new Action(LoadExistProductList));
 			try
 			{
-				if (splashScreenManager1.IsSplashFormVisible)
-				{
-					splashScreenManager1.CloseWaitForm();
-				}
+				await Task.Factory.StartNew(new Action(LoadExistProductList));
 			}
-			catch (Exception)
+			finally
 			{
+				try
+				{
+					if (splashScreenManager1.IsSplashFormVisible)
+					{
+						splashScreenManager1.CloseWaitForm();
+					}
+				}
+				catch (Exception)
+				{
+				}
 			}
 			// Returns the shared field rather than a local result, so a second search finishing
 			// later overwrites what an earlier one bound; the grid always shows the list held at
