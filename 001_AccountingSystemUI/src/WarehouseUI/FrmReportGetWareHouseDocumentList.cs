@@ -389,6 +389,11 @@ namespace WarehouseUI
             // Binding happens here, on the UI thread, and never in DoWork, because the grid may
             // only be touched from the thread that created it. The field is filled by FillGridItem
             // before this handler runs.
+            if (e.Error != null)
+            {
+                AccountingSystemUI.Messages.Show.Error(e.Error.Message, "اخطار");
+                return;
+            }
             hGrid1.DataSource = lstForTotalRow;
         }
 
