@@ -104,9 +104,18 @@ namespace WarehouseUI
 
             }
 
-            // A failure inside FillGridItem is not caught here, so the wait form stays open until
-            // the form closes.
-            hGrid1.DataSource = await FillGridItem();
+            // A failure inside FillGridItem is reported here, except in an online filter's search (its
+            // type may not be chosen yet), and the wait form is then closed below.
+            bool showError = ShowError;
+            try
+            {
+                hGrid1.DataSource = await FillGridItem();
+            }
+            catch (Exception ex)
+            {
+                if (showError)
+                    MessageBox.Show(this, ex.Message);
+            }
 
             try
             {
@@ -246,12 +255,21 @@ namespace WarehouseUI
             }
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        private async void btnPrint_Click(object sender, EventArgs e)
         {
-            // Search runs first so the report reflects the current filters. Because the click
-            // handler is async, Print can run before the new data arrives and then prints the
-            // previous lstForTotalRow.
-            btnSearch.PerformClick();
+            // Search runs first so the report reflects the current filters. The search is awaited
+            // so that Print only runs after the new data arrives.
+            if (Messages.Show.Empty(this, ShowError) == Messages.MessagesType.HasError)
+                return;
+            try
+            {
+                hGrid1.DataSource = await FillGridItem();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message);
+                return;
+            }
             Print(0);
         }
 
