@@ -168,6 +168,10 @@ namespace WarehouseUI
             {
                 return;
             }
+            if (defaultBackgroundWorker1.IsBusy)
+            {
+                return;
+            }
             SetVAluesForThreading();
             // BackgroundWorker throws InvalidOperationException if RunWorkerAsync is called while
             // a previous run is still busy.
@@ -475,6 +479,13 @@ namespace WarehouseUI
         /// </summary>
         void defaultBackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                lstForTotalRow = null;
+                hGrid1.DataSource = null;
+                MessageBox.Show(this, e.Error.Message, Text);
+                return;
+            }
             hGrid1.DataSource = lstForTotalRow;
         }
         #endregion
