@@ -26,7 +26,7 @@ namespace WarehouseUI
         public static readonly Icon icon = Resource.Properties.Resources.ic_report_buy;
 
         public static List<tblProduct> ProductGroups = null;
-        public static Guid ProductGroupId = Guid.Empty;
+        public Guid ProductGroupId = Guid.Empty;
 
         List<ProductValueReceiptByProductSupplier> LstResult = new List<ProductValueReceiptByProductSupplier>();
         #endregion
@@ -91,9 +91,8 @@ namespace WarehouseUI
             // SingleOrDefault throws if more than one level has number 0. If none has it, level is
             // null and level.ID fails.
             var level = BLL.ProductLevel.SingleOrDefault(x => x.LevelNumber == 0);
-            // ProductGroups and ProductGroupId are static, so they are shared by every open
-            // instance of this form. Opening a second copy refills the list and resets the group
-            // seen by the first.
+            // ProductGroups is static, so it is shared by every open instance of this form.
+            // Opening a second copy refills the list; each form keeps its own ProductGroupId.
             ProductGroups = ProductService.GetProductGroups(level.ID);
             // The "all groups" entry uses Guid.Empty, which is also the value ProductGroupId holds
             // when nothing is selected. Both therefore mean no group filter.
@@ -278,6 +277,7 @@ namespace WarehouseUI
             // Print uses whatever list the grid is currently bound to, not LstResult. Before any
             // search the data source is unset, so Query is null.
             List<ProductValueReceiptByProductSupplier> Query = hGrid1.DataSource as List<ProductValueReceiptByProductSupplier>;
+            if (Query == null) return;
             List<ProductValueReceiptByProductSupplierForPrint> PrintableList = Query.Select(T => new ProductValueReceiptByProductSupplierForPrint(T)).ToList();
             // Only index 0 shows a report; any other index builds the printable list and then does
             // nothing.
