@@ -291,6 +291,10 @@ namespace WarehouseUI
             // Only a normal print does anything; reprint values fall through.
             if (i == (int)RePrint.Not)
             {
+                if (Messages.Show.Empty(this, ShowError) == MessagesType.HasError)
+                {
+                    return;
+                }
                 // The data is queried again here, so printing also refreshes the cache.
                 var ReportItem = FillGridItem().Select(T => new PyamentReceiveLoanForPrint(T)).ToList();
                 // Filter values go to the report header. The person and product texts are blank
