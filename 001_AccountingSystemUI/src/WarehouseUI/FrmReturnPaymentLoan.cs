@@ -459,9 +459,9 @@ namespace WarehouseUI
         {
             if (chbCoding.Checked)
             {
-                // If the empty-field check produces no message, validation passes straight away
+                // If the empty-field check produces a message, validation fails straight away
                 // and the account type is not checked.
-                if (Messages.Show.Empty(this, true) == MessagesType.NoMessages) return true;
+                if (Messages.Show.Empty(this, true) != MessagesType.NoMessages) return false;
                 // Only a person-type account is accepted on save, even though the selector also
                 // offers the other account type.
                 if (selectCoding.SelectedCode.FixedAccountTypeID != CodingFixAccountType.GuidCurrentPeople)
@@ -627,6 +627,7 @@ namespace WarehouseUI
                         // after the delete.
                         flagLoadLastByDelete = true;
                         LoadLast();
+                        flagLoadLastByDelete = false;
 
                     }
                 }
@@ -641,9 +642,10 @@ namespace WarehouseUI
 
         private void txtFixIndex_Leave(object sender, EventArgs e)
         {
-            // A number typed into the receipt box loads the matching record of the current
-            // financial year. When nothing matches, the form keeps what it shows, because the
-            // delete flag is not set.
+            // In view mode, a number typed into the receipt box loads the matching record of the
+            // current financial year. When nothing matches, the form keeps what it shows, because
+            // the delete flag is not set.
+            if (EditMode != EditModel.OnNothing) return;
             LoadIntoControls(ProductReturnFromPaymentLoan.SingleOrDefault(d => d.ProductReturnFromPaymentLoanNumber == this.txtFixIndex.Text, CommonMethods.CurrentFinancialYear));
         }
 
@@ -898,6 +900,7 @@ namespace WarehouseUI
             }
             else
             {
+                if (CurrentProductPaymentLoan == null) return;
                 bool flagUpdateDoc = false;
                 List<object> objs = new List<object>();
                 objs.Add(CurrentProductPaymentLoan);
