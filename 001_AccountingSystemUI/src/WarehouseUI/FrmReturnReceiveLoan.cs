@@ -560,7 +560,7 @@ namespace WarehouseUI
             // When chbCoding is unchecked, the borrower is optional and this check always passes.
             if (chbCoding.Checked)
             {
-                if (Messages.Show.Empty(this) == MessagesType.NoMessages) return true;
+                if (Messages.Show.Empty(this) != MessagesType.NoMessages) return false;
                 // A checked borrower must be of the current-people account type. Security
                 // accounts, which the selector also lists, are refused here.
                 if (selectCoding.SelectedCode.FixedAccountTypeID != BLL.BLLCommon.CodingFixAccountType.GuidCurrentPeople)
