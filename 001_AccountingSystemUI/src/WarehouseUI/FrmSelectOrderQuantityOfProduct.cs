@@ -436,7 +436,7 @@ namespace WarehouseUI
             this.btnPrint.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.btnPrint.ButtonStyle2 = AccountingSystemUI.ButtonStyle.PrintButton;
             this.btnPrint.CornerRadius = 0;
-            this.btnPrint.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnPrint.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnPrint.GlowColor = System.Drawing.Color.Empty;
             this.btnPrint.HighlightColor = System.Drawing.Color.Empty;
             this.btnPrint.InheriteColorFromForm = false;
