@@ -324,8 +324,8 @@ namespace WarehouseUI
         {
             // Up is disabled on the first row and Down on the last, matching the null-neighbour
             // checks in the move handlers.
-            btnUp.Enabled = GridEx.CurrentRow.RowIndex != 0;
-            btnDown.Enabled = GridEx.CurrentRow.RowIndex != GridEx.RowCount - 1;
+            btnUp.Enabled = GridEx.CurrentRow != null && GridEx.CurrentRow.RowIndex != 0;
+            btnDown.Enabled = GridEx.CurrentRow != null && GridEx.CurrentRow.RowIndex != GridEx.RowCount - 1;
         }
 
         private void btnConvertionsList_Click(object sender, EventArgs e)
