@@ -266,7 +266,8 @@ namespace WarehouseUI
         /// </summary>
         private void LoadIntoControl(tblProductValueReceipt inp)
         {
-            CurrentValueReceipt = inp;
+            if (inp != null || flagLoadLastByDelete)
+                CurrentValueReceipt = inp;
             if (inp == null)
             {
                 if (flagLoadLastByDelete)
@@ -879,10 +880,11 @@ namespace WarehouseUI
             gridReceipt1.DataSource.Remove(gridReceipt1.DataSource.LastOrDefault());
             gridReceipt1.AddRangeRecordAndRefetch(items);
             // flagSelectByBtn is set before unchecking the warehouse box, so
-            // chbWareHouse_CheckedChanged returns early and keeps the rows just loaded. Nothing in
-            // this form clears the flag again, so later warehouse box changes are ignored too.
+            // chbWareHouse_CheckedChanged returns early and keeps the rows just loaded. The flag
+            // is lowered right after, so later warehouse box changes are handled again.
             flagSelectByBtn = true;
             chbWareHouse.Checked = false;
+            flagSelectByBtn = false;
             gridReceipt1.Focus();
         }
 
