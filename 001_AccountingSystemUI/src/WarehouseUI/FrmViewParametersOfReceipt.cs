@@ -944,7 +944,7 @@ namespace WarehouseUI
             this.clmName.AppearanceCell.Options.UseTextOptions = true;
             this.clmName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmName.Caption = "نام";
-            this.clmName.FieldName = "Name";
+            this.clmName.FieldName = "tb.Name";
             this.clmName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmName.Name = "clmName";
             this.clmName.Visible = true;
@@ -973,7 +973,7 @@ namespace WarehouseUI
             this.clmParametersTypeName.AppearanceCell.Options.UseTextOptions = true;
             this.clmParametersTypeName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmParametersTypeName.Caption = "نوع میزان";
-            this.clmParametersTypeName.FieldName = "tblParametersType.Name";
+            this.clmParametersTypeName.FieldName = "tb.tblParametersType.Name";
             this.clmParametersTypeName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmParametersTypeName.Name = "clmParametersTypeName";
             this.clmParametersTypeName.Visible = true;
@@ -984,7 +984,7 @@ namespace WarehouseUI
             this.clmParametersActionName.AppearanceCell.Options.UseTextOptions = true;
             this.clmParametersActionName.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmParametersActionName.Caption = "حالت عملیات";
-            this.clmParametersActionName.FieldName = "tblParametersAction.Name";
+            this.clmParametersActionName.FieldName = "tb.tblParametersAction.Name";
             this.clmParametersActionName.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmParametersActionName.Name = "clmParametersActionName";
             this.clmParametersActionName.Visible = true;
@@ -1006,7 +1006,7 @@ namespace WarehouseUI
             this.clmPriority.AppearanceCell.Options.UseTextOptions = true;
             this.clmPriority.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmPriority.Caption = "اولویت اعمال";
-            this.clmPriority.FieldName = "Priority";
+            this.clmPriority.FieldName = "tb.Priority";
             this.clmPriority.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmPriority.Name = "clmPriority";
             this.clmPriority.Visible = true;
@@ -1029,7 +1029,7 @@ namespace WarehouseUI
             this.clmDescription.AppearanceCell.Options.UseTextOptions = true;
             this.clmDescription.AppearanceCell.TextOptions.Trimming = DevExpress.Utils.Trimming.EllipsisPath;
             this.clmDescription.Caption = "توضیحات";
-            this.clmDescription.FieldName = "Description";
+            this.clmDescription.FieldName = "tb.Description";
             this.clmDescription.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
             this.clmDescription.Name = "clmDescription";
             this.clmDescription.Visible = true;
