@@ -273,12 +273,17 @@ namespace WarehouseUI
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // Binds the grid and closes the wait form that btnSearch_Click opened. The wait form
+            // Binds the grid when the search succeeded, otherwise shows the error, and closes the
+            // wait form that btnSearch_Click opened. The wait form
             // is only closed if it is visible, so a second completion does no harm.
-            hGrid1.DataSource = result;
+            if (e.Error == null)
+                hGrid1.DataSource = result;
 
             if (splashScreenManager1.IsSplashFormVisible)
                 splashScreenManager1.CloseWaitForm();
+
+            if (e.Error != null)
+                MessageBox.Show(this, e.Error.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }
