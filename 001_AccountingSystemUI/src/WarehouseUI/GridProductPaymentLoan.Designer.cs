@@ -587,7 +587,8 @@ namespace WarehouseUI
                         var fullProductPanel = CommonMethods.NormalizeCoding(productCode.Text);
                         if (fullProductPanel != "")
                         {
-                            var productfind = lstF.SingleOrDefault(q => q.tblProduct.FullProductCode == fullProductPanel && q.tblProduct.IsChild);
+                            var matches = lstF.Where(q => q.tblProduct.FullProductCode == fullProductPanel && q.tblProduct.IsChild).Take(2).ToList();
+                            var productfind = matches.Count == 1 ? matches[0] : null;
                             if (productfind != null)
                             {
                                 gridEX1.CurrentRow.BeginEdit();
@@ -617,7 +618,8 @@ namespace WarehouseUI
                         var fullProductPanel = CommonMethods.NormalizeCoding(productCode.Text);
                         if (fullProductPanel != "")
                         {
-                            var productfind = lstF.SingleOrDefault(q => q.tblProduct.FullProductCode == fullProductPanel && q.tblProduct.IsChild);
+                            var matches = lstF.Where(q => q.tblProduct.FullProductCode == fullProductPanel && q.tblProduct.IsChild).Take(2).ToList();
+                            var productfind = matches.Count == 1 ? matches[0] : null;
                             if (productfind != null)
                             {
                                 gridEX1.CurrentRow.BeginEdit();
