@@ -427,6 +427,7 @@ namespace WarehouseUI
                 ID = item.ID,
                 ProductPaymentLoanArticleID = item.productPaymentLoanArticle.ID,
                 tblProductPaymentLoanArticle = item.productPaymentLoanArticle,
+                tblProduct = item.Product,
                 OrderQuantity = item.OrderQuantity,
                 MeasurementUnitOfProductID = item.MeasurementUnitOfProduct.ID,
                 tblMeasurementUnitOfProduct = item.MeasurementUnitOfProduct,
@@ -483,6 +484,7 @@ namespace WarehouseUI
                 CodingForAccountID = item.CodingGirande == null ? null : (Guid?)item.CodingGirande.ID,
 
                 tblProductReceivedLoanArticle = item.productReceivedLoanArticle,
+                tblProduct = item.Product,
 
                 OrderQuantity = item.OrderQuantity,
 
