@@ -302,7 +302,7 @@ namespace WarehouseUI
             RefetchData();
         }
         /// <summary>
-        /// While ClearItems runs, this flag stops RefetchData from running. Without it, RefetchData
+        /// While ClearItems runs, this flag stops RefetchData from adding a blank row. Without it, RefetchData
         /// would see the empty list and immediately add a blank row.
         /// </summary>
         private bool raisedFromClearItem;
@@ -313,11 +313,10 @@ namespace WarehouseUI
         /// </summary>
         private void RefetchData()
         {
-            if (raisedFromClearItem) return;
             try
             {
                 gridEX1.Refetch();
-                if (DataSource.Count == 0)
+                if (DataSource.Count == 0 && !raisedFromClearItem)
                 {
                     AddNewRow();
                 }
