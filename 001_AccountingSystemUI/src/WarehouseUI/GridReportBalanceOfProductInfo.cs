@@ -9,6 +9,7 @@ namespace WarehouseUI {
         /// that starts from it.
         /// </summary>
         public GridReportBalanceOfProductInfo(BLL.LINQ.spReport_SelectBalanceOfProduct4ColumnResult BalanceOfProductInput) {
+            this.CostAmountBedOriginal = (long)BalanceOfProductInput.CostAmountBed.GetValueOrDefault();
             this.CostAmountBesOriginal = BalanceOfProductInput.CostAmountBes.GetValueOrDefault();
             this.CostAmountWithParametersBedOriginal = BalanceOfProductInput.CostAmountWithParametersBed.GetValueOrDefault();
             this.CostAmountWithParametersBesOriginal = BalanceOfProductInput.CostAmountWithParametersBes.GetValueOrDefault();
