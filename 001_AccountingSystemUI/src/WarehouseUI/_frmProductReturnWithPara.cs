@@ -416,7 +416,7 @@ namespace WarehouseUI
                 }
                 catch
                 {
-
+                    weAreInLoadDataIntoControl = false;
                 }
             }
         }
@@ -1034,10 +1034,10 @@ namespace WarehouseUI
         }
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (IsLocked())
+            if (CurrentProductValueReturn == null)
                 return;
 
-            if (CurrentProductValueReturn == null)
+            if (IsLocked())
                 return;
 
             if (Messages.Show.DeleteQuestion("Ê«ﬁ⁄« Õ–› £°Ì·Ì  ¬Ì« „« „ÿ„∆‰ Â” Ìœø") == Messages.MessagesType.Yes)
@@ -1120,7 +1120,7 @@ namespace WarehouseUI
                 // If the record already has a voucher, that id is reused and the preview runs as
                 // an edit of it.
                 DocumentID = DocumentInformation.DocumentID;
-                if (DocumentID != null)
+                if (DocumentInformation.DocumentID != null)
                 {
                     isEdit = true;
                 }
