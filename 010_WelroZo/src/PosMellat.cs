@@ -97,7 +97,7 @@ namespace WelroZo
                     messageToSend += @""" , ""pcId"": """ + PcID;
                 messageToSend += @""" }";
 
-                Byte[] sendData = Encoding.ASCII.GetBytes(messageToSend);
+                Byte[] sendData = Encoding.UTF8.GetBytes(messageToSend);
 
                 // Send the message to the connected TcpServer. 
                 stream.Write(sendData, 0, sendData.Length);
