@@ -67,7 +67,7 @@ namespace CashierSystemUI.Controls
         /// </summary>
         private void btn1_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.None;
+            DialogResult = DialogResult.Yes;
             DontShowAgain = chbShowAgain.Checked;
             Close();
         }
