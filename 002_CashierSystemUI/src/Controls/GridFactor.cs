@@ -1181,7 +1181,7 @@ namespace CashierSystemUI.Controls
                                 else
                                 {
                                     parameterValue = currentParameterPercent;
-                                    parameterPercent = parameterValue / currentRowLevelPrice * 100;
+                                    parameterPercent = currentRowLevelPrice == 0 ? 0 : parameterValue / currentRowLevelPrice * 100;
                                 }
 
                                 row.Parameter1 = parameterPercent;
@@ -1236,7 +1236,7 @@ namespace CashierSystemUI.Controls
                                 else
                                 {
                                     parameterValue = currentParameterPercent;
-                                    parameterPercent = parameterValue / currentRowLevelPrice * 100;
+                                    parameterPercent = currentRowLevelPrice == 0 ? 0 : parameterValue / currentRowLevelPrice * 100;
                                 }
 
                                 row.Parameter2 = parameterPercent;
@@ -1286,7 +1286,7 @@ namespace CashierSystemUI.Controls
                                 else
                                 {
                                     parameterValue = currentParameterPercent;
-                                    parameterPercent = parameterValue / currentRowLevelPrice * 100;
+                                    parameterPercent = currentRowLevelPrice == 0 ? 0 : parameterValue / currentRowLevelPrice * 100;
                                 }
 
                                 row.Parameter3 = parameterPercent;
