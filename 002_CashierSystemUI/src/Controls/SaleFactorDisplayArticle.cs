@@ -83,10 +83,10 @@ namespace CashierSystemUI.Controls
             {
                 // The override stays in this wrapper and is never written to the entity; with no
                 // product loaded, the setter does nothing.
-                if (TblSaleFactorArticle.tblProduct != null && TblSaleFactorArticle.tblProduct.BarCode != value)
+                if (TblSaleFactorArticle.tblProduct != null && ProductBarcode != value)
                 {
                     var prevValue = _productBarcode;
-                    _productBarcode = value;
+                    _productBarcode = TblSaleFactorArticle.tblProduct.BarCode != value ? value : null;
                     OnPropertyChanged(value, prevValue);
                 }
             }
@@ -101,10 +101,10 @@ namespace CashierSystemUI.Controls
             }
             set
             {
-                if (TblSaleFactorArticle.tblProduct != null && TblSaleFactorArticle.tblProduct.FullProductCode != value)
+                if (TblSaleFactorArticle.tblProduct != null && ProductCode != value)
                 {
                     var prevValue = _productCode;
-                    _productCode = value;
+                    _productCode = TblSaleFactorArticle.tblProduct.FullProductCode != value ? value : null;
                     OnPropertyChanged(value, prevValue);
                 }
             }
@@ -123,11 +123,12 @@ namespace CashierSystemUI.Controls
             }
             set
             {
-                if (TblSaleFactorArticle.tblProduct != null && TblSaleFactorArticle.tblProduct.Name != value)
+                var name = !string.IsNullOrEmpty(Tags) && value != null && value.EndsWith(Tags, StringComparison.Ordinal) ? value.Substring(0, value.Length - Tags.Length) : value;
+                if (TblSaleFactorArticle.tblProduct != null && TblSaleFactorArticle.tblProduct.Name != name)
                 {
                     var prevValue = _productName;
-                    _productName = value;
-                    OnPropertyChanged(value, prevValue);
+                    _productName = name;
+                    OnPropertyChanged(name, prevValue);
                 }
             }
         }
