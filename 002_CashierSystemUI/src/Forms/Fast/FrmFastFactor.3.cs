@@ -211,9 +211,9 @@ namespace CashierSystemUI.Forms.Fast
                        MessageBoxButtons.YesNo) != DialogResult.Yes)
                     return;
             }
-            // After either confirmation the flag ends up true, and the factor is saved as
+            // After either confirmation the flag is toggled, and the factor is saved as
             // temporary.
-            _currentFactor.UseFloatingParameter = true;
+            _currentFactor.UseFloatingParameter = !_currentFactor.UseFloatingParameter;
             UpdateParameterInfoGrid();
             await SaveAsTemp();
         }
