@@ -173,7 +173,7 @@ namespace CashierSystemUI.Forms.Fast
 
             CurrentRowItem.MeasurementUnitOfProductID = measurementId;
             var priceResult =
-                await FindPrice(product, CurrentState.CurrentDate, subscriberTouchUC.ProductBuyerId, product.MeasurementUnitOfProductID);
+                await FindPrice(product, CurrentState.CurrentDate, subscriberTouchUC.ProductBuyerId, measurementId);
             // A missing price leaves the award row at zero.
             CurrentRowItem.UnitPrice = priceResult?.Price ?? 0;
             CurrentRowItem.CustomerPrice = priceResult?.ConsumerPrice ?? 0;
