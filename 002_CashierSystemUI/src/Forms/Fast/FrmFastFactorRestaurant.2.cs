@@ -225,6 +225,11 @@ public partial class FrmFastFactorRestaurant : HForm
         double result = row.OrderQuantity * row.UnitPrice;
 
         double toCalculate = 0;
+        row.ParameterA = 0;
+        row.ParameterB = 0;
+        row.ParameterC = 0;
+        row.ParameterD = 0;
+        row.ParameterE = 0;
         // Row parameters use the same frozen-base-per-level rule as invoice parameters, over
         // priorities 1 to 5. Example: 2 × 500 = 1000, A at -10% priority 1 gives -100, so the row
         // total is 900.
