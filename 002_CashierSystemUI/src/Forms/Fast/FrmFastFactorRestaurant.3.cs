@@ -392,19 +392,22 @@ namespace CashierSystemUI.Forms.Fast
                     CurrentRowItem.BuyMax = product.BuyMax;
 
 
-                    // The line receives a fresh ID before the lookup. A record is therefore added
-                    // whenever none with that ID is in the context yet.
-                    var t = GetNewId();
-                    CurrentRowItem.ID = t;
-
+                    // The line keeps its ID for the lookup. A record is added, under a fresh ID,
+                    // only when none with that ID is in the context yet; otherwise the stored
+                    // record takes the line's new values.
                     var record =
                         _context.tblArticleRecord.FirstOrDefault(pr =>
                             pr.ID == CurrentRowItem.ID);
                     if (record == null)
                     {
+                        var t = GetNewId();
+                        CurrentRowItem.ID = t;
+
                         record = EntitiesHelper.ConvertClass(CurrentRowItem);
                         _context.tblArticleRecord.Add(record);
                     }
+                    else
+                        _context.Entry(record).CurrentValues.SetValues(EntitiesHelper.ConvertClass(CurrentRowItem));
 
                     ShowAndSave();
                     gridView_Factor.RefreshRow(CurrentRowItem);
@@ -883,7 +886,7 @@ namespace CashierSystemUI.Forms.Fast
             {
                 // OK returns the dialog's SettlementInfo, or an empty one when its Tag holds none.
                 // Null means no settlement was confirmed.
-                if (frmFastFactorRestaurant.DialogResult == DialogResult.OK)
+                if (frmFastFactorRestaurant.ShowDialog() == DialogResult.OK)
                 {
                     return (frmFastFactorRestaurant.Tag as SettlementInfo) ?? new SettlementInfo();
                 }
