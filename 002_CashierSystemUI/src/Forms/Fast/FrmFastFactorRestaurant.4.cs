@@ -83,8 +83,8 @@ namespace CashierSystemUI.Forms.Fast
             grid_OpenFactors.DataSource = AppVars.CartFactors;
 
             // The next Index is computed off the UI thread. Cart creation is marshalled back with
-            // Invoke, and Load waits for the task to finish.
-            new AsyncHelper().RunAsync(o =>
+            // Invoke, and Load awaits the task without blocking the UI thread.
+            await new AsyncHelper().RunAsync(o =>
             {
                 long index = DBUtility.MaxValue<Factor, long?>(c => c.Index) + 1;
                 DateTime nowDateTime = DateTime.Now;
@@ -117,12 +117,15 @@ namespace CashierSystemUI.Forms.Fast
                 // The screen refuses to open for a user without an Id and closes itself.
                 if (BaseServiceUtilities.CurrentUserId == Guid.Empty)
                 {
-                    MessageBox.Show(@"باز کردن فروشگاه 'بدون نام کاربری' غیر ممکن می باشد، لطفا فروشگاه را پس از ثبت نام و تنظیمات اولیه باز نمایید.", @"خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    this.Close();
+                    Invoke(new Action(() =>
+                    {
+                        MessageBox.Show(@"باز کردن فروشگاه 'بدون نام کاربری' غیر ممکن می باشد، لطفا فروشگاه را پس از ثبت نام و تنظیمات اولیه باز نمایید.", @"خطا", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.Close();
+                    }));
                     return;
                 }
 
-            }).Wait();
+            });
 
             // When external accounting is configured, a new buyer-store document is cloned from
             // the configured one. Errors are logged and loading continues.
@@ -452,7 +455,6 @@ namespace CashierSystemUI.Forms.Fast
                 long factorItemCount = AppVars.ActiveCart.FactorItems.Count;
                 if (factorItemCount > 0)
                 {
-                    var cartIndex = AppVars.ActiveCart.Index;
                     if (AppVars.ActiveCart is FiscalFactor)
                     {
                         var parentTempFactor = DBUtility.FindFactor<FiscalFactor>(s => s.IsDefaultFactorSetting);
@@ -465,7 +467,8 @@ namespace CashierSystemUI.Forms.Fast
                         if (parentTempFactor != null)
                             parentTempFactor.NeedToPay = 0;
                     }
-                    AppVars.CartFactors.Add(AppVars.ActiveCart);
+                    if (!AppVars.CartFactors.Contains(AppVars.ActiveCart))
+                        AppVars.CartFactors.Add(AppVars.ActiveCart);
                     RepFactors repHibernate = new RepFactors();
                     if (AppVars.ActiveCart.Id != Guid.Empty)
                     {
@@ -477,10 +480,10 @@ namespace CashierSystemUI.Forms.Fast
                         repHibernate.Insert(AppVars.ActiveCart);
                         AppVars.ActiveCart = repHibernate.GetTableById(clickedCart.Id, false, false);
                     }
-                    // Carts sit at position Index - 1 in CartFactors, so a cart with Index 3 is
-                    // written to slot 2. A list shorter than that throws
-                    // ArgumentOutOfRangeException.
-                    AppVars.CartFactors[(int)(cartIndex - 1)] = AppVars.ActiveCart;
+                    // The reloaded cart takes the clicked cart's own slot in CartFactors.
+                    int clickedPosition = AppVars.CartFactors.IndexOf(clickedCart);
+                    if (clickedPosition >= 0)
+                        AppVars.CartFactors[clickedPosition] = AppVars.ActiveCart;
                 }
                 else
                 {
@@ -599,16 +602,17 @@ namespace CashierSystemUI.Forms.Fast
             AppVars.CartFactors = AppVars.CartFactors.OrderBy(c => c.Id == Guid.Empty).ThenBy(c => c.Index).ToList();
             // The reused factor is emptied and re-tagged as this table's temporary order, then
             // saved.
-            factor.FactorItems.Clear();
-            factor.Name = (restaurantTable != null ? restaurantTable.TablesName + "-" + restaurantTable.SaloonName : "");
-            factor.SubscriberFullName = "بدون نام";
-            factor.IsTemporarily = true;
-            factor.EditDateTime = DateTime.Now;
-            factor.TableId = restaurantTable.RestaurantTableId;
-            factor.TableTitle = restaurantTable.TablesName + "-" + restaurantTable.SaloonName;
-            repFactors.Update(factor);
-            // The active cart is written back to its Index - 1 slot in the re-sorted list.
-            AppVars.CartFactors[(int)AppVars.ActiveCart.Index - 1] = AppVars.ActiveCart;
+            if (factor != null)
+            {
+                factor.FactorItems.Clear();
+                factor.Name = (restaurantTable != null ? restaurantTable.TablesName + "-" + restaurantTable.SaloonName : "");
+                factor.SubscriberFullName = "بدون نام";
+                factor.IsTemporarily = true;
+                factor.EditDateTime = DateTime.Now;
+                factor.TableId = restaurantTable.RestaurantTableId;
+                factor.TableTitle = restaurantTable.TablesName + "-" + restaurantTable.SaloonName;
+                repFactors.Update(factor);
+            }
             Text = AppVars.ActiveCart.Name + " " + AppConstants.AppName;
             gridView_OpenFactors.FocusedRowHandle = AppVars.CartFactors.IndexOf(AppVars.ActiveCart);
             // The grid is unbound here and rebound after this handler returns. CartFactors is now
@@ -861,10 +865,10 @@ namespace CashierSystemUI.Forms.Fast
             {
                 if (AppVars.ActiveCart.FactorType == (byte)FactorTypeEnum.RetalisDryFactor)
                 {
-                    // The table number is read back from the label. "میز:  12" loses "میز: " and
-                    // becomes " 12", which int.Parse accepts as 12 because leading white space is
-                    // allowed.
-                    RestaurantTable restaurantTable = DBUtility.PersistentLoad<RestaurantTable>(s => s.TablesIndex == int.Parse(lblFactorTable.Text.Replace("میز: ", "")));
+                    // The table is looked up by the active cart's table id; the label only shows
+                    // the table by name.
+                    Guid? activeTableId = AppVars.ActiveCart.TableId;
+                    RestaurantTable restaurantTable = DBUtility.PersistentLoad<RestaurantTable>(s => s.RestaurantTableId == activeTableId);
                     if (restaurantTable != null)
                         restaurantTable.RestaurantTableInUse = 3;
                     FactorType = FactorTypeEnum.RetalisDryFactor;
@@ -911,7 +915,8 @@ namespace CashierSystemUI.Forms.Fast
             {
                 if (AppVars.ActiveCart.FactorType == (byte)FactorTypeEnum.RetalisDryFactor)
                 {
-                    RestaurantTable restaurantTable = DBUtility.PersistentLoad<RestaurantTable>(s => s.TablesIndex == int.Parse(lblFactorTable.Text.Replace("میز: ", "")));
+                    Guid? activeTableId = AppVars.ActiveCart.TableId;
+                    RestaurantTable restaurantTable = DBUtility.PersistentLoad<RestaurantTable>(s => s.RestaurantTableId == activeTableId);
                     if (restaurantTable != null)
                         restaurantTable.RestaurantTableInUse = 3;
                     FactorType = FactorTypeEnum.RetalisDryFactor;
@@ -986,9 +991,13 @@ namespace CashierSystemUI.Forms.Fast
                 string numberText =
                 (((int)numberButton_Value) + numberButton);
 
-                // Convert.ToInt32 throws for text that is not a whole number or that exceeds
-                // Int32.MaxValue (2147483647). Ten digits starting with 3 is one such case.
-                numberButton_Value = Convert.ToInt32(numberText);
+                // Text that is not a whole number, or that exceeds Int32.MaxValue (2147483647),
+                // is ignored and the value stays as it was.
+                if (!int.TryParse(numberText, out int parsedValue))
+                {
+                    return;
+                }
+                numberButton_Value = parsedValue;
 
                 if (numberButton_Value < 0)
                 {
@@ -1872,7 +1881,7 @@ namespace CashierSystemUI.Forms.Fast
         private void btnFirstRow_Click(object sender, EventArgs e)
         {
             gridView_OpenFactors.FocusedRowHandle = 0;
-            if (gridView_OpenFactors.FocusedRowHandle != -1)
+            if (gridView_OpenFactors.GetFocusedRow() != null)
             {
                 txtOpenFactors.Text = ((Factor)gridView_OpenFactors.GetFocusedRow()).Index + " - " +
                                          ((Factor)gridView_OpenFactors.GetFocusedRow()).SubscriberFullName;
