@@ -37,8 +37,8 @@ public partial class FrmClearing : HForm
                 txtRemainedPrice.Text = TotalPrice.ToString();
                 SaleFactor.tblSaleFactor_Rel_PointOfSales = SaleFactor.tblSaleFactor_Rel_PointOfSales ?? new List<tblSaleFactor_Rel_PointOfSale>();
                 var prices1 = new Dictionary<Guid, tblSaleFactor_Rel_PointOfSale>();
-                // In AddNew, Prices is replaced by only the terminals that already have a saved
-                // row; Edit keeps every terminal and overwrites the matching ones.
+                // In AddNew, as in Edit, every terminal is kept and the ones that already have a
+                // saved row are overwritten.
                 if (SaleFactor.tblSaleFactor_Rel_PointOfSales.Any())
                 {
                     foreach (var pointOfSale in Prices)
@@ -48,7 +48,8 @@ public partial class FrmClearing : HForm
                             ( x => x.PointOfSaleID == pointOfSale.Key );
                         if ( p != null ) { prices1.Add ( pointOfSale.Key, p ); }
                     }
-                    Prices = prices1;
+                    foreach ( var KvPair in prices1 )
+                        Prices[KvPair.Key] = KvPair.Value;
                 }
 
                 // Cash is keyed by Guid.Empty and is written after any filtering, so it is always
@@ -177,9 +178,11 @@ public partial class FrmClearing : HForm
 
     async void WhenSamanPOSReaded(object sender, SamanPos.ResponceEventArgs args)
     {
-        // This static flag disables the cross-thread check for every control in the process, so
-        // the grid refresh below does not throw if the event is raised on another thread.
-        System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+        if (InvokeRequired)
+        {
+            BeginInvoke(new Action(() => WhenSamanPOSReaded(sender, args)));
+            return;
+        }
 
         // Only the device on Pos1_Port is mapped. For any other device posId stays Guid.Empty.
         var posId = Guid.Empty;
@@ -187,6 +190,8 @@ public partial class FrmClearing : HForm
         {
             posId = Properties.Settings.Default.Pos1_ID;
         }
+        if (posId == Guid.Empty)
+            return;
 
         var kvPair = Prices.FirstOrDefault(x => x.Key == posId);
         if (kvPair.Value != null)
