@@ -238,13 +238,13 @@ namespace CashierSystemUI.Forms
                     }
                     if (SaleFactor.tblSaleFactor_Rel_PointOfSales != null && SaleFactor.tblSaleFactor_Rel_PointOfSales.Any())
                     {
-                        // All four sequences are deferred queries, run only at the ToList and
-                        // foreach below, after the Clear. currentPointOfSales is the same
+                        // The added and remained sequences are materialised before the Clear.
+                        // currentPointOfSales is the same
                         // collection object as SaleFactor.tblSaleFactor_Rel_PointOfSales.
                         var newPointOfSales = Prices.Where(p => p.Value.ID != Guid.Empty);
                         var currentPointOfSales = SaleFactor.tblSaleFactor_Rel_PointOfSales;
-                        var addedPointOfSales = newPointOfSales.Where(p => !currentPointOfSales.Any(r => r.PointOfSaleID == p.Value.ID));
-                        var remainedPointOfSales = currentPointOfSales.Where(p => newPointOfSales.Any(r => r.Value.ID == p.PointOfSaleID));
+                        var addedPointOfSales = newPointOfSales.Where(p => !currentPointOfSales.Any(r => r.PointOfSaleID == p.Value.ID)).ToList();
+                        var remainedPointOfSales = currentPointOfSales.Where(p => newPointOfSales.Any(r => r.Value.ID == p.PointOfSaleID)).ToList();
 
                         SaleFactor.tblSaleFactor_Rel_PointOfSales.Clear();
                         SaleFactor.tblSaleFactor_Rel_PointOfSales =
