@@ -118,9 +118,10 @@ namespace CashierSystemUI.Forms
             }
             else
             {
-                _lastFocused.EditValue = _lastFocused.Text.Length == 1
+                var digits = _lastFocused.Text.Replace(",", "").Replace(".", "");
+                _lastFocused.EditValue = digits.Length == 1
                     ? 0L
-                    : long.Parse(_lastFocused.EditValue.ToString().Substring(0, _lastFocused.Text.Length - 1));
+                    : long.Parse(digits.Substring(0, digits.Length - 1));
             }
         }
 
