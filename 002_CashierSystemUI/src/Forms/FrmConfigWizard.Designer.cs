@@ -101,7 +101,7 @@ namespace CashierSystemUI.Forms
             // txtQuasazoUserID
             // 
             this.txtQuasazoUserID.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtQuasazoUserID.EditValue = "sa";
+            this.txtQuasazoUserID.EditValue = "";
             this.txtQuasazoUserID.Location = new System.Drawing.Point(8, 72);
             this.txtQuasazoUserID.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.txtQuasazoUserID.Name = "txtQuasazoUserID";
@@ -115,7 +115,7 @@ namespace CashierSystemUI.Forms
             // txtQuasazoPassword
             // 
             this.txtQuasazoPassword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtQuasazoPassword.EditValue = "1368";
+            this.txtQuasazoPassword.EditValue = "";
             this.txtQuasazoPassword.Location = new System.Drawing.Point(8, 116);
             this.txtQuasazoPassword.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.txtQuasazoPassword.Name = "txtQuasazoPassword";
