@@ -217,7 +217,7 @@ namespace CashierSystemUI.Forms
                         try
                         {
                             while (reader.Read())
-                                companyName = reader["name"].ToString();
+                                companyName = reader["companyName"].ToString();
                         }
                         finally
                         {
@@ -229,7 +229,7 @@ namespace CashierSystemUI.Forms
                         try
                         {
                             while (reader.Read())
-                                finName = reader["name"].ToString();
+                                finName = reader["finType"].ToString();
                         }
                         finally
                         {
