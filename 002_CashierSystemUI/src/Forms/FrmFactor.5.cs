@@ -175,7 +175,7 @@
 
                               // A pack applies only if every collected group reached its
                               // threshold; one zero skips this rule product.
-                              if (!groupsCalResults.All(p => p != 0))
+                              if (groupsCalResults.Count == 0 || !groupsCalResults.All(p => p != 0))
                                   continue;
 
                               // The smallest group result limits how many packs are complete:
@@ -234,7 +234,7 @@
                                       FocusedPanel.SaleFactor.MonetaryComplimentaryAmount +=
                                           item.DiscountType == (int)ComplimentaryDiscountTypes.Monetary ?
                                               item.DiscountAmount.GetValueOrDefault() * calResult :
-                                              item.DiscountAmount.GetValueOrDefault() / 100 * calResult;
+                                              item.DiscountAmount.GetValueOrDefault() * (amount1 + amount3) / 100 * calResult;
   
                                       returnValue = true;
                                   }
@@ -286,14 +286,14 @@
   
                               // Here the pack discount is added once per rule product, using the
                               // pack count as the multiplier.
-                              if (groupsCalResults.All(p => p != 0))
+                              if (groupsCalResults.Count > 0 && groupsCalResults.All(p => p != 0))
                               {
                                   var min = groupsCalResults.Min();
   
                                   FocusedPanel.SaleFactor.MonetaryComplimentaryAmount +=
                                       item.DiscountType == (int)ComplimentaryDiscountTypes.Monetary ?
                                           item.DiscountAmount.GetValueOrDefault() * min :
-                                          item.DiscountAmount.GetValueOrDefault() / 100 * min;
+                                          item.DiscountAmount.GetValueOrDefault() * groupCalResults / 100 * min;
   
                                   returnValue = true;
                               }
@@ -372,7 +372,7 @@
                                   groupsCalResults.Add(calResult);
                               }
 
-                              if (!groupsCalResults.All(p => p != 0))
+                              if (groupsCalResults.Count == 0 || !groupsCalResults.All(p => p != 0))
                                   continue;
 
                               var min = groupsCalResults.Min();
@@ -464,7 +464,7 @@
                                   groupsCalResults.Add(calResult);
                               }
   
-                              if (groupsCalResults.All(p => p != 0))
+                              if (groupsCalResults.Count > 0 && groupsCalResults.All(p => p != 0))
                               {
                                   var min = groupsCalResults.Min();
   
