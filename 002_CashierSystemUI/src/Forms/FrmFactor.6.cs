@@ -82,9 +82,9 @@ namespace CashierSystemUI.Forms
             // When checked, the product is added to an existing row. Otherwise it replaces the
             // focused row's product.
             if (chbAggrigate.Checked)
-                await FocusedPanel?.Grid?.AddProductToExistingRow(product, null);
+                await (FocusedPanel?.Grid?.AddProductToExistingRow(product, null) ?? Task.CompletedTask);
             else
-                await FocusedPanel?.Grid?.SetFocusedRowProduct(product);
+                await (FocusedPanel?.Grid?.SetFocusedRowProduct(product) ?? Task.CompletedTask);
 
             txtSearchProduct.Text = string.Empty;
         }
