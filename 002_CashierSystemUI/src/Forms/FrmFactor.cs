@@ -240,7 +240,7 @@ namespace CashierSystemUI.Forms
                     else
                     {
                         value = actualValue;
-                        percent = (value / factorPriceWithOutParams) * 100;
+                        percent = factorPriceWithOutParams == 0 ? 0 : (value / factorPriceWithOutParams) * 100;
                     }
                     factorparameters.Add(new tblSaleFactorOrArticle_Parameters()
                     {
