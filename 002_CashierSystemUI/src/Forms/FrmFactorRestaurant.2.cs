@@ -369,7 +369,7 @@ namespace CashierSystemUI.Forms
                 parameters.Add(new ParameterInfoDisplay(
                     (long)item.Sum(p => p.ParamValue),
                     item.FirstOrDefault()?.tblSaleParametersAssign?.tblSaleParameter?.Name ?? "",
-                    (item.FirstOrDefault()?.tblSaleParametersAssign.tblSaleParameter.ParametersActionID) == CommonUtilities.Enums.ParametersAction.Decremental));
+                    (item.FirstOrDefault()?.tblSaleParametersAssign?.tblSaleParameter?.ParametersActionID) == CommonUtilities.Enums.ParametersAction.Decremental));
             }
             if (_staticParameterToUse != null)
             {
