@@ -136,8 +136,8 @@ namespace CashierSystemUI.Forms
                             }
                             else
                             {
-                                // The list is declared outside the product loop, so each check
-                                // below sees the counts of every product handled so far, not just
+                                // The list is declared outside the product loop, so the check
+                                // below sees the counts of every product in the pack, not just
                                 // the current one.
                                 List<long> rewardCounts = new List<long>();
 
@@ -170,22 +170,25 @@ namespace CashierSystemUI.Forms
                                         rewardCounts.Add(r);
                                     }
 
-                                    // A pack reward needs every counted group to earn at least
-                                    // one. The smallest count decides how many times it is given:
-                                    // counts 3, 2 and 5 give 2. Min throws on an empty list, so
-                                    // the Count check must come first. A product with no ordered
-                                    // rows adds no count and does not block the pack.
-                                    if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
-                                    {
-                                        var rewardCount = rewardCounts.Min();
-                                        int groupIndex = GetNextGroupIndex();
-                                        // Only the rows of the current product's groups are
-                                        // stamped with this index.
-                                        groups.ForEach(g => g.ForEach(p => p.EarnedComplimentaryRewardGroupIndex = groupIndex));
+                                }
 
-                                        await AddComplimentariesToGrid(complimentary, rewardCount, groupIndex);
-                                        isConditionMet = true;
-                                    }
+                                // A pack reward needs every counted group to earn at least
+                                // one. The smallest count decides how many times it is given:
+                                // counts 3, 2 and 5 give 2. Min throws on an empty list, so
+                                // the Count check must come first. A product with no ordered
+                                // rows adds no count and does not block the pack.
+                                if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
+                                {
+                                    var rewardCount = rewardCounts.Min();
+                                    int groupIndex = GetNextGroupIndex();
+                                    // The rows of every product in the pack are stamped with
+                                    // this index.
+                                    FocusedPanel.Grid.DataSource.Where(p =>
+                                        complimentary.tblComplimentary_Rel_Products.Any(rp => rp.ProductId == p.TblSaleFactorArticle.tblProduct.ID))
+                                        .ToList().ForEach(p => p.EarnedComplimentaryRewardGroupIndex = groupIndex);
+
+                                    await AddComplimentariesToGrid(complimentary, rewardCount, groupIndex);
+                                    isConditionMet = true;
                                 }
                             }
                             break;
@@ -271,17 +274,18 @@ namespace CashierSystemUI.Forms
                                         rewardCounts.Add(r);
                                     }
 
-                                    if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
-                                    {
-                                        var rewardCount = rewardCounts.Min();
+                                }
 
-                                        if (complimentary.DiscountType == 1)
-                                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * rewardCount;
-                                        else
-                                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() / 100 * rewardCount;
+                                if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
+                                {
+                                    var rewardCount = rewardCounts.Min();
 
-                                        isConditionMet = true;
-                                    }
+                                    if (complimentary.DiscountType == 1)
+                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * rewardCount;
+                                    else
+                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() / 100 * rewardCount;
+
+                                    isConditionMet = true;
                                 }
                             }
                             break;
@@ -367,15 +371,18 @@ namespace CashierSystemUI.Forms
                                         rewardCounts.Add(r);
                                     }
 
-                                    if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
-                                    {
-                                        var rewardCount = rewardCounts.Min();
-                                        int groupIndex = GetNextGroupIndex();
-                                        groups.ForEach(g => g.ForEach(p => p.EarnedComplimentaryRewardGroupIndex = groupIndex));
+                                }
 
-                                        await AddComplimentariesToGrid(complimentary, rewardCount, groupIndex);
-                                        isConditionMet = true;
-                                    }
+                                if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
+                                {
+                                    var rewardCount = rewardCounts.Min();
+                                    int groupIndex = GetNextGroupIndex();
+                                    FocusedPanel.Grid.DataSource.Where(p =>
+                                        complimentary.tblComplimentary_Rel_Products.Any(rp => rp.ProductId == p.TblSaleFactorArticle.tblProduct.ID))
+                                        .ToList().ForEach(p => p.EarnedComplimentaryRewardGroupIndex = groupIndex);
+
+                                    await AddComplimentariesToGrid(complimentary, rewardCount, groupIndex);
+                                    isConditionMet = true;
                                 }
                             }
                             break;
@@ -428,15 +435,15 @@ namespace CashierSystemUI.Forms
                             {
                                 List<long> rewardCounts = new List<long>();
 
+                                // This is summed over every product, so the pack percentage below
+                                // uses the whole pack's price total.
+                                long amounts = 0;
+
                                 foreach (var relProduct in complimentary.tblComplimentary_Rel_Products)
                                 {
                                     var groups = FocusedPanel.Grid.DataSource.Where(p =>
                                     p.TblSaleFactorArticle.tblProduct.ID == relProduct.ProductId)
                                        .GroupBy(p => p.ProductCode).ToList();
-
-                                    // This restarts for each product, so the pack percentage below
-                                    // uses only the current product's price total.
-                                    long amounts = 0;
 
                                     foreach (var group in groups)
                                     {
@@ -458,17 +465,18 @@ namespace CashierSystemUI.Forms
                                         rewardCounts.Add(r);
                                     }
 
-                                    if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
-                                    {
-                                        var rewardCount = rewardCounts.Min();
+                                }
 
-                                        if (complimentary.DiscountType == 1)
-                                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * rewardCount;
-                                        else
-                                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * amounts / 100 * rewardCount;
+                                if (rewardCounts.Count > 0 && rewardCounts.All(p => p != 0))
+                                {
+                                    var rewardCount = rewardCounts.Min();
 
-                                        isConditionMet = true;
-                                    }
+                                    if (complimentary.DiscountType == 1)
+                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * rewardCount;
+                                    else
+                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * amounts / 100 * rewardCount;
+
+                                    isConditionMet = true;
                                 }
                             }
                             break;
