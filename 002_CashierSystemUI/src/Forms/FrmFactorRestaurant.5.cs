@@ -27,7 +27,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
         // always gets a new line. With no focused grid, the else branch does nothing.
         if (chbAggrigate.Checked)
         {
-            await FocusedPanel?.Grid?.AddProductToExistingRow(product, null);
+            await (FocusedPanel?.Grid?.AddProductToExistingRow(product, null) ?? Task.CompletedTask);
         }
         else if (FocusedPanel?.Grid != null)
         {
@@ -177,7 +177,7 @@ public partial class FrmFactorRestaurant : HForm, IFactorForm
         // The wait form covers loading the last invoice. The invoice grid's sorting and grouping
         // are cleared only after that load.
         splashScreenManager1.ShowWaitForm();
-        await Task.Factory.StartNew<Task>(LoadLastFactor);
+        await await Task.Factory.StartNew<Task>(LoadLastFactor);
         gridView_Factor.ClearSorting();
         gridView_Factor.ClearGrouping();
         splashScreenManager1.CloseWaitForm();
