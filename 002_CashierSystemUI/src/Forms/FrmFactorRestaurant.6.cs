@@ -192,7 +192,10 @@ namespace CashierSystemUI.Forms
 
                 // The save goes through the button, so its click handler runs as it would for a
                 // user click.
-                btnSave.PerformClick();
+                if (!string.IsNullOrEmpty(errorMessage))
+                    XtraMessageBox.Show(this, errorMessage);
+                else
+                    btnSave.PerformClick();
             }
 
             // Focus returns to the input control whether or not the dialog was confirmed.
