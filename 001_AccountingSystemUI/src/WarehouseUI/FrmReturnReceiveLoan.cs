@@ -602,6 +602,7 @@ namespace WarehouseUI
                         // where the deleted slip was the only one and LoadLast finds nothing.
                         flagLoadLastByDelete = true;
                         LoadLast();
+                        flagLoadLastByDelete = false;
                     }
                 }
         }
@@ -613,8 +614,9 @@ namespace WarehouseUI
         }
         private void txtFixIndex_Leave(object sender, EventArgs e)
         {
-            // Leaving the number box loads the slip with that exact number in the current
-            // financial year. With no match the controls stay as they are.
+            // In view mode, leaving the number box loads the slip with that exact number in the
+            // current financial year. With no match the controls stay as they are.
+            if (EditMode != EditModel.View) return;
             LoadIntoControls(BLL.ProductReturnFromReceivedLoan.SingleOrDefault(T => T.ProductReturnFromReceivedLoanNumber == txtFixIndex.Text, CommonMethods.CurrentFinancialYear));
         }
         private void btnCancel_Click(object sender, EventArgs e)
@@ -923,6 +925,7 @@ namespace WarehouseUI
                 navigator1.ReLoad();
                 return;
             }
+            if (CurrentProductReceivedLoan == null) return;
             bool IsDocumentSend = false;
             List<object> lstSource = new List<object>();
             lstSource.Add(CurrentProductReceivedLoan);
