@@ -199,7 +199,7 @@ namespace WarehouseUI
             this.btnInsert.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.btnInsert.ButtonStyle2 = AccountingSystemUI.ButtonStyle.InsertButton;
             this.btnInsert.CornerRadius = 0;
-            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnInsert.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnInsert.GlowColor = System.Drawing.Color.Empty;
             this.btnInsert.HighlightColor = System.Drawing.Color.Empty;
             this.btnInsert.InheriteColorFromForm = false;
