@@ -74,6 +74,8 @@ namespace WarehouseUI
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            if (defaultBackgroundWorker1.IsBusy)
+                return;
             defaultBackgroundWorker1.RunWorkerAsync();
         }
 
