@@ -106,11 +106,15 @@ namespace WarehouseUI
         }
 
         /// <summary>
-        /// Back on the UI thread. Binding is not guarded by e.Error or e.Cancelled, so a failed run
-        /// still rebinds whatever lstResult last held.
+        /// Back on the UI thread. A failed run shows its error and leaves the grid as it was.
         /// </summary>
         private void defaultBackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                System.Windows.Forms.MessageBox.Show(this, e.Error.Message, Text);
+                return;
+            }
             hGrid1.DataSource = lstResult;
             hGrid1.Focus();
         }
@@ -133,11 +137,12 @@ namespace WarehouseUI
             return base.ProcessCmdKey(ref msg, keyData);
         }
         /// <summary>
-        /// Clicking again while a search is still running makes BackgroundWorker.RunWorkerAsync
-        /// throw InvalidOperationException, because the worker is busy.
+        /// A click while a search is still running is ignored, because the worker is busy.
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            if (defaultBackgroundWorker1.IsBusy)
+                return;
             defaultBackgroundWorker1.RunWorkerAsync();
         }
 
