@@ -118,6 +118,8 @@ namespace WarehouseUI
 
         private void FillGrid()
         {
+            if (defaultBackgroundWorker1.IsBusy)
+                return;
             defaultBackgroundWorker1.RunWorkerAsync();
         }
         #endregion
@@ -178,7 +180,12 @@ namespace WarehouseUI
         private void defaultBackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Runs back on the UI thread. This is the only place the grid gets new data, so it
-            // shows nothing until the first search completes.
+            // shows nothing until the first search completes. A failed search shows its error.
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message, Text);
+                return;
+            }
             hGrid1.DataSource = LstResult;
         }
         #endregion
