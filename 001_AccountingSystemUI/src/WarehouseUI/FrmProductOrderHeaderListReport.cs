@@ -800,7 +800,12 @@ namespace WarehouseUI
         private void defaultBackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Runs on the UI thread. Binding happens only after the query completes, so the grid
-            // never sees a half-built list.
+            // never sees a half-built list. A failed query shows its error.
+            if (e.Error != null)
+            {
+                System.Windows.Forms.MessageBox.Show(this, e.Error.Message, Text);
+                return;
+            }
             hGrid1.DataSource = lstR;
             // For this type the supplier column lists the other party of a return from sale, so
             // its caption is changed to seller.
