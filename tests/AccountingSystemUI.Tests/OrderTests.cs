@@ -192,6 +192,66 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// Of two buy orders, the list of the orders not yet bought opens the first one chosen in it on the buy-order screen,
+        /// not the last order saved, so the order edited or deleted there is the one chosen.
+        /// </summary>
+        [Fact]
+        public void TheOrdersListOpensTheChosenOfTwoBuyOrders()
+        {
+            using (var main = new FrmMain())
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    // Signed in as the buy-order screen opens from the menu (the year and the user), then closed.
+                    screens.Open<WarehouseUI.FrmOrderBuy>(main, WarehouseUI.FrmOrderBuy.id).Dispose();
+                    foreach (var text in new[] { "First", "Second" })
+                    {
+                        int index = 0;
+                        string number = null;
+                        Assert.Empty(BLL.ProductOrderBuy.Insert(Guid.NewGuid(), CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, database.Store.ID, null,
+                            ref index, ref number, CommonMethods.CurrentFinancialYear.StartDate, text, new System.Collections.Generic.List<BLL.LINQ.tblProductOrderBuyArticle>()));
+                    }
+                    string shown = null;
+                    using (var panel = new WarehouseUI.FrmProductOrderBuyPanel(BLL.ProductOrderBuy.SelectNotHaveValueBuyEceptCurrentOrderBuy(null)))
+                    {
+                        var answered = new System.Collections.Generic.HashSet<Form>();
+                        Assert.Null(Run(() => panel.ShowDialog(main), onDialog: dialog =>
+                        {
+                            if (!answered.Add(dialog))
+                                return;
+                            if (dialog == panel)
+                                panel.BeginInvoke((Action)(() =>
+                                {
+                                    try
+                                    {
+                                        typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                            .Invoke(panel, new object[] { EventArgs.Empty });
+                                        var rows = Field<Janus.Windows.GridEX.GridEX>(panel, "gridEX1");
+                                        rows.Row = rows.GetDataRows().Single(r => ((BLL.LINQ.tblProductOrderBuy)r.DataRow.GetType().GetProperty("tb").GetValue(r.DataRow)).Description == "First").Position;
+                                        Field<Button>(panel, "btnShowEvidence").PerformClick();
+                                    }
+                                    finally
+                                    {
+                                        panel.Close();
+                                    }
+                                }));
+                            else if (dialog is WarehouseUI.FrmOrderBuy opened)
+                                opened.BeginInvoke((Action)(() =>
+                                {
+                                    shown = Field<Control>(opened, "txtDes").Text;
+                                    opened.Close();
+                                }));
+                        }));
+                    }
+                    Assert.Equal("First", shown);
+                }
+                finally
+                {
+                    db.ExecuteCommand("DELETE FROM tblProductOrderBuyArticle; DELETE FROM tblProductOrderBuy");
+                }
+        }
+
+        /// <summary>
         /// The report of the products to order (their stock under their minimum), as the menu opens it: with the pen's minimum
         /// at ten and no stock it lists the pen, ten short; the book, with no minimum, is not listed.
         /// </summary>
