@@ -505,6 +505,7 @@ namespace WarehouseUI
                 // receipt is left after the delete.
                 flagLoadLastByDelete = true;
                 LoadLast();
+                flagLoadLastByDelete = false;
             }
         }
 
