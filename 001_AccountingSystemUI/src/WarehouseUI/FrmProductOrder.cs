@@ -726,6 +726,7 @@ namespace WarehouseUI
                         // delete.
                         flagLoadLastByDelete = true;
                         LoadLast();
+                        flagLoadLastByDelete = false;
                     }
                 }
             }
