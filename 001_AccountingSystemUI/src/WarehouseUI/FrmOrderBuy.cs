@@ -792,6 +792,7 @@ namespace WarehouseUI
                     flagLoadLastByDelete = true;
 
                     LoadLast();
+                    flagLoadLastByDelete = false;
 
 
                 }
