@@ -219,10 +219,9 @@ namespace SaleUI
                             {
                                 try
                                 {
-                                    // The row is deleted directly, even off the UI thread. A
-                                    // missing row gives null.Delete(), which the empty catch
-                                    // swallows.
-                                    gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete();
+                                    // The row is deleted on the UI thread. A missing row gives
+                                    // null.Delete(), which the empty catch swallows.
+                                    gridSale.Invoke(new Action(() => gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete()));
                                 }
                                 catch
                                 {
@@ -361,7 +360,7 @@ namespace SaleUI
                             {
                                 try
                                 {
-                                    gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete();
+                                    gridSale.Invoke(new Action(() => gridSale.GetDataRows().SingleOrDefault(p => p.Cells["ID"].Value.ToString() == item.ID.ToString()).Delete()));
                                 }
                                 catch
                                 {
