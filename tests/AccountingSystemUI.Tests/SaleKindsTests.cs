@@ -438,6 +438,9 @@ namespace AccountingSystemUI.Tests
 
                         Click(screen, "btnDelete", DialogResult.Yes);
                         Assert.Equal((0, 0), (db.tblSaleQuotas.Count(), db.tblSaleQuotasArticles.Count()));
+                        // The deleted quota is no longer the screen's: Edit does not open it for an update.
+                        Assert.Null(Click(screen, "btnEdit"));
+                        Assert.Equal(BLL.EnumList.EditModel.Select, screen.EditMode);
                     }
                 }
                 finally
