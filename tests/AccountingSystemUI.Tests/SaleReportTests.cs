@@ -275,8 +275,16 @@ namespace AccountingSystemUI.Tests
             {
                 Record(main);
                 using (var report = screens.Open<SaleUI.FrmReportOfSaleFactorDetails>(main, SaleUI.FrmReportOfSaleFactorDetails.id))
+                {
+                    // Search clicked again while the first search still runs: the second click is let go.
+                    Assert.Null(SaleTests.Run(() => OnScreenThread(() =>
+                    {
+                        Field<Button>(report, "btnSearch").PerformClick();
+                        Field<Button>(report, "btnSearch").PerformClick();
+                    })));
                     Assert.Equal(new[] { ("11", 2m, 3000L, "Ali"), ("12", 3m, 3000L, "Ali") }, Search<SaleUI.GridReportOfSaleFactorDetails>(report)
                         .Select(r => (r.FullProductCode, r.OrderQuantity, r.CostAmount, r.ProductBuyerName)));
+                }
                 using (var report = screens.Open<SaleUI.FrmReportOfSaleFactorDetails>(main, SaleUI.FrmReportOfSaleFactorDetails.idReturnFromSale))
                     Assert.Equal(new[] { ("11", 1m, 1500L, "Ali") }, Search<SaleUI.GridReportOfSaleFactorDetails>(report)
                         .Select(r => (r.FullProductCode, r.OrderQuantity, r.CostAmount, r.ProductBuyerName)));
