@@ -113,9 +113,7 @@ namespace WelroZo
 
                 requestJson += @"""}";
 
-                // ASCII encoding turns any non-ASCII character in the payer id, merchant message
-                // or PC id into '?'.
-                Data = Encoding.ASCII.GetBytes(requestJson);
+                Data = Encoding.UTF8.GetBytes(requestJson);
                 networkStream.Write(Data, 0, Data.Length);
 
                 // Timeout is in milliseconds; the default 180000 allows three minutes for the card
