@@ -115,7 +115,7 @@ namespace CashierSystemUI.Forms
                         factor.tblSaleFactorOrArticle_Parameters.Add(row);
                     }
                     row.ParamValue = amount;
-                    row.ParamPercentOrRialOrOrderQuantityValue = percent ? effect : amount / currentPrice * 100d;
+                    row.ParamPercentOrRialOrOrderQuantityValue = percent ? effect : currentPrice == 0 ? 0 : amount / currentPrice * 100d;
                     levelPrice += item.tblSaleParameter.ParametersActionID == ParametersAction.Decremental ? -amount : amount;
                 }
             }
