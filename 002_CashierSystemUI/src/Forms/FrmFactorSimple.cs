@@ -60,7 +60,7 @@ namespace CashierSystemUI.Forms
                         else
                         {
                             rial = paramValue;
-                            percent = (rial / initialPrice) * 100;
+                            percent = initialPrice == 0 ? 0 : (rial / initialPrice) * 100;
                         }
 
                         // Reuse the ID of an existing factor-level row with the same trimmed name,
