@@ -308,9 +308,9 @@ namespace CashierSystemUI.Forms
                     else
                     {
                         paramAmountValue = effectValue;
-                        // A fixed amount is also recorded as a percent of the base. With a zero
-                        // base this double division gives infinity or NaN rather than throwing.
-                        paramPercentValue = paramAmountValue / currentPrice * 100d;
+                        // A fixed amount is also recorded as a percent of the base, 0 on a zero
+                        // base.
+                        paramPercentValue = currentPrice == 0 ? 0 : paramAmountValue / currentPrice * 100d;
                     }
 
                     // Reuses the ID of an existing row for the same assignment, so it is updated
