@@ -1134,6 +1134,10 @@ namespace CashierSystemUI.Controls
             }
 
             var totalRowPrice = row.Amount * row.Fee;
+            // A parameter that no longer applies to the row leaves no amount on it.
+            if (Parameter1 != null) row.Parameter1 = row.Parameter1Value = 0;
+            if (Parameter2 != null) row.Parameter2 = row.Parameter2Value = 0;
+            if (Parameter3 != null) row.Parameter3 = row.Parameter3Value = 0;
             double parameterEffect = 0;
             // Parameters are applied in passes from priority 1 up to _maxParameterCalcPriority,
             // and a parameter runs only in the pass that equals its PriorityCalculation. A
