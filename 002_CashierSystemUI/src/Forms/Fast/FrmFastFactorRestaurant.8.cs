@@ -117,9 +117,7 @@ namespace CashierSystemUI.Forms.Fast
 
             CurrentRowItem.MeasurementUnitOfProductID = measurementId;
 
-            // The price is looked up with the product's own measurement unit, not the
-            // measurementId assigned just above.
-            var productPrices = await GetProductPrice(CurrentState.CurrentDate, product.MeasurementUnitOfProductID, product, subscriberTouchUC.ProductBuyerId);
+            var productPrices = await GetProductPrice(CurrentState.CurrentDate, measurementId, product, subscriberTouchUC.ProductBuyerId);
             // A missing price leaves all three price fields at zero.
             CurrentRowItem.UnitPrice = productPrices?.Price ?? 0;
             CurrentRowItem.CustomerPrice = productPrices?.ConsumerPrice ?? 0;
