@@ -73,7 +73,7 @@ namespace CashierSystemUI.Forms
         {
             if (chbAggrigate.Checked)
             {
-                await FocusedPanel?.Grid?.AddProductToExistingRow(product, null);
+                await (FocusedPanel?.Grid?.AddProductToExistingRow(product, null) ?? Task.CompletedTask);
             }
             else
             {
