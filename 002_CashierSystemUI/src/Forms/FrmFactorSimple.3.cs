@@ -115,7 +115,7 @@ namespace CashierSystemUI.Forms
             // new one.
             if (((CheckEdit)chbAggrigate).Checked)
             {
-                await FocusedPanel?.Grid?.AddProductToExistingRow(product);
+                await (FocusedPanel?.Grid?.AddProductToExistingRow(product) ?? Task.CompletedTask);
             }
             else
             {
