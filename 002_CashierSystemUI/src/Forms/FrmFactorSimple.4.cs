@@ -280,9 +280,12 @@ namespace CashierSystemUI.Forms
 
                 // The settlement is stored before the save button is triggered, so the save runs
                 // with the cash, gift card and point-of-sale links already set.
-                await _saleFactorService.AddOrUpdateSettlementInfo(FocusedPanel.SaleFactor, CurrentState.User.ID);
+                string errorMessage = await _saleFactorService.AddOrUpdateSettlementInfo(FocusedPanel.SaleFactor, CurrentState.User.ID);
 
-                btnSave.PerformClick();
+                if (!string.IsNullOrEmpty(errorMessage))
+                    XtraMessageBox.Show(this, errorMessage);
+                else
+                    btnSave.PerformClick();
             }
 
             FocuseOnInputControl();
