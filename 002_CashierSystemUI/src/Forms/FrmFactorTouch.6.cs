@@ -135,8 +135,11 @@ public partial class FrmFactorTouch : HForm, IFactorForm
 			FocusedPanel.SaleFactor.GiftCardOperationID = frmClearing.SaleFactor.GiftCardOperationID;
 			FocusedPanel.SaleFactor.CashReceivedID = frmClearing.SaleFactor.CashReceivedID;
 			FocusedPanel.SaleFactor.tblSaleFactor_Rel_PointOfSales = frmClearing.SaleFactor.tblSaleFactor_Rel_PointOfSales;
-			await _saleFactorService.AddOrUpdateSettlementInfo(FocusedPanel.SaleFactor, CurrentState.User.ID);
-			btnSave.PerformClick();
+			string errorMessage = await _saleFactorService.AddOrUpdateSettlementInfo(FocusedPanel.SaleFactor, CurrentState.User.ID);
+			if (!string.IsNullOrEmpty(errorMessage))
+				XtraMessageBox.Show(this, errorMessage);
+			else
+				btnSave.PerformClick();
 		}
 		FocuseOnInputControl();
 	}
