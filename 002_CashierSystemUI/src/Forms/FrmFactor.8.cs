@@ -37,8 +37,11 @@ public partial class FrmFactor : HForm, IFactorForm
 		FocusedPanel.SaleFactor.CashReceivedID = frmClearing.SaleFactor.CashReceivedID;
 		FocusedPanel.SaleFactor.tblSaleFactor_Rel_PointOfSales = frmClearing.SaleFactor.tblSaleFactor_Rel_PointOfSales;
 		// The panel switches to View only after the settlement info has been stored.
-		await _saleFactorService.AddOrUpdateSettlementInfo(FocusedPanel.SaleFactor, CurrentState.User.ID);
-		UpdateFormControls(FocusedPanel.SaleFactor, ControlLibrary.Utilities.Enums.EditMode.View);
+		string errorMessage = await _saleFactorService.AddOrUpdateSettlementInfo(FocusedPanel.SaleFactor, CurrentState.User.ID);
+		if (!string.IsNullOrEmpty(errorMessage))
+			XtraMessageBox.Show(this, errorMessage);
+		else
+			UpdateFormControls(FocusedPanel.SaleFactor, ControlLibrary.Utilities.Enums.EditMode.View);
 	}
 
 	private async void ReturnFactorToEdit()
