@@ -221,7 +221,7 @@ namespace CashierSystemUI.Forms
                         {
                             form.FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountType == 1
                                 ? item.DiscountAmount.GetValueOrDefault() * reward.Ratio
-                                : item.Type == 2 ? item.DiscountAmount.GetValueOrDefault() / 100 * reward.Ratio : item.DiscountAmount.GetValueOrDefault() * reward.Price / 100 * reward.Ratio;
+                                : item.DiscountAmount.GetValueOrDefault() * reward.Price / 100 * reward.Ratio;
                             continue;
                         }
                         // The rows bought and the gifts they earn share a group index.
