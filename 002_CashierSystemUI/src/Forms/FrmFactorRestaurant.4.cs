@@ -229,12 +229,12 @@ namespace CashierSystemUI.Forms
                                         if (r > 0)
                                         {
                                             // DiscountType 1 adds a fixed amount for each reward.
-                                            // Otherwise DiscountAmount is divided by 100 before it
-                                            // is multiplied: 5000 with r = 2 adds 100.
+                                            // Otherwise DiscountAmount is a percent of the group's
+                                            // price: 10 on 30000 with r = 2 adds 6000.
                                             if (complimentary.DiscountType == 1)
                                                 FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * r;
                                             else
-                                                FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() / 100 * r;
+                                                FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * group.Sum(p => p.TotalImpurePrice) / 100 * r;
 
                                             isConditionMet = true;
                                         }
@@ -244,6 +244,7 @@ namespace CashierSystemUI.Forms
                             else
                             {
                                 List<long> rewardCounts = new List<long>();
+                                long amounts = 0;
 
                                 foreach (var relProduct in complimentary.tblComplimentary_Rel_Products)
                                 {
@@ -255,6 +256,7 @@ namespace CashierSystemUI.Forms
                                     {
                                         var cash = group.Where(p => p.TblSaleFactorArticle.tblProduct.ID == relProduct.ProductId).Sum(p => p.Amount);
                                         var point = group.Where(p => p.TblSaleFactorArticle.tblProduct.ID == relProduct.ProductId).Sum(p => p.Amount2);
+                                        amounts += group.Sum(p => p.TotalImpurePrice);
 
                                         long r = 0;
                                         var temp = cash + point;
@@ -283,7 +285,7 @@ namespace CashierSystemUI.Forms
                                     if (complimentary.DiscountType == 1)
                                         FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * rewardCount;
                                     else
-                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() / 100 * rewardCount;
+                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += complimentary.DiscountAmount.GetValueOrDefault() * amounts / 100 * rewardCount;
 
                                     isConditionMet = true;
                                 }
