@@ -201,6 +201,7 @@ namespace CashierSystemUI.Forms
                         if (item.IsPack)
                         {
                             var minimumProductsForComplimentary = new List<long>();
+                            long totalPriceOfProducts = 0;
 
                             foreach (var relProduct1 in item.tblComplimentary_Rel_Products)
                             {
@@ -212,6 +213,7 @@ namespace CashierSystemUI.Forms
                                 {
                                     var firstRange = groupByProductCode.Where(p => p.TblSaleFactorArticle.tblUnitType.Code == 1).Sum(p => p.Amount);
                                     var secondRange = groupByProductCode.Where(p => p.TblSaleFactorArticle.tblUnitType.Code == 2).Sum(p => p.Amount2);
+                                    totalPriceOfProducts += groupByProductCode.Sum(p => p.TotalImpurePrice);
 
                                     long r = 0;
                                     var totalNumberOfProducts = firstRange + secondRange;
@@ -237,8 +239,8 @@ namespace CashierSystemUI.Forms
                                     var minimumNumberOfComplimentaries = minimumProductsForComplimentary.Min();
 
                                     // DiscountType 1 adds a fixed amount per set. Any other type
-                                    // adds DiscountAmount / 100 per set, with no sale price in the
-                                    // formula: 200 / 100 * 3 adds 6.
+                                    // adds DiscountAmount percent of the products' price per set:
+                                    // 10 on 20000 with 3 sets adds 6000.
                                     if (item.DiscountType == 1)
                                     {
                                         // MonetaryComplimentaryAmount is added to, never reset
@@ -247,7 +249,7 @@ namespace CashierSystemUI.Forms
                                     }
                                     else
                                     {
-                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() / 100 * minimumNumberOfComplimentaries;
+                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * totalPriceOfProducts / 100 * minimumNumberOfComplimentaries;
                                     }
 
                                     applied = true;
@@ -295,7 +297,7 @@ namespace CashierSystemUI.Forms
                                         }
                                         else
                                         {
-                                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() / 100 * r;
+                                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * groupByProduct.Sum(p => p.TotalImpurePrice) / 100 * r;
                                         }
 
                                         applied = true;
