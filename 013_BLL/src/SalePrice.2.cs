@@ -193,8 +193,8 @@ namespace BLL
             else
             {
                 // In amount mode the percent is derived back from the amount, e.g. Amount 150 on
-                // Price 1000 gives Percent 15; a zero Price makes this division throw.
-                article.Percent = (decimal)(article.Amount * 100) / article.Price;
+                // Price 1000 gives Percent 15; a zero Price gives Percent 0.
+                article.Percent = (article.Price == 0) ? 0 : (decimal)(article.Amount * 100) / article.Price;
                 article.FinalPrice = (long)article.Price + (article.IsIncrement ? article.Amount : -article.Amount);
             }
         }
@@ -215,8 +215,8 @@ namespace BLL
             else
             {
                 // Same back-derivation as the retail price: AmountWholesale 50 on Price 400 gives
-                // PercentWholeSale 12.5; a zero Price makes this division throw.
-                article.PercentWholeSale = (decimal)(article.AmountWholesale * 100) / article.Price;
+                // PercentWholeSale 12.5; a zero Price gives PercentWholeSale 0.
+                article.PercentWholeSale = (article.Price == 0) ? 0 : (decimal)(article.AmountWholesale * 100) / article.Price;
                 article.FinalPriceWholesale = (long)article.Price + (article.IsIncrementWholesale ? article.AmountWholesale : -article.AmountWholesale);
             }
         }
