@@ -260,12 +260,12 @@ namespace AccountingSystemUI
             }
             else
             {
-                // No match opens the dialog; its choice is applied through SelectedValue, so this
-                // method still returns null.
+                // No match opens the dialog; its choice is applied through SelectedValue, and the
+                // current value is returned.
                 var result = ShowForm();
 
 
-                return null;
+                return SelectedValue;
             }
         }
 
