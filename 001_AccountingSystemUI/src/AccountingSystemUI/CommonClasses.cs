@@ -216,7 +216,7 @@ namespace AccountingSystemUI
 
             // Both sides are screen coordinates: the control's client rectangle converted to
             // screen against the form's Left and Top.
-            if (ctrlLocation.X < frmParent.Left || ctrlLocation.Y < frmParent.Top)
+            if (frmParent != null && (ctrlLocation.X < frmParent.Left || ctrlLocation.Y < frmParent.Top))
             {
                 //بدلیل اینکه کنترل باعث دوبرابر شدن پدر می شد به این شرط حاجت پیدا کردم
             }
