@@ -227,6 +227,32 @@ namespace AccountingSystemUI.Tests
                 form.Close();
             }
         }
+
+        /// <summary>A good only ticked taxable in the grid (its tax office id untouched) is saved taxable.</summary>
+        [Fact]
+        public void AGoodTickedTaxableAloneIsSavedTaxable()
+        {
+            using (FrmMain main = ImportsAndSettingsTests.SignInToMain(database))
+            {
+                Guid group = Guid.NewGuid(), ruler = Guid.NewGuid();
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                {
+                    foreach (var (id, code, name) in new[] { (group, "80", "ابزار"), (ruler, "81", "خط کش") })
+                        db.tblProducts.InsertOnSubmit(new tblProduct { ID = id, ParentID = id == group ? (Guid?)null : group, IsChild = id != group, ProductLevelID = db.tblProductLevels.Single(l => l.LevelNumber == 1).ID,
+                            ProductTypeID = BLLCommon.ProductType.Product, MeasurementUnitOfProductID = Guid.Empty, Name = name, FullProductCode = code, ProductCode = code,
+                            Code = code, NationalCode = "", IranCode = "", BarCode = "", NumberOfTechnical = "", LatinName = "", Description = "", IsActive = true });
+                    db.SubmitChanges();
+                }
+                var form = ImportsAndSettingsTests.Open<TaxCollect.FrmLinkProductsToTaxCollect>(main, TaxCollect.FrmLinkProductsToTaxCollect.Id);
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(r => ((BLL.AuxClasses.Warehouse.AuxProductSimple)view.GetRow(r)).ID == ruler);
+                view.SetRowCellValue(view.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "clmTaxable"), true);
+                Field<Button>(form, "btnInsert").PerformClick();
+                Assert.True(form.IsDisposed);
+                using (var db = new BLL.DataBase.DataBaseDataContext(database.ConnectionString))
+                    Assert.True(db.tblProducts.Single(p => p.ID == ruler).Taxable);
+            }
+        }
     }
 
     /// <summary>The book-shop import (FrmImportFromVelmeLor) against its service's replacement, on a company database of its own.</summary>
