@@ -255,5 +255,27 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblSalePriceArticle; DELETE FROM tblSalePrice_Rel_ProductBuyer; DELETE FROM tblSalePrice_Rel_Exhibition; DELETE FROM tblSalePrice");
                 }
         }
+
+        /// <summary>
+        /// On the price list screen from its menu id, a markup amount typed for a product with no price yet (the pen, never
+        /// bought) gives its retail and wholesale final prices.
+        /// </summary>
+        [Fact]
+        public void AMarkupAmountOnAProductWithNoPriceGivesItsFinalPrices()
+        {
+            using (var main = new FrmMain())
+            using (var screen = sale.Open<SalePrice.FrmSalePrice>(main, SalePrice.FrmSalePrice.Id))
+            {
+                Assert.Null(Click(screen, "btnNew"));
+                Field<WarehouseUI.SelectProduct>(screen, "selectProduct1").SelectedProducts = new List<tblProduct> { ProductService.GetByFullCode(database.Pen.FullProductCode) };
+                Assert.Null(Click(screen, "btnRefresh"));
+                var row = Field<SalePrice.DevGridSalePrice>(screen, "devGridSalePrice1").DataSource.Single(r => r.ProductId == database.Pen.ID);
+                Assert.Equal(0m, row.Price);
+                row.IsIncrement = row.IsIncrementWholesale = true;
+                row.Amount = 100;
+                row.AmountWhole = 50;
+                Assert.Equal((100L, 0m, 50L, 0m), (row.FinalPrice, row.Percent, row.FinalPriceWhole, row.PercentWhole));
+            }
+        }
     }
 }
