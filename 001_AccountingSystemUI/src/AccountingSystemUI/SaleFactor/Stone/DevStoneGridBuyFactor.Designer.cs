@@ -405,7 +405,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // 
             this.repositoryItemTextEditDiameter.AutoHeight = false;
             this.repositoryItemTextEditDiameter.Mask.EditMask = "n2";
-            this.repositoryItemTextEditDiameter.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemTextEditDiameter.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.repositoryItemTextEditDiameter.Name = "repositoryItemTextEditDiameter";
             // 
             // clmProductLength
