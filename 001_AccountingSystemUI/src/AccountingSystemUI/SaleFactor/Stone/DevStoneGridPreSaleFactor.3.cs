@@ -68,9 +68,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
             CurrentRowItem.MeasurementId = measurementUnitOfProduct.ID;
             CurrentRowItem.Measurement2Id = measurementUnitOfProduct.ID;
 
-            // The price is looked up for the product's own unit, not for the unit passed in, even
-            // though both measurement ids are set to that passed-in unit.
-            var price = FindPrice(product, product.MeasurementUnitOfProductID, product.MeasurementUnitOfProductID, false);
+            // The price is converted from the product's own unit to the unit passed in.
+            var price = FindPrice(product, product.MeasurementUnitOfProductID, measurementUnitOfProduct.ID, false);
             CurrentRowItem.Fee = price;
 
 
