@@ -444,8 +444,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 
         /// <summary>
         /// Appends a complimentary row. The product must be set before the units and fee, because
-        /// SetFocusedRowProduct may overwrite them. The price is looked up in the product's main
-        /// unit, while the row units are set to measurementUnitOfProduct.
+        /// SetFocusedRowProduct may overwrite them. The price is converted from the product's main
+        /// unit to measurementUnitOfProduct, the unit the row is set to.
         /// </summary>
         public void InsertComplimentary(tblProduct product, tblMeasurementUnitOfProduct measurementUnitOfProduct,
             long amount, int groupIndex, RowParameterCalculationType calculationType)
@@ -457,7 +457,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             SetFocusedRowProduct(product, true);
             CurrentRowItem.MeasurementId = measurementUnitOfProduct.ID;
             CurrentRowItem.Measurement2Id = measurementUnitOfProduct.ID;
-            var price = FindPrice(product, product.MeasurementUnitOfProductID, product.MeasurementUnitOfProductID, false);
+            var price = FindPrice(product, product.MeasurementUnitOfProductID, measurementUnitOfProduct.ID, false);
             CurrentRowItem.Fee = price;
             CurrentRowItem.TblSaleFactorReturnFromSaleArticle.ComplimentaryGroupIndex = groupIndex;
             CurrentRowItem.Amount = amount;
