@@ -545,8 +545,8 @@ namespace AccountingSystemUI.PreSaleFactor
 
         /// <summary>
         /// Adds a free row at the end. SetFocusedRowProduct is called with isComplimentary, so it
-        /// skips the units, amount and fee, and they are set here instead. The fee is priced in the
-        /// product's default unit even when another unit is passed in.
+        /// skips the units, amount and fee, and they are set here instead. The fee is converted from
+        /// the product's default unit to the unit passed in.
         /// </summary>
         public void InsertComplimentary(BLL.LINQ.tblProduct product, BLL.LINQ.tblMeasurementUnitOfProduct measurementUnitOfProduct, long amount, int groupIndex, BLLCommon.RowParameterCalculationType calculationType)
         {
@@ -564,7 +564,7 @@ namespace AccountingSystemUI.PreSaleFactor
             CurrentRowItem.MeasurementId = measurementUnitOfProduct.ID;
             CurrentRowItem.Measurement2Id = measurementUnitOfProduct.ID;
             var fee = FindPrice(product, product.MeasurementUnitOfProductID,
-                product.MeasurementUnitOfProductID, false);
+                measurementUnitOfProduct.ID, false);
             CurrentRowItem.Fee = fee;
             CurrentRowItem.TblSalePreFactorArticle.ComplimentaryGroupIndex = groupIndex;
             CurrentRowItem.Amount = amount;
