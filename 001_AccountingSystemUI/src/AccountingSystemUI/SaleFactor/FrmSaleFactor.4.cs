@@ -102,7 +102,7 @@ namespace AccountingSystemUI.SaleFactor
                 try
                 {
                     DocumentId = DocumentInformation.DocumentID;
-                    if (DocumentId.HasValue)
+                    if (DocumentInformation.DocumentID.HasValue)
                     {
                         hasDocument = true;
                     }
