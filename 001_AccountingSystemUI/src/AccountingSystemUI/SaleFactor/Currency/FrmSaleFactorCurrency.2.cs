@@ -66,7 +66,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
                             // DocumentId is refreshed from DocumentInformation on every preview.
                             // An earlier value left in the field is always overwritten here.
                             DocumentId = DocumentInformation.DocumentID;
-                            if (DocumentId != null)
+                            if (DocumentInformation.DocumentID != null)
                                 warning = true;
                         }
                         catch (Exception exception)
