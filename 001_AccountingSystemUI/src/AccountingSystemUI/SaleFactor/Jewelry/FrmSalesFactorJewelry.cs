@@ -60,7 +60,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     DocumentId = DocumentInformation.DocumentID;
                     // A document id already on the invoice means the document exists, so the
                     // preview opens in the after-document setup mode.
-                    if (DocumentId != null) isSubSystemSetupAfterDocument = true;
+                    if (DocumentInformation.DocumentID != null) isSubSystemSetupAfterDocument = true;
                 }
                 catch (Exception ex)
                 {
