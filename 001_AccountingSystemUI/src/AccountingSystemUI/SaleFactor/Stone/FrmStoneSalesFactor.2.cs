@@ -43,7 +43,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                 try
                 {
                     DocumentId = DocumentInformation.DocumentID;
-                    if (DocumentId != null) isCompletedDocument = true;
+                    if (DocumentInformation.DocumentID != null) isCompletedDocument = true;
                 }
                 catch (Exception exception)
                 {
