@@ -161,7 +161,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                         // Reading the document id may throw. The error is logged and the preview
                         // continues with the previous DocumentId, with fixDocument left false.
                         DocumentId = DocumentInformation.DocumentID;
-                        if (DocumentId != null)
+                        if (DocumentInformation.DocumentID != null)
                             fixDocument = true;
                     }
                     catch (Exception exception)
