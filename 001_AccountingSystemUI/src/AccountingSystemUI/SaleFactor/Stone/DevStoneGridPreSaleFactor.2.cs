@@ -169,8 +169,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // ParameterA is tested here, not the percent field. With UnconditionalApply, the date
             // window and both product and buyer flags are skipped. Otherwise the pre-factor date
             // must fall inside FromDate..ToDate, and both the product and the buyer must opt in.
-            if ((row.TblSalePreFactorArticle.ParameterA == 0 || reload)
-                && Parameters.ParameterA != null
+            if (Parameters.ParameterA != null
                 && Parameters.ParameterA.IsActive
                 && Parameters.ParameterA.UsedInSalePreFactor
                 && (Parameters.ParameterA.UnconditionalApply
@@ -186,14 +185,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                                 // On a customer change, a row that still qualifies keeps its
                                 // current values. Only rows that no longer qualify are changed,
                                 // and they are cleared in the else branch.
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterA == 0 || reload))
                                 {
                                     row.TblSalePreFactorArticle.ParameterAPercent = Parameters.ParameterA.Value;
                                 }
                                 }
                                 else
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterA == 0 || reload))
                                 {
                                 // A fixed parameter is cast to long, so any fraction is dropped.
                                 // For example, 12.7 becomes 12.
@@ -210,8 +209,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             }
 
             // Same rule as ParameterA, applied to ParameterB.
-            if ((row.TblSalePreFactorArticle.ParameterB == 0 || reload)
-                && Parameters.ParameterB != null
+            if (Parameters.ParameterB != null
                 && Parameters.ParameterB.IsActive
                 && Parameters.ParameterB.UsedInSalePreFactor
                 && (Parameters.ParameterB.UnconditionalApply
@@ -224,14 +222,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             {
                                 if (Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent)
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterB == 0 || reload))
                                 {
                                     row.TblSalePreFactorArticle.ParameterBPercent = Parameters.ParameterB.Value;
                                 }
                                 }
                                 else
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterB == 0 || reload))
                                 {
                                 row.TblSalePreFactorArticle.ParameterB = (long)Parameters.ParameterB.Value;
                                 }
@@ -244,8 +242,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             }
 
             // Same rule as ParameterA, applied to ParameterC.
-            if ((row.TblSalePreFactorArticle.ParameterC == 0 || reload)
-                && Parameters.ParameterC != null
+            if (Parameters.ParameterC != null
                 && Parameters.ParameterC.IsActive
                 && Parameters.ParameterC.UsedInSalePreFactor
                 && (Parameters.ParameterC.UnconditionalApply
@@ -258,14 +255,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             {
                                 if (Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent)
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterC == 0 || reload))
                                 {
                                     row.TblSalePreFactorArticle.ParameterCPercent = Parameters.ParameterC.Value;
                                 }
                                 }
                                 else
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterC == 0 || reload))
                                 {
                                 row.TblSalePreFactorArticle.ParameterC = (long)Parameters.ParameterC.Value;
                                 }
@@ -278,8 +275,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             }
 
             // Same rule as ParameterA, applied to ParameterD.
-            if ((row.TblSalePreFactorArticle.ParameterD == 0 || reload)
-                && Parameters.ParameterD != null
+            if (Parameters.ParameterD != null
                 && Parameters.ParameterD.IsActive
                 && Parameters.ParameterD.UsedInSalePreFactor
                 && (Parameters.ParameterD.UnconditionalApply
@@ -292,14 +288,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             {
                                 if (Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent)
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterD == 0 || reload))
                                 {
                                     row.TblSalePreFactorArticle.ParameterDPercent = Parameters.ParameterD.Value;
                                 }
                                 }
                                 else
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterD == 0 || reload))
                                 {
                                 row.TblSalePreFactorArticle.ParameterD = (long)Parameters.ParameterD.Value;
                                 }
@@ -312,8 +308,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             }
 
             // Same rule as ParameterA, applied to ParameterE.
-            if ((row.TblSalePreFactorArticle.ParameterE == 0 || reload)
-                && Parameters.ParameterE != null
+            if (Parameters.ParameterE != null
                 && Parameters.ParameterE.IsActive
                 && Parameters.ParameterE.UsedInSalePreFactor
                 && (Parameters.ParameterE.UnconditionalApply
@@ -326,14 +321,14 @@ namespace AccountingSystemUI.SaleFactor.Stone
                             {
                                 if (Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent)
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterE == 0 || reload))
                                 {
                                     row.TblSalePreFactorArticle.ParameterEPercent = Parameters.ParameterE.Value;
                                 }
                                 }
                                 else
                                 {
-                                if (!reloadByChangeCustomer)
+                                if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterE == 0 || reload))
                                 {
                                 row.TblSalePreFactorArticle.ParameterE = (long)Parameters.ParameterE.Value;
                                 }
