@@ -143,7 +143,7 @@ namespace AccountingSystemUI.PreSaleFactor
             // FromDate..ToDate inclusive with both the product and the buyer opted in. If there is
             // no product or no buyer, the ?? false makes the parameter not apply. When it does not
             // apply, both the fixed and the percent value are reset to 0.
-            if ((row.TblSalePreFactorArticle.ParameterA == 0 || reload) && Parameters.ParameterA != null && Parameters.ParameterA.IsActive && Parameters.ParameterA.UsedInSalePreFactor
+            if (Parameters.ParameterA != null && Parameters.ParameterA.IsActive && Parameters.ParameterA.UsedInSalePreFactor
                 && (Parameters.ParameterA.UnconditionalApply || (CurrentFactor.PreFactorDate >= Parameters.ParameterA.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterA.ToDate && (row.Product?.UseParameterA ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterA ?? false))))
             {
                 // A percent-type parameter writes only the Percent field, and a fixed-type one
@@ -154,14 +154,14 @@ namespace AccountingSystemUI.PreSaleFactor
                     // When reloading because the customer changed, a parameter that still applies
                     // keeps its current value. Only parameters that no longer apply are cleared,
                     // through the else branch.
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterA == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterAPercent = Parameters.ParameterA.Value;
                     }
                 }
                 else
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterA == 0 || reload))
                     {
                         // The fixed amount is truncated to long, so 12.7 becomes 12.
                         row.TblSalePreFactorArticle.ParameterA = (long)Parameters.ParameterA.Value;
@@ -174,19 +174,19 @@ namespace AccountingSystemUI.PreSaleFactor
                 row.TblSalePreFactorArticle.ParameterAPercent = 0;
             }
 
-            if ((row.TblSalePreFactorArticle.ParameterB == 0 || reload) && Parameters.ParameterB != null && Parameters.ParameterB.IsActive && Parameters.ParameterB.UsedInSalePreFactor
+            if (Parameters.ParameterB != null && Parameters.ParameterB.IsActive && Parameters.ParameterB.UsedInSalePreFactor
 && (Parameters.ParameterB.UnconditionalApply || (CurrentFactor.PreFactorDate >= Parameters.ParameterB.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterB.ToDate && (row.Product?.UseParameterB ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterB ?? false))))
             {
                 if (Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterB == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterBPercent = Parameters.ParameterB.Value;
                     }
                 }
                 else
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterB == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterB = (long)Parameters.ParameterB.Value;
                     }
@@ -199,19 +199,19 @@ namespace AccountingSystemUI.PreSaleFactor
             }
 
 
-            if ((row.TblSalePreFactorArticle.ParameterC == 0 || reload) && Parameters.ParameterC != null && Parameters.ParameterC.IsActive && Parameters.ParameterC.UsedInSalePreFactor
+            if (Parameters.ParameterC != null && Parameters.ParameterC.IsActive && Parameters.ParameterC.UsedInSalePreFactor
 && (Parameters.ParameterC.UnconditionalApply || (CurrentFactor.PreFactorDate >= Parameters.ParameterC.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterC.ToDate && (row.Product?.UseParameterC ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterC ?? false))))
             {
                 if (Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterC == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterCPercent = Parameters.ParameterC.Value;
                     }
                 }
                 else
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterC == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterC = (long)Parameters.ParameterC.Value;
                     }
@@ -223,19 +223,19 @@ namespace AccountingSystemUI.PreSaleFactor
                 row.TblSalePreFactorArticle.ParameterCPercent = 0;
             }
 
-            if ((row.TblSalePreFactorArticle.ParameterD == 0 || reload) && Parameters.ParameterD != null && Parameters.ParameterD.IsActive && Parameters.ParameterD.UsedInSalePreFactor
+            if (Parameters.ParameterD != null && Parameters.ParameterD.IsActive && Parameters.ParameterD.UsedInSalePreFactor
 && ((Parameters.ParameterD.UnconditionalApply) || (CurrentFactor.PreFactorDate >= Parameters.ParameterD.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterD.ToDate && (row.Product?.UseParameterD ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterD ?? false))))
             {
                 if (Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterD == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterDPercent = Parameters.ParameterD.Value;
                     }
                 }
                 else
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterD == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterD = (long)Parameters.ParameterD.Value;
                     }
@@ -247,19 +247,19 @@ namespace AccountingSystemUI.PreSaleFactor
                 row.TblSalePreFactorArticle.ParameterDPercent = 0;
             }
 
-            if ((row.TblSalePreFactorArticle.ParameterE == 0 || reload) && Parameters.ParameterE != null && Parameters.ParameterE.IsActive && Parameters.ParameterE.UsedInSalePreFactor
+            if (Parameters.ParameterE != null && Parameters.ParameterE.IsActive && Parameters.ParameterE.UsedInSalePreFactor
 && (Parameters.ParameterE.UnconditionalApply || (CurrentFactor.PreFactorDate >= Parameters.ParameterE.FromDate && CurrentFactor.PreFactorDate <= Parameters.ParameterE.ToDate && (row.Product?.UseParameterE ?? false) && (CurrentFactor.tblProductBuyer?.UseParameterE ?? false))))
             {
                 if (Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterE == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterEPercent = Parameters.ParameterE.Value;
                     }
                 }
                 else
                 {
-                    if (!reloadByChangeCustomer)
+                    if (!reloadByChangeCustomer && (row.TblSalePreFactorArticle.ParameterE == 0 || reload))
                     {
                         row.TblSalePreFactorArticle.ParameterE = (long)Parameters.ParameterE.Value;
                     }
