@@ -173,11 +173,10 @@ namespace AccountingSystemUI.PreSaleFactor
             bool res = false;
 
             // Each parameter block follows one rule. A row that already has a nonzero amount keeps
-            // it unless reload is set. Otherwise the parameter applies only if it exists, is
+            // it unless reload is set. The parameter applies only if it exists, is
             // active and is used in pre-sale invoices. It must also be unconditional, or the
             // invoice date must fall within FromDate..ToDate with both the product and the buyer
             // opted in. A null product or buyer counts as not opted in.
-            if (row.TblSalePreFactorArticle.ParameterA == 0 || reload)
                 if (Parameters.ParameterA != null)
                     if (Parameters.ParameterA.IsActive)
                         if (Parameters.ParameterA.UsedInSalePreFactor)
@@ -202,12 +201,12 @@ namespace AccountingSystemUI.PreSaleFactor
                     // On a customer change the configured value is not written again, so an amount
                     // already on the row stays. If the parameter no longer applies, the else
                     // branch still zeroes both fields.
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterA == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterAPercent = Parameters.ParameterA.Value;
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterA == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterA = (long)Parameters.ParameterA.Value;
                 }
             }
@@ -219,7 +218,6 @@ namespace AccountingSystemUI.PreSaleFactor
 
 
             res = false;
-            if (row.TblSalePreFactorArticle.ParameterB == 0 || reload)
                 if (Parameters.ParameterB != null)
                     if (Parameters.ParameterB.IsActive)
                         if (Parameters.ParameterB.UsedInSalePreFactor)
@@ -237,12 +235,12 @@ namespace AccountingSystemUI.PreSaleFactor
             {
                 if (Parameters.ParameterB.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterB == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterBPercent = Parameters.ParameterB.Value;
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterB == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterB = (long)Parameters.ParameterB.Value;
                 }
             }
@@ -258,8 +256,7 @@ namespace AccountingSystemUI.PreSaleFactor
             // overwritten or cleared either way.
             var tempCValue = row.TblSalePreFactorArticle.ParameterC;
 
-            // Like A, B, D and E, C is evaluated when it is still zero or when reload is true.
-            if (row.TblSalePreFactorArticle.ParameterC == 0 || reload)
+            // Like A, B, D and E, C is filled when it is still zero or when reload is true.
                 if (Parameters.ParameterC != null)
                     if (Parameters.ParameterC.IsActive)
                         if (Parameters.ParameterC.UsedInSalePreFactor)
@@ -277,12 +274,12 @@ namespace AccountingSystemUI.PreSaleFactor
             {
                 if (Parameters.ParameterC.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterC == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterCPercent = Parameters.ParameterC.Value;
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterC == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterC = (long)Parameters.ParameterC.Value;
                 }
             }
@@ -295,7 +292,6 @@ namespace AccountingSystemUI.PreSaleFactor
 
 
             res = false;
-            if (row.TblSalePreFactorArticle.ParameterD == 0 || reload)
                 if (Parameters.ParameterD != null)
                     if (Parameters.ParameterD.IsActive)
                         if (Parameters.ParameterD.UsedInSalePreFactor)
@@ -313,12 +309,12 @@ namespace AccountingSystemUI.PreSaleFactor
             {
                 if (Parameters.ParameterD.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterD == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterDPercent = Parameters.ParameterD.Value;
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterD == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterD = (long)Parameters.ParameterD.Value;
                 }
             }
@@ -330,7 +326,6 @@ namespace AccountingSystemUI.PreSaleFactor
 
 
             res = false;
-            if (row.TblSalePreFactorArticle.ParameterE == 0 || reload)
             {
                 if (Parameters.ParameterE != null)
                 {
@@ -352,12 +347,12 @@ namespace AccountingSystemUI.PreSaleFactor
             {
                 if (Parameters.ParameterE.ParametersTypeID == BLLCommon.ParametersType.Percent)
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterE == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterEPercent = Parameters.ParameterE.Value;
                 }
                 else
                 {
-                    if (reloadByChangeCustomer == false)
+                    if (reloadByChangeCustomer == false && (row.TblSalePreFactorArticle.ParameterE == 0 || reload))
                         row.TblSalePreFactorArticle.ParameterE = (long)Parameters.ParameterE.Value;
                 }
             }
