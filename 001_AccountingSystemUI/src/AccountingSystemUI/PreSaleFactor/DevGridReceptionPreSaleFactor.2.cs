@@ -141,17 +141,16 @@ namespace AccountingSystemUI.PreSaleFactor
                             row.ParameterA = value;
 
                             // CalcParameter already returns a negative value for decremental
-                            // parameters. This negation therefore flips the sign back, and the
-                            // stored amount and percent end up positive. rowLevelPrice is still
-                            // reduced, because it adds the unflipped value.
+                            // parameters, so only a positive value is negated, and the stored
+                            // amount and percent stay negative.
                             row.ParameterA = Parameters.ParameterA.ParametersActionID ==
                                              BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterA * -1
+                                ? (row.ParameterA > 0 ? row.ParameterA * -1 : row.ParameterA)
                                 : row.ParameterA;
 
                             row.ParameterAPercent = Parameters.ParameterA.ParametersActionID ==
                                                     BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterAPercent * -1
+                                ? (row.ParameterAPercent > 0 ? row.ParameterAPercent * -1 : row.ParameterAPercent)
                                 : row.ParameterAPercent;
 
                             rowLevelPrice += value;
@@ -243,12 +242,12 @@ namespace AccountingSystemUI.PreSaleFactor
 
                             row.ParameterB = Parameters.ParameterB.ParametersActionID ==
                                              BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterB * -1
+                                ? (row.ParameterB > 0 ? row.ParameterB * -1 : row.ParameterB)
                                 : row.ParameterB;
 
                             row.ParameterBPercent = Parameters.ParameterB.ParametersActionID ==
                                                     BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterBPercent * -1
+                                ? (row.ParameterBPercent > 0 ? row.ParameterBPercent * -1 : row.ParameterBPercent)
                                 : row.ParameterBPercent;
 
                             rowLevelPrice += value;
@@ -333,12 +332,12 @@ namespace AccountingSystemUI.PreSaleFactor
 
                             row.ParameterC = Parameters.ParameterC.ParametersActionID ==
                                              BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterC * -1
+                                ? (row.ParameterC > 0 ? row.ParameterC * -1 : row.ParameterC)
                                 : row.ParameterC;
 
                             row.ParameterCPercent = Parameters.ParameterC.ParametersActionID ==
                                                     BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterCPercent * -1
+                                ? (row.ParameterCPercent > 0 ? row.ParameterCPercent * -1 : row.ParameterCPercent)
                                 : row.ParameterCPercent;
 
                             rowLevelPrice += value;
@@ -424,12 +423,12 @@ namespace AccountingSystemUI.PreSaleFactor
 
                             row.ParameterD = Parameters.ParameterD.ParametersActionID ==
                                              BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterD * -1
+                                ? (row.ParameterD > 0 ? row.ParameterD * -1 : row.ParameterD)
                                 : row.ParameterD;
 
                             row.ParameterDPercent = Parameters.ParameterD.ParametersActionID ==
                                                     BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterDPercent * -1
+                                ? (row.ParameterDPercent > 0 ? row.ParameterDPercent * -1 : row.ParameterDPercent)
                                 : row.ParameterDPercent;
 
                             rowLevelPrice += value;
@@ -510,12 +509,12 @@ namespace AccountingSystemUI.PreSaleFactor
 
                             row.ParameterE = Parameters.ParameterE.ParametersActionID ==
                                              BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterE * -1
+                                ? (row.ParameterE > 0 ? row.ParameterE * -1 : row.ParameterE)
                                 : row.ParameterE;
 
                             row.ParameterEPercent = Parameters.ParameterE.ParametersActionID ==
                                                     BLLCommon.ParametersAction.Decremental
-                                ? row.ParameterEPercent * -1
+                                ? (row.ParameterEPercent > 0 ? row.ParameterEPercent * -1 : row.ParameterEPercent)
                                 : row.ParameterEPercent;
 
                             rowLevelPrice += value;
