@@ -176,16 +176,16 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                         row.ParameterA = rounded;
 
-                        // The stored amount and percent are negated for deductions, so the grid
-                        // shows them as negative figures.
+                        // The stored amount and percent are made negative for deductions, so the
+                        // grid shows them as negative figures.
                         row.ParameterA = Parameters.ParameterA.ParametersActionID ==
                                          ParametersAction.Decremental
-                            ? row.ParameterA * -1
+                            ? (row.ParameterA > 0 ? row.ParameterA * -1 : row.ParameterA)
                             : row.ParameterA;
 
                         row.ParameterAPercent = Parameters.ParameterA.ParametersActionID ==
                                                 ParametersAction.Decremental
-                            ? row.ParameterAPercent * -1
+                            ? (row.ParameterAPercent > 0 ? row.ParameterAPercent * -1 : row.ParameterAPercent)
                             : row.ParameterAPercent;
 
                         // The running total gets the rounded amount as returned by the
@@ -300,12 +300,12 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                         row.ParameterB = Parameters.ParameterB.ParametersActionID ==
                                          ParametersAction.Decremental
-                            ? row.ParameterB * -1
+                            ? (row.ParameterB > 0 ? row.ParameterB * -1 : row.ParameterB)
                             : row.ParameterB;
 
                         row.ParameterBPercent = Parameters.ParameterB.ParametersActionID ==
                                                 ParametersAction.Decremental
-                            ? row.ParameterBPercent * -1
+                            ? (row.ParameterBPercent > 0 ? row.ParameterBPercent * -1 : row.ParameterBPercent)
                             : row.ParameterBPercent;
 
                         totalPrice = totalPrice + rounded;
@@ -410,12 +410,12 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                         row.ParameterC = Parameters.ParameterC.ParametersActionID ==
                                          ParametersAction.Decremental
-                            ? row.ParameterC * -1
+                            ? (row.ParameterC > 0 ? row.ParameterC * -1 : row.ParameterC)
                             : row.ParameterC;
 
                         row.ParameterCPercent = Parameters.ParameterC.ParametersActionID ==
                                                 ParametersAction.Decremental
-                            ? row.ParameterCPercent * -1
+                            ? (row.ParameterCPercent > 0 ? row.ParameterCPercent * -1 : row.ParameterCPercent)
                             : row.ParameterCPercent;
 
                         totalPrice = totalPrice + rounded;
@@ -513,12 +513,12 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                         row.ParameterD = Parameters.ParameterD.ParametersActionID ==
                                          ParametersAction.Decremental
-                            ? row.ParameterD * -1
+                            ? (row.ParameterD > 0 ? row.ParameterD * -1 : row.ParameterD)
                             : row.ParameterD;
 
                         row.ParameterDPercent = Parameters.ParameterD.ParametersActionID ==
                                                 ParametersAction.Decremental
-                            ? row.ParameterDPercent * -1
+                            ? (row.ParameterDPercent > 0 ? row.ParameterDPercent * -1 : row.ParameterDPercent)
                             : row.ParameterDPercent;
 
                         totalPrice = totalPrice + rounded;
@@ -616,12 +616,12 @@ namespace AccountingSystemUI.SaleFactor.Currency
 
                         row.ParameterE = Parameters.ParameterE.ParametersActionID ==
                                          ParametersAction.Decremental
-                            ? row.ParameterE * -1
+                            ? (row.ParameterE > 0 ? row.ParameterE * -1 : row.ParameterE)
                             : row.ParameterE;
 
                         row.ParameterEPercent = Parameters.ParameterE.ParametersActionID ==
                                                 ParametersAction.Decremental
-                            ? row.ParameterEPercent * -1
+                            ? (row.ParameterEPercent > 0 ? row.ParameterEPercent * -1 : row.ParameterEPercent)
                             : row.ParameterEPercent;
 
                         totalPrice = totalPrice + rounded;
