@@ -155,8 +155,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                         row.ParameterA = roundedNum;
                         // Decremental parameters are stored negative, both as amount and as
                         // percent, so the grid shows them as deductions.
-                        row.ParameterA = Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental ? row.ParameterA * -1 : row.ParameterA;
-                        row.ParameterAPercent = Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental ? row.ParameterAPercent * -1 : row.ParameterAPercent;
+                        row.ParameterA = Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental ? (row.ParameterA > 0 ? row.ParameterA * -1 : row.ParameterA) : row.ParameterA;
+                        row.ParameterAPercent = Parameters.ParameterA.ParametersActionID == ParametersAction.Decremental ? (row.ParameterAPercent > 0 ? row.ParameterAPercent * -1 : row.ParameterAPercent) : row.ParameterAPercent;
                         // The rounded amount is added to the running total, so later priorities
                         // are computed on a whole-number base.
                         totalprice += roundedNum;
@@ -227,8 +227,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                                                                           0);
 
                         row.ParameterB = roundedNum;
-                        row.ParameterB = Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental ? row.ParameterB * -1 : row.ParameterB;
-                        row.ParameterBPercent = Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental ? row.ParameterBPercent * -1 : row.ParameterBPercent;
+                        row.ParameterB = Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental ? (row.ParameterB > 0 ? row.ParameterB * -1 : row.ParameterB) : row.ParameterB;
+                        row.ParameterBPercent = Parameters.ParameterB.ParametersActionID == ParametersAction.Decremental ? (row.ParameterBPercent > 0 ? row.ParameterBPercent * -1 : row.ParameterBPercent) : row.ParameterBPercent;
                         totalprice += roundedNum;
                     }
                     else
@@ -291,8 +291,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                                                                           0);
 
                         row.ParameterC = roundedNum;
-                        row.ParameterC = Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental ? row.ParameterC * -1 : row.ParameterC;
-                        row.ParameterCPercent = Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental ? row.ParameterCPercent * -1 : row.ParameterCPercent;
+                        row.ParameterC = Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental ? (row.ParameterC > 0 ? row.ParameterC * -1 : row.ParameterC) : row.ParameterC;
+                        row.ParameterCPercent = Parameters.ParameterC.ParametersActionID == ParametersAction.Decremental ? (row.ParameterCPercent > 0 ? row.ParameterCPercent * -1 : row.ParameterCPercent) : row.ParameterCPercent;
                         totalprice += roundedNum;
                     }
                     else
@@ -355,8 +355,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                                                                           0);
 
                         row.ParameterD = roundedNum;
-                        row.ParameterD = Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental ? row.ParameterD * -1 : row.ParameterD;
-                        row.ParameterDPercent = Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental ? row.ParameterDPercent * -1 : row.ParameterDPercent;
+                        row.ParameterD = Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental ? (row.ParameterD > 0 ? row.ParameterD * -1 : row.ParameterD) : row.ParameterD;
+                        row.ParameterDPercent = Parameters.ParameterD.ParametersActionID == ParametersAction.Decremental ? (row.ParameterDPercent > 0 ? row.ParameterDPercent * -1 : row.ParameterDPercent) : row.ParameterDPercent;
                         totalprice += roundedNum;
                     }
                     else
@@ -417,8 +417,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
                                                                                           0);
 
                         row.ParameterE = roundedNum;
-                        row.ParameterE = Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental ? row.ParameterE * -1 : row.ParameterE;
-                        row.ParameterEPercent = Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental ? row.ParameterEPercent * -1 : row.ParameterEPercent;
+                        row.ParameterE = Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental ? (row.ParameterE > 0 ? row.ParameterE * -1 : row.ParameterE) : row.ParameterE;
+                        row.ParameterEPercent = Parameters.ParameterE.ParametersActionID == ParametersAction.Decremental ? (row.ParameterEPercent > 0 ? row.ParameterEPercent * -1 : row.ParameterEPercent) : row.ParameterEPercent;
                         totalprice += roundedNum;
                     }
                     else
