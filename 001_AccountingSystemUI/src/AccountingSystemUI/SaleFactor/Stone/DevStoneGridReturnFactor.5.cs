@@ -28,7 +28,8 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		private void ChangeColumnFocus(FactorColumnEnum columnToFocus, int? parameterIndex = null)
 		{
 			// A continue goes round again with the successor column. A break leaves the switch,
-			// opens the editor and returns.
+			// opens the editor and returns. The chain wraps to ProductBarCode at most once.
+			var wrapped = false;
 			while (true)
 			{
 				// Commits the pending cell edit before the focused row or column changes.
@@ -218,6 +219,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
 						gridView1.FocusedColumn = clmDiscription;
 						break;
 					}
+					if (wrapped)
+						break;
+					wrapped = true;
 					columnToFocus = FactorColumnEnum.ProductBarCode;
 					continue;
 				case FactorColumnEnum.WareHouces:
