@@ -146,6 +146,7 @@ namespace AccountingSystemUI.SaleFactor
             // Ctrl+arrow reordering is tried first on every key. RowUpAndDown checks ReadOnly
             // itself, so it does not depend on the check below.
             RowUpAndDown(e);
+            if (CurrentRowItem == null) return;
             if (!ReadOnly)
             {
                 // Page Up (Keys.Prior) moves to the next sub-price and Page Down (Keys.Next) moves
