@@ -134,6 +134,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
 
             if (ReadOnly)
                 return;
+            if (CurrentRowItem == null)
+                return;
             // PageUp steps to the next alternative price and PageDown to the previous one. The
             // price is written into the fee column and its editor opens there.
             if (e.KeyData == Keys.Prior/*pageUp*/)
