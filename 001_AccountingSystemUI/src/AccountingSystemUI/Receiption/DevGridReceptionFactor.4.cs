@@ -132,6 +132,8 @@ namespace AccountingSystemUI.Receiption
             RowUpAndDown(e);
             if (ReadOnly)
                 return;
+            if (CurrentRowItem == null)
+                return;
             // Page Up moves to the product's next price tier and Page Down to the previous one.
             // Either key writes the fee and opens its editor so the new value is visible.
             if (e.KeyData == Keys.Prior)
