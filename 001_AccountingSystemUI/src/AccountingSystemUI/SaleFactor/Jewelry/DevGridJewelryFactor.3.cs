@@ -119,9 +119,9 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             GridHitInfo info = gridView1.CalcHitInfo(e.ControlMousePosition);
             if (!info.InRow)
                 return;
-            // This returns only when the focused row's flag is explicitly false. A null focused
-            // row falls through, and the hovered row is then read below.
-            if (CurrentRowItem?.IsUsedInExhibitorContractClearing == false)
+            // This returns only when the hovered row's flag is explicitly false. A row that is not
+            // a jewelry article falls through and gets no tooltip below.
+            if ((gridView1.GetRow(info.RowHandle) as JewelrySaleFactorDisplayArticle)?.IsUsedInExhibitorContractClearing == false)
                 return;
 
             try
