@@ -385,10 +385,9 @@ namespace AccountingSystemUI.SaleFactor
                 return;
             }
 
-            // When CurrentRowItem is null, the null-conditional result is null and "?? false"
-            // turns it into false, so the method goes on. Note that the check reads the focused
-            // row, not the row under the mouse.
-            if (!CurrentRowItem?.IsUsedInExhibitorContractClearing ?? false)
+            // When the row under the mouse is not a sale row, the null-conditional result is null
+            // and "?? false" turns it into false, so the method goes on.
+            if (!(gridView1.GetRow(info.RowHandle) as SaleFactorDisplayArticle)?.IsUsedInExhibitorContractClearing ?? false)
             {
                 return;
             }
