@@ -337,9 +337,9 @@ namespace AccountingSystemUI.SaleFactor.Stone
             {
                 
                 {
-                    // Only booth-settlement rows get this tooltip. The check reads the focused
-                    // row, not the row under the mouse.
-                    if (CurrentRowItem != null && !CurrentRowItem.IsUsedInExhibitorContractClearing)
+                    // Only booth-settlement rows get this tooltip. The check reads the row under
+                    // the mouse.
+                    if ((gridView1.GetRow(hitInfo.RowHandle) as StoneSaleFactorDisplayArticle)?.IsUsedInExhibitorContractClearing == false)
                     {
                         return;
                     }
