@@ -339,9 +339,8 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             // Only data rows get the tooltip.
             if (!info.InRow)
                 return;
-            // This check uses the focused row, while the text below comes from the row under the
-            // mouse.
-            if (CurrentRowItem != null && !CurrentRowItem.IsUsedInExhibitorContractClearing)
+            // This check, like the text below, uses the row under the mouse.
+            if ((gridView1.GetRow(info.RowHandle) as ExportSaleFactorDisplayArticle)?.IsUsedInExhibitorContractClearing == false)
             {
                 return;
             }
