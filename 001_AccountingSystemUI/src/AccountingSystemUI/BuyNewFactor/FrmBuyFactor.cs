@@ -357,6 +357,7 @@ namespace AccountingSystemUI.BuyNewFactor
                         }
                         catch (Exception)
                         {
+                            return;
                         }
 
                         if (_isReturnMode)
