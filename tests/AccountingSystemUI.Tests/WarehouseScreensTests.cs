@@ -155,6 +155,33 @@ namespace AccountingSystemUI.Tests
         }
 
         /// <summary>
+        /// A click on a row's cell in the stone buy invoice (FrmStoneSimpleBuyFactor, from its menu id) shows no message box.
+        /// </summary>
+        [Fact]
+        public void AStoneBuyInvoiceCellIsClickedWithoutAMessage()
+        {
+            using (var main = new FrmMain())
+            using (var screen = screens.Open<SaleFactor.Stone.FrmStoneSimpleBuyFactor>(main, SaleFactor.Stone.FrmStoneSimpleBuyFactor.Id))
+            {
+                Assert.Null(Click(screen, "btnNew"));
+                var grid = Field<SaleFactor.Stone.DevStoneGridBuyFactor>(screen, "gridFactor1");
+                var cells = Field<DataGridView>(grid, "hGrid1");
+                Assert.Null(Run(() =>
+                {
+                    grid.AddNewRow();
+                    grid.MoveToLastRow();
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cells,
+                        new object[] { new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                }));
+                Form box = null;
+                for (var start = DateTime.Now; box == null && DateTime.Now - start < TimeSpan.FromSeconds(3); Application.DoEvents())
+                    box = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                box?.BeginInvoke((Action)box.Close);
+                Assert.Null(box);
+            }
+        }
+
+        /// <summary>
         /// The pen, a product of no branch, is ticked on the branch assignment (FrmAssignBranchToProduct, from its menu id) and
         /// given to a branch: saved on the product, and it leaves the list of the products without a branch.
         /// </summary>
