@@ -82,14 +82,20 @@ namespace WarehouseUI
         }
 
         bool ShowError = true;
+        private async void btnSearch_Click(object sender, EventArgs e)
+        {
+            await Search();
+        }
+
         /// <summary>
         /// The required-field check runs first and stops the search before the wait form is shown.
         /// While FillGridItem runs, the UI thread stays free and the wait form is displayed.
+        /// Returns whether the grid got new data.
         /// </summary>
-        private async void btnSearch_Click(object sender, EventArgs e)
+        private async Task<bool> Search()
         {
             if (Messages.Show.Empty(this, ShowError) == Messages.MessagesType.HasError)
-                return;
+                return false;
 
             try
             {
@@ -107,9 +113,11 @@ namespace WarehouseUI
             // A failure inside FillGridItem is reported here, except in an online filter's search (its
             // type may not be chosen yet), and the wait form is then closed below.
             bool showError = ShowError;
+            bool found = false;
             try
             {
                 hGrid1.DataSource = await FillGridItem();
+                found = true;
             }
             catch (Exception ex)
             {
@@ -126,6 +134,7 @@ namespace WarehouseUI
             {
 
             }
+            return found;
         }
 
         /// <summary>
@@ -259,18 +268,8 @@ namespace WarehouseUI
         {
             // Search runs first so the report reflects the current filters. The search is awaited
             // so that Print only runs after the new data arrives.
-            if (Messages.Show.Empty(this, ShowError) == Messages.MessagesType.HasError)
-                return;
-            try
-            {
-                hGrid1.DataSource = await FillGridItem();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(this, ex.Message);
-                return;
-            }
-            Print(0);
+            if (await Search())
+                Print(0);
         }
 
         #region IPrintable Members
