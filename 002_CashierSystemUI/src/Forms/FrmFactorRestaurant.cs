@@ -361,13 +361,13 @@ namespace CashierSystemUI.Forms
             if (factorId != null)
                 factorFromDb = await _saleFactorService.GetCompleteFactorByIdAsync(factorId.Value, cn => cn.TblFactorSaleItems);
             var fs = FocusedPanel.SaleFactor;
-            bool isSame = false;
-            if (fs.Comment == factorFromDb?.Comment)
-                isSame = true;
-            if (fs.TblFactorSaleItems.Count == factorFromDb?.TblFactorSaleItems.Count)
-                isSame = true;
+            bool isSame = true;
+            if (fs.Comment != factorFromDb?.Comment)
+                isSame = false;
+            if (fs.TblFactorSaleItems.Count != factorFromDb?.TblFactorSaleItems.Count)
+                isSame = false;
             if (FocusedPanel.ChangedInList)
-                isSame = true;
+                isSame = false;
             if (isSame == false)
                 return false;
             return true;
@@ -497,11 +497,13 @@ namespace CashierSystemUI.Forms
             try
             {
                 // Returning to the remembered factor takes priority and happens only once. The
-                // backing field is set directly, so the setter's event rewiring and
-                // static-parameter rebuild do not run here.
+                // panel is set through the property, so the setter's event rewiring and
+                // static-parameter rebuild run here as well.
                 if (_lastInUseFactorId != null)
                 {
-                    _focusedPanel = dockManager1.Panels.FirstOrDefault(x => x is FactorDockPanel fp && fp.SaleFactor.ID == _lastInUseFactorId) as FactorDockPanel;
+                    var lastPanel = dockManager1.Panels.FirstOrDefault(x => x is FactorDockPanel fp && fp.SaleFactor.ID == _lastInUseFactorId) as FactorDockPanel;
+                    if (lastPanel is not null)
+                        FocusedPanel = lastPanel;
                     _lastInUseFactorId = null;
                     LocateRow();
 
@@ -522,7 +524,8 @@ namespace CashierSystemUI.Forms
                 }
                 else
                 {
-                    _focusedPanel = firstTemp as FactorDockPanel;
+                    if (firstTemp is FactorDockPanel tempPanel)
+                        FocusedPanel = tempPanel;
                     firstTemp?.BringToFront();
                 }
             }
@@ -902,6 +905,7 @@ namespace CashierSystemUI.Forms
                     // Confirmation is skipped when AutoApproveFactorDetailRemove is set.
                     if (ConstGlobalValue.AutoApproveFactorDetailRemove || HMessageBox.Show("کالاهاي انتخاب شده حذف شوند؟", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
+                        var allrows = selectedHandles.Select(handle => (SaleFactorDisplayArticle)gridView_Factor.GetRow(handle)).ToList();
                         FocusedPanel.RemoveArticles(ids);
 
                         if (CurrentRow is not null)
@@ -910,7 +914,6 @@ namespace CashierSystemUI.Forms
                             // row that is now focused.
                             FocusedPanel.SetStaticParameters(CurrentRow.ID, _staticParameterToUse?.CodingID);
 
-                            var allrows = selectedHandles.Select(handle => (SaleFactorDisplayArticle)gridView_Factor.GetRow(handle)).ToList();
                             // افزایش قیمت متغتر استامتیک در زمانی که ردیف جاری حذف شود
                             // بخش الف - ب - ج - د
                             if (allrows.Exists(a => a.MenuCode == _staticParameterToUse?.CodingID))
