@@ -33,11 +33,10 @@ namespace CashierSystemUI.Forms
                         {
                             foreach (var relProduct in item.tblComplimentary_Rel_Products)
                             {
-                                // Only rows whose product differs from the related product are
-                                // counted here. Groups are keyed by the product entity, not by
-                                // ProductCode.
+                                // Only rows of the related product are counted here. Groups are
+                                // keyed by the product entity, not by ProductCode.
                                 var q = from p in FocusedPanel.Grid.DataSource
-                                        where p.TblSaleFactorArticle.tblProduct.Code != relProduct.tblProduct.Code
+                                        where p.TblSaleFactorArticle.tblProduct.Code == relProduct.tblProduct.Code
                                         group p by p.TblSaleFactorArticle.tblProduct into ga
                                         select ga;
 
@@ -137,8 +136,7 @@ namespace CashierSystemUI.Forms
                         else
                         {
                             // Ratios gather across all related products of the pack. The check
-                            // below runs after each related product, on everything gathered so
-                            // far.
+                            // below runs once, after every related product is gathered.
                             var allRatios = new List<long>();
 
                             foreach (var relProduct1 in item.tblComplimentary_Rel_Products)
@@ -173,23 +171,25 @@ namespace CashierSystemUI.Forms
                                     allRatios.Add(ratio);
                                 }
 
+                                if (q.Count == 0) allRatios.Add(0);
+                            }
+
                                 // The pack is given only when no gathered ratio is zero. The
                                 // smallest ratio sets the number of sets: ratios 3 and 2 give 2.
-                                if (allRatios.All(p => p != 0))
+                                if (allRatios.Count > 0 && allRatios.All(p => p != 0))
                                 {
                                     var comRatio = allRatios.Min();
 
                                     var groupIndex = GetNextGroupIndex();
 
-                                    // Every row of this product's groups is tied to the same index
+                                    // Every row of the pack's products is tied to the same index
                                     // as the free rows.
-                                    q.ForEach(g => g.ForEach(p => p.GroupIndex = groupIndex));
+                                    FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(rp => rp.tblProduct.Code == p.TblSaleFactorArticle.tblProduct.Code)).ToList().ForEach(p => p.GroupIndex = groupIndex);
 
                                     await AddComplimentariesToGrid(item, comRatio, groupIndex);
 
                                     applied = true;
                                 }
-                            }
                         }
 
                         break;
@@ -205,9 +205,9 @@ namespace CashierSystemUI.Forms
 
                             foreach (var relProduct1 in item.tblComplimentary_Rel_Products)
                             {
-                                // As in the TotalPrice case, the pack variant counts rows whose
-                                // product differs from the related product.
-                                var determineRatio = FocusedPanel.Grid.DataSource.Where(p => p.TblSaleFactorArticle.tblProduct.Code != relProduct1.tblProduct.Code).GroupBy(p => p.ProductCode)?.ToList();
+                                // As in the non-pack variant, only rows of the related product
+                                // are counted.
+                                var determineRatio = FocusedPanel.Grid.DataSource.Where(p => p.TblSaleFactorArticle.tblProduct.Code == relProduct1.tblProduct.Code).GroupBy(p => p.ProductCode)?.ToList();
 
                                 foreach (var groupByProductCode in determineRatio.ToList())
                                 {
@@ -234,7 +234,10 @@ namespace CashierSystemUI.Forms
                                     }
                                     minimumProductsForComplimentary.Add(r);
                                 }
-                                if (minimumProductsForComplimentary.All(p => p != 0))
+
+                                if (determineRatio.Count == 0) minimumProductsForComplimentary.Add(0);
+                            }
+                                if (minimumProductsForComplimentary.Count > 0 && minimumProductsForComplimentary.All(p => p != 0))
                                 {
                                     var minimumNumberOfComplimentaries = minimumProductsForComplimentary.Min();
 
@@ -254,7 +257,6 @@ namespace CashierSystemUI.Forms
 
                                     applied = true;
                                 }
-                            }
                         }
                         else
                         {
@@ -360,7 +362,7 @@ namespace CashierSystemUI.Forms
                         else
                         {
                             // As in the quantity pack case, ratios gather across related products
-                            // and are checked after each one.
+                            // and are checked once, after every related product is gathered.
                             var allRatios = new List<long>();
                             foreach (var relProduct1 in item.tblComplimentary_Rel_Products)
                             {
@@ -391,19 +393,21 @@ namespace CashierSystemUI.Forms
                                     allRatios.Add(ratio);
                                 }
 
-                                if (allRatios.All(p => p != 0))
+                                if (q.Count == 0) allRatios.Add(0);
+                            }
+
+                                if (allRatios.Count > 0 && allRatios.All(p => p != 0))
                                 {
                                     var comRatio = allRatios.Min();
 
                                     var groupIndex = GetNextGroupIndex();
                                     
-                                    q.ForEach(g => g.ForEach(p => p.GroupIndex = groupIndex));
+                                    FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(rp => rp.tblProduct.Code == p.TblSaleFactorArticle.tblProduct.Code)).ToList().ForEach(p => p.GroupIndex = groupIndex);
 
                                     await AddComplimentariesToGrid(item, comRatio, groupIndex);
 
                                     applied = true;
                                 }
-                            }
                         }
                         
                         
@@ -460,9 +464,9 @@ namespace CashierSystemUI.Forms
                         }
                         else
                         {
-                            // Shared by all related products. sumAllProducts below is reset for
-                            // each related product.
+                            // Shared by all related products, as sumAllProducts below.
                             var allRatios = new List<long>();
+                            long sumAllProducts = 0;
 
                             foreach (var relProduct1 in item.tblComplimentary_Rel_Products)
                             {
@@ -470,11 +474,6 @@ namespace CashierSystemUI.Forms
                                                              .Where(p => p.TblSaleFactorArticle.tblProduct.Code == relProduct1.tblProduct.Code)
                                                              .GroupBy(p => p.ProductCode)
                                                              .ToList();
-
-                                // Holds only the price of the current related product's groups.
-                                // The percentage discount uses this sum even though the ratios
-                                // cover all products gathered so far.
-                                long sumAllProducts = 0;
 
                                 foreach (var groupByProduct in q.ToList())
                                 {
@@ -497,9 +496,12 @@ namespace CashierSystemUI.Forms
                                     allRatios.Add(ratio);
                                 }
 
+                                if (q.Count == 0) allRatios.Add(0);
+                            }
+
                                 // A zero ratio for any gathered group blocks the discount.
                                 // Otherwise the smallest ratio decides how many times it is given.
-                                if (allRatios.All(p => p != 0))
+                                if (allRatios.Count > 0 && allRatios.All(p => p != 0))
                                 {
                                     var minNumberOfRatios = allRatios.Min();
                                     if (item.DiscountType == 1)
@@ -513,7 +515,6 @@ namespace CashierSystemUI.Forms
 
                                     applied = true;
                                 }
-                            }
                         }
                         
                         break;
