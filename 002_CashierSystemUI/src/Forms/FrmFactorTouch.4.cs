@@ -93,20 +93,23 @@ namespace CashierSystemUI.Forms
                                 group.Add(res);
                             }
 
-                            // Awarded only when every count collected so far is nonzero. Example:
-                            // counts {3, 2} give 2 bundles.
-                            if (group.All(p => p != 0))
-                            {
-                                var min = group.Min();
-                                var groupIndex = GetNextGroupIndex();
+                            // An article missing from the invoice counts as zero.
+                            if (items.Count == 0)
+                                group.Add(0);
+                        }
 
-                                // Only the groups of the current related article are tagged with
-                                // the bundle's index.
-                                items.ForEach(g => g.ForEach(p => p.GroupIndex = groupIndex));
+                        // Awarded only when every collected count is nonzero. Example:
+                        // counts {3, 2} give 2 bundles.
+                        if (group.Count > 0 && group.All(p => p != 0))
+                        {
+                            var min = group.Min();
+                            var groupIndex = GetNextGroupIndex();
 
-                                await AddComplimentariesToGrid(item, min, groupIndex);
-                                success = true;
-                            }
+                            // The lines of every related article are tagged with the bundle's index.
+                            FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.ProductID == p.ProductID)).ForEach(p => p.GroupIndex = groupIndex);
+
+                            await AddComplimentariesToGrid(item, min, groupIndex);
+                            success = true;
                         }
                     }
                     else
@@ -153,12 +156,12 @@ namespace CashierSystemUI.Forms
                     if (item.IsPack)
                     {
                         var group = new List<long>();
+                        // The price base covers all related articles, so a percentage
+                        // applies to the pack's price.
+                        long result = 0;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var items = FocusedPanel.Grid.DataSource.Where(p => p.ProductID == relProduct.ProductID).GroupBy(p => p.ProductCode).ToList();
-                            // The price base is reset for each related article, so a percentage
-                            // applies to that article's price only.
-                            long result = 0;
                             foreach (var g in items)
                             {
                                 var p1 = g.Where(p => !p.IsGift).ToList();
@@ -182,18 +185,21 @@ namespace CashierSystemUI.Forms
                                 group.Add(res);
                             }
 
-                            if (group.All(p => p != 0))
-                            {
-                                var min = group.Min();
+                            if (items.Count == 0)
+                                group.Add(0);
+                        }
 
-                                // Money adds a fixed DiscountAmount per bundle. Otherwise
-                                // DiscountAmount is a percent of the price. Example: 10 percent of
-                                // 25,000 is 2,500, and 2 bundles give 5,000.
-                                FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += (item.DiscountType == (int)ComplimentaryDiscountTypeEnum.Money)
-                                                                                          ? (item.DiscountAmount ?? 0) * min
-                                                                                          : (item.DiscountAmount ?? 0) * result / 100 * min;
-                                success = true;
-                            }
+                        if (group.Count > 0 && group.All(p => p != 0))
+                        {
+                            var min = group.Min();
+
+                            // Money adds a fixed DiscountAmount per bundle. Otherwise
+                            // DiscountAmount is a percent of the price. Example: 10 percent of
+                            // 25,000 is 2,500, and 2 bundles give 5,000.
+                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += (item.DiscountType == (int)ComplimentaryDiscountTypeEnum.Money)
+                                                                                      ? (item.DiscountAmount ?? 0) * min
+                                                                                      : (item.DiscountAmount ?? 0) * result / 100 * min;
+                            success = true;
                         }
                     }
                     else
@@ -258,18 +264,21 @@ namespace CashierSystemUI.Forms
                                 result.Add(finalAmount);
                             }
 
-                            if (result.All(p => p != 0))
-                            {
-                                var minResult = result.Min();
-                                var groupIndex = GetNextGroupIndex();
+                            if (items.Count == 0)
+                                result.Add(0);
+                        }
 
-                                // Every group of the current article joins the bundle's group
-                                // index before the gifts are added.
-                                items.ForEach(g => g.ForEach(p => p.GroupIndex = groupIndex));
+                        if (result.Count > 0 && result.All(p => p != 0))
+                        {
+                            var minResult = result.Min();
+                            var groupIndex = GetNextGroupIndex();
 
-                                await AddComplimentariesToGrid(item, minResult, groupIndex);
-                                success = true;
-                            }
+                            // Every group of the related articles joins the bundle's group
+                            // index before the gifts are added.
+                            FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(r => r.ProductID == p.ProductID)).ForEach(p => p.GroupIndex = groupIndex);
+
+                            await AddComplimentariesToGrid(item, minResult, groupIndex);
+                            success = true;
                         }
 
                     }
@@ -312,15 +321,15 @@ namespace CashierSystemUI.Forms
                     if (item.IsPack)
                     {
                         var group = new List<long>();
+                        long totalPrice = 0;
                         foreach (var relProduct in item.tblComplimentary_Rel_Products)
                         {
                             var items = FocusedPanel.Grid.DataSource.Where(p => p.ProductID == relProduct.ProductID).GroupBy(p => p.ProductCode).ToList();
-                            long totalPrice = 0;
                             foreach (var g in items)
                             {
                                 long res = 0;
                                 var price = g.Sum(p => p.TotalImpurePrice);
-                                // totalPrice adds up all groups of one related article and is the
+                                // totalPrice adds up all groups of the related articles and is the
                                 // base for a percentage discount.
                                 totalPrice += price;
                                 if (item.CalculateRatio)
@@ -330,15 +339,18 @@ namespace CashierSystemUI.Forms
                                 group.Add(res);
                             }
 
-                            if (group.All(p => p != 0))
-                            {
-                                var min = group.Min();
+                            if (items.Count == 0)
+                                group.Add(0);
+                        }
 
-                                FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += (item.DiscountType == (int)ComplimentaryDiscountTypeEnum.Money)
-                                                                                          ? (item.DiscountAmount ?? 0) * min
-                                                                                          : (item.DiscountAmount ?? 0) * totalPrice / 100 * min;
-                                success = true;
-                            }
+                        if (group.Count > 0 && group.All(p => p != 0))
+                        {
+                            var min = group.Min();
+
+                            FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += (item.DiscountType == (int)ComplimentaryDiscountTypeEnum.Money)
+                                                                                      ? (item.DiscountAmount ?? 0) * min
+                                                                                      : (item.DiscountAmount ?? 0) * totalPrice / 100 * min;
+                            success = true;
                         }
                     }
                     else
