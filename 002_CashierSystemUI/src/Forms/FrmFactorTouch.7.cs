@@ -36,6 +36,11 @@ namespace CashierSystemUI.Forms
 
         private async void btnPrint_Click(object sender, EventArgs e)
         {
+            await PrintFactorAsync();
+        }
+
+        private async Task PrintFactorAsync()
+        {
             if (await IsSaved())
             {
                 Print();
@@ -230,7 +235,7 @@ namespace CashierSystemUI.Forms
                 {
                     // Print runs before New because printing reads the focused panel's factor ID,
                     // and New replaces that factor.
-                    btnPrint.PerformClick();
+                    await PrintFactorAsync();
                     btnNew.PerformClick();
 
                 }
