@@ -63,7 +63,7 @@ namespace CashierSystemUI.Forms
             }
             else
             {
-                if (CalculateFactorParamters() == -1)
+                if (CalculateFactorParamters() < 0)
                 {
                     ToastMessage.Show("مبلغ فاکتور نباید منفی باشد");
                     return;
