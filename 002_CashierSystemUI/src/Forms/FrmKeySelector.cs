@@ -67,6 +67,8 @@ namespace CashierSystemUI.Forms
                 key |= Keys.Control;
             if (chkAlt.Checked)
                 key |= Keys.Alt;
+            if (cmbKey.EditValue == null)
+                return;
             key |= (Keys)cmbKey.EditValue;
             // The caller reads the result from SelecteKey once the form has closed.
             SelecteKey = key;
