@@ -80,6 +80,7 @@ namespace CashierSystemUI.Forms
             }
             catch (Exception exp)
             {
+                XtraMessageBox.Show(exp.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -158,7 +159,7 @@ namespace CashierSystemUI.Forms
             }
 
             // PersonID.Value throws when the user has no person ID; the handler's catch ends the
-            // attempt with no message.
+            // attempt with an error message.
             var cashier = _cashierService.FindByPersonId(user.PersonID.Value);
 
             // A null selected row is allowed; SetApplicationSetting then falls back to the first
