@@ -129,11 +129,13 @@ namespace CashierSystemUI.Forms
         }
 
         /// <summary>
-        /// Closing is always cancelled and the form hidden, so one instance is reused; Close()
+        /// A user close is cancelled and the form hidden, so one instance is reused; Close()
         /// elsewhere only hides it and keeps grid data and filters.
         /// </summary>
         private void FrmProductSelector_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }
@@ -150,6 +152,7 @@ namespace CashierSystemUI.Forms
 
         public void SetDataSource(List<tblProduct> data, int priceVersion, int productVersion)
         {
+            _isSpMode = false;
             gridProduct.DataSource = data;
             productGridView.RefreshData();
             CurrentPriceVersion = priceVersion;
