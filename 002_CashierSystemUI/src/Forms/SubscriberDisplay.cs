@@ -65,7 +65,8 @@ namespace CashierSystemUI.Forms
         {
             // Shows the eight-digit stored number with slashes after the fourth and sixth digits,
             // e.g. 12345678 becomes "1234/56/78".
-            get { return Date.ToString().Insert(4, "/").Insert(7, "/"); }
+            // With no subscriber this is empty; a number shorter than six digits is shown as it is.
+            get { string s = Date.ToString(); return TblSubscriber == null ? string.Empty : s.Length < 6 ? s : s.Insert(4, "/").Insert(7, "/"); }
             set
             {
                 int date;
