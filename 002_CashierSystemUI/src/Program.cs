@@ -253,6 +253,7 @@ namespace CashierSystemUI
                 Logger.CreateLog(df(2907), ex);
                 var res = XtraMessageBox.Show(df(2936));
                 Application.Exit();
+                Environment.Exit(1);
             }
         }
 
