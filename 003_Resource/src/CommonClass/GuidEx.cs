@@ -25,7 +25,7 @@ namespace Resource.CommonClass
                         ManagementObjectCollection moc = mc.GetInstances();
                         foreach (ManagementObject mo in moc)
                         {
-                            processorID = mo.Properties["processorID"].Value.ToString();
+                            processorID = Convert.ToString(mo.Properties["processorID"].Value);
                             break;
                         }
                     }
