@@ -97,11 +97,11 @@ namespace Resource.CommonClass.Log
                 logFile.Delete();
             }
 
-            // Every file created before the cutoff. Files deleted above reappear here, and
-            // FileInfo.Delete does nothing for a missing file.
+            // Files created before the cutoff and not deleted above, except the ten newest of them.
             var deleteFiles =
-                logFiles.Where(p => (p.CreationTime < date) && (p.CreationTime < date))
+                logFiles.Where(p => (p.CreationTime < date) && !filesGraterThanOneDay.Contains(p))
                          .OrderByDescending(p => p.CreationTime)
+                         .Skip(10)
                          .ToList();
 
             foreach (var logFile in deleteFiles)
