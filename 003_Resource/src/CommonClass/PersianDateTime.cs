@@ -383,7 +383,7 @@ namespace Resource.CommonClass
            
             if (x.Length >= 3)
             {
-                var repairMonth = x[0].Length == 2 ? "1" + x[0] : x[0];
+                var repairMonth = x[0].Length == 2 ? (Now.Year / 100) + x[0] : x[0];
                 // Month and day are left-padded to two digits so the joined string is yyyyMMdd,
                 // e.g. "1402", "3", "5" become "14020305". A part longer than two digits shifts
                 // the fixed positions read below.
