@@ -62,7 +62,7 @@ namespace Resource
                     myProcess.StartInfo.FileName = ngenPath;
                     myProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     myProcess.StartInfo.CreateNoWindow = true;
-                    myProcess.StartInfo.Arguments = "Install " + item.FullName + " /nologo /silent";
+                    myProcess.StartInfo.Arguments = "Install \"" + item.FullName + "\" /nologo /silent";
                     var result = myProcess.Start();
                     processList.Add(myProcess);
 
@@ -260,7 +260,7 @@ namespace Resource
                 // to the Rar.exe fallback, not only an unreadable ZIP.
                 try
                 {
-                    var zip = ZipFile.Read(tempFile);
+                    using (var zip = ZipFile.Read(tempFile))
                     foreach (ZipEntry e in zip)
                     {
                         if (!IsInsideFolder(toFile, e.FileName))
@@ -280,7 +280,11 @@ namespace Resource
                             // then moved to toFile/db.bak.
                             var movedName = e.FileName.Replace(data + "/", "");
                             if (IsInsideFolder(toFile, movedName))
+                            {
+                                if (File.Exists(toFile + "/" + movedName))
+                                    File.Delete(toFile + "/" + movedName);
                                 File.Move(toFile + "/" + e.FileName, toFile + "/" + movedName);
+                            }
                         }
                     }
 
@@ -390,7 +394,7 @@ namespace Resource
             // -y answers yes to prompts and -inul suppresses messages. -m takes the enum's integer
             // value, and rar accepts only 0 to 5.
             var ps = new ProcessStartInfo(rarDirPath,
-                string.Format(" a \"{0}\" {1} -ag _YYMMDD_hhmmss {2} -m{3} -cfg- -df -ac -ef -inul -mc120t+ -rr10p -s -t -ts -r -y",
+                string.Format(" a \"{0}\" {1} {2} -m{3} -cfg- -df -ac -ef -inul -mc120t+ -rr10p -s -t -ts -r -y",
                    forInTemp, aggregate.Trim(), password == "" ? "" : "-p" + password, "" + (int)compressMethod))
             {
                 WindowStyle = ProcessWindowStyle.Hidden,
@@ -607,7 +611,7 @@ namespace Resource
         public static bool Compile(string value, string dllPath, bool isExe = false, string resourcePath = null)
         {
 
-            CSharpCodeProvider provider = new CSharpCodeProvider(new Dictionary<string, string>() { { "CompilerVersion", "v4.5.2" } });
+            CSharpCodeProvider provider = new CSharpCodeProvider(new Dictionary<string, string>() { { "CompilerVersion", "v4.0" } });
             CompilerParameters cp = new CompilerParameters();
             cp.ReferencedAssemblies.Add("mscorlib.dll");
             cp.ReferencedAssemblies.Add("System.dll");
