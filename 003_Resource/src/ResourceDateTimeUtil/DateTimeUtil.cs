@@ -267,7 +267,7 @@ namespace ResourceDateTimeUtil
         /// </summary>
         public static TimeSpan GetTimeFromInt32(int time)
         {
-            string timeStr = time.ToString();
+            string timeStr = time.ToString("000000");
             int hour = Convert.ToInt32(timeStr.Substring(0, 2));
             int munite = Convert.ToInt32(timeStr.Substring(2, 2));
             int second = Convert.ToInt32(timeStr.Substring(4, 2));
@@ -313,9 +313,9 @@ namespace ResourceDateTimeUtil
 
         public static string GetDateFromInt64(this long dateAndTime)
         {
-            // Dividing by 10000 removes HHmm from a 12-digit value. Example: 139809251405 gives
-            // 13980925, which renders as 1398/09/25.
-            return GetDateFromInt32((int)(dateAndTime / 10000).ToString().To<int>());
+            // Dividing by 10000 removes HHmm from a 12-digit value, and by 1000000 HHmmss from a
+            // 14-digit one. Example: 139809251405 gives 13980925, which renders as 1398/09/25.
+            return GetDateFromInt32((int)(dateAndTime / (dateAndTime.ToString().Length == 14 ? 1000000 : 10000)).ToString().To<int>());
         }
 
         public static string GetTimeFromInt64(long dateAndTime)
