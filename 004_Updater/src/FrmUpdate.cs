@@ -230,11 +230,13 @@ namespace Updater
                     if (!Program.DoNotShowMessage)
                         XtraMessageBox.Show(@"دریافت آپدیت جدید
 لطفا دقایقی دیگر دوباره تلاش کنید");
+                    DeleteFileQuietly(pathFile);
                     return false;
                 }
 
                 if (!KillCashierProcess())
                 {
+                    DeleteFileQuietly(pathFile);
                     return false;
                 }
 
@@ -270,6 +272,7 @@ namespace Updater
                                             Environment.NewLine +
                                             "لطفا دقایقی دیگر دوباره تلاش کنید");
 
+                    DeleteFileQuietly(pathFile);
                     return false;
                 }
                 catch (Exception e)
@@ -277,6 +280,7 @@ namespace Updater
                     Logger.CreateLog("بروز رسانی فایل های ورژن جدید", e);
                     if (!Program.DoNotShowMessage)
                         XtraMessageBox.Show("دریافت آپدیت جدید");
+                    DeleteFileQuietly(pathFile);
                     return false;
                 }
             }
@@ -304,6 +308,20 @@ namespace Updater
         }
 
         /// <summary>
+        /// Deletes the given file, ignoring any error.
+        /// </summary>
+        private static void DeleteFileQuietly(string path)
+        {
+            try
+            {
+                File.Delete(path);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
         /// Terminates the "Cashier2019" process.
         /// </summary>
         private bool KillCashierProcess()
@@ -317,12 +335,13 @@ namespace Updater
 
                 if (processes.Any())
                 {
-                    var process = processes[0];
-
-                    if (!process.HasExited)
+                    foreach (var process in processes)
                     {
-                        process.Kill();
-                        return true;
+                        if (!process.HasExited)
+                        {
+                            process.Kill();
+                            process.WaitForExit();
+                        }
                     }
                 }
 
