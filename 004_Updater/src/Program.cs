@@ -17,7 +17,7 @@ namespace Updater
         [STAThread]
         static void Main(string [] arg)
         {
-            if (arg!=null)
+            if (arg!=null && arg.Length > 0)
             {
                 DoNotShowMessage = true;
             }

@@ -26,7 +26,7 @@ namespace Updater.Tests
             _cashier = Directory.CreateDirectory(Path.Combine(_root, "Cashier")).FullName;
             _updater = Directory.CreateDirectory(Path.Combine(_cashier, "Updater")).FullName;
             _updates = Directory.CreateDirectory(Path.Combine(_root, "Updates")).FullName;
-            // As Program.Main sets it (its argument array is never null): no message boxes.
+            // As Program.Main sets it when started with an argument: no message boxes.
             typeof(FrmUpdate).Assembly.GetType("Updater.Program").GetProperty("DoNotShowMessage").SetValue(null, true);
         }
 
