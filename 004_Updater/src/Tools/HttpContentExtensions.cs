@@ -29,6 +29,7 @@ namespace Updater.Tools
                 return content.CopyToAsync(fileStream).ContinueWith((copyTask) =>
                 {
                     fileStream.Close();
+                    copyTask.GetAwaiter().GetResult();
                 });
 
             }
