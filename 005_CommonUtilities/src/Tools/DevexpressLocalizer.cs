@@ -56,9 +56,9 @@ namespace CommonUtilities.Tools
             AddString(StringId.FilterClauseNotBetween, Words.NotBetween);
             AddString(StringId.FilterClauseLessOrEqual, Words.LessOrEqual);
             AddString(StringId.FilterClauseIsNullOrEmpty, Words.Blank);
-            AddString(StringId.FilterClauseIsNotNullOrEmpty, Words.Blank);
+            AddString(StringId.FilterClauseIsNotNullOrEmpty, Words.NotBlanks);
             AddString(StringId.FilterClauseIsNotNull, Words.NotBlanks);
-            AddString(StringId.FilterClauseIsNull, Words.NotBlanks);
+            AddString(StringId.FilterClauseIsNull, Words.Blank);
 
             // These entries are the words used when a filter is written out as text. They are
             // separate from the clause names of the filter menu above, so the two groups need
@@ -86,7 +86,7 @@ namespace CommonUtilities.Tools
             AddString(StringId.FilterCriteriaToStringBetween, Words.Between);
             AddString(StringId.FilterCriteriaToStringFunctionContains, Words.Contains);
             AddString(StringId.FilterCriteriaToStringUnaryOperatorNot, Words.Not);
-            AddString(StringId.FilterClauseIsNull, Words.NotBlanks);
+            AddString(StringId.FilterClauseIsNull, Words.Blank);
             AddString(StringId.FilterCriteriaToStringFunctionStartsWith, Words.BeginsWith);
             AddString(StringId.FilterCriteriaToStringFunctionEndsWith, Words.EndsWith);
             AddString(StringId.FilterCriteriaToStringNotLike, Words.NotLike);
