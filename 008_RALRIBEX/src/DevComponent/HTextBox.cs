@@ -225,6 +225,10 @@ namespace RALRIBEX.DevComponent
 
 		private void HTextBox_LostFocus(object sender, EventArgs e)
 		{
+			if (!base.DesignMode && !base.ReadOnly && IsRequire && (Text == string.Empty))
+			{
+				return;
+			}
 			BackColor = UnFocusedBackColor;
 		}
 
