@@ -129,7 +129,24 @@ namespace RALRIBEX.Extende.NETClass
             Thread funcThread = new Thread(new ThreadStart(() =>
             {
                 // Runs on a background thread, so it must not touch controls directly.
-                firstAction.Invoke();
+                try
+                {
+                    firstAction.Invoke();
+                }
+                catch (Exception ex)
+                {
+                    LogEvent.AppendLog(ex, "查詢狀態轉換過程發生錯誤!!", true, true);
+                    formForInvoke.HandleCreated -= waitThreadHandleCreated;
+                    threadWait.Abort();
+                    try
+                    {
+                        if (formForInvoke.IsHandleCreated) { formForInvoke.Invoke(() => frmWait.Close()); }
+                        else { frmWait.Close(); }
+                    }
+                    catch { }
+                    formForInvoke.Disposed -= eventHandler;
+                    return;
+                }
                 try
                 {
                     // The second action runs on the form's thread once a handle exists, or later
