@@ -57,7 +57,9 @@ namespace RALRIBEX.Windows.Forms
 			}
 			else
 			{
-				dataView.RowFilter = string.Format("{0} = {1}", dataView.Table.Columns[idxParentIDColumn].ColumnName, treeNode.NodeInfo[idxChaildIDColumn]);
+				object parentID = treeNode.NodeInfo[idxChaildIDColumn];
+				string parentIDLiteral = (parentID is string || parentID is System.Guid) ? "'" + parentID.ToString().Replace("'", "''") + "'" : parentID.ToString();
+				dataView.RowFilter = string.Format("{0} = {1}", dataView.Table.Columns[idxParentIDColumn].ColumnName, parentIDLiteral);
 				// A node with no children ends the recursion here.
 				if (dataView.Count == 0) return;
 			}
