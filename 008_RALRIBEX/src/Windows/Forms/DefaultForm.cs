@@ -146,6 +146,16 @@ namespace RALRIBEX.Windows.Forms
                 _backColorSolid = new SolidBrush(BackColor);
             }
 
+            protected override void OnParentChanged(EventArgs e)
+            {
+                base.OnParentChanged(e);
+                // Each time the panel is added or removed, the snapshot is dropped so it is taken
+                // again.
+                _bmp?.Dispose();
+                _bmp = null;
+                SetStyle(ControlStyles.Opaque, true);
+            }
+
             protected override void OnPaint(PaintEventArgs e)
             {
                 base.OnPaint(e);
