@@ -93,11 +93,11 @@ namespace RALRIBEX.Windows.Forms
                 // At 0 the panel sits just outside its edge and at 100 it lines up with the host.
                 // This holds while the panel is as large as the host, which AddDockPanel and
                 // OnParentChanged ensure.
-                int w = this.DockPanelContainer._DockPanelContainer.Width * value / 100;
+                int w = (this.DockPanelContainer.Dock == DockStyle.Top || this.DockPanelContainer.Dock == DockStyle.Bottom ? this.DockPanelContainer._DockPanelContainer.Height : this.DockPanelContainer._DockPanelContainer.Width) * value / 100;
                 switch (this.DockPanelContainer.Dock)
                 {
                     case DockStyle.Top:
-                        this.Top = w;
+                        this.Top = -this.Height + w;
                         break;
                     case DockStyle.Bottom:
                         this.Top = this.Height - w;
@@ -265,7 +265,10 @@ namespace RALRIBEX.Windows.Forms
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            this.Focus(true);
+            if (!this.ContainsFocus)
+            {
+                this.Focus(true);
+            }
         }
         protected override void OnParentChanged(EventArgs e)
         {
@@ -336,7 +339,7 @@ namespace RALRIBEX.Windows.Forms
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
-            this.Focus(true);
+            this.internalFocuse = true;
         }
         protected override void OnLostFocus(EventArgs e)
         {
