@@ -89,7 +89,7 @@ namespace RALRIBEX.Windows.Forms
             switch (this.Dock)
             {
                 case DockStyle.Top:
-                    this._DockPanelContainer.Top = w;
+                    this._DockPanelContainer.Top = -this._DockPanelContainer.Height + w;
                     break;
                 case DockStyle.Bottom:
                     // Bottom and Right measure from the parent's client area, so the host must
