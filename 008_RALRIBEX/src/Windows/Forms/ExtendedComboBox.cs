@@ -67,7 +67,10 @@ namespace RALRIBEX.Windows.Forms
             // Down passes straight to the base handler.
             if (e.Control || e.Alt || e.Shift)
                 if (e.KeyCode == Keys.Down)
+                {
                     OnClick(EventArgs.Empty);
+                    host.Show(this, RightToLeft == RightToLeft.Yes ? host.Width : 0, Height);
+                }
             base.OnKeyDown(e);
         }
 
