@@ -96,6 +96,8 @@ namespace RALRIBEX.Windows.Forms
             // Sizes are measured by reading each whole file. The running total starts with the
             // newly chosen file.
             int totalFileSize = File.ReadAllBytes(f.FileName).Length;
+            if (LimitTotalFileSize != 0 && totalFileSize > LimitTotalFileSize)
+                OnFileLimitTotalFileSizeOverflow(new FileLimitOverflowEventArgs(true));
             #region بررسی حجم فایل هاى انتخاب شده
             foreach (ButtonTextBox item in lstbuttonTextBox)
             {
