@@ -220,6 +220,16 @@ namespace RALRIBEX.Windows.Forms
             tim.Stop();
             base.OnHandleDestroyed(e);
         }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (IsHiddenButton) new VisualStyleRenderer(Forms.VisualStyles.VisualStyleElement.ExplorerBar.IEBarMenu.Normal).DrawBackground(e.Graphics, ClientRectangle);
+            else
+            {
+                DrawTextAndTriangle(e.Graphics);
+            }
+        }
         #endregion
 
         #region Methodes
