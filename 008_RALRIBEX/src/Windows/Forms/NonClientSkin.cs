@@ -31,8 +31,14 @@ namespace RALRIBEX.Windows.Forms
 
                     if (service2.ShowDialog(editorForm) == System.Windows.Forms.DialogResult.OK)
                     {
-                        editorForm.Skin.LeftSideBottomPicture.Save("c:\\leftSideBottomPicture.bmp");
-                        editorForm.Skin.TitleBarPictute.Save("c:\\titleBarPictute.bmp");
+                        try
+                        {
+                            editorForm.Skin.LeftSideBottomPicture?.Save("c:\\leftSideBottomPicture.bmp");
+                            editorForm.Skin.TitleBarPictute?.Save("c:\\titleBarPictute.bmp");
+                        }
+                        catch (Exception)
+                        {
+                        }
                         return editorForm.Skin;
                     }
                 }
