@@ -220,6 +220,7 @@ namespace RALRIBEX.Windows.Forms
                 }
                 if (Opacity != 0)
                     return;
+                tim.Stop();
                 calendar.ValueChanged -= changeHandler;
                 // Opacity is 0 here, so OnClosing lets this Close go through instead of starting
                 // another fade.
