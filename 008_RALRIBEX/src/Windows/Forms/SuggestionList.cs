@@ -99,6 +99,7 @@ namespace RALRIBEX.Windows.Forms
         private readonly SuggestionTextBox suggestionTextBox;
         private readonly List<string> suggestionList = new List<string>();
         private readonly Dictionary<string,DefaultToolStripMenuItem> rel = new Dictionary< string,DefaultToolStripMenuItem>();
+        private int filterVersion;
 
 		/// <summary>
 		/// فیلتر می کند
@@ -107,12 +108,17 @@ namespace RALRIBEX.Windows.Forms
 		public void SetContainsFilter(string filter)
 		{
 			// Filtering is case-sensitive and ordinal. An empty filter shows every item.
+			int version = ++this.filterVersion;
 			foreach (DefaultToolStripMenuItem item in this.Items)
 			{
 				item.Visible = item.Text.Contains(filter);
 				// Pending messages are processed after each item, so other handlers can run before
 				// the loop finishes.
 				Application.DoEvents();
+				if (version != this.filterVersion)
+				{
+					return;
+				}
 			}
         }
     }
