@@ -149,6 +149,7 @@ namespace RALRIBEX.Windows.Forms
 
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             // All layout is redone here on every resize.
             this.SetLocations();
         }
