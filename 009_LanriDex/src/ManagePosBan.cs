@@ -130,7 +130,7 @@ namespace LanriDex
             try
             {
                 // An empty code becomes -1. If parsing fails, the error is logged and ReturnCode
-                // keeps 0.
+                // becomes -1.
                 if (sReturnCode == "")
                     posReturnResult.ReturnCode = -1;
                 else
@@ -139,6 +139,7 @@ namespace LanriDex
             catch (Exception ex)
             {
                 log.Error("Parse sReturnCode from POS_Response", ex);
+                posReturnResult.ReturnCode = -1;
             }
 
             // Only Parsian codes get text. Other banks get "?".
