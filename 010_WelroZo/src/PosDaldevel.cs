@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceProcess;
@@ -51,8 +52,8 @@ namespace WelroZo
             try
             {
                 ServicePointManager.Expect100Continue = false;
-                // Only a single Read is done into this buffer, so a reply longer than 10025 bytes,
-                // or one split across packets, is cut off and will fail to deserialize.
+                // Reads into this buffer are repeated and collected until the reply forms complete
+                // JSON or the connection closes.
                 byte[] cameFromPos = new byte[10025];
                 string requestJson;
                 byte[] Data;
@@ -119,10 +120,27 @@ namespace WelroZo
                 // Timeout is in milliseconds; the default 180000 allows three minutes for the card
                 // holder at the terminal.
                 networkStream.ReadTimeout = ReadTimeOut;
-                networkStream.Read(cameFromPos, 0, cameFromPos.Length);
+                System.Collections.Generic.Dictionary<string, string> PosJasonValues = null;
+                using (MemoryStream received = new MemoryStream())
+                {
+                    int bytesRead;
+                    while (PosJasonValues == null && (bytesRead = networkStream.Read(cameFromPos, 0, cameFromPos.Length)) > 0)
+                    {
+                        received.Write(cameFromPos, 0, bytesRead);
+                        try
+                        {
+                            PosJasonValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Encoding.UTF8.GetString(received.ToArray()));
+                        }
+                        catch (JsonException)
+                        {
+                            // Reply is not complete yet; keep reading.
+                        }
+                    }
 
-                // Unused buffer bytes stay zero and are decoded too, after the JSON text.
-                var PosJasonValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Encoding.UTF8.GetString(cameFromPos));
+                    // Only the bytes actually received are decoded.
+                    if (PosJasonValues == null)
+                        PosJasonValues = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(Encoding.UTF8.GetString(received.ToArray()));
+                }
                 PosRecord = ParseJson(PosJasonValues);
 
                 TcpClient.Close();
