@@ -257,7 +257,8 @@ namespace QuasazoUpdater
                     #region Kill Quasazo Server and wait until completely stopped
 
                     // Repeats until the service and all matching processes are stopped. In
-                    // interactive mode, Cancel ends the run before any file is copied.
+                    // interactive mode, Cancel ends the run before any file is copied; unattended,
+                    // the first failure ends it.
                     while (!KillQuasazoServer())
                     {
                         _message = "عملیات به روز رسانی موفق به بستن سرور هاترا نشد" + Environment.NewLine + "برای ادامه عملیات لطفا از سرور هاترا خارج شوید";
@@ -275,6 +276,8 @@ namespace QuasazoUpdater
                             UpdateStatusLabel(_message);
 
                             btnGetInfo.Enabled = true;
+
+                            return;
                         }
                     }
                     #endregion
@@ -340,7 +343,21 @@ namespace QuasazoUpdater
 
                     while (!_updateProcess.StandardOutput.EndOfStream)
                     {
-                        MessageBox.Show(_updateProcess.StandardOutput.ReadLine());
+                        var _outputLine = _updateProcess.StandardOutput.ReadLine();
+                        if (ShowMessages)
+                        {
+                            MessageBox.Show(_outputLine);
+                        }
+                        else
+                        {
+                            UpdateStatusLabel(_outputLine);
+                        }
+                    }
+
+                    _updateProcess.WaitForExit();
+                    if (_updateProcess.ExitCode != 0)
+                    {
+                        throw new Exception("Server update step exited with code " + _updateProcess.ExitCode);
                     }
 
                     #endregion
@@ -641,6 +658,7 @@ namespace QuasazoUpdater
                         if (item.ProcessName.Replace(" ", "").ToLower() == "serveraccountingsystem")
                         {
                             item.Kill();
+                            item.WaitForExit();
                         }
                     }
                 }
@@ -668,6 +686,7 @@ namespace QuasazoUpdater
                         if (item.ProcessName.Replace(" ", "").ToLower() == "accountingsystemui")
                         {
                             item.Kill();
+                            item.WaitForExit();
                         }
                     }
                 }
@@ -696,6 +715,7 @@ namespace QuasazoUpdater
                         if (item.ProcessName.Replace(" ", "").ToLower() == "signalrserver")
                         {
                             item.Kill();
+                            item.WaitForExit();
                         }
                     }
 
