@@ -79,7 +79,8 @@ namespace MellaTor.Base
             Action<string, string, string, Exception> showLogFunc)
         {
             // All steps share one try, so the first step that throws skips every later step and is
-            // reported once under version "-1".
+            // reported once under version "-1". Only the read of the version table, which a new
+            // database does not have yet, may fail without skipping the rest.
             try
             {
                 if (log)
@@ -170,6 +171,8 @@ GO", false);
 
                 // Returns every VersionID except the highest, or a single -1 when the table holds
                 // no non-null VersionID.
+                try
+                {
                 var resultVersion = DatabaseUpdater.ExecuteCommand(dbName, false,
 	@"DECLARE @CurrentVersionID AS INT = (CASE WHEN (SELECT Top(1)VersionID FROM DataBaseVersion order by VersionID Desc) IS NULL THEN -1 ELSE(SELECT Top(1)VersionID FROM DataBaseVersion order by VersionID Desc)END)
 --------------------------------------------------------------------------------IF 1 > CurrentDBVersionID (correct version in database is lower than version in program)
@@ -184,6 +187,10 @@ ELSE
 BEGIN
 SELECT -1 as VersionID
 END", false);
+                }
+                catch (SqlException)
+                {
+                }
 
                 // Creates the version table. A missing VersionID or BranchVersionID defaults to
                 // -1, and a missing ModifiedOn defaults to dbo.GetDateToEpoch(getdate()).
@@ -717,10 +724,11 @@ End", false);
         }
         catch (Exception ex)
         {
-            // After an exception the method still falls through to the success message, and
-            // notifyError stays false. The failure is visible only in output and through
-            // showLogFunc.
+            // After an exception the method returns the error message and sets notifyError. The
+            // failure is also visible in output and through showLogFunc.
             HandleException(new UpdateItemModel() { Version = "-1", Description = "اسکریپت ورژن جدید اجرا خطا داد" }, ex, log, ref output, showLogFunc);
+            notifyError = true;
+            return "پایگاه داده برنامه " + dbName + "با خطای زیر مواجه شده است :\r\n" + output;
         }
 
         return "پایگاه داده برنامه " + dbName + "ارتقاء یافت";
