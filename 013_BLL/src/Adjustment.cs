@@ -308,6 +308,11 @@ namespace BLL
 					case BLLCommon.AdjustmentType.PishPardakhtHa:
 						tbD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingTwoID, null, item, InRowIndex++, item.CostAmountTwo, 0, "تعدیل موجودی کالا " + item.tblCoding.Name, "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
 						tbDD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingOneID, null, item, InRowIndex++, 0, item.CostAmountTwo, "تعدیل موجودی کالا " + item.tblCoding.Name, "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
+						if (tbD != null && tbDD != null)
+						{
+							result.Add(tbD);
+							result.Add(tbDD);
+						}
 
 						break;
 					case BLLCommon.AdjustmentType.ZakhireEstehlak:
@@ -315,17 +320,32 @@ namespace BLL
 						// tblCoding.
 						tbD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingTwoID, null, item, InRowIndex++, item.CostAmountTwo, 0, "تعدیل موجودی کالا " + item.tblCoding1.Name, "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
 						tbDD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingOneID, null, item, InRowIndex++, 0, item.CostAmountTwo, "تعدیل موجودی کالا " + item.tblCoding1.Name, "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
+						if (tbD != null && tbDD != null)
+						{
+							result.Add(tbD);
+							result.Add(tbDD);
+						}
 
 						break;
 
 					case BLLCommon.AdjustmentType.ZakhireMM:
 						tbD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingTwoID, null, item, InRowIndex++, item.CostAmountTwo, 0, "", "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
 						tbDD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingOneID, null, item, InRowIndex++, 0, item.CostAmountTwo, "", "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
+						if (tbD != null && tbDD != null)
+						{
+							result.Add(tbD);
+							result.Add(tbDD);
+						}
 
 						break;
 					case BLLCommon.AdjustmentType.ZakhireMaliat:
 						tbD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingTwoID, null, item, InRowIndex++, item.CostAmountTwo, 0, "تعدیل حساب مالیات ", "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
 						tbDD = new DocumentArticleForConvert(System.SequenceGuid.NewSequenceID(), DocumentID, item.CodingOneID, null, item, InRowIndex++, 0, item.CostAmountTwo, "تعدیل حساب مالیات ", "", BLLCommon.EnumList.SubSystemType.Adjustment, tbA.AdjustmentIndex);
+						if (tbD != null && tbDD != null)
+						{
+							result.Add(tbD);
+							result.Add(tbDD);
+						}
 
 						break;
 					case BLLCommon.AdjustmentType.HazineehayBahre:
