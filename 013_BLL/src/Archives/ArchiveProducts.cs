@@ -478,14 +478,14 @@ namespace BLL.Archives
         public string[] WareHousesArray { get; set; }
 
         /// <summary>
-        /// The setter stores the names as a comma string, not XML, so the getter's Parse of that
-        /// string fails for any value written by the setter.
+        /// The setter stores the names as a comma string, not XML, so the getter rebuilds the XML
+        /// from the stored names array.
         /// </summary>
         public XElement XmlWareHouses
         {
             get
             {
-                return XElement.Parse(WareHouses);
+                return ArchiveProducts.GetNamesAsXml(WareHousesArray);
             }
             set
             {
@@ -502,7 +502,7 @@ namespace BLL.Archives
         {
             get
             {
-                return XElement.Parse(ExtraBarcodes);
+                return ArchiveProducts.GetNamesAsXml(ExtraBarcodesArray);
             }
             set
             {
