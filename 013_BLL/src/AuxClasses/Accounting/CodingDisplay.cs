@@ -28,6 +28,7 @@ namespace BLL.AuxClasses.Accounting
             Description = coding.Description;
             AutoDescription = coding.AutoDescription;
             CodingLevelName = coding.tblCodingLevel.Name;
+            LevelNumberInt = coding.tblCodingLevel.LevelNumber;
             // Reads LevelNumberInt, so the result depends on its value at this point in the
             // constructor.
             CodingGroupName = LevelNumberInt == 1 ? coding.tblCoding1.Name : "";
