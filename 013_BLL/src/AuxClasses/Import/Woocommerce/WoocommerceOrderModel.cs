@@ -59,7 +59,7 @@ namespace BLL.AuxClasses.Import.Woocommerce
         /// <summary>
         /// زمان فاکتور فروش
         /// </summary>
-        public long FactorTime => Order.date_modified.Value.ToNumericPersianDate().Item2;
+        public long FactorTime => Order.date_created.Value.ToNumericPersianDate().Item2;
         /// <summary>
         /// شماره فاکتور فروش
         /// </summary>
