@@ -123,7 +123,7 @@ namespace BLL.AuxClasses.Payroll
                 if (payrollSettlementDocumentDateStr != value) {
                     payrollSettlementDocumentDateStr = value;
                     // Slashes are removed before conversion, e.g. "1402/01/05" becomes 14020105.
-                    var val = value.Replace("/", "").To<int>();
+                    var val = value?.Replace("/", "").To<int>();
                     // IsChanged is set only when the parsed number differs. Re-entry from the
                     // number setter then finds them equal, so the two setters stop after one
                     // round.
