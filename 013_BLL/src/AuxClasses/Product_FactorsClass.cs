@@ -65,7 +65,7 @@ namespace BLL.AuxClasses
             get
             {
                 if (EvidenceCaptionID != null)
-                    return BLL.EvidenceCaption.SingleOrDefault(x => x.ID == EvidenceCaptionID).Name;
+                    return BLL.EvidenceCaption.SingleOrDefault(x => x.ID == EvidenceCaptionID)?.Name ?? "";
                 else
                     return "";
             }
