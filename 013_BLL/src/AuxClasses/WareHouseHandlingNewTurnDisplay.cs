@@ -23,8 +23,7 @@ namespace BLL.AuxClasses
         { }
 
         /// <summary>
-        /// The constructor reads productSystemCount.Value, so a null system count throws here
-        /// instead of being looked up.
+        /// The constructor leaves a null system count unset, so the recalculation looks it up.
         /// </summary>
         public WareHouseHandlingNewTurnDisplay(Guid id, Guid wareHouseHandlingNewID, byte turnCount, Guid productId, string productName, string productBarcode, string productCoding, string productGroup, 
             Guid warehouseId, string warehouseName, Guid measurementId, decimal? productSystemCount, decimal productTurnCount, decimal? productTurn2Count, decimal? productTurn3Count,
@@ -37,7 +36,7 @@ namespace BLL.AuxClasses
             ProductBarcode = productBarcode;
             ProductCoding = productCoding;
             ProductGroup = productGroup;
-            ProductSystemCount = productSystemCount.Value.RoundConst();
+            ProductSystemCount = productSystemCount?.RoundConst();
 
             WarehouseId = warehouseId;
             WareHouseName = warehouseName;
