@@ -35,12 +35,12 @@ namespace BLL.AuxClasses.Warehouse
             IsActive = product.IsActive;
             Taxable = product.Taxable;
             Description = product.Description;
-            // The divisor is ConsumerPrice*100, so with a sale price of 900 and a consumer price
-            // of 1000 this gives 100 - 0.009, not 10.
-            Takhfif = product.ConsumerPrice == 0 ? 0 : 100 - (product.SalePrice / (product.ConsumerPrice * 100));
+            // Percent of the consumer price taken off: with a sale price of 900 and a consumer price
+            // of 1000 this gives 100 - 90 = 10.
+            Takhfif = product.ConsumerPrice == 0 ? 0 : 100 - ((decimal)product.SalePrice * 100 / product.ConsumerPrice);
             // A zero cost or buy price is replaced by 1 to avoid division by zero. Example: sale
             // 1200 on cost 1000 gives 1.2*100-100 = 20.
-            HashieSood = product.SalePrice == 0 ? 0 : useCostPriceForHashieSood? (product.SalePrice / ((product.CostPrice == 0 ? 1 : product.CostPrice)) * 100 - 100):product.SalePrice / (product.BuyPrice==0?1:product.BuyPrice) * 100 - 100;
+            HashieSood = product.SalePrice == 0 ? 0 : useCostPriceForHashieSood? ((decimal)product.SalePrice / ((product.CostPrice == 0 ? 1 : product.CostPrice)) * 100 - 100):(decimal)product.SalePrice / (product.BuyPrice==0?1:product.BuyPrice) * 100 - 100;
             SaleConfCost = product.SalePrice - product.CostPrice;
             BasePrice = product.BasePrice;
             SalePrice = product.SalePrice;
