@@ -48,7 +48,7 @@ namespace BLL
                 _lstMessage.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
             else
             {
-                if (DocumentDate < _tblFinancialYear.StartDate || DocumentDate > _tblFinancialYear.EndDate && isCheckDate)
+                if ((DocumentDate < _tblFinancialYear.StartDate || DocumentDate > _tblFinancialYear.EndDate) && isCheckDate)
                     _lstMessage.Add(new ErrorCode(EnumErrorCode.DocumentDateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate) }));
 
                 // Null and Guid.Empty both mean no extra account was chosen and skip the lookup.
