@@ -399,7 +399,7 @@ namespace BLL
             // SingleOrDefault throws if more than one row matches this operation and user, and in
             // that case nothing is deleted. Unlike the other lookups, the user is compared
             // directly, without GetValueOrDefault.
-            var setting = Setting.SingleOrDefault(expr: x => x.OperationID == OperationID && x.UserID == UserID ,
+            var setting = Setting.SingleOrDefault(expr: x => x.OperationID == OperationID && (x.UserID == UserID || (UserID == null && x.UserID == null)) ,
                                           bank: bank);
 
             if (setting != null)
@@ -425,17 +425,19 @@ namespace BLL
             // Today's invoices are numbered in DateTime order from startNumber. For example, with
             // startNumber 100, the earliest invoice gets 100 and the next gets 101.
             var result = DB.DataBase.ExecuteCommand(@"
-UPDATE tblinvoice SET InvoiceNumber = {2} + (ROW_NUMBER() OVER (ORDER BY [DateTime]) -1)
-WHERE [DateShamsi] = {0};
+WITH numbered AS (
+    SELECT InvoiceNumber, ROW_NUMBER() OVER (ORDER BY [DateTime]) AS rn
+    FROM tblinvoice
+    WHERE [DateShamsi] = {0}
+)
+UPDATE numbered SET InvoiceNumber = {2} + (rn - 1);
 
 DECLARE @max_no int
 SELECT @max_no = {3} + (ROW_NUMBER() OVER (ORDER BY [DateTime]) )
                     FROM tblinvoice
 					WHERE [DateShamsi] = {1} -1
 					ORDER BY [DateTime] DESC
-SELECT @max_no;
-
-and [Value] < @max_no", dateShort, dateShort, startNumber, startNumber, dateShort);
+SELECT @max_no;", dateShort, dateShort, startNumber, startNumber, dateShort);
 
             return;
         }
