@@ -19,7 +19,7 @@ namespace BLL
         public static List<LINQ.tblCoding> OptimizeCheckedCoding(List<tblCoding> lstCoding)
         {
             List<tblCoding> lstCodingCheckedOptimize = lstCoding;
-            foreach (var item in lstCoding.OrderBy(q => q.FullCodingCode))
+            foreach (var item in lstCoding.Where(q => !string.IsNullOrEmpty(q.FullCodingCode)).OrderBy(q => q.FullCodingCode))
             {
                 // The loop walks a sorted copy made by OrderBy, so removing from the list here
                 // does not break the enumeration. Parents are visited before their children, so
