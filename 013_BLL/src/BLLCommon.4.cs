@@ -126,7 +126,7 @@ namespace BLL
         /// </summary>
         public static void DefragmentDocument(bool isUsedBarrasi, bool isUsedTemp, bool isUsedNote, bool isUsedDaem)
         {
-            ISingleResult<LINQ.spDefragmentDocumentResult> re = DB.DataBaseCashing.spDefragmentDocument(isUsedBarrasi, isUsedDaem, isUsedNote, isUsedDaem);
+            ISingleResult<LINQ.spDefragmentDocumentResult> re = DB.DataBaseCashing.spDefragmentDocument(isUsedBarrasi, isUsedTemp, isUsedNote, isUsedDaem);
         }
 
 
@@ -262,7 +262,7 @@ namespace BLL
         {
             List<EnumList.PriorityForEffectSalePricing> lstPriorityForEffectSalePricing = new List<EnumList.PriorityForEffectSalePricing>();
 
-            if (xml == null || xml.Element("rec") != null)
+            if (xml == null || xml.Element("rec") == null || xml.Element("rec").Element("Type") == null)
             {
                 return lstPriorityForEffectSalePricing;
             }
