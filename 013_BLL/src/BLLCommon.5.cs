@@ -349,12 +349,11 @@ namespace BLL
             public static Guid ReturnFromReceivedLoan => new Guid("e3e40b04-d528-4685-a3c1-606d8b927e9e");
 
             /// <summary>
-            /// This private field is not returned by any member shown here, and Sale below reads
-            /// another property instead.
+            /// This private field holds the sale caption ID, and Sale below returns it.
             /// </summary>
             private static Guid sale = new Guid("496de7f2-d60b-4f1c-9f71-73d27000d15d");
             public static Guid Buy => new Guid("3a29281d-3d05-4f4a-afdd-a33e2d85afd4");
-            public static Guid Sale => ReturnFromReceivedLoan;
+            public static Guid Sale => sale;
         }
         public static class ParametersType
         {
