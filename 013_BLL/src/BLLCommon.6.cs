@@ -476,8 +476,8 @@ namespace BLL
             /// Starts the seeding on a new foreground thread and returns at once, so the caller
             /// never waits for it and nothing here can observe its completion or its exceptions.
             /// Because the thread is not marked as background, the process cannot exit until the
-            /// seeding finishes. An exception thrown inside the thread is not caught here and will
-            /// end the process.
+            /// seeding finishes. An exception thrown inside the thread is caught and logged there, so the
+            /// remaining steps are skipped but the process keeps running.
             /// </summary>
             public static void RunCommand(LINQ.tblFinancialYear fianancialYear)
             {
@@ -487,6 +487,8 @@ namespace BLL
                 // returns.
                 var t = new System.Threading.Thread(() =>
                 {
+                    try
+                    {
                     // Each default report setting gets a freshly generated sequence id and is tied
                     // to the financial year passed in. It is called again for every year
                     // RunCommand runs with, so whether a repeat call adds duplicate rows depends
@@ -515,6 +517,11 @@ namespace BLL
                     // whatever value it held before. ToList materialises the query here, so the
                     // rows are read on this worker thread rather than later at the point of use.
                     BLLCommon.listParametersAction = BLL.ParametersAction.Select(EnumList.ParametersAction.All).ToList();
+                    }
+                    catch (Exception ex)
+                    {
+                        log.Error(ex);
+                    }
                 });
                 // Nothing keeps a reference to the thread, so a caller cannot join it or check
                 // whether it has finished.
