@@ -113,7 +113,7 @@ namespace BLL
             }
             if (date.ToString().Length == 14)
             {
-                var result = date.ToString().Insert(4, "/").Insert(7, "/").Insert(10, " ").Insert(13, ":");
+                var result = date.ToString().Insert(4, "/").Insert(7, "/").Insert(10, " ").Insert(13, ":").Insert(16, ":");
                 return onlyDate ? result.Substring(0, 10) : result;
             }
             return string.Empty;
