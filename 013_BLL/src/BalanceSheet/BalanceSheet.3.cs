@@ -67,7 +67,7 @@ namespace BLL.BalanceSheet
                                          where p.CodingID != null
                                          select p.tblCoding)
                         .Where(p => p.IsChild)
-                        .Where(p => codings.Select(c => c.ID).Contains(p.ID));
+                        .Where(p => !codings.Select(c => c.ID).Contains(p.ID));
 
                     //بدست آوردن مقادیر برای حساب های موردنظر
                     var listOfSp_SelectBalance4ColumnResults =
@@ -162,8 +162,8 @@ namespace BLL.BalanceSheet
                         }
                     }
 
-                    // These rows are deleted even when the loops above just updated them. The
-                    // delete is what persists.
+                    // These rows are deleted because their codings are no longer in the caller's
+                    // list, so the loops above did not update them.
                     foreach (var item in allExistItems)
                     {
                         var record2 = parentSelected.SingleOrDefault(x => x.CodingID == item.ID);
