@@ -39,7 +39,7 @@ namespace BLL.BalanceSheet
         /// </summary>
         public static List<tblCoding> GetCodingsByArticleId(Guid articleId)
         {
-            var article = SingleOrDefault(p => p.ID == articleId);
+            var article = Select(p => p.ID == articleId).SingleOrDefault();
             if (article == null)
                 return new List<tblCoding>();
 
