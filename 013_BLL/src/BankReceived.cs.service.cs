@@ -212,6 +212,11 @@ namespace BLL
                     if (DocumentArticleIDs.Any())
                     {
                         List<ErrorCode> errorCodes = DocumentArticle.DeleteRange(DocumentArticleIDs,null);
+                        if (errorCodes.Any())
+                        {
+                            lstErrorCode.AddRange(errorCodes);
+                            return lstErrorCode;
+                        }
 
                         // The voucher itself is removed only when it has no rows left and the call
                         // comes from the system.
