@@ -28,7 +28,7 @@ namespace BLL.Bases
                 System.Reflection.PropertyInfo piShared = typeof(T).GetProperty(sames[i].Name);
                 // Values are copied only when the source has a property of exactly the same name;
                 // the types must be assignable, or SetValue throws.
-                if (Destination.GetType().GetProperty(sames[i].Name) != null)
+                if (piShared.CanWrite && Destination.GetType().GetProperty(sames[i].Name) != null)
                 {
                     var value = (Destination.GetType().GetProperty(sames[i].Name).GetValue(Destination, null));
                     piShared.SetValue(temp, value, null);
