@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.Common;
 using System.Data.Entity.Validation;
 using System.Data.Linq;
@@ -54,12 +55,15 @@ namespace BLL.Bases
         }
 
         /// <summary>
-        /// BeginTransaction needs the connection to be open; Commit and Rollback throw a null
+        /// The connection is opened here if it is closed; Commit and Rollback throw a null
         /// reference error if this was not called first.
         /// </summary>
         public void CreateTransaction()
         {
+            if (Context.Connection.State == ConnectionState.Closed)
+                Context.Connection.Open();
             _transactionObject = Context.Connection.BeginTransaction();
+            Context.Transaction = _transactionObject;
         }
 
         public void Commit()
