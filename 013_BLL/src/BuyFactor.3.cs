@@ -13,8 +13,8 @@ namespace BLL
         {
             // Filter and projection run as one SQL query. A null SumDecParam or SumIncParam
             // becomes 0, but a null CostAmount, CostAmountWithUsingParameters,
-            // TotalComplimentaryPrice, ProductSupplierID or WareHouseID fails its cast while rows
-            // are read. FirstOrDefault gives null when no receipt has this number. With several
+            // TotalComplimentaryPrice or ProductSupplierID fails its cast while rows are read,
+            // and a null WareHouseID stays null. FirstOrDefault gives null when no receipt has this number. With several
             // matches it takes the first, and since no ordering is applied, which one is not
             // fixed.
             return DB.DataBase.View_ProductValueReceipts.Where(a => a.ProductValueReceiptNumber == number).Select(d => new ProductValueReceiptModel
@@ -40,7 +40,7 @@ namespace BLL
                 UserName = d.UserName,
                 ValueReceiptDate = d.ValueReceiptDate,
                 WareHouseDocumentCaptionID = d.WareHouseDocumentCaptionID,
-                WareHouseID = (Guid?)(Guid)d.WareHouseID,
+                WareHouseID = (Guid?)d.WareHouseID,
                 ParameterOption = d.ParameterOption
             ,
                 IsWorkFees = d.IsWorkFees,
