@@ -47,7 +47,7 @@ namespace BLL
                         ConsumerPrice = a.ConsumerPrice,
                         CostCenterAlwaysBeQuestions = p.CostCenterAlwaysBeQuestions,
                         NumberOfTechnical = p.NumberOfTechnical,
-                        ProductGroupName = p.tblProductGroupOutOfLevelID != null ? p.Name : "",
+                        ProductGroupName = p.tblProductGroupOutOfLevelID != null ? p.tblProductGroupOutOfLevel.Name : "",
                         ProductTypeID = p.ProductTypeID,
                         CostCenterID = a.CostCenterID,
                         CostPrice = a.CostPrice,
