@@ -310,6 +310,8 @@ namespace BLL
             Guid? carModelId, string garanteeSerial, int garanteeStart, int garanteeEnd, DataBase.DataBaseDataContext bank = null)
         {
             var errorCodes = new List<ErrorCode>();
+            var sharedBank = bank is null;
+            tblCar queued = null;
             try
             {
                 // Passing a context lets the insert share one SubmitChanges scope with the
@@ -331,14 +333,19 @@ namespace BLL
                 car.SubscriberID = currentSubscriberID;
                 car.ShassiNumber = shassiNumber;
                 car.CarType = carType;
-                // If SubmitChanges fails, the car stays queued in the context, so a later submit
-                // on the same context may try to insert it again.
+                // If SubmitChanges fails on the shared context, the car is taken out of it below;
+                // on a supplied context it stays queued, so a later submit may try it again.
                 bank.tblCars.InsertOnSubmit(car);
+                queued = car;
                 bank.SubmitChanges();
 
             }
             catch (Exception ex)
             {
+                if (sharedBank && queued != null)
+                {
+                    bank.tblCars.DeleteOnSubmit(queued);
+                }
                 LogEvent.AppendError(ex);
                 errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
             }
