@@ -50,11 +50,11 @@ namespace BLL
                     new XAttribute("DocumentCashTypeID", item.DocumentCashTypeID),
                     new XAttribute("CostCenterID", item.CostCenterID.HasValue ? item.CostCenterID.Value.ToString() : ""),
                     new XAttribute("RowIndex", i++),
-                    new XAttribute("Payer", item.Payer),
-                    new XAttribute("DocumentCashNumber", item.DocumentCashNumber),
+                    new XAttribute("Payer", item.Payer ?? ""),
+                    new XAttribute("DocumentCashNumber", item.DocumentCashNumber ?? ""),
                     new XAttribute("DocumentCashDate", item.DocumentCashDate),
                     new XAttribute("Bes_Price", item.Bes_Price),
-                    new XAttribute("Description", item.Description)));
+                    new XAttribute("Description", item.Description ?? "")));
             }
 
             return RootElement;
