@@ -137,7 +137,8 @@ namespace BLL
                 Resource.CommonClass.Log.LogEvent.AppendError(ex, "", true);
 
                 // For transaction-level failures the whole save is run once more, outside the
-                // transaction scope, and its errors replace the list. Exact type comparison means
+                // transaction scope, and its errors replace the list; an exception it throws is
+                // logged and reported as an insert or update failure. Exact type comparison means
                 // derived exception types are not retried.
                 if (
                 ex.GetType() == typeof(TransactionAbortedException) ||
@@ -146,13 +147,25 @@ namespace BLL
                 ex.GetType() == typeof(TransactionPromotionException)
                 )
                 {
-                    returnResult = _addOrUpdate(
-                        tblFinancialYear,
-                        cashReceived,
-                        isSystemCall,
-                        controlDate,
-                       checkCashReceiveDate,
-                        bank);
+                    try
+                    {
+                        returnResult = _addOrUpdate(
+                            tblFinancialYear,
+                            cashReceived,
+                            isSystemCall,
+                            controlDate,
+                           checkCashReceiveDate,
+                            bank);
+                    }
+                    catch (Exception retryEx)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryEx, "", true);
+                        returnResult = new List<ErrorCode>();
+                        if (Mode == EditModel.NewMode)
+                            returnResult.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "سند دریافت نقدی"));
+                        else
+                            returnResult.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "سند دریافت نقدی"));
+                    }
 
                 }
                 else
@@ -336,11 +349,11 @@ namespace BLL
                 // SubmitChanges, so stored articles still include the ones queued for deletion,
                 // which is harmless because their IDs are not in the incoming list.
                 var newArticles = cashReceived.tblCashReceivedArticles
-                    .Where(p => entity.tblCashReceivedArticles.All(w => w.ID != p.ID));
-                bank.tblCashReceivedArticles.InsertAllOnSubmit(
-                    newArticles.Select(p => new LINQ.tblCashReceivedArticle()
-                    { Bes_CodingID = p.Bes_CodingID, Bes_Price = p.Bes_Price, CostCenterID = p.CostCenterID, Description = p.Description, ID = p.ID, Payer = p.Payer, RowIndex = p.RowIndex, CashReceivedID = p.CashReceivedID, DocumentCashDate = p.DocumentCashDate, DocumentCashNumber = p.DocumentCashNumber, DocumentCashTypeID = p.DocumentCashTypeID })
-                );
+                    .Where(p => entity.tblCashReceivedArticles.All(w => w.ID != p.ID)).ToList();
+                var newArticleEntities = newArticles.Select(p => new LINQ.tblCashReceivedArticle()
+                    { Bes_CodingID = p.Bes_CodingID, Bes_Price = p.Bes_Price, CostCenterID = p.CostCenterID, Description = p.Description, ID = p.ID, Payer = p.Payer, RowIndex = p.RowIndex, CashReceivedID = p.CashReceivedID, DocumentCashDate = p.DocumentCashDate, DocumentCashNumber = p.DocumentCashNumber, DocumentCashTypeID = p.DocumentCashTypeID }).ToList();
+                bank.tblCashReceivedArticles.InsertAllOnSubmit(newArticleEntities);
+                entity.tblCashReceivedArticles.AddRange(newArticleEntities);
                 bank.SubmitChanges();
 
                 // The accounting document is rebuilt only when at least one article is still
