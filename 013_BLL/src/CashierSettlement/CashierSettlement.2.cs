@@ -25,10 +25,10 @@ namespace BLL.CashierSettlement
 
             foreach (var id in idList)
             {
-                // Date and time-of-day are checked separately, so a time window like 0800–1700
-                // applies on every day in the date range, not only on the first and last day.
-                initiallFC = dataBase.tblSaleFactors.Where(p => p.IsFromCash == true && p.IsTemporary == false && p.IsClearedForCashier == false && p.UserID == id && p.FactorDate >= startDate && p.FactorDate <= endDate && p.IsTemporary == false && p.InsertedDateTime % 10000 >= starttime && p.InsertedDateTime % 10000 <= endtime).ToList();
-                initiallFR = dataBase.tblSaleFactorReturnFromSales.Where(p => p.IsClearedForCashier == false && p.UserID == id && p.FactorReturnFromSaleDate >= startDate && p.FactorReturnFromSaleDate <= endDate && p.InsertedDateTime % 10000 >= starttime && p.InsertedDateTime % 10000 <= endtime).ToList();
+                // The inserted date-time is compared with the full start and end values, so the
+                // range runs continuously from the start moment to the end moment across days.
+                initiallFC = dataBase.tblSaleFactors.Where(p => p.IsFromCash == true && p.IsTemporary == false && p.IsClearedForCashier == false && p.UserID == id && p.FactorDate >= startDate && p.FactorDate <= endDate && p.IsTemporary == false && p.InsertedDateTime >= startDateTime && p.InsertedDateTime <= endDateTime).ToList();
+                initiallFR = dataBase.tblSaleFactorReturnFromSales.Where(p => p.IsClearedForCashier == false && p.UserID == id && p.FactorReturnFromSaleDate >= startDate && p.FactorReturnFromSaleDate <= endDate && p.InsertedDateTime >= startDateTime && p.InsertedDateTime <= endDateTime).ToList();
                 var user = dataBase.tblUsers.FirstOrDefault(p => p.ID == id);
                 // user is dereferenced without a null check, so an id with no tblUsers row throws
                 // here.
