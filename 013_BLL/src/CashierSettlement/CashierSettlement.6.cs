@@ -253,7 +253,7 @@ namespace BLL.CashierSettlement
                     // be generated again. The same data context is passed so the rebuild sees the
                     // changes above.
                     errors.AddRange(Document.Update(document.ID, document.DocumentStatusID,
-                         db.tblFinancialYears.FirstOrDefault(), document.DocumentTypeID,
+                         db.tblFinancialYears.FirstOrDefault(q => q.StartDate <= document.DocumentDate && q.EndDate >= document.DocumentDate), document.DocumentTypeID,
                            document.ModifiedByUserID, ref rowIndex,
                              ref fixRowIndex, document.Description,
                               document.DocumentDate, document.SumBed, document.SumBes, document.IsActive,
