@@ -39,9 +39,9 @@ namespace BLL.CashierSettlement
             {
                 foreach (var saleFactor in saleFactors)
                 {
-                    // The out parameter is reassigned on every call, so after the loops it holds
-                    // only the errors from the last converted invoice.
-                    var docs = NewSaleFactor.ConvertToDocumentArticles(saleFactor, documentId, out error, complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId, staticParameterCCodingId, staticParameterDCodingId, guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID, freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID, true, true);
+                    // The errors from every converted invoice are collected into the out parameter.
+                    var docs = NewSaleFactor.ConvertToDocumentArticles(saleFactor, documentId, out var saleErrors, complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId, staticParameterCCodingId, staticParameterDCodingId, guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID, freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID, true, true);
+                    error.AddRange(saleErrors);
 
                     // Each line converted from an invoice gets a single coding entry: the
                     // invoice's buyer coding, carrying the line's full row price as both amounts.
@@ -62,7 +62,8 @@ namespace BLL.CashierSettlement
                 foreach (var returnFromSaleFactor in returnFromSaleFactors)
                 {
                     var docs = SaleFactorReturnFromSale.ConvertToDocumentArticles(returnFromSaleFactor, documentId,
-                                                                                          out error, true, true, complimentaryCodingId);
+                                                                                          out var returnErrors, true, true, complimentaryCodingId);
+                    error.AddRange(returnErrors);
                     docs.ForEach(p => p.DocumentArticleCodingsForConvert = new List<DocumentArticleCodingsForConvert>() { new DocumentArticleCodingsForConvert(returnFromSaleFactor.tblProductBuyer.CodingID, p.RowPrice, p.RowPrice) });
                     documentArticleForConverts.AddRange(docs);
                 }
