@@ -116,9 +116,11 @@ namespace BLL.CashierSettlement {
         public string Name {
             get {
                 // A name given to a constructor is kept as it is. Otherwise the label comes from
-                // the cached id only. If SettlementTypeId has never been read after the first
-                // constructor, the id is still unset, no branch matches, and null is returned.
+                // the id, which is first derived from Type if it is still unset.
                 if (string.IsNullOrEmpty(this._name)) {
+                    if (!this._SettlementTypeId.HasValue) {
+                        this._SettlementTypeId = this.SettlementTypeId;
+                    }
                     if (this._SettlementTypeId == SettlementType.Bank) {
                         this._name = "واریز-بانک";
                         // Reading Name also sets Type to match the id. This is how the second
