@@ -225,7 +225,7 @@ namespace BLL
             // or it has a maturity date, a price or a description. In that case existing leaves
             // are kept and only the edges of the range change. When it is false, every leaf is
             // regenerated.
-            bool IsFirstTime = _tblChequePayment.tblChequePaymentsArticles.Any(q => q.ChequeOperationID != ChequeOperation.GuidAvailable || q.MaturityDate != 0 || q.Price != 0 || !string.IsNullOrEmpty(q.Description));
+            bool IsFirstTime = _tblChequePayment.tblChequePaymentsArticles.Any(q => q.ChequeOperationID != ChequeOperation.GuidAvailable || q.MaturityDate != 0 || q.Price != 0 || !string.IsNullOrEmpty(q.Description) || q.tblChequePaymentsOperationArticles.Any());
             var lstNewChequePaymentArticle = new List<tblChequePaymentsArticle>();
             var lstOldChequePaymentArticleForDelete = new List<tblChequePaymentsArticle>();
             if (IsFirstTime)
@@ -278,7 +278,7 @@ namespace BLL
                             // A leaf that carries any data cannot be removed. The loop stops at
                             // the first such leaf, so only one error is reported, and the later
                             // save is skipped.
-                            if (q.ChequeOperationID != ChequeOperation.GuidAvailable || q.MaturityDate != 0 || q.Price != 0 || !string.IsNullOrEmpty(q.Description))
+                            if (q.ChequeOperationID != ChequeOperation.GuidAvailable || q.MaturityDate != 0 || q.Price != 0 || !string.IsNullOrEmpty(q.Description) || q.tblChequePaymentsOperationArticles.Any())
                             {
                                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.ChequePaymentArticleCanNotBeDeleted, i.ToString()));
                                 break;
@@ -297,7 +297,7 @@ namespace BLL
                         var q = _tblChequePayment.tblChequePaymentsArticles.FirstOrDefault(T => T.ChequeNumber == i);
                         if (q != null)
                         {
-                            if (q.ChequeOperationID != ChequeOperation.GuidAvailable || q.MaturityDate != 0 || q.Price != 0 || !string.IsNullOrEmpty(q.Description))
+                            if (q.ChequeOperationID != ChequeOperation.GuidAvailable || q.MaturityDate != 0 || q.Price != 0 || !string.IsNullOrEmpty(q.Description) || q.tblChequePaymentsOperationArticles.Any())
                             {
                                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.ChequePaymentArticleCanNotBeDeleted, i.ToString()));
                                 break;
@@ -340,6 +340,8 @@ namespace BLL
             // A null DefaultBankCodingID leaves the stored value unchanged instead of clearing it.
             if (DefaultBankCodingID != null)
                 _tblChequePayment.DefaultBankCodingID = DefaultBankCodingID.Value;
+            if (CostCenterID != null)
+                _tblChequePayment.CostCenterID = CostCenterID.Value;
             _tblChequePayment.Description = Description;
             _tblChequePayment.ModifiedDateTime = DataBaseFunction.GetPersianDateTime(null);
             _tblChequePayment.PaymentNumber = PaymentNumber;
