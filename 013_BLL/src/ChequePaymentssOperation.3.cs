@@ -241,9 +241,9 @@ namespace BLL
                     article.RowIndex = chequePaymentOperationArticleItem.RowIndex;
                 });
 
-                // New rows copied from the input articles of kept cheques are queued for insert
-                // alongside the updated rows.
-                var articlesClone = chequePaymentOperation.tblChequePaymentsOperationArticles.Where(p => chequePaymentArticleIds.Contains(p.ChequePaymentArticleID)).Select(p => new tblChequePaymentsOperationArticle()
+                // New rows copied from the input articles whose cheques are not yet stored on this
+                // operation are queued for insert alongside the updated rows.
+                var articlesClone = chequePaymentOperation.tblChequePaymentsOperationArticles.Where(p => !entity.tblChequePaymentsOperationArticles.Any(q => q.ChequePaymentArticleID == p.ChequePaymentArticleID)).Select(p => new tblChequePaymentsOperationArticle()
                 {
                     BedCodingName = p.BedCodingName,
                     Bed_CostCenterID = p.Bed_CostCenterID,
