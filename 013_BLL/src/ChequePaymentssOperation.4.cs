@@ -45,10 +45,18 @@ namespace BLL
                     e.GetType() == typeof(TransactionPromotionException))
                 {
                     // The retry runs outside any transaction scope, so its writes are not rolled
-                    // back if it fails partway; an exception it throws is not caught here.
-                    result = _addOrUpdate(tblFinancialYear, user, chequePaymentOperation, controlDate,
-                        checkChequePaymentOperationDate, isSystemCall, bank);
-                    return result;
+                    // back if it fails partway; an exception it throws falls through to the failure message.
+                    try
+                    {
+                        result = _addOrUpdate(tblFinancialYear, user, chequePaymentOperation, controlDate,
+                            checkChequePaymentOperationDate, isSystemCall, bank);
+                        return result;
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        result = new List<ErrorCode>();
+                    }
                 }
 
                 // mode only picks the failure message; it is not passed to the save itself.
