@@ -208,7 +208,7 @@ namespace BLL
 
                 // Existing rows (non-empty ID) take every field from the caller's article with the
                 // same ID; this assumes each such ID is present in the request.
-                foreach (var item in entity.tblChequePaymentsOperationArticles.Where(u => u.ID != Guid.Empty))
+                foreach (var item in entity.tblChequePaymentsOperationArticles.Where(u => u.ID != Guid.Empty && !deletedItems.Contains(u)))
                 {
                     var article = chequePaymentOperation.Articles.FirstOrDefault(u => u.ID == item.ID);
                     item.BedCodingName = article.BedCodingName;
