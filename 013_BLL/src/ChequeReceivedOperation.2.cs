@@ -200,10 +200,12 @@ namespace BLL {
 
                     // Each removed article hands the latest-operation flag back to the
                     // highest-numbered remaining article for the same cheque, and that cheque
-                    // takes its operation ID. This assumes such an article always exists; if none
-                    // does, lastArticle is null and this throws.
+                    // takes its operation ID. If no such article exists, the cheque is skipped.
                     foreach (tblChequeReceivedOperationArticle item in deletedArticles) {
                         tblChequeReceivedOperationArticle lastArticle = bank.tblChequeReceivedOperationArticles.Where(predicate: p => p.ChequeReceivedArticleID == item.ChequeReceivedArticleID && p.ID != item.ID).OrderByDescending(p => p.OperationNumber).FirstOrDefault();
+                        if (lastArticle == null) {
+                            continue;
+                        }
                         lastArticle.IsLastOperation = true;
                         lastArticle.tblChequeReceivedArticle.ChequeOperationID = lastArticle.ChequeOperationID;
                     }
