@@ -167,6 +167,8 @@ namespace BLL
                 var articleIds = chequeReceivedOperation.Articles.Select(p => p.ChequeReceivedArticleID);
                 entity.ModifiedByUserID = user.ID;
                 entity.ModifiedDateTime = now;
+                entity.ChequeReceivedOperationDate = chequeReceivedOperation.ChequeReceivedOperationDate;
+                entity.ReceivedOperationNumber = chequeReceivedOperation.ReceivedOperationNumber;
                 // Rows whose cheque is no longer in the model are to be removed. Their voucher
                 // links are deleted first so the rows are not left referenced.
                 var allDeletedArticle = entity.tblChequeReceivedOperationArticles.Where(p => !articleIds.Contains(p.ChequeReceivedArticleID));
