@@ -91,9 +91,10 @@ namespace BLL
 
             foreach (var item in lstArt.Where(q => q.CodeKF != null && q.CodeTarafHesab != null))
             {
-                // SingleOrDefault throws if more than one received-cheque article matches the same
-                // imported row.
-                var chequeArticle = lst_ArticleChequeReceived.SingleOrDefault(q => IsImportedCheque(q, item));
+                // A row matching more than one received-cheque article is dropped like a row with
+                // no match.
+                var matchedArticles = lst_ArticleChequeReceived.Where(q => IsImportedCheque(q, item)).Take(2).ToList();
+                var chequeArticle = matchedArticles.Count == 1 ? matchedArticles[0] : null;
                 if (chequeArticle != null)
                 {
                     var article = new tblChequeReceivedOperationArticle
