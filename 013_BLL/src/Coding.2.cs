@@ -266,9 +266,12 @@ namespace BLL
             // CodingCode is the last segment of the full code. For example, "1-02-005" gives
             // "005", and CodingCode_int becomes 5.
             _tblcoding.CodingCode = _fullCodingCode.Split(_codingSeparator)[_fullCodingCode.Split(_codingSeparator).Length - 1];
-            // An empty segment maps to 0. A non-numeric segment makes Convert.ToInt32 throw, since
-            // nothing has rejected it earlier.
-            _tblcoding.CodingCode_int = Convert.ToInt32(string.IsNullOrEmpty(_tblcoding.CodingCode) ? "0" : _tblcoding.CodingCode);
+            // An empty segment maps to 0. A non-numeric segment is reported as an invalid code
+            // (once, if the format check has not already done so), so the row is not written.
+            int codingCodeInt;
+            if (!int.TryParse(string.IsNullOrEmpty(_tblcoding.CodingCode) ? "0" : _tblcoding.CodingCode, out codingCodeInt) && !errorCodes.Any(q => q.Error == EnumErrorCode.InvalidFullCodingCode))
+                errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidFullCodingCode));
+            _tblcoding.CodingCode_int = codingCodeInt;
             _tblcoding.Description = description;
 
             _tblcoding.IsActive = isActive;
