@@ -292,9 +292,14 @@ namespace BLL
             // The last segment is the account's own code. "1.02.003" gives "003", and
             // CodingCode_int becomes 3.
             tblcoding.CodingCode = _fullCodingCode.Split(seperator)[_fullCodingCode.Split(seperator).Length - 1];
-            // Convert.ToInt32 throws on a non-numeric segment or one outside the int range. An
+            // A non-numeric segment or one outside the int range is recorded as an invalid code. An
             // empty segment maps to 0.
-            tblcoding.CodingCode_int = Convert.ToInt32(String.IsNullOrEmpty(tblcoding.CodingCode) ? "0" : tblcoding.CodingCode);
+            int codingCodeInt;
+            if (!int.TryParse(String.IsNullOrEmpty(tblcoding.CodingCode) ? "0" : tblcoding.CodingCode, out codingCodeInt) && error.Count == 0)
+            {
+                error.Add(new ErrorCode(EnumErrorCode.InvalidFullCodingCode, new string[] { }));
+            }
+            tblcoding.CodingCode_int = codingCodeInt;
             tblcoding.Description = description;
 
             tblcoding.IsActive = isActive;
