@@ -104,7 +104,7 @@ namespace BLL
             , bool IsActive, bool HasCostCenter, out tblCoding coding, bool updateChildren, Guid? ParentID = null)
         {
             coding = null;
-            bool HasAccountDocumentArticle = false;
+            bool HasAccountDocumentArticle = true;
 
             DataBaseDataContext _DataBaseDataContext = DB.DataBase;
             List<ErrorCode> errorCodes = new List<ErrorCode>();
@@ -241,7 +241,7 @@ namespace BLL
                 spUpdateCodingResult x = _DataBaseDataContext.spUpdateCoding(_tblCoding.ID, _tblCoding.ParentID, oldParentID, _tblCoding.CodingLevelID, _tblCoding.CodingNatureID
                         , _tblCoding.FixedAccountTypeID, _tblCoding.CodingTypeID, _tblCoding.Name, _tblCoding.FullCodingCode,
                         _tblCoding.CodingCode, _tblCoding.CodingCode_int, _tblCoding.Description, _tblCoding.IsActive, _tblCoding.IsChild
-                        , HasAccountDocumentArticle ? CostCenter : HasCostCenter, updateChildren).FirstOrDefault();
+                        , CostCenter, updateChildren).FirstOrDefault();
                 // A returned row from spUpdateCoding means failure. It is logged and reported as
                 // Unsuccessful_Operation, while a null row means success.
                 if (x != null)
