@@ -46,7 +46,7 @@ namespace BLL
         private static bool FullCodingCodeIsCorrect(tblFinancialYear _tblFinancialYear, string fullCodingCode)
         {
             char codingSeparator = _tblFinancialYear.tblCompany.CodingSeparator;
-            string[] array = fullCodingCode.Replace(codingSeparator.ToString(), "").Split(codingSeparator);
+            string[] array = fullCodingCode.Split(codingSeparator);
             // Levels are sorted by ascending LevelNumber so that segment i is checked against the
             // i-th level from 1 upward.
             List<tblCodingLevel> list = CodingLevel.Select(_tblFinancialYear).Where((q) => q.LevelNumber >= 1).OrderBy((q) => q.LevelNumber)
@@ -80,7 +80,7 @@ namespace BLL
         private bool FullCodingCodeIsCorrect2(tblFinancialYear _tblFinancialYear, string fullCodingCode)
         {
             char codingSeparator = _tblFinancialYear.tblCompany.CodingSeparator;
-            string[] array = fullCodingCode.Replace(codingSeparator.ToString(), "").Split(codingSeparator);
+            string[] array = fullCodingCode.Split(codingSeparator);
             // This version reads the levels from the injected level service instead of the static
             // CodingLevel lookup.
             var list = (from q in _codingLevelService.Select2()
