@@ -87,8 +87,8 @@ namespace BLL
 			{
 				try
 				{
-					// Throws when more than one level matches, despite the method name.
-					return bank.tblCodingLevels.Where(boolExpression).SingleOrDefault();
+					// Returns the first matching level, or null when none matches.
+					return bank.tblCodingLevels.Where(boolExpression).FirstOrDefault();
 				}
 				finally
 				{
@@ -137,9 +137,9 @@ namespace BLL
 		public static tblCodingLevel Max(tblFinancialYear _tblFinancialYear)
 		{
 			int max = DB.DataBase.tblCodingLevels.Where(p => p.CompanyID == _tblFinancialYear.CompanyID).Max(p => p.LevelNumber);
-			// The lookup that follows is not limited to this company, so a level with the same
-			// number in another company makes SingleOrDefault throw.
-			return SingleOrDefault(p => p.LevelNumber == max);
+			// The lookup that follows is limited to this company, so a level with the same
+			// number in another company is not picked up.
+			return SingleOrDefault(p => p.LevelNumber == max, _tblFinancialYear, null);
 		}
 
 		public static List<ErrorCode> Insert(Guid ID, Guid companyId, string Name, int LevelNumber, int DigitCount, int levelColor, bool isActive, DataBaseDataContext bank, out tblCodingLevel record)
@@ -148,12 +148,12 @@ namespace BLL
 			record = null;
 			List<ErrorCode> result = new List<ErrorCode>();
 			tblCodingLevel tbl = new tblCodingLevel();
-			// Name and level number must be unique. Both checks run first so the caller gets every
+			// Name and level number must be unique within the company. Both checks run first so the caller gets every
 			// clash in one list.
-			if (Select(p => p.Name == Name, bank).Count() > 0)
+			if (Select(p => p.CompanyID == companyId && p.Name == Name, bank).Count() > 0)
 				result.Add(new ErrorCode(EnumErrorCode.Coding_NameExistBefore));
 
-			if (Select(p => p.LevelNumber == LevelNumber, bank).Count() > 0)
+			if (Select(p => p.CompanyID == companyId && p.LevelNumber == LevelNumber, bank).Count() > 0)
 				result.Add(new ErrorCode(EnumErrorCode.Coding_LevelNumber_Before_Exist));
 
 			// A record is added and submitted only when no error was found, and record stays null
@@ -179,10 +179,10 @@ namespace BLL
 			record = null;
 			List<ErrorCode> result = new List<ErrorCode>();
 			tblCodingLevel tbl = new tblCodingLevel();
-			if (Select2(p => p.Name == Name).Count() > 0)
+			if (Select2(p => p.CompanyID == companyId && p.Name == Name).Count() > 0)
 				result.Add(new ErrorCode(EnumErrorCode.Coding_NameExistBefore));
 
-			if (Select2(p => p.LevelNumber == LevelNumber).Count() > 0)
+			if (Select2(p => p.CompanyID == companyId && p.LevelNumber == LevelNumber).Count() > 0)
 				result.Add(new ErrorCode(EnumErrorCode.Coding_LevelNumber_Before_Exist));
 
 			if (result.Count == 0)
@@ -223,7 +223,7 @@ namespace BLL
 			{
 				// The name is trimmed for this comparison only, and the untrimmed Name is what
 				// gets stored below.
-				if (Select(p => p.ID != ID && p.Name == Name.Trim(), bank).Count() > 0)
+				if (Select(p => p.CompanyID == tbl.CompanyID && p.ID != ID && p.Name == Name.Trim(), bank).Count() > 0)
 					result.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
 
 				// Once accounts use this level its digit count is fixed, whether the new value is
