@@ -502,7 +502,7 @@ namespace BLL
                    new tblFinancialYear()
                    {
                        CompanyID = _tblCompany.ID
-                   }, BLLCommon.ParametersAction.Incremental
+                   }, BLLCommon.ParametersAction.Decremental
                         , BLLCommon.ParametersType.Percent, BLLCommon.SaleConditionType.WithoutCondition
                         , null, null, null, null, null, null
                         , BLLCommon.CodingNature.GuidFree, BLLCommon.ParametersFixType.Discount, "تخفیف"
@@ -552,7 +552,7 @@ namespace BLL
                             CompanyID = _tblCompany.ID
                         }, null, null, null, null
                         , BLLCommon.ParametersType.Percent
-                        , BLLCommon.ParametersAction.Incremental, BLLCommon.ParametersFixType.Discount, "تخفیف", false, 1, false, false, 2, ""
+                        , BLLCommon.ParametersAction.Decremental, BLLCommon.ParametersFixType.Discount, "تخفیف", false, 1, false, false, 2, ""
                         , 1, 2, new List<tblReceiptParametersArticle>(), true, RequestCodingType.None, RequestCodingType.None, true, true, true, false, false, out RecepiteFixParam, bank, 0, false, true);
 
                 }
@@ -824,6 +824,7 @@ namespace BLL
                 // reference it through CompanyID.
                 bank.tblCodingLevels.DeleteAllOnSubmit(_tblCompany.tblCodingLevels);
                 bank.tblProductLevels.DeleteAllOnSubmit(_tblCompany.tblProductLevels);
+                bank.tblCostCenterLevels.DeleteAllOnSubmit(_tblCompany.tblCostCenterLevels);
                 bank.tblCompanies.DeleteOnSubmit(_tblCompany);
                 bank.SubmitChanges();
             }
