@@ -292,7 +292,11 @@ namespace BLL.Complimentary
                 {
                     if (TypeName != value)
                     {
-                        TypeName = value;
+                        var index = Array.IndexOf(new[] { "با تخفیف محصول", "پورسانت توسط فروشنده", "با تخفیف نام محصول", "با دسترسی مدیریتی", "پورسانت توسط فروشنده و کاربر", "تخفیف پلکانی برای محصول", "تخفیف ماینوس" }, value);
+                        if (index >= 0)
+                        {
+                            Type = index;
+                        }
                     }
                 }
             }
@@ -352,7 +356,7 @@ namespace BLL.Complimentary
                 {
                     if (FromDateStr != value)
                     {
-                        FromDateStr = value;
+                        FromDate = value.Replace("/", "").To<long>();
                     }
                 }
             }
@@ -382,7 +386,7 @@ namespace BLL.Complimentary
                 {
                     if (ToDateStr != value)
                     {
-                        ToDateStr = value;
+                        ToDate = value.Replace("/", "").To<long>();
                     }
                 }
             }
