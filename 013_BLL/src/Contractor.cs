@@ -283,7 +283,7 @@ namespace BLL
                 coding = Coding.FirstOrDefault(p => p.FullCodingCode == CodingForContractor.FullCodingCode, bank);
                 if (coding == null)
                     errors.AddRange(Coding.Insert(CodingForContractor.ID, CodingForContractor.CodingNatureID, CodingForContractor.FixedAccountTypeID, CodingForContractor.CodingTypeID, BLLUserSetting.CurrentFinancialYear, CodingForContractor.Name, CodingForContractor.FullCodingCode, CodingForContractor.Description, CodingForContractor.IsActive, false, CodingForContractor.HasCostCenter, CodingForContractor.ParentID, bank));
-                else
+                else if (newContractor.ID != Guid.Empty)
                     newContractor.tblCoding = coding;
             }
             if (CodingCostForContractor != null)
@@ -291,7 +291,7 @@ namespace BLL
                 coding = Coding.FirstOrDefault(p => p.FullCodingCode == CodingCostForContractor.FullCodingCode, bank);
                 if (coding == null)
                     errors.AddRange(Coding.Insert(CodingCostForContractor.ID, CodingCostForContractor.CodingNatureID, CodingCostForContractor.FixedAccountTypeID, CodingCostForContractor.CodingTypeID, BLLUserSetting.CurrentFinancialYear, CodingCostForContractor.Name, CodingCostForContractor.FullCodingCode, CodingCostForContractor.Description, CodingCostForContractor.IsActive, false, CodingCostForContractor.HasCostCenter, CodingCostForContractor.ParentID, bank));
-                else
+                else if (newContractor.ID != Guid.Empty)
                     newContractor.tblCodingCost = coding;
             }
             if (CodingIncomeForContractor != null)
@@ -299,7 +299,7 @@ namespace BLL
                 coding = Coding.FirstOrDefault(p => p.FullCodingCode == CodingIncomeForContractor.FullCodingCode, bank);
                 if (coding == null)
                     errors.AddRange(Coding.Insert(CodingIncomeForContractor.ID, CodingIncomeForContractor.CodingNatureID, CodingIncomeForContractor.FixedAccountTypeID, CodingIncomeForContractor.CodingTypeID, BLLUserSetting.CurrentFinancialYear, CodingIncomeForContractor.Name, CodingIncomeForContractor.FullCodingCode, CodingIncomeForContractor.Description, CodingIncomeForContractor.IsActive, false, CodingIncomeForContractor.HasCostCenter, CodingIncomeForContractor.ParentID, bank));
-                else
+                else if (newContractor.ID != Guid.Empty)
                     newContractor.tblCodingIncome = coding;
             }
             // Any failure while resolving or inserting accounts ends the update before the person
