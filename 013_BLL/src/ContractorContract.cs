@@ -64,7 +64,8 @@ namespace BLL
                 StartDateOriginal = ret.StartDateOriginal,
                 ContractorID = ret.ContractorID,
                 ID = ret.ID,
-                EffectiveParametersJson = ret.EffectiveParameters
+                EffectiveParametersJson = ret.EffectiveParameters,
+                IsSelectedAllProducts = ret.IsSelectedAllProducts
             };
         }
 
@@ -201,10 +202,10 @@ namespace BLL
             var db = DB.DataBase;
             var contract = db.tblContractorContracts.FirstOrDefault(p => p.ID == contractId);
             var contractProducts = contract.tblContractorContract_Rel_Products.Select(p => p.ProductID).ToList();
-            // Unlike sale lines, returns always filter by linked products, ignoring
-            // IsSelectedAllProducts, and the whole return-line table is loaded before filtering in
-            // memory.
-            return db.tblSaleFactorReturnFromSaleArticles.ToList().Where(p => (contractProducts.Contains(p.ProductID)) && p.IsComplimentary == false &&
+            // Like sale lines, returns match any product when IsSelectedAllProducts is set and
+            // otherwise filter by linked products, and the whole return-line table is loaded
+            // before filtering in memory.
+            return db.tblSaleFactorReturnFromSaleArticles.ToList().Where(p => (contract.IsSelectedAllProducts == true || contractProducts.Contains(p.ProductID)) && p.IsComplimentary == false &&
             (p.ContractorClearingID == null || p.ContractorClearingID == clearingId) &&
            (p.tblSaleFactorReturnFromSale.FactorReturnFromSaleDate <= toDate && p.tblSaleFactorReturnFromSale.FactorReturnFromSaleDate >= fromDate)
             && (p.ContractorID == contract.ContractorID)
