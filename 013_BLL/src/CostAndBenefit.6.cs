@@ -78,7 +78,7 @@ namespace BLL
                 p =>
                     new tblBalanceSheetArticel()
                     {
-                        CodingID = root.tblCoding.FullCodingCode == CostAndBenefitArticlesIds.FirstEnter.ToString() ? p.First().CodingID : cacheCoding.SingleOrDefault(q => q.FullCodingCode == p.Key).ID,
+                        CodingID = root.ID == CostAndBenefitArticlesIds.FirstEnter ? p.First().CodingID : cacheCoding.SingleOrDefault(q => q.FullCodingCode == p.Key).ID,
                         Priority = noteNumber++,
                         SumBed = p.Sum(q => q.SumBed),
                         SumBes = p.Sum(q => q.SumBes),
