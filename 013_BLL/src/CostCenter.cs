@@ -262,10 +262,13 @@ namespace BLL
                 tblcostCenter.FullCostCenterCode = fullCostCenterCode;
                 tblcostCenter.CostCenterCode = fullCostCenterCode.Split(codingSeparator)[fullCostCenterCode.Split(codingSeparator).Length - 1];
 
-                // Only the last segment is parsed, so a segment with a non-digit throws
-                // FormatException here. The check at line 153 counts only length, not digits. An
+                // Only the last segment is parsed, so a segment with a non-digit is reported as an
+                // invalid code. The length check above counts only length, not digits. An
                 // empty last segment, as on a group with no code, is stored as 0.
-                tblcostCenter.CostCenterCode_int = Convert.ToInt32(string.IsNullOrEmpty(tblcostCenter.CostCenterCode) ? "0" : tblcostCenter.CostCenterCode);
+                int costCenterCodeInt;
+                if (!int.TryParse(string.IsNullOrEmpty(tblcostCenter.CostCenterCode) ? "0" : tblcostCenter.CostCenterCode, out costCenterCodeInt))
+                    lstResult.Add(new ErrorCode(EnumErrorCode.InvalidFullCostCenterCode));
+                tblcostCenter.CostCenterCode_int = costCenterCodeInt;
                 tblcostCenter.Description = description;
 
                 tblcostCenter.IsActive = isActive;
@@ -371,7 +374,7 @@ namespace BLL
                 }
                 string[] lstFullCoding = fullCostCenterCode.Split(codingSeparator);
                 // A code with one segment uses itself as the "parent path". The parent lookup
-                // below then uses that path only when the code is longer than one character.
+                // below then uses that path only when the code has more than one segment.
                 string parentPath = lstFullCoding.Count() == 1 ? fullCostCenterCode.Trim().ToLower() : fullCostCenterCode.Substring(0, fullCostCenterCode.LastIndexOf(codingSeparator)).Replace(" ", "").Trim().ToLower();
                 var coding = Select(q => q.ID == id, _tblFinancialYear, dataBase).SingleOrDefault();
                 if (coding == null)
@@ -402,11 +405,12 @@ namespace BLL
 
                 Guid? parentCostCenter = coding.ParentID;
                 tblCostCenter _tblCostCenterParent_New;
-                // This counts the characters of the code, not its segments, so the lookup by
-                // parentId is used only when the whole code is one character long. Every other
+                // This counts the segments of the code, so a level-1 center looks its parent up by
+                // parentId, or by its current parent when none is given. Every other
                 // code looks its parent up by path.
-                if (fullCostCenterCode.Count() == 1)
-                    _tblCostCenterParent_New = Select(q => q.ID == parentId, _tblFinancialYear, dataBase).SingleOrDefault();
+                Guid? parentLookupId = parentId ?? coding.ParentID;
+                if (lstFullCoding.Count() == 1)
+                    _tblCostCenterParent_New = Select(q => q.ID == parentLookupId, _tblFinancialYear, dataBase).SingleOrDefault();
                 else
                     _tblCostCenterParent_New = Select(q => q.FullCostCenterCode.Trim() == parentPath, _tblFinancialYear, dataBase).SingleOrDefault();
                 // Any update without a resolvable parent stops here, before the name, nature and
@@ -433,9 +437,9 @@ namespace BLL
 
                 if (controlType)
                 {
-                    // Unlike Insert, this checks the existing row's nature rather than the
-                    // parent's for being free. It then compares the new nature with the parent's.
-                    if (coding.CostCenterNatureID != BLLCommon.CodingNature.GuidFree
+                    // As in Insert, this checks the parent's nature for being free. It then
+                    // compares the new nature with the parent's.
+                    if (_tblCostCenterParent_New.CostCenterNatureID != BLLCommon.CodingNature.GuidFree
                         && costCenterNatureId != BLLCommon.CodingNature.GuidFree
                         && _tblCostCenterParent_New.CostCenterNatureID != costCenterNatureId)
                     {
@@ -457,15 +461,7 @@ namespace BLL
                 if (lstFullCoding.Count() > 1)
                     lstResult.AddRange(CreateErrorForCostCenterUsedInSubSystem(_tblCostCenterParent_New));
 
-                // This re-parent submits on its own data context straight away, before the checks
-                // below and the stored procedure decide whether this update succeeds.
-                if (parentId != null)
-                {
-                    lstResult.AddRange(ChangeParent(id, parentId.Value, _tblFinancialYear));
-                }
-
-                // A row whose path resolves to itself, as when a single-segment code matches its
-                // own code, must not become its own parent.
+                // A row whose resolved parent is itself must not become its own parent.
                 if (coding.ID != _tblCostCenterParent_New.ID)
                 {
                     coding.ParentID = _tblCostCenterParent_New.ID;//>>برای جلوگیری از ارسال خطای درج مجدد به سرور
@@ -475,14 +471,23 @@ namespace BLL
                 coding.FullCostCenterCode = fullCostCenterCode;
                 coding.Name = name;
                 coding.CostCenterCode = fullCostCenterCode.Split(codingSeparator)[fullCostCenterCode.Split(codingSeparator).Length - 1];
-                // This is the same parsing as in Insert. A non-numeric last segment throws
-                // FormatException before any error list is returned.
-                coding.CostCenterCode_int = Convert.ToInt32(string.IsNullOrEmpty(coding.CostCenterCode) ? "0" : coding.CostCenterCode);
+                // This is the same parsing as in Insert. A non-numeric last segment is reported
+                // as an invalid code.
+                int costCenterCodeInt;
+                if (!int.TryParse(string.IsNullOrEmpty(coding.CostCenterCode) ? "0" : coding.CostCenterCode, out costCenterCodeInt))
+                    lstResult.Add(new ErrorCode(EnumErrorCode.InvalidFullCostCenterCode));
+                coding.CostCenterCode_int = costCenterCodeInt;
                 coding.IsActive = isActive;
                 coding.CreditCeilings = creditCeiling;
                 coding.CostUnknown = costUnknown;
                 coding.CostDetails = costDetails;
                 tblCostCenter tblcostCenterNew = coding;
+                // This re-parent submits on its own data context straight away, so it runs only
+                // once every other check has passed, just before the stored procedure.
+                if (parentId != null && lstResult.Count == 0)
+                {
+                    lstResult.AddRange(ChangeParent(id, parentId.Value, _tblFinancialYear));
+                }
                 if (lstResult.Count == 0)
                 {
                     #region spUpdateCostCenter
@@ -916,8 +921,10 @@ namespace BLL
             using (var bank = DB.DataBase)
             {
                 // The function returns "fullCode|code". A null result leaves Code and FullCode
-                // null, and the next line then throws.
+                // null, and the result is returned with them unset.
                 var str = bank.FnGetNextCostCenterFullCostCenterCode(financialYear.CompanyID, fullCode, isNextLevel);
+                if (str == null)
+                    return codingAndProductNextCode;
                 codingAndProductNextCode.Code = str?.Split('|')[1];
                 codingAndProductNextCode.FullCode = str?.Split('|')[0];
                 codingAndProductNextCode.StartIndex = codingAndProductNextCode.FullCode.LastIndexOf(financialYear.tblCompany.CodingSeparator);
