@@ -79,12 +79,12 @@ namespace BLL
 
             // Name and level number are both checked before adding, so the caller receives all
             // clashes at once rather than only the first.
-            if (Select(x => x.Name == Name, bank).Count() > 0)
+            if (Select(x => x.CompanyID == companyId && x.Name == Name, bank).Count() > 0)
             {
                 ErrorCodeList.Add(new ErrorCode(EnumErrorCode.Coding_NameExistBefore));
             }
 
-            if (Select(x => x.LevelNumber == LevelNumber, bank).Count() > 0)
+            if (Select(x => x.CompanyID == companyId && x.LevelNumber == LevelNumber, bank).Count() > 0)
             {
                 ErrorCodeList.Add(new ErrorCode(EnumErrorCode.Coding_LevelNumber_Before_Exist));
             }
@@ -135,7 +135,7 @@ namespace BLL
 
                 // The record being edited is excluded by ID, so keeping its own name is not
                 // reported as a duplicate.
-                if (Select(x => x.ID != ID && x.Name == Name.Trim(), bank).Count() > 0)
+                if (Select(x => x.CompanyID == tbl.CompanyID && x.ID != ID && x.Name == Name.Trim(), bank).Count() > 0)
                 {
                     codeList.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
                 }
