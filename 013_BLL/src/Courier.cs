@@ -230,12 +230,12 @@ namespace BLL
 
                 var db = item.tblCourierContractArticles;
                 // On update the stored bands are all deleted and replaced by the incoming list.
-                // The incoming IDs are kept as given, so each must be set.
+                // The replacement bands get fresh IDs, and any IDs on the incoming items are ignored.
                 bank.tblCourierContractArticles.DeleteAllOnSubmit(db);
 
                 var cs = articles.Select(p => new LINQ.tblCourierContractArticle
                 {
-                    ID = p.ID,
+                    ID = SequenceGuid.NewSequenceID(),
                     Amount = p.Amount,
                     CourierContractID = item.ID,
                     FromValue = p.FromValue,
