@@ -15,7 +15,7 @@ namespace BLL.Crypto
             byte[] _strKey = new byte[] { };
             byte[] _strKeyIV = new byte[] { 10, 20, 30, 40, 50, 60, 70, 80 };
 
-            result = "";
+            string result = "";
             try
             {
 
