@@ -557,7 +557,7 @@ namespace BLL
 					this.IsFactor = true;
 					tblUser usr = _TbSaleFactorArticle.tblSaleFactor.tblUserCreator;
 					this.User = usr.Name + " " + usr.LastName;
-					this.Time = DateOriginal.ToString().Substring(8, 2) + ":" + DateOriginal.ToString().Substring(10, 2);
+					this.Time = DateOriginal.ToString().Length >= 12 ? DateOriginal.ToString().Substring(8, 2) + ":" + DateOriginal.ToString().Substring(10, 2) : "";
 				}
 			}
 
