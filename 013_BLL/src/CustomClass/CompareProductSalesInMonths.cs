@@ -8,6 +8,7 @@ namespace BLL.CustomClass
     public class CompareProductSalesInMonths
     {
         public static List<tblProduct> lstProduct;
+        private static tblFinancialYear _LstProductYear;
         private tblProduct _TbProduct;
         private List<spReport_SelectSaleRankingOfProductByRialSaleResult> _SpFarvardin;
         private List<spReport_SelectSaleRankingOfProductByRialSaleResult> _SpOrdibehesht;
@@ -32,11 +33,13 @@ namespace BLL.CustomClass
         {
             WareHouse = wareHouse;
             ID = id;
-            // The product list is static and loaded only on the first construction, so every later
-            // row reuses the products of the first year passed in, even if a different year is
-            // given.
-            if (lstProduct == null)
+            // The product list is static; it is loaded on the first construction and loaded again
+            // whenever a different year is passed in, so rows reuse the products of their own year.
+            if (lstProduct == null || _LstProductYear != year)
+            {
                 lstProduct = ProductService.Select(year).ToList();
+                _LstProductYear = year;
+            }
 
             // The product is looked up only when the month holds exactly one result row; with zero
             // or several rows TbProduct stays null, and with an empty list the code never reads
