@@ -52,6 +52,7 @@ namespace BLL.CustomClass
 
             // Each formatted monthly quantity is built only from the GridInfo member of the same
             // month. The assignments do not depend on each other, so their order does not matter.
+            this.OrderQuantityFarvadin = GridInfo.OrderQuantityFarvadin.ToCurencyNumber();
             this.OrderQuantityOrdibehesht = GridInfo.OrderQuantityOrdibehesht.ToCurencyNumber();
             this.OrderQuantityKhordad = GridInfo.OrderQuantityKhordad.ToCurencyNumber();
             this.OrderQuantityTir = GridInfo.OrderQuantityTir.ToCurencyNumber();
@@ -158,6 +159,7 @@ namespace BLL.CustomClass
         public decimal OrderQuantityBahmanOriginal { get; private set; }
         public decimal OrderQuantityEsfandOriginal { get; private set; }
 
+        public string OrderQuantityFarvadin { get; private set; }
         public string OrderQuantityOrdibehesht { get; private set; }
         public string OrderQuantityKhordad { get; private set; }
         public string OrderQuantityTir { get; private set; }
