@@ -101,7 +101,7 @@ internal static class Extensions
         // With onlyDate set, only the first ten characters, the date, are kept.
         if (date.ToString().Length == 12)
         {
-            var date1 = date.ToString().Insert(4, "/").Insert(7, "/").Insert(10, " | ").Insert(13, ":");
+            var date1 = date.ToString().Insert(4, "/").Insert(7, "/").Insert(10, " | ").Insert(15, ":");
 
             if (!onlyDate)
                 return date1;
@@ -113,7 +113,7 @@ internal static class Extensions
         // "1402/01/05 | 12:3045".
         if (date.ToString().Length == 14)
         {
-            var date1 = date.ToString().Insert(4, "/").Insert(7, "/").Insert(10, " | ").Insert(13, ":");
+            var date1 = date.ToString().Insert(4, "/").Insert(7, "/").Insert(10, " | ").Insert(15, ":");
             if (!onlyDate)
                 return date1;
 
