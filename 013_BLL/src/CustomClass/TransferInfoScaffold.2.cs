@@ -62,9 +62,9 @@ namespace BLL.CustomClass
             string joinCondition = "";
 
             // checkPrimary is a deferred LINQ query, so it is enumerated again at lines 282, 284,
-            // 791 and 823. Each pass reads lstColumn as it is at that moment. Only columns whose
-            // property name equals DbStartName + "Id" + DbEndName are selected.
-            IEnumerable<string> checkPrimary = from q in lstColumn where q.Prop.Name == DbStartName + "Id" + DbEndName select Strings.Get(61218) + q.Prop.Name + Strings.Get(61221);
+            // 791 and 823. Each pass reads lstColumn as it is at that moment. Only properties
+            // mapped to a column (with a ColumnAttribute) are selected.
+            IEnumerable<string> checkPrimary = from q in lstColumn where q.Attr != null select Strings.Get(61218) + q.Prop.Name + Strings.Get(61221);
             // CountNotExist skips all column and filter preparation. Delete only picks the
             // table-specific extraColumns and names them with DbEndName instead of DbStartName.
             if (ActionType != BLLCommon.EnumList.ArchiveType.CountNotExist)
@@ -548,7 +548,7 @@ namespace BLL.CustomClass
                             .Replace(Strings.Get(239249), col18.Substring(1)).Replace(Strings.Get(239284), col18.Substring(1))
                             .Replace(Strings.Get(241380), col25.Substring(1)).Replace(Strings.Get(241423), col25.Substring(1))
                             .Replace(Strings.Get(241468), col26.Substring(1)).Replace(Strings.Get(241511), col26.Substring(1))
-                            .Replace(Strings.Get(241556), part1).Replace(Strings.Get(241617), part1);
+                            .Replace(Strings.Get(241556), part1.Substring(1)).Replace(Strings.Get(241617), part1.Substring(1));
                     }
                     if (ObjName == Strings.Get(220935))
                     {
