@@ -121,6 +121,7 @@ namespace BLL.CustomClass
             if (TbProductReturnFromPaymentLoanArticle != null) return TbProductReturnFromPaymentLoanArticle.tblProduct;
             if (TbProductReturnFromReceivedLoanArticle != null)
                 return TbProductReturnFromReceivedLoanArticle.tblProduct;
+            if (TblValueReceiptArticle != null) return TblValueReceiptArticle.tblProduct;
 
 
             return null;
@@ -591,7 +592,7 @@ namespace BLL.CustomClass
                     convertValue >= 0 ? convertValue : value.OrderQuantity;
 
                 DocumentType = "انتقال بین انباری به انبار " + value.tblWareHouseFrom.Name + " (کالا ورودی)";
-                tbWareHouse = value.tblWareHouseTo;
+                tbWareHouse = value.tblWareHouseFrom;
                 tbProduct = value.tblProduct;
                 Description = value.Description;
                 DocumentNo = value.tblProductTransferBetweenWareHouse.ProductTransferBetweenWareHouseNumber;
