@@ -220,8 +220,8 @@ namespace BLL
                     {
                         var isExist = docArticles.Any(p => p.EntityId == article.ID);
                         // An article already seen in the archive is recorded with action 3. A new
-                        // one is recorded with action 2.
-                        var ar = AdvanceArchive.Insert<tblDocumentArticle, DocumentArticleArchiveModel>(article.ID, iD, doc.Id, article, isExist ? 3 : 2, userId, now, arvcContext);
+                        // one is recorded with action 1.
+                        var ar = AdvanceArchive.Insert<tblDocumentArticle, DocumentArticleArchiveModel>(article.ID, iD, doc.Id, article, isExist ? 3 : 1, userId, now, arvcContext);
                     }
 
 
@@ -308,7 +308,7 @@ namespace BLL
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.DocumentDateInvalidInThisCurrentFinancialYear_HasTwoParameters, DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate)));
 
             //------------------------------------------------------------ بررسي تاريخ ثبت سند نسبت به تاريخهاي اسناد ديگر
-            if (DocumentTypeID != DocumentStatus.GuidTemp)
+            if (DocumentStatusID != DocumentStatus.GuidTemp)
             {
                 // The new date must lie between the dates returned for the documents before and
                 // after this ID. Both bounds use the same error code, and the message shows the
@@ -391,7 +391,7 @@ namespace BLL
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.DocumentDateInvalidInThisCurrentFinancialYear_HasTwoParameters, DateTimeUtil.GetDateFromInt32(_tblFinancialYear.StartDate), DateTimeUtil.GetDateFromInt32(_tblFinancialYear.EndDate)));
 
             //------------------------------------------------------------ بررسي تاريخ ثبت سند نسبت به تاريخهاي اسناد ديگر
-            if (DocumentTypeID != DocumentStatus.GuidTemp)
+            if (DocumentStatusID != DocumentStatus.GuidTemp)
             {
                 int documentDatePrevious = DataBaseFunction.GetMaxDocumentDatePrevious(ID);
                 int documentDateNext = DataBaseFunction.GetMaxDocumentDateNext(ID);
