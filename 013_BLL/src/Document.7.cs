@@ -182,7 +182,8 @@ namespace BLL
 
             document.tblDocumentArticles.ToList().ForEach(article =>
             {
-                article.Description = description;
+                if (string.IsNullOrEmpty(article.Description))
+                    article.Description = description;
             });
 
             // Changes are saved only through this same context instance, so the article edits
