@@ -96,12 +96,23 @@ namespace BLL
         {
             DataBaseDataContext bank = DB.DataBase;
             var lstError = new List<ErrorCode>();
-            // Every line item of the voucher is removed first, so after this call the voucher
-            // holds only the one row inserted next, whatever it held before.
-            var elReport = DeleteByDocumentID(DocumentID);
-            // This insert commits on its own, separately from the delete above, so the two steps
-            // do not share one SubmitChanges.
-            var lstErrorIns = Insert(ID, DocumentID, CodingID, RowIndex, Bed, Bes, Description, DescriptionAuto);
+            // Only the line item with this ID is changed; the other rows of the voucher stay.
+            var doc = bank.tblDocumentArticles.SingleOrDefault(q => q.ID == ID);
+            if (doc == null)
+            {
+                doc = new tblDocumentArticle();
+                doc.ID = ID;
+                bank.tblDocumentArticles.InsertOnSubmit(doc);
+            }
+            doc.Bed = Bed;
+            doc.Bes = Bes;
+            doc.CodingID = CodingID;
+            doc.DocumentID = DocumentID;
+            doc.RowIndex = RowIndex;
+            doc.Description = Description;
+            doc.DescriptionAuto = DescriptionAuto;
+            // The change is committed in a single SubmitChanges.
+            bank.SubmitChanges();
             lstError.Add(new ErrorCode(EnumErrorCode.Successful_Update));
             return lstError;
         }
