@@ -85,10 +85,13 @@ namespace BLL
 			List<ErrorCode> zError = new List<ErrorCode>();
 			DataBaseDataContext bank = DB.DataBase;
 			// The delete is only queued here, so the old rows and the new rows are written
-			// together by the single SubmitChanges below.
+			// together by a single SubmitChanges below.
 			bank.tblDocument_Rel_UserExcludes.DeleteAllOnSubmit(bank.tblDocument_Rel_UserExcludes.Where(s => s.DocumentID == documentID));
 			if (users == null || users.Count == 0)
+			{
+				bank.SubmitChanges();
 				return zError;
+			}
 			foreach (tblUser user in users)
 			{
 				tblDocument_Rel_UserExclude usr = new tblDocument_Rel_UserExclude();
