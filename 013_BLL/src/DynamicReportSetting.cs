@@ -296,13 +296,14 @@ namespace BLL
             // This loads every article row in the table, not only this company's, so the walk can
             // follow a reference chain wherever the rows point.
             var lstDynamicReportSettingArticle = DB.DataBase.tblDynamicReportSettingArticles.ToList();
+            var expandedReportIDs = new HashSet<Guid>();
             for (int i = 0; i < surLoop.lst.Count; i++)
             {
                 // The whole gathered list is checked on every pass, so a match added at any depth
                 // is found on the next pass.
                 if (surLoop.lst.Any(q => q.DynamicReportSettingID != q.DynamicReportSettingResultID && q.DynamicReportSettingResultID == surLoop.DynamicReportSettingID))
                     return true;
-                else
+                else if (expandedReportIDs.Add(surLoop.lst[i].DynamicReportSettingResultID))
                     surLoop.lst.AddRange(lstDynamicReportSettingArticle.Where(q => surLoop.lst[i].DynamicReportSettingResultID == q.DynamicReportSettingID));
             }
             return false;
