@@ -128,8 +128,9 @@ namespace BLL
                 }
                 else
                 {
-                    // Only the name is written; the IsOfficial argument is not applied.
+                    // Both the name and the IsOfficial argument are written.
                     record.Name = Name;
+                    record.IsOfficial = IsOfficial;
                     bank.SubmitChanges();
                 }
             }
