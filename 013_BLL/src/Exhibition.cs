@@ -463,9 +463,9 @@ namespace BLL
                 }
             }
 
-            // Products are deleted even when the cashier answer was "no". That removal is already
-            // submitted when the later steps stop the delete.
-            if (deleteProduct)
+            // Products are deleted only if no error has been recorded, so a "no" to either
+            // question leaves them in place.
+            if (lst.Count == 0 && deleteProduct)
             {
                 try
                 {
