@@ -187,6 +187,10 @@ namespace BLL
                 }
                 catch (Exception)
                 {
+                    // Deletes that failed to submit are taken back out of the shared context so the
+                    // later submits do not retry them.
+                    foreach (var pendingDelete in db.GetChangeSet().Deletes.OfType<LINQ.tblExhibitorContract_Rel_Product>().ToList())
+                        db.tblExhibitorContract_Rel_Products.InsertOnSubmit(pendingDelete);
                     list.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete));
                 }
 
