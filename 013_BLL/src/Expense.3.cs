@@ -53,10 +53,11 @@ namespace BLL
 
                 if (chequePaymentOperation != null)
                 {
-                    // Unlike the three above, errors from this call do not stop the method before
-                    // the lines are changed.
+                    // Like the three above, errors from this call stop the method before the lines
+                    // are changed.
                     errorList.AddRange(ChequePaymentssOperation.AddOrUpdate(BLLUserSetting.CurrentFinancialYear, chequePaymentOperation, EditModel.NewMode, ControlDateToExportSubSystemToDocument.NotCheck, false, false, bank));
                 }
+                if (errorList.Any()) return errorList;
                 var expArticles = tblExpense.tblExpenseArticles;
                 var currentArticleIds = expArticles.Select(p => p.ID).ToList();
                 var articleIds = articles.Select(p => p.ID).ToList();
