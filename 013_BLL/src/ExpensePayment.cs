@@ -623,18 +623,21 @@ namespace BLL
             // The expense is reloaded through DB.DataBase, not taken from the local variable.
             // UpdateDocument casts expense.SummaryType, so the row must exist by now, which the
             // SubmitChanges calls above make sure of.
-            UpdateDocument(DB.DataBase.tblExpenses.FirstOrDefault(p => p.ID == expensePayment.ID), documentForUpdateRel,BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, errors, bank);
+            UpdateDocument(financialYear, DB.DataBase.tblExpenses.FirstOrDefault(p => p.ID == expensePayment.ID), documentForUpdateRel,BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, errors, bank);
 
             return (errors, expense);
         }
 
         public static void UpdateDocument(tblExpense expense, tblDocument documentForUpdateRel, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate,List<ErrorCode> errorList, BLL.DataBase.DataBaseDataContext bank)
         {
+            // This takes the first financial year in the table.
+            UpdateDocument(documentForUpdateRel.ID != Guid.Empty ? bank.tblFinancialYears.FirstOrDefault() : null, expense, documentForUpdateRel, controlDate, errorList, bank);
+        }
+
+        private static void UpdateDocument(LINQ.tblFinancialYear financialYear, tblExpense expense, tblDocument documentForUpdateRel, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument controlDate, List<ErrorCode> errorList, BLL.DataBase.DataBaseDataContext bank)
+        {
             if (documentForUpdateRel.ID != Guid.Empty)
             {
-                // This takes the first financial year in the table, not the one passed to
-                // AddOrUpdate.
-                var financialYear = bank.tblFinancialYears.FirstOrDefault();
                 // Document.Update takes the row indices by ref, so they are copied into locals
                 // first.
                 Nullable<int> documentRowIndex = documentForUpdateRel.RowIndex;
