@@ -233,11 +233,10 @@ namespace BLL
         {
             try
             {
-                bool result;
                 // This relies on a stored procedure instead of the INFORMATION_SCHEMA query used
                 // by the other checks.
                 var query = DB.AttachmentDataBase.spCheckBuyFactorAttachmentsTable().SingleOrDefault();
-                return bool.TryParse(query.Column1.ToString(), out result);
+                return query.Column1 == 1;
             }
             catch (Exception ex)
             {
