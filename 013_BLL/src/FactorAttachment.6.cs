@@ -60,7 +60,7 @@ namespace BLL
         {
             var attachment = DB.AttachmentDataBase;
             var errors = new List<ErrorCode>();
-            if (deletedAttachments?.Count != 0)
+            if (deletedAttachments != null && deletedAttachments.Count != 0)
             {
                 try
                 {
