@@ -86,8 +86,8 @@ namespace BLL
             DataBaseDataContext bank = DB.DataBase;
 
             #region حذف همه ردیف هایی که برای آن سال مالی کاربران حذف شدند
-            // The argument is the whole table, not a query filtered by financialYearID.
-            bank.tblFinancialYear_Rel_UserExcludes.DeleteAllOnSubmit(bank.tblFinancialYear_Rel_UserExcludes);
+            // The argument is a query filtered by financialYearID.
+            bank.tblFinancialYear_Rel_UserExcludes.DeleteAllOnSubmit(bank.tblFinancialYear_Rel_UserExcludes.Where(r => r.FinancialYearID == financialYearID));
 
             tblFinancialYear_Rel_UserExclude newRefuser;
 
@@ -99,7 +99,8 @@ namespace BLL
                 // IDs come from the sequential generator, so inserted keys follow one another.
                 // Duplicate users in the list produce separate rows.
                 newRefuser.ID = System.SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
-                // Only UserID is set on each new row.
+                // FinancialYearID and UserID are set on each new row.
+                newRefuser.FinancialYearID = financialYearID;
                 newRefuser.UserID = user.ID;
                 bank.tblFinancialYear_Rel_UserExcludes.InsertOnSubmit(newRefuser);
             }
@@ -138,9 +139,8 @@ namespace BLL
             DataBaseDataContext bank = DB.DataBase;
 
             #region حذف همه ردیف هایی که برای آن سال مالی کاربران حذف شدند
-            // Queues deletion of every row in the table. The financialYear argument is not used in
-            // the query.
-            bank.tblFinancialYear_Rel_UserExcludes.DeleteAllOnSubmit(bank.tblFinancialYear_Rel_UserExcludes);
+            // Queues deletion of every row of the given financial year.
+            bank.tblFinancialYear_Rel_UserExcludes.DeleteAllOnSubmit(bank.tblFinancialYear_Rel_UserExcludes.Where(r => r.FinancialYearID == financialYear));
 
 
             bank.SubmitChanges();
