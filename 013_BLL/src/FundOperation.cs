@@ -262,7 +262,7 @@ namespace BLL
                 if (deletechequePaymentOperationID != Guid.Empty)
                     error.AddRange(ChequePaymentssOperation.Delete(deletechequePaymentOperationID, UserID, _tblFinancialYear, true, false, null));
                 if (deletecheuqeReceivedOperationID != Guid.Empty)
-                    error.AddRange(ChequeReceivedOperation.Delete(deletecheuqeReceivedOperationID, UserID, _tblFinancialYear, true, null, true, true, false));
+                    error.AddRange(ChequeReceivedOperation.Delete(deletecheuqeReceivedOperationID, UserID, _tblFinancialYear, true, null, false, true, false));
 
             }
             if (error.Count == 0)
@@ -284,10 +284,9 @@ namespace BLL
                 fo.UserID = UserID;
                 fo.FundOperationDate = FundOperationDate;
                 fo.CashPaymentsID = cashID;
-                // A null cheque payment ID never clears the existing link here. By contrast, the
-                // cash and received-cheque links are overwritten even when they are null.
-                if (cheuqePaymentOperationID != null)
-                    fo.ChequePaymentOperationID = cheuqePaymentOperationID;
+                // The cash, cheque payment and received-cheque links are overwritten even when
+                // they are null.
+                fo.ChequePaymentOperationID = cheuqePaymentOperationID;
                 fo.ChequeReceivedOperationID = cheuqeReceivedOperationID;
                 fo.FundOperationNumber = FundOperationNumber;
                 fo.ChargeAmount = ChargeAmount;
