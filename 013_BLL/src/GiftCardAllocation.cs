@@ -193,6 +193,7 @@ public static class GiftCardAllocation
                 foreach (var eArticle in editedRows.Select(q => q.tblDocument_Rel_GiftCardAllocations))
                 {
                     deleteArticles.AddRange(eArticle.Select(q => q.tblDocumentArticle));
+                    dataBase.tblDocument_Rel_GiftCardAllocations.DeleteAllOnSubmit(eArticle.ToList());
                 }
                 dataBase.tblDocumentArticles.DeleteAllOnSubmit(deleteArticles);
                 dataBase.SubmitChanges();
