@@ -44,7 +44,7 @@ public partial class ImportFromIranKhodroService : BLL.Bases.BaseService, BLL.Ba
 				var factorTaxCollectModelData = new IranKhodroLaborsToImport(partCode, partName, count, price, date, factorType, invoiceDate);
 
 				// A non-null column 12 triggers a franchise lookup for this line; its error codes
-				// are collected but not returned, since success always returns an empty list.
+				// are collected and returned once all rows are processed.
 				if (row[12] != null)
                 {
 						errorCodes.AddRange(await GetFranchise(reception.Code, factorTaxCollectModelData));
@@ -57,7 +57,7 @@ public partial class ImportFromIranKhodroService : BLL.Bases.BaseService, BLL.Ba
 			// Labours are replaced only after every row parsed; any exception leaves the
 			// reception's existing labours untouched.
 			reception.Labors = factorTaxCollects;
-            return new List<ErrorCode>();
+            return errorCodes;
 		}
         catch (Exception ex)
         {
@@ -109,8 +109,9 @@ public partial class ImportFromIranKhodroService : BLL.Bases.BaseService, BLL.Ba
 
             return products;
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            LogEvent.AppendError(ex, "", true);
             // Network, parse and index failures all yield an empty list, so callers cannot tell
             // "no stock" from "failed".
             return new List<IranKhodroProductModel>();
