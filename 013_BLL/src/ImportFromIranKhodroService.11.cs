@@ -86,6 +86,7 @@ namespace BLL
                         { new ErrorCode(EnumErrorCode.IranKhodroErrorBuyFactors) };
 
                     IranKhodroBaseResultModel BaseResultModel = res.Data;
+                    var matchedInvoices = new HashSet<FactorTaxCollectDetailModel>();
 
                     foreach (object[] data in BaseResultModel.Data.Rows)
                     {
@@ -95,10 +96,12 @@ namespace BLL
                         var date = data[2].ToString().Replace("/", "").To<int>();
                         var createDateTime = data[12].ToString().To<DateTime>();
                         var guaranteeCompanySubmitTime = data[13].ToString().To<DateTime>();
-                        // Only the first group whose original date equals the panel date is
-                        // matched, so rows that share a date all write onto that same group. A
-                        // panel row with no matching group is skipped.
-                        var invoice = guaranteeInvoices.FirstOrDefault(g => g.FactorDateOrginal == date);
+                        // The first group not yet matched whose original date equals the panel
+                        // date is matched, so rows that share a date go to separate groups in
+                        // order. A panel row with no matching group is skipped.
+                        var invoice = guaranteeInvoices.FirstOrDefault(g => g.FactorDateOrginal == date && !matchedInvoices.Contains(g));
+                        if (invoice != null)
+                            matchedInvoices.Add(invoice);
 
                         if (invoice != null)
                         {
