@@ -152,9 +152,9 @@ namespace BLL
             // matched products are removed too.
             while(products.Any())
             {
+                var firstProduct = products.FirstOrDefault();
                 try
                 {
-                    var firstProduct = products.FirstOrDefault();
                     var body = new Dictionary<string, string>();
 
                     // The search key is the first five characters of the barcode, or of the name
@@ -214,6 +214,7 @@ namespace BLL
                 catch(Exception ex)
                 {
                     LogEvent.AppendError(ex);
+                    products.Remove(firstProduct);
                     continue;
                 }
             }
