@@ -30,7 +30,7 @@ namespace BLL
             // Replace removes every occurrence of the first word, not just the leading one, and
             // runs on the untrimmed, original-case owner, so a differently cased first word is
             // left in the last name.
-            string owner_lastName       = reception.Owner.Replace(owner_firstname, "").ToTrimLower();
+            string owner_lastName       = owner_firstname.Length == 0 ? reception.Owner.ToTrimLower() : reception.Owner.Replace(owner_firstname, "").ToTrimLower();
 
             // Both name parts are capped at 200 characters before matching, so cache lookups and
             // the stored customer use the same truncated values.
@@ -147,7 +147,7 @@ namespace BLL
                     if(productBuyerAutomaticCode)
                         productBuyerAutomaticCodeValue = (productBuyerCache.Select(p => p.Code).ToList().Where(p => Int64.TryParse(p, out _)).Select(p => p.To<Int64>()).DefaultIfEmpty(0).Max() + 1).ToString();
                     else
-                        productBuyerAutomaticCodeValue = reception.OwnerMobile.ToString();
+                        productBuyerAutomaticCodeValue = reception.OwnerMobile ?? "";
 
                     if(productBuyerDefaultGroup != null)
                         productBuyerDefaultGroupObject = _productBuyerGroupService.FirstOrDefault(p => p.ID == productBuyerDefaultGroup);
