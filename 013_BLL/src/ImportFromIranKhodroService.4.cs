@@ -210,11 +210,10 @@ namespace BLL
             if (!string.IsNullOrEmpty(labor.Contractor))
             {
                 labor.Contractor = labor.Contractor.ToTrimLower();
-                // The first space-separated word is the first name; the last name is the rest with
-                // every occurrence of that word removed, so a repeated word also disappears from
-                // the last name.
+                // The first space-separated word is the first name; the last name is the rest of
+                // the text after that first word.
                 var contractor_firstName = labor.Contractor.Split(' ')[0].ToTrimLower();
-                var contractor_lastName = labor.Contractor.Replace(contractor_firstName, "").ToTrimLower();
+                var contractor_lastName = labor.Contractor.Substring(contractor_firstName.Length).ToTrimLower();
 
                 // The lookup uses the untruncated names, while new contractors are stored with
                 // names cut to 200 characters, so a name longer than that will not match its own
@@ -255,8 +254,8 @@ namespace BLL
                     tblCoding cost = null;
 
                     // Cost and income accounts are only set when their parent coding is
-                    // configured; the search by name may return the owner account just created,
-                    // since all three use the same full name.
+                    // configured; the search by name looks only under their own parent, since
+                    // all three use the same full name.
                     if (codingCostForContractor != null)
                     {
                         if (contractorFixCodingForContractorCost)
@@ -265,7 +264,7 @@ namespace BLL
                         }
                         else
                         {
-                            cost = codingCache.Where(p => p.Name == contractor_firstName + " " + contractor_lastName).FirstOrDefault();
+                            cost = codingCache.Where(p => p.ParentID == codingCostForContractor && p.Name == contractor_firstName + " " + contractor_lastName).FirstOrDefault();
 
                             if (cost == null)
                             {
@@ -289,7 +288,7 @@ namespace BLL
                         }
                         else
                         {
-                            income = codingCache.Where(p => p.Name == contractor_firstName + " " + contractor_lastName).FirstOrDefault();
+                            income = codingCache.Where(p => p.ParentID == codingIncomeForContractor && p.Name == contractor_firstName + " " + contractor_lastName).FirstOrDefault();
 
                             if (income == null)
                             {
