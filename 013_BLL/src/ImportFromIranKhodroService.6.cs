@@ -39,10 +39,10 @@ namespace BLL
 
             commodityFactor.Warehouse = commodityFactor.Warehouse.ToTrimLower();
             // The first space-separated word of the customer text becomes the first name. The last
-            // name is the raw text with that word replaced, then trimmed and lowered. Both names
+            // name is the rest of the trimmed, lowered text after that word, trimmed again. Both names
             // are cut to 200 characters.
             var productBuyerFirstName = commodityFactor.Customer.ToTrimLower().Split(' ')[0];
-            var productBuyerLastName = commodityFactor.Customer.Replace(productBuyerFirstName, "").ToTrimLower();
+            var productBuyerLastName = commodityFactor.Customer.ToTrimLower().Substring(productBuyerFirstName.Length).ToTrimLower();
             productBuyerFirstName = productBuyerFirstName.Length > 200 ? productBuyerFirstName.Substring(0, 200) : productBuyerFirstName;
             productBuyerLastName = productBuyerLastName.Length > 200 ? productBuyerLastName.Substring(0, 200) : productBuyerLastName;
 
@@ -345,6 +345,10 @@ namespace BLL
                     // taken against the discounted base. For example, with cost 1000, discount 100
                     // and tax 90, the tax percent is 90 / 900 * 100 = 10.
                     totalAmount -= (long)article.DiscountAmount;
+                    if (totalAmount == 0)
+                    {
+                        totalAmount = 1;
+                    }
                 }
 
                 // Tax is written positive into the column taxParam shows. If both settings name
