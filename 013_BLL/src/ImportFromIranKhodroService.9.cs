@@ -60,9 +60,12 @@ namespace BLL
 
                         var partNo = item[12].ToString();
                         // Strips the value of column 3 from the title wherever it occurs, giving
-                        // the name without its code. If column 3 is empty, Replace throws and the
-                        // whole reception fails with the commodity error.
-                        var titleWithoutCode = title.Replace(item[3].ToString(), "").ToString();
+                        // the name without its code. If column 3 or the title is empty, the title
+                        // is kept as it is.
+                        var code = item[3]?.ToString();
+                        var titleWithoutCode = string.IsNullOrEmpty(title) || string.IsNullOrEmpty(code)
+                            ? title
+                            : title.Replace(code, "").ToString();
                        
                         var count = item[21].ToString().To<int>();
                         var sellPrice = item[13].ToString().To<decimal>();
