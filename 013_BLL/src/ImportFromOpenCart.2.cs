@@ -301,7 +301,7 @@ namespace BLL
                         return result;
                     }
 
-                ImportData(start, total, code);
+                ImportData(0, total, code);
                 void ImportData(int start, int total, string code)
                 {
                     if (start >= total) { return; }
@@ -310,6 +310,10 @@ namespace BLL
                     if (data.total > 0)
                     {
                         start += 250;
+                    }
+                    else
+                    {
+                        start = total;
                     }
                     if (data.error != null)
                     {
