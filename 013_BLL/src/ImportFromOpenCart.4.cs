@@ -74,7 +74,6 @@ namespace BLL
 
                     var quantity = data.products.Where(q => q.ProductCode == product.Code).Sum(q => q.QntSum);
 
-                    quantity = 0;
                     var result = await UpdateProductToQuasazoApiAsync(
                         OpenCartUrls.ProductUpdateUrl.Replace("product_id",
                             "product_id=" + product.Other_System_id),
