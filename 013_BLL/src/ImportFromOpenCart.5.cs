@@ -81,7 +81,8 @@ namespace BLL
                 var productLevels = ProductLevel.SelectAllSimple(db).ToList();
                 var responseModel = new OpenCartProductResponseModel();
                 // The loop runs while start <= totalCount, so after the last full page one more
-                // request is made; it ends when start passes totalCount or when items is null.
+                // request is made; it ends when start passes totalCount, when items is null or
+                // when a page comes back empty.
                 do
                 {
                     try
@@ -113,9 +114,11 @@ namespace BLL
                             responseModel.totalCount, progress, db, separator);
                         if (error.Any())
                             return error;
-                        // If a page comes back with zero items, start does not move and the same
-                        // offset is requested again.
+                        // If a page comes back with zero items, start does not move, so the loop
+                        // ends.
                         start = start + responseModel.items.Count;
+                        if (responseModel.items.Count == 0)
+                            break;
                     }
                     catch (Exception e)
                     {
@@ -185,6 +188,8 @@ namespace BLL
                         // Customer pages are only fetched and counted here; no import step runs
                         // for their items.
                         start += responseModel.items.Count;
+                        if (responseModel.items.Count == 0)
+                            break;
                     }
                     catch (Exception e)
                     {
