@@ -106,7 +106,7 @@ namespace BLL
                         lstErrors = new List<ErrorCode> { new ErrorCode(EnumErrorCode.OpenCartErrorProductBuyer) };
                         break;
                     }
-                    if (result.items == null)
+                    if (result.items == null || result.items.Count == 0)
                     {
                         // A page without items counts as the end of the data and returns an empty
                         // error list.
