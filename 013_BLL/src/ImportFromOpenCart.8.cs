@@ -16,8 +16,8 @@ namespace BLL
     public partial class ImportFromOpenCart
     {
         /// <summary>
-        /// Pushes each product's stock and price one by one; the result reflects only the last
-        /// product's outcome, and any exception stops the loop and returns false.
+        /// Pushes each product's stock and price one by one; the result is false if any
+        /// product's update failed, and any exception stops the loop and returns false.
         /// </summary>
         public static async Task<bool> UpdateProductsQuantityPrice(tblFinancialYear financialYear,
             List<AuxProductSimple> products, Action<int, int, string, string> progress = null)
@@ -63,10 +63,10 @@ namespace BLL
                                 item.Price,
                                 quantity);
 
-                        isDone = response.success;
+                        isDone = isDone && response.success;
                     }
 
-                    isDone = response.success;
+                    isDone = isDone && response.success;
 
 
                     // Progress is reported after each product whether its update succeeded or not.
