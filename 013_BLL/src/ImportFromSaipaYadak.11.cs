@@ -275,7 +275,7 @@ public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakSe
             // One ambient transaction covers all pages, with read-committed isolation and a
             // timeout of 60 * 60 * 24 = 86400 seconds, so a long import is not cut off by the
             // default scope timeout.
-            using (TransactionScope scop = new TransactionScope(TransactionScopeOption.Required, new TransactionOptions() { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromSeconds(((60 * 60) * 24)) }))
+            using (TransactionScope scop = new TransactionScope(TransactionScopeOption.Required, new TransactionOptions() { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TimeSpan.FromSeconds(((60 * 60) * 24)) }, TransactionScopeAsyncFlowOption.Enabled))
             {
                 while (request <= totalRecordCount)
                 {
@@ -344,6 +344,7 @@ public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakSe
 
 
                 }
+                scop.Complete();
             }
         }
         catch (Exception ex)
