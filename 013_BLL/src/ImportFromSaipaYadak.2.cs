@@ -108,7 +108,7 @@ namespace BLL
                         ID = supplierID,
                         Name = factor.factorFirstName,
                         LastName = factor.factorLastName,
-
+                        Code = code,
                     };
 
                     tblPerson person = new tblPerson();
@@ -209,7 +209,7 @@ namespace BLL
 
                 // The product key is the commodity code plus the brand name, so one commodity code
                 // under two brands becomes two products. It is matched below, lower-cased, against
-                // FullProductCode.
+                // FullProductCode or Barcode.
                 var barcode = article.commodityCode.ToTrimLower() + "-" + brand.Name;
 
                 // Warehouses are matched by trimmed, lower-cased description, the same form used
@@ -241,7 +241,7 @@ namespace BLL
                 {
                     productCode = article.productCode.To<long>();
                 }
-                var productSaipa = productsCache.FirstOrDefault(p => p.FullProductCode.ToTrimLower() == barcode.ToTrimLower());
+                var productSaipa = productsCache.FirstOrDefault(p => p.FullProductCode.ToTrimLower() == barcode.ToTrimLower() || p.Barcode?.ToTrimLower() == barcode.ToTrimLower());
                 if (productSaipa == null)
                 {
                     if (progress != null)
@@ -273,8 +273,8 @@ namespace BLL
                     {
                         if (productCode != null)
                         {
-                            ret.AddRange(BLL.ProductService.UpdateProductTaxFields(productSaipa));
                             productSaipa.ProductTaxId = productCode;
+                            ret.AddRange(BLL.ProductService.UpdateProductTaxFields(productSaipa));
                         }
                     }
                 }
