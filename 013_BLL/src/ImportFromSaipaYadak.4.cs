@@ -243,7 +243,7 @@ namespace BLL
 
             // The code is removed together with its hyphen, so "AB12-Replace pump" leaves "replace
             // pump".
-            var laborName = labor.laborVehicleDesc.Replace(laborCode + @"-", "").ToTrimLower();
+            var laborName = labor.laborVehicleDesc.ToTrimLower().Replace(laborCode + @"-", "").ToTrimLower();
             // This second pass removes every remaining occurrence of the code text, including any
             // inside the name itself.
             laborName = laborName.Replace(laborCode, "").ToTrimLower();
@@ -332,7 +332,7 @@ namespace BLL
             // removed, is the last name; for example, "Ali Ahmadi" gives "ali" and "ahmadi".
             // Replace removes every occurrence of the first-name text, not only the leading one.
             var contractorFirstName = labor.technicalTeamMemberFullName.Split(' ')[0].ToTrimLower();
-            var contractorLastName = labor.technicalTeamMemberFullName.Replace(contractorFirstName, "").ToTrimLower();
+            var contractorLastName = labor.technicalTeamMemberFullName.ToTrimLower().Replace(contractorFirstName, "").ToTrimLower();
 
             // Technicians are matched on exact first and last name as split above.
             var contractor = contractorCache.Where(p => p.Name.Equals(contractorFirstName) && p.LastName.Equals(contractorLastName)).FirstOrDefault();
