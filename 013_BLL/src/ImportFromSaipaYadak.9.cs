@@ -97,7 +97,7 @@ namespace BLL
             // passed as the total for progress reporting, and numbering starts at startIndex.
             var errors = ChangePrice(uniqueItems.ToList(), brands, products, startIndex, uniqueItems.Count(), progress, user, bank);
 
-            return new List<ErrorCode>();
+            return errors;
         }
 
 
@@ -113,6 +113,7 @@ namespace BLL
 
                 // Paging follows the same rule as the price change loop, and this request also
                 // sends skip and take.
+                item.Commodities = new List<SaipaReceptionCommodity>();
                 while (skip <= total)
                 {
                     var postData = new FormUrlEncodedContent(new[]
@@ -131,9 +132,9 @@ namespace BLL
                     skip += rows;
                     page++;
 
-                    // Commodities is replaced on every pass, so after the loop it holds the data
-                    // of the last page requested.
-                    item.Commodities = response.data;
+                    // Each page is appended, so after the loop Commodities holds the data of
+                    // all pages requested.
+                    item.Commodities.AddRange(response.data);
                 }
 
                 return new List<ErrorCode>();
@@ -170,9 +171,9 @@ namespace BLL
                     var res = await client.PostAsync(SaipaYadakUrls.SaipaYadakSubLetCommodityFactorArticleUrl, postData);
                     var resJson = await res.Content.ReadAsStringAsync();
                     var response = JsonConvert.DeserializeObject<SaipaCommodityFactorArticleList>(resJson);
-                    // Articles is replaced on each page, so after the loop it holds the data of
-                    // the last page requested.
-                    factor.Articles = response.data;
+                    // Each page is appended, so after the loop Articles holds the data of
+                    // all pages requested.
+                    factor.Articles = page == 1 ? response.data : factor.Articles.Concat(response.data).ToList();
                     total = response.total;
                     skip += rows;
                     page++;
@@ -213,9 +214,9 @@ namespace BLL
                     var resJson = await res.Content.ReadAsStringAsync();
                     var response = JsonConvert.DeserializeObject<SaipaCommodityReturnFactorArticleList>(resJson);
                     total = response.total;
-                    // Articles is replaced on each page, so after the loop it holds the data of
-                    // the last page requested.
-                    factor.Articles = response.data;
+                    // Each page is appended, so after the loop Articles holds the data of
+                    // all pages requested.
+                    factor.Articles = page == 1 ? response.data : factor.Articles.Concat(response.data).ToList();
                     skip += rows;
                     page++;
                 }
