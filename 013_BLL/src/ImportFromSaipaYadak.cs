@@ -81,10 +81,8 @@ namespace BLL
         /// </summary>
         ~ImportFromSaipaYadak()
         {
-            // The finalizer disposes both units of work passed into the base constructor, so this
-            // instance ends their lifetime even though it did not create them.
-            _unitOfWork.Dispose();
-            _unitOfWorkAttachment.Dispose();
+            // The units of work passed into the base constructor are owned by the caller, so the
+            // finalizer leaves their lifetime to whoever created them.
         }
         #endregion
 
@@ -213,7 +211,7 @@ namespace BLL
                 }
                 // The barcode is "commodityCode:brandName", which makes one product per code and
                 // brand. For example, code "123" with brand "abc" gives "123:abc".
-                string barcode = commodityCode + ":" + brand.Name;
+                string barcode = commodityCode + ":" + brand.Name.ToTrimLower();
                 var product = productsCache.FirstOrDefault(p => p.Barcode.ToTrimLower() == barcode);
                 if (progress != null)
                 {
