@@ -105,9 +105,8 @@ namespace BLL
                             var loopCountArticleRequest = 1;
                             var articleTotalCount = 0;
                             // Line items are fetched in blocks of productPerRequest. Each response
-                            // overwrites Articles instead of appending, so only the last block is
-                            // kept. With 10000 per block, a total of 10000 still makes a second
-                            // request, because the condition is <=.
+                            // is appended to Articles, so every block is kept. The loop stops once
+                            // the offset reaches the total, because the condition is <.
                             do
                             {
                                 content = new FormUrlEncodedContent(new[]
@@ -123,7 +122,7 @@ namespace BLL
                                     {
                                         var z = JsonConvert.DeserializeObject<SaipaBuyFactorArtileList>(await (await client.PostAsync(SaipaYadakUrls.SaipaYadakBuyFactorArticleUrl, content)).Content.ReadAsStringAsync());
                                         articleTotalCount = z.total;
-                                        saipaBuyFactor.Articles = z.data;
+                                        saipaBuyFactor.Articles = loopCountArticleRequest == 1 ? z.data : saipaBuyFactor.Articles.Concat(z.data).ToList();
                                     }
                                 }
                                 catch (Exception exception)
@@ -135,7 +134,7 @@ namespace BLL
                                 }
                                 totalArticleRequest += productPerRequest;
                                 loopCountArticleRequest++;
-                            } while (totalArticleRequest <= articleTotalCount);
+                            } while (totalArticleRequest < articleTotalCount);
 
                             // Shared lookups (products, codings, warehouses, suppliers) are loaded
                             // once before the loop and passed in, so each invoice does not reload
