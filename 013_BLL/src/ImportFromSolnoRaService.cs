@@ -160,6 +160,7 @@ namespace BLL
                 }
                 // Runs after all factors are booked, using the importing user's shop credentials.
                 updateWooCommerceOutOfStock(isWooCommerceChangeInventoryToSite, user.tblPerson.EMail, user.UserName, user.Password, wooCommerceDefaultWarehouseId);
+                t.Complete();
             }
             progress?.Invoke(list.Count, list.Count, "پایان", $"درج فاکتورهای بازگشت از خرید");
             return result;
@@ -227,6 +228,7 @@ namespace BLL
                         taxParameter: null, discountParameter: null, supplierCache: null, personGroup: Guid.Empty, counter, list.Count, progress, bank));
                 }
                 updateWooCommerceOutOfStock(isWooCommerceChangeInventoryToSite, user.tblPerson.EMail, user.UserName, user.Password, wooCommerceDefaultWarehouseId);
+                t.Complete();
             }
             progress?.Invoke(list.Count, list.Count, "پایان", $"درج فاکتورهای بازگشت از خرید");
             return result;
@@ -479,9 +481,9 @@ namespace BLL
                     measurements.Add(measurement);
                 }
 
-                // Products match when the cached product code equals the barcode. A new product is
-                // cached so a repeated barcode within the import is not inserted twice.
-                var product = productsCache.Where(p => p.Code == barcode).FirstOrDefault();
+                // Products match when the cached product code or barcode equals the barcode. A new
+                // product is cached so a repeated barcode within the import is not inserted twice.
+                var product = productsCache.Where(p => p.Code == barcode || p.Barcode == barcode).FirstOrDefault();
                 if (product == null)
                 {
                     if (progress != null) progress(current, total, mainCaption, "در حال درج کالا");
