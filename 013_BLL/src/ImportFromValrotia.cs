@@ -362,7 +362,7 @@ public class ImportFromValrotia
         }
         // Imported products are coded under prevLevelProduct using the shop product id, so the
         // next level must allow at least 6 digits.
-        if (ProductLevel.FirstOrDefault(tl => tl.LevelNumber == prevLevelProduct.tblProductLevel.LevelNumber + 1).DigitCount < 6)
+        if ((ProductLevel.FirstOrDefault(tl => tl.LevelNumber == prevLevelProduct.tblProductLevel.LevelNumber + 1)?.DigitCount ?? 0) < 6)
         {
             errors.Add(new(EnumErrorCode.ProductLevelLimit));
         }
@@ -447,10 +447,10 @@ public class ImportFromValrotia
 			progressBar.Value = start;
 			progressBar.Maximum = item.result.Count;
 		}
-		var firstModel = item.result.First();
-        // The errors gathered by the caller are replaced, so the list returned holds only this
-        // page's errors.
-        errors = new();
+		var firstModel = item.result.FirstOrDefault();
+        // The errors gathered by the caller are kept, so the list returned holds the errors of
+        // every page so far.
+        errors ??= new();
         
         var warehouseId = WareHouse.FirstOrDefault().ID;
         foreach (var model in item.result)
@@ -513,6 +513,7 @@ public class ImportFromValrotia
                             , false, false, false, false, false, false, 0, 0, 0, 0, 0, null, product.tblProductGroupOutOfLevelID, model.product_id, model.product_option_value_id
                             , new List<tblProductBarcode>(), 0, 0, false, false, false, null, null, null, null, 0, 0, 0, 0, false, true, false, false, null
                             );
+                        errors.AddRange(errorsForProduct);
                     }
                 }
             }
@@ -575,7 +576,7 @@ public class ImportFromValrotia
                             product.Description = model.model;
                             product.Other_System_id = model.product_id;
                             product.Other_System_Option_id = model.product_option_value_id;
-                            product.SalePrice = model.price;
+                            product.SalePrice = (long)model.product_option_price;
 
                             product.ParentID = parentProduct.ID;
                             // An option child whose code does not lie under the parent's code is
@@ -665,8 +666,8 @@ public class ImportFromValrotia
             }
 
             // The fixed cash account is required only when the page contains an order with
-            // payment_code 1. The check runs again for every page.
-            if (model.result.Any(p => p.payment_code == 1))
+            // payment_code 1 or a positive price. The check runs again for every page.
+            if (model.result.Any(p => p.payment_code == 1 || p.Price > 0))
             {
                 var tblCodingForCash = fixedCodingForCash == null ? null : Coding.FirstOrDefault(h => h.ID == fixedCodingForCash);
                 if (tblCodingForCash == null)
@@ -686,7 +687,7 @@ public class ImportFromValrotia
 
             // This stops the whole import before any invoice is saved. Invoices built from earlier
             // pages are dropped as well.
-            if (model.result.Any(p => p.coupon > 0) && coupon == null)
+            if (model.result.Any(p => p.coupon < 0) && coupon == null)
             {
                 insertErrors.Add(new(EnumErrorCode.SelectCouponParameterValrotia));
                 return insertErrors;
@@ -769,13 +770,14 @@ public class ImportFromValrotia
 
             if (tblSaleFactor == null)
             {
-                // backSuccess is overwritten on every save, so the check after the loop sees only
-                // the result of the last invoice saved.
-                backSuccess = NewSaleFactor.InsertOrUpdateSaleFactor(factor, factorArticlesToInsert[factor.OtherSystemId.Value], financialYear.ID,
+                // backSuccess stays false once any save fails, so the check after the loop sees
+                // the result of every invoice saved.
+                bool saved = NewSaleFactor.InsertOrUpdateSaleFactor(factor, factorArticlesToInsert[factor.OtherSystemId.Value], financialYear.ID,
                     user.ID,
                     saleFactorAcceptDuplicateNumber, saleFactorStartNumber.To<int>(),
                     saleFactorResetTime);
-                if (backSuccess)
+                backSuccess &= saved;
+                if (saved)
                 {
                     tblSaleFactor = SaleFactor.SingleOrDefault(h => h.ID == factor.ID);
                     if (cashReceivedToInsert.Any(p => p.Key == tblSaleFactor.Other_System_id))
@@ -799,12 +801,19 @@ public class ImportFromValrotia
 							if (tblSaleFactor.tblSaleFactorArticles.Where(p => !p.tblProduct.IsService).Any(p => p.OrderQuantity > 0))
 							{
 								// The stock document is built in a separate data context that is
-								// submitted right away. The invoice is reloaded from bank first so
+								// submitted right away when no errors are returned. The invoice is reloaded from bank first so
 								// the document works on current data.
 								var db = DB.DataBase;
 								tblSaleFactor = SaleFactor.SingleOrDefault(h => h.ID == factor.ID, bank: bank);
 								var error = InsertProductValueBuy(financialYear, user, tblSaleFactor, saveDocumentExportProductAfterSaveSaleFactor, wooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseID, db);
-								db.SubmitChanges();
+								if (error.Any())
+								{
+									insertErrors.AddRange(error);
+								}
+								else
+								{
+									db.SubmitChanges();
+								}
 							}             
                         }
                     }
@@ -1243,40 +1252,41 @@ public class ImportFromValrotia
                 // 20,000 give 130,000 - 10,000 + 20,000 = 140,000.
                 instFactor.CostAmountWithUsingParameters =
                     instFactor.CostAmount + (long)model.coupon.GetValueOrDefault() + (long)model.shipping.GetValueOrDefault();
-                // Each parameter filled above gets its percent restated against the rebuilt total.
+                // Each parameter filled above gets its percent restated against the rebuilt total
+                // when that total is not zero.
                 // With a coupon of -10,000 on 130,000, that is -10,000 / 130,000 × 100 ≈ -7.69.
                 // Parameters left null keep the 0 percent set in the switch, or no percent at all.
-                if (instFactor.ParameterA != null)
+                if (instFactor.ParameterA != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterAPercent = instFactor.ParameterA.Value / (decimal)instFactor.CostAmount * 100;
                 }
 
-                if (instFactor.ParameterB != null)
+                if (instFactor.ParameterB != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterBPercent = instFactor.ParameterB.Value / (decimal)instFactor.CostAmount * 100;
                 }
 
-                if (instFactor.ParameterC != null)
+                if (instFactor.ParameterC != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterCPercent = instFactor.ParameterC.Value / (decimal)instFactor.CostAmount * 100;
                 }
 
-                if (instFactor.ParameterD != null)
+                if (instFactor.ParameterD != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterDPercent = instFactor.ParameterD.Value / (decimal)instFactor.CostAmount * 100;
                 }
 
-                if (instFactor.ParameterE != null)
+                if (instFactor.ParameterE != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterEPercent = instFactor.ParameterE.Value / (decimal)instFactor.CostAmount * 100;
                 }
 
-                if (instFactor.ParameterF != null)
+                if (instFactor.ParameterF != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterFPercent = instFactor.ParameterF.Value / (decimal)instFactor.CostAmount * 100;
                 }
 
-                if (instFactor.ParameterG != null)
+                if (instFactor.ParameterG != null && instFactor.CostAmount != 0)
                 {
                     instFactor.ParameterGPercent = instFactor.ParameterG.Value / (decimal)instFactor.CostAmount * 100;
                 }
