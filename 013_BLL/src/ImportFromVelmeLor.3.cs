@@ -402,7 +402,7 @@ namespace BLL
 
                                 // The product's first index row is rewritten with the new name and
                                 // price and then given the current attributes.
-                                productIndex = product1.tblProductIndexes.FirstOrDefault();
+                                productIndex = product1.tblProductIndexes.FirstOrDefault() ?? new tblProductIndex();
                                 productIndex.Name = product.Name;
                                 productIndex.SalePrice = product.Price;
                                 productIndex.ProductID = product.ID;
@@ -458,6 +458,11 @@ namespace BLL
                         // Line cost before parameters, for example 2 copies at 120,000 gives
                         // 240,000.
                         factorArticle.CostAmount = UnitPrice * article.Count;
+                        factorArticle.ParameterA = 0;
+                        factorArticle.ParameterB = 0;
+                        factorArticle.ParameterC = 0;
+                        factorArticle.ParameterD = 0;
+                        factorArticle.ParameterE = 0;
                         // The discount is assigned, not added, and it is stored as a negative
                         // amount. It runs before tax and shipping, so when they share its column
                         // they add onto the discount. For example, -20,000 plus 9,000 tax gives
