@@ -530,9 +530,9 @@ namespace BLL
                             false
                         ));
 
-                        // The first index row of the product is reused. Editing it requires the
-                        // product to already have at least one index row.
-                        var productIndex = itemProduct.tblProductIndexes.FirstOrDefault();
+                        // The first index row of the product is reused, or a new one is made
+                        // when the product has none.
+                        var productIndex = itemProduct?.tblProductIndexes.FirstOrDefault() ?? new tblProductIndex();
                         productIndex.Name = item.Name;
                         productIndex.SalePrice = item.Price;
                         productIndex.ProductID = item.ID;
