@@ -73,6 +73,7 @@ namespace BLL
                     // In fixed mode the configured id is the account itself. Otherwise it is a
                     // parent, and the child named after the full name is reused or a new one is
                     // suggested under it.
+                    if (codingForProductBuyer.HasValue)
                     if (productBuyerFixCodingForProductBuyer)
                     {
                         productBuyer.tblCoding = Coding.FirstOrDefault(p => p.ID == codingForProductBuyer.Value, db);
