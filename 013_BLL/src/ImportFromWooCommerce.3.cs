@@ -73,7 +73,7 @@ namespace BLL
             // When no data context is passed, the shared context is used. The products, levels,
             // codings and brands below are then read through that same context.
             bank ??= DB.DataBase;
-            var wareHouseType = DB.DataBase.tblWareHouseTypes.FirstOrDefault();
+            var wareHouseType = bank.tblWareHouseTypes.FirstOrDefault();
 
             // The warehouse list is reduced to ID, name and code before the import starts. This
             // means no per-order warehouse lookup has to hit the database.
