@@ -108,8 +108,7 @@ namespace BLL
 
         public static async Task<bool> UpdateProductStockQuantitysAsync(LINQ.tblFinancialYear financialYear, List<AuxProductSimple> products,  Guid? wooCommerceDefaultWarehouseId)
         {
-            // The result starts true and is never changed, so callers get true even when the
-            // update throws.
+            // The result starts true and becomes false when the update throws.
             var result = true;
             // Update Stock Quantity
             try
@@ -131,6 +130,7 @@ namespace BLL
             }
             catch (Exception ex)
             {
+                result = false;
                 ex.AppendError();
             }
             return result;
@@ -150,15 +150,15 @@ namespace BLL
                     var product = new Product() { id = (ulong)p.Other_System_id.Value, stock_quantity = (int)Math.Round(Reports.ProductOrderQuantityExists(financialYear, warehouces, p.ID, null, financialYear.StartDate, financialYear.EndDate, null,null,null)) };
                     return product;
                 }).ToList();
-                // This call is not awaited, so errors raised after it returns are not caught here
-                // and the method returns before the update finishes.
-                _wc.Product.UpdateRange(new BatchObject<Product>()
+                // This call blocks until the update finishes, so its errors are caught here.
+                Task.Run(() => _wc.Product.UpdateRange(new BatchObject<Product>()
                 {
                     update = wcProducts
-                });
+                })).GetAwaiter().GetResult();
             }
             catch(Exception ex)
             {
+                result = false;
                 ex.AppendError();
             }
             return result;
