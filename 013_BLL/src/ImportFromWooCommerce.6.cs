@@ -118,15 +118,14 @@ namespace BLL
                         cost_items = (from x in a.line_items
                         select new WoocommerceCostItemModel
                         {
-                            // Prices and totals pass through float before double, so values with
-                            // many significant digits lose precision. A null price makes the cast
-                            // to double throw.
-                            cost = (double)(float?)x.price,
+                            // Prices and totals are converted straight to double. A null price
+                            // makes the cast to double throw.
+                            cost = (double)(double?)x.price,
                             name = x.name,
                             product_id = new int?(x.product_id.GetValueOrDefault()),
                             quantity = (double)x.quantity,
-                            subtotal = (double)(float?)x.subtotal,
-                            total = (double)(float?)x.total,
+                            subtotal = (double)(double?)x.subtotal,
+                            total = (double)(double?)x.total,
                             meta_data = (from y in x.meta_data
                             select new WoocommerceMetaDataModel
                             {
@@ -142,7 +141,7 @@ namespace BLL
                                 }).ToList()
                             }).ToList()
                         }).ToList(),
-                        meta_data = a.meta_data.ToDictionary(x => x.key, x => x.value),
+                        meta_data = a.meta_data.GroupBy(x => x.key).ToDictionary(g => g.Key, g => g.Last().value),
                         date_paid = (a.date_paid?.ToString() ?? ""),
                         payment_method = a.payment_method_title,
                         @new = (a.date_created.Value >= ImportFromWooCommerce.TimeDiff(Helpers.FixStartDate(fromDate)) && a.date_created.Value <= ImportFromWooCommerce.TimeDiff(Helpers.FixEndDate(toDate))),
