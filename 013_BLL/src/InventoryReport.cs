@@ -114,7 +114,7 @@ namespace BLL
             get
             {
                 if (!_posAmount.HasValue)
-                    _posAmount = SaleFactor.tblSaleFactor_Rel_PointOfSales.Sum(c => (int?)c.Price) ?? 0;
+                    _posAmount = SaleFactor.tblSaleFactor_Rel_PointOfSales.Sum(c => (long?)c.Price) ?? 0;
                 return _posAmount.Value;
             }
         }
