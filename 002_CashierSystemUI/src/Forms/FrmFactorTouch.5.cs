@@ -41,17 +41,24 @@ namespace CashierSystemUI.Forms
                 // The form is disabled during the awaited import so the cashier cannot work on
                 // data that is being replaced.
                 Enabled = false;
-                ImportDataService importDataService = new ImportDataService();
-                FinancialYearService financialYearService = new FinancialYearService();
-                var updateResualt = await importDataService.ImportData(null);
-                var response = await financialYearService.CurrentFinancialYear();
-                // The financial year is re-read after the import and persisted, so the next start
-                // uses the updated year.
-                CashierSystemUI.Properties.Settings.Default.CurrentFinancialYearID = response.ID;
-                CashierSystemUI.Properties.Settings.Default.Save();
-                Enabled = true;
+                bool updateResualt;
+                try
+                {
+                    ImportDataService importDataService = new ImportDataService();
+                    FinancialYearService financialYearService = new FinancialYearService();
+                    updateResualt = await importDataService.ImportData(null);
+                    var response = await financialYearService.CurrentFinancialYear();
+                    // The financial year is re-read after the import and persisted, so the next start
+                    // uses the updated year.
+                    CashierSystemUI.Properties.Settings.Default.CurrentFinancialYearID = response.ID;
+                    CashierSystemUI.Properties.Settings.Default.Save();
+                }
+                finally
+                {
+                    Enabled = true;
 
-                splashScreenManager1.CloseWaitForm();
+                    splashScreenManager1.CloseWaitForm();
+                }
                 if (updateResualt)
                 {
                     // After a successful import the form closes, and the program has to be
@@ -133,7 +140,7 @@ namespace CashierSystemUI.Forms
         /// </summary>
         private async Task AddBarcodeProduct(string input)
         {
-            string barcode = string.Empty;
+            string barcode = input;
             double? weight = null;
             // A barcode counts as weighed goods when it starts with any configured identifier.
             if (CurrentState.WeightBarcodeIdentifireArray.Any(input.StartsWith))
