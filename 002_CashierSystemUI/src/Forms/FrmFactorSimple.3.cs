@@ -24,19 +24,26 @@ namespace CashierSystemUI.Forms
                 // The form stays disabled while importing so the invoice cannot be edited
                 // meanwhile.
                 Enabled = false;
-                ImportDataService import = new ImportDataService();
-                FinancialYearService fy = new FinancialYearService();
+                bool result;
+                try
+                {
+                    ImportDataService import = new ImportDataService();
+                    FinancialYearService fy = new FinancialYearService();
 
-                var result = await import.ImportData(null);
+                    result = await import.ImportData(null);
 
-                //update Curent Financial Year
-                var currentFinancialYear = await fy.CurrentFinancialYear();
-                // The import can change the current financial year, so its ID is saved to the
-                // settings, which persist across restarts.
-                CashierSystemUI.Properties.Settings.Default.CurrentFinancialYearID = currentFinancialYear.ID;
-                Properties.Settings.Default.Save();
-                Enabled = true;
-                splashScreenManager1.CloseWaitForm();
+                    //update Curent Financial Year
+                    var currentFinancialYear = await fy.CurrentFinancialYear();
+                    // The import can change the current financial year, so its ID is saved to the
+                    // settings, which persist across restarts.
+                    CashierSystemUI.Properties.Settings.Default.CurrentFinancialYearID = currentFinancialYear.ID;
+                    Properties.Settings.Default.Save();
+                }
+                finally
+                {
+                    Enabled = true;
+                    splashScreenManager1.CloseWaitForm();
+                }
 
                 //show popup
                 if (result)
