@@ -132,10 +132,10 @@ namespace CashierSystemUI.Forms
         private async Task SearchProductAsync(string input)
         {
 
-            string barcode = string.Empty;
+            string barcode = input;
             double? weight = null;
-            // If the prefix matches but neither length case applies, barcode stays empty and
-            // weight stays null.
+            // If the prefix matches but neither length case applies, the whole code is looked up
+            // and weight stays null.
             if (CurrentState.WeightBarcodeIdentifireArray.Any(input.StartsWith))
             {
                 // The 13-digit form, when it passes the GS1 check, takes the item code from
