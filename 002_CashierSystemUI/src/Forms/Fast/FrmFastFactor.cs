@@ -39,7 +39,7 @@ namespace CashierSystemUI.Forms.Fast
 
         private async Task GetProductByBarcode(string input)
         {
-            var barcode = string.Empty;
+            var barcode = input;
             double? weightQuantity = null;
 
             // Weighed-item barcodes start with one of the configured prefixes. Any other input is
