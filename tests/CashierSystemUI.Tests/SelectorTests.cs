@@ -79,5 +79,50 @@ namespace CashierSystemUI.Tests
                 form.Dispose();
             }
         }
+
+        // A barcode search fills the picker with the stored procedure's rows; the screen's full list, set again, is picked from.
+        [Fact]
+        public void After_a_barcode_searchs_rows_Enter_picks_from_the_full_list_set_again()
+        {
+            tblProduct picked = null;
+            var form = new FrmProductSelector(p => picked = p);
+            try
+            {
+                form.SetDataSource(new List<ServiceLayer.Services.SpGetProductByCashierResult>
+                {
+                    new ServiceLayer.Services.SpGetProductByCashierResult { ID = Guid.NewGuid(), Name = "Green tea" },
+                }, 0, 0);
+                form.SetDataSource(new List<tblProduct>
+                {
+                    new tblProduct { ID = Guid.NewGuid(), Name = "Green tea" },
+                    new tblProduct { ID = Guid.NewGuid(), Name = "Black tea" },
+                }, 0, 0);
+                form.Show();
+                form.txtSearchName.Text = "green";
+                PressEnter(form);
+                Assert.Equal("Green tea", picked?.Name);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        // Only the cashier's close hides the picker for the next use; the program's exit closes it.
+        [Fact]
+        public void The_picker_lets_the_program_exit()
+        {
+            var form = ShowSelector(p => { });
+            try
+            {
+                var closing = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { closing });
+                Assert.False(closing.Cancel);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
