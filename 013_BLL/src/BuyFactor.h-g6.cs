@@ -41,7 +41,7 @@ namespace BLL
                     UserName = p.UserName,
                     ValueReceiptDate = p.ValueReceiptDate,
                     WareHouseDocumentCaptionID = p.WareHouseDocumentCaptionID,
-                    WareHouseID = (Guid?)(Guid)p.WareHouseID,
+                    WareHouseID = (Guid?)p.WareHouseID,
                     BillId = p.BillId,
                     UseDefaultSupplierCoding = p.UseDefaultSupplierCoding,
                     ParameterOption = p.ParameterOption,
