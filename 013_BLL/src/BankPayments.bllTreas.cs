@@ -116,7 +116,12 @@ namespace BLL
 
                     if (documentArticleIds.Any())
                     {
-                        DocumentArticle.DeleteRange(documentArticleIds, null);
+                        List<ErrorCode> errorCodes = DocumentArticle.DeleteRange(documentArticleIds, null);
+                        if (errorCodes.Any())
+                        {
+                            res.AddRange(errorCodes);
+                            return res;
+                        }
                         if (DocumentArticle.Select(p => p.DocumentID == documentId, bank).Any() == false)
                             if (isSystemCall == false)
                                 Document.Delete(documentId.Value, userId, financialYear, bank);
