@@ -257,7 +257,12 @@ namespace BLL
 
                     if (tblDocumentArticleID?.Any() == true)
                     {
-                        DocumentArticle.DeleteRange(tblDocumentArticleID, null);
+                        List<ErrorCode> errorCodes = DocumentArticle.DeleteRange(tblDocumentArticleID, null);
+                        if (errorCodes.Any())
+                        {
+                            res.AddRange(errorCodes);
+                            return res;
+                        }
                         // The whole voucher is removed only when this receipt held its last rows,
                         // and never for a system call, where the caller owns the voucher.
                         if (DocumentArticle.Select(p => p.DocumentID == documentId, bank).Any() == false)
