@@ -14,9 +14,9 @@ namespace BLL.CashierSettlement
             long endDateTime)
         {
             // Each argument packs a date and a four-digit time as date * 10000 + time, so 5551230
-            // splits into date 555 and time 1230. The time bounds apply on every day in the range,
-            // not as one continuous span.
-            var x = new {starttime = startDateTime % 10000, endtime = endDateTime % 10000, startDate = startDateTime / 10000, endDate = endDateTime / 10000  };
+            // splits into date 555 and time 1230. The range runs continuously from the start
+            // moment to the end moment across days.
+            var x = new {startDate = startDateTime / 10000, endDate = endDateTime / 10000  };
             var dataDataContext = DB.DataBase;
             var result = new List<CashierSettlementReportForDisplay>();
             foreach (var id in idList)
@@ -30,10 +30,10 @@ namespace BLL.CashierSettlement
                                                               && p.UserID.Equals(id)
                                                               && p.FactorDate >= x.startDate
                                                               && p.FactorDate <= x.endDate
-                                                              && p.FactorTime >= x.starttime
-                                                              && p.FactorTime <= x.endtime).ToList();
+                                                              && p.FactorDate * 10000L + p.FactorTime >= startDateTime
+                                                              && p.FactorDate * 10000L + p.FactorTime <= endDateTime).ToList();
 
-                // Returns take their time from the last four digits of InsertedDateTime, not from
+                // Returns take their date and time from InsertedDateTime, not from
                 // FactorReturnFromSaleTime.
                 var factorReturnFromSaleList =
                     dataDataContext.tblSaleFactorReturnFromSales.Where(p => p.IsClearedForCashier.Equals(false) &&
@@ -41,8 +41,8 @@ namespace BLL.CashierSettlement
                                                                             && p.FactorReturnFromSaleDate >=
                                                                             x.startDate &&
                                                                             p.FactorReturnFromSaleDate <= x.endDate &&
-                                                                            p.InsertedDateTime%10000 >= x.starttime &&
-                                                                            p.InsertedDateTime % 10000 <= x.endtime)
+                                                                            p.InsertedDateTime >= startDateTime &&
+                                                                            p.InsertedDateTime <= endDateTime)
                         .ToList();
 
                 var user = dataDataContext.tblUsers.FirstOrDefault(p => p.ID.Equals(id));
