@@ -132,5 +132,21 @@ namespace BLL.Tests
             Assert.Equal(EnumErrorCode.CodingForReturnFromSaleNotSetByParam, errors.Single().Error);
             Assert.Equal("Q", errors.Single().Parameters.Single());
         }
+
+        // An adjustment's tax article becomes one balanced pair of rows: its second account
+        // debited and its first credited for its second amount.
+        [Fact]
+        public void AdjustmentTaxArticleBecomesABalancedPairOfRows()
+        {
+            Guid first = Guid.NewGuid(), second = Guid.NewGuid();
+            var adjustment = new tblAdjustment { AdjustmentIndex = 4 };
+            adjustment.tblAdjustmentArticles.Add(new tblAdjustmentArticle
+                { AdjustmentType = (int)BLLCommon.AdjustmentType.ZakhireMaliat, CodingOneID = first, CodingTwoID = second, CostAmountTwo = 900 });
+
+            var rows = Adjustment.ConvertToDocumentArticles(adjustment, DocumentId, out var errors);
+
+            Assert.Empty(errors);
+            Assert.Equal(new[] { (second, 900L, 0L), (first, 0L, 900L) }, rows.Select(r => (r.CodingID, r.Bed, r.Bes)));
+        }
     }
 }
