@@ -40,13 +40,12 @@ namespace BLL.CashierSettlement
                 select prd.tblSaleFactor).Distinct().ToList();
             foreach (var sale in rels)
             {
-                // The out parameter is overwritten on each call, so after the loops error holds
-                // only the last conversion's errors, and the IDNotFound list created above is
-                // replaced.
-                result.AddRange(NewSaleFactor.ConvertToDocumentArticles(sale, documentId, out error
+                // The errors from every converted invoice are collected into the out parameter.
+                result.AddRange(NewSaleFactor.ConvertToDocumentArticles(sale, documentId, out var saleErrors
                 , complimentaryCodingId, staticParameterACodingId, staticParameterBCodingId, staticParameterCCodingId, staticParameterDCodingId,
                     guaranteeCodingForPiecesID, guaranteeCodingForWagesID, guaranteeCodingForExternalWorksID,
                                     freeCodingForPiecesID, freeCodingForWagesID, freeCodingForExternalWorksID, true, true));
+                error.AddRange(saleErrors);
             }
 
 
@@ -58,9 +57,9 @@ namespace BLL.CashierSettlement
             foreach (var sale in rels2)
             {
                
-                // Returns reuse the same out error variable, so errors from the sale conversions
-                // above are lost once this runs.
-                result.AddRange(SaleFactorReturnFromSale.ConvertToDocumentArticles(sale, documentId, out error,true,true,complimentaryCodingId));
+                // Errors from the returns are added to those of the sale conversions above.
+                result.AddRange(SaleFactorReturnFromSale.ConvertToDocumentArticles(sale, documentId, out var returnErrors,true,true,complimentaryCodingId));
+                error.AddRange(returnErrors);
             }
 
             // The sequence carries on across all the lines added below, so their order here sets
