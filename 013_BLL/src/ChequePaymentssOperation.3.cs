@@ -195,10 +195,12 @@ namespace BLL
 
                 // For each removed article, the previous row for the same cheque with the highest
                 // OperationNumber becomes the latest again. Its operation, maturity date and price
-                // are restored onto the cheque.
+                // are restored onto the cheque. A cheque with no other row is skipped.
                 deletedArticles.ToList().ForEach(p =>
                 {
                     var oldItem = bank.tblChequePaymentsOperationArticles.Where(q => q.ChequePaymentArticleID == p.ChequePaymentArticleID && q.ID != p.ID).OrderByDescending(q => q.OperationNumber).FirstOrDefault();
+                    if (oldItem == null)
+                        return;
                     oldItem.IsLastOperation = true;
                     oldItem.tblChequePaymentsArticle.ChequeOperationID = oldItem.ChequeOperationID;
                     oldItem.tblChequePaymentsArticle.MaturityDate = oldItem.MaturityDate;
