@@ -199,8 +199,7 @@ namespace BLL
 
                 // For each removed row, the previous operation on that cheque becomes the latest
                 // again, and the cheque's state reverts to it. query3 excludes only the row
-                // itself. If no other operation exists, FirstOrDefault returns null and the next
-                // line throws.
+                // itself. If no other operation exists, the cheque is skipped.
                 foreach (var item in allDeletedArticle)
                 {
                     var query3 = from q in bank.tblChequeReceivedOperationArticles
@@ -209,6 +208,8 @@ namespace BLL
                                  orderby q.OperationNumber descending
                                  select q;
                     var lastOp = query3.FirstOrDefault();
+                    if (lastOp == null)
+                        continue;
                     lastOp.IsLastOperation = true;
                     lastOp.tblChequeReceivedArticle.ChequeOperationID = lastOp.ChequeOperationID;
                 }
