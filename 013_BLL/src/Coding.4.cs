@@ -228,9 +228,12 @@ namespace BLL
             _tblCoding.Name = Name;
             // The last segment of the full code is the coding's own code.
             _tblCoding.CodingCode = _FullCodingCode.Split(Separator)[_FullCodingCode.Split(Separator).Length - 1];
-            // An empty segment becomes 0. A non-numeric segment or one beyond Int32 range makes
-            // Convert.ToInt32 throw.
-            _tblCoding.CodingCode_int = System.Convert.ToInt32(string.IsNullOrEmpty(_tblCoding.CodingCode) ? "0" : _tblCoding.CodingCode);
+            // An empty segment becomes 0. A non-numeric segment or one beyond Int32 range is
+            // recorded as an invalid code.
+            int codingCodeInt;
+            if (!int.TryParse(string.IsNullOrEmpty(_tblCoding.CodingCode) ? "0" : _tblCoding.CodingCode, out codingCodeInt) && !errorCodes.Any(q => q.Error == EnumErrorCode.InvalidFullCodingCode))
+                errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidFullCodingCode));
+            _tblCoding.CodingCode_int = codingCodeInt;
             _tblCoding.IsActive = IsActive;
 
             // The entity fields are set above even when errors exist. The stored procedure is
