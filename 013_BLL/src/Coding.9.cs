@@ -107,6 +107,9 @@ namespace BLL
             using (DataBaseDataContext bank = DB.DataBase)
             {
                 string fullCodeWithCode = bank.FnGetNextCodingFullCodingCode(financialYear.CompanyID, fullCode, isNextLevel);
+                // A null result is returned with the codes unset.
+                if (fullCodeWithCode == null)
+                    return codingAndProductNextCode;
 
                 // The function result is split on '|': the part before the first bar is the full
                 // code and the part after it is the bare code; a result with no bar makes index 1
