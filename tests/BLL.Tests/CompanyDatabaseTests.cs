@@ -146,5 +146,17 @@ namespace BLL.Tests
                 Assert.Equal(900, db.tblPointOfSales.Single(p => p.Id == recent).CapacityUsed);
             }
         }
+
+        // Coding levels are a company's own: another company's level of the same name and number is no clash, the
+        // company's own level is.
+        [Fact]
+        public void ACodingLevelsNameAndNumberAreTakenOnceInItsCompany()
+        {
+            Guid first = Guid.NewGuid(), second = Guid.NewGuid();
+            Assert.Empty(CodingLevel.Insert(Guid.NewGuid(), first, "Group", 1, 1, 0));
+            Assert.Empty(CodingLevel.Insert(Guid.NewGuid(), second, "Group", 1, 1, 0));
+            Assert.Equal(new[] { EnumErrorCode.Coding_NameExistBefore, EnumErrorCode.Coding_LevelNumber_Before_Exist },
+                CodingLevel.Insert(Guid.NewGuid(), first, "Group", 1, 1, 0).Select(e => e.Error).ToArray());
+        }
     }
 }
