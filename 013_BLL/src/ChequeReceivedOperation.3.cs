@@ -47,15 +47,23 @@ namespace BLL
                 LogEvent.AppendError(exp, "", true);
                 // Only these four exact types trigger the retry, because GetType() equality
                 // ignores derived exception types. The retry runs outside any transaction scope,
-                // and an exception it throws reaches the caller.
+                // and an exception it throws falls through to the failure message below.
                 if (exp.GetType() == typeof(TransactionAbortedException) ||
                     exp.GetType() == typeof(TransactionException) ||
                     exp.GetType() == typeof(TransactionInDoubtException) ||
                     exp.GetType() == typeof(TransactionPromotionException))
                 {
-                    errorCodeList = _addOrUpdate(financialYear, user, chequeReceivedOperation, controlDate,
-                        checkChequeReceiveOperationDate, isSystemCall, bank);
-                    return errorCodeList;
+                    try
+                    {
+                        errorCodeList = _addOrUpdate(financialYear, user, chequeReceivedOperation, controlDate,
+                            checkChequeReceiveOperationDate, isSystemCall, bank);
+                        return errorCodeList;
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        errorCodeList = new List<ErrorCode>();
+                    }
                 }
 
                 // Here mode only picks the error code; _addOrUpdate does not receive it.
