@@ -288,14 +288,22 @@ namespace BLL
                 LogEvent.AppendError(ex, "");
                 // On a transaction-level failure the whole _addOrUpdate is run again once, outside
                 // any scope, and its result is returned as is; the Insert/Update error codes below
-                // are only added for other exceptions.
+                // are added for other exceptions and for an exception the retry throws.
                 if (ex.GetType() == typeof(TransactionAbortedException) ||
                     ex.GetType() == typeof(TransactionException) ||
                     ex.GetType() == typeof(TransactionInDoubtException) ||
                     ex.GetType() == typeof(TransactionPromotionException))
                 {
-                    listError = _addOrUpdate(financialYear, chequeReceivedOperation, controlDate, checkChequeReceiveOperationDate, isSystemCall, bank);
-                    return listError;
+                    try
+                    {
+                        listError = _addOrUpdate(financialYear, chequeReceivedOperation, controlDate, checkChequeReceiveOperationDate, isSystemCall, bank);
+                        return listError;
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "");
+                        listError = new List<ErrorCode>();
+                    }
                 }
 
                 if (mode == EnumList.EditModel.NewMode)
