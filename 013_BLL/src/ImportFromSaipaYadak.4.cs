@@ -328,11 +328,10 @@ namespace BLL
             }
 
 
-            // The first space-separated word is the first name. The rest, with that word's text
-            // removed, is the last name; for example, "Ali Ahmadi" gives "ali" and "ahmadi".
-            // Replace removes every occurrence of the first-name text, not only the leading one.
+            // The first space-separated word is the first name. The rest of the text after that
+            // word is the last name; for example, "Ali Ahmadi" gives "ali" and "ahmadi".
             var contractorFirstName = labor.technicalTeamMemberFullName.Split(' ')[0].ToTrimLower();
-            var contractorLastName = labor.technicalTeamMemberFullName.ToTrimLower().Replace(contractorFirstName, "").ToTrimLower();
+            var contractorLastName = labor.technicalTeamMemberFullName.ToTrimLower().Substring(contractorFirstName.Length).ToTrimLower();
 
             // Technicians are matched on exact first and last name as split above.
             var contractor = contractorCache.Where(p => p.Name.Equals(contractorFirstName) && p.LastName.Equals(contractorLastName)).FirstOrDefault();
