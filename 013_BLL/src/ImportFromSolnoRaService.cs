@@ -319,10 +319,9 @@ namespace BLL
                 // The first space-separated word is taken as the first name.
                 var splitSupplier = factor.Supplier.Split(' ');//نام و نام خانوادگی تامین کننده معمولاً با فاصله از هم جدا شدند
                 string supplierFirstName = splitSupplier[0];
-                // The last name is the full name with the first name removed. For example, "ali
-                // reza" gives " reza", which trims to "reza". Replace removes every occurrence of
-                // the first word.
-                string supplierLastName = factor.Supplier.Replace(supplierFirstName, "");
+                // The last name is the rest of the full name after the first name. For example,
+                // "ali reza" gives " reza", which trims to "reza".
+                string supplierLastName = factor.Supplier.Substring(supplierFirstName.Length);
                 supplierFirstName = supplierFirstName.ToTrimLower() ?? "";
                 supplierLastName = supplierLastName.ToTrimLower() ?? "";
                 // Both names are cut to at most 200 characters. This runs before the cache lookup
