@@ -44,7 +44,7 @@ namespace BLL
                 result.AddRange(_brandsService.Insert2(brand));
                 brands.Add(brand);
             }
-            var barcode = $"{commodity.acceptedCommodityCode.ToTrimLower()},{brand.Name}";
+            var barcode = $"{commodity.acceptedCommodityCode.ToTrimLower()},{brand.Name.ToTrimLower()}";
             var warehouse = warehousesCache.Where(p => p.Name == commodity.acceptedWareHouseName).FirstOrDefault();
             if (warehouse == null)
             {
