@@ -63,7 +63,7 @@ namespace BLL
                 {
                     if (productBuyerFixCodingForProductBuyer)
                         buyer.tblCoding = Coding.FirstOrDefault(x => x.ID == codingForProductBuyer, bank);
-                    else if (!string.IsNullOrWhiteSpace(fullName))
+                    else if (codingForProductBuyer.HasValue && !string.IsNullOrWhiteSpace(fullName))
                         buyer.tblCoding = Coding.FirstOrDefault(x => x.ParentID == codingForProductBuyer && x.Name == fullName, bank)
                             ?? Coding.SuggestChild(codingForProductBuyer.Value, fullName, bank);
 
