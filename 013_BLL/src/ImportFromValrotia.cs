@@ -132,7 +132,7 @@ public class ImportFromValrotia
                     var tblCoding = Coding.FirstOrDefault(h => h.ID == codingForProductBuyer);
                     tblProductBuyer1.tblCoding = tblCoding;
                 }
-                else if (!string.IsNullOrEmpty(fullName) && !string.IsNullOrWhiteSpace(fullName))
+                else if (codingForProductBuyer.HasValue && !string.IsNullOrEmpty(fullName) && !string.IsNullOrWhiteSpace(fullName))
                 {
                     // An existing child account with the same name under the chosen parent is
                     // reused. Otherwise a new child is suggested.
