@@ -151,14 +151,13 @@ namespace BLL
                     }
                     else
                     {
-                        if (!string.IsNullOrEmpty(fullName))
+                        if (codingForProductBuyer.HasValue && !string.IsNullOrEmpty(fullName))
                         {
                             if (!string.IsNullOrWhiteSpace(fullName))
                             {
                                 // With automatic coding, an existing child of the chosen parent
                                 // with the same full name is reused. Otherwise a new child is
-                                // suggested. The call to codingForProductBuyer.Value throws if the
-                                // parent coding is null.
+                                // suggested. Without a parent coding no account is set.
                                 var coding = Coding.FirstOrDefault(x => x.ParentID == nullableID && x.Name == fullName);
                                 if (coding != null)
                                 {
