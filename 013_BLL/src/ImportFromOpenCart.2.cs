@@ -80,7 +80,7 @@ namespace BLL
                         buyerObj.tblCoding = Coding.FirstOrDefault(row => row.ID == codingForProductBuyer,
                            bank);
                     }
-                    else if (!string.IsNullOrEmpty(fullName))
+                    else if (codingForProductBuyer.HasValue && !string.IsNullOrEmpty(fullName))
                     {
                         if (!string.IsNullOrWhiteSpace(fullName))
                         {
