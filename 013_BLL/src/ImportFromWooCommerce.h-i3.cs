@@ -85,7 +85,7 @@ namespace BLL
                     fixedCodingForCash, fixedCodingForBank, fixedNameForBank, fixedMadrakTypeForBank,
                     wooCommerceAddOnlyProductBuyersWithId, defaultProductBuyer,
                     Coding.Select(p => true, bank).ToList(), warehouses, bank.tblBrands.ToList(),
-                    DB.DataBase.tblWareHouseTypes.FirstOrDefault(), ProductLevel.SelectAllSimple(bank),
+                    bank.tblWareHouseTypes.FirstOrDefault(), ProductLevel.SelectAllSimple(bank),
                     ProductService.SelectAllSimple(bank), ProductBuyer.SelectAllSimple(),
                     0, orders.Count, updateExisting, productBuyerCodeCanBeDuplicate, progress, updatePrice,
                     isWooCommerceChangeInventoryToSite, saveExportProductAfterSaveSaleFactor,
