@@ -45,9 +45,9 @@ namespace BLL
                     var data2 = JsonConvert.DeserializeObject<SaipaReceptionLaborList>(responseText2);
                     total = data2.total;
 
-                    // Each page replaces Labors rather than appending, so after several pages only
-                    // the last page's rows remain.
-                    item.Labors = data2.data;
+                    // Each page is appended, so after the loop Labors holds the rows of all
+                    // pages requested.
+                    item.Labors = page == 1 ? data2.data : item.Labors.Concat(data2.data).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -148,9 +148,9 @@ namespace BLL
                     var data2 = JsonConvert.DeserializeObject<SaipaReceptionSubLetList>(responseText2);
                     total = data2.total;
 
-                    // Like Labors, SubLets is overwritten per page, so only the last page's rows
+                    // Like Labors, each page is appended to SubLets, so the rows of all pages
                     // are kept.
-                    item.SubLets = data2.data;
+                    item.SubLets = page == 1 ? data2.data : item.SubLets.Concat(data2.data).ToList();
                 }
                 catch (Exception ex)
                 {
