@@ -369,6 +369,7 @@ namespace BLL
                         ID = supplierId,
                         Name = supplierFirstName,
                         LastName = supplierLastName,
+                        Code = counter,
                     };
                     var person = new LINQ.tblPerson();
                     var productSupplier = new LINQ.tblProductSupplier();
