@@ -381,8 +381,8 @@ namespace BLL
 				{
 					if (taxId != null)
 					{
-						res.AddRange(ProductService.UpdateProductTaxFields(product));
 						product.ProductTaxId = taxId;
+						res.AddRange(ProductService.UpdateProductTaxFields(product));
 					}
 				}
 
