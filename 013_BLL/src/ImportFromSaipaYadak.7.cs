@@ -310,8 +310,8 @@ namespace BLL
                 {
                     if (productTaxId.HasValue)
                     {
-                        response.AddRange(ProductService.UpdateProductTaxFields(productFound));
                         productFound.ProductTaxId = productTaxId;
+                        response.AddRange(ProductService.UpdateProductTaxFields(productFound));
                     }
                 }
 
