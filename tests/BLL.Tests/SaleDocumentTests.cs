@@ -148,5 +148,18 @@ namespace BLL.Tests
             Assert.Empty(errors);
             Assert.Equal(new[] { (second, 900L, 0L), (first, 0L, 900L) }, rows.Select(r => (r.CodingID, r.Bed, r.Bes)));
         }
+
+        // The sale report adds up a sale's card-terminal payments in full, however large the amounts.
+        [Fact]
+        public void SaleReportAddsUpLargeCardPayments()
+        {
+            var factor = new tblSaleFactor();
+            factor.tblSaleFactor_Rel_PointOfSales.Add(new tblSaleFactor_Rel_PointOfSale { Price = 3000000000 });
+            factor.tblSaleFactor_Rel_PointOfSales.Add(new tblSaleFactor_Rel_PointOfSale { Price = 500000 });
+
+            var report = new SaleFactorReportDisplay(new System.Collections.Generic.Dictionary<tblSaleParametersAssign, double>(), factor);
+
+            Assert.Equal(3000500000, report.PosAmount);
+        }
     }
 }
