@@ -38,7 +38,7 @@ namespace BLL
                     ProductName = _.Product.Name,
                     NumberOfTechnical = _.Product.NumberOfTechnical,
                     ProductGroupName = _.Product.tblProductGroupOutOfLevelID != null
-                            ? _.Product.Name
+                            ? _.Product.tblProductGroupOutOfLevel.Name
                             : "",
                     CostCenterName = _.Article.CostCenterForProductID != null
                             ? _.Article.tblCostCenter.Name
