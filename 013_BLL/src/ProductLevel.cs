@@ -174,14 +174,13 @@ namespace BLL
 
             var Errors = new List<ErrorCode>();
             var tbl = new tblProductLevel();
-            // Uniqueness of name and level number is checked across every company's levels, not
-            // only the given companyId. Both checks run, so the caller can get both errors at
-            // once.
-            if (Select(item => item.Name == Name, bank).Count() > 0)
+            // Uniqueness of name and level number is checked within the given company's levels.
+            // Both checks run, so the caller can get both errors at once.
+            if (Select(item => item.CompanyID == companyId && item.Name == Name, bank).Count() > 0)
             {
                 Errors.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
             }
-            if (Select(item => item.LevelNumber == LevelNumber, bank).Count() > 0)
+            if (Select(item => item.CompanyID == companyId && item.LevelNumber == LevelNumber, bank).Count() > 0)
             {
                 Errors.Add(new ErrorCode(EnumErrorCode.ProductLevelNumberAlreadyExist));
             }
@@ -230,7 +229,7 @@ namespace BLL
             {
                 // Other rows are compared against the trimmed name, but the untrimmed Name is what
                 // gets stored, so a stored name with surrounding spaces never matches this check.
-                if (Select(item => item.ID != ID && item.Name == Name.Trim(), bank).Count() > 0)
+                if (Select(item => item.CompanyID == tbl.CompanyID && item.ID != ID && item.Name == Name.Trim(), bank).Count() > 0)
                 {
                     Errors.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
                 }
