@@ -102,12 +102,12 @@ namespace BLL
                     }
                 }
 
-                // The neighbour check runs only when subsystems are involved, the type is not the
-                // GuidNote type, the date actually moved and the caller asked for Check. Otherwise
+                // The neighbour check runs only when subsystems are involved, the status is not the
+                // GuidNote status, the date actually moved and the caller asked for Check. Otherwise
                 // only the financial year bounds and the subsystem lock below guard the date.
                 if (lstSubSystem.Any())
                 {
-                    if (DocumentTypeID != BLLCommon.DocumentStatus.GuidNote)
+                    if (DocumentStatusID != BLLCommon.DocumentStatus.GuidNote)
                     {
                         if (DocumentDate != doc.DocumentDate && controlDate == BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.Check)
                         {
