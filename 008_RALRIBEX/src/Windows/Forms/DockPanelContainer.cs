@@ -85,7 +85,7 @@ namespace RALRIBEX.Windows.Forms
                     percentage = other.ShowedPercentage;
                 }
             }
-            int w = this._DockPanelContainer.Width * percentage / 100 + HideDockPanelContainer.Width;
+            int w = this.Dock == DockStyle.Top || this.Dock == DockStyle.Bottom ? this._DockPanelContainer.Height * percentage / 100 + HideDockPanelContainer.Height : this._DockPanelContainer.Width * percentage / 100 + HideDockPanelContainer.Width;
             switch (this.Dock)
             {
                 case DockStyle.Top:
