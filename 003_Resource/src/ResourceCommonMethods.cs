@@ -498,7 +498,16 @@ namespace Resource
             var threadHandleCreated = new EventHandler((sender, e) => { secondAction(); });
             var thread = new Thread(() =>
             {
-                firstAction();
+                try
+                {
+                    firstAction();
+                }
+                catch (Exception ex)
+                {
+                    log.Error(version + "-" + nowTime, ex);
+                    formForInvoke.Disposed -= eventHandler;
+                    return;
+                }
                 try
                 {
                     if (formForInvoke.IsHandleCreated)
