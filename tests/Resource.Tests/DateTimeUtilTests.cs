@@ -18,6 +18,13 @@ namespace Resource.Tests
         }
 
         [Fact]
+        public void ReadsTheDateOfAValueWithSecondsAndAMorningTime()
+        {
+            Assert.Equal("1398/09/25", DateTimeUtil.GetDateFromInt64(DateTimeUtil.GetCurrentPersianDateAndTimeToInt64(new DateTime(2019, 12, 16, 14, 5, 7))));
+            Assert.Equal(new TimeSpan(9, 30, 5), DateTimeUtil.GetTimeFromInt32(93005));
+        }
+
+        [Fact]
         public void AddsAndCountsDaysAcrossTheYearEnd()
         {
             Assert.Equal(13990101, DateTimeUtil.DateAdd(13981229, 1));
