@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using WelroZo;
@@ -12,7 +13,7 @@ namespace WelroZo.Tests
     public class PosDaldevelTests
     {
         /// <summary>A PC-POS service on 127.0.0.1 that reads one request and sends one reply.</summary>
-        private static PosDaldevelClass TransactWithFakeService(string reply, long amount, string payerId, out JObject request)
+        private static PosDaldevelClass TransactWithFakeService(string reply, long amount, string payerId, out JObject request, int splitAt = 0)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -33,7 +34,10 @@ namespace WelroZo.Tests
                             text += Encoding.ASCII.GetString(buffer, 0, read);
                         }
                         var data = Encoding.UTF8.GetBytes(reply);
-                        stream.Write(data, 0, data.Length);
+                        // With splitAt, the reply goes in two packets, the second a moment after the first.
+                        stream.Write(data, 0, splitAt);
+                        if (splitAt > 0) Thread.Sleep(500);
+                        stream.Write(data, splitAt, data.Length - splitAt);
                         return text;
                     }
                 });
@@ -83,6 +87,15 @@ namespace WelroZo.Tests
             Assert.Null(request["PayerId"]);
             Assert.Equal(code, result.eReturnCode);
             Assert.Equal(text, result.ReturnCodeString);
+        }
+
+        [Fact]
+        public void Transaction_ReadsAReplyThatArrivesInTwoPackets()
+        {
+            var result = TransactWithFakeService("{\"ReturnCode\":\"100\",\"TraceNumber\":\"123456\"}", 25000, "", out _, splitAt: 15);
+
+            Assert.Equal(PosDaldevelClass.EnumReturnCode.RET_OK, result.eReturnCode);
+            Assert.Equal("123456", result.TraceNumber);
         }
 
         [Fact]
