@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Xml.Linq;
 using MellaTor.Base;
 using Xunit;
 
@@ -71,6 +73,20 @@ namespace MellaTor.Tests
             var database = "Quasazo_" + Guid.Empty + "_13.8";
 
             Assert.Throws<Exception>(() => new DbUpdater().CheckNeedForUpdate(database, null));
+        }
+
+        [Fact]
+        public void DoUpdateThatFailsReportsTheFailure()
+        {
+            var updater = new DbUpdater();
+            // An empty script in place of the missing DbUpdate.dat, so the update goes on to open the database, whose name is refused.
+            typeof(DbUpdater).GetField("_updateScript", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(updater, new XDocument(new XElement("ROOT")));
+            var database = "Quasazo_" + Guid.Empty + "_13.8";
+
+            var result = updater.DoUpdate(database, null, null, out var output, out var notifyError);
+
+            Assert.True(notifyError);
+            Assert.Equal("پایگاه داده برنامه " + database + "با خطای زیر مواجه شده است :\r\n" + output, result);
         }
     }
 }
