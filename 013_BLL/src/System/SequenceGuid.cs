@@ -17,7 +17,7 @@ namespace System {
                     try {
                         var mc = new ManagementClass("win32_processor");
                         foreach (var item in mc.GetInstances()) {
-                            processorID = ((ManagementObject)item).Properties["processorID"].Value.ToString();
+                            processorID = Convert.ToString(((ManagementObject)item).Properties["processorID"].Value);
                             break;
                         }
                     }
