@@ -119,11 +119,11 @@ namespace BLL
                 }
 
                 // The date window between neighbouring vouchers applies only when all of these
-                // hold: subsystems are supplied, the type is not GuidNote, the date actually
+                // hold: subsystems are supplied, the status is not GuidNote, the date actually
                 // changed, and controlDate is Check.
                 if (lstSubSystem.Any())
                 {
-                    if (DocumentTypeID != BLLCommon.DocumentStatus.GuidNote)
+                    if (DocumentStatusID != BLLCommon.DocumentStatus.GuidNote)
                     {
                         if (DocumentDate != tblDocument.DocumentDate)
                         {
