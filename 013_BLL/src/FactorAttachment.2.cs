@@ -58,7 +58,7 @@ namespace BLL
         {
             var attachment = DB.AttachmentDataBase;
             var errors = new List<ErrorCode>();
-            if (deletedAttachments?.Count != 0)
+            if (deletedAttachments?.Count > 0)
             {
                 try
                 {
@@ -82,7 +82,7 @@ namespace BLL
                 }
             }
 
-            if (returnFromSaleFactorAttachmentRepository?.Count != 0)
+            if (returnFromSaleFactorAttachmentRepository?.Count > 0)
             {
                 try
                 {
