@@ -63,7 +63,7 @@ namespace BLL
         {
             var attachment = DB.AttachmentDataBase;
             var errors = new List<ErrorCode>();
-            if (deletedAttachments?.Count != 0)
+            if (deletedAttachments?.Count > 0)
             {
                 try
                 {
@@ -87,7 +87,7 @@ namespace BLL
                 }
             }
 
-            if (exhibitorContractAttachmentRepository?.Count != 0)
+            if (exhibitorContractAttachmentRepository?.Count > 0)
             {
                 try
                 {
