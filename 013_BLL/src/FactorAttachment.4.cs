@@ -61,7 +61,7 @@ namespace BLL
         {
             var attachment = DB.AttachmentDataBase;
             var errors = new List<ErrorCode>();
-            if (deletedAttachments?.Count != 0)
+            if (deletedAttachments?.Count > 0)
             {
                 try
                 {
@@ -84,7 +84,7 @@ namespace BLL
                 }
             }
 
-            if (buyFactorAttachmentRepository?.Count != 0)
+            if (buyFactorAttachmentRepository?.Count > 0)
             {
                 try
                 {
