@@ -85,7 +85,7 @@ namespace BLL
                 }
             }
 
-            if (returnBuyFactorAttachmentRepository?.Count != 0)
+            if (returnBuyFactorAttachmentRepository?.Count > 0)
             {
                 try
                 {
