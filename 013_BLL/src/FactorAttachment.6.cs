@@ -84,7 +84,7 @@ namespace BLL
                 }
             }
 
-            if (salePreFactorAttachmentRepository?.Count != 0)
+            if (salePreFactorAttachmentRepository?.Count > 0)
             {
                 try
                 {
