@@ -118,7 +118,7 @@ namespace BLL
             // becomes the first name. The rest of the string, with that token removed, becomes the
             // last name. For example, "ali rezaei" gives "ali" and "rezaei".
             var firstName = reception.Owner.ToTrimLower().Split(' ')[0];
-            var lastName = reception.Owner.Replace(firstName, "").ToTrimLower();
+            var lastName = firstName.Length == 0 ? reception.Owner.ToTrimLower() : reception.Owner.Replace(firstName, "").ToTrimLower();
             // Both name parts are cut to at most 200 characters before they are used for matching
             // and stored on the reception.
             firstName = (firstName.Length > 200) ? firstName.Substring(0, 200) : firstName;
@@ -291,7 +291,7 @@ namespace BLL
                 else
                 {
                     // Without automatic codes, the owner's mobile number becomes the buyer code.
-                    productBuyerCode = reception.OwnerMobile.ToString();
+                    productBuyerCode = reception.OwnerMobile ?? "";
                 }
 
                 if (productBuyerDefaultGroup != null)
