@@ -42,7 +42,7 @@ namespace BLL
                 // Removing the first word with Replace removes every occurrence of it, so an owner
                 // like "ali aliabadi" leaves "abadi" as the last name. The original casing is used
                 // here, so the lowercased first name may not match when the input has capitals.
-                var owner_lastName = reception.Owner.Replace(owner_firstname, "").ToTrimLower();
+                var owner_lastName = owner_firstname.Length == 0 ? reception.Owner.ToTrimLower() : reception.Owner.Replace(owner_firstname, "").ToTrimLower();
                 // Both name parts are cut to 200 characters.
                 owner_firstname = owner_firstname.Length > 200 ? owner_firstname.Substring(0, 200) : owner_firstname;
                 owner_lastName = owner_lastName.Length > 200 ? owner_lastName.Substring(0, 200) : owner_lastName;
@@ -181,7 +181,7 @@ namespace BLL
                             return value;
                         }).DefaultIfEmpty(0).Max() + 1).ToString();
                     else
-                        newCode = reception.OwnerMobile.ToString();
+                        newCode = reception.OwnerMobile ?? "";
 
                     if (productBuyerDefaultGroup.HasValue)
                     {
