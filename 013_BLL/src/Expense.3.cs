@@ -226,8 +226,8 @@ namespace BLL
             bank.SubmitChanges();
             if (documentForUpdateRel.ID != Guid.Empty)
             {
-                // The first financial year row is used, not a year chosen from the expense.
-                var financialYear = bank.tblFinancialYears.FirstOrDefault();
+                // The signed-in financial year is used, as for the linked records in Update.
+                var financialYear = BLLUserSetting.CurrentFinancialYear;
                 // Document.Update takes the row indexes by ref; they are copied into locals so
                 // they can be passed.
                 int? newRowIndex = documentForUpdateRel.RowIndex;
