@@ -29,7 +29,7 @@ namespace BLL.DataBase
 			return ((ISingleResult<BLL.LINQ.spInsert_UpdateChequeReceived_CreateResult>)(result.ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequePaymentOperationBase", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequePaymentOperationBase")]
 		public object spInsertChequePaymentOperationBase([global::System.Data.Linq.Mapping.ParameterAttribute(Name="PaymentOperationIndex", DbType="Int")] ref System.Nullable<int> paymentOperationIndex)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), paymentOperationIndex);
@@ -37,7 +37,7 @@ namespace BLL.DataBase
 			return ((object)(result.ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequeReceivedBase", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequeReceivedBase")]
 		public object spInsertChequeReceivedBase([global::System.Data.Linq.Mapping.ParameterAttribute(Name="ReceivedIndex", DbType="Int")] ref System.Nullable<int> receivedIndex)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), receivedIndex);
