@@ -121,7 +121,7 @@ namespace BLL.DataBase
 			return ((int)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), companyID, productID, productPricicngID).ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.XspSelectBookOfAccount", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.XspSelectBookOfAccount")]
 		public object XspSelectBookOfAccount([global::System.Data.Linq.Mapping.ParameterAttribute(Name="CompanyID", DbType="UniqueIdentifier")] System.Nullable<System.Guid> companyID, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Bit")] System.Nullable<bool> isUsedQuotesFromPre, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="FullCodingCode", DbType="NVarChar(MAX)")] string fullCodingCode, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement xmlDocumentType, [global::System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement xmlDocumentStatus, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="IsUsedDocumentDateStart", DbType="Bit")] System.Nullable<bool> isUsedDocumentDateStart, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DocumentDateStart", DbType="Int")] System.Nullable<int> documentDateStart, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="IsUsedDocumentDateEnd", DbType="Bit")] System.Nullable<bool> isUsedDocumentDateEnd, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DocumentDateEnd", DbType="Int")] System.Nullable<int> documentDateEnd, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="IsUsedDocumentRowIndexStart", DbType="Bit")] System.Nullable<bool> isUsedDocumentRowIndexStart, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DocumentRowIndexStart", DbType="Int")] System.Nullable<int> documentRowIndexStart, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="IsUsedDocumentRowIndexEnd", DbType="Bit")] System.Nullable<bool> isUsedDocumentRowIndexEnd, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="DocumentRowIndexEnd", DbType="Int")] System.Nullable<int> documentRowIndexEnd, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Bed", DbType="BigInt")] ref System.Nullable<long> bed, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Bes", DbType="BigInt")] ref System.Nullable<long> bes)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), companyID, isUsedQuotesFromPre, fullCodingCode, xmlDocumentType, xmlDocumentStatus, isUsedDocumentDateStart, documentDateStart, isUsedDocumentDateEnd, documentDateEnd, isUsedDocumentRowIndexStart, documentRowIndexStart, isUsedDocumentRowIndexEnd, documentRowIndexEnd, bed, bes);
@@ -148,7 +148,7 @@ namespace BLL.DataBase
 			return ((System.Nullable<int>)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod()))).ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertCashPaymentBase", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertCashPaymentBase")]
 		public object spInsertCashPaymentBase([global::System.Data.Linq.Mapping.ParameterAttribute(Name="PaymentIndex", DbType="Int")] ref System.Nullable<int> paymentIndex)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), paymentIndex);
@@ -162,7 +162,7 @@ namespace BLL.DataBase
 			return ((System.Nullable<int>)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), isTransfer).ReturnValue));
 		}
 		
-		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequeReceivedOperationBase", IsComposable=true)]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequeReceivedOperationBase")]
 		public object spInsertChequeReceivedOperationBase([global::System.Data.Linq.Mapping.ParameterAttribute(Name="ReceivedOperationIndex", DbType="Int")] ref System.Nullable<int> receivedOperationIndex)
 		{
 			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), receivedOperationIndex);
