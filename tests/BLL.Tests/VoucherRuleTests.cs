@@ -55,5 +55,27 @@ namespace BLL.Tests
                 }
             }
         }
+
+        // The preview's save gives the voucher's rows that have no description of their own the first row's description;
+        // a row that has its own keeps it.
+        [Fact]
+        public void OnlyAVoucherRowWithoutADescriptionTakesTheGivenOne()
+        {
+            using (var company = new CompanyDatabase())
+            {
+                var year = new tblFinancialYear { ID = Guid.NewGuid(), CompanyID = Guid.NewGuid(), StartDate = 14050101, EndDate = 14051229 };
+                Guid cash = Guid.NewGuid(), sale = Guid.NewGuid();
+                int? index = 0, number = 0;
+                Assert.Empty(Document.Insert(Guid.NewGuid(), year, BLLCommon.DocumentStatus.GuidTemp, BLLCommon.DocumentType.GuidGeneral, Guid.NewGuid(), ref index,
+                    "سند", 14050510, 100, 100, true, new List<tblDocumentArticle> {
+                        new tblDocumentArticle { ID = Guid.NewGuid(), CodingID = cash, Bed = 100, Description = "نقد" },
+                        new tblDocumentArticle { ID = Guid.NewGuid(), CodingID = sale, Bes = 100, Description = "" } }, false, ref number, null,
+                    BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.Check, null));
+                Document.SetArticleDescriptionIfEmpty(number.GetValueOrDefault(), "فروش");
+                using (var db = new DataBaseDataContext(company.Connection))
+                    Assert.Equal(new[] { (cash, "نقد"), (sale, "فروش") }, db.tblDocumentArticles.OrderBy(a => a.RowIndex).ToList().Select(a => (a.CodingID, a.Description)));
+            }
+        }
+
     }
 }
