@@ -77,5 +77,18 @@ namespace BLL.Tests
             }
         }
 
+        // A private voucher saved again with no user left picked excludes nobody any more.
+        [Fact]
+        public void AVoucherSavedWithNoUserPickedExcludesNoneOfTheEarlierOnes()
+        {
+            using (var company = new CompanyDatabase())
+            {
+                var voucher = Guid.NewGuid();
+                Assert.Empty(Document_Rel_UserExclude.ExlucdeUserForDocument(voucher, new List<tblUser> { new tblUser { ID = Guid.NewGuid() } }));
+                Assert.Empty(Document_Rel_UserExclude.ExlucdeUserForDocument(voucher, new List<tblUser>()));
+                using (var db = new DataBaseDataContext(company.Connection))
+                    Assert.Empty(db.tblDocument_Rel_UserExcludes.Where(r => r.DocumentID == voucher).ToList());
+            }
+        }
     }
 }
