@@ -509,6 +509,15 @@ namespace AccountingSystemUI.Tests
             }
         }
 
+        /// <summary>The buy screen takes attachments when the company's attachment database holds the buy invoices' table.</summary>
+        [Fact]
+        public void TheBuyScreenTakesAttachmentsWhenTheirTableExists()
+        {
+            using (var main = new FrmMain())
+            using (var screen = screens.Open<BuyNewFactor.FrmBuyFactor>(main, BuyNewFactor.FrmBuyFactor.Id))
+                Assert.True(Field<bool>(screen, "BuyFactorAttachmentIsExist"));
+        }
+
         /// <summary>
         /// On the buy screen of the menu's id: a new factor with the product's row at the price, of the supplier, saved (the
         /// question whether the buy prices become the products' prices answered no).
