@@ -43,7 +43,7 @@ namespace BLL.DataBase
 		/// A ref parameter maps to an OUTPUT parameter of the procedure. The value passed in is
 		/// sent, and the value the procedure leaves behind is copied back.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.FunctionAttribute(IsComposable=true, Name="dbo.spInsertCashReceivedBase")]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertCashReceivedBase")]
 		public object spInsertCashReceivedBase([global::System.Data.Linq.Mapping.ParameterAttribute(Name="ReceivedIndex", DbType="Int")] ref System.Nullable<int> receivedIndex)
 		{
 			// The ref value is passed here, but the caller only sees the database's value after it
@@ -65,7 +65,7 @@ namespace BLL.DataBase
 		/// This follows the same OUTPUT pattern as spInsertCashReceivedBase. paymentsIndex comes
 		/// back holding the value the procedure assigned.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.FunctionAttribute(IsComposable=true, Name="dbo.spInsertChequePaymentsBase")]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsertChequePaymentsBase")]
 		public object spInsertChequePaymentsBase([global::System.Data.Linq.Mapping.ParameterAttribute(Name="PaymentsIndex", DbType="Int")] ref System.Nullable<int> paymentsIndex)
 		{
 			// The ref argument is sent in position 0. Its returned value is read back from the
@@ -124,7 +124,7 @@ namespace BLL.DataBase
 		/// Three of the seven parameters are ref, and they map to OUTPUT parameters: RowIndex,
 		/// FixRowIndex and Error. The others are input only.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.FunctionAttribute(IsComposable=true, Name="dbo.spInsert_UpdateDocument_Create")]
+		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.spInsert_UpdateDocument_Create")]
 		public object spInsert_UpdateDocument_Create([global::System.Data.Linq.Mapping.ParameterAttribute(Name="Documents", DbType="Xml")] System.Xml.Linq.XElement documents, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="CompanyID", DbType="UniqueIdentifier")] System.Nullable<System.Guid> companyID, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="RowIndex", DbType="Int")] ref System.Nullable<int> rowIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="FixRowIndex", DbType="Int")] ref System.Nullable<int> fixRowIndex, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="Error", DbType="Xml")] ref System.Xml.Linq.XElement error, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="InsertMode", DbType="SmallInt")] System.Nullable<short> insertMode, [global::System.Data.Linq.Mapping.ParameterAttribute(Name="AfterThis", DbType="UniqueIdentifier")] System.Nullable<System.Guid> afterThis)
 		{
 			// All seven values are passed in signature order. Positions 2, 3 and 4 are the OUTPUT
