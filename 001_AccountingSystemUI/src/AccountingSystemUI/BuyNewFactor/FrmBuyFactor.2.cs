@@ -47,7 +47,7 @@ namespace AccountingSystemUI.BuyNewFactor
             // cannot add rows to it.
             if (EditMode == EditModel.ViewDocument) return;
             if (string.IsNullOrEmpty(e.Barcode)) return;
-            var barcode = string.Empty;
+            var barcode = e.Barcode;
             decimal? amount = null;
             // A barcode that starts with one of the configured weight identifiers is a scale
             // label. It carries a five-character product code and an encoded weight instead of a
