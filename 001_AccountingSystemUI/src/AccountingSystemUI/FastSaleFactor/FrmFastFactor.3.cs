@@ -344,7 +344,7 @@ namespace AccountingSystemUI.FastSaleFactor
 
         private void HandelBarcode(string input)
         {
-            string barcode = string.Empty;
+            string barcode = input;
             decimal? weightBarcodeAmount = null;
             // Weighed-item barcodes are recognised by a configured prefix. The item code is the
             // five characters after the first two.
