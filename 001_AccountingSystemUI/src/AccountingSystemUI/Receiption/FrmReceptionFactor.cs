@@ -449,11 +449,10 @@ namespace AccountingSystemUI.Receiption
                 return;
             }
 
-            string barcode = string.Empty;
+            string barcode = e.Barcode;
             decimal? weight = null;
             // Barcodes starting with a configured weight prefix carry a product code and a weight.
-            // Any other length under such a prefix leaves barcode empty and weight null, and the
-            // empty code is still looked up.
+            // Any other length under such a prefix is looked up whole, with weight null.
             if (UserSettings.WeightBarcodeIdentifiersArray.Any(p => e.Barcode.StartsWith(p)))
             {
                 // A 13-digit weight barcode must pass the GS1 check-digit test. The code is the
