@@ -482,10 +482,9 @@ namespace AccountingSystemUI.Receiption
             // editing.
             if (EditMode != EditModel.ReadOnly && string.IsNullOrEmpty(e.Barcode) == false)
             {
-                var barcode = string.Empty;
+                var barcode = e.Barcode;
                 decimal? weight = null;
-                // Weight-prefixed codes of any other length leave barcode empty and weight null,
-                // and the empty code is still passed to the lookup below.
+                // Weight-prefixed codes of any other length are looked up whole, with weight null.
                 if (UserSettings.WeightBarcodeIdentifiersArray.Any(wgx => e.Barcode.StartsWith(wgx)))
                 {
                     // A 13-character weight code must also pass the GS1 check first. Characters 2
