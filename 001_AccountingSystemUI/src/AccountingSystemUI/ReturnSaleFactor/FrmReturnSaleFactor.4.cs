@@ -180,7 +180,7 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 return;
 
             #region Decrypt Barcode
-            var barcode = string.Empty;
+            var barcode = e.Barcode;
             decimal? quantity = null;
             Guid? productId;
             if (UserSettings.WeightBarcodeIdentifiersArray.Any(p => e.Barcode.StartsWith(p)))
@@ -200,8 +200,8 @@ namespace AccountingSystemUI.ReturnSaleFactor
                 {
                     // Twelve-digit weight barcode with no check digit: the last five digits are
                     // the weight, so "211234501234" gives code "12345" and quantity 1.234. Any
-                    // other length, or a 13-digit code that fails validation, leaves the barcode
-                    // empty and the quantity null.
+                    // other length, or a 13-digit code that fails validation, is looked up whole
+                    // with the quantity null.
                     var codeSectionStart = e.Barcode.Length - 5;
                     barcode = e.Barcode.Substring(2, 5);
                     quantity = decimal.Parse(e.Barcode.Substring(codeSectionStart, 5)) / 1000;
