@@ -63,7 +63,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             if (EditMode == BLL.EnumList.EditModel.View|| string.IsNullOrEmpty(e.Barcode))
                 return;
            
-            var barcode = string.Empty;
+            var barcode = e.Barcode;
             decimal? weight = null;
             Guid? weightTypeId = null;
 
@@ -74,8 +74,7 @@ namespace AccountingSystemUI.ReturnSaleFactor.Simple
             {
                 
                 // A 13-digit weighed barcode is accepted only when its GS1 check digit validates.
-                // Any other length with a weight prefix leaves barcode empty, and that is then
-                // passed to the lookup.
+                // Any other length with a weight prefix is looked up whole.
                 if (e.Barcode.Length == 13 && Scanner.CheckGs1BarcodeValidation((e.Barcode)))
                 {
                     // In the 13-digit form, the 5-digit product code comes after the prefix. The
