@@ -144,7 +144,7 @@ namespace AccountingSystemUI.SaleFactor.Currency
             //کاربر اگر در حال ویرایش فاکتور نباشد ثبت بارکد میسر نمی باشد
             if (EditMode == EditModel.View || string.IsNullOrEmpty(e.Barcode)) return;
 
-            var barcode = string.Empty;
+            var barcode = e.Barcode;
             // A null quantity leaves the grid's default quantity in place. Only weight barcodes
             // set a value here.
             decimal? _quantity = null;
