@@ -310,11 +310,10 @@ namespace AccountingSystemUI.SaleFactor
             // gain rows from the scanner.
             if (EditMode == EditModel.ViewModel || string.IsNullOrEmpty(e.Barcode))
                 return;
-            var barcode = string.Empty;
+            var barcode = e.Barcode;
             decimal? weight = null;
             // A barcode starting with any configured weight identifier is treated as a scale label;
-            // if its length is neither 12 nor 13, barcode stays empty and the lookup below runs
-            // with an empty code.
+            // if its length is neither 12 nor 13, the whole code is looked up below.
             if (UserSettings.WeightBarcodeIdentifiersArray.Any(x => e.Barcode.StartsWith(x)))
             {
                 // A 13-digit scale barcode is accepted only if its GS1 check digit validates;
