@@ -265,7 +265,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // scanner.
             if (this.EditMode == EditModel.ReadOnly || string.IsNullOrEmpty(e.Barcode)) return;
 
-            var barcode = string.Empty;
+            var barcode = e.Barcode;
             decimal? weightOfProduct = null;
 
 
