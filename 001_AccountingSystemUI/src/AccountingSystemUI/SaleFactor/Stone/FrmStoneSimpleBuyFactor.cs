@@ -486,7 +486,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 			{
 				return;
 			}
-			string barcode = string.Empty;
+			string barcode = e.Barcode;
 			System.Nullable<decimal> productValue;
 			productValue = default(System.Nullable<decimal>);
 			// A barcode that starts with a configured weight identifier carries a product code and
