@@ -99,15 +99,15 @@ namespace AccountingSystemUI.SalePrice
 
         private void FindByBarcode(string eBarcode)
         {
-            var barcode = string.Empty;
+            var barcode = eBarcode;
             if (UserSettings.WeightBarcodeIdentifiersArray.Any(eBarcode.StartsWith))
             {
                 if (eBarcode.Length == 13 && Scanner.CheckGs1BarcodeValidation(eBarcode))
                 {
                     // A weight-barcode prefix only changes the lookup key when the length is 13
                     // with a valid GS1 check digit, or 12; the key is then the five characters
-                    // after the two-character prefix. Any other length leaves the key empty and
-                    // the lookup runs with it.
+                    // after the two-character prefix. Any other length looks up the whole
+                    // code.
                     barcode = eBarcode.Substring(2, 5);
                 }
                 else if (eBarcode.Length == 12)
