@@ -541,5 +541,34 @@ namespace AccountingSystemUI.Tests
                     db.ExecuteCommand("DELETE FROM tblPointOfSale; DELETE FROM tblBank WHERE Name = N'Mellat'; DELETE FROM tblSaleFactorArticle; DELETE FROM tblSaleFactor");
                 }
         }
+
+        /// <summary>
+        /// A scanned code that starts with a weight-barcode identifier but is not a scale label's 12 or 13 long is looked up
+        /// whole: each scan on the stone sale factor adds a row of the product whose barcode it is.
+        /// </summary>
+        [Fact]
+        public void AScannedCodeWithAWeightPrefixButAnotherLengthAddsItsOwnProduct()
+        {
+            using (var main = new FrmMain())
+            using (var screen = sale.Open<SaleFactor.Stone.FrmStoneSalesFactor>(main, SaleFactor.Stone.FrmStoneSalesFactor.Id))
+            using (var db = new DataBaseDataContext(database.ConnectionString))
+                try
+                {
+                    var prefix = UserSettings.WeightBarcodeIdentifiersArray[0];
+                    db.ExecuteCommand("UPDATE tblProduct SET BarCode = {1} WHERE ID = {0}", database.Pen.ID, prefix + "1");
+                    db.ExecuteCommand("UPDATE tblProduct SET BarCode = {1} WHERE ID = {0}", database.Book.ID, prefix + "2");
+                    Click(screen, "btnNew", DialogResult.Yes);
+                    PickBuyer(screen, "20");
+                    var scan = screen.GetType().GetMethod("ScannerOnOnBarcodeCaptured", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    foreach (var code in new[] { prefix + "2", prefix + "1" })
+                        Assert.Null(Run(() => scan.Invoke(screen, new[] { null, Activator.CreateInstance(scan.GetParameters()[1].ParameterType, code) })));
+                    var grid = Field<SaleFactor.Stone.DevStoneGridFactor>(screen, "gridFactor1");
+                    Assert.Equal(new[] { database.Book.ID, database.Pen.ID }, grid.DataSource.Where(r => r.Product != null).Select(r => r.Product.ID));
+                }
+                finally
+                {
+                    db.ExecuteCommand("UPDATE tblProduct SET BarCode = ''");
+                }
+        }
     }
 }
