@@ -269,7 +269,7 @@ namespace AccountingSystemUI.SaleFactor.ExportFactor
             {
                 return;
             }
-            var tblOldBarcode = string.Empty;
+            var tblOldBarcode = e.Barcode;
             decimal? barcodeWeight = null;
             // A barcode that starts with a configured weight prefix carries a product code and a
             // weight; anything else is looked up whole.
