@@ -164,14 +164,14 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             // never gains rows.
             if (EditMode == EditModel.View || string.IsNullOrEmpty(e.Barcode))
                 return;
-            var barcode = String.Empty;
+            var barcode = e.Barcode;
             decimal? weight = null;
             // The prefix test trims the barcode, but the length checks and Substring calls below
             // use the untrimmed value, so surrounding spaces make both branches miss.
             if (UserSettings.WeightBarcodeIdentifiersArray.Any(p => e.Barcode.Trim().StartsWith(p)))
             {
                 // Weight barcode, 13-character form: only read when the GS1 check passes;
-                // otherwise neither branch matches and the lookup runs with an empty barcode.
+                // otherwise neither branch matches and the whole barcode is looked up.
                 if (e.Barcode.Length == 13 && Scanner.CheckGs1BarcodeValidation(e.Barcode))
                 {
                     int weihitIndex = e.Barcode.Length - 6;
