@@ -135,7 +135,7 @@ namespace AccountingSystemUI.SaleFactor
 
         void HandelBarcode(string input)
         {
-            string inputParameters = string.Empty;
+            string inputParameters = input;
             decimal? weight = null;
             if (UserSettings.WeightBarcodeIdentifiersArray.Any(input.StartsWith))
             {
