@@ -177,7 +177,7 @@ namespace AccountingSystemUI
 
         private tblProduct FindByBarcode(string eBarcode)
         {
-            string code = String.Empty;
+            string code = eBarcode;
             // A barcode counts as weighted only if it starts with one of the configured weight
             // identifiers; any other barcode is looked up exactly as scanned.
             if(UserSettings.WeightBarcodeIdentifiersArray.Any(eBarcode.StartsWith))
@@ -199,8 +199,8 @@ namespace AccountingSystemUI
                 code = eBarcode;
             }
 
-            // If a weighted prefix matched but the length was neither a valid 13 nor 12, code is
-            // still empty here and the lookup runs with an empty string.
+            // If a weighted prefix matched but the length was neither a valid 13 nor 12, the whole
+            // barcode is looked up.
             var item = ProductService.GetByBarcode(code, out _); 
             return item;
 
