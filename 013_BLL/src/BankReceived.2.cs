@@ -233,11 +233,20 @@ namespace BLL
             {
                 LogEvent.AppendError(ex);
                 // Only these exact types trigger the retry, because GetType is compared and
-                // subclasses do not match. The retry runs once and outside the transaction scope.
+                // subclasses do not match. The retry runs once and outside the transaction scope;
+                // an exception it throws falls through to the failure message below.
                 if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) || ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
                 {
-                    errorCodes = _addOrUpdate(financialYear, user, bankReceived, controlDate, checkBankReceiveDate, isSystemCall, bank);
-                    return errorCodes;
+                    try
+                    {
+                        errorCodes = _addOrUpdate(financialYear, user, bankReceived, controlDate, checkBankReceiveDate, isSystemCall, bank);
+                        return errorCodes;
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException);
+                        errorCodes = new List<ErrorCode>();
+                    }
                 }
                 // Other exceptions are reported as an insert or update failure according to the
                 // mode.
