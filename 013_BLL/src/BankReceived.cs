@@ -88,11 +88,20 @@ namespace BLL
                 Resource.CommonClass.Log.LogEvent.AppendError(e);
                 // Only these four exact transaction exception types trigger a single retry,
                 // matched by exact type so subclasses are not retried. The retry runs outside any
-                // transaction scope, and if it throws as well, the exception reaches the caller.
+                // transaction scope, and if it throws as well, the exception is logged and falls
+                // through to the failure message below.
                 if (e.GetType() == typeof(TransactionAbortedException) || e.GetType() == typeof(TransactionException) || e.GetType() == typeof(TransactionInDoubtException) || e.GetType() == typeof(TransactionPromotionException))
                 {
-                    err = _addOrUpdate(tblFinancialYear,bankReceived, controlDate, checkBankReceiveDate, isSystemCall, bank);
-                    return err;
+                    try
+                    {
+                        err = _addOrUpdate(tblFinancialYear,bankReceived, controlDate, checkBankReceiveDate, isSystemCall, bank);
+                        return err;
+                    }
+                    catch (Exception retryException)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException);
+                        err = new List<ErrorCode>();
+                    }
                 }
                 if (mode == EnumList.EditModel.NewMode) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
                 else err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ""));
@@ -124,8 +133,16 @@ namespace BLL
                 // the ReadCommitted scope, with its error list returned as it is.
                 if (e.GetType() == typeof(TransactionAbortedException) || e.GetType() == typeof(TransactionException) || e.GetType() == typeof(TransactionInDoubtException) || e.GetType() == typeof(TransactionPromotionException))
                 {
-                    err = _addOrUpdate(tblFinancialYear, bankReceived, controlDate, checkBankReceiveDate, isSystemCall);
-                    return err;
+                    try
+                    {
+                        err = _addOrUpdate(tblFinancialYear, bankReceived, controlDate, checkBankReceiveDate, isSystemCall);
+                        return err;
+                    }
+                    catch (Exception retryException)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException);
+                        err = new List<ErrorCode>();
+                    }
                 }
                 if (mode == EnumList.EditModel.NewMode) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
                 else err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ""));
