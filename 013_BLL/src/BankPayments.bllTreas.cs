@@ -167,7 +167,17 @@ namespace BLL
             {
                 LogEvent.AppendError(e);
                 if (e.GetType() == typeof(TransactionAbortedException) || e.GetType() == typeof(TransactionException) || e.GetType() == typeof(TransactionInDoubtException) || e.GetType() == typeof(TransactionPromotionException))
-                    return _addOrUpdate(financialYear, bankPayment, controlDate, checkBankPaymentDate, isSystemCall, bank);
+                {
+                    try
+                    {
+                        return _addOrUpdate(financialYear, bankPayment, controlDate, checkBankPaymentDate, isSystemCall, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException);
+                        err = new List<ErrorCode>();
+                    }
+                }
                 if (mode == EnumList.EditModel.NewMode) err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
                 else err.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ""));
             }
