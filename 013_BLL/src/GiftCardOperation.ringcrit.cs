@@ -36,7 +36,17 @@ namespace BLL
             {
                 LogEvent.AppendError(e);
                 if (e.GetType() == typeof(TransactionAbortedException) || e.GetType() == typeof(TransactionException) || e.GetType() == typeof(TransactionInDoubtException) || e.GetType() == typeof(TransactionPromotionException))
-                    return _addOrUpdate(financialYear, giftCardOperation, controlDate, checkgiftCardDate, updateDocument, isSystemCall, bank);
+                {
+                    try
+                    {
+                        return _addOrUpdate(financialYear, giftCardOperation, controlDate, checkgiftCardDate, updateDocument, isSystemCall, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException);
+                        err = new List<ErrorCode>();
+                    }
+                }
                 err.Add(new ErrorCode(mode == EnumList.EditModel.NewMode ? EnumErrorCode.Unsuccessful_Operation_Insert : EnumErrorCode.Unsuccessful_Operation_Update, ""));
             }
             return err;
