@@ -46,11 +46,21 @@ namespace BLL
             catch (Exception ex)
             {
                 // As in the return invoice's Insert: a transaction failure runs the save once more
-                // without a transaction, anything else is one insert error.
+                // without a transaction, anything else (or an exception of that run) is one insert error.
                 if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
                     ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
-                    return _insert(financialYear, user, factor, bill, controlDate, acceptDuplicateNumber, startNumber,
-                        controlPersonCreditLimit, posCapacities, setFactorNumber, bank);
+                {
+                    try
+                    {
+                        return _insert(financialYear, user, factor, bill, controlDate, acceptDuplicateNumber, startNumber,
+                            controlPersonCreditLimit, posCapacities, setFactorNumber, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        errors = new List<ErrorCode>();
+                    }
+                }
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
                 LogEvent.AppendError(ex, "", true);
             }
@@ -328,8 +338,19 @@ namespace BLL
             {
                 if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
                     ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
-                    errors.AddRange(_update(factor, bill, acceptDuplicateNumber, startNumber, financialYear, user, controlDate, posCapacities,
-                        codings, controlPersonCreditLimit, isWooEnable, WareHouseId, bank));
+                {
+                    try
+                    {
+                        errors.AddRange(_update(factor, bill, acceptDuplicateNumber, startNumber, financialYear, user, controlDate, posCapacities,
+                            codings, controlPersonCreditLimit, isWooEnable, WareHouseId, bank));
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        errors = new List<ErrorCode>();
+                        errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { "بروز خطا در ثبت اطلاعات فاکتور" }));
+                    }
+                }
                 else
                 {
                     errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { "بروز خطا در ثبت اطلاعات فاکتور" }));
