@@ -60,9 +60,17 @@ namespace BLL
                 {
                     // On a transaction failure the save runs again with no enclosing transaction,
                     // so its writes are not rolled back as a unit and the earlier partial result
-                    // in Errors is replaced.
-                    Errors = _insert(financialYear, factor, user, controlDate, acceptDuplicateNumber, setFactorReturnFromSaleNumber2, isUseCashierInQuasazo, bank);
-                    return Errors;
+                    // in Errors is replaced; an exception it throws falls through to the insert error.
+                    try
+                    {
+                        Errors = _insert(financialYear, factor, user, controlDate, acceptDuplicateNumber, setFactorReturnFromSaleNumber2, isUseCashierInQuasazo, bank);
+                        return Errors;
+                    }
+                    catch (Exception retryException)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException, "", true);
+                        Errors = new List<ErrorCode>();
+                    }
                 }
                 // Any other exception is reported as one insert error with an empty message and
                 // logged, not rethrown.
