@@ -144,9 +144,18 @@ namespace BLL
                 // The comparison is by exact type, so subclasses of these four transaction
                 // exceptions fall to the else branch. A match re-runs _update once, outside any
                 // scope, with the same arguments and data context. Errors gathered before the
-                // exception stay in ErrorList.
-                if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) || ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
-                    ErrorList.AddRange(_update(factor, acceptDuplicateNumber, financialYear, user, controlDate, updateDocument, complimentaryCodingId, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, bank));
+                // exception stay in ErrorList. An exception of the re-run is logged and becomes
+                // the general update error.
+                if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) || ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException)) {
+                    try {
+                        ErrorList.AddRange(_update(factor, acceptDuplicateNumber, financialYear, user, controlDate, updateDocument, complimentaryCodingId, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, bank));
+                    }
+                    catch (Exception retryException) {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException, "", true);
+                        ErrorList = new List<ErrorCode>();
+                        ErrorList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { "بروز خطا در ثبت اطلاعات فاکتور" }));
+                    }
+                }
                 else {
                     // Any other exception becomes one general update error, and the original is
                     // logged.
