@@ -138,8 +138,17 @@ namespace BLL
                     // On a System.Transactions failure the whole insert runs again with no
                     // surrounding transaction, and its result replaces the earlier errors. The
                     // type checks are exact, so subclasses of these exceptions fall to the generic
-                    // error branch.
-                    result = _insert(factor, user, financialYear, controlDate, acceptDuplicateNumber, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, bank);
+                    // error branch. An exception of that run is logged and becomes the insert error.
+                    try
+                    {
+                        result = _insert(factor, user, financialYear, controlDate, acceptDuplicateNumber, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        result = new List<ErrorCode>();
+                        result.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { "برگشت از خرید" }));
+                    }
                 }
                 else
                 {
