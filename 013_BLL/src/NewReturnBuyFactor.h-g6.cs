@@ -126,8 +126,18 @@ namespace BLL
             {
                 if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
                     ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
-                    return _update(factor, user, financialYear, controlDate, acceptDuplicateNumber, updateClearing, complimentaryCodingForBuy,
-                        saipaSupplierID, saipaSupplierReturnCodingID, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, bank);
+                {
+                    try
+                    {
+                        return _update(factor, user, financialYear, controlDate, acceptDuplicateNumber, updateClearing, complimentaryCodingForBuy,
+                            saipaSupplierID, saipaSupplierReturnCodingID, isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        errors = new List<ErrorCode>();
+                    }
+                }
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "برگشت از خرید"));
                 LogEvent.AppendError(ex, "", true);
             }
