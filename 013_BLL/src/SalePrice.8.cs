@@ -56,9 +56,18 @@ namespace BLL
                 {
                     // Retry runs outside the failed transaction scope on the same context, so this
                     // second save is not wrapped in a transaction and its errors replace any
-                    // gathered earlier.
-                    errors = await _insert(salePrice, articles, exhibitions, productBuyers, user, transferProductCashingPrices, bank);
-                    return errors;
+                    // gathered earlier. An exception of that save is logged and becomes the insert error.
+                    try
+                    {
+                        errors = await _insert(salePrice, articles, exhibitions, productBuyers, user, transferProductCashingPrices, bank);
+                        return errors;
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        errors = new List<ErrorCode>();
+                        errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "خطا در ذخیره سازی اطلاعات در هنگام فروش کالا"));
+                    }
                 }
                 else
                 {
@@ -143,9 +152,19 @@ namespace BLL
                     )
                 {
                     // Retry of the update also runs without a transaction scope; unlike the insert
-                    // path, its errors are appended to any already collected.
-                    errors.AddRange(await _update(salePrice, articlesToInsert, articlesToEdit, articlesToDelete, exhibitions, productBuyers, user, bank));
-                    return errors;
+                    // path, its errors are appended to any already collected. An exception of that
+                    // update is logged and becomes the update error.
+                    try
+                    {
+                        errors.AddRange(await _update(salePrice, articlesToInsert, articlesToEdit, articlesToDelete, exhibitions, productBuyers, user, bank));
+                        return errors;
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                        errors = new List<ErrorCode>();
+                        errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "خطا در ذخیره سازی اطلاعات در هنگام فروش کالا"));
+                    }
                 }
                 else
                 {
