@@ -78,14 +78,23 @@ namespace BLL
             {
                 // Only these exact transaction exception types lead to a second _insert call, made
                 // outside any scope, so its writes are not rolled back together; an exact GetType
-                // match also excludes subclasses.
+                // match also excludes subclasses. An exception of that call falls through to the
+                // insert failure below.
                 if (ex.GetType() == typeof(System.Transactions.TransactionAbortedException) ||
                     ex.GetType() == typeof(System.Transactions.TransactionException) ||
                     ex.GetType() == typeof(System.Transactions.TransactionInDoubtException) ||
                     ex.GetType() == typeof(System.Transactions.TransactionPromotionException))
                 {
-                    result = _insert(financialYear, factor, user, controlDate, acceptDuplicateNumber, bank);
-                    return result;
+                    try
+                    {
+                        result = _insert(financialYear, factor, user, controlDate, acceptDuplicateNumber, bank);
+                        return result;
+                    }
+                    catch (Exception retryException)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException);
+                        result = new List<ErrorCode>();
+                    }
                 }
                 // Any other exception becomes a generic insert failure and is logged, so callers
                 // see an error code instead of an exception.
@@ -314,8 +323,18 @@ namespace BLL
                    ex.GetType() == typeof(System.Transactions.TransactionPromotionException))
                 {
                     // As in Insert, exact transaction exception types trigger a second _update
-                    // call with no transaction scope around it.
-                    result.AddRange(_update(factor, factor.tblSalePreFactorCosts.ToList(), acceptDuplicateNumber, financialYear, user, controlDate, codingForCompilimentary, bank));
+                    // call with no transaction scope around it; an exception of it becomes the
+                    // update error.
+                    try
+                    {
+                        result.AddRange(_update(factor, factor.tblSalePreFactorCosts.ToList(), acceptDuplicateNumber, financialYear, user, controlDate, codingForCompilimentary, bank));
+                    }
+                    catch (Exception retryException)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException);
+                        result = new List<ErrorCode>();
+                        result.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "فاکتور پیش فروش"));
+                    }
                 }
                 else
                 {
