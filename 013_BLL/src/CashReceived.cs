@@ -50,8 +50,16 @@ namespace BLL
                 {
                     // A transaction fault gets exactly one more attempt. It runs after the using
                     // scope above has been disposed, so this call is not inside that scope. If the
-                    // retry throws, the exception leaves this method uncaught.
-                    errorCodes = _addOrUpdate(tblFinancialYear, cashReceived, isSystemCall, controlDate, checkCashReceiveDate);
+                    // retry throws, its exception is logged and reported as the usual failure.
+                    try
+                    {
+                        errorCodes = _addOrUpdate(tblFinancialYear, cashReceived, isSystemCall, controlDate, checkCashReceiveDate);
+                    }
+                    catch (Exception retryException)
+                    {
+                        Resource.CommonClass.Log.LogEvent.AppendError(retryException, "", true);
+                        errorCodes = new List<ErrorCode> { new ErrorCode(Mode == EnumList.EditModel.NewMode ? EnumErrorCode.Unsuccessful_Operation_Insert : EnumErrorCode.Unsuccessful_Operation_Update, "سند عملیات با شکست مواجه شده است") };
+                    }
                 }
                 else
                 {
@@ -353,8 +361,16 @@ using var scope = QuasazoTransactionManager.BeginTransaction(TransactionScopeOpt
                      aEx.GetType() == typeof(System.Transactions.TransactionPromotionException)))
                 {
                      // Same single retry as in the instance overload. It runs after the scope has
-                     // been disposed, and a second fault propagates to the caller.
-                     errorCodes = _addOrUpdate(financialYear, user, cashReceived, isSystemCall, controlDate, checkCashReceiveDate, bank);
+                     // been disposed, and a second fault is logged and reported as the usual failure.
+                     try
+                     {
+                         errorCodes = _addOrUpdate(financialYear, user, cashReceived, isSystemCall, controlDate, checkCashReceiveDate, bank);
+                     }
+                     catch (Exception retryException)
+                     {
+                         Resource.CommonClass.Log.LogEvent.AppendError(retryException, "", true);
+                         errorCodes = new List<ErrorCode> { new ErrorCode(Mode == EnumList.EditModel.NewMode ? EnumErrorCode.Unsuccessful_Operation_Insert : EnumErrorCode.Unsuccessful_Operation_Update, "سند عملیات با شکست مواجه شده است") };
+                     }
                 }
                 else
                 {
