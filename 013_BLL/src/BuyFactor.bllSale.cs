@@ -40,7 +40,17 @@ namespace BLL
             {
                 if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
                     ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
-                    errors = _insert(factor, user, financialYear, acceptDuplicateNumber, isChangePrice, setFactorNumber, setFactorNumber2, bank);
+                {
+                    try
+                    {
+                        errors = _insert(factor, user, financialYear, acceptDuplicateNumber, isChangePrice, setFactorNumber, setFactorNumber2, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        errors = new List<ErrorCode> { new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "") };
+                        LogEvent.AppendError(retryException, "", true);
+                    }
+                }
                 else
                 {
                     errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ""));
