@@ -42,8 +42,17 @@ namespace BLL
             {
                 if (ex.GetType() == typeof(TransactionAbortedException) || ex.GetType() == typeof(TransactionException) ||
                     ex.GetType() == typeof(TransactionInDoubtException) || ex.GetType() == typeof(TransactionPromotionException))
-                    return _update(factor, user, financialYear, controlDate, acceptDuplicateNumber, complimentaryCodingForBuy, bank, isChangePrice,
-                        isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, updateClearing, saipaSupplierID, saipaSupplierCodingID, bill);
+                {
+                    try
+                    {
+                        return _update(factor, user, financialYear, controlDate, acceptDuplicateNumber, complimentaryCodingForBuy, bank, isChangePrice,
+                            isWooCommerceChangeInventoryToSite, wooCommerceDefaultWarehouseId, updateClearing, saipaSupplierID, saipaSupplierCodingID, bill);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                    }
+                }
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "فاکتور خرید"));
                 LogEvent.AppendError(ex, "", true);
             }
