@@ -38,7 +38,16 @@ namespace BLL
                 LogEvent.AppendError(e, "", true);
                 if (e.GetType() == typeof(TransactionAbortedException) || e.GetType() == typeof(TransactionException) ||
                     e.GetType() == typeof(TransactionInDoubtException) || e.GetType() == typeof(TransactionPromotionException))
-                    return _addOrUpdate(tblFinancialYear, chequePaymentOperation, controlDate, checkChequePaymentOperationDate, isSystemCall, bank);
+                {
+                    try
+                    {
+                        return _addOrUpdate(tblFinancialYear, chequePaymentOperation, controlDate, checkChequePaymentOperationDate, isSystemCall, bank);
+                    }
+                    catch (Exception retryException)
+                    {
+                        LogEvent.AppendError(retryException, "", true);
+                    }
+                }
                 result.Add(new ErrorCode(mode == EnumList.EditModel.NewMode ? EnumErrorCode.Unsuccessful_Operation_Insert : EnumErrorCode.Unsuccessful_Operation_Update, ""));
             }
             return result;
