@@ -174,22 +174,22 @@ namespace CashierSystemUI.Forms
                                 if (q.Count == 0) allRatios.Add(0);
                             }
 
-                                // The pack is given only when no gathered ratio is zero. The
-                                // smallest ratio sets the number of sets: ratios 3 and 2 give 2.
-                                if (allRatios.Count > 0 && allRatios.All(p => p != 0))
-                                {
-                                    var comRatio = allRatios.Min();
+                            // The pack is given only when no gathered ratio is zero. The
+                            // smallest ratio sets the number of sets: ratios 3 and 2 give 2.
+                            if (allRatios.Count > 0 && allRatios.All(p => p != 0))
+                            {
+                                var comRatio = allRatios.Min();
 
-                                    var groupIndex = GetNextGroupIndex();
+                                var groupIndex = GetNextGroupIndex();
 
-                                    // Every row of the pack's products is tied to the same index
-                                    // as the free rows.
-                                    FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(rp => rp.tblProduct.Code == p.TblSaleFactorArticle.tblProduct.Code)).ToList().ForEach(p => p.GroupIndex = groupIndex);
+                                // Every row of the pack's products is tied to the same index
+                                // as the free rows.
+                                FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(rp => rp.tblProduct.Code == p.TblSaleFactorArticle.tblProduct.Code)).ToList().ForEach(p => p.GroupIndex = groupIndex);
 
-                                    await AddComplimentariesToGrid(item, comRatio, groupIndex);
+                                await AddComplimentariesToGrid(item, comRatio, groupIndex);
 
-                                    applied = true;
-                                }
+                                applied = true;
+                            }
                         }
 
                         break;
@@ -237,26 +237,26 @@ namespace CashierSystemUI.Forms
 
                                 if (determineRatio.Count == 0) minimumProductsForComplimentary.Add(0);
                             }
-                                if (minimumProductsForComplimentary.Count > 0 && minimumProductsForComplimentary.All(p => p != 0))
+                            if (minimumProductsForComplimentary.Count > 0 && minimumProductsForComplimentary.All(p => p != 0))
+                            {
+                                var minimumNumberOfComplimentaries = minimumProductsForComplimentary.Min();
+
+                                // DiscountType 1 adds a fixed amount per set. Any other type
+                                // adds DiscountAmount percent of the products' price per set:
+                                // 10 on 20000 with 3 sets adds 6000.
+                                if (item.DiscountType == 1)
                                 {
-                                    var minimumNumberOfComplimentaries = minimumProductsForComplimentary.Min();
-
-                                    // DiscountType 1 adds a fixed amount per set. Any other type
-                                    // adds DiscountAmount percent of the products' price per set:
-                                    // 10 on 20000 with 3 sets adds 6000.
-                                    if (item.DiscountType == 1)
-                                    {
-                                        // MonetaryComplimentaryAmount is added to, never reset
-                                        // here, so each applied set adds on top of earlier ones.
-                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * minimumNumberOfComplimentaries;
-                                    }
-                                    else
-                                    {
-                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * totalPriceOfProducts / 100 * minimumNumberOfComplimentaries;
-                                    }
-
-                                    applied = true;
+                                    // MonetaryComplimentaryAmount is added to, never reset
+                                    // here, so each applied set adds on top of earlier ones.
+                                    FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * minimumNumberOfComplimentaries;
                                 }
+                                else
+                                {
+                                    FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * totalPriceOfProducts / 100 * minimumNumberOfComplimentaries;
+                                }
+
+                                applied = true;
+                            }
                         }
                         else
                         {
@@ -396,18 +396,18 @@ namespace CashierSystemUI.Forms
                                 if (q.Count == 0) allRatios.Add(0);
                             }
 
-                                if (allRatios.Count > 0 && allRatios.All(p => p != 0))
-                                {
-                                    var comRatio = allRatios.Min();
+                            if (allRatios.Count > 0 && allRatios.All(p => p != 0))
+                            {
+                                var comRatio = allRatios.Min();
 
-                                    var groupIndex = GetNextGroupIndex();
+                                var groupIndex = GetNextGroupIndex();
                                     
-                                    FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(rp => rp.tblProduct.Code == p.TblSaleFactorArticle.tblProduct.Code)).ToList().ForEach(p => p.GroupIndex = groupIndex);
+                                FocusedPanel.Grid.DataSource.Where(p => item.tblComplimentary_Rel_Products.Any(rp => rp.tblProduct.Code == p.TblSaleFactorArticle.tblProduct.Code)).ToList().ForEach(p => p.GroupIndex = groupIndex);
 
-                                    await AddComplimentariesToGrid(item, comRatio, groupIndex);
+                                await AddComplimentariesToGrid(item, comRatio, groupIndex);
 
-                                    applied = true;
-                                }
+                                applied = true;
+                            }
                         }
                         
                         
@@ -499,22 +499,22 @@ namespace CashierSystemUI.Forms
                                 if (q.Count == 0) allRatios.Add(0);
                             }
 
-                                // A zero ratio for any gathered group blocks the discount.
-                                // Otherwise the smallest ratio decides how many times it is given.
-                                if (allRatios.Count > 0 && allRatios.All(p => p != 0))
+                            // A zero ratio for any gathered group blocks the discount.
+                            // Otherwise the smallest ratio decides how many times it is given.
+                            if (allRatios.Count > 0 && allRatios.All(p => p != 0))
+                            {
+                                var minNumberOfRatios = allRatios.Min();
+                                if (item.DiscountType == 1)
                                 {
-                                    var minNumberOfRatios = allRatios.Min();
-                                    if (item.DiscountType == 1)
-                                    {
-                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * minNumberOfRatios;
-                                    }
-                                    else
-                                    {
-                                        FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * sumAllProducts / 100 * minNumberOfRatios;
-                                    }
-
-                                    applied = true;
+                                    FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * minNumberOfRatios;
                                 }
+                                else
+                                {
+                                    FocusedPanel.SaleFactor.MonetaryComplimentaryAmount += item.DiscountAmount.GetValueOrDefault() * sumAllProducts / 100 * minNumberOfRatios;
+                                }
+
+                                applied = true;
+                            }
                         }
                         
                         break;
