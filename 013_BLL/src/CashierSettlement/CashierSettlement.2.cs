@@ -13,10 +13,8 @@ namespace BLL.CashierSettlement
             List<tblSaleFactor> initiallFC;
             List<tblSaleFactorReturnFromSale> initiallFR;
             DataBaseDataContext dataBase = DB.DataBase;
-            // The value is split by % and / 10000, so the last four digits are the time of day and
-            // the rest is the date. For example 14021005 0930 gives time 930 and date 14021005.
-            long starttime = startDateTime % 10000;
-            long endtime = endDateTime % 10000;
+            // The value is divided by 10000, so the last four digits (the time of day) are dropped
+            // and the rest is the date. For example 14021005 0930 gives date 14021005.
             long startDate = startDateTime / 10000;
             long endDate = endDateTime / 10000;
 
