@@ -74,18 +74,6 @@ namespace BLL
 
         #endregion
 
-        #region [- Destructor -]
-
-        /// <summary>
-        /// Finalizes an instance of the <see cref="ImportFromSaipaYadak"/> class.
-        /// </summary>
-        ~ImportFromSaipaYadak()
-        {
-            // The units of work passed into the base constructor are owned by the caller, so the
-            // finalizer leaves their lifetime to whoever created them.
-        }
-        #endregion
-
         /// <summary>
         /// این متد به منظور ورود کالا ها استفاده میشود
         /// </summary>
