@@ -62,8 +62,6 @@ namespace BLL
                                 item.Other_System_id.Value,
                                 item.Price,
                                 quantity);
-
-                        isDone = isDone && response.success;
                     }
 
                     isDone = isDone && response.success;
