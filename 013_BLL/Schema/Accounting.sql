@@ -4090,6 +4090,9 @@ CREATE TABLE dbo."tblLoyaltyPlan" (
   "Level4_From" numeric(26,8) NOT NULL,
   "Level4_To" numeric(26,8) NOT NULL,
   "Level1_Percent" int,
+  "Level2_Percent" int,
+  "Level3_Percent" int,
+  "Level4_Percent" int,
   "Title" citext,
   "ID" uuid NOT NULL,
   PRIMARY KEY ("ID")

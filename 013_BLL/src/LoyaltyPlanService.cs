@@ -232,8 +232,8 @@ namespace BLL
                     tblOfferPerecentUse_2.LinkLoyaltyPlanID = LoyaltyPlan.ID;
                     tblOfferPerecentUse_2.LinkSaleFactorID = Id_Factor;
                     tblOfferPerecentUse_2.LinkSaleFactorFinalID = status_final == true ? Id_Factor : Guid.Empty;
-                    tblOfferPerecentUse_2.OffPercentNumber = LoyaltyPlan.Level1_Percent ?? 0;
-                    tblOfferPerecentUse_2.Price = Convert.ToInt64(LoyaltyPlan.Level1_Percent ?? 0) * Price / 100;
+                    tblOfferPerecentUse_2.OffPercentNumber = LoyaltyPlan.Level2_Percent ?? 0;
+                    tblOfferPerecentUse_2.Price = Convert.ToInt64(LoyaltyPlan.Level2_Percent ?? 0) * Price / 100;
 
                     tblOfferPerecentUse_2.InsertedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32();
                     tblOfferPerecentUse_2.BarcodeID = BarcodeID;
@@ -249,8 +249,8 @@ namespace BLL
                     tblOfferPerecentUse_3.LinkLoyaltyPlanID = LoyaltyPlan.ID;
                     tblOfferPerecentUse_3.LinkSaleFactorID = Id_Factor;
                     tblOfferPerecentUse_3.LinkSaleFactorFinalID = status_final == true ? Id_Factor : Guid.Empty;
-                    tblOfferPerecentUse_3.OffPercentNumber = LoyaltyPlan.Level1_Percent ?? 0;
-                    tblOfferPerecentUse_3.Price = Convert.ToInt64(LoyaltyPlan.Level1_Percent ?? 0) * Price / 100;
+                    tblOfferPerecentUse_3.OffPercentNumber = LoyaltyPlan.Level3_Percent ?? 0;
+                    tblOfferPerecentUse_3.Price = Convert.ToInt64(LoyaltyPlan.Level3_Percent ?? 0) * Price / 100;
 
                     tblOfferPerecentUse_3.BarcodeID = BarcodeID;
                     tblOfferPerecentUse_3.InsertedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32();
@@ -266,8 +266,8 @@ namespace BLL
                     tblOfferPerecentUse_4.LinkLoyaltyPlanID = LoyaltyPlan.ID;
                     tblOfferPerecentUse_4.LinkSaleFactorID = Id_Factor;
                     tblOfferPerecentUse_4.LinkSaleFactorFinalID = status_final == true ? Id_Factor : Guid.Empty;
-                    tblOfferPerecentUse_4.OffPercentNumber = LoyaltyPlan.Level1_Percent ?? 0;
-                    tblOfferPerecentUse_4.Price = Convert.ToInt64(LoyaltyPlan.Level1_Percent ?? 0) * Price / 100;
+                    tblOfferPerecentUse_4.OffPercentNumber = LoyaltyPlan.Level4_Percent ?? 0;
+                    tblOfferPerecentUse_4.Price = Convert.ToInt64(LoyaltyPlan.Level4_Percent ?? 0) * Price / 100;
 
                     tblOfferPerecentUse_4.BarcodeID = BarcodeID;
                     tblOfferPerecentUse_4.InsertedDateTime = ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32();

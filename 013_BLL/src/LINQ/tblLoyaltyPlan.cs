@@ -34,6 +34,9 @@ namespace BLL.LINQ
 		private decimal _Level4_To;
 
 		private System.Nullable<int> _Level1_Percent;
+		private System.Nullable<int> _Level2_Percent;
+		private System.Nullable<int> _Level3_Percent;
+		private System.Nullable<int> _Level4_Percent;
 
 		private string _Title;
 
@@ -240,6 +243,60 @@ namespace BLL.LINQ
 					this.SendPropertyChanging();
 					this._Level1_Percent = value;
 					this.SendPropertyChanged("Level1_Percent");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level2_Percent", DbType="Int")]
+		public System.Nullable<int> Level2_Percent
+		{
+			get
+			{
+				return this._Level2_Percent;
+			}
+			set
+			{
+				if ((this._Level2_Percent != value))
+				{
+					this.SendPropertyChanging();
+					this._Level2_Percent = value;
+					this.SendPropertyChanged("Level2_Percent");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level3_Percent", DbType="Int")]
+		public System.Nullable<int> Level3_Percent
+		{
+			get
+			{
+				return this._Level3_Percent;
+			}
+			set
+			{
+				if ((this._Level3_Percent != value))
+				{
+					this.SendPropertyChanging();
+					this._Level3_Percent = value;
+					this.SendPropertyChanged("Level3_Percent");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Level4_Percent", DbType="Int")]
+		public System.Nullable<int> Level4_Percent
+		{
+			get
+			{
+				return this._Level4_Percent;
+			}
+			set
+			{
+				if ((this._Level4_Percent != value))
+				{
+					this.SendPropertyChanging();
+					this._Level4_Percent = value;
+					this.SendPropertyChanged("Level4_Percent");
 				}
 			}
 		}
