@@ -74,7 +74,7 @@ namespace BLL
             if (Select(q => q.MeasurementUnitOfProductID1 == FirstUnit &&
                   q.MeasurementUnitOfProductID2 == SecondUnit &&
 
-                  q.ProductID == ProductID, bank).Any())
+                  (ProductID == null ? q.ProductID == null : q.ProductID == ProductID), bank).Any())
             {
                 returnResult.Add(new ErrorCode(EnumErrorCode.AlreadNameExist));
             }
