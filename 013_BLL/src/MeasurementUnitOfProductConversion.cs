@@ -393,8 +393,8 @@ namespace BLL
 
             if (lst.Count == 0)
                 return bank.tblMeasurementUnitOfProductConversions.Any(p =>
-                    (p.MeasurementUnitOfProductID1 == measurmentId1 && p.MeasurementUnitOfProductID2 == measurmentId2) ||
-                     (p.MeasurementUnitOfProductID1 == measurmentId2 && p.MeasurementUnitOfProductID2 == measurmentId1)
+                    ((p.MeasurementUnitOfProductID1 == measurmentId1 && p.MeasurementUnitOfProductID2 == measurmentId2) ||
+                     (p.MeasurementUnitOfProductID1 == measurmentId2 && p.MeasurementUnitOfProductID2 == measurmentId1))
                      && p.ProductID == null);
             return
                 lst.Any(p => (p.MeasurementUnitOfProductID1 == measurmentId1 && p.MeasurementUnitOfProductID2 == measurmentId2) ||
