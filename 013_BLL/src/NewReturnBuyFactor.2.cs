@@ -16,8 +16,8 @@ namespace BLL
             
             // The whole projection runs as one SQL query. Missing supplier code, supplier ID and
             // parameter sums come back as 0 or Guid.Empty rather than null. The sums are cast to
-            // long, so any fractional part is dropped. The (Guid) cast on WareHouseID applies no
-            // default, so a null warehouse has no fallback here.
+            // long, so any fractional part is dropped. A null WareHouseID comes back as
+            // Guid.Empty.
             return DB.DataBase.View_ProductValueReturns.Where(x => x.ProductValueReturnNumber == number).Select(x => new ProductValueReturnModel
             {
                 Description = x.Description,
@@ -39,7 +39,7 @@ namespace BLL
                 UserName = x.UserName,
                 ProductValueReturnDate = x.ProductValueReturnDate,
                 WareHouseDocumentCaptionID = x.WareHouseDocumentCaptionID,
-                WareHouseID = (Guid)x.WareHouseID,
+                WareHouseID = x.WareHouseID ?? Guid.Empty,
                 ParameterOption = x.ParameterOption,
                 ProductSupplierFullCoding = x.ProductSupplierFullCoding,
                 CashReceivedID = x.CashReceivedID,
