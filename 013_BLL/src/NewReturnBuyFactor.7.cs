@@ -61,9 +61,9 @@ namespace BLL
                 }
                 else if (!acceptDuplicateNumber)
                 {
-                    // Uniqueness is checked against all returns except this one, with no filter by
-                    // financial year.
-                    if (bank.tblProductValueReturns.Any(p => p.ID != item.ID && p.ProductValueReturnNumber == factor.ProductValueReturnNumber))
+                    // Uniqueness is checked against the returns of this financial year except this
+                    // one.
+                    if (Select(financialYear, bank).Any(p => p.ID != item.ID && p.ProductValueReturnNumber == factor.ProductValueReturnNumber))
                     {
                         output.Add(new ErrorCode(EnumErrorCode.ThisReceiptFactorIsRepeatitive));
                     }
@@ -370,12 +370,12 @@ namespace BLL
                     , customerID: null
                     , responsiblePersonnelID: null
 
-                    , saipaSupplierID: null
+                    , saipaSupplierID: saipaSupplierID
                     , saipaRowMaterialCodingID: null
                     , saipaWorkSectionCodingID: null
                     , saipaUnitCodingID: null
                     , saipaMachineCodingID: null
-                    , saipaSupplierReturnCodingID: null
+                    , saipaSupplierReturnCodingID: saipaSupplierReturnCodingID
                     , saipaPartnerID: null
 
 
