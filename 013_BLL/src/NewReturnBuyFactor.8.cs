@@ -1,6 +1,7 @@
 using Resource.CommonClass.Log;
 using System;
 using System.Collections.Generic;
+using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -58,12 +59,13 @@ namespace BLL
                     {
                         // Each line is submitted on its own, so a failure on one line adds an
                         // error and the loop goes on to the rest. Changes from a failed submit
-                        // stay pending in the context and are sent again with the next submit.
+                        // are reverted to the stored values so later submits are not affected.
                         bank.SubmitChanges();
                     }
                     catch (Exception ex)
                     {
                         ex.AppendError(string.Empty, true);
+                        bank.Refresh(RefreshMode.OverwriteCurrentValues, tblArt);
                         // The same error is added for every failed line, so three failures give
                         // three entries.
                         result.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, ["در وضعیت اصلاح فاکتور مشکلی پیش آمده!"]));
