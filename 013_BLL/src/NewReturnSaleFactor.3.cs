@@ -253,14 +253,15 @@ namespace BLL
                 try
                 {
                     // The header is written before its payments and lines so that it has its ID.
-                    // An exception here is only logged and not added to results, so the steps
-                    // after it still run.
+                    // An exception here is logged and thrown again, so the steps after it do
+                    // not run.
                     bank1.tblSaleFactorReturnFromSales.InsertOnSubmit(item);
                     bank1.SubmitChanges();
                 }
                 catch (Exception e)
                 {
                     LogEvent.AppendError(e, "", true);
+                    throw;
                 }
 
                 // Payments are saved in the order bank, cash, gift card, cheque. The first one
