@@ -390,13 +390,13 @@ namespace BLL
             {
                 try
                 {
-                    // A failure in this final submit is only logged and is not added to err, so
-                    // the caller still receives an empty list.
+                    // A failure in this final submit is logged and then passed on to the caller.
                     bank.SubmitChanges();
                 }
                 catch (Exception exp)
                 {
                     Resource.CommonClass.Log.LogEvent.AppendError(exp, "", true);
+                    throw;
                 }
 
             }
