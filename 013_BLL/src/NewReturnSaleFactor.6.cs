@@ -227,7 +227,7 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
                 errorlist.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorHaveProductValueBuy));
             }
 
-            if (q.CashPaymentID != null)
+            if (q.CashPaymentID != null && errorlist.Count == 0)
             {
                 errorlist.AddRange(CashReceived.Delete(q.tblCashPayment.ID, fiscalYear, factor.UserID, true, false, false, db));
             }
@@ -263,12 +263,18 @@ Guid? complimentaryCodingId, DataBaseDataContext bank)
             if (docDetailIDs.Any())
             {
                 var errorList = DocumentArticle.DeleteRange(docDetailIDs, null);
+                errorlist.AddRange(errorList);
+                if (errorlist.Count > 0)
+                    return errorlist;
 
                 // The voucher itself is deleted only once it has no articles left; a voucher still
                 // shared with other rows is kept.
                 if (!DocumentArticle.Select(q1 => q1.DocumentID == documentId, db).Any())
                 {
                     var errlist = Document.Delete (documentId.Value, factor.UserID, fiscalYear, db);
+                    errorlist.AddRange(errlist);
+                    if (errorlist.Count > 0)
+                        return errorlist;
                 }
             }
 
