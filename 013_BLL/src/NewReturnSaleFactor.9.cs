@@ -8,7 +8,7 @@ using static BLL.DB;
 namespace BLL
 {
 
-    public partial class NewReturnSaleFactor : Bases.BaseService, Bases.Services.IReturnSaleFactorService, IDisposable
+    public partial class NewReturnSaleFactor : Bases.Services.IReturnSaleFactorService, IDisposable
     {
         /// <summary>
         /// Returns one row per submission history entry, so an invoice sent several times appears
