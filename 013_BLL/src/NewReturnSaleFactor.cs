@@ -139,10 +139,9 @@ namespace BLL
         {
             bank = bank ?? DB.DataBase;
 
-            // Walks rows in ascending index order and drops every row until the one whose index
-            // equals currentIndex, then skips that row too. If currentIndex matches no row,
-            // SkipWhile consumes everything and the result is null.
-            var result = bank.tblSaleFactorReturnFromSales.OrderBy(x => x.FactorReturnFromSaleIndex).SkipWhile(x => x.FactorReturnFromSaleIndex != currentIndex).Skip(1).FirstOrDefault();
+            // Takes the row with the lowest index above currentIndex. If no row has a higher
+            // index, the result is null.
+            var result = bank.tblSaleFactorReturnFromSales.Where(x => x.FactorReturnFromSaleIndex > currentIndex).OrderBy(x => x.FactorReturnFromSaleIndex).FirstOrDefault();
 
 
             return result;
@@ -151,11 +150,10 @@ namespace BLL
         {
             bank = bank ?? DB.DataBase;
 
-            // The same walk as GetNextFactor with the order reversed, so the first row after
-            // currentIndex is the nearest lower index. Null when currentIndex is the lowest or is
-            // not present.
+            // The same lookup as GetNextFactor with the order reversed, so the result is the
+            // nearest lower index. Null when no row has a lower index.
             var result = bank.tblSaleFactorReturnFromSales.OrderByDescending(x => x.FactorReturnFromSaleIndex)
-                .SkipWhile(x => x.FactorReturnFromSaleIndex != currentIndex).Skip(1)
+                .Where(x => x.FactorReturnFromSaleIndex < currentIndex)
                 .FirstOrDefault();
 
             return result;
@@ -164,9 +162,9 @@ namespace BLL
         {
             bank = bank ?? DB.DataBase;
 
-            // LastOrDefault on an ordered query picks the row with the highest index, or null when
+            // FirstOrDefault on a descending query picks the row with the highest index, or null when
             // the table is empty.
-            var result = bank.tblSaleFactorReturnFromSales.OrderBy(x => x.FactorReturnFromSaleIndex).LastOrDefault();
+            var result = bank.tblSaleFactorReturnFromSales.OrderByDescending(x => x.FactorReturnFromSaleIndex).FirstOrDefault();
 
 
             return result;
