@@ -61,6 +61,8 @@ namespace BLL
             // Year-two figures are read only between BeginEdit and EndEdit, after the year-one
             // pass has finished; EndEdit(false) follows the loop so later calls leave this switch.
             QuasazoDataBaseSwitching.Instance.BeginEdit(o);
+            try
+            {
             
             foreach (var item in FixedAccountType.Select().ToList())
             {
@@ -72,7 +74,11 @@ namespace BLL
                 t.ListCoding2 = GetInfo(Coding.Select(q => q.FixedAccountTypeID == item.ID && q.tblCodingLevel.LevelNumber == 1, dataBaseContext).ToList(), year2);
                 t.Year2 = year2;
             }
-            QuasazoDataBaseSwitching.Instance.EndEdit(false);
+            }
+            finally
+            {
+                QuasazoDataBaseSwitching.Instance.EndEdit(false);
+            }
             return s;
         }
 
