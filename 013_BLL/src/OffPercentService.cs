@@ -181,7 +181,7 @@ namespace BLL
 
             if (r_offpercent != null)
             {
-                r_offpercent = CastClass.Cast<tblOffPercent>(Model);
+                PropertyCopier<OffPercentModel, tblOffPercent>.Copy(Model, r_offpercent);
 
                 bank.SubmitChanges();
 
