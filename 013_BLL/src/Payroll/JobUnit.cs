@@ -663,11 +663,11 @@ namespace BLL.Payroll
 
 
         /// <summary>
-        /// On an empty table, DefaultIfEmpty makes this 0.
+        /// The next ID is the highest existing ID plus one; an empty table gives 1.
         /// </summary>
         private static int GenerateID()
         {
-            return DB.DataBase.tblJobUnits.Select(item => item.ID).DefaultIfEmpty().FirstOrDefault();
+            return (DB.DataBase.tblJobUnits.Select(item => (int?)item.ID).Max() ?? 0) + 1;
         }
 
         /// <summary>
