@@ -100,7 +100,8 @@ namespace BLL.Payroll
             }
 
             // Blank or null tokens are ignored rather than clearing the current sign-in.
-            if (!string.IsNullOrWhiteSpace(token))
+            if (!string.IsNullOrWhiteSpace(token)
+                && !(IsLogedIn && token == Token && _httpClient.DefaultRequestHeaders.Authorization != null))
             {
                 // Clearing resets IsLogedIn and Token, so both are set again right after.
                 ClearToken();
