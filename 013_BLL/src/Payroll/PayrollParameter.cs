@@ -406,9 +406,9 @@ namespace BLL.Payroll
 
             if (model.Codings.Any())
             {
-                // Current relations are matched by their CodingID against model coding IDs; only
+                // Current relations are matched by their ID against model coding IDs; only
                 // model codings not found this way are treated as new.
-                var currentCodingIds = payrollParameter.tblPayrollParameter_Rel_JobUnit_Rel_Codings.Select(p => p.CodingID);
+                var currentCodingIds = payrollParameter.tblPayrollParameter_Rel_JobUnit_Rel_Codings.Select(p => p.ID);
                 var codingsToInsert = model.Codings.Where(p => !currentCodingIds.Contains(p.ID));
 
                 foreach (var coding in codingsToInsert)
@@ -452,7 +452,7 @@ namespace BLL.Payroll
 
                 var codingIds = model.Codings.Select(p => p.ID);
                 var codingsToDelete = payrollParameter.tblPayrollParameter_Rel_JobUnit_Rel_Codings
-                    .Where(p => codingIds.Contains(p.ID));
+                    .Where(p => !codingIds.Contains(p.ID));
 
                 db.tblPayrollParameter_Rel_JobUnit_Rel_Codings.DeleteAllOnSubmit(codingsToDelete);
             }
@@ -527,6 +527,8 @@ namespace BLL.Payroll
                     JobUnitID = c.JobUnitID,
                     PayrollParameterID = model.ID
                 }));
+
+                db.SubmitChanges();
             }
 
             return errorCodes;
