@@ -80,8 +80,7 @@ namespace BLL.Payroll
             // it.
             if (personnel != null)
             {
-                // When the person has no staff row yet, a detached tblPersonnel stands in, so the
-                // loan branch below has something to assign to.
+                // When the person has no staff row yet, a detached tblPersonnel stands in.
                 pr = item?.tblPersonnels.FirstOrDefault() ?? new tblPersonnel();
                 if (personnel?.tblCodingLoan != null)
                 {
@@ -106,7 +105,7 @@ namespace BLL.Payroll
                               personnel.tblCodingLoan.ParentID, bank));
                     }
                     else
-                        pr.tblCodingLoan = tempItem;
+                        personnel.tblCodingLoan = tempItem;
 
                 }
 
@@ -531,20 +530,26 @@ namespace BLL.Payroll
                     personnel?.tblCodingPrepayment?.ParentID != item?.tblCodingPrepayment?.ParentID))
                 {
 
-                    item.CodingPrepaymentID = personnel.CodingPrepaymentID;
-                    item.tblCodingPrepayment = personnel.tblCodingPrepayment;
+                    if (personnel.tblCodingPrepayment != null)
+                        item.tblCodingPrepayment = personnel.tblCodingPrepayment;
+                    else
+                        item.CodingPrepaymentID = personnel.CodingPrepaymentID;
                 }
                 if (personnel.CodingLoanID != null && (item == null || item.CodingLoanID == null ||
                     personnel?.tblCodingLoan?.ParentID != item?.tblCodingLoan?.ParentID))
                 {
-                    item.CodingLoanID = personnel.CodingLoanID;
-                    item.tblCodingLoan = personnel.tblCodingLoan;
+                    if (personnel.tblCodingLoan != null)
+                        item.tblCodingLoan = personnel.tblCodingLoan;
+                    else
+                        item.CodingLoanID = personnel.CodingLoanID;
                 }
                 if (personnel.CodingSalaryID != null && (item == null || item.CodingSalaryID == null ||
                     personnel?.tblCodingSalary?.ParentID != item?.tblCodingSalary?.ParentID))
                 {
-                    item.CodingSalaryID = personnel.CodingSalaryID;
-                    item.tblCodingSalary = personnel.tblCodingSalary;
+                    if (personnel.tblCodingSalary != null)
+                        item.tblCodingSalary = personnel.tblCodingSalary;
+                    else
+                        item.CodingSalaryID = personnel.CodingSalaryID;
                 }
                 // The tracked entities are passed back in, so Update re-reads this same person and
                 // staff row from the same context.
