@@ -73,7 +73,7 @@ namespace BLL.Payroll
 
         /// <summary>
         /// Does nothing unless a voucher is already linked, which is shown by a non-empty ID.
-        /// Errors from UpdateDocument are discarded and the returned list is always empty.
+        /// Errors from UpdateDocument are returned to the caller.
         /// </summary>
         public static List<ErrorCode> UpdateSettlementDocument(tblFinancialYear financialYear, int workshopID, DateTime fromDate, DateTime toDate, bool isGeneral, ControlDateToExportSubSystemToDocument controlDate, bool payrollFixCodingForOperationalCost, bool payrollFixCodingForNonOperationalCost)
         {
@@ -91,6 +91,7 @@ namespace BLL.Payroll
 
                     var res = UpdateDocument(settlements, financialYear, document, controlDate, payrollFixCodingForOperationalCost,
                         payrollFixCodingForNonOperationalCost, db);
+                    return res;
 
                 }
             }
