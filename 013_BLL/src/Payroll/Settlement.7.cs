@@ -232,6 +232,11 @@ namespace BLL.Payroll
             // salary coding is enabled.
             foreach (var item in settlement.tblPayrollSettlementItems.Where(p => p.ParameterImpact == 1))
             {
+                if (!codingSalaryID.HasValue)
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.SelectCodingSalaryForPersonnel, new string[] { personelName }));
+                    break;
+                }
                 string ParameterName = item.tblPayrollParameter?.Name;
 
                 result.Add(new DocumentArticleForConvert(
