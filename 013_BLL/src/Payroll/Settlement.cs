@@ -26,7 +26,8 @@ namespace BLL.Payroll
                     where ((isGeneral == null) || (p.IsGeneral == isGeneral))
                     where (((p.FromDate <= fromDate) && (p.ToDate >= fromDate))
                         || ((p.FromDate <= toDate) && (p.ToDate >= toDate))
-                        || ((p.FromDate <= fromDate) && (p.ToDate >= toDate)))
+                        || ((p.FromDate <= fromDate) && (p.ToDate >= toDate))
+                        || ((p.FromDate >= fromDate) && (p.ToDate <= toDate)))
                     select p
                     ).AsQueryable();
 
