@@ -90,7 +90,7 @@ namespace BLL.Payroll
 
         /// <summary>
         /// Saves a workshop and settles each linked account before the workshop row is written. The
-        /// returned list holds only errors from creating accounts. The workshop is still inserted
+        /// returned list holds only errors from creating accounts. The workshop is not inserted
         /// or updated when that list is not empty. Any exception, including a missing value on a
         /// required account field, is logged and reported as a single insert failure.
         /// </summary>
@@ -288,6 +288,9 @@ namespace BLL.Payroll
 
                 // Insert and Update run only after all six accounts are settled, so the row
                 // receives the account IDs that were resolved or restored above.
+                if (errors.Any())
+                    return errors;
+
                 var response = entity == null ? Workshop.Insert(model) : Workshop.Update(model);
                 return errors;
             }
@@ -520,15 +523,14 @@ namespace BLL.Payroll
         }
 
         /// <summary>
-        /// The next ID is the highest existing ID plus one. DefaultIfEmpty(0) makes an empty table
-        /// give 1. For example, with IDs 3 and 7 the result is 8.
+        /// The next ID is the highest existing ID plus one. An empty table
+        /// gives 1. For example, with IDs 3 and 7 the result is 8.
         /// </summary>
         private static int GenerateID()
         {
-            return DB.DataBase.tblWorkshops
-                .Select(c => c.ID)
-                .DefaultIfEmpty(0)
-                .Max() + 1;
+            return (DB.DataBase.tblWorkshops
+                .Select(c => (int?)c.ID)
+                .Max() ?? 0) + 1;
         }
 
         /// <summary>
