@@ -351,21 +351,23 @@ namespace BLL
                 {
                     if (comingCashier != null)
                     {
-                        // Because both lists come from the same cashier, every point-of-sale link
-                        // is found in pIDs and is deleted, and the insert below is never reached.
+                        // Stored point-of-sale links missing from the incoming list are deleted,
+                        // and incoming links not yet stored are added.
                         var pIDs = comingCashier.tblCashier_Rel_PointOfSales.Select(q => q.PointOfSaleID).ToList();
-                        foreach (var p in cashier.tblCashier_Rel_PointOfSales)
+                        var storedPointOfSales = dbContext.tblCashier_Rel_PointOfSales.Where(q => q.CashierID == cashier.ID).ToList();
+                        foreach (var p in storedPointOfSales)
                         {
-                            if (pIDs.Exists(q => q == p.PointOfSaleID))
+                            if (!pIDs.Exists(q => q == p.PointOfSaleID))
                             {
                                 p.tblCashierReference.Load();
                                 dbContext.tblCashier_Rel_PointOfSales.DeleteOnSubmit(p);
-                                continue;
                             }
+                        }
 
-                            // This test is the negation of the one above, so the branch runs only
-                            // when that one did not.
-                            if (!pIDs.Exists(q => q == p.PointOfSaleID))
+                        foreach (var p in cashier.tblCashier_Rel_PointOfSales)
+                        {
+                            // Only links not yet stored for this cashier get a new row.
+                            if (!storedPointOfSales.Exists(q => q.PointOfSaleID == p.PointOfSaleID))
                                 dbContext.tblCashier_Rel_PointOfSales.InsertOnSubmit(new LINQ.tblCashier_Rel_PointOfSale
                                 {
                                     ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
@@ -374,19 +376,22 @@ namespace BLL
                                 });
                         }
 
-                        // The same rule applies to exhibitions: matched links are deleted and
-                        // unmatched ones get a new row with a sequence ID.
+                        // The same rule applies to exhibitions: stored links missing from the
+                        // incoming list are deleted and new ones get a row with a sequence ID.
                         var exhibitionIDs = comingCashier.tblCashier_Rel_Exhibitions.Select(q => q.tblExhibition.ID).ToList();
-                        foreach (var p in cashier.tblCashier_Rel_Exhibitions)
+                        var storedExhibitions = dbContext.tblCashier_Rel_Exhibitions.Where(q => q.CashierID == cashier.ID).ToList();
+                        foreach (var p in storedExhibitions)
                         {
-                            if (exhibitionIDs.Exists(q => q == p.tblExhibition.ID))
+                            if (!exhibitionIDs.Exists(q => q == p.ExhibitionID))
                             {
                                 p.tblCashierReference.Load();
                                 dbContext.tblCashier_Rel_Exhibitions.DeleteOnSubmit(p);
-                                continue;
                             }
+                        }
 
-                            if (!exhibitionIDs.Exists(q => q == p.tblExhibition.ID))
+                        foreach (var p in cashier.tblCashier_Rel_Exhibitions)
+                        {
+                            if (!storedExhibitions.Exists(q => q.ExhibitionID == p.tblExhibition.ID))
                                 dbContext.tblCashier_Rel_Exhibitions.InsertOnSubmit(new LINQ.tblCashier_Rel_Exhibition
                                 {
                                     ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
@@ -418,11 +423,10 @@ namespace BLL
 
                 if (marketer != null)
                 {
-                    // The filter removes rows whose ProductBuyerID is missing from the same
-                    // collection's buyer IDs. That holds only when a row's ProductBuyerID differs
-                    // from its loaded tblProductBuyer.ID.
+                    // The filter removes stored rows whose ProductBuyerID is missing from the
+                    // incoming buyer IDs.
                     dbContext.tblSaleMarketing_Rel_ProductBuyers.DeleteAllOnSubmit(
-                        marketer.tblSaleMarketing_Rel_ProductBuyers.Where
+                        dbContext.tblSaleMarketing_Rel_ProductBuyers.Where(w => w.SaleMarketingID == marketer.ID).ToList().Where
                         (q =>
                             !marketer.tblSaleMarketing_Rel_ProductBuyers.Select(w => w.tblProductBuyer.ID).Contains(q.ProductBuyerID))
                     );
@@ -445,7 +449,7 @@ namespace BLL
                     // Products follow the same delete-and-add rule as buyers, compared by product
                     // ID.
                     dbContext.tblSaleMarketing_Rel_Products.DeleteAllOnSubmit(
-                        marketer.tblSaleMarketing_Rel_Products.Where
+                        dbContext.tblSaleMarketing_Rel_Products.Where(w => w.SaleMarketingID == marketer.ID).ToList().Where
                         (q =>
                             !marketer.tblSaleMarketing_Rel_Products.Select(w => w.tblProduct.ID).Contains(q.ProductID))
                     );
@@ -594,8 +598,10 @@ namespace BLL
                 }
             }
             // Relations with an empty ID are inserted as new links with a sequence ID under
-            // item.ID. For a new person, item.ID is still empty at this point, because it is
-            // assigned further down.
+            // item.ID. For a new person, item.ID is assigned here, before the links are built.
+            var isNewPerson = item.ID == Guid.Empty;
+            if (isNewPerson)
+                item.ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid);
             if (codingRelations != null)
                 foreach (var p in codingRelations.Where(w => w.ID == Guid.Empty))
                 {
@@ -624,7 +630,7 @@ namespace BLL
                     }
                 }
 
-            if (item.ID == Guid.Empty)
+            if (isNewPerson)
             {
                 // The group rule is the same as in Update: the person's user joins every group
                 // when userCanUpdate is true.
@@ -679,6 +685,15 @@ namespace BLL
                 if (productBuyer != null)
                     bank.tblSaleRegionRelProductBuyers.DeleteAllOnSubmit(bank.tblSaleRegionRelProductBuyers.Where(q => q.ProductBuyerID == productBuyer.ID));
 
+                if (productBuyer != null)
+                    foreach (var q in productBuyer.tblSaleRegionRelProductBuyers.ToList())
+                        bank.tblSaleRegionRelProductBuyers.InsertOnSubmit(new LINQ.tblSaleRegionRelProductBuyer
+                        {
+                            ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
+                            ProductBuyerID = productBuyer.ID,
+                            SaleRegionID = q.SaleRegionID
+                        });
+
                 // Unlike Update, the stored cashier is read from bank, but it is the instance
                 // tracked there, not the incoming one.
                 var comingCashier = bank.tblCashiers.FirstOrDefault(w => w.PersonID == item.ID);
@@ -687,19 +702,22 @@ namespace BLL
                 {
                     if (comingCashier != null)
                     {
-                        var pIDs = comingCashier.tblCashier_Rel_PointOfSales.Select(q => q.PointOfSaleID).ToList();
-                        foreach (var p in cashier.tblCashier_Rel_PointOfSales)
+                        var pIDs = cashier.tblCashier_Rel_PointOfSales.Select(q => q.PointOfSaleID).ToList();
+                        var storedPointOfSales = bank.tblCashier_Rel_PointOfSales.Where(q => q.CashierID == cashier.ID).ToList();
+                        foreach (var p in storedPointOfSales)
                         {
-                            // Points of sale that already exist on the stored cashier are deleted,
-                            // and the others are added with a new ID.
-                            if (pIDs.Exists(q => q == p.PointOfSaleID))
+                            // Stored points of sale missing from the incoming list are deleted,
+                            // and incoming ones not yet stored are added with a new ID.
+                            if (!pIDs.Exists(q => q == p.PointOfSaleID))
                             {
                                 p.tblCashierReference.Load();
                                 bank.tblCashier_Rel_PointOfSales.DeleteOnSubmit(p);
-                                continue;
                             }
+                        }
 
-                            if (!pIDs.Exists(q => q == p.PointOfSaleID))
+                        foreach (var p in cashier.tblCashier_Rel_PointOfSales)
+                        {
+                            if (!storedPointOfSales.Exists(q => q.PointOfSaleID == p.PointOfSaleID))
                                 bank.tblCashier_Rel_PointOfSales.InsertOnSubmit(new LINQ.tblCashier_Rel_PointOfSale
                                 {
                                     ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
@@ -709,17 +727,20 @@ namespace BLL
                         }
 
 
-                        var exhibitionIDs = comingCashier.tblCashier_Rel_Exhibitions.Select(q => q.tblExhibition.ID).ToList();
-                        foreach (var p in cashier.tblCashier_Rel_Exhibitions)
+                        var exhibitionIDs = cashier.tblCashier_Rel_Exhibitions.Select(q => q.tblExhibition.ID).ToList();
+                        var storedExhibitions = bank.tblCashier_Rel_Exhibitions.Where(q => q.CashierID == cashier.ID).ToList();
+                        foreach (var p in storedExhibitions)
                         {
-                            if (exhibitionIDs.Exists(q => q == p.tblExhibition.ID))
+                            if (!exhibitionIDs.Exists(q => q == p.ExhibitionID))
                             {
                                 p.tblCashierReference.Load();
                                 bank.tblCashier_Rel_Exhibitions.DeleteOnSubmit(p);
-                                continue;
                             }
+                        }
 
-                            if (!exhibitionIDs.Exists(q => q == p.tblExhibition.ID))
+                        foreach (var p in cashier.tblCashier_Rel_Exhibitions)
+                        {
+                            if (!storedExhibitions.Exists(q => q.ExhibitionID == p.tblExhibition.ID))
                                 bank.tblCashier_Rel_Exhibitions.InsertOnSubmit(new LINQ.tblCashier_Rel_Exhibition
                                 {
                                     ID = SequenceGuid.NewSequenceID(GuidGeneratorMode.SequenceGuid),
@@ -755,7 +776,7 @@ namespace BLL
                     // Marketer links follow the same delete-and-add rules as in Update, compared
                     // by buyer ID and by product ID.
                     bank.tblSaleMarketing_Rel_ProductBuyers.DeleteAllOnSubmit(
-                        marketer.tblSaleMarketing_Rel_ProductBuyers.Where
+                        bank.tblSaleMarketing_Rel_ProductBuyers.Where(w => w.SaleMarketingID == marketer.ID).ToList().Where
                         (q =>
                             !marketer.tblSaleMarketing_Rel_ProductBuyers.Select(w => w.tblProductBuyer.ID).Contains(q.ProductBuyerID))
                     );
@@ -774,7 +795,7 @@ namespace BLL
 
 
                     bank.tblSaleMarketing_Rel_Products.DeleteAllOnSubmit(
-                        marketer.tblSaleMarketing_Rel_Products.Where
+                        bank.tblSaleMarketing_Rel_Products.Where(w => w.SaleMarketingID == marketer.ID).ToList().Where
                         (q =>
                             !marketer.tblSaleMarketing_Rel_Products.Select(w => w.tblProduct.ID).Contains(q.ProductID))
                     );
