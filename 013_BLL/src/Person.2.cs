@@ -186,8 +186,9 @@ namespace BLL
                     DB.DataBase.tblSaleMarketing_Rel_ProductBuyers.DeleteAllOnSubmit(sm.tblSaleMarketing_Rel_ProductBuyers);
                     DB.DataBase.tblSaleMarketings.DeleteOnSubmit(sm);
                 }
-                // This filter compares ProductBuyerID with the person id, not with the buyer's id.
-                var smq = DB.DataBase.tblSaleParametersAssignToProductBuyers.Where(e => e.ProductBuyerID == item.ID)
+                // This filter compares ProductBuyerID with the buyer's id.
+                var productBuyerId = productBuyer?.ID ?? Guid.Empty;
+                var smq = DB.DataBase.tblSaleParametersAssignToProductBuyers.Where(e => productBuyer != null && e.ProductBuyerID == productBuyerId)
                     .ToList();
                 if (smq.Count > 0)
                 {
