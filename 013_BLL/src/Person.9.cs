@@ -40,7 +40,7 @@ namespace BLL
         {
             // Returns null for an empty value or one that converts to zero, so no database query
             // is run for such input.
-            if (String.IsNullOrEmpty(mobile) || mobile.To<int>() == 0)
+            if (String.IsNullOrEmpty(mobile) || mobile.To<long>() == 0)
             {
                 return null;
             }
