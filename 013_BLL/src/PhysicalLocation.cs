@@ -133,9 +133,9 @@ namespace BLL
             }
             if (_Error.Count == 0)
             {
-                // Only Name and Description are written; the Code argument is accepted but not
-                // stored.
+                // Name, Code and Description are written.
                 p.Name = Name;
+                p.Code = Code;
                 p.Description = Description;
                 bank.SubmitChanges();
             }
