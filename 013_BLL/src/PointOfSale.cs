@@ -304,14 +304,6 @@ namespace BLL
                     return errorCodes;
                 }
 
-                // The cashier links are only queued here. They are submitted together with the
-                // terminal itself, so when a blocking error is returned below they are not
-                // submitted by this method.
-                if (pos.tblCashier_Rel_PointOfSales.Any())
-                {
-                    bank.tblCashier_Rel_PointOfSales.DeleteAllOnSubmit(pos.tblCashier_Rel_PointOfSales);
-                }
-
                 // Existing sale factor links or settlement rows block deletion. Both reasons are
                 // collected so that the caller sees every cause at once.
                 if (pos.tblSaleFactor_Rel_PointOfSales.Any())
@@ -327,6 +319,13 @@ namespace BLL
                 if (errorCodes.Any())
                 {
                     return errorCodes;
+                }
+
+                // The cashier links are only queued once no blocking error was found. They are
+                // submitted together with the terminal itself.
+                if (pos.tblCashier_Rel_PointOfSales.Any())
+                {
+                    bank.tblCashier_Rel_PointOfSales.DeleteAllOnSubmit(pos.tblCashier_Rel_PointOfSales);
                 }
 
                 bank.tblPointOfSales.DeleteOnSubmit(pos);
@@ -375,10 +374,10 @@ namespace BLL
                 var date = DateTimeUtil.GetDatetimeFromInt64(longDate).Date;
 
                 // The whole view is loaded before filtering, so the filter runs in memory. Only
-                // active terminals of this person whose StartDate falls on or after the server's
+                // active terminals of this person whose StartDate falls on or before the server's
                 // current date are kept.
                 var pos1 = bank.View_PointOfSaleRelCashiers.ToList().Where(p => p.PersonID == personId
-                && p.IsActive == true && p.StartDate.Date >= date).ToList();
+                && p.IsActive == true && p.StartDate.Date <= date).ToList();
 
                 return pos1;
             }
@@ -404,14 +403,14 @@ namespace BLL
                     if (pos.CapacityUsed + currentPrice > pos.MaxCapacity && pos.MaxCapacity > 0)
                     {
                         // When the period has expired, the counter is cleared before judging the
-                        // payment. With CapacityUsed at 0, this path normally falls through to the
-                        // accepting return below.
+                        // payment. With CapacityUsed at 0, only a payment larger than the whole
+                        // capacity is still refused.
                         if ((DateTime.Now - pos.LastResetDateTime).Ticks >= pos.CapacityResetPeriod)
                         {
                             pos.CapacityUsed = 0;
                             pos.LastResetDateTime = DateTime.Now;
                             bank.SubmitChanges();
-                            if (pos.CapacityUsed > pos.MaxCapacity && pos.MaxCapacity > 0)
+                            if (pos.CapacityUsed + currentPrice > pos.MaxCapacity && pos.MaxCapacity > 0)
                             {
                                 validPrice = pos.MaxCapacity - pos.CapacityUsed;
                                 // Clamped so that an already overrun counter reports 0 rather than
@@ -454,7 +453,7 @@ namespace BLL
         {
             // The given posId is excluded so a terminal can keep its own key. With a null posId,
             // every terminal holding the key counts as a conflict.
-            return !DB.DataBase.tblPointOfSales.Any(p => p.Id != posId && p.ShortcutKey == shortcutKey);
+            return !DB.DataBase.tblPointOfSales.Any(p => (posId == null || p.Id != posId) && p.ShortcutKey == shortcutKey);
         }
     }
 }
