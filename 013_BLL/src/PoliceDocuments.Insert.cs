@@ -63,9 +63,9 @@ namespace BLL
                 if (String.IsNullOrEmpty(policeDocumentsNumber))
                 {
                     // This sets the first number for this type and mode when the caller gives
-                    // none. The value is the text DateTimeUtil returns for this fixed argument, so
-                    // it does not depend on the document date.
-                    policeDocumentsNumber = DateTimeUtil.GetDateFromInt32(44998);
+                    // none. The value is the text "1", matching the first index, so it does not
+                    // depend on the document date.
+                    policeDocumentsNumber = "1";
                 }
 
                 // The first document of a type and mode always starts at index 1, whatever index
