@@ -64,7 +64,7 @@ namespace BLL
         {
             // When bank is null, the shared DB.DataBase context is used instead.
             bank = bank ?? DB.DataBase;
-            return bank.tblProductBuyerGroups.Where(expr).SingleOrDefault();
+            return bank.tblProductBuyerGroups.Where(expr).FirstOrDefault();
         }
 
         public tblProductBuyerGroup FirstOrDefault(System.Linq.Expressions.Expression<Func<tblProductBuyerGroup, bool>> expr)
