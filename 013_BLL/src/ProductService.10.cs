@@ -396,6 +396,7 @@ namespace BLL
                 }
                 else
                 {
+                    bank.SubmitChanges();
                     var result = bank.spUpdateProductPricing
                     (
                         _tblFinancialYear.CompanyID,
