@@ -99,9 +99,8 @@ namespace BLL
             }
 
             // The barcode clash is checked against every other product, and only when
-            // checkRepeatBarcode is set. barCode.Trim() is evaluated before the null check, so a
-            // null barCode throws here.
-            if (dataBase.tblProducts.Select(t => t).Any(t => t.FullProductCode != fullProductCode && t.BarCode == barCode.Trim() && !string.IsNullOrEmpty(barCode)) && checkRepeatBarcode)
+            // checkRepeatBarcode is set. A null or empty barCode skips the check.
+            if (!string.IsNullOrEmpty(barCode) && dataBase.tblProducts.Select(t => t).Any(t => t.FullProductCode != fullProductCode && t.BarCode == barCode.Trim()) && checkRepeatBarcode)
             {
                 errorCodes.Add(new ErrorCode(EnumErrorCode.BarCodeAlreadyExists));
             }
