@@ -27,6 +27,7 @@ namespace BLL
             // leaves null.
             var bsk = new tblProduct();
             _tblProduct =  new tblProduct();
+            _tblProduct.ID = id;
             var costCenterAlwaysBeQuestions1 = costCenterAlwaysBeQuestions;
             // A null warehouse list becomes empty, so the product is saved and archived with no
             // warehouses.
@@ -104,10 +105,10 @@ namespace BLL
                 _tblProduct.HasProductIndex = hasProductIndex;
 
                 db.tblProducts.InsertOnSubmit(_tblProduct);
-                // The stored procedure runs immediately, before SubmitChanges saves the insert,
+                db.SubmitChanges();
+                // The stored procedure runs after SubmitChanges saves the insert,
                 // and it uses _tblProduct.ID as it stands at that moment.
                 db.spUpdateProductPricing(_tblFinancialYear.CompanyID, _tblProduct.ID, BLLCommon.ProductPricicng.AverageWeighted);
-                db.SubmitChanges();
 
                 // The cache, when given, is trusted as it is; warehouse IDs that are not in it are
                 // left out silently.
