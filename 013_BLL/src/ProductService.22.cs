@@ -273,9 +273,8 @@ namespace BLL
                 tblproduct.Version = SetProductVersion(tblproduct, cacheOfProducts);
                 tblproduct.NationalCode = "";
                 tblproduct.LatinName = "";
-                // This empty string overwrites the description argument assigned earlier, so the
-                // stored description is always empty.
-                tblproduct.Description = "";
+                // A missing description argument is stored as an empty string.
+                tblproduct.Description = description ?? "";
                 tblproduct.IsService = isService;
                 tblproduct.HasProductIndex = hasProductIndex;
                 tblproduct.Other_System_id = otherSystemId.HasValue ? new long?(otherSystemId.GetValueOrDefault()) : new long?();
