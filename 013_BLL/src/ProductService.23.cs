@@ -261,7 +261,7 @@ namespace BLL
                 tblproduct.Version = SetProductVersion2(tblproduct,cacheOfProducts);
                 tblproduct.NationalCode = "";
                 tblproduct.LatinName = "";
-                tblproduct.Description = "";
+                tblproduct.Description = description ?? "";
                 tblproduct.IsService = isService;
 
                 tblproduct.HasProductIndex = hasProductIndex;
