@@ -196,12 +196,15 @@ namespace BLL
 
             dataStructure._tblProduct_Search_Old.IsActive = IsActive;
 
-            // Unit conversions are deleted and submitted at once, even if validation errors later
-            // block the stored procedure call.
+            // Unit conversions are deleted and submitted at once, only when no validation error
+            // was found.
             var liit = MeasurementUnitOfProductConversion.Select(x => x.ProductID == dataStructure._tblProduct_Search_Old.ID, _DB)
                 .ToList();
-            _DB.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(liit);
-            _DB.SubmitChanges();
+            if (_Errors.Count == 0)
+            {
+                _DB.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(liit);
+                _DB.SubmitChanges();
+            }
 
 
 
@@ -303,15 +306,16 @@ namespace BLL
             }
 
             // The account cascade runs even when errors stopped the save, and its returned errors
-            // are not merged into the result.
+            // are merged into the result.
             var p_ErrorsListOfErrorCode = UpdateProductCoding(query, isCascateCodingForSale, isCascateCodingForReturnFromSale, isCascateCodingForBuy, isCascateCodingForConsumption, isCascateCodingForCostAmountPricing, isCascateCodingForReturnFromBuy);
+            _Errors.AddRange(p_ErrorsListOfErrorCode);
 
 
 
 
-            // This runs only when a price changed, and it uses the context, which is the fresh one
-            // only after a successful save.
-            if (isChangeSalePrice)
+            // This runs only when a price changed and no error was found, so it uses the fresh
+            // context of the successful save.
+            if (isChangeSalePrice && _Errors.Count == 0)
                 _Errors.AddRange(InsertOrUpdateDefaultSalePrice(query, user, _DB));
 
             #region ذخیره آرشیو
