@@ -259,6 +259,7 @@ namespace BLL
                 {
                     // Without inherited pricing rows, pricing is initialised by the stored
                     // procedure using the weighted-average method.
+                    dataBase.SubmitChanges();
                     var ret = dataBase.spUpdateProductPricing(_tblFinancialYear.CompanyID, tblproduct.ID, ProductPricicng.AverageWeighted);
 
                 }
