@@ -117,7 +117,10 @@ namespace BLL
                     {
                         errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidFullProductCode));
                     }
-                    _tblProduct_Search_Old.tblProductLevel = productLevel;
+                    else
+                    {
+                        _tblProduct_Search_Old.tblProductLevel = productLevel;
+                    }
                 }
                 else
                 {
@@ -177,6 +180,11 @@ namespace BLL
                 {
                     ProductGroupModel groupModel;
                     var insertGroupErrors = InsertGroup(Guid.NewGuid(), _tblFinancialYear.CompanyID, _tblFinancialYear.ID, group.Name, group.ID, out groupModel);
+                    if (insertGroupErrors.Any())
+                    {
+                        errorCodes.AddRange(insertGroupErrors);
+                        return errorCodes;
+                    }
                     _tblProductParent_New = new tblProduct() { ID = groupModel.ID };
                 }
                 else
@@ -245,10 +253,13 @@ namespace BLL
             _tblProduct_Search_Old.ProductCode = _FullProductCode.Split(codingSeparator)[_FullProductCode.Split(codingSeparator).Length - 1];
             _tblProduct_Search_Old.IsActive = IsActive;
 
-            // The unit conversions are deleted and submitted here, before validation has finished.
-            // So they are gone even if errors later stop the stored procedure.
-            db.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(MeasurementUnitOfProductConversion.Select(p => p.ProductID == (Guid?)_tblProduct_Search_Old.ID, db).ToList());
-            db.SubmitChanges();
+            // The unit conversions are deleted and submitted here, only when validation found no
+            // errors.
+            if (errorCodes.Count() == 0)
+            {
+                db.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(MeasurementUnitOfProductConversion.Select(p => p.ProductID == (Guid?)_tblProduct_Search_Old.ID, db).ToList());
+                db.SubmitChanges();
+            }
 
             // This is the same tracked instance under a second name, so the parameter copies below
             // assign each field to itself.
@@ -451,8 +462,9 @@ namespace BLL
                 }
             }
             // Coding cascades and the history entry run even when validation or the procedure
-            // failed. Errors from the coding update are not added to the returned list.
+            // failed. Errors from the coding update are added to the returned list.
             var codingErrors = UpdateProductCoding(_tblProduct_N, isCascateCodingForSale, isCascateCodingForReturnFromSale, isCascateCodingForBuy, isCascateCodingForConsumption, isCascateCodingForCostAmountPricing, isCascateCodingForReturnFromBuy);
+            errorCodes.AddRange(codingErrors);
             var user = db.tblUsers
                                    .Where(p => p.ID.Equals(userId))
                                    .FirstOrDefault();
