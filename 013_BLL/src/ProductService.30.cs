@@ -281,6 +281,7 @@ namespace BLL
                 }
                 else
                 {
+                    dataBaseDataContext.SubmitChanges();
                     dataBaseDataContext.spUpdateProductPricing(BLLUserSetting.CurrentFinancialYear.CompanyID,
                         tblproduct.ID, ProductPricicng.AverageWeighted);
                
