@@ -142,7 +142,7 @@ namespace BLL
                 if (otlGroup != null)
                 {
                     var errs = InsertGroup(Guid.NewGuid(), BLLUserSetting.CurrentFinancialYear.CompanyID, BLLUserSetting.CurrentFinancialYear.ID, otlGroup.Name, otlGroup.ID, out _, false);
-                    _tblProductParent_New = new tblProduct() { ID = productGroup.ID };
+                    _tblProductParent_New = new tblProduct() { ID = groupId.Value };
                 }
                 else
                 {
@@ -178,12 +178,15 @@ namespace BLL
 
 
 
-            // Existing unit conversions are deleted and submitted straight away, before the update
-            // and even when errors were found.
+            // Existing unit conversions are deleted and submitted straight away, before the update,
+            // only when no errors were found.
             var oldConversions = MeasurementUnitOfProductConversion.Select(q => q.ProductID == tblProduct_Search_Old.ID, db).ToList();
 
-            db.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(oldConversions);
-            db.SubmitChanges();
+            if (errors.Count == 0)
+            {
+                db.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(oldConversions);
+                db.SubmitChanges();
+            }
 
             var tbl = tblProduct_Search_Old;
             tbl.CostCenterAlwaysBeQuestions = _CostCenterAlwaysBeQuestions;
