@@ -99,7 +99,7 @@ namespace BLL
 
             tblMeasurementUnitOfProductConversion converter = MeasurementUnitOfProductConversion.GetConversionByProduct(product, measurementUnitOfProduct);
             // اگر حالت لحاظ سوابق براي محاسبه متوسط باشد خود قیمت یوش را بر می گرداند عیمت از نظر تعداد همان 1تعداد است
-            return (decimal)Convert.ToInt64(Math.Round(price * (converter == null ? 1 : (converter.MeasurementUnitOfProductID1 == product.MeasurementUnitOfProductID ? (converter.Amount2 / converter.Amount1) : (converter.Amount1 / converter.Amount2)))));
+            return (decimal)Convert.ToInt64(Math.Round(price * (converter == null ? 1 : (converter.MeasurementUnitOfProductID1 == product.MeasurementUnitOfProductID ? (converter.Amount1 / converter.Amount2) : (converter.Amount2 / converter.Amount1)))));
         }
 
         
@@ -196,8 +196,8 @@ namespace BLL
             }
 
             // Level-zero products also have their out-of-level group removed, using the product's
-            // own ID when no group ID is set. This runs even when validation errors were found.
-            if (ProductLevel.SingleOrDefault(p => p.ID == productForDelete.ProductLevelID).LevelNumber == 0)
+            // own ID when no group ID is set. This runs only when no validation errors were found.
+            if (errors.Count == 0 && ProductLevel.SingleOrDefault(p => p.ID == productForDelete.ProductLevelID).LevelNumber == 0)
             {
                 errors.AddRange(DeleteProductGroupOutOfLevel(productForDelete.tblProductGroupOutOfLevelID ?? productForDelete.ID));
             }
