@@ -174,9 +174,9 @@ namespace BLL
         {
 
             var tirePattern = _tblFinancialYear.tblCompany.CodingSeparator;
-            // Hyphens are removed before splitting on the company separator, so they never count
-            // toward a segment's digit count.
-            var arrayProductCode = fullProductCode.Replace("-","")
+            // Unless the company separator is a hyphen, hyphens are removed before splitting on the
+            // separator, so they never count toward a segment's digit count.
+            var arrayProductCode = (tirePattern == '-' ? fullProductCode : fullProductCode.Replace("-",""))
                 .Split(new char[] { tirePattern });
 
             // A supplied level cache replaces the database lookup; only levels numbered 1 and
