@@ -276,7 +276,7 @@ namespace BLL
             DataBaseDataContext Bank = DB.DataBase;
             LINQ.tblProductTransferBetweenWareHouse _tblProductTransferBetweenWareHouse1 =
                 SingleOrDefault(q => q.ID == ID, _tblFinancialYear, Bank);
-            EntitySet<tblProductTransferBetweenWareHouseArticle> lstArticleOld = null;
+            List<tblProductTransferBetweenWareHouseArticle> lstArticleOld = null;
             if (_tblProductTransferBetweenWareHouse1 == null)
             {
                 lstError.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
@@ -331,7 +331,7 @@ namespace BLL
                 if (_tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles == null)
                     _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles = new EntitySet<tblProductTransferBetweenWareHouseArticle>();
 
-                lstArticleOld = _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles;
+                lstArticleOld = _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.ToList();
                 Bank.tblProductTransferBetweenWareHouseArticles.DeleteAllOnSubmit(lstArticleOld);
                 _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.AddRange(
                     AssignArtice(ID, lstArticle));
