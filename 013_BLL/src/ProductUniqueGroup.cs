@@ -295,6 +295,11 @@ namespace BLL
                     lstErrorCode.Add(new ErrorCode(EnumErrorCode.ThisProductIsUniqueNotAllowToCreateProductInto));
 
                 var _productUniqueGroup = SingleOrDefault(q => q.ID == ProductUniqueGroupID, _tblFinancialYear, db);
+                if (_productUniqueGroup == null)
+                {
+                    lstErrorCode.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
+                    return lstErrorCode;
+                }
 
                 // These are the unique items the product already holds through groups other than
                 // this one. Children from this same group are left out, so expanding a group again
@@ -385,8 +390,10 @@ namespace BLL
                     db.tblProducts.DeleteOnSubmit(item2);
                 }
             }
-            // IsChild is recomputed from ProductHasChild before SubmitChanges runs, so it is
-            // evaluated while the queued deletes are still unsaved.
+            // IsChild is recomputed from ProductHasChild after the queued deletes are saved, so it
+            // reflects only the children that remain.
+            db.SubmitChanges();
+
             item.IsChild = !DataBaseFunction.ProductHasChild(productID);
 
             db.SubmitChanges();
