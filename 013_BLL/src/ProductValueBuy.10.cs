@@ -31,9 +31,10 @@ namespace BLL
                 return errors;
             }
 
-            // This checks the date already stored on the receipt, not the incoming
-            // ProductValueBuyDate, against the start and end of the first financial year row.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, productValueBuy.ProductValueBuyDate))
+            // This checks both the date already stored on the receipt and the incoming
+            // ProductValueBuyDate against the start and end of the first financial year row.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, productValueBuy.ProductValueBuyDate) ||
+                !BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, tblProductValueBuy.ProductValueBuyDate))
             {
                 errors.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
                     ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(tblFinancialYear.StartDate),
