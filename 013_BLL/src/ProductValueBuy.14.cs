@@ -43,7 +43,8 @@ namespace BLL
 
             // When the date check fails, nothing has been changed yet, and the year bounds are
             // returned as the message parameters.
-            var validDateInCurrentFinancialYear = IsValidDateInCurrentFinancialYear(fy, productValueBuy.ProductValueBuyDate);
+            var validDateInCurrentFinancialYear = IsValidDateInCurrentFinancialYear(fy, productValueBuy.ProductValueBuyDate) &&
+                IsValidDateInCurrentFinancialYear(fy, tblProductValueBuy.ProductValueBuyDate);
             if (!validDateInCurrentFinancialYear)
             {
                 errorsCode.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { DateTimeUtil.GetDateFromInt32(fy.StartDate), DateTimeUtil.GetDateFromInt32(fy.EndDate) }));
