@@ -35,10 +35,11 @@ namespace BLL
                 ErorrCode.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
                 return ErorrCode;
             }
-            // The date tested is the stored voucher date, not the incoming one, so a voucher
+            // Both the stored and the incoming voucher dates are tested, so a voucher
             // already outside the current financial year cannot be edited even if the new date
             // would be valid.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentFinancialYear, productValueBuy.ProductValueBuyDate))
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentFinancialYear, productValueBuy.ProductValueBuyDate)
+                || !BLLCommon.IsValidDateInCurrentFinancialYear(currentFinancialYear, tblProductValueBuy.ProductValueBuyDate))
             {
                 ErorrCode.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentFinancialYear.EndDate) }));
                 return ErorrCode;
