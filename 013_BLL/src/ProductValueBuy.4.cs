@@ -39,9 +39,10 @@ public partial class ProductValueBuy
             return errors;
         }
 
-        // The stored date is checked, not the incoming one, so a receipt can be moved out of the
-        // financial year as long as its current date lies inside it.
-        if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentfinancialYear, productValueBuy.ProductValueBuyDate))
+        // Both the stored and the incoming date are checked, so a receipt can neither be edited
+        // nor moved while either date lies outside the financial year.
+        if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentfinancialYear, productValueBuy.ProductValueBuyDate) ||
+            !BLLCommon.IsValidDateInCurrentFinancialYear(currentfinancialYear, tblProductValueBuy.ProductValueBuyDate))
         {
             errors.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
                 currentfinancialYear.StartDate.GetDateFromInt32(),
