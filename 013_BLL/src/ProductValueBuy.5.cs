@@ -175,6 +175,8 @@ namespace BLL
             if (listErrorCodes.Count != 0)
                 return listErrorCodes;
 
+            System.Data.Common.DbTransaction transaction = null;
+            var openedConnection = false;
             try
             {
                 // Order balances are reduced before any receipt row is written; an exception later
@@ -220,6 +222,15 @@ namespace BLL
 
                 // The header is saved first so the articles' foreign key to it exists when they
                 // are inserted.
+                if (db.Transaction == null)
+                {
+                    openedConnection = db.Connection.State != System.Data.ConnectionState.Open;
+                    if (openedConnection)
+                        db.Connection.Open();
+                    transaction = db.Connection.BeginTransaction();
+                    db.Transaction = transaction;
+                }
+
                 db.tblProductValueBuys.InsertOnSubmit(productValueBuy);
                 db.SubmitChanges();
 
@@ -236,6 +247,13 @@ namespace BLL
                 }
 
                 db.SubmitChanges();
+
+                if (transaction != null)
+                {
+                    transaction.Commit();
+                    db.Transaction = null;
+                    transaction = null;
+                }
 
                 if (listErrorCodes.Any() == false)
                 {
@@ -285,6 +303,17 @@ namespace BLL
             {
                 listErrorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 Resource.CommonClass.Log.LogEvent.AppendError(ex);
+            }
+            finally
+            {
+                if (transaction != null)
+                {
+                    transaction.Rollback();
+                    db.Transaction = null;
+                }
+
+                if (openedConnection)
+                    db.Connection.Close();
             }
 
             return listErrorCodes;
