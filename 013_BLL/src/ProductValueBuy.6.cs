@@ -41,9 +41,10 @@ namespace BLL
                 return listErrorCode;
             }
 
-            // The date tested is the stored date, not the incoming one, so a record already
-            // outside the current year is rejected before any field is copied.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, productValueBuy.ProductValueBuyDate))
+            // Both the stored date and the incoming one are tested, so a record outside the
+            // current year is rejected before any field is copied.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, productValueBuy.ProductValueBuyDate) ||
+                !BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, tblProductValueBuy.ProductValueBuyDate))
             {
                 listErrorCode.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
                     DateTimeUtil.GetDateFromInt32(tblFinancialYear.StartDate),
