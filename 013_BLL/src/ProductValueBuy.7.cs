@@ -348,7 +348,7 @@ public partial class ProductValueBuy
                 tblProductValueBuyItems.tblProductValueBuyArticles.AddRange(productValueBuyArticles);
                 var productValueBuyItems = (new List<object>());
                 productValueBuyItems.Add(tblProductValueBuyItems);
-                BLL.Document.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), finanicialYear, BLLCommon.DocumentStatus.GuidTemp, BLLCommon.DocumentType.GuidGeneral, tblProductValueBuy.UserID, ref documentIndex, tblProductValueBuy.Description, tblProductValueBuy.ProductValueBuyDate, 0, 0, true, new List<tblDocumentArticle>(), false, ref fixRowIndex, null, ControlDateToExportSubSystemToDocument.NotCheck, productValueBuyItems, (BLLCommon.EnumList.SummaryType)tblProductValueBuyItem.SummaryType);
+                Errors.AddRange(BLL.Document.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), finanicialYear, BLLCommon.DocumentStatus.GuidTemp, BLLCommon.DocumentType.GuidGeneral, tblProductValueBuy.UserID, ref documentIndex, tblProductValueBuy.Description, tblProductValueBuy.ProductValueBuyDate, 0, 0, true, new List<tblDocumentArticle>(), false, ref fixRowIndex, null, ControlDateToExportSubSystemToDocument.NotCheck, productValueBuyItems, (BLLCommon.EnumList.SummaryType)tblProductValueBuyItem.SummaryType));
             }
             //اگر مقادیر انبار تغییر کند
             if (isWooCommerceChangeInventoryToSite)
