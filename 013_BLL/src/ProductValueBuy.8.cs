@@ -32,9 +32,10 @@ namespace BLL
                 return errorCodes;
             }
 
-            // The date checked is the one already stored, not the new ProductValueBuyDate assigned
-            // below.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, productValueBuy.ProductValueBuyDate))
+            // The date checked is both the one already stored and the new ProductValueBuyDate
+            // assigned below.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, productValueBuy.ProductValueBuyDate) ||
+                !BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, tblProductValueBuy.ProductValueBuyDate))
             {
                 errorCodes.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, DateTimeUtil.GetDateFromInt32(tblFinancialYear.StartDate), DateTimeUtil.GetDateFromInt32(tblFinancialYear.EndDate)));
                 return errorCodes;
