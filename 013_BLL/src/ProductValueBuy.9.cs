@@ -196,6 +196,7 @@ namespace BLL {
 					articles.Add( finalArticle );
 				}
 
+				using (var transactionScope = new TransactionScope()) {
 				dataBaseDataContext.tblProductValueBuys.InsertOnSubmit( finalProductValueBuy );
 				dataBaseDataContext.tblProductValueBuyArticles.InsertAllOnSubmit( articles );
 				// Header and rows are saved together before stock and the document use the new
@@ -207,8 +208,12 @@ namespace BLL {
 					{
 						SubsystemId = finalProductValueBuy.ID,
 						SubsystemType = (int)BLLCommon.EnumList.SubSystemType.ProductValueSale
-					});
+					}, dataBaseDataContext);
 				}
+				transactionScope.Complete();
+				}
+				// The document opens its own context, which cannot join the scope above, so it
+				// is inserted after the receipt is committed.
 				// درج سند
 				if ( insertDocument ) {
 					// Document and registration numbers start at 0 and are passed by reference for
