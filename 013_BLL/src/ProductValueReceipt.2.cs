@@ -210,15 +210,15 @@ namespace BLL
                             ChequeReceivedOperationID = ActionForChequeReceived(_tblFinancialYear, UserID, _tblProductSupplier_N, ValueReceiptDate, Description, lstChequeReceivedOperationArticle, lstResult, frmData, true, controlDate);
                     }
                     #endregion
-                    // These deletes run before the submit with a final argument of false, so a
-                    // blocked deletion is reported before the receipt changes. The same deletes
-                    // run again after the submit with their own final flags.
+                    // These deletes run before the submit as checks only (their real-action flag
+                    // false), so a blocked deletion is reported before the receipt changes. The
+                    // same deletes run again after the submit for real.
                     if (_tblCashPayment != null)
                         lstResult.AddRange(CashPayments.Delete(_tblCashPayment.ID, _tblFinancialYear, UserID, true, db, false));
                     if (_tblChequePayment != null)
                         lstResult.AddRange(ChequePaymentssOperation.Delete(_tblChequePayment.ID, UserID, _tblFinancialYear, true, false, null));
                     if (_tblChequeReceived != null)
-                        lstResult.AddRange(ChequeReceivedOperation.Delete(_tblChequeReceived.ID, UserID, _tblFinancialYear, true, null, true, true, false));
+                        lstResult.AddRange(ChequeReceivedOperation.Delete(_tblChequeReceived.ID, UserID, _tblFinancialYear, true, null, false, true, false));
                 }
                 #endregion
 
