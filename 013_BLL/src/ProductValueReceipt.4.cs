@@ -52,6 +52,8 @@ namespace BLL
                 {
                     if (fixedCodingForComplimentaryOfBuy == null || fixedCodingForComplimentaryOfBuy == Guid.Empty)
                         lstErr.Add(new ErrorCode(EnumErrorCode.ComplimentaryCodeNotSetForProduct, article.ProductName));
+                    if (article.ProductCodingForBuyID == null && BLLUserSetting.CodingForBuy == null)
+                        lstErr.Add(new ErrorCode(EnumErrorCode.CodingForBuyNotSetByParam, article.ProductName));
                 }
                 else
                 {
@@ -68,10 +70,8 @@ namespace BLL
                 if (lstErr.Count == 0)
                 {
                     var supplier = productValueReceipt.SupplierCodingID == Guid.Empty ? article.ProductSupplierCodingID : productValueReceipt.SupplierCodingID;
-                    // Safe only because a non-complimentary article without its own buy coding
-                    // already needs BLLUserSetting.CodingForBuy to be set. A complimentary article
-                    // without its own coding still reads CodingForBuy.Value here and throws when
-                    // that setting is null.
+                    // Safe only because any article without its own buy coding already needs
+                    // BLLUserSetting.CodingForBuy to be set.
                     var productCodingForBuyId = (article.ProductCodingForBuyID != null ? article.ProductCodingForBuyID.Value : BLLUserSetting.CodingForBuy.Value);
                     // The supplier override replaces the debit coding only when
                     // saipaSupplierCodingID has a value. A receipt with ProductSupplierID equal to
