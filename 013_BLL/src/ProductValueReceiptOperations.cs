@@ -73,7 +73,7 @@ namespace BLL
 						list3.Add(new ErrorCode(EnumErrorCode.ComplimentaryCodeNotSetForProduct, item3.tblProduct.Name));
 					}
 				}
-				else if (!item3.tblProduct.CodingForBuyID.HasValue && !BLLUserSetting.CodingForBuy.HasValue)
+				if (!item3.tblProduct.CodingForBuyID.HasValue && !BLLUserSetting.CodingForBuy.HasValue)
 				{
 					List<ErrorCode> list3 = lstErr;
 					list3.Add(new ErrorCode(EnumErrorCode.CodingForBuyNotSetByParam, item3.tblProduct.Name));
@@ -87,8 +87,8 @@ namespace BLL
 				}
 				Guid iD = ((productValueReceipt.tblProductSupplier != null) ? productValueReceipt.tblProductSupplier.CodingID : item3.tblProductSupplier.CodingID);
 				// Calling .Value is safe here only because the check above added an error and
-				// skipped the article when both codings were null. Complimentary articles skip
-				// that check, so they reach this line unchecked.
+				// skipped the article when both codings were null. Complimentary articles go
+				// through that check as well.
 				Guid codingForBuyID = item3.tblProduct.CodingForBuyID ?? BLLUserSetting.CodingForBuy.Value;
 				DocumentArticleForConvert item4;
 				// For the supplier matching zalviroSupplierID, or for suppliers that use the
@@ -186,10 +186,14 @@ namespace BLL
 					// can flip them again.
 					if (item9.tblReceiptParameter.tblParametersAction.ID == BLLCommon.ParametersAction.Decremental)
 					{
-						// If the parameter is missing from ReceiptParamters, the dereference
-						// throws. The empty catch below then drops all remaining header parameters
-						// without reporting an error.
+						// A parameter missing from ReceiptParamters is reported as an error and
+						// skipped.
 						tblReceiptParameter tblReceiptParameter = ReceiptParamters.SingleOrDefault((tblReceiptParameter q) => q.ID == item9.tblReceiptParameter.ID);
+						if (tblReceiptParameter == null)
+						{
+							lstErr.Add(new ErrorCode(EnumErrorCode.CodingNotSetForReceiptParameter, item9.tblReceiptParameter.Name));
+							continue;
+						}
 						item9.tblReceiptParameter.BesCodingID = tblReceiptParameter.BedCodingID;
 						item9.tblReceiptParameter.BedCodingID = codingID;
 					}
