@@ -242,18 +242,18 @@ namespace BLL
                     pValueReturnFromSale_old.tblProductValueReturnFromSaleArticles = new EntitySet<LINQ.tblProductValueReturnFromSaleArticle>();
                 // Reverse what the old lines added to RetutnFromSale on their purchase lines
                 // before the new lines add theirs. If this order is swapped, the old quantities
-                // are counted twice. Both directions round with Math.Round, but Insert and Delete
-                // add and subtract the raw OrderQuantity.
+                // are counted twice. Both directions use the raw OrderQuantity, as Insert and
+                // Delete do.
                 foreach (var item in pValueReturnFromSale_old.tblProductValueReturnFromSaleArticles.Where(q => q.tblProductValueBuyArticle != null))
                 {
-                    item.tblProductValueBuyArticle.RetutnFromSale -= Math.Round(item.OrderQuantity);
+                    item.tblProductValueBuyArticle.RetutnFromSale -= item.OrderQuantity;
                 }
                 foreach (var item in lstArticle.Where(q => q.tblProductValueBuyArticle != null))
                 {
                     // The purchase line is looked up again by ProductValueBuyArticleID in this
                     // context, not through item.tblProductValueBuyArticle. This keeps the change
                     // on an entity tracked by bank. Single throws if the ID matches no row.
-                    bank.tblProductValueBuyArticles.Single(q => q.ID == (Guid?)item.ProductValueBuyArticleID).RetutnFromSale += Math.Round((item).OrderQuantity);
+                    bank.tblProductValueBuyArticles.Single(q => q.ID == (Guid?)item.ProductValueBuyArticleID).RetutnFromSale += (item).OrderQuantity;
                 }
                 // Sub-measurement rows are removed before the old lines are deleted so that no row
                 // is left pointing at a deleted line. Fresh rows are inserted from lstArticle
