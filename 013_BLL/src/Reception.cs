@@ -436,9 +436,8 @@ namespace BLL
 					else if (!string.IsNullOrEmpty(shassiNumber) || currentProductBuyerID.HasValue || !string.IsNullOrEmpty(carPlate) || !string.IsNullOrEmpty(engineNumber) || colorId.HasValue || carModelId.HasValue || !string.IsNullOrEmpty(garanteeSerial))
 					{
 						carId = new Guid?(Guid.NewGuid());
-						// The new car takes the buyer id directly; if no buyer id is set, reading
-						// Value throws and the catch turns it into the generic update error.
-						errors.AddRange(Car.Insert(carId.Value, new Guid?(currentProductBuyerID.Value), currentSubscriberID, carPlate, shassiNumber, engineNumber, carType, colorId, carModelId, garanteeSerial, garanteeStart, garanteeEnd, bank));
+						// The new car takes the buyer id directly, which may be empty.
+						errors.AddRange(Car.Insert(carId.Value, currentProductBuyerID, currentSubscriberID, carPlate, shassiNumber, engineNumber, carType, colorId, carModelId, garanteeSerial, garanteeStart, garanteeEnd, bank));
 						if (errors.Any<ErrorCode>())
 						{
 							return errors;
@@ -540,7 +539,7 @@ namespace BLL
 					}
 					else
 					{
-						tblProductBuyer buyer = Queryable.FirstOrDefault<tblProductBuyer>(this._contextNoTracking.tblProductBuyers, (tblProductBuyer p) => p.ID == currentProductBuyerID);
+						tblProductBuyer buyer = Queryable.FirstOrDefault<tblProductBuyer>(this._context.tblProductBuyers, (tblProductBuyer p) => p.ID == currentProductBuyerID);
 						tblPerson owner = buyer.tblPerson;
 						buyer.Name = (owner.FirstName = ownerName);
 						buyer.LastName = (owner.LastName = ownerLastName);
@@ -708,7 +707,7 @@ namespace BLL
 						DescriptionCode = default(int?)
 					}));
 					// The description is added as a non-manufacturer suggestion only when it is
-					// not null and not already stored; the Save call sits inside this branch.
+					// not null and not already stored; the Save call follows this branch.
 					if (Queryable.FirstOrDefault(this._context.tblReceptionDescriptions, (tblReceptionDescription p) => p.IsForManufaturer == false && p.Description == description) == null && description != null)
 					{
 						this._context.tblReceptionDescriptions.InsertOnSubmit(new tblReceptionDescription
@@ -718,8 +717,8 @@ namespace BLL
 							IsForManufaturer = false,
 							DescriptionCode = default(int?)
 						});
-						this._unitOfWork.Save();
 					}
+					this._unitOfWork.Save();
 				}
 				else
 				{
@@ -759,7 +758,7 @@ namespace BLL
 					else if (!string.IsNullOrEmpty(shassiNumber) || currentProductBuyerID.HasValue || !string.IsNullOrEmpty(carPlate) || !string.IsNullOrEmpty(engineNumber) || colorId.HasValue || carModelId.HasValue || !string.IsNullOrEmpty(garanteeSerial))
 					{
 						carId = new Guid?(Guid.NewGuid());
-						errors.AddRange(this._carService.Insert(carId.Value, new Guid?(currentProductBuyerID.Value), currentSubscriberID, carPlate, shassiNumber, engineNumber, carType, colorId, carModelId, garanteeSerial, garanteeStart, garanteeEnd));
+						errors.AddRange(this._carService.Insert(carId.Value, currentProductBuyerID, currentSubscriberID, carPlate, shassiNumber, engineNumber, carType, colorId, carModelId, garanteeSerial, garanteeStart, garanteeEnd));
 						if (errors.Any<ErrorCode>())
 						{
 							return errors;
@@ -876,7 +875,7 @@ namespace BLL
 		public static List<ReceptionDetailModel> GetAll_Report(string ReceptionNumber, int? fromdate, int? todate, string carmodelid)
 		{
 			return (from q in DB.DataBase.View_ReceptionDeteilLists
-					where ((long?)q.ReceptionDate >= (long?)fromdate && (long?)q.ReceptionDate <= (long?)todate) && (q.ReceiptionNumber == ReceptionNumber.Trim() || ReceptionNumber.Trim() == "") && (q.Code.Trim() == carmodelid.Trim() || carmodelid.Trim() == null)
+					where ((long?)q.ReceptionDate >= (long?)fromdate && (long?)q.ReceptionDate <= (long?)todate) && (q.ReceiptionNumber == ReceptionNumber.Trim() || ReceptionNumber.Trim() == "") && (q.Code.Trim() == carmodelid.Trim() || carmodelid.Trim() == "")
 					select new ReceptionDetailModel
 					{
 						ReceptionNumber = q.ReceiptionNumber,
