@@ -164,7 +164,7 @@ namespace BLL
             {
                 _ListErrorCode.Add(new ErrorCode(EnumErrorCode.Delete_NotExistID));
             }
-            else if (!_tblReportSetting.FormID.HasValue)
+            else if (_tblReportSetting.FormID.GetValueOrDefault() == Guid.Empty)
             {
                 _ListErrorCode.Add(new ErrorCode(EnumErrorCode.NotValidToDelete));
             }
