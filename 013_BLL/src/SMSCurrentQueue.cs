@@ -68,9 +68,9 @@ namespace BLL
             objLinq.Message = message;
             objLinq.TryCount = tryCount;
             objLinq.LastStatus = null;
-            // Places the new message last by using the current row count plus one; an empty queue
-            // gives order 1, and three rows give 4.
-            objLinq.QueueOrder = Bank.tblSMSCurrentQueues.Count() + 1;
+            // Places the new message last by using the highest current order plus one; an empty queue
+            // gives order 1.
+            objLinq.QueueOrder = (Bank.tblSMSCurrentQueues.Max(c => (int?)c.QueueOrder) ?? 0) + 1;
 
             Bank.tblSMSCurrentQueues.InsertOnSubmit(objLinq);
             Bank.SubmitChanges();
@@ -95,7 +95,7 @@ namespace BLL
                 // Status 1000 ends retries at once; any other status with tries left moves the
                 // message to the back of the queue.
                 if (objLinq.TryCount > 0 && status != 1000)
-                    objLinq.QueueOrder = Bank.tblSMSCurrentQueues.Count() + 1;
+                    objLinq.QueueOrder = (Bank.tblSMSCurrentQueues.Max(c => (int?)c.QueueOrder) ?? 0) + 1;
                 else
                     Delete(ID, Bank);
                 // objLinq is still read after Delete, because the deleted entity object keeps its
