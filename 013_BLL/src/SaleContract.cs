@@ -418,9 +418,9 @@ namespace BLL
 
                 }
                 consNumber = ContractNumber.Trim();
-                // For a top-level contract whose AmendmentNumber was passed as null, this Trim
-                // throws, because the block above leaves null in place.
-                amendNumber = AmendmentNumber.Trim();
+                // For a top-level contract whose AmendmentNumber was passed as null, the block
+                // above leaves null in place, so amendNumber stays null.
+                amendNumber = AmendmentNumber?.Trim();
 
                 // Contract numbers must be unique only among top-level contracts, excluding this
                 // row. Amendments copy their parent's number, so they are left out.
