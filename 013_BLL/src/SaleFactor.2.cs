@@ -27,13 +27,15 @@ namespace BLL
 
             #region حزف واحد های فرعی اقلام 
 
-            // This deletes sub units of every item on this invoice, including returned items.
+            // This deletes and re-inserts sub units of the items being replaced only; returned
+            // items keep theirs, as AssignArticle keeps their rows.
             dc.tblProductArticleRelSubMeasurementUnitOfProducts.DeleteAllOnSubmit(
                 dc.tblProductArticleRelSubMeasurementUnitOfProducts
                     .Where(p => p.SaleFactorArticleID.HasValue &&
-            p.tblSaleFactorArticle.SaleFactorID == factore.ID));
+            lstDeleteArticleId.Contains(p.SaleFactorArticleID.Value)));
 
-            dc.tblProductArticleRelSubMeasurementUnitOfProducts.InsertAllOnSubmit(AssignSubMeasurement(articles));
+            dc.tblProductArticleRelSubMeasurementUnitOfProducts.InsertAllOnSubmit(AssignSubMeasurement(articles
+                .Where(a => !factore.tblSaleFactorArticles.Any(q => q.ID == a.ID && q.tblSaleFactorReturnFromSaleArticles.Any())).ToList()));
 
             #endregion
 
