@@ -43,10 +43,6 @@ namespace BLL
                 {
                     res.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorHaveBankReceived));
                 }
-                if (sf.tblCashReceived != null)
-                {
-                    res.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorHaveCashReceived));
-                }
                 if (sf.tblSaleFactorReturnFromSales.Any() || sf.tblSaleFactorArticles.Where(q => q.tblSaleFactorReturnFromSaleArticles.Any()).Any())
                 {
                     res.Add(new ErrorCode(EnumErrorCode.ThisSaleFactorUsedInSaleFactorReturnFromSale));
@@ -101,6 +97,7 @@ namespace BLL
                 if (lstDocumentArticleIDs.Any())
                 {
                     var lstArticleSubSystemCode = DocumentArticle.DeleteRange(lstDocumentArticleIDs, null);
+                    res.AddRange(lstArticleSubSystemCode);
                 }
 
                 if (sf.RestaurantTableID != null)
