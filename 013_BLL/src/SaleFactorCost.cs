@@ -113,7 +113,8 @@ namespace BLL
                     errors.AddRange(AddRange(newItems, bank));
                     errors.AddRange(UpdateRange(updateItems, bank));
                     errors.AddRange(RemoveRange(removeItems, bank));
-                    scope.Complete();
+                    if (errors.Count == 0)
+                        scope.Complete();
                 }
             }
             catch (Exception e)
@@ -159,7 +160,8 @@ namespace BLL
                     errors.AddRange(AddRange(newItems));
                     errors.AddRange(UpdateRange(updateItems));
                     errors.AddRange(RemoveRange(removeItems));
-                    scope.Complete();
+                    if (errors.Count == 0)
+                        scope.Complete();
                 }
             }
             catch (Exception e)
@@ -187,12 +189,13 @@ namespace BLL
         private static List<ErrorCode> AddRange(IEnumerable<tblSaleFactorCost> saleFactorCosts, DataBaseDataContext bank)
         {
             var errors = new List<ErrorCode>();
+            List<tblSaleFactorCost> items = null;
             try
             {
                 // Inserts are made as fresh copies rather than the caller's objects, so instances
                 // that are already attached or detached are never inserted into this context
                 // directly. A null Name is stored as an empty string.
-                var items = saleFactorCosts.Select(p => new tblSaleFactorCost { ID = p.ID, CodingBedID = p.CodingBedID, CodingBesID = p.CodingBesID, CostCenterBedID = p.CostCenterBedID, CostCenterBesID = p.CostCenterBesID, Description = p.Description, Name = p.Name ?? "", Price = p.Price, SaleFactorID = p.SaleFactorID, PercentAmount = p.PercentAmount, Priority = p.Priority });
+                items = saleFactorCosts.Select(p => new tblSaleFactorCost { ID = p.ID, CodingBedID = p.CodingBedID, CodingBesID = p.CodingBesID, CostCenterBedID = p.CostCenterBedID, CostCenterBesID = p.CostCenterBesID, Description = p.Description, Name = p.Name ?? "", Price = p.Price, SaleFactorID = p.SaleFactorID, PercentAmount = p.PercentAmount, Priority = p.Priority }).ToList();
                 bank.tblSaleFactorCosts.InsertAllOnSubmit(items);
                 bank.SubmitChanges();
             }
@@ -202,6 +205,11 @@ namespace BLL
                 // exception message, so the update and remove steps still run.
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { ex.Message }));
                 LogEvent.AppendError(ex);
+                if (items != null)
+                {
+                    var pending = bank.GetChangeSet().Inserts;
+                    bank.tblSaleFactorCosts.DeleteAllOnSubmit(items.Where(i => pending.Contains(i)).ToList());
+                }
             }
             return errors;
         }
@@ -209,9 +217,10 @@ namespace BLL
         private List<ErrorCode> AddRange(IEnumerable<tblSaleFactorCost> saleFactorCosts)
         {
             var errors = new List<ErrorCode>();
+            List<tblSaleFactorCost> items = null;
             try
             {
-                var items = saleFactorCosts.Select(p => new tblSaleFactorCost { ID = p.ID, CodingBedID = p.CodingBedID, CodingBesID = p.CodingBesID, CostCenterBedID = p.CostCenterBedID, CostCenterBesID = p.CostCenterBesID, Description = p.Description, Name = p.Name ?? "", Price = p.Price, SaleFactorID = p.SaleFactorID, PercentAmount = p.PercentAmount,Priority= p.Priority });
+                items = saleFactorCosts.Select(p => new tblSaleFactorCost { ID = p.ID, CodingBedID = p.CodingBedID, CodingBesID = p.CodingBesID, CostCenterBedID = p.CostCenterBedID, CostCenterBesID = p.CostCenterBesID, Description = p.Description, Name = p.Name ?? "", Price = p.Price, SaleFactorID = p.SaleFactorID, PercentAmount = p.PercentAmount,Priority= p.Priority }).ToList();
                 _context.tblSaleFactorCosts.InsertAllOnSubmit(items);
                 _unitOfWork.Save();
             }
@@ -219,6 +228,11 @@ namespace BLL
             {
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { ex.Message }));
                 LogEvent.AppendError(ex);
+                if (items != null)
+                {
+                    var pending = _context.GetChangeSet().Inserts;
+                    _context.tblSaleFactorCosts.DeleteAllOnSubmit(items.Where(i => pending.Contains(i)).ToList());
+                }
             }
             return errors;
         }
