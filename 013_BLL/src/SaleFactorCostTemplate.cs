@@ -147,9 +147,10 @@ namespace BLL
             }
             catch (Exception ex)
             {
-                // Failures are only logged and never added to the returned list. A caller that
-                // sees an empty list cannot tell success from a failed save.
+                // Failures are logged and added to the returned list, so a failed save is not
+                // reported as an empty list.
                 LogEvent.AppendError(ex, "", true);
+                errorCodeList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert));
             }
 
             return errorCodeList;
@@ -221,8 +222,9 @@ namespace BLL
             }
             catch (Exception ex)
             {
-                // An exception here leaves the returned list empty, the same as success.
+                // An exception here is logged and reported in the returned list.
                 LogEvent.AppendError(ex, "", true);
+                errorCodeList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update));
             }
 
             return errorCodeList;
@@ -251,6 +253,7 @@ namespace BLL
             catch (Exception ex)
             {
                 LogEvent.AppendError(ex, "", true);
+                errorCodeList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete));
             }
 
             return errorCodeList;
