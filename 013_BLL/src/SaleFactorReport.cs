@@ -20,7 +20,7 @@ namespace BLL
                 // Date-times are packed as date*10000 plus a four-digit time, so 140201011230
                 // splits into date 14020101 (/10000) and time 1230 (%10000). Temporary invoices
                 // pass only when ShowTempFactor is true.
-                var factors = sft.Where(p => p.UserID.Equals(user) && p.FactorDate >= variables.FromDateTime/10000 && p.FactorDate <= variables.ToDateTime/10000 && p.FactorTime <= (variables.ToDateTime%10000) && p.FactorTime <= (variables.ToDateTime%10000) && (variables.ShowTempFactor == true || p.IsTemporary == false)).OrderBy(p => p.FactorDate);
+                var factors = sft.Where(p => p.UserID.Equals(user) && (p.FactorDate > variables.FromDateTime/10000 || (p.FactorDate == variables.FromDateTime/10000 && p.FactorTime >= (variables.FromDateTime%10000))) && (p.FactorDate < variables.ToDateTime/10000 || (p.FactorDate == variables.ToDateTime/10000 && p.FactorTime <= (variables.ToDateTime%10000))) && (variables.ShowTempFactor == true || p.IsTemporary == false)).OrderBy(p => p.FactorDate);
                 foreach (tblSaleFactor factor in factors.ToList())
                 {
                     Dictionary<tblSaleParametersAssign, double> parameters = new Dictionary<tblSaleParametersAssign, double>();
@@ -50,7 +50,7 @@ namespace BLL
                 variables.UserSelected = UserBll.SelectAll().Select(p => p.ID).ToList();
             foreach (var user in variables.UserSelected)
             {
-                var factors = sft.Where(p => p.UserID.Equals(user) && p.FactorDate >= variables.FromDateTime/10000 && p.FactorDate <= variables.ToDateTime/10000 && p.FactorTime <= (variables.ToDateTime%10000) && p.FactorTime <= (variables.ToDateTime%10000)).OrderBy(p => p.FactorDate);
+                var factors = sft.Where(p => p.UserID.Equals(user) && (p.FactorDate > variables.FromDateTime/10000 || (p.FactorDate == variables.FromDateTime/10000 && p.FactorTime >= (variables.FromDateTime%10000))) && (p.FactorDate < variables.ToDateTime/10000 || (p.FactorDate == variables.ToDateTime/10000 && p.FactorTime <= (variables.ToDateTime%10000)))).OrderBy(p => p.FactorDate);
                 foreach (tblSaleFactor factor in factors.ToList())
                 {
                     Dictionary<tblSaleParametersAssign, double> parameters = new Dictionary<tblSaleParametersAssign, double>();
