@@ -680,10 +680,10 @@ namespace BLL
         public static List<int> FreeColumnForShowing(LINQ.tblFinancialYear financialYear, bool isFactor)
         {
             // Returns the indexes 1 to 7 not yet used by any row of the same invoice kind, matched
-            // against the print priority.
+            // against the display column.
             return new int[] { 1, 2, 3, 4, 5, 6, 7 }.Where(q =>
             {
-                return !Select(p => p.PriorityPrint == q && p.IsFactor == isFactor, financialYear).Any();
+                return !Select(p => p.ColumnForShowing == q && p.IsFactor == isFactor, financialYear).Any();
             }).ToList();
         }
 
