@@ -234,9 +234,10 @@ namespace BLL
                         x => x.ID == tbSaleParameter.ID, financ);
             }
 
-            // Keeps retrying the lazy load of the condition rows, pumping the message loop between
-            // tries, until Any() returns without throwing. An exception that keeps recurring keeps
-            // the loop running.
+            // Retries the lazy load of the condition rows, pumping the message loop between
+            // tries, until Any() returns without throwing. A failure that is still there after
+            // ten tries is logged and passed on to the caller.
+            var tries = 0;
             while (true)
             {
                 try
@@ -245,9 +246,12 @@ namespace BLL
                     Application.DoEvents();
                     hasConditions = tbSaleParameter.tblSaleParametersConditionArticles.Any();
                 }
-                catch
+                catch (Exception exception)
                 {
-                    continue;
+                    if (++tries < 10)
+                        continue;
+                    LogEvent.AppendError(exception);
+                    throw;
                 }
                 break;
             }
@@ -691,7 +695,7 @@ namespace BLL
         /// </summary>
         public static List<ParameterResult> RunParameter(long costAmount, List<tblSaleParameter> lstParameters, tblFinancialYear financ)
         {
-            var lstTmp = lstParameters.Select(item => new tblSaleParametersAssign() { tblSaleParameter = item, Name = item.Name })
+            var lstTmp = lstParameters.Select(item => new tblSaleParametersAssign() { ID = SequenceGuid.NewSequenceID(), tblSaleParameter = item, Name = item.Name })
                 .ToList();
             return RunParameter(1, costAmount, lstTmp, financ);
         }
