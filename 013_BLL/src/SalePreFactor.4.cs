@@ -114,8 +114,8 @@ namespace BLL
             // screen writes Count) and OtherCount are zero are dropped; a line with either
             // quantity non-zero is kept.
             var lstArticles = factor.tblSalePreFactorArticles.Where(m => !(m.OrderQuantity == 0 && m.OtherCount == 0))?.ToList();
-            // A parameter is kept only when both of its values are non-zero. This list is built
-            // here but never passed to InsertParameters.
+            // A parameter is kept only when both of its values are non-zero. This list is passed
+            // to InsertParameters after the lines are saved.
             var lstParameters = factor.tblSalePreFactorOrArticle_Parameters.Where(p => p.ParamPercentOrRialOrOrderQuantityValue != 0 && p.ParamValue != 0)?.ToList();
             // Limit, date and duplicate-number errors are collected together, so one call can
             // report several problems at once.
@@ -224,6 +224,9 @@ namespace BLL
                 // Lines are inserted through the same data context, so they fall inside the
                 // caller's transaction when one is open.
                 result.AddRange(InsertArticles(lstArticles, bank));
+
+                if (!result.Any())
+                    result.AddRange(InsertParameters(lstParameters, bank));
 
                 if (!result.Any())
                     bank.SubmitChanges();
