@@ -63,7 +63,8 @@ namespace BLL
                     errors.AddRange(UpdateRange(update, bank));
                     errors.AddRange(RemoveRange(delete, bank));
 
-                    scope.Complete();
+                    if (errors.Count == 0)
+                        scope.Complete();
                 }
             }
             catch (Exception exp)
@@ -95,12 +96,13 @@ namespace BLL
         private static List<ErrorCode> AddRange(IEnumerable<tblSalePreFactorCost> salePreFactorCosts, DataBaseDataContext bank)
         {
             List<ErrorCode> errors = new List<ErrorCode>();
+            List<tblSalePreFactorCost> toInsert = null;
 
             try
             {
                 // Each line is copied into a new entity, so the context tracks fresh objects
                 // rather than the caller's instances.
-                var toInsert = salePreFactorCosts.Select(p => new tblSalePreFactorCost
+                toInsert = salePreFactorCosts.Select(p => new tblSalePreFactorCost
                 {
                     ID = p.ID,
                     CodingBedID = p.CodingBedID,
@@ -112,13 +114,18 @@ namespace BLL
                     Price = p.Price,
                     SalePreFactorID = p.SalePreFactorID
                 }
-                );
+                ).ToList();
 
                 bank.tblSalePreFactorCosts.InsertAllOnSubmit(toInsert);
                 bank.SubmitChanges();
             }
             catch (Exception exp)
             {
+                if (toInsert != null)
+                {
+                    var pending = bank.GetChangeSet().Inserts;
+                    bank.tblSalePreFactorCosts.DeleteAllOnSubmit(toInsert.Where(i => pending.Contains(i)).ToList());
+                }
                 errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "مرکز هزینه"));
                 LogEvent.AppendError(exp);
             }
