@@ -263,12 +263,12 @@ namespace BLL
 
                     var exhibitions = DB.DataBase.spSelectExhibition(null, false, tblSetting.Setting.DefaultExhibitionID).ToList();
 
-                    var largest = Task.Run(() => customers.Max(p => p.CustomerCode));
+                    var largest = Task.Run(() => customers.Select(p => p.CustomerCode).DefaultIfEmpty().Max());
                     var results = new System.Collections.Generic.List<Models.CustomerModel>();
                     // Repeats the price list request, dropping the customer with the largest code
                     // each time the service returns nothing, until a non-empty result or no
-                    // positive code is left; Max throws once the list is empty.
-                    while (results.Count < count && largest.Result > 0)
+                    // positive code is left; an empty list gives 0.
+                    while (!(results?.Any() ?? false) && largest.Result > 0)
                     {
                         if (Resource.API.TaxCollect.Datamatrix.ServiceName.Active)
                         {
@@ -287,7 +287,7 @@ namespace BLL
                         if (results == null || !results.Any())
                         {
                             customers.Remove(customers.Single(p => p.CustomerCode == largest.Result));
-                            largest = Task.Run(() => customers.Max(p => p.CustomerCode));
+                            largest = Task.Run(() => customers.Select(p => p.CustomerCode).DefaultIfEmpty().Max());
                         }
                     }
                     var count1 = count;
@@ -295,14 +295,15 @@ namespace BLL
                     // Automatic inserts are recorded under this fixed user; Single throws if that
                     // user row is missing.
                     var user = DB.DataBase.tblUsers.Single(p => p.ID == new Guid("DD0D2D96-B944-438F-8D9A-2D943F2E57EC"));
+                    var salePriceId = Guid.NewGuid();
                     
-                    // Articles get empty sale type and sale price IDs and no product buyers; only
-                    // the shared exhibitions are linked.
+                    // Articles get an empty sale type ID, the new header's ID and no product buyers;
+                    // only the shared exhibitions are linked.
                     await Insert(new tblSalePrice()
                     {
                         Date = DateTime.Now.Date.DateToLong(),
                         Time = DateTime.Now.TimeOfDay.TimeToLong(),
-                        ID = Guid.NewGuid(),
+                        ID = salePriceId,
                         Message = "قیمت ها به صورت خودکار به روز شد",
                     }, results.Select(p => new LINQ.tblSalePriceArticle()
                     {
@@ -315,7 +316,7 @@ namespace BLL
                         ProductBuyerID = p.ProductBuyerID,
                         ProductID = p.ProductID,
                         SaleTypeID = Guid.Empty,
-                        SalePriceID = Guid.Empty,
+                        SalePriceID = salePriceId,
                         ConsumerPriceRecived = p.ConsumerPriceRecived,
                         SalePriceRecived = p.SalePriceRecived,
                         IsChild = false,
@@ -482,14 +483,14 @@ namespace BLL
             }
             
             // Links to exhibitions no longer in the passed list are removed.
-            var deleteLinqItems = bank.tblSalePrice_Rel_Exhibitions.Where(p => p.SalePriceID == salePrice.ID && !exhibitions.Any(a => a.ID == p.ExhibitionID)).ToList();
+            var deleteLinqItems = bank.tblSalePrice_Rel_Exhibitions.Where(p => p.SalePriceID == salePrice.ID).ToList().Where(p => !exhibitions.Any(a => a.ID == p.ExhibitionID)).ToList();
             errorList.AddRange(DeleteFromtblSalePrice_Rel_Exhibition(deleteLinqItems, salePrice, bank));
             #endregion
 
             #region Edit ProductBuyers
             errorList.AddRange(InsertTotblSalePrice_Rel_ProductBuyer(productBuyers, salePrice, bank));
             // Buyer links not in the new list are removed after the new ones are inserted.
-            var deletePb = bank.tblSalePrice_Rel_ProductBuyers.Where(p => p.SalePriceID == salePrice.ID && !productBuyers.Any(a => a.ID == p.ProductBuyerID)).ToList();
+            var deletePb = bank.tblSalePrice_Rel_ProductBuyers.Where(p => p.SalePriceID == salePrice.ID).ToList().Where(p => !productBuyers.Any(a => a.ID == p.ProductBuyerID)).ToList();
             errorList.AddRange(DeleteFromtblSalePrice_Rel_ProductBuyer(deletePb, salePrice, bank));
             #endregion
 
