@@ -73,6 +73,7 @@ namespace BLL
                 catch (Exception ex)
                 {
                     LogEvent.AppendError(ex, "", true);
+                    bank.Refresh(RefreshMode.OverwriteCurrentValues, article);
                     lstError.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, "در عملیات ویرایش خطایی رخ داده است"));
                 }
             }
