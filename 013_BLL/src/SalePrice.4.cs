@@ -190,12 +190,13 @@ namespace BLL
                 // the loop goes on, so the articles before it stay saved.
                 try
                 {
-                     // If the save fails, the failed inserts may still be pending in the context.
-                     // A later SubmitChanges on the same context will try them again.
+                     // If the save fails, this article's inserts are withdrawn from the context,
+                     // so a later SubmitChanges on the same context does not try them again.
                      bank.SubmitChanges();
                 }
                 catch (Exception ex)
                 {
+                    bank.tblProductCashingPrices.DeleteAllOnSubmit(pcpList2);
                     LogEvent.AppendError(ex);
                     lst.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert));
                 }
@@ -362,6 +363,7 @@ namespace BLL
                 }
                 catch (Exception ex)
                 {
+                    this._context.tblProductCashingPrices.DeleteAllOnSubmit(pcpList2);
                     LogEvent.AppendError(ex);
                     lst.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert));
                 }
@@ -372,8 +374,7 @@ namespace BLL
 
         /// <summary>
         /// Updates the stored prices of each article through SpUpdateCashingPrice, then commits
-        /// once at the end. The exhibitions list must not be null, because Find is called on it
-        /// without a check.
+        /// once at the end. Without an exhibitions list, no exhibition is passed for any article.
         /// </summary>
         public static async Task<List<ErrorCode>> UpdateCashingPriceAsync(List<tblSalePriceArticle> lstArticles, DataBaseDataContext bank, List<SpSelectExhibitionResult> exhibitions = null, List<CustomerModel> productBuyers = null)
         {
@@ -385,7 +386,7 @@ namespace BLL
                 Guid? exhibitionId = null;
                 // The exhibition is matched by comparing its ProductID with the article's
                 // ProdCode, and only the first match is used.
-                var exhPcp = exhibitions.Find(x => x.ProductID == spa.ProdCode);
+                var exhPcp = exhibitions?.Find(x => x.ProductID == spa.ProdCode);
                 if (exhPcp != null)
                 {
                     exhibitionId = exhPcp.ID;
