@@ -21,9 +21,8 @@ namespace BLL
             bank = bank ?? DB.DataBase;
             List<ErrorCode> Errors = new List<ErrorCode>();
             // All articles are assumed to belong to one sale price list, taken from the first
-            // article. An empty lstArticles throws here, because the fallback query reads
-            // SalePriceID from a null first item.
-            var SalePrice = lstArticles.FirstOrDefault()?.tblSalePrice ?? bank.tblSalePrices.FirstOrDefault(p => p.ID == lstArticles.FirstOrDefault().SalePriceID);
+            // article. An empty lstArticles skips the fallback query and leaves SalePrice null.
+            var SalePrice = lstArticles.FirstOrDefault()?.tblSalePrice ?? (lstArticles.Any() ? bank.tblSalePrices.FirstOrDefault(p => p.ID == lstArticles.FirstOrDefault().SalePriceID) : null);
             long LastModifyDate = BLLCommon.GetCurrentServerPersianDateTime();
 
             // Each new row gets its own Version by post-incrementing this counter, so the numbers
@@ -215,6 +214,7 @@ namespace BLL
                     }
                     catch (Exception ex)
                     {
+                        bank.tblProductCashingPrices.DeleteAllOnSubmit(cashingPriceListAfterProductBuyer);
                         LogEvent.AppendError(ex);
                         Errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update));
                     }
