@@ -163,9 +163,9 @@ namespace BLL
             var errors = new List<ErrorCode>();
             // The price list header is taken from the first row, or loaded by that row's
             // SalePriceID; all rows are assumed to share it, so its FromDate and ToDate are
-            // applied to every cached price built here. An empty list makes the fallback call
-            // FirstOrDefault() on nothing and dereference null.
-            var salePrice = lstArticles.FirstOrDefault()?.tblSalePrice ?? _context.tblSalePrices.FirstOrDefault(q => q.ID == lstArticles.FirstOrDefault().SalePriceID);
+            // applied to every cached price built here. An empty list leaves the header null.
+            var firstArticle = lstArticles.FirstOrDefault();
+            var salePrice = firstArticle?.tblSalePrice ?? (firstArticle == null ? null : _context.tblSalePrices.FirstOrDefault(q => q.ID == firstArticle.SalePriceID));
             var now = BLLCommon.GetCurrentServerPersianDateTime();
             // The version is read once and then increased by one for every cached row created, in
             // creation order, so every row written in this call gets its own increasing number.
@@ -372,6 +372,7 @@ namespace BLL
                 catch (Exception ex)
                 {
                     LogEvent.AppendError(ex, "", true);
+                    _context.tblProductCashingPrices.DeleteAllOnSubmit(cashingPriceFinalWithBuyers);
                     errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update));
                 }
             }
