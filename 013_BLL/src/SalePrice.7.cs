@@ -196,8 +196,8 @@ namespace BLL
 
                 // Changes are submitted once per article. A failure is logged and recorded in
                 // errors, and the loop moves on to the next article, so earlier articles stay
-                // saved. The failed rows may remain pending on the context and be retried by a
-                // later SubmitChanges.
+                // saved. The failed rows are withdrawn from the context so that later articles
+                // can still be submitted.
                 bank.tblProductCashingPrices.InsertAllOnSubmit(lstCashingPricesBuyers);
                 try
                 {
@@ -207,6 +207,7 @@ namespace BLL
                 {
                     LogEvent.AppendError(exception);
                     errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert));
+                    bank.tblProductCashingPrices.DeleteAllOnSubmit(lstCashingPricesBuyers);
                 }
             }
         }
@@ -680,9 +681,10 @@ namespace BLL
                 // DeletedCashingPrice only after the delete is submitted successfully. If the
                 // delete fails, the insert is still attempted, and each failure adds its own error
                 // code.
+                var deleted = new List<tblProductCashingPrice>();
                 try
                 {
-                    var deleted=bank.tblProductCashingPrices.Where(w => w.SalePriceArticleId == item.ID)
+                    deleted=bank.tblProductCashingPrices.Where(w => w.SalePriceArticleId == item.ID)
                         .ToList();
                     
                     bank.tblProductCashingPrices.DeleteAllOnSubmit(deleted);
@@ -697,6 +699,8 @@ namespace BLL
                 {
                     LogEvent.AppendError(exception);
                     error.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete));
+                    var pending = bank.GetChangeSet().Deletes;
+                    bank.tblProductCashingPrices.InsertAllOnSubmit(deleted.Where(d => pending.Contains(d)).ToList());
                 }
                 try
                 {
@@ -707,6 +711,7 @@ namespace BLL
                 {
                     LogEvent.AppendError(exception);
                     error.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update));
+                    bank.tblProductCashingPrices.DeleteAllOnSubmit(lstCashingPricesBuyers);
                 }
             }
         }
