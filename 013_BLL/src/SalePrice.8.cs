@@ -106,10 +106,9 @@ namespace BLL
 
                     saleCashing.ProductSaleID = item.ProductSaleID;
 
-                    // Any buyer with IsHokmi set makes the whole sale Legal; no buyers gives None,
-                    // so productBuyers must not be null here even though the parameter defaults to
-                    // null.
-                    saleCashing.SetBuyerType = productBuyers.Any() ? (productBuyers.Where(ent => ent.IsHokmi).Count() > 0 ? tblCustomer.EnumCustomerTags.Legal : tblCustomer.EnumCustomerTags.Natural) : tblCustomer.EnumCustomerTags.None;
+                    // Any buyer with IsHokmi set makes the whole sale Legal; no buyers, or a null
+                    // buyer list, gives None.
+                    saleCashing.SetBuyerType = productBuyers != null && productBuyers.Any() ? (productBuyers.Where(ent => ent.IsHokmi).Count() > 0 ? tblCustomer.EnumCustomerTags.Legal : tblCustomer.EnumCustomerTags.Natural) : tblCustomer.EnumCustomerTags.None;
 
                     productSalePriceCashing = saleCashing.DoCashing();
 
