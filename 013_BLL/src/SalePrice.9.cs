@@ -142,10 +142,15 @@ namespace BLL
             {
                 LogEvent.AppendError(exp);
                 error.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, ErrorCode.TitleSales));
+                if (bank.GetChangeSet().Inserts.Contains(newSalePrice))
+                {
+                    bank.tblSalePrices.DeleteOnSubmit(newSalePrice);
+                    return error;
+                }
             }
 
-            // These inserts run even when the header insert failed, so errors from both can appear
-            // together. The third argument is true only when there are no buyer groups.
+            // These inserts are skipped when the header insert failed. The third argument is true
+            // only when there are no buyer groups.
             error.AddRange(InsertArticles(articles, user, !productBuyers.Any(), bank));
             error.AddRange(InsertTotblSalePrice_Rel_ProductBuyer(productBuyers, salePrice, bank));
             error.AddRange(InsertTotblSalePrice_Rel_Exhibition(exhibitions, salePrice, bank));
