@@ -52,7 +52,7 @@ namespace BLL
 
 		public static tblSalePrice LastOrDefault(Expression<Func<tblSalePrice, bool>> predicate)
 		{
-			return DB.DataBase.tblSalePrices.LastOrDefault(predicate);
+			return DB.DataBase.tblSalePrices.Where(predicate).AsEnumerable().LastOrDefault();
 		}
 
 		public static IQueryable<tblSalePrice> Select(Expression<Func<tblSalePrice, bool>> predicate)
