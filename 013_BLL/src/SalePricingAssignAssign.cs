@@ -307,7 +307,7 @@ namespace BLL
 
             bool findStopChek = false;
             // Priorities are tried in list order, with duplicates ignored; with the stop flag set,
-            // the first recognised priority ends the loop even when it added no rows.
+            // the first recognised priority ends the loop, unless it is a buyer priority that added no rows.
             foreach (PriorityForEffectSalePricing priority in lstPriorityForEffectSalePricing.Distinct())
             {
                 if (findStopChek) { break; }
@@ -326,7 +326,7 @@ namespace BLL
 
                     case PriorityForEffectSalePricing.RelatedCustomerAndProducts:
                         _tbl.AddRange(lstForCheckByProductBuyer);
-                        if (stopChekPriorityForEffectSalePricingWhenFound)
+                        if (stopChekPriorityForEffectSalePricingWhenFound && lstForCheckByProductBuyer.Any())
                         {
                             findStopChek = true;
                         }
