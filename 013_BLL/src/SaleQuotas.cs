@@ -71,7 +71,8 @@ namespace BLL
 
         public static IEnumerable<tblSaleQuotasArticle> SelectArticle(tblFinancialYear financialYear)
         {
-            return DB.DataBase.tblSaleQuotasArticles;
+            return DB.DataBase.tblSaleQuotas.Where(q => q.tblSaleQuotasType.CompanyID == financialYear.CompanyID)
+                        .SelectMany(q => q.tblSaleQuotasArticles);
         }
         #endregion
 
