@@ -74,7 +74,15 @@ namespace BLL
                         InsertDateTime = BLL.ServerUtils.GetServerDateTime()
                     };
                     db.tblScales.InsertOnSubmit(c);
-                    db.SubmitChanges();
+                    try
+                    {
+                        db.SubmitChanges();
+                    }
+                    catch
+                    {
+                        db.tblScales.DeleteOnSubmit(c);
+                        throw;
+                    }
                 }
                 else
                 {
@@ -118,16 +126,14 @@ namespace BLL
                     l.Add(new ErrorCode(EnumErrorCode.IDNotFound));
                 if (!l.Any())
                 {
-                    // Product rows are removed first, apparently because they point at the scale;
-                    // deleting the scale in the same submit could fail on that reference.
+                    // Product rows are queued for deletion too, because they point at the scale.
                     if (row.tblScaleProducts != null)
                     {
                         if (row.tblScaleProducts.Any())
                             db.tblScaleProducts.DeleteAllOnSubmit(row.tblScaleProducts);
                     }
-                    // Two separate submits with no transaction around them: if the second fails,
-                    // the products are already gone while the scale remains.
-                    db.SubmitChanges();
+                    // One submit deletes products and scale together in a single transaction,
+                    // with the products ordered before the scale that they reference.
                     db.tblScales.DeleteOnSubmit(row);
                     db.SubmitChanges();
                 }
