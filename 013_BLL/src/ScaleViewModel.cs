@@ -108,7 +108,9 @@ namespace BLL
 
                 var readBuffer = new byte[5];
                 Resutlt = "";
-                _mySerialPort.Read(readBuffer, 0, readBuffer.Length);
+                var count = 0;
+                while (count < readBuffer.Length)
+                    count += _mySerialPort.Read(readBuffer, count, readBuffer.Length - count);
 
                 // A frame is accepted only when byte 0 is 187 and byte 4 is 0 or 187; bytes 1 to 3
                 // carry the weight.
@@ -116,10 +118,10 @@ namespace BLL
                     if (readBuffer[0] == 187)
                         if ((readBuffer[4] == 0) || (readBuffer[4] == 187))
                         {
-                            // Each byte becomes unpadded hex digits, read back as decimal. For
-                            // example, 0x01, 0x23, 0x45 gives "12345", which is 12345.
+                            // Each byte becomes two hex digits, read back as decimal. For
+                            // example, 0x01, 0x23, 0x45 gives "012345", which is 12345.
                             for (var Item = 1; Item < 4; Item++)
-                                Resutlt += readBuffer[Item].ToString("X");
+                                Resutlt += readBuffer[Item].ToString("X2");
                             int v;
                             if (int.TryParse(Resutlt, out v)) return v;
                         }
