@@ -1068,6 +1068,12 @@ namespace BLL
                         case BLLCommon.EnumList.SubSystemType.DocumentSaleCommissionOperation:
                         case BLLCommon.EnumList.SubSystemType.DocumentSaleFactor:
                         case BLLCommon.EnumList.SubSystemType.DocumentSaleFactorReturnFromSale:
+                        case BLLCommon.EnumList.SubSystemType.DocumentProductReceivedLoan:
+                        case BLLCommon.EnumList.SubSystemType.DocumentProductReturnFromReceivedLoan:
+                        case BLLCommon.EnumList.SubSystemType.DocumentProductPaymentLoan:
+                        case BLLCommon.EnumList.SubSystemType.DocumentProductReturnFromPaymentLoan:
+                        case BLLCommon.EnumList.SubSystemType.DocumentProductProduction:
+                        case BLLCommon.EnumList.SubSystemType.DocumentProductConsumption:
                             {
 
                                 tblDocumentArticle tblDocumentArticle_Existing = new tblDocumentArticle();
@@ -1212,9 +1218,10 @@ namespace BLL
                                 // while their articles still exist.
                                 bool all = true;
 
-                                foreach (DeleteSubSystemNode item in node.Nodes)
+                                foreach (BLLCommon.EnumList.SubSystemType kind in SelectAllSubSystemType())
                                 {
-                                    if (!item.Checked) { all = false; break; }
+                                    if (kind != BLLCommon.EnumList.SubSystemType.DocumentPoliceDocument && ConvertDocumentSubSystemToSubSystem(kind) == BLLCommon.EnumList.SubSystemType.Financial) continue;
+                                    if (!lstDeleteNode.Any(d => d.ThisType == kind)) { all = false; break; }
                                 }
                                 // This skips to the next node, so no header step is added for a
                                 // partial selection. Headers kept this way are refreshed by
@@ -1761,16 +1768,17 @@ namespace BLL
                 {
                     // Only types in the selection take part. A dependent type that is not selected
                     // does not affect the order and is not deleted.
-                    if (lst[n].LstExistsThisInSubSystem.Contains(lst[i].ThisType))
+                    if (n < i && lst[n].LstExistsThisInSubSystem.Contains(lst[i].ThisType))
                     {
                         DeleteSubSystemNode tmp2 = lst[n];
 
                         lst[n] = lst[i];
                         lst[i] = tmp2;
 
-                        // After a swap, the inner scan starts again from the top so every node is
-                        // checked against the new occupant of position i.
-                        n = 0;
+                        // After a swap, the whole scan starts again from the top so every pair is
+                        // checked against the new order.
+                        i = 0;
+                        n = -1;
                     }
                 }
             }
