@@ -92,7 +92,7 @@ namespace BLL
             // below 10000000, including the 0 returned for a missing row, shows as an empty
             // string.
             get => this.Date < 10000000 ? "" : Date.ToString().Insert(4, "/").Insert(7, "/");
-            set { if (TblSubscriber != null) { if (DateStr != value) { DateStr = value; } } }
+            set { if (TblSubscriber != null) { if (DateStr != value) { Date = int.TryParse(value?.Replace("/", ""), out var d) ? d : 0; } } }
         }
         /// <summary>
         /// Unlike the other members this one dereferences TblSubscriber directly, so it throws when
@@ -127,7 +127,7 @@ namespace BLL
         {
             // Same yyyyMMdd formatting as DateStr; values below 10000000 show as empty.
             get => this.Birthdate < 10000000 ? "" : Birthdate.ToString().Insert(4, "/").Insert(7, "/");
-            set { if (TblSubscriber != null) { if (BirthdateStr != value) { BirthdateStr = value; } } }
+            set { if (TblSubscriber != null) { if (BirthdateStr != value) { Birthdate = int.TryParse(value?.Replace("/", ""), out var d) ? d : 0; } } }
         }
         public int Mariagedate
         {
@@ -138,7 +138,7 @@ namespace BLL
         {
             // Same yyyyMMdd formatting as DateStr; values below 10000000 show as empty.
             get => this.Mariagedate < 10000000 ? "" : Mariagedate.ToString().Insert(4, "/").Insert(7, "/");
-            set { if (TblSubscriber != null) { if (MariagedateStr != value) { MariagedateStr = value; } } }
+            set { if (TblSubscriber != null) { if (MariagedateStr != value) { Mariagedate = int.TryParse(value?.Replace("/", ""), out var d) ? d : 0; } } }
         }
     }
 
