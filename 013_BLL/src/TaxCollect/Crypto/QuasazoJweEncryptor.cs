@@ -46,7 +46,8 @@ namespace BLL.TaxCollect.Crypto
             return JWE.Encrypt(
                 jws,
                 new List<JweRecipient> { recipient },
-                JweEncryption.A256GCM);
+                JweEncryption.A256GCM,
+                mode: SerializationMode.Compact);
         }
 
         /// <summary>
