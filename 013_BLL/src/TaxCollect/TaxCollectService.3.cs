@@ -145,12 +145,17 @@ namespace BLL.TaxCollect
                     taxCollectDetailForGuaranteeCompany.AlternativeExternalName, taxCollectDetailForGuaranteeCompany.AlternativeExternalTaxId, taxCollectDetailForGuaranteeCompany.AlternativeExternalMeasurementTaxId, null).Where((FactorTaxCollectDetailModel p) => p.FactorID == taxCollectDetailForGuaranteeCompany.ID).ToList();
 
                 var detail = paging.FirstOrDefault();
+                if (detail == null)
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.IDNotFound));
+                    return errors;
+                }
 
                 // The filter picks the articles of the grouped invoice by group type: 0 matches
                 // one sale factor and company, 1 one company on one factor date, 2 any selected
                 // company on one factor date, 3 one company on any date. Every case must also
                 // belong to the same warranty-company detail record. If no detail row was found
-                // above, detail is null and evaluating this filter fails.
+                // above, an error has already been returned, so detail is not null here.
                 Expression<Func<tblSaleFactorArticle, bool>> filter = p =>
                     (((int)detail.GuaranteeInvoiceGroupType == 0 && p.SaleFactorID == detail.FactorID.GetValueOrDefault() && p.GuaranteeCompanyID.GetValueOrDefault() == detail.GuaranteeCompanyID.GetValueOrDefault())
                     || ((int)detail.GuaranteeInvoiceGroupType == 1 && p.GuaranteeCompanyID.GetValueOrDefault() == detail.GuaranteeCompanyID.GetValueOrDefault() && p.tblSaleFactor.FactorDate == detail.FactorDateOrginal.GetValueOrDefault())
