@@ -440,12 +440,14 @@ namespace BLL.TaxCollect
             // A new Random per call is seeded from the clock, so calls made close together can
             // return the same value.
             var rnd = new Random();
-            // The high 32 bits come from min>>32 and max>>32 and the low 32 bits from the
-            // truncated min and max. Random.Next throws ArgumentOutOfRangeException when its lower
-            // bound exceeds its upper, which the truncated low halves can do even when min < max.
-            // Example: min = 1 and max = 4294967296 give high bounds 0 and 1 but low bounds 1 and
-            // 0. The OR also sign-extends a negative low half, overwriting the high bits.
-            return (long)rnd.Next((Int32)(min >> 32), (Int32)(max >> 32)) << 32 | rnd.Next((Int32)min, (Int32)max);
+            // Eight random bytes are reduced modulo the unsigned width of [min, max) and added to
+            // min, so the result lies in [min, max) for any min < max. Equal bounds return min.
+            var buffer = new byte[8];
+            rnd.NextBytes(buffer);
+            ulong range = unchecked((ulong)(max - min));
+            if (range == 0)
+                return min;
+            return unchecked(min + (long)(BitConverter.ToUInt64(buffer, 0) % range));
         }
 
         /// <summary>
