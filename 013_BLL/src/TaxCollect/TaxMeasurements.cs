@@ -108,9 +108,8 @@ namespace BLL.TaxCollect
             }
         }
         /// <summary>
-        /// The version file is downloaded before the spreadsheet, so if the spreadsheet download
-        /// fails, the local version already matches the server and no retry happens until the
-        /// server version rises again.
+        /// The version file is downloaded only after the spreadsheet has been replaced, so if the
+        /// spreadsheet download fails, the local version stays behind and the next call tries again.
         /// </summary>
         public static List<TaxMeasurementModel> GetMeasurementList()
         {
@@ -122,10 +121,12 @@ namespace BLL.TaxCollect
                 if (GetTaxMeasurementsVersion() > lstv)
                 {
                     //network file is new
-                    //Download new version file 
-                    DownloadVersionFile();
+                    DateTime excelTime = File.GetLastWriteTimeUtc(MeasurementLocalPath);
                     //Download new Excel File
                     DownloadExcelFile();
+                    //Download new version file only when the Excel file was replaced
+                    if (File.Exists(MeasurementLocalPath) && File.GetLastWriteTimeUtc(MeasurementLocalPath) != excelTime)
+                        DownloadVersionFile();
                 }
 
                 // If no spreadsheet was ever downloaded, opening it throws and the caller gets an
@@ -155,10 +156,12 @@ namespace BLL.TaxCollect
                 if (GetTaxMeasurementsVersion() > lstv)
                 {
                     //network file is new
-                    //Download new version file 
-                    DownloadVersionFile();
+                    DateTime excelTime = File.GetLastWriteTimeUtc(MeasurementLocalPath);
                     //Download new Excel File
                     DownloadExcelFile();
+                    //Download new version file only when the Excel file was replaced
+                    if (File.Exists(MeasurementLocalPath) && File.GetLastWriteTimeUtc(MeasurementLocalPath) != excelTime)
+                        DownloadVersionFile();
                 }
 
                 using (FileStream fs = File.OpenRead(MeasurementLocalPath))
