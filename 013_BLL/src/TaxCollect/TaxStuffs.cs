@@ -31,6 +31,7 @@ namespace BLL.TaxCollect
         /// </summary>
         public static string StuffLocalPath => Resource.CommonDirctoryPath.ApplicationDirectory + "\\TaxFiles\\myDataBaseTax.zip";
         public static string StuffFilePath => Resource.CommonDirctoryPath.ApplicationDirectory + "\\TaxFiles\\myDataBaseTax.Sqlite";
+        private static bool stuffFileReady;
         /// <summary>
         /// Returns 0 when no local version file exists, so a first run downloads whenever the
         /// server reports a positive version.
@@ -99,17 +100,23 @@ namespace BLL.TaxCollect
             }
         }
         /// <summary>
-        /// The existing database is deleted before the download, so a failed download or unpack
-        /// leaves no database and GetStuffList returns an empty list.
+        /// The existing database is deleted after the download and before the unpack, so a failed
+        /// unpack leaves no database and GetStuffList returns an empty list.
         /// </summary>
         public static void DownloadStuffFile()
         {
+            stuffFileReady = false;
             try
             {
                 if (!Directory.Exists(Path.GetDirectoryName(StuffLocalPath)))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(Path.GetDirectoryName(StuffLocalPath));
                 }
+                using (WebClient client = new WebClient())
+                {
+                    client.DownloadFile(new Uri(StuffPath), StuffLocalPath);
+                }
+
                 // Removing the old file first keeps stale data from being left in place when the
                 // archive is unpacked.
                 if (File.Exists(StuffFilePath))
@@ -117,14 +124,10 @@ namespace BLL.TaxCollect
                     File.Delete(StuffFilePath);
                 }
 
-                using (WebClient client = new WebClient())
-                {
-                    client.DownloadFile(new Uri(StuffPath), StuffLocalPath);
-                }
-
-                // The unpack result is not checked. Failures surface only when the database is
-                // later opened.
+                // The unpack result only decides whether the new version is recorded. Other
+                // failures surface only when the database is later opened.
                 bool done = Resource.ResourceCommonMethods.DeCompressFolder(StuffLocalPath, Path.GetDirectoryName(StuffLocalPath));
+                stuffFileReady = done;
             }
             catch (Exception e)
             {
@@ -141,16 +144,18 @@ namespace BLL.TaxCollect
             try
             {
                 int lstv = GetLocalTaxStuffsVersion();
-                // The version file is written before the database, so a failed database download
-                // still records the new version and blocks a retry until the server version
-                // increases.
+                // The version file is written only after the database is in place, so a failed
+                // database download is retried on the next call.
                 if (GetTaxStuffsVersion() > lstv)
                 {
                     //network file is new
-                    //Download new version file 
-                    DownloadVersionFile();
                     //Download new SqLite File
                     DownloadStuffFile();
+                    //Download new version file 
+                    if (stuffFileReady)
+                    {
+                        DownloadVersionFile();
+                    }
                 }
                 return true;
             }
