@@ -39,8 +39,8 @@ namespace BLL
                 int updateResult = 0;
                 TransferInfoScaffold transferScaffold = null;
 
-                // Each flag goes false only when the user answers 3 for that group, and then the
-                // group's dependent tables are not copied.
+                // Each flag goes false when the user answers 3 for that group or for a group it
+                // depends on, and then the group's dependent tables are not copied.
                 bool continueSaleParameter = true;
                 bool continueSaleQuota = true;
                 bool continueSaleContract = true;
@@ -85,7 +85,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSaleRegion(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (transferScaffold != null)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
 
                 // Counts product buyers that exist in the old database but not in the new one. The
                 // result is reused later by the pricing, parameter and subscriber checks, so it is
@@ -147,34 +150,6 @@ namespace BLL
                         case 2:
                             transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                             break;
-                        case 4:
-                            return errorOccuranceList;
-                        case 5:
-                            transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Delete, 1500, "");
-                            errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
-                            transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
-                            break;
-                    }
-                }
-                else
-                {
-                    transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
-                }
-
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
-
-                proccessReport?.Invoke(counter++, "مرحله ۳ از ۲۹: اطلاعات قیمت فروش بازاریابها");
-                if (SalePricing.Any())
-                {
-                    updateResult = checkQuestionAction?.Invoke("قیمت های فروش بازاریاب های جدید قبلا در بانک اضافه شده اند آیا می خواهید اطلاعات قیمت های فروش بازاریابها بروز رسانی شوند، یا اطلاعات جدید اضافه شوند؟") ?? 0;
-                    switch (updateResult)
-                    {
-                        case 1:
-                            transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.InsertOrUpdate, 1500, "");
-                            break;
-                        case 2:
-                            transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
-                            break;
                         case 3:
                             continueSalePricing = false;
                             break;
@@ -192,7 +167,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSalePricing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (continueSalePricing)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
 
                 #region Check Products Exist
                 proccessReport?.Invoke(counter++, "مرحله ۳ از ۲۹: اطلاعات قیمت فروش بازاریابها");
@@ -362,7 +340,10 @@ namespace BLL
                         transferScaffold = new TransferInfoScaffold(new tblSaleParametersAssign(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                     }
 
-                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    if (continueSaleParameter)
+                    {
+                        errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    }
                 }
 
                 proccessReport?.Invoke(counter++, "مرحله ۷ از ۲۹: اطلاعات پارامترهای فروش");
@@ -485,7 +466,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSaleQuotasType(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (continueSaleQuota)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
 
                 proccessReport?.Invoke(counter++, "مرحله ۱۳ از ۲۹: سهمیه-بندی های فروش");
                 // Quotas refer to users, so users missing from the new database stop the transfer
@@ -560,7 +544,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSaleContract(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (continueSaleContract)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
                 proccessReport?.Invoke(counter++, "مرحله ۱۴ از ۲۹: قرارداد های فروش");
                 if (continueSaleContract)
                 {
@@ -642,6 +629,7 @@ namespace BLL
                             break;
                         case 3:
                             continueSaleMarketingGroup = false;
+                            continueSaleMarketing = false;
                             break;
                         case 4:
                             return errorOccuranceList;
@@ -657,7 +645,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSaleMarketingGroup(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (continueSaleMarketingGroup)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
 
                 #endregion
                 proccessReport?.Invoke(counter++, "مرحله ۱۸ از ۲۹: بازاریاب");
@@ -694,7 +685,10 @@ namespace BLL
                         transferScaffold = new TransferInfoScaffold(new tblSaleMarketing(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                     }
 
-                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    if (continueSaleMarketing)
+                    {
+                        errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    }
                 }
                 #endregion
                 proccessReport?.Invoke(counter++, "مرحله ۱۸ از ۲۹: بازاریاب");
@@ -797,7 +791,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSaleCommission(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (continueSaleMarketingCommission)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
                 #endregion
                 proccessReport?.Invoke(counter++, "مرحله ۲۱ از ۲۹: حق کمسیون بازارباب");
                 #region SaleMarketingConditionArticle
@@ -865,7 +862,10 @@ namespace BLL
                         transferScaffold = new TransferInfoScaffold(new tblSaleCommissionConditionArticleRelProduct(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                     }
 
-                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    if (continueSaleMarketingCommission)
+                    {
+                        errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    }
                 }
                 #endregion
                 proccessReport?.Invoke(counter++, "مرحله ۲۱ از ۲۹: حق کمسیون بازارباب");
@@ -960,6 +960,7 @@ namespace BLL
                             break;
                         case 3:
                             continueSaleMarketingCommission = false;
+                            transferScaffold = null;
                             break;
                         case 4:
                             return errorOccuranceList;
@@ -975,7 +976,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSaleMarketingRelSaleCommission(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (transferScaffold != null)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
                 #endregion
 
                 #region Subscriber
@@ -998,6 +1002,9 @@ namespace BLL
                         case 2:
                             transferScaffold = new TransferInfoScaffold(new tblSubscriber(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                             break;
+                        case 3:
+                            transferScaffold = null;
+                            break;
                         case 4:
                             return errorOccuranceList;
                         case 5:
@@ -1012,7 +1019,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblSubscriber(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (transferScaffold != null)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
                 #endregion
 
                 #region Complimentaries
@@ -1047,7 +1057,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblComplimentary(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (continueComplimentary)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
                 proccessReport?.Invoke(counter++, "مرحله ۲۸ از ۲۹: کالای جذب مشتری");
                 if (continueComplimentary)
                 {
@@ -1167,6 +1180,9 @@ namespace BLL
                         case 2:
                             transferScaffold = new TransferInfoScaffold(new tblEvidenceCaption(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                             break;
+                        case 3:
+                            transferScaffold = null;
+                            break;
                         case 4:
                             return errorOccuranceList;
                         case 5:
@@ -1181,7 +1197,10 @@ namespace BLL
                     transferScaffold = new TransferInfoScaffold(new tblEvidenceCaption(), "", "", oldDataBaseName, dataBaseName, ArchiveType.Insert, 1500, "");
                 }
 
-                errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                if (transferScaffold != null)
+                {
+                    errorOccuranceList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                }
                 #endregion
                 // Reached only when no step stopped early; the list may still hold errors reported
                 // by individual table copies.
