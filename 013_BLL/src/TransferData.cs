@@ -100,9 +100,10 @@ namespace BLL
                 }
                 else
                     ti = new TransferInfoScaffold( new tblProductUnique(), "", "", oldDataBase, newDataBase, ArchiveType.Insert, 1500, "", 0, 0);
-                // Executed after the switch for every answer except 4. So for answer 3, ti still
-                // holds whatever was built before.
-                lstErrorCode.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, ti.GetQuery()));
+                // Executed after the switch for every answer except 4. It is skipped when no
+                // query has been built yet.
+                if (ti != null)
+                    lstErrorCode.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, ti.GetQuery()));
                 if (proccessReport != null)
                     proccessReport.Invoke(processNo++, "تنظیمات کالاها در حال انتقال...");
 				// ProductUniqueGroup
