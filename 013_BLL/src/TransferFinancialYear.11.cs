@@ -139,8 +139,10 @@ namespace BLL
             List<tblChequePaymentsOperationArticle> TopChequeOperationArticles = new List<tblChequePaymentsOperationArticle>();
             foreach (EntitySet<tblChequePaymentsOperationArticle> source1 in list3)
               TopChequeOperationArticles.AddRange(source1.Where<tblChequePaymentsOperationArticle>((Func<tblChequePaymentsOperationArticle, bool>) (q => q.IsLastOperation)));
-            // PaymentIndex and PaymentNumber are not reset here, so they still hold the values
-            // left by the last payment insert.
+            // PaymentIndex and PaymentNumber are reset here so the operation document gets its
+            // own numbering from the insert call.
+            PaymentNumber = "";
+            PaymentIndex = new int?(0);
             source.AddRange(ChequePaymentssOperation.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), dataBaseInfoComplex.FinancialYear, user.ID, ref PaymentIndex, ref PaymentNumber, dataBaseInfoComplex.FinancialYear.StartDate, 0L, 0L, "افتتاحیه " + oldDataBaseInfoComplex.FinancialYear.Name, TopChequeOperationArticles, true, BLLCommon.EnumList.ChequePaymentOperationType.PaymentOperationMode, true, false, true));
           }
           catch (Exception ex)
