@@ -97,6 +97,7 @@ namespace BLL
                     // cancel, 5 = delete and then insert. Any other value, including 0 when no
                     // question callback is given, matches no case below.
                     result = checkQuestionAction?.Invoke("کاربران بدون شماره پرسنلی در سال جاری یافت شد.آیا می خواهید اطلاعات کاربران بدون شماره پرسنلی را انتقال بدهید.") ?? 0;
+                    findObjectsWithRelation = null;
                     switch (result)
                     {
                         case 1:
@@ -136,7 +137,8 @@ namespace BLL
                 }
                 // One pass serves every branch above. It runs whichever scaffold was last assigned
                 // to findObjectsWithRelation.
-                retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
+                if (findObjectsWithRelation != null)
+                    retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
                 //بروز رساني گروههاي کاربري
                 if (proccessReport != null)
                 {
@@ -145,6 +147,7 @@ namespace BLL
                 if (UsersGroup.Any())
                 {
                     result = checkQuestionAction?.Invoke("گروههای کاربری وجود دارند.آیا مایل به جایگزینی آنها با گروه جدید هستید.") ?? 0;
+                    findObjectsWithRelation = null;
                     switch (result)
                     {
                         case 1:
@@ -176,7 +179,8 @@ namespace BLL
                 {
                     findObjectsWithRelation = new TransferInfoScaffold(new tblUsersGroup(), "", "UsersInGroup|tblUser2", dataBaseName1, dataBaseName2, ArchiveType.Insert);
                 }
-                retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
+                if (findObjectsWithRelation != null)
+                    retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
                 // This repeats the progress text of the previous step before memberships are
                 // transferred. The step count still advances.
                 if (proccessReport != null)
@@ -202,8 +206,9 @@ namespace BLL
                     if (UserReminder.Any())
                     {
                         result = checkQuestionAction?.Invoke("بازه های یادآور یافت شد .آیا مایل به جایگزینی آنها با بازه های یادآور دیگر هستید") ?? 0;
+                        findObjectsWithRelation = null;
                         // This switch and the access and setting switches below handle only
-                        // answers 1, 2, 4 and 5. Answer 3 has no case here.
+                        // answers 1, 2, 4 and 5. Any other answer, 3 included, skips the step.
                         switch (result)
                         {
                             case 1:
@@ -232,7 +237,8 @@ namespace BLL
                     {
                         findObjectsWithRelation = new TransferInfoScaffold(new tblUserReminder(), "", "", dataBaseName1, dataBaseName2, ArchiveType.Insert, 1500);
                     }
-                    retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
+                    if (findObjectsWithRelation != null)
+                        retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
                 }
                 //انتقال اطلاعات دسترسی به عملیات در فرم
                 if (proccessReport != null)
@@ -246,6 +252,7 @@ namespace BLL
                     if (UsersGroupAccessOperationInForm.Any())
                     {
                         result = checkQuestionAction?.Invoke("رکوردهای دسترسی به عملیات در فرمها وجود دارند.آیا مایل به جایگزینی این دسترسیها و یا به روز رسانی هستید؟") ?? 0;
+                        findObjectsWithRelation = null;
                         switch (result)
                         {
                             case 1:
@@ -270,7 +277,8 @@ namespace BLL
                     {
                         findObjectsWithRelation = new TransferInfoScaffold(new tblUsersGroupAccessOperationInForm(), "", "", dataBaseName1, dataBaseName2, ArchiveType.Insert, 1500);
                     }
-                    retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
+                    if (findObjectsWithRelation != null)
+                        retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
                 }
 
                 if (proccessReport != null)
@@ -283,6 +291,7 @@ namespace BLL
                     if (Setting.Any())
                     {
                         result = checkQuestionAction?.Invoke("رکوردهای تنظیمات سامانه یافت شد. آیا می خواهید رکوردهای جدید ایجاد شوند؟") ?? 0;
+                        findObjectsWithRelation = null;
 
                         switch (result)
                         {
@@ -307,7 +316,8 @@ namespace BLL
                     {
                         findObjectsWithRelation = new TransferInfoScaffold(new tblSetting(), "tblUsersGroup|tblUser", "", dataBaseName1, dataBaseName2, ArchiveType.Insert, 1500);
                     }
-                    retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
+                    if (findObjectsWithRelation != null)
+                        retErrorList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, findObjectsWithRelation.GetQuery()));
                 }
                 if (proccessReport != null)
                 {
