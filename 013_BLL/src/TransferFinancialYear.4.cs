@@ -179,6 +179,7 @@ namespace BLL
                     {
                         // When cancelled, only the cancel code is returned, not the collected
                         // pre-check errors.
+                        QuasazoDataBaseSwitching.Instance.EndEdit(false);
                         return new List<ErrorCode>() { new ErrorCode(EnumErrorCode.TransferCanceled) };
                     }
                 }
