@@ -192,10 +192,10 @@ namespace BLL
                                 transferInfo = new TransferInfoScaffold(new tblGiftCardHeader(), @"tblGiftCardHeader.Date>=" + dataBaseInfoComplex.FinancialYearStartDate.ToString() + " AND tblGiftCardHeader.Date<=" + dataBaseInfoComplex.FinancialYearEndDate.ToString(), "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");//Exist Record : Continue
                                 break;
                             case 3:
-                                // Choice 3 skips the card step but still runs the header scaffold
-                                // below. At that point transferInfo still holds the point-of-sale
-                                // query from the earlier step, so that query is executed again.
+                                // Choice 3 skips the card step and the header scaffold below,
+                                // because transferInfo is cleared here.
                                 transferGiftCard = false;
+                                transferInfo = null;
                                 break;//3It is finished
                             case 4:
                                 return errorMessageList;
@@ -208,6 +208,7 @@ namespace BLL
                                 transferInfo = new TransferInfoScaffold(new tblGiftCardHeader(), @"tblGiftCardHeader.Date>=" + dataBaseInfoComplex.FinancialYearStartDate.ToString() + " AND tblGiftCardHeader.Date<=" + dataBaseInfoComplex.FinancialYearEndDate.ToString(), "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");//Exist Record : Continue
                                 break;
                             default:
+                                transferInfo = null;
                                 break;//1
                         }
                     }
@@ -217,7 +218,7 @@ namespace BLL
                         transferInfo = new TransferInfoScaffold(new tblGiftCardHeader(), @"tblGiftCardHeader.Date>=" + dataBaseInfoComplex.FinancialYearStartDate.ToString() + " AND tblGiftCardHeader.Date<=" + dataBaseInfoComplex.FinancialYearEndDate.ToString(), "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");
                     }
 
-                    errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
+                    if (transferInfo != null) errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
                     proccessReport?.Invoke(reportCounter++, "اطلاعات در حال انتقال است");
                     // Cards are skipped only when the header answer was 3.
                     if (transferGiftCard)
@@ -256,7 +257,7 @@ namespace BLL
                             transferInfo = new TransferInfoScaffold(new tblGiftCard(), "", "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");
                         }
 
-                        errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
+                        if (transferInfo != null) errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
                     }
 
 
@@ -264,13 +265,13 @@ namespace BLL
                     proccessReport?.Invoke(reportCounter++, "اطلاعات در حال انتقال است");
                     // Allocations run only if neither the header nor the card step chose 3. If
                     // headers chose 3, transferGiftCard is false and this flag stays true, so the
-                    // allocation step still runs with UChoice 3.
+                    // allocation step is entered with UChoice 3 and skipped by its default case.
                     if (transferGiftCardAllocation)
                     {
                         if (BLL.GiftCardAllocation.Any())
                         {
-                            // UChoice 3 has no case here, so transferInfo keeps the previous
-                            // step's query and that query runs again.
+                            // UChoice 3 has no case here, so it falls to the default, which
+                            // clears transferInfo and skips this step.
                             switch (UChoice)
                             {
                                 case 1:
@@ -287,6 +288,7 @@ namespace BLL
                                     transferInfo = new TransferInfoScaffold(new tblGiftCardAllocation(), "", "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");//Exist Record : Continue
                                     break;
                                 default:
+                                    transferInfo = null;
                                     break;//1
                             }
                         }
@@ -295,13 +297,13 @@ namespace BLL
                             transferInfo = new TransferInfoScaffold(new tblGiftCardAllocation(), "", "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");
                         }
 
-                        errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
+                        if (transferInfo != null) errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
                     }
 
                     proccessReport?.Invoke(reportCounter++, "اطلاعات در حال انتقال است");
 
-                    // Operations run whatever the earlier skip flags are. Only choice 4 stops
-                    // them.
+                    // Operations run whatever the earlier skip flags are. Choice 4 stops them;
+                    // a choice with no case, 3 included, skips them.
                     if (BLL.GiftCardOperation.Any())
                     {
                         switch (UChoice)
@@ -320,6 +322,7 @@ namespace BLL
                                 transferInfo = new TransferInfoScaffold(new tblGiftCardOperation(), "", "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");//Exist Record : Continue
                                 break;
                             default:
+                                transferInfo = null;
                                 break;//1
                         }
                     }
@@ -328,7 +331,7 @@ namespace BLL
                         transferInfo = new TransferInfoScaffold(new tblGiftCardOperation(), "", "", sourceName, destinationName, BLLCommon.EnumList.ArchiveType.Insert, 1500, "");
                     }
 
-                    errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
+                    if (transferInfo != null) errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
                     proccessReport?.Invoke(reportCounter++, "اطلاعات در حال انتقال است");
 
                     // This block decides for operation lines, but it tests for existing
@@ -361,7 +364,7 @@ namespace BLL
 
                     // Operation lines go last so the operations they belong to are already in the
                     // destination.
-                    errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
+                    if (transferInfo != null) errorMessageList.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfo.GetQuery()));
                     proccessReport?.Invoke(reportCounter++, "اطلاعات در حال انتقال است");
                 }
 
