@@ -126,15 +126,17 @@ namespace BLL
                             currentDataBaseName, ArchiveType.Insert, 1500);
                             break;
                         default:
+                            isNew = false;
                             break;
                     }
                 }
                 else
                     transferScaffold = new CustomClass.TransferInfoScaffold(new LINQ.tblChequeReceived(), "", "", oldDataBaseName,
                             currentDataBaseName, ArchiveType.Insert, 1500);
-                // This runs in every path that does not return, so the scaffold built in the
-                // chosen branch is executed here exactly once.
-                errors.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                // This runs in every path that builds a cheque scaffold, so the scaffold built in
+                // the chosen branch is executed here exactly once.
+                if (isNew)
+                    errors.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
                 #endregion
                 // Reported even when the article step is later skipped, so the step numbers stay
                 // in sequence.
@@ -234,13 +236,15 @@ namespace BLL
                                 currentDataBaseName, ArchiveType.Insert, 1500);
                                 break;
                             default:
+                                isNewArticle = false;
                                 break;
                         }
                     }
                     else
                         transferScaffold = new CustomClass.TransferInfoScaffold(new LINQ.tblChequeReceivedOperation(), "", "", oldDataBaseName,
                                 currentDataBaseName, ArchiveType.Insert, 1500);
-                    errors.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
+                    if (isNewArticle)
+                        errors.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferScaffold.GetQuery()));
                 }
                 #endregion
 
