@@ -94,6 +94,7 @@ namespace BLL
 
 
                 proccessReport?.Invoke(RequestCounter++, "رنگ های خودرو");
+                mpc = null;
                 if (CarColor.Any())
                 {
                     questionValue = checkQuestionAction?.Invoke("اطلاعات رنگ های خودرو") ?? 0;
@@ -119,12 +120,14 @@ namespace BLL
                 }
                 else
                     mpc = new TransferInfoScaffold(new tblColor(), "", "", oldDataBase, currentDataBase, ArchiveType.Insert, 1500, "");
-                returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
+                if (mpc != null)
+                    returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
 
 
                 proccessReport?.Invoke(RequestCounter++, "ظرفیت وزن");
                 // The weight capacity, file status, guarantee and notes steps have no case for
                 // answer 3. For them, answer 3 behaves like any other value that no case matches.
+                mpc = null;
                 if (CapacityType.Any())
                 {
                     questionValue = checkQuestionAction?.Invoke("اطلاعات ظرفیت وزن") ?? 0;
@@ -148,10 +151,12 @@ namespace BLL
                 else
                     mpc = new TransferInfoScaffold(new tblCapacityType(), "", "", oldDataBase, currentDataBase, ArchiveType.Insert, 1500, "");
 
-                returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
+                if (mpc != null)
+                    returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
 
 
                 proccessReport?.Invoke(RequestCounter++, "وضعیت پرونده");
+                mpc = null;
                 if (ReceiptionType.Any())
                 {
                     questionValue = checkQuestionAction?.Invoke("اطلاعات وضعیت پرونده") ?? 0;
@@ -174,13 +179,15 @@ namespace BLL
                 }
                 else
                     mpc = new TransferInfoScaffold(new tblReceptionType(), "", "", oldDataBase, currentDataBase, ArchiveType.Insert, 1500, "");
-                returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
+                if (mpc != null)
+                    returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
 
 
                 proccessReport?.Invoke(RequestCounter++, "تعرفه خوش حسابی");
                 // The payment tariffs have to exist before accounts, because of the
                 // contractor-to-tariff links further down. Answer 3 here skips both of those later
                 // steps.
+                mpc = null;
                 if (WageType.Any())
                 {
                     questionValue = checkQuestionAction?.Invoke("اطلاعات تعرفه خوش حسابی") ?? 0;
@@ -206,7 +213,8 @@ namespace BLL
                 }
                 else
                     mpc = new TransferInfoScaffold(new tblWageType(), "", "", oldDataBase, currentDataBase, ArchiveType.Insert, 1500, "");
-                returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
+                if (mpc != null)
+                    returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
 
 
                 proccessReport?.Invoke(RequestCounter++, "اشخاص");
@@ -328,6 +336,7 @@ namespace BLL
                     return returnValue;
                 }
 
+                mpc = null;
                 if (GuaranteeCompanyService.Any())
                 {
                     questionValue = checkQuestionAction?.Invoke("اطلاعات سرویسهای ضمانت و کارگزاران") ?? 0;
@@ -350,11 +359,13 @@ namespace BLL
                 }
                 else
                     mpc = new TransferInfoScaffold(new tblGuaranteeCompany(), "", "", oldDataBase, currentDataBase, ArchiveType.Insert, 1500, "");
-                returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
+                if (mpc != null)
+                    returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
 
 
                 proccessReport?.Invoke(RequestCounter++, "توضیحات پرونده /تذکر");
 
+                mpc = null;
                 if (ReceptionDescription.Any())
                 {
                     questionValue = checkQuestionAction?.Invoke("اطلاعات توضیحات پرونده /تذکر") ?? 0;
@@ -377,7 +388,8 @@ namespace BLL
                 }
                 else
                     mpc = new TransferInfoScaffold(new tblReceptionDescription(), "", "", oldDataBase, currentDataBase, ArchiveType.Insert, 1500, "");
-                returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
+                if (mpc != null)
+                    returnValue.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, mpc.GetQuery()));
 
 
                 // This stage only checks the buyers and subscribers that cars depend on. Their
