@@ -197,15 +197,15 @@ namespace BLL
                             break;
                         case 3:
                             OKTransferReception = false;
-                            break;
+                            goto default;
                         case 4:
                             // Answer 4 returns before anything is written, so the new database
                             // keeps its current receptions and reasons.
                             return errorCodes;
                         case 5:
                             // The Delete scaffold has no filter, so it clears every reception in
-                            // the new year's database. The unfiltered Insert that follows then
-                            // copies all old-year receptions back in.
+                            // the new year's database. The Insert that follows then copies back
+                            // the old-year receptions that have no sale factor.
                             transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiption(),
                                 "",
                                 "", oldDatabaseName, newDatabaseName,
@@ -219,7 +219,7 @@ namespace BLL
                             errorCodes.AddRange(ExcuteTransferScaffold(dataBaseInfoComplex, oldDataBaseComplex, transferInfoScaffold.GetQuery()));
 
                             transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiption(),
-                                "",
+                                $"WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID NOT IN( SELECT ID FROM [{oldDatabaseName}].dbo.tblSalefactor))",
                                 "", oldDatabaseName, newDatabaseName,
                                  BLLCommon.EnumList.ArchiveType.Insert,
                                  1500,
@@ -228,6 +228,14 @@ namespace BLL
                                  0);
                             break;
                         default:
+                            transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiption(),
+                                $"WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID NOT IN( SELECT ID FROM [{oldDatabaseName}].dbo.tblSalefactor))",
+                                "", oldDatabaseName, newDatabaseName,
+                                 BLLCommon.EnumList.ArchiveType.Insert,
+                                 1500,
+                                 "",
+                                 0,
+                                 0);
                             break;
                     }
                 }
@@ -308,6 +316,14 @@ namespace BLL
      0);
                                 break;
                             default:
+                                transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiptionReason(),
+    $"WHERE [{oldDatabaseName}].dbo.tblReceptionReason.ReceiptionID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID NOT IN( SELECT ID FROM [{oldDatabaseName}].dbo.tblSalefactor))",
+    "", oldDatabaseName, newDatabaseName,
+     BLLCommon.EnumList.ArchiveType.Insert,
+     1500,
+     "",
+     0,
+     0);
                                 break;
                         }
                     }
@@ -524,7 +540,7 @@ namespace BLL
                             break;
                         case 3:
                             okTransferReceptionOK = false;
-                            break;
+                            goto default;
                         case 4:
                             // Answer 4 leaves the new database as it was.
                             return errorCodes;
@@ -553,6 +569,14 @@ namespace BLL
                                  0);
                             break;
                         default:
+                            transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiption(),
+                                $"WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN ({idsSelectedReceprions}))",
+                                "", oldDatabaseName, newDatabaseName,
+                                 BLLCommon.EnumList.ArchiveType.Insert,
+                                 1500,
+                                 "",
+                                 0,
+                                 0);
                             break;
                     }
                 }
@@ -630,6 +654,14 @@ namespace BLL
      0);
                                 break;
                             default:
+                                transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiptionReason(),
+    $"WHERE [{oldDatabaseName}].dbo.tblReceptionReason.ReceiptionID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN ({idsSelectedReceprions}))",
+    "", oldDatabaseName, newDatabaseName,
+     BLLCommon.EnumList.ArchiveType.Insert,
+     1500,
+     "",
+     0,
+     0);
                                 break;
                         }
                     }
