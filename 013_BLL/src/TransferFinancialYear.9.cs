@@ -87,10 +87,10 @@ namespace BLL
                 return new List<ErrorCode>();
             }
             /// <summary>
-            /// Copies police documents and then those in regress mode into the new year, keeping
-            /// their IDs and parent IDs, so a parent that appears in the second list can be
-            /// referenced by items of the first. Every copy is dated on the first day of the new
-            /// year and credited to the given user.
+            /// Copies police documents in regress mode and then the other police documents into
+            /// the new year, keeping their IDs and parent IDs, so a parent that appears in the
+            /// regress-mode list can be referenced by items of the other list. Every copy is dated
+            /// on the first day of the new year and credited to the given user.
             /// </summary>
             public static List<ErrorCode> TransferPolicedocument(DataBaseInfo oldDataBaseComplex, DataBaseInfo dataBaseInfoComplex, List<tblPoliceDocument> policeDocuments, List<tblPoliceDocument> policeRegressMode, tblUser user, Action<int, string> proccessReport = null)
             {
@@ -124,16 +124,15 @@ namespace BLL
                     return errors;
                 }
 
-                foreach (var item in policeDocuments) // _PoliceDocument
+                foreach (var item in policeRegressMode) // _PoliceDocument
                 {
                     // The counter is shared by both loops, so progress keeps rising across the two
                     // lists instead of starting again at one.
                     if (proccessReport != null)
                         proccessReport(counter++, SomeStrings.TextNumberOfInsert);
 
-                    // An exception for one document is logged and the loop moves on to the next
-                    // one. The exception is not added to the returned errors, so an empty result
-                    // does not prove that every document was copied.
+                    // An exception for one document is logged and added to the returned errors as a
+                    // failed insert, and the loop moves on to the next one.
                     try
                     {
                         var errorsInsert = PoliceDocuments.
@@ -170,10 +169,11 @@ namespace BLL
                     catch (Exception ex)
                     {
                         Resource.CommonClass.Log.LogEvent.AppendError(ex, "", true);
+                        errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert));
                     }
                 }
 
-                foreach (var item in policeRegressMode) // _PoliceDocument
+                foreach (var item in policeDocuments) // _PoliceDocument
                 {
                     if (proccessReport != null)
                         proccessReport(counter++, SomeStrings.TextNumberOfInsert);
@@ -214,6 +214,7 @@ namespace BLL
                     catch (Exception ex)
                     {
                         Resource.CommonClass.Log.LogEvent.AppendError(ex, "", true);
+                        errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert));
                     }
                 }
 
