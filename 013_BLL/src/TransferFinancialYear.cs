@@ -55,6 +55,8 @@ namespace BLL
 
                 var conn = new SqlConnection(DB.ConnectionString);
                 conn.Open();
+                try
+                {
 
 
                 // When constrainCheck is false, the constraints of every listed table are switched
@@ -88,8 +90,13 @@ namespace BLL
                     }
                 }
 
+                }
+                finally
+                {
                 // This must stay after the insert batch. Switching constraints on any earlier
                 // would make the inserts check foreign keys again.
+                try
+                {
                 if (!constrainCheck)
                 {
                     var oncmd = new SqlDataAdapter(BLLCommon.CreateMultipleLine(lstScaff.Select(q => q.ConstraintOn)),
@@ -97,9 +104,14 @@ namespace BLL
                     DataTable datatableon = new DataTable();
                     oncmd.Fill(datatableon);
                 }
+                }
+                finally
+                {
 
 
                 conn.Close();
+                }
+                }
 
 
                 return errorListCode;
@@ -124,6 +136,8 @@ namespace BLL
 
                 var conn = new SqlConnection(DB.ConnectionString);
                 conn.Open();
+                try
+                {
 
                 if (!string.IsNullOrEmpty(script))
                 {
@@ -137,7 +151,11 @@ namespace BLL
                     }
                 }
 
+                }
+                finally
+                {
                 conn.Close();
+                }
 
 
                 return errorListCode;
@@ -493,6 +511,7 @@ namespace BLL
                     {
                         // On cancel, only TransferCanceled is returned. The gathered warnings are
                         // dropped and no SQL has run yet.
+                        QuasazoDataBaseSwitching.Instance.EndEdit(false);
                         return new List<ErrorCode>() { new ErrorCode(EnumErrorCode.TransferCanceled) };
                     }
                 }
