@@ -61,9 +61,9 @@ namespace BLL
 
         public static tblUnique SelectBySMSMobileOrDefault(string mobileNumber)
         {
-            // This lookup is not filtered by company and searches every company's contacts. More
-            // than one match throws InvalidOperationException.
-            return DB.DataBase.tblUniques.SingleOrDefault(a => a.MobileForSMS == mobileNumber);
+            // This lookup is not filtered by company and searches every company's contacts. When
+            // more than one contact matches, the first match is returned.
+            return DB.DataBase.tblUniques.FirstOrDefault(a => a.MobileForSMS == mobileNumber);
         }
 
         /// <summary>
