@@ -252,7 +252,7 @@ namespace BLL
             if (string.IsNullOrEmpty(Username.Trim())) errorCodes.Add(new ErrorCode(EnumErrorCode.EmptyUserName));
             if (lst == null) errorCodes.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
             if (Select(q => q.UserName.Trim().ToLower() == Username.Trim().ToLower() && q.ID != ID, bank).Count() > 0) errorCodes.Add(new ErrorCode(EnumErrorCode.AlreadyUserNameExist));
-            if (Password == IgnorePass && lst != null && lst.IsAndroidUser) errorCodes.Add(new ErrorCode(EnumErrorCode.EmptyPasswordForAndroid));
+            if (Password == IgnorePass && isAndroidUser && lst != null && !lst.IsAndroidUser) errorCodes.Add(new ErrorCode(EnumErrorCode.EmptyPasswordForAndroid));
             if (errorCodes.Count == 0)
             {
                 lst.GenderID = GenderID;
