@@ -365,9 +365,11 @@ namespace BLL
                 bank.SubmitChanges();
             
 
-            // Bumped only on success. The rename also changes the group, but the group table's
-            // version is not increased here.
+            // Bumped only on success. The rename also changes the group, so the group table's
+            // version is increased too when a name is given.
             ChangeTableVersionForUsersAccess();
+            if (!string.IsNullOrEmpty(name))
+                ChangeTableVersion();
           }
             return lst_error;
         }
@@ -409,12 +411,12 @@ namespace BLL
 
 
         /// <summary>
-        /// UsersGroupID is not used; every user returned by UserBll.Select is returned.
+        /// Returns the users that are members of the group with UsersGroupID.
         /// </summary>
         public static IEnumerable<tblUser> SelectUserInGroup(Guid UsersGroupID)
         {
 
-            return UserBll.Select(DB.DataBase);
+            return SelectUsersInGroupWithUserGroupID(UsersGroupID, DB.DataBase).Select(q => q.tblUser);
 
         }
 
