@@ -37,9 +37,9 @@ namespace BLL
                 return errorCodes;
             }
 
-            // The stored date is checked here, not the incoming one, so a receipt already outside
-            // the current fiscal year cannot be edited.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentYear, valueReceipt.ValueReceiptDate))
+            // Both the stored and the incoming dates are checked here, so a receipt outside the
+            // current fiscal year cannot be edited or moved out of it.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentYear, valueReceipt.ValueReceiptDate) || !BLLCommon.IsValidDateInCurrentFinancialYear(currentYear, tblValueReceipt.ValueReceiptDate))
             {
                 errorCodes.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentYear.EndDate)));
                 return errorCodes;
