@@ -43,9 +43,9 @@ namespace BLL
                 return result;
             }
 
-            // The stored date is checked, not the incoming one. The new date set below is not
-            // validated against the fiscal year.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, valueReceipt.ValueReceiptDate))
+            // Both the stored date and the incoming date set below are validated against the
+            // fiscal year.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, valueReceipt.ValueReceiptDate) || !BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblValueReceipt.ValueReceiptDate))
             {
                 result.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, DateTimeUtil.GetDateFromInt32(financialYear.StartDate), DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
                 return result;
