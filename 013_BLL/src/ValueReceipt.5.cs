@@ -39,9 +39,9 @@ namespace BLL
                 return lstResult;
             }
 
-            // This checks the date currently stored on the receipt, not the incoming date, against
-            // the range of the financial year.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, valueReceipt.ValueReceiptDate))
+            // This checks both the date currently stored on the receipt and the incoming date
+            // against the range of the financial year.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, valueReceipt.ValueReceiptDate) || !BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYear, tblValueReceipt.ValueReceiptDate))
             {
                 lstResult.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new[] { ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(tblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(tblFinancialYear.EndDate) }));
                 return lstResult;
