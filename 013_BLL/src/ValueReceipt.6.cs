@@ -303,10 +303,13 @@ namespace BLL
 
 				db.tblProductValueReceiptArticles.DeleteAllOnSubmit(tblProductValueReceiptArticles);
 			}
-			// The total covers only the added and matched changed articles collected above, not
-			// untouched articles already on the invoice; for example one new row of 4 x 5 makes
-			// CostAmount 20 whatever else the invoice holds.
-			decimal costAmount = tblProductValueReceiptArticleList.Sum(p => p.UnitPrice * p.OrderQuantity);
+			// The total covers the added and matched changed articles collected above plus the
+			// untouched articles already on the invoice; removed articles are left out.
+			var touchedArticleIds = tblProductValueReceiptArticleList.Select(p => p.ID).ToList();
+			decimal costAmount = tblProductValueReceiptArticleList.Sum(p => p.UnitPrice * p.OrderQuantity)
+				+ db.tblProductValueReceiptArticles.Where(p => p.ProductValueReceiptID.Equals(tblProductValueReceipt.ID)).ToList()
+					.Where(p => !touchedArticleIds.Contains(p.ID) && !tblValueReceiptArticlesDeleted.Any(d => p.ValueReceiptArticleID.Equals(d.ID)))
+					.Sum(p => p.UnitPrice * p.OrderQuantity);
 
 			tblProductValueReceipt.CostAmount = costAmount;
 			tblProductValueReceipt.CostAmountWithUsingParameters = costAmount;
