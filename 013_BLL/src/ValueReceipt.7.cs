@@ -122,7 +122,12 @@ namespace BLL
         var valueReceiptArticlesAll = new List<tblValueReceiptArticle>();
 
         //فیلیتر کردن موجودیها به دلیل تگذاری مضاعف
-        tblValueReceiptArticles.ForEach(p => p.ProductOrderConfirmationArticleID = null);
+        tblValueReceiptArticles.ForEach(p =>
+        {
+          p.ProductOrderConfirmationArticleID = null;
+          p.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
+          p.ValueReceiptID = objValueReceipt.ID;
+        });
         valueReceiptArticlesAll.AddRange(tblValueReceiptArticles);
 
         // The remainder is decreased before the submit on the same context, so the receipt and the
@@ -177,7 +182,7 @@ namespace BLL
 
 
       //بررسی تاریخ عملیات از سال مالی جاری
-      if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblValueReceiptTemp.ValueReceiptDate))
+      if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblValueReceiptTemp.ValueReceiptDate) || !BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblValueReceipt.ValueReceiptDate))
       {
         errorList.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters,
           (Convert.ToInt32(financialYear.StartDate)).GetDateFromInt32(),
