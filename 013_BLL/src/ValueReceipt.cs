@@ -36,9 +36,9 @@ namespace BLL
                 errorCodes.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
                 return errorCodes;
             }
-            // The date check uses the stored receipt's date, not the incoming one, so the new date
-            // assigned below is not checked against the financial year here.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYearCurrentEntity, valueReceipt.ValueReceiptDate))
+            // The date check uses both the stored receipt's date and the incoming one, so the new
+            // date assigned below is checked against the financial year here too.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYearCurrentEntity, valueReceipt.ValueReceiptDate) || !BLLCommon.IsValidDateInCurrentFinancialYear(tblFinancialYearCurrentEntity, tblValueReceipt.ValueReceiptDate))
             {
                 errorCodes.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { DateTimeUtil.GetDateFromInt32(tblFinancialYearCurrentEntity.StartDate), DateTimeUtil.GetDateFromInt32(tblFinancialYearCurrentEntity.EndDate) }));
                 return errorCodes;
