@@ -458,7 +458,7 @@ namespace BLL
                     foreach (tblProduct _tblProduct in lstProduct)
                     {
                         tblProductRelWhareHouse _tblProductRelWhareHouse = new tblProductRelWhareHouse();
-                        _tblProductRelWhareHouse.ID = new Guid();
+                        _tblProductRelWhareHouse.ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid);
                         _tblProductRelWhareHouse.WareHouseID = ID;
                         _tblProductRelWhareHouse.ProductID = _tblProduct.ID;
                         bank.tblProductRelWhareHouses.InsertOnSubmit(_tblProductRelWhareHouse);
@@ -483,7 +483,7 @@ namespace BLL
                 {
                     tblProductRelWhareHouse _tblProductRelWhareHouse = new tblProductRelWhareHouse
                     {
-                        ID = new Guid(),
+                        ID = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid),
                         WareHouseID = ID,
                         ProductID = _tblProduct.ID
                     };
