@@ -113,9 +113,8 @@ namespace BLL
         internal static tblWareHouseHandling_Rel_WareHouse SingleOrDefaultWRW(tblWareHouseHandling _tblWareHouseHandling, DataBaseDataContext bank)
         {
             Table<tblWareHouseHandling_Rel_WareHouse> tblWareHouseHandling_Rel_WareHouse = bank.tblWareHouseHandling_Rel_WareHouses;
-            // SingleOrDefault throws when a setup has more than one warehouse link. Delete
-            // therefore only works for setups linked to exactly one warehouse, and a setup with no
-            // link is reported as not existing.
+            // SingleOrDefault throws when a setup has more than one warehouse link, and returns
+            // null when it has none.
             return tblWareHouseHandling_Rel_WareHouse.Where(x => x.WareHouseHandlingID == _tblWareHouseHandling.ID).SingleOrDefault();
         }
         //-------------------------------------------------------------------
@@ -132,17 +131,15 @@ namespace BLL
             if (_tblWareHouseHandling_Out == null)
                 lstErr.Add(new ErrorCode(EnumErrorCode.Delete_NotExistID));
 
-            // The lookup is skipped when the setup is missing, so a bad ID adds Delete_NotExistID
-            // twice, once for each check.
-            tblWareHouseHandling_Rel_WareHouse _tblWRW = _tblWareHouseHandling_Out == null ? null : SingleOrDefaultWRW(_tblWareHouseHandling_Out,bank);
-            if (_tblWRW == null)
-                lstErr.Add(new ErrorCode(EnumErrorCode.Delete_NotExistID));
+            // The link lookup is skipped when the setup is missing. A setup may have any number
+            // of warehouse links, including none.
+            List<tblWareHouseHandling_Rel_WareHouse> lstWRW = _tblWareHouseHandling_Out == null ? null : _tblWareHouseHandling_Out.tblWareHouseHandling_Rel_WareHouses.ToList();
 
             if (lstErr.Count == 0)
             {
-                // The link row is queued before its parent setup, and both go in a single
+                // The link rows are queued before their parent setup, and all go in a single
                 // SubmitChanges. Round records are not deleted here.
-                bank.tblWareHouseHandling_Rel_WareHouses.DeleteOnSubmit(_tblWRW);
+                bank.tblWareHouseHandling_Rel_WareHouses.DeleteAllOnSubmit(lstWRW);
                 bank.tblWareHouseHandlings.DeleteOnSubmit(_tblWareHouseHandling_Out);
                 bank.SubmitChanges();
             }
