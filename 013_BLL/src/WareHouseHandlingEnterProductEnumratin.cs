@@ -24,11 +24,11 @@ namespace BLL
         public static List<ErrorCode> Insert(List<tblWareHouseHandlingEnterProductEnumrationArticle> lstAricle,
             tblFinancialYear tbFinancialYear, tblUser tbUser, tblWareHouseHandling wareHouseHandling,
             tblWareHouseHandlingPeriod wareHouseHandlingPeriod,
-            tblGenerateTagForEnumrationArticle generateTagForEnumration, int date)
+            tblGenerateTagForEnumrationArticle generateTagForEnumration, int date, DataBaseDataContext bank = null)
         {
             var lstError = new List<ErrorCode>();
 
-            var bank = DB.DataBase;
+            bank = bank ?? DB.DataBase;
 
             // lstError is always empty here, so the rows are always written; Insert itself never
             // reports an error.
@@ -54,8 +54,9 @@ namespace BLL
                     bank.tblWareHouseHandlingEnterProductEnumrationArticles.InsertOnSubmit(ins);
                 }
 
-                // One SubmitChanges writes every row queued in the loop; an empty lstAricle
-                // submits nothing and returns no errors.
+                // One SubmitChanges writes every row queued in the loop, together with whatever
+                // the given bank already holds (Update's deletes); an empty lstAricle adds nothing
+                // and returns no errors.
                 bank.SubmitChanges();
             }
 
@@ -89,17 +90,14 @@ namespace BLL
             // contains.
             var tbList = Select(c => c.GenerateTagForEnumrationArticleID == generateTagForEnumration.ID, tbFinancialYear, bank);
 
-            // The old rows are deleted and submitted before Insert runs, so a failed Insert leaves
-            // the tag with no counts at all; the delete and insert are not one transaction.
+            // The old rows are only queued for deletion here; Insert runs on the same bank, so its
+            // one SubmitChanges writes the delete and the new rows together, and a failed Insert
+            // leaves the old counts in place.
             bank.tblWareHouseHandlingEnterProductEnumrationArticles.DeleteAllOnSubmit(tbList);
 
-            bank.SubmitChanges();
-
-            // Insert uses its own context from DB.DataBase, separate from the bank that ran the
-            // delete above.
             lstError.AddRange(Insert(lstAricle,
             tbFinancialYear, tbUser, wareHouseHandling, wareHouseHandlingPeriod,
-            generateTagForEnumration, date));
+            generateTagForEnumration, date, bank));
 
             return lstError;
         }
