@@ -112,6 +112,8 @@ namespace ServiceLayer.Services
                     // Only the first line of the incoming receipt is forwarded. Any further lines
                     // in the collection are not saved by this call.
                     var resultValidation = await _cashReceivedArticleService.AddOrUpdateAsync(tblCashReceived.tblCashReceivedArticle.FirstOrDefault()); ;
+                    if (!string.IsNullOrEmpty(resultValidation))
+                        return resultValidation;
                     await db.SaveChangesAsync();
                 }
             }
