@@ -178,7 +178,7 @@ namespace ServiceLayer.Services
                 {
                     result =await _removeLastActivity(currentUserId,machinName);
 
-                    if (!result)
+                    if (result)
                     {
                         transactionScope.Complete();
                     }
