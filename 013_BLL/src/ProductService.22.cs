@@ -280,11 +280,9 @@ namespace BLL
                 tblproduct.Other_System_id = otherSystemId.HasValue ? new long?(otherSystemId.GetValueOrDefault()) : new long?();
                 bank.tblProducts.InsertOnSubmit(tblproduct);
                 // When there were parent pricing rows to copy they are used as is. Otherwise a
-                // stored procedure sets the pricing to weighted average.
+                // stored procedure sets the pricing to weighted average, once the product is saved.
                 if (collection.Any())
                     bank.tblFinancialYearRelProductRelProductPricings.InsertAllOnSubmit(collection);
-                else
-                    bank.spUpdateProductPricing(_tblFinancialYear.CompanyID, tblproduct.ID, ProductPricicng.AverageWeighted);
                 try
                 {
                     // The product must be saved first, because the parameter rows copied below
@@ -297,6 +295,8 @@ namespace BLL
                     errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { "درج کالا / خدمات" }));
                     return errorCodes;
                 }
+                if (!collection.Any())
+                    bank.spUpdateProductPricing(_tblFinancialYear.CompanyID, tblproduct.ID, ProductPricicng.AverageWeighted);
                 // Receipt and sale parameter assignments are copied from the parent. They go in a
                 // second submit, so a failure there leaves the product already saved; the error
                 // names only that copy step.
