@@ -277,12 +277,6 @@ namespace BLL
                 {
                     _context.tblFinancialYearRelProductRelProductPricings.InsertAllOnSubmit(lstProductUnitValue);
                 }
-                else
-                {
-                    // This stored procedure runs right away, before the product row has been
-                    // submitted by the Save below.
-                    int result = _context.spUpdateProductPricing(_tblFinancialYear.CompanyID, tblproduct.ID, BLLCommon.ProductPricicng.AverageWeighted);
-                }
 
                 // This first Save commits the product and its pricing before the parameter rows
                 // are built; if it fails, the method returns with no parameter, warehouse or
@@ -295,6 +289,12 @@ namespace BLL
                 {
                     lstErrorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, "ثبت کالا ناموفق"));
                     return lstErrorCodes;
+                }
+
+                // The stored procedure runs once the Save above has stored the product row.
+                if (!lstProductUnitValue.Any())
+                {
+                    int result = _context.spUpdateProductPricing(_tblFinancialYear.CompanyID, tblproduct.ID, BLLCommon.ProductPricicng.AverageWeighted);
                 }
 
                 #endregion Product
