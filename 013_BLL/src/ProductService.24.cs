@@ -149,8 +149,13 @@ namespace BLL
                 if (tblProductGroupOutOfLevel != null)
                 {
                     ProductGroupModel BLLProductGroup;
-                    InsertGroup(Guid.NewGuid(), _tblFinancialYear.CompanyID, _tblFinancialYear.ID, tblProductGroupOutOfLevel.Name,
+                    var insertGroupErrors = InsertGroup(Guid.NewGuid(), _tblFinancialYear.CompanyID, _tblFinancialYear.ID, tblProductGroupOutOfLevel.Name,
                         tblProductGroupOutOfLevel.ID, out BLLProductGroup, false);
+                    if (insertGroupErrors.Any())
+                    {
+                        _Errors.AddRange(insertGroupErrors);
+                        return _Errors;
+                    }
                     dataStructure._tblProductParent_New = new tblProduct { ID = BLLProductGroup.ID };
                 }
                 else
