@@ -109,7 +109,8 @@ namespace BLL
                         var msg = _DB.tblProductLevels.Where(x => x.LevelNumber == dataStructure.fullProductPath.Length).FirstOrDefault();
                         if (msg == null)
                             _Errors.Add(new ErrorCode(EnumErrorCode.InvalidFullProductCode));
-                        dataStructure._tblProduct_Search_Old.tblProductLevel = msg;
+                        else
+                            dataStructure._tblProduct_Search_Old.tblProductLevel = msg;
                     }
                     else
                         _Errors.Add(new ErrorCode(EnumErrorCode.InvalidFullProductCode));
