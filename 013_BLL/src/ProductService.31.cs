@@ -83,12 +83,12 @@ namespace BLL
                 {
                     // When the user accepts, the product is moved to the level whose number
                     // matches the segment count; if none exists the error is recorded and the
-                    // level becomes null.
+                    // level stays as it was.
                     var level = db.tblProductLevels.Where(q => q.LevelNumber == fullProductPath.Length).FirstOrDefault();
                     if (level == null)
                         errors.Add(new ErrorCode(EnumErrorCode.InvalidFullProductCode));
-
-                    tblProduct_Search_Old.tblProductLevel = level;
+                    else
+                        tblProduct_Search_Old.tblProductLevel = level;
                 }
                 else
                 {
