@@ -303,7 +303,10 @@ namespace BLL
                         {
                             lstResult.Add(new ErrorCode(EnumErrorCode.InvalidFullProductCode));
                         }
-                        _tblProduct_Search_Old.tblProductLevel = _tblProductLevel;
+                        else
+                        {
+                            _tblProduct_Search_Old.tblProductLevel = _tblProductLevel;
+                        }
                     }
                     else
                     {
