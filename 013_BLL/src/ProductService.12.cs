@@ -414,9 +414,9 @@ namespace BLL
 
 
             // Existing unit conversions are deleted and submitted before the new ones are
-            // inserted, and this happens even when validation has failed.
+            // inserted, only when validation found no errors.
             var conv = MeasurementUnitOfProductConversion.Select(q => q.ProductID == _tblProduct_Search_Old.ID, bank).ToList();
-            if (conv.Count != 0)
+            if (conv.Count != 0 && lstResult.Count == 0)
             {
                 bank.tblMeasurementUnitOfProductConversions.DeleteAllOnSubmit(conv);
                 bank.SubmitChanges();
@@ -424,7 +424,7 @@ namespace BLL
 
             // Throws if conversions is null, because Count is read before the null-conditional
             // call.
-            if (conversions.Count != 0)
+            if (conversions.Count != 0 && lstResult.Count == 0)
             {
                 conversions?.ForEach(q =>
                 {
