@@ -668,7 +668,7 @@ namespace BLL
             }
 
 
-            // Runs whether or not validation or the save succeeded, and its result is not added to
+            // Runs whether or not validation or the save succeeded, and its result is added to
             // the returned list.
             var result1 = UpdateProductCoding(product,
                 isCascateCodingForSale,
@@ -677,6 +677,7 @@ namespace BLL
                 isCascateCodingForConsumption,
                 isCascateCodingForCostAmountPricing,
                 isCascateCodingForReturnFromBuy);
+            lstResult.AddRange(result1);
 
             // Also runs when errors were collected, and its errors are appended to the returned
             // list.
