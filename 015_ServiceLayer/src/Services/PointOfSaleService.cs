@@ -200,7 +200,7 @@ namespace ServiceLayer.Services
                         // StartDate is compared against the server's date rather than the local
                         // clock, and in memory because .Date on a column is not translated by
                         // Entity Framework.
-                        return result.Where(p => p.StartDate.Date >= date).ToList();
+                        return result.Where(p => p.StartDate.Date <= date).ToList();
                     }
                 }
             }
