@@ -679,9 +679,9 @@ namespace BLL
                 isCascateCodingForReturnFromBuy);
             lstResult.AddRange(result1);
 
-            // Also runs when errors were collected, and its errors are appended to the returned
+            // Runs only when no errors were collected, and its errors are appended to the returned
             // list.
-            if (hasInsertProductPrice)
+            if (hasInsertProductPrice && lstResult.Count == 0)
             {
                 lstResult.AddRange(InsertOrUpdateDefaultSalePrice(product, user, bank));
             }
