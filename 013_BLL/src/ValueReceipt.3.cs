@@ -42,9 +42,9 @@ namespace BLL
                 return listErrorCode;
             }
 
-            // The stored date is checked here, not the incoming one, so a receipt that already
-            // lies outside the current year cannot be edited at all.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentTblFinancialYear, modelValueReceipt.ValueReceiptDate))
+            // Both the stored and the incoming dates are checked here, so a receipt that already
+            // lies outside the current year cannot be edited at all, nor moved out of it.
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(currentTblFinancialYear, modelValueReceipt.ValueReceiptDate) || !BLLCommon.IsValidDateInCurrentFinancialYear(currentTblFinancialYear, tblValueReceipt.ValueReceiptDate))
             {
                 listErrorCode.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentTblFinancialYear.StartDate), ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(currentTblFinancialYear.EndDate)));
                 return listErrorCode;
