@@ -8,7 +8,8 @@ using Xunit;
 namespace BLL.Tests
 {
     /// <summary>Warehouse links and value receipts as the company database keeps them: every link and line saved, a
-    /// stock-take setup deleted with its warehouses, a receipt's new date held to the financial year.</summary>
+    /// stock-take setup deleted with its warehouses, a buy invoice's cost over all its lines, a receipt's new date held
+    /// to the financial year.</summary>
     [Collection("Company database")]
     public class StockLinkAndReceiptDateTests : IClassFixture<CompanyDatabase>
     {
@@ -94,6 +95,35 @@ namespace BLL.Tests
                 var receipt = db.tblValueReceipts.Single(p => p.ValueReceiptNumber == number);
                 Assert.Equal(new[] { 1m, 2m }, db.tblValueReceiptArticles.Where(p => p.ValueReceiptID == receipt.ID).Select(p => p.Amount).ToList().OrderBy(p => p));
             }
+        }
+
+        // A receipt tied to a buy invoice gains one line of 4 x 5 while the invoice already holds a line of 2 x 100 that no
+        // receipt line stands for: the invoice's cost becomes 220, the kept line and the new one.
+        [Fact]
+        public void ABuyInvoiceCostKeepsItsUntouchedLines()
+        {
+            var receipt = new tblValueReceipt { ID = Guid.NewGuid(), ValueReceiptIndex = 1, ValueReceiptNumber = "VB-" + Guid.NewGuid().ToString("N"), ValueReceiptDate = 14050201,
+                CreatorUserID = Guid.NewGuid(), Description = "", Type = 1 };
+            var invoice = new tblProductValueReceipt { ID = Guid.NewGuid(), UserID = Guid.NewGuid(), ProductValueReceiptIndex = 1, ProductValueReceiptNumber = "PV-" + Guid.NewGuid().ToString("N"),
+                ValueReceiptDate = 14050201, Description = "", ParameterOption = "", ValueReceiptID = receipt.ID, CostAmount = 200, CostAmountWithUsingParameters = 200 };
+            using (var db = new DataBaseDataContext(company.Connection))
+            {
+                AddYear(db);
+                db.tblValueReceipts.InsertOnSubmit(receipt);
+                db.tblProductValueReceipts.InsertOnSubmit(invoice);
+                db.tblProductValueReceiptArticles.InsertOnSubmit(new tblProductValueReceiptArticle { ID = Guid.NewGuid(), ProductValueReceiptID = invoice.ID, ProductID = Guid.NewGuid(),
+                    MeasurementUnitOfProductID = Guid.NewGuid(), ProductSupplierID = Guid.NewGuid(), RowIndex = 1, Description = "", OrderQuantity = 2, UnitPrice = 100, CostAmount = 200,
+                    CostAmountWithUsingParameters = 200 });
+                db.SubmitChanges();
+            }
+            var edited = new tblValueReceipt { ID = receipt.ID, ValueReceiptNumber = receipt.ValueReceiptNumber, ValueReceiptDate = 14050201, Description = "" };
+            edited.tblValueReceiptArticles.Add(new tblValueReceiptArticle { ID = Guid.NewGuid(), ProductID = Guid.NewGuid(), MeasurementID = Guid.NewGuid(), Amount = 4, Fee = 5, RowIndex = 2, Description = "" });
+
+            var errors = ValueReceipt.UpdateInValueRelatedToBuyFactor(edited, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, false, null);
+
+            Assert.Empty(errors);
+            using (var db = new DataBaseDataContext(company.Connection))
+                Assert.Equal(220m, db.tblProductValueReceipts.Single(p => p.ID == invoice.ID).CostAmount);
         }
 
         // Editing a receipt of the year with a new date in the next year is refused and the stored date stays.
