@@ -48,9 +48,10 @@ public partial class ProductValueBuy
         }
 
 
-        // The date check uses the stored date, not the new one being written, so moving a receipt
-        // into another financial year is not caught here.
-        if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, productValueBuy.ProductValueBuyDate))
+        // The date check uses both the stored date and the new one being written, so moving a
+        // receipt into another financial year is caught here.
+        if (!BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, productValueBuy.ProductValueBuyDate) ||
+            !BLLCommon.IsValidDateInCurrentFinancialYear(financialYear, tblProductValueBuy.ProductValueBuyDate))
         {
 
             output.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, DateTimeUtil.GetDateFromInt32(financialYear.StartDate), DateTimeUtil.GetDateFromInt32(financialYear.EndDate)));
