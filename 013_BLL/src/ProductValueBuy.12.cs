@@ -42,9 +42,10 @@ namespace BLL
             }
 
 
-            // The date is checked against the stored voucher, not against the incoming
+            // The date is checked against the stored voucher and against the incoming
             // ProductValueBuyDate that is assigned below.
-            if (!BLLCommon.IsValidDateInCurrentFinancialYear(CurrentFinancialYear, productValueBuy.ProductValueBuyDate))
+            if (!BLLCommon.IsValidDateInCurrentFinancialYear(CurrentFinancialYear, productValueBuy.ProductValueBuyDate) ||
+                !BLLCommon.IsValidDateInCurrentFinancialYear(CurrentFinancialYear, tblProductValueBuy.ProductValueBuyDate))
             {
                 Res.Add(new ErrorCode(EnumErrorCode.DateInvalidInThisCurrentFinancialYear_HasTwoParameters, new string[] { DateTimeUtil.GetDateFromInt32(CurrentFinancialYear.StartDate), DateTimeUtil.GetDateFromInt32(CurrentFinancialYear.EndDate) }));
                 return Res;
