@@ -185,10 +185,15 @@ namespace BLL
                 {
                     if (item.ParametersActionID == BLLCommon.ParametersAction.Decremental)
                     {
-                        // SingleOrDefault throws when two ReceiptParamters share the ID. It
-                        // returns null when there is no match, which then throws on the next line.
-                        // Either case ends the loop through the empty catch.
+                        // SingleOrDefault throws when two ReceiptParamters share the ID, which
+                        // ends the loop through the empty catch. A parameter with no match is
+                        // reported as an error and skipped.
                         var eReceiptParamters = ReceiptParamters.SingleOrDefault(T => T.ID == item.ReceiptParametersID);
+                        if (eReceiptParamters == null)
+                        {
+                            lstErr.Add(new ErrorCode(EnumErrorCode.CodingNotSetForReceiptParameter, item.ParameterName));
+                            continue;
+                        }
                         item.ParamBesCodingID = eReceiptParamters.BedCodingID;
                         item.ParamBedCodingID = supplierCodingID;
                     }
