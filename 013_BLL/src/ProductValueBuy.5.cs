@@ -269,7 +269,7 @@ namespace BLL
                 if (insertDocument)
                 {
                     // Both values are passed by reference and may be filled in by Document.Insert;
-                    // the result is not checked, so a failed journal post does not add an error.
+                    // its errors are returned to the caller.
                     int? tempInt1 = 0;
                     int? referenceID = 0;
 
@@ -284,12 +284,12 @@ namespace BLL
                     psv.tblProductValueBuyArticles.AddRange(tblProductValueBuyArticlesCopy);
                     listForPCControl.Add(psv);
 
-                    var result = Document.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), financialYear, documentStatusID, documentTypeID,
+                    listErrorCodes.AddRange(Document.Insert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), financialYear, documentStatusID, documentTypeID,
                                           tblProductValueBuy.UserID, ref tempInt1, tblProductValueBuy.Description, tblProductValueBuy.ProductValueBuyDate,
                         0, 0,
                         true, new List<tblDocumentArticle>(), false, ref referenceID,
                         null, BLLCommon.EnumList.ControlDateToExportSubSystemToDocument.NotCheck, listForPCControl,
-                        (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType);
+                        (BLLCommon.EnumList.SummaryType)productValueBuy.SummaryType));
                 }
 
                 if (isWooCommerceChangeInventoryToSite)
