@@ -230,7 +230,7 @@ namespace BLL {
 
 					temp.tblProductValueBuyArticles.AddRange( articles );
 					objects.Add( temp );
-					var x = Document.Insert( SequenceGuid.NewSequenceID( GuidGeneratorMode.SequenceGuid ), currentFinancialYear, documentStatusID, documentTypeID,
+					ErrorCodes.AddRange(Document.Insert( SequenceGuid.NewSequenceID( GuidGeneratorMode.SequenceGuid ), currentFinancialYear, documentStatusID, documentTypeID,
 						tblProductValueBuy.UserID, ref tempDocumentNumber,
 						tblProductValueBuy.Description,
 						tblProductValueBuy.ProductValueBuyDate,
@@ -259,7 +259,7 @@ namespace BLL {
 						null,
 						null,
 						null,
-						false);
+						false));
 				}
 
 				// تغییر موجودی پیکربندی سایت
