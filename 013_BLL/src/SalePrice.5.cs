@@ -184,11 +184,12 @@ namespace BLL
                     // The delete and insert are submitted separately. If the delete fails, the
                     // insert still runs, and the old and new rows for this article can then exist
                     // together.
+                    var deletedCashingPrices = new List<tblProductCashingPrice>();
                     try
                     {
                         // Every cached row for this article is removed, whatever its exhibition or
                         // buyer, so the new set fully replaces it.
-                        var deletedCashingPrices = bank.tblProductCashingPrices.Where(p => p.SalePriceArticleId == saleItem.ID).ToList();
+                        deletedCashingPrices = bank.tblProductCashingPrices.Where(p => p.SalePriceArticleId == saleItem.ID).ToList();
                         bank.tblProductCashingPrices.DeleteAllOnSubmit(deletedCashingPrices);
                         bank.SubmitChanges();
 
@@ -204,11 +205,13 @@ namespace BLL
                     {
                         LogEvent.AppendError(ex);
                         Errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete));
+                        var pending = bank.GetChangeSet().Deletes;
+                        bank.tblProductCashingPrices.InsertAllOnSubmit(deletedCashingPrices.Where(d => pending.Contains(d)).ToList());
                     }
                     try
                     {
-                        // If the delete failed, the pending deletes may still be in the context
-                        // and be submitted again together with these inserts.
+                        // If the delete failed, its pending deletes were withdrawn above, so they
+                        // are not submitted again together with these inserts.
                         bank.tblProductCashingPrices.InsertAllOnSubmit(cashingPriceListAfterProductBuyer);
                         bank.SubmitChanges();
                     }
