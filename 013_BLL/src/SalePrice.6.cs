@@ -343,9 +343,10 @@ namespace BLL
                 // Old cached prices of this row are deleted and committed before the new ones are
                 // inserted. If the delete fails, the insert is still attempted, so old and new
                 // rows can exist together.
+                var removed = new List<tblProductCashingPrice>();
                 try
                 {
-                    var removed = _context.tblProductCashingPrices.Where(q => q.SalePriceArticleId == item.ID).ToList();
+                    removed = _context.tblProductCashingPrices.Where(q => q.SalePriceArticleId == item.ID).ToList();
                     _context.tblProductCashingPrices.DeleteAllOnSubmit(removed);
                     _context.SubmitChanges();
 
@@ -360,6 +361,8 @@ namespace BLL
                 {
                     LogEvent.AppendError(ex, "", true);
                     errors.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Delete));
+                    var pending = _context.GetChangeSet().Deletes;
+                    _context.tblProductCashingPrices.InsertAllOnSubmit(removed.Where(d => pending.Contains(d)).ToList());
                 }
 
                 try
