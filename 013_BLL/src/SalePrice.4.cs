@@ -35,8 +35,8 @@ namespace BLL
             long version = SetCashingPriceVersion(bank);
 
             // The dates of the sale price are taken from the first article and applied to all of
-            // them. An empty list makes FirstOrDefault return null, and this line then throws.
-            tblSalePrice salePrice = lstArticles.FirstOrDefault().tblSalePrice;
+            // them. An empty list leaves it null and adds nothing.
+            tblSalePrice salePrice = lstArticles.FirstOrDefault()?.tblSalePrice;
             foreach (tblSalePriceArticle spa in lstArticles)
             {
                 Guid productID = spa.ProductID;
@@ -218,8 +218,8 @@ namespace BLL
             // method's version source.
             long version = SetCashingPriceVersion2();
 
-            // An empty article list makes FirstOrDefault return null, and this line then throws.
-            tblSalePrice salePrice = lstArticles.FirstOrDefault().tblSalePrice;
+            // An empty article list leaves it null and adds nothing.
+            tblSalePrice salePrice = lstArticles.FirstOrDefault()?.tblSalePrice;
             foreach (tblSalePriceArticle spa in lstArticles)
             {
                 Guid productID = spa.ProductID;
@@ -380,7 +380,7 @@ namespace BLL
         {
             var lst = new List<ErrorCode>();
             var now = BLLCommon.GetCurrentServerPersianDateTime();
-            tblSalePrice salePrice = lstArticles.FirstOrDefault().tblSalePrice;
+            tblSalePrice salePrice = lstArticles.FirstOrDefault()?.tblSalePrice;
             foreach (tblSalePriceArticle spa in lstArticles)
             {
                 Guid? exhibitionId = null;
