@@ -240,6 +240,12 @@ namespace BLL.Payroll
 
             foreach (var item in materialDecreaseItems)
             {
+                if (settlement.PersonnelCodingSalaryID == null)
+                {
+                    errors.Add(new ErrorCode(EnumErrorCode.SelectCodingSalaryForPersonnel,
+                        settlement.PersonnelFullName));
+                    break;
+                }
                 // Deductions are posted to the employee's personal salary coding whichever salary
                 // setting is on.
                 articleForConvert = new DocumentArticleForConvert(
