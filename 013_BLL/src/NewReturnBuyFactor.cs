@@ -51,7 +51,7 @@ namespace BLL
             // Runs as one SQL query over the view and takes the first row; an unknown number
             // returns null, not an exception. A null supplier code becomes 0 and a null supplier
             // id becomes Guid.Empty, so callers cannot tell "no supplier" from real values. A null
-            // WareHouseID is not defaulted: the cast throws when the row is materialized.
+            // WareHouseID comes back as Guid.Empty.
             return DB.DataBase.View_ProductValueReturns.Where(a => a.ProductValueReturnNumber == number)
                 .Select(a => new ProductValueReturnModel
                 {
@@ -75,7 +75,7 @@ namespace BLL
                     UserName = a.UserName,
                     ProductValueReturnDate = a.ProductValueReturnDate,
                     WareHouseDocumentCaptionID = a.WareHouseDocumentCaptionID,
-                    WareHouseID = (Guid)a.WareHouseID,
+                    WareHouseID = a.WareHouseID ?? Guid.Empty,
                     ParameterOption = a.ParameterOption,
                     ProductSupplierFullCoding = a.ProductSupplierFullCoding,
                     IgnorePrice = a.IgnorePrice,
