@@ -1,5 +1,6 @@
 using System;
 using System.Transactions;
+using System.Data.Linq;
 using System.Linq;
 using System.Collections.Generic;
 using BLL.DataBase;
@@ -72,13 +73,14 @@ namespace BLL
                     article.ProductAmount = q.ProductAmount;
                     article.StoneFloatingLevelID = q.StoneFloatingLevelID;
                     // SubmitChanges runs once per row, so rows already submitted stay saved when a
-                    // later row fails. A failure logs the exception, adds one error for that row
-                    // and moves on to the next row.
+                    // later row fails. A failure logs the exception, adds one error for that row,
+                    // sets the row back to its stored values and moves on to the next row.
                     try {
                         bank.SubmitChanges();
                     }
                     catch (Exception ex) {
                         Resource.CommonClass.Log.LogEvent.AppendError(ex, "", true);
+                        bank.Refresh(RefreshMode.OverwriteCurrentValues, article);
                         ErrorList.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Update, new[] { "بروز خطا در زمان بروز رسانی عملیات ثبت اطلاعات ردیف فاکتور فروش" }));
                     }
                 }
