@@ -352,7 +352,7 @@ namespace BLL
             {
                 DataBase.DataBaseDataContext bank = DB.DataBase;
                 LINQ.tblMeasurementUnitOfProductConversion obj = bank.tblMeasurementUnitOfProductConversions.FirstOrDefault(
-                    p => p.ProductID == data.ProductID &&
+                    p => (data.ProductID == null ? p.ProductID == null : p.ProductID == data.ProductID) &&
                          p.MeasurementUnitOfProductID1 == data.MeasurementUnitOfProductID1 &&
                          p.MeasurementUnitOfProductID2 == data.MeasurementUnitOfProductID2);
                 // An existing row keeps its IsMannual flag; only the amounts are overwritten.
