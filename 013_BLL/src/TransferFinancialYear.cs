@@ -53,7 +53,8 @@ namespace BLL
                 string strQueryInsertOrUpdate = BLLCommon.CreateMultipleLine(lstScaff.Where(q =>
                     q.ActionType == BLLCommon.EnumList.ArchiveType.InsertOrUpdate).Select(q => q.GetQuery()));
 
-                var conn = new SqlConnection(DB.ConnectionString);
+                using (var conn = new SqlConnection(DB.ConnectionString))
+                {
                 conn.Open();
                 try
                 {
@@ -95,8 +96,6 @@ namespace BLL
                 {
                 // This must stay after the insert batch. Switching constraints on any earlier
                 // would make the inserts check foreign keys again.
-                try
-                {
                 if (!constrainCheck)
                 {
                     var oncmd = new SqlDataAdapter(BLLCommon.CreateMultipleLine(lstScaff.Select(q => q.ConstraintOn)),
@@ -104,12 +103,6 @@ namespace BLL
                     DataTable datatableon = new DataTable();
                     oncmd.Fill(datatableon);
                 }
-                }
-                finally
-                {
-
-
-                conn.Close();
                 }
                 }
 
@@ -134,10 +127,9 @@ namespace BLL
                     throw new Exception(DataBaseLog.UnKnownErrorInGetlstFare);
                 }
 
-                var conn = new SqlConnection(DB.ConnectionString);
-                conn.Open();
-                try
+                using (var conn = new SqlConnection(DB.ConnectionString))
                 {
+                conn.Open();
 
                 if (!string.IsNullOrEmpty(script))
                 {
@@ -151,10 +143,6 @@ namespace BLL
                     }
                 }
 
-                }
-                finally
-                {
-                conn.Close();
                 }
 
 
