@@ -110,14 +110,6 @@ namespace BLL
             return bank.tblWareHouseHandlings.SingleOrDefault(expr);
         }
         //-------------------------------------------------------------------
-        internal static tblWareHouseHandling_Rel_WareHouse SingleOrDefaultWRW(tblWareHouseHandling _tblWareHouseHandling, DataBaseDataContext bank)
-        {
-            Table<tblWareHouseHandling_Rel_WareHouse> tblWareHouseHandling_Rel_WareHouse = bank.tblWareHouseHandling_Rel_WareHouses;
-            // SingleOrDefault throws when a setup has more than one warehouse link, and returns
-            // null when it has none.
-            return tblWareHouseHandling_Rel_WareHouse.Where(x => x.WareHouseHandlingID == _tblWareHouseHandling.ID).SingleOrDefault();
-        }
-        //-------------------------------------------------------------------
         public static tblWareHouseHandling SingleOrDefault(System.Linq.Expressions.Expression<Func<tblWareHouseHandling, bool>> expr, tblFinancialYear _tblFinancialYear)
         {
             return DB.DataBase.tblWareHouseHandlings.SingleOrDefault(expr);
