@@ -89,7 +89,10 @@ namespace BLL.TaxCollect
                 Resource.CommonClass.Log.LogEvent.AppendError(e);
             }
         }
-        public static void DownloadExcelFile()
+        /// <summary>
+        /// Returns whether the spreadsheet was downloaded; a failure is logged.
+        /// </summary>
+        public static bool DownloadExcelFile()
         {
             try
             {
@@ -101,10 +104,12 @@ namespace BLL.TaxCollect
                 {
                     client.DownloadFile(new Uri(MeasurementPath), MeasurementLocalPath);
                 }
+                return true;
             }
             catch (Exception e)
             {
                 Resource.CommonClass.Log.LogEvent.AppendError(e);
+                return false;
             }
         }
         /// <summary>
@@ -121,11 +126,8 @@ namespace BLL.TaxCollect
                 if (GetTaxMeasurementsVersion() > lstv)
                 {
                     //network file is new
-                    DateTime excelTime = File.GetLastWriteTimeUtc(MeasurementLocalPath);
-                    //Download new Excel File
-                    DownloadExcelFile();
-                    //Download new version file only when the Excel file was replaced
-                    if (File.Exists(MeasurementLocalPath) && File.GetLastWriteTimeUtc(MeasurementLocalPath) != excelTime)
+                    //Download new Excel File, then the new version file only when the Excel file was replaced
+                    if (DownloadExcelFile())
                         DownloadVersionFile();
                 }
 
@@ -156,11 +158,8 @@ namespace BLL.TaxCollect
                 if (GetTaxMeasurementsVersion() > lstv)
                 {
                     //network file is new
-                    DateTime excelTime = File.GetLastWriteTimeUtc(MeasurementLocalPath);
-                    //Download new Excel File
-                    DownloadExcelFile();
-                    //Download new version file only when the Excel file was replaced
-                    if (File.Exists(MeasurementLocalPath) && File.GetLastWriteTimeUtc(MeasurementLocalPath) != excelTime)
+                    //Download new Excel File, then the new version file only when the Excel file was replaced
+                    if (DownloadExcelFile())
                         DownloadVersionFile();
                 }
 

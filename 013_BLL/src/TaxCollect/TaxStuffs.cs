@@ -31,7 +31,6 @@ namespace BLL.TaxCollect
         /// </summary>
         public static string StuffLocalPath => Resource.CommonDirctoryPath.ApplicationDirectory + "\\TaxFiles\\myDataBaseTax.zip";
         public static string StuffFilePath => Resource.CommonDirctoryPath.ApplicationDirectory + "\\TaxFiles\\myDataBaseTax.Sqlite";
-        private static bool stuffFileReady;
         /// <summary>
         /// Returns 0 when no local version file exists, so a first run downloads whenever the
         /// server reports a positive version.
@@ -101,11 +100,11 @@ namespace BLL.TaxCollect
         }
         /// <summary>
         /// The existing database is deleted after the download and before the unpack, so a failed
-        /// unpack leaves no database and GetStuffList returns an empty list.
+        /// unpack leaves no database and GetStuffList returns an empty list. Returns whether the
+        /// new database was unpacked.
         /// </summary>
-        public static void DownloadStuffFile()
+        public static bool DownloadStuffFile()
         {
-            stuffFileReady = false;
             try
             {
                 if (!Directory.Exists(Path.GetDirectoryName(StuffLocalPath)))
@@ -126,12 +125,12 @@ namespace BLL.TaxCollect
 
                 // The unpack result only decides whether the new version is recorded. Other
                 // failures surface only when the database is later opened.
-                bool done = Resource.ResourceCommonMethods.DeCompressFolder(StuffLocalPath, Path.GetDirectoryName(StuffLocalPath));
-                stuffFileReady = done;
+                return Resource.ResourceCommonMethods.DeCompressFolder(StuffLocalPath, Path.GetDirectoryName(StuffLocalPath));
             }
             catch (Exception e)
             {
                 Resource.CommonClass.Log.LogEvent.AppendError(e);
+                return false;
             }
         }
 
@@ -149,10 +148,8 @@ namespace BLL.TaxCollect
                 if (GetTaxStuffsVersion() > lstv)
                 {
                     //network file is new
-                    //Download new SqLite File
-                    DownloadStuffFile();
-                    //Download new version file 
-                    if (stuffFileReady)
+                    //Download new SqLite File, then the new version file once it is in place
+                    if (DownloadStuffFile())
                     {
                         DownloadVersionFile();
                     }
