@@ -635,7 +635,7 @@ namespace ServiceLayer.Services
                         currentUser = context.tblUser.FirstOrDefault(p => p.ID == cash.CreatedByUserID);
                         // CodeTypeID 2 selects which coding of the creator's person becomes the
                         // debit account (Bed_CodingID) of the exported receipt.
-                        person = context.tblCoding_Rel_Person.FirstOrDefault(p => p.PersonID == currentUser.PersonID && p.CodeTypeID == 2);
+                        person = currentUser == null ? null : context.tblCoding_Rel_Person.FirstOrDefault(p => p.PersonID == currentUser.PersonID && p.CodeTypeID == 2);
 
                         // The receipt is locked under its own ID while its new number is taken,
                         // and it is unlocked after the insert. A null central user locks under
@@ -659,7 +659,7 @@ namespace ServiceLayer.Services
                         SummaryType = cash.SummaryType,
                         ReceivedIndex = index,
                         ReceivedNumber = index.ToString(),
-                        Bed_CodingID = person.CodingID,
+                        Bed_CodingID = person?.CodingID ?? cash.Bed_CodingID,
                         CostCenterID = default,
                         CreatedByUserID = cash.CreatedByUserID,
                         InsertedDateTime = cash.InsertedDateTime,
@@ -688,7 +688,7 @@ namespace ServiceLayer.Services
                             context.tblCashReceived.Add(cashReceived);
                             context.SaveChanges();
                         }
-                        erorrs = _lockUnlockSystem.UnLock(cash.ID, currentUser.ID);
+                        erorrs = _lockUnlockSystem.UnLock(cash.ID, currentUser?.ID ?? Guid.Empty);
                     }
                 }
 
@@ -757,7 +757,7 @@ namespace ServiceLayer.Services
                     using (QuasazoDb context = new QuasazoDb())
                     {
                         currentUser = context.tblUser.FirstOrDefault(p => p.ID == item.CreatedByUserID);
-                        person = context.tblCoding_Rel_Person.FirstOrDefault(p => p.PersonID == currentUser.PersonID && p.CodeTypeID == 2);
+                        person = currentUser == null ? null : context.tblCoding_Rel_Person.FirstOrDefault(p => p.PersonID == currentUser.PersonID && p.CodeTypeID == 2);
 
                         // The lock uses SubSystemType.CashReceived for gift card operations as
                         // well.
@@ -809,7 +809,7 @@ namespace ServiceLayer.Services
                             context.tblGiftCardOperation.Add(operation);
                             context.SaveChanges();
                         }
-                        erorrs = _lockUnlockSystem.UnLock(item.ID, currentUser.ID);
+                        erorrs = _lockUnlockSystem.UnLock(item.ID, currentUser?.ID ?? Guid.Empty);
                     }
                 }
 
