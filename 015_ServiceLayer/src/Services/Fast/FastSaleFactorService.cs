@@ -132,7 +132,7 @@ namespace ServiceLayer.Services.Fast
                                             pmu.IsDefault, wph.StockQuantity,'*' StockSeparator, p.ProductNo + ' - '+p.ProductName+''+case when STRING_AGG(PC.Title, CHAR(13) + CHAR(10))  is not null THEN ' ('+STRING_AGG(PC.Title, CHAR(13) + CHAR(10))+')' else '' end AS LongTitle
                                             from tblSaleFactorArticle sfr
                             INNER JOIN tblProduct as p ON p.ID = sfr.ProductID
-                            INNER JOIN tblProductMeasurementUnit as pmu ON pmu.ProductID = p.ID
+                            INNER JOIN tblProductMeasurementUnit as pmu ON pmu.ProductID = p.ID and pmu.MeasurementUnitID = sfr.MeasurementUnitOfProductID
                             INNER JOIN tblWareHouseProduct as wph ON wph.ProductID = sfr.ProductID and wph.WareHouseID = sfr.WareHouseID
 
 							left join tblProduct_Rel_ProductCategory PRP on p.ID = PRP.Product_ID
@@ -173,7 +173,7 @@ namespace ServiceLayer.Services.Fast
             try
             {
                 var query =
-                    @"select FactorIndex ,FactorNumber ,ProductTitle ,CostAmount FROM [SelectFactorsInCashierAsWaiter](@userId) where IsTemporary = 1  order by tblSaleFactor.ID desc";
+                    @"select FactorIndex ,FactorNumber ,ProductTitle ,CostAmount FROM [SelectFactorsInCashierAsWaiter](@userId) where IsTemporary = 1  order by FactorIndex desc";
                 using (var context = new CashierDataContext())
                 {
                     factor = await
@@ -759,7 +759,8 @@ namespace ServiceLayer.Services.Fast
 
         /// <summary>
         /// Lists every warehouse once. Warehouses that hold stock of the product come from the CTE
-        /// with the product name; the rest come from the first branch, which has only ID and Title.
+        /// with the product name; the rest come from the first branch, which has ID (named WareHouseID for the model), Title
+        /// and a null product name.
         /// </summary>
         public List<ProductWarehouseModel> GetProductWarehouses(Guid productId)
         {
@@ -776,7 +777,7 @@ namespace ServiceLayer.Services.Fast
 						and wph.ProductID = @productId
 						ANd wph.StockQuantity > 0)
 											
-	SELECT wh1.ID ,wh1.Title From tblWarehouse wh1 where wh1.ID not in(SELECT ID FROM hasStok)
+	SELECT wh1.ID AS WareHouseID ,wh1.Title ,NULL AS ProductName From tblWarehouse wh1 where wh1.ID not in(SELECT ID FROM hasStok)
 		UNION ALL
 	Select * From hasStok";
                 using (var context = new CashierDataContext())
@@ -811,14 +812,14 @@ namespace ServiceLayer.Services.Fast
 		FROM tblProductMeasurementUnit PMU),
 
 		Complimentary AS
-		(SELECT DISTINCT SFA..ProductID,STUFF((SELECT ' ' + PR.ProductName
+		(SELECT DISTINCT SFA.ProductID,STUFF((SELECT ' ' + PR.ProductName
 	 FROM tblSaleFactorArticle SFA1
 		 INNER JOIN tblProduct PR ON PR.ID=SFA1.ProductID 
-		 WHERE SFA1.ComplimentaryGroupIndex>0 AND SFA1.ComplimentaryGroupIndex<>null AND SFA1.SaleFactorID=@factorId
+		 WHERE SFA1.ComplimentaryGroupIndex>0 AND SFA1.ComplimentaryGroupIndex IS NOT NULL AND SFA1.SaleFactorID=@factorId
          AND SFA1.SaleFactorID=SFA.SaleFactorID AND SFA1.ComplimentaryGroupIndex=SFA.ComplimentaryGroupIndex AND SFA1.ProductID<>SFA.ProductID
          ORDER BY SFA1.ProductID FOR XML PATH('')),1,1,'')ComplimentaryProductTitle
 		FROM tblSaleFactorArticle SFA
-		WHERE SFA.ComplimentaryGroupIndex>0 AND SFA.ComplimentaryGroupIndex<>null AND SFA.SaleFactorID=@factorId),
+		WHERE SFA.ComplimentaryGroupIndex>0 AND SFA.ComplimentaryGroupIndex IS NOT NULL AND SFA.SaleFactorID=@factorId),
 
 		FixedUnit AS
 		(SELECT IIF(PMU.IsBasic=1,0,3)KeyRow,PMU.ProductID,IIF(COUNT(MU.Title)=1,MU.Title,'')Title,PMU.MeasurementUnitTypeID
