@@ -34,7 +34,7 @@ namespace ServiceLayer.Services
             {
                 Logger.CreateLog(e.Message, e);
                 // Exact type checks, so subclasses of these transaction exceptions are not
-                // retried; any other failure returns an empty result.
+                // retried; any other failure returns an error result.
                 if (e.GetType() == typeof(TransactionAbortedException) ||
                         e.GetType() == typeof(TransactionException) ||
                         e.GetType() == typeof(TransactionInDoubtException) ||
@@ -45,6 +45,10 @@ namespace ServiceLayer.Services
                     // Single retry runs outside any transaction scope, so partial saves from this
                     // attempt are not rolled back if a later article fails.
                     result = _addOrUpdate(tblGiftCardOperationArticle);
+                }
+                else
+                {
+                    result = "خطا";
                 }
             }
             return result;
