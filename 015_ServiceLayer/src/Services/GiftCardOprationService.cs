@@ -75,9 +75,13 @@ namespace ServiceLayer.Services
                 {
                     result =await _addOrUpdateAsync(tblGiftCardOperation,db);
                 }
+                else
+                {
+                    result = "اطلاعات یوزر  نمیتواند خالی باشد";
+                }
             }
             // Empty means success, anything else is the failure message. An exception that is not
-            // retried leaves the result as it was before the throw.
+            // retried sets the failure message.
             return result;
         }
 
