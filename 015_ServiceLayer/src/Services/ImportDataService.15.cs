@@ -116,6 +116,10 @@ namespace ServiceLayer.Services
                     // This is a snapshot taken after the deletions were marked but before they
                     // were saved, so it can still contain IDs of price lists removed above.
                     var salePricesIds = _cashierDataContext.SalePrice.Select(x => x.ID).ToList();
+                    // Rows at or above the lowest version of a new row whose price list is missing
+                    // are held back, so the local max version stays below that row.
+                    var firstSkippedVersion = addedBaseInfoTables.Where(x => !salePricesIds.Contains(x.SalePriceID))
+                        .Select(x => (long?)x.Version).Min() ?? long.MaxValue;
 
                     //update table
                     foreach (var editedItem in updatableBaseInfoTables)
@@ -126,7 +130,7 @@ namespace ServiceLayer.Services
                             // The price-list check uses the SalePriceID already stored locally,
                             // not the incoming one; rows whose current price list is missing
                             // locally keep their old values and version.
-                            if (salePricesIds.Contains(table.SalePriceID))
+                            if (salePricesIds.Contains(table.SalePriceID) && editedItem.Version < firstSkippedVersion)
                             {
                                 table.ID = editedItem.ID;
                                 table.SalePriceID = editedItem.SalePriceID;
@@ -161,7 +165,7 @@ namespace ServiceLayer.Services
                         // the local max version is recomputed from SalePriceArticle on the next
                         // run, a skipped row is fetched again only if its version is above the
                         // highest version stored by then.
-                        if (salePricesIds.Contains(newItem.SalePriceID))
+                        if (salePricesIds.Contains(newItem.SalePriceID) && newItem.Version < firstSkippedVersion)
                         {
                             var table = _cashierDataContext.SalePriceArticle.Add(newItem);
                             // Each SaveChanges also commits every pending change in the context,
