@@ -47,7 +47,7 @@ namespace ServiceLayer.Services
             }
             foreach (var editedItem in editedData)
             {
-                var db = _cashierDataContext.GiftCardOperationArticles.FirstOrDefault(p => editedItem.ID == editedItem.ID);
+                var db = _cashierDataContext.GiftCardOperationArticles.FirstOrDefault(p => p.ID == editedItem.ID);
                 if (db != null)
                 {
                     db.GiftCardOperationID = editedItem.GiftCardOperationID;
