@@ -872,7 +872,7 @@ namespace ServiceLayer.Services
             context.tblSaleParameterAssignToProductBuyer.RemoveRange(context.tblSaleParameterAssignToProductBuyer.Where(p => p.SaleParameterID == item.ID));
             context.tblSaleParameterAssignToDateRange.RemoveRange(context.tblSaleParameterAssignToDateRange.Where(p => p.SaleParameterID == item.ID));
 
-            if (assignIDs.Count > 0)
+            if (assignIDs.Count > 0 && editedItem == null)
                 context.tblSaleParameter.Add(item);
 
             // The rows for products, product buyers and date ranges are rebuilt from the
