@@ -976,7 +976,7 @@ namespace ServiceLayer.Services
             var resultSpGetSalePr_Rel_ExpNotInCashier = await SqlCommandExecuter.GetQueryResult(p => new SpGetSalePrice_Rel_ExhibitionNotInCashierResultClass
             {
                 ID = p.ID,
-            }, "SpGetSaleParametersAssignsToProductNotInCashier", new CashierDataContext(), new List<SqlParameter>());
+            }, "SpGetSalePrice_Rel_ExhibitionNotInCashier", new CashierDataContext(), new List<SqlParameter>());
             var deletedList = resultSpGetSalePr_Rel_ExpNotInCashier.Select(p => p.ID).AsEnumerable();
             var deletedListString = JsonConvert.SerializeObject(deletedList);
             await SqlCommandExecuter.ExecuteCommandFunction(
@@ -1000,7 +1000,7 @@ namespace ServiceLayer.Services
             var spGetSaleParametersAssignsToProductBuyerNotInCashier = await SqlCommandExecuter.GetQueryResult(p => new SpGetSalePrice_Rel_ProductBuyerNotInCashierResultClass()
             {
                 ID = p.ID,
-            }, "SpGetSaleParametersAssignsToProductBuyerNotInCashier", new CashierDataContext(), new List<SqlParameter>());
+            }, "SpGetSalePrice_Rel_ProductBuyerNotInCashier", new CashierDataContext(), new List<SqlParameter>());
             var deletedList = spGetSaleParametersAssignsToProductBuyerNotInCashier.Select(p => p.ID).AsEnumerable();
             var deletedListString = JsonConvert.SerializeObject(deletedList);
             await SqlCommandExecuter.ExecuteCommandFunction(
