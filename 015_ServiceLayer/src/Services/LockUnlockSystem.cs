@@ -49,7 +49,7 @@ namespace ServiceLayer.Services
                 Logger.CreateLog(ex.Message, ex);
                 // Only these exact types qualify (GetType equality, not subclasses), or a
                 // TransactionManagerCommunicationException as the inner exception; other
-                // exceptions are only logged, and the list already assigned is returned.
+                // exceptions are logged and returned as an Unsuccessful_Operation error code.
                 if (ex.GetType() == typeof(TransactionAbortedException) ||
                 ex.GetType() == typeof(TransactionException) ||
                 ex.GetType() == typeof(TransactionInDoubtException) ||
@@ -58,12 +58,16 @@ namespace ServiceLayer.Services
                 {
                     lstErrorCode = _lock(iD, userId, subSystemType, description, isRealAction);//execute without transaction
                 }
+                else
+                {
+                    lstErrorCode.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
+                }
             }
             return lstErrorCode;
         }
         /// <summary>
-        /// Logs and swallows its own exceptions, so a failed database call also yields an empty
-        /// list.
+        /// Logs its own exceptions and returns them as an Unsuccessful_Operation error code, so a
+        /// failed database call does not yield an empty list.
         /// </summary>
         List<ErrorCode> _lock(Guid iD, Guid userId, SubSystemType subSystemType, string description, bool isRealAction)
         {
@@ -79,6 +83,7 @@ namespace ServiceLayer.Services
             catch (Exception ex)
             {
                 Logger.CreateLog(ex.Message, ex);
+                lstErrorCode.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 return lstErrorCode;
             }
         }
@@ -111,6 +116,10 @@ namespace ServiceLayer.Services
                     (ex.InnerException != null && ex.InnerException.GetType() == typeof(TransactionManagerCommunicationException)))
                 {
                     lstErrorCode = _unLock(id, userId);//execute without transaction
+                }
+                else
+                {
+                    lstErrorCode.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation));
                 }
             }
             return lstErrorCode;
