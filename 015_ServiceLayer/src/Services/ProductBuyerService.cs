@@ -43,7 +43,7 @@ namespace ServiceLayer.Services
                 // Yields the floored percentage of the buyer's bill total not paid in cash,
                 // counting only bills with IsDeleted = 0 and IsActive = 0; it is null when the
                 // buyer has no such bills.
-                var sumOfCreditBills = context.Database.SqlQuery<long?>(@"SELECT FLOOR((SUM(tblBills.Sum - tblBills.CashPayment) / SUM(tblBills.Sum)) * 100) AS 'WeightedAverageCreditPercentage' FROM tblBills WHERE tblBills.IsDeleted = 0 AND tblBills.IsActive = 0 and tblBills.ProductBuyerId = @p0 group by tblBills.ProductBuyerId", productBuyerId).FirstOrDefault();
+                var sumOfCreditBills = context.Database.SqlQuery<long?>(@"SELECT FLOOR((SUM(tblBills.Sum - tblBills.CashPayment) * 100) / SUM(tblBills.Sum)) AS 'WeightedAverageCreditPercentage' FROM tblBills WHERE tblBills.IsDeleted = 0 AND tblBills.IsActive = 0 and tblBills.ProductBuyerId = @p0 group by tblBills.ProductBuyerId", productBuyerId).FirstOrDefault();
                 // Grouping by one buyer gives at most one row, so this is that buyer's summed bill
                 // total, or null.
                 var sumOfTotalBills = context.Database.SqlQuery<long?>(@"SELECT SUM(OpOpOpOPO.OpOpOpOPO) FROM (SELECT SUM(tblBills.Sum) AS 'OpOpOpOPO' FROM tblBills WHERE tblBills.IsDeleted = 0 AND tblBills.IsActive = 0 and tblBills.ProductBuyerId = @p0 GROUP BY tblBills.ProductBuyerId ORDER BY SUM(tblBills.Sum) DESC OFFSET 0 ROWS FETCH NEXT 6 ROWS ONLY) AS OpOpOpOPO", productBuyerId).FirstOrDefault();
