@@ -28,11 +28,10 @@ namespace ServiceLayer.Services
         {
             try
             {
-                // The text is a CREATE VIEW statement, not a SELECT, so it returns no rows for
-                // ProductGroupModel; if it throws, the catch below returns an empty list.
+                // The text is a SELECT that returns rows for ProductGroupModel; if it throws, the
+                // catch below returns an empty list.
                 string queryStr = @"
-                         CREATE VIEW [dbo].[ProductGroupNames]
-                        AS SELECT        dbo.tblProduct.ID AS productID, dbo.tblProductGroup.GroupName
+                        SELECT        dbo.tblProduct.ID AS productID, dbo.tblProductGroup.GroupName AS Name
                         FROM           dbo.tblProduct INNER JOIN
                                                  dbo.tblProductToProductGroup ON dbo.tblProduct.ID = dbo.tblProductToProductGroup.ProductID INNER JOIN
                                                  dbo.tblProductGroup ON dbo.tblProductToProductGroup.ProductGroupID = dbo.tblProductGroup.ID
