@@ -46,6 +46,8 @@ namespace ServiceLayer.Services
 
                         if (saleFactor.GiftCardOperationID == null && giftCardOperationId != null)
                         {                       
+                            currentFactor.GiftCardOperationID = null;
+                            await context.SaveChangesAsync();
                             var result = await _giftCardOprationService.DeleteAsync((Guid)giftCardOperationId);
                         }
                             
@@ -73,6 +75,8 @@ namespace ServiceLayer.Services
                         // The point-of-sale payment rows are written through a separate service
                         // and are keyed by the invoice ID.
                         string result1 = await _saleFactorRelPointOfSaleService.AddOrUpdateRangeAsync(saleFactor.ID, saleFactor.tblSaleFactor_Rel_PointOfSales.ToList());
+                        if (!string.IsNullOrEmpty(result1))
+                            return result1;
 
                     }
                     else
@@ -84,6 +88,8 @@ namespace ServiceLayer.Services
                         await context.SaveChangesAsync();
                         
                         string result1 = await _saleFactorRelPointOfSaleService.AddOrUpdateRangeAsync(saleFactor.ID, saleFactor.tblSaleFactor_Rel_PointOfSales.ToList());
+                        if (!string.IsNullOrEmpty(result1))
+                            return result1;
                             
                        
                     }
