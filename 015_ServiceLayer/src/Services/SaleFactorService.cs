@@ -78,12 +78,12 @@ namespace ServiceLayer.Services
             }
             catch (Exception ex)
             {
-                // On any exception, it logs the error, sets the fallback flag and calls itself
-                // again with the same arguments.
+                // On any exception, it logs the error, sets the fallback flag and returns
+                // null.
                 Logger.CreateLog("SaleFactorService.GetNextFactor", ex);
                 _timeOutFlag = true;
 
-                return await GetNextFactor(currentIndex, userId, date);
+                return null;
 
             }
         }
@@ -106,7 +106,7 @@ namespace ServiceLayer.Services
                 Logger.CreateLog("SaleFactorService.GetFactorById", ex);
                 _timeOutFlag = true;
 
-                return await GetFactorById(factorId, date);
+                return null;
             }
         }
 
@@ -134,7 +134,7 @@ namespace ServiceLayer.Services
                 Logger.CreateLog("SaleFactorService.GetPreviusFactor", ex);
                 _timeOutFlag = true;
 
-                return await GetPreviusFactor(currentIndex, userId, date);
+                return null;
             }
         }
 
@@ -157,7 +157,7 @@ namespace ServiceLayer.Services
                 Logger.CreateLog("SaleFactorService.GetLastSaleFactor", ex);
                 _timeOutFlag = true;
 
-                return await GetLastSaleFactor(userId, date);
+                return null;
             }
         }
 
@@ -180,7 +180,7 @@ namespace ServiceLayer.Services
                 Logger.CreateLog("SaleFactorService.GetFirstSaleFactor", ex);
                 _timeOutFlag = true;
 
-                return await GetFirstSaleFactor(userId, date);
+                return null;
 
             }
         }
