@@ -36,13 +36,30 @@ namespace ServiceLayer.Services
         {
             using (var context = new CashierDataContext())
             {
-                // An empty or null list only removes existing lines and does not restore capacity
+                // An empty or null list only removes existing lines and restores capacity
                 // for them.
                 if (pointOfSales == null || !pointOfSales.Any())
                 {
-                    var qry = context.SaleFactor_Rel_PointOfSales.Where(p => p.SaleFactorID == saleFactorId);
+                    var qry = context.SaleFactor_Rel_PointOfSales.Where(p => p.SaleFactorID == saleFactorId).ToList();
                     context.SaleFactor_Rel_PointOfSales.RemoveRange(qry);
                     await context.SaveChangesAsync();
+
+                    using (var quasazo = new QuasazoDb())
+                    {
+                        var acps = qry.GroupBy(p => p.PointOfSaleID);
+
+                        foreach (var p in acps)
+                        {
+                            var st = await quasazo.tblPointOfSale.FindAsync(p.Key);
+
+                            if (st != null)
+                            {
+                                st.CapacityUsed -= p.Sum(x => x.Price);
+                            }
+                        }
+
+                        await quasazo.SaveChangesAsync();
+                    }
 
                     return string.Empty;
                 }
@@ -81,7 +98,10 @@ namespace ServiceLayer.Services
                     }
 
                     catch (Exception e)
-                    { }
+                    {
+                        Logger.CreateLog(e.Message, e);
+                        return LoadMessage();
+                    }
 
                     // Every new line is forced onto this invoice, whatever SaleFactorID it arrived
                     // with.
@@ -111,7 +131,10 @@ namespace ServiceLayer.Services
                     }
 
                     catch (Exception e)
-                    { }
+                    {
+                        Logger.CreateLog(e.Message, e);
+                        return LoadMessage();
+                    }
                 }
 
                 catch (DbEntityValidationException dbEx)
@@ -151,8 +174,8 @@ namespace ServiceLayer.Services
             {
                 Logger.CreateLog(ex.Message, ex);
                 // Only these exact transaction exception types are retried, matched by type
-                // equality so subclasses are not; any other failure is logged and returns an empty
-                // result.
+                // equality so subclasses are not; any other failure is logged and returns the error
+                // message.
                 if (ex.GetType() == typeof(TransactionAbortedException) ||
                        ex.GetType() == typeof(TransactionException) ||
                        ex.GetType() == typeof(TransactionInDoubtException) ||
@@ -162,6 +185,10 @@ namespace ServiceLayer.Services
                     // The retry runs outside any transaction scope, so its deletes, inserts and
                     // capacity changes each commit on their own.
                     return await _addOrUpdateRangeAsync(saleFactorId, pointOfSales);
+                }
+                else
+                {
+                    result = LoadMessage();
                 }
 
             }
