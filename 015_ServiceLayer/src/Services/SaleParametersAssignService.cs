@@ -33,6 +33,8 @@ namespace ServiceLayer.Services
                     .Include(p => p.tblSaleParameter)
                     .Include(p => p.tblSaleParameter.tblParametersAction)
                     .Include(p => p.tblSaleParameter.tblSaleParametersConditionArticles)
+                    .Include(p => p.tblSaleParametersAssignToProductBuyers)
+                    .Include(p => p.tblSaleParametersAssignToDateRanges)
                     .Cacheable().ToList()
                     .Where(q => q.tblSaleParameter.IsActive && CheckParameterCondition(q, factor))
                     .OrderBy(p => p.tblSaleParameter.PriorityCalculation)
