@@ -149,6 +149,11 @@ namespace SignalRServer
             catch (Exception e)
             {
                 WriteToConsole(e.Message);
+                this.Invoke(new Action(() =>
+                {
+                    ButtonStart.Enabled = true;
+                }));
+                return;
             }
 
             this.Invoke(new Action(() =>
@@ -177,7 +182,7 @@ namespace SignalRServer
             }
             catch (Exception e)
             {
-                File.AppendAllText(_logFileAddress, Environment.NewLine + DateTime.Now.ToString("g") + " | " + e.Message);
+                RichTextBoxConsole.AppendText(DateTime.Now.ToString("g") + " | " + e.Message + Environment.NewLine);
             }
         }
 
