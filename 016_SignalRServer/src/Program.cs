@@ -1,5 +1,6 @@
 using Microsoft.AspNet.SignalR;
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Topshelf;
 
@@ -29,12 +30,24 @@ namespace SignalRServer
             Application.SetCompatibleTextRenderingDefault(false);
       
                 // HostFactory.Run blocks until the service host stops, so the hidden form below is
-                // created only after that.
+                // created and run on its own background thread before that.
+                var formReady = new ManualResetEvent(false);
+                var formThread = new Thread(() =>
+                {
+                    MainForm = new FrmSignalRServer();
+                    MainForm.Visible = false;
+                    formReady.Set();
+                    Application.Run(MainForm);
+                    // The form's loop ends at the tray's Exit or the Start button's restart; the
+                    // service host then ends with the process.
+                    Environment.Exit(0);
+                });
+                formThread.SetApartmentState(ApartmentState.STA);
+                formThread.IsBackground = true;
+                formThread.Start();
+                formReady.WaitOne();
+
                 StartTopshelf();
-                
-                MainForm = new FrmSignalRServer();
-                MainForm.Visible = false;
-                Application.Run(MainForm);
            
         }
 
