@@ -69,6 +69,8 @@ namespace ServiceLayer.Services
                             // The gift-card service is handed this context, so its changes go out
                             // with the final save below.
                             string result=await _giftCardOprationService.AddOrUpdateAsync(saleFactor.tblGiftCardOperation, context);
+                            if (!string.IsNullOrEmpty(result))
+                                return result;
                             currentFactor.GiftCardOperationID = saleFactor.GiftCardOperationID;
                         }
 
