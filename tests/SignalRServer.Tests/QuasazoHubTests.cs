@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -146,6 +147,90 @@ namespace SignalRServer.Tests
             await laptop.Invoke("DisConnect", userId);
             Assert.Equal("disConnect Nima", Next(watcherReceived));
             Assert.True(await watcher.Invoke<bool>("CheckUserAccess", userId));
+        }
+
+        [Fact]
+        public async Task Connect_ReachesOthers_WhenTheLogFileCannotBeWritten()
+        {
+            // A folder in the log file's place: every write to the log fails.
+            File.Delete(FrmSignalRServer._logFileAddress);
+            Directory.CreateDirectory(FrmSignalRServer._logFileAddress);
+            try
+            {
+                var mina = Cashier(out _);
+                var watcher = Cashier(out var watcherReceived);
+
+                await mina.Invoke("Connect", Guid.NewGuid(), "Mina");
+                Assert.Equal("connect Mina", Next(watcherReceived));
+            }
+            finally
+            {
+                Directory.Delete(FrmSignalRServer._logFileAddress);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The program started as the README starts it: a console service at port 8090, the tray form hidden beside it.
+    /// </summary>
+    public sealed class SignalRServerProgramTests
+    {
+        [Fact]
+        public async Task ConsoleService_TellsOthersOfAConnect_AndEndsAtCtrlC()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            // Ctrl+C reaches a console program through a terminal, which script gives it.
+            var start = new ProcessStartInfo("script", $"-qfec \"mono '{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SignalRServer.exe")}'\" /dev/null")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                WorkingDirectory = folder
+            };
+            using (var program = Process.Start(start))
+            {
+                var connections = new List<HubConnection>();
+                try
+                {
+                    var running = Task.Run(() =>
+                    {
+                        string line;
+                        while ((line = program.StandardOutput.ReadLine()) != null && !line.Contains("is running")) { }
+                    });
+                    Assert.True(running.Wait(30000));
+
+                    // The hub writes each call to the tray form, so the form must be there while the service serves.
+                    var calls = new BlockingCollection<string>();
+                    IHubProxy Cashier()
+                    {
+                        var connection = new HubConnection("http://127.0.0.1:8090/signalr");
+                        connections.Add(connection);
+                        var hub = connection.CreateHubProxy("QuasazoHub");
+                        hub.On<NetUser>("connect", user => calls.Add($"connect {user.Name}"));
+                        Assert.True(connection.Start().Wait(10000));
+                        return hub;
+                    }
+                    var ali = Cashier();
+                    Cashier();
+
+                    await ali.Invoke("Connect", Guid.NewGuid(), "Ali");
+                    Assert.True(calls.TryTake(out var call, 10000));
+                    Assert.Equal("connect Ali", call);
+
+                    foreach (var connection in connections)
+                        connection.Stop();
+                    program.StandardInput.Write("\u0003");
+                    program.StandardInput.Flush();
+                    Assert.True(program.WaitForExit(15000));
+                }
+                finally
+                {
+                    foreach (var connection in connections)
+                        connection.Dispose();
+                    if (!program.HasExited)
+                        program.Kill();
+                }
+            }
         }
     }
 }
