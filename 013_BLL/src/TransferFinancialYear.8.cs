@@ -228,15 +228,7 @@ namespace BLL
                                  0);
                             break;
                         default:
-                            transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiption(),
-                                $"WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID NOT IN( SELECT ID FROM [{oldDatabaseName}].dbo.tblSalefactor))",
-                                "", oldDatabaseName, newDatabaseName,
-                                 BLLCommon.EnumList.ArchiveType.Insert,
-                                 1500,
-                                 "",
-                                 0,
-                                 0);
-                            break;
+                            goto case 2;
                     }
                 }
                 else
@@ -316,15 +308,7 @@ namespace BLL
      0);
                                 break;
                             default:
-                                transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiptionReason(),
-    $"WHERE [{oldDatabaseName}].dbo.tblReceptionReason.ReceiptionID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID NOT IN( SELECT ID FROM [{oldDatabaseName}].dbo.tblSalefactor))",
-    "", oldDatabaseName, newDatabaseName,
-     BLLCommon.EnumList.ArchiveType.Insert,
-     1500,
-     "",
-     0,
-     0);
-                                break;
+                                goto case 2;
                         }
                     }
                     else
@@ -569,15 +553,7 @@ namespace BLL
                                  0);
                             break;
                         default:
-                            transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiption(),
-                                $"WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN ({idsSelectedReceprions}))",
-                                "", oldDatabaseName, newDatabaseName,
-                                 BLLCommon.EnumList.ArchiveType.Insert,
-                                 1500,
-                                 "",
-                                 0,
-                                 0);
-                            break;
+                            goto case 2;
                     }
                 }
                 else
@@ -654,15 +630,7 @@ namespace BLL
      0);
                                 break;
                             default:
-                                transferInfoScaffold = new TransferInfoScaffold(new BLL.LINQ.tblReceiptionReason(),
-    $"WHERE [{oldDatabaseName}].dbo.tblReceptionReason.ReceiptionID IN(SELECT ID FROM [{oldDatabaseName}].dbo.tblReceiption WHERE [{oldDatabaseName}].dbo.tblReceiption.ID IN ({idsSelectedReceprions}))",
-    "", oldDatabaseName, newDatabaseName,
-     BLLCommon.EnumList.ArchiveType.Insert,
-     1500,
-     "",
-     0,
-     0);
-                                break;
+                                goto case 2;
                         }
                     }
                     else
