@@ -36,34 +36,6 @@ namespace ServiceLayer.Services
         {
             using (var context = new CashierDataContext())
             {
-                // An empty or null list only removes existing lines and restores capacity
-                // for them.
-                if (pointOfSales == null || !pointOfSales.Any())
-                {
-                    var qry = context.SaleFactor_Rel_PointOfSales.Where(p => p.SaleFactorID == saleFactorId).ToList();
-                    context.SaleFactor_Rel_PointOfSales.RemoveRange(qry);
-                    await context.SaveChangesAsync();
-
-                    using (var quasazo = new QuasazoDb())
-                    {
-                        var acps = qry.GroupBy(p => p.PointOfSaleID);
-
-                        foreach (var p in acps)
-                        {
-                            var st = await quasazo.tblPointOfSale.FindAsync(p.Key);
-
-                            if (st != null)
-                            {
-                                st.CapacityUsed -= p.Sum(x => x.Price);
-                            }
-                        }
-
-                        await quasazo.SaveChangesAsync();
-                    }
-
-                    return string.Empty;
-                }
-
                 try
                 {
                     // The deleted lines are materialized here because their prices are still
@@ -102,6 +74,11 @@ namespace ServiceLayer.Services
                         Logger.CreateLog(e.Message, e);
                         return LoadMessage();
                     }
+
+                    // An empty or null list only removes the existing lines and gives their
+                    // capacity back.
+                    if (pointOfSales == null || !pointOfSales.Any())
+                        return string.Empty;
 
                     // Every new line is forced onto this invoice, whatever SaleFactorID it arrived
                     // with.
