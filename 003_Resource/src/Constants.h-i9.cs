@@ -3,7 +3,7 @@ namespace Resource
     public static partial class Constants
     {
         /// <summary>
-        /// h-i9: the validation texts the scale screens build their messages from (FrmScaleProductAddMulti): a format
+        /// The validation texts the scale screens build their messages from (FrmScaleProductAddMulti): a format
         /// taking the name of the field left empty.
         /// </summary>
         public static class ValidationMessages

@@ -2,7 +2,7 @@ namespace Resource
 {
     public static partial class ReportPath
     {
-        // h-d11: the sale factor's print layouts (FactorForPrint), each with its stone factor's twin
+        // The sale factor's print layouts (FactorForPrint), each with its stone factor's twin
         public const string KhakFactorWithDiscount = "KhakFactorWithDiscount";
         public const string KhakFactorWithDiscountStone = "KhakFactorWithDiscountStone";
         public const string KhakFactorWithPrice = "KhakFactorWithPrice";

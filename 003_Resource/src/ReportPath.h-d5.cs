@@ -5,7 +5,7 @@ namespace Resource
     /// </summary>
     public static partial class ReportPath
     {
-        // h-d5: the general book (FrmGeneralBook) and its page setup
+        // The general book (FrmGeneralBook) and its page setup
         public const string General_Book = "General_Book";
         public const string General_Book_PageSetup = "General_Book_PageSetup";
     }

@@ -2,7 +2,7 @@ namespace Resource
 {
     public static partial class ReportPath
     {
-        // h-f15: the return of goods lent (FrmReturnPaymentLoan)
+        // The return of goods lent (FrmReturnPaymentLoan)
         public const string BargashtKalayeAmani = "BargashtKalayeAmani";
     }
 }

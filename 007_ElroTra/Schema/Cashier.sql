@@ -1079,7 +1079,7 @@ CREATE FUNCTION dbo."RemindDailyInventory"("productId" uuid, "date" int) RETURNS
   FROM dbo."tblProduct" p WHERE p."ID" = "productId";
 $$;
 
--- The main sale screen (issue 24): the cash receipt's document cash type, named by id in the settlement (FrmClearing, as
+-- The main sale screen: the cash receipt's document cash type, named by id in the settlement (FrmClearing, as
 -- BLL's DocumentCashType.Cash), and the log of the products the sale screens could not sell (ProductService
 -- .SpInsertProductUnsuccessOperation: a barcode not found, a product without a price of the day). Its barcode is spelled as
 -- tblProduct's (T-SQL's names are case-insensitive; the SQL Server stand-in spells a name as dbo's tables do).
@@ -1093,7 +1093,7 @@ CREATE TABLE "CashierOperationSla"."tblUnsuccessfulProductOperation" (
   "ProductUnsuccessfulOperationID" uuid
 );
 
--- Issue 24 (the cashier's sale screens): the product picker's list (ProductService.SpGetProductByCashier / SpGetFoodByCashier).
+-- The cashier's sale screens: the product picker's list (ProductService.SpGetProductByCashier / SpGetFoodByCashier).
 -- The active products the cashier sells, with a non-zero cashing price whose dates meet the range given (yyyy/mm/dd): a
 -- product of no exhibition is sold by every cashier, one of an exhibition by that exhibition's cashiers
 -- (tblCashier_Rel_Exhibition, as the product list's user permissions). The price is the general one (no buyer) where there

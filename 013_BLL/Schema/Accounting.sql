@@ -8397,7 +8397,7 @@ CREATE VIEW dbo."View_ReceptionFactorReport" AS
     COALESCE(v."FactorIndex", 0) AS "FactorIndex", v."SaleFactorID" AS "FactorID"
   FROM dbo."View_Reception" v;
 
--- Issue 19: the accounting vouchers (tblDocument and its articles), as Document's save, edit and delete call them.
+-- The accounting vouchers (tblDocument and its articles), as Document's save, edit and delete call them.
 -- The voucher's package as Document.CreateDocumentXML writes it: DocumentSet/Document (the header's fields as elements;
 -- DocumentPatternID empty when none, IsActive true/false, RowIndex and fixRowIndex 0 to take the next) and
 -- DocumentSet/DocumentArticleSet/DocumentArticle (one article's fields as attributes; the first is a blank one of no ID
@@ -8610,7 +8610,7 @@ LANGUAGE sql STABLE AS $$
     r."ArticleDescription", r."LevelNumber", r."Sign", r."SumBed" >= r."SumBes", r."IsChild"
   FROM dbo."FnDocumentBookRows"($1, $2, $3, $4, $5, $6, $7, $8, $9, CASE WHEN $13 THEN $14 END, COALESCE($16, false)) r
 $$;
--- Issue 19, continued: the voucher's rules and tools, the chart of accounts' screens and the financial reports.
+-- The voucher's rules and tools, the chart of accounts' screens and the financial reports.
 -- The natures, kinds and fixed types an account is given, by the ids BLLCommon.CodingNature, CodingType and
 -- CodingFixAccountType give them (the account panels show their names).
 INSERT INTO dbo."tblCodingNature" ("ID", "Name", "Sign") VALUES
@@ -8751,7 +8751,7 @@ LANGUAGE sql STABLE AS $$
     AND l."LevelNumber" >= COALESCE((SELECT f."LevelNumber" FROM dbo."tblCodingLevel" f WHERE f."ID" = $2), 0)
   ORDER BY c."FullCodingCode"
 $$;
--- Issue 22 (imports, tax sending, settings): what their save paths call.
+-- Imports, tax sending, settings: what their save paths call.
 -- Where a product is used, flag by flag (ProductService.CreateErrorForProductUsedInSubSystem, which refuses a child under a
 -- product in use or a change of a used one): its unique group, its components either way, and the article rows of each
 -- subsystem that names it. ProductUsedInValueSale has no article table of its own in the schema: it stays false.
@@ -8837,7 +8837,7 @@ LANGUAGE sql STABLE AS $$
   WHERE ug."UserID" = $1
 $$;
 
--- Sale, buy and warehouse screens (issue 20).
+-- Sale, buy and warehouse screens.
 -- The sale parameters as their screens and the check of the default columns (SaleParameters) read them: each row of
 -- tblSaleParameters with the name of its display column (SaleParameters.GetColName's names), its coding's name and its
 -- value as text. No table holds the texts of the calculation method, the action type and the state (their words are the
@@ -8998,7 +8998,7 @@ END $$;
 -- The pre-factors' record navigator (the next and previous index, 0 when there is none), as the other row indexes.
 CREATE FUNCTION dbo."FnGetNextSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MIN("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" > "CurrentRowIndex" $$;
 CREATE FUNCTION dbo."FnGetPreviousSalePreFactorRowIndex"("CurrentRowIndex" int) RETURNS int LANGUAGE sql STABLE AS $$ SELECT COALESCE(MAX("PreFactorIndex"), 0) FROM dbo."tblSalePreFactor" WHERE "PreFactorIndex" < "CurrentRowIndex" $$;
--- Treasury and reception (issue 21, h-l21c)
+-- Treasury and reception
 -- ============================================================================================================================
 -- The server's date and time (ServerUtils.GetServerDateTime: a screen's time of a new invoice), as yyyyMMddHHmmss in one
 -- unnamed column.
@@ -9059,7 +9059,7 @@ $$;
 CREATE FUNCTION dbo."GetProductBuyerCreditCeiling"("ProductBuyerId" uuid) RETURNS bigint LANGUAGE sql STABLE AS $$
   SELECT b."CreditCeilings" FROM dbo."tblProductBuyer" b WHERE b."ID" = $1
 $$;
--- Issue 18 (the screens the menu opens): what they read while they open.
+-- The screens the menu opens: what they read while they open.
 -- The exhibitions' ids and names, by name (the branch assignment's exhibition list).
 CREATE FUNCTION dbo."spGetExhibitionNames"()
 RETURNS TABLE ("ID" uuid, "Name" citext)
@@ -9116,7 +9116,7 @@ $$;
 -- A person's name as the person pickers' query reads it (Person.GetForSelector: tblPerson's Name beside Family, the
 -- last name), kept from the first name this table holds.
 ALTER TABLE dbo."tblPerson" ADD COLUMN "Name" citext GENERATED ALWAYS AS ("FirstName") STORED;
--- Issue 22, continued: the dealer imports' invoice save and the tax sending of saved invoices.
+-- The dealer imports' invoice save and the tax sending of saved invoices.
 -- A product's unit conversions that have its base unit on either side (the cashed prices of its other units are worked
 -- out from them: SalePrice.InsertCashingPrice, UpdateCashingPrice).
 CREATE FUNCTION dbo."spGetMeasurmentConversions"("ProductID" uuid, "BaseMeasurmentID" uuid)
@@ -9214,7 +9214,7 @@ CREATE VIEW dbo."View_ReturnSaleFactorTaxCollectInvoiceDetail" AS
     NULL::bigint AS "FactorTimeOrginal", NULL::citext AS "FactorTime", r."FlightType", r."BillId"
   FROM dbo."tblSaleFactorReturnFromSale" r
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID";
--- Issue 19, the voucher's print, the books' modes and the financial screens beside the voucher.
+-- The voucher's print, the books' modes and the financial screens beside the voucher.
 -- The four-column trial balance in its print form (FrmDocumentNew's balance print of one voucher): SpReport_SelectBalance4Column's
 -- rows, each with its account's description.
 CREATE FUNCTION dbo."SpReport_SelectBalance4Column_ForPrint"("CompanyID" uuid, "CodingLevelID" uuid, "ShowUntilCodingLevelNumber1" int,
@@ -9357,7 +9357,7 @@ CREATE FUNCTION dbo."GetCodingLastUseDate"("FullCodingCode" citext) RETURNS TABL
   WHERE a."CodingID" IN (SELECT "ID" FROM t)
 $$;
 
--- Issue 20, continued (h-l20b: the sale factor, the return screen's modes, the pre-invoices' bulk operations, sale prices).
+-- The sale factor, the return screen's modes, the pre-invoices' bulk operations, sale prices.
 -- The deletes that leave a record's rows to the database (the record alone is deleted by the code; the LINQ to SQL mapping of
 -- the return's rows declares the cascade, DeleteRule CASCADE): a trigger on the record's table deletes its rows (TG_ARGV: the
 -- rows' table and key column), as the schema carries no foreign keys.
@@ -9439,7 +9439,7 @@ LANGUAGE sql STABLE AS $$
     AND (COALESCE($5, false) OR p."WageTypeID" IS NULL) $$;
 -- The server's clock (DB.GetServerDate/Time: the price list's rows take its date and time).
 CREATE FUNCTION dbo."FnGetServerDateTime"() RETURNS timestamp(3) LANGUAGE sql STABLE AS $$ SELECT localtimestamp(3) $$;
--- Issue 18, continued: the production and consumption report (FrmReportProductProductionWithConsumption, through
+-- The production and consumption report (FrmReportProductProductionWithConsumption, through
 -- Reports.WareHouseReport) and the two warehouse caption types its document-type list offers (BLLCommon.WareHouseDocumentCaption).
 INSERT INTO dbo."tblWareHouseDocumentCaptionType" ("ID", "Name", "EnName", "Sequence") VALUES
   ('4BD24915-DF60-4A3E-9487-C0345D886D88', 'مصرف', 'Consumption', 7),
@@ -9540,7 +9540,7 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" cu ON cu."ID" = cp."MeasurementUnitOfProductID"
   ORDER BY pp."FullProductCode", pp."ID", cp."FullProductCode"
 $$;
--- Issue 20, continued (h-l20c: buyers, sale parameters, product definitions and warehouse screens).
+-- Buyers, sale parameters, product definitions and warehouse screens.
 -- The company's coding separator, the one character that joins a parent's full code to a child's code (a buyer group's FullCode).
 CREATE FUNCTION dbo."FnGetCodingSeparator"("CompanyID" uuid) RETURNS citext LANGUAGE sql STABLE AS $$
   SELECT left("CodingSeparator", 1)::citext FROM dbo."tblCompany" WHERE "ID" = $1
@@ -9596,7 +9596,7 @@ INSERT INTO dbo."tblParametersType" ("ID", "Name", "IsReceiptParameters") VALUES
 INSERT INTO dbo."tblParametersAction" ("ID", "Name", "Value", "IsReceiptParameters") VALUES
   ('C83F4555-DCC2-43E2-9926-12D0C372EBFF', 'کاهشی', 1, true), ('94265145-24F0-4F64-A327-5C17A1725953', 'افزایشی', 1, true),
   ('C7DB839D-849D-41BE-9218-9D96D0AE2C3E', 'بی تغییر', 1, false);
--- Sale, buy and warehouse reports (issue 20).
+-- Sale, buy and warehouse reports.
 -- The weighted-average stock card of a product over all its indexes (the priced stock list's fee, Reports.SelectProductPricing_AVG_Single):
 -- SpSelectProductIndexPricing_AVG with no index.
 CREATE FUNCTION dbo."SpSelectProductPricing_AVG"("CompanyID" uuid, "ProductID" uuid, "ExcludeID" uuid, "IsUsingWareHouse" boolean, "xmlWareHouse" xml,
@@ -9857,7 +9857,7 @@ LANGUAGE sql STABLE AS $$
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = c."MeasurementUnitOfProductID2"
   WHERE c."ProductID" = $1
 $$;
--- Issue 22, continued (h-l22d): the book-shop import's product indexes and the settings, users and tools screens.
+-- The book-shop import's product indexes and the settings, users and tools screens.
 -- A product index's searchable attribute columns (AttrA to AttrH: the values of the attributes that its product's group out of
 -- levels shows in its columns 1 to 8, tblProductGruopAttribute.ColumnIndex; 0 is no column), refreshed for the group's indexes
 -- from their attribute values by spUpdateProductIndexAttributeColumns after an index or the group's attributes change
@@ -9874,7 +9874,7 @@ CREATE FUNCTION dbo."spUpdateProductIndexAttributeColumns"("ProductGroupID" uuid
       WHERE v."ProductIndexId" = i."ID")
   FROM dbo."tblProduct" p WHERE p."ID" = i."ProductID" AND p."tblProductGroupOutOfLevelID" = $1
 $$;
--- Issue 21, continued (h-l21d: the customers' accounts).
+-- The customers' accounts.
 -- The persons' remainders (Person.GetPersonRemainingReport, FrmPersonRemainingReport's debit and credit reports): each
 -- person of a ticked kind (all with ShowAll) whose own table names an account (an exhibitor: his person's booth account, code
 -- type 1), with the debits and credits of the active vouchers' articles (notes left out) on that account between the dates
@@ -9970,12 +9970,12 @@ LANGUAGE sql STABLE AS $$
   WHERE c."ToDateTime" BETWEEN $2 AND $3 AND ($1 IS NULL OR (d.has = 1) = $1)
   ORDER BY c."ToDateTime"
 $$;
--- Issue 22, continued (h-l22d): the store settings screen.
+-- The store settings screen.
 -- The default row of the sale pricing's priorities (UserSettings.SettingSettingSalePricing reads its value as a list of priorities
 -- in XML, the store settings screen FrmSettingsManager lists and saves them): empty, no priority chosen.
 INSERT INTO dbo."tblSetting" ("ID", "OperationID", "UserID", "Caption", "Value") VALUES
   ('dc06c805-0000-4000-8000-000000000001', 'dc06c805-c2b0-4b54-b7fc-35d382a21961', NULL, 'SettingSettingSalePricing', '');
--- Issue 20, continued (h-l20e: the sale invoices' clearing screens).
+-- The sale invoices' clearing screens.
 -- A user's sale invoices of a day (FrmModifySaleFactorClearing), those cleared for the cashier or the others as asked: the
 -- invoice's amount and what was received for it (cash, bank, cheque, gift cards and the POS terminals). No table holds the
 -- texts of the two flags (the screen's words): NULL, the flags stand beside them.
@@ -10082,7 +10082,7 @@ INSERT INTO dbo."tblSaleFactorType" ("ID", "Name", "IsReal") VALUES
   ('13CC4A5F-867E-400D-9874-F602F9BB05D1', 'هدیه', false),
   ('ECC3EA06-A4D1-4B30-8A68-A120B7FA9870', 'فروش داخلی', true),
   ('FA98AEB3-F16F-4117-9F09-DA40BA2B45B3', 'سهمیه', true);
--- Sale, buy and warehouse reports (issue 20, h-l20d), continued.
+-- Sale, buy and warehouse reports, continued.
 -- The buy invoices as the buy screen reads one back (BuyFactor.GetModelByIndex: its navigation, and the invoice a list or the stock
 -- card opens): each receipt with its supplier and the supplier's account, user, warehouse and evidence caption; the sums of its
 -- increasing and decreasing parameters are the receipt's surplus and deductions, as the screen's save writes them. No table holds a
@@ -10261,7 +10261,7 @@ CREATE FUNCTION dbo."spDeleteInventory"("SubsystemId" uuid, "Products" xml) RETU
   SELECT count(*)::int FROM gone
 $$;
 
--- Issue 21, payments and funds (h-l21e: payment cheques, points of sale, funds, gift cards, loans).
+-- Payments and funds (payment cheques, points of sale, funds, gift cards, loans).
 -- A cheque book (ChequePayments.Insert, FrmInsertPaymentChequeInfo's save): the header (Table/Row of the Table.xsd namespace; the
 -- owner's account as OnwerCodingID, the bank's default account as AccountantCodingID) takes the next index, given back in
 -- PaymentsIndex, and its leaves (Table/Table/Table after one empty row) are saved as they come. No row while all went well.
@@ -10454,7 +10454,7 @@ LANGUAGE sql STABLE AS $$
   ORDER BY h."CashPaymentDate", h."PaymentIndex", a."RowIndex"
 $$;
 
--- h-l20f: returns. The sale invoices' and the returns from sale's rows with their invoice, buyer, product, warehouse, unit
+-- Returns. The sale invoices' and the returns from sale's rows with their invoice, buyer, product, warehouse, unit
 -- and users, as the return's link to its sale invoice (NewReturnSaleFactor.GetReturnFactorArticlesAndConnectToFactor) and
 -- the exhibitions' sales (Exhibition) read them; the schema had both as empty tables. A name missing (no buyer, warehouse
 -- or user) reads as empty, a missing code or buy price as 0.
@@ -10494,7 +10494,7 @@ CREATE VIEW dbo."View_ReturnSaleFactorArticles" AS
   LEFT JOIN dbo."tblProductBuyer" b ON b."ID" = r."ProductBuyerID" LEFT JOIN dbo."tblWareHouse" w ON w."ID" = a."WareHouseID"
   LEFT JOIN dbo."tblSaleFactorArticle" s ON s."ID" = a."SaleFactorArticleID" LEFT JOIN dbo."tblUser" u ON u."ID" = r."UserID"
   LEFT JOIN dbo."tblUser" mu ON mu."ID" = r."ModifierID";
--- h-l22f: tools (FrmReIndexingDB).
+-- Tools (FrmReIndexingDB).
 -- The company's indexes rebuilt, table by table (BLLCommon.DefragmentDataBase); no rows.
 CREATE OR REPLACE FUNCTION dbo."spDefragmentTable"() RETURNS TABLE ("schemaName" citext) LANGUAGE plpgsql AS $$
 DECLARE t record;
@@ -10508,7 +10508,7 @@ END $$;
 CREATE OR REPLACE FUNCTION dbo."FnGetProductPricing"("productID" uuid) RETURNS uuid LANGUAGE sql STABLE AS $$
   SELECT "ProductPricingID" FROM dbo."tblFinancialYearRelProductRelProductPricing" WHERE "ProductID" = $1 LIMIT 1
 $$;
--- Issue 21, the expense lists, the cashiers' settlements and the reception's reports (h-l21f).
+-- The expense lists, the cashiers' settlements and the reception's reports.
 -- The last index given to a received cheque (the cheque dialogs number a new one past it; 0 with none).
 CREATE FUNCTION dbo."FnGetChequeReceivedArticleChequeReceivedChequIndex"() RETURNS int LANGUAGE sql STABLE AS $$
   SELECT COALESCE(MAX("ChequeIndex"), 0) FROM dbo."tblChequeReceivedArticle"
@@ -10621,7 +10621,7 @@ CREATE VIEW dbo."View_ExpensePayment" AS
     FROM dbo."tblExpenseArticle" x WHERE x."ExpenseID" = e."ID") a
   LEFT JOIN dbo."tblCoding" c ON c."ID" = a."BedCodingID"
   WHERE e."IsPayment";
--- Issue 21, the contractors' contracts, the fast bank screen's receipts and the first-period cheques (h-l21g).
+-- The contractors' contracts, the fast bank screen's receipts and the first-period cheques.
 -- The contractors' contracts (ContractorContract.GetAll, FrmContractorContract): each with its contractor's name, its
 -- dates as numbers and as text, the text of its way of working out the income (the contract dialog's three kinds, in
 -- their order) and the end of the latest period cleared.
@@ -10717,13 +10717,13 @@ CREATE FUNCTION dbo."SpUpdateReturnFromSaleArticleContractorClearingID"("Article
   WHERE a."ContractorClearingID" = $2 OR a."ID" IN (SELECT x.id FROM XMLTABLE('/SaleFactorArticles/SaleFactorArticles' PASSING $1 COLUMNS id uuid PATH 'ID') x);
   SELECT 0
 $$;
--- Warehouse exits (issue 20, h-l20g)
+-- Warehouse exits
 -- ============================================================================================================================
 -- The genders the person editor offers (FrmPersonInsertOrUpdate, and the marketers' editor on it), under the ids BLL names
 -- (BLLCommon.GenderType): male, female and a legal entity. The schema had none, and a new person could not be started.
 INSERT INTO dbo."tblGender" ("ID", "Name") VALUES ('6aa3a9aa-b470-470b-bd62-a93f81cb1a1d', 'مرد'),
   ('9582c530-d408-4ad9-b47e-199ae7897069', 'زن'), ('4709405f-432e-4a7b-b46e-1d7efc133cd0', 'حقوقی');
--- The backup and restore tools (issue 22, h-l22g)
+-- The backup and restore tools
 -- ============================================================================================================================
 -- What a restore runs after it (FrmRestoreDataBase, FrmRestoreDataBase_List: FinancialYear.ChangeFinancialYearID, with the
 -- database's first year): the rows of each table that keeps a financial year (its FinancialYearID) are put in the year "ID"; a
@@ -10739,7 +10739,7 @@ BEGIN
   RETURN 0;
 END $$;
 -- ============================================================================================================================
--- The buy invoices' group operations (issue 20, h-l20i).
+-- The buy invoices' group operations.
 -- The returns to the supplier as the buy screen reads one back (NewReturnBuyFactor.GetModelByIndex and GetModelByNumber: its navigation,
 -- and the return the group operations load from the invoice picker's list): each return with the supplier and warehouse of its first row
 -- (its header names neither; its rows are saved with the return's), the supplier's account, user and evidence caption; its surplus and
@@ -10782,7 +10782,7 @@ CREATE VIEW dbo."View_ProductValueReturnArticle" AS
   LEFT JOIN dbo."tblMeasurementUnitOfProduct" m2 ON m2."ID" = a."Measurement2Id"
   LEFT JOIN dbo."tblCostCenter" cc ON cc."ID" = a."CostCenterForProductID"
   LEFT JOIN dbo."tblProductIndex" i ON i."ID" = a."ProductIndexID";
--- Issue 22, the batch deletes of the warehouse receipts and exits (h-l22h).
+-- The batch deletes of the warehouse receipts and exits.
 -- The stock ledger rebuilt after records are deleted together (Inventory.BatchDelete, the subsystems' delete): each record the
 -- ledger (tblInventory) names gets its stock lines again from the moves it still has, under its kind, as spInsertOrUpdateInventory
 -- writes them; a record that has no move left (deleted) keeps none.

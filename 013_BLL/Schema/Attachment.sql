@@ -525,7 +525,7 @@ CREATE TABLE dbo."tblSalePreFactorAttachments" (
   PRIMARY KEY ("Id")
 );
 
--- Sale, buy and warehouse screens (issue 20).
+-- Sale, buy and warehouse screens.
 -- Whether this database keeps the buy factors' attachments (FactorAttachment.BuyFactorAttachmentIsExist, as the buy
 -- screen opens): one row, 1 when the table is there.
 CREATE FUNCTION dbo."spCheckBuyFactorAttachmentsTable"() RETURNS TABLE ("Column1" int) LANGUAGE sql STABLE AS $$

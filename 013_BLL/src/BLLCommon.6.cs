@@ -549,7 +549,7 @@ namespace BLL
             ZakhireMM = 3,
             ZakhireMaliat = 4,
             HazineehayBahre = 5,
-            // h-j5: the creditors' and debtors' adjustment rows (GridTadilatItem in FrmPrintDesigner.cs), which no member named
+            // The creditors' and debtors' adjustment rows (GridTadilatItem in FrmPrintDesigner.cs), which no member named
             Bestankar = 10000,
             Bedehkar = 10001
         }
@@ -650,18 +650,18 @@ namespace BLL
                 /// به ازای هر روز و به ازای هر زیر سیستم یک سند حسابداری ساخته شود
                 /// </summary>
                 DocumentPerDaySepBySubSystem = 3,
-                // h-d2: the export and currency sale forms' names for no automatic document
+                // The export and currency sale forms' names for no automatic document
                 None = Disable,
                 No = Disable,
-                // h-d7: the names the fund operation, cheque return and expense receive screens give the status that makes no
+                // The names the fund operation, cheque return and expense receive screens give the status that makes no
                 // automatic document
                 SendAndFullyManualController = Disable,
                 WithoutAutomaticDocument = Disable,
                 ShouldNotBeCreatedAtAll = Disable,
-                // h-f15: the names the two loan-return screens give the status that makes no automatic document
+                // The names the two loan-return screens give the status that makes no automatic document
                 Off = Disable,
                 WriteDocumentManually = Disable,
-                // h-i8: the names the cheque payment and cash expense screens give it (FrmChequePaymentInformation, FrmNaghdi)
+                // The names the cheque payment and cash expense screens give it (FrmChequePaymentInformation, FrmNaghdi)
                 NoDocument = Disable,
                 False = Disable
             }
@@ -711,10 +711,10 @@ namespace BLL
                 ClientIncludedForTaxSystem = 4,
                 ClientIncludedForItem81 = 5,
                 ClientNotIncludedInTaxSystem = 6,
-                // h-c2: FrmTTMS's buyer types; SanhatiCooperative has PersonType.SanhatiCooperative's value (FrmTTMS casts one to the other)
+                // FrmTTMS's buyer types; SanhatiCooperative has PersonType.SanhatiCooperative's value (FrmTTMS casts one to the other)
                 BoothCustomer = 3200,
                 SanhatiCooperative = 3210,
-                // h-f2: the buyer kinds GridCustomerInfo shows (wholesale, retail, market, supply, exhibition, equipment)
+                // The buyer kinds GridCustomerInfo shows (wholesale, retail, market, supply, exhibition, equipment)
                 عمده = 5720,
                 خرده = 5721,
                 مارکتی = 5722,
@@ -734,13 +734,13 @@ namespace BLL
                 PaymentOperationMode,
                 AnotherOperationMode,
                 MultiOperationMode,
-                // h-d7: the names FrmChequePaymentPaymentOperation reads them by
+                // The names FrmChequePaymentPaymentOperation reads them by
                 paycheque = PaymentOperationMode,
                 paychequeoperation = AnotherOperationMode,
                 multicheque = MultiOperationMode,
-                // h-i8: FrmChequePaymentInformation's name for the payment of one cheque
+                // FrmChequePaymentInformation's name for the payment of one cheque
                 SimpleChequePaymentOperation = PaymentOperationMode,
-                // h-i8: FrmChequePaymentInformation_ForClearing's name for the payment of cheques
+                // FrmChequePaymentInformation_ForClearing's name for the payment of cheques
                 Pardakhti = PaymentOperationMode
 
 
@@ -756,7 +756,7 @@ namespace BLL
                 InsertOrUpdate,
                 CountNotExist,
                 Count,
-                // h-e4: the year transfer's warehouse base step (FrmTransferInfo.2); TransferInfoScaffold has no case for it
+                // The year transfer's warehouse base step (FrmTransferInfo.2); TransferInfoScaffold has no case for it
                 TransferWarehouseBase = 5400,
             }
             /// <summary>
@@ -769,10 +769,10 @@ namespace BLL
                 CodingForReturnFromBuy,
                 CodingForReturnFromSale,
                 CodingForSale,
-                // h-c1: the names FrmBuyFactor checks its buy / return lines' codings under
+                // The names FrmBuyFactor checks its buy / return lines' codings under
                 BuyArticle = CodingForBuy,
                 ReturBuyArticle = CodingForReturnFromBuy,
-                // h-f1: the names the stone buy factor checks its buy / return lines' codings under
+                // The names the stone buy factor checks its buy / return lines' codings under
                 Rial = CodingForBuy,
                 Coinage = CodingForReturnFromBuy
             }

@@ -450,10 +450,10 @@ namespace BLL
                 [Description("حقوق و دستمزد")]
                 Payroll = 197,
 
-                // h-docnew2: the names the screens use for the subsystems above (an alias joins a name to the member it means),
+                // The names the screens use for the subsystems above (an alias joins a name to the member it means),
                 // and the subsystems that have no member yet. Those a document line stores in its byte UsedInSubSystem column
                 // take free values below 255 (198-225); the others take 400 and up.
-                None = EmptyDocument, // h-f10: the year transfer marks the document lines it copies as of no subsystem (FrmTransferInfo)
+                None = EmptyDocument, // The year transfer marks the document lines it copies as of no subsystem (FrmTransferInfo)
                 ElectronicPayment = BankPayment,
                 ElectronicReceived = BankReceived,
                 CashPay = CashPayment,
@@ -683,14 +683,14 @@ namespace BLL
             /// </summary>
             public enum SummaryType : byte
             {
-                None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3, Without = None, // h-c6: the name the fast-sale screen gives no summary
-                Simple = None, FullSummary = SummaryAll, // h-d9: the names the document preview gives no summary and the full one
-                Voucher = None, // h-d2: the name the currency sale form gives its exit voucher's summary (none, as the export form writes 0)
-                InKaroon = None, // h-f2: the summary FrmGridListOfMustBeDocument gives the warehouse receipt it makes from a sale invoice (none)
-                Morakab = SummaryAll, // h-g4: the store sale screen's cash receipt for an invoice ("compound": debit and credit summarised)
-                NumberRow = 57, // h-f2: FrmGridListOfMustBeDocument's per-invoice summary rows (byte: 57, from the range 5700-5799)
-                NormalWithOutVersion = None, // h-i8: the summary FrmChequePaymentInformation_ForClearing gives the cheque payment it makes (none)
-                ThisIsNotSummary = None, // h-i12: the summary FrmGiftCardAddOrUpdate gives the gift card operation it makes (none)
+                None = 0, SummaryBed = 1, SummaryBes = 2, SummaryAll = 3, Without = None, // The name the fast-sale screen gives no summary
+                Simple = None, FullSummary = SummaryAll, // The names the document preview gives no summary and the full one
+                Voucher = None, // The name the currency sale form gives its exit voucher's summary (none, as the export form writes 0)
+                InKaroon = None, // The summary FrmGridListOfMustBeDocument gives the warehouse receipt it makes from a sale invoice (none)
+                Morakab = SummaryAll, // The store sale screen's cash receipt for an invoice ("compound": debit and credit summarised)
+                NumberRow = 57, // FrmGridListOfMustBeDocument's per-invoice summary rows (byte: 57, from the range 5700-5799)
+                NormalWithOutVersion = None, // The summary FrmChequePaymentInformation_ForClearing gives the cheque payment it makes (none)
+                ThisIsNotSummary = None, // The summary FrmGiftCardAddOrUpdate gives the gift card operation it makes (none)
 
             }
 
@@ -704,7 +704,7 @@ namespace BLL
                 RealIncluded = 6,
                 NotForcedToRegister = 7,
                 LessThan5Percent = 8,
-                // h-i13: the supplier kinds the supplier list names (ProductSupplierListItem.SupplierTypeIDstr)
+                // The supplier kinds the supplier list names (ProductSupplierListItem.SupplierTypeIDstr)
                 واردکننده = 9704,
                 تولیدکننده = 9705,
                 تامین_کننده = 9706,
@@ -744,9 +744,9 @@ namespace BLL
             {
                 Sale = 1,
                 ReturnFromSale = 2,
-                // h-rep: the name the tax-collect history screen uses
+                // The name the tax-collect history screen uses
                 ReturnSale = ReturnFromSale,
-                // h-c3: the name the return-sale factor (FrmReturnSaleFactor) opens its tax history under
+                // The name the return-sale factor (FrmReturnSaleFactor) opens its tax history under
                 SendInvoice = ReturnFromSale
             }
 
@@ -775,7 +775,7 @@ namespace BLL
                 SepratedByFactor = 1,
                 SepratedByPerson = 2,
                 SepratedByPersonAndProduct = 3,
-                // h-c2: FrmTTMS's names for the same modes (no filter, per customer, per invoice, per customer and product)
+                // FrmTTMS's names for the same modes (no filter, per customer, per invoice, per customer and product)
                 NoFilters = ShowAll,
                 Customer = SepratedByPerson,
                 SumFirst = SepratedByFactor,
@@ -827,7 +827,7 @@ namespace BLL
 
                 [Description("سامان کیش")]
                 SamanKish = 12,
-                Asan = AsanPardakht, // h-g5: the name the fast settlement form gives the AsanPardakht terminal
+                Asan = AsanPardakht, // The name the fast settlement form gives the AsanPardakht terminal
             }
 
             /// <summary>
@@ -839,12 +839,12 @@ namespace BLL
                 Normal = 0,
                 Admin = 1,
                 Cashier = 2,
-                // h-d4: the groups whose users may preview a return factor's voucher (byte: 40-41, from the range 4000-4099)
+                // The groups whose users may preview a return factor's voucher (byte: 40-41, from the range 4000-4099)
                 Sales_Management = 40,
                 Accounting_Management = 41,
-                // h-f7: the name FrmImportFromSaipa gives the admin group (its tiles show for it as FrmImportFromValrotia's do for group 1)
+                // The name FrmImportFromSaipa gives the admin group (its tiles show for it as FrmImportFromValrotia's do for group 1)
                 SystemAdmin = Admin,
-                // h-g2: the names the simple return factor (FrmSimpleReturnSaleFactor) gives the groups above
+                // The names the simple return factor (FrmSimpleReturnSaleFactor) gives the groups above
                 ExclusiveSale = Sales_Management,
                 PaySupervision = Accounting_Management,
                 Administrator = Admin,
@@ -874,9 +874,9 @@ namespace BLL
                 Piece = 1,
                 Wage = 2,
                 External = 3,
-                // h-d4: the contractor contract's product picker
+                // The contractor contract's product picker
                 Product = 4000,
-                // h-f3: the reception factor grids' product pickers
+                // The reception factor grids' product pickers
                 ReceptionFactor = 5800,
                 FrmReceptionList = 5801
             }
@@ -952,17 +952,17 @@ namespace BLL
         {
             UserEntered,
             ProductAndComplimentary,
-            // h-e3: the buy grid's name for "no sort chosen" (rows in the order they were entered)
+            // The buy grid's name for "no sort chosen" (rows in the order they were entered)
             None = UserEntered,
-            // h-g3: the stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
+            // The stone sale grid's name for the rows in the order they were laid out (its VisibleIndex)
             SortByVisitArrangementPlan = UserEntered,
-            // h-g10: the pre-sale factor grid's sort by product name (DevGridPreSaleFactor.5)
+            // The pre-sale factor grid's sort by product name (DevGridPreSaleFactor.5)
             ByNameIdsc = 8100,
-            // h-i7: the stone pre-sale grid's name for the rows in the order they were entered (its RowIndex)
+            // The stone pre-sale grid's name for the rows in the order they were entered (its RowIndex)
             ByInputOrder = UserEntered,
-            // h-i7: the reception return grid's sort by product code (its first sort column)
+            // The reception return grid's sort by product code (its first sort column)
             ProductCodeSort = ProductAndComplimentary,
-            // h-j4: the reception pre-sale grid's name for the rows in the order they were entered (its RowIndex)
+            // The reception pre-sale grid's name for the rows in the order they were entered (its RowIndex)
             Indexes = UserEntered,
         }
         /// <summary>
@@ -1027,12 +1027,12 @@ namespace BLL
             ComplimentaryParameterValueAddToFinalPrice,
             ComplimentaryParameterValueNotAddToFinalPrice,
             Weight,
-            // h-cm1: the names the row calculations (CommonMethods.2/.3/.4) test a free row by
+            // The names the row calculations (CommonMethods.2/.3/.4) test a free row by
             Impure = ComplimentaryWithOutParameter,
             OnPure = ComplimentaryWithOutParameter,
             Pure = ComplimentaryParameterValueAddToFinalPrice,
             OnImpure = ComplimentaryParameterValueAddToFinalPrice,
-            // h-c6: the names the fast-sale screen (FrmFastFactor) gives a free row: one that follows its primary
+            // The names the fast-sale screen (FrmFastFactor) gives a free row: one that follows its primary
             // row's parameters has none of its own; one with its own parameters adds their value to its price;
             // and the tax order its free rows are made with
             IsWithPrimaryRowParameters = ComplimentaryWithOutParameter,
@@ -1040,32 +1040,32 @@ namespace BLL
             WithoutTax = 3600,
             TaxAfterDiscount = 3601,
             DiscountAfterTax = 3602,
-            // h-d1: the buy grid's names (DevGridBuyFactor.3): a free row calculated separately has no
+            // The buy grid's names (DevGridBuyFactor.3): a free row calculated separately has no
             // parameters of its own; a free row of the second calculation is priced at its parameters' sum
             Separate = ComplimentaryWithOutParameter,
             SecondCalculation = ComplimentaryParameterValueAddToFinalPrice,
-            // h-d2: the export, currency and jewelry grids' names: a free row that clears its parameters, and one whose
+            // The export, currency and jewelry grids' names: a free row that clears its parameters, and one whose
             // parameters count in the complimentary total
             HiddenInRow = ComplimentaryWithOutParameter,
             IncludeAllParameter = ComplimentaryWithOutParameter,
             VisibleInRow = ComplimentaryParameterValueAddToFinalPrice,
             IncludeInComplimentary = ComplimentaryParameterValueAddToFinalPrice,
-            // h-d3: the names the store sale screen (FrmSaleFactorStore) gives the same free rows and tax orders
+            // The names the store sale screen (FrmSaleFactorStore) gives the same free rows and tax orders
             InvoiceAmount = ComplimentaryWithOutParameter,
             AmountInclude = ComplimentaryParameterValueAddToFinalPrice,
             PreTax = TaxAfterDiscount,
             PostTax = DiscountAfterTax,
-            // h-f1: the stone sale grid's name for a free row whose parameters count in the complimentary total
+            // The stone sale grid's name for a free row whose parameters count in the complimentary total
             BasedOneParameter = ComplimentaryParameterValueAddToFinalPrice,
-            // h-f1: the stone buy complimentary picker's names, as Complimentary.GetComplimentaryCalculationType maps the
+            // The stone buy complimentary picker's names, as Complimentary.GetComplimentaryCalculationType maps the
             // tax and discount flags: no tax; tax with the discount before it (the value added to the final price); tax with
             // the discount taken with tax (not added)
             Without = ComplimentaryWithOutParameter,
             DiscountWithoutTax = ComplimentaryParameterValueAddToFinalPrice,
             DiscountWithTax = ComplimentaryParameterValueNotAddToFinalPrice,
-            // h-g6: the buy complimentary picker's (FrmSelectBuyComplimentary) name for a row that is not free
+            // The buy complimentary picker's (FrmSelectBuyComplimentary) name for a row that is not free
             Ordinary = Normal,
-            // h-i7: the reception return grid's names (DevGridReceptionReturnFactor): a free row whose parameters are all
+            // The reception return grid's names (DevGridReceptionReturnFactor): a free row whose parameters are all
             // cleared, and one priced at the sum of its effective parameters
             None = ComplimentaryWithOutParameter,
             Combination = ComplimentaryParameterValueAddToFinalPrice,

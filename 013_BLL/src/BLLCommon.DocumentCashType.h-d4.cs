@@ -5,7 +5,7 @@ namespace BLL
 {
     public static partial class BLLCommon
     {
-        // h-d4: the cash document types the reception settings list (FrmReceptionSetting), beside their fixed ids.
+        // The cash document types the reception settings list (FrmReceptionSetting), beside their fixed ids.
         public static partial class DocumentCashType
         {
             public static IQueryable<tblDocumentCashType> Select()

@@ -11,7 +11,7 @@ namespace BLL
         public static partial class DocumentCashType
         {
             /// <summary>
-            /// h-g2: adds a cash document type (FrmDocumentCashTypeInsert), as Bank.Insert adds a bank: the trimmed name must
+            /// Adds a cash document type (FrmDocumentCashTypeInsert), as Bank.Insert adds a bank: the trimmed name must
             /// not be taken yet.
             /// </summary>
             public static List<ErrorCode> Insert(Guid id, string name)
@@ -29,7 +29,7 @@ namespace BLL
                 return listErrors;
             }
 
-            /// <summary>h-g2: removes a cash document type (FrmDocumentCashTypeInsert), as Bank.Delete removes a bank.</summary>
+            /// <summary>Removes a cash document type (FrmDocumentCashTypeInsert), as Bank.Delete removes a bank.</summary>
             public static List<ErrorCode> Delete(Guid id)
             {
                 var listErrors = new List<ErrorCode>();

@@ -9,7 +9,7 @@ namespace BLL
         public static partial class DocumentCashType
         {
             /// <summary>
-            /// h-i8: GridBank's form of Insert: adds the type as Insert(id, name) does and hands back the stored row
+            /// GridBank's form of Insert: adds the type as Insert(id, name) does and hands back the stored row
             /// (null when the insert failed).
             /// </summary>
             public static List<ErrorCode> Insert(Guid id, string name, out tblDocumentCashType documentCashType)

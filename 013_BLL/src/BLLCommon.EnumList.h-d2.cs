@@ -5,7 +5,7 @@ namespace BLL
         public static partial class EnumList
         {
             /// <summary>
-            /// h-d2: how a factor screen opens (UserSettings.FormStartUpModeIsInNewMode); 1 opens a new factor, as the other
+            /// How a factor screen opens (UserSettings.FormStartUpModeIsInNewMode); 1 opens a new factor, as the other
             /// factor screens test it.
             /// </summary>
             public enum FormStartModeType

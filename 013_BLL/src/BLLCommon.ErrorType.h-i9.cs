@@ -2,14 +2,14 @@ namespace BLL
 {
     public static partial class BLLCommon
     {
-        /// <summary>h-i9: the error a product save gives when the user declines its question (FrmFoodGroupModify): TransferCanceled.</summary>
+        /// <summary>The error a product save gives when the user declines its question (FrmFoodGroupModify): TransferCanceled.</summary>
         public static class ErrorType
         {
             public const EnumErrorCode hasCancel = EnumErrorCode.TransferCanceled;
         }
     }
 
-    /// <summary>h-i9: the same cancelled product save under the name the food screen reads it by (FrmFoodModify).</summary>
+    /// <summary>The same cancelled product save under the name the food screen reads it by (FrmFoodModify).</summary>
     public static class BLLTransactionError
     {
         public const EnumErrorCode SaveProductPropertyCancel = EnumErrorCode.TransferCanceled;

@@ -5,7 +5,7 @@ namespace BLL
         public static partial class EnumList
         {
             /// <summary>
-            /// h-c2: what a row of the TTMS file stands for (FrmTTMS.InsertDataIntoDataBase): a goods line of an
+            /// What a row of the TTMS file stands for (FrmTTMS.InsertDataIntoDataBase): a goods line of an
             /// invoice, a line written as a part of the invoice, or one written apart from it.
             /// </summary>
             public enum TtmsFileItemType
@@ -13,7 +13,7 @@ namespace BLL
                 Goods = 3220,
                 FactorPart = 3221,
                 NoFactorPart = 3222,
-                // h-d4: the kinds FrmTTMS's later file layout (after 96) sorts apart: export, over the TTMS limit, transfer
+                // The kinds FrmTTMS's later file layout (after 96) sorts apart: export, over the TTMS limit, transfer
                 export = 4000,
                 overTTMSMaxlimit = 4001,
                 tahavol = 4002

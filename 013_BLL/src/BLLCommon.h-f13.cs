@@ -22,7 +22,7 @@ namespace BLL
         {
             // FrmOrderBuy
             public static readonly string Order_OrderBuy = ReportNameOf(nameof(Order_OrderBuy));
-            // FrmReceptionFactor (h-f16)
+            // FrmReceptionFactor
             public static readonly string SaleFactor = ReportNameOf(nameof(SaleFactor));
         }
     }

@@ -5,7 +5,7 @@ namespace BLL
 {
     public static partial class BLLCommon
     {
-        /// <summary>h-f2: Summarization with no replacement description for either side (FrmGridListOfMustBeDocument).</summary>
+        /// <summary>Summarization with no replacement description for either side (FrmGridListOfMustBeDocument).</summary>
         public static List<DocumentArticleForConvert> Summarization(List<DocumentArticleForConvert> source, EnumList.SummaryType summaryType)
         {
             return Summarization(source, summaryType, string.Empty, string.Empty);

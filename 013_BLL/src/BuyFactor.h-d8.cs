@@ -3,7 +3,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-d8: the buy factor by its index, as NewReturnBuyFactor.GetByIndex gives the buy return (FrmReportGetWareHouseDocumentList).
+    // The buy factor by its index, as NewReturnBuyFactor.GetByIndex gives the buy return (FrmReportGetWareHouseDocumentList).
     public partial class BuyFactor
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace BLL
     public partial class BuyFactor
     {
         /// <summary>
-        /// h-f8: the lines of one buy factor for its grid (FrmBuyFactor, FrmStoneSimpleBuyFactor, FrmSelectBuyFactorArticle), in
+        /// The lines of one buy factor for its grid (FrmBuyFactor, FrmStoneSimpleBuyFactor, FrmSelectBuyFactorArticle), in
         /// the order they were entered, each with its row parameters loaded by the article model's own LoadReceiptParams (the
         /// stored ones of the line first, then the active buy parameters it lacks). BuyFactor.6.cs holds this loader for another
         /// version of the article model and stays out of the build.
@@ -70,7 +70,7 @@ namespace BLL
         }
 
         /// <summary>
-        /// h-f8: the delete of a buy factor by its screen (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the factor select panel's
+        /// The delete of a buy factor by its screen (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the factor select panel's
         /// batch delete: ProductValueReceipt.Delete. With deleteDocument (the batch delete) the factor's voucher rows go first, as
         /// ProductValueReturn.Delete does for a return; without it a factor with voucher rows is refused. The site's stock is not
         /// sent (changeInventoryToSite): the site services are not in the build.

@@ -9,7 +9,7 @@ namespace BLL
     public partial class BuyFactor
     {
         /// <summary>
-        /// h-g6: the buy factors the factor picker lists (FrmBuyFactorSelector), read off the UI thread: those of the given
+        /// The buy factors the factor picker lists (FrmBuyFactorSelector), read off the UI thread: those of the given
         /// evidence captions, or all of them when none is given, in the order of their index; each as GetStoneModelByIndex
         /// reads one.
         /// </summary>

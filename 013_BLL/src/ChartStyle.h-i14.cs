@@ -6,7 +6,7 @@ using BLL.LINQ;
 namespace BLL
 {
     /// <summary>
-    /// h-i14: the chart styles a chart panel saves and offers again (tblChartStyle), as ChartPanel calls them: the list, a new
+    /// The chart styles a chart panel saves and offers again (tblChartStyle), as ChartPanel calls them: the list, a new
     /// style, a changed one and a deleted one. Names are unique, as the other named lists keep them (SMSGroup).
     /// </summary>
     public static class ChartStyle

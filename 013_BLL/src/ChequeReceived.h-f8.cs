@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-f8: the readers FrmChequeSpentFirstPeriod lists and picks cheques with (a cheque article's ChequeOperationID is the
+    // The readers FrmChequeSpentFirstPeriod lists and picks cheques with (a cheque article's ChequeOperationID is the
     // operation it last went through).
     public static partial class ChequeReceived
     {

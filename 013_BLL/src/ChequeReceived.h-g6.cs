@@ -10,7 +10,7 @@ namespace BLL
     public static partial class ChequeReceived
     {
         /// <summary>
-        /// h-g6: a cheque receipt a return from buy gathered on its settlement (NewReturnBuyFactor._update, Insert): the
+        /// A cheque receipt a return from buy gathered on its settlement (NewReturnBuyFactor._update, Insert): the
         /// model becomes the stored receipt with its cheques and is saved by AddOrUpdate; a model without an id gets one,
         /// which it gets back. The receipt is counted in the treasury (isComputable) and is no transfer (isTransfer).
         /// checkChequeReceivedDate is the caller's date check (controlDate being Check), which AddOrUpdate makes itself.

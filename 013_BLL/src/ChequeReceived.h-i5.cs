@@ -8,7 +8,7 @@ namespace BLL
     public static partial class ChequeReceived
     {
         /// <summary>
-        /// h-i5: a spent cheque of another financial year carried into this one (the first period's spent cheques,
+        /// A spent cheque of another financial year carried into this one (the first period's spent cheques,
         /// FrmChequeSpentFirstPeriod): a transfer receipt at the year's start date in the name of the cheque's receipt
         /// there (its debit account, cost center and user), described by the source year's name, holding a copy of the
         /// cheque, then the cheque's last operation there (its spend) as a transfer operation of the copy. Returns the

@@ -7,7 +7,7 @@ namespace BLL
     public static partial class ChequeReceived
     {
         /// <summary>
-        /// h-j5: the valid received cheque of that number, as the received-cheque selector (SelectChequeReceiveV3) picks it by
+        /// The valid received cheque of that number, as the received-cheque selector (SelectChequeReceiveV3) picks it by
         /// number: one match gives its article as a model; none or several give null (the selector then opens its list).
         /// </summary>
         public static ChequeReceiveArticleModel GetValidChequeByNumber(string chequeNumber)
@@ -16,7 +16,7 @@ namespace BLL
             return found.Count == 1 ? ToArticleModel(found[0]) : null;
         }
 
-        /// <summary>h-j5: a received cheque's article as the treasury's article model (its same-named members copied).</summary>
+        /// <summary>A received cheque's article as the treasury's article model (its same-named members copied).</summary>
         public static ChequeReceiveArticleModel ToArticleModel(tblChequeReceivedArticle article) =>
             TreasuryModelCopy.From<ChequeReceiveArticleModel>(article);
     }

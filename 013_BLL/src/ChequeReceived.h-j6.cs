@@ -9,7 +9,7 @@ namespace BLL
     public static partial class ChequeReceived
     {
         /// <summary>
-        /// h-j6: received cheques read from a spreadsheet (FrmChequeReceiveImportFromExcel), saved as one receipt through
+        /// Received cheques read from a spreadsheet (FrmChequeReceiveImportFromExcel), saved as one receipt through
         /// Insert, as ChequeReceivedOperation.Import and ChequePaymentssOperation.ImportPayment save theirs: bedCoding is
         /// the receipt's debtor account, each row's CodeTarafHesab the creditor of its cheque, chequeOperationID the state
         /// the cheques start in. A row without a creditor account or a price above zero is not saved; its ChequeIndex comes

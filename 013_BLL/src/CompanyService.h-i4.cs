@@ -6,7 +6,7 @@ using static BLL.BLLCommon;
 namespace BLL
 {
     /// <summary>
-    /// h-i4: the buyer insert ImportFromVelmeLor.ProductBuyersAsync (ImportFromVelmeLor.cs) calls, written from that caller:
+    /// The buyer insert ImportFromVelmeLor.ProductBuyersAsync (ImportFromVelmeLor.cs) calls, written from that caller:
     /// one buyer of the company with its person and contacts, stored through Person.Insert as ImportFromVelmeLor.2.cs's
     /// ImportProductBuyers stores a new buyer. The parameters follow the buyer's columns in the order the caller passes them.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace BLL
 {
     /// <summary>
-    /// h-i10: the column names the screens bind lists of the tables by (FrmEditKolCoding: a grid and a combo box of
+    /// The column names the screens bind lists of the tables by (FrmEditKolCoding: a grid and a combo box of
     /// tblCoding rows, and the resource name it reads the grid's built-in texts under).
     /// </summary>
     public static class ConstTableField

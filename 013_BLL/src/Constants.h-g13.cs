@@ -4,7 +4,7 @@ namespace BLL
 {
     public static partial class Constants
     {
-        /// <summary>h-g13: the ids of ProductValueReceiptArticleModel.LocalityConsignmentID.</summary>
+        /// <summary>The ids of ProductValueReceiptArticleModel.LocalityConsignmentID.</summary>
         public static class LocalityConsignment
         {
             /// <summary>The store's own goods (not held on consignment). No table of these kinds is in any part, so the id is fixed here.</summary>

@@ -2,7 +2,7 @@ namespace BLL
 {
     public static partial class Constants
     {
-        /// <summary>h-g15: the name FrmSettingsSaipaYadak's connection test marks UserSettings.Server with while the portal session is in use.</summary>
+        /// <summary>The name FrmSettingsSaipaYadak's connection test marks UserSettings.Server with while the portal session is in use.</summary>
         public const string YadakBodyShopServerName = "YadakBodyShop";
     }
 }

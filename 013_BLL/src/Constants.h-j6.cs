@@ -3,7 +3,7 @@ namespace BLL
     public static partial class Constants
     {
         /// <summary>
-        /// h-j6: fixed coding codes the spreadsheet imports look accounts up by (FrmChequeReceiveImportFromExcel).
+        /// Fixed coding codes the spreadsheet imports look accounts up by (FrmChequeReceiveImportFromExcel).
         /// </summary>
         public static class CodingCodes
         {

@@ -177,7 +177,7 @@ namespace BLL
         public enum DatabaseType
         {
             AccountingSystemDataBase, AttachmentDataBase,
-            // h-f2: FrmRestoreDataBase's names of the two databases (QuasazoDataBaseSwitching's HataConnectionString is the main one)
+            // FrmRestoreDataBase's names of the two databases (QuasazoDataBaseSwitching's HataConnectionString is the main one)
             Hata = AccountingSystemDataBase, Niazmand = AttachmentDataBase
         }
 

@@ -7,7 +7,7 @@ namespace BLL
     public partial class Document
     {
         /// <summary>
-        /// h-f10: Insert as the year transfer copies a voucher into the new year (FrmTransferInfo): the voucher keeps its
+        /// Insert as the year transfer copies a voucher into the new year (FrmTransferInfo): the voucher keeps its
         /// row and fixed numbers, so they are passed by value; the date check and summary kind come under the transfer's
         /// parameter names.
         /// </summary>

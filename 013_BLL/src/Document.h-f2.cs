@@ -8,7 +8,7 @@ namespace BLL
     public partial class Document
     {
         /// <summary>
-        /// h-f2: Insert under the parameter names the sale invoices' voucher maker uses (FrmGridListOfMustBeDocument),
+        /// Insert under the parameter names the sale invoices' voucher maker uses (FrmGridListOfMustBeDocument),
         /// in Insert's own order: the debit and credit sums (SaleCount, BuyCount), the active flag, the articles,
         /// whether later documents are pushed on (EditMode), the sub-system rows, the summary kind, and the automatic
         /// codings (complimentary, the restaurant's four static parameters peyk / kharej / dakheli / taxi, the
@@ -28,7 +28,7 @@ namespace BLL
         }
 
         /// <summary>
-        /// h-f2: Update under the same names (FrmGridListOfMustBeDocument), in Update's own order; LstDeletedDocumentArticle
+        /// Update under the same names (FrmGridListOfMustBeDocument), in Update's own order; LstDeletedDocumentArticle
         /// stands where Update takes the document pattern (both callers give none) and OKTrackFactorDate where it takes
         /// whether the date is checked.
         /// </summary>

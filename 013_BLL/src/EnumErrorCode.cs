@@ -833,7 +833,7 @@ namespace BLL
         PayrollErrorGetYearlySettlement = 850,
         SelectFixCodingForImpureSalaryCost = 851,
         SelectJobUnitCodingForImpureSalaryCost = 852,
-        // h-i9: the names the payroll settings' checks give (FrmPayrollSetting): an account without the levels its postings
+        // The names the payroll settings' checks give (FrmPayrollSetting): an account without the levels its postings
         // need below it, a non-leaf account where a leaf is needed, a fixed cost account in the per-unit mode, a cost account not set
         eecAccountingCodesASpecificChildOnTheTree = CodingRequiredLevelsNotAvailable,
         eecCodesThatExistAtTheEndOfTreeCanBeSelected = OnlyLastLevelCodingAllowed,
@@ -1069,7 +1069,7 @@ namespace BLL
         /// </summary>
         TransferCanceled = 10000,
         InvalidFormat,
-        // h-rep: the guarantee invoice report's errors: the connection errors of the tax-collect portal it tells apart,
+        // The guarantee invoice report's errors: the connection errors of the tax-collect portal it tells apart,
         // and the guarantee companies a designated-guarantee send needs
         UploadFileError = 1700,
         InvalidMemoryOrPasswordOrCertificate = 1701,
@@ -1088,21 +1088,21 @@ namespace BLL
         // under the names those forms give the existing codes.
         ErrorOccuredInDatabase = Unsuccessful_Operation_Update,
         NoSalePriceArticle = ProductHasNoSalePrice,
-        // h-c5: the receipt and export voucher screens' names for existing codes (FrmImportProduct, FrmExportProduct)
+        // The receipt and export voucher screens' names for existing codes (FrmImportProduct, FrmExportProduct)
         ProductValueBuyHasConsumption = ConnotUpdateProductValueBuyBecauseCreatedByProductConsumption,
         ProductValueBuyIsDocumented = HaveDocument,
         DocumentingBeforeWillNotAllowsToPrint = HaveDocument,
-        // h-d5: a document row whose coding is locked (FrmDocumentNew refuses editing and deleting its document then)
+        // A document row whose coding is locked (FrmDocumentNew refuses editing and deleting its document then)
         CodingLockage = 4100,
-        // h-f2: a sale invoice whose articles give no warehouse receipt rows (FrmGridListOfMustBeDocument)
+        // A sale invoice whose articles give no warehouse receipt rows (FrmGridListOfMustBeDocument)
         TheRuleNotSet = 5700,
-        // h-i6: the automatic coding settings (FrmAutomaticSettings): the chart of accounts has no level under the chosen
+        // The automatic coding settings (FrmAutomaticSettings): the chart of accounts has no level under the chosen
         // parent account, and the account chosen for fixed coding is not a child (posting) account
         NotExistCodingLevel = 9350,
         NotChildCoding = 9351,
-        // h-i8: FrmInOutCash_Quick's name for a cash voucher saved with no cash account chosen
+        // FrmInOutCash_Quick's name for a cash voucher saved with no cash account chosen
         _م_750 = SelectCodingForCash,
-        // h-i10: the Excel import screens' names for existing codes (FrmProductValueFirstEnterImportFromExcel,
+        // The Excel import screens' names for existing codes (FrmProductValueFirstEnterImportFromExcel,
         // FrmReceiptRialLevelOneImportFromExcel: product / unit / warehouse not found; FrmAllSaleFactorImportFromExcel: a cash
         // receipt larger than the invoice; FrmAllNoteBookInfoImportFromExcel: the placeholder entry before a save)
         E0327_ProductNameNotFound = ProductIDNotExists,
@@ -1113,7 +1113,7 @@ namespace BLL
         WareHouseNotFound = WareHouseNameNotExist,
         E00922 = CashReceivePriceIsInvalid,
         NoErrorInSave = None,
-        // h-j4: a product saved whose related (child) products were not updated with it (FrmAddOrUpdatePiece's update:
+        // A product saved whose related (child) products were not updated with it (FrmAddOrUpdatePiece's update:
         // a warning, its Argument the products not updated)
         RelatedProductsDidNotUpdate = 9950,
     }

@@ -78,7 +78,7 @@ namespace BLL
             DocumentSale = 7,
             Customers = 8,
             Doctor = 9,
-            // h-d6: the name the exhibitions' factor report gives the customer code (FrmRepotExhibitionsFactorAgr)
+            // The name the exhibitions' factor report gives the customer code (FrmRepotExhibitionsFactorAgr)
             CustomerCoding = CustomerCode
         }
 

@@ -37,16 +37,16 @@ namespace BLL
 				NotCheck,
 				Check,
 				SystemDate,
-				// h-d7: the controls the gift card allocation, the cashier settlement report and the exhibitor contract clearing
+				// The controls the gift card allocation, the cashier settlement report and the exhibitor contract clearing
 				// save their documents under
 				TimeOfOperation = 4300,
 				BasedOnSaleFactor = 4301,
 				ByChangeAmountInvoice = 4302,
-				// h-f2: FrmGridListOfMustBeDocument's names: the invoice's own date, the operation's date, and a date the user picks
+				// FrmGridListOfMustBeDocument's names: the invoice's own date, the operation's date, and a date the user picks
 				SaleFactorDate = BasedOnSaleFactor,
 				ToActualDate = TimeOfOperation,
 				ManualDateSelection = 5700,
-				// h-i2: the Saipa reception import's name for a date (and start number) the user picks
+				// The Saipa reception import's name for a date (and start number) the user picks
 				ManualDate = ManualDateSelection
 			}
 			public enum ControlOfExpiredProductAction
@@ -123,7 +123,7 @@ namespace BLL
 				Confirme,
 				NoConfirme,
 				Warning,
-				// h-d4: the name the pre-factor bulk operation uses
+				// The name the pre-factor bulk operation uses
 				Confirm = Confirme
 			}
 			public enum ControlOfWareHouseType
@@ -161,7 +161,7 @@ namespace BLL
 				ProductValueBuy,
 				ProductValueReturn,
 				FirstEnter,
-				// h-d8: the names the warehouse operations report (FrmReportGetWareHouseOpration) gives these kinds
+				// The names the warehouse operations report (FrmReportGetWareHouseOpration) gives these kinds
 				BuyDetail = ValueReceipt,
 				ReturnDetailFromSale = ValueReturnFromSale,
 				SaleDetail = ProductValueBuy,
@@ -227,7 +227,7 @@ namespace BLL
 				SalePreFactor,
 				BuyFactor = Receipt,
 				Buy = Receipt,
-				// h-c2: the names FrmFactorSelectPanel's pieces use for the same factor types
+				// The names FrmFactorSelectPanel's pieces use for the same factor types
 				SaleFactor = Sale,
 				SaleReturn = ReturnFromSale,
 				ReturnFromSaleFactor = ReturnFromSale,
@@ -236,19 +236,19 @@ namespace BLL
 				BuyReturnFactor = ReturnReceipt,
 				FactorBuyReturn = ReturnReceipt,
 				PreFactor = SalePreFactor,
-				// h-c3: the name the return-sale factor (FrmReturnSaleFactor) uses for itself
+				// The name the return-sale factor (FrmReturnSaleFactor) uses for itself
 				ReturnFactor = ReturnFromSale,
-				// h-d4: the factor picker's name for the buy returns (SaleUI.SelectFactor)
+				// The factor picker's name for the buy returns (SaleUI.SelectFactor)
 				ReturnFromBuy = ReturnReceipt,
-				// h-d4: the reception factor's tax-invoice view opens the pool factor kind
+				// The reception factor's tax-invoice view opens the pool factor kind
 				PoolFactor = 4000,
-				// h-d2: the name the currency factor screen gives a sale factor
+				// The name the currency factor screen gives a sale factor
 				FactorSale = Sale,
-				// h-d8: the name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
+				// The name the group operations on receipts (FrmNewReceiptFactorOperation) give the buy return
 				ReturnBuy = ReturnReceipt,
-				// h-d7: the factor kind the expense receive screen's factor picker is set to
+				// The factor kind the expense receive screen's factor picker is set to
 				Pooshaksystem = 4300,
-				// h-f1: the kind the stone sale factor opens its tax information under (a sale factor)
+				// The kind the stone sale factor opens its tax information under (a sale factor)
 				SaleFactorStone = Sale
 			}
 			/// <summary>
@@ -308,15 +308,15 @@ namespace BLL
 				JewelrySaleFactor,
 				[Description("فاکتور فروش صادرات")]
 				ExportSaleFactor,
-				// h-c6: the names the fast-sale screens give their own factor type
+				// The names the fast-sale screens give their own factor type
 				Factor = FastFactor,
 				Restaurant = FastFactorRestuarant,
-				// h-f1: the names the stone buy factor (FrmStoneSimpleBuyFactor) gives its buy / return factors, plain and koop
+				// The names the stone buy factor (FrmStoneSimpleBuyFactor) gives its buy / return factors, plain and koop
 				Purchase = StoneBuyFactor,
 				PurchaseKoop = StoneBuyFactorKoop,
 				ReturnPurchase = StoneReturnBuyFactor,
 				ReturnPurchaseKoop = StoneReturnBuyFactorkoop,
-				// h-g17: the name the restaurant report (FrmRestaurantGeneralReport) gives the restaurant's factor type
+				// The name the restaurant report (FrmRestaurantGeneralReport) gives the restaurant's factor type
 				IExceptFaktorForoosh = FastFactorRestuarant,
 			}
 			/// <summary>
@@ -383,7 +383,7 @@ namespace BLL
 				GuaranteeCompany,
 				[Description("فاکتور (شرکت گارانتی های منتخب)")]
 				Factor,
-				// h-d8: the groupings the guarantee tax report (FrmTaxCollectSendGuaranteeInvoiceReport) offers besides these
+				// The groupings the guarantee tax report (FrmTaxCollectSendGuaranteeInvoiceReport) offers besides these
 				DesignatedGuarantee,
 				UniqueGuarantee
 			}
@@ -391,7 +391,7 @@ namespace BLL
 			{
 				RandomGuid = 0,
 				SequenceGuid,
-				// h-xc: the names the screens give these two ways of making a row's id.
+				// The names the screens give these two ways of making a row's id.
 				SequentialAtEnd = SequenceGuid, Sequential = SequenceGuid, SequentialAsBinary = SequenceGuid, SequenceAsBinary = SequenceGuid, Normal = SequenceGuid, StringWithLeadingZeroWithDateAndServer = SequenceGuid, StoredFunction = SequenceGuid,
 				LongFormattedString = SequenceGuid, Server = SequenceGuid, SqlServerSequentialAsString = SequenceGuid,
 				Comb = SequenceGuid, Sequential_AsString = SequenceGuid, TableOptionSequential = SequenceGuid, Timestamp = SequenceGuid,
@@ -409,7 +409,7 @@ namespace BLL
 				AddBlockOfKnownBytes = SequenceGuid, SequentialSqlAtEnd = SequenceGuid, Sequence_Base = SequenceGuid,
 				STU4 = SequenceGuid, SqlGuid = SequenceGuid, Enum = SequenceGuid, FormatDateTime_yyMMddHHmmssFFFF = SequenceGuid,
 				TableOnly = SequenceGuid, NewSequentialID = SequenceGuid,
-				// h-i13: the name the physical location form (FrmAddLocation) gives the date-ordered id
+				// The name the physical location form (FrmAddLocation) gives the date-ordered id
 				DateTime = SequenceGuid
 			}
 			public enum HowTheCommission
@@ -444,7 +444,7 @@ namespace BLL
 				PlaneTicket,
 				[Description("صادرات")]
 				Export,
-				// h-d2: the currency factor screen's pattern
+				// The currency factor screen's pattern
 				ContinuesNumber = 3807
 			}
 			/// <summary>
@@ -466,9 +466,9 @@ namespace BLL
 				CorrectionNotSend,
 				[Description("در حال پردازش")]
 				Pending,
-				// h-c6: the name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
+				// The name the fast-sale screen gives a sent invoice still waiting for its inquiry answer
 				InquirySentButNoReponseReceviedYet = SentAndWaitingForResult,
-				// h-d3: the name the sale-factor clearing screen gives the same state (sent, its receipt not yet back)
+				// The name the sale-factor clearing screen gives the same state (sent, its receipt not yet back)
 				SentWithOutReceipt = SentAndWaitingForResult,
 				// States the tax-collect code names besides the ones above; 7 is left to TaxCollectData's DependentOnInvoicing, stored in the same column.
 				SuccessfulSent = 8,
@@ -479,24 +479,24 @@ namespace BLL
 				Accepted = 13,
 				SentAndOnQueueToProcess = 14,
 				ErrorResultFromSentInvoice = 15,
-				// h-c3: the name the factor screens test for an invoice already sent to the tax service
+				// The name the factor screens test for an invoice already sent to the tax service
 				Sent = SuccessfulSent,
-				// h-d2: the names the export, currency and jewelry factor screens test the sent state by
+				// The names the export, currency and jewelry factor screens test the sent state by
 				WaitForInquery = SentAndWaitingForResult,
 				Submitted = SuccessfulSent,
-				// h-g2: the simple return factor's state of an invoice moved on by the tax service (no state of this model gives it)
+				// The simple return factor's state of an invoice moved on by the tax service (no state of this model gives it)
 				MovedToTop20 = 7300,
 				SendCompleted = SuccessfulSent,
 				SentSuccessful = SuccessfulSent,
 				SentWithSerial = SuccessfulSent,
 				SentAndReceivedSuccessful = Ok,
-				// h-d11: the name the sale factor's print tests the accepted state by (the tax id is printed then)
+				// The name the sale factor's print tests the accepted state by (the tax id is printed then)
 				Register_And_Calculate = Ok,
-				// h-f1: the names the stone sale factor tests a sent invoice (and a sent cancellation) by
+				// The names the stone sale factor tests a sent invoice (and a sent cancellation) by
 				InquiresWasSentSuccessfully = Submitted,
 				SendedToTaxCollect = SuccessfulSent,
 				InvoiceCancelledSuccessfully = SuccessfulSent,
-				// h-j1: the simple sale factor's names: the state whose inquiry answer has not come back (no edit until it has),
+				// The simple sale factor's names: the state whose inquiry answer has not come back (no edit until it has),
 				// and the tax service's refusal to issue the invoice (no state of this model gives it)
 				InvoiceSubjectTaxConfirmData = SentAndWaitingForResult,
 				RefundPermit = 9800
@@ -515,14 +515,14 @@ namespace BLL
 				Cancellation,
 				[Description("برگشت از فروش")]
 				ReturnFromSale,
-				// h-c6: the name the fast-sale screen gives a cancelling invoice
+				// The name the fast-sale screen gives a cancelling invoice
 				CancelInvoice = Cancellation,
-				// h-d2: the names the export and currency factor screens give a cancelling invoice
+				// The names the export and currency factor screens give a cancelling invoice
 				CancelFactor = Cancellation,
 				Cancell = Cancellation,
-				// h-f1: the stone sale factor's name for a cancelling invoice
+				// The stone sale factor's name for a cancelling invoice
 				ReturnedFromExist = Cancellation,
-				// h-j1: the simple sale factor's name for the invoice a refused issue (RefundPermit) is tested on; no subject of this model gives it
+				// The simple sale factor's name for the invoice a refused issue (RefundPermit) is tested on; no subject of this model gives it
 				InvoiceTax = 9801
 			}
 			public enum InvoiceType
@@ -613,7 +613,7 @@ namespace BLL
 				LegalGovernmentDepartmentOfStructural,
 				CivilPartnership,
 				NonIranianNationals,
-				// h-c2: the names FrmTTMS uses (the buyer / seller type of the tax files)
+				// The names FrmTTMS uses (the buyer / seller type of the tax files)
 				RealCustomer = Real,
 				RealPerson = Real,
 				Hagigi = Real,
@@ -624,13 +624,13 @@ namespace BLL
 				SanhatiNonJoint = 3212,
 				NonProfitOperator = 3213,
 				Supplier = 3214,
-				// h-f2: the names GridCustomerInfo shows a customer's person type by (real, legal, government, foreign; organizational is its own)
+				// The names GridCustomerInfo shows a customer's person type by (real, legal, government, foreign; organizational is its own)
 				حقیقی = Real,
 				حقوقی = NonStateLegal,
 				دولتی = LegalGovernmentDepartmentOfStructural,
 				خارجی = NonIranianNationals,
 				سازمانی = 5710,
-				// h-i10: the names the Excel import screens give the types (FrmAllProductSupplierImportFromExcel maps
+				// The names the Excel import screens give the types (FrmAllProductSupplierImportFromExcel maps
 				// حقیقی / حقوقی / دولتی / انجمن / تشکل های دولتی و عمومی غیر دولتی to them; FrmImportCustomerCoding)
 				Person = Real,
 				HaghighiIran = Real,
@@ -638,7 +638,7 @@ namespace BLL
 				Government = LegalGovernmentDepartmentOfStructural,
 				Etelaf = CivilPartnership,
 				Tashakol = LegalGovernmentDepartmentOfStructural,
-				// h-i13: the supplier list's legal person kinds (ProductSupplierListItem.PersonTypeIDstr)
+				// The supplier list's legal person kinds (ProductSupplierListItem.PersonTypeIDstr)
 				حقوقی_وابسته_به_حقیقی = 9701,
 				حقوقی_شعبه_حقوقی = 9702,
 				حقوقی_شعبه_حقیقی = 9703
@@ -698,10 +698,10 @@ namespace BLL
 			{
 				Tarditional,
 				NewMode,
-				// h-d4: the customer pickers' modes (the plain list; the customer-group list)
+				// The customer pickers' modes (the plain list; the customer-group list)
 				Normal = Tarditional,
 				BuyerGroup = 4000,
-				// h-f2: the cheque book picker's mode (SelectChequePayBook), the plain list
+				// The cheque book picker's mode (SelectChequePayBook), the plain list
 				ManageForm = Tarditional
 			}
 			public enum ProductCardexType
@@ -710,13 +710,13 @@ namespace BLL
 				FIFO,
 				AVG,
 				AVGReal,
-				// h-c1: the product cardex FrmBuyFactor opens
+				// The product cardex FrmBuyFactor opens
 				Product = 3100,
-				// h-d2: the cardexes the export, currency and jewelry factor screens open
+				// The cardexes the export, currency and jewelry factor screens open
 				Sale = 3804,
 				Details = 3805,
 				CurrentWarhouse = 3806,
-				// h-d8: the names the warehouse screens open the same product cardex under
+				// The names the warehouse screens open the same product cardex under
 				NormalProduct = Product,
 				Products = Product,
 				cardex = Product,
@@ -724,7 +724,7 @@ namespace BLL
 				ValuelyP = Product,
 				ProductOrder = Product,
 				Warehouse = Product,
-				// h-g6: the inventory cycle report's name (FrmReportInventoryCycle) for the same warehouse cardex
+				// The inventory cycle report's name (FrmReportInventoryCycle) for the same warehouse cardex
 				WareHouse = Warehouse,
 				WithoutCoding = Product,
 				Calculative = Product,
@@ -736,7 +736,7 @@ namespace BLL
 				PricesInformation = Product,
 				PurchaseInvoice = Product,
 				استعلام_کارتکس_کالا_بدون_توجه_به_انبار = Product
-				// h-d7: the cardex the bill report opens only to show
+				// The cardex the bill report opens only to show
 			}
 			/// <summary>
 			/// Numbering starts at 1, so a zero value means no pricing choice was made.
@@ -757,7 +757,7 @@ namespace BLL
 				SaleFactor,
 				SalePreFactor,
 				SaleContract,
-				// h-i13: the names GridProductSaleBookOfAccountNoDetailInfoForPrint picks its branches by (invoice, pre-invoice, book of account)
+				// The names GridProductSaleBookOfAccountNoDetailInfoForPrint picks its branches by (invoice, pre-invoice, book of account)
 				Factor = SaleFactor,
 				PreFactor = SalePreFactor,
 				BookOfAccountD = 9700
@@ -822,7 +822,7 @@ namespace BLL
 				Salon,
 				[Description("دیگر")]
 				Other,
-				// h-g17: the names the restaurant report (FrmRestaurantGeneralReport) gives the delivery types;
+				// The names the restaurant report (FrmRestaurantGeneralReport) gives the delivery types;
 				// its outside total takes Biroon, Courier and none, so that the three totals cover every row
 				[Description("سالن")]
 				Saloon = Salon,
@@ -838,7 +838,7 @@ namespace BLL
 				ToDown = 0,
 				ToUp,
 				Auto,
-				// h-d8: the name the tax reports give Auto (Math.Round rounds half to even)
+				// The name the tax reports give Auto (Math.Round rounds half to even)
 				BankerRounding = Auto
 			}
 			public enum SaleCommisionOperationSubSytemType
@@ -853,7 +853,7 @@ namespace BLL
 				RelatedProducts,
 				RelatedCustomer,
 				RelatedCustomerAndProducts,
-				// h-i13: the names the commission form (FrmCommissionInsertOrUpdat) gives its three kinds (stored 1, 2, 3 as these)
+				// The names the commission form (FrmCommissionInsertOrUpdat) gives its three kinds (stored 1, 2, 3 as these)
 				SaleCommissionTypeRelWithProduct = RelatedProducts,
 				SaleCommissionTypeRelWithCustomer = RelatedCustomer,
 				SaleCommissionTypeRelWithCustomerAndProduct = RelatedCustomerAndProducts
@@ -940,44 +940,44 @@ namespace BLL
 				SaleFactorReturnFromSaleFromSaleFactor,
 				SalePreFactor,
 				All,
-				// h-c6: the fast-sale screen reads its own factor by id with this name (all types searched)
+				// The fast-sale screen reads its own factor by id with this name (all types searched)
 				WithSaleFactorRelPayments = All,
-				// h-d2: the names the export, currency and jewelry factor screens read their factors by; they save them as
+				// The names the export, currency and jewelry factor screens read their factors by; they save them as
 				// internal sales (SaleFactorTypeID InternalSale), and the jewelry screen's kind of an issued factor
 				Currency = InternalSale,
 				FactorCurrency = InternalSale,
 				Jewelry = InternalSale,
 				Formal = InternalSale,
 				NotRegistered = InternalSale,
-				// h-g4: the name the store sale screen reads its invoice back by; it saves it as an internal sale
+				// The name the store sale screen reads its invoice back by; it saves it as an internal sale
 				Normal = InternalSale,
-				// h-k4: the Excel import's kind of its sale invoices (FrmAllSaleFactorImportFromExcel), a plain sale invoice
+				// The Excel import's kind of its sale invoices (FrmAllSaleFactorImportFromExcel), a plain sale invoice
 				چاپ_فاکتور = InternalSale,
 				Exit = 3800,
-				// h-d4: the plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
+				// The plain sale factor (FrmFactorSelectPanel asks its last number); it maps to no type id
 				ForoushFactor = 4000,
-				// h-i2: the pre-factor under its Persian name (the Saipa reception import's factors)
+				// The pre-factor under its Persian name (the Saipa reception import's factors)
 				PishFactor = PrefFactor,
-				// h-d4: the same, as the contractor-contract report names it
+				// The same, as the contractor-contract report names it
 				فاکتور_فروش = ForoushFactor,
-				// h-d4: the factor picker's name for the sale-return factors
+				// The factor picker's name for the sale-return factors
 				ReturnFromSale = FactorReturnFromSale,
-				// h-d4: the reception factor; the simple sale factor (a plain sale factor)
+				// The reception factor; the simple sale factor (a plain sale factor)
 				Reception = 4001,
 				SaleFactorSimple = ForoushFactor,
-				// h-d8: the plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
+				// The plain sale factor the tax report (FrmTaxCollectSendInvoiceReport) asks for
 				FactorSale = 4400,
-				// h-d7: the cashier's factors the settlement report opens
+				// The cashier's factors the settlement report opens
 				CashierSaleFactor = 4300,
-				// h-d3: the store sale screen reads its own factor by id with this name, the sale factor screen
+				// The store sale screen reads its own factor by id with this name, the sale factor screen
 				// its internal sale (also the one made from a purchase request) with these
 				Factor = InternalSale,
 				ProductValueBuy = InternalSale,
-				// h-d6: the exhibitions' factor report reads the focused factor by id with this name (all types searched)
+				// The exhibitions' factor report reads the focused factor by id with this name (all types searched)
 				Visitor = All,
-				// h-f1: the stone sale factor reads its saved factor by this name (saved as an internal sale, as it walks them)
+				// The stone sale factor reads its saved factor by this name (saved as an internal sale, as it walks them)
 				SaleStone = InternalSale
-				// h-f4: the store sale screen reads the factor it just saved by id with this name (as Factor)
+				// The store sale screen reads the factor it just saved by id with this name (as Factor)
 			}
 			public enum SaleMarketingReportType
 			{
@@ -1010,7 +1010,7 @@ namespace BLL
 				Stone,
 				Koop,
 				Product,
-				// h-f1: the names the stone grids open the stone list under
+				// The names the stone grids open the stone list under
 				AllItems = All,
 				ProductRelated = Product
 			}

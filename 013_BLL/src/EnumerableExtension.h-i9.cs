@@ -5,7 +5,7 @@ using System.Linq;
 namespace BLL
 {
     /// <summary>
-    /// h-i9: the list conversion the archive screen serializes rows with (FrmArchives): each source item wrapped in a result
+    /// The list conversion the archive screen serializes rows with (FrmArchives): each source item wrapped in a result
     /// built by the result type's one-argument constructor (SerializableEntity&lt;T&gt;(T entity)).
     /// </summary>
     public static class EnumerableExtension

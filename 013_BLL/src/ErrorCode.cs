@@ -38,7 +38,7 @@ namespace BLL
         {
             // The fallback in Get means that for a code with no message, the template is the enum
             // member's own name. That name has no braces, so Format returns it unchanged.
-            // h-k4: the same for a code whose message the resources don't hold (ErrorWords.resx holds only the texts the
+            // The same for a code whose message the resources don't hold (ErrorWords.resx holds only the texts the
             // comments of ErrorWords.Designer.cs give).
             string error = Get(this) ?? Error.ToString();
 

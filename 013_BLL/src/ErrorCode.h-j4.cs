@@ -1,7 +1,7 @@
 namespace BLL
 {
     /// <summary>
-    /// h-j4: an error's code, text and extra data under the names the piece / wage edit form (FrmAddOrUpdatePiece) reads
+    /// An error's code, text and extra data under the names the piece / wage edit form (FrmAddOrUpdatePiece) reads
     /// them by when it goes through the warnings of its update.
     /// </summary>
     public partial class ErrorCode

@@ -2,7 +2,7 @@ namespace BLL
 {
     public static partial class Exhibition
     {
-        /// <summary>h-g9: the member names an exhibition's exhibitor lookup binds to (the id of Exhibitor.SelectAll's rows).</summary>
+        /// <summary>The member names an exhibition's exhibitor lookup binds to (the id of Exhibitor.SelectAll's rows).</summary>
         public static class Fields
         {
             public const string ExhibitorID = nameof(LINQ.SpGetExhibitiorsResult.ID);

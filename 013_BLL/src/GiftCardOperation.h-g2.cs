@@ -8,7 +8,7 @@ namespace BLL
     public static partial class GiftCardOperation
     {
         /// <summary>
-        /// h-g2: the gift card rows of one operation type (BLLCommon.GiftCardOperationType) that credited the given account and
+        /// The gift card rows of one operation type (BLLCommon.GiftCardOperationType) that credited the given account and
         /// are still their card's last operation: the cards a customer used in that operation and that nothing has followed
         /// (the return factor's gift card dialog lists the cards used in the customer's settlements).
         /// </summary>

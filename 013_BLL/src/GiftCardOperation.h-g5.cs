@@ -6,7 +6,7 @@ using BLL.LINQ;
 namespace BLL
 {
     /// <summary>
-    /// h-g5: what the fast settlement form (FrmFastSettlement) and its gift card dialog (FrmAddGiftCard) read and write
+    /// What the fast settlement form (FrmFastSettlement) and its gift card dialog (FrmAddGiftCard) read and write
     /// of gift card operations: the articles of an operation, the headers and cards that can be used today, and the
     /// removal of an operation's articles before they are written again (as CashReceived.DeleteArticlesByParentId does
     /// for a receipt).

@@ -5,7 +5,7 @@ using System.Linq;
 namespace BLL
 {
     /// <summary>
-    /// h-i2: the Saipa reception import's lookups (ImportFromSaipaYadak.5): the document type its factors are saved
+    /// The Saipa reception import's lookups (ImportFromSaipaYadak.5): the document type its factors are saved
     /// under (paId: internal sale, as the Saipa commodity factors of .6) and the largest factor number of a year and type.
     /// </summary>
     public static class GlobalClass
@@ -26,7 +26,7 @@ namespace BLL
         }
     }
 
-    /// <summary>h-i2: how an error is shown (an error the reception API answers with carries it; None for no error).</summary>
+    /// <summary>How an error is shown (an error the reception API answers with carries it; None for no error).</summary>
     public partial class ErrorCode
     {
         public System.Windows.Forms.MessageBoxIcon Type { get; set; }

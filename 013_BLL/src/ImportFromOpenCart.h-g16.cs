@@ -8,7 +8,7 @@ using static BLL.BLLCommon;
 
 namespace BLL
 {
-    // h-g16: the buyer importer ImportFromOpenCart.cs and .6 call. ImportFromOpenCart.2.cs (left out) holds the first
+    // The buyer importer ImportFromOpenCart.cs and .6 call. ImportFromOpenCart.2.cs (left out) holds the first
     // copy of it; this one follows it and ImportFromVelmeLor.2.cs's ImportProductBuyers, on the built OpenCartProductBuyerItem.
     // Drop this file when ImportFromOpenCart.2.cs comes in.
     public partial class ImportFromOpenCart

@@ -2,7 +2,7 @@ using System;
 
 namespace BLL
 {
-    // h-i4: the names ImportFromOpenCart.4.cs's UpdateProductsAsync uses that no part held, written from that caller.
+    // The names ImportFromOpenCart.4.cs's UpdateProductsAsync uses that no part held, written from that caller.
     public partial class ImportFromOpenCart
     {
         public static class MessageType

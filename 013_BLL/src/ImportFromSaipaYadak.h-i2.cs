@@ -14,7 +14,7 @@ using System.Threading.Tasks;
 namespace BLL
 {
     /// <summary>
-    /// h-i2: the Saipa import's calls in the forms its callers write them.
+    /// The Saipa import's calls in the forms its callers write them.
     /// </summary>
     public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakService
     {

@@ -9,7 +9,7 @@ using static BLL.BLLCommon.EnumList;
 
 namespace BLL
 {
-    // h-i4: the forms in which the book-shop screen (FrmImportFromVelmeLor) and ImportFromVelmeLor.4.cs call members
+    // The forms in which the book-shop screen (FrmImportFromVelmeLor) and ImportFromVelmeLor.4.cs call members
     // that the pieces write in another form; each hands on to the written method.
     public partial class ImportFromVelmeLor
     {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace BLL
 {
-    // h-g16: the order statuses FrmSettingWooCommerce lists. The same list stands in ImportFromWooCommerce.cs, which
+    // The order statuses FrmSettingWooCommerce lists. The same list stands in ImportFromWooCommerce.cs, which
     // stays out (its product and buyer imports rest on another data model: ErrorCode.ErrorValue/ErrorEnum, GetProducts,
     // ProductBuyerService, tblProduct.EqualityLevel); drop this file if that piece comes in.
     public partial class ImportFromWooCommerce

@@ -10,7 +10,7 @@ using DataBaseDataContext = BLL.DataBase.DataBaseDataContext;
 
 namespace BLL
 {
-    // h-i3: what the pieces of ImportFromWooCommerce call and no part holds: the date conversions of GetSaleFactors
+    // What the pieces of ImportFromWooCommerce call and no part holds: the date conversions of GetSaleFactors
     // (.2) and the shop import SaleFactorsAsync (.3) hands on to once its parameter checks pass.
     public partial class ImportFromWooCommerce
     {
@@ -94,7 +94,7 @@ namespace BLL
         }
     }
 
-    /// <summary>h-i3: the shop's Gregorian dates in the forms GetSaleFactors (ImportFromWooCommerce.2.cs) writes.</summary>
+    /// <summary>The shop's Gregorian dates in the forms GetSaleFactors (ImportFromWooCommerce.2.cs) writes.</summary>
     internal static class WooCommerceDateEx
     {
         /// <summary>The day as the shop's query date (yyyy-MM-dd).</summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace BLL
 {
-    // h-i4: the text and date helpers ImportFromVelmeLor.4.cs calls.
+    // The text and date helpers ImportFromVelmeLor.4.cs calls.
     public static class ImportStringEx
     {
         /// <summary>Arabic ye and ke become the Persian letters (as Resource's StringEx normalises text).</summary>

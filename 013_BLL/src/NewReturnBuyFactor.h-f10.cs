@@ -8,7 +8,7 @@ namespace BLL
     public partial class NewReturnBuyFactor
     {
         /// <summary>
-        /// h-f10: Insert under the names the year transfer uses (FrmTransferInfo copies last year's buy returns): the BLL
+        /// Insert under the names the year transfer uses (FrmTransferInfo copies last year's buy returns): the BLL
         /// shows no message itself (showMessage), the number check stays on, the site's stock follows when
         /// changeInventoryToSite, from warehouseId.
         /// </summary>

@@ -10,7 +10,7 @@ namespace BLL
     public partial class NewReturnBuyFactor
     {
         /// <summary>
-        /// h-f8: the lines of one return to the supplier for its grid (FrmBuyFactor, FrmStoneSimpleBuyFactor), in the order they
+        /// The lines of one return to the supplier for its grid (FrmBuyFactor, FrmStoneSimpleBuyFactor), in the order they
         /// were entered, each with its row parameters loaded by the article model's own LoadReturntParams (the stored ones of the
         /// line first, then the active buy parameters it lacks). NewReturnBuyFactor.4.cs holds this loader for another version of
         /// the article model and stays out of the build.
@@ -62,7 +62,7 @@ namespace BLL
         }
 
         /// <summary>
-        /// h-f8: the delete of a return to the supplier by its screen (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the factor
+        /// The delete of a return to the supplier by its screen (FrmBuyFactor, FrmStoneSimpleBuyFactor) and the factor
         /// select panel's batch delete: ProductValueReturn.Delete (with deleteDocument the return's voucher rows go first).
         /// </summary>
         public static List<ErrorCode> Delete(Guid id, bool deleteDocument, tblUser user, tblFinancialYear financialYear,

@@ -11,7 +11,7 @@ using static BLL.BLLCommon.EnumList;
 namespace BLL
 {
     /// <summary>
-    /// h-g6: the return-from-buy screen's saves (FrmBuyFactor, FrmStoneSimpleBuyFactor) over the screen's model: Insert
+    /// The return-from-buy screen's saves (FrmBuyFactor, FrmStoneSimpleBuyFactor) over the screen's model: Insert
     /// builds the stored return from it and saves it as the other inserts do; Update runs _update (NewReturnBuyFactor.9)
     /// in one transaction, as BuyFactor.Update does; and the row and parameter steps _update calls, over the model's rows.
     /// </summary>

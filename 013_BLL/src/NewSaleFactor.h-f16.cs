@@ -8,7 +8,7 @@ namespace BLL
     public partial class NewSaleFactor
     {
         /// <summary>
-        /// h-f16: the reception screen (FrmReceptionFactor) holds its rows as view rows (View_ReceptionFactorArticle);
+        /// The reception screen (FrmReceptionFactor) holds its rows as view rows (View_ReceptionFactorArticle);
         /// each becomes the invoice row it shows (its ID and the columns of the same name), then the invoice is saved
         /// as InsertReceptionFactor does with invoice rows.
         /// </summary>

@@ -8,7 +8,7 @@ namespace BLL
     public partial class NewSaleFactor
     {
         /// <summary>
-        /// h-k4: the Excel import's save of a sale invoice (FrmAllSaleFactorImportFromExcel): the card terminal rows given
+        /// The Excel import's save of a sale invoice (FrmAllSaleFactorImportFromExcel): the card terminal rows given
         /// are put on the invoice, which is then saved as any new sale invoice (numbered from 1 when it has no number).
         /// The codings are those of its accounting document, which a new invoice's save does not write.
         /// </summary>

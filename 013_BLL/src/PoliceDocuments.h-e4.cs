@@ -5,7 +5,7 @@ namespace BLL
 {
     public partial class PoliceDocuments
     {
-        /// <summary>h-e4: every document of the year, side and regress mode (the year transfer copies them all).</summary>
+        /// <summary>Every document of the year, side and regress mode (the year transfer copies them all).</summary>
         public static IEnumerable<tblPoliceDocument> Select(tblFinancialYear financialYear, BLLCommon.EnumList.PoliceDocumentsType policeDocumentsType, bool isRegressMode)
         {
             return Select(p => true, financialYear, policeDocumentsType, isRegressMode);

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace BLL
 {
-    // h-chainws: the priority swaps the buyer list (FrmCustomerList2) makes, as ProductSupplier makes them for suppliers.
+    // The priority swaps the buyer list (FrmCustomerList2) makes, as ProductSupplier makes them for suppliers.
     public partial class ProductBuyer
     {
         /// <summary>

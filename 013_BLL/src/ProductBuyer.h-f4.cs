@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace BLL
 {
-    // h-f4: the buyer's remaining balance the sale factor form asks about when its customer is changed.
+    // The buyer's remaining balance the sale factor form asks about when its customer is changed.
     public partial class ProductBuyer
     {
         /// <summary>

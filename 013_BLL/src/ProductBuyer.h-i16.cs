@@ -5,7 +5,7 @@ using System;
 
 namespace BLL
 {
-    // h-i16: the sale regions FrmRelBetweenRegionAndCustomer assigns to buyers.
+    // The sale regions FrmRelBetweenRegionAndCustomer assigns to buyers.
     public partial class ProductBuyer
     {
         /// <summary>

@@ -6,7 +6,7 @@ using BLL.Models;
 namespace BLL
 {
     /// <summary>
-    /// h-i8: the customer types the person screen's buyer-type list shows (FrmPersonInsertOrUpdate), in the shape of the
+    /// The customer types the person screen's buyer-type list shows (FrmPersonInsertOrUpdate), in the shape of the
     /// other model services (StoneFloatingLevelSerive.GetAll).
     /// </summary>
     public partial class ProductBuyerTypeService

@@ -9,7 +9,7 @@ namespace BLL
     public static partial class ProductConsumption
     {
         /// <summary>
-        /// h-k4: the consumption voucher's save as the Excel import (FrmAllSaleFactorImportFromExcel) calls it, in the form
+        /// The consumption voucher's save as the Excel import (FrmAllSaleFactorImportFromExcel) calls it, in the form
         /// of ProductProduction.Insert: numbered within the financial year (a number given is kept and checked), the lines
         /// stored with their row order, the stock refreshed. consumption gets the saved voucher.
         /// </summary>

@@ -7,7 +7,7 @@ namespace BLL
     public partial class ProductIndexService
     {
         /// <summary>
-        /// h-i4: the products offered for selection, with their ids in the other system (ImportFromVelmeLor.4.cs matches
+        /// The products offered for selection, with their ids in the other system (ImportFromVelmeLor.4.cs matches
         /// them to the book shop's codes). The list holds every product of the company, whatever the year.
         /// </summary>
         public static List<AuxProductSimple> LstAuxProductForSelect(tblFinancialYear financialYear)

@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-d8: the production and loan reports (FrmReportProductProductionWithConsumption, FrmReportReciveLoan) read a document
+    // The production and loan reports (FrmReportProductProductionWithConsumption, FrmReportReciveLoan) read a document
     // by its id, as FundOperation.SingleOrDefault(Guid) does; the production and loan-return screens read one within a
     // financial year (a production by its year, a return by its date within the year, as ProductValueReturn.Select does).
     public static partial class ProductProduction

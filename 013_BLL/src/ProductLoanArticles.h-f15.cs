@@ -4,7 +4,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-f15: the loan rows a return picks from (GridProductPaymentLoan's product cell on the two loan-return screens): the rows
+    // The loan rows a return picks from (GridProductPaymentLoan's product cell on the two loan-return screens): the rows
     // of the loans of the row's account up to the year's end, only those with something left to return unless showAll.
     public static partial class ProductPaymentLoan
     {
@@ -26,7 +26,7 @@ namespace BLL
         }
     }
 
-    // h-f15: the document of a loan return, read within the financial year as SingleOrDefault(expr, financialYear) reads it;
+    // The document of a loan return, read within the financial year as SingleOrDefault(expr, financialYear) reads it;
     // throws when none or more than one matches.
     public partial class Document
     {

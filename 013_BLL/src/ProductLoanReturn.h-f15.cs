@@ -8,7 +8,7 @@ using static BLL.BLLCommon;
 
 namespace BLL
 {
-    // h-f15: the saves and the document rows of the two loan returns (FrmReturnPaymentLoan, FrmReturnReceiveLoan), in the form of
+    // The saves and the document rows of the two loan returns (FrmReturnPaymentLoan, FrmReturnReceiveLoan), in the form of
     // ProductPaymentLoan.Insert; numbered within the financial year by date, as their SingleOrDefault reads them.
     public static partial class ProductReturnFromPaymentLoan
     {

@@ -159,7 +159,7 @@ namespace BLL
                 // The grid's row hands on the unit it was shown with, read through another context: this one's takes its place.
                 var unitId = article.MeasurementUnitOfProductID;
                 article.tblMeasurementUnitOfProduct = bank.tblMeasurementUnitOfProducts.Single(q => q.ID == unitId);
-                // The order's list of rows (h-d4) has no reference back to the order: the row takes its id itself, and is put
+                // The order's list of rows has no reference back to the order: the row takes its id itself, and is put
                 // in the table itself (a tracked order's list hands on no new rows).
                 article.ProductOrderID = order.ID;
                 article.RowIndex = ++row;

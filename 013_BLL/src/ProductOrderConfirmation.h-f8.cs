@@ -4,7 +4,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-f8: the documents of a year that FrmProductOrderHeaderListReport lists, as ProductValueReceipt.Select(financialYear) does.
+    // The documents of a year that FrmProductOrderHeaderListReport lists, as ProductValueReceipt.Select(financialYear) does.
     public static partial class ProductOrderConfirmation
     {
         /// <summary>The order confirmations of the year.</summary>

@@ -4,7 +4,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-i13: the confirmation lines of a year that FrmProductOrderConfirmationReport lists.
+    // The confirmation lines of a year that FrmProductOrderConfirmationReport lists.
     public static partial class ProductOrderConfirmation
     {
         /// <summary>The lines of the year's order confirmations.</summary>

@@ -3,7 +3,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-d8: the shop import settings (OpenCart, WooCommerce, VelmeLor, the eshop) check their chosen product in the shared context.
+    // The shop import settings (OpenCart, WooCommerce, VelmeLor, the eshop) check their chosen product in the shared context.
     public partial class ProductService
     {
         public static List<ErrorCode> CreateErrorForProductUsedInSubSystem(tblProduct product, tblFinancialYear _tblFinancialYear)

@@ -7,7 +7,7 @@ namespace BLL
     public partial class ProductService
     {
         /// <summary>
-        /// h-i4: every product in the simple form the import/export integrations use, read through the given context
+        /// Every product in the simple form the import/export integrations use, read through the given context
         /// (ImportFromVelmeLor.4.cs).
         /// </summary>
         public static List<AuxProductSimple> SearchIntegrationForImportExportWithoutSearchCriteria(DataBaseDataContext context)

@@ -7,7 +7,7 @@ namespace BLL
 {
     public partial class ProductService : BaseService, IProductService, IDisposable
     {
-        /// <summary>h-i5: the product's stock in every warehouse but the given one.</summary>
+        /// <summary>The product's stock in every warehouse but the given one.</summary>
         public static decimal GetProductInventoryInOtherWarehouses(Guid productID, Guid? warehouseID)
         {
             return DB.DataBase.View_ProductInventories.Where(x => x.ProductID == productID && x.WarehouseID != warehouseID)
@@ -15,7 +15,7 @@ namespace BLL
         }
 
         /// <summary>
-        /// h-i5: the product's quantity ordered on active pre-sale factors and not yet sold: the rows no sale factor row
+        /// The product's quantity ordered on active pre-sale factors and not yet sold: the rows no sale factor row
         /// was made from.
         /// </summary>
         public static decimal BackPreSaleFactorQuantity(Guid productID)

@@ -6,7 +6,7 @@ namespace BLL
     public partial class ProductService
     {
         /// <summary>
-        /// h-j3: the focused product's figures the stone pre-sale factor's grid shows (DevStoneGridPreSaleFactor): its stock in
+        /// The focused product's figures the stone pre-sale factor's grid shows (DevStoneGridPreSaleFactor): its stock in
         /// all warehouses, the quantity sold on active sale factors, and the quantities customers ordered on active pre-sale
         /// factors: those no sale row was made from yet (BackPreSaleFactorQuantity) and all of them. No customer is passed,
         /// so the customer figures are over every customer.
@@ -25,7 +25,7 @@ namespace BLL
             };
         }
 
-        /// <summary>h-j3: what ProductInfo returns.</summary>
+        /// <summary>What ProductInfo returns.</summary>
         public class ProductInfoModel
         {
             public long Quantity { get; set; }

@@ -4,7 +4,7 @@ using BLL.LINQ;
 namespace BLL
 {
     /// <summary>
-    /// h-i12: the product types (tblProductType) the stone screen lists (FrmAddOrUpdateStone). Its callers name it
+    /// The product types (tblProductType) the stone screen lists (FrmAddOrUpdateStone). Its callers name it
     /// BLL.ProductType, which would clash with the type ids of BLLCommon.ProductType where both are in scope, so they
     /// call it by this name.
     /// </summary>

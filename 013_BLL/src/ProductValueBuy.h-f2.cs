@@ -8,7 +8,7 @@ namespace BLL
 {
     public partial class ProductValueBuy
     {
-        /// <summary>h-f2: the purchases of one export kind that match predicate (FrmGridListOfMustBeDocument asks whether an invoice has one).</summary>
+        /// <summary>The purchases of one export kind that match predicate (FrmGridListOfMustBeDocument asks whether an invoice has one).</summary>
         public static IEnumerable<tblProductValueBuy> Select(Func<tblProductValueBuy, bool> predicate, ExportProductType exportProductType)
         {
             return Select(exportProductType, DB.DataBase).Where(predicate);

@@ -7,7 +7,7 @@ namespace BLL
     public partial class ProductValueBuy
     {
         /// <summary>
-        /// h-g1: the export (product value buy) one of whose articles has this id, or null; the stock card
+        /// The export (product value buy) one of whose articles has this id, or null; the stock card
         /// (FrmProductIndexCardex) opens the export of a card row by the row's article id.
         /// </summary>
         public static tblProductValueBuy GetTblProductValueBuyByTblProductValueBuyArticleId(Guid articleId)

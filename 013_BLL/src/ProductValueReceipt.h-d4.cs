@@ -7,7 +7,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-d4: the deletes the factor select panel (batch delete) and the warehouse receipt screens call.
+    // The deletes the factor select panel (batch delete) and the warehouse receipt screens call.
     public static partial class ProductValueReceipt
     {
         /// <summary>The buy factors of the year (the buy-factor pickers list them).</summary>

@@ -6,7 +6,7 @@ using BLL.LINQ;
 namespace BLL
 {
     /// <summary>
-    /// h-g10: the buy-return list of the factor picker (FrmFactorSelectPanelNew), filtered as ProductValueReceipt.GetReceiptFactors
+    /// The buy-return list of the factor picker (FrmFactorSelectPanelNew), filtered as ProductValueReceipt.GetReceiptFactors
     /// filters the receipts.
     /// </summary>
     public static partial class ProductValueReturn

@@ -8,7 +8,7 @@ namespace BLL
     public static partial class ProductValueReturn
     {
         /// <summary>
-        /// h-g13: the document rows of a return still on the screen in the five-argument form the stone buy factor calls
+        /// The document rows of a return still on the screen in the five-argument form the stone buy factor calls
         /// (FrmStoneSimpleBuyFactor): the rows of this return alone, as the five-argument form of the stored return gives them.
         /// </summary>
         public static List<DocumentArticleForConvert> ConvertToDocumentArticles(ProductValueReturnModel productValueReturn, Guid DocumentID,

@@ -10,7 +10,7 @@ namespace BLL
     public static partial class ProductValueReturn
     {
         /// <summary>
-        /// h-g6: the document rows of a return to the supplier with the flag of the other converters (onlyThis), as the
+        /// The document rows of a return to the supplier with the flag of the other converters (onlyThis), as the
         /// return screens ask for them (_frmProductReturnWithPara): the rows of this return alone, which the five-argument
         /// form gives.
         /// </summary>
@@ -21,7 +21,7 @@ namespace BLL
         }
 
         /// <summary>
-        /// h-g6: the same rows for a return still on the screen (FrmBuyFactor, FrmStoneSimpleBuyFactor preview it before it is
+        /// The same rows for a return still on the screen (FrmBuyFactor, FrmStoneSimpleBuyFactor preview it before it is
         /// sent): for each row, in the screen's order, the row's supplier coding is debited and the product's return-from-buy
         /// coding (or the default one) credited with the row's price; for the given supplier the credit goes to
         /// supplierReturnCodingID when one is given. A product with no return coding at all is an error, and with any error no

@@ -7,7 +7,7 @@ namespace BLL
     public static partial class ProductValueReturn
     {
         /// <summary>
-        /// h-k4: the return to a supplier as the Excel import (FrmAllSaleFactorImportFromExcel) and the return screen
+        /// The return to a supplier as the Excel import (FrmAllSaleFactorImportFromExcel) and the return screen
         /// (_frmProductReturnWithPara) give it, field by field: the header is built from them with its rows and parameters
         /// and saved through NewReturnBuyFactor.Insert (numbering, checks, stock). index and number get the saved ones.
         /// </summary>

@@ -6,7 +6,7 @@ namespace BLL
     public partial class QuasazoDataBaseSwitching
     {
         /// <summary>
-        /// h-f2: after a database was restored (FrmRestoreDataBase), reads the server's databases and financial
+        /// After a database was restored (FrmRestoreDataBase), reads the server's databases and financial
         /// years again, keeping the current one chosen, so the restored database's years are the ones worked on.
         /// No part holds schema upgrade steps, so there is nothing else to bring up to date. Tells progress 100
         /// when done (when given); false when the database is not on the server any more.

@@ -5,7 +5,7 @@ using System.IO;
 
 namespace BLL
 {
-    // h-i11: the form FrmSettingsManager calls (the Config file's server, a statement, enableCheck).
+    // The form FrmSettingsManager calls (the Config file's server, a statement, enableCheck).
     public partial class QuasazoDataBaseSwitching
     {
         /// <summary>Runs a statement like ExecuteQuery(query); with enableCheck a failure is handed to the caller

@@ -9,7 +9,7 @@ namespace BLL
             public DataBaseInfo() { }
 
             /// <summary>
-            /// h-i14: the database of that name (its HataConnectionString.QuasazoDataBaseName) among those the settings list, as the
+            /// The database of that name (its HataConnectionString.QuasazoDataBaseName) among those the settings list, as the
             /// backup screen picks it from its checked list; a name no setting lists gives an empty info.
             /// </summary>
             public DataBaseInfo(string quasazoDataBaseName)
@@ -24,7 +24,7 @@ namespace BLL
                 HataConnectionString = info.HataConnectionString;
             }
 
-            /// <summary>h-i14: the company and financial year, as the backup screen's list shows a database.</summary>
+            /// <summary>The company and financial year, as the backup screen's list shows a database.</summary>
             public string FullName => CompanyName + " - " + FinancialYearName;
         }
     }

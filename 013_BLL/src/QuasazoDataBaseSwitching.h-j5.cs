@@ -8,7 +8,7 @@ namespace BLL
         public partial class DataBaseInfo
         {
             /// <summary>
-            /// h-j5: the members a list of databases binds by name (FrmSettingsManager's financial year list, through
+            /// The members a list of databases binds by name (FrmSettingsManager's financial year list, through
             /// GetDisplayName): its value, the financial year's id the cashier setting keeps, and its text, the year's name.
             /// </summary>
             public enum Property
@@ -20,7 +20,7 @@ namespace BLL
                 DbName
             }
 
-            /// <summary>h-j5: the id of the database's financial year (empty when it has none).</summary>
+            /// <summary>The id of the database's financial year (empty when it has none).</summary>
             public Guid FinancialYearID => FinancialYear?.ID ?? Guid.Empty;
         }
     }

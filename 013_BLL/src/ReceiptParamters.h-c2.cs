@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace BLL
 {
-    // h-c2: the reads FrmTTMS makes of the receipt parameters, as SaleParameters.Select does for the sale parameters.
+    // The reads FrmTTMS makes of the receipt parameters, as SaleParameters.Select does for the sale parameters.
     public partial class ReceiptParamters
     {
         /// <summary>

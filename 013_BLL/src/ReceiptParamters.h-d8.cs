@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-d8: the receipt parameters list (FrmViewParametersOfReceipt) deletes a parameter and moves it up or down, as
+    // The receipt parameters list (FrmViewParametersOfReceipt) deletes a parameter and moves it up or down, as
     // SaleParameters.Delete does for the sale parameters.
     public partial class ReceiptParamters
     {

@@ -7,7 +7,7 @@ namespace BLL
     public partial class ReceiptParamters
     {
         /// <summary>
-        /// h-i6: every receipt parameter as the settings screens list it (FrmAutomaticSettings' buy tax, toll and
+        /// Every receipt parameter as the settings screens list it (FrmAutomaticSettings' buy tax, toll and
         /// discount lists), in the manner of SaleParameters.SelectAll: factor-level last, by the column it is shown in.
         /// </summary>
         public static IEnumerable<ReceiptParameterModel> SelectAll()

@@ -8,7 +8,7 @@ namespace BLL
     public partial class ReceiptParamters
     {
         /// <summary>
-        /// h-j6: runs receipt (buy) parameters over a price, for the spreadsheet import of buy factors and the buy-factor row
+        /// Runs receipt (buy) parameters over a price, for the spreadsheet import of buy factors and the buy-factor row
         /// (FrmFactorImportFromExcel, GridBuyFactorExItem): parameters run in priority order, and those of one priority
         /// share the price left by the priorities before them as their base (as FrmBuyParameters.CalculateFactorParameters
         /// applies them); a percent parameter takes its Value percent of that base, a quantity (Valuely) parameter its Value

@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-l20c: the receipt parameter editor (FrmParametersOfProductReceipt, opened by FrmViewParametersOfReceipt) saves a new
+    // The receipt parameter editor (FrmParametersOfProductReceipt, opened by FrmViewParametersOfReceipt) saves a new
     // parameter through Insert and an edited one here.
     public partial class ReceiptParamters
     {

@@ -10,7 +10,7 @@ namespace BLL
     public static partial class Reports
     {
         /// <summary>
-        /// h-g7: the sale reports FrmReportOfSaleFactorDetails shows (BLL.Reports.SaleReport), over spSelectSaleFactorDetails and
+        /// The sale reports FrmReportOfSaleFactorDetails shows (BLL.Reports.SaleReport), over spSelectSaleFactorDetails and
         /// spSelectSaleFactorReturnFromSaleDetails with their arguments in the procedures' order. The lists go in as XML the way
         /// their siblings build them (SaleParameters.CreateXML, ProductService.CreateXml, EvidenceCaption.CreateXml,
         /// SaleFactorSubActions.CreateXmlForSaleFactorHeader); buyers and return factors by id in the same NewDataSet form.

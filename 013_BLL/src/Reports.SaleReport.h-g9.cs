@@ -7,7 +7,7 @@ namespace BLL
 {
     public static partial class Reports
     {
-        // h-g9: the customer factor report of the reception (FrmCustomerFactorReport): a buyer's factors in a date range with
+        // The customer factor report of the reception (FrmCustomerFactorReport): a buyer's factors in a date range with
         // what was paid on each and what remains.
         public static partial class SaleReport
         {

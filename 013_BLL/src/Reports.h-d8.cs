@@ -11,7 +11,7 @@ namespace BLL
         public static partial class WareHouseReport
         {
             /// <summary>
-            /// h-d8: the articles of one kind of warehouse document (receipts, returns from sale, sale drafts, returns to the
+            /// The articles of one kind of warehouse document (receipts, returns from sale, sale drafts, returns to the
             /// supplier, opening stock) dated between the two dates of the financial year, of the given warehouses and products
             /// (an empty list means all), one row each (FrmReportGetWareHouseOpration). Opening stock is that of the year.
             /// </summary>

@@ -10,7 +10,7 @@ namespace BLL
         public static partial class WareHouseReport
         {
             /// <summary>
-            /// h-f10: the goods lent out in the financial year that are not all back yet, as the year transfer carries them
+            /// The goods lent out in the financial year that are not all back yet, as the year transfer carries them
             /// into the new year (TransferData.TransferLoan): one new line a loan line, for what is still out.
             /// </summary>
             public static List<tblProductPaymentLoanArticle> SelectListOfPaymentLoanRemind(tblFinancialYear financialYear)
@@ -41,7 +41,7 @@ namespace BLL
             }
 
             /// <summary>
-            /// h-f10: the goods borrowed in the financial year that are not all given back yet, as the year transfer carries
+            /// The goods borrowed in the financial year that are not all given back yet, as the year transfer carries
             /// them into the new year: one new line a loan line, for what is still owed.
             /// </summary>
             public static List<tblProductReceivedLoanArticle> SelectListOfReceivedLoanRemind(tblFinancialYear financialYear)
@@ -71,7 +71,7 @@ namespace BLL
                     }).ToList();
             }
             /// <summary>
-            /// h-f10: the stock the year transfer carries into the new year as its opening stock (TransferData.TransferFirstValueEnter):
+            /// The stock the year transfer carries into the new year as its opening stock (TransferData.TransferFirstValueEnter):
             /// ExistProductList's rows (same arguments) that hold some of a product, one opening-stock line each, at their
             /// average fee.
             /// </summary>
@@ -96,7 +96,7 @@ namespace BLL
             }
 
             /// <summary>
-            /// h-f10: the products whose stock in a warehouse is below zero (same arguments as ExistProductList), which the year
+            /// The products whose stock in a warehouse is below zero (same arguments as ExistProductList), which the year
             /// transfer lists before it carries the stock over (FrmTransferInfoProductForValueFirstEnterNegativeOrderQuantity).
             /// </summary>
             public static List<ExistNegativeOrderQuantityProductListForTransferModel> ExistNegativeOrderQuantityProductList_ForTransfer(List<tblProduct> products,

@@ -8,7 +8,7 @@ namespace BLL
     public static partial class Reports
     {
         /// <summary>
-        /// h-f2: the closing balances of the permanent accounts (FrmClosingCodingPermanentCoding drafts their closing
+        /// The closing balances of the permanent accounts (FrmClosingCodingPermanentCoding drafts their closing
         /// voucher from them): the four-column trial balance of the financial year's company over the given document
         /// statuses and types, dates and document numbers (-1 leaves a bound open, as in Balance4Columns_SpMode2),
         /// kept to the leaf codings among the given ones whose coding type is permanent.

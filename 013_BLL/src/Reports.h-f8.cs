@@ -11,7 +11,7 @@ namespace BLL
         public static partial class WareHouseReport
         {
             /// <summary>
-            /// h-f8: the priced stock list (FrmReportExistProductList): one row for each product in each warehouse that holds
+            /// The priced stock list (FrmReportExistProductList): one row for each product in each warehouse that holds
             /// some of it at the end date, its quantity (what entered less what left between the dates, through the same database
             /// functions as ExistProductInWareHousesSeprated) at its average fee (SelectProductPricing_AVG_Single, on the cost
             /// price when isUsingCostPrice). No product or warehouse chosen means all of them. Goods lent to us (received loans and
@@ -60,7 +60,7 @@ namespace BLL
         
 
             /// <summary>
-            /// h-f8: the loan stock report (FrmReportReciveLoan): the rows of the loans of goods given out (PaymentLoan) or taken
+            /// The loan stock report (FrmReportReciveLoan): the rows of the loans of goods given out (PaymentLoan) or taken
             /// in (ReceiveLoan) dated between the two dates, of the chosen products (with isUsingProducts), persons' codings (with
             /// isUsingPersons) and warehouses (none chosen means all), each with what has come back of it when withRemind. The
             /// summary flag and the caller's fixed true have no rows of their own in the row model and are not used.
@@ -90,7 +90,7 @@ namespace BLL
         
 
             /// <summary>
-            /// h-f8: the warehouse accounts' rial report (FrmWareHouseCodingsRial): one row for each inventory coding (the
+            /// The warehouse accounts' rial report (FrmWareHouseCodingsRial): one row for each inventory coding (the
             /// products' CodingForCostAmountPricingID; the chosen codings, or every one the products use), with what its products'
             /// receipts and sale returns put in (debit) and their sale drafts and returns to the supplier took out (credit), in
             /// rials and quantities, before the start date within the year (AvalDore) and between the dates (TeyDore). Chosen

@@ -10,7 +10,7 @@ namespace BLL
         public static partial class WareHouseReport
         {
             /// <summary>
-            /// h-g1: the weighted-average stock card (001 FrmProductIndexCardex) of a product, or of one of its indexes,
+            /// The weighted-average stock card (001 FrmProductIndexCardex) of a product, or of one of its indexes,
             /// between two dates: every row of the cardex procedure, the sub-unit rows too, in the procedure's order. No
             /// warehouse means every warehouse; the stone filters (serial number, floating levels, the measures' bounds)
             /// narrow the rows when given (null or empty: no bound); quantities are in the unit baseMeasurementZarib

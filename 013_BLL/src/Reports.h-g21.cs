@@ -9,7 +9,7 @@ namespace BLL
     {
         public static partial class WareHouseReport
         {
-            // h-g21: the production report (FrmReportProductProductionWithConsumption) through its two procedures, with the
+            // The production report (FrmReportProductProductionWithConsumption) through its two procedures, with the
             // selections as the lists the procedures read (built as FlowProductInPeriod builds its own: an empty product or
             // warehouse selection means all of them).
 
@@ -38,7 +38,7 @@ namespace BLL
 
             private static System.Xml.Linq.XElement ProductionWareHousesXml(tblFinancialYear financialYear, List<tblWareHouse> wareHouses) =>
                 WareHouse.CreateXML(wareHouses != null && wareHouses.Any() ? wareHouses : WareHouse.Select(financialYear).ToList());
-            // h-g21: the purchases from suppliers (FrmReportOfProductVAlueReceiptByProductSupplier): the value receipt lines,
+            // The purchases from suppliers (FrmReportOfProductVAlueReceiptByProductSupplier): the value receipt lines,
             // each filter applied only when its flag is set; a product group (a product of the top level; Guid.Empty: all)
             // keeps the products whose full code starts with the group's.
 
@@ -72,7 +72,7 @@ namespace BLL
                 }
                 return query.ToList().Select(q => new CustomClass.FreeAndCustomClass.ProductValueReceiptByProductSupplier(q)).ToList();
             }
-            // h-g21: the warehouse document list (FrmReportGetWareHouseDocumentList): the documents of each kind whose check
+            // The warehouse document list (FrmReportGetWareHouseDocumentList): the documents of each kind whose check
             // box is on, between the dates, one row each with its account, amount and the sum of its lines' quantities; the
             // row's WareHouseDocumentType is the kind the screen opens it as.
 
@@ -123,7 +123,7 @@ namespace BLL
                             r.TblSaleFactorReturnFromSale = q; return r; }));
                 return rows.OrderBy(r => r.DateOriginal).ThenBy(r => r.Index).ToList();
             }
-            // h-g21: the products under their minimum (FrmSelectOrderQuantityOfProduct): each product's stock in the warehouses
+            // The products under their minimum (FrmSelectOrderQuantityOfProduct): each product's stock in the warehouses
             // between the dates (what entered less what left, through the database functions ExistProductList uses) against its
             // MinEntity. No product chosen means the caller's cached products (else all), no warehouse all of them. The
             // caller's fixed false and Guid.Empty are named by no file and are not used.
@@ -151,7 +151,7 @@ namespace BLL
                 }
                 return result;
             }
-            // h-g21: the inventory cycle (FrmReportInventoryCycle): for each product in each warehouse and each kind of document
+            // The inventory cycle (FrmReportInventoryCycle): for each product in each warehouse and each kind of document
             // asked for (buy receipts, sale factors, productions), the lines between the dates (each bound when its flag is set)
             // summed up as the rows of PartOfReport: the first and the last line by date, the smallest and the largest (by
             // amount when byValue, else by quantity) and the average. No product or warehouse chosen means all of them.

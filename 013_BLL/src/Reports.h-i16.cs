@@ -8,7 +8,7 @@ namespace BLL
     public static partial class Reports
     {
         /// <summary>
-        /// h-i16: the received cheques' articles, narrowed to one debit coding, a range of receipt numbers and a range of
+        /// The received cheques' articles, narrowed to one debit coding, a range of receipt numbers and a range of
         /// receipt dates, each only when its flag is set (spReport_SelectChequeReceived; the company's year is the
         /// database's own, so the year's id selects nothing more). FrmRecivieChequeSearch lists them.
         /// </summary>

@@ -10,7 +10,7 @@ namespace BLL
         public static partial class WareHouseReport
         {
             /// <summary>
-            /// h-i6: the product flow in the period by cost center (FrmFlowProductInPeriodWithCostCenter), through
+            /// The product flow in the period by cost center (FrmFlowProductInPeriodWithCostCenter), through
             /// spFlowProductInPeriodWithCostCenter, with its arguments in the procedure's order; the lists are taken as
             /// FlowProductInPeriod takes them (an empty product or warehouse list means all of them, an empty cost center
             /// list none chosen,

@@ -8,7 +8,7 @@ namespace BLL
     public static partial class Reports
     {
         /// <summary>
-        /// h-j5: the period-end balance of one account: its flow from the year's start up to the date, over the given
+        /// The period-end balance of one account: its flow from the year's start up to the date, over the given
         /// document statuses, types and coding types (SpReport_SelectFlowAccounts for that coding alone, down to its own
         /// level). The adjustment grid's row reads it (GridTadilatItem); a code the company lacks gives zero balances.
         /// </summary>
@@ -30,7 +30,7 @@ namespace BLL
         }
     }
 
-    /// <summary>h-j5: an account's debit and credit balance at the end of a period (Reports.FlowAccounts_ToolTip).</summary>
+    /// <summary>An account's debit and credit balance at the end of a period (Reports.FlowAccounts_ToolTip).</summary>
     public class FlowAccountBalance
     {
         public long MandePayanieDoreBed { get; set; }

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace BLL;
 
-// h-g19: the restaurant screen's tag list.
+// The restaurant screen's tag list.
 public static partial class SaleFactor
 {
     /// <summary>

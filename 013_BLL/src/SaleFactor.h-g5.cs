@@ -7,7 +7,7 @@ namespace BLL;
 
 public static partial class SaleFactor
 {
-    /// <summary>h-g5: the card terminal payments of the sale factor with this id (its tblSaleFactor_Rel_PointOfSale rows), which
+    /// <summary>The card terminal payments of the sale factor with this id (its tblSaleFactor_Rel_PointOfSale rows), which
     /// the fast settlement form shows on its terminal rows.</summary>
     public static List<tblSaleFactor_Rel_PointOfSale> GetFactorPos(Guid factorId)
     {

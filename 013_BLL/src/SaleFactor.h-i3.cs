@@ -1,6 +1,6 @@
 namespace BLL
 {
-    // h-i3: the price method ImportFromWooCommerce.GetSaleFactors records on each shop order.
+    // The price method ImportFromWooCommerce.GetSaleFactors records on each shop order.
     public static partial class SaleFactor
     {
         /// <summary>The price method the settings choose: true takes the product's price (BLLUserSetting.GetPriceFromProduct).</summary>

@@ -1,4 +1,4 @@
-// h-j5: what FrmSettingsManager's weight-barcode type list names and no part holds. The list's source is the members of an
+// What FrmSettingsManager's weight-barcode type list names and no part holds. The list's source is the members of an
 // enum as combo items (value, display name) with the info name they were asked for; BarcodeTypeInt, the weight barcode's
 // types, is declared with no members, since no part names any (the list stays empty until they are known).
 using System;

@@ -6,7 +6,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-f2: the users' daily performance report (FrmUserSaleReport): per user, the sale invoices (temporary ones
+    // The users' daily performance report (FrmUserSaleReport): per user, the sale invoices (temporary ones
     // left out) and the returns from sale whose date is inside the range (both bounds inclusive), with their
     // cash, credit and ignored amounts, and the amounts paid per card terminal and per gift-card header.
     public static partial class SaleFactorReport

@@ -8,7 +8,7 @@ namespace BLL
     public static partial class SaleFactorReturnFromSale
     {
         /// <summary>
-        /// h-f2: the warehouse entry of a return from sale (FrmGridListOfMustBeDocument makes one per checked return):
+        /// The warehouse entry of a return from sale (FrmGridListOfMustBeDocument makes one per checked return):
         /// one row per article of the return with a price, in the article's warehouse (else the return's), through
         /// ProductValueReturnFromSale.Insert. index and number are the entry's, as Insert writes them back.
         /// </summary>

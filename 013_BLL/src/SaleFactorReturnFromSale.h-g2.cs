@@ -9,7 +9,7 @@ namespace BLL
     public static partial class SaleFactorReturnFromSale
     {
         /// <summary>
-        /// h-g2: the return factors' rows the condition picks, as SaleFactor.SelectArticle gives the sale factors' ones (the
+        /// The return factors' rows the condition picks, as SaleFactor.SelectArticle gives the sale factors' ones (the
         /// return factor's print reads them): the condition alone picks the rows, materialized at once.
         /// </summary>
         public static IEnumerable<tblSaleFactorReturnFromSaleArticle> SelectArticle(Expression<Func<tblSaleFactorReturnFromSaleArticle, bool>> expr, tblFinancialYear financialYear)

@@ -6,7 +6,7 @@ namespace BLL
     public partial class SaleParameterStaticModel
     {
         /// <summary>
-        /// h-j2: the row parameters that are set (A to E, in column order), as the reception return grid walks its
+        /// The row parameters that are set (A to E, in column order), as the reception return grid walks its
         /// parameter columns: each field's column is "Parameter" + its ParameterType (ParameterA ... ParameterE, the
         /// grid's value columns), its value the parameter's Value.
         /// </summary>
@@ -17,7 +17,7 @@ namespace BLL
                 .Select(p => new ParameterField { ParameterType = (ParameterColumn)p.index, DecimalParameter = p.parameter.Value })
                 .ToList();
 
-        /// <summary>h-j2: the row parameter columns, in the order GetAritcleParameterList gives them.</summary>
+        /// <summary>The row parameter columns, in the order GetAritcleParameterList gives them.</summary>
         public enum ParameterColumn
         {
             A,
@@ -27,7 +27,7 @@ namespace BLL
             E
         }
 
-        /// <summary>h-j2: one row parameter as Fields gives it: its column, its number value or its text value.</summary>
+        /// <summary>One row parameter as Fields gives it: its column, its number value or its text value.</summary>
         public class ParameterField
         {
             public ParameterColumn ParameterType { get; set; }

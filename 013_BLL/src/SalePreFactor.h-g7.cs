@@ -8,7 +8,7 @@ namespace BLL
     public partial class SalePreFactor
     {
         /// <summary>
-        /// h-g7: turns a pre-factor into a sale factor (the pre-factor screens and the bulk conversion call it): a sale factor
+        /// Turns a pre-factor into a sale factor (the pre-factor screens and the bulk conversion call it): a sale factor
         /// of the kind SalePreFactor under the id the caller made, with the pre-factor's header, lines and parameters copied and
         /// tied back to it (SalePreFactorID, SalePreFactorArticleID), saved as any sale factor (NewSaleFactor.Insert, which
         /// numbers it and checks its date); an empty list means it was saved.

@@ -8,7 +8,7 @@ namespace BLL
     public static partial class SaleRegions
     {
         /// <summary>
-        /// h-i8: the one region of the financial year's company that the condition picks, or null (SaleUI.SelectRegion's
+        /// The one region of the financial year's company that the condition picks, or null (SaleUI.SelectRegion's
         /// lookup by code); more than one throws, as SingleOrDefault does.
         /// </summary>
         public static tblSaleRegion SingleOrDefault(Expression<Func<tblSaleRegion, bool>> expr, tblFinancialYear financialYear)

@@ -6,7 +6,7 @@ using BLL.EnumList;
 
 namespace BLL
 {
-    // h-d10: the freight bills of sale invoices (FrmBillReport): one row per bill line with its invoice line,
+    // The freight bills of sale invoices (FrmBillReport): one row per bill line with its invoice line,
     // driver and costs, filtered by driver, customer and product (an empty list filters nothing), by the
     // packed date-and-time range (yyyyMMddHHmm; negative when the date range is off) and the bill line index
     // range (negative when off); summarized per driver or per invoice when asked.

@@ -4,7 +4,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-d4: the lists the sale-return and pre-factor list reports show (FrmReportListOfFactorReturnFromSale,
+    // The lists the sale-return and pre-factor list reports show (FrmReportListOfFactorReturnFromSale,
     // FrmReportListOfSalePreFactor): the factors of the year, inside the number range and the date range
     // where each is checked, by number.
     public static partial class SaleReport

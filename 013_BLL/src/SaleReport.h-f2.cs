@@ -5,7 +5,7 @@ using BLL.Models.Reports;
 
 namespace BLL
 {
-    // h-f2: the marketers' sale report (FrmSaleMarketingSale): per chosen marketer, the sale invoices (temporary
+    // The marketers' sale report (FrmSaleMarketingSale): per chosen marketer, the sale invoices (temporary
     // ones left out) and the returns from sale whose date is inside the range (both bounds inclusive): their
     // totals, counts, average rows per invoice and quantities, and the net of the two (sale less return).
     public static partial class SaleReport

@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace BLL
 {
-    // h-g17: the restaurant's daily report (FrmRestaurantGeneralReport): the sale factors of the date range with their
+    // The restaurant's daily report (FrmRestaurantGeneralReport): the sale factors of the date range with their
     // payments from View_SaleFactorPaymentDetails, the whole-factor and row discount / tax / municipality parameters
     // picked by their fixed type (RestaurantListOfSaleResult reads their columns), and the foods sold in the range.
     public static partial class SaleReport

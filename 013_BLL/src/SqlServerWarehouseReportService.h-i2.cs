@@ -6,7 +6,7 @@ using System.Linq;
 namespace BLL
 {
     /// <summary>
-    /// h-i2: the connection the warehouse reports read through (ImportFromSaipaYadak.7's price change): the company's
+    /// The connection the warehouse reports read through (ImportFromSaipaYadak.7's price change): the company's
     /// database.
     /// </summary>
     public static class CSetting
@@ -15,7 +15,7 @@ namespace BLL
     }
 
     /// <summary>
-    /// h-i2: the warehouse report queries ImportFromSaipaYadak.7's price change reads its product cache from, over the
+    /// The warehouse report queries ImportFromSaipaYadak.7's price change reads its product cache from, over the
     /// connection it is given.
     /// </summary>
     public class SqlServerWarehouseReportService
@@ -57,7 +57,7 @@ namespace BLL
         }
     }
 
-    /// <summary>h-i2: a row of SqlServerWarehouseReportService.Export_PrfactOwnInfo.</summary>
+    /// <summary>A row of SqlServerWarehouseReportService.Export_PrfactOwnInfo.</summary>
     public class ProductOwnInfoRow
     {
         public Guid ID { get; set; }

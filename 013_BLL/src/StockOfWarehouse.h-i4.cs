@@ -7,7 +7,7 @@ using System.Linq;
 namespace BLL
 {
     /// <summary>
-    /// h-i4: the stock and sale price of products over a financial year, which ImportFromOpenCart.4.cs's UpdateProductsAsync
+    /// The stock and sale price of products over a financial year, which ImportFromOpenCart.4.cs's UpdateProductsAsync
     /// sends to the shop: per product its stock on hand in all warehouses (Reports.ProductOrderQuantityExists, as
     /// ImportFromOpenCart.8.cs reads it), the average unit price of its sale invoice lines in the year and the date of
     /// its last sale invoice there.

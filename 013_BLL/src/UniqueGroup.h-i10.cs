@@ -6,7 +6,7 @@ using System.Xml.Linq;
 
 namespace BLL
 {
-    // h-i10: what FrmInsertAndUpdateUniqueGroupRelCoding calls: a group's members, and the save of chosen members under an
+    // What FrmInsertAndUpdateUniqueGroupRelCoding calls: a group's members, and the save of chosen members under an
     // account, through the mapped stored procedure as ProductUniqueGroup.InsertGroupToProduct saves a product's uniques.
     public static partial class UniqueGroup
     {

@@ -7,7 +7,7 @@ namespace BLL
     public static partial class ValueReceipt
     {
         /// <summary>
-        /// h-g1: the value receipt one of whose articles has this id, or null; the stock card (FrmProductIndexCardex)
+        /// The value receipt one of whose articles has this id, or null; the stock card (FrmProductIndexCardex)
         /// opens the receipt of a card row by the row's article id.
         /// </summary>
         public static tblValueReceipt GetTblValueReceiptByTblValueReceiptArticleId(Guid articleId)

@@ -6,7 +6,7 @@ namespace BLL
 {
     public static partial class WageType
     {
-        /// <summary>h-i8: every wage type, by id and name, as the wage type list shows them (ucWageType).</summary>
+        /// <summary>Every wage type, by id and name, as the wage type list shows them (ucWageType).</summary>
         public static List<WageTypeModel> GetAllForCombobox()
         {
             return DB.DataBase.tblWageTypes

@@ -5,7 +5,7 @@ namespace BLL
 {
     public static partial class WageType
     {
-        /// <summary>h-j4: every wage type, as the piece / wage edit form (FrmAddOrUpdatePiece) lists them by id and name.</summary>
+        /// <summary>Every wage type, as the piece / wage edit form (FrmAddOrUpdatePiece) lists them by id and name.</summary>
         public static IQueryable<tblWageType> Select()
         {
             return DB.DataBase.tblWageTypes;

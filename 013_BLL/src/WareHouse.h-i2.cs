@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 namespace BLL
 {
     /// <summary>
-    /// h-i2: the warehouse reads the Saipa return import (ImportFromSaipaYadak.6) calls: every warehouse of a context,
+    /// The warehouse reads the Saipa return import (ImportFromSaipaYadak.6) calls: every warehouse of a context,
     /// and the warehouses a condition picks as entities (to reach their types).
     /// </summary>
     public partial class WareHouse
@@ -18,25 +18,25 @@ namespace BLL
         public static IQueryable<tblWareHouse> SelectAsEntity(Expression<Func<tblWareHouse, bool>> expr) => Select(p => true).ToList().Where(expr.Compile()).AsQueryable();
     }
 
-    /// <summary>h-i2: every brand of a context (ImportFromSaipaYadak.6's brand cache).</summary>
+    /// <summary>Every brand of a context (ImportFromSaipaYadak.6's brand cache).</summary>
     public partial class Brands
     {
         public static List<tblBrand> Select(DataBase.DataBaseDataContext bank) => GetAll(bank);
     }
 
-    /// <summary>h-i2: the product levels of a context in their simple form (ImportFromSaipaYadak.6).</summary>
+    /// <summary>The product levels of a context in their simple form (ImportFromSaipaYadak.6).</summary>
     public partial class ProductLevel
     {
         public static List<AuxClasses.Warehouse.AuxProductLevelSimple> XSelect(DataBase.DataBaseDataContext bank) => SelectAllSimple(bank ?? DB.DataBase);
     }
 
-    /// <summary>h-i2: every product of a context (ImportFromSaipaYadak.6 builds its product cache from them).</summary>
+    /// <summary>Every product of a context (ImportFromSaipaYadak.6 builds its product cache from them).</summary>
     public partial class ProductService
     {
         public static IEnumerable<tblProduct> Select(DataBase.DataBaseDataContext bank) => Select(p => true, bank ?? DB.DataBase).ToList();
     }
 
-    /// <summary>h-i2: the ancestors of a coding, by its id (ImportFromSaipaYadak.6's coding cache).</summary>
+    /// <summary>The ancestors of a coding, by its id (ImportFromSaipaYadak.6's coding cache).</summary>
     public static class CodingGuidExtensions
     {
         /// <summary>The ids of the coding's parents up to its root; with isFirstId the coding's own id comes first.</summary>
@@ -52,7 +52,7 @@ namespace BLL
         }
     }
 
-    /// <summary>h-i2: an error told by the place it arose in and its message (ImportFromSaipaYadak.6's fetch errors).</summary>
+    /// <summary>An error told by the place it arose in and its message (ImportFromSaipaYadak.6's fetch errors).</summary>
     public partial class ErrorCode
     {
         public ErrorCode(string source, string message) : this(EnumErrorCode.CustomMessage, source + ": " + message)

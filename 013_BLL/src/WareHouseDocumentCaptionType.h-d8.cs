@@ -7,7 +7,7 @@ using BLL.LINQ;
 namespace BLL
 {
     /// <summary>
-    /// h-d8: the caption types of the warehouse documents (buy, receipt, consumption, production, ...), read as
+    /// The caption types of the warehouse documents (buy, receipt, consumption, production, ...), read as
     /// WareHouseDocumentCaption reads the captions (WareHouseCaptionStatus, FrmReportProductProductionWithConsumption).
     /// </summary>
     public static class WareHouseDocumentCaptionType

@@ -7,7 +7,7 @@ using System.Net.Http.Headers;
 namespace BLL
 {
     /// <summary>
-    /// h-i2: the Saipa Yadak integration service's sign-in as the Saipa settings dialog tests it (FrmSettingsSaipaYadak):
+    /// The Saipa Yadak integration service's sign-in as the Saipa settings dialog tests it (FrmSettingsSaipaYadak):
     /// Login posts the user name and password to the service's authentication address (SaipaYadakUrls, a setting,
     /// this machine by default) and takes the token it answers with; CheckToken asks the service's user profile with
     /// that token. A failure answers with the service's message or the exception's.

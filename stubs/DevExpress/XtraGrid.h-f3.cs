@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraGrid (h-f3): a view's IsFocusedView, which the reception factor grid asks before it acts on
+// Stand-in for DevExpress.XtraGrid: a view's IsFocusedView, which the reception factor grid asks before it acts on
 // a key or a row.
 namespace DevExpress.XtraGrid.Views.Base
 {

@@ -10,7 +10,7 @@ using Xunit;
 namespace AccountingSystemUI.Tests
 {
     /// <summary>
-    /// The restore of the company's database (issue 22), opened from its menu id, in a class of its own: a restore ends in
+    /// The restore of the company's database, opened from its menu id, in a class of its own: a restore ends in
     /// the program's restart (Application.Restart closes every window first).
     /// </summary>
     public class DatabaseRestoreTests : IClassFixture<CompanyDatabase>, IDisposable
@@ -107,7 +107,7 @@ namespace AccountingSystemUI.Tests
         }
     }
 
-    /// <summary>The database tools (issue 22), opened from their menu ids.</summary>
+    /// <summary>The database tools, opened from their menu ids.</summary>
     public class BackupAndToolsTests : IClassFixture<CompanyDatabase>, IDisposable
     {
         private readonly CompanyDatabase database;
@@ -195,7 +195,7 @@ namespace AccountingSystemUI.Tests
         }
     }
 
-    /// <summary>The consumption fees' group calculation (issue 22), opened from its menu id, on the report company's bought pens.</summary>
+    /// <summary>The consumption fees' group calculation, opened from its menu id, on the report company's bought pens.</summary>
     public class ConsumptionFeeTests : IClassFixture<ReportCompany>
     {
         private readonly ReportCompany database;

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace AccountingSystemUI.Tests
 {
-    /// <summary>The settings screens, the dealer and web-shop imports and the tax sending (issue 22), opened from their menu ids.</summary>
+    /// <summary>The settings screens, the dealer and web-shop imports and the tax sending, opened from their menu ids.</summary>
     public class ImportsAndSettingsTests : IClassFixture<CompanyDatabase>, IDisposable
     {
         private readonly CompanyDatabase database;
@@ -603,7 +603,7 @@ namespace AccountingSystemUI.Tests
 }
 
     /// <summary>
-    /// The web-shop screens and the settings screens of the other imports (issue 22), opened from their menu ids, on a company
+    /// The web-shop screens and the settings screens of the other imports, opened from their menu ids, on a company
     /// database of their own.
     /// </summary>
     public class WebShopAndImportSettingsTests : IClassFixture<CompanyDatabase>, IDisposable
@@ -979,7 +979,7 @@ namespace AccountingSystemUI.Tests
             }
         }
     }
-    /// <summary>The batch deletes of the warehouse exits and receipts (issue 22), as the menu opens them for the admin.</summary>
+    /// <summary>The batch deletes of the warehouse exits and receipts, as the menu opens them for the admin.</summary>
     public class WarehouseBatchDeleteTests : IClassFixture<SaleCompany>
     {
         private readonly SaleCompany database;

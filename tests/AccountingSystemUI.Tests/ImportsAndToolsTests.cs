@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AccountingSystemUI.Tests
 {
-    /// <summary>The web-shop order import's save and the settings and tools screens (issue 22), opened from their menu ids.</summary>
+    /// <summary>The web-shop order import's save and the settings and tools screens, opened from their menu ids.</summary>
     public class ImportsAndToolsTests : IClassFixture<CompanyDatabase>, IDisposable
     {
         private readonly CompanyDatabase database;

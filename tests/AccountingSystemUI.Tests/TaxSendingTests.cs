@@ -14,7 +14,7 @@ using static BLL.BLLCommon.EnumList;
 
 namespace AccountingSystemUI.Tests
 {
-    /// <summary>The tax sending of saved invoices (issue 22), from the send screens as the menu opens them, to the tax office's replacement.</summary>
+    /// <summary>The tax sending of saved invoices, from the send screens as the menu opens them, to the tax office's replacement.</summary>
     public class TaxSendingTests : IClassFixture<SaleCompany>, IDisposable
     {
         private readonly SaleCompany database;

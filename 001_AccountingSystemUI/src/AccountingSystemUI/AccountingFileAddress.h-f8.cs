@@ -19,7 +19,7 @@ namespace AccountingSystemUI
         public static readonly string InventoryReportOfOtherGoodsToUsWithRemindReport = Of(nameof(InventoryReportOfOtherGoodsToUsWithRemindReport));
     }
 
-    /// <summary>h-f8: the print kinds FrmReportReciveLoan's Print tells apart; only the normal print (Not a reprint) is named.</summary>
+    /// <summary>The print kinds FrmReportReciveLoan's Print tells apart; only the normal print (Not a reprint) is named.</summary>
     public enum RePrint
     {
         Not

@@ -3,7 +3,7 @@ using BLL.LINQ;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-i8: the bank part of a settlement (FrmSettlementPro: FrmBankReceiveChargeFund returns it, the settlement shows its
+    /// The bank part of a settlement (FrmSettlementPro: FrmBankReceiveChargeFund returns it, the settlement shows its
     /// amount), in no part: written from its callers, beside its cash counterpart CashChargeFund (FrmChargeFundCash). The
     /// settlement only clears it (all empty, amount 0) and reads its amount.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-i10: the control FrmBookOfAccountUniqueInOneAccountConflict shows (its file exists in no part): the ledger lines of
+    /// The control FrmBookOfAccountUniqueInOneAccountConflict shows (its file exists in no part): the ledger lines of
     /// the accounts that share one subsidiary, in a grid, with the debit and credit totals and the balance under it.
     /// </summary>
     public class BookOfAccountConflict : UserControl

@@ -1,4 +1,4 @@
-// h-l20c: what the editors written here in place of missing ones share (the subscribers', the customer groups', the product
+// What the editors written here in place of missing ones share (the subscribers', the customer groups', the product
 // levels', the unique codes' and the buy parameters' editors): captioned boxes in rows over a save and a cancel button.
 using System.Windows.Forms;
 

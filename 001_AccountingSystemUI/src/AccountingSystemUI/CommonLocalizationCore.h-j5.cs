@@ -1,4 +1,4 @@
-// h-j5: the localized texts FrmUnityInTender reads through CommonLocalizationCore.CurrentCulture.CommonLocalizationValue,
+// The localized texts FrmUnityInTender reads through CommonLocalizationCore.CurrentCulture.CommonLocalizationValue,
 // a class in no part: each text is looked up under its own name in the CommonLocalizationString resource set (not built
 // yet, so the texts read as null until they are added).
 namespace AccountingSystemUI

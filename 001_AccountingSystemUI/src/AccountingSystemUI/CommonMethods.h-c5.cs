@@ -5,7 +5,7 @@ using DevExpress.XtraSplashScreen;
 
 namespace AccountingSystemUI
 {
-    // h-c5: the message and loading helpers the Iran Khodro import screen (FrmImportFromIranKhodro) calls.
+    // The message and loading helpers the Iran Khodro import screen (FrmImportFromIranKhodro) calls.
     public static partial class CommonMethods
     {
         /// <summary>The answer the user gave to the last ShowMessage.</summary>

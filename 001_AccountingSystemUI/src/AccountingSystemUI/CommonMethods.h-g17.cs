@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace AccountingSystemUI
 {
-    // h-g17: what the fast sale factor's print (FrmFastFactor.Print) reads: the buyers' printed names per branch, the
+    // What the fast sale factor's print (FrmFastFactor.Print) reads: the buyers' printed names per branch, the
     // rows of a table that match a condition, and the branch the logged-in user works in (the current branch).
     public static partial class CommonMethods
     {

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI
 {
-    // h-g22: the terminal number of this workstation (FrmSaleFactorStore.FillPosPopup), kept in this computer's settings.
+    // The terminal number of this workstation (FrmSaleFactorStore.FillPosPopup), kept in this computer's settings.
     public static partial class CommonMethods
     {
         public static string TerminalPosNumberKey => Properties.Settings.Default.TerminalPosNumber;

@@ -8,13 +8,13 @@ namespace AccountingSystemUI
     public static partial class CommonMethods
     {
         /// <summary>
-        /// h-g4: the value as the given type (a control's EditValue or SelectedValue), or the type's default when it is
+        /// The value as the given type (a control's EditValue or SelectedValue), or the type's default when it is
         /// null or of another type; the store sale screen reads its chosen buyer with it.
         /// </summary>
         public static T As<T>(this object value) => value is T result ? result : default(T);
 
         /// <summary>
-        /// h-g4: the rows as a table of the properties of T carrying the given attributes (the print data of the
+        /// The rows as a table of the properties of T carrying the given attributes (the print data of the
         /// restaurant and fast sale screens), as CommonUtilities' table builder makes it (a part 001 can't reference:
         /// its PersianDateTime would clash with the one 001 uses).
         /// </summary>

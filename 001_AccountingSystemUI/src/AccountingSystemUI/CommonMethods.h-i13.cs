@@ -5,7 +5,7 @@ namespace AccountingSystemUI
     public static partial class CommonMethods
     {
         /// <summary>
-        /// h-i13: an Iranian legal entity's national id, as the supplier form checks it (FrmProductSupplierInsertAndUpdate):
+        /// An Iranian legal entity's national id, as the supplier form checks it (FrmProductSupplierInsertAndUpdate):
         /// eleven digits whose last is the check digit of the first ten (each plus the tenth digit plus 2, weighted
         /// 29, 27, 23, 19, 17 in turn, summed modulo 11; a remainder of 10 gives 0).
         /// </summary>

@@ -3,7 +3,7 @@ namespace AccountingSystemUI
     public static partial class CommonMethods
     {
         /// <summary>
-        /// h-i16: the message a quick-print list throws for an index it has no item for (FrmRecivieChequeSearch's
+        /// The message a quick-print list throws for an index it has no item for (FrmRecivieChequeSearch's
         /// GetSubQuickName / QuickPrint); the other lists throw MessageWords.InvalidIndex there.
         /// </summary>
         public static string NoThisItem => ResourceLanguages.MessageWords.InvalidIndex;

@@ -5,7 +5,7 @@ namespace AccountingSystemUI
     public static partial class CommonMethods
     {
         /// <summary>
-        /// h-i8: an Iranian economic code as the person screen checks it (FrmPersonInsertOrUpdate): digits only, as long as
+        /// An Iranian economic code as the person screen checks it (FrmPersonInsertOrUpdate): digits only, as long as
         /// one of the codes that stand for it: a person's national code (10), a company's national id (11), the economic
         /// code (12) or the tax-payer id (14).
         /// </summary>

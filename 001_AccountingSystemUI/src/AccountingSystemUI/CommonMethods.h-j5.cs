@@ -8,7 +8,7 @@ namespace AccountingSystemUI
     public static partial class CommonMethods
     {
         /// <summary>
-        /// h-j5: the HGrid grids of a form, which ToolbarPopupMenu's export, filter and best-fit tools act on (none for no form).
+        /// The HGrid grids of a form, which ToolbarPopupMenu's export, filter and best-fit tools act on (none for no form).
         /// </summary>
         public static List<HGrid> GetHGridsInForm(Form form)
         {

@@ -3,7 +3,7 @@ namespace AccountingSystemUI
     public static partial class CommonMethods
     {
         /// <summary>
-        /// h-k4: today's date as text (FrmAllSaleFactorImportFromExcel gives it as the description of the productions and
+        /// Today's date as text (FrmAllSaleFactorImportFromExcel gives it as the description of the productions and
         /// consumptions it saves).
         /// </summary>
         public static string TodayDate => ResourceDateTimeUtil.DateTimeUtil.GetDateFromInt32(ResourceDateTimeUtil.DateTimeUtil.GetCurrentPersianDateToInt32());

@@ -1,4 +1,4 @@
-// h-f9: the cost center tree that FrmCostCenterPanel and FrmCostCenterInsertAndUpdateCoding hold, whose file is in no part.
+// The cost center tree that FrmCostCenterPanel and FrmCostCenterInsertAndUpdateCoding hold, whose file is in no part.
 // Written from its callers in the manner of the coding tree beside it (CodingPanelEx): the company's cost centers
 // (CommonMethods.tblCostCenter) in a GridTree, with the selection, checking and reload its forms call.
 namespace AccountingSystemUI

@@ -15,10 +15,10 @@ namespace AccountingSystemUI
         /// <summary>Whether only digits may be typed.</summary>
         public bool IsNumber { get; set; }
 
-        /// <summary>h-f3: whether the accept style may set the box's MaxLength (this box's styles set none; designers turn it off).</summary>
+        /// <summary>Whether the accept style may set the box's MaxLength (this box's styles set none; designers turn it off).</summary>
         public bool ChangeMaxLenghtByAcceptStyle { get; set; } = true;
 
-        /// <summary>h-g13: the keys on which the box moves the focus, and where (its factor form's header navigation rule).</summary>
+        /// <summary>The keys on which the box moves the focus, and where (its factor form's header navigation rule).</summary>
         public NavigationActions NavigationActions { get; set; }
 
         public NavigationMode NavigationMode { get; set; }

@@ -1,4 +1,4 @@
-// h-g6: the web shop's queue of articles not yet sent to the site, whose file exists in no part. The buy factor adds the
+// The web shop's queue of articles not yet sent to the site, whose file exists in no part. The buy factor adds the
 // products of a saved factor to it (AddTaskFillUnSendArticle), so that their stock is sent to the site later. The site's
 // services are not in the build: the queue only holds what is to be sent, by kind of article.
 using System;

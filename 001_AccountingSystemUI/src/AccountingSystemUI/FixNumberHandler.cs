@@ -31,7 +31,7 @@ namespace AccountingSystemUI
             };
         }
 
-        /// <summary>h-g13: the keys on which the number box moves the focus, and where (its factor form's header navigation rule).</summary>
+        /// <summary>The keys on which the number box moves the focus, and where (its factor form's header navigation rule).</summary>
         public RALRIBEX.Windows.Forms.NavigationActions NavigationActions { get; set; }
 
         public RALRIBEX.Windows.Forms.NavigationMode NavigationMode { get; set; }

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-i10: the form ids written as text that a form turns into its static id (FrmInsertCodingGroup.id). The value exists
+    /// The form ids written as text that a form turns into its static id (FrmInsertCodingGroup.id). The value exists
     /// in no part: a fixed id of its own, as the other forms' literal ids are.
     /// </summary>
     internal static class FormIds

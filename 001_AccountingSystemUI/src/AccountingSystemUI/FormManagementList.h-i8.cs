@@ -1,4 +1,4 @@
-// h-i8: the form-management ids and the attribute that places a screen under one (FrmChequePaymentInformation is marked
+// The form-management ids and the attribute that places a screen under one (FrmChequePaymentInformation is marked
 // [Location(FormManagementList.CostsChequePaymentInformation)] and takes its Id from it). Neither is in any part. The
 // ids themselves were in the missing file: each is a placeholder Guid made from the class and member name alone, as
 // MissingScreen.PlaceholderId makes them (a constant, since an attribute takes it).

@@ -6,7 +6,7 @@ using Resource.CommonClass;
 
 namespace AccountingSystemUI
 {
-    // h-i10: the save the designer wires to the worker (btnStart_Click only groups the rows): each voucher the rows were grouped
+    // The save the designer wires to the worker (btnStart_Click only groups the rows): each voucher the rows were grouped
     // into is saved as a temporary general document, as FrmDocumentNew saves a new one (row index 0: the next number), or under
     // the file's own document number when the import is by document number; refusals are counted and collected for ShowResult.
     public partial class FrmAllDocumentImportFromExcel
@@ -35,7 +35,7 @@ namespace AccountingSystemUI
     }
 
     /// <summary>
-    /// h-i10: the messages of the document Excel import (FrmAllDocumentImportFromExcel), written like the other word lists; no
+    /// The messages of the document Excel import (FrmAllDocumentImportFromExcel), written like the other word lists; no
     /// resource data of its own was shipped, so it reads AccountingWords' set and each lookup returns null until the words are added.
     /// </summary>
     internal static class MessageBoxResources

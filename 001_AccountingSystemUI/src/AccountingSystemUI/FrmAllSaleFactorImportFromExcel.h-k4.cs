@@ -9,7 +9,7 @@ using Resource.CommonClass;
 namespace AccountingSystemUI;
 public partial class FrmAllSaleFactorImportFromExcel {
     /// <summary>
-    /// h-k4: the start the layout wires (in no piece): the settings are checked (ValidateControls, the checks of the
+    /// The start the layout wires (in no piece): the settings are checked (ValidateControls, the checks of the
     /// form's import type), the sheet's rows are read into the documents (ReadRows) and the documents of the type are
     /// saved by its Run method.
     /// </summary>
@@ -35,7 +35,7 @@ public partial class FrmAllSaleFactorImportFromExcel {
     private bool IsBuy => ImportType is FormImportType.ProductValueReceipt or FormImportType.ProductReturnWithPara;
 
     /// <summary>
-    /// h-k4: the chosen rows (from/to record, as the other Excel imports take them) become documents of the form's
+    /// The chosen rows (from/to record, as the other Excel imports take them) become documents of the form's
     /// import type, the mapped columns in this order (-1 = not in the sheet): document number, date (the form's date
     /// when the sheet has none), customer or supplier code, product code, quantity, unit price, description. The rows
     /// of one number make one document, with a row each on the given warehouse. A row with no number or date, an
@@ -93,7 +93,7 @@ public partial class FrmAllSaleFactorImportFromExcel {
     }
 
     /// <summary>
-    /// h-k4: a new document of the import type under its number: its header where the Run method reads one, its
+    /// A new document of the import type under its number: its header where the Run method reads one, its
     /// customer or supplier, an empty row list.
     /// </summary>
     private void AddDocument(string key, Guid id, int date, tblProductBuyer buyer, tblProductSupplier supplier) {
@@ -128,7 +128,7 @@ public partial class FrmAllSaleFactorImportFromExcel {
     }
 
     /// <summary>
-    /// h-k4: a row of the document: the product in its unit, quantity times unit price rounded as its amount.
+    /// A row of the document: the product in its unit, quantity times unit price rounded as its amount.
     /// </summary>
     private void AddArticle(Guid id, tblProduct product, decimal quantity, long unitPrice, string description, Guid? wareHouseId, tblProductSupplier supplier) {
         var articleId = SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.Sequential);

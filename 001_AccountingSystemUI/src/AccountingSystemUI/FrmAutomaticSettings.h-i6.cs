@@ -1,4 +1,4 @@
-// h-i6: what FrmAutomaticSettings' pieces use and no part holds. Its layout has only its last part
+// What FrmAutomaticSettings' pieces use and no part holds. Its layout has only its last part
 // (InitializeComponentPart6 in FrmAutomaticSettings.Designer.cs: the marketer group's controls, the status bar's buttons,
 // the grid's and the form's own settings); the fields, InitializeComponent with the parts before, the constructor and the
 // handlers that part wires are in no part. This file declares the controls the pieces use with the plainest types their

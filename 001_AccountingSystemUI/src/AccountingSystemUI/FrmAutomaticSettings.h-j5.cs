@@ -1,4 +1,4 @@
-// h-j5: the names Init (FrmAutomaticSettings.cs) matches the parameters' ColumnForShowing against and shows when none
+// The names Init (FrmAutomaticSettings.cs) matches the parameters' ColumnForShowing against and shows when none
 // matches, which no part holds: the parameter type of the amount column (ReceiptController.ReceiptParameterType.Amount)
 // and the sale factor's parameter columns (SaleFactor.Param1-5, SerialNumber, SerialNumberOfFactor). Each is its own name,
 // as Init's nameof(SaleFactor.X) takes it. This schema keeps a column's number in ColumnForShowing, so none of them

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AccountingSystemUI
 {
-    // h-i13: the form FrmShowChequePaymentList opens it in: the cheque row to edit, the rows excepted, a date and
+    // The form FrmShowChequePaymentList opens it in: the cheque row to edit, the rows excepted, a date and
     // whether the row is edited (as FrmChequePaymentPaymentOperationInsertUpdate takes them); the shell picks nothing.
     public partial class FrmChargeFundChequePayment
     {

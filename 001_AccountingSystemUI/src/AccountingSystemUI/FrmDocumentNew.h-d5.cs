@@ -8,8 +8,8 @@ namespace AccountingSystemUI
         /// document is shown instead of the last one. idForFocus (the article line to select once the form is shown),
         /// isOnlyThisSection and mergeMode work as in the constructor over ready article rows; every caller passes
         /// isWaitingDocument false (a document that is not a waiting one), the only case the form knows.
-        /// The one constructor of this form for its callers' one-to-six-argument calls (h-d1, h-d6 and h-d7 wrote the
-        /// shorter forms of it; this one is kept).
+        /// The one constructor of this form for its callers' one-to-six-argument calls (the shorter forms
+        /// of it were joined into this one).
         /// </summary>
         public FrmDocumentNew(BLL.LINQ.tblDocument tb, BLL.EnumList.EditModel editMode = BLL.EnumList.EditModel.NotSet,
             System.Guid? idForFocus = null, bool isOnlyThisSection = false, bool mergeMode = false, bool isWaitingDocument = false)

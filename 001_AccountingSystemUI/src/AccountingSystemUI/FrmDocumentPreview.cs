@@ -36,7 +36,7 @@ namespace AccountingSystemUI
         /// below, because the DocumentDate and DocDes setters write straight into pdtDate and
         /// txtDescription. The grid is bound last, to the DataSource list that LoadIntoGrid refills
         /// in place. The last four flags, which the gift card and cashier settlement screens pass, have no menu or branch
-        /// in this form (h-f8): they are taken and not used.
+        /// in this form: they are taken and not used.
         /// </summary>
         public FrmDocumentPreview(List<DocumentArticleForConvert> lstArt, List<object> lstObj, Guid docID, int documentDate, bool isSaveEdit, string DocDes = "", bool isUnknownSource = false, bool checkArticlesDescrption = false
             , bool checkDate = true, bool fullSummary = false

@@ -11,7 +11,7 @@ namespace AccountingSystemUI
     public partial class FrmFactorImportFromExcel
     {
         /// <summary>
-        /// h-j6: the transfer the layout wires (in no piece), written from the form's own parts: the chosen rows (from/to
+        /// The transfer the layout wires (in no piece), written from the form's own parts: the chosen rows (from/to
         /// record, as the cheque imports take them) are read into FactorImportedArticle, the mapped columns in the order of
         /// its fields (factor index, number, date, supplier or customer code, product code, quantity, unit price, warehouse
         /// code, description, unit, overall description, discount; -1 = not in the sheet), and the rows of one factor index

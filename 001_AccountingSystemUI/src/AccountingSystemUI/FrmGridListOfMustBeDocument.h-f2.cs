@@ -8,13 +8,13 @@ namespace AccountingSystemUI
 {
     public partial class FrmGridListOfMustBeDocument
     {
-        // h-f2: the constructor hands the list kind to the grid, which reads its rows by it (RefetchData).
+        // The constructor hands the list kind to the grid, which reads its rows by it (RefetchData).
         private void Process(BLL.EnumList.GridListOfMustBeDocumentType gridListOfMustBeDocumentType)
         {
             gridListOfMustBeDocument1.GridListOfMustBeDocumentType = gridListOfMustBeDocumentType;
         }
 
-        // h-f2: the invoices' rows whose product has no sale coding (neither its own nor the default one, and no
+        // The invoices' rows whose product has no sale coding (neither its own nor the default one, and no
         // guarantee company pays it) cannot become voucher rows: they are shown, and nothing is converted.
         private bool CheckProductHasError(List<tblSaleFactor> factors)
         {
@@ -27,7 +27,7 @@ namespace AccountingSystemUI
             return errors.Any();
         }
 
-        // h-f2: an invoice's summary rows under the invoice's own description (the NumberRow summary).
+        // An invoice's summary rows under the invoice's own description (the NumberRow summary).
         private List<DocumentArticleForConvert> ConvertSummary(List<DocumentArticleForConvert> rows, string description)
         {
             rows.ForEach(p => p.Description = description);

@@ -11,7 +11,7 @@ namespace AccountingSystemUI
     public partial class FrmGridListOfMustBeDocument
     {
         /// <summary>
-        /// h-l21c: the cash and bank records of the list kind that still have an article with no voucher (the ones the
+        /// The cash and bank records of the list kind that still have an article with no voucher (the ones the
         /// documents' counts name), and the returns from sale with no warehouse receipt, as the grid's rows; null for the kinds
         /// this screen does not list.
         /// </summary>
@@ -35,7 +35,7 @@ namespace AccountingSystemUI
                     return db.tblBankPayments.Where(p => p.tblBankPaymentsArticles.Any(a => !a.tblDocument_Rel_BankPayments.Any()))
                         .OrderBy(p => p.BankPaymentDate).ThenBy(p => p.PaymentIndex).ToList()
                         .Select(p => new GridListOfMustBeDocumentItem<tblBankPayment>(p, p.ID, p.PaymentIndex, p.PaymentNumber, p.tblCoding, p.tblCostCenter, p.BankPaymentDate, p.Description)).ToList();
-                // h-l20d: the returns from sale that have no warehouse receipt yet (NewReturnSaleFactor's count of them), with their buyer's account.
+                // The returns from sale that have no warehouse receipt yet (NewReturnSaleFactor's count of them), with their buyer's account.
                 case ListKind.SendProductValueFromReturnFactor:
                     return db.tblSaleFactorReturnFromSales.Where(p => !p.tblProductValueReturnFromSales.Any())
                         .OrderBy(p => p.FactorReturnFromSaleDate).ThenBy(p => p.FactorReturnFromSaleIndex).ToList()
@@ -46,7 +46,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// h-l21c: turns the checked cash or bank records into vouchers, as the sale invoices' linked path does: in the
+        /// Turns the checked cash or bank records into vouchers, as the sale invoices' linked path does: in the
         /// automatic mode the records go, as the voucher's subsystem rows, into a new voucher of each day (or of each
         /// record), or into the chosen voucher; otherwise each record's voucher is previewed, and asked on between them.
         /// Each row keeps the errors of its voucher.

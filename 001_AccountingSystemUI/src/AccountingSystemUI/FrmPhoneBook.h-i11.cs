@@ -2,7 +2,7 @@ using System;
 
 namespace AccountingSystemUI
 {
-    // h-i11: the phone book's row, which FrmPhoneBookInsertAndUpdate is opened with (it finds the entry by its ID).
+    // The phone book's row, which FrmPhoneBookInsertAndUpdate is opened with (it finds the entry by its ID).
     public partial class FrmPhoneBook
     {
         public class PhoneBookItems

@@ -25,7 +25,7 @@ namespace AccountingSystemUI
         public string Data { get; }
     }
 
-    // h-e4: the selector's core piece, written from its callers and its designer: loading the grid and the tree,
+    // The selector's core piece, written from its callers and its designer: loading the grid and the tree,
     // the product group combo, the data show type, the barcode input and the designer's handlers.
     public partial class FrmProductSelector
     {

@@ -3,7 +3,7 @@ using BLL.EnumList;
 
 namespace AccountingSystemUI
 {
-    // h-d8: the print of a list with the report's own layout only (FrmViewParametersOfReceipt): the default header, and
+    // The print of a list with the report's own layout only (FrmViewParametersOfReceipt): the default header, and
     // the data under no registered name (the field's own default).
     public partial class FrmReportCenter
     {

@@ -5,7 +5,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI
 {
-    // h-f12: the lists printed from their subsystem's report folder (FrmSalePrice with its filter lines, FrmGiftCard with none).
+    // The lists printed from their subsystem's report folder (FrmSalePrice with its filter lines, FrmGiftCard with none).
     public partial class FrmReportCenter
     {
         /// <summary>

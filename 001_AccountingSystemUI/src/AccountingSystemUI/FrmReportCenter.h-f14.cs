@@ -5,7 +5,7 @@ using BLL.EnumList;
 
 namespace AccountingSystemUI
 {
-    // h-f14: a list printed under its screen's id (FrmProduction prints its lines keyed by FrmProduction.id).
+    // A list printed under its screen's id (FrmProduction prints its lines keyed by FrmProduction.id).
     public partial class FrmReportCenter
     {
         /// <summary>

@@ -6,7 +6,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 
 namespace AccountingSystemUI
 {
-    // h-f8: the two print forms of FrmGiftCard's list and FrmNewBalanceSheet's statement.
+    // The two print forms of FrmGiftCard's list and FrmNewBalanceSheet's statement.
     public partial class FrmReportCenter
     {
         /// <summary>

@@ -8,20 +8,20 @@ using Stimulsoft.Report;
 
 namespace Reports
 {
-    /// <summary>h-i5: the module whose report layouts the viewer opens (the sale screens open the sale layouts).</summary>
+    /// <summary>The module whose report layouts the viewer opens (the sale screens open the sale layouts).</summary>
     public enum ReportModule
     {
         Sale
     }
 
-    /// <summary>h-i5: the subsystem a report in the viewer belongs to.</summary>
+    /// <summary>The subsystem a report in the viewer belongs to.</summary>
     public enum ReportSubSystemType
     {
         Sale
     }
 
     /// <summary>
-    /// h-i5: the report viewer the sale screens open: the store's print menu hands it a layout file (XFDPath) and the
+    /// The report viewer the sale screens open: the store's print menu hands it a layout file (XFDPath) and the
     /// method that gives the invoice's data; on showing, it loads the layout, registers the data under the design's
     /// variable name, sets the barcode and copy count and shows the report. The fast factor's second print hands it a
     /// report already built (StiReport) and prints it (PrintDocument).
@@ -93,7 +93,7 @@ namespace Reports
         }
     }
 
-    /// <summary>h-i5: builds the reports the viewer prints.</summary>
+    /// <summary>Builds the reports the viewer prints.</summary>
     public static class ReportServices
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AccountingSystemUI
 {
-    // h-i13: the pricing picker SelectSalePricing opens (mode, the pricings already chosen, the pricings it may offer):
+    // The pricing picker SelectSalePricing opens (mode, the pricings already chosen, the pricings it may offer):
     // the pricing or pricings chosen, none in this shell. The menu still opens it without arguments.
     public partial class FrmSalePricing
     {

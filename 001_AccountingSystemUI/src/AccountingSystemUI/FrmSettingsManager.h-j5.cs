@@ -3,7 +3,7 @@ namespace AccountingSystemUI
     public partial class FrmSettingsManager
     {
         /// <summary>
-        /// h-j5: the settings screen's constructor, in none of its pieces: it builds the layout (InitializeComponent with its
+        /// The settings screen's constructor, in none of its pieces: it builds the layout (InitializeComponent with its
         /// parts) and, when the screen loads, sets its texts and lists (SetControlsText) and fills the controls from the settings (Init, FrmSettingsManager.cs) before
         /// OnLoad's LoadData reads the archive and pricing settings.
         /// </summary>

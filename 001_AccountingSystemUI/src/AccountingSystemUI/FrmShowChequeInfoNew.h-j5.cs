@@ -1,4 +1,4 @@
-// h-j5: the received cheques' list SelectChequeReceiveV3 opens as its picker, a screen in no part. It is joined to the
+// The received cheques' list SelectChequeReceiveV3 opens as its picker, a screen in no part. It is joined to the
 // built list FrmShowChequeInfo: the valid received cheques less those already picked, with the six status filters in
 // FrmShowChequeInfo's order (Available, Back, CollectedDuring, Collection, Regress, Spend); the pick comes back as the
 // treasury's article model. The remaining amount the selector passes has no place in that list and is only kept.

@@ -6,7 +6,7 @@ using Janus.Windows.GridEX;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-j6: the context menu GridProductValueReturnOneLevel puts on its grid (written from its calls): AddMenuToGrid gives
+    /// The context menu GridProductValueReturnOneLevel puts on its grid (written from its calls): AddMenuToGrid gives
     /// the grid a menu whose sum and average items (each when asked for) hand the current column's key and the action to
     /// the grid's total handler; the grid adds its own items to Menu.
     /// </summary>

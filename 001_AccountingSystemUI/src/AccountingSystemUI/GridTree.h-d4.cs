@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace AccountingSystemUI
 {
-    // h-d4: what the customer-group tree (SaleUI.FrmCustomerGroup) calls on the tree grid.
+    // What the customer-group tree (SaleUI.FrmCustomerGroup) calls on the tree grid.
     public partial class GridTree
     {
         /// <summary>Set by the customer-group designer; this tree shows every level at once, so nothing reads it.</summary>

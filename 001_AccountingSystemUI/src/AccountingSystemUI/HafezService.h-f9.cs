@@ -8,7 +8,7 @@ namespace AccountingSystemUI
     public partial class HafezService
     {
         /// <summary>
-        /// h-f9: the verses GetRandomFal draws from, declared in no part: the beit column of the fal table of the Access file
+        /// The verses GetRandomFal draws from, declared in no part: the beit column of the fal table of the Access file
         /// that HafezDb reads (named after it, Hafez.mdb, in the program's database folder, as the TTMS files are named after
         /// theirs). The file is not in the repository: without it the read fails as any missing database does.
         /// </summary>

@@ -1,4 +1,4 @@
-// h-f9: placeholders for the hidden strings CustomMakedTextBox reads (lib.iNNNN(text, ...): its font's name, its menu item's
+// Placeholders for the hidden strings CustomMakedTextBox reads (lib.iNNNN(text, ...): its font's name, its menu item's
 // texts, a fixed mask); their data is not in the repository. As in HiddenStrings.cs, each returns a text made from the number
 // in its name alone, shaped like a Guid; the hidden text passed in is not read. Nothing is decoded here.
 namespace AccountingSystemUI

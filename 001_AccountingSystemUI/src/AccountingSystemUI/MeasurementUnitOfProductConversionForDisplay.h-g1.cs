@@ -1,4 +1,4 @@
-// h-g1: a unit a product's quantities can be shown in, as the stock card (FrmProductIndexCardex) lists them in its unit
+// A unit a product's quantities can be shown in, as the stock card (FrmProductIndexCardex) lists them in its unit
 // combo: the unit, its name and how many of it one base unit makes (the combo's value). A class in no part.
 using System;
 

@@ -34,7 +34,6 @@ namespace AccountingSystemUI
             SendInvoice,
             Setting,
             Transfer,
-            // h-xc
             Search = 1300
         }
 

@@ -6,7 +6,7 @@ namespace AccountingSystemUI
     {
         public static partial class Show
         {
-            /// <summary>h-d2: a question with the buttons the caller names (the export sale form asks with YesNo); with
+            /// <summary>A question with the buttons the caller names (the export sale form asks with YesNo); with
             /// yesIsDefault false the second button is the default.</summary>
             public static MessagesType Question(string text, string caption, Control owner, bool yesIsDefault, MessageBoxButtons buttons)
             {

@@ -6,7 +6,7 @@ namespace AccountingSystemUI
 {
     public static partial class Messages
     {
-        /// <summary>h-f16: the message texts the export sale form (FrmSaleFactorExport) names; {0}: the word of what is meant.</summary>
+        /// <summary>The message texts the export sale form (FrmSaleFactorExport) names; {0}: the word of what is meant.</summary>
         public static class Constants
         {
             public static class No
@@ -16,7 +16,7 @@ namespace AccountingSystemUI
             }
         }
 
-        /// <summary>h-f16: a message constant with its words put in (FrmSaleFactorExport).</summary>
+        /// <summary>A message constant with its words put in (FrmSaleFactorExport).</summary>
         public static class Convert
         {
             public static T Constant<T>(string constant, params object[] words)

@@ -6,7 +6,7 @@ namespace AccountingSystemUI
     {
         public static partial class Show
         {
-            /// <summary>h-f8: a yes/no question whose buttons the caller names with the RALRIBEX button names (YesNo,
+            /// <summary>A yes/no question whose buttons the caller names with the RALRIBEX button names (YesNo,
             /// afirm_or_deny: FrmExhibitorContractClearing, the loan returns, the reception form).</summary>
             public static MessagesType Question(string text, string caption, Control owner, bool yesIsDefault, RALRIBEX.Windows.Forms.MessageBoxButton buttons)
             {

@@ -19,7 +19,7 @@ namespace AccountingSystemUI
     }
 
     /// <summary>
-    /// h-f9: the dialogs' texts FrmUpdateProductBarcode reads, declared in no part; they read from the message words' resource set
+    /// The dialogs' texts FrmUpdateProductBarcode reads, declared in no part; they read from the message words' resource set
     /// (MessageWords), where the text is not yet, so it reads as null until added (Show.Successful then shows its own text).
     /// </summary>
     public static class UILocalization

@@ -3,7 +3,7 @@ namespace AccountingSystemUI
     public static partial class Messages
     {
         /// <summary>
-        /// h-g2: the texts the return factor's bank payment dialog (FrmBankPaymentAddOrUpdate) shows when a required choice is
+        /// The texts the return factor's bank payment dialog (FrmBankPaymentAddOrUpdate) shows when a required choice is
         /// missing or the chosen account is the customer's own.
         /// </summary>
         public static class RequiredMessage
@@ -13,7 +13,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// h-g2: the texts the simple return factor (FrmSimpleReturnSaleFactor) shows: an invoice the tax service has moved on
+        /// The texts the simple return factor (FrmSimpleReturnSaleFactor) shows: an invoice the tax service has moved on
         /// can no longer be changed, and the question before a change that touches related records.
         /// </summary>
         public static class Items

@@ -10,7 +10,7 @@ namespace AccountingSystemUI
         public static partial class Show
         {
             /// <summary>
-            /// h-g3: records in the application's trace log which products a saved buy factor (isBuy) or buy return touched,
+            /// Records in the application's trace log which products a saved buy factor (isBuy) or buy return touched,
             /// and whether it was a new factor or an edit (isEdit); the stone buy factor runs it in the background after a save,
             /// so it shows nothing (owner is the form that saved).
             /// </summary>

@@ -2,7 +2,7 @@ using AccountingSystemUI.ResourceLanguages;
 
 namespace AccountingSystemUI
 {
-    // h-i8: the parts of a received cheque's automatic description (FrmChequeReceiveAddOrUpdate): "cheque number", "of",
+    // The parts of a received cheque's automatic description (FrmChequeReceiveAddOrUpdate): "cheque number", "of",
     // "due date"; their texts are MessageWords keys.
     public static partial class Messages
     {

@@ -4,7 +4,7 @@ namespace AccountingSystemUI
     {
         public static partial class Show
         {
-            /// <summary>h-i9: the list's warnings asked as a yes/no question under a caption (FrmFoodGroupModify's update).</summary>
+            /// <summary>The list's warnings asked as a yes/no question under a caption (FrmFoodGroupModify's update).</summary>
             public static MessagesType Question(System.Collections.Generic.List<BLL.ErrorCode> errors, OperationType operationType, bool yesIsDefault,
                 System.Windows.Forms.Control owner, string caption, RALRIBEX.Windows.Forms.MessageBoxButton buttons)
             {
@@ -14,7 +14,7 @@ namespace AccountingSystemUI
             }
         }
 
-        /// <summary>h-i9: the caption FrmLoyaltyPlanModify shows its save results under (a PublicWord text).</summary>
+        /// <summary>The caption FrmLoyaltyPlanModify shows its save results under (a PublicWord text).</summary>
         public static class Texts
         {
             public static string Infotitle => PublicWord.ResourceManager.GetString(nameof(Infotitle), PublicWord.Culture);

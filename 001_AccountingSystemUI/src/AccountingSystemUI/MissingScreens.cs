@@ -459,7 +459,7 @@ namespace AccountingSystemUI
 
         public FrmEditBank() { }
 
-        // h-i8: the bank pickers (GridBank, FrmInsertAndUpdateUniqueCode, Receive_Pay_Document) open it from their "add bank" item
+        // The bank pickers (GridBank, FrmInsertAndUpdateUniqueCode, Receive_Pay_Document) open it from their "add bank" item
         public FrmEditBank(bool selectMode) { }
     }
 
@@ -1226,7 +1226,7 @@ namespace AccountingSystemUI
     {
         public static Guid id = PlaceholderId("FrmShowInfoOfChequePayment.id");
 
-        // h-f2: what the cheque book picker (SelectChequePayBook) and the coding picker of cheque payments
+        // What the cheque book picker (SelectChequePayBook) and the coding picker of cheque payments
         // (FrmSelectCoding_PaymentFixAccountType) use: the picking modes, the constructor, and the picked rows
         // (nothing is picked: lstSelected stays null and ChequePaymentArticleSelected as handed in).
         public enum ChequePaymentActionType { SelectArticle, SelectMultiArt }
@@ -1511,7 +1511,7 @@ namespace AccountingSystemUI
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-f2: the cheque picker of the bank form's row editor, the police cheque form and the cheque selector
+    /// The cheque picker of the bank form's row editor, the police cheque form and the cheque selector
     /// (FrmBankPaymentOrReceive_FastInsertOrUpdate, FrmChequeForPolice, SelectChequePaymentV2): a shell with their
     /// constructor and the two members they read. Nothing is picked (ChequePaymentArticleSelected stays null); the
     /// list handed in is handed back.

@@ -1,4 +1,4 @@
-// h-d4: a screen the factor pickers name whose file exists in no part, as a shell in the manner of MissingScreens.cs.
+// A screen the factor pickers name whose file exists in no part, as a shell in the manner of MissingScreens.cs.
 using AccountingSystemUI;
 
 namespace WarehouseUI

@@ -1,4 +1,4 @@
-// h-d4: more screens the sale and reception screens name whose files exist in no part, as shells in the manner of
+// More screens the sale and reception screens name whose files exist in no part, as shells in the manner of
 // MissingScreens.cs (only the members their callers use; opened, each shows that it is missing).
 using System;
 using AccountingSystemUI;

@@ -1,4 +1,4 @@
-// h-d8: more screens the warehouse screens name whose files exist in no part (see MissingScreens.cs): each is a shell
+// More screens the warehouse screens name whose files exist in no part (see MissingScreens.cs): each is a shell
 // with only the constructors and members its callers use. The screens themselves are not written; one opened shows only
 // that it is missing, and what the callers read back from it stays empty.
 using System;

@@ -1,4 +1,4 @@
-// h-d9: the constructors of the missing screen FrmNewBookOfAccount (the account book, whose file exists in no part), as
+// The constructors of the missing screen FrmNewBookOfAccount (the account book, whose file exists in no part), as
 // its callers use them; a shell in the manner of MissingScreens.cs: opened, it shows that it is missing.
 // Most callers name it AccountingSystemUI.FinancialAccounting.FrmNewBookOfAccount; the others (the menu, several factor
 // screens) name it without a namespace: the alias below points them at the same class.

@@ -1,4 +1,4 @@
-// h-f1: the members of the missing screens FrmStoneList, FrmBill and FrmShowProductAndPriceAndInventory that the stone screens use. FrmStoneList
+// The members of the missing screens FrmStoneList, FrmBill and FrmShowProductAndPriceAndInventory that the stone screens use. FrmStoneList
 // (the stone product list, whose file exists in no part): the members the stone grids use to pick a stone product.
 // FrmBill (the factor's bill): the bill the stone factors read back. Shells in the manner of MissingScreens.cs: opened,
 // they show that they are missing, and nothing is picked (SelectedItem and CurrentBill stay null).

@@ -1,4 +1,4 @@
-// h-f3: more screens whose files exist in no part, as shells like those of MissingScreens.cs (only the constructors their
+// More screens whose files exist in no part, as shells like those of MissingScreens.cs (only the constructors their
 // callers use). The screen itself is not written: it shows only that it is missing, saves nothing and calls back no id.
 using System;
 
@@ -14,7 +14,7 @@ namespace AccountingSystemUI
         public FrmInsertProductBuyer(Guid productBuyerId, Action<Guid> onSaved)
         {
         }
-        // h-g4: the restaurant sale screen opens it for a new customer with the caller's number (its caller-id lookup)
+        // The restaurant sale screen opens it for a new customer with the caller's number (its caller-id lookup)
         public FrmInsertProductBuyer(string callerId, Action<Guid> onSaved)
         {
         }

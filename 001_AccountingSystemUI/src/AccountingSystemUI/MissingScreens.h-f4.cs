@@ -1,4 +1,4 @@
-// h-f4: the shells of the screens the store and restaurant sale forms (FrmSaleFactorStore,
+// The shells of the screens the store and restaurant sale forms (FrmSaleFactorStore,
 // FrmFastFactorRestaurant) open whose files are in no part: only their signatures, the screens are not written (a shell
 // closes with Cancel, so the callers take their not-chosen path).
 namespace AccountingSystemUI

@@ -1,4 +1,4 @@
-// h-f5: four of the missing screens of MissingScreens.cs (their files exist in no part) in the namespaces most of their
+// Four of the missing screens of MissingScreens.cs (their files exist in no part) in the namespaces most of their
 // callers name (SaleUI.FrmProductSaleCard, ProductReports.FrmShowProductAndPriceAndInventory, ...), with the
 // constructors and members the sale factor screens use; the menu and the other callers name them without a namespace:
 // the aliases below point them at the same classes. Shells in the manner of MissingScreens.cs: opened, each shows that

@@ -1,4 +1,4 @@
-// h-f9: screens FrmCostCenterInsertAndUpdateCoding opens whose files are in no part: shells in the manner of MissingScreens.cs
+// Screens FrmCostCenterInsertAndUpdateCoding opens whose files are in no part: shells in the manner of MissingScreens.cs
 // (opened, each shows that it is missing), with the constructors their caller uses.
 using System.Collections.Generic;
 using BLL.LINQ;

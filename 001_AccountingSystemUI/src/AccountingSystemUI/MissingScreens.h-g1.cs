@@ -1,4 +1,4 @@
-// h-g1: five of the missing screens of MissingScreens.cs (their files exist in no part) in the namespace their callers
+// Five of the missing screens of MissingScreens.cs (their files exist in no part) in the namespace their callers
 // name (WarehouseUI.FrmTransferBetweenWareHouse, ... : the stock card FrmProductIndexCardex opens a row's document with
 // them, the return screens too), with the constructors those callers use; the menu and CommonMethods name them
 // without a namespace: the aliases below point them at the same classes. Shells in the manner of MissingScreens.cs:
@@ -62,7 +62,7 @@ namespace WarehouseUI
         {
         }
 
-        /// <summary>h-g2: as the simple return factor opens it (its goods-return record, and whether it may be edited).</summary>
+        /// <summary>As the simple return factor opens it (its goods-return record, and whether it may be edited).</summary>
         public FrmReturnFromSale(BLL.EnumList.ProductReturnType type, BLL.LINQ.tblProductValueReturnFromSale tblProductValueReturnFromSale, bool editable)
             : this(type, tblProductValueReturnFromSale)
         {

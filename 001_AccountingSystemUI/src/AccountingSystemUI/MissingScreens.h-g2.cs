@@ -1,4 +1,4 @@
-// h-g2: the members of the missing sale-factor group screen (a shell in MissingScreens.cs) that the return factor
+// The members of the missing sale-factor group screen (a shell in MissingScreens.cs) that the return factor
 // (FrmReturnSaleFactor) uses when it picks the sale factor it returns: its constructor and the factor chosen.
 namespace AccountingSystemUI
 {
@@ -34,7 +34,7 @@ namespace AccountingSystemUI
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-g2: the dialog in which FrmDocumentCashTypeInsert renames the cash document type of its grid's row; its file exists
+    /// The dialog in which FrmDocumentCashTypeInsert renames the cash document type of its grid's row; its file exists
     /// in no part. A shell as in MissingScreens.cs: the constructor its caller uses; it shows that the screen is missing.
     /// </summary>
     public class FrmDocumentCashTypeUpdate : MissingScreen

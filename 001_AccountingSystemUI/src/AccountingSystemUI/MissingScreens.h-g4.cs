@@ -1,4 +1,4 @@
-// h-g4: members of the missing screens' shells (MissingScreens.cs) that the restaurant settings screen and the person
+// Members of the missing screens' shells (MissingScreens.cs) that the restaurant settings screen and the person
 // form call. The screen itself is not written: it shows only that it is missing and selects no user.
 namespace AccountingSystemUI
 {

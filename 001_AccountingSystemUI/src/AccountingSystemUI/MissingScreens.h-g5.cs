@@ -1,4 +1,4 @@
-// h-g5: the members of the missing screen FrmCurrencyList (the currency list, whose file exists in no part) that the
+// The members of the missing screen FrmCurrencyList (the currency list, whose file exists in no part) that the
 // currency sale grid uses to pick a currency. A shell in the manner of MissingScreens.cs: opened, it shows that it is
 // missing, and nothing is picked (SelectedItem stays null).
 using BLL.LINQ;
@@ -20,7 +20,7 @@ namespace AccountingSystemUI
 
 namespace AccountingSystemUI
 {
-    /// <summary>h-g5: the report of the temporary sale factors (whose file exists in no part) that the fast sale form
+    /// <summary>The report of the temporary sale factors (whose file exists in no part) that the fast sale form
     /// shows when some of them could not be deleted. A shell in the manner of MissingScreens.cs.</summary>
     public partial class FrmSaleFactorTemporariesReport : MissingScreen
     {

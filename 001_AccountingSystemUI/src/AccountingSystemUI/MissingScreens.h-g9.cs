@@ -5,7 +5,7 @@ namespace AccountingSystemUI.ExhibitorContracts
     using BLL.LINQ;
 
     /// <summary>
-    /// h-g9: the sale plans of an exhibitor contract's clearing (FrmExhibitorContractClearingAddOrUpdate's plan button). The
+    /// The sale plans of an exhibitor contract's clearing (FrmExhibitorContractClearingAddOrUpdate's plan button). The
     /// screen is missing: it shows so and makes no plan, so the clearing is saved with empty plan lists.
     /// </summary>
     public class FrmExhibitorClearingPlan : MissingScreen
@@ -23,7 +23,7 @@ namespace AccountingSystemUI.ExhibitorContracts
     }
 
     /// <summary>
-    /// h-g9: assigns products to an exhibitor contract (FrmExhibitorContractInsertOrUpdate's assign button). The screen is
+    /// Assigns products to an exhibitor contract (FrmExhibitorContractInsertOrUpdate's assign button). The screen is
     /// missing: it shows so and assigns nothing, so the contract is saved with its products unchanged.
     /// </summary>
     public class FrmExhibitorContractProductAssign : MissingScreen

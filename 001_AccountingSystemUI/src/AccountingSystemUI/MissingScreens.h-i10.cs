@@ -1,4 +1,4 @@
-// h-i10: the Excel import screens in the root folder name the import error list dialog (a shell in MissingScreens.h-misc.cs,
+// The Excel import screens in the root folder name the import error list dialog (a shell in MissingScreens.h-misc.cs,
 // namespace AccountingSystemUI.DynamicReport.Import_From_Excel) without its namespace.
 global using FrmImportErrorResult = AccountingSystemUI.DynamicReport.Import_From_Excel.FrmImportErrorResult;
 
@@ -8,7 +8,7 @@ namespace AccountingSystemUI
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    // h-i10: the dynamic coding generator's pick of the financial year a report reads (FrmDynamicCodingGenerator.SelectReport):
+    // The dynamic coding generator's pick of the financial year a report reads (FrmDynamicCodingGenerator.SelectReport):
     // without the screen nothing is picked, the year stays as it was.
     public class FrmDynamicReportSelectReportResult : MissingScreen
     {
@@ -25,7 +25,7 @@ namespace AccountingSystemUI
         }
     }
 
-    // h-i10: the generator's list of the report's rows in other financial years (btnCompareList_Click).
+    // The generator's list of the report's rows in other financial years (btnCompareList_Click).
     public class FrmListCompareFinancialYear : MissingScreen
     {
         public FrmListCompareFinancialYear(List<BLL.LINQ.tblDynamicReportSettingArticle_AnotherFinancialYear> articles)

@@ -1,4 +1,4 @@
-// h-i11: a missing screen's shell (as in MissingScreens.cs): the sale pricings' priority picker FrmSettingsManager opens
+// A missing screen's shell (as in MissingScreens.cs): the sale pricings' priority picker FrmSettingsManager opens
 // (btnAddPricing_Click). The screen itself is not written: it shows only that it is missing and answers no choice, so
 // the caller keeps its list.
 using System.Collections.Generic;
@@ -21,7 +21,7 @@ namespace AccountingSystemUI
 
 namespace AccountingSystemUI
 {
-    // h-i11: the police documents' list SelectPoliceDocument opens as its picker (ShowForm). The screen itself is not
+    // The police documents' list SelectPoliceDocument opens as its picker (ShowForm). The screen itself is not
     // written: it shows only that it is missing and picks no document.
     public class FrmShowAllPoliceDocuments : MissingScreen
     {
@@ -38,7 +38,7 @@ namespace AccountingSystemUI
 
 namespace AccountingSystemUI
 {
-    // h-i11: the payment cheques' list SelectChequePaymentV3 opens as its picker (ShowForm). The screen itself is not
+    // The payment cheques' list SelectChequePaymentV3 opens as its picker (ShowForm). The screen itself is not
     // written: it shows only that it is missing and picks no cheque.
     public class FrmSelectAndListOfChequePaymentArticleNew : MissingScreen
     {
@@ -64,7 +64,7 @@ namespace AccountingSystemUI
 
 namespace AccountingSystemUI
 {
-    // h-i11: the dialog FrmDynamicReportAccessibility opens before it gives users a dynamic report (one row or all rows).
+    // The dialog FrmDynamicReportAccessibility opens before it gives users a dynamic report (one row or all rows).
     // The screen itself is not written: it shows only that it is missing and confirms nothing, so no row moves.
     public class FrmDynamicReportAccessList : MissingScreen
     {

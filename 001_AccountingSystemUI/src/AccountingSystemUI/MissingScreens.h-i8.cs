@@ -1,4 +1,4 @@
-// h-i8: missing screens (their files exist in no part) in the namespace their callers name, with the members those
+// Missing screens (their files exist in no part) in the namespace their callers name, with the members those
 // callers use (the region and cheque pickers, the settlement dialog FrmSettlementPro). Shells in the manner of
 // MissingScreens.cs: opened, each shows that it is missing (and so returns no choice). FrmSettlementPro names the cheque
 // list without a namespace: the alias below points it at the same class.

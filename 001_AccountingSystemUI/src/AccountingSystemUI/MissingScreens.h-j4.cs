@@ -1,4 +1,4 @@
-// h-j4: what the reception pre-sale factor's grid (PreSaleFactor/DevGridReceptionPreSaleFactor) calls on its factor screen,
+// What the reception pre-sale factor's grid (PreSaleFactor/DevGridReceptionPreSaleFactor) calls on its factor screen,
 // whose files exist in no part (a shell of MissingScreens.cs): the screen holds no factor and has no info labels.
 namespace AccountingSystemUI
 {

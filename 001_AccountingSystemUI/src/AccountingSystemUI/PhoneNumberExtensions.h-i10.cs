@@ -1,7 +1,7 @@
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-i10: the SMS mobile number of a unique (FrmInsertAndUpdateUniqueCode) is stored in international form (98...) and
+    /// The SMS mobile number of a unique (FrmInsertAndUpdateUniqueCode) is stored in international form (98...) and
     /// shown and typed in local form (09...).
     /// </summary>
     public static class PhoneNumberExtensions

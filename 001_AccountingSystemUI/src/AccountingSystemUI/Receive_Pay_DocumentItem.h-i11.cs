@@ -1,6 +1,6 @@
 namespace AccountingSystemUI
 {
-    // h-i11: the grid column keys Receive_Pay_Document switches on (the columns are keyed by the item's property names).
+    // The grid column keys Receive_Pay_Document switches on (the columns are keyed by the item's property names).
     public partial class Receive_Pay_DocumentItem
     {
         public static class ColumnHeaderNames

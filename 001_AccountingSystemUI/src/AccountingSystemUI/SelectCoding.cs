@@ -124,7 +124,7 @@ namespace AccountingSystemUI
         /// <summary>Whether a typed code must be an account that exists.</summary>
         public bool CheckCodingExist { get; set; } = true;
 
-        /// <summary>h-f3: whether an empty selection is told as an error by itself, as SelectControl's UseAutoError (the designers turn it off).</summary>
+        /// <summary>Whether an empty selection is told as an error by itself, as SelectControl's UseAutoError (the designers turn it off).</summary>
         public bool UseAutoError { get; set; }
 
         /// <summary>Whether only a last-level (child) account may be chosen.</summary>

@@ -6,7 +6,7 @@ using BLL.LINQ;
 
 namespace AccountingSystemUI
 {
-    // h-g21: the picker set to show cost centers (FrmCodingTypeShow = CostCenter, as the production report's selectCostCenter
+    // The picker set to show cost centers (FrmCodingTypeShow = CostCenter, as the production report's selectCostCenter
     // is): the cost-center tree, checkable when MultiCoding, and the cost centers chosen there.
     public partial class SelectCoding
     {

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI
 {
-    // h-chainws: the event the screens' designers bind to a picker (selectX.SelectedObject += ...), raised by a picker
+    // The event the screens' designers bind to a picker (selectX.SelectedObject += ...), raised by a picker
     // when its chosen item is set.
     public partial class SelectControl
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace AccountingSystemUI
 {
-    // h-i8: the events the person screen's designer binds to its region picker (selectRegion1.SelectedObjects / FormClosed):
+    // The events the person screen's designer binds to its region picker (selectRegion1.SelectedObjects / FormClosed):
     // the items chosen in a multi-select picker, and the closing of the list form a picker opened (SelectRegion hands it on).
     public partial class SelectControl
     {

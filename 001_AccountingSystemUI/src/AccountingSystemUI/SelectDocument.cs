@@ -1,4 +1,4 @@
-// h-d9: the document picker the subsystem list (FrmGridListOfMustBeDocument) adds documents' articles to; its file is in
+// The document picker the subsystem list (FrmGridListOfMustBeDocument) adds documents' articles to; its file is in
 // no part. The plainest working form: the document number (FixRowIndex) typed and looked up in the current financial
 // year on Enter or on leaving the box, as the document preview (FrmDocumentPreview) looks a typed number up.
 using System;

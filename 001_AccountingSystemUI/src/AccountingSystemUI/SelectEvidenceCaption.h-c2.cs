@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-c2: the evidence-caption picker the factor lists and FrmTTMS place (statusItem, SelectAllcmbEvidenceCaption),
+    /// The evidence-caption picker the factor lists and FrmTTMS place (statusItem, SelectAllcmbEvidenceCaption),
     /// made like SaleUI.SelectQuoatasType: a checked combo over the captions (BLL.EvidenceCaption.Select()).
     /// </summary>
     public class SelectEvidenceCaption : UserControl

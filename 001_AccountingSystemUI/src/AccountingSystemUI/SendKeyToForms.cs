@@ -1,4 +1,4 @@
-// h-f4: the key sequences the forms send (SendKeys) or look for in a scanned barcode, whose class is in no part.
+// The key sequences the forms send (SendKeys) or look for in a scanned barcode, whose class is in no part.
 namespace AccountingSystemUI
 {
     public static class SendKeyToForms

@@ -6,7 +6,7 @@ using UserGroupType = BLL.BLLCommon.EnumList.UserGroupType;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-f2: a screen that has no form id of its own in the access lists (FrmFundOperationMain's id is the empty
+    /// A screen that has no form id of its own in the access lists (FrmFundOperationMain's id is the empty
     /// Guid), so no right can be given for it: it is kept to the users of the administrators' group. Any other user
     /// is told there is no right to the window (where the form tells denials) and the form closes.
     /// </summary>

@@ -1,4 +1,4 @@
-// h-g1: SystemLanguages, a class in no part that the year transfer (FrmTransferInfo) reads: the names of the members its
+// SystemLanguages, a class in no part that the year transfer (FrmTransferInfo) reads: the names of the members its
 // year picker binds (the DataBaseInfo rows it lists, selected by DataBaseID) and its alert, read from the message words'
 // resource set (AccountingSystemUI.ResourceLanguages.MessageWords), which lacks the text for now (reads as null).
 using static BLL.QuasazoDataBaseSwitching;

@@ -11,7 +11,7 @@ using static BLL.BLLCommon.EnumList;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-i8: the rows of a cash payment or receipt (FrmInOutCash_Quick), in no part: written from its caller in the form
+    /// The rows of a cash payment or receipt (FrmInOutCash_Quick), in no part: written from its caller in the form
     /// of GridChequeOperationM2_Quick (DataSource list bound to gridEX1, Add/Refetch/Clear). The form edits a row through
     /// its own fields (double-click or Enter hands the row back) and reads the rows as the voucher's articles.
     /// </summary>

@@ -1,4 +1,4 @@
-// h-g1: the wait indicator the stock card (FrmProductIndexCardex) runs its stone details behind, a helper in no part
+// The wait indicator the stock card (FrmProductIndexCardex) runs its stone details behind, a helper in no part
 // (namespace ResourceWindowsFormsUtil, beside 003's ResourceDateTimeUtil): the application shows the wait cursor while
 // the work runs.
 using System;

@@ -1,6 +1,6 @@
 namespace AccountingUserControl
 {
-    /// <summary>h-i9: the caption label the workshop screen's designer places (FrmWorkShopInsertOrUpdate): a plain label.</summary>
+    /// <summary>The caption label the workshop screen's designer places (FrmWorkShopInsertOrUpdate): a plain label.</summary>
     public class CustomizableLabel : RALRIBEX.Windows.Forms.DefaultLabel
     {
     }

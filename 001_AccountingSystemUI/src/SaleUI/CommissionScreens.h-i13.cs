@@ -1,4 +1,4 @@
-// h-i13: what the commission form (FrmCommissionInsertOrUpdat) uses from screens whose files exist in no part: the row of
+// What the commission form (FrmCommissionInsertOrUpdat) uses from screens whose files exist in no part: the row of
 // the commission list (FrmCommission, a shell in MissingScreens.cs) it is opened with for editing, and the conditions
 // dialog, a shell like those of MissingScreens.cs (a dialog that says the screen is not in this version).
 using System;

@@ -1,4 +1,4 @@
-// h-l20d: a sale invoice's advanced information (its pricing, marketer, delivery and courier); its file exists in no part. The
+// A sale invoice's advanced information (its pricing, marketer, delivery and courier); its file exists in no part. The
 // sale screens that open it (FrmSaleFactorCurrency, FrmSaleFactorExport, FrmSalesFactorJewelry, FrmStoneSalesFactor) all show
 // only its marketer (OnlyShowSaleMarketer) and read only the marketer back (SelectedMarketer, on OK): written from them, it
 // lists the marketers (SaleMarketing.GetAllForCombobox, as the marketer pickers list them) with the invoice's own chosen, and

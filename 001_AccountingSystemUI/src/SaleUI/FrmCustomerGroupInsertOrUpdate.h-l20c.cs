@@ -1,4 +1,4 @@
-// h-l20c: the customer-group editor SaleUI.FrmCustomerGroup opens for its New and Update buttons; its file exists in no
+// The customer-group editor SaleUI.FrmCustomerGroup opens for its New and Update buttons; its file exists in no
 // part. Written from its caller (the groups' tree, whose focused group it edits or puts the new one under) and its captions
 // (SaleWords.FrmCustomerGroupInsertOrUpdate_*: group name, code, description, the group it is in, or the root):
 // BLL.ProductBuyerGroup's Insert and Update do the saving and their checks.

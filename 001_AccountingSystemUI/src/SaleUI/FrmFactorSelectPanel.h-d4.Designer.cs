@@ -1,6 +1,6 @@
 namespace SaleUI
 {
-    // h-d4: the layout of this version of the form. FrmFactorSelectPanel.Designer.cs belongs to another version
+    // The layout of this version of the form. FrmFactorSelectPanel.Designer.cs belongs to another version
     // (it sets PersianNumber values into the int date/number properties this code reads); this is the plainest
     // working layout of the same controls, placed and wired as in FrmFactorSelectPanelNew.Designer.cs (the grids' layouts
     // read from this form's resources, as there).

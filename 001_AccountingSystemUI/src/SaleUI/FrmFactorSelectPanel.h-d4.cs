@@ -7,7 +7,7 @@ using static BLL.BLLCommon.EnumList;
 
 namespace SaleUI
 {
-    // h-d4: what this version of the form calls and no file holds: the factor lists LoadForm binds (the same
+    // What this version of the form calls and no file holds: the factor lists LoadForm binds (the same
     // filters as FrmFactorSelectPanelNew.LoadInToGrid, over the table rows this version's grids carry) and the
     // removal of the deleted rows from the grid.
     public partial class FrmFactorSelectPanel

@@ -1,6 +1,6 @@
 namespace SaleUI
 {
-    // h-d4: the name the printed list is registered under in its report (rpt_ListOfSalePreFactor; no report file ships).
+    // The name the printed list is registered under in its report (rpt_ListOfSalePreFactor; no report file ships).
     public partial class FrmReportListOfSalePreFactor
     {
         const string ChangeEditionExrpession = "ListOfSalePreFactor";

@@ -8,7 +8,7 @@ using static BLL.BLLCommon;
 
 namespace SaleUI
 {
-    // h-c2: the members of FrmTTMS its pieces call and no piece holds, written from their callers and the sibling
+    // The members of FrmTTMS its pieces call and no piece holds, written from their callers and the sibling
     // InsertToKharidDetailBefore96 / InsertToEmtenaeDetailBefore96.
     partial class FrmTTMS
     {

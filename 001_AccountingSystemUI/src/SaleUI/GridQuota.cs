@@ -1,4 +1,4 @@
-// h-f3: the sale quota's rows grid (FrmSaleQuotast's gridQuota1), whose file exists in no part, written from its callers
+// The sale quota's rows grid (FrmSaleQuotast's gridQuota1), whose file exists in no part, written from its callers
 // (FrmSaleQuotast, GridQuotaItem) in the plainest working layout: one row per buyer, product, unit and quota.
 using System;
 using System.Collections.Generic;

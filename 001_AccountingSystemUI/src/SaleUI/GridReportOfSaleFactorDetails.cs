@@ -6,7 +6,7 @@ using ResourceDateTimeUtil;
 namespace SaleUI
 {
     /// <summary>
-    /// h-g7: one line of the sale (or sale-return) details report FrmReportOfSaleFactorDetails shows, built from a row of
+    /// One line of the sale (or sale-return) details report FrmReportOfSaleFactorDetails shows, built from a row of
     /// spSelectSaleFactorDetails or spSelectSaleFactorReturnFromSaleDetails the way GridReportOfProductValueReceiptDetails
     /// builds a receipt or return line: a return's ids, numbers and date go into the factor-named members, so the grid,
     /// the print rows (GridReportOfSaleFactorDetailsForPrint) and the show-factor buttons read one set of members.

@@ -7,7 +7,7 @@ using EnumList = BLL.BLLCommon.EnumList;
 namespace SaleUI
 {
     /// <summary>
-    /// h-d4: one sale (or sale-return) line FrmTTMS writes to the TTMS file, built from a row of
+    /// One sale (or sale-return) line FrmTTMS writes to the TTMS file, built from a row of
     /// spSelectSaleFactorDetailsForTTMS the way GridReportOfProductValueReceiptDetailsForTTMS builds a receipt line.
     /// </summary>
     public class GridReportOfSaleFactorDetailsForTTMS

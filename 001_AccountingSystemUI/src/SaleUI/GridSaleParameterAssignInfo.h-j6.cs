@@ -3,7 +3,7 @@ using BLL.LINQ;
 namespace SaleUI
 {
     /// <summary>
-    /// h-j6: a row of the sale-parameter assignments as GridSaleParameterAssignInfoForPrint copies it (written from that
+    /// A row of the sale-parameter assignments as GridSaleParameterAssignInfoForPrint copies it (written from that
     /// caller, in the manner of GetInfo's GridAssignSaleAndReturnSaleCodingInfo): the assignment, its parameter's name and
     /// how many customers and products it is assigned to.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace SaleUI
 {
     /// <summary>
-    /// h-d4: the texts the sale pickers show by key (SelectCustomer's "ProductBuyerSelected"), read from the message words;
+    /// The texts the sale pickers show by key (SelectCustomer's "ProductBuyerSelected"), read from the message words;
     /// a key with no text shows as itself.
     /// </summary>
     public static class LanguageHelper

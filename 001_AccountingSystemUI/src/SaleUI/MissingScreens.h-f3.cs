@@ -1,4 +1,4 @@
-// h-f3: screens the sale parameter form (FrmSaleParameterInsertUpdate) opens whose files exist in no part, as shells
+// Screens the sale parameter form (FrmSaleParameterInsertUpdate) opens whose files exist in no part, as shells
 // like those of AccountingSystemUI/MissingScreens.cs: only what the form uses. The screens themselves are not written:
 // each shows only that it is missing, and hands back nothing (no condition list, no assignment).
 using System;

@@ -3,7 +3,7 @@ using BLL.LINQ;
 namespace SaleUI
 {
     /// <summary>
-    /// h-d4: the customer picker the factor screens place (FrmSaleFactor, FrmReturnSaleFactor, FrmReceptionFactor, ...):
+    /// The customer picker the factor screens place (FrmSaleFactor, FrmReturnSaleFactor, FrmReceptionFactor, ...):
     /// SelectCustomer, also holding the subscriber and the customer's cost center the factor was made for.
     /// </summary>
     public class SelectCustomer2 : SelectCustomer

@@ -109,7 +109,7 @@ namespace SaleUI
                 // SelectValues is assigned last, so a non-null region list overwrites the
                 // description written by SelectedValue.
                 SelectValues = ConvertToObj(frm.SelectedRegions);
-                OnSelectedObjects(SelectValues); // h-i8: the chosen regions are announced (the person screen's designer binds SelectedObjects)
+                OnSelectedObjects(SelectValues); // The chosen regions are announced (the person screen's designer binds SelectedObjects)
             }
 
             return 0;

@@ -1,4 +1,4 @@
-// h-i14: the two WIA automation interfaces ICommonDialog's methods take and give (an item to transfer, the device chosen), as
+// The two WIA automation interfaces ICommonDialog's methods take and give (an item to transfer, the device chosen), as
 // embedded interop types beside _Interop.WIA.cs; ICommonDialog calls none of their members, so none are declared.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

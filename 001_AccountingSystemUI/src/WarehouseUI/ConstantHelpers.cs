@@ -1,4 +1,4 @@
-// h-d8: the constants the order / receipt header lists (FrmProductOrderHeaderListReport) read, declared in none of the
+// The constants the order / receipt header lists (FrmProductOrderHeaderListReport) read, declared in none of the
 // parts. The form ids were in the missing file: each is a placeholder made from the class and member name alone, as for
 // the missing screens (MissingScreen.PlaceholderId). The report files are named after the member (no report file ships).
 namespace WarehouseUI

@@ -9,7 +9,7 @@ using BLL.LINQ;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-f18: the receipt screens' (FrmImportProduct, FrmValueReceipt) choice of one approved order confirmation of the
+    /// The receipt screens' (FrmImportProduct, FrmValueReceipt) choice of one approved order confirmation of the
     /// year, in the form of FrmProductOrderConfirmationArticle. With DataSourceFromOtherBll only the confirmations not yet
     /// used in a receipt are listed.
     /// </summary>

@@ -1,4 +1,4 @@
-// h-i6: the code of the product flow report that its layout wires and that no part holds. The layout is whole, split
+// The code of the product flow report that its layout wires and that no part holds. The layout is whole, split
 // into InitializeComponent (FrmFlowProductInPeriod.Designer.cs) and its Parts 2-4 (.2.Designer.cs, .cs, .3.designer.cs);
 // this file holds the fields it creates, the constructor, the handlers it names and the members of the interfaces the
 // class declares, written from the layout, the report it shows (Reports.WareHouseReport.FlowProductInPeriod, printed as

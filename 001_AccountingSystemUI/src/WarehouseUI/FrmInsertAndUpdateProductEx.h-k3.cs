@@ -12,7 +12,7 @@ using RALRIBEX.Extende.NETClass;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-k3: the product editor's work that its pieces call and its layout wires, in no part: the lists it picks from, the
+    /// The product editor's work that its pieces call and its layout wires, in no part: the lists it picks from, the
     /// product shown field for field as IsChanged compares it, and the save through ProductService.Insert / Update.
     /// </summary>
     public partial class FrmInsertAndUpdateProductEx

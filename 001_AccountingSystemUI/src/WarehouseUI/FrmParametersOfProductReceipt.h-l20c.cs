@@ -1,4 +1,4 @@
-// h-l20c: the receipt (buy) parameter editor the buy parameters' screen (FrmViewParametersOfReceipt) opens for its New and
+// The receipt (buy) parameter editor the buy parameters' screen (FrmViewParametersOfReceipt) opens for its New and
 // Edit buttons; its file exists in no part. Written from its caller (a new parameter, or the current row's, comes back in
 // CurrentTb once saved) and its captions (BuyWords.FrmParametersOfProductReceipt_*); the BLL's ReceiptParamters saves it.
 using System;

@@ -1,6 +1,6 @@
 namespace WarehouseUI
 {
-    // h-f18: the receipt screens (FrmImportProduct, FrmValueReceipt) let the user tick the order lines to bring in.
+    // The receipt screens (FrmImportProduct, FrmValueReceipt) let the user tick the order lines to bring in.
     public partial class FrmProductOrderConfirmationArticle
     {
         public bool Chekable

@@ -5,7 +5,7 @@ using BLL.LINQ;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-f15: the product picker GridProductPaymentLoan's product-name cell opens over the products given (a class in no
+    /// The product picker GridProductPaymentLoan's product-name cell opens over the products given (a class in no
     /// part): FrmProductSelector, which picks from such a list, under the name and with the member the grid reads.
     /// </summary>
     public partial class FrmProductPanel : FrmProductSelector

@@ -8,7 +8,7 @@ namespace WarehouseUI
     public partial class FrmProductPanel
     {
         /// <summary>
-        /// h-i13: the products the picker must not offer (GridProductComponents fills it with the products its rows
+        /// The products the picker must not offer (GridProductComponents fills it with the products its rows
         /// already hold before each showing); they go to the selector's ExcludedProductIds when the picker is shown.
         /// </summary>
         public List<tblProduct> ExcludeProducts { get; } = new List<tblProduct>();

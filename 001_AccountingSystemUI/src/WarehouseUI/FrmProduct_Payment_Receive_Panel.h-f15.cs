@@ -4,7 +4,7 @@ using BLL.LINQ;
 
 namespace WarehouseUI
 {
-    // h-f15: the dialogs GridProductPaymentLoan opens and whose files exist in no part: shells like those of
+    // The dialogs GridProductPaymentLoan opens and whose files exist in no part: shells like those of
     // MissingScreens.cs (a dialog that says the screen is not in this version), with only the members the grid uses.
 
     // The loan-row picker of the product-name cell on the two loan-return screens (the product-code cell opens

@@ -1,4 +1,4 @@
-// h-i6: the code of the stock report by warehouse that its layout (FrmReportExistProductInWareHouseSeprated.cs, the whole
+// The code of the stock report by warehouse that its layout (FrmReportExistProductInWareHouseSeprated.cs, the whole
 // InitializeComponent) wires and that no part holds: the fields the layout creates, the constructors, the handlers it
 // names and the members of the interfaces the class declares, written from the layout, the report it shows
 // (Reports.WareHouseReport.ExistProductInWareHousesSeprated, printed as ProductOrderQuantitySeperatedByWareHouseForPrint),

@@ -1,6 +1,6 @@
 namespace WarehouseUI
 {
-    // h-g21: the names Print uses and no part declares: the print layout's name (the layout file FrmReportCenter opens, named
+    // The names Print uses and no part declares: the print layout's name (the layout file FrmReportCenter opens, named
     // after the report, as the sibling reports name theirs) and the name the rows are registered under in the layout.
     public partial class FrmReportOfProductVAlueReceiptByProductSupplier
     {

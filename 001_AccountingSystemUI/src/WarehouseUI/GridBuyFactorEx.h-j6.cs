@@ -7,7 +7,7 @@ using Janus.Windows.GridEX;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-j6: the buy/return factor's row grid the receipt screens lay out (FrmReceiptRialV2, _frmProductReturnWithPara), in no
+    /// The buy/return factor's row grid the receipt screens lay out (FrmReceiptRialV2, _frmProductReturnWithPara), in no
     /// part: a grid of GridBuyFactorExItem rows, with the warehouse, supplier and sale pricing its rows start from (the
     /// properties those layouts set) and the cost-centre label it may show its rows' cost centre on.
     /// </summary>

@@ -8,7 +8,7 @@ using Resource.CommonClass;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-j6: a row of the buy/return factor's grid as its users read it (the print row GridProductValueReturnOneLevelItemForPrint
+    /// A row of the buy/return factor's grid as its users read it (the print row GridProductValueReturnOneLevelItemForPrint
     /// and the row-parameter dialog FrmGridBuyFactorExAdvance; the grid itself, GridBuyFactorEx, is in no part): a product,
     /// quantity, unit price and warehouse, the return article it stands for (TbArticleRet), and its receipt parameters.
     /// CalculateParameters runs the parameters over the row's price (ReceiptParamters.RunReceiptRialParameter) and keeps each

@@ -3,7 +3,7 @@ using BLL.LINQ;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-j6: the receipt-price history of a product (GridProductValueReturnOneLevel's price-history key opens it and takes the
+    /// The receipt-price history of a product (GridProductValueReturnOneLevel's price-history key opens it and takes the
     /// chosen receipt row's unit price); it exists in no part. Its one caller passes the product and null for the first
     /// and last arguments, typed here as the row's supplier and warehouse.
     /// </summary>

@@ -1,4 +1,4 @@
-// h-l20c: the editors the product levels' screen (FrmProductLevel) and the unique codes' screen (FrmProductUnique) open for
+// The editors the product levels' screen (FrmProductLevel) and the unique codes' screen (FrmProductUnique) open for
 // their New and Edit buttons; their files exist in no part. Written from their callers (the screen's grid, whose current
 // row is edited) and their captions (BuyWords.FrmProductLevelInsertUpdate_*, FrmProductUniqueInsertAndUpdate_*); the BLL's
 // ProductLevel and ProductUnique do the saving and their checks.

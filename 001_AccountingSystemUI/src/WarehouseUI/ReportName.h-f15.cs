@@ -1,7 +1,7 @@
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-f15: the name FrmReturnPaymentLoan's report registers its rows under (the report center's regDataName), declared in
+    /// The name FrmReturnPaymentLoan's report registers its rows under (the report center's regDataName), declared in
     /// none of the parts; it is its own name, as ReportNameType's.
     /// </summary>
     public static class ReportName

@@ -1,7 +1,7 @@
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-d8: the names the warehouse reports register their rows under in the report (the report center's regDataName),
+    /// The names the warehouse reports register their rows under in the report (the report center's regDataName),
     /// declared in none of the parts; each is its own name.
     /// </summary>
     public static class ReportNameType

@@ -9,7 +9,7 @@ using BLL.LINQ;
 namespace WarehouseUI
 {
     /// <summary>
-    /// h-g1: the picker of one index (an item with its own barcode) of a product, a control in no part that the stock card
+    /// The picker of one index (an item with its own barcode) of a product, a control in no part that the stock card
     /// (FrmProductIndexCardex) lays out under its product picker, written from its callers: a title and a list of the
     /// indexes of Product (the product picker whose GetProductIndexControl it is hands its product over), shown by
     /// name. The chosen index is SelectedCurrentProductIndex (null: none). The layout's coding settings are kept as

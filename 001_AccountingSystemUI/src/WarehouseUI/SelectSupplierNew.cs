@@ -32,7 +32,7 @@ namespace WarehouseUI
             set => txtSelect.ReadOnly = value;
         }
 
-        /// <summary>h-g13: the keys on which the picker moves the focus, and where (its factor form's header navigation rule).</summary>
+        /// <summary>The keys on which the picker moves the focus, and where (its factor form's header navigation rule).</summary>
         public RALRIBEX.Windows.Forms.NavigationActions NavigationActions { get; set; }
 
         public RALRIBEX.Windows.Forms.NavigationMode NavigationMode { get; set; }

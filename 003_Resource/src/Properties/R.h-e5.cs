@@ -1,4 +1,4 @@
-// h-e5: a word of the list R that the reception factor's tax-information button reads (its data was not shipped, so the
+// A word of the list R that the reception factor's tax-information button reads (its data was not shipped, so the
 // lookup returns null until the word is added).
 namespace Resource {
     public partial class R {

@@ -1,4 +1,4 @@
-// h-i10: the word lists the phone book's Excel import (FrmAllNoteBookInfoImportFromExcel) reads its captions from, written like
+// The word lists the phone book's Excel import (FrmAllNoteBookInfoImportFromExcel) reads its captions from, written like
 // the other strongly typed resource classes (R.Designer.cs); their data was not shipped, so each lookup returns null until the
 // words are added. They read the set R.resx is built into (Resource.R: shipped empty), as no resx of their own was shipped.
 namespace Resource {

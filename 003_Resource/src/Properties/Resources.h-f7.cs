@@ -1,6 +1,6 @@
 namespace Resource.Properties {
     
-    // h-f7: the icon the Saipa and IranKhodro import screens show; its key is the name they read it by
+    // The icon the Saipa and IranKhodro import screens show; its key is the name they read it by
     // (no image is shipped, so it reads as null like the rest of this set).
     public partial class Resources {
         

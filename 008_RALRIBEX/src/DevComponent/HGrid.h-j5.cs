@@ -4,7 +4,7 @@ namespace RALRIBEX.DevComponent
 {
     public partial class HGrid
     {
-        /// <summary>h-j5: whether the main view shows its group panel (the toolbar menu's quick-filter tool flips it).</summary>
+        /// <summary>Whether the main view shows its group panel (the toolbar menu's quick-filter tool flips it).</summary>
         public bool ChangeShowGroupPanel
         {
             get => MainView is GridView view && view.OptionsView.ShowGroupPanel;
@@ -15,7 +15,7 @@ namespace RALRIBEX.DevComponent
             }
         }
 
-        /// <summary>h-j5: fits the main view's columns to their contents (the toolbar menu's best-fit tool).</summary>
+        /// <summary>Fits the main view's columns to their contents (the toolbar menu's best-fit tool).</summary>
         public void BestFitColumns()
         {
             if (MainView is GridView view)

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 
 namespace RALRIBEX.DevComponent
 {
-    // h-i11: the suite's scrolling panel (FrmSettingsManager, FrmInsertProductBuyerForMod), written like HGroupBox.
+    // The suite's scrolling panel (FrmSettingsManager, FrmInsertProductBuyerForMod), written like HGroupBox.
     /// <summary>The suite's scrolling panel over XtraScrollableControl.</summary>
     public class HScrollPanel : XtraScrollableControl
     {

@@ -1,7 +1,7 @@
 namespace BLL.AuxClasses
 {
     /// <summary>
-    /// h-g4: how a print layout takes the invoice's rows (the store sale screen's printing): Single prints the whole
+    /// How a print layout takes the invoice's rows (the store sale screen's printing): Single prints the whole
     /// invoice; the kind its callers name.
     /// </summary>
     public enum PrintType
@@ -12,7 +12,7 @@ namespace BLL.AuxClasses
     public partial class PrintSettingModel
     {
         /// <summary>
-        /// h-g4: the layout's kind of printing; the restaurant print settings screen sets none, so a stored layout
+        /// The layout's kind of printing; the restaurant print settings screen sets none, so a stored layout
         /// prints the whole invoice (Single).
         /// </summary>
         public PrintType PrintType { get; set; }

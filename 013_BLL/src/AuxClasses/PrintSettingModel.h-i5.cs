@@ -5,7 +5,7 @@ namespace BLL.AuxClasses
     public partial class PrintSettingModel
     {
         /// <summary>
-        /// h-i5: the folder a print setting's layout file (FileName) is saved in and read from: the program's Reports
+        /// The folder a print setting's layout file (FileName) is saved in and read from: the program's Reports
         /// folder, where the sale screens' other layouts are loaded from.
         /// </summary>
         public static string GetSavaDir()

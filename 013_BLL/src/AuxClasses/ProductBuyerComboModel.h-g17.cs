@@ -2,7 +2,7 @@ namespace BLL.AuxClasses
 {
     public partial class ProductBuyerComboModel
     {
-        // h-g17: the buyer's short name (tblProductBuyer.AbbreviationName), which the fast sale factor prints in place of
+        // The buyer's short name (tblProductBuyer.AbbreviationName), which the fast sale factor prints in place of
         // the full name when it is not empty
         public string Alias { get; set; }
     }

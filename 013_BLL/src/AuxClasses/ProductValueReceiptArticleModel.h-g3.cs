@@ -3,7 +3,7 @@ namespace BLL.AuxClasses
     public partial class ProductValueReceiptArticleModel
     {
         /// <summary>
-        /// h-g3: how the factor's parameter amount is spread onto this row's cost price (an ApplyOnCostPrice value; the stone
+        /// How the factor's parameter amount is spread onto this row's cost price (an ApplyOnCostPrice value; the stone
         /// buy factor's cost-price calculation). Any other value (0 by default) leaves the row's cost price as calculated.
         /// </summary>
         public int CostPriceOnlyBaseOn { get; set; }
@@ -13,7 +13,7 @@ namespace BLL.AuxClasses
 namespace AccountingSystem.Model.Models.Warehouse
 {
     /// <summary>
-    /// h-g3: the ways the stone buy factor spreads its parameter amount onto a row's cost price
+    /// The ways the stone buy factor spreads its parameter amount onto a row's cost price
     /// (ProductValueReceiptArticleModel.CostPriceOnlyBaseOn): the whole amount over the row's quantity, by the row's share of
     /// the factor's cost, or by the row's share of the factor's price.
     /// </summary>

@@ -6,7 +6,7 @@ namespace BLL.AuxClasses
 {
     public partial class ProductValueReceiptArticleModel
     {
-        // h-g6: the members the buy grid and the buy factor read of a row (DevGridBuyFactor, FrmBuyFactor).
+        // The members the buy grid and the buy factor read of a row (DevGridBuyFactor, FrmBuyFactor).
 
         /// <summary>The sum of the row's own parameter values (its Parameters as LoadReceiptParams made them); the buy grid
         /// adds them up over the free rows (GetComplimentaryParameterValue).</summary>

@@ -7,7 +7,7 @@ namespace BLL.CashierSettlement
     public static partial class CashierSettlement
     {
         /// <summary>
-        /// h-d4: the cashiers the sale and settlement reports filter by (UserBll.SelectAllCashiers, as a list).
+        /// The cashiers the sale and settlement reports filter by (UserBll.SelectAllCashiers, as a list).
         /// </summary>
         public static List<tblUser> SelectAllCashier()
         {

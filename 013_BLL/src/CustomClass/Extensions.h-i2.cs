@@ -6,7 +6,7 @@ using ResourceDateTimeUtil;
 namespace BLL.CustomClass;
 
 /// <summary>
-/// h-i2: a text trimmed as ToTrimLower does (runs of whitespace made one space, Persian Ye and Ke normalized) but with
+/// A text trimmed as ToTrimLower does (runs of whitespace made one space, Persian Ye and Ke normalized) but with
 /// its case kept (the Saipa reception import's trouble texts and factor numbers).
 /// </summary>
 internal static class TrimExtensions
@@ -22,7 +22,7 @@ internal static class TrimExtensions
 }
 
 /// <summary>
-/// h-i2: a reception date the Saipa reception API gives as text (ImportFromSaipaYadak.5): its Persian date as a number
+/// A reception date the Saipa reception API gives as text (ImportFromSaipaYadak.5): its Persian date as a number
 /// (yyyyMMdd, the text's first eight digits; 0 when it has fewer), and that date in the Gregorian calendar.
 /// </summary>
 internal static class DateTextExtensions

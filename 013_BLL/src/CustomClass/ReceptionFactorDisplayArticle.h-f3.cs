@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace BLL
 {
     /// <summary>
-    /// h-f3: what the reception grid (DevGridReceptionFactor) asks of its rows, as the sale and stone rows give it: fees
+    /// What the reception grid (DevGridReceptionFactor) asks of its rows, as the sale and stone rows give it: fees
     /// written without a change report, and Page Up / Page Down through the product's other sale prices (the row's SubPrice
     /// list: a JSON list of prices, each with its RowIndex and price list name).
     /// </summary>

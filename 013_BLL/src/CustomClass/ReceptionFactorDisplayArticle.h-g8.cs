@@ -1,7 +1,7 @@
 namespace BLL
 {
     /// <summary>
-    /// h-g8: the members the reception grid (DevGridReceptionFactor) and its print rows read that the row does not hold:
+    /// The members the reception grid (DevGridReceptionFactor) and its print rows read that the row does not hold:
     /// the customer profit column, the parameters' shown amount (Name) and set value (Value) its editor locks compare,
     /// and the notes its tooltip shows.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace BLL.CustomClass
 {
     /// <summary>
-    /// h-g2: the sale types the return factor's complimentary rules (FrmReturnSaleFactor.CheckComplimentary) count a row by:
+    /// The sale types the return factor's complimentary rules (FrmReturnSaleFactor.CheckComplimentary) count a row by:
     /// a preview sale is counted by its first amount (Amount), any other by its second (Amount2).
     /// </summary>
     public static class Definitions
@@ -12,7 +12,7 @@ namespace BLL.CustomClass
     public partial class ReturnSaleFactorDisplayArticle
     {
         /// <summary>
-        /// h-g2: a return row is entered in its first unit (the unit the rules match it by, MeasurementId), so the rules
+        /// A return row is entered in its first unit (the unit the rules match it by, MeasurementId), so the rules
         /// count it by that amount: a preview sale.
         /// </summary>
         public string SaleType => Definitions.SaleTypePreview;

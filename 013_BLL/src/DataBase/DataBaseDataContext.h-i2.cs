@@ -5,7 +5,7 @@ using System.Linq;
 namespace BLL.DataBase
 {
     /// <summary>
-    /// h-i2: the brands table of the company's database as a query (ImportFromSaipaYadak.7's price change reads its
+    /// The brands table of the company's database as a query (ImportFromSaipaYadak.7's price change reads its
     /// active brands through it).
     /// </summary>
     public partial class DataBaseDataContext

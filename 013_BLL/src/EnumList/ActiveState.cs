@@ -8,7 +8,7 @@ namespace BLL.EnumList
         IsActive = 0,
         NotActive = 1,
         All = 2,
-        // h-chainws: the names the buyer list (FrmCustomerList2) gives the three filters
+        // The names the buyer list (FrmCustomerList2) gives the three filters
         Null = All,
         Active = IsActive,
         Unactive = NotActive

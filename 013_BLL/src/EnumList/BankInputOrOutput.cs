@@ -5,11 +5,11 @@ namespace BLL.EnumList
         Receive = 0,
         Payment = 1,
 
-        // h-docnew2: the names the document screen gives them
+        // The names the document screen gives them
         BankInput = Receive,
         BankOutput = Payment,
 
-        // h-d7: the names the fast bank payment/receive screen and its article dialog give them
+        // The names the fast bank payment/receive screen and its article dialog give them
         BankReceive = Receive,
         BankPayment = Payment,
         Input = Receive,

@@ -5,16 +5,16 @@ namespace BLL.EnumList
         SaleFactor,
         BuyFactor,
         Nothing,
-        // h-c1: a bill opened from FrmBuyFactor (buy or return)
+        // A bill opened from FrmBuyFactor (buy or return)
         BuyAndReturn = 3100,
-        // h-d2: the export and currency factor screens open the bill as a sale factor's
+        // The export and currency factor screens open the bill as a sale factor's
         SaleFactorExport = SaleFactor,
         CheckoutBill = SaleFactor,
-        // h-d9: a bill opened from the list of subsystems to be made documents (FrmGridListOfMustBeDocument)
+        // A bill opened from the list of subsystems to be made documents (FrmGridListOfMustBeDocument)
         Financial = 4500,
         // integrator: a bill of the cashier's factor, opened from its voucher (FrmDocumentNew)
         CashierFactor = 4900,
-        // h-j1: the simple sale factor opens the bill as a sale factor's
+        // The simple sale factor opens the bill as a sale factor's
         New = SaleFactor
     }
 }

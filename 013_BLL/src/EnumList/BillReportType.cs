@@ -8,7 +8,7 @@ namespace BLL.EnumList
         None=0,
         SummarizeByDriver=1,
         SummarizeByFactor=2,
-        // h-d7: the names the bill report's options give them
+        // The names the bill report's options give them
         Records = None,
         ByDriver = SummarizeByDriver,
         ByForm = SummarizeByFactor

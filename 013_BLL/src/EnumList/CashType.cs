@@ -4,7 +4,7 @@ namespace BLL.EnumList
     {
         Receive = 0,
         Payment = 1,
-        // h-i8: the name FrmInOutCash_Quick and its grid use for a receipt
+        // The name FrmInOutCash_Quick and its grid use for a receipt
         Received = Receive
     }
 }

@@ -11,7 +11,7 @@ namespace BLL.EnumList
         // The payment opened from the document article it made (CommonMethods.ShowSubsystem)
         Buy = Payment,
 
-        // h-docnew2: the names the document screen opens the cheque payment form with
+        // The names the document screen opens the cheque payment form with
         Registration = Payment,
         PaymentOpeartion = Other,
         OperationsOnCheque = Other,
@@ -19,14 +19,14 @@ namespace BLL.EnumList
         PaymentGuarantee = 401,
         ExpenseCover = 402,
 
-        // h-d7: the names FrmChequePaymentPaymentOperation gives its two modes, and the payment a fund charge's cheque
+        // The names FrmChequePaymentPaymentOperation gives its two modes, and the payment a fund charge's cheque
         // opens (FrmChargeFund: its first operation, the payment)
         Pay = Payment,
         Operation = Other,
         EqualityOperation = Payment,
-        // h-d9: the name the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment's cancellation with
+        // The name the subsystem list (FrmGridListOfMustBeDocument) opens a cheque payment's cancellation with
         Cancelation = Other,
-        // h-i9: the names the expense screens open an expense's cheque payment with (FrmExpense, FrmExpenseList)
+        // The names the expense screens open an expense's cheque payment with (FrmExpense, FrmExpenseList)
         Normal = Payment,
         Cheque = Payment,
     }

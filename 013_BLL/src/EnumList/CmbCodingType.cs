@@ -6,7 +6,7 @@ namespace BLL.EnumList
         Payment,
         Bank,
         Cash,
-        // h-i8: the kinds the cheque-book and cash screens' account pickers set (FrmInsertPaymentChequeInfo, FrmInOutCash_Quick)
+        // The kinds the cheque-book and cash screens' account pickers set (FrmInsertPaymentChequeInfo, FrmInOutCash_Quick)
         OnlyBankAccounts = Bank,
         OnlyExactAccounts = 9450,
         OnlyFinalCodingInMainDetailOrSubCondition_MainType_Detail_SubSystem = 9451

@@ -9,7 +9,7 @@ namespace BLL.EnumList
         ProductPriceComplimentaryPrice,
         AllPriceOnFactorComplimentaryCount,
         ProductBasketValueComplimentaryCount,
-        // h-i9: the names the complimentary rule screen (FrmComplimentaryAddOrUpdate) gives the kinds above, in its list's
+        // The names the complimentary rule screen (FrmComplimentaryAddOrUpdate) gives the kinds above, in its list's
         // order (its type list is read by position: SelectedIndex is compared with the values)
         Type1 = ProductAndComplimentaryIsOwn,
         Type2 = ProductValueComplimentaryCount,
@@ -32,7 +32,7 @@ namespace BLL.EnumList
         // the count-unit rule whose from/to range is the header's (ComboDifferent), and the invoice gift with a cap (OnInvoce)
         ProductSaleCountUnit = ComboDifferent,
         PurchaseInvoiceGift = OnInvoce,
-        // h-d2: the names the export sale form's rules (FrmSaleFactorExport.Complimentary) give the kinds above, in order:
+        // The names the export sale form's rules (FrmSaleFactorExport.Complimentary) give the kinds above, in order:
         // a count of the product earns the same product, a count earns other goods, a count earns money, a price earns
         // goods, a price earns money, the factor's total earns goods, a basket of goods earns goods
         Mixed = ProductAndComplimentaryIsOwn,
@@ -42,7 +42,7 @@ namespace BLL.EnumList
         SheetMonetary = ProductPriceComplimentaryPrice,
         SheetPrice = AllPriceOnFactorComplimentaryCount,
         CombinativeByQuantity = ProductBasketValueComplimentaryCount,
-        // h-d2: the names the jewelry sale form's rules (FrmSalesFactorJewelry.Calculations) give the same kinds
+        // The names the jewelry sale form's rules (FrmSalesFactorJewelry.Calculations) give the same kinds
         ArticleProductMeas = ProductAndComplimentaryIsOwn,
         FactorProductMeas = ProductValueComplimentaryCount,
         FactorImpureProductGram = ProductValueComplimentaryPrice,

@@ -4,7 +4,7 @@ namespace BLL.EnumList
     {
         Temp2Verified,
         Verified2Temp,
-        // h-i10: FrmDocumentSearchConvertTemp2Verified's name for the conversion to verified
+        // FrmDocumentSearchConvertTemp2Verified's name for the conversion to verified
         docTemp2Verified = Temp2Verified,
     }
 }

@@ -1,7 +1,7 @@
 namespace BLL.EnumList
 {
     /// <summary>
-    /// h-i9: how a complimentary rule's discount amount is read (FrmComplimentaryAddOrUpdate stores it in
+    /// How a complimentary rule's discount amount is read (FrmComplimentaryAddOrUpdate stores it in
     /// tblComplimentary.DiscountType): none (a new rule's 0), an amount, or a percent.
     /// </summary>
     public enum DiscountTypes : byte

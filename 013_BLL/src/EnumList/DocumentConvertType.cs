@@ -8,13 +8,13 @@ namespace BLL.EnumList
         Temp2Note,
         Verified2Temp,
 
-        // h-docnew2: the document screen names a conversion by the status it starts from
+        // The document screen names a conversion by the status it starts from
         Fake = Note2Temp,
         Temp = Temp2Verified,
         Verified = Verified2Permanent,
         Permanent = 400,
         CompeletPermanent = 401,
-        // h-d5: FrmDocumentConvertType's names for the five conversions
+        // FrmDocumentConvertType's names for the five conversions
         ConvertNotesDocumentToTemp = Note2Temp,
         ConvertTempDocumentToVerify = Temp2Verified,
         ConvertVerifiedDocmentToPermanent = Verified2Permanent,

@@ -5,7 +5,7 @@ namespace BLL.EnumList
         SaveInNewDocument,
         SaveInDocumentInArchive,
         SaveInFixDailyDocument,
-        // h-d9: the names the document preview (FrmDocumentPreview) gives them, by its radio buttons
+        // The names the document preview (FrmDocumentPreview) gives them, by its radio buttons
         NewDocument = SaveInNewDocument,
         ExistDocument = SaveInDocumentInArchive,
         StaticDocument = SaveInFixDailyDocument,

@@ -12,11 +12,11 @@ namespace BLL.EnumList
         Verified = 2,
         Permanent = 3,
         Final = Permanent,
-        // h-d5: FrmDocumentConvertType's and FrmGeneralBook's names; requestToNote (a request for a note) is looked up as the note status there
+        // FrmDocumentConvertType's and FrmGeneralBook's names; requestToNote (a request for a note) is looked up as the note status there
         note = Note, temp = Temp, verified = Verified, permanent = Permanent,
         Non = None,
         requestToNote = 4100,
-        // h-d9: the names the document preview gives the statuses it maps to the note, temp, permanent and verified ids
+        // The names the document preview gives the statuses it maps to the note, temp, permanent and verified ids
         Unsigned = Note, WaitingUnsign = Temp, Signed = Permanent, WaitingForVerification = Verified,
     }
 }

@@ -5,7 +5,7 @@ namespace BLL.EnumList
         First,
         End,
         General,
-        // h-d6: the names the year transfer's document searches use (FrmTransferInfo): the opening document, a general one
+        // The names the year transfer's document searches use (FrmTransferInfo): the opening document, a general one
         Opening = First,
         Header = General
     }

@@ -10,7 +10,7 @@ namespace BLL.EnumList
         ReadOnly = 2,
         NotSet = -1,
 
-        // h-xc: the names the forms give these modes (each form names its new / edit / view / unset state its own way).
+        // The names the forms give these modes (each form names its new / edit / view / unset state its own way).
         New = NewMode, Insert = NewMode, Add = NewMode, AddNew = NewMode, AddNewMode = NewMode, ADDNEW = NewMode,
         NewRecord = NewMode, NewModel = NewMode, CreateNewModel = NewMode, Create = NewMode, Adding = NewMode,
         Append = NewMode, OnNew = NewMode, TotalInsert = NewMode, FreeForInsert = NewMode, Book = NewMode, WithClear = NewMode,

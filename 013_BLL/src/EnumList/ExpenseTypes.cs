@@ -18,9 +18,9 @@ namespace BLL.EnumList
         [Description("دریافت (تسویه)")]
         DaryaftForClearing = 5,
         PardakhtForClearing =6,
-        // h-i9: the name the clearing payment form's title gives the settlement (FrmExpenseClearingPayment)
+        // The name the clearing payment form's title gives the settlement (FrmExpenseClearingPayment)
         Clearing = Tasvie,
-        // h-rep: the names the expense screens (FrmExpense, FrmExpenseList, FrmNaghdi) give the kinds above
+        // The names the expense screens (FrmExpense, FrmExpenseList, FrmNaghdi) give the kinds above
         Pardakhti = PardakhtNaghdi,
         Payment = PardakhtNaghdi,
         ExpenseForDrawing = PardakhtNaghdi,

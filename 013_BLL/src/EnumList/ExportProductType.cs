@@ -13,42 +13,42 @@ namespace BLL.EnumList
         [Description("حواله سهمیه ها")]
         RelatedToOthers,
 
-        // h-docnew2: the names the document screen gives these draft types, and those it opens the export form with
+        // The names the document screen gives these draft types, and those it opens the export form with
         ProductValueSale = RelatedToSaleFactor,
         ExportProductValueForOthers = RelatedToOthers,
-        // h-c6: the name the fast-sale screen gives a sale draft
+        // The name the fast-sale screen gives a sale draft
         SaleFactor = RelatedToSaleFactor,
-        // h-d3: the name the store sale screen gives the same sale draft
+        // The name the store sale screen gives the same sale draft
         Normal = RelatedToSaleFactor,
         ExportSale = 400,
         TransferExportProductValue = 401,
         Consume = 402,
         Send = 403,
         Indirect = 404,
-        // h-d2: the names the export, currency and jewelry factor screens give the sale factor's exit voucher
+        // The names the export, currency and jewelry factor screens give the sale factor's exit voucher
         Export = RelatedToSaleFactor,
         ExportedProductInVariousCase = RelatedToSaleFactor,
         Factor = RelatedToSaleFactor,
         ProductValueBuy = RelatedToSaleFactor,
         SaleCurrencyFactor = RelatedToSaleFactor,
         SellProducts = RelatedToSaleFactor,
-        // h-d8: the kinds the export screens (FrmExportProductBatchDelete, FrmReportGetWareHouseDocumentList) name
+        // The kinds the export screens (FrmExportProductBatchDelete, FrmReportGetWareHouseDocumentList) name
         OtherDocument = 4401,
         ValueOut = 4402,
         NotBuy = 4403,
         BuyInvoice = 4404,
-        // h-d9: the name the subsystem list gives the sale factor's exit voucher (FrmGridListOfMustBeDocument.2), and
+        // The name the subsystem list gives the sale factor's exit voucher (FrmGridListOfMustBeDocument.2), and
         // the value its layout writes for the list grid: the first one
         Buy = RelatedToSaleFactor,
         ExportCaloumnWithBuyPrice = RelatedToItSelf,
-        // h-f1: the names the stone sale factor (FrmStoneSalesFactor) gives its exit voucher
+        // The names the stone sale factor (FrmStoneSalesFactor) gives its exit voucher
         FromSaleFactor = RelatedToSaleFactor,
         SaleFactorWithProductValueBuy = RelatedToSaleFactor,
-        // h-g1: the name the stock card (FrmProductIndexCardex) gives the sale factor's exit voucher
+        // The name the stock card (FrmProductIndexCardex) gives the sale factor's exit voucher
         Spot = RelatedToSaleFactor,
-        // h-g11: the stock count's voucher (FrmWareHouseHandlingNewTurn)
+        // The stock count's voucher (FrmWareHouseHandlingNewTurn)
         Stapleization = RelatedToWareHouseHandling,
-        // h-j1: the name the simple sale factor gives its exit voucher
+        // The name the simple sale factor gives its exit voucher
         Product = RelatedToSaleFactor,
     }
 }

@@ -13,7 +13,7 @@ namespace BLL.EnumList
         [Description("سهمیه")]
         Quatas,
 
-        // h-docnew2: the kinds the document screen names (no member above means them)
+        // The kinds the document screen names (no member above means them)
         ExportProductForOthers = 400,
         ProductValueSaleForOthers = 401,
         TransferExportProductValueForOthers = 402,

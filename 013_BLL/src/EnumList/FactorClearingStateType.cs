@@ -17,11 +17,11 @@ namespace BLL.EnumList
         ClearedWithoutEvidence,
         [Description("تسویه علی الحساب")]
         OnTheAccount,
-        // h-d7: the states the expense receive screen lists and checks
+        // The states the expense receive screen lists and checks
         TemporaryAccepted = 4300,
         FinallyRejected = 4301,
         FullyPaid = 4302,
-        // h-i9: the states of an expense's received cheque (FrmChequeInformation): identified (its default), and the
+        // The states of an expense's received cheque (FrmChequeInformation): identified (its default), and the
         // two it keeps out of its list, not identified and with a document made
         [Description("تشخیص شده")]
         TaskhiseSod = 9500,
@@ -29,12 +29,12 @@ namespace BLL.EnumList
         TashkhisNAshode = 9501,
         [Description("سند ساخته شده")]
         SanadSakhte = 9502,
-        // h-f3: the open / closed state of a reception factor (FrmFactorReport keeps one open or closes it)
+        // The open / closed state of a reception factor (FrmFactorReport keeps one open or closes it)
         [Description("باز")]
         Opened = 5800,
         [Description("بسته")]
         Closed = 5801,
-        // h-i8: the states FrmNaghdi's sale-factor settlement names: paid in full (its default), and the two it keeps out of its list
+        // The states FrmNaghdi's sale-factor settlement names: paid in full (its default), and the two it keeps out of its list
         FullPayment = 9477,
         Selection = 9475,
         Part = 9476

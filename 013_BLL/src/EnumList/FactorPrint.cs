@@ -24,7 +24,7 @@ namespace BLL.EnumList
         Factor14 = 15,
         Factor15 = 16,
         Factor16 = 17,
-        // h-c4: the print kinds the settings form offers (FrmSettings.2.cs)
+        // The print kinds the settings form offers (FrmSettings.2.cs)
         Invoice = 3400,
         Buy = 3401,
         Sale = 3402,
@@ -37,7 +37,7 @@ namespace BLL.EnumList
         Puchase = 3409,
         PuchaseReturn = 3410,
         Qeutow = 3411,
-        // h-d11: the names the sale factor's print (FactorForPrint.SetPrintFactorSettings) gives the layouts above
+        // The names the sale factor's print (FactorForPrint.SetPrintFactorSettings) gives the layouts above
         PrintWithDialog = All,
         NonPayment = Factor0,
         HalfPayment = Factor1,
@@ -55,7 +55,7 @@ namespace BLL.EnumList
         HavaleLorrizo = Factor13,
         BascilCartonHaval = Factor15,
         BascilSotroonHaval = Factor16,
-        // h-g2: the return sale factor's print (ReturnSaleFactorForPrint) names the layouts menu so
+        // The return sale factor's print (ReturnSaleFactorForPrint) names the layouts menu so
         LoadPrintReportMemu = All,
     }
 }

@@ -292,7 +292,7 @@ namespace BLL.EnumList
         EzafatKoli,
         TotalDec,
         CarColor,
-        // h-xc: the further keys the report and print screens set (each its own key, as above).
+        // The further keys the report and print screens set (each its own key, as above).
         FromDate = 1300, ToDate, CompanyTel, StaticParameterA, StaticParameterB, StaticParameterC, StaticParameterD,
         StaticParameterTitle, StaticParameterPrice, DocumentNumber, Address, Phone, Hamrah, WarehouseName, FactorDate,
         FactorDescription, WareHouseName, RowIndex, PersonName, CodingName, Des, Product, PersianDate, CompanyShahrName,

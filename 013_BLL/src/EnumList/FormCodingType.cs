@@ -4,7 +4,7 @@ namespace BLL.EnumList
     {
         Normal,
         CanSelectFather,
-        // h-xc: the names the screens' designers give these two kinds (SelectCoding.CurrentCodingForm).
+        // The names the screens' designers give these two kinds (SelectCoding.CurrentCodingForm).
         None = Normal, DetailCoding = Normal, Default = Normal, Kol = CanSelectFather, frmAccountTafsilGroup = Normal,
         Coding = Normal, Nothing = Normal, Free_Tafsili_Sub_Project_CostCenter = Normal, Product = Normal, Detail = Normal,
         InnerProductSale = Normal, HesabCode = Normal, MasterTreeNodeChild_1 = Normal, OnlyPhysicalCodings = Normal,

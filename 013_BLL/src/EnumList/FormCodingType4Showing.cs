@@ -6,7 +6,7 @@ namespace BLL.EnumList
         CostCenter,
         Product,
         ProductIndex,
-        // h-xc: the names the screens' designers give these kinds (SelectCoding.FrmCodingTypeShow).
+        // The names the screens' designers give these kinds (SelectCoding.FrmCodingTypeShow).
         None = CodingPanel, Coding = CodingPanel, All = CodingPanel, IdOrName = CodingPanel, Normal = CodingPanel,
         Mojodi = Product, codingName = CodingPanel, Nothing = CodingPanel, Tafsils = CodingPanel, Default = CodingPanel,
         Group = CodingPanel, CodingSelect = CodingPanel, FrmVoucher = CodingPanel, Type1 = CodingPanel, OnlyMoin = CodingPanel,

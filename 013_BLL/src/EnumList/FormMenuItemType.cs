@@ -38,7 +38,7 @@ namespace BLL.EnumList
         Show = 1901,
         BuyFactorListMenuIthem = 1902,
         SaleFactorListMenuIthem = 1903,
-        // h-chainws: the variants the WarehouseUI / SaleUI screens are opened as (other names of a group are aliases)
+        // The variants the WarehouseUI / SaleUI screens are opened as (other names of a group are aliases)
         ShowProductBuyerForm = 2140,
         PersonInfo = 2141,
         SparePartsCustomer = 2142,
@@ -56,61 +56,61 @@ namespace BLL.EnumList
         SparePart = SpareParts,
         // The name the restaurant's factor report (FrmFactorReport) opens a restaurant factor under
         RestaurantSaleFactor = Restaurant,
-        // h-c6: the menus the restaurant fast-sale screen is opened from (it registers under another id from the restaurant menu)
+        // The menus the restaurant fast-sale screen is opened from (it registers under another id from the restaurant menu)
         APPLIED_ON_RESTAURANT = Restaurant,
-        // h-g4: the name the restaurant's general report opens a restaurant factor under
+        // The name the restaurant's general report opens a restaurant factor under
         Restaraunt = Restaurant,
         APPLIED_ON_FACTOR = 3605,
-        // h-c1: the types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
+        // The types FrmBuyFactor is opened as (the hyper and spare-parts ones are aliases)
         None = All,
-        // h-d6: the shop edition's name in the subscribers' screen (FrmSubscribers gives it the hyper id)
+        // The shop edition's name in the subscribers' screen (FrmSubscribers gives it the hyper id)
         FarmingMinistry = Hyper,
         HyperFactor = Hyper,
         ZalviRoFactor = SpareParts,
         Factor = 3100,
         DFactor = 3101,
-        // h-c5: the receipt screen's name for the main menu (FrmImportProduct)
+        // The receipt screen's name for the main menu (FrmImportProduct)
         MainMenu = Main,
-        // h-c3: the types the return-sale factor (FrmReturnSaleFactor) is opened as; the one with factor tax is its own type
+        // The types the return-sale factor (FrmReturnSaleFactor) is opened as; the one with factor tax is its own type
         Sell = SaleUI,
         SellHyper = Hyper,
         SaleSpareParts = SpareParts,
         SellIncludeFactorTax = 3300,
-        // h-d2: the export, currency and jewelry factor screens' names for the sale menu
+        // The export, currency and jewelry factor screens' names for the sale menu
         SaleFactor = SaleUI,
         SaleReport = SaleUI,
-        // h-d4: the two menus the customer remain report opens from; the customer list's fallback when no form opened it
+        // The two menus the customer remain report opens from; the customer list's fallback when no form opened it
         Seller = 4000,
         Buyer = 4001,
         Menu = Main,
-        // h-d4: the customer factor report opened from the accounting and reception menus
+        // The customer factor report opened from the accounting and reception menus
         AccountingAndReceiption = 4002,
-        // h-d8: the spare-parts variant of the product levels screen (FrmProductLevel)
+        // The spare-parts variant of the product levels screen (FrmProductLevel)
         ProductLevelSpareParts = SpareParts,
-        // h-d8: the types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
+        // The types the receipts group operations screen (FrmNewReceiptFactorOperation) is opened as
         Customer = 4400,
         SparePartsBuyFactor = SpareParts,
-        // h-d7: the types the gift card, bill, settlement, exhibitor and customer-remain screens are opened as
+        // The types the gift card, bill, settlement, exhibitor and customer-remain screens are opened as
         Normal = All,
         HyperMode = Hyper,
         hyper = Hyper,
         Both = All,
         AccountingDocument = AccountingSystemUI,
         FrmSettlementsWithoutDocumentReport_MenuItem_SpareParts = SpareParts,
-        // h-d3: the sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
+        // The sale-price screen's plain and spare-parts types, and the general type the sale factor opens its report as
         Default = All,
         General = All,
         Parchin = SpareParts,
-        // h-d2: the menu the export sale form opens its factor list under (F6)
+        // The menu the export sale form opens its factor list under (F6)
         Capital = 3810,
-        // h-f1: the menu the stone buy factor opens its order list under (F6)
+        // The menu the stone buy factor opens its order list under (F6)
         MainForm = Main,
-        // h-g2: the type the return factor's grid opens the product selector as when it has no parent form
+        // The type the return factor's grid opens the product selector as when it has no parent form
         NotSet = All,
-        // h-g2: the types the simple return factor (FrmSimpleReturnSaleFactor) is opened as, named after its simple and hyper ids
+        // The types the simple return factor (FrmSimpleReturnSaleFactor) is opened as, named after its simple and hyper ids
         HyperSimpleReturnSaleFactor = SellIncludeFactorTax,
         ReturnSaleReturnFromSaleList = SellHyper,
-        // h-j6: the type the one-level return grid (GridProductValueReturnOneLevel) opens the product selector as when it has no parent form
+        // The type the one-level return grid (GridProductValueReturnOneLevel) opens the product selector as when it has no parent form
         AddServiceExportBill = 10050
     }
 }

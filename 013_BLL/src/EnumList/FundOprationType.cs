@@ -8,7 +8,7 @@ namespace BLL.EnumList
         // have a document.
         Newfund = Done,
         Product = Done,
-        // h-d7: the fund charges report reads the done (received) operations by this name
+        // The fund charges report reads the done (received) operations by this name
         Receive = Done
     }
 }

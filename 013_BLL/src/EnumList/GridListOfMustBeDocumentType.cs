@@ -28,7 +28,7 @@ namespace BLL.EnumList
         BillArticel,
         BillArticelStone,
         None,
-        // h-c4: other names the grid screen uses for the members above
+        // Other names the grid screen uses for the members above
         ReceiveBankDocument = BankIn,
         BankReceive = BankIn,
         PayBankDocument = BankOut,
@@ -62,7 +62,7 @@ namespace BLL.EnumList
         BillAeticle = BillArticel,
         StoneBillArticle = BillArticelStone,
         FastSaleFactor = 3400,
-        // h-d6: the names the screen of subsystems without a document uses (FrmSubsystemsWithoutDocument)
+        // The names the screen of subsystems without a document uses (FrmSubsystemsWithoutDocument)
         ProductValueBuy = SendProductValueFromFactor,
         ReturnProductValueBuy = SendProductValueFromReturnFactor,
         ReturnSaleFactor = SaleReturnFactor,
@@ -71,7 +71,7 @@ namespace BLL.EnumList
         ExhibitorSettlement = ExhibitorContractClearing,
         Bill = BillArticel,
         OrderBuy = ProductOrderBuy,
-        // h-d9: the names the list grid (GridListOfMustBeDocument) gives these kinds, by the rows it reads for each
+        // The names the list grid (GridListOfMustBeDocument) gives these kinds, by the rows it reads for each
         BankReceived = BankIn,
         CashReceived = CashIn,
         ChequeReceived = ChequeIn,

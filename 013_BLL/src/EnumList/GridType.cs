@@ -4,7 +4,7 @@ namespace BLL.EnumList
     {
         Normal,
         Quick,
-        // h-i8: the cash voucher grid of FrmInOutCash_Quick
+        // The cash voucher grid of FrmInOutCash_Quick
         treasury = 9452
     }
 }

@@ -20,7 +20,7 @@ namespace BLL.EnumList
         [Description("مرجوعی رسید آزاد")]
         RelatedToItSelfReturn = 3,
 
-        // h-docnew2: the kinds the document screen names (no member above means them)
+        // The kinds the document screen names (no member above means them)
         Import = 400,
         OutSideDeliveryValueProduct = 401,
         OutSideDeliveryNoValueProduct = 402,
@@ -28,7 +28,7 @@ namespace BLL.EnumList
         Production = 404,
         Indirect = 405,
         IndirectReceived = 406,
-        // h-c5: the kinds the receipt screen (FrmImportProduct) names; Pure is the buy receipt (its document is
+        // The kinds the receipt screen (FrmImportProduct) names; Pure is the buy receipt (its document is
         // the buy factor's), the others have no member above
         Pure = RelatedToBuyFactor,
         WareHouseHandling = RelatedToWareHouseHandling,
@@ -45,17 +45,17 @@ namespace BLL.EnumList
         Remainder = 3508,
         Input = 3509,
         Undefined = 3510,
-        // h-d8: the receipt states the receipts batch screen (FrmImportProductBatchDelete) lists
+        // The receipt states the receipts batch screen (FrmImportProductBatchDelete) lists
         پیشنویس_دارای_انبار = 4400,
         پیشنویس_فاقد_انبار = 4401,
         ذخیره_دائم = 4402,
         تایید_شده = 4403,
-        // h-d7: the exhibitor contract clearing's receipt and its return
+        // The exhibitor contract clearing's receipt and its return
         Insert = RelatedToItSelf,
         Return = RelatedToItSelfReturn,
-        // h-g1: the point-of-sale receipt the stock card (FrmProductIndexCardex) tells apart (no member above means it)
+        // The point-of-sale receipt the stock card (FrmProductIndexCardex) tells apart (no member above means it)
         POS = 7200,
-        // h-g11: the stock count's receipt (FrmWareHouseHandlingNewTurn)
+        // The stock count's receipt (FrmWareHouseHandlingNewTurn)
         Stapleization = RelatedToWareHouseHandling,
     }
 }

@@ -8,11 +8,11 @@ namespace BLL.EnumList
         Ask=0,
         Default=1,
         Customized=2,
-        // h-c4: the places the settings form offers to load print files from (FrmSettings.2.cs)
+        // The places the settings form offers to load print files from (FrmSettings.2.cs)
         LocalDisk = 3420,
         SharedNetwork = 3421,
         Web = 3422,
-        // h-d6: the names the report centre uses (FrmReportCenter.PrintLoadAndShowIsChart): ask each time, the built-in
+        // The names the report centre uses (FrmReportCenter.PrintLoadAndShowIsChart): ask each time, the built-in
         // report file, the file on disk
         Automat = Ask,
         Orginal = Default,

@@ -10,7 +10,7 @@ namespace BLL.EnumList
         Cash,
         CashDeductAndSurplusage,
         CashOverDeductAndSurplusage,
-        // h-d7: the names the exhibitor contract clearing reads the exhibitor's income and booth accounts by (TafsiliType_Hesab)
+        // The names the exhibitor contract clearing reads the exhibitor's income and booth accounts by (TafsiliType_Hesab)
         Darahmad_Account = ExhibitorIncome,
         Harine_Account = BoothAccount
     }

@@ -8,7 +8,7 @@ namespace BLL.EnumList
        mode1=0,
        mode2=1,
        mode3=2,
-       // h-docnew2: the coated prints of a voucher (FrmDocumentNew)
+       // The coated prints of a voucher (FrmDocumentNew)
        EachHamlehAloneCoatingAllInOneWithOneTotal = 400,
        EachHamlehSeperatedTwoSideCoatingAllInOneWithTwoTotal = 401
     }

@@ -7,7 +7,7 @@ namespace BLL.EnumList
     {
         Classic,
         ByEffect,
-        // h-d6: the names the report centre uses (FrmReportCenter.SetPrintMode; the settings' classic mode is image mode)
+        // The names the report centre uses (FrmReportCenter.SetPrintMode; the settings' classic mode is image mode)
         PrintImageMode = Classic,
         PrintTextMode = ByEffect
     }

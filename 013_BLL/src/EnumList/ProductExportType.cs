@@ -15,23 +15,23 @@ namespace BLL.EnumList
         // make documents.
         Buy = Rial,
         GouldBeExport = Rial,
-        // h-d2: the names the export, currency and jewelry factor screens open the exit voucher with
+        // The names the export, currency and jewelry factor screens open the exit voucher with
         Best = Rial,
         Factor = Rial,
         NotExported = Rial,
-        // h-d8: the names the warehouse screens open the (rial) export under
+        // The names the warehouse screens open the (rial) export under
         Real = Rial,
         Sale = Rial,
         BASE = Rial,
-        // h-d9: the name the subsystem list opens the export it makes a document of with
+        // The name the subsystem list opens the export it makes a document of with
         FromBulding = Rial,
-        // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) export under; h-g3: Normal is also the
+        // The names the stock card (FrmProductIndexCardex) opens a row's (rial) export under; Normal is also the
         // name the stone sale factor opens its exit voucher with
         Normal = Rial,
         Cancel = Rial,
-        // h-g11: the stock count's shortage voucher (FrmWareHouseHandlingNewTurn; made "in rial" by ProductValueBuy.InsertInRialRelatedToWareHouseHandling)
+        // The stock count's shortage voucher (FrmWareHouseHandlingNewTurn; made "in rial" by ProductValueBuy.InsertInRialRelatedToWareHouseHandling)
         Sum = Rial,
-        // h-j1: the name the simple sale factor opens its (rial) exit voucher under
+        // The name the simple sale factor opens its (rial) exit voucher under
         AllExport = Rial,
     }
 }

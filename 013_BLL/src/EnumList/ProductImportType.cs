@@ -15,22 +15,22 @@ namespace BLL.EnumList
         // (as ProductExportType.GouldBeExport).
         GouldBeImport = Rial
         ,
-        // h-c5: the receipt screen's names for the rial and value receipts, and its product (rial: printed under the rial header) and service receipts
+        // The receipt screen's names for the rial and value receipts, and its product (rial: printed under the rial header) and service receipts
         Pure = Rial,
         Rialy = Rial,
         Valuely = Value,
         ValueLy = Value,
         Product = Rial,
         Service = 3501,
-        // h-d8: the receipts with and without a warehouse, as the receipts batch screen opens them
+        // The receipts with and without a warehouse, as the receipts batch screen opens them
         دارای_انبار = 4400,
         فاقد_انبار = 4401,
-        // h-d7: the exhibitor contract clearing's value receipt
+        // The exhibitor contract clearing's value receipt
         ValueReceipt = Value,
-        // h-g1: the names the stock card (FrmProductIndexCardex) opens a row's (rial) receipt under
+        // The names the stock card (FrmProductIndexCardex) opens a row's (rial) receipt under
         Normal = Rial,
         Shop = Rial,
-        // h-g11: the stock count's surplus receipt (FrmWareHouseHandlingNewTurn; made "in rial" by ValueReceipt.InsertInRialRelatedToWareHouseHandling)
+        // The stock count's surplus receipt (FrmWareHouseHandlingNewTurn; made "in rial" by ValueReceipt.InsertInRialRelatedToWareHouseHandling)
         Sum = Rial,
     }
 }

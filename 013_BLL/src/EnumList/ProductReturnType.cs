@@ -7,13 +7,13 @@ namespace BLL.EnumList
     {
         Value,
         Rial,
-        // h-d8: the returns the warehouse reports open
+        // The returns the warehouse reports open
         Sale = 4400,
         ProductReturnSale = 4401,
         FactorBuy = 4402,
-        // h-g1: the return the stock card (FrmProductIndexCardex) opens to edit
+        // The return the stock card (FrmProductIndexCardex) opens to edit
         Edit = 7200,
-        // h-g2: the simple return factor's name for the return of a value (its goods-return record)
+        // The simple return factor's name for the return of a value (its goods-return record)
         ProductValueReturn = Value
     }
 }

@@ -1,6 +1,6 @@
 namespace BLL.EnumList
 {
-    /// <summary>h-i9: the product kinds the complimentary rule screen accepts (tblProduct.ProductTypeId).</summary>
+    /// <summary>The product kinds the complimentary rule screen accepts (tblProduct.ProductTypeId).</summary>
     public enum ProductTypes
     {
         GoodWithBarcode = 0,

@@ -2,7 +2,7 @@
 namespace BLL.EnumList
 {
     /// <summary>
-    /// h-d3: how the store sale screen's invoice goes out (its four static-parameter buttons set it on the
+    /// How the store sale screen's invoice goes out (its four static-parameter buttons set it on the
     /// invoice's DeliveryType); the values are apart from the restaurant's delivery types stored in the same column.
     /// </summary>
     public enum SaleDeliveryType

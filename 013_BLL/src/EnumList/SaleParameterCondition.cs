@@ -10,10 +10,10 @@ namespace BLL.EnumList
         Rial,
         BasedOnFactory,
         BasedOnDoctor,
-        // h-f3: the sale parameter form's names for an amount condition and for neither kind
+        // The sale parameter form's names for an amount condition and for neither kind
         Price = Rial,
         None = 5800,
-        // h-i12: FrmSelectParameterCalculationType's name for an amount condition
+        // FrmSelectParameterCalculationType's name for an amount condition
         Amount = Rial
     }
 }

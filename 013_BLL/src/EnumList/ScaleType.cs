@@ -7,7 +7,7 @@ namespace BLL.EnumList
     {
         Dibal,
         Pand,
-        // h-c6: the scales the fast-sale screens look up by their use (factor screen, restaurant POS)
+        // The scales the fast-sale screens look up by their use (factor screen, restaurant POS)
         Factor = 3603,
         Pos = 3604,
     }

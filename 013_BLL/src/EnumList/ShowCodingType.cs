@@ -22,33 +22,33 @@ namespace BLL.EnumList
         Revenue = 1902,
         Nothing = 1903,
         All = 1904,
-        // h-i9: the expense cheque screens' pickers (all codings; ledger and detail accounts)
+        // The expense cheque screens' pickers (all codings; ledger and detail accounts)
         AllCoding = All,
         TafsiliMoein = CodeAndDetailed,
-        // h-d4: the reception settings' coding pickers (detail accounts; code and detail)
+        // The reception settings' coding pickers (detail accounts; code and detail)
         Detailed = 4000,
         CodeAndDetailed = 4001,
-        // h-d8: the fixed-account kinds the shop import settings (OpenCart, WooCommerce, VelmeLor) limit their pickers to
+        // The fixed-account kinds the shop import settings (OpenCart, WooCommerce, VelmeLor) limit their pickers to
         NonGroup = 4400,
         FixByFixCoding = 4401,
         تفصیلی = 4402,
         علفی = 4403,
-        // h-g2: the return factor's bank payment dialogs' names: accounts of the last level (the detail accounts), and bank accounts
+        // The return factor's bank payment dialogs' names: accounts of the last level (the detail accounts), and bank accounts
         EndCoding = Detailed,
         BankCash = Bank,
-        // h-g6: the fixed codings of a factor's settlement (the return-from-buy settlement's cash coding picker)
+        // The fixed codings of a factor's settlement (the return-from-buy settlement's cash coding picker)
         FixCodingFactor = 7700,
         // the settlement dialogs' pickers (FrmBankReceiveAddOrUpdateNew: detail accounts; FrmChequeReceiveAddOrUpdateNew:
         // accounts other than the factor and purchase ones)
         Detail = Detailed,
         WithoutFactorAndPurchaseType = 7701,
-        // h-i8: the pickers of the cash expense (customers), the cheque receipt (receivers), the settlement (second-level
+        // The pickers of the cash expense (customers), the cheque receipt (receivers), the settlement (second-level
         // accounts) and the person screen (last-level balance-sheet accounts)
         Custemoers = 9470,
         Receiver = 9471,
         Level2 = 9472,
         BalanceSheetLastCoding = 9473,
-        // h-i12: the sale factor's bank receipt dialog (FrmBankReceiveAddOrUpdate): accounts of persons only
+        // The sale factor's bank receipt dialog (FrmBankReceiveAddOrUpdate): accounts of persons only
         ShowVoidPersonOnly = 9650
     }
 }

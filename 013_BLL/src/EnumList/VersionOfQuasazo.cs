@@ -53,7 +53,7 @@ namespace BLL.EnumList
         ShopAndFastFoodAndRestaurantAndAccouting,
         ShopAndFastFoodAndAccouting,
         Engine,
-        // h-d5: the editions the balance sheet and cost-and-benefit lists allow one definition in
+        // The editions the balance sheet and cost-and-benefit lists allow one definition in
         GalroNo = 4100,
         SOLDAFEN = 4101,
         VersionOfMophid = 4102,

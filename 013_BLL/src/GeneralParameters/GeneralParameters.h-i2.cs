@@ -1,7 +1,7 @@
 namespace BLL.GeneralParameters
 {
     /// <summary>
-    /// h-i2: the address of the Saipa parts API the return import searches its documents at (ImportFromSaipaYadak.6);
+    /// The address of the Saipa parts API the return import searches its documents at (ImportFromSaipaYadak.6);
     /// a setting, by default this machine.
     /// </summary>
     public static class GeneralParameters
@@ -12,7 +12,7 @@ namespace BLL.GeneralParameters
 
 namespace BLL.DataBase
 {
-    /// <summary>h-i2: a new context on the company's database (ImportFromSaipaYadak.6 works its return import in one).</summary>
+    /// <summary>A new context on the company's database (ImportFromSaipaYadak.6 works its return import in one).</summary>
     public static class DataBase
     {
         public static DataBaseDataContext GetNewDataBase() => DB.DataBase;
@@ -31,7 +31,7 @@ namespace BLL.Properties
             set { this["SaipaYadakApiPath"] = value; }
         }
 
-        // h-i2: the dealer's reception API the Saipa reception import reads (ImportFromSaipaYadak.5); this machine by default
+        // The dealer's reception API the Saipa reception import reads (ImportFromSaipaYadak.5); this machine by default
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:44363")]
         public string SaipaReceptionApiUrl

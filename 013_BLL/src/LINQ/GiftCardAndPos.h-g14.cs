@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
     /// <summary>
-    /// h-g14: the reception settlement form (FrmClearingReceptionFactor) reads a gift card row's card number as text
+    /// The reception settlement form (FrmClearingReceptionFactor) reads a gift card row's card number as text
     /// (CardNumber, the row's GiftCardNumber) and asks whether a terminal is a Parsian one (its device type, PosType 4).
     /// </summary>
     public partial class tblGiftCardOperationArticle

@@ -3,7 +3,7 @@ namespace BLL.LINQ
     public partial class SpSelectProductIndexPricing_AVGResult
     {
         /// <summary>
-        /// h-g1: the stone kind of the row, as the stock card (001 FrmProductIndexCardex) tells it apart to show the stone
+        /// The stone kind of the row, as the stock card (001 FrmProductIndexCardex) tells it apart to show the stone
         /// measures: "&amp;H" a stone measured by its diameter, "&amp;T" one measured by length and width, "&amp;C" one measured
         /// by its length alone; null a row without stone measures. The procedure's Code column gives it; where that is
         /// empty it is read from the measures the row carries. (LINQ to SQL fills every member of a procedure's row.)

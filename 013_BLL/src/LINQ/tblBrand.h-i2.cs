@@ -3,7 +3,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i2: further column of dbo.tblBrand: whether the brand is in use (ImportFromSaipaYadak.7's price change takes
+	/// Further column of dbo.tblBrand: whether the brand is in use (ImportFromSaipaYadak.7's price change takes
 	/// the active brands only); a new brand is active.
 	/// </summary>
 	public partial class tblBrand

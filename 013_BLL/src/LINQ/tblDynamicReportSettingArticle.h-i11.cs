@@ -2,7 +2,7 @@ namespace BLL.LINQ
 {
 	using System.Data.Linq;
 
-	// h-i11: the article's type (DynamicReportSettingArticleTypeID -> tblDynamicReportSettingArticleType), which
+	// The article's type (DynamicReportSettingArticleTypeID -> tblDynamicReportSettingArticleType), which
 	// GridDynamicReportItem reads; the generated piece holds the key column but not the association.
 	public partial class tblDynamicReportSettingArticle
 	{

@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-g3: the exhibition's second-hand status; the stone sale grid's price lookup takes a price-list article of another
+	/// The exhibition's second-hand status; the stone sale grid's price lookup takes a price-list article of another
 	/// exhibition whose status equals the financial year's (tblFinancialYear.SecondHandStatus). Empty when not set.
 	/// </summary>
 	public partial class tblExhibition

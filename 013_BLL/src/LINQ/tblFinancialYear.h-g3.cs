@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-g3: the financial year's second-hand status, which the stone sale grid's price lookup matches against the
+	/// The financial year's second-hand status, which the stone sale grid's price lookup matches against the
 	/// exhibition's (tblExhibition.SecondHandStatus). Empty when not set.
 	/// </summary>
 	public partial class tblFinancialYear

@@ -3,7 +3,7 @@ namespace BLL.LINQ
     public partial class tblMeasurementUnitOfProductConversion
     {
         /// <summary>
-        /// h-g1: how many of the second unit one of the first unit makes, as MeasurementUnitOfProductConversion.GetConvertionZarib
+        /// How many of the second unit one of the first unit makes, as MeasurementUnitOfProductConversion.GetConvertionZarib
         /// gives it from the first unit to the second (a manual row: 1; a first amount of 0: 0). The stock card lists a
         /// product's units with it (FrmProductIndexCardex.FillCombo_SubMeasurments).
         /// </summary>

@@ -5,7 +5,7 @@ using System.Data.Linq.Mapping;
 namespace BLL.LINQ
 {
     /// <summary>
-    /// h-g22: LINQ to SQL entity for dbo.tblPointOfSaleDetailItem, written from its caller (the store sale screen's
+    /// LINQ to SQL entity for dbo.tblPointOfSaleDetailItem, written from its caller (the store sale screen's
     /// terminal menu, FrmSaleFactorStore.FillPosPopup): which workstation terminal numbers a card terminal serves, and
     /// whether it is that workstation's default terminal.
     /// </summary>
@@ -29,7 +29,7 @@ namespace BLL.LINQ
     {
         private EntitySet<tblPointOfSaleDetailItem> _PointOfSaleDetailItems = new EntitySet<tblPointOfSaleDetailItem>();
 
-        /// <summary>h-g22: the terminal's rows per workstation terminal number.</summary>
+        /// <summary>The terminal's rows per workstation terminal number.</summary>
         [Association(Name = "tblPointOfSale_tblPointOfSaleDetailItem", Storage = "_PointOfSaleDetailItems", ThisKey = "Id", OtherKey = "PointOfSaleId")]
         public EntitySet<tblPointOfSaleDetailItem> PointOfSaleDetailItems
         {

@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-g10: whether two products are the same, by ID, as the sibling factor grids compare them (the pre-sale factor grid's
+	/// Whether two products are the same, by ID, as the sibling factor grids compare them (the pre-sale factor grid's
 	/// merge of a product into its existing row, DevGridPreSaleFactor.5).
 	/// </summary>
 	public partial class tblProduct

@@ -3,7 +3,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i2: the names the Saipa return import's product cache reads (ImportFromSaipaYadak.6): the product's code and
+	/// The names the Saipa return import's product cache reads (ImportFromSaipaYadak.6): the product's code and
 	/// level in the product hierarchy, its English name and barcode are its Code, ProductLevelID, LatinName and BarCode; whether an
 	/// equivalent product is found by the technical code or by the full product code are further columns.
 	/// </summary>

@@ -3,7 +3,7 @@ namespace BLL.LINQ
     public partial class tblProduct
     {
         /// <summary>
-        /// h-i9: the kind the complimentary rule screen filters products by (FrmComplimentaryAddOrUpdate), read from the
+        /// The kind the complimentary rule screen filters products by (FrmComplimentaryAddOrUpdate), read from the
         /// product's own flags: a service, a product basket, else a good. No product is stored as a gift.
         /// </summary>
         public int ProductTypeId => (int)(IsService ? EnumList.ProductTypes.Service

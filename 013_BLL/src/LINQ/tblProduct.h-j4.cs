@@ -3,7 +3,7 @@ using System.Globalization;
 namespace BLL.LINQ
 {
     /// <summary>
-    /// h-j4: a product's texts under the names the reception screens read them by: the reception pre-sale grid hands the
+    /// A product's texts under the names the reception screens read them by: the reception pre-sale grid hands the
     /// focused product's code, stock, name and expense account to its factor screen's info labels
     /// (DevGridReceptionPreSaleFactor.6); the piece / wage edit form names the products its update left alone.
     /// </summary>

@@ -2,7 +2,7 @@ namespace BLL.LINQ
 {
 	using System.Data.Linq;
 
-	/// <summary>h-f2: a customer's type (ProductBuyerTypeID's row), which GridCustomerInfo shows by name; one-sided.</summary>
+	/// <summary>A customer's type (ProductBuyerTypeID's row), which GridCustomerInfo shows by name; one-sided.</summary>
 	public partial class tblProductBuyer
 	{
 		private EntityRef<tblProductBuyerType> _tblProductBuyerType;

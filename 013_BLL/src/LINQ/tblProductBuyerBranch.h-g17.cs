@@ -4,7 +4,7 @@ using System.Data.Linq.Mapping;
 namespace BLL.LINQ
 {
     /// <summary>
-    /// h-g17: LINQ to SQL entity for dbo.tblProductBuyerBranch, written from its caller (the fast sale factor's print,
+    /// LINQ to SQL entity for dbo.tblProductBuyerBranch, written from its caller (the fast sale factor's print,
     /// FrmFastFactor.Print): the name a buyer is printed under in one branch.
     /// </summary>
     [Table(Name = "dbo.tblProductBuyerBranch")]

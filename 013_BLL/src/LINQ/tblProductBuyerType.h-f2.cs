@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-f2: a customer type's key and name (GridCustomerInfo shows a customer's type by name; tblProductBuyer's
+	/// A customer type's key and name (GridCustomerInfo shows a customer's type by name; tblProductBuyer's
 	/// ProductBuyerTypeID points at the key).
 	/// </summary>
 	public partial class tblProductBuyerType

@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-d2: the buy price of an index row, which the export (and stone) sale grids put on a row when its index is
+	/// The buy price of an index row, which the export (and stone) sale grids put on a row when its index is
 	/// chosen, beside its SalePrice; a BigInt like SalePrice.
 	/// </summary>
 	public partial class tblProductIndex

@@ -2,7 +2,7 @@ using System.Data.Linq;
 
 namespace BLL.LINQ
 {
-    // h-d4: the rows of a product order (tblProductOrderArticle.ProductOrderID), which the order lists sum
+    // The rows of a product order (tblProductOrderArticle.ProductOrderID), which the order lists sum
     // (WarehouseUI.GridInfoProductOrderHeaderListReport).
     public partial class tblProductOrder
     {

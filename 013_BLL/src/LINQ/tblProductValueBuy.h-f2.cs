@@ -3,7 +3,7 @@ namespace BLL.LINQ
 	using System.Data.Linq;
 
 	/// <summary>
-	/// h-f2: the buyer of a purchase (ProductBuyerID's row), which FrmGridListOfMustBeDocument sets when it makes a
+	/// The buyer of a purchase (ProductBuyerID's row), which FrmGridListOfMustBeDocument sets when it makes a
 	/// warehouse receipt from a sale invoice; one-sided, as the buyer lists no purchases.
 	/// </summary>
 	public partial class tblProductValueBuy

@@ -4,7 +4,7 @@ namespace BLL.LINQ
 {
     public partial class tblReceiptParameter
     {
-        // h-g6: what the buy grid (DevGridBuyFactor) asks of a buy parameter when it makes its columns and a row's cost price.
+        // What the buy grid (DevGridBuyFactor) asks of a buy parameter when it makes its columns and a row's cost price.
 
         /// <summary>Whether the parameter is a calculation coefficient of the rows rather than a column of its own. The
         /// table holds no such kind of parameter: every buy parameter gets its columns.</summary>

@@ -3,7 +3,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i2: the names the Saipa reception import (ImportFromSaipaYadak.5) gives a sale factor's values: its date,
+	/// The names the Saipa reception import (ImportFromSaipaYadak.5) gives a sale factor's values: its date,
 	/// number, kind (FactorType, as text), document type (SaleFactorTypeID, as text), buyer, total with parameters,
 	/// reception reference and whether it is archived (not active). The financial year it is saved in is kept on the
 	/// object for the insert (the factor's year is the one its date falls in; no column holds it).

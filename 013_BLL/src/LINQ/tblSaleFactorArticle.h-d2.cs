@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-d2: what the export sale form's complimentary rules (FrmSaleFactorExport.Complimentary) read on a row: the
+	/// What the export sale form's complimentary rules (FrmSaleFactorExport.Complimentary) read on a row: the
 	/// complimentary group of the rule a bought row earned (a bonus row keeps its own in ComplimentaryGroupIndex), the
 	/// pack size of its first and second unit in the product's unit (how many product units one row unit holds), and
 	/// its unit under the name the rules give it.

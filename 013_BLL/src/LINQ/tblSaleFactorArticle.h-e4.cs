@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-e4: what the year transfer (FrmTransferInfo) matches a sale factor row of the old year by in the new one:
+	/// What the year transfer (FrmTransferInfo) matches a sale factor row of the old year by in the new one:
 	/// its product's full code and the names of its first and second unit, read through the row's associations.
 	/// </summary>
 	public partial class tblSaleFactorArticle

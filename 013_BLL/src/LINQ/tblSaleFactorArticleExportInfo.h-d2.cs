@@ -3,7 +3,7 @@ namespace BLL.LINQ
 	using System;
 
 	/// <summary>
-	/// h-d2: the export columns of a row that the export sale factor screen (FrmSaleFactorExport) checks and sums before it saves.
+	/// The export columns of a row that the export sale factor screen (FrmSaleFactorExport) checks and sums before it saves.
 	/// </summary>
 	public partial class tblSaleFactorArticleExportInfo
 	{

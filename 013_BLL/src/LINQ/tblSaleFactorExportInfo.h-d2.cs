@@ -3,7 +3,7 @@ namespace BLL.LINQ
 	using System;
 
 	/// <summary>
-	/// h-d2: the export header columns the export sale factor screen (FrmSaleFactorExport) saves and shows: the cottage (customs declaration) date and number, the customs code and licence number, and the totals of its rows' export info.
+	/// The export header columns the export sale factor screen (FrmSaleFactorExport) saves and shows: the cottage (customs declaration) date and number, the customs code and licence number, and the totals of its rows' export info.
 	/// </summary>
 	public partial class tblSaleFactorExportInfo
 	{

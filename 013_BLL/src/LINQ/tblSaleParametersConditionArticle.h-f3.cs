@@ -3,7 +3,7 @@ namespace BLL.LINQ
 	using System.Data.Linq;
 
 	/// <summary>
-	/// h-f3: the condition row's unit as an association over MeasurementUnitOfProductID, like the sale article's: setting it
+	/// The condition row's unit as an association over MeasurementUnitOfProductID, like the sale article's: setting it
 	/// sets the key. The condition grid's rows (SaleUI.GridParameterConditionInfo) read it.
 	/// </summary>
 	public partial class tblSaleParametersConditionArticle

@@ -3,7 +3,7 @@ namespace BLL.LINQ
 	using System.Data.Linq;
 
 	/// <summary>
-	/// h-g7: the pre-sale article's product index, as an association over ProductIndexID like the sale article's
+	/// The pre-sale article's product index, as an association over ProductIndexID like the sale article's
 	/// (tblSaleFactorArticle.tblProductIndex): setting it sets its key. The bulk conversion of pre-factors groups the articles
 	/// by it for the warehouse check (FrmPreSaleFactorBulkOperation).
 	/// </summary>

@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-g3: the exhibition a price-list article is priced for (ExhibitionId), the other end of tblExhibition.tblSalePriceArticles;
+	/// The exhibition a price-list article is priced for (ExhibitionId), the other end of tblExhibition.tblSalePriceArticles;
 	/// the stone sale grid's price lookup reads it (DevStoneGridFactor.FindPrice).
 	/// </summary>
 	public partial class tblSalePriceArticle

@@ -3,7 +3,7 @@ namespace BLL.LINQ
 	using System.Data.Linq;
 
 	/// <summary>
-	/// h-f3: the quota row's buyer and unit, as associations over ProductBuyerID and MeasurementUnitOfProductID like its
+	/// The quota row's buyer and unit, as associations over ProductBuyerID and MeasurementUnitOfProductID like its
 	/// product's (tblProduct): setting one sets its key. The quota grid's rows (SaleUI.GridQuotaItem) and SaleUI.GetInfo read them.
 	/// </summary>
 	public partial class tblSaleQuotasArticle

@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-f3: the sale region's Name column, which the region selector (SaleUI.SelectRegion) and the customer grid's region list
+	/// The sale region's Name column, which the region selector (SaleUI.SelectRegion) and the customer grid's region list
 	/// (GridCustomerInfo) show.
 	/// </summary>
 	public partial class tblSaleRegion

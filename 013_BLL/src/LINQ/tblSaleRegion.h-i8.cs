@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i8: the sale region's Code column, which the region selector (SaleUI.SelectRegion) shows in its code box and
+	/// The sale region's Code column, which the region selector (SaleUI.SelectRegion) shows in its code box and
 	/// looks regions up by.
 	/// </summary>
 	public partial class tblSaleRegion

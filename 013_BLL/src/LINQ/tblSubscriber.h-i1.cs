@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i1: the subscriber's car card (plate, national car code, engine and chassis numbers, year of production), which the
+	/// The subscriber's car card (plate, national car code, engine and chassis numbers, year of production), which the
 	/// dealer reception import (ImportFromIranKhodroService.ImportReceptionAsync) copies onto each reception it builds.
 	/// </summary>
 	public partial class tblSubscriber

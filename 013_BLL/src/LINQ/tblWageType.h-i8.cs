@@ -1,7 +1,7 @@
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i8: the wage type's Name column, which the wage type list (AccountingUserControl.ComboBox.ucWageType) shows
+	/// The wage type's Name column, which the wage type list (AccountingUserControl.ComboBox.ucWageType) shows
 	/// beside its id.
 	/// </summary>
 	public partial class tblWageType

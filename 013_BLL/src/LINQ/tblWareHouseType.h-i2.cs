@@ -3,7 +3,7 @@ using System.Linq;
 namespace BLL.LINQ
 {
 	/// <summary>
-	/// h-i2: the company a warehouse type belongs to, through its warehouses (ImportFromSaipaYadak.6 takes the goods
+	/// The company a warehouse type belongs to, through its warehouses (ImportFromSaipaYadak.6 takes the goods
 	/// type of the warehouses of the company that owns the financial year). Read on loaded rows.
 	/// </summary>
 	public partial class tblWareHouseType
@@ -21,7 +21,7 @@ namespace BLL.LINQ
 		}
 	}
 
-	/// <summary>h-i2: whether the company is the first one held in its database (its first row).</summary>
+	/// <summary>Whether the company is the first one held in its database (its first row).</summary>
 	public partial class tblCompany
 	{
 		public bool TheVeryFirstCompanyInThisBank => DB.DataBase.tblCompanies.Select(p => p.ID).FirstOrDefault() == ID;

@@ -1,4 +1,4 @@
-// h-g1: the words the year transfer (001 FrmTransferInfo's warehouse transfer) shows under BLL.LangResources, classes in
+// The words the year transfer (001 FrmTransferInfo's warehouse transfer) shows under BLL.LangResources, classes in
 // no part: each reads its text from its own resource set, which ships empty (LangResource.resx, LF.resx), so the texts
 // read as null until they are added there.
 using System.Globalization;

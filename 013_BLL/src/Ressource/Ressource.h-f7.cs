@@ -1,6 +1,6 @@
 namespace BLL.Ressource
 {
-    // h-f7: the texts the WooCommerce screens (FrmLinkProductsToSite) read under BLL.Ressource: each is the text
+    // The texts the WooCommerce screens (FrmLinkProductsToSite) read under BLL.Ressource: each is the text
     // the business layer's messages hold under that name (BLL.Messages ships no data yet, so they read as null).
 
     public static class Import

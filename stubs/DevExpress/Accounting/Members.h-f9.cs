@@ -1,4 +1,4 @@
-// Stand-in for a member of DevExpress.XtraEditors.LabelControl that the product barcode screen's layout sets (h-f9); the plain
+// Stand-in for a member of DevExpress.XtraEditors.LabelControl that the product barcode screen's layout sets; the plain
 // label keeps the value.
 namespace DevExpress.XtraEditors
 {

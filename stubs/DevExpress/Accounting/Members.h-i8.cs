@@ -1,4 +1,4 @@
-// Stand-in for a member of DevExpress.XtraEditors.LabelControl that the person screen's layout sets (h-i8): the hint shown
+// Stand-in for a member of DevExpress.XtraEditors.LabelControl that the person screen's layout sets: the hint shown
 // while the pointer rests on the label, as the CheckEdit stand-in shows its own.
 using System.Windows.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils.Menu.MenuManagerHelper (h-j5): shows a popup menu at a point of a control; the look and
+// Stand-in for DevExpress.Utils.Menu.MenuManagerHelper: shows a popup menu at a point of a control; the look and
 // the menu manager are not used, the menu shows as the stand-in's DXPopupMenu shows itself (a Windows Forms context menu).
 using System.Drawing;
 using System.Windows.Forms;

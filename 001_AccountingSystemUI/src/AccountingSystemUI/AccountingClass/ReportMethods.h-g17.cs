@@ -7,7 +7,7 @@ using Stimulsoft.Report.Components;
 namespace AccountingSystemUI.AccountingClass
 {
     /// <summary>
-    /// h-g17: a report file printed through the report object (the fast sale factor's print, FrmFastFactor.Print):
+    /// A report file printed through the report object (the fast sale factor's print, FrmFastFactor.Print):
     /// the template at the path, the tables registered under their names, the texts set on the components named,
     /// printed on the printer and copy count of the report's own settings.
     /// </summary>

@@ -7,7 +7,7 @@ namespace AccountingSystemUI.BuyNewFactor
     public partial class DevGridBuyFactor
     {
         /// <summary>
-        /// h-g6: a row's price with the given parameters as the cost price asks for it (CalculateRowCostPrice): nothing on
+        /// A row's price with the given parameters as the cost price asks for it (CalculateRowCostPrice): nothing on
         /// the row's parameters or the invoice is kept (the row is priced without saving). With total, the row's whole price
         /// with those parameters; without it, only what the parameters add to or take from the row's amount times its fee.
         /// calculateOnlyFactorEffectiveParameters false (the only value its callers pass): the parameters given are taken as

@@ -1,4 +1,4 @@
-// h-g6: what DevGridBuyFactor calls on its grid and its factor screen that no part holds.
+// What DevGridBuyFactor calls on its grid and its factor screen that no part holds.
 using RALRIBEX.DevComponent;
 
 namespace AccountingSystemUI.BuyNewFactor

@@ -1,4 +1,4 @@
-// h-g6: the buy factor's dialogs whose files exist in no part (FrmBuyFactor, FrmStoneSimpleBuyFactor open them): the
+// The buy factor's dialogs whose files exist in no part (FrmBuyFactor, FrmStoneSimpleBuyFactor open them): the
 // related costs (FrmBuyFactorCost), the settlement of a buy factor (FrmClearingBuyFactorNew, the buy side of
 // FrmClearingReturnBuyFactorNew), the order of the factor's parameters (FrmChangParameterPriority), and the paid cheques of
 // the return's settlement (FrmChequePaymentOperationAddOrUpdateNew, FrmShowChequePaymentOperationListNew, the payment side of

@@ -1,4 +1,4 @@
-// h-l20d: the dialog in which the buy price history (FrmBuyPriceHistory) adds a product's buy price or edits one; its file
+// The dialog in which the buy price history (FrmBuyPriceHistory) adds a product's buy price or edits one; its file
 // exists in no part. Written from its caller and from BLL.BuyPriceHistory: given no row it takes a product, a date, a unit
 // price and a description and inserts them (Insert); given a row it shows it and saves its price and description (Update,
 // which changes no more). The list reloads as it closes.

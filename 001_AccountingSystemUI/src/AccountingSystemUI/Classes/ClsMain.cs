@@ -4,7 +4,7 @@ using System.Resources;
 
 namespace AccountingSystemUI.Classes
 {
-    /// <summary>h-g9: the word lookup by key that the reception reports call (FrmCustomerFactorReport's settlement menu).</summary>
+    /// <summary>The word lookup by key that the reception reports call (FrmCustomerFactorReport's settlement menu).</summary>
     internal static class ClsMain
     {
         /// <summary>The text of the key in the first of the program's word resources (ResourceLanguages) that holds it; else the key.</summary>

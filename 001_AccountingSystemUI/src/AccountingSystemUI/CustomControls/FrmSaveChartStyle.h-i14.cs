@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace AccountingSystemUI.CustomControls
 {
     /// <summary>
-    /// h-i14: the name a chart style is saved under (ChartPanel's save and rename buttons): a new style starts empty, a renamed one
+    /// The name a chart style is saved under (ChartPanel's save and rename buttons): a new style starts empty, a renamed one
     /// with its name; OK with an empty name is refused. Its file is in no part: the plainest working layout.
     /// </summary>
     public class FrmSaveChartStyle : BaseDialog

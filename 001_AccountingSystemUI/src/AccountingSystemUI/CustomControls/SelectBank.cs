@@ -8,7 +8,7 @@ using BLL.LINQ;
 namespace AccountingSystemUI.CustomControls
 {
     /// <summary>
-    /// h-d10: the bank picker the cheque and bank receipt dialogs place (selectBank1): a name box with the
+    /// The bank picker the cheque and bank receipt dialogs place (selectBank1): a name box with the
     /// bank names to complete from; Enter picks the bank of that name. Written like its sibling
     /// SelectShippingCompany (whose name list is the banks').
     /// </summary>

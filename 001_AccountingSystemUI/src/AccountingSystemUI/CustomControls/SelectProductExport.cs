@@ -1,4 +1,4 @@
-// h-f4: the sale factor form's stock-issue picker (selectProductExport1), whose file is in no part: a drop-down of the
+// The sale factor form's stock-issue picker (selectProductExport1), whose file is in no part: a drop-down of the
 // stock issues made for sale factors; choosing one raises SelectedProductValueBuyChanged with it, as the form's handler
 // expects (its sibling SelectProductReturnFromSale does the same for returns).
 using System;

@@ -1,4 +1,4 @@
-// h-g2: the return factor form's goods-return picker (selectProductReturnFromSale1), whose file is in no part: a drop-down
+// The return factor form's goods-return picker (selectProductReturnFromSale1), whose file is in no part: a drop-down
 // of the goods returns from sale of the current financial year; choosing one raises SelectedProductValueBuyChanged with
 // it, as the form's handler expects (the sibling of SelectProductExport, which does the same for the sale factor).
 using System;

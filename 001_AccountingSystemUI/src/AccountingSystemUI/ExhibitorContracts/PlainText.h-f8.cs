@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.ExhibitorContracts
 {
     /// <summary>
-    /// h-f8: the texts FrmExhibitorContracts writes out in full (its form ids, report and grid names, number formats) pass
+    /// The texts FrmExhibitorContracts writes out in full (its form ids, report and grid names, number formats) pass
     /// through c unchanged; the class it named for them (Resource.Resources) is in no part.
     /// </summary>
     internal static class PlainText

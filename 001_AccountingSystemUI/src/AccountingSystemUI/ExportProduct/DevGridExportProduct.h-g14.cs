@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace AccountingSystemUI.ExportProduct
 {
     /// <summary>
-    /// h-g14: the grid's constructor (no piece holds one: InitializeComponent and the lookups' lists, as DevGridBuyFactor's) and
+    /// The grid's constructor (no piece holds one: InitializeComponent and the lookups' lists, as DevGridBuyFactor's) and
     /// the handlers the export voucher grid's designer wires, in the manner of the buy factor grid's (DevGridBuyFactor):
     /// Ctrl+Up/Down moves a row, Insert adds one, Enter/Tab walk the columns in the grid's order (ExportProductGridColumnEnum)
     /// and open the pickers of the account, cost center, buyer and requesting unit cells when they are empty or the typed

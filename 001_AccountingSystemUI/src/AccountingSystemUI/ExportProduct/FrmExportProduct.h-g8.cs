@@ -8,7 +8,7 @@ using AccountingSystemUI.ResourceLanguages;
 namespace AccountingSystemUI.ExportProduct
 {
     /// <summary>
-    /// h-g8: the export voucher's save, menu and preview steps its pieces call and none declares, in the form of the
+    /// The export voucher's save, menu and preview steps its pieces call and none declares, in the form of the
     /// receipt screen's (FrmImportProduct): saves routed by price kind and voucher kind to ProductValueBuy's inserts and
     /// updates (as DeleteProductValueBuy routes its deletes), the convert and print menus from the form's own menu
     /// items and words (conversions as the receipt screen's, through ProductValueBuy.ConvertTo...), the accounting document's preview, and the buyer chosen for a sale voucher.

@@ -1,4 +1,4 @@
-// h-f8: the attachments dialog the factor, contract and warehouse-report screens open (FrmBuyFactor, FrmExhibitorContracts,
+// The attachments dialog the factor, contract and warehouse-report screens open (FrmBuyFactor, FrmExhibitorContracts,
 // FrmReportGetWareHouseDocumentList, the sale factors, ...); its file is in no part. Written from its callers: it takes the
 // document's attachment list and an edit mode, lets the user add files, remove them, open and save one, and on Accept
 // hands back the list (listAttachments) and the stored attachments removed (listDeletedAttachments). A ReadOnly mode

@@ -1,4 +1,4 @@
-// h-g5: the scale's port settings of the fast sale forms (FrmFastFactor, FrmFastFactorRestaurant, FrmSaleFactorStore), whose
+// The scale's port settings of the fast sale forms (FrmFastFactor, FrmFastFactorRestaurant, FrmSaleFactorStore), whose
 // file exists in no part: a shell in the manner of MissingScreens.cs with only the constructor its callers use (opened, it
 // shows that it is missing and the scale stays unconnected, as a scale that is not attached); and the names the fast sale
 // form gives a terminal's kind and a purchase correction's kind.

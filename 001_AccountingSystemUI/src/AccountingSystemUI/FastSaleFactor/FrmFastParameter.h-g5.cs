@@ -1,4 +1,4 @@
-// h-g5: the factor parameters dialog of the fast sale forms (FrmFastFactor, FrmFastFactorRestaurant), whose file exists in
+// The factor parameters dialog of the fast sale forms (FrmFastFactor, FrmFastFactorRestaurant), whose file exists in
 // no part: a shell in the manner of MissingScreens.cs with only the constructor its callers use. Opened, it shows that it
 // is missing and no parameter value changes (it answers Cancel).
 using BLL;

@@ -1,4 +1,4 @@
-// h-g5: the small product picker of the fast sale form (its file exists in no part; written from its caller, as the
+// The small product picker of the fast sale form (its file exists in no part; written from its caller, as the
 // cashier's FrmProductSelectorMini is): when a barcode names several products, the user picks one. Enter, a double click
 // or Select takes the focused row.
 using System.Collections.Generic;

@@ -3,26 +3,26 @@ using BLL.LINQ;
 
 namespace AccountingSystemUI.FoodProducts
 {
-    /// <summary>h-i9: the field names the food screens bind their look-up combos with (as FrmFoodGroupModify writes them).</summary>
+    /// <summary>The field names the food screens bind their look-up combos with (as FrmFoodGroupModify writes them).</summary>
     public static class Class_BasicOperation
     {
         public const string FieldName_ID = "ID";
         public const string FieldName_Name = "Name";
     }
 
-    /// <summary>h-i9: the product type a new food or food group is saved with: the first stored product type, as the product import takes it.</summary>
+    /// <summary>The product type a new food or food group is saved with: the first stored product type, as the product import takes it.</summary>
     public static class ProductType
     {
         public static tblProductType First() => BLL.DB.DataBase.tblProductTypes.First();
     }
 
-    /// <summary>h-i9: the caption the food screen shows its messages under (a PublicWord text).</summary>
+    /// <summary>The caption the food screen shows its messages under (a PublicWord text).</summary>
     public static class ConstKey
     {
         public static string Caption_Message => PublicWord.ResourceManager.GetString(nameof(Caption_Message), PublicWord.Culture);
     }
 
-    /// <summary>h-i9: the captions and messages the food group screen reads (PublicWord texts).</summary>
+    /// <summary>The captions and messages the food group screen reads (PublicWord texts).</summary>
     public static class LocalResource
     {
         public static class Title

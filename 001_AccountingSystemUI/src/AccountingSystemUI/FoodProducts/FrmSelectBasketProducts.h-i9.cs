@@ -8,7 +8,7 @@ using BLL;
 namespace AccountingSystemUI.FoodProducts
 {
     /// <summary>
-    /// h-i9: the basket picker the food screen opens (FrmFoodModify.txtInfo_KeyDown), which no part holds: the plainest
+    /// The basket picker the food screen opens (FrmFoodModify.txtInfo_KeyDown), which no part holds: the plainest
     /// screen its caller needs. Every active product that is not itself a basket is listed with its amount in the basket
     /// (the caller's rows keep their relation ID); OK hands back the rows whose amount is above zero.
     /// </summary>

@@ -1,4 +1,4 @@
-// h-f9: the label printing screen's code (the handlers its layout in FrmLabelPrinting.Designer.cs names, the label templates'
+// The label printing screen's code (the handlers its layout in FrmLabelPrinting.Designer.cs names, the label templates'
 // editor FrmLabelPrintingInsertUpdate, the printing) exists in no part; only the layout and one helper type (PrintAuxiliary,
 // FrmLabelPrinting.cs) do, and they cannot compile without that code. As for the missing screens (MissingScreens.cs), this is
 // a shell with the constructors its callers use (the product selector, the sale price screen): opened, it shows that the

@@ -1,4 +1,4 @@
-// h-g14: the Parsian card terminal as one shared service (the reception settlement form, FrmClearingReceptionFactor, names
+// The Parsian card terminal as one shared service (the reception settlement form, FrmClearingReceptionFactor, names
 // it and no part holds it). It reaches the terminal as the sale settlement form does (FrmClearingFactorSimple: an Intek
 // PCPOS over the network or a serial port), taking the first active Parsian terminal of the point-of-sale table.
 using System;

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-i9: the level names the payroll settings' errors name (FrmPayrollSetting): looked up under their own name in the
+    /// The level names the payroll settings' errors name (FrmPayrollSetting): looked up under their own name in the
     /// AccountingWords resource set, whose key for it is not there yet (so it reads as null until added).
     /// </summary>
     public static class AccountingSystemResources

@@ -15,7 +15,7 @@ using static BLL.BLLCommon.EnumList;
 namespace AccountingSystemUI.PreSaleFactor
 {
     /// <summary>
-    /// h-g10: the pre-sale factor form's base class, constructors, state and the handlers its designer wires, which
+    /// The pre-sale factor form's base class, constructors, state and the handlers its designer wires, which
     /// none of its pieces holds; in the manner of the sibling sale factor forms (FrmSaleFactor, FrmSaleFactorCurrency,
     /// FrmStonePreSaleFactor), with the pre-factor calls of BLL.SalePreFactor.
     /// </summary>

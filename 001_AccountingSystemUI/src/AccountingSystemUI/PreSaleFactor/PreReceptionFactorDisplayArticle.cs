@@ -14,7 +14,7 @@ namespace AccountingSystemUI.PreSaleFactor
         {
         }
 
-        /// <summary>h-j4: a saved row as the grid fills it (DevGridReceptionPreSaleFactor.FillGrid), with its change handler.</summary>
+        /// <summary>A saved row as the grid fills it (DevGridReceptionPreSaleFactor.FillGrid), with its change handler.</summary>
         public PreReceptionFactorDisplayArticle(tblSalePreFactorArticle tblSalePreFactorArticle, tblUser user, Action<object, object, string> propertyChangedEvent)
             : this(tblSalePreFactorArticle, user, false, propertyChangedEvent)
         {

@@ -4,7 +4,7 @@ using BLL;
 namespace AccountingSystemUI.PreSaleFactor
 {
     /// <summary>
-    /// h-i5: the focused product's stock the pre-sale factor's grid shows: in the default warehouse of the settings (as the
+    /// The focused product's stock the pre-sale factor's grid shows: in the default warehouse of the settings (as the
     /// product selector's stock column) and in the other warehouses.
     /// </summary>
     public static class ProductStoreService

@@ -3,7 +3,7 @@ using System;
 
 namespace AccountingSystemUI.ProductReports
 {
-    // h-e4: the product editor's constructor set, written from its callers (the product selector, the sale price
+    // The product editor's constructor set, written from its callers (the product selector, the sale price
     // screens, FrmChangePrice); its pieces hold the layout only.
     public partial class FrmModifyProduct
     {
@@ -21,7 +21,7 @@ namespace AccountingSystemUI.ProductReports
         public FrmModifyProduct(tblProduct product, Action<Guid> productAdded = null, Action<Guid> productUpdated = null,
             Guid? productId = null, bool isEdit = false)
         {
-            // h-f9: no InitializeComponent: the layout stays out of the build (see FrmModifyProduct.h-f9.cs).
+            // No InitializeComponent: the layout stays out of the build (see FrmModifyProduct.h-f9.cs).
             _product = product;
             _productAdded = productAdded;
             _productUpdated = productUpdated;

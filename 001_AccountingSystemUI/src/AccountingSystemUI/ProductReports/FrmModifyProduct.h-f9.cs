@@ -1,4 +1,4 @@
-// h-f9: the product editor's code (about 35 handlers its layout names, the save) exists in no part; only the layout does
+// The product editor's code (about 35 handlers its layout names, the save) exists in no part; only the layout does
 // (FrmModifyProduct.cs's InitializeComponentPart4, .Designer.cs, .2.Designer.cs, .3.Designer.cs), and it cannot compile
 // without that code (nor without the controls it holds that no part declares: ucTaxStuffSelector, CustomMakedTextBox,
 // SubPriceController). As for the missing screens (MissingScreens.cs), the editor is a shell: its constructor set

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.Properties
 {
-    // h-g22: this workstation's terminal number (CommonMethods.TerminalPosNumberKey), a setting of this computer as the
+    // This workstation's terminal number (CommonMethods.TerminalPosNumberKey), a setting of this computer as the
     // card-terminal settings beside it are; the store sale screen lists the terminals that have a row for this number.
     internal sealed partial class Settings
     {

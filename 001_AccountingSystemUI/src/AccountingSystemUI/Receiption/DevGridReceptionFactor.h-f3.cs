@@ -14,7 +14,7 @@ using System.Linq.Expressions;
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>
-    /// h-f3: the reception grid's members its pieces call and no piece declares: the rows' own unit and contractor lists
+    /// The reception grid's members its pieces call and no piece declares: the rows' own unit and contractor lists
     /// (each row edits its unit and contractor from its own list, as the sale grid's units), the row menu, the info labels
     /// and the column names its checks compare.
     /// </summary>

@@ -14,8 +14,8 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>
-    /// h-i7: what the reception return grid's pieces and designer name and none holds, as the reception grid
-    /// (DevGridReceptionFactor and its h-f3/h-sgrid pieces) has them: the contractor and guarantee company lists its
+    /// What the reception return grid's pieces and designer name and none holds, as the reception grid
+    /// (DevGridReceptionFactor and its pieces) has them: the contractor and guarantee company lists its
     /// row editors offer, the product cells' lookup, the navigation rules' column settings and the handlers the designer wires.
     /// </summary>
     public partial class DevGridReceptionReturnFactor

@@ -5,7 +5,7 @@ namespace AccountingSystemUI.Receiption
 {
     public partial class DevGridReceptionReturnFactor
     {
-        /// <summary>h-j2: the reception layout, as the reception grid sets it: merged cells, the technical number, product type and group total columns shown.</summary>
+        /// <summary>The reception layout, as the reception grid sets it: merged cells, the technical number, product type and group total columns shown.</summary>
         public void InitialReception()
         {
             gridView1.OptionsView.AllowCellMerge = true;
@@ -18,7 +18,7 @@ namespace AccountingSystemUI.Receiption
         }
 
         /// <summary>
-        /// h-j2: matches a rule to the grid column it was kept for, as ChangeColumnFocus looks its rules up: by the name of
+        /// Matches a rule to the grid column it was kept for, as ChangeColumnFocus looks its rules up: by the name of
         /// the column's place in the order (FactorColumnEnum) and, for a parameter column, by its field name.
         /// </summary>
         private void SetColumnEnum(SaleFactor.ColumnNavigationRule rule, GridColumn column)

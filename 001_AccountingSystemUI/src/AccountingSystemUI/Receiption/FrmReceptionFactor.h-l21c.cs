@@ -8,7 +8,7 @@ using ResourceDateTimeUtil;
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>
-    /// h-l21c: the reception invoice's start, navigation and buttons, as the return factor (FrmReceptionReturnFactor) and the
+    /// The reception invoice's start, navigation and buttons, as the return factor (FrmReceptionReturnFactor) and the
     /// sale factor (FrmSaleFactorSimple) have them: opened for a reception number it starts a new invoice of that reception,
     /// else it shows the factor it was opened for or the last one; new, save (SaveInsert) and delete; the reception whose
     /// number is typed becomes the invoice's, its owner the customer.

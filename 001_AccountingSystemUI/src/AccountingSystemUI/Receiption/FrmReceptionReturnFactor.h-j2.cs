@@ -14,7 +14,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>
-    /// h-j2: what the reception return factor's pieces call and none holds: its record lock, print menu and the
+    /// What the reception return factor's pieces call and none holds: its record lock, print menu and the
     /// IPrintable, IShowSubForm, IFullScreenable, IExportToExcel, IHelp, IShortcutKeyInfo and IReturnFactor members, as the
     /// return factor (FrmReturnSaleFactor) has them over the same factor (tblSaleFactorReturnFromSale); the navigation over
     /// the return factors; clearing the form; and taking a reception by its number or from the reception list.

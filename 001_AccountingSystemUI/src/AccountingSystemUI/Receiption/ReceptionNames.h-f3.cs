@@ -1,4 +1,4 @@
-// h-f3: names the reception form (FrmReceptionInsertOrUpdate) reads and that no file declares.
+// Names the reception form (FrmReceptionInsertOrUpdate) reads and that no file declares.
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>The column names the reception type combo binds by (tblReceptionType's members).</summary>

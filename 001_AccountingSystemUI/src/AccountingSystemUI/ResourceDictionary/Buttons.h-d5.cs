@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceDictionary {
-    // h-d5: the "new" button caption FrmCodingLevel's layout reads (as KeyWords.New) that no other piece of Buttons holds.
+    // The "new" button caption FrmCodingLevel's layout reads (as KeyWords.New) that no other piece of Buttons holds.
     internal partial class Buttons {
         
         internal static string New {

@@ -24,7 +24,7 @@ namespace AccountingSystemUI.ResourceDictionary
         public override string ToString() => Build();
     }
 
-    // h-d7: the texts and templates the gift card allocation screen checks its rows with
+    // The texts and templates the gift card allocation screen checks its rows with
     internal partial class Words
     {
         internal static MessageTemplate YouMust { get; } = new MessageTemplate(nameof(YouMust));

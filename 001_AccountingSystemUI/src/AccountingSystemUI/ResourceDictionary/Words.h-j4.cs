@@ -2,7 +2,7 @@ namespace AccountingSystemUI.ResourceDictionary
 {
     internal partial class Words
     {
-        /// <summary>h-j4: the caption of a code field (FrmAddOrUpdatePiece's wage titles, with Name and Group).</summary>
+        /// <summary>The caption of a code field (FrmAddOrUpdatePiece's wage titles, with Name and Group).</summary>
         internal static string Code => ResourceManager.GetString("Code", resourceCulture);
     }
 }

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.ResourceLanguages {
     
-    // h-f15: the save question FrmReturnReceiveLoan asks, a word class in no part.
+    // The save question FrmReturnReceiveLoan asks, a word class in no part.
     // Its resource ships empty, as NouvedPastWords' does: the key reads as null until its text is added.
     internal class AccountBookEn {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d7: the captions the person remaining report reads that no other piece of AccountingWords holds
+    // The captions the person remaining report reads that no other piece of AccountingWords holds
     // (their keys are not in AccountingWords.resx yet, so they read as null until the texts are added there).
     public partial class AccountingWords {
         

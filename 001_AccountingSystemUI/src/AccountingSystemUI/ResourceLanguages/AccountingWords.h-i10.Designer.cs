@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i10: the caption FrmInsertAndUpdateUniqueGroupRelCoding shows its refusal under, which no other piece of AccountingWords holds.
+    // The caption FrmInsertAndUpdateUniqueGroupRelCoding shows its refusal under, which no other piece of AccountingWords holds.
     public partial class AccountingWords {
         
         public static string Error {

@@ -1,4 +1,4 @@
-// h-f5: the form ids of the buy menu's screens as FrmSalePrice reads them (ResourceLanguages.BuyMenuIDs.FrmSalePrice.Id,
+// The form ids of the buy menu's screens as FrmSalePrice reads them (ResourceLanguages.BuyMenuIDs.FrmSalePrice.Id,
 // ...). Its resource exists in no part and the ids are not known: each is a placeholder made from the class and field
 // name alone, as MissingScreen.PlaceholderId makes the missing screens' ids.
 namespace AccountingSystemUI.ResourceLanguages

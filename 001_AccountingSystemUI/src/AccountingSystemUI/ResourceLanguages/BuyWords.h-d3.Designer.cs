@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d3: the captions the sale, fast-sale, sale-price and complimentary screens read that no other piece of
+    // The captions the sale, fast-sale, sale-price and complimentary screens read that no other piece of
     // BuyWords holds (their keys are not in the resource yet, so they read as null until the texts are added there).
     public partial class BuyWords {
         

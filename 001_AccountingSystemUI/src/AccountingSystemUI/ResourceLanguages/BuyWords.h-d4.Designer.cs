@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d4: the captions the sale, return and reception screens read that no other piece of BuyWords holds
+    // The captions the sale, return and reception screens read that no other piece of BuyWords holds
     // (their keys are not in BuyWords.resx, so they read as null until the texts are added there).
     partial class BuyWords {
 

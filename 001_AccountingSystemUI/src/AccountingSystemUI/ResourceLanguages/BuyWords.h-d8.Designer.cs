@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d8: the captions the warehouse screens (FrmReportProductProductionWithConsumption, FrmExportProduct) read that no
+    // The captions the warehouse screens (FrmReportProductProductionWithConsumption, FrmExportProduct) read that no
     // other piece of BuyWords holds (their keys are not in BuyWords.resx yet, so they read as null until the texts are added there).
     public partial class BuyWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-e4: the captions the product selector and the product index cardex read that no other piece of BuyWords holds (their keys are not in
+    // The captions the product selector and the product index cardex read that no other piece of BuyWords holds (their keys are not in
     // the resource yet, so they read as null until the texts are added there).
     public partial class BuyWords {
         

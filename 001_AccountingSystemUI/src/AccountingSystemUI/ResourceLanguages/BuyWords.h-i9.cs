@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i9: the texts the food screens (FrmFoodModify, FrmFoodGroupModify) read that no other piece of BuyWords holds
+    // The texts the food screens (FrmFoodModify, FrmFoodGroupModify) read that no other piece of BuyWords holds
     // (their keys are not in BuyWords.resx yet, so they read as null until the texts are added there).
     public partial class BuyWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i11: the combo-box entry texts FrmSettingsManager reads (ComboBoxWords.resx holds no texts yet, so they read
+    // The combo-box entry texts FrmSettingsManager reads (ComboBoxWords.resx holds no texts yet, so they read
     // as null until the texts are added there), written like the other word classes beside it.
     public partial class ComboBoxWords {
 

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.ResourceLanguages {
     
-    // h-d2: the common texts the currency sale form shows (a new factor, a failed operation).
+    // The common texts the currency sale form shows (a new factor, a failed operation).
     // Its resource (AccountingSystemUI.ResourceLanguages.CommonLocalizationString) is not built yet, so its texts read as null until it is.
     internal class CommonLocalizationString {
         

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.ResourceLanguages {
     using System;
     
-    // h-d2: the common question text the export sale form asks (CommonMessage.DeleteMessage).
+    // The common question text the export sale form asks (CommonMessage.DeleteMessage).
     // Its resource (AccountingSystemUI.ResourceLanguages.CommonMessage) is not built yet, so its texts read as null until it is.
     internal class CommonMessage {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d3: the common words (a space, the information, military and error captions) the store and restaurant sale screens read; the texts
+    // The common words (a space, the information, military and error captions) the store and restaurant sale screens read; the texts
     // are not in CommonWords.resx yet, so they read as null until they are added there.
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.

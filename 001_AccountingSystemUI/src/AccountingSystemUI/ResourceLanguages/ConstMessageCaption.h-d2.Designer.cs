@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.ResourceLanguages {
     
-    // h-d2: the main caption of the currency sale form's messages.
+    // The main caption of the currency sale form's messages.
     // Its resource (AccountingSystemUI.ResourceLanguages.ConstMessageCaption) is not built yet, so its texts read as null until it is.
     internal class ConstMessageCaption {
         

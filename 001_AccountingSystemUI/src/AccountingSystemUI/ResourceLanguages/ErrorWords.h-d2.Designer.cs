@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.ResourceLanguages {
     using System;
     
-    // h-d2: the error caption the factor screens read (ErrorWords.Error); 013's ErrorWords is internal to BLL.
+    // The error caption the factor screens read (ErrorWords.Error); 013's ErrorWords is internal to BLL.
     // Its resource (AccountingSystemUI.ResourceLanguages.ErrorWords) is not built yet, so its texts read as null until it is.
     internal class ErrorWords {
         

@@ -1,4 +1,4 @@
-// h-f4: the gift card texts the sale factor form writes into a sold card's description, read through GiftCardUIMessages,
+// The gift card texts the sale factor form writes into a sold card's description, read through GiftCardUIMessages,
 // whose resource class is in no part: each text is looked up under its own name in the GiftCardUIMessages resource set.
 namespace AccountingSystemUI.ResourceLanguages
 {

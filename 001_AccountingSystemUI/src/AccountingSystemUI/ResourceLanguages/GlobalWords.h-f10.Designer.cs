@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-f10: the caption the cheque list (FrmShowChequeInfo) gives its message that no other piece of GlobalWords holds
+    // The caption the cheque list (FrmShowChequeInfo) gives its message that no other piece of GlobalWords holds
     // (its key is not in GlobalWords.resx yet, so it reads as null until the text is added there).
     internal partial class GlobalWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d7: the grid column captions the screens read (GridHeaders.Description, ...), beside GridHeaders.cs (which holds the resource manager and Nature)
+    // The grid column captions the screens read (GridHeaders.Description, ...), beside GridHeaders.cs (which holds the resource manager and Nature)
     // (GridHeaders.resx ships empty, so they read as null until the texts are added there).
     public partial class GridHeaders {
         

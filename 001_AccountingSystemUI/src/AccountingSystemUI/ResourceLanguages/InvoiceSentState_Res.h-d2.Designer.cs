@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.ResourceLanguages {
     using System;
     
-    // h-d2: the texts the export sale form shows for a factor already sent to the tax service.
+    // The texts the export sale form shows for a factor already sent to the tax service.
     // Its resource (AccountingSystemUI.ResourceLanguages.InvoiceSentState_Res) is not built yet, so its texts read as null until it is.
     internal class InvoiceSentState_Res {
         

@@ -1,4 +1,4 @@
-// h-g10: the pre-sale factor grid's right-click menu captions (DevGridPreSaleFactor.5), each looked up under its own name in
+// The pre-sale factor grid's right-click menu captions (DevGridPreSaleFactor.5), each looked up under its own name in
 // the MenuItems resource set, like the others (MenuItems.h-d11.cs).
 namespace AccountingSystemUI.ResourceLanguages
 {

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.ResourceLanguages {
     
-    // h-d2: the message titles the currency sale form reads through its one instance (MessageTitles.Instance.Warning).
+    // The message titles the currency sale form reads through its one instance (MessageTitles.Instance.Warning).
     // Its resource (AccountingSystemUI.ResourceLanguages.MessageTitles) is not built yet, so its texts read as null until it is.
     internal partial class MessageTitles {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-j1: the error title the simple sale factor (FrmSaleFactorSimple) gives its messages (MessageTitles.Error); read
+    // The error title the simple sale factor (FrmSaleFactorSimple) gives its messages (MessageTitles.Error); read
     // from the same resource as Warning, so it reads as null until that resource is built.
     internal partial class MessageTitles {
         

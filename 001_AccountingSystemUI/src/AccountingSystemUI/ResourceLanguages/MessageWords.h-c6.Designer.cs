@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-c6: the captions the fast-sale screens read that no other piece of MessageWords holds
+    // The captions the fast-sale screens read that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
         

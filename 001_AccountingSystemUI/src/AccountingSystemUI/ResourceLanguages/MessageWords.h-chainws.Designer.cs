@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-chainws: the messages the WarehouseUI / SaleUI screens read that no other piece of MessageWords holds
+    // The messages the WarehouseUI / SaleUI screens read that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d2: the messages the export, currency and jewelry sale forms read that no other piece of MessageWords holds
+    // The messages the export, currency and jewelry sale forms read that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d4: the captions the sale, return and reception screens read that no other piece of MessageWords holds
+    // The captions the sale, return and reception screens read that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx, so they read as null until the texts are added there).
     partial class MessageWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d5: the message caption FrmCodingLevel reads that no other piece of MessageWords holds
+    // The message caption FrmCodingLevel reads that no other piece of MessageWords holds
     // (its key is not in MessageWords.resx yet, so it reads as null until the text is added there).
     internal partial class MessageWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d7: the messages the cheque payment operation and cheque return screens show that no other piece of MessageWords holds
+    // The messages the cheque payment operation and cheque return screens show that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-f1: the message the stone sale factor (FrmStoneSalesFactor) asks before a sale over the customer's credit limit
+    // The message the stone sale factor (FrmStoneSalesFactor) asks before a sale over the customer's credit limit
     // (its key is not in MessageWords.resx yet, so it reads as null until the text is added there).
     internal partial class MessageWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-f10: the message the cheque list (FrmShowChequeInfo) shows that no other piece of MessageWords holds
+    // The message the cheque list (FrmShowChequeInfo) shows that no other piece of MessageWords holds
     // (its key is not in MessageWords.resx yet, so it reads as null until the text is added there).
     internal partial class MessageWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-f6: the messages the guarantee invoice report (FrmTaxCollectSendGuaranteeInvoiceReport) reads that no other piece of
+    // The messages the guarantee invoice report (FrmTaxCollectSendGuaranteeInvoiceReport) reads that no other piece of
     // MessageWords holds (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
         

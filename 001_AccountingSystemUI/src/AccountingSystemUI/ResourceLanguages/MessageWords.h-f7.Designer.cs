@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-f7: the messages FrmImportFromValrotia shows that no other piece of MessageWords holds
+    // The messages FrmImportFromValrotia shows that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
         

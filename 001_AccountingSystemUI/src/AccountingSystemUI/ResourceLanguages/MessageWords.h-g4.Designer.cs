@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-g4: the message the courier insert form (which the restaurant sale screen opens) reads that no other piece of
+    // The message the courier insert form (which the restaurant sale screen opens) reads that no other piece of
     // MessageWords holds (its key is not in MessageWords.resx yet, so it reads as null until the text is added there).
     internal partial class MessageWords {
 

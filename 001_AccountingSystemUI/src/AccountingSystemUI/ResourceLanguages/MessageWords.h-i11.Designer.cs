@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i11: the messages FrmChequeForPolice reads that no other piece of MessageWords holds (their keys are not in
+    // The messages FrmChequeForPolice reads that no other piece of MessageWords holds (their keys are not in
     // MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
 

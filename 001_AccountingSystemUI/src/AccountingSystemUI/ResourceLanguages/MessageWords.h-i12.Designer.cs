@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i12: the caption FrmAddOrUpdateStone's input check reads that no other piece of MessageWords holds
+    // The caption FrmAddOrUpdateStone's input check reads that no other piece of MessageWords holds
     // (its key is not in MessageWords.resx yet, so it reads as null until the text is added there).
     internal partial class MessageWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i8: the messages FrmNaghdi and FrmChequeReceiveAddOrUpdate read that no other piece of MessageWords holds
+    // The messages FrmNaghdi and FrmChequeReceiveAddOrUpdate read that no other piece of MessageWords holds
     // (their keys are not in MessageWords.resx yet, so they read as null until the texts are added there).
     internal partial class MessageWords {
 

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.ResourceLanguages {
     
-    // h-f13: the status-bar caption FrmProductOrder shows over its messages, a word class in no part.
+    // The status-bar caption FrmProductOrder shows over its messages, a word class in no part.
     // Its resource (AccountingSystemUI.ResourceLanguages.NouvedPastWords) is not built yet (as CommonLocalizationString's).
     internal class NouvedPastWords {
         

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.ResourceLanguages {
     
-    // h-d2: the texts the jewelry sale form joins to tell which factor parameters (A to G) the user changed.
+    // The texts the jewelry sale form joins to tell which factor parameters (A to G) the user changed.
     // Its resource (AccountingSystemUI.ResourceLanguages.Param) is not built yet, so its texts read as null until it is.
     internal class Param {
         

@@ -1,4 +1,4 @@
-// h-f4: the words the product's sale and buy detail screen (FrmSaleAndBuyDetail) appends to its discount and profit
+// The words the product's sale and buy detail screen (FrmSaleAndBuyDetail) appends to its discount and profit
 // figures, read through the resource classes product and SaleAndBuyDetailBase, which are in no part: each word is looked
 // up under its own name in its resource set (the sets ship empty, so the words read as null until their texts are added).
 namespace AccountingSystemUI.ResourceLanguages

@@ -1,4 +1,4 @@
-// h-g4: the words the restaurant sale screen (FrmFastFactorRestaurant) shows over a card terminal's answer, read through
+// The words the restaurant sale screen (FrmFastFactorRestaurant) shows over a card terminal's answer, read through
 // the resource class ReceiveFromCustomerWords, which is in no part: each word is looked up under its own name in its
 // resource set (the set ships empty, so the words read as null until their texts are added).
 namespace AccountingSystemUI.ResourceLanguages

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d1: the captions and report paths the stone factor screens read that no other piece of SaleWords holds
+    // The captions and report paths the stone factor screens read that no other piece of SaleWords holds
     // (their keys are not in SaleWords.resx yet, so they read as null until the texts are added there).
     public partial class SaleWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d2: the captions the export, currency and jewelry sale forms read that no other piece of SaleWords holds
+    // The captions the export, currency and jewelry sale forms read that no other piece of SaleWords holds
     // (their keys are not in SaleWords.resx yet, so they read as null until the texts are added there).
     public partial class SaleWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d4: the captions the sale, return and reception screens read that no other piece of SaleWords holds
+    // The captions the sale, return and reception screens read that no other piece of SaleWords holds
     // (their keys are not in SaleWords.resx, so they read as null until the texts are added there).
     partial class SaleWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d7: the captions the sale factor settlement report and the exhibitor contract dialogs read that no other piece of SaleWords holds
+    // The captions the sale factor settlement report and the exhibitor contract dialogs read that no other piece of SaleWords holds
     // (their keys are not in SaleWords.resx yet, so they read as null until the texts are added there).
     public partial class SaleWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-j1: the captions the simple sale factor (FrmSaleFactorSimple) reads that no other piece of SaleWords holds
+    // The captions the simple sale factor (FrmSaleFactorSimple) reads that no other piece of SaleWords holds
     // (their keys are not in SaleWords.resx yet, so they read as null until the texts are added there).
     public partial class SaleWords {
         

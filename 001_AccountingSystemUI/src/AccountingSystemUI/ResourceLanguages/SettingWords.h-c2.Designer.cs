@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-c2: the caption FrmTTMS reads that no other piece of SettingWords holds
+    // The caption FrmTTMS reads that no other piece of SettingWords holds
     // (its key is not in SettingWords.resx yet, so it reads as null until the text is added there).
     public partial class SettingWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-g2: the captions and names the person picker (Person/PersonSelector) reads that no other piece of SettingWords holds
+    // The captions and names the person picker (Person/PersonSelector) reads that no other piece of SettingWords holds
     // (their keys are not in SettingWords.resx yet, so they read as null until the texts are added there).
     public partial class SettingWords {
         

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i11: the texts FrmSettingsManager reads that no other piece of SettingWords holds (their keys are not in
+    // The texts FrmSettingsManager reads that no other piece of SettingWords holds (their keys are not in
     // SettingWords.resx yet, so they read as null until the texts are added there).
     public partial class SettingWords {
 

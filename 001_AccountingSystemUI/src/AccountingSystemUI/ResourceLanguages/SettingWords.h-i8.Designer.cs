@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i8: the text FrmPersonContactInsert reads that no other piece of SettingWords holds (its key is not in
+    // The text FrmPersonContactInsert reads that no other piece of SettingWords holds (its key is not in
     // SettingWords.resx yet).
     public partial class SettingWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d3: the tax-collect messages the sale screens read (an invoice sent without its receipt, a return the web service refused); the texts
+    // The tax-collect messages the sale screens read (an invoice sent without its receipt, a return the web service refused); the texts
     // are not in TaxCollectWords.resx yet, so they read as null until they are added there.
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-g3: the message the stone sale factor (FrmStoneSalesFactor) shows when a factor being processed by the tax system is to be
+    // The message the stone sale factor (FrmStoneSalesFactor) shows when a factor being processed by the tax system is to be
     // deleted (its key is not in TaxCollectWords.resx yet, so it reads as null until the text is added there).
     public partial class TaxCollectWords {
         

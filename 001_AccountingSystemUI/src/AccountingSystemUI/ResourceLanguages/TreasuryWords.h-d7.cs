@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-d7: the captions the fund operation and gift card screens read that no other piece of TreasuryWords holds
+    // The captions the fund operation and gift card screens read that no other piece of TreasuryWords holds
     // (their keys are not in TreasuryWords.resx yet, so they read as null until the texts are added there).
     public partial class TreasuryWords {
         

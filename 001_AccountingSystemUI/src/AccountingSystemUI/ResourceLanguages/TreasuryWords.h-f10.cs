@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-f10: the word the quick cheque operation puts between the operation's name and the cheque in its description
+    // The word the quick cheque operation puts between the operation's name and the cheque in its description
     // (its key is not in TreasuryWords.resx yet, so it reads as null until the text is added there).
     public partial class TreasuryWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-i9: the texts the expense cheque screens (FrmChequeInformation, FrmChequeInformation_ForClearing) read that no
+    // The texts the expense cheque screens (FrmChequeInformation, FrmChequeInformation_ForClearing) read that no
     // other piece of TreasuryWords holds (their keys are not in TreasuryWords.resx yet, so they read as null until added).
     public partial class TreasuryWords {
 

@@ -1,5 +1,5 @@
 namespace AccountingSystemUI.ResourceLanguages {
-    // h-j5: the texts FrmExpensePaymentChequeItem reads that no other piece of TreasuryWords holds (their keys are not in
+    // The texts FrmExpensePaymentChequeItem reads that no other piece of TreasuryWords holds (their keys are not in
     // TreasuryWords.resx yet, so they read as null until added).
     public partial class TreasuryWords {
 

@@ -1,4 +1,4 @@
-// h-i9: word classes the expense screens read (FrmExpense, FrmExpenseList, FrmExpenseClearingPayment) whose strongly typed
+// Word classes the expense screens read (FrmExpense, FrmExpenseList, FrmExpenseClearingPayment) whose strongly typed
 // resource classes are in no part: each text is looked up under its own name in the PublicWord resource set (shipped
 // empty, so lookups give null), as PublicWord's own texts are.
 namespace AccountingSystemUI.ResourceLanguages
@@ -23,7 +23,7 @@ namespace AccountingSystemUI.ResourceLanguages
 
 namespace AccountingSystemUI
 {
-    /// <summary>h-i9: the names the screens lock their record under (FrmExpense.LockIt): the screen's own name.</summary>
+    /// <summary>The names the screens lock their record under (FrmExpense.LockIt): the screen's own name.</summary>
     public static class ObjectsName
     {
         public const string FrmExpense = "FrmExpense";

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 namespace AccountingSystemUI.ReturnSaleFactor
 {
     /// <summary>
-    /// h-g2: the grid's members its pieces and its designer name and none holds: the column names its navigation rules are
+    /// The grid's members its pieces and its designer name and none holds: the column names its navigation rules are
     /// kept under, its price lookup, the complimentary rows its form adds, and the handlers the designer wires (as the stone
     /// return grid, DevStoneGridReturnFactor, has them on the same row class).
     /// </summary>

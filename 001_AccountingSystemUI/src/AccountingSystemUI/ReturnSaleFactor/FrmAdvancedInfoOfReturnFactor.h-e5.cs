@@ -1,4 +1,4 @@
-// h-e5: the return factor's advanced-information dialog (its marketer), which FrmReturnSaleFactor opens; its file exists in
+// The return factor's advanced-information dialog (its marketer), which FrmReturnSaleFactor opens; its file exists in
 // no part. A shell in the manner of MissingScreens.cs: the constructors and the property its caller uses; it shows that the
 // screen is missing and hands back the marketer it was given.
 using BLL.LINQ;

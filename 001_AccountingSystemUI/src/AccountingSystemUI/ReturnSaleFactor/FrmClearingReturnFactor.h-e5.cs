@@ -1,4 +1,4 @@
-// h-e5: the return-sale factor's settlement dialog, which FrmReturnSaleFactor opens (new FrmClearingReturnFactor(edit mode,
+// The return-sale factor's settlement dialog, which FrmReturnSaleFactor opens (new FrmClearingReturnFactor(edit mode,
 // amount, factor)); its file exists in no part. A shell in the manner of MissingScreens.cs: the constructor and the property
 // its caller uses; it shows that the screen is missing and hands back the factor it was given.
 using BLL.LINQ;

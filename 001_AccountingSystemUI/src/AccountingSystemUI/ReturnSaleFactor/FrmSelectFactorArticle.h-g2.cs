@@ -1,4 +1,4 @@
-// h-g2: the dialog in which the return factor (FrmReturnSaleFactor) picks the rows of the sale factor it returns; its file
+// The dialog in which the return factor (FrmReturnSaleFactor) picks the rows of the sale factor it returns; its file
 // exists in no part (its captions do: SaleWords.FrmSelectFactorArticle_*). Written from its caller: the sale factor's rows,
 // each checked, with its product, quantity and amount; the select button hands the checked ones back (SelectedArticles),
 // closing otherwise hands back none. Its rows' type, GridFactorExItem, is written beside it with the one member the caller

@@ -10,7 +10,7 @@ namespace AccountingSystemUI.SaleFactor
     public partial class FactorForPrint
     {
         /// <summary>
-        /// h-i7: prints a stone pre-factor (FrmStonePreSaleFactor's print menu) the way a sale factor is printed: the
+        /// Prints a stone pre-factor (FrmStonePreSaleFactor's print menu) the way a sale factor is printed: the
         /// layout of number i, the articles in row order (complimentary and zero-price rows only when the setting shows
         /// them), the buyer's assigned parameters as extra rows when asked, blank rows up to a full page of lineCount,
         /// and the report figures of the pre-factor (SetParamPrint reads its deductions and surplus).

@@ -1,4 +1,4 @@
-// h-g5: the settlement rows of the fast settlement form (FrmFastSettlement), which names them FrmFactorClearingChange.ClearingAux:
+// The settlement rows of the fast settlement form (FrmFastSettlement), which names them FrmFactorClearingChange.ClearingAux:
 // the screen FrmFactorClearingChange exists in no part, only its row class is used. A row is a card terminal (Type 0), a
 // gift card header (1) or the customer-account payment (2); its members are those the form reads and writes, its
 // constructors the two it calls (as the cashier's ClearingAux has them).

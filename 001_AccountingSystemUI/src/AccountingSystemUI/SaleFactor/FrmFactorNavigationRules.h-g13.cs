@@ -5,7 +5,7 @@ using RALRIBEX.Windows.Forms;
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// h-g13: a header control's rule as the stone buy factor applies it (LoadHeaderNavigationRules): the keys on which the control
+    /// A header control's rule as the stone buy factor applies it (LoadHeaderNavigationRules): the keys on which the control
     /// moves the focus (Actions, kept as a list) and where to (Mode); the control is matched by its name in ColumnName.
     /// </summary>
     public partial class ColumnNavigationRule
@@ -17,7 +17,7 @@ namespace AccountingSystemUI.SaleFactor
 
     public static class NavigationActionsExtensions
     {
-        /// <summary>h-g13: the kept keys as the one value a header control holds (NavigationActions); none when nothing is kept.</summary>
+        /// <summary>The kept keys as the one value a header control holds (NavigationActions); none when nothing is kept.</summary>
         public static NavigationActions Convert(this IEnumerable<NavigationActions> actions) =>
             actions?.Aggregate(NavigationActions.None, (all, action) => all | action) ?? NavigationActions.None;
     }

@@ -2,7 +2,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     public partial class FrmFactorNavigationRules
     {
-        /// <summary>h-g3: the name the sale grids give their article (product name) column; the stone sale factor lists it in
+        /// <summary>The name the sale grids give their article (product name) column; the stone sale factor lists it in
         /// its navigation settings.</summary>
         public const string ArticleName = "clmProductName";
     }

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// h-j2: the place a rule was matched to, as the reception return grid compares it: by name (its FactorColumnEnum
+    /// The place a rule was matched to, as the reception return grid compares it: by name (its FactorColumnEnum
     /// member's name for a fixed column, the column's field name for a parameter column). Unset equals no name.
     /// </summary>
     public partial struct NavigationColumnEnum

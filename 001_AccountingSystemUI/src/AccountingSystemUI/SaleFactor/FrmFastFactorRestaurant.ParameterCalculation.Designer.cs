@@ -33,7 +33,7 @@ namespace AccountingSystemUI.SaleFactor
                         {
                             try
                             {
-                                // h-g4: the sold amount is taken off the product's food inventory (BLL's SetFoodInventory), as
+                                // The sold amount is taken off the product's food inventory (BLL's SetFoodInventory), as
                                 // the store sale form's SetAmount records it; the stock movement model this was written for is
                                 // in no part.
                                 BLL.ProductService.SetFoodInventory(row.ProductID, sold);

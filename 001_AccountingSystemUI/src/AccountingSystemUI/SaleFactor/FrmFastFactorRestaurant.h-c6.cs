@@ -3,7 +3,7 @@ namespace AccountingSystemUI.SaleFactor
     using System;
     using System.Linq;
 
-    // h-c6: the small helpers this screen calls and no piece of it holds, as its sibling FrmFastFactor has them.
+    // The small helpers this screen calls and no piece of it holds, as its sibling FrmFastFactor has them.
     public partial class FrmFastFactorRestaurant
     {
         private void FocuseOnInputControl()

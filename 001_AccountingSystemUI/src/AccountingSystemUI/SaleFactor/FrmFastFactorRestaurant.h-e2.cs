@@ -15,7 +15,7 @@ namespace AccountingSystemUI.SaleFactor
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
 
-    // h-e2: the row, navigation and surcharge members this screen's pieces call and none of them holds; they do
+    // The row, navigation and surcharge members this screen's pieces call and none of them holds; they do
     // what the store sale form (FrmSaleFactorStore) does with the same grid, rows and surcharge buttons.
     public partial class FrmFastFactorRestaurant
     {

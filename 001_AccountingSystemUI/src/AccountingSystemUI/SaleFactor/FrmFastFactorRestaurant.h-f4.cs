@@ -17,7 +17,7 @@ using SamanPOS;
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// h-f4: the card terminals' answer handlers the restaurant form wires (its terminal set-up names them) and none of
+    /// The card terminals' answer handlers the restaurant form wires (its terminal set-up names them) and none of
     /// its pieces holds, as its sibling store form (FrmSaleFactorStore) has them: on a successful answer for the pending
     /// invoice (tempFactor) the invoice and then its settlement are saved.
     /// </summary>

@@ -6,7 +6,7 @@ namespace AccountingSystemUI.SaleFactor
 
     using DevExpress.XtraBars;
 
-    // h-g19: the members the restaurant screen's pieces call and none of them holds.
+    // The members the restaurant screen's pieces call and none of them holds.
     public partial class FrmFastFactorRestaurant
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace AccountingSystemUI.SaleFactor
     }
 
     /// <summary>
-    /// h-g19: the product tiles the restaurant screen showed last before it reloads a group (its product menu hands
+    /// The product tiles the restaurant screen showed last before it reloads a group (its product menu hands
     /// them over when a new product is made).
     /// </summary>
     public static class UserControllers

@@ -12,7 +12,7 @@ using ResourceDateTimeUtil;
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// h-f4: the sale factor form's members its pieces call and none of them holds, as its sibling sale factor forms
+    /// The sale factor form's members its pieces call and none of them holds, as its sibling sale factor forms
     /// (FrmSaleFactorExport, FrmSaleFactorCurrency) have them.
     /// </summary>
     public partial class FrmSaleFactor

@@ -11,7 +11,7 @@ using static BLL.BLLCommon.EnumList;
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// h-l20b: the sale factor form's new, save and delete buttons, which none of its pieces handles: the same steps as its
+    /// The sale factor form's new, save and delete buttons, which none of its pieces handles: the same steps as its
     /// sibling sale factor forms (FrmSaleFactorSimple, FrmSaleFactorCurrency) take, through this form's own states (NewModel,
     /// EditMode, ViewModel), its insert (SaveInsert), checks, locks and loading.
     /// </summary>

@@ -174,7 +174,7 @@ namespace AccountingSystemUI.SaleFactor
                     ProductView.RefreshRow(ProductView.FocusedRowHandle);
                 }
                 // The row's bookkeeping runs on a background task and is not awaited, so the grid
-                // updates before it finishes. h-g4: it takes the amount off the product's food
+                // updates before it finishes. It takes the amount off the product's food
                 // inventory (UpdateProductAvailable, as SetAmount does); the article settlement
                 // model this was written for is in no part.
                 var articlesSettl = Task.Factory.StartNew(() => UpdateProductAvailable(row.ProductID, amount));

@@ -6,7 +6,7 @@ namespace AccountingSystemUI.SaleFactor
     public partial class FrmSaleFactorStore
     {
         /// <summary>
-        /// h-f4: takes the sold amount off the product's food inventory (BLL's SetFoodInventory; a negative amount gives it
+        /// Takes the sold amount off the product's food inventory (BLL's SetFoodInventory; a negative amount gives it
         /// back), which the product tiles show.
         /// </summary>
         private void UpdateProductAvailable(Guid productId, int sold) => ProductService.SetFoodInventory(productId, sold);

@@ -10,7 +10,7 @@ namespace AccountingSystemUI.SaleFactor
 
     using Log = Resource.CommonClass.Log;
 
-    // h-g19: the report the store screen sends when it settles a factor that was open on the bell.
+    // The report the store screen sends when it settles a factor that was open on the bell.
     public partial class FrmSaleFactorStore
     {
         /// <summary>
@@ -39,13 +39,13 @@ namespace AccountingSystemUI.SaleFactor
         }
     }
 
-    /// <summary>h-g19: the factors open on the bell; settling one removes it.</summary>
+    /// <summary>The factors open on the bell; settling one removes it.</summary>
     public static class BellManager
     {
         public static readonly HashSet<Guid> OpenFactorIDs = new HashSet<Guid>();
     }
 
-    /// <summary>h-g19: the tables whose records ReportActionAndSync reports.</summary>
+    /// <summary>The tables whose records ReportActionAndSync reports.</summary>
     public enum Tables
     {
         tblSaleFactor = 8701,

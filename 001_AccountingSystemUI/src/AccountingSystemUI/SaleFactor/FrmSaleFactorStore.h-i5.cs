@@ -7,7 +7,7 @@ namespace AccountingSystemUI.SaleFactor
     public partial class FrmSaleFactorStore
     {
         /// <summary>
-        /// h-i5: what the print menu's report viewer reads from the invoice on screen: its caption the invoice's number
+        /// What the print menu's report viewer reads from the invoice on screen: its caption the invoice's number
         /// (TxtFinal), its barcode the invoice's id (txtID). The store shows neither in a box of its own.
         /// </summary>
         private InvoiceText TxtFinal => new InvoiceText(_currentFactor?.FactorNumber);
@@ -19,7 +19,7 @@ namespace AccountingSystemUI.SaleFactor
             public string Text { get; }
         }
 
-        /// <summary>h-i5: the invoice's rows as the print layouts take them (the printable columns, as Print sends them).</summary>
+        /// <summary>The invoice's rows as the print layouts take them (the printable columns, as Print sends them).</summary>
         private DataTable GetPrintDataSource()
         {
             return DataSource?.ToDataTable(new Attribute[] { new PrintableAttribute() });

@@ -6,7 +6,7 @@ namespace AccountingSystemUI.SaleFactor
     public partial class FrmSalefactorSettlementReport
     {
         /// <summary>
-        /// h-f4: shows how the focused sale invoice was settled (its clearing dialog, read only), as the clearing edit
+        /// Shows how the focused sale invoice was settled (its clearing dialog, read only), as the clearing edit
         /// screen (FrmModifySaleFactorClearing) opens it; return rows and rows without an invoice do nothing.
         /// </summary>
         private void btnSettle_Click(object sender, EventArgs e)

@@ -4,7 +4,7 @@ namespace AccountingSystemUI.SaleFactor
 
     /// <summary>
     /// The customer's display on a second monitor, which the restaurant and store sale forms open beside themselves:
-    /// the factor's rows and its final price (h-e2: no file held this form; the plainest layout its callers need).
+    /// the factor's rows and its final price (no file held this form; the plainest layout its callers need).
     /// </summary>
     public class FrmSecondMonitor : Form
     {

@@ -1,4 +1,4 @@
-// h-g5: the fast settlement form's choice of where the next amount goes (FrmSelectClearingIndex, whose file exists in no
+// The fast settlement form's choice of where the next amount goes (FrmSelectClearingIndex, whose file exists in no
 // part; written from its caller): the entries it is given (0 the cash box, then the settlement rows by number) in a list;
 // Enter, a double click or the entry's number key picks one, Escape closes with none (SelectedIndex null).
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
-    /// h-i7: what FactorForPrint's report figures (SetParamPrint) read of the printed rows, whichever factor they
+    /// What FactorForPrint's report figures (SetParamPrint) read of the printed rows, whichever factor they
     /// come from: a sale factor's rows (SaleFactorDisplayArticleForPrint) or a stone pre-factor's
     /// (StonePreSaleFactorDisplayArticleForPrint).
     /// </summary>

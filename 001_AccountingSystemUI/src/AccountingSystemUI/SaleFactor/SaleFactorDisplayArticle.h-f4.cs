@@ -4,7 +4,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     public partial class SaleFactorDisplayArticle
     {
-        /// <summary>h-f4: the row's product id, as the sale factor form reads it (null for a row without an article).</summary>
+        /// <summary>The row's product id, as the sale factor form reads it (null for a row without an article).</summary>
         public Guid? ProductID => TblSaleFactorArticle?.ProductID;
     }
 }

@@ -1,4 +1,4 @@
-// h-f4: the sale factor form's check of a price list against the invoice date (Track.TracForSalePrice), whose class is in
+// The sale factor form's check of a price list against the invoice date (Track.TracForSalePrice), whose class is in
 // no part: as its sibling forms check it (IsSalePriceValidAtDate), the date lies inside the list's range, both ends inclusive.
 using System;
 

@@ -1,4 +1,4 @@
-// h-f17: FrmSelectSMSCustomer, the screen FrmSalePrice offers after a save to send the new prices by SMS, exists in no
+// FrmSelectSMSCustomer, the screen FrmSalePrice offers after a save to send the new prices by SMS, exists in no
 // part: a shell in the manner of MissingScreens.cs (opened, it shows that it is missing) with the constructor the
 // price list's save calls.
 using System.Collections.Generic;

@@ -7,7 +7,7 @@ using BLL.LINQ;
 namespace AccountingSystemUI.SelectControls
 {
     /// <summary>
-    /// h-i14: the sale price lists to choose from (SelectSalePrice's button), as FrmSelectYearID chooses years: one list, or
+    /// The sale price lists to choose from (SelectSalePrice's button), as FrmSelectYearID chooses years: one list, or
     /// several when isMultiSelect. Its file is in no part: the plainest working layout. OK with nothing chosen keeps the dialog open.
     /// </summary>
     public class FrmSelectSalePrice : BaseDialog, IExcludeOperation, IExcludeMdi

@@ -1,4 +1,4 @@
-// h-l20c: the subscriber editor FrmSubscribers opens for its New and Update buttons; its file exists in no part. Written
+// The subscriber editor FrmSubscribers opens for its New and Update buttons; its file exists in no part. Written
 // from its caller (the subscribers' grid, whose list it adds to; the row it edits), its captions
 // (BuyWords.FrmSubscribersInsertUpdate_*) and BLL.Subscriber's members that only it calls (Insert, Update, GetNextCode,
 // ExistByCode): a subscriber's names, codes, phones, address, buyer, gender, dates and description.

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.TaxCollect
 {
     /// <summary>
-    /// h-d8: the captions the tax reports (FrmTaxCollectSendInvoiceReport) read from a resource class that is in no part:
+    /// The captions the tax reports (FrmTaxCollectSendInvoiceReport) read from a resource class that is in no part:
     /// the "all" item of their filters, as the menu's FormMenuItemType.All describes it.
     /// </summary>
     public static class ResourceEnterprise

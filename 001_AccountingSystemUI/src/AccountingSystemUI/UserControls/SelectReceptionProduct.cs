@@ -7,7 +7,7 @@ using BLL.LINQ;
 namespace AccountingSystemUI.UserControls
 {
     /// <summary>
-    /// h-g9: the product picker of the reception's contractor contracts (FrmContractorContractInsertOrUpdate): the warehouse
+    /// The product picker of the reception's contractor contracts (FrmContractorContractInsertOrUpdate): the warehouse
     /// picker SelectProduct, with the wage-and-piece kind of product the form shows, whose choice reads and takes the
     /// reception's product rows (View_ReceptionProduct) of the same products.
     /// </summary>

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// h-g9: the picker of sale parameter assignments an exhibitor contract's clearing uses
+    /// The picker of sale parameter assignments an exhibitor contract's clearing uses
     /// (FrmExhibitorContractClearingAddOrUpdate): a drop-down of check boxes over the assignments, by name.
     /// </summary>
     public class ucParameters : CheckedComboBoxEdit

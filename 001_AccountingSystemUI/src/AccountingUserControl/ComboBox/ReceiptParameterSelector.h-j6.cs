@@ -7,7 +7,7 @@ using Common;
 namespace AccountingUserControl.ComboBox
 {
     /// <summary>
-    /// h-j6: one receipt (buy) parameter as cmbReceiptParameterSelector lists it: the parameter and whether it is chosen.
+    /// One receipt (buy) parameter as cmbReceiptParameterSelector lists it: the parameter and whether it is chosen.
     /// </summary>
     public class ReceiptParamterViewModel
     {
@@ -17,7 +17,7 @@ namespace AccountingUserControl.ComboBox
     }
 
     /// <summary>
-    /// h-j6: the list cmbReceiptParameterSelector drops down (written from its calls): the active receipt parameters,
+    /// The list cmbReceiptParameterSelector drops down (written from its calls): the active receipt parameters,
     /// each with a check box; EndEdit writes the checks into DataSource, SelectedItemsText names the chosen ones.
     /// </summary>
     public class ReceiptParameterSelector : UserControl

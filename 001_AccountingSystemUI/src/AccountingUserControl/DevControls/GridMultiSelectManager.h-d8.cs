@@ -1,6 +1,6 @@
 namespace AccountingUserControl.DevControls.DevGrid
 {
-    // h-d8: the branch / exhibition assignment (FrmAssignBranchToProduct) clears the selection before it selects the
+    // The branch / exhibition assignment (FrmAssignBranchToProduct) clears the selection before it selects the
     // products of the chosen branch.
     public partial class GridMultiSelectManager
     {

@@ -113,7 +113,7 @@ namespace Common.Enums
         /// محاسبه میانگین پز اساس شرط محاسبه
         ///</summary>
         Avg = 2,
-        // h-j6: no total (GridProductValueReturnOneLevel redraws its total row without a chosen action)
+        // No total (GridProductValueReturnOneLevel redraws its total row without a chosen action)
         Null = 10050
     }
 

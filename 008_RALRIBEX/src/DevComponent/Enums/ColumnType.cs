@@ -15,7 +15,7 @@ namespace RALRIBEX.DevComponent.Enums
         Text = String,
         Numeric = Number,
         Money = Currency,
-        // h-chainws: the name FrmViewParametersOfReceipt gives the whole-number kind
+        // The name FrmViewParametersOfReceipt gives the whole-number kind
         Integer = Number,
         // Editor kinds of a column, shown as they are
         CheckBox = 1200,
@@ -27,61 +27,61 @@ namespace RALRIBEX.DevComponent.Enums
         // The names other callers give the kinds above
         TextBox = String,
         Price = Currency,
-        // h-d4: the return-to-sale connection screen's name for the whole-number kind
+        // The return-to-sale connection screen's name for the whole-number kind
         NumberColumn = Number,
-        // h-d1: the names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
+        // The names the buy grid's designer (DevGridBuyFactor) gives a plain column and a formatted amount
         Normal = String,
         Formatted = Currency,
-        // h-d2: the export and jewelry grids' names for the whole-number and two-decimal kinds
+        // The export and jewelry grids' names for the whole-number and two-decimal kinds
         OnlyNumeric = Number,
         Float = Decimal,
-        // h-d8: the names the warehouse reports' designers give the kinds above
+        // The names the warehouse reports' designers give the kinds above
         Quantity = Decimal,
         Amount = Currency,
-        // h-i14: InitGridEx's name for the kind shown with group separators and summed in the total row
+        // InitGridEx's name for the kind shown with group separators and summed in the total row
         Numerical = Currency,
         UnitPrice = Currency,
         NormalMoney = Currency,
         CountColumn = Number,
-        // h-d3: the names the sale screens' designers give the whole-number, money and percent kinds
+        // The names the sale screens' designers give the whole-number, money and percent kinds
         INT64 = Number,
         MonetaryInt = Currency,
         PercentRate = Decimal,
-        // h-d11: the sale grid's designer's name for the two-decimal kind (its amount column)
+        // The sale grid's designer's name for the two-decimal kind (its amount column)
         FloatNumber = Decimal,
-        // h-d6: the name the product index list gives the whole-number kind (Float above serves the product selector)
+        // The name the product index list gives the whole-number kind (Float above serves the product selector)
         IntegralNumber = Number,
-        // h-f1: the stone grids' kinds: the stones' sizes with four decimals (each grid names it its own way), a whole number
+        // The stone grids' kinds: the stones' sizes with four decimals (each grid names it its own way), a whole number
         Four_Decimal = 5600,
         GenericDecimal = Four_Decimal,
         Value = Four_Decimal,
         No_Decimal = Number,
-        // h-f1: the stone return grid's names for the money kind and a whole number shown read-only
+        // The stone return grid's names for the money kind and a whole number shown read-only
         GenericMoney = Currency,
         ReadOnlyNumeric = Number,
-        // h-f4: the names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
+        // The names the product's sale and buy detail screen (FrmSaleAndBuyDetail) gives the money and whole-number kinds
         Cost = Currency,
         CurrencyBox = Currency,
         IntBox = Number,
-        // h-f6: the tax invoice viewer's (FrmTaxCollectShowInvoice) name for its summed amount columns
+        // The tax invoice viewer's (FrmTaxCollectShowInvoice) name for its summed amount columns
         OnSummary = Currency,
-        // h-f3: the reception grid's designer's names for its fee and parameter amount columns
+        // The reception grid's designer's names for its fee and parameter amount columns
         Fee = Currency,
         Parameter = Currency,
-        // h-g2: the return factor grid's designer's name for its whole-number amount columns
+        // The return factor grid's designer's name for its whole-number amount columns
         Int64 = Number,
-        // h-g10: the pre-sale factor grid's names: its parameter amount columns, its whole-number columns, its two- and
+        // The pre-sale factor grid's names: its parameter amount columns, its whole-number columns, its two- and
         // three-decimal quantity columns
         Parameters = Parameter,
         Numbers = Number,
         Number2 = Decimal,
         Number3 = 8100,
-        // h-i6: the names the warehouse flow and stock reports' designers give the whole-number, money and four-decimal kinds
+        // The names the warehouse flow and stock reports' designers give the whole-number, money and four-decimal kinds
         Long = Number,
         Int = Number,
         MonetaryUnit = Currency,
         Number4 = Four_Decimal,
-        // h-i7: the stone pre-sale grid's names for its fee column (a whole number without separators) and its percent columns
+        // The stone pre-sale grid's names for its fee column (a whole number without separators) and its percent columns
         WithOutSeparator = Number,
         Percent = Decimal
     }

@@ -28,7 +28,7 @@ namespace RALRIBEX.Windows.Forms
         /// <summary>Same as AcceptAll (the name HTextBox and the navigation editors use).</summary>
         All = AcceptAll,
         None = AcceptAll,
-        // h-xc: the names the forms give these styles: free text, whole numbers, money, decimals, phone numbers, Latin digits.
+        // The names the forms give these styles: free text, whole numbers, money, decimals, phone numbers, Latin digits.
         Normal = AcceptAll, String = AcceptAll, Persian = AcceptAll, Default = AcceptAll, AllText = AcceptAll,
         TextBox = AcceptAll, Original = AcceptAll, Faarsi = AcceptAll, Unkown = AcceptAll, AlwayUpperCase = AcceptAll,
         Alphabetic = AcceptAll, NormalText = AcceptAll, ExceptSpecialCharacter = AcceptAll, RegularExpression = AcceptAll,
@@ -67,7 +67,7 @@ namespace RALRIBEX.Windows.Forms
     public enum Languages { NONE, Persian, English }
 
     /// <summary>The default button of MessageBox; values equal System.Windows.Forms.MessageBoxDefaultButton's.</summary>
-    public enum MessageBoxButton { Button1 = 0, Button2 = 256, Button3 = 512, afirm_or_deny = Button1 /* h-d8: the name the loan screens give the first (confirm) button */, YesNo = Button1 /* h-f8: the name the yes/no questions give it */, OK = Button1, Ok = Button1 /* h-i10: the names the Excel import and unique-group screens give it */ }
+    public enum MessageBoxButton { Button1 = 0, Button2 = 256, Button3 = 512, afirm_or_deny = Button1 /* The name the loan screens give the first (confirm) button */, YesNo = Button1 /* The name the yes/no questions give it */, OK = Button1, Ok = Button1 /* The names the Excel import and unique-group screens give it */ }
 
     public enum ButtonTextBoxDisplayStyle { Text, Image }
 

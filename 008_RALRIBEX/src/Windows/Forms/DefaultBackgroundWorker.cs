@@ -10,10 +10,10 @@ namespace RALRIBEX.Windows.Forms
         MarqueeProgressBar,
         WaitForm,
         ShowProccessBarmarquee = MarqueeProgressBar,
-        // h-i6: the names the product flow and stock reports' designers give: no busy sign, and the wait window
+        // The names the product flow and stock reports' designers give: no busy sign, and the wait window
         NoneAnimate = None,
         SaveOnDb = WaitForm,
-        // h-i10: the coding form's (a save: the wait window) and the document Excel import's (a progress sign) names
+        // The coding form's (a save: the wait window) and the document Excel import's (a progress sign) names
         CHANGE = WaitForm,
         ShowProgress = MarqueeProgressBar
     }

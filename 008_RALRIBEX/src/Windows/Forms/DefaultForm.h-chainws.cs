@@ -1,6 +1,6 @@
 namespace RALRIBEX.Windows.Forms
 {
-    // h-chainws: what the forms' designers set on every DefaultForm: the status bar the form shows
+    // What the forms' designers set on every DefaultForm: the status bar the form shows
     // and its font and colours (what is set is applied to the form).
     public partial class DefaultForm
     {

@@ -1,6 +1,6 @@
 namespace RALRIBEX.Windows.Forms
 {
-    // h-g17: the text an amount label shows before its amount is computed (FrmRestaurantGeneralReport's totals); the
+    // The text an amount label shows before its amount is computed (FrmRestaurantGeneralReport's totals); the
     // same amount pattern the fast sale factor's designer gives its total label.
     public partial class DefaultLabel
     {

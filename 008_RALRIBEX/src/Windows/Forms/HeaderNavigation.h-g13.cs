@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace RALRIBEX.Windows.Forms
 {
     /// <summary>
-    /// h-g13: the keys on which a header control of a factor form moves the focus (its navigation rule's Actions, kept by the
+    /// The keys on which a header control of a factor form moves the focus (its navigation rule's Actions, kept by the
     /// factor forms' navigation settings).
     /// </summary>
     [System.Flags]
@@ -15,7 +15,7 @@ namespace RALRIBEX.Windows.Forms
     }
 
     /// <summary>
-    /// h-g13: where such a key moves the focus (the rule's Mode): Default leaves the key to the form (DefaultForm takes Enter as
+    /// Where such a key moves the focus (the rule's Mode): Default leaves the key to the form (DefaultForm takes Enter as
     /// Tab), Next and Previous go to the next or previous control of the form that takes the focus, Stay keeps the focus in the
     /// control and leaves the key to the control's own work.
     /// </summary>
@@ -28,7 +28,7 @@ namespace RALRIBEX.Windows.Forms
     }
 
     /// <summary>
-    /// h-g13: the move the header controls (PersianDateTimeEdit, and 001's text box, supplier picker and number box) make when a key
+    /// The move the header controls (PersianDateTimeEdit, and 001's text box, supplier picker and number box) make when a key
     /// of their NavigationActions is pressed in them (or in a box inside them), before the form's own handling of the key.
     /// </summary>
     public static class HeaderNavigation

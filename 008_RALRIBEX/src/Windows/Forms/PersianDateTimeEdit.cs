@@ -65,7 +65,7 @@ namespace RALRIBEX.Windows.Forms
             return true;
         }
 
-        /// <summary>h-g13: the keys on which the box moves the focus, and where (its factor form's header navigation rule).</summary>
+        /// <summary>The keys on which the box moves the focus, and where (its factor form's header navigation rule).</summary>
         public NavigationActions NavigationActions { get; set; }
 
         public NavigationMode NavigationMode { get; set; }

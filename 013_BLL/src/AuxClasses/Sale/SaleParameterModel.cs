@@ -26,7 +26,7 @@ namespace BLL.AuxClasses.Sale
         public Guid? CodingForBedID { get; set; }
         public string Active { get; set; }
         public Guid ParametersFixTypeID { get; set; }
-        /// <summary>h-j5: whether the parameter is the serial one (FrmAutomaticSettings' captions look for it); no column of View_SaleParameters holds it, so it reads false.</summary>
+        /// <summary>Whether the parameter is the serial one (FrmAutomaticSettings' captions look for it); no column of View_SaleParameters holds it, so it reads false.</summary>
         public bool IsSerie { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System;
 namespace BLL.AuxClasses.Warehouse
 {
     /// <summary>
-    /// h-i2: the further values the Saipa import's product caches carry (ImportFromSaipaYadak.6's return import, .7's
+    /// The further values the Saipa import's product caches carry (ImportFromSaipaYadak.6's return import, .7's
     /// price change): the product's group codes and brand, its place in the product levels, its equivalence features,
     /// parameters and English name.
     /// </summary>

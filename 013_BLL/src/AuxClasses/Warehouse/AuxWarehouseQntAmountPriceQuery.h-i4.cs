@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace BLL.AuxClasses.Warehouse
 {
-    /// <summary>h-i4: the stock and sale price of products (StockOfWarehouse), one row per product.</summary>
+    /// <summary>The stock and sale price of products (StockOfWarehouse), one row per product.</summary>
     public class AuxWarehouseQntAmountPriceQuery
     {
         public List<AuxWarehouseQntAmountPriceItem> products { get; set; } = new List<AuxWarehouseQntAmountPriceItem>();

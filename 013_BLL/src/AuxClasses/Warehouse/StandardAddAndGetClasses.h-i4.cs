@@ -2,7 +2,7 @@ using System;
 
 namespace BLL.AuxClasses.Warehouse
 {
-    // h-i4: members ImportFromVelmeLor.4.cs reads (the level filter's name, the product-information update's fields).
+    // Members ImportFromVelmeLor.4.cs reads (the level filter's name, the product-information update's fields).
     public partial class AuxProductLevelSimple
     {
         public string Name { get; set; }

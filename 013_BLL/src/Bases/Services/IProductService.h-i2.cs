@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace BLL.Bases.Services
 {
     /// <summary>
-    /// h-i2: IProductService.InsertPieceOrWage in the form ImportFromSaipaYadak.5's ImportCommodities calls it (its own
+    /// IProductService.InsertPieceOrWage in the form ImportFromSaipaYadak.5's ImportCommodities calls it (its own
     /// parameter names: brandID, soleProductRelWareHouse, pieceRialPrice, the caches): hands on to the written method.
     /// The piece's rial price is its sale price. The written method prices no product automatically, so autoPricing,
     /// benefitAmount, tagAmount and parameterWValue (false and zero where the caller passes them) go no further.

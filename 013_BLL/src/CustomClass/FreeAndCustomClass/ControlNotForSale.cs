@@ -18,7 +18,7 @@ namespace BLL.CustomClass.FreeAndCustomClass
             ControlOfNotForSaleAction = controlOfNotForSaleAction;
         }
         /// <summary>
-        /// h-f16: for callers holding only IDs, names and code (FrmReceptionFactor): the product is built from them, the
+        /// For callers holding only IDs, names and code (FrmReceptionFactor): the product is built from them, the
         /// product index is read from the database (its NotForSale flag), or built from its ID and name if not found.
         /// </summary>
         public ControlNotForSale(System.Guid product, string productName, string fullProductCode, System.Guid? productIndex, string productIndexName)

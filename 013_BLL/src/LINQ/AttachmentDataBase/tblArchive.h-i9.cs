@@ -2,7 +2,7 @@ namespace BLL.LINQ.AttachmentDataBase
 {
 	using System.Data.Linq.Mapping;
 
-	// h-i9: the columns of dbo.tblArchive that the archive history screen (FrmArchives) reads and writes, written like the siblings' columns.
+	// The columns of dbo.tblArchive that the archive history screen (FrmArchives) reads and writes, written like the siblings' columns.
 	public partial class tblArchive
 	{
 		private int _ID;

@@ -2,7 +2,7 @@ namespace BLL.LINQ.AttachmentDataBase
 {
 	using System.Data.Linq.Mapping;
 
-	// h-i9: the columns of dbo.tblColumnName that the archive history screen (FrmArchives, its column captions) reads and writes, written like the siblings' columns.
+	// The columns of dbo.tblColumnName that the archive history screen (FrmArchives, its column captions) reads and writes, written like the siblings' columns.
 	public partial class tblColumnName
 	{
 		private int _ID;

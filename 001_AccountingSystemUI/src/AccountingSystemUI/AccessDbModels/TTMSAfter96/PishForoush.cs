@@ -4,7 +4,7 @@ using LinqToDB.Mapping;
 namespace AccountingSystemUI.AccessDbModels.TTMSAfter96
 {
     /// <summary>
-    /// h-d4: the header table of the pre-sale contracts (PishForoush_Detail's rows), shaped as the other headers
+    /// The header table of the pre-sale contracts (PishForoush_Detail's rows), shaped as the other headers
     /// (Foroush, Pardakht): its three key columns are filled by the file.
     /// </summary>
     [Table(Name = @"PishForoush")]

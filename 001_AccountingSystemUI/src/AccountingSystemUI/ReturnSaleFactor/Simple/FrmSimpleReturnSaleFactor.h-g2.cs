@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace AccountingSystemUI.ReturnSaleFactor.Simple
 {
-    /// <summary>h-g2: the members the simple return factor's pieces call and none holds (as FrmReturnSaleFactor has them).</summary>
+    /// <summary>The members the simple return factor's pieces call and none holds (as FrmReturnSaleFactor has them).</summary>
     public partial class FrmSimpleReturnSaleFactor
     {
         /// <summary>The caption of the form's message boxes: its title.</summary>

@@ -13,7 +13,7 @@ using Resource.CommonClass.Log;
 namespace AccountingSystemUI.SaleFactor.Currency
 {
     /// <summary>
-    /// h-d2: the currency grid's net fee and the handlers its layout wires, in the shape of the other factor grids' ones.
+    /// The currency grid's net fee and the handlers its layout wires, in the shape of the other factor grids' ones.
     /// </summary>
     public partial class DevGridCurrencyFactor
     {

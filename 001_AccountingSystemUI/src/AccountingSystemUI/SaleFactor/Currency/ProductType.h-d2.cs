@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.SaleFactor.Currency
 {
     /// <summary>
-    /// h-d2: the row kinds a currency factor row's ProductTypeIndex holds, as the stone and simple sale forms sum them
+    /// The row kinds a currency factor row's ProductTypeIndex holds, as the stone and simple sale forms sum them
     /// into SumGhete (1, parts), SumOjrat (2, wage) and SumKar (3, outside work).
     /// </summary>
     internal enum ProductType

@@ -10,7 +10,7 @@ using Resource.CommonClass;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     /// <summary>
-    /// h-d2: the grid's handlers that its layout (DevGridExportFactorNew) wires, in the shape of the other factor grids' ones.
+    /// The grid's handlers that its layout (DevGridExportFactorNew) wires, in the shape of the other factor grids' ones.
     /// </summary>
     public partial class DevGridExportFactor
     {

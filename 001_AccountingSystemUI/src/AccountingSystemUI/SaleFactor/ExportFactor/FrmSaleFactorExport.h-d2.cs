@@ -13,7 +13,7 @@ using SaleFactorType = BLL.BLLCommon.EnumList.SaleFactorType;
 namespace AccountingSystemUI.SaleFactor.ExportFactor
 {
     /// <summary>
-    /// h-d2: the export form's navigation, clearing, checks, voucher and stock-issue helpers that its other pieces call,
+    /// The export form's navigation, clearing, checks, voucher and stock-issue helpers that its other pieces call,
     /// in the shape the currency and jewelry sale forms give them.
     /// </summary>
     public partial class FrmSaleFactorExport

@@ -45,7 +45,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             Parameters,
             CostCenter,
             Description,
-            // h-d2: the columns of the other parameters A to E (percent and amount) that the editor locks
+            // The columns of the other parameters A to E (percent and amount) that the editor locks
             OtherParameterAPercent,
             OtherParameterAAmount,
             OtherParameterBPercent,

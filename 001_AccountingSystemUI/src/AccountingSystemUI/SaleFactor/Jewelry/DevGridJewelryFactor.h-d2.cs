@@ -12,7 +12,7 @@ using Resource.CommonClass;
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {
     /// <summary>
-    /// h-d2: the jewelry grid's row calculation, price lookup, product pickers and the handlers its layout wires, in the
+    /// The jewelry grid's row calculation, price lookup, product pickers and the handlers its layout wires, in the
     /// shape of the other factor grids' ones.
     /// </summary>
     public partial class DevGridJewelryFactor

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.SaleFactor.Jewelry
 {
     /// <summary>
-    /// h-d2: the jewelry factor grid's columns a navigation rule can name (DevGridJewelryFactor tests each rule's column
+    /// The jewelry factor grid's columns a navigation rule can name (DevGridJewelryFactor tests each rule's column
     /// against them to learn whether Tab stops there), in the grid's column order.
     /// </summary>
     public enum FactorJewelrySelectedColumn

@@ -4,7 +4,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 {
     public partial class FrmSalesFactorJewelry
     {
-        /// <summary>h-d2: the caption of the form's delete question, as ProductExportString beside it names its button.</summary>
+        /// <summary>The caption of the form's delete question, as ProductExportString beside it names its button.</summary>
         private readonly string FactorDeleteString = SaleWords.FrmSaleFactorSimple_Delete;
     }
 }

@@ -18,7 +18,7 @@ using SubSystemType = BLL.BLLCommon.EnumList.SubSystemType;
 namespace AccountingSystemUI.SaleFactor.Simple
 {
     /// <summary>
-    /// h-j1: the simple sale factor's members its pieces call and none of them holds: loading a factor through the
+    /// The simple sale factor's members its pieces call and none of them holds: loading a factor through the
     /// navigator, saving, the stock/sale/expiry checks, the exit voucher, locking, printing and the interfaces' members;
     /// as the full sale factor form (FrmSaleFactor) and its siblings hold them. The simple form has no warehouse combo:
     /// its factors take the user's warehouse (DefaultWareHouse).
@@ -645,7 +645,7 @@ namespace AccountingSystemUI.SaleFactor.Simple
     }
 
     /// <summary>
-    /// h-j1: the field names of the factor columns that only a reception factor shows (FilterColumnReceptionFactor),
+    /// The field names of the factor columns that only a reception factor shows (FilterColumnReceptionFactor),
     /// each the name of the field it stands for.
     /// </summary>
     internal static class CSFactors

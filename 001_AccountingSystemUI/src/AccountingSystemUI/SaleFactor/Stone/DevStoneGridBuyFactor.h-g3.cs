@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     /// <summary>
-    /// h-g3: the stone buy grid's handlers its designer wires and the members its form calls (SetFocusedRowProduct,
+    /// The stone buy grid's handlers its designer wires and the members its form calls (SetFocusedRowProduct,
     /// CalculateCostPrice), as the buy grid (BuyNewFactor.DevGridBuyFactor) holds them, over this grid's columns and its
     /// stone product list.
     /// </summary>

@@ -6,7 +6,7 @@ using BLL.LINQ;
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     /// <summary>
-    /// h-i7: what FrmStonePreSaleFactor and the grid's own pieces call and no piece holds: emptying and filling the
+    /// What FrmStonePreSaleFactor and the grid's own pieces call and no piece holds: emptying and filling the
     /// grid with a pre-factor's articles, as DevGridPreSaleFactor does, and a row's parameters and total.
     /// </summary>
     public partial class DevStoneGridPreSaleFactor

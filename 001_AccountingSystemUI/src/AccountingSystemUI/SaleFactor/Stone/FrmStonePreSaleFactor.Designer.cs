@@ -1085,7 +1085,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
 			ResumeLayout(false);
 		}
 
-		// h-f1: the fields of the controls InitializeComponent creates (the designer held none)
+		// The fields of the controls InitializeComponent creates (the designer held none)
 		private global::RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBoxMain;
 		private global::RALRIBEX.Windows.Forms.DefaultGroupBox defaultGroupBoxDevGrid;
 		private global::AccountingSystemUI.SaleFactor.Stone.DevStoneGridPreSaleFactor gridFactor1;

@@ -12,8 +12,8 @@ using ResourceDateTimeUtil;
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     /// <summary>
-    /// h-i7: the stone pre-sale factor form's constructors, state and the handlers its designer wires, which none of
-    /// its pieces holds; in the manner of FrmPreSaleFactor (its core, h-g10) and FrmStoneSalesFactor, with the
+    /// The stone pre-sale factor form's constructors, state and the handlers its designer wires, which none of
+    /// its pieces holds; in the manner of FrmPreSaleFactor (its core) and FrmStoneSalesFactor, with the
     /// pre-factor calls of BLL.SalePreFactor.
     /// </summary>
     public partial class FrmStonePreSaleFactor

@@ -1,7 +1,7 @@
 namespace AccountingSystemUI.SaleFactor.Stone
 {
     /// <summary>
-    /// h-g3: the names of the price-200 and price-300 columns the stone sale factor lists in its navigation settings beside the
+    /// The names of the price-200 and price-300 columns the stone sale factor lists in its navigation settings beside the
     /// article column (FrmStoneSalesFactor.btnFactorSetting_Click). The stone sale grid (DevStoneGridFactor) has no such
     /// columns, so there only the article column is listed.
     /// </summary>

@@ -1,4 +1,4 @@
-// h-f1: the form ids the stone screens read from Tags, declared in none of the parts: each is a placeholder made from
+// The form ids the stone screens read from Tags, declared in none of the parts: each is a placeholder made from
 // its name alone, as for the missing screens (MissingScreen.PlaceholderId).
 namespace AccountingSystemUI.SaleFactor.Stone
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace BLL.AuxClasses.Import.SaipaYadak
 {
     /// <summary>
-    /// h-i2: the search of the parts API's warehouse documents (ImportFromSaipaYadak.6's return import): the document
+    /// The search of the parts API's warehouse documents (ImportFromSaipaYadak.6's return import): the document
     /// kind (TId) and the date range, as numeric dates.
     /// </summary>
     public class SaipaCommodityReturnFactorSearchInput
@@ -13,7 +13,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         public int ToDateDS { get; set; }
     }
 
-    /// <summary>h-i2: the answer of that search: whether it succeeded, its message and the documents found.</summary>
+    /// <summary>The answer of that search: whether it succeeded, its message and the documents found.</summary>
     public class SaipaCommodityReturnFactorSearch
     {
         public bool Success { get; set; }
@@ -22,7 +22,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     }
 
     /// <summary>
-    /// h-i2: a document the search found; it is imported as a sale invoice (ImportFromSaipaYadak.6's ImportCommodityFactor),
+    /// A document the search found; it is imported as a sale invoice (ImportFromSaipaYadak.6's ImportCommodityFactor),
     /// and the search names its header id wareHouseDocHeaderId.
     /// </summary>
     public class SaipaCommodityReturnFactorSearchItem : SaipaCommodityFactor
@@ -43,7 +43,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     using System.Threading;
 
     /// <summary>
-    /// h-i2: the reception as the dealer's reception API (ImportFromSaipaYadak.5's sale factor import) gives it: its
+    /// The reception as the dealer's reception API (ImportFromSaipaYadak.5's sale factor import) gives it: its
     /// request (type and id), open and close dates, vehicle, commodity factors and factor number, the buyer it is
     /// invoiced to, and a running number (n) the import's log lines name it by. Its lists are the reception's own
     /// (labors, commodity and sublet are Labors, Commodities and SubLets).
@@ -76,7 +76,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     }
 
     /// <summary>
-    /// h-i2: fills a reception from what the API gives for it: its troubles, and the detail record of the same
+    /// Fills a reception from what the API gives for it: its troubles, and the detail record of the same
     /// reception (dates, vehicle, factors, factor number, buyer).
     /// </summary>
     public abstract class SaipaReceptionFilling
@@ -98,7 +98,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         }
     }
 
-    /// <summary>h-i2: a reception's factor number (read and renumbered by the import) and its day.</summary>
+    /// <summary>A reception's factor number (read and renumbered by the import) and its day.</summary>
     public class SaipaReceptionFactorInfo
     {
         private readonly SaipaReception reception;
@@ -121,7 +121,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         }
     }
 
-    /// <summary>h-i2: the reception's vehicle plate, in its four parts.</summary>
+    /// <summary>The reception's vehicle plate, in its four parts.</summary>
     public class SaipaVehicle
     {
         public string licensePlateNoRight { get; set; }
@@ -130,13 +130,13 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         public string licensePlateNoLeft { get; set; }
     }
 
-    /// <summary>h-i2: the trouble's text as the reception API names it.</summary>
+    /// <summary>The trouble's text as the reception API names it.</summary>
     public partial class SaipaReceptionTrouble
     {
         public string faultDescription { get; set; }
     }
 
-    /// <summary>h-i2: the labor's text fields trimmed as the import compares them; it reports no error of its own.</summary>
+    /// <summary>The labor's text fields trimmed as the import compares them; it reports no error of its own.</summary>
     public partial class SaipaReceptionLabor
     {
         public List<ErrorCode> Fill()
@@ -149,7 +149,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         }
     }
 
-    /// <summary>h-i2: the commodity's text fields trimmed as the import compares them; it reports no error of its own.</summary>
+    /// <summary>The commodity's text fields trimmed as the import compares them; it reports no error of its own.</summary>
     public partial class SaipaReceptionCommodity
     {
         public List<ErrorCode> Fill()
@@ -162,7 +162,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
         }
     }
 
-    /// <summary>h-i2: a sublet (outside work) of a reception as the reception API gives it.</summary>
+    /// <summary>A sublet (outside work) of a reception as the reception API gives it.</summary>
     public class SaipaReceptionSaipaSublet : SaipaReceptionSubLet
     {
         public List<ErrorCode> Fill()
@@ -175,7 +175,7 @@ namespace BLL.AuxClasses.Import.SaipaYadak
     }
 
     /// <summary>
-    /// h-i2: a commodity factor as the reception API names it (its request, commodity id mfrnp and row orr), and its
+    /// A commodity factor as the reception API names it (its request, commodity id mfrnp and row orr), and its
     /// lines taken from the API's first record for it.
     /// </summary>
     public partial class SaipaCommodityFactor

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace BLL.AuxClasses.Import.VelmeLor
 {
-    // h-i4: members of the book-shop models that ImportFromVelmeLor.cs and ImportFromVelmeLor.4.cs use and the models
+    // Members of the book-shop models that ImportFromVelmeLor.cs and ImportFromVelmeLor.4.cs use and the models
     // lacked, written from those callers.
 
     /// <summary>

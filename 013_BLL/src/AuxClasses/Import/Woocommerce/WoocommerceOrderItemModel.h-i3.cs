@@ -1,6 +1,6 @@
 namespace BLL.AuxClasses.Import.Woocommerce;
 
-// h-i3: the line's fields ImportFromWooCommerce.GetSaleFactors fills besides the shop line it wraps; Code and Name
+// The line's fields ImportFromWooCommerce.GetSaleFactors fills besides the shop line it wraps; Code and Name
 // (the columns FrmShowSiteFactorToImport shows) read the shop line's sku and name until set.
 public partial class WoocommerceOrderItemModel
 {

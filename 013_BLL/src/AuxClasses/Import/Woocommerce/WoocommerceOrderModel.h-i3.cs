@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace BLL.AuxClasses.Import.Woocommerce
 {
-    // h-i3: the order's fields ImportFromWooCommerce.GetSaleFactors fills besides the shop order it wraps.
+    // The order's fields ImportFromWooCommerce.GetSaleFactors fills besides the shop order it wraps.
     public partial class WoocommerceOrderModel
     {
         private string _productBuyerName;

@@ -30,7 +30,7 @@ namespace BLL.AuxClasses.Payroll.enums
         [Display(Name = "خنثی")]
         Neutral = 2,
 
-        // h-i9: the name the settlement report gives the items that change net pay (value 0, as the settlement's document reads them)
+        // The name the settlement report gives the items that change net pay (value 0, as the settlement's document reads them)
         Normal = Incremental,
     }
 }

@@ -8,7 +8,7 @@ namespace BLL.AuxClasses.Import.Woocommerce.enums
         RegularPrice,
         SalePrice,
         MetaDataPrice,
-        // h-d8: the price the product link screen (FrmLinkProductsToSite) offers besides these
+        // The price the product link screen (FrmLinkProductsToSite) offers besides these
         OnSale = 4400
     }
 }
