@@ -1,6 +1,0 @@
-namespace AccountingSystemUI
-{
-    public static partial class UserSettings
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using BLL.LINQ;
-using System.Windows.Forms;
-
-namespace BLL
-{
-    public partial class CostAndBenefit
-    {
-    }
-}

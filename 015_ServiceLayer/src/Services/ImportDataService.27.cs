@@ -1,6 +1,0 @@
-namespace ServiceLayer.Services
-{
-    public partial class ImportDataService
-    {
-    }
-}
