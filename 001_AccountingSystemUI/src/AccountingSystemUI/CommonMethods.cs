@@ -345,7 +345,7 @@ namespace AccountingSystemUI
             if (Parameters.IsUserChangedFinallySalePriceOptimized && Parameters.FinallySalePriceOptimized.ChangableValue)
                 yield return Parameters.FinallySalePriceOptimized;
         }
-        // GetRowParametersWithHigherPriority(Parameters, parameter): the one built is CommonMethods.24.cs's (over
+        // GetRowParametersWithHigherPriority(Parameters, parameter): the one built is CommonMethods.SaleParameterPriority.cs's (over
         // ParameterA-E, as SaleParameterStaticModel holds them); a repeat over the formula items stood here.
         /// <summary>
         /// This is a plain substring test. It excludes the companion "Type" field, so for an agent

@@ -1,5 +1,5 @@
 // The general menu items (Tag "%") and the operation ids of the drawing, map and alarm screens of the suite's other
-// programs, to which LoadAccessibleityAndMenuFor (FrmMain.5.cs) gives fixed shortcuts. The class with their values exists
+// programs, to which LoadAccessibleityAndMenuFor (FrmMain.MenuAccess.cs) gives fixed shortcuts. The class with their values exists
 // in no part: an item key is its own name, and each id is a placeholder Guid string made from its name alone.
 using System;
 

@@ -260,7 +260,7 @@ namespace AccountingSystemUI
             return (cmbWareHouse.SelectedItem as tblWareHouse).ID == Guid.Empty ? null : cmbWareHouse.SelectedItem as tblWareHouse;
         }
 #if OTHER_DATA_MODEL // The other version's count of a card's invoices (SqlDatabase, Tbl_FIFO, LedgerHelper, UserConfigInfo exist in no part);
-                     // only the other version's grid (FrmProductIndexCardex.3.cs, left out) calls it
+                     // only the other version's grid (FrmProductIndexCardex.OtherVersion.cs, left out) calls it
         /// <summary>
         /// Counts the distinct invoice numbers behind the selected stock movements and shows the
         /// count in lblInfoFactor. The work runs on a pool thread, so UI writes go through

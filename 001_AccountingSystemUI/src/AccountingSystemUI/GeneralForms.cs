@@ -1,5 +1,5 @@
 // The ids of the screens of the suite's other programs (restaurant, hotel, shop, production, online booking) that
-// CommonMethods.10.cs takes out of or adds to a user's form list by program type. The class with their values exists
+// CommonMethods.ModuleFormIds.cs takes out of or adds to a user's form list by program type. The class with their values exists
 // in no part: each id is a placeholder Guid string made from its name alone (the same for the same name).
 using System;
 

@@ -143,7 +143,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmBatchPrintingDocuments.id");
     }
 
-    namespace Bill // its callers name it AccountingSystemUI.Bill.FrmBill (MissingScreens.h-f5.cs: an alias for the others)
+    namespace Bill // its callers name it AccountingSystemUI.Bill.FrmBill (MissingScreens.SaleFactorScreens.cs: an alias for the others)
     {
     public partial class FrmBill : MissingScreen
     {
@@ -325,7 +325,7 @@ namespace AccountingSystemUI
         public static Guid Id = PlaceholderId("FrmComplimentaryList.Id");
     }
 
-    // FrmConsuptionDirect: in namespace WarehouseUI, where its callers name it (MissingScreens.h-g7.cs)
+    // FrmConsuptionDirect: in namespace WarehouseUI, where its callers name it (MissingScreens.MustBeDocumentScreens.cs)
 
     public class FrmContractor : MissingScreen
     {
@@ -760,7 +760,7 @@ namespace AccountingSystemUI
         public static Guid id = PlaceholderId("FrmProductGroupNew.id");
     }
 
-    namespace ProductIndexAndAttribute // its callers name it so (MissingScreens.h-f5.cs: an alias for the others)
+    namespace ProductIndexAndAttribute // its callers name it so (MissingScreens.SaleFactorScreens.cs: an alias for the others)
     {
     public class FrmProductIndexes : MissingScreen
     {

@@ -13,10 +13,10 @@ namespace AccountingSystemUI
         /// </summary>
         private static void ChangeTableVersion() => TableVersions.IncreaseVersion(settingIdInTableVersion);
 
-        /// <summary>The signed-in user, whose rows the fixed-coding reads of UserSettings.22 look up.</summary>
+        /// <summary>The signed-in user, whose rows the fixed-coding reads of UserSettings.FormsTypesAndKeys look up.</summary>
         private static tblUser LoginedEmployee => CommonMethods.LogedInUser;
 
-        /// <summary>The settings table as UserSettings.22's reads take it.</summary>
+        /// <summary>The settings table as UserSettings.FormsTypesAndKeys's reads take it.</summary>
         private static class Core
         {
             /// <summary>The first row the filter takes, its value read as a Guid; null when there is none or it is no Guid.</summary>

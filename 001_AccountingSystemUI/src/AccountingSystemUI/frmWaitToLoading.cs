@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace AccountingSystemUI
 {
     /// <summary>
-    /// The window shown while a navigator reloads its list (CommonMethods.7.cs).
+    /// The window shown while a navigator reloads its list (CommonMethods.ValueBuyAndGridTree.cs).
     /// </summary>
     public class frmWaitToLoading : Form, IExcludeMdi
     {

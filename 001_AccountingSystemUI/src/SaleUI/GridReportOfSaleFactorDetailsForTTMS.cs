@@ -12,7 +12,7 @@ namespace SaleUI
     /// </summary>
     public class GridReportOfSaleFactorDetailsForTTMS
     {
-        /// <summary>The kinds of line the file written after 96 sorts apart (the names FrmTTMS.4 uses).</summary>
+        /// <summary>The kinds of line the file written after 96 sorts apart (the names FrmTTMS.NewSales uses).</summary>
         public static class returnItempType
         {
             public const EnumList.TtmsFileItemType export = EnumList.TtmsFileItemType.export;

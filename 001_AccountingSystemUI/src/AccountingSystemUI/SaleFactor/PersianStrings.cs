@@ -3,7 +3,7 @@ namespace AccountingSystemUI.SaleFactor
     /// <summary>
     /// The markers the parameter calculation finds in the name of the field the user changed (FrmFactorParameters):
     /// a parameter's amount field the user entered, and its percent field (the amount is then worked out from the
-    /// percent), as the sale factor's calculation in FrmFactorParameters.6 tests them.
+    /// percent), as the sale factor's calculation in FrmFactorParameters.SaleFactorCalculation tests them.
     /// </summary>
     internal static class PersianStrings
     {

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace AccountingSystemUI.ReturnSaleFactor
 {
-    /// <summary>The texts the tax buttons' messages (FrmReturnSaleFactor.8) name and no part holds.</summary>
+    /// <summary>The texts the tax buttons' messages (FrmReturnSaleFactor.PrintingInterfaces) name and no part holds.</summary>
     public partial class FrmReturnSaleFactor
     {
         private static class FmMessages

@@ -1,6 +1,6 @@
 namespace AccountingSystemUI.Bill
 {
-    // The names the bill-of-lading print (FrmBillReport.2) passes to the report center: the reports it
+    // The names the bill-of-lading print (FrmBillReport.Print) passes to the report center: the reports it
     // prints with (the report files were not shipped; each under its own name, like Resource.ReportPath), the
     // data name it registers its rows under, and the currency word after the amount in words.
     public static class ResourcePrintSatha

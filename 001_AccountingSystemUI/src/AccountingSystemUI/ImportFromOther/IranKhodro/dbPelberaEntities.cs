@@ -1,4 +1,4 @@
-// The database context FrmImportFromIranKhodro.3 opens: the agency database's import procedures
+// The database context FrmImportFromIranKhodro.ImportTiles opens: the agency database's import procedures
 // (dbo.spImportIranKhodro*), each returning rows whose last Response the screen shows. Its connection is the
 // one the configuration names dbPelberaEntities.
 namespace AccountingSystemUI.ImportFromOther.IranKhodro

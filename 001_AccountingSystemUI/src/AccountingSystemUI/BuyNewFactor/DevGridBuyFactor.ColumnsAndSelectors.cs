@@ -14,7 +14,7 @@ namespace AccountingSystemUI.BuyNewFactor
     {
         /// <summary>
         /// The grid's columns in the order ChangeColumnFocus walks them. The members are those of the enum in
-        /// DevGridBuyFactor.8.cs (another version of this grid, left out of the build), with None, which
+        /// DevGridBuyFactor.OtherVersion.cs (another version of this grid, left out of the build), with None, which
         /// ChangeColumnFocus takes for "no column yet": focus the barcode cell of the current row.
         /// </summary>
         private enum FactorColumnEnum

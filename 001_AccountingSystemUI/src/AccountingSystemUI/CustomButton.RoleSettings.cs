@@ -175,7 +175,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// Drops the roles' kept settings (a change of user or of settings, CommonMethods.18.cs), so that each role reads
+        /// Drops the roles' kept settings (a change of user or of settings, CommonMethods.SessionAndCaches.cs), so that each role reads
         /// its setting again on next use.
         /// </summary>
         public static void ResetCache()

@@ -263,7 +263,7 @@ namespace AccountingSystemUI
         }
 
 #if OTHER_DATA_MODEL // Another version of the sale-price transfer (TransferData.TransferProduct, WareHouse.RecalcProductWareHouseRelForTransferSalePriceProduct, Prepar5Report exist in no part);
-                     // the layout's tile runs the built one, tileItemTransferSalePrice_ItemClick_1 (FrmTransferInfo.8.cs)
+                     // the layout's tile runs the built one, tileItemTransferSalePrice_ItemClick_1 (FrmTransferInfo.SalePriceTransfer.cs)
         /// <summary>
         /// The method is marked async but awaits nothing, so it runs entirely on the UI thread like
         /// the other handlers, and it skips the HaveError check.

@@ -6,7 +6,7 @@ using Resource.CommonClass;
 
 namespace AccountingSystemUI
 {
-    // The two buttons the designer wires, written as FrmDocumentConvertType does the same jobs (FrmDocumentConvertType.h-d5.cs).
+    // The two buttons the designer wires, written as FrmDocumentConvertType does the same jobs (FrmDocumentConvertType.ListAndConvert.cs).
     public partial class FrmDocumentSearchConvertTemp2Verified
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace AccountingSystemUI
     public partial class FrmDocumentPreview
     {
         /// <summary>
-        /// The preview the stone sale factor opens (FrmStoneSalesFactor.2.cs names showCheckBox and isThereFactor):
+        /// The preview the stone sale factor opens (FrmStoneSalesFactor.EditAndSetupButtons.cs names showCheckBox and isThereFactor):
         /// showCheckBox shows or hides the box that relates the document to its evidence (chbHaveRelation), and isThereFactor
         /// ticks it when the document comes from a factor, so that the factor is linked to the document it is sent in.
         /// </summary>

@@ -1,4 +1,4 @@
-// What the currency sale form's complimentary check (FrmSaleFactorCurrency.4.cs, the only CheckComplimentary the
+// What the currency sale form's complimentary check (FrmSaleFactorCurrency.ComplimentaryCheck.cs, the only CheckComplimentary the
 // form has) uses and no part holds: the list of the rows that earned a gift (dgrArticles, in the layout) shown again
 // after a row is added to it, the discount kind of a rule (tblComplimentary.DiscountType: 1 is a fixed amount per
 // count, as the jewelry form tests it) and the In test of a value against a set.

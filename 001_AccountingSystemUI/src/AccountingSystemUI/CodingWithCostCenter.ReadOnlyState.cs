@@ -21,7 +21,7 @@ namespace AccountingSystemUI
         }
     }
 
-    // The same account and cost centre picker under its second name (UserCmbCodingWithCostCenter_V2.h-i8.cs)
+    // The same account and cost centre picker under its second name (UserCmbCodingWithCostCenter_V2.PickerOptions.cs)
     public partial class UserCmbCodingWithCostCenter_V2 : SelectCodingWithCostCenter
     {
     }

@@ -21,7 +21,7 @@ namespace AccountingSystemUI.ProductReports
         public FrmModifyProduct(tblProduct product, Action<Guid> productAdded = null, Action<Guid> productUpdated = null,
             Guid? productId = null, bool isEdit = false)
         {
-            // No InitializeComponent: the layout stays out of the build (see FrmModifyProduct.h-f9.cs).
+            // No InitializeComponent: the layout stays out of the build (see FrmModifyProduct.Shell.cs).
             _product = product;
             _productAdded = productAdded;
             _productUpdated = productUpdated;

@@ -12,7 +12,7 @@ namespace AccountingSystemUI
     {
         // The settings the screens read and save and no piece declares, read and saved as those of UserSettings.Bll.cs
         // (ReadSetting, SaveSetting): company-wide, or per user where their siblings are (the print headers, the report
-        // fonts, the window sizes, the selectors) or where UserSettings.22 reads them for the signed-in user (the rounding
+        // fonts, the window sizes, the selectors) or where UserSettings.FormsTypesAndKeys reads them for the signed-in user (the rounding
         // codings, the cashier's financial year). Keys are the pieces' own; keys written nowhere are placeholders made
         // from the name alone (MissingScreen.PlaceholderId).
         private static Guid Settings_RemoveArticlesWithPriceZero { get; } = MissingScreen.PlaceholderId("UserSettings.Settings_RemoveArticlesWithPriceZero");
@@ -78,7 +78,7 @@ namespace AccountingSystemUI
         private static void SaveFontSetting(string name, Guid key, Font value) => SaveUserSetting(name, key, value == null ? "" : new FontConverter().ConvertToInvariantString(value));
 
         // The restaurant's four charges (courier, outside, inside, taxi): rows of one key told apart by their caption
-        // (UserSettings.20's ParamKharej, ParamDakheli, ParamTaxi), each holding one charge as JSON as the cashier's
+        // (UserSettings.OtherVersionEntityRows's ParamKharej, ParamDakheli, ParamTaxi), each holding one charge as JSON as the cashier's
         // SettingService reads them. Unset reads as an empty charge.
         private static ResturanStaticParameters ReadStaticParameter(string caption)
         {
@@ -218,7 +218,7 @@ namespace AccountingSystemUI
         }
 
         // The restaurant factors' colours, kept as ARGB numbers as the document colours are; unset reads as
-        // UserSettings.20's defaults where it gives one.
+        // UserSettings.OtherVersionEntityRows's defaults where it gives one.
         public static Color PeikFactorColor
         {
             get => Color.FromArgb(ReadSetting(nameof(PeikFactorColor), Settings_PeikFactorColor, -11647488));

@@ -5,7 +5,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
     /// A column rule as the jewelry and export factor grids read it: its place (ColumnIndex) and the key the rule answers
-    /// (KeyCode); the column it was matched to is Column (FrmFactorNavigationRules.h-f3.cs).
+    /// (KeyCode); the column it was matched to is Column (FrmFactorNavigationRules.NavigationColumn.cs).
     /// </summary>
     public partial class ColumnNavigationRule
     {

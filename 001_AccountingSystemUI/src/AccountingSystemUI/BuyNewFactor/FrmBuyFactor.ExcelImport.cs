@@ -24,7 +24,7 @@ namespace AccountingSystemUI.BuyNewFactor
             public static string EnteringFactorFromExelFile => BuyWords.FrmBuyFactor_ErrorEnteringInformation;
         }
 
-        // Moved here from FrmBuyFactor.11.cs (another version of the form, left out of the build): the layout's
+        // Moved here from FrmBuyFactor.OtherVersion.cs (another version of the form, left out of the build): the layout's
         // BtnImportFromExcel runs it.
         private async void tsmiImportFromExcel_Click(object sender, EventArgs e)
         {

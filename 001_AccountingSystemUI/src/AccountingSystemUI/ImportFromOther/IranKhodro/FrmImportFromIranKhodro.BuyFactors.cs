@@ -1,6 +1,6 @@
-// The dealer's buy-factor imports of FrmImportFromIranKhodro, moved here from FrmImportFromIranKhodro.4.cs (their lines
+// The dealer's buy-factor imports of FrmImportFromIranKhodro, moved here from FrmImportFromIranKhodro.PieceReceptionImport.cs (their lines
 // as written): both run ImportFromIranKhodroService.ImportBuyFactorsAsync, which books the maker's statement in the
-// buy-factor model of ImportFromIranKhodroService.7.BuyFactors.cs (013, left out for good).
+// buy-factor model of ImportFromIranKhodroService.OtherVersionBuyFactors.cs (013, left out for good).
 using System;
 using System.Collections.Generic;
 using BLL;

@@ -2,7 +2,7 @@
 // (FrmModifyProduct.cs's InitializeComponentPart4, .Designer.cs, .2.Designer.cs, .3.Designer.cs), and it cannot compile
 // without that code (nor without the controls it holds that no part declares: ucTaxStuffSelector, CustomMakedTextBox,
 // SubPriceController). As for the missing screens (MissingScreens.cs), the editor is a shell: its constructor set
-// (FrmModifyProduct.h-e4.cs) is what its callers use, and opened, it shows that the screen is missing. The layout's files stay
+// (FrmModifyProduct.Constructors.cs) is what its callers use, and opened, it shows that the screen is missing. The layout's files stay
 // out of the build.
 namespace AccountingSystemUI.ProductReports
 {

@@ -1,6 +1,6 @@
 namespace WarehouseUI
 {
-    // The caption of the screen's messages is its title, as FrmReturnSaleFactor.h-f3.cs gives it.
+    // The caption of the screen's messages is its title, as FrmReturnSaleFactor.Caption.cs gives it.
     public partial class FrmReturnPaymentLoan
     {
         private string Caption => Text;

@@ -1,6 +1,6 @@
-// The missing screens FrmGridListOfMustBeDocument.5.cs opens (their files exist in no part), with the constructors
+// The missing screens FrmGridListOfMustBeDocument.ShowSourceForm.cs opens (their files exist in no part), with the constructors
 // it calls: shells in the manner of MissingScreens.cs (opened, each shows that it is missing).
-// FrmConsuptionDirect's (bool, id) constructor is in MissingScreens.h-g1.cs, beside the class.
+// FrmConsuptionDirect's (bool, id) constructor is in MissingScreens.WarehouseDocumentScreens.cs, beside the class.
 
 using BLL.EnumList;
 

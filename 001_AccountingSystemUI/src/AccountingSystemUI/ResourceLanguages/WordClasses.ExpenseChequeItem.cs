@@ -1,6 +1,6 @@
 // Word classes FrmExpensePaymentChequeItem reads whose strongly typed resource classes are in no part: each text
 // is looked up under its own name in the PublicWord resource set (shipped empty, so lookups give null), as
-// WordClasses.h-i9.cs does for the other expense screens.
+// WordClasses.ExpenseScreens.cs does for the other expense screens.
 namespace AccountingSystemUI.ResourceLanguages
 {
     public static class FrmExpensePaymentChequeItemWords

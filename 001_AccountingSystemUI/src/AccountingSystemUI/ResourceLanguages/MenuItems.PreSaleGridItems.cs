@@ -1,5 +1,5 @@
-// The pre-sale factor grid's right-click menu captions (DevGridPreSaleFactor.5), each looked up under its own name in
-// the MenuItems resource set, like the others (MenuItems.h-d11.cs).
+// The pre-sale factor grid's right-click menu captions (DevGridPreSaleFactor.ProductAndParameters), each looked up under its own name in
+// the MenuItems resource set, like the others (MenuItems.GridRowItems.cs).
 namespace AccountingSystemUI.ResourceLanguages
 {
     public partial class MenuItems

@@ -1,4 +1,4 @@
-// The Excel import screens in the root folder name the import error list dialog (a shell in MissingScreens.h-misc.cs,
+// The Excel import screens in the root folder name the import error list dialog (a shell in MissingScreens.ScalePayrollScreens.cs,
 // namespace AccountingSystemUI.DynamicReport.Import_From_Excel) without its namespace.
 global using FrmImportErrorResult = AccountingSystemUI.DynamicReport.Import_From_Excel.FrmImportErrorResult;
 

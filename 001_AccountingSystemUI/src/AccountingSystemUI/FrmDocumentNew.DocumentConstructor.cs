@@ -3,7 +3,7 @@ namespace AccountingSystemUI
     public partial class FrmDocumentNew
     {
         /// <summary>
-        /// Opens the form on a stored document (the sub-system screens, the document lookup of CommonMethods.23 and the
+        /// Opens the form on a stored document (the sub-system screens, the document lookup of CommonMethods.SubsystemDocuments and the
         /// factor forms open their document this way), in the document's own status and the given mode; the given
         /// document is shown instead of the last one. idForFocus (the article line to select once the form is shown),
         /// isOnlyThisSection and mergeMode work as in the constructor over ready article rows; every caller passes

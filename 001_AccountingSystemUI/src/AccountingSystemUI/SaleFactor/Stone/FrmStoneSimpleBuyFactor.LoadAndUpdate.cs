@@ -146,7 +146,7 @@ namespace AccountingSystemUI.SaleFactor.Stone
             }
         }
 
-        /// <summary>The receipt side of LoadParameterOptions (the return side is in FrmStoneSimpleBuyFactor.3.cs).</summary>
+        /// <summary>The receipt side of LoadParameterOptions (the return side is in FrmStoneSimpleBuyFactor.Loading.cs).</summary>
         private void LoadParameterOptions(ProductValueReceiptModel inp)
         {
             var parameters = DevStoneGridBuyFactor.BuyParameters;

@@ -6,8 +6,8 @@ using BLL.LINQ;
 namespace AccountingSystemUI.Receiption
 {
     /// <summary>
-    /// The reception factor's factor id, warehouse and record lock (as the sale factor's), and its payment documents, as its save (FrmReceptionFactor.3) attaches them to the factor and its
-    /// settlement (FrmReceptionFactor.2) takes them from the settlement dialog (the same properties FrmClearingReceptionFactor holds).
+    /// The reception factor's factor id, warehouse and record lock (as the sale factor's), and its payment documents, as its save (FrmReceptionFactor.SettlementAndSave) attaches them to the factor and its
+    /// settlement (FrmReceptionFactor.KeysAndStockChecks) takes them from the settlement dialog (the same properties FrmClearingReceptionFactor holds).
     /// </summary>
     public partial class FrmReceptionFactor
     {
