@@ -4,7 +4,7 @@ using WooCommerceNET.WooCommerce.v3;
 namespace BLL
 {
     // The shop's client and its set-up, moved here from ImportFromWooCommerce.cs so that the stock updates of
-    // ImportFromWooCommerce.5.cs, which the warehouse services call, build while the imports are left out.
+    // ImportFromWooCommerce.ProductUpdates.cs, which the warehouse services call, build while the imports are left out.
     public partial class ImportFromWooCommerce
     {
         private static RestAPI _restApi;

@@ -37,7 +37,7 @@ namespace BLL.EnumList
         ValueOut = 4402,
         NotBuy = 4403,
         BuyInvoice = 4404,
-        // The name the subsystem list gives the sale factor's exit voucher (FrmGridListOfMustBeDocument.2), and
+        // The name the subsystem list gives the sale factor's exit voucher (FrmGridListOfMustBeDocument.WarehouseFromFactors), and
         // the value its layout writes for the list grid: the first one
         Buy = RelatedToSaleFactor,
         ExportCaloumnWithBuyPrice = RelatedToItSelf,

@@ -24,7 +24,7 @@ namespace BLL.EnumList
         Factor14 = 15,
         Factor15 = 16,
         Factor16 = 17,
-        // The print kinds the settings form offers (FrmSettings.2.cs)
+        // The print kinds the settings form offers (FrmSettings.MembersAndConstructor.cs)
         Invoice = 3400,
         Buy = 3401,
         Sale = 3402,

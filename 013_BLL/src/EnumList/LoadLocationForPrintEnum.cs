@@ -8,7 +8,7 @@ namespace BLL.EnumList
         Ask=0,
         Default=1,
         Customized=2,
-        // The places the settings form offers to load print files from (FrmSettings.2.cs)
+        // The places the settings form offers to load print files from (FrmSettings.MembersAndConstructor.cs)
         LocalDisk = 3420,
         SharedNetwork = 3421,
         Web = 3422,
