@@ -212,9 +212,9 @@ namespace ControlLibrary.Controls
 namespace ControlLibrary.Utilities.Enums
 {
     public enum EditMode { New, Insert, Edit, Update, View, ReadOnly, Closed, SignatureMode, RedactCurrentUser, AddNew = Insert,
-        // the names FrmFactorRestaurant.7.cs opens a submitted invoice (read only, as FrmFactor after its submit) and an open one with
+        // the names FrmFactorRestaurant.ToolbarButtons.cs opens a submitted invoice (read only, as FrmFactor after its submit) and an open one with
         Registered = View, Modify = Edit,
-        // the names FrmFastFactorRestaurant.8.cs loads a new, an open and a shown invoice with
+        // the names FrmFastFactorRestaurant.FactorLoading.cs loads a new, an open and a shown invoice with
         AddMode = Insert, EditMode = Edit, ViewMode = View }
 }
 

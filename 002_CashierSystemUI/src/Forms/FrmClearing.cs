@@ -177,7 +177,7 @@ namespace CashierSystemUI.Forms
             Close();
         }
 
-        // The confirm step (btnConfirm), FrmClearing.3.cs's copy joined to the payment rows this form holds
+        // The confirm step (btnConfirm), FrmClearing.OtherVersionConfirm.cs's copy joined to the payment rows this form holds
         // (Price, TraceNumber, XmlResult): the amounts must cover the invoice before it is written and the form closes with OK.
         async private void FrmClearing_Shown(object sender, EventArgs e)
         {

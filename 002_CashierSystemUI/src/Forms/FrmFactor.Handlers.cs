@@ -1,7 +1,7 @@
 // FrmFactor's handlers that its layout hooks and the helpers its pieces call, missing from the repository: written from
 // their callers and names, after the same jobs in FrmFactorRestaurant (SaveTempFactor, GetNewIndex,
 // GetFactorTotalPurePrice, the empty invoice deleted on close), FrmFactorSimple (the delete) and
-// FrmFactor.7's earlier Load (the held invoices reopened). The buttons run the jobs of FrmFactor.8.cs.
+// FrmFactor.ModeAndSearch's earlier Load (the held invoices reopened). The buttons run the jobs of FrmFactor.FactorActions.cs.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -118,7 +118,7 @@ namespace CashierSystemUI.Forms
         /// <summary>The invoice with its rows, their products and prices, its parameters and its settlement, for a tab to show.</summary>
         internal static async Task<tblSaleFactor> CompleteFactor(tblSaleFactor factor)
         {
-            // The services hand back the invoice alone, from a context already closed (SaleFactorService.6's loader of the
+            // The services hand back the invoice alone, from a context already closed (SaleFactorService.DailySales's loader of the
             // whole invoice is another generation, left out of 015).
             // One query a level: the context ties the rows, their parameters and the invoice's parameters to the invoice.
             using (var db = new DataLayer.Context.CashierDataContext())

@@ -352,7 +352,7 @@ namespace CashierSystemUI.Forms
 
         #endregion
 
-        // Another generation (over TblFactorSale) of FrmFactorRestaurant.5.cs's IsFactorSaved (the copy built, which .7's print asks).
+        // Another generation (over TblFactorSale) of FrmFactorRestaurant.LoadAndNavigate.cs's IsFactorSaved (the copy built, which .7's print asks).
 #if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async Task<bool> IsSaved()
         {
@@ -585,7 +585,7 @@ namespace CashierSystemUI.Forms
             }
         }
 
-        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+        // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
 #if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnPrint_Click(object sender, EventArgs e)
         {
@@ -663,7 +663,7 @@ namespace CashierSystemUI.Forms
             }
         }
 
-        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+        // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
 #if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnNew_Click(object sender, EventArgs e)
         {
@@ -689,7 +689,7 @@ namespace CashierSystemUI.Forms
         }
 #endif
 
-        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+        // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
 #if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnEdit_Click(object sender, EventArgs e)
         {
@@ -887,7 +887,7 @@ namespace CashierSystemUI.Forms
             txtBarcode.Text = "";
         }
 
-        // Repeated in FrmFactorRestaurant.7.cs (the copy built).
+        // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
 #if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async void btnDelete_Click(object sender, EventArgs e)
         {

@@ -272,7 +272,7 @@ namespace CashierSystemUI.Forms
         {
             return await GetNewFactorNumber();
         }
-        // Repeated in FrmFactorRestaurant.6.cs (the copy built).
+        // Repeated in FrmFactorRestaurant.FactorSetup.cs (the copy built).
 #if REPEATED_IN_FRMFACTORRESTAURANT_6_7
         private async Task PrepareNewFactor()
         {

@@ -83,7 +83,7 @@ namespace CashierSystemUI.Forms.Fast
                 grid_Tag.DataSource = tags;
         }
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetProductPrice of FrmFastFactorRestaurant.7.cs, the present model's price lookup, which .8 and .9 call (this one asks FastSaleFactorService for a FindPrice it has not)
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetProductPrice of FrmFastFactorRestaurant.FormData.cs, the present model's price lookup, which .8 and .9 call (this one asks FastSaleFactorService for a FindPrice it has not)
         private async Task<ProductPriceResult> FindPrice(tblProduct product, long date, Guid? buyerId,
             Guid? measurementId)
         {
@@ -154,7 +154,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Load handler of FrmFastFactorRestaurant.9.cs (this one is empty)
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Load handler of FrmFastFactorRestaurant.ButtonHandlers.cs (this one is empty)
         private void FrmFastFactorRestaurant_Load(object sender, EventArgs e)
         {
         }
@@ -584,7 +584,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: LoadFactor of FrmFastFactorRestaurant.8.cs, over the present invoice model
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: LoadFactor of FrmFastFactorRestaurant.FactorLoading.cs, over the present invoice model
         private async Task LoadFactor(FactorModel factor, EditMode editMode)
         {
             using (HShowProgress.Show())
@@ -651,7 +651,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: ReceiptNewFactor of FrmFastFactorRestaurant.8.cs (the user's last open invoice, else a new one), over the present invoice model
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: ReceiptNewFactor of FrmFastFactorRestaurant.FactorLoading.cs (the user's last open invoice, else a new one), over the present invoice model
         private async Task LoadLastFactor(bool savePrv = true)
         {
             if (_currentFactor == null) return;
@@ -723,7 +723,7 @@ namespace CashierSystemUI.Forms.Fast
             FillTableList();
         }
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: PrepareNewFactor of FrmFastFactorRestaurant.8.cs, over the present invoice model
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: PrepareNewFactor of FrmFastFactorRestaurant.FactorLoading.cs, over the present invoice model
         private async Task PrepareNewFactor()
         {
             using (HShowProgress.Show())
@@ -785,7 +785,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (cv_reportPrint, BuyFactor, an EF context), which nothing wires: built: the print menu handler btnClear_Click of FrmFastFactorRestaurant.9.cs
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (cv_reportPrint, BuyFactor, an EF context), which nothing wires: built: the print menu handler btnClear_Click of FrmFastFactorRestaurant.ButtonHandlers.cs
         private async void PrintMenuItem_Click(object sender, EventArgs eventArgs)
         {
             // The back display is told about the entry before anything else.
@@ -868,7 +868,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region GetSettlementPrice
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetSettlementInfoAsync of FrmFastFactorRestaurant.8.cs, the current invoice's settlement that .6 and .9 read (this one opens FrmFactorTouchSettlementRestaurant, defined nowhere)
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetSettlementInfoAsync of FrmFastFactorRestaurant.FactorLoading.cs, the current invoice's settlement that .6 and .9 read (this one opens FrmFactorTouchSettlementRestaurant, defined nowhere)
         private async Task<SettlementInfo> GetSettlementPrice()
         {
             //نمایشگر پشت
@@ -918,7 +918,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region Generate new index
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorIndex of FrmFastFactorRestaurant.7.cs, over the present services
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorIndex of FrmFastFactorRestaurant.FormData.cs, over the present services
         private async Task<int> GetNewIndex()
         {
             var x = new SaleFactorService(_context);
@@ -932,7 +932,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region RowGroupIndex
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorNumber of FrmFastFactorRestaurant.7.cs, over the present services
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetNewFactorNumber of FrmFastFactorRestaurant.FormData.cs, over the present services
         private async Task<int> GetNewNumber()
         {
             var x = new SaleFactorService(_context);
@@ -946,7 +946,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region Insert new complimentary row
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: AddComplimentaryProduct of FrmFastFactorRestaurant.8.cs, over the present invoice model (this one fills a gold-trade article model: Wage, FormulaSeed, Asset, BuyMin, ...)
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: AddComplimentaryProduct of FrmFastFactorRestaurant.FactorLoading.cs, over the present invoice model (this one fills a gold-trade article model: Wage, FormulaSeed, Asset, BuyMin, ...)
         private async Task InsertComplimentary(tblProduct product, Guid measurementId, long amount, int groupIndex,
             RowParameterCalculationType calculationType)
         {

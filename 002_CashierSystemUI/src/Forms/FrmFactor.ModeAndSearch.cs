@@ -21,7 +21,7 @@ namespace CashierSystemUI.Forms
     {
         #region Methods
 
-        // FrmFactor_Load (a Task-returning copy that reopens the saved temporaries through AddNewTab) is dropped here: FrmFactor.6.cs
+        // FrmFactor_Load (a Task-returning copy that reopens the saved temporaries through AddNewTab) is dropped here: FrmFactor.DataLoading.cs
         // holds the built copy, the one the layout hooks to Load.
 
         /// <summary>
