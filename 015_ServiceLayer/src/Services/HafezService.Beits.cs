@@ -1,4 +1,4 @@
-// The verses GetRandomFal (HafezService.2.cs) draws from and the groups the restaurant screen's tag tiles show, declared in
+// The verses GetRandomFal (HafezService.RandomFal.cs) draws from and the groups the restaurant screen's tag tiles show, declared in
 // no piece (written from their callers; 001's copy of the service reads the same verses).
 using System.Collections.Generic;
 using System.Data.OleDb;
