@@ -274,7 +274,7 @@ namespace TaxCollectData.Library.Dto.Properties
 
 namespace TaxCollectData.Library.AuxClasses.Units
 {
-    /// <summary>Imported with `using static` by TaxCollectService.9; no member of it is used.</summary>
+    /// <summary>Imported with `using static` by TaxCollectService.ReturnAmountsAndInquiry; no member of it is used.</summary>
     public static class AuxClassUnitsEnum
     {
     }

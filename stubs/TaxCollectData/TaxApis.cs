@@ -39,7 +39,7 @@ namespace TaxCollectData.Library.Abstraction
         List<InquiryResultModel> InquiryByReferenceId(List<string> referenceIds);
     }
 
-    /// <summary>Imported with `using static` by TaxCollectService.2; no member of it is used.</summary>
+    /// <summary>Imported with `using static` by TaxCollectService.GuaranteeCancelAndConnect; no member of it is used.</summary>
     public static class TaxApisResult
     {
     }
