@@ -231,7 +231,7 @@ namespace AccountingSystemUI
             this.Icon = AccountingSystemUI.FrmGeneralBook.icon;
 
 
-            this.FormMode = bne.NonByDate;
+            this.FormMode = GeneralBookMode.NonByDate;
             ExceptEqualEnterAndTab.Add(selectCoding1);
             // This fires cmbReoprtType_SelectedIndexChanged and so DoSearch. The level combo is
             // not bound yet, so DoSearch returns at its first check.
@@ -300,17 +300,17 @@ namespace AccountingSystemUI
         /// Upper bound on LevelNumber for the non-child queries in DoWork.
         /// </summary>
         public int? levelNumber { get; set; }
-        enum bne
+        enum GeneralBookMode
         {
             ByDate, NonByDate
         }
-        private bne _formMode;
+        private GeneralBookMode _formMode;
         /// <summary>
         /// Switches the visible columns and the range panel together. ByDate hides the amount and
         /// balance columns and restricts the panel to dates. NonByDate does the reverse and
         /// restricts the panel to document numbers.
         /// </summary>
-        bne FormMode
+        GeneralBookMode FormMode
         {
             get { return _formMode; }
             set
@@ -318,7 +318,7 @@ namespace AccountingSystemUI
                 _formMode = value;
                 switch (_formMode)
                 {
-                    case bne.ByDate:
+                    case GeneralBookMode.ByDate:
                         pnlbyDate.Visible = true;
                         // The separator combo must already contain its items, or setting index 0
                         // throws.
@@ -330,7 +330,7 @@ namespace AccountingSystemUI
                         gridEX1.RootTable.Columns["FromDate"].Visible = true;
                         dateAndDocPanel1.ShowPanel = DocAndDate.Date;
                         break;
-                    case bne.NonByDate:
+                    case GeneralBookMode.NonByDate:
                         pnlbyDate.Visible = false;
                         gridEX1.RootTable.Columns["Bed"].Visible = true;
                         gridEX1.RootTable.Columns["Bes"].Visible = true;
@@ -440,7 +440,7 @@ namespace AccountingSystemUI
         /// </summary>
         void defaultBackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            if (this.FormMode == bne.ByDate)
+            if (this.FormMode == GeneralBookMode.ByDate)
             {
                 if (IsChild)
                 {
@@ -638,19 +638,19 @@ namespace AccountingSystemUI
             {
                 this.flagFromCmbReportTyp = true;
                 this.flagFromCmbReportTyp = false;
-                this.FormMode = bne.NonByDate;
+                this.FormMode = GeneralBookMode.NonByDate;
                 DoSearch();
             }
             // FormMode has to change before DoSearch, because DoWork chooses its query path from
             // it.
             else if (this.cmbReoprtType.SelectedIndex == 2)
             {
-                this.FormMode = bne.ByDate;
+                this.FormMode = GeneralBookMode.ByDate;
                 DoSearch();
             }
             else
             {
-                this.FormMode = bne.NonByDate;
+                this.FormMode = GeneralBookMode.NonByDate;
                 DoSearch();
             }
 
@@ -712,7 +712,7 @@ namespace AccountingSystemUI
                     {
                         // In the date-split mode the date column shows the period's end date
                         // (BeforeDate), not a document date.
-                        var dLD = rp.AddGeneralBookRow(item.DocumnetID, item.DocumentIndex, FormMode == bne.ByDate ? item.BeforeDate : item.DocumnetDate, item.BedOrginal, item.Bed, item.BesOrginal, item.Bes, item.Mande, Row += 1);
+                        var dLD = rp.AddGeneralBookRow(item.DocumnetID, item.DocumentIndex, FormMode == GeneralBookMode.ByDate ? item.BeforeDate : item.DocumnetDate, item.BedOrginal, item.Bed, item.BesOrginal, item.Bes, item.Mande, Row += 1);
                         // The header table gets one row per distinct DocumentIndex, taken from its
                         // first occurrence.
                         if (!header.AsQueryable().Any(q => q.Index == item.DocumentIndex))

@@ -14,7 +14,7 @@ using static BLL.BLLCommon;
 using DNTPersianUtils.Core;
 using AccountingSystemUI.ResourceLanguages;
 using SaleUI;
-using ItemsCanChange = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
+using AutomaticDocumentStatus = BLL.BLLCommon.EnumList.AutomaticDocumentStatus;
 
 namespace AccountingSystemUI.Expense
 {
@@ -221,7 +221,7 @@ namespace AccountingSystemUI.Expense
 
                     // Any status other than False creates the accounting document right away from
                     // the new expense and the dialog date.
-                    if (UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != ItemsCanChange.False)
+                    if (UserSettings.AutomaticDocumentForTresury.AutoMaticDocumentStatus != AutomaticDocumentStatus.False)
                     {
                         tblDocument resultInsertDocument;
                         List<ErrorCode> resultResultInsertDocument = BLL.Document.AutomaticDocumentForExpense(CommonMethods.CurrentFinancialYear, BLL.BLLCommon.EnumList.SubSystemType.TreasuryManagment, new List<object>{ outExpense }, pdtDate.Value.ToShortDateInt(), CommonMethods.LogedInUser, out resultInsertDocument,UserSettings.FixedCodingForComplimentary, UserSettings.FixedCodingForComplimentaryOfBuy);

@@ -26,7 +26,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
         /// Copies the invoice's bank receipt ID onto a point-of-sale link row. A null row is
         /// skipped. SaleFactor must already be set, or this throws.
         /// </summary>
-        void gap(tblSaleFactor_Rel_PointOfSale p)
+        void SetBankReceivedID(tblSaleFactor_Rel_PointOfSale p)
         {
             if (p != null)
                 p.BankReceivedID = this.SaleFactor.BankReceivedID;
