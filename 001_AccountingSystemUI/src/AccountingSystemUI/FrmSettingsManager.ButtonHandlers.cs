@@ -17,7 +17,6 @@ using Stimulsoft.Report;
 using System.Net.NetworkInformation;
 using ExcelDataReader;
 using Stimulsoft.Base.Localization;
-using A = System;
 using AccountingSystemUI;
 using AccountingSystemUI.ResourceLanguages;
 using Newtonsoft.Json;

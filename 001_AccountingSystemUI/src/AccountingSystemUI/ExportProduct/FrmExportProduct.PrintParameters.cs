@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using WarehouseUI;
-using NorthGrid = Janus.Windows.GridEX.GridEX;
 
 namespace AccountingSystemUI.ExportProduct
 {

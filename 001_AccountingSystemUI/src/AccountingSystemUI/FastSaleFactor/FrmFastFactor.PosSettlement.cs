@@ -17,8 +17,6 @@ using AccountingSystemUI.ResourceLanguages;
 using BLL.LINQ;
 using Resource;
 using ResourceDateTimeUtil;
-using Paragraph = Stimulsoft.Report.Components.StiText;
-using Table = Stimulsoft.Report.Components.StiTable;
 using DevExpress.XtraGrid.Columns;
 using AccountingSystemUI.SaleFactor;
 using DevExpress.XtraGrid.Views.Grid;
