@@ -273,7 +273,7 @@ namespace CashierSystemUI.Forms
             return await GetNewFactorNumber();
         }
         // Repeated in FrmFactorRestaurant.FactorSetup.cs (the copy built).
-#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
+#if REPEATED_IN_FRMFACTORRESTAURANT_SETUP_AND_TOOLBAR
         private async Task PrepareNewFactor()
         {
         }

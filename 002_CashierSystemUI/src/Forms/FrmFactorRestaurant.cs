@@ -352,8 +352,8 @@ namespace CashierSystemUI.Forms
 
         #endregion
 
-        // Another generation (over TblFactorSale) of FrmFactorRestaurant.LoadAndNavigate.cs's IsFactorSaved (the copy built, which .7's print asks).
-#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
+        // Another generation (over TblFactorSale) of FrmFactorRestaurant.LoadAndNavigate.cs's IsFactorSaved (the copy built, which .ToolbarButtons's print asks).
+#if REPEATED_IN_FRMFACTORRESTAURANT_SETUP_AND_TOOLBAR
         private async Task<bool> IsSaved()
         {
             var factorId = FocusedPanel.SaleFactor.ID;
@@ -586,7 +586,7 @@ namespace CashierSystemUI.Forms
         }
 
         // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
-#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
+#if REPEATED_IN_FRMFACTORRESTAURANT_SETUP_AND_TOOLBAR
         private async void btnPrint_Click(object sender, EventArgs e)
         {
             try
@@ -664,7 +664,7 @@ namespace CashierSystemUI.Forms
         }
 
         // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
-#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
+#if REPEATED_IN_FRMFACTORRESTAURANT_SETUP_AND_TOOLBAR
         private async void btnNew_Click(object sender, EventArgs e)
         {
             try
@@ -690,7 +690,7 @@ namespace CashierSystemUI.Forms
 #endif
 
         // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
-#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
+#if REPEATED_IN_FRMFACTORRESTAURANT_SETUP_AND_TOOLBAR
         private async void btnEdit_Click(object sender, EventArgs e)
         {
             splitContainerControlAddingAdded.CollapsePanel = SplitCollapsePanel.None;
@@ -888,7 +888,7 @@ namespace CashierSystemUI.Forms
         }
 
         // Repeated in FrmFactorRestaurant.ToolbarButtons.cs (the copy built).
-#if REPEATED_IN_FRMFACTORRESTAURANT_6_7
+#if REPEATED_IN_FRMFACTORRESTAURANT_SETUP_AND_TOOLBAR
         private async void btnDelete_Click(object sender, EventArgs e)
         {
             try
