@@ -1027,7 +1027,7 @@ namespace BLL
             ComplimentaryParameterValueAddToFinalPrice,
             ComplimentaryParameterValueNotAddToFinalPrice,
             Weight,
-            // The names the row calculations (CommonMethods.SaleRowParameters/.3/.4) test a free row by
+            // The names the row calculations (CommonMethods.SaleRowParameters/.PreSaleRowParameters/.ReturnRowParameters) test a free row by
             Impure = ComplimentaryWithOutParameter,
             OnPure = ComplimentaryWithOutParameter,
             Pure = ComplimentaryParameterValueAddToFinalPrice,

@@ -6,7 +6,7 @@ namespace BLL
 {
     /// <summary>
     /// The Saipa reception import's lookups (ImportFromSaipaYadak.ReceptionItemsAndSales): the document type its factors are saved
-    /// under (paId: internal sale, as the Saipa commodity factors of .6) and the largest factor number of a year and type.
+    /// under (paId: internal sale, as the Saipa commodity factors of .SaleAndReturnFactors) and the largest factor number of a year and type.
     /// </summary>
     public static class GlobalClass
     {

@@ -1,5 +1,5 @@
 // The dealer imports in the form FrmImportFromIranKhodro (001) calls them, by its own argument names: each hands on to
-// the written import (ImportReturnBuyFactorsAsync .14, ImportCommodityReturnFactorAsync .7) with the shared database
+// the written import (ImportReturnBuyFactorsAsync .ReceptionsAndBuyReturns, ImportCommodityReturnFactorAsync .SaleReturnFactor) with the shared database
 // context (bank null) the written ones fall back to; bank is passed so that the written method is the one called.
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
-// ImportFromIranKhodroService.ImportCommodityReturnFactor in the form ImportCommodityReturnFactorAsync (.7) calls it
+// ImportFromIranKhodroService.ImportCommodityReturnFactor in the form ImportCommodityReturnFactorAsync (.SaleReturnFactor) calls it
 // (a date range with the buyer defaults and the default warehouse): the range's return invoices are imported one at a
-// time by the written date-range import ImportCommodityReturnFactorsAsync (.13), which builds each invoice through the
-// written one-invoice ImportCommodityReturnFactor (.7). It runs on the thread-pool thread the caller's Task.Run gives it.
+// time by the written date-range import ImportCommodityReturnFactorsAsync (.ProductsAndReturns), which builds each invoice through the
+// written one-invoice ImportCommodityReturnFactor (.SaleReturnFactor). It runs on the thread-pool thread the caller's Task.Run gives it.
 using System;
 using System.Collections.Generic;
 using BLL.DataBase;

@@ -1,7 +1,7 @@
 // The sale import in the form FrmImportFromIranKhodro (001) calls it, by its own argument names: it hands on to the
-// written import (ImportCommodityFactorAsync .5) with the shared database context (bank null) the written one falls back
+// written import (ImportCommodityFactorAsync .SaleImport) with the shared database context (bank null) the written one falls back
 // to; bank is passed so that the written method is the one called. The form's dates are written 1403/01/31, the
-// written import reads them as numbers (14030131). (The sale-return one is in .h-i1.Screen.cs.)
+// written import reads them as numbers (14030131). (The sale-return one is in .ReturnImports.Screen.cs.)
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,6 +1,6 @@
-// The batch state and steps of the dealer's sale import (ImportCommodityFactorAsync, .5): the range's invoices are
+// The batch state and steps of the dealer's sale import (ImportCommodityFactorAsync, .SaleImport): the range's invoices are
 // read from the dealer panel, each new one is built and saved by the written one-invoice import (ImportCommodityFactor,
-// .6), the saved invoices are booked in documents of CountOfDocumentGeneratePerTransaction invoices each, and the
+// .SaleFactor), the saved invoices are booked in documents of CountOfDocumentGeneratePerTransaction invoices each, and the
 // errors of every step are gathered.
 using System;
 using System.Collections.Generic;

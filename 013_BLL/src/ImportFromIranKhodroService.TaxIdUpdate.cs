@@ -1,5 +1,5 @@
 // IImportFromIranKhodroService.UpdateProductsTaxIdAsync (FrmLinkProductsToTaxCollect's "update from the dealer") is the
-// panel's tax-id update of the built pieces, UpdateBarcodesAndTaxIdsAsync (.15); .8's copy rests on another program's
+// panel's tax-id update of the built pieces, UpdateBarcodesAndTaxIdsAsync (.BuyReturnsAndTaxIds); .OtherVersionTaxIdUpdate's copy rests on another program's
 // window and tax-collect model and stays out.
 using System.Collections.Generic;
 using System.Threading.Tasks;

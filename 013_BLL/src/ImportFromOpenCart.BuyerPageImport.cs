@@ -8,7 +8,7 @@ using static BLL.BLLCommon;
 
 namespace BLL
 {
-    // The buyer importer ImportFromOpenCart.cs and .6 call. ImportFromOpenCart.OtherVersionBuyersAndSales.cs (left out) holds the first
+    // The buyer importer ImportFromOpenCart.cs and .ProductBuyers call. ImportFromOpenCart.OtherVersionBuyersAndSales.cs (left out) holds the first
     // copy of it; this one follows it and ImportFromVelmeLor.ProductBuyers.cs's ImportProductBuyers, on the built OpenCartProductBuyerItem.
     // Drop this file when ImportFromOpenCart.OtherVersionBuyersAndSales.cs comes in.
     public partial class ImportFromOpenCart

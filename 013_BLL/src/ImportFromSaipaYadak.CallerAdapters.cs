@@ -19,7 +19,7 @@ namespace BLL
     public partial class ImportFromSaipaYadak : BaseService, IImportFromSaipaYadakService
     {
         /// <summary>
-        /// The lines of a document the return search found (ImportFromSaipaYadak.SaleAndReturnFactors, a static context): hands on to .9's
+        /// The lines of a document the return search found (ImportFromSaipaYadak.SaleAndReturnFactors, a static context): hands on to .PriceChangesAndArticles's
         /// GetCommodityReturnFactorArticle through the registered service, and keeps the lines on the document as the
         /// sale invoice lines ImportCommodityFactor reads (quantity and unit price in).
         /// </summary>
@@ -55,7 +55,7 @@ namespace BLL
         /// Saves a reception's factor (ImportCommodityFactorAsync builds it: number, date, buyer, reference) with the
         /// lines of the reception's commodity factors, read just before. Each line's brand, warehouse and product are
         /// found by name and by barcode (code and brand) or created, the product under the pieces' parent with its
-        /// codings and parameters, as the commodity factor import (.6) does. The factor keeps the number it was given
+        /// codings and parameters, as the commodity factor import (.SaleAndReturnFactors) does. The factor keeps the number it was given
         /// (the caller numbers the factors, from the user's start number when startNumberManual); its date is checked
         /// as a date the user picked when startNumberManual. Errors go to results.
         /// </summary>

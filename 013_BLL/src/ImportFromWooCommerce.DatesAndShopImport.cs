@@ -11,7 +11,7 @@ using DataBaseDataContext = BLL.DataBase.DataBaseDataContext;
 namespace BLL
 {
     // What the pieces of ImportFromWooCommerce call and no part holds: the date conversions of GetSaleFactors
-    // (.2) and the shop import SaleFactorsAsync (.3) hands on to once its parameter checks pass.
+    // (.BuyersAndOrders) and the shop import SaleFactorsAsync (.SaleFactorsImport) hands on to once its parameter checks pass.
     public partial class ImportFromWooCommerce
     {
         /// <summary>Persian (shamsi) dates as the shop's Gregorian dates.</summary>

@@ -1,4 +1,4 @@
-// Person.InsertProductBuyer under the parameter names ImportFromIranKhodroService.ImportCommodityReturnFactor (.7) calls it
+// Person.InsertProductBuyer under the parameter names ImportFromIranKhodroService.ImportCommodityReturnFactor (.SaleReturnFactor) calls it
 // with: hands on to the written InsertProductBuyer (Person.ProductBuyerInsert.cs). The buyer model keeps no trade name, e-mail or traffic.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// ProductService.InsertPieceOrWage under the parameter names ImportFromIranKhodroService.ImportCommodityReturnFactor (.7)
+// ProductService.InsertPieceOrWage under the parameter names ImportFromIranKhodroService.ImportCommodityReturnFactor (.SaleReturnFactor)
 // calls it with: hands on to the written InsertPieceOrWage (ProductService.CommodityOrWageInsert.cs). The written method keeps no sale
 // minimum/maximum, inventory flag, consumption period, lower limit, reorder level or issue consumption: they are taken and
 // not used; the description goes where the positional callers put it (numberOfTechnical).

@@ -2,7 +2,7 @@ namespace AccountingSystemUI
 {
     public partial class FrmMain
     {
-        // The controls the designer pieces (FrmMain.Designer.cs, FrmMain.PanelTags-6.Designer.cs, frmMain.WarehouseGroups.Designer.cs) create and
+        // The controls the designer pieces (FrmMain.Designer.cs, FrmMain.TreasuryGroups.Designer.cs, .SaleGroups.Designer.cs, .ReceptionStonePanels.Designer.cs, .BarsAndTiles.Designer.cs, frmMain.WarehouseGroups.Designer.cs) create and
         // lay out; their declarations are in none of the pieces.
 
         #region Controls

@@ -1,4 +1,4 @@
-// What the stock card's built pieces (.cs, .2.cs, .Designer.cs, .2.Designer.cs) use and no part holds: the name
+// What the stock card's built pieces (.cs, .ButtonHandlers.cs, .Designer.cs, .FiltersGridButtons.Designer.cs) use and no part holds: the name
 // of its Excel file, the data name of its report, and the stone details of the card in view that the grid's row change
 // reads (DataAccess).
 using System;

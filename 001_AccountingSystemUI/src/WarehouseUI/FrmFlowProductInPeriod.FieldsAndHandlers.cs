@@ -1,5 +1,5 @@
 // The code of the product flow report that its layout wires and that no part holds. The layout is whole, split
-// into InitializeComponent (FrmFlowProductInPeriod.Designer.cs) and its Parts 2-4 (.2.Designer.cs, .cs, .3.designer.cs);
+// into InitializeComponent (FrmFlowProductInPeriod.Designer.cs) and its Parts 2-4 (.GridBands.Designer.cs, .cs, .FilterPanel.designer.cs);
 // this file holds the fields it creates, the constructor, the handlers it names and the members of the interfaces the
 // class declares, written from the layout, the report it shows (Reports.WareHouseReport.FlowProductInPeriod, printed as
 // FlowProductInPeriodForPrint) and its sibling reports (FrmReportInventoryCycle, FrmReportExistProductList).

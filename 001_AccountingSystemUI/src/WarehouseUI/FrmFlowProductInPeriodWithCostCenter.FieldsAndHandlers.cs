@@ -1,6 +1,6 @@
 // The code of the product flow report by cost center that its layout wires and that no part holds. The layout is
 // whole, split into InitializeComponent (FrmFlowProductInPeriodWithCostCenter.cs) and its Parts 2-4 (.designer.cs,
-// .2.Designer.cs, .3.Designer.cs); this file holds the fields it creates, the constructor, the handlers it names and the
+// .OperationCheckBoxes.Designer.cs, .FilterPanel.Designer.cs); this file holds the fields it creates, the constructor, the handlers it names and the
 // members of the interfaces the class declares, written as FrmFlowProductInPeriod.FieldsAndHandlers.cs (the same report without cost
 // centers) from the layout and the report it shows (Reports.WareHouseReport.FlowProductInPeriodWithCostCenter).
 namespace WarehouseUI

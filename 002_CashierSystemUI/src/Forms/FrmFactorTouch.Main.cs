@@ -1,5 +1,5 @@
 // FrmFactorTouch's main piece (constructor, fields, layout and the helpers its pieces call), missing from the repository:
-// written from its pieces .2, .3, .5 and .6. Large buttons for a touch screen: the barcode box, the customer and the
+// written from its pieces .UpdateAlarm, .FactorPanel, .DataLoading and .FactorActions. Large buttons for a touch screen: the barcode box, the customer and the
 // product selector on top, the invoice (one panel, OpenFactorPanel swaps it) in the middle, its amounts beside it and the
 // pieces' jobs on the footer's buttons. The jobs join the other sale screens' (FactorFormRules, FrmFactor's invoice loader).
 using System;

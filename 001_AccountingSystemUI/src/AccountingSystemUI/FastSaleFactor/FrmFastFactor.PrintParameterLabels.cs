@@ -5,7 +5,7 @@ using BLL.LINQ;
 
 namespace AccountingSystemUI.FastSaleFactor
 {
-    // What the fast sale factor's print (Print(int), FrmFastFactor.3.cs) reads: the folder of its report files
+    // What the fast sale factor's print (Print(int), FrmFastFactor.ProductsAndLoading.cs) reads: the folder of its report files
     // (the Reports folder the factor's other print, FactorPrint, loads its templates from) and the factor parameters'
     // names and amounts, which it sets on the report's labels.
     public partial class FrmFastFactor

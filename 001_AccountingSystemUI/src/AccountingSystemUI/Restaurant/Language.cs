@@ -1,4 +1,4 @@
-// A placeholder for hidden strings: FrmRestaurantSetting's designer (part 2) reads its texts through Language.GetString(key)
+// A placeholder for hidden strings: FrmRestaurantSetting's designer (.KioskPage.Designer.cs) reads its texts through Language.GetString(key)
 // from a resource set that is not in the repo. This decodes nothing: it returns a Guid-shaped text made from the key
 // alone, the same for the same key.
 using System;

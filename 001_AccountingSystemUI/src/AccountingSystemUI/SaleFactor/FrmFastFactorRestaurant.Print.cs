@@ -26,7 +26,7 @@ namespace AccountingSystemUI.SaleFactor
 {
     /// <summary>
     /// The restaurant form's printing, which its pieces call (the print button its layout wires, Print from the
-    /// print menu and after a settlement) and none of them holds, as its sibling store form (FrmSaleFactorStore .7/.8)
+    /// print menu and after a settlement) and none of them holds, as its sibling store form (FrmSaleFactorStore .Printing/.GridAndScaleEvents)
     /// has it: the print button settles an unsettled invoice first, offers the print settings when no layout is active,
     /// else prints the invoice on the active layouts (RestaurantPrint) and records that it was printed.
     /// </summary>

@@ -43,7 +43,7 @@ namespace CashierSystemUI.Forms.Fast
             subscriberTouchUC.ProductBuyerId = CurrentState.Branch.ProductBuyerID;
             // As the fast restaurant screen: numbers restart by date when the setting allows repeated numbers.
             bool.TryParse(CurrentState.GetSettingValueOrDefault(SettingsEnum.settings_SaleFactorAcceptDuplicateNumber), out _resetFactorNumberByDate);
-            // Opens the given invoice, else the user's last held one, else a new one (.2's newFactor, which nothing else starts).
+            // Opens the given invoice, else the user's last held one, else a new one (.NewFactor's newFactor, which nothing else starts).
             Shown += async (s, e) =>
             {
                 _simpleComplimentaryModels = await _saleFactorService.GetSimpleComplimentaryAsync();

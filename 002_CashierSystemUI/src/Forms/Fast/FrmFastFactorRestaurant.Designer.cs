@@ -1,6 +1,6 @@
 namespace CashierSystemUI.Forms.Fast
 {
-    // The controls FrmFastFactorRestaurant.4.cs's layout (InitializeComponent) creates; no piece declared them.
+    // The controls FrmFastFactorRestaurant.LayoutOldHandlers.cs's layout (InitializeComponent) creates; no piece declared them.
     public partial class FrmFastFactorRestaurant
     {
         private System.ComponentModel.IContainer components;

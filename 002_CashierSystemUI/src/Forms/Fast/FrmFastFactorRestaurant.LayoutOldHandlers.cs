@@ -20,7 +20,7 @@ namespace CashierSystemUI.Forms.Fast
 {
     public partial class FrmFastFactorRestaurant : HForm
     {
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the constructor of FrmFastFactorRestaurant.cs, the handlers of .cs, .2, .3, .6 and .7; this file's layout (InitializeComponent) is built
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the constructor of FrmFastFactorRestaurant.cs, the handlers of .cs, .ParameterCalculation, .TileEvents, .SaveAndClearing and .FormData; this file's layout (InitializeComponent) is built
         public FrmFastFactorRestaurant()
         {
             InitializeComponent();

@@ -17,11 +17,11 @@ using ServiceLayer.AuxClasses;
 
 namespace CashierSystemUI.Forms.Fast
 {
-    // The members the pieces and the layout (FrmFastFactorRestaurant.4.cs's InitializeComponent) call over the present
+    // The members the pieces and the layout (FrmFastFactorRestaurant.LayoutOldHandlers.cs's InitializeComponent) call over the present
     // invoice model (FactorModel, ArticleModel, FastSaleFactorService) that no piece holds.
     public partial class FrmFastFactorRestaurant
     {
-        /// <summary>Fills the lists and opens the user's last open invoice (.7's LoadFormData, which nothing else starts).</summary>
+        /// <summary>Fills the lists and opens the user's last open invoice (.FormData's LoadFormData, which nothing else starts).</summary>
         private void FrmFastFactorRestaurant_Shown(object sender, EventArgs e) => LoadFormData();
 
         private async void gridView_Product_ItemClick(object sender, TileViewItemClickEventArgs e)
@@ -118,7 +118,7 @@ namespace CashierSystemUI.Forms.Fast
             UpdateParameterInfoGrid();
         }
 
-        /// <summary>Each row's and the invoice's totals after their parameters (.2's rules), shown in the parameter grid.</summary>
+        /// <summary>Each row's and the invoice's totals after their parameters (.ParameterCalculation's rules), shown in the parameter grid.</summary>
         private void UpdateParameterInfoGrid()
         {
             if (_currentFactor == null)
@@ -155,7 +155,7 @@ namespace CashierSystemUI.Forms.Fast
             form.BringToFront();
         }
 
-        /// <summary>The focused row's price dialog (.9's btnChangePriceUnit_Click).</summary>
+        /// <summary>The focused row's price dialog (.ButtonHandlers's btnChangePriceUnit_Click).</summary>
         private Task ShowPriceDialog() => btnChangePriceUnit_Click(this, EventArgs.Empty);
 
         private void RemoveCurrentRow()

@@ -83,7 +83,7 @@ namespace CashierSystemUI.Forms.Fast
                 grid_Tag.DataSource = tags;
         }
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetProductPrice of FrmFastFactorRestaurant.FormData.cs, the present model's price lookup, which .8 and .9 call (this one asks FastSaleFactorService for a FindPrice it has not)
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetProductPrice of FrmFastFactorRestaurant.FormData.cs, the present model's price lookup, which .FactorLoading and .ButtonHandlers call (this one asks FastSaleFactorService for a FindPrice it has not)
         private async Task<ProductPriceResult> FindPrice(tblProduct product, long date, Guid? buyerId,
             Guid? measurementId)
         {
@@ -160,7 +160,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Shown handler of FrmFastFactorRestaurant.Start.cs, which starts .7's LoadFormData (the present model's lists, static parameters and last invoice); this one reads AppSetting, HShowProgress and FastSaleFactorService.GetParameterByCodingId, defined nowhere
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: the Shown handler of FrmFastFactorRestaurant.Start.cs, which starts .FormData's LoadFormData (the present model's lists, static parameters and last invoice); this one reads AppSetting, HShowProgress and FastSaleFactorService.GetParameterByCodingId, defined nowhere
         private async void FrmFastFactorRestaurant_Shown(object sender, EventArgs e)
         {
             using (HShowProgress.Show())
@@ -325,7 +325,7 @@ namespace CashierSystemUI.Forms.Fast
         }
 #endif
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (CurrentState.CurrentFactor, ShowAndSave, SaleFactorService.GetFactorModel, OpenFactorDisplay.FactorId): built: the handler of FrmFastFactorRestaurant.Start.cs, over .8's LoadFactor
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (CurrentState.CurrentFactor, ShowAndSave, SaleFactorService.GetFactorModel, OpenFactorDisplay.FactorId): built: the handler of FrmFastFactorRestaurant.Start.cs, over .FactorLoading's LoadFactor
         private async void gridView_OpenFactors_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             if (gridView_OpenFactors.GetFocusedRow() is OpenFactorDisplay focusedObj)
@@ -353,7 +353,7 @@ namespace CashierSystemUI.Forms.Fast
             }
         }
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (a gold-trade article over an EF context: tblArticleRecord, cv_StockBalance, Wage, FormulaSeed): built: the handler of FrmFastFactorRestaurant.Start.cs, which hands the tile's product to .6's AddProductToFactor
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // another generation (a gold-trade article over an EF context: tblArticleRecord, cv_StockBalance, Wage, FormulaSeed): built: the handler of FrmFastFactorRestaurant.Start.cs, which hands the tile's product to .SaveAndClearing's AddProductToFactor
         private async void gridView_Product_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
             if (gridView_Product.GetRow(e.Item.RowHandle) is ProductTileDisplay product)
@@ -868,7 +868,7 @@ namespace CashierSystemUI.Forms.Fast
 
         #region GetSettlementPrice
 
-#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetSettlementInfoAsync of FrmFastFactorRestaurant.FactorLoading.cs, the current invoice's settlement that .6 and .9 read (this one opens FrmFactorTouchSettlementRestaurant, defined nowhere)
+#if OTHER_VERSION_OF_FRMFASTFACTORRESTAURANT // built: GetSettlementInfoAsync of FrmFastFactorRestaurant.FactorLoading.cs, the current invoice's settlement that .SaveAndClearing and .ButtonHandlers read (this one opens FrmFactorTouchSettlementRestaurant, defined nowhere)
         private async Task<SettlementInfo> GetSettlementPrice()
         {
             //نمایشگر پشت

@@ -11,7 +11,7 @@ namespace RALRIBEX.DevComponent.Enums
         Currency,
         /// <summary>Number with two decimals.</summary>
         Decimal,
-        // The names the grid settings files (CommonMethods.20) and the designers give the kinds above
+        // The names the grid settings files (Commonmethods.FormatsAndGrids) and the designers give the kinds above
         Text = String,
         Numeric = Number,
         Money = Currency,

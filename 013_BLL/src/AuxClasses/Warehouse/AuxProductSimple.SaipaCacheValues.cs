@@ -3,7 +3,7 @@ using System;
 namespace BLL.AuxClasses.Warehouse
 {
     /// <summary>
-    /// The further values the Saipa import's product caches carry (ImportFromSaipaYadak.SaleAndReturnFactors's return import, .7's
+    /// The further values the Saipa import's product caches carry (ImportFromSaipaYadak.SaleAndReturnFactors's return import, .ReturnPricesTaxIds's
     /// price change): the product's group codes and brand, its place in the product levels, its equivalence features,
     /// parameters and English name.
     /// </summary>
