@@ -49,34 +49,34 @@ namespace AccountingSystemUI
         /// </summary>
         private void btnStart_Click(object sender, EventArgs e)
         {
-            // The range is half-open, [num1, num2). For example, start 5 and end 10 processes rows
+            // The range is half-open, [start, end). For example, start 5 and end 10 processes rows
             // 5 to 9, and the total label shows 5. With both boxes unchecked, every row is
             // processed.
-            int num1 = this.chkFromRecord.Checked ? this.txtStart.Text.To<int>() : 0;
-            int num2 = this.chkToRecord.Checked ? Math.Min(this.txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count;
-            this.progressBar1.Minimum = num1;
-            this.progressBar1.Maximum = num2;
-            this.lblTotalRecords.Text = (num2 - num1).ToString();
+            int start = this.chkFromRecord.Checked ? this.txtStart.Text.To<int>() : 0;
+            int end = this.chkToRecord.Checked ? Math.Min(this.txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count;
+            this.progressBar1.Minimum = start;
+            this.progressBar1.Maximum = end;
+            this.lblTotalRecords.Text = (end - start).ToString();
             DataTable dataTable = new DataTable();
             foreach (DataColumn column in (InternalDataCollectionBase)this.dataTable.Columns)
             {
                 DataColumn dataColumn = dataTable.Columns.Add(column.Caption);
             }
             DataColumn dataColumn1 = dataTable.Columns.Add("EXC");
-            List<tblChequePaymentsArticle> list1 = ChequePayments.SelectAllArticle().ToList();
+            List<tblChequePaymentsArticle> chequeArticles = ChequePayments.SelectAllArticle().ToList();
             foreach (var article in ChequePayments.SelectAllArticle().ToList())
             {
-                if (!list1.Any(q => q.ID == article.ID))
+                if (!chequeArticles.Any(q => q.ID == article.ID))
                 {
-                    list1.Add(article);
+                    chequeArticles.Add(article);
                 }
             }
-            List<TempClassChequePaymentImport> list2 = new List<TempClassChequePaymentImport>();
+            List<TempClassChequePaymentImport> importItems = new List<TempClassChequePaymentImport>();
             List<int> src = new List<int>();
             List<tblCoding> tblCoding = CommonMethods.tblCoding;
             // Each entry of columnsIndex is a column position in the source table. The loop reads
             // entries 0 to 12, so the list needs at least 13 entries.
-            for (int index = num1; index < num2; ++index)
+            for (int index = start; index < end; ++index)
             {
                 this.lblCurrentRecord.Text = index.ToString();
                 DataRow dataRow = this.dataTable.Rows[index];
@@ -91,20 +91,20 @@ namespace AccountingSystemUI
                 string normalaizeTrimText3 = "";
                 if (this.columnsIndex[2] != -1)
                     normalaizeTrimText3 = dataRow[this.columnsIndex[2]].ToString().NormalaizeTrimText();
-                string str1 = "";
+                string chequeNumber = "";
                 if (this.columnsIndex[3] != -1)
-                    str1 = dataRow[this.columnsIndex[3]].ToString().NormalaizeTrimText();
-                string normalaizeTrimText4 = "";
+                    chequeNumber = dataRow[this.columnsIndex[3]].ToString().NormalaizeTrimText();
+                string chequeDate = "";
                 // The date and amount columns also go through RemoveCharachters, so that the later
                 // To<int> and To<long> conversions see only the remaining characters.
                 if (this.columnsIndex[4] != -1)
-                    normalaizeTrimText4 = dataRow[this.columnsIndex[4]].ToString().NormalaizeTrimText().RemoveCharachters();
+                    chequeDate = dataRow[this.columnsIndex[4]].ToString().NormalaizeTrimText().RemoveCharachters();
                 string normalaizeTrimText5 = "";
                 if (this.columnsIndex[5] != -1)
                     normalaizeTrimText5 = dataRow[this.columnsIndex[5]].ToString().NormalaizeTrimText().RemoveCharachters();
-                string normalaizeTrimText6 = "";
+                string documentDate = "";
                 if (this.columnsIndex[6] != -1)
-                    normalaizeTrimText6 = dataRow[this.columnsIndex[6]].ToString().NormalaizeTrimText().RemoveCharachters();
+                    documentDate = dataRow[this.columnsIndex[6]].ToString().NormalaizeTrimText().RemoveCharachters();
                 string priceDoc = "";
                 if (this.columnsIndex[7] != -1)
                     priceDoc = dataRow[this.columnsIndex[7]].ToString().NormalaizeTrimText().RemoveCharachters();
@@ -115,52 +115,52 @@ namespace AccountingSystemUI
                 string normalaizeTrimText7 = "";
                 if (this.columnsIndex[8] != -1)
                     normalaizeTrimText7 = dataRow[this.columnsIndex[8]].ToString().NormalaizeTrimText();
-                string str2 = "";
+                string bankCodingCode = "";
                 if (this.columnsIndex[9] != -1)
-                    str2 = dataRow[this.columnsIndex[9]].ToString().NormalaizeTrimText();
+                    bankCodingCode = dataRow[this.columnsIndex[9]].ToString().NormalaizeTrimText();
                 string normalaizeTrimText8 = "";
                 if (this.columnsIndex[10] != -1)
                     normalaizeTrimText8 = dataRow[this.columnsIndex[10]].ToString().NormalaizeTrimText();
                 string normalaizeTrimText9 = "";
                 if (this.columnsIndex[11] != -1)
                     normalaizeTrimText9 = dataRow[this.columnsIndex[11]].ToString().NormalaizeTrimText();
-                string normalaizeTrimText10 = "";
+                string active = "";
                 if (this.columnsIndex[12] != -1)
-                    normalaizeTrimText10 = dataRow[this.columnsIndex[12]].ToString().NormalaizeTrimText();
+                    active = dataRow[this.columnsIndex[12]].ToString().NormalaizeTrimText();
                 // Any exception in this block shows its message and skips the rest of the row. If
-                // it happens before list2.Add, the row is neither imported nor counted among the
+                // it happens before importItems.Add, the row is neither imported nor counted among the
                 // dates.
                 try
                 {
                     // These checks only warn; the row is still added to the import list
                     // afterwards.
-                    if (list1.FirstOrDefault(q => q.ChequeNumber == str1.To<int>()) == null)
+                    if (chequeArticles.FirstOrDefault(q => q.ChequeNumber == chequeNumber.To<int>()) == null)
                     {
-                        int num3 = (int)MessageBox.Show("شماره چک با شماره " + str1 + " موجود نمی باشد");
+                        MessageBox.Show("شماره چک با شماره " + chequeNumber + " موجود نمی باشد");
                     }
                     if (priceDoc.To<long>() == 0L)
                     {
-                        int num3 = (int)MessageBox.Show("مبلغ چک می بایست بزرگتر از 0 باشد");
+                        MessageBox.Show("مبلغ چک می بایست بزرگتر از 0 باشد");
                     }
-                    list2.Add(new TempClassChequePaymentImport()
+                    importItems.Add(new TempClassChequePaymentImport()
                     {
-                        Active = normalaizeTrimText10,
-                        BankCoding = tblCoding.SingleOrDefault(q => q.FullCodingCode == str2),
-                        ChequeDate = Common.CommonClass.ConvertMiladiDateToShamsi(normalaizeTrimText4).ToString(),
+                        Active = active,
+                        BankCoding = tblCoding.SingleOrDefault(q => q.FullCodingCode == bankCodingCode),
+                        ChequeDate = Common.CommonClass.ConvertMiladiDateToShamsi(chequeDate).ToString(),
                         CodeKF = tblCoding.SingleOrDefault(q => q.FullCodingCode == "4029979"),
-                        CodeTarafHesab = tblCoding.SingleOrDefault(q => q.FullCodingCode == str2),
+                        CodeTarafHesab = tblCoding.SingleOrDefault(q => q.FullCodingCode == bankCodingCode),
                         Des = "",
-                        DateDoc = Common.CommonClass.ConvertMiladiDateToShamsi(normalaizeTrimText6).ToString(),
-                        Number = str1,
+                        DateDoc = Common.CommonClass.ConvertMiladiDateToShamsi(documentDate).ToString(),
+                        Number = chequeNumber,
                         Price = priceDoc
                     });
                     // The raw document-date value, as an integer, is the grouping key for the
                     // per-date import below.
-                    src.Add(normalaizeTrimText6.To<int>());
+                    src.Add(documentDate.To<int>());
                 }
                 catch (Exception ex)
                 {
-                    int num3 = (int)MessageBox.Show(ex.Message);
+                    MessageBox.Show(ex.Message);
                 }
                 // Lets the form repaint the current-record label while this long loop runs on the
                 // UI thread.
@@ -171,15 +171,15 @@ namespace AccountingSystemUI
             IEnumerable<int> ints = src.Distinct();
             foreach (int itemDate in ints)
             {
-                string str = "";
+                string message = "";
                 string itemDateDoc = Common.CommonClass.ConvertMiladiDateToShamsi(itemDate.ToString()).ToString();
-                List<ErrorCode> all = ChequePaymentssOperation.ImportPayment(list2.Where(q => q.DateDoc == itemDateDoc)
-                    .ToList(), CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, ChequeOperationID, out str, itemDate);
+                List<ErrorCode> all = ChequePaymentssOperation.ImportPayment(importItems.Where(q => q.DateDoc == itemDateDoc)
+                    .ToList(), CommonMethods.CurrentFinancialYear, CommonMethods.LogedInUser.ID, ChequeOperationID, out message, itemDate);
                 // Errors are shown per date, and the loop goes on to the remaining dates after
                 // showing them.
                 if (all.Any())
                 {
-                    Messages.MessagesType messagesType = Messages.Show.Error(all, OperationType.Insert, null, null, str);
+                    Messages.MessagesType messagesType = Messages.Show.Error(all, OperationType.Insert, null, null, message);
                 }
             }
         }
