@@ -76,15 +76,15 @@ namespace AccountingSystemUI
         {
             // Without the checkbox the range is the whole table: start 0, end Rows.Count. The end
             // is exclusive, so "to 10" imports rows 0 through 9.
-            int num = ((DevExpress.XtraEditors.CheckEdit)chkFromRecord).Checked ? txtStart.Text.To<int>() : 0;
-            int num2 = ((DevExpress.XtraEditors.CheckEdit)chkToRecord).Checked ? Math.Min(txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count;
+            int start = ((DevExpress.XtraEditors.CheckEdit)chkFromRecord).Checked ? txtStart.Text.To<int>() : 0;
+            int end = ((DevExpress.XtraEditors.CheckEdit)chkToRecord).Checked ? Math.Min(txtEnd.Text.To<int>(), this.dataTable.Rows.Count) : this.dataTable.Rows.Count;
             // Minimum and Maximum follow the chosen range so that Value = i + 1 stays inside it;
             // for start 5, end 10 the bar runs from 5 to 10.
-            progressBar1.Minimum = num;
-            progressBar1.Maximum = num2;
-            ((Control)lblTotalRecords).Text = (num2 - num).ToString();
-            int num3 = 0;
-            int num4 = 0;
+            progressBar1.Minimum = start;
+            progressBar1.Maximum = end;
+            ((Control)lblTotalRecords).Text = (end - start).ToString();
+            int successCount = 0;
+            int failedCount = 0;
             // Holds only the rows that failed, with the source captions as column names, for the
             // error window.
             DataTable dataTable = new DataTable();
@@ -97,15 +97,15 @@ namespace AccountingSystemUI
             DataColumn item = dataTable.Columns.Add("خطا");
             // All reference lists are loaded once before the loop so each row is matched in memory
             // instead of querying per row.
-            List<BLL.LINQ.tblProduct> source1 = CommonMethods.tblProduct.ToList();
-            List<BLL.LINQ.tblWareHouse> source2 = BLL.WareHouse.Select(CommonMethods.CurrentFinancialYear).ToList();
-            List<BLL.LINQ.tblMeasurementUnitOfProduct> source3 = BLL.MeasurementUnitOfProduct.Select().ToList();
-            List<BLL.LINQ.tblCostCenter> source4 = CommonMethods.tblCostCenter.ToList();
-            for (int i = num; i < num2; i++)
+            List<BLL.LINQ.tblProduct> products = CommonMethods.tblProduct.ToList();
+            List<BLL.LINQ.tblWareHouse> wareHouses = BLL.WareHouse.Select(CommonMethods.CurrentFinancialYear).ToList();
+            List<BLL.LINQ.tblMeasurementUnitOfProduct> measurementUnits = BLL.MeasurementUnitOfProduct.Select().ToList();
+            List<BLL.LINQ.tblCostCenter> costCenters = CommonMethods.tblCostCenter.ToList();
+            for (int i = start; i < end; i++)
             {
                 ((Control)lblCurrentRecord).Text = i.ToString();
                 DataRow dataRow = this.dataTable.Rows[i];
-                List<BLL.ErrorCode> list = new List<BLL.ErrorCode>();
+                List<BLL.ErrorCode> errors = new List<BLL.ErrorCode>();
                 string productCode = "";
                 // An index of -1 means the column was not mapped; the field keeps its default, an
                 // empty string or zero.
@@ -119,7 +119,7 @@ namespace AccountingSystemUI
                 {
                     // SingleOrDefault throws when two products share a code; the empty catch turns
                     // that duplicate into a null, so it is reported as a product code error.
-                    tblProduct = source1.SingleOrDefault((BLL.LINQ.tblProduct q) => q.FullProductCode == productCode);
+                    tblProduct = products.SingleOrDefault((BLL.LINQ.tblProduct q) => q.FullProductCode == productCode);
                 }
                 catch
                 {
@@ -134,32 +134,32 @@ namespace AccountingSystemUI
                 BLL.LINQ.tblMeasurementUnitOfProduct tblMeasurementUnitOfProduct = null;
                 try
                 {
-                    tblMeasurementUnitOfProduct = source3.SingleOrDefault((BLL.LINQ.tblMeasurementUnitOfProduct q) => q.Name == productUnit);
+                    tblMeasurementUnitOfProduct = measurementUnits.SingleOrDefault((BLL.LINQ.tblMeasurementUnitOfProduct q) => q.Name == productUnit);
                 }
                 catch
                 {
                 }
 
-                double num5 = 0.0;
+                double quantity = 0.0;
                 if (columnsIndex[2] != -1)
                 {
                     try
                     {
                         // A cell that fails to parse leaves the value at 0 rather than failing the
                         // row.
-                        num5 = ((dataRow[columnsIndex[2]].ToString().NormalaizeTrimText())).To<double>();
+                        quantity = ((dataRow[columnsIndex[2]].ToString().NormalaizeTrimText())).To<double>();
                     }
                     catch
                     {
                     }
                 }
 
-                long num6 = 0L;
+                long amount = 0L;
                 if (columnsIndex[3] != -1)
                 {
                     try
                     {
-                        num6 = ((dataRow[columnsIndex[3]].ToString().NormalaizeTrimText())).To<long>();
+                        amount = ((dataRow[columnsIndex[3]].ToString().NormalaizeTrimText())).To<long>();
                     }
                     catch
                     {
@@ -175,7 +175,7 @@ namespace AccountingSystemUI
                 BLL.LINQ.tblCostCenter tblCostCenter = null;
                 try
                 {
-                    tblCostCenter = source4.SingleOrDefault((BLL.LINQ.tblCostCenter q) => q.FullCostCenterCode == costCenterCode);
+                    tblCostCenter = costCenters.SingleOrDefault((BLL.LINQ.tblCostCenter q) => q.FullCostCenterCode == costCenterCode);
                 }
                 catch
                 {
@@ -189,7 +189,7 @@ namespace AccountingSystemUI
 
                 // Unlike the other lookups this one has no try, so two warehouses with the same
                 // name throw out of the click handler and end the import midway.
-                BLL.LINQ.tblWareHouse tblWareHouse = source2.SingleOrDefault((BLL.LINQ.tblWareHouse q) => q.Name == wareHouseName);
+                BLL.LINQ.tblWareHouse tblWareHouse = wareHouses.SingleOrDefault((BLL.LINQ.tblWareHouse q) => q.Name == wareHouseName);
                 string productBatchNo = "";
                 if (columnsIndex[6] != -1)
                 {
@@ -205,21 +205,21 @@ namespace AccountingSystemUI
                 // error code even when several lookups failed.
                 if (tblProduct == null)
                 {
-                    num4++;
-                    ((Control)lblUnSucc).Text = num4.ToString();
-                    list.Add(new BLL.ErrorCode(BLL.EnumErrorCode.ProductCodeError));
+                    failedCount++;
+                    ((Control)lblUnSucc).Text = failedCount.ToString();
+                    errors.Add(new BLL.ErrorCode(BLL.EnumErrorCode.ProductCodeError));
                 }
                 else if (tblMeasurementUnitOfProduct == null)
                 {
-                    num4++;
-                    ((Control)lblUnSucc).Text = num4.ToString();
-                    list.Add(new BLL.ErrorCode(BLL.EnumErrorCode.ProductUnitError));
+                    failedCount++;
+                    ((Control)lblUnSucc).Text = failedCount.ToString();
+                    errors.Add(new BLL.ErrorCode(BLL.EnumErrorCode.ProductUnitError));
                 }
                 else if (tblWareHouse == null)
                 {
-                    num4++;
-                    ((Control)lblUnSucc).Text = num4.ToString();
-                    list.Add(new BLL.ErrorCode(BLL.EnumErrorCode.WareHouseNotFound));
+                    failedCount++;
+                    ((Control)lblUnSucc).Text = failedCount.ToString();
+                    errors.Add(new BLL.ErrorCode(BLL.EnumErrorCode.WareHouseNotFound));
                 }
                 else
                 {
@@ -231,27 +231,27 @@ namespace AccountingSystemUI
                     tblProduct,
                     tblMeasurementUnitOfProduct,
                     tblWareHouse,
-                    num5,
-                    num6
+                    quantity,
+                    amount
                     });
                 }
-                if (list.Count == 0)
+                if (errors.Count == 0)
                 {
-                    num3++;
-                    ((Control)lblSucc).Text = num3.ToString();
+                    successCount++;
+                    ((Control)lblSucc).Text = successCount.ToString();
                 }
                 else
                 {
-                    DataRow dataRow2 = dataTable.NewRow();
+                    DataRow errorRow = dataTable.NewRow();
                     int index = 0;
                     for (index = 0; index < this.dataTable.Columns.Count; index++)
                     {
-                        dataRow2.SetField(index, dataRow[index]);
+                        errorRow.SetField(index, dataRow[index]);
                     }
                     // The error column is the last one added, so it always lands at index
                     // this.dataTable.Columns.Count.
-                    dataRow2.SetField(index, Messages.GenerateErrorList(list));
-                    dataTable.Rows.Add(dataRow2);
+                    errorRow.SetField(index, Messages.GenerateErrorList(errors));
+                    dataTable.Rows.Add(errorRow);
                 }
                 progressBar1.Value = i + 1;
                 // Pumps the message queue so the labels and progress bar repaint while the loop
