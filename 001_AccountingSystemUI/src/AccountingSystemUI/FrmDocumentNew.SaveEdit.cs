@@ -90,13 +90,13 @@ namespace AccountingSystemUI
             // Both values start at 0 and are passed by ref, so Update receives 0 when reading them
             // fails and may write back new values.
             int? id = 0;
-            int? num = 0;
+            int? fixNumber = 0;
 
             try
             {
                 // Non-digit characters are stripped before conversion. A conversion failure is
-                // swallowed and leaves num at 0.
-                num = fixNumberHandler1.FixNumber.RemoveCharachters().To<int>();
+                // swallowed and leaves fixNumber at 0.
+                fixNumber = fixNumberHandler1.FixNumber.RemoveCharachters().To<int>();
             }
             catch
             {
@@ -142,7 +142,7 @@ namespace AccountingSystemUI
                     CurrentDocument.DocumentTypeID,
                     CommonMethods.LogedInUser.ID,
                     ref id,
-                    ref num,
+                    ref fixNumber,
                     txtDocumentDescription.Text,
                     pdtDate.Value.ToShortDateInt(),
                     SumBed,
