@@ -90,10 +90,10 @@ namespace AccountingSystemUI
         {
             // With no cheque selected, the number part is empty, but the label and date are still
             // written.
-            var num = selectChequePaymentV21.SelectedValue == null
+            var chequeNumber = selectChequePaymentV21.SelectedValue == null
                 ? ""
                 : selectChequePaymentV21.Convert(selectChequePaymentV21.SelectedValue).ChequeNumber.ToString();
-            txtDescription.Text = FormBaseWords.FrmReceiveFast_ShareholderPartnerWordsAutueDes_PayReceiveCheque + " " + num
+            txtDescription.Text = FormBaseWords.FrmReceiveFast_ShareholderPartnerWordsAutueDes_PayReceiveCheque + " " + chequeNumber
                                   + ResourceLanguages.TreasuryWords.FrmExpenseLableDate + @" " + pdtDate.Value.ToShortDateString('/');
         }
         private bool ValidateForm()
