@@ -267,16 +267,16 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// Without the flag only a leaf code, one with no child codes, can be accepted. With the
-        /// flag and UsingSpaceForSelecting true, a parent code can be accepted too. This is what
+        /// Without canSelectParent only a leaf code, one with no child codes, can be accepted. With
+        /// canSelectParent and UsingSpaceForSelecting true, a parent code can be accepted too. This is what
         /// lets the dialog select a father. A null argument or a null code does nothing.
         /// </summary>
-        private void Select(ChildCodingClickedEventArgs e, bool flag = false)
+        private void Select(ChildCodingClickedEventArgs e, bool canSelectParent = false)
         {
             if (e != null && e.TblCoding != null)
             {
 
-                if (UsingSpaceForSelecting && flag)
+                if (UsingSpaceForSelecting && canSelectParent)
                 {
                     CurrenetCode = e.TblCoding;
                     DialogResult = DialogResult.OK;
@@ -369,7 +369,7 @@ namespace AccountingSystemUI
         }
 
         /// <summary>
-        /// This event runs Select with the flag, so it can accept a parent code and hide the form
+        /// This event runs Select with canSelectParent set, so it can accept a parent code and hide the form
         /// straight away.
         /// </summary>
         private void codingPanelEx1_GridTreeItemSelected(object sender, GridTreeItemSelectedEventArgs e)
