@@ -40,7 +40,7 @@ namespace AccountingSystemUI
             this.bookAccount.Text = lib.i403463("ﻒﻐﺴﻋﻒﻓﻚﻗﻪﻘﺤﺟﻆﭼﺧﺪﻣﭖﻙﺖﻧﻦﻧﻜﻩ", 5, 7);
             this.bookAccount.Click += new EventHandler(this.bookAccount_Click);
             this.bookAccount.Image = FinancialAccounting.FrmNewBookOfAccount.icon.ToBitmap();
-            int num = menuStrip.Items.Add(this.bookAccount);
+            menuStrip.Items.Add(this.bookAccount);
             base.ContextMenuStrip = menuStrip;
             base.Disposed += delegate (object sender, EventArgs e)
             {
@@ -133,30 +133,30 @@ namespace AccountingSystemUI
         /// </summary>
         public tblCoding GetCoding()
         {
-            string str = CommonMethods.NormalizeCoding(this.Text);
-            if (str == "")
+            string code = CommonMethods.NormalizeCoding(this.Text);
+            if (code == "")
             {
                 return null;
             }
-            return CommonMethods.ToCoding(str);
+            return CommonMethods.ToCoding(code);
         }
         public tblCostCenter GetCostCenter()
         {
-            string str = CommonMethods.NormalizeCoding(this.Text);
-            if (str == "")
+            string code = CommonMethods.NormalizeCoding(this.Text);
+            if (code == "")
             {
                 return null;
             }
-            return CommonMethods.ToCostCenter(str);
+            return CommonMethods.ToCostCenter(code);
         }
         public tblProduct GetProduct()
         {
-            string str = CommonMethods.NormalizeCoding(this.Text);
-            if (str == "")
+            string code = CommonMethods.NormalizeCoding(this.Text);
+            if (code == "")
             {
                 return null;
             }
-            return CommonMethods.ToProduct(str);
+            return CommonMethods.ToProduct(code);
         }
         public override string Text
         {
