@@ -49,8 +49,8 @@ namespace AccountingSystemUI
             }
             else
             {
-                string text = ((ToolTipTitleItem)args.Item.SuperTip.Items[0]).Text;
-                element.Text = text;
+                string title = ((ToolTipTitleItem)args.Item.SuperTip.Items[0]).Text;
+                element.Text = title;
             }
 
             // Repaints the tile control so the new size and caption show at once.
@@ -100,7 +100,7 @@ namespace AccountingSystemUI
                 unhandledErrorWaitCounter = 0;
                 try
                 {
-                    object obj = ResourceCommonMethods.InvokeOld(this, delegate
+                    ResourceCommonMethods.InvokeOld(this, delegate
                     {
                         btnUnhandledError.Visibility = BarItemVisibility.Always;
                     });
@@ -122,7 +122,7 @@ namespace AccountingSystemUI
                 // separately and go on.
                 try
                 {
-                    object obj2 = ResourceCommonMethods.InvokeOld(this, delegate
+                    ResourceCommonMethods.InvokeOld(this, delegate
                     {
                         btnUnhandledError.Visibility = BarItemVisibility.Never;
                     });
