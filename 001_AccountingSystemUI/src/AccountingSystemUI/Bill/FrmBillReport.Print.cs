@@ -24,12 +24,12 @@ namespace AccountingSystemUI.Bill
             if (list == null || list.Count == 0) return;
             // A printNumber of 0 selects the first layout, and any other value selects the Bijak
             // layout.
-            var num = printNumber == 0 ? ResourcePrintSatha.BillOfLadingReport : ResourcePrintSatha.BillOfLadingReportBijak;
+            var reportName = printNumber == 0 ? ResourcePrintSatha.BillOfLadingReport : ResourcePrintSatha.BillOfLadingReportBijak;
             var rep = new FrmReportCenter();
             // The carrier details come from the driver of the first row only, while the total sums
             // BillCostAmount over every row. For example, rows of 1500 and 2500 give 4000, written
             // out in words with the Rial label appended.
-            rep.LoadDataAndShow(this, num, SaleWords.FrmBillReport_BillOfLadingReport, list, ReportHeaderType.Second, DBNames.tbl_Bill, true, true, true, true, true, SetParamPrint(Driver.FirstOrDefault(q => q.ID == list.First().DriverId), (ClassesExtensions.ConvertDigitToString(list.Sum(q => q.BillCostAmount))) + Utility.RialLabel));
+            rep.LoadDataAndShow(this, reportName, SaleWords.FrmBillReport_BillOfLadingReport, list, ReportHeaderType.Second, DBNames.tbl_Bill, true, true, true, true, true, SetParamPrint(Driver.FirstOrDefault(q => q.ID == list.First().DriverId), (ClassesExtensions.ConvertDigitToString(list.Sum(q => q.BillCostAmount))) + Utility.RialLabel));
 
         }
         private void btnPrint_Click(object sender, EventArgs e)
