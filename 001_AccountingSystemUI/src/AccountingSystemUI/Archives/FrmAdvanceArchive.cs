@@ -102,9 +102,9 @@ namespace AccountingSystemUI.Archives
 
                 // The grid's [Value1] <> [Value2] rule compares these ToString texts and
                 // highlights the Value2 cell when they differ.
-                string value1 = prop.GetValue(firstVer)?.ToString();
-                string value2 = prop.GetValue(secondVer)?.ToString();
-                list.Add(new AdvanceArchiveDisplay(displayName, value1, value2));
+                string firstValue = prop.GetValue(firstVer)?.ToString();
+                string secondValue = prop.GetValue(secondVer)?.ToString();
+                list.Add(new AdvanceArchiveDisplay(displayName, firstValue, secondValue));
             }
 
             gridControl1.DataSource = list;
