@@ -920,12 +920,12 @@ namespace AccountingSystemUI.CashierSettlement
             if (item == null) { }
             else if (item.IsReturn)
             {
-                var item1 = BLL.NewReturnSaleFactor.FindByIndex(item.FactorIndex.To<int>());
-                if (item1 != null)
+                var returnFactor = BLL.NewReturnSaleFactor.FindByIndex(item.FactorIndex.To<int>());
+                if (returnFactor != null)
                 {
                     var frmReturnSaleFactor = new ReturnSaleFactor.FrmReturnSaleFactor();
                     frmReturnSaleFactor.Show();
-                    frmReturnSaleFactor.LoadDataInToControl(item1);
+                    frmReturnSaleFactor.LoadDataInToControl(returnFactor);
                 }
             }
             else
