@@ -277,11 +277,11 @@ namespace AccountingSystemUI
 
                     if (columnsIndex[13] != -1)
                     {
-                        var str = dataRow[columnsIndex[13]].ToString();
+                        var ostanName = dataRow[columnsIndex[13]].ToString();
                         // Province and city are matched on the raw cell text, without the
                         // NormalaizeTrimText used by the other fields, so surrounding spaces make
                         // the lookup fail and the code stays null without an error.
-                        var ostan = allZones.FirstOrDefault(q => q.Ostan == str);
+                        var ostan = allZones.FirstOrDefault(q => q.Ostan == ostanName);
                         if (ostan != null)
                         {
                             ostanCode = ostan.OstanCode;
@@ -290,8 +290,8 @@ namespace AccountingSystemUI
 
                     if (columnsIndex[14] != -1)
                     {
-                        var str = dataRow[columnsIndex[14]].ToString();
-                        var shahr = allZones.FirstOrDefault(q => q.Shahr == str);
+                        var shahrName = dataRow[columnsIndex[14]].ToString();
+                        var shahr = allZones.FirstOrDefault(q => q.Shahr == shahrName);
                         if (shahr != null)
                         {
                             shahrCode = shahr.ShahrCode;
@@ -386,12 +386,11 @@ namespace AccountingSystemUI
             foreach (var item in lstProductSupplier)
             {
                 // An empty product list is passed, so no products are linked at import.
-                var item1 = item;
-                var errorResult = ProductSupplier.Insert(item1.ID, CommonMethods.CurrentFinancialYear,
-                    item1.CodingID, item1.SupplierTypeID, item1.Code, item1.Name, item1.LastName, item1.Fax, item1.Tel,
-                    item1.Email, item1.Mobile, item1.Address, item1.Description, (PersonType)item1.PersonTypeID,
-                    item1.EconomicCode, item1.ZipCode, item1.MeliCode, item1.OstanCode, item1.ShahrCode,
-                    item1.SubscribtionCode, new List<tblProduct>());
+                var errorResult = ProductSupplier.Insert(item.ID, CommonMethods.CurrentFinancialYear,
+                    item.CodingID, item.SupplierTypeID, item.Code, item.Name, item.LastName, item.Fax, item.Tel,
+                    item.Email, item.Mobile, item.Address, item.Description, (PersonType)item.PersonTypeID,
+                    item.EconomicCode, item.ZipCode, item.MeliCode, item.OstanCode, item.ShahrCode,
+                    item.SubscribtionCode, new List<tblProduct>());
                 if (errorResult.Count > 0)
                 {
                     DocUnSuccCount++;
