@@ -363,14 +363,12 @@ namespace AccountingSystemUI.BuyNewFactor
             {
                 return Decimal.Zero;
             }
-            decimal num = 0M;
             // With calcOnlyFactorParameter, only parameters flagged IsFactor are counted.
             if (calcOnlyFactorParameter)
             {
-                num = (from p in receiptModel.ProductValueReceiptParameters
-                       where p.ParametersActionID == BLLCommon.ParametersAction.Incremental & p.IsFactor
-                       select Math.Abs(p.ParamValue)).Sum();
-                return num;
+                return (from p in receiptModel.ProductValueReceiptParameters
+                        where p.ParametersActionID == BLLCommon.ParametersAction.Incremental & p.IsFactor
+                        select Math.Abs(p.ParamValue)).Sum();
             }
             return (from p in receiptModel.ProductValueReceiptParameters
                     where p.ParametersActionID == BLLCommon.ParametersAction.Incremental
