@@ -349,13 +349,13 @@ namespace AccountingSystemUI.Receiption
             // stored in several warehouses.
             this.cmbWarehouse.Properties.EditValueType = DevExpress.XtraEditors.Repository.EditValueTypeCollection.List;
             
-            var list2 = BLL.WareHouse.GetWarehouseNames().Select(p => new AuxCombo(p.ID, p.Name)).ToList();
-            this.cmbWarehouse.Properties.DataSource = list2;
-            if (list2.Any())
+            var warehouses = BLL.WareHouse.GetWarehouseNames().Select(p => new AuxCombo(p.ID, p.Name)).ToList();
+            this.cmbWarehouse.Properties.DataSource = warehouses;
+            if (warehouses.Any())
             {
                 // A new item starts in the first warehouse returned. In edit mode, the saved
                 // warehouses replace this choice below.
-                SetSelectedWarehouses(new List<Guid> { list2.First().Id });
+                SetSelectedWarehouses(new List<Guid> { warehouses.First().Id });
             }
 
             #endregion
