@@ -175,8 +175,8 @@ namespace AccountingSystemUI.SaleFactor
             if (e.Button == MouseButtons.Right)
             {
                 _popupMenu = new PopupMenu(hBarManager1);
-                var item = new BarButtonItem { Caption = "اشتراک جدید" };
-                item.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
+                var newSubscriberItem = new BarButtonItem { Caption = "اشتراک جدید" };
+                newSubscriberItem.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
                 {
                     var dialogResult = new FrmInsertProductBuyer(delegate (Guid id)
                     {
@@ -185,11 +185,11 @@ namespace AccountingSystemUI.SaleFactor
                     }).ShowDialog(this);
                 };
 
-                var item2 = new BarButtonItem { Caption = "جدید تماس تلفنی" };
-                item2.ItemClick += NewPhoneCallItem_ItemClick;
+                var newPhoneCallItem = new BarButtonItem { Caption = "جدید تماس تلفنی" };
+                newPhoneCallItem.ItemClick += NewPhoneCallItem_ItemClick;
 
-                var cmnuAdd = _popupMenu.AddItem(item);
-                var cmnuShowSecondMonitor = _popupMenu.AddItem(item2);
+                var cmnuAdd = _popupMenu.AddItem(newSubscriberItem);
+                var cmnuShowSecondMonitor = _popupMenu.AddItem(newPhoneCallItem);
 
                 _popupMenu.ShowPopup(MousePosition);
             }
@@ -249,8 +249,8 @@ namespace AccountingSystemUI.SaleFactor
             if (e.Button == MouseButtons.Right)
             {
                 _popupMenu = new PopupMenu(hBarManager1);
-                var item = new BarButtonItem { Caption = "تنظیمات گروه کالا" };
-                item.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
+                var groupSettingsItem = new BarButtonItem { Caption = "تنظیمات گروه کالا" };
+                groupSettingsItem.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
                 {
                     var dialogResult = new FrmSettingsRestaurantFastView().ShowDialog(this);
                     // The group list is reloaded only when the settings dialog returns Cancel.
@@ -260,8 +260,8 @@ namespace AccountingSystemUI.SaleFactor
                     }
                 };
 
-                var item2 = new BarButtonItem { Caption = " نوع نمایش" };
-                item2.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
+                var displayTypeItem = new BarButtonItem { Caption = " نوع نمایش" };
+                displayTypeItem.ItemClick += delegate (System.Object o, ItemClickEventArgs args)
                 {
                     var dialogResult = new FrmSettingsRestaurantProduct().ShowDialog(this);
                     if (dialogResult == DialogResult.Cancel)
@@ -270,8 +270,8 @@ namespace AccountingSystemUI.SaleFactor
                     }
                 };
 
-                var cmnuReport = _popupMenu.AddItem(item);
-                var cmnuReport2 = _popupMenu.AddItem(item2);
+                var cmnuReport = _popupMenu.AddItem(groupSettingsItem);
+                var cmnuReport2 = _popupMenu.AddItem(displayTypeItem);
 
                 _popupMenu.ShowPopup(MousePosition);
             }
