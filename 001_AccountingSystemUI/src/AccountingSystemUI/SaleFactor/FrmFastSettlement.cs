@@ -869,8 +869,8 @@ namespace AccountingSystemUI.SaleFactor
         private void repositoryItemTextEditCurrency_EditValueChanged(object sender, EventArgs e)
         {
             var current = (DevExpress.XtraEditors.TextEdit)sender;
-            var num = current.EditValue?.ToString();
-            if (string.IsNullOrEmpty(num))
+            var editText = current.EditValue?.ToString();
+            if (string.IsNullOrEmpty(editText))
             {
                 gridView_Info.SetFocusedRowCellValue(clmPrice, 0);
             }
