@@ -286,10 +286,10 @@ namespace AccountingSystemUI.SaleFactor
                     // The invoice is read back after insert so the automatic document is built
                     // from the stored record and its FactorDate.
                     var factor = BLL.SaleFactor.SingleOrDefault(q => q.ID == CurrentFactor.ID, BLL.BLLCommon.EnumList.SaleFactorType.Factor);
-                    var list2 = new List<object> { factor };
+                    var factors = new List<object> { factor };
                     if (factor != null)
                     {
-                        CommonMethods.AutomaticDocumentSendForSale(BLL.BLLCommon.EnumList.SubSystemType.SaleFactor, list2, factor.FactorDate, UserSettings.FixedCodingForComplimentary);
+                        CommonMethods.AutomaticDocumentSendForSale(BLL.BLLCommon.EnumList.SubSystemType.SaleFactor, factors, factor.FactorDate, UserSettings.FixedCodingForComplimentary);
                     }
                 }
                 return true;
