@@ -23,7 +23,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             {
                 // Set by any branch that granted a free item or a money discount. It is the only
                 // signal used below to decide whether to fall back to the linked rule.
-                var flag = false;
+                var isGranted = false;
                 switch (item.Type)
                 {
                     #region Article Product Meas(Group)
@@ -85,7 +85,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                                         count * relProduct.ToValue, groupIndex,
                                                         BLL.Complimentary.Complimentary.GetComplimentaryCalculationType(item));
 
-                                        flag = true;
+                                        isGranted = true;
                                     }
                                 }
                             }
@@ -147,7 +147,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                             AddComplimentariesToGrid(item, count, groupIndex);
 
-                                            flag = true;
+                                            isGranted = true;
                                         }
                                     }
                                 }
@@ -223,7 +223,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         AddComplimentariesToGrid(item, maxCount, groupIndex);
 
-                                        flag = true;
+                                        isGranted = true;
                                     }
                             }
 
@@ -302,7 +302,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                                     ratio / 100 * count;
                                             }
 
-                                            flag = true;
+                                            isGranted = true;
                                         }
                                     }
                                 }
@@ -378,7 +378,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                                 sumImpure / 100 * minCount;
                                         }
 
-                                        flag = true;
+                                        isGranted = true;
                                     }
                             }
 
@@ -434,7 +434,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                             AddComplimentariesToGrid(item, count, groupIndex);
 
-                                            flag = true;
+                                            isGranted = true;
                                         }
                                     }
                                 }
@@ -492,7 +492,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                         AddComplimentariesToGrid(item, maxCount, groupIndex);
 
-                                        flag = true;
+                                        isGranted = true;
                                     }
                             }
 
@@ -531,7 +531,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                 // only to the new group index.
                                 AddComplimentariesToGrid(item, count, groupIndex);
 
-                                flag = true;
+                                isGranted = true;
                             }
 
                             break;
@@ -603,7 +603,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
 
                                 AddComplimentariesToGrid(item, count, groupIndex);
 
-                                flag = true;
+                                isGranted = true;
                             }
 
                             break;
@@ -656,7 +656,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                                     gramImpure / 100 * count;
                                             }
 
-                                            flag = true;
+                                            isGranted = true;
                                         }
                                     }
                                 }
@@ -715,7 +715,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                                                 sumGramImpure / 100 * minCount;
                                         }
 
-                                        flag = true;
+                                        isGranted = true;
                                     }
                             }
 
@@ -725,7 +725,7 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
                     #endregion
                 }
 
-                if (!flag)
+                if (!isGranted)
                 {
                     // Only the first linked rule is followed. The null-conditional passes a null
                     // ID when no link exists, and the loop then ends if that lookup returns null.
