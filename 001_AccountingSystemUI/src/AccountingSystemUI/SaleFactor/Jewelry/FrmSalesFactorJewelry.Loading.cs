@@ -132,8 +132,8 @@ namespace AccountingSystemUI.SaleFactor.Jewelry
             deleteItem.Click += (object sender, EventArgs args) => { gridFactor1.DeleteRowMenuItem_Click(null, null); };
             RALRIBEX.Windows.Forms.DefaultToolStripMenuItem newRowItem = new RALRIBEX.Windows.Forms.DefaultToolStripMenuItem { Text = SaleWords.FrmSaleFactorSimple_NewRow };
             newRowItem.Click += (object sender, EventArgs args) => { gridFactor1.AddNewRow(); };
-            var item1 = _cmenuArticleAction.Items.Add(newRowItem);
-            var item = _cmenuArticleAction.Items.Add(deleteItem);
+            _cmenuArticleAction.Items.Add(newRowItem);
+            _cmenuArticleAction.Items.Add(deleteItem);
         }
 
         /// <summary>
