@@ -201,11 +201,11 @@ namespace AccountingSystemUI.SaleFactor.Simple
 				return;
 			}
 			SaleParameterStaticModel parameters = SaleParameters.GetStaticSaleParameters();
-			long? num = NewSaleFactor.CalcFactorParametersSum(_currentFactor, parameters, usePercentValue: true);
-			long? num2 = NewSaleFactor.CalcRowsParametersSum(_currentFactor, parameters, usePercentValue: true);
-			long value = num.GetValueOrDefault() + _currentFactor.MonetaryComplimentaryAmount;
-			long? num3 = NewSaleFactor.CalcFactorParametersSum(_currentFactor, parameters, usePercentValue: false);
-			long? num4 = NewSaleFactor.CalcRowsParametersSum(_currentFactor, parameters, usePercentValue: false);
+			long? factorParametersSumWithPercent = NewSaleFactor.CalcFactorParametersSum(_currentFactor, parameters, usePercentValue: true);
+			long? rowsParametersSumWithPercent = NewSaleFactor.CalcRowsParametersSum(_currentFactor, parameters, usePercentValue: true);
+			long factorParametersSumWithComplimentary = factorParametersSumWithPercent.GetValueOrDefault() + _currentFactor.MonetaryComplimentaryAmount;
+			long? factorParametersSumWithoutPercent = NewSaleFactor.CalcFactorParametersSum(_currentFactor, parameters, usePercentValue: false);
+			long? rowsParametersSumWithoutPercent = NewSaleFactor.CalcRowsParametersSum(_currentFactor, parameters, usePercentValue: false);
 			// The amount passed for settlement is the total with parameters applied minus the
 			// monetary complimentary amount, so the cash complimentary portion is never collected
 			// as payment; the two trailing zeros are passed as fixed values.
@@ -240,18 +240,18 @@ namespace AccountingSystemUI.SaleFactor.Simple
 		{
 			// Only rows flagged as complimentary contribute, using their impure total price; with
 			// no such rows the sum is zero.
-			long value = (from p in gridFactor1.DataSource
+			long complimentaryRowsTotal = (from p in gridFactor1.DataSource
 				where p.IsComplimentary
 				select p).Sum((SaleFactorDisplayArticle p) => p.TotalImpurePrice);
 			decimal complimentaryParameterValue = gridFactor1.GetComplimentaryParameterValue();
 			// The complimentary parameter value is taken as its absolute value, so a negative
 			// (discount-style) value still adds to the free total; the cast to long drops any
 			// fraction.
-			long value2 = value + (long)Math.Abs(complimentaryParameterValue);
+			long complimentaryTotal = complimentaryRowsTotal + (long)Math.Abs(complimentaryParameterValue);
 			// Stores the total on the factor as a side effect, so callers reading
 			// TotalComplimentaryAmount depend on this having run. Example: free rows 50,000 plus
 			// parameter value -2,000 (taken as 2,000) plus monetary 8,000 gives 60,000.
-			_currentFactor.TotalComplimentaryAmount = value2 + _currentFactor.MonetaryComplimentaryAmount;
+			_currentFactor.TotalComplimentaryAmount = complimentaryTotal + _currentFactor.MonetaryComplimentaryAmount;
 			return _currentFactor.TotalComplimentaryAmount;
 		}
 	}
