@@ -205,11 +205,11 @@ namespace AccountingSystemUI.SaleFactor.Stone
             // FillForm's flag makes sure of that.
             cmbMeasurementUnitOfProduct.Properties.Columns.Add(new LookUpColumnInfo("Name"));
             cmbMeasurementUnitOfProduct.Properties.ShowHeader = false;
-            var list = MeasurementUnitOfProduct.Select().ToList()
+            var measurementUnits = MeasurementUnitOfProduct.Select().ToList()
                 .Select(p => new AuxCombo(p.ID, p.Name)).ToList();
-            cmbMeasurementUnitOfProduct.Properties.DataSource = list;
+            cmbMeasurementUnitOfProduct.Properties.DataSource = measurementUnits;
 
-            if (list.Any())
+            if (measurementUnits.Any())
                 cmbMeasurementUnitOfProduct.ItemIndex = 0;
 
             #endregion
@@ -222,16 +222,16 @@ namespace AccountingSystemUI.SaleFactor.Stone
             cmbBrand.Properties.ShowHeader = false;
             // Guid.Empty stands for "no brand". Line 283 depends on this when it maps a null
             // BrandID to the same entry.
-            var list1 = new List<AuxCombo>
+            var brands = new List<AuxCombo>
             {
                 new AuxCombo(Guid.Empty, BuyWords.FrmModifyProduct_WithOutBrands)
             };
-            list1.AddRange(Brands.GetAll().Select(p => new AuxCombo(p.ID, p.Name)));
-            cmbBrand.Properties.DataSource = list1;
+            brands.AddRange(Brands.GetAll().Select(p => new AuxCombo(p.ID, p.Name)));
+            cmbBrand.Properties.DataSource = brands;
 
             // This list always has at least the "no brand" entry, so the check is always true and
             // the default is that entry.
-            if (list1.Any())
+            if (brands.Any())
                 cmbBrand.ItemIndex = 0;
 
             #endregion
@@ -244,13 +244,13 @@ namespace AccountingSystemUI.SaleFactor.Stone
             cmbProductGroup.Properties.ShowHeader = false;
             // As with brands, Guid.Empty is the "no group" entry, and line 284 maps a null group
             // ID to it.
-            var list3 = new List<AuxCombo>
+            var productGroups = new List<AuxCombo>
             {
                 new AuxCombo(Guid.Empty, BuyWords.FrmModifyProduct_WithOutGroup)
             };
-            list3.AddRange(ProductService.GetProductGroupNames().Select(p => new AuxCombo(p.ID, p.Name)).ToList());
-            cmbProductGroup.Properties.DataSource = list3;
-            if (list3.Any())
+            productGroups.AddRange(ProductService.GetProductGroupNames().Select(p => new AuxCombo(p.ID, p.Name)).ToList());
+            cmbProductGroup.Properties.DataSource = productGroups;
+            if (productGroups.Any())
                 cmbProductGroup.ItemIndex = 0;
             #endregion
 
