@@ -96,12 +96,12 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		}
 		private void InsertProductValueBuy()
 		{
-			long num;
+			long productValueIndex;
 			// The button caption changes only when the insert produced no errors; otherwise the
 			// error list is shown and the caption is left as it was.
-			if (Messages.Show.Error(this.InsertProductValueBuy(out num), Messages.OperationType.Insert, false, null, null, null) == Messages.MessagesType.NoMessages)
+			if (Messages.Show.Error(this.InsertProductValueBuy(out productValueIndex), Messages.OperationType.Insert, false, null, null, null) == Messages.MessagesType.NoMessages)
 			{
-				this.btnProductValueBuy.Text = this.ProductExportString + Resources.shmareyeh + num.ToString();
+				this.btnProductValueBuy.Text = this.ProductExportString + Resources.shmareyeh + productValueIndex.ToString();
 			}
 		}
 		private void lblComplimentary_Click(object sender, EventArgs e)
@@ -352,10 +352,10 @@ namespace AccountingSystemUI.SaleFactor.Stone
 			}
 			// Related names are joined with "and" after an "other" prefix; plain names are
 			// comma-joined.
-			string text = isRelation ? (FuncOp.XOtherY + Punctuation.WhiteSpace + string.Join(Punctuation.And, relationName.ToArray())) : string.Join(Punctuation.Comma, relationName.ToArray());
+			string names = isRelation ? (FuncOp.XOtherY + Punctuation.WhiteSpace + string.Join(Punctuation.And, relationName.ToArray())) : string.Join(Punctuation.Comma, relationName.ToArray());
 			return Messages.Show.Question(string.Concat(new string[]
 			{
-				text,
+				names,
 				Punctuation.WhiteSpace,
 				FuncOp.CanWillBeFinalyDelete,
 				Punctuation.TwoDotPoint,
