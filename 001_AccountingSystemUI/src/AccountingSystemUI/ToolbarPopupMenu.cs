@@ -549,8 +549,8 @@ namespace AccountingSystemUI
         private static int GetMaxWith(BaseDialog parent, GridEXColumn column, int width)
         {
             var g = parent.CreateGraphics();
-            var flag = StringFormatFlags.FitBlackBox | StringFormatFlags.MeasureTrailingSpaces;
-            flag |= StringFormatFlags.DirectionRightToLeft;
+            var formatFlags = StringFormatFlags.FitBlackBox | StringFormatFlags.MeasureTrailingSpaces;
+            formatFlags |= StringFormatFlags.DirectionRightToLeft;
             string measureString = "288888888八";
             // Columns with a format string get a third extra, since formatting can make the shown
             // text longer than the raw value. For example, 12 characters become 16.
@@ -562,7 +562,7 @@ namespace AccountingSystemUI
             try
             {
                 oneCharacterWidth = (int)Math.Round(g.MeasureString(measureString,
-                      column.CellStyle.Font, 0, new StringFormat(flag)).Width) + 2;
+                      column.CellStyle.Font, 0, new StringFormat(formatFlags)).Width) + 2;
             }
             catch
             {
