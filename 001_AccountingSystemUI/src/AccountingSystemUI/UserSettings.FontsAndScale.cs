@@ -40,18 +40,18 @@ namespace AccountingSystemUI
                     // The font is stored in the settings store as an invariant-culture string
                     // produced by FontConverter, so reading and writing must both use the
                     // invariant form or a culture change would break parsing.
-                    var str = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidGirdFont)?.Value;
+                    var fontText = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidGirdFont)?.Value;
                     // A missing or empty value returns a fresh default font without caching it, so
                     // every read repeats the settings lookup and allocates a new Font until a
                     // value is saved.
-                    if (string.IsNullOrEmpty(str))
+                    if (string.IsNullOrEmpty(fontText))
                         return new Font("Microsoft Sans Serif", 11f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
 
                     //فونت را از استرینگ تبدیل می کنید
                     FontConverter fc = new FontConverter();
                     // The "as Font" result is dereferenced on the next line, so a stored string
                     // that does not convert to a Font ends in an exception inside the lock.
-                    Font ret = fc.ConvertFromInvariantString(str) as Font;
+                    Font ret = fc.ConvertFromInvariantString(fontText) as Font;
 
                     //اگر فونت ایران نستعلیق بود فونت پیشفرض را قرار دهید
                     if (ret.FontFamily.Name == @"IranNastaliq")
@@ -105,15 +105,15 @@ namespace AccountingSystemUI
                     if (cache_Value.ContainsKey("ControlsFont" + CommonMethods.GetUniqeIDForUser()))
                         return (Font)cache_Value["ControlsFont" + CommonMethods.GetUniqeIDForUser()];
 
-                    var str = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidControlsFont)?.Value;
+                    var fontText = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidControlsFont)?.Value;
                     // As with the grid font, an empty value gives an uncached 10-point default,
                     // one point smaller than the grid default.
-                    if (string.IsNullOrEmpty(str))
+                    if (string.IsNullOrEmpty(fontText))
                         return new Font("Microsoft Sans Serif", 10f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
 
                     //فونت را از استرینگ تبدیل می کنید
                     FontConverter fc = new FontConverter();
-                    Font ret = fc.ConvertFromInvariantString(str) as Font;
+                    Font ret = fc.ConvertFromInvariantString(fontText) as Font;
 
                     //اگر فونت ایران نستعلیق بود فونت پیشفرض را قرار دهید
                     if (ret.FontFamily.Name == @"IranNastaliq")
@@ -484,7 +484,7 @@ namespace AccountingSystemUI
                 // A null value is saved with ToString(), which gives an empty string, so the store
                 // row holds empty text that the getter cannot convert back.
                 cache_Value["ValrotiaWalletGiftCardID"] = value;
-                var value1 = BLL.Setting.InsertOrUpdate(Settings_ValrotiaWalletGiftCardID, null,
+                BLL.Setting.InsertOrUpdate(Settings_ValrotiaWalletGiftCardID, null,
                     "ValrotiaWalletGiftCardID", value.ToString());
                 // The table version is changed after saving the value.
                 ChangeTableVersion();
@@ -522,7 +522,7 @@ namespace AccountingSystemUI
             set
             {
                 cache_Value["ValrotiaCouponParameterID"] = value;
-                var value1 = BLL.Setting.InsertOrUpdate(Settings_ValrotiaCouponParameterID, null,
+                BLL.Setting.InsertOrUpdate(Settings_ValrotiaCouponParameterID, null,
                     "ValrotiaCouponParameterID", value.ToString());
                 // The table version is changed after saving the value.
                 ChangeTableVersion();
