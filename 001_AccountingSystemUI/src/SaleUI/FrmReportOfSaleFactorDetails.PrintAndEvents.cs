@@ -406,10 +406,10 @@ SetParamPrint()
             // stays false, so the grid falls back to its default comparison for that pair.
             try
             {
-                int value1 = Convert.ToInt32(e.Value1);
-                int value2 = Convert.ToInt32(e.Value2);
+                int firstNumber = Convert.ToInt32(e.Value1);
+                int secondNumber = Convert.ToInt32(e.Value2);
 
-                e.Result = value1.CompareTo(value2);
+                e.Result = firstNumber.CompareTo(secondNumber);
                 e.Handled = true;
             }
             catch
