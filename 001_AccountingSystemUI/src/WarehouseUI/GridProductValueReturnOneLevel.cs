@@ -715,22 +715,22 @@ namespace WarehouseUI
         {
             string returnVal = "";
             bool hasError = false;
-            foreach (var item1 in DataSource)
+            foreach (var row in DataSource)
             {
                 hasError = false;
-                if (item1.TbProduct == null)
+                if (row.TbProduct == null)
                 {
 
                 }
                 else
                 {
-                    if (item1.TbWareHouse == null)
+                    if (row.TbWareHouse == null)
                     {
                         hasError = true;
                         returnVal += "لطفا انبار مورد نظر را جستجو و انتخاب کنید.";
                     }
 
-                    if (item1.TbMeasurementUnitOfProduct == null)
+                    if (row.TbMeasurementUnitOfProduct == null)
                     {
                         hasError = true;
                         returnVal += (returnVal.Length == 0 ? "" : Environment.NewLine) +
