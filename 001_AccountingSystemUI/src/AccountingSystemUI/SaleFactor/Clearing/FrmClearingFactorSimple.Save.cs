@@ -33,44 +33,44 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 		{
 			// A Visitor edit mode skips both balance checks, so an invoice with any remaining
 			// amount, positive or negative, can still be saved in that mode.
-			if (this.RemainedPrice > (long)0 && this.EditMode != EnumList.EditModel.Visitor)
+			if (this.RemainedPrice > 0L && this.EditMode != EnumList.EditModel.Visitor)
 			{
 				Messages.Show.Error("مبلغ فاکتور کاملا پرداخت نشده است", "خطا در عملیات", null);
 				return false;
 			}
-			if (this.RemainedPrice < (long)0 && this.EditMode != EnumList.EditModel.Visitor)
+			if (this.RemainedPrice < 0L && this.EditMode != EnumList.EditModel.Visitor)
 			{
 				Messages.Show.Error("مبلغ تسویه بیش از بدهکاری است. فاکتور را کاملا پرداخت کنید", "خطا در عملیات", null);
 				return false;
 			}
 			// A rounding amount needs a configured rounding account, because it is stored later
 			// with FixedCodingForRound as its coding.
-			if (this.IgnorePrice > (long)0 && (!UserSettings.FixedCodingForRound.HasValue || UserSettings.FixedCodingForRound == Guid.Empty))
+			if (this.IgnorePrice > 0L && (!UserSettings.FixedCodingForRound.HasValue || UserSettings.FixedCodingForRound == Guid.Empty))
 			{
 				Messages.Show.Error("کد حسابداری جهت گرد کردن و چشم پوشی از مبالغ ناچیز جزئی تنظیم نشده است", "خطا در عملیات", null);
 				return false;
 			}
 			// Only cash rows with a positive amount need the cash account; an empty or all-zero
 			// cash list passes even when no cash account is set.
-			if (this.CashReceived.tblCashReceivedArticles.Any((tblCashReceivedArticle p) => p.Bes_Price > (long)0) && (!UserSettings.FixedCodingForCash.HasValue || UserSettings.FixedCodingForCash == Guid.Empty))
+			if (this.CashReceived.tblCashReceivedArticles.Any((tblCashReceivedArticle p) => p.Bes_Price > 0L) && (!UserSettings.FixedCodingForCash.HasValue || UserSettings.FixedCodingForCash == Guid.Empty))
 			{
 				Messages.Show.Error("کد حسابداری صندوق تنظیم نشده است", "خطا در عملیات", null);
 				return false;
 			}
-			if (this.SaleFactor.ProductBuyerID.HasValue && this.Creadit > (long)0)
+			if (this.SaleFactor.ProductBuyerID.HasValue && this.Creadit > 0L)
 			{
 				long productBuyerCreditLimit = BLL.ProductBuyer.GetProductBuyerCreditLimit(this.SaleFactor.ProductBuyerID.Value);
 				// A limit of zero means no limit. A negative limit still caps the credit, so a
 				// limit of -500,000 rejects any credit above it, and the message shows it in
 				// parentheses as (500,000).
-				if (productBuyerCreditLimit != (long)0L && this.Creadit > productBuyerCreditLimit)
+				if (productBuyerCreditLimit != 0L && this.Creadit > productBuyerCreditLimit)
 				{
 					Messages.Show.Error($"سقف بدهی خریدار {((productBuyerCreditLimit > 0L) ? productBuyerCreditLimit.ToString("#,0") : $"({Math.Abs(productBuyerCreditLimit):#,0})")} ریال است{Environment.NewLine}لطفا مبلغ بدهی را اصلاح کنید", "خطا در عملیات", null);
 					this.txtCreadit.Focus();
 					return false;
 				}
 			}
-			if (this.BankReceived.tblBankReceivedArticles.Any((tblBankReceivedArticle p) => p.Bes_Price > (long)0))
+			if (this.BankReceived.tblBankReceivedArticles.Any((tblBankReceivedArticle p) => p.Bes_Price > 0L))
 			{
 				if (this.BankReceived.ID == Guid.Empty)
 				{
@@ -116,7 +116,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 				this.SaleFactor.tblBankReceived = null;
 				this.SaleFactor.BankReceivedID = null;
 			}
-			if (this.CashReceived.tblCashReceivedArticles.Any((tblCashReceivedArticle p) => p.Bes_Price > (long)0))
+			if (this.CashReceived.tblCashReceivedArticles.Any((tblCashReceivedArticle p) => p.Bes_Price > 0L))
 			{
 				if (this.CashReceived.ID == Guid.Empty)
 				{
@@ -171,7 +171,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 				this.SaleFactor.tblCashReceived = null;
 				this.SaleFactor.CashReceivedID = null;
 			}
-			if (this.ChequeReceived.tblChequeReceivedArticles.Any((tblChequeReceivedArticle p) => p.Bes_Price > (long)0))
+			if (this.ChequeReceived.tblChequeReceivedArticles.Any((tblChequeReceivedArticle p) => p.Bes_Price > 0L))
 			{
 				this.SaleFactor.tblChequeReceived = this.ChequeReceived;
 				this.SaleFactor.tblChequeReceived.SumBed = this.ChequeReceived.tblChequeReceivedArticles.Sum((tblChequeReceivedArticle p) => p.Bes_Price);
@@ -260,7 +260,7 @@ namespace AccountingSystemUI.SaleFactor.Clearing
 			this.SaleFactor.tblSaleFactor_Rel_PointOfSales.AddRange(this.PointOfSales);
 			// HasValue is checked again because the validation only needed it when IgnorePrice is
 			// positive; any other case clears the rounding fields.
-			if (this.IgnorePrice > (long)0 && UserSettings.FixedCodingForRound.HasValue)
+			if (this.IgnorePrice > 0L && UserSettings.FixedCodingForRound.HasValue)
 			{
 				this.SaleFactor.tblCoding = BLL.Coding.SingleOrDefault((tblCoding p) => p.ID == UserSettings.FixedCodingForRound);
 				this.SaleFactor.CodingForIgnorePriceID = UserSettings.FixedCodingForRound;
