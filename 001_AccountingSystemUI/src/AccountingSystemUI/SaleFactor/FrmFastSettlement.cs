@@ -532,16 +532,16 @@ namespace AccountingSystemUI.SaleFactor
         {
             if (e.Column == clmPrice)
             {
-                var s = e.Value.ToString();
-                if (!string.IsNullOrEmpty(s))
+                var valueText = e.Value.ToString();
+                if (!string.IsNullOrEmpty(valueText))
                 {
-                    var val = long.Parse(s);
+                    var enteredPrice = long.Parse(valueText);
                     // The ceiling leaves this row's own amount out. Example: total 100,000, cash
                     // 30,000 and another row at 50,000 give 20,000, so typing 25,000 resets the
                     // cell to 20,000. An overpaid total gives a ceiling of 0.
                     var remind = _totalPrice - GetPayedPriceExceptRow(((FrmFactorClearingChange.ClearingAux)gridView_Info.GetFocusedRow()).Id);
                     remind = remind < 0 ? 0 : remind;
-                    if (val > remind)
+                    if (enteredPrice > remind)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("مبلغ وارد شده، بیشتر از مبلغ موجودی می باشد.\nمیزان موجودی:\n{0} ریال", remind), "پیام سیستم", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // SetFocusedRowCellValue raises CellValueChanged again with the capped
@@ -1014,10 +1014,10 @@ namespace AccountingSystemUI.SaleFactor
 
         private void SetRemindPriceToGird()
         {
-            var val = gridView_Info.GetFocusedRowCellValue(clmPrice).ToString();
+            var priceText = gridView_Info.GetFocusedRowCellValue(clmPrice).ToString();
             // "خیر" is the text CalculateSum shows for no amount, so it counts as empty too. A
             // negative remainder fills 0.
-            if (string.IsNullOrEmpty(val) || val == "خیر")
+            if (string.IsNullOrEmpty(priceText) || priceText == "خیر")
             {
                 var price = RemaindPrice;
                 gridView_Info.SetFocusedRowCellValue(clmPrice, price < 0 ? 0 : price);
@@ -1026,9 +1026,9 @@ namespace AccountingSystemUI.SaleFactor
 
         private void SetRemindPriceToCash()
         {
-            var val = txtCash.Text;
+            var cashText = txtCash.Text;
             // Only an empty box is filled; a negative remainder fills 0.
-            if (string.IsNullOrEmpty(val) || val == "خیر")
+            if (string.IsNullOrEmpty(cashText) || cashText == "خیر")
             {
                 var price = RemaindPrice;
                 txtCash.Text = (price < 0 ? 0 : price).ToString();
