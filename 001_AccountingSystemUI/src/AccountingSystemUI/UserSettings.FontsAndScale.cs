@@ -243,11 +243,11 @@ namespace AccountingSystemUI
                     // There is no null-conditional operator here: if no row exists, FirstOrDefault
                     // returns null and reading Value throws, so this setting must be present in
                     // the store.
-                    bool val = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidIsShowAllProductPaymentLoan).Value.To<bool>();
+                    bool showAllProductPaymentLoan = CommonMethods.Settings.FirstOrDefault(q => q.OperationID == Settings_GuidIsShowAllProductPaymentLoan).Value.To<bool>();
 
-                    cache_Value.Add("Settings_GuidIsShowAllProductPaymentLoan" + CommonMethods.GetUniqeIDForUser(), val);
+                    cache_Value.Add("Settings_GuidIsShowAllProductPaymentLoan" + CommonMethods.GetUniqeIDForUser(), showAllProductPaymentLoan);
 
-                    return val;
+                    return showAllProductPaymentLoan;
                 }
             }
             set
