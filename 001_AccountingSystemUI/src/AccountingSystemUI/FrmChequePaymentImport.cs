@@ -60,9 +60,9 @@ namespace AccountingSystemUI
             DataTable dataTable = new DataTable();
             foreach (DataColumn column in (InternalDataCollectionBase)this.dataTable.Columns)
             {
-                DataColumn dataColumn = dataTable.Columns.Add(column.Caption);
+                dataTable.Columns.Add(column.Caption);
             }
-            DataColumn dataColumn1 = dataTable.Columns.Add("EXC");
+            dataTable.Columns.Add("EXC");
             List<tblChequePaymentsArticle> chequeArticles = ChequePayments.SelectAllArticle().ToList();
             foreach (var article in ChequePayments.SelectAllArticle().ToList())
             {
@@ -72,7 +72,7 @@ namespace AccountingSystemUI
                 }
             }
             List<TempClassChequePaymentImport> importItems = new List<TempClassChequePaymentImport>();
-            List<int> src = new List<int>();
+            List<int> documentDates = new List<int>();
             List<tblCoding> tblCoding = CommonMethods.tblCoding;
             // Each entry of columnsIndex is a column position in the source table. The loop reads
             // entries 0 to 12, so the list needs at least 13 entries.
@@ -156,7 +156,7 @@ namespace AccountingSystemUI
                     });
                     // The raw document-date value, as an integer, is the grouping key for the
                     // per-date import below.
-                    src.Add(documentDate.To<int>());
+                    documentDates.Add(documentDate.To<int>());
                 }
                 catch (Exception ex)
                 {
@@ -168,8 +168,8 @@ namespace AccountingSystemUI
             }
             // Distinct keeps each date once, so each date gets exactly one ImportPayment call,
             // whatever number of rows share it.
-            IEnumerable<int> ints = src.Distinct();
-            foreach (int itemDate in ints)
+            IEnumerable<int> distinctDocumentDates = documentDates.Distinct();
+            foreach (int itemDate in distinctDocumentDates)
             {
                 string message = "";
                 string itemDateDoc = Common.CommonClass.ConvertMiladiDateToShamsi(itemDate.ToString()).ToString();
