@@ -94,7 +94,7 @@ namespace AccountingSystemUI
             }
             // The error text goes into this extra column so the failed-rows grid shows each row
             // next to its reason.
-            DataColumn item = dataTable.Columns.Add("خطا");
+            dataTable.Columns.Add("خطا");
             // All reference lists are loaded once before the loop so each row is matched in memory
             // instead of querying per row.
             List<BLL.LINQ.tblProduct> products = CommonMethods.tblProduct.ToList();
