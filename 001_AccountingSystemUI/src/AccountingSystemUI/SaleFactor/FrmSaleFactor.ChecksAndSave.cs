@@ -281,7 +281,7 @@ namespace AccountingSystemUI.SaleFactor
                 if (IsFactorAttachmentEnabled)
                     BLL.FactorAttachment.InsertSaleFactor(_listAttachments, CurrentFactor.ID);
 
-                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != 0)
+                if (UserSettings.AutomaticDocumentForSale.AutoMaticDocumentStatus != BLL.BLLCommon.EnumList.AutomaticDocumentStatus.Disable)
                 {
                     // The invoice is read back after insert so the automatic document is built
                     // from the stored record and its FactorDate.
