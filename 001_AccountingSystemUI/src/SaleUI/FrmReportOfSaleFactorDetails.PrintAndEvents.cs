@@ -390,8 +390,7 @@ SetParamPrint()
             if (currentRow == null) return null;
             // The product is matched by FullProductCode, not by ID; it returns null if no row is
             // focused or no product matches.
-            var Data = ProductService.SingleOrDefault(p => p.FullProductCode == currentRow.FullProductCode);
-            return Data;
+            return ProductService.SingleOrDefault(p => p.FullProductCode == currentRow.FullProductCode);
 
         }
 
