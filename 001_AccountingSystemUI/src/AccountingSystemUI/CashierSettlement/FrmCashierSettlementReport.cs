@@ -972,14 +972,14 @@ namespace AccountingSystemUI.CashierSettlement
                     if (_documentId != null) saleFactorList = true;
                 }
                 catch { }
-                var s = GetDocumentArticleForDocument();
-                if (s == null) return;
+                var documentArticles = GetDocumentArticleForDocument();
+                if (documentArticles == null) return;
 
                 var types = $"{TreasuryWords.FrmCashierSettlementReport_CashierSettlement}{_cashier.UserName}{TreasuryWords.FrmCashierSettlementReport_Date}{DateTimeUtil.GetDateFromInt64(_cashier.FromDateTime)}{TreasuryWords.FrmCashierSettlementReport_Till}{DateTimeUtil.GetDateFromInt64(_cashier.ToDateTime)}";
 
                 // The voucher date is the settlement's end date: dividing the yyyyMMddHHmm long by
                 // 10000 drops HHmm, so 123456780930 gives 12345678.
-                var f = new FrmDocumentPreview(s, listToConvert, DocumentId.Value, (int)(inp.ToDateTime / 10000), saleFactorList, types
+                var f = new FrmDocumentPreview(documentArticles, listToConvert, DocumentId.Value, (int)(inp.ToDateTime / 10000), saleFactorList, types
                     , false, type: !(UserSettings.ControlDateToExportSubSystemToDocument == ControlDateToExportSubSystemToDocument.BasedOnSaleFactor), sumOfZaribArticlesWithCodingSalaryPiecesAndWageshow: true).ShowDialog(this);
 
                 // A new ID is generated so the next preview does not reuse this one.
