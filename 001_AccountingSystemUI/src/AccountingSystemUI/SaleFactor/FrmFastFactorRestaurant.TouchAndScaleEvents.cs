@@ -220,7 +220,7 @@ namespace AccountingSystemUI.SaleFactor
                 var fn = new FarsiNumber.FarsiNumber(true);
                 // The invoice number is converted to a long and spoken in Persian. Any conversion
                 // or audio error is logged rather than shown.
-                var s = fn.GetFarsiNumber(_currentFactor.FactorNumber.To<long>());
+                fn.GetFarsiNumber(_currentFactor.FactorNumber.To<long>());
                 fn.PlayNum();
             }
             catch (Exception ex)
