@@ -110,24 +110,24 @@ namespace AccountingSystemUI.SaleFactor.Stone
 		private void LoadArticleActionMenu()
 		{
 			this._cmenuArticleAction.Font = CommonMethods.StringFont;
-			DefaultToolStripMenuItem defaultToolStripMenuItem = new DefaultToolStripMenuItem
+			DefaultToolStripMenuItem deleteItem = new DefaultToolStripMenuItem
 			{
 				Text = SaleWords.FrmSaleFactorSimple_DeletRow
 			};
-			defaultToolStripMenuItem.Click += delegate(object sender, EventArgs args)
+			deleteItem.Click += delegate(object sender, EventArgs args)
 			{
 				this.gridFactor1.DeleteRowMenuItem_Click(null, null);
 			};
-			DefaultToolStripMenuItem defaultToolStripMenuItem2 = new DefaultToolStripMenuItem
+			DefaultToolStripMenuItem newRowItem = new DefaultToolStripMenuItem
 			{
 				Text = SaleWords.FrmSaleFactorSimple_NewRow
 			};
-			defaultToolStripMenuItem2.Click += delegate(object sender, EventArgs args)
+			newRowItem.Click += delegate(object sender, EventArgs args)
 			{
 				StoneSaleFactorDisplayArticle stoneSaleFactorDisplayArticle = this.gridFactor1.AddNewRow(null);
 			};
-			int n = this._cmenuArticleAction.Items.Add(defaultToolStripMenuItem2);
-			int n2 = this._cmenuArticleAction.Items.Add(defaultToolStripMenuItem);
+			this._cmenuArticleAction.Items.Add(newRowItem);
+			this._cmenuArticleAction.Items.Add(deleteItem);
 		}
 		private bool LoadByFixNumber(string number)
 		{
