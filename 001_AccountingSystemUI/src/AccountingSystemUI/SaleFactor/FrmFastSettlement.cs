@@ -386,7 +386,7 @@ namespace AccountingSystemUI.SaleFactor
                 SaleFactor.tblCashReceived.ReceivedNumber = "";
                 SaleFactor.tblCashReceived.SumBed = cash;
                 SaleFactor.tblCashReceived.SummaryType = 0;
-                var p = BLL.ProductBuyer.FirstOrDefault(q => q.ID == SaleFactor.ProductBuyerID);
+                var productBuyer = BLL.ProductBuyer.FirstOrDefault(q => q.ID == SaleFactor.ProductBuyerID);
                 // The cash receipt always holds exactly one article carrying the whole cash
                 // amount; older articles are deleted first.
                 var del = BLL.CashReceived.DeleteArticlesByParentId(SaleFactor.tblCashReceived.ID);
@@ -394,7 +394,7 @@ namespace AccountingSystemUI.SaleFactor
                 SaleFactor.tblCashReceived.tblCashReceivedArticles.Add(new BLL.LINQ.tblCashReceivedArticle
                 {
                     ID = Guid.NewGuid(),
-                    Bes_CodingID = SaleFactor.tblProductBuyer?.CodingID ?? p.CodingID,
+                    Bes_CodingID = SaleFactor.tblProductBuyer?.CodingID ?? productBuyer.CodingID,
                     Bes_Price = cash,
                     CashReceivedID = SaleFactor.tblCashReceived.ID,
                     CostCenterID = null,
@@ -402,7 +402,7 @@ namespace AccountingSystemUI.SaleFactor
                     DocumentCashNumber = "",
                     Description = "حاسبه شده در فاکتور",
                     DocumentCashTypeID = BLL.BLLCommon.DocumentCashType.Cash,
-                    Payer = SaleFactor.tblProductBuyer?.Name ?? p.Name,
+                    Payer = SaleFactor.tblProductBuyer?.Name ?? productBuyer.Name,
                     RowIndex = 1
                 });
             }
