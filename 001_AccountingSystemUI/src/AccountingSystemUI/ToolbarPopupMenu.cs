@@ -88,7 +88,7 @@ namespace AccountingSystemUI
             btnTools.LargeImageDisabled = btnTools.Image;
             btnTools.Click += BtnTools_Click;
             // ReSharper disable once UnusedVariable
-            int fr = _menu.Items.Add(btnTools);
+            _menu.Items.Add(btnTools);
 
             #endregion Tools
 
@@ -152,7 +152,7 @@ namespace AccountingSystemUI
             btnPrint.LargeImageDisabled = btnPrint.Image;
             btnPrint.Click += BtnPrint_Click;
             // ReSharper disable once UnusedVariable
-            int to = _menu.Items.Add(btnPrint);
+            _menu.Items.Add(btnPrint);
 
             #endregion Print
 
@@ -232,7 +232,7 @@ namespace AccountingSystemUI
             btnFastPrint.LargeImageDisabled = btnFastPrint.Image;
             btnFastPrint.Click += BtnFastPrint_Click;
             // ReSharper disable once UnusedVariable
-            int res = _menu.Items.Add(btnFastPrint);
+            _menu.Items.Add(btnFastPrint);
 
             #endregion Fast Print
         }
