@@ -198,7 +198,7 @@ namespace AccountingSystemUI
         {
             base.OnActivated(e);
 
-            bool b = codingPanelEx1.Grid.Focus();
+            codingPanelEx1.Grid.Focus();
             // A code set while the form was hidden is applied here, once the form is visible
             // again. It is cleared afterwards so it is applied only once.
             if (lastShowFullCoding != null)
