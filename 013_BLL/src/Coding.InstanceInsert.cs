@@ -35,8 +35,8 @@ namespace BLL
             Guid? parentID = null)
         {
             coding = null;
-            bool flag = false;
-            bool flag2 = hasCostCenter;
+            bool takeParentCostCenter = false;
+            bool parentHasCostCenter = hasCostCenter;
             List<ErrorCode> error = new List<ErrorCode>();
 
             #region بررسی اینکه سطح تعریف شده برای حساب قبلا تعریف شده است یا خیر
@@ -128,7 +128,7 @@ namespace BLL
                 // treated as an invalid parent.
                 if (_Parentcoding.Count() == 1)
                 {
-                    flag2 = _Parentcoding.Single().HasCostCenter;
+                    parentHasCostCenter = _Parentcoding.Single().HasCostCenter;
                     // The sub-system usage check runs only when no earlier error exists. This
                     // avoids extra queries for a request that is already rejected.
                     if (error.Count == 0)
@@ -303,7 +303,7 @@ namespace BLL
             tblcoding.Description = description;
 
             tblcoding.IsActive = isActive;
-            tblcoding.HasCostCenter = (flag) ? flag2 : hasCostCenter;
+            tblcoding.HasCostCenter = (takeParentCostCenter) ? parentHasCostCenter : hasCostCenter;
             tblcoding.CreatedByUser = true;
             // The row is inserted only when no error was collected. Otherwise the out parameter
             // coding stays null.
