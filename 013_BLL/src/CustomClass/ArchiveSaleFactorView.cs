@@ -370,21 +370,20 @@ namespace BLL.CustomClass
             get
             {
                 tblArchiveSaleFactor tbOriginal = TbOriginal;
-                long num;
+                long modifiedDateTime;
                 if (tbOriginal == null)
                 {
-                    num = TbOriginalReceipt.ModifiedDateTime;
+                    modifiedDateTime = TbOriginalReceipt.ModifiedDateTime;
                 }
                 else
                 {
-                    num = tbOriginal.ModifiedDateTime;
+                    modifiedDateTime = tbOriginal.ModifiedDateTime;
                 }
-                long num2 = num;
                 // ModifiedDateTime is read as at least 12 decimal digits, date first then time:
                 // 202403150930 gives "2024" + separator + "03" + separator + "15". The second
                 // Insert is at 7 because the first one shifted the text by one. A shorter value
                 // makes Substring throw.
-                return num2.ToString().Substring(0, 8).Insert(4, Localization.constBackSlash)
+                return modifiedDateTime.ToString().Substring(0, 8).Insert(4, Localization.constBackSlash)
                     .Insert(7, Localization.constBackSlash);
             }
         }
@@ -395,20 +394,19 @@ namespace BLL.CustomClass
             get
             {
                 tblArchiveSaleFactor tbOriginal = TbOriginal;
-                long num;
+                long modifiedDateTime;
                 if (tbOriginal == null)
                 {
-                    num = TbOriginalReceipt.ModifiedDateTime;
+                    modifiedDateTime = TbOriginalReceipt.ModifiedDateTime;
                 }
                 else
                 {
-                    num = tbOriginal.ModifiedDateTime;
+                    modifiedDateTime = tbOriginal.ModifiedDateTime;
                 }
-                long num2 = num;
                 // Digits 8 to 11 of the same value are hours and minutes: 202403150930 gives
                 // "0930", shown as "09" + colon + "30". Fewer than 12 digits makes Substring
                 // throw.
-                return num2.ToString().Substring(8, 4).Insert(2, Localization.constColon);
+                return modifiedDateTime.ToString().Substring(8, 4).Insert(2, Localization.constColon);
             }
         }
 
@@ -418,7 +416,7 @@ namespace BLL.CustomClass
             get
             {
                 tblArchiveSaleFactor tbOriginal = TbOriginal;
-                int num;
+                int actionType;
                 if (tbOriginal == null)
                 {
                     tblArchiveProductValueReceipt tbOriginalReceipt = TbOriginalReceipt;
@@ -426,18 +424,18 @@ namespace BLL.CustomClass
                     {
                         // With neither record set, 0 goes to the switch and, unless 0 is a named
                         // case, gives an empty string.
-                        num = 0;
+                        actionType = 0;
                     }
                     else
                     {
-                        num = tbOriginalReceipt.ActionType;
+                        actionType = tbOriginalReceipt.ActionType;
                     }
                 }
                 else
                 {
-                    num = tbOriginal.ActionType;
+                    actionType = tbOriginal.ActionType;
                 }
-                switch ((ActionTypeOfDocumentArchive)num)
+                switch ((ActionTypeOfDocumentArchive)actionType)
                 {
                     case ActionTypeOfDocumentArchive.Insert:
                         return Localization.constInsert;
