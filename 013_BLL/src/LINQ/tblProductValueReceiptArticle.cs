@@ -1221,7 +1221,7 @@ namespace BLL.LINQ
 						this._tblExhibition.Entity = null;
 						// The removal result is not used. The reference is cleared whether or not
 						// the old entity still listed this line.
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblExhibition.Entity = value;
 					if (value != null)
@@ -1254,7 +1254,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblCoding.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblCoding.Entity = value;
 					if (value != null)
@@ -1287,7 +1287,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblCostCenter.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblCostCenter.Entity = value;
 					if (value != null)
@@ -1433,7 +1433,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblProductIndex.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblProductIndex.Entity = value;
 					if (value != null)
@@ -1499,7 +1499,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblProductSupplier.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblProductSupplier.Entity = value;
 					if (value != null)
@@ -1546,7 +1546,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblProductValueReceipt.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					// The new entity is stored before it is told to add this line. If its attach
 					// callback assigns this property again, the check above finds the same object
@@ -1618,7 +1618,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblWareHouse.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblWareHouse.Entity = value;
 					if (value != null)
@@ -1684,7 +1684,7 @@ namespace BLL.LINQ
 					if (entity != null)
 					{
 						this._tblProduct.Entity = null;
-						bool flag = entity.tblProductValueReceiptArticles.Remove(this);
+						entity.tblProductValueReceiptArticles.Remove(this);
 					}
 					this._tblProduct.Entity = value;
 					if (value != null)

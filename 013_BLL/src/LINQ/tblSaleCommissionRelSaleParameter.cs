@@ -180,7 +180,7 @@ namespace BLL.LINQ
                     if (entity != null)
                     {
                         this._tblSaleParameter.Entity = null;
-                        bool flag = entity.tblSaleCommissionRelSaleParameters.Remove(this);
+                        entity.tblSaleCommissionRelSaleParameters.Remove(this);
                     }
                     this._tblSaleParameter.Entity = value;
                     if (value != null)

@@ -154,7 +154,7 @@ namespace BLL.LINQ
                         // back into this setter from Remove then finds null equal to null and does
                         // nothing.
                         this._tblSaleCommission.Entity = null;
-                        bool flag = entity.tblSaleMarketingRelSaleCommissions.Remove(this);
+                        entity.tblSaleMarketingRelSaleCommissions.Remove(this);
                     }
                     this._tblSaleCommission.Entity = value;
                     if (value != null)
@@ -193,7 +193,7 @@ namespace BLL.LINQ
                         // Same order as the commission setter: clear first so a re-entrant call
                         // from Remove is a no-op.
                         this._tblSaleMarketing.Entity = null;
-                        bool flag = entity.tblSaleMarketingRelSaleCommissions.Remove(this);
+                        entity.tblSaleMarketingRelSaleCommissions.Remove(this);
                     }
                     this._tblSaleMarketing.Entity = value;
                     if (value != null)
