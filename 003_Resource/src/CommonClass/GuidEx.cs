@@ -162,8 +162,8 @@ namespace Resource.CommonClass
             Int16 resultH = Int16.MinValue;
             string hNumber = g.ToString().ToUpper();
             short i = 1;
-            foreach (var item in hNumber)
-                resultH += (short)(((byte)item) * (hNumber.Length + 1 - i++));
+            foreach (var character in hNumber)
+                resultH += (short)(((byte)character) * (hNumber.Length + 1 - i++));
             return resultH;
         }
 
@@ -173,7 +173,7 @@ namespace Resource.CommonClass
         /// </summary>
         public static Int32 ToInt(this Guid g)
         {
-            var array = new List<byte>();
+            var bytes = new List<byte>();
             var gh = new Guid(
                 g.ToString().Replace("-", "")
                 .Reverse()
@@ -182,14 +182,14 @@ namespace Resource.CommonClass
                 .Insert(12, "-")
                 .Insert(8, "-"));
 
-            var tmp = BitConverter.GetBytes(g.ToShort());
-            var tmp1 = BitConverter.GetBytes(gh.ToShort());
+            var hashBytes = BitConverter.GetBytes(g.ToShort());
+            var rearrangedHashBytes = BitConverter.GetBytes(gh.ToShort());
 
 
-            array.AddRange(tmp1);
-            array.AddRange(tmp);
+            bytes.AddRange(rearrangedHashBytes);
+            bytes.AddRange(hashBytes);
 
-            return BitConverter.ToInt32(array.ToArray(), 0);
+            return BitConverter.ToInt32(bytes.ToArray(), 0);
         }
 
      
