@@ -77,7 +77,7 @@ namespace RALRIBEX.Windows.Forms
         /// Lock-free add and remove: if another thread swaps the delegate between the read and the
         /// CompareExchange, the loop retries with the newer list.
         /// </summary>
-        public event EventHandler ValueChange { add { var _value = valueChangeHandler; EventHandler current; do { current = _value; var value2 = (EventHandler)Delegate.Combine(current, value); _value = Interlocked.CompareExchange(ref valueChangeHandler, value2, current); } while ((object)_value != current); } remove { EventHandler _value = valueChangeHandler; EventHandler current; do { current = _value; var value2 = (EventHandler)Delegate.Remove(current, value); _value = Interlocked.CompareExchange(ref valueChangeHandler, value2, current); } while ((object)_value != current); } }
+        public event EventHandler ValueChange { add { var _value = valueChangeHandler; EventHandler current; do { current = _value; var combined = (EventHandler)Delegate.Combine(current, value); _value = Interlocked.CompareExchange(ref valueChangeHandler, combined, current); } while ((object)_value != current); } remove { EventHandler _value = valueChangeHandler; EventHandler current; do { current = _value; var remaining = (EventHandler)Delegate.Remove(current, value); _value = Interlocked.CompareExchange(ref valueChangeHandler, remaining, current); } while ((object)_value != current); } }
 
         /// <summary>
         /// نمایش تاریخ و تنظیم تاریخ
@@ -99,8 +99,8 @@ namespace RALRIBEX.Windows.Forms
         #region ValueChanged
         private event ChangedDateTimeEventHandler onValueChanged
         {
-            add { var _value = valueChangedHandler; ChangedDateTimeEventHandler current; do { current = _value; var value2 = (ChangedDateTimeEventHandler)Delegate.Combine(current, value); _value = Interlocked.CompareExchange(ref valueChangedHandler, value2, current); } while ((object)_value != current); }
-            remove { ChangedDateTimeEventHandler _value = valueChangedHandler; ChangedDateTimeEventHandler current; do { current = _value; var value2 = (ChangedDateTimeEventHandler)Delegate.Remove(current, value); _value = Interlocked.CompareExchange(ref valueChangedHandler, value2, current); } while ((object)_value != current); }
+            add { var _value = valueChangedHandler; ChangedDateTimeEventHandler current; do { current = _value; var combined = (ChangedDateTimeEventHandler)Delegate.Combine(current, value); _value = Interlocked.CompareExchange(ref valueChangedHandler, combined, current); } while ((object)_value != current); }
+            remove { ChangedDateTimeEventHandler _value = valueChangedHandler; ChangedDateTimeEventHandler current; do { current = _value; var remaining = (ChangedDateTimeEventHandler)Delegate.Remove(current, value); _value = Interlocked.CompareExchange(ref valueChangedHandler, remaining, current); } while ((object)_value != current); }
         }
         /// <summary>
         /// در زمانی که تاریخ تغییر کند این رخداد، رخ می دهد
@@ -190,8 +190,8 @@ namespace RALRIBEX.Windows.Forms
             #region ValueChanged
             private event ChangedDateTimeEventHandler onValueChanged
             {
-                add { var _value = changedHandler; ChangedDateTimeEventHandler current; do { current = _value; var value2 = (ChangedDateTimeEventHandler)Delegate.Combine(current, value); _value = Interlocked.CompareExchange(ref changedHandler, value2, current); } while ((object)_value != current); }
-                remove { ChangedDateTimeEventHandler _value = changedHandler; ChangedDateTimeEventHandler current; do { current = _value; var value2 = (ChangedDateTimeEventHandler)Delegate.Remove(current, value); _value = Interlocked.CompareExchange(ref changedHandler, value2, current); } while ((object)_value != current); }
+                add { var _value = changedHandler; ChangedDateTimeEventHandler current; do { current = _value; var combined = (ChangedDateTimeEventHandler)Delegate.Combine(current, value); _value = Interlocked.CompareExchange(ref changedHandler, combined, current); } while ((object)_value != current); }
+                remove { ChangedDateTimeEventHandler _value = changedHandler; ChangedDateTimeEventHandler current; do { current = _value; var remaining = (ChangedDateTimeEventHandler)Delegate.Remove(current, value); _value = Interlocked.CompareExchange(ref changedHandler, remaining, current); } while ((object)_value != current); }
             }
             /// <summary>
             /// در زمانی که تاریخ تغییر کند این رخداد، رخ می دهد
