@@ -808,7 +808,7 @@ namespace RALRIBEX.Windows.Forms
 
         public void Add(DefaultToolStripMenuItem item)
         {
-            int num = arrayList.Add(item);
+            arrayList.Add(item);
         }
 
         public void Clear()
