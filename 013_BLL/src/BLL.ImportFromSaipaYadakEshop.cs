@@ -138,14 +138,14 @@ namespace BLL
                 // Factors whose number already exists as a receipt number are skipped, which makes
                 // re-running the same import idempotent by number.
                 List<string> buyFactorsExist = BuyFactor.Select(q => numbers.Contains<string>(q.ProductValueReceiptNumber)).Select(q => q.ProductValueReceiptNumber).ToList<string>();
-                List<SaipaYadakEshopBuyFactorModel> list5 = (from f in factors
+                List<SaipaYadakEshopBuyFactorModel> newFactors = (from f in factors
                                                              where !buyFactorsExist.Contains(f.Number)
                                                              select f).ToList<SaipaYadakEshopBuyFactorModel>();
-                int num2 = factors.Count - list5.Count;
+                int skippedCount = factors.Count - newFactors.Count;
                 // Skipped factors are counted as already done so the progress position still runs
                 // up to the full factor count.
-                current += num2;
-                foreach (SaipaYadakEshopBuyFactorModel model in list5)
+                current += skippedCount;
+                foreach (SaipaYadakEshopBuyFactorModel model in newFactors)
                 {
                     // The supplier list is materialised again for each factor, so suppliers added
                     // while importing one factor are not carried into the next.
@@ -260,10 +260,10 @@ namespace BLL
                     };
                     tblPerson person = new tblPerson();
                     tblProductSupplier productSupplier = new tblProductSupplier();
-                    string str2 = supplier.Name ?? "";
-                    productSupplier.Name = person.FirstName = str2;
-                    string str3 = supplier.LastName ?? "";
-                    productSupplier.LastName = person.LastName = str3;
+                    string firstName = supplier.Name ?? "";
+                    productSupplier.Name = person.FirstName = firstName;
+                    string lastName = supplier.LastName ?? "";
+                    productSupplier.LastName = person.LastName = lastName;
                     person.ID = productSupplier.ID = supplier.ID;
                     person.GenderID = GenderType.Male;
                     person.Nationality = "";
@@ -304,7 +304,7 @@ namespace BLL
                 }
             }
             Guid id = Guid.NewGuid();
-            tblProductValueReceipt item = new tblProductValueReceipt
+            tblProductValueReceipt receipt = new tblProductValueReceipt
             {
                 ID = id,
                 ProductSupplierID = new Guid?(newSequentialGuid),
@@ -339,7 +339,7 @@ namespace BLL
                 // The product key joins the trimmed, lower-cased serial number with the brand name
                 // as stored, so the same serial under two brands yields two separate products.
                 string barcode = article.SerialNumber.ToTrimLower() + "-" + mark.Name;
-                item.WareHouseID = new Guid?(defaultWarehouseId);
+                receipt.WareHouseID = new Guid?(defaultWarehouseId);
                 // Matching compares both sides trimmed and lower-cased, and products without a
                 // barcode can never match.
                 AuxProductSimple product = productsCache.FirstOrDefault(p => (p.Barcode != null) && (p.Barcode.ToTrimLower() == barcode.ToTrimLower()));
@@ -376,7 +376,7 @@ namespace BLL
                 // run.
                 if (article.DiscountAmount > 0M)
                 {
-                    tblProductValueReceiptOrArticle_Parameter item2 = new tblProductValueReceiptOrArticle_Parameter
+                    tblProductValueReceiptOrArticle_Parameter articleDiscount = new tblProductValueReceiptOrArticle_Parameter
                     {
                         ID = Guid.NewGuid(),
                         ReceiptParametersID = discountParameter.ID,
@@ -386,20 +386,20 @@ namespace BLL
                         BesCostCenterID = discountParameter.BesCostCenterID,
                         ParamValue = article.DiscountAmount,
                         ProductValueReceiptArticleID = new Guid?(temp.ID),
-                        ProductValueReceiptID = item.ID
+                        ProductValueReceiptID = receipt.ID
                     };
                     // The percentage is taken against the line value before the discount is
                     // subtracted, e.g. a line of 2 × 500 = 1000 with a discount of 100 gives 10%
                     // and leaves 900. A zero line value here would throw DivideByZeroException.
-                    item2.ParamPercent = (item2.ParamValue / temp.CostAmountWithUsingParameters) * 100M;
-                    temp.CostAmountWithUsingParameters -= item2.ParamValue;
-                    item.tblProductValueReceiptOrArticle_Parameters.Add(item2);
+                    articleDiscount.ParamPercent = (articleDiscount.ParamValue / temp.CostAmountWithUsingParameters) * 100M;
+                    temp.CostAmountWithUsingParameters -= articleDiscount.ParamValue;
+                    receipt.tblProductValueReceiptOrArticle_Parameters.Add(articleDiscount);
                 }
                 // taxParameter is only guaranteed here for the same reason: the caller resolves it
                 // whenever any article in the batch has a positive TaxAmount.
                 if (article.TaxAmount > 0M)
                 {
-                    tblProductValueReceiptOrArticle_Parameter item3 = new tblProductValueReceiptOrArticle_Parameter
+                    tblProductValueReceiptOrArticle_Parameter articleTax = new tblProductValueReceiptOrArticle_Parameter
                     {
                         ID = Guid.NewGuid(),
                         ReceiptParametersID = taxParameter.ID,
@@ -409,24 +409,24 @@ namespace BLL
                         BesCostCenterID = taxParameter.BesCostCenterID,
                         ParamValue = article.TaxAmount,
                         ProductValueReceiptArticleID = new Guid?(temp.ID),
-                        ProductValueReceiptID = item.ID
+                        ProductValueReceiptID = receipt.ID
                     };
                     // Tax runs after the discount, so its percentage is against the already
                     // discounted value, e.g. 90 tax on the 900 left above gives 10% and raises the
                     // line to 990. Reordering the two blocks changes both stored percentages.
-                    item3.ParamPercent = (item3.ParamValue / temp.CostAmountWithUsingParameters) * 100M;
-                    temp.CostAmountWithUsingParameters += item3.ParamValue;
-                    item.tblProductValueReceiptOrArticle_Parameters.Add(item3);
+                    articleTax.ParamPercent = (articleTax.ParamValue / temp.CostAmountWithUsingParameters) * 100M;
+                    temp.CostAmountWithUsingParameters += articleTax.ParamValue;
+                    receipt.tblProductValueReceiptOrArticle_Parameters.Add(articleTax);
                 }
                 // Errors from supplier, brand and product inserts are collected rather than
                 // stopping the loop; they are returned together with the BuyFactor.Insert result.
-                item.tblProductValueReceiptArticles.Add(temp);
+                receipt.tblProductValueReceiptArticles.Add(temp);
             }
             if (progress != null)
             {
                 progress(current, total, "", "");
             }
-            collection.AddRange(BuyFactor.Insert(item, user, financialYear, controlDateToExportSubSystemToDocument, false, isChangePrice, false, null, buyFactorAutomaticFactorNumber, buyFactorAutomaticFactorNumber2, null));
+            collection.AddRange(BuyFactor.Insert(receipt, user, financialYear, controlDateToExportSubSystemToDocument, false, isChangePrice, false, null, buyFactorAutomaticFactorNumber, buyFactorAutomaticFactorNumber2, null));
             return collection;
         }
     }
