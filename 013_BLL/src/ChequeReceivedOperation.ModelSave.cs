@@ -133,8 +133,8 @@ namespace BLL
                                              where lastArticle.Contains(q1.ID)
                                              select q1)
                         {
-                            var item1 = chequeReceivedOperation.Articles.FirstOrDefault(p => p.ChequeReceivedArticleID == item.ID);
-                            item.ChequeOperationID = item1.ChequeOperationID;
+                            var modelArticle = chequeReceivedOperation.Articles.FirstOrDefault(p => p.ChequeReceivedArticleID == item.ID);
+                            item.ChequeOperationID = modelArticle.ChequeOperationID;
                         }
                         bank.SubmitChanges();
 
@@ -173,12 +173,12 @@ namespace BLL
                 // links are deleted first so the rows are not left referenced.
                 var allDeletedArticle = entity.tblChequeReceivedOperationArticles.Where(p => !articleIds.Contains(p.ChequeReceivedArticleID));
                 var deletedArticlesIds = allDeletedArticle.Select(p => p.ID);
-                var query4 = from q in bank.tblDocument_Rel_ChequeReceivedOperations
-                             where deletedArticlesIds.Contains(q.ChequeReceivedOperationArticleID)
-                             select q;
-                if (query4.Any())
+                var deletedDocumentLinks = from q in bank.tblDocument_Rel_ChequeReceivedOperations
+                                           where deletedArticlesIds.Contains(q.ChequeReceivedOperationArticleID)
+                                           select q;
+                if (deletedDocumentLinks.Any())
                 {
-                    bank.tblDocument_Rel_ChequeReceivedOperations.DeleteAllOnSubmit(query4);
+                    bank.tblDocument_Rel_ChequeReceivedOperations.DeleteAllOnSubmit(deletedDocumentLinks);
                 }
                 foreach (var item in from q in bank.tblChequeReceivedOperationArticles
                                      where articleIds.Contains(q.ChequeReceivedArticleID)
@@ -192,29 +192,29 @@ namespace BLL
                                      where articleIds.Contains(q.ID)
                                      select q)
                 {
-                    var item1 = chequeReceivedOperation.Articles.FirstOrDefault(p => p.ChequeReceivedArticleID == item.ID);
-                    item.ChequeOperationID = item1.ChequeOperationID;
+                    var modelArticle = chequeReceivedOperation.Articles.FirstOrDefault(p => p.ChequeReceivedArticleID == item.ID);
+                    item.ChequeOperationID = modelArticle.ChequeOperationID;
                 }
                 bank.SubmitChanges();
 
                 // For each removed row, the previous operation on that cheque becomes the latest
-                // again, and the cheque's state reverts to it. query3 excludes only the row
+                // again, and the cheque's state reverts to it. earlierOperations excludes only the row
                 // itself. If no other operation exists, the cheque is skipped.
                 foreach (var item in allDeletedArticle)
                 {
-                    var query3 = from q in bank.tblChequeReceivedOperationArticles
-                                 where q.ChequeReceivedArticleID == item.ChequeReceivedArticleID
-                                 where q.ID != item.ID
-                                 orderby q.OperationNumber descending
-                                 select q;
-                    var lastOp = query3.FirstOrDefault();
+                    var earlierOperations = from q in bank.tblChequeReceivedOperationArticles
+                                            where q.ChequeReceivedArticleID == item.ChequeReceivedArticleID
+                                            where q.ID != item.ID
+                                            orderby q.OperationNumber descending
+                                            select q;
+                    var lastOp = earlierOperations.FirstOrDefault();
                     if (lastOp == null)
                         continue;
                     lastOp.IsLastOperation = true;
                     lastOp.tblChequeReceivedArticle.ChequeOperationID = lastOp.ChequeOperationID;
                 }
                 // The flags are restored and submitted before the removed rows are deleted, so
-                // query3 still sees those rows while it runs.
+                // earlierOperations still sees those rows while it runs.
                 bank.SubmitChanges();
                 bank.tblChequeReceivedOperationArticles.DeleteAllOnSubmit(allDeletedArticle);
                 //بروز رسانی مقادیر فیش
