@@ -12,15 +12,15 @@ namespace BLL
         public static void UpdatePriority(Guid itemid1, Guid itemid2)
         {
             var bank = DB.DataBase;
-            var item1 = bank.tblProductBuyers.SingleOrDefault(p => p.ID == itemid1);
-            var item2 = bank.tblProductBuyers.SingleOrDefault(p => p.ID == itemid2);
-            if (item1 == null || item2 == null)
+            var firstBuyer = bank.tblProductBuyers.SingleOrDefault(p => p.ID == itemid1);
+            var secondBuyer = bank.tblProductBuyers.SingleOrDefault(p => p.ID == itemid2);
+            if (firstBuyer == null || secondBuyer == null)
             {
                 return;
             }
-            var temp = item1.Priority;
-            item1.Priority = item2.Priority;
-            item2.Priority = temp;
+            var temp = firstBuyer.Priority;
+            firstBuyer.Priority = secondBuyer.Priority;
+            secondBuyer.Priority = temp;
             bank.SubmitChanges();
         }
 
@@ -31,15 +31,15 @@ namespace BLL
         {
             using (var bank = DB.DataBase)
             {
-                var item1 = bank.tblProductBuyers.SingleOrDefault(p => p.ID == id1);
-                var item2 = bank.tblProductBuyers.SingleOrDefault(p => p.ID == id2);
-                if (item1 == null || item2 == null)
+                var firstBuyer = bank.tblProductBuyers.SingleOrDefault(p => p.ID == id1);
+                var secondBuyer = bank.tblProductBuyers.SingleOrDefault(p => p.ID == id2);
+                if (firstBuyer == null || secondBuyer == null)
                 {
                     return;
                 }
-                var temp = item1.Priority;
-                item1.Priority = item2.Priority;
-                item2.Priority = temp;
+                var temp = firstBuyer.Priority;
+                firstBuyer.Priority = secondBuyer.Priority;
+                secondBuyer.Priority = temp;
                 bank.SubmitChanges();
             }
         }

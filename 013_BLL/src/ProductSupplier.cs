@@ -599,15 +599,15 @@ namespace BLL
         public static void UpdatePriority(Guid itemid1, Guid itemid2)
         {
             var bank = DB.DataBase;
-            var item1 = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == itemid1);
-            var item2 = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == itemid2);
-            if (item1 == null || item2 == null)
+            var firstSupplier = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == itemid1);
+            var secondSupplier = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == itemid2);
+            if (firstSupplier == null || secondSupplier == null)
             {
                 return;
             }
-            var temp = item1.Priority;
-            item1.Priority = item2.Priority;
-            item2.Priority = temp;
+            var temp = firstSupplier.Priority;
+            firstSupplier.Priority = secondSupplier.Priority;
+            secondSupplier.Priority = temp;
             bank.SubmitChanges();
         }
 
@@ -619,15 +619,15 @@ namespace BLL
         {
             using (var bank = DB.DataBase)
             {
-                var item1 = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == id1);
-                var item2 = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == id2);
-                if (item1 == null || item2 == null)
+                var firstSupplier = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == id1);
+                var secondSupplier = bank.tblProductSuppliers.SingleOrDefault(p => p.ID == id2);
+                if (firstSupplier == null || secondSupplier == null)
                 {
                     return;
                 }
-                var temp = item1.Priority;
-                item1.Priority = item2.Priority;
-                item2.Priority = temp;
+                var temp = firstSupplier.Priority;
+                firstSupplier.Priority = secondSupplier.Priority;
+                secondSupplier.Priority = temp;
                 bank.SubmitChanges();
             }
         }

@@ -52,14 +52,14 @@ namespace BLL.CustomClass
             List<ProductEx> res = new List<ProductEx>();
             // Output keeps the order in which each product ID first appears; an empty input gives
             // an empty list.
-            foreach (var item in lstPE.Select(q => q.TbProduct.ID).Distinct().ToList())
+            foreach (var productId in lstPE.Select(q => q.TbProduct.ID).Distinct().ToList())
             {
 
-                var item1 = lstPE.FirstOrDefault(q => q.TbProduct.ID == item);
-                var newQ = lstPE.Where(q => q.TbProduct.ID == item);
-                res.Add(new ProductEx(item1.TbProduct,
-                    newQ.Sum(q => q.ExistCount),
-                    newQ.Sum(q => q.Price), item1.WareHouse, item1.TagNumber));
+                var firstRow = lstPE.FirstOrDefault(q => q.TbProduct.ID == productId);
+                var productRows = lstPE.Where(q => q.TbProduct.ID == productId);
+                res.Add(new ProductEx(firstRow.TbProduct,
+                    productRows.Sum(q => q.ExistCount),
+                    productRows.Sum(q => q.Price), firstRow.WareHouse, firstRow.TagNumber));
             }
             return res;
         }
