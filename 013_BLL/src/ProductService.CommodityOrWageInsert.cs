@@ -87,22 +87,22 @@ namespace BLL
             if (lstWareHouse == null)
                 lstWareHouse = new List<Guid>();
             lstWareHouse = lstWareHouse.Distinct().ToList();
-            bool flag1;
+            bool noLevelDefined;
             if (cacheOfProductLevels == null)
-                flag1 = !bank.tblProductLevels.Any(q => q.LevelNumber >= 1);
+                noLevelDefined = !bank.tblProductLevels.Any(q => q.LevelNumber >= 1);
             else
-                flag1 = !cacheOfProductLevels.Any();
-            if (flag1)
+                noLevelDefined = !cacheOfProductLevels.Any();
+            if (noLevelDefined)
             {
                 errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidLevel));
                 return errorCodes;
             }
-            bool flag2;
+            bool noRootGroup;
             if (cacheOfProducts == null)
-                flag2 = !bank.tblProducts.Any(q => q.ParentID == new Guid?());
+                noRootGroup = !bank.tblProducts.Any(q => q.ParentID == new Guid?());
             else
-                flag2 = !cacheOfProducts.Any();
-            if (flag2)
+                noRootGroup = !cacheOfProducts.Any();
+            if (noRootGroup)
             {
                 errorCodes.Add(new ErrorCode(EnumErrorCode.InvalidSelectedGroup));
                 return errorCodes;
@@ -113,31 +113,31 @@ namespace BLL
             _fullProductCode = fullProductCode.Replace("-", "").ToLower();
             char codingSeparator = _tblFinancialYear.tblCompany.CodingSeparator;
             tblproduct.ID = id;
-            bool flag3;
+            bool codeExists;
             // Without caches this compares against trimmed stored codes; with a cache it compares
             // exactly. A cached code with trailing spaces can therefore pass here yet match in the
             // database.
             if (cacheOfProducts == null)
-                flag3 = bank.tblProducts.Any(q => q.FullProductCode.Trim() == _fullProductCode && _fullProductCode.Length > 0);
+                codeExists = bank.tblProducts.Any(q => q.FullProductCode.Trim() == _fullProductCode && _fullProductCode.Length > 0);
             else
-                flag3 = cacheOfProducts.Any(q => q.FullProductCode.Length > 0 && q.FullProductCode == _fullProductCode);
-            if (flag3)
+                codeExists = cacheOfProducts.Any(q => q.FullProductCode.Length > 0 && q.FullProductCode == _fullProductCode);
+            if (codeExists)
                 errorCodes.Add(new ErrorCode(EnumErrorCode.FullCodingAlreadyExist));
             if (!string.IsNullOrEmpty(barCode))
             {
-                bool flag4;
+                bool barcodeTaken;
                 if (cacheOfProducts == null)
-                    flag4 = bank.tblProducts.Any(q => q.BarCode == barCode && q.ID != id);
+                    barcodeTaken = bank.tblProducts.Any(q => q.BarCode == barCode && q.ID != id);
                 else
-                    flag4 = cacheOfProducts.Any(q => q.Barcode == barCode && q.ID != id);
+                    barcodeTaken = cacheOfProducts.Any(q => q.Barcode == barCode && q.ID != id);
                 // A barcode also counts as taken when it appears in the extra barcode table, not
                 // only on another product's own BarCode column. This second lookup always hits the
                 // database, even when caches are supplied.
-                if (!flag4)
+                if (!barcodeTaken)
                 {
-                    flag4 = bank.tblProductBarcodes.Any(q => q.ProductBarcode == barCode && q.ProductID != id);
+                    barcodeTaken = bank.tblProductBarcodes.Any(q => q.ProductBarcode == barCode && q.ProductID != id);
                 }
-                if (flag4)
+                if (barcodeTaken)
                 {
                     // With an askFunction the caller may accept a duplicate barcode, and then no
                     // error is added. Without one a duplicate is always rejected.
@@ -348,7 +348,7 @@ namespace BLL
                 {
                     // Refreshes the parent's IsChild state in the database now that it has a
                     // child.
-                    var a1 = bank.SpUpdateProductIsChild(tblproduct.ParentID);
+                    bank.SpUpdateProductIsChild(tblproduct.ParentID);
                 }
                 AssignProductToWareHouse(tblproduct, lstWareHouse, _tblFinancialYear, bank, isChangeWarhouseChild);
                 // A default sale price record is written only when some price is non-zero.

@@ -32,9 +32,9 @@ namespace BLL
         {
             #region assign
 
-            var exh2 = Exhibition;
-            var brn2 = BrandName;
-            var wghus = WarehouseName;
+            var exhibitionName = Exhibition;
+            var brandName = BrandName;
+            var warehouseName = WarehouseName;
 
 
             DataBaseDataContext db = DB.DataBase;
@@ -77,7 +77,7 @@ namespace BLL
                 lstErrorCode.Add(new ErrorCode(EnumErrorCode.FullCodingAlreadyExist));
             }
             var parentPath = "";
-            var array = _fullProductCode.Split(divider);
+            var codeSegments = _fullProductCode.Split(divider);
             tblProduct Parentproduct;
          
 
@@ -97,7 +97,7 @@ namespace BLL
             }
             // A one-segment code sits directly under a level-0 group, so it needs an explicit
             // parentID that points to a level-0 product.
-            if (array.Length == 1)
+            if (codeSegments.Length == 1)
             {
                 if (parentID != null)
                 {
@@ -244,7 +244,7 @@ namespace BLL
                 // An unknown exhibition is created only when at least one exhibitor and one
                 // exhibition group exist. It takes the first of each. Otherwise ExhibitionID stays
                 // null.
-                tblExhibition = BLL.Exhibition.SingleOrDefault(tbl => tbl.Name == exh2);
+                tblExhibition = BLL.Exhibition.SingleOrDefault(tbl => tbl.Name == exhibitionName);
                 if (tblExhibition == null)
                 {
                     tblExhibitor = db.tblExhibitors.FirstOrDefault();
@@ -255,7 +255,7 @@ namespace BLL
                         tblExhibition = new tblExhibition
                         {
                             ID = Guid.NewGuid(),
-                            Name = exh2,
+                            Name = exhibitionName,
                             ExhibitorID = tblExhibitor.ID,
                             ExhibitionGroupID = tblExhibitionGroup.ID
                         };
@@ -275,7 +275,7 @@ namespace BLL
 
 
                 // An unknown brand is not created, and BrandID is left null.
-                tblBrand = Brands.SingleOrDefault(p => p.Name == brn2);
+                tblBrand = Brands.SingleOrDefault(p => p.Name == brandName);
 
                 tblproduct.BrandID = tblBrand?.ID;
                 #endregion
@@ -292,7 +292,7 @@ namespace BLL
                 tblWareHouse tblWareHouse;
 
                 // The warehouse link is added only when a warehouse has that exact name.
-                tblWareHouse = WareHouse.SingleOrDefault(tbl => tbl.Name == wghus);
+                tblWareHouse = WareHouse.SingleOrDefault(tbl => tbl.Name == warehouseName);
 
                 if (tblWareHouse != null)
                 {
@@ -312,9 +312,9 @@ namespace BLL
                 if (barcodes?.Any() == true)
                 {
                     // Null or empty barcodes are skipped.
-                    foreach (var item in barcodes.Where(tbl => !string.IsNullOrEmpty(tbl)))
+                    foreach (var barcode in barcodes.Where(tbl => !string.IsNullOrEmpty(tbl)))
                     {
-                        db.tblProductBarcodes.InsertOnSubmit(new tblProductBarcode { ProductID = tblproduct.ID, ProductBarcode = item, Description = "" });
+                        db.tblProductBarcodes.InsertOnSubmit(new tblProductBarcode { ProductID = tblproduct.ID, ProductBarcode = barcode, Description = "" });
                     }
                     db.SubmitChanges();
                 }
