@@ -484,15 +484,15 @@ namespace BLL
             List<tblProductArticleRelSubMeasurementUnitOfProduct> lstProductTransferBetweenWareHouseMeasurement = new List<tblProductArticleRelSubMeasurementUnitOfProduct>();
 
             int iRow = 0;
-            foreach (tblProductTransferBetweenWareHouseArticle item in lstProductTransferBetweenWareHouseArticle)
+            foreach (tblProductTransferBetweenWareHouseArticle article in lstProductTransferBetweenWareHouseArticle)
             {
-                foreach (tblProductArticleRelSubMeasurementUnitOfProduct item2 in item.tblProductArticleRelSubMeasurementUnitOfProducts)
+                foreach (tblProductArticleRelSubMeasurementUnitOfProduct subMeasurement in article.tblProductArticleRelSubMeasurementUnitOfProducts)
                 {
-                    var item3 = Common.CommonClass.Clone(item2);
-                    item3.RowIndex = ++iRow;
-                    item3.ProductTransferBetweenWareHouseArticleEntreID = item3.ProductTransferBetweenWareHouseArticleLeaveID =
-                        item.ID;
-                    lstProductTransferBetweenWareHouseMeasurement.Add(item3);
+                    var clone = Common.CommonClass.Clone(subMeasurement);
+                    clone.RowIndex = ++iRow;
+                    clone.ProductTransferBetweenWareHouseArticleEntreID = clone.ProductTransferBetweenWareHouseArticleLeaveID =
+                        article.ID;
+                    lstProductTransferBetweenWareHouseMeasurement.Add(clone);
                 }
             }
 

@@ -241,10 +241,9 @@ namespace BLL
                     if (tblDocument.ID != Guid.Empty)
                     {
                         var docArticles = new List<tblDocumentArticle>();
-                        foreach (var item in productValueBuy.tblProductValueBuyArticles.Select(q => q.tblDocument_Rel_ProductValueSales))
+                        foreach (var saleDocumentLinks in productValueBuy.tblProductValueBuyArticles.Select(q => q.tblDocument_Rel_ProductValueSales))
                         {
-                            var item2 = item;
-                            docArticles.AddRange(item2.Select(q => q.tblDocumentArticle));
+                            docArticles.AddRange(saleDocumentLinks.Select(q => q.tblDocumentArticle));
                         }
 
                         // Every document article linked through any line of the voucher is deleted
