@@ -173,24 +173,22 @@ namespace BLL
             var valA = (currentFactor.ParameterA > 0 && currentFactor.ParameterAPercent > 0M ? currentFactor.ParameterA : 0);
             var valB = (currentFactor.ParameterB > 0 && currentFactor.ParameterBPercent > 0M ? currentFactor.ParameterB : 0);
 
-            var val1 = valA + valB;
+            var sumAToB = valA + valB;
             var valC = (currentFactor.ParameterC > 0 && currentFactor.ParameterCPercent > 0M ? currentFactor.ParameterC : 0);
 
-            var val2 = val1 + valC;
+            var sumAToC = sumAToB + valC;
             var valD = (currentFactor.ParameterD > 0 && currentFactor.ParameterDPercent > 0M ? currentFactor.ParameterD : 0);
 
-            var val3 = val2 + valD;
+            var sumAToD = sumAToC + valD;
             var valE = (currentFactor.ParameterE > 0 && currentFactor.ParameterEPercent > 0M ? currentFactor.ParameterE : 0);
 
-            var val4 = val3 + valE;
+            var sumAToE = sumAToD + valE;
             var valF = (currentFactor.ParameterF > 0 && currentFactor.ParameterFPercent > 0M ? currentFactor.ParameterF : 0);
 
-            var val5 = val4 + valF;
+            var sumAToF = sumAToE + valF;
             var valG = (currentFactor.ParameterG > 0 && currentFactor.ParameterGPercent > 0M ? currentFactor.ParameterG : 0);
 
-            var val6 = val5 + valG;
-
-            return val6;
+            return sumAToF + valG;
         }
 
         public static long? CalcRowsParametersSum(tblSaleFactorReturnFromSale currentFactor, bool isNeg)
