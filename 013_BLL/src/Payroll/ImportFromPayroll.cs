@@ -766,10 +766,10 @@ namespace BLL.Payroll
                     // The voucher period and workshop come from the first row only. This assumes
                     // every returned row shares the same workshop and dates, which is what the
                     // query parameters select.
-                    var item11 = values.FirstOrDefault();
-                    var fromDate = item11.FromDate;
-                    var toDate = item11.ToDate;
-                    var workshopId = item11.WorkshopId;
+                    var firstRow = values.FirstOrDefault();
+                    var fromDate = firstRow.FromDate;
+                    var toDate = firstRow.ToDate;
+                    var workshopId = firstRow.WorkshopId;
 
                     errorCodes.AddRange(
                         Settlement.UpdateSettlementDocument(financialYear, workshopId, fromDate, toDate, isGeneral: false, controlDate, payrollFixCodingForOperationalCost, payrollFixCodingForNonOperationalCost)
@@ -836,10 +836,10 @@ namespace BLL.Payroll
 
                     // As in the monthly import, the first row sets the workshop and period for the
                     // yearly voucher.
-                    var item11 = values.FirstOrDefault();
-                    var fromDate = item11.FromDate;
-                    var toDate = item11.ToDate;
-                    var workshopId = item11.WorkshopId;
+                    var firstRow = values.FirstOrDefault();
+                    var fromDate = firstRow.FromDate;
+                    var toDate = firstRow.ToDate;
+                    var workshopId = firstRow.WorkshopId;
 
                     errorCodes.AddRange(
                         Settlement.UpdateSettlementDocument(financialYear, workshopId, fromDate, toDate, isGeneral: true, controlDate, payrollFixCodingForOperationalCost, payrollFixCodingForNonOperationalCost)
