@@ -81,9 +81,9 @@ namespace BLL
             List<ErrorCode> errorCodes = new List<ErrorCode>();
             tblProduct productParent = new tblProduct();
             tblProduct tblproduct = new tblProduct();
-            List<tblFinancialYearRelProductRelProductPricing> collection = new List<tblFinancialYearRelProductRelProductPricing>();
+            List<tblFinancialYearRelProductRelProductPricing> copiedPricings = new List<tblFinancialYearRelProductRelProductPricing>();
             _tblProduct = tblproduct;
-            var costCenterAlwaysBeQuestions1 = costCenterAlwaysBeQuestions;
+            var effectiveCostCenterAlwaysBeQuestions = costCenterAlwaysBeQuestions;
             if (lstWareHouse == null)
                 lstWareHouse = new List<Guid>();
             lstWareHouse = lstWareHouse.Distinct().ToList();
@@ -194,14 +194,14 @@ namespace BLL
                     {
                         // The parent's pricing rows are cloned with new IDs and rebound to the new
                         // product. They are inserted only if validation later succeeds.
-                        var _new = relProductRelProductPricing.Clone();
-                        _new.ID = SequenceGuid.NewSequenceID();
-                        _new.ProductID = id;
-                        collection.Add(_new);
+                        var pricingCopy = relProductRelProductPricing.Clone();
+                        pricingCopy.ID = SequenceGuid.NewSequenceID();
+                        pricingCopy.ProductID = id;
+                        copiedPricings.Add(pricingCopy);
                     }
                     // For nested codes the parent's flag overrides the costCenterAlwaysBeQuestions
                     // argument. The argument is used only for first-level items.
-                    costCenterAlwaysBeQuestions1 = productParent.CostCenterAlwaysBeQuestions;
+                    effectiveCostCenterAlwaysBeQuestions = productParent.CostCenterAlwaysBeQuestions;
                     errorCodes.AddRange(CreateErrorForProductUsedInSubSystem(productParent, _tblFinancialYear, bank));
                     tblproduct.ParentID = productParent.ID;
                     // The child level must be exactly one deeper than the parent's. A missing or
@@ -231,7 +231,7 @@ namespace BLL
                 tblproduct.tblProductGroupOutOfLevelID = groupId;
                 tblproduct.Description = description;
                 tblproduct.IsActive = isActive;
-                tblproduct.CostCenterAlwaysBeQuestions = costCenterAlwaysBeQuestions1;
+                tblproduct.CostCenterAlwaysBeQuestions = effectiveCostCenterAlwaysBeQuestions;
                 tblproduct.ProductTypeID = productType;
                 tblproduct.MeasurementUnitOfProductID = measurementUnitOfProduct;
                 tblproduct.MeasurementUnitOfProductForWeightID = measurementUnitOfProductForWeight_N;
@@ -281,8 +281,8 @@ namespace BLL
                 bank.tblProducts.InsertOnSubmit(tblproduct);
                 // When there were parent pricing rows to copy they are used as is. Otherwise a
                 // stored procedure sets the pricing to weighted average, once the product is saved.
-                if (collection.Any())
-                    bank.tblFinancialYearRelProductRelProductPricings.InsertAllOnSubmit(collection);
+                if (copiedPricings.Any())
+                    bank.tblFinancialYearRelProductRelProductPricings.InsertAllOnSubmit(copiedPricings);
                 try
                 {
                     // The product must be saved first, because the parameter rows copied below
@@ -295,7 +295,7 @@ namespace BLL
                     errorCodes.Add(new ErrorCode(EnumErrorCode.Unsuccessful_Operation_Insert, new[] { "درج کالا / خدمات" }));
                     return errorCodes;
                 }
-                if (!collection.Any())
+                if (!copiedPricings.Any())
                     bank.spUpdateProductPricing(_tblFinancialYear.CompanyID, tblproduct.ID, ProductPricicng.AverageWeighted);
                 // Receipt and sale parameter assignments are copied from the parent. They go in a
                 // second submit, so a failure there leaves the product already saved; the error

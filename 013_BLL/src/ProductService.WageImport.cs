@@ -122,18 +122,18 @@ namespace BLL
                 // lookup.
                 parentPath = _fullProductCode.Substring(0, _fullProductCode.LastIndexOf(divider)).Replace("/", "");
                 tblproduct.IsChild = true;
-                var _Parentproduct2 = Select(tbl => tbl.FullProductCode == parentPath, db);
+                var parentMatches = Select(tbl => tbl.FullProductCode == parentPath, db);
                 // The parent must match exactly one product. The child's level is the parent's
                 // level plus one, and the child inherits CostCenterAlwaysBeQuestions from the
                 // parent.
-                if (_Parentproduct2.Count() == 1)
+                if (parentMatches.Count() == 1)
                 {
-                    costCenterAlwaysBeQuestions = _Parentproduct2.Single().CostCenterAlwaysBeQuestions;
-                    lstErrorCode.AddRange(CreateErrorForProductUsedInSubSystem(_Parentproduct2.Single(), _tblFinancialYear, db, false, false, false));
-                    tblproduct.ParentID = _Parentproduct2.Single().ID;
-                    Parentproduct = _Parentproduct2.Single();
+                    costCenterAlwaysBeQuestions = parentMatches.Single().CostCenterAlwaysBeQuestions;
+                    lstErrorCode.AddRange(CreateErrorForProductUsedInSubSystem(parentMatches.Single(), _tblFinancialYear, db, false, false, false));
+                    tblproduct.ParentID = parentMatches.Single().ID;
+                    Parentproduct = parentMatches.Single();
 
-                    var parentProductLevel = ProductLevel.Select(tbl => tbl.LevelNumber == _Parentproduct2.Single().tblProductLevel.LevelNumber + 1, db);
+                    var parentProductLevel = ProductLevel.Select(tbl => tbl.LevelNumber == parentMatches.Single().tblProductLevel.LevelNumber + 1, db);
                     if (parentProductLevel.Count() == 1)
                     {
                         tblproduct.ProductLevelID = parentProductLevel.Single().ID;
