@@ -83,7 +83,7 @@ namespace BLL
 				{
 					continue;
 				}
-				Guid iD = ((productValueReceipt.tblProductSupplier != null) ? productValueReceipt.tblProductSupplier.CodingID : receiptArticle.tblProductSupplier.CodingID);
+				Guid supplierCodingID = ((productValueReceipt.tblProductSupplier != null) ? productValueReceipt.tblProductSupplier.CodingID : receiptArticle.tblProductSupplier.CodingID);
 				// Calling .Value is safe here only because the check above added an error and
 				// skipped the article when both codings were null. Complimentary articles go
 				// through that check as well.
@@ -108,7 +108,7 @@ namespace BLL
 				// differ from the rounded ones above.
 				if (receiptArticle.IsComplimentary)
 				{
-					DocumentArticleForConvert complimentaryBedArticle = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, receiptArticle.IsComplimentary ? iD : codingForBuyID, receiptArticle.CostCenterID, receiptArticle, rowIndex++, (long)receiptArticle.CostAmount, 0L, receiptArticle.IsComplimentary ? ("قلم جایزه: " + FetchDes(receiptArticle, true, true, true)) : FetchDes(receiptArticle, true, true, true), "", BLLCommon.EnumList.SubSystemType.ProductValueReceipt_Buy, productValueReceipt.ProductValueReceiptIndex);
+					DocumentArticleForConvert complimentaryBedArticle = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, receiptArticle.IsComplimentary ? supplierCodingID : codingForBuyID, receiptArticle.CostCenterID, receiptArticle, rowIndex++, (long)receiptArticle.CostAmount, 0L, receiptArticle.IsComplimentary ? ("قلم جایزه: " + FetchDes(receiptArticle, true, true, true)) : FetchDes(receiptArticle, true, true, true), "", BLLCommon.EnumList.SubSystemType.ProductValueReceipt_Buy, productValueReceipt.ProductValueReceiptIndex);
 					DocumentArticleForConvert complimentaryBesArticle = new DocumentArticleForConvert(SequenceGuid.NewSequenceID(BLLCommon.EnumList.GuidGeneratorMode.SequenceGuid), DocumentID, receiptArticle.IsComplimentary ? fixedCodingForComplimentaryOfBuy.Value : receiptArticle.tblProductSupplier.CodingID, null, receiptArticle, rowIndex++, 0L, (long)receiptArticle.CostAmount, receiptArticle.IsComplimentary ? ("قلم جایزه: " + FetchDes(receiptArticle, true, true, true)) : FetchDes(receiptArticle, true, true, true), "", BLLCommon.EnumList.SubSystemType.ProductValueReceipt_Buy, productValueReceipt.ProductValueReceiptIndex);
 					list.Add(complimentaryBedArticle);
 					list.Add(complimentaryBesArticle);
@@ -120,8 +120,8 @@ namespace BLL
 			List<tblProductValueReceiptOrArticle_Parameter> articleParameters = new List<tblProductValueReceiptOrArticle_Parameter>();
 			foreach (tblProductValueReceiptArticle productValueReceiptArticle in productValueReceipt.tblProductValueReceiptArticles)
 			{
-				IEnumerable<tblProductValueReceiptOrArticle_Parameter> collection = productValueReceiptArticle.tblProductValueReceiptOrArticle_Parameters.Where((tblProductValueReceiptOrArticle_Parameter q) => q.tblReceiptParameter.IsActiveBed);
-				articleParameters.AddRange(collection);
+				IEnumerable<tblProductValueReceiptOrArticle_Parameter> bedParameters = productValueReceiptArticle.tblProductValueReceiptOrArticle_Parameters.Where((tblProductValueReceiptOrArticle_Parameter q) => q.tblReceiptParameter.IsActiveBed);
+				articleParameters.AddRange(bedParameters);
 			}
 			// Article-level parameters are grouped by parameter ID. Each parameter gets one summed
 			// pair of lines instead of one pair per article.
