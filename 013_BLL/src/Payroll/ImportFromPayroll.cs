@@ -352,7 +352,7 @@ namespace BLL.Payroll
             {
                 var workshops = await GetJobUnits();
 
-                var list = new List<ErrorCode>();
+                var errors = new List<ErrorCode>();
                 // Coding suggestions read from the shared context. Workshop.GetById uses its own
                 // lookup.
                 var bank = DB.DataBase;
@@ -475,12 +475,12 @@ namespace BLL.Payroll
                         }
                     }
 
-                    list.AddRange(
+                    errors.AddRange(
                         JobUnit.InsertOrUpdate(item, financialYear, fixCodingForInsurance23, fixCodingForImpureSalaryCost)
                     );
                 }
 
-                return list;
+                return errors;
             }
             catch (Exception ex)
             {
@@ -528,7 +528,7 @@ namespace BLL.Payroll
             {
                 var workshops = await GetPersonnels();
 
-                var list = new List<ErrorCode>();
+                var errors = new List<ErrorCode>();
                 var bank = DB.DataBase;
 
                 foreach (var item in workshops)
@@ -635,12 +635,12 @@ namespace BLL.Payroll
                     }
                     #endregion
 
-                    list.AddRange(
+                    errors.AddRange(
                         Personnel.InsertOrUpdate(personnel, item.Tel, item.Mobile, item.Email, item.Address, item.ZipCode, financialYear)
                     );
                 }
 
-                return list;
+                return errors;
             }
             catch (Exception ex)
             {
@@ -688,11 +688,11 @@ namespace BLL.Payroll
 
                 List<ErrorCode> code = new List<ErrorCode>();
 
-                var list = JobUnit.GetAll();
+                var jobUnits = JobUnit.GetAll();
 
                 // An empty job unit table means job units were never imported, so nothing could be
                 // linked.
-                if (list.Any() == false)
+                if (jobUnits.Any() == false)
                 {
                     return new List<ErrorCode>
                     {
@@ -703,7 +703,7 @@ namespace BLL.Payroll
                 foreach (var item in parameters)
                 {
                     code.AddRange(
-                        PayrollParameter.InsertOrUpdate(financialYear, item, list, fixCodingForOperationalCost, codingForOperationalCost, fixCodingForNonOperationalCost, codingForNonOperationalCost)
+                        PayrollParameter.InsertOrUpdate(financialYear, item, jobUnits, fixCodingForOperationalCost, codingForOperationalCost, fixCodingForNonOperationalCost, codingForNonOperationalCost)
                     );
                 }
 
