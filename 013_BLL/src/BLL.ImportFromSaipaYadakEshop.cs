@@ -56,7 +56,7 @@ namespace BLL
             List<tblBrand> brands;
             List<tblCoding> codingCache;
             tblPersonGroup personGroup;
-            IQueryable<AuxProductSupplier> source;
+            IQueryable<AuxProductSupplier> suppliers;
             try
             {
                 productLevelsCache = ProductLevel.SelectAllSimple(dataBase);
@@ -97,7 +97,7 @@ namespace BLL
             }
             try
             {
-                source = ProductSupplier.SelectAll(dataBase);
+                suppliers = ProductSupplier.SelectAll(dataBase);
             }
             catch (Exception ex)
             {
@@ -149,12 +149,12 @@ namespace BLL
                 {
                     // The supplier list is materialised again for each factor, so suppliers added
                     // while importing one factor are not carried into the next.
-                    List<ErrorCode> collection = ImportFactorBuyer(financialYear, user, model, parentOfPieces, defaultSupplier, controlDateToExportSubSystemToDocument, isChangePrice, productSupplierFixCodingForProductSupplier, codingForSupplier, productSupplierAutomaticCode, supplierAutomaticSellerType, buyFactorAutomaticFactorNumber, buyFactorAutomaticFactorNumber2, defaultWarehouseId, taxParameter, discountParameter, codingCache, brands, productLevelsCache, productsCache, source.ToList<AuxProductSupplier>(), personGroup.ID, current, factors.Count, progress);
-                    if (collection.Any<ErrorCode>())
+                    List<ErrorCode> errors = ImportFactorBuyer(financialYear, user, model, parentOfPieces, defaultSupplier, controlDateToExportSubSystemToDocument, isChangePrice, productSupplierFixCodingForProductSupplier, codingForSupplier, productSupplierAutomaticCode, supplierAutomaticSellerType, buyFactorAutomaticFactorNumber, buyFactorAutomaticFactorNumber2, defaultWarehouseId, taxParameter, discountParameter, codingCache, brands, productLevelsCache, productsCache, suppliers.ToList<AuxProductSupplier>(), personGroup.ID, current, factors.Count, progress);
+                    if (errors.Any<ErrorCode>())
                     {
                         // The first factor that reports errors stops the batch; factors saved
                         // before it stay saved.
-                        return collection;
+                        return errors;
                     }
                     current++;
                 }
@@ -200,7 +200,7 @@ namespace BLL
             int total,
             Action<int, int, string, string> progress)
         {
-            List<ErrorCode> collection = new List<ErrorCode>();
+            List<ErrorCode> errors = new List<ErrorCode>();
             if (progress != null)
             {
                 progress(current, total, "", "");
@@ -275,7 +275,7 @@ namespace BLL
                     person.EconomicCode = "";
                     person.LatinName = "";
                     person.PersonGroupID = personGroup;
-                    person.PersonTypeID = 2;
+                    person.PersonTypeID = (int)BLLCommon.EnumList.PersonType.NonStateLegal;
                     productSupplier.Address = string.Empty;
                     productSupplier.Code = supplierCode;
                     productSupplier.tblCoding = codingForSupplierFix;
@@ -292,7 +292,7 @@ namespace BLL
                     productSupplier.ZipCode = string.Empty;
                     productSupplier.Tel = string.Empty;
                     List<tblPersonContact> contactList = new List<tblPersonContact>();
-                    collection.AddRange(Person.Insert(person, contactList, null, null, null, productSupplier, null, null, null, null, null, "", null, 0, null, null, null, false, null, null, null));
+                    errors.AddRange(Person.Insert(person, contactList, null, null, null, productSupplier, null, null, null, null, null, "", null, 0, null, null, null, false, null, null, null));
                     // The new supplier goes into the shared cache so later factors from the same
                     // supplier reuse it; this happens even when Person.Insert reported errors.
                     newSequentialGuid = supplier.ID = productSupplier.ID;
@@ -331,7 +331,7 @@ namespace BLL
                         ID = Guid.NewGuid(),
                         Name = article.Mark
                     };
-                    collection.AddRange(Brands.Insert(mark));
+                    errors.AddRange(Brands.Insert(mark));
                     // Adding the new brand to the shared list keeps later articles with the same
                     // mark from inserting it again.
                     brands.Add(mark);
@@ -354,7 +354,7 @@ namespace BLL
                     // article becomes the product's recorded price.
                     product = ProductService.SuggestChild(parentOfPieces.ID, article.Description.ToTrimLower(), productLevelsCache, productsCache, 0, '/');
                     product.Barcode = barcode.ToTrimLower();
-                    collection.AddRange(ProductService.Insert(product.ID, financialYear, ProductType.Product, null, parentOfPieces.MeasurementUnitOfProductID, parentOfPieces.MeasurementUnitOfProductForWeightID, parentOfPieces.MeasurementUnitOfProductForVolumeID, parentOfPieces.tblCodingForCostAmountPricing, parentOfPieces.tblCodingForBuy, parentOfPieces.tblCodingForConsumption, parentOfPieces.tblCodingForReturnFromBuy, parentOfPieces.tblCodingForSale, parentOfPieces.tblCodingForReturnFromSale, product.Name, "", product.FullProductCode, 0f, 0f, "", "", barcode.ToTrimLower(), 0M, 0M, 0M, 0M, "", null, true, false, parentOfPieces.CostCenterAlwaysBeQuestions, "", "", "", new List<tblMeasurementUnitOfProduct>(), out tblProduct product2, parentOfPieces.ExhibitionID, parentOfPieces.BranchID, new Guid?(mark.ID), null, new List<tblMeasurementUnitOfProductConversion>(), (from p in parentOfPieces.tblProductRelWhareHouses select p.WareHouseID).ToList<Guid>(), false, 0L, 0L, ((long) article.UnitPrice), 0L, 0L, 0L, user, parentOfPieces.Taxable, parentOfPieces.UseParameterA, parentOfPieces.UseParameterB, parentOfPieces.UseParameterC, parentOfPieces.UseParameterD, parentOfPieces.UseParameterE, parentOfPieces.ParameterAValue, parentOfPieces.ParameterBValue, parentOfPieces.ParameterCValue, parentOfPieces.ParameterDValue, parentOfPieces.ParameterEValue, null, null, null, null, null, 0, 0, false, false, false, null, null, null, null, 0L, 0L, 0L, 0L, false, false, false, false, null));
+                    errors.AddRange(ProductService.Insert(product.ID, financialYear, ProductType.Product, null, parentOfPieces.MeasurementUnitOfProductID, parentOfPieces.MeasurementUnitOfProductForWeightID, parentOfPieces.MeasurementUnitOfProductForVolumeID, parentOfPieces.tblCodingForCostAmountPricing, parentOfPieces.tblCodingForBuy, parentOfPieces.tblCodingForConsumption, parentOfPieces.tblCodingForReturnFromBuy, parentOfPieces.tblCodingForSale, parentOfPieces.tblCodingForReturnFromSale, product.Name, "", product.FullProductCode, 0f, 0f, "", "", barcode.ToTrimLower(), 0M, 0M, 0M, 0M, "", null, true, false, parentOfPieces.CostCenterAlwaysBeQuestions, "", "", "", new List<tblMeasurementUnitOfProduct>(), out tblProduct product2, parentOfPieces.ExhibitionID, parentOfPieces.BranchID, new Guid?(mark.ID), null, new List<tblMeasurementUnitOfProductConversion>(), (from p in parentOfPieces.tblProductRelWhareHouses select p.WareHouseID).ToList<Guid>(), false, 0L, 0L, ((long) article.UnitPrice), 0L, 0L, 0L, user, parentOfPieces.Taxable, parentOfPieces.UseParameterA, parentOfPieces.UseParameterB, parentOfPieces.UseParameterC, parentOfPieces.UseParameterD, parentOfPieces.UseParameterE, parentOfPieces.ParameterAValue, parentOfPieces.ParameterBValue, parentOfPieces.ParameterCValue, parentOfPieces.ParameterDValue, parentOfPieces.ParameterEValue, null, null, null, null, null, 0, 0, false, false, false, null, null, null, null, 0L, 0L, 0L, 0L, false, false, false, false, null));
                     // Adding to the shared cache lets later articles and later factors in the same
                     // batch reuse this product instead of inserting a duplicate.
                     productsCache.Add(product);
@@ -426,8 +426,8 @@ namespace BLL
             {
                 progress(current, total, "", "");
             }
-            collection.AddRange(BuyFactor.Insert(receipt, user, financialYear, controlDateToExportSubSystemToDocument, false, isChangePrice, false, null, buyFactorAutomaticFactorNumber, buyFactorAutomaticFactorNumber2, null));
-            return collection;
+            errors.AddRange(BuyFactor.Insert(receipt, user, financialYear, controlDateToExportSubSystemToDocument, false, isChangePrice, false, null, buyFactorAutomaticFactorNumber, buyFactorAutomaticFactorNumber2, null));
+            return errors;
         }
     }
 }
