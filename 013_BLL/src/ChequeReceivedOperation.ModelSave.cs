@@ -291,7 +291,7 @@ namespace BLL
                     tblDocument.tblDocumentArticles = new EntitySet<tblDocumentArticle>();
 
                     tblDocument.tblDocumentArticles
-                      .AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == 0)
+                      .AddRange(document.tblDocumentArticles.Where(q => q.UsedInSubSystem == (byte)BLLCommon.EnumList.SubSystemType.EmptyDocument)
                       .Select(w => CommonClass.Clone(w)));
 
 
