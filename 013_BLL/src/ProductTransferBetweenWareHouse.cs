@@ -175,34 +175,34 @@ namespace BLL
             }
             long iPersianDate;
 
-            tblProductTransferBetweenWareHouse _tblProductTransferBetweenWareHouse1 = new tblProductTransferBetweenWareHouse();
+            tblProductTransferBetweenWareHouse transfer = new tblProductTransferBetweenWareHouse();
             if (lstError.Count == 0)
             {
-                _tblProductTransferBetweenWareHouse1.ID = ProductTransferBetweenWareHouseAutoID;
-                _tblProductTransferBetweenWareHouse1.UserID = UserID;
-                _tblProductTransferBetweenWareHouse1.ToWareHouseID = ToWareHouseID;
-                _tblProductTransferBetweenWareHouse1.FromWareHouseID = FromWareHouseID;
-                _tblProductTransferBetweenWareHouse1.WareHouseDocumentCaptionID = WareHouseDocumentCaptionID;
-                _tblProductTransferBetweenWareHouse1.ProductTransferBetweenWareHouseIndex = ProductTransferBetweenWareHouseIndex;
-                _tblProductTransferBetweenWareHouse1.ProductTransferBetweenWareHouseNumber =
+                transfer.ID = ProductTransferBetweenWareHouseAutoID;
+                transfer.UserID = UserID;
+                transfer.ToWareHouseID = ToWareHouseID;
+                transfer.FromWareHouseID = FromWareHouseID;
+                transfer.WareHouseDocumentCaptionID = WareHouseDocumentCaptionID;
+                transfer.ProductTransferBetweenWareHouseIndex = ProductTransferBetweenWareHouseIndex;
+                transfer.ProductTransferBetweenWareHouseNumber =
                     ProductTransferBetweenWareHouseNumber.Trim();
-                _tblProductTransferBetweenWareHouse1.ProductTransferBetweenWareHouseDate = ProductTransferBetweenWareHouseDate;
+                transfer.ProductTransferBetweenWareHouseDate = ProductTransferBetweenWareHouseDate;
                 // The header keeps the total ordered quantity of all lines; an empty line list
                 // gives zero.
-                _tblProductTransferBetweenWareHouse1.Sum_TotalStimate = (long)lstArticle.Sum(q => q.OrderQuantity);
-                _tblProductTransferBetweenWareHouse1.Description = Description;
-                _tblProductTransferBetweenWareHouse1.CodingID = CodingID;
-                _tblProductTransferBetweenWareHouse1.IsTransferTo = false;
+                transfer.Sum_TotalStimate = (long)lstArticle.Sum(q => q.OrderQuantity);
+                transfer.Description = Description;
+                transfer.CodingID = CodingID;
+                transfer.IsTransferTo = false;
                 // Inserted and modified stamps share one value, so a new document always starts
                 // with both equal.
-                _tblProductTransferBetweenWareHouse1.InsertedDateTime =
-                    _tblProductTransferBetweenWareHouse1.ModifiedDateTime = iPersianDate = DataBaseFunction.GetPersianDateTime(null);
-                _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles = new EntitySet<tblProductTransferBetweenWareHouseArticle>();
+                transfer.InsertedDateTime =
+                    transfer.ModifiedDateTime = iPersianDate = DataBaseFunction.GetPersianDateTime(null);
+                transfer.tblProductTransferBetweenWareHouseArticles = new EntitySet<tblProductTransferBetweenWareHouseArticle>();
                 // Lines are copied with consecutive row numbers from 1 before being attached, so
                 // the caller's list is renumbered as a side effect.
-                _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.AddRange(
+                transfer.tblProductTransferBetweenWareHouseArticles.AddRange(
                     AssignArtice(ProductTransferBetweenWareHouseAutoID, lstArticle));
-                Bank.tblProductTransferBetweenWareHouses.InsertOnSubmit(_tblProductTransferBetweenWareHouse1);
+                Bank.tblProductTransferBetweenWareHouses.InsertOnSubmit(transfer);
                 // Sub-measurement rows are queued with the header so that one SubmitChanges stores
                 // the document, its lines and their units together.
                 Bank.tblProductArticleRelSubMeasurementUnitOfProducts.InsertAllOnSubmit(AssignSubMeasurement(lstArticle));
@@ -274,10 +274,10 @@ namespace BLL
         {
             List<ErrorCode> lstError = new List<ErrorCode>();
             DataBaseDataContext Bank = DB.DataBase;
-            LINQ.tblProductTransferBetweenWareHouse _tblProductTransferBetweenWareHouse1 =
+            LINQ.tblProductTransferBetweenWareHouse transfer =
                 SingleOrDefault(q => q.ID == ID, _tblFinancialYear, Bank);
             List<tblProductTransferBetweenWareHouseArticle> lstArticleOld = null;
-            if (_tblProductTransferBetweenWareHouse1 == null)
+            if (transfer == null)
             {
                 lstError.Add(new ErrorCode(EnumErrorCode.Update_NotExistID));
             }
@@ -314,26 +314,26 @@ namespace BLL
             }
             if (lstError.Count == 0)
             {
-                _tblProductTransferBetweenWareHouse1.FromWareHouseID = FromWareHouseID;
-                _tblProductTransferBetweenWareHouse1.ToWareHouseID = ToWareHouseID;
-                _tblProductTransferBetweenWareHouse1.UserID = UserID;
-                _tblProductTransferBetweenWareHouse1.WareHouseDocumentCaptionID = WareHouseDocumentCaptionID;
+                transfer.FromWareHouseID = FromWareHouseID;
+                transfer.ToWareHouseID = ToWareHouseID;
+                transfer.UserID = UserID;
+                transfer.WareHouseDocumentCaptionID = WareHouseDocumentCaptionID;
                 // Unlike insert, the number is stored here without trimming.
-                _tblProductTransferBetweenWareHouse1.ProductTransferBetweenWareHouseNumber =
+                transfer.ProductTransferBetweenWareHouseNumber =
                     ProductTransferBetweenWareHouseNumber;
-                _tblProductTransferBetweenWareHouse1.ProductTransferBetweenWareHouseDate = ProductTransferBetweenWareHouseDate;
-                _tblProductTransferBetweenWareHouse1.Sum_TotalStimate = (long)lstArticle.Sum(q => q.OrderQuantity);
-                _tblProductTransferBetweenWareHouse1.Description = Description;
-                _tblProductTransferBetweenWareHouse1.CodingID = CodingID;
-                _tblProductTransferBetweenWareHouse1.ModifiedDateTime = DataBaseFunction.GetPersianDateTime(null);
+                transfer.ProductTransferBetweenWareHouseDate = ProductTransferBetweenWareHouseDate;
+                transfer.Sum_TotalStimate = (long)lstArticle.Sum(q => q.OrderQuantity);
+                transfer.Description = Description;
+                transfer.CodingID = CodingID;
+                transfer.ModifiedDateTime = DataBaseFunction.GetPersianDateTime(null);
                 // Lines are replaced wholesale: the old set is queued for deletion and the new
                 // lines are added, renumbered from 1.
-                if (_tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles == null)
-                    _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles = new EntitySet<tblProductTransferBetweenWareHouseArticle>();
+                if (transfer.tblProductTransferBetweenWareHouseArticles == null)
+                    transfer.tblProductTransferBetweenWareHouseArticles = new EntitySet<tblProductTransferBetweenWareHouseArticle>();
 
-                lstArticleOld = _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.ToList();
+                lstArticleOld = transfer.tblProductTransferBetweenWareHouseArticles.ToList();
                 Bank.tblProductTransferBetweenWareHouseArticles.DeleteAllOnSubmit(lstArticleOld);
-                _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.AddRange(
+                transfer.tblProductTransferBetweenWareHouseArticles.AddRange(
                     AssignArtice(ID, lstArticle));
                 // Sub-measurement rows point at the old article rows, so they are queued for
                 // deletion in the same submit as the articles they hang from.
@@ -367,7 +367,7 @@ namespace BLL
                     // Both the previous and the new product ids are pushed to the shop, so a
                     // product taken off the transfer also has its stock resent; duplicates in the
                     // list are passed on as they stand.
-                    var productIds = _tblProductTransferBetweenWareHouse1.tblProductTransferBetweenWareHouseArticles.Select(p => p.ProductID).ToList();
+                    var productIds = transfer.tblProductTransferBetweenWareHouseArticles.Select(p => p.ProductID).ToList();
                     productIds.AddRange(lstArticle.Select(p => p.ProductID));
                     var products = ProductService.SelectByIdsSimple(productIds);
                     var result = ImportFromWooCommerce.UpdateProductStockQuantitys(_tblFinancialYear, products, wooCommerceDefaultWarehouseId);
